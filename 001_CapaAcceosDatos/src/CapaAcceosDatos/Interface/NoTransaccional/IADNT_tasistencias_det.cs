@@ -1,0 +1,15 @@
+using Azure;
+using CapaEntidades;
+using CapaTransversal;
+using System.Collections.Generic;
+
+namespace CapaAcceosDatos.Interface.NoTransaccional
+{
+    internal interface IADNT_tasistencias_det<T>
+    {
+        /// <summary>
+        /// Attendance detail lines, by header id and item.
+        /// </summary>
+        List<T> getListartasistencias_det(int? pInttad_id, int? pInttad_item);
+    }
+}

@@ -1,0 +1,14 @@
+using Azure;
+using CapaTransversal;
+using System.Collections.Generic;
+
+namespace CapaAcceosDatos.Interface.NoTransaccional
+{
+    internal interface IADNT_tcarga_inventario_excel<T>
+    {
+        /// <summary>
+        /// Inventory Excel load headers, by load id.
+        /// </summary>
+        List<T> getListartcarga_inventario_cab_excel(int? pIntxls_id);
+    }
+}

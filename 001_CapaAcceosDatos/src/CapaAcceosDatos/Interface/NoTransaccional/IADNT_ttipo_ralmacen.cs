@@ -1,0 +1,16 @@
+namespace CapaAcceosDatos.Interface.NoTransaccional
+{
+    using CapaAcceosDatos.Helper;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Read contract for store register types.
+    /// </summary>
+    interface IADNT_ttipo_ralmacen<T>
+    {
+        /// <summary>
+        /// Filtered by company and code.
+        /// </summary>
+        List<T> getListarttipo_ralmacen(string pStrtven_empresa, string pStrtven_codigo);
+    }
+}

@@ -1,0 +1,9 @@
+namespace DorteDex.Numero
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class Numero
+    {
+    }
+}

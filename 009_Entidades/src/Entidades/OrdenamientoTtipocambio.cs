@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Entidades
+{
+    public class OrdenamientoTtipocambio
+    {
+        //VARIABLES
+        public List<Ttipocambio> ListaTabla = new List<Ttipocambio>();
+        public int ModoSorteo = GlobalesVariables._SorteoAscendente;
+        /// <summary>
+        /// Upper-cased, unlike the lower-case column names in the other sort classes; code that
+        /// matches on it must use the same case.
+        /// </summary>
+        public string NameColumnSort = "tcam_fecha".ToUpper();
+
+        //FUNCIONES
+        public void SeteaModoOrden()
+        {
+            if (ModoSorteo == GlobalesVariables._SorteoAscendente) ModoSorteo = GlobalesVariables._SorteoDescendente; else ModoSorteo = GlobalesVariables._SorteoAscendente;
+        }
+
+        /// <summary>
+        /// Both paths are stable LINQ sorts and always replace ListaTabla with a new list.
+        /// </summary>
+        public void OrdenarPorFecha()
+        {
+            // Flip happens first, so from the initial ascending state the first call sorts newest
+            // first.
+            SeteaModoOrden();
+
+            if (ModoSorteo == GlobalesVariables._SorteoAscendente)
+            {
+                var orderResult = ListaTabla.OrderBy(emp => emp.tcam_fecha);
+                ListaTabla = orderResult.ToList();
+            }
+            else
+            {
+                var orderResult = ListaTabla.OrderByDescending(emp => emp.tcam_fecha);
+                ListaTabla = orderResult.ToList();
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Net.Http.Headers;
+using System.Text.Json;
+using CapaTransversal;
+
+namespace Entidades
+{
+    /// <summary>
+    /// Holds accounting voucher type records, sortable by description or code, with a shared
+    /// direction that flips on each call.
+    /// </summary>
+    public  class Ordenamiento_TTIPO_COMPROBANTE_CONTABLE
+    {
+        public void SeteaModoOrden()
+        {
+            if (ModoSorteo==GlobalesVariables._SorteoAscendente)
+                ModoSorteo=GlobalesVariables._SorteoDescendente;
+            else
+                ModoSorteo=GlobalesVariables._SorteoAscendente;
+        }
+        public List<TTIPO_COMPROBANTE_CONTABLE> ListaTabla = new();
+        /// <summary>
+        /// Starts descending, so the first sort call flips it and sorts ascending.
+        /// </summary>
+        public int ModoSorteo = GlobalesVariables._SorteoDescendente;
+        public string NameColumnSort = "tcc_codigo";
+        public void OrdenarPorNombre()
+        {        
+            SeteaModoOrden();
+            // Ascending sorts in place, while descending assigns a new list to ListaTabla.
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcc_descripcion, Tabla2.tcc_descripcion));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcc_descripcion);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }
+        public void OrdenarPorCodigo()
+        {        
+            SeteaModoOrden();
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcc_codigo, Tabla2.tcc_codigo));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_codigo);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }                  
+    }
+}

@@ -1,0 +1,76 @@
+using System.Net.Http.Headers;
+using System.Text.Json;
+using CapaTransversal;
+
+namespace Entidades
+{
+    /// <summary>
+    /// Holds accounting movement type records; one direction flag, shared by four columns, flips on
+    /// every call.
+    /// </summary>
+    public  class Ordenamiento_TTIPO_MOVIMIENTO_CONTABLE
+    {
+        public void SeteaModoOrden()
+        {
+            if (ModoSorteo==GlobalesVariables._SorteoAscendente)
+                ModoSorteo=GlobalesVariables._SorteoDescendente;
+            else
+                ModoSorteo=GlobalesVariables._SorteoAscendente;
+        }
+        public List<TTIPO_MOVIMIENTO_CONTABLE> ListaTabla = new();
+        /// <summary>
+        /// Starts descending, so the first sort call runs ascending.
+        /// </summary>
+        public int ModoSorteo = GlobalesVariables._SorteoDescendente;
+        public string NameColumnSort = "tmc_codigo";
+        public void OrdenarPorNombre()
+        {        
+            SeteaModoOrden();
+            // Ascending sorts in place, while descending replaces the list instance, so callers
+            // must read ListaTabla again afterward.
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_descripcion, Tabla2.tmc_descripcion));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tmc_descripcion);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }
+        public void OrdenarPorCodigo()
+        {        
+            SeteaModoOrden();
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_codigo, Tabla2.tmc_codigo));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_codigo);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }          
+        /// <summary>
+        /// The abbreviation sort orders by tmc_tipo.
+        /// </summary>
+        public void OrdenarPorSigla()
+        {        
+            SeteaModoOrden();
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_tipo, Tabla2.tmc_tipo));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_tipo);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }    
+        public void OrdenarPorTipoDescripcion()
+        {        
+            SeteaModoOrden();
+            if (ModoSorteo== GlobalesVariables._SorteoAscendente)
+                ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_tipo_descripcion, Tabla2.tmc_tipo_descripcion));
+            else
+            {
+                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_tipo_descripcion);
+                 ListaTabla = EmpresasOrdenadas.ToList();                                
+            }
+        }                  
+    }
+}

@@ -1,0 +1,1565 @@
+namespace CapaPresentaciones.Reportes {
+    using System;
+    using DevExpress.XtraReports.UI;
+    
+    /// <summary>
+    /// Pay slip report with one group per c_grupo_01 value. The detail rows carry three independent
+    /// columns that print side by side: earnings, deductions and contributions.
+    /// </summary>
+    public class crdBoletaPagoAdelantoTabulada: DevExpress.XtraReports.UI.XtraReport {
+        /// <summary>
+        /// Each detail row prints the _01, _02 and _03 concept of the same source row. A row with
+        /// only one concept still uses the full 15-unit height.
+        /// </summary>
+        private DevExpress.XtraReports.UI.DetailBand Area3;
+        private DevExpress.XtraReports.UI.XRLabel valorimporteconceptoplanilla1;
+        private DevExpress.XtraReports.UI.XRLabel ttipoconceptoplanilla011;
+        private DevExpress.XtraReports.UI.XRLabel ttipoconceptoplanilla021;
+        private DevExpress.XtraReports.UI.XRLabel valorimporteconceptoplanilla021;
+        private DevExpress.XtraReports.UI.XRLabel ttipoconceptoplanilla031;
+        private DevExpress.XtraReports.UI.XRLabel valorimporteconceptoplanilla031;
+        /// <summary>
+        /// Groups are ordered by c_grupo_01 descending. The header labels show values from the
+        /// group's first row, so employee and employer fields must be the same on every row of a
+        /// group.
+        /// </summary>
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea1;
+        private DevExpress.XtraReports.UI.XRLabel TITULO1;
+        private DevExpress.XtraReports.UI.XRLabel DIREMPRESA1;
+        private DevExpress.XtraReports.UI.XRLabel RUCEMPRESA1;
+        private DevExpress.XtraReports.UI.XRLabel RAZONEMPRESA1;
+        private DevExpress.XtraReports.UI.XRLine Line1;
+        private DevExpress.XtraReports.UI.XRLabel Text8;
+        private DevExpress.XtraReports.UI.XRLabel RUCPROV1;
+        private DevExpress.XtraReports.UI.XRLabel Text21;
+        private DevExpress.XtraReports.UI.XRLabel DPROV1;
+        private DevExpress.XtraReports.UI.XRLabel Text19;
+        private DevExpress.XtraReports.UI.XRLabel Text20;
+        private DevExpress.XtraReports.UI.XRLabel Text25;
+        private DevExpress.XtraReports.UI.XRLabel Text39;
+        private DevExpress.XtraReports.UI.XRLabel Text40;
+        private DevExpress.XtraReports.UI.XRLabel Text44;
+        private DevExpress.XtraReports.UI.XRLabel tunidadnegocio1;
+        private DevExpress.XtraReports.UI.XRLabel Text46;
+        private DevExpress.XtraReports.UI.XRLabel Text35;
+        private DevExpress.XtraReports.UI.XRLabel Text36;
+        private DevExpress.XtraReports.UI.XRLine Line7;
+        private DevExpress.XtraReports.UI.XRLabel Text48;
+        private DevExpress.XtraReports.UI.XRLine Line25;
+        private DevExpress.XtraReports.UI.XRLabel titulofecha1;
+        private DevExpress.XtraReports.UI.XRLabel ccosto1;
+        private DevExpress.XtraReports.UI.XRLabel tcosto1;
+        private DevExpress.XtraReports.UI.XRLabel ccargo1;
+        private DevExpress.XtraReports.UI.XRLabel tcargo1;
+        private DevExpress.XtraReports.UI.XRLabel fingreso1;
+        private DevExpress.XtraReports.UI.XRLabel Text1;
+        private DevExpress.XtraReports.UI.XRLabel tcategoriaplanilla1;
+        private DevExpress.XtraReports.UI.XRLabel Text2;
+        private DevExpress.XtraReports.UI.XRLabel tctactedocumento1;
+        private DevExpress.XtraReports.UI.XRLabel Text3;
+        private DevExpress.XtraReports.UI.XRLabel nrodocumento1;
+        private DevExpress.XtraReports.UI.XRLabel Text4;
+        private DevExpress.XtraReports.UI.XRLabel Text5;
+        private DevExpress.XtraReports.UI.XRLabel tafp1;
+        private DevExpress.XtraReports.UI.XRLabel titulo021;
+        private DevExpress.XtraReports.UI.XRLabel Text6;
+        private DevExpress.XtraReports.UI.XRLabel Text7;
+        private DevExpress.XtraReports.UI.XRLabel cctacteafiliacion1;
+        private DevExpress.XtraReports.UI.XRLine Line2;
+        private DevExpress.XtraReports.UI.XRLabel Text22;
+        private DevExpress.XtraReports.UI.XRLabel Text24;
+        private DevExpress.XtraReports.UI.XRLabel Text28;
+        private DevExpress.XtraReports.UI.XRLine Line3;
+        private DevExpress.XtraReports.UI.XRLine Line8;
+        /// <summary>
+        /// The logo image is loaded from resources even though the picture is hidden.
+        /// </summary>
+        private DevExpress.XtraReports.UI.XRPictureBox Picture1;
+        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
+        private DevExpress.XtraReports.UI.XRLabel Text18;
+        private DevExpress.XtraReports.UI.XRLabel tfechaemision1;
+        private DevExpress.XtraReports.UI.XRLine Line4;
+        private DevExpress.XtraReports.UI.XRLabel Text23;
+        private DevExpress.XtraReports.UI.XRLabel ttrabajador1;
+        private DevExpress.XtraReports.UI.XRLabel siglanrodocumento1;
+        private DevExpress.XtraReports.UI.XRLine Line5;
+        private DevExpress.XtraReports.UI.XRLine Line6;
+        private DevExpress.XtraReports.UI.XRLabel VM_NETO_BOLETA_1;
+        private DevExpress.XtraReports.UI.XRLabel Text30;
+        /// <summary>
+        /// The summary runs per page, not per group. The total matches one employee only while the
+        /// whole group stays on a single page, which the KeepTogether bands try to ensure.
+        /// </summary>
+        private DevExpress.XtraReports.UI.XRLabel SUBTOTDESCUENTOSvalorimporteconceptoplanilla1;
+        private DevExpress.XtraReports.UI.XRLabel Text31;
+        /// <summary>
+        /// This is the same page-running sum as the deduction total, but over the _01 earnings
+        /// column.
+        /// </summary>
+        private DevExpress.XtraReports.UI.XRLabel SUBTOTINGRESOSvalorimporteconceptoplanilla1;
+        private DevExpress.XtraReports.UI.ReportHeaderBand Area1;
+        private DevExpress.XtraReports.UI.PageHeaderBand Area2;
+        private DevExpress.XtraReports.UI.ReportFooterBand Area4;
+        private DevExpress.XtraReports.UI.PageFooterBand Area5;
+        private DevExpress.DataAccess.Sql.SqlDataSource sqlDataSource1;
+        private DevExpress.XtraReports.UI.XRCrossBandBox Box1;
+        private DevExpress.XtraReports.UI.XRCrossBandBox Box2;
+        /// <summary>
+        /// Net pay is the earnings total minus the deductions total, for example 1500 - 320 = 1180.
+        /// The field is typed Int32.
+        /// </summary>
+        private DevExpress.XtraReports.UI.CalculatedField VM_NETO_BOLETA;
+        /// <summary>
+        /// This container owns sqlDataSource1, so Dispose releases the data source with the report.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public crdBoletaPagoAdelantoTabulada() {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Layout is in hundredths of an inch: A4 is 827 by 1169 with 11 margins on each side.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(crdBoletaPagoAdelantoTabulada));
+            DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.DataAccess.ConnectionParameters.XmlFileConnectionParameters xmlFileConnectionParameters1 = new DevExpress.DataAccess.ConnectionParameters.XmlFileConnectionParameters();
+            DevExpress.DataAccess.Sql.SelectQuery selectQuery1 = new DevExpress.DataAccess.Sql.SelectQuery();
+            DevExpress.DataAccess.Sql.Table table1 = new DevExpress.DataAccess.Sql.Table();
+            this.Area3 = new DevExpress.XtraReports.UI.DetailBand();
+            this.GroupHeaderArea1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.GroupFooterArea1 = new DevExpress.XtraReports.UI.GroupFooterBand();
+            this.Area1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.Area2 = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.Area4 = new DevExpress.XtraReports.UI.ReportFooterBand();
+            this.Area5 = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.valorimporteconceptoplanilla1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ttipoconceptoplanilla011 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ttipoconceptoplanilla021 = new DevExpress.XtraReports.UI.XRLabel();
+            this.valorimporteconceptoplanilla021 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ttipoconceptoplanilla031 = new DevExpress.XtraReports.UI.XRLabel();
+            this.valorimporteconceptoplanilla031 = new DevExpress.XtraReports.UI.XRLabel();
+            this.TITULO1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.DIREMPRESA1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.RUCEMPRESA1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.RAZONEMPRESA1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line1 = new DevExpress.XtraReports.UI.XRLine();
+            this.Text8 = new DevExpress.XtraReports.UI.XRLabel();
+            this.RUCPROV1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text21 = new DevExpress.XtraReports.UI.XRLabel();
+            this.DPROV1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text19 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text20 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text25 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text39 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text40 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text44 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tunidadnegocio1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text46 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text35 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text36 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line7 = new DevExpress.XtraReports.UI.XRLine();
+            this.Text48 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line25 = new DevExpress.XtraReports.UI.XRLine();
+            this.titulofecha1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ccosto1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tcosto1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ccargo1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tcargo1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.fingreso1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tcategoriaplanilla1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tctactedocumento1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.nrodocumento1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tafp1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.titulo021 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.cctacteafiliacion1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line2 = new DevExpress.XtraReports.UI.XRLine();
+            this.Text22 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text24 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text28 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line3 = new DevExpress.XtraReports.UI.XRLine();
+            this.Line8 = new DevExpress.XtraReports.UI.XRLine();
+            this.Picture1 = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.Text18 = new DevExpress.XtraReports.UI.XRLabel();
+            this.tfechaemision1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line4 = new DevExpress.XtraReports.UI.XRLine();
+            this.Text23 = new DevExpress.XtraReports.UI.XRLabel();
+            this.ttrabajador1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.siglanrodocumento1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Line5 = new DevExpress.XtraReports.UI.XRLine();
+            this.Line6 = new DevExpress.XtraReports.UI.XRLine();
+            this.VM_NETO_BOLETA_1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text30 = new DevExpress.XtraReports.UI.XRLabel();
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.Text31 = new DevExpress.XtraReports.UI.XRLabel();
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.sqlDataSource1 = new DevExpress.DataAccess.Sql.SqlDataSource(this.components);
+            this.Box1 = new DevExpress.XtraReports.UI.XRCrossBandBox();
+            this.Box2 = new DevExpress.XtraReports.UI.XRCrossBandBox();
+            this.VM_NETO_BOLETA = new DevExpress.XtraReports.UI.CalculatedField();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Area3
+            // 
+            this.Area3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.valorimporteconceptoplanilla1,
+            this.ttipoconceptoplanilla011,
+            this.ttipoconceptoplanilla021,
+            this.valorimporteconceptoplanilla021,
+            this.ttipoconceptoplanilla031,
+            this.valorimporteconceptoplanilla031});
+            this.Area3.HeightF = 15F;
+            this.Area3.KeepTogether = true;
+            this.Area3.Name = "Area3";
+            this.Area3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Area3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // GroupHeaderArea1
+            // 
+            this.GroupHeaderArea1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.TITULO1,
+            this.DIREMPRESA1,
+            this.RUCEMPRESA1,
+            this.RAZONEMPRESA1,
+            this.Line1,
+            this.Text8,
+            this.RUCPROV1,
+            this.Text21,
+            this.DPROV1,
+            this.Text19,
+            this.Text20,
+            this.Text25,
+            this.Text39,
+            this.Text40,
+            this.Text44,
+            this.tunidadnegocio1,
+            this.Text46,
+            this.Text35,
+            this.Text36,
+            this.Line7,
+            this.Text48,
+            this.Line25,
+            this.titulofecha1,
+            this.ccosto1,
+            this.tcosto1,
+            this.ccargo1,
+            this.tcargo1,
+            this.fingreso1,
+            this.Text1,
+            this.tcategoriaplanilla1,
+            this.Text2,
+            this.tctactedocumento1,
+            this.Text3,
+            this.nrodocumento1,
+            this.Text4,
+            this.Text5,
+            this.tafp1,
+            this.titulo021,
+            this.Text6,
+            this.Text7,
+            this.cctacteafiliacion1,
+            this.Line2,
+            this.Text22,
+            this.Text24,
+            this.Text28,
+            this.Line3,
+            this.Line8,
+            this.Picture1});
+            this.GroupHeaderArea1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            new DevExpress.XtraReports.UI.GroupField("c_grupo_01", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
+            this.GroupHeaderArea1.HeightF = 306.3333F;
+            this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Name = "GroupHeaderArea1";
+            this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // GroupFooterArea1
+            // 
+            this.GroupFooterArea1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.Text18,
+            this.tfechaemision1,
+            this.Line4,
+            this.Text23,
+            this.ttrabajador1,
+            this.siglanrodocumento1,
+            this.Line5,
+            this.Line6,
+            this.VM_NETO_BOLETA_1,
+            this.Text30,
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1,
+            this.Text31,
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1});
+            this.GroupFooterArea1.HeightF = 123F;
+            this.GroupFooterArea1.KeepTogether = true;
+            this.GroupFooterArea1.Name = "GroupFooterArea1";
+            this.GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Area1
+            // 
+            this.Area1.HeightF = 0F;
+            this.Area1.KeepTogether = true;
+            this.Area1.Name = "Area1";
+            this.Area1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Area1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Area2
+            // 
+            this.Area2.HeightF = 0F;
+            this.Area2.Name = "Area2";
+            this.Area2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Area2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Area4
+            // 
+            this.Area4.HeightF = 0F;
+            this.Area4.KeepTogether = true;
+            this.Area4.Name = "Area4";
+            this.Area4.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Area4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Area5
+            // 
+            this.Area5.HeightF = 0F;
+            this.Area5.Name = "Area5";
+            this.Area5.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Area5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // valorimporteconceptoplanilla1
+            // 
+            this.valorimporteconceptoplanilla1.BackColor = System.Drawing.Color.Transparent;
+            this.valorimporteconceptoplanilla1.BorderColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.valorimporteconceptoplanilla1.BorderWidth = 1F;
+            this.valorimporteconceptoplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[valor_importe_concepto_planilla_01]")});
+            this.valorimporteconceptoplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.valorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(208.3333F, 0F);
+            this.valorimporteconceptoplanilla1.Name = "valorimporteconceptoplanilla1";
+            this.valorimporteconceptoplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.valorimporteconceptoplanilla1.SizeF = new System.Drawing.SizeF(83.33334F, 15.55556F);
+            this.valorimporteconceptoplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // ttipoconceptoplanilla011
+            // 
+            this.ttipoconceptoplanilla011.BackColor = System.Drawing.Color.Transparent;
+            this.ttipoconceptoplanilla011.BorderColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla011.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ttipoconceptoplanilla011.BorderWidth = 1F;
+            this.ttipoconceptoplanilla011.CanGrow = false;
+            this.ttipoconceptoplanilla011.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_tipo_concepto_planilla_01]")});
+            this.ttipoconceptoplanilla011.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.ttipoconceptoplanilla011.ForeColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla011.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 0F);
+            this.ttipoconceptoplanilla011.Name = "ttipoconceptoplanilla011";
+            this.ttipoconceptoplanilla011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ttipoconceptoplanilla011.SizeF = new System.Drawing.SizeF(184.0972F, 15.55556F);
+            this.ttipoconceptoplanilla011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // ttipoconceptoplanilla021
+            // 
+            this.ttipoconceptoplanilla021.BackColor = System.Drawing.Color.Transparent;
+            this.ttipoconceptoplanilla021.BorderColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla021.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ttipoconceptoplanilla021.BorderWidth = 1F;
+            this.ttipoconceptoplanilla021.CanGrow = false;
+            this.ttipoconceptoplanilla021.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_tipo_concepto_planilla_02]")});
+            this.ttipoconceptoplanilla021.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.ttipoconceptoplanilla021.ForeColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla021.LocationFloat = new DevExpress.Utils.PointFloat(316.6667F, 0F);
+            this.ttipoconceptoplanilla021.Name = "ttipoconceptoplanilla021";
+            this.ttipoconceptoplanilla021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ttipoconceptoplanilla021.SizeF = new System.Drawing.SizeF(159.0972F, 15.55556F);
+            this.ttipoconceptoplanilla021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // valorimporteconceptoplanilla021
+            // 
+            this.valorimporteconceptoplanilla021.BackColor = System.Drawing.Color.Transparent;
+            this.valorimporteconceptoplanilla021.BorderColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla021.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.valorimporteconceptoplanilla021.BorderWidth = 1F;
+            this.valorimporteconceptoplanilla021.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[valor_importe_concepto_planilla_02]")});
+            this.valorimporteconceptoplanilla021.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.valorimporteconceptoplanilla021.ForeColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla021.LocationFloat = new DevExpress.Utils.PointFloat(483.3333F, 0F);
+            this.valorimporteconceptoplanilla021.Name = "valorimporteconceptoplanilla021";
+            this.valorimporteconceptoplanilla021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.valorimporteconceptoplanilla021.SizeF = new System.Drawing.SizeF(66.59722F, 15.55556F);
+            this.valorimporteconceptoplanilla021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // ttipoconceptoplanilla031
+            // 
+            this.ttipoconceptoplanilla031.BackColor = System.Drawing.Color.Transparent;
+            this.ttipoconceptoplanilla031.BorderColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla031.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ttipoconceptoplanilla031.BorderWidth = 1F;
+            this.ttipoconceptoplanilla031.CanGrow = false;
+            this.ttipoconceptoplanilla031.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_tipo_concepto_planilla_03]")});
+            this.ttipoconceptoplanilla031.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.ttipoconceptoplanilla031.ForeColor = System.Drawing.Color.Black;
+            this.ttipoconceptoplanilla031.LocationFloat = new DevExpress.Utils.PointFloat(558.3333F, 0F);
+            this.ttipoconceptoplanilla031.Name = "ttipoconceptoplanilla031";
+            this.ttipoconceptoplanilla031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ttipoconceptoplanilla031.SizeF = new System.Drawing.SizeF(175.7639F, 15.55556F);
+            this.ttipoconceptoplanilla031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // valorimporteconceptoplanilla031
+            // 
+            this.valorimporteconceptoplanilla031.BackColor = System.Drawing.Color.Transparent;
+            this.valorimporteconceptoplanilla031.BorderColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla031.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.valorimporteconceptoplanilla031.BorderWidth = 1F;
+            this.valorimporteconceptoplanilla031.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[valor_importe_concepto_planilla_03]")});
+            this.valorimporteconceptoplanilla031.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.valorimporteconceptoplanilla031.ForeColor = System.Drawing.Color.Black;
+            this.valorimporteconceptoplanilla031.LocationFloat = new DevExpress.Utils.PointFloat(716.6667F, 0F);
+            this.valorimporteconceptoplanilla031.Name = "valorimporteconceptoplanilla031";
+            this.valorimporteconceptoplanilla031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.valorimporteconceptoplanilla031.SizeF = new System.Drawing.SizeF(66.59722F, 15.55556F);
+            this.valorimporteconceptoplanilla031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // TITULO1
+            // 
+            this.TITULO1.BackColor = System.Drawing.Color.Transparent;
+            this.TITULO1.BorderColor = System.Drawing.Color.Black;
+            this.TITULO1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.TITULO1.BorderWidth = 1F;
+            this.TITULO1.CanGrow = false;
+            this.TITULO1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[titulo_01]")});
+            this.TITULO1.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 10F);
+            this.TITULO1.ForeColor = System.Drawing.Color.Black;
+            this.TITULO1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 91.66666F);
+            this.TITULO1.Name = "TITULO1";
+            this.TITULO1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.TITULO1.SizeF = new System.Drawing.SizeF(740.2778F, 16.66667F);
+            this.TITULO1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // DIREMPRESA1
+            // 
+            this.DIREMPRESA1.BackColor = System.Drawing.Color.Transparent;
+            this.DIREMPRESA1.BorderColor = System.Drawing.Color.Black;
+            this.DIREMPRESA1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.DIREMPRESA1.BorderWidth = 1F;
+            this.DIREMPRESA1.CanGrow = false;
+            this.DIREMPRESA1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[empresa_direccion]")});
+            this.DIREMPRESA1.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.DIREMPRESA1.ForeColor = System.Drawing.Color.Black;
+            this.DIREMPRESA1.LocationFloat = new DevExpress.Utils.PointFloat(158.3333F, 58.33333F);
+            this.DIREMPRESA1.Name = "DIREMPRESA1";
+            this.DIREMPRESA1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.DIREMPRESA1.SizeF = new System.Drawing.SizeF(600F, 24.375F);
+            this.DIREMPRESA1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // RUCEMPRESA1
+            // 
+            this.RUCEMPRESA1.BackColor = System.Drawing.Color.Transparent;
+            this.RUCEMPRESA1.BorderColor = System.Drawing.Color.Black;
+            this.RUCEMPRESA1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.RUCEMPRESA1.BorderWidth = 1F;
+            this.RUCEMPRESA1.CanGrow = false;
+            this.RUCEMPRESA1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ruc_empresa]")});
+            this.RUCEMPRESA1.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 10F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.RUCEMPRESA1.ForeColor = System.Drawing.Color.Black;
+            this.RUCEMPRESA1.LocationFloat = new DevExpress.Utils.PointFloat(158.3333F, 41.66667F);
+            this.RUCEMPRESA1.Name = "RUCEMPRESA1";
+            this.RUCEMPRESA1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.RUCEMPRESA1.SizeF = new System.Drawing.SizeF(169.5833F, 15.34722F);
+            this.RUCEMPRESA1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // RAZONEMPRESA1
+            // 
+            this.RAZONEMPRESA1.BackColor = System.Drawing.Color.Transparent;
+            this.RAZONEMPRESA1.BorderColor = System.Drawing.Color.Black;
+            this.RAZONEMPRESA1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.RAZONEMPRESA1.BorderWidth = 1F;
+            this.RAZONEMPRESA1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[razon_empresa]")});
+            this.RAZONEMPRESA1.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 10F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.RAZONEMPRESA1.ForeColor = System.Drawing.Color.Black;
+            this.RAZONEMPRESA1.LocationFloat = new DevExpress.Utils.PointFloat(158.3333F, 25F);
+            this.RAZONEMPRESA1.Name = "RAZONEMPRESA1";
+            this.RAZONEMPRESA1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.RAZONEMPRESA1.SizeF = new System.Drawing.SizeF(457.2917F, 16.94444F);
+            this.RAZONEMPRESA1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Line1
+            // 
+            this.Line1.BackColor = System.Drawing.Color.Transparent;
+            this.Line1.BorderColor = System.Drawing.Color.Black;
+            this.Line1.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line1.BorderWidth = 1F;
+            this.Line1.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line1.ForeColor = System.Drawing.Color.Black;
+            this.Line1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 87.15278F);
+            this.Line1.Name = "Line1";
+            this.Line1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line1.SizeF = new System.Drawing.SizeF(791.6667F, 2F);
+            // 
+            // Text8
+            // 
+            this.Text8.BackColor = System.Drawing.Color.Transparent;
+            this.Text8.BorderColor = System.Drawing.Color.Black;
+            this.Text8.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text8.BorderWidth = 1F;
+            this.Text8.CanGrow = false;
+            this.Text8.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text8.ForeColor = System.Drawing.Color.Black;
+            this.Text8.LocationFloat = new DevExpress.Utils.PointFloat(408.3333F, 191.6667F);
+            this.Text8.Name = "Text8";
+            this.Text8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text8.SizeF = new System.Drawing.SizeF(75F, 13.26389F);
+            this.Text8.Text = "CARGO";
+            this.Text8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // RUCPROV1
+            // 
+            this.RUCPROV1.BackColor = System.Drawing.Color.Transparent;
+            this.RUCPROV1.BorderColor = System.Drawing.Color.Black;
+            this.RUCPROV1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.RUCPROV1.BorderWidth = 1F;
+            this.RUCPROV1.CanGrow = false;
+            this.RUCPROV1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[c_trabajador]")});
+            this.RUCPROV1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.RUCPROV1.ForeColor = System.Drawing.Color.Black;
+            this.RUCPROV1.LocationFloat = new DevExpress.Utils.PointFloat(116.6667F, 141.6667F);
+            this.RUCPROV1.Name = "RUCPROV1";
+            this.RUCPROV1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.RUCPROV1.SizeF = new System.Drawing.SizeF(275F, 13.26389F);
+            this.RUCPROV1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text21
+            // 
+            this.Text21.BackColor = System.Drawing.Color.Transparent;
+            this.Text21.BorderColor = System.Drawing.Color.Black;
+            this.Text21.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text21.BorderWidth = 1F;
+            this.Text21.CanGrow = false;
+            this.Text21.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text21.ForeColor = System.Drawing.Color.Black;
+            this.Text21.LocationFloat = new DevExpress.Utils.PointFloat(258.3333F, 175F);
+            this.Text21.Name = "Text21";
+            this.Text21.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text21.SizeF = new System.Drawing.SizeF(41.66667F, 13.26389F);
+            this.Text21.Text = "F.INGRESO";
+            this.Text21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // DPROV1
+            // 
+            this.DPROV1.BackColor = System.Drawing.Color.Transparent;
+            this.DPROV1.BorderColor = System.Drawing.Color.Black;
+            this.DPROV1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.DPROV1.BorderWidth = 1F;
+            this.DPROV1.CanGrow = false;
+            this.DPROV1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_trabajador]")});
+            this.DPROV1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.DPROV1.ForeColor = System.Drawing.Color.Black;
+            this.DPROV1.LocationFloat = new DevExpress.Utils.PointFloat(116.6667F, 158.3333F);
+            this.DPROV1.Name = "DPROV1";
+            this.DPROV1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.DPROV1.SizeF = new System.Drawing.SizeF(275F, 13.26389F);
+            this.DPROV1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text19
+            // 
+            this.Text19.BackColor = System.Drawing.Color.Transparent;
+            this.Text19.BorderColor = System.Drawing.Color.Black;
+            this.Text19.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text19.BorderWidth = 1F;
+            this.Text19.CanGrow = false;
+            this.Text19.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text19.ForeColor = System.Drawing.Color.Black;
+            this.Text19.LocationFloat = new DevExpress.Utils.PointFloat(100F, 158.3333F);
+            this.Text19.Name = "Text19";
+            this.Text19.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text19.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text19.Text = ":";
+            this.Text19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text20
+            // 
+            this.Text20.BackColor = System.Drawing.Color.Transparent;
+            this.Text20.BorderColor = System.Drawing.Color.Black;
+            this.Text20.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text20.BorderWidth = 1F;
+            this.Text20.CanGrow = false;
+            this.Text20.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text20.ForeColor = System.Drawing.Color.Black;
+            this.Text20.LocationFloat = new DevExpress.Utils.PointFloat(300F, 175F);
+            this.Text20.Name = "Text20";
+            this.Text20.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text20.SizeF = new System.Drawing.SizeF(16.66667F, 13.26389F);
+            this.Text20.Text = ":";
+            this.Text20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text25
+            // 
+            this.Text25.BackColor = System.Drawing.Color.Transparent;
+            this.Text25.BorderColor = System.Drawing.Color.Black;
+            this.Text25.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text25.BorderWidth = 1F;
+            this.Text25.CanGrow = false;
+            this.Text25.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text25.ForeColor = System.Drawing.Color.Black;
+            this.Text25.LocationFloat = new DevExpress.Utils.PointFloat(475F, 191.6667F);
+            this.Text25.Name = "Text25";
+            this.Text25.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text25.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text25.Text = ":";
+            this.Text25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text39
+            // 
+            this.Text39.BackColor = System.Drawing.Color.Transparent;
+            this.Text39.BorderColor = System.Drawing.Color.Black;
+            this.Text39.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text39.BorderWidth = 1F;
+            this.Text39.CanGrow = false;
+            this.Text39.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text39.ForeColor = System.Drawing.Color.Black;
+            this.Text39.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 141.6667F);
+            this.Text39.Name = "Text39";
+            this.Text39.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text39.SizeF = new System.Drawing.SizeF(75F, 13.26389F);
+            this.Text39.Text = "CODIGO";
+            this.Text39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text40
+            // 
+            this.Text40.BackColor = System.Drawing.Color.Transparent;
+            this.Text40.BorderColor = System.Drawing.Color.Black;
+            this.Text40.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text40.BorderWidth = 1F;
+            this.Text40.CanGrow = false;
+            this.Text40.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text40.ForeColor = System.Drawing.Color.Black;
+            this.Text40.LocationFloat = new DevExpress.Utils.PointFloat(100F, 141.6667F);
+            this.Text40.Name = "Text40";
+            this.Text40.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text40.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text40.Text = ":";
+            this.Text40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text44
+            // 
+            this.Text44.BackColor = System.Drawing.Color.Transparent;
+            this.Text44.BorderColor = System.Drawing.Color.Black;
+            this.Text44.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text44.BorderWidth = 1F;
+            this.Text44.CanGrow = false;
+            this.Text44.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text44.ForeColor = System.Drawing.Color.Black;
+            this.Text44.LocationFloat = new DevExpress.Utils.PointFloat(408.3333F, 141.6667F);
+            this.Text44.Name = "Text44";
+            this.Text44.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text44.SizeF = new System.Drawing.SizeF(75F, 13.26389F);
+            this.Text44.Text = "UNIDAD NEGOCIO";
+            this.Text44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // tunidadnegocio1
+            // 
+            this.tunidadnegocio1.BackColor = System.Drawing.Color.Transparent;
+            this.tunidadnegocio1.BorderColor = System.Drawing.Color.Black;
+            this.tunidadnegocio1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tunidadnegocio1.BorderWidth = 1F;
+            this.tunidadnegocio1.CanGrow = false;
+            this.tunidadnegocio1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_unidad_negocio]")});
+            this.tunidadnegocio1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tunidadnegocio1.ForeColor = System.Drawing.Color.Black;
+            this.tunidadnegocio1.LocationFloat = new DevExpress.Utils.PointFloat(500F, 141.6667F);
+            this.tunidadnegocio1.Name = "tunidadnegocio1";
+            this.tunidadnegocio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tunidadnegocio1.SizeF = new System.Drawing.SizeF(226.0417F, 13.26389F);
+            this.tunidadnegocio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text46
+            // 
+            this.Text46.BackColor = System.Drawing.Color.Transparent;
+            this.Text46.BorderColor = System.Drawing.Color.Black;
+            this.Text46.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text46.BorderWidth = 1F;
+            this.Text46.CanGrow = false;
+            this.Text46.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text46.ForeColor = System.Drawing.Color.Black;
+            this.Text46.LocationFloat = new DevExpress.Utils.PointFloat(408.3333F, 175F);
+            this.Text46.Name = "Text46";
+            this.Text46.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text46.SizeF = new System.Drawing.SizeF(75F, 13.26389F);
+            this.Text46.Text = "C.COSTO";
+            this.Text46.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text35
+            // 
+            this.Text35.BackColor = System.Drawing.Color.Transparent;
+            this.Text35.BorderColor = System.Drawing.Color.Black;
+            this.Text35.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text35.BorderWidth = 1F;
+            this.Text35.CanGrow = false;
+            this.Text35.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text35.ForeColor = System.Drawing.Color.Black;
+            this.Text35.LocationFloat = new DevExpress.Utils.PointFloat(475F, 141.6667F);
+            this.Text35.Name = "Text35";
+            this.Text35.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text35.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text35.Text = ":";
+            this.Text35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text36
+            // 
+            this.Text36.BackColor = System.Drawing.Color.Transparent;
+            this.Text36.BorderColor = System.Drawing.Color.Black;
+            this.Text36.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text36.BorderWidth = 1F;
+            this.Text36.CanGrow = false;
+            this.Text36.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text36.ForeColor = System.Drawing.Color.Black;
+            this.Text36.LocationFloat = new DevExpress.Utils.PointFloat(475F, 175F);
+            this.Text36.Name = "Text36";
+            this.Text36.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text36.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text36.Text = ":";
+            this.Text36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Line7
+            // 
+            this.Line7.BackColor = System.Drawing.Color.Transparent;
+            this.Line7.BorderColor = System.Drawing.Color.Black;
+            this.Line7.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line7.BorderWidth = 1F;
+            this.Line7.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line7.ForeColor = System.Drawing.Color.Black;
+            this.Line7.LocationFloat = new DevExpress.Utils.PointFloat(0F, 141.6667F);
+            this.Line7.Name = "Line7";
+            this.Line7.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line7.SizeF = new System.Drawing.SizeF(808.3333F, 2F);
+            // 
+            // Text48
+            // 
+            this.Text48.BackColor = System.Drawing.Color.Transparent;
+            this.Text48.BorderColor = System.Drawing.Color.Black;
+            this.Text48.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text48.BorderWidth = 1F;
+            this.Text48.CanGrow = false;
+            this.Text48.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text48.ForeColor = System.Drawing.Color.Black;
+            this.Text48.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 158.3333F);
+            this.Text48.Name = "Text48";
+            this.Text48.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text48.SizeF = new System.Drawing.SizeF(100F, 13.26389F);
+            this.Text48.Text = "APELLIDOS y NOMBRES";
+            this.Text48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Line25
+            // 
+            this.Line25.BackColor = System.Drawing.Color.Transparent;
+            this.Line25.BorderColor = System.Drawing.Color.Black;
+            this.Line25.Borders = DevExpress.XtraPrinting.BorderSide.Left;
+            this.Line25.BorderWidth = 1F;
+            this.Line25.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line25.ForeColor = System.Drawing.Color.Black;
+            this.Line25.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.Line25.LocationFloat = new DevExpress.Utils.PointFloat(400F, 141.6667F);
+            this.Line25.Name = "Line25";
+            this.Line25.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line25.SizeF = new System.Drawing.SizeF(2F, 75F);
+            // 
+            // titulofecha1
+            // 
+            this.titulofecha1.BackColor = System.Drawing.Color.Transparent;
+            this.titulofecha1.BorderColor = System.Drawing.Color.Black;
+            this.titulofecha1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.titulofecha1.BorderWidth = 1F;
+            this.titulofecha1.CanGrow = false;
+            this.titulofecha1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[titulo_fecha]")});
+            this.titulofecha1.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 10F);
+            this.titulofecha1.ForeColor = System.Drawing.Color.Black;
+            this.titulofecha1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 108.3333F);
+            this.titulofecha1.Name = "titulofecha1";
+            this.titulofecha1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.titulofecha1.SizeF = new System.Drawing.SizeF(740.2778F, 15.55556F);
+            this.titulofecha1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // ccosto1
+            // 
+            this.ccosto1.BackColor = System.Drawing.Color.Transparent;
+            this.ccosto1.BorderColor = System.Drawing.Color.Black;
+            this.ccosto1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ccosto1.BorderWidth = 1F;
+            this.ccosto1.CanGrow = false;
+            this.ccosto1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[c_costo]")});
+            this.ccosto1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.ccosto1.ForeColor = System.Drawing.Color.Black;
+            this.ccosto1.LocationFloat = new DevExpress.Utils.PointFloat(500F, 175F);
+            this.ccosto1.Name = "ccosto1";
+            this.ccosto1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ccosto1.SizeF = new System.Drawing.SizeF(41.66667F, 15.55556F);
+            this.ccosto1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // tcosto1
+            // 
+            this.tcosto1.BackColor = System.Drawing.Color.Transparent;
+            this.tcosto1.BorderColor = System.Drawing.Color.Black;
+            this.tcosto1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tcosto1.BorderWidth = 1F;
+            this.tcosto1.CanGrow = false;
+            this.tcosto1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_costo]")});
+            this.tcosto1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tcosto1.ForeColor = System.Drawing.Color.Black;
+            this.tcosto1.LocationFloat = new DevExpress.Utils.PointFloat(550F, 175F);
+            this.tcosto1.Name = "tcosto1";
+            this.tcosto1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tcosto1.SizeF = new System.Drawing.SizeF(208.3333F, 15.55556F);
+            this.tcosto1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // ccargo1
+            // 
+            this.ccargo1.BackColor = System.Drawing.Color.Transparent;
+            this.ccargo1.BorderColor = System.Drawing.Color.Black;
+            this.ccargo1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ccargo1.BorderWidth = 1F;
+            this.ccargo1.CanGrow = false;
+            this.ccargo1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[c_cargo]")});
+            this.ccargo1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.ccargo1.ForeColor = System.Drawing.Color.Black;
+            this.ccargo1.LocationFloat = new DevExpress.Utils.PointFloat(500F, 191.6667F);
+            this.ccargo1.Name = "ccargo1";
+            this.ccargo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ccargo1.SizeF = new System.Drawing.SizeF(50F, 15.55556F);
+            this.ccargo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // tcargo1
+            // 
+            this.tcargo1.BackColor = System.Drawing.Color.Transparent;
+            this.tcargo1.BorderColor = System.Drawing.Color.Black;
+            this.tcargo1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tcargo1.BorderWidth = 1F;
+            this.tcargo1.CanGrow = false;
+            this.tcargo1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_cargo]")});
+            this.tcargo1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tcargo1.ForeColor = System.Drawing.Color.Black;
+            this.tcargo1.LocationFloat = new DevExpress.Utils.PointFloat(550F, 191.6667F);
+            this.tcargo1.Name = "tcargo1";
+            this.tcargo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tcargo1.SizeF = new System.Drawing.SizeF(208.3333F, 15.55556F);
+            this.tcargo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // fingreso1
+            // 
+            this.fingreso1.BackColor = System.Drawing.Color.Transparent;
+            this.fingreso1.BorderColor = System.Drawing.Color.Black;
+            this.fingreso1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.fingreso1.BorderWidth = 1F;
+            this.fingreso1.CanGrow = false;
+            this.fingreso1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[f_ingreso]")});
+            this.fingreso1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.fingreso1.ForeColor = System.Drawing.Color.Black;
+            this.fingreso1.LocationFloat = new DevExpress.Utils.PointFloat(325F, 175F);
+            this.fingreso1.Name = "fingreso1";
+            this.fingreso1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.fingreso1.SizeF = new System.Drawing.SizeF(66.66666F, 15.55556F);
+            this.fingreso1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text1
+            // 
+            this.Text1.BackColor = System.Drawing.Color.Transparent;
+            this.Text1.BorderColor = System.Drawing.Color.Black;
+            this.Text1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text1.BorderWidth = 1F;
+            this.Text1.CanGrow = false;
+            this.Text1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text1.ForeColor = System.Drawing.Color.Black;
+            this.Text1.LocationFloat = new DevExpress.Utils.PointFloat(408.3333F, 158.3333F);
+            this.Text1.Name = "Text1";
+            this.Text1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text1.SizeF = new System.Drawing.SizeF(75F, 13.26389F);
+            this.Text1.Text = "CATEGORIA";
+            this.Text1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // tcategoriaplanilla1
+            // 
+            this.tcategoriaplanilla1.BackColor = System.Drawing.Color.Transparent;
+            this.tcategoriaplanilla1.BorderColor = System.Drawing.Color.Black;
+            this.tcategoriaplanilla1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tcategoriaplanilla1.BorderWidth = 1F;
+            this.tcategoriaplanilla1.CanGrow = false;
+            this.tcategoriaplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_categoria_planilla]")});
+            this.tcategoriaplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tcategoriaplanilla1.ForeColor = System.Drawing.Color.Black;
+            this.tcategoriaplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(500F, 158.3333F);
+            this.tcategoriaplanilla1.Name = "tcategoriaplanilla1";
+            this.tcategoriaplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tcategoriaplanilla1.SizeF = new System.Drawing.SizeF(175.7639F, 15.55556F);
+            this.tcategoriaplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text2
+            // 
+            this.Text2.BackColor = System.Drawing.Color.Transparent;
+            this.Text2.BorderColor = System.Drawing.Color.Black;
+            this.Text2.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text2.BorderWidth = 1F;
+            this.Text2.CanGrow = false;
+            this.Text2.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text2.ForeColor = System.Drawing.Color.Black;
+            this.Text2.LocationFloat = new DevExpress.Utils.PointFloat(475F, 158.3333F);
+            this.Text2.Name = "Text2";
+            this.Text2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text2.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text2.Text = ":";
+            this.Text2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // tctactedocumento1
+            // 
+            this.tctactedocumento1.BackColor = System.Drawing.Color.Transparent;
+            this.tctactedocumento1.BorderColor = System.Drawing.Color.Black;
+            this.tctactedocumento1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tctactedocumento1.BorderWidth = 1F;
+            this.tctactedocumento1.CanGrow = false;
+            this.tctactedocumento1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_ctacte_documento]")});
+            this.tctactedocumento1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.tctactedocumento1.ForeColor = System.Drawing.Color.Black;
+            this.tctactedocumento1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 175F);
+            this.tctactedocumento1.Name = "tctactedocumento1";
+            this.tctactedocumento1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tctactedocumento1.SizeF = new System.Drawing.SizeF(108.3333F, 15.55556F);
+            this.tctactedocumento1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text3
+            // 
+            this.Text3.BackColor = System.Drawing.Color.Transparent;
+            this.Text3.BorderColor = System.Drawing.Color.Black;
+            this.Text3.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text3.BorderWidth = 1F;
+            this.Text3.CanGrow = false;
+            this.Text3.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text3.ForeColor = System.Drawing.Color.Black;
+            this.Text3.LocationFloat = new DevExpress.Utils.PointFloat(100F, 175F);
+            this.Text3.Name = "Text3";
+            this.Text3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text3.SizeF = new System.Drawing.SizeF(19.79167F, 13.26389F);
+            this.Text3.Text = ":";
+            this.Text3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // nrodocumento1
+            // 
+            this.nrodocumento1.BackColor = System.Drawing.Color.Transparent;
+            this.nrodocumento1.BorderColor = System.Drawing.Color.Black;
+            this.nrodocumento1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.nrodocumento1.BorderWidth = 1F;
+            this.nrodocumento1.CanGrow = false;
+            this.nrodocumento1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[nro_documento]")});
+            this.nrodocumento1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.nrodocumento1.ForeColor = System.Drawing.Color.Black;
+            this.nrodocumento1.LocationFloat = new DevExpress.Utils.PointFloat(116.6667F, 175F);
+            this.nrodocumento1.Name = "nrodocumento1";
+            this.nrodocumento1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.nrodocumento1.SizeF = new System.Drawing.SizeF(141.6667F, 15.55556F);
+            this.nrodocumento1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text4
+            // 
+            this.Text4.BackColor = System.Drawing.Color.Transparent;
+            this.Text4.BorderColor = System.Drawing.Color.Black;
+            this.Text4.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text4.BorderWidth = 1F;
+            this.Text4.CanGrow = false;
+            this.Text4.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text4.ForeColor = System.Drawing.Color.Black;
+            this.Text4.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 191.6667F);
+            this.Text4.Name = "Text4";
+            this.Text4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text4.SizeF = new System.Drawing.SizeF(41.66667F, 13.26389F);
+            this.Text4.Text = "PENSION";
+            this.Text4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text5
+            // 
+            this.Text5.BackColor = System.Drawing.Color.Transparent;
+            this.Text5.BorderColor = System.Drawing.Color.Black;
+            this.Text5.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text5.BorderWidth = 1F;
+            this.Text5.CanGrow = false;
+            this.Text5.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text5.ForeColor = System.Drawing.Color.Black;
+            this.Text5.LocationFloat = new DevExpress.Utils.PointFloat(100F, 191.6667F);
+            this.Text5.Name = "Text5";
+            this.Text5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text5.SizeF = new System.Drawing.SizeF(16.66667F, 13.26389F);
+            this.Text5.Text = ":";
+            this.Text5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // tafp1
+            // 
+            this.tafp1.BackColor = System.Drawing.Color.Transparent;
+            this.tafp1.BorderColor = System.Drawing.Color.Black;
+            this.tafp1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tafp1.BorderWidth = 1F;
+            this.tafp1.CanGrow = false;
+            this.tafp1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_afp]")});
+            this.tafp1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tafp1.ForeColor = System.Drawing.Color.Black;
+            this.tafp1.LocationFloat = new DevExpress.Utils.PointFloat(116.6667F, 191.6667F);
+            this.tafp1.Name = "tafp1";
+            this.tafp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tafp1.SizeF = new System.Drawing.SizeF(275F, 15.55556F);
+            this.tafp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // titulo021
+            // 
+            this.titulo021.BackColor = System.Drawing.Color.Transparent;
+            this.titulo021.BorderColor = System.Drawing.Color.Black;
+            this.titulo021.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.titulo021.BorderWidth = 1F;
+            this.titulo021.CanGrow = false;
+            this.titulo021.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[titulo_02]")});
+            this.titulo021.Font = new DevExpress.Drawing.DXFont("Souvenir Lt BT", 8F);
+            this.titulo021.ForeColor = System.Drawing.Color.Black;
+            this.titulo021.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 125F);
+            this.titulo021.Name = "titulo021";
+            this.titulo021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.titulo021.SizeF = new System.Drawing.SizeF(740.2778F, 15.55556F);
+            this.titulo021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text6
+            // 
+            this.Text6.BackColor = System.Drawing.Color.Transparent;
+            this.Text6.BorderColor = System.Drawing.Color.Black;
+            this.Text6.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text6.BorderWidth = 1F;
+            this.Text6.CanGrow = false;
+            this.Text6.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text6.ForeColor = System.Drawing.Color.Black;
+            this.Text6.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 208.3333F);
+            this.Text6.Name = "Text6";
+            this.Text6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text6.SizeF = new System.Drawing.SizeF(41.66667F, 13.26389F);
+            this.Text6.Text = "C.U.S.P.P.";
+            this.Text6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text7
+            // 
+            this.Text7.BackColor = System.Drawing.Color.Transparent;
+            this.Text7.BorderColor = System.Drawing.Color.Black;
+            this.Text7.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text7.BorderWidth = 1F;
+            this.Text7.CanGrow = false;
+            this.Text7.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.Text7.ForeColor = System.Drawing.Color.Black;
+            this.Text7.LocationFloat = new DevExpress.Utils.PointFloat(100F, 208.3333F);
+            this.Text7.Name = "Text7";
+            this.Text7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text7.SizeF = new System.Drawing.SizeF(16.66667F, 13.26389F);
+            this.Text7.Text = ":";
+            this.Text7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // cctacteafiliacion1
+            // 
+            this.cctacteafiliacion1.BackColor = System.Drawing.Color.Transparent;
+            this.cctacteafiliacion1.BorderColor = System.Drawing.Color.Black;
+            this.cctacteafiliacion1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.cctacteafiliacion1.BorderWidth = 1F;
+            this.cctacteafiliacion1.CanGrow = false;
+            this.cctacteafiliacion1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[c_ctacte_afiliacion]")});
+            this.cctacteafiliacion1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.cctacteafiliacion1.ForeColor = System.Drawing.Color.Black;
+            this.cctacteafiliacion1.LocationFloat = new DevExpress.Utils.PointFloat(116.6667F, 208.3333F);
+            this.cctacteafiliacion1.Name = "cctacteafiliacion1";
+            this.cctacteafiliacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.cctacteafiliacion1.SizeF = new System.Drawing.SizeF(275F, 15.55556F);
+            this.cctacteafiliacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Line2
+            // 
+            this.Line2.BackColor = System.Drawing.Color.Transparent;
+            this.Line2.BorderColor = System.Drawing.Color.Black;
+            this.Line2.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line2.BorderWidth = 1F;
+            this.Line2.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line2.ForeColor = System.Drawing.Color.Black;
+            this.Line2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 225F);
+            this.Line2.Name = "Line2";
+            this.Line2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line2.SizeF = new System.Drawing.SizeF(808.3333F, 2F);
+            // 
+            // Text22
+            // 
+            this.Text22.BackColor = System.Drawing.Color.Transparent;
+            this.Text22.BorderColor = System.Drawing.Color.Black;
+            this.Text22.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text22.BorderWidth = 1F;
+            this.Text22.CanGrow = false;
+            this.Text22.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text22.ForeColor = System.Drawing.Color.White;
+            this.Text22.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 283.3333F);
+            this.Text22.Name = "Text22";
+            this.Text22.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text22.SizeF = new System.Drawing.SizeF(283.3333F, 13.26389F);
+            this.Text22.Text = "INGRESOS";
+            this.Text22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text24
+            // 
+            this.Text24.BackColor = System.Drawing.Color.Transparent;
+            this.Text24.BorderColor = System.Drawing.Color.Black;
+            this.Text24.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text24.BorderWidth = 1F;
+            this.Text24.CanGrow = false;
+            this.Text24.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text24.ForeColor = System.Drawing.Color.White;
+            this.Text24.LocationFloat = new DevExpress.Utils.PointFloat(316.6667F, 283.3333F);
+            this.Text24.Name = "Text24";
+            this.Text24.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text24.SizeF = new System.Drawing.SizeF(233.3333F, 13.26389F);
+            this.Text24.Text = "DESCUENTOS";
+            this.Text24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Text28
+            // 
+            this.Text28.BackColor = System.Drawing.Color.Transparent;
+            this.Text28.BorderColor = System.Drawing.Color.Black;
+            this.Text28.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text28.BorderWidth = 1F;
+            this.Text28.CanGrow = false;
+            this.Text28.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text28.ForeColor = System.Drawing.Color.White;
+            this.Text28.LocationFloat = new DevExpress.Utils.PointFloat(558.3333F, 283.3333F);
+            this.Text28.Name = "Text28";
+            this.Text28.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text28.SizeF = new System.Drawing.SizeF(225F, 13.26389F);
+            this.Text28.Text = "APORTACIONES";
+            this.Text28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Line3
+            // 
+            this.Line3.BackColor = System.Drawing.Color.Transparent;
+            this.Line3.BorderColor = System.Drawing.Color.Black;
+            this.Line3.Borders = DevExpress.XtraPrinting.BorderSide.Left;
+            this.Line3.BorderWidth = 1F;
+            this.Line3.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line3.ForeColor = System.Drawing.Color.Black;
+            this.Line3.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.Line3.LocationFloat = new DevExpress.Utils.PointFloat(308.3333F, 275F);
+            this.Line3.Name = "Line3";
+            this.Line3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line3.SizeF = new System.Drawing.SizeF(2F, 25F);
+            // 
+            // Line8
+            // 
+            this.Line8.BackColor = System.Drawing.Color.Transparent;
+            this.Line8.BorderColor = System.Drawing.Color.Black;
+            this.Line8.Borders = DevExpress.XtraPrinting.BorderSide.Left;
+            this.Line8.BorderWidth = 1F;
+            this.Line8.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line8.ForeColor = System.Drawing.Color.Black;
+            this.Line8.LineDirection = DevExpress.XtraReports.UI.LineDirection.BackSlant;
+            this.Line8.LocationFloat = new DevExpress.Utils.PointFloat(550F, 275F);
+            this.Line8.Name = "Line8";
+            this.Line8.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line8.SizeF = new System.Drawing.SizeF(2F, 25F);
+            // 
+            // Picture1
+            // 
+            this.Picture1.BackColor = System.Drawing.Color.Transparent;
+            this.Picture1.BorderColor = System.Drawing.Color.Black;
+            this.Picture1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Picture1.BorderWidth = 1F;
+            this.Picture1.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Picture1.ForeColor = System.Drawing.Color.Black;
+            this.Picture1.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource("img", resources.GetString("Picture1.ImageSource"));
+            this.Picture1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 8.333333F);
+            this.Picture1.Name = "Picture1";
+            this.Picture1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Picture1.SizeF = new System.Drawing.SizeF(141.6667F, 66.59722F);
+            this.Picture1.Visible = false;
+            // 
+            // Text18
+            // 
+            this.Text18.BackColor = System.Drawing.Color.Transparent;
+            this.Text18.BorderColor = System.Drawing.Color.Black;
+            this.Text18.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text18.BorderWidth = 1F;
+            this.Text18.CanGrow = false;
+            this.Text18.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text18.ForeColor = System.Drawing.Color.White;
+            this.Text18.LocationFloat = new DevExpress.Utils.PointFloat(558.3333F, 8.333333F);
+            this.Text18.Name = "Text18";
+            this.Text18.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text18.SizeF = new System.Drawing.SizeF(100F, 13.26389F);
+            this.Text18.Text = "NETO A PAGAR";
+            this.Text18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // tfechaemision1
+            // 
+            this.tfechaemision1.BackColor = System.Drawing.Color.Transparent;
+            this.tfechaemision1.BorderColor = System.Drawing.Color.Black;
+            this.tfechaemision1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.tfechaemision1.BorderWidth = 1F;
+            this.tfechaemision1.CanGrow = false;
+            this.tfechaemision1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_fecha_emision]")});
+            this.tfechaemision1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.tfechaemision1.ForeColor = System.Drawing.Color.Black;
+            this.tfechaemision1.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 25F);
+            this.tfechaemision1.Name = "tfechaemision1";
+            this.tfechaemision1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.tfechaemision1.SizeF = new System.Drawing.SizeF(550F, 15.55556F);
+            this.tfechaemision1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Line4
+            // 
+            this.Line4.BackColor = System.Drawing.Color.Transparent;
+            this.Line4.BorderColor = System.Drawing.Color.Black;
+            this.Line4.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line4.BorderWidth = 1F;
+            this.Line4.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line4.ForeColor = System.Drawing.Color.Black;
+            this.Line4.LineStyle = DevExpress.Drawing.DXDashStyle.DashDot;
+            this.Line4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 100F);
+            this.Line4.Name = "Line4";
+            this.Line4.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line4.SizeF = new System.Drawing.SizeF(766.6667F, 2F);
+            // 
+            // Text23
+            // 
+            this.Text23.BackColor = System.Drawing.Color.Transparent;
+            this.Text23.BorderColor = System.Drawing.Color.Black;
+            this.Text23.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text23.BorderWidth = 1F;
+            this.Text23.CanGrow = false;
+            this.Text23.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text23.ForeColor = System.Drawing.Color.Black;
+            this.Text23.LocationFloat = new DevExpress.Utils.PointFloat(41.66667F, 66.66666F);
+            this.Text23.Name = "Text23";
+            this.Text23.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text23.SizeF = new System.Drawing.SizeF(258.3333F, 13.26389F);
+            this.Text23.Text = "EMPLEADOR";
+            this.Text23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // ttrabajador1
+            // 
+            this.ttrabajador1.BackColor = System.Drawing.Color.Transparent;
+            this.ttrabajador1.BorderColor = System.Drawing.Color.Black;
+            this.ttrabajador1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.ttrabajador1.BorderWidth = 1F;
+            this.ttrabajador1.CanGrow = false;
+            this.ttrabajador1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[t_trabajador]")});
+            this.ttrabajador1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.ttrabajador1.ForeColor = System.Drawing.Color.Black;
+            this.ttrabajador1.LocationFloat = new DevExpress.Utils.PointFloat(358.3333F, 66.66666F);
+            this.ttrabajador1.Name = "ttrabajador1";
+            this.ttrabajador1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.ttrabajador1.SizeF = new System.Drawing.SizeF(275F, 13.26389F);
+            this.ttrabajador1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // siglanrodocumento1
+            // 
+            this.siglanrodocumento1.BackColor = System.Drawing.Color.Transparent;
+            this.siglanrodocumento1.BorderColor = System.Drawing.Color.Black;
+            this.siglanrodocumento1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.siglanrodocumento1.BorderWidth = 1F;
+            this.siglanrodocumento1.CanGrow = false;
+            this.siglanrodocumento1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[sigla_nro_documento]")});
+            this.siglanrodocumento1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.siglanrodocumento1.ForeColor = System.Drawing.Color.Black;
+            this.siglanrodocumento1.LocationFloat = new DevExpress.Utils.PointFloat(358.3333F, 83.33334F);
+            this.siglanrodocumento1.Name = "siglanrodocumento1";
+            this.siglanrodocumento1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.siglanrodocumento1.SizeF = new System.Drawing.SizeF(275F, 15.55556F);
+            this.siglanrodocumento1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // Line5
+            // 
+            this.Line5.BackColor = System.Drawing.Color.Transparent;
+            this.Line5.BorderColor = System.Drawing.Color.Black;
+            this.Line5.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line5.BorderWidth = 1F;
+            this.Line5.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line5.ForeColor = System.Drawing.Color.Black;
+            this.Line5.LocationFloat = new DevExpress.Utils.PointFloat(25F, 58.33333F);
+            this.Line5.Name = "Line5";
+            this.Line5.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line5.SizeF = new System.Drawing.SizeF(283.3333F, 2F);
+            // 
+            // Line6
+            // 
+            this.Line6.BackColor = System.Drawing.Color.Transparent;
+            this.Line6.BorderColor = System.Drawing.Color.Black;
+            this.Line6.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+            this.Line6.BorderWidth = 1F;
+            this.Line6.Font = new DevExpress.Drawing.DXFont("Times New Roman", 9.75F);
+            this.Line6.ForeColor = System.Drawing.Color.Black;
+            this.Line6.LocationFloat = new DevExpress.Utils.PointFloat(350F, 58.33333F);
+            this.Line6.Name = "Line6";
+            this.Line6.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.Line6.SizeF = new System.Drawing.SizeF(283.3333F, 2F);
+            // 
+            // VM_NETO_BOLETA_1
+            // 
+            this.VM_NETO_BOLETA_1.BackColor = System.Drawing.Color.Transparent;
+            this.VM_NETO_BOLETA_1.BorderColor = System.Drawing.Color.Black;
+            this.VM_NETO_BOLETA_1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.VM_NETO_BOLETA_1.BorderWidth = 1F;
+            this.VM_NETO_BOLETA_1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[VM_NETO_BOLETA]")});
+            this.VM_NETO_BOLETA_1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.VM_NETO_BOLETA_1.ForeColor = System.Drawing.Color.White;
+            this.VM_NETO_BOLETA_1.LocationFloat = new DevExpress.Utils.PointFloat(658.3333F, 8.333333F);
+            this.VM_NETO_BOLETA_1.Name = "VM_NETO_BOLETA_1";
+            this.VM_NETO_BOLETA_1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.VM_NETO_BOLETA_1.SizeF = new System.Drawing.SizeF(75F, 15.55556F);
+            this.VM_NETO_BOLETA_1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text30
+            // 
+            this.Text30.BackColor = System.Drawing.Color.Transparent;
+            this.Text30.BorderColor = System.Drawing.Color.Black;
+            this.Text30.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text30.BorderWidth = 1F;
+            this.Text30.CanGrow = false;
+            this.Text30.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text30.ForeColor = System.Drawing.Color.White;
+            this.Text30.LocationFloat = new DevExpress.Utils.PointFloat(316.6667F, 8.333333F);
+            this.Text30.Name = "Text30";
+            this.Text30.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text30.SizeF = new System.Drawing.SizeF(175F, 13.26389F);
+            this.Text30.Text = "TOTAL DESCUENTOS";
+            this.Text30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // SUBTOTDESCUENTOSvalorimporteconceptoplanilla1
+            // 
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.BackColor = System.Drawing.Color.Transparent;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.BorderColor = System.Drawing.Color.Black;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.BorderWidth = 1F;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([valor_importe_concepto_planilla_02])")});
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.White;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(466.5972F, 8.333333F);
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Name = "SUBTOTDESCUENTOSvalorimporteconceptoplanilla1";
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.SizeF = new System.Drawing.SizeF(83.33334F, 15.55556F);
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Summary = xrSummary1;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // Text31
+            // 
+            this.Text31.BackColor = System.Drawing.Color.Transparent;
+            this.Text31.BorderColor = System.Drawing.Color.Black;
+            this.Text31.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.Text31.BorderWidth = 1F;
+            this.Text31.CanGrow = false;
+            this.Text31.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.Text31.ForeColor = System.Drawing.Color.White;
+            this.Text31.LocationFloat = new DevExpress.Utils.PointFloat(16.66667F, 8.333333F);
+            this.Text31.Name = "Text31";
+            this.Text31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.Text31.SizeF = new System.Drawing.SizeF(241.6667F, 13.26389F);
+            this.Text31.Text = "TOTAL INGRESOS";
+            this.Text31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
+            // 
+            // SUBTOTINGRESOSvalorimporteconceptoplanilla1
+            // 
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.BackColor = System.Drawing.Color.Transparent;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.BorderColor = System.Drawing.Color.Black;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.BorderWidth = 1F;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([valor_importe_concepto_planilla_01])")});
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.White;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(216.6667F, 8.333333F);
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Name = "SUBTOTINGRESOSvalorimporteconceptoplanilla1";
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.SizeF = new System.Drawing.SizeF(75F, 15.55556F);
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Summary = xrSummary2;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            // 
+            // sqlDataSource1
+            // 
+            this.sqlDataSource1.ConnectionName = "Connection";
+            xmlFileConnectionParameters1.FileName = "E:\\TEMPORAL\\SPAIN\\RPTS_CR_XI\\XML\\crdBoletaPagoTabulada.XML";
+            this.sqlDataSource1.ConnectionParameters = xmlFileConnectionParameters1;
+            this.sqlDataSource1.Name = "sqlDataSource1";
+            table1.Name = "crdBoletaPagoTabulada";
+            string[] columnNames = new string[] {
+            "c_grupo_01",
+            "id_planilla",
+            "c_planilla",
+            "t_planilla",
+            "id_trabajador",
+            "f_ini_planilla",
+            "f_fih_planilla",
+            "c_trabajador",
+            "t_trabajador",
+            "f_ingreso",
+            "he_25",
+            "valor_hora_25",
+            "dias_labor",
+            "dias_dm",
+            "dias_feriado",
+            "dias_vacac",
+            "dias_total",
+            "total_horas_ordinarias",
+            "id_unidad_negocio",
+            "id_ccosto",
+            "id_cargo",
+            "id_tipo_afp",
+            "t_afp",
+            "f_afiliacion",
+            "c_ctacte_afiliacion",
+            "f_cese",
+            "id_tipo_concepto_planilla_01",
+            "c_tipo_concepto_planilla_01",
+            "t_tipo_concepto_planilla_01",
+            "valor_importe_concepto_planilla_01",
+            "c_clase_concepto_planilla_01",
+            "t_clase_concepto_planilla_01",
+            "id_tipo_concepto_planilla_02",
+            "c_tipo_concepto_planilla_02",
+            "t_tipo_concepto_planilla_02",
+            "valor_importe_concepto_planilla_02",
+            "c_clase_concepto_planilla_02",
+            "t_clase_concepto_planilla_02",
+            "porcentaje_afectacion_02",
+            "id_tipo_concepto_planilla_03",
+            "c_tipo_concepto_planilla_03",
+            "t_tipo_concepto_planilla_03",
+            "valor_importe_concepto_planilla_03",
+            "c_clase_concepto_planilla_03",
+            "t_clase_concepto_planilla_03",
+            "c_unidad_negocio",
+            "t_unidad_negocio",
+            "c_cargo",
+            "t_cargo",
+            "c_costo",
+            "t_costo",
+            "t_categoria_planilla",
+            "c_ctacte_documento",
+            "t_ctacte_documento",
+            "titulo_fecha",
+            "nro_documento",
+            "t_sigla_documento",
+            "dias_descanso",
+            "razon_empresa",
+            "ruc_empresa",
+            "empresa_direccion",
+            "titulo_01",
+            "titulo_02",
+            "t_fecha_emision",
+            "sigla_nro_documento",
+            "flag_int_spain"};
+            foreach (string columnName in columnNames) {
+                DevExpress.DataAccess.Sql.ColumnExpression columnExpression = new DevExpress.DataAccess.Sql.ColumnExpression();
+                columnExpression.ColumnName = columnName;
+                columnExpression.Table = table1;
+                DevExpress.DataAccess.Sql.Column column = new DevExpress.DataAccess.Sql.Column();
+                column.Expression = columnExpression;
+                selectQuery1.Columns.Add(column);
+            }
+            selectQuery1.Name = "xx";
+            selectQuery1.Tables.Add(table1);
+            this.sqlDataSource1.Queries.AddRange(new DevExpress.DataAccess.Sql.SqlQuery[] {
+            selectQuery1});
+            this.sqlDataSource1.ResultSchemaSerializable = resources.GetString("sqlDataSource1.ResultSchemaSerializable");
+            // 
+            // Box1
+            // 
+            this.Box1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Both;
+            this.Box1.BorderWidth = 1F;
+            this.Box1.EndBand = this.GroupHeaderArea1;
+            this.Box1.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 300F);
+            this.Box1.Name = "Box1";
+            this.Box1.StartBand = this.GroupHeaderArea1;
+            this.Box1.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 275F);
+            this.Box1.WidthF = 808.3333F;
+            // 
+            // Box2
+            // 
+            this.Box2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Both;
+            this.Box2.BorderWidth = 1F;
+            this.Box2.EndBand = this.GroupFooterArea1;
+            this.Box2.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 25F);
+            this.Box2.Name = "Box2";
+            this.Box2.StartBand = this.GroupFooterArea1;
+            this.Box2.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.Box2.WidthF = 800F;
+            // 
+            // VM_NETO_BOLETA
+            // 
+            this.VM_NETO_BOLETA.DataMember = "xx";
+            this.VM_NETO_BOLETA.Expression = "[#SUBTOT_INGRESOS_valor_importe_concepto_planilla] - [#SUBTOT_DESCUENTOS_valor_importe_concepto_planilla]";
+            this.VM_NETO_BOLETA.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.VM_NETO_BOLETA.Name = "VM_NETO_BOLETA";
+            // 
+            // crdBoletaPagoAdelantoTabulada
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Area3,
+            this.GroupHeaderArea1,
+            this.GroupFooterArea1,
+            this.Area1,
+            this.Area2,
+            this.Area4,
+            this.Area5});
+            this.CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] {
+            this.VM_NETO_BOLETA});
+            this.ComponentStorage.AddRange(new System.ComponentModel.IComponent[] {
+            this.sqlDataSource1});
+            this.CrossBandControls.AddRange(new DevExpress.XtraReports.UI.XRCrossBandControl[] {
+            this.Box1,
+            this.Box2});
+            this.DataMember = "xx";
+            this.DataSource = this.sqlDataSource1;
+            this.Margins = new DevExpress.Drawing.DXMargins(11F, 11F, 11F, 11F);
+            this.PageHeight = 1169;
+            this.PageWidth = 827;
+            this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+            this.Version = "22.2";
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using Entidades;
+using Clases;
+
+
+namespace Presentacion.Ayudas
+{
+    public partial class frmAyudaCtasBancos
+    {
+    }
+}

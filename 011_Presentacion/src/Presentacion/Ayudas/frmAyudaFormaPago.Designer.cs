@@ -1,0 +1,305 @@
+namespace Presentacion.Ayudas
+{
+    partial class frmAyudaFormaPago
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAyudaFormaPago));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.btnCancelar = new System.Windows.Forms.Button();
+            this.dgvRegistros = new System.Windows.Forms.DataGridView();
+            this.c_forma_pago = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.t_forma_pago = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.n_dias = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.id_forma_pago = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.forma_pago_sunat = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.t_forma_pago_sunat = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnSeleccionar = new System.Windows.Forms.Button();
+            this.GroupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtCodSunat = new System.Windows.Forms.TextBox();
+            this.chkCodigoSunat = new System.Windows.Forms.CheckBox();
+            this.btnFiltros = new System.Windows.Forms.Button();
+            this.chkFiltroNombre = new System.Windows.Forms.CheckBox();
+            this.txtFiltroNombre = new System.Windows.Forms.TextBox();
+            this.GroupBox4 = new System.Windows.Forms.GroupBox();
+            this.lblTotalRegistros = new System.Windows.Forms.Label();
+            this.ttMensajes = new System.Windows.Forms.ToolTip(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).BeginInit();
+            this.GroupBox1.SuspendLayout();
+            this.GroupBox4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnCancelar
+            // 
+            this.btnCancelar.Image = CapaPresentaciones.Properties.Resources.Deshacer;
+            this.btnCancelar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCancelar.Location = new System.Drawing.Point(104, 10);
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Size = new System.Drawing.Size(78, 25);
+            this.btnCancelar.TabIndex = 0;
+            this.btnCancelar.Text = "Cancelar";
+            this.btnCancelar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnCancelar.UseVisualStyleBackColor = true;
+            this.btnCancelar.Click += new System.EventHandler(this.Button1_Click);
+            // 
+            // dgvRegistros
+            // 
+            this.dgvRegistros.AllowUserToAddRows = false;
+            this.dgvRegistros.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvRegistros.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvRegistros.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvRegistros.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.c_forma_pago,
+            this.t_forma_pago,
+            this.n_dias,
+            this.id_forma_pago,
+            this.forma_pago_sunat,
+            this.t_forma_pago_sunat});
+            this.dgvRegistros.Location = new System.Drawing.Point(7, 67);
+            this.dgvRegistros.MultiSelect = false;
+            this.dgvRegistros.Name = "dgvRegistros";
+            this.dgvRegistros.ReadOnly = true;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvRegistros.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvRegistros.RowHeadersVisible = false;
+            this.dgvRegistros.RowTemplate.Height = 20;
+            this.dgvRegistros.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dgvRegistros.Size = new System.Drawing.Size(910, 383);
+            this.dgvRegistros.TabIndex = 1;
+            this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
+            this.dgvRegistros.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
+            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEmpresas_ColumnHeaderMouseClick);
+            this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
+            this.dgvRegistros.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRegistros_KeyDown);
+            this.dgvRegistros.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvRegistros_KeyPress);
+            // 
+            // c_forma_pago
+            // 
+            this.c_forma_pago.DataPropertyName = "c_forma_pago";
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.c_forma_pago.DefaultCellStyle = dataGridViewCellStyle3;
+            this.c_forma_pago.HeaderText = "Código";
+            this.c_forma_pago.Name = "c_forma_pago";
+            this.c_forma_pago.ReadOnly = true;
+            // 
+            // t_forma_pago
+            // 
+            this.t_forma_pago.DataPropertyName = "t_forma_pago";
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.t_forma_pago.DefaultCellStyle = dataGridViewCellStyle4;
+            this.t_forma_pago.HeaderText = "Descripción";
+            this.t_forma_pago.Name = "t_forma_pago";
+            this.t_forma_pago.ReadOnly = true;
+            this.t_forma_pago.Width = 350;
+            // 
+            // n_dias
+            // 
+            this.n_dias.DataPropertyName = "n_dias";
+            this.n_dias.HeaderText = "Días";
+            this.n_dias.Name = "n_dias";
+            this.n_dias.ReadOnly = true;
+            this.n_dias.Width = 40;
+            // 
+            // id_forma_pago
+            // 
+            this.id_forma_pago.DataPropertyName = "id_forma_pago";
+            this.id_forma_pago.HeaderText = "tas_did";
+            this.id_forma_pago.Name = "id_forma_pago";
+            this.id_forma_pago.ReadOnly = true;
+            this.id_forma_pago.Visible = false;
+            // 
+            // forma_pago_sunat
+            // 
+            this.forma_pago_sunat.DataPropertyName = "forma_pago_sunat";
+            this.forma_pago_sunat.HeaderText = "Cód. Sunat";
+            this.forma_pago_sunat.Name = "forma_pago_sunat";
+            this.forma_pago_sunat.ReadOnly = true;
+            this.forma_pago_sunat.Width = 50;
+            // 
+            // t_forma_pago_sunat
+            // 
+            this.t_forma_pago_sunat.DataPropertyName = "t_forma_pago_sunat";
+            this.t_forma_pago_sunat.HeaderText = "Descripción Forma Pago Sunat";
+            this.t_forma_pago_sunat.Name = "t_forma_pago_sunat";
+            this.t_forma_pago_sunat.ReadOnly = true;
+            this.t_forma_pago_sunat.Width = 300;
+            // 
+            // btnSeleccionar
+            // 
+            this.btnSeleccionar.Image = ((System.Drawing.Image)(resources.GetObject("btnSeleccionar.Image")));
+            this.btnSeleccionar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSeleccionar.Location = new System.Drawing.Point(5, 10);
+            this.btnSeleccionar.Name = "btnSeleccionar";
+            this.btnSeleccionar.Size = new System.Drawing.Size(93, 25);
+            this.btnSeleccionar.TabIndex = 2;
+            this.btnSeleccionar.Text = "Seleccionar";
+            this.btnSeleccionar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnSeleccionar.UseVisualStyleBackColor = true;
+            this.btnSeleccionar.Click += new System.EventHandler(this.Button2_Click);
+            // 
+            // GroupBox1
+            // 
+            this.GroupBox1.Controls.Add(this.txtCodSunat);
+            this.GroupBox1.Controls.Add(this.chkCodigoSunat);
+            this.GroupBox1.Controls.Add(this.btnFiltros);
+            this.GroupBox1.Controls.Add(this.chkFiltroNombre);
+            this.GroupBox1.Controls.Add(this.txtFiltroNombre);
+            this.GroupBox1.Location = new System.Drawing.Point(7, 7);
+            this.GroupBox1.Name = "GroupBox1";
+            this.GroupBox1.Size = new System.Drawing.Size(688, 57);
+            this.GroupBox1.TabIndex = 0;
+            this.GroupBox1.TabStop = false;
+            this.GroupBox1.Text = " Filtros ";
+            // 
+            // txtCodSunat
+            // 
+            this.txtCodSunat.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtCodSunat.Location = new System.Drawing.Point(320, 34);
+            this.txtCodSunat.Name = "txtCodSunat";
+            this.txtCodSunat.Size = new System.Drawing.Size(62, 20);
+            this.txtCodSunat.TabIndex = 3;
+            this.txtCodSunat.TextChanged += new System.EventHandler(this.txtCodSunat_TextChanged);
+            this.txtCodSunat.Enter += new System.EventHandler(this.txtCodSunat_Enter);
+            this.txtCodSunat.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodSunat_KeyDown);
+            this.txtCodSunat.Leave += new System.EventHandler(this.txtCodSunat_Leave);
+            // 
+            // chkCodigoSunat
+            // 
+            this.chkCodigoSunat.AutoSize = true;
+            this.chkCodigoSunat.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkCodigoSunat.Location = new System.Drawing.Point(320, 13);
+            this.chkCodigoSunat.Name = "chkCodigoSunat";
+            this.chkCodigoSunat.Size = new System.Drawing.Size(99, 17);
+            this.chkCodigoSunat.TabIndex = 2;
+            this.chkCodigoSunat.Text = "Código SUNAT";
+            this.chkCodigoSunat.UseVisualStyleBackColor = true;
+            this.chkCodigoSunat.CheckedChanged += new System.EventHandler(this.chkCodigoSunat_CheckedChanged);
+            // 
+            // btnFiltros
+            // 
+            this.btnFiltros.Image = ((System.Drawing.Image)(resources.GetObject("btnFiltros.Image")));
+            this.btnFiltros.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnFiltros.Location = new System.Drawing.Point(427, 27);
+            this.btnFiltros.Name = "btnFiltros";
+            this.btnFiltros.Size = new System.Drawing.Size(64, 24);
+            this.btnFiltros.TabIndex = 4;
+            this.btnFiltros.Text = "Filtrar";
+            this.btnFiltros.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.ttMensajes.SetToolTip(this.btnFiltros, "F5 - Refrescar Datos");
+            this.btnFiltros.UseVisualStyleBackColor = true;
+            this.btnFiltros.Click += new System.EventHandler(this.btnFiltros_Click);
+            // 
+            // chkFiltroNombre
+            // 
+            this.chkFiltroNombre.AutoSize = true;
+            this.chkFiltroNombre.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkFiltroNombre.Location = new System.Drawing.Point(9, 13);
+            this.chkFiltroNombre.Name = "chkFiltroNombre";
+            this.chkFiltroNombre.Size = new System.Drawing.Size(82, 17);
+            this.chkFiltroNombre.TabIndex = 0;
+            this.chkFiltroNombre.Text = "Descripción";
+            this.chkFiltroNombre.UseVisualStyleBackColor = true;
+            this.chkFiltroNombre.CheckedChanged += new System.EventHandler(this.chknombre_CheckedChanged);
+            // 
+            // txtFiltroNombre
+            // 
+            this.txtFiltroNombre.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtFiltroNombre.Location = new System.Drawing.Point(9, 34);
+            this.txtFiltroNombre.Name = "txtFiltroNombre";
+            this.txtFiltroNombre.Size = new System.Drawing.Size(300, 20);
+            this.txtFiltroNombre.TabIndex = 1;
+            this.txtFiltroNombre.TextChanged += new System.EventHandler(this.txtFiltroNombre_TextChanged);
+            this.txtFiltroNombre.Enter += new System.EventHandler(this.txtFiltroNombre_Enter);
+            this.txtFiltroNombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFiltroNombre_KeyDown);
+            this.txtFiltroNombre.Leave += new System.EventHandler(this.txtFiltroNombre_Leave);
+            // 
+            // GroupBox4
+            // 
+            this.GroupBox4.Controls.Add(this.lblTotalRegistros);
+            this.GroupBox4.Controls.Add(this.btnCancelar);
+            this.GroupBox4.Controls.Add(this.btnSeleccionar);
+            this.GroupBox4.Location = new System.Drawing.Point(367, 466);
+            this.GroupBox4.Name = "GroupBox4";
+            this.GroupBox4.Size = new System.Drawing.Size(187, 38);
+            this.GroupBox4.TabIndex = 5;
+            this.GroupBox4.TabStop = false;
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.lblTotalRegistros.Location = new System.Drawing.Point(-181, 0);
+            this.lblTotalRegistros.Name = "lblTotalRegistros";
+            this.lblTotalRegistros.Size = new System.Drawing.Size(175, 35);
+            this.lblTotalRegistros.TabIndex = 0;
+            // 
+            // frmAyudaFormaPago
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(921, 544);
+            this.Controls.Add(this.dgvRegistros);
+            this.Controls.Add(this.GroupBox1);
+            this.Controls.Add(this.GroupBox4);
+            this.KeyPreview = true;
+            this.Name = "frmAyudaFormaPago";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Formas de Pago";
+            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
+            this.GroupBox1.ResumeLayout(false);
+            this.GroupBox1.PerformLayout();
+            this.GroupBox4.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        internal System.Windows.Forms.Button btnCancelar;
+        internal System.Windows.Forms.DataGridView dgvRegistros;
+        internal System.Windows.Forms.Button btnSeleccionar;
+        internal System.Windows.Forms.GroupBox GroupBox1;
+        internal System.Windows.Forms.CheckBox chkFiltroNombre;
+        internal System.Windows.Forms.TextBox txtFiltroNombre;
+        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.Button btnFiltros;
+        internal System.Windows.Forms.Label lblTotalRegistros;
+        private System.Windows.Forms.ToolTip ttMensajes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn c_forma_pago;
+        private System.Windows.Forms.DataGridViewTextBoxColumn t_forma_pago;
+        private System.Windows.Forms.DataGridViewTextBoxColumn n_dias;
+        private System.Windows.Forms.DataGridViewTextBoxColumn id_forma_pago;
+        private System.Windows.Forms.DataGridViewTextBoxColumn forma_pago_sunat;
+        private System.Windows.Forms.DataGridViewTextBoxColumn t_forma_pago_sunat;
+        internal System.Windows.Forms.TextBox txtCodSunat;
+        internal System.Windows.Forms.CheckBox chkCodigoSunat;
+    }
+}

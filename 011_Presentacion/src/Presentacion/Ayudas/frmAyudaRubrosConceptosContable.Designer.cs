@@ -1,0 +1,294 @@
+namespace Presentacion.Ayudas
+{
+    partial class frmAyudaRubrosConceptosContable
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAyudaRubrosConceptosContable));
+            this.dgvRegistros = new System.Windows.Forms.DataGridView();
+            this.trcc_concepto = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dtrcc_concepto = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.trcc_cuentaprecio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dtrcc_cuentaprecio = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.chkocurrenciascuenta = new System.Windows.Forms.CheckBox();
+            this.btnCancelar = new System.Windows.Forms.Button();
+            this.GroupBox1 = new System.Windows.Forms.GroupBox();
+            this.btnSeleccionar = new System.Windows.Forms.Button();
+            this.GroupBox2 = new System.Windows.Forms.GroupBox();
+            this.cbFiltroTipo = new System.Windows.Forms.ComboBox();
+            this.chkFiltroTipo = new System.Windows.Forms.CheckBox();
+            this.txtOcurrenciaCuenta = new System.Windows.Forms.TextBox();
+            this.chkDescripcionCuenta = new System.Windows.Forms.CheckBox();
+            this.txtDescripcionRubro = new System.Windows.Forms.TextBox();
+            this.btnrefrescar = new System.Windows.Forms.Button();
+            this.lblTotalRegistros = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).BeginInit();
+            this.GroupBox1.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dgvRegistros
+            // 
+            this.dgvRegistros.AllowUserToAddRows = false;
+            this.dgvRegistros.AllowUserToDeleteRows = false;
+            this.dgvRegistros.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvRegistros.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvRegistros.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvRegistros.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.trcc_concepto,
+            this.dtrcc_concepto,
+            this.trcc_cuentaprecio,
+            this.dtrcc_cuentaprecio});
+            this.dgvRegistros.Location = new System.Drawing.Point(4, 88);
+            this.dgvRegistros.MultiSelect = false;
+            this.dgvRegistros.Name = "dgvRegistros";
+            this.dgvRegistros.ReadOnly = true;
+            this.dgvRegistros.RowHeadersVisible = false;
+            this.dgvRegistros.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvRegistros.Size = new System.Drawing.Size(969, 339);
+            this.dgvRegistros.TabIndex = 1;
+            this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
+            this.dgvRegistros.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
+            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEmpresas_ColumnHeaderMouseClick);
+            this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
+            this.dgvRegistros.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRegistros_KeyDown);
+            // 
+            // trcc_concepto
+            // 
+            this.trcc_concepto.DataPropertyName = "trcc_concepto";
+            this.trcc_concepto.HeaderText = "Código Concepto";
+            this.trcc_concepto.Name = "trcc_concepto";
+            this.trcc_concepto.ReadOnly = true;
+            this.trcc_concepto.Width = 80;
+            // 
+            // dtrcc_concepto
+            // 
+            this.dtrcc_concepto.DataPropertyName = "dtrcc_concepto";
+            this.dtrcc_concepto.HeaderText = "Descripción Concepto";
+            this.dtrcc_concepto.Name = "dtrcc_concepto";
+            this.dtrcc_concepto.ReadOnly = true;
+            this.dtrcc_concepto.Width = 280;
+            // 
+            // trcc_cuentaprecio
+            // 
+            this.trcc_cuentaprecio.DataPropertyName = "trcc_cuentaprecio";
+            this.trcc_cuentaprecio.HeaderText = "Cuenta";
+            this.trcc_cuentaprecio.Name = "trcc_cuentaprecio";
+            this.trcc_cuentaprecio.ReadOnly = true;
+            // 
+            // dtrcc_cuentaprecio
+            // 
+            this.dtrcc_cuentaprecio.DataPropertyName = "dtrcc_cuentaprecio";
+            this.dtrcc_cuentaprecio.HeaderText = "Descripción Cuenta";
+            this.dtrcc_cuentaprecio.Name = "dtrcc_cuentaprecio";
+            this.dtrcc_cuentaprecio.ReadOnly = true;
+            this.dtrcc_cuentaprecio.Width = 350;
+            // 
+            // chkocurrenciascuenta
+            // 
+            this.chkocurrenciascuenta.AutoSize = true;
+            this.chkocurrenciascuenta.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkocurrenciascuenta.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkocurrenciascuenta.Location = new System.Drawing.Point(90, 60);
+            this.chkocurrenciascuenta.Name = "chkocurrenciascuenta";
+            this.chkocurrenciascuenta.Size = new System.Drawing.Size(60, 17);
+            this.chkocurrenciascuenta.TabIndex = 4;
+            this.chkocurrenciascuenta.Text = "Cuenta";
+            this.chkocurrenciascuenta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkocurrenciascuenta.UseVisualStyleBackColor = true;
+            this.chkocurrenciascuenta.CheckedChanged += new System.EventHandler(this.chkocurrenciascuenta_CheckedChanged);
+            // 
+            // btnCancelar
+            // 
+            this.btnCancelar.Image = CapaPresentaciones.Properties.Resources.Deshacer;
+            this.btnCancelar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCancelar.Location = new System.Drawing.Point(104, 9);
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Size = new System.Drawing.Size(78, 25);
+            this.btnCancelar.TabIndex = 1;
+            this.btnCancelar.Text = "Cancelar";
+            this.btnCancelar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnCancelar.UseVisualStyleBackColor = true;
+            // 
+            // GroupBox1
+            // 
+            this.GroupBox1.Controls.Add(this.btnCancelar);
+            this.GroupBox1.Controls.Add(this.btnSeleccionar);
+            this.GroupBox1.Location = new System.Drawing.Point(397, 433);
+            this.GroupBox1.Name = "GroupBox1";
+            this.GroupBox1.Size = new System.Drawing.Size(187, 38);
+            this.GroupBox1.TabIndex = 2;
+            this.GroupBox1.TabStop = false;
+            // 
+            // btnSeleccionar
+            // 
+            this.btnSeleccionar.Image = ((System.Drawing.Image)(resources.GetObject("btnSeleccionar.Image")));
+            this.btnSeleccionar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSeleccionar.Location = new System.Drawing.Point(5, 9);
+            this.btnSeleccionar.Name = "btnSeleccionar";
+            this.btnSeleccionar.Size = new System.Drawing.Size(93, 25);
+            this.btnSeleccionar.TabIndex = 0;
+            this.btnSeleccionar.Text = "Seleccionar";
+            this.btnSeleccionar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnSeleccionar.UseVisualStyleBackColor = true;
+            this.btnSeleccionar.Click += new System.EventHandler(this.Button2_Click_1);
+            // 
+            // GroupBox2
+            // 
+            this.GroupBox2.Controls.Add(this.cbFiltroTipo);
+            this.GroupBox2.Controls.Add(this.chkFiltroTipo);
+            this.GroupBox2.Controls.Add(this.chkocurrenciascuenta);
+            this.GroupBox2.Controls.Add(this.txtOcurrenciaCuenta);
+            this.GroupBox2.Controls.Add(this.chkDescripcionCuenta);
+            this.GroupBox2.Controls.Add(this.txtDescripcionRubro);
+            this.GroupBox2.Controls.Add(this.btnrefrescar);
+            this.GroupBox2.Location = new System.Drawing.Point(4, 0);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new System.Drawing.Size(969, 82);
+            this.GroupBox2.TabIndex = 0;
+            this.GroupBox2.TabStop = false;
+            // 
+            // cbFiltroTipo
+            // 
+            this.cbFiltroTipo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbFiltroTipo.FormattingEnabled = true;
+            this.cbFiltroTipo.Location = new System.Drawing.Point(156, 10);
+            this.cbFiltroTipo.Name = "cbFiltroTipo";
+            this.cbFiltroTipo.Size = new System.Drawing.Size(290, 21);
+            this.cbFiltroTipo.TabIndex = 1;
+            this.cbFiltroTipo.SelectedIndexChanged += new System.EventHandler(this.cbFiltroTipo_SelectedIndexChanged);
+            // 
+            // chkFiltroTipo
+            // 
+            this.chkFiltroTipo.AutoSize = true;
+            this.chkFiltroTipo.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkFiltroTipo.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkFiltroTipo.Location = new System.Drawing.Point(103, 12);
+            this.chkFiltroTipo.Name = "chkFiltroTipo";
+            this.chkFiltroTipo.Size = new System.Drawing.Size(47, 17);
+            this.chkFiltroTipo.TabIndex = 0;
+            this.chkFiltroTipo.Text = "Tipo";
+            this.chkFiltroTipo.UseVisualStyleBackColor = true;
+            this.chkFiltroTipo.CheckedChanged += new System.EventHandler(this.chkFiltroTipo_CheckedChanged);
+            // 
+            // txtOcurrenciaCuenta
+            // 
+            this.txtOcurrenciaCuenta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtOcurrenciaCuenta.Location = new System.Drawing.Point(156, 57);
+            this.txtOcurrenciaCuenta.Name = "txtOcurrenciaCuenta";
+            this.txtOcurrenciaCuenta.Size = new System.Drawing.Size(132, 20);
+            this.txtOcurrenciaCuenta.TabIndex = 5;
+            this.txtOcurrenciaCuenta.TextChanged += new System.EventHandler(this.txtOcurrenciaCuenta_TextChanged);
+            this.txtOcurrenciaCuenta.Enter += new System.EventHandler(this.txtOcurrenciaCuenta_Enter);
+            this.txtOcurrenciaCuenta.Leave += new System.EventHandler(this.txtOcurrenciaCuenta_Leave);
+            // 
+            // chkDescripcionCuenta
+            // 
+            this.chkDescripcionCuenta.AutoSize = true;
+            this.chkDescripcionCuenta.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkDescripcionCuenta.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkDescripcionCuenta.Location = new System.Drawing.Point(19, 39);
+            this.chkDescripcionCuenta.Name = "chkDescripcionCuenta";
+            this.chkDescripcionCuenta.Size = new System.Drawing.Size(131, 17);
+            this.chkDescripcionCuenta.TabIndex = 2;
+            this.chkDescripcionCuenta.Text = "Descripción Concepto";
+            this.chkDescripcionCuenta.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkDescripcionCuenta.UseVisualStyleBackColor = true;
+            this.chkDescripcionCuenta.CheckedChanged += new System.EventHandler(this.chkDescripcionCuenta_CheckedChanged);
+            // 
+            // txtDescripcionRubro
+            // 
+            this.txtDescripcionRubro.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtDescripcionRubro.Location = new System.Drawing.Point(156, 36);
+            this.txtDescripcionRubro.Name = "txtDescripcionRubro";
+            this.txtDescripcionRubro.Size = new System.Drawing.Size(363, 20);
+            this.txtDescripcionRubro.TabIndex = 3;
+            this.txtDescripcionRubro.TextChanged += new System.EventHandler(this.txtDescripcionRubro_TextChanged);
+            this.txtDescripcionRubro.Enter += new System.EventHandler(this.txtDescripcionRubro_Enter);
+            this.txtDescripcionRubro.Leave += new System.EventHandler(this.txtDescripcionRubro_Leave);
+            // 
+            // btnrefrescar
+            // 
+            this.btnrefrescar.Image = CapaPresentaciones.Properties.Resources.Refrescar;
+            this.btnrefrescar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnrefrescar.Location = new System.Drawing.Point(535, 55);
+            this.btnrefrescar.Name = "btnrefrescar";
+            this.btnrefrescar.Size = new System.Drawing.Size(87, 22);
+            this.btnrefrescar.TabIndex = 6;
+            this.btnrefrescar.Text = "Actualizar";
+            this.btnrefrescar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnrefrescar.UseVisualStyleBackColor = true;
+            this.btnrefrescar.Click += new System.EventHandler(this.btnrefrescar_Click);
+            // 
+            // lblTotalRegistros
+            // 
+            this.lblTotalRegistros.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTotalRegistros.Location = new System.Drawing.Point(11, 435);
+            this.lblTotalRegistros.Name = "lblTotalRegistros";
+            this.lblTotalRegistros.Size = new System.Drawing.Size(261, 15);
+            this.lblTotalRegistros.TabIndex = 2;
+            this.lblTotalRegistros.Text = "label1";
+            // 
+            // frmAyudaRubrosConceptosContable
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(980, 501);
+            this.Controls.Add(this.lblTotalRegistros);
+            this.Controls.Add(this.dgvRegistros);
+            this.Controls.Add(this.GroupBox1);
+            this.Controls.Add(this.GroupBox2);
+            this.KeyPreview = true;
+            this.Name = "frmAyudaRubrosConceptosContable";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Conceptos - Relaciones Contables";
+            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
+            this.GroupBox1.ResumeLayout(false);
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox2.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        internal System.Windows.Forms.DataGridView dgvRegistros;
+        internal System.Windows.Forms.CheckBox chkocurrenciascuenta;
+        internal System.Windows.Forms.Button btnCancelar;
+        internal System.Windows.Forms.GroupBox GroupBox1;
+        internal System.Windows.Forms.Button btnSeleccionar;
+        internal System.Windows.Forms.GroupBox GroupBox2;
+        internal System.Windows.Forms.TextBox txtOcurrenciaCuenta;
+        internal System.Windows.Forms.CheckBox chkDescripcionCuenta;
+        internal System.Windows.Forms.TextBox txtDescripcionRubro;
+        internal System.Windows.Forms.Button btnrefrescar;
+        private System.Windows.Forms.Label lblTotalRegistros;
+        private System.Windows.Forms.DataGridViewTextBoxColumn trcc_concepto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dtrcc_concepto;
+        private System.Windows.Forms.DataGridViewTextBoxColumn trcc_cuentaprecio;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dtrcc_cuentaprecio;
+        private System.Windows.Forms.ComboBox cbFiltroTipo;
+        private System.Windows.Forms.CheckBox chkFiltroTipo;
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace Presentacion.Ayudas
+{
+    public partial class frmAyudaTipoCompra : Clases.FormulariosPadres.frmPadreRadForm
+    {
+        /// <summary>
+        /// Designer setup wires all handlers; data loads on first Activated, not here.
+        /// </summary>
+        public frmAyudaTipoCompra()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,342 @@
+namespace Presentacion.Contabilidad
+{
+    partial class frmReporteInventariosyBalances
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReporteInventariosyBalances));
+            this.btnImprimir = new System.Windows.Forms.Button();
+            this.GroupBox4 = new System.Windows.Forms.GroupBox();
+            this.btnexcel = new System.Windows.Forms.Button();
+            this.btnSalir = new System.Windows.Forms.Button();
+            this.GroupBox2 = new System.Windows.Forms.GroupBox();
+            this.txtNomCuentaMayorFin = new System.Windows.Forms.TextBox();
+            this.txtCuentaMayorFin = new System.Windows.Forms.TextBox();
+            this.cbMoneda = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtNomCuentaMayorIni = new System.Windows.Forms.TextBox();
+            this.chkCuentaMayor = new System.Windows.Forms.CheckBox();
+            this.txtCuentaMayorIni = new System.Windows.Forms.TextBox();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.dtpFechaImpresion = new System.Windows.Forms.DateTimePicker();
+            this.ttMensajes = new System.Windows.Forms.ToolTip(this.components);
+            this.gbPeriodo = new System.Windows.Forms.GroupBox();
+            this.txtPeriodo = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cbmes = new System.Windows.Forms.ComboBox();
+            this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Confirmar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.GroupBox4.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            this.gbPeriodo.SuspendLayout();
+            this.MenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnImprimir
+            // 
+            this.btnImprimir.Image = ((System.Drawing.Image)(resources.GetObject("btnImprimir.Image")));
+            this.btnImprimir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnImprimir.Location = new System.Drawing.Point(4, 11);
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.Size = new System.Drawing.Size(105, 23);
+            this.btnImprimir.TabIndex = 0;
+            this.btnImprimir.Text = "Vista Preliminar";
+            this.btnImprimir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnImprimir.UseVisualStyleBackColor = true;
+            this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
+            // 
+            // GroupBox4
+            // 
+            this.GroupBox4.Controls.Add(this.btnexcel);
+            this.GroupBox4.Controls.Add(this.btnSalir);
+            this.GroupBox4.Controls.Add(this.btnImprimir);
+            this.GroupBox4.Location = new System.Drawing.Point(351, 79);
+            this.GroupBox4.Name = "GroupBox4";
+            this.GroupBox4.Size = new System.Drawing.Size(271, 40);
+            this.GroupBox4.TabIndex = 2;
+            this.GroupBox4.TabStop = false;
+            this.GroupBox4.Visible = false;
+            // 
+            // btnexcel
+            // 
+            this.btnexcel.Image = ((System.Drawing.Image)(resources.GetObject("btnexcel.Image")));
+            this.btnexcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnexcel.Location = new System.Drawing.Point(115, 11);
+            this.btnexcel.Name = "btnexcel";
+            this.btnexcel.Size = new System.Drawing.Size(64, 23);
+            this.btnexcel.TabIndex = 1;
+            this.btnexcel.Text = "Copiar";
+            this.btnexcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnexcel.UseVisualStyleBackColor = true;
+            this.btnexcel.Click += new System.EventHandler(this.btnexcel_Click);
+            // 
+            // btnSalir
+            // 
+            this.btnSalir.Image = global::CapaPresentaciones.Properties.Resources.Salir;
+            this.btnSalir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.Location = new System.Drawing.Point(185, 11);
+            this.btnSalir.Name = "btnSalir";
+            this.btnSalir.Size = new System.Drawing.Size(79, 23);
+            this.btnSalir.TabIndex = 2;
+            this.btnSalir.Text = "&Salir";
+            this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
+            // 
+            // GroupBox2
+            // 
+            this.GroupBox2.Controls.Add(this.txtNomCuentaMayorFin);
+            this.GroupBox2.Controls.Add(this.txtCuentaMayorFin);
+            this.GroupBox2.Controls.Add(this.cbMoneda);
+            this.GroupBox2.Controls.Add(this.GroupBox4);
+            this.GroupBox2.Controls.Add(this.label1);
+            this.GroupBox2.Controls.Add(this.txtNomCuentaMayorIni);
+            this.GroupBox2.Controls.Add(this.chkCuentaMayor);
+            this.GroupBox2.Controls.Add(this.txtCuentaMayorIni);
+            this.GroupBox2.Location = new System.Drawing.Point(12, 89);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new System.Drawing.Size(687, 134);
+            this.GroupBox2.TabIndex = 1;
+            this.GroupBox2.TabStop = false;
+            this.GroupBox2.Text = "SELECCION:";
+            // 
+            // txtNomCuentaMayorFin
+            // 
+            this.txtNomCuentaMayorFin.Location = new System.Drawing.Point(225, 48);
+            this.txtNomCuentaMayorFin.Name = "txtNomCuentaMayorFin";
+            this.txtNomCuentaMayorFin.Size = new System.Drawing.Size(449, 20);
+            this.txtNomCuentaMayorFin.TabIndex = 4;
+            // 
+            // txtCuentaMayorFin
+            // 
+            this.txtCuentaMayorFin.Location = new System.Drawing.Point(119, 48);
+            this.txtCuentaMayorFin.MaxLength = 2;
+            this.txtCuentaMayorFin.Name = "txtCuentaMayorFin";
+            this.txtCuentaMayorFin.Size = new System.Drawing.Size(100, 20);
+            this.txtCuentaMayorFin.TabIndex = 3;
+            this.txtCuentaMayorFin.TextChanged += new System.EventHandler(this.txtCuentaMayorFin_TextChanged);
+            this.txtCuentaMayorFin.Enter += new System.EventHandler(this.txtCuentaMayorFin_Enter);
+            this.txtCuentaMayorFin.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCuentaMayorFin_KeyDown);
+            this.txtCuentaMayorFin.Leave += new System.EventHandler(this.txtCuentaMayorFin_Leave);
+            // 
+            // cbMoneda
+            // 
+            this.cbMoneda.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbMoneda.FormattingEnabled = true;
+            this.cbMoneda.Location = new System.Drawing.Point(119, 73);
+            this.cbMoneda.Name = "cbMoneda";
+            this.cbMoneda.Size = new System.Drawing.Size(198, 21);
+            this.cbMoneda.TabIndex = 6;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.label1.Location = new System.Drawing.Point(68, 79);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(46, 13);
+            this.label1.TabIndex = 5;
+            this.label1.Text = "Moneda";
+            // 
+            // txtNomCuentaMayorIni
+            // 
+            this.txtNomCuentaMayorIni.Location = new System.Drawing.Point(225, 22);
+            this.txtNomCuentaMayorIni.Name = "txtNomCuentaMayorIni";
+            this.txtNomCuentaMayorIni.Size = new System.Drawing.Size(449, 20);
+            this.txtNomCuentaMayorIni.TabIndex = 2;
+            // 
+            // chkCuentaMayor
+            // 
+            this.chkCuentaMayor.AutoSize = true;
+            this.chkCuentaMayor.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkCuentaMayor.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkCuentaMayor.Location = new System.Drawing.Point(17, 22);
+            this.chkCuentaMayor.Name = "chkCuentaMayor";
+            this.chkCuentaMayor.Size = new System.Drawing.Size(97, 17);
+            this.chkCuentaMayor.TabIndex = 0;
+            this.chkCuentaMayor.Text = "Cuentas Mayor";
+            this.chkCuentaMayor.UseVisualStyleBackColor = true;
+            this.chkCuentaMayor.CheckedChanged += new System.EventHandler(this.chkCuentaMayor_CheckedChanged);
+            // 
+            // txtCuentaMayorIni
+            // 
+            this.txtCuentaMayorIni.Location = new System.Drawing.Point(119, 22);
+            this.txtCuentaMayorIni.MaxLength = 2;
+            this.txtCuentaMayorIni.Name = "txtCuentaMayorIni";
+            this.txtCuentaMayorIni.Size = new System.Drawing.Size(100, 20);
+            this.txtCuentaMayorIni.TabIndex = 1;
+            this.txtCuentaMayorIni.TextChanged += new System.EventHandler(this.txtCuentaMayor_TextChanged);
+            this.txtCuentaMayorIni.Enter += new System.EventHandler(this.txtCuentaMayor_Enter);
+            this.txtCuentaMayorIni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCuentaMayor_KeyDown);
+            this.txtCuentaMayorIni.Leave += new System.EventHandler(this.txtCuentaMayor_Leave);
+            // 
+            // Label4
+            // 
+            this.Label4.AutoSize = true;
+            this.Label4.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.Label4.Location = new System.Drawing.Point(534, 278);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(61, 13);
+            this.Label4.TabIndex = 7;
+            this.Label4.Text = "F.Impresión";
+            this.Label4.Visible = false;
+            // 
+            // dtpFechaImpresion
+            // 
+            this.dtpFechaImpresion.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpFechaImpresion.Location = new System.Drawing.Point(600, 275);
+            this.dtpFechaImpresion.Name = "dtpFechaImpresion";
+            this.dtpFechaImpresion.Size = new System.Drawing.Size(86, 20);
+            this.dtpFechaImpresion.TabIndex = 8;
+            this.dtpFechaImpresion.Visible = false;
+            // 
+            // gbPeriodo
+            // 
+            this.gbPeriodo.Controls.Add(this.txtPeriodo);
+            this.gbPeriodo.Controls.Add(this.label2);
+            this.gbPeriodo.Controls.Add(this.cbmes);
+            this.gbPeriodo.Location = new System.Drawing.Point(12, 37);
+            this.gbPeriodo.Name = "gbPeriodo";
+            this.gbPeriodo.Size = new System.Drawing.Size(351, 46);
+            this.gbPeriodo.TabIndex = 0;
+            this.gbPeriodo.TabStop = false;
+            this.gbPeriodo.Text = " Periodo ";
+            // 
+            // txtPeriodo
+            // 
+            this.txtPeriodo.Location = new System.Drawing.Point(260, 13);
+            this.txtPeriodo.Name = "txtPeriodo";
+            this.txtPeriodo.Size = new System.Drawing.Size(80, 20);
+            this.txtPeriodo.TabIndex = 2;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.label2.Location = new System.Drawing.Point(37, 19);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(27, 13);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "Mes";
+            // 
+            // cbmes
+            // 
+            this.cbmes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbmes.FormattingEnabled = true;
+            this.cbmes.Location = new System.Drawing.Point(70, 13);
+            this.cbmes.Name = "cbmes";
+            this.cbmes.Size = new System.Drawing.Size(184, 21);
+            this.cbmes.TabIndex = 1;
+            // 
+            // MenuStrip1
+            // 
+            this.MenuStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Salir,
+            this.Mnu_Confirmar,
+            this.toolStripMenuItem1});
+            this.MenuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.MenuStrip1.Name = "MenuStrip1";
+            this.MenuStrip1.Size = new System.Drawing.Size(711, 24);
+            this.MenuStrip1.TabIndex = 141;
+            // 
+            // Mnu_Salir
+            // 
+            this.Mnu_Salir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Salir.Image = ((System.Drawing.Image)(resources.GetObject("Mnu_Salir.Image")));
+            this.Mnu_Salir.Name = "Mnu_Salir";
+            this.Mnu_Salir.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4)));
+            this.Mnu_Salir.Size = new System.Drawing.Size(57, 20);
+            this.Mnu_Salir.Text = "Salir";
+            this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Confirmar
+            // 
+            this.Mnu_Confirmar.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Confirmar.Image = global::CapaPresentaciones.Properties.Resources.export_excel;
+            this.Mnu_Confirmar.Name = "Mnu_Confirmar";
+            this.Mnu_Confirmar.Size = new System.Drawing.Size(105, 20);
+            this.Mnu_Confirmar.Text = "Enviar a Excel";
+            this.Mnu_Confirmar.Click += new System.EventHandler(this.Mnu_Confirmar_Click);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripMenuItem1.Image = global::CapaPresentaciones.Properties.Resources.zoom_selection;
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(117, 20);
+            this.toolStripMenuItem1.Text = "Vista Preliminar";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            // 
+            // frmReporteInventariosyBalances
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(711, 256);
+            this.Controls.Add(this.MenuStrip1);
+            this.Controls.Add(this.Label4);
+            this.Controls.Add(this.gbPeriodo);
+            this.Controls.Add(this.dtpFechaImpresion);
+            this.Controls.Add(this.GroupBox2);
+            this.KeyPreview = true;
+            this.Name = "frmReporteInventariosyBalances";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Inventarios y Balances";
+            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
+            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.GroupBox4.ResumeLayout(false);
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox2.PerformLayout();
+            this.gbPeriodo.ResumeLayout(false);
+            this.gbPeriodo.PerformLayout();
+            this.MenuStrip1.ResumeLayout(false);
+            this.MenuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        internal System.Windows.Forms.Button btnImprimir;
+        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.Button btnSalir;
+        internal System.Windows.Forms.GroupBox GroupBox2;
+        private System.Windows.Forms.ToolTip ttMensajes;
+        internal System.Windows.Forms.Button btnexcel;
+        internal System.Windows.Forms.GroupBox gbPeriodo;
+        internal System.Windows.Forms.ComboBox cbmes;
+        internal System.Windows.Forms.TextBox txtCuentaMayorIni;
+        internal System.Windows.Forms.CheckBox chkCuentaMayor;
+        internal System.Windows.Forms.TextBox txtNomCuentaMayorIni;
+        internal System.Windows.Forms.ComboBox cbMoneda;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.DateTimePicker dtpFechaImpresion;
+        internal System.Windows.Forms.Label label1;
+        internal System.Windows.Forms.TextBox txtPeriodo;
+        internal System.Windows.Forms.Label label2;
+        internal System.Windows.Forms.TextBox txtNomCuentaMayorFin;
+        internal System.Windows.Forms.TextBox txtCuentaMayorFin;
+        internal System.Windows.Forms.MenuStrip MenuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Confirmar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+    }
+}

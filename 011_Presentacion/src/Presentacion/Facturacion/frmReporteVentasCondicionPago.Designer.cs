@@ -1,0 +1,645 @@
+namespace Presentacion.Facturacion
+{
+    partial class frmReporteVentasCondicionPago
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReporteVentasCondicionPago));
+            this.btnImprimir = new System.Windows.Forms.Button();
+            this.dtpFechaFinal = new System.Windows.Forms.DateTimePicker();
+            this.dtpFechaIni = new System.Windows.Forms.DateTimePicker();
+            this.Label1 = new System.Windows.Forms.Label();
+            this.GroupBox4 = new System.Windows.Forms.GroupBox();
+            this.btnexcel = new System.Windows.Forms.Button();
+            this.btnSalir = new System.Windows.Forms.Button();
+            this.gbOrdenarModalidad1 = new System.Windows.Forms.GroupBox();
+            this.rbModalidad1Orden2 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad1Orden1 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad1Orden3 = new System.Windows.Forms.RadioButton();
+            this.gbOrdenarModalidad2 = new System.Windows.Forms.GroupBox();
+            this.rbModalidad2Orden2 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad2Orden3 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad2Orden1 = new System.Windows.Forms.RadioButton();
+            this.ttMensajes = new System.Windows.Forms.ToolTip(this.components);
+            this.txtNomArticulo = new System.Windows.Forms.TextBox();
+            this.chkArticulo = new System.Windows.Forms.CheckBox();
+            this.txtArticulo = new System.Windows.Forms.TextBox();
+            this.txtIdArticulo = new System.Windows.Forms.TextBox();
+            this.GroupBox2 = new System.Windows.Forms.GroupBox();
+            this.chkFormaPago = new System.Windows.Forms.CheckBox();
+            this.txtIdCtaCte = new System.Windows.Forms.TextBox();
+            this.cbFormaPago = new System.Windows.Forms.ComboBox();
+            this.txtDetCtaCte = new System.Windows.Forms.TextBox();
+            this.chkDetalle = new System.Windows.Forms.CheckBox();
+            this.txtNomCtaCte = new System.Windows.Forms.TextBox();
+            this.txtIdArticuloFin = new System.Windows.Forms.TextBox();
+            this.txtArticuloFin = new System.Windows.Forms.TextBox();
+            this.txtNomArticuloFin = new System.Windows.Forms.TextBox();
+            this.gbModalidad = new System.Windows.Forms.GroupBox();
+            this.rbModalidad3 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad2 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad1 = new System.Windows.Forms.RadioButton();
+            this.gbOrdenarModalidad3 = new System.Windows.Forms.GroupBox();
+            this.rbModalidad3Orden2 = new System.Windows.Forms.RadioButton();
+            this.rbModalidad3Orden1 = new System.Windows.Forms.RadioButton();
+            this.gbBonificacion = new System.Windows.Forms.GroupBox();
+            this.rbBonificacionSoloBonificacion = new System.Windows.Forms.RadioButton();
+            this.rbBonificacionSoloVentas = new System.Windows.Forms.RadioButton();
+            this.rbBonificacionSoloVentasyBonificacion = new System.Windows.Forms.RadioButton();
+            this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Confirmar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.GroupBox4.SuspendLayout();
+            this.gbOrdenarModalidad1.SuspendLayout();
+            this.gbOrdenarModalidad2.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            this.gbModalidad.SuspendLayout();
+            this.gbOrdenarModalidad3.SuspendLayout();
+            this.gbBonificacion.SuspendLayout();
+            this.MenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnImprimir
+            // 
+            this.btnImprimir.Image = ((System.Drawing.Image)(resources.GetObject("btnImprimir.Image")));
+            this.btnImprimir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnImprimir.Location = new System.Drawing.Point(4, 11);
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.Size = new System.Drawing.Size(105, 23);
+            this.btnImprimir.TabIndex = 0;
+            this.btnImprimir.Text = "Vista Preliminar";
+            this.btnImprimir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnImprimir.UseVisualStyleBackColor = true;
+            this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
+            // 
+            // dtpFechaFinal
+            // 
+            this.dtpFechaFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpFechaFinal.Location = new System.Drawing.Point(245, 16);
+            this.dtpFechaFinal.Name = "dtpFechaFinal";
+            this.dtpFechaFinal.Size = new System.Drawing.Size(88, 20);
+            this.dtpFechaFinal.TabIndex = 2;
+            // 
+            // dtpFechaIni
+            // 
+            this.dtpFechaIni.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpFechaIni.Location = new System.Drawing.Point(146, 16);
+            this.dtpFechaIni.Name = "dtpFechaIni";
+            this.dtpFechaIni.Size = new System.Drawing.Size(88, 20);
+            this.dtpFechaIni.TabIndex = 1;
+            // 
+            // Label1
+            // 
+            this.Label1.AutoSize = true;
+            this.Label1.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.Label1.Location = new System.Drawing.Point(96, 19);
+            this.Label1.Name = "Label1";
+            this.Label1.Size = new System.Drawing.Size(42, 13);
+            this.Label1.TabIndex = 0;
+            this.Label1.Text = "Fechas";
+            // 
+            // GroupBox4
+            // 
+            this.GroupBox4.Controls.Add(this.btnexcel);
+            this.GroupBox4.Controls.Add(this.btnSalir);
+            this.GroupBox4.Controls.Add(this.btnImprimir);
+            this.GroupBox4.Location = new System.Drawing.Point(419, 0);
+            this.GroupBox4.Name = "GroupBox4";
+            this.GroupBox4.Size = new System.Drawing.Size(271, 39);
+            this.GroupBox4.TabIndex = 4;
+            this.GroupBox4.TabStop = false;
+            this.GroupBox4.Visible = false;
+            // 
+            // btnexcel
+            // 
+            this.btnexcel.Image = ((System.Drawing.Image)(resources.GetObject("btnexcel.Image")));
+            this.btnexcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnexcel.Location = new System.Drawing.Point(115, 11);
+            this.btnexcel.Name = "btnexcel";
+            this.btnexcel.Size = new System.Drawing.Size(64, 23);
+            this.btnexcel.TabIndex = 1;
+            this.btnexcel.Text = "Copiar";
+            this.btnexcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnexcel.UseVisualStyleBackColor = true;
+            this.btnexcel.Click += new System.EventHandler(this.btnexcel_Click);
+            // 
+            // btnSalir
+            // 
+            this.btnSalir.Image = global::CapaPresentaciones.Properties.Resources.Salir;
+            this.btnSalir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.Location = new System.Drawing.Point(185, 11);
+            this.btnSalir.Name = "btnSalir";
+            this.btnSalir.Size = new System.Drawing.Size(79, 23);
+            this.btnSalir.TabIndex = 2;
+            this.btnSalir.Text = "&Salir";
+            this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
+            // 
+            // gbOrdenarModalidad1
+            // 
+            this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden2);
+            this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden1);
+            this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad2Orden3);
+            this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden3);
+            this.gbOrdenarModalidad1.Location = new System.Drawing.Point(6, 235);
+            this.gbOrdenarModalidad1.Name = "gbOrdenarModalidad1";
+            this.gbOrdenarModalidad1.Size = new System.Drawing.Size(717, 46);
+            this.gbOrdenarModalidad1.TabIndex = 2;
+            this.gbOrdenarModalidad1.TabStop = false;
+            this.gbOrdenarModalidad1.Text = " Ordenar Por ";
+            // 
+            // rbModalidad1Orden2
+            // 
+            this.rbModalidad1Orden2.AutoSize = true;
+            this.rbModalidad1Orden2.Location = new System.Drawing.Point(167, 18);
+            this.rbModalidad1Orden2.Name = "rbModalidad1Orden2";
+            this.rbModalidad1Orden2.Size = new System.Drawing.Size(115, 17);
+            this.rbModalidad1Orden2.TabIndex = 1;
+            this.rbModalidad1Orden2.Text = "Descrip.Form.Pago";
+            this.rbModalidad1Orden2.UseVisualStyleBackColor = true;
+            // 
+            // rbModalidad1Orden1
+            // 
+            this.rbModalidad1Orden1.AutoSize = true;
+            this.rbModalidad1Orden1.Checked = true;
+            this.rbModalidad1Orden1.Location = new System.Drawing.Point(52, 18);
+            this.rbModalidad1Orden1.Name = "rbModalidad1Orden1";
+            this.rbModalidad1Orden1.Size = new System.Drawing.Size(98, 17);
+            this.rbModalidad1Orden1.TabIndex = 0;
+            this.rbModalidad1Orden1.TabStop = true;
+            this.rbModalidad1Orden1.Text = "Cód.Form.Pago";
+            this.rbModalidad1Orden1.UseVisualStyleBackColor = true;
+            // 
+            // rbModalidad1Orden3
+            // 
+            this.rbModalidad1Orden3.AutoSize = true;
+            this.rbModalidad1Orden3.Location = new System.Drawing.Point(299, 18);
+            this.rbModalidad1Orden3.Name = "rbModalidad1Orden3";
+            this.rbModalidad1Orden3.Size = new System.Drawing.Size(141, 17);
+            this.rbModalidad1Orden3.TabIndex = 2;
+            this.rbModalidad1Orden3.Text = "Mayor Total Venta Soles";
+            this.rbModalidad1Orden3.UseVisualStyleBackColor = true;
+            this.rbModalidad1Orden3.CheckedChanged += new System.EventHandler(this.rbModalidad1Orden3_CheckedChanged);
+            // 
+            // gbOrdenarModalidad2
+            // 
+            this.gbOrdenarModalidad2.Controls.Add(this.rbModalidad2Orden2);
+            this.gbOrdenarModalidad2.Controls.Add(this.rbModalidad2Orden1);
+            this.gbOrdenarModalidad2.Location = new System.Drawing.Point(12, 1);
+            this.gbOrdenarModalidad2.Name = "gbOrdenarModalidad2";
+            this.gbOrdenarModalidad2.Size = new System.Drawing.Size(711, 46);
+            this.gbOrdenarModalidad2.TabIndex = 3;
+            this.gbOrdenarModalidad2.TabStop = false;
+            this.gbOrdenarModalidad2.Text = " Ordenar Por ";
+            // 
+            // rbModalidad2Orden2
+            // 
+            this.rbModalidad2Orden2.Location = new System.Drawing.Point(164, 17);
+            this.rbModalidad2Orden2.Name = "rbModalidad2Orden2";
+            this.rbModalidad2Orden2.Size = new System.Drawing.Size(191, 17);
+            this.rbModalidad2Orden2.TabIndex = 1;
+            this.rbModalidad2Orden2.Text = "Descripción Form.Pago";
+            this.rbModalidad2Orden2.UseVisualStyleBackColor = true;
+            // 
+            // rbModalidad2Orden3
+            // 
+            this.rbModalidad2Orden3.Location = new System.Drawing.Point(453, 18);
+            this.rbModalidad2Orden3.Name = "rbModalidad2Orden3";
+            this.rbModalidad2Orden3.Size = new System.Drawing.Size(230, 17);
+            this.rbModalidad2Orden3.TabIndex = 2;
+            this.rbModalidad2Orden3.Text = "Mayor Cantidad Venta";
+            this.rbModalidad2Orden3.UseVisualStyleBackColor = true;
+            // 
+            // rbModalidad2Orden1
+            // 
+            this.rbModalidad2Orden1.AutoSize = true;
+            this.rbModalidad2Orden1.Checked = true;
+            this.rbModalidad2Orden1.Location = new System.Drawing.Point(16, 18);
+            this.rbModalidad2Orden1.Name = "rbModalidad2Orden1";
+            this.rbModalidad2Orden1.Size = new System.Drawing.Size(104, 17);
+            this.rbModalidad2Orden1.TabIndex = 0;
+            this.rbModalidad2Orden1.TabStop = true;
+            this.rbModalidad2Orden1.Text = "Cód.Forma Pago";
+            this.rbModalidad2Orden1.UseVisualStyleBackColor = true;
+            // 
+            // txtNomArticulo
+            // 
+            this.txtNomArticulo.Location = new System.Drawing.Point(255, 40);
+            this.txtNomArticulo.Name = "txtNomArticulo";
+            this.txtNomArticulo.Size = new System.Drawing.Size(444, 20);
+            this.txtNomArticulo.TabIndex = 5;
+            // 
+            // chkArticulo
+            // 
+            this.chkArticulo.AutoSize = true;
+            this.chkArticulo.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkArticulo.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkArticulo.Location = new System.Drawing.Point(69, 45);
+            this.chkArticulo.Name = "chkArticulo";
+            this.chkArticulo.Size = new System.Drawing.Size(69, 17);
+            this.chkArticulo.TabIndex = 3;
+            this.chkArticulo.Text = "Producto";
+            this.chkArticulo.UseVisualStyleBackColor = true;
+            this.chkArticulo.CheckedChanged += new System.EventHandler(this.chkArticulo_CheckedChanged);
+            // 
+            // txtArticulo
+            // 
+            this.txtArticulo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtArticulo.Location = new System.Drawing.Point(146, 40);
+            this.txtArticulo.Name = "txtArticulo";
+            this.txtArticulo.Size = new System.Drawing.Size(100, 20);
+            this.txtArticulo.TabIndex = 4;
+            this.txtArticulo.TextChanged += new System.EventHandler(this.txtArticulo_TextChanged);
+            this.txtArticulo.Enter += new System.EventHandler(this.txtArticulo_Enter);
+            this.txtArticulo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtArticulo_KeyDown);
+            this.txtArticulo.Leave += new System.EventHandler(this.txtArticulo_Leave);
+            // 
+            // txtIdArticulo
+            // 
+            this.txtIdArticulo.Location = new System.Drawing.Point(590, 43);
+            this.txtIdArticulo.Name = "txtIdArticulo";
+            this.txtIdArticulo.Size = new System.Drawing.Size(100, 20);
+            this.txtIdArticulo.TabIndex = 6;
+            this.txtIdArticulo.Visible = false;
+            // 
+            // GroupBox2
+            // 
+            this.GroupBox2.Controls.Add(this.chkFormaPago);
+            this.GroupBox2.Controls.Add(this.txtIdCtaCte);
+            this.GroupBox2.Controls.Add(this.GroupBox4);
+            this.GroupBox2.Controls.Add(this.cbFormaPago);
+            this.GroupBox2.Controls.Add(this.gbOrdenarModalidad3);
+            this.GroupBox2.Controls.Add(this.txtDetCtaCte);
+            this.GroupBox2.Controls.Add(this.chkDetalle);
+            this.GroupBox2.Controls.Add(this.txtNomCtaCte);
+            this.GroupBox2.Controls.Add(this.txtIdArticuloFin);
+            this.GroupBox2.Controls.Add(this.txtArticuloFin);
+            this.GroupBox2.Controls.Add(this.txtNomArticuloFin);
+            this.GroupBox2.Controls.Add(this.dtpFechaFinal);
+            this.GroupBox2.Controls.Add(this.dtpFechaIni);
+            this.GroupBox2.Controls.Add(this.Label1);
+            this.GroupBox2.Controls.Add(this.txtIdArticulo);
+            this.GroupBox2.Controls.Add(this.txtArticulo);
+            this.GroupBox2.Controls.Add(this.chkArticulo);
+            this.GroupBox2.Controls.Add(this.txtNomArticulo);
+            this.GroupBox2.Location = new System.Drawing.Point(6, 33);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new System.Drawing.Size(724, 151);
+            this.GroupBox2.TabIndex = 0;
+            this.GroupBox2.TabStop = false;
+            this.GroupBox2.Text = "SELECCION:";
+            // 
+            // chkFormaPago
+            // 
+            this.chkFormaPago.AutoSize = true;
+            this.chkFormaPago.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkFormaPago.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkFormaPago.Location = new System.Drawing.Point(55, 120);
+            this.chkFormaPago.Name = "chkFormaPago";
+            this.chkFormaPago.Size = new System.Drawing.Size(83, 17);
+            this.chkFormaPago.TabIndex = 14;
+            this.chkFormaPago.Text = "Forma Pago";
+            this.chkFormaPago.UseVisualStyleBackColor = true;
+            this.chkFormaPago.CheckedChanged += new System.EventHandler(this.chkCondPago_CheckedChanged);
+            // 
+            // txtIdCtaCte
+            // 
+            this.txtIdCtaCte.Location = new System.Drawing.Point(590, 95);
+            this.txtIdCtaCte.Name = "txtIdCtaCte";
+            this.txtIdCtaCte.Size = new System.Drawing.Size(100, 20);
+            this.txtIdCtaCte.TabIndex = 13;
+            this.txtIdCtaCte.Visible = false;
+            // 
+            // cbFormaPago
+            // 
+            this.cbFormaPago.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbFormaPago.FormattingEnabled = true;
+            this.cbFormaPago.Location = new System.Drawing.Point(146, 118);
+            this.cbFormaPago.Name = "cbFormaPago";
+            this.cbFormaPago.Size = new System.Drawing.Size(319, 21);
+            this.cbFormaPago.TabIndex = 15;
+            // 
+            // txtDetCtaCte
+            // 
+            this.txtDetCtaCte.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtDetCtaCte.Location = new System.Drawing.Point(146, 92);
+            this.txtDetCtaCte.Name = "txtDetCtaCte";
+            this.txtDetCtaCte.Size = new System.Drawing.Size(100, 20);
+            this.txtDetCtaCte.TabIndex = 11;
+            this.txtDetCtaCte.TextChanged += new System.EventHandler(this.txtDetCtaCte_TextChanged);
+            this.txtDetCtaCte.Enter += new System.EventHandler(this.txtDetCtaCte_Enter);
+            this.txtDetCtaCte.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDetCtaCte_KeyDown);
+            this.txtDetCtaCte.Leave += new System.EventHandler(this.txtDetCtaCte_Leave);
+            // 
+            // chkDetalle
+            // 
+            this.chkDetalle.AutoSize = true;
+            this.chkDetalle.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkDetalle.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkDetalle.Location = new System.Drawing.Point(79, 93);
+            this.chkDetalle.Name = "chkDetalle";
+            this.chkDetalle.Size = new System.Drawing.Size(59, 17);
+            this.chkDetalle.TabIndex = 10;
+            this.chkDetalle.Text = "Detalle";
+            this.chkDetalle.UseVisualStyleBackColor = true;
+            this.chkDetalle.CheckedChanged += new System.EventHandler(this.chkDetalle_CheckedChanged_1);
+            // 
+            // txtNomCtaCte
+            // 
+            this.txtNomCtaCte.Location = new System.Drawing.Point(255, 92);
+            this.txtNomCtaCte.Name = "txtNomCtaCte";
+            this.txtNomCtaCte.Size = new System.Drawing.Size(329, 20);
+            this.txtNomCtaCte.TabIndex = 12;
+            // 
+            // txtIdArticuloFin
+            // 
+            this.txtIdArticuloFin.Location = new System.Drawing.Point(590, 69);
+            this.txtIdArticuloFin.Name = "txtIdArticuloFin";
+            this.txtIdArticuloFin.Size = new System.Drawing.Size(100, 20);
+            this.txtIdArticuloFin.TabIndex = 9;
+            this.txtIdArticuloFin.Visible = false;
+            // 
+            // txtArticuloFin
+            // 
+            this.txtArticuloFin.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtArticuloFin.Location = new System.Drawing.Point(146, 66);
+            this.txtArticuloFin.Name = "txtArticuloFin";
+            this.txtArticuloFin.Size = new System.Drawing.Size(100, 20);
+            this.txtArticuloFin.TabIndex = 7;
+            this.txtArticuloFin.TextChanged += new System.EventHandler(this.txtArticuloFin_TextChanged);
+            this.txtArticuloFin.Enter += new System.EventHandler(this.txtArticuloFin_Enter);
+            this.txtArticuloFin.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtArticuloFin_KeyDown);
+            this.txtArticuloFin.Leave += new System.EventHandler(this.txtArticuloFin_Leave);
+            // 
+            // txtNomArticuloFin
+            // 
+            this.txtNomArticuloFin.Location = new System.Drawing.Point(255, 66);
+            this.txtNomArticuloFin.Name = "txtNomArticuloFin";
+            this.txtNomArticuloFin.Size = new System.Drawing.Size(444, 20);
+            this.txtNomArticuloFin.TabIndex = 8;
+            // 
+            // gbModalidad
+            // 
+            this.gbModalidad.Controls.Add(this.rbModalidad3);
+            this.gbModalidad.Controls.Add(this.rbModalidad2);
+            this.gbModalidad.Controls.Add(this.rbModalidad1);
+            this.gbModalidad.Location = new System.Drawing.Point(6, 190);
+            this.gbModalidad.Name = "gbModalidad";
+            this.gbModalidad.Size = new System.Drawing.Size(723, 39);
+            this.gbModalidad.TabIndex = 1;
+            this.gbModalidad.TabStop = false;
+            this.gbModalidad.Text = " Modalidad ";
+            // 
+            // rbModalidad3
+            // 
+            this.rbModalidad3.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbModalidad3.Location = new System.Drawing.Point(471, 18);
+            this.rbModalidad3.Name = "rbModalidad3";
+            this.rbModalidad3.Size = new System.Drawing.Size(246, 17);
+            this.rbModalidad3.TabIndex = 2;
+            this.rbModalidad3.Text = "Detallado Forma de Pago / Producto";
+            this.rbModalidad3.UseVisualStyleBackColor = true;
+            this.rbModalidad3.Click += new System.EventHandler(this.rbModalidad3_Click);
+            // 
+            // rbModalidad2
+            // 
+            this.rbModalidad2.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbModalidad2.Location = new System.Drawing.Point(217, 18);
+            this.rbModalidad2.Name = "rbModalidad2";
+            this.rbModalidad2.Size = new System.Drawing.Size(248, 17);
+            this.rbModalidad2.TabIndex = 1;
+            this.rbModalidad2.Text = "Resumen Forma de Pago / Producto";
+            this.rbModalidad2.UseVisualStyleBackColor = true;
+            this.rbModalidad2.Click += new System.EventHandler(this.rbModalidad2_Click);
+            // 
+            // rbModalidad1
+            // 
+            this.rbModalidad1.Checked = true;
+            this.rbModalidad1.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbModalidad1.Location = new System.Drawing.Point(32, 18);
+            this.rbModalidad1.Name = "rbModalidad1";
+            this.rbModalidad1.Size = new System.Drawing.Size(179, 17);
+            this.rbModalidad1.TabIndex = 0;
+            this.rbModalidad1.TabStop = true;
+            this.rbModalidad1.Text = "Resumen Forma de Pago";
+            this.rbModalidad1.UseVisualStyleBackColor = true;
+            this.rbModalidad1.CheckedChanged += new System.EventHandler(this.rbModalidad1_CheckedChanged);
+            this.rbModalidad1.Click += new System.EventHandler(this.rbModalidad1_Click);
+            // 
+            // gbOrdenarModalidad3
+            // 
+            this.gbOrdenarModalidad3.Controls.Add(this.gbOrdenarModalidad2);
+            this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden2);
+            this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden1);
+            this.gbOrdenarModalidad3.Location = new System.Drawing.Point(9, 45);
+            this.gbOrdenarModalidad3.Name = "gbOrdenarModalidad3";
+            this.gbOrdenarModalidad3.Size = new System.Drawing.Size(43, 46);
+            this.gbOrdenarModalidad3.TabIndex = 2;
+            this.gbOrdenarModalidad3.TabStop = false;
+            this.gbOrdenarModalidad3.Text = " Ordenar Por ";
+            this.gbOrdenarModalidad3.Visible = false;
+            // 
+            // rbModalidad3Orden2
+            // 
+            this.rbModalidad3Orden2.AutoSize = true;
+            this.rbModalidad3Orden2.Checked = true;
+            this.rbModalidad3Orden2.Location = new System.Drawing.Point(146, 19);
+            this.rbModalidad3Orden2.Name = "rbModalidad3Orden2";
+            this.rbModalidad3Orden2.Size = new System.Drawing.Size(113, 17);
+            this.rbModalidad3Orden2.TabIndex = 1;
+            this.rbModalidad3Orden2.TabStop = true;
+            this.rbModalidad3Orden2.Text = "Fecha Documento";
+            this.rbModalidad3Orden2.UseVisualStyleBackColor = true;
+            // 
+            // rbModalidad3Orden1
+            // 
+            this.rbModalidad3Orden1.AutoSize = true;
+            this.rbModalidad3Orden1.Location = new System.Drawing.Point(52, 19);
+            this.rbModalidad3Orden1.Name = "rbModalidad3Orden1";
+            this.rbModalidad3Orden1.Size = new System.Drawing.Size(80, 17);
+            this.rbModalidad3Orden1.TabIndex = 0;
+            this.rbModalidad3Orden1.Text = "Documento";
+            this.rbModalidad3Orden1.UseVisualStyleBackColor = true;
+            // 
+            // gbBonificacion
+            // 
+            this.gbBonificacion.Controls.Add(this.rbBonificacionSoloBonificacion);
+            this.gbBonificacion.Controls.Add(this.rbBonificacionSoloVentas);
+            this.gbBonificacion.Controls.Add(this.rbBonificacionSoloVentasyBonificacion);
+            this.gbBonificacion.Location = new System.Drawing.Point(6, 288);
+            this.gbBonificacion.Name = "gbBonificacion";
+            this.gbBonificacion.Size = new System.Drawing.Size(723, 47);
+            this.gbBonificacion.TabIndex = 3;
+            this.gbBonificacion.TabStop = false;
+            this.gbBonificacion.Text = " Considerar ";
+            // 
+            // rbBonificacionSoloBonificacion
+            // 
+            this.rbBonificacionSoloBonificacion.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbBonificacionSoloBonificacion.Location = new System.Drawing.Point(525, 18);
+            this.rbBonificacionSoloBonificacion.Name = "rbBonificacionSoloBonificacion";
+            this.rbBonificacionSoloBonificacion.Size = new System.Drawing.Size(192, 16);
+            this.rbBonificacionSoloBonificacion.TabIndex = 2;
+            this.rbBonificacionSoloBonificacion.Text = "Solo Bonificación";
+            this.rbBonificacionSoloBonificacion.UseVisualStyleBackColor = true;
+            // 
+            // rbBonificacionSoloVentas
+            // 
+            this.rbBonificacionSoloVentas.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbBonificacionSoloVentas.Location = new System.Drawing.Point(285, 18);
+            this.rbBonificacionSoloVentas.Name = "rbBonificacionSoloVentas";
+            this.rbBonificacionSoloVentas.Size = new System.Drawing.Size(252, 16);
+            this.rbBonificacionSoloVentas.TabIndex = 1;
+            this.rbBonificacionSoloVentas.Text = "Ventas ( No Incluir Bonificación )";
+            this.rbBonificacionSoloVentas.UseVisualStyleBackColor = true;
+            // 
+            // rbBonificacionSoloVentasyBonificacion
+            // 
+            this.rbBonificacionSoloVentasyBonificacion.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.rbBonificacionSoloVentasyBonificacion.Location = new System.Drawing.Point(9, 18);
+            this.rbBonificacionSoloVentasyBonificacion.Name = "rbBonificacionSoloVentasyBonificacion";
+            this.rbBonificacionSoloVentasyBonificacion.Size = new System.Drawing.Size(250, 17);
+            this.rbBonificacionSoloVentasyBonificacion.TabIndex = 0;
+            this.rbBonificacionSoloVentasyBonificacion.Text = "Ventas ( Incluído Bonificación )";
+            this.rbBonificacionSoloVentasyBonificacion.UseVisualStyleBackColor = true;
+            // 
+            // MenuStrip1
+            // 
+            this.MenuStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Salir,
+            this.Mnu_Confirmar,
+            this.toolStripMenuItem1});
+            this.MenuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.MenuStrip1.Name = "MenuStrip1";
+            this.MenuStrip1.Size = new System.Drawing.Size(741, 24);
+            this.MenuStrip1.TabIndex = 138;
+            // 
+            // Mnu_Salir
+            // 
+            this.Mnu_Salir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Salir.Image = ((System.Drawing.Image)(resources.GetObject("Mnu_Salir.Image")));
+            this.Mnu_Salir.Name = "Mnu_Salir";
+            this.Mnu_Salir.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4)));
+            this.Mnu_Salir.Size = new System.Drawing.Size(57, 20);
+            this.Mnu_Salir.Text = "Salir";
+            this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Confirmar
+            // 
+            this.Mnu_Confirmar.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Confirmar.Image = global::CapaPresentaciones.Properties.Resources.export_excel;
+            this.Mnu_Confirmar.Name = "Mnu_Confirmar";
+            this.Mnu_Confirmar.Size = new System.Drawing.Size(105, 20);
+            this.Mnu_Confirmar.Text = "Enviar a Excel";
+            this.Mnu_Confirmar.Click += new System.EventHandler(this.Mnu_Confirmar_Click);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripMenuItem1.Image = global::CapaPresentaciones.Properties.Resources.zoom_selection;
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(117, 20);
+            this.toolStripMenuItem1.Text = "Vista Preliminar";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            // 
+            // frmReporteVentasCondicionPago
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(741, 367);
+            this.Controls.Add(this.MenuStrip1);
+            this.Controls.Add(this.gbBonificacion);
+            this.Controls.Add(this.gbModalidad);
+            this.Controls.Add(this.gbOrdenarModalidad1);
+            this.Controls.Add(this.GroupBox2);
+            this.KeyPreview = true;
+            this.Name = "frmReporteVentasCondicionPago";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Reporte - Ventas x Condición de Pago";
+            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
+            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.GroupBox4.ResumeLayout(false);
+            this.gbOrdenarModalidad1.ResumeLayout(false);
+            this.gbOrdenarModalidad1.PerformLayout();
+            this.gbOrdenarModalidad2.ResumeLayout(false);
+            this.gbOrdenarModalidad2.PerformLayout();
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox2.PerformLayout();
+            this.gbModalidad.ResumeLayout(false);
+            this.gbOrdenarModalidad3.ResumeLayout(false);
+            this.gbOrdenarModalidad3.PerformLayout();
+            this.gbBonificacion.ResumeLayout(false);
+            this.MenuStrip1.ResumeLayout(false);
+            this.MenuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        internal System.Windows.Forms.Button btnImprimir;
+        internal System.Windows.Forms.DateTimePicker dtpFechaFinal;
+        internal System.Windows.Forms.DateTimePicker dtpFechaIni;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.Button btnSalir;
+        private System.Windows.Forms.ToolTip ttMensajes;
+        internal System.Windows.Forms.Button btnexcel;
+        internal System.Windows.Forms.GroupBox gbOrdenarModalidad1;
+        internal System.Windows.Forms.RadioButton rbModalidad1Orden2;
+        internal System.Windows.Forms.RadioButton rbModalidad1Orden1;
+        internal System.Windows.Forms.TextBox txtNomArticulo;
+        internal System.Windows.Forms.CheckBox chkArticulo;
+        internal System.Windows.Forms.TextBox txtArticulo;
+        internal System.Windows.Forms.TextBox txtIdArticulo;
+        internal System.Windows.Forms.GroupBox GroupBox2;
+        internal System.Windows.Forms.TextBox txtIdArticuloFin;
+        internal System.Windows.Forms.TextBox txtArticuloFin;
+        internal System.Windows.Forms.TextBox txtNomArticuloFin;
+        internal System.Windows.Forms.RadioButton rbModalidad1Orden3;
+        internal System.Windows.Forms.TextBox txtIdCtaCte;
+        internal System.Windows.Forms.TextBox txtDetCtaCte;
+        internal System.Windows.Forms.CheckBox chkDetalle;
+        internal System.Windows.Forms.TextBox txtNomCtaCte;
+        internal System.Windows.Forms.GroupBox gbModalidad;
+        internal System.Windows.Forms.RadioButton rbModalidad3;
+        internal System.Windows.Forms.RadioButton rbModalidad2;
+        internal System.Windows.Forms.RadioButton rbModalidad1;
+        internal System.Windows.Forms.GroupBox gbOrdenarModalidad2;
+        internal System.Windows.Forms.RadioButton rbModalidad2Orden3;
+        internal System.Windows.Forms.RadioButton rbModalidad2Orden2;
+        internal System.Windows.Forms.RadioButton rbModalidad2Orden1;
+        internal System.Windows.Forms.GroupBox gbOrdenarModalidad3;
+        internal System.Windows.Forms.RadioButton rbModalidad3Orden2;
+        internal System.Windows.Forms.RadioButton rbModalidad3Orden1;
+        internal System.Windows.Forms.CheckBox chkFormaPago;
+        internal System.Windows.Forms.ComboBox cbFormaPago;
+        private System.Windows.Forms.GroupBox gbBonificacion;
+        private System.Windows.Forms.RadioButton rbBonificacionSoloBonificacion;
+        private System.Windows.Forms.RadioButton rbBonificacionSoloVentas;
+        private System.Windows.Forms.RadioButton rbBonificacionSoloVentasyBonificacion;
+        internal System.Windows.Forms.MenuStrip MenuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Confirmar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+    }
+}
