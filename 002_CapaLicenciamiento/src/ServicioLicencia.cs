@@ -117,7 +117,7 @@ namespace CapaLicenciamiento
                         HardwareId = HardwareFingerprint.ObtenerHardwareId(),
                         FechaEmision = resp.FechaInicio ?? DateTime.Now.Date,
                         FechaVencimiento = resp.FechaVencimiento ?? DateTime.Now.Date.AddDays(30),
-                        Tipo = esDemo ? TipoLicencia.Demo : (resp.FechaVencimiento.HasValue ? TipoLicencia.Anual : TipoLicencia.Permanente),
+                        Tipo = esDemo ? TipoLicencia.Demo : (resp.FechaVencimiento.HasValue ? TipoLicencia.SuscripcionAnual : TipoLicencia.Permanente),
                         Notas = esDemo ? "Licencia DEMO validada en línea vía API" : "Licencia comercial validada en línea vía API"
                     };
                     return resOk;
@@ -160,7 +160,7 @@ namespace CapaLicenciamiento
                             HardwareId = cacheOff.Datos.HardwareId,
                             FechaEmision = cacheOff.Datos.FechaInicio,
                             FechaVencimiento = cacheOff.Datos.FechaVencimiento ?? DateTime.MaxValue,
-                            Tipo = cacheOff.Datos.EsDemo ? TipoLicencia.Demo : (cacheOff.Datos.FechaVencimiento.HasValue ? TipoLicencia.Anual : TipoLicencia.Permanente),
+                            Tipo = cacheOff.Datos.EsDemo ? TipoLicencia.Demo : (cacheOff.Datos.FechaVencimiento.HasValue ? TipoLicencia.SuscripcionAnual : TipoLicencia.Permanente),
                             Notas = $"Caché local offline (Sincronizado: {cacheOff.Datos.FechaUltimaSincronizacion:dd/MM/yyyy HH:mm})"
                         };
                         return resOff;

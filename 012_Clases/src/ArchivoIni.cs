@@ -12,7 +12,7 @@ namespace Clases
 	public static extern int GetPrivateProfileSection(string lpAppName, string lpReturnedString, int nSize, string lpFileName);
 
         [DllImport("Kernel32.dll", CharSet = CharSet.Auto)]
-        public static extern int GetPrivateProfileString(string lpAppName, string lpKeyName, string lpDefault, string lpReturnedString, int nSize, string lpFileName);
+        public static extern int GetPrivateProfileString(string lpAppName, string lpKeyName, string lpDefault, System.Text.StringBuilder lpReturnedString, int nSize, string lpFileName);
 
 	[DllImport("Kernel32.dll", CharSet = CharSet.Auto)]
 	public static extern int GetPrivateProfileString(string lpAppName, int lpKeyName, string lpDefault, string lpReturnedString, int nSize, string lpFileName);
@@ -30,12 +30,12 @@ namespace Clases
 	{
 	    // READ VALUE FROM THE INI FILE 
 	    int nLength;
-	    string sBuffer = new string(' ',255);
-	    nLength = GetPrivateProfileString(sSection,sKeyName,sDefault,sBuffer, sBuffer.Length,sFileName);
+	    System.Text.StringBuilder sBuffer = new System.Text.StringBuilder(255);
+	    nLength = GetPrivateProfileString(sSection,sKeyName,sDefault,sBuffer, sBuffer.Capacity,sFileName);
 	    if ( nLength == 0)
 	    	return sDefault;
 	    else
-		return sBuffer.Substring(0,nLength);
+		return sBuffer.ToString(0,nLength);
 	}
     
 

@@ -7,7 +7,8 @@ namespace CapaLicenciamiento.Core
         FirmaInvalida,
         HardwareIncompatible,
         Expirada,
-        ErrorLectura
+        ErrorLectura,
+        Bloqueada
     }
 
     public class ResultadoLicencia
