@@ -297,7 +297,7 @@ namespace CapaLicenciamiento.Core
             }
 
             // VALIDACIÓN PARA DEMOSTRACIÓN
-            if (cacheModel.EsDemo)
+            if (cacheModel.EsDemo && cacheModel.EsValida)
             {
                 if (cacheModel.FechaVencimiento.HasValue && now.Date > cacheModel.FechaVencimiento.Value.Date)
                 {

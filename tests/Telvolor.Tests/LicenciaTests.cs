@@ -1,0 +1,98 @@
+using System.Security.Cryptography;
+using System.Text;
+using CapaLicenciamiento.Core;
+
+namespace Telvolor.Tests
+{
+    // The licence cache is one file of the machine: these tests keep and restore it.
+    public class LicenciaTests : IDisposable
+    {
+        private readonly string _cache = LicenciaCacheService.ObtenerRutaArchivoCache();
+        private readonly byte[] _cacheAnterior;
+
+        public LicenciaTests()
+        {
+            _cacheAnterior = File.Exists(_cache) ? File.ReadAllBytes(_cache) : null;
+        }
+
+        public void Dispose()
+        {
+            if (_cacheAnterior != null)
+                File.WriteAllBytes(_cache, _cacheAnterior);
+            else if (File.Exists(_cache))
+                File.Delete(_cache);
+        }
+
+        [Fact]
+        public void Cifrado_is_bound_to_its_hardware_id_and_detects_tampering()
+        {
+            string cifrado = ChaCha20Engine.Cifrar("{\"EsValida\":true}", "AAAA-BBBB-CCCC-DDDD");
+            Assert.Equal("{\"EsValida\":true}", ChaCha20Engine.Descifrar(cifrado, "AAAA-BBBB-CCCC-DDDD"));
+            Assert.ThrowsAny<CryptographicException>(() => ChaCha20Engine.Descifrar(cifrado, "AAAA-BBBB-CCCC-EEEE"));
+            byte[] paquete = Convert.FromBase64String(cifrado);
+            paquete[paquete.Length - 1] ^= 1;
+            Assert.ThrowsAny<CryptographicException>(() => ChaCha20Engine.Descifrar(Convert.ToBase64String(paquete), "AAAA-BBBB-CCCC-DDDD"));
+        }
+
+        [Fact]
+        public void Servidor_refuses_and_its_verdict_is_kept_offline()
+        {
+            ValidarLicenciaResponse respuesta = LicenciaHttpClient.ConsultarServidor(LicenciaHttpClient.UuidDemoFabrica, null, null, 10);
+            Assert.NotNull(respuesta);
+            Assert.False(respuesta.Valida);
+            Assert.False(string.IsNullOrEmpty(respuesta.Mensaje));
+
+            Assert.True(LicenciaCacheService.GuardarRespuestaEnCache(respuesta, LicenciaHttpClient.UuidDemoFabrica, null, true));
+            ResultadoCacheOffline offline = LicenciaCacheService.ValidarCacheOffline();
+            Assert.True(offline.ExisteCache);
+            Assert.False(offline.PermitirAcceso);
+            Assert.Equal(respuesta.Mensaje, offline.Mensaje);
+        }
+
+        [Fact]
+        public void Cache_offline_refuses_clock_rollback_exceeded_grace_and_tampering()
+        {
+            var valida = new ValidarLicenciaResponse { Valida = true, UuidLicencia = "11111111-2222-3333-4444-555555555555", DiasGraciaOffline = 7, FechaVencimiento = DateTime.Now.AddYears(1) };
+
+            valida.ServidorHora = DateTime.Now.AddDays(-3);
+            LicenciaCacheService.GuardarRespuestaEnCache(valida, null, null, false);
+            ResultadoCacheOffline enGracia = LicenciaCacheService.ValidarCacheOffline();
+            Assert.True(enGracia.PermitirAcceso);
+            Assert.Equal(4, enGracia.DiasGraciaRestantes);
+
+            valida.ServidorHora = DateTime.Now.AddDays(-8);
+            LicenciaCacheService.GuardarRespuestaEnCache(valida, null, null, false);
+            Assert.True(LicenciaCacheService.ValidarCacheOffline().GraciaExcedida);
+
+            valida.ServidorHora = DateTime.Now.AddHours(2);
+            LicenciaCacheService.GuardarRespuestaEnCache(valida, null, null, false);
+            Assert.True(LicenciaCacheService.ValidarCacheOffline().RetrocesoRelojDetectado);
+
+            File.WriteAllText(_cache, ChaCha20Engine.Cifrar("{}", "OTRO-EQUIPO"));
+            ResultadoCacheOffline alterada = LicenciaCacheService.ValidarCacheOffline();
+            Assert.True(alterada.ManipulacionDetectada);
+            Assert.False(alterada.PermitirAcceso);
+        }
+
+        [Fact]
+        public void Archivo_de_licencia_needs_the_vendor_signature()
+        {
+            Assert.Equal(EstadoLicencia.NoExiste, LicenciaManager.ValidarLicencia(Path.Combine(Path.GetTempPath(), "no-existe.lic")).Estado);
+
+            string archivo = Path.GetTempFileName();
+            try
+            {
+                string payload = Convert.ToBase64String(Encoding.UTF8.GetBytes("{\"Cliente\":\"X\",\"HardwareId\":\"*\",\"Tipo\":5,\"DiasValidez\":0}"));
+                File.WriteAllText(archivo, "{\"PayloadBase64\":\"" + payload + "\",\"FirmaBase64\":\"" + Convert.ToBase64String(new byte[512]) + "\"}");
+                ResultadoLicencia resultado = LicenciaManager.ValidarLicencia(archivo);
+                Assert.Equal(EstadoLicencia.FirmaInvalida, resultado.Estado);
+                Assert.False(LicenciaManager.InstalarArchivoLicencia(archivo, out string mensaje));
+            }
+            finally
+            {
+                File.Delete(archivo);
+                File.Delete(LicenciaManager.ObtenerRutaPredeterminadaLicencia());
+            }
+        }
+    }
+}
