@@ -1,5 +1,0 @@
-// Stand-in for DevExpress (not served by any registry): only what the program calls.
-namespace DevExpress.XtraBars.ToolbarForm
-{
-    public partial class ToolbarFormControl { }
-}
