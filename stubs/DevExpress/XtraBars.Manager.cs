@@ -157,8 +157,8 @@ namespace DevExpress.XtraBars
         }
         void Fit()
         {
-            int size = Controls.Cast<Control>().Sum(c => c.Height);
-            if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) Height = size;
+            if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) Height = Controls.Cast<Control>().Sum(c => c.Height);
+            else Width = Controls.Cast<Control>().Sum(c => c.Width);
         }
     }
 }

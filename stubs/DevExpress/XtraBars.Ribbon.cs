@@ -17,7 +17,7 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class RibbonControl : Control, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         readonly ToolStrip pageStrip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
-        readonly ToolStrip groupStrip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
+        readonly ToolStrip groupStrip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, AutoSize = false };
         bool initializing;
         RibbonPage selected;
 
@@ -93,6 +93,8 @@ namespace DevExpress.XtraBars.Ribbon
                 groupStrip.Items.Add(new ToolStripLabel(group.Text) { ForeColor = SystemColors.GrayText });
                 BarItem.Append(groupStrip.Items, group.ItemLinks, BarView.Ribbon);
             }
+            // As tall as its tallest button (large buttons show the image above the caption).
+            groupStrip.Height = groupStrip.Items.Cast<ToolStripItem>().Select(i => i.GetPreferredSize(Size.Empty).Height).DefaultIfEmpty(22).Max() + 6;
         }
 
         void Fit() => Height = pageStrip.Height + groupStrip.Height;

@@ -229,7 +229,7 @@ namespace DevExpress.XtraBars
             base.Apply(view, where);
             var dropDown = (ToolStripDropDownItem)view;
             if (view is ToolStripDropDownButton button) button.ShowDropDownArrow = LinksPersistInfo.Count > 0;
-            if (dropDown.DropDownItems.Count != LinksPersistInfo.Count) Fill(dropDown.DropDownItems, LinksPersistInfo.Links, BarView.DropDown);
+            if (dropDown.DropDownItems.Count == 0 && LinksPersistInfo.Count > 0) Fill(dropDown.DropDownItems, LinksPersistInfo.Links, BarView.DropDown);
         }
     }
 
