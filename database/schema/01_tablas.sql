@@ -298,3 +298,36 @@ CREATE TABLE TLOG (
 CREATE TABLE TPERIODOS (
     periodo CHAR(4) NOT NULL PRIMARY KEY
 );
+
+-- Salesmen (the user-salesman relation screen lists them).
+CREATE TABLE TVENDEDOR (
+    id_vendedor       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ccia              CHAR(2) NULL,
+    id_supervisor     INT NULL,
+    c_vendedor        VARCHAR(10) NOT NULL,
+    t_vendedor        VARCHAR(100) NOT NULL DEFAULT '',
+    f_activo          INT NOT NULL DEFAULT 1,
+    t_telefono        VARCHAR(30) NULL,
+    t_nombre_vendedor VARCHAR(100) NULL,
+    t_dni             VARCHAR(15) NULL,
+    t_domicilio       VARCHAR(200) NULL,
+    t_zona            VARCHAR(60) NULL,
+    t_supervisor      VARCHAR(100) NULL,
+    f_provincia       INT NOT NULL DEFAULT 0,
+    t_vendedor_abrev  VARCHAR(20) NULL,
+    c_serie_ped_web   VARCHAR(10) NULL,
+    c_serie_tras_web  VARCHAR(10) NULL,
+    f_supervisor      INT NOT NULL DEFAULT 0,
+    N_CUOTA_VENTA     DECIMAL(14,2) NOT NULL DEFAULT 0,
+    t_email           VARCHAR(100) NULL,
+    c_ctacte          VARCHAR(20) NULL
+);
+
+-- Operating units of a company (the time-sheet authorisation screen lists them).
+CREATE TABLE TUNIDAD_OPERATIVA (
+    id_unidad_operativa INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa           CHAR(2) NOT NULL,
+    c_unidad_operativa  VARCHAR(10) NOT NULL,
+    t_unidad_operativa  VARCHAR(100) NOT NULL DEFAULT '',
+    flag_predeterminado TINYINT(1) NOT NULL DEFAULT 0
+);
