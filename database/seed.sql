@@ -1,7 +1,7 @@
 -- Rows of a fresh installation: one district, one company (01), the months, the current year,
 -- one domain (01, administrators) with one user (001, login ADMIN) in it for company 01, a
 -- role, and one premises of the company assigned to the user.
--- The user's password is test1234, stored as the user screen stores it: enciphered with the
+-- The user's password is reloj, stored as the user screen stores it: enciphered with the
 -- program's character table (Rutinas.Encriptar(clave, GlobalesVariables._encriptar)).
 
 INSERT INTO TUBIGEO (id_ubigeo, cod_ubigeo, nom_departamento, nom_provincia, nom_distrito)
@@ -25,7 +25,7 @@ VALUES ('01', 'ADMINISTRADORES', 'ADM', NOW(), 1);
 
 INSERT INTO TSEGURIDAD_USUARIOS (id_usuario, user_id, user_clave, user_nom, user_sigla, user_login,
                                  user_cargo, user_security, user_activo)
-VALUES (1, '001', 'fe}f!#$%', 'ADMINISTRADOR DEL SISTEMA', 'ADM', 'ADMIN', 'ADMINISTRADOR', 1, 1);
+VALUES (1, '001', 'retAG', 'ADMINISTRADOR DEL SISTEMA', 'ADM', 'ADMIN', 'ADMINISTRADOR', 1, 1);
 
 INSERT INTO TSEGURIDAD_USUARIOS_GRUPOS (gusr_dominio, gusr_empresa, gusr_usuario)
 VALUES ('01', '01', '001');

@@ -10,7 +10,7 @@ DATA="${DB_DATA_DIR:-$HERE/data}"
 PORT="${DB_PORT:-3306}"
 DB_NAME="DBSOFTC"
 DB_USER="USUARIO_DBSOFTC"
-DB_PASSWORD="Tester2024"
+DB_PASSWORD="pilotoKEW"
 SOCK="$DATA/mariadbd.sock"
 RUN_AS="$(id -un)"
 
