@@ -9,13 +9,22 @@ namespace DemoSetup.Tests
 {
     internal static class Carpetas
     {
-        /// <summary>DemoSetup's log (LOCALAPPDATA, i.e. XDG_DATA_HOME here) goes to a scratch folder, not the user's.</summary>
+        private static readonly string Raiz = Path.Combine(Path.GetTempPath(), "demosetup-tests-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>
+        /// DemoSetup's log (LOCALAPPDATA, i.e. XDG_DATA_HOME here) goes to a scratch folder, not the
+        /// user's; the scratch folders are removed when the run ends.
+        /// </summary>
         [ModuleInitializer]
-        internal static void AislarLog() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", Nueva());
+        internal static void AislarLog()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Nueva());
+            AppDomain.CurrentDomain.ProcessExit += (_, _) => Directory.Delete(Raiz, true);
+        }
 
         internal static string Nueva()
         {
-            string carpeta = Path.Combine(Path.GetTempPath(), "demosetup-tests-" + Guid.NewGuid().ToString("N"));
+            string carpeta = Path.Combine(Raiz, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
             return carpeta;
         }
