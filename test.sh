@@ -6,4 +6,4 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 bash stubs/start-servers.sh
 dotnet build Telvolor.sln
-dotnet test tests/Telvolor.Tests --no-build "$@"
+dotnet test Telvolor.sln --no-build "$@"
