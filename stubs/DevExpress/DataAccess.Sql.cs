@@ -38,7 +38,7 @@ namespace DevExpress.DataAccess.Sql
     public partial class SelectQuery : SqlQuery
     {
         public List<Table> Tables { get; } = new List<Table>();
-        public List<Column> Columns { get; } = new List<Column>();
+        public List<ColumnBase> Columns { get; } = new List<ColumnBase>();
     }
     public partial class SqlQueryCollection : Collection<SqlQuery>
     {

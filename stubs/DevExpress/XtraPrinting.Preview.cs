@@ -67,7 +67,7 @@ namespace DevExpress.XtraPrinting.Preview
             var formats = new[] { "PDF|*.pdf", "Excel|*.xlsx", "Excel 97-2003|*.xls", "CSV|*.csv", "HTML|*.html", "Word|*.docx", "Imagen|*.png" };
             int index = printingSystem.ExportOptions.PrintPreview.DefaultExportFormat switch
             {
-                PrintingSystemCommand.ExportXlsx or PrintingSystemCommand.SendXlsx or PrintingSystemCommand.ExportFileExcel => 2,
+                PrintingSystemCommand.ExportXlsx or PrintingSystemCommand.ExportToXlsx or PrintingSystemCommand.SendXlsx or PrintingSystemCommand.ExportFileExcel => 2,
                 PrintingSystemCommand.ExportXls or PrintingSystemCommand.SendXls => 3,
                 PrintingSystemCommand.ExportCsv => 4,
                 PrintingSystemCommand.ExportHtm => 5,

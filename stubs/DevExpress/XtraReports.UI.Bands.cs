@@ -31,6 +31,8 @@ namespace DevExpress.XtraReports.UI
         public SubBandCollection SubBands => subBands ??= new SubBandCollection(this);
         internal bool HasSubBands => subBands != null && subBands.Count > 0;
         public PageBreak PageBreak { get; set; }
+        // Printed again at the top of each page (group headers).
+        public bool RepeatEveryPage { get; set; }
     }
 
     public partial class SubBand : Band
@@ -62,7 +64,6 @@ namespace DevExpress.XtraReports.UI
     public abstract partial class GroupBand : Band
     {
         public int Level { get; set; }
-        public bool RepeatEveryPage { get; set; }
         public GroupUnion GroupUnion { get; set; }
     }
     public partial class GroupHeaderBand : GroupBand

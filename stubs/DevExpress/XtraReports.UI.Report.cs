@@ -111,27 +111,28 @@ namespace DevExpress.XtraReports.UI
         public int CurrentRowIndex => Renderer?.CurrentRowIndex ?? -1;
         public int RowCount => Renderer?.RowCount ?? 0;
 
-        public XRControl FindControl(string name, bool ignoreCase)
+        // Every control of the given kind in the report's bands, sub-bands, panels and tables.
+        public IEnumerable<T> AllControls<T>() where T : XRControl
         {
-            var comparison = ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal;
-            XRControl Find(IEnumerable<XRControl> controls)
+            IEnumerable<XRControl> Walk(IEnumerable<XRControl> controls)
             {
                 foreach (var c in controls)
                 {
-                    if (string.Equals(c.Name, name, comparison)) return c;
+                    yield return c;
                     var inner = c switch
                     {
-                        XRTable t => Find(t.Rows),
-                        XRTableRow r => Find(r.Cells),
-                        Band b when b.HasSubBands => Find(b.Controls.Concat(b.SubBands)),
-                        _ => c.HasControls ? Find(c.Controls) : null,
+                        XRTable t => Walk(t.Rows),
+                        XRTableRow r => Walk(r.Cells),
+                        Band b when b.HasSubBands => Walk(b.Controls.Concat(b.SubBands)),
+                        _ => c.HasControls ? Walk(c.Controls) : Enumerable.Empty<XRControl>(),
                     };
-                    if (inner != null) return inner;
+                    foreach (var i in inner) yield return i;
                 }
-                return null;
             }
-            return Find(Bands.Cast<XRControl>().Concat(CrossBandControls));
+            return Walk(Bands.Cast<XRControl>().Concat(CrossBandControls)).OfType<T>();
         }
+        public XRControl FindControl(string name, bool ignoreCase) =>
+            AllControls<XRControl>().FirstOrDefault(c => string.Equals(c.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal));
 
         public void ExportToPdf(string path) { CreateIfEmpty(); PrintingSystem.ExportToPdf(path); }
         public void ExportToPdf(string path, PdfExportOptions options) { CreateIfEmpty(); PrintingSystem.ExportToPdf(path, options); }
