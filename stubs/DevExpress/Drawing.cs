@@ -28,7 +28,7 @@ namespace DevExpress.Drawing
         public bool Bold => (Style & DXFontStyle.Bold) != 0;
         public bool Italic => (Style & DXFontStyle.Italic) != 0;
         public bool Underline => (Style & DXFontStyle.Underline) != 0;
-        public float SizeInPoints => ToFont().SizeInPoints;
+        public float SizeInPoints => Unit == DXGraphicsUnit.Point ? Size : ToFont().SizeInPoints;
         public Font ToFont() => font ??= new Font(Name, Size, (FontStyle)(int)Style, (GraphicsUnit)(int)Unit);
         public static implicit operator Font(DXFont f) => f?.ToFont();
         public static implicit operator DXFont(Font f) => f == null ? null

@@ -48,7 +48,7 @@ namespace DevExpress.XtraPrinting
                 var inner = new RectangleF(r.X + Padding.X, r.Y + Padding.Y, r.Width - Padding.X - Padding.Width, r.Height - Padding.Y - Padding.Height);
                 using var format = Alignment.HasValue ? XtraPrinting.Alignment.Format(Alignment.Value, WordWrap) : AlignmentFormat();
                 using var brush = new SolidBrush(ForeColor.IsEmpty ? Color.Black : ForeColor);
-                g.DrawString(text, Font ?? new DXFont("Arial", 9F), brush, inner, format);
+                g.DrawString(text, Drawer.DrawingFont(Font), brush, inner, format);
             }
             Drawer.Borders(g, r, Sides, BorderColor, BorderWidth, BorderDashStyle);
         }
@@ -141,13 +141,30 @@ namespace DevExpress.XtraPrinting
             if ((sides & BorderSide.Right) != 0) g.DrawLine(pen, r.Right, r.Top, r.Right, r.Bottom);
             if ((sides & BorderSide.Bottom) != 0) g.DrawLine(pen, r.Left, r.Bottom, r.Right, r.Bottom);
         }
-        // A graphics for measuring text in hundredths of an inch.
+        // Pages are drawn in pixels scaled to hundredths of an inch, with fonts sized in those units
+        // (the plain form that both GDI+ and Mono's libgdiplus draw alike).
+        static readonly Dictionary<(string, float, DXFontStyle), Font> fonts = new Dictionary<(string, float, DXFontStyle), Font>();
+        internal static Font DrawingFont(DXFont font)
+        {
+            font ??= new DXFont("Arial", 9F);
+            var key = (font.Name, font.SizeInPoints, font.Style);
+            lock (fonts)
+                if (!fonts.TryGetValue(key, out var f))
+                    fonts[key] = f = new Font(font.Name, font.SizeInPoints * 100F / 72F, (FontStyle)(int)font.Style, GraphicsUnit.Pixel);
+                else return f;
+            return fonts[key];
+        }
+        internal static void Scale(Graphics g)
+        {
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ScaleTransform(g.DpiX / 100F, g.DpiY / 100F);
+        }
+        // A graphics for measuring text in hundredths of an inch (with DrawingFont fonts).
         internal static readonly Graphics Measure = CreateMeasure();
         static Graphics CreateMeasure()
         {
             var g = Graphics.FromImage(new Bitmap(1, 1));
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 0.01F;
+            g.PageUnit = GraphicsUnit.Pixel;
             return g;
         }
     }
@@ -172,8 +189,7 @@ namespace DevExpress.XtraPrinting
             bmp.SetResolution(dpi, dpi);
             using var g = Graphics.FromImage(bmp);
             g.Clear(Color.White);
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 0.01F;
+            Drawer.Scale(g);
             Draw(g, pageIndex, pageCount);
             return bmp;
         }

@@ -1,12 +1,15 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
-// The preview window: the pages in a PrintPreviewControl with print, export, page and zoom buttons.
+// The preview window: one page at a time as a picture, with print, export, page and zoom buttons.
 namespace DevExpress.XtraPrinting.Preview
 {
     public partial class PrintPreviewFormEx : Form
     {
         readonly PrintingSystem printingSystem;
-        readonly PrintPreviewControl view = new PrintPreviewControl { Dock = DockStyle.Fill, AutoZoom = true };
+        readonly Panel area = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+        readonly PictureBox picture = new PictureBox { SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10) };
         readonly ToolStripLabel pageLabel = new ToolStripLabel();
+        int current;
+        float zoom;   // 1 = 100 %; 0 = fit the page width
 
         internal PrintPreviewFormEx(PrintingSystem printingSystem)
         {
@@ -20,46 +23,61 @@ namespace DevExpress.XtraPrinting.Preview
             bar.Items.Add(new ToolStripButton("Exportar", null, (s, e) => Export()));
             bar.Items.Add(new ToolStripSeparator());
             bar.Items.Add(new ToolStripButton("<<", null, (s, e) => GoTo(0)));
-            bar.Items.Add(new ToolStripButton("<", null, (s, e) => GoTo(view.StartPage - 1)));
+            bar.Items.Add(new ToolStripButton("<", null, (s, e) => GoTo(current - 1)));
             bar.Items.Add(pageLabel);
-            bar.Items.Add(new ToolStripButton(">", null, (s, e) => GoTo(view.StartPage + 1)));
+            bar.Items.Add(new ToolStripButton(">", null, (s, e) => GoTo(current + 1)));
             bar.Items.Add(new ToolStripButton(">>", null, (s, e) => GoTo(printingSystem.Pages.Count - 1)));
             bar.Items.Add(new ToolStripSeparator());
-            bar.Items.Add(new ToolStripButton("Zoom +", null, (s, e) => Zoom(1.25)));
-            bar.Items.Add(new ToolStripButton("Zoom -", null, (s, e) => Zoom(0.8)));
-            bar.Items.Add(new ToolStripButton("Ajustar", null, (s, e) => view.AutoZoom = true));
+            bar.Items.Add(new ToolStripButton("Zoom +", null, (s, e) => Zoom(1.25F)));
+            bar.Items.Add(new ToolStripButton("Zoom -", null, (s, e) => Zoom(0.8F)));
+            bar.Items.Add(new ToolStripButton("Ajustar", null, (s, e) => { zoom = 0; GoTo(current); }));
             bar.Items.Add(new ToolStripSeparator());
             bar.Items.Add(new ToolStripButton("Cerrar", null, (s, e) => Close()));
-            Controls.Add(view);
+            area.Controls.Add(picture);
+            Controls.Add(area);
             Controls.Add(bar);
+            area.Resize += (s, e) => { if (zoom == 0 && picture.Image != null) GoTo(current); };
         }
 
         internal void ShowDocument(bool modal)
         {
             if (string.IsNullOrEmpty(Text)) Text = printingSystem.DocumentName;
-            view.Document = printingSystem.CreatePrintDocument();
-            GoTo(0);
+            Shown += (s, e) => GoTo(0);
             if (modal) ShowDialog(); else Show();
         }
 
         void GoTo(int page)
         {
             int count = printingSystem.Pages.Count;
-            view.StartPage = Math.Max(0, Math.Min(page, count - 1));
-            pageLabel.Text = $"{view.StartPage + 1} / {count}";
+            current = Math.Max(0, Math.Min(page, count - 1));
+            pageLabel.Text = $"{current + 1} / {count}";
+            var old = picture.Image;
+            picture.Image = null;
+            old?.Dispose();
+            if (count == 0) return;
+            var size = printingSystem.Pages[current].PageSize;
+            float dpi = zoom > 0 ? 96F * zoom : Math.Max(20F, (area.ClientSize.Width - 40) * 100F / size.Width);
+            picture.Image = printingSystem.Pages[current].Render(dpi, current, count);
+            area.AutoScrollPosition = Point.Empty;
         }
 
-        void Zoom(double factor)
+        void Zoom(float factor)
         {
-            view.AutoZoom = false;
-            view.Zoom = Math.Max(0.1, Math.Min(5, view.Zoom * factor));
+            if (zoom == 0 && printingSystem.Pages.Count > 0)
+                zoom = (area.ClientSize.Width - 40) * 100F / printingSystem.Pages[current].PageSize.Width / 96F;
+            zoom = Math.Max(0.25F, Math.Min(4F, zoom * factor));
+            GoTo(current);
         }
 
         void PrintWithDialog()
         {
-            using var doc = printingSystem.CreatePrintDocument();
-            using var dialog = new PrintDialog { Document = doc, AllowSomePages = true, UseEXDialog = true };
-            if (dialog.ShowDialog(this) == DialogResult.OK) doc.Print();
+            try
+            {
+                using var doc = printingSystem.CreatePrintDocument();
+                using var dialog = new PrintDialog { Document = doc, AllowSomePages = true, UseEXDialog = true };
+                if (dialog.ShowDialog(this) == DialogResult.OK) doc.Print();
+            }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         void Export()
@@ -74,7 +92,8 @@ namespace DevExpress.XtraPrinting.Preview
                 PrintingSystemCommand.ExportGraphic or PrintingSystemCommand.ExportJpg => 7,
                 _ => 1,
             };
-            using var dialog = new SaveFileDialog { Filter = string.Join("|", formats), FilterIndex = index, FileName = Text };
+            string name = string.Concat((Text ?? "").Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+            using var dialog = new SaveFileDialog { Filter = string.Join("|", formats), FilterIndex = index, FileName = name };
             if (dialog.ShowDialog(this) != DialogResult.OK) return;
             try { printingSystem.ExportByExtension(dialog.FileName); }
             catch (Exception ex) { MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error); }

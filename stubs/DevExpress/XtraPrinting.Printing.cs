@@ -94,8 +94,7 @@ namespace DevExpress.XtraPrinting
                 if (next <= last && next < owner.Pages.Count)
                 {
                     var state = e.Graphics.Save();
-                    e.Graphics.PageUnit = GraphicsUnit.Inch;
-                    e.Graphics.PageScale = 0.01F;
+                    Drawer.Scale(e.Graphics);
                     if (!(PrintController is PreviewPrintController))
                         e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
                     owner.Pages[next].Draw(e.Graphics, next, owner.Pages.Count);

@@ -264,8 +264,11 @@ namespace DevExpress.XtraReports.UI
             }
             else if (running_ == SummaryRunning.Page)
             {
+                // The rows printed on this page so far (with the current one in the detail band).
+                bool inDetail = owner is DetailBand;
+                if (pageFirstRow < 0 && !inDetail) return Enumerable.Empty<int>();
                 from = pageFirstRow < 0 ? CurrentRow : pageFirstRow;
-                to = owner is PageFooterBand || owner is BottomMarginBand ? Math.Max(from, pageLastRow) : CurrentRow;
+                to = inDetail ? CurrentRow : pageLastRow;
             }
             if (running) to = Math.Min(to, CurrentRow);
             return Enumerable.Range(from, Math.Max(0, to - from + 1));
@@ -629,7 +632,7 @@ namespace DevExpress.XtraReports.UI
             {
                 float innerWidth = Math.Max(1, rect.Width - brick.Padding.X - brick.Padding.Width);
                 using var format = new StringFormat(brick.WordWrap ? 0 : StringFormatFlags.NoWrap);
-                float needed = Drawer.Measure.MeasureString(text, brick.Font, new SizeF(innerWidth, float.MaxValue), format).Height + brick.Padding.Y + brick.Padding.Height;
+                float needed = Drawer.Measure.MeasureString(text, Drawer.DrawingFont(brick.Font), new SizeF(innerWidth, float.MaxValue), format).Height + brick.Padding.Y + brick.Padding.Height;
                 if (needed > rect.Height + 0.5F) brick.Rect = new RectangleF(rect.X, rect.Y, rect.Width, needed);
             }
             return brick;
@@ -667,7 +670,7 @@ namespace DevExpress.XtraReports.UI
                     case PageInfo.NumberOfTotal: return string.Format(CultureInfo.CurrentCulture, string.IsNullOrEmpty(format) ? "{0} / {1}" : format, number, pageCount);
                     case PageInfo.RomLowNumber: return Roman(number).ToLowerInvariant();
                     case PageInfo.RomHiNumber: return Roman(number);
-                    case PageInfo.DateTime: return Format(now, string.IsNullOrEmpty(format) ? "{0:g}" : format);
+                    case PageInfo.DateTime: return Format(now, string.IsNullOrEmpty(format) ? "{0:d}" : format);
                     case PageInfo.Date: return Format(now.Date, string.IsNullOrEmpty(format) ? "{0:d}" : format);
                     case PageInfo.Time: return Format(now, string.IsNullOrEmpty(format) ? "{0:t}" : format);
                     case PageInfo.UserName: return Format(Environment.UserName, string.IsNullOrEmpty(format) ? "{0}" : format);
