@@ -100,7 +100,8 @@ namespace DevExpress.XtraPrinting
             var r = Rect;
             if (Image != null)
             {
-                var size = new SizeF(Image.Width * 100F / Image.HorizontalResolution, Image.Height * 100F / Image.VerticalResolution);
+                float dpiX = Image.HorizontalResolution > 0 ? Image.HorizontalResolution : 96F, dpiY = Image.VerticalResolution > 0 ? Image.VerticalResolution : 96F;
+                var size = new SizeF(Image.Width * 100F / dpiX, Image.Height * 100F / dpiY);
                 RectangleF target;
                 switch (Sizing)
                 {
@@ -115,10 +116,14 @@ namespace DevExpress.XtraPrinting
                         target = new RectangleF(r.X + (r.Width - size.Width) / 2, r.Y + (r.Height - size.Height) / 2, size.Width, size.Height); break;
                     default: target = new RectangleF(r.Location, size); break;
                 }
-                var state = g.Save();
-                g.SetClip(r);
-                g.DrawImage(Image, target);
-                g.Restore(state);
+                // The part of the picture that falls inside the box.
+                var shown = RectangleF.Intersect(target, r);
+                if (shown.Width > 0 && shown.Height > 0)
+                {
+                    float sx = Image.Width / target.Width, sy = Image.Height / target.Height;
+                    var source = new RectangleF((shown.X - target.X) * sx, (shown.Y - target.Y) * sy, shown.Width * sx, shown.Height * sy);
+                    g.DrawImage(Image, shown, source, GraphicsUnit.Pixel);
+                }
             }
             Drawer.Borders(g, r, Sides, BorderColor, BorderWidth, BorderDashStyle.Solid);
         }

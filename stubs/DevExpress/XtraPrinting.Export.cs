@@ -18,7 +18,7 @@ namespace DevExpress.XtraPrinting
             var pages = PageNumbers(options.PageRange, ps.Pages.Count);
             var jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
             var quality = new EncoderParameters(1);
-            quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Math.Max(60, (int)options.ImageQuality));
+            quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Math.Max(50, Math.Min(90, (int)options.ImageQuality)));
             var offsets = new List<long>();
             var w = new BinaryWriter(stream, Encoding.ASCII);
             void Text(string s) => w.Write(Encoding.ASCII.GetBytes(s));

@@ -632,7 +632,7 @@ namespace DevExpress.XtraReports.UI
             {
                 float innerWidth = Math.Max(1, rect.Width - brick.Padding.X - brick.Padding.Width);
                 using var format = new StringFormat(brick.WordWrap ? 0 : StringFormatFlags.NoWrap);
-                float needed = Drawer.Measure.MeasureString(text, Drawer.DrawingFont(brick.Font), new SizeF(innerWidth, float.MaxValue), format).Height + brick.Padding.Y + brick.Padding.Height;
+                float needed = Drawer.Measure.MeasureString(text, Drawer.DrawingFont(brick.Font), new SizeF(innerWidth, 100000F), format).Height + brick.Padding.Y + brick.Padding.Height;
                 if (needed > rect.Height + 0.5F) brick.Rect = new RectangleF(rect.X, rect.Y, rect.Width, needed);
             }
             return brick;
