@@ -284,6 +284,11 @@ namespace DevExpress.XtraReports.UI
             try
             {
                 LoadData();
+                // The report's own BeforePrint comes first: handlers may rearrange its bands or cancel it.
+                CurrentRow = rows.Count > 0 ? 0 : -1;
+                var e = new CancelEventArgs();
+                report.RaiseBeforePrint(e);
+                if (e.Cancel) return;
                 PrepareGroups();
                 SizeF paper = report.PaperKind == DXPaperKind.Custom
                     ? new SizeF(report.PageWidth * k, report.PageHeight * k)
