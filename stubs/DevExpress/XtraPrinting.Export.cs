@@ -72,7 +72,7 @@ namespace DevExpress.XtraPrinting
         }
 
         // The document's texts as rows (bricks sharing a top on a page) and columns (distinct left edges).
-        static List<object[]> Grid(PrintingSystem ps)
+        static List<object[]> Grid(PrintingSystem ps, bool numbers = true)
         {
             var texts = ps.Pages.SelectMany((p, i) => p.Bricks.OfType<TextBrick>()
                 .Select(b => (page: i, brick: b, text: b.TextFor(i, ps.Pages.Count)))).Where(t => !string.IsNullOrWhiteSpace(t.text)).ToList();
@@ -84,7 +84,7 @@ namespace DevExpress.XtraPrinting
                 foreach (var t in line.OrderBy(t => t.brick.Rect.Left))
                 {
                     int col = lefts.IndexOf((int)Math.Round(t.brick.Rect.Left));
-                    object value = IsNumber(t.brick.Value) ? t.brick.Value : t.text.Trim();
+                    object value = numbers && IsNumber(t.brick.Value) ? t.brick.Value : t.text.Trim();
                     row[col] = row[col] == null ? value : row[col] + " " + t.text.Trim();
                 }
                 rows.Add(row);
@@ -127,7 +127,7 @@ namespace DevExpress.XtraPrinting
         internal static void Docx(PrintingSystem ps, string path)
         {
             var body = new StringBuilder();
-            foreach (var row in Grid(ps))
+            foreach (var row in Grid(ps, false))
                 body.Append("<w:p><w:r><w:t xml:space=\"preserve\">")
                     .Append(string.Join("</w:t></w:r><w:r><w:tab/><w:t xml:space=\"preserve\">", row.Where(v => v != null).Select(v => SecurityElement.Escape(Convert.ToString(v)))))
                     .Append("</w:t></w:r></w:p>");
@@ -155,14 +155,14 @@ namespace DevExpress.XtraPrinting
                 string s = v == null ? "" : IsNumber(v) ? Convert.ToString(v, CultureInfo.InvariantCulture) : v.ToString();
                 return s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
             }
-            File.WriteAllLines(path, Grid(ps).Select(r => string.Join(",", r.Select(Field))), Encoding.UTF8);
+            File.WriteAllLines(path, Grid(ps, false).Select(r => string.Join(",", r.Select(Field))), Encoding.UTF8);
         }
 
         internal static void Html(PrintingSystem ps, string path)
         {
             var html = new StringBuilder("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>")
                 .Append(SecurityElement.Escape(ps.DocumentName)).Append("</title></head><body><table border=\"0\" cellspacing=\"0\" cellpadding=\"2\">");
-            foreach (var row in Grid(ps))
+            foreach (var row in Grid(ps, false))
             {
                 html.Append("<tr>");
                 foreach (var v in row)

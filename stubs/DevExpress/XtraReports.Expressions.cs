@@ -20,8 +20,11 @@ namespace DevExpress.XtraReports.Expressions
         int OuterRow { get; set; }
         object Field(string name);
         object Parameter(string name);
-        IEnumerable<int> SummaryRows(bool running);
-        IEnumerable<int> AllRows();
+        // The rows a summary covers, first to last (none when last < first).
+        (int first, int last) SummaryRange(bool running);
+        int RowCount { get; }
+        // Summaries already worked out in this rendering, by (expression, first row, last row).
+        Dictionary<(Node, int, int), object> Summaries { get; }
     }
 
     abstract class Node
@@ -147,21 +150,42 @@ namespace DevExpress.XtraReports.Expressions
             internal string Func; internal Node Arg, Condition; internal bool Collection;
             internal override object Eval(IEvaluationContext c)
             {
+                var (first, last) = Collection ? (0, c.RowCount - 1) : c.SummaryRange(Func == "runningsum");
+                if (!Collection && c.Summaries.TryGetValue((this, first, last), out var known)) return known;
+                object result;
+                // A running sum goes on from the one worked out for the row before.
+                if (Func == "runningsum" && last > first && c.Summaries.TryGetValue((this, first, last - 1), out var before))
+                    result = Sum(new[] { before, Value(c, last) });
+                else
+                    result = Compute(Enumerable.Range(first, Math.Max(0, last - first + 1)).Select(r => Value(c, r)).Where(v => v != Skip).ToList());
+                if (!Collection) c.Summaries[(this, first, last)] = result;
+                return result;
+            }
+
+            static readonly object Skip = new object();
+            // The argument's value at a row (Skip when the row fails the collection's condition).
+            object Value(IEvaluationContext c, int row)
+            {
                 int saved = c.CurrentRow, savedOuter = c.OuterRow;
-                var values = new List<object>();
                 try
                 {
-                    bool running = Func == "runningsum";
-                    var rows = Collection ? c.AllRows() : c.SummaryRows(running);
                     if (Collection) c.OuterRow = saved;
-                    foreach (int r in rows.ToList())
-                    {
-                        c.CurrentRow = r;
-                        if (Condition != null && !ToBool(Condition.Eval(c))) continue;
-                        values.Add(Arg == null ? (object)1 : Arg.Eval(c));
-                    }
+                    c.CurrentRow = row;
+                    if (Condition != null && !ToBool(Condition.Eval(c))) return Skip;
+                    return Arg == null ? (object)1 : Arg.Eval(c);
                 }
                 finally { c.CurrentRow = saved; c.OuterRow = savedOuter; }
+            }
+
+            static object Sum(IEnumerable<object> values)
+            {
+                object sum = 0m;
+                foreach (var v in values.Where(v => !IsNull(v))) sum = Arith('+', sum, v is string s && decimal.TryParse(s, out var d) ? d : v) ?? sum;
+                return sum;
+            }
+
+            object Compute(List<object> values)
+            {
                 var present = values.Where(v => !IsNull(v)).ToList();
                 switch (Func)
                 {
@@ -175,9 +199,7 @@ namespace DevExpress.XtraReports.Expressions
                         if (present.Count == 0) return null;
                         return Arith('/', present.Aggregate((object)0, (s, v) => Arith('+', s, v)), present.Count);
                     default: // sum, runningsum
-                        object sum = 0m;
-                        foreach (var v in present) sum = Arith('+', sum, v is string s && decimal.TryParse(s, out var d) ? d : v) ?? sum;
-                        return sum;
+                        return Sum(present);
                 }
             }
         }

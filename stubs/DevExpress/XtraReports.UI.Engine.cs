@@ -62,7 +62,6 @@ namespace DevExpress.XtraReports.UI
             k = report.ReportUnit == ReportUnit.TenthsOfAMillimeter ? 100F / 254F : report.ReportUnit == ReportUnit.Pixels ? 100F / 96F : 1F;
         }
 
-        internal int RowCount => rows.Count;
         internal int CurrentRowIndex => CurrentRow;
         internal object CurrentRowObject => CurrentRow >= 0 && CurrentRow < rows.Count ? rows[CurrentRow] is DataRowView v ? v.Row : rows[CurrentRow] : null;
         internal object CurrentValue(string name) => FieldAt(CurrentRow, name);
@@ -99,8 +98,13 @@ namespace DevExpress.XtraReports.UI
             }
             if (!string.IsNullOrWhiteSpace(report.FilterString))
             {
-                var all = rows;
-                rows = all.Where((r, i) => { CurrentRow = i; rows = all; return Criteria.ToBool(Criteria.Evaluate(report.FilterString, this)); }).ToList();
+                var kept = new List<object>();
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    CurrentRow = i;
+                    if (Criteria.ToBool(Criteria.Evaluate(report.FilterString, this))) kept.Add(rows[i]);
+                }
+                rows = kept;
                 calculated.Clear();
                 CurrentRow = -1;
             }
@@ -139,6 +143,7 @@ namespace DevExpress.XtraReports.UI
                 });
                 rows = order.Select(i => rows[i]).ToList();
                 calculated.Clear();
+                Summaries.Clear();
             }
 
             // Each group's row range for every row.
@@ -245,33 +250,35 @@ namespace DevExpress.XtraReports.UI
             return p?.Value;
         }
 
-        public IEnumerable<int> AllRows() => Enumerable.Range(0, rows.Count);
+        public int RowCount => rows.Count;
+        public Dictionary<(Node, int, int), object> Summaries { get; } = new Dictionary<(Node, int, int), object>();
 
         // The rows a summary of the current control covers: its group, page or the whole report.
-        public IEnumerable<int> SummaryRows(bool running)
+        public (int first, int last) SummaryRange(bool running)
         {
-            if (rows.Count == 0 || CurrentRow < 0) return Enumerable.Empty<int>();
+            var none = (0, -1);
+            if (rows.Count == 0 || CurrentRow < 0) return none;
             int from = 0, to = rows.Count - 1;
-            var running_ = control?.Summary?.Running ?? SummaryRunning.None;
+            var scope = control?.Summary?.Running ?? SummaryRunning.None;
             var owner = band is SubBand ? band.Parent as Band ?? band : band;
-            if (running_ == SummaryRunning.None && owner is GroupBand) running_ = SummaryRunning.Group;
-            if (running_ == SummaryRunning.Group && groups.Length > 0)
+            if (scope == SummaryRunning.None && owner is GroupBand) scope = SummaryRunning.Group;
+            if (scope == SummaryRunning.Group && groups.Length > 0)
             {
                 var g = owner is GroupBand gb ? groups.FirstOrDefault(x => x.Header == gb || x.Footer == gb) : null;
                 g ??= groups.LastOrDefault(x => x.Fields.Count > 0) ?? groups[groups.Length - 1];
                 from = g.Start[CurrentRow];
                 to = g.End[CurrentRow] - 1;
             }
-            else if (running_ == SummaryRunning.Page)
+            else if (scope == SummaryRunning.Page)
             {
                 // The rows printed on this page so far (with the current one in the detail band).
                 bool inDetail = owner is DetailBand;
-                if (pageFirstRow < 0 && !inDetail) return Enumerable.Empty<int>();
+                if (pageFirstRow < 0 && !inDetail) return none;
                 from = pageFirstRow < 0 ? CurrentRow : pageFirstRow;
                 to = inDetail ? CurrentRow : pageLastRow;
             }
             if (running) to = Math.Min(to, CurrentRow);
-            return Enumerable.Range(from, Math.Max(0, to - from + 1));
+            return (from, to);
         }
 
         // ---------------- pages ----------------
