@@ -200,6 +200,12 @@ namespace DevExpress.XtraReports.UI
             return shown;
         }
         internal bool HasPrintOnPage => PrintOnPage != null;
+        internal bool RaisePrintOnPage(int pageIndex, int pageCount)
+        {
+            var e = new PrintOnPageEventArgs(pageIndex, pageCount);
+            PrintOnPage?.Invoke(this, e);
+            return !e.Cancel;
+        }
         internal void RaiseAfterPrint() => AfterPrint?.Invoke(this, EventArgs.Empty);
 
         public XtraReport Report => this as XtraReport ?? Parent?.Report;

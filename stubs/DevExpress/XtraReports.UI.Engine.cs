@@ -412,10 +412,7 @@ namespace DevExpress.XtraReports.UI
             if (bricks == null) return false;
             bool breakBefore = b.PageBreak == PageBreak.BeforeBand || b.PageBreak == PageBreak.BeforeBandExceptFirstEntry && CurrentRow > 0;
             if (!flow && (breakBefore && y > bodyTop || y + height > bodyBottom && y > bodyTop) && !(b is PageHeaderBand))
-            {
                 NewPage(true);
-                bricks = Layout(b, out height) ?? new List<Brick>();
-            }
             Put(b, bricks, y, height);
             y += height;
             if (b.PageBreak == PageBreak.AfterBand || b.PageBreak == PageBreak.AfterBandExceptLastEntry && CurrentRow < rows.Count - 1)
@@ -479,6 +476,8 @@ namespace DevExpress.XtraReports.UI
             var e = new CancelEventArgs();
             b.RaiseBeforePrint(e);
             if (e.Cancel || !b.Visible) return null;
+            // A band's PrintOnPage handlers set its controls for the page it goes on (the count is not known yet).
+            if (b.HasPrintOnPage && !b.RaisePrintOnPage(Math.Max(0, (pages?.Count ?? 1) - 1), 0)) return null;
             var bricks = new List<Brick>();
             float bottom = b.HeightF * k;
             foreach (var c in b.Controls.ToList())
