@@ -55,8 +55,9 @@ namespace DevExpress.XtraPrinting
 
         StringFormat AlignmentFormat()
         {
-            static StringAlignment A(int v) => v == 2 ? StringAlignment.Center : v == 3 ? StringAlignment.Far : StringAlignment.Near;
-            return new StringFormat(WordWrap ? 0 : StringFormatFlags.NoWrap) { Alignment = A((int)HorzAlignment), LineAlignment = A((int)VertAlignment) };
+            var h = HorzAlignment == HorzAlignment.Center ? StringAlignment.Center : HorzAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
+            var v = VertAlignment == VertAlignment.Center ? StringAlignment.Center : VertAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Near;
+            return new StringFormat(WordWrap ? 0 : StringFormatFlags.NoWrap) { Alignment = h, LineAlignment = v };
         }
     }
 

@@ -192,8 +192,10 @@ namespace DevExpress.XtraPrinting
             var brick = new TextBrick
             {
                 Rect = rect, Text = text ?? "", Font = Font, ForeColor = foreColor, BackColor = BackColor, BorderColor = BorderColor,
-                BorderWidth = BorderWidth, Sides = sides, HorzAlignment = (HorzAlignment)((int)StringFormat.Alignment + 1),
-                VertAlignment = (VertAlignment)((int)StringFormat.LineAlignment + 1), Padding = new RectangleF(2, 1, 2, 1)
+                BorderWidth = BorderWidth, Sides = sides,
+                HorzAlignment = StringFormat.Alignment == DXStringAlignment.Center ? HorzAlignment.Center : StringFormat.Alignment == DXStringAlignment.Far ? HorzAlignment.Far : HorzAlignment.Near,
+                VertAlignment = StringFormat.LineAlignment == DXStringAlignment.Center ? VertAlignment.Center : StringFormat.LineAlignment == DXStringAlignment.Far ? VertAlignment.Bottom : VertAlignment.Top,
+                Padding = new RectangleF(2, 1, 2, 1)
             };
             Bricks.Add(brick);
             return brick;
