@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public string ToolTip { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         // The column's first total summary (the one the footer shows).
         public GridColumnSummaryItem SummaryItem

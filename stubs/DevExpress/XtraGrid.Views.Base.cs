@@ -417,6 +417,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- editor (the hosted grid's edit cell) ----
         public bool IsEditing => GridControl?.Grid.IsCurrentCellInEditMode ?? false;
+        // The grid edits cells with plain Windows Forms editing controls, never with a BaseEdit.
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public void ShowEditor() { if (GridControl?.MainView == this) { GridControl.SyncNow(); GridControl.Grid.BeginEdit(true); } }
         public void HideEditor() { if (IsEditing) GridControl.Grid.CancelEdit(); }
         public bool PostEditor() => !IsEditing || GridControl.Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -531,6 +533,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowCloseButton { get; set; } = true;
         public bool AlwaysVisible { get; set; }
         public string FindNullPrompt { get; set; }
+        public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
     public partial class ColumnViewOptionsLayout
     {

@@ -110,6 +110,7 @@ namespace DevExpress.XtraGrid
         public BaseView DefaultView => mainView;
         public ViewCollection ViewCollection { get; }
         public ViewCollection Views => ViewCollection;
+        public ViewCollection AvailableViews => ViewCollection;
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ToolTipController ToolTipController { get; set; }
