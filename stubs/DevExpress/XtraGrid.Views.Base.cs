@@ -99,8 +99,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked != null) hooked.ListChanged -= OnListChanged;
             hooked = null;
             object ds = GridControl?.MainView == this ? GridControl.DataSource : null;
-            List = ds == null ? null : ListBindingHelper.GetList(ds, GridControl.DataMember ?? "") as IList;
-            Props = List == null ? null : ListBindingHelper.GetListItemProperties(ds, GridControl.DataMember ?? "", null);
+            List = ResolveList(ds, GridControl?.DataMember);
+            Props = ItemProperties(List);
             hooked = List as IBindingList;
             if (hooked != null) hooked.ListChanged += OnListChanged;
             populatePending = Props != null;
@@ -115,6 +115,28 @@ namespace DevExpress.XtraGrid.Views.Base
             LayoutChanged();
         }
 
+        // The rows of a data source: a list itself, a DataTable's (or DataSet table's) view, a list source's list.
+        internal static IList ResolveList(object ds, string member)
+        {
+            if (ds is System.Data.DataSet set && !string.IsNullOrEmpty(member) && set.Tables.Contains(member)) return set.Tables[member].DefaultView;
+            if (ds is IListSource src && !(ds is IList)) ds = src.GetList();
+            return ds as IList;
+        }
+        internal static Type ItemType(IList list)
+        {
+            var indexer = list?.GetType().GetProperties().FirstOrDefault(p => p.Name == "Item" && p.GetIndexParameters().Length == 1 && p.GetIndexParameters()[0].ParameterType == typeof(int));
+            if (indexer != null && indexer.PropertyType != typeof(object)) return indexer.PropertyType;
+            return list != null && list.Count > 0 && list[0] != null ? list[0].GetType() : null;
+        }
+        internal static PropertyDescriptorCollection ItemProperties(IList list)
+        {
+            if (list == null) return null;
+            if (list is BindingSource bs) return bs.Count > 0 && bs[0] != null ? TypeDescriptor.GetProperties(bs[0]) : ItemProperties(ResolveList(bs.DataSource, bs.DataMember) ?? new object[0]);
+            if (list is ITypedList typed) return typed.GetItemProperties(null);
+            var t = ItemType(list);
+            return t == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : TypeDescriptor.GetProperties(t);
+        }
+
         bool populatePending;
         void PopulateIfEmpty()
         {
@@ -127,7 +149,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
-                Props = ListBindingHelper.GetListItemProperties(GridControl?.DataSource, GridControl?.DataMember ?? "", null);
+                Props = ItemProperties(List);
             if (e.ListChangedType != ListChangedType.ItemChanged) rowsDirty = true;
             LayoutChanged();
         }
@@ -344,7 +366,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (List is IBindingList bl && bl.AllowNew) item = bl.AddNew();
             else
             {
-                var t = ListBindingHelper.GetListItemType(List);
+                var t = ItemType(List);
                 if (t == null || t == typeof(object) || t.GetConstructor(Type.EmptyTypes) == null) return;
                 item = Activator.CreateInstance(t);
                 List.Add(item);

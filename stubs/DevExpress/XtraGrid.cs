@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        internal readonly DataGridView Grid = new DataGridView();
+        internal readonly HostGrid Grid = new HostGrid();
         internal readonly Panel Footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
         readonly TextBox findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
         object dataSource;
@@ -43,11 +43,18 @@ namespace DevExpress.XtraGrid
             Grid.CellValueNeeded += (s, e) => { var c = Column(e.ColumnIndex); if (View != null && c != null) e.Value = CellValue(e.RowIndex, c, Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn); };
             Grid.CellFormatting += OnCellFormatting;
             Grid.CellParsing += OnCellParsing;
-            Grid.CellValidating += OnCellValidating;
             Grid.CellValuePushed += OnCellValuePushed;
             Grid.CellBeginEdit += (s, e) => { if (View != null && !View.RaiseShowingEditor()) e.Cancel = true; };
-            Grid.CurrentCellChanged += (s, e) => { if (!syncing && View != null && Grid.CurrentCell != null) FromGridFocus(); };
-            Grid.SelectionChanged += (s, e) => { if (!syncing && View != null && View.OptionsSelection.MultiSelect) View.SetSelectionFromGrid(Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)); };
+            Grid.CurrentCellChanged += (s, e) =>
+            {
+                if (syncing || View == null || Grid.CurrentCell == null) return;
+                if (Grid.UserAction > 0) FromGridFocus(); else QueueSync();
+            };
+            Grid.SelectionChanged += (s, e) =>
+            {
+                if (!syncing && View != null && View.OptionsSelection.MultiSelect && Grid.UserAction > 0)
+                    View.SetSelectionFromGrid(Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+            };
             Grid.RowValidating += (s, e) => { if (!syncing && View is GridView gv && !gv.RaiseBeforeLeaveRow(e.RowIndex)) e.Cancel = true; };
             Grid.CellPainting += OnCellPainting;
             Grid.CellMouseClick += OnCellMouseClick;
@@ -278,51 +285,35 @@ namespace DevExpress.XtraGrid
             if (from.Font != null && from.Font != Control.DefaultFont && (from.Options.UseFont || to.Font == Control.DefaultFont)) to.Font = from.Font;
         }
 
-        object validated;
-        bool hasValidated;
-
         void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
         {
             var c = Column(e.ColumnIndex);
             if (View == null || c == null || Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
-            e.Value = ColumnView.ConvertTo(e.Value, c.ColumnType, false);
-            e.ParsingApplied = true;
+            try { e.Value = ColumnView.ConvertTo(e.Value, c.ColumnType, false); e.ParsingApplied = true; }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException) { }
         }
 
-        void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
-        {
-            hasValidated = false;
-            var c = Column(e.ColumnIndex);
-            if (View == null || c == null || !Grid.IsCurrentCellInEditMode || !Grid.IsCurrentCellDirty) return;
-            object value = e.FormattedValue;
-            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
-            {
-                try { value = ColumnView.ConvertTo(value, c.ColumnType, false); }
-                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException)
-                {
-                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    e.Cancel = true;
-                    return;
-                }
-            }
-            View.RaiseCellValueChanging(e.RowIndex, c, value);
-            var args = View.RaiseValidatingEditor(value);
-            if (!args.Valid)
-            {
-                e.Cancel = true;
-                MessageBox.Show(string.IsNullOrEmpty(args.ErrorText) ? "Valor no válido" : args.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            validated = args.Value;
-            hasValidated = true;
-        }
-
+        // An edited cell: the view's ValidatingEditor handlers may change or refuse the value, then it is set.
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var c = Column(e.ColumnIndex);
             if (View == null || c == null) return;
-            object value = hasValidated ? validated : e.Value;
-            hasValidated = false;
+            View.RaiseCellValueChanging(e.RowIndex, c, e.Value);
+            var args = View.RaiseValidatingEditor(e.Value);
+            if (!args.Valid)
+            {
+                MessageBox.Show(string.IsNullOrEmpty(args.ErrorText) ? "Valor no válido" : args.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                return;
+            }
+            object value;
+            try { value = Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? args.Value : ColumnView.ConvertTo(args.Value, c.ColumnType, false); }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NotSupportedException)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+                return;
+            }
             View.SetRowCellValue(e.RowIndex, c, value);
         }
 
@@ -384,6 +375,18 @@ namespace DevExpress.XtraGrid
                     (Align(c.AppearanceCell, c.ColumnType) == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
+    }
+
+    // The DataGridView that a GridControl or TreeList hosts; it tells whether a change of its current
+    // cell comes from the user (mouse or keys) or from the grid itself.
+    internal sealed class HostGrid : DataGridView
+    {
+        internal int UserAction;
+        public HostGrid() { DoubleBuffered = true; }
+        protected override void OnMouseDown(MouseEventArgs e) { UserAction++; try { base.OnMouseDown(e); } finally { UserAction--; } }
+        protected override void OnKeyDown(KeyEventArgs e) { UserAction++; try { base.OnKeyDown(e); } finally { UserAction--; } }
+        protected override bool ProcessDialogKey(Keys keyData) { UserAction++; try { return base.ProcessDialogKey(keyData); } finally { UserAction--; } }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { UserAction++; try { return base.ProcessDataGridViewKey(e); } finally { UserAction--; } }
     }
 
     public partial class ViewCollection : Collection<BaseView>

@@ -14,7 +14,7 @@ namespace DevExpress.XtraTreeList
 {
     public partial class TreeList : UserControl, ISupportInitialize
     {
-        internal readonly DataGridView Grid = new DataGridView();
+        internal readonly DevExpress.XtraGrid.HostGrid Grid = new DevExpress.XtraGrid.HostGrid();
         readonly TextBox findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
         readonly List<TreeListNode> shown = new List<TreeListNode>();
         TreeListNode focusedNode;
@@ -62,13 +62,14 @@ namespace DevExpress.XtraTreeList
             Grid.CurrentCellChanged += (s, e) =>
             {
                 if (syncing || Grid.CurrentCell == null || Grid.CurrentCell.RowIndex >= shown.Count) return;
+                if (Grid.UserAction == 0) { NodesChanged(); return; }
                 var c = Col(Grid.CurrentCell.ColumnIndex);
                 if (c != null) focusedColumn = c;
                 FocusedNode = shown[Grid.CurrentCell.RowIndex];
             };
             Grid.SelectionChanged += (s, e) =>
             {
-                if (syncing || !OptionsSelection.MultiSelect) return;
+                if (syncing || !OptionsSelection.MultiSelect || Grid.UserAction == 0) return;
                 Selection.Set(Grid.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index < shown.Count).Select(r => shown[r.Index]));
             };
             Grid.CellPainting += OnCellPainting;
