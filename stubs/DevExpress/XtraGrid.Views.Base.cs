@@ -107,7 +107,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsLocked) PopulateIfEmpty();
             pendingNew = null;
             selected.Clear();
-            SortColumn = null;
             rowsDirty = true;
             int prev = focusedHandle;
             focusedHandle = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;

@@ -77,7 +77,7 @@ namespace DevExpress.XtraGrid
             Grid.MouseUp += (s, e) => { var m = ToControl(e); OnMouseUp(m); View?.RaiseMouseUp(m); };
             Grid.MouseClick += (s, e) => { var m = ToControl(e); OnClick(m); View?.RaiseClick(Dx(m)); };
             Grid.MouseDoubleClick += (s, e) => { var m = ToControl(e); OnDoubleClick(m); View?.RaiseDoubleClick(Dx(m)); };
-            Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditorKeyDown; e.Control.KeyDown += EditorKeyDown; };
+            Grid.DialogKeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) View?.RaiseKeyDown(e); };
             findBox.TextChanged += (s, e) => View?.SetFindText(findBox.Text);
             Footer.Paint += OnFooterPaint;
         }
@@ -86,7 +86,6 @@ namespace DevExpress.XtraGrid
         GridColumn Column(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
         MouseEventArgs ToControl(MouseEventArgs e) { var p = PointToClient(Grid.PointToScreen(e.Location)); return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta); }
         static DXMouseEventArgs Dx(MouseEventArgs m) => new DXMouseEventArgs(m.Button, m.Clicks, m.X, m.Y, m.Delta);
-        void EditorKeyDown(object sender, KeyEventArgs e) { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) View?.RaiseKeyDown(e); }
 
         public object DataSource
         {
@@ -209,6 +208,7 @@ namespace DevExpress.XtraGrid
                     foreach (DataGridViewRow r in Grid.SelectedRows) if (!sel.Contains(r.Index)) r.Selected = false;
                     foreach (int h in sel) if (h < n) Grid.Rows[h].Selected = true;
                 }
+                if (gv != null && gv.Appearance.HeaderPanel.Font != Control.DefaultFont) Grid.ColumnHeadersDefaultCellStyle.Font = gv.Appearance.HeaderPanel.Font;
                 Footer.Visible = gv != null && gv.OptionsView.ShowFooter;
                 findBox.Visible = v != null && v.FindPanelVisible;
                 if (!findBox.Visible && findBox.Text.Length > 0) findBox.Text = "";
@@ -385,7 +385,24 @@ namespace DevExpress.XtraGrid
         public HostGrid() { DoubleBuffered = true; }
         protected override void OnMouseDown(MouseEventArgs e) { UserAction++; try { base.OnMouseDown(e); } finally { UserAction--; } }
         protected override void OnKeyDown(KeyEventArgs e) { UserAction++; try { base.OnKeyDown(e); } finally { UserAction--; } }
-        protected override bool ProcessDialogKey(Keys keyData) { UserAction++; try { return base.ProcessDialogKey(keyData); } finally { UserAction--; } }
+        // Enter and Tab never reach KeyDown (the grid takes them as dialog keys): they are raised here first.
+        internal event KeyEventHandler DialogKeyDown;
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            UserAction++;
+            try
+            {
+                var key = keyData & Keys.KeyCode;
+                if (DialogKeyDown != null && (key == Keys.Enter || key == Keys.Tab))
+                {
+                    var e = new KeyEventArgs(keyData);
+                    DialogKeyDown(this, e);
+                    if (e.Handled) return true;
+                }
+                return base.ProcessDialogKey(keyData);
+            }
+            finally { UserAction--; }
+        }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e) { UserAction++; try { return base.ProcessDataGridViewKey(e); } finally { UserAction--; } }
     }
 

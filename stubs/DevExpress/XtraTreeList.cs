@@ -96,6 +96,7 @@ namespace DevExpress.XtraTreeList
                 OnDoubleClick(ToControl(e));
             };
             Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= OnEditorKeyDown; e.Control.KeyDown += OnEditorKeyDown; };
+            Grid.DialogKeyDown += (s, e) => { if (Grid.IsCurrentCellInEditMode) EditorKeyDown?.Invoke(this, e); if (!e.Handled) OnKeyDown(e); };
             findBox.TextChanged += (s, e) => NodesChanged();
         }
 
