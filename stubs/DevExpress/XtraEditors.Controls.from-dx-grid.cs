@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): members of DevExpress.XtraEditors.Controls types
-// that the grid/tree stand-ins need (added by dx-grid; drop each one that the XtraEditors stand-in also declares).
+// that the grid/tree stand-ins call, declared as the XtraEditors stand-in (dx-editors) declares them:
+// drop this file once that one is in.
 namespace DevExpress.XtraEditors.Controls
 {
     public partial class BaseContainerValidateEditorEventArgs

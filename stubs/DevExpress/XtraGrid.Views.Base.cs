@@ -298,17 +298,18 @@ namespace DevExpress.XtraGrid.Views.Base
             return Convert.ChangeType(value, t, System.Globalization.CultureInfo.CurrentCulture);
         }
 
-        // The text a cell shows: the column's display format, else its editor's, else the value's own.
+        // The text a cell shows: through the column's editor (lookups show their display text), with the
+        // column's display format when it has one.
         internal string DisplayText(GridColumn column, object value)
         {
-            if (value == null || value is DBNull) return "";
-            if (value is bool b) return b ? "True" : "False";
-            var fmt = column?.DisplayFormat;
-            if (fmt == null || fmt.FormatType == FormatType.None || string.IsNullOrEmpty(fmt.FormatString))
-                fmt = column?.ColumnEdit == null ? null : column.ColumnEdit.GetType().GetProperty("DisplayFormat")?.GetValue(column.ColumnEdit, null) as FormatInfo;
-            string f = fmt?.FormatString;
-            if (string.IsNullOrEmpty(f)) return value is DateTime d && d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture);
-            try { return f.Contains("{") ? string.Format(System.Globalization.CultureInfo.CurrentCulture, f, value) : value is IFormattable fv ? fv.ToString(f, System.Globalization.CultureInfo.CurrentCulture) : value.ToString(); }
+            var format = column == null || column.DisplayFormat.IsEmpty ? null : column.DisplayFormat;
+            try
+            {
+                if (column?.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(format, value);
+                if (value == null || value is DBNull) return "";
+                if (format == null && value is DateTime d && d.TimeOfDay == TimeSpan.Zero) return d.ToShortDateString();
+                return (format ?? new FormatInfo()).GetDisplayText(value);
+            }
             catch (FormatException) { return Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture); }
         }
 

@@ -6,6 +6,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -355,7 +356,7 @@ namespace DevExpress.XtraGrid
             if ((object)c?.ColumnEdit is RepositoryItemButtonEdit be && e.Button == MouseButtons.Left)
             {
                 var cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(v);
+                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(v, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
             }
         }
 

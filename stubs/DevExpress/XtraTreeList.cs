@@ -6,6 +6,7 @@ using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
@@ -390,7 +391,7 @@ namespace DevExpress.XtraTreeList
             if ((object)c?.ColumnEdit is RepositoryItemButtonEdit be)
             {
                 var cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(this);
+                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(this, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
             }
         }
 
@@ -414,7 +415,7 @@ namespace DevExpress.XtraTreeList
             if (hit.Node != null) FocusedNode = hit.Node;
             var args = new PopupMenuShowingEventArgs(new TreeListMenu(this), hit, pt);
             PopupMenuShowing(this, args);
-            if (args.Allow && args.Menu.Items.Count > 0) args.Menu.Show(this, pt);
+            if (args.Allow) args.Menu.ShowPopup(this, pt);
         }
     }
 
