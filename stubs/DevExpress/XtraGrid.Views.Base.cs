@@ -279,7 +279,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowHandle == GridControl.NewItemRowHandle) rowHandle = PendingHandle;
             object item = List[i];
             p.SetValue(item, ConvertTo(value, p.PropertyType, item is System.Data.DataRowView));
-            if (hooked == null || !hooked.SupportsChangeNotification) Invalidate();
+            Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, p.GetValue(item)));
         }
 

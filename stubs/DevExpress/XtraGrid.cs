@@ -356,7 +356,7 @@ namespace DevExpress.XtraGrid
             if ((object)c?.ColumnEdit is RepositoryItemButtonEdit be && e.Button == MouseButtons.Left)
             {
                 var cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(v, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
+                if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(v, new ButtonPressedEventArgs(be.Buttons.FirstOrDefault() ?? new EditorButton()));
             }
         }
 
