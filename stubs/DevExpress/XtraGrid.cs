@@ -48,6 +48,7 @@ namespace DevExpress.XtraGrid
             Grid.CellBeginEdit += (s, e) => { if (View != null && !View.RaiseShowingEditor()) e.Cancel = true; };
             Grid.CurrentCellChanged += (s, e) =>
             {
+                Grid.Invalidate();
                 if (syncing || View == null || Grid.CurrentCell == null) return;
                 if (Grid.UserAction > 0) FromGridFocus(); else QueueSync();
             };
@@ -331,7 +332,7 @@ namespace DevExpress.XtraGrid
                 gv.RaiseCustomDrawCell(args);
                 if (args.Handled) { e.Handled = true; return; }
             }
-            if ((object)c.ColumnEdit is RepositoryItemButtonEdit)
+            if (HasButton(c, e.ColumnIndex, e.RowIndex))
             {
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 ControlPaint.DrawButton(e.Graphics, ButtonBounds(e.CellBounds), ButtonState.Normal);
@@ -339,6 +340,11 @@ namespace DevExpress.XtraGrid
                 e.Handled = true;
             }
         }
+
+        // A button-edit column shows its button in the focused cell, or in every cell with ShowButtonMode ShowAlways.
+        bool HasButton(GridColumn c, int column, int row) =>
+            c.ColumnEdit != null && c.ColumnEdit.GetType() == typeof(RepositoryItemButtonEdit)
+            && (c.ShowButtonMode == ShowButtonModeEnum.ShowAlways || (Grid.CurrentCell != null && Grid.CurrentCell.RowIndex == row && (Grid.CurrentCell.ColumnIndex == column || c.ShowButtonMode == ShowButtonModeEnum.ShowForFocusedRow)));
 
         static Rectangle ButtonBounds(Rectangle cell) => new Rectangle(cell.Right - Math.Min(20, cell.Width) - 1, cell.Top + 1, Math.Min(20, cell.Width), cell.Height - 3);
 
@@ -353,7 +359,7 @@ namespace DevExpress.XtraGrid
                 gv.RaiseRowClick(new RowClickEventArgs(m, e.RowIndex));
                 if (c != null) gv.RaiseRowCellClick(new RowCellClickEventArgs(m, e.RowIndex, c, v.GetRowCellValue(e.RowIndex, c)));
             }
-            if ((object)c?.ColumnEdit is RepositoryItemButtonEdit be && e.Button == MouseButtons.Left)
+            if (c != null && (object)c.ColumnEdit is RepositoryItemButtonEdit be && e.Button == MouseButtons.Left && HasButton(c, e.ColumnIndex, e.RowIndex))
             {
                 var cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                 if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(v, new ButtonPressedEventArgs(be.Buttons.FirstOrDefault() ?? new EditorButton()));

@@ -365,7 +365,7 @@ namespace DevExpress.XtraTreeList
                 if (!args.Handled) draw();
                 e.Handled = true;
             }
-            else if ((object)c.ColumnEdit is RepositoryItemButtonEdit)
+            else if (c.ColumnEdit != null && c.ColumnEdit.GetType() == typeof(RepositoryItemButtonEdit))
             {
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 ControlPaint.DrawButton(e.Graphics, ButtonBounds(e.CellBounds), ButtonState.Normal);
@@ -388,7 +388,7 @@ namespace DevExpress.XtraTreeList
             var node = shown[e.RowIndex];
             if (e.ColumnIndex == 0 && node.HasChildren && e.X >= node.Level * Indent && e.X < node.Level * Indent + Indent) node.Expanded = !node.Expanded;
             var c = Col(e.ColumnIndex);
-            if ((object)c?.ColumnEdit is RepositoryItemButtonEdit be)
+            if (c?.ColumnEdit != null && c.ColumnEdit.GetType() == typeof(RepositoryItemButtonEdit) && (object)c.ColumnEdit is RepositoryItemButtonEdit be)
             {
                 var cell = Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                 if (ButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.Location)) be.RaiseButtonClick(this, new ButtonPressedEventArgs(be.Buttons.FirstOrDefault() ?? new EditorButton()));
