@@ -31,6 +31,11 @@ namespace DevExpress.XtraTab
             set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
         }
         public event TabPageChangedEventHandler SelectedPageChanged;
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is XtraTabPage p && !TabPages.Contains(p)) TabPages.Add(p);
+        }
         public void BeginInit() { }
         public void EndInit() { }
 
