@@ -47,7 +47,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() => EndUpdate();
         // Asks the hosting control to show the view's current state again.
         public void LayoutChanged() { if (updateCount == 0) gridControl?.QueueSync(); }
-        public void Invalidate() => gridControl?.Grid.Invalidate();
+        public void Invalidate() { gridControl?.Grid.Invalidate(); gridControl?.Footer.Invalidate(); }
         public virtual void RefreshData() { }
         public void Focus() => gridControl?.Grid.Focus();
         public bool IsFocusedView => gridControl != null && gridControl.MainView == this;
@@ -149,7 +149,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 Props = ItemProperties(List);
-            if (e.ListChangedType != ListChangedType.ItemChanged) rowsDirty = true;
+            if (e.ListChangedType == ListChangedType.ItemChanged) { Invalidate(); return; }
+            rowsDirty = true;
             LayoutChanged();
         }
 
@@ -173,6 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!rowsDirty) return rows;
                 rowsDirty = false;
+                int keep = focusedHandle >= 0 && focusedHandle < rows.Count ? rows[focusedHandle] : -1;
                 rows.Clear();
                 int n = List?.Count ?? 0;
                 int pendingIndex = pendingNew != null && List != null ? List.IndexOf(pendingNew) : -1;
@@ -194,6 +196,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     rows.AddRange(sorted.Select(k => k.Key));
                     if (pendingIndex >= 0) rows.Add(pendingIndex);
                 }
+                if (keep >= 0 && rows.IndexOf(keep) >= 0) focusedHandle = rows.IndexOf(keep);
                 if (focusedHandle >= rows.Count) focusedHandle = rows.Count - 1;
                 if (focusedHandle < 0 && focusedHandle != GridControl.InvalidRowHandle) focusedHandle = GridControl.InvalidRowHandle;
                 return rows;
