@@ -77,8 +77,8 @@ namespace DevExpress.XtraGrid
             Grid.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled) View?.RaiseKeyPress(e); };
             Grid.MouseDown += (s, e) => { var m = ToControl(e); OnMouseDown(m); View?.RaiseMouseDown(m); };
             Grid.MouseUp += (s, e) => { var m = ToControl(e); OnMouseUp(m); View?.RaiseMouseUp(m); };
-            Grid.MouseClick += (s, e) => { var m = ToControl(e); OnClick(m); View?.RaiseClick(Dx(m)); };
-            Grid.MouseDoubleClick += (s, e) => { var m = ToControl(e); OnDoubleClick(m); View?.RaiseDoubleClick(Dx(m)); };
+            Grid.MouseClick += (s, e) => { var m = ToControl(e); var dx = Dx(m); OnClick(dx); View?.RaiseClick(dx); };
+            Grid.MouseDoubleClick += (s, e) => { var m = ToControl(e); var dx = Dx(m); OnDoubleClick(dx); View?.RaiseDoubleClick(dx); };
             Grid.DialogKeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) View?.RaiseKeyDown(e); };
             findBox.TextChanged += (s, e) => View?.SetFindText(findBox.Text);
             Footer.Paint += OnFooterPaint;
@@ -138,6 +138,7 @@ namespace DevExpress.XtraGrid
             base.OnHandleCreated(e);
             SyncNow();
         }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
 
         // Shows the view again on the next turn of the message loop (many changes in a row show once).
         internal void QueueSync()

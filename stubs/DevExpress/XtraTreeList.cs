@@ -88,13 +88,14 @@ namespace DevExpress.XtraTreeList
             Grid.KeyPress += (s, e) => OnKeyPress(e);
             Grid.MouseDown += (s, e) => OnMouseDown(ToControl(e));
             Grid.MouseUp += (s, e) => { var m = ToControl(e); OnMouseUp(m); if (e.Button == MouseButtons.Right) ShowMenu(m.Location); };
-            Grid.MouseClick += (s, e) => OnClick(ToControl(e));
+            Grid.MouseClick += (s, e) => { var m = ToControl(e); OnClick(new DXMouseEventArgs(m.Button, m.Clicks, m.X, m.Y, m.Delta)); };
             Grid.MouseDoubleClick += (s, e) =>
             {
                 var ht = Grid.HitTest(e.X, e.Y);
                 if (ht.Type == DataGridViewHitTestType.Cell && ht.RowIndex < shown.Count && shown[ht.RowIndex].HasChildren && Grid.Columns[ht.ColumnIndex].ReadOnly)
                     shown[ht.RowIndex].Expanded = !shown[ht.RowIndex].Expanded;
-                OnDoubleClick(ToControl(e));
+                var m = ToControl(e);
+                OnDoubleClick(new DXMouseEventArgs(m.Button, m.Clicks, m.X, m.Y, m.Delta));
             };
             Grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= OnEditorKeyDown; e.Control.KeyDown += OnEditorKeyDown; };
             Grid.DialogKeyDown += (s, e) => { if (Grid.IsCurrentCellInEditMode) EditorKeyDown?.Invoke(this, e); if (!e.Handled) OnKeyDown(e); };
@@ -227,6 +228,7 @@ namespace DevExpress.XtraTreeList
             BeginInvoke((Action)SyncNow);
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); SyncNow(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
 
         // The nodes shown: those whose parents are all expanded (with a find text: the matching
         // nodes and their parents).
