@@ -3,7 +3,7 @@ namespace CapaAccesoDatos.Contabilidad;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using Datos;
 using Entidades;
 

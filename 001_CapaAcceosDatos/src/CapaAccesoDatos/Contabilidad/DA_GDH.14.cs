@@ -2,7 +2,7 @@ using CapaEntidadNegocio;
 using Entidades;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Text.Json;
 
 namespace CapaAccesoDatos.Contabilidad

@@ -1,6 +1,6 @@
 using CapaEntidadNegocio.RecursosHumanos;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 

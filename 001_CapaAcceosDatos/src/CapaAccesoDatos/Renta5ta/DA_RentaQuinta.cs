@@ -2,7 +2,7 @@ using CapaEntidadNegocio.Renta5ta;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using CapaAccesoDatos.Contabilidad; // Para usar DBCCapaDatos
 
 namespace CapaAccesoDatos.Renta5ta

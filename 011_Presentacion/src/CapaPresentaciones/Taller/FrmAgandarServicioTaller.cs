@@ -17,7 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 using System.Xml.Linq;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Reflection.Emit;
 using System.Linq.Expressions;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Native;
 using Clases;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using Entidades;
 using Clases.FormulariosPadres;
 using Presentacion.Clases;

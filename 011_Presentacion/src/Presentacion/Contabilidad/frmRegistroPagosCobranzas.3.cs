@@ -4,7 +4,7 @@ using Clases.FormulariosPadres;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Linq;
 using System.Xml.Serialization;
 using Entidades;

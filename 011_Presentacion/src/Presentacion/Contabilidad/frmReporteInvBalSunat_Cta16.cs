@@ -2,7 +2,7 @@
 
 using System;
 using System.Drawing;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
 using Clases;

@@ -18,7 +18,7 @@ using ayudas = Presentacion.Ayudas;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using DevExpress.XtraSplashScreen;
 using System.Xml.Serialization;
 using System.Xml.Schema;

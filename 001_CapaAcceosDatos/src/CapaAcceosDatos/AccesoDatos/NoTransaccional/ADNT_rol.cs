@@ -1,6 +1,6 @@
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +9,7 @@ using System.Data;
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {
     /// <summary>
-    /// This class uses System.Data.SqlClient, while the tsys classes use Microsoft.Data.SqlClient.
+    /// This class uses Microsoft.Data.SqlClient, as the tsys classes do.
     /// </summary>
     public  class ADNT_rol
     {

@@ -1,6 +1,6 @@
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,7 @@ using CapaTransversal.Modelo_Respuesta;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {

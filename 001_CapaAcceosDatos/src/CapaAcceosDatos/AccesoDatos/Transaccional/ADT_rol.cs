@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.Windows.Forms;
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaEntidadNegocio;
@@ -11,8 +11,7 @@ using CapaAccesoDatos.Contabilidad;
 namespace CapaAcceosDatos.AccesoDatos.Transaccional
 {
     /// <summary>
-    /// Data access for user roles, using System.Data.SqlClient rather than Microsoft.Data.SqlClient
-    /// as the other classes here do.
+    /// Data access for user roles, using Microsoft.Data.SqlClient as the other classes here do.
     /// </summary>
     public class ADT_rol
     {

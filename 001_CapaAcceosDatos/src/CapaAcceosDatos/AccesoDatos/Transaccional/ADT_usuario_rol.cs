@@ -1,5 +1,5 @@
 using CapaEntidades;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using CapaAccesoDatos.Contabilidad;
 using TalriMex;
 using System.Windows.Forms;
