@@ -43,7 +43,7 @@ namespace Datos
         /// </summary>
         /// <param name="value">dato a consultar si es nulo o no</param>
         /// <returns>si el valor es nulo se retornara dbnull en caso contrario sera el mismo valor</returns>
-        public static object ToDBNull(object value)
+        public static object ToDBNull(object value = null)
         {
             if (value != null) return value;
             return System.DBNull.Value;
@@ -64,7 +64,7 @@ namespace Datos
         /// </summary>
         /// <param name="Inicia_Transac">flag booleano para iniciar o no transaccion</param>
         /// <returns>retorno true o false si la conexion se realizo exitosamente</returns>
-        public bool SqlConexion(bool Inicia_Transac)
+        public bool SqlConexion(bool Inicia_Transac = false)
         {
             // Returns false and leaves the message in SqlError instead of throwing; callers skip
             // all work when this fails.

@@ -35,7 +35,7 @@ namespace conexion
         /// <summary>
         /// Returns the value unchanged unless it is null. Only null becomes DBNull.Value.
         /// </summary>
-        public static object ToDBNull(object value)
+        public static object ToDBNull(object value = null)
         {
             if (null != value)
                 return value;
@@ -48,7 +48,7 @@ namespace conexion
             ComandoSql.CommandText = NombreStore;
         }
 
-        public Boolean SqlConexion(Boolean Inicia_Transac)
+        public Boolean SqlConexion(Boolean Inicia_Transac = false)
         {
             Boolean bolExito = false;
             SqlError = string.Empty;

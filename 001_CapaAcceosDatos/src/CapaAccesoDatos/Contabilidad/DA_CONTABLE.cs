@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Net.Http;
-using System.Net.Http.Json;
 using Microsoft.Data.SqlClient;
 using CapaEntidades;
 

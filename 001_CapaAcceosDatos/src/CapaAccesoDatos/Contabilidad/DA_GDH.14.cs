@@ -3,7 +3,6 @@ using Entidades;
 using System;
 using System.Data;
 using Microsoft.Data.SqlClient;
-using System.Text.Json;
 
 namespace CapaAccesoDatos.Contabilidad
 {

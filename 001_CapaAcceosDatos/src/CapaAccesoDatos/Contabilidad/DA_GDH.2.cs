@@ -1,6 +1,5 @@
 using Datos;
 using Entidades;
-using Enumeradores;
 using Microsoft.Data.SqlClient;
 using System;
 using System.ComponentModel;

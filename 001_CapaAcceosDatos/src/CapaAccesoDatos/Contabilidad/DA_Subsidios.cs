@@ -228,7 +228,7 @@ namespace CapaAccesoDatos.Contabilidad
             idNuevo = 0;
             // Here success is read from SqlError, not from the connect result. idNuevo stays 0
             // unless the procedure ran and returned an id.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_Ausencia_INSERT");
             AddParametro("@c_empresa",       SqlDbType.VarChar,  entidad.c_empresa);
             AddParametro("@id_trabajador",   SqlDbType.Int,      (object)entidad.id_trabajador);
@@ -258,7 +258,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_Ausencia_UPDATE(BE_Ausencia entidad, string usuario)
         {
             // Success is read from SqlError, as in the insert.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_Ausencia_UPDATE");
             AddParametro("@id_ausencia",     SqlDbType.Int,      (object)entidad.id_ausencia);
             AddParametro("@c_empresa",       SqlDbType.VarChar,  entidad.c_empresa);
@@ -278,7 +278,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_Ausencia_DELETE(int idAusencia, string cEmpresa)
         {
             // Both the id and the company code are passed to the procedure.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_Ausencia_DELETE");
             AddParametro("@id_ausencia", SqlDbType.Int,      idAusencia);
             AddParametro("@c_empresa",   SqlDbType.VarChar,  cEmpresa);
@@ -319,7 +319,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             idNuevo = 0;
             // Success is read from SqlError. idNuevo stays 0 unless an id is returned.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_CITT_INSERT");
             AddParametro("@c_empresa",             SqlDbType.VarChar,  entidad.c_empresa);
             AddParametro("@id_ausencia",           SqlDbType.Int,      (object)entidad.id_ausencia);
@@ -358,7 +358,7 @@ namespace CapaAccesoDatos.Contabilidad
 
         public bool USP_CITT_UPDATE(BE_CITT entidad, string usuario)
         {
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_CITT_UPDATE");
             AddParametro("@id_citt",               SqlDbType.Int,      (object)entidad.id_citt);
             AddParametro("@c_empresa",             SqlDbType.VarChar,  entidad.c_empresa);
@@ -388,7 +388,7 @@ namespace CapaAccesoDatos.Contabilidad
 
         public bool USP_CITT_DELETE(int idCitt, string cEmpresa)
         {
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_CITT_DELETE");
             AddParametro("@id_citt",   SqlDbType.Int,     idCitt);
             AddParametro("@c_empresa", SqlDbType.VarChar, cEmpresa);
@@ -434,7 +434,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             // Unlike the other transactional methods, this one returns false directly on a failed
             // connect and does not consult SqlError.
-            if (!SqlConexion(usarTransaccion: true)) return false;
+            if (!SqlConexion(true)) return false;
             AddStore("planillas.USP_SubsidioPeriodo_DELETE_PorCitt");
             AddParametro("@LP_ID_CITT",   SqlDbType.Int,     idCitt);
             AddParametro("@LP_EMPRESA",   SqlDbType.VarChar, cEmpresa);
@@ -475,7 +475,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             idNuevo = 0;
             // Success is read from SqlError. idNuevo stays 0 unless an id is returned.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_SubsidioPeriodo_INSERT");
             AddParametro("@c_empresa",         SqlDbType.VarChar, entidad.c_empresa);
             AddParametro("@id_citt",           SqlDbType.Int,     (object)entidad.id_citt);
@@ -508,7 +508,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_SubsidioPeriodo_MarcarProcesado(string cEmpresa, string periodo, int idTrabajador, string usuario)
         {
             // Success is read from SqlError, as in the other transactional methods.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_SubsidioPeriodo_MarcarProcesado");
             AddParametro("@c_empresa",       SqlDbType.VarChar,  cEmpresa);
             AddParametro("@cperiodo",        SqlDbType.VarChar,  periodo);
@@ -645,7 +645,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             idNuevo = 0;
             // Success is read from SqlError. idNuevo stays 0 unless an id is returned.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_ReembolsoEsSalud_INSERT");
             AddParametro("@c_empresa",            SqlDbType.VarChar,  entidad.c_empresa);
             AddParametro("@id_citt",              SqlDbType.Int,      (object)entidad.id_citt);
@@ -672,7 +672,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_ReembolsoEsSalud_UPDATE_Estado(BE_ReembolsoEsSalud entidad, string usuario)
         {
             // Success is read from SqlError.
-            if (!SqlConexion(usarTransaccion: true)) return string.IsNullOrEmpty(SqlError);
+            if (!SqlConexion(true)) return string.IsNullOrEmpty(SqlError);
             AddStore("planillas.USP_ReembolsoEsSalud_UPDATE_Estado");
             AddParametro("@id_reembolso_essalud", SqlDbType.Int,      (object)entidad.id_reembolso_essalud);
             AddParametro("@c_empresa",            SqlDbType.VarChar,  entidad.c_empresa);

@@ -179,14 +179,14 @@ namespace CapaAccesoDatos.Contabilidad
                         if (LstGastoDetalle[i].mcd_freferencia != null)
                             this.AddParametro("@mcd_freferencia", SqlDbType.DateTime, LstGastoDetalle[i].mcd_freferencia);
                         else
-                            this.AddParametro("@mcd_freferencia", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@mcd_freferencia", SqlDbType.DateTime, ToDBNull(null));
 
                         // Handled the same way as mcd_freferencia: null goes to the database as
                         // null.
                         if (LstGastoDetalle[i].mcd_dfreferencia != null)
                             this.AddParametro("@mcd_dfreferencia", SqlDbType.DateTime, LstGastoDetalle[i].mcd_dfreferencia);
                         else
-                            this.AddParametro("@mcd_dfreferencia", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@mcd_dfreferencia", SqlDbType.DateTime, ToDBNull(null));
                         this.AddParametro("@mcd_dmoneda", SqlDbType.VarChar, LstGastoDetalle[i].mcd_dmoneda);
 
                         //9/7/2018
@@ -340,7 +340,7 @@ namespace CapaAccesoDatos.Contabilidad
                         // sent as database null. This same check is used for every optional date
                         // below.
                         if (LstCabecera[i].trc_fvencimiento.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_fvencimiento", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_fvencimiento", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_fvencimiento", SqlDbType.DateTime, LstCabecera[i].trc_fvencimiento);
                         this.AddParametro("@trc_moneda", SqlDbType.Char, LstCabecera[i].trc_moneda);
@@ -358,7 +358,7 @@ namespace CapaAccesoDatos.Contabilidad
                         this.AddParametro("@trc_sdocr", SqlDbType.Char, LstCabecera[i].trc_sdocr);
                         this.AddParametro("@trc_ndocr", SqlDbType.Char, LstCabecera[i].trc_ndocr);
                         if (LstCabecera[i].trc_fechar.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_fechar", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_fechar", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_fechar", SqlDbType.DateTime, LstCabecera[i].trc_fechar);
                         this.AddParametro("@trc_aigv", SqlDbType.Int, LstCabecera[i].trc_aigv);
@@ -369,7 +369,7 @@ namespace CapaAccesoDatos.Contabilidad
                         this.AddParametro("@trc_detraccion", SqlDbType.Bit, LstCabecera[i].trc_detraccion);
                         this.AddParametro("@trc_numdet", SqlDbType.VarChar, LstCabecera[i].trc_numdet);
                         if (LstCabecera[i].trc_fechdet.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_fechdet", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_fechdet", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_fechdet", SqlDbType.DateTime, LstCabecera[i].trc_fechdet);
                         this.AddParametro("@trc_coddet", SqlDbType.Char, LstCabecera[i].trc_coddet);
@@ -378,12 +378,12 @@ namespace CapaAccesoDatos.Contabilidad
                         // Audit dates follow the same blank-as-null rule, so a record without them
                         // is stored with null columns.
                         if (LstCabecera[i].trc_fechacrea.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_fechacrea", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_fechacrea", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_fechacrea", SqlDbType.DateTime, LstCabecera[i].trc_fechacrea);
                         this.AddParametro("@trc_userupdate", SqlDbType.VarChar, LstCabecera[i].trc_userupdate);
                         if (LstCabecera[i].trc_fechaupdate.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_fechaupdate", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_fechaupdate", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_fechaupdate", SqlDbType.DateTime, LstCabecera[i].trc_fechaupdate);
                         this.AddParametro("@trc_idglosa", SqlDbType.Int, LstCabecera[i].trc_idglosa);
@@ -407,11 +407,11 @@ namespace CapaAccesoDatos.Contabilidad
                         // The customs shipment and regularization dates are optional and use the
                         // same blank-as-null rule.
                         if (LstCabecera[i].trc_adu_fembarque.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_adu_fembarque", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_adu_fembarque", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_adu_fembarque", SqlDbType.DateTime, LstCabecera[i].trc_adu_fembarque);
                         if (LstCabecera[i].trc_adu_fregularizacion.ToString().Trim().Length == 0)
-                            this.AddParametro("@trc_adu_fregularizacion", SqlDbType.DateTime, this.ToDBNull(null));
+                            this.AddParametro("@trc_adu_fregularizacion", SqlDbType.DateTime, ToDBNull(null));
                         else
                             this.AddParametro("@trc_adu_fregularizacion", SqlDbType.DateTime, LstCabecera[i].trc_adu_fregularizacion);
                         this.AddParametro("@trc_adu_valor_fob", SqlDbType.Decimal, LstCabecera[i].trc_adu_valor_fob);
@@ -459,13 +459,13 @@ namespace CapaAccesoDatos.Contabilidad
                         this.AddParametro("@u_crea", SqlDbType.VarChar, tabla[i].u_crea);
                         // A blank creation date is sent as database null. The edit and cancel
                         // dates below use the same rule.
-                        this.AddParametro("@d_crea", SqlDbType.DateTime, tabla[i].d_crea.ToString().Trim().Length == 0 ? this.ToDBNull(null) : tabla[i].d_crea);
+                        this.AddParametro("@d_crea", SqlDbType.DateTime, tabla[i].d_crea.ToString().Trim().Length == 0 ? ToDBNull(null) : tabla[i].d_crea);
                         this.AddParametro("@h_crea", SqlDbType.VarChar, tabla[i].h_crea);
                         this.AddParametro("@u_edita", SqlDbType.VarChar, tabla[i].u_edita);
-                        this.AddParametro("@d_edita", SqlDbType.DateTime, tabla[i].d_edita.ToString().Trim().Length == 0 ? this.ToDBNull(null) : tabla[i].d_edita);
+                        this.AddParametro("@d_edita", SqlDbType.DateTime, tabla[i].d_edita.ToString().Trim().Length == 0 ? ToDBNull(null) : tabla[i].d_edita);
                         this.AddParametro("@h_edita", SqlDbType.VarChar, tabla[i].h_edita);
                         this.AddParametro("@u_anula", SqlDbType.VarChar, tabla[i].u_anula);
-                        this.AddParametro("@d_anula", SqlDbType.DateTime, tabla[i].d_anula.ToString().Trim().Length == 0 ? this.ToDBNull(null) : tabla[i].d_anula);
+                        this.AddParametro("@d_anula", SqlDbType.DateTime, tabla[i].d_anula.ToString().Trim().Length == 0 ? ToDBNull(null) : tabla[i].d_anula);
                         this.AddParametro("@h_anula", SqlDbType.VarChar, tabla[i].h_anula);
 
                         ComandoSql.ExecuteNonQuery();

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using Clases;
 using Microsoft.Data.SqlClient;
-using CapaEntidadNegocio.Contabilidad;
-using CapaEntidadNegocio.VentasFE;
-using CapaEntidadNegocio.WhatsApp;
 
 namespace CapaAccesoDatos.Contabilidad
 {

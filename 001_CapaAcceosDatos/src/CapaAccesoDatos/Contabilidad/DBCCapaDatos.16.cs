@@ -3,19 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Dynamic;
-using CapaEntidadNegocio.Contabilidad;
-using CapaEntidadNegocio.Contribuyente;
-using CapaEntidadNegocio.Entidades;
-using CapaEntidadNegocio.Mantenimiento;
-using CapaEntidadNegocio.Olimpo;
-using CapaEntidadNegocio.Otros;
-using CapaEntidadNegocio.Planillas;
-using CapaEntidadNegocio.Seguridad;
-using CapaEntidadNegocio.TablaCarga;
-using CapaEntidadNegocio.Telemarketing;
-using CapaEntidadNegocio.Temporales;
-using CapaEntidadNegocio.Tesoreria;
-using CapaEntidadNegocio.Transporte;
 using CapaTransversal;
 using CapaTransversal.Contabilidad;
 using CapaTransversal.Logistica;
@@ -23,7 +10,6 @@ using CapaTransversal.Otros;
 using CapaTransversal.Transporte;
 using Entidades;
 using Microsoft.Data.SqlClient;
-using Negocio_CapaDatos;
 
 
 namespace CapaAccesoDatos.Contabilidad

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Net.Http;
-using System.Net.Http.Json;
-using System.Text.Json;
-using static GlobalesVariables;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace CapaAccesoDatos.Contabilidad

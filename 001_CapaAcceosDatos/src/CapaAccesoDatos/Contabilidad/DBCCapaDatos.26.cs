@@ -68,7 +68,7 @@ namespace CapaAccesoDatos.Contabilidad
             // below.
             var cbeCabecera = new Entidades.Thonorarios();
 
-            if (SqlConexion(requiereTrans: false))
+            if (SqlConexion(false))
             {
                 AddStore("USP_THONORARIOS_CONSULTA");
                 AddParametro("@LP_EMPRESA", SqlDbType.Char, LP_EMPRESA);
@@ -168,7 +168,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             var lrespuesta = string.Empty;
 
-            if (SqlConexion(requiereTrans: false))
+            if (SqlConexion(false))
             {
                 AddStore("UFC_HONORARIOS_MAXIMO_REGISTRO");
                 AddParametro("@LP_EMPRESA", SqlDbType.Char, LP_EMPRESA);
@@ -209,7 +209,7 @@ namespace CapaAccesoDatos.Contabilidad
             // Any exception sets this to 1, so the method returns false. The message is kept in
             // SqlError. Statements after the failing one are not run.
             int Verificacion = 0;
-            if (SqlConexion(requiereTrans: true))
+            if (SqlConexion(true))
             {
                 //DETALLE
                 try
@@ -324,7 +324,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             var lrespuesta = string.Empty;
 
-            if (SqlConexion(requiereTrans: false))
+            if (SqlConexion(false))
             {
                 AddStore("USP_ROLEO_REG_HONORARIOS");
                 AddParametro("@LP_EMPRESA", SqlDbType.Char, LP_EMPRESA);
@@ -364,7 +364,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_THONORARIOS_DELETE(List<Thonorarios> LstCabecera)
         {
             int Verificacion = 0;
-            if (SqlConexion(requiereTrans: true))
+            if (SqlConexion(true))
             {
                 try
                 {

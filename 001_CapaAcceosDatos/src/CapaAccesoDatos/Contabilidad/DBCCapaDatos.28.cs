@@ -6,13 +6,9 @@ using Entidades;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
-using System.Net.Http.Json;
 using System.Linq.Expressions;
-using System.Text.Json;
 using System.Data.Common;
 using System.Security.Cryptography;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using IFormatProvider = System.IFormatProvider;
 
 namespace CapaAccesoDatos.Contabilidad

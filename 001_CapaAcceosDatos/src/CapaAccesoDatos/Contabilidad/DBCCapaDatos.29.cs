@@ -1,14 +1,9 @@
-using CapaEntidadNegocio.Entidades;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using CapaTransversal.Globales;
 using Entidades;
-using CapaEntidadNegocio.Selenium;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Support.UI;
-using OpenQA.Selenium.DevTools.V123.Page;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;

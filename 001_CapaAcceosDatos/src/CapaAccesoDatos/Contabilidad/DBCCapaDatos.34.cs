@@ -1,14 +1,10 @@
 using Entidades;
-using Entidades.Consultas;
-using Entidades.Update;
 using Microsoft.Data.SqlClient;
 using System.Data.OleDb;
 using static CapaAccesoDatos.Contabilidad.DBCCapaDatos;
 using Microsoft.VisualBasic;
 using System.Security.Cryptography;
 using System.Data.Common;
-using System.Formats.Tar;
-using Transversal;
 using System.Data;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@ using Entidades;
 using System.Drawing.Text;
 using System.Security.Policy;
 using System.Security.Principal;
-using OpenQA.Selenium.Chrome;
 
 namespace CapaAccesoDatos.Contabilidad
 {

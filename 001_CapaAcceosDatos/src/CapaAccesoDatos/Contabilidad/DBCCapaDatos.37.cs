@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using static CapaAccesoDatos.Acceso_Datos;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Microsoft.Data.SqlClient;
 using Entidades;
-using Transversal;
 using System.ComponentModel;
-using System.Runtime.Intrinsics.X86;
 using System.Windows.Forms;
 
 namespace CapaAccesoDatos.Contabilidad

@@ -1,5 +1,4 @@
 using Microsoft.Data.SqlClient;
-using CapaEntidadNegocio.General;
 using System;
 using System.Data;
 

@@ -6,7 +6,6 @@ namespace CapaAccesoDatos.Contabilidad
     using System.Net.NetworkInformation;
     using Microsoft.Data.SqlClient;
     using System.Data;
-    using CapaEntidadNegocio.Contabilidad;
     using Entidades;
     using CapaAccesoDatos;
     using CapaTransversal;

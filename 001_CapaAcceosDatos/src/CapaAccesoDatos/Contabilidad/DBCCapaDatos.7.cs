@@ -6,12 +6,10 @@ using System.Data;
 using Microsoft.Data.SqlClient;
 using System.Windows.Forms;
 using Entidades;
-using System.Text.Json;
 using System.Numerics;
 using CapaEntidadNegocio;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using OpenQA.Selenium;
 using System.Data.OleDb;
 #endregion Librerias
 namespace CapaAccesoDatos.Contabilidad

@@ -3,7 +3,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.Data.SqlClient;
-using Comun;
 using Entidades;
 
 namespace CapaAccesoDatos.Contabilidad

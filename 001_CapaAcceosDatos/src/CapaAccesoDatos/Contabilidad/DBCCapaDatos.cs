@@ -4,7 +4,6 @@ using Microsoft.Data.SqlClient;
 using System.Data;
 using Entidades;
 using Clases;
-using Microsoft.Data.SqlClient.Server;
  
  
 
@@ -59,7 +58,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// Maps null to DBNull.Value so ADO.NET sends SQL NULL. Any other value, including an empty
         /// string, passes through unchanged.
         /// </summary>
-        public static object ToDBNull(object value)
+        public static object ToDBNull(object value = null)
         {
             if (value != null)
                 return value;
@@ -80,7 +79,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// Returns false and leaves the message in SqlError when the open fails. Callers then skip
         /// all their work and return their default result.
         /// </summary>
-        public bool SqlConexion(bool Inicia_Transac)
+        public bool SqlConexion(bool Inicia_Transac = false)
         {
             bool retorno = false;
             // Clears the previous call's error here, because SqlDesconexion would otherwise roll

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Microsoft.Data.SqlClient;
-using static CapaAccesoDatos.conexion.DBCConexion;
+using static conexion.DBCConexion;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Data;
 
-using CapaAccesoDatos.conexion;
+using conexion;
 using Entidades;
 using Microsoft.Data.SqlClient;
 

@@ -1,5 +1,5 @@
 using Entidades;
-using CapaAccesoDatos.conexion;
+using conexion;
 
 namespace CapaAccesoDatos.Contabilidad
 {

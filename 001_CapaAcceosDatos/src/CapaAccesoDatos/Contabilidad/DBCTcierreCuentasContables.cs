@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using CapaAccesoDatos.conexion;
+using conexion;
 using Entidades;
 
 namespace CapaAccesoDatos.Contabilidad

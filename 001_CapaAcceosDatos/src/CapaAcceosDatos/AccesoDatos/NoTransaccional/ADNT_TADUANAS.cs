@@ -1,5 +1,4 @@
 using CapaAccesoDatos.Contabilidad;
-using CapaAcceosDatos.Interface.Generics;
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaEntidades;
 using Microsoft.Data.SqlClient;

@@ -1,6 +1,5 @@
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
-using CapaEntidadNegocio.EN_Generico;
 using CapaEntidades;
 using CapaTransversal;
 using Microsoft.Data.SqlClient;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using CapaAcceosDatos.Interface.NoTransaccional;
-using CapaAcceosDatos.BaseDatos.NoTransaccional;
 using Microsoft.Data.SqlClient;
 using System.Security.Policy;
 

@@ -6,7 +6,6 @@ using Microsoft.Data.SqlClient;
 
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.Marshalling;
 using System.Security.Principal;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional

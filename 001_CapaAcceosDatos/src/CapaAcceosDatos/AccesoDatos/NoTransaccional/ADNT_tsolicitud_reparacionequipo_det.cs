@@ -1,11 +1,6 @@
 using CapaAccesoDatos.Contabilidad;
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaEntidades;
-using CapaEntidadNegocio.Contabilidad;
-using CapaEntidadNegocio.Mantenimianto;
-using CapaEntidadNegocio.Menu;
-using CapaEntidadNegocio.WEB.Gestion_de_Pedidos;
-using CapaEntidadNegocio.WEB.Gestion_de_Pedidos.Procesos;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;

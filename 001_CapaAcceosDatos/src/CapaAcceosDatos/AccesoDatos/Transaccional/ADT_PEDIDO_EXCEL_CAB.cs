@@ -6,7 +6,6 @@ using CapaAcceosDatos.Interface.Transaccional;
 using CapaAccesoDatos.Contabilidad;
 using TalriMex;
 using Microsoft.Data.SqlClient;
-using CapaAccesoDatos.Maestro;
 
 
 namespace CapaAcceosDatos.AccesoDatos.Transaccional

@@ -2,7 +2,6 @@
 
 using CapaAccesoDatos.Contabilidad;
 using CapaAcceosDatos.Interface.Transaccional;
-using CapaEntidadNegocio.Entidades;
 using TalriMex;
 using Microsoft.Data.SqlClient;
 using System;

@@ -6,7 +6,6 @@ using Microsoft.Data.SqlClient;
 
 
 using CapaAccesoDatos.Contabilidad;
-using CapaAcceosDatos.Interface.General;
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaEntidades;
 using CapaEntidadNegocio;

@@ -1,5 +1,4 @@
 using CapaAccesoDatos.Contabilidad;
-using CapaAccesoDatos.FuncionesGenerales;
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaEntidades;
 using Microsoft.Data.SqlClient;

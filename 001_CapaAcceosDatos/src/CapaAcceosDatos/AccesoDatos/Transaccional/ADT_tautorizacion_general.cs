@@ -1,7 +1,5 @@
 using CapaAcceosDatos.Interface.Transaccional;
-using CapaAccesoDatos.Comun;
 using CapaAccesoDatos.Contabilidad;
-using CapaAccesoDatos.DataBase;
 using CapaEntidades;
 using TalriMex;
 using Microsoft.Data.SqlClient;

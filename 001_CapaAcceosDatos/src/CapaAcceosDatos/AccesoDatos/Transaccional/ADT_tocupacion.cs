@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using Newtonsoft.Json;
-using System.Text.Json;
 using Microsoft.Data.SqlClient;
 using System.Data;
 

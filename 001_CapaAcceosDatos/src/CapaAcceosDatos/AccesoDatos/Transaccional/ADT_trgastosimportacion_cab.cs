@@ -1,6 +1,5 @@
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaAccesoDatos.Contabilidad;
-using CapaEntidadNegocio.EntidadNegocio;
 using CapaEntidades;
 using Microsoft.Data.SqlClient;
 using System;

@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using Microsoft.Data.SqlClient;
-using CapaAcceosDatos.AccesoDatos.Maestros;
-using CapaAcceosDatos.AccesoDatos.utilitario;
-using CapaAcceosDatos.Contabilidad;
 using TalriMex;
-using CapaAcceosDatos.Interface.Maestros;
-using CapaAcceosDatos.Interface.utilitario;
 using CapaAcceosDatos.Interface.Transaccional;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using Microsoft.Data.SqlClient;
 using CapaEntidades;
 using CapaAccesoDatos.Contabilidad;
 using CapaAcceosDatos.Interface.Transaccional;
-using CapaAccesoDatos.Entidades;
 using System.Windows.Forms;
 
 namespace CapaAcceosDatos.AccesoDatos.Transaccional

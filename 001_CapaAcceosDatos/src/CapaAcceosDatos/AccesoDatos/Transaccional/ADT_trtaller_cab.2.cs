@@ -1,5 +1,4 @@
 using CapaAccesoDatos.Contabilidad;
-using CapaAccesoDatos.Interface;
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaEntidades;
 using TalriMex;

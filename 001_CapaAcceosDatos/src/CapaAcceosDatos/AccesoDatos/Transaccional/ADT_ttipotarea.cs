@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Data.SqlClient;
 using CapaAcceosDatos.Interface.Transaccional;
-using CapaAcceosDatos.Interface.Maestros;
 using CapaEntidades;
 using CapaAccesoDatos.Contabilidad;
 using TalriMex;

@@ -1,4 +1,3 @@
-using Azure;
 using CapaTransversal;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Azure;
 using CapaEntidades;
 using CapaTransversal;
 using System.Data;

@@ -1,6 +1,5 @@
 namespace CapaAcceosDatos.Interface.NoTransaccional
 {
-    using CapaAcceosDatos.Helper;
     using System.Collections.Generic;
 
     /// <summary>

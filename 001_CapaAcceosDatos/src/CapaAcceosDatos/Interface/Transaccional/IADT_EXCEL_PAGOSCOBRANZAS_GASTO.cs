@@ -1,6 +1,5 @@
 namespace CapaAcceosDatos.Interface.Transaccional
 {
-    using CapaAcceosDatos.Helper;
     using CapaEntidades;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace CapaAcceosDatos.Interface.Transaccional
 {
-    using CapaAcceosDatos.Helper;
     using CapaEntidades;
     using Entidades;
     using System;

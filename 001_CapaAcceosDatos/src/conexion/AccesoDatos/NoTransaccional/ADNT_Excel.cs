@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using conexion.Entidades;
 using conexion.Interface.NoTransaccional;
 
 using System.Data;
