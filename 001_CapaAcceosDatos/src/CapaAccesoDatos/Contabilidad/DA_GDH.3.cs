@@ -13,7 +13,7 @@ namespace CapaAccesoDatos.Contabilidad
     /// catalogs and worker contracts. Every call goes through a stored procedure, and failures are
     /// reported through SqlError instead of being thrown.
     /// </summary>
-    public class DA_GDH : DA_CONEXION
+    public partial class DA_GDH : DA_CONEXION
     {
 
         /// <summary>

@@ -6,6 +6,7 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Net.Http;
 using static System.Net.Mime.MediaTypeNames;
+using static Clases.GlobalesVariables;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -67,7 +67,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 this.AddStore("USP_TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO_CONSULTA");
                 this.AddParametro("@LP_EMPRESA", System.Data.SqlDbType.Char, LP_EMPRESA);
-                this.AddParametro("@LP_CUENTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA) ? this.ToDBNull() : LP_CUENTA);
+                this.AddParametro("@LP_CUENTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA) ? ToDBNull() : LP_CUENTA);
 
                 try
                 {

@@ -19,7 +19,7 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddStore("USP_VALIDADOR_ASIENTOS_CUENTAS_DESTINO");
                 this.AddParametro("@LP_EMPRESA", System.Data.SqlDbType.Char, LP_EMPRESA);
                 this.AddParametro("@LP_PERIODO", System.Data.SqlDbType.Char, LP_PERIODO);
-                this.AddParametro("@LP_MES", System.Data.SqlDbType.Char, string.IsNullOrEmpty(LP_MES) ? this.ToDBNull() : LP_MES);
+                this.AddParametro("@LP_MES", System.Data.SqlDbType.Char, string.IsNullOrEmpty(LP_MES) ? ToDBNull() : LP_MES);
                 try
                 {
                     dtTable.Load(this.ComandoSql.ExecuteReader());

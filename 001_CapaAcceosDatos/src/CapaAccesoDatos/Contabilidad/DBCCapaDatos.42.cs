@@ -102,7 +102,7 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddStore("USP_TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN_CONSULTA");
                 this.AddParametro("@LP_EMPRESA", System.Data.SqlDbType.Char, LP_EMPRESA);
                 // Null or "" becomes DBNull rather than an empty string.
-                this.AddParametro("@LP_CUENTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA) ? this.ToDBNull() : LP_CUENTA);
+                this.AddParametro("@LP_CUENTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA) ? ToDBNull() : LP_CUENTA);
 
                 try
                 {

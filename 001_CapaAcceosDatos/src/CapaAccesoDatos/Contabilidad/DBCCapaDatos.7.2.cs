@@ -20,22 +20,22 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddStore("USP_AUDITORIA_ESTADO_CTA_CTE");
                 // Company is sent as given, without DBNull mapping.
                 this.AddParametro("@LP_EMPRESA", System.Data.SqlDbType.Char, LP_EMPRESA);
-                this.AddParametro("@LP_ID_DETALLE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_ID_DETALLE) ? this.ToDBNull() : LP_ID_DETALLE);
-                this.AddParametro("@LP_NUM_DOCU_LIKE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NUM_DOCU_LIKE) ? this.ToDBNull() : LP_NUM_DOCU_LIKE);
+                this.AddParametro("@LP_ID_DETALLE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_ID_DETALLE) ? ToDBNull() : LP_ID_DETALLE);
+                this.AddParametro("@LP_NUM_DOCU_LIKE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NUM_DOCU_LIKE) ? ToDBNull() : LP_NUM_DOCU_LIKE);
                 this.AddParametro("@LP_SALDOS", System.Data.SqlDbType.Int, LP_SALDOS);
                 this.AddParametro("@LP_MODO_ANALISIS", System.Data.SqlDbType.Int, LP_MODO_ANALISIS);
-                this.AddParametro("@LP_FECHAIMPRESION", System.Data.SqlDbType.Char, string.IsNullOrEmpty(LP_FECHAIMPRESION) ? this.ToDBNull() : LP_FECHAIMPRESION);
-                this.AddParametro("@LP_CODDOCU", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CODDOCU) ? this.ToDBNull() : LP_CODDOCU);
-                this.AddParametro("@LP_NUMDOCU", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NUMDOCU) ? this.ToDBNull() : LP_NUMDOCU);
+                this.AddParametro("@LP_FECHAIMPRESION", System.Data.SqlDbType.Char, string.IsNullOrEmpty(LP_FECHAIMPRESION) ? ToDBNull() : LP_FECHAIMPRESION);
+                this.AddParametro("@LP_CODDOCU", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CODDOCU) ? ToDBNull() : LP_CODDOCU);
+                this.AddParametro("@LP_NUMDOCU", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NUMDOCU) ? ToDBNull() : LP_NUMDOCU);
 
                 // The account range and detail range bounds are each mapped to DBNull on their
                 // own, so one end can be left open.
-                this.AddParametro("@LP_CUENTA_INI", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA_INI) ? this.ToDBNull() : LP_CUENTA_INI);
-                this.AddParametro("@LP_CUENTA_FIN", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA_FIN) ? this.ToDBNull() : LP_CUENTA_FIN);
-                this.AddParametro("@LP_C_DETALLE_CTACTE_DESDE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_CTACTE_DESDE) ? this.ToDBNull() : LP_C_DETALLE_CTACTE_DESDE);
-                this.AddParametro("@LP_C_DETALLE_CTACTE_HASTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_CTACTE_HASTA) ? this.ToDBNull() : LP_C_DETALLE_CTACTE_HASTA);
-                this.AddParametro("@LP_C_DETALLE_RELACION", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_RELACION) ? this.ToDBNull() : LP_C_DETALLE_RELACION);
-                this.AddParametro("@LP_ID_GRUPO_CUENTAS", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_ID_GRUPO_CUENTAS) ? this.ToDBNull() : LP_ID_GRUPO_CUENTAS);
+                this.AddParametro("@LP_CUENTA_INI", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA_INI) ? ToDBNull() : LP_CUENTA_INI);
+                this.AddParametro("@LP_CUENTA_FIN", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_CUENTA_FIN) ? ToDBNull() : LP_CUENTA_FIN);
+                this.AddParametro("@LP_C_DETALLE_CTACTE_DESDE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_CTACTE_DESDE) ? ToDBNull() : LP_C_DETALLE_CTACTE_DESDE);
+                this.AddParametro("@LP_C_DETALLE_CTACTE_HASTA", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_CTACTE_HASTA) ? ToDBNull() : LP_C_DETALLE_CTACTE_HASTA);
+                this.AddParametro("@LP_C_DETALLE_RELACION", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_C_DETALLE_RELACION) ? ToDBNull() : LP_C_DETALLE_RELACION);
+                this.AddParametro("@LP_ID_GRUPO_CUENTAS", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_ID_GRUPO_CUENTAS) ? ToDBNull() : LP_ID_GRUPO_CUENTAS);
 
 
                 try

@@ -20,10 +20,10 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddStore("USP_BUSQUEDA_CHEQUES");
                 this.AddParametro("@LP_CCIA", System.Data.SqlDbType.Char, LP_CCIA);
                 this.AddParametro("@LP_PERIODO", System.Data.SqlDbType.Char, LP_PERIODO);
-                this.AddParametro("@LP_FECHA_INI", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_FECHA_INI) ? this.ToDBNull() : LP_FECHA_INI);
-                this.AddParametro("@LP_FECHA_FIN", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_FECHA_FIN) ? this.ToDBNull() : LP_FECHA_FIN);
-                this.AddParametro("@LP_NRO_CHEQUELIKE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NRO_CHEQUELIKE) ? this.ToDBNull() : LP_NRO_CHEQUELIKE);
-                this.AddParametro("@LP_NOMBRE_BENEFICIARIO", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NOMBRE_BENEFICIARIO) ? this.ToDBNull() : LP_NOMBRE_BENEFICIARIO);
+                this.AddParametro("@LP_FECHA_INI", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_FECHA_INI) ? ToDBNull() : LP_FECHA_INI);
+                this.AddParametro("@LP_FECHA_FIN", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_FECHA_FIN) ? ToDBNull() : LP_FECHA_FIN);
+                this.AddParametro("@LP_NRO_CHEQUELIKE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NRO_CHEQUELIKE) ? ToDBNull() : LP_NRO_CHEQUELIKE);
+                this.AddParametro("@LP_NOMBRE_BENEFICIARIO", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NOMBRE_BENEFICIARIO) ? ToDBNull() : LP_NOMBRE_BENEFICIARIO);
 
 
 

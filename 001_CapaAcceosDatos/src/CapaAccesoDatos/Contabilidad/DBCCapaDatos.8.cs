@@ -104,9 +104,9 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddParametro("@empresa", SqlDbType.Char, empresa);
                 // An empty string and null are treated alike and both become DBNull, so a filter
                 // can never be sent as an empty string.
-                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? this.ToDBNull(null) : codigo);
-                this.AddParametro("@sigla", SqlDbType.Char, string.IsNullOrEmpty(sigla) ? this.ToDBNull(null) : sigla);
-                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? this.ToDBNull(null) : descripcion);
+                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? ToDBNull(null) : codigo);
+                this.AddParametro("@sigla", SqlDbType.Char, string.IsNullOrEmpty(sigla) ? ToDBNull(null) : sigla);
+                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? ToDBNull(null) : descripcion);
                 this.AddParametro("@norden", SqlDbType.Int, norden);
 
                 try
@@ -171,9 +171,9 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddStore("USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA");
                 this.AddParametro("@ccia", SqlDbType.Char, ccia);
                 this.AddParametro("@id", SqlDbType.Int, id);
-                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? this.ToDBNull(null) : codigo);
+                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? ToDBNull(null) : codigo);
                 this.AddParametro("@anticipo", SqlDbType.Int, anticipo);
-                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? this.ToDBNull(null) : descripcion);
+                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? ToDBNull(null) : descripcion);
                 this.AddParametro("@norden", SqlDbType.Int, norden);
 
                 try
@@ -236,9 +236,9 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 this.AddStore("USP_TTIPO_ANTICIPO_COMPRA_CONSULTA");
                 this.AddParametro("@empresa", SqlDbType.Char, empresa);
-                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? this.ToDBNull(null) : codigo);
-                this.AddParametro("@sigla", SqlDbType.Char, string.IsNullOrEmpty(sigla) ? this.ToDBNull(null) : sigla);
-                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? this.ToDBNull(null) : descripcion);
+                this.AddParametro("@codigo", SqlDbType.Char, string.IsNullOrEmpty(codigo) ? ToDBNull(null) : codigo);
+                this.AddParametro("@sigla", SqlDbType.Char, string.IsNullOrEmpty(sigla) ? ToDBNull(null) : sigla);
+                this.AddParametro("@descripcion", SqlDbType.VarChar, string.IsNullOrEmpty(descripcion) ? ToDBNull(null) : descripcion);
                 this.AddParametro("@norden", SqlDbType.Int, norden);
 
                 try

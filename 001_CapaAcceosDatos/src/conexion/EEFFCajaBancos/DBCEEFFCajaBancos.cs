@@ -7,6 +7,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Runtime.CompilerServices;
+using dtoParametros = Entidades.EEFF.dtoParametros;
 
 namespace conexion.EEFFCajaBancos
 {

@@ -2,6 +2,7 @@
 
 using CapaAccesoDatos.Contabilidad;
 using CapaAcceosDatos.Interface.Transaccional;
+using Entidades;
 using TalriMex;
 using Microsoft.Data.SqlClient;
 using System;

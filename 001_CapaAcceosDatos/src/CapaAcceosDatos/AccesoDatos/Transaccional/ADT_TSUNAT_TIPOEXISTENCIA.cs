@@ -44,8 +44,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pid_existencia", SqlDbType.Int)).Value = pEntidad.id_existencia is null || pEntidad.id_existencia == 0 ? System.DBNull.Value : pEntidad.id_existencia;
                     // Null and empty codes both reach the database as NULL; a code of "" can never
                     // be stored as an empty string.
-                    cmd.Parameters.Add(new SqlParameter("@pc_existencia", SqlDbType.VarChar)).Value = (pEntidad.c_existencia is null ? System.DBNull.Value : ((pEntidad.c_existencia == "" ? System.DBNull.Value : pEntidad.c_existencia) as object));
-                    cmd.Parameters.Add(new SqlParameter("@pt_existencia", SqlDbType.VarChar)).Value = (pEntidad.t_existencia is null ? System.DBNull.Value : ((pEntidad.t_existencia == "" ? System.DBNull.Value : pEntidad.t_existencia) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pc_existencia", SqlDbType.VarChar)).Value = (pEntidad.c_existencia is null ? System.DBNull.Value : ((pEntidad.c_existencia == "" ? System.DBNull.Value : (object)pEntidad.c_existencia) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pt_existencia", SqlDbType.VarChar)).Value = (pEntidad.t_existencia is null ? System.DBNull.Value : ((pEntidad.t_existencia == "" ? System.DBNull.Value : (object)pEntidad.t_existencia) as object));
                     try
                     {
                         // With SET NOCOUNT ON inside the procedure this returns -1, which fails
@@ -109,8 +109,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // An id of 0 goes out as NULL, so the procedure's WHERE clause decides what an
                     // update with no id matches.
                     cmd.Parameters.Add(new SqlParameter("@pid_existencia", SqlDbType.Int)).Value = pEntidad.id_existencia is null || pEntidad.id_existencia == 0 ? System.DBNull.Value : pEntidad.id_existencia;
-                    cmd.Parameters.Add(new SqlParameter("@pc_existencia", SqlDbType.VarChar)).Value = (pEntidad.c_existencia is null ? System.DBNull.Value : ((pEntidad.c_existencia == "" ? System.DBNull.Value : pEntidad.c_existencia) as object));
-                    cmd.Parameters.Add(new SqlParameter("@pt_existencia", SqlDbType.VarChar)).Value = (pEntidad.t_existencia is null ? System.DBNull.Value : ((pEntidad.t_existencia == "" ? System.DBNull.Value : pEntidad.t_existencia) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pc_existencia", SqlDbType.VarChar)).Value = (pEntidad.c_existencia is null ? System.DBNull.Value : ((pEntidad.c_existencia == "" ? System.DBNull.Value : (object)pEntidad.c_existencia) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pt_existencia", SqlDbType.VarChar)).Value = (pEntidad.t_existencia is null ? System.DBNull.Value : ((pEntidad.t_existencia == "" ? System.DBNull.Value : (object)pEntidad.t_existencia) as object));
                     try
                     {
                         num = cmd.ExecuteNonQuery();

@@ -43,8 +43,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pid_umd_sunat", SqlDbType.Int)).Value = pEntidad.id_umd_sunat is null || pEntidad.id_umd_sunat == 0 ? System.DBNull.Value : pEntidad.id_umd_sunat;
                     // Both the empty code and the null code are stored as NULL, so distinct empty
                     // codes cannot be told apart from missing ones.
-                    cmd.Parameters.Add(new SqlParameter("@pc_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.c_umd_sunat is null ? System.DBNull.Value : ((pEntidad.c_umd_sunat == "" ? System.DBNull.Value : pEntidad.c_umd_sunat) as object));
-                    cmd.Parameters.Add(new SqlParameter("@pt_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.t_umd_sunat is null ? System.DBNull.Value : ((pEntidad.t_umd_sunat == "" ? System.DBNull.Value : pEntidad.t_umd_sunat) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pc_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.c_umd_sunat is null ? System.DBNull.Value : ((pEntidad.c_umd_sunat == "" ? System.DBNull.Value : (object)pEntidad.c_umd_sunat) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pt_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.t_umd_sunat is null ? System.DBNull.Value : ((pEntidad.t_umd_sunat == "" ? System.DBNull.Value : (object)pEntidad.t_umd_sunat) as object));
                     try
                     {
                         // Commit depends on the count reported by the procedure. If its own
@@ -100,8 +100,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.CommandText = @"SPU_ACTUALIZAR_TSUNAT_TUNIDADES_MEDIDA";
                     cmd.Parameters.Add(new SqlParameter("@pid_umd_sunat", SqlDbType.Int)).Value = pEntidad.id_umd_sunat is null || pEntidad.id_umd_sunat == 0 ? System.DBNull.Value : pEntidad.id_umd_sunat;
-                    cmd.Parameters.Add(new SqlParameter("@pc_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.c_umd_sunat is null ? System.DBNull.Value : ((pEntidad.c_umd_sunat == "" ? System.DBNull.Value : pEntidad.c_umd_sunat) as object));
-                    cmd.Parameters.Add(new SqlParameter("@pt_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.t_umd_sunat is null ? System.DBNull.Value : ((pEntidad.t_umd_sunat == "" ? System.DBNull.Value : pEntidad.t_umd_sunat) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pc_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.c_umd_sunat is null ? System.DBNull.Value : ((pEntidad.c_umd_sunat == "" ? System.DBNull.Value : (object)pEntidad.c_umd_sunat) as object));
+                    cmd.Parameters.Add(new SqlParameter("@pt_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.t_umd_sunat is null ? System.DBNull.Value : ((pEntidad.t_umd_sunat == "" ? System.DBNull.Value : (object)pEntidad.t_umd_sunat) as object));
                     try
                     {
                         // More than one affected row still commits, since only num > 0 is checked.

@@ -14,7 +14,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional;
 /// Data access for a workshop repair order. One call writes the header and all its child rows
 /// inside a single SQL transaction.
 /// </summary>
-public class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
+public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
 {
     /// <summary>
     /// Saves the header, advances the sales numbering, logs the action and inserts every child

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Entidades;
 using conexion.Interface.NoTransaccional;
 
 using System.Data;
