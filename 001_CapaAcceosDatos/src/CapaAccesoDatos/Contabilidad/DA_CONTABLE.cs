@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Net.Http;
+using System.Net.Http.Json;
 using Microsoft.Data.SqlClient;
 using CapaEntidades;
 

@@ -2,6 +2,7 @@ using CapaEntidadNegocio;
 using Entidades;
 using System;
 using System.Data;
+using System.Text.Json;
 using Microsoft.Data.SqlClient;
 
 namespace CapaAccesoDatos.Contabilidad

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Net.Http;
+using System.Net.Http.Json;
+using System.Text.Json;
 using Datos;
 using Entidades;
 using Microsoft.Data.SqlClient;

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Net.Http;
+using System.Net.Http.Json;
+using System.Text.Json;
 using static System.Net.Mime.MediaTypeNames;
 using static Clases.GlobalesVariables;
 

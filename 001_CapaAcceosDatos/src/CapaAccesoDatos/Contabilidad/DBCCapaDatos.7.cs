@@ -6,6 +6,7 @@ using System.Data;
 using Microsoft.Data.SqlClient;
 using System.Windows.Forms;
 using Entidades;
+using System.Text.Json;
 using System.Numerics;
 using CapaEntidadNegocio;
 using System.Security.Cryptography;

@@ -8,6 +8,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Dynamic;
+using System.Text.Json.Nodes;
+using System.Net.Http.Json;
 using System.Threading.Tasks.Sources;
 using System.Runtime.CompilerServices;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Net.Http;
 using Newtonsoft.Json;
+using System.Text.Json;
 using Microsoft.Data.SqlClient;
 using System.Data;
 
