@@ -1,10 +1,15 @@
 using Clases;
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Text;
 
 namespace Clases
 {
-    public class Rutinas
+    public static class Rutinas
     {
 
         public static string u_Parametros_Ini()
@@ -30,6 +35,7 @@ namespace Clases
                     GlobalesVariables._autenticacion = ini.IniGet(file, "CONFIG", "AUTENTICACION", "").ToString().Trim() == "SI";
                     GlobalesVariables._LoginUsuarioDominio = ini.IniGet(file, "CONFIG", "DOMINIO", "");
                     string mostrar_panel_pincipal = ini.IniGet(file, "CONFIG", "MOSTRAR_PANEL_PRINCIPAL", "");
+                    GlobalesVariables.IsCargaPanelPrincipal = mostrar_panel_pincipal.Trim().ToUpper() == "SI";
                     if (GlobalesVariables._bd_pwd.Trim().Length > 0)
                     {
                         string bd_pwd = GlobalesVariables._bd_pwd;
@@ -103,6 +109,566 @@ namespace Clases
                 }
             }
             return cValEncrip;
+        }
+
+        // Conversiones: the loose-value conversions of DorteDex, under the names the screens call.
+        private static readonly DorteDex.Converciones.Convertir vConvertir = new DorteDex.Converciones.Convertir();
+        private static readonly DorteDex.Validaciones.Validar vValidar = new DorteDex.Validaciones.Validar();
+
+        public static string aString(object pObjCadena)
+        {
+            return vConvertir.aString(pObjCadena);
+        }
+
+        public static decimal aDecimal(object pObjNumero, int pIntPrecision = 0)
+        {
+            return vConvertir.aDecimal(pObjNumero, pIntPrecision);
+        }
+
+        public static int aEntero(object pObjCadena)
+        {
+            return vConvertir.aEntero(pObjCadena);
+        }
+
+        public static bool aBoolean(object pObjValor)
+        {
+            return vConvertir.aBoolean(pObjValor);
+        }
+
+        public static DateTime aFecha(object pObjCadena)
+        {
+            return vConvertir.aFecha(pObjCadena);
+        }
+
+        public static bool EsNumero(object pObjCadena)
+        {
+            return vValidar.EsNumero(pObjCadena);
+        }
+
+        public static bool IsNumeric(string cadena)
+        {
+            return vValidar.EsNumero(cadena);
+        }
+
+        public static bool ValidaNumero(string cadena)
+        {
+            return vValidar.EsNumero(cadena);
+        }
+
+        /// <summary>
+        /// True when the text is a day/month/year date, the form Dtoc writes.
+        /// </summary>
+        public static bool ValidarFecha(string cadena)
+        {
+            return vValidar.EsFecha(cadena);
+        }
+
+        /// <summary>
+        /// Text to number in the current culture, thousands separators allowed; text that is no
+        /// number gives 0.
+        /// </summary>
+        public static decimal StringtoDecimal(this string cadena)
+        {
+            decimal valor;
+            if (decimal.TryParse((cadena ?? string.Empty).Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out valor))
+                return valor;
+            return 0;
+        }
+
+        public static string u_ValorString(string cadena)
+        {
+            return cadena ?? string.Empty;
+        }
+
+        public static string u_ValorCeldaString(DataGridViewCell celda)
+        {
+            return celda == null ? string.Empty : aString(celda.Value);
+        }
+
+        /// <summary>
+        /// A grid check cell: null, DBNull and empty read as false.
+        /// </summary>
+        public static bool u_ValorLogico(object valor)
+        {
+            if (valor == null || valor == DBNull.Value || valor.ToString().Trim().Length == 0) return false;
+            return vConvertir.aBoolean(valor);
+        }
+
+        // Cadenas
+        /// <summary>
+        /// Pads on the left with the first character of relleno up to largo; longer text is
+        /// returned as it stands.
+        /// </summary>
+        public static string Padl(string cadena, int largo, string relleno)
+        {
+            return (cadena ?? string.Empty).PadLeft(largo, relleno[0]);
+        }
+
+        public static string Padr(string cadena, int largo, string relleno)
+        {
+            return (cadena ?? string.Empty).PadRight(largo, relleno[0]);
+        }
+
+        public static string Space(int cantidad)
+        {
+            return new string(' ', cantidad);
+        }
+
+        public static string Rtrim(string cadena)
+        {
+            return (cadena ?? string.Empty).TrimEnd();
+        }
+
+        /// <summary>
+        /// Trims the code and fills it with zeros on the left up to largo.
+        /// </summary>
+        public static string RtrimCeros(string cadena, int largo)
+        {
+            return Padl((cadena ?? string.Empty).Trim(), largo, "0");
+        }
+
+        /// <summary>
+        /// Substring counted from 1, as Basic's Mid; a length past the end stops at the end.
+        /// </summary>
+        public static string Mid(string cadena, int inicio, int largo)
+        {
+            return Microsoft.VisualBasic.Strings.Mid(cadena ?? string.Empty, inicio, largo);
+        }
+
+        public static int Ascii(string caracter)
+        {
+            return Microsoft.VisualBasic.Strings.Asc(caracter);
+        }
+
+        /// <summary>
+        /// Ends a folder path with a backslash.
+        /// </summary>
+        public static string Addbs(string carpeta)
+        {
+            carpeta = (carpeta ?? string.Empty).Trim();
+            return carpeta.EndsWith("\\") || carpeta.EndsWith("/") ? carpeta : carpeta + "\\";
+        }
+
+        /// <summary>
+        /// The first cantidad words of the text.
+        /// </summary>
+        public static string Palabras(string cadena, int cantidad)
+        {
+            return string.Join(" ", (cadena ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Take(cantidad));
+        }
+
+        public static bool u_BuscarElementoEnCadena(string cadena, string elemento, char separador)
+        {
+            return (cadena ?? string.Empty).Split(separador).Any(x => x.Trim() == (elemento ?? string.Empty).Trim());
+        }
+
+        /// <summary>
+        /// One of the three numbers of an "R,G,B" colour text, nPosicion counted from 1.
+        /// </summary>
+        public static int u_ValorGrbColor(string rgb, int nPosicion)
+        {
+            return Convert.ToInt32(rgb.Split(',')[nPosicion - 1].Trim());
+        }
+
+        /// <summary>
+        /// Checks a RUC: eleven digits, starting 10, 15, 16, 17 or 20, whose last digit is the
+        /// modulo 11 check digit of the first ten (weights 5 4 3 2 7 6 5 4 3 2).
+        /// </summary>
+        public static bool u_ValidaRuc(string ruc)
+        {
+            ruc = (ruc ?? string.Empty).Trim();
+            if (ruc.Length != 11 || !ruc.All(char.IsDigit)) return false;
+            if (!new[] { "10", "15", "16", "17", "20" }.Contains(ruc.Substring(0, 2))) return false;
+            int[] pesos = { 5, 4, 3, 2, 7, 6, 5, 4, 3, 2 };
+            int suma = 0;
+            for (int i = 0; i < 10; i++) suma += (ruc[i] - '0') * pesos[i];
+            int digito = 11 - (suma % 11);
+            if (digito == 10) digito = 0;
+            if (digito == 11) digito = 1;
+            return digito == ruc[10] - '0';
+        }
+
+        public static decimal CalculaPromedio(decimal valor1, decimal valor2)
+        {
+            return (valor1 + valor2) / 2;
+        }
+
+        // Fechas
+        public static DateTime dtFechahoy()
+        {
+            return DateTime.Today;
+        }
+
+        /// <summary>
+        /// The date of that year, month and day; a day past the end of the month gives the
+        /// month's last day.
+        /// </summary>
+        public static DateTime dtFechaIni(int anio, int mes, int dia)
+        {
+            return new DateTime(anio, mes, Math.Min(dia, DateTime.DaysInMonth(anio, mes)));
+        }
+
+        public static DateTime dtInicializaFechaPeriodo(int periodo)
+        {
+            return new DateTime(periodo, 1, 1);
+        }
+
+        public static int dtDiferenciaDias(DateTime fechaInicio, DateTime fechaFin)
+        {
+            return (fechaFin.Date - fechaInicio.Date).Days;
+        }
+
+        public static int MaximoDiames(int anio, int mes)
+        {
+            return DateTime.DaysInMonth(anio, mes);
+        }
+
+        public static int UltimoDiaMes(int anio, int mes)
+        {
+            return MaximoDiames(anio, mes);
+        }
+
+        /// <summary>
+        /// A date as yyyyMMdd text, which sorts as the date does.
+        /// </summary>
+        public static string Dtos(DateTime fecha)
+        {
+            return fecha.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A date as dd/MM/yyyy text.
+        /// </summary>
+        public static string Dtoc(DateTime fecha)
+        {
+            return fecha.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The calendar month of a working month: the opening month 00 is January and the closing
+        /// month 13 is December.
+        /// </summary>
+        public static string u_DevuelveMesCalendario(string mesTrabajo)
+        {
+            int mes = Convert.ToInt32(mesTrabajo);
+            if (mes < 1) mes = 1;
+            if (mes > 12) mes = 12;
+            return mes.ToString("00");
+        }
+
+        // Combos
+        public static string ValorComboBox(this ComboBox combo)
+        {
+            return combo.SelectedValue == null ? string.Empty : combo.SelectedValue.ToString();
+        }
+
+        /// <summary>
+        /// The selected value, or empty when nothing in the list is selected.
+        /// </summary>
+        public static string ValorComboBoxX(ComboBox combo)
+        {
+            return combo.SelectedIndex < 0 ? string.Empty : ValorComboBox(combo);
+        }
+
+        public static bool ValueComboBoxEmpty(ComboBox combo)
+        {
+            return ValorComboBox(combo).Trim().Length == 0;
+        }
+
+        // Imágenes
+        public static byte[] ConvirtePictureaByte(System.Drawing.Image imagen)
+        {
+            return vConvertir.aByte(imagen);
+        }
+
+        public static System.Drawing.Image ConvirteByteaImagen(byte[] bytes)
+        {
+            return bytes == null ? null : vConvertir.aImagen(bytes);
+        }
+
+        /// <summary>
+        /// An image column as read from the database (bytes), an Image, or null/DBNull for none.
+        /// </summary>
+        public static System.Drawing.Image ObtenImagen(object valor)
+        {
+            if (valor == null || valor == DBNull.Value) return null;
+            if (valor is System.Drawing.Image) return (System.Drawing.Image)valor;
+            return ConvirteByteaImagen((byte[])valor);
+        }
+
+        public static byte[] aByteDesdeImagen(object valor)
+        {
+            if (valor == null || valor == DBNull.Value) return null;
+            if (valor is System.Drawing.Image) return vConvertir.aByte((System.Drawing.Image)valor);
+            return (byte[])valor;
+        }
+
+        /// <summary>
+        /// The image's bytes; with liberar the image is disposed afterwards, which frees the file
+        /// an Image.FromFile holds.
+        /// </summary>
+        public static byte[] ImageToByte(System.Drawing.Image imagen, bool liberar = true)
+        {
+            byte[] bytes = vConvertir.aByte(imagen);
+            if (liberar && imagen != null) imagen.Dispose();
+            return bytes;
+        }
+
+        /// <summary>
+        /// Loads an image file without keeping the file open.
+        /// </summary>
+        public static System.Drawing.Image ImagendeArchivo(string archivo)
+        {
+            return ConvirteByteaImagen(File.ReadAllBytes(archivo));
+        }
+
+        // Tablas y listas
+        public static DataTable ListToDataTable<T>(IList<T> lista)
+        {
+            return vConvertir.aDataTableDesdeLista(lista);
+        }
+
+        public static DataTable BindingListToDataTable<T>(this IList<T> lista)
+        {
+            return vConvertir.aDataTableDesdeLista(lista);
+        }
+
+        public static bool EofTable(DataTable tabla)
+        {
+            return tabla == null || tabla.Rows.Count == 0;
+        }
+
+        public static bool u_ExisteNombreCampo(DataTable tabla, string campo)
+        {
+            return tabla.Columns.Contains(campo);
+        }
+
+        /// <summary>
+        /// A new row of the table with zero in its number columns and empty text in its text
+        /// columns, to be added as the seed of running totals.
+        /// </summary>
+        public static DataRow Insertintotable(DataTable tabla)
+        {
+            DataRow fila = tabla.NewRow();
+            foreach (DataColumn columna in tabla.Columns)
+            {
+                if (columna.DataType == typeof(string)) fila[columna] = string.Empty;
+                else if (columna.DataType.IsPrimitive || columna.DataType == typeof(decimal)) fila[columna] = Convert.ChangeType(0, columna.DataType);
+            }
+            return fila;
+        }
+
+        /// <summary>
+        /// The next number of a numbered column (its highest value plus one), zero-filled to
+        /// largo.
+        /// </summary>
+        public static string u_CalcMaxField(DataTable tabla, string campo, int largo)
+        {
+            int maximo = 0;
+            foreach (DataRow fila in tabla.Rows)
+                if (fila.RowState != DataRowState.Deleted) maximo = Math.Max(maximo, aEntero(fila[campo]));
+            return Padl((maximo + 1).ToString(), largo, "0");
+        }
+
+        public static string CalcMaxField(DataTable tabla, string campo, int largo)
+        {
+            return u_CalcMaxField(tabla, campo, largo);
+        }
+
+        /// <summary>
+        /// A table from a text file whose first line holds the column names and whose lines hold
+        /// the fields split by separador.
+        /// </summary>
+        public static DataTable ConstruirDataTableFromTxt(string archivo, char separador)
+        {
+            string[] lineas = File.ReadAllLines(archivo, Encoding.Default);
+            DataTable tabla = new DataTable();
+            if (lineas.Length == 0) return tabla;
+            foreach (string nombre in lineas[0].Split(separador))
+                tabla.Columns.Add(nombre.Trim());
+            u_AgregaFilasTxt(tabla, lineas.Skip(1), separador);
+            return tabla;
+        }
+
+        /// <summary>
+        /// A table from a text file without a line of names; the columns are CAMPO_01, CAMPO_02 ...
+        /// </summary>
+        public static DataTable ConstruirDataTableFromTxtSinNombreColumnas(string archivo, char separador)
+        {
+            return u_TablaCamposNumerados(File.ReadAllLines(archivo, Encoding.Default), separador);
+        }
+
+        /// <summary>
+        /// The no-habidos register: its first line holds titles, and its fields go into the
+        /// columns CAMPO_01, CAMPO_02 ...
+        /// </summary>
+        public static DataTable ConstruirDataTableFromTxtPadronNoHabidos(string archivo, char separador)
+        {
+            return u_TablaCamposNumerados(File.ReadAllLines(archivo, Encoding.Default).Skip(1).ToArray(), separador);
+        }
+
+        private static DataTable u_TablaCamposNumerados(string[] lineas, char separador)
+        {
+            DataTable tabla = new DataTable();
+            int campos = lineas.Where(l => l.Trim().Length > 0).Select(l => l.TrimEnd(separador).Split(separador).Length).DefaultIfEmpty(0).Max();
+            for (int i = 1; i <= campos; i++)
+                tabla.Columns.Add("CAMPO_" + i.ToString("00"));
+            u_AgregaFilasTxt(tabla, lineas, separador);
+            return tabla;
+        }
+
+        private static void u_AgregaFilasTxt(DataTable tabla, IEnumerable<string> lineas, char separador)
+        {
+            foreach (string linea in lineas)
+            {
+                if (linea.Trim().Length == 0) continue;
+                string[] campos = linea.Split(separador);
+                DataRow fila = tabla.NewRow();
+                for (int i = 0; i < tabla.Columns.Count && i < campos.Length; i++)
+                    fila[i] = campos[i].Trim();
+                tabla.Rows.Add(fila);
+            }
+        }
+
+        // Registros relacionados
+        private static string u_TextoRelaciones(DataTable relaciones)
+        {
+            StringBuilder texto = new StringBuilder();
+            int columna = relaciones.Columns.Contains("relacion") ? relaciones.Columns["relacion"].Ordinal : 0;
+            for (int i = 0; i < relaciones.Rows.Count && i <= 10; i++)
+                texto.Append(aString(relaciones.Rows[i][columna]) + GlobalesVariables._saltolinea);
+            return texto.ToString();
+        }
+
+        /// <summary>
+        /// With no related records it returns true. Otherwise it lists them with the message:
+        /// asking whether to go on (true on Yes), or, with pPregunta false, only telling and
+        /// returning false.
+        /// </summary>
+        public static bool u_RegistrosRelacionados(DataTable relaciones, string mensaje, string clave, bool pPregunta = true)
+        {
+            if (EofTable(relaciones)) return true;
+            string texto = "Existen Registros Relacionados " + GlobalesVariables._saltolinea + clave + GlobalesVariables._saltolinea
+                         + u_TextoRelaciones(relaciones) + GlobalesVariables._saltolinea + mensaje;
+            if (!pPregunta)
+            {
+                TalriMex.UT_Alertas.Show(texto, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            return TalriMex.UT_Alertas.Show(texto + GlobalesVariables._saltolinea + "¿ Desea continuar ?", GlobalesVariables._nombreaplicacion,
+                                            MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+        }
+
+        public static void MuestraRegistrosRelacionados(DataTable relaciones)
+        {
+            TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + u_TextoRelaciones(relaciones),
+                                     GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        // Formularios y grillas
+        /// <summary>
+        /// Opens hijo from padre, or brings forward the one of the same kind already open there.
+        /// With pBolMdi the form opens as a child of an MDI padre.
+        /// </summary>
+        public static void ExisteForm(Form padre, Form hijo, bool pBolMdi = true)
+        {
+            if (hijo == null) return;
+            IEnumerable<Form> abiertos = pBolMdi && padre != null && padre.IsMdiContainer ? padre.MdiChildren : Application.OpenForms.Cast<Form>().ToArray();
+            Form abierto = abiertos.FirstOrDefault(f => f != hijo && f.GetType() == hijo.GetType() && !f.IsDisposed);
+            if (abierto != null)
+            {
+                hijo.Dispose();
+                if (abierto.WindowState == FormWindowState.Minimized) abierto.WindowState = FormWindowState.Normal;
+                abierto.Activate();
+                return;
+            }
+            if (pBolMdi && padre != null && padre.IsMdiContainer) hijo.MdiParent = padre;
+            hijo.Show();
+        }
+
+        /// <summary>
+        /// Moves the grid's current row to the first, previous, next or last row
+        /// (GlobalesVariables._toprecord ... _bottrecord), focusing the cell of columna.
+        /// </summary>
+        public static void U_RoleoGrid(DataGridView grilla, int tipo, string columna)
+        {
+            if (grilla.Rows.Count == 0) return;
+            int fila = grilla.CurrentRow == null ? 0 : grilla.CurrentRow.Index;
+            if (tipo == GlobalesVariables._toprecord) fila = 0;
+            else if (tipo == GlobalesVariables._previewtrecord) fila = Math.Max(fila - 1, 0);
+            else if (tipo == GlobalesVariables._nextrecord) fila = Math.Min(fila + 1, grilla.Rows.Count - 1);
+            else if (tipo == GlobalesVariables._bottrecord) fila = grilla.Rows.Count - 1;
+            grilla.CurrentCell = grilla.Rows[fila].Cells[columna];
+        }
+
+        /// <summary>
+        /// U_RoleoGrid for a grid whose key column is hidden: the focus goes to the visible
+        /// column.
+        /// </summary>
+        public static void U_RoleoGridCampoInvisible(DataGridView grilla, int tipo, string columnaClave, string columnaVisible)
+        {
+            U_RoleoGrid(grilla, tipo, columnaVisible);
+        }
+
+        /// <summary>
+        /// Shows the sort arrow on the sorted column's header and clears it on the others.
+        /// </summary>
+        public static void U_PintaIconoSorteoGrid(DataGridView grilla, string columnaOrden, int modoSorteo)
+        {
+            foreach (DataGridViewColumn columna in grilla.Columns)
+            {
+                if (columna.Name != columnaOrden && columna.DataPropertyName != columnaOrden)
+                    columna.HeaderCell.SortGlyphDirection = SortOrder.None;
+                else
+                    columna.HeaderCell.SortGlyphDirection = modoSorteo == GlobalesVariables._SorteoAscendente ? SortOrder.Ascending
+                                                          : modoSorteo == GlobalesVariables._SorteoDescendente ? SortOrder.Descending : SortOrder.None;
+            }
+        }
+
+        /// <summary>
+        /// Paints the grid's column headers in the program's header colour.
+        /// </summary>
+        public static void u_PintaEncabezados(DataGridView grilla)
+        {
+            grilla.EnableHeadersVisualStyles = false;
+            grilla.ColumnHeadersDefaultCellStyle.BackColor = Color.FromArgb(u_ValorGrbColor(GlobalesVariables._rgbBackColorHeaderGrid, 1),
+                                                                            u_ValorGrbColor(GlobalesVariables._rgbBackColorHeaderGrid, 2),
+                                                                            u_ValorGrbColor(GlobalesVariables._rgbBackColorHeaderGrid, 3));
+        }
+
+        public static void PintaEncabezados(DataGridView grilla)
+        {
+            u_PintaEncabezados(grilla);
+        }
+
+        /// <summary>
+        /// Centres the control in its parent.
+        /// </summary>
+        public static void u_Centrar(Control control)
+        {
+            if (control.Parent == null) return;
+            control.Left = (control.Parent.ClientSize.Width - control.Width) / 2;
+            control.Top = (control.Parent.ClientSize.Height - control.Height) / 2;
+        }
+
+        // Equipo y servidor
+        /// <summary>
+        /// The name of this computer, as the log records it.
+        /// </summary>
+        public static string InformacionPC()
+        {
+            return new TelriRel.UT_Computador().getNombreComputador();
+        }
+
+        /// <summary>
+        /// True when the image folder of the FTP server answers; otherwise the reason is left in
+        /// GlobalesVariables._ftpMensaje.
+        /// </summary>
+        public static bool StatusFtp()
+        {
+            GlobalesVariables._ftpMensaje = string.Empty;
+            claseFtp oFtp = new claseFtp(GlobalesVariables._ftpHost, GlobalesVariables._ftpUser, GlobalesVariables._ftpPassword, GlobalesVariables._ftpCarpetaImagenes);
+            return oFtp.DoesFtpDirectoryExist(GlobalesVariables._ftpCarpetaImagenes);
         }
 
     }

@@ -1,5 +1,4 @@
 using System;
-using CapaTransversal;
 
 namespace Entidades
 {

@@ -1,4 +1,3 @@
-using CapaTransversal;
 using System;
 
 namespace Entidades

@@ -1,4 +1,3 @@
-using LibreriaGeneral;
 using System;
 using System.Collections.Generic;
 using System.Linq;

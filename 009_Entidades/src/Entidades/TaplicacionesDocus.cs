@@ -1,4 +1,3 @@
-using Entidades.MaestroProveedor;
 
 namespace Entidades
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using CapaTransversal;
-using CapaTransversal.Contrato;
 
 namespace Entidades
 {

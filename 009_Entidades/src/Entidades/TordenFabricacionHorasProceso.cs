@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using CapaTransversal;
-using CapaTransversal.Contrato;
 
 namespace Entidades
 {
@@ -27,9 +25,9 @@ namespace Entidades
         /// </summary>
         public void BlanquearCampo()
         {
-            ofab_id_registro = CapaTransversal.GlobalesVariables._numerocero;
+            ofab_id_registro = GlobalesVariables._numerocero;
             ofabhp_nro_item = string.Empty;
-            pproc_id_registro = CapaTransversal.GlobalesVariables._numerocero;
+            pproc_id_registro = GlobalesVariables._numerocero;
             ofabhp_horh = string.Empty;
             ofabhp_horm = string.Empty;
             pproc_c_proceso = string.Empty;

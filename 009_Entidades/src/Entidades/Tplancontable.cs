@@ -1,4 +1,3 @@
-using CapaTransversal;
 
 namespace Entidades
 {

@@ -1,4 +1,3 @@
-using GlobalesEnumeradores;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

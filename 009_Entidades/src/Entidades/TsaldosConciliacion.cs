@@ -69,11 +69,11 @@ namespace Entidades
             this.mes = string.Empty;
             // Reset fills the balances with GlobalesVariables._numerouno, not zero. Any check that
             // treats a reset balance as empty has to compare against that constant.
-            this.saldo_inicial_mn = (decimal)GlobalesEnumeradores.GlobalesVariables._numerouno;
-            this.saldo_inicial = (decimal)GlobalesEnumeradores.GlobalesVariables._numerouno;
-            this.saldo_inicial_me = (decimal)GlobalesEnumeradores.GlobalesVariables._numerouno;
-            this.saldo_final_mn = (decimal)GlobalesEnumeradores.GlobalesVariables._numerouno;
-            this.saldo_final_me = (decimal)GlobalesEnumeradores.GlobalesVariables._numerouno;
+            this.saldo_inicial_mn = (decimal)GlobalesVariables._numerouno;
+            this.saldo_inicial = (decimal)GlobalesVariables._numerouno;
+            this.saldo_inicial_me = (decimal)GlobalesVariables._numerouno;
+            this.saldo_final_mn = (decimal)GlobalesVariables._numerouno;
+            this.saldo_final_me = (decimal)GlobalesVariables._numerouno;
             this.t_cuenta = string.Empty;
             this.t_usuario = string.Empty;
         }

@@ -1,5 +1,4 @@
 using System;
-using GlobalesEnumeradores;
 
 namespace Entidades
 {

@@ -1,4 +1,3 @@
-using GlobalesEnumeradores;
 
 namespace Entidades
 {

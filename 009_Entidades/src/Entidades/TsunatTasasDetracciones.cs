@@ -102,7 +102,7 @@ namespace Entidades
             this.tstd_vigencia = false;
             // This is an int-based constant assigned to a decimal property, so it widens
             // implicitly.
-            this.tstd_porcentaje = GlobalesEnumeradores.GlobalesVariables._numerocero;
+            this.tstd_porcentaje = GlobalesVariables._numerocero;
         }
         #endregion
     }

@@ -1,4 +1,3 @@
-using GlobalesEnumeradores;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -66,9 +66,9 @@ namespace Entidades
             // The reset date is parsed from text using the current culture. "01/01/2000" reads as
             // 1 January 2000 whether the culture orders day or month first.
             this.tcam_fecha = Convert.ToDateTime("01/01/2000");
-            this.tcam_compra = GlobalesEnumeradores.GlobalesVariables._numerocero;
-            this.tcam_venta = GlobalesEnumeradores.GlobalesVariables._numerocero;
-            this.tcam_promedio = GlobalesEnumeradores.GlobalesVariables._numerocero;
+            this.tcam_compra = GlobalesVariables._numerocero;
+            this.tcam_venta = GlobalesVariables._numerocero;
+            this.tcam_promedio = GlobalesVariables._numerocero;
             this.tcam_dfecha = string.Empty;
         }
         #endregion

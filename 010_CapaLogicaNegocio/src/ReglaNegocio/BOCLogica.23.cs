@@ -6,7 +6,6 @@ using System.Data;
 using Entidades;
 
 
-using CapaTransversal;
 using CapaAccesoDatos.Logistica;
 using CapaAccesoDatos.Compra;
 using CapaAccesoDatos.Venta;

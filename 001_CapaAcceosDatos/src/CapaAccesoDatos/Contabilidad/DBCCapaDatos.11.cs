@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CapaTransversal;
 using Entidades;
 using Microsoft.Data.SqlClient;
 using System.Data;

@@ -7,7 +7,7 @@ using System.Data;
 using System.Net.Http;
 using System.Net.Http.Json;
 using System.Text.Json;
-using static GlobalesVariables;
+using static Clases.GlobalesVariables;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace CapaAccesoDatos.Contabilidad

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using Entidades;
 using System.ComponentModel;
-using CapaTransversal;
 using System.Data.SqlTypes;
 using System.Security.Cryptography;
 

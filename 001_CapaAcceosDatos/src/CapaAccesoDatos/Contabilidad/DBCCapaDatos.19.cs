@@ -12,7 +12,6 @@ using System.Net.Http;
 using System.Text.Json.Serialization;
 using System.Net.Http.Headers;
 using Entidades;
-using CapaTransversal;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -3,7 +3,6 @@ using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using CapaTransversal.Globales;
 using Entidades;
 using CapaEntidadNegocio.Selenium;
 using OpenQA.Selenium;

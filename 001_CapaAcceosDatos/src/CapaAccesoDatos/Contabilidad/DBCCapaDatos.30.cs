@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using CapaTransversal;
 using System.Data.Common;
 using Entidades;
 using Microsoft.Data.SqlClient;

@@ -8,7 +8,6 @@ using Microsoft.VisualBasic;
 using System.Security.Cryptography;
 using System.Data.Common;
 using System.Formats.Tar;
-using Transversal;
 using System.Data;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Microsoft.Data.SqlClient;
 using Entidades;
-using Transversal;
 using System.ComponentModel;
 using System.Runtime.Intrinsics.X86;
 using System.Windows.Forms;

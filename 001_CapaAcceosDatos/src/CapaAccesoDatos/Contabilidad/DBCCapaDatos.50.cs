@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel;
 using System;
-using CapaTransversal;
 using System.Transactions;
 using System.Windows.Forms;
 using Entidades;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Data;
-using CapaTransversal;
 using Entidades;
 using Microsoft.Data.SqlClient;
 

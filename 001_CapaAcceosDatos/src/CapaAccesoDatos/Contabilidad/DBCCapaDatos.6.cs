@@ -9,7 +9,6 @@ namespace CapaAccesoDatos.Contabilidad
     using CapaEntidadNegocio.Contabilidad;
     using Entidades;
     using CapaAccesoDatos;
-    using CapaTransversal;
     #endregion
 
     /// <summary>

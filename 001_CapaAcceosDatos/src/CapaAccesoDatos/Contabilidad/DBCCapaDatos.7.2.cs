@@ -1,4 +1,3 @@
-using CapaTransversal;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;

@@ -14,7 +14,6 @@ using System.Threading.Tasks.Sources;
 using System.Runtime.CompilerServices;
 using System.Threading.Channels;
 
-using CapaTransversal;
 
 using System.Data.OleDb;
 

@@ -1,4 +1,3 @@
-using ENT_SEGURIDAD;
 using System;
 
 namespace Entidades.EEFF

@@ -1,4 +1,3 @@
-using Entidades.BASE;
 using System.ComponentModel;
 using System.Linq;
 

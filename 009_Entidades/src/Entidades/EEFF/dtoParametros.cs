@@ -1,4 +1,3 @@
-using ENT_SEGURIDAD;
 
 namespace Entidades.EEFF
 {

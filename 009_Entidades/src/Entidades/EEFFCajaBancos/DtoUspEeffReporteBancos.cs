@@ -1,4 +1,3 @@
-using Entidades.BASE;
 using System;
 using System.Data;
 

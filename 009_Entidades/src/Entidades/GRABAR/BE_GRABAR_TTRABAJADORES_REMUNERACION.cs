@@ -1,5 +1,3 @@
-using CapaEntidadNegocio.Entidades;
-using ENT_SEGURIDAD;
 
 namespace Entidades.GRABAR
 {

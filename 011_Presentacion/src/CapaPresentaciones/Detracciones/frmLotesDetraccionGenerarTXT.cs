@@ -9,7 +9,6 @@ namespace CapaPresentaciones.Detracciones
     using Clases;
     using SystemPad;
     using DorteDex.Converciones;
-    using CapaPresentaciones.Clases.FormulariosPadres;
 
     public partial class frmLotesDetraccionGenerarTXT : Clases.FormulariosPadres.frmPadreRadForm
     {

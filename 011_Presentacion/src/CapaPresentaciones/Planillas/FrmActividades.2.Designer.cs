@@ -1,6 +1,6 @@
 namespace CapaPresentaciones.Planillas
 {
-    public partial class FrmActividades : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmActividades : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponent()
         {

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.DataProcessing;
 using ZXing;
 using DevExpress.XtraPrinting.Native;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using CapaPresentaciones.AyudasGlobales;
 
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using System.Runtime.Intrinsics.X86;
-using CapaTransversal.TransData;
 using CapaPresentaciones.Reportes.ListarVentas;
 using System.Diagnostics.Metrics;
 using System.Security.Policy;

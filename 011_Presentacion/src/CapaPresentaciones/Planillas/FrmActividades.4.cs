@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using CapaEntidades;
-using CapaTransversal;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres; 
 

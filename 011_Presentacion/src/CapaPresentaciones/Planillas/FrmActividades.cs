@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 
 namespace CapaPresentaciones.Planillas
 {
-    public partial class FrmActividades : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmActividades : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
-using CapaPresentaciones.Clases;
 
 using Presentacion.Clases;
 using Presentacion.Ayudas;
@@ -13,7 +12,6 @@ using ReglaNegocio;
 
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using CapaEntidades;
 using DorteDex;
 using DorteDex.Converciones;
@@ -22,13 +20,12 @@ using TelriRel;
 
 using TalriMex;
 
-using CapaPresentaciones.Clases.FormulariosPadres;
 
 
 
 namespace CapaPresentaciones.Planillas
 {
-    public class FrmAreaEstablecimientos : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmAreaEstablecimientos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private int Col_tar_idarea;
 		private int Col_tar_codigo;

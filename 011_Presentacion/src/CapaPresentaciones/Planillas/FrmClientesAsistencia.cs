@@ -21,7 +21,7 @@ using CapaLogicaNegocio.TIPO_PLANILLA;
 using System.Data;
 namespace CapaPresentaciones.Planillas
 {
-    public partial class FrmClientesAsistencia : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmClientesAsistencia : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Columnas de la Grilla"
         int Col_id_ctacte;

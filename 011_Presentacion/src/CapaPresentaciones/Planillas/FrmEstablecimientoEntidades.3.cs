@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DorteDex;
 using DorteDex.Converciones;
 using CapaLogicaNegocio;

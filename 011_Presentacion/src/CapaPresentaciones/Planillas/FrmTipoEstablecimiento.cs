@@ -1,8 +1,7 @@
 using System;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using CapaPresentaciones.Clases;
 using TalriMex;
 using CapaLogicaNegocio;
 using System.Drawing;

@@ -5,7 +5,7 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using Presentacion;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.XtraEditors;
 using TelriRel;
 using DevExpress.XtraEditors.Controls;

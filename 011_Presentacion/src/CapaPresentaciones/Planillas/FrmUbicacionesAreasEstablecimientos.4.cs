@@ -1,8 +1,6 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaTransversal;
+using Clases.FormulariosPadres;
 using TelriRel;
 using DevExpress.Data.Linq;
 using DevExpress.XtraEditors;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EntidadNegocio = CapaEntidades;
 using EntidadNegocioNuevo = CapaEntidadesGalmezo;
 using TalriMex;
-using UtilitariosGalmezo;
 using DevExpress.Utils.MVVM;
 
 namespace CapaPresentaciones.Planillas

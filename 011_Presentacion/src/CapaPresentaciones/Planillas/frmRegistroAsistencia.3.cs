@@ -4,7 +4,6 @@
 
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases;
 using TelriRel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -1,6 +1,6 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +13,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
-using Presentacion.Clases.LogicaNegocios;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -6,9 +6,7 @@ using Transversales;
 using CapaLogicaNegocio;
 using DorteDex;
 using CapaEntidades;
-using CapaPresentaciones.Clases;
 using Funciones_Telerik;
-using CapaTransversal;
 
 
 namespace CapaPresentaciones.Planillas

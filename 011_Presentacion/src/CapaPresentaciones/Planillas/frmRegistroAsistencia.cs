@@ -4,13 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CapaEntidadNegocio;
-using CapaTransversal;
 
 using CapaEntidades;
 using CapaLogicaNegocio;
 
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using CapaPresentaciones.DialogosMsg;
 using Presentacion.Clases;
 

@@ -1,9 +1,7 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
 using CapaPresentaciones.DevReporting;
-using CapaTransversal;
 using DorteDex.Converciones;
-using DorteDex.Validaciones.Json;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
 using Presentacion;

@@ -1,6 +1,5 @@
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.Expressions;
 using DevExpress.XtraReports.UI;

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Linq;
 
-using CapaTransversal;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 

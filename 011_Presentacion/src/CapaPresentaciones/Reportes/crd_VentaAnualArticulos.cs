@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using CapaEntidadNegocio;
 using DevExpress.XtraReports.Parameters;
 using CapaLogicaNegocio;
-using CapaTransversal.Funciones;
 using DevExpress.DataAccess.ConnectionParameters;
 using DorteDex;
 

@@ -13,7 +13,7 @@ namespace CapaPresentaciones.Taller {
     /// <summary>
     /// FrmAgandarServicioTaller
     /// </summary>
-    public partial class FrmAgandarServicioTaller : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm {
+    public partial class FrmAgandarServicioTaller : global::Clases.FormulariosPadres.frmPadreRadForm {
         
         /// <summary>
         /// Ayuda Generica

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq; 
 using CapaEntidades;  
-using DorteDex.Msj;
 using DorteDex.Converciones; 
 using TalriMex;
 using DevExpress.XtraEditors;

@@ -31,7 +31,7 @@ using DevExpress.XtraCharts;
 
 namespace CapaPresentaciones.Taller
 {
-    public partial class FrmAgandarServicioTaller : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmAgandarServicioTaller : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using DorteDex.Validaciones;
-using DorteDex.Validaciones.Reglas.Funciones;
 using Entidades;
 using ReglaNegocio;
 using Presentacion.Clases;

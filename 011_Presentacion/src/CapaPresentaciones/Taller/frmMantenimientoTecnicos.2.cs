@@ -1,7 +1,7 @@
 using System;
 using System.IO.Compression;
 using System.Windows.Forms;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases.Limitaciones;
-using CapaPresentaciones.Clases.Ayudas;
 using CapaLogicaNegocio.CuentasPorCobrar.Varios;
 
 namespace CapaPresentaciones.Taller
@@ -95,36 +93,36 @@ namespace CapaPresentaciones.Taller
         {
             // The help key set in GlobalesVariables opens the lookup for the edit field; the
             // _Filtro handlers below open the matching filter lookups.
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTTIPO_SEXO_ttc_sexo();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTTIPO_SEXO_ttc_sexo();
         }
         private void Txtttc_idtipotrabajador_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTCARGOS_ttc_idtipotrabajador();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTCARGOS_ttc_idtipotrabajador();
         }
         private void Txtttc_idocupacion_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) Ayudatocupacion_ttc_idocupacion();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) Ayudatocupacion_ttc_idocupacion();
         }
         private void Txtttc_idnacionalidad_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTNACIONALIDADES_ttc_idnacionalidad();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTNACIONALIDADES_ttc_idnacionalidad();
         }
 
         private void Txtttc_sexo_Filtro_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTTIPO_SEXO_ttc_sexo_Filtro();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTTIPO_SEXO_ttc_sexo_Filtro();
         }
         private void Txtttc_idtipotrabajador_Filtro_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTCARGOS_ttc_idtipotrabajador_Filtro();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTCARGOS_ttc_idtipotrabajador_Filtro();
         }
         private void Txtttc_idocupacion_Filtro_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) Ayudatocupacion_ttc_idocupacion_Filtro();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) Ayudatocupacion_ttc_idocupacion_Filtro();
         }
         private void Txtttc_idnacionalidad_Filtro_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == CapaPresentaciones.Clases.GlobalesVariables._teclaayuda) AyudaTNACIONALIDADES_ttc_idnacionalidad_Filtro();
+            if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTNACIONALIDADES_ttc_idnacionalidad_Filtro();
         }
 
         /// <summary>

@@ -8,11 +8,9 @@ using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 
 using CapaPresentaciones.Ayudas;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using CapaPresentaciones.SeguridadColumnas;
 
-using CapaTransversal;
 
 using TelriRel;
 

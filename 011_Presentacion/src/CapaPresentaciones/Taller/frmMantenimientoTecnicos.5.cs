@@ -1,4 +1,3 @@
-using Clases.General;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
@@ -11,8 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
-using Clases.NegocioGeneral;
-using Clases.UtilitariosGeneral;
 
 namespace CapaPresentaciones.Taller
 {

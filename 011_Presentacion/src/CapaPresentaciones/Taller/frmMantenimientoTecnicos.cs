@@ -12,10 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using static CapaTransversal.GlobalesVariables;
+using static Clases.GlobalesVariables;
 using DorteDex.Converciones;
 using TalriMex;
 

@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using TelriRel;
 using DorteDex;
 using DevExpress.LookAndFeel;

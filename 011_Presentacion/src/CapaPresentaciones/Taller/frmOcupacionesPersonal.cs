@@ -1,7 +1,6 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaTransversal;
+using Clases.FormulariosPadres;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
 using DevExpress.XtraBars;

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Entidades;
-using Presentacion.Clases.FormulariosPadres;
 using DevExpress.Printing.Core;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;

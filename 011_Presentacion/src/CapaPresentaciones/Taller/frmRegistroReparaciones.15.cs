@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases;
 using CapaPresentaciones.Sistemas;
 using CapaPresentaciones.Sistemas.Busquedas;
 using CapaPresentaciones.Taller.Reportes;
@@ -13,7 +12,6 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraReports.UI;
 using TalriMex;
-using TalriMex.FiltrosBusquedas.Estandar;
 using Entidades;
 using Presentacion;
 using Presentacion.Ayudas;

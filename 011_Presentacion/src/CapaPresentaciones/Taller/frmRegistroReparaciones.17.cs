@@ -1,5 +1,4 @@
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaTransversal;
+using Clases.FormulariosPadres;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,15 +1,10 @@
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.Controles;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using CapaPresentaciones.Clases.Controles.Teclados;
 using CapaLogicaNegocio;
 using CapaEntidadNegocio;
-using CapaTransversal.DB;
 
 using DevExpress.XtraEditors;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using TalriMex;
 using CapaEntidades;
 using ReglaNegocio;
-using CapaPresentaciones.Clases.Columnas;
 using CapaPresentaciones.Reportes;
 using ReporteGalmezo;
 using System.Xml.Serialization;
@@ -32,7 +31,7 @@ using TelerikGalmezo;
 
 namespace CapaPresentaciones.Taller
 {
-    public partial class frmRegistroReparaciones : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroReparaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         decimal iIntFlgOcultar = 0;

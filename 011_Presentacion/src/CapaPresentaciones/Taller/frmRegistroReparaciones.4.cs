@@ -14,7 +14,6 @@ using CapaEntidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DorteDex.Converciones;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,6 @@ using ZXing;
 using ZXing.Common;
 using System.Data.SqlTypes;
 using DevExpress.LookAndFeel;
-using CapaTransversal;
 using TelriRel;
 using DxUtils;
 using Presentacion.Clases;

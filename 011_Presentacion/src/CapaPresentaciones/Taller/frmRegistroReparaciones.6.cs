@@ -1,10 +1,5 @@
 using CapaEntidadNegocio.util;
 using CapaEntidades;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaPresentaciones.Clases.Gridview;
-using CapaTransversal.excepciones;
-using TelriRel.Imprime;
 using DorteDex;
 using DevExpress.Charts.Native;
 using DevExpress.DocumentView.Drawing;
@@ -42,7 +37,6 @@ using DevExpress.XtraGrid.Views.Tile;
 using static CapaPresentaciones.seguridad.frmBuscarVendedor;
 using static CapaPresentaciones.seguridad.frmPersonal_Requisitos;
 using DevExpress.XtraReports.UI;
-using CapaTransversal.Files;
 using Microsoft.Web.WebView2.WinForms;
 using static CapaPresentaciones.seguridad.frmConfigurar_Email;
 

@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using CapaPresentaciones.Clases;
 using CapaPresentaciones.Sistema;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
@@ -23,7 +22,7 @@ using Microsoft.Web.WebView2.Core;
 
 namespace CapaPresentaciones.Taller
 {
-    public partial class frmRegistroReparaciones : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroReparaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Metodos"
         /// <summary>

@@ -1,8 +1,7 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using CapaPresentaciones.DevReporting;
-using CapaTransversal;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
 using Entidades;
@@ -12,7 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static CapaPresentaciones.Clases.Rutinas;
+using static Clases.Rutinas;
 using static CapaPresentaciones.LoadForm;
 
 namespace CapaPresentaciones.Taller

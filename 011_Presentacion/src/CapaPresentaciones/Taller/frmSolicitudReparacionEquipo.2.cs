@@ -7,9 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.FormulariosPadres;
-using CapaTransversal;
+using Clases.FormulariosPadres;
 using DevExpress.XtraBars;
 
 

@@ -20,20 +20,16 @@ using CapaLogicaNegocio;
 using CapaPresentaciones;
 using System.Windows;
 using CapaPresentaciones.Ayudas;
-using CapaPresentaciones.Clases;
-using CapaPresentaciones.Clases.ControlaGridEx;
+using Presentacion.Clases;
 using static System.Collections.Specialized.BitVector32;
 using static CapaPresentaciones.Ayudas.AyudaPregunta;
 using static CapaPresentaciones.Ayudas.AyudaPreguntaDatos;
 using static CapaPresentaciones.Ayudas.Hlp_Consultas;
 using static CapaPresentaciones.clsColores;
-using static CapaPresentaciones.Clases.Metodos.MetUsuarios;
 using static CapaPresentaciones.Ayudas.Hlp_Consultas_Excel;
-using static CapaPresentaciones.Clases.AccionesBotones;
 using static CapaPresentaciones.Ayudas.AyudaAlertaConfirmar;
 using DevExpress.LookAndFeel;
 using static CapaPresentaciones.Ayudas.AyudaVerArchivo_Imagen;
-using CapaPresentaciones.Clases.Grillas;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 using DevExpress.XtraCharts;
@@ -105,11 +101,11 @@ namespace CapaPresentaciones.Taller
         {
             // Both bounds of the month and period filters start at the current working month and
             // period.
-            Txtsre_mes_Filtro.EditValue = Convert.ToInt32(CapaPresentaciones.GlobalesVariables._MesTrabajo);
-            Txtsre_mes2_Filtro.EditValue = Convert.ToInt32(CapaPresentaciones.GlobalesVariables._MesTrabajo);
+            Txtsre_mes_Filtro.EditValue = Convert.ToInt32(GlobalesVariables._MesTrabajo);
+            Txtsre_mes2_Filtro.EditValue = Convert.ToInt32(GlobalesVariables._MesTrabajo);
 
-            Txtsre_periodo_Filtro.EditValue = Convert.ToInt32(CapaPresentaciones.GlobalesVariables.Periodo);
-            Txtsre_periodo2_Filtro.EditValue = Convert.ToInt32(CapaPresentaciones.GlobalesVariables.Periodo);
+            Txtsre_periodo_Filtro.EditValue = Convert.ToInt32(GlobalesVariables.Periodo);
+            Txtsre_periodo2_Filtro.EditValue = Convert.ToInt32(GlobalesVariables.Periodo);
 
             // The type filter starts at this form's movement type, with the code also kept in the
             // button Tag.
@@ -201,7 +197,7 @@ namespace CapaPresentaciones.Taller
             // Unchecked text filters stay null. Unchecked date filters reach the call as
             // DateTime.MinValue, because Convert.ToDateTime returns that for a null object.
             LisEnt = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
-                                                                CapaPresentaciones.GlobalesVariables.company
+                                                                GlobalesVariables.company
                                                             , Convert.ToString(sre_periodo_desde)
                                                             , Convert.ToString(sre_periodo_hasta)
                                                             , sre_mes_desde
@@ -294,7 +290,7 @@ namespace CapaPresentaciones.Taller
                     // The duplicate lookup passes period, month, type and register as both bounds
                     // of each range, with no date or point-of-sale filters. Any returned row makes
                     // the key count as already taken.
-                    LisEnt = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(CapaPresentaciones.GlobalesVariables.company, Convert.ToString(Txtsre_periodo.EditValue), Convert.ToString(Txtsre_periodo.EditValue), Convert.ToString(Txtsre_mes.Value.ToString("#0")), Convert.ToString(Txtsre_mes.Value.ToString("#0")), Convert.ToString(Txtsre_tipo.EditValue), Convert.ToString(Txtsre_registro.EditValue), Convert.ToString(Txtsre_registro.EditValue), null, null, null, null, null, null, null);
+                    LisEnt = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, Convert.ToString(Txtsre_periodo.EditValue), Convert.ToString(Txtsre_periodo.EditValue), Convert.ToString(Txtsre_mes.Value.ToString("#0")), Convert.ToString(Txtsre_mes.Value.ToString("#0")), Convert.ToString(Txtsre_tipo.EditValue), Convert.ToString(Txtsre_registro.EditValue), Convert.ToString(Txtsre_registro.EditValue), null, null, null, null, null, null, null);
 
                     if (LisEnt.ToList().Count() > 0)
                     {
@@ -627,7 +623,7 @@ namespace CapaPresentaciones.Taller
             HLP_GENERALI.pChTitulo = "Ayuda de Tipo de Registro de Movimiento de Taller";
             HLP_GENERALI.vClsColumnsGrilla = LiClsColumnsGrilla;
             // The help list is limited to this form's movement type.
-            HLP_GENERALI.vLisEntidades = LN_ttipo_rtaller.getListarttipo_rtaller(CapaPresentaciones.GlobalesVariables.company, null, iStrTipoMovimiento).Cast<object>().ToList();
+            HLP_GENERALI.vLisEntidades = LN_ttipo_rtaller.getListarttipo_rtaller(GlobalesVariables.company, null, iStrTipoMovimiento).Cast<object>().ToList();
             HLP_GENERALI.ShowDialog();
             // A blank return means the dialog gave no choice, and the filter is left unchanged.
             // Otherwise the first pipe-separated field is the type code.

@@ -22,8 +22,7 @@ using DevExpress.XtraPrinting;
 using CapaPresentaciones.ActivoFijo;
 using CapaPresentaciones.Control;
 
-using CapaTransversal;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 
 namespace CapaPresentaciones.Taller
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 using System.Runtime.CompilerServices;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;

@@ -11,7 +11,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DorteDex.Validaciones;
-using TelriRel.Formato;
 using TalriMex;
 using Clases.FormulariosPadres;
 using CapaPresentaciones.CapaUtilitaria.Utilitaria_Taller;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CapaEntidades;
 using ReglaNegocio;
 using DevExpress.XtraEditors;
-using CapaPresentaciones.Clases; // PARA USAR el Clase FormulariosPadre
 using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

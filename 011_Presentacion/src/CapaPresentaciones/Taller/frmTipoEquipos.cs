@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
 using DevExpress.DataProcessing;

@@ -1,7 +1,5 @@
 using Clases;
 using Clases.FormulariosPadres;
-using Clases.Motor;
-using Clases.VariablesGlobales;
 using Distribucion.ClasesPadres;
 using Distribucion.Clases.Collecion;
 using Distribucion.Clases.Informe;

@@ -6,7 +6,6 @@ namespace Presentacion.ActivoFijo
     using Presentacion.Ayudas;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Utilitario;
     using TalriMex;
     using DevExpress.XtraGrid.Views.Grid;
 

@@ -8,7 +8,6 @@ using Clases;
 using Presentacion.RevisionGalmezo;
 using Presentacion.Utilitarios.ExplorarArchivos;
 using Clases.FormulariosPadres;
-using Clases.AccionesForm;
 using TalriMex;
 using Presentacion.Clases;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraBars;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;
-using CapaTransversal;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres;

@@ -4,7 +4,6 @@ using CapaLogicaNegocio;
 using Entidades;
 using CapaEntidades;
 using Presentacion.Clases;
-using DorteDex.Math;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
@@ -16,8 +15,6 @@ using System.Windows.Forms;
 using DorteDex.Validaciones;
 using DorteDex.Converciones;
 using static TalriMex.UT_Alertas;
-using static DorteDex.Objetos.ToolBarForm;
-using static DorteDex.Objetos.MenuForm;
 using Presentacion.Ayudas;
 using Presentacion.Almacen.Transacciones;
 

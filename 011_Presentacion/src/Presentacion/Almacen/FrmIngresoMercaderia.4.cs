@@ -8,7 +8,6 @@ using CapaLogicaNegocio;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using Utilitarios;
 using Clases.FormulariosPadres;
 using Clases;
 using TalriMex;

@@ -23,7 +23,7 @@ namespace Presentacion.Almacen
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraGrid.Views.Base;
     using CapaEntidades.Ventas;
-    using Clases.FormulariosPadres;
+    using global::Clases.FormulariosPadres;
 
 
     public partial class FrmIngresoMercaderia : frmPadreRadForm

@@ -22,7 +22,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utilitarios;
 
 namespace Presentacion.Almacen
 {

@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;

@@ -1,6 +1,6 @@
 namespace Presentacion.Almacen
 {
-    using Clases.FormulariosPadres;
+    using global::Clases.FormulariosPadres;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;

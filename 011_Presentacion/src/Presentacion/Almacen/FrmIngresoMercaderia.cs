@@ -26,7 +26,6 @@ using System.Drawing;
 using DorteDex.Converciones;
 using TalriMex;
 using Clases.FormulariosPadres;
-using CapaTransversal;
 using DevExpress.LookAndFeel;
 
 namespace Presentacion.Almacen

@@ -16,7 +16,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using TalriMex;
-using CapaTransversal;
 using DevExpress.Utils;
 using DevExpress.XtraCharts.Native;
 

@@ -1,7 +1,6 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
 using TelriRel;
-using DorteDex.Datos;
 using DorteDex.Converciones;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,7 +16,6 @@ using Presentacion.Ayudas;
 using Clases.FormulariosPadres;
 using Presentacion.Clases;
 using DevExpress.XtraBars;
-using DorteDex.Formularios;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraEditors.Repository;
 using ZXing;

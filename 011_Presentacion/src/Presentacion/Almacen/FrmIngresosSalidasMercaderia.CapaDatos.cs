@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Clases.Funciones;
 using DevExpress.XtraGrid.Views.Grid;
 using Controles;
 using CapaPreTablasAuxiliares;
-using Utilitarios;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using System.Collections.Generic;

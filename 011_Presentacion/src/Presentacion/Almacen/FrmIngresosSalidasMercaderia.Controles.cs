@@ -10,8 +10,6 @@ using DorteDex;
 using CapaPresentaciones.Models;
 using iTelerikUtitlitarios;
 using Telerik.WinControls.UI;
-using CapaTransversal;
-using CapaTransversal.Helpers;
 
 namespace Presentacion.Almacen
 {

@@ -1,7 +1,6 @@
 using CapaEntidades;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using TelriRel;
 using DorteDex;
 using DorteDex.Converciones;

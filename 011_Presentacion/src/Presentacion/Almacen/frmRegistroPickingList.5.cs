@@ -1,6 +1,5 @@
 #region NameSpaces
 
-using Clases.ConsoleApp1.Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraEditors.Controls;
 using System;
@@ -17,7 +16,6 @@ using DorteDex;
 using DevExpress.XtraGrid;
 using System.Runtime;
 using Clases;
-using Clases.Utilitarios;
 using DevExpress.Utils.Filtering;
 using System.ComponentModel;
 using Presentacion.Ayudas;
@@ -152,7 +150,7 @@ namespace Presentacion.Almacen
 
             // When stock control is off, this returns true before any detail check runs, including
             // the check for an empty detail.
-            if (!this.GlobalesVariables._ControlaStockKardex) return true;
+            if (!GlobalesVariables._ControlaStockKardex) return true;
 
             try
             {
@@ -363,9 +361,9 @@ namespace Presentacion.Almacen
         /// </summary>
         private void ValidaTDOCUMENTOS_tpc_tdoc_Filtro()
         {
-            List<Tdocumentos> listaentidadtipodocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(this.GlobalesVariables.company, Convert.ToString(Txttpc_tdoc_Filtro.EditValue),
-                                                                                         "", "", this.GlobalesVariables._numerocero,
-                                                                                         this.GlobalesVariables._clasedocumentotodos, this.GlobalesVariables._numerocero, "");
+            List<Tdocumentos> listaentidadtipodocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Convert.ToString(Txttpc_tdoc_Filtro.EditValue),
+                                                                                         "", "", GlobalesVariables._numerocero,
+                                                                                         GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, "");
             if (listaentidadtipodocumento.ToList().Count() > 0)
             {
                 Btntpc_tdoc_Filtro.Tag = listaentidadtipodocumento.ToList()[0].tdoc_codigo.ToString();
@@ -447,9 +445,9 @@ namespace Presentacion.Almacen
         /// </summary>
         private void ValidaTDOCUMENTOS_tpc_tdoc()
         {
-            List<Tdocumentos> listaentidadtipodocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(this.GlobalesVariables.company, Convert.ToString(Txttpc_tdoc.EditValue),
-                "", "", this.GlobalesVariables._numerocero,
-                this.GlobalesVariables._clasedocumentotodos, this.GlobalesVariables._numerocero, "");
+            List<Tdocumentos> listaentidadtipodocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Convert.ToString(Txttpc_tdoc.EditValue),
+                "", "", GlobalesVariables._numerocero,
+                GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, "");
 
             if (listaentidadtipodocumento.ToList().Count() > 0)
             {
@@ -485,7 +483,7 @@ namespace Presentacion.Almacen
         private void ValidaTALMACEN_tpc_idalmacenorigen()
         {
             List<Talmacen> listaentidadalmacenes = vLogi.USP_TALMACEN_CONSULTA("",
-                Convert.ToString(this.Txttpc_idalmacenorigen.EditValue), "", 0, 0, this.GlobalesVariables.company);
+                Convert.ToString(this.Txttpc_idalmacenorigen.EditValue), "", 0, 0, GlobalesVariables.company);
 
             if (listaentidadalmacenes.ToList().Count() > 0)
             {
@@ -509,7 +507,7 @@ namespace Presentacion.Almacen
         private void ValidaTALMACEN_tpc_idalmacendestino()
         {
             List<Talmacen> listaentidadalmacenes = vLogi.USP_TALMACEN_CONSULTA("",
-                Convert.ToString(this.Txttpc_idalmacendestino.EditValue), "", 0, 0, this.GlobalesVariables.company);
+                Convert.ToString(this.Txttpc_idalmacendestino.EditValue), "", 0, 0, GlobalesVariables.company);
 
             if (listaentidadalmacenes.ToList().Count() > 0)
             {
@@ -546,12 +544,12 @@ namespace Presentacion.Almacen
              
 
             // Next register number for the period and month.
-            Txttpc_registro.EditValue = LN_trpickinglist_cab.getListarRegistroMaximo(this.GlobalesVariables.company, Txttpc_periodo.Value.ToString(),lpMes);
+            Txttpc_registro.EditValue = LN_trpickinglist_cab.getListarRegistroMaximo(GlobalesVariables.company, Txttpc_periodo.Value.ToString(),lpMes);
         }
 
         private void getCargaTipoDocumento()
         {
-            List<Tdocumentos> _ListaTDocumentos = this.vLogi.USP_TDOCUMENTOS_CONSULTA(this.GlobalesVariables.company, "", "", "", this.GlobalesVariables._numerocero, this.GlobalesVariables._clasedocumentotodos, this.GlobalesVariables._numerocero, "");
+            List<Tdocumentos> _ListaTDocumentos = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, "", "", "", GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, "");
             // The picking type is the first document type whose description contains "PICKING" in
             // any case. If none matches, iStrTipoPicking keeps its previous value.
             IEnumerable<Tdocumentos> _ListarExclusivo = _ListaTDocumentos.Cast<Tdocumentos>().Where(LE => LE.tdoc_descripcion.ToUpper().Contains("PICKING"));
@@ -562,7 +560,7 @@ namespace Presentacion.Almacen
             }
 
             Txttpc_sdoc.Text = "";
-            List<Tdocumentos_series> _ListaTiposDocumentosSeries = this.vLogi.USP_TDOCUMENTOS_SERIES_CONSULTA(this.GlobalesVariables.company, iStrTipoPicking, "", 0);
+            List<Tdocumentos_series> _ListaTiposDocumentosSeries = this.vLogi.USP_TDOCUMENTOS_SERIES_CONSULTA(GlobalesVariables.company, iStrTipoPicking, "", 0);
             // With no series for that type, the document filter keeps its previous value.
             if (_ListaTiposDocumentosSeries.ToList().Count == 0) return;
 
@@ -631,7 +629,7 @@ namespace Presentacion.Almacen
             // Confirmación en español
             DialogResult dr = TalriMex.UT_Alertas.Show(
                 "¿Estás seguro de generar guia de remisión para los registros seleccionados?",
-                this.GlobalesVariables._nombreaplicacion,
+                GlobalesVariables._nombreaplicacion,
                 MessageBoxButtons.YesNo,
                 MessageBoxIcon.Exclamation
             );

@@ -1,5 +1,4 @@
 using Clases;
-using Utilitarios;
 using Metodo;
 using Conexion;
 using Entidades.Gestion;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using TalriMex;
-using TalriMex.Formulario;
 using Presentacion.Clases;
 using PresentationControls;
 using System;

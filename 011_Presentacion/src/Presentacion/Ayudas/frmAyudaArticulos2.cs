@@ -1,5 +1,4 @@
 using ClasesNegocio.ExceptionsGalmezo;
-using TelriRel.Monitoreo;
 using Clases;
 using Clases.FormulariosPadres;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Clases;
-using CapaTransversal;
 using CapaEntidadNegocio;
 using TelriRel;
 using DevExpress.XtraEditors;

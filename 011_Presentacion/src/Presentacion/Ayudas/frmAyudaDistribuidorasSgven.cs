@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using static Utilitarios.GlobalesVariables;
+using static Clases.GlobalesVariables;
 
 namespace Presentacion.Ayudas
 {

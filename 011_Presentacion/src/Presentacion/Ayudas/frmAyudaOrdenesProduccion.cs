@@ -5,7 +5,7 @@ using Clases;
 using Clases.FormulariosPadres;
 using Entidades;
 using ReglaNegocio;
-using static GlobalesVariables;
+using static Clases.GlobalesVariables;
 using static Clases.Rutinas;
 
 namespace Presentacion.Ayudas

@@ -7,7 +7,6 @@ using Clases;
 using CapaPresentaciones;
 using Entidades;
 using TalriMex;
-using Clases.FuncionesUtiles.Cadenas;
 
 namespace Presentacion.Ayudas
 {

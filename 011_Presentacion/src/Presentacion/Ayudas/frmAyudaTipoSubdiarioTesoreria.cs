@@ -310,7 +310,7 @@ namespace Presentacion.Ayudas
                 u_RefrescaControles();
 
                 // The first load always starts in ascending order, whatever mode Load left behind.
-                ListaOrdenar.ModoSorteo = Entidades.GlobalesVariables._SorteoAscendente;
+                ListaOrdenar.ModoSorteo = GlobalesVariables._SorteoAscendente;
                 U_CargaDatos();
 
                 // The flag is cleared before the check box is ticked. The CheckedChanged handler

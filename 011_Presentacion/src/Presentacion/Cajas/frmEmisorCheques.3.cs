@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using TalriMex;
-using Transversal.Settings;
 using CapaEntidadNegocio.modelo_tablasbasicas;
 using CapaEntidadNegocio.modelo_cajaBanco;
 using CapaEntidadNegocio.modelo_tablasgenerales;

@@ -6,7 +6,6 @@ using Clases;
 using DevExpress.XtraEditors;
 using Entidades;
 using ReglaNegocio;
-using static Clases.Utilitarios;
 
 namespace Presentacion.Cajas
 {

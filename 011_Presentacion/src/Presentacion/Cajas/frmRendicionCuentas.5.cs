@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Clases;
-using Clases.CapaTransversal;
 using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
@@ -12,7 +11,6 @@ using Presentacion.Clases;
 using Presentacion.Impresiones.LiquidacionRendiciones;
 using Presentacion.Reportes.Planillas;
 using ReglaNegocio;
-using Utilitarios.Clases;
 using static Entidades.Enumerados;
 #endregion
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using ReglaNegocio;
 using Entidades;
-using Utilitarios;
 using Clases;
 using Presentacion.BuscadoresGenerales;
 using Presentacion.BuscadorConsultas;

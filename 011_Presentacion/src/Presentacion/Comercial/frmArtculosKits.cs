@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Resources;
-using Utilitarios;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using CapaEntidades;

@@ -10,7 +10,6 @@ using Presentacion.Comercial;
 using CapaEntidades;
 using DevExpress.XtraReports.UI;
 using CapaPresentaciones.Reportes;
-using CapaPresentaciones.Clases;
 
 namespace Presentacion.Comercial
 {

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaUtilitarios;
-using CapaTransversal;
 using DorteDex;
 using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Columns;
@@ -18,7 +16,6 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using DorteDex.Efacturas;
 using Clases.FormulariosPadres;
 
 namespace Presentacion.Comercial;

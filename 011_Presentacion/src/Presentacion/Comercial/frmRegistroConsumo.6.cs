@@ -10,10 +10,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaUtilitarios;
 
 using Presentacion.Ayudas;
-using CapaTransversal;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;

@@ -1,7 +1,7 @@
 namespace Presentacion.Comercial
 {
     using Presentacion.Clases;
-    using Clases.FormulariosPadres;
+    using global::Clases.FormulariosPadres;
     using CapaEntidades;
     using ReglaNegocio;
     using DorteDex.Converciones;

@@ -22,7 +22,6 @@ using System.Reflection.Emit;
 using System.Windows.Forms;
 using CapaEntidadNegocio;
 using TelriRel;
-using CapaTransversal;
 using static System.Collections.Specialized.BitVector32;
 using WelmerenRemoto;
 using ZXing;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CapaEntidadNegocio;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using Clases;
 using Clases.FormulariosPadres;
 using DorteDex.Converciones;

@@ -1,17 +1,8 @@
 using Clases;
-using Clases.CasosImpresiones;
-using Clases.Clases_Utilitarias.Busquedas;
-using TelriRel.Archivos;
-using Clases.DetalleCombinadoFacturacion;
-using Clases.FormulariosDialogos.ErroresRCF;
 using Clases.FormulariosPadres;
-using Clases.ManejadorErrores;
-using Clases.Procesos_Kardex;
-using Clases.TLB;
 using CapaEntidades;
 using CapaEntidades.Informes.Comercial;
 using CapaEntidades.Reportes;
-using CapaTransversal;
 using DorteDex;
 using CapaLogicaNegocio;
 using CapaPresentacion.Tesoreria;

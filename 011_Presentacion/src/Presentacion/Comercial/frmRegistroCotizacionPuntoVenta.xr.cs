@@ -11,7 +11,6 @@ using TelriRel;
 using CapaLogicaNegocio;
 using DevExpress.XtraGrid.Views.Grid;
 using Mfe_Comprobantes;
-using CapaUtilitarios;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;

@@ -2,7 +2,6 @@ using Clases.FormulariosPadres;
 using Entidades;
 using Entidades.Compras;
 using Presentacion.Clases;
-using Presentacion.Clases.Resultados;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;

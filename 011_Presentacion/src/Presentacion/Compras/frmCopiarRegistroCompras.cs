@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CapaTransversal;
 using Clases;
 using TalriMex;
 using Presentacion.Clases;
 using ReglaNegocio;
-using static CapaTransversal.GlobalesVariables;
+using static Clases.GlobalesVariables;
 
 namespace Presentacion.Compras
 {
@@ -40,7 +39,7 @@ namespace Presentacion.Compras
                 // This local list hides the Trecord field, so a pick from the search dialog leaves
                 // the field as it was.
                 List<Entidades.Trcompras_Cab> Trecord = new List<Entidades.Trcompras_Cab>();
-                Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(global::CapaTransversal.GlobalesVariables.company, periodo, tipo_compra, mes_registro, numero_registro, "", "", "", "", "", "", "", "");
+                Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, periodo, tipo_compra, mes_registro, numero_registro, "", "", "", "", "", "", "", "");
                 if (ocapa.SqlError.Length == 0)
                 {
                     if (Trecord.Count > 0)
@@ -144,7 +143,7 @@ namespace Presentacion.Compras
             cmbtipdoc.DisplayMember = "tdoc_descripcion";
             // Placeholder keys only need the query to run; the result is not read, and the series
             // and number lengths are applied only when no SQL error came back.
-            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(global::CapaTransversal.GlobalesVariables.company, "xx", "xxu", "xxy", "xxcc", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, "xx", "xxu", "xxy", "xxcc", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             if (ocapa.SqlError.Length == 0)
             {
                 txtserie.MaxLength = GlobalesVariables.length_Trcompras_Cab_trc_sdoc;

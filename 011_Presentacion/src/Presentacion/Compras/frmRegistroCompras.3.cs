@@ -27,7 +27,6 @@ using System.IO.Compression;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Linq.Expressions;
-using CapaTransversal;
 using Presentacion.Ventas;
 using DevExpress.DirectX.Common.DXErrorProvider;
 using Presentacion.Tresoreria;

@@ -19,7 +19,6 @@ using ZXing.Common;
 using ZXing.Rendering;
 using ZXing.Windows.Compatibility;
 using ReportesGalmezo;
-using CapaUtilitarios.Utilitarios;
 using Microsoft.VisualBasic;
 
 namespace Presentacion.Compras;

@@ -7,7 +7,6 @@ using Presentacion.Ayudas;
 using Presentacion.Clases;
 using ReglaNegocio;
 using System.ComponentModel;
-using utilitarios;
 
 namespace Presentacion.Compras
 {

@@ -238,7 +238,7 @@ namespace Presentacion.Compras
 			}
 			else
 			{
-				UT_Alertas.Show(this, TalriMex.GlobalesVariables._nohayregistros, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				UT_Alertas.Show(this, GlobalesVariables._nohayregistros, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
 			return _lpRetorno;
@@ -328,7 +328,7 @@ namespace Presentacion.Compras
 			txtTipDocu.Text = global::Clases.Rutinas.Padl(txtTipDocu.Text.Trim(), txtTipDocu.MaxLength, "0");
 
 
-			Lista = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, txtTipDocu.Text, string.Empty, string.Empty, 0, TalriMex.GlobalesVariables._clasedocumentotodos, 0);
+			Lista = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, txtTipDocu.Text, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0);
 			if (ocapa.SqlError.Length == 0)
 			{
 				if (Lista.Count > 0)

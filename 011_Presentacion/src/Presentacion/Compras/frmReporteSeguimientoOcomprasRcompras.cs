@@ -13,7 +13,6 @@ using Presentacion.Ayudas;
 using Presentacion;
 using TalriMex;
 using ReglaNegocio;
-using Rutinas;
 
 namespace Presentacion.Compras
 {

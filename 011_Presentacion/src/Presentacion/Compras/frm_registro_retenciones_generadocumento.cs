@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Clases;
 using CapaEntidadNegocio;
-using CapaTransversal;
 using TelriRel;
 using DorteDex;
 using DevExpress.XtraEditors.Repository;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using Presentacion.Clases;
-using Utilitarios;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Docking;
 using Clases;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System;
 using ReglaNegocio;
 using System.Data.Common;
-using TalriMex.UT_Logica;
 using Clases;
 
 namespace Presentacion.Contabilidad

@@ -1,6 +1,5 @@
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraCharts;

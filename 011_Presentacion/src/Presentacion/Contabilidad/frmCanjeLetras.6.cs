@@ -7,7 +7,6 @@ using LogicaNegocio;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static Clases.Enumerables;
 
 namespace Presentacion.Contabilidad
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Windows.Forms;
 using Clases;
-using Clases.PermisosUsuario;
 using System.Data;
 using ReglaNegocio;
 using Presentacion.Clases;

@@ -6,7 +6,6 @@ using Clases;
 using TalriMex;
 using Entidades;
 using Presentacion.Clases;
-using Utilitario;
 
 using CapaPresentaciones.Reportes;
 using DevExpress.XtraReports;

@@ -11,7 +11,6 @@ using TalriMex;
 using Entidades;
 using ReglaNegocio;
 using Clases;
-using Presentacion.Clases.Libreria;
 
 namespace Presentacion.Contabilidad
 {

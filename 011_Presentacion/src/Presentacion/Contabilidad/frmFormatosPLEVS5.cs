@@ -2,7 +2,6 @@ using System;
 using System.IO.Compression;
 using System.Windows.Forms;
 using ReglaNegocio;
-using Utilitarios;
 using Entidades;
 using System.Collections.Generic;
 using TalriMex;

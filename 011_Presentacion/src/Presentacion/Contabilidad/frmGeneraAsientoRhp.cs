@@ -1,9 +1,5 @@
 using Clases;
 using TalriMex;
-using TalriMex.Clases;
-using TalriMex.Clases.Validaciones;
-using TalriMex.Configuracion;
-using TalriMex.Util;
 using Presentacion.Clases;
 using ReglaNegocio;
 using System;
@@ -17,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Utils;
 using Clases.FormulariosPadres;
-using Clases.FormulariosPadres.Procesos;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Base;

@@ -8,7 +8,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using Entidades;
-using Presentacion.Clases.Proceso;
 using ReglaNegocio;
 
 namespace Presentacion.Contabilidad

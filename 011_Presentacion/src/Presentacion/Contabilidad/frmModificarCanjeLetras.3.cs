@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using Presentacion.Clases;
 using TalriMex;
 using DevExpress.XtraEditors;
-using UtilitariosGalmezo;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Clases;
 using Clases.FormulariosPadres;
-using CapaTransversal;
 using DorteDex;
 using Entidades;
 using Presentacion.Clases;

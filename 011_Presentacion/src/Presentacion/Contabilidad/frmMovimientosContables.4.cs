@@ -9,7 +9,7 @@ using Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraEditors;
 using TalriMex;
-using TalriMex.FormulariosPadres;
+using Clases.FormulariosPadres;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;

@@ -1,8 +1,6 @@
 using Clases;
 using Entidades;
-using Presentacion.Clases.Reportes;
 using Presentacion.Reportes;
-using Utilitarios;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

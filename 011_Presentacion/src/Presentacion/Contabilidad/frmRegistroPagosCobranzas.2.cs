@@ -9,7 +9,6 @@ using CapaLogicaNegocio.CapaBuscadorContable;
 using System.IO.Compression;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using DorteDex.CapaValidacionesContable;
 using Newtonsoft.Json;
 using TalriMex;
 

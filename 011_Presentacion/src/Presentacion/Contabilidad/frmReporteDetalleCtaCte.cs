@@ -7,7 +7,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CapaPresentaciones.Reportes;
-using CapaTransversal;
 using Clases;
 using Entidades;
 using ReglaNegocio;

@@ -14,8 +14,6 @@ using DevExpress.XtraReports.UI;
 using CapaLogicaNegocio;
 using CapaEntidades;
 using Clases.FormulariosPadres;
-using Clases.Reportes;
-using Clases.GestorEventos;
 using Presentacion.ScriptsPenales;
 
 namespace Presentacion.Costos

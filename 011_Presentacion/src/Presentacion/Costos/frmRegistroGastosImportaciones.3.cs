@@ -1,9 +1,7 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using TelriRel;
 using Clases.FormulariosPadres;
-using Clases.Utilidades;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CapaTransversal;
-using Clases.Administrador;
 using Presentacion.Ayudas;
 
 

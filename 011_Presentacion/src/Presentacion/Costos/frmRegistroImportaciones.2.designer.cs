@@ -6,7 +6,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using Microsoft.VisualBasic;
 using Clases;
-using CapaTransversal;
 using Clases.FormulariosPadres;
 using ReglaNegocio;
 using CapaPresentaciones;

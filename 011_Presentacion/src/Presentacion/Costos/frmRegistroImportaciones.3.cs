@@ -9,10 +9,7 @@ using Clases;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
-using Clases.Helpers;
-using Clases.Tablas;
 using Clases.FormulariosPadres;
-using Clases.Globales;
 
 namespace Presentacion.Costos
 {

@@ -1,7 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
-using DorteDex.ErrorSistema;
 using Clases;
 using Clases.FormulariosPadres;
 using CualquierTipo;

@@ -12,7 +12,6 @@ using System.Linq;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DevExpress.XtraGrid.Columns;
-using CapaTransversal;
 using DorteDex.Converciones;
 using TalriMex;
 using Microsoft.VisualBasic.CompilerServices;

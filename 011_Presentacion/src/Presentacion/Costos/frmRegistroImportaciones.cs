@@ -1,4 +1,3 @@
-using CapaTransversal;
 using DorteDex.Validaciones;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using TalriMex;
 using DorteDex.Converciones;
 using System.Drawing;
 using DevExpress.Data;
-using Clases.MetodosPropios.TextBox;
 using System.Data;
 using Clases.FormulariosPadres;
 using ReglaNegocio;

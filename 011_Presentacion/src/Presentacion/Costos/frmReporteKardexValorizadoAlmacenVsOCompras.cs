@@ -1,7 +1,6 @@
 using Clases;
 using CtdMail;
 using TalriMex;
-using TalriMex.TrueDBGrid70;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Ayudas;
@@ -11,7 +10,6 @@ using Presentacion.Clases;
 using Presentacion.Logistica;using Presentacion.Costos.Reportes;
 using Microsoft.VisualBasic;
 using Presentacion.Ayudas;
-using Clases.FCEUtilitarios;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -19,7 +19,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 
 namespace Presentacion.EEFF
 {

@@ -9,7 +9,6 @@ using Presentacion.Ayudas;
 using Entidades;
 using CapaEntidades;
 using ReglaNegocio;
-using Utilitarios;
 using DorteDex.Converciones;
 using TalriMex;
 using Clases;

@@ -1,4 +1,3 @@
-using CapaTransversal;
 using DorteDex.Converciones;
 using ReglaNegocio.EEFF;
 using System;

@@ -7,7 +7,7 @@ using static TalriMex.UT_Alertas;
 using static Presentacion.Clases.VerError;
 using static ReglaNegocio.BOCLogica;
 using static Clases.Rutinas;
-using static GlobalesVariables;
+using static Clases.GlobalesVariables;
 using CapaPresentaciones.Procesos.CuentasCorrientes;
 
 namespace Presentacion.Facturacion

@@ -12,7 +12,6 @@ using TalriMex;
 using DevExpress.XtraGrid.Views.Grid;
 using Presentacion.Clases;
 using Clases;
-using Utilitarios;
 using DevExpress.XtraPrinting;
 
 

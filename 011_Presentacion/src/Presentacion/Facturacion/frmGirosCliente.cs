@@ -8,13 +8,11 @@ using CapaEntidadNegocio;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
-using Clases.FormTrabajoReportes;
 using Microsoft.VisualBasic;
 using System.Drawing.Imaging;
 using DevExpress.XtraPrinting;
 using Microsoft.VisualBasic.ApplicationServices;
 using System.Runtime.CompilerServices;
-using Presentacion.Clases.FormTrabajoBarraHerramienta;
 using Presentacion.Herramientas.Transportistas;
 
 namespace Presentacion.Facturacion

@@ -12,7 +12,6 @@ using Presentacion.Ayudas;
 using CapaPresentacion;
 using Entidades;
 using ReglaNegocio;
-using Utilitarios;
 using ReglasNegocio;
 using Presentacion.Contabilidad;
 using Presentacion.Procesos;

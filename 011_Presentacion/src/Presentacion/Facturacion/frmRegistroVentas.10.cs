@@ -3,7 +3,6 @@ using ReglaNegocio;
 using Entidades;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Utilitarios;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraGrid.Views.Base;

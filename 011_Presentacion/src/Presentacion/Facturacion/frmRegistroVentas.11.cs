@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using Entidades;
-using Clases.Mensajes;
 
 using CapaLogicaNegocio;
 using Clases;

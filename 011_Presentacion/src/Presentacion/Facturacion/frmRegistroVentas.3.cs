@@ -11,7 +11,6 @@ using TelriRel;
 using DorteDex;
 using ReglaNegocio;
 using Clases.FormulariosPadres;
-using Clases.Formularios;
 using Procesos.Facturacion;
 using DevExpress.XtraGrid;
 using Procesos.Anexos;

@@ -15,7 +15,6 @@ namespace Presentacion.Facturacion
     using DevExpress.XtraEditors.Repository;
     using DevExpress.Data;
     using ZXing;
-    using Clases.Clases;
     using DevExpress.XtraGrid.Columns;
     using ZXing.Windows.Compatibility;
     using DevExpress.XtraGrid.Registrator;

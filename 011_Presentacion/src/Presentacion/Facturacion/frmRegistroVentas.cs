@@ -410,18 +410,18 @@ namespace Presentacion.Facturacion
             cbClaseCambio.DisplayMember = "cc_descripcion";
 
             /////TOOLTIP
-            tsbNuevo.ToolTipText = Reglas.GlobalesVariables._msgTeclaNuevo;
-            tsbModificar.ToolTipText = Reglas.GlobalesVariables._msgTeclaEditar;
-            tsbEliminar.ToolTipText = Reglas.GlobalesVariables._msgTeclaEliminar;
-            tsbGrabar.ToolTipText = Reglas.GlobalesVariables._msgTeclaGrabar;
-            tsbCancelar.ToolTipText = Reglas.GlobalesVariables._msgTeclaSalirEdicion;
-            tsbSalir.ToolTipText = Reglas.GlobalesVariables._msgTeclaSalir;
-            tsbRefrescar.ToolTipText = Reglas.GlobalesVariables._msgTeclaRefrescar;
+            tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
+            tsbModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
+            tsbEliminar.ToolTipText = GlobalesVariables._msgTeclaEliminar;
+            tsbGrabar.ToolTipText = GlobalesVariables._msgTeclaGrabar;
+            tsbCancelar.ToolTipText = GlobalesVariables._msgTeclaSalirEdicion;
+            tsbSalir.ToolTipText = GlobalesVariables._msgTeclaSalir;
+            tsbRefrescar.ToolTipText = GlobalesVariables._msgTeclaRefrescar;
             // Unlike the other buttons, this tooltip keeps its designer text and appends the key
             // hint, so opening the form twice would not double it but renaming the designer text
             // changes the result.
-            tsbBusquedaDirecta.ToolTipText = tsbBusquedaDirecta.ToolTipText + Reglas.GlobalesVariables._msgTeclaBusquedaDirecta;
-            btnBusqueda.ToolTipText = Reglas.GlobalesVariables._msgTeclaBuscar;
+            tsbBusquedaDirecta.ToolTipText = tsbBusquedaDirecta.ToolTipText + GlobalesVariables._msgTeclaBusquedaDirecta;
+            btnBusqueda.ToolTipText = GlobalesVariables._msgTeclaBuscar;
 
             /////COMBOS GENERALES
             u_CargaComboTipo();          //TIPO DE REGISTROS
@@ -433,10 +433,10 @@ namespace Presentacion.Facturacion
 
             // The month box starts at the global working month, not at the month of the issue
             // date.
-            txtMes.Text = Reglas.GlobalesVariables._MesTrabajo;
+            txtMes.Text = GlobalesVariables._MesTrabajo;
 
             ///saber cual es la guia
-            List<Entidades.Tdocumentos> ListGuia = ocapa.USP_TDOCUMENTOS_CONSULTA(Reglas.GlobalesVariables.company, String.Empty, String.Empty, String.Empty, 0, Reglas.GlobalesVariables._clasedocumentotodos, 0, Reglas.GlobalesVariables._sunatTipoLanvinex);
+            List<Entidades.Tdocumentos> ListGuia = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, String.Empty, String.Empty, String.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, GlobalesVariables._sunatTipoLanvinex);
             // The dispatch-guide type is only taken when the document-type query reports no SQL
             // error and returns at least one row; otherwise vmCodGuia keeps its field initializer
             // value. When several types match, the first one returned wins.
@@ -453,7 +453,7 @@ namespace Presentacion.Facturacion
             // With accounting turned off, the account column, the entry number and every toolbar
             // button tied to vouchers, applications or account documents are hidden. They are
             // hidden, not removed, so code that reads them by name still finds them.
-            if (!Reglas.GlobalesVariables._UtilizaContabilidad)
+            if (!GlobalesVariables._UtilizaContabilidad)
             {
                 // The column is looked up by its name, so renaming the trrv_cuenta grid column
                 // without changing this string makes the indexer return null and throw on load.

@@ -26,7 +26,7 @@ namespace Presentacion.Facturacion
         /// </summary>
         private bool IsCargaFormulario = true;              // VALIDACIONES DURANTE EL ARRANQUE DEL FORMULARIO
         private bool IsHayError = false;
-        private int u_n_opsel = Presentacion.GlobalesVariables._numerocero;
+        private int u_n_opsel = GlobalesVariables._numerocero;
         int nGuardaFila = 0;
 
         ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
@@ -56,58 +56,58 @@ namespace Presentacion.Facturacion
         public void U_RefrescaControles()
         {
             // INGRESO DE DATOS
-            txtFiltroNumDoc.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero && chkFiltroNumDoc.Checked;
+            txtFiltroNumDoc.Enabled = u_n_opsel == GlobalesVariables._numerocero && chkFiltroNumDoc.Checked;
 
             // The grid is locked while a record is being added or edited, so the current row
             // cannot move. Saving and editing read the vendor id from that row and rely on it
             // staying put.
-            dgvRegistros.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnGrabar.Enabled = !(u_n_opsel == Presentacion.GlobalesVariables._numerocero);
+            dgvRegistros.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnGrabar.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
 
-            dgvRegistros.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnCancelar.Enabled = !(u_n_opsel == Presentacion.GlobalesVariables._numerocero);
+            dgvRegistros.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnCancelar.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
 
             // The code can be typed only when adding. In edit mode the code stays as loaded, and
             // the id taken from the grid row identifies the record.
-            txtCodigo.Enabled = u_n_opsel == Presentacion.GlobalesVariables._mantenimientoadicion ? true : false;
-            txtRazonSocial.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtCtaCte.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
+            txtCodigo.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion ? true : false;
+            txtRazonSocial.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtCtaCte.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
             txtNomCtaCte.Enabled = false;
 
             gbProvincia.Enabled = true;
-            rbProvinciaNo.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            rbProvinciaSi.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            rbSupervisorNo.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            rbSupervisorSi.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtEmail.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtCuotaVenta.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtDireccion.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtDni.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtNombreCorto.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtSerPedWeb.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtCodSupervisor.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
+            rbProvinciaNo.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            rbProvinciaSi.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            rbSupervisorNo.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            rbSupervisorSi.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtEmail.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtCuotaVenta.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtDireccion.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtDni.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtNombreCorto.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtSerPedWeb.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtCodSupervisor.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
             txtNomSupervisor.Enabled = false;
-            txtSerTrasWeb.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtAbreviatura.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
+            txtSerTrasWeb.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtAbreviatura.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
             // The active box is never editable. It changes only when a new record is set to active
             // or when the record is voided or restored.
             chkActivo.Enabled = false;
-            txtZona.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
-            txtSupervisor.Enabled = u_n_opsel > Presentacion.GlobalesVariables._numerocero ? true : false;
+            txtZona.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
+            txtSupervisor.Enabled = u_n_opsel > GlobalesVariables._numerocero ? true : false;
 
             // NAVEGACIÓN
-            btnNuevo.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnEliminar.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnAnular.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnRefrescar.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnSalir.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnPrimerRegistro.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnSiguienteRegistro.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnAnteriorRegistro.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnUltimoRegistro.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
+            btnNuevo.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnEliminar.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnAnular.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnRefrescar.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnPrimerRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnSiguienteRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnAnteriorRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnUltimoRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
 
-            btnModificar.Enabled = u_n_opsel == Presentacion.GlobalesVariables._numerocero ? true : false;
-            btnGrabar.Enabled = !(u_n_opsel == Presentacion.GlobalesVariables._numerocero);
+            btnModificar.Enabled = u_n_opsel == GlobalesVariables._numerocero ? true : false;
+            btnGrabar.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
             u_RefrescaCampos();
 
         }
@@ -144,13 +144,13 @@ namespace Presentacion.Facturacion
 
             // With the prompt item selected and no name typed, a fixed marker is sent as the name
             // and the letter filter is cleared.
-            if (cbFiltroLetra.SelectedIndex == Presentacion.GlobalesVariables._numerocero && txtfiltronombre.Text.Trim().Length == 0)
+            if (cbFiltroLetra.SelectedIndex == GlobalesVariables._numerocero && txtfiltronombre.Text.Trim().Length == 0)
             {
                 xlnom = "...d94837U///";
                 xlTipo = string.Empty;
             }
 
-            if (cbFiltroLetra.SelectedIndex == Presentacion.GlobalesVariables._numerocero && txtfiltronombre.Text.Trim().Length > 0)
+            if (cbFiltroLetra.SelectedIndex == GlobalesVariables._numerocero && txtfiltronombre.Text.Trim().Length > 0)
             {
                 xlTipo = string.Empty;
             }
@@ -165,9 +165,9 @@ namespace Presentacion.Facturacion
 
             // The list is replaced on every call. Any sort order the list had is lost until
             // u_EnlazarGrid re-applies it.
-            lstRegistros = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, xlPasaTipoCtaCte, xlnom, 0, 0, xlTipo,  xlPasaNumDoc, Globales.GlobalesVariables.company);
+            lstRegistros = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, xlPasaTipoCtaCte, xlnom, 0, 0, xlTipo,  xlPasaNumDoc, GlobalesVariables.company);
             dgvRegistros.AutoGenerateColumns = false;
-            lbltotalregistros.Text = Presentacion.GlobalesVariables._mensajessinregistros;
+            lbltotalregistros.Text = GlobalesVariables._mensajessinregistros;
 
             // The error flag is reset before each query. frmempresas_Activated reads it to decide
             // whether to show the startup error.
@@ -176,7 +176,7 @@ namespace Presentacion.Facturacion
             if (ocapa.SqlError.Length == 0)
             {
                 u_EnlazarGrid();
-                lbltotalregistros.Text = Presentacion.GlobalesVariables._mensajesconregistros + lstRegistros.Count.ToString();
+                lbltotalregistros.Text = GlobalesVariables._mensajesconregistros + lstRegistros.Count.ToString();
                 
                 // This reselects the row the user was on. If the list is now shorter, or the saved
                 // row is -1, the index throws and the catch picks row 0, or no row when the grid
@@ -317,7 +317,7 @@ namespace Presentacion.Facturacion
 
         private void btnNuevo_Click_1(object sender, EventArgs e)
         {
-            u_accion(Presentacion.GlobalesVariables._mantenimientoadicion);
+            u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
         private void txtfiltronombre_TextChanged(object sender, EventArgs e)
@@ -334,14 +334,14 @@ namespace Presentacion.Facturacion
 
         private void frmempresas_Load(object sender, EventArgs e)
         {
-            btnNuevo.ToolTipText = Presentacion.GlobalesVariables._msgTeclaNuevo;
-            btnModificar.ToolTipText = Presentacion.GlobalesVariables._msgTeclaEditar;
-            btnEliminar.ToolTipText = Presentacion.GlobalesVariables._msgTeclaEliminar;
-            btnGrabar.ToolTipText = Presentacion.GlobalesVariables._msgTeclaGrabar;
-            btnCancelar.ToolTipText = Presentacion.GlobalesVariables._msgTeclaSalirEdicion;
-            btnSalir.ToolTipText = Presentacion.GlobalesVariables._msgTeclaSalir;
-            btnRefrescar.ToolTipText = Presentacion.GlobalesVariables._msgTeclaRefrescar;
-            btnAnular.ToolTipText = Presentacion.GlobalesVariables._msgTeclaAnular;                                  //---------------------------------------------------------- ANULAR / RECUPERAR
+            btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
+            btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
+            btnEliminar.ToolTipText = GlobalesVariables._msgTeclaEliminar;
+            btnGrabar.ToolTipText = GlobalesVariables._msgTeclaGrabar;
+            btnCancelar.ToolTipText = GlobalesVariables._msgTeclaSalirEdicion;
+            btnSalir.ToolTipText = GlobalesVariables._msgTeclaSalir;
+            btnRefrescar.ToolTipText = GlobalesVariables._msgTeclaRefrescar;
+            btnAnular.ToolTipText = GlobalesVariables._msgTeclaAnular;                                  //---------------------------------------------------------- ANULAR / RECUPERAR
 
             // This is the default sort column. u_EnlazarGrid re-applies it after every load.
             ListaOrdenar.NameColumnSort = "t_nombre_vendedor";
@@ -381,7 +381,7 @@ namespace Presentacion.Facturacion
             {
                 // The mode goes back to browsing before the controls are refreshed, so the grid
                 // and navigation buttons are enabled again before the reload.
-                u_n_opsel = Presentacion.GlobalesVariables._numerocero;
+                u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcgrid;
                 U_CargaDatos();
@@ -400,13 +400,13 @@ namespace Presentacion.Facturacion
             // In add mode the lookup uses id "-1" and is expected to come back empty. A non-empty
             // result is treated as a clash on the new code. In edit mode it fetches the stored
             // record for the current grid row.
-            if (u_n_opsel == Presentacion.GlobalesVariables._mantenimientoadicion) lstTempRegistros = ocapa.USP_TVENDEDOR_CONSULTA("-1", string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, Globales.GlobalesVariables.company); else lstTempRegistros = ocapa.USP_TVENDEDOR_CONSULTA(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value.ToString(), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, Globales.GlobalesVariables.company);
+            if (u_n_opsel == GlobalesVariables._mantenimientoadicion) lstTempRegistros = ocapa.USP_TVENDEDOR_CONSULTA("-1", string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, GlobalesVariables.company); else lstTempRegistros = ocapa.USP_TVENDEDOR_CONSULTA(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value.ToString(), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, GlobalesVariables.company);
             if (ocapa.SqlError.Length > 0)
             {
                 Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
             }
             else
-            if (u_n_opsel == Presentacion.GlobalesVariables._mantenimientoadicion && lstTempRegistros.Count > 0)
+            if (u_n_opsel == GlobalesVariables._mantenimientoadicion && lstTempRegistros.Count > 0)
             {
                 // On a clash the user is told which vendor owns the code, and the box is refilled
                 // with the next code from UFC_TVENDEDOR_MAXIMO_CODIGO. Nothing is written.
@@ -423,7 +423,7 @@ namespace Presentacion.Facturacion
                 Ttmpregistros.c_ctacte = txtCodigo.Text;
              
 
-                if (u_n_opsel == Presentacion.GlobalesVariables._mantenimientoadicion) 
+                if (u_n_opsel == GlobalesVariables._mantenimientoadicion) 
                 { 
                     lstTempRegistros.Add(Ttmpregistros);
                     
@@ -431,7 +431,7 @@ namespace Presentacion.Facturacion
 
                 // In edit mode item 0 is the record read from the database. Fields this form does
                 // not show keep their stored values, and the id comes from the grid row.
-                if (u_n_opsel != Presentacion.GlobalesVariables._mantenimientoadicion) lstTempRegistros[0].id_vendedor = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value);
+                if (u_n_opsel != GlobalesVariables._mantenimientoadicion) lstTempRegistros[0].id_vendedor = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value);
 
                 lstTempRegistros[0].c_vendedor = txtCodigo.Text;
                 lstTempRegistros[0].f_activo = chkActivo.Checked ? 1 : 0;
@@ -455,14 +455,14 @@ namespace Presentacion.Facturacion
                 // The supervisor id comes from the hidden box filled by the supervisor lookup.
                 // Convert.ToInt32 on a decimal rounds to the nearest integer.
                 lstTempRegistros[0].id_supervisor = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdSupervisor.Text));
-                lstTempRegistros[0].ccia = Globales.GlobalesVariables.company;
+                lstTempRegistros[0].ccia = GlobalesVariables.company;
                 
 
 
                 List<Entidades.Tvendedor> xlMemo = new List<Entidades.Tvendedor>();
                 // The full vendor list for this company is loaded so the validation can compare
                 // the record against every existing vendor.
-                xlMemo = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty,Globales.GlobalesVariables.company);
+                xlMemo = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty,GlobalesVariables.company);
 
                 // The write is attempted only if validation passes. A failed validation leaves the
                 // form in edit mode.
@@ -472,7 +472,7 @@ namespace Presentacion.Facturacion
                         // The change is logged only after the update reports success. The key is
                         // the vendor code and the module is the form name, which matches what
                         // btnLogSeguridad_Click looks up.
-                        ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTempRegistros[0].c_vendedor, Globales.GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), Globales.GlobalesVariables._LogAccionMantenimiento, lstTempRegistros[0].t_nombre_vendedor, Globales.GlobalesVariables._LoginUsuarioCodigo);
+                        ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTempRegistros[0].c_vendedor, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, lstTempRegistros[0].t_nombre_vendedor, GlobalesVariables._LoginUsuarioCodigo);
                         u_CancelarEdicion(true);
                     }
                     else Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -484,11 +484,11 @@ namespace Presentacion.Facturacion
 
         private void u_accion(int nproceso)
         {
-            if (nproceso == Presentacion.GlobalesVariables._mantenimientoadicion) // MODO AGREGAR
+            if (nproceso == GlobalesVariables._mantenimientoadicion) // MODO AGREGAR
             {
                 // An add is refused while the grid is unbound, which is the state after a failed
                 // query.
-                if (dgvRegistros.DataSource == null) TalriMex.UT_Alertas.Show(this, Presentacion.GlobalesVariables._mensajenohayregistroseditar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (dgvRegistros.DataSource == null) TalriMex.UT_Alertas.Show(this, GlobalesVariables._mensajenohayregistroseditar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
                     string xlfil = string.Empty;
@@ -513,7 +513,7 @@ namespace Presentacion.Facturacion
                 }
             }
 
-            if (nproceso == Presentacion.GlobalesVariables._mantenimientoedicion) // MODO EDITAR
+            if (nproceso == GlobalesVariables._mantenimientoedicion) // MODO EDITAR
             {
                 if (dgvRegistros.CurrentRow != null)
                 {
@@ -526,15 +526,15 @@ namespace Presentacion.Facturacion
                     txtRazonSocial.Focus();
                 }
 
-                else TalriMex.UT_Alertas.Show(Globales.GlobalesVariables._mensajenohayregistros, string.Empty);
+                else TalriMex.UT_Alertas.Show(GlobalesVariables._mensajenohayregistros, string.Empty);
             }
 
-            if (nproceso == Presentacion.GlobalesVariables._mantenimientoEliminar) // MODO ELIMINAR
+            if (nproceso == GlobalesVariables._mantenimientoEliminar) // MODO ELIMINAR
             {
-                if (dgvRegistros.CurrentRow == null) TalriMex.UT_Alertas.Show(this, Presentacion.GlobalesVariables._mensajenohayregistroseliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (dgvRegistros.CurrentRow == null) TalriMex.UT_Alertas.Show(this, GlobalesVariables._mensajenohayregistroseliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
-                    if (TalriMex.UT_Alertas.Show(Globales.GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
+                    if (TalriMex.UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                     {
                         // id_vendedor.Equals receives the cell value as an object. It matches only
                         // if the boxed value has the same type as the property. If no match is
@@ -560,9 +560,9 @@ namespace Presentacion.Facturacion
                 }
             }
 
-            if (nproceso == Presentacion.GlobalesVariables._mantenimientoAnular) // MODO ANULAR
+            if (nproceso == GlobalesVariables._mantenimientoAnular) // MODO ANULAR
             {
-                if (dgvRegistros.CurrentRow == null) TalriMex.UT_Alertas.Show(this, Presentacion.GlobalesVariables._seleccioneelregistroatrabajar, "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                if (dgvRegistros.CurrentRow == null) TalriMex.UT_Alertas.Show(this, GlobalesVariables._seleccioneelregistroatrabajar, "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 else
                 {
                     string Titulo;
@@ -571,7 +571,7 @@ namespace Presentacion.Facturacion
                     // Active rows, with f_activo equal to 1, are voided and logged with the
                     // deletion action. Any other value means a restore and is logged as
                     // maintenance. The question text is also put in front of the log description.
-                    if (Convert.ToInt16(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["f_activo"].Value) == 1) Titulo = Presentacion.GlobalesVariables._preguntaanularegistro; else { Titulo = Presentacion.GlobalesVariables._preguntarecuperarregistro; xlfuncion = GlobalesVariables._LogAccionMantenimiento; }
+                    if (Convert.ToInt16(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["f_activo"].Value) == 1) Titulo = GlobalesVariables._preguntaanularegistro; else { Titulo = GlobalesVariables._preguntarecuperarregistro; xlfuncion = GlobalesVariables._LogAccionMantenimiento; }
 
                     if (UT_Alertas.Show(Titulo, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes)
                     {
@@ -602,15 +602,15 @@ namespace Presentacion.Facturacion
 
             // INSTANCIA CONTROLES
 
-            txtCodigo.MaxLength = Globales.GlobalesVariables.length_Tvendedor_c_vendedor;
+            txtCodigo.MaxLength = GlobalesVariables.length_Tvendedor_c_vendedor;
             // The length limits are set at the end of every action, whichever branch ran.
-            txtRazonSocial.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_nombre_vendedor;
-            txtDireccion.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_domicilio;
-            txtDni.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_dni;
-            txtZona.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_zona;
-            txtSupervisor.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_supervisor;
-            txtEmail.MaxLength = Globales.GlobalesVariables.length_Tvendedor_t_supervisor;
-            txtCtaCte.MaxLength = Globales.GlobalesVariables.length_Tvendedor_c_ctacte;
+            txtRazonSocial.MaxLength = GlobalesVariables.length_Tvendedor_t_nombre_vendedor;
+            txtDireccion.MaxLength = GlobalesVariables.length_Tvendedor_t_domicilio;
+            txtDni.MaxLength = GlobalesVariables.length_Tvendedor_t_dni;
+            txtZona.MaxLength = GlobalesVariables.length_Tvendedor_t_zona;
+            txtSupervisor.MaxLength = GlobalesVariables.length_Tvendedor_t_supervisor;
+            txtEmail.MaxLength = GlobalesVariables.length_Tvendedor_t_supervisor;
+            txtCtaCte.MaxLength = GlobalesVariables.length_Tvendedor_c_ctacte;
             
 
 
@@ -623,7 +623,7 @@ namespace Presentacion.Facturacion
         /// </summary>
         private void u_PintaRegistros(string parametroCodigo)
         {
-            if (u_n_opsel == Presentacion.GlobalesVariables._numerocero)
+            if (u_n_opsel == GlobalesVariables._numerocero)
             {
                 try { parametroCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value); }
                 catch { parametroCodigo = ""; }
@@ -656,7 +656,7 @@ namespace Presentacion.Facturacion
             txtSerTrasWeb.Text = Tregistros.c_serie_tras_web;
             // The quota is shown with the thousands and two-decimal format. Saving parses it back
             // with StringtoDecimal.
-            txtCuotaVenta.Text = string.Format(Presentacion.GlobalesVariables._formatonumerosmillares2decimales, Tregistros.N_CUOTA_VENTA);
+            txtCuotaVenta.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Tregistros.N_CUOTA_VENTA);
             txtEmail.Text = Tregistros.t_email;
             // Both radio buttons are set explicitly, so a value other than 1 always shows No.
             rbProvinciaSi.Checked = Tregistros.f_provincia == 1 ? true : false;
@@ -673,7 +673,7 @@ namespace Presentacion.Facturacion
         {
             // While browsing, switching tabs repaints the data page from the current row. While
             // adding or editing, the form always returns to the data page.
-            if (u_n_opsel == Presentacion.GlobalesVariables._numerocero)
+            if (u_n_opsel == GlobalesVariables._numerocero)
             {
                 if (dgvRegistros.CurrentRow == null) u_PintaRegistros(string.Empty); else u_PintaRegistros(Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_vendedor"].Value));
             }
@@ -699,33 +699,33 @@ namespace Presentacion.Facturacion
                 else u_CerrarFormulario();
             }
 
-            if (e.KeyCode == Presentacion.GlobalesVariables._teclaNuevo && u_n_opsel == Presentacion.GlobalesVariables._numerocero) u_accion(Presentacion.GlobalesVariables._mantenimientoadicion);           // ----> MODO AGREGAR
+            if (e.KeyCode == GlobalesVariables._teclaNuevo && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoadicion);           // ----> MODO AGREGAR
 
-            if (e.KeyCode ==  Presentacion.GlobalesVariables._teclaEditar && u_n_opsel == Presentacion.GlobalesVariables._numerocero) u_accion(Presentacion.GlobalesVariables._mantenimientoedicion);                   // ----> MODO EDITAR
+            if (e.KeyCode ==  GlobalesVariables._teclaEditar && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoedicion);                   // ----> MODO EDITAR
 
-            if (e.KeyCode == Presentacion.GlobalesVariables._teclaRefrescar && u_n_opsel == Presentacion.GlobalesVariables._numerocero) U_CargaDatos();                                 // ----> TECLA REFRESCAR
+            if (e.KeyCode == GlobalesVariables._teclaRefrescar && u_n_opsel == GlobalesVariables._numerocero) U_CargaDatos();                                 // ----> TECLA REFRESCAR
 
             // Save and void compare the full KeyData, modifiers included, against the configured
             // values. The other keys compare KeyCode only.
-            if (Convert.ToInt32(e.KeyData) ==  Presentacion.GlobalesVariables._teclaGrabar && !(u_n_opsel == Presentacion.GlobalesVariables._numerocero)) u_Grabar();                   // -----> SEA NUEVO REGISTRO O MODIFICACION
+            if (Convert.ToInt32(e.KeyData) ==  GlobalesVariables._teclaGrabar && !(u_n_opsel == GlobalesVariables._numerocero)) u_Grabar();                   // -----> SEA NUEVO REGISTRO O MODIFICACION
 
-            if (Convert.ToInt32(e.KeyData) == Presentacion.GlobalesVariables._teclaAnular && u_n_opsel == Presentacion.GlobalesVariables._numerocero) u_accion(Presentacion.GlobalesVariables._mantenimientoAnular);                     // -- ANULAR
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaAnular && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoAnular);                     // -- ANULAR
 
             // With Control held down, the delete key is ignored.
-            if (e.Control == false && e.KeyCode ==  Presentacion.GlobalesVariables._teclaEliminar && u_n_opsel == Presentacion.GlobalesVariables._numerocero) u_accion(Presentacion.GlobalesVariables._mantenimientoEliminar);   // ELIMINAR REGISTRO
+            if (e.Control == false && e.KeyCode ==  GlobalesVariables._teclaEliminar && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoEliminar);   // ELIMINAR REGISTRO
 
         }
 
         private void btnPrimerRegistro_Click(object sender, EventArgs e)
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, Globales.GlobalesVariables._toprecord, "c_vendedor");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "c_vendedor");
             u_PintaRegistros(string.Empty);
 
         }
 
         private void btnAnteriorRegistro_Click(object sender, EventArgs e)
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, Globales.GlobalesVariables._previewtrecord, "c_vendedor");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "c_vendedor");
             u_PintaRegistros(string.Empty);
 
         }
@@ -737,7 +737,7 @@ namespace Presentacion.Facturacion
 
         private void btnUltimoRegistro_Click(object sender, EventArgs e)
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, Globales.GlobalesVariables._bottrecord, "c_vendedor");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "c_vendedor");
             u_PintaRegistros(string.Empty);
 
         }
@@ -751,7 +751,7 @@ namespace Presentacion.Facturacion
 
         private void u_SiguienteRegistro()
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, Globales.GlobalesVariables._nextrecord, "c_vendedor");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "c_vendedor");
             u_PintaRegistros(string.Empty);
 
         }
@@ -807,7 +807,7 @@ namespace Presentacion.Facturacion
         {
             // SEGUIR CON EL SIGUINTE CONTROL SI SE PRESIONA INTRO
 
-            if (keyData == Keys.Enter && !(u_n_opsel == Presentacion.GlobalesVariables._numerocero))
+            if (keyData == Keys.Enter && !(u_n_opsel == GlobalesVariables._numerocero))
             {
                 System.Windows.Forms.SendKeys.Send("{tab}");
                 return true;
@@ -837,7 +837,7 @@ namespace Presentacion.Facturacion
             // Focus moves to the toolbar first, so a pending Leave handler runs before the delete
             // question is shown.
             u_BarraFoco();
-            u_accion(Presentacion.GlobalesVariables._mantenimientoEliminar);
+            u_accion(GlobalesVariables._mantenimientoEliminar);
 
         }
 
@@ -1012,7 +1012,7 @@ namespace Presentacion.Facturacion
 
         private void btnAnular_Click(object sender, EventArgs e)
         {
-            u_accion(Presentacion.GlobalesVariables._mantenimientoAnular);
+            u_accion(GlobalesVariables._mantenimientoAnular);
         }
 
         private void button1_Click_1(object sender, EventArgs e)
@@ -1170,7 +1170,7 @@ namespace Presentacion.Facturacion
                 {
                     // A nonzero amount is reformatted for display. Zero or unparsable text clears
                     // the box, which saves as zero. Example: 1500 becomes 1,500.00.
-                    if (Rutinas.StringtoDecimal(txtCuotaVenta.Text) != 0) txtCuotaVenta.Text = string.Format(Globales.GlobalesVariables._formatonumerosmillares2decimales, Rutinas.StringtoDecimal(txtCuotaVenta.Text)); else txtCuotaVenta.Text = string.Empty;
+                    if (Rutinas.StringtoDecimal(txtCuotaVenta.Text) != 0) txtCuotaVenta.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Rutinas.StringtoDecimal(txtCuotaVenta.Text)); else txtCuotaVenta.Text = string.Empty;
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 //----
 using CapaEntidades;
-using CapaTransversal;
 using TalriMex;
 using CapaPresentaciones;
 using DevExpress.XtraBars;

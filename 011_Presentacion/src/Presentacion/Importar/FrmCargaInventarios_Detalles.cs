@@ -14,10 +14,8 @@ using DorteDex.Converciones;
 
 using Entidades;
 using ReglaNegocio;
-using Utilitarios;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using DorteDex.Structs;
 using DevExpress.XtraBars;
 using DorteDex.Validaciones;
 using DevExpress.XtraEditors.Repository;

@@ -1,8 +1,6 @@
 using DorteDex.Converciones;
-using DorteDex.Globales;
 using Clases;
 using TalriMex;
-using TalriMex.UT_PREFERENCIAS;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTreeList;

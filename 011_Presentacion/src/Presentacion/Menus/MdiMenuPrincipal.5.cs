@@ -1,5 +1,4 @@
 using Clases;
-using static Presentacion.Clases.BarraMenu;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using TalriMex;

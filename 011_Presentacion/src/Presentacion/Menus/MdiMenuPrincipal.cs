@@ -1,6 +1,4 @@
 using CapaEntidades;
-using DorteDex.UT_AbreArchivos;
-using DorteDex.UT_FormulariosFuncionesGenerales;
 using DevExpress.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

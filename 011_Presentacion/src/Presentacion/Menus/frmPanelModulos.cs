@@ -4,7 +4,6 @@ using Clases.FormulariosPadres;
 using Entidades;
 using Presentacion.Clases;
 using ReglaNegocio;
-using UtilitariosGalmezo.Clases;
 
 namespace Presentacion.Menus
 {

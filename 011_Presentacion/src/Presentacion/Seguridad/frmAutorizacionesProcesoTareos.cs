@@ -15,11 +15,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DorteDex.Converciones;
-using DorteDex.Mensajes;
 using static ReglaNegocio.BOCLogica;
 using static Negocio.BL_GDH;
-using DorteDex.Busquedas;
-using TelriRel.Reporteria;
 
 
 

@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal.Transversal;
 using TelriRel;
 using DorteDex.Converciones;
 using DevExpress.Utils.Behaviors;

@@ -16,8 +16,6 @@ using System.IO;
 using System.Windows.Forms;
 using TalriMex;
 using DorteDex.Converciones;
-using TelriRel.Cadenas;
-using TelriRel.Archivos;
 using System.Drawing;
 using System.Threading;
 using Clases.FormulariosPadres;

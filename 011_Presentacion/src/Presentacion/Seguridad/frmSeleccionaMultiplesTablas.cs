@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Clases;
 using Entidades;
-using Transversal;
 
 namespace Presentacion.Seguridad
 {

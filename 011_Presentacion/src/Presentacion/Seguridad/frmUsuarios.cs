@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Clases.FormulariosPadres;
 using Clases;
 using TalriMex;
-using Clases.RegistrosAcccion;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using CapaLogicaNegocio;

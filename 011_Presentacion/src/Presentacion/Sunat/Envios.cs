@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaUtilitarios;
 using DorteDex;
 using Ionic.Zip;
 using servicioFacturacion2021;

@@ -106,10 +106,10 @@ namespace Presentacion.Sunat
             Cursor = Cursors.WaitCursor;
 
             // Permission flags are copied from the global state once, at load.
-            vBolRestriccionNuevo = Presentacion.GlobalesVariables._RestriccionNuevo;
-            vBolRestriccionEditar = Presentacion.GlobalesVariables._RestriccionEditar;
-            vBolRestriccionEliminar = Presentacion.GlobalesVariables._RestriccionEliminar;
-            vBolRestriccionSoloVista = Presentacion.GlobalesVariables._RestriccionSoloVista;
+            vBolRestriccionNuevo = GlobalesVariables._RestriccionNuevo;
+            vBolRestriccionEditar = GlobalesVariables._RestriccionEditar;
+            vBolRestriccionEliminar = GlobalesVariables._RestriccionEliminar;
+            vBolRestriccionSoloVista = GlobalesVariables._RestriccionSoloVista;
 
             Presentacion.Clases.LoadForm.setBarraDeEstado(bar3);
             iBolDetener = false;

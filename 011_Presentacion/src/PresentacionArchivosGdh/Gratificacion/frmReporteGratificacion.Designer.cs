@@ -13,7 +13,7 @@ using DevExpress.XtraPrinting;
 namespace PresentacionArchivosGdh.Gratificacion
 {
     [DesignerGenerated()]
-    public class frmReporteGratificacion : Presentacion.Clases.FormulariosPadres.frmPadreRadForm
+    public class frmReporteGratificacion : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 	private System.Data.DataTable dtReporte;
 	

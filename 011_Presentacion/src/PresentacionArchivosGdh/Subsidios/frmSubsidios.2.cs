@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using Presentacion.Clases;
 using Entidades;
 using LogicaNegocio;
-using Presentacion.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using CapaPresentaciones.DevReporting;
 using DevExpress.XtraReports.UI;
 

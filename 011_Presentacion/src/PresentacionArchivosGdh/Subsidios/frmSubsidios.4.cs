@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Entidades;
 using Logica;
 using CapaPresentaciones.Helpers;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 namespace PresentacionArchivosGdh.Subsidios
 {
     public partial class frmSubsidios : frmPadreRadForm

@@ -6,9 +6,8 @@ using DevExpress.XtraGrid.Views.Base;
 using Entidades;
 using LogicaNegocio;
 using Presentacion.Clases;
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using TalriMex;
-using CapaTransversal;
 
 namespace PresentacionArchivosGdh.Subsidios {
     /// <summary>

@@ -1,6 +1,6 @@
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class FRMTrabajadorCesar : global::PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FRMTrabajadorCesar : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponent()
         {

@@ -11,7 +11,6 @@ using TalriMex;
 using Entidades;
 using PresentacionAyudasGdh.Ayudas;
 using Negocio;
-using Utilitarios;
 using PresentacionAyudasGdh;
 
 namespace PresentacionArchivosGdh.Tablas

@@ -18,11 +18,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraTreeList;
 using TalriMex;
-using TalriMex.Forms;
 using Entidades;
 using Newtonsoft.Json.Linq;
 using Presentacion.Clases;
-using Presentacion.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using PresentacionArchivosGdh.RecursosHumanos;
 using SimpleBL;
 

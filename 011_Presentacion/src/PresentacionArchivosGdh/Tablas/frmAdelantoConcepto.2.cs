@@ -10,11 +10,10 @@ using DorteDex;
 using DorteDex.Converciones;
 using TalriMex;
 using PresentacionArchivosGdh;
-using PresentacionArchivosGdh.Clases;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class frmAdelantoConcepto : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAdelantoConcepto : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private string xColumnaSorted= string.Empty;
 

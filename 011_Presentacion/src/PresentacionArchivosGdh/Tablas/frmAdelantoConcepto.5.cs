@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;
 using Negocio;
 using Entidades.GRABAR;
-using PresentacionArchivosGdh.Clases;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

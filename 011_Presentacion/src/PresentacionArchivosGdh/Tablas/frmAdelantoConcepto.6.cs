@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
-using Clases.Busquedas;
 using TalriMex;
 using Clases;
 using DevExpress.XtraGrid.Columns;

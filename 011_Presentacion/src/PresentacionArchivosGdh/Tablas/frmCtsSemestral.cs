@@ -9,7 +9,6 @@ using Presentacion;
 using System;
 using System.ComponentModel;
 using System.Data;
-using Utilitarios;
 using TalriMex;
 using PresentacionAyudasGdh.Ayudas;
 using PresentacionArchivosGdh;
@@ -1156,7 +1155,7 @@ namespace PresentacionArchivosGdh.Tablas
             // payroll regime, where "16" maps to 2, "17" maps to 3 and anything else maps to 1.
             // Regime 2 gets factor 0 (no deposit), regime 3 gets half (0.50), and every other
             // regime gets the full amount.
-            int dep = registro.id_regimen_laboral ?? (Presentacion.GlobalesVariables._RegimenLaboralPlanillas == "16" ? 2 : Presentacion.GlobalesVariables._RegimenLaboralPlanillas == "17" ? 3 : 1);
+            int dep = registro.id_regimen_laboral ?? (GlobalesVariables._RegimenLaboralPlanillas == "16" ? 2 : GlobalesVariables._RegimenLaboralPlanillas == "17" ? 3 : 1);
             decimal vlFactor = 1.0M;
             if (dep == 2)
                 vlFactor = 0.0M;

@@ -1,4 +1,3 @@
-using CapaPresentaciones.Clases.Controles;
 using CapaPresentaciones.Entidades;
 using CapaPresentaciones.Logica;
 using CapaPresentaciones.Negocio;
@@ -12,9 +11,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using TalriMex;
 using Presentacion.Clases;
-using PresentacionArchivosGdh.Clases.DTO.WORKGROUP;
-using PresentacionArchivosGdh.Clases.DTO.WORKGROUP.RESULT;
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using System;
 using System.ComponentModel;
 using System.IO;

@@ -12,7 +12,7 @@ using Entidades;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-	public partial class frmEventoPermiso : Presentacion.Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frmEventoPermiso : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		public frmEventoPermiso()
 		{

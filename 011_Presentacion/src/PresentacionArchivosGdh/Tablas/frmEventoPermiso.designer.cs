@@ -11,7 +11,7 @@ using Negocio;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-	partial class frmEventoPermiso : global::Presentacion.Clases.FormulariosPadres.frmPadreRadForm
+	partial class frmEventoPermiso : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		 
 		private System.ComponentModel.IContainer components = null;

@@ -4,7 +4,6 @@ using Entidades;
 using Presentacion.Clases;
 using System.ComponentModel;
 using System.Linq;
-using static Presentacion.Clases.ValidarDatos;
 
 namespace PresentacionArchivosGdh.Tablas
 {

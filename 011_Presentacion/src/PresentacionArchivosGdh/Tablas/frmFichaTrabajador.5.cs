@@ -13,7 +13,6 @@ using PresentacionAyudasFdc;
 using PresentacionAyudasGdh.Ayudas;
 using PresentacionArchivosGdh.Formularios;
 using Presentacion.Clases;
-using Presentacion.Clases.Menus;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +20,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TelriRel;
-using CapaTransversal;
 using Newtonsoft.Json;
 using System.Net.Http;
 

@@ -1,7 +1,5 @@
 using Clases;
-using Clases.classFtp;
 using Clases.FormulariosPadres;
-using Clases.GenerateExtencions;
 using CapaNegocioGdh;
 using Entidades;
 using System;

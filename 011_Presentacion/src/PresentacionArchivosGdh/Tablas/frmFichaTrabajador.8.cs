@@ -6,11 +6,8 @@ using Entidades;
 using Negocio;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
-using Presentacion.Clases.FormulariosPadres;
-using Presentacion.Clases.FormulariosPadres.FormulariosIngreso;
+using Clases.FormulariosPadres;
 using PresentacionAyudasGdh.Ayudas;
-using PresentacionArchivosGdh.Clases;
-using PresentacionArchivosGdh.Clases.FormulariosPadres.FormulariosMantenimiento;
 using Clases;
 using Clases.FormulariosPadres;
 

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using CapaLogicaNegocio;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Filtering;
-using PresentacionArchivosGdh.Clases;
 
 using Entidades;
 using PresentacionArchivosGdh.FrmAuxiliares;

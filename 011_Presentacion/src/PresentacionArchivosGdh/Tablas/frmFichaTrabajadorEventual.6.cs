@@ -2,11 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Entidades;
-using PresentacionArchivosGdh.Clases;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class frmFichaTrabajadorEventual : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmFichaTrabajadorEventual : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Stores the cell's text before editing starts so a validator can put it back when the new

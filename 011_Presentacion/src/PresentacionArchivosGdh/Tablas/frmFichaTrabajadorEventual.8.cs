@@ -1,4 +1,3 @@
-using CapaTransversal;
 using DevExpress.XtraBars;
 using TalriMex;
 using Entidades;
@@ -14,9 +13,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Negocio;
 using System.Runtime.CompilerServices;
-using Presentacion.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using ReglaNegocio;
-using Utilitarios;
 
 namespace PresentacionArchivosGdh.Tablas;
 
@@ -247,7 +245,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		{
 			// The code is left-padded with "0" to two characters before lookup, so "5" is looked
 			// up as "05".
-			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = Presentacion.Clases.Rutinas.Padl(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value.ToString(), 2, "0");
+			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = global::Clases.Rutinas.Padl(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value.ToString(), 2, "0");
 			dtoParametros = new BE_PARAMETROS();
 			dtoParametros.LP_C_CODIGO = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value.ToString();
 			BindingList<BE_TTIPO_HORARIO_TRABAJADOR> bindingList = oCapaGdh.USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(dtoParametros);

@@ -4,7 +4,6 @@ using Entidades;
 using Negocio;
 using Presentacion.Reportes;
 using PresentacionArchivosComunes.MantenimientoSimple;
-using PresentacionArchivosGdh.Clases.Negocio;
 using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;

@@ -8,8 +8,7 @@ namespace PresentacionArchivosGdh.Tablas {
     using DevExpress.XtraEditors;
     using Entidades;
     using Negocio;
-    using PresentacionArchivosGdh.Clases.FormulariosPadres;
-    using PresentacionArchivosGdh.Clases;
+    using global::Clases.FormulariosPadres;
     using ReglaNegocio;
     using System.Windows.Forms;
     using System.Linq.Expressions;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using CapaTransversal;
 
 using CapaEntidades;
 using CapaLogicaNegocio;
@@ -15,7 +14,7 @@ using TelriRel;
 
 using TalriMex;
 
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 
 using System.Linq;
 using Entidades;

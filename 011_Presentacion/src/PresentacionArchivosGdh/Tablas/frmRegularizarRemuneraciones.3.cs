@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using TalriMex;
 using PresentacionRecursos.SubVentanas;
-using CapaTransversal;
 using TelriRel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;

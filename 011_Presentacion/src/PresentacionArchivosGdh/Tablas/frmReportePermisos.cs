@@ -4,11 +4,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Entidades;
 using Entidades.Exportar;
-using PresentacionCapas.Clases;
 using Presentacion.Clases;
 
 using PresentacionAyudasGdh.Ayudas;
-using PresentacionCapas.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.Data.Extensions;
 using PresentacionArchivosComunes.Generales;
 
@@ -16,8 +15,6 @@ using PresentacionArchivosRemuneracion.Ayudas;
 using PrintDialog = System.Windows.Forms.PrintDialog;
 using TalriMex;
 using CapaPresentaciones.Reportes;
-using PresentacionCapas.Clases.Varios;
-using PresentacionCapas.Clases.Firmas;
 
 using PresentacionArchivosComunes.FuncionFormulario;
 using PresentacionCapas.Ventanas;

@@ -14,11 +14,10 @@ using TalriMex;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using CapaPresentaciones.Reportes;
-using static CapaPresentaciones.Clases.VariablesLocales;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class frmReporteTrabajadores : Presentacion.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteTrabajadores : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public frmReporteTrabajadores()
         {

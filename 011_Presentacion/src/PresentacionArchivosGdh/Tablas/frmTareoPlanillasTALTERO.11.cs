@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DevExpress.Data.Helpers;
 using DevExpress.Export;
 using DevExpress.XtraEditors;
@@ -10,7 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Newtonsoft.Json;
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 
 namespace PresentacionArchivosGdh.Tablas
 {

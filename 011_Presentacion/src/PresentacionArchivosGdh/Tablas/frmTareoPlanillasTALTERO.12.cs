@@ -2,7 +2,6 @@ using System.ComponentModel;
 using CapaEntidadNegocio.Clases;
 using CapaLogicaNegocio.Clases;
 using System.Windows.Forms;
-using CapaTransversal;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Docking2010.DragEngine;
 using ZXing.QrCode.Internal;

@@ -1,5 +1,4 @@
 using Entidades;
-using PresentacionArchivosGdh.Clases;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,8 +1,6 @@
-using Clases.Validar;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Entidades.GRABAR;
 using Negocio;
-using PresentacionArchivosGdh.Clases.AyudaMetodos;
 using DevExpress.Skins;
 using System;
 using System.ComponentModel;

@@ -13,7 +13,7 @@ using MessageBoxDefaultButton = System.Windows.Forms.MessageBoxDefaultButton;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class frmTareoPlanillasTALTERO : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmTareoPlanillasTALTERO : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void u_accion(int nproceso)
         {

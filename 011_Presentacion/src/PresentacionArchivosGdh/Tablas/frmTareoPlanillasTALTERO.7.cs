@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
 using Entidades;
-using PresentacionArchivosGdh.Clases;
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
-using static PresentacionArchivosGdh.Clases.Rutinas;
+using Clases.FormulariosPadres;
+using static Clases.Rutinas;
 
 namespace PresentacionArchivosGdh.Tablas;
 

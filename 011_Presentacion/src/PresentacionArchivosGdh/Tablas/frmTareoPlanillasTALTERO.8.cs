@@ -9,19 +9,18 @@ using System.Linq;
 using System.Windows.Forms;
 using Entidades;
 using Entidades.GRABAR;
-using PresentacionArchivosGdh.Clases;
 using Negocio;
 using System.Data;
 using System.Diagnostics.Tracing;
 using System.Security.Cryptography;
 
 
-using static PresentacionArchivosGdh.Clases.GlobalesVariables;
+using static Clases.GlobalesVariables;
 using TalriMex;
 
 namespace PresentacionArchivosGdh.Tablas
 {
-    public partial class frmTareoPlanillasTALTERO : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmTareoPlanillasTALTERO : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Reads the current row, so CurrentRow must not be null when this runs.

@@ -3,7 +3,7 @@ namespace PresentacionArchivosGdh.Tablas
     /// <summary>
     /// Clase frmTareoPlanillasTALTERO
     /// </summary>
-    public partial class frmTareoPlanillasTALTERO : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmTareoPlanillasTALTERO : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Metodo <c>InitializeComponent</c>

@@ -41,7 +41,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // data and TEA recalculation is enabled from then on.
                 IsCargaFormulario = false;
                 if (IsError)
-                    Presentacion.Clases.VerError.MostrarError("Error al Extraer Información" + Entidades.GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al Extraer Información" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
             }
         }
 
@@ -52,25 +52,25 @@ namespace PresentacionArchivosGdh.Tablas
         public void U_RefrescaControles()
         {
 
-            dtpFecha.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero ? false : true;
-            cbTasaInteres.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero ? false : true;
-            txtTea.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero ? false : true;
+            dtpFecha.Enabled = u_n_opsel == GlobalesVariables._numerocero ? false : true;
+            cbTasaInteres.Enabled = u_n_opsel == GlobalesVariables._numerocero ? false : true;
+            txtTea.Enabled = u_n_opsel == GlobalesVariables._numerocero ? false : true;
             // The daily factor is always derived from the TEA and is never typed.
             txtFactorDiario.Enabled = false;
 
             txtIdRegistro.Enabled = false;
-            tsbNuevo.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            btnEliminar.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            btnRefrescar.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            btnSalir.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
+            tsbNuevo.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnEliminar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnRefrescar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
-            tsbPrimerRegistro.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            tsbSiguienteRegistro.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            tsbAnteriorRegistro.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            tsbUltimoRegistro.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            btnModificar.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero;
-            btnGrabar.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero ? false : true;
-            btnCancelar.Enabled = u_n_opsel == Entidades.GlobalesVariables._numerocero ? false : true;
+            tsbPrimerRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            tsbSiguienteRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            tsbAnteriorRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            tsbUltimoRegistro.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnModificar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnGrabar.Enabled = u_n_opsel == GlobalesVariables._numerocero ? false : true;
+            btnCancelar.Enabled = u_n_opsel == GlobalesVariables._numerocero ? false : true;
 
         }
 
@@ -92,7 +92,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // While loading, the message is left to the Activated handler so it does not show
                 // twice.
                 if (!IsCargaFormulario)
-                    Presentacion.Clases.VerError.MostrarError("Error al Extraer Información" + Entidades.GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al Extraer Información" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
             }
         }
 
@@ -105,7 +105,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void btnNuevo_Click_1(object sender, System.EventArgs e)
         {
 
-            u_accion(Entidades.GlobalesVariables._mantenimientoadicion);
+            u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
         private void frmempresas_Load(object sender, System.EventArgs e)
@@ -123,13 +123,13 @@ namespace PresentacionArchivosGdh.Tablas
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
 
             dtoParametros = new Entidades.BE_PARAMETROS();
-            tsbNuevo.ToolTipText = Entidades.GlobalesVariables._msgTeclaNuevo;
-            btnModificar.ToolTipText = Entidades.GlobalesVariables._msgTeclaEditar;
-            btnEliminar.ToolTipText = Entidades.GlobalesVariables._msgTeclaEliminar;
-            btnGrabar.ToolTipText = Entidades.GlobalesVariables._msgTeclaGrabar;
-            btnCancelar.ToolTipText = Entidades.GlobalesVariables._msgTeclaSalirEdicion;
-            btnSalir.ToolTipText = Entidades.GlobalesVariables._msgTeclaSalir;
-            btnRefrescar.ToolTipText = Entidades.GlobalesVariables._msgTeclaRefrescar;
+            tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
+            btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
+            btnEliminar.ToolTipText = GlobalesVariables._msgTeclaEliminar;
+            btnGrabar.ToolTipText = GlobalesVariables._msgTeclaGrabar;
+            btnCancelar.ToolTipText = GlobalesVariables._msgTeclaSalirEdicion;
+            btnSalir.ToolTipText = GlobalesVariables._msgTeclaSalir;
+            btnRefrescar.ToolTipText = GlobalesVariables._msgTeclaRefrescar;
             this.MaximizeBox = false;
         }
 
@@ -157,7 +157,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
 
                 // Browse mode. The reload below discards anything entered.
-                u_n_opsel = Entidades.GlobalesVariables._numerocero; // 0 -> El formulario presenta todo sin Activar Edicion
+                u_n_opsel = GlobalesVariables._numerocero; // 0 -> El formulario presenta todo sin Activar Edicion
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcgrid;
                 U_CargaDatos();
@@ -175,7 +175,7 @@ namespace PresentacionArchivosGdh.Tablas
             TtasasLegalesTemporal.BlanquearCampo();
             // The id is set only in Edit mode. In Add mode it keeps whatever BlanquearCampo left,
             // which the update procedure receives as a new row.
-            if (u_n_opsel == Entidades.GlobalesVariables._mantenimientoedicion)
+            if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
                 // The id is taken from the current grid row, so the grid selection must not move
                 // between starting the edit and saving.
@@ -191,7 +191,7 @@ namespace PresentacionArchivosGdh.Tablas
             // leaving the TEA box.
             TtasasLegalesTemporal.tadiari_tl = Clases.Rutinas.StringtoDecimal(txtFactorDiario.Text);
             TtasasLegalesTemporal.fupdate_tl = DateTime.Now;
-            TtasasLegalesTemporal.usuario_tl = Entidades.GlobalesVariables._LoginUsuario;
+            TtasasLegalesTemporal.usuario_tl = GlobalesVariables._LoginUsuario;
             lstTempTabla.Clear();
             lstTempTabla.Add(TtasasLegalesTemporal);
             
@@ -206,7 +206,7 @@ namespace PresentacionArchivosGdh.Tablas
                     u_ActualizaLog(
                         Clases.Rutinas.ValorComboBox(cbTasaInteres) + Clases.Rutinas.Dtos(dtpFecha.Value), 
                         cbTasaInteres.Text, 
-                        Entidades.GlobalesVariables._LogAccionMantenimiento);
+                        GlobalesVariables._LogAccionMantenimiento);
                     // Passing true skips the confirmation, returns to browse mode and reloads the
                     // grid.
                     u_CancelarEdicion(true);
@@ -219,13 +219,13 @@ namespace PresentacionArchivosGdh.Tablas
         {
 
             string j_BusquedaIdRegistro = "-999";
-            if (nproceso == Entidades.GlobalesVariables._mantenimientoadicion)
+            if (nproceso == GlobalesVariables._mantenimientoadicion)
             {
                 string CodigoActual = string.Empty;
                 if (ReferenceEquals(Tregistro, null))
                     Tregistro = new Entidades.BE_TTASAS_LEGALES();
                 Tregistro.BlanquearCampo();
-                u_n_opsel = Entidades.GlobalesVariables._mantenimientoadicion;
+                u_n_opsel = GlobalesVariables._mantenimientoadicion;
                 u_PintaRegistros(CodigoActual);
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcpaginadatos;
@@ -248,7 +248,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
 
             bool P_Eliminar = default;
-            if (nproceso == Entidades.GlobalesVariables._mantenimientoedicion)
+            if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
                 if (lstRelaciones.Count > 0)
                 {
@@ -257,14 +257,14 @@ namespace PresentacionArchivosGdh.Tablas
                     // listed in the message.
                     for (int j = 0; j < lstRelaciones.Count; j++)
                     {
-                        SDescripcion = SDescripcion + lstRelaciones[j].Relacion + Entidades.GlobalesVariables._saltolinea;
+                        SDescripcion = SDescripcion + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
                         if (j > 10)
                         {
                             break;
                         }
                     }
 
-                    P_Eliminar = (TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + Entidades.GlobalesVariables._saltolinea + SDescripcion + Entidades.GlobalesVariables._saltolinea + Entidades.GlobalesVariables._Mensaje_Ir_Registros_Modificar + Entidades.GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
+                    P_Eliminar = (TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + SDescripcion + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
                 }
                 else
                     P_Eliminar = true;
@@ -277,17 +277,17 @@ namespace PresentacionArchivosGdh.Tablas
                     {
                         u_CapturarCodigoGrid();
                         u_PintaRegistros(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tasa_legal"].Value.ToString());
-                        u_n_opsel = Entidades.GlobalesVariables._mantenimientoedicion;
+                        u_n_opsel = GlobalesVariables._mantenimientoedicion;
                         U_RefrescaControles();
                         tbctabcontrol.SelectedTab = tabcpaginadatos;
                         txtTea.Focus();
                     }
                     else
-                        TalriMex.UT_Alertas.Show(Entidades.GlobalesVariables._mensajenohayregistros, string.Empty);
+                        TalriMex.UT_Alertas.Show(GlobalesVariables._mensajenohayregistros, string.Empty);
                 }
             }
 
-            if (nproceso == Entidades.GlobalesVariables._mantenimientoEliminar)
+            if (nproceso == GlobalesVariables._mantenimientoEliminar)
             {
                 // On the data tab the id comes from the id box. On the grid tab it comes from the
                 // current row.
@@ -301,21 +301,21 @@ namespace PresentacionArchivosGdh.Tablas
                     string SDescripcion = string.Empty;
                     for (int j = 0; j < lstRelaciones.Count; j++)
                     {
-                        SDescripcion = SDescripcion + lstRelaciones[j].Relacion + Entidades.GlobalesVariables._saltolinea;
+                        SDescripcion = SDescripcion + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
                         if (j > 10)
                         {
                             break;
                         }
                     }
 
-                    _ = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + Entidades.GlobalesVariables._saltolinea + SDescripcion + Entidades.GlobalesVariables._saltolinea, Entidades.GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
+                    _ = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + SDescripcion + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                 }
                 else
                     P_Eliminar = true;
 
                 if (P_Eliminar)
                 {
-                    if (TalriMex.UT_Alertas.Show(Entidades.GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                    if (TalriMex.UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         var lstEmpresas = lstTabla.ToList();
                         // The record to delete is found by matching the current grid row's id text
@@ -330,7 +330,7 @@ namespace PresentacionArchivosGdh.Tablas
                             {
                                 // The log key matches the one written on save, so the log viewer
                                 // can show an entry's whole history under one key.
-                                u_ActualizaLog(lstTempTabla[0].id_tipo_tasa_legal.ToString()+Clases.Rutinas.Dtos(Convert.ToDateTime(lstTempTabla[0].tefecha_tl)), lstTempTabla[0].descripcion_tt, Entidades.GlobalesVariables._LogAccionBorrado);
+                                u_ActualizaLog(lstTempTabla[0].id_tipo_tasa_legal.ToString()+Clases.Rutinas.Dtos(Convert.ToDateTime(lstTempTabla[0].tefecha_tl)), lstTempTabla[0].descripcion_tt, GlobalesVariables._LogAccionBorrado);
                                 // After a successful delete the grid is reloaded before the data
                                 // tab is repainted, so the record shown comes from fresh data.
                                 U_CargaDatos();
@@ -343,7 +343,7 @@ namespace PresentacionArchivosGdh.Tablas
                                 TalriMex.UT_Alertas.Show(oCapaRebate.SqlError, "OK", MessageBoxButtons.OK);
                         }
                         else
-                            TalriMex.UT_Alertas.Show(this, Entidades.GlobalesVariables._mensajenohayregistroseliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            TalriMex.UT_Alertas.Show(this, GlobalesVariables._mensajenohayregistroseliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -362,7 +362,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     // In browse mode the code passed in is replaced by the current grid row's id,
                     // so callers can pass any non-empty text such as "-999".
-                    if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
+                    if (u_n_opsel == GlobalesVariables._numerocero)
                         parametroCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tasa_legal"].Value.ToString();
                 }
                 catch
@@ -399,8 +399,8 @@ namespace PresentacionArchivosGdh.Tablas
             }
 
             dtpFecha.Value = Convert.ToDateTime(Tregistro.tefecha_tl);
-            txtTea.Text = string.Format(Entidades.GlobalesVariables._formatonumerosmillares10decimales, Tregistro.taanual_tl);
-            txtFactorDiario.Text = string.Format(Entidades.GlobalesVariables._formatonumerosmillares10decimales, Tregistro.tadiari_tl);
+            txtTea.Text = string.Format(GlobalesVariables._formatonumerosmillares10decimales, Tregistro.taanual_tl);
+            txtFactorDiario.Text = string.Format(GlobalesVariables._formatonumerosmillares10decimales, Tregistro.tadiari_tl);
             // The combo is matched on the id as text, so this relies on ValueMember values
             // comparing equal to that string.
             cbTasaInteres.SelectedValue = Tregistro.id_tipo_tasa_legal.ToString();
@@ -411,7 +411,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
 
             // In browse mode, switching tabs repaints the data tab from the current row.
-            if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
+            if (u_n_opsel == GlobalesVariables._numerocero)
             {
                 if (ReferenceEquals(dgvRegistros.CurrentRow, null))
                     u_PintaRegistros(string.Empty);
@@ -439,45 +439,45 @@ namespace PresentacionArchivosGdh.Tablas
                     u_CerrarFormulario();
             }
 
-            if (e.KeyCode == Entidades.GlobalesVariables._teclaNuevo)
+            if (e.KeyCode == GlobalesVariables._teclaNuevo)
             {
-                if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
-                    u_accion(Entidades.GlobalesVariables._mantenimientoadicion);
+                if (u_n_opsel == GlobalesVariables._numerocero)
+                    u_accion(GlobalesVariables._mantenimientoadicion);
             }
 
-            if (e.KeyCode == Entidades.GlobalesVariables._teclaEditar)
+            if (e.KeyCode == GlobalesVariables._teclaEditar)
             {
-                if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
-                    u_accion(Entidades.GlobalesVariables._mantenimientoedicion);
+                if (u_n_opsel == GlobalesVariables._numerocero)
+                    u_accion(GlobalesVariables._mantenimientoedicion);
             }
 
-            if (e.KeyCode == Entidades.GlobalesVariables._teclaRefrescar)
+            if (e.KeyCode == GlobalesVariables._teclaRefrescar)
             {
-                if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
+                if (u_n_opsel == GlobalesVariables._numerocero)
                     U_CargaDatos();
             }
 
             // Save and void are compared on KeyData, which includes modifiers, so a key
             // combination such as Ctrl plus a key can match.
-            if (Convert.ToInt32(e.KeyData) == Entidades.GlobalesVariables._teclaGrabar)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaGrabar)
             {
-                if (u_n_opsel != Entidades.GlobalesVariables._numerocero)
+                if (u_n_opsel != GlobalesVariables._numerocero)
                     u_Grabar();
             }
 
-            if (Convert.ToInt32(e.KeyData) == Entidades.GlobalesVariables._teclaAnular)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaAnular)
             {
-                if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
-                    u_accion(Entidades.GlobalesVariables._mantenimientoAnular);
+                if (u_n_opsel == GlobalesVariables._numerocero)
+                    u_accion(GlobalesVariables._mantenimientoAnular);
             }
 
             // Delete is ignored while Ctrl is held.
             if (!e.Control)
             {
-                if (e.KeyCode == Entidades.GlobalesVariables._teclaEliminar)
+                if (e.KeyCode == GlobalesVariables._teclaEliminar)
                 {
-                    if (u_n_opsel == Entidades.GlobalesVariables._numerocero)
-                        u_accion(Entidades.GlobalesVariables._mantenimientoEliminar);
+                    if (u_n_opsel == GlobalesVariables._numerocero)
+                        u_accion(GlobalesVariables._mantenimientoEliminar);
                 }
             }
         }
@@ -487,7 +487,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             // Navigation moves the grid selection by the date column and then repaints the data
             // tab from the resulting row, or shows a blank record if there is none.
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, Entidades.GlobalesVariables._toprecord, "dgvRegistros_tefecha_tl");
+            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "dgvRegistros_tefecha_tl");
             if (ReferenceEquals(dgvRegistros.CurrentRow, null))
                 u_PintaRegistros(string.Empty);
             else
@@ -497,7 +497,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void btnAnteriorRegistro_Click(object sender, System.EventArgs e)
         {
 
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, Entidades.GlobalesVariables._previewtrecord, "dgvRegistros_tefecha_tl");
+            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "dgvRegistros_tefecha_tl");
             if (ReferenceEquals(dgvRegistros.CurrentRow, null))
                 u_PintaRegistros(string.Empty);
             else
@@ -507,7 +507,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void btnSiguienteRegistro_Click(object sender, System.EventArgs e)
         {
 
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, Entidades.GlobalesVariables._nextrecord, "dgvRegistros_tefecha_tl");
+            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "dgvRegistros_tefecha_tl");
             if (ReferenceEquals(dgvRegistros.CurrentRow, null))
                 u_PintaRegistros(string.Empty);
             else
@@ -517,7 +517,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void btnUltimoRegistro_Click(object sender, System.EventArgs e)
         {
 
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, Entidades.GlobalesVariables._bottrecord, "dgvRegistros_tefecha_tl");
+            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "dgvRegistros_tefecha_tl");
             if (ReferenceEquals(dgvRegistros.CurrentRow, null))
                 u_PintaRegistros(string.Empty);
             else
@@ -575,7 +575,7 @@ namespace PresentacionArchivosGdh.Tablas
             // reaching the default handler, and the key is consumed.
             if (keyData == Keys.Enter)
             {
-                if (u_n_opsel > Entidades.GlobalesVariables._numerocero)
+                if (u_n_opsel > GlobalesVariables._numerocero)
                 {
                     if (keyData == Keys.Enter)
                         System.Windows.Forms.SendKeys.Send("{tab}");
@@ -610,7 +610,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void btnEliminar_Click_1(object sender, System.EventArgs e)
         {
 
-            u_accion(Entidades.GlobalesVariables._mantenimientoEliminar);
+            u_accion(GlobalesVariables._mantenimientoEliminar);
         }
 
         private void barramain_ItemClicked(object sender, System.EventArgs e)
@@ -638,9 +638,9 @@ namespace PresentacionArchivosGdh.Tablas
 
             // The form cannot be closed while an add or edit is open. The user has to save or
             // cancel first.
-            if (u_n_opsel != Entidades.GlobalesVariables._numerocero)
+            if (u_n_opsel != GlobalesVariables._numerocero)
             {
-                _ = TalriMex.UT_Alertas.Show(Entidades.GlobalesVariables._finaliceedicion, Entidades.GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                _ = TalriMex.UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 e.Cancel = true;
             }
         }
@@ -680,7 +680,7 @@ namespace PresentacionArchivosGdh.Tablas
                 frmA.Show();
             }
             else
-                TalriMex.UT_Alertas.Show(Entidades.GlobalesVariables._mensajeLogNoHayRegistroClave, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                TalriMex.UT_Alertas.Show(GlobalesVariables._mensajeLogNoHayRegistroClave, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
         private void dgvOrdenarRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -715,7 +715,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // when duplicates cannot be ruled out.
                 if (oCapaRebate.SqlError.Length > 0)
                 {
-                    Presentacion.Clases.VerError.MostrarError("Error al validar duplicidad de registro" + Entidades.GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al validar duplicidad de registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
                     return false;
                 }
             
@@ -759,7 +759,7 @@ namespace PresentacionArchivosGdh.Tablas
             dtFecha = null;
             if (!ReferenceEquals(dgvRegistros.CurrentRow, null))
             {
-                if (u_n_opsel == Entidades.GlobalesVariables._mantenimientoadicion)
+                if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
                     dtFecha = DateTime.Now;
                 else
                 {
@@ -777,14 +777,14 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros = new Entidades.BE_PARAMETROS();
             dtoParametros.LP_C_MODULO = this.Name.ToUpper();
             dtoParametros.LP_CLAVE = lpClave;
-            dtoParametros.LP_USUARIO = Entidades.GlobalesVariables._LoginUsuario;
+            dtoParametros.LP_USUARIO = GlobalesVariables._LoginUsuario;
             dtoParametros.LP_PC = Clases.Rutinas.InformacionPC();
             dtoParametros.LP_ACCION = lpAccion;
             dtoParametros.LP_DESCRIPCION = lpDescripcion;
-            dtoParametros.LP_USUARIO_CODIGO = Entidades.GlobalesVariables._LoginUsuarioCodigo;
+            dtoParametros.LP_USUARIO_CODIGO = GlobalesVariables._LoginUsuarioCodigo;
             // The log is written through BOCLogica with the same values put into dtoParametros
             // above. This call does not read dtoParametros.
-            _TbLog.USP_TLOG_UPDATE(this.Name.ToUpper(), lpClave, Entidades.GlobalesVariables._LoginUsuario, Clases.Rutinas.InformacionPC(), lpAccion, lpDescripcion, Entidades.GlobalesVariables._LoginUsuarioCodigo);
+            _TbLog.USP_TLOG_UPDATE(this.Name.ToUpper(), lpClave, GlobalesVariables._LoginUsuario, Clases.Rutinas.InformacionPC(), lpAccion, lpDescripcion, GlobalesVariables._LoginUsuarioCodigo);
         }
 
         private void GroupBox1_Enter(object sender, EventArgs e)
@@ -800,7 +800,7 @@ namespace PresentacionArchivosGdh.Tablas
         private string vmSigla = string.Empty;
         private string vmCodigoColumna = string.Empty;
         private bool IsCargaFormulario = true;
-        private int u_n_opsel = Entidades.GlobalesVariables._numerocero;  // 0 -> El formulario presenta todo sin Activar Edicion
+        private int u_n_opsel = GlobalesVariables._numerocero;  // 0 -> El formulario presenta todo sin Activar Edicion
                                                                   // 2 -> El formulario esta en Edicion de Información
                                                                   // 1 -> El formulario esta en Adición de Información
 
@@ -910,7 +910,7 @@ namespace PresentacionArchivosGdh.Tablas
                         double doublePotencia = Math.Pow(Convert.ToDouble((decimal) decimalCalculoBase), Convert.ToDouble(decimalPotencia));
                         var decimalFactorDiario = Convert.ToDecimal(doublePotencia - 1 ) * 12 / 360;
                         txtFactorDiario.Text = string.Format(
-                            Entidades.GlobalesVariables._formatonumerosmillares10decimales,
+                            GlobalesVariables._formatonumerosmillares10decimales,
                             decimalFactorDiario);
                     }
                     else
@@ -918,7 +918,7 @@ namespace PresentacionArchivosGdh.Tablas
                     // The TEA is rewritten with the ten-decimal thousands format, so what is saved
                     // and what is shown match the grid's N10 columns.
                     txtTea.Text = string.Format(
-                        Entidades.GlobalesVariables._formatonumerosmillares10decimales,
+                        GlobalesVariables._formatonumerosmillares10decimales,
                         TTEA);
                 }
             }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Entidades;
 using Negocio;
 using Control = System.Windows.Forms.Control;
-using Presentacion.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using TalriMex;
 
 

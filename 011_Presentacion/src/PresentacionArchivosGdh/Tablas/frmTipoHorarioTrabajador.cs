@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using TalriMex;
-using PresentacionArchivosGdh.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using Negocio;
 using TelriRel;
 namespace PresentacionArchivosGdh.Tablas

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Presentacion.Clases;
 namespace PresentacionArchivosGdh.Tablas;
 
-public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRadForm
+public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 {
 	private SortOrder sorted;
 
@@ -325,7 +325,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 		bE_TTIPO_AFP.t_tipo_afp = txtDescripcion.Text;
 		bE_TTIPO_AFP.t_abrev = txtAbreviatura.Text;
 		// An empty combo value goes through StringtoDecimal before the int conversion.
-		bE_TTIPO_AFP.id_sunat_tipo_pension = Convert.ToInt32(Presentacion.Clases.Rutinas.StringtoDecimal(Presentacion.Clases.Rutinas.ValorComboBox(cbCodSunat)));
+		bE_TTIPO_AFP.id_sunat_tipo_pension = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbCodSunat)));
 		bE_TTIPO_AFP.flag = chkActivo.Checked;
 		bE_TTIPO_AFP.c_empresa = GlobalesVariables.company;
 		lstTempTabla.Clear();
@@ -660,7 +660,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 
 	private void btnPrimerRegistro_Click(object sender, EventArgs e)
 	{
-		Presentacion.Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "dgvRegistros_c_tipo_afp");
+		global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "dgvRegistros_c_tipo_afp");
 		if (dgvRegistros.CurrentRow != null)
 		{
 			u_PintaRegistros(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_afp"].Value.ToString());
@@ -673,7 +673,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 
 	private void btnAnteriorRegistro_Click(object sender, EventArgs e)
 	{
-		Presentacion.Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "dgvRegistros_c_tipo_afp");
+		global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "dgvRegistros_c_tipo_afp");
 		if (dgvRegistros.CurrentRow != null)
 		{
 			u_PintaRegistros(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_afp"].Value.ToString());
@@ -686,7 +686,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 
 	private void btnSiguienteRegistro_Click(object sender, EventArgs e)
 	{
-		Presentacion.Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "dgvRegistros_c_tipo_afp");
+		global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "dgvRegistros_c_tipo_afp");
 		if (dgvRegistros.CurrentRow != null)
 		{
 			u_PintaRegistros(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_afp"].Value.ToString());
@@ -699,7 +699,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 
 	private void btnUltimoRegistro_Click(object sender, EventArgs e)
 	{
-		Presentacion.Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "dgvRegistros_c_tipo_afp");
+		global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "dgvRegistros_c_tipo_afp");
 		if (dgvRegistros.CurrentRow != null)
 		{
 			u_PintaRegistros(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_afp"].Value.ToString());
@@ -729,7 +729,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 		}
 		u_BlanQuearGrid();
 		dgvRegistros.AutoGenerateColumns = false;
-		dgvRegistros.DataSource = Presentacion.Clases.Rutinas.BindingListToDataTable(lstTabla);
+		dgvRegistros.DataSource = global::Clases.Rutinas.BindingListToDataTable(lstTabla);
 		dgvRegistros.AllowUserToResizeRows = false;
 		if (xColumnaSorted.Trim().Length > 0)
 		{
@@ -1011,9 +1011,9 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 	{
 		if (!IsCargaFormulario && (IstxtCodigo || j_txtCodigo != txtCodigo.Text))
 		{
-			if (Presentacion.Clases.Rutinas.IsNumeric(txtCodigo.Text))
+			if (global::Clases.Rutinas.IsNumeric(txtCodigo.Text))
 			{
-				txtCodigo.Text = Presentacion.Clases.Rutinas.Padl(txtCodigo.Text.Trim(), txtCodigo.MaxLength, "0");
+				txtCodigo.Text = global::Clases.Rutinas.Padl(txtCodigo.Text.Trim(), txtCodigo.MaxLength, "0");
 			}
 			else
 			{
@@ -1033,11 +1033,11 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 		dtoParametros.LP_C_MODULO = Name.ToUpper();
 		dtoParametros.LP_CLAVE = lpClave;
 		dtoParametros.LP_USUARIO = GlobalesVariables._LoginUsuario;
-		dtoParametros.LP_PC = Presentacion.Clases.Rutinas.InformacionPC();
+		dtoParametros.LP_PC = global::Clases.Rutinas.InformacionPC();
 		dtoParametros.LP_ACCION = lpAccion;
 		dtoParametros.LP_DESCRIPCION = lpDescripcion;
 		dtoParametros.LP_USUARIO_CODIGO = GlobalesVariables._LoginUsuarioCodigo;
-		bOCLogica.USP_TLOG_UPDATE(Name.ToUpper(), lpClave, GlobalesVariables._LoginUsuario, Presentacion.Clases.Rutinas.InformacionPC(), lpAccion, lpDescripcion, GlobalesVariables._LoginUsuarioCodigo);
+		bOCLogica.USP_TLOG_UPDATE(Name.ToUpper(), lpClave, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), lpAccion, lpDescripcion, GlobalesVariables._LoginUsuarioCodigo);
 	}
 
 	/// <summary>
@@ -1050,7 +1050,7 @@ public class frmTipoPensiones : Presentacion.Clases.FormulariosPadres.frmPadreRa
 		{
 			return;
 		}
-		if (Presentacion.Clases.Rutinas.ValorComboBox(cbCodSunat).Trim().Length > 0)
+		if (global::Clases.Rutinas.ValorComboBox(cbCodSunat).Trim().Length > 0)
 		{
 			if (lstSunatTiposContratos == null)
 			{

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utilitarios;
 using Entidades;
 using PresentacionReportesGdh.Reportes;
 using Reportes;

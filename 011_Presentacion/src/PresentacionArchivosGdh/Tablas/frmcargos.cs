@@ -9,7 +9,6 @@ using ReglaNegocio;
 using Presentacion.Clases;
 using TalriMex;
 using Presentacion.Seguridad;
-using Presentacion.Clases.FormulariosPadres;
 using PresentacionAyudasGdh.Ayudas;
 using CapaPresentaciones.Properties;
 
@@ -622,7 +621,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             // The grid is bound to a DataTable built from the list, with no direct BindingList
             // binding. Its columns map through DataPropertyName, since AutoGenerateColumns is off.
-            dgvRegistros.DataSource = Presentacion.Clases.Rutinas.BindingListToDataTable(lstTabla);
+            dgvRegistros.DataSource = global::Clases.Rutinas.BindingListToDataTable(lstTabla);
 
             dgvRegistros.AllowUserToResizeRows = false;
             if (xColumnaSorted.Trim().Length > 0)

@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting.Lines;
 using Entidades;
 using Newtonsoft.Json.Linq;
 using Presentacion.Clases;
-using PresentacionArchivosGdh.Clases;
 using PresentacionArchivosGdh.Comun;
 using PresentacionArchivosGdh.Comun.C_Generar_Archivos;
 using PresentacionArchivosGdh.Comun.C_Rebate;
@@ -19,14 +18,12 @@ using PresentacionArchivosGdh.Rebate;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Utilitarios;
-using static PresentacionArchivosGdh.Clases.FormulariosPadres;
 using System.Linq;
 using System.Net.Http.Headers;
 
 namespace PresentacionArchivosGdh.Tareos
 {
-    public partial class frmTareoDatosVariables : PresentacionArchivosGdh.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmTareoDatosVariables : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void getDatosDetalles()
         {

@@ -14,11 +14,8 @@ using PresentacionRems.FormulariosAyudas.Sistemas;
 using Entidades.GRABAR;
 using Negocio;
 using Entidades.LOGGING;
-using PresentacionRems.Clases.Exportar;
 using System.Drawing.Printing;
-using TalriMex.DataAnnotations;
 using DevExpress.XtraEditors.Controls;
-using PresentacionRems.Clases.FormulariosPadres;
 using Entidades.REPORTING;
 using DevExpress.Data.Filtering;
 using Entidades.BASE;
@@ -45,9 +42,9 @@ namespace PresentacionArchivosGdh.Tareos
                     UT_Alertas.Show(GlobalesVariables._mensajenohayregistroseliminar, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                else if (UT_Alertas.Show(this, "¿ Desea Eliminar ?" + CapaTransversal.GlobalesVariables._saltolinea +
+                else if (UT_Alertas.Show(this, "¿ Desea Eliminar ?" + GlobalesVariables._saltolinea +
                     "OTROS TAREOS =" + Txtc_planilla.Text + " - " + GlobalesVariables.Periodo +
-                    CapaTransversal.GlobalesVariables._saltolinea + string.Empty,
+                    GlobalesVariables._saltolinea + string.Empty,
                     string.Empty,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2)
                     == DialogResult.Yes)
@@ -73,7 +70,7 @@ namespace PresentacionArchivosGdh.Tareos
                         getDatosDetalles();
                     }
                     else
-                        UT_Alertas.Show(this, "Error al borrar Tareo " + CapaTransversal.GlobalesVariables._saltolinea
+                        UT_Alertas.Show(this, "Error al borrar Tareo " + GlobalesVariables._saltolinea
                             + oCapaRebate.SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error,
                             MessageBoxDefaultButton.Button1);
                 }

@@ -13,7 +13,6 @@ using Negocio;
 using Presentacion.Clases;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using TelriRel.Cadena;
 using SDT_DORVILIA.Formularios.Mantenimientos;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Drawing2D;

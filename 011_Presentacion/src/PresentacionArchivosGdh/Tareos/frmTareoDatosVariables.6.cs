@@ -1,5 +1,4 @@
 using CapaEntidades;
-using CapaTransversal;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

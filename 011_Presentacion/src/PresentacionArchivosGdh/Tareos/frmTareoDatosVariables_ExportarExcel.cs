@@ -16,7 +16,6 @@ using ZXing;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
-using Utilitarios;
 
 
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using PresentacionArchivosGdh.Clases;
 using Presentacion.Clases;
 using Entidades;
 using System.Data;

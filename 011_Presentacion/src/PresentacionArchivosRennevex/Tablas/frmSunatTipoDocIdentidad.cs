@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CapaPresentaciones.Clases;
 using TalriMex;
 using Entidades;
 using ReglaNegocio;

@@ -6,7 +6,7 @@ using TalriMex;
 using Entidades;
 using Negocio;
 using Presentacion.Clases;
-using static PresentacionAyudasGdh.GlobalesVariables;
+using static Clases.GlobalesVariables;
 
 namespace PresentacionAyudasGdh.Ayudas
 {

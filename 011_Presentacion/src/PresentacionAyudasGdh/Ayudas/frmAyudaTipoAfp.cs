@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Entidades;
 using TalriMex;
-using PresentacionAyudasGdh.Clases;
 using Presentacion.Clases;
 using Negocio;
 

@@ -2,7 +2,6 @@ using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidadNegocio.EN_Generico;
 using CapaEntidades;
-using CapaTransversal;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;

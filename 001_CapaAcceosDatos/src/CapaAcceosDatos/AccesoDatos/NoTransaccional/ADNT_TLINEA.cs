@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CapaAcceosDatos.Interface.NoTransaccional;
 using System.Windows.Forms;
 using CapaAccesoDatos.Contabilidad;
-using CapaTransversal;
 using Microsoft.Data.SqlClient;
 using System.Data;
 

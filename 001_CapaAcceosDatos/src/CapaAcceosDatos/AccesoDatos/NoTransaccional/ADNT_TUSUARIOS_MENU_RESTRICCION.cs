@@ -5,7 +5,6 @@ using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using System.Collections.Generic;
-using CapaTransversal;
 
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional

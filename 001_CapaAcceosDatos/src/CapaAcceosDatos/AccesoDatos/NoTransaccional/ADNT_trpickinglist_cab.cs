@@ -2,7 +2,6 @@ using System.Data;
 using System.Collections.Generic;
 using Microsoft.Data.SqlClient;
 using CapaEntidades;
-using CapaTransversal;
 using CapaAccesoDatos.Contabilidad;
 using System;
 

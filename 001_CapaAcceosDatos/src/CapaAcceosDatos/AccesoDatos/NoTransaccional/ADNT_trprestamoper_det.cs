@@ -4,7 +4,6 @@ using CapaEntidades;
 using CapaAcceosDatos.Interface.NoTransaccional;
 using System.Data;
 using Microsoft.Data.SqlClient;
-using CapaTransversal.Utilitarios;
 using CapaAccesoDatos.Contabilidad;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using CapaEntidades;
-using CapaTransversal.Modelo_Respuesta;
 using CapaAccesoDatos.Contabilidad;
-using CapaTransversal;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {

@@ -1,8 +1,6 @@
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
-using CapaTransversal;
-using CapaTransversal.Modelo_Respuesta;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;

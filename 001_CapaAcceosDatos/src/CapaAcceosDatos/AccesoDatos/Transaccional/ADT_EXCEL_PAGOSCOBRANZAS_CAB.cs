@@ -4,7 +4,6 @@ using Microsoft.Data.SqlClient;
 using System.Windows.Forms;
 using CapaEntidades;
 using CapaAccesoDatos.Contabilidad;
-using CapaTransversal;
 using CapaAcceosDatos.Interface.Transaccional;
 using TalriMex;
 

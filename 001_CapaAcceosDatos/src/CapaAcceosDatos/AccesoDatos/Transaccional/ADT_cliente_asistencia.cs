@@ -1,5 +1,4 @@
 using CapaEntidades;
-using CapaTransversal;
 using System.Data;
 using Microsoft.Data.SqlClient;
 using CapaAccesoDatos.Contabilidad;

@@ -3,7 +3,6 @@ using CapaAccesoDatos.Contabilidad;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Data.SqlClient;
-using CapaTransversal;
 using TalriMex;
 using CapaAcceosDatos.Interface.Transaccional;
 using CapaEntidades;

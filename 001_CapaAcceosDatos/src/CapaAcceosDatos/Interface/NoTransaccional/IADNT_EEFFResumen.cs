@@ -1,4 +1,3 @@
-using CapaTransversal;
 using System.Collections.Generic;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional

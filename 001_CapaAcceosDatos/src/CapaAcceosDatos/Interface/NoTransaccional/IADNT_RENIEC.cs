@@ -1,5 +1,4 @@
 using Azure;
-using CapaTransversal;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,6 +1,5 @@
 using Azure;
 using CapaEntidades;
-using CapaTransversal;
 using System.Collections.Generic;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional

@@ -1,5 +1,4 @@
 using Azure;
-using CapaTransversal;
 using System.Collections.Generic;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional

@@ -1,5 +1,4 @@
 using Azure;
-using CapaTransversal;
 using System;
 using System.Collections.Generic;
 

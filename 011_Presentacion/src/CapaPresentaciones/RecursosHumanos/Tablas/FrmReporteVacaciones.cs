@@ -5,7 +5,7 @@ using DorteDex;
 using System.Collections.Generic;
 using System.Linq;
 using ReglaNegocio;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.XtraSplashScreen;
 using Microsoft.Web.WebView2.WinForms;
 

@@ -22,7 +22,7 @@ using Negocio;
 using DorteDex.Converciones;
 using Microsoft.VisualBasic;
 using TelriRel;
-using CapaPresentaciones.Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using VariablesGalmezo;

@@ -1,8 +1,6 @@
 using CapaEntidades;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Clases.UT_Controles;
-using CapaTransversal;
 using TelriRel;
 using System;
 using System.Collections.Generic;
@@ -12,7 +10,7 @@ using System.Windows.Forms;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas
 {
-    public partial class frmResgistroPrestamoPersonal : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmResgistroPrestamoPersonal : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Metodos Auxiliares de los Eventos Generales del Formulario
 

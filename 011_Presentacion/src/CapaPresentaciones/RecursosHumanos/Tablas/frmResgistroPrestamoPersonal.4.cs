@@ -9,7 +9,7 @@ using CapaEntidades;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas
 {
-    public partial class frmResgistroPrestamoPersonal : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmResgistroPrestamoPersonal : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Saves the loan only after the header and detail checks pass. For a new loan it also

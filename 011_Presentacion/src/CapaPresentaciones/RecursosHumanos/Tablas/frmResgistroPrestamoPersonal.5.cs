@@ -11,8 +11,6 @@ using System.Data.Common;
 using Presentacion.ClasesGenerales;
 using Clases;
 using Presentacion;
-using static Presentacion.Clases.Progreso;
-using static Presentacion.Clases.clsDatosDefecto;
 using static ReglaNegocio.pgBanco;
 using static Integracion.pgGlobales;
 using Presentacion.Ayudas;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DorteDex.Converciones;
 using System.ComponentModel;
 using System.Globalization;

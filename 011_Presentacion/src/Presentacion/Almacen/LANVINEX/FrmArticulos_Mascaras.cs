@@ -1,7 +1,4 @@
-using Clases.Button;
-using Clases.Conversiones;
 using Clases.FormulariosPadres;
-using Clases.Telerik;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using Clases;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;

@@ -13,8 +13,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using Clases;
 using Clases.FormulariosPadres;
-using Clases.Funciones;
-using Clases.UserControls;
 using Entidades;
 using Entidades.LayoutControl;
 using Entidades.Seguridad;

@@ -1,12 +1,9 @@
 namespace Presentacion.Almacen.LANVINEX;
 
 using Clases.FormulariosPadres;
-using Clases.Referencias.Presentacion.Conecciones;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 using CapaPresentaciones;
-using CapaTransversal.Presentaciones;
-using TelriRel.Enumeradores;
 using DevExpress.Export;
 using DevExpress.Printing;
 using DevExpress.Utils;

@@ -23,12 +23,9 @@ using DevExpress.XtraBars;
 
 
 
-using CapaTransversal;
 using System.Windows;
 
 using Presentacion.PantallaAyudaGalmezo;
-using Clases.ValidacionFormularioGalmezo;
-using Clases.IUtilityGalmezo;
 
 namespace Presentacion.Almacen.LANVINEX
 {

@@ -1,7 +1,5 @@
-using Clases.Colecciones;
 using Clases.FormulariosPadres;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using Presentacion.Ayudas;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -11,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using UtilitariosGalmezo;
 using Binding = System.Windows.Forms.Binding;
 using Control = System.Windows.Forms.Control;
 using Size = System.Drawing.Size;

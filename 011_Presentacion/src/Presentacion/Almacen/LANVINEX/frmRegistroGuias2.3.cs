@@ -12,7 +12,6 @@ using DorteDex.Converciones;
 using Presentacion.Almacen.LANVINEX.WindowsAuxiliares;
 using CapaLogicaNegocio.LANVINEX;
 using DorteDex;
-using TelriRel.UtilitariosPadre;
 using TelriRel;
 using Presentacion.Reportes.DefForm.DesError;
 

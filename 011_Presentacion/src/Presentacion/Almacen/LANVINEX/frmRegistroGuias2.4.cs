@@ -11,14 +11,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
 
-using static CapaTransversal.UT_Mensajes;
-using static TalriMex.UT_ControlBusqueda;
-using static TalriMex.UT_FiltroGridView;
-using static TelriRel.UT_Colecciones;
-using static TelriRel.UT_Telerik;
-using TelriRel.UT_EnvioSMTP;
 
-using CapaTransversal;
 using TelriRel;
 using CapaLogicaNegocio;
 using CapaEntidades;
@@ -46,7 +39,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 
 using Clases;
-using Clases.Radform;
 using Clases.FormulariosPadres;
 using Atributos;
 

@@ -1,14 +1,6 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
-using TelriRel.Cls;
 using DorteDex.Converciones;
-using Clases.BD;
-using Clases.Clases;
-using Clases.Clases.ExportacionUbl;
-using Clases.Clases.ExportacionUblBajas;
-using Clases.Clases.ExportacionUblGUIAREMISION;
-using Clases.FormulariosHijos;
 using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Columns;
 using TalriMex;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaTransversal;
 using DorteDex.Converciones;
 using Clases.FormulariosPadres;
 using DevExpress.XtraEditors;

@@ -14,7 +14,6 @@ using Presentacion.Clases;
 using System.Xml.Serialization;
 using DevExpress.XtraPrinting.Native;
 using CapaEntidades;
-using CapaTransversal;
 using DevExpress.XtraPrinting;
 using System.Net.Http;
 using CapaLogicaNegocio;

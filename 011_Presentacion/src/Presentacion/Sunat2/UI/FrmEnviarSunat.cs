@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Clases;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using Clases.Resource;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
