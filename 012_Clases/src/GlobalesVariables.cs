@@ -181,10 +181,10 @@ namespace Clases
         public static int _mantenimientoduplica { get; set; } = 5;
 
         // Desplazamiento por los registros de una grilla
-        public static int _toprecord { get; set; } = 1;
-        public static int _previewtrecord { get; set; } = 2;
-        public static int _nextrecord { get; set; } = 3;
-        public static int _bottrecord { get; set; } = 4;
+        public static string _toprecord { get; set; } = "TOP";
+        public static string _previewtrecord { get; set; } = "PREV";
+        public static string _nextrecord { get; set; } = "NEXT";
+        public static string _bottrecord { get; set; } = "BOTT";
 
         // Orden de las listas
         public static int _SorteoSinOrden { get; set; } = 0;
@@ -241,7 +241,7 @@ namespace Clases
         public static char _separadorcampos { get; set; } = '|';
         public static string _CaracterSeparadorPle { get; set; } = "|";
         public static string _CaracterSeparadorNombreTablas { get; set; } = ",";
-        public static char _CaracterSeparadorParametrosMenus { get; set; } = '|';
+        public static char[] _CaracterSeparadorParametrosMenus { get; set; } = { '|' };
         public static string _paraMetrosMenuTipoCaracter { get; set; } = "(C)";
         public static string _paraMetrosMenuTipoNumerico { get; set; } = "(N)";
         public static string _encriptar { get; set; } = "SI";
@@ -295,8 +295,8 @@ namespace Clases
         public static int _estadoempresaactivo { get; set; } = 1;
         public static int _estadoactivos { get; set; } = 1;
         public static int _estadotodos { get; set; } = 0;
-        public static string _estadotasadetracciontodos { get; set; } = "T";
-        public static string _estadotasadetraccionvigentes { get; set; } = "V";
+        public static int _estadotasadetracciontodos { get; set; } = 0;
+        public static int _estadotasadetraccionvigentes { get; set; } = 1;
         public static int _mesesTodos { get; set; } = 0;
         public static int _mesesCalendario { get; set; } = 1;
         public static int _mesesDelAnno { get; set; } = 1;

@@ -590,7 +590,7 @@ namespace Clases
         /// Moves the grid's current row to the first, previous, next or last row
         /// (GlobalesVariables._toprecord ... _bottrecord), focusing the cell of columna.
         /// </summary>
-        public static void U_RoleoGrid(DataGridView grilla, int tipo, string columna)
+        public static void U_RoleoGrid(DataGridView grilla, string tipo, string columna)
         {
             if (grilla.Rows.Count == 0) return;
             int fila = grilla.CurrentRow == null ? 0 : grilla.CurrentRow.Index;
@@ -605,7 +605,7 @@ namespace Clases
         /// U_RoleoGrid for a grid whose key column is hidden: the focus goes to the visible
         /// column.
         /// </summary>
-        public static void U_RoleoGridCampoInvisible(DataGridView grilla, int tipo, string columnaClave, string columnaVisible)
+        public static void U_RoleoGridCampoInvisible(DataGridView grilla, string tipo, string columnaClave, string columnaVisible)
         {
             U_RoleoGrid(grilla, tipo, columnaVisible);
         }

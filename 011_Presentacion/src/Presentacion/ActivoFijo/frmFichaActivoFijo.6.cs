@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.ActivoFijo
 {
-    public partial class frmFichaActivoFijo : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmFichaActivoFijo : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Eventos Controles"
 

@@ -1,7 +1,7 @@
 using CapaPresentaciones;
 
 namespace Presentacion.ActivoFijo;
-public partial class frmFichaActivoFijoBaja : Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmFichaActivoFijoBaja : global::Clases.FormulariosPadres.frmPadreRadForm
 {
     private void InitializeComponent()
     {

@@ -8,7 +8,7 @@ using CapaLogicaNegocio;
 
 namespace Presentacion.Almacen
 {
-    public partial class FrmIngresoMercaderia : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmIngresoMercaderia : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public void getStockActualizaGrilla()
         {

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Presentacion.Almacen
 {
-    public partial class FrmIngresosSalidasMercaderia : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmIngresosSalidasMercaderia : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 
         private void InitializeComponent()

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Almacen
 {
-    public partial class FrmIngresosSalidasMercaderia : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmIngresosSalidasMercaderia : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Voids the focused document after checking permission, selection and confirmation, and,

@@ -3,7 +3,7 @@ namespace Presentacion.Almacen;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Clases.FormulariosPadres;
+using global::Clases.FormulariosPadres;
 using System.Linq;
 using ReglaNegocio;
 using Entidades;

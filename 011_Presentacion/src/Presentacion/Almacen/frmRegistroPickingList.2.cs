@@ -19,7 +19,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Almacen
 {
-    public partial class frmRegistroPickingList : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroPickingList : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// True puts the form in browse mode and false in edit mode; iBolModoEdicion holds the

@@ -11,7 +11,7 @@ using DevExpress.XtraBars;
 
 namespace Presentacion.Almacen
 {
-    public partial class frmRegistroPickingList : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroPickingList : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Detail lines are filtered by the current company as well as the three arguments.

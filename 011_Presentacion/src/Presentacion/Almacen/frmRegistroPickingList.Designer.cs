@@ -9,7 +9,7 @@ using System.Threading;
 
 namespace Presentacion.Almacen
 {
-    public partial class frmRegistroPickingList : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroPickingList : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponent()
         {

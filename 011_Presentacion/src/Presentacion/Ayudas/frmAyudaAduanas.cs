@@ -11,7 +11,7 @@ using TalriMex;
 
 namespace Presentacion.Ayudas
 {
-    public class frmAyudaAduanas: Clases.FormulariosPadres.frmPadreRadForm
+    public class frmAyudaAduanas: global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public delegate void _PasaCuentaDelegado(int idcodigo, string codigo, string nombre, bool IsSelecciona);
         public _PasaCuentaDelegado ParametroDelegado;

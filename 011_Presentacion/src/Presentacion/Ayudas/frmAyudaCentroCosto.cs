@@ -7,7 +7,7 @@ using Entidades;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaCentroCosto : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaCentroCosto : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         bool IsCargaFormulario = true;
@@ -329,7 +329,7 @@ namespace Presentacion.Ayudas
 
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
 
             //<temaplateCampoPadre>
             for (int nFila = 0; nFila < dgvRegistros.RowCount; nFila++)

@@ -12,7 +12,7 @@ using Presentacion.Clases_Plandecuentas;
 
 namespace Presentacion.Ayudas
 {
-    public class frmAyudaClaseActivoFijo : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmAyudaClaseActivoFijo : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public delegate void _PasaCuentaDelegado(int id, string codigo, string nombre, bool IsSelecciona);
 		public _PasaCuentaDelegado ParametroDelegado;

@@ -203,7 +203,7 @@ namespace Presentacion.Ayudas
             // A numeric salesperson id takes precedence, and the code and name are reloaded from
             // the database. Without an id, the code and name passed in by the caller are only
             // displayed.
-            if (Clases.Rutinas.StringtoDecimal(_lpIdVendedor) > 0)
+            if (global::Clases.Rutinas.StringtoDecimal(_lpIdVendedor) > 0)
             {
                 List<Entidades.Tvendedor> obvendedor = ocapa.USP_TVENDEDOR_CONSULTA(_lpIdVendedor, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty,"");
                 if (ocapa.SqlError.Length == 0)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaCtasBancos : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaCtasBancos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public delegate void _PasaCuentaDelegado(int id_cuenta_bancos, string c_cuenta_bancos, string c_num_cuenta, bool IsSelecciona);
         public _PasaCuentaDelegado ParametroDelegado;
@@ -66,7 +66,7 @@ namespace Presentacion.Ayudas
                 jid = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cuenta_bancos"].Value);
             if (!string.IsNullOrEmpty(txtCtaBanco.Text) && txtCtaBanco.Enabled) XBuscaDato = txtCtaBanco.Text;
             string lpidBano = string.Empty;
-            if (cbBanco.Enabled) lpidBano =Clases.Rutinas.ValorComboBox(cbBanco);
+            if (cbBanco.Enabled) lpidBano =global::Clases.Rutinas.ValorComboBox(cbBanco);
 
             LstTabla = ocapa.USP_TCUENTA_BANCOS_CONSULTA(string.Empty, lpidBano, 0, 0, XBuscaDato, string.Empty);
             if ((ocapa.SqlError.Length) > 0)
@@ -242,7 +242,7 @@ namespace Presentacion.Ayudas
 
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
         private void chknombre_CheckedChanged(object sender, System.EventArgs e)

@@ -15,7 +15,7 @@ using static Clases.Rutinas;
 using DevExpress.XtraGrid.Views.Grid;
 namespace Presentacion.Ayudas
 {
-	public class frmAyudaDetalleCtaCte : Clases.FormulariosPadres.frmPadreRadForm
+	public class frmAyudaDetalleCtaCte : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		List<Tctacte> lstTablaAyuda = new List<Tctacte>();
 		private bool IsCargaFormulario = true;

@@ -1,6 +1,6 @@
 namespace Presentacion.Ayudas
 {
-    partial class frmAyudaGruposCuenta : Clases.FormulariosPadres.frmPadreRadForm
+    partial class frmAyudaGruposCuenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         internal System.Windows.Forms.Button btnCancelar;
         internal System.Windows.Forms.DataGridView dgvRegistros;

@@ -8,7 +8,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaGruposCuenta : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaGruposCuenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private List<Tgrupos_Cuentas_Cab> LstTabla = new List<Tgrupos_Cuentas_Cab>();
         private bool IsCargaFormulario = true;

@@ -10,7 +10,7 @@ namespace Presentacion.Ayudas
 /// <summary>
 /// Formulario de ayuda para la seleccion de monedas
 /// </summary>
-public class frmAyudaMonedas : Clases.FormulariosPadres.frmPadreRadForm
+public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
 {
     /// <summary>
     /// Delegate Mediante se implementa el pase de parametros al formulario padre
@@ -228,7 +228,7 @@ public class frmAyudaMonedas : Clases.FormulariosPadres.frmPadreRadForm
     }
     private void dgvRegistros_Paint(object sender, PaintEventArgs e)
     {
-        Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+        global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
     }
 
     private void chknombre_CheckedChanged(object sender, EventArgs e)

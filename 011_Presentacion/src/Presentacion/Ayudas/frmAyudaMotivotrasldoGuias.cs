@@ -9,7 +9,7 @@ using DevExpress.XtraReports.UI;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaMotivotrasldoGuias : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaMotivotrasldoGuias : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public delegate void EjecutaSeleccion(string codigo);
         public EjecutaSeleccion DelegadoEjecucionXXX;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-	public class frmAyudaOrigenCompras : Clases.FormulariosPadres.frmPadreRadForm
+	public class frmAyudaOrigenCompras : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		public frmAyudaOrigenCompras()
 		{
@@ -224,7 +224,7 @@ namespace Presentacion.Ayudas
 
 		private void dgvRegistros_Paint(System.Object sender, PaintEventArgs e)
 		{
-			Clases.Rutinas.U_PintaIconoSorteoGrid(this.dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+			global::Clases.Rutinas.U_PintaIconoSorteoGrid(this.dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
 		}
 		private void chknombre_CheckedChanged(System.Object sender, System.EventArgs e)
 		{

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaPercepciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaPercepciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Definicion
         private bool IstxtCodigoLike = false;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace Presentacion.Ayudas
 {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-    public partial class frmAyudaPlanContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaPlanContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public delegate void _PasaCuentaDelegado(string codigo, string nombre, bool IsSelecciona);
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaPlanContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaPlanContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         Entidades.Tplancontable Tplancontable = new Entidades.Tplancontable();
         List<Entidades.Tplancontable> lstTplancontable = new List<Entidades.Tplancontable>();
@@ -265,7 +265,7 @@ namespace Presentacion.Ayudas
         {
             // Every cell of every row is recolored on each paint. The colors come from the two
             // hidden labels, so changing their ForeColor or BackColor changes the grid highlight.
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
             for (int i = 0, loopTo = this.dgvRegistros.RowCount - 1; i <= loopTo; i++)
             {
                 if (Convert.ToBoolean(dgvRegistros.Rows[i].Cells["plc_imputable"].Value))

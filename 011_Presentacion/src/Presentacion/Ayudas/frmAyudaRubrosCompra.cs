@@ -8,7 +8,7 @@ using Presentacion;
 
 namespace Presentacion.Ayudas
 {
-    public class frmAyudaRubrosCompra : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmAyudaRubrosCompra : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         List<Entidades.Trubro_Compras> LstTabla = new List<Entidades.Trubro_Compras>();
         bool IsCargaFormulario = true;

@@ -9,7 +9,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaRubrosConceptosContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaRubrosConceptosContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Pick-list window: the caller sets ParametroDelegado, then gets back the concept code and
@@ -62,7 +62,7 @@ namespace Presentacion.Ayudas
 
             // The type filter is only sent when the combo is enabled and has a non-blank value;
             // otherwise an empty code goes to the query.
-            if (cbFiltroTipo.Enabled && Clases.Rutinas.ValorComboBox(cbFiltroTipo).Trim().Length > 0) vcoddestino = Clases.Rutinas.ValorComboBox(cbFiltroTipo);
+            if (cbFiltroTipo.Enabled && global::Clases.Rutinas.ValorComboBox(cbFiltroTipo).Trim().Length > 0) vcoddestino = global::Clases.Rutinas.ValorComboBox(cbFiltroTipo);
 
             LstTabla = ocapa.USP_TRELACIONES_TCONCEPTOS_CONSULTA(GlobalesVariables.company, string.Empty, ocurrenciacodigo, ocurrencianombre, vcoddestino);
             // On a query error the message is shown and IsCargaFormulario is cleared, so Activated

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaRubrosVentasContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaRubrosVentasContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         internal System.Windows.Forms.DataGridView dgvRegistros;
         internal System.Windows.Forms.CheckBox chkocurrenciascuenta;

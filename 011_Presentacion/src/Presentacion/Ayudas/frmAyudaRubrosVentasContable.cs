@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaRubrosVentasContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaRubrosVentasContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Holds the rows currently bound to the grid. Sorting replaces this reference, so always
@@ -292,7 +292,7 @@ namespace Presentacion.Ayudas
         {
             // Draws the sort arrow on the active column on every repaint, since rebinding doesn't
             // preserve it.
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
         private void chknombre_CheckedChanged(object sender, System.EventArgs e)

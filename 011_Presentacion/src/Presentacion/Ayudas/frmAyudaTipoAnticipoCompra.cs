@@ -8,7 +8,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaTipoAnticipoCompra : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaTipoAnticipoCompra : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         List<Ttipo_Anticipo_Compra> LstTabla = new List<Entidades.Ttipo_Anticipo_Compra>();
         bool IsCargaFormulario = true;
@@ -242,7 +242,7 @@ namespace Presentacion.Ayudas
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
             // The sort icon is redrawn on every paint from the current sort column and sort mode.
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
         private void chknombre_CheckedChanged(System.Object sender, System.EventArgs e)

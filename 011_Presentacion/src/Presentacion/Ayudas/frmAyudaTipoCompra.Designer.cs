@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaTipoCompra : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaTipoCompra : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         public _PasaCuentaDelegado ParametroDelegado;
@@ -232,7 +232,7 @@ namespace Presentacion.Ayudas
 
         private void dgvRegistros_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaTipoMovimientoContable : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaTipoMovimientoContable : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// The last argument is true when a row was chosen and false on cancel, when all three
@@ -251,7 +251,7 @@ namespace Presentacion.Ayudas
 
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
         private void chknombre_CheckedChanged(object sender, EventArgs e)

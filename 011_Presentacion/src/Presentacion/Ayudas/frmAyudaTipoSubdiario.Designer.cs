@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Ayudas
 {
-    public class frmAyudaTipoSubdiario : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmAyudaTipoSubdiario : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public frmAyudaTipoSubdiario()
         {
@@ -185,7 +185,7 @@ namespace Presentacion.Ayudas
 
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
         private void chknombre_CheckedChanged(object sender, System.EventArgs e)

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaTransacciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaTransacciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         #region "Procedimientos y Funciones"

@@ -5,7 +5,7 @@ using Clases;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmAyudaTsupervisores : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAyudaTsupervisores : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         public frmAyudaTsupervisores()
         {

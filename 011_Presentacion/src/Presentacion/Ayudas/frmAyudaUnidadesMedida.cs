@@ -10,7 +10,7 @@ using Microsoft.VisualBasic;
 
 namespace Presentacion.Ayudas
 {
-	public class frmAyudaUnidadesMedida : Clases.FormulariosPadres.frmPadreRadForm
+	public class frmAyudaUnidadesMedida : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		bool IstxtFiltroNombre;
         public _PasaCuentaDelegado ParametroDelegado = default;

@@ -6,7 +6,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Ayudas
 {
-    public partial class frmRventasObsCabecera : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRventasObsCabecera : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private List<Tmonedas> LstTabla = new List<Tmonedas>();
         private bool IsCargaFormulario = true;
@@ -86,7 +86,7 @@ namespace Presentacion.Ayudas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
-            if (Clases.Rutinas.ValorComboBox(cbGlosa).Trim().Length == 0)
+            if (global::Clases.Rutinas.ValorComboBox(cbGlosa).Trim().Length == 0)
             {
                 TalriMex.UT_Alertas.Show("Seleccione Observación", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 cbGlosa.Focus();
@@ -97,7 +97,7 @@ namespace Presentacion.Ayudas
             {
                 // The callback returns the edited text, the note id and true, and then the form
                 // closes.
-                this.ParametroDelegado(txtObservaciones.Text, Clases.Rutinas.ValorComboBox(cbGlosa), true);
+                this.ParametroDelegado(txtObservaciones.Text, global::Clases.Rutinas.ValorComboBox(cbGlosa), true);
                 this.u_CerrarFormulario();
             }
             else
@@ -190,7 +190,7 @@ namespace Presentacion.Ayudas
         private void u_CargaTextiGlosa()
         {
             List<Tglosas_Contables> objGlosa;
-            var lcGlosa = Clases.Rutinas.ValorComboBox(cbGlosa);
+            var lcGlosa = global::Clases.Rutinas.ValorComboBox(cbGlosa);
             if (lcGlosa.Trim().Length == 0)
                 lcGlosa = "...";
             objGlosa = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(lcGlosa, string.Empty, 0, 0, string.Empty, 1);
@@ -198,7 +198,7 @@ namespace Presentacion.Ayudas
             var lcobservaciones = string.Empty;
             // An empty selection clears the text, and a chosen note copies its display text
             // (gls_glosa) into the editable box.
-            if (Clases.Rutinas.ValorComboBox(cbGlosa).Trim().Length > 0)
+            if (global::Clases.Rutinas.ValorComboBox(cbGlosa).Trim().Length > 0)
                 lcobservaciones = cbGlosa.Text;
 
             txtObservaciones.Text = lcobservaciones;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Cajas
 {
-	public partial class frmEmisorCheques : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frmEmisorCheques : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		private void InitializeComponent()
 		{

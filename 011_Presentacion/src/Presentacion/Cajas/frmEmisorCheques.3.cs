@@ -15,7 +15,7 @@ using Entidades;
 
 namespace Presentacion.Cajas
 {
-    public partial class frmEmisorCheques : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmEmisorCheques : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Resets the entry to a blank state. With IsInicializar it also loads the defaults for a
@@ -75,8 +75,8 @@ namespace Presentacion.Cajas
             {
                 // The date is built from the working period, the month in txtMes and today's day.
                 // txtMes must hold a number or Convert.ToInt32 throws.
-                this.dtpFregistro.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(this.txtMes.Text), DateTime.Now.Day);
-                this.dtpFechaCheque.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(this.txtMes.Text), DateTime.Now.Day);
+                this.dtpFregistro.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(this.txtMes.Text), DateTime.Now.Day);
+                this.dtpFechaCheque.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(this.txtMes.Text), DateTime.Now.Day);
 
                 this.txtnDias.Text = string.Empty;
                 this.cbFormaPago.SelectedValue = string.Empty;

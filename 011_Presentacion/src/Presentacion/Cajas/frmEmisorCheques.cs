@@ -9,7 +9,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Cajas
 {
-    public partial class frmEmisorCheques : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmEmisorCheques : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         string j_txtTipoCambio;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Entidades;
 using ReglaNegocio;
-using GlobalesVariables = Clases.GlobalesVariables;
 using Rutinas = Clases.Rutinas;
 
 namespace Presentacion.Cajas

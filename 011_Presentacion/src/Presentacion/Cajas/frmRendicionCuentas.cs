@@ -13,7 +13,7 @@ using Presentacion.BuscadoresListCopy;
 
 namespace Presentacion.Cajas
 {
-    public partial class frmRendicionCuentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Single business-logic instance shared by every combo load and record-number query on

@@ -38,13 +38,13 @@ namespace Presentacion.Comercial
 			// leaves the lock as it was.
 			if (Txtinc_alclc.Text == GlobalesVariables._claseCambioCompra)
 			{
-				Txtinc_altc.Text = string.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtpinc_fecha.EditValue))));
+				Txtinc_altc.Text = string.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(global::Clases.Rutinas.Dtos(Convert.ToDateTime(Dtpinc_fecha.EditValue))));
 				Txtinc_altc.ReadOnly = true;
 			}
 
 			if (Txtinc_alclc.Text == GlobalesVariables._claseCambioVenta)
 			{
-				Txtinc_altc.Text = string.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtpinc_fecha.EditValue))));
+				Txtinc_altc.Text = string.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(global::Clases.Rutinas.Dtos(Convert.ToDateTime(Dtpinc_fecha.EditValue))));
 				Txtinc_altc.ReadOnly = true;
 			}
 

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Presentacion.Comercial
 {
-    public partial class frmRegistroCotizacionPuntoVenta : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroCotizacionPuntoVenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         // Ayuda TSUNAT_TASAS_DETRACCIONES - trv_coddet
         private void AyudaTSUNAT_TASAS_DETRACCIONES_trv_coddet()

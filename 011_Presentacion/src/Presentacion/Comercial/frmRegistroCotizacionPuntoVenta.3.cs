@@ -21,7 +21,7 @@ using TelriRel;
 
 namespace Presentacion.Comercial
 {
-    public partial class frmRegistroCotizacionPuntoVenta : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroCotizacionPuntoVenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Runs the steps in a fixed order: header checks, line checks, duplicate-key check, save,

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Comercial
 {
-    public partial class frmRegistroCotizacionPuntoVenta : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroCotizacionPuntoVenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         #region "Botones Detalles"

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Compras
 {
-    public partial class frmAnticipos : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAnticipos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         // Código agregado por el Diseñador de Windows Forms
         private void InitializeComponent()

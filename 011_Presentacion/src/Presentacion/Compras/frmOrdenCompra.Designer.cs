@@ -1,5 +1,5 @@
 namespace Presentacion.Compras;
-public partial class frmOrdenCompra:Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmOrdenCompra:global::Clases.FormulariosPadres.frmPadreRadForm
 {
 
     private void InitializeComponent()

@@ -45,7 +45,7 @@ using DevExpress.XtraCharts.Printing;
 
 namespace Presentacion.Compras
 {
-    public partial class frmRegistroCompras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroCompras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void rbDetraccionSi_CheckedChanged(object sender, EventArgs e)
         {
@@ -96,7 +96,7 @@ namespace Presentacion.Compras
         {
             if (IsGeneraNuevo == true)
             {
-                string xtipcompra = Clases.Rutinas.ValorComboBox(cbTipoCompra);
+                string xtipcompra = global::Clases.Rutinas.ValorComboBox(cbTipoCompra);
 
                 // A new registration number is fetched from the maximum for this company, period,
                 // purchase type and month. Whether it is new or reloaded, it is then left-padded
@@ -105,7 +105,7 @@ namespace Presentacion.Compras
                 txtRegistro.Text = ocapa.UFC_RCOMPRA_MAXIMO_REGISTRO(GlobalesVariables.company, GlobalesVariables.Periodo, xtipcompra,
                     txtMes.Text);
             }
-            txtRegistro.Text = Clases.Rutinas.Padl(txtRegistro.Text.Trim(), txtRegistro.MaxLength, "0");
+            txtRegistro.Text = global::Clases.Rutinas.Padl(txtRegistro.Text.Trim(), txtRegistro.MaxLength, "0");
             u_CargaDatos();
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
@@ -113,12 +113,12 @@ namespace Presentacion.Compras
         {
             if (IsGeneraNuevo == true)
             {
-                string vCodLocalidad = Clases.Rutinas.ValorComboBox(cbLocalidad);
+                string vCodLocalidad = global::Clases.Rutinas.ValorComboBox(cbLocalidad);
                 // The locality code is passed in two argument positions of this call.
                 txtNumeradorLocalidad.Text = ocapa.UFC_NumeradorLocalidad(GlobalesVariables.company, vCodLocalidad, GlobalesVariables.Periodo, vCodLocalidad,
                     txtMes.Text);
             }
-            txtNumeradorLocalidad.Text = Clases.Rutinas.Padl(txtNumeradorLocalidad.Text.Trim(), txtNumeradorLocalidad.MaxLength, "0");
+            txtNumeradorLocalidad.Text = global::Clases.Rutinas.Padl(txtNumeradorLocalidad.Text.Trim(), txtNumeradorLocalidad.MaxLength, "0");
             u_CargaDatos();
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
@@ -210,8 +210,8 @@ namespace Presentacion.Compras
                 // The emission and registration dates are built from the working period, the month
                 // typed in txtMes and today's day number. txtMes must therefore hold a number;
                 // Convert throws otherwise.
-                dtpFemision.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(txtMes.Text), DateTime.Now.Day);
-                dtpFregistro.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(txtMes.Text), DateTime.Now.Day);
+                dtpFemision.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(txtMes.Text), DateTime.Now.Day);
+                dtpFregistro.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt16(GlobalesVariables.Periodo), Convert.ToInt32(txtMes.Text), DateTime.Now.Day);
                 cbClaseCambio.SelectedValue = GlobalesVariables._claseCambioVenta;
                 cbMoneda.SelectedValue = string.Empty;
                 chkActivo.Checked = true;
@@ -346,7 +346,7 @@ namespace Presentacion.Compras
                     }
                     else
                     {
-                        if (Clases.Rutinas.IsNumeric(txtDeCtaCte.Text) == true)
+                        if (global::Clases.Rutinas.IsNumeric(txtDeCtaCte.Text) == true)
                         {
                             objResultado = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, lstrCodigoDCtaCte, string.Empty);
                             if (ocapa.SqlError.Length > 0)

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Repository;
 
 namespace Presentacion.Compras
 {
-    public partial class frmRegistroCompras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroCompras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
 
@@ -274,9 +274,9 @@ namespace Presentacion.Compras
             if (u_n_opsel == GlobalesVariables._numerocero)
                 if (IstxtMes || JtxtMes != txtMes.Text)
                 {
-                    if (Clases.Rutinas.EsNumero(txtMes.Text) && txtMes.Text != "00")
+                    if (global::Clases.Rutinas.EsNumero(txtMes.Text) && txtMes.Text != "00")
                     {
-                        txtMes.Text = Clases.Rutinas.Padl(txtMes.Text.Trim(), txtMes.MaxLength, "0");
+                        txtMes.Text = global::Clases.Rutinas.Padl(txtMes.Text.Trim(), txtMes.MaxLength, "0");
                         u_GeneraRegistro();
                     }
                     else
@@ -329,7 +329,7 @@ namespace Presentacion.Compras
                 {
                     msTipoCompra = "...";
                 }
-                if (Clases.Rutinas.aString(cbLocalidad.SelectedValue).Trim() == "")
+                if (global::Clases.Rutinas.aString(cbLocalidad.SelectedValue).Trim() == "")
                 {
                     TalriMex.UT_Alertas.Show("Selecciones localidad", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     cbLocalidad.Text = "";
@@ -342,7 +342,7 @@ namespace Presentacion.Compras
                 txtNumeradorLocalidad.Text = ocapa.UFC_NumeradorLocalidad(GlobalesVariables.company, cbLocalidad.SelectedValue.ToString(), GlobalesVariables.Periodo , "", txtMes.Text); 
 
                
-                txtNumeradorLocalidad.Text = Clases.Rutinas.Padl(txtNumeradorLocalidad.Text.Trim(), txtNumeradorLocalidad.MaxLength, "0");
+                txtNumeradorLocalidad.Text = global::Clases.Rutinas.Padl(txtNumeradorLocalidad.Text.Trim(), txtNumeradorLocalidad.MaxLength, "0");
                 if (txtNumeradorLocalidad.Text.Trim() == "")
                 {
                     TalriMex.UT_Alertas.Show("No hay localidad para este registro. Verifique", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -383,7 +383,7 @@ namespace Presentacion.Compras
             {
                 if (IstxtRegistro || jTxtRegistro != txtRegistro.Text)
                 {
-                    if (Clases.Rutinas.EsNumero(txtRegistro.Text) && Clases.Rutinas.StringtoDecimal(txtRegistro.Text) > 0)
+                    if (global::Clases.Rutinas.EsNumero(txtRegistro.Text) && global::Clases.Rutinas.StringtoDecimal(txtRegistro.Text) > 0)
                         u_ProcesaNumero(false);
                     else
                         txtRegistro.Text = jTxtRegistro;

@@ -353,14 +353,14 @@ public partial class frmRegistroCompras : frmPadreRadForm
         txtValorFob.Enabled = txtCodAduana.Enabled;
         // The exchange rate can be typed only when the selected exchange class is the special one.
         // For any other class it stays read-only and keeps whatever rate is already loaded.
-        txtTipoCambio.Enabled = u_n_opsel != GlobalesVariables._numerocero && Clases.Rutinas.ValorComboBox(cbClaseCambio) == GlobalesVariables._claseCambioEspecial;
+        txtTipoCambio.Enabled = u_n_opsel != GlobalesVariables._numerocero && global::Clases.Rutinas.ValorComboBox(cbClaseCambio) == GlobalesVariables._claseCambioEspecial;
         // The RUS checkbox is display only. It is cleared first so a failed lookup below never
         // leaves the previous record's value showing.
         chkAfectoRus.Enabled = false;
         chkAfectoRus.Checked = false;
         // A due date can be picked by hand only when the days-to-due field parses to zero. With a
         // nonzero day count, for example 30, the picker stays disabled.
-        dtpFvencimiento.Enabled = u_n_opsel != GlobalesVariables._numerocero && Clases.Rutinas.StringtoDecimal(txtnDiasVenc.Text) == decimal.Zero;
+        dtpFvencimiento.Enabled = u_n_opsel != GlobalesVariables._numerocero && global::Clases.Rutinas.StringtoDecimal(txtnDiasVenc.Text) == decimal.Zero;
 
         // TablaCabecera may be null or empty before any record is loaded. Indexing it then throws,
         // and the catch leaves the checkbox unchecked.

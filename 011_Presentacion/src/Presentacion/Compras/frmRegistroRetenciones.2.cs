@@ -10,7 +10,7 @@ using TalriMex;
 
 namespace Presentacion.Compras
 {
-    public partial class frmRegistroRetenciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroRetenciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Procedimientos Locales
         /// <summary>

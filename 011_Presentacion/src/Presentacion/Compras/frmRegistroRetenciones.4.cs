@@ -18,7 +18,7 @@ using ReglaNegocio;
 
 namespace Presentacion.Compras
 {
-    public partial class frmRegistroRetenciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroRetenciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region CodigoPropio
         /// <summary>

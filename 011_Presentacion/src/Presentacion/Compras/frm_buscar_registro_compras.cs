@@ -99,7 +99,7 @@ namespace Presentacion.Compras
         {
 
             // Checked first because SelectedValue is dereferenced by the query below.
-            if (Clases.Rutinas.ValueComboBoxEmpty(cmbtipdoc))
+            if (global::Clases.Rutinas.ValueComboBoxEmpty(cmbtipdoc))
             {
                 return;
             }

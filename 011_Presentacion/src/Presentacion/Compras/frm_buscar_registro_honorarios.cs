@@ -98,7 +98,7 @@ namespace Presentacion.Compras
         private void u_SeleccionaRegistro()
         {
 
-            if (Clases.Rutinas.ValueComboBoxEmpty(cbTipDocumento))
+            if (global::Clases.Rutinas.ValueComboBoxEmpty(cbTipDocumento))
             {
                 return;
             }

@@ -12,7 +12,7 @@ using TalriMex;
 
 namespace Presentacion.Compras
 {
-	public partial class frm_registro_retenciones_generadocumento : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frm_registro_retenciones_generadocumento : global::Clases.FormulariosPadres.frmPadreRadForm
 
 	{
 		public delegate void PasaDatosDelegado (System.Data.DataTable dtDataClonada, bool isZselecciona, bool isZanexar);
@@ -59,8 +59,8 @@ namespace Presentacion.Compras
 			txtClaseCambio.Text = _nonbreclasecambio;
 			txtTipoCambio.Text = string.Format(GlobalesVariables._formatotipocambio, _tipoCambio);
 
-			dtpFechaInicio.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(GlobalesVariables._MesTrabajo), 1);
-			dtpFechaFinal.Value = Clases.Rutinas.dtFechahoy();
+			dtpFechaInicio.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(GlobalesVariables._MesTrabajo), 1);
+			dtpFechaFinal.Value = global::Clases.Rutinas.dtFechahoy();
 
 			if (_codEntidad.Trim().Length > 0) {
 				txtDetalle.Text = _codEntidad;

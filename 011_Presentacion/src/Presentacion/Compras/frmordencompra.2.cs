@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Compras
 {
-    public partial class frmOrdenCompra : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmOrdenCompra : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void Btntoc_moneda_Click(object sender, EventArgs e)
         {

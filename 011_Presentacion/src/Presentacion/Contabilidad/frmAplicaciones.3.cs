@@ -17,7 +17,7 @@ using Clases.FormulariosPadres;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmAplicaciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAplicaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Metodos Para Generar Voucher de Aplicación
         private void btngeneravoucher_Click(object sender, EventArgs e)

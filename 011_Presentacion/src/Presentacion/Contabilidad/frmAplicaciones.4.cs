@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad {
-    public partial class frmAplicaciones : Clases.FormulariosPadres.frmPadreRadForm {
+    public partial class frmAplicaciones : global::Clases.FormulariosPadres.frmPadreRadForm {
         #region Columnas Detalle de Gastos
         /// <summary>
         /// Clearing the help-key flag here means a later CellEndEdit opens a lookup only when the

@@ -7,7 +7,7 @@ using Clases;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmAplicacionesDocumentos : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmAplicacionesDocumentos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Loads the pending balances into dgvRegistros, filtered by account, by one detail or by
@@ -76,7 +76,7 @@ namespace Presentacion.Contabilidad
                     // A blank series still adds a token with the trailing "_". This keeps the
                     // series string at one entry per LstCtaCte item, so the i-th entry lines up
                     // with the i-th id, type and number in the other three strings.
-                    if (Clases.Rutinas.aString(LstCtaCte[nContador].SerieDocumentoCompraVenta) == "")
+                    if (global::Clases.Rutinas.aString(LstCtaCte[nContador].SerieDocumentoCompraVenta) == "")
                     {
                         xSerieDocumentoCompraVenta += "=;-+_";
                     }
@@ -199,7 +199,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                if (Clases.Rutinas.IsNumeric(txtDetalle.Text))
+                if (global::Clases.Rutinas.IsNumeric(txtDetalle.Text))
                 {
                     pel = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text ,string.Empty);
                     if (ocapa.SqlError.Length == 0)
@@ -343,7 +343,7 @@ namespace Presentacion.Contabilidad
         private void u_CargaTipoCambio()
         {
             // Uses the buying exchange rate for the emission date.
-            txtTcambio.Text = String.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(dtpFemision.Value)));
+            txtTcambio.Text = String.Format(GlobalesVariables._formatotipocambio, ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(global::Clases.Rutinas.Dtos(dtpFemision.Value)));
         }
 
         private void u_ValidaFormaPago()

@@ -2,7 +2,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Presentacion.Contabilidad
 {
 	[Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-	public partial class frmCancelacionesCobranzasListado : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frmCancelacionesCobranzasListado : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		// Form overrides dispose to clean up the component list.
 		protected override void Dispose(bool disposing)

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Presentacion.Contabilidad
 {
-	public partial class frmCancelacionesCobranzasListado : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frmCancelacionesCobranzasListado : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		System.Collections.Generic.List<Entidades.TMOVCONTABLES_DET> TablaGastosAdic;
 		string vStrCriterio = "";
@@ -134,12 +134,12 @@ namespace Presentacion.Contabilidad
 
 					for (int i = 0; i <= dgvRegistros.Rows.Count - 1; i++)
 					{
-						if (Clases.Rutinas.aBoolean(dgvRegistros.Rows[i].Cells["selecciona"].Value) == true)
+						if (global::Clases.Rutinas.aBoolean(dgvRegistros.Rows[i].Cells["selecciona"].Value) == true)
 						{
 							// "F001-123" gives serie F001 and número 123. Text with no dash goes
 							// entirely to número with an empty serie, and an empty cell gives both
 							// empty. Parts after a second dash are dropped.
-							values = Clases.Rutinas.aString(dgvRegistros.Rows[i].Cells["nro_documento"].Value).Split('-');
+							values = global::Clases.Rutinas.aString(dgvRegistros.Rows[i].Cells["nro_documento"].Value).Split('-');
 
 							if (values.Count() > 1)
 							{

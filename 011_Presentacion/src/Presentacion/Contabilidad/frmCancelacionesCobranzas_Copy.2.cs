@@ -11,7 +11,7 @@ using Entidades;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmCancelacionesCobranzas_Copy : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmCancelacionesCobranzas_Copy : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         #region ValidaFormaPago
@@ -31,7 +31,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                txtFormaPago.Text = Clases.Rutinas.Padl(txtFormaPago.Text.Trim(), 3, "0");
+                txtFormaPago.Text = global::Clases.Rutinas.Padl(txtFormaPago.Text.Trim(), 3, "0");
                 List<Entidades.TSUNAT_MEDIOSPAGO> objlista;
                 objlista = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0) { txtFormaPago.Text = j_txtFormaPago; return; }
@@ -111,7 +111,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                txtCodSubDiario.Text = Clases.Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
+                txtCodSubDiario.Text = global::Clases.Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
                 List<Entidades.Tasientos> objlista;
                 objlista = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) { txtCodSubDiario.Text = j_txtCodSubDiario; return; }
@@ -198,7 +198,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                txtCodBanco.Text = Clases.Rutinas.Padl(txtCodBanco.Text.Trim(), 2, "0");
+                txtCodBanco.Text = global::Clases.Rutinas.Padl(txtCodBanco.Text.Trim(), 2, "0");
                 List<Entidades.Tbanco> objlista;
                 objlista = ocapa.USP_TBANCO_CONSULTA(string.Empty, txtCodBanco.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0) { txtCodBanco.Text = J_txtCodBanco; return; }
@@ -476,7 +476,7 @@ namespace Presentacion.Contabilidad
             // to zero clears the field.
             if (IstxtMontoPago || txtMontoPago.Text != j_txtMontoPago)
             {
-                Decimal dmonto = Clases.Rutinas.StringtoDecimal(txtMontoPago.Text);
+                Decimal dmonto = global::Clases.Rutinas.StringtoDecimal(txtMontoPago.Text);
                 if (dmonto != 0)
                     txtMontoPago.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, dmonto);
                 else
@@ -492,7 +492,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnPagoAuto_Click(object sender, EventArgs e)
         {
-            Decimal dvalorpago = Clases.Rutinas.StringtoDecimal(txtMontoPago.Text);
+            Decimal dvalorpago = global::Clases.Rutinas.StringtoDecimal(txtMontoPago.Text);
             decimal dcambio = 0;
             decimal dsaldo = 0;
             decimal dpago = 0;

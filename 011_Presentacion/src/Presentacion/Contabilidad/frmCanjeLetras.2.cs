@@ -15,7 +15,7 @@ using Control = System.Windows.Forms.Control;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmCanjeLetras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmCanjeLetras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Runs the preload only once, while IsCargaFormulario is set. Values passed in through the

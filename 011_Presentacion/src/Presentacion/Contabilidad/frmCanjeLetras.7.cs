@@ -26,7 +26,7 @@ using Interfase.Contabilidad;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmCanjeLetras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmCanjeLetras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         #region "Ayudas"

@@ -15,7 +15,7 @@ using CapaPresentaciones;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmCierreFechasAdmin : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmCierreFechasAdmin : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Variables
 

@@ -238,7 +238,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnexcel_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.CopyToExcel(dtReporte, Text);
+            global::Clases.Rutinas.CopyToExcel(dtReporte, Text);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace Presentacion.Contabilidad
             string cuentaFin = string.Empty;
             string cAnalitica = string.Empty;
             string fList_FechaVcmto;
-            VmcbGrupoCuentas = Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
+            VmcbGrupoCuentas = global::Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
             // The account range is sent only when the start account is enabled and filled. The end
             // account is then sent as typed.
             if (txtCuentaIni.Enabled && txtCuentaIni.Text.Trim().Length > 0)
@@ -263,8 +263,8 @@ namespace Presentacion.Contabilidad
             int nOptionFilter = 1;
             // The due date is passed as text through Dtos. The print date is converted the same
             // way.
-            fList_FechaVcmto = Clases.Rutinas.Dtos(dtpFechaVencimiento.Value);
-            dtReporte = ocapa.USP_REPORTE_CTA_CTE_FECHA_VENC(GlobalesVariables.company, GlobalesVariables.Periodo, vmMes, cAnalitica, string.Empty, nFilterByDetraccion, Clases.Rutinas.Dtos(dtpFechaImpresion.Value), string.Empty, string.Empty, cuentaIni, cuentaFin, string.Empty, string.Empty, xIdGrupoCuentas, fList_FechaVcmto, nOptionFilter);
+            fList_FechaVcmto = global::Clases.Rutinas.Dtos(dtpFechaVencimiento.Value);
+            dtReporte = ocapa.USP_REPORTE_CTA_CTE_FECHA_VENC(GlobalesVariables.company, GlobalesVariables.Periodo, vmMes, cAnalitica, string.Empty, nFilterByDetraccion, global::Clases.Rutinas.Dtos(dtpFechaImpresion.Value), string.Empty, string.Empty, cuentaIni, cuentaFin, string.Empty, string.Empty, xIdGrupoCuentas, fList_FechaVcmto, nOptionFilter);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -293,7 +293,7 @@ namespace Presentacion.Contabilidad
             tbpResumenDocumentos.Parent = null;
             // The due date defaults to the last day of the working month in the period, because
             // the day comes from MaximoDiames. A 30-day month gives day 30.
-            dtpFechaVencimiento.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)), Clases.Rutinas.MaximoDiames(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo))));
+            dtpFechaVencimiento.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)), global::Clases.Rutinas.MaximoDiames(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo))));
             // The tooltip is prefixed with the print key, in the form "key-text".
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
             // The group list and the control states are set up only on the first load. The
@@ -414,7 +414,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_ValidaParametros()
         {
-            if (cbGrupoCuentas.Enabled && Clases.Rutinas.ValorComboBox(cbGrupoCuentas).Trim().Length == 0)
+            if (cbGrupoCuentas.Enabled && global::Clases.Rutinas.ValorComboBox(cbGrupoCuentas).Trim().Length == 0)
             {
                 TalriMex.UT_Alertas.Show("Seleccione Grupo de Cuentas Contables a Consultar", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 cbGrupoCuentas.Focus();
@@ -454,7 +454,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnExcelMovimientos_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.CopyToExcel(dtReporte, Text);
+            global::Clases.Rutinas.CopyToExcel(dtReporte, Text);
         }
 
         private void chkCuenta_CheckedChanged_1(object sender, EventArgs e)
@@ -686,15 +686,15 @@ namespace Presentacion.Contabilidad
                 xIdGrupoCuentas = string.Empty;
                 if (cbGrupoCuentas.Enabled)
                 {
-                    xIdGrupoCuentas = Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
+                    xIdGrupoCuentas = global::Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
                 }
                 // The combo value is kept even when the combo is disabled, so returning to the
                 // filters can restore it.
-                VmcbGrupoCuentas = Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
+                VmcbGrupoCuentas = global::Clases.Rutinas.ValorComboBox(cbGrupoCuentas);
                 // An empty vmMes means the query gets no month. The value is also used later to
                 // restore the month combo.
                 vmMes = string.Empty;
-                if (cbmes.Enabled && Clases.Rutinas.ValorComboBox(cbmes).Length > 0)
+                if (cbmes.Enabled && global::Clases.Rutinas.ValorComboBox(cbmes).Length > 0)
                 {
                     vmMes = cbmes.SelectedValue.ToString();
                 }
@@ -794,10 +794,10 @@ namespace Presentacion.Contabilidad
             // Both query options are fixed at 1 on this screen.
             int nFilterByDetraccion = 1;
             int nOptionFilter = 1;
-            fList_FechaVcmto = Clases.Rutinas.Dtos(dtpFechaVencimiento.Value);
+            fList_FechaVcmto = global::Clases.Rutinas.Dtos(dtpFechaVencimiento.Value);
             // The result replaces dtReporte. The completed handler reads it only after this
             // returns.
-            dtReporte = ocapa.USP_REPORTE_CTA_CTE_FECHA_VENC(GlobalesVariables.company, GlobalesVariables.Periodo, vmMes, cAnalitica, string.Empty, nFilterByDetraccion, Clases.Rutinas.Dtos(dtpFechaImpresion.Value), string.Empty, string.Empty, cuentaIni, cuentaFin, string.Empty, string.Empty, xIdGrupoCuentas, fList_FechaVcmto, nOptionFilter);
+            dtReporte = ocapa.USP_REPORTE_CTA_CTE_FECHA_VENC(GlobalesVariables.company, GlobalesVariables.Periodo, vmMes, cAnalitica, string.Empty, nFilterByDetraccion, global::Clases.Rutinas.Dtos(dtpFechaImpresion.Value), string.Empty, string.Empty, cuentaIni, cuentaFin, string.Empty, string.Empty, xIdGrupoCuentas, fList_FechaVcmto, nOptionFilter);
         }
 
         private void chkGrupoCuenta_CheckedChanged(object sender, EventArgs e)
@@ -880,7 +880,7 @@ namespace Presentacion.Contabilidad
         private void u_GeneraGridTotales()
         {
             dtReporteTotales = dtReporte.Clone();
-            dtReporteTotales.Rows.Add(Clases.Rutinas.Insertintotable(dtReporteTotales));
+            dtReporteTotales.Rows.Add(global::Clases.Rutinas.Insertintotable(dtReporteTotales));
             // The cuenta cell labels the row; the other text columns stay as the new row left
             // them.
             dtReporteTotales.Rows[dtReporteTotales.Rows.Count - 1]["cuenta"] = "TOTALES";

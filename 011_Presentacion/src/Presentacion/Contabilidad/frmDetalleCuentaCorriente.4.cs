@@ -12,7 +12,7 @@ namespace Presentacion.Contabilidad
 /// incluyendo datos fiscales, contables y de operación asociados a los socios o clientes.
 /// Facilita la consulta, actualización y validación de estos datos.
 /// </summary>
-public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadres.frmPadreRadForm
 {
     /// <summary>
     /// Loads the record identified by parametroCodigo into every detail control. In browse mode
@@ -91,12 +91,12 @@ public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPad
         txtCorreoEncargadoCompras.Text = Tregistros.c_email_encargado;
         // A zero date part means the value is not set and shows as empty. Set values are
         // left-padded with zeros, for example day 5 shows "05" and year 987 shows "0987".
-        txtNacimientoComprasDia.Text = Tregistros.n_dia_nac_encargado > 0 ? Clases.Rutinas.Padl(Tregistros.n_dia_nac_encargado.ToString(), 2, "0") : string.Empty;
-        txtNacimientoComprasMes.Text = Tregistros.n_mes_nac_encargado > 0 ? Clases.Rutinas.Padl(Tregistros.n_mes_nac_encargado.ToString(), 2, "0") : string.Empty;
-        txtNacimientoComprasPeriodo.Text = Tregistros.n_anio_nac_encargado > 0 ? Clases.Rutinas.Padl(Tregistros.n_anio_nac_encargado.ToString(), 4, "0") : string.Empty;
-        txtAniversarioDia.Text = Tregistros.n_dia_aniversario > 0 ? Clases.Rutinas.Padl(Tregistros.n_dia_aniversario.ToString(), 2, "0") : string.Empty;
-        txtAniversarioMes.Text = Tregistros.n_mes_aniversario > 0 ? Clases.Rutinas.Padl(Tregistros.n_mes_aniversario.ToString(), 2, "0") : string.Empty;
-        txtAniversarioPeriodo.Text = Tregistros.n_anio_aniversario > 0 ? Clases.Rutinas.Padl(Tregistros.n_anio_aniversario.ToString(), 4, "0") : string.Empty;
+        txtNacimientoComprasDia.Text = Tregistros.n_dia_nac_encargado > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_dia_nac_encargado.ToString(), 2, "0") : string.Empty;
+        txtNacimientoComprasMes.Text = Tregistros.n_mes_nac_encargado > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_mes_nac_encargado.ToString(), 2, "0") : string.Empty;
+        txtNacimientoComprasPeriodo.Text = Tregistros.n_anio_nac_encargado > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_anio_nac_encargado.ToString(), 4, "0") : string.Empty;
+        txtAniversarioDia.Text = Tregistros.n_dia_aniversario > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_dia_aniversario.ToString(), 2, "0") : string.Empty;
+        txtAniversarioMes.Text = Tregistros.n_mes_aniversario > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_mes_aniversario.ToString(), 2, "0") : string.Empty;
+        txtAniversarioPeriodo.Text = Tregistros.n_anio_aniversario > 0 ? global::Clases.Rutinas.Padl(Tregistros.n_anio_aniversario.ToString(), 4, "0") : string.Empty;
         txtTelefonoEncargadoCompras.Text = Tregistros.c_telef_encargado_compras;
         txtCelularCompras.Text = Tregistros.c_celular_encargado_compras;
         txtEncargadoPagos.Text = Tregistros.c_encargado_pagos;
@@ -267,7 +267,7 @@ public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPad
         // it is unchecked, so it never keeps the previous record's date.
         if (Tregistros.fecha_no_habido.ToString().Trim().Length == 0)
         {
-            dtpFechaNoHabido.Value = Clases.Rutinas.dtFechaIni(1990, 1, 1);
+            dtpFechaNoHabido.Value = global::Clases.Rutinas.dtFechaIni(1990, 1, 1);
             dtpFechaNoHabido.Checked = false;
         }
         else
@@ -409,7 +409,7 @@ public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPad
             // into. The check on IsCargaFormulario keeps programmatic fills during form load from
             // being padded.
             if (j_txtCodigo != string.Empty || IsModificable)
-                txtCodigo.Text = Clases.Rutinas.Padl(txtCodigo.Text, (txtCodigo.MaxLength), "0");
+                txtCodigo.Text = global::Clases.Rutinas.Padl(txtCodigo.Text, (txtCodigo.MaxLength), "0");
         }
     }
 

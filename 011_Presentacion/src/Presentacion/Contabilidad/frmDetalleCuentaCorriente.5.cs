@@ -16,7 +16,7 @@ using Datos;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Metodos"
 
@@ -132,12 +132,12 @@ namespace Presentacion.Contabilidad
             if (lS_codigo.Trim().Length > 0) this.cbCategoria.SelectedValue = lS_codigo;
             // Route and zone read their current value through the shared helper rather than a
             // try/catch.
-            lS_codigo = Clases.Rutinas.ValorComboBox(cbRuta);
+            lS_codigo = global::Clases.Rutinas.ValorComboBox(cbRuta);
             cbRuta.DataSource = ocapa.USP_TCTACTE_RUTA_CONSULTA(string.Empty, string.Empty, string.Empty, 2, 1);
             cbRuta.ValueMember = "id_ctacte_ruta_cadena";
             cbRuta.DisplayMember = "t_ctacte_ruta";
             if (lS_codigo.Trim().Length > 0) cbRuta.SelectedValue = lS_codigo;
-            lS_codigo = Clases.Rutinas.ValorComboBox(cbZona);
+            lS_codigo = global::Clases.Rutinas.ValorComboBox(cbZona);
             cbZona.DataSource =ocapa.USP_TCTACTE_ZONA_CONSULTA(string.Empty, string.Empty, string.Empty, 2, 1);
             cbZona.ValueMember = "id_ctacte_zona_cadena";
             cbZona.DisplayMember = "t_ctacte_zona";
@@ -186,8 +186,8 @@ namespace Presentacion.Contabilidad
             // When no person type is selected, the code uses a placeholder that is not expected to
             // match _personanatural. That leaves the natural-person name fields disabled and the
             // business-name field enabled.
-            if (Clases.Rutinas.ValueComboBoxEmpty(this.cbTipoPersona)) lS_codigoTipoPersona = "e09e90909";
-            else lS_codigoTipoPersona = Clases.Rutinas.aString(this.cbTipoPersona.SelectedValue);
+            if (global::Clases.Rutinas.ValueComboBoxEmpty(this.cbTipoPersona)) lS_codigoTipoPersona = "e09e90909";
+            else lS_codigoTipoPersona = global::Clases.Rutinas.aString(this.cbTipoPersona.SelectedValue);
 
             //2023-10-19 Agente de Percepcion
             this.gbAgentePercepcion.Enabled = u_n_opsel > GlobalesVariables._numerocero;
@@ -555,7 +555,7 @@ namespace Presentacion.Contabilidad
         private void button1_Click_1(object sender, EventArgs e)
         {
 
-            TalriMex.UT_Alertas.Show(Clases.Rutinas.Palabras("Carlos Mendoza", 2), "", MessageBoxButtons.OK);
+            TalriMex.UT_Alertas.Show(global::Clases.Rutinas.Palabras("Carlos Mendoza", 2), "", MessageBoxButtons.OK);
 
         }
 

@@ -1,6 +1,6 @@
 namespace Presentacion.Contabilidad
 {
-    public partial class frmDetalleCuentaCorriente : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Resumes each group's layout before the form's own, so the final form layout runs last.

@@ -2,7 +2,7 @@ namespace Presentacion.Contabilidad;
 
 #region Referencias
 
-using Clases.FormulariosPadres;
+using global::Clases.FormulariosPadres;
 
 #endregion
 

@@ -22,7 +22,7 @@ namespace Presentacion.Contabilidad
     /// Screen that posts cost-allocation (destino) journal entries for one month of the working
     /// period; the period comes from GlobalesVariables.Periodo and only the month can be chosen.
     /// </summary>
-    public class frmGeneraAsientoDestino : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmGeneraAsientoDestino : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         internal System.Windows.Forms.Button btnGenerar;
         internal System.Windows.Forms.GroupBox GroupBox4;

@@ -22,7 +22,7 @@ namespace Presentacion.Contabilidad
     /// Screen that posts fee-receipt (RHP) journal entries in bulk for one month of the working
     /// period; the period comes from GlobalesVariables.Periodo and only the month can be chosen.
     /// </summary>
-    public class frmGeneraAsientoRhp : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmGeneraAsientoRhp : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         internal System.Windows.Forms.Button btnGenerar;
         internal System.Windows.Forms.GroupBox GroupBox4;

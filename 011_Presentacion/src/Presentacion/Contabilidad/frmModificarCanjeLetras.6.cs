@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmModificarCanjeLetras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmModificarCanjeLetras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void btnGenLetras_Click(object sender, System.EventArgs e)
         {

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmModificarCanjeLetras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmModificarCanjeLetras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Builds the form's controls; each SuspendLayout or BeginInit is paired with a closing

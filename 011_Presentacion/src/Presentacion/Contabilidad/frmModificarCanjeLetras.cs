@@ -13,7 +13,7 @@ using static Presentacion.frmGestionSeleccionarFormDeDocumentos;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmModificarCanjeLetras : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmModificarCanjeLetras : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Plain List rather than BindingList, so adding or removing items raises no change

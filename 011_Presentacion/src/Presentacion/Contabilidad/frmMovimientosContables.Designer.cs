@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmMovimientosContables : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmMovimientosContables : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponent()
         {

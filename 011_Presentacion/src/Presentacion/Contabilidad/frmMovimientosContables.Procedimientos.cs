@@ -16,7 +16,7 @@ using ReportesGalmezo;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmMovimientosContables : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmMovimientosContables : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Procedimientos
 

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad;
 
-public partial class frmRegistroPagosCobranzas : Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadres.frmPadreRadForm
 {
     private void InitializeComponent()
     {

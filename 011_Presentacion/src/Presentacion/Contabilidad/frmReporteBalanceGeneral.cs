@@ -13,7 +13,7 @@ using Entidades;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteBalanceGeneral : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteBalanceGeneral : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Set by TextChanged and cleared on Enter, so it records edits made during the current

@@ -13,7 +13,7 @@ using static Presentacion.Ayudas.frmAyudaPlanContable;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteBalanceSinoptico : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteBalanceSinoptico : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         string j_txtCuentaIni;
         bool IstxtCuentaIni;

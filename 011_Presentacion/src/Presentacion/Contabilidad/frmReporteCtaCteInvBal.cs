@@ -12,7 +12,7 @@ using DevExpress.XtraPrinting.Design;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteCtaCteInvBal : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteCtaCteInvBal : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         DataTable dtReporte = new DataTable();
         BOCLogica ocapa = new BOCLogica();

@@ -16,7 +16,7 @@ using TalriMex;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteDiarioxCuenta : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteDiarioxCuenta : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "VARIABLES"
 
@@ -60,7 +60,7 @@ namespace Presentacion.Contabilidad
         }
         private void btnexcel_Click(System.Object sender, System.EventArgs e)
         {
-            if (u_obtendata()) Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null, string.Empty);
+            if (u_obtendata()) global::Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null, string.Empty);
         }
 
         // BUSQUEDAS o NUEVO ****************************
@@ -579,7 +579,7 @@ namespace Presentacion.Contabilidad
 
         private void Mnu_Confirmar_Click(object sender, EventArgs e)
         {
-            if (u_obtendata()) Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null,string.Empty);
+            if (u_obtendata()) global::Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null,string.Empty);
         
         }
 

@@ -27,14 +27,14 @@ namespace Presentacion.Contabilidad
             {
                     // Specific and range modes both need the start id. An id of zero or less, or
                     // text that does not parse as a number, counts as missing.
-                    if (Clases.Rutinas.StringtoDecimal(txtIdDetalle.Text) <= 0 && rbCuentaCteEspecifica.Checked)
+                    if (global::Clases.Rutinas.StringtoDecimal(txtIdDetalle.Text) <= 0 && rbCuentaCteEspecifica.Checked)
                     {
                         TalriMex.UT_Alertas.Show("Ingrese Detalle de Cta.Cte." + " a Consultar",
                             "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         txtDetalle.Focus();
                         return false;
                     }
-                    if (Clases.Rutinas.StringtoDecimal(txtIdDetalle.Text) <= 0 && rbCuentaCteRangos.Checked)
+                    if (global::Clases.Rutinas.StringtoDecimal(txtIdDetalle.Text) <= 0 && rbCuentaCteRangos.Checked)
                     {
                         TalriMex.UT_Alertas.Show("Ingrese Detalle de Cta.Cte. Desde" + " a Consultar",
                             "Validación", MessageBoxButtons.OK, MessageBoxIcon.Warning);

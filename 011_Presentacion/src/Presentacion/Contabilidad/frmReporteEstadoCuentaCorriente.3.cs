@@ -8,7 +8,7 @@ using System.Drawing;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteEstadoCuentaCorriente: Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteEstadoCuentaCorriente: global::Clases.FormulariosPadres.frmPadreRadForm
     {
         
         #region "EVENTOS DE FORMULARIO "

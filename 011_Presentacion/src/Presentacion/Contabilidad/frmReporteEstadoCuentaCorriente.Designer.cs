@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmReporteEstadoCuentaCorriente : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmReporteEstadoCuentaCorriente : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponent()
         {

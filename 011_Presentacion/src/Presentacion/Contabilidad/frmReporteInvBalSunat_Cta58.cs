@@ -70,7 +70,7 @@ namespace Presentacion.Contabilidad
 
         private void btnexcel_Click(object sender, EventArgs e)
         {
-            if (u_obtendata()) Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null, string.Empty);
+            if (u_obtendata()) global::Clases.Rutinas.CopyToExcel(dtReporte, this.Text, null, null, string.Empty);
         }
 
         private bool u_obtendata()

@@ -12,7 +12,7 @@ using LanlaRia;
 namespace Presentacion.Contabilidad
 {
 
-    public class frmReporteTipoCambio : Clases.FormulariosPadres.frmPadreRadForm
+    public class frmReporteTipoCambio : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region " CODIGO GENERADO POR EL DISEðADOR DE WINDOWS FORMS "
         internal System.Windows.Forms.Button btnexcel;
@@ -70,7 +70,7 @@ namespace Presentacion.Contabilidad
             if (u_obtendata())
             {
 
-                Clases.Rutinas.CopyToExcel(data: dtReporte, ventana: Text);
+                global::Clases.Rutinas.CopyToExcel(data: dtReporte, ventana: Text);
 
             }
         }
@@ -90,8 +90,8 @@ namespace Presentacion.Contabilidad
             btnexcel.Enabled = false;
             // A disabled combo (its checkbox cleared) leaves the filter as an empty string, so the
             // query runs without that filter.
-            if (cbPeriodo.Enabled) ls_Periodo = Clases.Rutinas.ValorComboBox(cbPeriodo);
-            if (cbMes.Enabled) ls_Mes = Clases.Rutinas.ValorComboBox(cbMes);
+            if (cbPeriodo.Enabled) ls_Periodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
+            if (cbMes.Enabled) ls_Mes = global::Clases.Rutinas.ValorComboBox(cbMes);
             dtReporte = ocapa.USP_REPORTETIPOCAMBIO(periodo: ls_Periodo, mes_cod: ls_Mes);
             btnImprimir.Enabled = true;
             btnexcel.Enabled = true;
@@ -160,7 +160,7 @@ namespace Presentacion.Contabilidad
                 // Combos must be bound by u_CargaCombos before SelectedValue can match a row.
                 cbPeriodo.SelectedValue = GlobalesVariables.Periodo;
                 // Month codes are two-digit, zero-padded strings, e.g. month 3 becomes "03".
-                cbMes.SelectedValue = Clases.Rutinas.Padl(DateTime.Now.Month.ToString(), 2, "0");
+                cbMes.SelectedValue = global::Clases.Rutinas.Padl(DateTime.Now.Month.ToString(), 2, "0");
 
 
                 // Called explicitly because the CheckedChanged handlers skip refreshing while
@@ -217,7 +217,7 @@ namespace Presentacion.Contabilidad
             if (u_obtendata())
             {
 
-                Clases.Rutinas.CopyToExcel(data: dtReporte, ventana: Text);
+                global::Clases.Rutinas.CopyToExcel(data: dtReporte, ventana: Text);
 
             }
         }

@@ -8,7 +8,7 @@ using DevExpress.XtraPrinting;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmSunatFlujoEfectivo : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmSunatFlujoEfectivo : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
         bool IsCargaFormulario = true;
@@ -217,7 +217,7 @@ namespace Presentacion.Contabilidad
                 {
                     // The log key is company followed by period, with no separator. btnlog_Click
                     // builds the same key to read the log, so the two must stay in step.
-                    ocapa.USP_TLOG_UPDATE(Name.ToUpper(), GlobalesVariables.company + GlobalesVariables.Periodo, GlobalesVariables._LoginUsuario, Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
+                    ocapa.USP_TLOG_UPDATE(Name.ToUpper(), GlobalesVariables.company + GlobalesVariables.Periodo, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
                     // Passing true skips the confirmation and reloads from the database, so the
                     // grid shows what was actually stored.
                     u_CancelarEdicion(true);

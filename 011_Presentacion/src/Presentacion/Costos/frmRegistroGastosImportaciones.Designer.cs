@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Presentacion.Costos
 {
-	public partial class frmRegistroGastosImportaciones : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class frmRegistroGastosImportaciones : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
         private void ValidaTCLASE_CAMBIO_igc_clasecambio()
         {
@@ -26,12 +26,12 @@ namespace Presentacion.Costos
             }
 			if (Txtigc_clasecambio.Text == GlobalesVariables._claseCambioCompra) 
 			{
-                Txtigc_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(Txtigc_fecharegistro.DateTime));
+                Txtigc_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(global::Clases.Rutinas.Dtos(Txtigc_fecharegistro.DateTime));
                 Txtigc_tcambio.ReadOnly = true;
 			}
 			if (Txtigc_clasecambio.Text == GlobalesVariables._claseCambioVenta) 
 			{
-                Txtigc_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(Clases.Rutinas.Dtos(Txtigc_fecharegistro.DateTime));
+                Txtigc_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(global::Clases.Rutinas.Dtos(Txtigc_fecharegistro.DateTime));
                 Txtigc_tcambio.ReadOnly = true;
 			}
 			if (Txtigc_clasecambio.Text == GlobalesVariables._claseCambioEspecial) 

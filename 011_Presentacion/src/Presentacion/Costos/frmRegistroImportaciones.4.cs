@@ -11,7 +11,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static Presentacion.Costos.frmRegistroImportaciones;
-using vGlobales = CapaTransversal.GlobalesVariables;
+using vGlobales = Clases.GlobalesVariables;
 using CapaEntidadNegocio;
 using Clases;
 using DevExpress.XtraEditors;

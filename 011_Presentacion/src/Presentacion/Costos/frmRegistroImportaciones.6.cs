@@ -24,7 +24,7 @@ using System.ServiceModel;
 
 namespace Presentacion.Costos
 {
-    public partial class frmRegistroImportaciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroImportaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Mantto Control Cabecera"
 
@@ -116,12 +116,12 @@ namespace Presentacion.Costos
             // the rate and its lock as they were.
             if (Txtica_clasecambio.Text == GlobalesVariables._claseCambioCompra)
             {
-                Txtica_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(Txtica_fechaplanilla.DateTime));
+                Txtica_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(global::Clases.Rutinas.Dtos(Txtica_fechaplanilla.DateTime));
                 Txtica_tcambio.ReadOnly = true;
             }
             if (Txtica_clasecambio.Text == GlobalesVariables._claseCambioVenta)
             {
-                Txtica_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(Clases.Rutinas.Dtos(Txtica_fechaplanilla.DateTime));
+                Txtica_tcambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(global::Clases.Rutinas.Dtos(Txtica_fechaplanilla.DateTime));
                 Txtica_tcambio.ReadOnly = true;
             }
             if (Txtica_clasecambio.Text == GlobalesVariables._claseCambioEspecial)

@@ -22,7 +22,7 @@ using System.Security.Cryptography;
 
 namespace Presentacion.Costos
 {
-    public partial class frmRegistroImportaciones : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroImportaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         void Tlb_D_Nuevo_Click(System.Object sender, System.EventArgs e)
         {

@@ -22,7 +22,7 @@ using CapaLogicaNegocio;
 
 namespace Presentacion.EEFF
 {
-    public partial class frmEEFFRVentasComparativoEbitda : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmEEFFRVentasComparativoEbitda : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();

@@ -13,7 +13,7 @@ using TalriMex;
 
 namespace Presentacion.EEFF
 {
-    public partial class frmRubrosPlantilla : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRubrosPlantilla : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         int vmIdCodigo = -1;
         bool IsCargaFormulario = true;
@@ -108,8 +108,8 @@ namespace Presentacion.EEFF
             lp_Parametros.Limpiar();
             // An empty filter combo leaves that parameter unset after Limpiar, so the query is not
             // narrowed by that field.
-            if (Clases.Rutinas.ValorComboBox(cbFiltroPlantilla).Trim().Length > 0) lp_Parametros.LP_ID_PLANTILLA = Clases.Rutinas.ValorComboBox(cbFiltroPlantilla);
-            if (Clases.Rutinas.ValorComboBox(cbFiltroGrupo).Trim().Length > 0) lp_Parametros.LP_ID_GRUPO = Clases.Rutinas.ValorComboBox(cbFiltroGrupo);
+            if (global::Clases.Rutinas.ValorComboBox(cbFiltroPlantilla).Trim().Length > 0) lp_Parametros.LP_ID_PLANTILLA = global::Clases.Rutinas.ValorComboBox(cbFiltroPlantilla);
+            if (global::Clases.Rutinas.ValorComboBox(cbFiltroGrupo).Trim().Length > 0) lp_Parametros.LP_ID_GRUPO = global::Clases.Rutinas.ValorComboBox(cbFiltroGrupo);
             // The name filter applies only while the box is enabled and holds more than spaces.
             if (this.txtFiltroNombre.Enabled && this.txtFiltroNombre.Text.Trim().Length > 0) lp_Parametros.LP_NOMBRE = this.txtFiltroNombre.Text;
             lp_Parametros.LP_EMPRESA_COD_3 = GlobalesVariables.company_de_3;
@@ -251,16 +251,16 @@ namespace Presentacion.EEFF
             }
             if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
-                Reg.id_rubro_plantilla_eeff = System.Convert.ToInt32(Clases.Rutinas.StringtoDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_rubro_plantilla_eeff"].Value.ToString()));
+                Reg.id_rubro_plantilla_eeff = System.Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_rubro_plantilla_eeff"].Value.ToString()));
             }
             // The save call takes a list, so the single record goes through a cleared temporary
             // list.
             lstTempTabla.Clear();
             Reg.c_rubro_plantilla_eff = this.txtCodigo.Text;
             Reg.t_rubro_plantilla_eff = this.txtDescripcion.Text;
-            Reg.id_tipo_plantilla_eff = System.Convert.ToInt32(Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)));
-            Reg.id_grupo_plantilla_eff = System.Convert.ToInt32(Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbGrupo)));
-            Reg.c_signo = Clases.Rutinas.ValorComboBox(cbSigno);
+            Reg.id_tipo_plantilla_eff = System.Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)));
+            Reg.id_grupo_plantilla_eff = System.Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbGrupo)));
+            Reg.c_signo = global::Clases.Rutinas.ValorComboBox(cbSigno);
             lstTempTabla.Add(Reg);
             if (u_Validar())
             {
@@ -268,7 +268,7 @@ namespace Presentacion.EEFF
                 if (oCapa.USP_TRUBROS_PLANTILLA_EEFF_UPDATE(lstTempTabla))
                 {
                     // The audit key is template id + group id + code, joined with no separator.
-                    oCapaGeneral.USP_TLOG_UPDATE(this.Name.ToUpper(), Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim() + Clases.Rutinas.ValorComboBox(cbGrupo).Trim() + this.txtCodigo.Text, GlobalesVariables._LoginUsuario, Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, this.txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
+                    oCapaGeneral.USP_TLOG_UPDATE(this.Name.ToUpper(), global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim() + global::Clases.Rutinas.ValorComboBox(cbGrupo).Trim() + this.txtCodigo.Text, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, this.txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
                     // After a good save, editing ends without asking, and the grid reloads and
                     // reselects the row.
                     u_CancelarEdicion(true);
@@ -298,7 +298,7 @@ namespace Presentacion.EEFF
                 U_RefrescaControles();
                 // A new record starts on the template chosen in the filter, if one with an id
                 // above zero is chosen.
-                if (Convert.ToInt32(Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbFiltroPlantilla))) > 0) this.cbPlantillaEEFF.SelectedValue = this.cbFiltroPlantilla.SelectedValue;
+                if (Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbFiltroPlantilla))) > 0) this.cbPlantillaEEFF.SelectedValue = this.cbFiltroPlantilla.SelectedValue;
                 this.tbctabcontrol.SelectedTab = tabcpaginadatos;
                 // Groups are reloaded for that template before a code is proposed, because the
                 // next code depends on both template and group.
@@ -350,7 +350,7 @@ namespace Presentacion.EEFF
                         // Code plus template id is stored as the original key so u_Validar can
                         // tell whether the user changed either one. It must be built after
                         // u_PintaRegistros fills the controls.
-                        wClavePrincipal = this.txtCodigo.Text + Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
+                        wClavePrincipal = this.txtCodigo.Text + global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
                         this.txtCodigo.Focus();
                     }
                     else TalriMex.UT_Alertas.Show(GlobalesVariables._mensajenohayregistros, string.Empty);
@@ -401,7 +401,7 @@ namespace Presentacion.EEFF
                                 // The audit key is read from the current row after the delete but
                                 // before U_CargaDatos rebinds the grid, while that row still
                                 // points at the deleted item.
-                                oCapaGeneral.USP_TLOG_UPDATE(this.Name.ToUpper(), dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_tipo_plantilla_eff"].Value.ToString().Trim() + dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_grupo_plantilla_eff"].Value.ToString().Trim() + this.txtCodigo.Text, GlobalesVariables._LoginUsuario, Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
+                                oCapaGeneral.USP_TLOG_UPDATE(this.Name.ToUpper(), dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_tipo_plantilla_eff"].Value.ToString().Trim() + dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_grupo_plantilla_eff"].Value.ToString().Trim() + this.txtCodigo.Text, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
                                 U_CargaDatos();
                                 u_PintaRegistros(string.Empty);
                             }
@@ -519,17 +519,17 @@ namespace Presentacion.EEFF
 
         private void btnAnteriorRegistro_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "c_rubro_plantilla_eff");
+            global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord, "c_rubro_plantilla_eff");
             u_PintaRegistros(string.Empty);
         }
         private void btnSiguienteRegistro_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "c_rubro_plantilla_eff");
+            global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord, "c_rubro_plantilla_eff");
             u_PintaRegistros(string.Empty);
         }
         private void btnUltimoRegistro_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "c_rubro_plantilla_eff");
+            global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord, "c_rubro_plantilla_eff");
             u_PintaRegistros(string.Empty);
         }
 
@@ -632,7 +632,7 @@ namespace Presentacion.EEFF
 
             // The log key is template id + code: from the edit controls on the data tab, otherwise
             // from the grid's current row. It keeps "..." when no row is current.
-            if (this.tbctabcontrol.SelectedTab.Name.ToUpper() == this.tabcpaginadatos.Name.ToUpper()) cwPintar = Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim() + this.txtCodigo.Text;
+            if (this.tbctabcontrol.SelectedTab.Name.ToUpper() == this.tabcpaginadatos.Name.ToUpper()) cwPintar = global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim() + this.txtCodigo.Text;
             else if (this.dgvRegistros.CurrentRow != null) cwPintar = dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_tipo_plantilla_eff"].Value.ToString().Trim() + dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["c_rubro_plantilla_eff"].Value.ToString();
             if (cwPintar.Trim().Length > 0)
             {
@@ -665,7 +665,7 @@ namespace Presentacion.EEFF
                     // The code is left-padded with "0" to the box's MaxLength, so with MaxLength 2
                     // an entry of "5" becomes "05". Duplicate checks and the audit key see the
                     // padded value.
-                    this.txtCodigo.Text = Clases.Rutinas.Padl(this.txtCodigo.Text.Trim(), this.txtCodigo.MaxLength, "0");
+                    this.txtCodigo.Text = global::Clases.Rutinas.Padl(this.txtCodigo.Text.Trim(), this.txtCodigo.MaxLength, "0");
                     u_ValidaCuenta();
                 }
             }
@@ -694,7 +694,7 @@ namespace Presentacion.EEFF
                 this.txtDescripcion.Focus();
                 return false;
             }
-            if (Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim().Length == 0)
+            if (global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF).Trim().Length == 0)
             {
                 UT_Alertas.Show(this, "Ingrese " + this.lblPlantilla.Text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.cbPlantillaEEFF.Focus();
@@ -703,12 +703,12 @@ namespace Presentacion.EEFF
             // The duplicate lookup runs on every add, and on an edit only when code plus template
             // differs from the key taken when editing began. An unchanged record is never reported
             // as a duplicate of itself.
-            if (u_n_opsel == GlobalesVariables._mantenimientoadicion || wClavePrincipal != this.txtCodigo.Text + Clases.Rutinas.ValorComboBox(cbPlantillaEEFF))
+            if (u_n_opsel == GlobalesVariables._mantenimientoadicion || wClavePrincipal != this.txtCodigo.Text + global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF))
             {
                 lp_Parametros.Limpiar();
                 lp_Parametros.LP_EMPRESA_COD_3 = GlobalesVariables.company_de_3;
-                lp_Parametros.LP_ID_PLANTILLA = Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
-                lp_Parametros.LP_ID_GRUPO = Clases.Rutinas.ValorComboBox(cbGrupo);
+                lp_Parametros.LP_ID_PLANTILLA = global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
+                lp_Parametros.LP_ID_GRUPO = global::Clases.Rutinas.ValorComboBox(cbGrupo);
                 lp_Parametros.LP_CODIGO = this.txtCodigo.Text;
                 BindingList<DtoUspTrubrosPlantillaEeff> pqryGrupoEFF = oCapa.USP_TRUBROS_PLANTILLA_EEFF_CONSULTA(lp_Parametros);
                 if (oCapa.sqlError.Length > 0)
@@ -784,7 +784,7 @@ namespace Presentacion.EEFF
 
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
         private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -843,7 +843,7 @@ namespace Presentacion.EEFF
             {
                 // Padding happens only when the text parses to a value above zero, so a
                 // non-numeric or zero code is left as typed.
-                if (Clases.Rutinas.StringtoDecimal(this.txtCodigo.Text) > 0) this.txtCodigo.Text = Clases.Rutinas.Padl(this.txtCodigo.Text.Trim(), this.txtCodigo.MaxLength, "0");
+                if (global::Clases.Rutinas.StringtoDecimal(this.txtCodigo.Text) > 0) this.txtCodigo.Text = global::Clases.Rutinas.Padl(this.txtCodigo.Text.Trim(), this.txtCodigo.MaxLength, "0");
             }
         }
 
@@ -971,13 +971,13 @@ namespace Presentacion.EEFF
             lp_Parametros.LP_ID_PLANTILLA = "-1";
             lp_Parametros.LP_ID_GRUPO = "-1";
             this.txtCodigo.Text = string.Empty;
-            if (Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)) > 0)
+            if (global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)) > 0)
             {
-                if (Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbGrupo)) > 0)
+                if (global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbGrupo)) > 0)
                 {
                     lp_Parametros.LP_EMPRESA_COD_3 = GlobalesVariables.company_de_3;
-                    lp_Parametros.LP_ID_PLANTILLA = Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
-                    lp_Parametros.LP_ID_GRUPO = Clases.Rutinas.ValorComboBox(cbGrupo);
+                    lp_Parametros.LP_ID_PLANTILLA = global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
+                    lp_Parametros.LP_ID_GRUPO = global::Clases.Rutinas.ValorComboBox(cbGrupo);
                     plstmax = oCapa.USP_TRUBROS_PLANTILLA_MAXIMO_CODIGO(lp_Parametros);
                     if (oCapa.sqlError.Length == 0)
                     {
@@ -988,7 +988,7 @@ namespace Presentacion.EEFF
         }
         private void tsbPrimerRegistro_Click(object sender, EventArgs e)
         {
-            Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "c_rubro_plantilla_eff");
+            global::Clases.Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord, "c_rubro_plantilla_eff");
             u_PintaRegistros(string.Empty);
         }
 
@@ -1004,7 +1004,7 @@ namespace Presentacion.EEFF
             // -9 is used when no template with an id above zero is selected, in place of a real
             // template id.
             lp_Parametros.LP_ID_PLANTILLA = "-9";
-            if (Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)) > 0) lp_Parametros.LP_ID_PLANTILLA = Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
+            if (global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF)) > 0) lp_Parametros.LP_ID_PLANTILLA = global::Clases.Rutinas.ValorComboBox(cbPlantillaEEFF);
             cbGrupo.DataSource = oCapa.USP_TGRUPOS_PLANTILLA_EEFF_CONSULTA(lp_Parametros);
             this.cbGrupo.ValueMember = "c_id_grupo_plantilla_eff";
             this.cbGrupo.DisplayMember = "t_grupo_plantilla_eff";
@@ -1017,7 +1017,7 @@ namespace Presentacion.EEFF
             lp_Parametros.Limpiar();
             lp_Parametros.LP_NORDEN = 2;
             lp_Parametros.LP_ID_PLANTILLA = "-9";
-            if (Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbFiltroPlantilla)) > 0) lp_Parametros.LP_ID_PLANTILLA = Clases.Rutinas.ValorComboBox(cbFiltroPlantilla);
+            if (global::Clases.Rutinas.StringtoDecimal(global::Clases.Rutinas.ValorComboBox(cbFiltroPlantilla)) > 0) lp_Parametros.LP_ID_PLANTILLA = global::Clases.Rutinas.ValorComboBox(cbFiltroPlantilla);
             cbFiltroGrupo.DataSource = oCapa.USP_TGRUPOS_PLANTILLA_EEFF_CONSULTA(lp_Parametros);
             this.cbFiltroGrupo.ValueMember = "c_id_grupo_plantilla_eff";
             this.cbFiltroGrupo.DisplayMember = "t_grupo_plantilla_eff";

@@ -12,7 +12,7 @@ using Presentacion.Ayudas;
 namespace Presentacion.Facturacion
 
 {
-    public partial class frmRegistroRetencionesVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroRetencionesVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         #region Rutinas_cabecera

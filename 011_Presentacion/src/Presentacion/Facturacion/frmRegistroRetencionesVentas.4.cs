@@ -15,7 +15,7 @@ using Microsoft.Web.WebView2.WinForms;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroRetencionesVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroRetencionesVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void dgvRegistros_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {

@@ -5,7 +5,7 @@ using DevExpress.XtraReports.UI;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroRetencionesVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroRetencionesVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "CLASES"
 
@@ -218,7 +218,7 @@ namespace Presentacion.Facturacion
             // The exchange-rate class is editable only while adding or editing, and the rate
             // itself only when that class is the special one.
             cbClaseCambio.Enabled = u_n_opsel != GlobalesVariables._numerocero;
-            txtTipoCambio.Enabled = u_n_opsel != GlobalesVariables._numerocero && Clases.Rutinas.ValorComboBox(cbClaseCambio) == GlobalesVariables._claseCambioEspecial;
+            txtTipoCambio.Enabled = u_n_opsel != GlobalesVariables._numerocero && global::Clases.Rutinas.ValorComboBox(cbClaseCambio) == GlobalesVariables._claseCambioEspecial;
 
         }
 
@@ -390,7 +390,7 @@ namespace Presentacion.Facturacion
                 {
                     // Left-pads the month with zeros to the box length, so with a length of 2 an
                     // entry of "3" becomes "03" before the lookup.
-                    txtMes.Text = Clases.Rutinas.Padl(txtMes.Text.Trim(), txtMes.MaxLength, "0");
+                    txtMes.Text = global::Clases.Rutinas.Padl(txtMes.Text.Trim(), txtMes.MaxLength, "0");
                     u_GeneraRegistro();
 
                 }
@@ -513,7 +513,7 @@ namespace Presentacion.Facturacion
             // set rather than storing today.
             if (TablaCabecera[0].trr_fcob.ToString().Trim().Length == 0)
             {
-                dtpFcobro.Value = Clases.Rutinas.dtFechahoy();
+                dtpFcobro.Value = global::Clases.Rutinas.dtFechahoy();
                 dtpFcobro.Checked = false;
             }
             else
@@ -666,7 +666,7 @@ namespace Presentacion.Facturacion
                         // After a removal the remaining lines are renumbered from 1 as four-digit
                         // text, so with three lines left they become "0001", "0002", "0003" and no
                         // gap remains.
-                        for (nContador = 0; nContador < TablaDetalle.Count; nContador++) TablaDetalle[nContador].trrd_nroitm = Clases.Rutinas.Padl((nContador + 1).ToString(), 4, "0");
+                        for (nContador = 0; nContador < TablaDetalle.Count; nContador++) TablaDetalle[nContador].trrd_nroitm = global::Clases.Rutinas.Padl((nContador + 1).ToString(), 4, "0");
                         u_EnlazaGrid();
                     }
                 }

@@ -23,7 +23,7 @@ using Newtonsoft.Json;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using Presentaciones.Pdf;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// DataGridView reuses one TextBox editing control across columns, so each branch sets
@@ -181,7 +181,7 @@ namespace Presentacion.Facturacion
                         // as text trimmed to its first 10 characters. For a string like
                         // "15/03/2025 00:00:00" that leaves "15/03/2025", so the result depends on
                         // the current culture's date format.
-                        if (Clases.Rutinas.ValidarFecha(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_c_vencimiento"].Value.ToString()))
+                        if (global::Clases.Rutinas.ValidarFecha(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_c_vencimiento"].Value.ToString()))
                         {
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_d_vencimiento"].Value = Convert.ToDateTime(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_c_vencimiento"].Value);
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_c_vencimiento"].Value = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_d_vencimiento"].Value).Substring(0, 10);

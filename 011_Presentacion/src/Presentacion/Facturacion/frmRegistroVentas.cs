@@ -11,7 +11,7 @@ using Reglas;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         //DEFINIR VARIABLES LOCALES
         private string j_txtCodTipoNota;

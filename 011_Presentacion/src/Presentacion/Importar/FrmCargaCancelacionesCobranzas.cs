@@ -11,7 +11,7 @@ using DevExpress.XtraBars;
 //----
 namespace Presentacion.Importar
 {
-    public partial class FrmCargaCancelacionesCobranzas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmCargaCancelacionesCobranzas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         // Formulario 
         public FrmCargaCancelacionesCobranzas()

@@ -24,7 +24,7 @@ using DevExpress.XtraPrinting;
 
 namespace Presentacion.Importar
 {
-    public class FrmCargaInventarios_Detalles : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmCargaInventarios_Detalles : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Variables"
         /// <summary>

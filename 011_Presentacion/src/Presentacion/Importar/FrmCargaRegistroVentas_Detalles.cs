@@ -20,7 +20,7 @@ namespace Presentacion.Importar
     /// Import screen for sales documents. Header rows go to the first grid and detail rows to the
     /// second. Each row carries its remarks in OBS, and any non-empty OBS blocks confirmation.
     /// </summary>
-    public class FrmCargaRegistroVentas_Detalles : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmCargaRegistroVentas_Detalles : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region VARIABLES
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();

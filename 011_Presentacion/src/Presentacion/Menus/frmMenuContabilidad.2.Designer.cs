@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Menus;
 
-public partial class frmMenuContabilidad: Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPadreRadForm
 {
     MenuStrip mnsPrincipal;
     private ToolStripMenuItem TsmArchivos;

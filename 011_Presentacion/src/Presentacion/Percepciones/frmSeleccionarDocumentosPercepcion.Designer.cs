@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Percepciones
 {
-    public partial class frmSeleccionarDocumentosPercepcion : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmSeleccionarDocumentosPercepcion : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region ParaCSharp
         public frmSeleccionarDocumentosPercepcion()
@@ -216,8 +216,8 @@ namespace Presentacion.Percepciones
         {
             txtPorcentajePercepcion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, "2");
 
-            dtpFechaInicio.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), 1, 1);
-            dtpFechaFinal.Value = Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)), Clases.Rutinas.MaximoDiames(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo))));
+            dtpFechaInicio.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), 1, 1);
+            dtpFechaFinal.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)), global::Clases.Rutinas.MaximoDiames(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo))));
 
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -305,7 +305,7 @@ namespace Presentacion.Percepciones
         private void dgvRegistros_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
             //Modo Sorteo
-            Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
+            global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
 
@@ -436,7 +436,7 @@ namespace Presentacion.Percepciones
         {
             if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "flag_seleccionar".ToUpper())
             {
-                if (Clases.Rutinas.u_ValorString(dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["flag_seleccionar"].Value.ToString()).Trim() == "1")
+                if (global::Clases.Rutinas.u_ValorString(dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["flag_seleccionar"].Value.ToString()).Trim() == "1")
                     dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["flag_seleccionar"].Value = 0;
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["flag_seleccionar"].Value = 1;
@@ -490,7 +490,7 @@ namespace Presentacion.Percepciones
 
                 try
                 {
-                    IsPermuta = Clases.Rutinas.u_ValorLogico(dgvRegistros.Rows[nContFilas].Cells["flag_seleccionar"].Value);
+                    IsPermuta = global::Clases.Rutinas.u_ValorLogico(dgvRegistros.Rows[nContFilas].Cells["flag_seleccionar"].Value);
                 }
                 catch
                 {
@@ -637,8 +637,8 @@ namespace Presentacion.Percepciones
             {
                 if (IstxtPorcentajePercepcion && j_txtPorcentajePercepcion != txtPorcentajePercepcion.Text)
                 {
-                    if (Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text) > 0)
-                        txtPorcentajePercepcion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text));
+                    if (global::Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text) > 0)
+                        txtPorcentajePercepcion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, global::Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text));
                     else
                         txtPorcentajePercepcion.Text = j_txtPorcentajePercepcion;
 
@@ -654,8 +654,8 @@ namespace Presentacion.Percepciones
         {
             for (int n = 0; n < lstTablaAyuda.Count; n++)
             {
-                lstTablaAyuda[n].monto_percepcion = System.Math.Round(lstTablaAyuda[n].tdoc_importe * (Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text) / 100), 2);
-                lstTablaAyuda[n].porc_percepcion = Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text);
+                lstTablaAyuda[n].monto_percepcion = System.Math.Round(lstTablaAyuda[n].tdoc_importe * (global::Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text) / 100), 2);
+                lstTablaAyuda[n].porc_percepcion = global::Clases.Rutinas.StringtoDecimal(txtPorcentajePercepcion.Text);
             }
 
             dgvRegistros.Refresh();

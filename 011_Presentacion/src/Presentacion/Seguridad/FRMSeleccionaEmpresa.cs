@@ -15,7 +15,7 @@ using CapaLogicaNegocio;
 
 namespace Presentacion.Seguridad
 {
-    public partial class frmSeleccionaEmpresa : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmSeleccionaEmpresa : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
 
@@ -90,14 +90,14 @@ namespace Presentacion.Seguridad
                     Tregistro = ListaRegistros.Find(buscarcoleccion => buscarcoleccion.Emp_codigo.Equals(dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_codigo"].Value));
                     if (dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_logo"].Value == null)
                     {
-                        _EjecutaDelegado(dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_codigo"].Value.ToString(), dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_razonsocial"].Value.ToString(), spnPeriodo.Value.ToString(), null, Clases.Rutinas.ValorComboBox(cbMes), dtpFecha.Value);
+                        _EjecutaDelegado(dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_codigo"].Value.ToString(), dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_razonsocial"].Value.ToString(), spnPeriodo.Value.ToString(), null, global::Clases.Rutinas.ValorComboBox(cbMes), dtpFecha.Value);
                         this.Close();
                     }
                     else
                     {
                         if (Tregistro != null)
                         {
-                            _EjecutaDelegado(dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_codigo"].Value.ToString(), dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_razonsocial"].Value.ToString(), spnPeriodo.Value.ToString(), Tregistro.Emp_logo, Clases.Rutinas.ValorComboBox(cbMes), dtpFecha.Value);
+                            _EjecutaDelegado(dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_codigo"].Value.ToString(), dgvEmpresas.Rows[dgvEmpresas.CurrentRow.Index].Cells["Emp_razonsocial"].Value.ToString(), spnPeriodo.Value.ToString(), Tregistro.Emp_logo, global::Clases.Rutinas.ValorComboBox(cbMes), dtpFecha.Value);
                             this.Close();
                         }
                     }

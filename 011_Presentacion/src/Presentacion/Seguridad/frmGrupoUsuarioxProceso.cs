@@ -12,7 +12,7 @@ using TalriMex;
 
 namespace Presentacion.Seguridad
 {
-    public partial class frmGrupoUsuarioxProceso : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmGrupoUsuarioxProceso : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "datos del formulario"
 

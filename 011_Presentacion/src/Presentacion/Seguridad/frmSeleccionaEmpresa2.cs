@@ -416,9 +416,9 @@ namespace Presentacion.Seguridad
                     tmpestruc.tcam_venta = Convert.ToDouble(lLisLita.TipoCambioVenta);
                     // The average is derived from buy and sell, and all three are stored as
                     // double.
-                    decimal lDecPromedio = Clases.Rutinas.CalculaPromedio(lLisLita.TipoCambioCompra, lLisLita.TipoCambioVenta);
+                    decimal lDecPromedio = global::Clases.Rutinas.CalculaPromedio(lLisLita.TipoCambioCompra, lLisLita.TipoCambioVenta);
                     tmpestruc.tcam_promedio = Convert.ToDouble(lDecPromedio);
-                    tmpestruc.tcam_dfecha = Clases.Rutinas.Dtos(dtpFecha.DateTime);
+                    tmpestruc.tcam_dfecha = global::Clases.Rutinas.Dtos(dtpFecha.DateTime);
 
                     // The single reused record is reset and re-added on each pass, so each update
                     // sends a list of exactly one item.

@@ -224,7 +224,7 @@ namespace Presentacion.Seguridad
             temp.user_login = this.txtLogin.Text.Trim();
             temp.user_nom = this.txtNombres.Text.Trim();
             temp.user_sigla = this.txtSiglas.Text.Trim();
-            temp.user_clave = Rutinas.Encriptar(this.txtClave.Text, GlobalesVariables._encriptar);
+            temp.user_clave = Rutinas.EncriptarServer(this.txtClave.Text, GlobalesVariables._encriptar);
             temp.user_cargo = this.txtCargo.Text.Trim();
             temp.user_activo = this.chkActivo.Checked ? true : false;
             temp.user_security = this.chkAccesoSeguridad.Checked ? true : false;
@@ -328,7 +328,7 @@ namespace Presentacion.Seguridad
 
             this.txtCodigo.Text = tRegistros.user_id;
             this.txtNombres.Text = tRegistros.user_nom;
-            this.txtClave.Text = Rutinas.Encriptar(tRegistros.user_clave, GlobalesVariables._desencriptar);
+            this.txtClave.Text = Rutinas.EncriptarServer(tRegistros.user_clave, GlobalesVariables._desencriptar);
             this.txtSiglas.Text = tRegistros.user_sigla;
             this.txtLogin.Text = tRegistros.user_login;
             this.txtCargo.Text = tRegistros.user_cargo;

@@ -7,7 +7,7 @@ using Ionic.Zip;
 
 namespace Presentacion.Sunat_Sire
 {
-    public partial class frmFormatosSIREV10 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmFormatosSIREV10 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Screen that builds the register upload file for the chosen period, month and book, zips
@@ -93,25 +93,25 @@ namespace Presentacion.Sunat_Sire
         {
             if (u_obtendata())
                 if (cbLibro.SelectedIndex == 0)
-                    Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroCompras), cbLibro.Text);
+                    global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroCompras), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 1)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroComprasNoDomiciliados), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroComprasNoDomiciliados), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 2)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroVentas), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroVentas), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 3)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstLibroDiario), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstLibroDiario), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 4)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstLibroMayor), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstLibroMayor), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 5)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstIventarioUnidadesFisicas), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstIventarioUnidadesFisicas), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 6)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstIventarioValorizado), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstIventarioValorizado), cbLibro.Text);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace Presentacion.Sunat_Sire
                 cbMes.DataSource = ocapa.USP_TMESES_CONSULTA(string.Empty, GlobalesVariables._mesesTodos);
                 cbMes.ValueMember = "mes_cod";
                 cbMes.DisplayMember = "mes_descripcion";
-                cbMes.SelectedValue = Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo);
+                cbMes.SelectedValue = global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo);
 
                 cbPeriodo.DataSource = ocapa.USP_PERIODOS_CONSULTA(string.Empty);
                 cbPeriodo.ValueMember = "periodo";
@@ -324,7 +324,7 @@ namespace Presentacion.Sunat_Sire
             if (lstTempresas.Count > 0)
             {
                 txtNomFile.Text = archivo;
-                vmNombreFile = Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
+                vmNombreFile = global::Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
                 // Appends on every call, including calls from the combo handlers, so the list
                 // grows until a caller clears it.
                 vmArchivoGenerado = vmArchivoGenerado + GlobalesVariables._saltolinea + txtNomFile.Text;
@@ -340,25 +340,25 @@ namespace Presentacion.Sunat_Sire
         {
             if (u_obtendata())
                 if (cbLibro.SelectedIndex == 0)
-                    Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroCompras), cbLibro.Text);
+                    global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroCompras), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 1)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroComprasNoDomiciliados), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroComprasNoDomiciliados), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 2)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstRegistroVentas), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstRegistroVentas), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 3)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstLibroDiario), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstLibroDiario), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 4)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstLibroMayor), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstLibroMayor), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 5)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstIventarioUnidadesFisicas), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstIventarioUnidadesFisicas), cbLibro.Text);
 
             if (cbLibro.SelectedIndex == 6)
-                Clases.Rutinas.CopyToExcel(Clases.Rutinas.ListToDataTable(lstIventarioValorizado), cbLibro.Text);
+                global::Clases.Rutinas.CopyToExcel(global::Clases.Rutinas.ListToDataTable(lstIventarioValorizado), cbLibro.Text);
 
         }
 
@@ -407,7 +407,7 @@ namespace Presentacion.Sunat_Sire
 
         private void GeneraArchivoSireVs10_Compras(List<CapaEntidades.ENT_Sunat_LibroElectronicoSire> lstTabla)
         {
-            string archivoadestino = Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
+            string archivoadestino = global::Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
             // Only the file name is kept, so the text file is written in the process's current
             // directory, not in the chosen folder.
             string archivoorigen = System.IO.Path.GetFileNameWithoutExtension(archivoadestino) + ".txt";
@@ -442,7 +442,7 @@ namespace Presentacion.Sunat_Sire
 
         private void GeneraArchivoSireVs10_Ventas(List<CapaEntidades.ENT_Sunat_LibroElectronicoSire> lstTabla)
         {
-            string archivoadestino = Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
+            string archivoadestino = global::Clases.Rutinas.Addbs(txtCarpeta.Text) + txtNomFile.Text;
             // Same relative-path rule as for purchases: the text file lands in the current
             // directory.
             string archivoorigen = System.IO.Path.GetFileNameWithoutExtension(archivoadestino) + ".txt";

@@ -27,7 +27,7 @@ using Newtonsoft.Json;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using ZXing;
-using Rutinas = PresentacionArchivosGdh.Clases.Rutinas;
+using Rutinas = Clases.Rutinas;
 
 namespace PresentacionArchivosGdh.Tablas
 {

@@ -20,7 +20,6 @@ using Entidades.REPORTE;
 using Clases;
 using Clases.FormulariosPadres;
 using ReglaNegocio;
-using GlobalesVariables = Clases.GlobalesVariables;
 using Presentacion.Clases;
 using Negocio;
 using TalriMex;

@@ -14,7 +14,6 @@ using TalriMex;
 using Presentacion.Clases;
 using PresentacionArchivosGdh.Tablas;
 using PresentacionAyudasGdh;
-using Clases = Presentacion.Clases;
 using Presentacion;
 
 namespace PresentacionArchivosGdh.Tablas

@@ -26,7 +26,7 @@ using Newtonsoft.Json;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-	public partial class FrmArticulos : Clases.FormulariosPadres.frmPadreRadForm
+	public partial class FrmArticulos : global::Clases.FormulariosPadres.frmPadreRadForm
 	{
 		
 		public void OpcionNuevo()

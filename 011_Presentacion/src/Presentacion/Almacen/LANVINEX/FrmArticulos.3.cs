@@ -1,6 +1,6 @@
 namespace Presentacion.Almacen.LANVINEX;
 
-public partial class FrmArticulos : Clases.FormulariosPadres.frmPadreRadForm
+public partial class FrmArticulos : global::Clases.FormulariosPadres.frmPadreRadForm
 {
 	/// <summary>
 	/// Builds the layout; KeyPreview sends keystrokes to FrmArticulos_KeyDown before child

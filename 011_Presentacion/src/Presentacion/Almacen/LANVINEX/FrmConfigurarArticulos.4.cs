@@ -28,7 +28,7 @@ using Presentacion.Ayudas;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class FrmConfigurarArticulos : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmConfigurarArticulos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Opens the article lookup for the editing field. It offers only articles that have no

@@ -14,7 +14,7 @@ using Presentacion.Contabilidad;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Builds one stock header plus its item lines and saves them in one call. Returns false
@@ -254,7 +254,7 @@ namespace Presentacion.Almacen.LANVINEX
             }
             // Numeric text is searched by code, or by the passed code when one is given. Other
             // text is searched in a different parameter position, which a name search would use.
-            if (Clases.Rutinas.IsNumeric(Txtinc_idtransportista.Text))
+            if (global::Clases.Rutinas.IsNumeric(Txtinc_idtransportista.Text))
             {
                 if (lp_Codigo.Trim().Length > 0)
                     x = vLogi.USP_TCTACTE_CONSULTA(string.Empty, lp_Codigo, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);

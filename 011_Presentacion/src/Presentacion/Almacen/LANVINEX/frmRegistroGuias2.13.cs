@@ -1,6 +1,6 @@
 namespace Presentacion.Almacen.LANVINEX;
 
-using Clases.FormulariosPadres;
+using global::Clases.FormulariosPadres;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 using CapaPresentaciones;

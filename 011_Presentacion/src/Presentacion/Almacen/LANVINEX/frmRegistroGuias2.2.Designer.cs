@@ -29,7 +29,7 @@ using Presentacion.PantallaAyudaGalmezo;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         private void Mnu_Imprimir_Click(object sender, EventArgs e)

@@ -19,7 +19,7 @@ using TestFacturaElectronica.Clases;
 namespace Presentacion.Almacen.LANVINEX
 {
 #pragma warning disable BC1000 // Identifier isn't valid, reserved keyword
-    public partial class frmRegistroGuias2 :Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 :global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// On leaving the field, the lookup runs again only when the value differs from the one

@@ -17,7 +17,7 @@ using Presentacion.Reportes.DefForm.DesError;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Prints the focused guide. A negative FocusedRowHandle means no data row is focused (for

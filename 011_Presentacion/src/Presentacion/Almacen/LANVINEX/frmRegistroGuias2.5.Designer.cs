@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponentPart4() // NOTE: Required by the windows form designer. It can be modified using the windows form designer.  Do not modify using the code editor.
         {

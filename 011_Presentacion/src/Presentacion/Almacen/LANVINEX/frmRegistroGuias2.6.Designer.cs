@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private void InitializeComponentPart5()
         {

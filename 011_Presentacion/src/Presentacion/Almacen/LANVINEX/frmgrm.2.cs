@@ -14,7 +14,7 @@ using TalriMex;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmgrm : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmgrm : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Procedimientos de textbox 
 

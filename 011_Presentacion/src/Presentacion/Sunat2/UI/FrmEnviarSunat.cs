@@ -42,7 +42,7 @@ namespace Presentacion.Sunat2.UI
     // FORMULARIO: Envio de Comprobantes a SUNAT (CPE SOAP)
     // Grilla de comprobantes candidatos del periodo con su estado de envio.
     // =============================================================================================================================================================
-    public class FrmEnviarSunat : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmEnviarSunat : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Declaraciones ====================================================================================
 

@@ -1,6 +1,6 @@
 namespace Presentacion.Sunat2.UI
 {
-    public class FrmEventoGre : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmEventoGre : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private readonly Entidades.BE_guia_envio_sunat                    _envio;
         private readonly Entidades.BE_empresa_sunat_cpe                   _cfg;
