@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Dynamic;
-using CapaTransversal;
-using CapaTransversal.Contabilidad;
-using CapaTransversal.Logistica;
-using CapaTransversal.Otros;
-using CapaTransversal.Transporte;
 using Entidades;
 using Microsoft.Data.SqlClient;
 

@@ -2,7 +2,6 @@ using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using CapaTransversal.Globales;
 using Entidades;
 using Newtonsoft.Json;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ namespace CapaAccesoDatos.Contabilidad
     using System.Data;
     using Entidades;
     using CapaAccesoDatos;
-    using CapaTransversal;
     #endregion
 
     /// <summary>

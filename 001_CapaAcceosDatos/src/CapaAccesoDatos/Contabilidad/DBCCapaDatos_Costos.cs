@@ -13,7 +13,6 @@ using System.Net.Http.Json;
 using System.Threading.Tasks.Sources;
 using System.Runtime.CompilerServices;
 
-using CapaTransversal;
 
 using System.Data.OleDb;
 

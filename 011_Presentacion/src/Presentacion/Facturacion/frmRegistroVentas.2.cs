@@ -9,13 +9,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SistemaInversiones;
 using DevExpress.XtraReports.UI;
-using Clases.Ayudas;
 using DevExpress.XtraGrid.Columns;
-using Clases.Facturacion;
 using DevExpress.XtraEditors.Repository;
 using CapaPresentaciones.Facturacion;
 using Microsoft.Web.WebView2.WinForms;
-using Presentacion.Clases.Sunat;
 using DevExpress.DataAccess.Native.DocumentConverter;
 using TelriRel;
 using SharedLibrary.Factura;
@@ -26,7 +23,7 @@ using Newtonsoft.Json;
 
 namespace Presentacion.Facturacion
 {
-    public partial class frmRegistroVentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroVentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         /// <summary>

@@ -16,9 +16,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Entidades;
 using Negocio;
-using Presentacion.Clases.Utils;
 using Entidades.DTO;
-using CapaTransversal;
 using Entidades.GRABAR;
 using System.Collections.Concurrent;
 using Presentacion.Ayudas.ayDIGEMID;
@@ -29,7 +27,7 @@ using Newtonsoft.Json;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using ZXing;
-using Rutinas = PresentacionArchivosGdh.Clases.Rutinas;
+using Rutinas = Clases.Rutinas;
 
 namespace PresentacionArchivosGdh.Tablas
 {

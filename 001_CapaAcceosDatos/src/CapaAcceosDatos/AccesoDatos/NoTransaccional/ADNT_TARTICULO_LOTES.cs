@@ -1,7 +1,6 @@
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
-using CapaTransversal;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Collections.Generic;

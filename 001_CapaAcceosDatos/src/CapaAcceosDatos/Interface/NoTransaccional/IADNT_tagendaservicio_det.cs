@@ -1,5 +1,4 @@
 using CapaEntidades;
-using CapaTransversal;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using CapaEntidades;
-using CapaTransversal;
 using System.Data;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional
