@@ -95,7 +95,7 @@ namespace Microsoft.Data.SqlClient
         {
             var bound = new List<KeyValuePair<SqlParameter, MySqlParameter>>();
             var command = ToMySqlCommand(bound);
-            return new SqlDataReader(command.ExecuteReader(behavior), command, () => ReadOutputs(bound));
+            return new SqlDataReader(command.ExecuteReader(behavior), command, behavior, () => ReadOutputs(bound));
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader(behavior);

@@ -1,5 +1,7 @@
 // Stand-in for Microsoft.Data.SqlClient.SqlDataReader, handing on to MySqlConnector's reader over the MariaDB
-// server that stands in for SQL Server. Output parameters are read back once the reader is closed, as in SqlClient.
+// server that stands in for SQL Server. Output parameters are read back once the reader is closed, as in SqlClient;
+// as in SqlClient, the schema marks key and unique columns only when CommandBehavior.KeyInfo asks for them (so
+// DataTable.Load sets no primary key on a result whose rows repeat a table's key).
 using System.Collections;
 using System.Data;
 using System.Data.Common;
@@ -11,11 +13,13 @@ namespace Microsoft.Data.SqlClient
     {
         private readonly MySqlDataReader inner;
         private readonly MySqlCommand command;
+        private readonly CommandBehavior behavior;
         private Action whenClosed;
 
-        internal SqlDataReader(MySqlDataReader inner, MySqlCommand command, Action whenClosed)
+        internal SqlDataReader(MySqlDataReader inner, MySqlCommand command, CommandBehavior behavior, Action whenClosed)
         {
             this.inner = inner;
+            this.behavior = behavior;
             this.command = command;
             this.whenClosed = whenClosed;
         }
@@ -30,7 +34,17 @@ namespace Microsoft.Data.SqlClient
 
         public override bool Read() => inner.Read();
         public override bool NextResult() => inner.NextResult();
-        public override DataTable GetSchemaTable() => inner.GetSchemaTable();
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = inner.GetSchemaTable();
+            if (schema != null && (behavior & CommandBehavior.KeyInfo) == 0)
+                foreach (DataRow column in schema.Rows)
+                {
+                    column["IsKey"] = false;
+                    column["IsUnique"] = false;
+                }
+            return schema;
+        }
 
         public override bool GetBoolean(int ordinal) => inner.GetBoolean(ordinal);
         public override byte GetByte(int ordinal) => inner.GetByte(ordinal);
