@@ -7,11 +7,6 @@ namespace CapaAccesoDatos.Contabilidad
 {
     public partial class DBCCapaDatos
     {
-        /// <summary>
-        /// Static, so one connection string is shared by every instance of this partial class.
-        /// </summary>
-        public static string pStrConString = string.Empty;
-
         // TABLA ACTIVO FIJO TIPO
         public BindingList<TclaseActivoFijo> USP_TCLASE_ACTIVO_FIJO_CONSULTA(string LP_ID_CODIGO, string LP_CODIGO, string LP_NOMBRE, int LP_ORDEN, int LP_ESTADO)
         {

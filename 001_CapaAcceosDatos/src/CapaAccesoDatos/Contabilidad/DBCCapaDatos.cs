@@ -32,6 +32,11 @@ namespace CapaAccesoDatos.Contabilidad
 
         string str_conexion = string.Empty;
 
+        /// <summary>
+        /// Static, so one connection string is shared by every instance of this partial class.
+        /// </summary>
+        public static string pStrConString = string.Empty;
+
 
         /// <summary>
         /// The string is kept and a new SqlConnection is built from it on each SqlConexion call, so
