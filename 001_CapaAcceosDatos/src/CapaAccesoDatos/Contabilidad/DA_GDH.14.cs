@@ -2,8 +2,8 @@ using CapaEntidadNegocio;
 using Entidades;
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Text.Json;
+using Microsoft.Data.SqlClient;
 
 namespace CapaAccesoDatos.Contabilidad
 {

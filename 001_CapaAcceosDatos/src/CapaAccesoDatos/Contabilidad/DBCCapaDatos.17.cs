@@ -7,8 +7,9 @@ using System.Data;
 using System.Net.Http;
 using System.Net.Http.Json;
 using System.Text.Json;
-using static GlobalesVariables;
+using static Clases.GlobalesVariables;
 using static System.Net.Mime.MediaTypeNames;
+using static Clases.GlobalesVariables;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CapaEntidadNegocio;
 using System.Data;
 using System.Drawing.Drawing2D;
-using OpenQA.Selenium;
 using System.Windows.Forms;
 using System.Text.Json;
 using System.Net.Http.Json;
@@ -12,7 +11,6 @@ using System.Net.Http;
 using System.Text.Json.Serialization;
 using System.Net.Http.Headers;
 using Entidades;
-using CapaTransversal;
 
 namespace CapaAccesoDatos.Contabilidad
 {

@@ -1,4 +1,3 @@
-using CapaTransversal;
 using Microsoft.Data.SqlClient;
 using System.Data;
 using System.Data.OleDb;
@@ -11,8 +10,6 @@ using System.Linq.Expressions;
 using System.Text.Json;
 using System.Data.Common;
 using System.Security.Cryptography;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
 using IFormatProvider = System.IFormatProvider;
 
 namespace CapaAccesoDatos.Contabilidad

@@ -11,7 +11,6 @@ using System.Numerics;
 using CapaEntidadNegocio;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using OpenQA.Selenium;
 using System.Data.OleDb;
 #endregion Librerias
 namespace CapaAccesoDatos.Contabilidad

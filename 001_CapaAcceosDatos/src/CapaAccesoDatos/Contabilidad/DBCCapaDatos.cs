@@ -4,7 +4,6 @@ using Microsoft.Data.SqlClient;
 using System.Data;
 using Entidades;
 using Clases;
-using Microsoft.Data.SqlClient.Server;
  
  
 
@@ -33,6 +32,11 @@ namespace CapaAccesoDatos.Contabilidad
 
         string str_conexion = string.Empty;
 
+        /// <summary>
+        /// Static, so one connection string is shared by every instance of this partial class.
+        /// </summary>
+        public static string pStrConString = string.Empty;
+
 
         /// <summary>
         /// The string is kept and a new SqlConnection is built from it on each SqlConexion call, so
@@ -59,7 +63,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// Maps null to DBNull.Value so ADO.NET sends SQL NULL. Any other value, including an empty
         /// string, passes through unchanged.
         /// </summary>
-        public static object ToDBNull(object value)
+        public static object ToDBNull(object value = null)
         {
             if (value != null)
                 return value;
@@ -80,7 +84,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// Returns false and leaves the message in SqlError when the open fails. Callers then skip
         /// all their work and return their default result.
         /// </summary>
-        public bool SqlConexion(bool Inicia_Transac)
+        public bool SqlConexion(bool Inicia_Transac = false)
         {
             bool retorno = false;
             // Clears the previous call's error here, because SqlDesconexion would otherwise roll

@@ -12,9 +12,7 @@ using System.Text.Json.Nodes;
 using System.Net.Http.Json;
 using System.Threading.Tasks.Sources;
 using System.Runtime.CompilerServices;
-using System.Threading.Channels;
 
-using CapaTransversal;
 
 using System.Data.OleDb;
 

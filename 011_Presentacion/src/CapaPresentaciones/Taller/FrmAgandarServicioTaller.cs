@@ -17,7 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 using System.Xml.Linq;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Reflection.Emit;
 using System.Linq.Expressions;
@@ -31,7 +31,7 @@ using DevExpress.XtraCharts;
 
 namespace CapaPresentaciones.Taller
 {
-    public partial class FrmAgandarServicioTaller : CapaPresentaciones.Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmAgandarServicioTaller : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         /// <summary>

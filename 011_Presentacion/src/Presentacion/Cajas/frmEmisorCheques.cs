@@ -6,11 +6,10 @@ using Clases;
 using DevExpress.XtraEditors;
 using Entidades;
 using ReglaNegocio;
-using static Clases.Utilitarios;
 
 namespace Presentacion.Cajas
 {
-    public partial class frmEmisorCheques : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmEmisorCheques : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         string j_txtTipoCambio;

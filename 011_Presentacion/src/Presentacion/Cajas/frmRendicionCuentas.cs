@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using ReglaNegocio;
 using Entidades;
-using Utilitarios;
 using Clases;
 using Presentacion.BuscadoresGenerales;
 using Presentacion.BuscadorConsultas;
@@ -14,7 +13,7 @@ using Presentacion.BuscadoresListCopy;
 
 namespace Presentacion.Cajas
 {
-    public partial class frmRendicionCuentas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Single business-logic instance shared by every combo load and record-number query on

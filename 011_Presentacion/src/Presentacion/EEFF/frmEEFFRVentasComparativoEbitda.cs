@@ -19,11 +19,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaTransversal;
 
 namespace Presentacion.EEFF
 {
-    public partial class frmEEFFRVentasComparativoEbitda : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmEEFFRVentasComparativoEbitda : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();

@@ -5,14 +5,13 @@ using System.Collections.Generic;
 using System.Linq;
 //----
 using CapaEntidades;
-using CapaTransversal;
 using TalriMex;
 using CapaPresentaciones;
 using DevExpress.XtraBars;
 //----
 namespace Presentacion.Importar
 {
-    public partial class FrmCargaCancelacionesCobranzas : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class FrmCargaCancelacionesCobranzas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         // Formulario 
         public FrmCargaCancelacionesCobranzas()

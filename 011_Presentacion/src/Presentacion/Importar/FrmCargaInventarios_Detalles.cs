@@ -14,10 +14,8 @@ using DorteDex.Converciones;
 
 using Entidades;
 using ReglaNegocio;
-using Utilitarios;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using DorteDex.Structs;
 using DevExpress.XtraBars;
 using DorteDex.Validaciones;
 using DevExpress.XtraEditors.Repository;
@@ -26,7 +24,7 @@ using DevExpress.XtraPrinting;
 
 namespace Presentacion.Importar
 {
-    public class FrmCargaInventarios_Detalles : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmCargaInventarios_Detalles : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Variables"
         /// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utilitarios;
 using Entidades;
 using PresentacionReportesGdh.Reportes;
 using Reportes;
@@ -15,7 +14,6 @@ using TalriMex;
 using Presentacion.Clases;
 using PresentacionArchivosGdh.Tablas;
 using PresentacionAyudasGdh;
-using Clases = Presentacion.Clases;
 using Presentacion;
 
 namespace PresentacionArchivosGdh.Tablas

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using CapaEntidades;
-using CapaTransversal.Modelo_Respuesta;
 using CapaAccesoDatos.Contabilidad;
-using CapaTransversal;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {

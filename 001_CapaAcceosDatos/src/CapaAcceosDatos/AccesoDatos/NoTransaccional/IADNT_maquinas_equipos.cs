@@ -1,12 +1,10 @@
 using CapaAcceosDatos.Interface.NoTransaccional;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
-using CapaTransversal;
-using CapaTransversal.Modelo_Respuesta;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {

@@ -2,7 +2,7 @@
 
 using CapaAccesoDatos.Contabilidad;
 using CapaAcceosDatos.Interface.Transaccional;
-using CapaEntidadNegocio.Entidades;
+using Entidades;
 using TalriMex;
 using Microsoft.Data.SqlClient;
 using System;

@@ -1,5 +1,3 @@
-using Azure;
-using CapaTransversal;
 using System.Collections.Generic;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional

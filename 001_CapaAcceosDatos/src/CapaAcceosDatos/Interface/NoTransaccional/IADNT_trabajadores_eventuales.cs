@@ -1,6 +1,4 @@
-using Azure;
 using CapaEntidades;
-using CapaTransversal;
 using System.Data;
 
 namespace CapaAcceosDatos.Interface.NoTransaccional

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using conexion.Entidades;
+using Entidades;
 using conexion.Interface.NoTransaccional;
 
 using System.Data;

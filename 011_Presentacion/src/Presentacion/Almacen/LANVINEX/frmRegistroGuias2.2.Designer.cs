@@ -23,16 +23,13 @@ using DevExpress.XtraBars;
 
 
 
-using CapaTransversal;
 using System.Windows;
 
 using Presentacion.PantallaAyudaGalmezo;
-using Clases.ValidacionFormularioGalmezo;
-using Clases.IUtilityGalmezo;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-    public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+    public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
         private void Mnu_Imprimir_Click(object sender, EventArgs e)

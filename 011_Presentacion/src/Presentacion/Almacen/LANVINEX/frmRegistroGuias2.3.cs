@@ -12,13 +12,12 @@ using DorteDex.Converciones;
 using Presentacion.Almacen.LANVINEX.WindowsAuxiliares;
 using CapaLogicaNegocio.LANVINEX;
 using DorteDex;
-using TelriRel.UtilitariosPadre;
 using TelriRel;
 using Presentacion.Reportes.DefForm.DesError;
 
 namespace Presentacion.Almacen.LANVINEX
 {
-public partial class frmRegistroGuias2 : Clases.FormulariosPadres.frmPadreRadForm
+public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Prints the focused guide. A negative FocusedRowHandle means no data row is focused (for

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Clases;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using Clases.Resource;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -43,7 +42,7 @@ namespace Presentacion.Sunat2.UI
     // FORMULARIO: Envio de Comprobantes a SUNAT (CPE SOAP)
     // Grilla de comprobantes candidatos del periodo con su estado de envio.
     // =============================================================================================================================================================
-    public class FrmEnviarSunat : Clases.FormulariosPadres.frmPadreRadForm
+    public class FrmEnviarSunat : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Declaraciones ====================================================================================
 
