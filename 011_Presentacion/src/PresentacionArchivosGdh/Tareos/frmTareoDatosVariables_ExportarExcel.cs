@@ -150,11 +150,11 @@ namespace PresentacionArchivosGdh.Tareos
                     // After the day loop, lIntContadorDatos equals the days in the month, so the
                     // last column is lIntColIni + days - 1. For 31 days that is column 38, "AL".
                     // The header styling spans A up to that column.
-                    worksheet["A7", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Borders.LineStyle = 7;
-                    worksheet["A7", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Interior.Color = System.Drawing.Color.FromArgb(209, 209, 209);
-                    worksheet["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Bold = 1;
-                    worksheet["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Size = 14;
-                    worksheet["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Color = System.Drawing.Color.FromArgb(47, 59, 87);
+                    worksheet.Range["A7", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Borders.LineStyle = 7;
+                    worksheet.Range["A7", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Interior.Color = System.Drawing.Color.FromArgb(209, 209, 209);
+                    worksheet.Range["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Bold = 1;
+                    worksheet.Range["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Size = 14;
+                    worksheet.Range["A1", getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + "7"].Font.Color = System.Drawing.Color.FromArgb(47, 59, 87);
                     //EXCEL DETALLE
                     lIntContador =0;
                     foreach (BE_USP_RELACION_TRABAJADORES_TAREO lItem in ObjtLista)
@@ -171,7 +171,7 @@ namespace PresentacionArchivosGdh.Tareos
                         // Each worker row is bordered from A to the last day column. This relies
                         // on lIntContadorDatos still holding the day count, so it is reset only
                         // after this loop.
-                        worksheet["A" + (lIntFilaIni + lIntContador).ToString(), "" + getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + (lIntFilaIni + lIntContador).ToString()].Borders.LineStyle = 7;
+                        worksheet.Range["A" + (lIntFilaIni + lIntContador).ToString(), "" + getColumnaExcel(lIntColIni + lIntContadorDatos - 1).ToString() + (lIntFilaIni + lIntContador).ToString()].Borders.LineStyle = 7;
                         lIntContador++;
                     }
                     // Autofits from column 4 (names) through the last day column, 7 + days.
