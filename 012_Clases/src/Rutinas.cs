@@ -1,3 +1,6 @@
+global using Rutinas = global::Clases.Rutinas;
+// Files of every part call Rutinas without a using of Clases; the alias above points them at
+// this one class.
 using Clases;
 using System;
 using System.Collections.Generic;
@@ -9,7 +12,7 @@ using System.Text;
 
 namespace Clases
 {
-    public static class Rutinas
+    public static partial class Rutinas
     {
 
         public static string u_Parametros_Ini()
@@ -528,6 +531,23 @@ namespace Clases
                     fila[i] = campos[i].Trim();
                 tabla.Rows.Add(fila);
             }
+        }
+
+        /// <summary>
+        /// Writes the bulk detraction-deposit file of a batch: one header line made of the cab_*
+        /// fields of the first row, then one line a row made of its det_* fields, each line the
+        /// fields joined in column order as the procedure formats them.
+        /// </summary>
+        public static void u_GeneraTxtDetraccionesAdquirenteInternet(string archivo, DataTable tabla)
+        {
+            DataColumn[] cabecera = tabla.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("cab_")).ToArray();
+            DataColumn[] detalle = tabla.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("det_")).ToArray();
+            List<string> lineas = new List<string>();
+            if (tabla.Rows.Count > 0)
+                lineas.Add(string.Concat(cabecera.Select(c => aString(tabla.Rows[0][c]))));
+            foreach (DataRow fila in tabla.Rows)
+                lineas.Add(string.Concat(detalle.Select(c => aString(fila[c]))));
+            File.WriteAllLines(archivo, lineas, Encoding.Default);
         }
 
         // Registros relacionados

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Entidades;
 using Clases;
 using Presentacion.Clases;
-using Rutinas = global::Clases.Rutinas;
 using VerError = Presentacion.Clases.VerError;
 
 namespace Presentacion.ActivoFijo

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Entidades;
 using ReglaNegocio;
-using Rutinas = Clases.Rutinas;
 
 namespace Presentacion.Cajas
 {

@@ -7,7 +7,6 @@ using static ReglaNegocio.ValidacionesDatos;
 using Entidades;
 using System.Net.Http;
 using Presentacion.Clases;
-using Rutinas = Clases.Rutinas;
 
 namespace Presentacion.Contabilidad
 {

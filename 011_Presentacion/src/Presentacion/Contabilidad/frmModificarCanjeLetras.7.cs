@@ -13,7 +13,6 @@ using System.Data;
 using System.Windows.Forms;
 using static Presentacion.Ayudas.frmAyudaDetalleCtaCte;
 using static Presentacion.Ayudas.frmAyudaTiposDocumentos;
-using Rutinas = Clases.Rutinas;
 
 namespace Presentacion.Contabilidad;
 

@@ -7,7 +7,6 @@ using TalriMex;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using global::Clases.FormulariosPadres;
-using Rutinas = global::Clases.Rutinas;
 using CapaPresentaciones;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;

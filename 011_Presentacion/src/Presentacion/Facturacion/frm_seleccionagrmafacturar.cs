@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TalriMex;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
-using Rutinas = Clases.Rutinas;
 
 using DevExpress.XtraGrid.Localization;
 

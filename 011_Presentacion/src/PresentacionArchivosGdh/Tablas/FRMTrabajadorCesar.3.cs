@@ -27,7 +27,6 @@ using Newtonsoft.Json;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using ZXing;
-using Rutinas = Clases.Rutinas;
 
 namespace PresentacionArchivosGdh.Tablas
 {
