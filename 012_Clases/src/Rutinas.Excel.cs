@@ -56,7 +56,7 @@ namespace Clases
             {
                 fila++;
                 foreach (string columna in columnas.Select(x => Convert.ToString(x)).Where(x => data.Columns.Contains(x)))
-                    hoja.Cells[fila, data.Columns[columna].Ordinal + 1] = data.AsEnumerable().Sum(r => aDecimal(r[columna]));
+                    hoja.Cells[fila, data.Columns[columna].Ordinal + 1] = data.Rows.Cast<DataRow>().Sum(r => aDecimal(r[columna]));
             }
             if (string.IsNullOrEmpty(archivo))
                 excel.Visible = true;

@@ -11,18 +11,11 @@ namespace Presentacion.Clases.Utilitarios.Converciones
         private static int gInLineasEnExcel = 65530;
 
 
-        private static double vIntFichero;
-        private static string[] vxStrFichero;
 
         // Grid
-        private static int vIntCol;
 
-        private static int[] vxIntColIdx;
         private static int[] vxIntColTipoDato = new int[209];
-        private static int[] vxIntColWidth;
 
-        private StreamWriter vFlsArchivoTexto;
-        private static int vIntLinea;
 
 
         public void ProcesarFilas(DataGridView ExGrid, int pInItem, int pInEspacios, string pChTitulos, bool pBlOpenOffice,
