@@ -170,7 +170,7 @@ namespace Clases
         /// Text to number in the current culture, thousands separators allowed; text that is no
         /// number gives 0.
         /// </summary>
-        public static decimal StringtoDecimal(this string cadena)
+        public static decimal StringtoDecimal(string cadena)
         {
             decimal valor;
             if (decimal.TryParse((cadena ?? string.Empty).Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out valor))
@@ -360,7 +360,7 @@ namespace Clases
         }
 
         // Combos
-        public static string ValorComboBox(this ComboBox combo)
+        public static string ValorComboBox(ComboBox combo)
         {
             return combo.SelectedValue == null ? string.Empty : combo.SelectedValue.ToString();
         }
@@ -431,7 +431,7 @@ namespace Clases
             return vConvertir.aDataTableDesdeLista(lista);
         }
 
-        public static DataTable BindingListToDataTable<T>(this IList<T> lista)
+        public static DataTable BindingListToDataTable<T>(IList<T> lista)
         {
             return vConvertir.aDataTableDesdeLista(lista);
         }
@@ -691,5 +691,28 @@ namespace Clases
             return oFtp.DoesFtpDirectoryExist(GlobalesVariables._ftpCarpetaImagenes);
         }
 
+    }
+
+    /// <summary>
+    /// The Rutinas conversions that screens also call on the value itself
+    /// (txtImporte.Text.StringtoDecimal()); "using static Clases.Rutinas" does not bring
+    /// extension methods in, so they stand here.
+    /// </summary>
+    public static class RutinasExtensiones
+    {
+        public static decimal StringtoDecimal(this string cadena)
+        {
+            return Rutinas.StringtoDecimal(cadena);
+        }
+
+        public static string ValorComboBox(this ComboBox combo)
+        {
+            return Rutinas.ValorComboBox(combo);
+        }
+
+        public static DataTable BindingListToDataTable<T>(this IList<T> lista)
+        {
+            return Rutinas.BindingListToDataTable(lista);
+        }
     }
 }

@@ -11,5 +11,12 @@ namespace Telvolor.Tests
             Assert.NotEqual("Clave@2024", cifrado);
             Assert.Equal("Clave@2024", Rutinas.EncriptarServer(cifrado, "NO"));
         }
+
+        [Fact]
+        public void u_ValidaRuc_checks_the_modulo_11_digit()
+        {
+            Assert.True(Rutinas.u_ValidaRuc("20100070970"));
+            Assert.False(Rutinas.u_ValidaRuc("20100070971"));
+        }
     }
 }
