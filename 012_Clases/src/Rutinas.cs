@@ -441,6 +441,11 @@ namespace Clases
             return tabla == null || tabla.Rows.Count == 0;
         }
 
+        public static bool u_ExisteNombreColumnaEnGrod(DataGridView grilla, string columna)
+        {
+            return grilla.Columns.Contains(columna);
+        }
+
         public static bool u_ExisteNombreCampo(DataTable tabla, string campo)
         {
             return tabla.Columns.Contains(campo);

@@ -42,7 +42,7 @@ namespace CapaPresentaciones.Planillas
         private byte iIntModo = 0;
         private decimal iIntFlgOcultar = 0;
 
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

@@ -17,7 +17,7 @@ namespace CapaPresentaciones.Planillas
     public partial class frmReporteAsistencia : Clases.FormulariosPadres.frmPadreRadForm
     {
         decimal iIntFlgOcultar = 0;
-        Convertir iConvertir = new Convertir();                    // ' Instancia la clase de convversiones
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();                    // ' Instancia la clase de convversiones
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();        // 'Instancia la clase de alertas
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;

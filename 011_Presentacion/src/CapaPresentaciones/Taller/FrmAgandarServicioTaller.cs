@@ -213,7 +213,7 @@ namespace CapaPresentaciones.Taller
         private DevExpress.XtraEditors.LookUpEdit Cboasc_equipoprocedencia;
         protected DevExpress.XtraEditors.LabelControl LblDetalle;
 
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         Validar iValidar = new Validar();

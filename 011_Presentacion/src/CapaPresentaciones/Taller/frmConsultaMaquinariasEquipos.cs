@@ -21,7 +21,7 @@ namespace CapaPresentaciones.Taller
     public partial class frmConsultaMaquinariasEquipos : Clases.FormulariosPadres.frmPadreRadForm
     {
         #region "Campos"
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

@@ -33,7 +33,7 @@ namespace CapaPresentaciones.Taller
         private decimal iIntFlgOcultar = 0;
         private CapaEntidades.ENT_tocupacion iEntENT_tocupacion;
 
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

@@ -11,7 +11,6 @@ using DorteDex.Converciones;
 using DorteDex.Validaciones;
 using DevExpress.XtraEditors;
 using TalriMex;
-using Constantes = CapaPresentaciones.Clases.Otros.Constantes;
 
 namespace CapaPresentaciones.Taller
 {

@@ -43,7 +43,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private decimal iIntFlgOcultar = 0m;
 
-    private Convertir iConvertir = new Convertir();
+    private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 
     private UT_Alertas iUT_Telerik = new UT_Alertas();
 
@@ -950,16 +950,16 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         iUT_ExGrid.setInicializaGrid(AcxControl_, BestFitPreview: true, AllowEdit: true, AllowSort: false, AllowWrap: false, AllowAutoWidth: false, AllowFilter: false);
         // The column indexes kept here are used later to read the ids from the focused row. If the
         // columns are reordered, these indexes change with them.
-        Col_rca_idctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idctacte", "Razon Social", 0, pIsVisible: true, pIsReadOnly: true, "NUM", 0, 0, "DERECHA");
-        Col_c_ctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte", "Cuenta Corriente", 80, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        Col_t_razon_social = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_razon_social", "Razón Social", 400, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        Col_rca_idlocal = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idlocal", "Punto Venta", 0, pIsVisible: true, pIsReadOnly: true, "NUM", 0, 0, "DERECHA");
-        Col_c_local = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_local", "Cdigo Punto Venta", 80, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        Col_t_local = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_local", "Descripcin Punto Venta", 400, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        Col_rca_idalmacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idalmacen", "Almacén", 0, pIsVisible: true, pIsReadOnly: true, "NUM", 0, 0, "DERECHA");
-        Col_c_almacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_almacen", "Código Almacén", 80, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        Col_t_almacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_almacen", "Descripción Almacén", 400, pIsVisible: true, pIsReadOnly: true, "TEXT", 0, 0, "IZQUIERDA");
-        iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_almacen_principal", "Es Almacén Principal", 80, pIsVisible: true, pIsReadOnly: true, "CHECK", 0, 0, "CENTRO");
+        Col_rca_idctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idctacte", "Razon Social", 0, true, true, "NUM", 0, 0, "DERECHA");
+        Col_c_ctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte", "Cuenta Corriente", 80, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        Col_t_razon_social = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_razon_social", "Razón Social", 400, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        Col_rca_idlocal = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idlocal", "Punto Venta", 0, true, true, "NUM", 0, 0, "DERECHA");
+        Col_c_local = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_local", "Cdigo Punto Venta", 80, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        Col_t_local = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_local", "Descripcin Punto Venta", 400, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        Col_rca_idalmacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idalmacen", "Almacén", 0, true, true, "NUM", 0, 0, "DERECHA");
+        Col_c_almacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_almacen", "Código Almacén", 80, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        Col_t_almacen = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_almacen", "Descripción Almacén", 400, true, true, "TEXT", 0, 0, "IZQUIERDA");
+        iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_almacen_principal", "Es Almacén Principal", 80, true, true, "CHECK", 0, 0, "CENTRO");
         // The grid is set up as editable, then made read-only here. Rows can only be changed
         // through the record form.
         AcxControl_.OptionsBehavior.Editable = false;
@@ -1219,10 +1219,10 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     private void AyudaTALMACEN_rca_idalmacen_Filtro()
     {
         List<clsColumnsGrilla> list = new List<clsColumnsGrilla>();
-        list.Add(new clsColumnsGrilla("id_almacen", "Código Ubicación", 0, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("c_almacen", "Código", 100, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("t_almacen", "Nombre", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
-        list.Add(new clsColumnsGrilla("t_direccion", "Dirección", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("id_almacen", "Código Ubicación", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("c_almacen", "Código", 100, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("t_almacen", "Nombre", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("t_direccion", "Dirección", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
         Presentacion.Ayudas.HLP_GENERALI hLP_GENERALI = new Presentacion.Ayudas.HLP_GENERALI();
         hLP_GENERALI.pChTitulo = "Ayuda de Almacenes";
         hLP_GENERALI.vClsColumnsGrilla = list;
@@ -1308,10 +1308,10 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     private void AyudaTLOCAL_rca_idlocal()
     {
         List<clsColumnsGrilla> list = new List<clsColumnsGrilla>();
-        list.Add(new clsColumnsGrilla("local_id", "ID Local", 0, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("lcodigo", "Código", 100, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("ldescri", "Nombre", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
-        list.Add(new clsColumnsGrilla("ldireccion", "Dirección", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("local_id", "ID Local", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("lcodigo", "Código", 100, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("ldescri", "Nombre", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("ldireccion", "Dirección", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
         Presentacion.Ayudas.HLP_GENERALI hLP_GENERALI = new Presentacion.Ayudas.HLP_GENERALI();
         hLP_GENERALI.pChTitulo = "Ayuda de Locales";
         hLP_GENERALI.vClsColumnsGrilla = list;
@@ -1353,10 +1353,10 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     private void AyudaTALMACEN_rca_idalmacen()
     {
         List<clsColumnsGrilla> list = new List<clsColumnsGrilla>();
-        list.Add(new clsColumnsGrilla("id_almacen", "Código Ubicación", 0, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("c_almacen", "Código", 100, pIsVisible: true, pIsReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
-        list.Add(new clsColumnsGrilla("t_almacen", "Nombre", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
-        list.Add(new clsColumnsGrilla("t_direccion", "Dirección", 500, pIsVisible: true, pIsReadOnly: true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("id_almacen", "Código Ubicación", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("c_almacen", "Código", 100, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+        list.Add(new clsColumnsGrilla("t_almacen", "Nombre", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
+        list.Add(new clsColumnsGrilla("t_direccion", "Dirección", 500, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
         Presentacion.Ayudas.HLP_GENERALI hLP_GENERALI = new Presentacion.Ayudas.HLP_GENERALI();
         hLP_GENERALI.pChTitulo = "Ayuda de Almacenes";
         hLP_GENERALI.vClsColumnsGrilla = list;

@@ -13,10 +13,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 // MIS LIBRERIAS
 using TalriMex;
-using UT_Utilitarios = TelriRel.Utilitarios;
 using DorteDex.Validaciones;
 using DorteDex.Converciones;
-using UT_Seguridad = CapaTransversal.Seguridad;
 using DevExpress.XtraEditors.Controls;
 using CapaPresentaciones.Properties;
 using DevExpress.Utils;

@@ -46,7 +46,7 @@ namespace Presentacion.ActivoFijo
         private List<TfichaActivoFijo> lstTempTplancontable = new List<TfichaActivoFijo>();
         private string j_txtfiltronombre = string.Empty;
         private BOCLogica ocapa = new BOCLogica();
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_DataGridView iUT_ExGrid = new UT_DataGridView();
         private Validar iValidar = new Validar();
         private Point iPanloc = new Point(0, 0);

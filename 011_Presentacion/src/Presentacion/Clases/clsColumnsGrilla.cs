@@ -21,6 +21,18 @@ namespace Presentacion.Clases
         public bool SumarCampo { get; set; }
         public bool Ignore { get; set; }
 
+        public enum FormatColumna { TEXT }
+
+        public enum AlineaColumna { IZQUIERDA, CENTRO }
+
+        public clsColumnsGrilla(string pStrCampo, string pStrTitulo, int pIntAncho, bool pBolVisible, bool pBolReadOnly, FormatColumna pTipo,
+                                int pIntLongitud, int pIntDecimales, AlineaColumna pAlineacion, string pStrToolTip = "",
+                                string pStrListaDrop = "", bool pBolSumarCampo = false, bool pBolIgnore = false)
+            : this(pStrCampo, pStrTitulo, pIntAncho, pBolVisible, pBolReadOnly, pTipo.ToString(), pIntLongitud, pIntDecimales, pAlineacion.ToString(),
+                   pStrToolTip, pStrListaDrop, pBolSumarCampo, pBolIgnore)
+        {
+        }
+
         public clsColumnsGrilla(string pStrCampo, string pStrTitulo, int pIntAncho, bool pBolVisible, bool pBolReadOnly, string pStrTipo,
                                 int pIntLongitud, int pIntDecimales = 0, string pStrAlineacion = "IZQUIERDA", string pStrToolTip = "",
                                 string pStrListaDrop = "", bool pBolSumarCampo = false, bool pBolIgnore = false)

@@ -38,7 +38,7 @@ namespace Presentacion.Comercial
 
         private decimal iIntFlgOcultar = 0;
 
-        private readonly Convertir iConvertir;
+        private readonly DorteDex.Converciones.Convertir iConvertir;
 
         /// <summary>
         /// Creo una variable tipo delegado
@@ -74,7 +74,7 @@ namespace Presentacion.Comercial
             InitializeComponent();
             iUT_Telerik = new UT_Alertas();
             iUT_ExGrid = new UT_DataGridView();
-            iConvertir = new Convertir();
+            iConvertir = new DorteDex.Converciones.Convertir();
             iValidar = new Validar();
             vLogi = new BOCLogica();
             vStrRestricciones = "";

@@ -225,7 +225,7 @@ namespace Presentacion.Comercial
         private string iStrTipo = "001";
         private bool iBolCellStateChanged;
         private decimal iIntFlgOcultar = 0;
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

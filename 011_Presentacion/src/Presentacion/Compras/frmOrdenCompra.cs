@@ -22,7 +22,7 @@ namespace Presentacion.Compras
     public partial class frmOrdenCompra : frmPadreRadForm
     {
         decimal iIntFlgOcultar = 0;
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         Validar iValidar = new Validar();

@@ -19,7 +19,7 @@ namespace Presentacion.Contabilidad
         /// Delegate exposed to callers. This form never invokes it in its own code.
         /// </summary>
         public _PasaDetalleDelegado ParametroDelegado;
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 
         /// <summary>
         /// Number used to open a new record straight away on first activation. It must not be null,

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Clases;
 using Entidades;
-using Funciones = Utilitarios.Funciones;
 using ReglaNegocio;
 using static System.Net.Mime.MediaTypeNames;
 using DevExpress.XtraEditors.Filtering;

@@ -986,7 +986,7 @@ namespace Presentacion.Contabilidad
 
         private void Tlb_ExportarExcel_Click(object sender, EventArgs e)
         {
-            Convertir convertir = new Convertir();
+            DorteDex.Converciones.Convertir convertir = new DorteDex.Converciones.Convertir();
 
             // The list is reloaded before export, so the spreadsheet reflects the store rather
             // than any unsaved edits on screen.

@@ -290,7 +290,7 @@ namespace Presentacion.Costos
         private DevExpress.XtraEditors.SpinEdit Txtica_totalme;
         internal DevExpress.XtraEditors.LabelControl Lblica_totalmn;
         private DevExpress.XtraEditors.SpinEdit Txtica_totalmn;
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

@@ -20,7 +20,7 @@ namespace Presentacion.EEFF
         #region "INSTANCIA DE CLASES"
         bool iBolModoEdicion;
 
-        readonly Convertir iConvertir = new Convertir();
+        readonly DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         readonly UT_Alertas iUT_Telerik = new UT_Alertas();
         readonly UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         readonly Validar iValidar = new Validar();

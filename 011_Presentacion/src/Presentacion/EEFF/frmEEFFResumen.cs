@@ -19,7 +19,7 @@ namespace Presentacion.EEFF
     {
         private bool iBolModoEdicion = false;
 
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         DorteDex.Validaciones.Validar iValidar = new DorteDex.Validaciones.Validar();

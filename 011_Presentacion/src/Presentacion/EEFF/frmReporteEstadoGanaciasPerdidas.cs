@@ -26,7 +26,7 @@ namespace Presentacion.EEFF
         bool iBolCellStateChanged = false;
         private bool iBolModoEdicion;
         private byte iIntModo;
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

@@ -31,7 +31,7 @@ namespace Presentacion.Facturacion
         bool iBolModoEdicion;
         byte iIntModo;
         decimal iIntFlgOcultar = 0;
-        Convertir iConvertir = new DorteDex.Converciones.Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
         Validar iValidar = new DorteDex.Validaciones.Validar();

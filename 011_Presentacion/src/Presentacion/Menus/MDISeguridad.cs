@@ -30,7 +30,7 @@ namespace Presentacion.Menus
        
         #region Clases importadas
 
-        Convertir vUT_Funciones = new Convertir();
+        DorteDex.Converciones.Convertir vUT_Funciones = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
   
         string caracterSeparador = "|";

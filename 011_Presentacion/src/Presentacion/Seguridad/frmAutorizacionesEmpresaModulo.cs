@@ -206,8 +206,8 @@ namespace Presentacion.Seguridad
 
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "),
                     iConvertir.aString("Eliminar"),
-                    TalriMex.UT_Alertas.MessageBoxButtons.YesNo,
-                    TalriMex.UT_Alertas.Icon.Question) == true)
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question) == true)
                 {
                     AcxDetalles.Rows.RemoveAt(li_ActRow);
                     // After a row is removed, the row above it becomes current. Removing the first
@@ -852,8 +852,8 @@ namespace Presentacion.Seguridad
 
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "),
                     iConvertir.aString("Eliminar"),
-                    TalriMex.UT_Alertas.MessageBoxButtons.YesNo,
-                    TalriMex.UT_Alertas.Icon.Question) == true)
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question) == true)
                 {
                     AcxDetalles.Rows.RemoveAt(li_ActRow);
                     if (selectItemIndex > 0)

@@ -422,12 +422,12 @@ namespace Presentacion.Seguridad
 		public void ConfigGridDetalles()
 		{
 			iUT_ExGrid.setInicializaDataGridView(AcxDetalles, true, true, false, false, true, false, false, true);
-			Col_Det_autorizacion_codigo = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_codigo", "Codigo", 0, bolVisible: true, bolReadOnly: true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
-			Col_Det_autorizacion_origen = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_origen", "Empresa", 100, bolVisible: true, bolReadOnly: true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
-			iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_origen_des", "Empresa Nombre", 350, bolVisible: true, bolReadOnly: true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
-			Col_Det_autorizacion_destino = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_destino", "Usuario", 100, bolVisible: true, bolReadOnly: true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
-			iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_destino_des", "Usuario Nombre", 350, bolVisible: true, bolReadOnly: true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
-			Col_Det_estado = iUT_ExGrid.getAñadeColumna(AcxDetalles, "estado", "Estado", 100, bolVisible: true, bolReadOnly: true, "CHECK", 0, 0, "CENTRO", "", "", false);
+			Col_Det_autorizacion_codigo = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_codigo", "Codigo", 0, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
+			Col_Det_autorizacion_origen = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_origen", "Empresa", 100, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
+			iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_origen_des", "Empresa Nombre", 350, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
+			Col_Det_autorizacion_destino = iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_destino", "Usuario", 100, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
+			iUT_ExGrid.getAñadeColumna(AcxDetalles, "autorizacion_destino_des", "Usuario Nombre", 350, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false);
+			Col_Det_estado = iUT_ExGrid.getAñadeColumna(AcxDetalles, "estado", "Estado", 100, true, true, "CHECK", 0, 0, "CENTRO", "", "", false);
 			AcxDetalles.ReadOnly = false;
 		}
 
@@ -647,8 +647,8 @@ namespace Presentacion.Seguridad
 		private void AyudaTEMPRESAS_autorizacion_origen()
 		{
 			List<Presentacion.Clases.clsColumnsGrilla> list = new List<Presentacion.Clases.clsColumnsGrilla>();
-			list.Add(new Presentacion.Clases.clsColumnsGrilla("emp_codigo", "codigo", 166, bolVisible: true, bolReadOnly: true, "TEXT", 2, 0, "CENTRO", "", "", bolSortMode: false, bolFormatNumeric: true));
-			list.Add(new Presentacion.Clases.clsColumnsGrilla("emp_razonsocial", "Razón Social", 500, bolVisible: true, bolReadOnly: true, "TEXT", 100, 0, "IZQUIERDA", "", "", bolSortMode: false, bolFormatNumeric: true));
+			list.Add(new Presentacion.Clases.clsColumnsGrilla("emp_codigo", "codigo", 166, true, true, "TEXT", 2, 0, "CENTRO", "", "", false, true));
+			list.Add(new Presentacion.Clases.clsColumnsGrilla("emp_razonsocial", "Razón Social", 500, true, true, "TEXT", 100, 0, "IZQUIERDA", "", "", false, true));
 			Presentacion.Ayudas.HLP_GENERALI hLP_GENERALI = new Presentacion.Ayudas.HLP_GENERALI();
 			hLP_GENERALI.pChTitulo = "Ayuda de Empresas";
 			hLP_GENERALI.vClsColumnsGrilla = list;
@@ -667,9 +667,9 @@ namespace Presentacion.Seguridad
 		private void AyudaTMENUS_autorizacion_destino()
 		{
 			List<Presentacion.Clases.clsColumnsGrilla> list = new List<Presentacion.Clases.clsColumnsGrilla>();
-			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_id", "Id Registro", 0, bolVisible: true, bolReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", bolSortMode: false, bolFormatNumeric: true));
-			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_id", "Código", 166, bolVisible: true, bolReadOnly: true, "TEXT", 2, 0, "IZQUIERDA", "", "", bolSortMode: false, bolFormatNumeric: true));
-			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_nom", "Descripción", 500, bolVisible: true, bolReadOnly: true, "TEXT", 50, 0, "IZQUIERDA", "", "", bolSortMode: false, bolFormatNumeric: true));
+			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_id", "Id Registro", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
+			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_id", "Código", 166, true, true, "TEXT", 2, 0, "IZQUIERDA", "", "", false, true));
+			list.Add(new Presentacion.Clases.clsColumnsGrilla("user_nom", "Descripción", 500, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
 			Presentacion.Ayudas.HLP_GENERALI hLP_GENERALI = new Presentacion.Ayudas.HLP_GENERALI();
 			hLP_GENERALI.pChTitulo = "Ayuda de Usuario";
 			hLP_GENERALI.vClsColumnsGrilla = list;

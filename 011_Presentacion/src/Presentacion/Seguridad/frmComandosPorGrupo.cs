@@ -69,7 +69,7 @@ namespace Presentacion.Seguridad
         /// </summary>
         public int? vIntIdComando = null;
 
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         #region "Seguridad: Acceso a las opciones. "

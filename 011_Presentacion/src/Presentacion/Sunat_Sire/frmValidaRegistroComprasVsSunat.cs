@@ -52,7 +52,7 @@ namespace Presentacion.Sunat_Sire
         Int32 Col_base_imponible_destino_ventas_nogravadas, Col_igv_destino_ventas_nogravadas,Col_compras_nogravadas, Col_importe_total, Col_obs;
 
         Decimal iIntFlgOcultar = 0;
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         CapaValidaciones.Validar iValidar = new CapaValidaciones.Validar();

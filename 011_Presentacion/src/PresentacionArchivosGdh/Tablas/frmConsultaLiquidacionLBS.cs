@@ -127,7 +127,7 @@ namespace PresentacionArchivosGdh.Tablas
         CapaEntidades.ENT_tliquidaciones_lbs iEntENT_tliquidaciones_lbs;
 
 
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         Validar iValidar = new Validar();

@@ -37,7 +37,7 @@ namespace PresentacionArchivosGdh.Tablas
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         private bool iBolEjecutandoAyuda = false;

@@ -19,7 +19,7 @@ namespace PresentacionArchivosGdh.Tablas
 {
     public partial class frmReportePlanillaAdelanto : Clases.FormulariosPadres.frmPadreRadForm
     {
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private DorteDex.Validaciones.Validar iValidar = new DorteDex.Validaciones.Validar();

@@ -27,7 +27,7 @@ namespace PresentacionArchivosGdh.Tablas
         string j_txtCodTrabajador;
 
         // Variables de Conversion y utilitarios
-        Convertir iConvertir = new Convertir();
+        DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         Validar iValidar = new Validar();

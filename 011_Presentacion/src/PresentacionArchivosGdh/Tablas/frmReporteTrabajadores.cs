@@ -709,8 +709,8 @@ namespace PresentacionArchivosGdh.Tablas
                 oFormDownLoad = new frmStatusLoadDownLoad();
                 DataTable dtSubirBajar = Rutinas.BindingListToDataTable<ftpArchivos>(lstSubirBajarArchivos);
 
-                claseFtp oFtp = new claseFtp(GlobalesVariables._ftpHost, GlobalesVariables._ftpUser, GlobalesVariables._ftpPassword, GlobalesVariables._ftpCarpetaImagenes);
-                oFtp._lpPasaDelegado += new claseFtp.pasaDelegado(u_RecibeStatusDescarga);
+                Clases.claseFtp oFtp = new Clases.claseFtp(GlobalesVariables._ftpHost, GlobalesVariables._ftpUser, GlobalesVariables._ftpPassword, GlobalesVariables._ftpCarpetaImagenes);
+                oFtp._lpPasaDelegado += new Clases.claseFtp.pasaDelegado(u_RecibeStatusDescarga);
                 oFormDownLoad.Owner = this;
                 oFormDownLoad.Show();
                 Application.DoEvents();

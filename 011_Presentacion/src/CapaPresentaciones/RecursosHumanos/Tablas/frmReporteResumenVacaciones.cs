@@ -53,7 +53,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private bool iBolModoEdicion;
         private byte iIntModo;
 
-        private Convertir iConvertir = new Convertir();
+        private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new UT_Alertas();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
         private Validar iValidar = new Validar();

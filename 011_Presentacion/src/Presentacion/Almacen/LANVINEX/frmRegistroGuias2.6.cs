@@ -95,7 +95,7 @@ namespace Presentacion.Almacen.LANVINEX
         private CheckEdit Nudinc_estado;
         #region Metodos
 
-        private Convertir iConvertir;
+        private DorteDex.Converciones.Convertir iConvertir;
         private UT_Alertas iUT_Telerik;
         private BOCLogica vLogi;
 
