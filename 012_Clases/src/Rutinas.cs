@@ -1,3 +1,6 @@
+global using Rutinas = global::Clases.Rutinas;
+// Files of every part call Rutinas without a using of Clases; the alias above points them at
+// this one class.
 using Clases;
 using System;
 using System.Collections.Generic;
@@ -9,7 +12,7 @@ using System.Text;
 
 namespace Clases
 {
-    public static class Rutinas
+    public static partial class Rutinas
     {
 
         public static string u_Parametros_Ini()
@@ -167,7 +170,7 @@ namespace Clases
         /// Text to number in the current culture, thousands separators allowed; text that is no
         /// number gives 0.
         /// </summary>
-        public static decimal StringtoDecimal(this string cadena)
+        public static decimal StringtoDecimal(string cadena)
         {
             decimal valor;
             if (decimal.TryParse((cadena ?? string.Empty).Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out valor))
@@ -357,7 +360,7 @@ namespace Clases
         }
 
         // Combos
-        public static string ValorComboBox(this ComboBox combo)
+        public static string ValorComboBox(ComboBox combo)
         {
             return combo.SelectedValue == null ? string.Empty : combo.SelectedValue.ToString();
         }
@@ -428,7 +431,7 @@ namespace Clases
             return vConvertir.aDataTableDesdeLista(lista);
         }
 
-        public static DataTable BindingListToDataTable<T>(this IList<T> lista)
+        public static DataTable BindingListToDataTable<T>(IList<T> lista)
         {
             return vConvertir.aDataTableDesdeLista(lista);
         }
@@ -436,6 +439,11 @@ namespace Clases
         public static bool EofTable(DataTable tabla)
         {
             return tabla == null || tabla.Rows.Count == 0;
+        }
+
+        public static bool u_ExisteNombreColumnaEnGrod(DataGridView grilla, string columna)
+        {
+            return grilla.Columns.Contains(columna);
         }
 
         public static bool u_ExisteNombreCampo(DataTable tabla, string campo)
@@ -528,6 +536,23 @@ namespace Clases
                     fila[i] = campos[i].Trim();
                 tabla.Rows.Add(fila);
             }
+        }
+
+        /// <summary>
+        /// Writes the bulk detraction-deposit file of a batch: one header line made of the cab_*
+        /// fields of the first row, then one line a row made of its det_* fields, each line the
+        /// fields joined in column order as the procedure formats them.
+        /// </summary>
+        public static void u_GeneraTxtDetraccionesAdquirenteInternet(string archivo, DataTable tabla)
+        {
+            DataColumn[] cabecera = tabla.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("cab_")).ToArray();
+            DataColumn[] detalle = tabla.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("det_")).ToArray();
+            List<string> lineas = new List<string>();
+            if (tabla.Rows.Count > 0)
+                lineas.Add(string.Concat(cabecera.Select(c => aString(tabla.Rows[0][c]))));
+            foreach (DataRow fila in tabla.Rows)
+                lineas.Add(string.Concat(detalle.Select(c => aString(fila[c]))));
+            File.WriteAllLines(archivo, lineas, Encoding.Default);
         }
 
         // Registros relacionados
@@ -671,5 +696,28 @@ namespace Clases
             return oFtp.DoesFtpDirectoryExist(GlobalesVariables._ftpCarpetaImagenes);
         }
 
+    }
+
+    /// <summary>
+    /// The Rutinas conversions that screens also call on the value itself
+    /// (txtImporte.Text.StringtoDecimal()); "using static Clases.Rutinas" does not bring
+    /// extension methods in, so they stand here.
+    /// </summary>
+    public static class RutinasExtensiones
+    {
+        public static decimal StringtoDecimal(this string cadena)
+        {
+            return Rutinas.StringtoDecimal(cadena);
+        }
+
+        public static string ValorComboBox(this ComboBox combo)
+        {
+            return Rutinas.ValorComboBox(combo);
+        }
+
+        public static DataTable BindingListToDataTable<T>(this IList<T> lista)
+        {
+            return Rutinas.BindingListToDataTable(lista);
+        }
     }
 }

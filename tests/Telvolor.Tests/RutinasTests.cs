@@ -54,5 +54,12 @@ namespace Telvolor.Tests
                 GlobalesVariables._nombrearchivoini = nombre;
             }
         }
+
+        [Fact]
+        public void u_ValidaRuc_checks_the_modulo_11_digit()
+        {
+            Assert.True(Rutinas.u_ValidaRuc("20100070970"));
+            Assert.False(Rutinas.u_ValidaRuc("20100070971"));
+        }
     }
 }
