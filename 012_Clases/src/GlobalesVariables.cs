@@ -496,6 +496,9 @@ namespace Clases
         public static int length_Tretenciones_Det_trrd_nrodoc { get; set; }
         public static int length_Trventas_cab_detctacta_codigo { get; set; }
         public static int length_Trventas_cab_trv_glosa { get; set; }
+        public static int length_Trventas_cab_trv_glosb { get; set; }
+        public static int length_Trventas_cab_trv_destino { get; set; }
+        public static int length_Trventas_cab_trv_numdet { get; set; }
         public static int length_Trventas_cab_trv_ndoc { get; set; }
         public static int length_Trventas_cab_trv_ndocr { get; set; }
         public static int length_Trventas_cab_trv_sdoc { get; set; }
