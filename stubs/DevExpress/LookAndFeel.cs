@@ -14,7 +14,7 @@ namespace DevExpress.LookAndFeel
         string skinName = "", palette = "";
         public string SkinName { get => UseDefaultLookAndFeel && this != Default ? Default.SkinName : skinName; set { skinName = value ?? ""; OnStyleChanged(); } }
         public string ActiveSkinName => SkinName;
-        public string ActiveSvgPaletteName => UseDefaultLookAndFeel && this != Default ? Default.palette : palette;
+        public string ActiveSvgPaletteName { get => UseDefaultLookAndFeel && this != Default ? Default.palette : palette; set { palette = value ?? ""; OnStyleChanged(); } }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public LookAndFeelStyle ActiveStyle => Style;
         public bool UseDefaultLookAndFeel { get; set; } = true;

@@ -22,6 +22,7 @@ namespace DevExpress.Utils.Menu
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public event EventHandler Click;
         public void OnClick() => Click?.Invoke(this, EventArgs.Empty);
+        public void PerformClick() => OnClick();
         // The plain menu entry that stands for this item.
         public virtual ToolStripItem CreateToolStripItem()
         {

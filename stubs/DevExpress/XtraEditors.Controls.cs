@@ -5,7 +5,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, HideBorder }
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Ellipsis, DropDown, Combo, Search, Clear, Separator, SpinUp, SpinDown, SpinLeft, SpinRight }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum EditValueChangedFiringMode { Default, Buffered }

@@ -194,7 +194,7 @@ namespace DevExpress.XtraEditors
             box.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
             box.PasswordChar = Properties.PasswordChar;
             box.ReadOnly = Properties.ReadOnly || (Properties is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard);
-            box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle;
+            box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder || Properties.BorderStyle == BorderStyles.HideBorder ? BorderStyle.None : BorderStyle.FixedSingle;
             var h = Properties.Appearance.Options.UseTextOptions ? Properties.Appearance.TextOptions.HAlignment : DefaultAlignment;
             box.TextAlign = h == HorzAlignment.Far ? HorizontalAlignment.Right : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
         }
@@ -791,6 +791,7 @@ namespace DevExpress.XtraEditors
             CheckBox.CheckAlign = Properties.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight
                 : Properties.GlyphAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             CheckBox.TextAlign = Properties.Appearance.GetContentAlignment(ContentAlignment.MiddleLeft);
+            if (Properties.AutoWidth) Width = TextRenderer.MeasureText(CheckBox.Text, CheckBox.Font).Width + 24;
             lastState = CheckState;
         }
         protected virtual string CaptionText => Properties.Caption;

@@ -408,6 +408,8 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get => valueGrayed; set { valueGrayed = value; OnPropertiesChanged(); } }
         public bool AllowGrayed { get => allowGrayed; set { allowGrayed = value; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get => glyphAlignment; set { glyphAlignment = value; OnPropertiesChanged(); } }
+        public bool AutoWidth { get => autoWidth; set { autoWidth = value; OnPropertiesChanged(); } }
+        bool autoWidth;
         public CheckStyles CheckStyle { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
@@ -453,6 +455,7 @@ namespace DevExpress.XtraEditors.Repository
         public string OnText { get => onText; set { onText = value ?? ""; OnPropertiesChanged(); } }
         public string OffText { get => offText; set { offText = value ?? ""; OnPropertiesChanged(); } }
         public bool ShowText { get; set; } = true;
+        public HorzAlignment ContentAlignment { get; set; }
         public object ValueOn { get => ValueChecked; set => ValueChecked = value; }
         public object ValueOff { get => ValueUnchecked; set => ValueUnchecked = value; }
         public event EventHandler Toggled;
