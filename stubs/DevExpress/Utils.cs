@@ -93,8 +93,12 @@ namespace DevExpress.Utils
             if (value == null || value is DBNull) return "";
             if (IsEmpty) return Convert.ToString(value, CultureInfo.CurrentCulture);
             var provider = Format ?? CultureInfo.CurrentCulture;
-            if (FormatString.Contains("{")) return string.Format(provider, FormatString, value);
-            return value is IFormattable f ? f.ToString(FormatString, provider) : Convert.ToString(value, provider);
+            try
+            {
+                if (FormatString.Contains("{")) return string.Format(provider, FormatString, value);
+                return value is IFormattable f ? f.ToString(FormatString, provider) : Convert.ToString(value, provider);
+            }
+            catch (FormatException) { return Convert.ToString(value, provider); }
         }
     }
 

@@ -605,6 +605,7 @@ namespace DevExpress.XtraEditors
         {
             var typed = AsDecimal(Box.Text);
             if (typed == null) return Box.Text.Trim().Length == 0 ? null : (object)Box.Value;
+            if (typed.Value == Math.Round(Box.Value, Box.DecimalPlaces)) typed = Box.Value;
             return Properties.IsFloatValue ? typed.Value : Math.Truncate(typed.Value);
         }
         protected override void ShowValue()
@@ -626,7 +627,7 @@ namespace DevExpress.XtraEditors
             Box.Maximum = limited ? max : Limit;
             Box.Increment = Properties.Increment;
             Box.DecimalPlaces = Properties.GetDecimalPlaces();
-            string mask = Properties.EffectiveEditMask;
+            string mask = Properties.SpinMask;
             Box.ThousandsSeparator = mask.StartsWith("n", StringComparison.OrdinalIgnoreCase)
                 || (!Properties.DisplayFormat.IsEmpty && Properties.DisplayFormat.FormatString.IndexOf('n') >= 0);
             Box.ReadOnly = Properties.ReadOnly;

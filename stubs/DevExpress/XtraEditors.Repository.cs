@@ -121,11 +121,14 @@ namespace DevExpress.XtraEditors.Repository
                 var manager = MaskSettings.MaskManagerType;
                 if (manager == typeof(Data.Mask.DateTimeMaskManager)) return MaskType.DateTime;
                 if (manager == typeof(Data.Mask.NumericMaskManager)) return MaskType.Numeric;
-                return MaskSettings.IsEmpty ? MaskType.None : DefaultMaskType;
+                if (!MaskSettings.IsEmpty) return DefaultMaskType;
+                return Mask.EditMask.Length > 0 ? ImplicitMaskType : MaskType.None;
             }
         }
+        // The kind of a mask given without one: in MaskSettings, and in Mask with MaskType None.
         protected virtual MaskType DefaultMaskType => MaskType.Numeric;
-        public string EffectiveEditMask => Mask.MaskType != MaskType.None ? Mask.EditMask : MaskSettings.MaskExpression;
+        protected virtual MaskType ImplicitMaskType => MaskType.None;
+        public string EffectiveEditMask => Mask.EditMask.Length > 0 && (Mask.MaskType != MaskType.None || MaskSettings.IsEmpty) ? Mask.EditMask : MaskSettings.MaskExpression;
         public bool IsNumericMask => EffectiveMaskType == MaskType.Numeric;
 
         public override string GetDisplayText(FormatInfo format, object editValue)
@@ -133,7 +136,7 @@ namespace DevExpress.XtraEditors.Repository
             if (editValue == null || editValue is DBNull) return NullText;
             if ((format == null || format.IsEmpty) && DisplayFormat.IsEmpty && EffectiveMaskType != MaskType.None && EffectiveEditMask.Length > 0
                 && editValue is IFormattable f && (editValue is DateTime) == (EffectiveMaskType == MaskType.DateTime))
-                return f.ToString(EffectiveEditMask, CultureInfo.CurrentCulture);
+                try { return f.ToString(EffectiveEditMask, CultureInfo.CurrentCulture); } catch (FormatException) { }
             return base.GetDisplayText(format, editValue);
         }
         // The value that typed text stands for: a number under a numeric mask, a date under a
@@ -287,6 +290,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime NullDate { get; set; }
         public CalendarView CalendarView { get; set; }
         protected override MaskType DefaultMaskType => MaskType.DateTime;
+        protected override MaskType ImplicitMaskType => MaskType.DateTime;
         public override string EditorTypeName => "DateEdit";
         public override BaseEdit CreateEditor() => Attach(new DateEdit());
         // The .NET format the date is shown with.
@@ -334,13 +338,16 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get => increment; set { increment = value; OnPropertiesChanged(); } }
         public bool IsFloatValue { get => isFloatValue; set { isFloatValue = value; OnPropertiesChanged(); } }
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
+        protected override MaskType ImplicitMaskType => MaskType.Numeric;
+        // A spin editor's mask is numeric whatever its MaskType says.
+        public string SpinMask => Mask.EditMask.Length > 0 ? Mask.EditMask : MaskSettings.MaskExpression;
         public override string EditorTypeName => "SpinEdit";
         public override BaseEdit CreateEditor() => Attach(new SpinEdit());
         // The decimals the value is shown with: from the mask or display format ("n2", "00"...).
         public int GetDecimalPlaces()
         {
             if (!IsFloatValue) return 0;
-            string f = !DisplayFormat.IsEmpty ? DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "") : EffectiveEditMask;
+            string f = !DisplayFormat.IsEmpty ? DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "") : SpinMask;
             if (string.IsNullOrEmpty(f)) return 2;
             if (f.Length >= 1 && "nNfFcCpP".IndexOf(f[0]) >= 0) return f.Length > 1 && int.TryParse(f.Substring(1), out var n) ? n : 2;
             if (f == "d" || f == "D" || f.StartsWith("d")) return 0;
@@ -352,8 +359,9 @@ namespace DevExpress.XtraEditors.Repository
             if (editValue == null || editValue is DBNull) return NullText;
             if (DisplayFormat.IsEmpty && (format == null || format.IsEmpty) && editValue is IFormattable f)
             {
-                string mask = EffectiveEditMask;
-                return f.ToString(string.IsNullOrEmpty(mask) ? "F" + GetDecimalPlaces() : mask, CultureInfo.CurrentCulture);
+                string mask = SpinMask;
+                try { return f.ToString(string.IsNullOrEmpty(mask) ? "F" + GetDecimalPlaces() : mask, CultureInfo.CurrentCulture); }
+                catch (FormatException) { return f.ToString("F" + GetDecimalPlaces(), CultureInfo.CurrentCulture); }
             }
             return base.GetDisplayText(format, editValue);
         }
@@ -370,6 +378,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         protected override MaskType DefaultMaskType => MaskType.DateTime;
+        protected override MaskType ImplicitMaskType => MaskType.DateTime;
         public override string EditorTypeName => "TimeEdit";
         public override BaseEdit CreateEditor() => Attach(new TimeEdit());
         public override string GetDisplayText(FormatInfo format, object editValue) =>
@@ -670,6 +679,7 @@ namespace DevExpress.XtraEditors.Repository
         public int Precision { get; set; } = 2;
         public bool ShowCloseButton { get; set; }
         protected override MaskType DefaultMaskType => MaskType.Numeric;
+        protected override MaskType ImplicitMaskType => MaskType.Numeric;
         public override string EditorTypeName => "CalcEdit";
         public override BaseEdit CreateEditor() => Attach(new CalcEdit());
         public override object ParseText(string text) =>
