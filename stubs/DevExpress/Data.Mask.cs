@@ -2,24 +2,20 @@
 namespace DevExpress.Data.Mask
 {
     // The kinds of mask that MaskSettings names by their manager type.
-    public partial class MaskManager { }
-    public partial class DateTimeMaskManager : MaskManager { }
-    public partial class NumericMaskManager : MaskManager { }
-    public partial class RegExpMaskManager : MaskManager { }
+    public partial class DateTimeMaskManager { }
+    public partial class NumericMaskManager { }
 }
 namespace DevExpress.Data.Mask.Internal
 {
-    // A mask given as named settings ("mask", "MaskManagerType", ...).
+    // A mask given as named settings ("mask", "MaskManagerType").
     public partial class MaskSettings
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public event EventHandler Changed;
         public void Set(string name, object value) { values[name] = value; Changed?.Invoke(this, EventArgs.Empty); }
-        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
-        public T Get<T>(string name, T defaultValue = default) => values.TryGetValue(name, out var v) && v is T t ? t : defaultValue;
-        public string MaskExpression { get => Get("mask") as string ?? ""; set => Set("mask", value); }
-        public Type MaskManagerType { get => Get("MaskManagerType") as Type; set => Set("MaskManagerType", value); }
-        public bool IsEmpty => string.IsNullOrEmpty(MaskExpression);
+        internal string MaskExpression => values.TryGetValue("mask", out var v) ? v as string ?? "" : "";
+        internal Type MaskManagerType => values.TryGetValue("MaskManagerType", out var v) ? v as Type : null;
+        internal bool IsEmpty => MaskExpression.Length == 0;
     }
     public partial class MaskSettings<TMaskType> : MaskSettings where TMaskType : struct { }
 }

@@ -5,10 +5,9 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public partial class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs() : this(CollectionChangeAction.Refresh, -2147483648) { }
+        public SelectionChangedEventArgs() : this(CollectionChangeAction.Refresh, int.MinValue) { }
         public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
         public CollectionChangeAction Action { get; }
         public int ControllerRow { get; }

@@ -22,8 +22,6 @@ namespace DevExpress.Utils.Behaviors
             behaviors[control] = items ?? new Behavior[0];
             foreach (var b in behaviors[control]) b.Attach(control);
         }
-        public Behavior[] GetBehaviors(Control control) => behaviors.TryGetValue(control, out var list) ? list : new Behavior[0];
-        public void Attach<T>(Control control) where T : Behavior, new() => SetBehaviors(control, GetBehaviors(control).Concat(new Behavior[] { new T() }).ToArray());
         public void BeginInit() { }
         public void EndInit() { }
     }

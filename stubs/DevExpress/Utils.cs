@@ -9,7 +9,7 @@ namespace DevExpress.Utils
     public partial class AppearanceObject
     {
         Font font = Control.DefaultFont;
-        Color foreColor, backColor, borderColor, backColor2;
+        Color foreColor, backColor, borderColor;
         public AppearanceObject()
         {
             TextOptions.Changed += (s, e) => OnChanged();
@@ -20,16 +20,14 @@ namespace DevExpress.Utils
         public Font Font { get => font; set { font = value; Options.UseFont = value != null; } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; } }
-        public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
         public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; } }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
-        public Image Image { get; set; }
         public TextOptions TextOptions { get; } = new TextOptions();
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public void Assign(AppearanceObject source)
         {
-            font = source.Font; foreColor = source.ForeColor; backColor = source.BackColor; backColor2 = source.BackColor2;
-            borderColor = source.BorderColor; GradientMode = source.GradientMode; Image = source.Image;
+            font = source.Font; foreColor = source.ForeColor; backColor = source.BackColor;
+            borderColor = source.BorderColor; GradientMode = source.GradientMode;
             TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
             TextOptions.WordWrap = source.TextOptions.WordWrap; TextOptions.Trimming = source.TextOptions.Trimming;
             Options.UseFont = source.Options.UseFont; Options.UseForeColor = source.Options.UseForeColor;
@@ -68,7 +66,7 @@ namespace DevExpress.Utils
     }
     public partial class AppearanceOptions
     {
-        bool useFont, useForeColor, useBackColor, useTextOptions, useBorderColor, useImage;
+        bool useFont, useForeColor, useBackColor, useTextOptions, useBorderColor;
         public event EventHandler Changed;
         void Set() { Changed?.Invoke(this, EventArgs.Empty); }
         public bool UseFont { get => useFont; set { useFont = value; Set(); } }
@@ -76,7 +74,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get => useBackColor; set { useBackColor = value; Set(); } }
         public bool UseTextOptions { get => useTextOptions; set { useTextOptions = value; Set(); } }
         public bool UseBorderColor { get => useBorderColor; set { useBorderColor = value; Set(); } }
-        public bool UseImage { get => useImage; set { useImage = value; Set(); } }
     }
     public partial class SerializableAppearanceObject : AppearanceObject { }
 
@@ -85,14 +82,13 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
         public bool IsEmpty => FormatType == FormatType.None || string.IsNullOrEmpty(FormatString);
-        public void Assign(FormatInfo source) { FormatType = source.FormatType; FormatString = source.FormatString; Format = source.Format; }
+        public void Assign(FormatInfo source) { FormatType = source.FormatType; FormatString = source.FormatString; }
         public virtual string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
             if (IsEmpty) return Convert.ToString(value, CultureInfo.CurrentCulture);
-            var provider = Format ?? CultureInfo.CurrentCulture;
+            var provider = CultureInfo.CurrentCulture;
             try
             {
                 if (FormatString.Contains("{")) return string.Format(provider, FormatString, value);
@@ -107,12 +103,6 @@ namespace DevExpress.Utils
         public PointFloat(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
         public float Y { get; set; }
-        public static readonly PointFloat Empty = new PointFloat();
-        public bool IsEmpty => X == 0 && Y == 0;
-        public PointF ToPointF() => new PointF(X, Y);
-        public static implicit operator PointF(PointFloat p) => new PointF(p.X, p.Y);
-        public static implicit operator PointFloat(PointF p) => new PointFloat(p.X, p.Y);
-        public override string ToString() => "{X=" + X + ", Y=" + Y + "}";
     }
 
     // Mouse arguments that a handler may mark as handled.
@@ -120,9 +110,6 @@ namespace DevExpress.Utils
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
-        public bool IsHMouseWheel { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) =>
-            e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
     }
 
     public enum DefaultBoolean { Default, False, True }
@@ -138,28 +125,18 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
-        public bool IsExist => Key != Keys.None;
-        public static readonly KeyShortcut Empty = new KeyShortcut();
-        public override string ToString() => Key == Keys.None ? "" : Key.ToString();
     }
 
     // The image settings of an element; Changed tells the owner to show the new image.
     public partial class ImageOptions
     {
-        Image image, largeImage; Svg.SvgImage svgImage;
+        Image image; Svg.SvgImage svgImage;
         public event EventHandler Changed;
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
         public Image Image { get => image; set { image = value; OnChanged(); } }
-        public Image LargeImage { get => largeImage; set { largeImage = value; OnChanged(); } }
         public Svg.SvgImage SvgImage { get => svgImage; set { svgImage = value; OnChanged(); } }
         public Size SvgImageSize { get; set; }
-        public object Images { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public string ImageUri { get; set; }
-        public bool AllowGlyphSkinning { get; set; }
-        public bool HasImage => image != null || svgImage != null;
-        // The image to show: the plain image, else the one at ImageIndex of an ImageList.
-        public Image GetImage() => image ?? (Images is ImageList list && ImageIndex >= 0 && ImageIndex < list.Images.Count ? list.Images[ImageIndex] : null);
+        internal bool HasImage => image != null || svgImage != null;
     }
 
     public partial class ToolTipItemImageOptions : ImageOptions
@@ -168,60 +145,33 @@ namespace DevExpress.Utils
     }
     public enum ToolTipAnchor { Default, BottomCenter, Cursor, Object }
     public enum ToolTipImageAlignment { Default, Left, Right }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
 
-    public partial class BaseToolTipItem
+    public partial class ToolTipItem
     {
         public string Text { get; set; } = "";
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
-        public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowHtmlText { get; set; }
     }
-    public partial class ToolTipItem : BaseToolTipItem { public int LeftIndent { get; set; } }
     public partial class ToolTipTitleItem : ToolTipItem { }
-    public partial class ToolTipSeparatorItem : BaseToolTipItem { }
-    public partial class ToolTipItemCollection : System.Collections.ObjectModel.Collection<BaseToolTipItem>
-    {
-        public ToolTipItem Add(string text) { var item = new ToolTipItem { Text = text }; Add(item); return item; }
-        public ToolTipTitleItem AddTitle(string text) { var item = new ToolTipTitleItem { Text = text }; Add(item); return item; }
-        public void AddSeparator() => Add(new ToolTipSeparatorItem());
-    }
     // A tooltip made of items (title, text, image) shown one under another.
     public partial class SuperToolTip
     {
-        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public int MaxWidth { get; set; }
-        public bool AllowHtmlText { get; set; }
-        public bool IsEmpty => Items.Count == 0;
-        public void Setup(object args) { }
+        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
         public override string ToString() =>
             string.Join(Environment.NewLine, Items.Where(i => !string.IsNullOrEmpty(i.Text)).Select(i => i.Text));
-        // The first image among the items, if any.
-        public Image GetImage() => Items.Select(i => i.ImageOptions.GetImage()).FirstOrDefault(i => i != null);
+        internal Image GetImage() => Items.Select(i => i.ImageOptions.Image).FirstOrDefault(i => i != null);
     }
 
     public partial class ToolTipControlInfo
     {
-        public ToolTipControlInfo() { }
         public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
-        public ToolTipControlInfo(object obj, string text, string title) : this(obj, text) { Title = title; }
         public object Object { get; set; }
         public string Text { get; set; }
-        public string Title { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public Point ToolTipPosition { get; set; } = new Point(-10000, -10000);
     }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
 
     public partial class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, ToolTipControlInfo info, Point controlMousePosition)
-        { SelectedControl = control; SelectedObject = selectedObject; Info = info; ControlMousePosition = controlMousePosition; }
-        public Control SelectedControl { get; }
-        public object SelectedObject { get; set; }
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Point controlMousePosition) { ControlMousePosition = controlMousePosition; }
         public ToolTipControlInfo Info { get; set; }
         public Point ControlMousePosition { get; }
     }
@@ -235,20 +185,8 @@ namespace DevExpress.Utils
         readonly List<Control> clients = new List<Control>();
         object shownObject;
         Form imageWindow;
-        public ToolTipController() { }
-        public ToolTipController(IContainer container) : this() { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
-        public bool Active { get; set; } = true;
-        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
-        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
-        public bool AllowHtmlText { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public bool ShowBeak { get; set; }
-        public bool Rounded { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
-        public string GetToolTip(Control control) => tip.GetToolTip(control);
+        // Hooks a control: over it, the controller asks GetActiveObjectInfo what to show.
         public void AddClientControl(Control control)
         {
             if (control == null || clients.Contains(control)) return;
@@ -263,12 +201,11 @@ namespace DevExpress.Utils
             child.MouseMove += (s, e) => OnClientMouseMove(client, (Control)s, e.Location);
             child.MouseLeave += (s, e) => HideHint();
         }
-        public void RemoveClientControl(Control control) => clients.Remove(control);
         void OnClientMouseMove(Control client, Control source, Point location)
         {
-            if (!Active || GetActiveObjectInfo == null || !clients.Contains(client)) return;
+            if (GetActiveObjectInfo == null || !clients.Contains(client)) return;
             var p = source == client ? location : client.PointToClient(source.PointToScreen(location));
-            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(client, null, null, p);
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(p);
             GetActiveObjectInfo(this, args);
             if (args.Info == null) { HideHint(); return; }
             if (Equals(args.Info.Object, shownObject)) return;
@@ -285,9 +222,9 @@ namespace DevExpress.Utils
                 imageWindow.Show();
             }
             else if (!string.IsNullOrEmpty(text))
-                tip.Show(string.IsNullOrEmpty(args.Info.Title) ? text : args.Info.Title + Environment.NewLine + text, client, p.X + 16, p.Y + 16);
+                tip.Show(text, client, p.X + 16, p.Y + 16);
         }
-        public void HideHint()
+        void HideHint()
         {
             shownObject = null;
             foreach (var c in clients) tip.Hide(c);
@@ -301,8 +238,6 @@ namespace DevExpress.Utils
     {
         readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
         string caption = "", title = "";
-        public WaitDialogForm() : this("Cargando", "Espere por favor...") { }
-        public WaitDialogForm(string caption) : this(caption, "") { }
         public WaitDialogForm(string caption, string title)
         {
             FormBorderStyle = FormBorderStyle.FixedToolWindow; StartPosition = FormStartPosition.CenterScreen;
@@ -313,8 +248,6 @@ namespace DevExpress.Utils
             Show();
             Refresh();
         }
-        public string Caption { get => caption; set { caption = value ?? ""; UpdateText(); } }
-        public void SetCaption(string value) => Caption = value;
         void UpdateText()
         {
             if (InvokeRequired) { BeginInvoke(new Action(UpdateText)); return; }

@@ -10,17 +10,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public partial class BaseEdit : Control, ISupportInitialize
+    public partial class BaseEdit : Control
     {
         RepositoryItem properties;
         object editValue;
         bool syncing;
-        string toolTip, toolTipTitle;
+        string toolTip;
         public BaseEdit()
         {
             base.TabStop = false;
             Inner = CreateInner();
-            if (Inner == null) return;
             Controls.Add(Inner);
             Inner.KeyDown += (s, e) => OnKeyDown(e);
             Inner.KeyUp += (s, e) => OnKeyUp(e);
@@ -30,33 +29,23 @@ namespace DevExpress.XtraEditors
             Inner.MouseDown += (s, e) => OnMouseDown(ToOuter(e));
             Inner.MouseUp += (s, e) => OnMouseUp(ToOuter(e));
             Inner.MouseMove += (s, e) => OnMouseMove(ToOuter(e));
-            Inner.MouseEnter += (s, e) => OnMouseEnter(e);
-            Inner.MouseLeave += (s, e) => OnMouseLeave(e);
             Inner.GotFocus += (s, e) => base.OnGotFocus(e);
             Inner.LostFocus += (s, e) => base.OnLostFocus(e);
             Inner.TextChanged += (s, e) => OnTextChanged(e);
         }
         // The plain control that shows and edits the value.
         protected Control Inner { get; }
-        protected virtual Control CreateInner() => null;
+        protected virtual Control CreateInner() => new TextBox();
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         public RepositoryItem Properties
         {
             get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; }
         }
-        // Shows another RepositoryItem's settings (a grid editing a cell with its column's item).
-        internal void UseProperties(RepositoryItem item)
-        {
-            if (properties != null && properties.OwnerEdit == this) properties.OwnerEdit = null;
-            properties = item; item.OwnerEdit = this;
-            OnPropertiesChanged();
-        }
-        public virtual string EditorTypeName => Properties.EditorTypeName;
         protected override Size DefaultSize => new Size(100, 20);
         MouseEventArgs ToOuter(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + Inner.Left, e.Y + Inner.Top, e.Delta);
 
         // Loose equality of values: null and DBNull, and numbers of different types, are equal.
-        public static bool ValuesEqual(object a, object b)
+        internal static bool ValuesEqual(object a, object b)
         {
             if (a is DBNull) a = null;
             if (b is DBNull) b = null;
@@ -64,36 +53,25 @@ namespace DevExpress.XtraEditors
             if (a.Equals(b)) return true;
             if (IsNumber(a) && IsNumber(b)) return Convert.ToDecimal(a) == Convert.ToDecimal(b);
             if (a is string sa && b is string sb) return sa.TrimEnd() == sb.TrimEnd();
-            if (a is Enum || b is Enum)
-                return IsNumber(a) || IsNumber(b) ? Convert.ToInt64(a) == Convert.ToInt64(b) : a.ToString() == b.ToString();
             return false;
         }
         static bool IsNumber(object v) => v is byte || v is sbyte || v is short || v is ushort || v is int || v is uint || v is long || v is ulong || v is decimal || v is double || v is float;
 
         public virtual object EditValue { get => editValue; set => SetEditValue(value, true); }
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
-        // Sets the value; fromInner is false when the user changed it in the plain control (which
+        // Sets the value; showValue is false when the user changed it in the plain control (which
         // then already shows it).
         protected void SetEditValue(object value, bool showValue)
         {
             if (Equals(editValue, value)) { if (showValue) ShowValueNow(); return; }
-            var changing = new ChangingEventArgs(editValue, value);
-            Properties.RaiseEditValueChanging(this, changing);
-            if (changing.Cancel) { ShowValueNow(); return; }
-            OldEditValue = editValue;
-            editValue = changing.NewValue;
-            if (showValue || !Equals(changing.NewValue, value)) ShowValueNow();
-            else IsModified = true;
+            editValue = value;
+            if (showValue) ShowValueNow();
             OnEditValueChanged();
         }
         // Sets the first value without events.
         protected void InitEditValue(object value) { editValue = value; ShowValueNow(); }
-        protected virtual void OnEditValueChanged() => Properties.RaiseEditValueChanged(this, EventArgs.Empty);
-        protected bool Syncing => syncing;
+        protected virtual void OnEditValueChanged() => Properties.RaiseEditValueChanged(this);
         protected void ShowValueNow()
         {
-            if (Inner == null) return;
             bool old = syncing; syncing = true;
             try { ShowValue(); } finally { syncing = old; }
         }
@@ -103,53 +81,26 @@ namespace DevExpress.XtraEditors
         protected virtual object ReadValue() => Inner.Text;
 
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
 
         public override string Text { get => Inner != null ? Inner.Text : base.Text; set { if (Inner == null) base.Text = value; else SetText(value); } }
         protected virtual void SetText(string value) => EditValue = value;
-        public virtual string DisplayText => Text;
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
-        public new bool TabStop { get => Inner?.TabStop ?? base.TabStop; set { if (Inner != null) Inner.TabStop = value; else base.TabStop = value; } }
-        public new bool Focus() => Inner != null && Inner.CanFocus ? Inner.Focus() : base.Focus();
-        public new void Select() { if (Inner != null) Inner.Select(); else base.Select(); }
-        public override bool Focused => base.Focused || (Inner?.ContainsFocus ?? false);
-        public bool EditorContainsFocus => ContainsFocus;
-        public string ToolTip { get => toolTip; set { toolTip = value; ToolTips.Set(Inner ?? this, toolTip, toolTipTitle); } }
-        public string ToolTipTitle { get => toolTipTitle; set { toolTipTitle = value; ToolTips.Set(Inner ?? this, toolTip, toolTipTitle); } }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        public new bool TabStop { get => Inner.TabStop; set => Inner.TabStop = value; }
+        public new bool Focus() => Inner.CanFocus ? Inner.Focus() : base.Focus();
+        public new void Select() => Inner.Select();
+        public override bool Focused => base.Focused || Inner.ContainsFocus;
+        public string ToolTip { get => toolTip; set { toolTip = value; ToolTips.Set(Inner, toolTip); } }
         public object MenuManager { get; set; }
-        public bool EnterMoveNextControl { get; set; }
-        public string ErrorText { get => errorProvider?.GetError(this) ?? ""; set { (errorProvider ??= new ErrorProvider()).SetError(this, value ?? ""); } }
-        ErrorProvider errorProvider;
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
-        public void Reset() => EditValue = null;
 
-        protected override void OnGotFocus(EventArgs e) { if (Inner != null && Inner.CanFocus) Inner.Focus(); else base.OnGotFocus(e); }
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            Properties.RaiseKeyDown(this, e);
-            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Control && !e.Alt)
-            { e.Handled = true; Parent?.SelectNextControl(Inner ?? this, !e.Shift, true, true, true); }
-        }
-        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(this, e); }
-        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); Properties.RaiseKeyPress(this, e); }
-        protected override void OnClick(EventArgs e) { base.OnClick(e); Properties.RaiseClick(this, e); }
-        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); Properties.RaiseDoubleClick(this, e); }
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); Properties.RaiseMouseDown(this, e); }
-        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); Properties.RaiseMouseUp(this, e); }
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
-
-        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (Inner != null) LayoutInner(ClientRectangle); }
+        protected override void OnGotFocus(EventArgs e) { if (Inner.CanFocus) Inner.Focus(); else base.OnGotFocus(e); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); Inner.BackColor = BackColor; }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); Inner.ForeColor = ForeColor; }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); LayoutInner(ClientRectangle); }
         protected virtual void LayoutInner(Rectangle bounds) => Inner.Bounds = bounds;
 
         // The settings changed: show them and the value again.
-        protected internal virtual void OnPropertiesChanged()
+        internal void OnPropertiesChanged()
         {
-            if (Inner == null) return;
             bool old = syncing; syncing = true;
             try { ApplyProperties(); } finally { syncing = old; }
             ShowValueNow();
@@ -157,12 +108,9 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void ApplyProperties()
         {
-            var a = Properties.ReadOnly && Properties.AppearanceReadOnly.Options.UseBackColor ? Properties.AppearanceReadOnly : Properties.Appearance;
             Properties.Appearance.ApplyTo(Inner);
-            if (a != Properties.Appearance) a.ApplyTo(Inner);
+            if (Properties.ReadOnly) Properties.AppearanceReadOnly.ApplyTo(Inner);
         }
-        public void BeginInit() => Properties.BeginInit();
-        public void EndInit() => Properties.EndInit();
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
     }
 
@@ -195,10 +143,9 @@ namespace DevExpress.XtraEditors
             box.PasswordChar = Properties.PasswordChar;
             box.ReadOnly = Properties.ReadOnly || (Properties is RepositoryItemButtonEdit b && b.TextEditStyle != TextEditStyles.Standard);
             box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder || Properties.BorderStyle == BorderStyles.HideBorder ? BorderStyle.None : BorderStyle.FixedSingle;
-            var h = Properties.Appearance.Options.UseTextOptions ? Properties.Appearance.TextOptions.HAlignment : DefaultAlignment;
+            var h = Properties.Appearance.Options.UseTextOptions ? Properties.Appearance.TextOptions.HAlignment : HorzAlignment.Near;
             box.TextAlign = h == HorzAlignment.Far ? HorizontalAlignment.Right : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
         }
-        protected virtual HorzAlignment DefaultAlignment => HorzAlignment.Near;
         // A numeric mask takes digits, signs and separators only.
         void OnBoxKeyPress(object sender, KeyPressEventArgs e)
         {
@@ -208,19 +155,6 @@ namespace DevExpress.XtraEditors
             if (!char.IsDigit(e.KeyChar) && c != nf.NumberDecimalSeparator && c != nf.NumberGroupSeparator && c != nf.NegativeSign && c != "." && c != ",")
                 e.Handled = true;
         }
-        public void SelectAll() => TextBox?.SelectAll();
-        public void DeselectAll() => TextBox?.DeselectAll();
-        public int SelectionStart { get => TextBox?.SelectionStart ?? 0; set { if (TextBox != null) TextBox.SelectionStart = value; } }
-        public int SelectionLength { get => TextBox?.SelectionLength ?? 0; set { if (TextBox != null) TextBox.SelectionLength = value; } }
-        public string SelectedText { get => TextBox?.SelectedText ?? ""; set { if (TextBox != null) TextBox.SelectedText = value; } }
-        public void Select(int start, int length) => TextBox?.Select(start, length);
-        public void ScrollToCaret() => TextBox?.ScrollToCaret();
-        public void Copy() => TextBox?.Copy();
-        public void Paste() => TextBox?.Paste();
-        public void Cut() => TextBox?.Cut();
-        public void Undo() => TextBox?.Undo();
-        public void AppendText(string text) { if (TextBox != null) TextBox.AppendText(text); else Text += text; }
-        public string[] Lines { get => TextBox?.Lines ?? Text.Split('\n'); set => Text = string.Join(Environment.NewLine, value); }
     }
 
     // A text editor with buttons beside the text.
@@ -230,13 +164,11 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
-        // Whether a button of the collection is drawn as a plain button (the plain control of some
-        // editors has its own drop-down or spin buttons).
+        // Whether a button of the collection is shown as a plain button (the plain control of the
+        // drop-down and spin editors has its own buttons).
         protected virtual bool ShowsButton(EditorButton button) => button.Visible;
         protected static bool IsBuiltIn(EditorButton b) =>
             b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.SpinUp || b.Kind == ButtonPredefines.SpinDown
-            || b.Kind == ButtonPredefines.SpinLeft || b.Kind == ButtonPredefines.SpinRight
             || (b.Kind == ButtonPredefines.Glyph && b.Caption.Length == 0 && !b.ImageOptions.HasImage);
         protected override void ApplyProperties()
         {
@@ -245,17 +177,14 @@ namespace DevExpress.XtraEditors
             buttons.Clear();
             foreach (var editorButton in Properties.Buttons.Where(ShowsButton))
             {
-                var b = new Button { Text = editorButton.DisplayText, Image = editorButton.ImageOptions.GetImage(), Enabled = editorButton.Enabled,
-                    TabStop = false, Tag = editorButton, FlatStyle = FlatStyle.System, Padding = Padding.Empty, Margin = Padding.Empty };
+                var b = new Button { Text = editorButton.DisplayText, Image = editorButton.ImageOptions.Image, Enabled = editorButton.Enabled,
+                    TabStop = false, Tag = editorButton, Padding = Padding.Empty, Margin = Padding.Empty };
                 if (!string.IsNullOrEmpty(editorButton.ToolTip)) ToolTips.Set(b, editorButton.ToolTip);
-                b.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left) Properties.RaiseButtonPressed(this, new ButtonPressedEventArgs(editorButton)); };
-                b.Click += (s, e) => PerformClick(editorButton);
+                b.Click += (s, e) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(editorButton));
                 buttons.Add(b);
                 Controls.Add(b);
             }
         }
-        public void PerformClick(EditorButton button) => OnButtonClick(button);
-        protected virtual void OnButtonClick(EditorButton button) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
         protected override void LayoutInner(Rectangle bounds)
         {
             int left = bounds.Left, right = bounds.Right;
@@ -271,51 +200,21 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // A button editor with a drop-down part.
     public partial class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown popup;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
-        public event CancelEventHandler QueryPopUp { add => Properties.QueryPopUp += value; remove => Properties.QueryPopUp -= value; }
-        public event CancelEventHandler QueryCloseUp { add => Properties.QueryCloseUp += value; remove => Properties.QueryCloseUp -= value; }
-        public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
-        public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
-        public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
-        public virtual bool IsPopupOpen => popup != null && popup.Visible;
-        public virtual void ShowPopup() { }
-        public virtual void ClosePopup() => popup?.Close();
-        public void CancelPopup() => ClosePopup();
-        // Shows a control in a drop-down under the editor; closing it asks CloseUp for the value.
-        protected void ShowPopupControl(Control content, Size size, Func<object> popupValue)
-        {
-            var query = new CancelEventArgs();
-            Properties.RaiseQueryPopUp(this, query);
-            if (query.Cancel) return;
-            content.Visible = true;
-            var host = new ToolStripControlHost(content) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty };
-            popup = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
-            popup.Items.Add(host);
-            popup.Closed += (s, e) =>
-            {
-                var args = new CloseUpEventArgs(popupValue(), e.CloseReason != ToolStripDropDownCloseReason.Keyboard);
-                Properties.RaiseCloseUp(this, args);
-                if (args.AcceptValue && !Properties.ReadOnly) EditValue = args.Value;
-                Properties.RaiseClosed(this, new ClosedEventArgs(args.AcceptValue ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
-                popup = null;
-            };
-            Properties.RaisePopup(this);
-            popup.Show(this, new Point(0, Height));
-            content.Focus();
-        }
+        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
     }
 
+    // A combo box editor: the plain ComboBox with the Properties' Items; typing is allowed when
+    // TextEditStyle is Standard.
     public partial class ComboBoxEdit : PopupBaseEdit
     {
         bool rebuilding;
         public ComboBoxEdit()
         {
-            if (!(Inner is ComboBox box)) return;
+            var box = ComboBox;
             box.SelectedIndexChanged += (s, e) =>
             {
                 if (rebuilding) return;
@@ -323,16 +222,12 @@ namespace DevExpress.XtraEditors
                 Properties.RaiseSelectedIndexChanged(this);
             };
             box.TextChanged += (s, e) => { if (!rebuilding && box.DropDownStyle != ComboBoxStyle.DropDownList && box.SelectedIndex < 0) InnerValueChanged(); };
-            box.DropDown += (s, e) => Properties.RaisePopup(this);
-            box.DropDownClosed += (s, e) => Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
         }
         protected override Control CreateInner() => new ComboBox();
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         protected ComboBox ComboBox => (ComboBox)Inner;
-        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
-        public event EventHandler SelectedValueChanged { add => Properties.SelectedValueChanged += value; remove => Properties.SelectedValueChanged -= value; }
         public int SelectedIndex
         {
             get => ComboBox.SelectedIndex;
@@ -343,9 +238,6 @@ namespace DevExpress.XtraEditors
             get => SelectedIndex >= 0 && SelectedIndex < Properties.Items.Count ? Properties.Items[SelectedIndex] : EditValue;
             set => EditValue = Properties.GetItemValue(value);
         }
-        public override bool IsPopupOpen => ComboBox.DroppedDown;
-        public override void ShowPopup() { var q = new CancelEventArgs(); Properties.RaiseQueryPopUp(this, q); if (!q.Cancel) ComboBox.DroppedDown = true; }
-        public override void ClosePopup() => ComboBox.DroppedDown = false;
         protected override object ReadValue()
         {
             int i = ComboBox.SelectedIndex;
@@ -366,15 +258,15 @@ namespace DevExpress.XtraEditors
             if (Properties.DropDownRows > 0) box.MaxDropDownItems = Properties.DropDownRows;
             if (Properties.MaxLength > 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.MaxLength = Properties.MaxLength;
             box.Enabled = !Properties.ReadOnly;
-            if (!box.Items.Cast<object>().SequenceEqual(Properties.Items.Cast<object>()))
-            {
-                rebuilding = true;
-                try { box.BeginUpdate(); box.Items.Clear(); box.Items.AddRange(Properties.Items.Cast<object>().ToArray()); box.EndUpdate(); }
-                finally { rebuilding = false; }
-            }
+            if (box.Items.Cast<object>().SequenceEqual(Properties.Items)) return;
+            rebuilding = true;
+            try { box.BeginUpdate(); box.Items.Clear(); box.Items.AddRange(Properties.Items.ToArray()); box.EndUpdate(); }
+            finally { rebuilding = false; }
         }
     }
 
+    // A combo box of ImageComboBoxItems: shows each item's image (from SmallImages) and
+    // Description; EditValue is the item's Value.
     public partial class ImageComboBoxEdit : ComboBoxEdit
     {
         public ImageComboBoxEdit() { ComboBox.DrawItem += DrawItem; }
@@ -385,7 +277,6 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             ComboBox.DrawMode = Properties.SmallImages is ImageList ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
         }
-        // An item with its image from SmallImages, then its text.
         void DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
@@ -403,13 +294,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class FontEdit : ComboBoxEdit
-    {
-        public FontEdit() { Properties.Items.AddRange(FontFamily.Families.Select(f => (object)f.Name).ToArray()); }
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemFontEdit();
-        public new RepositoryItemFontEdit Properties => (RepositoryItemFontEdit)base.Properties;
-    }
-
     // The lookup editors: a drop-down list of the data source's rows that shows DisplayMember and
     // whose EditValue is the selected row's ValueMember.
     public partial class LookUpEditBase : PopupBaseEdit
@@ -418,17 +302,13 @@ namespace DevExpress.XtraEditors
         bool rebuilding;
         public LookUpEditBase()
         {
-            if (!(Inner is ComboBox box)) return;
-            box.SelectedIndexChanged += (s, e) => { if (!rebuilding) InnerValueChanged(); };
-            box.DropDown += (s, e) => { RefreshRows(false); Properties.RaisePopup(this); };
-            box.DropDownClosed += (s, e) => Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            ComboBox.SelectedIndexChanged += (s, e) => { if (!rebuilding) InnerValueChanged(); };
+            ComboBox.DropDown += (s, e) => RefreshRows(false);
         }
         protected override Control CreateInner() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
-        protected ComboBox ComboBox => (ComboBox)Inner;
-        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
-        public event EventHandler ProcessNewValue { add => Properties.ProcessNewValue += value; remove => Properties.ProcessNewValue -= value; }
+        ComboBox ComboBox => (ComboBox)Inner;
         // Reads the rows again when the data source or its row count changed.
         void RefreshRows(bool force)
         {
@@ -442,7 +322,7 @@ namespace DevExpress.XtraEditors
                 ComboBox.Items.Clear();
                 foreach (var row in rows) ComboBox.Items.Add(Properties.GetRowText(row));
                 ComboBox.EndUpdate();
-                ComboBox.SelectedIndex = Properties.GetIndexByKeyValue(EditValue) is int i && i < ComboBox.Items.Count ? i : -1;
+                ComboBox.SelectedIndex = Properties.GetIndexByKeyValue(EditValue);
             }
             finally { rebuilding = old; }
         }
@@ -463,24 +343,12 @@ namespace DevExpress.XtraEditors
         {
             RefreshRows(false);
             int i = Properties.GetIndexByKeyValue(EditValue);
-            if (i >= ComboBox.Items.Count) i = -1;
             if (ComboBox.SelectedIndex != i) ComboBox.SelectedIndex = i;
         }
-        protected override void SetText(string value)
-        {
-            var key = Properties.GetKeyValueByDisplayValue(value);
-            EditValue = key ?? (string.IsNullOrEmpty(value) ? null : EditValue);
-        }
-        public override bool IsPopupOpen => ComboBox.DroppedDown;
-        public override void ShowPopup() { var q = new CancelEventArgs(); Properties.RaiseQueryPopUp(this, q); if (!q.Cancel) ComboBox.DroppedDown = true; }
-        public override void ClosePopup() => ComboBox.DroppedDown = false;
-        // The data row (DataRowView or list object) of the EditValue, and a field of it.
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.GetRowField(GetSelectedDataRow(), fieldName);
         public int ItemIndex
         {
             get => Properties.GetIndexByKeyValue(EditValue);
-            set => EditValue = Properties.GetKeyValue(value);
+            set { var list = Properties.GetRows(); EditValue = value >= 0 && value < list.Count ? Properties.GetRowValue(list[value]) : null; }
         }
     }
     public partial class LookUpEdit : LookUpEditBase
@@ -488,38 +356,31 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
     }
-    public partial class GridLookUpEditBase : LookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEditBase();
-        public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
-    }
-    public partial class GridLookUpEdit : GridLookUpEditBase
+    public partial class GridLookUpEdit : LookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
         public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
     }
-    public partial class SearchLookUpEdit : GridLookUpEditBase
+    // The editor of a PopupContainerEdit column; its drop-down is the grid's to open.
+    public partial class PopupContainerEdit : PopupBaseEdit
     {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
-        public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
+        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
     }
 
-    // A date editor: the plain date picker, blank while EditValue is empty.
+    // A date editor: the plain date picker, blank while EditValue is empty (Delete empties it).
     public partial class DateEdit : PopupBaseEdit
     {
         public DateEdit()
         {
-            if (!(Inner is DateTimePicker picker)) return;
-            picker.ValueChanged += (s, e) => InnerValueChanged();
-            picker.CloseUp += (s, e) => { if (!(EditValue is DateTime)) InnerValueChanged(); Properties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal)); };
-            picker.DropDown += (s, e) => Properties.RaisePopup(this);
-            picker.KeyDown += (s, e) => { if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !Properties.ReadOnly && Properties.AllowNullInput) { EditValue = null; e.Handled = true; } };
+            Picker.ValueChanged += (s, e) => InnerValueChanged();
+            Picker.CloseUp += (s, e) => { if (!(EditValue is DateTime)) InnerValueChanged(); };
+            Picker.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) { EditValue = null; e.Handled = true; } };
         }
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " " };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         DateTimePicker Picker => (DateTimePicker)Inner;
-        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
         static DateTime? AsDate(object value)
         {
             if (value is DateTime d) return d;
@@ -527,10 +388,9 @@ namespace DevExpress.XtraEditors
             return null;
         }
         public DateTime DateTime { get => AsDate(EditValue) ?? DateTime.MinValue; set => EditValue = value; }
-        public DateTimeOffset DateTimeOffset { get => new DateTimeOffset(DateTime); set => EditValue = value.DateTime; }
         public override string Text { get => Properties.GetDisplayText(AsDate(EditValue) is DateTime d ? d : (object)null); set => SetText(value); }
         protected override void SetText(string value) => EditValue = string.IsNullOrWhiteSpace(value) ? null : AsDate(value) ?? EditValue;
-        bool KeepsTime => Properties.GetDateFormat().IndexOfAny(new[] { 'H', 'h', 'm', 's', 'g', 'G', 't', 'T', 'f', 'F' }) >= 0;
+        bool KeepsTime => Properties.GetDateFormat().IndexOfAny(new[] { 'H', 'h', 'm', 's' }) >= 0;
         protected override object ReadValue() => KeepsTime ? Picker.Value : Picker.Value.Date;
         protected override void ShowValue()
         {
@@ -538,50 +398,35 @@ namespace DevExpress.XtraEditors
             if (d == null) { Picker.CustomFormat = " "; return; }
             var value = d.Value < Picker.MinDate ? Picker.MinDate : d.Value > Picker.MaxDate ? Picker.MaxDate : d.Value;
             if (Picker.Value != value) Picker.Value = value;
-            Picker.CustomFormat = RepositoryItemDateEdit.ExpandFormat(Properties.GetDateFormat());
+            Picker.CustomFormat = Properties.GetDateFormat();
         }
         protected override void OnEditValueChanged()
         {
-            Picker.CustomFormat = AsDate(EditValue) == null ? " " : RepositoryItemDateEdit.ExpandFormat(Properties.GetDateFormat());
+            Picker.CustomFormat = AsDate(EditValue) == null ? " " : Properties.GetDateFormat();
             base.OnEditValueChanged();
         }
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
             Picker.Enabled = !Properties.ReadOnly;
-            Picker.MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
-            Picker.MaxDate = Properties.MaxValue > Picker.MinDate ? Properties.MaxValue : DateTimePicker.MaximumDateTime;
         }
     }
 
-    public partial class BaseSpinEdit : ButtonEdit
-    {
-        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
-        public event SpinEventHandler Spin;
-        protected void RaiseSpin(SpinEventArgs e) => Spin?.Invoke(this, e);
-    }
-    public partial class SpinEventArgs : HandledEventArgs
-    {
-        public SpinEventArgs(bool isSpinUp) { IsSpinUp = isSpinUp; }
-        public bool IsSpinUp { get; }
-    }
-    public delegate void SpinEventHandler(object sender, SpinEventArgs e);
-
     // A number editor: the plain NumericUpDown; EditValue is a decimal.
-    public partial class SpinEdit : BaseSpinEdit
+    public partial class SpinEdit : ButtonEdit
     {
         const decimal Limit = 999999999999999m;
         public SpinEdit()
         {
-            if (!(Inner is NumericUpDown box)) return;
-            box.ValueChanged += (s, e) => InnerValueChanged();
-            box.TextChanged += (s, e) => InnerValueChanged();
+            Box.ValueChanged += (s, e) => InnerValueChanged();
+            Box.TextChanged += (s, e) => InnerValueChanged();
             InitEditValue(0m);
         }
         protected override Control CreateInner() => new NumericUpDown { Minimum = -Limit, Maximum = Limit, TextAlign = HorizontalAlignment.Right };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         NumericUpDown Box => (NumericUpDown)Inner;
+        protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
         static decimal? AsDecimal(object value)
         {
             if (value == null || value is DBNull) return null;
@@ -592,9 +437,8 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => base.EditValue;
-            set => base.EditValue = value is string || IsConvertibleNumber(value) ? AsDecimal(value) ?? value : value;
+            set => base.EditValue = value is string || value is IConvertible && !(value is DateTime) && !(value is bool) ? AsDecimal(value) ?? value : value;
         }
-        static bool IsConvertibleNumber(object v) => v is int || v is long || v is short || v is byte || v is double || v is float || v is uint || v is ulong || v is ushort;
         decimal Clamp(decimal v)
         {
             decimal min = Properties.MinValue, max = Properties.MaxValue;
@@ -614,8 +458,7 @@ namespace DevExpress.XtraEditors
             if (v == null) { Box.Text = ""; return; }
             var value = Clamp(v.Value);
             if (Box.Value != value) Box.Value = value;
-            string text = value.ToString("N" + Box.DecimalPlaces, CultureInfo.CurrentCulture);
-            if (!Box.ThousandsSeparator) text = value.ToString("F" + Box.DecimalPlaces, CultureInfo.CurrentCulture);
+            string text = value.ToString((Box.ThousandsSeparator ? "N" : "F") + Box.DecimalPlaces, CultureInfo.CurrentCulture);
             if (Box.Text != text) Box.Text = text;
         }
         protected override void ApplyProperties()
@@ -627,42 +470,12 @@ namespace DevExpress.XtraEditors
             Box.Maximum = limited ? max : Limit;
             Box.Increment = Properties.Increment;
             Box.DecimalPlaces = Properties.GetDecimalPlaces();
-            string mask = Properties.SpinMask;
-            Box.ThousandsSeparator = mask.StartsWith("n", StringComparison.OrdinalIgnoreCase)
+            Box.ThousandsSeparator = Properties.SpinMask.StartsWith("n", StringComparison.OrdinalIgnoreCase)
                 || (!Properties.DisplayFormat.IsEmpty && Properties.DisplayFormat.FormatString.IndexOf('n') >= 0);
             Box.ReadOnly = Properties.ReadOnly;
             Box.InterceptArrowKeys = !Properties.ReadOnly;
             var h = Properties.Appearance.Options.UseTextOptions ? Properties.Appearance.TextOptions.HAlignment : HorzAlignment.Far;
             Box.TextAlign = h == HorzAlignment.Near ? HorizontalAlignment.Left : h == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Right;
-        }
-    }
-
-    // A time editor: the plain date picker in time format with up-down buttons.
-    public partial class TimeEdit : BaseSpinEdit
-    {
-        public TimeEdit()
-        {
-            if (!(Inner is DateTimePicker picker)) return;
-            picker.ValueChanged += (s, e) => InnerValueChanged();
-            InitEditValue(DateTime.Today);
-        }
-        protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Time, ShowUpDown = true };
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
-        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        DateTimePicker Picker => (DateTimePicker)Inner;
-        public DateTime Time { get => EditValue is DateTime d ? d : EditValue is TimeSpan t ? DateTime.Today + t : DateTime.MinValue; set => EditValue = value; }
-        protected override object ReadValue() => Picker.Value;
-        protected override void ShowValue()
-        {
-            var d = Time;
-            if (d >= Picker.MinDate && d <= Picker.MaxDate && Picker.Value != d) Picker.Value = d;
-        }
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            Picker.Enabled = !Properties.ReadOnly;
-            string mask = Properties.EffectiveEditMask;
-            if (mask.Length > 1) { Picker.Format = DateTimePickerFormat.Custom; Picker.CustomFormat = mask; }
         }
     }
 
@@ -677,89 +490,16 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             TextBox.WordWrap = Properties.WordWrap;
             TextBox.ScrollBars = Properties.ScrollBars;
-            TextBox.AcceptsReturn = Properties.AcceptsReturn;
-            TextBox.AcceptsTab = Properties.AcceptsTab;
         }
-    }
-
-    // A text editor whose button opens a larger memo in a drop-down.
-    public partial class MemoExEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoExEdit();
-        public new RepositoryItemMemoExEdit Properties => (RepositoryItemMemoExEdit)base.Properties;
-        public MemoExEdit() { Properties.Buttons.Add(new EditorButton(ButtonPredefines.DropDown)); }
-        protected override void OnButtonClick(EditorButton button) { base.OnButtonClick(button); ShowPopup(); }
-        public override void ShowPopup()
-        {
-            var memo = new TextBox { Multiline = true, AcceptsReturn = true, WordWrap = Properties.WordWrap, ScrollBars = Properties.ScrollBars,
-                Text = Convert.ToString(EditValue), ReadOnly = Properties.ReadOnly, CharacterCasing = Properties.CharacterCasing };
-            if (Properties.MaxLength > 0) memo.MaxLength = Properties.MaxLength;
-            ShowPopupControl(memo, new Size(Math.Max(Width, 250), 150), () => memo.Text);
-        }
-    }
-
-    // A text editor whose drop-down shows a PopupContainerControl.
-    public partial class PopupContainerEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
-        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
-        protected override void OnButtonClick(EditorButton button)
-        {
-            base.OnButtonClick(button);
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) ShowPopup();
-        }
-        public override void ShowPopup()
-        {
-            var content = Properties.PopupControl;
-            if (content == null) return;
-            content.OwnerEdit = this;
-            ShowPopupControl(content, content.Size, () => EditValue);
-        }
-    }
-
-    public partial class CalcEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
-        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
-        protected override HorzAlignment DefaultAlignment => HorzAlignment.Far;
-        public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); set => EditValue = value; }
-    }
-
-    // A color editor; its button opens the plain color dialog.
-    public partial class ColorEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
-        public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)base.Properties;
-        public Color Color { get => EditValue is Color c ? c : EditValue is int i ? Color.FromArgb(i) : Color.Empty; set => EditValue = Properties.StoreColorAsInteger ? value.ToArgb() : (object)value; }
-        public ColorEdit() { Properties.Buttons.Add(new EditorButton(ButtonPredefines.Ellipsis)); }
-        protected override void ApplyProperties()
-        {
-            base.ApplyProperties();
-            TextBox.ReadOnly = true;
-        }
-        protected override void ShowValue() { base.ShowValue(); if (!Color.IsEmpty) TextBox.BackColor = Color; }
-        protected override object ReadValue() => EditValue;
-        protected override void OnButtonClick(EditorButton button) { base.OnButtonClick(button); ShowPopup(); }
-        public override void ShowPopup()
-        {
-            if (Properties.ReadOnly) return;
-            using (var dialog = new ColorDialog { Color = Color.IsEmpty ? Color.Black : Color })
-                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) Color = dialog.Color;
-        }
-    }
-    public partial class ColorPickEdit : ColorEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorPickEdit();
-        public new RepositoryItemColorPickEdit Properties => (RepositoryItemColorPickEdit)base.Properties;
     }
 
     // A check box editor; EditValue is ValueChecked / ValueUnchecked of its Properties.
     public partial class CheckEdit : BaseEdit
     {
+        bool lastChecked;
         public CheckEdit()
         {
-            if (!(Inner is CheckBox box)) return;
-            box.CheckStateChanged += (s, e) => InnerValueChanged();
+            CheckBox.CheckedChanged += (s, e) => InnerValueChanged();
             InitEditValue(Properties.ValueUnchecked);
         }
         protected override Control CreateInner() => new CheckBox { UseVisualStyleBackColor = true };
@@ -768,19 +508,15 @@ namespace DevExpress.XtraEditors
         protected CheckBox CheckBox => (CheckBox)Inner;
         protected override Size DefaultSize => new Size(75, 19);
         public event EventHandler CheckedChanged { add => Properties.CheckedChanged += value; remove => Properties.CheckedChanged -= value; }
-        public event EventHandler CheckStateChanged { add => Properties.CheckStateChanged += value; remove => Properties.CheckStateChanged -= value; }
-        public bool Checked { get => CheckState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckState CheckState { get => Properties.GetCheckState(EditValue); set => EditValue = Properties.GetValue(value); }
+        public bool Checked { get => Properties.IsChecked(EditValue); set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
-        protected override object ReadValue() => Properties.GetValue(CheckBox.CheckState);
-        protected override void ShowValue() => CheckBox.CheckState = Properties.GetCheckState(EditValue);
-        CheckState lastState = CheckState.Unchecked;
+        protected override object ReadValue() => CheckBox.Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
+        protected override void ShowValue() => CheckBox.Checked = Checked;
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            var state = CheckState;
-            if (state == lastState) return;
-            lastState = state;
+            if (Checked == lastChecked) return;
+            lastChecked = Checked;
             Properties.RaiseCheckedChanged(this);
         }
         protected override void ApplyProperties()
@@ -788,12 +524,11 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             CheckBox.Text = CaptionText;
             CheckBox.AutoCheck = !Properties.ReadOnly;
-            CheckBox.ThreeState = Properties.AllowGrayed;
             CheckBox.CheckAlign = Properties.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight
                 : Properties.GlyphAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             CheckBox.TextAlign = Properties.Appearance.GetContentAlignment(ContentAlignment.MiddleLeft);
             if (Properties.AutoWidth) Width = TextRenderer.MeasureText(CheckBox.Text, CheckBox.Font).Width + 24;
-            lastState = CheckState;
+            lastChecked = Checked;
         }
         protected virtual string CaptionText => Properties.Caption;
     }
@@ -806,7 +541,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
         public event EventHandler Toggled { add => Properties.Toggled += value; remove => Properties.Toggled -= value; }
         public bool IsOn { get => Checked; set => Checked = value; }
-        protected override string CaptionText => !Properties.ShowText ? "" : IsOn ? Properties.OnText : Properties.OffText;
+        protected override string CaptionText => IsOn ? Properties.OnText : Properties.OffText;
         protected override void OnEditValueChanged()
         {
             CheckBox.Text = CaptionText;
@@ -824,6 +559,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
+        // The selection is kept by index, since several items may share a value.
         public int SelectedIndex
         {
             get => selectedIndex;
@@ -859,16 +595,15 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Properties.Items.Count; i++)
                 {
                     int index = i;
-                    var radio = new RadioButton { Text = Properties.Items[i].Description, AutoCheck = false, UseVisualStyleBackColor = true };
+                    var radio = new RadioButton { Text = Properties.Items[i].Description, AutoCheck = false, UseVisualStyleBackColor = true,
+                        CheckAlign = Properties.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft };
                     radio.Click += (s, e) => { if (!Properties.ReadOnly && Properties.Items[index].Enabled) SelectedIndex = index; };
                     radio.KeyDown += (s, e) => OnKeyDown(e);
-                    radio.GotFocus += (s, e) => base.OnGotFocus(e);
-                    radio.LostFocus += (s, e) => base.OnLostFocus(e);
                     radios.Add(radio);
                     panel.Controls.Add(radio);
                 }
             }
-            for (int i = 0; i < radios.Count; i++) { radios[i].Enabled = Properties.Items[i].Enabled; radios[i].Visible = Properties.Items[i].Visible; }
+            for (int i = 0; i < radios.Count; i++) radios[i].Enabled = Properties.Items[i].Enabled;
         }
         protected override void LayoutInner(Rectangle bounds)
         {
@@ -914,10 +649,9 @@ namespace DevExpress.XtraEditors
             {
                 case PictureSizeMode.Stretch: case PictureSizeMode.StretchHorizontal: case PictureSizeMode.StretchVertical: Box.SizeMode = PictureBoxSizeMode.StretchImage; break;
                 case PictureSizeMode.Zoom: case PictureSizeMode.Squeeze: Box.SizeMode = PictureBoxSizeMode.Zoom; break;
-                default: Box.SizeMode = Properties.PictureAlignment == ContentAlignment.MiddleCenter ? PictureBoxSizeMode.CenterImage : PictureBoxSizeMode.Normal; break;
+                default: Box.SizeMode = PictureBoxSizeMode.CenterImage; break;
             }
         }
-        public void LoadImage() { using (var d = new OpenFileDialog()) if (d.ShowDialog(FindForm()) == DialogResult.OK) Image = Image.FromFile(d.FileName); }
     }
 
     // A progress bar: the plain ProgressBar; EditValue is the Position.
@@ -936,14 +670,11 @@ namespace DevExpress.XtraEditors
             set => EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value));
         }
         public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
-        public void Decrement(int value) => Position -= value;
         public override string Text { get => text; set => text = value ?? ""; }
         protected override object ReadValue() => Bar.Value;
         protected override void ShowValue()
         {
-            int v = Position;
-            Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, v));
+            Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, Position));
             Bar.Refresh();
         }
         protected override void ApplyProperties()

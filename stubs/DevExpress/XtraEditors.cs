@@ -1,7 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
 // Forms, labels, buttons, panels and dialogs as their nearest Windows Forms controls.
 using System.ComponentModel;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
@@ -13,8 +12,6 @@ namespace DevExpress.XtraEditors
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
-    public enum LineOrientation { Default, Horizontal, Vertical }
-    public enum ButtonStyles { Default, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 
     // The tooltips of the stand-in controls.
     static class ToolTips
@@ -32,11 +29,7 @@ namespace DevExpress.XtraEditors
         readonly Form form;
         internal FormIconOptions(Form form) { this.form = form; }
         public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
-        public Image Image { get; set; }
-        public Utils.Svg.SvgImage SvgImage { get; set; }
-        public bool ShowIcon { get => form.ShowIcon; set => form.ShowIcon = value; }
     }
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
 
     // A plain Form with the skin settings kept as values.
     public partial class XtraForm : Form
@@ -48,66 +41,25 @@ namespace DevExpress.XtraEditors
         }
         public FormIconOptions IconOptions { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormSkin { get; set; } = true;
-        public bool AllowMdiBar { get; set; }
-        public DefaultBoolean ShowMdiChildCaptionInParentTitle { get; set; }
-        public string HtmlText { get => Text; set => Text = value; }
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
-        public bool CloseBox { get => ControlBox; set => ControlBox = value; }
-    }
-
-    public partial class XtraUserControl : UserControl
-    {
-        public XtraUserControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     // Messages through the plain message box.
     public static partial class XtraMessageBox
     {
-        public static bool AllowHtmlText { get; set; }
-        public static bool SmartTextWrap { get; set; }
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) =>
-            MessageBox.Show(text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DefaultBoolean allowHtmlText) =>
-            MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) =>
-            MessageBox.Show(owner, text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) =>
-            MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) =>
-            MessageBox.Show(text, caption, buttons, icon);
     }
 
     // The folder chooser through the plain folder dialog.
     public partial class XtraFolderBrowserDialog : Component
     {
-        public XtraFolderBrowserDialog() { }
-        public XtraFolderBrowserDialog(IContainer container) : this() { container?.Add(this); }
         public string Title { get; set; } = "";
-        public string Description { get; set; } = "";
         public string SelectedPath { get; set; } = "";
-        public bool ShowNewFolderButton { get; set; } = true;
-        public Environment.SpecialFolder RootFolder { get; set; } = Environment.SpecialFolder.Desktop;
         public Utils.CommonDialogs.FolderBrowserDialogStyle DialogStyle { get; set; }
-        public DialogResult ShowDialog() => ShowDialog(null);
-        public DialogResult ShowDialog(IWin32Window owner)
+        public DialogResult ShowDialog()
         {
-            using (var dialog = new FolderBrowserDialog { Description = string.IsNullOrEmpty(Description) ? Title : Description,
-                SelectedPath = SelectedPath ?? "", ShowNewFolderButton = ShowNewFolderButton, RootFolder = RootFolder })
+            using (var dialog = new FolderBrowserDialog { Description = Title, SelectedPath = SelectedPath ?? "" })
             {
-                var result = owner == null ? dialog.ShowDialog() : dialog.ShowDialog(owner);
+                var result = dialog.ShowDialog();
                 if (result == DialogResult.OK) SelectedPath = dialog.SelectedPath;
                 return result;
             }
@@ -122,51 +74,31 @@ namespace DevExpress.XtraEditors
         {
             AutoSize = true;
             Appearance.Changed += (s, e) => ApplyAppearance();
-            ImageOptions.Changed += (s, e) => Image = ImageOptions.GetImage();
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
         public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
         }
         public bool LineVisible { get; set; }
-        public LineOrientation LineOrientation { get; set; }
-        public LabelLineLocation LineLocation { get; set; }
-        public LineStyle LineStyle { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public ImageAlignToText ImageAlignToText { get; set; }
         public string ToolTip { get => toolTip; set { toolTip = value; ToolTips.Set(this, toolTip, toolTipTitle); } }
         public string ToolTipTitle { get => toolTipTitle; set { toolTipTitle = value; ToolTips.Set(this, toolTip, toolTipTitle); } }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
             TextAlign = Appearance.GetContentAlignment(TextAlign);
         }
     }
-    public enum LabelLineLocation { Default, Left, Center, Right, Top, Bottom }
-    public enum LineStyle { Solid, Dash, Dot, DashDot, DashDotDot }
 
     public partial class SimpleButtonImageOptions : ImageOptions
     {
-        ImageAlignToText imageToTextAlignment; ImageLocation location;
-        public ImageLocation Location { get => location; set { location = value; OnChanged(); } }
+        ImageAlignToText imageToTextAlignment;
         public ImageAlignToText ImageToTextAlignment { get => imageToTextAlignment; set { imageToTextAlignment = value; OnChanged(); } }
-        public int ImageToTextIndent { get; set; } = -1;
-        public ImageList ImageList { get => Images as ImageList; set => Images = value; }
     }
     // A Button whose image and look come from ImageOptions and Appearance.
     public partial class SimpleButton : Button
     {
-        string toolTip, toolTipTitle;
         public SimpleButton()
         {
             Appearance.Changed += (s, e) => { Appearance.ApplyTo(this); TextAlign = Appearance.GetContentAlignment(TextAlign); };
@@ -174,40 +106,18 @@ namespace DevExpress.XtraEditors
         }
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public ButtonStyles ButtonStyle { get; set; }
-        public PaintStyles PaintStyle { get; set; }
-        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
-        public bool AllowGlyphSkinning { get; set; }
-        public DefaultBoolean ShowFocusRectangle { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
-        public bool AllowHtmlDraw { get; set; }
-        public string ToolTip { get => toolTip; set { toolTip = value; ToolTips.Set(this, toolTip, toolTipTitle); } }
-        public string ToolTipTitle { get => toolTipTitle; set { toolTipTitle = value; ToolTips.Set(this, toolTip, toolTipTitle); } }
-        public SuperToolTip SuperTip { get; set; }
         void ApplyImage()
         {
-            Image = ImageOptions.GetImage();
+            Image = ImageOptions.Image;
             switch (ImageOptions.ImageToTextAlignment)
             {
                 case ImageAlignToText.TopCenter: case ImageAlignToText.TopLeft: case ImageAlignToText.TopRight: TextImageRelation = TextImageRelation.ImageAboveText; break;
                 case ImageAlignToText.BottomCenter: case ImageAlignToText.BottomLeft: case ImageAlignToText.BottomRight: TextImageRelation = TextImageRelation.TextAboveImage; break;
                 case ImageAlignToText.RightCenter: case ImageAlignToText.RightTop: case ImageAlignToText.RightBottom: TextImageRelation = TextImageRelation.TextBeforeImage; break;
-                case ImageAlignToText.None:
-                    ImageAlign = ImageOptions.Location == ImageLocation.MiddleCenter ? ContentAlignment.MiddleCenter
-                        : ImageOptions.Location == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight
-                        : ImageOptions.Location == ImageLocation.TopCenter ? ContentAlignment.TopCenter
-                        : ImageOptions.Location == ImageLocation.BottomCenter ? ContentAlignment.BottomCenter : ContentAlignment.MiddleLeft;
-                    TextImageRelation = ImageAlign == ContentAlignment.MiddleCenter ? TextImageRelation.Overlay : TextImageRelation.ImageBeforeText;
-                    break;
                 default: TextImageRelation = TextImageRelation.ImageBeforeText; break;
             }
         }
     }
-    public enum PaintStyles { Default, Light }
 
     // A Panel with the look settings; BorderStyle in the editors' terms.
     public partial class PanelControl : Panel, ISupportInitialize
@@ -225,10 +135,6 @@ namespace DevExpress.XtraEditors
                     : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public Image ContentImage { get; set; }
-        public ContentAlignment ContentImageAlignment { get; set; }
-        public bool AllowTouchScroll { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -247,8 +153,6 @@ namespace DevExpress.XtraEditors
         public Locations CaptionLocation { get => captionLocation; set { captionLocation = value; PerformLayout(); Invalidate(); } }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public GroupElementLocation GroupStyle { get; set; }
-        public bool AllowBorderColorBlending { get; set; }
         Font CaptionFont => AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
         int CaptionSize => showCaption ? CaptionFont.Height + 8 : 0;
         bool Vertical => captionLocation == Locations.Left || captionLocation == Locations.Right;
@@ -280,7 +184,7 @@ namespace DevExpress.XtraEditors
             var back = AppearanceCaption.Options.UseBackColor && !AppearanceCaption.BackColor.IsEmpty ? AppearanceCaption.BackColor : SystemColors.ControlLight;
             var fore = AppearanceCaption.Options.UseForeColor && !AppearanceCaption.ForeColor.IsEmpty ? AppearanceCaption.ForeColor : ForeColor;
             using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, bar);
-            var image = CaptionImageOptions.GetImage();
+            var image = CaptionImageOptions.Image;
             var textArea = bar;
             if (image != null && !Vertical)
             {
@@ -301,26 +205,17 @@ namespace DevExpress.XtraEditors
             else TextRenderer.DrawText(e.Graphics, Text, CaptionFont, new Rectangle(textArea.X + 4, textArea.Y, Math.Max(0, textArea.Width - 8), textArea.Height), fore, flags);
         }
     }
-    public enum GroupElementLocation { Default, Title, Light, Card }
 
+    // The content of a PopupContainerEdit's drop-down; hidden until it drops down.
     public partial class PopupContainerControl : PanelControl
     {
         public PopupContainerControl() { Visible = false; }
-        public PopupContainerEdit OwnerEdit { get; internal set; }
-    }
-
-    public partial class XtraScrollableControl : ScrollableControl
-    {
-        public XtraScrollableControl() { AutoScroll = true; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     // One side of a SplitContainerControl.
     public partial class SplitGroupPanel : PanelControl
     {
         public SplitGroupPanel() { BorderStyle = BorderStyles.NoBorder; Dock = DockStyle.Fill; }
-        public bool ShowCaption { get; set; }
     }
 
     // A SplitContainer whose two sides are panels of the editors' kind; Horizontal puts them side
@@ -352,12 +247,6 @@ namespace DevExpress.XtraEditors
             get => panelVisibility;
             set { panelVisibility = value; Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
         }
-        public bool Collapsed { get => Panel1Collapsed || Panel2Collapsed; set { if (value) PanelVisibility = fixedPanel == SplitFixedPanel.Panel2 ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Panel2; else PanelVisibility = SplitPanelVisibility.Both; } }
-        public SplitCollapsePanel CollapsePanel { get; set; }
-        public bool ShowCaption { get; set; }
-        public bool ShowSplitGlyph { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new void BeginInit() { }
         public new void EndInit() => ApplyPosition();
         bool applying;
@@ -380,5 +269,4 @@ namespace DevExpress.XtraEditors
             splitterPosition = fixedPanel == SplitFixedPanel.Panel2 ? total - SplitterDistance - SplitterWidth : SplitterDistance;
         }
     }
-    public enum SplitCollapsePanel { None, Panel1, Panel2 }
 }
