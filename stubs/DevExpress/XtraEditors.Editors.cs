@@ -200,6 +200,15 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    // The plain combo box of the drop-down editors; its style is the editor's to set, so code
+    // that restyles every ComboBox on a form leaves it as the editor's settings say.
+    sealed class EditorComboBox : ComboBox
+    {
+        ComboBoxStyle style = ComboBoxStyle.DropDown;
+        public ComboBoxStyle Style { get => style; set { style = value; DropDownStyle = value; } }
+        protected override void OnDropDownStyleChanged(EventArgs e) { if (DropDownStyle != style) DropDownStyle = style; else base.OnDropDownStyleChanged(e); }
+    }
+
     public partial class PopupBaseEdit : ButtonEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
@@ -223,7 +232,7 @@ namespace DevExpress.XtraEditors
             };
             box.TextChanged += (s, e) => { if (!rebuilding && box.DropDownStyle != ComboBoxStyle.DropDownList && box.SelectedIndex < 0) InnerValueChanged(); };
         }
-        protected override Control CreateInner() => new ComboBox();
+        protected override Control CreateInner() => new EditorComboBox();
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         protected ComboBox ComboBox => (ComboBox)Inner;
@@ -254,7 +263,7 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             var box = ComboBox;
-            box.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            ((EditorComboBox)box).Style = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             if (Properties.DropDownRows > 0) box.MaxDropDownItems = Properties.DropDownRows;
             if (Properties.MaxLength > 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.MaxLength = Properties.MaxLength;
             box.Enabled = !Properties.ReadOnly;
@@ -305,7 +314,7 @@ namespace DevExpress.XtraEditors
             ComboBox.SelectedIndexChanged += (s, e) => { if (!rebuilding) InnerValueChanged(); };
             ComboBox.DropDown += (s, e) => RefreshRows(false);
         }
-        protected override Control CreateInner() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+        protected override Control CreateInner() => new EditorComboBox { Style = ComboBoxStyle.DropDownList };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         ComboBox ComboBox => (ComboBox)Inner;
