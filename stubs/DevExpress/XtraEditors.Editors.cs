@@ -88,14 +88,14 @@ namespace DevExpress.XtraEditors
         public new bool TabStop { get => Inner.TabStop; set => Inner.TabStop = value; }
         public new bool Focus() => Inner.CanFocus ? Inner.Focus() : base.Focus();
         public new void Select() => Inner.Select();
-        public override bool Focused => base.Focused || Inner.ContainsFocus;
+        public override bool Focused => base.Focused || (Inner?.ContainsFocus ?? false);
         public string ToolTip { get => toolTip; set { toolTip = value; ToolTips.Set(Inner, toolTip); } }
         public object MenuManager { get; set; }
 
-        protected override void OnGotFocus(EventArgs e) { if (Inner.CanFocus) Inner.Focus(); else base.OnGotFocus(e); }
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); Inner.BackColor = BackColor; }
-        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); Inner.ForeColor = ForeColor; }
-        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); LayoutInner(ClientRectangle); }
+        protected override void OnGotFocus(EventArgs e) { if (Inner != null && Inner.CanFocus) Inner.Focus(); else base.OnGotFocus(e); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Inner != null) Inner.BackColor = BackColor; }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (Inner != null) Inner.ForeColor = ForeColor; }
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (Inner != null) LayoutInner(ClientRectangle); }
         protected virtual void LayoutInner(Rectangle bounds) => Inner.Bounds = bounds;
 
         // The settings changed: show them and the value again.

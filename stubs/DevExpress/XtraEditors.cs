@@ -31,16 +31,11 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
     }
 
-    // A plain Form with the skin settings kept as values.
+    // A plain Form; its icon is set through IconOptions.
     public partial class XtraForm : Form
     {
-        public XtraForm()
-        {
-            IconOptions = new FormIconOptions(this);
-            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
-        }
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
         public FormIconOptions IconOptions { get; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     // Messages through the plain message box.
