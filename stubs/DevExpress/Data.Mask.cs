@@ -1,7 +1,21 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
 namespace DevExpress.Data.Mask
 {
+    // The kinds of mask that MaskSettings names by their manager type.
     public partial class DateTimeMaskManager { }
-    public enum Internal { MaskSettings }
     public partial class NumericMaskManager { }
+}
+namespace DevExpress.Data.Mask.Internal
+{
+    // A mask given as named settings ("mask", "MaskManagerType").
+    public partial class MaskSettings
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        public event EventHandler Changed;
+        public void Set(string name, object value) { values[name] = value; Changed?.Invoke(this, EventArgs.Empty); }
+        internal string MaskExpression => values.TryGetValue("mask", out var v) ? v as string ?? "" : "";
+        internal Type MaskManagerType => values.TryGetValue("MaskManagerType", out var v) ? v as Type : null;
+        internal bool IsEmpty => MaskExpression.Length == 0;
+    }
+    public partial class MaskSettings<TMaskType> : MaskSettings where TMaskType : struct { }
 }

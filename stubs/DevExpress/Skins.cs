@@ -1,5 +1,9 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
 namespace DevExpress.Skins
 {
-    public partial class SkinManager { }
+    // Form skinning switches; the stand-in draws plain Windows Forms, so they are only kept.
+    public static partial class SkinManager
+    {
+        public static void EnableFormSkins() { }
+    }
 }
