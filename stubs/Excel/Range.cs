@@ -203,11 +203,11 @@ namespace Microsoft.Office.Interop.Excel
                 System.Drawing.Color color = Range.ColorOf(value);
                 range.Restyle("fill:" + color.ToArgb(), style =>
                 {
+                    style.FillPattern = FillPattern.SolidForeground;
                     if (style is XSSFCellStyle rgbStyle)
                         rgbStyle.SetFillForegroundColor(range.Rgb(color));
                     else
                         style.FillForegroundColor = range.Indexed(color);
-                    style.FillPattern = FillPattern.SolidForeground;
                 });
             }
         }
