@@ -7,7 +7,7 @@ using System.IO.Compression;
 
 namespace Clases
 {
-    public class GlobalesVariables
+    public partial class GlobalesVariables
     {
         private static string bd_servidor = @"dbhost.example\SQL2008R2";
         private static string bd_user = "USUARIO_DBSOFTC";

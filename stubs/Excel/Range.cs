@@ -14,6 +14,8 @@ namespace Microsoft.Office.Interop.Excel
         // 1-based, inclusive; columns: the range stands for whole columns, so Range[n] is a column.
         private readonly int row, column, lastRow, lastColumn;
         private readonly bool columns;
+        // rows: the range stands for its rows (Range.Rows), so Count counts rows.
+        private bool rows;
 
         internal Range(Worksheet worksheet, int row, int column, int lastRow, int lastColumn, bool columns)
         {
@@ -70,6 +72,22 @@ namespace Microsoft.Office.Interop.Excel
                         worksheet.Write(r, c, value);
             }
         }
+
+        /// <summary>Like Value, with dates as their serial numbers.</summary>
+        public dynamic Value2
+        {
+            get { object value = Value; return value is DateTime date ? date.ToOADate() : value; }
+            set { Value = value; }
+        }
+
+        /// <summary>The range's rows; their Count is the number of rows.</summary>
+        public Range Rows => new Range(worksheet, row, column, lastRow, lastColumn, false) { rows = true };
+
+        /// <summary>The range's columns; their Count is the number of columns.</summary>
+        public Range Columns => new Range(worksheet, row, column, lastRow, lastColumn, true);
+
+        /// <summary>How many rows, columns or cells the range holds.</summary>
+        public int Count => rows ? lastRow - row + 1 : columns ? lastColumn - column + 1 : (lastRow - row + 1) * (lastColumn - column + 1);
 
         /// <summary>The cells' number format, e.g. "@" for text.</summary>
         public object NumberFormat

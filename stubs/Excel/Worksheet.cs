@@ -35,6 +35,25 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Every column of the sheet; Columns[n] is the n-th column.</summary>
         public Range Columns => new Range(this, 1, 1, LastRow, LastColumn, true);
 
+        /// <summary>The sheet's name on its tab.</summary>
+        public string Name
+        {
+            get { return Sheet.SheetName; }
+            set { Workbook.Book.SetSheetName(Workbook.Book.GetSheetIndex(Sheet), value); }
+        }
+
+        /// <summary>From A1 to the last row and column that hold a cell.</summary>
+        public Range UsedRange
+        {
+            get
+            {
+                int lastRow = Math.Max(1, Sheet.LastRowNum + 1), lastColumn = 1;
+                for (int r = 0; r < lastRow; r++)
+                    lastColumn = Math.Max(lastColumn, Sheet.GetRow(r)?.LastCellNum ?? 0);
+                return new Range(this, 1, 1, lastRow, lastColumn, false);
+            }
+        }
+
         /// <summary>Range["A1"], Range["A1:H7"] or Range["A1", "H7"].</summary>
         public RangeIndexer Range => new RangeIndexer(this);
 
