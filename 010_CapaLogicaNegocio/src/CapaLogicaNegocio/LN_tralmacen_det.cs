@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CapaAcceosDatos.AccesoDatos.NoTransaccional;
 using CapaEntidades;
+using Clases;
 
 namespace CapaLogicaNegocio
 {

@@ -1,7 +1,6 @@
 using CapaAcceosDatos.AccesoDatos.NoTransaccional;
 using CapaAcceosDatos.AccesoDatos.Transaccional;
 using CapaEntidades;
-using CapaTransversal.Transversal;
 using System.Collections.Generic;
 
 namespace CapaLogicaNegocio

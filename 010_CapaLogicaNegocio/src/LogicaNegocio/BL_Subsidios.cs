@@ -48,7 +48,7 @@ namespace LogicaNegocio
                 return "El divisor de días debe ser mayor a cero.";
 
             bool ok = entidad.id_tipo_subsidio == 0
-                ? _da.USP_TipoSubsidio_INSERT(entidad, ref idNuevo)
+                ? _da.USP_TipoSubsidio_INSERT(entidad, out idNuevo)
                 : _da.USP_TipoSubsidio_UPDATE(entidad);
             // The error text comes from the connection base class; if the data object is not a
             // DA_CONEXION the result is null rather than an empty string, so callers should treat
@@ -75,7 +75,7 @@ namespace LogicaNegocio
                 return "La descripción es obligatoria.";
 
             bool ok = entidad.id_tipo_ausencia == 0
-                ? _da.USP_TipoAusencia_INSERT(entidad, ref idNuevo)
+                ? _da.USP_TipoAusencia_INSERT(entidad, out idNuevo)
                 : _da.USP_TipoAusencia_UPDATE(entidad);
             return ok ? string.Empty : (_da as DA_CONEXION)?.SqlError;
         }
@@ -121,7 +121,7 @@ namespace LogicaNegocio
             if (!string.IsNullOrEmpty(valErr)) return valErr;
 
             bool ok = entidad.id_ausencia == 0
-                ? _da.USP_Ausencia_INSERT(entidad, usuario, ref idNuevo)
+                ? _da.USP_Ausencia_INSERT(entidad, usuario, out idNuevo)
                 : _da.USP_Ausencia_UPDATE(entidad, usuario);
 
             return ok ? string.Empty : (_da as DA_CONEXION)?.SqlError;
@@ -208,7 +208,7 @@ namespace LogicaNegocio
             int idCitt = 0;
             // The new id is needed by every monthly period row, so periods can only be generated
             // after this insert succeeds.
-            bool ok = _da.USP_CITT_INSERT(citt, usuario, ref idCitt);
+            bool ok = _da.USP_CITT_INSERT(citt, usuario, out idCitt);
             if (!ok) return (_da as DA_CONEXION)?.SqlError;
 
             // Generar registros de pago por mes
@@ -398,7 +398,7 @@ namespace LogicaNegocio
                     flag_procesado = 0
                 };
 
-                bool ok = _da.USP_SubsidioPeriodo_INSERT(periodo, usuario, ref idPeriodo);
+                bool ok = _da.USP_SubsidioPeriodo_INSERT(periodo, usuario, out idPeriodo);
                 if (!ok) return (_da as DA_CONEXION)?.SqlError;
 
                 mesActual = mesActual.AddMonths(1);
@@ -455,7 +455,7 @@ namespace LogicaNegocio
                 c_estado = "pendiente"
             };
 
-            bool ok = _da.USP_ReembolsoEsSalud_INSERT(entidad, usuario, ref idNuevo);
+            bool ok = _da.USP_ReembolsoEsSalud_INSERT(entidad, usuario, out idNuevo);
             return ok ? string.Empty : (_da as DA_CONEXION)?.SqlError;
         }
 

@@ -2,6 +2,7 @@ using Entidades;
 using System.ComponentModel;
 using System.Data;
 using CapaAccesoDatos.Contabilidad;
+using Clases;
 
 namespace Negocio
 {

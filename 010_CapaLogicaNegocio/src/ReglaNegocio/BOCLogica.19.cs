@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel;
-using CapaAccesoDatos.Contabilidad.Clases;
 using System.Transactions;
-using CapaAccesoDatos.Comercial;
 
 namespace ReglaNegocio
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using CapaAccesoDatos;
 using Entidades;
-using CapaTransversal.Utilitarios;
 using System.ComponentModel;
 using CapaAccesoDatos.Contabilidad;
 

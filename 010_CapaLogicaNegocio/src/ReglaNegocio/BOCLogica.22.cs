@@ -138,7 +138,7 @@ namespace ReglaNegocio
 
             List<Tsunat_Documentos> olist = new List<Tsunat_Documentos>();
 
-            olist = oDatos.REFARCO_DOCUMENTOS_CONSULTA();
+            olist = oDatos.TORTEDEX_DOCUMENTOS_CONSULTA();
 
             List<Tsunat_Documentos> o1list = new List<Tsunat_Documentos>();
             Tsunat_Documentos o = new Tsunat_Documentos();

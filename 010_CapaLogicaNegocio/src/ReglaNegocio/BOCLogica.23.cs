@@ -6,35 +6,11 @@ using System.Data;
 using Entidades;
 
 
-using CapaTransversal;
-using CapaAccesoDatos.Logistica;
-using CapaAccesoDatos.Compra;
-using CapaAccesoDatos.Venta;
-using CapaAccesoDatos.Tablas;
 using CapaAccesoDatos;
-using CapaAccesoDatos.Servicios;
-using Entidades.Contabilidad;
-using CapaAccesoDatos.Tesoreria;
-using CapaAccesoDatos.Activo;
-using CapaAccesoDatos.Inventario;
-using CapaAccesoDatos.Recursos;
-using CapaAccesoDatos.Recursos.Planilla;
 using CapaEntidades;
 using CapaAcceosDatos.AccesoDatos.NoTransaccional;
-using static CapaEntidades.ENT_PARAMETROS;
-using CapaAccesoDatos.Tablas.AccesoDatos;
-using ReglaNegocio.Venta;
-using static CapaAcceosDatos.AccesoDatos.NoTransaccional.ADNT_PARAMETROS;
-using CapaAccesoDatos.Venta.AccesoDatos;
-using CapaAccesoDatos.Brokers;
 using CapaAccesoDatos.Contabilidad;
-using CapaAccesoDatos.Logistica.AccesoDatos;
-using CapaEntidadNegocio.Tabla.AccesoDatos;
-using CapaEntidadNegocio.Venta;
-using CapaEntidadNegocio.Logistica;
 using CapaEntidadNegocio;
-using CapaEntidades.AppDescentralizada;
-using CapaEntidadNegocio.Logistica.AccesoDatos;
 namespace ReglaNegocio
 {
     public partial class BOCLogica

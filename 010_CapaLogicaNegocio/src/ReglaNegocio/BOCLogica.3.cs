@@ -8,7 +8,6 @@ using CapaAcceosDatos;
 using CapaAcceosDatos.AccesoDatos.NoTransaccional;
 using CapaEntidades;
 using Entidades;
-using CapaAccesoDatos.Transaccional;
 
 namespace ReglaNegocio
 {

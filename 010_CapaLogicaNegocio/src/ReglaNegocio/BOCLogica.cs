@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Entidades;
 using System.Collections.Generic;
+using Clases;
 namespace ReglaNegocio
 {
     public partial class BOCLogica

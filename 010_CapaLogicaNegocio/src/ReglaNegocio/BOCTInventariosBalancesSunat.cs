@@ -3,7 +3,6 @@ using Entidades;
 using conexion;
 using System.Runtime.ConstrainedExecution;
 using System.Data;
-using CapaTransversal;
 using System.Transactions;
 namespace ReglaNegocio
 {

@@ -1,8 +1,6 @@
 using CapaAccesoDatos.Contabilidad;
-using CapaEntidadNegocio.Entidades;
 using System.Data;
 using System.ComponentModel;
-using CapaEntidadNegocio.Entidades.GestionAlmacen;
 
 namespace ReglaNegocio
 {

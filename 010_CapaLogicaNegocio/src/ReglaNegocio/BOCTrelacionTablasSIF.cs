@@ -1,5 +1,4 @@
 using CapaAccesoDatos.Contabilidad;
-using CapaEntidadNegocio.Entidades;
 using System.Data;
 using System.ComponentModel;
 

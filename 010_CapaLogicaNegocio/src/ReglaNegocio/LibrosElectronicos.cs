@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Entidades;
-using DAO;
+using Clases;
 
 namespace ReglaNegocio
 {

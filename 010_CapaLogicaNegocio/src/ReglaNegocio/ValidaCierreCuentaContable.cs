@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using Entidades;
 using TalriMex;
+using Clases;
 
 namespace ReglaNegocio
 {

@@ -1,5 +1,6 @@
 using Entidades;
 using Entidades.EEFF;
+using dtoParametros = Entidades.EEFF.dtoParametros;
 using System.Data.Common;
 
 namespace ReglaNegocio.EEFF

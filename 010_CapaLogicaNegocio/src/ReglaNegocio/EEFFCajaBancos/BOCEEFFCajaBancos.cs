@@ -1,5 +1,6 @@
 using Entidades;
 using Entidades.EEFF;
+using dtoParametros = Entidades.EEFF.dtoParametros;
 using Entidades.EEFFCajaBancos;
 
 namespace ReglaNegocio.EEFFCajaBancos
