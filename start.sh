@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts the main program: the local stand-in servers (licence server, MariaDB), the settings file
+# ~/telvolor.ini (copied from 003_Telvolor/telvolor.ini when missing), then Telvolor.exe under Mono,
+# on the display if there is one, else under Xvfb. Usage: bash start.sh
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+bash stubs/start-servers.sh
+dotnet build 003_Telvolor/Telvolor.csproj -nologo -v q
+[ -f "$HOME/telvolor.ini" ] || cp 003_Telvolor/telvolor.ini "$HOME/telvolor.ini"
+cd 003_Telvolor/bin/Debug/net48
+if [ -n "${DISPLAY:-}" ]; then exec mono Telvolor.exe; else exec xvfb-run -a mono Telvolor.exe; fi
