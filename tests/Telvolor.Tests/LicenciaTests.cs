@@ -1,6 +1,8 @@
 using System.Security.Cryptography;
 using System.Text;
 using CapaLicenciamiento.Core;
+using Clases;
+using Microsoft.Data.SqlClient;
 
 namespace Telvolor.Tests
 {
@@ -93,6 +95,31 @@ namespace Telvolor.Tests
                 File.Delete(archivo);
                 File.Delete(LicenciaManager.ObtenerRutaPredeterminadaLicencia());
             }
+        }
+    
+        [Fact]
+        public void Integridad_de_base_de_datos_counts_the_use_and_detects_a_tampered_checkpoint()
+        {
+            BaseDatos.Usar();
+            string cadena = $"Data Source={GlobalesVariables._bd_servidor};Initial Catalog={GlobalesVariables._bd_database};user={GlobalesVariables._bd_user};password={GlobalesVariables._bd_pwd}";
+            var licencia = new LicenciaModel { IdLicencia = Guid.NewGuid().ToString("D"), DiasValidez = 30, MaxEstaciones = 0 };
+
+            ResultadoIntegridadDb primera = ControlIntegridadDb.ValidarYActualizar(cadena, licencia);
+            Assert.True(primera.Exitoso, primera.MensajeUsuario);
+            Assert.Equal(30, primera.MaxDiasPermitidos);
+            Assert.True(ControlIntegridadDb.ValidarYActualizar(cadena, licencia).Exitoso);
+
+            using (var cn = new SqlConnection(cadena))
+            using (var cmd = new SqlCommand("UPDATE tsys_control_integridad SET x_checkpoint = @checkpoint WHERE x_token_seg = @token", cn))
+            {
+                cmd.Parameters.AddWithValue("@checkpoint", ChaCha20Engine.Cifrar("{}", "OTRO-EQUIPO"));
+                cmd.Parameters.AddWithValue("@token", licencia.IdLicencia);
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
+            ResultadoIntegridadDb alterada = ControlIntegridadDb.ValidarYActualizar(cadena, licencia);
+            Assert.False(alterada.Exitoso);
+            Assert.True(alterada.ManipulacionDetectada);
         }
     }
 }
