@@ -689,7 +689,7 @@ namespace AppFTP
 
         public ACTUALIZAR()
         {
-            gChStrPC = GetIPHostName();
+            gChStrPC = new TelriRel.UT_Computador().getNombreComputador();
             wc = new WebClient();
             this.Load += ACTUALIZAR_Load;
             this.totalArchivos = 0;
@@ -912,13 +912,13 @@ namespace AppFTP
                 var loopTo = Information.UBound(row2, 1);
                 for (i = 0; i <= loopTo; i = i + 1)
                 {
-                    item = row2[i].Split(' ');
+                    item = row2[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (Information.UBound(item, 1) > 1)
                     {
                         strFecha = Strings.Mid(item[0].ToString().Trim(), 4, 2) + "/" + Strings.Left(item[0].ToString().Trim(), 2) + "/" + Strings.Right(item[0].ToString().Trim(), 2);
-                        strHora = item[2].ToString().Trim();
+                        strHora = item[1].ToString().Trim();
                         strFecha = strFecha + " " + strHora;
-                        dt.Rows.Add("TELVOLOR.zip", item[14] + " Bytes", Conversions.ToDate(strFecha), Strings.Right(item[15].ToString(), 4), "", Conversions.ToDate(strFecha), Conversions.ToDate(strFecha));
+                        dt.Rows.Add("TELVOLOR.zip", item[2] + " Bytes", Conversions.ToDate(strFecha), Strings.Right(item[3].ToString(), 4), "", Conversions.ToDate(strFecha), Conversions.ToDate(strFecha));
                     }
                 }
 
@@ -1033,7 +1033,7 @@ namespace AppFTP
         public string RutaSistema()
         {
             int i = 0;
-            string[] rutaAplicacion = Application.StartupPath.Split('\\');
+            string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
             var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
@@ -1057,7 +1057,7 @@ namespace AppFTP
         public string CarpetaDescargaSistema()
         {
             int i = 0;
-            string[] rutaAplicacion = Application.StartupPath.Split('\\');
+            string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
             var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
@@ -1080,7 +1080,7 @@ namespace AppFTP
         public string CarpetaArchviosAReemplazarSistema()
         {
             int i = 0;
-            string[] rutaAplicacion = Application.StartupPath.Split('\\');
+            string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
             var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
@@ -1103,7 +1103,7 @@ namespace AppFTP
         public string CarpetaBackupSistema()
         {
             int i = 0;
-            string[] rutaAplicacion = Application.StartupPath.Split('\\');
+            string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
             var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
@@ -1194,7 +1194,7 @@ namespace AppFTP
             {
                 if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Directory", false) == 0)
                     My.MyProject.Computer.FileSystem.DeleteDirectory(dt.Rows[i]["PathFile1"].ToString(), FileIO.DeleteDirectoryOption.DeleteAllContents);
-                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0)
+                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0 || Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Normal", false) == 0)
                     My.MyProject.Computer.FileSystem.DeleteFile(dt.Rows[i]["PathFile1"].ToString(), FileIO.UIOption.OnlyErrorDialogs, FileIO.RecycleOption.SendToRecycleBin, FileIO.UICancelOption.DoNothing);
                 Application.DoEvents();
             }
@@ -1297,7 +1297,7 @@ namespace AppFTP
                 c++;
                 if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Directory", false) == 0)
                     My.MyProject.Computer.FileSystem.MoveDirectory(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
-                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0)
+                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0 || Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Normal", false) == 0)
                     My.MyProject.Computer.FileSystem.MoveFile(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
                 Edt_Progreso.Value = Convert.ToInt32(c * 100 / (double)rv);
                 Application.DoEvents();
