@@ -7,7 +7,6 @@ using ReglaNegocio;
 using Clases;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
-using Presentacion.Tablas;
 using Microsoft.VisualBasic;
 
 namespace PresentacionArchivosGdh

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Clases;
 using TalriMex;
 using Presentacion.Clases;
-using PresentacionAyudasContabilidad.Ayudas;
 using PresentacionAyudasGdh.Ayudas;
 
 using ReglaNegocio;

@@ -1,5 +1,4 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using Entidades;

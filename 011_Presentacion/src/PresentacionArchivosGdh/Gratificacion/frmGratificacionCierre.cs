@@ -7,13 +7,10 @@ using Entidades.GRABAR;
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
 using Entidades;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Negocio;
 using ReglaNegocio;
 using Clases;
 using System.IO.Compression;
-using Entidades.Validaciones_Remuneraciones;
-using EntidadTransaccion.GDH;
 using TalriMex;
 
 namespace PresentacionArchivosGdh.Gratificacion

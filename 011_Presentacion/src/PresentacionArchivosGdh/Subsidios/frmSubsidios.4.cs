@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Entidades;
-using Logica;
-using CapaPresentaciones.Helpers;
 using Clases.FormulariosPadres;
 namespace PresentacionArchivosGdh.Subsidios
 {

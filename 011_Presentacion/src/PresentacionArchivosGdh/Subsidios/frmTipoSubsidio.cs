@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using TalriMex;
 using Entidades;
-using GlobalesUtilitario;
 using LogicaNegocio;
 using Presentacion.Clases;
 using System.ComponentModel;

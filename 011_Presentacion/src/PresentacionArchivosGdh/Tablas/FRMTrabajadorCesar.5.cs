@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
@@ -13,17 +12,13 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraTreeList;
 using TalriMex;
 using Entidades;
 using Newtonsoft.Json.Linq;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
-using PresentacionArchivosGdh.RecursosHumanos;
-using SimpleBL;
 
 namespace PresentacionArchivosGdh.Tablas
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TalriMex;
-using Renta.EntidadesCorporativas;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

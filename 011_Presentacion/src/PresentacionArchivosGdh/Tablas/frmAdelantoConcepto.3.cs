@@ -13,9 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using TalriMex;
 using Clases.FormulariosPadres;
 using PresentacionAyudasGdh.Ayudas;
-using BBVA.Formularios;
-using IO.Publicos.Utilitarios;
-using IO.Publicos.ApiCourier;
 
 namespace PresentacionArchivosGdh.Tablas
 {

@@ -10,7 +10,6 @@ using TalriMex;
 using Clases;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Docking2010.Customization;
 using System.Diagnostics;
 using DevExpress.XtraPrinting.Native;
 

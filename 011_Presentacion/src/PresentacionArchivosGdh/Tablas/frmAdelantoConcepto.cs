@@ -2,25 +2,18 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using GlobalesGenerales;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using Presentacion.Clases;
-using Ayudas;
 using TalriMex;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using PresentacionArchivosGdh.Reportes;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraPrintingLinks;
 using DorteDex;
 using TelriRel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using PresentacionArchivosGdh.ClasesGalmezo;
 
 namespace PresentacionArchivosGdh.Tablas
 {

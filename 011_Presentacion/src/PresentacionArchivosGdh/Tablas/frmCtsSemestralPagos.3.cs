@@ -3,14 +3,10 @@ using System;
 using System.ComponentModel;
 
 using System.Windows.Forms;
-using CapaDato;
 using Entidades;
 using TalriMex;
 using Negocio;
 using Clases;
-using Documentos;
-using GeneraCorreosGalmezo;
-using ValidacionesGalmezo;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;

@@ -6,17 +6,14 @@ using System.ComponentModel;
 
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
 
 using Entidades;
 using Entidades.GRABAR;
-using Entidades.REPORTE;
 using Clases;
 using Clases.FormulariosPadres;
 using ReglaNegocio;

@@ -1,10 +1,6 @@
-using CapaPresentaciones.Entidades;
-using CapaPresentaciones.Logica;
-using CapaPresentaciones.Negocio;
 using CapaPresentaciones.Properties;
 using CapaPresentaciones.Reportes;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Clases;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
 using System.Data;
 using Entidades;
 using Presentacion.Clases;

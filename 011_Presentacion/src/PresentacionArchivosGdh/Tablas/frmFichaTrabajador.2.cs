@@ -9,7 +9,6 @@ namespace PresentacionArchivosGdh.Tablas
 {
     public partial class frmFichaTrabajador : Clases.FormulariosPadres.frmPadreRadForm
     {
-        private BE_PARAMETROS dtoParametros;
 
         #region Metodos
 

@@ -7,7 +7,6 @@ using TalriMex;
 using PresentacionAyudasGdh;
 using PresentacionAyudasGdh.Ayudas;
 using Negocio = CapaLogicaNegocio;
-using PresentacionGdh.Clases;
 using Entidades = CapaEntidadNegocio;
 using Presentacion.Clases;
 using Microsoft.VisualBasic;

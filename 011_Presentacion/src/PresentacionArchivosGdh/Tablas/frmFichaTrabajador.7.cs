@@ -1,6 +1,5 @@
 using Clases;
 using Clases.FormulariosPadres;
-using CapaNegocioGdh;
 using Entidades;
 using System;
 using System.ComponentModel;

@@ -9,7 +9,6 @@ namespace PresentacionArchivosGdh.Tablas
 {
     public partial class frmFichaTrabajador : frmPadreRadForm
     {
-        private System.ComponentModel.BindingList<Entidades.BE_TTIPO_DEPOSITO_PLANILLA> lstFormaPagoPlanilla;
 
         public void U_RefrescaControles()
         {

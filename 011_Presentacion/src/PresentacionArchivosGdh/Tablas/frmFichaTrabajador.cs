@@ -10,18 +10,13 @@ using Microsoft.VisualBasic;
 
 using Presentacion.Clases;
 
-using PresentacionArchivos.Generales;
 
-using PresentacionArchivosGdh.Procesos;
 using System.Drawing.Imaging;
-using PresentacionArchivosGdh.Reportes;
 using ZXing;
 using ZXing.Common;
 using DevExpress.XtraPrinting;
-using PresentacionArchivosComunes.Helper;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Entidades.Extras;
 
 namespace PresentacionArchivosGdh.Tablas
 {

@@ -5,14 +5,6 @@ namespace PresentacionArchivosGdh.Tablas
         /// <summary>
         /// Variable del diseñador necesaria.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        internal DevExpress.XtraEditors.TextEdit txtIdNacionalidad;
-        internal DevExpress.XtraEditors.TextEdit txtNomNacionalidad;
-        internal DevExpress.XtraEditors.TextEdit txtCodNacionalidad;
-        internal DevExpress.XtraEditors.LookUpEdit cbCliente;
-        internal DevExpress.XtraEditors.LookUpEdit cbSucursalCliente;
-        internal DevExpress.XtraEditors.LookUpEdit cbAreaCliente;
-        internal DevExpress.XtraEditors.LookUpEdit cbUbicacion;
 
         private void u_AyudaNacionalidades(string lpCodigo, string lpDescripcion)
         {
@@ -39,8 +31,6 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        // Flag para evitar cascadas durante la carga inicial
-        private bool isCargandoCombosUbicacion = false;
 
         private void u_CargaComboClientes()
         {

@@ -11,10 +11,8 @@ using Negocio;
 using System.Windows.Forms;
 using CapaLogicaNegocio;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Filtering;
 
 using Entidades;
-using PresentacionArchivosGdh.FrmAuxiliares;
 
 
 namespace PresentacionArchivosGdh.Tablas

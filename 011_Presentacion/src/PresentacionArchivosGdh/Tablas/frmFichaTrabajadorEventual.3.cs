@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;
 using Entidades;
 using Entidades.GRABAR;
-using Entidades.SUNAT;
 using Microsoft.VisualBasic;
 using Negocio;
 using Presentacion.Clases;

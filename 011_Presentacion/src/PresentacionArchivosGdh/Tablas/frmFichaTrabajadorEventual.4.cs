@@ -1,8 +1,6 @@
 using Clases;
 using TalriMex;
 using Entidades;
-using Extensions;
-using Microsoft.Web.WebView2.Core;
 using Negocio;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using TalriMex;
-using Microsoft.Web.WebView2.WinForms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 

@@ -9,7 +9,6 @@ using Negocio;
 
 using Presentacion.Clases;
 
-using PresentacionListadosGdh.Reportes;
 
 using CapaEntidades;
 

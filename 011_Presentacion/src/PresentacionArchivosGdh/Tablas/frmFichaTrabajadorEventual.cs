@@ -2,8 +2,6 @@
 using DevExpress.XtraGrid.Columns;
 using Entidades;
 using Negocio;
-using Presentacion.Reportes;
-using PresentacionArchivosComunes.MantenimientoSimple;
 using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using TalriMex;
 using Entidades;
 using Negocio;
-using PresentacionAyudasContabilidad.Ayudas;
 using PresentacionAyudasGdh.Ayudas;
 using ReglaNegocio;
 using static Clases.Rutinas;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Presentacion.Clases;
 
-using Recursos;
 
 using CapaEntidades;
 using DorteDex.Validaciones;
@@ -11,11 +10,9 @@ using DorteDex.Converciones;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using TalriMex;
-using PresentacionRecursos.SubVentanas;
 using TelriRel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using PresentacionRecursos.Clases;
 using DevExpress.XtraBars;
 
 namespace PresentacionArchivosGdh.Tablas

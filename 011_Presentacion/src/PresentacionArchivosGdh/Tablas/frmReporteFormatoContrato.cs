@@ -10,15 +10,12 @@ using DevExpress.XtraTreeList;
 using Presentacion.Clases;
 using TalriMex;
 using DevExpress.XtraGrid.Views.Grid;
-using PresentacionAyudasGdh.ConsoleApp1;
 using CapaPresentaciones.Reportes;
 using DevExpress.XtraPrinting;
 using System.Security.Cryptography.X509Certificates;
 using Entidades;
-using DevExpress.DataProcessing.InMemoryDataProcessor;
 using System.Security.AccessControl;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Internal;
 namespace PresentacionArchivosGdh.Tablas
 {
     public partial class frmReporteFormatoContrato : Clases.FormulariosPadres.frmPadreRadForm

@@ -3,21 +3,15 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Entidades;
-using Entidades.Exportar;
 using Presentacion.Clases;
 
 using PresentacionAyudasGdh.Ayudas;
 using Clases.FormulariosPadres;
-using DevExpress.Data.Extensions;
-using PresentacionArchivosComunes.Generales;
 
-using PresentacionArchivosRemuneracion.Ayudas;
 using PrintDialog = System.Windows.Forms.PrintDialog;
 using TalriMex;
 using CapaPresentaciones.Reportes;
 
-using PresentacionArchivosComunes.FuncionFormulario;
-using PresentacionCapas.Ventanas;
 
 namespace PresentacionArchivosGdh.Tablas
 {

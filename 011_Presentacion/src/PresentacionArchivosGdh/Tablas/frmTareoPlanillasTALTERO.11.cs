@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using DevExpress.Data.Helpers;
-using DevExpress.Export;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,9 +1,6 @@
 using System.ComponentModel;
-using CapaEntidadNegocio.Clases;
-using CapaLogicaNegocio.Clases;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraBars.Docking2010.DragEngine;
 using ZXing.QrCode.Internal;
 using System.ServiceModel.Channels;
 using System.ServiceModel;

@@ -13,9 +13,7 @@ using Entidades;
 
 using Clases;
 
-using Mensajeria;
 
-using CapaTransversalGalmezo;
 using TalriMex;
 
 

@@ -1,11 +1,9 @@
-using DevExpress.XtraEditors.DXErrorProvider;
 using Entidades.GRABAR;
 using Negocio;
 using DevExpress.Skins;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Entidades.DTO;
 
 namespace PresentacionArchivosGdh.Tablas
 {

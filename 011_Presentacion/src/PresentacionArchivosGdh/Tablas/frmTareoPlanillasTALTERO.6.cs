@@ -1,9 +1,6 @@
 using Entidades;
-using Logicade;
 using Clases.FormulariosPadres;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using PresentacionArchivosGdh.Fotochecks;
 using System;
 using System.Windows.Forms;
 using Clases;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using TalriMex;
-using PresentacionArchivosGdh.Buscar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -453,6 +453,9 @@ namespace PresentacionArchivosGdh.Tablas
 
         #endregion
 
+        // The timesheet through the remote payroll service (DorteDex.EnvioGdh, GDH_GlobalHelper, wsGdh_*):
+        // that service layer stands nowhere; the screen's jobs run on the database in the other pieces.
+#if TAREO_SERVICIO_WEB
         #region "Eventos y funciones genericas"
 
         public void EventoGenericoPermisos(object sender, ItemClickEventArgs e)
@@ -1624,5 +1627,6 @@ namespace PresentacionArchivosGdh.Tablas
             DevExpress.XtraEditors.XtraMessageBox.Show("Unidad Operativa Actualizada", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Error);                       
         }
         #endregion
+#endif
     }
 }

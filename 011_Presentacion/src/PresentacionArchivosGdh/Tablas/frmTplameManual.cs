@@ -6,8 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Entidades;
-using PresentacionReportesGdh.Reportes;
-using Reportes;
 using PresentacionAyudasGdh.Ayudas;
 using ReglaNegocio;
 using TalriMex;

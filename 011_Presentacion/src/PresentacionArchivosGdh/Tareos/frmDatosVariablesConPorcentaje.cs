@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Entidades.GRABAR;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Controls;
 
 namespace PresentacionArchivosGdh.Tareos

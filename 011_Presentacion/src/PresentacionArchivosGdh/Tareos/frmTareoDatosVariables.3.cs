@@ -1,25 +1,17 @@
 using TelriRel;
 using DevExpress.Data;
-using DevExpress.XtraBars.Docking.ButtonPanel;
 using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using CapaLogicaNegocio;
-using CapaEntidadNegocio.Configuracion;
 using TalriMex;
 using System.Drawing;
 using Entidades;
-using PresentacionRems.FormulariosAyudas.Sistemas;
 using Entidades.GRABAR;
 using Negocio;
-using Entidades.LOGGING;
 using System.Drawing.Printing;
 using DevExpress.XtraEditors.Controls;
-using Entidades.REPORTING;
-using DevExpress.Data.Filtering;
-using Entidades.BASE;
-using Entidades.Otros;
 namespace PresentacionArchivosGdh.Tareos
 {
     public partial class frmTareoDatosVariables : Clases.FormulariosPadres.frmPadreRadForm

@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using TalriMex;
 using Entidades;
 using Negocio;
-using Validaciones;
 
 using ZXing;
 using System.Drawing;

@@ -8,14 +8,12 @@ using Clases;
 using Negocio;
 using TalriMex;
 using DorteDex;
-using CapaPresentaciones.Localizacion;
 
 
 
 using Newtonsoft.Json.Linq;
 
 
-using static Entidades.E_SisCierre;
 using System.Drawing;
 
 namespace PresentacionAyudasGdh.Ayudas {

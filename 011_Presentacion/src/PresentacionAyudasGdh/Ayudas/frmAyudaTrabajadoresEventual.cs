@@ -1,5 +1,4 @@
 using Clases;
-using CapaNegocio;
 using Entidades;
 using System;
 using System.ComponentModel;
