@@ -13,7 +13,7 @@ namespace DevExpress.Data.Mask.Internal
         readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public event EventHandler Changed;
         public void Set(string name, object value) { values[name] = value; Changed?.Invoke(this, EventArgs.Empty); }
-        internal string MaskExpression => values.TryGetValue("mask", out var v) ? v as string ?? "" : "";
+        public string MaskExpression { get => values.TryGetValue("mask", out var v) ? v as string ?? "" : ""; set => Set("mask", value); }
         internal Type MaskManagerType => values.TryGetValue("MaskManagerType", out var v) ? v as Type : null;
         internal bool IsEmpty => MaskExpression.Length == 0;
     }

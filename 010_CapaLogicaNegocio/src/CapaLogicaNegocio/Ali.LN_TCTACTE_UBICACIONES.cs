@@ -15,7 +15,7 @@ namespace CapaLogicaNegocio
         /// Location searches accept the parent account, establishment and area ids, so the
         /// hierarchy can be narrowed at any level.
         /// </summary>
-        public static List<ENT_TCTACTE_UBICACIONES> getListarTCTACTE_UBICACIONES(int? pInttac_idubicacion, string pStrtac_codigo, string pStrtac_nombre, string pStrtac_dirección, int? pInttac_idctacte, int? pInttac_idestablecimiento, int? pInttac_idarea)
+        public static List<ENT_TCTACTE_UBICACIONES> getListarTCTACTE_UBICACIONES(int? pInttac_idubicacion, string pStrtac_codigo = null, string pStrtac_nombre = null, string pStrtac_dirección = null, int? pInttac_idctacte = null, int? pInttac_idestablecimiento = null, int? pInttac_idarea = null)
         {
             return new ADNT_TCTACTE_UBICACIONES().getListarTCTACTE_UBICACIONES(pInttac_idubicacion, pStrtac_codigo, pStrtac_nombre, pStrtac_dirección, pInttac_idctacte, pInttac_idestablecimiento, pInttac_idarea);
         }

@@ -22,7 +22,7 @@ namespace CapaLogicaNegocio
         /// <summary>
         /// Date pairs give from/to ranges for registration, hire and termination dates.
         /// </summary>
-        public static List<ENT_tliquidaciones_lbs> getListartliquidaciones_lbs(string pStrc_empresa, int? pIntid_trabajador, int? pIntid_contrato, DateTime ? pDatfecha_registro, DateTime? pDatfecha_registro2, DateTime? pDatf_ingreso, DateTime? pDatf_ingreso2, DateTime? pDatf_cese, DateTime? pDatf_cese2)
+        public static List<ENT_tliquidaciones_lbs> getListartliquidaciones_lbs(string pStrc_empresa, int? pIntid_trabajador, int? pIntid_contrato, DateTime ? pDatfecha_registro = null, DateTime? pDatfecha_registro2 = null, DateTime? pDatf_ingreso = null, DateTime? pDatf_ingreso2 = null, DateTime? pDatf_cese = null, DateTime? pDatf_cese2 = null)
         {
             return new ADNT_tliquidaciones_lbs().getListartliquidaciones_lbs(pStrc_empresa,pIntid_trabajador,pIntid_contrato,pDatfecha_registro,pDatfecha_registro2,pDatf_ingreso,pDatf_ingreso2,pDatf_cese,pDatf_cese2);
         }

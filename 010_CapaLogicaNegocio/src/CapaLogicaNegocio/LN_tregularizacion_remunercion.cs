@@ -14,7 +14,7 @@ namespace CapaLogicaNegocio
         /// <summary>
         /// Filters by company, period, month, worker, contract and pay concept.
         /// </summary>
-        public static List<ENT_tregularizacion_remunercion> getListartregularizacion_remunercion(string pStrrrs_empresa, string pStrrrs_periodo, string pStrrrs_mes, int? pIntrrs_idtrabajador, int? pIntrrs_idcontrato, int? pIntrrs_idconcepto)
+        public static List<ENT_tregularizacion_remunercion> getListartregularizacion_remunercion(string pStrrrs_empresa, string pStrrrs_periodo, string pStrrrs_mes, int? pIntrrs_idtrabajador, int? pIntrrs_idcontrato, int? pIntrrs_idconcepto = null)
         {
             return new ADNT_tregularizacion_remunercion().getListartregularizacion_remunercion(pStrrrs_empresa, pStrrrs_periodo,pStrrrs_mes,pIntrrs_idtrabajador,pIntrrs_idcontrato,pIntrrs_idconcepto);
         }

@@ -284,7 +284,7 @@ namespace ReglaNegocio
         /// id, codes, names, audit fields for create, edit and void, and the major account. Any
         /// property not listed stays at its default.
         /// </summary>
-        public System.Collections.Generic.List<Entidades.TCENTRO_COSTO> USP_TCENTROCOSTO_CONSULTA(string pStrEmpresa, int? pIntIdCosto, string codigo, string nomlike, int norden, string codigomayor)
+        public System.Collections.Generic.List<Entidades.TCENTRO_COSTO> USP_TCENTROCOSTO_CONSULTA(string pStrEmpresa, int? pIntIdCosto, string codigo, string nomlike = null, int norden = 0, string codigomayor = null)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos objEntidad = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
             List<Entidades.TCENTRO_COSTO> tabla = new List<TCENTRO_COSTO>();

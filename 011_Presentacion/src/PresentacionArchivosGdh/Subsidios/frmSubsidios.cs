@@ -406,7 +406,7 @@ namespace PresentacionArchivosGdh.Subsidios
             int idOut = 0;
             // idOut receives the id produced by the save, but it is not copied back into
             // _registroAusencia; the list is reloaded instead.
-            string resultado = _blSubsidios.GrabarAusencia(_registroAusencia, GlobalesVariables._LoginUsuario, ref idOut);
+            string resultado = _blSubsidios.GrabarAusencia(_registroAusencia, GlobalesVariables._LoginUsuario, out idOut);
 
             if (!string.IsNullOrEmpty(resultado))
             {
@@ -531,7 +531,7 @@ namespace PresentacionArchivosGdh.Subsidios
             // afterwards here; error stays null unless the calculation reports a problem.
             int dias = 0; string error = null;
             decimal galmezoDiaria = _blSubsidios.CalcularRemuneracionDiaria(
-                GlobalesVariables.company, _registroCITT.id_trabajador, fecha, ref dias, ref error);
+                GlobalesVariables.company, _registroCITT.id_trabajador, fecha, out dias, out error);
 
             if (!string.IsNullOrEmpty(error))
             {

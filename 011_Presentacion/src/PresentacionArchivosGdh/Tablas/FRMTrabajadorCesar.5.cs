@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList;
 using TalriMex;
 using Entidades;
 using Newtonsoft.Json.Linq;
@@ -191,7 +190,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), DialogResult.Yes, MessageBoxButtons.YesNo))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), (int)DialogResult.Yes, (int)MessageBoxButtons.YesNo))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }

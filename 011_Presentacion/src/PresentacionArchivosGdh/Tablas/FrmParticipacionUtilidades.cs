@@ -715,7 +715,7 @@ namespace PresentacionArchivosGdh.Tablas
                         lEntidad.utc_registro = (System.Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_utc_mes])) + (System.Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_utc_registro]))));
                         // The grid row is removed only when the business layer reports success, so
                         // a failed delete leaves the list unchanged.
-                        if (LN_tutilidadparticipacion_cab.setEliminartutilidadparticipacion_cab(lEntidad, ref lIntItem))
+                        if (LN_tutilidadparticipacion_cab.setEliminartutilidadparticipacion_cab(lEntidad, out lIntItem))
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
@@ -1013,14 +1013,14 @@ namespace PresentacionArchivosGdh.Tablas
                 // record.
                 if (iIntModo != 2)
                 {
-                    if (LN_tutilidadparticipacion_cab.setInsertartutilidadparticipacion_cab(lEntENT_tutilidadparticipacion_cab, lLisENT_tutilidadparticipacion_det, ref lIntItem))
+                    if (LN_tutilidadparticipacion_cab.setInsertartutilidadparticipacion_cab(lEntENT_tutilidadparticipacion_cab, lLisENT_tutilidadparticipacion_det, out lIntItem))
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (LN_tutilidadparticipacion_cab.setActualizartutilidadparticipacion_cab(lEntENT_tutilidadparticipacion_cab, lLisENT_tutilidadparticipacion_det, ref lIntItem))
+                    if (LN_tutilidadparticipacion_cab.setActualizartutilidadparticipacion_cab(lEntENT_tutilidadparticipacion_cab, lLisENT_tutilidadparticipacion_det, out lIntItem))
                         return true;
                     else
                         return false;

@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using TalriMex;
+using Entidades;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
 using System;

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using TalriMex;
 using PresentacionAyudasGdh;
 using PresentacionAyudasGdh.Ayudas;
-using Negocio = CapaLogicaNegocio;
-using Entidades = CapaEntidadNegocio;
 using Presentacion.Clases;
 using Microsoft.VisualBasic;
 

@@ -553,7 +553,7 @@ namespace PresentacionArchivosGdh.Tablas
                     Application.DoEvents();
                     // The FTP class works on a DataTable, so the list is converted first. The
                     // table, not the list, receives the names assigned on the server.
-                    DataTable lpDataTable = lstSubirBajarArchivos.ToList().ListToDataTable();
+                    DataTable lpDataTable = Rutinas.ListToDataTable(lstSubirBajarArchivos.ToList());
                     // The progress handler is chained onto any existing delegate rather than
                     // replacing it.
                     oFtp._lpPasaDelegado = oFtp._lpPasaDelegado + u_RecibeStatusDescarga;
@@ -623,7 +623,7 @@ namespace PresentacionArchivosGdh.Tablas
                 this.oFormDownLoad.Owner = this;
                 this.oFormDownLoad.Show();
                 System.Windows.Forms.Application.DoEvents();
-                string MsgExtraido = oFtp.u_DescargarFile(lpDataTable, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
+                oFtp.u_DescargarFile(lpDataTable, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
                 if (this.oFormDownLoad != null)
                 {
                     this.oFormDownLoad.Close();
@@ -722,7 +722,7 @@ namespace PresentacionArchivosGdh.Tablas
                         this.oFormDownLoad.Owner = this;
                         this.oFormDownLoad.Show();
                         System.Windows.Forms.Application.DoEvents();
-                        string MsgExtraido = oFtp.u_DescargarFile(lpDataTable, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
+                        oFtp.u_DescargarFile(lpDataTable, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
                         if (this.oFormDownLoad != null)
                         {
                             this.oFormDownLoad.Close();

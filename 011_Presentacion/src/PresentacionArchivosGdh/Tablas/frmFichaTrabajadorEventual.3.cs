@@ -182,7 +182,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			// Attachments are uploaded and the log is written only after the record is saved.
 			u_SubirAdjuntos();
 			u_ActualizaLog(GlobalesVariables.company + ((Control)txtCodigo).Text, ((Control)txtDescripcion).Text, GlobalesVariables._LogAccionMantenimiento);
-			u_CancelarEdicion(p_IsGrabado: true);
+			u_CancelarEdicion(IsNoPideConfirmacion: true);
 		}
 	}
 
@@ -331,7 +331,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		{
 			if (((ToolStripItem)btnCancelar).Enabled)
 			{
-				u_CancelarEdicion(p_IsGrabado: false);
+				u_CancelarEdicion(IsNoPideConfirmacion: false);
 			}
 			else
 			{

@@ -141,7 +141,7 @@ namespace PresentacionArchivosGdh.Tablas
                         }
                         else
                         {
-                            TalriMex.UT_Alertas.Show($"Código no existe :{dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value}", string.Empty, icon: MessageBoxIcon.Warning);
+                            TalriMex.UT_Alertas.Show($"Código no existe :{dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value}", string.Empty, type: MessageBoxIcon.Warning);
                             dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value = j_dgvContratos_c_tipo_contrato;
 
                         }
@@ -198,7 +198,7 @@ namespace PresentacionArchivosGdh.Tablas
                         }
                         else
                         {
-                            TalriMex.UT_Alertas.Show($"Código no existe :{dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value}", string.Empty, icon: MessageBoxIcon.Warning);
+                            TalriMex.UT_Alertas.Show($"Código no existe :{dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value}", string.Empty, type: MessageBoxIcon.Warning);
                             dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value = j_dgvContratos_c_tipo_planilla;
 
 
@@ -393,7 +393,7 @@ namespace PresentacionArchivosGdh.Tablas
                     else
                     {
                         dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_flag_sctr"].Value = j_dgvContratos_t_flag_sctr;
-                        TalriMex.UT_Alertas.Show("Digite S/N", string.Empty, icon: MessageBoxIcon.Warning);
+                        TalriMex.UT_Alertas.Show("Digite S/N", string.Empty, type: MessageBoxIcon.Warning);
 
                     }
 
@@ -447,13 +447,13 @@ namespace PresentacionArchivosGdh.Tablas
         {
             if (dgvRemuneracion.DataSource is null)
             {
-                TalriMex.UT_Alertas.Show("No hay datos asociados DATASOURCE", string.Empty, icon: MessageBoxIcon.Stop);
+                TalriMex.UT_Alertas.Show("No hay datos asociados DATASOURCE", string.Empty, type: MessageBoxIcon.Stop);
                 return;
             }
 
             if (dgvContratos.CurrentRow is null)
             {
-                TalriMex.UT_Alertas.Show("Seleccione contrato al cual anexar conceptos remunerativos", string.Empty, icon: MessageBoxIcon.Stop);
+                TalriMex.UT_Alertas.Show("Seleccione contrato al cual anexar conceptos remunerativos", string.Empty, type: MessageBoxIcon.Stop);
                 dgvContratos.Focus();
                 return;
             }

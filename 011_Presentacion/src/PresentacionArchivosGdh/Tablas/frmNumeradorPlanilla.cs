@@ -1133,7 +1133,7 @@ namespace PresentacionArchivosGdh.Tablas
             // call. Any description typed by hand is overwritten, which is why the description box
             // stays disabled.
             txtDescripcion.Text = "PLANILLA " + lpPeriodo + " " + txtCodMes.Text + "-" + txtNomTipoPlanilla.Text + " " + txtNomDivision.Text + " DEL " +
-                                    uFechaToString(dtoFechaIni.Value) + " AL " + uFechaToString(dtoFechaFin.Value);
+                                    Dtoc(dtoFechaIni.Value) + " AL " + Dtoc(dtoFechaFin.Value);
         }
 
         //**********

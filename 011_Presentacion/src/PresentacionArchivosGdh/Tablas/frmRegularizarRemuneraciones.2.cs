@@ -389,7 +389,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                         int vIntRes = 0;
 
-                        if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea anular el registro actual ? ", iConvertir.aString("Anular"), System.Windows.Forms.DialogResult.Yes) == true)
+                        if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea anular el registro actual ? ", iConvertir.aString("Anular"), (int)System.Windows.Forms.DialogResult.Yes) == true)
                         {
                             ENT_tregularizacion_remunercion item = new ENT_tregularizacion_remunercion();
                             item.rrs_empresa = GlobalesVariables.company;
@@ -400,7 +400,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-                            if (LN_tregularizacion_remunercion.setEliminartregularizacion_remunercion(item, ref vIntRes))
+                            if (LN_tregularizacion_remunercion.setEliminartregularizacion_remunercion(item, out vIntRes))
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                             
                         }

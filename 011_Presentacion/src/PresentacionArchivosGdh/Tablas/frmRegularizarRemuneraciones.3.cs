@@ -264,7 +264,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // All rows go to the insert in one call. When it reports failure, nothing here
                 // retries and the caller gets false.
-                if (LN_tregularizacion_remunercion.setInsertartregularizacion_remunercion(iLis, ref x) == true)
+                if (LN_tregularizacion_remunercion.setInsertartregularizacion_remunercion(iLis, out x) == true)
                 {
                     return true;
                 }

@@ -55,7 +55,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 u_CargaCombos();
                 U_RefrescaControles();
-                if (IsError) Clases.VerError.MostrarError("Error al Extraer Información" + GlobalesVariables._saltolinea + vmMensajeError, this, Text);
+                if (IsError) Presentacion.Clases.VerError.MostrarError("Error al Extraer Información" + GlobalesVariables._saltolinea + vmMensajeError, this, Text);
 				IsCargaFormulario = false;
             }
         }
@@ -88,7 +88,7 @@ namespace PresentacionArchivosGdh.Tablas
 			// inspected when the call failed.
 			if (oCapaGdh.SqlError.Length > 0)
 			{
-				Clases.VerError.MostrarError(oCapaGdh.SqlError, this, Text);
+				Presentacion.Clases.VerError.MostrarError(oCapaGdh.SqlError, this, Text);
 				return false;
 			}
 			else if (dtReporte.Rows.Count == 0)

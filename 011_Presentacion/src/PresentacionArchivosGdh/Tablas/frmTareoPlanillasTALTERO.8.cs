@@ -175,7 +175,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
 
 
-            var mDtCabPlanillas = lstGrabarPlanillasTareo.BindingListToDataTable();
+            var mDtCabPlanillas = Rutinas.BindingListToDataTable(lstGrabarPlanillasTareo);
             oCapaRebate.USP_TAREO_PLANILLAS_DELETE_BLOQUE(mDtCabPlanillas);
 
             // An empty SqlError means the delete worked; only then is the log written and the data

@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Entidades;
+using Clases;
 using PresentacionAyudasGdh.Ayudas;
 using ReglaNegocio;
 using TalriMex;

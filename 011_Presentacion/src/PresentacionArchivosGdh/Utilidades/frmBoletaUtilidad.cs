@@ -97,21 +97,21 @@ namespace PresentacionArchivosGdh.Utilidades
                 DataRow dr = iDtBoleta.Rows[0];
 
                 var report = new rptBoletaUtilidad(
-                    company:                  GlobalesVariables.company,
-                    ejercicio:                iEjercicio,
-                    tTrabajador:              ObtenerStr(dr,    "t_trabajador"),
-                    nroDocumento:             ObtenerStr(dr,    "nro_documento_identidad"),
-                    tCargo:                   ObtenerStr(dr,    "t_cargo"),
-                    tCCosto:                  ObtenerStr(dr,    "t_ccosto"),
-                    diasLaborados:            ObtenerInt(dr,    "dias_laborados"),
-                    diasLaboradosFactor:      ObtenerDecimal(dr,"dias_laborados_factor"),
-                    montoPorDias:             ObtenerDecimal(dr,"monto_por_dias"),
-                    remuneracionComputable:   ObtenerDecimal(dr,"remuneracion_computable"),
-                    remuneracionFactor:       ObtenerDecimal(dr,"remuneracion_factor"),
-                    montoPorRemuneracion:     ObtenerDecimal(dr,"monto_por_remuneracion"),
-                    montoUtilidadBruto:       ObtenerDecimal(dr,"monto_utilidad_bruto"),
-                    montoTopeLegal:           ObtenerDecimalNulo(dr,"monto_tope_legal"),
-                    montoUtilidadNeto:        ObtenerDecimal(dr,"monto_utilidad_neto")
+                    GlobalesVariables.company,
+                    iEjercicio,
+                    ObtenerStr(dr,    "t_trabajador"),
+                    ObtenerStr(dr,    "nro_documento_identidad"),
+                    ObtenerStr(dr,    "t_cargo"),
+                    ObtenerStr(dr,    "t_ccosto"),
+                    ObtenerInt(dr,    "dias_laborados"),
+                    ObtenerDecimal(dr,"dias_laborados_factor"),
+                    ObtenerDecimal(dr,"monto_por_dias"),
+                    ObtenerDecimal(dr,"remuneracion_computable"),
+                    ObtenerDecimal(dr,"remuneracion_factor"),
+                    ObtenerDecimal(dr,"monto_por_remuneracion"),
+                    ObtenerDecimal(dr,"monto_utilidad_bruto"),
+                    ObtenerDecimalNulo(dr,"monto_tope_legal"),
+                    ObtenerDecimal(dr,"monto_utilidad_neto")
                 );
 
                 // The report is built fresh on each click, so reopening the preview always
