@@ -204,7 +204,7 @@ namespace PresentacionArchivosGdh.Tablas
                 //Salimos del archivo en excel
                 application.Quit();
                 // The COM reference is released after Quit so the Excel process can end.
-                Marshal.ReleaseComObject(application);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(application)) System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
                 application = null;
                 // Every Excel process without a main window title is terminated. This includes
                 // processes that were not started by this method.
@@ -224,7 +224,7 @@ namespace PresentacionArchivosGdh.Tablas
                 UT_Alertas.Show(e.Message);
                 this.Cursor = Cursors.Default;
                 application.Quit();
-                Marshal.ReleaseComObject(application);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(application)) System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
                 application = null;
                 Process[] processArray = Process.GetProcessesByName("excel");
                 foreach (Process p in processArray)

@@ -1388,7 +1388,7 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 // Releasing the excel object And Quit
                 excel.Quit();
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
 
                 // release handles
                 excel = null;
@@ -1417,7 +1417,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // This runs even when the failure happened before any workbook was created, so
                 // Excel is always quit and released here.
                 excel.Quit();
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
 
                 // release handles
                 excel = null;

@@ -670,7 +670,7 @@ namespace PresentacionArchivosGdh.Tablas
                 excelSheets = null;
 
                 excelApp.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
 
                 excelApp = null;
 
@@ -689,7 +689,7 @@ namespace PresentacionArchivosGdh.Tablas
             catch (Exception ex)
             {
                 excelApp.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                 excelApp = null;
 
                 System.Diagnostics.Process[] oProcesos = System.Diagnostics.Process.GetProcessesByName("excel");

@@ -220,7 +220,7 @@ namespace PresentacionArchivosGdh.Tablas
                     workbook = null;
                 }
                 excel.Quit();
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 excel = null;
                 // Kills every Excel process that has no window title, not only the one this method
                 // started. This includes other hidden instances on the machine.
@@ -243,7 +243,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // If the first Quit or release in the try block already ran, excel is null here. A
                 // second exception would then leave this handler.
                 excel.Quit();
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 excel = null;
                 Process[] ProcessList = Process.GetProcessesByName("excel");
                 foreach (Process proceso in ProcessList)

@@ -221,7 +221,7 @@ namespace PresentacionArchivosGdh.Tareos
                 //EXCEL CIERRE
                 excel.Quit();
                 // Releases the COM reference so the Excel process can exit.
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 excel = null;
                 Process[] processesTo = Process.GetProcessesByName("excel");
                 foreach (Process process in processesTo)
@@ -241,7 +241,7 @@ namespace PresentacionArchivosGdh.Tareos
                 // Excel is also quit on failure, so an error in any unit still closes the
                 // instance.
                 excel.Quit();
-                Marshal.ReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
                 excel = null;
                 Process[] processes = Process.GetProcessesByName("excel");
                 foreach (Process process in processes)
