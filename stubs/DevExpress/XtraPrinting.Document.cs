@@ -179,7 +179,7 @@ namespace DevExpress.XtraPrinting
     public partial class Page
     {
         internal Page(SizeF size, Margins margins) { PageSize = size; Margins = margins; }
-        public SizeF PageSize { get; }
+        public SizeF PageSize { get; internal set; }
         public Margins Margins { get; }
         internal readonly List<Brick> Bricks = new List<Brick>();
         internal void Draw(Graphics g, int pageIndex, int pageCount)

@@ -380,7 +380,7 @@ namespace DevExpress.XtraReports.UI
             pages.Add(page);
             var footer = Band<PageFooterBand>();
             float footerHeight = footer != null && footer.Visible ? footer.HeightF * k : 0;
-            bodyBottom = pageSize.Height - margins.Bottom - footerHeight;
+            bodyBottom = report.RollPaper ? float.MaxValue : pageSize.Height - margins.Bottom - footerHeight;
             Place(Band<TopMarginBand>(), 0);
             bodyTop = y;
             if (!repeatHeaders) return;
@@ -396,9 +396,16 @@ namespace DevExpress.XtraReports.UI
             int saved = CurrentRow;
             if (pageLastRow >= 0) CurrentRow = pageLastRow;
             var footer = Band<PageFooterBand>();
+            if (report.RollPaper)
+            {
+                // The roll ends where its content does.
+                bodyBottom = y;
+                float footerHeight = footer != null && footer.Visible ? footer.HeightF * k : 0;
+                page.PageSize = new SizeF(pageSize.Width, y + footerHeight + margins.Bottom);
+            }
             if (footer != null) Place(footer, bodyBottom);
             var bottom = Band<BottomMarginBand>();
-            if (bottom != null) Place(bottom, pageSize.Height - margins.Bottom);
+            if (bottom != null) Place(bottom, page.PageSize.Height - margins.Bottom);
             CrossBandControls();
             CurrentRow = saved;
         }

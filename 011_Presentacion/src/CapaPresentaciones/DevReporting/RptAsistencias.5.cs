@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Expressions = DevExpress.XtraReports.Expressions;

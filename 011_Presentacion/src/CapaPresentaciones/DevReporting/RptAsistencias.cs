@@ -3,6 +3,19 @@ namespace CapaPresentaciones.DevReporting {
     using DevExpress.XtraReports.UI;
 
     public partial class RptAsistencias : DevExpress.XtraReports.UI.XtraReport {
+        private System.ComponentModel.IContainer components = null;
+
+        public RptAsistencias() {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// RptAsistencias is a partial XtraReport. This part only declares its bands, tables,
         /// cells, styles and data source. Each field has the concrete XtraReports type it needs, so

@@ -124,6 +124,7 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.XRLabel SumadeDIFPRECIOD2;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooterArea1;
         private DevExpress.DataAccess.Sql.SqlDataSource CONCEPTOEXACTA;
+        private DevExpress.DataAccess.Sql.SqlDataSource MIBERIO;
         private DevExpress.XtraReports.UI.XRCrossBandBox Box3;
         private DevExpress.XtraReports.UI.XRCrossBandBox Box5;
         private DevExpress.XtraReports.UI.XRCrossBandBox Box8;

@@ -1,6 +1,5 @@
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using DevExpress.XtraGrid.Views.Printing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,9 +5,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
-using DevExpress.Data.Filtering;
 using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.DataFederation;
 using DevExpress.DataAccess.Sql;
 
 namespace CapaPresentaciones.Reportes {

@@ -3,15 +3,11 @@ namespace CapaPresentaciones.Reportes {
     using System.ComponentModel;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using DevExpress.Data.Filtering;
-    using DevExpress.DataAccess.ObjectBinding;
     using DevExpress.DataAccess.Sql;
-    using DevExpress.DataAccess.Sql.DataApi;
     using DevExpress.Utils;
     using DevExpress.XtraCharts;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.BarCode;
-    using DevExpress.XtraPrintingLinks;
     using DevExpress.XtraReports.Parameters;
     using DevExpress.XtraReports.UI;
     

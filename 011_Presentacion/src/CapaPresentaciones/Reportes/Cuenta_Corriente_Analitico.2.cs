@@ -8,14 +8,6 @@ using DevExpress.DataAccess.ConnectionParameters;
 namespace CapaPresentaciones.Reportes {
     public partial class Cuenta_Corriente_Analitico : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Builds the statement layout: groups by cuenta, detalle and documento ascending, with
-        /// per-group debit and credit sums and balances.
-        /// </summary>
-        public Cuenta_Corriente_Analitico() {
-            InitializeComponent();
-        }
-
-        /// <summary>
         /// Footer balances show only the positive side: debe 100, haber 40 gives debit balance 60
         /// and credit balance 0.
         /// </summary>

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Security.Cryptography;
 
 using ZXing;
-using ZXing.Windows.Compatibility;
 
 using DevExpress.Drawing;
 using DevExpress.XtraPrinting.BarCode;

@@ -5,7 +5,6 @@ namespace CapaPresentaciones.Reportes
     using System.Drawing;
     using System.Runtime.Serialization;
     using System.Data;
-    using DevExpress.XtraReports.Serialization;
     using System.ComponentModel.Design.Serialization;
     using DevExpress.XtraReports;
     using DevExpress.XtraReports.UI;

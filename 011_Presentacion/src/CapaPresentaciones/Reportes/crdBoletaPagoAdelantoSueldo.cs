@@ -7,7 +7,6 @@ using DevExpress.XtraReports.Parameters;
 using System.Data;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace CapaPresentaciones.Reportes
 {

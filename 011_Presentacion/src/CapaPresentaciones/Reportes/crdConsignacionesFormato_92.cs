@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Text;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using DevExpress.Drawing;
 namespace CapaPresentaciones.Reportes {

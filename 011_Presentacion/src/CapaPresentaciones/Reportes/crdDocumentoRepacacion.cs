@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing.Imaging;
 using ZXing.Rendering;
 using ZXing.QrCode;
-using ZXing.Windows.Compatibility;
 
 namespace CapaPresentaciones.Reportes
 {

@@ -4,7 +4,6 @@ namespace CapaPresentaciones.Reportes
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using DevExpress.Data.Filtering;
     using DevExpress.XtraCharts;
     using DevExpress.XtraGrid;
     using DevExpress.XtraReports.UI;

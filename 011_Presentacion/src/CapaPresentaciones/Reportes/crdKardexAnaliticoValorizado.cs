@@ -1,7 +1,6 @@
 namespace CapaPresentaciones.Reportes {
     using System.ComponentModel;
     using DevExpress.XtraReports.UI;
-    using DevExpress.Data.Filtering;
     using DevExpress.DataAccess.Sql;
     
     public partial class crdKardexAnaliticoValorizado : DevExpress.XtraReports.UI.XtraReport {

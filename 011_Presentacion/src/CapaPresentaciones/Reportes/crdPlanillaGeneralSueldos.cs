@@ -320,6 +320,7 @@ namespace CapaPresentaciones.Reportes {
         /// hold one worker per payroll and break.
         /// </summary>
         private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39GAHU;
+        private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39SOLRETOR;
         /// <summary>
         /// Cross-band lines draw the vertical column dividers across several bands at once. Moving
         /// a column means moving these lines as well, or the dividers will cut through the figures.

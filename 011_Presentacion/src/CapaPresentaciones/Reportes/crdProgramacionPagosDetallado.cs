@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.Drawing;
-using DevExpress.Data.Filtering;
 
 namespace CapaPresentaciones.Reportes {
     /// <summary>

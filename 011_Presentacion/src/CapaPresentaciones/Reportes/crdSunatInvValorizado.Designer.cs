@@ -1994,126 +1994,12 @@ namespace CapaPresentaciones.Reportes {
 
         #endregion
 
-        private DevExpress.XtraReports.UI.DetailBand Area3;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea1;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea2;
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea2;
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
-        private DevExpress.XtraReports.UI.ReportHeaderBand Area1;
-        private DevExpress.XtraReports.UI.PageHeaderBand Area2;
-        private DevExpress.XtraReports.UI.XRLabel TITULO011;
-        private DevExpress.XtraReports.UI.XRLabel TITULO031;
-        private DevExpress.XtraReports.UI.XRLabel Text2;
-        private DevExpress.XtraReports.UI.XRLabel Text16;
-        private DevExpress.XtraReports.UI.XRLabel Text19;
-        private DevExpress.XtraReports.UI.XRLabel Text20;
-        private DevExpress.XtraReports.UI.XRLabel Text55;
-        private DevExpress.XtraReports.UI.XRLabel Text57;
-        private DevExpress.XtraReports.UI.XRLabel Text10;
-        private DevExpress.XtraReports.UI.XRLabel Text11;
-        private DevExpress.XtraReports.UI.XRLabel Text12;
-        private DevExpress.XtraReports.UI.XRLabel Text14;
-        private DevExpress.XtraReports.UI.XRLabel Text24;
-        private DevExpress.XtraReports.UI.XRLabel Text26;
-        private DevExpress.XtraReports.UI.XRLabel Text30;
-        private DevExpress.XtraReports.UI.XRLabel Text56;
-        private DevExpress.XtraReports.UI.XRLabel Text58;
-        private DevExpress.XtraReports.UI.XRLabel Text59;
-        private DevExpress.XtraReports.UI.XRLabel Text60;
-        private DevExpress.XtraReports.UI.XRLabel Text17;
-        private DevExpress.XtraReports.UI.XRLabel Text61;
-        private DevExpress.XtraReports.UI.XRLabel Text62;
-        private DevExpress.XtraReports.UI.XRLabel Text63;
-        private DevExpress.XtraReports.UI.XRLabel Text64;
 
-        private DevExpress.XtraReports.UI.XRLine Line5;
 
-        private DevExpress.XtraReports.UI.XRPageInfo PáginaNdeM1;
-        private DevExpress.XtraReports.UI.XRLabel FechaImpresion1;
-        private DevExpress.XtraReports.UI.XRLabel HoraImpresion1;
 
-        private DevExpress.XtraReports.UI.ReportFooterBand Area4;
 
-        private DevExpress.XtraReports.UI.XRLabel Text23;
-        private DevExpress.XtraReports.UI.XRLine Line7;
 
-        private DevExpress.XtraReports.UI.PageFooterBand Area5;
 
-        private DevExpress.XtraReports.UI.XRLabel Text6;
-        private DevExpress.XtraReports.UI.XRLabel Text7;
-        private DevExpress.XtraReports.UI.XRLabel Text8;
-        private DevExpress.XtraReports.UI.XRLabel Text9;
-        private DevExpress.XtraReports.UI.XRLabel Text22;
-        private DevExpress.XtraReports.UI.XRLabel Text21;
-        private DevExpress.XtraReports.UI.XRLabel Text18;
-        private DevExpress.XtraReports.UI.XRLabel SumadeINGRESO1;
-        private DevExpress.XtraReports.UI.XRLabel SumadeSALIDA1;
-        private DevExpress.XtraReports.UI.XRLabel RecuentodeMOVIMIENTO1;
-        private DevExpress.XtraReports.UI.XRLabel Text36;
-        private DevExpress.XtraReports.UI.XRLabel Text37;
-        private DevExpress.XtraReports.UI.XRLabel Text38;
-        private DevExpress.XtraReports.UI.XRLabel Text39;
-        private DevExpress.XtraReports.UI.XRLabel Text40;
-        private DevExpress.XtraReports.UI.XRLabel Text41;
-        private DevExpress.XtraReports.UI.XRLabel Text42;
-        private DevExpress.XtraReports.UI.XRLabel Text43;
-        private DevExpress.XtraReports.UI.XRLabel Text44;
-        private DevExpress.XtraReports.UI.XRLabel Text45;
-        private DevExpress.XtraReports.UI.XRLabel Text46;
-        private DevExpress.XtraReports.UI.XRLabel Text47;
-        private DevExpress.XtraReports.UI.XRLabel Text48;
-        private DevExpress.XtraReports.UI.XRLabel Text49;
-        private DevExpress.XtraReports.UI.XRLabel Text50;
-        private DevExpress.XtraReports.UI.XRLabel Text51;
-        private DevExpress.XtraReports.UI.XRLabel Text52;
-        private DevExpress.XtraReports.UI.XRLabel Text53;
-        private DevExpress.XtraReports.UI.XRLabel Text54;
-        private DevExpress.XtraReports.UI.XRLine Line2;
-        private DevExpress.XtraReports.UI.XRLabel SumadeINGRESO2;
-        private DevExpress.XtraReports.UI.XRLabel SumadeSALIDA2;
-        private DevExpress.XtraReports.UI.XRLabel Text28;
 
-        private DevExpress.XtraReports.UI.XRLabel rucempresa1;
-        private DevExpress.XtraReports.UI.XRLabel empresa2;
-        private DevExpress.XtraReports.UI.XRLabel direccionestablecimiento1;
-        private DevExpress.XtraReports.UI.XRLabel item1;
-        private DevExpress.XtraReports.UI.XRLabel tipoexistencia1;
-        private DevExpress.XtraReports.UI.XRLabel ditem1;
-        private DevExpress.XtraReports.UI.XRLabel unidadmedida1;
-        private DevExpress.XtraReports.UI.XRLabel almacen1;
-        private DevExpress.XtraReports.UI.SubBand Section3;
-        private DevExpress.XtraReports.UI.XRLabel periodo1;
-        private DevExpress.XtraReports.UI.XRLine line1;
-        private DevExpress.XtraReports.UI.XRLabel doctotal1;
-        private DevExpress.XtraReports.UI.XRLabel doccantidad1;
-        private DevExpress.XtraReports.UI.XRLine line3;
-        private DevExpress.XtraReports.UI.XRLabel STOCKINI1;
-        private DevExpress.XtraReports.UI.XRLabel Text1;
-        private DevExpress.XtraReports.UI.XRLabel unitarioini1;
-        private DevExpress.XtraReports.UI.XRLabel totalini1;
-        private DevExpress.XtraReports.UI.XRLabel FECHA1;
-        private DevExpress.XtraReports.UI.XRLabel MOVIMIENTO1;
-        private DevExpress.XtraReports.UI.XRLabel INGRESO1;
-        private DevExpress.XtraReports.UI.XRLabel SALIDA1;
-        private DevExpress.XtraReports.UI.XRLabel SALDO1;
-        private DevExpress.XtraReports.UI.XRLabel saldounitario2;
-        private DevExpress.XtraReports.UI.XRLabel saldototal2;
-        private DevExpress.XtraReports.UI.XRLabel unitarioingreso1;
-        private DevExpress.XtraReports.UI.XRLabel totalingreso1;
-        private DevExpress.XtraReports.UI.XRLabel unitariosalida1;
-        private DevExpress.XtraReports.UI.XRLabel totalsalida1;
-        private DevExpress.XtraReports.UI.XRLabel coddocusunat1;
-        private DevExpress.XtraReports.UI.XRLabel numdocu1;
-        private DevExpress.XtraReports.UI.XRLabel seriedocu1;
-        private DevExpress.XtraReports.UI.XRLabel codmovsunat1;
-        private DevExpress.DataAccess.Sql.SqlDataSource HALLEY;
-        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
-        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
-        private DevExpress.XtraReports.UI.XRLine line8;
-        private DevExpress.XtraReports.UI.XRLine line6;
-        private DevExpress.XtraReports.UI.XRLine line4;
-        private DevExpress.XtraReports.UI.XRLine line9;
-        private DevExpress.XtraReports.UI.XRCrossBandBox crossBandBox1;
-        private DevExpress.XtraReports.UI.CalculatedField tiene_movimiento;
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
 
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering;
 
 namespace CapaPresentaciones.Reportes {
   /// <summary>

@@ -5,7 +5,6 @@ namespace CapaPresentaciones.Reportes
         /// <summary> 
         /// Variable del diseñador requerida.
         /// </summary>
-        private DevExpress.DataAccess.Sql.SqlDataSource sqlDataSource1;
 
         #region Código generado por el Diseñador de componentes
 

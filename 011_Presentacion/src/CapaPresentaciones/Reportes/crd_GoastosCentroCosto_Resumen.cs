@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering;
 
 namespace CapaPresentaciones.Reportes
 {

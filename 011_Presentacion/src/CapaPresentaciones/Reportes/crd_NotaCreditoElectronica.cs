@@ -137,6 +137,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.PageFooterBand Area5;
         private DevExpress.XtraReports.UI.XRLabel Text15;
         private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39GAHU;
+        private DevExpress.DataAccess.Sql.SqlDataSource SYTAVEL;
         /// <summary>
         /// Cross-band boxes and lines run from a start band to an end band. Removing or reordering
         /// either band changes where they are drawn.

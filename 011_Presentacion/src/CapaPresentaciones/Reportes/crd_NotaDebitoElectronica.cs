@@ -139,6 +139,7 @@ namespace CapaPresentaciones.Reportes
 		/// report object is constructed.
 		/// </summary>
 		private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39GAHU;
+		private DevExpress.DataAccess.Sql.SqlDataSource SYTAVEL;
 		/// <summary>
 		/// Cross-band boxes and lines are drawn from a start band to an end band and stretch over
 		/// whatever prints between them. Moving or removing either anchor band changes their span.

@@ -6,15 +6,6 @@ namespace CapaPresentaciones.Reportes
     public partial class crd_ReporteContabilidadHojaTrabajo : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Designer-built report; the RESULTADO fields show only the positive side of each
-        /// debit/credit pair, and TOTAL fields add it back so both columns match.
-        /// </summary>
-        public crd_ReporteContabilidadHojaTrabajo()
-        {
-            this.InitializeComponent();
-        }
-
-        /// <summary>
         /// Example: SUM_DEBE 500, SUM_HABER 300 gives RESULTADO_DEBE 200, TOTAL_HABER 500,
         /// TOTAL_DEBE 500.
         /// </summary>

@@ -7,9 +7,6 @@ using DevExpress.DataAccess;
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Drawing;
 
 namespace CapaPresentaciones.Reportes {

@@ -8,7 +8,6 @@ namespace CapaPresentaciones.Reportes {
     using DevExpress.DataAccess.ConnectionParameters;
     using DevExpress.DataAccess.Sql;
     using DevExpress.Drawing;
-    using DevExpress.DataAccess.Sql.DataApi;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
     

@@ -3,7 +3,6 @@ namespace CapaPresentaciones.Reportes {
         /// <summary> 
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
         

@@ -7,10 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
-using DevExpress.Data.Filtering;
 using DevExpress.Drawing.Printing;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using System.Linq.Expressions;
 using DevExpress.Utils;
 
