@@ -10,3 +10,18 @@ namespace DevExpress.XtraReports.UI
         public bool RollPaper { get; set; }
     }
 }
+
+namespace DevExpress.XtraReports.UI
+{
+    // The designers wrap the setting up of charts and rich texts in BeginInit/EndInit.
+    public partial class XRChart : System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    public partial class XRRichText : System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

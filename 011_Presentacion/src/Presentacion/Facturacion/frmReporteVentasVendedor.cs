@@ -6,6 +6,7 @@ using Clases;
 using Presentacion.Clases;
 using TalriMex;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports;
 using ReglaNegocio;
 using Entidades;
 using DevExpress.XtraPrinting;

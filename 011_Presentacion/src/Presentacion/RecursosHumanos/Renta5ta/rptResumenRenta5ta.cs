@@ -1,5 +1,6 @@
 using DevExpress.Drawing.Printing;
 using DevExpress.XtraReports.UI;
+using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
