@@ -1,0 +1,141 @@
+using System.Data;
+using System.Globalization;
+using CapaPresentaciones.Reportes;
+using DevExpress.XtraReports.UI;
+
+namespace Telvolor.Tests
+{
+    // The program's reports printed with the data their screens hand them, read back from the
+    // texts of their CSV export.
+    public class ReportesTests
+    {
+        static DataTable Tabla(string columnas, params object[][] filas)
+        {
+            var tabla = new DataTable("Tabla");
+            foreach (var columna in columnas.Split(','))
+            {
+                var partes = columna.Split(':');
+                tabla.Columns.Add(partes[0], partes.Length == 1 ? typeof(string) : partes[1] == "d" ? typeof(decimal) : partes[1] == "f" ? typeof(DateTime) : typeof(int));
+            }
+            foreach (var fila in filas) tabla.Rows.Add(fila);
+            return tabla;
+        }
+
+        // As the screens do: the table as data source and member, no parameter prompt; then the export.
+        static string Imprimir(XtraReport reporte, DataTable datos)
+        {
+            reporte.DataSource = datos;
+            reporte.DataMember = datos.TableName;
+            reporte.RequestParameters = false;
+            string archivo = Path.Combine(Path.GetTempPath(), "telvolor-reporte-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                reporte.ExportToCsv(archivo);
+                return File.ReadAllText(archivo);
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
+        }
+
+        static string N2(decimal valor) => valor.ToString("N2", CultureInfo.CurrentCulture);
+
+        [Fact]
+        public void Factura_prints_the_customer_the_items_and_the_totals()
+        {
+            var datos = Tabla("serie_numero_documento,empresa_ruc,empresa_nombre,t_ctacte,docu_identidad_ctacte,c_docu_sunat,venta_detalle_item,c_articulo,t_articulo,cantidad:d,valor_bruto:d,total_item:d,valor_venta:d,igv:d,monto_letras",
+                new object[] { "F001-00000123", "20100000001", "EMPRESA DEMO SAC", "CLIENTE UNO SRL", "20555555551", "01", "1", "A001", "TORNILLO HEXAGONAL", 10m, 100m, 118m, 150m, 27m, "CIENTO SETENTA Y SIETE CON 00/100 SOLES" },
+                new object[] { "F001-00000123", "20100000001", "EMPRESA DEMO SAC", "CLIENTE UNO SRL", "20555555551", "01", "2", "A002", "TUERCA DE ACERO", 5m, 50m, 59m, 150m, 27m, "CIENTO SETENTA Y SIETE CON 00/100 SOLES" });
+
+            string texto = Imprimir(new crd_FacturaElectronica(), datos);
+
+            Assert.Contains("F001-00000123", texto);
+            Assert.Contains("CLIENTE UNO SRL", texto);
+            Assert.Contains("20555555551", texto);
+            Assert.Contains("TORNILLO HEXAGONAL", texto);
+            Assert.Contains("TUERCA DE ACERO", texto);
+            Assert.Contains("CIENTO SETENTA Y SIETE CON 00/100 SOLES", texto);
+        }
+
+        [Fact]
+        public void Voucher_prints_each_line_and_the_debit_and_credit_sums_of_the_voucher()
+        {
+            var datos = Tabla("cquiebre,empresa,comprobante,glosa,cuenta,glosa_detalle,debe_sol:d,habe_sol:d",
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "601101", "MERCADERIA", 1000m, 0m },
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "401111", "IGV", 180m, 0m },
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "421201", "PROVEEDOR", 0m, 1100m },
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "421202", "PROVEEDOR FLETE", 0m, 80m });
+
+            string texto = Imprimir(new crd_VoucherContable_TORTAZO(), datos);
+
+            Assert.Contains("05-000012", texto);
+            Assert.Contains("601101", texto);
+            Assert.Contains("PROVEEDOR", texto);
+            Assert.Contains(N2(1180m), texto.Replace("\"", ""));
+        }
+
+        [Fact]
+        public void Mayor_prints_the_movements_of_each_account_and_their_sums()
+        {
+            var datos = Tabla("cta_mayor,cuenta,dcuenta,tipo_saldo:i,saldoinicial:d,fecha,voucher,glosa_nombre,debe:d,haber:d",
+                new object[] { "10", "104101", "BANCO DE CREDITO", 1, 500m, "05/01/2024", "01-000001", "DEPOSITO VENTAS", 300m, 0m },
+                new object[] { "10", "104101", "BANCO DE CREDITO", 1, 500m, "07/01/2024", "01-000002", "DEPOSITO COBRANZA", 150m, 0m },
+                new object[] { "10", "104101", "BANCO DE CREDITO", 1, 500m, "09/01/2024", "02-000004", "PAGO PROVEEDOR", 0m, 120m });
+
+            string texto = Imprimir(new crd_MayorAuxiliarUnaMoneda(), datos).Replace("\"", "");
+
+            Assert.Contains("BANCO DE CREDITO", texto);
+            Assert.Contains("DEPOSITO VENTAS", texto);
+            Assert.Contains("PAGO PROVEEDOR", texto);
+            Assert.Contains(N2(450m), texto);
+            Assert.Contains(N2(120m), texto);
+        }
+
+        [Fact]
+        public void Boleta_de_adelanto_prints_the_worker_and_the_amount_to_pay()
+        {
+            var datos = Tabla("c_grupo_01,c_grupo_02,razon_empresa,c_trabajador,t_trabajador,nro_documento,t_tipo_concepto_planilla,valor_importe_concepto_planilla:d,totalizar_valor_importe_concepto_planilla:d",
+                new object[] { "T001", "1", "EMPRESA DEMO SAC", "T001", "PEREZ GOMEZ JUAN", "40404040", "ADELANTO DE QUINCENA", 750m, 750m });
+
+            string texto = Imprimir(new crdBoletaPagoAdelantoConCopia(), datos).Replace("\"", "");
+
+            Assert.Contains("PEREZ GOMEZ JUAN", texto);
+            Assert.Contains("ADELANTO DE QUINCENA", texto);
+            Assert.Contains("NUM. DOCUMENTO : 40404040", texto);
+        }
+
+        [Fact]
+        public void Kardex_prints_one_line_per_movement_with_its_columns()
+        {
+            var datos = Tabla("fecha:f,movimiento,ingreso:d,salida:d,saldo:d",
+                new object[] { new DateTime(2024, 3, 5), "INGRESO POR COMPRA", 12.5m, 0m, 12.5m },
+                new object[] { new DateTime(2024, 3, 9), "SALIDA POR VENTA", 0m, 2m, 10.5m });
+
+            var reporte = new crdKardexAnaliticoValorizado { DisplayName = "Kardex Valorizado" };
+            string texto = Imprimir(reporte, datos).Replace("\"", "");
+
+            Assert.Contains("Kardex Valorizado", texto);
+            Assert.Contains("MOVIMIENTO", texto);
+            Assert.Contains("05/03/2024", texto);
+            Assert.Contains("SALIDA POR VENTA", texto);
+            Assert.Contains(N2(12.5m), texto);
+            Assert.Contains(N2(10.5m), texto);
+        }
+
+        [Fact]
+        public void Plain_report_takes_its_title_from_the_parameter_the_screen_sets_and_turns_the_page_when_wide()
+        {
+            var columnas = string.Join(",", Enumerable.Range(1, 14).Select(i => "descripcion_de_la_columna_" + i));
+            var datos = Tabla(columnas, Enumerable.Range(1, 14).Select(i => (object)("valor " + i)).ToArray());
+            var reporte = new crdInventarioBalances_40();
+            reporte.Parameters["titulo"].Value = "CUENTA 40 - TRIBUTOS POR PAGAR";
+
+            string texto = Imprimir(reporte, datos);
+
+            Assert.Contains("CUENTA 40 - TRIBUTOS POR PAGAR", texto);
+            Assert.Contains("valor 14", texto);
+            Assert.True(reporte.Landscape);
+        }
+    }
+}
