@@ -237,12 +237,8 @@ namespace CapaPresentaciones.Reportes
     public partial class listado_agentes_sunat : XtraReport { public listado_agentes_sunat() { ReportePlano.Armar(this); } }
     // frmRegistroConsumo
     public partial class rptConsumo : XtraReport { public rptConsumo() { ReportePlano.Armar(this); } }
-    // frmReporteEquiposUbicaciones
-    public partial class rptReporteEquiposUbicaciones : XtraReport { public rptReporteEquiposUbicaciones() { ReportePlano.Armar(this); } }
     // frmReporteHojaTrabajo
     public partial class rptSaldoCuenta : XtraReport { public rptSaldoCuenta() { ReportePlano.Armar(this); } }
-    // frmReporteTrazabilidadEquipos
-    public partial class rptTrasabilidadEquipos : XtraReport { public rptTrasabilidadEquipos() { ReportePlano.Armar(this); } }
     // frmReporteInvBalSunat_Diario
     public partial class Sunat_Libro_Diario_Formato_5_1 : XtraReport { public Sunat_Libro_Diario_Formato_5_1() { ReportePlano.Armar(this); } }
     // frmReporteInvBalSunat_Diario
@@ -270,4 +266,15 @@ namespace CapaPresentaciones.Reportes
     // button and the other statement screens print with crdEstadoCuentaCteDetallado.
     public partial class crdEstadoCuentaCteResumen : EstadoCtacteResumen { }
     public partial class EstadoCtacteDetalle : crdEstadoCuentaCteDetallado { }
+}
+
+namespace CapaPresentaciones.DevReporting
+{
+    using CapaPresentaciones.Reportes;
+
+    // The Taller screens print these from CapaPresentaciones.DevReporting, in the same plain layout.
+    // frmReporteEquiposUbicaciones
+    public partial class rptReporteEquiposUbicaciones : XtraReport { public rptReporteEquiposUbicaciones() { ReportePlano.Armar(this); } }
+    // frmReporteTrazabilidadEquipos
+    public partial class rptTrasabilidadEquipos : XtraReport { public rptTrasabilidadEquipos() { ReportePlano.Armar(this); } }
 }
