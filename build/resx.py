@@ -29,10 +29,12 @@ def first_class(path):
 keys = {}
 for path in glob.glob(os.path.join(ROOT, "0*", "**", "*.cs"), recursive=True):
     text = open(path, encoding="utf-8", errors="replace").read()
-    for m in re.finditer(r"ComponentResourceManager\(typeof\(([A-Za-z_][A-Za-z0-9_.]*)\)\)", text):
+    for m in re.finditer(r"ComponentResourceManager\s*(?:\w+\s*=\s*new\s*(?:System\.ComponentModel\.ComponentResourceManager)?)?\s*\(\s*typeof\s*\(\s*(?:global::)?([A-Za-z_][A-Za-z0-9_.]*)\s*\)\s*\)", text):
         cls = m.group(1).split(".")[-1]
         folder = os.path.dirname(path)
         candidates = [os.path.join(folder, cls + ".cs"), path] + sorted(glob.glob(os.path.join(folder, cls + ".*.cs")))
+        if any(os.path.exists(c[:-3] + ".resx") for c in candidates):
+            continue
         owner = next((c for c in candidates if os.path.exists(c) and first_class(c) == cls), None)
         if owner is None:
             print("no file whose first class is", cls, "beside", path)
