@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using DevExpress.XtraEditors.TextEditController;
 using DorteDex.Converciones;
 
 namespace Presentacion.Comercial

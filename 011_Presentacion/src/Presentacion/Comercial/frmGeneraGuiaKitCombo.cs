@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CN_Rutinas;
 using CapaPresentaciones.Reportes;
 using DevExpress.XtraReports.UI;
 using Clases;

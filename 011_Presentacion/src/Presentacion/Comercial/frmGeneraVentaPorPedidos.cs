@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Collections.Generic;
 using Negocio;
 using Entidades;
-using CapaPresentaciones.Comercial;
 
 namespace Presentacion.Comercial
 {

@@ -4,8 +4,6 @@ using Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using ExtensionsGalmezo.UT_Convert;
-using Impresion.Comercial;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

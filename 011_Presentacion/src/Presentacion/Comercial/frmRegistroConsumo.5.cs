@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -15,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using Clases.FormulariosPadres;
 
 namespace Presentacion.Comercial;

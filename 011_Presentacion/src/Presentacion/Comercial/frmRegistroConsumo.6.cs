@@ -17,7 +17,6 @@ using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using Presentacion.Clases;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Controls;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;

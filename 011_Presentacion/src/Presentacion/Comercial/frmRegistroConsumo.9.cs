@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;
 using Entidades;
-using Logica;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;

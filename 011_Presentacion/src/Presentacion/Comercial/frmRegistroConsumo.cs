@@ -8,7 +8,6 @@ namespace Presentacion.Comercial
     using DorteDex.Validaciones;
     using TalriMex;
     using Negocio;
-    using DevExpress.Office.History;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraBars;
@@ -21,12 +20,9 @@ namespace Presentacion.Comercial
     using System.Windows.Forms;
     using DorteDex;
     using TelriRel;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using CapaLogicaNegocio;
     using DevExpress.LookAndFeel;
     using DevExpress.Utils.Menu;
-    using DevExpress.XtraEditors.DataProcessing;
-    using DevExpress.XtraReports.UserDesigner;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.Utils;
     using DevExpress.XtraGrid.Columns;

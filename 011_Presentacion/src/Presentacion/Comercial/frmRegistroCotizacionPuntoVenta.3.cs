@@ -14,7 +14,6 @@ using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Native;
 
 using DevExpress.XtraPrinting;
 using TelriRel;

@@ -1,10 +1,8 @@
-using Presentacion.ControlErrores;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Entidades;
-using DevExpress.XtraBars.Ribbon.Gallery;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Entidades;
 using ReglaNegocio;
-using AccederDatos;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,7 +22,6 @@ using System.Windows.Forms;
 using CapaEntidadNegocio;
 using TelriRel;
 using static System.Collections.Specialized.BitVector32;
-using WelmerenRemoto;
 using ZXing;
 using DorteDex;
 

@@ -3,22 +3,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System;
 using System.Windows.Forms;
-using CapaEntidadNegocio.Comercial;
-using CapaLogicaNegocio.Comercial;
 using DorteDex;
 using Clases.FormulariosPadres;
-using Extensions;
-using Presentacion.Otros;
 using Presentacion.Comercial;
-using Presentacion.Controles;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
-using Entidades.Almacen;
-using CapaEntidadNegocio.Almacen;
 using Presentacion.Clases;
 using DevExpress.Data.Mask;
-using Microsoft.Web.WebView2.Core;
 using Properties = CapaPresentaciones.Properties;
 
 

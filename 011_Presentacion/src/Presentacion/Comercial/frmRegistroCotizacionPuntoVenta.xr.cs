@@ -10,7 +10,6 @@ using DorteDex.Converciones;
 using TelriRel;
 using CapaLogicaNegocio;
 using DevExpress.XtraGrid.Views.Grid;
-using Mfe_Comprobantes;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;

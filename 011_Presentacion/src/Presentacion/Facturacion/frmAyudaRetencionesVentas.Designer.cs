@@ -1,4 +1,3 @@
-using Microsoft.Web.WebView2.WinForms;
 
 namespace Presentacion.Facturacion
 {

@@ -9,12 +9,10 @@ using Presentacion.Clases;
 using System.Transactions;
 using ReglaNegocio;
 using Microsoft.VisualBasic;
-using Microsoft.Web.WebView2.WinForms;
 using System.Net.Http;
 using System.Net.Mail;
 using Presentacion.Ayudas;
 using TalriMex;
-using Presentacion.Registros;
 using TelriRel;
 
 namespace Presentacion.Facturacion

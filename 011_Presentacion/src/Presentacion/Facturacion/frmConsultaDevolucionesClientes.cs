@@ -8,7 +8,6 @@ using static Presentacion.Clases.VerError;
 using static ReglaNegocio.BOCLogica;
 using static Clases.Rutinas;
 using static Clases.GlobalesVariables;
-using CapaPresentaciones.Procesos.CuentasCorrientes;
 
 namespace Presentacion.Facturacion
 {

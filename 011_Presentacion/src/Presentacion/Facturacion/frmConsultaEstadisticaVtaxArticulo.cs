@@ -3,7 +3,6 @@ using Presentacion.Clases;
 using System.ComponentModel;
 using System.Data;
 using Presentacion.Ayudas;
-using Presentacion.Consultas;
 
 using Entidades;
 using Clases.FormulariosPadres;

@@ -5,7 +5,6 @@ using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 
 using ReglaNegocio;
-using ReglaNegocio.Ayudas;
 using TalriMex;
 
 

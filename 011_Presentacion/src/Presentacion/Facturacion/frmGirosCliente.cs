@@ -13,7 +13,6 @@ using System.Drawing.Imaging;
 using DevExpress.XtraPrinting;
 using Microsoft.VisualBasic.ApplicationServices;
 using System.Runtime.CompilerServices;
-using Presentacion.Herramientas.Transportistas;
 
 namespace Presentacion.Facturacion
 {

@@ -21,7 +21,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ZXing;
-using ZXing.Windows.Compatibility;
 
 namespace Presentacion.Facturacion
 {

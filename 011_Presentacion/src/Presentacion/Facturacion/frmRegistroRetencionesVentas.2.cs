@@ -472,8 +472,6 @@ namespace Presentacion.Facturacion
         /// These hold the cell values captured on entry so later handlers can compare against them.
         /// </summary>
         int j_IdPago;
-        decimal j_Impret1_3a;
-        string jsiglatipdoc_3a;
         string jtrrd_concepto;
         string jdmnddoc_3a;
 

@@ -11,7 +11,6 @@ using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Seguridad;
 using TalriMex;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace Presentacion.Facturacion
 {

@@ -9,12 +9,9 @@ using Clases.FormulariosPadres;
 using Clases;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
-using CapaPresentacion;
 using Entidades;
 using ReglaNegocio;
-using ReglasNegocio;
 using Presentacion.Contabilidad;
-using Presentacion.Procesos;
 
 namespace Presentacion.Facturacion
 {

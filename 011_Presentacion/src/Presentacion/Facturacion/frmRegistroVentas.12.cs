@@ -19,7 +19,6 @@ using DevP = DevExpress.XtraPrinting;
 using DevR = DevExpress.XtraReports;
 
 using DevT = DevExpress.XtraTreeList;
-using CapaEntidadGalmezo;
 
 namespace Presentacion.Facturacion
 {

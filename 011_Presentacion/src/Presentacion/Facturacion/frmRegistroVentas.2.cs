@@ -1,24 +1,16 @@
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Ayuda;
 using Clases;
 using DevExpress.XtraEditors;
 using Entidades;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SistemaInversiones;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using CapaPresentaciones.Facturacion;
-using Microsoft.Web.WebView2.WinForms;
-using DevExpress.DataAccess.Native.DocumentConverter;
 using TelriRel;
-using SharedLibrary.Factura;
 using System.Net.Http;
-using Presentacion.Pagina;
-using Sunat;
 using Newtonsoft.Json;
 
 namespace Presentacion.Facturacion

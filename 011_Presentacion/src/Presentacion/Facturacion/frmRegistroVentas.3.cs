@@ -11,9 +11,7 @@ using TelriRel;
 using DorteDex;
 using ReglaNegocio;
 using Clases.FormulariosPadres;
-using Procesos.Facturacion;
 using DevExpress.XtraGrid;
-using Procesos.Anexos;
 
 namespace Presentacion.Facturacion
 {

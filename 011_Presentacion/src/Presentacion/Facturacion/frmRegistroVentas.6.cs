@@ -1,16 +1,7 @@
-using CapaEntidadNegocio.Modelos.Maestros;
-using CapaEntidadNegocio.Modelos.Pdf;
-using CapaEntidadNegocio.Definiciones;
-using CapaEntidadNegocio.Modelos.Registro;
-using CapaLogicaNegocio.Facturacion;
 using DorteDex;
 using TelriRel;
-using CapaEntidadNegocio.Modelos.Auxiliar;
-using CapaLogicaNegocio.Maestros;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
-using Presentaciones.Maestros;
-using Presentaciones.Pdf;
 
 namespace Presentacion.Facturacion
 {

@@ -16,10 +16,7 @@ namespace Presentacion.Facturacion
     using DevExpress.Data;
     using ZXing;
     using DevExpress.XtraGrid.Columns;
-    using ZXing.Windows.Compatibility;
-    using DevExpress.XtraGrid.Registrator;
     using DevExpress.XtraCharts;
-    using Entidades.Class;
 
     public partial class frmRegistroVentas
     {

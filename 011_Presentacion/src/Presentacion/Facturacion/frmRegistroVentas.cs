@@ -7,7 +7,6 @@ using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
 using DorteDex.Converciones;
-using Reglas;
 
 namespace Presentacion.Facturacion
 {

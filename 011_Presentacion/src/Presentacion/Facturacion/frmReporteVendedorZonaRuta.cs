@@ -11,7 +11,6 @@ using Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using Presentacion.Reportes;
 using Entidades;
 using System.Collections.Generic;
 

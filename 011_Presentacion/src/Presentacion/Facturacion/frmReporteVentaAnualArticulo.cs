@@ -8,8 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ReglaNegocio;
-using LibNegocios;
-using LibEntidades;
 namespace Presentacion.Facturacion
 {
     public partial class frmReporteVentaAnualArticulo : frmPadreRadForm

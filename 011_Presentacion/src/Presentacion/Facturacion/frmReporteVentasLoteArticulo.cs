@@ -12,8 +12,6 @@ using DevExpress;
 using TalriMex;
 using DevExpress.XtraReports.UI;
 using CapaPresentaciones.Reportes;
-using SistemFact.CJuego;
-using Presentacion.Reporteria;
 namespace Presentacion.Facturacion
 {
     public partial class frmReporteVentasLoteArticulo : global::Clases.FormulariosPadres.frmPadreRadForm

@@ -9,7 +9,6 @@ using static Presentacion.Ayudas.frmAyudaArticulos;
 
 using Presentacion.Clases;
 using DevExpress.Utils;
-using DevExpress.Data.Utils;
 using ReglaNegocio;
 namespace Presentacion.Facturacion
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Clases;
 using TalriMex;
 using Entidades;
-using Globales;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using ReglaNegocio;

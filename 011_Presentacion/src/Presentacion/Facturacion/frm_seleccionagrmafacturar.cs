@@ -7,7 +7,6 @@ using TalriMex;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
 
-using DevExpress.XtraGrid.Localization;
 
 namespace Presentacion.Facturacion
 {

@@ -61,7 +61,6 @@ namespace Presentacion.Sunat
         /// message of the failed send.
         /// </summary>
         public string vStrErrorReturn = "";
-        Firmar iClsFirmar = new Firmar();
         /// <summary>
         /// This is refilled on each getMensajeError call that finds a numeric code.
         /// </summary>
@@ -878,7 +877,7 @@ namespace Presentacion.Sunat
 
             // Signing must come before zipping, because ComprimirZip packs whatever is at the xml
             // path at that moment.
-            iClsFirmar.FirmarXML(xml, Ruta_Certificado, Password_Certificado, parametros.tipo_documento_sunat);
+            Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, parametros.tipo_documento_sunat);
             string archivoxmlFolderruc = xml;
             // The zip keeps the XML stem. Replace also changes any ".xml" that appears earlier in
             // the name, not only the extension.
@@ -1235,7 +1234,7 @@ namespace Presentacion.Sunat
             // The document type code is fixed as "09" for both the file name and the signer call.
             var xml = CrearArchivoXmlGuiaRemision(Guia, pEntTempresas.Emp_ruc, "09", parametros.inc_sdoc, parametros.inc_ndoc);
 
-            iClsFirmar.FirmarXML(xml, Ruta_Certificado, Password_Certificado, "09");
+            Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, "09");
             string archivoxmlFolderruc = xml;
             var NombreEmpresaSinblancos = Path.GetFileName(archivoxmlFolderruc).Replace(".xml", ".zip");
             string finaldestino = RutaEnvios + NombreEmpresaSinblancos;
@@ -1718,7 +1717,7 @@ namespace Presentacion.Sunat
             var xml = CrearArchivoxmlNotaCredito(NotaCredito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.trv_ndoc);
 
             // The signer receives tipo_documento_sunat, but the file name hardcodes "07".
-            iClsFirmar.FirmarXML(xml, Ruta_Certificado, Password_Certificado, parametros.tipo_documento_sunat);
+            Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, parametros.tipo_documento_sunat);
             string archivoxmlFolderruc = xml;
             var NombreEmpresaSinblancos = Path.GetFileName(archivoxmlFolderruc).Replace(".xml", ".zip");
             string finaldestino = RutaEnvios + NombreEmpresaSinblancos;
@@ -2189,7 +2188,7 @@ namespace Presentacion.Sunat
             // The file stem uses ndoc_formato_sunat, matching the document ID at line 1553.
             var xml = CrearArchivoxmlNotaDebito(NotaDebito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.ndoc_formato_sunat);
 
-            iClsFirmar.FirmarXML(xml, Ruta_Certificado, Password_Certificado, parametros.tipo_documento_sunat);
+            Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, parametros.tipo_documento_sunat);
             string archivoxmlFolderruc = xml;
             var NombreEmpresaSinblancos = Path.GetFileName(archivoxmlFolderruc).Replace(".xml", ".zip");
             string finaldestino = RutaEnvios + NombreEmpresaSinblancos;

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using TalriMex;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 

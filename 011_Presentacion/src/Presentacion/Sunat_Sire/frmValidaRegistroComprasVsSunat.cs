@@ -5,10 +5,8 @@ namespace Presentacion.Sunat_Sire
     using CapaLogicaNegocio;
     using DorteDex.Converciones;
     using DevExpress.Data;
-    using DevExpress.Data.Filtering;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
@@ -17,7 +15,6 @@ namespace Presentacion.Sunat_Sire
     using Newtonsoft.Json;
     using Presentacion.Clases;
     using Presentacion.Comercial;
-    using Presentacion.Soporte;
     using ReglaNegocio;
     using System;
     using System.Collections.Generic;

@@ -25,7 +25,6 @@ namespace Presentacion.Sunat.Bajas
         private string strRetorno = "";
         string iStrRutaCompletaFirma = "";
         private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
-        private Firmar iClsFirmar = new Firmar();
         String lBdeDirrecion = AppDomain.CurrentDomain.BaseDirectory + @"FacturacionElectronica\";
         string lStrCarpetaCertificado;
         string lStrCarpetaXml;
@@ -178,7 +177,7 @@ namespace Presentacion.Sunat.Bajas
                 string xmlPath = GenerarComunicacionBaja(Baja, iEntTrventas_cab.trv_femision, "RA",1, iEntTempresas.Emp_ruc, lStrCarpetaXml);
                 // The file must be signed on disk after serialization and before
                 // EnviarResumenDiario, because the zip is built by reading this same file back.
-                iClsFirmar.FirmarXML(xmlPath, iStrRutaCompletaFirma, iEntTempresas.pass_certificado, iEntTrventas_cab.tipo_documento_sunat);
+                Presentacion.Sunat2.Core.FirmadorXml.Firmar(xmlPath, File.ReadAllBytes(iStrRutaCompletaFirma), iEntTempresas.pass_certificado, "RA");
                 lStrRespuestaSunat = EnviarResumenDiario(xmlPath);
                 // Success means a non-empty reply without the "Error : " prefix that
                 // EnviarResumenDiario puts on every failure it catches.
