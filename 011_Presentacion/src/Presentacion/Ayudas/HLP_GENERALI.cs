@@ -96,7 +96,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private static DataGridViewColumn u_ColumnaGrilla(clsColumnsGrilla columna)
+        internal static DataGridViewColumn u_ColumnaGrilla(clsColumnsGrilla columna)
         {
             Type tipo = u_TipoColumna(columna);
             DataGridViewColumn columnaGrilla = tipo == typeof(bool) ? new DataGridViewCheckBoxColumn()

@@ -282,7 +282,7 @@ public partial class frmMenuContabilidad : global::Clases.FormulariosPadres.frmP
     /// </summary>
     private void toolStripMenuItem1_Click(object sender, EventArgs e)
     {
-        global::Clases.Rutinas.ExisteForm(this, new Seguridad.frmempresas(), true);
+        global::Clases.Rutinas.ExisteForm(this, new Seguridad.frmEmpresa(), true);
     }
 
     /// <summary>

@@ -33,8 +33,8 @@ namespace Presentacion.Seguridad
             string sRetorno = Rutinas.u_Parametros_Ini();
             if (sRetorno.Length > 0)
                 UT_Alertas.Show(sRetorno);
-            txtUsuario.MaxLength = 20;
-            txtClave.MaxLength = 20;
+            txtUsuario.Properties.MaxLength = 20;
+            txtClave.Properties.MaxLength = 20;
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
