@@ -43,6 +43,11 @@ namespace Entidades
         public string tcpasi_c_asiento { get; set; }
         public string tcpasi_t_asiento { get; set; }
 
+        public DtoTpercepcionesCab()
+        {
+            BlanquearCampo();
+        }
+
         /// <summary>
         /// Resets fields to blank, but the two dates get the current local time because a DateTime
         /// cannot be empty.

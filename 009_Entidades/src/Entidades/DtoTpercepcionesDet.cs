@@ -35,6 +35,11 @@ namespace Entidades
         public DateTime? femision_docu { get; set; }
         public String t_fecha_documento { get; set; }
 
+        public DtoTpercepcionesDet()
+        {
+            BlanquearCampo();
+        }
+
         /// <summary>
         /// Resets every field to zero, empty text or null, so a blanked object never holds null
         /// strings except where a date is absent.

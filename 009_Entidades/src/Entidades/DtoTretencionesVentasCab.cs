@@ -44,6 +44,11 @@ namespace Entidades
         public String trr_clase_cambio { get; set; }
         public DateTime? trr_fcob { get; set; }
         #region "Métodos Públicos"
+        public DtoTretencionesVentasCab()
+        {
+            BlanquearCampo();
+        }
+
         /// <summary>
         /// Resets amounts and ids to zero and text to empty; the two dates get today's date from
         /// Rutinas.dtFechahoy because DateTime cannot be null, while trr_fcob is set to null.

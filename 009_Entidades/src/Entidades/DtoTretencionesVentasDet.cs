@@ -41,6 +41,11 @@ namespace Entidades
         public int trrd_idcta { get; set; }
 
         #region "Métodos Públicos"
+        public DtoTretencionesVentasDet()
+        {
+            BlanquearCampo();
+        }
+
         /// <summary>
         /// Resets amounts and ids to zero and text to empty; trrd_fecemi gets today's date because
         /// it cannot be null, while trrd_fvenc becomes null.

@@ -48,6 +48,11 @@ namespace Entidades
         public decimal LP_PDCTOFINAN_1 { get; set; }
         public decimal LP_PORC_IGV { get; set; }
 
+        public TrventasComisionesDistribuidoras()
+        {
+            BlanquearCampo();
+        }
+
         /// <summary>
         /// Clears only the row data. The LP_ filter parameters are reset separately by
         /// BlanquearParametros, so a search filter survives clearing the current record.

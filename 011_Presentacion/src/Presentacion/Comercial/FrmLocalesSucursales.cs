@@ -2144,7 +2144,7 @@ namespace Presentacion.Comercial
                         {
                             Entidades.ENT_TLOCAL iEntENT_TLOCAL = new Entidades.ENT_TLOCAL();
                             iEntENT_TLOCAL.local_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Local_Id]));
-                            if (CapaLogicaNegocio.LN_TLOCAL.setEliminarTLOCAL(iEntENT_TLOCAL, ref lCont))
+                            if (CapaLogicaNegocio.LN_TLOCAL.setEliminarTLOCAL(iEntENT_TLOCAL, out lCont))
                             {
                                 // The focused row is removed locally instead of reloading, so the
                                 // other rows and the filter stay as they are.
@@ -2389,14 +2389,14 @@ namespace Presentacion.Comercial
                 iEntENT_TLOCAL.Lid_ctacte = Convert.ToInt32(BtnLid_ctacte.Tag);
                 if (!(iIntModo == 2))
                 {
-                    if (CapaLogicaNegocio.LN_TLOCAL.setInsertarTLOCAL(iEntENT_TLOCAL, ref lNumRegAfec))
+                    if (CapaLogicaNegocio.LN_TLOCAL.setInsertarTLOCAL(iEntENT_TLOCAL, out lNumRegAfec))
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_TLOCAL.setActualizarTLOCAL(iEntENT_TLOCAL, ref lNumRegAfec))
+                    if (CapaLogicaNegocio.LN_TLOCAL.setActualizarTLOCAL(iEntENT_TLOCAL, out lNumRegAfec))
                         return true;
                     else
                         return false;

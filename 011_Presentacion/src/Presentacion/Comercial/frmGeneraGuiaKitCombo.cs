@@ -660,7 +660,7 @@ namespace Presentacion.Comercial
 
                 int Vint_retorno = 0;
                 if (LN_tralmacen_transferencia_cab.setInsertartralmacen_transferencia(iLisENT_tralmacen_transferencia_cab,
-                    iLisENT_tralmacen_transferencia_det, ref Vint_retorno)) return true;                
+                    iLisENT_tralmacen_transferencia_det, out Vint_retorno)) return true;                
             }
             catch (Exception ex)
             {
@@ -1470,7 +1470,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
                     {
                         VerError.MostrarError("Error al Actualizar Tabla Numeradores" + GlobalesVariables._saltolinea + vLogi.SqlError, this, this.Text);
                     }
-                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, ref Vint_retorno))
+                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, out Vint_retorno))
                     {
 
                         // Each guide is followed right away by its stock movement. A failed
@@ -1483,7 +1483,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
                 }
                 else
                 {
-                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, ref Vint_retorno))
+                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, out Vint_retorno))
                     {
 
                         if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
@@ -1514,7 +1514,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
             iLisENT_tralmacen_transferencia_cab_o.Add(ent_tran_cabecera);
             // This writes back the combined guide string, so a later run takes the existing-guide
             // branch instead of drawing new numbers.
-            if (!(LN_tralmacen_transferencia_cab.setActualizartralmacen_transferencia_guia(iLisENT_tralmacen_transferencia_cab_o, ref Vint_retorno))) return false;
+            if (!(LN_tralmacen_transferencia_cab.setActualizartralmacen_transferencia_guia(iLisENT_tralmacen_transferencia_cab_o, out Vint_retorno))) return false;
 
             return true;
         }
@@ -1671,7 +1671,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
                     iLisENT_tralmacen_det.Add(ent_detalle);
                 }
 
-                if (LN_tralmacen_cab.setInsertartralmacen(iLisENT_tralmacen_cab, iLisENT_tralmacen_det, ref Vint_retorno)) return true;
+                if (LN_tralmacen_cab.setInsertartralmacen(iLisENT_tralmacen_cab, iLisENT_tralmacen_det, out Vint_retorno)) return true;
                 return false;
             }
             catch (Exception ex)

@@ -625,7 +625,7 @@ namespace Presentacion.Comercial
                 {
                     CapaEntidades.ENT_tgrupo_cuentabancaria xEntidad = new CapaEntidades.ENT_tgrupo_cuentabancaria();
                     xEntidad.tcb_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tcb_id]));
-                    if (LN_tgrupo_cuentabancaria.setEliminartgrupo_cuentabancaria(xEntidad, ref iIntFilada)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
+                    if (LN_tgrupo_cuentabancaria.setEliminartgrupo_cuentabancaria(xEntidad, out iIntFilada)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                 }
             }
             catch (Exception ex)
@@ -845,12 +845,12 @@ namespace Presentacion.Comercial
 
                 if (iIntModo == 2)
                 {
-                    if (LN_tgrupo_cuentabancaria.setActualizartgrupo_cuentabancaria(iEntENT_tgrupo_cuentabancaria, ref iTemCodigoOut)) return true;
+                    if (LN_tgrupo_cuentabancaria.setActualizartgrupo_cuentabancaria(iEntENT_tgrupo_cuentabancaria, out iTemCodigoOut)) return true;
                     else return false;
                 }
                 else
                 {
-                    if (LN_tgrupo_cuentabancaria.setInsertartgrupo_cuentabancaria(iEntENT_tgrupo_cuentabancaria, ref iTemCodigoOut))
+                    if (LN_tgrupo_cuentabancaria.setInsertartgrupo_cuentabancaria(iEntENT_tgrupo_cuentabancaria, out iTemCodigoOut))
                     {
                         // The business layer returns the new id through iTemCodigoOut; the form
                         // shows it so later saves and grid writes use it.

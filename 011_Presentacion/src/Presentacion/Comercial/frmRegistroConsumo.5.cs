@@ -77,7 +77,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                     {
                         // The grid row is removed only after the business layer reports success,
                         // so a failed or refused delete leaves the list unchanged.
-                        if (LN_trconsumo_cab.setEliminartrconsumo(oListaRegistros, ref iRowReturn))
+                        if (LN_trconsumo_cab.setEliminartrconsumo(oListaRegistros, out iRowReturn))
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                             iUT_Telerik.setRadMensaje(iConvertir.aString("Registro eliminado satisfactoriamente"), "I", iConvertir.aString("Eliminar"));

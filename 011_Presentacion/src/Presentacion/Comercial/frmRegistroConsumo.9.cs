@@ -290,7 +290,7 @@ namespace Presentacion.Comercial
                 // Header and details go in one call. The original document gets its back-reference
                 // only if that call succeeds. If the reference update fails, false is returned
                 // even though the insert call has already succeeded.
-                if (LN_trconsumo_cab.setInsertartrconsumo(ListaEncabezado, ListaDetalles, ref c))
+                if (LN_trconsumo_cab.setInsertartrconsumo(ListaEncabezado, ListaDetalles, out c))
                 {
                     E = new CapaEntidades.ENT_trconsumo_cab();
                     E.inc_empresa = GlobalesVariables.company;
@@ -300,7 +300,7 @@ namespace Presentacion.Comercial
                     // The back-reference written on the source is period + "/" + type + "-" + new
                     // register, and it points the source at the copy.
                     E.inc_registro_ref = pStrPeriodo + "/" + pStrTipoMda + "-" + pStrRegistroMda;
-                    if (!LN_trconsumo_cab.setActualizartrconsumo_Referencia(E, ref c))
+                    if (!LN_trconsumo_cab.setActualizartrconsumo_Referencia(E, out c))
                     {
                         return false;
                     }

@@ -243,7 +243,7 @@ namespace Presentacion.Comercial
                     detalle_bd.ind_serie = Convert.ToString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_serie]));
                     AcxControlD.Add(detalle_bd);
                 }
-                if (LN_trpedido_cab.setInsertartrpedido(AcxControlC, AcxControlD, ref snError) == true)
+                if (LN_trpedido_cab.setInsertartrpedido(AcxControlC, AcxControlD, out snError) == true)
                 {
                     return true;
                 }

@@ -124,7 +124,7 @@ string pStrCodigoDetraccion)
                 vobjcab.inc_fecha = lDatFecha;
                 vobjcab.c_detraccion = pStrCodigoDetraccion;
 
-                if (LN_trpedido_cab.setGeneraVentas(vobjcab, ref liResultado))
+                if (LN_trpedido_cab.setGeneraVentas(vobjcab, out liResultado))
                 {
                     bool lBolRespuesta = true;
                     string mensajes = string.Empty;
@@ -390,7 +390,7 @@ string pStrCodigoDetraccion)
 
                 // Header and details go to the business layer in a single call. The reference
                 // update runs only after it succeeds.
-                if (LN_trpedido_cab.setInsertartrpedido(vlstcab, vlstdet, ref liResultado))
+                if (LN_trpedido_cab.setInsertartrpedido(vlstcab, vlstdet, out liResultado))
                 {
 
                     vobjcab = new ENT_trpedido_cab();
@@ -403,7 +403,7 @@ string pStrCodigoDetraccion)
                     // is still addressed by its own type and register.
                     vobjcab.inc_registro_ref = pStrPeriodo + "/" + lStrTipo + "-" + lStrMes;
 
-                    if (!LN_trpedido_cab.setActualizartrpedido_Referencia(vobjcab, ref liResultado))
+                    if (!LN_trpedido_cab.setActualizartrpedido_Referencia(vobjcab, out liResultado))
                     {
                         // Reaching this false means the order rows were already inserted and only
                         // the back-reference on the quotation failed.

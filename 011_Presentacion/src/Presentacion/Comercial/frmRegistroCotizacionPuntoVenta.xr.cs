@@ -76,7 +76,7 @@ namespace Presentacion.Comercial
                         {
                             // The grid row is removed only when the business layer reports
                             // success. On a false result the row stays and no message is shown.
-                            if (LN_trpedido_cab.setEliminartrpedido(ArrtrpedidoCab, ref nFila))
+                            if (LN_trpedido_cab.setEliminartrpedido(ArrtrpedidoCab, out nFila))
                             {
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                                 iUT_Telerik.setRadMensaje(iConvertir.aString("Registro eliminado satisfactoriamente", false), "I", iConvertir.aString("Anular", false));

@@ -686,7 +686,7 @@ namespace Presentacion.Comercial
                     int iregistro=0;
                     // The generated record number comes back through iregistro. The success
                     // message is shown only when setGeneraPreGuia returns true.
-                    if(LN_trpedido_cab.setGeneraPreGuia(pedido,ref iregistro)) iUT_Telerik.setRadMensaje("Proceso terminado", "I");
+                    if(LN_trpedido_cab.setGeneraPreGuia(pedido,out iregistro)) iUT_Telerik.setRadMensaje("Proceso terminado", "I");
                     // The list is reloaded whether generation succeeded or not, so the grid always
                     // reflects the current stored state.
                     getDatosPrincipales();

@@ -337,9 +337,9 @@ namespace Presentacion.Sunat
                 }
 
                 if (ilis == null || ilis.ToList().Count() == 0)
-                    LN_TRVENTAS_CAB_SUNAT.setInsertarTRVENTAS_CAB_SUNAT(result, ref iIntSQL);
+                    LN_TRVENTAS_CAB_SUNAT.setInsertarTRVENTAS_CAB_SUNAT(result, out iIntSQL);
                 else
-                    LN_TRVENTAS_CAB_SUNAT.setActualizarTRVENTAS_CAB_SUNAT(result, ref iIntSQL);
+                    LN_TRVENTAS_CAB_SUNAT.setActualizarTRVENTAS_CAB_SUNAT(result, out iIntSQL);
                 // Reloading rebuilds the grid so the Aceptado icon reflects the status just saved.
                 getDatosPrincipales();
 

@@ -78,7 +78,7 @@ namespace servicioFacturacion2021
 
     public class billServiceClient : ClientBase<billService>, billService
     {
-        public billServiceClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
+        public billServiceClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
 
         Task<sendBillResponse> billService.sendBillAsync(sendBillRequest request) { return Channel.sendBillAsync(request); }
         Task<sendSummaryResponse> billService.sendSummaryAsync(sendSummaryRequest request) { return Channel.sendSummaryAsync(request); }

@@ -269,7 +269,7 @@ namespace Presentacion.Sunat_Sire
 
             // The counter is passed by reference so the business layer can report back through it.
             // Its value is not read afterwards here.
-            LN_TSUNAT_SIRE_REGISTROCOMPRAS.setActualizarTSUNAT_SIRE_REGISTROCOMPRAS(lLisSire, ref contador);  
+            LN_TSUNAT_SIRE_REGISTROCOMPRAS.setActualizarTSUNAT_SIRE_REGISTROCOMPRAS(lLisSire, out contador);  
         }               
 
         private void Mnu_Salir_Click(object sender, EventArgs e)

@@ -104,7 +104,7 @@ namespace Presentacion.Sunat2.Core
                 string errBd = null;
                 // A storage failure still returns the token; mensajeError is then set even though
                 // the result is not null.
-                if (!LN_token_sunat.setGuardar(nuevo, ref errBd))
+                if (!LN_token_sunat.setGuardar(nuevo, out errBd))
                 {
                     // No crítico: el token se obtuvo correctamente
                     if (!string.IsNullOrEmpty(errBd))

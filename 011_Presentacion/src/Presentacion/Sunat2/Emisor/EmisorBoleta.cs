@@ -174,12 +174,12 @@ namespace Presentacion.Sunat2.Emisor
                     ves_estado         = "P",
                     ves_usuario_envio  = usuario
                 };
-                LN_venta_envio_sunat.setInsertar(env, ref msg);
+                LN_venta_envio_sunat.setInsertar(env, out msg);
             }
             else
             {
                 LN_venta_envio_sunat.setActualizarEnvio(venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    prev.ves_ticket, DateTime.Now, "P", ref msg);
+                    prev.ves_ticket, DateTime.Now, "P", out msg);
             }
         }
 
@@ -193,13 +193,13 @@ namespace Presentacion.Sunat2.Emisor
                         : null;
             LN_venta_envio_sunat.setActualizarRespuesta(venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
                 r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta,
-                r.FechaRespuesta, ref msg);
+                r.FechaRespuesta, out msg);
             // Send fields are updated only when a send was actually attempted. Failures before
             // that, such as a missing endpoint, keep the previous send data.
             if (r.FechaEnvio != null)
             {
                 LN_venta_envio_sunat.setActualizarEnvio(venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    r.Ticket, r.FechaEnvio.Value, r.Estado, ref msg);
+                    r.Ticket, r.FechaEnvio.Value, r.Estado, out msg);
             }
         }
     }

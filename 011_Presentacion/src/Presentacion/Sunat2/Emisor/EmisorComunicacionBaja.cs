@@ -124,7 +124,7 @@ namespace Presentacion.Sunat2.Emisor
                 // The header row must exist before the detail lines and the status updates, which
                 // all key on company, period, send date and correlative.
                 string error = null;
-                bool okBd = LN_venta_baja_sunat.setInsertar(cab, ref error);
+                bool okBd = LN_venta_baja_sunat.setInsertar(cab, out error);
                 if (!okBd)
                 {
                     res.Estado = "X";
@@ -143,7 +143,7 @@ namespace Presentacion.Sunat2.Emisor
                         empresa, periodo, fechaEnvio, correlativo, nroLinea++,
                         ln.TrvEmpresa, ln.TrvPeriodo, ln.TrvTipo, ln.TrvRegistro,
                         ln.TipoDocSunat, ln.Serie, ln.Numero, ln.FechaEmision,
-                        ln.MotivoBaja, ref error);
+                        ln.MotivoBaja, out error);
                 }
 
                 // 6) Llamar sendSummary
@@ -194,7 +194,7 @@ namespace Presentacion.Sunat2.Emisor
                     // The header row already exists, so every send failure is written back as "X"
                     // with the error text in the description field.
                     LN_venta_baja_sunat.setActualizarRespuesta(empresa, periodo, fechaEnvio, correlativo,
-                        "X", null, res.MensajeError, null, null, ref error);
+                        "X", null, res.MensajeError, null, null, out error);
                     return res;
                 }
                 catch (Exception exSend)
@@ -202,7 +202,7 @@ namespace Presentacion.Sunat2.Emisor
                     res.Estado = "X";
                     res.MensajeError = exSend.Message;
                     LN_venta_baja_sunat.setActualizarRespuesta(empresa, periodo, fechaEnvio, correlativo,
-                        "X", null, res.MensajeError, null, null, ref error);
+                        "X", null, res.MensajeError, null, null, out error);
                     return res;
                 }
 
@@ -213,7 +213,7 @@ namespace Presentacion.Sunat2.Emisor
                     res.Estado = "X";
                     res.MensajeError = "SUNAT no devolvio ticket.";
                     LN_venta_baja_sunat.setActualizarRespuesta(empresa, periodo, fechaEnvio, correlativo,
-                        "X", null, res.MensajeError, null, null, ref error);
+                        "X", null, res.MensajeError, null, null, out error);
                     return res;
                 }
 
@@ -222,7 +222,7 @@ namespace Presentacion.Sunat2.Emisor
                 res.Estado = "E"; // Enviado, pendiente de respuesta
                 // Guardar ticket en BD para poder consultar luego (puede tardar varios minutos/horas)
                 LN_venta_baja_sunat.setActualizarTicket(empresa, periodo, fechaEnvio, correlativo, ticket,
-                    res.FechaEnvio.Value, ref error);
+                    res.FechaEnvio.Value, out error);
                 // Each voided sale is marked "B" with the ticket and send time, even before SUNAT
                 // confirms the batch.
                 foreach (BE_venta_baja_linea ln in lineas)
@@ -234,7 +234,7 @@ namespace Presentacion.Sunat2.Emisor
                         res.FechaEnvio.Value, null,   // COMUNICACIÓN DE BAJA
                         ln.MotivoBaja,
                         "B",                              // COMUNICACIÓN DE BAJA
-                        ref error);
+                        out error);
                 }
 
                 res.Exito = true;
@@ -347,7 +347,7 @@ namespace Presentacion.Sunat2.Emisor
 
                 string error = null;
                 LN_venta_baja_sunat.setActualizarRespuesta(empresa, periodo, fechaRa, correlativo,
-                    res.Estado, res.CodigoRespuesta, res.DescripcionRespuesta, rutaCdr, res.FechaRespuesta, ref error);
+                    res.Estado, res.CodigoRespuesta, res.DescripcionRespuesta, rutaCdr, res.FechaRespuesta, out error);
 
                 // Only "A" counts as success, while the status is saved in every case that reaches
                 // this point.

@@ -110,7 +110,7 @@ namespace Presentacion.Sunat2.Emisor
                 LN_guia_envio_sunat.setActualizarRespuesta(
                     envio.ges_empresa, envio.ges_periodo, envio.ges_tipo, envio.ges_registro,
                     nuevoEstado, res.CodigoRespuesta, res.DescripcionRespuesta,
-                    observaciones, null, res.FechaRespuesta, ref msgErr);
+                    observaciones, null, res.FechaRespuesta, out msgErr);
 
                 return res;
             }

@@ -193,14 +193,14 @@ namespace Presentacion.Sunat2.Emisor
                     ves_estado = "P",
                     ves_usuario_envio = usuario
                 };
-                LN_venta_envio_sunat.setInsertar(envio, ref error);
+                LN_venta_envio_sunat.setInsertar(envio, out error);
             }
             else
             {
                 LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
                     existente.ves_ticket,
-                    DateTime.Now, "P", ref error);
+                    DateTime.Now, "P", out error);
             }
         }
 
@@ -213,7 +213,7 @@ namespace Presentacion.Sunat2.Emisor
             LN_venta_envio_sunat.setActualizarRespuesta(
                 venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
                 r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta,
-                r.FechaRespuesta, ref error);
+                r.FechaRespuesta, out error);
 
             // The send date is written only once a call was attempted; errors before that leave
             // the previous send date unchanged.
@@ -221,7 +221,7 @@ namespace Presentacion.Sunat2.Emisor
             {
                 LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    r.Ticket, r.FechaEnvio.Value, r.Estado, ref error);
+                    r.Ticket, r.FechaEnvio.Value, r.Estado, out error);
             }
         }
     }

@@ -252,14 +252,14 @@ namespace Presentacion.Sunat2.Emisor
                 e.ges_zip_hash_sha256 = hash;
                 e.ges_estado = "P";
                 e.ges_usuario_envio = usuario;
-                LN_guia_envio_sunat.setInsertar(e, ref mensajeError);
+                LN_guia_envio_sunat.setInsertar(e, out mensajeError);
                 if (!string.IsNullOrEmpty(mensajeError)) throw new Exception("Error al registrar envio GRE en BD: " + mensajeError);
             }
             else
             {
                 LN_guia_envio_sunat.setActualizarEnvio(
                     guia.inc_empresa, guia.inc_periodo, guia.inc_tipo, guia.inc_registro,
-                    existente.ges_ticket, DateTime.Now, "P", ref mensajeError);
+                    existente.ges_ticket, DateTime.Now, "P", out mensajeError);
                 if (!string.IsNullOrEmpty(mensajeError)) throw new Exception("Error al actualizar envio GRE en BD: " + mensajeError);
             }
         }
@@ -275,14 +275,14 @@ namespace Presentacion.Sunat2.Emisor
             string mensajeError = null;
             LN_guia_envio_sunat.setActualizarRespuesta(
                 guia.inc_empresa, guia.inc_periodo, guia.inc_tipo, guia.inc_registro,
-                r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta, r.FechaRespuesta, ref mensajeError);
+                r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta, r.FechaRespuesta, out mensajeError);
 
             if (r.FechaEnvio.HasValue)
             {
                 // Runs only if the POST was attempted. The ticket stays null when a CDR came back.
                 LN_guia_envio_sunat.setActualizarEnvio(
                     guia.inc_empresa, guia.inc_periodo, guia.inc_tipo, guia.inc_registro,
-                    r.Ticket, r.FechaEnvio.Value, r.Estado, ref mensajeError);
+                    r.Ticket, r.FechaEnvio.Value, r.Estado, out mensajeError);
             }
         }
     }

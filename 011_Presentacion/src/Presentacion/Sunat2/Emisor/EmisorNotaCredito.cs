@@ -182,7 +182,7 @@ namespace Presentacion.Sunat2.Emisor
                 e.ves_zip_hash_sha256 = hash;
                 e.ves_estado = "P";
                 e.ves_usuario_envio = usuario;
-                LN_venta_envio_sunat.setInsertar(e, ref mensajeError);
+                LN_venta_envio_sunat.setInsertar(e, out mensajeError);
             }
             else
             {
@@ -190,7 +190,7 @@ namespace Presentacion.Sunat2.Emisor
                 // stored paths and hash keep their first values.
                 LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    existente.ves_ticket, DateTime.Now, "P", ref mensajeError);
+                    existente.ves_ticket, DateTime.Now, "P", out mensajeError);
             }
         }
 
@@ -202,14 +202,14 @@ namespace Presentacion.Sunat2.Emisor
                 : null;
             LN_venta_envio_sunat.setActualizarRespuesta(
                 venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta, r.FechaRespuesta, ref mensajeError);
+                r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obs, r.CdrRuta, r.FechaRespuesta, out mensajeError);
 
             if (r.FechaEnvio.HasValue)
             {
                 // The ticket is never set in this sender, so this stores a null ticket.
                 LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    r.Ticket, r.FechaEnvio.Value, r.Estado, ref mensajeError);
+                    r.Ticket, r.FechaEnvio.Value, r.Estado, out mensajeError);
             }
         }
     }

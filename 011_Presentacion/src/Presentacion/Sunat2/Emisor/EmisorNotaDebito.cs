@@ -185,13 +185,13 @@ namespace Presentacion.Sunat2.Emisor
                     ves_estado = "P",
                     ves_usuario_envio = usuario
                 };
-                CapaLogicaNegocio.LN_venta_envio_sunat.setInsertar(rec, ref msg);
+                CapaLogicaNegocio.LN_venta_envio_sunat.setInsertar(rec, out msg);
             }
             else
             {
                 CapaLogicaNegocio.LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    existente.ves_ticket, DateTime.Now, "P", ref msg);
+                    existente.ves_ticket, DateTime.Now, "P", out msg);
             }
         }
 
@@ -205,14 +205,14 @@ namespace Presentacion.Sunat2.Emisor
             CapaLogicaNegocio.LN_venta_envio_sunat.setActualizarRespuesta(
                 venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
                 r.Estado, r.CodigoRespuesta, r.DescripcionRespuesta, obsConcat,
-                r.CdrRuta, r.FechaRespuesta, ref msg);
+                r.CdrRuta, r.FechaRespuesta, out msg);
             // The send date is written only when the service was actually called, which also
             // copies the final state into the send columns.
             if (r.FechaEnvio.HasValue)
             {
                 CapaLogicaNegocio.LN_venta_envio_sunat.setActualizarEnvio(
                     venta.trv_empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro,
-                    r.Ticket, r.FechaEnvio.Value, r.Estado, ref msg);
+                    r.Ticket, r.FechaEnvio.Value, r.Estado, out msg);
             }
         }
     }

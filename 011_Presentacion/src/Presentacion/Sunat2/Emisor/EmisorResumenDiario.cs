@@ -115,14 +115,14 @@ namespace Presentacion.Sunat2.Emisor
                 string msg = null;
                 // Header and one detail row per receipt are stored before sending, so a failed
                 // send still records which receipts the summary covered.
-                CapaLogicaNegocio.LN_venta_resumen_sunat.setInsertar(rec, ref msg);
+                CapaLogicaNegocio.LN_venta_resumen_sunat.setInsertar(rec, out msg);
 
                 // Insertar detalle de cada boleta
                 foreach (var b in boletas)
                 {
                     CapaLogicaNegocio.LN_venta_resumen_sunat.setInsertarDetalle(
                         empresa, periodo, fechaEmision.Date, correlativo,
-                        b.trv_empresa, b.trv_periodo, b.trv_tipo, b.trv_registro, ref msg);
+                        b.trv_empresa, b.trv_periodo, b.trv_tipo, b.trv_registro, out msg);
                 }
 
                 // 7) Determinar endpoint segun ambiente
@@ -144,7 +144,7 @@ namespace Presentacion.Sunat2.Emisor
                     res.MensajeError = resp.MensajeError;
                     CapaLogicaNegocio.LN_venta_resumen_sunat.setActualizarRespuesta(
                         empresa, periodo, fechaEmision.Date, correlativo,
-                        "X", null, res.MensajeError, null, null, ref msg);
+                        "X", null, res.MensajeError, null, null, out msg);
                     return res;
                 }
 
@@ -160,7 +160,7 @@ namespace Presentacion.Sunat2.Emisor
                         "\r\n\r\nURL: " + url + "\r\n\r\n--- Respuesta SUNAT ---\r\n" + resp.Cuerpo;
                     CapaLogicaNegocio.LN_venta_resumen_sunat.setActualizarRespuesta(
                         empresa, periodo, fechaEmision.Date, correlativo,
-                        "X", null, fault, null, null, ref msg);
+                        "X", null, fault, null, null, out msg);
                     return res;
                 }
 
@@ -169,7 +169,7 @@ namespace Presentacion.Sunat2.Emisor
                 res.Estado = "E";
                 CapaLogicaNegocio.LN_venta_resumen_sunat.setActualizarTicket(
                     empresa, periodo, fechaEmision.Date, correlativo,
-                    ticket, res.FechaEnvio.Value, ref msg);
+                    ticket, res.FechaEnvio.Value, out msg);
 
                 res.Exito = true;
                 return res;
@@ -276,7 +276,7 @@ namespace Presentacion.Sunat2.Emisor
                 CapaLogicaNegocio.LN_venta_resumen_sunat.setActualizarRespuesta(
                     empresa, periodo, fechaEmision.Date, correlativo,
                     res.Estado, res.CodigoRespuesta, res.DescripcionRespuesta,
-                    rutaCdr, res.FechaRespuesta, ref msg);
+                    rutaCdr, res.FechaRespuesta, out msg);
 
                 res.Exito = res.Estado == "A";
                 return res;
