@@ -207,8 +207,6 @@ namespace Presentacion.Cajas
             tsbaddFila.ToolTipText = tsbaddFila.ToolTipText + GlobalesVariables._msgTeclaDelitemsGrid;
 
         }
-        private bool IstxtcodigoSubdiario;   //verificar los cambios de txtcodigoSubdiario
-        private string jtxtcodigoSubdiario;  // copia de txtcodigoSubdiario
 
         /// <summary>
         /// Enter stores the current text and clears the change flag; Leave revalidates only if the
@@ -357,8 +355,6 @@ namespace Presentacion.Cajas
             u_Blanquear(false);
         }
 
-        private bool Istxtmes;   //verificar los cambios de txtmes
-        private string jtxtmes;  // copia de txtmes
 
         private void txtmes_Enter(object sender, EventArgs e)
         {

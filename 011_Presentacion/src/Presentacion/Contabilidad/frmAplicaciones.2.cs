@@ -13,25 +13,8 @@ namespace Presentacion.Contabilidad
 {
     public partial class frmAplicaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
-        private Boolean vBolAgustesManual = false;
-        private Int32 vmFilaActualAplicar = 0;
         #region procedimientos formulario
 
-        bool IstxtMontoPago;
-        string j_txtMontoPago;
-        bool IsCambiaCelda;
-
-        bool IstxtCodSubDiario;
-        string j_txtCodSubDiario;
-
-        bool IstxtFormaPago;
-        string j_txtFormaPago;
-
-        bool IstxtDetalle;
-
-
-        private BOCLogica ocapa = new BOCLogica();
-        private List<Tctacte> LstCtaCte = new List<Tctacte>();
         private void u_RecibeDetCtacte(Int32 codigo_identidad, string codigo, string nombre, Boolean IsSelecciona)
         {
             if (IsSelecciona)

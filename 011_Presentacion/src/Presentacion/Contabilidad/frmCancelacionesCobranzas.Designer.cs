@@ -20,44 +20,6 @@ namespace Presentacion.Contabilidad
             base.Dispose(disposing);
         }
 
-        internal RadioButton rbDetalle;
-        internal CheckBox chkcuenta;
-        internal Label txtdcuenta;
-        internal TextBox txtCuenta;
-        internal TextBox txtDetalle;
-        internal TabControl TabCancelaciones;
-        internal TabPage TabPage1;
-        internal TextBox txtNomBanco;
-        internal TextBox txtCodBanco;
-        internal TextBox txtnomdetalle;
-        internal ComboBox cbMoneda;
-        internal TextBox txtIdSubDiario;
-        internal TextBox txtCodSubDiario;
-        internal TextBox txtTcambio;
-        internal DataGridView dgvGastos;
-        internal TextBox txtIdBanco;
-        internal DataGridView dgvRegistros;
-        internal TextBox txtNomCuentaBanco;
-        internal TextBox txtCuentaBanco;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dtdoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn gasto_mcd_dcosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_idcosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_moneda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_ccosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_tdoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dmoneda;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn selecciona;
-        private System.Windows.Forms.DataGridViewTextBoxColumn saldosoles;
-        private System.Windows.Forms.DataGridViewTextBoxColumn saldodolares;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pagosoles;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pagodolares;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tcambio;
-
-        private string j_mcd_ccosto;
-        private string j_mcd_tdoc;
-        private string j_mcd_moneda;
-        private string vmNroRegistroContableGenerado;
-
         private void u_ValidaMonedaGastos()
         {
             if (this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value == null || this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value.ToString().Trim().Length == 0)
@@ -204,7 +166,6 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private DataTable dtRegistros;
 
         private void BTNVERVOUCHER_Click(object sender, System.EventArgs e)
         {
@@ -318,16 +279,11 @@ namespace Presentacion.Contabilidad
             this.u_EnlazaGridGastos();
         }
 
-        private BindingList<Entidades.TMOVCONTABLES_DET> LstGastosAdic;
         private void btnBlanquear_Click(object sender, System.EventArgs e)
         {
             this.u_Inicializar();
             this.TabCancelaciones.SelectedTab = TabPage1;
             this.txtDetalle.Focus();
         }
-
-        private ReglaNegocio.BOCLogica ocapa;
-
-        private IContainer components;
     }
 }
