@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Presentacion.Clases;
 using TalriMex;
 using Entidades;
+using EEFFCajaBancos = Entidades.EEFFCajaBancos;
 
 namespace Presentacion.AnexosCajaBancos
 {

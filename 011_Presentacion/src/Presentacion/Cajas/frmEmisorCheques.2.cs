@@ -6,13 +6,11 @@ using Entidades;
 using Clases;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
-using Presentacion.Utilitarios;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 #endregion
 
 namespace Presentacion.Cajas

@@ -2,15 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using TalriMex;
-using CapaEntidadNegocio.modelo_tablasbasicas;
-using CapaEntidadNegocio.modelo_cajaBanco;
-using CapaEntidadNegocio.modelo_tablasgenerales;
 using System.Collections.Generic;
 using Clases;
 using System.Linq;
 using ReglaNegocio;
-using ExcelGeneral;
-using CapaEntidadNegocio.modelo_gestion;
 using Entidades;
 
 namespace Presentacion.Cajas

@@ -4,12 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using ReglaNegocio;
 using Entidades;
-using DevExpress.XtraSplashScreen;
-using ReportesGalmezo;
-using CapaNegocioGalmezo.Helper;
-using Entidades.DTOs;
-using ReglaNegocio.Infra;
-using ReglaNegocio.Servicios;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Presentacion.Cajas

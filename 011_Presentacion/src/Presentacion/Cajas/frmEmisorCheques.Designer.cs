@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ClasesGalmezo;
 using Clas = Clases.Rutinas;
-using EntidadesGalmezo;
-using LogicaNegocioGalmezo;
 using DevExpressLocal = TalriMex;
 using Entidades;
-using Entidad = ClasesGalmezo.Entidad;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Ent = EntidadesGalmezo;
 using Presentacion.Clases;
 
 namespace Presentacion.Cajas

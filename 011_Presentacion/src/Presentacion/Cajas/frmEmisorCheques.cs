@@ -490,7 +490,7 @@ namespace Presentacion.Cajas
                     // so the empty grid row appears under the editing state.
                     u_RefrescaControles();
                     u_RefrescaCampos();
-                    u_Blanquear(xnewfila: true);
+                    u_Blanquear(IsInicializar: true);
 
                     txtTipoOperacionContable.Focus();
                 }

@@ -7,13 +7,11 @@ namespace Presentacion.Cajas
     using System.Windows.Forms;
     using global::Clases;
     using global::Clases.FormulariosPadres;
-    using DevExpress.Data.Browsing;
     using DevExpress.Utils;
     using TalriMex;
     using Entidades;
     using Negocio;
     using Presentacion.Clases;
-    using Presentacion.Utilitarios;
     using ReglaNegocio;
     using static Presentacion.Ayudas.frmAyudaArticulos;
     using static Presentacion.Ayudas.frmAyudaCtaCtes;

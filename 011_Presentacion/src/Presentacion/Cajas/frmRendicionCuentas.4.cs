@@ -8,7 +8,6 @@ using Presentacion.Clases;
 using ReglaNegocio;
 using Presentacion.Ayudas;
 using Clases;
-using Presentacion.Maestros;
 using Presentacion.Generales;
 
 namespace Presentacion.Cajas

@@ -8,10 +8,7 @@ using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
 using Presentacion.Clases;
-using Presentacion.Impresiones.LiquidacionRendiciones;
-using Presentacion.Reportes.Planillas;
 using ReglaNegocio;
-using static Entidades.Enumerados;
 #endregion
 
 namespace Presentacion.Cajas

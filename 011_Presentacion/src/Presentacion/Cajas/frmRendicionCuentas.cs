@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using ReglaNegocio;
 using Entidades;
 using Clases;
-using Presentacion.BuscadoresGenerales;
-using Presentacion.BuscadorConsultas;
-using Presentacion.BuscadoresListCopy;
 
 namespace Presentacion.Cajas
 {

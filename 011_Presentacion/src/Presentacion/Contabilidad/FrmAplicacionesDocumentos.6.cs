@@ -8,12 +8,10 @@ using Clases;
 using TelriRel;
 using Presentacion.Clases;
 using DevExpress.XtraEditors;
-using CapaPresentaciones.Utilitarios;
 using TalriMex;
 using System.Data;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraPrinting;
 
 namespace Presentacion.Contabilidad

@@ -113,7 +113,7 @@ namespace Presentacion.Contabilidad
             if (txtDetCtaCte.Enabled) x_txtIdDetCtaCte = txtIdCtaCte.Text;
 
             List<Entidades.Dto_Asiento_Automatico> xLista = new List<Entidades.Dto_Asiento_Automatico>();            
-            xLista = ocapa.SPU_PROCESA_AJUSTE_POR_REDONDEO(company:GlobalesVariables.company,periodo:GlobalesVariables.Periodo, mes:x_cbMes);
+            xLista = ocapa.SPU_PROCESA_AJUSTE_POR_REDONDEO(LP_EMPRESA:GlobalesVariables.company,LP_PERIODO:GlobalesVariables.Periodo, LP_MES:x_cbMes);
 
             btnGenerar.Enabled = true;
             // A non-empty SqlError after the call means the process failed. In that case the error
@@ -299,18 +299,10 @@ namespace Presentacion.Contabilidad
                         else xExisteCentaCosto = (ListDetalleCuentas.Count == 1);
                     }
                 }
-                // If the first lookup did not give exactly one row, the same text is searched
-                // across many fields at once. The first row returned is then taken.
-                if (!xExisteCentaCosto) ListDetalleCuentas = ocapa.USP_TCTACTE_CONSULTA(  nric:txtDetCtaCte.Text, 
-                                                                                         numdoc:txtDetCtaCte.Text,
-                                                                                         bposstal:txtDetCtaCte.Text,
-                                                                                         telefono:txtDetCtaCte.Text,
-                                                                                         email:txtDetCtaCte.Text,
-                                                                                         pagweb:txtDetCtaCte.Text,
-                                                                                         estado:0, 
-                                                                                         rsocial:txtDetCtaCte.Text,
-                                                                                         rznsoc:string.Empty,
-                                                                                         codigo_ctacte:txtDetCtaCte.Text);
+                // If the first lookup did not give exactly one row, the text is looked up as the
+                // account code. The first row returned is then taken.
+                if (!xExisteCentaCosto) ListDetalleCuentas = ocapa.USP_TCTACTE_CONSULTA
+                                           (string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 // If the query fails or nothing is found, the box goes back to the value it had on
                 // Enter. The id box is updated only when a row is found.
                 if (ocapa.SqlError.Length > 0)
@@ -383,7 +375,7 @@ namespace Presentacion.Contabilidad
                 // The stored gain and loss accounts are preloaded from the first configuration
                 // row. If there are no rows, the boxes stay empty. If the query fails, an error is
                 // shown and the boxes also stay empty.
-                LstCuentasDiferenciaCambio = ocapa.USP_CUENTAS_DIFERENCIA_CAMBIO(empresa:GlobalesVariables.company);
+                LstCuentasDiferenciaCambio = ocapa.USP_CUENTAS_DIFERENCIA_CAMBIO(LP_EMPRESA:GlobalesVariables.company);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Clases.VerError.MostrarError("Error al Extrar Configuración Cuentas Diferencia Cambio" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);

@@ -114,7 +114,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_CargaTipoCambio()
         {
-            DateTime dtp = global::Clases.Rutinas.Dtos(dtpFemision.Value);
+            string dtp = global::Clases.Rutinas.Dtos(dtpFemision.Value);
             Decimal tCambio = ManejoTipoCambio.ExtraerCambioCompra(dtp);
             txtTcambio.Text = string.Format(GlobalesVariables._formatotipocambio, tCambio);
         }

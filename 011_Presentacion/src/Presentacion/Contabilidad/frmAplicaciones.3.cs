@@ -9,7 +9,6 @@ using Presentacion.Clases;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Docking;
 using Clases;
-using DevExpress.XtraPrinting.Control;
 using Entidades;
 using DevExpress.XtraReports.UI;
 using TalriMex;

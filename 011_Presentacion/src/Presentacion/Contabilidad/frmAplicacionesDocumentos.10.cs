@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Capa.Negocio;
 using Clases.FormulariosPadres;
 using Entidades;
 using Clases;
@@ -666,6 +665,8 @@ namespace Presentacion.Contabilidad
                 return false;
             }
         }
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Clases.FormulariosPadres;
 using Clases;
-using Entidades.BaseDocumental;
 using Presentacion.Compras;
 using ReglaNegocio;
 using TalriMex;

@@ -8,7 +8,6 @@ using Entidades;
 using System.Data;
 using Presentacion.Clases;
 using CapaEntidadNegocio;
-using CapaNegocio;
 
 namespace Presentacion.Contabilidad
 {

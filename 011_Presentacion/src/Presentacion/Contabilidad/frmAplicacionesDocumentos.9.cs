@@ -3,7 +3,6 @@ using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
 using Presentacion.Clases;
-using Reglas;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;

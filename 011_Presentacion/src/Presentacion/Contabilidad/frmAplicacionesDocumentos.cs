@@ -11,8 +11,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
-using EntidadNegocio;
-using BusinessGalmezo;
 using Clases.FormulariosPadres;
 using Entidades;
 using System.ComponentModel;

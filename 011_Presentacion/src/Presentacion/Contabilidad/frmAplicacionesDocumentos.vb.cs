@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using Microsoft.VisualBasic.CompilerServices;
-using Presentacion.DefaultApp.Busquedas;
-using Presentacion.DTEApp.Busquedas;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,5 +1,3 @@
-using CapaEntidadNegocio.ClasesResource;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;
 using Entidades;

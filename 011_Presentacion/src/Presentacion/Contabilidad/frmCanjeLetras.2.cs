@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Clases;
-using EntidadesGalmezo;
 using Control = System.Windows.Forms.Control;
 
 namespace Presentacion.Contabilidad

@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Presentacion.Cobranzas;
 using ReglaNegocio;
 using Entidades;
 using Clases;
 using Clases.FormulariosPadres;
-using Presentacion.Proceso;
-using Presentacion.Reportes;
-using CtrlDocu.Formularios;
-using Movimientos.Documentos.Formularios;
-using Visor;
 using TalriMex;
 
 namespace Presentacion.Contabilidad

@@ -13,7 +13,6 @@ using ReglaNegocio;
 using Entidades;
 using TalriMex;
 
-using DevExpress.XtraReportsGalmezo;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 

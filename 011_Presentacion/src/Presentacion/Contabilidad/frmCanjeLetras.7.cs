@@ -1,4 +1,3 @@
-using LogicaNegocio.BLL;
 using System.Transactions;
 using System.Windows.Forms;
 using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
@@ -6,23 +5,12 @@ using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
 
 
 
-using Entities.ENT;
-using Licensing.Models;
-using LogicaNegocio.Controllers;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using Rpt.Modelos.Contabilidad.Modelos;
 using DevExpress.XtraReports.UI;
-using WebApi.Context;
-using DevExpress.DataAccess.Json;
-using Rpt.Modelos.Logistica.Modelos;
-using WebApi.Context.LicenseCore;
-using WebApi.Context.LicenseServices;
-using Interfase.Contabilidad;
 
 namespace Presentacion.Contabilidad
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Presentacion.HelpDesk;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
 namespace Presentacion.Contabilidad

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using CapaEntidadNegocio;
 using Entidades;
-using LibUltiWinApp;
 using Clases;
 using ReglaNegocio;
 using TalriMex;

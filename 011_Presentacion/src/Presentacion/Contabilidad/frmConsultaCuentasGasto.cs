@@ -8,7 +8,6 @@ using CapaPresentaciones.Reportes;
 using TalriMex;
 using DevExpress.XtraPrinting;
 using ReglaNegocio;
-using Presentacion.Kardex;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using DevExpress.XtraReports.UI;

@@ -12,9 +12,6 @@ using Entidades;
 using ReglaNegocio;
 using Presentacion.Ayudas;
 using TelriRel;
-using Presentacion.Documento;
-using Parametros;
-using Variables;
 using Clases.FormulariosPadres;
 
 namespace Presentacion.Contabilidad

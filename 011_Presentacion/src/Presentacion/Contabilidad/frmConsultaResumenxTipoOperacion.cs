@@ -16,7 +16,6 @@ using TalriMex;
 using System.Data.SqlTypes;
 
 using CapaPresentaciones.Reportes;
-using DevExpress.Charts.Native;
 
 namespace Presentacion.Contabilidad
 {

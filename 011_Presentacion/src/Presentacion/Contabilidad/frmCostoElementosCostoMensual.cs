@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using System.Linq;
 using System.Transactions;
-using Comunes;
 using Entidades;
 #endregion
 

@@ -260,7 +260,7 @@ namespace Presentacion.Contabilidad
 
 
                 // check
-                lstTempRegistros[0].f_distribuidora_briralia = (chkDistribBriralia.Checked) ? 1 : 0;
+                lstTempRegistros[0].f_distribuidora_alfaro = (chkDistribAlfaro.Checked) ? 1 : 0;
                 lstTempRegistros[0].f_descuento_estandar_financiero = (chkDctoStandardFinan.Checked) ? 1 : 0;
 
                 lstTempRegistros[0].f_sector_publico = (chkSectorPublico.Checked) ? 1 : 0;

@@ -7,7 +7,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using TelriRel;
 using TalriMex;
-using MODEL;
 using Entidades.Sunat;
 using Presentacion.Generales;
 using Datos;

@@ -8,13 +8,9 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraLayout.Utils;
 using Clases.FormulariosPadres;
 using System.ComponentModel.DataAnnotations;
-using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Base;
 namespace Presentacion.Contabilidad
 {

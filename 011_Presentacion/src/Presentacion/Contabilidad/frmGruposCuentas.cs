@@ -16,7 +16,6 @@ namespace Presentacion.Contabilidad
     using TalriMex;
     using DorteDex;
     using Presentacion.Clases;
-    using Presentacion.Procesos;
     using System.Security.AccessControl;
 
     public partial class frmGruposCuentas : frmPadreRadForm

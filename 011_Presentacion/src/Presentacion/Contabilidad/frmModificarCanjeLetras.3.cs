@@ -1,6 +1,5 @@
 using Clases;
 using Entidades;
-using Logica;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,8 +2,6 @@ using CapaEntidadNegocio;
 using Clases;
 using TalriMex;
 using Entidades;
-using Interfaces;
-using MetodosNegocio;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

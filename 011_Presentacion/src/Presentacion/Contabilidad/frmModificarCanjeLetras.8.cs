@@ -1,10 +1,6 @@
 using CapaEntidadNegocio;
-using CapaMantenimiento;
-using CapaPresentaciones.Utils;
 using Clases;
 using DevExpress.XtraReports.UI;
-using LibBase;
-using Presentacion.Mantenimiento;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

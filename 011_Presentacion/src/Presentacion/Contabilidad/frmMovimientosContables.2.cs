@@ -6,7 +6,6 @@ using Clases;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
-using Presentacion.ControlesUsuario;
 
 namespace Presentacion.Contabilidad
 {

@@ -8,9 +8,7 @@ using DevExpress.XtraPrinting;
 using TalriMex;
 using DevExpress.XtraGrid.Views.Grid;
 using Entidades;
-using Negocios;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CapaNegocios;
 
 
 

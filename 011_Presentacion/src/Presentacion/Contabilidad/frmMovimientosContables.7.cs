@@ -12,10 +12,8 @@ using TalriMex;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
 

@@ -7,12 +7,9 @@ using Clases;
 using Entidades;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using CtrEntidadesGalmezo;
 using TalriMex;
-using Validaciones;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
-using ReportesGalmezo;
 
 namespace Presentacion.Contabilidad
 {

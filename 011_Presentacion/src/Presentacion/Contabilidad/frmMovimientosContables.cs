@@ -3,18 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Clases;
 using Clases.FormulariosPadres;
-using Reporte.Contabilidad.MovimientoContable;
 using TalriMex;
-using Reporte;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
-using Configuracion.Procesos.Comofactura;
 using DevExpress.XtraEditors.Repository;
-using Presentacion.Comun;
-using Presentacion.Tesoreria.Registro;
 using DevExpress.Utils;
 using ReglaNegocio;
 

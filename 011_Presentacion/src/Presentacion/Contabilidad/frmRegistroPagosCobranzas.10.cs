@@ -1,6 +1,5 @@
 using Clases;
 using Entidades;
-using Presentacion.Reportes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

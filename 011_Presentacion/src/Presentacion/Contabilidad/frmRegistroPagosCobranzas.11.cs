@@ -497,6 +497,8 @@ namespace Presentacion.Contabilidad
 
         }
 
+        private System.ComponentModel.IContainer components = null;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

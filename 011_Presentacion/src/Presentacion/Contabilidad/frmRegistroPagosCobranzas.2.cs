@@ -5,7 +5,6 @@ using Clases;
 using Clases.FormulariosPadres;
 using CapaEntidadNegocio;
 using DevExpress.XtraGrid;
-using CapaLogicaNegocio.CapaBuscadorContable;
 using System.IO.Compression;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
@@ -330,7 +329,7 @@ namespace Presentacion.Contabilidad
 
         private void tsbNuevo_Click(object sender, EventArgs e)
         {
-            u_ProcesaNumero(IsNuevo: true);
+            u_ProcesaNumero(IsGeneraNuevo: true);
         }
         private void tsbModificar_Click(object sender, EventArgs e)
         {
@@ -344,7 +343,7 @@ namespace Presentacion.Contabilidad
                 // the register must be at least eight characters long or Substring throws.
                 string vlRegistro01 = TablaCabecera[0].trc_registro.Substring(2, 6);
 
-                this.u_CancelarEdicion(vIsGrabar: true);
+                this.u_CancelarEdicion(IsNoPideConfirmacion: true);
                 // The correlative is left-padded with zeros to the box's MaxLength before
                 // reloading, so with MaxLength 6 "42" becomes "000042".
                 txtCorrelativoTipo.Text = vlRegistro01;
@@ -355,7 +354,7 @@ namespace Presentacion.Contabilidad
         }
         private void tsbCancelar_Click(object sender, EventArgs e)
         {
-            u_CancelarEdicion(vIsGrabar: false);
+            u_CancelarEdicion(IsNoPideConfirmacion: false);
         }
         private void tsbEliminar_Click(object sender, EventArgs e)
         {

@@ -10,21 +10,15 @@ using System.Xml.Serialization;
 using Entidades;
 using DevExpress.XtraEditors.Repository;
 using TalriMex;
-using ParseadorExpresiones;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Presentacion.Clases;
 using System.Resources;
 using static ReglaNegocio.ManejoTipoCambio;
-using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
-using ZXing.Windows.Compatibility;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraPrinting;
 using DevExpress.DataAccess;
-using DevExpress.Diagram.Core.Native;
-using DevExpress.XtraReports.UserDesigner.Native.Toolbox;
 
 namespace Presentacion.Contabilidad
 {

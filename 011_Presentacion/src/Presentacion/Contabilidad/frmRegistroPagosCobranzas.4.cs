@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Runtime.Versioning;
-using Microsoft.Web.WebView2.Core;
 using System.Data.Common;
 using DevExpress.XtraReports.UI;
 using TelriRel;
@@ -11,7 +10,6 @@ using System.Collections.Generic;
 using Clases;
 using Clases.FormulariosPadres;
 using Entidades;
-using Negocios;
 using TalriMex;
 using Presentacion.Ayudas;
 using Presentacion.Clases;

@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AccesoDatos;
 using TalriMex;
 using ReglaNegocio;
 using Clases;
 using Entidades;
-using ExtraInfo;
-using Extrainfo;
 using System.Data.Common;
 using Presentacion.Clases;
 using DevExpress.XtraGrid.Columns;
 using Clases.FormulariosPadres;
 using DevExpress.XtraPrinting;
-using Reportes;
-using GISGalmezo;
 using TelriRel;
 
 namespace Presentacion.Contabilidad

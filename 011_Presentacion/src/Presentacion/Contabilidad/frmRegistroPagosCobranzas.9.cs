@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using CapaEntidadNegocio.EntidadesGalmezo;
 using Clases;
 using DevExpress.XtraEditors;
 using TalriMex;
 using Entidades;
 using Presentacion.Clases;
-using Presentacion.ReportesVisualizar;
 using ReglaNegocio;
 
 namespace Presentacion.Contabilidad
@@ -46,7 +44,7 @@ namespace Presentacion.Contabilidad
                         VerError.MostrarError(ocapa.SqlError, this, Text);
                         return false;
                     }
-                    List<TMOVCONTABLES_CAB> LstMcontableCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA("s...", "9999", "99", "99", "999xx", "xx");
+                    List<TMOVCONTABLES_CAB> LstMcontableCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA("s...", "9999", "99", "99", "999xx", "xx", string.Empty, string.Empty);
                     if (ocapa.SqlError.Length > 0)
                     {
                         VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -433,7 +431,7 @@ namespace Presentacion.Contabilidad
                         {
                             // LstPagos is read before u_obtendata reloads the screen. LstPagos[0]
                             // must exist or the voucher stays saved while the payment link throws.
-                            List<TRCOBRANZAPAGO_CAB> LstPagos = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lc_txtIDSubDiario, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text);
+                            List<TRCOBRANZAPAGO_CAB> LstPagos = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lc_txtIDSubDiario, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                             UT_Alertas.Show(Text + GlobalesVariables._saltolinea + "Generado Satisfactoriamente");
                             LstCtaCte = ObtenetCtacte();
                             u_obtendata();

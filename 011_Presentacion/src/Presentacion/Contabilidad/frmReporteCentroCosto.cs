@@ -15,7 +15,6 @@ using DorteDex;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.PivotGrid;
 using Entidades;
 using ReglaNegocio;
 namespace Presentacion.Contabilidad

@@ -275,7 +275,7 @@ namespace Presentacion.Contabilidad
 
                 txtPeriodo.Text = GlobalesVariables.Periodo;
 
-                cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2);
+                cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0, string.Empty);
                 cbMoneda.ValueMember = "mnd_cod";
                 cbMoneda.DisplayMember = "mnd_des";
                 cbMoneda.SelectedValue = GlobalesVariables._monedasoles;

@@ -8,7 +8,6 @@ using Clases;
 using ReglaNegocio;
 using Entidades;
 using TalriMex;
-using DevExpress.XtraPrinting.Design;
 
 namespace Presentacion.Contabilidad
 {

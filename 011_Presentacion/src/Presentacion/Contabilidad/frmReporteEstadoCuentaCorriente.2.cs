@@ -7,8 +7,6 @@ using Entidades;
 using Clases;
 using Clases.FormulariosPadres;
 using DevExpress.XtraReports.UI;
-using LogicaNegocios;
-using Presentacion.Reportes;
 using Presentacion.Ayudas;
 using Presentacion.Contabilidad;
 

@@ -7,8 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using Clases;
 using Clases.FormulariosPadres;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using Entidades;
 using DevExpress.XtraEditors.Controls;
 
@@ -17,7 +15,6 @@ using CapaNegocio = ReglaNegocio;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Base;
 using System.Drawing.Text;
-using DevExpress.XtraReports.UI.PivotGrid;
 using Presentacion.Clases;
 
 #endregion

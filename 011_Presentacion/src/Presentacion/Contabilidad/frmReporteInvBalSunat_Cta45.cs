@@ -6,8 +6,6 @@ using CapaPresentaciones;
 using Presentacion.Clases;
 using DevExpress.XtraReports.UI;
 using ReglaNegocio;
-using Presentacion.Contabilidad.Reportes.InventariosyBalances;
-using ControlesUsuario;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using Clases.FormulariosPadres;

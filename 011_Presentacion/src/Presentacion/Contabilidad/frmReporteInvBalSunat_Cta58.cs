@@ -214,7 +214,7 @@ namespace Presentacion.Contabilidad
             if (IsCargaFormulario)
             {
 
-                cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2);
+                cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0, string.Empty);
                 cbMoneda.ValueMember = "mnd_cod";
                 cbMoneda.DisplayMember = "mnd_des";
                 // Selecting a default value only works after ValueMember is set, so the order of

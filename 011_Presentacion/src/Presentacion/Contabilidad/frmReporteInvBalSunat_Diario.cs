@@ -220,7 +220,7 @@ namespace Presentacion.Contabilidad{
 			{
 				if (IsCargaFormulario)
 				{
-					cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0);
+					cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0, string.Empty);
 					cbMoneda.ValueMember = "mnd_cod";
 					cbMoneda.DisplayMember = "mnd_des";
 					// DataSource, ValueMember and DisplayMember are set before SelectedValue,

@@ -11,7 +11,6 @@ using Presentacion.Clases;
 using Presentacion.Ayudas;
 using Presentacion.Contabilidad;
 using CapaPresentaciones.Properties;
-using DevExpress.Data.Filtering.Helpers;
 using DevExpress.XtraPrinting;
 
 namespace Presentacion.Contabilidad

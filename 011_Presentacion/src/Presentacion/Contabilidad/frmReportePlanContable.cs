@@ -1,13 +1,10 @@
 using Clases;
 using Clases.FormulariosPadres;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using TalriMex;
 using Entidades;
 using Presentacion.Ayudas;
-using Presentacion.Logistica;
-using Presentacion.Maestros;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using LanlaRia;
 
 namespace Presentacion.Contabilidad
 {
@@ -92,7 +91,7 @@ namespace Presentacion.Contabilidad
             // query runs without that filter.
             if (cbPeriodo.Enabled) ls_Periodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
             if (cbMes.Enabled) ls_Mes = global::Clases.Rutinas.ValorComboBox(cbMes);
-            dtReporte = ocapa.USP_REPORTETIPOCAMBIO(periodo: ls_Periodo, mes_cod: ls_Mes);
+            dtReporte = ocapa.USP_REPORTETIPOCAMBIO(periodo: ls_Periodo, mes: ls_Mes);
             btnImprimir.Enabled = true;
             btnexcel.Enabled = true;
             // SqlError is checked before the row count: a failed query shows its message instead

@@ -11,7 +11,7 @@ using DevExpress.XtraBars;
 
 namespace Presentacion.Contabilidad
 {
-    public partial class frmSunatDocumentos : FormulariosPadres.frmPadreRadForm
+    public partial class frmSunatDocumentos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         /// <summary>
         /// Stays true until the first activation finishes. Until then the leave handlers do not

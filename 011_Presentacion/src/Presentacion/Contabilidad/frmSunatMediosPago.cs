@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Entidades;
 using Clases;
 using ReglaNegocio;
-using Presentaciones;
 using Presentacion.Clases;
 using TalriMex;
 

@@ -17,9 +17,9 @@ namespace Presentacion.Contabilidad
         private BOCTbancos ocapa = new BOCTbancos();
         private BOCLogica oCapaGeneral = new BOCLogica();
         private BOCLogica vlogi = new BOCLogica();
-        private DtoTbanco Ttmpregistros = new DtoTbanco();
+        private DtoTbanco Ttmpregistros = new DtoTbanco(null);
         private BindingList<DtoTbanco> lstTempRegistros = new BindingList<DtoTbanco>();
-        private DtoTbanco tRegistro = new DtoTbanco();
+        private DtoTbanco tRegistro = new DtoTbanco(null);
         private OrdenamientoDtoTbanco ListaOrdenar = new OrdenamientoDtoTbanco();
         private BindingList<DtoTbanco> lstTabla = new BindingList<DtoTbanco>();
         private bool IsHayError;
@@ -209,7 +209,7 @@ namespace Presentacion.Contabilidad
         {
             if (u_Validar() == false) return;
 
-            DtoTbanco objDecimales = new DtoTbanco();
+            DtoTbanco objDecimales = new DtoTbanco(null);
             // The shared temp list is cleared so the update call receives exactly one record.
             lstTempRegistros.Clear();
             objDecimales.BlanquearCampo();
@@ -392,7 +392,7 @@ namespace Presentacion.Contabilidad
             tRegistro = lstTabla.ToList().Find(buscarcoleccion => buscarcoleccion.c_banco.Equals(parametroCodigo));
             if (tRegistro == null)
             {
-                tRegistro = new DtoTbanco();
+                tRegistro = new DtoTbanco(null);
                 tRegistro.BlanquearCampo();
             }
 

@@ -248,7 +248,7 @@ namespace Presentacion.EEFF
 
             iHlp.pChTitulo = "Ayuda de Monedas";
             iHlp.vClsColumnsGrilla = iLisColumnas;
-            iHlp.vLisEntidades = vLogi.USP_TMONEDAS_CONSULTA(null).Cast<object>().ToList();
+            iHlp.vLisEntidades = vLogi.USP_TMONEDAS_CONSULTA(null, 0, 0, string.Empty).Cast<object>().ToList();
             iHlp.ShowDialog();
 
             // The help dialog returns the chosen row as '|'-separated fields in column order, so
@@ -266,7 +266,7 @@ namespace Presentacion.EEFF
             // Look the typed code up. On a match, the stored code is written back into the box and
             // the description is filled in. On no match, the code, description and button Tag are
             // all cleared, so an unknown code cannot reach the report.
-            List<Entidades.Tmonedas> lista = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda_Filtro.Text).Select(LE => LE).ToList();
+            List<Entidades.Tmonedas> lista = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda_Filtro.Text, 0, 0, string.Empty).Select(LE => LE).ToList();
 
             if (lista.ToList().Count() > 0)
             {
@@ -286,7 +286,7 @@ namespace Presentacion.EEFF
         {
             // Locations are listed for the current company only. Code is the stored value and name
             // is the displayed text.
-            List<Entidades.LOCALIDAD> lisLocalidad = vLogi.USP_LOCALIDAD(GlobalesVariables.company);
+            List<Entidades.LOCALIDAD> lisLocalidad = vLogi.USP_LOCALIDAD(GlobalesVariables.company, string.Empty);
             TxtLocalidad.Properties.DataSource = new System.ComponentModel.BindingList<Entidades.LOCALIDAD>(lisLocalidad);
             TxtLocalidad.Properties.DisplayMember = "NOM_LOCALIDAD";
             TxtLocalidad.Properties.ValueMember = "COD_LOCALIDAD";

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Comun;
 using TalriMex;
 
 using Clases;
@@ -41,7 +40,7 @@ namespace Presentacion.EEFF
         private string wClavePrincipal = String.Empty;
         private BindingList<Entidades.EEFF.DtoTtipoPlantillaEeff> lstFiltroPlantilla = new BindingList<Entidades.EEFF.DtoTtipoPlantillaEeff>();
         private BindingList<Entidades.dtoIrRegistros> lstRelaciones = new BindingList<Entidades.dtoIrRegistros>();
-        private Entidades.EEFF.DtoTgruposPlantillaEeff Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff();
+        private Entidades.EEFF.DtoTgruposPlantillaEeff Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff(null);
        
         private BindingList<Entidades.EEFF.DtoTgruposPlantillaEeff> lstTabla = new BindingList<Entidades.EEFF.DtoTgruposPlantillaEeff>();
        
@@ -249,7 +248,7 @@ namespace Presentacion.EEFF
         }
         private void u_Grabar()
         {
-            Entidades.EEFF.DtoTgruposPlantillaEeff Tlinea = new Entidades.EEFF.DtoTgruposPlantillaEeff();
+            Entidades.EEFF.DtoTgruposPlantillaEeff Tlinea = new Entidades.EEFF.DtoTgruposPlantillaEeff(null);
             Tlinea.BlanquearCampo();
             if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
             {
@@ -296,7 +295,7 @@ namespace Presentacion.EEFF
             {
                 string lpModo = string.Empty;
                 if(Tregistro == null)
-                 Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff();
+                 Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff(null);
                  Tregistro.BlanquearCampo();
                 // The mode is set before u_PintaRegistros runs. In add mode that method no longer
                 // reads the current grid row, so the empty string given here produces a blank
@@ -475,7 +474,7 @@ namespace Presentacion.EEFF
             // assignments below never see a null record.
             if (Tregistro == null)
             {
-                Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff();
+                Tregistro = new Entidades.EEFF.DtoTgruposPlantillaEeff(null);
                 Tregistro.BlanquearCampo();
             }
           

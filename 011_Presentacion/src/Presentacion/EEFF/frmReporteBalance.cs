@@ -34,7 +34,7 @@ namespace Presentacion.EEFF
         BOCEeFf oCapa = new BOCEeFf();
         System.ComponentModel.BindingList<DtoUspArmaReportePlantillaBalanceGeneralContinuo> lstReporte = new System.ComponentModel.BindingList<DtoUspArmaReportePlantillaBalanceGeneralContinuo>();
         System.ComponentModel.BindingList<DtoUspArmaReportePlantillaBalanceGeneral2columnas> lstReporte2Columnas = new System.ComponentModel.BindingList<DtoUspArmaReportePlantillaBalanceGeneral2columnas>();
-        Entidades.EEFF.dtoParametros dtoParametros = new dtoParametros();
+        Entidades.EEFF.dtoParametros dtoParametros = new Entidades.EEFF.dtoParametros();
         #region " Constructor "
         public frmReporteBalance()
         {

@@ -11,6 +11,7 @@ using TalriMex;
 using Entidades;
 using Entidades.Archivos;
 using Entidades.EEFF;
+using dtoParametros = Entidades.EEFF.dtoParametros;
 using Presentacion.Clases;
 using ReglaNegocio;
 using ReglaNegocio.EEFF;
@@ -133,7 +134,7 @@ namespace Presentacion.EEFF
             // mes_cod.
             CboMes.EditValue = Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo);
 
-            CboMoneda.Properties.DataSource = new BindingList<Tmonedas>(oCapaGeneral.USP_TMONEDAS_CONSULTA(string.Empty, 2));
+            CboMoneda.Properties.DataSource = new BindingList<Tmonedas>(oCapaGeneral.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0, string.Empty));
             CboMoneda.Properties.ValueMember = "mnd_cod";
             CboMoneda.Properties.DisplayMember = "mnd_des";
             CboMoneda.EditValue = GlobalesVariables._monedasoles;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Entidades.EEFF;
+using dtoParametros = Entidades.EEFF.dtoParametros;
 using Clases;
 using System.Security.Cryptography;
 using Entidades;
