@@ -7,7 +7,6 @@ using Clases;
 using Entidades;
 using ReglaNegocio;
 using static System.Net.Mime.MediaTypeNames;
-using static Presentacion.frmGestionSeleccionarFormDeDocumentos;
 
 namespace Presentacion.Contabilidad
 {
