@@ -1,0 +1,1847 @@
+-- Accounting and treasury (Presentacion.Contabilidad, Cajas, AnexosCajaBancos, EEFF): the
+-- catalogues (currencies, exchange-rate classes, account and voucher kinds, payment forms,
+-- glosses, banks, cost centres, document kinds, current accounts), the chart of accounts, the
+-- sub-journals, the vouchers (headers and lines), the closings, the treasury receipts and
+-- payments and what the reports read.
+-- Tables are created only when missing, procedures replace older ones of the same name: some of
+-- the catalogues are read by the purchase and invoicing screens as well.
+-- Common parameters: ver_blanco = 1 puts a blank row first (for combo boxes); norden = 1 orders
+-- by code, 2 by description; a NULL filter filters nothing (the data layer sends NULL for an
+-- empty string); "like" filters match anywhere in the text, "cuenta_like" from the start.
+
+-- ---------------------------------------------------------------------------------------------
+-- Catalogues
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TMONEDAS (
+    mnd_cod         CHAR(2) NOT NULL PRIMARY KEY,
+    mnd_des         VARCHAR(60) NOT NULL DEFAULT '',
+    mnd_sigla       VARCHAR(5) NOT NULL DEFAULT '',
+    mnd_abrev       VARCHAR(10) NOT NULL DEFAULT '',
+    id_moneda_sunat INT NOT NULL DEFAULT 0,
+    c_moneda_sunat  VARCHAR(3) NOT NULL DEFAULT '',
+    t_moneda_sunat  VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCLASE_CAMBIO (
+    cc_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    cc_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TTIPOCUENTACONTABLE (
+    tpccon_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tpccon_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS T_TIPOEEFF_EGP (
+    tpccon_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tpccon_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_COMPROBANTE_CONTABLE (
+    tcc_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tcc_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_OPERACION_CONTABLE (
+    tip_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tip_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+-- Means of payment of SUNAT's table 1 and the payment forms of the program.
+CREATE TABLE IF NOT EXISTS TSUNAT_MEDIOSPAGO (
+    tsmp_id_forma_pago_sunat INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tsmp_codigo              VARCHAR(3) NOT NULL,
+    tsmp_descripcion         VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TFORMA_PAGO (
+    id_forma_pago    INT NOT NULL PRIMARY KEY,
+    c_forma_pago     VARCHAR(3) NOT NULL,
+    t_forma_pago     VARCHAR(60) NOT NULL DEFAULT '',
+    n_dias           INT NOT NULL DEFAULT 0,
+    f_compras        INT NOT NULL DEFAULT 0,
+    n_categ_fp       INT NOT NULL DEFAULT 0,
+    forma_pago_sunat INT NOT NULL DEFAULT 0,
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_GLOSAS_CONTABLES (
+    id_tglosa_cont INT NOT NULL PRIMARY KEY,
+    c_tglosa_cont  VARCHAR(3) NOT NULL,
+    t_tglosa_cont  VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TGLOSAS_CONTABLES (
+    gls_id         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    gls_glosa      VARCHAR(200) NOT NULL DEFAULT '',
+    gls_activo     INT NOT NULL DEFAULT 1,
+    gls_digitar    INT NOT NULL DEFAULT 0,
+    id_tglosa_cont INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS TSUNAT_BANCOS (
+    id_sunat_banco   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tsbc_codigo      VARCHAR(3) NOT NULL,
+    tsbc_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tsbc_sigla       VARCHAR(20) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TBANCO (
+    id_banco       INT NOT NULL PRIMARY KEY,
+    c_banco        VARCHAR(3) NOT NULL,
+    t_banco        VARCHAR(100) NOT NULL DEFAULT '',
+    t_abreviatura  VARCHAR(20) NOT NULL DEFAULT '',
+    id_sunat_banco INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS TCENTRO_COSTO (
+    id_centro_costo    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa          CHAR(2) NOT NULL,
+    c_centro_costo     VARCHAR(10) NOT NULL,
+    t_centro_costo     VARCHAR(100) NOT NULL DEFAULT '',
+    t_centro_costo_abr VARCHAR(30) NOT NULL DEFAULT '',
+    tcc_cuentamayor    VARCHAR(20) NOT NULL DEFAULT '',
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL
+);
+
+-- Document kinds of a company (invoice, receipt, voucher ...), with SUNAT's table 10 code.
+CREATE TABLE IF NOT EXISTS TSUNAT_DOCUMENTOS (
+    tstdc_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tstdc_descripcion VARCHAR(150) NOT NULL DEFAULT '',
+    tstdc_sigla       VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TDOCUMENTOS (
+    tdoc_empresa       CHAR(2) NOT NULL,
+    tdoc_codigo        VARCHAR(3) NOT NULL,
+    tdoc_sigla         VARCHAR(10) NOT NULL DEFAULT '',
+    tdoc_descripcion   VARCHAR(100) NOT NULL DEFAULT '',
+    tdoc_escompra      INT NOT NULL DEFAULT 0,
+    tdoc_esventas      INT NOT NULL DEFAULT 0,
+    tdoc_escontable    INT NOT NULL DEFAULT 0,
+    tdoc_activo        INT NOT NULL DEFAULT 1,
+    tdoc_sunat         VARCHAR(2) NOT NULL DEFAULT '',
+    tdoc_uso_rcompra   INT NOT NULL DEFAULT 0,
+    tdoc_mensaje_sunat VARCHAR(200) NOT NULL DEFAULT '',
+    PRIMARY KEY (tdoc_empresa, tdoc_codigo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TMONEDAS_CONSULTA(
+    IN CODIGO VARCHAR(2), IN ORDEN INT, IN ver_blanco INT, IN sigla VARCHAR(5))
+BEGIN
+    SELECT '' AS mnd_cod, '' AS mnd_des, '' AS mnd_sigla, '' AS mnd_abrev, 0 AS id_moneda_sunat,
+           '' AS c_moneda_sunat, '' AS t_moneda_sunat, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT m.mnd_cod, m.mnd_des, m.mnd_sigla, m.mnd_abrev, m.id_moneda_sunat, m.c_moneda_sunat,
+           m.t_moneda_sunat, 1
+      FROM TMONEDAS m
+     WHERE (CODIGO IS NULL OR m.mnd_cod = CODIGO)
+       AND (sigla IS NULL OR m.mnd_sigla = sigla)
+     ORDER BY xorden, CASE WHEN ORDEN = 2 THEN mnd_des ELSE mnd_cod END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCLASE_CAMBIO_CONSULTA(IN LP_CODIGO VARCHAR(2), IN LP_ORDEN INT)
+BEGIN
+    SELECT c.cc_codigo, c.cc_descripcion
+      FROM TCLASE_CAMBIO c
+     WHERE LP_CODIGO IS NULL OR c.cc_codigo = LP_CODIGO
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN c.cc_descripcion ELSE c.cc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPOCUENTACONTABLE_CONSULTA(
+    IN codigo VARCHAR(2), IN nombre VARCHAR(60), IN ver_blanco INT, IN norden INT)
+BEGIN
+    SELECT '' AS tpccon_codigo, '' AS tpccon_descripcion, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT t.tpccon_codigo, t.tpccon_descripcion, 1
+      FROM TTIPOCUENTACONTABLE t
+     WHERE (codigo IS NULL OR t.tpccon_codigo = codigo)
+       AND (nombre IS NULL OR t.tpccon_descripcion LIKE CONCAT('%', nombre, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tpccon_descripcion ELSE tpccon_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_T_TIPOEEFF_EGP_CONSULTA(
+    IN codigo VARCHAR(2), IN nombre VARCHAR(60), IN ver_blanco INT, IN norden INT)
+BEGIN
+    SELECT '' AS tpccon_codigo, '' AS tpccon_descripcion, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT t.tpccon_codigo, t.tpccon_descripcion, 1
+      FROM T_TIPOEEFF_EGP t
+     WHERE (codigo IS NULL OR t.tpccon_codigo = codigo)
+       AND (nombre IS NULL OR t.tpccon_descripcion LIKE CONCAT('%', nombre, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tpccon_descripcion ELSE tpccon_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COMPROBANTE_CONTABLE_CONSULTA(IN codigo VARCHAR(2), IN norden INT)
+BEGIN
+    SELECT t.tcc_codigo, t.tcc_descripcion
+      FROM TTIPO_COMPROBANTE_CONTABLE t
+     WHERE codigo IS NULL OR t.tcc_codigo = codigo
+     ORDER BY CASE WHEN norden = 2 THEN t.tcc_descripcion ELSE t.tcc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_OPERACION_CONTABLE_CONSULTA(IN codigo VARCHAR(2), IN norden INT)
+BEGIN
+    SELECT t.tip_codigo, t.tip_descripcion
+      FROM TTIPO_OPERACION_CONTABLE t
+     WHERE codigo IS NULL OR t.tip_codigo = codigo
+     ORDER BY CASE WHEN norden = 2 THEN t.tip_descripcion ELSE t.tip_codigo END;
+END //
+
+-- Called in two forms (codigo ... or LP_C_CODIGO ...); either set of names filters.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_MEDIOSPAGO_CONSULTA(
+    IN codigo VARCHAR(3), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT,
+    IN LP_C_CODIGO VARCHAR(3), IN LP_DESCRIPCION_LIKE VARCHAR(100), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    DECLARE vcod VARCHAR(3) DEFAULT COALESCE(codigo, LP_C_CODIGO);
+    DECLARE vnom VARCHAR(100) DEFAULT COALESCE(nomlike, LP_DESCRIPCION_LIKE);
+    DECLARE vord INT DEFAULT COALESCE(norden, LP_NORDEN, 1);
+    SELECT '' AS tsmp_codigo, '' AS tsmp_descripcion, 0 AS tsmp_id_forma_pago_sunat, 0 AS xorden
+     WHERE COALESCE(ver_blanco, LP_VER_BLANCO) = 1
+    UNION ALL
+    SELECT m.tsmp_codigo, m.tsmp_descripcion, m.tsmp_id_forma_pago_sunat, 1
+      FROM TSUNAT_MEDIOSPAGO m
+     WHERE (vcod IS NULL OR m.tsmp_codigo = vcod)
+       AND (vnom IS NULL OR m.tsmp_descripcion LIKE CONCAT('%', vnom, '%'))
+     ORDER BY xorden, CASE WHEN vord = 2 THEN tsmp_descripcion ELSE tsmp_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFORMA_PAGO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(3), IN nomlike VARCHAR(60), IN norden INT,
+    IN ver_blanco INT, IN LP_COD_SUNAT VARCHAR(3))
+BEGIN
+    SELECT 0 AS id_forma_pago, '' AS c_forma_pago, '' AS t_forma_pago, '' AS id_forma_pago_cadena,
+           0 AS n_dias, 0 AS f_compras, '' AS u_crea, NULL AS d_crea, '' AS h_crea, '' AS u_edita,
+           NULL AS d_edita, '' AS h_edita, '' AS u_anula, NULL AS d_anula, '' AS h_anula,
+           0 AS n_categ_fp, 0 AS forma_pago_sunat, '' AS t_forma_pago_sunat, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT f.id_forma_pago, f.c_forma_pago, f.t_forma_pago, CAST(f.id_forma_pago AS CHAR),
+           f.n_dias, f.f_compras, IFNULL(f.u_crea, ''), f.d_crea, IFNULL(f.h_crea, ''),
+           IFNULL(f.u_edita, ''), f.d_edita, IFNULL(f.h_edita, ''), IFNULL(f.u_anula, ''),
+           f.d_anula, IFNULL(f.h_anula, ''), f.n_categ_fp, f.forma_pago_sunat,
+           IFNULL(m.tsmp_descripcion, ''), 1
+      FROM TFORMA_PAGO f
+      LEFT JOIN TSUNAT_MEDIOSPAGO m ON m.tsmp_id_forma_pago_sunat = f.forma_pago_sunat
+     WHERE (idcodigo IS NULL OR f.id_forma_pago = idcodigo)
+       AND (c_codigo IS NULL OR f.c_forma_pago = c_codigo)
+       AND (nomlike IS NULL OR f.t_forma_pago LIKE CONCAT('%', nomlike, '%'))
+       AND (LP_COD_SUNAT IS NULL OR m.tsmp_codigo = LP_COD_SUNAT)
+       AND f.u_anula IS NULL
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_forma_pago ELSE c_forma_pago END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TFORMA_PAGO_MAXIMO_CODIGO()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(f.c_forma_pago AS UNSIGNED)), 0) + 1, 3, '0') AS MAXIMO_NUMERO
+      FROM TFORMA_PAGO f;
+END //
+
+-- A new payment form comes with id_forma_pago 0 and gets the next id.
+CREATE OR REPLACE PROCEDURE USP_TFORMA_PAGO_UPDATE(
+    IN id_forma_pago INT, IN c_forma_pago VARCHAR(3), IN t_forma_pago VARCHAR(60), IN n_dias INT,
+    IN f_compras INT, IN u_crea VARCHAR(20), IN d_crea DATETIME, IN h_crea VARCHAR(10),
+    IN u_edita VARCHAR(20), IN d_edita DATETIME, IN h_edita VARCHAR(10), IN u_anula VARCHAR(20),
+    IN d_anula DATETIME, IN h_anula VARCHAR(10), IN n_categ_fp INT, IN forma_pago_sunat INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM TFORMA_PAGO f WHERE f.id_forma_pago = id_forma_pago) THEN
+        UPDATE TFORMA_PAGO f
+           SET f.c_forma_pago = c_forma_pago, f.t_forma_pago = t_forma_pago, f.n_dias = IFNULL(n_dias, 0),
+               f.f_compras = IFNULL(f_compras, 0), f.u_edita = u_edita, f.d_edita = IFNULL(d_edita, NOW()),
+               f.h_edita = h_edita, f.n_categ_fp = IFNULL(n_categ_fp, 0),
+               f.forma_pago_sunat = IFNULL(forma_pago_sunat, 0)
+         WHERE f.id_forma_pago = id_forma_pago;
+    ELSE
+        INSERT INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dias, f_compras, n_categ_fp,
+                                 forma_pago_sunat, u_crea, d_crea, h_crea)
+        SELECT IFNULL(MAX(x.id_forma_pago), 0) + 1, c_forma_pago, t_forma_pago, IFNULL(n_dias, 0),
+               IFNULL(f_compras, 0), IFNULL(n_categ_fp, 0), IFNULL(forma_pago_sunat, 0), u_crea,
+               IFNULL(d_crea, NOW()), h_crea
+          FROM TFORMA_PAGO x;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFORMA_PAGO_DELETE(IN id_forma_pago INT)
+BEGIN
+    DELETE f FROM TFORMA_PAGO f WHERE f.id_forma_pago = id_forma_pago;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFORMA_PAGO_ANULAR(IN id_forma_pago INT, IN u_anula VARCHAR(20))
+BEGIN
+    UPDATE TFORMA_PAGO f SET f.u_anula = u_anula, f.d_anula = NOW(), f.h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE f.id_forma_pago = id_forma_pago;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_GLOSAS_CONTABLES_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_DESCRIPCION VARCHAR(60),
+    IN LP_ORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_tglosa_cont, '' AS c_tglosa_cont, '' AS t_tglosa_cont, '' AS t_id_tglosa_cont, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.id_tglosa_cont, t.c_tglosa_cont, t.t_tglosa_cont, CAST(t.id_tglosa_cont AS CHAR), 1
+      FROM TTIPO_GLOSAS_CONTABLES t
+     WHERE (LP_ID_CODIGO IS NULL OR t.id_tglosa_cont = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR t.c_tglosa_cont = LP_CODIGO)
+       AND (LP_DESCRIPCION IS NULL OR t.t_tglosa_cont LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN t_tglosa_cont ELSE c_tglosa_cont END;
+END //
+
+-- LP_C_TIPO_GLOSA filters by the gloss kind's code; LP_VER = 1 lists only active glosses.
+CREATE OR REPLACE PROCEDURE USP_TGLOSAS_CONTABLES_CONSULTA(
+    IN idcodigo VARCHAR(10), IN descripcion VARCHAR(200), IN norden INT, IN ver_blanco INT,
+    IN LP_C_TIPO_GLOSA VARCHAR(3), IN LP_VER INT)
+BEGIN
+    SELECT 0 AS gls_id, '' AS gls_glosa, '' AS gls_id_cadena, 1 AS gls_activo, 0 AS gls_digitar,
+           0 AS id_tglosa_cont, '' AS c_id_tglosa_cont, '' AS t_tglosa_cont, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT g.gls_id, g.gls_glosa, CAST(g.gls_id AS CHAR), g.gls_activo, g.gls_digitar,
+           g.id_tglosa_cont, IFNULL(t.c_tglosa_cont, ''), IFNULL(t.t_tglosa_cont, ''), 1
+      FROM TGLOSAS_CONTABLES g
+      LEFT JOIN TTIPO_GLOSAS_CONTABLES t ON t.id_tglosa_cont = g.id_tglosa_cont
+     WHERE (idcodigo IS NULL OR g.gls_id = idcodigo)
+       AND (descripcion IS NULL OR g.gls_glosa LIKE CONCAT('%', descripcion, '%'))
+       AND (LP_C_TIPO_GLOSA IS NULL OR t.c_tglosa_cont = LP_C_TIPO_GLOSA)
+       AND (IFNULL(LP_VER, 0) <> 1 OR g.gls_activo = 1)
+     ORDER BY xorden, CASE WHEN norden = 2 THEN gls_glosa ELSE LPAD(gls_id, 10, '0') END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGLOSAS_CONTABLES_UPDATE(
+    IN gls_id INT, IN gls_glosa VARCHAR(200), IN gls_activo INT, IN gls_digitar INT, IN id_tglosa_cont INT)
+BEGIN
+    IF IFNULL(gls_id, 0) > 0 AND EXISTS (SELECT 1 FROM TGLOSAS_CONTABLES g WHERE g.gls_id = gls_id) THEN
+        UPDATE TGLOSAS_CONTABLES g
+           SET g.gls_glosa = gls_glosa, g.gls_activo = IFNULL(gls_activo, 1),
+               g.gls_digitar = IFNULL(gls_digitar, 0), g.id_tglosa_cont = IFNULL(id_tglosa_cont, 0)
+         WHERE g.gls_id = gls_id;
+    ELSE
+        INSERT INTO TGLOSAS_CONTABLES (gls_glosa, gls_activo, gls_digitar, id_tglosa_cont)
+        VALUES (gls_glosa, IFNULL(gls_activo, 1), IFNULL(gls_digitar, 0), IFNULL(id_tglosa_cont, 0));
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGLOSAS_CONTABLES_DELETE(IN gls_id INT)
+BEGIN
+    DELETE g FROM TGLOSAS_CONTABLES g WHERE g.gls_id = gls_id;
+END //
+
+-- Called in two forms (codigo ... or LP_C_CODIGO ...); either set of names filters.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_BANCOS_CONSULTA(
+    IN codigo VARCHAR(3), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tsbc_codigo, '' AS tsbc_descripcion, '' AS tsbc_sigla, 0 AS id_sunat_banco, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT b.tsbc_codigo, b.tsbc_descripcion, b.tsbc_sigla, b.id_sunat_banco, 1
+      FROM TSUNAT_BANCOS b
+     WHERE (codigo IS NULL OR b.tsbc_codigo = codigo)
+       AND (nomlike IS NULL OR b.tsbc_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tsbc_descripcion ELSE tsbc_codigo END;
+END //
+
+-- Both readers of this procedure take their columns from the one result.
+CREATE OR REPLACE PROCEDURE USP_TBANCO_CONSULTA(
+    IN id_codigo VARCHAR(10), IN codigo VARCHAR(3), IN nombre VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_banco, '' AS c_banco, '' AS t_banco, '' AS id_banco_cod, '' AS t_abreviatura,
+           '' AS c_sunat, '' AS t_sunat, 0 AS id_sunat_banco, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT b.id_banco, b.c_banco, b.t_banco, CAST(b.id_banco AS CHAR), b.t_abreviatura,
+           IFNULL(s.tsbc_codigo, ''), IFNULL(s.tsbc_descripcion, ''), b.id_sunat_banco, 1
+      FROM TBANCO b
+      LEFT JOIN TSUNAT_BANCOS s ON s.id_sunat_banco = b.id_sunat_banco
+     WHERE (id_codigo IS NULL OR b.id_banco = id_codigo)
+       AND (codigo IS NULL OR b.c_banco = codigo)
+       AND (nombre IS NULL OR b.t_banco LIKE CONCAT('%', nombre, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_banco ELSE c_banco END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TBANCO_MAXIMO_CODIGO()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(b.c_banco AS UNSIGNED)), 0) + 1, 2, '0') AS MAXIMO_NUMERO FROM TBANCO b;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TBANCO_UPDATE(
+    IN id_banco INT, IN c_banco VARCHAR(3), IN t_banco VARCHAR(100), IN t_abreviatura VARCHAR(20),
+    IN id_sunat_banco INT)
+BEGIN
+    IF IFNULL(id_banco, 0) > 0 AND EXISTS (SELECT 1 FROM TBANCO b WHERE b.id_banco = id_banco) THEN
+        UPDATE TBANCO b
+           SET b.c_banco = c_banco, b.t_banco = t_banco, b.t_abreviatura = IFNULL(t_abreviatura, ''),
+               b.id_sunat_banco = IFNULL(id_sunat_banco, 0)
+         WHERE b.id_banco = id_banco;
+    ELSE
+        INSERT INTO TBANCO (id_banco, c_banco, t_banco, t_abreviatura, id_sunat_banco)
+        SELECT IFNULL(MAX(x.id_banco), 0) + 1, c_banco, t_banco, IFNULL(t_abreviatura, ''),
+               IFNULL(id_sunat_banco, 0)
+          FROM TBANCO x;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TBANCO_DELETE(IN id_banco INT)
+BEGIN
+    DELETE b FROM TBANCO b WHERE b.id_banco = id_banco;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Chart of accounts, sub-journals, cost centres, document kinds
+-- ---------------------------------------------------------------------------------------------
+
+-- One account of a company's chart. tdg_cuenta_car / tdg_cuenta_abo are the destination accounts
+-- (debit and credit) that an expense account carries its amounts to (USP_GENERA_ASIENTO_DESTINO).
+CREATE TABLE IF NOT EXISTS TPLANCONTABLE (
+    plc_empresa      CHAR(2) NOT NULL,
+    plc_cuenta       VARCHAR(10) NOT NULL,
+    plc_descripcion  VARCHAR(100) NOT NULL DEFAULT '',
+    plc_tipo         VARCHAR(2) NOT NULL DEFAULT '',
+    plc_moneda       VARCHAR(2) NOT NULL DEFAULT '',
+    plc_imputable    TINYINT(1) NOT NULL DEFAULT 0,
+    plc_ctacte       TINYINT(1) NOT NULL DEFAULT 0,
+    plc_analisis     TINYINT(1) NOT NULL DEFAULT 0,
+    plc_ccosto       TINYINT(1) NOT NULL DEFAULT 0,
+    plc_manejabancos TINYINT(1) NOT NULL DEFAULT 0,
+    plc_banco        INT NOT NULL DEFAULT 0,
+    plc_cuentabanco  VARCHAR(30) NOT NULL DEFAULT '',
+    plc_rcompras     INT NOT NULL DEFAULT 0,
+    plc_rventas      INT NOT NULL DEFAULT 0,
+    plc_eeff_egp     VARCHAR(2) NOT NULL DEFAULT '',
+    tdg_cuenta_car   VARCHAR(10) NOT NULL DEFAULT '',
+    tdg_cuenta_abo   VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (plc_empresa, plc_cuenta)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_ASIENTOS (
+    tta_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tta_descripcion VARCHAR(60) NOT NULL DEFAULT '',
+    tta_abrev       VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+-- Sub-journals (asientos): each voucher belongs to one, by its id.
+CREATE TABLE IF NOT EXISTS TASIENTOS (
+    tas_id          INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tas_empresa     CHAR(2) NOT NULL,
+    tas_codigo      VARCHAR(3) NOT NULL,
+    tas_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tas_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tas_activo      TINYINT(1) NOT NULL DEFAULT 1,
+    tas_tipo        VARCHAR(2) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_tasientos (tas_empresa, tas_codigo)
+);
+
+-- Cost centres allowed for each ledger account (by the account's first two digits).
+CREATE TABLE IF NOT EXISTS TRELACIONES_CUENTAS_CCOSTO (
+    plc_empresa     CHAR(2) NOT NULL,
+    plc_cuenta      VARCHAR(10) NOT NULL,
+    id_centro_costo INT NOT NULL,
+    PRIMARY KEY (plc_empresa, plc_cuenta, id_centro_costo)
+);
+
+DELIMITER //
+
+-- LP_CUENTA exact account; LP_DESCRIPCION_LIKE part of the name; LP_CUENTA_MAYOR and
+-- LP_CUENTA_LIKE the account's first digits; LP_CUENTA_ANALITICA = 1 only postable accounts;
+-- LP_ORDEN = 2 by name, else by account.
+CREATE OR REPLACE PROCEDURE USP_TPLANCONTABLE_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_CUENTA VARCHAR(10), IN LP_DESCRIPCION_LIKE VARCHAR(100),
+    IN LP_ORDEN INT, IN LP_CUENTA_MAYOR VARCHAR(10), IN LP_CUENTA_LIKE VARCHAR(10), IN LP_CUENTA_ANALITICA INT)
+BEGIN
+    SELECT p.plc_empresa, p.plc_cuenta, p.plc_descripcion, p.plc_tipo, p.plc_moneda, p.plc_imputable,
+           p.plc_ctacte, p.plc_analisis, p.plc_ccosto, p.plc_manejabancos, p.plc_banco,
+           p.plc_cuentabanco, p.plc_rcompras, p.plc_rventas, p.plc_eeff_egp,
+           IFNULL(e.tpccon_descripcion, '') AS plc_t_eeff_egp, p.tdg_cuenta_car, p.tdg_cuenta_abo,
+           IFNULL(c.plc_descripcion, '') AS t_tdg_cuenta_car, IFNULL(a.plc_descripcion, '') AS t_tdg_cuenta_abo,
+           IFNULL(b.t_banco, '') AS t_banco
+      FROM TPLANCONTABLE p
+      LEFT JOIN T_TIPOEEFF_EGP e ON e.tpccon_codigo = p.plc_eeff_egp
+      LEFT JOIN TPLANCONTABLE c ON c.plc_empresa = p.plc_empresa AND c.plc_cuenta = p.tdg_cuenta_car
+      LEFT JOIN TPLANCONTABLE a ON a.plc_empresa = p.plc_empresa AND a.plc_cuenta = p.tdg_cuenta_abo
+      LEFT JOIN TBANCO b ON b.id_banco = p.plc_banco
+     WHERE p.plc_empresa = LP_EMPRESA
+       AND (LP_CUENTA IS NULL OR p.plc_cuenta = LP_CUENTA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR p.plc_descripcion LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_CUENTA_MAYOR IS NULL OR p.plc_cuenta LIKE CONCAT(LP_CUENTA_MAYOR, '%'))
+       AND (LP_CUENTA_LIKE IS NULL OR p.plc_cuenta LIKE CONCAT(LP_CUENTA_LIKE, '%'))
+       AND (IFNULL(LP_CUENTA_ANALITICA, 0) <> 1 OR p.plc_imputable = 1)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN p.plc_descripcion ELSE p.plc_cuenta END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPLANCONTABLE_UPDATE(
+    IN plc_empresa CHAR(2), IN plc_cuenta VARCHAR(10), IN plc_descripcion VARCHAR(100),
+    IN plc_tipo VARCHAR(2), IN plc_moneda VARCHAR(2), IN plc_imputable TINYINT(1), IN plc_ctacte TINYINT(1),
+    IN plc_analisis TINYINT(1), IN plc_ccosto TINYINT(1), IN plc_manejabancos TINYINT(1), IN plc_banco INT,
+    IN plc_cuentabanco VARCHAR(30), IN plc_rcompras INT, IN plc_rventas INT, IN plc_eeff_egp VARCHAR(2),
+    IN tdg_cuenta_car VARCHAR(10), IN tdg_cuenta_abo VARCHAR(10))
+BEGIN
+    INSERT INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable,
+                               plc_ctacte, plc_analisis, plc_ccosto, plc_manejabancos, plc_banco,
+                               plc_cuentabanco, plc_rcompras, plc_rventas, plc_eeff_egp, tdg_cuenta_car,
+                               tdg_cuenta_abo)
+    VALUES (plc_empresa, plc_cuenta, IFNULL(plc_descripcion, ''), IFNULL(plc_tipo, ''), IFNULL(plc_moneda, ''),
+            IFNULL(plc_imputable, 0), IFNULL(plc_ctacte, 0), IFNULL(plc_analisis, 0), IFNULL(plc_ccosto, 0),
+            IFNULL(plc_manejabancos, 0), IFNULL(plc_banco, 0), IFNULL(plc_cuentabanco, ''),
+            IFNULL(plc_rcompras, 0), IFNULL(plc_rventas, 0), IFNULL(plc_eeff_egp, ''),
+            IFNULL(tdg_cuenta_car, ''), IFNULL(tdg_cuenta_abo, ''))
+    ON DUPLICATE KEY UPDATE plc_descripcion = VALUES(plc_descripcion), plc_tipo = VALUES(plc_tipo),
+        plc_moneda = VALUES(plc_moneda), plc_imputable = VALUES(plc_imputable), plc_ctacte = VALUES(plc_ctacte),
+        plc_analisis = VALUES(plc_analisis), plc_ccosto = VALUES(plc_ccosto),
+        plc_manejabancos = VALUES(plc_manejabancos), plc_banco = VALUES(plc_banco),
+        plc_cuentabanco = VALUES(plc_cuentabanco), plc_rcompras = VALUES(plc_rcompras),
+        plc_rventas = VALUES(plc_rventas), plc_eeff_egp = VALUES(plc_eeff_egp),
+        tdg_cuenta_car = VALUES(tdg_cuenta_car), tdg_cuenta_abo = VALUES(tdg_cuenta_abo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPLANCONTABLE_DELETE(IN plc_empresa CHAR(2), IN plc_cuenta VARCHAR(10))
+BEGIN
+    DELETE p FROM TPLANCONTABLE p WHERE p.plc_empresa = plc_empresa AND p.plc_cuenta = plc_cuenta;
+END //
+
+-- What refers to an account (voucher lines, sub-accounts, destinations), which keeps it from
+-- being deleted.
+CREATE OR REPLACE PROCEDURE USP_IR_TPLANCONTABLE(IN LP_EMPRESA CHAR(2), IN LP_CUENTA VARCHAR(10))
+BEGIN
+    SELECT CONCAT(d.mcd_periodo, '-', d.mcd_registro) AS Codigo,
+           CONCAT('Voucher ', d.mcd_periodo, ' ', IFNULL(a.tas_codigo, ''), '/', d.mcd_registro) AS Descripcion,
+           'Movimientos Contables' AS Relacion
+      FROM TMOVCONTABLES_DET d
+      LEFT JOIN TASIENTOS a ON a.tas_id = d.mcd_idsubdiario
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_cuenta = LP_CUENTA
+    UNION
+    SELECT p.plc_cuenta, p.plc_descripcion, 'Plan Contable (destino)'
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA AND p.plc_cuenta <> LP_CUENTA
+       AND (p.tdg_cuenta_car = LP_CUENTA OR p.tdg_cuenta_abo = LP_CUENTA);
+END //
+
+-- Accounts of exactly (solocantidadigitos = 1) or up to cantidaddigitos digits.
+CREATE OR REPLACE PROCEDURE USP_CUENTASNDIGITOS(
+    IN empresa CHAR(2), IN cantidaddigitos INT, IN solocantidadigitos INT, IN nomlike VARCHAR(100), IN cuenta VARCHAR(10))
+BEGIN
+    SELECT p.plc_empresa, p.plc_cuenta, p.plc_descripcion
+      FROM TPLANCONTABLE p
+     WHERE (empresa IS NULL OR p.plc_empresa = empresa)
+       AND (IFNULL(cantidaddigitos, 0) = 0
+            OR (solocantidadigitos = 1 AND CHAR_LENGTH(p.plc_cuenta) = cantidaddigitos)
+            OR (IFNULL(solocantidadigitos, 0) <> 1 AND CHAR_LENGTH(p.plc_cuenta) <= cantidaddigitos))
+       AND (nomlike IS NULL OR p.plc_descripcion LIKE CONCAT('%', nomlike, '%'))
+       AND (cuenta IS NULL OR p.plc_cuenta LIKE CONCAT(cuenta, '%'))
+     ORDER BY p.plc_cuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_ASIENTOS_CONSULTA(
+    IN codigo VARCHAR(2), IN sigla VARCHAR(10), IN nomlike VARCHAR(60), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tta_codigo, '' AS tta_descripcion, '' AS tta_abrev, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT t.tta_codigo, t.tta_descripcion, t.tta_abrev, 1
+      FROM TTIPO_ASIENTOS t
+     WHERE (codigo IS NULL OR t.tta_codigo = codigo)
+       AND (sigla IS NULL OR t.tta_abrev = sigla)
+       AND (nomlike IS NULL OR t.tta_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tta_descripcion ELSE tta_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TASIENTOS_CONSULTA(
+    IN empresa CHAR(2), IN id_codigo VARCHAR(10), IN codigo VARCHAR(3), IN sigla VARCHAR(10),
+    IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT, IN tipo_asiento VARCHAR(2))
+BEGIN
+    SELECT empresa AS tas_empresa, 0 AS tas_id, '' AS tas_codigo, '' AS tas_sigla, 1 AS tas_activo,
+           '' AS tas_descripcion, '' AS tta_descripcion, '' AS tas_tipo, '' AS tas_did, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT a.tas_empresa, a.tas_id, a.tas_codigo, a.tas_sigla, a.tas_activo, a.tas_descripcion,
+           IFNULL(t.tta_descripcion, ''), a.tas_tipo, CAST(a.tas_id AS CHAR), 1
+      FROM TASIENTOS a
+      LEFT JOIN TTIPO_ASIENTOS t ON t.tta_codigo = a.tas_tipo
+     WHERE a.tas_empresa = empresa
+       AND (id_codigo IS NULL OR a.tas_id = id_codigo)
+       AND (codigo IS NULL OR a.tas_codigo = codigo)
+       AND (sigla IS NULL OR a.tas_sigla = sigla)
+       AND (nomlike IS NULL OR a.tas_descripcion LIKE CONCAT('%', nomlike, '%'))
+       AND (tipo_asiento IS NULL OR a.tas_tipo = tipo_asiento)
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tas_descripcion ELSE tas_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TASIENTOS_MAXIMO_CODIGO(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(a.tas_codigo AS UNSIGNED)), 0) + 1, 2, '0') AS maximo_codigo
+      FROM TASIENTOS a WHERE a.tas_empresa = empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TASIENTOS_UPDATE(
+    IN tas_empresa CHAR(2), IN tas_id INT, IN tas_codigo VARCHAR(3), IN tas_descripcion VARCHAR(100),
+    IN tas_sigla VARCHAR(10), IN tas_activo TINYINT(1), IN tas_tipo VARCHAR(2))
+BEGIN
+    IF IFNULL(tas_id, 0) > 0 AND EXISTS (SELECT 1 FROM TASIENTOS a WHERE a.tas_id = tas_id) THEN
+        UPDATE TASIENTOS a
+           SET a.tas_codigo = tas_codigo, a.tas_descripcion = IFNULL(tas_descripcion, ''),
+               a.tas_sigla = IFNULL(tas_sigla, ''), a.tas_activo = IFNULL(tas_activo, 1),
+               a.tas_tipo = IFNULL(tas_tipo, '')
+         WHERE a.tas_id = tas_id;
+    ELSE
+        INSERT INTO TASIENTOS (tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
+        VALUES (tas_empresa, tas_codigo, IFNULL(tas_descripcion, ''), IFNULL(tas_sigla, ''),
+                IFNULL(tas_activo, 1), IFNULL(tas_tipo, ''));
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TASIENTOS_UPDATE_SOLO_CODIGO(IN tas_id INT, IN tas_codigo VARCHAR(3))
+BEGIN
+    UPDATE TASIENTOS a SET a.tas_codigo = tas_codigo WHERE a.tas_id = tas_id;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TASIENTOS_DELETE(IN tas_id INT)
+BEGIN
+    DELETE a FROM TASIENTOS a WHERE a.tas_id = tas_id;
+END //
+
+-- The vouchers of a sub-journal, which keep it from being deleted.
+CREATE OR REPLACE PROCEDURE USP_IR_TASIENTOS(IN empresa CHAR(2), IN codigo VARCHAR(3))
+BEGIN
+    SELECT CONCAT(c.mcc_periodo, '-', c.mcc_registro) AS Codigo, c.mcc_glosa AS Descripcion,
+           'Movimientos Contables' AS Relacion
+      FROM TMOVCONTABLES_CAB c
+      JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE a.tas_empresa = empresa AND a.tas_codigo = codigo;
+END //
+
+-- codigomayor: cost centres tied to that ledger account.
+CREATE OR REPLACE PROCEDURE USP_TCENTROCOSTO_CONSULTA(
+    IN vm_empresa CHAR(2), IN id_centro_costo INT, IN codigo VARCHAR(10), IN nomlike VARCHAR(100),
+    IN norden INT, IN codigomayor VARCHAR(20))
+BEGIN
+    SELECT c.id_centro_costo, c.c_centro_costo, c.t_centro_costo, c.t_centro_costo_abr,
+           IFNULL(c.u_crea, '') AS u_crea, c.d_crea, IFNULL(c.h_crea, '') AS h_crea,
+           IFNULL(c.u_edita, '') AS u_edita, c.d_edita, IFNULL(c.h_edita, '') AS h_edita,
+           IFNULL(c.u_anula, '') AS u_anula, c.d_anula, IFNULL(c.h_anula, '') AS h_anula,
+           c.tcc_cuentamayor, IFNULL(p.plc_descripcion, '') AS tcc_dcuentamayor
+      FROM TCENTRO_COSTO c
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.c_empresa AND p.plc_cuenta = c.tcc_cuentamayor
+     WHERE (vm_empresa IS NULL OR c.c_empresa = vm_empresa)
+       AND (id_centro_costo IS NULL OR c.id_centro_costo = id_centro_costo)
+       AND (codigo IS NULL OR c.c_centro_costo = codigo)
+       AND (nomlike IS NULL OR c.t_centro_costo LIKE CONCAT('%', nomlike, '%'))
+       AND (codigomayor IS NULL OR c.tcc_cuentamayor = codigomayor)
+     ORDER BY CASE WHEN norden = 2 THEN c.t_centro_costo ELSE c.c_centro_costo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCENTROCOSTO_UPDATE(
+    IN c_empresa CHAR(2), IN id_centro_costo INT, IN c_centro_costo VARCHAR(10), IN t_centro_costo VARCHAR(100),
+    IN t_centro_costo_abr VARCHAR(30), IN u_crea VARCHAR(20), IN d_crea DATETIME, IN h_crea VARCHAR(10),
+    IN u_edita VARCHAR(20), IN d_edita DATETIME, IN h_edita VARCHAR(10), IN u_anula VARCHAR(20),
+    IN d_anula DATETIME, IN h_anula VARCHAR(10), IN tcc_cuentamayor VARCHAR(20))
+BEGIN
+    IF IFNULL(id_centro_costo, 0) > 0 AND EXISTS (SELECT 1 FROM TCENTRO_COSTO c WHERE c.id_centro_costo = id_centro_costo) THEN
+        UPDATE TCENTRO_COSTO c
+           SET c.c_centro_costo = c_centro_costo, c.t_centro_costo = IFNULL(t_centro_costo, ''),
+               c.t_centro_costo_abr = IFNULL(t_centro_costo_abr, ''), c.u_edita = u_edita,
+               c.d_edita = IFNULL(d_edita, NOW()), c.h_edita = h_edita, c.tcc_cuentamayor = IFNULL(tcc_cuentamayor, '')
+         WHERE c.id_centro_costo = id_centro_costo;
+    ELSE
+        INSERT INTO TCENTRO_COSTO (c_empresa, c_centro_costo, t_centro_costo, t_centro_costo_abr, tcc_cuentamayor,
+                                   u_crea, d_crea, h_crea)
+        VALUES (c_empresa, c_centro_costo, IFNULL(t_centro_costo, ''), IFNULL(t_centro_costo_abr, ''),
+                IFNULL(tcc_cuentamayor, ''), u_crea, IFNULL(d_crea, NOW()), h_crea);
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCENTROCOSTO_DELETE(IN id_centro_costo INT)
+BEGIN
+    DELETE c FROM TCENTRO_COSTO c WHERE c.id_centro_costo = id_centro_costo;
+END //
+
+-- cuenta_c_costo is the account's first two digits and the cost centre's code (the key the
+-- voucher screen looks up).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_CCOSTO_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_CTA VARCHAR(10), IN LP_ID_COSTO INT, IN LP_C_CCOSTO VARCHAR(10))
+BEGIN
+    SELECT r.plc_empresa, r.plc_cuenta, r.id_centro_costo, IFNULL(p.plc_descripcion, '') AS plc_descripcion,
+           c.c_centro_costo, c.t_centro_costo,
+           CAST(ROW_NUMBER() OVER (ORDER BY r.plc_cuenta, c.c_centro_costo) AS CHAR) AS correlativo,
+           CONCAT(LEFT(r.plc_cuenta, 2), c.c_centro_costo) AS cuenta_c_costo
+      FROM TRELACIONES_CUENTAS_CCOSTO r
+      JOIN TCENTRO_COSTO c ON c.id_centro_costo = r.id_centro_costo
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.plc_empresa AND p.plc_cuenta = r.plc_cuenta
+     WHERE r.plc_empresa = LP_EMPRESA
+       AND (LP_CTA IS NULL OR r.plc_cuenta = LP_CTA)
+       AND (LP_ID_COSTO IS NULL OR r.id_centro_costo = LP_ID_COSTO)
+       AND (LP_C_CCOSTO IS NULL OR c.c_centro_costo = LP_C_CCOSTO)
+     ORDER BY r.plc_cuenta, c.c_centro_costo;
+END //
+
+-- Called in two forms (codigo, nombre, ver_blanco, norden and codigo, nomlike, norden, ver_blanco).
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOS_CONSULTA(
+    IN codigo VARCHAR(2), IN nombre VARCHAR(150), IN nomlike VARCHAR(150), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tstdc_codigo, '' AS tstdc_descripcion, '' AS tstdc_sigla, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT s.tstdc_codigo, s.tstdc_descripcion, s.tstdc_sigla, 1
+      FROM TSUNAT_DOCUMENTOS s
+     WHERE (codigo IS NULL OR s.tstdc_codigo = codigo)
+       AND (COALESCE(nombre, nomlike) IS NULL OR s.tstdc_descripcion LIKE CONCAT('%', COALESCE(nombre, nomlike), '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tstdc_descripcion ELSE tstdc_codigo END;
+END //
+
+-- nclase: 0 every kind, 1 sales, 2 purchases, 3 accounting.
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN sigla VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT,
+    IN nclase INT, IN ver_blanco INT, IN cod_sunat VARCHAR(2))
+BEGIN
+    SELECT empresa AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion,
+           0 AS tdoc_escompra, 0 AS tdoc_escontable, 1 AS tdoc_activo, '' AS tdoc_sunat,
+           0 AS tdoc_uso_rcompra, 0 AS tdoc_esventas, '' AS tdoc_mensaje_sunat, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT d.tdoc_empresa, d.tdoc_codigo, d.tdoc_sigla, d.tdoc_descripcion, d.tdoc_escompra,
+           d.tdoc_escontable, d.tdoc_activo, d.tdoc_sunat, d.tdoc_uso_rcompra, d.tdoc_esventas,
+           d.tdoc_mensaje_sunat, 1
+      FROM TDOCUMENTOS d
+     WHERE d.tdoc_empresa = empresa
+       AND (codigo IS NULL OR d.tdoc_codigo = codigo)
+       AND (sigla IS NULL OR d.tdoc_sigla = sigla)
+       AND (nomlike IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', nomlike, '%'))
+       AND (cod_sunat IS NULL OR d.tdoc_sunat = cod_sunat)
+       AND (IFNULL(nclase, 0) = 0 OR (nclase = 1 AND d.tdoc_esventas = 1)
+            OR (nclase = 2 AND d.tdoc_escompra = 1) OR (nclase = 3 AND d.tdoc_escontable = 1))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tdoc_descripcion ELSE tdoc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TDOCUMENTOS_MAXIMO_CODIGO(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(d.tdoc_codigo AS UNSIGNED)), 0) + 1, 2, '0') AS MAXIMO_NUMERO
+      FROM TDOCUMENTOS d WHERE d.tdoc_empresa = empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_UPDATE(
+    IN tdoc_empresa CHAR(2), IN tdoc_codigo VARCHAR(3), IN tdoc_sigla VARCHAR(10), IN tdoc_descripcion VARCHAR(100),
+    IN tdoc_escompra TINYINT(1), IN tdoc_esventas TINYINT(1), IN tdoc_escontable TINYINT(1), IN tdoc_activo INT,
+    IN tdoc_sunat VARCHAR(2))
+BEGIN
+    INSERT INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra,
+                             tdoc_esventas, tdoc_escontable, tdoc_activo, tdoc_sunat)
+    VALUES (tdoc_empresa, tdoc_codigo, IFNULL(tdoc_sigla, ''), IFNULL(tdoc_descripcion, ''),
+            IFNULL(tdoc_escompra, 0), IFNULL(tdoc_esventas, 0), IFNULL(tdoc_escontable, 0),
+            IFNULL(tdoc_activo, 1), IFNULL(tdoc_sunat, ''))
+    ON DUPLICATE KEY UPDATE tdoc_sigla = VALUES(tdoc_sigla), tdoc_descripcion = VALUES(tdoc_descripcion),
+        tdoc_escompra = VALUES(tdoc_escompra), tdoc_esventas = VALUES(tdoc_esventas),
+        tdoc_escontable = VALUES(tdoc_escontable), tdoc_activo = VALUES(tdoc_activo),
+        tdoc_sunat = VALUES(tdoc_sunat);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_DELETE(IN tdoc_empresa CHAR(2), IN tdoc_codigo VARCHAR(3))
+BEGIN
+    DELETE d FROM TDOCUMENTOS d WHERE d.tdoc_empresa = tdoc_empresa AND d.tdoc_codigo = tdoc_codigo;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Current accounts (customers, suppliers, staff ...) and their catalogues
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TCTACTE_TIPO (
+    id_ctacte_tipo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_tipo VARCHAR(10) NOT NULL,
+    t_ctacte_tipo VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_TIPO_PERSONA (
+    id_ctacte_tipo_persona INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_tipo_persona VARCHAR(10) NOT NULL,
+    t_ctacte_tipo_persona VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_TIPO_DOCUMENTO (
+    id_ctacte_tipo_documento INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_tipo_documento VARCHAR(10) NOT NULL,
+    t_ctacte_tipo_documento VARCHAR(100) NOT NULL DEFAULT '',
+    t_abreviatura VARCHAR(20) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_GIRO (
+    id_ctacte_giro INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_giro VARCHAR(10) NOT NULL,
+    t_ctacte_giro VARCHAR(100) NOT NULL DEFAULT '',
+    u_crea VARCHAR(20) NULL,
+    d_crea DATETIME NULL,
+    h_crea VARCHAR(20) NULL,
+    u_edita VARCHAR(20) NULL,
+    d_edita DATETIME NULL,
+    h_edita VARCHAR(20) NULL,
+    u_anula VARCHAR(20) NULL,
+    d_anula DATETIME NULL,
+    h_anula VARCHAR(20) NULL
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_CATEGORIA (
+    id_ctacte_categoria INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_categoria VARCHAR(10) NOT NULL,
+    t_ctacte_categoria VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_RUTA (
+    id_ctacte_ruta INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_ruta VARCHAR(10) NOT NULL,
+    t_ctacte_ruta VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE_ZONA (
+    id_ctacte_zona INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ctacte_zona VARCHAR(10) NOT NULL,
+    t_ctacte_zona VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TCTACTE (
+    id_ctacte BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_ctacte_tipo INT NOT NULL DEFAULT 0,
+    c_ctacte VARCHAR(15) NOT NULL DEFAULT '',
+    id_ctacte_tipo_persona INT NOT NULL DEFAULT 0,
+    id_ctacte_tipo_documento INT NOT NULL DEFAULT 0,
+    c_numero_documento VARCHAR(15) NOT NULL DEFAULT '',
+    t_ape_pat VARCHAR(200) NOT NULL DEFAULT '',
+    t_ape_mat VARCHAR(200) NOT NULL DEFAULT '',
+    t_nombre1 VARCHAR(200) NOT NULL DEFAULT '',
+    t_nombre2 VARCHAR(200) NOT NULL DEFAULT '',
+    t_razon_social VARCHAR(200) NOT NULL DEFAULT '',
+    t_nombre_comercial VARCHAR(200) NOT NULL DEFAULT '',
+    t_ctacte VARCHAR(200) NOT NULL DEFAULT '',
+    id_ctacte_giro INT NOT NULL DEFAULT 0,
+    t_cargo VARCHAR(200) NOT NULL DEFAULT '',
+    f_agente_retenedor INT NOT NULL DEFAULT 0,
+    f_buen_contribuyente INT NOT NULL DEFAULT 0,
+    tdet_gentepercep TINYINT(1) NOT NULL DEFAULT 0,
+    tdet_resolbuencontrib VARCHAR(200) NOT NULL DEFAULT '',
+    tdet_fechainibuencontrib DATETIME NULL,
+    tdet_resolagenteret VARCHAR(200) NOT NULL DEFAULT '',
+    tdet_fechainiagenteret DATETIME NULL,
+    tdet_resolagentepercep VARCHAR(200) NOT NULL DEFAULT '',
+    tdet_fechainiagentepercep DATETIME NULL,
+    f_no_habido_no_hallado INT NOT NULL DEFAULT 0,
+    f_bloqueo_factura INT NOT NULL DEFAULT 0,
+    t_telefono1 VARCHAR(20) NOT NULL DEFAULT '',
+    t_telefono2 VARCHAR(20) NOT NULL DEFAULT '',
+    t_telefono3 VARCHAR(20) NOT NULL DEFAULT '',
+    t_telefono4 VARCHAR(20) NOT NULL DEFAULT '',
+    t_email VARCHAR(200) NOT NULL DEFAULT '',
+    t_fax1 VARCHAR(20) NOT NULL DEFAULT '',
+    t_fax2 VARCHAR(20) NOT NULL DEFAULT '',
+    f_intangible INT NOT NULL DEFAULT 0,
+    t_referencia VARCHAR(200) NOT NULL DEFAULT '',
+    t_contacto VARCHAR(200) NOT NULL DEFAULT '',
+    f_proveedor_autorizado INT NOT NULL DEFAULT 0,
+    t_anexo1 VARCHAR(200) NOT NULL DEFAULT '',
+    t_anexo2 VARCHAR(200) NOT NULL DEFAULT '',
+    t_direccion_ctacte VARCHAR(200) NOT NULL DEFAULT '',
+    t_distrito_ctacte VARCHAR(200) NOT NULL DEFAULT '',
+    t_dni VARCHAR(20) NOT NULL DEFAULT '',
+    n_limite_credito DECIMAL(18,4) NOT NULL DEFAULT 0,
+    t_lugar_entrega VARCHAR(200) NOT NULL DEFAULT '',
+    t_vehiculo VARCHAR(200) NOT NULL DEFAULT '',
+    t_brevete VARCHAR(20) NOT NULL DEFAULT '',
+    t_placa VARCHAR(20) NOT NULL DEFAULT '',
+    t_antiguedad_negocio VARCHAR(200) NOT NULL DEFAULT '',
+    t_antiguedad_propietario VARCHAR(200) NOT NULL DEFAULT '',
+    c_local_propio VARCHAR(20) NOT NULL DEFAULT '',
+    n_cantidad_locales INT NOT NULL DEFAULT 0,
+    c_ctacte_familiar_medico VARCHAR(20) NOT NULL DEFAULT '',
+    t_zonificacion VARCHAR(200) NOT NULL DEFAULT '',
+    c_tiene_otros_negocios VARCHAR(20) NOT NULL DEFAULT '',
+    c_cuales_otros_negocios VARCHAR(20) NOT NULL DEFAULT '',
+    t_condicion_venta VARCHAR(200) NOT NULL DEFAULT '',
+    f_distribuidora_alfaro INT NOT NULL DEFAULT 0,
+    f_distribuidora_deco INT NOT NULL DEFAULT 0,
+    f_distribuidora_albis INT NOT NULL DEFAULT 0,
+    f_distribuidora_otro INT NOT NULL DEFAULT 0,
+    t_trabaja_con_laboratorios VARCHAR(200) NOT NULL DEFAULT '',
+    t_trabaja_con_bancos VARCHAR(200) NOT NULL DEFAULT '',
+    t_tamano_ctacte VARCHAR(200) NOT NULL DEFAULT '',
+    t_clasificacion_rven VARCHAR(200) NOT NULL DEFAULT '',
+    n_linea_credito_segun_rven DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_linea_credito_segun_supervisor DECIMAL(18,4) NOT NULL DEFAULT 0,
+    t_observacion VARCHAR(200) NOT NULL DEFAULT '',
+    f_descuento_estandar_financiero INT NOT NULL DEFAULT 0,
+    f_descuento_real INT NOT NULL DEFAULT 0,
+    f_precio_especial INT NOT NULL DEFAULT 0,
+    n_descuento_financiero DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_dias_gracia DECIMAL(18,4) NOT NULL DEFAULT 0,
+    id_forma_pago INT NOT NULL DEFAULT 0,
+    id_ctacte_categoria INT NOT NULL DEFAULT 0,
+    id_ctacte_ruta INT NOT NULL DEFAULT 0,
+    id_ctacte_zona INT NOT NULL DEFAULT 0,
+    id_vendedor INT NOT NULL DEFAULT 0,
+    f_activo INT NOT NULL DEFAULT 0,
+    t_distrito VARCHAR(200) NOT NULL DEFAULT '',
+    t_direccion_entrega VARCHAR(200) NOT NULL DEFAULT '',
+    f_estado_cliente INT NOT NULL DEFAULT 0,
+    f_autorizado_digemid INT NOT NULL DEFAULT 0,
+    f_vender_por_distrib INT NOT NULL DEFAULT 0,
+    f_sector_publico INT NOT NULL DEFAULT 0,
+    u_crea VARCHAR(20) NOT NULL DEFAULT '',
+    d_crea DATETIME NULL,
+    h_crea VARCHAR(20) NOT NULL DEFAULT '',
+    u_edita VARCHAR(20) NOT NULL DEFAULT '',
+    d_edita DATETIME NULL,
+    h_edita VARCHAR(20) NOT NULL DEFAULT '',
+    u_anula VARCHAR(20) NOT NULL DEFAULT '',
+    d_anula DATETIME NULL,
+    h_anula VARCHAR(20) NOT NULL DEFAULT '',
+    c_percont_nombre VARCHAR(20) NOT NULL DEFAULT '',
+    c_percont_telefono VARCHAR(20) NOT NULL DEFAULT '',
+    c_percont_correo VARCHAR(20) NOT NULL DEFAULT '',
+    id_subvendedor INT NOT NULL DEFAULT 0,
+    c_encargado_compras VARCHAR(20) NOT NULL DEFAULT '',
+    c_encargado_pagos VARCHAR(20) NOT NULL DEFAULT '',
+    c_horario_compras VARCHAR(20) NOT NULL DEFAULT '',
+    c_modalidad_compras VARCHAR(20) NOT NULL DEFAULT '',
+    c_telef_encargado_compras VARCHAR(20) NOT NULL DEFAULT '',
+    c_celular_encargado_compras VARCHAR(20) NOT NULL DEFAULT '',
+    c_email_encargado VARCHAR(20) NOT NULL DEFAULT '',
+    n_dia_nac_encargado INT NOT NULL DEFAULT 0,
+    n_mes_nac_encargado INT NOT NULL DEFAULT 0,
+    n_anio_nac_encargado INT NOT NULL DEFAULT 0,
+    n_numero_locales INT NOT NULL DEFAULT 0,
+    t_direccion_locales VARCHAR(200) NOT NULL DEFAULT '',
+    n_anio_aniversario INT NOT NULL DEFAULT 0,
+    n_mes_aniversario INT NOT NULL DEFAULT 0,
+    n_dia_aniversario INT NOT NULL DEFAULT 0,
+    n_cuota DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_frecuencia_visita INT NOT NULL DEFAULT 0,
+    id_ctacte_relacionada INT NOT NULL DEFAULT 0,
+    tctacte_ctadet VARCHAR(20) NOT NULL DEFAULT '',
+    tctacte_afectorus INT NOT NULL DEFAULT 0,
+    nro_requerimiento VARCHAR(20) NOT NULL DEFAULT '',
+    no_hallado INT NOT NULL DEFAULT 0,
+    fecha_no_habido DATETIME NULL,
+    id_ubigeo INT NULL,
+    id_transportista INT NULL,
+    UNIQUE KEY uk_tctacte_codigo (c_ctacte)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_TIPO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_tipo, '' AS c_ctacte_tipo, '' AS t_ctacte_tipo, '' AS id_ctacte_tipo_cadena, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_tipo, x.c_ctacte_tipo, x.t_ctacte_tipo, CAST(x.id_ctacte_tipo AS CHAR), 1
+      FROM TCTACTE_TIPO x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_tipo = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_tipo = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_tipo LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_tipo ELSE c_ctacte_tipo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_TIPO_PERSONA_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_tipo_persona, '' AS c_ctacte_tipo_persona, '' AS t_ctacte_tipo_persona, '' AS id_ctacte_tipo_persona_cadena, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_tipo_persona, x.c_ctacte_tipo_persona, x.t_ctacte_tipo_persona, CAST(x.id_ctacte_tipo_persona AS CHAR), 1
+      FROM TCTACTE_TIPO_PERSONA x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_tipo_persona = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_tipo_persona = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_tipo_persona LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_tipo_persona ELSE c_ctacte_tipo_persona END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_tipo_documento, '' AS c_ctacte_tipo_documento, '' AS t_ctacte_tipo_documento, '' AS id_ctacte_tipo_documento_cadena, '' AS t_abreviatura, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_tipo_documento, x.c_ctacte_tipo_documento, x.t_ctacte_tipo_documento, CAST(x.id_ctacte_tipo_documento AS CHAR), x.t_abreviatura, 1
+      FROM TCTACTE_TIPO_DOCUMENTO x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_tipo_documento = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_tipo_documento = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_tipo_documento LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_tipo_documento ELSE c_ctacte_tipo_documento END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_giro, '' AS c_ctacte_giro, '' AS t_ctacte_giro, '' AS id_ctacte_giro_cadena, '' AS u_crea, NULL AS d_crea, '' AS h_crea, '' AS u_edita, NULL AS d_edita, '' AS h_edita, '' AS u_anula, NULL AS d_anula, '' AS h_anula, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_giro, x.c_ctacte_giro, x.t_ctacte_giro, CAST(x.id_ctacte_giro AS CHAR), IFNULL(x.u_crea, ''), x.d_crea, IFNULL(x.h_crea, ''), IFNULL(x.u_edita, ''), x.d_edita, IFNULL(x.h_edita, ''), IFNULL(x.u_anula, ''), x.d_anula, IFNULL(x.h_anula, ''), 1
+      FROM TCTACTE_GIRO x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_giro = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_giro = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_giro LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_giro ELSE c_ctacte_giro END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_CATEGORIA_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_categoria, '' AS c_ctacte_categoria, '' AS t_ctacte_categoria, '' AS id_ctacte_categoria_cadena, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_categoria, x.c_ctacte_categoria, x.t_ctacte_categoria, CAST(x.id_ctacte_categoria AS CHAR), 1
+      FROM TCTACTE_CATEGORIA x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_categoria = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_categoria = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_categoria LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_categoria ELSE c_ctacte_categoria END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_RUTA_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_ruta, '' AS c_ctacte_ruta, '' AS t_ctacte_ruta, '' AS id_ctacte_ruta_cadena, '' AS cod_des_ruta, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_ruta, x.c_ctacte_ruta, x.t_ctacte_ruta, CAST(x.id_ctacte_ruta AS CHAR), CONCAT(x.c_ctacte_ruta, ' - ', x.t_ctacte_ruta), 1
+      FROM TCTACTE_RUTA x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_ruta = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_ruta = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_ruta LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_ruta ELSE c_ctacte_ruta END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_ZONA_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS id_ctacte_zona, '' AS c_ctacte_zona, '' AS t_ctacte_zona, '' AS id_ctacte_zona_cadena, '' AS cod_des_zona, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT x.id_ctacte_zona, x.c_ctacte_zona, x.t_ctacte_zona, CAST(x.id_ctacte_zona AS CHAR), CONCAT(x.c_ctacte_zona, ' - ', x.t_ctacte_zona), 1
+      FROM TCTACTE_ZONA x
+     WHERE (idcodigo IS NULL OR x.id_ctacte_zona = idcodigo)
+       AND (c_codigo IS NULL OR x.c_ctacte_zona = c_codigo)
+       AND (nomlike IS NULL OR x.t_ctacte_zona LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_ctacte_zona ELSE c_ctacte_zona END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_CONSULTA(
+    IN LP_IDENTIDAD VARCHAR(20), IN LP_CODIGO VARCHAR(20), IN LP_DOCUMENTO VARCHAR(20), IN LP_NOMBRE VARCHAR(200),
+    IN LP_ID_TIPOCTACTE VARCHAR(10), IN LP_ID_GIRO VARCHAR(10), IN LP_ORDEN INT, IN LP_LETRA VARCHAR(5),
+    IN LP_CODIGO_LIKE VARCHAR(20), IN LP_ID_TIPO_DOCUMENTO VARCHAR(10))
+BEGIN
+    SELECT c.id_ctacte,
+           c.id_ctacte_tipo,
+           c.c_ctacte,
+           c.id_ctacte_tipo_persona,
+           c.id_ctacte_tipo_documento,
+           c.c_numero_documento,
+           c.t_ape_pat,
+           c.t_ape_mat,
+           c.t_nombre1,
+           c.t_nombre2,
+           c.t_razon_social,
+           c.t_nombre_comercial,
+           c.t_ctacte,
+           c.id_ctacte_giro,
+           c.t_cargo,
+           c.f_agente_retenedor,
+           c.f_buen_contribuyente,
+           c.tdet_gentepercep,
+           c.tdet_resolbuencontrib,
+           c.tdet_fechainibuencontrib,
+           c.tdet_resolagenteret,
+           c.tdet_fechainiagenteret,
+           c.tdet_resolagentepercep,
+           c.tdet_fechainiagentepercep,
+           c.f_no_habido_no_hallado,
+           c.f_bloqueo_factura,
+           c.t_telefono1,
+           c.t_telefono2,
+           c.t_telefono3,
+           c.t_telefono4,
+           c.t_email,
+           c.t_fax1,
+           c.t_fax2,
+           c.f_intangible,
+           c.t_referencia,
+           c.t_contacto,
+           c.f_proveedor_autorizado,
+           c.t_anexo1,
+           c.t_anexo2,
+           c.t_direccion_ctacte,
+           c.t_distrito_ctacte,
+           c.t_dni,
+           c.n_limite_credito,
+           c.t_lugar_entrega,
+           c.t_vehiculo,
+           c.t_brevete,
+           c.t_placa,
+           c.t_antiguedad_negocio,
+           c.t_antiguedad_propietario,
+           c.c_local_propio,
+           c.n_cantidad_locales,
+           c.c_ctacte_familiar_medico,
+           c.t_zonificacion,
+           c.c_tiene_otros_negocios,
+           c.c_cuales_otros_negocios,
+           c.t_condicion_venta,
+           c.f_distribuidora_alfaro,
+           c.f_distribuidora_deco,
+           c.f_distribuidora_albis,
+           c.f_distribuidora_otro,
+           c.t_trabaja_con_laboratorios,
+           c.t_trabaja_con_bancos,
+           c.t_tamano_ctacte,
+           c.t_clasificacion_rven,
+           c.n_linea_credito_segun_rven,
+           c.n_linea_credito_segun_supervisor,
+           c.t_observacion,
+           c.f_descuento_estandar_financiero,
+           c.f_descuento_real,
+           c.f_precio_especial,
+           c.n_descuento_financiero,
+           c.n_dias_gracia,
+           c.id_forma_pago,
+           c.id_ctacte_categoria,
+           c.id_ctacte_ruta,
+           c.id_ctacte_zona,
+           c.id_vendedor,
+           c.f_activo,
+           c.t_distrito,
+           c.t_direccion_entrega,
+           c.f_estado_cliente,
+           c.f_autorizado_digemid,
+           c.f_vender_por_distrib,
+           c.f_sector_publico,
+           c.u_crea,
+           c.d_crea,
+           c.h_crea,
+           c.u_edita,
+           c.d_edita,
+           c.h_edita,
+           c.u_anula,
+           c.d_anula,
+           c.h_anula,
+           c.c_percont_nombre,
+           c.c_percont_telefono,
+           c.c_percont_correo,
+           c.id_subvendedor,
+           c.c_encargado_compras,
+           c.c_encargado_pagos,
+           c.c_horario_compras,
+           c.c_modalidad_compras,
+           c.c_telef_encargado_compras,
+           c.c_celular_encargado_compras,
+           c.c_email_encargado,
+           c.n_dia_nac_encargado,
+           c.n_mes_nac_encargado,
+           c.n_anio_nac_encargado,
+           c.n_numero_locales,
+           c.t_direccion_locales,
+           c.n_anio_aniversario,
+           c.n_mes_aniversario,
+           c.n_dia_aniversario,
+           c.n_cuota,
+           c.n_frecuencia_visita,
+           c.id_ctacte_relacionada,
+           c.tctacte_ctadet,
+           c.tctacte_afectorus,
+           c.nro_requerimiento,
+           c.no_hallado,
+           c.fecha_no_habido,
+           IFNULL(tp.t_ctacte_tipo_persona, '') AS d_tipopersona, IFNULL(td.t_ctacte_tipo_documento, '') AS d_tipo_documento,
+           IFNULL(tc.t_ctacte_tipo, '') AS d_tipoctacte, IFNULL(g.t_ctacte_giro, '') AS d_giro,
+           IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago,
+           IFNULL(f.n_dias, 0) AS n_dias_venc, IFNULL(v.c_vendedor, '') AS trv_c_vendedor,
+           IFNULL(v.t_vendedor, '') AS trv_t_vendedor, IFNULL(r.c_ctacte, '') AS c_ctacte_relacionada,
+           IFNULL(r.t_ctacte, '') AS t_ctacte_relacionada, c.id_ubigeo, c.id_transportista
+      FROM TCTACTE c
+      LEFT JOIN TCTACTE_TIPO_PERSONA tp ON tp.id_ctacte_tipo_persona = c.id_ctacte_tipo_persona
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = c.id_ctacte_tipo_documento
+      LEFT JOIN TCTACTE_TIPO tc ON tc.id_ctacte_tipo = c.id_ctacte_tipo
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.id_forma_pago
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.id_ctacte_relacionada
+     WHERE (LP_IDENTIDAD IS NULL OR c.id_ctacte = LP_IDENTIDAD)
+       AND (LP_CODIGO IS NULL OR c.c_ctacte = LP_CODIGO)
+       AND (LP_DOCUMENTO IS NULL OR c.c_numero_documento = LP_DOCUMENTO)
+       AND (LP_NOMBRE IS NULL OR c.t_ctacte LIKE CONCAT('%', LP_NOMBRE, '%') OR c.t_razon_social LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_ID_TIPOCTACTE IS NULL OR c.id_ctacte_tipo = LP_ID_TIPOCTACTE)
+       AND (LP_ID_GIRO IS NULL OR c.id_ctacte_giro = LP_ID_GIRO)
+       AND (LP_LETRA IS NULL OR c.t_ctacte LIKE CONCAT(LP_LETRA, '%'))
+       AND (LP_CODIGO_LIKE IS NULL OR c.c_ctacte LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+       AND (LP_ID_TIPO_DOCUMENTO IS NULL OR c.id_ctacte_tipo_documento = LP_ID_TIPO_DOCUMENTO)
+       AND c.u_anula = ''
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN c.t_ctacte ELSE c.c_ctacte END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_UPDATE(
+    IN id_ctacte BIGINT,
+    IN id_ctacte_tipo INT,
+    IN c_ctacte VARCHAR(200),
+    IN id_ctacte_tipo_persona INT,
+    IN id_ctacte_tipo_documento INT,
+    IN c_numero_documento VARCHAR(200),
+    IN t_ape_pat VARCHAR(200),
+    IN t_ape_mat VARCHAR(200),
+    IN t_nombre1 VARCHAR(200),
+    IN t_nombre2 VARCHAR(200),
+    IN t_razon_social VARCHAR(200),
+    IN t_nombre_comercial VARCHAR(200),
+    IN t_ctacte VARCHAR(200),
+    IN id_ctacte_giro INT,
+    IN t_cargo VARCHAR(200),
+    IN f_agente_retenedor INT,
+    IN f_buen_contribuyente INT,
+    IN tdet_gentepercep TINYINT(1),
+    IN tdet_resolbuencontrib VARCHAR(200),
+    IN tdet_fechainibuencontrib DATETIME,
+    IN tdet_resolagenteret VARCHAR(200),
+    IN tdet_fechainiagenteret DATETIME,
+    IN tdet_resolagentepercep VARCHAR(200),
+    IN tdet_fechainiagentepercep DATETIME,
+    IN f_no_habido_no_hallado INT,
+    IN f_bloqueo_factura INT,
+    IN t_telefono1 VARCHAR(200),
+    IN t_telefono2 VARCHAR(200),
+    IN t_telefono3 VARCHAR(200),
+    IN t_telefono4 VARCHAR(200),
+    IN t_email VARCHAR(200),
+    IN t_fax1 VARCHAR(200),
+    IN t_fax2 VARCHAR(200),
+    IN f_intangible INT,
+    IN t_referencia VARCHAR(200),
+    IN t_contacto VARCHAR(200),
+    IN f_proveedor_autorizado INT,
+    IN t_anexo1 VARCHAR(200),
+    IN t_anexo2 VARCHAR(200),
+    IN t_direccion_ctacte VARCHAR(200),
+    IN t_distrito_ctacte VARCHAR(200),
+    IN t_dni VARCHAR(200),
+    IN n_limite_credito DECIMAL(18,4),
+    IN t_lugar_entrega VARCHAR(200),
+    IN t_vehiculo VARCHAR(200),
+    IN t_brevete VARCHAR(200),
+    IN t_placa VARCHAR(200),
+    IN t_antiguedad_negocio VARCHAR(200),
+    IN t_antiguedad_propietario VARCHAR(200),
+    IN c_local_propio VARCHAR(20),
+    IN n_cantidad_locales INT,
+    IN c_ctacte_familiar_medico VARCHAR(200),
+    IN t_zonificacion VARCHAR(200),
+    IN c_tiene_otros_negocios VARCHAR(200),
+    IN c_cuales_otros_negocios VARCHAR(200),
+    IN t_condicion_venta VARCHAR(200),
+    IN f_distribuidora_alfaro INT,
+    IN f_distribuidora_deco INT,
+    IN f_distribuidora_albis INT,
+    IN f_distribuidora_otro INT,
+    IN t_trabaja_con_laboratorios VARCHAR(200),
+    IN t_trabaja_con_bancos VARCHAR(200),
+    IN t_tamano_ctacte VARCHAR(200),
+    IN t_clasificacion_rven VARCHAR(200),
+    IN n_linea_credito_segun_rven DECIMAL(18,4),
+    IN n_linea_credito_segun_supervisor DECIMAL(18,4),
+    IN t_observacion VARCHAR(200),
+    IN f_descuento_estandar_financiero INT,
+    IN f_descuento_real INT,
+    IN f_precio_especial INT,
+    IN n_descuento_financiero DECIMAL(18,4),
+    IN n_dias_gracia DECIMAL(18,4),
+    IN id_forma_pago INT,
+    IN id_ctacte_categoria INT,
+    IN id_ctacte_ruta INT,
+    IN id_ctacte_zona INT,
+    IN id_vendedor INT,
+    IN f_activo INT,
+    IN t_distrito VARCHAR(200),
+    IN t_direccion_entrega VARCHAR(200),
+    IN f_estado_cliente INT,
+    IN f_autorizado_digemid INT,
+    IN f_vender_por_distrib INT,
+    IN f_sector_publico INT,
+    IN u_crea VARCHAR(200),
+    IN d_crea DATETIME,
+    IN h_crea VARCHAR(200),
+    IN u_edita VARCHAR(200),
+    IN d_edita DATETIME,
+    IN h_edita VARCHAR(200),
+    IN u_anula VARCHAR(200),
+    IN d_anula DATETIME,
+    IN h_anula VARCHAR(200),
+    IN c_percont_nombre VARCHAR(200),
+    IN c_percont_telefono VARCHAR(200),
+    IN c_percont_correo VARCHAR(200),
+    IN id_subvendedor INT,
+    IN c_encargado_compras VARCHAR(200),
+    IN c_encargado_pagos VARCHAR(200),
+    IN c_horario_compras VARCHAR(200),
+    IN c_modalidad_compras VARCHAR(200),
+    IN c_telef_encargado_compras VARCHAR(200),
+    IN c_celular_encargado_compras VARCHAR(200),
+    IN c_email_encargado VARCHAR(200),
+    IN n_dia_nac_encargado INT,
+    IN n_mes_nac_encargado INT,
+    IN n_anio_nac_encargado INT,
+    IN n_numero_locales INT,
+    IN t_direccion_locales VARCHAR(200),
+    IN n_anio_aniversario INT,
+    IN n_mes_aniversario INT,
+    IN n_dia_aniversario INT,
+    IN n_cuota DECIMAL(18,4),
+    IN n_frecuencia_visita INT,
+    IN id_ctacte_relacionada INT,
+    IN tctacte_ctadet VARCHAR(200),
+    IN tctacte_afectorus INT,
+    IN nro_requerimiento VARCHAR(200),
+    IN no_hallado INT,
+    IN fecha_no_habido DATETIME,
+    IN id_ubigeo INT,
+    IN id_transportista INT)
+BEGIN
+    IF IFNULL(id_ctacte, 0) > 0 AND EXISTS (SELECT 1 FROM TCTACTE c WHERE c.id_ctacte = id_ctacte) THEN
+        UPDATE TCTACTE c SET
+            c.id_ctacte_tipo = IFNULL(id_ctacte_tipo, 0),
+            c.c_ctacte = IFNULL(c_ctacte, ''),
+            c.id_ctacte_tipo_persona = IFNULL(id_ctacte_tipo_persona, 0),
+            c.id_ctacte_tipo_documento = IFNULL(id_ctacte_tipo_documento, 0),
+            c.c_numero_documento = IFNULL(c_numero_documento, ''),
+            c.t_ape_pat = IFNULL(t_ape_pat, ''),
+            c.t_ape_mat = IFNULL(t_ape_mat, ''),
+            c.t_nombre1 = IFNULL(t_nombre1, ''),
+            c.t_nombre2 = IFNULL(t_nombre2, ''),
+            c.t_razon_social = IFNULL(t_razon_social, ''),
+            c.t_nombre_comercial = IFNULL(t_nombre_comercial, ''),
+            c.t_ctacte = IFNULL(t_ctacte, ''),
+            c.id_ctacte_giro = IFNULL(id_ctacte_giro, 0),
+            c.t_cargo = IFNULL(t_cargo, ''),
+            c.f_agente_retenedor = IFNULL(f_agente_retenedor, 0),
+            c.f_buen_contribuyente = IFNULL(f_buen_contribuyente, 0),
+            c.tdet_gentepercep = IFNULL(tdet_gentepercep, 0),
+            c.tdet_resolbuencontrib = IFNULL(tdet_resolbuencontrib, ''),
+            c.tdet_fechainibuencontrib = tdet_fechainibuencontrib,
+            c.tdet_resolagenteret = IFNULL(tdet_resolagenteret, ''),
+            c.tdet_fechainiagenteret = tdet_fechainiagenteret,
+            c.tdet_resolagentepercep = IFNULL(tdet_resolagentepercep, ''),
+            c.tdet_fechainiagentepercep = tdet_fechainiagentepercep,
+            c.f_no_habido_no_hallado = IFNULL(f_no_habido_no_hallado, 0),
+            c.f_bloqueo_factura = IFNULL(f_bloqueo_factura, 0),
+            c.t_telefono1 = IFNULL(t_telefono1, ''),
+            c.t_telefono2 = IFNULL(t_telefono2, ''),
+            c.t_telefono3 = IFNULL(t_telefono3, ''),
+            c.t_telefono4 = IFNULL(t_telefono4, ''),
+            c.t_email = IFNULL(t_email, ''),
+            c.t_fax1 = IFNULL(t_fax1, ''),
+            c.t_fax2 = IFNULL(t_fax2, ''),
+            c.f_intangible = IFNULL(f_intangible, 0),
+            c.t_referencia = IFNULL(t_referencia, ''),
+            c.t_contacto = IFNULL(t_contacto, ''),
+            c.f_proveedor_autorizado = IFNULL(f_proveedor_autorizado, 0),
+            c.t_anexo1 = IFNULL(t_anexo1, ''),
+            c.t_anexo2 = IFNULL(t_anexo2, ''),
+            c.t_direccion_ctacte = IFNULL(t_direccion_ctacte, ''),
+            c.t_distrito_ctacte = IFNULL(t_distrito_ctacte, ''),
+            c.t_dni = IFNULL(t_dni, ''),
+            c.n_limite_credito = IFNULL(n_limite_credito, 0),
+            c.t_lugar_entrega = IFNULL(t_lugar_entrega, ''),
+            c.t_vehiculo = IFNULL(t_vehiculo, ''),
+            c.t_brevete = IFNULL(t_brevete, ''),
+            c.t_placa = IFNULL(t_placa, ''),
+            c.t_antiguedad_negocio = IFNULL(t_antiguedad_negocio, ''),
+            c.t_antiguedad_propietario = IFNULL(t_antiguedad_propietario, ''),
+            c.c_local_propio = IFNULL(c_local_propio, ''),
+            c.n_cantidad_locales = IFNULL(n_cantidad_locales, 0),
+            c.c_ctacte_familiar_medico = IFNULL(c_ctacte_familiar_medico, ''),
+            c.t_zonificacion = IFNULL(t_zonificacion, ''),
+            c.c_tiene_otros_negocios = IFNULL(c_tiene_otros_negocios, ''),
+            c.c_cuales_otros_negocios = IFNULL(c_cuales_otros_negocios, ''),
+            c.t_condicion_venta = IFNULL(t_condicion_venta, ''),
+            c.f_distribuidora_alfaro = IFNULL(f_distribuidora_alfaro, 0),
+            c.f_distribuidora_deco = IFNULL(f_distribuidora_deco, 0),
+            c.f_distribuidora_albis = IFNULL(f_distribuidora_albis, 0),
+            c.f_distribuidora_otro = IFNULL(f_distribuidora_otro, 0),
+            c.t_trabaja_con_laboratorios = IFNULL(t_trabaja_con_laboratorios, ''),
+            c.t_trabaja_con_bancos = IFNULL(t_trabaja_con_bancos, ''),
+            c.t_tamano_ctacte = IFNULL(t_tamano_ctacte, ''),
+            c.t_clasificacion_rven = IFNULL(t_clasificacion_rven, ''),
+            c.n_linea_credito_segun_rven = IFNULL(n_linea_credito_segun_rven, 0),
+            c.n_linea_credito_segun_supervisor = IFNULL(n_linea_credito_segun_supervisor, 0),
+            c.t_observacion = IFNULL(t_observacion, ''),
+            c.f_descuento_estandar_financiero = IFNULL(f_descuento_estandar_financiero, 0),
+            c.f_descuento_real = IFNULL(f_descuento_real, 0),
+            c.f_precio_especial = IFNULL(f_precio_especial, 0),
+            c.n_descuento_financiero = IFNULL(n_descuento_financiero, 0),
+            c.n_dias_gracia = IFNULL(n_dias_gracia, 0),
+            c.id_forma_pago = IFNULL(id_forma_pago, 0),
+            c.id_ctacte_categoria = IFNULL(id_ctacte_categoria, 0),
+            c.id_ctacte_ruta = IFNULL(id_ctacte_ruta, 0),
+            c.id_ctacte_zona = IFNULL(id_ctacte_zona, 0),
+            c.id_vendedor = IFNULL(id_vendedor, 0),
+            c.f_activo = IFNULL(f_activo, 0),
+            c.t_distrito = IFNULL(t_distrito, ''),
+            c.t_direccion_entrega = IFNULL(t_direccion_entrega, ''),
+            c.f_estado_cliente = IFNULL(f_estado_cliente, 0),
+            c.f_autorizado_digemid = IFNULL(f_autorizado_digemid, 0),
+            c.f_vender_por_distrib = IFNULL(f_vender_por_distrib, 0),
+            c.f_sector_publico = IFNULL(f_sector_publico, 0),
+            c.u_edita = IFNULL(u_edita, ''),
+            c.d_edita = d_edita,
+            c.h_edita = IFNULL(h_edita, ''),
+            c.u_anula = IFNULL(u_anula, ''),
+            c.d_anula = d_anula,
+            c.h_anula = IFNULL(h_anula, ''),
+            c.c_percont_nombre = IFNULL(c_percont_nombre, ''),
+            c.c_percont_telefono = IFNULL(c_percont_telefono, ''),
+            c.c_percont_correo = IFNULL(c_percont_correo, ''),
+            c.id_subvendedor = IFNULL(id_subvendedor, 0),
+            c.c_encargado_compras = IFNULL(c_encargado_compras, ''),
+            c.c_encargado_pagos = IFNULL(c_encargado_pagos, ''),
+            c.c_horario_compras = IFNULL(c_horario_compras, ''),
+            c.c_modalidad_compras = IFNULL(c_modalidad_compras, ''),
+            c.c_telef_encargado_compras = IFNULL(c_telef_encargado_compras, ''),
+            c.c_celular_encargado_compras = IFNULL(c_celular_encargado_compras, ''),
+            c.c_email_encargado = IFNULL(c_email_encargado, ''),
+            c.n_dia_nac_encargado = IFNULL(n_dia_nac_encargado, 0),
+            c.n_mes_nac_encargado = IFNULL(n_mes_nac_encargado, 0),
+            c.n_anio_nac_encargado = IFNULL(n_anio_nac_encargado, 0),
+            c.n_numero_locales = IFNULL(n_numero_locales, 0),
+            c.t_direccion_locales = IFNULL(t_direccion_locales, ''),
+            c.n_anio_aniversario = IFNULL(n_anio_aniversario, 0),
+            c.n_mes_aniversario = IFNULL(n_mes_aniversario, 0),
+            c.n_dia_aniversario = IFNULL(n_dia_aniversario, 0),
+            c.n_cuota = IFNULL(n_cuota, 0),
+            c.n_frecuencia_visita = IFNULL(n_frecuencia_visita, 0),
+            c.id_ctacte_relacionada = IFNULL(id_ctacte_relacionada, 0),
+            c.tctacte_ctadet = IFNULL(tctacte_ctadet, ''),
+            c.tctacte_afectorus = IFNULL(tctacte_afectorus, 0),
+            c.nro_requerimiento = IFNULL(nro_requerimiento, ''),
+            c.no_hallado = IFNULL(no_hallado, 0),
+            c.fecha_no_habido = fecha_no_habido,
+            c.id_ubigeo = NULLIF(id_ubigeo, 0),
+            c.id_transportista = NULLIF(id_transportista, 0)
+         WHERE c.id_ctacte = id_ctacte;
+    ELSE
+        INSERT INTO TCTACTE (id_ctacte_tipo, c_ctacte, id_ctacte_tipo_persona, id_ctacte_tipo_documento, c_numero_documento, t_ape_pat, t_ape_mat, t_nombre1, t_nombre2, t_razon_social, t_nombre_comercial, t_ctacte, id_ctacte_giro, t_cargo, f_agente_retenedor, f_buen_contribuyente, tdet_gentepercep, tdet_resolbuencontrib, tdet_fechainibuencontrib, tdet_resolagenteret, tdet_fechainiagenteret, tdet_resolagentepercep, tdet_fechainiagentepercep, f_no_habido_no_hallado, f_bloqueo_factura, t_telefono1, t_telefono2, t_telefono3, t_telefono4, t_email, t_fax1, t_fax2, f_intangible, t_referencia, t_contacto, f_proveedor_autorizado, t_anexo1, t_anexo2, t_direccion_ctacte, t_distrito_ctacte, t_dni, n_limite_credito, t_lugar_entrega, t_vehiculo, t_brevete, t_placa, t_antiguedad_negocio, t_antiguedad_propietario, c_local_propio, n_cantidad_locales, c_ctacte_familiar_medico, t_zonificacion, c_tiene_otros_negocios, c_cuales_otros_negocios, t_condicion_venta, f_distribuidora_alfaro, f_distribuidora_deco, f_distribuidora_albis, f_distribuidora_otro, t_trabaja_con_laboratorios, t_trabaja_con_bancos, t_tamano_ctacte, t_clasificacion_rven, n_linea_credito_segun_rven, n_linea_credito_segun_supervisor, t_observacion, f_descuento_estandar_financiero, f_descuento_real, f_precio_especial, n_descuento_financiero, n_dias_gracia, id_forma_pago, id_ctacte_categoria, id_ctacte_ruta, id_ctacte_zona, id_vendedor, f_activo, t_distrito, t_direccion_entrega, f_estado_cliente, f_autorizado_digemid, f_vender_por_distrib, f_sector_publico, u_crea, d_crea, h_crea, u_edita, d_edita, h_edita, u_anula, d_anula, h_anula, c_percont_nombre, c_percont_telefono, c_percont_correo, id_subvendedor, c_encargado_compras, c_encargado_pagos, c_horario_compras, c_modalidad_compras, c_telef_encargado_compras, c_celular_encargado_compras, c_email_encargado, n_dia_nac_encargado, n_mes_nac_encargado, n_anio_nac_encargado, n_numero_locales, t_direccion_locales, n_anio_aniversario, n_mes_aniversario, n_dia_aniversario, n_cuota, n_frecuencia_visita, id_ctacte_relacionada, tctacte_ctadet, tctacte_afectorus, nro_requerimiento, no_hallado, fecha_no_habido, id_ubigeo, id_transportista)
+        VALUES (IFNULL(id_ctacte_tipo, 0), IFNULL(c_ctacte, ''), IFNULL(id_ctacte_tipo_persona, 0), IFNULL(id_ctacte_tipo_documento, 0), IFNULL(c_numero_documento, ''), IFNULL(t_ape_pat, ''), IFNULL(t_ape_mat, ''), IFNULL(t_nombre1, ''), IFNULL(t_nombre2, ''), IFNULL(t_razon_social, ''), IFNULL(t_nombre_comercial, ''), IFNULL(t_ctacte, ''), IFNULL(id_ctacte_giro, 0), IFNULL(t_cargo, ''), IFNULL(f_agente_retenedor, 0), IFNULL(f_buen_contribuyente, 0), IFNULL(tdet_gentepercep, 0), IFNULL(tdet_resolbuencontrib, ''), tdet_fechainibuencontrib, IFNULL(tdet_resolagenteret, ''), tdet_fechainiagenteret, IFNULL(tdet_resolagentepercep, ''), tdet_fechainiagentepercep, IFNULL(f_no_habido_no_hallado, 0), IFNULL(f_bloqueo_factura, 0), IFNULL(t_telefono1, ''), IFNULL(t_telefono2, ''), IFNULL(t_telefono3, ''), IFNULL(t_telefono4, ''), IFNULL(t_email, ''), IFNULL(t_fax1, ''), IFNULL(t_fax2, ''), IFNULL(f_intangible, 0), IFNULL(t_referencia, ''), IFNULL(t_contacto, ''), IFNULL(f_proveedor_autorizado, 0), IFNULL(t_anexo1, ''), IFNULL(t_anexo2, ''), IFNULL(t_direccion_ctacte, ''), IFNULL(t_distrito_ctacte, ''), IFNULL(t_dni, ''), IFNULL(n_limite_credito, 0), IFNULL(t_lugar_entrega, ''), IFNULL(t_vehiculo, ''), IFNULL(t_brevete, ''), IFNULL(t_placa, ''), IFNULL(t_antiguedad_negocio, ''), IFNULL(t_antiguedad_propietario, ''), IFNULL(c_local_propio, ''), IFNULL(n_cantidad_locales, 0), IFNULL(c_ctacte_familiar_medico, ''), IFNULL(t_zonificacion, ''), IFNULL(c_tiene_otros_negocios, ''), IFNULL(c_cuales_otros_negocios, ''), IFNULL(t_condicion_venta, ''), IFNULL(f_distribuidora_alfaro, 0), IFNULL(f_distribuidora_deco, 0), IFNULL(f_distribuidora_albis, 0), IFNULL(f_distribuidora_otro, 0), IFNULL(t_trabaja_con_laboratorios, ''), IFNULL(t_trabaja_con_bancos, ''), IFNULL(t_tamano_ctacte, ''), IFNULL(t_clasificacion_rven, ''), IFNULL(n_linea_credito_segun_rven, 0), IFNULL(n_linea_credito_segun_supervisor, 0), IFNULL(t_observacion, ''), IFNULL(f_descuento_estandar_financiero, 0), IFNULL(f_descuento_real, 0), IFNULL(f_precio_especial, 0), IFNULL(n_descuento_financiero, 0), IFNULL(n_dias_gracia, 0), IFNULL(id_forma_pago, 0), IFNULL(id_ctacte_categoria, 0), IFNULL(id_ctacte_ruta, 0), IFNULL(id_ctacte_zona, 0), IFNULL(id_vendedor, 0), IFNULL(f_activo, 0), IFNULL(t_distrito, ''), IFNULL(t_direccion_entrega, ''), IFNULL(f_estado_cliente, 0), IFNULL(f_autorizado_digemid, 0), IFNULL(f_vender_por_distrib, 0), IFNULL(f_sector_publico, 0), IFNULL(u_crea, ''), IFNULL(d_crea, NOW()), IFNULL(h_crea, ''), IFNULL(u_edita, ''), d_edita, IFNULL(h_edita, ''), IFNULL(u_anula, ''), d_anula, IFNULL(h_anula, ''), IFNULL(c_percont_nombre, ''), IFNULL(c_percont_telefono, ''), IFNULL(c_percont_correo, ''), IFNULL(id_subvendedor, 0), IFNULL(c_encargado_compras, ''), IFNULL(c_encargado_pagos, ''), IFNULL(c_horario_compras, ''), IFNULL(c_modalidad_compras, ''), IFNULL(c_telef_encargado_compras, ''), IFNULL(c_celular_encargado_compras, ''), IFNULL(c_email_encargado, ''), IFNULL(n_dia_nac_encargado, 0), IFNULL(n_mes_nac_encargado, 0), IFNULL(n_anio_nac_encargado, 0), IFNULL(n_numero_locales, 0), IFNULL(t_direccion_locales, ''), IFNULL(n_anio_aniversario, 0), IFNULL(n_mes_aniversario, 0), IFNULL(n_dia_aniversario, 0), IFNULL(n_cuota, 0), IFNULL(n_frecuencia_visita, 0), IFNULL(id_ctacte_relacionada, 0), IFNULL(tctacte_ctadet, ''), IFNULL(tctacte_afectorus, 0), IFNULL(nro_requerimiento, ''), IFNULL(no_hallado, 0), fecha_no_habido, NULLIF(id_ubigeo, 0), NULLIF(id_transportista, 0));
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_DELETE(IN id_ctacte BIGINT)
+BEGIN
+    DELETE c FROM TCTACTE c WHERE c.id_ctacte = id_ctacte;
+END //
+
+-- An annulled account stays in the table and leaves the lists.
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_ANULAR(IN id_ctacte BIGINT)
+BEGIN
+    UPDATE TCTACTE c SET c.u_anula = 'ANULADO', c.d_anula = NOW(), c.h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE c.id_ctacte = id_ctacte;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Vouchers (movimientos contables): header and lines
+-- ---------------------------------------------------------------------------------------------
+
+-- mcc_registro is the month (2) and the voucher's number in its sub-journal and month (6).
+CREATE TABLE IF NOT EXISTS TMOVCONTABLES_CAB (
+    mcc_empresa             CHAR(2) NOT NULL,
+    mcc_periodo             CHAR(4) NOT NULL,
+    mcc_idsubdiario         INT NOT NULL,
+    mcc_registro            CHAR(8) NOT NULL,
+    mcc_tcomprobante        VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_moneda              VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_fecha               DATETIME NOT NULL,
+    mcc_tcambio             DECIMAL(12,6) NOT NULL DEFAULT 0,
+    mcc_glosa               VARCHAR(250) NOT NULL DEFAULT '',
+    mcc_totdebe1            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_totdebe2            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_tothaber1           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_tothaber2           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_ctabaco             VARCHAR(10) NOT NULL DEFAULT '',
+    mcc_girado              VARCHAR(150) NOT NULL DEFAULT '',
+    mcc_tmov                VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_difcam              INT NOT NULL DEFAULT 0,
+    mcc_toperacion          VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_flag                INT NOT NULL DEFAULT 1,
+    mcc_femision            DATETIME NULL,
+    mcc_usuario             VARCHAR(20) NOT NULL DEFAULT '',
+    mcc_fupdate             DATETIME NULL,
+    mcc_idforpago           INT NOT NULL DEFAULT 0,
+    mcc_redondeo            INT NOT NULL DEFAULT 0,
+    mcc_mes                 VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_idglosa             INT NOT NULL DEFAULT 0,
+    fr_id_registro          INT NOT NULL DEFAULT 0,
+    mcc_clase_cambio        VARCHAR(2) NOT NULL DEFAULT '',
+    trr_id_registro_ret     INT NOT NULL DEFAULT 0,
+    rhp_id_registro         INT NOT NULL DEFAULT 0,
+    mtes_id_registro        INT NOT NULL DEFAULT 0,
+    mcc_extorno             INT NOT NULL DEFAULT 0,
+    mcc_id_forma_pago_sunat INT NOT NULL DEFAULT 0,
+    cab_lot_det_id_registro INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro)
+);
+
+-- importe1 is the amount in soles, importe2 in dollars; mcd_codh D (debit) or H (credit);
+-- mcd_flagdestino = 1 for the lines USP_GENERA_ASIENTO_DESTINO adds.
+CREATE TABLE IF NOT EXISTS TMOVCONTABLES_DET (
+    mcd_empresa       CHAR(2) NOT NULL,
+    mcd_periodo       CHAR(4) NOT NULL,
+    mcd_idsubdiario   INT NOT NULL,
+    mcd_registro      CHAR(8) NOT NULL,
+    mcd_nroitem       VARCHAR(5) NOT NULL,
+    mcd_cuenta        VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_cuentadestino VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_idcosto       INT NOT NULL DEFAULT 0,
+    mcd_codh          CHAR(1) NOT NULL DEFAULT 'D',
+    mcd_idctacte      INT NOT NULL DEFAULT 0,
+    mcd_tdoc          VARCHAR(3) NOT NULL DEFAULT '',
+    mcd_nrodoc        VARCHAR(30) NOT NULL DEFAULT '',
+    mcd_idarticulo    INT NOT NULL DEFAULT 0,
+    mcd_analisis      VARCHAR(150) NOT NULL DEFAULT '',
+    mcd_importe1      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_importe2      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_freferencia   DATETIME NULL,
+    mcd_flagdestino   INT NOT NULL DEFAULT 0,
+    mcd_moneda        VARCHAR(2) NOT NULL DEFAULT '',
+    mcd_tcambio       DECIMAL(12,6) NOT NULL DEFAULT 0,
+    mcd_idbanco       INT NOT NULL DEFAULT 0,
+    mcd_fvenc         DATETIME NULL,
+    mcd_id_ordenp     INT NOT NULL DEFAULT 0,
+    mcd_c_articulo    VARCHAR(30) NOT NULL DEFAULT '',
+    mcd_c_ordenp      VARCHAR(30) NOT NULL DEFAULT '',
+    id_movalmdet      INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem),
+    KEY ix_tmovcontables_det_cuenta (mcd_empresa, mcd_periodo, mcd_cuenta)
+);
+
+DELIMITER //
+
+-- registro (8) or regmes and regnumero select one voucher; fechaini / fechafin (yyyymmdd) a range.
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_CAB_CONSULTA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN idsubdiario INT, IN regmes VARCHAR(2), IN regnumero VARCHAR(6),
+    IN registro VARCHAR(8), IN fechaini VARCHAR(8), IN fechafin VARCHAR(8))
+BEGIN
+    SELECT c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, c.mcc_tcomprobante, c.mcc_moneda,
+           c.mcc_fecha, c.mcc_tcambio, c.mcc_glosa, c.mcc_totdebe1, c.mcc_totdebe2, c.mcc_tothaber1,
+           c.mcc_tothaber2, c.mcc_ctabaco, c.mcc_girado, c.mcc_tmov, c.mcc_difcam, c.mcc_toperacion, c.mcc_flag,
+           IFNULL(c.mcc_femision, c.mcc_fecha) AS mcc_femision, c.mcc_usuario,
+           IFNULL(c.mcc_fupdate, c.mcc_fecha) AS mcc_fupdate, c.mcc_idforpago, c.mcc_redondeo,
+           IF(c.mcc_mes = '', LEFT(c.mcc_registro, 2), c.mcc_mes) AS mcc_mes,
+           IFNULL(pb.plc_descripcion, '') AS mcc_dctabaco, IFNULL(op.tip_descripcion, '') AS mcc_dtoperacion,
+           IFNULL(tc.tcc_descripcion, '') AS mcc_dtcomprobante,
+           CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS mcc_dtmov,
+           IFNULL(a.tas_codigo, '') AS mcc_codsubdiario, IFNULL(fp.c_forma_pago, '') AS mcc_c_forma_pago,
+           IFNULL(fp.t_forma_pago, '') AS mcc_t_forma_pago, IFNULL(g.gls_digitar, 1) AS mcc_digitarglosa,
+           c.mcc_idglosa, IFNULL(a.tas_codigo, '') AS mcc_cod_subdiario, IFNULL(a.tas_descripcion, '') AS mcc_nom_subdiario,
+           CONCAT(c.mcc_usuario, ' ', DATE_FORMAT(IFNULL(c.mcc_fupdate, c.mcc_fecha), '%d/%m/%Y %H:%i')) AS mcc_auditoria,
+           c.fr_id_registro,
+           CASE WHEN c.fr_id_registro + c.trr_id_registro_ret + c.rhp_id_registro + c.mtes_id_registro
+                     + c.cab_lot_det_id_registro > 0 THEN 1 ELSE 0 END AS mcc_asiento_auto,
+           CASE WHEN c.fr_id_registro > 0 THEN 'REGISTRO DE COMPRAS' WHEN c.trr_id_registro_ret > 0 THEN 'RETENCIONES'
+                WHEN c.rhp_id_registro > 0 THEN 'RECIBOS POR HONORARIOS' WHEN c.mtes_id_registro > 0 THEN 'TESORERIA'
+                WHEN c.cab_lot_det_id_registro > 0 THEN 'DETRACCIONES' ELSE '' END AS mcc_asiento_auto_origen,
+           c.mcc_clase_cambio, c.trr_id_registro_ret, c.rhp_id_registro, c.mtes_id_registro, c.mcc_extorno,
+           c.mcc_id_forma_pago_sunat, IFNULL(mp.tsmp_codigo, '') AS mcc_c_forma_pago_sunat,
+           IFNULL(mp.tsmp_descripcion, '') AS mcc_t_forma_pago_sunat, c.cab_lot_det_id_registro
+      FROM TMOVCONTABLES_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE pb ON pb.plc_empresa = c.mcc_empresa AND pb.plc_cuenta = c.mcc_ctabaco
+      LEFT JOIN TTIPO_OPERACION_CONTABLE op ON op.tip_codigo = c.mcc_toperacion
+      LEFT JOIN TTIPO_COMPROBANTE_CONTABLE tc ON tc.tcc_codigo = c.mcc_tcomprobante
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+      LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = c.mcc_id_forma_pago_sunat
+     WHERE (empresa IS NULL OR c.mcc_empresa = empresa)
+       AND (periodo IS NULL OR c.mcc_periodo = periodo)
+       AND (idsubdiario IS NULL OR c.mcc_idsubdiario = idsubdiario)
+       AND (regmes IS NULL OR LEFT(c.mcc_registro, 2) = regmes)
+       AND (regnumero IS NULL OR RIGHT(c.mcc_registro, 6) = regnumero)
+       AND (registro IS NULL OR c.mcc_registro = registro)
+       AND (fechaini IS NULL OR c.mcc_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_DET_CONSULTA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN idsubdiario INT, IN regmes VARCHAR(2), IN regnumero VARCHAR(6),
+    IN registro VARCHAR(8))
+BEGIN
+    SELECT d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, d.mcd_nroitem, d.mcd_cuenta,
+           d.mcd_cuentadestino, d.mcd_idcosto, d.mcd_codh, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc,
+           d.mcd_idarticulo, d.mcd_analisis, d.mcd_importe1, d.mcd_importe2, d.mcd_freferencia,
+           d.mcd_flagdestino, d.mcd_moneda, d.mcd_tcambio, d.mcd_idbanco,
+           IFNULL(p.plc_descripcion, '') AS mcd_dcuenta, IFNULL(td.tdoc_sigla, '') AS mcd_dtdoc,
+           IFNULL(cc.c_centro_costo, '') AS mcd_ccosto, IFNULL(cc.t_centro_costo, '') AS mcd_dcosto,
+           IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1) AS mcd_importe,
+           IF(d.mcd_moneda = '02', d.mcd_importe1, d.mcd_importe2) AS mcd_importe_cambio,
+           IFNULL(ct.c_ctacte, '') AS mcd_c_ctacte, IFNULL(ct.t_ctacte, '') AS mcd_t_ctacte,
+           IFNULL(b.c_banco, '') AS mcd_c_banco, IFNULL(b.t_banco, '') AS mcd_t_banco,
+           IFNULL(DATE_FORMAT(d.mcd_freferencia, '%d/%m/%Y'), '') AS mcd_dfreferencia,
+           IFNULL(p.plc_imputable, 0) + 0 AS mcd_cuenta_Imputable, IFNULL(m.mnd_abrev, '') AS mcd_dmoneda,
+           d.mcd_fvenc, IFNULL(DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y'), '') AS mcd_dfvenc,
+           d.mcd_id_ordenp, d.mcd_c_ordenp, '' AS mcd_t_ordenp, d.mcd_c_articulo, '' AS mcd_t_articulo,
+           d.id_movalmdet
+      FROM TMOVCONTABLES_DET d
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TBANCO b ON b.id_banco = d.mcd_idbanco
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.mcd_moneda
+     WHERE (empresa IS NULL OR d.mcd_empresa = empresa)
+       AND (periodo IS NULL OR d.mcd_periodo = periodo)
+       AND (idsubdiario IS NULL OR d.mcd_idsubdiario = idsubdiario)
+       AND (regmes IS NULL OR LEFT(d.mcd_registro, 2) = regmes)
+       AND (regnumero IS NULL OR RIGHT(d.mcd_registro, 6) = regnumero)
+       AND (registro IS NULL OR d.mcd_registro = registro)
+     ORDER BY d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, d.mcd_nroitem;
+END //
+
+-- The next free number (6 digits) of a sub-journal's month.
+CREATE OR REPLACE PROCEDURE UFC_MCONTABLE_MAXIMO_REGISTRO(
+    IN lpempresa CHAR(2), IN lpperiodo CHAR(4), IN lptasiento VARCHAR(10), IN lpmes VARCHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(RIGHT(c.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+      FROM TMOVCONTABLES_CAB c
+     WHERE c.mcc_empresa = lpempresa AND c.mcc_periodo = lpperiodo
+       AND CAST(c.mcc_idsubdiario AS CHAR) = lptasiento AND LEFT(c.mcc_registro, 2) = lpmes;
+END //
+
+-- The first, previous, next or last (tipo TOP, PREV, NEXT, BOTT) voucher number of a sub-journal's
+-- month, from num_voucher.
+CREATE OR REPLACE PROCEDURE UFC_ROLEOMOVCONTA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN id_Voucher VARCHAR(10), IN mes_voucher VARCHAR(2),
+    IN num_voucher VARCHAR(6), IN tipo VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(num_voucher, ''), 6, '0');
+    SELECT RIGHT(c.mcc_registro, 6) AS MAXIMO_NUMERO
+      FROM TMOVCONTABLES_CAB c
+     WHERE c.mcc_empresa = empresa AND c.mcc_periodo = periodo
+       AND CAST(c.mcc_idsubdiario AS CHAR) = id_Voucher AND LEFT(c.mcc_registro, 2) = mes_voucher
+       AND (tipo IN ('TOP', 'BOTT') OR (tipo = 'PREV' AND RIGHT(c.mcc_registro, 6) < vnum)
+            OR (tipo = 'NEXT' AND RIGHT(c.mcc_registro, 6) > vnum))
+     ORDER BY CASE WHEN tipo IN ('TOP', 'NEXT') THEN c.mcc_registro END ASC,
+              CASE WHEN tipo IN ('BOTT', 'PREV') THEN c.mcc_registro END DESC
+     LIMIT 1;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_DET_DELETE(
+    IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT, IN mcc_registro VARCHAR(8))
+BEGIN
+    DELETE d FROM TMOVCONTABLES_DET d
+     WHERE d.mcd_empresa = mcc_empresa AND d.mcd_periodo = mcc_periodo
+       AND d.mcd_idsubdiario = mcc_idsubdiario AND d.mcd_registro = mcc_registro;
+END //
+
+-- Deletes the voucher's header, unless LP_BORRA_CABECERA is 0 (a save that rewrites only the
+-- lines); LP_BORRA_INFO_LETRAS = 1 also deletes the bills of exchange the voucher issued and the
+-- document applications it recorded.
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_CAB_DELETE(
+    IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT, IN mcc_registro VARCHAR(8),
+    IN LP_BORRA_CABECERA INT, IN LP_BORRA_INFO_LETRAS INT)
+BEGIN
+    IF IFNULL(LP_BORRA_CABECERA, 1) <> 0 THEN
+        DELETE d FROM TMOVCONTABLES_DET d
+         WHERE d.mcd_empresa = mcc_empresa AND d.mcd_periodo = mcc_periodo
+           AND d.mcd_idsubdiario = mcc_idsubdiario AND d.mcd_registro = mcc_registro;
+        DELETE c FROM TMOVCONTABLES_CAB c
+         WHERE c.mcc_empresa = mcc_empresa AND c.mcc_periodo = mcc_periodo
+           AND c.mcc_idsubdiario = mcc_idsubdiario AND c.mcc_registro = mcc_registro;
+    END IF;
+    IF IFNULL(LP_BORRA_INFO_LETRAS, 0) = 1 THEN
+        DELETE a FROM TAPLICACIONES_DOCUS a
+         WHERE a.tapl_empresa = mcc_empresa AND a.tapl_vou_periodo = mcc_periodo
+           AND a.tapl_vou_id_asiento = mcc_idsubdiario AND a.tapl_vou_registro = mcc_registro;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_CAB_UPDATE(
+    IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT, IN mcc_registro VARCHAR(8),
+    IN mcc_tcomprobante VARCHAR(2), IN mcc_moneda VARCHAR(2), IN mcc_fecha DATETIME, IN mcc_tcambio DECIMAL(12,6),
+    IN mcc_glosa VARCHAR(250), IN mcc_totdebe1 DECIMAL(18,2), IN mcc_totdebe2 DECIMAL(18,2),
+    IN mcc_tothaber1 DECIMAL(18,2), IN mcc_tothaber2 DECIMAL(18,2), IN mcc_ctabaco VARCHAR(10),
+    IN mcc_girado VARCHAR(150), IN mcc_tmov VARCHAR(2), IN mcc_difcam INT, IN mcc_toperacion VARCHAR(2),
+    IN mcc_flag INT, IN mcc_femision DATETIME, IN mcc_usuario VARCHAR(20), IN mcc_fupdate DATETIME,
+    IN mcc_idforpago INT, IN mcc_redondeo INT, IN mcc_mes VARCHAR(2), IN mcc_idglosa INT, IN fr_id_registro INT,
+    IN mcc_clase_cambio VARCHAR(2), IN trr_id_registro_ret INT, IN rhp_id_registro INT, IN mtes_id_registro INT,
+    IN mcc_extorno INT, IN mcc_id_forma_pago_sunat INT, IN cab_lot_det_id_registro INT)
+BEGIN
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante,
+        mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2,
+        mcc_ctabaco, mcc_girado, mcc_tmov, mcc_difcam, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario,
+        mcc_fupdate, mcc_idforpago, mcc_redondeo, mcc_mes, mcc_idglosa, fr_id_registro, mcc_clase_cambio,
+        trr_id_registro_ret, rhp_id_registro, mtes_id_registro, mcc_extorno, mcc_id_forma_pago_sunat,
+        cab_lot_det_id_registro)
+    VALUES (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, IFNULL(mcc_tcomprobante, ''),
+        IFNULL(mcc_moneda, ''), IFNULL(mcc_fecha, NOW()), IFNULL(mcc_tcambio, 0), IFNULL(mcc_glosa, ''),
+        IFNULL(mcc_totdebe1, 0), IFNULL(mcc_totdebe2, 0), IFNULL(mcc_tothaber1, 0), IFNULL(mcc_tothaber2, 0),
+        IFNULL(mcc_ctabaco, ''), IFNULL(mcc_girado, ''), IFNULL(mcc_tmov, ''), IFNULL(mcc_difcam, 0),
+        IFNULL(mcc_toperacion, ''), IFNULL(mcc_flag, 1), mcc_femision, IFNULL(mcc_usuario, ''),
+        IFNULL(mcc_fupdate, NOW()), IFNULL(mcc_idforpago, 0), IFNULL(mcc_redondeo, 0),
+        IF(IFNULL(mcc_mes, '') = '', LEFT(mcc_registro, 2), mcc_mes), IFNULL(mcc_idglosa, 0),
+        IFNULL(fr_id_registro, 0), IFNULL(mcc_clase_cambio, ''), IFNULL(trr_id_registro_ret, 0),
+        IFNULL(rhp_id_registro, 0), IFNULL(mtes_id_registro, 0), IFNULL(mcc_extorno, 0),
+        IFNULL(mcc_id_forma_pago_sunat, 0), IFNULL(cab_lot_det_id_registro, 0))
+    ON DUPLICATE KEY UPDATE mcc_tcomprobante = VALUES(mcc_tcomprobante), mcc_moneda = VALUES(mcc_moneda),
+        mcc_fecha = VALUES(mcc_fecha), mcc_tcambio = VALUES(mcc_tcambio), mcc_glosa = VALUES(mcc_glosa),
+        mcc_totdebe1 = VALUES(mcc_totdebe1), mcc_totdebe2 = VALUES(mcc_totdebe2),
+        mcc_tothaber1 = VALUES(mcc_tothaber1), mcc_tothaber2 = VALUES(mcc_tothaber2),
+        mcc_ctabaco = VALUES(mcc_ctabaco), mcc_girado = VALUES(mcc_girado), mcc_tmov = VALUES(mcc_tmov),
+        mcc_difcam = VALUES(mcc_difcam), mcc_toperacion = VALUES(mcc_toperacion), mcc_flag = VALUES(mcc_flag),
+        mcc_femision = VALUES(mcc_femision), mcc_usuario = VALUES(mcc_usuario), mcc_fupdate = VALUES(mcc_fupdate),
+        mcc_idforpago = VALUES(mcc_idforpago), mcc_redondeo = VALUES(mcc_redondeo), mcc_mes = VALUES(mcc_mes),
+        mcc_idglosa = VALUES(mcc_idglosa), fr_id_registro = VALUES(fr_id_registro),
+        mcc_clase_cambio = VALUES(mcc_clase_cambio), trr_id_registro_ret = VALUES(trr_id_registro_ret),
+        rhp_id_registro = VALUES(rhp_id_registro), mtes_id_registro = VALUES(mtes_id_registro),
+        mcc_extorno = VALUES(mcc_extorno), mcc_id_forma_pago_sunat = VALUES(mcc_id_forma_pago_sunat),
+        cab_lot_det_id_registro = VALUES(cab_lot_det_id_registro);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_DET_UPDATE(
+    IN mcd_empresa CHAR(2), IN mcd_periodo CHAR(4), IN mcd_idsubdiario INT, IN mcd_registro VARCHAR(8),
+    IN mcd_nroitem VARCHAR(5), IN mcd_cuenta VARCHAR(10), IN mcd_cuentadestino VARCHAR(10), IN mcd_idcosto INT,
+    IN mcd_codh VARCHAR(1), IN mcd_idctacte INT, IN mcd_tdoc VARCHAR(3), IN mcd_nrodoc VARCHAR(30),
+    IN mcd_idarticulo INT, IN mcd_analisis VARCHAR(150), IN mcd_importe1 DECIMAL(18,2), IN mcd_importe2 DECIMAL(18,2),
+    IN mcd_freferencia DATETIME, IN mcd_flagdestino INT, IN mcd_moneda VARCHAR(2), IN mcd_tcambio DECIMAL(12,6),
+    IN mcd_idbanco INT, IN mcd_fvenc DATETIME, IN mcd_id_ordenp INT, IN mcd_c_articulo VARCHAR(30),
+    IN mcd_c_ordenp VARCHAR(30), IN id_movalmdet INT)
+BEGIN
+    REPLACE INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem,
+        mcd_cuenta, mcd_cuentadestino, mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo,
+        mcd_analisis, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio,
+        mcd_idbanco, mcd_fvenc, mcd_id_ordenp, mcd_c_articulo, mcd_c_ordenp, id_movalmdet)
+    VALUES (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, IFNULL(mcd_cuenta, ''),
+        IFNULL(mcd_cuentadestino, ''), IFNULL(mcd_idcosto, 0), IFNULL(NULLIF(mcd_codh, ''), 'D'),
+        IFNULL(mcd_idctacte, 0), IFNULL(mcd_tdoc, ''), IFNULL(mcd_nrodoc, ''), IFNULL(mcd_idarticulo, 0),
+        IFNULL(mcd_analisis, ''), IFNULL(mcd_importe1, 0), IFNULL(mcd_importe2, 0), mcd_freferencia,
+        IFNULL(mcd_flagdestino, 0), IFNULL(mcd_moneda, ''), IFNULL(mcd_tcambio, 0), IFNULL(mcd_idbanco, 0),
+        mcd_fvenc, IFNULL(mcd_id_ordenp, 0), IFNULL(mcd_c_articulo, ''), IFNULL(mcd_c_ordenp, ''),
+        IFNULL(id_movalmdet, 0));
+END //
+
+-- Destination entries: each line of an account with destination accounts (tdg_cuenta_car and
+-- tdg_cuenta_abo) is carried to them, debit to the one and credit to the other (the other way
+-- round for a credit line). The lines a previous run added are replaced. A voucher is chosen by
+-- LP_ID_SUBDIARIO and LP_NUMERO_COMPROBANTE (its registro), or a month / a date range (yyyymmdd).
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_DESTINO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_SUBDIARIO VARCHAR(10),
+    IN LP_NUMERO_COMPROBANTE VARCHAR(8), IN LP_TIPOOPERACION INT, IN LP_FECHAREGINI VARCHAR(8), IN LP_FECHAREGFIN VARCHAR(8))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_destino_vouchers AS
+    SELECT c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro
+      FROM TMOVCONTABLES_CAB c
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+       AND (LP_MES IS NULL OR LEFT(c.mcc_registro, 2) = LP_MES)
+       AND (LP_ID_SUBDIARIO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_SUBDIARIO)
+       AND (LP_NUMERO_COMPROBANTE IS NULL OR c.mcc_registro = LP_NUMERO_COMPROBANTE)
+       AND (LP_FECHAREGINI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHAREGINI, '%Y%m%d'))
+       AND (LP_FECHAREGFIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHAREGFIN, '%Y%m%d') + INTERVAL 1 DAY);
+
+    DELETE d FROM TMOVCONTABLES_DET d
+      JOIN tmp_destino_vouchers v ON v.mcc_empresa = d.mcd_empresa AND v.mcc_periodo = d.mcd_periodo
+                                 AND v.mcc_idsubdiario = d.mcd_idsubdiario AND v.mcc_registro = d.mcd_registro
+     WHERE d.mcd_flagdestino = 1;
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_destino_lineas AS
+    SELECT d.*, p.tdg_cuenta_car, p.tdg_cuenta_abo,
+           ROW_NUMBER() OVER (PARTITION BY d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro
+                              ORDER BY d.mcd_nroitem) AS orden,
+           (SELECT IFNULL(MAX(CAST(x.mcd_nroitem AS UNSIGNED)), 0) FROM TMOVCONTABLES_DET x
+             WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = d.mcd_periodo
+               AND x.mcd_idsubdiario = d.mcd_idsubdiario AND x.mcd_registro = d.mcd_registro) AS ultimo
+      FROM TMOVCONTABLES_DET d
+      JOIN tmp_destino_vouchers v ON v.mcc_empresa = d.mcd_empresa AND v.mcc_periodo = d.mcd_periodo
+                                 AND v.mcc_idsubdiario = d.mcd_idsubdiario AND v.mcc_registro = d.mcd_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+     WHERE d.mcd_flagdestino = 0 AND p.tdg_cuenta_car <> '' AND p.tdg_cuenta_abo <> '';
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem,
+        mcd_cuenta, mcd_cuentadestino, mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_analisis,
+        mcd_importe1, mcd_importe2, mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio)
+    SELECT l.mcd_empresa, l.mcd_periodo, l.mcd_idsubdiario, l.mcd_registro,
+           LPAD(l.ultimo + (l.orden - 1) * 2 + k.n, 3, '0'),
+           IF(k.n = 1, l.tdg_cuenta_car, l.tdg_cuenta_abo), l.mcd_cuenta, l.mcd_idcosto,
+           IF((k.n = 1) = (l.mcd_codh = 'D'), 'D', 'H'), l.mcd_idctacte, l.mcd_tdoc, l.mcd_nrodoc,
+           l.mcd_analisis, l.mcd_importe1, l.mcd_importe2, l.mcd_freferencia, 1, l.mcd_moneda, l.mcd_tcambio
+      FROM tmp_destino_lineas l
+      JOIN (SELECT 1 AS n UNION ALL SELECT 2) k;
+
+    -- The headers' totals take in the lines added.
+    UPDATE TMOVCONTABLES_CAB c
+      JOIN tmp_destino_vouchers v ON v.mcc_empresa = c.mcc_empresa AND v.mcc_periodo = c.mcc_periodo
+                                 AND v.mcc_idsubdiario = c.mcc_idsubdiario AND v.mcc_registro = c.mcc_registro
+       SET c.mcc_totdebe1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d
+                              WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+           c.mcc_totdebe2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d
+                              WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+           c.mcc_tothaber1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d
+                              WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H'),
+           c.mcc_tothaber2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d
+                              WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H');
+    DROP TEMPORARY TABLE tmp_destino_lineas;
+    DROP TEMPORARY TABLE tmp_destino_vouchers;
+END //
+
+-- The voucher as printed: one row a line with the header's data repeated.
+CREATE OR REPLACE PROCEDURE USP_VOUCHERCONTABLE(
+    IN lpempresa CHAR(2), IN lpperiodo CHAR(4), IN lpidsubdiario VARCHAR(10), IN lpregistromes VARCHAR(2),
+    IN lpregistroinicial VARCHAR(8), IN lpregistrofinal VARCHAR(8))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa,
+           CONCAT('VOUCHER CONTABLE - ', IFNULL(a.tas_descripcion, '')) AS titulo,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', LEFT(c.mcc_registro, 2), '-', RIGHT(c.mcc_registro, 6)) AS comprobante,
+           CONCAT(c.mcc_idsubdiario, c.mcc_registro) AS cquiebre, a.tas_codigo AS diario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, DATE_FORMAT(IFNULL(c.mcc_femision, c.mcc_fecha), '%d/%m/%Y') AS f_emision,
+           IF(c.mcc_glosa = '', IFNULL(g.gls_glosa, ''), c.mcc_glosa) AS glosa, c.mcc_girado AS beneficiario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fec_cancelacion, IFNULL(fp.t_forma_pago, '') AS forma_pago,
+           c.mcc_tcambio AS t_cambio, c.mcc_tcambio AS tipo_cambio, IFNULL(m.mnd_des, '') AS nombre_moneda,
+           IFNULL(m.mnd_abrev, '') AS moneda, IFNULL(m.c_moneda_sunat, '') AS codigo_documento_iso,
+           RIGHT(c.mcc_registro, 6) AS numpago, IFNULL(pb.plc_descripcion, '') AS nom_cta_bco,
+           CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tipo_movimiento_bco,
+           IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0) AS monto_operacion_banco,
+           c.mcc_usuario AS usuario_log, IF(c.mcc_difcam = 1, 'AJUSTE POR DIFERENCIA DE CAMBIO', '') AS VM_GLOSA_DIF_CAMBIO,
+           d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS detalle_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(ct.c_ctacte, '') AS cod_detalle,
+           IFNULL(ct.t_ctacte, '') AS nombre_cta_cte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte,
+           IFNULL(td.tdoc_sigla, '') AS td, d.mcd_nrodoc AS serie_numero,
+           IFNULL(DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y'), '') AS f_vencimiento, d.mcd_analisis AS glosa_detalle,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_sol, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS habe_sol,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS debe_cambio,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS haber_cambio,
+           IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2) * IF(d.mcd_codh = 'D', 1, -1) AS monto_otra_moneda,
+           0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+      LEFT JOIN TPLANCONTABLE pb ON pb.plc_empresa = c.mcc_empresa AND pb.plc_cuenta = c.mcc_ctabaco
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+     WHERE c.mcc_empresa = lpempresa AND c.mcc_periodo = lpperiodo
+       AND (lpidsubdiario IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = lpidsubdiario)
+       AND (lpregistromes IS NULL OR LEFT(c.mcc_registro, 2) = lpregistromes)
+       AND (lpregistroinicial IS NULL OR c.mcc_registro >= lpregistroinicial)
+       AND (lpregistrofinal IS NULL OR c.mcc_registro <= lpregistrofinal)
+     ORDER BY c.mcc_idsubdiario, c.mcc_registro, d.mcd_nroitem;
+END //
+
+DELIMITER ;
