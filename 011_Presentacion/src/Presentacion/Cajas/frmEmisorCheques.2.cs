@@ -6,13 +6,11 @@ using Entidades;
 using Clases;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
-using Presentacion.Utilitarios;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 #endregion
 
 namespace Presentacion.Cajas
@@ -207,8 +205,6 @@ namespace Presentacion.Cajas
             tsbaddFila.ToolTipText = tsbaddFila.ToolTipText + GlobalesVariables._msgTeclaDelitemsGrid;
 
         }
-        private bool IstxtcodigoSubdiario;   //verificar los cambios de txtcodigoSubdiario
-        private string jtxtcodigoSubdiario;  // copia de txtcodigoSubdiario
 
         /// <summary>
         /// Enter stores the current text and clears the change flag; Leave revalidates only if the
@@ -357,8 +353,6 @@ namespace Presentacion.Cajas
             u_Blanquear(false);
         }
 
-        private bool Istxtmes;   //verificar los cambios de txtmes
-        private string jtxtmes;  // copia de txtmes
 
         private void txtmes_Enter(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
 using Presentacion.Clases;
-using Reglas;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;
@@ -14,71 +13,6 @@ namespace Presentacion.Contabilidad
 {
     public partial class frmAplicacionesDocumentos : frmPadreRadForm
     {
-
-        internal System.Windows.Forms.TextBox txtMes;
-        internal System.Windows.Forms.TextBox txtCodSubDiario;
-        internal System.Windows.Forms.DateTimePicker dtpOperacion;
-        internal System.Windows.Forms.TextBox txtCuentaBanco;
-        internal System.Windows.Forms.TextBox txtGirado;
-        internal System.Windows.Forms.TextBox txtGlosa;
-        internal System.Windows.Forms.TextBox txtIdBanco;
-        internal System.Windows.Forms.TextBox txtIdFormaPago;
-        internal System.Windows.Forms.ComboBox cbMoneda;
-        internal System.Windows.Forms.TextBox txtNumPago;
-        internal System.Windows.Forms.TextBox txtIdSubDiario;
-        internal System.Windows.Forms.TextBox txtTcambio;
-        internal System.Windows.Forms.DateTimePicker dtpFemision;
-        internal System.Windows.Forms.DataGridView dgvRegistros;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn selecciona;
-        private System.Windows.Forms.DataGridViewTextBoxColumn codmonedavoucher;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cod_documento;
-        private System.Windows.Forms.DataGridViewTextBoxColumn debe_haber;
-        private System.Windows.Forms.DataGridViewTextBoxColumn cuenta;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nro_documento;
-        private System.Windows.Forms.DataGridViewTextBoxColumn f_emision;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pagosoles;
-        private System.Windows.Forms.DataGridViewTextBoxColumn pagodolares;
-        private System.Windows.Forms.DataGridViewTextBoxColumn tcambio;
-        private System.Windows.Forms.DataGridViewTextBoxColumn concepto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn id_detalle;
-        internal System.Windows.Forms.TextBox txtVoucherGenerado;
-        internal System.Windows.Forms.ComboBox cbTipoMovimiento;
-        internal System.Windows.Forms.ComboBox cbTipoOperacion;
-        internal System.Windows.Forms.ComboBox cbTipoIngresoEgreso;
-        internal System.Windows.Forms.TextBox txtCorrelativoTipo;
-
-        // ************************
-        // Declaración Variables
-        // ************************
-        BindingList<TRCOBRANZAPAGO_GASTO_DET> LstDetalleGasto;
-        BindingList<TMOVCONTABLES_DET> LstGastosAdic;
-        private TMOVCONTABLES_DET tRegistroGastosAdic;
-
-        private string vmNroRegistroContableGenerado = "";
-        private int u_n_opsel = 0;
-
-        private BOCLogica ocapa = new BOCLogica();
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_moneda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dcosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dtdoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_idcosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_nroitem;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_cuenta;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dcuenta;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_codh;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_importe;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_importe_cambio;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_ccosto;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_tdoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_nrodoc;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_freferencia;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dfreferencia;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_dmoneda;
-        private System.Windows.Forms.DataGridViewTextBoxColumn mcd_IdDetalle;
-
-        private List<Tctacte> LstCtaCte; // para la generacion de registro contable
-
-
         /// <summary>
         /// Builds, numbers and saves one voucher from the selected grid rows and the extra expense
         /// lines, then links it to the payment or collection record. Returns false on any
