@@ -521,7 +521,7 @@ namespace Presentacion.Comercial
                 DateTime vDatFechaInventario = DateTime.Now;
                 List<ENT_tralmacen_det> vLisSaldosStock = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null,
               vIntIdArticulo == 0 ? (decimal?) null : Convert.ToDecimal(vIntIdArticulo),
-              null, null, 22, null, null, vDatFechaInventario)
+              null, null, 22, null, null, vDatFechaInventario, null, null, null)
               ?? new List<ENT_tralmacen_det> { };
                 // When no stock row comes back, the origin stays empty and u_ValidaAlmacen clears
                 // its Tag.

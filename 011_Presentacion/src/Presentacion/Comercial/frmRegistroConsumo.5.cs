@@ -384,7 +384,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
         // checkbox is ticked.
         if (Chkinc_identidad_Filtro.Checked) gid = Convert.ToInt32(Txtinc_identidad_Filtro.Text);
 
-        oLista = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, gCorrelativo, vinc_fecha1, vinc_fecha2);
+        oLista = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, gCorrelativo, vinc_fecha1, vinc_fecha2, null, null, null, null);
 
         Mnu_Detener.Visible = true;
 
@@ -476,7 +476,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                 //COMPARACIONES A REALIZAR EN NUEVO
 
                 oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, System.Convert.ToString(Txtinc_periodo.Value.ToString().Trim()),
-                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), System.Convert.ToString(Txtinc_registro.Text));
+                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), System.Convert.ToString(Txtinc_registro.Text), null, null, null, null, null, null);
 
                 // Any matching row means the key is taken, whatever its status.
                 if ((oGrupos.ToList()).Count() > 0)
@@ -497,7 +497,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
             }
 
 
-            oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text);
+            oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
             foreach (ENT_trconsumo_cab oC in oGrupos)
             {
                 p_Periodo = System.Convert.ToString(oC.inc_periodo);

@@ -123,7 +123,7 @@ namespace Presentacion.Comercial
             // The value read is the item id of the focused row. It is passed as the item filter of
             // the price query.
             var multiplicadorUnidad = iConvertir.aEntero(this.AcxDetalles_.GetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.Columns[Col_Det_ind_idarticulo]));
-            datosBD = LN_TREL_CTACTE_TP_LISTA_PRECIO.getListarTREL_CTACTE_TP_LISTA_PRECIO(GlobalesVariables.company, b_id);
+            datosBD = LN_TREL_CTACTE_TP_LISTA_PRECIO.getListarTREL_CTACTE_TP_LISTA_PRECIO(GlobalesVariables.company, b_id, null);
             if (datosBD.ToList().Count() > 0)
             {
                 // Every price list of the entity and every row returned overwrite the price, so
@@ -192,7 +192,7 @@ namespace Presentacion.Comercial
             var datosBD = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrMes, pStrRegistro, null, null, null, null, null, null);
             // Details are keyed by month and register joined into one string, unlike the header
             // lookup.
-            var datosBDDetalles = LN_trconsumo_det.getListartrconsumo_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, string.Concat(pStrMes, pStrRegistro));
+            var datosBDDetalles = LN_trconsumo_det.getListartrconsumo_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, string.Concat(pStrMes, pStrRegistro), null);
             try
             {
                 var vProvRegRef = ((datosBD == null || datosBD.ToList().Count == 0) ? "" : datosBD.ToList()[0].inc_registro_ref);
@@ -341,7 +341,7 @@ namespace Presentacion.Comercial
         private bool getValidarPrevioCotizacion()
         {
             // obtener los vendedores vinculados al usuario
-            var V = LN_TRELACIONES_USUARIO_VENDEDOR.getListarTRELACIONES_USUARIO_VENDEDOR(GlobalesVariables.company, GlobalesVariables._LoginUsuarioCodigo);
+            var V = LN_TRELACIONES_USUARIO_VENDEDOR.getListarTRELACIONES_USUARIO_VENDEDOR(GlobalesVariables.company, GlobalesVariables._LoginUsuarioCodigo, null);
 
             // obtener los listado de centro costos
             var dtt = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, string.Empty, string.Empty, 0, string.Empty);

@@ -34,7 +34,7 @@ namespace Presentacion.Comercial
                 // The header is fetched by company, period, type, month and register taken from
                 // the focused grid row. If several rows come back, the last one fills the form.
                 iLisENT_trpedido_cab = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company,Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])),Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes])),
-                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])),null,null);
+                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])),null,null, null, null, null, null);
 
                 if (iLisENT_trpedido_cab != null) 
                 {

@@ -189,7 +189,7 @@ namespace Presentacion.Comercial
             {
                 pChTitulo = "Ayuda de Tipo de " + (iStrTipo == "001" ? "Cotizaciones" : "Pedidos"),
                 vClsColumnsGrilla = listaColsVistaGridLookup,
-                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company).Cast<object>().ToList(),
+                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, null).Cast<object>().ToList(),
             };
             f.ShowDialog();
             // pChRetorno is pipe-separated, with the code in field 0. Blank means the dialog
@@ -369,7 +369,7 @@ namespace Presentacion.Comercial
             {
                 pChTitulo = "Ayuda de Tipo de Registro de Almacén",
                 vClsColumnsGrilla = listaColsVistaGridLookup,
-                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company).Cast<object>().ToList(),
+                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, null).Cast<object>().ToList(),
             };
             f.ShowDialog();
             if (f.pChRetorno.Trim() != "")

@@ -122,7 +122,7 @@ namespace Presentacion.Comercial
 				List<ENT_tralmacen_det> CC_2 = new List<ENT_tralmacen_det>();
 				LE = vLogi.USP_TARTICULO_CONSULTA(string.Empty, _c_articulo, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company);
 				// Stock is listed as of the document date, not today.
-				CC_2 = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null, null, null, null, null, null, null, _fechaTraslado);
+				CC_2 = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null, null, null, null, null, null, null, _fechaTraslado, null, null, null);
 				// A missing stock list becomes an empty one so the left join below still returns
 				// items that have no stock rows.
 				if (CC_2 == null || CC_2.ToList().Count() == 0)

@@ -442,7 +442,7 @@ namespace Presentacion.Comercial
                 Identidad = System.Convert.ToInt32(Txtinc_identidad_Filtro.Text);
 
 
-            ArrtrpedidoCab = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, inc_registro, fecIni, fecFin);
+            ArrtrpedidoCab = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, inc_registro, fecIni, fecFin, null, null, null, null);
 
 
             Mnu_Detener.Visible = true;

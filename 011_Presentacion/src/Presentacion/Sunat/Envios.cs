@@ -94,7 +94,7 @@ namespace Presentacion.Sunat
             // The file is read before the service list is queried. A missing zip therefore throws
             // here, outside the try block, and reaches the caller.
             byte[] filecontent = File.ReadAllBytes(Archivo2);
-            lRespuesta = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB();
+            lRespuesta = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
 
             // Picks the endpoint row by mode. The code must start with "PRU" in test mode or "PRO"
             // in production, and the name must contain "FACTURA". Both comparisons are
@@ -2233,7 +2233,7 @@ namespace Presentacion.Sunat
             if (match.Success)
             {
                 string vL_fe_codigo = match.Groups[1].Value;
-                lLisErrores = LN_tsunat_fe_errores.getListartsunat_fe_errores(vL_fe_codigo);
+                lLisErrores = LN_tsunat_fe_errores.getListartsunat_fe_errores(vL_fe_codigo, null);
                 // A code with no stored row shows nothing at all, not even the raw message.
                 if (lLisErrores != null && lLisErrores.Count > 0)
                 {

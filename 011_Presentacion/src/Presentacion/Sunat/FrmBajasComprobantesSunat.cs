@@ -277,7 +277,7 @@ namespace Presentacion.Sunat
                 // registro prefix taken above.
                 string _lp_trv_tdoc = Convert.ToString(AcxControl_.GetRowCellValue(iIntIndex, AcxControl_.Columns["trv_tipo"]));
 
-                 _lisCab = vLogi.USP_TRVENTAS_CAB_CONSULTA(GlobalesVariables.company, _lp_trv_periodo, _lp_trv_tdoc, _lp_trv_tipo, _lp_trv_registro);
+                 _lisCab = vLogi.USP_TRVENTAS_CAB_CONSULTA(GlobalesVariables.company, _lp_trv_periodo, _lp_trv_tdoc, _lp_trv_tipo, _lp_trv_registro, null, null, null, null, null, null, null, null, null);
 
                 ilis = CapaLogicaNegocio.LN_TRVENTAS_CAB_SUNAT.getListarTRVENTAS_CAB_SUNAT(GlobalesVariables.company, _lp_trv_periodo, _lp_trv_tdoc, _lp_trv_tipo, _lp_trv_registro);
 
@@ -470,7 +470,7 @@ namespace Presentacion.Sunat
 
  
             _lisCab = vLogi.USP_TRVENTAS_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, null,
-                GlobalesVariables._MesTrabajo, null);
+                GlobalesVariables._MesTrabajo, null, null, null, null, null, null, null, null, null, null);
 
             // With no documents the method returns before rebinding, so the grid keeps whatever it
             // showed before.

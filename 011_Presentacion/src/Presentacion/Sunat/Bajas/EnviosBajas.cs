@@ -228,7 +228,7 @@ namespace Presentacion.Sunat.Bajas
             IEnumerable<CapaEntidades.ENT_TSUNAT_SERVICIOWEB> lListTSUNAT_SERVICIOWEB = null;
             var archivos = pArchivo;
             byte[] binarios = File.ReadAllBytes(archivos);
-            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB();
+            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
             // Test and production endpoints are told apart by a code prefix ("PRU" or "PRO") plus
             // a name containing "FACTURA". Only the first match is used on line 235. With no
             // match, ToList()[0] throws an exception that neither catch below handles.
@@ -309,7 +309,7 @@ namespace Presentacion.Sunat.Bajas
         {
             string iStrRpta = "";
             IEnumerable<CapaEntidades.ENT_TSUNAT_SERVICIOWEB> lListTSUNAT_SERVICIOWEB = null;
-            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB();
+            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
             if (!GlobalesVariables.gBolSunatModoroduccion)
                 lListTSUNAT_SERVICIOWEB = lListTSUNAT_SERVICIOWEB.Where(Qry => Qry.ser_codigo.ToUpper().StartsWith("PRU") && Qry.ser_nombre.ToUpper().Contains("FACTURA".Trim().ToUpper()) == true);
             if (GlobalesVariables.gBolSunatModoroduccion)
