@@ -46,6 +46,7 @@ public class ENT_Sunat_LibroElectronicoSire
 		public decimal? isc { get; set; }
 		public decimal? icbper { get; set; }
 		public decimal? otros_conceptos_tributos { get; set; }
+		public int? situacion_registro { get; set; }
 		public decimal? importe_total { get; set; }
 		public string moneda { get; set; }
 		public decimal? tipo_cambio { get; set; }

@@ -39,7 +39,7 @@ namespace Presentacion.Facturacion
         BindingList<DtoUspArmaReportePlantillaBalanceGeneralContinuo> lstReporte = new BindingList<DtoUspArmaReportePlantillaBalanceGeneralContinuo>();
         BindingList<DtoUspArmaReportePlantillaBalanceGeneral2columnas> lstReporte2Columnas = new BindingList<DtoUspArmaReportePlantillaBalanceGeneral2columnas>();
         DataTable dtvoucher;
-        dtoParametros dtoParametros = new dtoParametros();
+        Entidades.dtoParametros dtoParametros = new Entidades.dtoParametros();
 
         public string _lpTipoDocu = string.Empty;
         public string _lpSerie = string.Empty;

@@ -7,9 +7,7 @@ using CapaLogicaNegocio;
 using DorteDex;
 using Presentacion;
 using Clases.FormulariosPadres;
-using static Presentacion.Utils.clsUtilitarios.InformacionSistema;
 using CapaPresentaciones;
-using static CapaLogicaNegocio.clsRegistroRetencionesVentasLogica;
 
 namespace Presentacion.Facturacion
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Clases;
 using Presentacion.Clases;
 using TalriMex;
+using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using ReglaNegocio;
 using Entidades;

@@ -308,7 +308,7 @@ namespace Presentacion.Sunat_Sire
             string lStrBase = Path.GetFullPath(pStrDirectorio);
             // The separator is appended so that a sibling folder sharing the same leading name,
             // such as "Documents2" beside "Documents", does not pass the prefix test.
-            string lStrPrefijo = Path.EndsInDirectorySeparator(lStrBase) ? lStrBase : lStrBase + Path.DirectorySeparatorChar;
+            string lStrPrefijo = lStrBase.EndsWith(Path.DirectorySeparatorChar.ToString()) ? lStrBase : lStrBase + Path.DirectorySeparatorChar;
             // GetFullPath collapses ".." segments, so an entry name like "..\x.txt" resolves
             // outside the base folder and fails the check below.
             string lStrRuta = Path.GetFullPath(pStrDirectorio + "\\" + pStrNombre);

@@ -614,7 +614,7 @@ namespace Presentacion.Sunat_Sire
             Col_base_imponible_arroz_pilado = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.base_imponible_arroz_pilado), "Importe Arroz Pilado", 80, true, true, "DECIMAL", 0, 0, "DERECHA", "", "", false, false);
             Col_igv_arroz_pilado = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.igv_arroz_pilado), "IGV Arroz Pilado", 80, true, true, "DECIMAL", 0, 0, "DERECHA", "", "", false, false);
             Col_icbper = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.icbper), "ICBPER", 80, true, true, "NUM", 0, 0, "DERECHA", "", "", false, false);
-            Col_otros_importes = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.otros_importes), "Otros Importes", 100, true, true, "DECIMAL", 0, 0, "DERECHA", "", "", false, false);
+            Col_otros_importes = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.otros_conceptos_tributos), "Otros Importes", 100, true, true, "DECIMAL", 0, 0, "DERECHA", "", "", false, false);
             Col_importe_total = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.importe_total), "Importe Total", 100, true, true, "DECIMAL", 0, 0, "DERECHA", "", "", false, false);
             Col_situacion_registro = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.situacion_registro), "Situación Registro", 100, true, true, "SPIN", 0, 0, "DERECHA", "", "", false, false);
             Col_obs = iUT_ExGrid.getAñadeColumna(AcxControl_, nameof(ENT_Sunat_LibroElectronicoSire.obs), "Observación", 250, true, true, "TEXT", 0, 0, "IZQUIERDA", "", "", false, false);

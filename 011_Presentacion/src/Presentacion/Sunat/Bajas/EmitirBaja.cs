@@ -60,7 +60,7 @@ namespace Presentacion.Sunat.Bajas
                 list_det.Add(_det);
             }
             parametros.Detalles = list_det;
-            ReglaNegocio.Envios envios = new ReglaNegocio.Envios();
+            Envios envios = new Envios();
             // Output folders sit beside the executable and each path ends with a separator, so the
             // sender can append file names directly.
             envios.Rutaxml = Path.GetDirectoryName(Application.ExecutablePath) + "\\XML\\";
@@ -114,7 +114,7 @@ namespace Presentacion.Sunat.Bajas
                 list_det.Add(_det);
             }
             parametros.Detalles = list_det;
-            ReglaNegocio.Envios envios = new ReglaNegocio.Envios();
+            Envios envios = new Envios();
             envios.Rutaxml = Path.GetDirectoryName(Application.ExecutablePath) + "\\XML\\";
             envios.Ruta_Certificado = certificado;
             envios.Password_Certificado = vEntTempresas.pass_certificado;
@@ -166,7 +166,7 @@ namespace Presentacion.Sunat.Bajas
                 list_det.Add(_det);
             }
             parametros.Detalles = list_det;
-            ReglaNegocio.Envios envios = new ReglaNegocio.Envios();
+            Envios envios = new Envios();
             envios.Rutaxml = Path.GetDirectoryName(Application.ExecutablePath) + "\\XML\\";
             envios.Ruta_Certificado = certificado;
             envios.Password_Certificado = vEntTempresas.pass_certificado;
