@@ -1,12 +1,17 @@
 #!/usr/bin/env bash
 # Starts, if not already running, the local servers that stand in for outside ones: the licence
-# server stand-in (stubs/licencia, 127.0.0.1:5080) and the MariaDB server with the program's
+# server stand-in (stubs/licencia, 127.0.0.1:5080), the SUNAT services stand-in (stubs/sunat,
+# 127.0.0.1:5081) and the MariaDB server with the program's
 # database (database/start.sh). Used by test.sh and start.sh.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 if ! (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null; then
     nohup python3 stubs/licencia/servidor_licencias.py 5080 >/dev/null 2>&1 &
     for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null && break; sleep 0.1; done
+fi
+if ! (exec 3<>/dev/tcp/127.0.0.1/5081) 2>/dev/null; then
+    nohup python3 stubs/sunat/servidor_sunat.py 5081 >/dev/null 2>&1 &
+    for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/5081) 2>/dev/null && break; sleep 0.1; done
 fi
 if [ -f database/start.sh ]; then
     bash database/start.sh
