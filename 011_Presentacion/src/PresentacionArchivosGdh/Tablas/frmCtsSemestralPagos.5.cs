@@ -1,15 +1,12 @@
-using CapaPresentaciones.Entidades;
-using CapaPresentaciones.Logica;
-using CapaPresentaciones.Negocio;
 using CapaPresentaciones.Properties;
 using CapaPresentaciones.Reportes;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using TalriMex;
+using Entidades;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
 using System;
