@@ -10,7 +10,6 @@ using DorteDex.Converciones;
 using TelriRel;
 using CapaLogicaNegocio;
 using DevExpress.XtraGrid.Views.Grid;
-using Mfe_Comprobantes;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;
@@ -77,7 +76,7 @@ namespace Presentacion.Comercial
                         {
                             // The grid row is removed only when the business layer reports
                             // success. On a false result the row stays and no message is shown.
-                            if (LN_trpedido_cab.setEliminartrpedido(ArrtrpedidoCab, ref nFila))
+                            if (LN_trpedido_cab.setEliminartrpedido(ArrtrpedidoCab, out nFila))
                             {
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                                 iUT_Telerik.setRadMensaje(iConvertir.aString("Registro eliminado satisfactoriamente", false), "I", iConvertir.aString("Anular", false));
@@ -443,7 +442,7 @@ namespace Presentacion.Comercial
                 Identidad = System.Convert.ToInt32(Txtinc_identidad_Filtro.Text);
 
 
-            ArrtrpedidoCab = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, inc_registro, fecIni, fecFin);
+            ArrtrpedidoCab = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, inc_registro, fecIni, fecFin, null, null, null, null);
 
 
             Mnu_Detener.Visible = true;
