@@ -1495,7 +1495,7 @@ CREATE TABLE IF NOT EXISTS TMOVCONTABLES_DET (
     mcd_periodo       CHAR(4) NOT NULL,
     mcd_idsubdiario   INT NOT NULL,
     mcd_registro      CHAR(8) NOT NULL,
-    mcd_nroitem       VARCHAR(5) NOT NULL,
+    mcd_nroitem       VARCHAR(10) NOT NULL,
     mcd_cuenta        VARCHAR(10) NOT NULL DEFAULT '',
     mcd_cuentadestino VARCHAR(10) NOT NULL DEFAULT '',
     mcd_idcosto       INT NOT NULL DEFAULT 0,
@@ -1706,7 +1706,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_DET_UPDATE(
     IN mcd_empresa CHAR(2), IN mcd_periodo CHAR(4), IN mcd_idsubdiario INT, IN mcd_registro VARCHAR(8),
-    IN mcd_nroitem VARCHAR(5), IN mcd_cuenta VARCHAR(10), IN mcd_cuentadestino VARCHAR(10), IN mcd_idcosto INT,
+    IN mcd_nroitem VARCHAR(10), IN mcd_cuenta VARCHAR(10), IN mcd_cuentadestino VARCHAR(10), IN mcd_idcosto INT,
     IN mcd_codh VARCHAR(1), IN mcd_idctacte INT, IN mcd_tdoc VARCHAR(3), IN mcd_nrodoc VARCHAR(30),
     IN mcd_idarticulo INT, IN mcd_analisis VARCHAR(150), IN mcd_importe1 DECIMAL(18,2), IN mcd_importe2 DECIMAL(18,2),
     IN mcd_freferencia DATETIME, IN mcd_flagdestino INT, IN mcd_moneda VARCHAR(2), IN mcd_tcambio DECIMAL(12,6),
@@ -1842,6 +1842,827 @@ BEGIN
        AND (lpregistroinicial IS NULL OR c.mcc_registro >= lpregistroinicial)
        AND (lpregistrofinal IS NULL OR c.mcc_registro <= lpregistrofinal)
      ORDER BY c.mcc_idsubdiario, c.mcc_registro, d.mcd_nroitem;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Closings: closed days (by module), the last closed accounting month, closed accounts
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS T_CIERRE_ADMIN (
+    cie_empresa      CHAR(2) NOT NULL,
+    cie_fecha        DATE NOT NULL,
+    cie_compras      TINYINT(1) NOT NULL DEFAULT 0,
+    cie_ventas       TINYINT(1) NOT NULL DEFAULT 0,
+    cie_contabilidad TINYINT(1) NOT NULL DEFAULT 0,
+    cie_rhp          TINYINT(1) NOT NULL DEFAULT 0,
+    cie_fupdate      DATETIME NULL,
+    cie_user         VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (cie_empresa, cie_fecha)
+);
+
+CREATE TABLE IF NOT EXISTS T_CIERRE_MES_CONTABLE (
+    cie_empresa     CHAR(2) NOT NULL,
+    cie_periodo     CHAR(4) NOT NULL,
+    cie_mes_cerrado VARCHAR(2) NOT NULL DEFAULT '',
+    cie_mes_actual  VARCHAR(2) NOT NULL DEFAULT '',
+    cie_user        VARCHAR(20) NOT NULL DEFAULT '',
+    cie_fupdate     DATETIME NULL,
+    PRIMARY KEY (cie_empresa, cie_periodo)
+);
+
+-- Ledger accounts (by their first two digits) closed on a day, by module.
+CREATE TABLE IF NOT EXISTS TCIERRE_CUENTAS_CONTABLES (
+    cie_empresa      CHAR(2) NOT NULL,
+    cie_cuenta       VARCHAR(10) NOT NULL,
+    cie_fecha        DATE NOT NULL,
+    cie_compras      TINYINT(1) NOT NULL DEFAULT 0,
+    cie_ventas       TINYINT(1) NOT NULL DEFAULT 0,
+    cie_contabilidad TINYINT(1) NOT NULL DEFAULT 0,
+    cie_rhp          TINYINT(1) NOT NULL DEFAULT 0,
+    cie_fupdate      DATETIME NULL,
+    cie_user         VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (cie_empresa, cie_cuenta, cie_fecha)
+);
+
+-- ---------------------------------------------------------------------------------------------
+-- Treasury settings: bank accounts, the treasury sub-journals' bank and account, the kinds of
+-- receipt / payment expenses, the exchange-difference accounts
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TCUENTA_BANCOS (
+    id_cuenta_bancos INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_banco         INT NOT NULL,
+    c_cuenta_bancos  VARCHAR(10) NOT NULL,
+    t_cuenta_bancos  VARCHAR(100) NOT NULL DEFAULT '',
+    c_tipo_cuenta    VARCHAR(2) NOT NULL DEFAULT '',
+    c_moneda         VARCHAR(2) NOT NULL DEFAULT '',
+    c_num_cuenta     VARCHAR(30) NOT NULL DEFAULT '',
+    c_tarjeta        VARCHAR(30) NOT NULL DEFAULT '',
+    c_numero_cheque  VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+-- The bank, bank account and ledger account a treasury sub-journal posts to, with the last cheque
+-- number issued.
+CREATE TABLE IF NOT EXISTS TRELACIONES_ASIENTOS_TESORERIA (
+    trrv_empresa    CHAR(2) NOT NULL,
+    trrv_id_asiento INT NOT NULL,
+    trrv_cuenta     VARCHAR(10) NOT NULL,
+    trrv_id_banco   INT NOT NULL DEFAULT 0,
+    trrv_moneda     VARCHAR(2) NOT NULL DEFAULT '',
+    id_cta_banco    INT NOT NULL DEFAULT 0,
+    c_numero_cheque VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_COBRANZAPAGO_GASTO (
+    ccia                 CHAR(2) NOT NULL,
+    idcpg                INT NOT NULL,
+    c_cobranzapago_gasto VARCHAR(3) NOT NULL,
+    t_cobranzapago_gasto VARCHAR(100) NOT NULL DEFAULT '',
+    t_flg_anticipo       INT NOT NULL DEFAULT 0,
+    c_cuenta_n           VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_e           VARCHAR(10) NOT NULL DEFAULT '',
+    c_tipo_dh            VARCHAR(1) NOT NULL DEFAULT '',
+    PRIMARY KEY (ccia, idcpg)
+);
+
+CREATE TABLE IF NOT EXISTS TCUENTAS_DIFERENCIA_CAMBIO (
+    empresa        CHAR(2) NOT NULL PRIMARY KEY,
+    cuentaperdida  VARCHAR(10) NOT NULL DEFAULT '',
+    cuentaganancia VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+DELIMITER //
+
+-- LP_FECHA (yyyymmdd) one day; LP_PERIODO and LP_MES the days of a month.
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_FECHA VARCHAR(8))
+BEGIN
+    SELECT c.cie_empresa, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad, c.cie_rhp,
+           c.cie_fupdate, c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3
+      FROM T_CIERRE_ADMIN c
+     WHERE c.cie_empresa = LP_EMPRESA
+       AND (LP_PERIODO IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
+       AND (LP_MES IS NULL OR MONTH(c.cie_fecha) = LP_MES)
+       AND (LP_FECHA IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
+     ORDER BY c.cie_fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_UPDATE(
+    IN cie_empresa CHAR(2), IN cie_fecha DATETIME, IN cie_compras TINYINT(1), IN cie_ventas TINYINT(1),
+    IN cie_contabilidad TINYINT(1), IN cie_rhp TINYINT(1), IN cie_fupdate DATETIME, IN cie_user VARCHAR(20))
+BEGIN
+    INSERT INTO T_CIERRE_ADMIN (cie_empresa, cie_fecha, cie_compras, cie_ventas, cie_contabilidad, cie_rhp,
+                                cie_fupdate, cie_user)
+    VALUES (cie_empresa, DATE(cie_fecha), IFNULL(cie_compras, 0), IFNULL(cie_ventas, 0), IFNULL(cie_contabilidad, 0),
+            IFNULL(cie_rhp, 0), IFNULL(cie_fupdate, NOW()), IFNULL(cie_user, ''))
+    ON DUPLICATE KEY UPDATE cie_compras = VALUES(cie_compras), cie_ventas = VALUES(cie_ventas),
+        cie_contabilidad = VALUES(cie_contabilidad), cie_rhp = VALUES(cie_rhp), cie_fupdate = VALUES(cie_fupdate),
+        cie_user = VALUES(cie_user);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_MES_CONTABLE_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4))
+BEGIN
+    SELECT c.cie_empresa, c.cie_periodo, c.cie_mes_cerrado, c.cie_mes_actual, c.cie_user, c.cie_fupdate
+      FROM T_CIERRE_MES_CONTABLE c
+     WHERE c.cie_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.cie_periodo = LP_PERIODO)
+     ORDER BY c.cie_periodo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_MES_CONTABLE_UPDATE(
+    IN cie_empresa CHAR(2), IN cie_periodo CHAR(4), IN cie_mes_cerrado VARCHAR(2), IN cie_mes_actual VARCHAR(2),
+    IN cie_user VARCHAR(20), IN cie_fupdate DATETIME)
+BEGIN
+    INSERT INTO T_CIERRE_MES_CONTABLE (cie_empresa, cie_periodo, cie_mes_cerrado, cie_mes_actual, cie_user, cie_fupdate)
+    VALUES (cie_empresa, cie_periodo, IFNULL(cie_mes_cerrado, ''), IFNULL(cie_mes_actual, ''), IFNULL(cie_user, ''),
+            IFNULL(cie_fupdate, NOW()))
+    ON DUPLICATE KEY UPDATE cie_mes_cerrado = VALUES(cie_mes_cerrado), cie_mes_actual = VALUES(cie_mes_actual),
+        cie_user = VALUES(cie_user), cie_fupdate = VALUES(cie_fupdate);
+END //
+
+-- LP_FECHA one day; LP_CUENTA_MAYOR the account's first two digits; LP_CUENTA_INI / _FIN a range.
+CREATE OR REPLACE PROCEDURE USP_TCIERRE_CUENTAS_CONTABLES_CONSULTA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_FECHA VARCHAR(8),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_CUENTA_MAYOR VARCHAR(10))
+BEGIN
+    SELECT c.cie_empresa, c.cie_cuenta, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad,
+           c.cie_fupdate, c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3, c.cie_rhp,
+           IFNULL(p.plc_descripcion, '') AS cie_t_cuenta
+      FROM TCIERRE_CUENTAS_CONTABLES c
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.cie_empresa AND p.plc_cuenta = c.cie_cuenta
+     WHERE (LP_EMPRESA IS NULL OR c.cie_empresa = LP_EMPRESA)
+       AND (LP_PERIODO IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
+       AND (LP_MES IS NULL OR MONTH(c.cie_fecha) = LP_MES)
+       AND (LP_FECHA IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
+       AND (LP_CUENTA_INI IS NULL OR c.cie_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR c.cie_cuenta <= LP_CUENTA_FIN)
+       AND (LP_CUENTA_MAYOR IS NULL OR LEFT(c.cie_cuenta, 2) = LP_CUENTA_MAYOR)
+     ORDER BY c.cie_fecha, c.cie_cuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCIERRE_CUENTAS_CONTABLES_DELETE(
+    IN cie_empresa CHAR(2), IN cie_cuenta VARCHAR(10), IN cie_fecha DATETIME)
+BEGIN
+    DELETE c FROM TCIERRE_CUENTAS_CONTABLES c
+     WHERE c.cie_empresa = cie_empresa AND c.cie_cuenta = cie_cuenta AND c.cie_fecha = DATE(cie_fecha);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCIERRE_CUENTAS_CONTABLES_UPDATE(
+    IN cie_empresa CHAR(2), IN cie_cuenta VARCHAR(10), IN cie_fecha DATETIME, IN cie_compras TINYINT(1),
+    IN cie_ventas TINYINT(1), IN cie_contabilidad TINYINT(1), IN cie_rhp TINYINT(1), IN cie_fupdate DATETIME,
+    IN cie_user VARCHAR(20))
+BEGIN
+    REPLACE INTO TCIERRE_CUENTAS_CONTABLES (cie_empresa, cie_cuenta, cie_fecha, cie_compras, cie_ventas,
+                                            cie_contabilidad, cie_rhp, cie_fupdate, cie_user)
+    VALUES (cie_empresa, cie_cuenta, DATE(cie_fecha), IFNULL(cie_compras, 0), IFNULL(cie_ventas, 0),
+            IFNULL(cie_contabilidad, 0), IFNULL(cie_rhp, 0), IFNULL(cie_fupdate, NOW()), IFNULL(cie_user, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCUENTA_BANCOS_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_ID_BANCO VARCHAR(10), IN LP_NORDEN INT, IN LP_VER_BLANCO INT,
+    IN LP_NUM_CTA VARCHAR(30), IN LP_COD_CTA VARCHAR(10))
+BEGIN
+    SELECT 0 AS id_cuenta_bancos, 0 AS id_banco, '' AS c_cuenta_bancos, '' AS t_cuenta_bancos, '' AS c_tipo_cuenta,
+           '' AS c_moneda, '' AS c_num_cuenta, '' AS c_tarjeta, '' AS c_numero_cheque, '' AS descripcion_cuenta,
+           '' AS did_cuenta_bancos, '' AS cod_banco, '' AS t_banco, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT c.id_cuenta_bancos, c.id_banco, c.c_cuenta_bancos, c.t_cuenta_bancos, c.c_tipo_cuenta, c.c_moneda,
+           c.c_num_cuenta, c.c_tarjeta, c.c_numero_cheque,
+           CONCAT(IFNULL(b.t_abreviatura, ''), ' ', c.c_num_cuenta, ' ', IFNULL(m.mnd_abrev, '')),
+           CAST(c.id_cuenta_bancos AS CHAR), IFNULL(b.c_banco, ''), IFNULL(b.t_banco, ''), 1
+      FROM TCUENTA_BANCOS c
+      LEFT JOIN TBANCO b ON b.id_banco = c.id_banco
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.c_moneda
+     WHERE (LP_ID_CODIGO IS NULL OR c.id_cuenta_bancos = LP_ID_CODIGO)
+       AND (LP_ID_BANCO IS NULL OR c.id_banco = LP_ID_BANCO)
+       AND (LP_NUM_CTA IS NULL OR c.c_num_cuenta LIKE CONCAT('%', LP_NUM_CTA, '%'))
+       AND (LP_COD_CTA IS NULL OR c.c_cuenta_bancos = LP_COD_CTA)
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN t_cuenta_bancos ELSE c_cuenta_bancos END;
+END //
+
+-- c_numero_cheque_actual is the next cheque number of the sub-journal (the last one issued plus one).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_ASIENTOS_TESORERIA_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_ASIENTO VARCHAR(10), IN LP_COD_ASIENTO VARCHAR(3), IN LP_BCO VARCHAR(10),
+    IN LP_CUENTA VARCHAR(10), IN LP_NOMBRE VARCHAR(100))
+BEGIN
+    SELECT r.trrv_empresa, r.trrv_id_asiento, r.trrv_cuenta, r.trrv_id_banco, IFNULL(a.tas_codigo, '') AS trrv_codasiento,
+           IFNULL(a.tas_descripcion, '') AS trrv_nomasiento, IFNULL(b.c_banco, '') AS trrv_codbanco,
+           IFNULL(b.t_banco, '') AS trrv_nombanco, IFNULL(p.plc_descripcion, '') AS trrv_nomcuenta,
+           ROW_NUMBER() OVER (ORDER BY a.tas_codigo, r.trrv_cuenta) AS correlativo, r.trrv_moneda,
+           IFNULL(m.mnd_abrev, '') AS trrv_dmoneda, r.id_cta_banco, IFNULL(cb.c_cuenta_bancos, '') AS cod_cta_banco,
+           IFNULL(cb.t_cuenta_bancos, '') AS nom_cta_banco,
+           IF(r.c_numero_cheque REGEXP '^[0-9]+$', LPAD(CAST(r.c_numero_cheque AS UNSIGNED) + 1,
+              GREATEST(CHAR_LENGTH(r.c_numero_cheque), 1), '0'), r.c_numero_cheque) AS c_numero_cheque_actual,
+           r.c_numero_cheque
+      FROM TRELACIONES_ASIENTOS_TESORERIA r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trrv_id_asiento
+      LEFT JOIN TBANCO b ON b.id_banco = r.trrv_id_banco
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trrv_empresa AND p.plc_cuenta = r.trrv_cuenta
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = r.trrv_moneda
+      LEFT JOIN TCUENTA_BANCOS cb ON cb.id_cuenta_bancos = r.id_cta_banco
+     WHERE r.trrv_empresa = LP_EMPRESA
+       AND (LP_ID_ASIENTO IS NULL OR r.trrv_id_asiento = LP_ID_ASIENTO)
+       AND (LP_COD_ASIENTO IS NULL OR a.tas_codigo = LP_COD_ASIENTO)
+       AND (LP_BCO IS NULL OR b.c_banco = LP_BCO)
+       AND (LP_CUENTA IS NULL OR r.trrv_cuenta = LP_CUENTA)
+       AND (LP_NOMBRE IS NULL OR a.tas_descripcion LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY a.tas_codigo, r.trrv_cuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_ASIENTOS_TESORERIA_UPDATE(
+    IN trrv_empresa CHAR(2), IN trrv_id_asiento INT, IN trrv_cuenta VARCHAR(10), IN trrv_id_banco INT,
+    IN trrv_moneda VARCHAR(2), IN id_cta_banco INT, IN c_numero_cheque VARCHAR(10))
+BEGIN
+    REPLACE INTO TRELACIONES_ASIENTOS_TESORERIA (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco,
+                                                 trrv_moneda, id_cta_banco, c_numero_cheque)
+    VALUES (trrv_empresa, trrv_id_asiento, trrv_cuenta, IFNULL(trrv_id_banco, 0), IFNULL(trrv_moneda, ''),
+            IFNULL(id_cta_banco, 0), IFNULL(c_numero_cheque, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_ASIENTOS_TESORERIA_DELETE(
+    IN trrv_empresa CHAR(2), IN trrv_id_asiento INT, IN trrv_cuenta VARCHAR(10), IN trrv_id_banco INT)
+BEGIN
+    DELETE r FROM TRELACIONES_ASIENTOS_TESORERIA r
+     WHERE r.trrv_empresa = trrv_empresa AND r.trrv_id_asiento = trrv_id_asiento
+       AND r.trrv_cuenta = trrv_cuenta AND r.trrv_id_banco = IFNULL(trrv_id_banco, r.trrv_id_banco);
+END //
+
+-- id 0 lists every kind; anticipo = 1 only the advance kinds; codigo the code; descripcion part of
+-- the name.
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(
+    IN ccia CHAR(2), IN id INT, IN codigo VARCHAR(3), IN anticipo INT, IN descripcion VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT g.idcpg, g.c_cobranzapago_gasto, g.t_cobranzapago_gasto, g.t_flg_anticipo, g.c_cuenta_n, g.c_cuenta_e,
+           g.c_tipo_dh, IFNULL(pn.plc_descripcion, '') AS t_cuenta_n, IFNULL(pe.plc_descripcion, '') AS t_cuenta_e
+      FROM TTIPO_COBRANZAPAGO_GASTO g
+      LEFT JOIN TPLANCONTABLE pn ON pn.plc_empresa = g.ccia AND pn.plc_cuenta = g.c_cuenta_n
+      LEFT JOIN TPLANCONTABLE pe ON pe.plc_empresa = g.ccia AND pe.plc_cuenta = g.c_cuenta_e
+     WHERE g.ccia = ccia
+       AND (IFNULL(id, 0) = 0 OR g.idcpg = id)
+       AND (codigo IS NULL OR g.c_cobranzapago_gasto = codigo)
+       AND (IFNULL(anticipo, 0) <> 1 OR g.t_flg_anticipo = 1)
+       AND (descripcion IS NULL OR g.t_cobranzapago_gasto LIKE CONCAT('%', descripcion, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN g.t_cobranzapago_gasto ELSE g.c_cobranzapago_gasto END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(g.c_cobranzapago_gasto AS UNSIGNED)), 0) + 1, 3, '0') AS MAXIMO_NUMERO
+      FROM TTIPO_COBRANZAPAGO_GASTO g;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COBRANZAPAGO_GASTO_UPDATE(
+    IN ccia CHAR(2), IN idcpg INT, IN c_cobranzapago_gasto VARCHAR(3), IN t_cobranzapago_gasto VARCHAR(100),
+    IN t_flg_anticipo INT, IN c_cuenta_n VARCHAR(10), IN c_cuenta_e VARCHAR(10), IN c_tipo_dh VARCHAR(1))
+BEGIN
+    DECLARE vid INT DEFAULT IFNULL(idcpg, 0);
+    IF vid = 0 THEN
+        SELECT IFNULL(MAX(g.idcpg), 0) + 1 INTO vid FROM TTIPO_COBRANZAPAGO_GASTO g WHERE g.ccia = ccia;
+    END IF;
+    REPLACE INTO TTIPO_COBRANZAPAGO_GASTO (ccia, idcpg, c_cobranzapago_gasto, t_cobranzapago_gasto, t_flg_anticipo,
+                                          c_cuenta_n, c_cuenta_e, c_tipo_dh)
+    VALUES (ccia, vid, c_cobranzapago_gasto, IFNULL(t_cobranzapago_gasto, ''), IFNULL(t_flg_anticipo, 0),
+            IFNULL(c_cuenta_n, ''), IFNULL(c_cuenta_e, ''), IFNULL(c_tipo_dh, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COBRANZAPAGO_GASTO_DELETE(IN ccia CHAR(2), IN idcpg INT)
+BEGIN
+    DELETE g FROM TTIPO_COBRANZAPAGO_GASTO g WHERE g.ccia = ccia AND g.idcpg = idcpg;
+END //
+
+-- The expense lines of receipts and payments that use a kind, which keep it from being deleted.
+CREATE OR REPLACE PROCEDURE USP_IR_TTIPO_COBRANZAPAGO_GASTO(IN ccia CHAR(2), IN idcpg INT)
+BEGIN
+    SELECT CONCAT(g.trcd_periodo, '-', g.trcd_registro) AS Codigo, g.mcd_dcuenta AS Descripcion,
+           'Cobranzas / Pagos' AS Relacion
+      FROM TRCOBRANZAPAGO_GASTO_DET g
+     WHERE g.trcd_empresa = ccia AND g.mcd_idcpg = idcpg;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_CUENTAS_DIFERENCIA_CAMBIO(IN LP_EMPRESA CHAR(2))
+BEGIN
+    SELECT d.cuentaperdida, IFNULL(pp.plc_descripcion, '') AS cuentaperdidanom, d.cuentaganancia,
+           IFNULL(pg.plc_descripcion, '') AS cuentaganancianom
+      FROM TCUENTAS_DIFERENCIA_CAMBIO d
+      LEFT JOIN TPLANCONTABLE pp ON pp.plc_empresa = d.empresa AND pp.plc_cuenta = d.cuentaperdida
+      LEFT JOIN TPLANCONTABLE pg ON pg.plc_empresa = d.empresa AND pg.plc_cuenta = d.cuentaganancia
+     WHERE d.empresa = LP_EMPRESA;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Treasury: receipts and payments (cobranzas / pagos) of pending documents, their expense lines,
+-- the document applications of vouchers, the pending balances of current accounts
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TTIPO_MOVIMIENTO_CONTABLE (
+    tmc_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tmc_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tmc_descripcion VARCHAR(60) NOT NULL DEFAULT '',
+    tmc_tipo        VARCHAR(1) NOT NULL DEFAULT ''
+);
+
+-- A receipt or payment: trc_tipo is its treasury sub-journal's id, trc_TipoIngresoEgreso
+-- "Ingresos" (collections) or "Egresos" (payments), trc_registro the month (2) and number (6).
+CREATE TABLE IF NOT EXISTS TRCOBRANZAPAGO_CAB (
+    trc_empresa           CHAR(2) NOT NULL,
+    trc_periodo           CHAR(4) NOT NULL,
+    trc_tipo              VARCHAR(10) NOT NULL,
+    trc_TipoIngresoEgreso VARCHAR(10) NOT NULL,
+    trc_registro          CHAR(8) NOT NULL,
+    chkcuenta             INT NOT NULL DEFAULT 0,
+    Cuenta                VARCHAR(10) NOT NULL DEFAULT '',
+    IdDetalle             INT NOT NULL DEFAULT 0,
+    Femision              DATETIME NULL,
+    Tcambio               DECIMAL(12,6) NOT NULL DEFAULT 0,
+    IdFormaPago           INT NOT NULL DEFAULT 0,
+    NumPago               VARCHAR(30) NOT NULL DEFAULT '',
+    Operacion             DATETIME NULL,
+    Moneda                VARCHAR(2) NOT NULL DEFAULT '',
+    CodBanco              VARCHAR(10) NOT NULL DEFAULT '',
+    CuentaBanco           VARCHAR(10) NOT NULL DEFAULT '',
+    Glosa                 VARCHAR(250) NOT NULL DEFAULT '',
+    Girado                VARCHAR(150) NOT NULL DEFAULT '',
+    SayGlosa              VARCHAR(250) NOT NULL DEFAULT '',
+    TotalSol              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    TotalDol              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    SeleccionadoSol       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    SeleccionadoDol       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PagoSol               DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PagoDol               DECIMAL(18,2) NOT NULL DEFAULT 0,
+    MontoPago             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    GastosGlosa           VARCHAR(250) NOT NULL DEFAULT '',
+    TipoOperacion         VARCHAR(10) NOT NULL DEFAULT '',
+    TipoMovimiento        VARCHAR(10) NOT NULL DEFAULT '',
+    VoucherGenerado       VARCHAR(20) NOT NULL DEFAULT '',
+    GastosDebeSol         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    GastosDebeDol         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    GastosHaberSol        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    GastosHaberDol        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    IdSubDiario           INT NOT NULL DEFAULT 0,
+    chkActivo             INT NOT NULL DEFAULT 1,
+    num_registro_contable VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (trc_empresa, trc_periodo, trc_tipo, trc_TipoIngresoEgreso, trc_registro)
+);
+
+-- The pending documents a receipt or payment shows, as the screen keeps them.
+CREATE TABLE IF NOT EXISTS TRCOBRANZAPAGO_DET (
+    trcd_empresa           CHAR(2) NOT NULL,
+    trcd_periodo           CHAR(4) NOT NULL,
+    trcd_tipo              VARCHAR(10) NOT NULL,
+    trcd_TipoIngresoEgreso VARCHAR(10) NOT NULL,
+    trcd_registro          CHAR(8) NOT NULL,
+    trcd_nroitm            INT NOT NULL,
+    selecciona             INT NOT NULL DEFAULT 0,
+    codmonedavoucher       VARCHAR(2) NOT NULL DEFAULT '',
+    cod_documento          VARCHAR(3) NOT NULL DEFAULT '',
+    debe_haber             VARCHAR(1) NOT NULL DEFAULT '',
+    descripcion_documento  VARCHAR(100) NOT NULL DEFAULT '',
+    nomcuenta              VARCHAR(100) NOT NULL DEFAULT '',
+    dprovision             VARCHAR(60) NOT NULL DEFAULT '',
+    cuenta                 VARCHAR(10) NOT NULL DEFAULT '',
+    detalle                VARCHAR(20) NOT NULL DEFAULT '',
+    sigla_documento        VARCHAR(10) NOT NULL DEFAULT '',
+    nro_documento          VARCHAR(30) NOT NULL DEFAULT '',
+    f_emision              DATETIME NULL,
+    fvenc                  DATETIME NULL,
+    monedaorig             VARCHAR(10) NOT NULL DEFAULT '',
+    saldosoles             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    saldodolares           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pagosoles              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    pagodolares            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    voucher                VARCHAR(30) NOT NULL DEFAULT '',
+    tcambio                DECIMAL(12,6) NOT NULL DEFAULT 0,
+    concepto               VARCHAR(150) NOT NULL DEFAULT '',
+    id_detalle             INT NOT NULL DEFAULT 0,
+    nomdetalle             VARCHAR(200) NOT NULL DEFAULT '',
+    num_registro_contable  VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro, trcd_nroitm)
+);
+
+-- Expense lines (bank charges, commissions ...) added to a receipt or payment.
+CREATE TABLE IF NOT EXISTS TRCOBRANZAPAGO_GASTO_DET (
+    trcd_empresa           CHAR(2) NOT NULL,
+    trcd_periodo           CHAR(4) NOT NULL,
+    trcd_tipo              VARCHAR(10) NOT NULL,
+    trcd_TipoIngresoEgreso VARCHAR(10) NOT NULL,
+    trcd_registro          CHAR(8) NOT NULL,
+    trcd_nroitm            INT NOT NULL,
+    mcd_dcosto             VARCHAR(100) NOT NULL DEFAULT '',
+    mcd_dtdoc              VARCHAR(10) NOT NULL DEFAULT '',
+    gasto_mcd_dcosto       VARCHAR(100) NOT NULL DEFAULT '',
+    mcd_idcosto            INT NOT NULL DEFAULT 0,
+    mcd_nroitem            INT NOT NULL DEFAULT 0,
+    mcd_cuenta             VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_dcuenta            VARCHAR(100) NOT NULL DEFAULT '',
+    mcd_codh               VARCHAR(1) NOT NULL DEFAULT '',
+    mcd_moneda             VARCHAR(2) NOT NULL DEFAULT '',
+    mcd_importe            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_importe_cambio     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_ccosto             VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_tdoc               VARCHAR(3) NOT NULL DEFAULT '',
+    mcd_nrodoc             VARCHAR(30) NOT NULL DEFAULT '',
+    mcd_freferencia        DATETIME NULL,
+    mcd_dfreferencia       DATETIME NULL,
+    mcd_dmoneda            VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_IdDetalle          INT NOT NULL DEFAULT 0,
+    mcd_idcpg              INT NOT NULL DEFAULT 0,
+    num_registro_contable  VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro, trcd_nroitm)
+);
+
+-- The documents a voucher applied against another (a credit note against an invoice ...).
+CREATE TABLE IF NOT EXISTS TAPLICACIONES_DOCUS (
+    tapl_empresa         CHAR(2) NOT NULL,
+    tapl_vou_periodo     CHAR(4) NOT NULL,
+    tapl_vou_id_asiento  INT NOT NULL,
+    tapl_vou_registro    CHAR(8) NOT NULL,
+    tapl_tip_docu_aplica VARCHAR(3) NOT NULL DEFAULT '',
+    tapl_ser_docu_aplica VARCHAR(10) NOT NULL DEFAULT '',
+    tapl_num_docu_aplica VARCHAR(20) NOT NULL DEFAULT '',
+    tapl_id_ctacte       INT NOT NULL DEFAULT 0,
+    tapl_tipo_docu       VARCHAR(3) NOT NULL DEFAULT '',
+    tapl_ser_docu        VARCHAR(10) NOT NULL DEFAULT '',
+    tapl_num_docu        VARCHAR(20) NOT NULL DEFAULT '',
+    KEY ix_taplicaciones_voucher (tapl_empresa, tapl_vou_periodo, tapl_vou_id_asiento, tapl_vou_registro)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_MOVIMIENTO_CONTABLE_CONSULTA(
+    IN codigo VARCHAR(2), IN sigla VARCHAR(10), IN descripcion VARCHAR(60), IN norden INT, IN tipo VARCHAR(1))
+BEGIN
+    SELECT t.tmc_codigo, t.tmc_sigla, t.tmc_descripcion, t.tmc_tipo,
+           CASE t.tmc_tipo WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tmc_tipo_descripcion
+      FROM TTIPO_MOVIMIENTO_CONTABLE t
+     WHERE (codigo IS NULL OR t.tmc_codigo = codigo)
+       AND (sigla IS NULL OR t.tmc_sigla = sigla)
+       AND (descripcion IS NULL OR t.tmc_descripcion LIKE CONCAT('%', descripcion, '%'))
+       AND (tipo IS NULL OR t.tmc_tipo = tipo)
+     ORDER BY CASE WHEN norden = 2 THEN t.tmc_descripcion ELSE t.tmc_codigo END;
+END //
+
+-- The open balance of each document of the current accounts: the lines of the period's vouchers
+-- (up to HASTAMESCONTABLE) by account, holder, document kind and number. DETALLE and the
+-- LP_TIPOSS / LP_SERIES / LP_NUMERO lists are "_"-separated; "=;-+_" stands for no list (and,
+-- inside a list, for an empty series). SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE
+-- = 1 only accounts kept by current account. debe_haber is the side that settles the balance.
+CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
+    IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN CUENTAMAYOR VARCHAR(10), IN CUENTAMAYORFIN VARCHAR(10),
+    IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(2000), IN FEMISIONINI VARCHAR(8),
+    IN FEMISIONFIN VARCHAR(8), IN SALDOS INT, IN VMNUMDOCLIKE VARCHAR(30), IN RELCUENTASMAYOR VARCHAR(500),
+    IN HASTAMESCONTABLE VARCHAR(2), IN LP_FILTRO_CTACTE INT, IN LP_SERIE_DOCUMENTO VARCHAR(10),
+    IN LP_DESCARTAR_PERIODO VARCHAR(4), IN LP_DESCARTAR_ID_ASIENTO VARCHAR(10), IN LP_DESCARTAR_R_ASIENTO VARCHAR(8),
+    IN LP_NO_INCLUIR_ASIENTOS_CANJE_LET INT, IN LP_TIPOSS_DOCUMENTO VARCHAR(2000),
+    IN LP_SERIES_DOCUMENTO VARCHAR(2000), IN LP_NUMERO_DOCUMENTO VARCHAR(2000))
+BEGIN
+    DECLARE vdet VARCHAR(2000) DEFAULT IF(DETALLE IS NULL OR DETALLE = '=;-+_', NULL, REPLACE(TRIM(TRAILING '_' FROM DETALLE), '_', ','));
+    DECLARE vtip VARCHAR(2000) DEFAULT IF(LP_TIPOSS_DOCUMENTO IS NULL OR LP_TIPOSS_DOCUMENTO = '=;-+_', NULL,
+                                          REPLACE(TRIM(TRAILING '_' FROM LP_TIPOSS_DOCUMENTO), '_', ','));
+    DECLARE vser VARCHAR(2000) DEFAULT IF(LP_SERIES_DOCUMENTO IS NULL OR LP_SERIES_DOCUMENTO = '=;-+_', NULL,
+                                          REPLACE(REPLACE(TRIM(TRAILING '_' FROM LP_SERIES_DOCUMENTO), '=;-+', ''), '_', ','));
+    DECLARE vnum VARCHAR(2000) DEFAULT IF(LP_NUMERO_DOCUMENTO IS NULL OR LP_NUMERO_DOCUMENTO = '=;-+_', NULL,
+                                          REPLACE(TRIM(TRAILING '_' FROM LP_NUMERO_DOCUMENTO), '_', ','));
+    DECLARE vrel VARCHAR(500) DEFAULT IF(RELCUENTASMAYOR IS NULL, NULL, REPLACE(TRIM(TRAILING '_' FROM RELCUENTASMAYOR), '_', ','));
+
+    SELECT 0 AS selecciona, MAX(x.moneda_doc) AS codmonedavoucher, x.mcd_tdoc AS cod_documento,
+           IF(SUM(x.saldo1) > 0 OR (SUM(x.saldo1) = 0 AND SUM(x.saldo2) > 0), 'H', 'D') AS debe_haber,
+           IFNULL(MAX(td.tdoc_descripcion), '') AS descripcion_documento, IFNULL(MAX(p.plc_descripcion), '') AS nomcuenta,
+           MAX(x.provision) AS dprovision, x.mcd_cuenta AS cuenta, IFNULL(MAX(ct.c_ctacte), '') AS detalle,
+           IFNULL(MAX(td.tdoc_sigla), '') AS sigla_documento, x.mcd_nrodoc AS nro_documento,
+           MIN(x.f_emision) AS f_emision, MAX(x.fvenc) AS fvenc,
+           IFNULL((SELECT m.mnd_abrev FROM TMONEDAS m WHERE m.mnd_cod = MAX(x.moneda_doc)), '') AS monedaorig,
+           ABS(SUM(x.saldo1)) AS saldosoles, ABS(SUM(x.saldo2)) AS saldodolares,
+           CAST(0 AS DECIMAL(18,2)) AS pagosoles, CAST(0 AS DECIMAL(18,2)) AS pagodolares,
+           MAX(x.provision) AS voucher, MAX(x.tcambio_doc) AS tcambio, MAX(x.concepto) AS concepto,
+           x.mcd_idctacte AS id_detalle, IFNULL(MAX(ct.t_ctacte), '') AS nomdetalle,
+           MAX(x.mcd_id_ordenp) AS mcd_id_ordenp, MAX(x.mcd_c_ordenp) AS mcd_c_ordenp, '' AS mcd_t_ordenp,
+           MAX(x.mcd_c_articulo) AS mcd_c_articulo, '' AS mcd_t_articulo
+      FROM (SELECT d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_id_ordenp, d.mcd_c_ordenp, d.mcd_c_articulo,
+                   IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1) AS saldo1,
+                   IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2) AS saldo2,
+                   -- The document's own data come from its first line (its provision).
+                   FIRST_VALUE(d.mcd_moneda) OVER w AS moneda_doc,
+                   FIRST_VALUE(d.mcd_tcambio) OVER w AS tcambio_doc,
+                   FIRST_VALUE(d.mcd_analisis) OVER w AS concepto,
+                   FIRST_VALUE(IFNULL(d.mcd_freferencia, c.mcc_fecha)) OVER w AS f_emision,
+                   FIRST_VALUE(d.mcd_fvenc) OVER w AS fvenc,
+                   FIRST_VALUE(CONCAT(IFNULL(a.tas_codigo, ''), '-', d.mcd_registro)) OVER w AS provision
+              FROM TMOVCONTABLES_DET d
+              JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                                      AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+              LEFT JOIN TASIENTOS a ON a.tas_id = d.mcd_idsubdiario
+             WHERE d.mcd_empresa = CCIA
+               AND (CPERIODO IS NULL OR d.mcd_periodo = CPERIODO)
+               AND (HASTAMESCONTABLE IS NULL OR LEFT(d.mcd_registro, 2) <= HASTAMESCONTABLE)
+               AND d.mcd_flagdestino = 0 AND c.mcc_flag = 1
+               AND NOT (LP_DESCARTAR_PERIODO IS NOT NULL AND d.mcd_periodo = LP_DESCARTAR_PERIODO
+                        AND CAST(d.mcd_idsubdiario AS CHAR) = LP_DESCARTAR_ID_ASIENTO AND d.mcd_registro = LP_DESCARTAR_R_ASIENTO)
+            WINDOW w AS (PARTITION BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
+                         ORDER BY c.mcc_fecha, d.mcd_registro, d.mcd_nroitem)) x
+      JOIN TPLANCONTABLE p ON p.plc_empresa = CCIA AND p.plc_cuenta = x.mcd_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = CCIA AND td.tdoc_codigo = x.mcd_tdoc
+     WHERE (CUENTAMAYOR IS NULL OR x.mcd_cuenta LIKE CONCAT(CUENTAMAYOR, '%')
+            OR (CUENTAMAYORFIN IS NOT NULL AND x.mcd_cuenta BETWEEN CUENTAMAYOR AND CONCAT(CUENTAMAYORFIN, 'z')))
+       AND (CUENTAINI IS NULL OR x.mcd_cuenta >= CUENTAINI)
+       AND (CUENTAFIN IS NULL OR x.mcd_cuenta <= CUENTAFIN)
+       AND (vdet IS NULL OR FIND_IN_SET(x.mcd_idctacte, vdet) > 0)
+       AND (VMNUMDOCLIKE IS NULL OR x.mcd_nrodoc LIKE CONCAT('%', VMNUMDOCLIKE, '%'))
+       AND (vrel IS NULL OR FIND_IN_SET(LEFT(x.mcd_cuenta, 2), vrel) > 0)
+       AND (IFNULL(LP_FILTRO_CTACTE, 0) <> 1 OR p.plc_ctacte = 1)
+       AND (LP_SERIE_DOCUMENTO IS NULL OR SUBSTRING_INDEX(x.mcd_nrodoc, '-', 1) = LP_SERIE_DOCUMENTO)
+       AND (vtip IS NULL OR FIND_IN_SET(x.mcd_tdoc, vtip) > 0)
+       AND (vser IS NULL OR FIND_IN_SET(IF(LOCATE('-', x.mcd_nrodoc) > 0, SUBSTRING_INDEX(x.mcd_nrodoc, '-', 1), ''), vser) > 0)
+       AND (vnum IS NULL OR FIND_IN_SET(SUBSTRING_INDEX(x.mcd_nrodoc, '-', -1), vnum) > 0)
+     GROUP BY x.mcd_cuenta, x.mcd_idctacte, x.mcd_tdoc, x.mcd_nrodoc
+    HAVING (IFNULL(SALDOS, 0) <> 1 OR SUM(x.saldo1) <> 0 OR SUM(x.saldo2) <> 0)
+       AND (FEMISIONINI IS NULL OR MIN(x.f_emision) >= STR_TO_DATE(FEMISIONINI, '%Y%m%d'))
+       AND (FEMISIONFIN IS NULL OR MIN(x.f_emision) < STR_TO_DATE(FEMISIONFIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY nomdetalle, x.mcd_cuenta, f_emision, x.mcd_nrodoc;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_CAB_CONSULTA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(10), IN trc_TipoIngresoEgreso VARCHAR(10), IN mes VARCHAR(2),
+    IN numero VARCHAR(6), IN fechaini VARCHAR(8), IN fechafin VARCHAR(8), IN entidad VARCHAR(20), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(10), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(30))
+BEGIN
+    SELECT c.trc_empresa, c.trc_periodo, c.trc_tipo, c.trc_TipoIngresoEgreso, c.trc_registro, c.chkcuenta, c.Cuenta,
+           c.IdDetalle, IFNULL(c.Femision, NOW()) AS Femision, c.Tcambio, c.IdFormaPago, c.NumPago,
+           IFNULL(c.Operacion, IFNULL(c.Femision, NOW())) AS Operacion, c.Moneda, c.CodBanco, c.CuentaBanco, c.Glosa,
+           c.Girado, c.SayGlosa, c.TotalSol, c.TotalDol, c.SeleccionadoSol, c.SeleccionadoDol, c.PagoSol, c.PagoDol,
+           c.MontoPago, c.GastosGlosa, c.TipoOperacion, c.TipoMovimiento, c.VoucherGenerado, c.GastosDebeSol,
+           c.GastosDebeDol, c.GastosHaberSol, c.GastosHaberDol, c.IdSubDiario, c.chkActivo,
+           IFNULL(m.tsmp_codigo, '') AS tsmp_codigo, IFNULL(m.tsmp_descripcion, '') AS tsmp_descripcion,
+           c.num_registro_contable
+      FROM TRCOBRANZAPAGO_CAB c
+      LEFT JOIN TSUNAT_MEDIOSPAGO m ON m.tsmp_id_forma_pago_sunat = c.IdFormaPago
+     WHERE c.trc_empresa = empresa
+       AND (periodo IS NULL OR c.trc_periodo = periodo)
+       AND (tipo IS NULL OR c.trc_tipo = tipo)
+       AND (trc_TipoIngresoEgreso IS NULL OR c.trc_TipoIngresoEgreso = trc_TipoIngresoEgreso)
+       AND (mes IS NULL OR LEFT(c.trc_registro, 2) = mes)
+       AND (numero IS NULL OR RIGHT(c.trc_registro, 6) = LPAD(numero, 6, '0'))
+       AND (fechaini IS NULL OR c.Femision >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR c.Femision < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (entidad IS NULL OR c.IdDetalle = entidad)
+       AND (numerodoclike IS NULL OR c.NumPago LIKE CONCAT('%', numerodoclike, '%'))
+       AND (tipodocu IS NULL AND serdocu IS NULL AND numdocu IS NULL
+            OR EXISTS (SELECT 1 FROM TRCOBRANZAPAGO_DET d
+                        WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
+                          AND d.trcd_TipoIngresoEgreso = c.trc_TipoIngresoEgreso AND d.trcd_registro = c.trc_registro
+                          AND (tipodocu IS NULL OR d.cod_documento = tipodocu)
+                          AND (serdocu IS NULL OR d.nro_documento LIKE CONCAT(serdocu, '%'))
+                          AND (numdocu IS NULL OR d.nro_documento LIKE CONCAT('%', numdocu))))
+     ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_DET_CONSULTA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(10), IN mes VARCHAR(2), IN trcd_TipoIngresoEgreso VARCHAR(10),
+    IN numero VARCHAR(6), IN fechaini VARCHAR(8), IN fechafin VARCHAR(8))
+BEGIN
+    SELECT d.trcd_empresa, d.trcd_periodo, d.trcd_tipo, d.trcd_TipoIngresoEgreso, d.trcd_registro, d.trcd_nroitm,
+           d.selecciona, d.codmonedavoucher, d.cod_documento, d.debe_haber, d.descripcion_documento, d.nomcuenta,
+           d.dprovision, d.cuenta, d.detalle, d.sigla_documento, d.nro_documento, d.f_emision, d.fvenc, d.monedaorig,
+           d.saldosoles, d.saldodolares, d.pagosoles, d.pagodolares, d.voucher, d.tcambio, d.concepto, d.id_detalle,
+           d.nomdetalle, d.num_registro_contable
+      FROM TRCOBRANZAPAGO_DET d
+      JOIN TRCOBRANZAPAGO_CAB c ON c.trc_empresa = d.trcd_empresa AND c.trc_periodo = d.trcd_periodo
+                               AND c.trc_tipo = d.trcd_tipo AND c.trc_TipoIngresoEgreso = d.trcd_TipoIngresoEgreso
+                               AND c.trc_registro = d.trcd_registro
+     WHERE d.trcd_empresa = empresa
+       AND (periodo IS NULL OR d.trcd_periodo = periodo)
+       AND (tipo IS NULL OR d.trcd_tipo = tipo)
+       AND (mes IS NULL OR LEFT(d.trcd_registro, 2) = mes)
+       AND (trcd_TipoIngresoEgreso IS NULL OR d.trcd_TipoIngresoEgreso = trcd_TipoIngresoEgreso)
+       AND (numero IS NULL OR RIGHT(d.trcd_registro, 6) = LPAD(numero, 6, '0'))
+       AND (fechaini IS NULL OR c.Femision >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR c.Femision < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY d.trcd_registro, d.trcd_nroitm;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRCOBRANZAPAGO_GASTO_DET(
+    IN ptrcd_empresa CHAR(2), IN ptrcd_periodo CHAR(4), IN ptrcd_tipo VARCHAR(10), IN ptrcd_registro VARCHAR(8),
+    IN mes VARCHAR(2), IN trcd_TipoIngresoEgreso VARCHAR(10))
+BEGIN
+    SELECT g.trcd_empresa, g.trcd_periodo, g.trcd_tipo, g.trcd_TipoIngresoEgreso, g.trcd_registro, g.trcd_nroitm,
+           g.mcd_dcosto, g.mcd_dtdoc, g.gasto_mcd_dcosto, g.mcd_idcosto, g.mcd_nroitem, g.mcd_cuenta, g.mcd_dcuenta,
+           g.mcd_codh, g.mcd_moneda, g.mcd_importe, g.mcd_importe_cambio, g.mcd_ccosto, g.mcd_tdoc, g.mcd_nrodoc,
+           IFNULL(g.mcd_freferencia, IFNULL(c.Femision, NOW())) AS mcd_freferencia,
+           IFNULL(g.mcd_dfreferencia, IFNULL(g.mcd_freferencia, IFNULL(c.Femision, NOW()))) AS mcd_dfreferencia,
+           g.mcd_dmoneda, g.mcd_IdDetalle, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_razon_social,
+           g.mcd_idcpg, IFNULL(t.c_cobranzapago_gasto, '') AS c_cobranzapago_gasto,
+           IFNULL(t.t_cobranzapago_gasto, '') AS t_cobranzapago_gasto, IFNULL(t.t_flg_anticipo, 0) AS t_flg_anticipo,
+           g.num_registro_contable
+      FROM TRCOBRANZAPAGO_GASTO_DET g
+      LEFT JOIN TRCOBRANZAPAGO_CAB c ON c.trc_empresa = g.trcd_empresa AND c.trc_periodo = g.trcd_periodo
+                                    AND c.trc_tipo = g.trcd_tipo AND c.trc_TipoIngresoEgreso = g.trcd_TipoIngresoEgreso
+                                    AND c.trc_registro = g.trcd_registro
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = g.mcd_IdDetalle
+      LEFT JOIN TTIPO_COBRANZAPAGO_GASTO t ON t.ccia = g.trcd_empresa AND t.idcpg = g.mcd_idcpg
+     WHERE g.trcd_empresa = ptrcd_empresa
+       AND (ptrcd_periodo IS NULL OR g.trcd_periodo = ptrcd_periodo)
+       AND (ptrcd_tipo IS NULL OR g.trcd_tipo = ptrcd_tipo)
+       AND (ptrcd_registro IS NULL OR g.trcd_registro = ptrcd_registro OR RIGHT(g.trcd_registro, 6) = LPAD(ptrcd_registro, 6, '0'))
+       AND (mes IS NULL OR LEFT(g.trcd_registro, 2) = mes)
+       AND (trcd_TipoIngresoEgreso IS NULL OR g.trcd_TipoIngresoEgreso = trcd_TipoIngresoEgreso)
+     ORDER BY g.trcd_registro, g.trcd_nroitm;
+END //
+
+-- Deletes a receipt or payment with its documents and expense lines.
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_CAB_DELETE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN IdSubDiario VARCHAR(10), IN trc_TipoIngresoEgreso VARCHAR(10),
+    IN trc_registro VARCHAR(8))
+BEGIN
+    DELETE g FROM TRCOBRANZAPAGO_GASTO_DET g
+     WHERE g.trcd_empresa = trc_empresa AND g.trcd_periodo = trc_periodo AND g.trcd_tipo = IdSubDiario
+       AND g.trcd_TipoIngresoEgreso = trc_TipoIngresoEgreso AND g.trcd_registro = trc_registro;
+    DELETE d FROM TRCOBRANZAPAGO_DET d
+     WHERE d.trcd_empresa = trc_empresa AND d.trcd_periodo = trc_periodo AND d.trcd_tipo = IdSubDiario
+       AND d.trcd_TipoIngresoEgreso = trc_TipoIngresoEgreso AND d.trcd_registro = trc_registro;
+    DELETE c FROM TRCOBRANZAPAGO_CAB c
+     WHERE c.trc_empresa = trc_empresa AND c.trc_periodo = trc_periodo AND c.trc_tipo = IdSubDiario
+       AND c.trc_TipoIngresoEgreso = trc_TipoIngresoEgreso AND c.trc_registro = trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_CAB_UPDATE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(10), IN trc_TipoIngresoEgreso VARCHAR(10),
+    IN trc_registro VARCHAR(8), IN chkcuenta INT, IN Cuenta VARCHAR(10), IN IdDetalle INT, IN Femision DATETIME,
+    IN Tcambio DECIMAL(12,6), IN IdFormaPago INT, IN NumPago VARCHAR(30), IN Operacion DATETIME, IN Moneda VARCHAR(2),
+    IN CodBanco VARCHAR(10), IN CuentaBanco VARCHAR(10), IN Glosa VARCHAR(250), IN Girado VARCHAR(150),
+    IN SayGlosa VARCHAR(250), IN TotalSol DECIMAL(18,2), IN TotalDol DECIMAL(18,2), IN SeleccionadoSol DECIMAL(18,2),
+    IN SeleccionadoDol DECIMAL(18,2), IN PagoSol DECIMAL(18,2), IN PagoDol DECIMAL(18,2), IN MontoPago DECIMAL(18,2),
+    IN GastosGlosa VARCHAR(250), IN TipoOperacion VARCHAR(10), IN TipoMovimiento VARCHAR(10), IN VoucherGenerado VARCHAR(20),
+    IN GastosDebeSol DECIMAL(18,2), IN GastosDebeDol DECIMAL(18,2), IN GastosHaberSol DECIMAL(18,2),
+    IN GastosHaberDol DECIMAL(18,2), IN IdSubDiario INT, IN chkActivo INT, IN num_registro_contable VARCHAR(20))
+BEGIN
+    REPLACE INTO TRCOBRANZAPAGO_CAB (trc_empresa, trc_periodo, trc_tipo, trc_TipoIngresoEgreso, trc_registro, chkcuenta,
+        Cuenta, IdDetalle, Femision, Tcambio, IdFormaPago, NumPago, Operacion, Moneda, CodBanco, CuentaBanco, Glosa, Girado,
+        SayGlosa, TotalSol, TotalDol, SeleccionadoSol, SeleccionadoDol, PagoSol, PagoDol, MontoPago, GastosGlosa,
+        TipoOperacion, TipoMovimiento, VoucherGenerado, GastosDebeSol, GastosDebeDol, GastosHaberSol, GastosHaberDol,
+        IdSubDiario, chkActivo, num_registro_contable)
+    VALUES (trc_empresa, trc_periodo, trc_tipo, trc_TipoIngresoEgreso, trc_registro, IFNULL(chkcuenta, 0), IFNULL(Cuenta, ''),
+        IFNULL(IdDetalle, 0), Femision, IFNULL(Tcambio, 0), IFNULL(IdFormaPago, 0), IFNULL(NumPago, ''), Operacion,
+        IFNULL(Moneda, ''), IFNULL(CodBanco, ''), IFNULL(CuentaBanco, ''), IFNULL(Glosa, ''), IFNULL(Girado, ''),
+        IFNULL(SayGlosa, ''), IFNULL(TotalSol, 0), IFNULL(TotalDol, 0), IFNULL(SeleccionadoSol, 0), IFNULL(SeleccionadoDol, 0),
+        IFNULL(PagoSol, 0), IFNULL(PagoDol, 0), IFNULL(MontoPago, 0), IFNULL(GastosGlosa, ''), IFNULL(TipoOperacion, ''),
+        IFNULL(TipoMovimiento, ''), IFNULL(VoucherGenerado, ''), IFNULL(GastosDebeSol, 0), IFNULL(GastosDebeDol, 0),
+        IFNULL(GastosHaberSol, 0), IFNULL(GastosHaberDol, 0), IFNULL(IdSubDiario, 0), IFNULL(chkActivo, 1),
+        IFNULL(num_registro_contable, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_DET_UPDATE(
+    IN trcd_empresa CHAR(2), IN trcd_periodo CHAR(4), IN trcd_tipo VARCHAR(10), IN trcd_TipoIngresoEgreso VARCHAR(10),
+    IN trcd_registro VARCHAR(8), IN trcd_nroitm INT, IN selecciona INT, IN codmonedavoucher VARCHAR(2),
+    IN cod_documento VARCHAR(3), IN debe_haber VARCHAR(1), IN descripcion_documento VARCHAR(100), IN nomcuenta VARCHAR(100),
+    IN dprovision VARCHAR(60), IN cuenta VARCHAR(10), IN detalle VARCHAR(20), IN sigla_documento VARCHAR(10),
+    IN nro_documento VARCHAR(30), IN f_emision DATETIME, IN fvenc DATETIME, IN monedaorig VARCHAR(10),
+    IN saldosoles DECIMAL(18,2), IN saldodolares DECIMAL(18,2), IN pagosoles DECIMAL(18,2), IN pagodolares DECIMAL(18,2),
+    IN voucher VARCHAR(30), IN tcambio DECIMAL(12,6), IN concepto VARCHAR(150), IN id_detalle INT,
+    IN nomdetalle VARCHAR(200), IN num_registro_contable VARCHAR(20))
+BEGIN
+    REPLACE INTO TRCOBRANZAPAGO_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro,
+        trcd_nroitm, selecciona, codmonedavoucher, cod_documento, debe_haber, descripcion_documento, nomcuenta,
+        dprovision, cuenta, detalle, sigla_documento, nro_documento, f_emision, fvenc, monedaorig, saldosoles,
+        saldodolares, pagosoles, pagodolares, voucher, tcambio, concepto, id_detalle, nomdetalle, num_registro_contable)
+    VALUES (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro, IFNULL(trcd_nroitm, 0),
+        IFNULL(selecciona, 0), IFNULL(codmonedavoucher, ''), IFNULL(cod_documento, ''), IFNULL(debe_haber, ''),
+        IFNULL(descripcion_documento, ''), IFNULL(nomcuenta, ''), IFNULL(dprovision, ''), IFNULL(cuenta, ''),
+        IFNULL(detalle, ''), IFNULL(sigla_documento, ''), IFNULL(nro_documento, ''), f_emision, fvenc,
+        IFNULL(monedaorig, ''), IFNULL(saldosoles, 0), IFNULL(saldodolares, 0), IFNULL(pagosoles, 0),
+        IFNULL(pagodolares, 0), IFNULL(voucher, ''), IFNULL(tcambio, 0), IFNULL(concepto, ''), IFNULL(id_detalle, 0),
+        IFNULL(nomdetalle, ''), IFNULL(num_registro_contable, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRCOBRANZAPAGO_GASTO_DET(
+    IN trcd_empresa CHAR(2), IN trcd_periodo CHAR(4), IN trcd_tipo VARCHAR(10), IN trcd_TipoIngresoEgreso VARCHAR(10),
+    IN trcd_registro VARCHAR(8), IN trcd_nroitm INT, IN mcd_dcosto VARCHAR(100), IN mcd_dtdoc VARCHAR(10),
+    IN gasto_mcd_dcosto VARCHAR(100), IN mcd_idcosto INT, IN mcd_nroitem INT, IN mcd_cuenta VARCHAR(10),
+    IN mcd_dcuenta VARCHAR(100), IN mcd_codh VARCHAR(1), IN mcd_moneda VARCHAR(2), IN mcd_importe DECIMAL(18,2),
+    IN mcd_importe_cambio DECIMAL(18,2), IN mcd_ccosto VARCHAR(10), IN mcd_tdoc VARCHAR(3), IN mcd_nrodoc VARCHAR(30),
+    IN mcd_freferencia DATETIME, IN mcd_dfreferencia DATETIME, IN mcd_dmoneda VARCHAR(10), IN mcd_IdDetalle INT,
+    IN mcd_idcpg INT, IN num_registro_contable VARCHAR(20))
+BEGIN
+    REPLACE INTO TRCOBRANZAPAGO_GASTO_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro,
+        trcd_nroitm, mcd_dcosto, mcd_dtdoc, gasto_mcd_dcosto, mcd_idcosto, mcd_nroitem, mcd_cuenta, mcd_dcuenta, mcd_codh,
+        mcd_moneda, mcd_importe, mcd_importe_cambio, mcd_ccosto, mcd_tdoc, mcd_nrodoc, mcd_freferencia, mcd_dfreferencia,
+        mcd_dmoneda, mcd_IdDetalle, mcd_idcpg, num_registro_contable)
+    VALUES (trcd_empresa, trcd_periodo, trcd_tipo, trcd_TipoIngresoEgreso, trcd_registro, IFNULL(trcd_nroitm, 0),
+        IFNULL(mcd_dcosto, ''), IFNULL(mcd_dtdoc, ''), IFNULL(gasto_mcd_dcosto, ''), IFNULL(mcd_idcosto, 0),
+        IFNULL(mcd_nroitem, 0), IFNULL(mcd_cuenta, ''), IFNULL(mcd_dcuenta, ''), IFNULL(mcd_codh, ''), IFNULL(mcd_moneda, ''),
+        IFNULL(mcd_importe, 0), IFNULL(mcd_importe_cambio, 0), IFNULL(mcd_ccosto, ''), IFNULL(mcd_tdoc, ''),
+        IFNULL(mcd_nrodoc, ''), mcd_freferencia, mcd_dfreferencia, IFNULL(mcd_dmoneda, ''), IFNULL(mcd_IdDetalle, 0),
+        IFNULL(mcd_idcpg, 0), IFNULL(num_registro_contable, ''));
+END //
+
+-- The voucher generated for a receipt or payment (subdiario/month/number as shown).
+CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_CAB_UPDATE_VOUCHER(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(10), IN trc_registro VARCHAR(8),
+    IN VoucherGenerado VARCHAR(20), IN trc_TipoIngresoEgreso VARCHAR(10))
+BEGIN
+    UPDATE TRCOBRANZAPAGO_CAB c SET c.VoucherGenerado = IFNULL(VoucherGenerado, '')
+     WHERE c.trc_empresa = trc_empresa AND c.trc_periodo = trc_periodo AND c.trc_tipo = trc_tipo
+       AND c.trc_registro = trc_registro
+       AND (trc_TipoIngresoEgreso IS NULL OR c.trc_TipoIngresoEgreso = trc_TipoIngresoEgreso);
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(10), IN mes VARCHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(RIGHT(c.trc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+      FROM TRCOBRANZAPAGO_CAB c
+     WHERE c.trc_empresa = empresa AND c.trc_periodo = periodo AND c.trc_tipo = tipo AND LEFT(c.trc_registro, 2) = mes;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(10), IN mes VARCHAR(2), IN TipoIngresoEgreso VARCHAR(10))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(RIGHT(c.trc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+      FROM TRCOBRANZAPAGO_CAB c
+     WHERE c.trc_empresa = empresa AND c.trc_periodo = periodo AND c.trc_tipo = tipo AND LEFT(c.trc_registro, 2) = mes
+       AND (TipoIngresoEgreso IS NULL OR c.trc_TipoIngresoEgreso = TipoIngresoEgreso);
+END //
+
+-- The first, previous, next or last (TIPO TOP, PREV, NEXT, BOTT) receipt / payment number of a
+-- sub-journal's month.
+CREATE OR REPLACE PROCEDURE USP_ROLEOTRCOBRANZAPAGO(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN tipocompra VARCHAR(10), IN REG_MES VARCHAR(2), IN REG_NUM VARCHAR(6),
+    IN TIPO VARCHAR(4), IN TIPOie VARCHAR(10))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT RIGHT(c.trc_registro, 6) AS MAXIMO_NUMERO
+      FROM TRCOBRANZAPAGO_CAB c
+     WHERE c.trc_empresa = CCIA AND c.trc_periodo = PERIODO AND c.trc_tipo = tipocompra
+       AND LEFT(c.trc_registro, 2) = REG_MES AND (TIPOie IS NULL OR c.trc_TipoIngresoEgreso = TIPOie)
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND RIGHT(c.trc_registro, 6) < vnum)
+            OR (TIPO = 'NEXT' AND RIGHT(c.trc_registro, 6) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trc_registro END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trc_registro END DESC
+     LIMIT 1;
+END //
+
+-- Squares a voucher whose soles or dollars do not balance with a line to the company's exchange
+-- loss or gain account (a line of the dollar side differences carries no soles, and the other way
+-- round). The line a previous run added is replaced.
+CREATE OR REPLACE PROCEDURE SPU_REPROCESA_DIFERENCIA_CAMBIO(
+    IN mcd_empresa CHAR(2), IN mcd_periodo CHAR(4), IN mcd_idsubdiario VARCHAR(10), IN mcd_registro VARCHAR(8))
+BEGIN
+    DECLARE vperdida VARCHAR(10);
+    DECLARE vganancia VARCHAR(10);
+    DECLARE vdif1 DECIMAL(18,2);
+    DECLARE vdif2 DECIMAL(18,2);
+    DECLARE vitem INT;
+    SELECT d.cuentaperdida, d.cuentaganancia INTO vperdida, vganancia
+      FROM TCUENTAS_DIFERENCIA_CAMBIO d WHERE d.empresa = mcd_empresa;
+    DELETE x FROM TMOVCONTABLES_DET x
+     WHERE x.mcd_empresa = mcd_empresa AND x.mcd_periodo = mcd_periodo AND x.mcd_idsubdiario = mcd_idsubdiario
+       AND x.mcd_registro = mcd_registro AND x.mcd_analisis = 'DIFERENCIA DE CAMBIO'
+       AND x.mcd_cuenta IN (vperdida, vganancia);
+    SELECT IFNULL(SUM(IF(x.mcd_codh = 'D', x.mcd_importe1, -x.mcd_importe1)), 0),
+           IFNULL(SUM(IF(x.mcd_codh = 'D', x.mcd_importe2, -x.mcd_importe2)), 0),
+           IFNULL(MAX(CAST(x.mcd_nroitem AS UNSIGNED)), 0)
+      INTO vdif1, vdif2, vitem
+      FROM TMOVCONTABLES_DET x
+     WHERE x.mcd_empresa = mcd_empresa AND x.mcd_periodo = mcd_periodo AND x.mcd_idsubdiario = mcd_idsubdiario
+       AND x.mcd_registro = mcd_registro;
+    IF vperdida IS NOT NULL AND vdif1 <> 0 THEN
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+                                       mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda)
+        VALUES (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, LPAD(vitem + 1, 3, '0'),
+                IF(vdif1 > 0, vganancia, vperdida), IF(vdif1 > 0, 'H', 'D'), 'DIFERENCIA DE CAMBIO', ABS(vdif1), 0, '01');
+        SET vitem = vitem + 1;
+    END IF;
+    IF vperdida IS NOT NULL AND vdif2 <> 0 THEN
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+                                       mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda)
+        VALUES (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, LPAD(vitem + 1, 3, '0'),
+                IF(vdif2 > 0, vganancia, vperdida), IF(vdif2 > 0, 'H', 'D'), 'DIFERENCIA DE CAMBIO', 0, ABS(vdif2), '02');
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TAPLICACIONES_DOCUS_DELETE(
+    IN tapl_empresa CHAR(2), IN tapl_vou_periodo CHAR(4), IN tapl_vou_id_asiento INT, IN tapl_vou_registro VARCHAR(8))
+BEGIN
+    DELETE a FROM TAPLICACIONES_DOCUS a
+     WHERE a.tapl_empresa = tapl_empresa AND a.tapl_vou_periodo = tapl_vou_periodo
+       AND a.tapl_vou_id_asiento = tapl_vou_id_asiento AND a.tapl_vou_registro = tapl_vou_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TAPLICACIONES_DOCUS_UPDATE(
+    IN tapl_empresa CHAR(2), IN tapl_tip_docu_aplica VARCHAR(3), IN tapl_ser_docu_aplica VARCHAR(10),
+    IN tapl_num_docu_aplica VARCHAR(20), IN tapl_id_ctacte INT, IN tapl_tipo_docu VARCHAR(3), IN tapl_ser_docu VARCHAR(10),
+    IN tapl_num_docu VARCHAR(20), IN tapl_vou_periodo CHAR(4), IN tapl_vou_id_asiento INT, IN tapl_vou_registro VARCHAR(8))
+BEGIN
+    INSERT INTO TAPLICACIONES_DOCUS (tapl_empresa, tapl_vou_periodo, tapl_vou_id_asiento, tapl_vou_registro,
+        tapl_tip_docu_aplica, tapl_ser_docu_aplica, tapl_num_docu_aplica, tapl_id_ctacte, tapl_tipo_docu, tapl_ser_docu,
+        tapl_num_docu)
+    VALUES (tapl_empresa, tapl_vou_periodo, tapl_vou_id_asiento, tapl_vou_registro, IFNULL(tapl_tip_docu_aplica, ''),
+        IFNULL(tapl_ser_docu_aplica, ''), IFNULL(tapl_num_docu_aplica, ''), IFNULL(tapl_id_ctacte, 0),
+        IFNULL(tapl_tipo_docu, ''), IFNULL(tapl_ser_docu, ''), IFNULL(tapl_num_docu, ''));
 END //
 
 DELIMITER ;

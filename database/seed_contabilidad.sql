@@ -1,0 +1,170 @@
+-- Rows of a fresh installation for accounting and treasury: the catalogues SUNAT and the program
+-- fix (currencies, exchange-rate classes, account, voucher and movement kinds, means of payment,
+-- banks, document kinds), a small chart of accounts of company 01 with its sub-journals, a
+-- treasury sub-journal tied to a bank account, cost centres, one customer and one supplier, and
+-- an exchange rate for every day of the current year (so every date of the working period has
+-- one). Rows already there are kept.
+
+INSERT IGNORE INTO TMONEDAS (mnd_cod, mnd_des, mnd_sigla, mnd_abrev, id_moneda_sunat, c_moneda_sunat, t_moneda_sunat) VALUES
+('01', 'SOLES', 'S/', 'S/.', 1, 'PEN', 'SOL'),
+('02', 'DOLARES AMERICANOS', 'US$', 'US$', 2, 'USD', 'DOLAR AMERICANO');
+
+INSERT IGNORE INTO TCLASE_CAMBIO (cc_codigo, cc_descripcion) VALUES
+('C', 'COMPRA'), ('V', 'VENTA'), ('E', 'ESPECIAL');
+
+INSERT IGNORE INTO TTIPOCUENTACONTABLE (tpccon_codigo, tpccon_descripcion) VALUES
+('01', 'ACTIVO'), ('02', 'PASIVO'), ('03', 'PATRIMONIO'), ('04', 'GASTOS'), ('05', 'INGRESOS'), ('06', 'ORDEN');
+
+INSERT IGNORE INTO T_TIPOEEFF_EGP (tpccon_codigo, tpccon_descripcion) VALUES
+('01', 'POR NATURALEZA'), ('02', 'POR FUNCION');
+
+INSERT IGNORE INTO TTIPO_COMPROBANTE_CONTABLE (tcc_codigo, tcc_descripcion) VALUES
+('N', 'NORMAL'), ('A', 'APERTURA'), ('C', 'CIERRE');
+
+INSERT IGNORE INTO TTIPO_OPERACION_CONTABLE (tip_codigo, tip_descripcion) VALUES
+('D', 'DIARIO'), ('C', 'COMPRAS'), ('V', 'VENTAS'), ('B', 'BANCOS');
+
+INSERT IGNORE INTO TTIPO_MOVIMIENTO_CONTABLE (tmc_codigo, tmc_sigla, tmc_descripcion, tmc_tipo) VALUES
+('01', 'DEP', 'DEPOSITO', 'I'), ('02', 'NAB', 'NOTA DE ABONO', 'I'), ('03', 'CHQ', 'CHEQUE', 'E'),
+('04', 'TRF', 'TRANSFERENCIA', 'E'), ('05', 'NCA', 'NOTA DE CARGO', 'E');
+
+INSERT IGNORE INTO TSUNAT_MEDIOSPAGO (tsmp_id_forma_pago_sunat, tsmp_codigo, tsmp_descripcion) VALUES
+(1, '001', 'DEPOSITO EN CUENTA'), (2, '003', 'TRANSFERENCIA DE FONDOS'), (3, '007', 'CHEQUES CON LA CLAUSULA DE NO NEGOCIABLE'),
+(4, '008', 'EFECTIVO, POR OPERACIONES EN LAS QUE NO EXISTE OBLIGACION DE UTILIZAR MEDIO DE PAGO'),
+(5, '999', 'OTROS MEDIOS DE PAGO');
+
+INSERT IGNORE INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dias, f_compras, n_categ_fp, forma_pago_sunat) VALUES
+(1, '001', 'CONTADO', 0, 1, 1, 4), (2, '002', 'CREDITO 30 DIAS', 30, 1, 2, 1), (3, '003', 'CREDITO 60 DIAS', 60, 1, 2, 1);
+
+INSERT IGNORE INTO TTIPO_GLOSAS_CONTABLES (id_tglosa_cont, c_tglosa_cont, t_tglosa_cont) VALUES
+(1, 'C', 'CONTABLE'), (2, 'F', 'FACTURACION');
+
+INSERT IGNORE INTO TGLOSAS_CONTABLES (gls_id, gls_glosa, gls_activo, gls_digitar, id_tglosa_cont) VALUES
+(1, 'OTROS (DIGITAR GLOSA)', 1, 1, 1), (2, 'POR LA COBRANZA DE DOCUMENTOS', 1, 0, 1),
+(3, 'POR EL PAGO DE DOCUMENTOS', 1, 0, 1), (4, 'POR LA PROVISION DEL MES', 1, 0, 1);
+
+INSERT IGNORE INTO TSUNAT_BANCOS (id_sunat_banco, tsbc_codigo, tsbc_descripcion, tsbc_sigla) VALUES
+(1, '02', 'BANCO DE CREDITO DEL PERU', 'BCP'), (2, '11', 'BBVA PERU', 'BBVA'),
+(3, '03', 'INTERBANK', 'IBK'), (4, '18', 'BANCO DE LA NACION', 'BN');
+
+INSERT IGNORE INTO TBANCO (id_banco, c_banco, t_banco, t_abreviatura, id_sunat_banco) VALUES
+(1, '01', 'BANCO DE CREDITO DEL PERU', 'BCP', 1), (2, '02', 'BBVA PERU', 'BBVA', 2),
+(3, '03', 'BANCO DE LA NACION', 'BN', 4);
+
+INSERT IGNORE INTO TCUENTA_BANCOS (id_cuenta_bancos, id_banco, c_cuenta_bancos, t_cuenta_bancos, c_tipo_cuenta, c_moneda,
+                                  c_num_cuenta, c_tarjeta, c_numero_cheque) VALUES
+(1, 1, '01', 'BCP CUENTA CORRIENTE SOLES', '01', '01', '193-1234567-0-01', '', '00000100'),
+(2, 1, '02', 'BCP CUENTA CORRIENTE DOLARES', '01', '02', '193-7654321-1-02', '', '00000200');
+
+INSERT IGNORE INTO TSUNAT_DOCUMENTOS (tstdc_codigo, tstdc_descripcion, tstdc_sigla) VALUES
+('00', 'OTROS', 'OT'), ('01', 'FACTURA', 'FAC'), ('02', 'RECIBO POR HONORARIOS', 'RHP'), ('03', 'BOLETA DE VENTA', 'BOL'),
+('07', 'NOTA DE CREDITO', 'NC'), ('08', 'NOTA DE DEBITO', 'ND');
+
+INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
+                               tdoc_escontable, tdoc_activo, tdoc_sunat) VALUES
+('01', '01', 'FAC', 'FACTURA', 1, 1, 1, 1, '01'), ('01', '02', 'RHP', 'RECIBO POR HONORARIOS', 1, 0, 1, 1, '02'),
+('01', '03', 'BOL', 'BOLETA DE VENTA', 1, 1, 1, 1, '03'), ('01', '07', 'NC', 'NOTA DE CREDITO', 1, 1, 1, 1, '07'),
+('01', '08', 'ND', 'NOTA DE DEBITO', 1, 1, 1, 1, '08'), ('01', '99', 'VOU', 'VOUCHER CONTABLE', 0, 0, 1, 1, '00');
+
+-- Current accounts and their kinds.
+INSERT IGNORE INTO TCTACTE_TIPO (id_ctacte_tipo, c_ctacte_tipo, t_ctacte_tipo) VALUES
+(1, '01', 'CLIENTES'), (2, '02', 'PROVEEDOR'), (3, '03', 'PERSONAL'), (4, '04', 'OTROS');
+INSERT IGNORE INTO TCTACTE_TIPO_PERSONA (id_ctacte_tipo_persona, c_ctacte_tipo_persona, t_ctacte_tipo_persona) VALUES
+(1, '01', 'PERSONA NATURAL'), (2, '02', 'PERSONA JURIDICA');
+INSERT IGNORE INTO TCTACTE_TIPO_DOCUMENTO (id_ctacte_tipo_documento, c_ctacte_tipo_documento, t_ctacte_tipo_documento, t_abreviatura) VALUES
+(1, '1', 'DOCUMENTO NACIONAL DE IDENTIDAD', 'DNI'), (2, '6', 'REGISTRO UNICO DE CONTRIBUYENTES', 'RUC'),
+(3, '4', 'CARNET DE EXTRANJERIA', 'CE');
+INSERT IGNORE INTO TCTACTE_GIRO (id_ctacte_giro, c_ctacte_giro, t_ctacte_giro) VALUES
+(1, '01', 'COMERCIO'), (2, '02', 'SERVICIOS'), (3, '03', 'INDUSTRIA');
+INSERT IGNORE INTO TCTACTE_CATEGORIA (id_ctacte_categoria, c_ctacte_categoria, t_ctacte_categoria) VALUES
+(1, '01', 'GENERAL');
+INSERT IGNORE INTO TCTACTE_RUTA (id_ctacte_ruta, c_ctacte_ruta, t_ctacte_ruta) VALUES (1, '01', 'LIMA CENTRO');
+INSERT IGNORE INTO TCTACTE_ZONA (id_ctacte_zona, c_ctacte_zona, t_ctacte_zona) VALUES (1, '01', 'LIMA');
+
+INSERT IGNORE INTO TCTACTE (id_ctacte, id_ctacte_tipo, c_ctacte, id_ctacte_tipo_persona, id_ctacte_tipo_documento,
+                           c_numero_documento, t_razon_social, t_nombre_comercial, t_ctacte, id_ctacte_giro,
+                           t_direccion_ctacte, id_forma_pago, f_activo, f_estado_cliente, u_crea, d_crea) VALUES
+(1, 1, '20100070970', 2, 2, '20100070970', 'COMERCIAL LOS ANDES S.A.C.', 'LOS ANDES', 'COMERCIAL LOS ANDES S.A.C.', 1,
+ 'AV. LOS ANDES 250, LIMA', 2, 1, 1, 'ADMIN', NOW()),
+(2, 2, '20131312955', 2, 2, '20131312955', 'DISTRIBUIDORA DEL PACIFICO S.A.', 'DEL PACIFICO', 'DISTRIBUIDORA DEL PACIFICO S.A.', 1,
+ 'JR. PACIFICO 120, CALLAO', 2, 1, 1, 'ADMIN', NOW());
+
+-- A small chart of accounts of company 01 (the ledger and sub-accounts of the Peruvian general
+-- chart that the sample sub-journals use). Two-digit and intermediate accounts are not postable.
+INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable, plc_ctacte,
+                                 plc_analisis, plc_ccosto, plc_manejabancos, plc_banco, plc_cuentabanco, plc_eeff_egp,
+                                 tdg_cuenta_car, tdg_cuenta_abo) VALUES
+('01', '10', 'EFECTIVO Y EQUIVALENTES DE EFECTIVO', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '101', 'CAJA', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '101101', 'CAJA GENERAL MN', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '104', 'CUENTAS CORRIENTES EN INSTITUCIONES FINANCIERAS', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '104101', 'BCP CTA. CTE. MN', '01', '01', 1, 0, 0, 0, 1, 1, '193-1234567-0-01', '', '', ''),
+('01', '104102', 'BCP CTA. CTE. ME', '01', '02', 1, 0, 0, 0, 1, 1, '193-7654321-1-02', '', '', ''),
+('01', '12', 'CUENTAS POR COBRAR COMERCIALES - TERCEROS', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '121', 'FACTURAS, BOLETAS Y OTROS COMPROBANTES POR COBRAR', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '121201', 'FACTURAS POR COBRAR MN', '01', '01', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+('01', '121202', 'FACTURAS POR COBRAR ME', '01', '02', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+('01', '40', 'TRIBUTOS Y APORTES AL SISTEMA DE PENSIONES', '02', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '401111', 'IGV - CUENTA PROPIA', '02', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '42', 'CUENTAS POR PAGAR COMERCIALES - TERCEROS', '02', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '421', 'FACTURAS, BOLETAS Y OTROS COMPROBANTES POR PAGAR', '02', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '421201', 'FACTURAS POR PAGAR MN', '02', '01', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+('01', '421202', 'FACTURAS POR PAGAR ME', '02', '02', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+('01', '50', 'CAPITAL', '03', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '501101', 'ACCIONES', '03', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '60', 'COMPRAS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '601101', 'MERCADERIAS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '63', 'GASTOS DE SERVICIOS PRESTADOS POR TERCEROS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '631101', 'TRANSPORTE DE CARGA', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101'),
+('01', '67', 'GASTOS FINANCIEROS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '676101', 'PERDIDA POR DIFERENCIA DE CAMBIO', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '70', 'VENTAS', '05', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '701101', 'MERCADERIAS - VENTAS', '05', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '77', 'INGRESOS FINANCIEROS', '05', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '776101', 'GANANCIA POR DIFERENCIA DE CAMBIO', '05', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '79', 'CARGAS IMPUTABLES A CUENTAS DE COSTOS Y GASTOS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '791101', 'CARGAS IMPUTABLES A CUENTAS DE COSTOS Y GASTOS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '94', 'GASTOS ADMINISTRATIVOS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '941101', 'GASTOS ADMINISTRATIVOS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', '');
+
+INSERT IGNORE INTO TCENTRO_COSTO (id_centro_costo, c_empresa, c_centro_costo, t_centro_costo, t_centro_costo_abr, tcc_cuentamayor, u_crea, d_crea) VALUES
+(1, '01', '0101', 'ADMINISTRACION', 'ADM', '94', 'ADMIN', NOW()),
+(2, '01', '0102', 'VENTAS', 'VTA', '95', 'ADMIN', NOW());
+
+INSERT IGNORE INTO TRELACIONES_CUENTAS_CCOSTO (plc_empresa, plc_cuenta, id_centro_costo) VALUES
+('01', '631101', 1), ('01', '631101', 2);
+
+INSERT IGNORE INTO TCUENTAS_DIFERENCIA_CAMBIO (empresa, cuentaperdida, cuentaganancia) VALUES ('01', '676101', '776101');
+
+-- Sub-journals and their kinds (B banks, L bills of exchange, P sundry provisions, R withholdings,
+-- C purchases, V sales, D journal).
+INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUES
+('B', 'BANCOS', 'BCO'), ('L', 'LETRAS', 'LET'), ('P', 'PROVISIONES DIVERSAS', 'PRV'), ('R', 'RETENCIONES IGV', 'RET'),
+('C', 'COMPRAS', 'COM'), ('V', 'VENTAS', 'VEN'), ('D', 'DIARIO', 'DIA');
+
+INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo) VALUES
+(1, '01', '01', 'REGISTRO DE COMPRAS', 'RC', 1, 'C'),
+(2, '01', '02', 'REGISTRO DE VENTAS', 'RV', 1, 'V'),
+(3, '01', '03', 'BANCO DE CREDITO MN', 'BCPMN', 1, 'B'),
+(4, '01', '04', 'BANCO DE CREDITO ME', 'BCPME', 1, 'B'),
+(5, '01', '05', 'DIARIO', 'DIA', 1, 'P'),
+(6, '01', '06', 'LETRAS', 'LET', 1, 'L');
+
+INSERT IGNORE INTO TRELACIONES_ASIENTOS_TESORERIA (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco, trrv_moneda,
+                                                  id_cta_banco, c_numero_cheque) VALUES
+('01', 3, '104101', 1, '01', 1, '00000100'),
+('01', 4, '104102', 1, '02', 2, '00000200');
+
+INSERT IGNORE INTO TTIPO_COBRANZAPAGO_GASTO (ccia, idcpg, c_cobranzapago_gasto, t_cobranzapago_gasto, t_flg_anticipo,
+                                            c_cuenta_n, c_cuenta_e, c_tipo_dh) VALUES
+('01', 1, '001', 'COMISIONES BANCARIAS', 0, '631101', '631101', 'D'),
+('01', 2, '002', 'DIFERENCIA DE CAMBIO', 0, '676101', '776101', 'D');
+
+-- One exchange rate a day for the current year.
+INSERT IGNORE INTO TTIPOCAMBIO (tcam_fecha, tcam_compra, tcam_venta, tcam_promedio)
+WITH RECURSIVE dias (fecha) AS (
+    SELECT MAKEDATE(YEAR(CURDATE()), 1)
+    UNION ALL
+    SELECT fecha + INTERVAL 1 DAY FROM dias WHERE fecha < MAKEDATE(YEAR(CURDATE()) + 1, 1) - INTERVAL 1 DAY
+)
+SELECT fecha, 3.740, 3.750, 3.745 FROM dias;
