@@ -2666,3 +2666,385 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Reports: chart of accounts, ledger (mayor auxiliar), journal (diario), trial balance and
+-- worksheet, SUNAT books 5.1 and 6.1
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPOCAMBIO_DELETE(IN tcam_fecha DATETIME)
+BEGIN
+    DELETE t FROM TTIPOCAMBIO t WHERE t.tcam_fecha = DATE(tcam_fecha);
+END //
+
+-- The accounts of a bank and the sub-journals tied to it, which keep it from being deleted.
+CREATE OR REPLACE PROCEDURE USP_IR_TBANCO(IN LP_CODIGO VARCHAR(3), IN LP_ID_CODIGO VARCHAR(10))
+BEGIN
+    SELECT p.plc_cuenta AS Codigo, p.plc_descripcion AS Descripcion, 'Plan Contable' AS Relacion
+      FROM TPLANCONTABLE p JOIN TBANCO b ON b.id_banco = p.plc_banco
+     WHERE (LP_CODIGO IS NULL OR b.c_banco = LP_CODIGO) AND (LP_ID_CODIGO IS NULL OR b.id_banco = LP_ID_CODIGO)
+    UNION ALL
+    SELECT c.c_cuenta_bancos, c.t_cuenta_bancos, 'Cuentas Bancarias'
+      FROM TCUENTA_BANCOS c JOIN TBANCO b ON b.id_banco = c.id_banco
+     WHERE (LP_CODIGO IS NULL OR b.c_banco = LP_CODIGO) AND (LP_ID_CODIGO IS NULL OR b.id_banco = LP_ID_CODIGO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PLANCONTABLE(IN LP_EMPRESA CHAR(2), IN LP_CTA_MAYOR VARCHAR(10), IN LP_CUENTALIKE VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'PLAN CONTABLE' AS titulo,
+           p.plc_cuenta AS cuenta, p.plc_descripcion AS descripcion, LEFT(p.plc_cuenta, 2) AS cuenta_mayor,
+           IFNULL(m.plc_descripcion, '') AS descripcion_mayor, IFNULL(t.tpccon_descripcion, '') AS tipo,
+           IFNULL(mo.mnd_abrev, '') AS moneda, IF(p.plc_imputable = 1, 'SI', 'NO') AS imputable,
+           IF(p.plc_ctacte = 1, 'SI', 'NO') AS cta_cte, IF(p.plc_ccosto = 1, 'SI', 'NO') AS centro_costo,
+           p.tdg_cuenta_car AS destino_cargo, p.tdg_cuenta_abo AS destino_abono
+      FROM TPLANCONTABLE p
+      JOIN TEMPRESAS e ON e.emp_codigo = p.plc_empresa
+      LEFT JOIN TPLANCONTABLE m ON m.plc_empresa = p.plc_empresa AND m.plc_cuenta = LEFT(p.plc_cuenta, 2)
+      LEFT JOIN TTIPOCUENTACONTABLE t ON t.tpccon_codigo = p.plc_tipo
+      LEFT JOIN TMONEDAS mo ON mo.mnd_cod = p.plc_moneda
+     WHERE p.plc_empresa = LP_EMPRESA
+       AND (LP_CTA_MAYOR IS NULL OR p.plc_cuenta LIKE CONCAT(LP_CTA_MAYOR, '%'))
+       AND (LP_CUENTALIKE IS NULL OR p.plc_cuenta LIKE CONCAT(LP_CUENTALIKE, '%'))
+     ORDER BY p.plc_cuenta;
+END //
+
+-- The account lengths of the company's chart (the "digits" the balance reports group by).
+CREATE OR REPLACE PROCEDURE USP_GETALLDIGITOSREPORTECONTABILIDAD(IN LP_EMPRESA CHAR(2))
+BEGIN
+    SELECT CAST(CHAR_LENGTH(p.plc_cuenta) AS CHAR) AS codigo, CONCAT(CHAR_LENGTH(p.plc_cuenta), ' DIGITOS') AS descripcion
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA
+     GROUP BY CHAR_LENGTH(p.plc_cuenta)
+     ORDER BY CHAR_LENGTH(p.plc_cuenta);
+END //
+
+-- The worksheet (hoja de trabajo) of a month, in soles (LP_MONEDA 01 or 1) or dollars: for each
+-- account of LP_CANTDIGITOS digits (or up to them with LP_SOLOHASTACANTDIGITOS = 1; every postable
+-- account without digits) the balance before the month, the month's debits and credits (from the
+-- year's start with LP_SALDOS = 2), the accumulated sums and balance, and where the balance goes:
+-- the inventory (classes 1 to 5), the results by nature (6 and 7) and by function (9, 69, 70, 75
+-- to 77).
+CREATE OR REPLACE PROCEDURE USP_HOJADETRABAJO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_CANTDIGITOS VARCHAR(2),
+    IN LP_SOLOHASTACANTDIGITOS INT, IN LP_SALDOS INT, IN LP_FECHAIMPRESION VARCHAR(8))
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '13');
+    DECLARE vdol INT DEFAULT IF(CAST(IFNULL(LP_MONEDA, '1') AS UNSIGNED) = 2, 1, 0);
+    DECLARE vdig INT DEFAULT IFNULL(CAST(LP_CANTDIGITOS AS UNSIGNED), 0);
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_hoja_mov AS
+    SELECT d.mcd_cuenta AS cuenta,
+           SUM(IF(LEFT(d.mcd_registro, 2) < vmes AND IFNULL(LP_SALDOS, 1) <> 2 AND d.mcd_codh = 'D', IF(vdol = 1, d.mcd_importe2, d.mcd_importe1), 0)) AS si_debe,
+           SUM(IF(LEFT(d.mcd_registro, 2) < vmes AND IFNULL(LP_SALDOS, 1) <> 2 AND d.mcd_codh = 'H', IF(vdol = 1, d.mcd_importe2, d.mcd_importe1), 0)) AS si_haber,
+           SUM(IF((LEFT(d.mcd_registro, 2) = vmes OR (IFNULL(LP_SALDOS, 1) = 2 AND LEFT(d.mcd_registro, 2) <= vmes)) AND d.mcd_codh = 'D',
+                  IF(vdol = 1, d.mcd_importe2, d.mcd_importe1), 0)) AS debe,
+           SUM(IF((LEFT(d.mcd_registro, 2) = vmes OR (IFNULL(LP_SALDOS, 1) = 2 AND LEFT(d.mcd_registro, 2) <= vmes)) AND d.mcd_codh = 'H',
+                  IF(vdol = 1, d.mcd_importe2, d.mcd_importe1), 0)) AS haber
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) <= vmes
+       AND (LP_CUENTA_MAYORINI IS NULL OR d.mcd_cuenta >= LP_CUENTA_MAYORINI)
+       AND (LP_CUENTA_MAYORFIN IS NULL OR d.mcd_cuenta <= CONCAT(LP_CUENTA_MAYORFIN, 'z'))
+     GROUP BY d.mcd_cuenta;
+
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'HOJA DE TRABAJO' AS titulo01,
+           CONCAT('PERIODO ', LP_PERIODO, IF(LP_MES IS NULL, '', CONCAT(' MES ', LP_MES))) AS ctitulo02,
+           IF(vdol = 1, 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           r.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta, r.si_debe, r.si_haber, r.debe, r.haber,
+           r.si_debe + r.debe AS sum_acum_debe, r.si_haber + r.haber AS sum_acum_haber,
+           GREATEST(r.si_debe + r.debe - r.si_haber - r.haber, 0) AS saldo_deudor,
+           GREATEST(r.si_haber + r.haber - r.si_debe - r.debe, 0) AS saldo_acreedor,
+           IF(LEFT(r.cuenta, 1) BETWEEN '1' AND '5', GREATEST(r.si_debe + r.debe - r.si_haber - r.haber, 0), 0) AS inventario_activo,
+           IF(LEFT(r.cuenta, 1) BETWEEN '1' AND '5', GREATEST(r.si_haber + r.haber - r.si_debe - r.debe, 0), 0) AS inventario_pasivo,
+           IF(LEFT(r.cuenta, 1) IN ('6', '7') AND LEFT(r.cuenta, 2) <> '79', GREATEST(r.si_debe + r.debe - r.si_haber - r.haber, 0), 0) AS nat_perdida,
+           IF(LEFT(r.cuenta, 1) IN ('6', '7') AND LEFT(r.cuenta, 2) <> '79', GREATEST(r.si_haber + r.haber - r.si_debe - r.debe, 0), 0) AS nat_ganancia,
+           IF(LEFT(r.cuenta, 1) = '9' OR LEFT(r.cuenta, 2) IN ('69', '70', '75', '76', '77'),
+              GREATEST(r.si_debe + r.debe - r.si_haber - r.haber, 0), 0) AS funcion_perdida,
+           IF(LEFT(r.cuenta, 1) = '9' OR LEFT(r.cuenta, 2) IN ('69', '70', '75', '76', '77'),
+              GREATEST(r.si_haber + r.haber - r.si_debe - r.debe, 0), 0) AS funcion_ganancia
+      FROM (SELECT IF(vdig > 0, LEFT(m.cuenta, l.n), m.cuenta) AS cuenta, SUM(m.si_debe) AS si_debe, SUM(m.si_haber) AS si_haber,
+                   SUM(m.debe) AS debe, SUM(m.haber) AS haber
+              FROM tmp_hoja_mov m
+              JOIN (SELECT DISTINCT CHAR_LENGTH(x.plc_cuenta) AS n FROM TPLANCONTABLE x WHERE x.plc_empresa = LP_EMPRESA) l
+                ON (vdig = 0 AND l.n = CHAR_LENGTH(m.cuenta))
+                OR (vdig > 0 AND (l.n = vdig OR (IFNULL(LP_SOLOHASTACANTDIGITOS, 0) = 1 AND l.n < vdig)) AND l.n <= CHAR_LENGTH(m.cuenta))
+             GROUP BY IF(vdig > 0, LEFT(m.cuenta, l.n), m.cuenta)) r
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = r.cuenta
+     ORDER BY r.cuenta;
+    DROP TEMPORARY TABLE tmp_hoja_mov;
+END //
+
+-- The trial balance (balance de comprobacion): the worksheet's rows and columns.
+CREATE OR REPLACE PROCEDURE USP_BALANCECOMPROBACION(
+    IN LP_CCIA CHAR(2), IN LP_CPERIODO CHAR(4), IN LP_CMES VARCHAR(2), IN LP_NMONEDA INT,
+    IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_CANTDIGITOS VARCHAR(2),
+    IN LP_SOLOHASTACANTDIGITOS INT, IN LP_SALDOS INT, IN LP_FECHAIMPRESION VARCHAR(8))
+BEGIN
+    CALL USP_HOJADETRABAJO(LP_CCIA, LP_CPERIODO, LP_CMES, CAST(IFNULL(LP_NMONEDA, 1) AS CHAR), LP_CUENTA_MAYORINI,
+                           LP_CUENTA_MAYORFIN, LP_CANTDIGITOS, LP_SOLOHASTACANTDIGITOS, LP_SALDOS, LP_FECHAIMPRESION);
+END //
+
+-- Each postable account's balance up to a month (both currencies).
+CREATE OR REPLACE PROCEDURE USP_SALDO_CUENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT d.mcd_cuenta AS cuenta, IFNULL(MAX(p.plc_descripcion), '') AS dcuenta,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_sol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_sol,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)) AS saldo_sol,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_dol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_dol,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS saldo_dol
+      FROM TMOVCONTABLES_DET d
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO
+       AND (LP_MES IS NULL OR LEFT(d.mcd_registro, 2) <= LP_MES)
+     GROUP BY d.mcd_cuenta
+     ORDER BY d.mcd_cuenta;
+END //
+
+-- The ledger of the accounts (mayor auxiliar): their balance before the range and each line of the
+-- range, in one currency (lp_moneda 01 / 02) or both (debe_sol, debe_dol ...). lp_norden: 1 by
+-- date, 2 by voucher, 3 by document.
+CREATE OR REPLACE PROCEDURE USP_REPORTELIBROMAYORAUXILIAR(
+    IN lp_empresa CHAR(2), IN lp_periodo CHAR(4), IN lp_mes_ini VARCHAR(2), IN lp_mes_fin VARCHAR(2),
+    IN lp_cuenta_mayor VARCHAR(10), IN lp_cuenta_inicial VARCHAR(10), IN lp_cuenta_final VARCHAR(10),
+    IN lp_id_detalle VARCHAR(20), IN lp_moneda VARCHAR(2), IN lp_norden INT, IN lp_fecha_ini VARCHAR(8),
+    IN lp_fecha_fin VARCHAR(8), IN lp_fecha_impresion VARCHAR(8), IN LP_C_COSTO_INI VARCHAR(10),
+    IN LP_C_COSTO_FIN VARCHAR(10), IN LP_VER_ANULADOS INT)
+BEGIN
+    DECLARE vini VARCHAR(2) DEFAULT IFNULL(lp_mes_ini, '00');
+    DECLARE vfin VARCHAR(2) DEFAULT IFNULL(lp_mes_fin, '13');
+    DECLARE vdol INT DEFAULT IF(lp_moneda = '02', 1, 0);
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_mayor AS
+    SELECT d.mcd_cuenta AS cuenta, d.mcd_registro, d.mcd_nroitem, c.mcc_fecha, d.mcd_codh, d.mcd_importe1, d.mcd_importe2,
+           d.mcd_tdoc, d.mcd_nrodoc, d.mcd_fvenc, d.mcd_analisis, c.mcc_glosa, d.mcd_idctacte, d.mcd_idcosto,
+           IFNULL(a.tas_codigo, '') AS tas_codigo,
+           (LEFT(d.mcd_registro, 2) < vini OR (lp_fecha_ini IS NOT NULL AND c.mcc_fecha < STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))) AS es_anterior
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      LEFT JOIN TASIENTOS a ON a.tas_id = d.mcd_idsubdiario
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+     WHERE d.mcd_empresa = lp_empresa AND d.mcd_periodo = lp_periodo
+       AND LEFT(d.mcd_registro, 2) <= vfin
+       AND (lp_fecha_fin IS NULL OR c.mcc_fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (IFNULL(LP_VER_ANULADOS, 0) = 1 OR c.mcc_flag = 1)
+       AND (lp_cuenta_mayor IS NULL OR d.mcd_cuenta LIKE CONCAT(lp_cuenta_mayor, '%'))
+       AND (lp_cuenta_inicial IS NULL OR d.mcd_cuenta >= lp_cuenta_inicial)
+       AND (lp_cuenta_final IS NULL OR d.mcd_cuenta <= lp_cuenta_final)
+       AND (lp_id_detalle IS NULL OR d.mcd_idctacte = lp_id_detalle)
+       AND (LP_C_COSTO_INI IS NULL OR cc.c_centro_costo >= LP_C_COSTO_INI)
+       AND (LP_C_COSTO_FIN IS NULL OR cc.c_centro_costo <= LP_C_COSTO_FIN);
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_mayor_ini AS
+    SELECT t.cuenta, SUM(IF(t.es_anterior AND t.mcd_codh = 'D', t.mcd_importe1, 0)) AS ant_debe1,
+           SUM(IF(t.es_anterior AND t.mcd_codh = 'H', t.mcd_importe1, 0)) AS ant_haber1,
+           SUM(IF(t.es_anterior AND t.mcd_codh = 'D', t.mcd_importe2, 0)) AS ant_debe2,
+           SUM(IF(t.es_anterior AND t.mcd_codh = 'H', t.mcd_importe2, 0)) AS ant_haber2,
+           SUM(IF(NOT t.es_anterior AND t.mcd_codh = 'D', t.mcd_importe1, 0)) AS mes_debe1,
+           SUM(IF(NOT t.es_anterior AND t.mcd_codh = 'H', t.mcd_importe1, 0)) AS mes_haber1,
+           SUM(IF(NOT t.es_anterior AND t.mcd_codh = 'D', t.mcd_importe2, 0)) AS mes_debe2,
+           SUM(IF(NOT t.es_anterior AND t.mcd_codh = 'H', t.mcd_importe2, 0)) AS mes_haber2
+      FROM tmp_mayor t GROUP BY t.cuenta;
+
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'LIBRO MAYOR AUXILIAR' AS ctitulo01,
+           CONCAT('PERIODO ', lp_periodo, ' DEL MES ', vini, ' AL ', vfin) AS ctitulo02,
+           CASE lp_moneda WHEN '01' THEN 'EXPRESADO EN SOLES' WHEN '02' THEN 'EXPRESADO EN DOLARES' ELSE 'SOLES Y DOLARES' END AS ctitulo03,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(lp_fecha_impresion, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           LEFT(t.cuenta, 2) AS cta_mayor, IFNULL(pm.plc_descripcion, '') AS dcta_mayor, t.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           IF(vdol = 1, i.ant_debe2 - i.ant_haber2, i.ant_debe1 - i.ant_haber1) AS saldoinicial,
+           i.ant_debe1 - i.ant_haber1 AS saldoinicialsol, i.ant_debe2 - i.ant_haber2 AS saldoinicialdol,
+           IF(vdol = 1, i.ant_debe2, i.ant_debe1) AS acum_debe_ant, IF(vdol = 1, i.ant_haber2, i.ant_haber1) AS acum_haber_ant,
+           i.ant_debe2 AS acum_debe_antdolares, i.ant_haber2 AS acum_haber_antdolares,
+           DATE_FORMAT(t.mcc_fecha, '%d/%m/%Y') AS fecha, CONCAT(t.tas_codigo, '-', t.mcd_registro) AS dvoucher,
+           t.mcd_registro AS voucher, IF(vdol = 1, 'US$', 'S/.') AS moneda, IFNULL(td.tdoc_sigla, '') AS doc_ref,
+           t.mcd_nrodoc AS nro_ref, IFNULL(DATE_FORMAT(t.mcd_fvenc, '%d/%m/%Y'), '') AS dfec_venc,
+           CONCAT(IF(t.mcd_analisis = '', t.mcc_glosa, t.mcd_analisis), IF(ct.t_ctacte IS NULL, '', CONCAT(' - ', ct.t_ctacte))) AS glosa_nombre,
+           IFNULL(cc.c_centro_costo, '') AS c_costo,
+           IF(t.mcd_codh = 'D', IF(vdol = 1, t.mcd_importe2, t.mcd_importe1), 0) AS debe,
+           IF(t.mcd_codh = 'H', IF(vdol = 1, t.mcd_importe2, t.mcd_importe1), 0) AS haber,
+           IF(t.mcd_codh = 'D', t.mcd_importe1, 0) AS debe_sol, IF(t.mcd_codh = 'H', t.mcd_importe1, 0) AS haber_sol,
+           IF(t.mcd_codh = 'D', t.mcd_importe2, 0) AS debe_dol, IF(t.mcd_codh = 'H', t.mcd_importe2, 0) AS haber_dol,
+           IF(vdol = 1, i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1) >= 0 AS tipo_saldo,
+           IF(vdol = 1, i.ant_debe2, i.ant_debe1) AS totales_debe_ant, IF(vdol = 1, i.ant_haber2, i.ant_haber1) AS totales_haber_ant,
+           IF(vdol = 1, i.mes_debe2, i.mes_debe1) AS totales_debe_mes, IF(vdol = 1, i.mes_haber2, i.mes_haber1) AS totales_haber_mes,
+           IF(vdol = 1, i.ant_debe2 + i.mes_debe2, i.ant_debe1 + i.mes_debe1) AS totales_debe,
+           IF(vdol = 1, i.ant_haber2 + i.mes_haber2, i.ant_haber1 + i.mes_haber1) AS totales_haber,
+           GREATEST(IF(vdol = 1, i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1), 0) AS totales_saldo_debe,
+           GREATEST(IF(vdol = 1, i.ant_haber2 + i.mes_haber2 - i.ant_debe2 - i.mes_debe2, i.ant_haber1 + i.mes_haber1 - i.ant_debe1 - i.mes_debe1), 0) AS totales_saldo_haber,
+           i.ant_debe1 AS totales_debe_ant_mn, i.ant_haber1 AS totales_haber_ant_mn, i.mes_debe1 AS totales_debe_mes_mn,
+           i.mes_haber1 AS totales_haber_mes_mn, i.ant_debe1 + i.mes_debe1 AS totales_debe_mn, i.ant_haber1 + i.mes_haber1 AS totales_haber_mn,
+           GREATEST(i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1, 0) AS totales_saldo_debe_mn,
+           GREATEST(i.ant_haber1 + i.mes_haber1 - i.ant_debe1 - i.mes_debe1, 0) AS totales_saldo_haber_mn,
+           i.ant_debe2 AS totales_debe_ant_me, i.ant_haber2 AS totales_haber_ant_me, i.mes_debe2 AS totales_debe_mes_me,
+           i.mes_haber2 AS totales_haber_mes_me, i.ant_debe2 + i.mes_debe2 AS totales_debe_me, i.ant_haber2 + i.mes_haber2 AS totales_haber_me,
+           GREATEST(i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, 0) AS totales_saldo_debe_me,
+           GREATEST(i.ant_haber2 + i.mes_haber2 - i.ant_debe2 - i.mes_debe2, 0) AS totales_saldo_haber_me
+      FROM tmp_mayor t
+      JOIN tmp_mayor_ini i ON i.cuenta = t.cuenta
+      JOIN TEMPRESAS e ON e.emp_codigo = lp_empresa
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = lp_empresa AND p.plc_cuenta = t.cuenta
+      LEFT JOIN TPLANCONTABLE pm ON pm.plc_empresa = lp_empresa AND pm.plc_cuenta = LEFT(t.cuenta, 2)
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = lp_empresa AND td.tdoc_codigo = t.mcd_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.mcd_idctacte
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = t.mcd_idcosto
+     WHERE NOT t.es_anterior
+     ORDER BY t.cuenta,
+              CASE WHEN lp_norden = 2 THEN CONCAT(t.tas_codigo, t.mcd_registro)
+                   WHEN lp_norden = 3 THEN CONCAT(t.mcd_tdoc, t.mcd_nrodoc)
+                   ELSE DATE_FORMAT(t.mcc_fecha, '%Y%m%d') END,
+              t.mcd_registro, t.mcd_nroitem;
+    DROP TEMPORARY TABLE tmp_mayor_ini;
+    DROP TEMPORARY TABLE tmp_mayor;
+END //
+
+-- The journal (libro diario) of a month or a date range: one row a line, grouped by voucher
+-- (grupo), in soles (lp_moneda 01) or dollars.
+CREATE OR REPLACE PROCEDURE USP_LIBRO_DIARIO(
+    IN lp_empresa CHAR(2), IN lp_periodo CHAR(4), IN lp_mes VARCHAR(2), IN lp_fechaini VARCHAR(8), IN lp_fechafin VARCHAR(8),
+    IN lp_tipo_comprobante VARCHAR(10), IN lp_cuenta_mayor VARCHAR(10), IN lp_cuenta_ini VARCHAR(10), IN lp_cuenta_fin VARCHAR(10),
+    IN lp_moneda VARCHAR(2), IN lp_tipo_operacion VARCHAR(2), IN nquiebre INT, IN lp_fecha_impresion VARCHAR(8))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'LIBRO DIARIO' AS titulo,
+           CONCAT('PERIODO ', lp_periodo, IF(lp_mes IS NULL, '', CONCAT(' MES ', lp_mes))) AS titulo_fechas,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_monedas,
+           IF(IFNULL(nquiebre, 0) = 1, IFNULL(a.tas_codigo, ''), CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro)) AS grupo,
+           IF(IFNULL(nquiebre, 0) = 1, CONCAT('SUBDIARIO ', IFNULL(a.tas_descripcion, '')),
+              CONCAT('VOUCHER ', IFNULL(a.tas_codigo, ''), '-', c.mcc_registro, ' ', c.mcc_glosa)) AS vm_glosa_grupo,
+           'TOTAL GENERAL' AS vm_glosa_totales, IFNULL(a.tas_descripcion, '') AS tipo_asiento,
+           c.mcc_registro AS numero_asiento, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha_asiento, c.mcc_glosa AS glosa_asiento,
+           d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS nombre_cuenta,
+           TRIM(CONCAT(IFNULL(td.tdoc_sigla, ''), ' ', d.mcd_nrodoc)) AS documento,
+           IF(d.mcd_codh = 'D', IF(lp_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(lp_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+     WHERE c.mcc_empresa = lp_empresa AND c.mcc_periodo = lp_periodo AND c.mcc_flag = 1
+       AND (lp_mes IS NULL OR LEFT(c.mcc_registro, 2) = lp_mes)
+       AND (lp_fechaini IS NULL OR c.mcc_fecha >= STR_TO_DATE(lp_fechaini, '%Y%m%d'))
+       AND (lp_fechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(lp_fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_tipo_comprobante IS NULL OR FIND_IN_SET(CAST(c.mcc_idsubdiario AS CHAR), REPLACE(TRIM(TRAILING '_' FROM lp_tipo_comprobante), '_', ',')) > 0
+            OR a.tas_codigo = lp_tipo_comprobante)
+       AND (lp_cuenta_mayor IS NULL OR d.mcd_cuenta LIKE CONCAT(lp_cuenta_mayor, '%'))
+       AND (lp_cuenta_ini IS NULL OR d.mcd_cuenta >= lp_cuenta_ini)
+       AND (lp_cuenta_fin IS NULL OR d.mcd_cuenta <= lp_cuenta_fin)
+       AND (lp_tipo_operacion IS NULL OR c.mcc_toperacion = lp_tipo_operacion)
+     ORDER BY a.tas_codigo, c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- The general journal (diario general): each sub-journal's debits and credits by account and its
+-- levels (2, 3 and 5 digits), in both currencies.
+CREATE OR REPLACE PROCEDURE USP_REPORTELIBRODIARIOGENERAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INICIAL VARCHAR(8), IN LP_FECHA_FINAL VARCHAR(8),
+    IN LP_TIPO_COMPROBANTE VARCHAR(100), IN LP_CTAMAYOR VARCHAR(10), IN LP_CUENTAINICIAL VARCHAR(10),
+    IN LP_CUENTAFINAL VARCHAR(10), IN LP_fechaimpresion VARCHAR(8), IN LP_EXPORTADATA INT)
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'LIBRO DIARIO GENERAL' AS titulo01,
+           CONCAT('DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_INICIAL, '%Y%m%d'), '%d/%m/%Y'), ''), ' AL ',
+                  IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_FINAL, '%Y%m%d'), '%d/%m/%Y'), '')) AS titulo02,
+           'SOLES / DOLARES' AS titulo_moneda, 'F-5.2' AS Formato,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_fechaimpresion, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           IFNULL(a.tas_codigo, '') AS tipo_comprobante, IFNULL(a.tas_descripcion, '') AS des_comprobante,
+           CONCAT('TOTAL ', IFNULL(a.tas_descripcion, '')) AS GLOSASUBTOTAL,
+           LEFT(d.mcd_cuenta, 2) AS cta00, LEFT(d.mcd_cuenta, 3) AS cta01, LEFT(d.mcd_cuenta, 5) AS cta02, d.mcd_cuenta AS cta03,
+           IFNULL(MAX(p2.plc_descripcion), '') AS nivel_3, IFNULL(MAX(p3.plc_descripcion), '') AS nivel_5,
+           IFNULL(MAX(p5.plc_descripcion), '') AS nivel_7, IFNULL(MAX(p.plc_descripcion), '') AS dcuenta,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debesol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS habersol,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debedol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haberdol
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TPLANCONTABLE p2 ON p2.plc_empresa = d.mcd_empresa AND p2.plc_cuenta = LEFT(d.mcd_cuenta, 2)
+      LEFT JOIN TPLANCONTABLE p3 ON p3.plc_empresa = d.mcd_empresa AND p3.plc_cuenta = LEFT(d.mcd_cuenta, 3)
+      LEFT JOIN TPLANCONTABLE p5 ON p5.plc_empresa = d.mcd_empresa AND p5.plc_cuenta = LEFT(d.mcd_cuenta, 5)
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND (LP_FECHA_INICIAL IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INICIAL, '%Y%m%d'))
+       AND (LP_FECHA_FINAL IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FINAL, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TIPO_COMPROBANTE IS NULL OR FIND_IN_SET(CAST(c.mcc_idsubdiario AS CHAR), REPLACE(TRIM(TRAILING '_' FROM LP_TIPO_COMPROBANTE), '_', ',')) > 0
+            OR a.tas_codigo = LP_TIPO_COMPROBANTE)
+       AND (LP_CTAMAYOR IS NULL OR d.mcd_cuenta LIKE CONCAT(LP_CTAMAYOR, '%'))
+       AND (LP_CUENTAINICIAL IS NULL OR d.mcd_cuenta >= LP_CUENTAINICIAL)
+       AND (LP_CUENTAFINAL IS NULL OR d.mcd_cuenta <= LP_CUENTAFINAL)
+     GROUP BY e.emp_razonsocial, e.emp_ruc, a.tas_codigo, a.tas_descripcion, d.mcd_cuenta
+     ORDER BY a.tas_codigo, d.mcd_cuenta;
+END //
+
+-- SUNAT's journal, format 5.1: the lines of a month's vouchers with the data the format asks for.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBRO_DIARIO_5_1(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_INICIAL VARCHAR(10), IN LP_CUENTA_FINAL VARCHAR(10), IN LP_SALTO_PAGINA_X_SUBDIARIO INT)
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 5.1: LIBRO DIARIO' AS titulo,
+           CONCAT(LP_PERIODO, IFNULL(LP_MES_INI, '')) AS periodo,
+           IF(IFNULL(LP_SALTO_PAGINA_X_SUBDIARIO, 0) = 1, IFNULL(a.tas_codigo, ''), '') AS quiebre,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS numero_correlativo,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha_operacion, c.mcc_glosa AS glosa,
+           IFNULL(a.tas_descripcion, '') AS libro_origen, d.mcd_nroitem AS item,
+           TRIM(CONCAT(IFNULL(td.tdoc_sunat, ''), ' ', d.mcd_nrodoc)) AS documento,
+           d.mcd_cuenta AS codigo_cuenta, IFNULL(p.plc_descripcion, '') AS denominacion,
+           IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND (LP_MES_INI IS NULL OR LEFT(c.mcc_registro, 2) = LP_MES_INI)
+       AND (LP_CUENTA_INICIAL IS NULL OR d.mcd_cuenta >= LP_CUENTA_INICIAL)
+       AND (LP_CUENTA_FINAL IS NULL OR d.mcd_cuenta <= LP_CUENTA_FINAL)
+     ORDER BY a.tas_codigo, c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- SUNAT's ledger, format 6.1: each account's lines of the months with its opening balance.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBRO_MAYOR_6_1(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_CUENTA_MAYOR_INI VARCHAR(10), IN LP_CUENTA_MAYOR_FIN VARCHAR(10), IN LP_CUENTA_INICIAL VARCHAR(10),
+    IN LP_CUENTA_FINAL VARCHAR(10), IN LP_DETALLE VARCHAR(20), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
+    IN LP_FECHA_IMPRESION VARCHAR(8), IN LP_SALTO_PAGINA_X_CUENTA INT)
+BEGIN
+    DECLARE vini VARCHAR(2) DEFAULT IFNULL(LP_MES_INI, '00');
+    DECLARE vfin VARCHAR(2) DEFAULT IFNULL(LP_MES_FIN, '13');
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 6.1: LIBRO MAYOR' AS titulo,
+           CONCAT(LP_PERIODO, ' ', vini, ' - ', vfin) AS periodo, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS denominacion,
+           (SELECT IFNULL(SUM(IF(x.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', x.mcd_importe2, x.mcd_importe1)), 0)
+              FROM TMOVCONTABLES_DET x
+             WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = d.mcd_periodo AND x.mcd_cuenta = d.mcd_cuenta
+               AND LEFT(x.mcd_registro, 2) < vini) AS saldo_inicial,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS numero_correlativo,
+           IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS glosa,
+           IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS deudor,
+           IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS acreedor
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(c.mcc_registro, 2) BETWEEN vini AND vfin
+       AND (LP_CUENTA_MAYOR_INI IS NULL OR LEFT(d.mcd_cuenta, 2) >= LP_CUENTA_MAYOR_INI)
+       AND (LP_CUENTA_MAYOR_FIN IS NULL OR LEFT(d.mcd_cuenta, 2) <= LP_CUENTA_MAYOR_FIN)
+       AND (LP_CUENTA_INICIAL IS NULL OR d.mcd_cuenta >= LP_CUENTA_INICIAL)
+       AND (LP_CUENTA_FINAL IS NULL OR d.mcd_cuenta <= LP_CUENTA_FINAL)
+       AND (LP_DETALLE IS NULL OR d.mcd_idctacte = LP_DETALLE)
+     ORDER BY d.mcd_cuenta, IF(LP_ORDEN = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro, d.mcd_nroitem;
+END //
+
+DELIMITER ;

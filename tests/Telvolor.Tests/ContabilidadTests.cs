@@ -8,7 +8,8 @@ namespace Telvolor.Tests
     /// <summary>
     /// Accounting and treasury jobs through the program's business layer (BOCLogica and its rules)
     /// against the database test.sh starts (DB_PORT picks another server). The data of the tests
-    /// goes to period 2099 of company 01 and is removed at the end of each test.
+    /// goes to period 2099 of company 01 and is removed (or, for the closings, reopened) at the end
+    /// of each test.
     /// </summary>
     public class ContabilidadTests
     {
@@ -213,10 +214,47 @@ namespace Telvolor.Tests
             cambio.tcam_promedio = Convert.ToDouble(Rutinas.CalculaPromedio(3.712m, 3.718m));
             Assert.True(ocapa.USP_TTIPOCAMBIO_UPDATE(new List<Ttipocambio> { cambio }), ocapa.SqlError);
 
-            Assert.Equal(3.712m, ManejoTipoCambio.ExtraerCambioCompra("20990504"));
-            Assert.Equal(3.718m, ManejoTipoCambio.ExtraerCambioVenta("20990504"));
-            Assert.Equal(0m, ManejoTipoCambio.ExtraerCambioVenta("20990505"));
-            Assert.Equal(3.715, cambio.tcam_promedio, 3);
+            try
+            {
+                Assert.Equal(3.712m, ManejoTipoCambio.ExtraerCambioCompra("20990504"));
+                Assert.Equal(3.718m, ManejoTipoCambio.ExtraerCambioVenta("20990504"));
+                Assert.Equal(0m, ManejoTipoCambio.ExtraerCambioVenta("20990505"));
+                Assert.Equal(3.715, cambio.tcam_promedio, 3);
+            }
+            finally
+            {
+                ocapa.USP_TTIPOCAMBIO_DELETE(new List<Ttipocambio> { cambio });
+            }
+        }
+
+        [Fact]
+        public void Balance_de_comprobacion_y_mayor_cuadran_debe_con_haber()
+        {
+            var ocapa = new BOCLogica();
+            try
+            {
+                Grabar(ocapa, Cabecera("06000001", new DateTime(2099, 6, 2)),
+                       Linea("06000001", "001", "121201", "D", 236m, 1, "F001-000002"),
+                       Linea("06000001", "002", "701101", "H", 200m),
+                       Linea("06000001", "003", "401111", "H", 36m));
+
+                DataTable balance = ocapa.USP_BALANCECOMPROBACION("01", Periodo, "06", 1, string.Empty, string.Empty, "2", 0, 1, "20990630");
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal(new[] { "12", "40", "70" }, balance.Rows.Cast<DataRow>().Select(r => r["cuenta"].ToString()).ToArray());
+                Assert.Equal(balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_deudor"])),
+                             balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_acreedor"])));
+                Assert.Equal(236m, balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["inventario_activo"])));
+
+                DataTable mayor = ocapa.USP_REPORTELIBROMAYORAUXILIAR("01", Periodo, "06", "06", string.Empty, "121201", "121201",
+                    string.Empty, "01", 1, string.Empty, string.Empty, "20990630", string.Empty, string.Empty, 0);
+                DataRow linea = Assert.Single(mayor.Rows.Cast<DataRow>());
+                Assert.Equal(236m, Convert.ToDecimal(linea["debe"]));
+                Assert.Equal("F001-000002", linea["nro_ref"]);
+            }
+            finally
+            {
+                Borrar(ocapa, "06000001");
+            }
         }
     }
 }
