@@ -18,10 +18,10 @@ namespace Telvolor.Tests
 
         public ContabilidadTests()
         {
-            GlobalesVariables._bd_servidor = "127.0.0.1," + (Environment.GetEnvironmentVariable("DB_PORT") ?? "3306");
-            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
-            GlobalesVariables._bd_pwd = "pilotoKEW";
-            GlobalesVariables._bd_database = "DBSOFTC";
+            BaseDatos.Usar();
+            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
+            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
+                GlobalesVariables._bd_servidor += "," + puerto;
             GlobalesVariables.company = "01";
         }
 
