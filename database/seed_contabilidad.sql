@@ -34,7 +34,7 @@ INSERT IGNORE INTO TSUNAT_MEDIOSPAGO (tsmp_id_forma_pago_sunat, tsmp_codigo, tsm
 (5, '999', 'OTROS MEDIOS DE PAGO');
 
 INSERT IGNORE INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dias, f_compras, n_categ_fp, forma_pago_sunat) VALUES
-(1, '001', 'CONTADO', 0, 1, 1, 4), (2, '002', 'CREDITO 30 DIAS', 30, 1, 2, 1), (3, '003', 'CREDITO 60 DIAS', 60, 1, 2, 1);
+(1, '001', 'CONTADO', 0, 1, 1, 4), (2, '002', 'CREDITO 30 DIAS', 30, 1, 2, 1), (3, '003', 'CREDITO 60 DIAS', 60, 1, 2, 1), (4, '004', 'CHEQUE', 0, 1, 1, 3);
 
 INSERT IGNORE INTO TTIPO_GLOSAS_CONTABLES (id_tglosa_cont, c_tglosa_cont, t_tglosa_cont) VALUES
 (1, 'C', 'CONTABLE'), (2, 'F', 'FACTURACION');

@@ -3048,3 +3048,781 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Treasury movements (cheques issued, frmEmisorCheques) and their approvals; bank reconciliation
+-- (FrmConciliacionBancosAdd, frmReporteConciliacionBancos); cheque and cash-bank book reports.
+-- ---------------------------------------------------------------------------------------------
+
+-- A treasury movement: the cheque and the lines it pays. USP_GENERA_ASIENTO_EMISION_CHEQUES
+-- writes its voucher into TMOVCONTABLES_CAB/DET under the same sub-journal and number.
+CREATE TABLE IF NOT EXISTS TMOVTESORERIA_CAB (
+    mtes_id_registro     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    mcc_empresa          CHAR(2) NOT NULL,
+    mcc_periodo          CHAR(4) NOT NULL,
+    mcc_idsubdiario      INT NOT NULL,
+    mcc_registro         CHAR(8) NOT NULL,
+    mcc_tcomprobante     VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_moneda           VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_fecha            DATETIME NOT NULL,
+    mcc_tcambio          DECIMAL(12,6) NOT NULL DEFAULT 0,
+    mcc_glosa            VARCHAR(250) NOT NULL DEFAULT '',
+    mcc_tot1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_tot2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_tmov             VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_toperacion       VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_flag             INT NOT NULL DEFAULT 1,
+    mcc_femision         DATETIME NULL,
+    mcc_usuario          VARCHAR(20) NOT NULL DEFAULT '',
+    mcc_fupdate          DATETIME NULL,
+    mcc_idforpago        INT NOT NULL DEFAULT 0,
+    mcc_mes              VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_idglosa          INT NOT NULL DEFAULT 0,
+    mcc_girado           VARCHAR(150) NOT NULL DEFAULT '',
+    mcc_clase_cambio     VARCHAR(2) NOT NULL DEFAULT '',
+    mcc_nro_cheque       VARCHAR(20) NOT NULL DEFAULT '',
+    mcc_id_ctacte_benef  INT NOT NULL DEFAULT 0,
+    mcc_importe1_cheq    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcc_importe2_cheq    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mtes_aprob_tes       TINYINT(1) NOT NULL DEFAULT 0,
+    mtes_aprob_cnt       TINYINT(1) NOT NULL DEFAULT 0,
+    mtes_aprob_ger       TINYINT(1) NOT NULL DEFAULT 0,
+    mtes_user_aprob_tes  VARCHAR(20) NOT NULL DEFAULT '',
+    mtes_user_aprob_cnt  VARCHAR(20) NOT NULL DEFAULT '',
+    mtes_user_aprob_ger  VARCHAR(20) NOT NULL DEFAULT '',
+    mtes_fecha_aprob_tes DATETIME NULL,
+    mtes_fecha_aprob_cnt DATETIME NULL,
+    mtes_fecha_aprob_ger DATETIME NULL,
+    UNIQUE KEY uk_tmovtesoreria (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TMOVTESORERIA_DET (
+    mtes_id_registro INT NOT NULL,
+    mcd_nroitem      VARCHAR(10) NOT NULL,
+    mcd_cuenta       VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_idcosto      INT NOT NULL DEFAULT 0,
+    mcd_codh         CHAR(1) NOT NULL DEFAULT 'D',
+    mcd_idctacte     INT NOT NULL DEFAULT 0,
+    mcd_tdoc         VARCHAR(3) NOT NULL DEFAULT '',
+    mcd_nrodoc       VARCHAR(30) NOT NULL DEFAULT '',
+    mcd_analisis     VARCHAR(150) NOT NULL DEFAULT '',
+    mcd_importe1     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_importe2     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_freferencia  DATETIME NULL,
+    mcd_moneda       VARCHAR(2) NOT NULL DEFAULT '',
+    mcd_tcambio      DECIMAL(12,6) NOT NULL DEFAULT 0,
+    mcd_fvenc        DATETIME NULL,
+    mcd_partida      VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (mtes_id_registro, mcd_nroitem)
+);
+
+-- Bank reconciliation: one row per bank-account line of a voucher (ismanual = 0) or per
+-- movement typed on the reconciliation screen (ismanual = 1), with the statement date it was
+-- matched on.
+CREATE TABLE IF NOT EXISTS TDETCONCILIACIONBCO (
+    idregistro_3a           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ccia_3a                 CHAR(2) NOT NULL,
+    cperiodo_3a             CHAR(4) NOT NULL,
+    cmes                    CHAR(2) NOT NULL,
+    idsubdiario_3a          INT NOT NULL DEFAULT 0,
+    ncom_3a                 VARCHAR(8) NOT NULL DEFAULT '',
+    cuen_3a                 VARCHAR(10) NOT NULL,
+    codh_3a                 CHAR(1) NOT NULL DEFAULT 'D',
+    cdoc_3a                 VARCHAR(3) NOT NULL DEFAULT '',
+    ndoc_3a                 VARCHAR(30) NOT NULL DEFAULT '',
+    id_entidad              INT NOT NULL DEFAULT 0,
+    nomb_3a                 VARCHAR(150) NOT NULL DEFAULT '',
+    imp1_3a                 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    imp2_3a                 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    tcam_3a                 DECIMAL(12,6) NOT NULL DEFAULT 0,
+    mone_3a                 VARCHAR(2) NOT NULL DEFAULT '',
+    flag_3a                 INT NOT NULL DEFAULT 1,
+    ismanual                TINYINT(1) NOT NULL DEFAULT 0,
+    fcom_3                  DATETIME NULL,
+    fextracto_3             DATETIME NULL,
+    glosa_3                 VARCHAR(250) NOT NULL DEFAULT '',
+    idglosa_3               INT NOT NULL DEFAULT 0,
+    mcd_nroitem             VARCHAR(10) NOT NULL DEFAULT '',
+    flag_conciliado         TINYINT(1) NOT NULL DEFAULT 0,
+    mcc_id_forma_pago_sunat INT NOT NULL DEFAULT 0,
+    KEY ix_tdetconciliacionbco (ccia_3a, cperiodo_3a, cmes, cuen_3a)
+);
+
+-- The bank statement's opening and closing balances of an account's month.
+CREATE TABLE IF NOT EXISTS TSALDOS_CONCILIACION (
+    c_empresa        CHAR(2) NOT NULL,
+    c_cuenta         VARCHAR(10) NOT NULL,
+    periodo          VARCHAR(4) NOT NULL,
+    mes              VARCHAR(2) NOT NULL,
+    saldo_inicial_mn DECIMAL(18,2) NOT NULL DEFAULT 0,
+    saldo_inicial_me DECIMAL(18,2) NOT NULL DEFAULT 0,
+    saldo_final_mn   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    saldo_final_me   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    t_usuario        VARCHAR(20) NOT NULL DEFAULT '',
+    d_actualiza      DATETIME NULL,
+    PRIMARY KEY (c_empresa, c_cuenta, periodo, mes)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_CAB_CONSULTA(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_SUBDIARIO INT,
+    IN LP_REGMES VARCHAR(2), IN LP_REGNUMERO VARCHAR(6), IN LP_REGISTRO VARCHAR(8), IN LP_FECHA_INI VARCHAR(8),
+    IN LP_FECHA_FIN VARCHAR(8), IN LP_NRO_CHEQUE VARCHAR(20))
+BEGIN
+    SELECT c.mtes_id_registro, c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, c.mcc_tcomprobante,
+           c.mcc_moneda, c.mcc_fecha, c.mcc_tcambio, c.mcc_glosa, c.mcc_tot1, c.mcc_tot2, c.mcc_girado, c.mcc_tmov,
+           c.mcc_toperacion, c.mcc_flag, IFNULL(c.mcc_femision, c.mcc_fecha) AS mcc_femision, c.mcc_usuario,
+           IFNULL(c.mcc_fupdate, c.mcc_fecha) AS mcc_fupdate, c.mcc_idforpago,
+           IF(c.mcc_mes = '', LEFT(c.mcc_registro, 2), c.mcc_mes) AS mcc_mes,
+           IFNULL(op.tip_descripcion, '') AS mcc_dtoperacion, IFNULL(tc.tcc_descripcion, '') AS mcc_dtcomprobante,
+           CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS mcc_dtmov,
+           IFNULL(a.tas_codigo, '') AS mcc_cod_subdiario, IFNULL(fp.c_forma_pago, '') AS mcc_c_forma_pago,
+           IFNULL(fp.t_forma_pago, '') AS mcc_t_forma_pago, IFNULL(g.gls_digitar, 1) AS mcc_digitarglosa,
+           c.mcc_idglosa, IFNULL(a.tas_descripcion, '') AS mcc_nom_subdiario,
+           CONCAT(c.mcc_usuario, ' ', DATE_FORMAT(IFNULL(c.mcc_fupdate, c.mcc_fecha), '%d/%m/%Y %H:%i')) AS mcc_auditoria,
+           c.mcc_clase_cambio, c.mcc_nro_cheque, c.mcc_id_ctacte_benef, IFNULL(ct.c_ctacte, '') AS mcc_c_ctacte_benef,
+           IFNULL(ct.t_ctacte, '') AS mcc_t_ctacte_benef, c.mcc_importe1_cheq, c.mcc_importe2_cheq,
+           IF(c.mcc_moneda = '02', c.mcc_importe2_cheq, c.mcc_importe1_cheq) AS mcc_importe_cheq,
+           c.mtes_aprob_tes, c.mtes_aprob_cnt, c.mtes_aprob_ger, c.mtes_user_aprob_tes, c.mtes_user_aprob_cnt,
+           c.mtes_user_aprob_ger, c.mtes_fecha_aprob_tes, c.mtes_fecha_aprob_cnt, c.mtes_fecha_aprob_ger,
+           IFNULL((SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', v.mcc_registro) FROM TMOVCONTABLES_CAB v
+                    WHERE v.mtes_id_registro = c.mtes_id_registro LIMIT 1), '') AS mtes_dasiento_contable
+      FROM TMOVTESORERIA_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TTIPO_OPERACION_CONTABLE op ON op.tip_codigo = c.mcc_toperacion
+      LEFT JOIN TTIPO_COMPROBANTE_CONTABLE tc ON tc.tcc_codigo = c.mcc_tcomprobante
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.mcc_id_ctacte_benef
+     WHERE (LP_ID_REGISTRO IS NULL OR c.mtes_id_registro = LP_ID_REGISTRO)
+       AND (LP_EMPRESA IS NULL OR c.mcc_empresa = LP_EMPRESA)
+       AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
+       AND (LP_ID_SUBDIARIO IS NULL OR c.mcc_idsubdiario = LP_ID_SUBDIARIO)
+       AND (LP_REGMES IS NULL OR LEFT(c.mcc_registro, 2) = LP_REGMES)
+       AND (LP_REGNUMERO IS NULL OR RIGHT(c.mcc_registro, 6) = LP_REGNUMERO)
+       AND (LP_REGISTRO IS NULL OR c.mcc_registro = LP_REGISTRO)
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_NRO_CHEQUE IS NULL OR c.mcc_nro_cheque = LP_NRO_CHEQUE)
+     ORDER BY c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_DET_CONSULTA(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_SUBDIARIO INT,
+    IN LP_REGMES VARCHAR(2), IN LP_REGNUMERO VARCHAR(6), IN LP_REGISTRO VARCHAR(8))
+BEGIN
+    SELECT d.mtes_id_registro, c.mcc_empresa AS mcd_empresa, c.mcc_periodo AS mcd_periodo,
+           c.mcc_idsubdiario AS mcd_idsubdiario, c.mcc_registro AS mcd_registro, d.mcd_nroitem, d.mcd_cuenta,
+           d.mcd_idcosto, d.mcd_codh, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_analisis, d.mcd_importe1,
+           d.mcd_importe2, d.mcd_freferencia, d.mcd_tcambio, IFNULL(p.plc_descripcion, '') AS mcd_dcuenta,
+           IFNULL(td.tdoc_sigla, '') AS mcd_dtdoc, IFNULL(cc.c_centro_costo, '') AS mcd_ccosto,
+           IFNULL(cc.t_centro_costo, '') AS mcd_dcosto,
+           IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1) AS mcd_importe,
+           IF(d.mcd_moneda = '02', d.mcd_importe1, d.mcd_importe2) AS mcd_importe_cambio,
+           IFNULL(ct.c_ctacte, '') AS mcd_c_ctacte, IFNULL(ct.t_ctacte, '') AS mcd_t_ctacte,
+           IFNULL(DATE_FORMAT(d.mcd_freferencia, '%d/%m/%Y'), '') AS mcd_dfreferencia, d.mcd_moneda, d.mcd_fvenc,
+           IFNULL(DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y'), '') AS mcd_dfvenc, d.mcd_partida
+      FROM TMOVTESORERIA_DET d
+      JOIN TMOVTESORERIA_CAB c ON c.mtes_id_registro = d.mtes_id_registro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.mcc_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.mcc_empresa AND td.tdoc_codigo = d.mcd_tdoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE (LP_ID_REGISTRO IS NULL OR d.mtes_id_registro = LP_ID_REGISTRO)
+       AND (LP_EMPRESA IS NULL OR c.mcc_empresa = LP_EMPRESA)
+       AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
+       AND (LP_ID_SUBDIARIO IS NULL OR c.mcc_idsubdiario = LP_ID_SUBDIARIO)
+       AND (LP_REGMES IS NULL OR LEFT(c.mcc_registro, 2) = LP_REGMES)
+       AND (LP_REGNUMERO IS NULL OR RIGHT(c.mcc_registro, 6) = LP_REGNUMERO)
+       AND (LP_REGISTRO IS NULL OR c.mcc_registro = LP_REGISTRO)
+     ORDER BY c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- Adds the movement (mtes_id_registro 0 or unknown) or rewrites its header; the key is the
+-- sub-journal and number.
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_CAB_UPDATE(
+    IN mtes_id_registro INT, IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT,
+    IN mcc_registro CHAR(8), IN mcc_tcomprobante VARCHAR(2), IN mcc_moneda VARCHAR(2), IN mcc_fecha DATETIME,
+    IN mcc_tcambio DECIMAL(12,6), IN mcc_glosa VARCHAR(250), IN mcc_tot1 DECIMAL(18,2), IN mcc_tot2 DECIMAL(18,2),
+    IN mcc_tmov VARCHAR(2), IN mcc_toperacion VARCHAR(2), IN mcc_flag INT, IN mcc_femision DATETIME,
+    IN mcc_usuario VARCHAR(20), IN mcc_fupdate DATETIME, IN mcc_idforpago INT, IN mcc_mes VARCHAR(2),
+    IN mcc_idglosa INT, IN mcc_girado VARCHAR(150), IN mcc_clase_cambio VARCHAR(2), IN mcc_nro_cheque VARCHAR(20),
+    IN mcc_id_ctacte_benef INT, IN mcc_importe1_cheq DECIMAL(18,2), IN mcc_importe2_cheq DECIMAL(18,2))
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    SELECT t.mtes_id_registro INTO vid FROM TMOVTESORERIA_CAB t
+     WHERE t.mcc_empresa = mcc_empresa AND t.mcc_periodo = mcc_periodo AND t.mcc_idsubdiario = mcc_idsubdiario
+       AND t.mcc_registro = mcc_registro LIMIT 1;
+    IF vid IS NULL THEN
+        INSERT INTO TMOVTESORERIA_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante,
+               mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa, mcc_tot1, mcc_tot2, mcc_tmov, mcc_toperacion, mcc_flag,
+               mcc_femision, mcc_usuario, mcc_fupdate, mcc_idforpago, mcc_mes, mcc_idglosa, mcc_girado,
+               mcc_clase_cambio, mcc_nro_cheque, mcc_id_ctacte_benef, mcc_importe1_cheq, mcc_importe2_cheq)
+        VALUES (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, IFNULL(mcc_tcomprobante, ''),
+                IFNULL(mcc_moneda, ''), mcc_fecha, IFNULL(mcc_tcambio, 0), IFNULL(mcc_glosa, ''), IFNULL(mcc_tot1, 0),
+                IFNULL(mcc_tot2, 0), IFNULL(mcc_tmov, ''), IFNULL(mcc_toperacion, ''), IFNULL(mcc_flag, 1),
+                mcc_femision, IFNULL(mcc_usuario, ''), IFNULL(mcc_fupdate, NOW()), IFNULL(mcc_idforpago, 0),
+                IFNULL(mcc_mes, ''), IFNULL(mcc_idglosa, 0), IFNULL(mcc_girado, ''), IFNULL(mcc_clase_cambio, ''),
+                IFNULL(mcc_nro_cheque, ''), IFNULL(mcc_id_ctacte_benef, 0), IFNULL(mcc_importe1_cheq, 0),
+                IFNULL(mcc_importe2_cheq, 0));
+    ELSE
+        UPDATE TMOVTESORERIA_CAB t
+           SET t.mcc_tcomprobante = IFNULL(mcc_tcomprobante, ''), t.mcc_moneda = IFNULL(mcc_moneda, ''),
+               t.mcc_fecha = mcc_fecha, t.mcc_tcambio = IFNULL(mcc_tcambio, 0), t.mcc_glosa = IFNULL(mcc_glosa, ''),
+               t.mcc_tot1 = IFNULL(mcc_tot1, 0), t.mcc_tot2 = IFNULL(mcc_tot2, 0), t.mcc_tmov = IFNULL(mcc_tmov, ''),
+               t.mcc_toperacion = IFNULL(mcc_toperacion, ''), t.mcc_flag = IFNULL(mcc_flag, 1),
+               t.mcc_femision = mcc_femision, t.mcc_usuario = IFNULL(mcc_usuario, ''),
+               t.mcc_fupdate = IFNULL(mcc_fupdate, NOW()), t.mcc_idforpago = IFNULL(mcc_idforpago, 0),
+               t.mcc_mes = IFNULL(mcc_mes, ''), t.mcc_idglosa = IFNULL(mcc_idglosa, 0),
+               t.mcc_girado = IFNULL(mcc_girado, ''), t.mcc_clase_cambio = IFNULL(mcc_clase_cambio, ''),
+               t.mcc_nro_cheque = IFNULL(mcc_nro_cheque, ''), t.mcc_id_ctacte_benef = IFNULL(mcc_id_ctacte_benef, 0),
+               t.mcc_importe1_cheq = IFNULL(mcc_importe1_cheq, 0), t.mcc_importe2_cheq = IFNULL(mcc_importe2_cheq, 0)
+         WHERE t.mtes_id_registro = vid;
+    END IF;
+END //
+
+-- One line of a movement; the movement is found by its sub-journal and number, so the lines of a
+-- new movement (id 0 on the screen) land on the row USP_TMOVTESORERIA_CAB_UPDATE just added.
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_DET_UPDATE(
+    IN mtes_id_registro INT, IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT,
+    IN mcc_registro CHAR(8), IN mcd_nroitem VARCHAR(10), IN mcd_cuenta VARCHAR(10), IN mcd_idcosto INT,
+    IN mcd_codh CHAR(1), IN mcd_idctacte INT, IN mcd_tdoc VARCHAR(3), IN mcd_nrodoc VARCHAR(30),
+    IN mcd_analisis VARCHAR(150), IN mcd_importe1 DECIMAL(18,2), IN mcd_importe2 DECIMAL(18,2),
+    IN mcd_freferencia DATETIME, IN mcd_moneda VARCHAR(2), IN mcd_tcambio DECIMAL(12,6), IN mcd_fvenc DATETIME,
+    IN mcd_partida VARCHAR(20))
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    SELECT t.mtes_id_registro INTO vid FROM TMOVTESORERIA_CAB t
+     WHERE t.mcc_empresa = mcc_empresa AND t.mcc_periodo = mcc_periodo AND t.mcc_idsubdiario = mcc_idsubdiario
+       AND t.mcc_registro = mcc_registro LIMIT 1;
+    REPLACE INTO TMOVTESORERIA_DET (mtes_id_registro, mcd_nroitem, mcd_cuenta, mcd_idcosto, mcd_codh, mcd_idctacte,
+                                    mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2, mcd_freferencia,
+                                    mcd_moneda, mcd_tcambio, mcd_fvenc, mcd_partida)
+    VALUES (IFNULL(vid, mtes_id_registro), mcd_nroitem, IFNULL(mcd_cuenta, ''), IFNULL(mcd_idcosto, 0),
+            IFNULL(mcd_codh, 'D'), IFNULL(mcd_idctacte, 0), IFNULL(mcd_tdoc, ''), IFNULL(mcd_nrodoc, ''),
+            IFNULL(mcd_analisis, ''), IFNULL(mcd_importe1, 0), IFNULL(mcd_importe2, 0), mcd_freferencia,
+            IFNULL(mcd_moneda, ''), IFNULL(mcd_tcambio, 0), mcd_fvenc, IFNULL(mcd_partida, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_DET_DELETE(
+    IN mtes_id_registro INT, IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT,
+    IN mcc_registro CHAR(8))
+BEGIN
+    DELETE d FROM TMOVTESORERIA_DET d
+      JOIN TMOVTESORERIA_CAB c ON c.mtes_id_registro = d.mtes_id_registro
+     WHERE c.mcc_empresa = mcc_empresa AND c.mcc_periodo = mcc_periodo AND c.mcc_idsubdiario = mcc_idsubdiario
+       AND c.mcc_registro = mcc_registro;
+END //
+
+-- Removes the movement, its lines and the voucher generated from it.
+CREATE OR REPLACE PROCEDURE USP_TMOVTESORERIA_CAB_DELETE(
+    IN mtes_id_registro INT, IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_idsubdiario INT,
+    IN mcc_registro CHAR(8))
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    SELECT t.mtes_id_registro INTO vid FROM TMOVTESORERIA_CAB t
+     WHERE t.mcc_empresa = mcc_empresa AND t.mcc_periodo = mcc_periodo AND t.mcc_idsubdiario = mcc_idsubdiario
+       AND t.mcc_registro = mcc_registro LIMIT 1;
+    SET vid = IFNULL(vid, mtes_id_registro);
+    DELETE d FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+     WHERE c.mtes_id_registro = vid AND vid > 0;
+    DELETE FROM TMOVCONTABLES_CAB WHERE TMOVCONTABLES_CAB.mtes_id_registro = vid AND vid > 0;
+    DELETE FROM TMOVTESORERIA_DET WHERE TMOVTESORERIA_DET.mtes_id_registro = vid;
+    DELETE FROM TMOVTESORERIA_CAB WHERE TMOVTESORERIA_CAB.mtes_id_registro = vid;
+END //
+
+-- The next free number (6 digits) of a sub-journal's month among treasury movements and vouchers.
+CREATE OR REPLACE PROCEDURE UFC_MTESORERIA_MAXIMO_REGISTRO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_ASIENTO VARCHAR(10), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT LPAD(GREATEST(
+             IFNULL((SELECT MAX(CAST(RIGHT(t.mcc_registro, 6) AS UNSIGNED)) FROM TMOVTESORERIA_CAB t
+                      WHERE t.mcc_empresa = LP_EMPRESA AND t.mcc_periodo = LP_PERIODO
+                        AND CAST(t.mcc_idsubdiario AS CHAR) = LP_ID_ASIENTO AND LEFT(t.mcc_registro, 2) = LP_MES), 0),
+             IFNULL((SELECT MAX(CAST(RIGHT(c.mcc_registro, 6) AS UNSIGNED)) FROM TMOVCONTABLES_CAB c
+                      WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+                        AND CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_ASIENTO AND LEFT(c.mcc_registro, 2) = LP_MES), 0))
+           + 1, 6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- The first, previous, next or last (LP_TIPO TOP, PREV, NEXT, BOTT) movement number of a
+-- sub-journal's month.
+CREATE OR REPLACE PROCEDURE UFC_ROLEO_MOVTESO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_VOUCHER VARCHAR(10), IN LP_MES_VOUCHER VARCHAR(2),
+    IN LP_NUM_VOUCHER VARCHAR(6), IN LP_TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(LP_NUM_VOUCHER, ''), 6, '0');
+    SELECT RIGHT(c.mcc_registro, 6) AS MAXIMO_NUMERO
+      FROM TMOVTESORERIA_CAB c
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+       AND CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_VOUCHER AND LEFT(c.mcc_registro, 2) = LP_MES_VOUCHER
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND RIGHT(c.mcc_registro, 6) < vnum)
+            OR (LP_TIPO = 'NEXT' AND RIGHT(c.mcc_registro, 6) > vnum))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.mcc_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.mcc_registro END DESC
+     LIMIT 1;
+END //
+
+-- LP_IS_GRABAR 0: the next cheque number of the bank account (the stored one plus one, same
+-- width); 1: stores LP_NUMERO_GRABAR as the last number issued.
+CREATE OR REPLACE PROCEDURE UFC_CORRELATIVO_CHEQUE_BANCO(
+    IN LP_ID_CUENTA_BANCO VARCHAR(10), IN LP_IS_GRABAR INT, IN LP_NUMERO_GRABAR VARCHAR(20))
+BEGIN
+    IF IFNULL(LP_IS_GRABAR, 0) = 1 THEN
+        UPDATE TCUENTA_BANCOS b SET b.c_numero_cheque = IFNULL(LP_NUMERO_GRABAR, '')
+         WHERE CAST(b.id_cuenta_bancos AS CHAR) = LP_ID_CUENTA_BANCO;
+    ELSE
+        SELECT LPAD(CAST(IFNULL(NULLIF(b.c_numero_cheque, ''), '0') AS UNSIGNED) + 1,
+                    GREATEST(CHAR_LENGTH(b.c_numero_cheque), 8), '0') AS maximo_numero
+          FROM TCUENTA_BANCOS b
+         WHERE CAST(b.id_cuenta_bancos AS CHAR) = LP_ID_CUENTA_BANCO;
+    END IF;
+END //
+
+-- The forms of payment whose SUNAT means of payment is a cheque (007).
+CREATE OR REPLACE PROCEDURE USP_TFORMA_PAGO_CHEQUES_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_DESCRIPCION_LIKE VARCHAR(60), IN LP_ORDEN INT,
+    IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_forma_pago, '' AS c_forma_pago, '' AS t_forma_pago, '' AS id_forma_pago_cadena, 0 AS n_dias,
+           0 AS f_compras, '' AS u_crea, NULL AS d_crea, '' AS h_crea, '' AS u_edita, NULL AS d_edita, '' AS h_edita,
+           '' AS u_anula, NULL AS d_anula, '' AS h_anula, 0 AS n_categ_fp, 0 AS forma_pago_sunat, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT f.id_forma_pago, f.c_forma_pago, f.t_forma_pago, CAST(f.id_forma_pago AS CHAR), f.n_dias, f.f_compras,
+           IFNULL(f.u_crea, ''), f.d_crea, IFNULL(f.h_crea, ''), IFNULL(f.u_edita, ''), f.d_edita,
+           IFNULL(f.h_edita, ''), IFNULL(f.u_anula, ''), f.d_anula, IFNULL(f.h_anula, ''), f.n_categ_fp,
+           f.forma_pago_sunat, 1
+      FROM TFORMA_PAGO f
+      JOIN TSUNAT_MEDIOSPAGO m ON m.tsmp_id_forma_pago_sunat = f.forma_pago_sunat AND m.tsmp_codigo = '007'
+     WHERE (LP_ID_CODIGO IS NULL OR LP_ID_CODIGO = '' OR f.id_forma_pago = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR LP_CODIGO = '' OR f.c_forma_pago = LP_CODIGO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR f.t_forma_pago LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND f.u_anula IS NULL
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN t_forma_pago ELSE c_forma_pago END;
+END //
+
+-- The voucher of each treasury movement chosen (by id, or by number and date range of a
+-- sub-journal): the movement's lines as they are, the bank account of the sub-journal
+-- (TRELACIONES_ASIENTOS_TESORERIA) for the net amount, and the rounding difference in soles
+-- between debit and credit to the exchange loss or gain account.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_EMISION_CHEQUES(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_ASIENTO VARCHAR(10),
+    IN LP_REGISTRO_INI CHAR(8), IN LP_REGISTRO_FIN CHAR(8), IN LP_FECHA_INI CHAR(8), IN LP_FECHA_FIN CHAR(8),
+    IN LP_CUENTAPERDIDA VARCHAR(10), IN LP_CUENTAGANANCIA VARCHAR(10))
+BEGIN
+    DECLARE vfin INT DEFAULT 0;
+    DECLARE vid INT;
+    DECLARE vemp CHAR(2);
+    DECLARE vper CHAR(4);
+    DECLARE vsub INT;
+    DECLARE vreg CHAR(8);
+    DECLARE vcta VARCHAR(10);
+    DECLARE vd1, vd2, vh1, vh2, vdif DECIMAL(18,2);
+    DECLARE vitem INT;
+    DECLARE cur CURSOR FOR
+        SELECT t.mtes_id_registro, t.mcc_empresa, t.mcc_periodo, t.mcc_idsubdiario, t.mcc_registro
+          FROM TMOVTESORERIA_CAB t
+         WHERE t.mcc_empresa = LP_EMPRESA
+           AND (LP_ID_REGISTRO IS NULL OR t.mtes_id_registro = LP_ID_REGISTRO)
+           AND (LP_PERIODO IS NULL OR t.mcc_periodo = LP_PERIODO)
+           AND (LP_ID_ASIENTO IS NULL OR CAST(t.mcc_idsubdiario AS CHAR) = LP_ID_ASIENTO)
+           AND (LP_REGISTRO_INI IS NULL OR t.mcc_registro >= LP_REGISTRO_INI)
+           AND (LP_REGISTRO_FIN IS NULL OR t.mcc_registro <= LP_REGISTRO_FIN)
+           AND (LP_FECHA_INI IS NULL OR t.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+           AND (LP_FECHA_FIN IS NULL OR t.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vfin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vid, vemp, vper, vsub, vreg;
+        IF vfin = 1 THEN LEAVE lazo; END IF;
+        DELETE FROM TMOVCONTABLES_DET
+         WHERE mcd_empresa = vemp AND mcd_periodo = vper AND mcd_idsubdiario = vsub AND mcd_registro = vreg;
+        DELETE FROM TMOVCONTABLES_CAB
+         WHERE mcc_empresa = vemp AND mcc_periodo = vper AND mcc_idsubdiario = vsub AND mcc_registro = vreg;
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante,
+               mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa, mcc_girado, mcc_tmov, mcc_toperacion, mcc_flag,
+               mcc_femision, mcc_usuario, mcc_fupdate, mcc_idforpago, mcc_mes, mcc_idglosa, mcc_clase_cambio,
+               mtes_id_registro, mcc_ctabaco)
+        SELECT t.mcc_empresa, t.mcc_periodo, t.mcc_idsubdiario, t.mcc_registro, t.mcc_tcomprobante, t.mcc_moneda,
+               t.mcc_fecha, t.mcc_tcambio, t.mcc_glosa, t.mcc_girado, t.mcc_tmov, t.mcc_toperacion, t.mcc_flag,
+               t.mcc_femision, t.mcc_usuario, NOW(), t.mcc_idforpago, t.mcc_mes, t.mcc_idglosa, t.mcc_clase_cambio,
+               t.mtes_id_registro,
+               IFNULL((SELECT r.trrv_cuenta FROM TRELACIONES_ASIENTOS_TESORERIA r
+                        WHERE r.trrv_empresa = t.mcc_empresa AND r.trrv_id_asiento = t.mcc_idsubdiario
+                          AND (r.trrv_moneda = t.mcc_moneda OR r.trrv_moneda = '') LIMIT 1), '')
+          FROM TMOVTESORERIA_CAB t WHERE t.mtes_id_registro = vid;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem,
+               mcd_cuenta, mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1,
+               mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio, mcd_fvenc)
+        SELECT vemp, vper, vsub, vreg, LPAD(ROW_NUMBER() OVER (ORDER BY d.mcd_nroitem), 3, '0'), d.mcd_cuenta,
+               d.mcd_idcosto, d.mcd_codh, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_analisis, d.mcd_importe1,
+               d.mcd_importe2, d.mcd_freferencia, d.mcd_moneda, d.mcd_tcambio, d.mcd_fvenc
+          FROM TMOVTESORERIA_DET d WHERE d.mtes_id_registro = vid;
+        SELECT IFNULL(SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)), 0), IFNULL(SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)), 0),
+               IFNULL(SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)), 0), IFNULL(SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)), 0),
+               COUNT(*)
+          INTO vd1, vd2, vh1, vh2, vitem
+          FROM TMOVCONTABLES_DET d
+         WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub AND d.mcd_registro = vreg;
+        SELECT c.mcc_ctabaco INTO vcta FROM TMOVCONTABLES_CAB c
+         WHERE c.mcc_empresa = vemp AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+        -- The bank line carries the cheque amount in the movement's currency; its other currency
+        -- is the net of the lines, so both currencies balance before the rounding line.
+        IF vd2 - vh2 <> 0 OR vd1 - vh1 <> 0 THEN
+            SET vitem = vitem + 1;
+            INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem,
+                   mcd_cuenta, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2,
+                   mcd_freferencia, mcd_moneda, mcd_tcambio)
+            SELECT vemp, vper, vsub, vreg, LPAD(vitem, 3, '0'), vcta,
+                   IF(t.mcc_moneda = '02', IF(vd2 >= vh2, 'H', 'D'), IF(vd1 >= vh1, 'H', 'D')),
+                   t.mcc_id_ctacte_benef, '', t.mcc_nro_cheque, LEFT(t.mcc_girado, 150),
+                   IF(t.mcc_moneda = '02', ROUND(ABS(vd2 - vh2) * t.mcc_tcambio, 2), ABS(vd1 - vh1)),
+                   IF(t.mcc_moneda = '02', ABS(vd2 - vh2), IF(t.mcc_tcambio = 0, 0, ROUND(ABS(vd1 - vh1) / t.mcc_tcambio, 2))),
+                   t.mcc_fecha, t.mcc_moneda, t.mcc_tcambio
+              FROM TMOVTESORERIA_CAB t WHERE t.mtes_id_registro = vid;
+        END IF;
+        SELECT IFNULL(SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)), 0) INTO vdif
+          FROM TMOVCONTABLES_DET d
+         WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub AND d.mcd_registro = vreg;
+        IF vdif <> 0 THEN
+            SET vitem = vitem + 1;
+            INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem,
+                   mcd_cuenta, mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda, mcd_tcambio)
+            VALUES (vemp, vper, vsub, vreg, LPAD(vitem, 3, '0'),
+                    IF(vdif > 0, IFNULL(LP_CUENTAGANANCIA, ''), IFNULL(LP_CUENTAPERDIDA, '')), IF(vdif > 0, 'H', 'D'),
+                    'DIFERENCIA DE CAMBIO', ABS(vdif), 0, '01', 0);
+        END IF;
+        UPDATE TMOVCONTABLES_CAB c
+           SET c.mcc_totdebe1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d
+                                  WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub
+                                    AND d.mcd_registro = vreg AND d.mcd_codh = 'D'),
+               c.mcc_totdebe2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d
+                                  WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub
+                                    AND d.mcd_registro = vreg AND d.mcd_codh = 'D'),
+               c.mcc_tothaber1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d
+                                   WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub
+                                     AND d.mcd_registro = vreg AND d.mcd_codh = 'H'),
+               c.mcc_tothaber2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d
+                                   WHERE d.mcd_empresa = vemp AND d.mcd_periodo = vper AND d.mcd_idsubdiario = vsub
+                                     AND d.mcd_registro = vreg AND d.mcd_codh = 'H')
+         WHERE c.mcc_empresa = vemp AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+    END LOOP;
+    CLOSE cur;
+END //
+
+-- The cheques of a period for an approval stage (1 treasury, 2 accounting, 3 management): each
+-- stage sees the cheques the stage before approved. LP_ESTADO_APROBACION 1 all, 2 pending,
+-- 3 approved at this stage.
+CREATE OR REPLACE PROCEDURE USP_APROBAR_CHEQUES_TESORERIA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_SUBDIARIO VARCHAR(10), IN LP_REGISTRO_MES VARCHAR(2),
+    IN LP_REGISTRO_NUMERO VARCHAR(6), IN LP_FECHAREGISTROINI VARCHAR(8), IN LP_FECHAREGISTROFIN VARCHAR(8),
+    IN LP_TIPO_OPERACION VARCHAR(2), IN LP_TIPO_APROBACION INT, IN LP_ESTADO_APROBACION INT)
+BEGIN
+    SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS comprobante, LEFT(c.mcc_registro, 2) AS mes,
+           RIGHT(c.mcc_registro, 6) AS numero, c.mcc_toperacion AS tipo_operacion,
+           IFNULL((SELECT r.trrv_cuenta FROM TRELACIONES_ASIENTOS_TESORERIA r
+                    WHERE r.trrv_empresa = c.mcc_empresa AND r.trrv_id_asiento = c.mcc_idsubdiario LIMIT 1), '') AS caja_banco,
+           IFNULL(a.tas_descripcion, '') AS dcaja_banco, c.mcc_tmov AS tipomov, c.mcc_tcomprobante AS tipo_comprobante,
+           c.mcc_fecha AS fecha, c.mcc_tcambio AS tcambio, c.mcc_femision AS f_emision, c.mcc_girado AS girado,
+           c.mcc_glosa AS glosa_1, c.mcc_moneda AS moneda, c.mcc_flag AS estado, 0 AS dif_cambio,
+           c.mcc_tot1 AS debe_sol, c.mcc_tot2 AS debe_dol, c.mcc_usuario AS usermod,
+           IFNULL(op.tip_descripcion, '') AS desc_tipooperacion, IFNULL(tc.tcc_descripcion, '') AS desc_tcomprobante,
+           c.mcc_nro_cheque AS numcomprobante, c.mcc_flag = 1 AS flag_activo, IFNULL(m.mnd_abrev, '') AS dmoneda,
+           c.mcc_importe1_cheq AS importe_debe_soles, c.mcc_importe2_cheq AS importe_debe_dolares,
+           c.mcc_idforpago AS forma_pago, c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro,
+           IFNULL((SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', v.mcc_registro) FROM TMOVCONTABLES_CAB v
+                    WHERE v.mtes_id_registro = c.mtes_id_registro LIMIT 1), '') AS dvoucher,
+           CONCAT(IFNULL(fp.t_forma_pago, ''), ' ', c.mcc_nro_cheque) AS dcomprobante,
+           c.mtes_aprob_tes, c.mtes_aprob_cnt, c.mtes_aprob_ger, c.mtes_user_aprob_tes, c.mtes_user_aprob_cnt,
+           c.mtes_user_aprob_ger, c.mtes_fecha_aprob_tes, c.mtes_fecha_aprob_cnt, c.mtes_fecha_aprob_ger,
+           c.mtes_id_registro
+      FROM TMOVTESORERIA_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TTIPO_OPERACION_CONTABLE op ON op.tip_codigo = c.mcc_toperacion
+      LEFT JOIN TTIPO_COMPROBANTE_CONTABLE tc ON tc.tcc_codigo = c.mcc_tcomprobante
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+       AND (LP_ID_SUBDIARIO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_SUBDIARIO)
+       AND (LP_REGISTRO_MES IS NULL OR LEFT(c.mcc_registro, 2) = LP_REGISTRO_MES)
+       AND (LP_REGISTRO_NUMERO IS NULL OR RIGHT(c.mcc_registro, 6) = LP_REGISTRO_NUMERO)
+       AND (LP_FECHAREGISTROINI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHAREGISTROINI, '%Y%m%d'))
+       AND (LP_FECHAREGISTROFIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHAREGISTROFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TIPO_OPERACION IS NULL OR c.mcc_toperacion = LP_TIPO_OPERACION)
+       AND (LP_TIPO_APROBACION <= 1 OR (LP_TIPO_APROBACION = 2 AND c.mtes_aprob_tes = 1)
+            OR (LP_TIPO_APROBACION = 3 AND c.mtes_aprob_cnt = 1))
+       AND (IFNULL(LP_ESTADO_APROBACION, 1) = 1
+            OR (LP_ESTADO_APROBACION = 2 AND CASE LP_TIPO_APROBACION WHEN 2 THEN c.mtes_aprob_cnt
+                                                   WHEN 3 THEN c.mtes_aprob_ger ELSE c.mtes_aprob_tes END = 0)
+            OR (LP_ESTADO_APROBACION = 3 AND CASE LP_TIPO_APROBACION WHEN 2 THEN c.mtes_aprob_cnt
+                                                   WHEN 3 THEN c.mtes_aprob_ger ELSE c.mtes_aprob_tes END = 1))
+     ORDER BY c.mcc_idsubdiario, c.mcc_registro;
+END //
+
+-- Records one stage's approval (lp_tipo_Aprobacion 1, 2, 3) or, with 0, clears all three.
+CREATE OR REPLACE PROCEDURE USP_APROBAR_CHEQUES_UPDATE(
+    IN mtes_id_registro INT, IN lp_tipo_Aprobacion INT, IN mtes_aprob_tes TINYINT, IN mtes_aprob_cnt TINYINT,
+    IN mtes_aprob_ger TINYINT, IN mtes_user_aprob_tes VARCHAR(20), IN mtes_user_aprob_cnt VARCHAR(20),
+    IN mtes_user_aprob_ger VARCHAR(20), IN mtes_fecha_aprob_tes DATETIME, IN mtes_fecha_aprob_cnt DATETIME,
+    IN mtes_fecha_aprob_ger DATETIME)
+BEGIN
+    UPDATE TMOVTESORERIA_CAB t
+       SET t.mtes_aprob_tes = CASE lp_tipo_Aprobacion WHEN 0 THEN 0 WHEN 1 THEN IFNULL(mtes_aprob_tes, 0) ELSE t.mtes_aprob_tes END,
+           t.mtes_user_aprob_tes = CASE lp_tipo_Aprobacion WHEN 0 THEN '' WHEN 1 THEN IFNULL(mtes_user_aprob_tes, '') ELSE t.mtes_user_aprob_tes END,
+           t.mtes_fecha_aprob_tes = CASE lp_tipo_Aprobacion WHEN 0 THEN NULL WHEN 1 THEN mtes_fecha_aprob_tes ELSE t.mtes_fecha_aprob_tes END,
+           t.mtes_aprob_cnt = CASE lp_tipo_Aprobacion WHEN 0 THEN 0 WHEN 2 THEN IFNULL(mtes_aprob_cnt, 0) ELSE t.mtes_aprob_cnt END,
+           t.mtes_user_aprob_cnt = CASE lp_tipo_Aprobacion WHEN 0 THEN '' WHEN 2 THEN IFNULL(mtes_user_aprob_cnt, '') ELSE t.mtes_user_aprob_cnt END,
+           t.mtes_fecha_aprob_cnt = CASE lp_tipo_Aprobacion WHEN 0 THEN NULL WHEN 2 THEN mtes_fecha_aprob_cnt ELSE t.mtes_fecha_aprob_cnt END,
+           t.mtes_aprob_ger = CASE lp_tipo_Aprobacion WHEN 0 THEN 0 WHEN 3 THEN IFNULL(mtes_aprob_ger, 0) ELSE t.mtes_aprob_ger END,
+           t.mtes_user_aprob_ger = CASE lp_tipo_Aprobacion WHEN 0 THEN '' WHEN 3 THEN IFNULL(mtes_user_aprob_ger, '') ELSE t.mtes_user_aprob_ger END,
+           t.mtes_fecha_aprob_ger = CASE lp_tipo_Aprobacion WHEN 0 THEN NULL WHEN 3 THEN mtes_fecha_aprob_ger ELSE t.mtes_fecha_aprob_ger END
+     WHERE t.mtes_id_registro = mtes_id_registro;
+END //
+
+-- Clears the reconciliation rows of an account's month before the screen writes them again.
+CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_BORRAR_PERIODO(
+    IN ccia_3a CHAR(2), IN cperiodo_3a CHAR(4), IN cmes CHAR(2), IN cuen_3a VARCHAR(10))
+BEGIN
+    DELETE t FROM TDETCONCILIACIONBCO t
+     WHERE t.ccia_3a = ccia_3a AND t.cperiodo_3a = cperiodo_3a AND t.cmes = cmes AND t.cuen_3a = cuen_3a;
+END //
+
+-- Adds (id 0, or Solo_insert = 1) or rewrites a reconciliation row.
+CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_UPDATE(
+    IN idregistro_3a INT, IN ccia_3a CHAR(2), IN cperiodo_3a CHAR(4), IN cmes CHAR(2), IN idsubdiario_3a INT,
+    IN ncom_3a VARCHAR(8), IN cuen_3a VARCHAR(10), IN codh_3a CHAR(1), IN cdoc_3a VARCHAR(3), IN ndoc_3a VARCHAR(30),
+    IN id_entidad INT, IN nomb_3a VARCHAR(150), IN imp1_3a DECIMAL(18,2), IN imp2_3a DECIMAL(18,2),
+    IN tcam_3a DECIMAL(12,6), IN mone_3a VARCHAR(2), IN flag_3a INT, IN ismanual TINYINT, IN fcom_3 DATETIME,
+    IN fextracto_3 DATETIME, IN glosa_3 VARCHAR(250), IN idglosa_3 INT, IN Solo_insert INT, IN mcd_nroitem VARCHAR(10),
+    IN flag_conciliado TINYINT, IN mcc_id_forma_pago_sunat INT)
+BEGIN
+    IF IFNULL(idregistro_3a, 0) = 0 OR IFNULL(Solo_insert, 0) = 1
+       OR NOT EXISTS (SELECT 1 FROM TDETCONCILIACIONBCO t WHERE t.idregistro_3a = idregistro_3a) THEN
+        INSERT INTO TDETCONCILIACIONBCO (ccia_3a, cperiodo_3a, cmes, idsubdiario_3a, ncom_3a, cuen_3a, codh_3a, cdoc_3a,
+               ndoc_3a, id_entidad, nomb_3a, imp1_3a, imp2_3a, tcam_3a, mone_3a, flag_3a, ismanual, fcom_3, fextracto_3,
+               glosa_3, idglosa_3, mcd_nroitem, flag_conciliado, mcc_id_forma_pago_sunat)
+        VALUES (ccia_3a, cperiodo_3a, IFNULL(cmes, DATE_FORMAT(fcom_3, '%m')), IFNULL(idsubdiario_3a, 0), IFNULL(ncom_3a, ''),
+                cuen_3a, IFNULL(codh_3a, 'D'), IFNULL(cdoc_3a, ''), IFNULL(ndoc_3a, ''), IFNULL(id_entidad, 0),
+                IFNULL(nomb_3a, ''), IFNULL(imp1_3a, 0), IFNULL(imp2_3a, 0), IFNULL(tcam_3a, 0), IFNULL(mone_3a, ''),
+                IFNULL(flag_3a, 1), IFNULL(ismanual, 0), fcom_3, fextracto_3, IFNULL(glosa_3, ''), IFNULL(idglosa_3, 0),
+                IFNULL(mcd_nroitem, ''), IFNULL(flag_conciliado, 0), IFNULL(mcc_id_forma_pago_sunat, 0));
+    ELSE
+        UPDATE TDETCONCILIACIONBCO t
+           SET t.ccia_3a = ccia_3a, t.cperiodo_3a = cperiodo_3a, t.cmes = IFNULL(cmes, t.cmes),
+               t.idsubdiario_3a = IFNULL(idsubdiario_3a, 0), t.ncom_3a = IFNULL(ncom_3a, ''), t.cuen_3a = cuen_3a,
+               t.codh_3a = IFNULL(codh_3a, 'D'), t.cdoc_3a = IFNULL(cdoc_3a, ''), t.ndoc_3a = IFNULL(ndoc_3a, ''),
+               t.id_entidad = IFNULL(id_entidad, 0), t.nomb_3a = IFNULL(nomb_3a, ''), t.imp1_3a = IFNULL(imp1_3a, 0),
+               t.imp2_3a = IFNULL(imp2_3a, 0), t.tcam_3a = IFNULL(tcam_3a, 0), t.mone_3a = IFNULL(mone_3a, ''),
+               t.flag_3a = IFNULL(flag_3a, 1), t.ismanual = IFNULL(ismanual, 0), t.fcom_3 = fcom_3,
+               t.fextracto_3 = fextracto_3, t.glosa_3 = IFNULL(glosa_3, ''), t.idglosa_3 = IFNULL(idglosa_3, 0),
+               t.mcd_nroitem = IFNULL(mcd_nroitem, ''), t.flag_conciliado = IFNULL(flag_conciliado, 0),
+               t.mcc_id_forma_pago_sunat = IFNULL(mcc_id_forma_pago_sunat, 0)
+         WHERE t.idregistro_3a = idregistro_3a;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_DELETE(IN idregistro_3a INT)
+BEGIN
+    DELETE t FROM TDETCONCILIACIONBCO t WHERE t.idregistro_3a = idregistro_3a;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSALDOS_CONCILIACION_UPDATE(
+    IN c_empresa CHAR(2), IN c_cuenta VARCHAR(10), IN periodo VARCHAR(4), IN mes VARCHAR(2),
+    IN saldo_inicial_mn DECIMAL(18,2), IN saldo_inicial_me DECIMAL(18,2), IN saldo_final_mn DECIMAL(18,2),
+    IN saldo_final_me DECIMAL(18,2), IN t_usuario VARCHAR(20))
+BEGIN
+    REPLACE INTO TSALDOS_CONCILIACION (c_empresa, c_cuenta, periodo, mes, saldo_inicial_mn, saldo_inicial_me,
+                                       saldo_final_mn, saldo_final_me, t_usuario, d_actualiza)
+    VALUES (c_empresa, c_cuenta, periodo, mes, IFNULL(saldo_inicial_mn, 0), IFNULL(saldo_inicial_me, 0),
+            IFNULL(saldo_final_mn, 0), IFNULL(saldo_final_me, 0), IFNULL(t_usuario, ''), NOW());
+END //
+
+-- The bank-account lines of the vouchers between two dates (yyyymmdd) for the accounts from
+-- CUENTA to CUENTAFIN (the screens pass 'zzz...' for all) with their reconciliation state, plus
+-- the manual movements. nestado 1 all, 2 reconciled, 3 not yet reconciled.
+CREATE OR REPLACE PROCEDURE USP_GeneraDataconciliacionBancos(
+    IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN FECHAINI CHAR(8), IN FECHAFIN CHAR(8), IN CUENTA VARCHAR(11),
+    IN CUENTAFIN VARCHAR(11), IN moneda CHAR(2), IN nestado INT)
+BEGIN
+    DECLARE vtodas INT DEFAULT IF(IFNULL(CUENTA, 'z') LIKE 'z%', 1, 0);
+    SELECT x.*, 0 AS tmp_id_registro,
+           IF(x.flag_conciliado = 1, 1, 0) AS zconciliado, x.ismanual AS zmanual,
+           IF(x.flag_conciliado = 1 AND x.periodo_conciliado <> CONCAT(CPERIODO, x.cmes), 1, 0) AS zotroperiodo,
+           IFNULL(DATE_FORMAT(x.fextracto_3, '%d/%m/%Y'), '') AS dfextracto
+      FROM (
+        SELECT c.mcc_fecha AS FECHA, LEFT(c.mcc_registro, 2) AS cmes, IFNULL(g.gls_digitar, 1) AS gls_digitar_3a,
+               '' AS fich_3a, c.mcc_idglosa AS idglosa_3, c.mcc_flag AS flag_3a, d.mcd_moneda AS moneda,
+               d.mcd_tcambio AS tcam_3a, d.mcd_importe2 AS imp2_3a, d.mcd_importe1 AS imp1_3a,
+               d.mcd_idctacte AS id_entidad, d.mcd_nrodoc AS ndoc_3a, d.mcd_tdoc AS cdoc_3a, d.mcd_codh AS codh_3a,
+               c.mcc_registro AS ncom_3a, IFNULL(a.tas_codigo, '') AS ccom_3a, IFNULL(k.idregistro_3a, 0) AS id_registro,
+               CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro, '-', d.mcd_nroitem) AS correlativo,
+               IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS detalle,
+               TRIM(CONCAT(IFNULL(td.tdoc_sigla, ''), ' ', d.mcd_nrodoc)) AS documento_pago,
+               IFNULL(mp.tsmp_descripcion, '') AS medio_pago,
+               IF(IFNULL(ct.t_ctacte, '') = '', c.mcc_girado, ct.t_ctacte) AS nomb_3a,
+               IF(d.mcd_codh = 'D', IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS deudor,
+               IF(d.mcd_codh = 'H', IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS acreedor,
+               IF(d.mcd_codh = 'D', 1, -1) * IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1) AS saldo,
+               IFNULL(k.flag_conciliado, 0) AS flag_conciliado, 0 AS ismanual, k.fextracto_3,
+               IFNULL(CONCAT(k.cperiodo_3a, k.cmes), '') AS periodo_conciliado, d.mcd_cuenta AS cuen_3a,
+               c.mcc_idsubdiario AS idsubdiario_3a, d.mcd_nroitem, c.mcc_id_forma_pago_sunat, c.mcc_glosa AS glosa_3
+          FROM TMOVCONTABLES_CAB c
+          JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                  AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+          JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_manejabancos = 1
+          LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+          LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+          LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+          LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = c.mcc_id_forma_pago_sunat
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+          LEFT JOIN TDETCONCILIACIONBCO k ON k.ccia_3a = c.mcc_empresa AND k.ismanual = 0
+                                         AND k.idsubdiario_3a = c.mcc_idsubdiario AND k.ncom_3a = c.mcc_registro
+                                         AND k.mcd_nroitem = d.mcd_nroitem AND k.cuen_3a = d.mcd_cuenta
+                                         AND LEFT(k.cperiodo_3a, 4) = c.mcc_periodo
+         WHERE c.mcc_empresa = CCIA AND c.mcc_flag = 1
+           AND (FECHAINI IS NULL OR c.mcc_fecha >= STR_TO_DATE(FECHAINI, '%Y%m%d'))
+           AND (FECHAFIN IS NULL OR c.mcc_fecha < STR_TO_DATE(FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (vtodas = 1 OR d.mcd_cuenta BETWEEN CUENTA AND IFNULL(CUENTAFIN, CUENTA))
+           AND (moneda IS NULL OR p.plc_moneda = moneda OR p.plc_moneda = '')
+        UNION ALL
+        SELECT k.fcom_3, k.cmes, IFNULL(g.gls_digitar, 1), '', k.idglosa_3, k.flag_3a, k.mone_3a, k.tcam_3a, k.imp2_3a,
+               k.imp1_3a, k.id_entidad, k.ndoc_3a, k.cdoc_3a, k.codh_3a, k.ncom_3a, IFNULL(a.tas_codigo, ''),
+               k.idregistro_3a, CONCAT('M-', k.idregistro_3a), k.glosa_3, k.ndoc_3a, IFNULL(mp.tsmp_descripcion, ''),
+               k.nomb_3a,
+               IF(k.codh_3a = 'D', IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a), 0),
+               IF(k.codh_3a = 'H', IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a), 0),
+               IF(k.codh_3a = 'D', 1, -1) * IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a),
+               k.flag_conciliado, 1, k.fextracto_3, CONCAT(k.cperiodo_3a, k.cmes), k.cuen_3a, k.idsubdiario_3a,
+               k.mcd_nroitem, k.mcc_id_forma_pago_sunat, k.glosa_3
+          FROM TDETCONCILIACIONBCO k
+          LEFT JOIN TASIENTOS a ON a.tas_id = k.idsubdiario_3a
+          LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = k.idglosa_3
+          LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = k.mcc_id_forma_pago_sunat
+         WHERE k.ccia_3a = CCIA AND k.ismanual = 1
+           AND (FECHAINI IS NULL OR k.fcom_3 >= STR_TO_DATE(FECHAINI, '%Y%m%d'))
+           AND (FECHAFIN IS NULL OR k.fcom_3 < STR_TO_DATE(FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (vtodas = 1 OR k.cuen_3a BETWEEN CUENTA AND IFNULL(CUENTAFIN, CUENTA))
+           AND (moneda IS NULL OR k.mone_3a = moneda)
+      ) x
+     WHERE IFNULL(nestado, 1) = 1 OR (nestado = 2 AND x.flag_conciliado = 1) OR (nestado = 3 AND x.flag_conciliado = 0)
+     ORDER BY x.cuen_3a, x.FECHA, x.correlativo;
+END //
+
+-- Bank reconciliation of a month: book balance of each bank account, the movements not yet on
+-- the statement (FLAG_CONCILIADOS 1 lists the reconciled ones too) and the statement balance.
+CREATE OR REPLACE PROCEDURE USP_REPORTECONCILIACIONBANCARIA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT, IN LP_ESTADO INT,
+    IN LP_FECHA_IMPRESION VARCHAR(20), IN FLAG_CONCILIADOS INT)
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'CONCILIACION BANCARIA' AS titulo,
+           CONCAT(vmes, '/', LP_PERIODO) AS periodo, IFNULL(LP_FECHA_IMPRESION, '') AS fecha_impresion,
+           d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
+           (SELECT IFNULL(SUM(IF(x.mcd_codh = 'D', 1, -1) * IF(IFNULL(LP_MONEDA, '01') = '02', x.mcd_importe2, x.mcd_importe1)), 0)
+              FROM TMOVCONTABLES_DET x
+             WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = LP_PERIODO AND x.mcd_cuenta = d.mcd_cuenta
+               AND LEFT(x.mcd_registro, 2) <= vmes) AS saldo_libros,
+           IFNULL((SELECT IF(IFNULL(LP_MONEDA, '01') = '02', s.saldo_final_me, s.saldo_final_mn) FROM TSALDOS_CONCILIACION s
+                    WHERE s.c_empresa = d.mcd_empresa AND s.c_cuenta = d.mcd_cuenta AND s.periodo = LP_PERIODO
+                      AND s.mes = vmes), 0) AS saldo_banco,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher,
+           d.mcd_nrodoc AS documento, IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS glosa,
+           IF(d.mcd_codh = 'D', IF(IFNULL(LP_MONEDA, '01') = '02', d.mcd_importe2, d.mcd_importe1), 0) AS cargo,
+           IF(d.mcd_codh = 'H', IF(IFNULL(LP_MONEDA, '01') = '02', d.mcd_importe2, d.mcd_importe1), 0) AS abono,
+           IF(IFNULL(k.flag_conciliado, 0) = 1, 'CONCILIADO', 'PENDIENTE') AS estado,
+           IFNULL(DATE_FORMAT(k.fextracto_3, '%d/%m/%Y'), '') AS fecha_extracto
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_manejabancos = 1
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TDETCONCILIACIONBCO k ON k.ccia_3a = c.mcc_empresa AND k.ismanual = 0
+                                     AND k.idsubdiario_3a = c.mcc_idsubdiario AND k.ncom_3a = c.mcc_registro
+                                     AND k.mcd_nroitem = d.mcd_nroitem AND k.cuen_3a = d.mcd_cuenta
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(c.mcc_registro, 2) <= vmes
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
+       AND (IFNULL(FLAG_CONCILIADOS, 0) = 1 OR IFNULL(k.flag_conciliado, 0) = 0)
+     ORDER BY d.mcd_cuenta, IF(LP_ORDEN = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro;
+END //
+
+-- Cheques issued between two dates (LP_TIPOFECHA 1 voucher date, 2 issue date) for a range of
+-- bank accounts, optionally one payee; LP_VER_CHEQUES_ANULADOS 1 includes the cancelled ones.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CHEQUES(
+    IN LP_CCIA CHAR(2), IN LP_TIPOFECHA INT, IN LP_FECHAINI CHAR(8), IN LP_FECHAFIN CHAR(8), IN LP_CUENTAINI VARCHAR(10),
+    IN LP_CUENTAFIN VARCHAR(10), IN LP_DETALLE VARCHAR(20), IN LP_VER_CHEQUES_ANULADOS INT, IN LP_ORDEN INT)
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'REPORTE DE CHEQUES EMITIDOS' AS titulo,
+           CONCAT(IFNULL(LP_FECHAINI, ''), ' - ', IFNULL(LP_FECHAFIN, '')) AS rango,
+           IFNULL(r.trrv_cuenta, '') AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
+           c.mcc_nro_cheque AS nro_cheque, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
+           DATE_FORMAT(IFNULL(c.mcc_femision, c.mcc_fecha), '%d/%m/%Y') AS fecha_emision,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher, IFNULL(ct.c_ctacte, '') AS codigo,
+           IF(c.mcc_girado = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) AS girado, c.mcc_glosa AS glosa,
+           IFNULL(m.mnd_abrev, '') AS moneda, c.mcc_importe1_cheq AS importe_soles, c.mcc_importe2_cheq AS importe_dolares,
+           IF(c.mcc_flag = 1, 'ACTIVO', 'ANULADO') AS estado
+      FROM TMOVTESORERIA_CAB c
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TRELACIONES_ASIENTOS_TESORERIA r ON r.trrv_empresa = c.mcc_empresa AND r.trrv_id_asiento = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.mcc_empresa AND p.plc_cuenta = r.trrv_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.mcc_id_ctacte_benef
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+     WHERE c.mcc_empresa = LP_CCIA AND c.mcc_nro_cheque <> ''
+       AND (LP_FECHAINI IS NULL OR IF(LP_TIPOFECHA = 2, IFNULL(c.mcc_femision, c.mcc_fecha), c.mcc_fecha) >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR IF(LP_TIPOFECHA = 2, IFNULL(c.mcc_femision, c.mcc_fecha), c.mcc_fecha) < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_CUENTAINI IS NULL OR r.trrv_cuenta >= LP_CUENTAINI)
+       AND (LP_CUENTAFIN IS NULL OR r.trrv_cuenta <= LP_CUENTAFIN)
+       AND (LP_DETALLE IS NULL OR CAST(c.mcc_id_ctacte_benef AS CHAR) = LP_DETALLE OR ct.c_ctacte = LP_DETALLE)
+       AND (IFNULL(LP_VER_CHEQUES_ANULADOS, 0) = 1 OR c.mcc_flag = 1)
+     ORDER BY cuenta, CASE WHEN LP_ORDEN = 2 THEN c.mcc_nro_cheque ELSE DATE_FORMAT(c.mcc_fecha, '%Y%m%d') END, c.mcc_registro;
+END //
+
+-- The cash and bank book: each bank or cash account's lines between two dates with its balance
+-- brought forward; LPid_subdiario limits to one sub-journal (0 all).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LIBRO_CAJA_BANCOS(
+    IN LPccia CHAR(2), IN LPcperiodo CHAR(4), IN LPfechaini CHAR(8), IN LPfechafin CHAR(8), IN LPcuenta VARCHAR(10),
+    IN LPnorden INT, IN LPmoneda CHAR(2), IN LPfechaimpresion VARCHAR(20), IN LPid_subdiario INT)
+BEGIN
+    DECLARE vini DATE DEFAULT IFNULL(STR_TO_DATE(LPfechaini, '%Y%m%d'), MAKEDATE(LPcperiodo, 1));
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'LIBRO CAJA Y BANCOS' AS titulo,
+           CONCAT(IFNULL(LPfechaini, ''), ' - ', IFNULL(LPfechafin, '')) AS rango, IFNULL(LPfechaimpresion, '') AS fecha_impresion,
+           d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
+           IFNULL(a.tas_codigo, '') AS subdiario, IFNULL(a.tas_descripcion, '') AS descripcion_subdiario,
+           (SELECT IFNULL(SUM(IF(x.mcd_codh = 'D', 1, -1) * IF(LPmoneda = '02', x.mcd_importe2, x.mcd_importe1)), 0)
+              FROM TMOVCONTABLES_DET x
+              JOIN TMOVCONTABLES_CAB y ON y.mcc_empresa = x.mcd_empresa AND y.mcc_periodo = x.mcd_periodo
+                                      AND y.mcc_idsubdiario = x.mcd_idsubdiario AND y.mcc_registro = x.mcd_registro
+             WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = LPcperiodo AND x.mcd_cuenta = d.mcd_cuenta
+               AND y.mcc_flag = 1 AND y.mcc_fecha < vini) AS saldo_anterior,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher,
+           TRIM(CONCAT(IFNULL(td.tdoc_sigla, ''), ' ', d.mcd_nrodoc)) AS documento,
+           IF(IFNULL(ct.t_ctacte, '') = '', c.mcc_girado, ct.t_ctacte) AS razon_social,
+           IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS glosa,
+           IF(d.mcd_codh = 'D', IF(LPmoneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS ingreso,
+           IF(d.mcd_codh = 'H', IF(LPmoneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS egreso
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE c.mcc_empresa = LPccia AND c.mcc_periodo = LPcperiodo AND c.mcc_flag = 1
+       AND (p.plc_manejabancos = 1 OR d.mcd_cuenta LIKE '10%')
+       AND c.mcc_fecha >= vini
+       AND (LPfechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(LPfechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LPcuenta IS NULL OR LPcuenta = '' OR d.mcd_cuenta = LPcuenta)
+       AND (IFNULL(LPid_subdiario, 0) = 0 OR c.mcc_idsubdiario = LPid_subdiario)
+     ORDER BY d.mcd_cuenta, IF(LPnorden = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro, d.mcd_nroitem;
+END //
+
+DELIMITER ;
