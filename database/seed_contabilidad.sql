@@ -112,6 +112,8 @@ INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_
 ('01', '421202', 'FACTURAS POR PAGAR ME', '02', '02', 1, 1, 0, 0, 0, 0, '', '', '', ''),
 ('01', '50', 'CAPITAL', '03', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '501101', 'ACCIONES', '03', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '59', 'RESULTADOS ACUMULADOS', '03', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '591101', 'UTILIDADES NO DISTRIBUIDAS', '03', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '60', 'COMPRAS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '601101', 'MERCADERIAS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '63', 'GASTOS DE SERVICIOS PRESTADOS POR TERCEROS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
@@ -124,6 +126,8 @@ INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_
 ('01', '776101', 'GANANCIA POR DIFERENCIA DE CAMBIO', '05', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '79', 'CARGAS IMPUTABLES A CUENTAS DE COSTOS Y GASTOS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '791101', 'CARGAS IMPUTABLES A CUENTAS DE COSTOS Y GASTOS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '89', 'DETERMINACION DEL RESULTADO DEL EJERCICIO', '03', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '891101', 'UTILIDAD DEL EJERCICIO', '03', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '94', 'GASTOS ADMINISTRATIVOS', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
 ('01', '941101', 'GASTOS ADMINISTRATIVOS', '04', '01', 1, 0, 0, 0, 0, 0, '', '', '', '');
 
@@ -148,7 +152,10 @@ INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, 
 (3, '01', '03', 'BANCO DE CREDITO MN', 'BCPMN', 1, 'B'),
 (4, '01', '04', 'BANCO DE CREDITO ME', 'BCPME', 1, 'B'),
 (5, '01', '05', 'DIARIO', 'DIA', 1, 'P'),
-(6, '01', '06', 'LETRAS', 'LET', 1, 'L');
+(6, '01', '06', 'LETRAS', 'LET', 1, 'L'),
+(7, '01', '000', 'ASIENTO DE APERTURA', 'APE', 1, 'D'),
+(8, '01', '093', 'ASIENTOS DE CIERRE', 'CIE', 1, 'D'),
+(9, '01', '07', 'CAJA CHICA', 'CCH', 1, 'B');
 
 INSERT IGNORE INTO TRELACIONES_ASIENTOS_TESORERIA (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco, trrv_moneda,
                                                   id_cta_banco, c_numero_cheque) VALUES

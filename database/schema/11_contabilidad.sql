@@ -3826,3 +3826,445 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Year-end closing and opening entries, reversals, monthly exchange difference, rounding
+-- adjustments and the voucher checks (frmGeneraAsientoCierre, frmGeneraAsientoApertura,
+-- frmGeneraExtornoAsientos, frmReporteDiferenciaCambio, frmAjusteDiferenciaCambio,
+-- frmValidadorMontosMesFechaContable, frmReporteValidadorCuentasDestino).
+-- Month 00 of a period holds its opening entry and month 13 its closing entries (TMESES).
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- Recomputes a voucher header's debit and credit totals from its lines.
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_CAB_TOTALES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_SUBDIARIO INT, IN LP_REGISTRO CHAR(8))
+BEGIN
+    UPDATE TMOVCONTABLES_CAB c
+      LEFT JOIN (SELECT d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro,
+                        SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS d1, SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS d2,
+                        SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS h1, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS h2
+                   FROM TMOVCONTABLES_DET d
+                  WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO
+                    AND d.mcd_idsubdiario = LP_ID_SUBDIARIO AND d.mcd_registro = LP_REGISTRO
+                  GROUP BY d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro) t
+             ON t.mcd_empresa = c.mcc_empresa AND t.mcd_periodo = c.mcc_periodo
+            AND t.mcd_idsubdiario = c.mcc_idsubdiario AND t.mcd_registro = c.mcc_registro
+       SET c.mcc_totdebe1 = IFNULL(t.d1, 0), c.mcc_totdebe2 = IFNULL(t.d2, 0),
+           c.mcc_tothaber1 = IFNULL(t.h1, 0), c.mcc_tothaber2 = IFNULL(t.h2, 0)
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = LP_ID_SUBDIARIO
+       AND c.mcc_registro = LP_REGISTRO;
+END //
+
+-- Writes a voucher from the session table tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1,
+-- s2: the balance each line cancels, debit positive; LP_INVERTIR 0 posts the balance itself).
+-- Whatever is left unbalanced in soles or dollars goes to the exchange gain or loss account.
+CREATE OR REPLACE PROCEDURE USP_CONTA_GRABA_ASIENTO_SALDOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_SUBDIARIO INT, IN LP_REGISTRO CHAR(8), IN LP_FECHA DATETIME,
+    IN LP_GLOSA VARCHAR(250), IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_T_CAMBIO DECIMAL(12,6),
+    IN LP_INVERTIR INT, IN LP_CTA_GANANCIA VARCHAR(10), IN LP_CTA_PERDIDA VARCHAR(10))
+BEGIN
+    DECLARE vs1, vs2 DECIMAL(18,2) DEFAULT 0;
+    DECLARE vn INT DEFAULT 0;
+    DECLARE vsg INT DEFAULT IF(IFNULL(LP_INVERTIR, 1) = 1, -1, 1);
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+           mcc_fecha, mcc_tcambio, mcc_glosa, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes,
+           mcc_clase_cambio)
+    VALUES (LP_EMPRESA, LP_PERIODO, LP_ID_SUBDIARIO, LP_REGISTRO, 'N', '01', LP_FECHA, IFNULL(LP_T_CAMBIO, 0), LP_GLOSA,
+            'D', 1, LP_FECHA, IFNULL(LP_USUARIO, ''), NOW(), LEFT(LP_REGISTRO, 2), IFNULL(LP_CLASE_CAMBIO, ''));
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+           mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda, mcd_tcambio)
+    SELECT LP_EMPRESA, LP_PERIODO, LP_ID_SUBDIARIO, LP_REGISTRO,
+           LPAD(ROW_NUMBER() OVER (ORDER BY l.cuenta, l.idctacte, l.tdoc, l.nrodoc), 4, '0'), l.cuenta,
+           IF(vsg * IF(l.s1 <> 0, l.s1, l.s2) > 0, 'D', 'H'), l.idctacte, l.tdoc, l.nrodoc, LEFT(LP_GLOSA, 150),
+           ABS(l.s1), IF(SIGN(l.s2) = SIGN(IF(l.s1 <> 0, l.s1, l.s2)), ABS(l.s2), 0), '01', IFNULL(LP_T_CAMBIO, 0)
+      FROM tmp_conta_lineas l
+     WHERE l.s1 <> 0 OR l.s2 <> 0;
+    SELECT IFNULL(SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)), 0),
+           IFNULL(SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)), 0), COUNT(*)
+      INTO vs1, vs2, vn
+      FROM TMOVCONTABLES_DET d
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND d.mcd_idsubdiario = LP_ID_SUBDIARIO
+       AND d.mcd_registro = LP_REGISTRO;
+    IF vs1 <> 0 THEN
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+               mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda, mcd_tcambio)
+        VALUES (LP_EMPRESA, LP_PERIODO, LP_ID_SUBDIARIO, LP_REGISTRO, LPAD(vn + 1, 4, '0'),
+                IF(vs1 > 0, IFNULL(LP_CTA_GANANCIA, ''), IFNULL(LP_CTA_PERDIDA, '')), IF(vs1 > 0, 'H', 'D'),
+                'DIFERENCIA DE CAMBIO', ABS(vs1), 0, '01', IFNULL(LP_T_CAMBIO, 0));
+        SET vn = vn + 1;
+    END IF;
+    IF vs2 <> 0 THEN
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+               mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda, mcd_tcambio)
+        VALUES (LP_EMPRESA, LP_PERIODO, LP_ID_SUBDIARIO, LP_REGISTRO, LPAD(vn + 1, 4, '0'),
+                IF(vs2 > 0, IFNULL(LP_CTA_GANANCIA, ''), IFNULL(LP_CTA_PERDIDA, '')), IF(vs2 > 0, 'H', 'D'),
+                'DIFERENCIA DE CAMBIO', 0, ABS(vs2), '02', IFNULL(LP_T_CAMBIO, 0));
+    END IF;
+    CALL USP_TMOVCONTABLES_CAB_TOTALES(LP_EMPRESA, LP_PERIODO, LP_ID_SUBDIARIO, LP_REGISTRO);
+END //
+
+-- The balances (soles s1, dollars s2, debit positive) of the accounts whose first digit is in
+-- LP_CLASES, over the months LP_MES_INI to LP_MES_FIN, by document for the accounts kept by
+-- current account; into the session table tmp_conta_lineas.
+CREATE OR REPLACE PROCEDURE USP_CONTA_SALDOS_CUENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_CLASES VARCHAR(10))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas AS
+    SELECT d.mcd_cuenta AS cuenta, IF(p.plc_ctacte = 1, d.mcd_idctacte, 0) AS idctacte,
+           IF(p.plc_ctacte = 1, d.mcd_tdoc, '') AS tdoc, IF(p.plc_ctacte = 1, d.mcd_nrodoc, '') AS nrodoc,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)) AS s1,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS s2
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) BETWEEN LP_MES_INI AND LP_MES_FIN
+       AND LOCATE(LEFT(d.mcd_cuenta, 1), LP_CLASES) > 0
+     GROUP BY 1, 2, 3, 4
+    HAVING s1 <> 0 OR s2 <> 0;
+END //
+
+-- Closing of a period in month 13 of the sub-journal LP_ID_VOUCHER: operation 1 cancels the
+-- income and expense accounts (classes 6, 7, 9) against the year's result (the first postable
+-- account 89...), operation 2 cancels the balance-sheet accounts (classes 1 to 5 and 8). Earlier
+-- closing vouchers of that sub-journal are replaced.
+CREATE OR REPLACE PROCEDURE USP_ASIENTO_CIERRE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_VOUCHER VARCHAR(10), IN LP_FECHA_CIERRE VARCHAR(8),
+    IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_T_CAMBIO DECIMAL(12,6), IN LP_CTA_GANANCIA VARCHAR(10),
+    IN LP_CTA_PERDIDA VARCHAR(10))
+BEGIN
+    DECLARE vsub INT DEFAULT CAST(LP_ID_VOUCHER AS UNSIGNED);
+    DECLARE vfecha DATETIME DEFAULT IFNULL(STR_TO_DATE(LP_FECHA_CIERRE, '%Y%m%d'), STR_TO_DATE(CONCAT(LP_PERIODO, '1231'), '%Y%m%d'));
+    DECLARE vtransfer VARCHAR(10) DEFAULT NULL;
+    DECLARE vr1, vr2 DECIMAL(18,2) DEFAULT 0;
+    SELECT p.plc_cuenta INTO vtransfer FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA AND p.plc_imputable = 1 AND p.plc_cuenta LIKE '89%' ORDER BY p.plc_cuenta LIMIT 1;
+    IF vtransfer IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe cuenta imputable 89 (resultado del ejercicio) en el plan contable';
+    END IF;
+    DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = LP_EMPRESA AND mcd_periodo = LP_PERIODO
+                                    AND mcd_idsubdiario = vsub AND LEFT(mcd_registro, 2) = '13';
+    DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = LP_EMPRESA AND mcc_periodo = LP_PERIODO
+                                    AND mcc_idsubdiario = vsub AND LEFT(mcc_registro, 2) = '13';
+    -- Operation 1: income and expense accounts to the result.
+    CALL USP_CONTA_SALDOS_CUENTAS(LP_EMPRESA, LP_PERIODO, '00', '13', '679');
+    SELECT IFNULL(SUM(s1), 0), IFNULL(SUM(s2), 0) INTO vr1, vr2 FROM tmp_conta_lineas;
+    INSERT INTO tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1, s2) VALUES (vtransfer, 0, '', '', -vr1, -vr2);
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, LP_PERIODO, vsub, '13000001', vfecha,
+         'CIERRE DE CUENTAS DE RESULTADOS', LP_USUARIO, LP_CLASE_CAMBIO, LP_T_CAMBIO, 1, LP_CTA_GANANCIA, LP_CTA_PERDIDA);
+    -- Operation 2: balance-sheet accounts, the result included.
+    CALL USP_CONTA_SALDOS_CUENTAS(LP_EMPRESA, LP_PERIODO, '00', '13', '123458');
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, LP_PERIODO, vsub, '13000002', vfecha,
+         'CIERRE DE CUENTAS DE BALANCE', LP_USUARIO, LP_CLASE_CAMBIO, LP_T_CAMBIO, 1, LP_CTA_GANANCIA, LP_CTA_PERDIDA);
+    DROP TEMPORARY TABLE IF EXISTS tmp_conta_lineas;
+    SELECT c.mcc_empresa, IF(c.mcc_registro = '13000001', 1, 2) AS cie_id_operacion,
+           IF(c.mcc_registro = '13000001', '01', '02') AS cod_operacion, c.mcc_glosa AS t_operacion, c.mcc_periodo,
+           c.mcc_idsubdiario, c.mcc_registro, IF(c.mcc_registro = '13000001', vtransfer, '') AS cta_transfer,
+           c.mcc_moneda, IFNULL(a.tas_codigo, '') AS cod_subdiario, IFNULL(a.tas_descripcion, '') AS nom_subdiario
+      FROM TMOVCONTABLES_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = vsub
+       AND LEFT(c.mcc_registro, 2) = '13'
+     ORDER BY c.mcc_registro;
+END //
+
+-- Opening entry of LP_NUEVO_PERIODO (month 00 of the sub-journal LP_ID_VOUCHER): the balances of
+-- the balance-sheet accounts of LP_PERIODO before its closing (months 00 to 12), by document for
+-- the current-account ones, and the year's net result on LP_CTA_RESULTADOS.
+CREATE OR REPLACE PROCEDURE USP_ASIENTO_APERTURA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_NUEVO_PERIODO CHAR(4), IN LP_ID_VOUCHER VARCHAR(10),
+    IN LP_FECHA_APERTURA VARCHAR(8), IN LP_CTA_RESULTADOS VARCHAR(10), IN LP_USUARIO VARCHAR(20))
+BEGIN
+    DECLARE vsub INT DEFAULT CAST(LP_ID_VOUCHER AS UNSIGNED);
+    DECLARE vfecha DATETIME DEFAULT IFNULL(STR_TO_DATE(LP_FECHA_APERTURA, '%Y%m%d'), STR_TO_DATE(CONCAT(LP_NUEVO_PERIODO, '0101'), '%Y%m%d'));
+    DECLARE vr1, vr2 DECIMAL(18,2) DEFAULT 0;
+    DECLARE vganancia, vperdida VARCHAR(10) DEFAULT '';
+    SELECT IFNULL(MAX(x.cuentaganancia), ''), IFNULL(MAX(x.cuentaperdida), '') INTO vganancia, vperdida
+      FROM TCUENTAS_DIFERENCIA_CAMBIO x WHERE x.empresa = LP_EMPRESA;
+    DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = LP_EMPRESA AND mcd_periodo = LP_NUEVO_PERIODO
+                                    AND mcd_idsubdiario = vsub AND LEFT(mcd_registro, 2) = '00';
+    DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = LP_EMPRESA AND mcc_periodo = LP_NUEVO_PERIODO
+                                    AND mcc_idsubdiario = vsub AND LEFT(mcc_registro, 2) = '00';
+    CALL USP_CONTA_SALDOS_CUENTAS(LP_EMPRESA, LP_PERIODO, '00', '12', '6789');
+    SELECT IFNULL(SUM(s1), 0), IFNULL(SUM(s2), 0) INTO vr1, vr2 FROM tmp_conta_lineas;
+    CALL USP_CONTA_SALDOS_CUENTAS(LP_EMPRESA, LP_PERIODO, '00', '12', '12345');
+    IF vr1 <> 0 OR vr2 <> 0 THEN
+        INSERT INTO tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1, s2)
+        VALUES (IFNULL(LP_CTA_RESULTADOS, ''), 0, '', '', vr1, vr2);
+    END IF;
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, LP_NUEVO_PERIODO, vsub, '00000001', vfecha,
+         CONCAT('ASIENTO DE APERTURA ', LP_NUEVO_PERIODO), LP_USUARIO, '', 0, 0, vganancia, vperdida);
+    DROP TEMPORARY TABLE IF EXISTS tmp_conta_lineas;
+    SELECT c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, IFNULL(a.tas_codigo, '') AS cod_subdiario,
+           IFNULL(a.tas_descripcion, '') AS nom_subdiario,
+           CONCAT('ASIENTO GENERADO: DEBE ', FORMAT(c.mcc_totdebe1, 2), ' HABER ', FORMAT(c.mcc_tothaber1, 2)) AS mensaje_asiento
+      FROM TMOVCONTABLES_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_NUEVO_PERIODO AND c.mcc_idsubdiario = vsub
+       AND c.mcc_registro = '00000001';
+END //
+
+-- Reverses the vouchers of the sub-journal LP_ID_VOUCHER dated between two days (or the one
+-- LP_REGISTRO): each gets a copy with debit and credit swapped in the sub-journal
+-- LP_ID_VOUCHER_EXTORNO, dated LP_NUEVA_FECHA_ASIENTO (or the same day), numbered in its month.
+CREATE OR REPLACE PROCEDURE USP_EXTORNO_ASIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_VOUCHER VARCHAR(10), IN LP_FECHA_INI VARCHAR(8),
+    IN LP_FECHA_FIN VARCHAR(8), IN LP_REGISTRO VARCHAR(8), IN LP_ID_VOUCHER_EXTORNO VARCHAR(10),
+    IN LP_NUEVA_FECHA_ASIENTO VARCHAR(8), IN LP_USUARIO_EXTORNO VARCHAR(20))
+BEGIN
+    DECLARE vfin INT DEFAULT 0;
+    DECLARE vsub, vnsub INT;
+    DECLARE vreg, vnreg CHAR(8);
+    DECLARE vfecha DATETIME;
+    DECLARE cur CURSOR FOR
+        SELECT c.mcc_idsubdiario, c.mcc_registro, c.mcc_fecha FROM TMOVCONTABLES_CAB c
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_extorno = 0
+           AND CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_VOUCHER
+           AND (LP_REGISTRO IS NULL OR c.mcc_registro = LP_REGISTRO)
+           AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+           AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+         ORDER BY c.mcc_registro;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vfin = 1;
+    SET vnsub = CAST(IFNULL(NULLIF(LP_ID_VOUCHER_EXTORNO, ''), LP_ID_VOUCHER) AS UNSIGNED);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_extornos (mcc_idsubdiario INT, mcc_registro CHAR(8), nuevo CHAR(8));
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vsub, vreg, vfecha;
+        IF vfin = 1 THEN LEAVE lazo; END IF;
+        SET vfecha = IFNULL(STR_TO_DATE(LP_NUEVA_FECHA_ASIENTO, '%Y%m%d'), vfecha);
+        SELECT CONCAT(DATE_FORMAT(vfecha, '%m'), LPAD(IFNULL(MAX(CAST(RIGHT(x.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0'))
+          INTO vnreg FROM TMOVCONTABLES_CAB x
+         WHERE x.mcc_empresa = LP_EMPRESA AND x.mcc_periodo = LP_PERIODO AND x.mcc_idsubdiario = vnsub
+           AND LEFT(x.mcc_registro, 2) = DATE_FORMAT(vfecha, '%m');
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+               mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_ctabaco,
+               mcc_girado, mcc_tmov, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_idforpago,
+               mcc_mes, mcc_idglosa, mcc_clase_cambio, mcc_extorno, mcc_id_forma_pago_sunat)
+        SELECT c.mcc_empresa, c.mcc_periodo, vnsub, vnreg, c.mcc_tcomprobante, c.mcc_moneda, vfecha, c.mcc_tcambio,
+               LEFT(CONCAT('EXTORNO ', c.mcc_registro, ' ', c.mcc_glosa), 250), c.mcc_tothaber1, c.mcc_tothaber2,
+               c.mcc_totdebe1, c.mcc_totdebe2, c.mcc_ctabaco, c.mcc_girado, c.mcc_tmov, c.mcc_toperacion, 1, vfecha,
+               IFNULL(LP_USUARIO_EXTORNO, ''), NOW(), c.mcc_idforpago, DATE_FORMAT(vfecha, '%m'), c.mcc_idglosa,
+               c.mcc_clase_cambio, 1, c.mcc_id_forma_pago_sunat
+          FROM TMOVCONTABLES_CAB c
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+               mcd_cuentadestino, mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_analisis,
+               mcd_importe1, mcd_importe2, mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_idbanco, mcd_fvenc)
+        SELECT d.mcd_empresa, d.mcd_periodo, vnsub, vnreg, d.mcd_nroitem, d.mcd_cuenta, d.mcd_cuentadestino, d.mcd_idcosto,
+               IF(d.mcd_codh = 'D', 'H', 'D'), d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_idarticulo, d.mcd_analisis,
+               d.mcd_importe1, d.mcd_importe2, d.mcd_freferencia, d.mcd_flagdestino, d.mcd_moneda, d.mcd_tcambio,
+               d.mcd_idbanco, d.mcd_fvenc
+          FROM TMOVCONTABLES_DET d
+         WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND d.mcd_idsubdiario = vsub AND d.mcd_registro = vreg;
+        INSERT INTO tmp_extornos VALUES (vsub, vreg, vnreg);
+    END LOOP;
+    CLOSE cur;
+    SELECT LP_EMPRESA AS mcc_empresa, LP_PERIODO AS mcc_periodo, vnsub AS mcc_idsubdiario, t.mcc_registro,
+           IFNULL(an.tas_codigo, '') AS mcc_cod_subdiario, IFNULL(an.tas_descripcion, '') AS mcc_nom_subdiario,
+           t.nuevo AS mcc_nuevo_registro, c.mcc_fecha, c.mcc_glosa, t.mcc_idsubdiario AS mcc_id_anterior_subdiario,
+           IFNULL(aa.tas_codigo, '') AS mcc_codanterior_subdiario, IFNULL(aa.tas_descripcion, '') AS mcc_nomanterior_subdiario
+      FROM tmp_extornos t
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+                              AND c.mcc_idsubdiario = vnsub AND c.mcc_registro = t.nuevo
+      LEFT JOIN TASIENTOS an ON an.tas_id = vnsub
+      LEFT JOIN TASIENTOS aa ON aa.tas_id = t.mcc_idsubdiario
+     ORDER BY t.mcc_registro;
+    DROP TEMPORARY TABLE tmp_extornos;
+END //
+
+-- Exchange difference of a month on the foreign-currency accounts (plan currency 02), document by
+-- document: the dollar balance at the rate LP_VALOR_TCAMBIO against the soles balance.
+-- LP_TIPO_PROCESO 1 lists the differences; 2 writes them in a voucher of the sub-journal
+-- LP_ID_VOUCHER dated LP_FECHA_VOUCHER against the gain or loss account (the month's earlier
+-- exchange-difference voucher of that sub-journal is replaced) and returns the voucher.
+CREATE OR REPLACE PROCEDURE USP_ASIENTODIFCAMBIO_MENSUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_CUENTAMAYORINI VARCHAR(10), IN LP_CUENTAMAYORFIN VARCHAR(10),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(20), IN LP_MES VARCHAR(2),
+    IN LP_TIPO_PROCESO INT, IN LP_CTA_GANANCIA VARCHAR(10), IN LP_CTA_PERDIDA VARCHAR(10), IN LP_ID_VOUCHER VARCHAR(10),
+    IN LP_FECHA_VOUCHER VARCHAR(8), IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2),
+    IN LP_VALOR_TCAMBIO DECIMAL(12,6), IN LP_NOM_PC VARCHAR(50), IN LP_NUMERO_DOCUMENTO VARCHAR(30))
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    DECLARE vsub INT DEFAULT CAST(IFNULL(LP_ID_VOUCHER, '0') AS UNSIGNED);
+    DECLARE vreg CHAR(8);
+    DECLARE vfecha DATETIME DEFAULT IFNULL(STR_TO_DATE(LP_FECHA_VOUCHER, '%Y%m%d'), LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, vmes, '01'), '%Y%m%d')));
+    DECLARE vtc DECIMAL(12,6) DEFAULT IFNULL(LP_VALOR_TCAMBIO, 0);
+    IF IFNULL(LP_TIPO_PROCESO, 1) = 2 THEN
+        -- the month's earlier exchange-difference voucher is not counted and is replaced
+        DELETE d FROM TMOVCONTABLES_DET d
+          JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                                  AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = vsub
+           AND LEFT(c.mcc_registro, 2) = vmes AND c.mcc_difcam = 1;
+        DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = LP_EMPRESA AND mcc_periodo = LP_PERIODO AND mcc_idsubdiario = vsub
+                                        AND LEFT(mcc_registro, 2) = vmes AND mcc_difcam = 1;
+    END IF;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_difcambio AS
+    SELECT d.mcd_cuenta AS cuenta, d.mcd_idctacte AS idctacte, d.mcd_tdoc AS tdoc, d.mcd_nrodoc AS nrodoc,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)) AS saldo_soles,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS saldo_dolares
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_moneda = '02'
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) <= vmes
+       AND (LP_CUENTAMAYORINI IS NULL OR LEFT(d.mcd_cuenta, 2) >= LP_CUENTAMAYORINI)
+       AND (LP_CUENTAMAYORFIN IS NULL OR LEFT(d.mcd_cuenta, 2) <= LP_CUENTAMAYORFIN)
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
+       AND (LP_ID_DETALLE IS NULL OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_DETALLE)
+       AND (LP_NUMERO_DOCUMENTO IS NULL OR d.mcd_nrodoc = LP_NUMERO_DOCUMENTO)
+     GROUP BY 1, 2, 3, 4;
+    ALTER TABLE tmp_difcambio ADD COLUMN diferencia DECIMAL(18,2);
+    UPDATE tmp_difcambio SET diferencia = ROUND(saldo_dolares * vtc, 2) - saldo_soles;
+    DELETE FROM tmp_difcambio WHERE diferencia = 0;
+    IF IFNULL(LP_TIPO_PROCESO, 1) = 1 THEN
+        SELECT e.emp_razonsocial AS empresa, 'DIFERENCIA DE CAMBIO' AS titulo, CONCAT(vmes, '/', LP_PERIODO) AS periodo,
+               t.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+               IFNULL(ct.t_ctacte, '') AS t_ctacte, IFNULL(td.tdoc_sigla, t.tdoc) AS tdoc, t.nrodoc,
+               t.saldo_dolares, t.saldo_soles, vtc AS tcambio, ROUND(t.saldo_dolares * vtc, 2) AS saldo_ajustado,
+               t.diferencia, IF(t.diferencia > 0, t.diferencia, 0) AS debe, IF(t.diferencia < 0, -t.diferencia, 0) AS haber
+          FROM tmp_difcambio t
+          JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+          LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = t.cuenta
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.idctacte
+          LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = LP_EMPRESA AND td.tdoc_codigo = t.tdoc
+         ORDER BY t.cuenta, ct.c_ctacte, t.nrodoc;
+    ELSE
+        IF EXISTS (SELECT 1 FROM tmp_difcambio) THEN
+            SELECT CONCAT(vmes, LPAD(IFNULL(MAX(CAST(RIGHT(x.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0')) INTO vreg
+              FROM TMOVCONTABLES_CAB x
+             WHERE x.mcc_empresa = LP_EMPRESA AND x.mcc_periodo = LP_PERIODO AND x.mcc_idsubdiario = vsub
+               AND LEFT(x.mcc_registro, 2) = vmes;
+            CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas AS
+            SELECT cuenta, idctacte, tdoc, nrodoc, diferencia AS s1, CAST(0 AS DECIMAL(18,2)) AS s2 FROM tmp_difcambio;
+            CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, LP_PERIODO, vsub, vreg, vfecha,
+                 CONCAT('DIFERENCIA DE CAMBIO ', vmes, '/', LP_PERIODO), LP_USUARIO, LP_CLASE_CAMBIO, vtc, 0,
+                 LP_CTA_GANANCIA, LP_CTA_PERDIDA);
+            UPDATE TMOVCONTABLES_CAB c SET c.mcc_difcam = 1
+             WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+            DROP TEMPORARY TABLE IF EXISTS tmp_conta_lineas;
+        END IF;
+        SELECT c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, c.mcc_fecha,
+               CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS registro_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento
+          FROM TMOVCONTABLES_CAB c
+          LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = vsub
+           AND c.mcc_registro = vreg;
+    END IF;
+    DROP TEMPORARY TABLE tmp_difcambio;
+END //
+
+-- Rounding adjustment of a month: each voucher whose soles or dollar debit and credit differ by
+-- at most one unit gets a line to the exchange gain or loss account that balances it.
+CREATE OR REPLACE PROCEDURE SPU_PROCESA_AJUSTE_POR_REDONDEO(
+    IN mcc_empresa CHAR(2), IN mcc_periodo CHAR(4), IN mcc_mes VARCHAR(2))
+BEGIN
+    DECLARE vganancia, vperdida VARCHAR(10) DEFAULT '';
+    SELECT IFNULL(MAX(x.cuentaganancia), ''), IFNULL(MAX(x.cuentaperdida), '') INTO vganancia, vperdida
+      FROM TCUENTAS_DIFERENCIA_CAMBIO x WHERE x.empresa = mcc_empresa;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_redondeo AS
+    SELECT d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)) AS s1,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS s2,
+           MAX(CAST(d.mcd_nroitem AS UNSIGNED)) AS ultimo
+      FROM TMOVCONTABLES_DET d
+     WHERE d.mcd_empresa = mcc_empresa AND d.mcd_periodo = mcc_periodo AND LEFT(d.mcd_registro, 2) = mcc_mes
+     GROUP BY d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro
+    HAVING (s1 <> 0 AND ABS(s1) <= 1) OR (s2 <> 0 AND ABS(s2) <= 1);
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+           mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_moneda)
+    SELECT r.mcd_empresa, r.mcd_periodo, r.mcd_idsubdiario, r.mcd_registro, LPAD(r.ultimo + 1, 3, '0'),
+           IF(IF(ABS(r.s1) <= 1 AND r.s1 <> 0, r.s1, r.s2) > 0, vganancia, vperdida),
+           IF(IF(ABS(r.s1) <= 1 AND r.s1 <> 0, r.s1, r.s2) > 0, 'H', 'D'), 'AJUSTE POR REDONDEO',
+           IF(ABS(r.s1) <= 1, ABS(r.s1), 0), IF(ABS(r.s2) <= 1 AND SIGN(r.s2) = SIGN(IF(r.s1 <> 0 AND ABS(r.s1) <= 1, r.s1, r.s2)), ABS(r.s2), 0),
+           IF(r.s1 <> 0 AND ABS(r.s1) <= 1, '01', '02')
+      FROM tmp_redondeo r;
+    UPDATE TMOVCONTABLES_CAB c
+      JOIN tmp_redondeo r ON r.mcd_empresa = c.mcc_empresa AND r.mcd_periodo = c.mcc_periodo
+                         AND r.mcd_idsubdiario = c.mcc_idsubdiario AND r.mcd_registro = c.mcc_registro
+       SET c.mcc_redondeo = 1,
+           c.mcc_totdebe1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa
+                               AND d.mcd_periodo = c.mcc_periodo AND d.mcd_idsubdiario = c.mcc_idsubdiario
+                               AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+           c.mcc_totdebe2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa
+                               AND d.mcd_periodo = c.mcc_periodo AND d.mcd_idsubdiario = c.mcc_idsubdiario
+                               AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+           c.mcc_tothaber1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa
+                               AND d.mcd_periodo = c.mcc_periodo AND d.mcd_idsubdiario = c.mcc_idsubdiario
+                               AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H'),
+           c.mcc_tothaber2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa
+                               AND d.mcd_periodo = c.mcc_periodo AND d.mcd_idsubdiario = c.mcc_idsubdiario
+                               AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H');
+    DROP TEMPORARY TABLE tmp_redondeo;
+END //
+
+-- Vouchers of a month (or all) whose debit and credit differ, whose number's month differs from
+-- their date's month, or whose header totals differ from their lines.
+CREATE OR REPLACE PROCEDURE USP_CUADRAR_ASIENTOS_MES_FECHA_CONTABLE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_ASIENTO VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'VALIDADOR DE ASIENTOS' AS titulo, c.mcc_periodo AS periodo,
+           IFNULL(a.tas_codigo, '') AS subdiario, IFNULL(a.tas_descripcion, '') AS descripcion_subdiario,
+           c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, c.mcc_glosa AS glosa,
+           t.d1 AS debe_soles, t.h1 AS haber_soles, t.d2 AS debe_dolares, t.h2 AS haber_dolares,
+           CONCAT_WS(' / ',
+               IF(t.d1 <> t.h1, 'DEBE Y HABER EN SOLES DIFIEREN', NULL),
+               IF(t.d2 <> t.h2, 'DEBE Y HABER EN DOLARES DIFIEREN', NULL),
+               IF(LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'),
+                  'MES DEL REGISTRO DIFIERE DEL MES DE LA FECHA', NULL),
+               IF(c.mcc_totdebe1 <> t.d1 OR c.mcc_tothaber1 <> t.h1, 'TOTALES DE CABECERA DIFIEREN DEL DETALLE', NULL)) AS observacion
+      FROM TMOVCONTABLES_CAB c
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN (SELECT d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro,
+                        SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS d1, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS h1,
+                        SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS d2, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS h2
+                   FROM TMOVCONTABLES_DET d
+                  WHERE d.mcd_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR d.mcd_periodo = LP_PERIODO)
+                  GROUP BY 1, 2, 3, 4) t
+             ON t.mcd_empresa = c.mcc_empresa AND t.mcd_periodo = c.mcc_periodo
+            AND t.mcd_idsubdiario = c.mcc_idsubdiario AND t.mcd_registro = c.mcc_registro
+     WHERE c.mcc_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
+       AND (LP_MES IS NULL OR LEFT(c.mcc_registro, 2) = LP_MES)
+       AND (LP_ID_ASIENTO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_ASIENTO)
+       AND (IFNULL(t.d1, 0) <> IFNULL(t.h1, 0) OR IFNULL(t.d2, 0) <> IFNULL(t.h2, 0)
+            OR (LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'))
+            OR c.mcc_totdebe1 <> IFNULL(t.d1, 0) OR c.mcc_tothaber1 <> IFNULL(t.h1, 0))
+     ORDER BY c.mcc_periodo, a.tas_codigo, c.mcc_registro;
+END //
+
+-- Lines of accounts that carry destination accounts (tdg_cuenta_car / tdg_cuenta_abo) whose
+-- voucher has no destination lines for them, between two dates.
+CREATE OR REPLACE PROCEDURE USP_VALIDA_ASIENTOS_DESTINO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'VALIDADOR DE CUENTAS DE DESTINO' AS titulo, c.mcc_periodo AS periodo,
+           IFNULL(a.tas_codigo, '') AS subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
+           d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
+           p.tdg_cuenta_car AS cuenta_cargo, p.tdg_cuenta_abo AS cuenta_abono, d.mcd_codh AS debe_haber,
+           d.mcd_importe1 AS importe_soles, d.mcd_importe2 AS importe_dolares, 'SIN ASIENTO DE DESTINO' AS observacion
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE d.mcd_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR d.mcd_periodo = LP_PERIODO) AND c.mcc_flag = 1
+       AND d.mcd_flagdestino = 0 AND p.tdg_cuenta_car <> '' AND p.tdg_cuenta_abo <> ''
+       AND LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12'
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND NOT EXISTS (SELECT 1 FROM TMOVCONTABLES_DET x
+                        WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = d.mcd_periodo
+                          AND x.mcd_idsubdiario = d.mcd_idsubdiario AND x.mcd_registro = d.mcd_registro
+                          AND x.mcd_flagdestino = 1 AND x.mcd_cuentadestino = d.mcd_cuenta)
+     ORDER BY c.mcc_periodo, a.tas_codigo, c.mcc_registro, d.mcd_nroitem;
+END //
+
+DELIMITER ;
