@@ -4268,3 +4268,465 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Groups of accounts (frmGruposCuentas) and the current-account state reports and queries:
+-- balances by holder and document, movements, ageing, payment schedule, collection letters,
+-- the customer's data sheet.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TGRUPOS_CUENTAS_CAB (
+    tgcta_id_registro INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tgcta_empresa     CHAR(2) NOT NULL,
+    tgcta_registro    VARCHAR(3) NOT NULL,
+    tgcta_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tgcta_id_vendedor INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_tgrupos_cuentas (tgcta_empresa, tgcta_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TGRUPOS_CUENTAS_DET (
+    tgcta_id_registro INT NOT NULL,
+    tgcta_correlativo VARCHAR(4) NOT NULL,
+    tgcta_cuenta      VARCHAR(10) NOT NULL,
+    PRIMARY KEY (tgcta_id_registro, tgcta_correlativo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE UFC_TGRUPOS_CUENTAS_MAXIMO_CODIGO(IN LP_EMPRESA CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(g.tgcta_registro AS UNSIGNED)), 0) + 1, 3, '0') AS MAXIMO_NUMERO
+      FROM TGRUPOS_CUENTAS_CAB g WHERE g.tgcta_empresa = LP_EMPRESA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TGRUPOS_CUENTAS(IN LP_EMPRESA CHAR(2), IN LP_REG_NUM VARCHAR(3), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT g.tgcta_registro AS MAXIMO_NUMERO
+      FROM TGRUPOS_CUENTAS_CAB g
+     WHERE g.tgcta_empresa = LP_EMPRESA
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND g.tgcta_registro < IFNULL(LP_REG_NUM, ''))
+            OR (LP_TIPO = 'NEXT' AND g.tgcta_registro > IFNULL(LP_REG_NUM, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN g.tgcta_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN g.tgcta_registro END DESC
+     LIMIT 1;
+END //
+
+-- LP_SOLO_VENDEDOR 1 lists only the groups tied to a salesman.
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_CAB_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_ORDEN INT,
+    IN LP_DESCRIPCION VARCHAR(100), IN LP_SOLO_VENDEDOR INT)
+BEGIN
+    SELECT g.tgcta_id_registro, g.tgcta_empresa, g.tgcta_registro, g.tgcta_descripcion,
+           CAST(g.tgcta_id_registro AS CHAR) AS tgcta_did_registro, g.tgcta_id_vendedor,
+           IFNULL(v.c_vendedor, '') AS tgcta_c_vendedor, IFNULL(v.t_vendedor, '') AS tgcta_t_vendedor
+      FROM TGRUPOS_CUENTAS_CAB g
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = g.tgcta_id_vendedor
+     WHERE g.tgcta_empresa = LP_EMPRESA
+       AND (LP_ID_REGISTRO IS NULL OR g.tgcta_id_registro = LP_ID_REGISTRO)
+       AND (LP_CODIGO IS NULL OR g.tgcta_registro = LP_CODIGO)
+       AND (LP_DESCRIPCION IS NULL OR g.tgcta_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+       AND (IFNULL(LP_SOLO_VENDEDOR, 0) = 0 OR g.tgcta_id_vendedor > 0)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN g.tgcta_descripcion ELSE g.tgcta_registro END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_DET_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(3))
+BEGIN
+    SELECT d.tgcta_id_registro, d.tgcta_cuenta, d.tgcta_correlativo, IFNULL(p.plc_descripcion, '') AS tgcta_dcuenta,
+           g.tgcta_empresa, g.tgcta_registro
+      FROM TGRUPOS_CUENTAS_DET d
+      JOIN TGRUPOS_CUENTAS_CAB g ON g.tgcta_id_registro = d.tgcta_id_registro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = g.tgcta_empresa AND p.plc_cuenta = d.tgcta_cuenta
+     WHERE g.tgcta_empresa = LP_EMPRESA
+       AND (LP_ID_REGISTRO IS NULL OR d.tgcta_id_registro = LP_ID_REGISTRO)
+       AND (LP_CODIGO IS NULL OR g.tgcta_registro = LP_CODIGO)
+     ORDER BY d.tgcta_correlativo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_CAB_UPDATE(
+    IN tgcta_id_registro INT, IN tgcta_empresa CHAR(2), IN tgcta_registro VARCHAR(3), IN tgcta_descripcion VARCHAR(100),
+    IN tgcta_id_vendedor INT)
+BEGIN
+    INSERT INTO TGRUPOS_CUENTAS_CAB (tgcta_empresa, tgcta_registro, tgcta_descripcion, tgcta_id_vendedor)
+    VALUES (tgcta_empresa, tgcta_registro, IFNULL(tgcta_descripcion, ''), IFNULL(tgcta_id_vendedor, 0))
+    ON DUPLICATE KEY UPDATE tgcta_descripcion = VALUES(tgcta_descripcion), tgcta_id_vendedor = VALUES(tgcta_id_vendedor);
+END //
+
+-- The group is found by its company and code, so the accounts of a new group (id 0 on the screen)
+-- land on the row just added.
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_DET_UPDATE(
+    IN tgcta_id_registro INT, IN tgcta_empresa CHAR(2), IN tgcta_registro VARCHAR(3), IN tgcta_cuenta VARCHAR(10),
+    IN tgcta_correlativo VARCHAR(4))
+BEGIN
+    REPLACE INTO TGRUPOS_CUENTAS_DET (tgcta_id_registro, tgcta_correlativo, tgcta_cuenta)
+    SELECT g.tgcta_id_registro, tgcta_correlativo, tgcta_cuenta FROM TGRUPOS_CUENTAS_CAB g
+     WHERE g.tgcta_empresa = tgcta_empresa AND g.tgcta_registro = tgcta_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_DET_DELETE(IN tgcta_id_registro INT)
+BEGIN
+    DELETE d FROM TGRUPOS_CUENTAS_DET d WHERE d.tgcta_id_registro = tgcta_id_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_CUENTAS_CAB_DELETE(IN tgcta_id_registro INT)
+BEGIN
+    DELETE d FROM TGRUPOS_CUENTAS_DET d WHERE d.tgcta_id_registro = tgcta_id_registro;
+    DELETE g FROM TGRUPOS_CUENTAS_CAB g WHERE g.tgcta_id_registro = tgcta_id_registro;
+END //
+
+-- The lines of the current-account ledger accounts (plan plc_ctacte = 1) of a period up to a
+-- month (months 00 to 12 when none), with their holder, document and voucher, into the session
+-- table tmp_ctacte. The filters are optional: holder id, account range, a group of accounts,
+-- document kind and number (exact or part), voucher dates, due dates, issue dates.
+CREATE OR REPLACE PROCEDURE USP_CONTA_CTACTE_LINEAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_ID_GRUPO_CUENTAS VARCHAR(10),
+    IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_NUM_DOCU_LIKE VARCHAR(30),
+    IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8), IN LP_FEMIINI VARCHAR(8), IN LP_FEMIFIN VARCHAR(8))
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IF(IFNULL(LP_HASTAMES, '') REGEXP '^[0-9]{2}$', LP_HASTAMES, '12');
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ctacte AS
+    SELECT d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS nomcuenta, d.mcd_idctacte AS id_detalle,
+           IFNULL(ct.c_ctacte, '') AS detalle, IFNULL(ct.t_ctacte, '') AS nomdetalle, d.mcd_tdoc AS cod_documento,
+           IFNULL(td.tdoc_sigla, d.mcd_tdoc) AS sigla_docu, d.mcd_nrodoc AS numero_documento,
+           TRIM(CONCAT(IFNULL(td.tdoc_sigla, d.mcd_tdoc), ' ', d.mcd_nrodoc)) AS documento,
+           DATE(IFNULL(d.mcd_freferencia, c.mcc_fecha)) AS f_documento, DATE(d.mcd_fvenc) AS f_vencimiento,
+           c.mcc_idsubdiario AS id_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento, c.mcc_registro AS registro_asiento,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher, DATE(c.mcc_fecha) AS f_voucher,
+           IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS glosa,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_sol, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS haber_sol,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS debe_dol, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS haber_dol,
+           IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1 AS saldo_sol, IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2 AS saldo_dol,
+           IF(p.plc_moneda = '02', '02', '01') AS moneda, IFNULL(ct.id_vendedor, 0) AS id_vendedor
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_ctacte = 1
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) <= vmes
+       AND (IFNULL(LP_ID_DETALLE, '') IN ('', '-1') OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_DETALLE)
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN OR d.mcd_cuenta LIKE CONCAT(LP_CUENTA_FIN, '%'))
+       AND (LP_ID_GRUPO_CUENTAS IS NULL OR EXISTS (
+               SELECT 1 FROM TGRUPOS_CUENTAS_DET gd JOIN TGRUPOS_CUENTAS_CAB g ON g.tgcta_id_registro = gd.tgcta_id_registro
+                WHERE g.tgcta_empresa = LP_EMPRESA
+                  AND (CAST(g.tgcta_id_registro AS CHAR) = LP_ID_GRUPO_CUENTAS OR g.tgcta_registro = LP_ID_GRUPO_CUENTAS)
+                  AND d.mcd_cuenta LIKE CONCAT(gd.tgcta_cuenta, '%')))
+       AND (LP_CODDOCU IS NULL OR d.mcd_tdoc = LP_CODDOCU)
+       AND (LP_NUMDOCU IS NULL OR d.mcd_nrodoc = LP_NUMDOCU)
+       AND (LP_NUM_DOCU_LIKE IS NULL OR d.mcd_nrodoc LIKE CONCAT('%', LP_NUM_DOCU_LIKE, '%'))
+       AND (LP_FASIENTO_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FASIENTO_INI, '%Y%m%d'))
+       AND (LP_FASIENTO_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FASIENTO_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_FEMIINI IS NULL OR IFNULL(d.mcd_freferencia, c.mcc_fecha) >= STR_TO_DATE(LP_FEMIINI, '%Y%m%d'))
+       AND (LP_FEMIFIN IS NULL OR IFNULL(d.mcd_freferencia, c.mcc_fecha) < STR_TO_DATE(LP_FEMIFIN, '%Y%m%d') + INTERVAL 1 DAY);
+END //
+
+-- The documents of tmp_ctacte with their balance (debit positive), the dates of the line that
+-- opened them; into tmp_ctacte_docs.
+CREATE OR REPLACE PROCEDURE USP_CONTA_CTACTE_DOCUMENTOS()
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ctacte_docs AS
+    SELECT t.cuenta, MAX(t.nomcuenta) AS nomcuenta, t.id_detalle, MAX(t.detalle) AS detalle, MAX(t.nomdetalle) AS nomdetalle,
+           t.cod_documento, MAX(t.sigla_docu) AS sigla_docu, t.numero_documento, MAX(t.documento) AS documento,
+           MIN(t.f_documento) AS f_documento, MAX(t.f_vencimiento) AS f_vencimiento, MIN(t.f_voucher) AS f_voucher,
+           MIN(t.voucher) AS voucher, MIN(t.id_asiento) AS id_asiento, MIN(t.cod_asiento) AS cod_asiento,
+           MIN(t.registro_asiento) AS registro_asiento, MIN(t.glosa) AS glosa,
+           SUM(t.debe_sol) AS debe_sol, SUM(t.haber_sol) AS haber_sol, SUM(t.debe_dol) AS debe_dol, SUM(t.haber_dol) AS haber_dol,
+           SUM(t.saldo_sol) AS saldo_sol, SUM(t.saldo_dol) AS saldo_dol, MAX(t.moneda) AS moneda, MAX(t.id_vendedor) AS id_vendedor
+      FROM tmp_ctacte t
+     GROUP BY t.cuenta, t.id_detalle, t.cod_documento, t.numero_documento;
+END //
+
+-- State of the current accounts. LP_MODO_ANALISIS 2 lists the movements (each line with the
+-- voucher), 1 the documents with their balance, any other value the balance of each account and
+-- holder. LP_SALDOS 1 keeps only what still has a balance.
+CREATE OR REPLACE PROCEDURE USP_ESTADO_CTA_CTE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT, IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20),
+    IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
+    IN LP_FVENINI VARCHAR(8), IN LP_FVENFIN VARCHAR(8), IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_FECHA_ENTREGA VARCHAR(8))
+BEGIN
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_CUENTA_INI, LP_CUENTA_FIN,
+         LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, NULL, NULL);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    IF LP_MODO_ANALISIS = 2 THEN
+        SELECT t.*, t.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+          FROM tmp_ctacte t
+          JOIN tmp_ctacte_docs k ON k.cuenta = t.cuenta AND k.id_detalle = t.id_detalle AND k.cod_documento = t.cod_documento
+                                AND k.numero_documento = t.numero_documento
+         WHERE (IFNULL(LP_SALDOS, 0) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
+           AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
+           AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
+         ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher, t.voucher;
+    ELSEIF LP_MODO_ANALISIS = 1 THEN
+        SELECT k.*, k.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+          FROM tmp_ctacte_docs k
+         WHERE (IFNULL(LP_SALDOS, 0) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
+           AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
+           AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
+         ORDER BY k.cuenta, k.detalle, k.f_vencimiento, k.cod_documento, k.numero_documento;
+    ELSE
+        SELECT k.cuenta, MAX(k.nomcuenta) AS nomcuenta, k.id_detalle, MAX(k.detalle) AS detalle, MAX(k.nomdetalle) AS nomdetalle,
+               SUM(k.debe_sol) AS debe_sol, SUM(k.haber_sol) AS haber_sol, SUM(k.debe_dol) AS debe_dol,
+               SUM(k.haber_dol) AS haber_dol, SUM(k.saldo_sol) AS saldo_sol, SUM(k.saldo_dol) AS saldo_dol
+          FROM tmp_ctacte_docs k
+         WHERE (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
+           AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
+         GROUP BY k.cuenta, k.id_detalle
+        HAVING IFNULL(LP_SALDOS, 0) <> 1 OR saldo_sol <> 0 OR saldo_dol <> 0
+         ORDER BY k.cuenta, detalle;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- Statement of a holder's account: the documents with a balance, its days overdue in bands
+-- (D01_07 ... D91_MA) and the holder's address, phone and credit line.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADO_CTA_CTE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT, IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20),
+    IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
+    IN LP_FVENINI VARCHAR(8), IN LP_FVENFIN VARCHAR(8), IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_C_DETALLE_CTACTE_DESDE VARCHAR(15), IN LP_C_DETALLE_CTACTE_HASTA VARCHAR(15),
+    IN LP_C_DETALLE_RELACION VARCHAR(15), IN LP_NO_VER_CUENTA_TRANSITORIA INT, IN LP_ID_TIPOCTACTE VARCHAR(10),
+    IN LP_FEMIINI VARCHAR(8), IN LP_FEMIFIN VARCHAR(8))
+BEGIN
+    DECLARE vhoy DATE DEFAULT IFNULL(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), CURDATE());
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_CUENTA_INI, LP_CUENTA_FIN,
+         LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, LP_FEMIINI, LP_FEMIFIN);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT k.*, IFNULL(fp.t_forma_pago, '') AS forma_pago, IFNULL(ct.t_direccion_ctacte, '') AS ctacte_direccion,
+           IFNULL(ct.c_numero_documento, '') AS ctacte_documento, IFNULL(ct.t_lugar_entrega, '') AS ctacte_ptollegada,
+           IFNULL(ct.t_telefono1, '') AS ctacte_telefono, IFNULL(ct.n_limite_credito, 0) AS linea_credito_sol,
+           IFNULL(ct.n_limite_credito, 0) - (SELECT IFNULL(SUM(x.saldo_sol), 0) FROM tmp_ctacte_docs x WHERE x.id_detalle = k.id_detalle) AS linea_credito_sol_disponible,
+           IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 1 AND 7, k.saldo_sol, 0) AS D01_07,
+           IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 8 AND 15, k.saldo_sol, 0) AS D08_15,
+           IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 16 AND 30, k.saldo_sol, 0) AS D16_30,
+           IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 31 AND 90, k.saldo_sol, 0) AS D31_90,
+           IF(DATEDIFF(vhoy, k.f_vencimiento) > 90, k.saldo_sol, 0) AS D91_MA
+      FROM tmp_ctacte_docs k
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_detalle
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = ct.id_forma_pago
+     WHERE (IFNULL(LP_SALDOS, 1) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
+       AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
+       AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
+       AND (LP_C_DETALLE_CTACTE_DESDE IS NULL OR k.detalle >= LP_C_DETALLE_CTACTE_DESDE)
+       AND (LP_C_DETALLE_CTACTE_HASTA IS NULL OR k.detalle <= LP_C_DETALLE_CTACTE_HASTA)
+       AND (LP_ID_TIPOCTACTE IS NULL OR CAST(ct.id_ctacte_tipo AS CHAR) = LP_ID_TIPOCTACTE)
+     ORDER BY k.detalle, k.cuenta, k.f_vencimiento, k.numero_documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- Every document of the current accounts (all periods of the company) with what was charged and
+-- paid and its balance.
+CREATE OR REPLACE PROCEDURE USP_AUDITORIA_ESTADO_CTA_CTE(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_DETALLE VARCHAR(20), IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT,
+    IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20), IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_C_DETALLE_CTACTE_DESDE VARCHAR(15),
+    IN LP_C_DETALLE_CTACTE_HASTA VARCHAR(15), IN LP_C_DETALLE_RELACION VARCHAR(15), IN LP_ID_GRUPO_CUENTAS VARCHAR(10))
+BEGIN
+    SELECT d.mcd_cuenta AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nomcuenta, d.mcd_idctacte AS id_detalle,
+           MAX(IFNULL(ct.c_ctacte, '')) AS detalle, MAX(IFNULL(ct.t_ctacte, '')) AS nomdetalle, d.mcd_tdoc AS cod_documento,
+           MAX(TRIM(CONCAT(IFNULL(td.tdoc_sigla, d.mcd_tdoc), ' ', d.mcd_nrodoc))) AS documento,
+           MIN(DATE(IFNULL(d.mcd_freferencia, c.mcc_fecha))) AS d_femision, MAX(DATE(d.mcd_fvenc)) AS fvenc,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_sol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_sol,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_dol, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_dol,
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1) AS saldo_sol, SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2) AS saldo_dol
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_ctacte = 1
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+     WHERE d.mcd_empresa = LP_EMPRESA AND c.mcc_flag = 1 AND LEFT(d.mcd_registro, 2) <> '13'
+       AND (IFNULL(LP_ID_DETALLE, '') IN ('', '-1') OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_DETALLE)
+       AND (LP_NUM_DOCU_LIKE IS NULL OR d.mcd_nrodoc LIKE CONCAT('%', LP_NUM_DOCU_LIKE, '%'))
+       AND (LP_CODDOCU IS NULL OR d.mcd_tdoc = LP_CODDOCU)
+       AND (LP_NUMDOCU IS NULL OR d.mcd_nrodoc = LP_NUMDOCU)
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
+       AND (LP_C_DETALLE_CTACTE_DESDE IS NULL OR ct.c_ctacte >= LP_C_DETALLE_CTACTE_DESDE)
+       AND (LP_C_DETALLE_CTACTE_HASTA IS NULL OR ct.c_ctacte <= LP_C_DETALLE_CTACTE_HASTA)
+       AND (LP_ID_GRUPO_CUENTAS IS NULL OR EXISTS (
+               SELECT 1 FROM TGRUPOS_CUENTAS_DET gd JOIN TGRUPOS_CUENTAS_CAB g ON g.tgcta_id_registro = gd.tgcta_id_registro
+                WHERE g.tgcta_empresa = LP_EMPRESA AND CAST(g.tgcta_id_registro AS CHAR) = LP_ID_GRUPO_CUENTAS
+                  AND d.mcd_cuenta LIKE CONCAT(gd.tgcta_cuenta, '%')))
+     GROUP BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
+    HAVING IFNULL(LP_SALDOS, 0) <> 1 OR saldo_sol <> 0 OR saldo_dol <> 0
+     ORDER BY detalle, cuenta, d_femision, documento;
+END //
+
+-- Documents with a balance due between two dates (payment schedule).
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_PROGRAMACION_PAGOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_FVENINI VARCHAR(8), IN LP_FVENFIN VARCHAR(8), IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20), IN LP_CODDOCU VARCHAR(3),
+    IN LP_NUMDOCU VARCHAR(30))
+BEGIN
+    CALL USP_ESTADO_CTA_CTE(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, NULL, 1, IF(LP_MODO_ANALISIS = 2, 2, 1),
+         LP_FECHAIMPRESION, LP_CODDOCU, LP_NUMDOCU, NULL, NULL, LP_FVENINI, LP_FVENFIN, LP_FASIENTO_INI, LP_FASIENTO_FIN,
+         LP_ID_GRUPO_CUENTAS, NULL);
+END //
+
+-- Documents with a balance by how long they are overdue at LP_HASTA_FECHA_VENC (or today): not
+-- yet due, up to 30, 60, 90, 120 days and more, in soles (mn) and dollars (me).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CTA_CTE_FECHA_VENC(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT, IN LP_FECHAIMPRESION VARCHAR(20), IN LP_CODDOCU VARCHAR(3),
+    IN LP_NUMDOCU VARCHAR(30), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_FVENINI VARCHAR(8),
+    IN LP_FVENFIN VARCHAR(8), IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_HASTA_FECHA_VENC VARCHAR(8), IN LP_MODALIDAD INT)
+BEGIN
+    DECLARE vcorte DATE DEFAULT IFNULL(STR_TO_DATE(LP_HASTA_FECHA_VENC, '%Y%m%d'), CURDATE());
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_CUENTA_INI, LP_CUENTA_FIN,
+         LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, NULL, NULL, NULL, NULL);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT k.cuenta, k.nomcuenta, k.id_detalle, k.detalle, k.nomdetalle, k.cod_documento, k.documento,
+           k.f_documento AS f_emision, k.f_vencimiento, k.saldo_sol, k.saldo_dol,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) <= 0 OR k.f_vencimiento IS NULL, k.saldo_sol, 0) AS deuda_no_vencida_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) <= 0 OR k.f_vencimiento IS NULL, k.saldo_dol, 0) AS deuda_no_vencida_me,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 1 AND 30, k.saldo_sol, 0) AS deuda_vencida_30_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 1 AND 30, k.saldo_dol, 0) AS deuda_vencida_30_me,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 31 AND 60, k.saldo_sol, 0) AS deuda_vencida_60_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 31 AND 60, k.saldo_dol, 0) AS deuda_vencida_60_me,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 61 AND 90, k.saldo_sol, 0) AS deuda_vencida_90_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 61 AND 90, k.saldo_dol, 0) AS deuda_vencida_90_me,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_sol, 0) AS deuda_vencida_120_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_dol, 0) AS deuda_vencida_120_me,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_sol, 0) AS deuda_vencida_mas_mn,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_dol, 0) AS deuda_vencida_mas_me
+      FROM tmp_ctacte_docs k
+     WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0)
+       AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
+       AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
+     ORDER BY k.detalle, k.f_vencimiento, k.documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- Overdue documents of the customers of a range of salesmen, with the balance overdue up to 15
+-- days and beyond (at LP_FECHA_LIMITE_VENC or today).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_DOCUMENTOS_VENCIDOS_VENDEDOR(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10),
+    IN LP_F_VENC_INI VARCHAR(8), IN LP_F_VENC_FIN VARCHAR(8), IN LP_FECHA_LIMITE_VENC VARCHAR(8),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_MODO_ANALISIS INT, IN LP_SALDO INT, IN LP_FECHA_IMPRESION VARCHAR(20),
+    IN LP_TIP_DOCU VARCHAR(3), IN LP_NUM_DOCU VARCHAR(30))
+BEGIN
+    DECLARE vcorte DATE DEFAULT IFNULL(STR_TO_DATE(LP_FECHA_LIMITE_VENC, '%Y%m%d'), CURDATE());
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, NULL, NULL, NULL, NULL, LP_ID_GRUPO_CUENTAS, LP_TIP_DOCU,
+         LP_NUM_DOCU, NULL, NULL, NULL, NULL, NULL);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, k.cuenta, k.detalle,
+           k.nomdetalle, k.cod_documento, k.sigla_docu, k.numero_documento, k.documento AS sigla_nro_documento,
+           k.f_documento AS f_emision, k.f_documento, k.f_vencimiento, k.f_voucher, k.voucher, k.id_asiento, k.cod_asiento,
+           k.registro_asiento, k.glosa, k.debe_sol, k.haber_sol, k.debe_dol, k.haber_dol, k.saldo_sol, k.saldo_dol,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_sol, 0) AS saldo_sol_de015_dias_venc,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_dol, 0) AS saldo_dol_de015_dias_venc,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_sol, 0) AS saldo_sol_mayor15_dias_venc,
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_dol, 0) AS saldo_dol_mayor15_dias_venc
+      FROM tmp_ctacte_docs k
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = k.id_vendedor
+     WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0) AND k.f_vencimiento <= vcorte
+       AND (LP_C_VENDEDOR_INI IS NULL OR v.c_vendedor >= LP_C_VENDEDOR_INI)
+       AND (LP_C_VENDEDOR_FIN IS NULL OR v.c_vendedor <= LP_C_VENDEDOR_FIN)
+       AND (LP_F_VENC_INI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_F_VENC_INI, '%Y%m%d'))
+       AND (LP_F_VENC_FIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_F_VENC_FIN, '%Y%m%d'))
+     ORDER BY c_vendedor, k.detalle, k.f_vencimiento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- The holders (in a range of codes) with a balance in the group of accounts, for the
+-- collection-verification letters.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_CARTA_VERIFICACION_COBRANZAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_CTACTE_INI VARCHAR(15), IN LP_CTACTE_FIN VARCHAR(15),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_FECHA_EMISION VARCHAR(8), IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30),
+    IN LP_VER_SALDOS INT)
+BEGIN
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, NULL, NULL, NULL, NULL, LP_ID_GRUPO_CUENTAS, LP_CODDOCU,
+         LP_NUMDOCU, NULL, NULL, LP_FECHA_EMISION, NULL, NULL);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT k.id_detalle AS ctacte_id, MAX(k.detalle) AS ctacte_codigo, MAX(k.nomdetalle) AS ctacte_nombre,
+           0 AS ctacte_seleccionar, SUM(k.saldo_sol) AS saldo_sol, SUM(k.saldo_dol) AS saldo_dol
+      FROM tmp_ctacte_docs k
+     WHERE (LP_CTACTE_INI IS NULL OR k.detalle >= LP_CTACTE_INI)
+       AND (LP_CTACTE_FIN IS NULL OR k.detalle <= LP_CTACTE_FIN)
+     GROUP BY k.id_detalle
+    HAVING IFNULL(LP_VER_SALDOS, 1) <> 1 OR saldo_sol <> 0 OR saldo_dol <> 0
+     ORDER BY ctacte_codigo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- Current-account ledger report: each document's lines with the balance, by account and holder.
+-- NMODALIDADANALISIS 2 lists each line, otherwise one row per document; SALDOS 1 only documents
+-- with a balance (LP_SALDO_MONEDA 2 looks at the dollar balance).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CTACTE_CONTABLE(
+    IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
+    IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
+    IN FEMISIONINI VARCHAR(8), IN FEMISIONFIN VARCHAR(8), IN SALDOS INT, IN veranalisisdocu INT,
+    IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+         CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
+    DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
+                              OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT e.emp_razonsocial AS empresa, 'ANALISIS DE CUENTA CORRIENTE' AS titulo,
+           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, t.cuenta, t.nomcuenta, t.detalle,
+           t.nomdetalle, t.documento, DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS f_documento,
+           DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS f_vencimiento, t.voucher, t.glosa, t.debe_sol, t.haber_sol,
+           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol
+      FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
+                   x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
+                   x.cod_documento, x.numero_documento, x.f_voucher
+              FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
+            UNION ALL
+            SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
+                   k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
+                   k.cod_documento, k.numero_documento, k.f_voucher
+              FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
+      JOIN TEMPRESAS e ON e.emp_codigo = CCIA
+      JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
+                            AND s.numero_documento = t.numero_documento
+     WHERE IFNULL(SALDOS, 0) <> 1 OR IF(LP_SALDO_MONEDA = 2, s.saldo_dol, s.saldo_sol) <> 0
+     ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+-- The customer's data sheet: name, document, addresses, contacts, salesman, credit; with
+-- LP_FORMATO_EN_BLANCO > 0 that many blank sheets.
+CREATE OR REPLACE PROCEDURE USP_FICHA_CLIENTE(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_CTACTE VARCHAR(20), IN LP_C_CTACTE VARCHAR(15), IN LP_FECHA_EMISION VARCHAR(8),
+    IN LP_FORMATO_EN_BLANCO INT)
+BEGIN
+    IF IFNULL(LP_FORMATO_EN_BLANCO, 0) > 0 AND LP_ID_CTACTE IS NULL AND LP_C_CTACTE IS NULL THEN
+        SELECT e.emp_razonsocial AS empresa, 'FICHA DE CLIENTE' AS titulo, '' AS c_ctacte, '' AS t_ctacte,
+               '' AS c_numero_documento, '' AS t_direccion, '' AS t_distrito, '' AS t_telefono, '' AS t_email,
+               '' AS t_contacto, '' AS t_vendedor, '' AS t_forma_pago, 0 AS n_limite_credito, '' AS t_lugar_entrega,
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+          FROM TEMPRESAS e
+          JOIN (SELECT seq FROM seq_1_to_100) n ON n.seq <= LP_FORMATO_EN_BLANCO
+         WHERE e.emp_codigo = LP_EMPRESA;
+    ELSE
+        SELECT e.emp_razonsocial AS empresa, 'FICHA DE CLIENTE' AS titulo, c.c_ctacte, c.t_ctacte, c.c_numero_documento,
+               c.t_direccion_ctacte AS t_direccion, c.t_distrito_ctacte AS t_distrito, c.t_telefono1 AS t_telefono,
+               c.t_email, c.t_contacto, IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
+               c.n_limite_credito, c.t_lugar_entrega,
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+          FROM TCTACTE c
+          JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+          LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+          LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.id_forma_pago
+         WHERE (LP_ID_CTACTE IS NULL OR CAST(c.id_ctacte AS CHAR) = LP_ID_CTACTE)
+           AND (LP_C_CTACTE IS NULL OR c.c_ctacte = LP_C_CTACTE)
+         ORDER BY c.c_ctacte;
+    END IF;
+END //
+
+DELIMITER ;
