@@ -4730,3 +4730,584 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Balances and ledger analyses: general, monthly, comparative, synoptic and cost-centre
+-- balances, inventory and balances, account analysis, monthly comparatives by account, cost
+-- centre and expense account, summary by sub-journal, documents entered, exchange rates, the
+-- cost-centre list.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- The lines of the vouchers of a period between two months (active vouchers) into the session
+-- table tmp_conta_mov, with the amount of the currency asked (LP_MONEDA 02 dollars, else soles)
+-- as debe/haber; LP_CON_DETALLE 1 keeps holder and cost centre per line.
+CREATE OR REPLACE PROCEDURE USP_CONTA_MOVIMIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_mov AS
+    SELECT d.mcd_periodo AS periodo, LEFT(d.mcd_registro, 2) AS mes, d.mcd_cuenta AS cuenta, d.mcd_idctacte AS id_ctacte,
+           d.mcd_idcosto AS id_costo, d.mcd_tdoc AS c_documento, d.mcd_nrodoc AS nro_documento,
+           c.mcc_idsubdiario AS id_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento, c.mcc_registro AS registro_asiento,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher, DATE(c.mcc_fecha) AS f_voucher,
+           DATE(IFNULL(d.mcd_freferencia, c.mcc_fecha)) AS f_documento, DATE(d.mcd_fvenc) AS f_vencimiento,
+           c.mcc_glosa AS glosa, d.mcd_analisis AS analisis, c.mcc_toperacion AS toperacion,
+           IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) BETWEEN IFNULL(LP_MES_INI, '00') AND IFNULL(LP_MES_FIN, '13')
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN OR d.mcd_cuenta LIKE CONCAT(LP_CUENTA_FIN, '%'));
+END //
+
+-- The balance of each account (grouped at LP_DIGITOS digits when above 0) from the opening to a
+-- month: saldo_inicial (before LP_MES), debe and haber of the month range, saldo final, and the
+-- balance sheet and results columns of a worksheet.
+CREATE OR REPLACE PROCEDURE USP_CONTA_BALANCE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_DIGITOS INT)
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', LP_MES_FIN, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance AS
+    SELECT IF(IFNULL(LP_DIGITOS, 0) > 0, LEFT(m.cuenta, LP_DIGITOS), m.cuenta) AS cuenta,
+           SUM(IF(m.mes < IFNULL(LP_MES_INI, '00'), m.debe - m.haber, 0)) AS saldo_inicial,
+           SUM(IF(m.mes >= IFNULL(LP_MES_INI, '00'), m.debe, 0)) AS debe,
+           SUM(IF(m.mes >= IFNULL(LP_MES_INI, '00'), m.haber, 0)) AS haber,
+           SUM(m.debe - m.haber) AS saldo
+      FROM tmp_conta_mov m
+     GROUP BY 1;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+-- General balance (balance sheet) at a month: the balance of each account of classes 1 to 5 by
+-- ledger account (2 digits), as assets (debit balances) and liabilities and equity (credit),
+-- with the period's result.
+CREATE OR REPLACE PROCEDURE USP_BALANCE_GENERAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_FECHAIMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, NULL, NULL, 2);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'BALANCE GENERAL' AS titulo,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IF(LP_MONEDA = '02', 'DOLARES', 'SOLES') AS moneda,
+           CASE WHEN LEFT(b.cuenta, 1) IN ('6', '7', '8', '9') THEN 'RESULTADO DEL EJERCICIO'
+                WHEN LEFT(b.cuenta, 1) IN ('1', '2', '3') THEN 'ACTIVO' ELSE 'PASIVO Y PATRIMONIO' END AS grupo,
+           b.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
+           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), b.saldo, 0) AS activo,
+           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), 0, -b.saldo) AS pasivo_patrimonio
+      FROM tmp_conta_balance b
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
+     WHERE b.saldo <> 0
+       AND (LP_CUENTA_MAYORINI IS NULL OR b.cuenta >= LP_CUENTA_MAYORINI)
+       AND (LP_CUENTA_MAYORFIN IS NULL OR b.cuenta <= LP_CUENTA_MAYORFIN)
+     ORDER BY IF(LEFT(b.cuenta, 1) IN ('6', '7', '8', '9'), 1, 0), b.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Trial balance of one month: opening balance, the month's debit and credit and the balance, at
+-- LP_CANTDIGITOS digits (LP_SOLOHASTACANTDIGITOS 0 lists every level up to it); LP_SALDOS 1 only
+-- the accounts with a balance.
+CREATE OR REPLACE PROCEDURE USP_BALANCEMENSUAL(
+    IN LP_CCIA CHAR(2), IN LP_CPERIODO CHAR(4), IN CMES VARCHAR(2), IN LP_NMONEDA VARCHAR(2), IN LP_CUENTA_MAYORINI VARCHAR(10),
+    IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_SOLOHASTACANTDIGITOS INT, IN LP_SALDOS INT,
+    IN LP_FECHAIMPRESION VARCHAR(20))
+BEGIN
+    DECLARE vdig INT DEFAULT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 10);
+    CALL USP_CONTA_BALANCE(LP_CCIA, LP_CPERIODO, IFNULL(CMES, '12'), IFNULL(CMES, '12'), LP_NMONEDA, NULL, NULL, 0);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_niveles AS
+    SELECT LEFT(b.cuenta, n.seq) AS cuenta, n.seq AS nivel, SUM(b.saldo_inicial) AS saldo_inicial, SUM(b.debe) AS debe,
+           SUM(b.haber) AS haber, SUM(b.saldo) AS saldo
+      FROM tmp_conta_balance b
+      JOIN seq_2_to_10 n ON n.seq <= LEAST(vdig, CHAR_LENGTH(b.cuenta))
+     WHERE IFNULL(LP_SOLOHASTACANTDIGITOS, 1) = 0 OR n.seq = LEAST(vdig, CHAR_LENGTH(b.cuenta))
+     GROUP BY 1, 2;
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'BALANCE MENSUAL' AS titulo,
+           CONCAT(IFNULL(CMES, '12'), '/', LP_CPERIODO) AS periodo, t.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
+           t.nivel, IF(t.saldo_inicial > 0, t.saldo_inicial, 0) AS inicial_deudor,
+           IF(t.saldo_inicial < 0, -t.saldo_inicial, 0) AS inicial_acreedor, t.debe, t.haber,
+           IF(t.saldo > 0, t.saldo, 0) AS saldo_deudor, IF(t.saldo < 0, -t.saldo, 0) AS saldo_acreedor
+      FROM tmp_conta_niveles t
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_CCIA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_CCIA AND p.plc_cuenta = t.cuenta
+     WHERE (LP_CUENTA_MAYORINI IS NULL OR LEFT(t.cuenta, 2) >= LP_CUENTA_MAYORINI)
+       AND (LP_CUENTA_MAYORFIN IS NULL OR LEFT(t.cuenta, 2) <= LP_CUENTA_MAYORFIN)
+       AND (IFNULL(LP_SALDOS, 0) <> 1 OR t.saldo <> 0)
+     ORDER BY t.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_niveles;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Balance of each account at a month against another period and month, with the variation.
+CREATE OR REPLACE PROCEDURE USP_BALANCE_COMPARATIVO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_COMPARAR_COM_PERIODO CHAR(4),
+    IN LP_COMPARAR_CON_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
+    IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_FECHAIMPRESION VARCHAR(20),
+    IN LP_CONSIDERAR_DET_CTACTE INT)
+BEGIN
+    DECLARE vdig INT DEFAULT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0);
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO), '00',
+         IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance_b AS SELECT cuenta, saldo FROM tmp_conta_balance;
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
+    SELECT e.emp_razonsocial AS empresa, 'BALANCE COMPARATIVO' AS titulo,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo_a,
+           CONCAT(IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), '/', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS periodo_b,
+           x.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion, SUM(x.saldo_a) AS saldo_a, SUM(x.saldo_b) AS saldo_b,
+           SUM(x.saldo_a) - SUM(x.saldo_b) AS variacion
+      FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b FROM tmp_conta_balance
+            UNION ALL SELECT cuenta, 0, saldo FROM tmp_conta_balance_b) x
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
+     GROUP BY x.cuenta
+    HAVING saldo_a <> 0 OR saldo_b <> 0
+     ORDER BY x.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance_b;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Synoptic balance (worksheet) at a month: sums, balances, inventory (classes 1-5) and results by
+-- nature (6, 7) and by function (9) at LP_CANTDIGITOS digits.
+CREATE OR REPLACE PROCEDURE USP_BALANCE_SINOPTICO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_MODALIDAD INT, IN LP_FECHAIMPRESION VARCHAR(20),
+    IN LP_CONSIDERAR_CCOSTO INT, IN LP_CONSIDERAR_DET_CTACTE INT)
+BEGIN
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN,
+         IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0));
+    SELECT e.emp_razonsocial AS empresa, 'BALANCE SINOPTICO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
+           b.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion,
+           b.debe AS sumas_debe, b.haber AS sumas_haber, IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
+           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo > 0, b.saldo, 0) AS naturaleza_perdida,
+           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo < 0, -b.saldo, 0) AS naturaleza_ganancia,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
+      FROM tmp_conta_balance b
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
+     WHERE b.saldo <> 0 OR b.debe <> 0 OR b.haber <> 0
+     ORDER BY b.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Balance by cost centre at a month: each cost centre's accounts with debit, credit and balance.
+CREATE OR REPLACE PROCEDURE USP_BALANCE_CENTRO_COSTO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_CANTDIGITOS INT,
+    IN LP_FECHAIMPRESION VARCHAR(20), IN LP_CONSIDERAR_DET_CTACTE INT, IN LP_SOLOHASTACANTDIGITOS INT)
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, 'BALANCE POR CENTRO DE COSTO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
+           IFNULL(cc.c_centro_costo, '') AS centro_costo, IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO') AS descripcion_centro_costo,
+           IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS codigo,
+           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
+           SUM(m.debe - m.haber) AS saldo
+      FROM tmp_conta_mov m
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA
+                               AND p.plc_cuenta = IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta)
+     WHERE (LP_CCOSTO_INI IS NULL OR cc.c_centro_costo >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR cc.c_centro_costo <= LP_CCOSTO_FIN)
+       AND (m.id_costo > 0 OR (LP_CCOSTO_INI IS NULL AND LP_CCOSTO_FIN IS NULL))
+     GROUP BY centro_costo, descripcion_centro_costo, codigo
+     ORDER BY centro_costo, codigo;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+-- Inventory and balances book at a month: each account's balance, grouped by ledger account.
+CREATE OR REPLACE PROCEDURE USP_INVENTARIOSYBALANCES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_SALDOS INT, IN LP_FECHAIMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, NULL, NULL, 0);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'LIBRO DE INVENTARIOS Y BALANCES' AS titulo,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, LEFT(b.cuenta, 2) AS cuenta_mayor,
+           IFNULL(pm.plc_descripcion, '') AS descripcion_mayor, b.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
+           IF(b.saldo > 0, b.saldo, 0) AS deudor, IF(b.saldo < 0, -b.saldo, 0) AS acreedor
+      FROM tmp_conta_balance b
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
+      LEFT JOIN TPLANCONTABLE pm ON pm.plc_empresa = LP_EMPRESA AND pm.plc_cuenta = LEFT(b.cuenta, 2)
+     WHERE (LP_CUENTA_MAYORINI IS NULL OR LEFT(b.cuenta, 2) >= LP_CUENTA_MAYORINI)
+       AND (LP_CUENTA_MAYORFIN IS NULL OR LEFT(b.cuenta, 2) <= LP_CUENTA_MAYORFIN)
+       AND (IFNULL(LP_SALDOS, 1) <> 1 OR b.saldo <> 0)
+     ORDER BY b.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Account analysis between two months. LP_MODALIDAD 1: each account with its opening balance,
+-- debit, credit and balance; 2: each account by holder and cost centre; 3: the lines (of one
+-- holder or cost centre when given). LP_SALDOS 2 only with a balance, 3 only settled.
+CREATE OR REPLACE PROCEDURE USP_ANALISIS_CUENTA_CONTABLE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_MODALIDAD INT, IN LP_SALDOS INT,
+    IN LP_FECHAIMPRESION VARCHAR(20), IN LP_ID_CTACTE VARCHAR(20), IN LP_ID_CCOST VARCHAR(20))
+BEGIN
+    DECLARE vini VARCHAR(2) DEFAULT IFNULL(LP_MES_INI, '00');
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES_FIN, '13'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    DELETE FROM tmp_conta_mov WHERE (LP_ID_CTACTE IS NOT NULL AND CAST(id_ctacte AS CHAR) <> LP_ID_CTACTE)
+                                 OR (LP_ID_CCOST IS NOT NULL AND CAST(id_costo AS CHAR) <> LP_ID_CCOST);
+    IF LP_MODALIDAD = 3 THEN
+        SELECT m.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta, m.id_ctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+               IFNULL(ct.t_ctacte, '') AS nom_ctacte, m.id_costo, IFNULL(cc.c_centro_costo, '') AS c_costo,
+               IFNULL(cc.t_centro_costo, '') AS d_costo, m.id_asiento, m.cod_asiento, m.registro_asiento, m.voucher, m.f_voucher,
+               m.glosa, m.analisis, m.c_documento, m.nro_documento,
+               TRIM(CONCAT(IFNULL(td.tdoc_sigla, m.c_documento), ' ', m.nro_documento)) AS sigla_nro_documento,
+               m.f_documento, m.f_documento AS f_emision, m.f_vencimiento, m.debe, m.haber, m.debe - m.haber AS saldo,
+               0 AS saldo_inicial, 0 AS debe_inicial, 0 AS haber_inicial
+          FROM tmp_conta_mov m
+          LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
+          LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+          LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = LP_EMPRESA AND td.tdoc_codigo = m.c_documento
+         WHERE m.mes >= vini
+         ORDER BY m.cuenta, m.f_voucher, m.voucher;
+    ELSE
+        SELECT m.cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta,
+               IF(LP_MODALIDAD = 2, m.id_ctacte, 0) AS id_ctacte, MAX(IF(LP_MODALIDAD = 2, IFNULL(ct.c_ctacte, ''), '')) AS c_ctacte,
+               MAX(IF(LP_MODALIDAD = 2, IFNULL(ct.t_ctacte, ''), '')) AS nom_ctacte,
+               IF(LP_MODALIDAD = 2, m.id_costo, 0) AS id_costo, MAX(IF(LP_MODALIDAD = 2, IFNULL(cc.c_centro_costo, ''), '')) AS c_costo,
+               MAX(IF(LP_MODALIDAD = 2, IFNULL(cc.t_centro_costo, ''), '')) AS d_costo,
+               SUM(IF(m.mes < vini, m.debe, 0)) AS debe_inicial, SUM(IF(m.mes < vini, m.haber, 0)) AS haber_inicial,
+               SUM(IF(m.mes < vini, m.debe - m.haber, 0)) AS saldo_inicial,
+               SUM(IF(m.mes >= vini, m.debe, 0)) AS debe, SUM(IF(m.mes >= vini, m.haber, 0)) AS haber,
+               SUM(m.debe - m.haber) AS saldo, SUM(m.debe - m.haber) AS saldo_sol, 0 AS saldo_dol
+          FROM tmp_conta_mov m
+          LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
+          LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+         GROUP BY m.cuenta, IF(LP_MODALIDAD = 2, m.id_ctacte, 0), IF(LP_MODALIDAD = 2, m.id_costo, 0)
+        HAVING IFNULL(LP_SALDOS, 1) = 1 OR (LP_SALDOS = 2 AND saldo <> 0) OR (LP_SALDOS = 3 AND saldo = 0)
+         ORDER BY m.cuenta, c_ctacte, c_costo;
+    END IF;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+-- Account analysis by document: each document's debit, credit and balance in soles and dollars.
+CREATE OR REPLACE PROCEDURE USP_ANALISIS_CUENTA_X_DOCUMENTO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_ID_CTACTE VARCHAR(20), IN LP_SALDOS INT,
+    IN LP_FECHAIMPRESION VARCHAR(20))
+BEGIN
+    SELECT d.mcd_cuenta AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta, d.mcd_idctacte AS id_ctacte,
+           MAX(IFNULL(ct.c_ctacte, '')) AS c_ctacte, MAX(IFNULL(ct.t_ctacte, '')) AS nom_ctacte, d.mcd_tdoc AS c_documento,
+           d.mcd_nrodoc AS nro_documento, MAX(TRIM(CONCAT(IFNULL(td.tdoc_sigla, d.mcd_tdoc), ' ', d.mcd_nrodoc))) AS sigla_nro_documento,
+           MIN(DATE(IFNULL(d.mcd_freferencia, c.mcc_fecha))) AS f_emision, MAX(DATE(d.mcd_fvenc)) AS f_vencimiento,
+           SUM(IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS debe,
+           SUM(IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS haber,
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1) AS saldo_sol, SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2) AS saldo_dol,
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1)) AS saldo
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND LEFT(d.mcd_registro, 2) <= IFNULL(LP_MES_FIN, '12')
+       AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
+       AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
+       AND (LP_ID_CTACTE IS NULL OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_CTACTE)
+     GROUP BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
+    HAVING IFNULL(LP_SALDOS, 1) = 1 OR (LP_SALDOS = 2 AND saldo <> 0) OR (LP_SALDOS = 3 AND saldo = 0)
+     ORDER BY cuenta, c_ctacte, f_emision;
+END //
+
+-- Monthly comparative: the net movement of each account (by cost centre when LP_QUIEBRE is not 1)
+-- in each month of the range, saldo_01 .. saldo_12 and the total.
+CREATE OR REPLACE PROCEDURE USP_CONTA_COMPARATIVO_MENSUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_QUIEBRE INT, IN LP_SOLO_CCOSTO INT)
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES_INI, '01'), IFNULL(LP_MES_FIN, '12'), LP_MONEDA,
+         LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT m.periodo, m.cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nomcuenta,
+           IF(IFNULL(LP_QUIEBRE, 1) = 1 AND IFNULL(LP_SOLO_CCOSTO, 0) = 0, '', IFNULL(cc.c_centro_costo, '')) AS ccosto,
+           MAX(IF(IFNULL(LP_QUIEBRE, 1) = 1 AND IFNULL(LP_SOLO_CCOSTO, 0) = 0, '', IFNULL(cc.t_centro_costo, ''))) AS nomcosto,
+           IF(IFNULL(LP_QUIEBRE, 1) = 1 AND IFNULL(LP_SOLO_CCOSTO, 0) = 0, 0, m.id_costo) AS id_costo,
+           'C' AS ctipreg,
+           SUM(IF(m.mes = '01', m.debe - m.haber, 0)) AS saldo_01, SUM(IF(m.mes = '02', m.debe - m.haber, 0)) AS saldo_02,
+           SUM(IF(m.mes = '03', m.debe - m.haber, 0)) AS saldo_03, SUM(IF(m.mes = '04', m.debe - m.haber, 0)) AS saldo_04,
+           SUM(IF(m.mes = '05', m.debe - m.haber, 0)) AS saldo_05, SUM(IF(m.mes = '06', m.debe - m.haber, 0)) AS saldo_06,
+           SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS saldo_07, SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS saldo_08,
+           SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS saldo_09, SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS saldo_10,
+           SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS saldo_11, SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS saldo_12,
+           SUM(m.debe - m.haber) AS saldo_total
+      FROM tmp_conta_mov m
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+     WHERE (IFNULL(LP_SOLO_CCOSTO, 0) = 0 OR m.id_costo > 0)
+       AND (LP_CCOSTO_INI IS NULL OR cc.c_centro_costo >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR cc.c_centro_costo <= LP_CCOSTO_FIN)
+     GROUP BY m.periodo, m.cuenta, ccosto, id_costo
+     ORDER BY IF(LP_QUIEBRE = 2, ccosto, m.cuenta), IF(LP_QUIEBRE = 2, m.cuenta, ccosto);
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+-- The lines behind a monthly comparative (account, cost centre, holder, document, voucher).
+CREATE OR REPLACE PROCEDURE USP_CONTA_COMPARATIVO_MOVIMIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_SOLO_CCOSTO INT)
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES_INI, '01'), IFNULL(LP_MES_FIN, '12'), LP_MONEDA,
+         LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT m.periodo, m.mes, m.cuenta, IFNULL(p.plc_descripcion, '') AS nomcuenta, IFNULL(cc.c_centro_costo, '') AS ccosto,
+           IFNULL(cc.t_centro_costo, '') AS nomcosto, m.id_asiento, m.cod_asiento, m.registro_asiento, m.voucher, m.f_voucher,
+           m.f_documento AS d_femision, TRIM(CONCAT(IFNULL(td.tdoc_sigla, m.c_documento), ' ', m.nro_documento)) AS documento,
+           IFNULL(ct.c_ctacte, '') AS detalle, IFNULL(ct.t_ctacte, '') AS nomdetalle,
+           IF(m.analisis = '', m.glosa, m.analisis) AS concepto, m.debe, m.haber, m.debe - m.haber AS saldo
+      FROM tmp_conta_mov m
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = LP_EMPRESA AND td.tdoc_codigo = m.c_documento
+     WHERE (IFNULL(LP_SOLO_CCOSTO, 0) = 0 OR m.id_costo > 0)
+       AND (LP_CCOSTO_INI IS NULL OR cc.c_centro_costo >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR cc.c_centro_costo <= LP_CCOSTO_FIN)
+     ORDER BY m.cuenta, ccosto, m.f_voucher, m.voucher;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_COMPARATIVO_MENSUAL_CUENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_QUIEBRE INT, IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MENSUAL(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_CUENTA_INI, LP_CUENTA_FIN, NULL, NULL,
+         LP_MONEDA, LP_QUIEBRE, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_COMPARATIVO_MENSUAL_CUENTAS_MOVIMIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_CUENTA_INI, LP_CUENTA_FIN, NULL,
+         NULL, LP_MONEDA, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CUADRO_COMPARATIVO_CUENTAS_CENTRO_COSTO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_QUIEBRE INT, IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MENSUAL(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_CUENTA_INI, LP_CUENTA_FIN,
+         LP_CCOSTO_INI, LP_CCOSTO_FIN, LP_MONEDA, LP_QUIEBRE, 1);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CUADRO_COMPARATIVO_CUENTAS_CENTRO_COSTO_MOVIMIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_CUENTA_INI, LP_CUENTA_FIN,
+         LP_CCOSTO_INI, LP_CCOSTO_FIN, LP_MONEDA, 1);
+END //
+
+-- Expense accounts (class 6 and 9 unless a range is given) of a period against the same months
+-- of LP_PERIODO_ANTERIOR: the current months as saldo_01 .. saldo_12 and the previous period's
+-- total as saldo_anterior.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CUADRO_COMPARATIVO_CUENTAS_GASTO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_PERIODO_ANTERIOR CHAR(4), IN LP_MES_INI VARCHAR(2),
+    IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10),
+    IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_QUIEBRE INT, IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MENSUAL(LP_EMPRESA, IFNULL(LP_PERIODO, LP_PERIODO_ANTERIOR), LP_MES_INI, LP_MES_FIN,
+         IFNULL(LP_CUENTA_INI, '6'), IFNULL(LP_CUENTA_FIN, '9'), LP_CCOSTO_INI, LP_CCOSTO_FIN, LP_MONEDA, LP_QUIEBRE, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CUADRO_COMPARATIVO_CUENTAS_GASTO_MOVIMIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_PERIODO_ANTERIOR CHAR(4), IN LP_MES_INI VARCHAR(2),
+    IN LP_MES_FIN VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10),
+    IN LP_CCOSTO_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MOVIMIENTOS(LP_EMPRESA, IFNULL(LP_PERIODO, LP_PERIODO_ANTERIOR), LP_MES_INI, LP_MES_FIN,
+         IFNULL(LP_CUENTA_INI, '6'), IFNULL(LP_CUENTA_FIN, '9'), LP_CCOSTO_INI, LP_CCOSTO_FIN, LP_MONEDA, 0);
+END //
+
+-- Expenses of each cost centre in a month (or accumulated up to it) by account.
+CREATE OR REPLACE PROCEDURE USP_GASTOS_CENTRO_COSTO(
+    IN lp_empresa CHAR(2), IN lp_periodo CHAR(4), IN lp_mes VARCHAR(2), IN lp_ccosto_ini VARCHAR(10), IN lp_ccosto_fin VARCHAR(10),
+    IN lp_moneda VARCHAR(2), IN lp_acumular_hasta_mes INT, IN lp_fecha_impresion VARCHAR(20), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10))
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(lp_empresa, lp_periodo, IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, '01', IFNULL(lp_mes, '01')),
+         IFNULL(lp_mes, '12'), lp_moneda, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, 'GASTOS POR CENTRO DE COSTO' AS titulo, CONCAT(IFNULL(lp_mes, '12'), '/', lp_periodo) AS periodo,
+           cc.c_centro_costo AS centro_costo, cc.t_centro_costo AS descripcion_centro_costo, m.cuenta,
+           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
+           SUM(m.debe - m.haber) AS importe
+      FROM tmp_conta_mov m
+      JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
+      JOIN TEMPRESAS e ON e.emp_codigo = lp_empresa
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = lp_empresa AND p.plc_cuenta = m.cuenta
+     WHERE (lp_ccosto_ini IS NULL OR cc.c_centro_costo >= lp_ccosto_ini)
+       AND (lp_ccosto_fin IS NULL OR cc.c_centro_costo <= lp_ccosto_fin)
+     GROUP BY cc.c_centro_costo, cc.t_centro_costo, m.cuenta
+     ORDER BY cc.c_centro_costo, m.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+-- Each cost centre's expenses per month of the period (up to LP month when accumulating).
+CREATE OR REPLACE PROCEDURE USP_GASTOS_CENTRO_COSTO_RESUMEN(
+    IN lp_empresa CHAR(2), IN lp_periodo CHAR(4), IN lp_ccosto_ini VARCHAR(10), IN lp_ccosto_fin VARCHAR(10),
+    IN lp_moneda VARCHAR(2), IN lp_acumular_hasta_mes INT, IN lp_fecha_impresion VARCHAR(20), IN LP_CUENTA_INI VARCHAR(10),
+    IN LP_CUENTA_FIN VARCHAR(10))
+BEGIN
+    CALL USP_CONTA_COMPARATIVO_MENSUAL(lp_empresa, lp_periodo, '01', '12', LP_CUENTA_INI, LP_CUENTA_FIN, lp_ccosto_ini,
+         lp_ccosto_fin, lp_moneda, 2, 1);
+END //
+
+-- Vouchers of a month by sub-journal: how many, how many cancelled, debit, credit, difference.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RESUMEN_TOPERACION(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_NMONEDA VARCHAR(2), IN LP_COD_TIPO_INI VARCHAR(3),
+    IN LP_COD_TIPO_FIN VARCHAR(3), IN LP_FECHAIMPRESION VARCHAR(20))
+BEGIN
+    SELECT a.tas_codigo AS COD_ASIENTO, a.tas_descripcion AS nombre_asiento,
+           SUM(c.mcc_flag = 1) AS vouchers, SUM(c.mcc_flag <> 1) AS vouchers_anulados,
+           SUM(IF(c.mcc_flag = 1, IF(LP_NMONEDA = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0)) AS debe,
+           SUM(IF(c.mcc_flag = 1, IF(LP_NMONEDA = '02', c.mcc_tothaber2, c.mcc_tothaber1), 0)) AS haber,
+           SUM(IF(c.mcc_flag = 1, IF(LP_NMONEDA = '02', c.mcc_totdebe2 - c.mcc_tothaber2, c.mcc_totdebe1 - c.mcc_tothaber1), 0)) AS diferencia
+      FROM TMOVCONTABLES_CAB c
+      JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO
+       AND (LP_MES IS NULL OR LEFT(c.mcc_registro, 2) = LP_MES)
+       AND (LP_COD_TIPO_INI IS NULL OR a.tas_codigo >= LP_COD_TIPO_INI)
+       AND (LP_COD_TIPO_FIN IS NULL OR a.tas_codigo <= LP_COD_TIPO_FIN)
+     GROUP BY a.tas_codigo, a.tas_descripcion
+     ORDER BY a.tas_codigo;
+END //
+
+-- Vouchers entered between two dates with their lines (lp_nmodalidad 2 only the headers);
+-- lp_nmostra_descuadrados 1 only those whose debit and credit differ by more than
+-- LP_MONTO_MINIMO_DESCUADRE; lp_ver_cuenta_en_blanco 1 only lines without an account.
+CREATE OR REPLACE PROCEDURE USP_REPORTECONTABILIDADDOCUMENTOSINGRESADOS(
+    IN lp_empresa CHAR(2), IN lp_fechaini VARCHAR(8), IN lp_fechafin VARCHAR(8), IN lp_id_subdiario VARCHAR(10),
+    IN lp_numero_comprobante VARCHAR(8), IN lp_cuenta_ini VARCHAR(10), IN lp_cuenta_fin VARCHAR(10),
+    IN lp_nmostra_descuadrados INT, IN lp_nmodalidad INT, IN lp_ver_cuenta_en_blanco INT, IN lp_detalle VARCHAR(20),
+    IN LP_MONTO_MINIMO_DESCUADRE DECIMAL(18,2), IN LP_MOVIMIENTO_C_COSTO INT, IN LP_CCOSTO_INI VARCHAR(10),
+    IN LP_CCOSTO_FIN VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'DOCUMENTOS INGRESADOS' AS titulo,
+           CONCAT(IFNULL(lp_fechaini, ''), ' - ', IFNULL(lp_fechafin, '')) AS rango, IFNULL(a.tas_codigo, '') AS subdiario,
+           c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, c.mcc_glosa AS glosa,
+           IF(lp_nmodalidad = 2, '', d.mcd_nroitem) AS item, IF(lp_nmodalidad = 2, '', d.mcd_cuenta) AS cuenta,
+           IF(lp_nmodalidad = 2, '', IFNULL(ct.c_ctacte, '')) AS detalle, IF(lp_nmodalidad = 2, '', IFNULL(cc.c_centro_costo, '')) AS ccosto,
+           IF(lp_nmodalidad = 2, '', TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc))) AS documento,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_soles, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_soles,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_dolares, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_dolares,
+           c.mcc_usuario AS usuario
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+     WHERE c.mcc_empresa = lp_empresa
+       AND (lp_fechaini IS NULL OR c.mcc_fecha >= STR_TO_DATE(lp_fechaini, '%Y%m%d'))
+       AND (lp_fechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(lp_fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_subdiario IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = lp_id_subdiario)
+       AND (lp_numero_comprobante IS NULL OR c.mcc_registro = lp_numero_comprobante)
+       AND (lp_cuenta_ini IS NULL OR d.mcd_cuenta >= lp_cuenta_ini)
+       AND (lp_cuenta_fin IS NULL OR d.mcd_cuenta <= lp_cuenta_fin)
+       AND (IFNULL(lp_ver_cuenta_en_blanco, 0) = 0 OR d.mcd_cuenta = '')
+       AND (lp_detalle IS NULL OR CAST(d.mcd_idctacte AS CHAR) = lp_detalle)
+       AND (IFNULL(LP_MOVIMIENTO_C_COSTO, 0) = 0 OR d.mcd_idcosto > 0)
+       AND (LP_CCOSTO_INI IS NULL OR cc.c_centro_costo >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR cc.c_centro_costo <= LP_CCOSTO_FIN)
+       AND (IFNULL(lp_nmostra_descuadrados, 0) = 0 OR ABS(c.mcc_totdebe1 - c.mcc_tothaber1) > IFNULL(LP_MONTO_MINIMO_DESCUADRE, 0))
+     GROUP BY c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, IF(lp_nmodalidad = 2, '', d.mcd_nroitem)
+     ORDER BY c.mcc_fecha, subdiario, c.mcc_registro, item;
+END //
+
+-- Exchange rates of the days of a month (or the whole year when mes is empty).
+CREATE OR REPLACE PROCEDURE USP_REPORTETIPOCAMBIO(IN periodo CHAR(4), IN mes VARCHAR(2))
+BEGIN
+    SELECT DATE_FORMAT(t.tcam_fecha, '%d/%m/%Y') AS fecha, t.tcam_compra AS compra, t.tcam_venta AS venta,
+           t.tcam_compra AS tipo_compra, t.tcam_venta AS tipo_venta, 'TIPO DE CAMBIO' AS titulo,
+           CONCAT(IFNULL(mes, ''), IF(mes IS NULL, '', '/'), periodo) AS periodo
+      FROM TTIPOCAMBIO t
+     WHERE YEAR(t.tcam_fecha) = periodo AND (mes IS NULL OR MONTH(t.tcam_fecha) = CAST(mes AS UNSIGNED))
+     ORDER BY t.tcam_fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_CENTRO_COSTO(IN LP_EMPRESA CHAR(2), IN LP_COD_INI VARCHAR(10), IN LP_COD_FIN VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'CENTROS DE COSTO' AS titulo, c.c_centro_costo AS codigo, c.t_centro_costo AS descripcion,
+           c.t_centro_costo_abr AS abreviatura, c.tcc_cuentamayor AS cuenta_mayor
+      FROM TCENTRO_COSTO c
+      JOIN TEMPRESAS e ON e.emp_codigo = c.c_empresa
+     WHERE c.c_empresa = LP_EMPRESA AND c.u_anula IS NULL
+       AND (LP_COD_INI IS NULL OR c.c_centro_costo >= LP_COD_INI)
+       AND (LP_COD_FIN IS NULL OR c.c_centro_costo <= LP_COD_FIN)
+     ORDER BY c.c_centro_costo;
+END //
+
+-- The ledger accounts (cantidaddigitos digits) of the chart, to choose from.
+CREATE OR REPLACE PROCEDURE USP_CUENTASMAYORINVENTARIOBALANCE(
+    IN empresa CHAR(2), IN cantidaddigitos INT, IN solocantidadigitos INT, IN nomlike VARCHAR(100), IN cuenta VARCHAR(10))
+BEGIN
+    SELECT p.plc_empresa, p.plc_cuenta, p.plc_descripcion
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = empresa
+       AND (IFNULL(cantidaddigitos, 0) = 0 OR IF(IFNULL(solocantidadigitos, 1) = 1, CHAR_LENGTH(p.plc_cuenta) = cantidaddigitos,
+                                                CHAR_LENGTH(p.plc_cuenta) <= cantidaddigitos))
+       AND (nomlike IS NULL OR p.plc_descripcion LIKE CONCAT('%', nomlike, '%'))
+       AND (cuenta IS NULL OR p.plc_cuenta LIKE CONCAT(cuenta, '%'))
+     ORDER BY p.plc_cuenta;
+END //
+
+-- Accounts of the chart whose code is not in the comma-separated list LP_CUENTA (used to pick the
+-- accounts left out of a report).
+CREATE OR REPLACE PROCEDURE USP_TPLANCONTABLE_CONSULTA_NOTIN(
+    IN LP_EMPRESA CHAR(2), IN LP_CUENTA VARCHAR(2000), IN LP_DESCRIPCION_LIKE VARCHAR(100), IN LP_ORDEN INT,
+    IN LP_CUENTA_MAYOR VARCHAR(10), IN LP_CUENTA_LIKE VARCHAR(10), IN LP_CUENTA_ANALITICA INT, IN LP_CUENTA_LIKE_fin VARCHAR(10))
+BEGIN
+    SELECT p.plc_cuenta, p.plc_descripcion
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA
+       AND (LP_CUENTA IS NULL OR FIND_IN_SET(p.plc_cuenta, REPLACE(REPLACE(LP_CUENTA, '''', ''), ' ', '')) = 0)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR p.plc_descripcion LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_CUENTA_MAYOR IS NULL OR LEFT(p.plc_cuenta, 2) = LP_CUENTA_MAYOR)
+       AND (LP_CUENTA_LIKE IS NULL OR p.plc_cuenta >= LP_CUENTA_LIKE OR p.plc_cuenta LIKE CONCAT(LP_CUENTA_LIKE, '%'))
+       AND (LP_CUENTA_LIKE_fin IS NULL OR p.plc_cuenta <= LP_CUENTA_LIKE_fin OR p.plc_cuenta LIKE CONCAT(LP_CUENTA_LIKE_fin, '%'))
+       AND (IFNULL(LP_CUENTA_ANALITICA, 0) = 0 OR p.plc_imputable = 1)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN p.plc_descripcion ELSE p.plc_cuenta END;
+END //
+
+-- Inventory and balances analysis of the current-account ledgers leaving out the accounts in
+-- pCuentas_NotIn (comma-separated), as USP_REPORTE_CTACTE_CONTABLE.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_INVENTARIOBALANCE_ANALISIS(
+    IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
+    IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
+    IN FEMISIONINI VARCHAR(8), IN FEMISIONFIN VARCHAR(8), IN SALDOS INT, IN veranalisisdocu INT,
+    IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20),
+    IN pCuentas_NotIn VARCHAR(2000))
+BEGIN
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+         CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
+    DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
+                              OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN)
+                              OR (pCuentas_NotIn IS NOT NULL AND FIND_IN_SET(cuenta, REPLACE(REPLACE(pCuentas_NotIn, '''', ''), ' ', '')) > 0);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo,
+           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, k.cuenta, k.nomcuenta, k.detalle,
+           k.nomdetalle, k.documento, DATE_FORMAT(k.f_documento, '%d/%m/%Y') AS f_documento, k.saldo_sol, k.saldo_dol
+      FROM tmp_ctacte_docs k
+      JOIN TEMPRESAS e ON e.emp_codigo = CCIA
+     WHERE IFNULL(SALDOS, 1) <> 1 OR IF(LP_SALDO_MONEDA = 2, k.saldo_dol, k.saldo_sol) <> 0
+     ORDER BY k.cuenta, k.detalle, k.f_documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+DELIMITER ;
