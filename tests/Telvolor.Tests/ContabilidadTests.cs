@@ -256,5 +256,169 @@ namespace Telvolor.Tests
                 Borrar(ocapa, "06000001");
             }
         }
-    }
+    
+        static void BorrarVoucher(BOCLogica ocapa, string periodo, int subdiario, string registro)
+        {
+            TMOVCONTABLES_CAB cab = Cabecera(registro, DateTime.Today);
+            cab.mcc_periodo = periodo;
+            cab.mcc_idsubdiario = subdiario;
+            ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { cab });
+        }
+
+        static decimal Suma(IEnumerable<TMOVCONTABLES_DET> lineas, string dh) =>
+            lineas.Where(l => l.mcd_codh == dh).Sum(l => l.mcd_importe1);
+
+        [Fact]
+        public void Cierre_cancela_resultados_y_balance_y_la_apertura_trae_los_saldos_del_periodo()
+        {
+            const int SubDiarioCierre = 8, SubDiarioApertura = 7;
+            var ocapa = new BOCLogica();
+            try
+            {
+                Grabar(ocapa, Cabecera("07000001", new DateTime(2099, 7, 1)),
+                       Linea("07000001", "001", "121201", "D", 118m, 1, "F001-000007"),
+                       Linea("07000001", "002", "701101", "H", 100m),
+                       Linea("07000001", "003", "401111", "H", 18m));
+                Grabar(ocapa, Cabecera("07000002", new DateTime(2099, 7, 2)),
+                       Linea("07000002", "001", "631101", "D", 40m),
+                       Linea("07000002", "002", "104101", "H", 40m));
+
+                List<DtoAsientoCierre> cierre = ocapa.USP_ASIENTO_CIERRE("01", Periodo, SubDiarioCierre.ToString(), "20991231", "TEST", "V", 3.75m, "776101", "676101");
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal(new[] { "13000001", "13000002" }, cierre.Select(c => c.mcc_registro).ToArray());
+                Assert.Equal("891101", cierre[0].cta_transfer);
+
+                List<TMOVCONTABLES_DET> resultados = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioCierre.ToString(), "13", "000001", string.Empty);
+                Assert.Equal(Suma(resultados, "D"), Suma(resultados, "H"));
+                // sales 100 less expense 40: a profit of 60 credited to the year's result
+                Assert.Contains(resultados, l => l.mcd_cuenta == "891101" && l.mcd_codh == "H" && l.mcd_importe1 == 60m);
+
+                List<TMOVCONTABLES_DET> balance = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioCierre.ToString(), "13", "000002", string.Empty);
+                Assert.Equal(Suma(balance, "D"), Suma(balance, "H"));
+                Assert.Contains(balance, l => l.mcd_cuenta == "121201" && l.mcd_codh == "H" && l.mcd_importe1 == 118m && l.mcd_nrodoc == "F001-000007");
+
+                List<DtoAsientoApertura> apertura = ocapa.USP_ASIENTO_APERTURA("01", Periodo, "2100", SubDiarioApertura.ToString(), "21000101", "591101", "TEST");
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal("00000001", Assert.Single(apertura).mcc_registro);
+                List<TMOVCONTABLES_DET> saldos = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", "2100", SubDiarioApertura.ToString(), "00", "000001", string.Empty);
+                Assert.Equal(Suma(saldos, "D"), Suma(saldos, "H"));
+                Assert.Contains(saldos, l => l.mcd_cuenta == "121201" && l.mcd_codh == "D" && l.mcd_importe1 == 118m && l.mcd_nrodoc == "F001-000007");
+                Assert.Contains(saldos, l => l.mcd_cuenta == "591101" && l.mcd_codh == "H" && l.mcd_importe1 == 60m);
+                Assert.DoesNotContain(saldos, l => l.mcd_cuenta.StartsWith("7") || l.mcd_cuenta.StartsWith("6"));
+            }
+            finally
+            {
+                Borrar(ocapa, "07000001", "07000002");
+                BorrarVoucher(ocapa, Periodo, SubDiarioCierre, "13000001");
+                BorrarVoucher(ocapa, Periodo, SubDiarioCierre, "13000002");
+                BorrarVoucher(ocapa, "2100", SubDiarioApertura, "00000001");
+            }
+        }
+
+        [Fact]
+        public void Extorno_copia_el_voucher_con_debe_y_haber_invertidos()
+        {
+            var ocapa = new BOCLogica();
+            List<DtoExtornoAsientos> extornos = new List<DtoExtornoAsientos>();
+            try
+            {
+                Grabar(ocapa, Cabecera("08000001", new DateTime(2099, 8, 3)),
+                       Linea("08000001", "001", "601101", "D", 75m),
+                       Linea("08000001", "002", "421201", "H", 75m, 2, "E001-000001"));
+
+                extornos = ocapa.USP_EXTORNO_ASIENTOS("01", Periodo, SubDiarioDiario.ToString(), string.Empty, string.Empty, "08000001",
+                                                      SubDiarioDiario.ToString(), "20990905", "TEST");
+                Assert.Equal("", ocapa.SqlError);
+                DtoExtornoAsientos extorno = Assert.Single(extornos);
+                Assert.Equal("09000001", extorno.mcc_nuevo_registro);
+
+                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "09", "000001", string.Empty);
+                Assert.Contains(lineas, l => l.mcd_cuenta == "601101" && l.mcd_codh == "H" && l.mcd_importe1 == 75m);
+                Assert.Contains(lineas, l => l.mcd_cuenta == "421201" && l.mcd_codh == "D" && l.mcd_nrodoc == "E001-000001");
+            }
+            finally
+            {
+                Borrar(ocapa, "08000001", "09000001");
+            }
+        }
+
+        [Fact]
+        public void Diferencia_de_cambio_ajusta_el_saldo_en_soles_al_cambio_del_cierre_del_mes()
+        {
+            var ocapa = new BOCLogica();
+            string registro = "";
+            try
+            {
+                TMOVCONTABLES_DET cobrar = Linea("10000001", "001", "121202", "D", 375m, 1, "F001-000010");
+                TMOVCONTABLES_DET venta = Linea("10000001", "002", "701101", "H", 375m);
+                cobrar.mcd_moneda = venta.mcd_moneda = "02";
+                Grabar(ocapa, Cabecera("10000001", new DateTime(2099, 10, 4)), cobrar, venta);
+
+                // 100 dollars booked at 3.75; at 3.80 the receivable is worth 5 soles more
+                DataTable diferencias = ocapa.USP_ASIENTODIFCAMBIO_MENSUAL_REPORTE("01", Periodo, string.Empty, string.Empty, string.Empty, string.Empty,
+                    string.Empty, "10", 1, "776101", "676101", SubDiarioDiario.ToString(), "20991031", "TEST", "C", 3.80m, string.Empty, string.Empty);
+                Assert.Equal("", ocapa.SqlError);
+                DataRow fila = Assert.Single(diferencias.Rows.Cast<DataRow>());
+                Assert.Equal(5m, Convert.ToDecimal(fila["diferencia"]));
+
+                List<Dto_Asiento_Automatico> asiento = ocapa.USP_ASIENTODIFCAMBIO_MENSUAL_PROCESO("01", Periodo, string.Empty, string.Empty, string.Empty,
+                    string.Empty, string.Empty, "10", 2, "776101", "676101", SubDiarioDiario.ToString(), "20991031", "TEST", "C", 3.80m, string.Empty);
+                Assert.Equal("", ocapa.SqlError);
+                registro = Assert.Single(asiento).mcc_registro;
+                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "10", registro.Substring(2), string.Empty);
+                Assert.Contains(lineas, l => l.mcd_cuenta == "121202" && l.mcd_codh == "D" && l.mcd_importe1 == 5m && l.mcd_nrodoc == "F001-000010");
+                Assert.Contains(lineas, l => l.mcd_cuenta == "776101" && l.mcd_codh == "H" && l.mcd_importe1 == 5m);
+
+                // once adjusted, nothing is left to adjust at the same rate
+                DataTable despues = ocapa.USP_ASIENTODIFCAMBIO_MENSUAL_REPORTE("01", Periodo, string.Empty, string.Empty, string.Empty, string.Empty,
+                    string.Empty, "10", 1, "776101", "676101", SubDiarioDiario.ToString(), "20991031", "TEST", "C", 3.80m, string.Empty, string.Empty);
+                Assert.Empty(despues.Rows);
+            }
+            finally
+            {
+                Borrar(ocapa, "10000001");
+                if (registro.Length > 0) Borrar(ocapa, registro);
+            }
+        }
+
+        [Fact]
+        public void Cheque_emitido_genera_su_voucher_con_la_cuenta_del_banco_y_cuadra()
+        {
+            const int SubDiarioBanco = 3; // 03 BANCO DE CREDITO MN, account 104101
+            var ocapa = new BOCLogica();
+            var cab = new TmovtesoreriaCab
+            {
+                mcc_empresa = "01", mcc_periodo = Periodo, mcc_idsubdiario = SubDiarioBanco, mcc_registro = "11000001",
+                mcc_tcomprobante = "N", mcc_moneda = "01", mcc_fecha = new DateTime(2099, 11, 5), mcc_tcambio = 3.75m,
+                mcc_glosa = "PAGO A PROVEEDOR", mcc_tot1 = 150m, mcc_tot2 = 40m, mcc_tmov = "E", mcc_toperacion = "P", mcc_flag = 1,
+                mcc_femision = new DateTime(2099, 11, 5), mcc_usuario = "TEST", mcc_mes = "11", mcc_girado = "PROVEEDOR",
+                mcc_clase_cambio = "V", mcc_nro_cheque = "00000101", mcc_id_ctacte_benef = 2, mcc_importe1_cheq = 150m, mcc_importe2_cheq = 40m
+            };
+            var det = new TmovtesoreriaDet
+            {
+                mcd_empresa = "01", mcd_periodo = Periodo, mcd_idsubdiario = SubDiarioBanco, mcd_registro = "11000001", mcd_nroitem = "001",
+                mcd_cuenta = "421201", mcd_codh = "D", mcd_idctacte = 2, mcd_tdoc = "01", mcd_nrodoc = "E001-000009", mcd_analisis = "",
+                mcd_importe1 = 150m, mcd_importe2 = 40m, mcd_moneda = "01", mcd_tcambio = 3.75m, mcd_partida = ""
+            };
+            try
+            {
+                Assert.True(ocapa.USP_TMOVTESORERIA_CAB_UPDATE(new List<TmovtesoreriaCab> { cab }, new List<TmovtesoreriaDet> { det }), ocapa.SqlError);
+                TmovtesoreriaCab leido = Assert.Single(ocapa.USP_TMOVTESORERIA_CAB_CONSULTA(string.Empty, "01", Periodo, SubDiarioBanco.ToString(), "11", "000001",
+                                                                                            string.Empty, string.Empty, string.Empty, string.Empty));
+                Assert.Equal("00000101", leido.mcc_nro_cheque);
+
+                Assert.True(ocapa.USP_GENERA_ASIENTO_EMISION_CHEQUES(leido.mtes_id_registro.ToString(), "01", Periodo, SubDiarioBanco.ToString(),
+                                                                     "11000001", "11000001", string.Empty, string.Empty, "676101", "776101"), ocapa.SqlError);
+                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioBanco.ToString(), "11", "000001", string.Empty);
+                Assert.Equal(2, lineas.Count);
+                Assert.Equal(Suma(lineas, "D"), Suma(lineas, "H"));
+                Assert.Contains(lineas, l => l.mcd_cuenta == "104101" && l.mcd_codh == "H" && l.mcd_importe1 == 150m && l.mcd_nrodoc == "00000101");
+            }
+            finally
+            {
+                ocapa.USP_TMOVTESORERIA_CAB_DELETE(new List<TmovtesoreriaCab> { cab });
+            }
+            Assert.Empty(ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioBanco.ToString(), "11", "000001", string.Empty));
+        }
+}
 }
