@@ -5311,3 +5311,871 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Masters and relations kept by the accounting screens: SUNAT tables (banks, documents, means of
+-- payment, identity documents, detraction rates), purchase kinds and concepts (tables of
+-- 13_compras_almacen.sql), sales headings, sub-journals of detractions and advances, concepts by
+-- salesman, automatic accounts, destination accounts (columns of TPLANCONTABLE), document
+-- series, withholding and bill numerators, production stages, cash-flow statement, SUNAT cost
+-- formats.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TSUNAT_DOCUMENTOSIDENTIDAD (
+    tstdi_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tstdi_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tstdi_sigla       VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_CONCEPTOS_CONTABLES (
+    tcc_codigo      VARCHAR(2) NOT NULL PRIMARY KEY,
+    tcc_descripcion VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+-- Sales headings to ledger accounts, and headings to articles.
+CREATE TABLE IF NOT EXISTS TRELACIONES_RVENTAS (
+    trrv_empresa CHAR(2) NOT NULL,
+    trrv_rubro   VARCHAR(10) NOT NULL,
+    trrv_cuenta  VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trrv_empresa, trrv_rubro)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_RVENTAS_ARTICULO (
+    trrv_empresa  CHAR(2) NOT NULL,
+    trrv_rubro    VARCHAR(10) NOT NULL,
+    trrv_articulo INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (trrv_empresa, trrv_rubro)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_DETRACCION (
+    trcc_empresa     CHAR(2) NOT NULL,
+    trcc_idsubdiario INT NOT NULL,
+    trcc_ctadet      VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trcc_empresa, trcc_idsubdiario)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_RANTICIPOS (
+    trrc_empresa     CHAR(2) NOT NULL,
+    trrc_tmovimiento VARCHAR(3) NOT NULL,
+    trrc_idasiento   INT NOT NULL,
+    correlativo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_CONCEPTOS_VENDEDOR (
+    trcc_empresa     CHAR(2) NOT NULL,
+    trcc_concepto    VARCHAR(3) NOT NULL,
+    trcc_id_vendedor INT NOT NULL,
+    trcc_leer_moneda VARCHAR(2) NOT NULL DEFAULT '',
+    correlativo      INT NOT NULL AUTO_INCREMENT,
+    PRIMARY KEY (correlativo),
+    UNIQUE KEY uk_conceptos_vendedor (trcc_empresa, trcc_concepto, trcc_id_vendedor, trcc_leer_moneda)
+);
+
+-- Accounts whose lines make the voucher screen check (origin) that lines of other accounts
+-- (destination) are present.
+CREATE TABLE IF NOT EXISTS TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN (
+    correlativo_origen INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa          CHAR(2) NOT NULL,
+    cuenta_origen      VARCHAR(10) NOT NULL,
+    fecha_update       DATETIME NULL,
+    user_update        VARCHAR(20) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_ctas_auto_origen (c_empresa, cuenta_origen)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO (
+    correlativo_destino INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa           CHAR(2) NOT NULL,
+    cuenta_origen       VARCHAR(10) NOT NULL,
+    cuenta_auto         VARCHAR(10) NOT NULL,
+    fecha_update        DATETIME NULL,
+    user_update         VARCHAR(20) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_ctas_auto_destino (c_empresa, cuenta_origen, cuenta_auto)
+);
+
+-- Series of the company's documents and their last number.
+CREATE TABLE IF NOT EXISTS TDOCUMENTOS_SERIES (
+    tdocs_empresa              CHAR(2) NOT NULL,
+    tdocs_codigo               VARCHAR(3) NOT NULL,
+    tdocs_serie                VARCHAR(4) NOT NULL,
+    tdocs_numerador            VARCHAR(10) NOT NULL DEFAULT '',
+    tdocs_serie_predeterminada INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (tdocs_empresa, tdocs_codigo, tdocs_serie)
+);
+
+-- Last number issued of the withholding certificates and of the bills of exchange, by series.
+CREATE TABLE IF NOT EXISTS TNUMERADOR_CRET (
+    c_empresa CHAR(2) NOT NULL,
+    c_serie   VARCHAR(4) NOT NULL,
+    c_actual  VARCHAR(10) NOT NULL DEFAULT '',
+    t_usuario VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (c_empresa, c_serie)
+);
+
+CREATE TABLE IF NOT EXISTS TNUMERADOR_LETRAS (
+    c_empresa CHAR(2) NOT NULL,
+    c_serie   VARCHAR(4) NOT NULL,
+    c_actual  VARCHAR(10) NOT NULL DEFAULT '',
+    t_usuario VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (c_empresa, c_serie)
+);
+
+CREATE TABLE IF NOT EXISTS TPROCESOS_PRODUCTIVOS (
+    id_proceso_prod         INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_proceso_prod          VARCHAR(5) NOT NULL,
+    t_proceso_prod          VARCHAR(100) NOT NULL DEFAULT '',
+    t_proceso_prod_abrev    VARCHAR(20) NOT NULL DEFAULT '',
+    user_crea_proceso_prod  VARCHAR(20) NOT NULL DEFAULT '',
+    fecha_crea_proceso_prod DATETIME NULL,
+    user_mod_proceso_prod   VARCHAR(20) NOT NULL DEFAULT '',
+    fecha_mod_proceso_prod  DATETIME NULL,
+    activo_proceso_prod     INT NOT NULL DEFAULT 1,
+    n_orden                 INT NOT NULL DEFAULT 0
+);
+
+-- Headings of the cash-flow statement (SUNAT format 3.18) and their amounts by period.
+CREATE TABLE IF NOT EXISTS TRUBROS_FLUJO_EFECTIVO (
+    id_rubro_flujoefe     INT NOT NULL PRIMARY KEY,
+    c_rubro_flujoefe      VARCHAR(6) NOT NULL,
+    t_rubro_flujoefe      VARCHAR(200) NOT NULL DEFAULT '',
+    t_tipo_rubro_flujoefe VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TFLUJO_EFECTIVO (
+    empresa_rubro_flujoefe CHAR(2) NOT NULL,
+    periodo_rubro_flujoefe CHAR(4) NOT NULL,
+    id_rubro_flujoefe      INT NOT NULL,
+    valor_sol_flujoefe     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    valor_dol_flujoefe     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (empresa_rubro_flujoefe, periodo_rubro_flujoefe, id_rubro_flujoefe)
+);
+
+-- SUNAT formats 10.1 (annual cost of sales) and 10.2 (monthly cost elements).
+CREATE TABLE IF NOT EXISTS TSUNAT_COSTO_ANUAL (
+    id_reg_costo_anual    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    empresa               CHAR(2) NOT NULL,
+    periodo               CHAR(4) NOT NULL,
+    costo_ini_pt_sol      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_prod_pt_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_prod_pt_vta_sol DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_fin_pt_sol      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_ajustes_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_ventas_sol      DECIMAL(18,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS TSUNAT_COSTO_MENSUAL (
+    id_reg_costo_mensual      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    empresa                   CHAR(2) NOT NULL,
+    periodo                   CHAR(4) NOT NULL,
+    mes                       CHAR(2) NOT NULL,
+    costo_mat_sum_dir_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_man_obra_dir_sol    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_otros_dir_sol       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_gast_prod_indir_sol DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_mat_sum_indir_sol   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_man_obra_indir_sol  DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_otros_indir_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_total_cons_prod_sol DECIMAL(18,2) NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+-- SUNAT banks, documents, means of payment and identity documents: add or rewrite by code.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_BANCOS_UPDATE(IN tsbc_codigo VARCHAR(3), IN tsbc_descripcion VARCHAR(100), IN tsbc_sigla VARCHAR(20))
+BEGIN
+    IF EXISTS (SELECT 1 FROM TSUNAT_BANCOS b WHERE b.tsbc_codigo = tsbc_codigo) THEN
+        UPDATE TSUNAT_BANCOS b SET b.tsbc_descripcion = IFNULL(tsbc_descripcion, ''), b.tsbc_sigla = IFNULL(tsbc_sigla, '')
+         WHERE b.tsbc_codigo = tsbc_codigo;
+    ELSE
+        INSERT INTO TSUNAT_BANCOS (tsbc_codigo, tsbc_descripcion, tsbc_sigla)
+        VALUES (tsbc_codigo, IFNULL(tsbc_descripcion, ''), IFNULL(tsbc_sigla, ''));
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_BANCOS_DELETE(IN tsbc_codigo VARCHAR(3))
+BEGIN
+    DELETE b FROM TSUNAT_BANCOS b WHERE b.tsbc_codigo = tsbc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOS_UPDATE(IN tstdc_codigo VARCHAR(2), IN tstdc_descripcion VARCHAR(150), IN tstdc_sigla VARCHAR(10))
+BEGIN
+    INSERT INTO TSUNAT_DOCUMENTOS (tstdc_codigo, tstdc_descripcion, tstdc_sigla)
+    VALUES (tstdc_codigo, IFNULL(tstdc_descripcion, ''), IFNULL(tstdc_sigla, ''))
+    ON DUPLICATE KEY UPDATE tstdc_descripcion = VALUES(tstdc_descripcion), tstdc_sigla = VALUES(tstdc_sigla);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOS_DELETE(IN tstdc_codigo VARCHAR(2))
+BEGIN
+    DELETE d FROM TSUNAT_DOCUMENTOS d WHERE d.tstdc_codigo = tstdc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_MEDIOSPAGO_UPDATE(IN tsmp_codigo VARCHAR(3), IN tsmp_descripcion VARCHAR(100))
+BEGIN
+    IF EXISTS (SELECT 1 FROM TSUNAT_MEDIOSPAGO m WHERE m.tsmp_codigo = tsmp_codigo) THEN
+        UPDATE TSUNAT_MEDIOSPAGO m SET m.tsmp_descripcion = IFNULL(tsmp_descripcion, '') WHERE m.tsmp_codigo = tsmp_codigo;
+    ELSE
+        INSERT INTO TSUNAT_MEDIOSPAGO (tsmp_codigo, tsmp_descripcion) VALUES (tsmp_codigo, IFNULL(tsmp_descripcion, ''));
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_MEDIOSPAGO_DELETE(IN tsmp_codigo VARCHAR(3))
+BEGIN
+    DELETE m FROM TSUNAT_MEDIOSPAGO m WHERE m.tsmp_codigo = tsmp_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(
+    IN codigo VARCHAR(2), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tstdi_codigo, '' AS tstdi_descripcion, '' AS tstdi_sigla, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT d.tstdi_codigo, d.tstdi_descripcion, d.tstdi_sigla, 1
+      FROM TSUNAT_DOCUMENTOSIDENTIDAD d
+     WHERE (codigo IS NULL OR d.tstdi_codigo = codigo)
+       AND (nomlike IS NULL OR d.tstdi_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tstdi_descripcion ELSE tstdi_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOSIDENTIDAD_UPDATE(IN tstdi_codigo VARCHAR(2), IN tstdi_descripcion VARCHAR(100), IN tstdi_sigla VARCHAR(10))
+BEGIN
+    INSERT INTO TSUNAT_DOCUMENTOSIDENTIDAD (tstdi_codigo, tstdi_descripcion, tstdi_sigla)
+    VALUES (tstdi_codigo, IFNULL(tstdi_descripcion, ''), IFNULL(tstdi_sigla, ''))
+    ON DUPLICATE KEY UPDATE tstdi_descripcion = VALUES(tstdi_descripcion), tstdi_sigla = VALUES(tstdi_sigla);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_DOCUMENTOSIDENTIDAD_DELETE(IN tstdi_codigo VARCHAR(2))
+BEGIN
+    DELETE d FROM TSUNAT_DOCUMENTOSIDENTIDAD d WHERE d.tstdi_codigo = tstdi_codigo;
+END //
+
+-- Detraction rates: the table is created by 13_compras_almacen.sql.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_TASAS_DETRACCIONES_UPDATE(
+    IN tstd_codigo VARCHAR(3), IN tstd_descripcion VARCHAR(200), IN tstd_porcentaje DECIMAL(8,2), IN tstd_vigencia TINYINT)
+BEGIN
+    INSERT INTO TSUNAT_TASAS_DETRACCIONES (tstd_codigo, tstd_descripcion, tstd_porcentaje, tstd_vigencia)
+    VALUES (tstd_codigo, IFNULL(tstd_descripcion, ''), IFNULL(tstd_porcentaje, 0), IFNULL(tstd_vigencia, 1))
+    ON DUPLICATE KEY UPDATE tstd_descripcion = VALUES(tstd_descripcion), tstd_porcentaje = VALUES(tstd_porcentaje),
+                            tstd_vigencia = VALUES(tstd_vigencia);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_TASAS_DETRACCIONES_DELETE(IN tstd_codigo VARCHAR(3))
+BEGIN
+    DELETE t FROM TSUNAT_TASAS_DETRACCIONES t WHERE t.tstd_codigo = tstd_codigo;
+END //
+
+-- Purchase kinds (TTIPO_COMPRA of 13_compras_almacen.sql).
+CREATE OR REPLACE PROCEDURE UFC_TTIPO_COMPRA_MAXIMO_CODIGO()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(t.tcomp_codigo AS UNSIGNED)), 0) + 1, 2, '0') AS MAXIMO_NUMERO FROM TTIPO_COMPRA t;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COMPRA_UPDATE(
+    IN tcomp_empresa CHAR(2), IN tcomp_codigo VARCHAR(3), IN tcomp_sigla VARCHAR(10), IN tcomp_descripcion VARCHAR(100),
+    IN tcomp_activo INT)
+BEGIN
+    INSERT INTO TTIPO_COMPRA (tcomp_empresa, tcomp_codigo, tcomp_sigla, tcomp_descripcion, tcomp_activo)
+    VALUES (tcomp_empresa, tcomp_codigo, IFNULL(tcomp_sigla, ''), IFNULL(tcomp_descripcion, ''), IFNULL(tcomp_activo, 1))
+    ON DUPLICATE KEY UPDATE tcomp_sigla = VALUES(tcomp_sigla), tcomp_descripcion = VALUES(tcomp_descripcion),
+                            tcomp_activo = VALUES(tcomp_activo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COMPRA_DELETE(IN tcomp_empresa CHAR(2), IN tcomp_codigo VARCHAR(3))
+BEGIN
+    DELETE t FROM TTIPO_COMPRA t WHERE t.tcomp_empresa = tcomp_empresa AND t.tcomp_codigo = tcomp_codigo;
+END //
+
+-- Referential check before deleting a purchase kind: one row per table that still uses it.
+CREATE OR REPLACE PROCEDURE USP_IR_TTIPO_COMPRA(IN empresa CHAR(2), IN codigo VARCHAR(3))
+BEGIN
+    SELECT 'TRCOMPRAS_CAB' AS tabla FROM TRCOMPRAS_CAB c WHERE c.trc_empresa = empresa AND c.trc_tipo = codigo LIMIT 1;
+END //
+
+-- Accounting concepts (TCONCEPTOS_CONTABLES of 13_compras_almacen.sql) and their kinds.
+CREATE OR REPLACE PROCEDURE USP_TTIPO_CONCEPTOS_CONTABLES_CONSULTA(IN codigo VARCHAR(2), IN nombre VARCHAR(60), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tcc_codigo, '' AS tcc_descripcion, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT t.tcc_codigo, t.tcc_descripcion, 1 FROM TTIPO_CONCEPTOS_CONTABLES t
+     WHERE (codigo IS NULL OR t.tcc_codigo = codigo)
+       AND (nombre IS NULL OR t.tcc_descripcion LIKE CONCAT('%', nombre, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tcc_descripcion ELSE tcc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONCEPTOS_CONTABLES_MAXIMO_CODIGO(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(t.tcc_codigo AS UNSIGNED)), 0) + 1, 3, '0') AS maximo_codigo
+      FROM TCONCEPTOS_CONTABLES t WHERE t.tcc_empresa = empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONCEPTOS_CONTABLES_UDPATE(
+    IN tcc_empresa CHAR(2), IN tcc_codigo VARCHAR(3), IN tcc_descripcion VARCHAR(100), IN tcc_tarea VARCHAR(2), IN tcc_activo INT,
+    IN tcc_moneda VARCHAR(2))
+BEGIN
+    INSERT INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda)
+    VALUES (tcc_empresa, tcc_codigo, IFNULL(tcc_descripcion, ''), IFNULL(tcc_tarea, 'C'), IFNULL(tcc_activo, 1), IFNULL(tcc_moneda, ''))
+    ON DUPLICATE KEY UPDATE tcc_descripcion = VALUES(tcc_descripcion), tcc_tarea = VALUES(tcc_tarea),
+                            tcc_activo = VALUES(tcc_activo), tcc_moneda = VALUES(tcc_moneda);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONCEPTOS_CONTABLES_ANULA(IN tcc_empresa CHAR(2), IN tcc_codigo VARCHAR(3))
+BEGIN
+    UPDATE TCONCEPTOS_CONTABLES t SET t.tcc_activo = 0 WHERE t.tcc_empresa = tcc_empresa AND t.tcc_codigo = tcc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONCEPTOS_CONTABLES_DELETE(IN tcc_empresa CHAR(2), IN tcc_codigo VARCHAR(3))
+BEGIN
+    DELETE t FROM TCONCEPTOS_CONTABLES t WHERE t.tcc_empresa = tcc_empresa AND t.tcc_codigo = tcc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TRELACIONES_TCONCEPTOS(IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3))
+BEGIN
+    SELECT 'TRELACIONES_TCONCEPTOS' AS tabla FROM TRELACIONES_TCONCEPTOS r
+     WHERE r.trcc_empresa = LP_EMPRESA AND r.trcc_concepto = LP_CODIGO LIMIT 1;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_TCONCEPTOS_UPDATE(
+    IN trcc_empresa CHAR(2), IN trcc_concepto VARCHAR(3), IN trcc_cuentaigv VARCHAR(10), IN trcc_cuentaprecio VARCHAR(10),
+    IN trcc_cuentaigvret VARCHAR(10), IN trcc_cuentaigvpercep VARCHAR(10), IN trcc_retigv VARCHAR(10),
+    IN trcc_cuenta_dctos VARCHAR(10), IN trcc_cuenta_dctos_item VARCHAR(10), IN trcc_cuenta_dctos_item_gen VARCHAR(10),
+    IN trcc_cuentaprovdet VARCHAR(10))
+BEGIN
+    REPLACE INTO TRELACIONES_TCONCEPTOS (trcc_empresa, trcc_concepto, trcc_cuentaigv, trcc_cuentaprecio, trcc_cuentaigvret,
+        trcc_cuentaigvpercep, trcc_retigv, trcc_cuenta_dctos, trcc_cuenta_dctos_item, trcc_cuenta_dctos_item_gen, trcc_cuentaprovdet)
+    VALUES (trcc_empresa, trcc_concepto, IFNULL(trcc_cuentaigv, ''), IFNULL(trcc_cuentaprecio, ''), IFNULL(trcc_cuentaigvret, ''),
+            IFNULL(trcc_cuentaigvpercep, ''), IFNULL(trcc_retigv, ''), IFNULL(trcc_cuenta_dctos, ''),
+            IFNULL(trcc_cuenta_dctos_item, ''), IFNULL(trcc_cuenta_dctos_item_gen, ''), IFNULL(trcc_cuentaprovdet, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_TCONCEPTOS_DELETE(IN trcc_empresa CHAR(2), IN trcc_concepto VARCHAR(3))
+BEGIN
+    DELETE r FROM TRELACIONES_TCONCEPTOS r WHERE r.trcc_empresa = trcc_empresa AND r.trcc_concepto = trcc_concepto;
+END //
+
+-- Purchase headings to accounts (TRELACIONES_RCOMPRAS of 13_compras_almacen.sql).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RCOMPRAS_UPDATE(IN trrc_empresa CHAR(2), IN trrc_rubro VARCHAR(10), IN trrc_cuenta VARCHAR(10))
+BEGIN
+    REPLACE INTO TRELACIONES_RCOMPRAS (trrc_empresa, trrc_rubro, trrc_cuenta) VALUES (trrc_empresa, trrc_rubro, IFNULL(trrc_cuenta, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RCOMPRAS_DELETE(IN trrc_empresa CHAR(2), IN trrc_rubro VARCHAR(10))
+BEGIN
+    DELETE r FROM TRELACIONES_RCOMPRAS r WHERE r.trrc_empresa = trrc_empresa AND r.trrc_rubro = trrc_rubro;
+END //
+
+-- Purchase kind to sub-journal (TRELACIONES_SUBDIARIO_RCOMPRAS of 13_compras_almacen.sql) and
+-- advance kind to sub-journal.
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RCOMPRAS_UPDATE(IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RCOMPRAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+    VALUES (trrc_empresa, trrc_tmovimiento, trrc_idasiento);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RCOMPRAS_DELETE(IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    DELETE r FROM TRELACIONES_SUBDIARIO_RCOMPRAS r
+     WHERE r.trrc_empresa = trrc_empresa AND r.trrc_idasiento = trrc_idasiento AND r.trrc_tmovimiento = trrc_tmovimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RANTICIPOS_CONSULTA(
+    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3), IN LP_CODIGO_ASIENTO VARCHAR(3))
+BEGIN
+    SELECT r.trrc_empresa, r.trrc_idasiento, r.trrc_tmovimiento, IFNULL(a.tas_codigo, '') AS trrc_codasiento,
+           IFNULL(t.tcomp_descripcion, '') AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento, r.correlativo
+      FROM TRELACIONES_SUBDIARIO_RANTICIPOS r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+      LEFT JOIN TTIPO_COMPRA t ON t.tcomp_empresa = r.trrc_empresa AND t.tcomp_codigo = r.trrc_tmovimiento
+     WHERE r.trrc_empresa = empresa
+       AND (id_asiento IS NULL OR CAST(r.trrc_idasiento AS CHAR) = id_asiento)
+       AND (codigo_movimiento IS NULL OR r.trrc_tmovimiento = codigo_movimiento)
+       AND (LP_CODIGO_ASIENTO IS NULL OR a.tas_codigo = LP_CODIGO_ASIENTO)
+     ORDER BY r.trrc_tmovimiento, a.tas_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RANTICIPOS_UPDATE(IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RANTICIPOS (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+    VALUES (trrc_empresa, trrc_tmovimiento, trrc_idasiento);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RANTICIPOS_DELETE(IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    DELETE r FROM TRELACIONES_SUBDIARIO_RANTICIPOS r
+     WHERE r.trrc_empresa = trrc_empresa AND r.trrc_idasiento = trrc_idasiento AND r.trrc_tmovimiento = trrc_tmovimiento;
+END //
+
+-- Sub-journals of detraction payments and the detraction account.
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_DETRACCION_CONSULTA(IN empresa CHAR(2), IN idSubDiario VARCHAR(10), IN cuenta VARCHAR(10))
+BEGIN
+    SELECT r.trcc_empresa, r.trcc_idsubdiario, r.trcc_ctadet, IFNULL(a.tas_codigo, '') AS trcc_subdiario,
+           IFNULL(a.tas_descripcion, '') AS trcc_dsubdiario, IFNULL(p.plc_descripcion, '') AS trcc_dctadet
+      FROM TRELACIONES_SUBDIARIO_DETRACCION r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trcc_empresa AND p.plc_cuenta = r.trcc_ctadet
+     WHERE r.trcc_empresa = empresa
+       AND (idSubDiario IS NULL OR CAST(r.trcc_idsubdiario AS CHAR) = idSubDiario)
+       AND (cuenta IS NULL OR r.trcc_ctadet = cuenta)
+     ORDER BY trcc_subdiario;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_DETRACCION_UPDATE(IN trcc_empresa CHAR(2), IN trcc_idsubdiario INT, IN trcc_ctadet VARCHAR(10))
+BEGIN
+    REPLACE INTO TRELACIONES_SUBDIARIO_DETRACCION (trcc_empresa, trcc_idsubdiario, trcc_ctadet)
+    VALUES (trcc_empresa, trcc_idsubdiario, IFNULL(trcc_ctadet, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_DETRACCION_DELETE(IN trcc_empresa CHAR(2), IN trcc_idsubdiario INT)
+BEGIN
+    DELETE r FROM TRELACIONES_SUBDIARIO_DETRACCION r WHERE r.trcc_empresa = trcc_empresa AND r.trcc_idsubdiario = trcc_idsubdiario;
+END //
+
+-- Sales headings (TVENTASRUBROSINGRESO of 13_compras_almacen.sql) to accounts and to articles.
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN cuenta VARCHAR(10), IN cuentalike VARCHAR(10), IN nombrerubro VARCHAR(100))
+BEGIN
+    SELECT r.trrv_empresa, r.trrv_rubro, r.trrv_cuenta, IFNULL(v.tvrb_descripcion, '') AS dtrrv_rubro,
+           IFNULL(p.plc_descripcion, '') AS dtrrv_cuenta, IFNULL(v.tvrb_leearticulo, 0) AS tvrb_leearticulo
+      FROM TRELACIONES_RVENTAS r
+      LEFT JOIN TVENTASRUBROSINGRESO v ON v.tvrb_empresa = r.trrv_empresa AND v.tvrb_codigo = r.trrv_rubro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trrv_empresa AND p.plc_cuenta = r.trrv_cuenta
+     WHERE r.trrv_empresa = empresa
+       AND (codigo IS NULL OR r.trrv_rubro = codigo)
+       AND (cuenta IS NULL OR r.trrv_cuenta = cuenta)
+       AND (cuentalike IS NULL OR r.trrv_cuenta LIKE CONCAT(cuentalike, '%'))
+       AND (nombrerubro IS NULL OR v.tvrb_descripcion LIKE CONCAT('%', nombrerubro, '%'))
+     ORDER BY r.trrv_rubro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_UPDATE(IN trrv_empresa CHAR(2), IN trrv_rubro VARCHAR(10), IN trrv_cuenta VARCHAR(10))
+BEGIN
+    REPLACE INTO TRELACIONES_RVENTAS (trrv_empresa, trrv_rubro, trrv_cuenta) VALUES (trrv_empresa, trrv_rubro, IFNULL(trrv_cuenta, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_DELETE(IN trrv_empresa CHAR(2), IN trrv_rubro VARCHAR(10))
+BEGIN
+    DELETE r FROM TRELACIONES_RVENTAS r WHERE r.trrv_empresa = trrv_empresa AND r.trrv_rubro = trrv_rubro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_ARTICULO_ARTICULO_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN articulo VARCHAR(20), IN articulolike VARCHAR(100), IN nombrerubro VARCHAR(100))
+BEGIN
+    SELECT r.trrv_empresa, r.trrv_rubro, r.trrv_articulo, IFNULL(v.tvrb_descripcion, '') AS dtrrv_rubro,
+           IFNULL(a.t_articulo, '') AS dtrrv_articulo
+      FROM TRELACIONES_RVENTAS_ARTICULO r
+      LEFT JOIN TVENTASRUBROSINGRESO v ON v.tvrb_empresa = r.trrv_empresa AND v.tvrb_codigo = r.trrv_rubro
+      LEFT JOIN TARTICULO a ON a.id_articulo = r.trrv_articulo
+     WHERE r.trrv_empresa = empresa
+       AND (codigo IS NULL OR r.trrv_rubro = codigo)
+       AND (articulo IS NULL OR CAST(r.trrv_articulo AS CHAR) = articulo OR a.c_articulo = articulo)
+       AND (articulolike IS NULL OR a.t_articulo LIKE CONCAT('%', articulolike, '%'))
+       AND (nombrerubro IS NULL OR v.tvrb_descripcion LIKE CONCAT('%', nombrerubro, '%'))
+     ORDER BY r.trrv_rubro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_ARTICULO_UPDATE(IN trrv_empresa CHAR(2), IN trrv_rubro VARCHAR(10), IN trrv_articulo INT)
+BEGIN
+    REPLACE INTO TRELACIONES_RVENTAS_ARTICULO (trrv_empresa, trrv_rubro, trrv_articulo) VALUES (trrv_empresa, trrv_rubro, IFNULL(trrv_articulo, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RVENTAS_ARTICULO_DELETE(IN trrv_empresa CHAR(2), IN trrv_rubro VARCHAR(10))
+BEGIN
+    DELETE r FROM TRELACIONES_RVENTAS_ARTICULO r WHERE r.trrv_empresa = trrv_empresa AND r.trrv_rubro = trrv_rubro;
+END //
+
+-- Accounting concepts a salesman may use, by currency.
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CONCEPTOS_VENDEDOR_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_VENDEDOR VARCHAR(10), IN LP_COD_VENDEDOR VARCHAR(10), IN LP_COD_CONCEPTO VARCHAR(3))
+BEGIN
+    SELECT r.trcc_empresa, r.trcc_concepto, r.trcc_id_vendedor, IFNULL(v.c_vendedor, '') AS c_vendedor,
+           IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(c.tcc_descripcion, '') AS t_concepto_contable,
+           IFNULL(c.tcc_moneda, '') AS c_moneda, r.correlativo, r.trcc_leer_moneda,
+           IFNULL(m.mnd_des, '') AS trcc_t_leer_moneda
+      FROM TRELACIONES_CONCEPTOS_VENDEDOR r
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = r.trcc_id_vendedor
+      LEFT JOIN TCONCEPTOS_CONTABLES c ON c.tcc_empresa = r.trcc_empresa AND c.tcc_codigo = r.trcc_concepto
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = r.trcc_leer_moneda
+     WHERE r.trcc_empresa = LP_EMPRESA
+       AND (LP_ID_VENDEDOR IS NULL OR CAST(r.trcc_id_vendedor AS CHAR) = LP_ID_VENDEDOR)
+       AND (LP_COD_VENDEDOR IS NULL OR v.c_vendedor = LP_COD_VENDEDOR)
+       AND (LP_COD_CONCEPTO IS NULL OR r.trcc_concepto = LP_COD_CONCEPTO)
+     ORDER BY v.c_vendedor, r.trcc_concepto;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CONCEPTOS_VENDEDOR_UPDATE(
+    IN trcc_empresa CHAR(2), IN trcc_concepto VARCHAR(3), IN trcc_id_vendedor INT, IN trcc_leer_moneda VARCHAR(2))
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_CONCEPTOS_VENDEDOR (trcc_empresa, trcc_concepto, trcc_id_vendedor, trcc_leer_moneda)
+    VALUES (trcc_empresa, trcc_concepto, trcc_id_vendedor, IFNULL(trcc_leer_moneda, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CONCEPTOS_VENDEDOR_DELETE(
+    IN trcc_empresa CHAR(2), IN trcc_concepto VARCHAR(3), IN trcc_id_vendedor INT, IN trcc_leer_moneda VARCHAR(2))
+BEGIN
+    DELETE r FROM TRELACIONES_CONCEPTOS_VENDEDOR r
+     WHERE r.trcc_empresa = trcc_empresa AND r.trcc_concepto = trcc_concepto AND r.trcc_id_vendedor = trcc_id_vendedor
+       AND (trcc_leer_moneda IS NULL OR r.trcc_leer_moneda = trcc_leer_moneda);
+END //
+
+-- Automatic accounts: origin accounts and the accounts each one calls for.
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_CUENTA VARCHAR(10))
+BEGIN
+    SELECT o.c_empresa, o.cuenta_origen, o.fecha_update, o.user_update, IFNULL(p.plc_descripcion, '') AS t_cuenta_origen,
+           o.correlativo_origen
+      FROM TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN o
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = o.c_empresa AND p.plc_cuenta = o.cuenta_origen
+     WHERE o.c_empresa = LP_EMPRESA AND (LP_CUENTA IS NULL OR o.cuenta_origen = LP_CUENTA)
+     ORDER BY o.cuenta_origen;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN_UPDATE(
+    IN c_empresa CHAR(2), IN cuenta_origen VARCHAR(10), IN user_update VARCHAR(20), IN cuenta_auto VARCHAR(10))
+BEGIN
+    INSERT INTO TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN (c_empresa, cuenta_origen, fecha_update, user_update)
+    VALUES (c_empresa, cuenta_origen, NOW(), IFNULL(user_update, ''))
+    ON DUPLICATE KEY UPDATE fecha_update = NOW(), user_update = VALUES(user_update);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN_DELETE(
+    IN c_empresa CHAR(2), IN cuenta_origen VARCHAR(10), IN user_update VARCHAR(20), IN cuenta_auto VARCHAR(10))
+BEGIN
+    DELETE d FROM TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO d WHERE d.c_empresa = c_empresa AND d.cuenta_origen = cuenta_origen;
+    DELETE o FROM TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN o WHERE o.c_empresa = c_empresa AND o.cuenta_origen = cuenta_origen;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_CUENTA VARCHAR(10))
+BEGIN
+    SELECT d.c_empresa, d.cuenta_auto, d.fecha_update, d.user_update, IFNULL(p.plc_descripcion, '') AS t_cuenta_auto,
+           d.correlativo_destino
+      FROM TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO d
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.c_empresa AND p.plc_cuenta = d.cuenta_auto
+     WHERE d.c_empresa = LP_EMPRESA AND (LP_CUENTA IS NULL OR d.cuenta_origen = LP_CUENTA)
+     ORDER BY d.cuenta_auto;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO_UPDATE(
+    IN c_empresa CHAR(2), IN cuenta_origen VARCHAR(10), IN user_update VARCHAR(20), IN cuenta_auto VARCHAR(10))
+BEGIN
+    INSERT INTO TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO (c_empresa, cuenta_origen, cuenta_auto, fecha_update, user_update)
+    VALUES (c_empresa, cuenta_origen, cuenta_auto, NOW(), IFNULL(user_update, ''))
+    ON DUPLICATE KEY UPDATE fecha_update = NOW(), user_update = VALUES(user_update);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO_DELETE(
+    IN c_empresa CHAR(2), IN cuenta_origen VARCHAR(10), IN user_update VARCHAR(20), IN cuenta_auto VARCHAR(10))
+BEGIN
+    DELETE d FROM TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO d
+     WHERE d.c_empresa = c_empresa AND d.cuenta_origen = cuenta_origen AND (cuenta_auto IS NULL OR d.cuenta_auto = cuenta_auto);
+END //
+
+-- Ledger account to cost centre relations (the table is in the chart-of-accounts section).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_CCOSTO_UPDATE(IN plc_empresa CHAR(2), IN plc_cuenta VARCHAR(10), IN id_centro_costo INT)
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_CUENTAS_CCOSTO (plc_empresa, plc_cuenta, id_centro_costo) VALUES (plc_empresa, plc_cuenta, id_centro_costo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_CUENTAS_CCOSTO_DELETE(IN plc_empresa CHAR(2), IN plc_cuenta VARCHAR(10), IN id_centro_costo INT)
+BEGIN
+    DELETE r FROM TRELACIONES_CUENTAS_CCOSTO r
+     WHERE r.plc_empresa = plc_empresa AND r.plc_cuenta = plc_cuenta AND (id_centro_costo IS NULL OR r.id_centro_costo = id_centro_costo);
+END //
+
+-- Destination accounts of an expense account: the debit (tdg_cuenta_car) and credit
+-- (tdg_cuenta_abo) columns of the chart of accounts.
+CREATE OR REPLACE PROCEDURE USP_TDESTINO_DIRECTO_GASTO_CONSULTA(IN empresa CHAR(2), IN cuenta VARCHAR(10), IN LP_CUENTA_LIKE VARCHAR(10))
+BEGIN
+    SELECT p.plc_empresa AS tdg_empresa, p.plc_cuenta AS tdg_cuenta, p.tdg_cuenta_car, p.tdg_cuenta_abo,
+           p.plc_descripcion AS tdg_dcuenta, IFNULL(c.plc_descripcion, '') AS tdg_dcuenta_car,
+           IFNULL(a.plc_descripcion, '') AS tdg_dcuenta_abo
+      FROM TPLANCONTABLE p
+      LEFT JOIN TPLANCONTABLE c ON c.plc_empresa = p.plc_empresa AND c.plc_cuenta = p.tdg_cuenta_car
+      LEFT JOIN TPLANCONTABLE a ON a.plc_empresa = p.plc_empresa AND a.plc_cuenta = p.tdg_cuenta_abo
+     WHERE p.plc_empresa = empresa AND (p.tdg_cuenta_car <> '' OR p.tdg_cuenta_abo <> '')
+       AND (cuenta IS NULL OR p.plc_cuenta = cuenta)
+       AND (LP_CUENTA_LIKE IS NULL OR p.plc_cuenta LIKE CONCAT(LP_CUENTA_LIKE, '%'))
+     ORDER BY p.plc_cuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDESTINO_DIRECTO_GASTO_UPDATE(
+    IN tdg_empresa CHAR(2), IN tdg_cuenta VARCHAR(10), IN tdg_cuenta_car VARCHAR(10), IN tdg_cuenta_abo VARCHAR(10))
+BEGIN
+    UPDATE TPLANCONTABLE p SET p.tdg_cuenta_car = IFNULL(tdg_cuenta_car, ''), p.tdg_cuenta_abo = IFNULL(tdg_cuenta_abo, '')
+     WHERE p.plc_empresa = tdg_empresa AND p.plc_cuenta = tdg_cuenta;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDESTINO_DIRECTO_GASTO_DELETE(IN tdg_empresa CHAR(2), IN tdg_cuenta VARCHAR(10))
+BEGIN
+    UPDATE TPLANCONTABLE p SET p.tdg_cuenta_car = '', p.tdg_cuenta_abo = '' WHERE p.plc_empresa = tdg_empresa AND p.plc_cuenta = tdg_cuenta;
+END //
+
+-- Document series.
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_SERIES_CONSULTA(IN empresa CHAR(2), IN codigo VARCHAR(3), IN serie VARCHAR(4), IN LP_ORDEN INT)
+BEGIN
+    SELECT s.tdocs_empresa, s.tdocs_codigo, s.tdocs_serie, s.tdocs_numerador, IFNULL(d.tdoc_descripcion, '') AS tdocs_dcodigo,
+           ROW_NUMBER() OVER (ORDER BY s.tdocs_codigo, s.tdocs_serie) AS tdocs_correlativo,
+           s.tdocs_numerador AS tdocs_maximo_numerador_generado, s.tdocs_serie_predeterminada,
+           IF(s.tdocs_serie LIKE 'E%' OR s.tdocs_serie LIKE 'F%' OR s.tdocs_serie LIKE 'B%', 'ELECTRONICA', 'FISICA') AS tipo_serie
+      FROM TDOCUMENTOS_SERIES s
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = s.tdocs_empresa AND d.tdoc_codigo = s.tdocs_codigo
+     WHERE s.tdocs_empresa = empresa AND (codigo IS NULL OR s.tdocs_codigo = codigo) AND (serie IS NULL OR s.tdocs_serie = serie)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN s.tdocs_serie ELSE s.tdocs_codigo END, s.tdocs_serie;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_SERIES_UPDATE(
+    IN tdocs_empresa CHAR(2), IN tdocs_codigo VARCHAR(3), IN tdocs_serie VARCHAR(4), IN tdocs_numerador VARCHAR(10),
+    IN tdocs_serie_predeterminada INT)
+BEGIN
+    IF IFNULL(tdocs_serie_predeterminada, 0) = 1 THEN
+        UPDATE TDOCUMENTOS_SERIES s SET s.tdocs_serie_predeterminada = 0
+         WHERE s.tdocs_empresa = tdocs_empresa AND s.tdocs_codigo = tdocs_codigo;
+    END IF;
+    INSERT INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie, tdocs_numerador, tdocs_serie_predeterminada)
+    VALUES (tdocs_empresa, tdocs_codigo, tdocs_serie, IFNULL(tdocs_numerador, ''), IFNULL(tdocs_serie_predeterminada, 0))
+    ON DUPLICATE KEY UPDATE tdocs_numerador = VALUES(tdocs_numerador), tdocs_serie_predeterminada = VALUES(tdocs_serie_predeterminada);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_SERIES_DELETE(
+    IN tdocs_empresa CHAR(2), IN tdocs_codigo VARCHAR(3), IN tdocs_serie VARCHAR(4), IN tdocs_numerador VARCHAR(10),
+    IN tdocs_serie_predeterminada INT)
+BEGIN
+    DELETE s FROM TDOCUMENTOS_SERIES s
+     WHERE s.tdocs_empresa = tdocs_empresa AND s.tdocs_codigo = tdocs_codigo AND s.tdocs_serie = tdocs_serie;
+END //
+
+-- The last number of a series (the numerator kept with it).
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SERIES_MAXIMO_NUMERO(IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT s.tdocs_codigo, s.tdocs_serie, s.tdocs_numerador AS tdocs_numeroc
+      FROM TDOCUMENTOS_SERIES s
+     WHERE s.tdocs_empresa = LP_EMPRESA AND s.tdocs_codigo = LP_CODIGO AND s.tdocs_serie = LP_SERIE;
+END //
+
+-- Withholding-certificate and bill-of-exchange numerators.
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT n.c_empresa, n.c_serie, n.c_actual, n.t_usuario, CAST(IFNULL(NULLIF(n.c_actual, ''), '0') AS UNSIGNED) AS numero_actual
+      FROM TNUMERADOR_CRET n WHERE n.c_empresa = LP_EMPRESA AND (LP_SERIE IS NULL OR n.c_serie = LP_SERIE) ORDER BY n.c_serie;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_UPDATE(IN c_empresa CHAR(2), IN c_serie VARCHAR(4), IN c_actual VARCHAR(10), IN t_usuario VARCHAR(20))
+BEGIN
+    REPLACE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES (c_empresa, c_serie, IFNULL(c_actual, ''), IFNULL(t_usuario, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_DELETE(IN c_empresa CHAR(2), IN c_serie VARCHAR(4), IN c_actual VARCHAR(10), IN t_usuario VARCHAR(20))
+BEGIN
+    DELETE n FROM TNUMERADOR_CRET n WHERE n.c_empresa = c_empresa AND n.c_serie = c_serie;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MAXIMO_NUMERO_CTETENCION_GENERADO(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT n.c_empresa AS empresa, n.c_serie AS serie, n.c_actual AS ultimo_numero_generado
+      FROM TNUMERADOR_CRET n WHERE n.c_empresa = LP_EMPRESA AND n.c_serie = LP_SERIE;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_LETRAS_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT n.c_empresa, n.c_serie, n.c_actual, n.t_usuario, CAST(IFNULL(NULLIF(n.c_actual, ''), '0') AS UNSIGNED) AS numero_actual
+      FROM TNUMERADOR_LETRAS n WHERE n.c_empresa = LP_EMPRESA AND (LP_SERIE IS NULL OR n.c_serie = LP_SERIE) ORDER BY n.c_serie;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_LETRAS_UPDATE(IN c_empresa CHAR(2), IN c_serie VARCHAR(4), IN c_actual VARCHAR(10), IN t_usuario VARCHAR(20))
+BEGIN
+    REPLACE INTO TNUMERADOR_LETRAS (c_empresa, c_serie, c_actual, t_usuario) VALUES (c_empresa, c_serie, IFNULL(c_actual, ''), IFNULL(t_usuario, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_LETRAS_DELETE(IN c_empresa CHAR(2), IN c_serie VARCHAR(4), IN c_actual VARCHAR(10), IN t_usuario VARCHAR(20))
+BEGIN
+    DELETE n FROM TNUMERADOR_LETRAS n WHERE n.c_empresa = c_empresa AND n.c_serie = c_serie;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MAXIMO_NUMERO_LETRAS_GENERADO(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT n.c_empresa AS empresa, n.c_serie AS serie, n.c_actual AS ultimo_numero_generado
+      FROM TNUMERADOR_LETRAS n WHERE n.c_empresa = LP_EMPRESA AND n.c_serie = LP_SERIE;
+END //
+
+-- Production stages. LP_ESTADO 1 only the active ones.
+CREATE OR REPLACE PROCEDURE USP_TPROCESOS_PRODUCTIVOS_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(5), IN LP_NOMBRE VARCHAR(100), IN LP_ORDEN INT, IN LP_ESTADO INT)
+BEGIN
+    SELECT p.id_proceso_prod, p.c_proceso_prod, p.t_proceso_prod, p.t_proceso_prod_abrev, p.user_crea_proceso_prod,
+           p.fecha_crea_proceso_prod, p.user_mod_proceso_prod, p.fecha_mod_proceso_prod, p.activo_proceso_prod, p.n_orden
+      FROM TPROCESOS_PRODUCTIVOS p
+     WHERE (LP_ID_CODIGO IS NULL OR p.id_proceso_prod = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR p.c_proceso_prod = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR p.t_proceso_prod LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (IFNULL(LP_ESTADO, 0) <> 1 OR p.activo_proceso_prod = 1)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN p.t_proceso_prod WHEN LP_ORDEN = 3 THEN LPAD(p.n_orden, 5, '0') ELSE p.c_proceso_prod END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPROCESOS_PRODUCTIVOS_UPDATE(
+    IN id_proceso_prod INT, IN c_proceso_prod VARCHAR(5), IN t_proceso_prod VARCHAR(100), IN t_proceso_prod_abrev VARCHAR(20),
+    IN user_crea_proceso_prod VARCHAR(20), IN fecha_crea_proceso_prod DATETIME, IN user_mod_proceso_prod VARCHAR(20),
+    IN fecha_mod_proceso_prod DATETIME, IN activo_proceso_prod INT, IN n_orden INT)
+BEGIN
+    IF IFNULL(id_proceso_prod, 0) = 0 THEN
+        INSERT INTO TPROCESOS_PRODUCTIVOS (c_proceso_prod, t_proceso_prod, t_proceso_prod_abrev, user_crea_proceso_prod,
+               fecha_crea_proceso_prod, activo_proceso_prod, n_orden)
+        VALUES (c_proceso_prod, IFNULL(t_proceso_prod, ''), IFNULL(t_proceso_prod_abrev, ''), IFNULL(user_crea_proceso_prod, ''),
+                IFNULL(fecha_crea_proceso_prod, NOW()), IFNULL(activo_proceso_prod, 1), IFNULL(n_orden, 0));
+    ELSE
+        UPDATE TPROCESOS_PRODUCTIVOS p
+           SET p.c_proceso_prod = c_proceso_prod, p.t_proceso_prod = IFNULL(t_proceso_prod, ''),
+               p.t_proceso_prod_abrev = IFNULL(t_proceso_prod_abrev, ''), p.user_mod_proceso_prod = IFNULL(user_mod_proceso_prod, ''),
+               p.fecha_mod_proceso_prod = IFNULL(fecha_mod_proceso_prod, NOW()), p.activo_proceso_prod = IFNULL(activo_proceso_prod, 1),
+               p.n_orden = IFNULL(n_orden, 0)
+         WHERE p.id_proceso_prod = id_proceso_prod;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPROCESOS_PRODUCTIVOS_DELETE(IN id_proceso_prod INT)
+BEGIN
+    DELETE p FROM TPROCESOS_PRODUCTIVOS p WHERE p.id_proceso_prod = id_proceso_prod;
+END //
+
+-- Referential check: the stage is not used by any table of this schema.
+CREATE OR REPLACE PROCEDURE USP_IR_TPROCESOS_PRODUCTIVOS(IN LP_ID_CODIGO VARCHAR(10))
+BEGIN
+    SELECT '' AS Codigo, '' AS Descripcion, '' AS Relacion FROM DUAL WHERE 1 = 0;
+END //
+
+-- Cash-flow statement: every heading with the amounts of the period (zero when not typed).
+CREATE OR REPLACE PROCEDURE USP_TFLUJO_EFECTIVO_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
+BEGIN
+    SELECT LP_EMPRESA AS empresa_rubro_flujoefe, LP_PERIODO AS periodo_rubro_flujoefe, r.id_rubro_flujoefe,
+           IFNULL(f.valor_sol_flujoefe, 0) AS valor_sol_flujoefe, IFNULL(f.valor_dol_flujoefe, 0) AS valor_dol_flujoefe,
+           r.c_rubro_flujoefe, r.t_rubro_flujoefe, r.t_tipo_rubro_flujoefe
+      FROM TRUBROS_FLUJO_EFECTIVO r
+      LEFT JOIN TFLUJO_EFECTIVO f ON f.empresa_rubro_flujoefe = LP_EMPRESA AND f.periodo_rubro_flujoefe = LP_PERIODO
+                                 AND f.id_rubro_flujoefe = r.id_rubro_flujoefe
+     ORDER BY r.c_rubro_flujoefe;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFLUJO_EFECTIVO_UPDATE(
+    IN empresa_rubro_flujoefe CHAR(2), IN periodo_rubro_flujoefe CHAR(4), IN id_rubro_flujoefe INT,
+    IN valor_sol_flujoefe DECIMAL(18,2), IN valor_dol_flujoefe DECIMAL(18,2))
+BEGIN
+    REPLACE INTO TFLUJO_EFECTIVO (empresa_rubro_flujoefe, periodo_rubro_flujoefe, id_rubro_flujoefe, valor_sol_flujoefe, valor_dol_flujoefe)
+    VALUES (empresa_rubro_flujoefe, periodo_rubro_flujoefe, id_rubro_flujoefe, IFNULL(valor_sol_flujoefe, 0), IFNULL(valor_dol_flujoefe, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFLUJO_EFECTIVO_DELETE(
+    IN empresa_rubro_flujoefe CHAR(2), IN periodo_rubro_flujoefe CHAR(4), IN id_rubro_flujoefe INT,
+    IN valor_sol_flujoefe DECIMAL(18,2), IN valor_dol_flujoefe DECIMAL(18,2))
+BEGIN
+    DELETE f FROM TFLUJO_EFECTIVO f
+     WHERE f.empresa_rubro_flujoefe = empresa_rubro_flujoefe AND f.periodo_rubro_flujoefe = periodo_rubro_flujoefe
+       AND (id_rubro_flujoefe IS NULL OR id_rubro_flujoefe = 0 OR f.id_rubro_flujoefe = id_rubro_flujoefe);
+END //
+
+-- SUNAT format 3.18 (cash-flow statement) of a period.
+CREATE OR REPLACE PROCEDURE USP_TFLUJO_EFECTIVO_FORMATO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 3.18: ESTADO DE FLUJOS DE EFECTIVO' AS titulo,
+           LP_PERIODO AS periodo, r.t_tipo_rubro_flujoefe AS tipo, r.c_rubro_flujoefe AS codigo, r.t_rubro_flujoefe AS descripcion,
+           IFNULL(f.valor_sol_flujoefe, 0) AS importe
+      FROM TRUBROS_FLUJO_EFECTIVO r
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TFLUJO_EFECTIVO f ON f.empresa_rubro_flujoefe = LP_EMPRESA AND f.periodo_rubro_flujoefe = LP_PERIODO
+                                 AND f.id_rubro_flujoefe = r.id_rubro_flujoefe
+     ORDER BY r.c_rubro_flujoefe;
+END //
+
+-- SUNAT formats 10.1 and 10.2.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.* FROM TSUNAT_COSTO_ANUAL c
+     WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_reg_costo_anual = LP_ID_REGISTRO)
+     ORDER BY c.periodo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_UPDATE(
+    IN id_reg_costo_anual INT, IN empresa CHAR(2), IN periodo CHAR(4), IN costo_ini_pt_sol DECIMAL(18,2),
+    IN costo_prod_pt_sol DECIMAL(18,2), IN costo_prod_pt_vta_sol DECIMAL(18,2), IN costo_fin_pt_sol DECIMAL(18,2),
+    IN costo_ajustes_sol DECIMAL(18,2), IN costo_ventas_sol DECIMAL(18,2))
+BEGIN
+    IF IFNULL(id_reg_costo_anual, 0) = 0 THEN
+        INSERT INTO TSUNAT_COSTO_ANUAL (empresa, periodo, costo_ini_pt_sol, costo_prod_pt_sol, costo_prod_pt_vta_sol,
+               costo_fin_pt_sol, costo_ajustes_sol, costo_ventas_sol)
+        VALUES (empresa, periodo, IFNULL(costo_ini_pt_sol, 0), IFNULL(costo_prod_pt_sol, 0), IFNULL(costo_prod_pt_vta_sol, 0),
+                IFNULL(costo_fin_pt_sol, 0), IFNULL(costo_ajustes_sol, 0), IFNULL(costo_ventas_sol, 0));
+    ELSE
+        UPDATE TSUNAT_COSTO_ANUAL c
+           SET c.empresa = empresa, c.periodo = periodo, c.costo_ini_pt_sol = IFNULL(costo_ini_pt_sol, 0),
+               c.costo_prod_pt_sol = IFNULL(costo_prod_pt_sol, 0), c.costo_prod_pt_vta_sol = IFNULL(costo_prod_pt_vta_sol, 0),
+               c.costo_fin_pt_sol = IFNULL(costo_fin_pt_sol, 0), c.costo_ajustes_sol = IFNULL(costo_ajustes_sol, 0),
+               c.costo_ventas_sol = IFNULL(costo_ventas_sol, 0)
+         WHERE c.id_reg_costo_anual = id_reg_costo_anual;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_DELETE(IN id_reg_costo_anual INT)
+BEGIN
+    DELETE c FROM TSUNAT_COSTO_ANUAL c WHERE c.id_reg_costo_anual = id_reg_costo_anual;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_FORMATO_TSUNAT_COSTO_VENTAS_ANUAL(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 10.1: COSTO DE VENTAS ANUAL' AS titulo, c.periodo,
+           c.costo_ini_pt_sol AS inventario_inicial, c.costo_prod_pt_sol AS costo_produccion,
+           c.costo_prod_pt_vta_sol AS costo_produccion_disponible, c.costo_fin_pt_sol AS inventario_final,
+           c.costo_ajustes_sol AS ajustes, c.costo_ventas_sol AS costo_ventas
+      FROM TSUNAT_COSTO_ANUAL c JOIN TEMPRESAS e ON e.emp_codigo = c.empresa
+     WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_reg_costo_anual = LP_ID_REGISTRO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_MENSUAL_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.*, IFNULL(m.mes_descripcion, '') AS mes_descripcion
+      FROM TSUNAT_COSTO_MENSUAL c LEFT JOIN TMESES m ON m.mes_cod = c.mes
+     WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
+       AND (LP_MES IS NULL OR c.mes = LP_MES) AND (LP_ID_REGISTRO IS NULL OR c.id_reg_costo_mensual = LP_ID_REGISTRO)
+     ORDER BY c.periodo, c.mes;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_MENSUAL_UPDATE(
+    IN id_reg_costo_mensual INT, IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2), IN costo_mat_sum_dir_sol DECIMAL(18,2),
+    IN costo_man_obra_dir_sol DECIMAL(18,2), IN costo_otros_dir_sol DECIMAL(18,2), IN costo_gast_prod_indir_sol DECIMAL(18,2),
+    IN costo_mat_sum_indir_sol DECIMAL(18,2), IN costo_man_obra_indir_sol DECIMAL(18,2), IN costo_otros_indir_sol DECIMAL(18,2),
+    IN costo_total_cons_prod_sol DECIMAL(18,2))
+BEGIN
+    IF IFNULL(id_reg_costo_mensual, 0) = 0 THEN
+        INSERT INTO TSUNAT_COSTO_MENSUAL (empresa, periodo, mes, costo_mat_sum_dir_sol, costo_man_obra_dir_sol, costo_otros_dir_sol,
+               costo_gast_prod_indir_sol, costo_mat_sum_indir_sol, costo_man_obra_indir_sol, costo_otros_indir_sol,
+               costo_total_cons_prod_sol)
+        VALUES (empresa, periodo, mes, IFNULL(costo_mat_sum_dir_sol, 0), IFNULL(costo_man_obra_dir_sol, 0),
+                IFNULL(costo_otros_dir_sol, 0), IFNULL(costo_gast_prod_indir_sol, 0), IFNULL(costo_mat_sum_indir_sol, 0),
+                IFNULL(costo_man_obra_indir_sol, 0), IFNULL(costo_otros_indir_sol, 0), IFNULL(costo_total_cons_prod_sol, 0));
+    ELSE
+        UPDATE TSUNAT_COSTO_MENSUAL c
+           SET c.empresa = empresa, c.periodo = periodo, c.mes = mes, c.costo_mat_sum_dir_sol = IFNULL(costo_mat_sum_dir_sol, 0),
+               c.costo_man_obra_dir_sol = IFNULL(costo_man_obra_dir_sol, 0), c.costo_otros_dir_sol = IFNULL(costo_otros_dir_sol, 0),
+               c.costo_gast_prod_indir_sol = IFNULL(costo_gast_prod_indir_sol, 0),
+               c.costo_mat_sum_indir_sol = IFNULL(costo_mat_sum_indir_sol, 0),
+               c.costo_man_obra_indir_sol = IFNULL(costo_man_obra_indir_sol, 0),
+               c.costo_otros_indir_sol = IFNULL(costo_otros_indir_sol, 0),
+               c.costo_total_cons_prod_sol = IFNULL(costo_total_cons_prod_sol, 0)
+         WHERE c.id_reg_costo_mensual = id_reg_costo_mensual;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_MENSUAL_DELETE(IN id_reg_costo_mensual INT)
+BEGIN
+    DELETE c FROM TSUNAT_COSTO_MENSUAL c WHERE c.id_reg_costo_mensual = id_reg_costo_mensual;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_FORMATO_TSUNAT_ELEMENTOS_COSTO_MENSUAL(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 10.2: ELEMENTOS DEL COSTO MENSUAL' AS titulo, c.periodo,
+           IFNULL(m.mes_descripcion, c.mes) AS mes, c.costo_mat_sum_dir_sol AS materiales_directos,
+           c.costo_man_obra_dir_sol AS mano_obra_directa, c.costo_otros_dir_sol AS otros_directos,
+           c.costo_gast_prod_indir_sol AS gastos_indirectos, c.costo_mat_sum_indir_sol AS materiales_indirectos,
+           c.costo_man_obra_indir_sol AS mano_obra_indirecta, c.costo_otros_indir_sol AS otros_indirectos,
+           c.costo_total_cons_prod_sol AS total
+      FROM TSUNAT_COSTO_MENSUAL c JOIN TEMPRESAS e ON e.emp_codigo = c.empresa LEFT JOIN TMESES m ON m.mes_cod = c.mes
+     WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
+     ORDER BY c.mes;
+END //
+
+DELIMITER ;
