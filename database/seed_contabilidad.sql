@@ -197,3 +197,31 @@ INSERT IGNORE INTO TRUBROS_FLUJO_EFECTIVO (id_rubro_flujoefe, c_rubro_flujoefe, 
 
 INSERT IGNORE INTO TNUMERADOR_LETRAS (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', '001', '0000000', 'ADMIN');
 INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '00000000', 'ADMIN');
+
+-- Financial-statement templates of company 01: 01 balance sheet (groups 1xx assets, 2xx
+-- liabilities, 3xx equity, the year's result taken from classes 6 and 7), 02 income statement by
+-- nature.
+INSERT IGNORE INTO TSIGNOS_EEFF (c_signo, t_signo) VALUES ('+', 'SUMA'), ('-', 'RESTA');
+
+INSERT IGNORE INTO TTIPO_PLANTILLA_EEFF (id_tipo_plantilla_eff, c_empresa, c_tipo_plantilla_eff, t_tipo_plantilla_eff) VALUES
+(1, '01', '01', 'ESTADO DE SITUACION FINANCIERA'), (2, '01', '02', 'ESTADO DE RESULTADOS POR NATURALEZA');
+
+INSERT IGNORE INTO TGRUPOS_PLANTILLA_EEFF (id_grupo_plantilla_eff, id_tipo_plantilla_eff, c_grupo_plantilla_eff, t_grupo_plantilla_eff) VALUES
+(1, 1, '101', 'ACTIVO CORRIENTE'), (2, 1, '201', 'PASIVO CORRIENTE'), (3, 1, '301', 'PATRIMONIO'),
+(4, 2, '01', 'INGRESOS'), (5, 2, '02', 'GASTOS');
+
+INSERT IGNORE INTO TRUBROS_PLANTILLA_EEFF (id_rubro_plantilla_eeff, id_grupo_plantilla_eff, c_rubro_plantilla_eff, t_rubro_plantilla_eff, c_signo) VALUES
+(1, 1, '001', 'EFECTIVO Y EQUIVALENTES DE EFECTIVO', '+'), (2, 1, '002', 'CUENTAS POR COBRAR COMERCIALES', '+'),
+(3, 2, '001', 'TRIBUTOS POR PAGAR', '+'), (4, 2, '002', 'CUENTAS POR PAGAR COMERCIALES', '+'),
+(5, 3, '001', 'CAPITAL', '+'), (6, 3, '002', 'RESULTADOS ACUMULADOS', '+'), (7, 3, '003', 'RESULTADO DEL EJERCICIO', '+'),
+(8, 4, '001', 'VENTAS NETAS', '+'), (9, 4, '002', 'INGRESOS FINANCIEROS', '+'),
+(10, 5, '001', 'COMPRAS Y SERVICIOS', '-'), (11, 5, '002', 'GASTOS FINANCIEROS', '-');
+
+INSERT IGNORE INTO TCUENTAS_PLANTILLA_EEFF (id_cuentas_plantilla_eff, c_empresa, c_cuenta, id_rubro_plantilla_eeff, id_ccosto, n_tipo_saldo) VALUES
+(1, '01', '10', 1, 0, 0), (2, '01', '12', 2, 0, 0), (3, '01', '40', 3, 0, 0), (4, '01', '42', 4, 0, 0), (5, '01', '50', 5, 0, 0),
+(6, '01', '59', 6, 0, 0), (7, '01', '89', 7, 0, 0), (8, '01', '6', 7, 0, 0), (9, '01', '7', 7, 0, 0),
+(10, '01', '70', 8, 0, 0), (11, '01', '77', 9, 0, 0), (12, '01', '60', 10, 0, 0), (13, '01', '63', 10, 0, 0), (14, '01', '67', 11, 0, 0);
+
+INSERT IGNORE INTO TGRUPO_CUENTAS_BANCOS_EEFF (id_grupo_ctas_bco, c_empresa, c_codigo, t_codigo, t_nrocta, c_moneda, t_anexo) VALUES
+(1, '01', '104101', 'BANCO DE CREDITO MN', '193-1234567-0-01', '01', 'CUENTAS CORRIENTES'),
+(2, '01', '104102', 'BANCO DE CREDITO ME', '193-7654321-1-02', '02', 'CUENTAS CORRIENTES');

@@ -6179,3 +6179,707 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Financial statements (Presentacion.EEFF, AnexosCajaBancos): templates (kind, groups, headings
+-- and the accounts of each heading), the balance sheet and income statement built from them,
+-- their comparatives, the monthly summaries, EBITDA, comparative sales, ratios and the bank
+-- annex.
+-- A template's kind code: 01 balance sheet, 02 income statement by nature, 03 by function. In a
+-- balance-sheet template the first digit of a group's code says where it goes: 1 assets,
+-- 2 liabilities, 3 equity.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TTIPO_PLANTILLA_EEFF (
+    id_tipo_plantilla_eff     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa                 VARCHAR(3) NOT NULL,
+    c_tipo_plantilla_eff      VARCHAR(3) NOT NULL,
+    t_tipo_plantilla_eff      VARCHAR(100) NOT NULL DEFAULT '',
+    logo_encabezado_izquierda LONGBLOB NULL,
+    logo_encabezado_centro    LONGBLOB NULL,
+    logo_encabezado_derecha   LONGBLOB NULL,
+    logo_piepagina_izquierda  LONGBLOB NULL,
+    logo_piepagina_centro     LONGBLOB NULL,
+    logo_piepagina_derecha    LONGBLOB NULL,
+    logo_firma                LONGBLOB NULL,
+    UNIQUE KEY uk_ttipo_plantilla_eeff (c_empresa, c_tipo_plantilla_eff)
+);
+
+CREATE TABLE IF NOT EXISTS TGRUPOS_PLANTILLA_EEFF (
+    id_grupo_plantilla_eff INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_tipo_plantilla_eff  INT NOT NULL,
+    c_grupo_plantilla_eff  VARCHAR(5) NOT NULL,
+    t_grupo_plantilla_eff  VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TSIGNOS_EEFF (
+    c_signo VARCHAR(1) NOT NULL PRIMARY KEY,
+    t_signo VARCHAR(30) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TRUBROS_PLANTILLA_EEFF (
+    id_rubro_plantilla_eeff INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_grupo_plantilla_eff  INT NOT NULL,
+    c_rubro_plantilla_eff   VARCHAR(5) NOT NULL,
+    t_rubro_plantilla_eff   VARCHAR(150) NOT NULL DEFAULT '',
+    c_signo                 VARCHAR(1) NOT NULL DEFAULT '+'
+);
+
+-- n_tipo_saldo: 0 the account's balance, 1 only when it is a debit, 2 only when it is a credit.
+-- c_cuenta matches the account and its sub-accounts.
+CREATE TABLE IF NOT EXISTS TCUENTAS_PLANTILLA_EEFF (
+    id_cuentas_plantilla_eff INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa                CHAR(2) NOT NULL,
+    c_cuenta                 VARCHAR(10) NOT NULL,
+    id_rubro_plantilla_eeff  INT NOT NULL,
+    id_ccosto                INT NOT NULL DEFAULT 0,
+    n_tipo_saldo             INT NOT NULL DEFAULT 0
+);
+
+-- Bank annex: the ledger accounts (c_codigo) of the bank accounts grouped for the statements.
+CREATE TABLE IF NOT EXISTS TGRUPO_CUENTAS_BANCOS_EEFF (
+    id_grupo_ctas_bco INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa         CHAR(2) NOT NULL,
+    c_codigo          VARCHAR(10) NOT NULL,
+    t_codigo          VARCHAR(100) NOT NULL DEFAULT '',
+    t_nrocta          VARCHAR(40) NOT NULL DEFAULT '',
+    c_moneda          VARCHAR(2) NOT NULL DEFAULT '',
+    t_anexo           VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+DELIMITER //
+
+-- Template kinds; LP_EMPRESA_COD_3 the company, LP_RELACION_CODIGOS codes joined by '_' (02_03).
+CREATE OR REPLACE PROCEDURE USP_TTIPO_PLANTILLA_EEFF_CONSULTA(
+    IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_NOMBRE VARCHAR(100),
+    IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_RELACION_CODIGOS VARCHAR(60))
+BEGIN
+    SELECT 0 AS id_tipo_plantilla_eff, '' AS c_empresa, '' AS c_tipo_plantilla_eff, '' AS t_tipo_plantilla_eff,
+           '' AS c_id_tipo_plantilla_eff, NULL AS logo_encabezado_izquierda, NULL AS logo_encabezado_centro,
+           NULL AS logo_encabezado_derecha, NULL AS logo_piepagina_izquierda, NULL AS logo_piepagina_centro,
+           NULL AS logo_piepagina_derecha, NULL AS logo_firma, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.id_tipo_plantilla_eff, t.c_empresa, t.c_tipo_plantilla_eff, t.t_tipo_plantilla_eff,
+           CAST(t.id_tipo_plantilla_eff AS CHAR), t.logo_encabezado_izquierda, t.logo_encabezado_centro,
+           t.logo_encabezado_derecha, t.logo_piepagina_izquierda, t.logo_piepagina_centro, t.logo_piepagina_derecha,
+           t.logo_firma, 1
+      FROM TTIPO_PLANTILLA_EEFF t
+     WHERE (LP_EMPRESA_COD_3 IS NULL OR t.c_empresa = LP_EMPRESA_COD_3)
+       AND (LP_ID_REGISTRO IS NULL OR t.id_tipo_plantilla_eff = LP_ID_REGISTRO)
+       AND (LP_CODIGO IS NULL OR t.c_tipo_plantilla_eff = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR t.t_tipo_plantilla_eff LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_RELACION_CODIGOS IS NULL OR FIND_IN_SET(t.c_tipo_plantilla_eff, REPLACE(LP_RELACION_CODIGOS, '_', ',')) > 0)
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN t_tipo_plantilla_eff ELSE c_tipo_plantilla_eff END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_PLANTILLA_EEFF_UPDATE(
+    IN c_empresa VARCHAR(3), IN id_tipo_plantilla_eff INT, IN c_tipo_plantilla_eff VARCHAR(3), IN t_tipo_plantilla_eff VARCHAR(100),
+    IN logo_encabezado_izquierda LONGBLOB, IN logo_encabezado_centro LONGBLOB, IN logo_encabezado_derecha LONGBLOB,
+    IN logo_piepagina_izquierda LONGBLOB, IN logo_piepagina_centro LONGBLOB, IN logo_piepagina_derecha LONGBLOB,
+    IN logo_firma LONGBLOB)
+BEGIN
+    IF IFNULL(id_tipo_plantilla_eff, 0) = 0 THEN
+        INSERT INTO TTIPO_PLANTILLA_EEFF (c_empresa, c_tipo_plantilla_eff, t_tipo_plantilla_eff, logo_encabezado_izquierda,
+               logo_encabezado_centro, logo_encabezado_derecha, logo_piepagina_izquierda, logo_piepagina_centro,
+               logo_piepagina_derecha, logo_firma)
+        VALUES (c_empresa, c_tipo_plantilla_eff, IFNULL(t_tipo_plantilla_eff, ''), logo_encabezado_izquierda, logo_encabezado_centro,
+                logo_encabezado_derecha, logo_piepagina_izquierda, logo_piepagina_centro, logo_piepagina_derecha, logo_firma);
+    ELSE
+        UPDATE TTIPO_PLANTILLA_EEFF t
+           SET t.c_empresa = c_empresa, t.c_tipo_plantilla_eff = c_tipo_plantilla_eff,
+               t.t_tipo_plantilla_eff = IFNULL(t_tipo_plantilla_eff, ''), t.logo_encabezado_izquierda = logo_encabezado_izquierda,
+               t.logo_encabezado_centro = logo_encabezado_centro, t.logo_encabezado_derecha = logo_encabezado_derecha,
+               t.logo_piepagina_izquierda = logo_piepagina_izquierda, t.logo_piepagina_centro = logo_piepagina_centro,
+               t.logo_piepagina_derecha = logo_piepagina_derecha, t.logo_firma = logo_firma
+         WHERE t.id_tipo_plantilla_eff = id_tipo_plantilla_eff;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_PLANTILLA_EEFF_DELETE(IN id_tipo_plantilla_eff INT)
+BEGIN
+    DELETE t FROM TTIPO_PLANTILLA_EEFF t WHERE t.id_tipo_plantilla_eff = id_tipo_plantilla_eff;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_PLANTILLA_EEFF_CONSULTA(
+    IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(5), IN LP_NOMBRE VARCHAR(100),
+    IN LP_ID_GRUPO VARCHAR(10), IN LP_ID_PLANTILLA VARCHAR(10), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_grupo_plantilla_eff, '' AS c_grupo_plantilla_eff, '' AS t_grupo_plantilla_eff, '' AS c_id_grupo_plantilla_eff,
+           0 AS id_tipo_plantilla_eff, '' AS c_tipo_plantilla_eff, '' AS t_tipo_plantilla_eff, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT g.id_grupo_plantilla_eff, g.c_grupo_plantilla_eff, g.t_grupo_plantilla_eff, CAST(g.id_grupo_plantilla_eff AS CHAR),
+           g.id_tipo_plantilla_eff, t.c_tipo_plantilla_eff, t.t_tipo_plantilla_eff, 1
+      FROM TGRUPOS_PLANTILLA_EEFF g
+      JOIN TTIPO_PLANTILLA_EEFF t ON t.id_tipo_plantilla_eff = g.id_tipo_plantilla_eff
+     WHERE (LP_EMPRESA_COD_3 IS NULL OR t.c_empresa = LP_EMPRESA_COD_3)
+       AND (LP_ID_REGISTRO IS NULL OR g.id_grupo_plantilla_eff = LP_ID_REGISTRO)
+       AND (LP_ID_GRUPO IS NULL OR g.id_grupo_plantilla_eff = LP_ID_GRUPO)
+       AND (LP_CODIGO IS NULL OR g.c_grupo_plantilla_eff = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR g.t_grupo_plantilla_eff LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_ID_PLANTILLA IS NULL OR g.id_tipo_plantilla_eff = LP_ID_PLANTILLA)
+     ORDER BY xorden, c_tipo_plantilla_eff, CASE WHEN LP_NORDEN = 2 THEN t_grupo_plantilla_eff ELSE c_grupo_plantilla_eff END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_PLANTILLA_EEFF_MAXIMO_CODIGO(IN LP_ID_PLANTILLA VARCHAR(10))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(g.c_grupo_plantilla_eff AS UNSIGNED)), 0) + 1, 3, '0') AS maximo_numero
+      FROM TGRUPOS_PLANTILLA_EEFF g WHERE LP_ID_PLANTILLA IS NULL OR g.id_tipo_plantilla_eff = LP_ID_PLANTILLA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_PLANTILLA_EEFF_UPDATE(
+    IN id_grupo_plantilla_eff INT, IN id_tipo_plantilla_eff INT, IN c_grupo_plantilla_eff VARCHAR(5), IN t_grupo_plantilla_eff VARCHAR(100))
+BEGIN
+    IF IFNULL(id_grupo_plantilla_eff, 0) = 0 THEN
+        INSERT INTO TGRUPOS_PLANTILLA_EEFF (id_tipo_plantilla_eff, c_grupo_plantilla_eff, t_grupo_plantilla_eff)
+        VALUES (id_tipo_plantilla_eff, c_grupo_plantilla_eff, IFNULL(t_grupo_plantilla_eff, ''));
+    ELSE
+        UPDATE TGRUPOS_PLANTILLA_EEFF g
+           SET g.id_tipo_plantilla_eff = id_tipo_plantilla_eff, g.c_grupo_plantilla_eff = c_grupo_plantilla_eff,
+               g.t_grupo_plantilla_eff = IFNULL(t_grupo_plantilla_eff, '')
+         WHERE g.id_grupo_plantilla_eff = id_grupo_plantilla_eff;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPOS_PLANTILLA_EEFF_DELETE(IN id_grupo_plantilla_eff INT)
+BEGIN
+    DELETE g FROM TGRUPOS_PLANTILLA_EEFF g WHERE g.id_grupo_plantilla_eff = id_grupo_plantilla_eff;
+END //
+
+-- Referential checks before a delete: one row per record that still uses it.
+CREATE OR REPLACE PROCEDURE USP_IR_TGRUPOS_PLANTILLA_EEFF(IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT r.c_rubro_plantilla_eff AS codigo, r.t_rubro_plantilla_eff AS Descripcion, 'RUBROS DE PLANTILLA EEFF' AS Relacion
+      FROM TRUBROS_PLANTILLA_EEFF r WHERE r.id_grupo_plantilla_eff = LP_ID_REGISTRO;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TRUBROS_PLANTILLA_EEFF(IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.c_cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS Descripcion, 'CUENTAS DE PLANTILLA EEFF' AS Relacion
+      FROM TCUENTAS_PLANTILLA_EEFF c
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.c_empresa AND p.plc_cuenta = c.c_cuenta
+     WHERE c.id_rubro_plantilla_eeff = LP_ID_REGISTRO;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TGRUPO_CUENTAS_BANCOS_EEFF(IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT '' AS codigo, '' AS Descripcion, '' AS Relacion FROM DUAL WHERE 1 = 0;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSIGNOS_EEFF_CONSULTA(IN LP_CODIGO VARCHAR(1), IN LP_NOMBRE VARCHAR(30), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT '' AS c_signo, '' AS t_signo, 0 AS xorden WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT s.c_signo, s.t_signo, 1 FROM TSIGNOS_EEFF s
+     WHERE (LP_CODIGO IS NULL OR s.c_signo = LP_CODIGO) AND (LP_NOMBRE IS NULL OR s.t_signo LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN t_signo ELSE c_signo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBROS_PLANTILLA_EEFF_CONSULTA(
+    IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(5), IN LP_NOMBRE VARCHAR(150),
+    IN LP_ID_GRUPO VARCHAR(10), IN LP_ID_PLANTILLA VARCHAR(10), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_rubro_plantilla_eeff, 0 AS id_grupo_plantilla_eff, '' AS c_rubro_plantilla_eff, '' AS t_rubro_plantilla_eff,
+           '' AS c_signo, '' AS c_grupo_plantilla_eff, '' AS t_grupo_plantilla_eff, 0 AS id_tipo_plantilla_eff,
+           '' AS c_tipo_plantilla_eff, '' AS t_tipo_plantilla_eff, '' AS c_id_rubro_plantilla_eeff, '' AS codigo_signo, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT r.id_rubro_plantilla_eeff, r.id_grupo_plantilla_eff, r.c_rubro_plantilla_eff, r.t_rubro_plantilla_eff, r.c_signo,
+           g.c_grupo_plantilla_eff, g.t_grupo_plantilla_eff, g.id_tipo_plantilla_eff, t.c_tipo_plantilla_eff,
+           t.t_tipo_plantilla_eff, CAST(r.id_rubro_plantilla_eeff AS CHAR), IFNULL(s.t_signo, r.c_signo), 1
+      FROM TRUBROS_PLANTILLA_EEFF r
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_grupo_plantilla_eff = r.id_grupo_plantilla_eff
+      JOIN TTIPO_PLANTILLA_EEFF t ON t.id_tipo_plantilla_eff = g.id_tipo_plantilla_eff
+      LEFT JOIN TSIGNOS_EEFF s ON s.c_signo = r.c_signo
+     WHERE (LP_EMPRESA_COD_3 IS NULL OR t.c_empresa = LP_EMPRESA_COD_3)
+       AND (LP_ID_REGISTRO IS NULL OR r.id_rubro_plantilla_eeff = LP_ID_REGISTRO)
+       AND (LP_CODIGO IS NULL OR r.c_rubro_plantilla_eff = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR r.t_rubro_plantilla_eff LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_ID_GRUPO IS NULL OR r.id_grupo_plantilla_eff = LP_ID_GRUPO)
+       AND (LP_ID_PLANTILLA IS NULL OR g.id_tipo_plantilla_eff = LP_ID_PLANTILLA)
+     ORDER BY xorden, c_tipo_plantilla_eff, c_grupo_plantilla_eff,
+              CASE WHEN LP_NORDEN = 2 THEN t_rubro_plantilla_eff ELSE c_rubro_plantilla_eff END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBROS_PLANTILLA_MAXIMO_CODIGO(IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_PLANTILLA VARCHAR(10), IN LP_ID_GRUPO VARCHAR(10))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(r.c_rubro_plantilla_eff AS UNSIGNED)), 0) + 1, 3, '0') AS maximo_numero
+      FROM TRUBROS_PLANTILLA_EEFF r
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_grupo_plantilla_eff = r.id_grupo_plantilla_eff
+     WHERE (LP_ID_PLANTILLA IS NULL OR g.id_tipo_plantilla_eff = LP_ID_PLANTILLA)
+       AND (LP_ID_GRUPO IS NULL OR r.id_grupo_plantilla_eff = LP_ID_GRUPO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBROS_PLANTILLA_EEFF_UPDATE(
+    IN id_rubro_plantilla_eeff INT, IN id_grupo_plantilla_eff INT, IN c_rubro_plantilla_eff VARCHAR(5),
+    IN t_rubro_plantilla_eff VARCHAR(150), IN c_signo VARCHAR(1))
+BEGIN
+    IF IFNULL(id_rubro_plantilla_eeff, 0) = 0 THEN
+        INSERT INTO TRUBROS_PLANTILLA_EEFF (id_grupo_plantilla_eff, c_rubro_plantilla_eff, t_rubro_plantilla_eff, c_signo)
+        VALUES (id_grupo_plantilla_eff, c_rubro_plantilla_eff, IFNULL(t_rubro_plantilla_eff, ''), IFNULL(NULLIF(c_signo, ''), '+'));
+    ELSE
+        UPDATE TRUBROS_PLANTILLA_EEFF r
+           SET r.id_grupo_plantilla_eff = id_grupo_plantilla_eff, r.c_rubro_plantilla_eff = c_rubro_plantilla_eff,
+               r.t_rubro_plantilla_eff = IFNULL(t_rubro_plantilla_eff, ''), r.c_signo = IFNULL(NULLIF(c_signo, ''), '+')
+         WHERE r.id_rubro_plantilla_eeff = id_rubro_plantilla_eeff;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBROS_PLANTILLA_EEFF_DELETE(IN id_rubro_plantilla_eeff INT)
+BEGIN
+    DELETE r FROM TRUBROS_PLANTILLA_EEFF r WHERE r.id_rubro_plantilla_eeff = id_rubro_plantilla_eeff;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCUENTAS_PLANTILLA_EEFF_CONSULTA(
+    IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_REGISTRO VARCHAR(10), IN LP_ID_PLANTILLA VARCHAR(10), IN LP_C_GRUPO VARCHAR(5),
+    IN LP_ID_GRUPO VARCHAR(10), IN LP_ID_RUBRO VARCHAR(10), IN LP_CUENTA VARCHAR(10), IN LP_NORDEN INT, IN LP_VER_BLANCO INT,
+    IN LP_ID_CCOSTO VARCHAR(10))
+BEGIN
+    SELECT c.id_cuentas_plantilla_eff, c.c_empresa, c.c_cuenta, IFNULL(p.plc_descripcion, '') AS t_cuenta,
+           g.id_grupo_plantilla_eff, g.c_grupo_plantilla_eff, g.t_grupo_plantilla_eff, t.c_tipo_plantilla_eff,
+           t.t_tipo_plantilla_eff, t.id_tipo_plantilla_eff, r.id_rubro_plantilla_eeff, r.c_rubro_plantilla_eff,
+           r.t_rubro_plantilla_eff, c.id_ccosto, IFNULL(cc.c_centro_costo, '') AS c_centro_costo,
+           IFNULL(cc.t_centro_costo, '') AS t_centro_costo, c.n_tipo_saldo
+      FROM TCUENTAS_PLANTILLA_EEFF c
+      JOIN TRUBROS_PLANTILLA_EEFF r ON r.id_rubro_plantilla_eeff = c.id_rubro_plantilla_eeff
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_grupo_plantilla_eff = r.id_grupo_plantilla_eff
+      JOIN TTIPO_PLANTILLA_EEFF t ON t.id_tipo_plantilla_eff = g.id_tipo_plantilla_eff
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.c_empresa AND p.plc_cuenta = c.c_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.id_ccosto
+     WHERE (LP_EMPRESA_COD_3 IS NULL OR t.c_empresa = LP_EMPRESA_COD_3)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_cuentas_plantilla_eff = LP_ID_REGISTRO)
+       AND (LP_ID_PLANTILLA IS NULL OR t.id_tipo_plantilla_eff = LP_ID_PLANTILLA)
+       AND (LP_C_GRUPO IS NULL OR g.c_grupo_plantilla_eff = LP_C_GRUPO)
+       AND (LP_ID_GRUPO IS NULL OR g.id_grupo_plantilla_eff = LP_ID_GRUPO)
+       AND (LP_ID_RUBRO IS NULL OR r.id_rubro_plantilla_eeff = LP_ID_RUBRO)
+       AND (LP_CUENTA IS NULL OR c.c_cuenta LIKE CONCAT(LP_CUENTA, '%'))
+       AND (LP_ID_CCOSTO IS NULL OR c.id_ccosto = LP_ID_CCOSTO)
+     ORDER BY t.c_tipo_plantilla_eff, g.c_grupo_plantilla_eff, r.c_rubro_plantilla_eff,
+              CASE WHEN LP_NORDEN = 2 THEN t_cuenta ELSE c.c_cuenta END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCUENTAS_PLANTILLA_EEFF_UPDATE(
+    IN id_cuentas_plantilla_eff INT, IN c_empresa CHAR(2), IN c_cuenta VARCHAR(10), IN id_rubro_plantilla_eeff INT,
+    IN id_ccosto INT, IN n_tipo_saldo INT)
+BEGIN
+    IF IFNULL(id_cuentas_plantilla_eff, 0) = 0 THEN
+        INSERT INTO TCUENTAS_PLANTILLA_EEFF (c_empresa, c_cuenta, id_rubro_plantilla_eeff, id_ccosto, n_tipo_saldo)
+        VALUES (c_empresa, c_cuenta, id_rubro_plantilla_eeff, IFNULL(id_ccosto, 0), IFNULL(n_tipo_saldo, 0));
+    ELSE
+        UPDATE TCUENTAS_PLANTILLA_EEFF c
+           SET c.c_empresa = c_empresa, c.c_cuenta = c_cuenta, c.id_rubro_plantilla_eeff = id_rubro_plantilla_eeff,
+               c.id_ccosto = IFNULL(id_ccosto, 0), c.n_tipo_saldo = IFNULL(n_tipo_saldo, 0)
+         WHERE c.id_cuentas_plantilla_eff = id_cuentas_plantilla_eff;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCUENTAS_PLANTILLA_EEFF_DELETE(IN id_cuentas_plantilla_eff INT)
+BEGIN
+    DELETE c FROM TCUENTAS_PLANTILLA_EEFF c WHERE c.id_cuentas_plantilla_eff = id_cuentas_plantilla_eff;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCUENTAS_PLANTILLA_EEFF_REPORTE(
+    IN LP_EMPRESA_COD_3 VARCHAR(3), IN LP_ID_REGISTRO VARCHAR(10), IN LP_ID_PLANTILLA VARCHAR(10), IN LP_C_GRUPO VARCHAR(5),
+    IN LP_ID_GRUPO VARCHAR(10), IN LP_CUENTA VARCHAR(10), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_tipo_plantilla_eff AS c_plantilla, t.t_tipo_plantilla_eff AS t_plantilla, g.c_grupo_plantilla_eff AS c_grupo,
+           g.t_grupo_plantilla_eff AS t_grupo, c.c_cuenta, IFNULL(p.plc_descripcion, '') AS t_cuenta,
+           'PLANTILLA DE ESTADOS FINANCIEROS' AS titulo_reporte, IFNULL(e.emp_razonsocial, '') AS empresa,
+           IFNULL(e.emp_ruc, '') AS empresa_docu, r.c_rubro_plantilla_eff AS c_rubro, r.t_rubro_plantilla_eff AS t_rubro,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, IFNULL(cc.t_centro_costo, '') AS t_costo
+      FROM TCUENTAS_PLANTILLA_EEFF c
+      JOIN TRUBROS_PLANTILLA_EEFF r ON r.id_rubro_plantilla_eeff = c.id_rubro_plantilla_eeff
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_grupo_plantilla_eff = r.id_grupo_plantilla_eff
+      JOIN TTIPO_PLANTILLA_EEFF t ON t.id_tipo_plantilla_eff = g.id_tipo_plantilla_eff
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.c_empresa
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.c_empresa AND p.plc_cuenta = c.c_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.id_ccosto
+     WHERE (LP_EMPRESA_COD_3 IS NULL OR t.c_empresa = LP_EMPRESA_COD_3)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_cuentas_plantilla_eff = LP_ID_REGISTRO)
+       AND (LP_ID_PLANTILLA IS NULL OR t.id_tipo_plantilla_eff = LP_ID_PLANTILLA OR t.c_tipo_plantilla_eff = LP_ID_PLANTILLA)
+       AND (LP_C_GRUPO IS NULL OR g.c_grupo_plantilla_eff = LP_C_GRUPO)
+       AND (LP_ID_GRUPO IS NULL OR g.id_grupo_plantilla_eff = LP_ID_GRUPO)
+       AND (LP_CUENTA IS NULL OR c.c_cuenta LIKE CONCAT(LP_CUENTA, '%'))
+     ORDER BY t.c_tipo_plantilla_eff, g.c_grupo_plantilla_eff, r.c_rubro_plantilla_eff, c.c_cuenta;
+END //
+
+-- The amount of each heading of the template kind LP_TIPO (code) between two months into the
+-- session table tmp_eeff: the balances (debit positive) of its accounts, by n_tipo_saldo.
+CREATE OR REPLACE PROCEDURE USP_CONTA_EEFF_SALDOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_TIPO VARCHAR(3))
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES_INI, '00'), IFNULL(LP_MES_FIN, '12'), LP_MONEDA, NULL, NULL);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_cuentas AS
+    SELECT m.cuenta, m.id_costo, SUM(m.debe - m.haber) AS saldo,
+           SUM(IF(m.mes = IFNULL(LP_MES_FIN, '12'), m.debe - m.haber, 0)) AS saldo_mes
+      FROM tmp_conta_mov m GROUP BY m.cuenta, m.id_costo;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff AS
+    SELECT t.id_tipo_plantilla_eff, g.c_grupo_plantilla_eff AS c_grupo, g.t_grupo_plantilla_eff AS t_grupo,
+           r.c_rubro_plantilla_eff AS c_rubro, r.t_rubro_plantilla_eff AS t_rubro, r.c_signo,
+           SUM(CASE WHEN c.n_tipo_saldo = 1 AND x.saldo <= 0 THEN 0 WHEN c.n_tipo_saldo = 2 AND x.saldo >= 0 THEN 0
+                    ELSE IFNULL(x.saldo, 0) END) AS saldo,
+           SUM(IFNULL(x.saldo_mes, 0)) AS saldo_mes
+      FROM TTIPO_PLANTILLA_EEFF t
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_tipo_plantilla_eff = t.id_tipo_plantilla_eff
+      JOIN TRUBROS_PLANTILLA_EEFF r ON r.id_grupo_plantilla_eff = g.id_grupo_plantilla_eff
+      LEFT JOIN TCUENTAS_PLANTILLA_EEFF c ON c.id_rubro_plantilla_eeff = r.id_rubro_plantilla_eeff AND c.c_empresa = LP_EMPRESA
+      LEFT JOIN tmp_eeff_cuentas x ON x.cuenta LIKE CONCAT(c.c_cuenta, '%') AND (c.id_ccosto = 0 OR x.id_costo = c.id_ccosto)
+     WHERE t.c_empresa = LP_EMPRESA AND t.c_tipo_plantilla_eff = LP_TIPO
+     GROUP BY t.id_tipo_plantilla_eff, g.c_grupo_plantilla_eff, g.t_grupo_plantilla_eff, r.c_rubro_plantilla_eff,
+              r.t_rubro_plantilla_eff, r.c_signo;
+    DROP TEMPORARY TABLE tmp_eeff_cuentas;
+END //
+
+-- Balance sheet from template 01 at a month. LP_DISTRIBUCION 1: one column (assets, then
+-- liabilities and equity, each heading with its balance, liabilities and equity as positive
+-- amounts); 2: assets in the _01 columns and liabilities and equity in the _02 columns, row by
+-- row.
+CREATE OR REPLACE PROCEDURE USP_ARMA_REPORTE_PLANTILLA_BALANCE_GENERAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_DISTRIBUCION INT)
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, LP_PERIODO, '00', vmes, LP_MONEDA, '01');
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_bg AS
+    SELECT IF(LEFT(e.c_grupo, 1) = '1', 'ACTIVO', 'PASIVO Y PATRIMONIO') AS t_grupo_principal, e.c_grupo, e.t_grupo,
+           e.c_rubro AS c_cuenta, e.t_rubro AS t_cuenta, IF(LEFT(e.c_grupo, 1) = '1', e.saldo, -e.saldo) AS saldo,
+           IF(LEFT(e.c_grupo, 1) = '1', 1, 2) AS lado,
+           ROW_NUMBER() OVER (PARTITION BY IF(LEFT(e.c_grupo, 1) = '1', 1, 2) ORDER BY e.c_grupo, e.c_rubro) AS fila
+      FROM tmp_eeff e;
+    IF IFNULL(LP_DISTRIBUCION, 1) = 2 THEN
+        CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_bg2 AS SELECT * FROM tmp_eeff_bg WHERE lado = 2;
+        SELECT LP_PERIODO AS periodo, vmes AS mes, IFNULL(m.mes_descripcion, '') AS t_mes,
+               IFNULL(a.t_grupo_principal, '') AS t_grupo_principal_01, IFNULL(a.c_grupo, '') AS c_grupo_01,
+               IFNULL(a.t_grupo, '') AS t_grupo_01, IFNULL(a.c_cuenta, '') AS c_cuenta_01, IFNULL(a.t_cuenta, '') AS t_cuenta_01,
+               IFNULL(a.saldo, 0) AS saldo_01, 'D' AS tipo_registro_01,
+               IFNULL(b.t_grupo_principal, '') AS t_grupo_principal_02, IFNULL(b.c_grupo, '') AS c_grupo_02,
+               IFNULL(b.t_grupo, '') AS t_grupo_02, IFNULL(b.c_cuenta, '') AS c_cuenta_02, IFNULL(b.t_cuenta, '') AS t_cuenta_02,
+               IFNULL(b.saldo, 0) AS saldo_02, 'D' AS tipo_registro_02, CONCAT('PERIODO ', LP_PERIODO) AS t_periodo,
+               'ESTADO DE SITUACION FINANCIERA' AS titulo_reporte, CONCAT('AL ', UPPER(IFNULL(m.mes_descripcion, vmes)), ' ', LP_PERIODO) AS titulo_fechas,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, e.emp_razonsocial AS empresa,
+               e.emp_ruc AS empresa_docu, 1 AS flag_ver_encabezado_grupo
+          FROM (SELECT fila FROM tmp_eeff_bg) n
+          LEFT JOIN tmp_eeff_bg a ON a.lado = 1 AND a.fila = n.fila
+          LEFT JOIN tmp_eeff_bg2 b ON b.fila = n.fila
+          JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+          LEFT JOIN TMESES m ON m.mes_cod = vmes
+         GROUP BY n.fila
+         ORDER BY n.fila;
+        DROP TEMPORARY TABLE tmp_eeff_bg2;
+    ELSE
+        SELECT CONCAT('PERIODO ', LP_PERIODO) AS t_periodo, b.t_grupo_principal, LP_PERIODO AS periodo, vmes AS mes,
+               IFNULL(m.mes_descripcion, '') AS t_mes, b.c_grupo, b.t_grupo, b.c_cuenta, b.t_cuenta, b.saldo,
+               'ESTADO DE SITUACION FINANCIERA' AS titulo_reporte, CONCAT('AL ', UPPER(IFNULL(m.mes_descripcion, vmes)), ' ', LP_PERIODO) AS titulo_fechas,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, e.emp_razonsocial AS empresa,
+               e.emp_ruc AS empresa_docu
+          FROM tmp_eeff_bg b
+          JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+          LEFT JOIN TMESES m ON m.mes_cod = vmes
+         ORDER BY b.lado, b.c_grupo, b.c_cuenta;
+    END IF;
+    DROP TEMPORARY TABLE tmp_eeff_bg;
+    DROP TEMPORARY TABLE tmp_eeff;
+END //
+
+-- Comparative balance sheet, two columns, at two periods and months.
+CREATE OR REPLACE PROCEDURE SPU_EEFF_BALANCEGENERAL_COMPARATIVO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_PERIODO2 CHAR(4),
+    IN LP_MES2 VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, IFNULL(LP_PERIODO2, LP_PERIODO), '00', IFNULL(LP_MES2, IFNULL(LP_MES, '12')), LP_MONEDA, '01');
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_b AS SELECT c_grupo, c_rubro, saldo FROM tmp_eeff;
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, '01');
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_bg AS
+    SELECT IF(LEFT(e.c_grupo, 1) = '1', 'ACTIVO', 'PASIVO Y PATRIMONIO') AS t_grupo_principal, e.c_grupo, e.t_grupo,
+           e.c_rubro AS c_cuenta, e.t_rubro AS t_cuenta, IF(LEFT(e.c_grupo, 1) = '1', 1, -1) * e.saldo AS saldo,
+           IF(LEFT(e.c_grupo, 1) = '1', 1, -1) * IFNULL(b.saldo, 0) AS saldo_b, IF(LEFT(e.c_grupo, 1) = '1', 1, 2) AS lado,
+           ROW_NUMBER() OVER (PARTITION BY IF(LEFT(e.c_grupo, 1) = '1', 1, 2) ORDER BY e.c_grupo, e.c_rubro) AS fila
+      FROM tmp_eeff e LEFT JOIN tmp_eeff_b b ON b.c_grupo = e.c_grupo AND b.c_rubro = e.c_rubro;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_bg2 AS SELECT * FROM tmp_eeff_bg WHERE lado = 2;
+    SELECT LP_PERIODO AS periodo, IFNULL(LP_MES, '12') AS mes, '' AS t_mes,
+           IFNULL(a.t_grupo_principal, '') AS t_grupo_principal_01, IFNULL(a.c_grupo, '') AS c_grupo_01, IFNULL(a.t_grupo, '') AS t_grupo_01,
+           IFNULL(a.c_cuenta, '') AS c_cuenta_01, IFNULL(a.t_cuenta, '') AS t_cuenta_01, IFNULL(a.saldo, 0) AS saldo_01,
+           IFNULL(a.saldo_b, 0) AS saldo_01_b, 'D' AS tipo_registro_01,
+           IFNULL(b.t_grupo_principal, '') AS t_grupo_principal_02, IFNULL(b.c_grupo, '') AS c_grupo_02, IFNULL(b.t_grupo, '') AS t_grupo_02,
+           IFNULL(b.c_cuenta, '') AS c_cuenta_02, IFNULL(b.t_cuenta, '') AS t_cuenta_02, IFNULL(b.saldo, 0) AS saldo_02,
+           IFNULL(b.saldo_b, 0) AS saldo_02_b, 'D' AS tipo_registro_02, CONCAT('PERIODO ', LP_PERIODO) AS t_periodo,
+           'ESTADO DE SITUACION FINANCIERA COMPARATIVO' AS titulo_reporte,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO, ' - ', IFNULL(LP_MES2, IFNULL(LP_MES, '12')), '/', IFNULL(LP_PERIODO2, LP_PERIODO)) AS titulo_fechas,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, e.emp_razonsocial AS empresa,
+           e.emp_ruc AS empresa_docu, 1 AS flag_ver_encabezado_grupo, LP_PERIODO AS periodo_a, IFNULL(LP_PERIODO2, LP_PERIODO) AS periodo_b
+      FROM (SELECT fila FROM tmp_eeff_bg) n
+      LEFT JOIN tmp_eeff_bg a ON a.lado = 1 AND a.fila = n.fila
+      LEFT JOIN tmp_eeff_bg2 b ON b.fila = n.fila
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     GROUP BY n.fila ORDER BY n.fila;
+    DROP TEMPORARY TABLE tmp_eeff_bg2;
+    DROP TEMPORARY TABLE tmp_eeff_bg;
+    DROP TEMPORARY TABLE tmp_eeff_b;
+    DROP TEMPORARY TABLE tmp_eeff;
+END //
+
+-- Income statement from the template kind LP_TIPO_REPORTE (02 by nature, 03 by function) at a
+-- month: income positive, expenses negative; saldo_mensual the month, saldo to the month.
+CREATE OR REPLACE PROCEDURE USP_ARMA_REPORTE_PLANTILLA_EEFF_GANANCIASYPERDIDAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_TIPO_REPORTE VARCHAR(3))
+BEGIN
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, LP_PERIODO, '01', vmes, LP_MONEDA, IFNULL(LP_TIPO_REPORTE, '02'));
+    SELECT CONCAT('PERIODO ', LP_PERIODO) AS t_periodo, x.c_grupo, x.t_grupo, x.c_rubro, x.t_rubro, LP_PERIODO AS periodo,
+           vmes AS mes, IFNULL(m.mes_descripcion, '') AS t_mes, -x.saldo_mes AS saldo_mensual, -x.saldo AS saldo,
+           'ESTADO DE RESULTADOS' AS titulo_reporte, CONCAT('DEL 01 DE ENERO AL ', UPPER(IFNULL(m.mes_descripcion, vmes)), ' ', LP_PERIODO) AS titulo_fechas,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, e.emp_razonsocial AS empresa,
+           e.emp_ruc AS empresa_docu
+      FROM tmp_eeff x
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TMESES m ON m.mes_cod = vmes
+     ORDER BY x.c_grupo, x.c_rubro;
+    DROP TEMPORARY TABLE tmp_eeff;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_GANANCIASYPERDIDAS_COMPARATIVO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_PERIODO_2 CHAR(4), IN LP_MES VARCHAR(2), IN LP_MES_2 VARCHAR(2),
+    IN LP_MONEDA VARCHAR(2), IN LP_TIPO_REPORTE VARCHAR(3))
+BEGIN
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, IFNULL(LP_PERIODO_2, LP_PERIODO), '01', IFNULL(LP_MES_2, IFNULL(LP_MES, '12')), LP_MONEDA,
+         IFNULL(LP_TIPO_REPORTE, '02'));
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_b AS SELECT c_grupo, c_rubro, saldo, saldo_mes FROM tmp_eeff;
+    CALL USP_CONTA_EEFF_SALDOS(LP_EMPRESA, LP_PERIODO, '01', IFNULL(LP_MES, '12'), LP_MONEDA, IFNULL(LP_TIPO_REPORTE, '02'));
+    SELECT CONCAT('PERIODO ', LP_PERIODO) AS t_periodo, x.c_grupo, x.t_grupo, x.c_rubro, x.t_rubro, LP_PERIODO AS periodo,
+           IFNULL(LP_MES, '12') AS mes, '' AS t_mes, -x.saldo_mes AS saldo_mensual, -IFNULL(b.saldo_mes, 0) AS saldo_mensual_2,
+           -x.saldo AS saldo, -IFNULL(b.saldo, 0) AS saldo_2, 'ESTADO DE RESULTADOS COMPARATIVO' AS titulo_reporte,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO, ' - ', IFNULL(LP_MES_2, IFNULL(LP_MES, '12')), '/', IFNULL(LP_PERIODO_2, LP_PERIODO)) AS titulo_fechas,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, e.emp_razonsocial AS empresa,
+           e.emp_ruc AS empresa_docu, LP_PERIODO AS periodo_1, IFNULL(LP_PERIODO_2, LP_PERIODO) AS periodo_2
+      FROM tmp_eeff x
+      LEFT JOIN tmp_eeff_b b ON b.c_grupo = x.c_grupo AND b.c_rubro = x.c_rubro
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     ORDER BY x.c_grupo, x.c_rubro;
+    DROP TEMPORARY TABLE tmp_eeff_b;
+    DROP TEMPORARY TABLE tmp_eeff;
+END //
+
+-- The income-statement headings (template 02) month by month of a period, LP_PERIODO_2 set adds
+-- the same rows of the second period; into tmp_eeff_meses.
+CREATE OR REPLACE PROCEDURE USP_CONTA_EEFF_MENSUAL(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MONEDA VARCHAR(2), IN LP_TIPO VARCHAR(3))
+BEGIN
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '01', '12', LP_MONEDA, NULL, NULL);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_meses AS
+    SELECT LP_PERIODO AS PERIODO, g.c_grupo_plantilla_eff AS ITEM, r.c_rubro_plantilla_eff AS SUB_ITEM, r.c_signo AS TIPO,
+           r.c_rubro_plantilla_eff AS COD_OBJETO, r.t_rubro_plantilla_eff AS NOM_OBJETO,
+           -SUM(IF(m.mes = '01', m.debe - m.haber, 0)) AS ENERO, -SUM(IF(m.mes = '02', m.debe - m.haber, 0)) AS FEBRERO,
+           -SUM(IF(m.mes = '03', m.debe - m.haber, 0)) AS MARZO, -SUM(IF(m.mes = '04', m.debe - m.haber, 0)) AS ABRIL,
+           -SUM(IF(m.mes = '05', m.debe - m.haber, 0)) AS MAYO, -SUM(IF(m.mes = '06', m.debe - m.haber, 0)) AS JUNIO,
+           -SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS JULIO, -SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS AGOSTO,
+           -SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS SEPTIEMBRE, -SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS OCTUBRE,
+           -SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS NOVIEMBRE, -SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS DICIEMBRE,
+           -SUM(IFNULL(m.debe - m.haber, 0)) AS TOTAL
+      FROM TTIPO_PLANTILLA_EEFF t
+      JOIN TGRUPOS_PLANTILLA_EEFF g ON g.id_tipo_plantilla_eff = t.id_tipo_plantilla_eff
+      JOIN TRUBROS_PLANTILLA_EEFF r ON r.id_grupo_plantilla_eff = g.id_grupo_plantilla_eff
+      LEFT JOIN TCUENTAS_PLANTILLA_EEFF c ON c.id_rubro_plantilla_eeff = r.id_rubro_plantilla_eeff AND c.c_empresa = LP_EMPRESA
+      LEFT JOIN tmp_conta_mov m ON m.cuenta LIKE CONCAT(c.c_cuenta, '%') AND (c.id_ccosto = 0 OR m.id_costo = c.id_ccosto)
+     WHERE t.c_empresa = LP_EMPRESA AND t.c_tipo_plantilla_eff = LP_TIPO
+     GROUP BY g.c_grupo_plantilla_eff, r.c_rubro_plantilla_eff, r.c_signo, r.t_rubro_plantilla_eff;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA(IN empresa CHAR(2), IN periodo CHAR(4), IN Moneda VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_EEFF_MENSUAL(empresa, periodo, Moneda, '02');
+    SELECT x.*, e.emp_ruc, e.emp_razonsocial, 'ESTADO DE RESULTADOS MENSUAL' AS TITULO1,
+           IF(Moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO2
+      FROM tmp_eeff_meses x JOIN TEMPRESAS e ON e.emp_codigo = empresa
+     ORDER BY x.ITEM, x.SUB_ITEM;
+    DROP TEMPORARY TABLE tmp_eeff_meses;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA_DETALLE(IN empresa CHAR(2), IN periodo CHAR(4), IN Moneda VARCHAR(2), IN Localidad VARCHAR(5))
+BEGIN
+    CALL USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA(empresa, periodo, Moneda);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA_COMPARA(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN periodo_2 CHAR(4), IN Moneda VARCHAR(2), IN Tipo INT)
+BEGIN
+    CALL USP_CONTA_EEFF_MENSUAL(empresa, IFNULL(periodo_2, periodo), Moneda, '02');
+    CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_meses_b AS SELECT * FROM tmp_eeff_meses;
+    CALL USP_CONTA_EEFF_MENSUAL(empresa, periodo, Moneda, '02');
+    SELECT x.*, e.emp_ruc, e.emp_razonsocial, 'ESTADO DE RESULTADOS COMPARATIVO' AS TITULO1,
+           IF(Moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO2
+      FROM (SELECT * FROM tmp_eeff_meses UNION ALL SELECT * FROM tmp_eeff_meses_b WHERE periodo_2 IS NOT NULL AND periodo_2 <> periodo) x
+      JOIN TEMPRESAS e ON e.emp_codigo = empresa
+     ORDER BY x.ITEM, x.SUB_ITEM, x.PERIODO;
+    DROP TEMPORARY TABLE tmp_eeff_meses_b;
+    DROP TEMPORARY TABLE tmp_eeff_meses;
+END //
+
+-- The lines of a range of periods with their month and signed amount (credit positive), for the
+-- monthly statements; into tmp_conta_lineas_mes.
+CREATE OR REPLACE PROCEDURE USP_CONTA_LINEAS_MES(IN LP_EMPRESA CHAR(2), IN LP_PERIODO_INI CHAR(4), IN LP_PERIODO_FIN CHAR(4), IN LP_MONEDA VARCHAR(2))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas_mes AS
+    SELECT d.mcd_periodo AS periodo, LEFT(d.mcd_registro, 2) AS mes, d.mcd_cuenta AS cuenta,
+           IF(d.mcd_codh = 'H', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1) AS v
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro AND c.mcc_flag = 1
+     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo BETWEEN IFNULL(LP_PERIODO_INI, LP_PERIODO_FIN) AND LP_PERIODO_FIN
+       AND LEFT(d.mcd_registro, 2) BETWEEN '01' AND '12';
+END //
+
+-- Sales (ledger 70) by month of each period from periodoini to periodo.
+CREATE OR REPLACE PROCEDURE USP_VENTAS_COMPARATIVAS(IN empresa CHAR(2), IN periodoini CHAR(4), IN periodo CHAR(4), IN Moneda VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_LINEAS_MES(empresa, periodoini, periodo, Moneda);
+    SELECT 1 AS ITEM, 'V' AS TIPO, l.periodo AS COD_OBJETO, CONCAT('VENTAS ', l.periodo) AS NOM_OBJETO,
+           SUM(IF(l.mes = '01', l.v, 0)) AS ENERO, SUM(IF(l.mes = '02', l.v, 0)) AS FEBRERO, SUM(IF(l.mes = '03', l.v, 0)) AS MARZO,
+           SUM(IF(l.mes = '04', l.v, 0)) AS ABRIL, SUM(IF(l.mes = '05', l.v, 0)) AS MAYO, SUM(IF(l.mes = '06', l.v, 0)) AS JUNIO,
+           SUM(IF(l.mes = '07', l.v, 0)) AS JULIO, SUM(IF(l.mes = '08', l.v, 0)) AS AGOSTO, SUM(IF(l.mes = '09', l.v, 0)) AS SEPTIEMBRE,
+           SUM(IF(l.mes = '10', l.v, 0)) AS OCTUBRE, SUM(IF(l.mes = '11', l.v, 0)) AS NOVIEMBRE, SUM(IF(l.mes = '12', l.v, 0)) AS DICIEMBRE,
+           SUM(l.v) AS TOTAL, e.emp_ruc, e.emp_razonsocial, 'VENTAS COMPARATIVAS' AS TITULO1,
+           IF(Moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO2, l.periodo AS PERIODO
+      FROM tmp_conta_lineas_mes l JOIN TEMPRESAS e ON e.emp_codigo = empresa
+     WHERE l.cuenta LIKE '70%'
+     GROUP BY l.periodo ORDER BY l.periodo;
+    DROP TEMPORARY TABLE tmp_conta_lineas_mes;
+END //
+
+-- EBITDA by month: sales (70), cost of sales (69), operating expenses (62 to 66 and 94, 95)
+-- and the result before interest, taxes, depreciation and amortisation (68 left out).
+CREATE OR REPLACE PROCEDURE USP_EBITDA(IN empresa CHAR(2), IN periodo CHAR(4), IN Moneda VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_LINEAS_MES(empresa, periodo, periodo, Moneda);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ebitda AS
+    SELECT k.item AS ITEM, k.tipo AS TIPO, k.codigo AS COD_OBJETO, k.nombre AS NOM_OBJETO, l.mes, SUM(IFNULL(l.v, 0)) AS v
+      FROM (SELECT 1 AS item, 'I' AS tipo, '70' AS codigo, 'VENTAS NETAS' AS nombre, '^70' AS rx
+            UNION ALL SELECT 2, 'G', '69', 'COSTO DE VENTAS', '^69'
+            UNION ALL SELECT 3, 'G', '9X', 'GASTOS DE OPERACION', '^(62|63|64|65|66|94|95)'
+            UNION ALL SELECT 4, 'T', 'EB', 'EBITDA', '^(70|69|62|63|64|65|66|94|95)') k
+      LEFT JOIN tmp_conta_lineas_mes l ON l.cuenta REGEXP k.rx
+     GROUP BY k.item, k.tipo, k.codigo, k.nombre, l.mes;
+    SELECT t.ITEM, t.TIPO, t.COD_OBJETO, t.NOM_OBJETO,
+           SUM(IF(t.mes = '01', t.v, 0)) AS ENERO, SUM(IF(t.mes = '02', t.v, 0)) AS FEBRERO, SUM(IF(t.mes = '03', t.v, 0)) AS MARZO,
+           SUM(IF(t.mes = '04', t.v, 0)) AS ABRIL, SUM(IF(t.mes = '05', t.v, 0)) AS MAYO, SUM(IF(t.mes = '06', t.v, 0)) AS JUNIO,
+           SUM(IF(t.mes = '07', t.v, 0)) AS JULIO, SUM(IF(t.mes = '08', t.v, 0)) AS AGOSTO, SUM(IF(t.mes = '09', t.v, 0)) AS SEPTIEMBRE,
+           SUM(IF(t.mes = '10', t.v, 0)) AS OCTUBRE, SUM(IF(t.mes = '11', t.v, 0)) AS NOVIEMBRE, SUM(IF(t.mes = '12', t.v, 0)) AS DICIEMBRE,
+           SUM(t.v) AS TOTAL, e.emp_ruc, e.emp_razonsocial, 'EBITDA' AS TITULO1,
+           IF(Moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO2
+      FROM tmp_ebitda t JOIN TEMPRESAS e ON e.emp_codigo = empresa
+     GROUP BY t.ITEM, t.TIPO, t.COD_OBJETO, t.NOM_OBJETO ORDER BY t.ITEM;
+    DROP TEMPORARY TABLE tmp_ebitda;
+    DROP TEMPORARY TABLE tmp_conta_lineas_mes;
+END //
+
+-- Financial ratios at a month. LP_TIPO: 1 current liquidity (10-18 / 40-46), 2 acid test
+-- ((10-14) / 40-46), 3 cash (10 / 40-46), 4 receivables turnover (70 / 12), 5 payables turnover
+-- (60 / 42), 6 inventory turnover (69 / 20-28), 7 debt (40-49 / 1-3), 8 debt to equity (40-49 /
+-- 50-59), 9 net margin (result / 70), 10 gross margin ((70 - 69) / 70), 11 return on assets
+-- (result / 1-3), 12 return on equity (result / 50-59).
+CREATE OR REPLACE PROCEDURE USP_RATIOS_CONTABLES(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_TIPO INT)
+BEGIN
+    DECLARE vact, vpc, vinv, vcaja, vcxc, vcxp, vpas, vpat, vvtas, vcv, vcomp, vres DECIMAL(18,2) DEFAULT 0;
+    DECLARE vnum, vden DECIMAL(18,2) DEFAULT 0;
+    DECLARE vnombre VARCHAR(100) DEFAULT '';
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, NULL, NULL, 2);
+    SELECT IFNULL(SUM(IF(cuenta BETWEEN '10' AND '18', saldo, 0)), 0), IFNULL(-SUM(IF(cuenta BETWEEN '40' AND '46', saldo, 0)), 0),
+           IFNULL(SUM(IF(cuenta BETWEEN '20' AND '28', saldo, 0)), 0), IFNULL(SUM(IF(cuenta = '10', saldo, 0)), 0),
+           IFNULL(SUM(IF(cuenta = '12', saldo, 0)), 0), IFNULL(-SUM(IF(cuenta = '42', saldo, 0)), 0),
+           IFNULL(-SUM(IF(cuenta BETWEEN '40' AND '49', saldo, 0)), 0), IFNULL(-SUM(IF(cuenta BETWEEN '50' AND '59', saldo, 0)), 0),
+           IFNULL(-SUM(IF(cuenta = '70', saldo, 0)), 0), IFNULL(SUM(IF(cuenta = '69', saldo, 0)), 0),
+           IFNULL(SUM(IF(cuenta = '60', saldo, 0)), 0), IFNULL(-SUM(IF(LEFT(cuenta, 1) IN ('6', '7'), saldo, 0)), 0),
+           IFNULL(SUM(IF(LEFT(cuenta, 1) IN ('1', '2', '3'), saldo, 0)), 0)
+      INTO vnum, vpc, vinv, vcaja, vcxc, vcxp, vpas, vpat, vvtas, vcv, vcomp, vres, vact
+      FROM tmp_conta_balance;
+    CASE IFNULL(LP_TIPO, 1)
+        WHEN 1 THEN SET vnombre = 'LIQUIDEZ CORRIENTE', vden = vpc;
+        WHEN 2 THEN SET vnombre = 'PRUEBA ACIDA', vnum = vnum - vinv, vden = vpc;
+        WHEN 3 THEN SET vnombre = 'LIQUIDEZ ABSOLUTA', vnum = vcaja, vden = vpc;
+        WHEN 4 THEN SET vnombre = 'ROTACION DE CUENTAS POR COBRAR', vnum = vvtas, vden = vcxc;
+        WHEN 5 THEN SET vnombre = 'ROTACION DE CUENTAS POR PAGAR', vnum = vcomp, vden = vcxp;
+        WHEN 6 THEN SET vnombre = 'ROTACION DE INVENTARIOS', vnum = vcv, vden = vinv;
+        WHEN 7 THEN SET vnombre = 'ENDEUDAMIENTO', vnum = vpas, vden = vact;
+        WHEN 8 THEN SET vnombre = 'DEUDA SOBRE PATRIMONIO', vnum = vpas, vden = vpat;
+        WHEN 9 THEN SET vnombre = 'MARGEN NETO', vnum = vres, vden = vvtas;
+        WHEN 10 THEN SET vnombre = 'MARGEN BRUTO', vnum = vvtas - vcv, vden = vvtas;
+        WHEN 11 THEN SET vnombre = 'RENTABILIDAD SOBRE ACTIVOS', vnum = vres, vden = vact;
+        ELSE SET vnombre = 'RENTABILIDAD SOBRE PATRIMONIO', vnum = vres, vden = vpat;
+    END CASE;
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'RATIOS FINANCIEROS' AS titulo,
+           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IFNULL(LP_TIPO, 1) AS codigo, vnombre AS ratio,
+           vnum AS numerador, vden AS denominador, IF(vden = 0, 0, ROUND(vnum / vden, 4)) AS resultado
+      FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+-- Bank annex groups.
+CREATE OR REPLACE PROCEDURE USP_TGRUPO_CUENTAS_BANCOS_EEFF_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_REGISTRO VARCHAR(10), IN LP_CODIGO VARCHAR(10), IN LP_NOMBRE VARCHAR(100), IN LP_NORDEN INT,
+    IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_grupo_ctas_bco, '' AS c_empresa, '' AS c_codigo, '' AS t_codigo, '' AS t_nrocta, '' AS c_moneda, '' AS t_anexo,
+           '' AS c_id_grupo_ctas_bco, '' AS t_sigla_moneda, '' AS t_descripcion_grupo_combinada, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT g.id_grupo_ctas_bco, g.c_empresa, g.c_codigo, g.t_codigo, g.t_nrocta, g.c_moneda, g.t_anexo,
+           CAST(g.id_grupo_ctas_bco AS CHAR), IFNULL(m.mnd_sigla, ''), CONCAT(g.c_codigo, ' - ', g.t_codigo, ' ', g.t_nrocta), 1
+      FROM TGRUPO_CUENTAS_BANCOS_EEFF g LEFT JOIN TMONEDAS m ON m.mnd_cod = g.c_moneda
+     WHERE g.c_empresa = LP_EMPRESA
+       AND (LP_ID_REGISTRO IS NULL OR g.id_grupo_ctas_bco = LP_ID_REGISTRO)
+       AND (LP_CODIGO IS NULL OR g.c_codigo = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR g.t_codigo LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN t_codigo ELSE c_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPO_CUENTAS_BANCOS_EEFF_MAXIMO_CODIGO(IN LP_EMPRESA CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(g.id_grupo_ctas_bco), 0) + 1, 3, '0') AS maximo_numero FROM TGRUPO_CUENTAS_BANCOS_EEFF g WHERE g.c_empresa = LP_EMPRESA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPO_CUENTAS_BANCOS_UPDATE(
+    IN id_grupo_ctas_bco INT, IN c_empresa CHAR(2), IN c_codigo VARCHAR(10), IN t_codigo VARCHAR(100), IN t_nrocta VARCHAR(40),
+    IN c_moneda VARCHAR(2), IN t_anexo VARCHAR(100))
+BEGIN
+    IF IFNULL(id_grupo_ctas_bco, 0) = 0 THEN
+        INSERT INTO TGRUPO_CUENTAS_BANCOS_EEFF (c_empresa, c_codigo, t_codigo, t_nrocta, c_moneda, t_anexo)
+        VALUES (c_empresa, c_codigo, IFNULL(t_codigo, ''), IFNULL(t_nrocta, ''), IFNULL(c_moneda, ''), IFNULL(t_anexo, ''));
+    ELSE
+        UPDATE TGRUPO_CUENTAS_BANCOS_EEFF g
+           SET g.c_empresa = c_empresa, g.c_codigo = c_codigo, g.t_codigo = IFNULL(t_codigo, ''), g.t_nrocta = IFNULL(t_nrocta, ''),
+               g.c_moneda = IFNULL(c_moneda, ''), g.t_anexo = IFNULL(t_anexo, '')
+         WHERE g.id_grupo_ctas_bco = id_grupo_ctas_bco;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TGRUPO_CUENTAS_BANCOS_EEFF_DELETE(IN id_grupo_ctas_bco INT)
+BEGIN
+    DELETE g FROM TGRUPO_CUENTAS_BANCOS_EEFF g WHERE g.id_grupo_ctas_bco = id_grupo_ctas_bco;
+END //
+
+-- Bank annex at a month: each grouped bank account (c_codigo the ledger account) with its balance
+-- in soles and dollars.
+CREATE OR REPLACE PROCEDURE USP_EEFF_REPORTE_BANCOS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT 'ANEXO DE CAJA Y BANCOS' AS titulo_anexo, '10' AS c_grupo_principal, 'EFECTIVO Y EQUIVALENTES DE EFECTIVO' AS t_grupo_principal,
+           g.c_codigo AS c_grupo, g.t_codigo AS t_descripcion_grupo, g.t_anexo, g.t_nrocta,
+           IFNULL((SELECT SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) FROM TMOVCONTABLES_DET d
+                     JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                                             AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro AND c.mcc_flag = 1
+                    WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND d.mcd_cuenta LIKE CONCAT(g.c_codigo, '%')
+                      AND LEFT(d.mcd_registro, 2) <= IFNULL(LP_MES, '12')), 0) AS saldo_me,
+           IFNULL((SELECT SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1)) FROM TMOVCONTABLES_DET d
+                     JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                                             AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro AND c.mcc_flag = 1
+                    WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND d.mcd_cuenta LIKE CONCAT(g.c_codigo, '%')
+                      AND LEFT(d.mcd_registro, 2) <= IFNULL(LP_MES, '12')), 0) AS saldo_mn,
+           IF(g.c_moneda = '02', 1, 0) AS flag_me, 'ANEXO DE BANCOS' AS titulo_reporte,
+           CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DE ', LP_PERIODO) AS titulo_fechas, 'SOLES / DOLARES' AS titulo_monedas,
+           e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_docu, 'S/' AS titulo_sigla_mn, 'US$' AS titulo_sigla_me
+      FROM TGRUPO_CUENTAS_BANCOS_EEFF g JOIN TEMPRESAS e ON e.emp_codigo = g.c_empresa
+     WHERE g.c_empresa = LP_EMPRESA
+     ORDER BY g.c_codigo;
+END //
+
+DELIMITER ;
