@@ -60,11 +60,14 @@ INSERT IGNORE INTO TSUNAT_DOCUMENTOS (tstdc_codigo, tstdc_descripcion, tstdc_sig
 ('00', 'OTROS', 'OT'), ('01', 'FACTURA', 'FAC'), ('02', 'RECIBO POR HONORARIOS', 'RHP'), ('03', 'BOLETA DE VENTA', 'BOL'),
 ('07', 'NOTA DE CREDITO', 'NC'), ('08', 'NOTA DE DEBITO', 'ND');
 
+-- tdoc_uso_rcompra = 1: the kinds that go to the purchase register (a petty-cash document of
+-- these kinds becomes a purchase entry).
 INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
-                               tdoc_escontable, tdoc_activo, tdoc_sunat) VALUES
-('01', '01', 'FAC', 'FACTURA', 1, 1, 1, 1, '01'), ('01', '02', 'RHP', 'RECIBO POR HONORARIOS', 1, 0, 1, 1, '02'),
-('01', '03', 'BOL', 'BOLETA DE VENTA', 1, 1, 1, 1, '03'), ('01', '07', 'NC', 'NOTA DE CREDITO', 1, 1, 1, 1, '07'),
-('01', '08', 'ND', 'NOTA DE DEBITO', 1, 1, 1, 1, '08'), ('01', '99', 'VOU', 'VOUCHER CONTABLE', 0, 0, 1, 1, '00');
+                               tdoc_escontable, tdoc_activo, tdoc_sunat, tdoc_uso_rcompra) VALUES
+('01', '01', 'FAC', 'FACTURA', 1, 1, 1, 1, '01', 1), ('01', '02', 'RHP', 'RECIBO POR HONORARIOS', 1, 0, 1, 1, '02', 0),
+('01', '03', 'BOL', 'BOLETA DE VENTA', 1, 1, 1, 1, '03', 1), ('01', '07', 'NC', 'NOTA DE CREDITO', 1, 1, 1, 1, '07', 1),
+('01', '08', 'ND', 'NOTA DE DEBITO', 1, 1, 1, 1, '08', 1), ('01', '12', 'TKT', 'TICKET O CINTA DE MAQUINA REGISTRADORA', 1, 1, 1, 1, '12', 0),
+('01', '99', 'VOU', 'VOUCHER CONTABLE', 0, 0, 1, 1, '00', 0);
 
 -- Current accounts and their kinds.
 INSERT IGNORE INTO TCTACTE_TIPO (id_ctacte_tipo, c_ctacte_tipo, t_ctacte_tipo) VALUES
@@ -225,3 +228,8 @@ INSERT IGNORE INTO TCUENTAS_PLANTILLA_EEFF (id_cuentas_plantilla_eff, c_empresa,
 INSERT IGNORE INTO TGRUPO_CUENTAS_BANCOS_EEFF (id_grupo_ctas_bco, c_empresa, c_codigo, t_codigo, t_nrocta, c_moneda, t_anexo) VALUES
 (1, '01', '104101', 'BANCO DE CREDITO MN', '193-1234567-0-01', '01', 'CUENTAS CORRIENTES'),
 (2, '01', '104102', 'BANCO DE CREDITO ME', '193-7654321-1-02', '02', 'CUENTAS CORRIENTES');
+
+-- A petty-cash box of company 01: account 101101, settlement vouchers in sub-journal 07.
+INSERT IGNORE INTO TCAJAS (tcj_id_caja, tcj_empresa, tcj_codigo_caja, tcj_descripcion, tcj_numero_caja, tcj_moneda, tcj_activo,
+                           tcj_id_asiento, tcj_cuenta, tcj_id_asiento_compra, tcj_id_ctacte) VALUES
+(1, '01', '001', 'CAJA CHICA OFICINA', 0, '01', 1, 9, '101101', 1, 0);

@@ -6883,3 +6883,803 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Funds to be accounted for and petty cash (Presentacion.Cajas): the cash boxes, the funds handed
+-- to a holder (TFONDOS_A_RENDIR), the documents spent against a fund (TRENDCTAS_CAB/DET), the
+-- purchase-register entries made from those documents (TRCOMPRAS of 13_compras_almacen.sql) and
+-- the settlement voucher that cancels the fund.
+-- ---------------------------------------------------------------------------------------------
+
+-- A cash box: its ledger account (tcj_cuenta, usually a 14 or 10 account), the sub-journal of its
+-- settlement vouchers (tcj_id_asiento), the purchase sub-journal of its documents
+-- (tcj_id_asiento_compra), its holder and the last fund number issued (tcj_numero_caja).
+CREATE TABLE IF NOT EXISTS TCAJAS (
+    tcj_id_caja           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tcj_empresa           CHAR(2) NOT NULL,
+    tcj_codigo_caja       VARCHAR(3) NOT NULL,
+    tcj_descripcion       VARCHAR(100) NOT NULL DEFAULT '',
+    tcj_numero_caja       INT NOT NULL DEFAULT 0,
+    tcj_moneda            VARCHAR(2) NOT NULL DEFAULT '01',
+    tcj_activo            INT NOT NULL DEFAULT 1,
+    tcj_id_asiento        INT NOT NULL DEFAULT 0,
+    tcj_cuenta            VARCHAR(10) NOT NULL DEFAULT '',
+    tcj_id_asiento_compra INT NOT NULL DEFAULT 0,
+    tcj_id_ctacte         INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_tcajas (tcj_empresa, tcj_codigo_caja)
+);
+
+CREATE TABLE IF NOT EXISTS TFONDOS_A_RENDIR (
+    fr_id_registro        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    fr_empresa            CHAR(2) NOT NULL,
+    fr_id_caja            INT NOT NULL,
+    fr_registro           VARCHAR(8) NOT NULL,
+    fr_fecha              DATETIME NOT NULL,
+    fr_id_glosa           INT NOT NULL DEFAULT 0,
+    fr_glosa              VARCHAR(250) NOT NULL DEFAULT '',
+    fr_importe            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    fr_moneda             VARCHAR(2) NOT NULL DEFAULT '01',
+    fr_tcambio            DECIMAL(12,6) NOT NULL DEFAULT 0,
+    fr_importe1           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    fr_importe2           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    fr_tipdoc             VARCHAR(3) NOT NULL DEFAULT '',
+    fr_nrodoc             VARCHAR(30) NOT NULL DEFAULT '',
+    fr_activo             TINYINT(1) NOT NULL DEFAULT 1,
+    fr_clase_cambio       VARCHAR(2) NOT NULL DEFAULT '',
+    fr_id_cuenta_banco    INT NOT NULL DEFAULT 0,
+    fr_id_asiento         INT NOT NULL DEFAULT 0,
+    fr_cuenta             VARCHAR(10) NOT NULL DEFAULT '',
+    fr_cuenta_banco       VARCHAR(10) NOT NULL DEFAULT '',
+    fr_id_asiento_emision INT NOT NULL DEFAULT 0,
+    fr_girado             VARCHAR(150) NOT NULL DEFAULT '',
+    fr_id_asiento_compra  INT NOT NULL DEFAULT 0,
+    fr_id_ctacte          INT NOT NULL DEFAULT 0
+);
+
+-- A settlement: the voucher that cancelled a fund's documents.
+CREATE TABLE IF NOT EXISTS TFONDOS_A_RENDIR_LIQ (
+    fr_id_registro_liq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    fr_id_registro     INT NOT NULL,
+    fr_fecha_liq       DATETIME NOT NULL,
+    fr_usuario         VARCHAR(20) NOT NULL DEFAULT '',
+    fr_update          DATETIME NULL,
+    mcc_periodo        CHAR(4) NOT NULL DEFAULT '',
+    mcc_idsubdiario    INT NOT NULL DEFAULT 0,
+    mcc_registro       CHAR(8) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TRENDCTAS_CAB (
+    trc_id_regrendcta   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trc_id_caja         INT NOT NULL,
+    trc_id_rendcaja     INT NOT NULL,
+    trc_empresa         CHAR(2) NOT NULL,
+    trc_registro        VARCHAR(8) NOT NULL,
+    trc_entidad         INT NOT NULL DEFAULT 0,
+    trc_tdoc            VARCHAR(3) NOT NULL DEFAULT '',
+    trc_sdoc            VARCHAR(20) NOT NULL DEFAULT '',
+    trc_ndoc            VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fecha           DATETIME NOT NULL,
+    trc_femision        DATETIME NOT NULL,
+    trc_moneda          VARCHAR(2) NOT NULL DEFAULT '01',
+    trc_tcambio         DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trc_vventa1         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_igv1            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_total1          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_vventa2         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_igv2            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_total2          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_destino         VARCHAR(3) NOT NULL DEFAULT '',
+    trc_glosa           VARCHAR(250) NOT NULL DEFAULT '',
+    trc_aigv            INT NOT NULL DEFAULT 1,
+    trc_iigv            INT NOT NULL DEFAULT 0,
+    trc_tipoconcepto    VARCHAR(3) NOT NULL DEFAULT '',
+    trc_flag            INT NOT NULL DEFAULT 1,
+    trc_pigv            DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trc_usercrea        VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fechacrea       DATETIME NULL,
+    trc_userupdate      VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fechaupdate     DATETIME NULL,
+    trc_idglosa         INT NOT NULL DEFAULT 0,
+    trc_id_forma_pago   INT NOT NULL DEFAULT 0,
+    trc_clase_cambio    VARCHAR(2) NOT NULL DEFAULT '',
+    trc_nombre_concepto VARCHAR(100) NOT NULL DEFAULT '',
+    rcompra_periodo     CHAR(4) NOT NULL DEFAULT '',
+    rcompra_tipo        VARCHAR(3) NOT NULL DEFAULT '',
+    rcompra_registro    VARCHAR(8) NOT NULL DEFAULT '',
+    fr_id_registro_liq  INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_trendctas (trc_empresa, trc_id_caja, trc_id_rendcaja, trc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRENDCTAS_DET (
+    trcd_id_regrendcta INT NOT NULL,
+    trcd_nroitm        VARCHAR(5) NOT NULL,
+    trcd_rubro         VARCHAR(10) NOT NULL DEFAULT '',
+    trcd_idccosto      INT NOT NULL DEFAULT 0,
+    trcd_idarticulo    INT NOT NULL DEFAULT 0,
+    trcd_cant          DECIMAL(18,4) NOT NULL DEFAULT 0,
+    trcd_idumd         INT NOT NULL DEFAULT 0,
+    trcd_preun1        DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trcd_vvta1         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_igv1          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_tot1          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_preun2        DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trcd_vvta2         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_igv2          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_tot2          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_destino       VARCHAR(3) NOT NULL DEFAULT '',
+    trcd_ctipdoc       VARCHAR(3) NOT NULL DEFAULT '',
+    trcd_cserdoc       VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_cnumdoc       VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_idctacte      INT NOT NULL DEFAULT 0,
+    trcd_idumdcompra   INT NOT NULL DEFAULT 0,
+    trcd_cantalmacen   DECIMAL(18,4) NOT NULL DEFAULT 0,
+    trcd_lote          VARCHAR(30) NOT NULL DEFAULT '',
+    PRIMARY KEY (trcd_id_regrendcta, trcd_nroitm)
+);
+
+DELIMITER //
+
+-- The id of the row last added to LP_VM_TABLA (TFONDOS_A_RENDIR or TRENDCTAS_CAB).
+CREATE OR REPLACE PROCEDURE USP_LAST_IDENTITY(IN LP_VM_TABLA VARCHAR(60))
+BEGIN
+    SELECT CASE UPPER(LP_VM_TABLA)
+             WHEN 'TFONDOS_A_RENDIR' THEN (SELECT MAX(f.fr_id_registro) FROM TFONDOS_A_RENDIR f)
+             WHEN 'TRENDCTAS_CAB' THEN (SELECT MAX(r.trc_id_regrendcta) FROM TRENDCTAS_CAB r)
+             ELSE LAST_INSERT_ID() END AS identidad;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCAJAS_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_NOMBRE VARCHAR(100), IN LP_ORDEN INT,
+    IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS tcj_id_caja, '' AS tcj_empresa, '' AS tcj_codigo_caja, '' AS tcj_descripcion, 0 AS tcj_numero_caja, '' AS tcj_moneda,
+           0 AS tcj_activo, '' AS tcj_dmoneda, '' AS tcj_dnumero_caja, 0 AS tcj_id_asiento, '' AS tcj_cuenta, '' AS tcj_c_asiento,
+           '' AS tcj_t_asiento, '' AS tcj_t_cuenta, 0 AS tcj_id_asiento_compra, '' AS tcj_c_asiento_compra,
+           '' AS tcj_t_asiento_compra, '' AS tcj_did_caja, 0 AS tcj_id_ctacte, '' AS tcj_cod_ctacte, '' AS tcj_nom_ctacte, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT c.tcj_id_caja, c.tcj_empresa, c.tcj_codigo_caja, c.tcj_descripcion, c.tcj_numero_caja, c.tcj_moneda, c.tcj_activo,
+           IFNULL(m.mnd_des, ''), LPAD(c.tcj_numero_caja, 6, '0'), c.tcj_id_asiento, c.tcj_cuenta, IFNULL(a.tas_codigo, ''),
+           IFNULL(a.tas_descripcion, ''), IFNULL(p.plc_descripcion, ''), c.tcj_id_asiento_compra, IFNULL(ac.tas_codigo, ''),
+           IFNULL(ac.tas_descripcion, ''), CAST(c.tcj_id_caja AS CHAR), c.tcj_id_ctacte, IFNULL(ct.c_ctacte, ''),
+           IFNULL(ct.t_ctacte, ''), 1
+      FROM TCAJAS c
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.tcj_moneda
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.tcj_id_asiento
+      LEFT JOIN TASIENTOS ac ON ac.tas_id = c.tcj_id_asiento_compra
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.tcj_empresa AND p.plc_cuenta = c.tcj_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.tcj_id_ctacte
+     WHERE c.tcj_empresa = LP_EMPRESA
+       AND (LP_ID_CODIGO IS NULL OR c.tcj_id_caja = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR c.tcj_codigo_caja = LP_CODIGO)
+       AND (LP_NOMBRE IS NULL OR c.tcj_descripcion LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN tcj_descripcion ELSE tcj_codigo_caja END;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TCAJAS_MAXIMO_CODIGO(IN LP_EMPRESA CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(c.tcj_codigo_caja AS UNSIGNED)), 0) + 1, 3, '0') AS maximo_codigo FROM TCAJAS c WHERE c.tcj_empresa = LP_EMPRESA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCAJAS_UPDATE(
+    IN tcj_id_caja INT, IN tcj_empresa CHAR(2), IN tcj_codigo_caja VARCHAR(3), IN tcj_descripcion VARCHAR(100),
+    IN tcj_numero_caja INT, IN tcj_moneda VARCHAR(2), IN tcj_activo INT, IN tcj_id_asiento INT, IN tcj_cuenta VARCHAR(10),
+    IN tcj_id_asiento_compra INT, IN tcj_id_ctacte INT)
+BEGIN
+    IF IFNULL(tcj_id_caja, 0) = 0 THEN
+        INSERT INTO TCAJAS (tcj_empresa, tcj_codigo_caja, tcj_descripcion, tcj_numero_caja, tcj_moneda, tcj_activo, tcj_id_asiento,
+               tcj_cuenta, tcj_id_asiento_compra, tcj_id_ctacte)
+        VALUES (tcj_empresa, tcj_codigo_caja, IFNULL(tcj_descripcion, ''), IFNULL(tcj_numero_caja, 0), IFNULL(tcj_moneda, '01'),
+                IFNULL(tcj_activo, 1), IFNULL(tcj_id_asiento, 0), IFNULL(tcj_cuenta, ''), IFNULL(tcj_id_asiento_compra, 0),
+                IFNULL(tcj_id_ctacte, 0));
+    ELSE
+        UPDATE TCAJAS c
+           SET c.tcj_codigo_caja = tcj_codigo_caja, c.tcj_descripcion = IFNULL(tcj_descripcion, ''),
+               c.tcj_numero_caja = IFNULL(tcj_numero_caja, c.tcj_numero_caja), c.tcj_moneda = IFNULL(tcj_moneda, '01'),
+               c.tcj_activo = IFNULL(tcj_activo, 1), c.tcj_id_asiento = IFNULL(tcj_id_asiento, 0), c.tcj_cuenta = IFNULL(tcj_cuenta, ''),
+               c.tcj_id_asiento_compra = IFNULL(tcj_id_asiento_compra, 0), c.tcj_id_ctacte = IFNULL(tcj_id_ctacte, 0)
+         WHERE c.tcj_id_caja = tcj_id_caja;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCAJAS_DELETE(IN tcj_id_caja INT)
+BEGIN
+    DELETE c FROM TCAJAS c WHERE c.tcj_id_caja = tcj_id_caja;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TCAJAS(IN LP_ID_CODIGO VARCHAR(10))
+BEGIN
+    SELECT 'TFONDOS_A_RENDIR' AS tabla FROM TFONDOS_A_RENDIR f WHERE f.fr_id_caja = LP_ID_CODIGO LIMIT 1;
+END //
+
+-- The next fund number of a cash box; LP_IS_GRABA 1 also keeps it as the box's last number.
+CREATE OR REPLACE PROCEDURE UFC_TFONDOS_A_RENDIR_MAXIMO_REGISTRO_CAJA(IN LP_EMPRESA CHAR(2), IN LP_ID_TIPO VARCHAR(10), IN LP_IS_GRABA INT)
+BEGIN
+    DECLARE vnum INT DEFAULT 0;
+    SELECT GREATEST(IFNULL(MAX(c.tcj_numero_caja), 0),
+                    IFNULL((SELECT MAX(CAST(f.fr_registro AS UNSIGNED)) FROM TFONDOS_A_RENDIR f
+                             WHERE f.fr_empresa = LP_EMPRESA AND CAST(f.fr_id_caja AS CHAR) = LP_ID_TIPO), 0)) + 1
+      INTO vnum FROM TCAJAS c WHERE c.tcj_empresa = LP_EMPRESA AND CAST(c.tcj_id_caja AS CHAR) = LP_ID_TIPO;
+    IF IFNULL(LP_IS_GRABA, 0) = 1 THEN
+        UPDATE TCAJAS c SET c.tcj_numero_caja = vnum WHERE c.tcj_empresa = LP_EMPRESA AND CAST(c.tcj_id_caja AS CHAR) = LP_ID_TIPO;
+    END IF;
+    SELECT LPAD(vnum, 6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- The last fund of a cash box (the one being spent).
+CREATE OR REPLACE PROCEDURE UFC_TFONDOS_A_RENDIR_ULTIMO_REGISTRO_CAJA(IN LP_EMPRESA CHAR(2), IN LP_ID_TIPO VARCHAR(10))
+BEGIN
+    SELECT f.fr_registro AS MAXIMO_NUMERO, f.fr_id_registro AS ID_REGISTRO, f.fr_nrodoc AS FR_NRODOC, f.fr_fecha AS FR_FECHA
+      FROM TFONDOS_A_RENDIR f
+     WHERE f.fr_empresa = LP_EMPRESA AND CAST(f.fr_id_caja AS CHAR) = LP_ID_TIPO AND f.fr_activo = 1
+     ORDER BY f.fr_registro DESC LIMIT 1;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TFONDOS_A_RENDIR(IN LP_EMPRESA CHAR(2), IN LP_ID_TCAJA VARCHAR(10), IN LP_REGISTRO VARCHAR(8), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT f.fr_registro AS MAXIMO_NUMERO FROM TFONDOS_A_RENDIR f
+     WHERE f.fr_empresa = LP_EMPRESA AND CAST(f.fr_id_caja AS CHAR) = LP_ID_TCAJA
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND f.fr_registro < IFNULL(LP_REGISTRO, ''))
+            OR (LP_TIPO = 'NEXT' AND f.fr_registro > IFNULL(LP_REGISTRO, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN f.fr_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN f.fr_registro END DESC
+     LIMIT 1;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFONDOS_A_RENDIR_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_REGISTRO VARCHAR(10), IN LP_ID_CAJA VARCHAR(10), IN LP_REGISTRO VARCHAR(8), IN LP_FECHAINI CHAR(8),
+    IN LP_FECHAFIN CHAR(8), IN LP_TIPDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_NUMDOCU_LIKE VARCHAR(30), IN LP_ID_TIPO_CAJA VARCHAR(10))
+BEGIN
+    SELECT f.fr_id_registro, f.fr_empresa, f.fr_registro, f.fr_fecha, f.fr_glosa, f.fr_importe, f.fr_moneda, f.fr_tcambio,
+           f.fr_importe1, f.fr_importe2, f.fr_tipdoc, f.fr_nrodoc, f.fr_activo, IFNULL(td.tdoc_descripcion, '') AS dfr_tipdoc,
+           IFNULL(m.mnd_des, '') AS dfr_moneda, IFNULL(m.mnd_sigla, '') AS siglafr_moneda, f.fr_id_glosa,
+           IF(f.fr_activo = 1, 'ACTIVO', 'ANULADO') AS fr_dactivo, IFNULL(g.gls_digitar, 1) AS fr_digitar_glosa, f.fr_id_caja,
+           f.fr_clase_cambio, f.fr_id_cuenta_banco, IFNULL(c.tcj_descripcion, '') AS tcj_descripcion,
+           IFNULL(c.tcj_codigo_caja, '') AS tcj_codigo_caja, f.fr_id_asiento, f.fr_cuenta, IFNULL(p.plc_descripcion, '') AS fr_t_cuenta,
+           IFNULL(a.tas_codigo, '') AS tcj_c_asiento, IFNULL(a.tas_descripcion, '') AS tcj_t_asiento, f.fr_cuenta_banco,
+           IFNULL(pb.plc_descripcion, '') AS fr_t_cuenta_banco, f.fr_id_asiento_emision, IFNULL(ae.tas_codigo, '') AS fr_c_asiento_emision,
+           IFNULL(ae.tas_descripcion, '') AS fr_t_asiento_emision, f.fr_girado, f.fr_id_asiento_compra,
+           IFNULL(ac.tas_codigo, '') AS fr_c_asiento_compra, IFNULL(ac.tas_descripcion, '') AS fr_t_asiento_compra,
+           '' AS nro_asiento_emision, f.fr_id_ctacte, IFNULL(ct.c_ctacte, '') AS tcj_cod_ctacte, IFNULL(ct.t_ctacte, '') AS tcj_nom_ctacte
+      FROM TFONDOS_A_RENDIR f
+      LEFT JOIN TCAJAS c ON c.tcj_id_caja = f.fr_id_caja
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = f.fr_empresa AND td.tdoc_codigo = f.fr_tipdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = f.fr_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = f.fr_id_glosa
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = f.fr_empresa AND p.plc_cuenta = f.fr_cuenta
+      LEFT JOIN TPLANCONTABLE pb ON pb.plc_empresa = f.fr_empresa AND pb.plc_cuenta = f.fr_cuenta_banco
+      LEFT JOIN TASIENTOS a ON a.tas_id = f.fr_id_asiento
+      LEFT JOIN TASIENTOS ae ON ae.tas_id = f.fr_id_asiento_emision
+      LEFT JOIN TASIENTOS ac ON ac.tas_id = f.fr_id_asiento_compra
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.fr_id_ctacte
+     WHERE f.fr_empresa = LP_EMPRESA
+       AND (LP_ID_REGISTRO IS NULL OR f.fr_id_registro = LP_ID_REGISTRO)
+       AND (LP_ID_CAJA IS NULL OR f.fr_id_caja = LP_ID_CAJA)
+       AND (LP_ID_TIPO_CAJA IS NULL OR f.fr_id_caja = LP_ID_TIPO_CAJA)
+       AND (LP_REGISTRO IS NULL OR f.fr_registro = LP_REGISTRO)
+       AND (LP_FECHAINI IS NULL OR f.fr_fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR f.fr_fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TIPDOCU IS NULL OR f.fr_tipdoc = LP_TIPDOCU)
+       AND (LP_NUMDOCU IS NULL OR f.fr_nrodoc = LP_NUMDOCU)
+       AND (LP_NUMDOCU_LIKE IS NULL OR f.fr_nrodoc LIKE CONCAT('%', LP_NUMDOCU_LIKE, '%'))
+     ORDER BY f.fr_id_caja, f.fr_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFONDOS_A_RENDIR_UPDATE(
+    IN fr_id_registro INT, IN fr_empresa CHAR(2), IN fr_id_caja INT, IN fr_registro VARCHAR(8), IN fr_fecha DATETIME,
+    IN fr_id_glosa INT, IN fr_glosa VARCHAR(250), IN fr_importe DECIMAL(18,2), IN fr_moneda VARCHAR(2), IN fr_tcambio DECIMAL(12,6),
+    IN fr_importe1 DECIMAL(18,2), IN fr_importe2 DECIMAL(18,2), IN fr_tipdoc VARCHAR(3), IN fr_nrodoc VARCHAR(30),
+    IN fr_activo TINYINT, IN fr_clase_cambio VARCHAR(2), IN fr_id_cuenta_banco INT, IN fr_id_asiento INT, IN fr_cuenta VARCHAR(10),
+    IN fr_cuenta_banco VARCHAR(10), IN fr_id_asiento_emision INT, IN fr_girado VARCHAR(150), IN fr_id_asiento_compra INT,
+    IN fr_id_ctacte INT)
+BEGIN
+    IF IFNULL(fr_id_registro, 0) = 0 THEN
+        INSERT INTO TFONDOS_A_RENDIR (fr_empresa, fr_id_caja, fr_registro, fr_fecha, fr_id_glosa, fr_glosa, fr_importe, fr_moneda,
+               fr_tcambio, fr_importe1, fr_importe2, fr_tipdoc, fr_nrodoc, fr_activo, fr_clase_cambio, fr_id_cuenta_banco, fr_id_asiento,
+               fr_cuenta, fr_cuenta_banco, fr_id_asiento_emision, fr_girado, fr_id_asiento_compra, fr_id_ctacte)
+        VALUES (fr_empresa, fr_id_caja, fr_registro, fr_fecha, IFNULL(fr_id_glosa, 0), IFNULL(fr_glosa, ''), IFNULL(fr_importe, 0),
+                IFNULL(fr_moneda, '01'), IFNULL(fr_tcambio, 0), IFNULL(fr_importe1, 0), IFNULL(fr_importe2, 0), IFNULL(fr_tipdoc, ''),
+                IFNULL(fr_nrodoc, ''), IFNULL(fr_activo, 1), IFNULL(fr_clase_cambio, ''), IFNULL(fr_id_cuenta_banco, 0),
+                IFNULL(fr_id_asiento, 0), IFNULL(fr_cuenta, ''), IFNULL(fr_cuenta_banco, ''), IFNULL(fr_id_asiento_emision, 0),
+                IFNULL(fr_girado, ''), IFNULL(fr_id_asiento_compra, 0), IFNULL(fr_id_ctacte, 0));
+    ELSE
+        UPDATE TFONDOS_A_RENDIR f
+           SET f.fr_id_caja = fr_id_caja, f.fr_registro = fr_registro, f.fr_fecha = fr_fecha, f.fr_id_glosa = IFNULL(fr_id_glosa, 0),
+               f.fr_glosa = IFNULL(fr_glosa, ''), f.fr_importe = IFNULL(fr_importe, 0), f.fr_moneda = IFNULL(fr_moneda, '01'),
+               f.fr_tcambio = IFNULL(fr_tcambio, 0), f.fr_importe1 = IFNULL(fr_importe1, 0), f.fr_importe2 = IFNULL(fr_importe2, 0),
+               f.fr_tipdoc = IFNULL(fr_tipdoc, ''), f.fr_nrodoc = IFNULL(fr_nrodoc, ''), f.fr_activo = IFNULL(fr_activo, 1),
+               f.fr_clase_cambio = IFNULL(fr_clase_cambio, ''), f.fr_id_cuenta_banco = IFNULL(fr_id_cuenta_banco, 0),
+               f.fr_id_asiento = IFNULL(fr_id_asiento, 0), f.fr_cuenta = IFNULL(fr_cuenta, ''),
+               f.fr_cuenta_banco = IFNULL(fr_cuenta_banco, ''), f.fr_id_asiento_emision = IFNULL(fr_id_asiento_emision, 0),
+               f.fr_girado = IFNULL(fr_girado, ''), f.fr_id_asiento_compra = IFNULL(fr_id_asiento_compra, 0),
+               f.fr_id_ctacte = IFNULL(fr_id_ctacte, 0)
+         WHERE f.fr_id_registro = fr_id_registro;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFONDOS_A_RENDIR_DELETE(IN fr_id_registro INT)
+BEGIN
+    DELETE f FROM TFONDOS_A_RENDIR f WHERE f.fr_id_registro = fr_id_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TFONDOS_A_RENDIR(IN fr_id_registro VARCHAR(10))
+BEGIN
+    SELECT 'TRENDCTAS_CAB' AS tabla FROM TRENDCTAS_CAB r WHERE r.trc_id_rendcaja = fr_id_registro LIMIT 1;
+END //
+
+-- The fund's delivery slip.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_REGISTRORETENCION(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(3), IN numero VARCHAR(8), IN fechaini CHAR(8), IN fechafin CHAR(8),
+    IN tipdocu VARCHAR(3), IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN tipoanalisis INT)
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'ENTREGA DE FONDOS A RENDIR' AS titulo, c.tcj_codigo_caja AS caja,
+           c.tcj_descripcion AS descripcion_caja, f.fr_registro AS registro, DATE_FORMAT(f.fr_fecha, '%d/%m/%Y') AS fecha,
+           IFNULL(ct.t_ctacte, f.fr_girado) AS responsable, f.fr_glosa AS glosa, IFNULL(m.mnd_sigla, '') AS moneda,
+           f.fr_importe AS importe, TRIM(CONCAT(f.fr_tipdoc, ' ', f.fr_nrodoc)) AS documento
+      FROM TFONDOS_A_RENDIR f
+      JOIN TCAJAS c ON c.tcj_id_caja = f.fr_id_caja
+      JOIN TEMPRESAS e ON e.emp_codigo = f.fr_empresa
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.fr_id_ctacte
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = f.fr_moneda
+     WHERE f.fr_empresa = ccia AND (mes IS NULL OR c.tcj_codigo_caja = mes) AND (numero IS NULL OR f.fr_registro = numero)
+       AND (fechaini IS NULL OR f.fr_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR f.fr_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY);
+END //
+
+-- Documents of a fund.
+CREATE OR REPLACE PROCEDURE UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(IN LP_EMPRESA CHAR(2), IN LP_ID_CAJA VARCHAR(10), IN LP_ID_REGREN_CTA VARCHAR(10))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(r.trc_registro AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+      FROM TRENDCTAS_CAB r
+     WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_caja AS CHAR) = LP_ID_CAJA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_REGREN_CTA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TRENDCTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_CAJA VARCHAR(10), IN LP_ID_REND_CTA VARCHAR(10), IN LP_REGISTRO VARCHAR(8), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT r.trc_registro AS MAXIMO_NUMERO FROM TRENDCTAS_CAB r
+     WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_caja AS CHAR) = LP_ID_CAJA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_REND_CTA
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND r.trc_registro < IFNULL(LP_REGISTRO, ''))
+            OR (LP_TIPO = 'NEXT' AND r.trc_registro > IFNULL(LP_REGISTRO, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN r.trc_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN r.trc_registro END DESC
+     LIMIT 1;
+END //
+
+-- A fund's documents (LP_PENDIENTES 1 only those not yet settled).
+CREATE OR REPLACE PROCEDURE USP_CONTA_TRENDCTAS_CAB(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LPD_ID_CAJA VARCHAR(10), IN LP_TRC_ID_RENDCAJA VARCHAR(10),
+    IN LP_NUMERO VARCHAR(8), IN LP_PENDIENTES INT)
+BEGIN
+    SELECT r.trc_id_regrendcta, r.trc_id_caja, r.trc_id_rendcaja, r.trc_empresa, r.trc_registro, r.trc_entidad, r.trc_tdoc,
+           r.trc_sdoc, r.trc_ndoc, r.trc_fecha, r.trc_femision, r.trc_moneda, r.trc_tcambio, r.trc_vventa1, r.trc_igv1, r.trc_total1,
+           r.trc_vventa2, r.trc_igv2, r.trc_total2, r.trc_destino, r.trc_glosa, r.trc_aigv, r.trc_iigv, r.trc_tipoconcepto, r.trc_flag,
+           r.trc_pigv, r.trc_usercrea, r.trc_fechacrea, r.trc_userupdate, r.trc_fechaupdate, r.trc_idglosa, r.trc_id_forma_pago,
+           r.trc_clase_cambio, IFNULL(dc.tdest_descripcion, '') AS destino_nombre,
+           IF(r.trc_moneda = '02', r.trc_vventa2, r.trc_vventa1) AS trc_vventa, IF(r.trc_moneda = '02', r.trc_igv2, r.trc_igv1) AS trc_igv,
+           IF(r.trc_moneda = '02', r.trc_total2, r.trc_total1) AS trc_total, IFNULL(ct.c_ctacte, '') AS detctacta_codigo,
+           IFNULL(ct.t_ctacte, '') AS detctacta_nombre, IFNULL(cc.tcc_descripcion, '') AS trc_dtipoconcepto,
+           IFNULL(dc.tdest_descripcion, '') AS trc_ddestino, IFNULL(g.gls_glosa, '') AS trc_didglosa, '' AS trc_dtipocompra,
+           TRIM(CONCAT(IFNULL(td.tdoc_sigla, r.trc_tdoc), ' ', r.trc_sdoc, '-', r.trc_ndoc)) AS trc_dnumerodocumento,
+           IFNULL(m.mnd_sigla, '') AS trc_siglamoneda, IFNULL(g.gls_glosa, '') AS trc_dglosa, IFNULL(g.gls_digitar, 1) AS trc_digitarglosa,
+           IFNULL(ct.tctacte_afectorus, 0) AS tctacte_afectorus, IFNULL(fp.c_forma_pago, '') AS trc_c_forma_pago,
+           IFNULL(fp.t_forma_pago, '') AS trc_t_forma_pago, IFNULL(fp.n_dias, 0) AS trc_n_dias, r.trc_glosa AS trc_glosa_ayuda,
+           IFNULL(c.tcj_codigo_caja, '') AS tcj_codigo_caja, IFNULL(f.fr_registro, '') AS fr_registro,
+           IFNULL(c.tcj_descripcion, '') AS tcj_descripcion,
+           IF(r.rcompra_registro = '', '', CONCAT(r.rcompra_periodo, '-', r.rcompra_tipo, '-', r.rcompra_registro)) AS trc_rcompra,
+           r.rcompra_periodo, r.rcompra_tipo, r.rcompra_registro, r.fr_id_registro_liq,
+           IFNULL((SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', l.mcc_registro) FROM TFONDOS_A_RENDIR_LIQ l
+                     LEFT JOIN TASIENTOS a ON a.tas_id = l.mcc_idsubdiario WHERE l.fr_id_registro_liq = r.fr_id_registro_liq), '') AS trc_dasiento_liq,
+           r.trc_nombre_concepto, CAST(IFNULL(td.tdoc_uso_rcompra, 0) AS CHAR) AS trc_uso_rcompra,
+           IFNULL(ac.tas_codigo, '') AS trc_asiento_rcompras
+      FROM TRENDCTAS_CAB r
+      LEFT JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
+      LEFT JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = r.trc_id_rendcaja
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = r.trc_entidad
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = r.trc_empresa AND td.tdoc_codigo = r.trc_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = r.trc_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = r.trc_idglosa
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = r.trc_id_forma_pago
+      LEFT JOIN TCONCEPTOS_CONTABLES cc ON cc.tcc_empresa = r.trc_empresa AND cc.tcc_codigo = r.trc_tipoconcepto
+      LEFT JOIN TDESTINO_COMPRAS dc ON dc.tdest_codigo = r.trc_destino
+      LEFT JOIN TASIENTOS ac ON ac.tas_id = c.tcj_id_asiento_compra
+     WHERE (LP_ID_REGISTRO IS NULL OR r.trc_id_regrendcta = LP_ID_REGISTRO)
+       AND (LP_EMPRESA IS NULL OR r.trc_empresa = LP_EMPRESA)
+       AND (LPD_ID_CAJA IS NULL OR r.trc_id_caja = LPD_ID_CAJA)
+       AND (LP_TRC_ID_RENDCAJA IS NULL OR r.trc_id_rendcaja = LP_TRC_ID_RENDCAJA)
+       AND (LP_NUMERO IS NULL OR r.trc_registro = LP_NUMERO)
+       AND (IFNULL(LP_PENDIENTES, 0) = 0 OR r.fr_id_registro_liq = 0)
+     ORDER BY r.trc_id_caja, r.trc_id_rendcaja, r.trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_CAB_CONSULTA(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LPD_ID_CAJA VARCHAR(10), IN LP_TRC_ID_RENDCAJA VARCHAR(10), IN LP_NUMERO VARCHAR(8))
+BEGIN
+    CALL USP_CONTA_TRENDCTAS_CAB(LP_ID_REGISTRO, LP_EMPRESA, LPD_ID_CAJA, LP_TRC_ID_RENDCAJA, LP_NUMERO, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_CAB_PEND_LIQUIDACION(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LPD_ID_CAJA VARCHAR(10), IN LP_TRC_ID_RENDCAJA VARCHAR(10), IN LP_NUMERO VARCHAR(8))
+BEGIN
+    CALL USP_CONTA_TRENDCTAS_CAB(LP_ID_REGISTRO, LP_EMPRESA, LPD_ID_CAJA, LP_TRC_ID_RENDCAJA, LP_NUMERO, 1);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_DET_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_TRCD_ID_REGRENDCTA VARCHAR(10), IN LP_TRC_ID_CAJA VARCHAR(10), IN LP_TRC_ID_RENDCAJA VARCHAR(10),
+    IN LP_REGISTRO VARCHAR(8))
+BEGIN
+    SELECT d.trcd_id_regrendcta, d.trcd_nroitm, d.trcd_rubro, d.trcd_idccosto, d.trcd_idarticulo, d.trcd_cant, d.trcd_idumd,
+           d.trcd_preun1, d.trcd_vvta1, d.trcd_igv1, d.trcd_tot1, d.trcd_preun2, d.trcd_vvta2, d.trcd_igv2, d.trcd_tot2, d.trcd_destino,
+           d.trcd_ctipdoc, d.trcd_cserdoc, d.trcd_cnumdoc, d.trcd_idctacte, d.trcd_idumdcompra, d.trcd_cantalmacen, 0 AS trcd_idop,
+           d.trcd_lote, IFNULL(a.t_articulo, '') AS des_articulo, IFNULL(a.c_articulo, '') AS cod_articulo,
+           IFNULL(cc.c_centro_costo, '') AS cod_centro_costo, IFNULL(cc.t_centro_costo, '') AS des_centro_costo,
+           IF(r.trc_moneda = '02', d.trcd_preun2, d.trcd_preun1) AS trcd_preun, IF(r.trc_moneda = '02', d.trcd_vvta2, d.trcd_vvta1) AS trcd_vvta,
+           IF(r.trc_moneda = '02', d.trcd_igv2, d.trcd_igv1) AS trcd_igv, IF(r.trc_moneda = '02', d.trcd_tot2, d.trcd_tot1) AS trcd_tot,
+           IFNULL(dc.tdest_descripcion, '') AS ddestino, IFNULL(rb.trbc_leearticulo, 0) AS lee_item,
+           IFNULL(um.c_unidad_medida, '') AS cod_unidad_medida, IFNULL(rb.trbc_descripcion, '') AS drubro,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS d_ctacte, IFNULL(td.tdoc_sigla, '') AS trcd_dctipdoc,
+           IFNULL(uc.c_unidad_medida, '') AS sigla_unidad_medida_compra, IFNULL(x.trrc_cuenta, IFNULL(rb.trbc_cuenta, '')) AS trrc_cuenta,
+           IFNULL(p.plc_descripcion, '') AS trrc_dcuenta, r.trc_id_caja, r.trc_id_rendcaja, r.trc_empresa, r.trc_registro
+      FROM TRENDCTAS_DET d
+      JOIN TRENDCTAS_CAB r ON r.trc_id_regrendcta = d.trcd_id_regrendcta
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.trcd_idccosto
+      LEFT JOIN TDESTINO_COMPRAS dc ON dc.tdest_codigo = d.trcd_destino
+      LEFT JOIN TRUBRO_COMPRAS rb ON rb.trbc_empresa = r.trc_empresa AND rb.trbc_rubro = d.trcd_rubro
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = r.trc_empresa AND x.trrc_rubro = d.trcd_rubro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trc_empresa AND p.plc_cuenta = IFNULL(x.trrc_cuenta, rb.trbc_cuenta)
+      LEFT JOIN TUNIDAD_MEDIDA um ON um.id_unidad_medida = d.trcd_idumd
+      LEFT JOIN TUNIDAD_MEDIDA uc ON uc.id_unidad_medida = d.trcd_idumdcompra
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.trcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = r.trc_empresa AND td.tdoc_codigo = d.trcd_ctipdoc
+     WHERE r.trc_empresa = LP_EMPRESA
+       AND (LP_TRCD_ID_REGRENDCTA IS NULL OR d.trcd_id_regrendcta = LP_TRCD_ID_REGRENDCTA)
+       AND (LP_TRC_ID_CAJA IS NULL OR r.trc_id_caja = LP_TRC_ID_CAJA)
+       AND (LP_TRC_ID_RENDCAJA IS NULL OR r.trc_id_rendcaja = LP_TRC_ID_RENDCAJA)
+       AND (LP_REGISTRO IS NULL OR r.trc_registro = LP_REGISTRO)
+     ORDER BY d.trcd_id_regrendcta, d.trcd_nroitm;
+END //
+
+-- LP_BORRAR_CAB 0 removes the document's lines (before they are written again), 1 the document,
+-- its lines and the purchase-register entry made from it.
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_CAB_DELETE(
+    IN trc_id_caja INT, IN trc_id_rendcaja INT, IN trc_empresa CHAR(2), IN trc_registro VARCHAR(8), IN LP_BORRAR_CAB INT)
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    DECLARE vper CHAR(4);
+    DECLARE vtipo VARCHAR(3);
+    DECLARE vreg VARCHAR(8);
+    SELECT r.trc_id_regrendcta, r.rcompra_periodo, r.rcompra_tipo, r.rcompra_registro INTO vid, vper, vtipo, vreg
+      FROM TRENDCTAS_CAB r
+     WHERE r.trc_empresa = trc_empresa AND r.trc_id_caja = trc_id_caja AND r.trc_id_rendcaja = trc_id_rendcaja
+       AND r.trc_registro = trc_registro LIMIT 1;
+    IF vid IS NOT NULL THEN
+        DELETE FROM TRENDCTAS_DET WHERE trcd_id_regrendcta = vid;
+        IF IFNULL(LP_BORRAR_CAB, 0) = 1 THEN
+            IF vreg <> '' THEN
+                DELETE FROM TRCOMPRAS_DET WHERE trcd_empresa = trc_empresa AND trcd_periodo = vper AND trcd_tipo = vtipo AND trcd_registro = vreg;
+                DELETE FROM TRCOMPRAS_CAB WHERE TRCOMPRAS_CAB.trc_empresa = trc_empresa AND trc_periodo = vper AND trc_tipo = vtipo
+                                          AND TRCOMPRAS_CAB.trc_registro = vreg;
+            END IF;
+            DELETE FROM TRENDCTAS_CAB WHERE trc_id_regrendcta = vid;
+        END IF;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_CAB_UPDATE(
+    IN trc_id_regrendcta INT, IN trc_id_caja INT, IN trc_id_rendcaja INT, IN trc_empresa CHAR(2), IN trc_registro VARCHAR(8),
+    IN trc_id_cta_cte INT, IN trc_tdoc VARCHAR(3), IN trc_sdoc VARCHAR(20), IN trc_ndoc VARCHAR(20), IN trc_fecha DATETIME,
+    IN trc_femision DATETIME, IN trc_moneda VARCHAR(2), IN trc_tcambio DECIMAL(12,6), IN trc_vventa1 DECIMAL(18,2),
+    IN trc_igv1 DECIMAL(18,2), IN trc_total1 DECIMAL(18,2), IN trc_vventa2 DECIMAL(18,2), IN trc_igv2 DECIMAL(18,2),
+    IN trc_total2 DECIMAL(18,2), IN trc_destino VARCHAR(3), IN trc_glosa VARCHAR(250), IN trc_aigv INT, IN trc_iigv INT,
+    IN trc_tipoconcepto VARCHAR(3), IN trc_flag INT, IN trc_pigv DECIMAL(8,2), IN trc_usercrea VARCHAR(20), IN trc_fechacrea DATETIME,
+    IN trc_userupdate VARCHAR(20), IN trc_fechaupdate DATETIME, IN trc_idglosa INT, IN trc_id_forma_pago INT,
+    IN trc_clase_cambio VARCHAR(2), IN trc_nombre_concepto VARCHAR(100))
+BEGIN
+    INSERT INTO TRENDCTAS_CAB (trc_id_caja, trc_id_rendcaja, trc_empresa, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc,
+           trc_fecha, trc_femision, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2, trc_igv2, trc_total2,
+           trc_destino, trc_glosa, trc_aigv, trc_iigv, trc_tipoconcepto, trc_flag, trc_pigv, trc_usercrea, trc_fechacrea,
+           trc_userupdate, trc_fechaupdate, trc_idglosa, trc_id_forma_pago, trc_clase_cambio, trc_nombre_concepto)
+    VALUES (trc_id_caja, trc_id_rendcaja, trc_empresa, trc_registro, IFNULL(trc_id_cta_cte, 0), IFNULL(trc_tdoc, ''),
+            IFNULL(trc_sdoc, ''), IFNULL(trc_ndoc, ''), trc_fecha, IFNULL(trc_femision, trc_fecha), IFNULL(trc_moneda, '01'),
+            IFNULL(trc_tcambio, 0), IFNULL(trc_vventa1, 0), IFNULL(trc_igv1, 0), IFNULL(trc_total1, 0), IFNULL(trc_vventa2, 0),
+            IFNULL(trc_igv2, 0), IFNULL(trc_total2, 0), IFNULL(trc_destino, ''), IFNULL(trc_glosa, ''), IFNULL(trc_aigv, 1),
+            IFNULL(trc_iigv, 0), IFNULL(trc_tipoconcepto, ''), IFNULL(trc_flag, 1), IFNULL(trc_pigv, 0), IFNULL(trc_usercrea, ''),
+            IFNULL(trc_fechacrea, NOW()), IFNULL(trc_userupdate, ''), trc_fechaupdate, IFNULL(trc_idglosa, 0),
+            IFNULL(trc_id_forma_pago, 0), IFNULL(trc_clase_cambio, ''), IFNULL(trc_nombre_concepto, ''))
+    ON DUPLICATE KEY UPDATE trc_entidad = VALUES(trc_entidad), trc_tdoc = VALUES(trc_tdoc), trc_sdoc = VALUES(trc_sdoc),
+           trc_ndoc = VALUES(trc_ndoc), trc_fecha = VALUES(trc_fecha), trc_femision = VALUES(trc_femision),
+           trc_moneda = VALUES(trc_moneda), trc_tcambio = VALUES(trc_tcambio), trc_vventa1 = VALUES(trc_vventa1),
+           trc_igv1 = VALUES(trc_igv1), trc_total1 = VALUES(trc_total1), trc_vventa2 = VALUES(trc_vventa2),
+           trc_igv2 = VALUES(trc_igv2), trc_total2 = VALUES(trc_total2), trc_destino = VALUES(trc_destino),
+           trc_glosa = VALUES(trc_glosa), trc_aigv = VALUES(trc_aigv), trc_iigv = VALUES(trc_iigv),
+           trc_tipoconcepto = VALUES(trc_tipoconcepto), trc_flag = VALUES(trc_flag), trc_pigv = VALUES(trc_pigv),
+           trc_userupdate = VALUES(trc_userupdate), trc_fechaupdate = IFNULL(VALUES(trc_fechaupdate), NOW()),
+           trc_idglosa = VALUES(trc_idglosa), trc_id_forma_pago = VALUES(trc_id_forma_pago),
+           trc_clase_cambio = VALUES(trc_clase_cambio), trc_nombre_concepto = VALUES(trc_nombre_concepto);
+END //
+
+-- A line of a document; the document is found by its cash box, fund and number.
+CREATE OR REPLACE PROCEDURE USP_TRENDCTAS_DET_UPDATE(
+    IN trc_empresa CHAR(2), IN trc_id_caja INT, IN trc_id_rendcaja INT, IN trc_registro VARCHAR(8), IN trcd_id_regrendcta INT,
+    IN trcd_rubro VARCHAR(10), IN trcd_idccosto INT, IN trcd_idarticulo INT, IN trcd_cant DECIMAL(18,4), IN trcd_idumd DECIMAL(18,4),
+    IN trcd_preun1 DECIMAL(18,6), IN trcd_vvta1 DECIMAL(18,2), IN trcd_igv1 DECIMAL(18,2), IN trcd_tot1 DECIMAL(18,2),
+    IN trcd_preun2 DECIMAL(18,6), IN trcd_vvta2 DECIMAL(18,2), IN trcd_igv2 DECIMAL(18,2), IN trcd_tot2 DECIMAL(18,2),
+    IN trcd_destino VARCHAR(3), IN trcd_ctipdoc VARCHAR(3), IN trcd_cserdoc VARCHAR(20), IN trcd_cnumdoc VARCHAR(20),
+    IN trcd_idctacte INT, IN trcd_idumdcompra INT, IN trcd_cantalmacen DECIMAL(18,4), IN trcd_lote VARCHAR(30))
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    SELECT r.trc_id_regrendcta INTO vid FROM TRENDCTAS_CAB r
+     WHERE r.trc_empresa = trc_empresa AND r.trc_id_caja = trc_id_caja AND r.trc_id_rendcaja = trc_id_rendcaja
+       AND r.trc_registro = trc_registro LIMIT 1;
+    SET vid = IFNULL(vid, trcd_id_regrendcta);
+    INSERT INTO TRENDCTAS_DET (trcd_id_regrendcta, trcd_nroitm, trcd_rubro, trcd_idccosto, trcd_idarticulo, trcd_cant, trcd_idumd,
+           trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2, trcd_igv2, trcd_tot2, trcd_destino, trcd_ctipdoc,
+           trcd_cserdoc, trcd_cnumdoc, trcd_idctacte, trcd_idumdcompra, trcd_cantalmacen, trcd_lote)
+    SELECT vid, LPAD(IFNULL(MAX(CAST(d.trcd_nroitm AS UNSIGNED)), 0) + 1, 3, '0'), IFNULL(trcd_rubro, ''), IFNULL(trcd_idccosto, 0),
+           IFNULL(trcd_idarticulo, 0), IFNULL(trcd_cant, 0), IFNULL(trcd_idumd, 0), IFNULL(trcd_preun1, 0), IFNULL(trcd_vvta1, 0),
+           IFNULL(trcd_igv1, 0), IFNULL(trcd_tot1, 0), IFNULL(trcd_preun2, 0), IFNULL(trcd_vvta2, 0), IFNULL(trcd_igv2, 0),
+           IFNULL(trcd_tot2, 0), IFNULL(trcd_destino, ''), IFNULL(trcd_ctipdoc, ''), IFNULL(trcd_cserdoc, ''), IFNULL(trcd_cnumdoc, ''),
+           IFNULL(trcd_idctacte, 0), IFNULL(trcd_idumdcompra, 0), IFNULL(trcd_cantalmacen, 0), IFNULL(trcd_lote, '')
+      FROM TRENDCTAS_DET d WHERE d.trcd_id_regrendcta = vid;
+END //
+
+-- The purchase-register entry (TRCOMPRAS_CAB/DET) of a fund's document whose kind goes to the
+-- purchase register (TDOCUMENTOS.tdoc_uso_rcompra = 1): purchase kind of the cash box's purchase
+-- sub-journal (TRELACIONES_SUBDIARIO_RCOMPRAS), period and month of the document's date, next
+-- number; the document keeps the entry's key. Rewritten each time the document is saved.
+CREATE OR REPLACE PROCEDURE USP_GENERA_REGCOMPRAS_LIQ_RENDCTAS(
+    IN LP_ID_REG_REND_CTA INT, IN LP_ID_REND_CAJA INT, IN LP_COD_CAJA VARCHAR(3), IN LP_REGISTRO_CAJA VARCHAR(8),
+    IN LP_REGISTRO_REND_CTA VARCHAR(8))
+BEGIN
+    DECLARE vemp CHAR(2);
+    DECLARE vper CHAR(4);
+    DECLARE vtipo VARCHAR(3);
+    DECLARE vreg VARCHAR(8);
+    DECLARE vuso INT DEFAULT 0;
+    SELECT r.trc_empresa, DATE_FORMAT(r.trc_fecha, '%Y'), r.rcompra_registro, IFNULL(td.tdoc_uso_rcompra, 0),
+           IF(r.rcompra_tipo = '', (SELECT MIN(x.trrc_tmovimiento) FROM TRELACIONES_SUBDIARIO_RCOMPRAS x
+                                     WHERE x.trrc_empresa = r.trc_empresa AND x.trrc_idasiento = c.tcj_id_asiento_compra), r.rcompra_tipo)
+      INTO vemp, vper, vreg, vuso, vtipo
+      FROM TRENDCTAS_CAB r
+      JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = r.trc_empresa AND td.tdoc_codigo = r.trc_tdoc
+     WHERE r.trc_id_regrendcta = LP_ID_REG_REND_CTA;
+    IF vemp IS NOT NULL AND vuso = 1 AND vtipo IS NOT NULL THEN
+        IF vreg = '' THEN
+            SELECT CONCAT(DATE_FORMAT(r.trc_fecha, '%m'),
+                          LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(k.trc_registro, 3) AS UNSIGNED)) FROM TRCOMPRAS_CAB k
+                                        WHERE k.trc_empresa = r.trc_empresa AND k.trc_periodo = vper AND k.trc_tipo = vtipo
+                                          AND LEFT(k.trc_registro, 2) = DATE_FORMAT(r.trc_fecha, '%m')), 0) + 1, 6, '0'))
+              INTO vreg FROM TRENDCTAS_CAB r WHERE r.trc_id_regrendcta = LP_ID_REG_REND_CTA;
+        END IF;
+        DELETE FROM TRCOMPRAS_DET WHERE trcd_empresa = vemp AND trcd_periodo = vper AND trcd_tipo = vtipo AND trcd_registro = vreg;
+        DELETE FROM TRCOMPRAS_CAB WHERE trc_empresa = vemp AND trc_periodo = vper AND trc_tipo = vtipo AND trc_registro = vreg;
+        INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc, trc_fecha,
+               trc_femision, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2, trc_igv2, trc_total2, trc_destino,
+               trc_glosa, trc_aigv, trc_iigv, trc_tipoconcepto, trc_flag, trc_pigv, trc_usercrea, trc_fechacrea, trc_idglosa,
+               trc_id_forma_pago, trc_clase_cambio, trc_id_regrendcta, trc_nombre_concepto)
+        SELECT r.trc_empresa, vper, vtipo, vreg, r.trc_entidad, r.trc_tdoc, r.trc_sdoc, r.trc_ndoc, r.trc_fecha, r.trc_femision,
+               r.trc_moneda, r.trc_tcambio, r.trc_vventa1, r.trc_igv1, r.trc_total1, r.trc_vventa2, r.trc_igv2, r.trc_total2,
+               r.trc_destino, r.trc_glosa, r.trc_aigv, r.trc_iigv, r.trc_tipoconcepto, r.trc_flag, r.trc_pigv, r.trc_usercrea,
+               IFNULL(r.trc_fechacrea, NOW()), r.trc_idglosa, r.trc_id_forma_pago, r.trc_clase_cambio, r.trc_id_regrendcta,
+               r.trc_nombre_concepto
+          FROM TRENDCTAS_CAB r WHERE r.trc_id_regrendcta = LP_ID_REG_REND_CTA;
+        INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, trcd_nroitm, trcd_rubro, trcd_idccosto,
+               trcd_idarticulo, trcd_cant, trcd_idumd, trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2,
+               trcd_igv2, trcd_tot2)
+        SELECT vemp, vper, vtipo, vreg, d.trcd_nroitm, d.trcd_rubro, d.trcd_idccosto, d.trcd_idarticulo, d.trcd_cant, d.trcd_idumd,
+               d.trcd_preun1, d.trcd_vvta1, d.trcd_igv1, d.trcd_tot1, d.trcd_preun2, d.trcd_vvta2, d.trcd_igv2, d.trcd_tot2
+          FROM TRENDCTAS_DET d WHERE d.trcd_id_regrendcta = LP_ID_REG_REND_CTA;
+        UPDATE TRENDCTAS_CAB r SET r.rcompra_periodo = vper, r.rcompra_tipo = vtipo, r.rcompra_registro = vreg
+         WHERE r.trc_id_regrendcta = LP_ID_REG_REND_CTA;
+    END IF;
+END //
+
+-- The purchase-register entries made from a fund's documents, with their provision voucher.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_RCOMPRAS_DE_REND_CTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_RENDCAJA VARCHAR(10), IN LP_ID_REG_REND_CTA VARCHAR(10), IN LP_REGISTRO_REND_CTA VARCHAR(8),
+    IN LP_COD_ASIENTO VARCHAR(3), IN LP_COD_CAJA VARCHAR(3), IN LP_NUMEROCAJA VARCHAR(8))
+BEGIN
+    SELECT r.trc_empresa, r.trc_id_regrendcta, r.trc_id_rendcaja, c.tcj_codigo_caja AS caja_a_rendir_codigo_caja,
+           f.fr_registro AS caja_a_rendir_nrodocu, IFNULL(l.fr_fecha_liq, NULL) AS fecha_liquidacion, r.trc_registro AS rendicion_registro,
+           TRIM(CONCAT(r.trc_tdoc, ' ', r.trc_sdoc, '-', r.trc_ndoc)) AS rendicion_documento, IFNULL(ct.c_ctacte, '') AS rendicion_ctacte,
+           IFNULL(ct.t_ctacte, '') AS rendicion_ctacte_nombre, r.rcompra_registro AS rendicion_registro_compra,
+           IFNULL(k.trc_registro_contable, '') AS rendicion_registro_contable, IFNULL(a.tas_codigo, '') AS fr_codigo_asiento_compra,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', IFNULL(k.trc_registro_contable, '')) AS registro_contable_compras,
+           IFNULL(k.trc_idsubdiario, 0) AS id_registro_contable_compras, IFNULL(a.tas_descripcion, '') AS descripcion_asiento_compra,
+           r.rcompra_periodo AS rcompras_periodo, r.rcompra_tipo AS rcompras_tipo, LEFT(r.rcompra_registro, 2) AS rcompras_regmes,
+           SUBSTRING(r.rcompra_registro, 3) AS rcompras_regnumero
+      FROM TRENDCTAS_CAB r
+      JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
+      JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = r.trc_id_rendcaja
+      LEFT JOIN TFONDOS_A_RENDIR_LIQ l ON l.fr_id_registro_liq = r.fr_id_registro_liq
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = r.trc_entidad
+      LEFT JOIN TRCOMPRAS_CAB k ON k.trc_empresa = r.trc_empresa AND k.trc_periodo = r.rcompra_periodo AND k.trc_tipo = r.rcompra_tipo
+                               AND k.trc_registro = r.rcompra_registro
+      LEFT JOIN TASIENTOS a ON a.tas_id = k.trc_idsubdiario
+     WHERE r.trc_empresa = LP_EMPRESA AND r.rcompra_registro <> ''
+       AND (LP_ID_RENDCAJA IS NULL OR r.trc_id_rendcaja = LP_ID_RENDCAJA)
+       AND (LP_ID_REG_REND_CTA IS NULL OR r.trc_id_regrendcta = LP_ID_REG_REND_CTA)
+       AND (LP_REGISTRO_REND_CTA IS NULL OR r.trc_registro = LP_REGISTRO_REND_CTA)
+       AND (LP_COD_ASIENTO IS NULL OR a.tas_codigo = LP_COD_ASIENTO)
+       AND (LP_COD_CAJA IS NULL OR c.tcj_codigo_caja = LP_COD_CAJA)
+       AND (LP_NUMEROCAJA IS NULL OR f.fr_registro = LP_NUMEROCAJA)
+     ORDER BY r.trc_registro;
+END //
+
+-- Settlement of a fund (the documents not yet settled): one voucher in the cash box's
+-- sub-journal dated LP_FECHA_LIQ that debits what each document owes (the supplier account of its
+-- concept when it went to the purchase register, else the accounts of its headings) and credits
+-- the cash box's account with the fund holder and the fund's document.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_CANCELACION_FONDOS_A_RENDIR(
+    IN LP_EMPRESA CHAR(2), IN LP_FR_ID_REGISTRO VARCHAR(10), IN LP_ID_CAJA VARCHAR(10), IN LP_COD_CAJA VARCHAR(3),
+    IN LP_REGISTRO VARCHAR(8), IN LP_FECHAINI VARCHAR(8), IN LP_FECHAFIN VARCHAR(8), IN LP_FECHA_LIQ DATETIME,
+    IN LP_TIPO_CAMBIO VARCHAR(2), IN LP_CAMBIO DECIMAL(12,6), IN LP_USUARIO VARCHAR(20))
+BEGIN
+    DECLARE vsub INT;
+    DECLARE vper CHAR(4) DEFAULT DATE_FORMAT(LP_FECHA_LIQ, '%Y');
+    DECLARE vmes CHAR(2) DEFAULT DATE_FORMAT(LP_FECHA_LIQ, '%m');
+    DECLARE vreg CHAR(8);
+    DECLARE vcuenta VARCHAR(10);
+    DECLARE vctacte INT;
+    DECLARE vtdoc VARCHAR(3);
+    DECLARE vndoc VARCHAR(30);
+    DECLARE vganancia, vperdida VARCHAR(10) DEFAULT '';
+    SELECT c.tcj_id_asiento, c.tcj_cuenta, IF(f.fr_id_ctacte > 0, f.fr_id_ctacte, c.tcj_id_ctacte), f.fr_tipdoc, f.fr_nrodoc
+      INTO vsub, vcuenta, vctacte, vtdoc, vndoc
+      FROM TFONDOS_A_RENDIR f JOIN TCAJAS c ON c.tcj_id_caja = f.fr_id_caja
+     WHERE f.fr_empresa = LP_EMPRESA AND CAST(f.fr_id_registro AS CHAR) = LP_FR_ID_REGISTRO;
+    IF vsub IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Fondo a rendir no existe';
+    END IF;
+    SELECT IFNULL(MAX(x.cuentaganancia), ''), IFNULL(MAX(x.cuentaperdida), '') INTO vganancia, vperdida
+      FROM TCUENTAS_DIFERENCIA_CAMBIO x WHERE x.empresa = LP_EMPRESA;
+    SELECT CONCAT(vmes, LPAD(IFNULL(MAX(CAST(RIGHT(x.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0')) INTO vreg
+      FROM TMOVCONTABLES_CAB x WHERE x.mcc_empresa = LP_EMPRESA AND x.mcc_periodo = vper AND x.mcc_idsubdiario = vsub
+       AND LEFT(x.mcc_registro, 2) = vmes;
+    -- what the fund paid, line by line (debit positive)
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas AS
+    SELECT IFNULL(NULLIF(t.trcc_cuentaprecio, ''), '') AS cuenta, r.trc_entidad AS idctacte, r.trc_tdoc AS tdoc,
+           CONCAT(r.trc_sdoc, '-', r.trc_ndoc) AS nrodoc, r.trc_total1 AS s1, r.trc_total2 AS s2
+      FROM TRENDCTAS_CAB r
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = r.trc_empresa AND t.trcc_concepto = r.trc_tipoconcepto
+     WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_FR_ID_REGISTRO AND r.fr_id_registro_liq = 0
+       AND r.rcompra_registro <> ''
+    UNION ALL
+    SELECT IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(rb.trbc_cuenta, '')), 0, r.trc_tdoc, CONCAT(r.trc_sdoc, '-', r.trc_ndoc),
+           d.trcd_tot1, d.trcd_tot2
+      FROM TRENDCTAS_CAB r
+      JOIN TRENDCTAS_DET d ON d.trcd_id_regrendcta = r.trc_id_regrendcta
+      LEFT JOIN TRUBRO_COMPRAS rb ON rb.trbc_empresa = r.trc_empresa AND rb.trbc_rubro = d.trcd_rubro
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = r.trc_empresa AND x.trrc_rubro = d.trcd_rubro
+     WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_FR_ID_REGISTRO AND r.fr_id_registro_liq = 0
+       AND r.rcompra_registro = '';
+    IF NOT EXISTS (SELECT 1 FROM tmp_conta_lineas) THEN
+        DROP TEMPORARY TABLE tmp_conta_lineas;
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Fondo a rendir no tiene documentos pendientes de liquidar';
+    END IF;
+    INSERT INTO tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1, s2)
+    SELECT vcuenta, vctacte, vtdoc, vndoc, -SUM(s1), -SUM(s2) FROM tmp_conta_lineas;
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, vper, vsub, vreg, LP_FECHA_LIQ, 'LIQUIDACION DE FONDO A RENDIR', LP_USUARIO,
+         LP_TIPO_CAMBIO, LP_CAMBIO, 0, vganancia, vperdida);
+    DROP TEMPORARY TABLE tmp_conta_lineas;
+    UPDATE TMOVCONTABLES_CAB c SET c.fr_id_registro = CAST(LP_FR_ID_REGISTRO AS UNSIGNED)
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+    INSERT INTO TFONDOS_A_RENDIR_LIQ (fr_id_registro, fr_fecha_liq, fr_usuario, fr_update, mcc_periodo, mcc_idsubdiario, mcc_registro)
+    VALUES (CAST(LP_FR_ID_REGISTRO AS UNSIGNED), LP_FECHA_LIQ, IFNULL(LP_USUARIO, ''), NOW(), vper, vsub, vreg);
+    UPDATE TRENDCTAS_CAB r SET r.fr_id_registro_liq = LAST_INSERT_ID()
+     WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_FR_ID_REGISTRO AND r.fr_id_registro_liq = 0;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFONDOS_A_RENDIR_LIQ_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_REGISTRO VARCHAR(10), IN LP_ID_CAJA VARCHAR(10), IN LP_REGISTRO VARCHAR(8), IN LP_FECHAINI CHAR(8),
+    IN LP_FECHAFIN CHAR(8), IN LP_TIPDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_NUMDOCU_LIKE VARCHAR(30))
+BEGIN
+    SELECT f.fr_id_registro, f.fr_empresa, f.fr_registro, f.fr_fecha, f.fr_glosa, f.fr_importe, f.fr_moneda, f.fr_tcambio,
+           f.fr_importe1, f.fr_importe2, f.fr_tipdoc, f.fr_nrodoc, f.fr_activo, IFNULL(td.tdoc_descripcion, '') AS dfr_tipdoc,
+           IFNULL(m.mnd_des, '') AS dfr_moneda, IFNULL(m.mnd_sigla, '') AS siglafr_moneda, f.fr_id_glosa,
+           IF(f.fr_activo = 1, 'ACTIVO', 'ANULADO') AS fr_dactivo, 1 AS fr_digitar_glosa, f.fr_id_caja, f.fr_clase_cambio,
+           f.fr_id_cuenta_banco, c.tcj_descripcion, c.tcj_codigo_caja, l.fr_id_registro_liq, l.fr_fecha_liq, l.fr_usuario, l.fr_update,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', l.mcc_registro) AS fr_tasiento_liq, l.mcc_periodo, l.mcc_idsubdiario, l.mcc_registro,
+           IFNULL(a.tas_codigo, '') AS tas_codigo
+      FROM TFONDOS_A_RENDIR_LIQ l
+      JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = l.fr_id_registro
+      JOIN TCAJAS c ON c.tcj_id_caja = f.fr_id_caja
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = f.fr_empresa AND td.tdoc_codigo = f.fr_tipdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = f.fr_moneda
+      LEFT JOIN TASIENTOS a ON a.tas_id = l.mcc_idsubdiario
+     WHERE f.fr_empresa = LP_EMPRESA
+       AND (LP_ID_REGISTRO IS NULL OR f.fr_id_registro = LP_ID_REGISTRO)
+       AND (LP_ID_CAJA IS NULL OR f.fr_id_caja = LP_ID_CAJA)
+       AND (LP_REGISTRO IS NULL OR f.fr_registro = LP_REGISTRO)
+       AND (LP_FECHAINI IS NULL OR l.fr_fecha_liq >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR l.fr_fecha_liq < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TIPDOCU IS NULL OR f.fr_tipdoc = LP_TIPDOCU)
+       AND (LP_NUMDOCU IS NULL OR f.fr_nrodoc = LP_NUMDOCU)
+       AND (LP_NUMDOCU_LIKE IS NULL OR f.fr_nrodoc LIKE CONCAT('%', LP_NUMDOCU_LIKE, '%'))
+     ORDER BY l.fr_fecha_liq, l.fr_id_registro_liq;
+END //
+
+-- Undoes a settlement: its voucher goes and its documents are pending again.
+CREATE OR REPLACE PROCEDURE USP_TFONDOS_A_RENDIR_LIQ_DELETE(IN FR_ID_REGISTRO_LIQ INT)
+BEGIN
+    DECLARE vper CHAR(4);
+    DECLARE vsub INT;
+    DECLARE vreg CHAR(8);
+    DECLARE vemp CHAR(2);
+    SELECT l.mcc_periodo, l.mcc_idsubdiario, l.mcc_registro, f.fr_empresa INTO vper, vsub, vreg, vemp
+      FROM TFONDOS_A_RENDIR_LIQ l JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = l.fr_id_registro
+     WHERE l.fr_id_registro_liq = FR_ID_REGISTRO_LIQ;
+    DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = vemp AND mcd_periodo = vper AND mcd_idsubdiario = vsub AND mcd_registro = vreg;
+    DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = vemp AND mcc_periodo = vper AND mcc_idsubdiario = vsub AND mcc_registro = vreg;
+    UPDATE TRENDCTAS_CAB r SET r.fr_id_registro_liq = 0 WHERE r.fr_id_registro_liq = FR_ID_REGISTRO_LIQ;
+    DELETE l FROM TFONDOS_A_RENDIR_LIQ l WHERE l.fr_id_registro_liq = FR_ID_REGISTRO_LIQ;
+END //
+
+-- The settlement voucher of a fund, for printing.
+CREATE OR REPLACE PROCEDURE USP_VOUCHERCONTABLE_REND_CTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_RENDCAJA VARCHAR(10), IN LP_ID_SUB_DIARIO VARCHAR(10),
+    IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'VOUCHER CONTABLE' AS titulo, IFNULL(a.tas_codigo, '') AS subdiario,
+           IFNULL(a.tas_descripcion, '') AS descripcion_subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
+           c.mcc_glosa AS glosa, d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
+           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte, TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc)) AS documento,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_soles, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS haber_soles,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS debe_dolares, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS haber_dolares
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE c.mcc_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
+       AND (LP_ID_RENDCAJA IS NULL OR CAST(c.fr_id_registro AS CHAR) = LP_ID_RENDCAJA)
+       AND (LP_ID_SUB_DIARIO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_SUB_DIARIO)
+       AND (LP_REGISTRO_INI IS NULL OR c.mcc_registro >= LP_REGISTRO_INI)
+       AND (LP_REGISTRO_FIN IS NULL OR c.mcc_registro <= LP_REGISTRO_FIN)
+     ORDER BY c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- Documents of the funds of a holder already entered (same kind, series and number), to warn of
+-- a repeat; LP_NUEVO 1 counts all (a new document), else the ones besides itself.
+CREATE OR REPLACE PROCEDURE USP_VER_MOV_REND_CAJA_DUPLICADOS(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_ID_CTACTE VARCHAR(20),
+    IN LP_C_CTA_CTE VARCHAR(15), IN LP_T_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_N_DOCU VARCHAR(20), IN LP_NUEVO INT)
+BEGIN
+    SELECT c.tcj_codigo_caja AS caja, f.fr_registro AS fondo, r.trc_registro AS registro, DATE_FORMAT(r.trc_fecha, '%d/%m/%Y') AS fecha,
+           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre, r.trc_tdoc AS tipo_documento, r.trc_sdoc AS serie,
+           r.trc_ndoc AS numero, r.trc_total1 AS total_soles, r.trc_total2 AS total_dolares
+      FROM TRENDCTAS_CAB r
+      JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
+      JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = r.trc_id_rendcaja
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = r.trc_entidad
+     WHERE r.trc_empresa = LP_EMPRESA
+       AND (LP_ID_CTACTE IS NULL OR CAST(r.trc_entidad AS CHAR) = LP_ID_CTACTE)
+       AND (LP_C_CTA_CTE IS NULL OR ct.c_ctacte = LP_C_CTA_CTE)
+       AND (LP_T_DOCU IS NULL OR r.trc_tdoc = LP_T_DOCU) AND (LP_S_DOCU IS NULL OR r.trc_sdoc = LP_S_DOCU)
+       AND (LP_N_DOCU IS NULL OR r.trc_ndoc = LP_N_DOCU)
+       AND (LP_FECHA_INI IS NULL OR r.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR r.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY r.trc_fecha;
+END //
+
+-- Balance of the funds handed to each holder (the cash boxes' accounts), as USP_ESTADO_CTA_CTE.
+CREATE OR REPLACE PROCEDURE USP_ESTADO_CTA_RENDIR(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
+    IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT, IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20),
+    IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
+    IN LP_FVENINI VARCHAR(8), IN LP_FVENFIN VARCHAR(8), IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8),
+    IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_FECHA_ENTREGA VARCHAR(8))
+BEGIN
+    DECLARE vini, vfin VARCHAR(10);
+    SELECT IFNULL(LP_CUENTA_INI, MIN(c.tcj_cuenta)), IFNULL(LP_CUENTA_FIN, MAX(c.tcj_cuenta)) INTO vini, vfin
+      FROM TCAJAS c WHERE c.tcj_empresa = LP_EMPRESA AND c.tcj_cuenta <> '';
+    CALL USP_ESTADO_CTA_CTE(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_NUM_DOCU_LIKE, LP_SALDOS, LP_MODO_ANALISIS,
+         LP_FECHAIMPRESION, LP_CODDOCU, LP_NUMDOCU, IFNULL(vini, '14'), IFNULL(vfin, '14'), LP_FVENINI, LP_FVENFIN,
+         LP_FASIENTO_INI, LP_FASIENTO_FIN, LP_ID_GRUPO_CUENTAS, LP_FECHA_ENTREGA);
+END //
+
+DELIMITER ;
