@@ -1659,6 +1659,11 @@ BEGIN
         DELETE a FROM TAPLICACIONES_DOCUS a
          WHERE a.tapl_empresa = mcc_empresa AND a.tapl_vou_periodo = mcc_periodo
            AND a.tapl_vou_id_asiento = mcc_idsubdiario AND a.tapl_vou_registro = mcc_registro;
+        -- and the bills of exchange the voucher created (TLETRAS_*, see the bills section)
+        CALL USP_TLETRAS_DELETE_DETALLES(mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro);
+        DELETE c FROM TLETRAS_CAB c
+         WHERE c.trvd_empresa = mcc_empresa AND c.trvd_periodo = mcc_periodo AND c.trvd_id_asiento = mcc_idsubdiario
+           AND c.trvd_nro_asiento = mcc_registro;
     END IF;
 END //
 
@@ -7680,6 +7685,254 @@ BEGIN
     CALL USP_ESTADO_CTA_CTE(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_NUM_DOCU_LIKE, LP_SALDOS, LP_MODO_ANALISIS,
          LP_FECHAIMPRESION, LP_CODDOCU, LP_NUMDOCU, IFNULL(vini, '14'), IFNULL(vfin, '14'), LP_FVENINI, LP_FVENFIN,
          LP_FASIENTO_INI, LP_FASIENTO_FIN, LP_ID_GRUPO_CUENTAS, LP_FECHA_ENTREGA);
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Bills of exchange (frmCanjeLetras, frmModificarCanjeLetras): an exchange (TLETRAS_CAB) is the
+-- voucher that turns documents into bills; each bill (TLETRAS_DET) by series and number, with the
+-- documents it replaces (TLETRAS_DET_DOCUMENTOS). The voucher is written by
+-- USP_TMOVCONTABLES_CAB_UPDATE together with these rows.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TLETRAS_CAB (
+    trvd_id_canje_letra INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trvd_empresa        CHAR(2) NOT NULL,
+    trvd_periodo        CHAR(4) NOT NULL,
+    trvd_id_asiento     INT NOT NULL,
+    trvd_nro_asiento    VARCHAR(8) NOT NULL,
+    trvd_tcambio        DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trvd_moneda         VARCHAR(2) NOT NULL DEFAULT '01',
+    trvd_glosa          VARCHAR(250) NOT NULL DEFAULT '',
+    trvd_concepto       VARCHAR(3) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_tletras_cab (trvd_empresa, trvd_periodo, trvd_id_asiento, trvd_nro_asiento)
+);
+
+CREATE TABLE IF NOT EXISTS TLETRAS_DET (
+    trvd_id_detalle_canje INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trvd_id_canje_letra   INT NOT NULL,
+    trvd_empresa          CHAR(2) NOT NULL,
+    trvd_periodo          CHAR(4) NOT NULL,
+    trvd_id_asiento       INT NOT NULL,
+    trvd_nro_asiento      VARCHAR(8) NOT NULL,
+    mcd_nroitem           VARCHAR(10) NOT NULL DEFAULT '',
+    trvd_tdocu            VARCHAR(3) NOT NULL DEFAULT '',
+    mcd_ser_letra         VARCHAR(4) NOT NULL,
+    mcd_nro_letra         VARCHAR(10) NOT NULL,
+    mcd_cuenta            VARCHAR(10) NOT NULL DEFAULT '',
+    mcd_idctacte          INT NOT NULL DEFAULT 0,
+    mcd_analisis          VARCHAR(150) NOT NULL DEFAULT '',
+    trvd_femision         DATETIME NULL,
+    mcd_fvenc             DATETIME NULL,
+    trvd_nrodias          INT NOT NULL DEFAULT 0,
+    trvd_monto_letra_mn   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trvd_monto_letra_me   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trvd_id_ctacte_aval   INT NOT NULL DEFAULT 0,
+    trvd_t_direccion_aval VARCHAR(200) NOT NULL DEFAULT '',
+    trvd_t_telefono_aval  VARCHAR(50) NOT NULL DEFAULT '',
+    trvd_t_lugar_aval     VARCHAR(100) NOT NULL DEFAULT '',
+    trvd_nro_dias_letra   INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_tletras_det (trvd_empresa, mcd_ser_letra, mcd_nro_letra)
+);
+
+CREATE TABLE IF NOT EXISTS TLETRAS_DET_DOCUMENTOS (
+    trvd_id_subdetalle    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trvd_empresa          CHAR(2) NOT NULL,
+    mcd_ser_letra         VARCHAR(4) NOT NULL,
+    mcd_nro_letra         VARCHAR(10) NOT NULL,
+    trvd_id_detalle_item  INT NOT NULL DEFAULT 0,
+    mcd_tdoc              VARCHAR(3) NOT NULL DEFAULT '',
+    mcd_nrodoc            VARCHAR(30) NOT NULL DEFAULT '',
+    mcd_importe1          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_importe2          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    mcd_cuenta_documento  VARCHAR(10) NOT NULL DEFAULT '',
+    KEY ix_tletras_det_documentos (trvd_empresa, mcd_ser_letra, mcd_nro_letra)
+);
+
+DELIMITER //
+
+-- A bill and the documents it replaced.
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DELETE(IN trvd_empresa CHAR(2), IN trvd_ser_letra VARCHAR(4), IN trvd_nroletra VARCHAR(10))
+BEGIN
+    DELETE x FROM TLETRAS_DET_DOCUMENTOS x
+     WHERE x.trvd_empresa = trvd_empresa AND x.mcd_ser_letra = trvd_ser_letra AND x.mcd_nro_letra = trvd_nroletra;
+    DELETE d FROM TLETRAS_DET d
+     WHERE d.trvd_empresa = trvd_empresa AND d.mcd_ser_letra = trvd_ser_letra AND d.mcd_nro_letra = trvd_nroletra;
+END //
+
+-- The bills of an exchange voucher (before they are written again).
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DELETE_DETALLES(
+    IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_id_asiento INT, IN trvd_nro_asiento VARCHAR(8))
+BEGIN
+    DELETE x FROM TLETRAS_DET_DOCUMENTOS x
+      JOIN TLETRAS_DET d ON d.trvd_empresa = x.trvd_empresa AND d.mcd_ser_letra = x.mcd_ser_letra AND d.mcd_nro_letra = x.mcd_nro_letra
+     WHERE d.trvd_empresa = trvd_empresa AND d.trvd_periodo = trvd_periodo AND d.trvd_id_asiento = trvd_id_asiento
+       AND d.trvd_nro_asiento = trvd_nro_asiento;
+    DELETE d FROM TLETRAS_DET d
+     WHERE d.trvd_empresa = trvd_empresa AND d.trvd_periodo = trvd_periodo AND d.trvd_id_asiento = trvd_id_asiento
+       AND d.trvd_nro_asiento = trvd_nro_asiento;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_CAB_UPDATE(
+    IN trvd_id_canje_letra INT, IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_id_asiento INT,
+    IN trvd_nro_asiento VARCHAR(8), IN trvd_tcambio DECIMAL(12,6), IN trvd_moneda VARCHAR(2), IN trvd_glosa VARCHAR(250),
+    IN trvd_concepto VARCHAR(3))
+BEGIN
+    INSERT INTO TLETRAS_CAB (trvd_empresa, trvd_periodo, trvd_id_asiento, trvd_nro_asiento, trvd_tcambio, trvd_moneda, trvd_glosa, trvd_concepto)
+    VALUES (trvd_empresa, trvd_periodo, trvd_id_asiento, trvd_nro_asiento, IFNULL(trvd_tcambio, 0), IFNULL(trvd_moneda, '01'),
+            IFNULL(trvd_glosa, ''), IFNULL(trvd_concepto, ''))
+    ON DUPLICATE KEY UPDATE trvd_tcambio = VALUES(trvd_tcambio), trvd_moneda = VALUES(trvd_moneda), trvd_glosa = VALUES(trvd_glosa),
+                            trvd_concepto = VALUES(trvd_concepto);
+END //
+
+-- A bill of the exchange (found by its voucher, so the bills of a new exchange land on it).
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DET_UPDATE(
+    IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_id_asiento INT, IN trvd_nro_asiento VARCHAR(8),
+    IN trvd_id_detalle_canje INT, IN trvd_id_canje_letra INT, IN mcd_nroitem VARCHAR(10), IN trvd_tdocu VARCHAR(3),
+    IN mcd_ser_letra VARCHAR(4), IN mcd_nro_letra VARCHAR(10), IN mcd_cuenta VARCHAR(10), IN mcd_idctacte INT,
+    IN mcd_analisis VARCHAR(150), IN trvd_femision DATETIME, IN mcd_fvenc DATETIME, IN trvd_nrodias INT,
+    IN trvd_monto_letra_mn DECIMAL(18,2), IN trvd_monto_letra_me DECIMAL(18,2), IN trvd_id_ctacte_aval INT,
+    IN trvd_t_direccion_aval VARCHAR(200), IN trvd_t_telefono_aval VARCHAR(50), IN trvd_t_lugar_aval VARCHAR(100),
+    IN trvd_nro_dias_letra INT)
+BEGIN
+    DECLARE vid INT DEFAULT NULL;
+    SELECT c.trvd_id_canje_letra INTO vid FROM TLETRAS_CAB c
+     WHERE c.trvd_empresa = trvd_empresa AND c.trvd_periodo = trvd_periodo AND c.trvd_id_asiento = trvd_id_asiento
+       AND c.trvd_nro_asiento = trvd_nro_asiento LIMIT 1;
+    REPLACE INTO TLETRAS_DET (trvd_id_canje_letra, trvd_empresa, trvd_periodo, trvd_id_asiento, trvd_nro_asiento, mcd_nroitem,
+           trvd_tdocu, mcd_ser_letra, mcd_nro_letra, mcd_cuenta, mcd_idctacte, mcd_analisis, trvd_femision, mcd_fvenc, trvd_nrodias,
+           trvd_monto_letra_mn, trvd_monto_letra_me, trvd_id_ctacte_aval, trvd_t_direccion_aval, trvd_t_telefono_aval,
+           trvd_t_lugar_aval, trvd_nro_dias_letra)
+    VALUES (IFNULL(vid, IFNULL(trvd_id_canje_letra, 0)), trvd_empresa, trvd_periodo, trvd_id_asiento, trvd_nro_asiento,
+            IFNULL(mcd_nroitem, ''), IFNULL(trvd_tdocu, ''), mcd_ser_letra, mcd_nro_letra, IFNULL(mcd_cuenta, ''),
+            IFNULL(mcd_idctacte, 0), IFNULL(mcd_analisis, ''), trvd_femision, mcd_fvenc, IFNULL(trvd_nrodias, 0),
+            IFNULL(trvd_monto_letra_mn, 0), IFNULL(trvd_monto_letra_me, 0), IFNULL(trvd_id_ctacte_aval, 0),
+            IFNULL(trvd_t_direccion_aval, ''), IFNULL(trvd_t_telefono_aval, ''), IFNULL(trvd_t_lugar_aval, ''),
+            IFNULL(trvd_nro_dias_letra, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DET_DOCUMENTOS_UPDATE(
+    IN trvd_empresa CHAR(2), IN mcd_ser_letra VARCHAR(4), IN mcd_nro_letra VARCHAR(10), IN trvd_id_subdetalle INT,
+    IN trvd_id_detalle_item INT, IN mcd_tdoc VARCHAR(3), IN mcd_nrodoc VARCHAR(30), IN mcd_importe1 DECIMAL(18,2),
+    IN mcd_importe2 DECIMAL(18,2), IN mcd_cuenta_documento VARCHAR(10))
+BEGIN
+    INSERT INTO TLETRAS_DET_DOCUMENTOS (trvd_empresa, mcd_ser_letra, mcd_nro_letra, trvd_id_detalle_item, mcd_tdoc, mcd_nrodoc,
+           mcd_importe1, mcd_importe2, mcd_cuenta_documento)
+    VALUES (trvd_empresa, mcd_ser_letra, mcd_nro_letra, IFNULL(trvd_id_detalle_item, 0), IFNULL(mcd_tdoc, ''), IFNULL(mcd_nrodoc, ''),
+            IFNULL(mcd_importe1, 0), IFNULL(mcd_importe2, 0), IFNULL(mcd_cuenta_documento, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_CAB_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_ASIENTO VARCHAR(10), IN LP_REGISTRO VARCHAR(8), IN LP_ID_CANJE_LETRA VARCHAR(10))
+BEGIN
+    SELECT c.trvd_id_canje_letra, c.trvd_empresa, c.trvd_periodo, c.trvd_id_asiento, c.trvd_nro_asiento, c.trvd_tcambio, c.trvd_moneda,
+           c.trvd_glosa, c.trvd_concepto, IFNULL(a.tas_descripcion, '') AS tas_descripcion, IFNULL(a.tas_codigo, '') AS tas_codigo,
+           IFNULL(k.tcc_descripcion, '') AS tcc_descripcion
+      FROM TLETRAS_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trvd_id_asiento
+      LEFT JOIN TCONCEPTOS_CONTABLES k ON k.tcc_empresa = c.trvd_empresa AND k.tcc_codigo = c.trvd_concepto
+     WHERE c.trvd_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.trvd_periodo = LP_PERIODO)
+       AND (LP_ID_ASIENTO IS NULL OR CAST(c.trvd_id_asiento AS CHAR) = LP_ID_ASIENTO)
+       AND (LP_REGISTRO IS NULL OR c.trvd_nro_asiento = LP_REGISTRO)
+       AND (LP_ID_CANJE_LETRA IS NULL OR CAST(c.trvd_id_canje_letra AS CHAR) = LP_ID_CANJE_LETRA)
+     ORDER BY c.trvd_periodo, c.trvd_nro_asiento;
+END //
+
+-- The bills of an exchange (LP_ID_CANJE), or one bill; LP_CARGA_TODO_ASIENTO 1 brings every bill
+-- of the exchange the bill LP_SERIE-LP_NUMERO belongs to.
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DET_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4), IN LP_NUMERO VARCHAR(10), IN LP_ID_CANJE VARCHAR(10), IN LP_CARGA_TODO_ASIENTO INT)
+BEGIN
+    DECLARE vcanje INT DEFAULT NULL;
+    IF IFNULL(LP_CARGA_TODO_ASIENTO, 0) = 1 AND LP_SERIE IS NOT NULL THEN
+        SELECT d.trvd_id_canje_letra INTO vcanje FROM TLETRAS_DET d
+         WHERE d.trvd_empresa = LP_EMPRESA AND d.mcd_ser_letra = LP_SERIE AND d.mcd_nro_letra = LP_NUMERO LIMIT 1;
+    END IF;
+    SELECT d.trvd_id_detalle_canje, d.trvd_id_canje_letra, d.mcd_nroitem, d.trvd_tdocu, d.mcd_ser_letra, d.mcd_nro_letra, d.mcd_cuenta,
+           d.mcd_idctacte, d.mcd_analisis, d.trvd_femision, d.mcd_fvenc, d.trvd_nrodias, d.trvd_monto_letra_mn, d.trvd_monto_letra_me,
+           d.trvd_id_ctacte_aval, d.trvd_t_direccion_aval, d.trvd_t_telefono_aval, d.trvd_t_lugar_aval,
+           IFNULL(p.plc_descripcion, '') AS t_cta_contable, d.trvd_empresa, d.trvd_periodo, d.trvd_id_asiento, d.trvd_nro_asiento,
+           IFNULL(ct.t_ctacte, '') AS t_ctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IF(IFNULL(c.trvd_moneda, '01') = '02', d.trvd_monto_letra_me, d.trvd_monto_letra_mn) AS trvd_monto_letra,
+           IF(IFNULL(c.trvd_moneda, '01') = '02', d.trvd_monto_letra_mn, d.trvd_monto_letra_me) AS trvd_monto_letra_cambio,
+           CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) AS mcd_serie_numero_letra, d.trvd_nro_dias_letra
+      FROM TLETRAS_DET d
+      LEFT JOIN TLETRAS_CAB c ON c.trvd_id_canje_letra = d.trvd_id_canje_letra
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.trvd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE d.trvd_empresa = LP_EMPRESA
+       AND (vcanje IS NOT NULL AND d.trvd_id_canje_letra = vcanje
+            OR vcanje IS NULL AND (LP_SERIE IS NULL OR d.mcd_ser_letra = LP_SERIE) AND (LP_NUMERO IS NULL OR d.mcd_nro_letra = LP_NUMERO)
+               AND (LP_ID_CANJE IS NULL OR CAST(d.trvd_id_canje_letra AS CHAR) = LP_ID_CANJE))
+     ORDER BY d.mcd_ser_letra, d.mcd_nro_letra;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TLETRAS_DET_DOCUMENTOS_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4), IN LP_NUMERO VARCHAR(10), IN LP_ID_CANJE VARCHAR(10), IN LP_TIPO_DOCU VARCHAR(3),
+    IN LP_SERIE_DOCU VARCHAR(20), IN LP_NUM_DOCU VARCHAR(30))
+BEGIN
+    SELECT x.trvd_id_subdetalle, x.trvd_id_detalle_item, x.mcd_tdoc, x.mcd_nrodoc, x.mcd_importe1, x.mcd_importe2, x.mcd_ser_letra,
+           x.mcd_nro_letra, x.mcd_cuenta_documento, IFNULL(p.plc_descripcion, '') AS t_cta_contable,
+           CONCAT(x.mcd_ser_letra, '-', x.mcd_nro_letra) AS mcd_serie_numero_letra,
+           IF(IFNULL(c.trvd_moneda, '01') = '02', x.mcd_importe2, x.mcd_importe1) AS mcd_importe,
+           IF(IFNULL(c.trvd_moneda, '01') = '02', x.mcd_importe1, x.mcd_importe2) AS mcd_importe_cambio,
+           IFNULL(d.mcd_idctacte, 0) AS tdocus_id_ctacte, IFNULL(ct.c_ctacte, '') AS tdocus_c_ctacte, IFNULL(ct.t_ctacte, '') AS tdocus_t_ctacte
+      FROM TLETRAS_DET_DOCUMENTOS x
+      LEFT JOIN TLETRAS_DET d ON d.trvd_empresa = x.trvd_empresa AND d.mcd_ser_letra = x.mcd_ser_letra AND d.mcd_nro_letra = x.mcd_nro_letra
+      LEFT JOIN TLETRAS_CAB c ON c.trvd_id_canje_letra = d.trvd_id_canje_letra
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = x.trvd_empresa AND p.plc_cuenta = x.mcd_cuenta_documento
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE x.trvd_empresa = LP_EMPRESA
+       AND (LP_SERIE IS NULL OR x.mcd_ser_letra = LP_SERIE) AND (LP_NUMERO IS NULL OR x.mcd_nro_letra = LP_NUMERO)
+       AND (LP_ID_CANJE IS NULL OR CAST(d.trvd_id_canje_letra AS CHAR) = LP_ID_CANJE)
+       AND (LP_TIPO_DOCU IS NULL OR x.mcd_tdoc = LP_TIPO_DOCU)
+       AND (LP_NUM_DOCU IS NULL OR x.mcd_nrodoc = LP_NUM_DOCU OR x.mcd_nrodoc = CONCAT(IFNULL(LP_SERIE_DOCU, ''), '-', LP_NUM_DOCU))
+     ORDER BY x.mcd_ser_letra, x.mcd_nro_letra, x.trvd_id_subdetalle;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TLETRAS_DET_MAXIMA_LETRA(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4))
+BEGIN
+    SELECT IFNULL(MAX(CAST(d.mcd_nro_letra AS UNSIGNED)), 0) AS maximo_valor_numero_letra
+      FROM TLETRAS_DET d WHERE d.trvd_empresa = LP_EMPRESA AND d.mcd_ser_letra = LP_SERIE;
+END //
+
+-- The bills of a series, among LP_RELACION_NUMEROS (numbers joined by '_'), that already exist.
+CREATE OR REPLACE PROCEDURE USP_VALIDAR_EXISTENCIA_LETRAS(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(4), IN LP_RELACION_NUMEROS VARCHAR(4000))
+BEGIN
+    SELECT CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) AS nro_letra, IFNULL(ct.c_ctacte, '') AS c_detalle,
+           IFNULL(ct.t_ctacte, '') AS t_detalle, IFNULL(d.trvd_femision, NOW()) AS f_emision
+      FROM TLETRAS_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE d.trvd_empresa = LP_EMPRESA AND (LP_SERIE IS NULL OR d.mcd_ser_letra = LP_SERIE)
+       AND FIND_IN_SET(d.mcd_nro_letra, REPLACE(IFNULL(LP_RELACION_NUMEROS, ''), '_', ',')) > 0
+     ORDER BY d.mcd_nro_letra;
+END //
+
+-- The bill of exchange as printed: drawer, drawee, guarantor, amounts, dates.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_LETRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_LETRA VARCHAR(10), IN LP_NRO_LETRA VARCHAR(15), IN LP_FGIRO_INI VARCHAR(8), IN LP_FGIRO_FIN VARCHAR(8))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, e.emp_direccion AS direccion_empresa,
+           CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) AS numero_letra, DATE_FORMAT(d.trvd_femision, '%d/%m/%Y') AS fecha_giro,
+           DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y') AS fecha_vencimiento, d.trvd_nro_dias_letra AS dias,
+           IFNULL(m.mnd_sigla, '') AS moneda, IF(IFNULL(c.trvd_moneda, '01') = '02', d.trvd_monto_letra_me, d.trvd_monto_letra_mn) AS importe,
+           IFNULL(ct.t_ctacte, '') AS girado, IFNULL(ct.c_numero_documento, '') AS documento_girado,
+           IFNULL(ct.t_direccion_ctacte, '') AS direccion_girado, IFNULL(ct.t_telefono1, '') AS telefono_girado,
+           IFNULL(av.t_ctacte, '') AS aval, d.trvd_t_direccion_aval AS direccion_aval, d.trvd_t_telefono_aval AS telefono_aval,
+           d.trvd_t_lugar_aval AS lugar_giro
+      FROM TLETRAS_DET d
+      JOIN TEMPRESAS e ON e.emp_codigo = d.trvd_empresa
+      LEFT JOIN TLETRAS_CAB c ON c.trvd_id_canje_letra = d.trvd_id_canje_letra
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trvd_moneda
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TCTACTE av ON av.id_ctacte = d.trvd_id_ctacte_aval
+     WHERE d.trvd_empresa = LP_EMPRESA
+       AND (LP_ID_LETRA IS NULL OR CAST(d.trvd_id_detalle_canje AS CHAR) = LP_ID_LETRA OR CAST(d.trvd_id_canje_letra AS CHAR) = LP_ID_LETRA)
+       AND (LP_NRO_LETRA IS NULL OR d.mcd_nro_letra = LP_NRO_LETRA OR CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) = LP_NRO_LETRA)
+       AND (LP_FGIRO_INI IS NULL OR d.trvd_femision >= STR_TO_DATE(LP_FGIRO_INI, '%Y%m%d'))
+       AND (LP_FGIRO_FIN IS NULL OR d.trvd_femision < STR_TO_DATE(LP_FGIRO_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY d.mcd_ser_letra, d.mcd_nro_letra;
 END //
 
 DELIMITER ;
