@@ -235,7 +235,7 @@ BEGIN
        AND (c_codigo IS NULL OR f.c_forma_pago = c_codigo)
        AND (nomlike IS NULL OR f.t_forma_pago LIKE CONCAT('%', nomlike, '%'))
        AND (LP_COD_SUNAT IS NULL OR m.tsmp_codigo = LP_COD_SUNAT)
-       AND f.u_anula IS NULL
+       AND IFNULL(f.u_anula, '') = ''
      ORDER BY xorden, CASE WHEN norden = 2 THEN t_forma_pago ELSE c_forma_pago END;
 END //
 
@@ -3406,7 +3406,7 @@ BEGIN
      WHERE (LP_ID_CODIGO IS NULL OR LP_ID_CODIGO = '' OR f.id_forma_pago = LP_ID_CODIGO)
        AND (LP_CODIGO IS NULL OR LP_CODIGO = '' OR f.c_forma_pago = LP_CODIGO)
        AND (LP_DESCRIPCION_LIKE IS NULL OR f.t_forma_pago LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
-       AND f.u_anula IS NULL
+       AND IFNULL(f.u_anula, '') = ''
      ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN t_forma_pago ELSE c_forma_pago END;
 END //
 
@@ -5251,7 +5251,7 @@ BEGIN
            c.t_centro_costo_abr AS abreviatura, c.tcc_cuentamayor AS cuenta_mayor
       FROM TCENTRO_COSTO c
       JOIN TEMPRESAS e ON e.emp_codigo = c.c_empresa
-     WHERE c.c_empresa = LP_EMPRESA AND c.u_anula IS NULL
+     WHERE c.c_empresa = LP_EMPRESA AND IFNULL(c.u_anula, '') = ''
        AND (LP_COD_INI IS NULL OR c.c_centro_costo >= LP_COD_INI)
        AND (LP_COD_FIN IS NULL OR c.c_centro_costo <= LP_COD_FIN)
      ORDER BY c.c_centro_costo;
@@ -7933,6 +7933,205 @@ BEGIN
        AND (LP_FGIRO_INI IS NULL OR d.trvd_femision >= STR_TO_DATE(LP_FGIRO_INI, '%Y%m%d'))
        AND (LP_FGIRO_FIN IS NULL OR d.trvd_femision < STR_TO_DATE(LP_FGIRO_FIN, '%Y%m%d') + INTERVAL 1 DAY)
      ORDER BY d.mcd_ser_letra, d.mcd_nro_letra;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- SUNAT registers applied to the current accounts (frmActualizarPadronesCtaCte): good
+-- taxpayers, withholding and perception agents, taxpayers not found at their address (no
+-- hallados) and not located (no habidos); the holders' lookup and listings.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TRUC_NO_HALLADOS (
+    ruc               VARCHAR(15) NOT NULL PRIMARY KEY,
+    razon_social      VARCHAR(200) NOT NULL DEFAULT '',
+    nro_requerimiento VARCHAR(50) NOT NULL DEFAULT '',
+    user_create       VARCHAR(20) NOT NULL DEFAULT '',
+    date_create       DATETIME NULL,
+    user_update       VARCHAR(20) NOT NULL DEFAULT '',
+    date_update       DATETIME NULL
+);
+
+CREATE TABLE IF NOT EXISTS TRUC_NO_HABIDOS (
+    ruc             VARCHAR(15) NOT NULL PRIMARY KEY,
+    razon_social    VARCHAR(200) NOT NULL DEFAULT '',
+    fecha_no_habido DATETIME NULL,
+    user_update     VARCHAR(20) NOT NULL DEFAULT '',
+    date_update     DATETIME NULL
+);
+
+DELIMITER //
+
+-- Holders with their kind, document, flags of the SUNAT registers and their descriptions.
+CREATE OR REPLACE PROCEDURE USP_AYUDA_TCTACTE(
+    IN LP_IDENTIDAD VARCHAR(20), IN LP_DOCUMENTO VARCHAR(20), IN LP_NOMBRE_LIKE VARCHAR(200), IN LP_ID_TIPOCTACTE VARCHAR(10),
+    IN LP_ID_GIRO VARCHAR(10), IN LP_ORDEN INT, IN LP_CODIGO_LIKE VARCHAR(20))
+BEGIN
+    SELECT c.id_ctacte, c.id_ctacte_tipo, c.c_ctacte, c.id_ctacte_tipo_persona, c.id_ctacte_tipo_documento, c.c_numero_documento,
+           c.t_ape_pat, c.t_ape_mat, c.t_nombre1, c.t_nombre2, c.t_razon_social, c.t_nombre_comercial, c.t_ctacte, c.id_ctacte_giro,
+           c.t_cargo, c.f_agente_retenedor, c.f_buen_contribuyente, c.tdet_gentepercep, c.tdet_resolbuencontrib,
+           c.tdet_fechainibuencontrib, c.tdet_resolagenteret, c.tdet_fechainiagenteret, c.tdet_resolagentepercep,
+           c.tdet_fechainiagentepercep, c.f_no_habido_no_hallado, c.t_telefono1, c.t_telefono2, c.t_telefono3, c.t_telefono4,
+           c.t_email, c.t_fax1, c.t_fax2, c.t_direccion_ctacte, c.t_distrito_ctacte, c.t_lugar_entrega, c.t_direccion_entrega,
+           c.t_direccion_locales, IFNULL(tp.t_ctacte_tipo_persona, '') AS d_tipopersona,
+           IFNULL(td.t_ctacte_tipo_documento, '') AS d_tipo_documento, IFNULL(tt.t_ctacte_tipo, '') AS d_tipoctacte,
+           IFNULL(g.t_ctacte_giro, '') AS d_giro, c.tctacte_afectorus, c.no_hallado, IF(c.no_hallado = 1, 'SI', 'NO') AS t_no_hallado,
+           IF(c.fecha_no_habido IS NULL, 'NO', 'SI') AS t_no_habido, IF(c.tdet_gentepercep = 1, 'SI', 'NO') AS t_tdet_gentepercep,
+           IF(c.f_agente_retenedor = 1, 'SI', 'NO') AS t_f_agente_retenedor, IF(c.f_buen_contribuyente = 1, 'SI', 'NO') AS t_f_buen_contribuyente,
+           IF(c.tctacte_afectorus = 1, 'SI', 'NO') AS t_tctacte_afectorus
+      FROM TCTACTE c
+      LEFT JOIN TCTACTE_TIPO_PERSONA tp ON tp.id_ctacte_tipo_persona = c.id_ctacte_tipo_persona
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = c.id_ctacte_tipo_documento
+      LEFT JOIN TCTACTE_TIPO tt ON tt.id_ctacte_tipo = c.id_ctacte_tipo
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
+     WHERE IFNULL(c.u_anula, '') = ''
+       AND (LP_IDENTIDAD IS NULL OR CAST(c.id_ctacte AS CHAR) = LP_IDENTIDAD)
+       AND (LP_DOCUMENTO IS NULL OR c.c_numero_documento = LP_DOCUMENTO)
+       AND (LP_NOMBRE_LIKE IS NULL OR c.t_ctacte LIKE CONCAT('%', LP_NOMBRE_LIKE, '%'))
+       AND (LP_ID_TIPOCTACTE IS NULL OR CAST(c.id_ctacte_tipo AS CHAR) = LP_ID_TIPOCTACTE)
+       AND (LP_ID_GIRO IS NULL OR CAST(c.id_ctacte_giro AS CHAR) = LP_ID_GIRO)
+       AND (LP_CODIGO_LIKE IS NULL OR c.c_ctacte LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN c.t_ctacte ELSE c.c_ctacte END;
+END //
+
+-- Good taxpayers, withholding agents, perception agents: the register is applied whole, so the
+-- flag is first cleared on every holder and then set on those in the file.
+CREATE OR REPLACE PROCEDURE USP_MASIVO_BUENCONTRIBUYENTE_INICIALIZA()
+BEGIN
+    UPDATE TCTACTE c SET c.f_buen_contribuyente = 0, c.tdet_resolbuencontrib = '', c.tdet_fechainibuencontrib = NULL;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MASIVO_BUENCONTRIBUYENTE_UPDATE(IN ruc VARCHAR(15), IN resolucion VARCHAR(200), IN fecha_resolucion DATETIME)
+BEGIN
+    UPDATE TCTACTE c SET c.f_buen_contribuyente = 1, c.tdet_resolbuencontrib = IFNULL(resolucion, ''), c.tdet_fechainibuencontrib = fecha_resolucion
+     WHERE c.c_numero_documento = ruc;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MASIVO_AGENTESRETENCION_INICIALIZA()
+BEGIN
+    UPDATE TCTACTE c SET c.f_agente_retenedor = 0, c.tdet_resolagenteret = '', c.tdet_fechainiagenteret = NULL;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_AGENTESRETENCION_UPDATE(IN ruc VARCHAR(15), IN resolucion VARCHAR(200), IN fecha_resolucion DATETIME)
+BEGIN
+    UPDATE TCTACTE c SET c.f_agente_retenedor = 1, c.tdet_resolagenteret = IFNULL(resolucion, ''), c.tdet_fechainiagenteret = fecha_resolucion
+     WHERE c.c_numero_documento = ruc;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MASIVO_AGENTESPERCEPCION_INICIALIZA()
+BEGIN
+    UPDATE TCTACTE c SET c.tdet_gentepercep = 0, c.tdet_resolagentepercep = '', c.tdet_fechainiagentepercep = NULL;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_AGENTESPERCEPCION_UPDATE(IN ruc VARCHAR(15), IN resolucion VARCHAR(200), IN fecha_resolucion DATETIME)
+BEGIN
+    UPDATE TCTACTE c SET c.tdet_gentepercep = 1, c.tdet_resolagentepercep = IFNULL(resolucion, ''), c.tdet_fechainiagentepercep = fecha_resolucion
+     WHERE c.c_numero_documento = ruc;
+END //
+
+-- Taxpayers not found at their address: the register's rows and the holders they match.
+CREATE OR REPLACE PROCEDURE USP_TRUC_NO_HALLADOS_UPDATE(
+    IN ruc VARCHAR(15), IN razon_social VARCHAR(200), IN nro_requerimiento VARCHAR(50), IN user_create VARCHAR(20), IN user_update VARCHAR(20))
+BEGIN
+    INSERT INTO TRUC_NO_HALLADOS (ruc, razon_social, nro_requerimiento, user_create, date_create, user_update, date_update)
+    VALUES (TRIM(ruc), IFNULL(razon_social, ''), IFNULL(nro_requerimiento, ''), IFNULL(user_create, ''), NOW(), IFNULL(user_update, ''), NOW())
+    ON DUPLICATE KEY UPDATE razon_social = VALUES(razon_social), nro_requerimiento = VALUES(nro_requerimiento),
+                            user_update = VALUES(user_update), date_update = NOW();
+END //
+
+-- lp_ver 1 only the rows that match a holder (with its id).
+CREATE OR REPLACE PROCEDURE USP_TRUC_NO_HALLADOS_CONSULTA(IN ruc VARCHAR(15), IN razon_social VARCHAR(200), IN nro_requerimiento VARCHAR(50), IN lp_ver INT)
+BEGIN
+    SELECT n.ruc, n.razon_social, n.nro_requerimiento, IFNULL(c.id_ctacte, 0) AS id_ctacte, IFNULL(c.c_ctacte, '') AS c_ctacte
+      FROM TRUC_NO_HALLADOS n
+      LEFT JOIN TCTACTE c ON c.c_numero_documento = n.ruc
+     WHERE (ruc IS NULL OR n.ruc = ruc) AND (razon_social IS NULL OR n.razon_social LIKE CONCAT('%', razon_social, '%'))
+       AND (nro_requerimiento IS NULL OR n.nro_requerimiento = nro_requerimiento)
+       AND (IFNULL(lp_ver, 0) <> 1 OR c.id_ctacte IS NOT NULL)
+     ORDER BY n.ruc;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MASIVO_NO_HALLADOS_INICIALIZA()
+BEGIN
+    UPDATE TCTACTE c SET c.no_hallado = 0, c.nro_requerimiento = '';
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_NO_HALLADOS_UPDATE(IN id_ctacte INT, IN nro_requerimiento VARCHAR(50))
+BEGIN
+    UPDATE TCTACTE c SET c.no_hallado = 1, c.nro_requerimiento = IFNULL(nro_requerimiento, ''), c.f_no_habido_no_hallado = 1
+     WHERE c.id_ctacte = id_ctacte;
+END //
+
+-- Taxpayers not located: the register arrives as a JSON array of rows CAMPO_01 (RUC), CAMPO_02
+-- (name) and CAMPO_03 (date dd/mm/yyyy, when present).
+CREATE OR REPLACE PROCEDURE USP_TRUC_NO_HABIDOS_UPDATE(IN DtoNoHabidos LONGTEXT, IN lpUsuario VARCHAR(20))
+BEGIN
+    INSERT INTO TRUC_NO_HABIDOS (ruc, razon_social, fecha_no_habido, user_update, date_update)
+    SELECT TRIM(j.ruc), IFNULL(j.razon, ''),
+           IFNULL(STR_TO_DATE(NULLIF(TRIM(j.fecha), ''), '%d/%m/%Y'), CURDATE()), IFNULL(lpUsuario, ''), NOW()
+      FROM JSON_TABLE(IFNULL(DtoNoHabidos, '[]'), '$[*]' COLUMNS (
+               ruc VARCHAR(15) PATH '$.CAMPO_01', razon VARCHAR(200) PATH '$.CAMPO_02', fecha VARCHAR(20) PATH '$.CAMPO_03')) j
+     WHERE TRIM(IFNULL(j.ruc, '')) <> ''
+    ON DUPLICATE KEY UPDATE razon_social = VALUES(razon_social), fecha_no_habido = VALUES(fecha_no_habido),
+                            user_update = VALUES(user_update), date_update = NOW();
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUC_NO_HABIDOS_CONSULTA(
+    IN ruc VARCHAR(15), IN razon_social VARCHAR(200), IN lp_periodo_no_habido VARCHAR(4), IN lp_mes_no_habido VARCHAR(2), IN lp_ver INT)
+BEGIN
+    SELECT n.ruc, n.razon_social, n.fecha_no_habido, IFNULL(c.id_ctacte, 0) AS id_ctacte, IFNULL(c.c_ctacte, '') AS c_ctacte
+      FROM TRUC_NO_HABIDOS n
+      LEFT JOIN TCTACTE c ON c.c_numero_documento = n.ruc
+     WHERE (ruc IS NULL OR n.ruc = ruc) AND (razon_social IS NULL OR n.razon_social LIKE CONCAT('%', razon_social, '%'))
+       AND (lp_periodo_no_habido IS NULL OR YEAR(n.fecha_no_habido) = lp_periodo_no_habido)
+       AND (lp_mes_no_habido IS NULL OR MONTH(n.fecha_no_habido) = CAST(lp_mes_no_habido AS UNSIGNED))
+       AND (IFNULL(lp_ver, 0) <> 1 OR c.id_ctacte IS NOT NULL)
+     ORDER BY n.ruc;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_NO_HABIDOS_UPDATE(IN id_ctacte INT, IN fecha_no_habido DATETIME)
+BEGIN
+    UPDATE TCTACTE c SET c.fecha_no_habido = fecha_no_habido, c.f_no_habido_no_hallado = 1 WHERE c.id_ctacte = id_ctacte;
+END //
+
+-- Holders that are withholding or perception agents or good taxpayers (nOrden 2 by name).
+CREATE OR REPLACE PROCEDURE USP_LISTADOAGENTES(IN ccia CHAR(2), IN nOrden INT)
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, 'AGENTES Y BUENOS CONTRIBUYENTES' AS titulo, c.c_ctacte AS codigo, c.c_numero_documento AS ruc,
+           c.t_ctacte AS razon_social, IF(c.f_agente_retenedor = 1, 'SI', 'NO') AS agente_retencion,
+           IF(c.tdet_gentepercep = 1, 'SI', 'NO') AS agente_percepcion, IF(c.f_buen_contribuyente = 1, 'SI', 'NO') AS buen_contribuyente,
+           c.tdet_resolagenteret AS resolucion_retencion, c.tdet_resolagentepercep AS resolucion_percepcion,
+           c.tdet_resolbuencontrib AS resolucion_buen_contribuyente
+      FROM TCTACTE c JOIN TEMPRESAS e ON e.emp_codigo = ccia
+     WHERE IFNULL(c.u_anula, '') = '' AND (c.f_agente_retenedor = 1 OR c.tdet_gentepercep = 1 OR c.f_buen_contribuyente = 1)
+     ORDER BY CASE WHEN nOrden = 2 THEN c.t_ctacte ELSE c.c_ctacte END;
+END //
+
+-- The holders by kind, line of business, kind of person and zone (nquiebre 1 grouped by kind,
+-- 2 by line of business, 3 by zone).
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_REPORTE(
+    IN codigo VARCHAR(15), IN nombre VARCHAR(200), IN tipoctacte VARCHAR(10), IN giro VARCHAR(10), IN tipopersona VARCHAR(10),
+    IN tipoZona VARCHAR(10), IN nquiebre INT, IN norden INT)
+BEGIN
+    SELECT 'RELACION DE CUENTAS CORRIENTES' AS titulo,
+           CASE nquiebre WHEN 2 THEN IFNULL(g.t_ctacte_giro, '') WHEN 3 THEN IFNULL(z.t_ctacte_zona, '') ELSE IFNULL(tt.t_ctacte_tipo, '') END AS grupo,
+           c.c_ctacte AS codigo, c.t_ctacte AS nombre, c.c_numero_documento AS documento, IFNULL(tt.t_ctacte_tipo, '') AS tipo,
+           IFNULL(tp.t_ctacte_tipo_persona, '') AS tipo_persona, IFNULL(g.t_ctacte_giro, '') AS giro, IFNULL(z.t_ctacte_zona, '') AS zona,
+           c.t_direccion_ctacte AS direccion, c.t_telefono1 AS telefono, c.t_email AS email
+      FROM TCTACTE c
+      LEFT JOIN TCTACTE_TIPO tt ON tt.id_ctacte_tipo = c.id_ctacte_tipo
+      LEFT JOIN TCTACTE_TIPO_PERSONA tp ON tp.id_ctacte_tipo_persona = c.id_ctacte_tipo_persona
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = c.id_ctacte_zona
+     WHERE IFNULL(c.u_anula, '') = ''
+       AND (codigo IS NULL OR c.c_ctacte LIKE CONCAT(codigo, '%'))
+       AND (nombre IS NULL OR c.t_ctacte LIKE CONCAT('%', nombre, '%'))
+       AND (tipoctacte IS NULL OR CAST(c.id_ctacte_tipo AS CHAR) = tipoctacte)
+       AND (giro IS NULL OR CAST(c.id_ctacte_giro AS CHAR) = giro)
+       AND (tipopersona IS NULL OR CAST(c.id_ctacte_tipo_persona AS CHAR) = tipopersona)
+       AND (tipoZona IS NULL OR CAST(c.id_ctacte_zona AS CHAR) = tipoZona)
+     ORDER BY grupo, CASE WHEN norden = 2 THEN c.t_ctacte ELSE c.c_ctacte END;
 END //
 
 DELIMITER ;
