@@ -8135,3 +8135,258 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- SUNAT electronic books (PLE) of the accounting (frmFormatosPLE, frmFormatosPLEVS5): journal,
+-- ledger, chart of accounts of the journal, cash and bank book; the printed cash and bank book
+-- (formats 1.1 and 1.2) and the inventory-and-balances details of accounts 16, 40, 45 and 58
+-- (formats 3.5, 3.12, 3.13, 3.16).
+-- The CUO is the voucher (sub-journal code and number); its correlative is M plus the line.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- The voucher lines of a month (LP_MES empty: the whole period) for the PLE formats; into
+-- tmp_ple.
+CREATE OR REPLACE PROCEDURE USP_CONTA_PLE_LINEAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ple AS
+    SELECT CONCAT(c.mcc_periodo, IFNULL(NULLIF(LP_MES, ''), '12'), '00') AS periodo,
+           CONCAT(IFNULL(a.tas_codigo, ''), c.mcc_registro) AS cuo, CONCAT('M', d.mcd_nroitem) AS correlativo_cuo,
+           d.mcd_cuenta AS cuenta, c.mcc_fecha, IFNULL(d.mcd_freferencia, c.mcc_fecha) AS femision, d.mcd_fvenc,
+           LEFT(REPLACE(IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis), '|', ' '), 200) AS glosa,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS movimiento_debe, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS movimiento_haber,
+           IFNULL(a.tas_tipo, '') AS tipo_subdiario, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_idcosto, d.mcd_moneda,
+           c.mcc_id_forma_pago_sunat, c.mcc_glosa, LEFT(d.mcd_registro, 2) AS mes
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.mcc_registro, 2) = LP_MES);
+END //
+
+-- Format 5.1 (journal) and 6.1 (ledger) of PLE 4.x: the same lines.
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRODIARIO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT p.periodo, p.cuo, p.correlativo_cuo, '01' AS plan_cuentas, p.cuenta, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion,
+           p.glosa, p.movimiento_debe, p.movimiento_haber,
+           IF(p.tipo_subdiario = 'V', CONCAT('140100&', p.periodo, '&', p.cuo, '&', p.correlativo_cuo), '') AS registro_ventas,
+           IF(p.tipo_subdiario = 'C', CONCAT('080100&', p.periodo, '&', p.cuo, '&', p.correlativo_cuo), '') AS registro_compras,
+           '' AS registro_consignaciones, '1' AS estado_operacion
+      FROM tmp_ple p ORDER BY p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_MAYOR(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT p.periodo, p.cuo, p.correlativo_cuo, '01' AS plan_cuentas, p.cuenta, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion,
+           p.glosa, p.movimiento_debe, p.movimiento_haber,
+           IF(p.tipo_subdiario = 'V', CONCAT('140100&', p.periodo, '&', p.cuo, '&', p.correlativo_cuo), '') AS registro_ventas,
+           IF(p.tipo_subdiario = 'C', CONCAT('080100&', p.periodo, '&', p.cuo, '&', p.correlativo_cuo), '') AS registro_compras,
+           '' AS registro_consignaciones, '1' AS estado_operacion
+      FROM tmp_ple p ORDER BY p.cuenta, p.mcc_fecha, p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+-- Format 5.3: the accounts used in the journal (plan 01, the Peruvian general chart).
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_DIARIO_DETALLEPLANCONTABLE(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01') AS periodo, p.plc_cuenta AS cuenta,
+           LEFT(REPLACE(p.plc_descripcion, '|', ' '), 100) AS descripcion_cuenta, '01' AS plan_cuentas,
+           'PLAN CONTABLE GENERAL EMPRESARIAL' AS descripcion_plan_cuentas, '1' AS estado_operacion
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA AND p.plc_imputable = 1
+     ORDER BY p.plc_cuenta;
+END //
+
+-- PLE 5.0 journal and ledger (formats 5.1 and 6.1 with document, cost centre and currency).
+CREATE OR REPLACE PROCEDURE USP_PLE_50_LIBRODIARIO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT p.periodo, p.cuo, p.correlativo_cuo, p.cuenta, '' AS codigo_unidad_operacion, IFNULL(cc.c_centro_costo, '') AS codigo_centro_costo,
+           IF(p.mcd_moneda = '02', 'USD', 'PEN') AS codigo_moneda, IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_documento_identidad,
+           IFNULL(ct.c_numero_documento, '') AS numero_documento_identidad, IFNULL(NULLIF(td.tdoc_sunat, ''), '00') AS tipo_comprobante_pago,
+           IF(LOCATE('-', p.mcd_nrodoc) > 0, SUBSTRING_INDEX(p.mcd_nrodoc, '-', 1), '') AS serie_comprobante_pago,
+           IF(LOCATE('-', p.mcd_nrodoc) > 0, SUBSTRING_INDEX(p.mcd_nrodoc, '-', -1), p.mcd_nrodoc) AS numero_comprobante_pago,
+           DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_contable, IFNULL(DATE_FORMAT(p.mcd_fvenc, '%d/%m/%Y'), '') AS fecha_vencimiento,
+           DATE_FORMAT(p.femision, '%d/%m/%Y') AS fecha_operacion_emision, p.glosa, '' AS glosa_referencial,
+           p.movimiento_debe, p.movimiento_haber, '' AS dato_estructurado, '1' AS estado_operacion
+      FROM tmp_ple p
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = p.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = LP_EMPRESA AND td.tdoc_codigo = p.mcd_tdoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = p.mcd_idcosto
+     ORDER BY p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_50_LIBROMAYOR(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_PLE_50_LIBRODIARIO(LP_EMPRESA, LP_PERIODO, LP_MES);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_50_LIBRO_DIARIO_DETALLEPLANCONTABLE(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01') AS periodo, p.plc_cuenta AS cuenta,
+           LEFT(REPLACE(p.plc_descripcion, '|', ' '), 100) AS descripcion_cuenta, '01' AS plan_cuentas,
+           'PLAN CONTABLE GENERAL EMPRESARIAL' AS descripcion_plan_cuentas, '' AS codigo_cuenta_contable_corporativa,
+           '' AS descripcion_cuenta_contable_corporativa, '1' AS estado_operacion
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = LP_EMPRESA AND p.plc_imputable = 1
+     ORDER BY p.plc_cuenta;
+END //
+
+-- Formats 1.1 (cash: ledger 10 without bank) and 1.2 (bank current accounts) of PLE.
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_CAJABANCOS_EFECTIVO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT p.periodo, p.cuo, p.correlativo_cuo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion, p.glosa AS descripcion_operacion,
+           p.movimiento_debe, p.movimiento_haber, '1' AS estado_operacion
+      FROM tmp_ple p
+      JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta
+     WHERE p.cuenta LIKE '10%' AND pc.plc_manejabancos = 0
+     ORDER BY p.mcc_fecha, p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_CAJABANCOS_CTACTE(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT p.periodo, p.cuo, p.correlativo_cuo, IFNULL(sb.tsbc_codigo, '') AS codigo_banco, pc.plc_cuentabanco AS cuenta_bancaria_contribuyente,
+           DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion, IFNULL(mp.tsmp_codigo, '999') AS medio_pago,
+           p.glosa AS descripcion_operacion, IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_beneficiario,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_beneficiario, IFNULL(ct.t_ctacte, '') AS nombre_beneficiario,
+           p.mcd_nrodoc AS numero_operacion, p.movimiento_debe, p.movimiento_haber, '1' AS estado_operacion
+      FROM tmp_ple p
+      JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta AND pc.plc_manejabancos = 1
+      LEFT JOIN TBANCO b ON b.id_banco = pc.plc_banco
+      LEFT JOIN TSUNAT_BANCOS sb ON sb.id_sunat_banco = b.id_sunat_banco
+      LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = p.mcc_id_forma_pago_sunat
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = p.mcd_idctacte
+     ORDER BY p.cuenta, p.mcc_fecha, p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+-- Printed formats 1.1 and 1.2 of the cash and bank book (a month, or the period up to it).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LIBRO_CAJA_BANCOS_SUNAT_EFECTIVO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_ORDEN INT, IN LP_MONEDA VARCHAR(2), IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 1.1: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DEL EFECTIVO' AS titulo,
+           CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS periodo, p.cuo AS numero_correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha,
+           p.glosa AS descripcion, p.cuenta AS codigo_cuenta, IFNULL(pc.plc_descripcion, '') AS denominacion,
+           p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor
+      FROM tmp_ple p
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta
+     WHERE p.cuenta LIKE '10%' AND pc.plc_manejabancos = 0
+     ORDER BY IF(LP_ORDEN = 2, p.cuo, DATE_FORMAT(p.mcc_fecha, '%Y%m%d')), p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LIBRO_CAJA_BANCOS_SUNAT_CTACTE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_ORDEN INT, IN LP_MONEDA VARCHAR(2), IN LP_FECHA_IMPRESION VARCHAR(20))
+BEGIN
+    CALL USP_CONTA_PLE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc,
+           'FORMATO 1.2: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DE LA CUENTA CORRIENTE' AS titulo,
+           CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS periodo, IFNULL(b.t_banco, '') AS entidad_financiera,
+           pc.plc_cuentabanco AS cuenta_corriente, p.cuo AS numero_correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha,
+           IFNULL(mp.tsmp_codigo, '') AS medio_pago, p.glosa AS descripcion, IFNULL(ct.t_ctacte, '') AS nombre, p.mcd_nrodoc AS numero_operacion,
+           p.cuenta AS codigo_cuenta, IFNULL(pc.plc_descripcion, '') AS denominacion, p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor
+      FROM tmp_ple p
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta AND pc.plc_manejabancos = 1
+      LEFT JOIN TBANCO b ON b.id_banco = pc.plc_banco
+      LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = p.mcc_id_forma_pago_sunat
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = p.mcd_idctacte
+     ORDER BY p.cuenta, IF(LP_ORDEN = 2, p.cuo, DATE_FORMAT(p.mcc_fecha, '%Y%m%d')), p.cuo, p.correlativo_cuo;
+    DROP TEMPORARY TABLE tmp_ple;
+END //
+
+-- Inventory and balances detail of a ledger account (LP_MAYOR): each holder and document with
+-- its balance at the last month; the summary gives each holder's total.
+CREATE OR REPLACE PROCEDURE USP_CONTA_INVBAL_CUENTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2),
+    IN LP_MAYOR VARCHAR(2), IN LP_TITULO VARCHAR(150), IN LP_DETALLE INT)
+BEGIN
+    CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES_FIN, '12'), NULL, LP_MAYOR, CONCAT(LP_MAYOR, '9999999'), NULL,
+         NULL, NULL, NULL, NULL, NULL, NULL, NULL);
+    CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, LP_TITULO AS titulo, CONCAT(IFNULL(LP_MES_FIN, '12'), '/', LP_PERIODO) AS periodo,
+           k.cuenta, k.nomcuenta, IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_documento_identidad,
+           IFNULL(ct.c_numero_documento, '') AS numero_documento_identidad, k.nomdetalle AS razon_social,
+           IF(LP_DETALLE = 1, k.documento, '') AS documento, IF(LP_DETALLE = 1, DATE_FORMAT(k.f_documento, '%d/%m/%Y'), '') AS fecha_emision,
+           SUM(IF(LP_MONEDA = '02', k.saldo_dol, k.saldo_sol)) AS saldo
+      FROM tmp_ctacte_docs k
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_detalle
+     GROUP BY k.cuenta, k.id_detalle, IF(LP_DETALLE = 1, k.cod_documento, ''), IF(LP_DETALLE = 1, k.numero_documento, '')
+    HAVING saldo <> 0
+     ORDER BY k.cuenta, razon_social, documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_INVBAL_CUENTA(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_MONEDA, '16',
+         'FORMATO 3.5: DETALLE DEL SALDO DE LA CUENTA 16 - CUENTAS POR COBRAR DIVERSAS', 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16_DETALLE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_INVBAL_CUENTA(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_MONEDA, '16',
+         'FORMATO 3.5: DETALLE DEL SALDO DE LA CUENTA 16 - CUENTAS POR COBRAR DIVERSAS', 1);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_INVBAL_CUENTA(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_MONEDA, '40',
+         'FORMATO 3.12: DETALLE DEL SALDO DE LA CUENTA 40 - TRIBUTOS POR PAGAR', 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40_DETALLE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES_FIN, '12'), LP_MONEDA, '40', '409999999', 0);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 3.12: DETALLE DEL SALDO DE LA CUENTA 40 - TRIBUTOS POR PAGAR' AS titulo,
+           CONCAT(IFNULL(LP_MES_FIN, '12'), '/', LP_PERIODO) AS periodo, b.cuenta, IFNULL(p.plc_descripcion, '') AS nomcuenta, -b.saldo AS saldo
+      FROM tmp_conta_balance b JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
+     WHERE b.cuenta LIKE '40%' AND b.saldo <> 0 ORDER BY b.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA45(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_INVBAL_CUENTA(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_MONEDA, '45',
+         'FORMATO 3.13: DETALLE DEL SALDO DE LA CUENTA 45 - OBLIGACIONES FINANCIERAS', 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA45_DETALLE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_INVBAL_CUENTA(LP_EMPRESA, LP_PERIODO, LP_MES_INI, LP_MES_FIN, LP_MONEDA, '45',
+         'FORMATO 3.13: DETALLE DEL SALDO DE LA CUENTA 45 - OBLIGACIONES FINANCIERAS', 1);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_SUNAT_INVENTARIOS_BALANCES_CUENTA58(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_REGISTRO_EN_BLANCO INT)
+BEGIN
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES_FIN, '12'), LP_MONEDA, '58', '589999999', 0);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 3.16: DETALLE DEL SALDO DE LA CUENTA 58 - RESERVAS' AS titulo,
+           CONCAT(IFNULL(LP_MES_FIN, '12'), '/', LP_PERIODO) AS periodo, b.cuenta, IFNULL(p.plc_descripcion, '') AS nomcuenta, -b.saldo AS saldo
+      FROM tmp_conta_balance b JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
+     WHERE b.cuenta LIKE '58%' AND b.saldo <> 0 ORDER BY b.cuenta;
+    DROP TEMPORARY TABLE tmp_conta_balance;
+END //
+
+DELIMITER ;
