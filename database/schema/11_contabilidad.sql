@@ -8390,3 +8390,194 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- The accounting side of the purchase register (TRCOMPRAS of 13_compras_almacen.sql): checks
+-- before its vouchers are generated, detraction vouchers (one purchase, and the bulk payment of a
+-- lot, TDETRACCIONES of 16_taller_planillas.sql), and headings made from the chart of accounts.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- Purchases whose voucher cannot be built: no sub-journal for the purchase kind, a heading
+-- without account, a concept without supplier or tax account.
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_VALIDADOR_CUENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_FREG_INI VARCHAR(8), IN LP_FREG_FIN VARCHAR(8), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(3),
+    IN LP_REGISTRO VARCHAR(8))
+BEGIN
+    SELECT CONCAT(c.trc_tipo, '-', c.trc_registro) AS codigo_rcompra, IFNULL(s.trrc_idasiento, 0) AS id_asiento,
+           IFNULL(a.tas_codigo, '') AS cod_asiento, IFNULL(a.tas_descripcion, '') AS descripcion_asiento, c.trc_periodo AS periodo,
+           c.trc_registro AS registro, c.trc_tipoconcepto AS concepto, v.mensaje, c.trc_fecha AS f_registro, c.trc_femision AS f_emision
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN (SELECT x.trrc_empresa, x.trrc_tmovimiento, MIN(x.trrc_idasiento) AS trrc_idasiento
+                   FROM TRELACIONES_SUBDIARIO_RCOMPRAS x GROUP BY x.trrc_empresa, x.trrc_tmovimiento) s
+             ON s.trrc_empresa = c.trc_empresa AND s.trrc_tmovimiento = c.trc_tipo
+      LEFT JOIN TASIENTOS a ON a.tas_id = s.trrc_idasiento
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = c.trc_empresa AND t.trcc_concepto = c.trc_tipoconcepto
+      JOIN (SELECT 1 AS n, 'TIPO DE COMPRA SIN SUBDIARIO RELACIONADO' AS mensaje
+            UNION ALL SELECT 2, 'CONCEPTO SIN CUENTA DE PROVEEDOR'
+            UNION ALL SELECT 3, 'CONCEPTO SIN CUENTA DE IGV'
+            UNION ALL SELECT 4, 'RUBRO SIN CUENTA CONTABLE') v
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (LP_PERIODO IS NULL OR c.trc_periodo = LP_PERIODO) AND (LP_TIPO IS NULL OR c.trc_tipo = LP_TIPO)
+       AND (LP_REGISTRO IS NULL OR c.trc_registro = LP_REGISTRO)
+       AND (LP_FREG_INI IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FREG_INI, '%Y%m%d'))
+       AND (LP_FREG_FIN IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FREG_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND ((v.n = 1 AND s.trrc_idasiento IS NULL)
+            OR (v.n = 2 AND IFNULL(t.trcc_cuentaprecio, '') = '')
+            OR (v.n = 3 AND (c.trc_igv1 <> 0 OR c.trc_igv2 <> 0) AND IFNULL(t.trcc_cuentaigv, '') = '')
+            OR (v.n = 4 AND EXISTS (SELECT 1 FROM TRCOMPRAS_DET d
+                                      LEFT JOIN TRELACIONES_RCOMPRAS r ON r.trrc_empresa = d.trcd_empresa AND r.trrc_rubro = d.trcd_rubro
+                                      LEFT JOIN TRUBRO_COMPRAS b ON b.trbc_empresa = d.trcd_empresa AND b.trbc_rubro = d.trcd_rubro
+                                     WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
+                                       AND d.trcd_registro = c.trc_registro
+                                       AND IFNULL(NULLIF(r.trrc_cuenta, ''), IFNULL(b.trbc_cuenta, '')) = '')))
+     ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro, v.n;
+END //
+
+-- Purchases whose provision voucher is missing or differs from the register (LP_VAL_RCOMPRA 1).
+-- Sales and fee receipts are checked by the modules that keep them.
+CREATE OR REPLACE PROCEDURE USP_VALIDA_PROVISION_CONTABLE(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_VAL_RCOMPRA INT, IN LP_VAL_RVENT INT, IN LP_VAL_RHP INT)
+BEGIN
+    SELECT 'REGISTRO DE COMPRAS' AS t_origen, c.trc_empresa AS empresa, c.trc_periodo AS periodo, c.trc_idsubdiario AS id_asiento,
+           IFNULL(a.tas_codigo, '') AS cod_asiento, IFNULL(a.tas_descripcion, '') AS t_asiento, CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro,
+           c.trc_fecha AS fecha, c.trc_total1 AS importe_sol_registro, c.trc_total2 AS importe_dol_registro,
+           IFNULL(m.mcc_totdebe1, 0) AS importe_sol_asiento, IFNULL(m.mcc_totdebe2, 0) AS importe_dol_asiento,
+           IF(m.mcc_registro IS NULL, 'REGISTRO SIN ASIENTO CONTABLE',
+              IF(m.mcc_totdebe1 <> m.mcc_tothaber1, 'ASIENTO DESCUADRADO', 'IMPORTE DEL ASIENTO DIFIERE DEL REGISTRO')) AS observacion_validacion
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = c.trc_empresa AND m.mcc_periodo = c.trc_periodo
+                                   AND m.mcc_idsubdiario = c.trc_idsubdiario AND m.mcc_registro = c.trc_registro_contable
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
+     WHERE IFNULL(LP_VAL_RCOMPRA, 1) = 1 AND c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (m.mcc_registro IS NULL OR m.mcc_totdebe1 <> m.mcc_tothaber1
+            OR NOT EXISTS (SELECT 1 FROM TMOVCONTABLES_DET d
+                            WHERE d.mcd_empresa = m.mcc_empresa AND d.mcd_periodo = m.mcc_periodo AND d.mcd_idsubdiario = m.mcc_idsubdiario
+                              AND d.mcd_registro = m.mcc_registro AND d.mcd_importe1 = ABS(c.trc_total1)))
+     ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro;
+END //
+
+-- The detraction of one purchase: a voucher in the sub-journal LP_ASIENTO_C_DIARIO (code) that
+-- debits the supplier's account (the purchase concept's) for the detraction amount and credits
+-- the detraction bank account LP_ASIENTO_CTA_10.
+CREATE OR REPLACE PROCEDURE USP_PROVISIONA_RCOMPRAS_DETRACCIONES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO_COMPRA VARCHAR(3), IN LP_REG_MES VARCHAR(2), IN LP_REG_NRO VARCHAR(6),
+    IN LP_FECHAREGINI VARCHAR(8), IN LP_FECHAREGFIN VARCHAR(8), IN LP_ASIENTO_MONTO_DETRACCION DECIMAL(18,2),
+    IN LP_ASIENTO_C_DIARIO VARCHAR(3), IN LP_ASIENTO_CTA_10 VARCHAR(10), IN LP_ASIENTO_FECHA VARCHAR(8), IN LP_ASIENTO_C_CAMBIO VARCHAR(2),
+    IN LP_ASIENTO_T_CAMBIO DECIMAL(12,6), IN LP_ASIENTO_GIRADO VARCHAR(150), IN LP_ASIENTO_GLOSA VARCHAR(250),
+    IN LP_ASIENTO_USUARIO VARCHAR(20), IN LP_ASIENTO_T_DOCUMENTO VARCHAR(3), IN LP_ASIENTO_NRO_DOCUMENTO VARCHAR(30))
+BEGIN
+    DECLARE vsub INT;
+    DECLARE vfecha DATETIME DEFAULT IFNULL(STR_TO_DATE(LP_ASIENTO_FECHA, '%Y%m%d'), CURDATE());
+    DECLARE vper CHAR(4);
+    DECLARE vmes CHAR(2);
+    DECLARE vreg CHAR(8);
+    DECLARE vtc DECIMAL(12,6) DEFAULT IF(IFNULL(LP_ASIENTO_T_CAMBIO, 0) = 0, 1, LP_ASIENTO_T_CAMBIO);
+    SET vper = DATE_FORMAT(vfecha, '%Y'), vmes = DATE_FORMAT(vfecha, '%m');
+    SELECT a.tas_id INTO vsub FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_codigo = LP_ASIENTO_C_DIARIO LIMIT 1;
+    IF vsub IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Subdiario de detracciones no existe';
+    END IF;
+    SELECT CONCAT(vmes, LPAD(IFNULL(MAX(CAST(RIGHT(x.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0')) INTO vreg
+      FROM TMOVCONTABLES_CAB x WHERE x.mcc_empresa = LP_EMPRESA AND x.mcc_periodo = vper AND x.mcc_idsubdiario = vsub
+       AND LEFT(x.mcc_registro, 2) = vmes;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas AS
+    SELECT IFNULL(t.trcc_cuentaprecio, '') AS cuenta, c.trc_entidad AS idctacte, c.trc_tdoc AS tdoc,
+           CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS nrodoc, CAST(LP_ASIENTO_MONTO_DETRACCION AS DECIMAL(18,2)) AS s1,
+           CAST(ROUND(LP_ASIENTO_MONTO_DETRACCION / vtc, 2) AS DECIMAL(18,2)) AS s2
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = c.trc_empresa AND t.trcc_concepto = c.trc_tipoconcepto
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO AND c.trc_tipo = LP_TIPO_COMPRA
+       AND c.trc_registro = CONCAT(LP_REG_MES, LP_REG_NRO);
+    INSERT INTO tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1, s2)
+    VALUES (IFNULL(LP_ASIENTO_CTA_10, ''), 0, IFNULL(LP_ASIENTO_T_DOCUMENTO, ''), IFNULL(LP_ASIENTO_NRO_DOCUMENTO, ''),
+            -LP_ASIENTO_MONTO_DETRACCION, -ROUND(LP_ASIENTO_MONTO_DETRACCION / vtc, 2));
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, vper, vsub, vreg, vfecha, IFNULL(NULLIF(LP_ASIENTO_GLOSA, ''), 'PAGO DE DETRACCION'),
+         LP_ASIENTO_USUARIO, LP_ASIENTO_C_CAMBIO, vtc, 0, '', '');
+    UPDATE TMOVCONTABLES_CAB c SET c.mcc_girado = IFNULL(LP_ASIENTO_GIRADO, '')
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+    DROP TEMPORARY TABLE tmp_conta_lineas;
+    SELECT c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, IFNULL(a.tas_codigo, '') AS mcc_c_asiento,
+           IFNULL(a.tas_descripcion, '') AS mcc_t_asiento, LEFT(c.mcc_registro, 2) AS mcc_registro_mes,
+           RIGHT(c.mcc_registro, 6) AS mcc_registro_numero
+      FROM TMOVCONTABLES_CAB c LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+END //
+
+-- Bulk payment of a detraction lot (TDETRACCIONES_CAB/DET): a voucher in the sub-journal
+-- LP_ID_ASIENTO_PAGO that debits each document's account (cuenta_docu) for its detraction and
+-- credits the paying account LP_CUENTA_PAGO; the lot keeps the voucher.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_PAGO_MASIVO_DETRACCIONES(
+    IN LP_ID_LOTE_DETRACCION VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_REG_LOTE_DETRACCION VARCHAR(8), IN LP_ID_ASIENTO_PAGO VARCHAR(10),
+    IN LP_CUENTA_PAGO VARCHAR(10), IN LP_ID_BANCO VARCHAR(10), IN LP_ID_FORMA_PAGO VARCHAR(10), IN LP_NRO_DOCU_REF_CANCELACION VARCHAR(30),
+    IN LP_FECHA_ASIENTO VARCHAR(8), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_T_CAMBIO DECIMAL(12,6), IN LP_USUARIO VARCHAR(20),
+    IN LP_CTA_GANANCIA VARCHAR(10), IN LP_CTA_PERDIDA VARCHAR(10), IN LP_GLOSA VARCHAR(250))
+BEGIN
+    DECLARE vsub INT DEFAULT CAST(LP_ID_ASIENTO_PAGO AS UNSIGNED);
+    DECLARE vfecha DATETIME DEFAULT IFNULL(STR_TO_DATE(LP_FECHA_ASIENTO, '%Y%m%d'), CURDATE());
+    DECLARE vper CHAR(4);
+    DECLARE vmes CHAR(2);
+    DECLARE vreg CHAR(8);
+    DECLARE vlote INT;
+    DECLARE vtc DECIMAL(12,6) DEFAULT IF(IFNULL(LP_T_CAMBIO, 0) = 0, 1, LP_T_CAMBIO);
+    SET vper = DATE_FORMAT(vfecha, '%Y'), vmes = DATE_FORMAT(vfecha, '%m');
+    SELECT k.cab_lot_det_id_registro INTO vlote FROM TDETRACCIONES_CAB k
+     WHERE k.empresa = LP_EMPRESA AND (CAST(k.cab_lot_det_id_registro AS CHAR) = LP_ID_LOTE_DETRACCION OR k.lote_det = LP_REG_LOTE_DETRACCION)
+     LIMIT 1;
+    IF vlote IS NULL THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Lote de detracciones no existe';
+    END IF;
+    SELECT CONCAT(vmes, LPAD(IFNULL(MAX(CAST(RIGHT(x.mcc_registro, 6) AS UNSIGNED)), 0) + 1, 6, '0')) INTO vreg
+      FROM TMOVCONTABLES_CAB x WHERE x.mcc_empresa = LP_EMPRESA AND x.mcc_periodo = vper AND x.mcc_idsubdiario = vsub
+       AND LEFT(x.mcc_registro, 2) = vmes;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_lineas AS
+    SELECT d.cuenta_docu AS cuenta, d.id_ctacte AS idctacte, d.tdoc, CONCAT(d.serie_doc, '-', d.numero_doc) AS nrodoc,
+           CAST(d.monto_detraccion_mn AS DECIMAL(18,2)) AS s1, CAST(ROUND(d.monto_detraccion_mn / vtc, 2) AS DECIMAL(18,2)) AS s2
+      FROM TDETRACCIONES_DET d WHERE d.cab_lot_det_id_registro = vlote AND d.flag_pagar = 1;
+    INSERT INTO tmp_conta_lineas (cuenta, idctacte, tdoc, nrodoc, s1, s2)
+    SELECT IFNULL(LP_CUENTA_PAGO, ''), 0, '', IFNULL(LP_NRO_DOCU_REF_CANCELACION, ''), -SUM(s1), -SUM(s2) FROM tmp_conta_lineas;
+    CALL USP_CONTA_GRABA_ASIENTO_SALDOS(LP_EMPRESA, vper, vsub, vreg, vfecha,
+         IFNULL(NULLIF(LP_GLOSA, ''), 'PAGO MASIVO DE DETRACCIONES'), LP_USUARIO, LP_CLASE_CAMBIO, vtc, 0, LP_CTA_GANANCIA, LP_CTA_PERDIDA);
+    DROP TEMPORARY TABLE tmp_conta_lineas;
+    UPDATE TMOVCONTABLES_CAB c SET c.cab_lot_det_id_registro = vlote, c.mcc_idforpago = IFNULL(CAST(LP_ID_FORMA_PAGO AS UNSIGNED), 0)
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+    UPDATE TDETRACCIONES_CAB k SET k.c_asiento = LP_ID_ASIENTO_PAGO, k.c_periodo = vper, k.c_regcontable = vreg
+     WHERE k.cab_lot_det_id_registro = vlote;
+    SELECT c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro, IFNULL(a.tas_codigo, '') AS mcc_c_asiento,
+           IFNULL(a.tas_descripcion, '') AS mcc_t_asiento, LEFT(c.mcc_registro, 2) AS mcc_registro_mes,
+           RIGHT(c.mcc_registro, 6) AS mcc_registro_numero
+      FROM TMOVCONTABLES_CAB c LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = vper AND c.mcc_idsubdiario = vsub AND c.mcc_registro = vreg;
+END //
+
+-- Headings made from the chart of accounts: each postable account flagged for the purchase
+-- register (plc_rcompras) or the sales register (plc_rventas), or the one plc_cuenta, becomes a
+-- heading with the account's code and name related to that account.
+CREATE OR REPLACE PROCEDURE USP_RUBROS_AUTO_RCOMPRAS_Y_RVENTAS(IN plc_empresa CHAR(2), IN plc_cuenta VARCHAR(10))
+BEGIN
+    INSERT IGNORE INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, trbc_leearticulo, trbc_activo, trbc_cuenta)
+    SELECT p.plc_empresa, p.plc_cuenta, LEFT(p.plc_descripcion, 100), 0, 1, p.plc_cuenta
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = plc_empresa AND p.plc_imputable = 1 AND p.plc_rcompras = 1
+       AND (plc_cuenta IS NULL OR p.plc_cuenta = plc_cuenta);
+    INSERT IGNORE INTO TRELACIONES_RCOMPRAS (trrc_empresa, trrc_rubro, trrc_cuenta)
+    SELECT p.plc_empresa, p.plc_cuenta, p.plc_cuenta
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = plc_empresa AND p.plc_imputable = 1 AND p.plc_rcompras = 1
+       AND (plc_cuenta IS NULL OR p.plc_cuenta = plc_cuenta);
+    INSERT IGNORE INTO TVENTASRUBROSINGRESO (tvrb_empresa, tvrb_codigo, tvrb_descripcion, tvrb_leearticulo, tvrb_leepedido)
+    SELECT p.plc_empresa, p.plc_cuenta, LEFT(p.plc_descripcion, 100), 0, 0
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = plc_empresa AND p.plc_imputable = 1 AND p.plc_rventas = 1
+       AND (plc_cuenta IS NULL OR p.plc_cuenta = plc_cuenta);
+    INSERT IGNORE INTO TRELACIONES_RVENTAS (trrv_empresa, trrv_rubro, trrv_cuenta)
+    SELECT p.plc_empresa, p.plc_cuenta, p.plc_cuenta
+      FROM TPLANCONTABLE p
+     WHERE p.plc_empresa = plc_empresa AND p.plc_imputable = 1 AND p.plc_rventas = 1
+       AND (plc_cuenta IS NULL OR p.plc_cuenta = plc_cuenta);
+END //
+
+DELIMITER ;
