@@ -8581,3 +8581,58 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- PLE purchase register (format 8.1, PLE 4.x and 5.0) from the purchase register TRCOMPRAS of
+-- 13_compras_almacen.sql: taxed purchases with tax credit, the untaxed ones as not taxed.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_CONTA_PLE_COMPRAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ple_compras AS
+    SELECT CONCAT(c.trc_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trc_registro, 2)), '00') AS periodo,
+           CONCAT(IFNULL(a.tas_codigo, ''), IF(c.trc_registro_contable = '', c.trc_registro, c.trc_registro_contable)) AS cuo,
+           'M001' AS correlativo_cuo, DATE_FORMAT(c.trc_femision, '%d/%m/%Y') AS f_emision,
+           IFNULL(DATE_FORMAT(c.trc_fvencimiento, '%d/%m/%Y'), '') AS f_vencimiento, IFNULL(NULLIF(td.tdoc_sunat, ''), c.trc_tdoc) AS tipo_documento,
+           c.trc_sdoc AS serie_documento, '' AS periodo_dua, c.trc_ndoc AS numero_documento_inicial, '' AS numero_documento_final,
+           IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_proveedor,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_proveedor, LEFT(REPLACE(IFNULL(ct.t_ctacte, ''), '|', ' '), 100) AS nombre_proveedor,
+           IF(c.trc_aigv = 1, c.trc_vventa1, 0) AS base_imponible_gravadas_credito, IF(c.trc_aigv = 1, c.trc_igv1, 0) AS igv_gravadas_credito,
+           CAST(0 AS DECIMAL(18,2)) AS base_imponible_no_gravadas, CAST(0 AS DECIMAL(18,2)) AS igv_nogravadas,
+           CAST(0 AS DECIMAL(18,2)) AS base_imponible_sin_creditofiscal, CAST(0 AS DECIMAL(18,2)) AS igv_sin_creditofiscal,
+           IF(c.trc_aigv = 1, 0, c.trc_vventa1) AS valor_adquisiciones_no_gravadas, CAST(0 AS DECIMAL(18,2)) AS isc,
+           c.trc_total1 - c.trc_vventa1 - c.trc_igv1 AS otros_importes, c.trc_total1 AS importe_total,
+           IF(c.trc_moneda = '02', 'USD', 'PEN') AS moneda_operacion, c.trc_tcambio AS tipo_cambio,
+           IFNULL(DATE_FORMAT(c.trc_fechar, '%d/%m/%Y'), '') AS fecha_emision_comprobante_modificado, c.trc_tdocr AS tipo_comprobante_modificado,
+           c.trc_sdocr AS serie_comprobante_modificado, '' AS codigo_aduana, c.trc_ndocr AS numero_comprobante_modificado,
+           '' AS numero_comprobante_no_domiciliado, IFNULL(DATE_FORMAT(c.trc_fechdet, '%d/%m/%Y'), '') AS fecha_emision_constancia_detraccion,
+           c.trc_numdet AS numero_constancia_detraccion, '' AS marca_retencion, '' AS clasificacion_bienes_serv_adquiridos,
+           '' AS identif_contrato_proyecto, '' AS error_1_inconsistencia_tcambio, '' AS error_2_inconsistencia_proveedor_no_habido,
+           '' AS error_3_inconsistencia_proveedor_igv, '' AS error_4_inconsistencia_dni, '' AS indicador_comprobantes_pago_cancelados,
+           IF(LEFT(c.trc_registro, 2) = DATE_FORMAT(c.trc_femision, '%m') AND c.trc_periodo = DATE_FORMAT(c.trc_femision, '%Y'), '1', '6') AS estado_registro,
+           '' AS fill_campo, CAST(0 AS DECIMAL(18,2)) AS importe_impuesto_plastico, c.trc_registro
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trc_empresa AND td.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO AND c.trc_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_REGISTROCOMPRAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_COMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_compras ORDER BY trc_registro;
+    DROP TEMPORARY TABLE tmp_ple_compras;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLEVS5_REGISTROCOMPRAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_COMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_compras ORDER BY trc_registro;
+    DROP TEMPORARY TABLE tmp_ple_compras;
+END //
+
+DELIMITER ;
