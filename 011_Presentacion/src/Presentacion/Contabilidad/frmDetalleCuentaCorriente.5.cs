@@ -608,7 +608,7 @@ namespace Presentacion.Contabilidad
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            var frmLinkSunat = new frmLinkSunat();
+            var frmLinkSunat = new Presentacion.Generales.frmLinkSunat();
             frmLinkSunat.Show();
         }
 
