@@ -420,5 +420,130 @@ namespace Telvolor.Tests
             }
             Assert.Empty(ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioBanco.ToString(), "11", "000001", string.Empty));
         }
+
+        [Fact]
+        public void Estado_de_situacion_de_la_plantilla_cuadra_activo_con_pasivo_y_patrimonio()
+        {
+            var ocapa = new BOCLogica();
+            try
+            {
+                Grabar(ocapa, Cabecera("12000001", new DateTime(2099, 12, 1)),
+                       Linea("12000001", "001", "104101", "D", 1000m),
+                       Linea("12000001", "002", "501101", "H", 1000m));
+                Grabar(ocapa, Cabecera("12000002", new DateTime(2099, 12, 2)),
+                       Linea("12000002", "001", "121201", "D", 118m, 1, "F001-000012"),
+                       Linea("12000002", "002", "701101", "H", 100m),
+                       Linea("12000002", "003", "401111", "H", 18m));
+                Grabar(ocapa, Cabecera("12000003", new DateTime(2099, 12, 3)),
+                       Linea("12000003", "001", "631101", "D", 40m),
+                       Linea("12000003", "002", "104101", "H", 40m));
+
+                var parametros = new Entidades.EEFF.dtoParametros();
+                parametros.Limpiar();
+                parametros.LP_EMPRESA = "01";
+                parametros.LP_PERIODO = Periodo;
+                parametros.LP_MES = "12";
+                parametros.LP_MONEDA = "01";
+                parametros.LP_DISTRIBUCION = 1;
+                var balance = new ReglaNegocio.EEFF.BOCEeFf().USP_ARMA_REPORTE_PLANTILLA_BALANCE_GENERAL_CONTINUO(parametros);
+
+                decimal activo = balance.Where(r => r.t_grupo_principal == "ACTIVO").Sum(r => r.saldo);
+                decimal pasivoPatrimonio = balance.Where(r => r.t_grupo_principal != "ACTIVO").Sum(r => r.saldo);
+                Assert.Equal(1078m, activo);
+                Assert.Equal(activo, pasivoPatrimonio);
+                Assert.Equal(60m, balance.Single(r => r.t_cuenta == "RESULTADO DEL EJERCICIO").saldo);
+            }
+            finally
+            {
+                Borrar(ocapa, "12000001", "12000002", "12000003");
+            }
+        }
+
+        [Fact]
+        public void Estado_de_cuenta_corriente_da_el_saldo_de_cada_documento_despues_de_un_abono()
+        {
+            var ocapa = new BOCLogica();
+            Func<int, DataTable> estado = modo => ocapa.USP_ESTADO_CTA_CTE("01", Periodo, "12", "1", string.Empty, 1, modo, "20991231",
+                string.Empty, string.Empty, "121201", "121201", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            try
+            {
+                Grabar(ocapa, Cabecera("04000001", new DateTime(2099, 4, 1)),
+                       Linea("04000001", "001", "121201", "D", 236m, 1, "F001-000021"),
+                       Linea("04000001", "002", "701101", "H", 200m),
+                       Linea("04000001", "003", "401111", "H", 36m));
+                Grabar(ocapa, Cabecera("04000002", new DateTime(2099, 4, 20)),
+                       Linea("04000002", "001", "104101", "D", 100m),
+                       Linea("04000002", "002", "121201", "H", 100m, 1, "F001-000021"));
+
+                DataRow documento = Assert.Single(estado(1).Rows.Cast<DataRow>());
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal("F001-000021", documento["numero_documento"]);
+                Assert.Equal(136m, Convert.ToDecimal(documento["saldo_sol"]));
+
+                Assert.Equal(2, estado(2).Rows.Count);
+                DataRow titular = Assert.Single(estado(3).Rows.Cast<DataRow>());
+                Assert.Equal(236m, Convert.ToDecimal(titular["debe_sol"]));
+                Assert.Equal(136m, Convert.ToDecimal(titular["saldo_sol"]));
+            }
+            finally
+            {
+                Borrar(ocapa, "04000001", "04000002");
+            }
+        }
+
+        [Fact]
+        public void Conciliacion_bancaria_separa_lo_conciliado_de_lo_pendiente()
+        {
+            const int SubDiarioBanco = 3;
+            var ocapa = new BOCLogica();
+            Func<int, DataTable> movimientos = estado => ocapa.USP_GENERADATACONCILIACIONBANCOS("01", Periodo, "20990101", "20991231",
+                "104101", "104101", string.Empty, estado);
+            TMOVCONTABLES_CAB cab = Cabecera("03000009", new DateTime(2099, 3, 9));
+            cab.mcc_idsubdiario = SubDiarioBanco;
+            TMOVCONTABLES_DET banco = Linea("03000009", "001", "104101", "D", 300m);
+            TMOVCONTABLES_DET cobro = Linea("03000009", "002", "121201", "H", 300m, 1, "F001-000030");
+            banco.mcd_idsubdiario = cobro.mcd_idsubdiario = SubDiarioBanco;
+            var conciliado = new TDETCONCILIACIONBCO();
+            try
+            {
+                Grabar(ocapa, cab, banco, cobro);
+                DataRow pendiente = Assert.Single(movimientos(3).Rows.Cast<DataRow>());
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal(300m, Convert.ToDecimal(pendiente["deudor"]));
+                Assert.Empty(movimientos(2).Rows);
+
+                conciliado.BlanquearCampo();
+                conciliado.ccia_3a = "01";
+                conciliado.cperiodo_3a = Periodo;
+                conciliado.cmes = "03";
+                conciliado.idsubdiario_3a = SubDiarioBanco;
+                conciliado.ncom_3a = "03000009";
+                conciliado.mcd_nroitem = "001";
+                conciliado.cuen_3a = "104101";
+                conciliado.codh_3a = "D";
+                conciliado.imp1_3a = 300m;
+                conciliado.mone_3a = "01";
+                conciliado.flag_3a = 1;
+                conciliado.fcom_3 = new DateTime(2099, 3, 9);
+                conciliado.fextracto_3 = new DateTime(2099, 3, 10);
+                conciliado.flag_conciliado = true;
+                Assert.True(ocapa.USP_TDETCONCILIACIONBCO_UPDATE(null, new List<TDETCONCILIACIONBCO> { conciliado }, null, 1), ocapa.SqlError);
+
+                Assert.Empty(movimientos(3).Rows);
+                DataRow hecho = Assert.Single(movimientos(2).Rows.Cast<DataRow>());
+                Assert.Equal("10/03/2099", hecho["dfextracto"]);
+            }
+            finally
+            {
+                var cabecera = new TDETCONCILIACIONBCO();
+                cabecera.BlanquearCampo();
+                cabecera.ccia_3a = "01";
+                cabecera.cperiodo_3a = Periodo;
+                cabecera.cmes = "03";
+                cabecera.cuen_3a = "104101";
+                ocapa.USP_TDETCONCILIACIONBCO_UPDATE(new List<TDETCONCILIACIONBCO> { cabecera }, new List<TDETCONCILIACIONBCO>(), null, 0);
+                BorrarVoucher(ocapa, Periodo, SubDiarioBanco, "03000009");
+            }
+        }
 }
 }
