@@ -14,8 +14,6 @@ namespace Presentacion.Cajas
     using Presentacion.Clases;
     using ReglaNegocio;
     using static Presentacion.Ayudas.frmAyudaArticulos;
-    using static Presentacion.Ayudas.frmAyudaCtaCtes;
-    using static Presentacion.Ayudas.frmAyudaOrigenRendcuenta;
     using static Presentacion.Clases.VerError;
 
     public partial class frmRendicionCuentas : frmPadreRadForm
