@@ -14,8 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.ToolbarForm;
-using DevExpress.XtraBars.TabForm;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking;

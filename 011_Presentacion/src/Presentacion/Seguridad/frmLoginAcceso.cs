@@ -33,11 +33,8 @@ namespace Presentacion.Seguridad
             string sRetorno = Rutinas.u_Parametros_Ini();
             if (sRetorno.Length > 0)
                 UT_Alertas.Show(sRetorno);
-<<<<<<< HEAD
             txtUsuario.Properties.MaxLength = 20;
             txtClave.Properties.MaxLength = 20;
-=======
->>>>>>> main
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
