@@ -7,7 +7,6 @@ namespace CapaPresentaciones.Detracciones
     using ReglaNegocio;
     using TalriMex;
     using Clases;
-    using SystemPad;
     using DorteDex.Converciones;
 
     public partial class frmLotesDetraccionGenerarTXT : Clases.FormulariosPadres.frmPadreRadForm

@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using TalriMex;
-using Microsoft.Web.WebView2.WinForms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.DataProcessing;
 using ZXing;
 using DevExpress.XtraPrinting.Native;
 using Clases.FormulariosPadres;
-using CapaPresentaciones.AyudasGlobales;
 
 
 
@@ -619,7 +616,7 @@ namespace CapaPresentaciones.Planillas
 			        iENT_tactividad.tav_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tav_id]));
 			        // The grid row is removed only when the business layer reports success, so a
 			        // failed cancel leaves the row visible.
-			        if (CapaLogicaNegocio.LN_tactividad.setEliminartactividad(iENT_tactividad, ref @a))
+			        if (CapaLogicaNegocio.LN_tactividad.setEliminartactividad(iENT_tactividad, out @a))
 			        {
 				        AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 			        }

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using System.Runtime.Intrinsics.X86;
-using CapaPresentaciones.Reportes.ListarVentas;
 using System.Diagnostics.Metrics;
 using System.Security.Policy;
-using CapaLogicaNegocio.Utilitarios;
 using static System.Net.Mime.MediaTypeNames;
 
 

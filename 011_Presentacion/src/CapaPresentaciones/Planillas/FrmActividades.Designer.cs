@@ -191,12 +191,12 @@ namespace CapaPresentaciones.Planillas
                 if (iIntModo != 2)
                 {
                     //llama a insertar
-                    if (CapaLogicaNegocio.LN_tactividad.setInsertartactividad(iEnt, ref iIntNroRegistros) == false) { return false; }
+                    if (CapaLogicaNegocio.LN_tactividad.setInsertartactividad(iEnt, out iIntNroRegistros) == false) { return false; }
                 }
                 else
                 {
                     //llama a modificar    
-                    if (CapaLogicaNegocio.LN_tactividad.setActualizartactividad(iEnt, ref iIntNroRegistros) == false) { return false; }
+                    if (CapaLogicaNegocio.LN_tactividad.setActualizartactividad(iEnt, out iIntNroRegistros) == false) { return false; }
                 }
                 return true;
             }
@@ -340,7 +340,7 @@ namespace CapaPresentaciones.Planillas
             iClsColumnsGrilla.Add(new Presentacion.Clases.clsColumnsGrilla("act_nombre", "Nombre", 500, true, true, "TEXT", 100, 0, "IZQUIERDA", "", "", false, true));
 
             var iFrmHlpGenerali = new Presentacion.Ayudas.HLP_GENERALI { pChTitulo = "Ayuda Tipo de Actividades para Personal Eventual", 
-                vClsColumnsGrilla = iClsColumnsGrilla, vLisEntidades = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad().Cast<Object>().ToList() };
+                vClsColumnsGrilla = iClsColumnsGrilla, vLisEntidades = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad(null, null, null).Cast<Object>().ToList() };
 
             iFrmHlpGenerali.ShowDialog();                        
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
@@ -359,7 +359,7 @@ namespace CapaPresentaciones.Planillas
             iClsColumnsGrilla.Add(new Presentacion.Clases.clsColumnsGrilla("t_razon_social", "Razón Social", 500, true, true, "TEXT", 250, 0, "IZQUIERDA", "", "", false, true));
 
             var iFrmHlpGenerali = new Presentacion.Ayudas.HLP_GENERALI { pChTitulo = "Ayuda de Clientes", 
-                vClsColumnsGrilla = iClsColumnsGrilla, vLisEntidades = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company).Cast<Object>().ToList() };
+                vClsColumnsGrilla = iClsColumnsGrilla, vLisEntidades = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, null).Cast<Object>().ToList() };
 
             iFrmHlpGenerali.ShowDialog();                        
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
@@ -381,7 +381,7 @@ namespace CapaPresentaciones.Planillas
 
             var iFrmHlpGenerali = new Presentacion.Ayudas.HLP_GENERALI { pChTitulo = "Ayuda de Sucursales", 
                 vClsColumnsGrilla = iClsColumnsGrilla, 
-                vLisEntidades = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, iIntCTACTE_CODIGO).Cast<Object>().ToList()
+                vLisEntidades = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, iIntCTACTE_CODIGO, null, null, null).Cast<Object>().ToList()
             };
 
             iFrmHlpGenerali.ShowDialog();                        
@@ -447,7 +447,7 @@ namespace CapaPresentaciones.Planillas
         private void Validattipo_actividad_tav_tipoactividad_Filtro()
         {
             string iStrCodigo = Txttav_tipoactividad_Filtro.Text.Length > 0 ? Convert.ToString(Txttav_tipoactividad_Filtro.EditValue) : "_/_";
-            List<CapaEntidades.ENT_ttipo_actividad> lisTabla = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad(iStrCodigo).Select(LE=>LE).ToList();
+            List<CapaEntidades.ENT_ttipo_actividad> lisTabla = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad(iStrCodigo, null, null).Select(LE=>LE).ToList();
 
             if (lisTabla.ToList().Count() > 0)
             {

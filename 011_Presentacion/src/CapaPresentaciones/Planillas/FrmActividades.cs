@@ -7,7 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using static Presentacion.Clases.LoadForm;
 using DevExpress.XtraEditors;
 

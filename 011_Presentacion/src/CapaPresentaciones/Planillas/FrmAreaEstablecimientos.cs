@@ -885,7 +885,7 @@ namespace CapaPresentaciones.Planillas
                        // When no default location is found, the id sent to the delete call is 0.
                        ENT_TCTACTE_UBICACIONES xMast = new ENT_TCTACTE_UBICACIONES() { tac_idubicacion = xMastL?.tac_idubicacion ?? 0 };
 
-                       if (LN_TCTACTE_UBICACIONES.setEliminarTCTACTE_UBICACIONES(xMast, ref xIntindex) == false)
+                       if (LN_TCTACTE_UBICACIONES.setEliminarTCTACTE_UBICACIONES(xMast, out xIntindex) == false)
                        {
                            return;
                         }
@@ -896,7 +896,7 @@ namespace CapaPresentaciones.Planillas
 
                     // The grid row is removed only when the data layer reports success, so the
                     // list stays in step with the stored data without a reload.
-                    if (LN_TCTACTE_AREAS.setEliminarTCTACTE_AREAS(xEnt, ref xIntindex) == true)
+                    if (LN_TCTACTE_AREAS.setEliminarTCTACTE_AREAS(xEnt, out xIntindex) == true)
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
@@ -1135,12 +1135,12 @@ namespace CapaPresentaciones.Planillas
                 {
                     // The area row is written before its default location because, for an insert,
                     // the location needs the area id returned through xIntindex.
-                    if (LN_TCTACTE_AREAS.setActualizarTCTACTE_AREAS(xEnt, ref xIntindex) == false) return false;
+                    if (LN_TCTACTE_AREAS.setActualizarTCTACTE_AREAS(xEnt, out xIntindex) == false) return false;
                 } else {
                    
                     // New and duplicate (iIntModo 1 and 3) both insert. A duplicate differs from a
                     // new record only in that its fields are prefilled from the source row.
-                    if (LN_TCTACTE_AREAS.setInsertarTCTACTE_AREAS(xEnt, ref xIntindex) == false) return false;
+                    if (LN_TCTACTE_AREAS.setInsertarTCTACTE_AREAS(xEnt, out xIntindex) == false) return false;
                 }
                 
                 if (!GlobalesVariables.gBolAsistenciaManejaUbicacion)
@@ -1166,11 +1166,11 @@ namespace CapaPresentaciones.Planillas
                     // call.
                     if (iIntModo == 2)
                     {
-                        if (LN_TCTACTE_UBICACIONES.setActualizarTCTACTE_UBICACIONES(xMast, ref xIntindex) == false) return false;
+                        if (LN_TCTACTE_UBICACIONES.setActualizarTCTACTE_UBICACIONES(xMast, out xIntindex) == false) return false;
                     }
                     else
                     {
-                        if (LN_TCTACTE_UBICACIONES.setInsertarTCTACTE_UBICACIONES(xMast, ref xIntindex) == false) return false;
+                        if (LN_TCTACTE_UBICACIONES.setInsertarTCTACTE_UBICACIONES(xMast, out xIntindex) == false) return false;
                     }
                 }
 

@@ -17,7 +17,6 @@ using DorteDex.Validaciones;
 using DorteDex.Converciones;
 using System.Linq;
 using Presentacion.Clases;
-using CapaLogicaNegocio.TIPO_PLANILLA;
 using System.Data;
 namespace CapaPresentaciones.Planillas
 {
@@ -667,7 +666,7 @@ namespace CapaPresentaciones.Planillas
                             // The row is taken out of the grid only when the business layer
                             // reports success; on failure or an exception the grid keeps the row
                             // and no reload takes place.
-                            if (LN_cliente_asistencia.setEliminarcliente_asistencia(xEnt, ref IndexSelect))
+                            if (LN_cliente_asistencia.setEliminarcliente_asistencia(xEnt, out IndexSelect))
                                 {
 
                                       AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
@@ -880,14 +879,14 @@ namespace CapaPresentaciones.Planillas
                     // OpcionNuevo (1), OpcionModificar (2) and OpcionDuplicar (3).
                     if (iIntModo != 2)
                     {
-                        if (LN_cliente_asistencia.setInsertarcliente_asistencia(xEnt, ref IndexSelect))
+                        if (LN_cliente_asistencia.setInsertarcliente_asistencia(xEnt, out IndexSelect))
                             return true;
                         else
                             return false;
                     }
                     else
                     {
-                        if (LN_cliente_asistencia.setActualizarcliente_asistencia(xEnt, ref IndexSelect))
+                        if (LN_cliente_asistencia.setActualizarcliente_asistencia(xEnt, out IndexSelect))
                             return true;
                         else
                             return false;

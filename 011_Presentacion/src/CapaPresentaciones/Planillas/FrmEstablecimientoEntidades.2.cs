@@ -381,7 +381,7 @@ namespace CapaPresentaciones.Planillas
                             CapaEntidades.ENT_TCTACTE_ESTABLECIMIENTO obe = new CapaEntidades.ENT_TCTACTE_ESTABLECIMIENTO();
 
                             obe.id_ctacte_establecimiento = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_ctacte_establecimiento]));
-                            if (CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.setEliminarTCTACTE_ESTABLECIMIENTO(obe, ref lIntResultado))
+                            if (CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.setEliminarTCTACTE_ESTABLECIMIENTO(obe, out lIntResultado))
                             {
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                             }

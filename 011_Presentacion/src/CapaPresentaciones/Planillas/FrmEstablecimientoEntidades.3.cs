@@ -65,7 +65,7 @@ namespace CapaPresentaciones.Planillas
                 // (none), so the mode must be set before saving.
                 if (iIntModo == 2)  //=0 Ninguno, =1 Adicionando, =2 Editando
                 {
-                    if (LN_TCTACTE_ESTABLECIMIENTO.setActualizarTCTACTE_ESTABLECIMIENTO(oEnt_Modelo, ref iIntRetorno))
+                    if (LN_TCTACTE_ESTABLECIMIENTO.setActualizarTCTACTE_ESTABLECIMIENTO(oEnt_Modelo, out iIntRetorno))
                     {
                         return true;
                     }
@@ -76,7 +76,7 @@ namespace CapaPresentaciones.Planillas
                 }
                 else
                 {
-                    if (LN_TCTACTE_ESTABLECIMIENTO.setInsertarTCTACTE_ESTABLECIMIENTO(oEnt_Modelo, ref iIntRetorno))
+                    if (LN_TCTACTE_ESTABLECIMIENTO.setInsertarTCTACTE_ESTABLECIMIENTO(oEnt_Modelo, out iIntRetorno))
                     {
                         return true;
                     }

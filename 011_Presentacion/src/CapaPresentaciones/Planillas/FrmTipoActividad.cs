@@ -627,7 +627,7 @@ namespace CapaPresentaciones.Planillas
                         iEntENT_ttipo_actividad.act_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_act_codigo]));
                         // The row is removed from the grid only when the data layer reports
                         // success. If it fails, the grid keeps the row.
-                        if (CapaLogicaNegocio.LN_ttipo_actividad.setEliminarttipo_actividad(iEntENT_ttipo_actividad, ref iIntResultado))
+                        if (CapaLogicaNegocio.LN_ttipo_actividad.setEliminarttipo_actividad(iEntENT_ttipo_actividad, out iIntResultado))
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
@@ -865,14 +865,14 @@ namespace CapaPresentaciones.Planillas
                 // row.
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_ttipo_actividad.setInsertarttipo_actividad(iEntENT_ttipo_actividad, ref iIntResultado))
+                    if (CapaLogicaNegocio.LN_ttipo_actividad.setInsertarttipo_actividad(iEntENT_ttipo_actividad, out iIntResultado))
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_ttipo_actividad.setActualizarttipo_actividad(iEntENT_ttipo_actividad, ref iIntResultado))
+                    if (CapaLogicaNegocio.LN_ttipo_actividad.setActualizarttipo_actividad(iEntENT_ttipo_actividad, out iIntResultado))
                         return true;
                     else
                         return false;

@@ -6,7 +6,6 @@ using TalriMex;
 using CapaLogicaNegocio;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Utils.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -15,21 +14,12 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using System.Linq;
 using DevExpress;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.Utils.Win;
 using CapaEntidadNegocio;
 using CapaEntidades;
-using TLS_Generales;
-using DevExpress.XtraEditors.Filtering;
-using CapaPresentaciones.Utilidades;
 
 namespace CapaPresentaciones.Planillas
 {
@@ -520,7 +510,7 @@ namespace CapaPresentaciones.Planillas
 			this.Cursor = Cursors.WaitCursor;
 			iBolCambiaEstatus = false;
 			if (this.Visible) this.Cursor = Cursors.WaitCursor;
-			iLisENT_TCTACTE_TIPO_ESTABLECIMIENTO = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(id_tipo_establecimiento: Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_tipo_establecimiento])));
+			iLisENT_TCTACTE_TIPO_ESTABLECIMIENTO = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(pIntid_tipo_establecimiento: Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_tipo_establecimiento])), pStrc_tipo_establecimiento: null, pStrt_tipo_establecimiento: null);
 			if (iLisENT_TCTACTE_TIPO_ESTABLECIMIENTO != null)
 			{
 				foreach (var Fila_Cab in iLisENT_TCTACTE_TIPO_ESTABLECIMIENTO)
@@ -657,7 +647,7 @@ namespace CapaPresentaciones.Planillas
 					{
 						ENT_TCTACTE_TIPO_ESTABLECIMIENTO iENT_TCTACTE_TIPO_ESTABLECIMIENTO = new ENT_TCTACTE_TIPO_ESTABLECIMIENTO();
 						iENT_TCTACTE_TIPO_ESTABLECIMIENTO.id_tipo_establecimiento = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_tipo_establecimiento]));
-						if (LN_TCTACTE_TIPO_ESTABLECIMIENTO.setEliminarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, ref Retorno))
+						if (LN_TCTACTE_TIPO_ESTABLECIMIENTO.setEliminarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, out Retorno))
 						{
 							AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 						}
@@ -703,7 +693,7 @@ namespace CapaPresentaciones.Planillas
 		/// </summary>
 		public void ConfigGridPrincipal()
 		{
-			iUT_ExGrid.setInicializaGrid(AcxControl_, mBolAutoMostrarColumna: true, mBolAutoDimensionarColumna: true, mBolEditable: false, mBolArrastrarEncabezadoColumna: false, mBolGroupRow: false, mBolFilasAlternas: false, mBolAceptarFiltradoDeColumna: true);
+			iUT_ExGrid.setInicializaGrid(AcxControl_, AjustarColumnas: true, FiltroEstiloExcel: true, PermiteAgrupar: false);
 			Col_id_tipo_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "id_tipo_establecimiento", "Id", 70, true, true, "NUM", 0, 0, "DERECHA", "");
 			Col_c_tipo_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_tipo_establecimiento", "Código", 100, true, true, "TEXT", 0, 0, "IZQUIERDA", "");
 			Col_t_tipo_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_tipo_establecimiento", "Nombre", 500, true, true, "TEXT", 0, 0, "IZQUIERDA", "");
@@ -751,7 +741,7 @@ namespace CapaPresentaciones.Planillas
 			{
 				t_tipo_establecimiento = Convert.ToString(Txtt_tipo_establecimiento_Filtro.EditValue);
 			}
-			Lista = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(id_tipo_establecimiento: Convert.ToInt32(id_tipo_establecimiento), c_tipo_establecimiento: Convert.ToString(c_tipo_establecimiento), t_tipo_establecimiento: Convert.ToString(t_tipo_establecimiento));
+			Lista = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(pIntid_tipo_establecimiento: Convert.ToInt32(id_tipo_establecimiento), pStrc_tipo_establecimiento: Convert.ToString(c_tipo_establecimiento), pStrt_tipo_establecimiento: Convert.ToString(t_tipo_establecimiento));
 			Mnu_Detener.Visible = true;
 			AcxControl.DataSource = null;
 			iBolCambiaEstatus = false;
@@ -788,7 +778,7 @@ namespace CapaPresentaciones.Planillas
 					// so a blank code does not match every record.
 					string c_tipo_establecimiento = Txtc_tipo_establecimiento.Text.Length > 0 ? Convert.ToString(Txtc_tipo_establecimiento.EditValue) : "_/_";
 					List<CapaEntidades.ENT_TCTACTE_TIPO_ESTABLECIMIENTO> Lista = null;
-					Lista = LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(c_tipo_establecimiento: Convert.ToString(c_tipo_establecimiento));
+					Lista = LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(null, Convert.ToString(c_tipo_establecimiento), null);
 					if (Lista.ToList().Count() > 0)
 					{
 						Mensaje = iConvertir.aString("Clave de Registro especificada ya existe");
@@ -863,11 +853,11 @@ namespace CapaPresentaciones.Planillas
 				iENT_TCTACTE_TIPO_ESTABLECIMIENTO.h_anula = System.DateTime.Now.ToString("HH:mm");
 				if ((iIntModo == 2 ? "ACTUALIZAR" : iIntModo == 1 ? "INSERTAR" : "DUPLICAR") != "ACTUALIZAR")
 				{
-					if (CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.setInsertarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, ref iNRetorno)) return true; else return false;
+					if (CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.setInsertarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, out iNRetorno)) return true; else return false;
 				}
 				else
 				{
-					if (CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.setActualizarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, ref iNRetorno)) return true; else return false;
+					if (CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.setActualizarTCTACTE_TIPO_ESTABLECIMIENTO(iENT_TCTACTE_TIPO_ESTABLECIMIENTO, out iNRetorno)) return true; else return false;
 				}
 			}
 			catch (Exception ex)

@@ -10,16 +10,13 @@ using DevExpress.XtraEditors;
 using TelriRel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using System.Linq;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Presentacion.Clases;
 using DevExpress.Utils;
 using System.Data.Common;
 using System.Resources;
-using CapaPresentaciones.TalriMex;
 using Presentacion.Ayudas;
 using DorteDex.Validaciones;
 
@@ -151,7 +148,7 @@ namespace CapaPresentaciones.Planillas
             iHLP_GENERALI.vClsColumnsGrilla = vClsColumnsGrilla;
             // Offers every client of the current company; the code check below filters by code
             // within the same company.
-            iHLP_GENERALI.vLisEntidades = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company).Cast<Object>().ToList();
+            iHLP_GENERALI.vLisEntidades = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, null).Cast<Object>().ToList();
             iHLP_GENERALI.ShowDialog();
 
             // An empty return means nothing was chosen, so the filter is left as it was.
@@ -182,7 +179,7 @@ namespace CapaPresentaciones.Planillas
             iHLP_GENERALI.vClsColumnsGrilla = vClsColumnsGrilla;
             // The branch list is limited to the chosen client, or to -1 when no client code is
             // entered.
-            iHLP_GENERALI.vLisEntidades = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, tac_idctacte).Cast<Object>().ToList();
+            iHLP_GENERALI.vLisEntidades = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, tac_idctacte, null, null, null).Cast<Object>().ToList();
 
 
             iHLP_GENERALI.ShowDialog();
@@ -259,7 +256,7 @@ namespace CapaPresentaciones.Planillas
             int? iCODIGO_DEPENDENCIA = Txttac_idctacte_Filtro.Text.Length > 0 ? Convert.ToInt32(Btntac_idctacte_Filtro.Tag) : -1;
             string vChrC_tac_idctacte_establecimiento = Txttac_idestablecimiento_Filtro.Text.Length > 0 ? Convert.ToString(Txttac_idestablecimiento_Filtro.EditValue) : "_/_";
 
-            var vListTctacte_Establecimiento = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, iCODIGO_DEPENDENCIA, null, vChrC_tac_idctacte_establecimiento).Select(LE => LE).ToList();
+            var vListTctacte_Establecimiento = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, iCODIGO_DEPENDENCIA, null, vChrC_tac_idctacte_establecimiento, null).Select(LE => LE).ToList();
 
             if (vListTctacte_Establecimiento.ToList().Count() > 0)
             {
@@ -314,7 +311,7 @@ namespace CapaPresentaciones.Planillas
             HLP_GENERALI iHLP_GENERALI = new HLP_GENERALI();
             iHLP_GENERALI.pChTitulo = "Ayuda de Clientes";
             iHLP_GENERALI.vClsColumnsGrilla = vClsColumnsGrilla;
-            iHLP_GENERALI.vLisEntidades = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company).Cast<Object>().ToList();
+            iHLP_GENERALI.vLisEntidades = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, null).Cast<Object>().ToList();
             iHLP_GENERALI.ShowDialog();
 
             if (iHLP_GENERALI.pChRetorno.Trim() != "")
@@ -339,7 +336,7 @@ namespace CapaPresentaciones.Planillas
             HLP_GENERALI iHLP_GENERALI = new HLP_GENERALI();
             iHLP_GENERALI.pChTitulo = "Ayuda de Sucursal";
             iHLP_GENERALI.vClsColumnsGrilla = vClsColumnsGrilla;
-            iHLP_GENERALI.vLisEntidades = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, tac_idctacte).Cast<Object>().ToList();
+            iHLP_GENERALI.vLisEntidades = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, tac_idctacte, null, null, null).Cast<Object>().ToList();
 
             iHLP_GENERALI.ShowDialog();
             if (iHLP_GENERALI.pChRetorno.Trim() != "")

@@ -2,7 +2,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres;
 using TelriRel;
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors;
 using TalriMex;
 using System;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EntidadNegocio = CapaEntidades;
-using EntidadNegocioNuevo = CapaEntidadesGalmezo;
 using TalriMex;
-using DevExpress.Utils.MVVM;
 
 namespace CapaPresentaciones.Planillas
 {

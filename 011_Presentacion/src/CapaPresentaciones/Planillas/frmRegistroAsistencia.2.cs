@@ -227,7 +227,7 @@ namespace CapaPresentaciones.Planillas
                         CapaEntidades.ENT_tasistencias_cab iENT_tasistencias_cab = new CapaEntidades.ENT_tasistencias_cab();
                         iENT_tasistencias_cab.tac_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_id]));
 
-                        if (CapaLogicaNegocio.LN_tasistencias_cab.setEliminartasistencias_cab(iENT_tasistencias_cab, ref iResultado))
+                        if (CapaLogicaNegocio.LN_tasistencias_cab.setEliminartasistencias_cab(iENT_tasistencias_cab, out iResultado))
                         {
                             // The row is removed from the grid only when the business layer
                             // reports that the annulment succeeded.
@@ -283,28 +283,28 @@ namespace CapaPresentaciones.Planillas
         {
 
             iUT_ExGrid.setInicializaGrid(AcxControl_, false, true, false, false, false, false, false, true);
-            Col_tac_id = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_id", "Núm.", 60, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
+            Col_tac_id = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_id", "Núm.", 60, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
 
-            Col_tac_tipo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_tipo", "Servicio", 0, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
-            Col_tav_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tav_codigo", "Código", 0, Visible: true, Editable: true, "TEXT");
-            Col_tav_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tav_nombre", "Servicio", 200, Visible: true, Editable: true, "TEXT");
-            Col_tac_periodo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_periodo", "Periodo", 80, Visible: true, Editable: true, "TEXT");
-            Col_tac_mes = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_mes", "Mes", 0, Visible: true, Editable: true, "TEXT");
-            Col_tac_registro = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_registro", "Registro", 90, Visible: true, Editable: true, "TEXT");
-            Col_tac_fecha = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_fecha", "Fecha", 90, Visible: true, Editable: true, "DATE", Alineacion: "CENTRO");
-            Col_tac_glosa = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_glosa", "Comentario", 100, Visible: true, Editable: true, "TEXT");
-            Col_tac_identidad = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_identidad", "Entidad", 0, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
-            Col_c_ctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte", "R.U.C", 60, Visible: true, Editable: true, "TEXT");
-            Col_t_razon_social = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_razon_social", "Razón Social", 250, Visible: true, Editable: true, "TEXT");
-            Col_tac_idestablecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idestablecimiento", "Sucursal", 0, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
-            Col_c_ctacte_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte_establecimiento", "Código", 0, Visible: true, Editable: true, "TEXT");
-            Col_t_ctacte_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_ctacte_establecimiento", "Nombre Sucursal", 200, Visible: true, Editable: true, "TEXT");
-            Col_tac_idarea = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idarea", "Area", 0, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
-            Col_tar_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tar_codigo", "Código", 0, Visible: true, Editable: true, "TEXT");
-            Col_tar_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tar_nombre", "Area", 200, Visible: true, Editable: true, "TEXT");
-            Col_tac_idubicacion = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idubicacion", "Ubicación", 0, Visible: true, Editable: true, "NUM", Alineacion: "DERECHA");
-            Col_tac_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_codigo", "Código", 0, Visible: true, Editable: true, "TEXT");
-            Col_tac_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_nombre", "Zona / Ubicación", 200, Visible: true, Editable: true, "TEXT");
+            Col_tac_tipo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_tipo", "Servicio", 0, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
+            Col_tav_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tav_codigo", "Código", 0, true, true, "TEXT", 0);
+            Col_tav_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tav_nombre", "Servicio", 200, true, true, "TEXT", 0);
+            Col_tac_periodo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_periodo", "Periodo", 80, true, true, "TEXT", 0);
+            Col_tac_mes = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_mes", "Mes", 0, true, true, "TEXT", 0);
+            Col_tac_registro = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_registro", "Registro", 90, true, true, "TEXT", 0);
+            Col_tac_fecha = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_fecha", "Fecha", 90, true, true, "DATE", 0, AlineaciondelCampo: "CENTRO");
+            Col_tac_glosa = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_glosa", "Comentario", 100, true, true, "TEXT", 0);
+            Col_tac_identidad = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_identidad", "Entidad", 0, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
+            Col_c_ctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte", "R.U.C", 60, true, true, "TEXT", 0);
+            Col_t_razon_social = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_razon_social", "Razón Social", 250, true, true, "TEXT", 0);
+            Col_tac_idestablecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idestablecimiento", "Sucursal", 0, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
+            Col_c_ctacte_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_ctacte_establecimiento", "Código", 0, true, true, "TEXT", 0);
+            Col_t_ctacte_establecimiento = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_ctacte_establecimiento", "Nombre Sucursal", 200, true, true, "TEXT", 0);
+            Col_tac_idarea = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idarea", "Area", 0, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
+            Col_tar_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tar_codigo", "Código", 0, true, true, "TEXT", 0);
+            Col_tar_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tar_nombre", "Area", 200, true, true, "TEXT", 0);
+            Col_tac_idubicacion = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_idubicacion", "Ubicación", 0, true, true, "NUM", 0, AlineaciondelCampo: "DERECHA");
+            Col_tac_codigo = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_codigo", "Código", 0, true, true, "TEXT", 0);
+            Col_tac_nombre = iUT_ExGrid.getAñadeColumna(AcxControl_, "tac_nombre", "Zona / Ubicación", 200, true, true, "TEXT", 0);
 
 
             // The grid-level setting overrides the per-column Editable flags, so the list of
@@ -319,7 +319,7 @@ namespace CapaPresentaciones.Planillas
             iUT_ExGrid.setInicializaGrid(AcxDetalles_, true, true, false, false, false, false, false, true);
 
 
-            Col_Det_tad_idtrabajador = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_idtrabajador", "Trabajador", 0, Visible: true, Editable: true, "NUM", Ancho: 10, Alineacion: "DERECHA");
+            Col_Det_tad_idtrabajador = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_idtrabajador", "Trabajador", 0, true, true, "NUM", TamañodeCampo: 10, AlineaciondelCampo: "DERECHA");
 
             DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit ItemGridLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             // The lookup stores id_trabajador in tad_idtrabajador and displays t_trabajador.
@@ -347,15 +347,15 @@ namespace CapaPresentaciones.Planillas
             xxx.ColumnEdit = ItemGridLookUpEdit; xxx.Name = "tad_idtrabajador"; xxx.FieldName = "tad_idtrabajador"; xxx.Caption = "Trabajador"; xxx.Visible = true; xxx.Width = 400;
             AcxDetalles_.Columns.Add(xxx);
 
-            Col_Det_tad_horaentrada = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horaentrada", "Hora Entrada", 100, Visible: true, Editable: true, "RELOJ", Ancho: 5, Alineacion: "CENTRO");
-            Col_Det_tad_horasalida = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horasalida", "Hora Salida", 100, Visible: true, Editable: true, "RELOJ", Ancho: 5, Alineacion: "CENTRO");
-            Col_Det_tad_cantidad = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_cantidad", "Cantidad", 0, Visible: true, Editable: true, "DECIMAL", Ancho: 0, Decimales: 2, Alineacion: "DERECHA");
+            Col_Det_tad_horaentrada = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horaentrada", "Hora Entrada", 100, true, true, "RELOJ", TamañodeCampo: 5, AlineaciondelCampo: "CENTRO");
+            Col_Det_tad_horasalida = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horasalida", "Hora Salida", 100, true, true, "RELOJ", TamañodeCampo: 5, AlineaciondelCampo: "CENTRO");
+            Col_Det_tad_cantidad = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_cantidad", "Cantidad", 0, true, true, "DECIMAL", TamañodeCampo: 0, NumerodeDecimales: 2, AlineaciondelCampo: "DERECHA");
 
-            Col_Det_tad_cantidad = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_cantidad", "H. Normales", 90, Visible: true, Editable: false, "DECIMAL", Ancho: 0, Decimales: 2, Alineacion: "DERECHA");
+            Col_Det_tad_cantidad = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_cantidad", "H. Normales", 90, true, false, "DECIMAL", TamañodeCampo: 0, NumerodeDecimales: 2, AlineaciondelCampo: "DERECHA");
             // Normal and extra hours can't be edited in the grid.
-            Col_Det_tad_hora_extra = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_hora_extra", "H. Extras", 90, Visible: true, Editable: false, "DECIMAL", Ancho: 0, Decimales: 2, Alineacion: "DERECHA");
-            Col_Det_tad_estado = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_estado", "Estado", 100, Visible: true, Editable: true, "CHECK", Ancho: 1, Alineacion: "CENTRO");
-            Col_Det_tad_hora_descanso = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_hora_descanso", "H. Descanso", 50, Visible: true, Editable: true, "DECIMAL", Ancho: 8, Decimales: 2, Alineacion: "DERECHA");
+            Col_Det_tad_hora_extra = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_hora_extra", "H. Extras", 90, true, false, "DECIMAL", TamañodeCampo: 0, NumerodeDecimales: 2, AlineaciondelCampo: "DERECHA");
+            Col_Det_tad_estado = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_estado", "Estado", 100, true, true, "CHECK", TamañodeCampo: 1, AlineaciondelCampo: "CENTRO");
+            Col_Det_tad_hora_descanso = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_hora_descanso", "H. Descanso", 50, true, true, "DECIMAL", TamañodeCampo: 8, NumerodeDecimales: 2, AlineaciondelCampo: "DERECHA");
 
             AcxDetalles_.OptionsBehavior.Editable = false;
             // Binds an empty list so the columns have a typed source before any sheet is loaded.

@@ -4,45 +4,33 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Resources;
 using TalriMex;
-using CapaPresentaciones.ClasesDev;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Filtering;
 
 using DevExpress.XtraGrid.Views.Grid;
 using Negocio;
 using DevExpress.LookAndFeel;
 using System.IO.Compression;
-using CapaPresentaciones.AyudasFormularios;
 using Entidades;
-using DevExpress.XtraNavBar;
-using Negocio.Helpers;
 using TelriRel;
 using System.Runtime.InteropServices;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Data.Common;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Shape.Native;
-using CapaPresentaciones.Comercial;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking;
 using CapaPresentaciones.Reportes;
 using DevExpress.XtraCharts;
-using CapaPresentaciones.Planillas.Reportes;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
-using CapaPresentaciones.UTILES;
 
 namespace CapaPresentaciones.Planillas
 {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Transversales;
 using CapaLogicaNegocio;
 using DorteDex;
 using CapaEntidades;
-using Funciones_Telerik;
 
 
 namespace CapaPresentaciones.Planillas

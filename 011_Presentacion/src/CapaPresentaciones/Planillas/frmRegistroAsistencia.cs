@@ -9,10 +9,8 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 
 using Clases.FormulariosPadres;
-using CapaPresentaciones.DialogosMsg;
 using Presentacion.Clases;
 
-using CapaPresentaciones.Formularios;
 
 namespace CapaPresentaciones.Planillas
 {

@@ -249,7 +249,7 @@ namespace CapaPresentaciones.Taller
                         iParametros.asc_registro = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_asc_registro]));
                         // The row is removed from the grid only when the business call returns
                         // true. The grid is not reloaded, so other rows keep their current values.
-                        if (LN_tagendaservicio_cab.setEliminartagendaservicio_cab(iParametros, ref result))
+                        if (LN_tagendaservicio_cab.setEliminartagendaservicio_cab(iParametros, out result))
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }

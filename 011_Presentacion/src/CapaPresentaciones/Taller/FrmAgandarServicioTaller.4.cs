@@ -262,10 +262,10 @@ namespace CapaPresentaciones.Taller
 
                 iFila.asc_empresa = GlobalesVariables.company;
                 iFila.asc_periodo = Convert.ToString(this.Txtasc_periodo.EditValue);
-                // The stored key is the Txtasc_mes2 text followed by the register number, so "07"
+                // The stored key is the two-digit Txtasc_mes value followed by the register number, so "07"
                 // and "0001" save "070001". The detail lines build the same key so they stay tied
                 // to this header.
-                iFila.asc_registro = this.Txtasc_mes2.Text + Convert.ToString(this.Txtasc_registro.EditValue);
+                iFila.asc_registro = this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.EditValue);
                 iFila.asc_idctacte = Convert.ToInt32(this.Btnasc_idctacte.Tag);
                 iFila.asc_fecha = Convert.ToDateTime(this.Dtpasc_fecha.EditValue);
                 iFila.asc_asunto = Convert.ToString(this.Txtasc_asunto.EditValue);
@@ -298,7 +298,7 @@ namespace CapaPresentaciones.Taller
 
                     iDetalle.asd_empresa = GlobalesVariables.company;
                     iDetalle.asd_periodo = Convert.ToString(this.Txtasc_periodo.Text);
-                    iDetalle.asd_registro = this.Txtasc_mes2.Text + Convert.ToString(this.Txtasc_registro.Text);
+                    iDetalle.asd_registro = this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.Text);
                     // Items are renumbered 1..n in grid order on every save, so the row order
                     // decides the stored item number.
                     iDetalle.asd_item = i1 + 1;
@@ -316,7 +316,7 @@ namespace CapaPresentaciones.Taller
 
                     iServicio.asd_empresa = GlobalesVariables.company;
                     iServicio.asd_periodo = Convert.ToString(this.Txtasc_periodo.Text);
-                    iServicio.asd_registro = this.Txtasc_mes2.Text + Convert.ToString(this.Txtasc_registro.Text);
+                    iServicio.asd_registro = this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.Text);
                     iServicio.asd_item = i1 + 1;
                     // An empty date cell converts to DateTime.MinValue rather than failing.
                     iServicio.asd_fecha = Convert.ToDateTime(AcxAgenda_.GetRowCellValue(i1, AcxAgenda_.Columns[Col_Det_asd_fecha]));

@@ -23,7 +23,7 @@ namespace CapaPresentaciones.Taller {
             System.Collections.Generic.List<Presentacion.Clases.clsColumnsGrilla> lClsColumnsGrilla = new System.Collections.Generic.List<Presentacion.Clases.clsColumnsGrilla>();
             int? id_ctacte = Convert.ToInt32(this.Btnasc_idctacte.Tag);
             // The header search filters on company, state "E" and the workshop concept only.
-            var lLisCab = LN_tralmacen_cab.getListartralmacen_cab(company: GlobalesVariables.company, fec_inicio: null, fec_fin: null, est: "E", inc_idconcepto: GlobalesVariables.gIntConceptoAlmacenTaller);
+            var lLisCab = LN_tralmacen_cab.getListartralmacen_cab(GlobalesVariables.company, null, null, null, null, null, null, "E", GlobalesVariables.gIntConceptoAlmacenTaller, null, null, null, null, null);
             if (lLisCab == null || lLisCab.Count == 0) {
                 this.iUT_Telerik.setRadMensaje("No se encontró Equipo(s) asociado al [" + this.Lblasc_idctacte.Text + "].", "E", "Ayuda de Artículos");
                 return;
@@ -32,7 +32,7 @@ namespace CapaPresentaciones.Taller {
             // Only the first stock header that matches is used. Equipment held under any other
             // header is never offered in this help.
             var lEntRow = lLisCab.First();
-            var lLisdet = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, lEntRow.inc_periodo, lEntRow.inc_tipo, lEntRow.inc_registro) ?? new List<ENT_tralmacen_det>();
+            var lLisdet = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, lEntRow.inc_periodo, lEntRow.inc_tipo, lEntRow.inc_registro, null, null) ?? new List<ENT_tralmacen_det>();
 
             lClsColumnsGrilla.Add(new Presentacion.Clases.clsColumnsGrilla("ind_idarticulo", "Id ", 0, true, true, "TEXT", 20, 2, "CENTRO", "", "", false, true));
             lClsColumnsGrilla.Add(new Presentacion.Clases.clsColumnsGrilla("c_articulo_master", "Código", 160, true, true, "TEXT", 20, 0, "IZQUIERDA", "", "", false, true));
@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Taller {
             // A blank entry is swapped for a fixed pattern rather than sent empty. Whichever way,
             // the first row returned wins.
             ls_cadena = (this.Txtasc_idctacte.Text.Trim() == "" ? "_%" : this.Txtasc_idctacte.Text.Trim());
-            List<ENT_trelaciones_cuentacorriente_almacen> lLisXc = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, null, null, cmb_cuenta_corriente: ls_cadena).Select(LE => LE).ToList();
+            List<ENT_trelaciones_cuentacorriente_almacen> lLisXc = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, null, null, ls_cadena, null).Select(LE => LE).ToList();
             if (lLisXc.ToList().Count() > 0) {
                 // The id is kept as text in the Tag. Convert.ToInt32 on a null Tag yields 0.
                 this.Btnasc_idctacte.Tag = (lLisXc.ToList()[0].rca_idctacte).ToString();
@@ -77,7 +77,7 @@ namespace CapaPresentaciones.Taller {
             // the serial filter.
             var c_serie = (Convert.ToString(this.Txtasc_idequipo.EditValue).Length > 0 ? Convert.ToString(this.Txtasc_idequipo.EditValue) : "_-+");
 
-            var lLisCab = LN_tralmacen_cab.getListartralmacen_cab(company: GlobalesVariables.company, fec_inicio: null, fec_fin: null, est: "E", inc_idconcepto: GlobalesVariables.gIntConceptoAlmacenTaller);
+            var lLisCab = LN_tralmacen_cab.getListartralmacen_cab(GlobalesVariables.company, null, null, null, null, null, null, "E", GlobalesVariables.gIntConceptoAlmacenTaller, null, null, null, null, null);
             if (lLisCab == null || lLisCab.Count == 0) {
                 this.iUT_Telerik.setRadMensaje("No se encontró Equipo(s) asociado al [" + this.Lblasc_idctacte.Text + "].", "E", "Ayuda de Artículos");
                 return;
@@ -150,10 +150,10 @@ namespace CapaPresentaciones.Taller {
                 // A null or non-numeric Tag skips the kit lookup and leaves the component list
                 // empty.
                 if (Btnasc_idequipo != null && Btnasc_idequipo.Tag != null && decimal.TryParse(Btnasc_idequipo.Tag.ToString(), out decimal lIdArticulo)) {
-                    var lTkitCab = LN_TKIT_CAB.getListarTKIT_CAB(company: GlobalesVariables.company, kic_idarticulo: lIdArticulo);
+                    var lTkitCab = LN_TKIT_CAB.getListarTKIT_CAB(GlobalesVariables.company, null, lIdArticulo, null);
                     if (lTkitCab != null && lTkitCab.Count > 0) {
                         // Only the first kit header for the article is read.
-                        var lTkitDet = LN_TKIT_DET.getListarTKIT_DET(company: GlobalesVariables.company, kit_registro: lTkitCab[0].kic_registro);
+                        var lTkitDet = LN_TKIT_DET.getListarTKIT_DET(GlobalesVariables.company, lTkitCab[0].kic_registro, null, null, null);
                         if (lTkitDet != null && lTkitDet.Count > 0) {
                             foreach (var lIte in lTkitDet) {
                                 if (string.IsNullOrWhiteSpace(lIte.kit_opcion_parent)) continue;    // si es parent LO OMITE

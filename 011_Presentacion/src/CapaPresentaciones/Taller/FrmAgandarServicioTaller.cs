@@ -5,7 +5,6 @@ using Presentacion.Clases;
 using TalriMex;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaDatosNegocio;
 using ReglaNegocio;
 using TalriMex;
 using DorteDex;
@@ -24,8 +23,6 @@ using System.Linq.Expressions;
 using System.Drawing;
 using ZXing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraCharts;
 

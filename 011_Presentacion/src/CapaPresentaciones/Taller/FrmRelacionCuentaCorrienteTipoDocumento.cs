@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DorteDex.Converciones;
 using TalriMex;
 using CapaEntidades;
-using CapaEntidadCN;
 using DorteDex.Validaciones;
 using Presentacion;
 using DevExpress.XtraEditors;
@@ -857,7 +856,7 @@ namespace CapaPresentaciones.Taller
                     iENT_trelaciones_cuentacorriente_tdocumentos.rca_tdoc =
                     Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_tdoc]));
                     iENT_trelaciones_cuentacorriente_tdocumentos.rca_sdoc = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_sdoc]));
-                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setEliminartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, ref iIntControl) == true)
+                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setEliminartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, out iIntControl) == true)
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
@@ -1055,14 +1054,14 @@ namespace CapaPresentaciones.Taller
 
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setInsertartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, ref iIntcontrol))
+                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setInsertartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, out iIntcontrol))
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setActualizartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, ref iIntcontrol))
+                    if (CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.setActualizartrelaciones_cuentacorriente_tdocumentos(iENT_trelaciones_cuentacorriente_tdocumentos, out iIntcontrol))
                         return true;
                     else return false;
                 }

@@ -776,7 +776,7 @@ namespace CapaPresentaciones.Taller
             lFork.vClsColumnsGrilla = lLisColumnsHead;
             // The full list for the company is loaded each time the help opens, with no filter
             // applied.
-            lFork.vLisEntidades = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company).Cast<object>().ToList();
+            lFork.vLisEntidades = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, null, null, null, null, null, null, null).Cast<object>().ToList();
             lFork.ShowDialog();
             // An empty return means the dialog closed without a choice, and the filter is left as
             // it was.
@@ -826,7 +826,7 @@ namespace CapaPresentaciones.Taller
             HLP_GENERALI lFork = new HLP_GENERALI();
             lFork.pChTitulo = "Ayuda de Tipo de Documento";
             lFork.vClsColumnsGrilla = lLisColumnsHead;
-            lFork.vLisEntidades = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company).Cast<object>().ToList();
+            lFork.vLisEntidades = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, "", "", "", 0, GlobalesVariables._clasedocumentotodos, 0, "").Cast<object>().ToList();
             lFork.ShowDialog();
             if (lFork.pChRetorno.Trim() != "")
             {
@@ -845,7 +845,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void ValidaTARTICULO_c_activo_Filtro()
         {
-            var lLisT = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, c_articulo: Txtc_activo_Filtro.EditValue.ToString()).Select(LE => LE).ToList(); 
+            var lLisT = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, Txtc_activo_Filtro.EditValue.ToString(), null, null, null, null, null, null).Select(LE => LE).ToList(); 
             if (lLisT.ToList().Count > 0)
             {
                 // When several rows match, the first one wins.
@@ -888,7 +888,7 @@ namespace CapaPresentaciones.Taller
         {
             // The document type is looked up for the current company using the typed code. The
             // first match supplies the stored code and its description.
-            var lLisT = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttdocu_compra_Filtro.EditValue.ToString()).Select(LE => LE).ToList(); 
+            var lLisT = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttdocu_compra_Filtro.EditValue.ToString(), "", "", 0, GlobalesVariables._clasedocumentotodos, 0, "").Select(LE => LE).ToList(); 
             if (lLisT.ToList().Count > 0)
             {
                 Btntdocu_compra_Filtro.Tag = lLisT.ToList()[0].tdoc_codigo.ToString();

@@ -866,7 +866,7 @@ namespace CapaPresentaciones.Taller
             Presentacion.Ayudas.HLP_GENERALI iFrmAyuda = new Presentacion.Ayudas.HLP_GENERALI();
             iFrmAyuda.pChTitulo = "Ayuda de Articulos";
             iFrmAyuda.vClsColumnsGrilla = VeclsColumnsGrilla;
-            iFrmAyuda.vLisEntidades = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, null).Cast<object>().ToList();
+            iFrmAyuda.vLisEntidades = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, null, null, null, null, null, null, null).Cast<object>().ToList();
 
             iFrmAyuda.ShowDialog();
             // The help form returns the chosen row as pipe-separated column values in grid column
@@ -884,7 +884,7 @@ namespace CapaPresentaciones.Taller
         {
             // Validation takes the first article whose code matches and rewrites the box with the
             // stored code and description. No match empties the filter.
-            var vmTARTICULO = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, Txtc_activo_Filtro.EditValue.ToString().ToString()).Select(LE => LE).ToList();
+            var vmTARTICULO = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, Txtc_activo_Filtro.EditValue.ToString().ToString(), null, null, null, null, null, null).Select(LE => LE).ToList();
             if (vmTARTICULO.ToList().Count() > 0)
             {
                 Btnc_activo_Filtro.Tag = vmTARTICULO.ToList()[0].c_articulo.ToString();

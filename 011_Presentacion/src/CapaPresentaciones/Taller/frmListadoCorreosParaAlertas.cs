@@ -11,7 +11,6 @@ using CapaPresentaciones.Properties;
 using CapaPresentaciones.Reportes;
 using TelriRel;
 using DevExpress.Utils;
-using static CapaLogicaNegocio.LN_tclientesubicacion;
 using static CapaLogicaNegocio.LN_tcorreos_alerta;
 using DevExpress.XtraTab;
 using DorteDex.Converciones;
@@ -21,7 +20,6 @@ using Clases.FormulariosPadres;
 using TalriMex;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 
@@ -844,7 +842,7 @@ namespace CapaPresentaciones.Taller
                             iENT_correo_tcorreo_registro.tac_registro = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_registro]));
                             iENT_correo_tcorreo_registro.tac_item = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_item]));
 
-                            if (LN_tcorreos_alerta.setEliminartcorreos_alerta(iENT_correo_tcorreo_registro, ref i))
+                            if (LN_tcorreos_alerta.setEliminartcorreos_alerta(iENT_correo_tcorreo_registro, out i))
                             {
                                 // The row is removed from the grid only after the store reports
                                 // success, so a failed delete leaves the list unchanged.
@@ -1115,7 +1113,7 @@ namespace CapaPresentaciones.Taller
 
                 if (iIntModo != 2)
                 {
-                    if (LN_tcorreos_alerta.setActualizartcorreos_alerta(vEntcorreos_alerta, ref i))
+                    if (LN_tcorreos_alerta.setActualizartcorreos_alerta(vEntcorreos_alerta, out i))
                     {
                         return true;
                     }
@@ -1124,7 +1122,7 @@ namespace CapaPresentaciones.Taller
                         return false;
                     }
                 }
-                else if (LN_tcorreos_alerta.setActualizartcorreos_alerta(vEntcorreos_alerta, ref i))
+                else if (LN_tcorreos_alerta.setActualizartcorreos_alerta(vEntcorreos_alerta, out i))
                 {
                     return true;
                 }

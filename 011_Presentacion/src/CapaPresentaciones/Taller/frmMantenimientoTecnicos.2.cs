@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using CapaLogicaNegocio;
-using CapaLogicaNegocio.CuentasPorCobrar.Varios;
 
 namespace CapaPresentaciones.Taller
 {

@@ -1,15 +1,12 @@
 #pragma warning disable CA1416
 
 using CapaAccesoDatos;
-using CapaAccesoDatos.Taller;
 
 using CapaEntidadNegocio;
 
 using CapaLogicaNegocio;
 
-using CapaPresentaciones.Ayudas;
 using Clases.FormulariosPadres;
-using CapaPresentaciones.SeguridadColumnas;
 
 
 using TelriRel;
@@ -19,24 +16,19 @@ using DorteDex;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport.Helpers;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit;
 
 using Entidades;
 
-using ns_DaldanexDES.util;
 
 using Presentacion;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 
-using Telerik.WinControls;
 
 using System;
 using System.Collections.Generic;
@@ -128,7 +120,7 @@ namespace CapaPresentaciones.Taller
             frm.vClsColumnsGrilla = clsColumnsGrilla;
             // Occupations come from LN_tocupacion rather than vGdh and take no EntParam, so this
             // lookup leaves EntParam as it was.
-            frm.vLisEntidades = LN_tocupacion.getListartocupacion().Cast<object>().ToList();
+            frm.vLisEntidades = LN_tocupacion.getListartocupacion(null, null, null, null).Cast<object>().ToList();
 
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -311,7 +303,7 @@ namespace CapaPresentaciones.Taller
             HLP_GENERALI frm = new HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Ocupaciones";
             frm.vClsColumnsGrilla = clsColumnsGrilla;
-            frm.vLisEntidades = LN_tocupacion.getListartocupacion().Cast<object>().ToList();
+            frm.vLisEntidades = LN_tocupacion.getListartocupacion(null, null, null, null).Cast<object>().ToList();
 
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using System;
 using DorteDex;
 using System.Collections.Generic;

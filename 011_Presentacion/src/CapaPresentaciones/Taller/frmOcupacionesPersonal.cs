@@ -642,7 +642,7 @@ namespace CapaPresentaciones.Taller
                         iEntENT_tocupacion.toc_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_id]));
                         // The grid row is removed only when the logic layer reports success, so a
                         // failed delete leaves the list unchanged.
-                        if (CapaLogicaNegocio.LN_tocupacion.setEliminartocupacion(iEntENT_tocupacion, ref filasAfectadas) == true)
+                        if (CapaLogicaNegocio.LN_tocupacion.setEliminartocupacion(iEntENT_tocupacion, out filasAfectadas) == true)
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
@@ -875,7 +875,7 @@ namespace CapaPresentaciones.Taller
                 // record built from the copied fields.
                 if (!(iIntModo == 2))
                 {
-                    if (CapaLogicaNegocio.LN_tocupacion.setInsertartocupacion(iEntENT_tocupacion, ref filasAfectadas) == true)
+                    if (CapaLogicaNegocio.LN_tocupacion.setInsertartocupacion(iEntENT_tocupacion, out filasAfectadas) == true)
                     {
                         // After an insert, the value returned in filasAfectadas is stored as the
                         // record ID so that getValidacion can copy it into the new grid row.
@@ -887,7 +887,7 @@ namespace CapaPresentaciones.Taller
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_tocupacion.setActualizartocupacion(iEntENT_tocupacion, ref filasAfectadas) == true)
+                    if (CapaLogicaNegocio.LN_tocupacion.setActualizartocupacion(iEntENT_tocupacion, out filasAfectadas) == true)
                         return true;
                     else
                         return false;

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using CapaEntidades;
-using CapaEntidadesSistema;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres;
-using CapaPresentaciones.Ventas;
 using TelriRel;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
@@ -475,7 +473,7 @@ namespace CapaPresentaciones.Taller
                     // of sale, type and register.
                     var registroTaller = LN_trtaller_cab.getListartrtaller_cab(GlobalesVariables.company,  // iEmpresa
                        Convert.ToString(Nudrec_periodo.EditValue), Convert.ToString(Nudrec_periodo.EditValue), Convert.ToString(Nudrec_mes.EditValue), Convert.ToString(Nudrec_mes.EditValue),
-                       GlobalesVariables.PkIDLocalPuntoVenta, Convert.ToString(Txtrec_tipo.EditValue), Convert.ToString(Txtrec_registro.EditValue), Convert.ToString(Txtrec_registro.EditValue)).ToList();
+                       GlobalesVariables.PkIDLocalPuntoVenta, Convert.ToString(Txtrec_tipo.EditValue), Convert.ToString(Txtrec_registro.EditValue), Convert.ToString(Txtrec_registro.EditValue), null, null, null, null, null, null, null, null, null, null, null, null, null, null, null).ToList();
                     if (registroTaller.ToList().Count() > 0)
                     {
                         lstrMensaje = iConvertir.aString("Clave de Registro especificada ya existe", false);

@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using clEncriptacion;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using DevExpress.XtraGrid.Views.Grid;
@@ -12,12 +11,9 @@ using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Entidades;
-using DevExpress.Printing.Core;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using Application = System.Windows.Forms.Application;
-using PDV_FARMA.Utils.Manager;
-using PDV_FARMA.Presentacion.Forms.Opciones__Envio_WhatsApp;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 

@@ -1,29 +1,17 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Ayudas;
-using CapaPresentaciones.CajaMovimientos;
-using CapaPresentaciones.Formularios;
-using CapaPresentaciones.Formularios.Logistica.Comercial;
-using CapaPresentaciones.Formularios.Logistica.Compras;
-using CapaPresentaciones.Formularios.Reportes;
-using CapaPresentaciones.Logistica.Comercial;
-using CapaPresentaciones.Logistica.Compras;
-using CapaPresentaciones.Mantenimiento;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Entidades;
 using Newtonsoft.Json;
 using Presentacion.Clases;
-using Presentacion.Logistica;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel.Channels;
 using System.Windows.Forms;
-using zxing.common;
 
 namespace CapaPresentaciones.Taller
 {

@@ -1,6 +1,4 @@
 using CapaLogicaNegocio;
-using CapaPresentaciones.GlobalVariables;
-using CapaPresentaciones.ReglaNegocio;
 using DorteDex;
 using DevExpress.Utils;
 using System;

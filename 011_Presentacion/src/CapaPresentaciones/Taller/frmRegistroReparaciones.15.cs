@@ -1,15 +1,9 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.Sistemas;
-using CapaPresentaciones.Sistemas.Busquedas;
-using CapaPresentaciones.Taller.Reportes;
 using DorteDex.Converciones;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraReports.UI;
 using TalriMex;
 using Entidades;
@@ -22,8 +16,6 @@ using System.Data;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
-using static Entidades.Cliente;
-using static Entidades.Parametro;
 
 namespace CapaPresentaciones.Taller
 {
@@ -407,7 +399,7 @@ namespace CapaPresentaciones.Taller
         private void getImprimirGuia(string pStrPeriodo, string pStrTipo, string pStrRegistro)
         {
 
-            var vlistar = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro);
+            var vlistar = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro, null);
 
             DataTable pMensajeError = new DataTable();
             pMensajeError = iConvertir.aDataTableDesdeLista(vlistar ?? new List<ENT_trguia_det>());

@@ -9,25 +9,20 @@ using TalriMex;
 using CapaEntidades;
 using ReglaNegocio;
 using CapaPresentaciones.Reportes;
-using ReporteGalmezo;
 using System.Xml.Serialization;
-using Validaciones;
 using Presentacion.Clases;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraCharts;
-using TelerikGalmezo;
 
 namespace CapaPresentaciones.Taller
 {

@@ -1,23 +1,10 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Popup;
-using CapaLogicaNegocio.Maestros;
-using CapaEntidadNegocio.ClasesTablas;
-using CapaEntidadNegocio.Globales;
 using DorteDex;
 using System;
-using CapaEntidadNegocio.ClasesTablasExternas;
-using CapaLogicaNegocio.Procesos;
-using CapaEntidadNegocio.ClasesTablasMovimientos;
 using CapaLogicaNegocio;
 using System.Windows.Forms;
-using DevExpress.Internal;
-using DevExpress.XtraBars.Localization;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting.Drawing;
 
 namespace CapaPresentaciones.Taller

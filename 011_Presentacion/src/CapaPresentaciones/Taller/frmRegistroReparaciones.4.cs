@@ -1,10 +1,8 @@
 using Clases.FormulariosPadres;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -306,7 +304,7 @@ namespace CapaPresentaciones.Taller
                 {
                     // Each group loads its own agenda header. Groups with no header add nothing to
                     // lstlnctacte.
-                    lst_ordensrvc = LN_tagendaservicio_cab.getListartagendaservicio_cab(GlobalesVariables.company, item.asd_periodo, item.asd_mes + item.asd_registro);
+                    lst_ordensrvc = LN_tagendaservicio_cab.getListartagendaservicio_cab(GlobalesVariables.company, item.asd_periodo, item.asd_mes + item.asd_registro, null, null, null, null, null, null, null, null, null);
                     lstlnctacte.AddRange(lst_ordensrvc);
                 }
             }
@@ -389,8 +387,8 @@ namespace CapaPresentaciones.Taller
             string sPeriodo = pStrPeriodo;
             string sMes = pStrMes + pStrRegistro;
 
-            lstagendaservicio_cab = LN_tagendaservicio_cab.getListartagendaservicio_cab(sCompan, sPeriodo, sMes, default(int?), default(DateTime?), default(DateTime?));
-            lstagendaservicio_det = LN_tagendaservicio_det.getListartagendaservicio_det(GlobalesVariables.company, pStrPeriodo, pStrMes + pStrRegistro, pIntItem);
+            lstagendaservicio_cab = LN_tagendaservicio_cab.getListartagendaservicio_cab(sCompan, sPeriodo, sMes, default(int?), default(DateTime?), default(DateTime?), null, null, null, null, null, null);
+            lstagendaservicio_det = LN_tagendaservicio_det.getListartagendaservicio_det(GlobalesVariables.company, pStrPeriodo, pStrMes + pStrRegistro, pIntItem, null, null, null, null);
             lstagendaservicioasunto_det = LN_tagendaservicioasunto_det.getListartagendaservicioasunto_det(GlobalesVariables.company, pStrPeriodo, pStrMes + pStrRegistro, default(int?));
 
             if (lstagendaservicio_det.ToList().Count > 0)

@@ -12,7 +12,6 @@ using ZXing.Common;
 using System.Data.SqlTypes;
 using DevExpress.LookAndFeel;
 using TelriRel;
-using DxUtils;
 using Presentacion.Clases;
 
 namespace CapaPresentaciones.Taller
@@ -35,7 +34,7 @@ namespace CapaPresentaciones.Taller
             // The same value is passed as both the lower and upper bound for period, month and
             // registration, so the query is narrowed to a single request.
             vLisSolicitudServicio = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, pStrPeriodo, pStrPeriodo, pStrMes, pStrMes,
-                                                                                                      pStrTipo, pStrRegistro, pStrRegistro, null, null, null, null, null, 2);
+                                                                                                      pStrTipo, pStrRegistro, pStrRegistro, null, null, null, null, null, 2, null);
 
             // An empty result returns before any control is touched, so a lookup that finds
             // nothing keeps the header and detail shown before it.
@@ -79,7 +78,7 @@ namespace CapaPresentaciones.Taller
             vLisDetalle = LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det(GlobalesVariables.company, 
                                                                                                           vLisSolicitudServicio.ToList()[0].sre_periodo,
                                                                                                           vLisSolicitudServicio.ToList()[0].sre_tipo,
-                                                                                                          vLisSolicitudServicio.ToList()[0].sre_mes + vLisSolicitudServicio.ToList()[0].sre_registro);
+                                                                                                          vLisSolicitudServicio.ToList()[0].sre_mes + vLisSolicitudServicio.ToList()[0].sre_registro, null);
 
             // When the request has no detail lines, the accessories grid keeps its current data
             // source instead of being emptied.
@@ -117,7 +116,7 @@ namespace CapaPresentaciones.Taller
             // The trailing arguments ask only for pending requests; the final 2 is passed to both
             // request queries in this form.
             vLisSolicitud = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, null, null, null, null,
-                                                                                               null, null, null, null, null, null, null, vBolSoloPendientes, 2);
+                                                                                               null, null, null, null, null, null, null, vBolSoloPendientes, 2, null);
 
             if (vLisSolicitud != null)
             {

@@ -1,16 +1,11 @@
-using CapaEntidadNegocio.util;
 using CapaEntidades;
 using DorteDex;
-using DevExpress.Charts.Native;
-using DevExpress.DocumentView.Drawing;
-using DevExpress.DXperience.Drawing;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using Entidades;
 using Newtonsoft.Json;
@@ -22,23 +17,13 @@ using System.ComponentModel;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using CapaEntidades.Models;
 using ZXing;
 using ZXing.Aztec;
 using ZXing.Common;
-using ZXing.Formatting;
 using ZXing.QrCode.Internal;
-using CapaPresentaciones.seguridad;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Category;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Tile;
-using static CapaPresentaciones.seguridad.frmBuscarVendedor;
-using static CapaPresentaciones.seguridad.frmPersonal_Requisitos;
 using DevExpress.XtraReports.UI;
-using Microsoft.Web.WebView2.WinForms;
-using static CapaPresentaciones.seguridad.frmConfigurar_Email;
 
 namespace CapaPresentaciones.Taller
 {

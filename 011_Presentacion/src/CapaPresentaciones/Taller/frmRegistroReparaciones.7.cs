@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using CapaPresentaciones.Sistema;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
 using CapaEntidades;
@@ -18,7 +17,6 @@ using System.Security.Cryptography;
 
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using System.ComponentModel.DataAnnotations;
-using Microsoft.Web.WebView2.Core;
 
 namespace CapaPresentaciones.Taller
 {

@@ -3,7 +3,6 @@ using CapaLogicaNegocio;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -182,7 +181,7 @@ namespace CapaPresentaciones.Taller
                     xENT.rec_registro = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rec_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rec_registro]));
                     // The grid row is removed only when the business layer reports success, so a
                     // failed void keeps the row visible.
-                    if (LN_trtaller_cab.setEliminartrtaller_cab(xENT, ref iIntRpta))
+                    if (LN_trtaller_cab.setEliminartrtaller_cab(xENT, out iIntRpta))
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }

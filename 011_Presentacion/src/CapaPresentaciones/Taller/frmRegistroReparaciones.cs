@@ -1,15 +1,12 @@
 #pragma warning disable CS0108
 
 using Clases;
-using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using CapaLogicaNegocio;
 using Clases.FormulariosPadres;
 using System.Windows.Forms;
 using CapaEntidades;
 using System.Net.NetworkInformation;
-using DevExpress.XtraPrinting.Export;
 
 namespace CapaPresentaciones.Taller
 {

@@ -11,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using Entidades;
 using Presentacion.Clases;
 using ReglaNegocio;
@@ -759,7 +758,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         // Loads the record again by company, account id and warehouse id read from the focused
         // grid row, not from the list already bound. The loop keeps the values of the last row
         // returned, so if several outlets share that pair, the last one fills the form.
-        iLisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idctacte])), Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idalmacen])));
+        iLisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idctacte])), Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idalmacen])), null, null);
         if (iLisENT_trelaciones_cuentacorriente_almacen != null)
         {
             foreach (ENT_trelaciones_cuentacorriente_almacen eNT_trelaciones_cuentacorriente_almacen in iLisENT_trelaciones_cuentacorriente_almacen)
@@ -909,7 +908,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             eNT_trelaciones_cuentacorriente_almacen.rca_idctacte = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idctacte]));
             eNT_trelaciones_cuentacorriente_almacen.rca_idalmacen = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idalmacen]));
             eNT_trelaciones_cuentacorriente_almacen.rca_idlocal = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idlocal]));
-            if (LN_trelaciones_cuentacorriente_almacen.setEliminartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, ref num))
+            if (LN_trelaciones_cuentacorriente_almacen.setEliminartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num))
             {
                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
             }
@@ -947,7 +946,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void ConfigGridPrincipal()
     {
-        iUT_ExGrid.setInicializaGrid(AcxControl_, BestFitPreview: true, AllowEdit: true, AllowSort: false, AllowWrap: false, AllowAutoWidth: false, AllowFilter: false);
+        iUT_ExGrid.setInicializaGrid(AcxControl_, AjustarColumnas: false, OrdenarColumnas: false);
         // The column indexes kept here are used later to read the ids from the focused row. If the
         // columns are reordered, these indexes change with them.
         Col_rca_idctacte = iUT_ExGrid.getAñadeColumna(AcxControl_, "rca_idctacte", "Razon Social", 0, true, true, "NUM", 0, 0, "DERECHA");
@@ -1006,7 +1005,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         // A filter left unchecked goes through as a null int?, and Convert.ToInt32 turns it into
         // 0. So 0 means "no filter" for the list call. A checked box with an empty or non-numeric
         // text throws here instead.
-        lisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(Convert.ToString(GlobalesVariables.company), Convert.ToInt32(iIntIdClacte), Convert.ToInt32(iIntIdAlmacen));
+        lisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(Convert.ToString(GlobalesVariables.company), Convert.ToInt32(iIntIdClacte), Convert.ToInt32(iIntIdAlmacen), null, null);
         Mnu_Detener.Visible = true;
         AcxControl.DataSource = null;
         // The flag stays false while the grid is rebound, so any reload set off by binding changes
@@ -1044,7 +1043,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
                 // Re-reads by account and warehouse only, outlet not included; any row found for
                 // that pair blocks the insert as a duplicate key. Modo 1 (new) and 3 (duplicate)
                 // both run this check, only modo 2 (edit) skips it.
-                List<ENT_trelaciones_cuentacorriente_almacen> list = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(Btnrca_idctacte.Tag), Convert.ToInt32(Btnrca_idalmacen.Tag));
+                List<ENT_trelaciones_cuentacorriente_almacen> list = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(Btnrca_idctacte.Tag), Convert.ToInt32(Btnrca_idalmacen.Tag), null, null);
                 if (list.ToList().Count() > 0)
                 {
                     pStrMensaje = iConvertir.aString((object)"Clave de Registro especificada ya existe");
@@ -1112,12 +1111,12 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             // new key built from whatever the user changed on the copied values.
             if (iIntModo != 2)
             {
-                if (LN_trelaciones_cuentacorriente_almacen.setInsertartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, ref num2))
+                if (LN_trelaciones_cuentacorriente_almacen.setInsertartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num2))
                 {
                     return true;
                 }
             }
-            else if (LN_trelaciones_cuentacorriente_almacen.setActualizartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, ref num2))
+            else if (LN_trelaciones_cuentacorriente_almacen.setActualizartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num2))
             {
                 return true;
             }

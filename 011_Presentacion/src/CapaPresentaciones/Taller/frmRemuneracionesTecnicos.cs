@@ -11,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Utils.VisualEffects;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraTab;
 using System.ServiceModel;

@@ -293,7 +293,7 @@ namespace CapaPresentaciones.Taller
             {
                 pChTitulo = "Ayuda de Almacén",
                 vClsColumnsGrilla = iLisClsColumnsGrilla,
-                vLisEntidades = (CapaLogicaNegocio.LN_TALMACEN.getListarTALMACEN(GlobalesVariables.company)).Cast<object>().ToList()
+                vLisEntidades = (CapaLogicaNegocio.LN_TALMACEN.getListarTALMACEN(GlobalesVariables.company, null, null, null)).Cast<object>().ToList()
             };
             iHLP_GENERALI.ShowDialog();
             // The dialog returns an empty string when nothing is picked; otherwise fields are

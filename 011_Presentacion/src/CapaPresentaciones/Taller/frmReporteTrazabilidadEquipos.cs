@@ -12,7 +12,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using static Clases.Rutinas;
-using static CapaPresentaciones.LoadForm;
 
 namespace CapaPresentaciones.Taller
 {

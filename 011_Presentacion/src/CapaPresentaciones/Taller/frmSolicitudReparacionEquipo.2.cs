@@ -192,7 +192,7 @@ namespace CapaPresentaciones.Taller
                 // Each filter pair gets the same value as lower and upper bound (period, month,
                 // number), so the query returns only the focused request. Admins pass no point of
                 // sale; other users are limited to their own local.
-                List<ENT_tsolicitud_reparacionequipo> registros = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_registro])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_registro])), pIntIDlocalpv: pIntIDPuntoVenta);
+                List<ENT_tsolicitud_reparacionequipo> registros = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_registro])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sre_registro])), null, null, null, null, null, null, pIntIDPuntoVenta);
                 // Picking is allowed only when a returned record has state 2 or 3, which the
                 // message calls approved or with service order. Rejected requests (state 4) are
                 // turned away here.
@@ -257,12 +257,12 @@ namespace CapaPresentaciones.Taller
             int? pIntIDPuntoVenta = null;
             if (GlobalesVariables._LoginUsuarioEsAdmin) pIntIDPuntoVenta = null; else pIntIDPuntoVenta = GlobalesVariables.PkIDLocalPuntoVenta;
 
-            List<ENT_tsolicitud_reparacionequipo> _tsolicitud_reparacionequipos = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, _sre_periodo, _sre_periodo, _sre_mes, _sre_mes, _sre_tipo, _sre_registro, _sre_registro, pIntIDlocalpv: pIntIDPuntoVenta);
+            List<ENT_tsolicitud_reparacionequipo> _tsolicitud_reparacionequipos = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, _sre_periodo, _sre_periodo, _sre_mes, _sre_mes, _sre_tipo, _sre_registro, _sre_registro, null, null, null, null, null, null, pIntIDPuntoVenta);
             // The detail lines are keyed by month and number joined as one string. For example,
             // month "03" and number "000125" give "03000125". The same joined value is written
             // into sre_registro before each update and sent with the mail, so all three must stay
             // in step.
-            List<ENT_tsolicitud_reparacionequipo_det> _tsolicitud_reparacionequipo_dets = LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro);
+            List<ENT_tsolicitud_reparacionequipo_det> _tsolicitud_reparacionequipo_dets = LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro, null);
             if (_tsolicitud_reparacionequipos == null || !_tsolicitud_reparacionequipos.Any())
             {
                 iUT_Telerik.setRadMensaje("No hay datos para procesar", "E");
@@ -279,12 +279,12 @@ namespace CapaPresentaciones.Taller
                 // accepts.
                 item.sre_estado = 2;
 
-                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, ref corre_B);
+                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out corre_B);
             }
 
             // The mail goes out once, after every header record has been updated. It uses the same
             // joined month and number key as the updates.
-            LN_tsolicitud_reparacionequipo.setEnviarCorreo(company: GlobalesVariables.company, sre_periodo: _sre_periodo, sre_tipo: _sre_tipo, sre_registro: _sre_mes + _sre_registro);
+            LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro);
 
             getDatosPrincipales();
 
@@ -317,10 +317,10 @@ namespace CapaPresentaciones.Taller
             int? pIntIDPuntoVenta = null;
             if (GlobalesVariables._LoginUsuarioEsAdmin) pIntIDPuntoVenta = null; else pIntIDPuntoVenta = GlobalesVariables.PkIDLocalPuntoVenta;
 
-            List<ENT_tsolicitud_reparacionequipo> _tsolicitud_reparacionequipos = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, _sre_periodo, _sre_periodo, _sre_mes, _sre_mes, _sre_tipo, _sre_registro, _sre_registro, pIntIDlocalpv: pIntIDPuntoVenta);
+            List<ENT_tsolicitud_reparacionequipo> _tsolicitud_reparacionequipos = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(GlobalesVariables.company, _sre_periodo, _sre_periodo, _sre_mes, _sre_mes, _sre_tipo, _sre_registro, _sre_registro, null, null, null, null, null, null, pIntIDPuntoVenta);
             // The details and the joined key are built exactly as in Tlb_Aprobar_ItemClick. Only
             // the target state differs.
-            List<ENT_tsolicitud_reparacionequipo_det> _tsolicitud_reparacionequipo_dets = LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro);
+            List<ENT_tsolicitud_reparacionequipo_det> _tsolicitud_reparacionequipo_dets = LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro, null);
             if (_tsolicitud_reparacionequipos == null || !_tsolicitud_reparacionequipos.Any())
             {
                 iUT_Telerik.setRadMensaje("No hay datos para procesar", "E");
@@ -334,10 +334,10 @@ namespace CapaPresentaciones.Taller
                 // State 4 marks the request rejected. mnuPiking refuses this state.
                 item.sre_estado = 4;
 
-                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, ref corre_B);
+                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out corre_B);
             }
 
-            LN_tsolicitud_reparacionequipo.setEnviarCorreo(company: GlobalesVariables.company, sre_periodo: _sre_periodo, sre_tipo: _sre_tipo, sre_registro: _sre_mes + _sre_registro);
+            LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro);
 
             getDatosPrincipales();
 

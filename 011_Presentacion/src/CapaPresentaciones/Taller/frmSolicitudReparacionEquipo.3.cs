@@ -18,12 +18,8 @@ using DevExpress.XtraGrid.Columns;
 using TalriMex;
 using System.Security.Principal;
 using DevExpress.XtraBars;
-using CapaLogicaNegocio.Remuneraciones;
 using System.Security.Cryptography;
-using CapaEntidades.Activos_Fijos;
-using CapaLogicaNegocio.Activos_Fijos;
 using DevExpress.XtraEditors.Repository;
-using CapaEntidades.Contratacion_Humana;
 using System.ServiceModel.Channels;
 
 namespace CapaPresentaciones.Taller

@@ -19,24 +19,14 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using CapaPresentaciones;
 using System.Windows;
-using CapaPresentaciones.Ayudas;
 using Presentacion.Clases;
 using static System.Collections.Specialized.BitVector32;
-using static CapaPresentaciones.Ayudas.AyudaPregunta;
-using static CapaPresentaciones.Ayudas.AyudaPreguntaDatos;
-using static CapaPresentaciones.Ayudas.Hlp_Consultas;
-using static CapaPresentaciones.clsColores;
-using static CapaPresentaciones.Ayudas.Hlp_Consultas_Excel;
-using static CapaPresentaciones.Ayudas.AyudaAlertaConfirmar;
 using DevExpress.LookAndFeel;
-using static CapaPresentaciones.Ayudas.AyudaVerArchivo_Imagen;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.CodedUISupport;
 using DevExpress.XtraGrid;
 using CapaPresentaciones.Taller;
-using DevExpress.XtraCharts.Native;
 
 namespace CapaPresentaciones.Taller
 {
@@ -482,7 +472,7 @@ namespace CapaPresentaciones.Taller
 
                 // The e-mail is only sent when the save returns true. If sending throws, the catch
                 // reports it and this method returns false after the data was saved.
-                if (LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(iEntCab, iLisEntDet, ref iEncontrado))
+                if (LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(iEntCab, iLisEntDet, out iEncontrado))
                 {
                     LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, Convert.ToString(Txtsre_periodo.Text), Convert.ToString(Txtsre_tipo.Text), Convert.ToString(Txtsre_mes.Value.ToString("0#")) + Convert.ToString(Txtsre_registro.EditValue));
                     return true;

@@ -377,7 +377,7 @@ namespace CapaPresentaciones.Taller
             ayuda.vClsColumnsGrilla = vLstColumnasAyuda;
             // Only the company is passed, so every account relation is listed.
             ayuda.vLisEntidades = CapaLogicaNegocio.LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(
-				GlobalesVariables.company).Cast<Object>().ToList();
+				GlobalesVariables.company, null, null, null, null).Cast<Object>().ToList();
             ayuda.ShowDialog();
 
 

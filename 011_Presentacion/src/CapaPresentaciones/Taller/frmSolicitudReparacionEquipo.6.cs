@@ -13,14 +13,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using CapaEntidades.Taller;
-using CapaLogicaNegocio.Taller;
 using DevExpress.XtraReports.UI;
-using CapaLogicaNegocio.ActivoFijo;
 using Entidades;
 using DevExpress.XtraPrinting;
-using CapaPresentaciones.ActivoFijo;
-using CapaPresentaciones.Control;
 
 using Clases.FormulariosPadres;
 

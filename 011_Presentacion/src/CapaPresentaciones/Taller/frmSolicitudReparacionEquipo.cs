@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using DevExpress.Data.Linq.Helpers;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -13,22 +12,17 @@ using DevExpress.XtraGrid.Columns;
 using DorteDex.Validaciones;
 using TalriMex;
 using Clases.FormulariosPadres;
-using CapaPresentaciones.CapaUtilitaria.Utilitaria_Taller;
 using CapaEntidades;
-using ReglaNegocio.Taller;
 using Clases;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.QueryDesigns;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using System.ComponentModel;
 using TelriRel;
 using DorteDex.Converciones;
 using ReglaNegocio;
-using CapaEntidades.Taller;
 namespace CapaPresentaciones.Taller
 {
 	public partial class frmSolicitudReparacionEquipo		: frmPadreRadForm

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CapaEntidades;
 using ReglaNegocio;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 // MIS LIBRERIAS
@@ -18,15 +17,11 @@ using DorteDex.Converciones;
 using DevExpress.XtraEditors.Controls;
 using CapaPresentaciones.Properties;
 using DevExpress.Utils;
-using DevExpress.Utils.MVVM;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraWaitForm;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace CapaPresentaciones.Taller

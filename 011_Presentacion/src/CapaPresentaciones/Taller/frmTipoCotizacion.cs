@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq;
 using System.Threading;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using ReglaNegocio;
 
@@ -450,7 +449,7 @@ namespace CapaPresentaciones.Taller
 
                     // The grid row is removed only when the business layer reports success. A
                     // failure or exception leaves the row in place.
-                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setEliminarttipo_cotizacion(oEnt, ref fila))
+                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setEliminarttipo_cotizacion(oEnt, out fila))
                     {
                         this.AcxControl_.DeleteRow(this.AcxControl_.FocusedRowHandle);
 
@@ -650,7 +649,7 @@ namespace CapaPresentaciones.Taller
                 oEnt.ttc_estado = Convert.ToBoolean(this.Chkttc_estado.Checked);
                 if (this.iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setInsertarttipo_cotizacion(oEnt, ref fila))
+                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setInsertarttipo_cotizacion(oEnt, out fila))
                     {
                         // The insert returns the new key through fila. It is copied into the id
                         // editor so that getValidacion can write it into the grid row.
@@ -665,7 +664,7 @@ namespace CapaPresentaciones.Taller
                 else
                 {
                     // In edit mode the id taken from the form selects which record is updated.
-                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setActualizarttipo_cotizacion(oEnt, ref fila))
+                    if (CapaLogicaNegocio.LN_ttipo_cotizacion.setActualizarttipo_cotizacion(oEnt, out fila))
                         return true;
                     else
                         return false;

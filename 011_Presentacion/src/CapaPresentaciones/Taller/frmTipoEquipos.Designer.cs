@@ -2,7 +2,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using DevExpress.DataProcessing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;

@@ -2,7 +2,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using DevExpress.DataProcessing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
@@ -604,7 +603,7 @@ namespace CapaPresentaciones.Taller
                         tt.tte_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tte_codigo]));
 						// The grid row is removed only when the data layer reports success, so a
 						// failed deletion leaves the row visible.
-						if (LN_ttipo_equipos.setEliminarttipo_equipos(tt, ref i))
+						if (LN_ttipo_equipos.setEliminarttipo_equipos(tt, out i))
 						{
 							AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 						}
@@ -835,7 +834,7 @@ namespace CapaPresentaciones.Taller
 				if ((iIntModo != 2))
 				{
 
-					if (LN_ttipo_equipos.setInsertarttipo_equipos(tte, ref j))
+					if (LN_ttipo_equipos.setInsertarttipo_equipos(tte, out j))
 					{
 
 						return true;
@@ -849,7 +848,7 @@ namespace CapaPresentaciones.Taller
 				else
 				{
 
-					if (LN_ttipo_equipos.setActualizarttipo_equipos(tte, ref j))
+					if (LN_ttipo_equipos.setActualizarttipo_equipos(tte, out j))
 					{
 						return true;
 					}

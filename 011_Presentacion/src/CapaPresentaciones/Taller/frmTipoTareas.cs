@@ -698,7 +698,7 @@ namespace CapaPresentaciones.Taller
                     ENT_ttipotarea iENT_ttipotarea = new ENT_ttipotarea();
                     // Only the id is sent; the other fields of the entity stay at their defaults.
                     iENT_ttipotarea.ttt_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ttt_id]));
-                    if (LN_ttipotarea.setEliminarttipotarea(iENT_ttipotarea, ref i))
+                    if (LN_ttipotarea.setEliminarttipotarea(iENT_ttipotarea, out i))
                     {
                         // The grid row is removed only after the backend reports success, so a
                         // failed delete leaves the list unchanged.
@@ -922,7 +922,7 @@ namespace CapaPresentaciones.Taller
                 {
                     // On success the new id comes back through intId and is placed in the id
                     // field, so the grid row written afterwards shows it.
-                    if ((LN_ttipotarea.setInsertarttipotarea(iENT_ttipotarea, ref intId)))
+                    if ((LN_ttipotarea.setInsertarttipotarea(iENT_ttipotarea, out intId)))
                     {
                         Nudttt_id.EditValue = intId;
                         return true;
@@ -936,7 +936,7 @@ namespace CapaPresentaciones.Taller
                 {
                     // Updates identify the record by the id in Nudttt_id, which is read-only and
                     // was filled from the grid.
-                    if ((LN_ttipotarea.setActualizarttipotarea(iENT_ttipotarea, ref intId)))
+                    if ((LN_ttipotarea.setActualizarttipotarea(iENT_ttipotarea, out intId)))
                         return true;
                     else
                         return false;

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ReglaNegocio;
 using Clases.FormulariosPadres;
-using DevExpress.XtraSplashScreen;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas
 {

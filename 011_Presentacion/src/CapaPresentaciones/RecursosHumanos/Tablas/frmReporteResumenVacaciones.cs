@@ -11,7 +11,6 @@ using DorteDex;
 using DorteDex.Validaciones;
 using DevExpress.XtraGrid.Columns;
 using Presentacion.Clases;
-using CapaPresentaciones.RecursosHumanos.Reportes;
 using Entidades;
 using Presentacion.Ayudas;
 using DevExpress.XtraGrid.Views.Base;
@@ -25,7 +24,6 @@ using TelriRel;
 using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using VariablesGalmezo;
 using CapaLogicaNegocio;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas

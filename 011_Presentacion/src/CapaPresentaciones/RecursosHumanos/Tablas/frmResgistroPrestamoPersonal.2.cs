@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using CapaEntidades;
 using System.Collections.Generic;
-using CapaNegocio;
 using DevExpress.XtraEditors.Controls;
 using TalriMex;
 using Clases.FormulariosPadres;
@@ -15,7 +14,6 @@ using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 using DorteDex.Converciones;
 using DevExpress.Utils.Menu;
-using CapaBusqueda;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas
 {

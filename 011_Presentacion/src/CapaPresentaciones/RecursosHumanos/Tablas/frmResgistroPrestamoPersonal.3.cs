@@ -243,7 +243,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                         pEnt_trprestamoper_cab.ppc_registro = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ppc_registro]));
 
                         //Eliminar el Registro
-                        if (LN_trprestamoper_cab.setEliminartrprestamoper_cab(pEnt_trprestamoper_cab, ref iRes))
+                        if (LN_trprestamoper_cab.setEliminartrprestamoper_cab(pEnt_trprestamoper_cab, out iRes))
                         {
                             // The row is removed only from the bound list, with no requery, and
                             // only when the business layer reports success.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using Presentacion.Utilitarios;
 using CapaLogicaNegocio;
 using CapaEntidades;
 
@@ -46,7 +45,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                                        Convert.ToString(((Control)Txtppc_tipo).Text.ToString().Trim()),
                                        TxtMes.Value.ToString("0#"),
                                        Convert.ToString(((Control)Txtppc_numerador).Text.ToString().Trim()),
-                                       Convert.ToString(((Control)Txtppc_numerador).Text.ToString().Trim())
+                                       Convert.ToString(((Control)Txtppc_numerador).Text.ToString().Trim()), null, null, null, null, null, null
                                        
                                        );
                     // Any row returned means the key is already taken, and the save is refused.
@@ -211,7 +210,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 if (iIntModo != 2)
                 {
                     //--------------------------------------
-                    if (LN_trprestamoper_cab.setInsertartrprestamoper_cab(objENTtrprestamoper_cab, objENTtrprestamoper_det, ref iEntCampo) == true)
+                    if (LN_trprestamoper_cab.setInsertartrprestamoper_cab(objENTtrprestamoper_cab, objENTtrprestamoper_det, out iEntCampo) == true)
                     { 
                     return true; }
                     else { return false; }
@@ -219,7 +218,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 else
                 {
                     //--------------------------------------
-                    if (LN_trprestamoper_cab.setActualizartrprestamoper_cab(objENTtrprestamoper_cab, objENTtrprestamoper_det, ref iEntCampo) == true)
+                    if (LN_trprestamoper_cab.setActualizartrprestamoper_cab(objENTtrprestamoper_cab, objENTtrprestamoper_det, out iEntCampo) == true)
                     { 
                     return true; }
                     else { return false; }
@@ -485,7 +484,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             objHLPAyuda.pChTitulo = "Ayuda de Tipo de Registro de Prestamo Personal";
             objHLPAyuda.vClsColumnsGrilla = clmColums;
 
-            objHLPAyuda.vLisEntidades = LN_ttipo_rprestamoper.getListarttipo_rprestamoper(GlobalesVariables.company).Cast<object>().ToList();
+            objHLPAyuda.vLisEntidades = LN_ttipo_rprestamoper.getListarttipo_rprestamoper(GlobalesVariables.company, null).Cast<object>().ToList();
             objHLPAyuda.ShowDialog();
             // An empty return leaves the field unchanged.
             if (objHLPAyuda.pChRetorno.Trim() != "")

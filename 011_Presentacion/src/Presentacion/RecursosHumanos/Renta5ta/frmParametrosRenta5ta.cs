@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Clases;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Presentacion.Clases;
