@@ -236,7 +236,7 @@ namespace CapaPresentaciones.Planillas
         {
             // Setting iBolDetener only records the user's request; the load in getDatosPrincipales
             // does not check this flag.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", DialogResult.Yes, DialogResult.No))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
             {
                 iBolDetener = true;
             }
@@ -655,7 +655,7 @@ namespace CapaPresentaciones.Planillas
                         I = AcxControl_.FocusedRowHandle;
                         IndexSelect = AcxControl_.FocusedRowHandle;
                         bResult = false;
-                        if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), DialogResult.Yes, DialogResult.No))
+                        if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                         {
                             CapaEntidades.ENT_cliente_asistencia xEnt = new CapaEntidades.ENT_cliente_asistencia();
                             xEnt.empresa = GlobalesVariables.company;

@@ -252,8 +252,6 @@ namespace CapaPresentaciones.Planillas
 
 
 
-        System.Drawing.Point iPanloc;
-        System.Drawing.Point iCurloc;
 
         private void EstablecePosicion()
         {

@@ -279,7 +279,7 @@ namespace CapaPresentaciones.Planillas
                     ENT_TCTACTE_UBICACIONES objEnt = new ENT_TCTACTE_UBICACIONES();
 
                     objEnt.tac_idubicacion = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_idubicacion]));
-                    if (LN_TCTACTE_UBICACIONES.setEliminarTCTACTE_UBICACIONES(objEnt, ref iIntFilasAfectadas) == true)
+                    if (LN_TCTACTE_UBICACIONES.setEliminarTCTACTE_UBICACIONES(objEnt, out int iIntFilasAfectadas) == true)
                     {
                         // The grid row is removed only when the business layer reports success. A
                         // false result leaves the row in place with no message.
@@ -524,12 +524,12 @@ namespace CapaPresentaciones.Planillas
                 // in the Tags.
                 if (iIntModo != 2)
                 {
-                    if (LN_TCTACTE_UBICACIONES.setInsertarTCTACTE_UBICACIONES(objEnt, ref iIntFilasAfectadas) == true) { return true; }
+                    if (LN_TCTACTE_UBICACIONES.setInsertarTCTACTE_UBICACIONES(objEnt, out int iIntFilasAfectadas) == true) { return true; }
                     return false;
                 }
                 else
                 {
-                    if (LN_TCTACTE_UBICACIONES.setActualizarTCTACTE_UBICACIONES(objEnt, ref iIntFilasAfectadas) == true) { return true; }
+                    if (LN_TCTACTE_UBICACIONES.setActualizarTCTACTE_UBICACIONES(objEnt, out int iIntFilasAfectadas) == true) { return true; }
                     return false;
                 }
             }

@@ -64,9 +64,6 @@ namespace CapaPresentaciones.Planillas
                     // whatever item it had before.
                     entDatos1.tad_item = _i1 + 1;
                     entDatos1.tad_idtrabajador = Convert.ToInt32(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_idtrabajador]));
-                    entDatos1.tad_nombretrabajador = Convert.ToString(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_nombretrabajador]));
-                    entDatos1.tad_dni = Convert.ToString(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_dni]));
-                    entDatos1.tad_fechaentrada = Convert.ToDateTime(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_fechaentrada]));
                     // A direct cast, unlike the Convert calls around it, throws when the cell is
                     // empty or not a DateTime. getValidacionDetalle requires both hour columns
                     // before a save.
@@ -75,10 +72,9 @@ namespace CapaPresentaciones.Planillas
                     entDatos1.tad_cantidad = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_cantidad]));
                     entDatos1.tad_estado = Convert.ToBoolean(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_estado]));
 
-                    // Convert.ToDecimal of an empty (null) cell yields 0, so missing discount,
+                    // Convert.ToDecimal of an empty (null) cell yields 0, so missing
                     // rest or overtime values are saved as zero. An empty estado becomes false the
                     // same way.
-                    entDatos1.tad_descuento4ta = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_descuento4ta]));
 
                     entDatos1.tad_hora_descanso = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_hora_descanso]));
                     entDatos1.tad_hora_extra = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(xRow, AcxDetalles_.Columns[Col_Det_tad_hora_extra]));
@@ -89,7 +85,7 @@ namespace CapaPresentaciones.Planillas
                 if (iIntModo == 2)
                 {
                     //Actualizando datos
-                    if (LN_tasistencias_cab.setActualizartasistencias_cab(entDatos, lisENT_tasistencias_det)) return true;
+                    if (LN_tasistencias_cab.setInsertartasistencias_cab(entDatos, lisENT_tasistencias_det, out intRetorno)) return true;
                     return false;
                 }
                 else

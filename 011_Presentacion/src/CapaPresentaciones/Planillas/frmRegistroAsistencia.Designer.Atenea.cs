@@ -45,7 +45,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		{
 			// On a miss, the Tag is cleared and the box is set to 0 rather than emptied. Dependent
 			// filters then send 0 as this id.
-			quavoLor_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_identidad_Filtro).Text, "I", "");
+			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_identidad_Filtro).Text, "I", "");
 			((Control)Btntac_identidad_Filtro).Tag = null;
 			((BaseEdit)Txttac_identidad_Filtro).EditValue = (object)0;
 			((Control)Txttac_identidad_Filtro_Des).Text = string.Empty;
@@ -77,7 +77,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		}
 		else
 		{
-			quavoLor_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idestablecimiento_Filtro).Text, "I", "");
+			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idestablecimiento_Filtro).Text, "I", "");
 			((Control)Btntac_idestablecimiento_Filtro).Tag = null;
 			((BaseEdit)Txttac_idestablecimiento_Filtro).EditValue = (object)0;
 			((Control)Txttac_idestablecimiento_Filtro_Des).Text = string.Empty;
@@ -111,7 +111,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		}
 		else
 		{
-			quavoLor_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idarea_Filtro).Text, "I", "");
+			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idarea_Filtro).Text, "I", "");
 			((Control)Btntac_idarea_Filtro).Tag = null;
 			((BaseEdit)Txttac_idarea_Filtro).EditValue = (object)0;
 			((Control)Txttac_idarea_Filtro_Des).Text = string.Empty;
@@ -140,7 +140,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		}
 		else
 		{
-			quavoLor_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idubicacion_Filtro).Text, "I", "");
+			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idubicacion_Filtro).Text, "I", "");
 			((Control)Btntac_idubicacion_Filtro).Tag = null;
 			((BaseEdit)Txttac_idubicacion_Filtro).EditValue = (object)0;
 			((Control)Txttac_idubicacion_Filtro_Des).Text = string.Empty;
@@ -314,7 +314,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		{
 			// The not-found notice takes its field name from the label caption. The filter methods
 			// use the checkbox captions instead.
-			quavoLor_Telerik.setRadMensaje("No existe: " + ((Control)Lbltac_tipo).Text, "I", "");
+			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Lbltac_tipo).Text, "I", "");
 			((Control)Btntac_tipo).Tag = null;
 			((BaseEdit)Txttac_tipo).EditValue = (object)0;
 			((Control)Txttac_tipo_Des).Text = string.Empty;

@@ -15,7 +15,7 @@ using CapaLogicaNegocio;
 
 namespace CapaPresentaciones.Taller
 {
-    public partial class frmMantenimientoTecnicos : CapaPresentaciones.Clases.FormulariosPadres. frmPadreRadForm
+    public partial class frmMantenimientoTecnicos : Clases.FormulariosPadres.frmPadreRadForm
     {
         #region Filtros
         private void Txtttc_sexo_Filtro_LostFocus(object sender, EventArgs e)
@@ -363,7 +363,7 @@ namespace CapaPresentaciones.Taller
             // Without a focused row a message is shown and nothing else changes.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
-                Clases.iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"), null);
+                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"), null);
             }
             else
             {

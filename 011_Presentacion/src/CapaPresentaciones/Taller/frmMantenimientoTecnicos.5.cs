@@ -170,7 +170,7 @@ namespace CapaPresentaciones.Taller
             Txtttc_idnacionalidad_Filtro = new DevExpress.XtraEditors.TextEdit();
             Btnttc_idnacionalidad_Filtro = new DevExpress.XtraEditors.SimpleButton();
             Txtttc_idnacionalidad_Filtro_Des = new DevExpress.XtraEditors.TextEdit();
-            Timer1 = new Timer(components);
+            Timer1 = new System.Windows.Forms.Timer(components);
             Lbl_Criterios = new DevExpress.XtraEditors.LabelControl();
             PanelFiltros = new DevExpress.XtraEditors.PanelControl();
             Mnu_Detener = new DevExpress.XtraEditors.SimpleButton();

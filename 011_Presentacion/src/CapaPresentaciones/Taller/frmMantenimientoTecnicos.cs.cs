@@ -180,7 +180,7 @@ namespace CapaPresentaciones.Taller
                             // The id is read through Col_ttc_id, which ConfigGridPrincipal must
                             // have created first. The grid row is removed only after the business
                             // layer reports success; otherwise the grid keeps it.
-                            iEntElementos.ttc_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, Col_ttc_id));
+                            iEntElementos.ttc_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ttc_id]));
 
                             if (LN_ttecnicos.setEliminarttecnicos(iEntElementos, out vIntValRetorno))
                             {

@@ -293,7 +293,7 @@ namespace CapaPresentaciones.Taller
                 // New records are inserted and every other mode updates. Both calls receive the
                 // full header with all detail lists. The output value is not used after the call
                 // returns.
-                if (iIntModo == E_Modo.NUEVO)
+                if (iIntModo == 1)
                 {
                     if (LN_trtaller_cab.setInsertartrtaller_cab(ENTcab, out INT_correco)) { return true; } else { return false; }
                 }

@@ -135,12 +135,12 @@ namespace CapaPresentaciones.Taller
             {
                 // The registration date is converted to the form ManejoTipoCambio expects. An
                 // empty date converts to DateTime.MinValue rather than failing.
-                this.Nudtct_tipocambio.Value = ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtprec_fregistro.EditValue)));
+                this.Nudtct_tipocambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioCompra(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtprec_fregistro.EditValue)));
                 Nudtct_tipocambio.ReadOnly = true;
             }
             if (Txttct_clasecambio.Text == GlobalesVariables._claseCambioVenta)
             {
-                this.Nudtct_tipocambio.Value = ManejoTipoCambio.ExtraerCambioVenta(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtprec_fregistro.EditValue)));
+                this.Nudtct_tipocambio.Value = ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(Clases.Rutinas.Dtos(Convert.ToDateTime(Dtprec_fregistro.EditValue)));
                 this.Nudtct_tipocambio.ReadOnly = true;
             }
             if (Txttct_clasecambio.Text == GlobalesVariables._claseCambioEspecial)

@@ -239,7 +239,7 @@ namespace CapaPresentaciones.Taller
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
 
-                if (!iUT_Telerik.setRadMensajePregunta("¿Estás seguro de retornar equipo a su almacén de origen?. Es necesario genera piking", "Retornar Equipos", System.Windows.Forms.DialogResult.Yes, System.Windows.Forms.DialogResult.No, null)) { 
+                if (!iUT_Telerik.setRadMensajePregunta("¿Estás seguro de retornar equipo a su almacén de origen?. Es necesario genera piking", "Retornar Equipos", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, null)) { 
                     return;
                 }
               
@@ -300,7 +300,7 @@ namespace CapaPresentaciones.Taller
                 if (!string.IsNullOrEmpty(numeroGuiaGenerada))
                 {
 
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Deseas imprimir Guía de remisión?"), "Imprimir Guía", System.Windows.Forms.DialogResult.Yes, System.Windows.Forms.DialogResult.No))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Deseas imprimir Guía de remisión?"), "Imprimir Guía", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
                     {
 
                         // Guide number layout is 4 characters of series, 3 of department, then the
@@ -347,7 +347,7 @@ namespace CapaPresentaciones.Taller
                 if (!string.IsNullOrEmpty(numeroGuiaGenerada))
                 {
 
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Deseas imprimir Guía de remisión?"), "Imprimir Guía", System.Windows.Forms.DialogResult.Yes, System.Windows.Forms.DialogResult.No))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Deseas imprimir Guía de remisión?"), "Imprimir Guía", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
                     {
 
                         string ptSerie = numeroGuiaGenerada.Substring(0, 4);

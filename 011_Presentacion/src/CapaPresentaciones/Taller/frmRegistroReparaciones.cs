@@ -191,7 +191,7 @@ namespace CapaPresentaciones.Taller
         /// This is a byte, so any mode constant assigned to it has to fit in 0 to 255. It starts at
         /// the "none" mode, not at add or modify.
         /// </summary>
-        private byte iIntModo = Gbl_Datos.NINGUNO;
+        private byte iIntModo = 0;
 
 
         /// <summary>
@@ -602,6 +602,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         internal DevExpress.XtraEditors.SpinEdit Txtrec_igv;
         internal DevExpress.XtraEditors.LabelControl Lblrec_igv;
+        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// The image list is declared next to the status ImageComboBoxEdit that shows an icon for
         /// each value.

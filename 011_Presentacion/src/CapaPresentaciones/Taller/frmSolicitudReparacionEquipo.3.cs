@@ -332,7 +332,7 @@ namespace CapaPresentaciones.Taller
 
                     // The request is cancelled ("anular"). The key uses the same month+number
                     // concatenation as the detail query.
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), DialogResult.Yes, DialogResult.No).Equals(true))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question).Equals(true))
                     {
                         ENT_tsolicitud_reparacionequipo vENT_tsolicitud_reparacionequipo = new ENT_tsolicitud_reparacionequipo();
 

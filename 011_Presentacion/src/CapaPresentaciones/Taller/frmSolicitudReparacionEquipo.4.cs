@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using Entidad = CapaEntidades;
 using Negocio = CapaLogicaNegocio;
-using Presentacion = CapaPresentaciones;
 using Transversal = TelriRel;
 
 using DevExpress;

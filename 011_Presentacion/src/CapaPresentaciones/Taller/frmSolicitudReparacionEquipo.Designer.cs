@@ -149,7 +149,7 @@ namespace CapaPresentaciones.Taller
             Lblsre_fechasolicitud_Filtro = new DevExpress.XtraEditors.LabelControl();
             Lblsre_fechasolicitud2_Filtro = new DevExpress.XtraEditors.LabelControl();
             Dtpsre_fechasolicitud2_Filtro = new DevExpress.XtraEditors.DateEdit();
-            Timer1 = new Timer(components);
+            Timer1 = new System.Windows.Forms.Timer(components);
             Lbl_Criterios = new DevExpress.XtraEditors.LabelControl();
             PanelFiltros = new DevExpress.XtraEditors.PanelControl();
             Chksre_mes_Filtro = new DevExpress.XtraEditors.CheckEdit();

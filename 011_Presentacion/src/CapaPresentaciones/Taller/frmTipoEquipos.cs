@@ -209,7 +209,7 @@ namespace CapaPresentaciones.Taller
 
 		private void Mnu_Detener_Click(object sender, System.EventArgs e)
 		{
-			if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", XtraMessageBoxButtons.btnYESNO, XtraMessageBoxIcon.icoQuestion, null))
+			if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, null))
 			{
 				iBolDetener = true;
 			}
@@ -596,7 +596,7 @@ namespace CapaPresentaciones.Taller
 					int iRow = AcxControl_.GetFocusedDataSourceRowIndex();
 					j = AcxControl_.GetFocusedDataSourceRowIndex();
 					bool iBolHayCampo = false;
-					if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), XtraMessageBoxButtons.btnYESNO, XtraMessageBoxIcon.icoQuestion, null))
+					if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, null))
 					{
 						ENT_ttipo_equipos tt = new ENT_ttipo_equipos();
 						tt.tte_empresa = GlobalesVariables.company;

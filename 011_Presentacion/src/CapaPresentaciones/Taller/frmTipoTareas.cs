@@ -674,10 +674,10 @@ namespace CapaPresentaciones.Taller
         public void OpcionEliminar()
         {
             // Deletion is blocked by either the delete restriction or the view-only restriction,
-            // and this message goes through a different alert helper.
+            // with the same message as the other blocked actions.
             if (vBolRestriccionEliminar || vBolRestriccionSoloVista)
             {
-                CapaPresentaciones.Clases.MensajesBox.AvisoOperacion("No tiene permiso para realizar esta acción");
+                iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
                 return;
             }
 

@@ -252,7 +252,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         {
             // Only sets a flag. The search loop shown here never reads it, so stopping takes
             // effect only where iBolDetener is checked.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", RadMessageIcon.Question, DialogResult.OK))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxIcon.Question, MessageBoxButtons.YesNo))
             {
                 iBolDetener = true;
             }

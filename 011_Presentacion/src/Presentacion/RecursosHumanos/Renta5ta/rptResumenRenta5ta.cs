@@ -1,4 +1,5 @@
 using DevExpress.Drawing.Printing;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Collections.Generic;
