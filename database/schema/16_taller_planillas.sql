@@ -1107,3 +1107,1374 @@ CREATE OR REPLACE PROCEDURE planillas.SPU_REPORTE_ASISTENCIASxBANCOS(IN ptac_id 
     CALL DBSOFTC.SPU_REPORTE_ASISTENCIASxBANCOS(ptac_id, ptac_tipo, ptac_periodo, ptac_periodo2, ptac_mes, ptac_mes2, ptac_registro, ptac_registro2, ptac_fecha, ptac_fecha2, ptac_identidad, ptac_idestablecimiento, ptac_idarea, ptac_idubicacion) //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Workshop (Taller): catalogues (kinds of workshop record, occupations, kinds of quotation, of
+-- task and of equipment, diagnostics), technicians and their pay, alert mails, the client's
+-- warehouses and the series of each document kind it is billed with
+-- ---------------------------------------------------------------------------------------------
+
+-- Kinds of workshop record; trt_c_movimiento 001 = repair order, 002 = repair request.
+CREATE TABLE IF NOT EXISTS TTIPO_RTALLER (
+    trt_empresa      VARCHAR(2) NOT NULL,
+    trt_codigo       VARCHAR(3) NOT NULL,
+    trt_sigla        VARCHAR(10) NOT NULL DEFAULT '',
+    trt_descripcion  VARCHAR(100) NOT NULL DEFAULT '',
+    trt_activo       TINYINT(1) NOT NULL DEFAULT 1,
+    trt_c_movimiento VARCHAR(3) NOT NULL DEFAULT '',
+    PRIMARY KEY (trt_empresa, trt_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TOCUPACION (
+    toc_codigo VARCHAR(20) NOT NULL DEFAULT '',
+    toc_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    toc_estado TINYINT(1) NOT NULL DEFAULT 0,
+    toc_id INT NOT NULL AUTO_INCREMENT,
+    PRIMARY KEY (toc_id)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_COTIZACION (
+    ttc_codigo VARCHAR(20) NOT NULL DEFAULT '',
+    ttc_nombre VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_estado TINYINT(1) NOT NULL DEFAULT 0,
+    ttc_id INT NOT NULL AUTO_INCREMENT,
+    PRIMARY KEY (ttc_id)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPOTAREA (
+    ttt_codigo VARCHAR(20) NOT NULL DEFAULT '',
+    ttt_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    ttt_glosa VARCHAR(500) NOT NULL DEFAULT '',
+    ttt_estado TINYINT(1) NOT NULL DEFAULT 0,
+    ttt_id INT NOT NULL AUTO_INCREMENT,
+    PRIMARY KEY (ttt_id)
+);
+
+CREATE TABLE IF NOT EXISTS TTAREA_DIAGNOSTICO (
+    ttd_empresa VARCHAR(2) NOT NULL,
+    ttd_codigo VARCHAR(20) NOT NULL,
+    ttd_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    ttd_estado TINYINT(1) NOT NULL DEFAULT 0,
+    ttd_preciogeneral DECIMAL(18,4) NOT NULL DEFAULT 0,
+    ttd_idtipotarea INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (ttd_empresa, ttd_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_EQUIPOS (
+    tte_empresa VARCHAR(2) NOT NULL,
+    tte_codigo VARCHAR(20) NOT NULL,
+    tte_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    tte_estado TINYINT(1) NOT NULL DEFAULT 0,
+    PRIMARY KEY (tte_empresa, tte_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TTECNICOS (
+    ttc_id INT NOT NULL AUTO_INCREMENT,
+    ttc_empresa VARCHAR(2) NOT NULL DEFAULT '',
+    ttc_codigo VARCHAR(20) NOT NULL DEFAULT '',
+    ttc_paterno VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_materno VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_nombres VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_fnacimiento DATETIME NULL,
+    ttc_direccion VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_fono1 VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_fono2 VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_correo1 VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_correo2 VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_estatura DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ttc_nrocamisa DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ttc_tallacamisa VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_tallapantalon VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_descripcioncargo VARCHAR(500) NOT NULL DEFAULT '',
+    ttc_sexo INT NOT NULL DEFAULT 0,
+    ttc_idtipotrabajador INT NOT NULL DEFAULT 0,
+    ttc_tallacalzado DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ttc_nropantalon DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ttc_idocupacion INT NOT NULL DEFAULT 0,
+    ttc_idnacionalidad INT NOT NULL DEFAULT 0,
+    ttc_estado TINYINT(1) NOT NULL DEFAULT 0,
+    ttc_fechahora DATETIME NULL,
+    ttc_usercrea VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    ttc_tipo VARCHAR(10) NOT NULL DEFAULT '',
+    ttc_idctacte_tipo_documento INT NOT NULL DEFAULT 0,
+    ttc_numerodocumento VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (ttc_id)
+);
+
+CREATE TABLE IF NOT EXISTS TTECNICOS_REMUNERACION (
+    trt_idtecnico INT NOT NULL,
+    trt_empresa VARCHAR(2) NOT NULL DEFAULT '',
+    trt_fvigenciaini DATETIME NOT NULL,
+    trt_fvigenciafin DATETIME NULL,
+    trt_sueldomensual DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_diasxmes INT NOT NULL DEFAULT 0,
+    trt_sueldodiario DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_provision DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_costodiario DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_bonialimentos DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_bonimovilidad DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_bonihospedaje DECIMAL(14,2) NOT NULL DEFAULT 0,
+    trt_boniotros DECIMAL(14,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (trt_idtecnico, trt_fvigenciaini)
+);
+
+CREATE TABLE IF NOT EXISTS TCORREOS_ALERTA (
+    tac_empresa VARCHAR(2) NOT NULL,
+    tac_registro VARCHAR(10) NOT NULL,
+    tac_item INT NOT NULL,
+    tac_motivo VARCHAR(500) NOT NULL DEFAULT '',
+    tac_fecha DATETIME NULL,
+    tac_finicio DATETIME NULL,
+    tac_ffinal DATETIME NULL,
+    tac_correo VARCHAR(500) NOT NULL DEFAULT '',
+    PRIMARY KEY (tac_empresa, tac_registro, tac_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_CUENTACORRIENTE_ALMACEN (
+    rca_empresa VARCHAR(2) NOT NULL,
+    rca_idctacte INT NOT NULL,
+    rca_idalmacen INT NOT NULL,
+    rca_idlocal INT NOT NULL,
+    rca_almacen_principal TINYINT(1) NOT NULL DEFAULT 0,
+    PRIMARY KEY (rca_empresa, rca_idctacte, rca_idalmacen, rca_idlocal)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_CUENTACORRIENTE_TDOCUMENTOS (
+    rca_empresa VARCHAR(2) NOT NULL,
+    rca_idctacte INT NOT NULL,
+    rca_tdoc VARCHAR(100) NOT NULL,
+    rca_sdoc VARCHAR(100) NOT NULL,
+    PRIMARY KEY (rca_empresa, rca_idctacte, rca_tdoc)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_rtaller(IN ptrt_empresa VARCHAR(2), IN ptrt_codigo VARCHAR(20), IN ptrt_c_movimiento VARCHAR(100))
+BEGIN
+    SELECT t.trt_empresa, t.trt_codigo, t.trt_sigla, t.trt_descripcion, t.trt_activo, t.trt_c_movimiento
+      FROM TTIPO_RTALLER t
+     WHERE (ptrt_empresa IS NULL OR t.trt_empresa = ptrt_empresa)
+       AND (ptrt_codigo IS NULL OR t.trt_codigo = ptrt_codigo)
+       AND (ptrt_c_movimiento IS NULL OR t.trt_c_movimiento = ptrt_c_movimiento)
+     ORDER BY t.trt_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tocupacion(IN ptoc_id INT, IN ptoc_id2 INT, IN ptoc_codigo VARCHAR(20), IN ptoc_descripcion VARCHAR(500))
+BEGIN
+    SELECT t.toc_id, t.toc_codigo, t.toc_descripcion, t.toc_estado
+      FROM TOCUPACION t
+     WHERE (ptoc_id IS NULL OR t.toc_id >= ptoc_id)
+       AND (ptoc_id2 IS NULL OR t.toc_id <= ptoc_id2)
+       AND (ptoc_codigo IS NULL OR t.toc_codigo = ptoc_codigo)
+       AND (ptoc_descripcion IS NULL OR t.toc_descripcion LIKE CONCAT('%', ptoc_descripcion, '%'))
+     ORDER BY t.toc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tocupacion(IN ptoc_codigo VARCHAR(20), IN ptoc_descripcion VARCHAR(500), IN ptoc_estado TINYINT, OUT ptoc_id INT)
+BEGIN
+    SELECT IFNULL(MAX(t.toc_id), 0) + 1 INTO ptoc_id FROM TOCUPACION t;
+    INSERT INTO TOCUPACION (toc_codigo, toc_descripcion, toc_estado, toc_id)
+    VALUES (IFNULL(ptoc_codigo, ''), IFNULL(ptoc_descripcion, ''), IFNULL(ptoc_estado, 0), ptoc_id);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tocupacion(IN ptoc_id INT, IN ptoc_codigo VARCHAR(20), IN ptoc_descripcion VARCHAR(500), IN ptoc_estado TINYINT)
+BEGIN
+    UPDATE TOCUPACION t
+       SET t.toc_codigo = IFNULL(ptoc_codigo, ''),
+           t.toc_descripcion = IFNULL(ptoc_descripcion, ''),
+           t.toc_estado = IFNULL(ptoc_estado, 0)
+     WHERE t.toc_id = ptoc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tocupacion(IN ptoc_id INT)
+BEGIN
+    DELETE t FROM TOCUPACION t WHERE t.toc_id = ptoc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_cotizacion(IN pttc_id INT, IN pttc_id2 INT, IN pttc_codigo VARCHAR(20), IN pttc_nombre VARCHAR(500))
+BEGIN
+    SELECT t.ttc_id, t.ttc_codigo, t.ttc_nombre, t.ttc_estado
+      FROM TTIPO_COTIZACION t
+     WHERE (pttc_id IS NULL OR t.ttc_id >= pttc_id)
+       AND (pttc_id2 IS NULL OR t.ttc_id <= pttc_id2)
+       AND (pttc_codigo IS NULL OR t.ttc_codigo = pttc_codigo)
+       AND (pttc_nombre IS NULL OR t.ttc_nombre LIKE CONCAT('%', pttc_nombre, '%'))
+     ORDER BY t.ttc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipo_cotizacion(IN pttc_codigo VARCHAR(20), IN pttc_nombre VARCHAR(500), IN pttc_estado TINYINT, OUT pttc_id INT)
+BEGIN
+    SELECT IFNULL(MAX(t.ttc_id), 0) + 1 INTO pttc_id FROM TTIPO_COTIZACION t;
+    INSERT INTO TTIPO_COTIZACION (ttc_codigo, ttc_nombre, ttc_estado, ttc_id)
+    VALUES (IFNULL(pttc_codigo, ''), IFNULL(pttc_nombre, ''), IFNULL(pttc_estado, 0), pttc_id);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipo_cotizacion(IN pttc_id INT, IN pttc_codigo VARCHAR(20), IN pttc_nombre VARCHAR(500), IN pttc_estado TINYINT)
+BEGIN
+    UPDATE TTIPO_COTIZACION t
+       SET t.ttc_codigo = IFNULL(pttc_codigo, ''),
+           t.ttc_nombre = IFNULL(pttc_nombre, ''),
+           t.ttc_estado = IFNULL(pttc_estado, 0)
+     WHERE t.ttc_id = pttc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_cotizacion(IN pttc_id INT)
+BEGIN
+    DELETE t FROM TTIPO_COTIZACION t WHERE t.ttc_id = pttc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipotarea(IN pttt_id INT, IN pttt_id2 INT, IN pttt_codigo VARCHAR(20), IN pttt_descripcion VARCHAR(500))
+BEGIN
+    SELECT t.ttt_id, t.ttt_codigo, t.ttt_descripcion, t.ttt_glosa, t.ttt_estado
+      FROM TTIPOTAREA t
+     WHERE (pttt_id IS NULL OR t.ttt_id >= pttt_id)
+       AND (pttt_id2 IS NULL OR t.ttt_id <= pttt_id2)
+       AND (pttt_codigo IS NULL OR t.ttt_codigo = pttt_codigo)
+       AND (pttt_descripcion IS NULL OR t.ttt_descripcion LIKE CONCAT('%', pttt_descripcion, '%'))
+     ORDER BY t.ttt_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipotarea(IN pttt_codigo VARCHAR(20), IN pttt_descripcion VARCHAR(500), IN pttt_glosa VARCHAR(500), IN pttt_estado TINYINT, OUT pttt_id INT)
+BEGIN
+    SELECT IFNULL(MAX(t.ttt_id), 0) + 1 INTO pttt_id FROM TTIPOTAREA t;
+    INSERT INTO TTIPOTAREA (ttt_codigo, ttt_descripcion, ttt_glosa, ttt_estado, ttt_id)
+    VALUES (IFNULL(pttt_codigo, ''), IFNULL(pttt_descripcion, ''), IFNULL(pttt_glosa, ''), IFNULL(pttt_estado, 0), pttt_id);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipotarea(IN pttt_id INT, IN pttt_codigo VARCHAR(20), IN pttt_descripcion VARCHAR(500), IN pttt_glosa VARCHAR(500), IN pttt_estado TINYINT)
+BEGIN
+    UPDATE TTIPOTAREA t
+       SET t.ttt_codigo = IFNULL(pttt_codigo, ''),
+           t.ttt_descripcion = IFNULL(pttt_descripcion, ''),
+           t.ttt_glosa = IFNULL(pttt_glosa, ''),
+           t.ttt_estado = IFNULL(pttt_estado, 0)
+     WHERE t.ttt_id = pttt_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipotarea(IN pttt_id INT)
+BEGIN
+    DELETE t FROM TTIPOTAREA t WHERE t.ttt_id = pttt_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttarea_diagnostico(IN pttd_empresa VARCHAR(2), IN pttd_codigo VARCHAR(20), IN pttd_descripcion VARCHAR(500), IN pttd_idtipotarea INT)
+BEGIN
+    SELECT t.ttd_empresa, t.ttd_codigo, t.ttd_descripcion, t.ttd_estado, t.ttd_preciogeneral, t.ttd_idtipotarea, IFNULL(x.ttt_codigo, '') AS ttt_codigo, IFNULL(x.ttt_descripcion, '') AS ttt_descripcion
+      FROM TTAREA_DIAGNOSTICO t
+      LEFT JOIN TTIPOTAREA x ON x.ttt_id = t.ttd_idtipotarea
+     WHERE (pttd_empresa IS NULL OR t.ttd_empresa = pttd_empresa)
+       AND (pttd_codigo IS NULL OR t.ttd_codigo = pttd_codigo)
+       AND (pttd_descripcion IS NULL OR t.ttd_descripcion LIKE CONCAT('%', pttd_descripcion, '%'))
+       AND (pttd_idtipotarea IS NULL OR t.ttd_idtipotarea = pttd_idtipotarea)
+     ORDER BY t.ttd_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttarea_diagnostico(IN pttd_empresa VARCHAR(2), IN pttd_codigo VARCHAR(20), IN pttd_descripcion VARCHAR(500), IN pttd_estado TINYINT, IN pttd_preciogeneral DECIMAL(18,4), IN pttd_idtipotarea INT)
+BEGIN
+    INSERT INTO TTAREA_DIAGNOSTICO (ttd_empresa, ttd_codigo, ttd_descripcion, ttd_estado, ttd_preciogeneral, ttd_idtipotarea)
+    VALUES (IFNULL(pttd_empresa, ''), IFNULL(pttd_codigo, ''), IFNULL(pttd_descripcion, ''), IFNULL(pttd_estado, 0), IFNULL(pttd_preciogeneral, 0), IFNULL(pttd_idtipotarea, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttarea_diagnostico(IN pttd_empresa VARCHAR(2), IN pttd_codigo VARCHAR(20), IN pttd_descripcion VARCHAR(500), IN pttd_estado TINYINT, IN pttd_preciogeneral DECIMAL(18,4), IN pttd_idtipotarea INT)
+BEGIN
+    UPDATE TTAREA_DIAGNOSTICO t
+       SET t.ttd_descripcion = IFNULL(pttd_descripcion, ''),
+           t.ttd_estado = IFNULL(pttd_estado, 0),
+           t.ttd_preciogeneral = IFNULL(pttd_preciogeneral, 0),
+           t.ttd_idtipotarea = IFNULL(pttd_idtipotarea, 0)
+     WHERE t.ttd_empresa = pttd_empresa AND t.ttd_codigo = pttd_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttarea_diagnostico(IN pttd_empresa VARCHAR(2), IN pttd_codigo VARCHAR(20))
+BEGIN
+    DELETE t FROM TTAREA_DIAGNOSTICO t WHERE t.ttd_empresa = pttd_empresa AND t.ttd_codigo = pttd_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_equipos(IN ptte_empresa VARCHAR(2), IN ptte_codigo VARCHAR(20), IN ptte_descripcion VARCHAR(500))
+BEGIN
+    SELECT t.tte_empresa, t.tte_codigo, t.tte_descripcion, t.tte_estado
+      FROM TTIPO_EQUIPOS t
+     WHERE (ptte_empresa IS NULL OR t.tte_empresa = ptte_empresa)
+       AND (ptte_codigo IS NULL OR t.tte_codigo = ptte_codigo)
+       AND (ptte_descripcion IS NULL OR t.tte_descripcion LIKE CONCAT('%', ptte_descripcion, '%'))
+     ORDER BY t.tte_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipo_equipos(IN ptte_empresa VARCHAR(2), IN ptte_codigo VARCHAR(20), IN ptte_descripcion VARCHAR(500), IN ptte_estado TINYINT)
+BEGIN
+    INSERT INTO TTIPO_EQUIPOS (tte_empresa, tte_codigo, tte_descripcion, tte_estado)
+    VALUES (IFNULL(ptte_empresa, ''), IFNULL(ptte_codigo, ''), IFNULL(ptte_descripcion, ''), IFNULL(ptte_estado, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipo_equipos(IN ptte_empresa VARCHAR(2), IN ptte_codigo VARCHAR(20), IN ptte_descripcion VARCHAR(500), IN ptte_estado TINYINT)
+BEGIN
+    UPDATE TTIPO_EQUIPOS t
+       SET t.tte_descripcion = IFNULL(ptte_descripcion, ''),
+           t.tte_estado = IFNULL(ptte_estado, 0)
+     WHERE t.tte_empresa = ptte_empresa AND t.tte_codigo = ptte_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_equipos(IN ptte_empresa VARCHAR(2), IN ptte_codigo VARCHAR(20))
+BEGIN
+    DELETE t FROM TTIPO_EQUIPOS t WHERE t.tte_empresa = ptte_empresa AND t.tte_codigo = ptte_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttecnicos(IN pttc_id INT, IN pttc_empresa VARCHAR(2), IN pttc_codigo VARCHAR(20), IN pttc_paterno VARCHAR(100), IN pttc_materno VARCHAR(100), IN pttc_nombres VARCHAR(500), IN pttc_fnacimiento DATETIME, IN pttc_sexo INT, IN pttc_idtipotrabajador INT, IN pttc_idocupacion INT, IN pttc_idnacionalidad INT)
+BEGIN
+    SELECT t.ttc_id, t.ttc_empresa, t.ttc_codigo, t.ttc_paterno, t.ttc_materno, t.ttc_nombres, t.ttc_fnacimiento, t.ttc_direccion, t.ttc_fono1, t.ttc_fono2, t.ttc_correo1, t.ttc_correo2, t.ttc_estatura, t.ttc_nrocamisa, t.ttc_tallacamisa, t.ttc_tallapantalon, t.ttc_descripcioncargo, t.ttc_sexo, '' AS c_tipo_sexo, '' AS t_tipo_sexo, t.ttc_idtipotrabajador, '' AS c_cargo, '' AS t_cargo, t.ttc_tallacalzado, t.ttc_nropantalon, t.ttc_idocupacion, IFNULL(o.toc_codigo, '') AS toc_codigo, IFNULL(o.toc_descripcion, '') AS toc_descripcion, t.ttc_idnacionalidad, '' AS c_nacionalidad, '' AS t_nacionalidad, t.ttc_estado, t.ttc_fechahora, t.ttc_usercrea, t.ttc_usuario, t.ttc_tipo, t.ttc_idctacte_tipo_documento, t.ttc_numerodocumento, '' AS c_ctacte, t.ttc_numerodocumento AS c_numero_documento, CONCAT_WS(' ', t.ttc_paterno, t.ttc_materno, t.ttc_nombres) AS t_razon_social
+      FROM TTECNICOS t
+      LEFT JOIN TOCUPACION o ON o.toc_id = t.ttc_idocupacion
+     WHERE (pttc_id IS NULL OR t.ttc_id = pttc_id)
+       AND (pttc_empresa IS NULL OR t.ttc_empresa = pttc_empresa)
+       AND (pttc_codigo IS NULL OR t.ttc_codigo = pttc_codigo)
+       AND (pttc_paterno IS NULL OR t.ttc_paterno LIKE CONCAT('%', pttc_paterno, '%'))
+       AND (pttc_materno IS NULL OR t.ttc_materno LIKE CONCAT('%', pttc_materno, '%'))
+       AND (pttc_nombres IS NULL OR t.ttc_nombres LIKE CONCAT('%', pttc_nombres, '%'))
+       AND (pttc_fnacimiento IS NULL OR DATE(t.ttc_fnacimiento) = DATE(pttc_fnacimiento))
+       AND (pttc_sexo IS NULL OR t.ttc_sexo = pttc_sexo)
+       AND (pttc_idtipotrabajador IS NULL OR t.ttc_idtipotrabajador = pttc_idtipotrabajador)
+       AND (pttc_idocupacion IS NULL OR t.ttc_idocupacion = pttc_idocupacion)
+       AND (pttc_idnacionalidad IS NULL OR t.ttc_idnacionalidad = pttc_idnacionalidad)
+     ORDER BY t.ttc_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttecnicos(IN pttc_id INT, IN pttc_empresa VARCHAR(2), IN pttc_codigo VARCHAR(20), IN pttc_paterno VARCHAR(100), IN pttc_materno VARCHAR(100), IN pttc_nombres VARCHAR(500), IN pttc_fnacimiento DATETIME, IN pttc_direccion VARCHAR(500), IN pttc_fono1 VARCHAR(100), IN pttc_fono2 VARCHAR(100), IN pttc_correo1 VARCHAR(500), IN pttc_correo2 VARCHAR(500), IN pttc_estatura DECIMAL(14,2), IN pttc_nrocamisa DECIMAL(14,2), IN pttc_tallacamisa VARCHAR(100), IN pttc_tallapantalon VARCHAR(100), IN pttc_descripcioncargo VARCHAR(500), IN pttc_sexo INT, IN pttc_idtipotrabajador INT, IN pttc_tallacalzado DECIMAL(14,2), IN pttc_nropantalon DECIMAL(14,2), IN pttc_idocupacion INT, IN pttc_idnacionalidad INT, IN pttc_estado TINYINT, IN pttc_fechahora DATETIME, IN pttc_usercrea VARCHAR(100), IN pttc_usuario VARCHAR(100), IN pttc_tipo VARCHAR(10), IN pttc_idctacte_tipo_documento INT, IN pttc_numerodocumento VARCHAR(100), OUT pttc_idout INT)
+BEGIN
+    SELECT IFNULL(MAX(t.ttc_id), 0) + 1 INTO pttc_idout FROM TTECNICOS t;
+    INSERT INTO TTECNICOS (ttc_id, ttc_empresa, ttc_codigo, ttc_paterno, ttc_materno, ttc_nombres, ttc_fnacimiento, ttc_direccion, ttc_fono1, ttc_fono2, ttc_correo1, ttc_correo2, ttc_estatura, ttc_nrocamisa, ttc_tallacamisa, ttc_tallapantalon, ttc_descripcioncargo, ttc_sexo, ttc_idtipotrabajador, ttc_tallacalzado, ttc_nropantalon, ttc_idocupacion, ttc_idnacionalidad, ttc_estado, ttc_fechahora, ttc_usercrea, ttc_usuario, ttc_tipo, ttc_idctacte_tipo_documento, ttc_numerodocumento)
+    VALUES (pttc_idout, IFNULL(pttc_empresa, ''), IFNULL(pttc_codigo, ''), IFNULL(pttc_paterno, ''), IFNULL(pttc_materno, ''), IFNULL(pttc_nombres, ''), pttc_fnacimiento, IFNULL(pttc_direccion, ''), IFNULL(pttc_fono1, ''), IFNULL(pttc_fono2, ''), IFNULL(pttc_correo1, ''), IFNULL(pttc_correo2, ''), IFNULL(pttc_estatura, 0), IFNULL(pttc_nrocamisa, 0), IFNULL(pttc_tallacamisa, ''), IFNULL(pttc_tallapantalon, ''), IFNULL(pttc_descripcioncargo, ''), IFNULL(pttc_sexo, 0), IFNULL(pttc_idtipotrabajador, 0), IFNULL(pttc_tallacalzado, 0), IFNULL(pttc_nropantalon, 0), IFNULL(pttc_idocupacion, 0), IFNULL(pttc_idnacionalidad, 0), IFNULL(pttc_estado, 0), pttc_fechahora, IFNULL(pttc_usercrea, ''), IFNULL(pttc_usuario, ''), IFNULL(pttc_tipo, ''), IFNULL(pttc_idctacte_tipo_documento, 0), IFNULL(pttc_numerodocumento, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttecnicos(IN pttc_id INT, IN pttc_empresa VARCHAR(2), IN pttc_codigo VARCHAR(20), IN pttc_paterno VARCHAR(100), IN pttc_materno VARCHAR(100), IN pttc_nombres VARCHAR(500), IN pttc_fnacimiento DATETIME, IN pttc_direccion VARCHAR(500), IN pttc_fono1 VARCHAR(100), IN pttc_fono2 VARCHAR(100), IN pttc_correo1 VARCHAR(500), IN pttc_correo2 VARCHAR(500), IN pttc_estatura DECIMAL(14,2), IN pttc_nrocamisa DECIMAL(14,2), IN pttc_tallacamisa VARCHAR(100), IN pttc_tallapantalon VARCHAR(100), IN pttc_descripcioncargo VARCHAR(500), IN pttc_sexo INT, IN pttc_idtipotrabajador INT, IN pttc_tallacalzado DECIMAL(14,2), IN pttc_nropantalon DECIMAL(14,2), IN pttc_idocupacion INT, IN pttc_idnacionalidad INT, IN pttc_estado TINYINT, IN pttc_fechahora DATETIME, IN pttc_usercrea VARCHAR(100), IN pttc_usuario VARCHAR(100), IN pttc_tipo VARCHAR(10), IN pttc_idctacte_tipo_documento INT, IN pttc_numerodocumento VARCHAR(100))
+BEGIN
+    UPDATE TTECNICOS t
+       SET t.ttc_empresa = IFNULL(pttc_empresa, ''),
+           t.ttc_codigo = IFNULL(pttc_codigo, ''),
+           t.ttc_paterno = IFNULL(pttc_paterno, ''),
+           t.ttc_materno = IFNULL(pttc_materno, ''),
+           t.ttc_nombres = IFNULL(pttc_nombres, ''),
+           t.ttc_fnacimiento = pttc_fnacimiento,
+           t.ttc_direccion = IFNULL(pttc_direccion, ''),
+           t.ttc_fono1 = IFNULL(pttc_fono1, ''),
+           t.ttc_fono2 = IFNULL(pttc_fono2, ''),
+           t.ttc_correo1 = IFNULL(pttc_correo1, ''),
+           t.ttc_correo2 = IFNULL(pttc_correo2, ''),
+           t.ttc_estatura = IFNULL(pttc_estatura, 0),
+           t.ttc_nrocamisa = IFNULL(pttc_nrocamisa, 0),
+           t.ttc_tallacamisa = IFNULL(pttc_tallacamisa, ''),
+           t.ttc_tallapantalon = IFNULL(pttc_tallapantalon, ''),
+           t.ttc_descripcioncargo = IFNULL(pttc_descripcioncargo, ''),
+           t.ttc_sexo = IFNULL(pttc_sexo, 0),
+           t.ttc_idtipotrabajador = IFNULL(pttc_idtipotrabajador, 0),
+           t.ttc_tallacalzado = IFNULL(pttc_tallacalzado, 0),
+           t.ttc_nropantalon = IFNULL(pttc_nropantalon, 0),
+           t.ttc_idocupacion = IFNULL(pttc_idocupacion, 0),
+           t.ttc_idnacionalidad = IFNULL(pttc_idnacionalidad, 0),
+           t.ttc_estado = IFNULL(pttc_estado, 0),
+           t.ttc_fechahora = pttc_fechahora,
+           t.ttc_usercrea = IFNULL(pttc_usercrea, ''),
+           t.ttc_usuario = IFNULL(pttc_usuario, ''),
+           t.ttc_tipo = IFNULL(pttc_tipo, ''),
+           t.ttc_idctacte_tipo_documento = IFNULL(pttc_idctacte_tipo_documento, 0),
+           t.ttc_numerodocumento = IFNULL(pttc_numerodocumento, '')
+     WHERE t.ttc_id = pttc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttecnicos(IN pttc_id INT)
+BEGIN
+    DELETE t FROM TTECNICOS t WHERE t.ttc_id = pttc_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttecnicos_remuneracion(IN pc_empresa VARCHAR(2), IN ptrt_idtecnico INT, IN ptrt_fvigenciaini DATETIME, IN ptrt_fvigenciafin DATETIME)
+BEGIN
+    SELECT t.trt_idtecnico, IFNULL(x.ttc_codigo, '') AS ttc_codigo, CONCAT_WS(' ', x.ttc_paterno, x.ttc_materno, x.ttc_nombres) AS ttc_nombre, t.trt_empresa, t.trt_fvigenciaini, t.trt_fvigenciafin, t.trt_sueldomensual, t.trt_diasxmes, t.trt_sueldodiario, t.trt_provision, t.trt_costodiario, t.trt_bonialimentos, t.trt_bonimovilidad, t.trt_bonihospedaje, t.trt_boniotros
+      FROM TTECNICOS_REMUNERACION t
+      LEFT JOIN TTECNICOS x ON x.ttc_id = t.trt_idtecnico
+     WHERE (pc_empresa IS NULL OR t.trt_empresa = pc_empresa)
+       AND (ptrt_idtecnico IS NULL OR t.trt_idtecnico = ptrt_idtecnico)
+       AND (ptrt_fvigenciaini IS NULL OR t.trt_fvigenciafin >= ptrt_fvigenciaini OR t.trt_fvigenciafin IS NULL)
+       AND (ptrt_fvigenciafin IS NULL OR t.trt_fvigenciaini <= ptrt_fvigenciafin)
+     ORDER BY x.ttc_codigo, t.trt_fvigenciaini;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttecnicos_remuneracion(IN ptrt_idtecnico INT, IN ptrt_empresa VARCHAR(2), IN ptrt_fvigenciaini DATETIME, IN ptrt_fvigenciafin DATETIME, IN ptrt_sueldomensual DECIMAL(14,2), IN ptrt_diasxmes INT, IN ptrt_sueldodiario DECIMAL(14,2), IN ptrt_provision DECIMAL(14,2), IN ptrt_costodiario DECIMAL(14,2), IN ptrt_bonialimentos DECIMAL(14,2), IN ptrt_bonimovilidad DECIMAL(14,2), IN ptrt_bonihospedaje DECIMAL(14,2), IN ptrt_boniotros DECIMAL(14,2))
+BEGIN
+    INSERT INTO TTECNICOS_REMUNERACION (trt_idtecnico, trt_empresa, trt_fvigenciaini, trt_fvigenciafin, trt_sueldomensual, trt_diasxmes, trt_sueldodiario, trt_provision, trt_costodiario, trt_bonialimentos, trt_bonimovilidad, trt_bonihospedaje, trt_boniotros)
+    VALUES (IFNULL(ptrt_idtecnico, 0), IFNULL(ptrt_empresa, ''), ptrt_fvigenciaini, ptrt_fvigenciafin, IFNULL(ptrt_sueldomensual, 0), IFNULL(ptrt_diasxmes, 0), IFNULL(ptrt_sueldodiario, 0), IFNULL(ptrt_provision, 0), IFNULL(ptrt_costodiario, 0), IFNULL(ptrt_bonialimentos, 0), IFNULL(ptrt_bonimovilidad, 0), IFNULL(ptrt_bonihospedaje, 0), IFNULL(ptrt_boniotros, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttecnicos_remuneracion(IN ptrt_idtecnico INT, IN ptrt_empresa VARCHAR(2), IN ptrt_fvigenciaini DATETIME, IN ptrt_fvigenciafin DATETIME, IN ptrt_sueldomensual DECIMAL(14,2), IN ptrt_diasxmes INT, IN ptrt_sueldodiario DECIMAL(14,2), IN ptrt_provision DECIMAL(14,2), IN ptrt_costodiario DECIMAL(14,2), IN ptrt_bonialimentos DECIMAL(14,2), IN ptrt_bonimovilidad DECIMAL(14,2), IN ptrt_bonihospedaje DECIMAL(14,2), IN ptrt_boniotros DECIMAL(14,2))
+BEGIN
+    UPDATE TTECNICOS_REMUNERACION t
+       SET t.trt_empresa = IFNULL(ptrt_empresa, ''),
+           t.trt_fvigenciafin = ptrt_fvigenciafin,
+           t.trt_sueldomensual = IFNULL(ptrt_sueldomensual, 0),
+           t.trt_diasxmes = IFNULL(ptrt_diasxmes, 0),
+           t.trt_sueldodiario = IFNULL(ptrt_sueldodiario, 0),
+           t.trt_provision = IFNULL(ptrt_provision, 0),
+           t.trt_costodiario = IFNULL(ptrt_costodiario, 0),
+           t.trt_bonialimentos = IFNULL(ptrt_bonialimentos, 0),
+           t.trt_bonimovilidad = IFNULL(ptrt_bonimovilidad, 0),
+           t.trt_bonihospedaje = IFNULL(ptrt_bonihospedaje, 0),
+           t.trt_boniotros = IFNULL(ptrt_boniotros, 0)
+     WHERE t.trt_idtecnico = ptrt_idtecnico AND t.trt_fvigenciaini = ptrt_fvigenciaini;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttecnicos_remuneracion(IN ptrt_idtecnico INT)
+BEGIN
+    DELETE t FROM TTECNICOS_REMUNERACION t WHERE t.trt_idtecnico = ptrt_idtecnico;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_motivo VARCHAR(500), IN ptac_fecha DATETIME, IN ptac_fecha2 DATETIME)
+BEGIN
+    SELECT t.tac_empresa, t.tac_registro, t.tac_item, t.tac_motivo, t.tac_fecha, t.tac_finicio, t.tac_ffinal, t.tac_correo
+      FROM TCORREOS_ALERTA t
+     WHERE (ptac_empresa IS NULL OR t.tac_empresa = ptac_empresa)
+       AND (ptac_registro IS NULL OR t.tac_registro = ptac_registro)
+       AND (ptac_item IS NULL OR t.tac_item = ptac_item)
+       AND (ptac_motivo IS NULL OR t.tac_motivo LIKE CONCAT('%', ptac_motivo, '%'))
+       AND (ptac_fecha IS NULL OR t.tac_fecha >= ptac_fecha)
+       AND (ptac_fecha2 IS NULL OR t.tac_fecha < DATE_ADD(ptac_fecha2, INTERVAL 1 DAY))
+     ORDER BY t.tac_registro, t.tac_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_motivo VARCHAR(500), IN ptac_fecha DATETIME, IN ptac_finicio DATETIME, IN ptac_ffinal DATETIME, IN ptac_correo VARCHAR(500))
+BEGIN
+    INSERT INTO TCORREOS_ALERTA (tac_empresa, tac_registro, tac_item, tac_motivo, tac_fecha, tac_finicio, tac_ffinal, tac_correo)
+    VALUES (IFNULL(ptac_empresa, ''), IFNULL(ptac_registro, ''), IFNULL(ptac_item, 0), IFNULL(ptac_motivo, ''), ptac_fecha, ptac_finicio, ptac_ffinal, IFNULL(ptac_correo, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT)
+BEGIN
+    DELETE t FROM TCORREOS_ALERTA t WHERE t.tac_empresa = ptac_empresa AND t.tac_registro = ptac_registro AND (ptac_item IS NULL OR t.tac_item = ptac_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN pc_ctacte VARCHAR(100), IN pc_almacen VARCHAR(100), IN prca_idlocal INT)
+BEGIN
+    SELECT t.rca_empresa, t.rca_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, t.rca_idalmacen, IFNULL(a.c_almacen, '') AS c_almacen, IFNULL(a.t_almacen, '') AS t_almacen, t.rca_idlocal, IFNULL(l.LCodigo, '') AS c_local, IFNULL(l.LDescri, '') AS t_local, t.rca_almacen_principal
+      FROM TRELACIONES_CUENTACORRIENTE_ALMACEN t
+      LEFT JOIN TCTACTE k ON k.id_ctacte = t.rca_idctacte
+      LEFT JOIN TALMACEN a ON a.id_almacen = t.rca_idalmacen
+      LEFT JOIN TLOCAL l ON l.Local_Id = t.rca_idlocal
+     WHERE (prca_empresa IS NULL OR t.rca_empresa = prca_empresa)
+       AND (prca_idctacte IS NULL OR t.rca_idctacte = prca_idctacte)
+       AND (prca_idalmacen IS NULL OR t.rca_idalmacen = prca_idalmacen)
+       AND (pc_ctacte IS NULL OR k.c_ctacte LIKE CONCAT(pc_ctacte, '%') OR k.t_razon_social LIKE CONCAT('%', pc_ctacte, '%'))
+       AND (pc_almacen IS NULL OR a.c_almacen = pc_almacen)
+       AND (prca_idlocal IS NULL OR t.rca_idlocal = prca_idlocal)
+     ORDER BY k.c_ctacte, a.c_almacen;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT, IN prca_almacen_principal TINYINT)
+BEGIN
+    INSERT INTO TRELACIONES_CUENTACORRIENTE_ALMACEN (rca_empresa, rca_idctacte, rca_idalmacen, rca_idlocal, rca_almacen_principal)
+    VALUES (IFNULL(prca_empresa, ''), IFNULL(prca_idctacte, 0), IFNULL(prca_idalmacen, 0), IFNULL(prca_idlocal, 0), IFNULL(prca_almacen_principal, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT, IN prca_almacen_principal TINYINT)
+BEGIN
+    UPDATE TRELACIONES_CUENTACORRIENTE_ALMACEN t
+       SET t.rca_almacen_principal = IFNULL(prca_almacen_principal, 0)
+     WHERE t.rca_empresa = prca_empresa AND t.rca_idctacte = prca_idctacte AND t.rca_idalmacen = prca_idalmacen AND t.rca_idlocal = prca_idlocal;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT)
+BEGIN
+    DELETE t FROM TRELACIONES_CUENTACORRIENTE_ALMACEN t WHERE t.rca_empresa = prca_empresa AND t.rca_idctacte = prca_idctacte AND t.rca_idalmacen = prca_idalmacen AND t.rca_idlocal = prca_idlocal;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+BEGIN
+    SELECT t.rca_empresa, t.rca_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, t.rca_tdoc, IFNULL(d.tdoc_descripcion, '') AS tdoc_descripcion, t.rca_sdoc, '' AS tdocs_numerador
+      FROM TRELACIONES_CUENTACORRIENTE_TDOCUMENTOS t
+      LEFT JOIN TCTACTE k ON k.id_ctacte = t.rca_idctacte
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = t.rca_empresa AND d.tdoc_codigo = t.rca_tdoc
+     WHERE (prca_empresa IS NULL OR t.rca_empresa = prca_empresa)
+       AND (prca_idctacte IS NULL OR t.rca_idctacte = prca_idctacte)
+       AND (prca_tdoc IS NULL OR t.rca_tdoc = prca_tdoc)
+       AND (prca_sdoc IS NULL OR t.rca_sdoc = prca_sdoc)
+     ORDER BY k.c_ctacte, t.rca_tdoc, t.rca_sdoc;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+BEGIN
+    INSERT INTO TRELACIONES_CUENTACORRIENTE_TDOCUMENTOS (rca_empresa, rca_idctacte, rca_tdoc, rca_sdoc)
+    VALUES (IFNULL(prca_empresa, ''), IFNULL(prca_idctacte, 0), IFNULL(prca_tdoc, ''), IFNULL(prca_sdoc, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+BEGIN
+    UPDATE TRELACIONES_CUENTACORRIENTE_TDOCUMENTOS t
+       SET t.rca_sdoc = IFNULL(prca_sdoc, '')
+     WHERE t.rca_empresa = prca_empresa AND t.rca_idctacte = prca_idctacte AND t.rca_tdoc = prca_tdoc;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+BEGIN
+    DELETE t FROM TRELACIONES_CUENTACORRIENTE_TDOCUMENTOS t WHERE t.rca_empresa = prca_empresa AND t.rca_idctacte = prca_idctacte AND t.rca_tdoc = prca_tdoc AND t.rca_sdoc = prca_sdoc;
+END //
+
+DELIMITER ;
+
+
+-- ---------------------------------------------------------------------------------------------
+-- Workshop: repair requests (a client's or a location's equipment to repair), repair orders
+-- (quotation lines, tasks, accessories, notes, technicians' hours and photos) and service
+-- agendas. Keys: period (4), kind (3) and register = month (2) + number (6).
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TSOLICITUD_REPARACIONEQUIPO (
+    sre_empresa VARCHAR(2) NOT NULL,
+    sre_periodo VARCHAR(4) NOT NULL,
+    sre_tipo VARCHAR(10) NOT NULL,
+    sre_registro VARCHAR(10) NOT NULL,
+    sre_fecharegistro DATE NULL,
+    sre_fechasolicitud DATE NULL,
+    sre_idusuario VARCHAR(100) NOT NULL DEFAULT '',
+    sre_idarticulo DECIMAL(14,2) NOT NULL DEFAULT 0,
+    sre_tipomantenimiento INT NOT NULL DEFAULT 0,
+    sre_glosafalla VARCHAR(500) NOT NULL DEFAULT '',
+    sre_idubicacion INT NOT NULL DEFAULT 0,
+    sre_glosaubicacion VARCHAR(500) NOT NULL DEFAULT '',
+    sre_prioridad INT NOT NULL DEFAULT 0,
+    sre_foto LONGBLOB NULL,
+    sre_idctacte INT NOT NULL DEFAULT 0,
+    sre_estado TINYINT NOT NULL DEFAULT 0,
+    sre_tipotraslado TINYINT NOT NULL DEFAULT 0,
+    id_local INT NOT NULL DEFAULT 0,
+    sre_periodo_orden VARCHAR(4) NOT NULL DEFAULT '',
+    sre_tipo_orden VARCHAR(10) NOT NULL DEFAULT '',
+    sre_registro_orden VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (sre_empresa, sre_periodo, sre_tipo, sre_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TSOLICITUD_REPARACIONEQUIPO_DET (
+    srd_empresa VARCHAR(2) NOT NULL,
+    srd_periodo VARCHAR(4) NOT NULL,
+    srd_tipo VARCHAR(10) NOT NULL,
+    srd_registro VARCHAR(10) NOT NULL,
+    srd_item INT NOT NULL,
+    srd_idarticulo DECIMAL(14,2) NOT NULL DEFAULT 0,
+    srd_cantidad DECIMAL(14,2) NOT NULL DEFAULT 0,
+    srd_glosafalla VARCHAR(500) NOT NULL DEFAULT '',
+    PRIMARY KEY (srd_empresa, srd_periodo, srd_tipo, srd_registro, srd_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_CAB (
+    rec_empresa VARCHAR(2) NOT NULL,
+    rec_periodo VARCHAR(4) NOT NULL,
+    rec_tipo VARCHAR(10) NOT NULL,
+    rec_registro VARCHAR(10) NOT NULL,
+    rec_idlocal INT NOT NULL DEFAULT 0,
+    rec_plataforma VARCHAR(100) NOT NULL DEFAULT '',
+    rec_fregistro DATETIME NULL,
+    rec_fentrega DATETIME NULL,
+    rec_tipo_osot VARCHAR(100) NOT NULL DEFAULT '',
+    rec_idtecnico INT NOT NULL DEFAULT 0,
+    rec_idctacte INT NOT NULL DEFAULT 0,
+    tct_idtipocotizacion INT NOT NULL DEFAULT 0,
+    tct_moneda VARCHAR(100) NOT NULL DEFAULT '',
+    tct_clasecambio VARCHAR(100) NOT NULL DEFAULT '',
+    tct_tipocambio DECIMAL(18,4) NOT NULL DEFAULT 0,
+    tct_idformapago INT NOT NULL DEFAULT 0,
+    tct_idvendedor INT NOT NULL DEFAULT 0,
+    tct_validezcotizacion DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_clienteponerepuesto TINYINT(1) NOT NULL DEFAULT 0,
+    tct_realizatercero TINYINT(1) NOT NULL DEFAULT 0,
+    tct_ordencompra VARCHAR(100) NOT NULL DEFAULT '',
+    rec_dnicontacto VARCHAR(100) NOT NULL DEFAULT '',
+    rec_nomcontacto VARCHAR(100) NOT NULL DEFAULT '',
+    rec_celular VARCHAR(100) NOT NULL DEFAULT '',
+    rec_correo VARCHAR(500) NOT NULL DEFAULT '',
+    rec_tipoequipo VARCHAR(100) NOT NULL DEFAULT '',
+    rec_marca VARCHAR(100) NOT NULL DEFAULT '',
+    rec_modelo VARCHAR(100) NOT NULL DEFAULT '',
+    rec_serie VARCHAR(100) NOT NULL DEFAULT '',
+    rec_anno VARCHAR(100) NOT NULL DEFAULT '',
+    rec_nummotor VARCHAR(100) NOT NULL DEFAULT '',
+    rec_placa VARCHAR(100) NOT NULL DEFAULT '',
+    rec_kilometraje VARCHAR(100) NOT NULL DEFAULT '',
+    rec_potencia VARCHAR(100) NOT NULL DEFAULT '',
+    rec_otros VARCHAR(100) NOT NULL DEFAULT '',
+    rec_estado INT NOT NULL DEFAULT 0,
+    rec_glosafalla VARCHAR(500) NOT NULL DEFAULT '',
+    rec_fechahora DATETIME NULL,
+    rec_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    rec_numero INT NOT NULL DEFAULT 0,
+    rec_tension VARCHAR(100) NOT NULL DEFAULT '',
+    rec_corriente VARCHAR(100) NOT NULL DEFAULT '',
+    rec_velocidad VARCHAR(100) NOT NULL DEFAULT '',
+    rec_aislamiento VARCHAR(100) NOT NULL DEFAULT '',
+    rec_frecuencia VARCHAR(100) NOT NULL DEFAULT '',
+    rec_temperatura_ambiente VARCHAR(100) NOT NULL DEFAULT '',
+    rec_rodaje VARCHAR(100) NOT NULL DEFAULT '',
+    rec_rodajeloa VARCHAR(100) NOT NULL DEFAULT '',
+    rec_ip VARCHAR(100) NOT NULL DEFAULT '',
+    rec_fs VARCHAR(100) NOT NULL DEFAULT '',
+    rec_ps VARCHAR(100) NOT NULL DEFAULT '',
+    rec_controlkardex_equipo TINYINT(1) NOT NULL DEFAULT 0,
+    rec_guiacliente VARCHAR(100) NOT NULL DEFAULT '',
+    rec_guiaremision VARCHAR(100) NOT NULL DEFAULT '',
+    rec_igv DECIMAL(14,2) NOT NULL DEFAULT 0,
+    rec_tdoc VARCHAR(100) NOT NULL DEFAULT '',
+    rec_sdoc VARCHAR(100) NOT NULL DEFAULT '',
+    rec_ndoc VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (rec_empresa, rec_periodo, rec_tipo, rec_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_COTIZACION (
+    tct_empresa VARCHAR(2) NOT NULL,
+    tct_periodo VARCHAR(4) NOT NULL,
+    tct_tipo VARCHAR(10) NOT NULL,
+    tct_registro VARCHAR(10) NOT NULL,
+    tct_item INT NOT NULL,
+    tct_idarticulo DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_nomproducto VARCHAR(100) NOT NULL DEFAULT '',
+    tct_cantidad DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_precio DECIMAL(18,4) NOT NULL DEFAULT 0,
+    tct_igv DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_observacion VARCHAR(500) NOT NULL DEFAULT '',
+    tct_glosa_general VARCHAR(500) NOT NULL DEFAULT '',
+    tct_preciounitario DECIMAL(18,4) NOT NULL DEFAULT 0,
+    tct_descuento1 DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_descuento2 DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_descuento3 DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_descuento4 DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_descuento5 DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_precioneto DECIMAL(18,4) NOT NULL DEFAULT 0,
+    tct_importedescuento DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tct_flagvercodigo TINYINT(1) NOT NULL DEFAULT 0,
+    tct_fechahora DATETIME NULL,
+    tct_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    tct_usuarioupdate VARCHAR(100) NOT NULL DEFAULT '',
+    tct_usuariodelete VARCHAR(100) NOT NULL DEFAULT '',
+    tct_estado TINYINT(1) NOT NULL DEFAULT 0,
+    PRIMARY KEY (tct_empresa, tct_periodo, tct_tipo, tct_registro, tct_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_TAREAS (
+    trt_empresa VARCHAR(2) NOT NULL,
+    trt_periodo VARCHAR(4) NOT NULL,
+    trt_tipo VARCHAR(10) NOT NULL,
+    trt_registro VARCHAR(10) NOT NULL,
+    trt_item INT NOT NULL,
+    trt_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    trt_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    trt_fechahora DATETIME NULL,
+    trt_comentario VARCHAR(500) NOT NULL DEFAULT '',
+    trt_codigodiagnostico VARCHAR(20) NOT NULL DEFAULT '',
+    trt_precio DECIMAL(18,4) NOT NULL DEFAULT 0,
+    PRIMARY KEY (trt_empresa, trt_periodo, trt_tipo, trt_registro, trt_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_ACCESORIOS (
+    tac_empresa VARCHAR(2) NOT NULL,
+    tac_periodo VARCHAR(4) NOT NULL,
+    tac_tipo VARCHAR(10) NOT NULL,
+    tac_registro VARCHAR(10) NOT NULL,
+    tac_item INT NOT NULL,
+    tac_nombre VARCHAR(500) NOT NULL DEFAULT '',
+    tac_cantidad DECIMAL(14,2) NOT NULL DEFAULT 0,
+    tac_obs VARCHAR(500) NOT NULL DEFAULT '',
+    tac_foto LONGBLOB NULL,
+    tac_idarticulo DECIMAL(14,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (tac_empresa, tac_periodo, tac_tipo, tac_registro, tac_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_NOTAS (
+    rtn_empresa VARCHAR(2) NOT NULL,
+    rtn_periodo VARCHAR(4) NOT NULL,
+    rtn_tipo VARCHAR(10) NOT NULL,
+    rtn_registro VARCHAR(10) NOT NULL,
+    rtn_item INT NOT NULL,
+    rtn_glosa VARCHAR(500) NOT NULL DEFAULT '',
+    rtn_fechahora DATETIME NULL,
+    rtn_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (rtn_empresa, rtn_periodo, rtn_tipo, rtn_registro, rtn_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_TECNICOOT (
+    tao_empresa VARCHAR(2) NOT NULL,
+    tao_periodo VARCHAR(4) NOT NULL,
+    tao_tipo VARCHAR(10) NOT NULL,
+    tao_registro VARCHAR(10) NOT NULL,
+    tao_item INT NOT NULL,
+    tao_fechaasignada DATETIME NULL,
+    tao_hinicio DATETIME NULL,
+    tao_hfinal DATETIME NULL,
+    tao_fechahora DATETIME NULL,
+    tao_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    tao_glosa VARCHAR(500) NOT NULL DEFAULT '',
+    tao_idremuneracion INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (tao_empresa, tao_periodo, tao_tipo, tao_registro, tao_item)
+);
+
+CREATE TABLE IF NOT EXISTS TRTALLER_DET_FOTOS (
+    rtf_empresa VARCHAR(2) NOT NULL,
+    rtf_periodo VARCHAR(4) NOT NULL,
+    rtf_tipo VARCHAR(10) NOT NULL,
+    rtf_registro VARCHAR(10) NOT NULL,
+    rtf_item INT NOT NULL,
+    rtf_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    rtf_archvio LONGBLOB NULL,
+    rtf_tipoarchivo VARCHAR(100) NOT NULL DEFAULT '',
+    rtf_fechahora DATETIME NULL,
+    rtf_usuario VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (rtf_empresa, rtf_periodo, rtf_tipo, rtf_registro, rtf_item)
+);
+
+CREATE TABLE IF NOT EXISTS TAGENDASERVICIO_CAB (
+    asc_empresa VARCHAR(2) NOT NULL,
+    asc_periodo VARCHAR(4) NOT NULL,
+    asc_registro VARCHAR(10) NOT NULL,
+    asc_idctacte INT NOT NULL DEFAULT 0,
+    asc_fecha DATETIME NULL,
+    asc_asunto VARCHAR(100) NOT NULL DEFAULT '',
+    asc_estado INT NOT NULL DEFAULT 0,
+    asc_idequipo INT NOT NULL DEFAULT 0,
+    asc_equiponombre VARCHAR(500) NOT NULL DEFAULT '',
+    asc_equipoprocedencia VARCHAR(100) NOT NULL DEFAULT '',
+    asc_equipomarca VARCHAR(100) NOT NULL DEFAULT '',
+    asc_equipomodelo VARCHAR(100) NOT NULL DEFAULT '',
+    asc_equiposerie VARCHAR(100) NOT NULL DEFAULT '',
+    asc_tipoagenda INT NOT NULL DEFAULT 0,
+    asc_cantidad INT NOT NULL DEFAULT 0,
+    asc_fechacomienza DATETIME NULL,
+    asc_fechafinalizacion DATETIME NULL,
+    asc_vecesfinalizacion INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (asc_empresa, asc_periodo, asc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TAGENDASERVICIO_DET (
+    asd_empresa VARCHAR(2) NOT NULL,
+    asd_periodo VARCHAR(4) NOT NULL,
+    asd_registro VARCHAR(10) NOT NULL,
+    asd_item INT NOT NULL,
+    asd_fecha DATE NULL,
+    asd_ordenservcio_periodo VARCHAR(4) NOT NULL DEFAULT '',
+    asd_ordenservcio_tipo VARCHAR(10) NOT NULL DEFAULT '',
+    asd_ordenservcio_registro VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (asd_empresa, asd_periodo, asd_registro, asd_item)
+);
+
+CREATE TABLE IF NOT EXISTS TAGENDASERVICIOASUNTO_DET (
+    asd_empresa VARCHAR(2) NOT NULL,
+    asd_periodo VARCHAR(4) NOT NULL,
+    asd_registro VARCHAR(10) NOT NULL,
+    asd_item INT NOT NULL,
+    asd_idarticulo DECIMAL(14,2) NOT NULL DEFAULT 0,
+    asd_cantidad DECIMAL(14,2) NOT NULL DEFAULT 0,
+    asd_t_articulo VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (asd_empresa, asd_periodo, asd_registro, asd_item)
+);
+
+DELIMITER //
+
+-- The next number (6 digits) of a kind of request in a period and month.
+CREATE OR REPLACE FUNCTION UFC_TRSOLICITUD_REPARACIO_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(10), mes VARCHAR(2))
+    RETURNS VARCHAR(6)
+    READS SQL DATA
+BEGIN
+    RETURN (SELECT LPAD(IFNULL(MAX(CAST(SUBSTRING(s.sre_registro, 3) AS UNSIGNED)), 0) + 1, 6, '0')
+              FROM TSOLICITUD_REPARACIONEQUIPO s
+             WHERE s.sre_empresa = empresa AND s.sre_periodo = periodo AND s.sre_tipo = tipo AND LEFT(s.sre_registro, 2) = mes);
+END //
+
+-- Requests with the month and number apart; patendito 1 keeps those with no repair order yet.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tsolicitud_reparacionequipo(
+    IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_periodo2 VARCHAR(4), IN psre_mes VARCHAR(2), IN psre_mes2 VARCHAR(2),
+    IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10), IN psre_registro2 VARCHAR(10), IN psre_fecharegistro DATE, IN psre_fecharegistro2 DATE,
+    IN psre_fechasolicitud DATE, IN psre_fechasolicitud2 DATE, IN patendito TINYINT, IN psre_estado TINYINT, IN pid_local INT)
+BEGIN
+    SELECT s.sre_empresa, s.sre_periodo, LEFT(s.sre_registro, 2) AS sre_mes, s.sre_tipo, IFNULL(r.trt_descripcion, '') AS trt_descripcion,
+           SUBSTRING(s.sre_registro, 3) AS sre_registro, s.sre_fecharegistro, s.sre_fechasolicitud, s.sre_idusuario,
+           IFNULL(u.user_nom, '') AS user_nom, s.sre_idarticulo, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           s.sre_tipomantenimiento, s.sre_glosafalla, s.sre_idubicacion, s.sre_idubicacion AS id_ficha_activo_fijo,
+           IFNULL(l.t_almacen, '') AS t_ubicacion, s.sre_glosaubicacion, s.sre_prioridad, s.sre_foto,
+           CASE WHEN s.sre_registro_orden = '' THEN '' ELSE CONCAT(s.sre_periodo_orden, '-', s.sre_tipo_orden, '/', s.sre_registro_orden) END AS registro_ordenservicio,
+           s.sre_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, s.sre_estado,
+           ELT(s.sre_estado + 1, 'ANULADO', 'REGISTRADO', 'APROBADO', 'CON ORDEN DE SERVICIO', 'RECHAZADO') AS t_estado,
+           '' AS t_marca, '' AS t_modelo, '' AS t_serie, s.sre_tipotraslado, IFNULL(l.c_almacen, '') AS c_ubicacion
+      FROM TSOLICITUD_REPARACIONEQUIPO s
+      LEFT JOIN TTIPO_RTALLER r ON r.trt_empresa = s.sre_empresa AND r.trt_codigo = s.sre_tipo
+      LEFT JOIN TSEGURIDAD_USUARIOS u ON u.user_id = s.sre_idusuario
+      LEFT JOIN TARTICULO a ON a.id_articulo = s.sre_idarticulo
+      LEFT JOIN TALMACEN l ON l.id_almacen = s.sre_idubicacion
+      LEFT JOIN TCTACTE k ON k.id_ctacte = s.sre_idctacte
+     WHERE s.sre_empresa = psre_empresa
+       AND (psre_periodo IS NULL OR s.sre_periodo >= psre_periodo)
+       AND (psre_periodo2 IS NULL OR s.sre_periodo <= psre_periodo2)
+       AND (psre_mes IS NULL OR LEFT(s.sre_registro, 2) >= LPAD(psre_mes, 2, '0'))
+       AND (psre_mes2 IS NULL OR LEFT(s.sre_registro, 2) <= LPAD(psre_mes2, 2, '0'))
+       AND (psre_tipo IS NULL OR s.sre_tipo = psre_tipo)
+       AND (psre_registro IS NULL OR SUBSTRING(s.sre_registro, 3) >= psre_registro)
+       AND (psre_registro2 IS NULL OR SUBSTRING(s.sre_registro, 3) <= psre_registro2)
+       AND (psre_fecharegistro IS NULL OR s.sre_fecharegistro >= psre_fecharegistro)
+       AND (psre_fecharegistro2 IS NULL OR s.sre_fecharegistro <= psre_fecharegistro2)
+       AND (psre_fechasolicitud IS NULL OR s.sre_fechasolicitud >= psre_fechasolicitud)
+       AND (psre_fechasolicitud2 IS NULL OR s.sre_fechasolicitud <= psre_fechasolicitud2)
+       AND (patendito IS NULL OR patendito = 0 OR s.sre_registro_orden = '')
+       AND (psre_estado IS NULL OR s.sre_estado = psre_estado)
+       AND (pid_local IS NULL OR s.id_local = pid_local)
+     ORDER BY s.sre_periodo, s.sre_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tsolicitud_reparacionequipo(IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10), IN psre_fecharegistro DATE, IN psre_fechasolicitud DATE, IN psre_idusuario VARCHAR(100), IN psre_idarticulo DECIMAL(14,2), IN psre_tipomantenimiento INT, IN psre_glosafalla VARCHAR(500), IN psre_idubicacion INT, IN psre_glosaubicacion VARCHAR(500), IN psre_prioridad INT, IN psre_foto LONGBLOB, IN psre_idctacte INT, IN psre_estado TINYINT, IN psre_tipotraslado TINYINT, IN pid_local INT)
+BEGIN
+    INSERT INTO TSOLICITUD_REPARACIONEQUIPO (sre_empresa, sre_periodo, sre_tipo, sre_registro, sre_fecharegistro, sre_fechasolicitud, sre_idusuario, sre_idarticulo, sre_tipomantenimiento, sre_glosafalla, sre_idubicacion, sre_glosaubicacion, sre_prioridad, sre_foto, sre_idctacte, sre_estado, sre_tipotraslado, id_local)
+    VALUES (IFNULL(psre_empresa, ''), IFNULL(psre_periodo, ''), IFNULL(psre_tipo, ''), IFNULL(psre_registro, ''), psre_fecharegistro, psre_fechasolicitud, IFNULL(psre_idusuario, ''), IFNULL(psre_idarticulo, 0), IFNULL(psre_tipomantenimiento, 0), IFNULL(psre_glosafalla, ''), IFNULL(psre_idubicacion, 0), IFNULL(psre_glosaubicacion, ''), IFNULL(psre_prioridad, 0), psre_foto, IFNULL(psre_idctacte, 0), IFNULL(psre_estado, 0), IFNULL(psre_tipotraslado, 0), IFNULL(pid_local, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tsolicitud_reparacionequipo(IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10), IN psre_fecharegistro DATE, IN psre_fechasolicitud DATE, IN psre_idusuario VARCHAR(100), IN psre_idarticulo DECIMAL(14,2), IN psre_tipomantenimiento INT, IN psre_glosafalla VARCHAR(500), IN psre_idubicacion INT, IN psre_glosaubicacion VARCHAR(500), IN psre_prioridad INT, IN psre_foto LONGBLOB, IN psre_idctacte INT, IN psre_estado TINYINT, IN psre_tipotraslado TINYINT, IN pid_local INT)
+BEGIN
+    UPDATE TSOLICITUD_REPARACIONEQUIPO t
+       SET t.sre_fecharegistro = psre_fecharegistro,
+           t.sre_fechasolicitud = psre_fechasolicitud,
+           t.sre_idusuario = IFNULL(psre_idusuario, ''),
+           t.sre_idarticulo = IFNULL(psre_idarticulo, 0),
+           t.sre_tipomantenimiento = IFNULL(psre_tipomantenimiento, 0),
+           t.sre_glosafalla = IFNULL(psre_glosafalla, ''),
+           t.sre_idubicacion = IFNULL(psre_idubicacion, 0),
+           t.sre_glosaubicacion = IFNULL(psre_glosaubicacion, ''),
+           t.sre_prioridad = IFNULL(psre_prioridad, 0),
+           t.sre_foto = psre_foto,
+           t.sre_idctacte = IFNULL(psre_idctacte, 0),
+           t.sre_estado = IFNULL(psre_estado, 0),
+           t.sre_tipotraslado = IFNULL(psre_tipotraslado, 0),
+           t.id_local = IFNULL(pid_local, 0)
+     WHERE t.sre_empresa = psre_empresa AND t.sre_periodo = psre_periodo AND t.sre_tipo = psre_tipo AND t.sre_registro = psre_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tsolicitud_reparacionequipo(IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10))
+BEGIN
+    DELETE t FROM TSOLICITUD_REPARACIONEQUIPO t WHERE t.sre_empresa = psre_empresa AND t.sre_periodo = psre_periodo AND t.sre_tipo = psre_tipo AND t.sre_registro = psre_registro;
+END //
+
+-- Links the request to the repair order made from it (its state becomes 3, with order).
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tsolicitud_reparacionequipo_ordenservicio(
+    IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10),
+    IN psre_periodo_orden VARCHAR(4), IN psre_tipo_orden VARCHAR(10), IN psre_registro_orden VARCHAR(10))
+BEGIN
+    UPDATE TSOLICITUD_REPARACIONEQUIPO s
+       SET s.sre_periodo_orden = IFNULL(psre_periodo_orden, ''), s.sre_tipo_orden = IFNULL(psre_tipo_orden, ''),
+           s.sre_registro_orden = IFNULL(psre_registro_orden, ''),
+           s.sre_estado = CASE WHEN IFNULL(psre_registro_orden, '') = '' THEN s.sre_estado ELSE 3 END
+     WHERE s.sre_empresa = psre_empresa AND s.sre_periodo = psre_periodo AND s.sre_tipo = psre_tipo AND s.sre_registro = psre_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tsolicitud_reparacionequipo_det(IN psrd_empresa VARCHAR(2), IN psrd_periodo VARCHAR(4), IN psrd_tipo VARCHAR(10), IN psrd_registro VARCHAR(10), IN psrd_item INT)
+BEGIN
+    SELECT t.srd_empresa, t.srd_periodo, t.srd_tipo, t.srd_registro, t.srd_item, t.srd_idarticulo, t.srd_cantidad, t.srd_glosafalla
+      FROM TSOLICITUD_REPARACIONEQUIPO_DET t
+     WHERE (psrd_empresa IS NULL OR t.srd_empresa = psrd_empresa)
+       AND (psrd_periodo IS NULL OR t.srd_periodo = psrd_periodo)
+       AND (psrd_tipo IS NULL OR t.srd_tipo = psrd_tipo)
+       AND (psrd_registro IS NULL OR t.srd_registro = psrd_registro)
+       AND (psrd_item IS NULL OR t.srd_item = psrd_item)
+     ORDER BY t.srd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tsolicitud_reparacionequipo_det(IN psrd_empresa VARCHAR(2), IN psrd_periodo VARCHAR(4), IN psrd_tipo VARCHAR(10), IN psrd_registro VARCHAR(10), IN psrd_item INT, IN psrd_idarticulo DECIMAL(14,2), IN psrd_cantidad DECIMAL(14,2), IN psrd_glosafalla VARCHAR(500))
+BEGIN
+    INSERT INTO TSOLICITUD_REPARACIONEQUIPO_DET (srd_empresa, srd_periodo, srd_tipo, srd_registro, srd_item, srd_idarticulo, srd_cantidad, srd_glosafalla)
+    VALUES (IFNULL(psrd_empresa, ''), IFNULL(psrd_periodo, ''), IFNULL(psrd_tipo, ''), IFNULL(psrd_registro, ''), IFNULL(psrd_item, 0), IFNULL(psrd_idarticulo, 0), IFNULL(psrd_cantidad, 0), IFNULL(psrd_glosafalla, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tsolicitud_reparacionequipo_det(IN psrd_empresa VARCHAR(2), IN psrd_periodo VARCHAR(4), IN psrd_tipo VARCHAR(10), IN psrd_registro VARCHAR(10))
+BEGIN
+    DELETE t FROM TSOLICITUD_REPARACIONEQUIPO_DET t WHERE t.srd_empresa = psrd_empresa AND t.srd_periodo = psrd_periodo AND t.srd_tipo = psrd_tipo AND t.srd_registro = psrd_registro;
+END //
+
+-- The next number (6 digits) of a kind of repair order in a period and month.
+CREATE OR REPLACE FUNCTION UFC_TRREPARACION_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(10), mes VARCHAR(2))
+    RETURNS VARCHAR(6)
+    READS SQL DATA
+BEGIN
+    RETURN (SELECT LPAD(IFNULL(MAX(CAST(SUBSTRING(r.rec_registro, 3) AS UNSIGNED)), 0) + 1, 6, '0')
+              FROM TRTALLER_CAB r
+             WHERE r.rec_empresa = empresa AND r.rec_periodo = periodo AND r.rec_tipo = tipo AND LEFT(r.rec_registro, 2) = mes);
+END //
+
+-- Repair orders with the month and number apart and the descriptions the screens show;
+-- pretornado 1 keeps the orders whose equipment went back to its warehouse (state 5).
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_cab(
+    IN prec_empresa VARCHAR(2), IN prec_idlocal INT, IN prec_periodo VARCHAR(4), IN prec_periodo2 VARCHAR(4), IN prec_mes VARCHAR(2),
+    IN prec_mes2 VARCHAR(2), IN prec_tipo VARCHAR(10), IN prec_registro VARCHAR(10), IN prec_registro2 VARCHAR(10), IN prec_fregistro DATETIME,
+    IN prec_fregistro2 DATETIME, IN prec_fentrega DATETIME, IN prec_fentrega2 DATETIME, IN prec_tipo_osot VARCHAR(100), IN prec_idtecnico INT,
+    IN prec_idctacte INT, IN ptct_idtipocotizacion INT, IN ptct_moneda VARCHAR(100), IN ptct_idformapago INT, IN ptct_idvendedor INT,
+    IN prec_tdoc VARCHAR(100), IN prec_sdoc VARCHAR(100), IN prec_ndoc VARCHAR(100), IN pretornado TINYINT)
+BEGIN
+    SELECT r.rec_empresa, r.rec_periodo, LEFT(r.rec_registro, 2) AS rec_mes, r.rec_tipo, IFNULL(t.trt_descripcion, '') AS trt_descripcion,
+           SUBSTRING(r.rec_registro, 3) AS rec_registro, r.rec_plataforma, r.rec_fregistro, r.rec_fentrega, r.rec_tipo_osot, r.rec_idtecnico,
+           IFNULL(e.ttc_codigo, '') AS ttc_codigo, CONCAT_WS(' ', e.ttc_paterno, e.ttc_materno, e.ttc_nombres) AS ttc_paterno,
+           r.rec_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, r.tct_idtipocotizacion,
+           IFNULL(q.ttc_codigo, '') AS ttc_codigo_tipocotizacion, IFNULL(q.ttc_nombre, '') AS ttc_nombre, r.tct_moneda,
+           IFNULL(m.mnd_des, '') AS mnd_des, r.tct_clasecambio, IFNULL(c.cc_descripcion, '') AS cc_descripcion, r.tct_tipocambio,
+           r.tct_idformapago, IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago, r.tct_idvendedor,
+           IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, r.tct_validezcotizacion, r.tct_clienteponerepuesto,
+           r.tct_realizatercero, r.tct_ordencompra, r.rec_dnicontacto, r.rec_nomcontacto, r.rec_celular, r.rec_correo, r.rec_tipoequipo,
+           IFNULL(q2.tte_codigo, '') AS tte_codigo, IFNULL(q2.tte_descripcion, '') AS tte_descripcion, r.rec_marca, r.rec_modelo, r.rec_serie,
+           r.rec_anno, r.rec_nummotor, r.rec_placa, r.rec_kilometraje, r.rec_potencia, r.rec_otros, r.rec_estado, r.rec_glosafalla,
+           r.rec_fechahora, r.rec_usuario, r.rec_numero, r.rec_tension, r.rec_corriente, r.rec_velocidad, r.rec_aislamiento, r.rec_frecuencia,
+           r.rec_temperatura_ambiente, r.rec_rodaje, r.rec_rodajeloa, r.rec_ip, r.rec_fs, r.rec_ps, r.rec_controlkardex_equipo, r.rec_guiacliente,
+           r.rec_guiaremision, r.rec_igv,
+           IFNULL((SELECT CONCAT(d.asd_periodo, '-', d.asd_registro, '/', d.asd_item) FROM TAGENDASERVICIO_DET d
+                    WHERE d.asd_empresa = r.rec_empresa AND d.asd_ordenservcio_periodo = r.rec_periodo
+                      AND d.asd_ordenservcio_tipo = r.rec_tipo AND d.asd_ordenservcio_registro = r.rec_registro LIMIT 1), '') AS agenda_registro,
+           IFNULL((SELECT CONCAT(s.sre_periodo, '-', s.sre_tipo, '/', s.sre_registro) FROM TSOLICITUD_REPARACIONEQUIPO s
+                    WHERE s.sre_empresa = r.rec_empresa AND s.sre_periodo_orden = r.rec_periodo
+                      AND s.sre_tipo_orden = r.rec_tipo AND s.sre_registro_orden = r.rec_registro LIMIT 1), '') AS solicitud_registro,
+           IFNULL(d2.tdoc_descripcion, '') AS t_documento, r.rec_tdoc, r.rec_sdoc, r.rec_ndoc,
+           '' AS piking_traslado_documento, '' AS guia_traslado_documento, '' AS piking_devolucion_documento, '' AS guia_devolucion_documento
+      FROM TRTALLER_CAB r
+      LEFT JOIN TTIPO_RTALLER t ON t.trt_empresa = r.rec_empresa AND t.trt_codigo = r.rec_tipo
+      LEFT JOIN TTECNICOS e ON e.ttc_id = r.rec_idtecnico
+      LEFT JOIN TCTACTE k ON k.id_ctacte = r.rec_idctacte
+      LEFT JOIN TTIPO_COTIZACION q ON q.ttc_id = r.tct_idtipocotizacion
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = r.tct_moneda
+      LEFT JOIN TCLASE_CAMBIO c ON c.cc_codigo = r.tct_clasecambio
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = r.tct_idformapago
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = r.tct_idvendedor
+      LEFT JOIN TTIPO_EQUIPOS q2 ON q2.tte_empresa = r.rec_empresa AND q2.tte_codigo = r.rec_tipoequipo
+      LEFT JOIN TDOCUMENTOS d2 ON d2.tdoc_empresa = r.rec_empresa AND d2.tdoc_codigo = r.rec_tdoc
+     WHERE r.rec_empresa = prec_empresa
+       AND (prec_idlocal IS NULL OR r.rec_idlocal = prec_idlocal)
+       AND (prec_periodo IS NULL OR r.rec_periodo >= prec_periodo)
+       AND (prec_periodo2 IS NULL OR r.rec_periodo <= prec_periodo2)
+       AND (prec_mes IS NULL OR LEFT(r.rec_registro, 2) >= LPAD(prec_mes, 2, '0'))
+       AND (prec_mes2 IS NULL OR LEFT(r.rec_registro, 2) <= LPAD(prec_mes2, 2, '0'))
+       AND (prec_tipo IS NULL OR r.rec_tipo = prec_tipo)
+       AND (prec_registro IS NULL OR SUBSTRING(r.rec_registro, 3) >= prec_registro)
+       AND (prec_registro2 IS NULL OR SUBSTRING(r.rec_registro, 3) <= prec_registro2)
+       AND (prec_fregistro IS NULL OR r.rec_fregistro >= prec_fregistro)
+       AND (prec_fregistro2 IS NULL OR r.rec_fregistro < DATE_ADD(DATE(prec_fregistro2), INTERVAL 1 DAY))
+       AND (prec_fentrega IS NULL OR r.rec_fentrega >= prec_fentrega)
+       AND (prec_fentrega2 IS NULL OR r.rec_fentrega < DATE_ADD(DATE(prec_fentrega2), INTERVAL 1 DAY))
+       AND (prec_tipo_osot IS NULL OR r.rec_tipo_osot = prec_tipo_osot)
+       AND (prec_idtecnico IS NULL OR r.rec_idtecnico = prec_idtecnico)
+       AND (prec_idctacte IS NULL OR r.rec_idctacte = prec_idctacte)
+       AND (ptct_idtipocotizacion IS NULL OR r.tct_idtipocotizacion = ptct_idtipocotizacion)
+       AND (ptct_moneda IS NULL OR r.tct_moneda = ptct_moneda)
+       AND (ptct_idformapago IS NULL OR r.tct_idformapago = ptct_idformapago)
+       AND (ptct_idvendedor IS NULL OR r.tct_idvendedor = ptct_idvendedor)
+       AND (prec_tdoc IS NULL OR r.rec_tdoc = prec_tdoc)
+       AND (prec_sdoc IS NULL OR r.rec_sdoc = prec_sdoc)
+       AND (prec_ndoc IS NULL OR r.rec_ndoc = prec_ndoc)
+       AND (pretornado IS NULL OR pretornado = 0 OR r.rec_estado = 5)
+     ORDER BY r.rec_periodo, r.rec_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_cab(IN prec_empresa VARCHAR(2), IN prec_periodo VARCHAR(4), IN prec_tipo VARCHAR(10), IN prec_registro VARCHAR(10), IN prec_idlocal INT, IN prec_plataforma VARCHAR(100), IN prec_fregistro DATETIME, IN prec_fentrega DATETIME, IN prec_tipo_osot VARCHAR(100), IN prec_idtecnico INT, IN prec_idctacte INT, IN ptct_idtipocotizacion INT, IN ptct_moneda VARCHAR(100), IN ptct_clasecambio VARCHAR(100), IN ptct_tipocambio DECIMAL(18,4), IN ptct_idformapago INT, IN ptct_idvendedor INT, IN ptct_validezcotizacion DECIMAL(14,2), IN ptct_clienteponerepuesto TINYINT, IN ptct_realizatercero TINYINT, IN ptct_ordencompra VARCHAR(100), IN prec_dnicontacto VARCHAR(100), IN prec_nomcontacto VARCHAR(100), IN prec_celular VARCHAR(100), IN prec_correo VARCHAR(500), IN prec_tipoequipo VARCHAR(100), IN prec_marca VARCHAR(100), IN prec_modelo VARCHAR(100), IN prec_serie VARCHAR(100), IN prec_anno VARCHAR(100), IN prec_nummotor VARCHAR(100), IN prec_placa VARCHAR(100), IN prec_kilometraje VARCHAR(100), IN prec_potencia VARCHAR(100), IN prec_otros VARCHAR(100), IN prec_estado INT, IN prec_glosafalla VARCHAR(500), IN prec_fechahora DATETIME, IN prec_usuario VARCHAR(100), IN prec_numero INT, IN prec_tension VARCHAR(100), IN prec_corriente VARCHAR(100), IN prec_velocidad VARCHAR(100), IN prec_aislamiento VARCHAR(100), IN prec_frecuencia VARCHAR(100), IN prec_temperatura_ambiente VARCHAR(100), IN prec_rodaje VARCHAR(100), IN prec_rodajeloa VARCHAR(100), IN prec_ip VARCHAR(100), IN prec_fs VARCHAR(100), IN prec_ps VARCHAR(100), IN prec_controlkardex_equipo TINYINT, IN prec_guiacliente VARCHAR(100), IN prec_guiaremision VARCHAR(100), IN prec_igv DECIMAL(14,2), IN prec_tdoc VARCHAR(100), IN prec_sdoc VARCHAR(100), IN prec_ndoc VARCHAR(100))
+BEGIN
+    INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idlocal, rec_plataforma, rec_fregistro, rec_fentrega, rec_tipo_osot, rec_idtecnico, rec_idctacte, tct_idtipocotizacion, tct_moneda, tct_clasecambio, tct_tipocambio, tct_idformapago, tct_idvendedor, tct_validezcotizacion, tct_clienteponerepuesto, tct_realizatercero, tct_ordencompra, rec_dnicontacto, rec_nomcontacto, rec_celular, rec_correo, rec_tipoequipo, rec_marca, rec_modelo, rec_serie, rec_anno, rec_nummotor, rec_placa, rec_kilometraje, rec_potencia, rec_otros, rec_estado, rec_glosafalla, rec_fechahora, rec_usuario, rec_numero, rec_tension, rec_corriente, rec_velocidad, rec_aislamiento, rec_frecuencia, rec_temperatura_ambiente, rec_rodaje, rec_rodajeloa, rec_ip, rec_fs, rec_ps, rec_controlkardex_equipo, rec_guiacliente, rec_guiaremision, rec_igv, rec_tdoc, rec_sdoc, rec_ndoc)
+    VALUES (IFNULL(prec_empresa, ''), IFNULL(prec_periodo, ''), IFNULL(prec_tipo, ''), IFNULL(prec_registro, ''), IFNULL(prec_idlocal, 0), IFNULL(prec_plataforma, ''), prec_fregistro, prec_fentrega, IFNULL(prec_tipo_osot, ''), IFNULL(prec_idtecnico, 0), IFNULL(prec_idctacte, 0), IFNULL(ptct_idtipocotizacion, 0), IFNULL(ptct_moneda, ''), IFNULL(ptct_clasecambio, ''), IFNULL(ptct_tipocambio, 0), IFNULL(ptct_idformapago, 0), IFNULL(ptct_idvendedor, 0), IFNULL(ptct_validezcotizacion, 0), IFNULL(ptct_clienteponerepuesto, 0), IFNULL(ptct_realizatercero, 0), IFNULL(ptct_ordencompra, ''), IFNULL(prec_dnicontacto, ''), IFNULL(prec_nomcontacto, ''), IFNULL(prec_celular, ''), IFNULL(prec_correo, ''), IFNULL(prec_tipoequipo, ''), IFNULL(prec_marca, ''), IFNULL(prec_modelo, ''), IFNULL(prec_serie, ''), IFNULL(prec_anno, ''), IFNULL(prec_nummotor, ''), IFNULL(prec_placa, ''), IFNULL(prec_kilometraje, ''), IFNULL(prec_potencia, ''), IFNULL(prec_otros, ''), IFNULL(prec_estado, 0), IFNULL(prec_glosafalla, ''), prec_fechahora, IFNULL(prec_usuario, ''), IFNULL(prec_numero, 0), IFNULL(prec_tension, ''), IFNULL(prec_corriente, ''), IFNULL(prec_velocidad, ''), IFNULL(prec_aislamiento, ''), IFNULL(prec_frecuencia, ''), IFNULL(prec_temperatura_ambiente, ''), IFNULL(prec_rodaje, ''), IFNULL(prec_rodajeloa, ''), IFNULL(prec_ip, ''), IFNULL(prec_fs, ''), IFNULL(prec_ps, ''), IFNULL(prec_controlkardex_equipo, 0), IFNULL(prec_guiacliente, ''), IFNULL(prec_guiaremision, ''), IFNULL(prec_igv, 0), IFNULL(prec_tdoc, ''), IFNULL(prec_sdoc, ''), IFNULL(prec_ndoc, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_cab(IN prec_empresa VARCHAR(2), IN prec_periodo VARCHAR(4), IN prec_tipo VARCHAR(10), IN prec_registro VARCHAR(10), IN prec_idlocal INT, IN prec_plataforma VARCHAR(100), IN prec_fregistro DATETIME, IN prec_fentrega DATETIME, IN prec_tipo_osot VARCHAR(100), IN prec_idtecnico INT, IN prec_idctacte INT, IN ptct_idtipocotizacion INT, IN ptct_moneda VARCHAR(100), IN ptct_clasecambio VARCHAR(100), IN ptct_tipocambio DECIMAL(18,4), IN ptct_idformapago INT, IN ptct_idvendedor INT, IN ptct_validezcotizacion DECIMAL(14,2), IN ptct_clienteponerepuesto TINYINT, IN ptct_realizatercero TINYINT, IN ptct_ordencompra VARCHAR(100), IN prec_dnicontacto VARCHAR(100), IN prec_nomcontacto VARCHAR(100), IN prec_celular VARCHAR(100), IN prec_correo VARCHAR(500), IN prec_tipoequipo VARCHAR(100), IN prec_marca VARCHAR(100), IN prec_modelo VARCHAR(100), IN prec_serie VARCHAR(100), IN prec_anno VARCHAR(100), IN prec_nummotor VARCHAR(100), IN prec_placa VARCHAR(100), IN prec_kilometraje VARCHAR(100), IN prec_potencia VARCHAR(100), IN prec_otros VARCHAR(100), IN prec_estado INT, IN prec_glosafalla VARCHAR(500), IN prec_fechahora DATETIME, IN prec_usuario VARCHAR(100), IN prec_numero INT, IN prec_tension VARCHAR(100), IN prec_corriente VARCHAR(100), IN prec_velocidad VARCHAR(100), IN prec_aislamiento VARCHAR(100), IN prec_frecuencia VARCHAR(100), IN prec_temperatura_ambiente VARCHAR(100), IN prec_rodaje VARCHAR(100), IN prec_rodajeloa VARCHAR(100), IN prec_ip VARCHAR(100), IN prec_fs VARCHAR(100), IN prec_ps VARCHAR(100), IN prec_controlkardex_equipo TINYINT, IN prec_guiacliente VARCHAR(100), IN prec_guiaremision VARCHAR(100), IN prec_igv DECIMAL(14,2), IN prec_tdoc VARCHAR(100), IN prec_sdoc VARCHAR(100), IN prec_ndoc VARCHAR(100), IN modulo VARCHAR(100), IN clave VARCHAR(100), IN cuser VARCHAR(100), IN fecha VARCHAR(100), IN pc VARCHAR(100), IN accion VARCHAR(100), IN detalle VARCHAR(100), IN user_codigo VARCHAR(20))
+BEGIN
+    UPDATE TRTALLER_CAB t
+       SET t.rec_idlocal = IFNULL(prec_idlocal, 0),
+           t.rec_plataforma = IFNULL(prec_plataforma, ''),
+           t.rec_fregistro = prec_fregistro,
+           t.rec_fentrega = prec_fentrega,
+           t.rec_tipo_osot = IFNULL(prec_tipo_osot, ''),
+           t.rec_idtecnico = IFNULL(prec_idtecnico, 0),
+           t.rec_idctacte = IFNULL(prec_idctacte, 0),
+           t.tct_idtipocotizacion = IFNULL(ptct_idtipocotizacion, 0),
+           t.tct_moneda = IFNULL(ptct_moneda, ''),
+           t.tct_clasecambio = IFNULL(ptct_clasecambio, ''),
+           t.tct_tipocambio = IFNULL(ptct_tipocambio, 0),
+           t.tct_idformapago = IFNULL(ptct_idformapago, 0),
+           t.tct_idvendedor = IFNULL(ptct_idvendedor, 0),
+           t.tct_validezcotizacion = IFNULL(ptct_validezcotizacion, 0),
+           t.tct_clienteponerepuesto = IFNULL(ptct_clienteponerepuesto, 0),
+           t.tct_realizatercero = IFNULL(ptct_realizatercero, 0),
+           t.tct_ordencompra = IFNULL(ptct_ordencompra, ''),
+           t.rec_dnicontacto = IFNULL(prec_dnicontacto, ''),
+           t.rec_nomcontacto = IFNULL(prec_nomcontacto, ''),
+           t.rec_celular = IFNULL(prec_celular, ''),
+           t.rec_correo = IFNULL(prec_correo, ''),
+           t.rec_tipoequipo = IFNULL(prec_tipoequipo, ''),
+           t.rec_marca = IFNULL(prec_marca, ''),
+           t.rec_modelo = IFNULL(prec_modelo, ''),
+           t.rec_serie = IFNULL(prec_serie, ''),
+           t.rec_anno = IFNULL(prec_anno, ''),
+           t.rec_nummotor = IFNULL(prec_nummotor, ''),
+           t.rec_placa = IFNULL(prec_placa, ''),
+           t.rec_kilometraje = IFNULL(prec_kilometraje, ''),
+           t.rec_potencia = IFNULL(prec_potencia, ''),
+           t.rec_otros = IFNULL(prec_otros, ''),
+           t.rec_estado = IFNULL(prec_estado, 0),
+           t.rec_glosafalla = IFNULL(prec_glosafalla, ''),
+           t.rec_fechahora = prec_fechahora,
+           t.rec_usuario = IFNULL(prec_usuario, ''),
+           t.rec_numero = IFNULL(prec_numero, 0),
+           t.rec_tension = IFNULL(prec_tension, ''),
+           t.rec_corriente = IFNULL(prec_corriente, ''),
+           t.rec_velocidad = IFNULL(prec_velocidad, ''),
+           t.rec_aislamiento = IFNULL(prec_aislamiento, ''),
+           t.rec_frecuencia = IFNULL(prec_frecuencia, ''),
+           t.rec_temperatura_ambiente = IFNULL(prec_temperatura_ambiente, ''),
+           t.rec_rodaje = IFNULL(prec_rodaje, ''),
+           t.rec_rodajeloa = IFNULL(prec_rodajeloa, ''),
+           t.rec_ip = IFNULL(prec_ip, ''),
+           t.rec_fs = IFNULL(prec_fs, ''),
+           t.rec_ps = IFNULL(prec_ps, ''),
+           t.rec_controlkardex_equipo = IFNULL(prec_controlkardex_equipo, 0),
+           t.rec_guiacliente = IFNULL(prec_guiacliente, ''),
+           t.rec_guiaremision = IFNULL(prec_guiaremision, ''),
+           t.rec_igv = IFNULL(prec_igv, 0),
+           t.rec_tdoc = IFNULL(prec_tdoc, ''),
+           t.rec_sdoc = IFNULL(prec_sdoc, ''),
+           t.rec_ndoc = IFNULL(prec_ndoc, '')
+     WHERE t.rec_empresa = prec_empresa AND t.rec_periodo = prec_periodo AND t.rec_tipo = prec_tipo AND t.rec_registro = prec_registro;
+END //
+
+-- An order goes with its lines of every kind; the request it came from is left without order.
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_cab(IN prec_empresa VARCHAR(2), IN prec_periodo VARCHAR(4), IN prec_tipo VARCHAR(10), IN prec_registro VARCHAR(10))
+BEGIN
+    DELETE FROM TRTALLER_DET_COTIZACION WHERE tct_empresa = prec_empresa AND tct_periodo = prec_periodo AND tct_tipo = prec_tipo AND tct_registro = prec_registro;
+    DELETE FROM TRTALLER_DET_TAREAS WHERE trt_empresa = prec_empresa AND trt_periodo = prec_periodo AND trt_tipo = prec_tipo AND trt_registro = prec_registro;
+    DELETE FROM TRTALLER_DET_ACCESORIOS WHERE tac_empresa = prec_empresa AND tac_periodo = prec_periodo AND tac_tipo = prec_tipo AND tac_registro = prec_registro;
+    DELETE FROM TRTALLER_DET_NOTAS WHERE rtn_empresa = prec_empresa AND rtn_periodo = prec_periodo AND rtn_tipo = prec_tipo AND rtn_registro = prec_registro;
+    DELETE FROM TRTALLER_DET_TECNICOOT WHERE tao_empresa = prec_empresa AND tao_periodo = prec_periodo AND tao_tipo = prec_tipo AND tao_registro = prec_registro;
+    DELETE FROM TRTALLER_DET_FOTOS WHERE rtf_empresa = prec_empresa AND rtf_periodo = prec_periodo AND rtf_tipo = prec_tipo AND rtf_registro = prec_registro;
+    UPDATE TSOLICITUD_REPARACIONEQUIPO s SET s.sre_periodo_orden = '', s.sre_tipo_orden = '', s.sre_registro_orden = '', s.sre_estado = 2
+     WHERE s.sre_empresa = prec_empresa AND s.sre_periodo_orden = prec_periodo AND s.sre_tipo_orden = prec_tipo AND s.sre_registro_orden = prec_registro;
+    DELETE FROM TRTALLER_CAB WHERE rec_empresa = prec_empresa AND rec_periodo = prec_periodo AND rec_tipo = prec_tipo AND rec_registro = prec_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_cotizacion(IN ptct_empresa VARCHAR(2), IN ptct_periodo VARCHAR(4), IN ptct_tipo VARCHAR(10), IN ptct_registro VARCHAR(10), IN ptct_item INT)
+BEGIN
+    SELECT t.tct_empresa, t.tct_periodo, t.tct_tipo, t.tct_registro, t.tct_item, t.tct_idarticulo, t.tct_nomproducto, t.tct_cantidad, t.tct_precio, t.tct_igv, t.tct_observacion, t.tct_glosa_general, t.tct_preciounitario, t.tct_descuento1, t.tct_descuento2, t.tct_descuento3, t.tct_descuento4, t.tct_descuento5, t.tct_precioneto, t.tct_importedescuento, t.tct_flagvercodigo, t.tct_fechahora, t.tct_usuario, t.tct_usuarioupdate, t.tct_usuariodelete, t.tct_estado
+      FROM TRTALLER_DET_COTIZACION t
+     WHERE (ptct_empresa IS NULL OR t.tct_empresa = ptct_empresa)
+       AND (ptct_periodo IS NULL OR t.tct_periodo = ptct_periodo)
+       AND (ptct_tipo IS NULL OR t.tct_tipo = ptct_tipo)
+       AND (ptct_registro IS NULL OR t.tct_registro = ptct_registro)
+       AND (ptct_item IS NULL OR t.tct_item = ptct_item)
+     ORDER BY t.tct_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_cotizacion(IN ptct_empresa VARCHAR(2), IN ptct_periodo VARCHAR(4), IN ptct_tipo VARCHAR(10), IN ptct_registro VARCHAR(10), IN ptct_item INT, IN ptct_idarticulo DECIMAL(14,2), IN ptct_nomproducto VARCHAR(100), IN ptct_cantidad DECIMAL(14,2), IN ptct_precio DECIMAL(18,4), IN ptct_igv DECIMAL(14,2), IN ptct_observacion VARCHAR(500), IN ptct_glosa_general VARCHAR(500), IN ptct_preciounitario DECIMAL(18,4), IN ptct_descuento1 DECIMAL(14,2), IN ptct_descuento2 DECIMAL(14,2), IN ptct_descuento3 DECIMAL(14,2), IN ptct_descuento4 DECIMAL(14,2), IN ptct_descuento5 DECIMAL(14,2), IN ptct_precioneto DECIMAL(18,4), IN ptct_importedescuento DECIMAL(14,2), IN ptct_flagvercodigo TINYINT, IN ptct_fechahora DATETIME, IN ptct_usuario VARCHAR(100), IN ptct_usuarioupdate VARCHAR(100), IN ptct_usuariodelete VARCHAR(100), IN ptct_estado TINYINT)
+BEGIN
+    INSERT INTO TRTALLER_DET_COTIZACION (tct_empresa, tct_periodo, tct_tipo, tct_registro, tct_item, tct_idarticulo, tct_nomproducto, tct_cantidad, tct_precio, tct_igv, tct_observacion, tct_glosa_general, tct_preciounitario, tct_descuento1, tct_descuento2, tct_descuento3, tct_descuento4, tct_descuento5, tct_precioneto, tct_importedescuento, tct_flagvercodigo, tct_fechahora, tct_usuario, tct_usuarioupdate, tct_usuariodelete, tct_estado)
+    VALUES (IFNULL(ptct_empresa, ''), IFNULL(ptct_periodo, ''), IFNULL(ptct_tipo, ''), IFNULL(ptct_registro, ''), IFNULL(ptct_item, 0), IFNULL(ptct_idarticulo, 0), IFNULL(ptct_nomproducto, ''), IFNULL(ptct_cantidad, 0), IFNULL(ptct_precio, 0), IFNULL(ptct_igv, 0), IFNULL(ptct_observacion, ''), IFNULL(ptct_glosa_general, ''), IFNULL(ptct_preciounitario, 0), IFNULL(ptct_descuento1, 0), IFNULL(ptct_descuento2, 0), IFNULL(ptct_descuento3, 0), IFNULL(ptct_descuento4, 0), IFNULL(ptct_descuento5, 0), IFNULL(ptct_precioneto, 0), IFNULL(ptct_importedescuento, 0), IFNULL(ptct_flagvercodigo, 0), ptct_fechahora, IFNULL(ptct_usuario, ''), IFNULL(ptct_usuarioupdate, ''), IFNULL(ptct_usuariodelete, ''), IFNULL(ptct_estado, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_cotizacion(IN ptct_empresa VARCHAR(2), IN ptct_periodo VARCHAR(4), IN ptct_tipo VARCHAR(10), IN ptct_registro VARCHAR(10))
+BEGIN
+    DELETE t FROM TRTALLER_DET_COTIZACION t WHERE t.tct_empresa = ptct_empresa AND t.tct_periodo = ptct_periodo AND t.tct_tipo = ptct_tipo AND t.tct_registro = ptct_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_accesorios(IN ptac_empresa VARCHAR(2), IN ptac_periodo VARCHAR(4), IN ptac_tipo VARCHAR(10), IN ptac_registro VARCHAR(10), IN ptac_item INT)
+BEGIN
+    SELECT t.tac_empresa, t.tac_periodo, t.tac_tipo, t.tac_registro, t.tac_item, t.tac_nombre, t.tac_cantidad, t.tac_obs, t.tac_foto, t.tac_idarticulo
+      FROM TRTALLER_DET_ACCESORIOS t
+     WHERE (ptac_empresa IS NULL OR t.tac_empresa = ptac_empresa)
+       AND (ptac_periodo IS NULL OR t.tac_periodo = ptac_periodo)
+       AND (ptac_tipo IS NULL OR t.tac_tipo = ptac_tipo)
+       AND (ptac_registro IS NULL OR t.tac_registro = ptac_registro)
+       AND (ptac_item IS NULL OR t.tac_item = ptac_item)
+     ORDER BY t.tac_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_accesorios(IN ptac_empresa VARCHAR(2), IN ptac_periodo VARCHAR(4), IN ptac_tipo VARCHAR(10), IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_nombre VARCHAR(500), IN ptac_cantidad DECIMAL(14,2), IN ptac_obs VARCHAR(500), IN ptac_foto LONGBLOB, IN ptac_idarticulo DECIMAL(14,2))
+BEGIN
+    INSERT INTO TRTALLER_DET_ACCESORIOS (tac_empresa, tac_periodo, tac_tipo, tac_registro, tac_item, tac_nombre, tac_cantidad, tac_obs, tac_foto, tac_idarticulo)
+    VALUES (IFNULL(ptac_empresa, ''), IFNULL(ptac_periodo, ''), IFNULL(ptac_tipo, ''), IFNULL(ptac_registro, ''), IFNULL(ptac_item, 0), IFNULL(ptac_nombre, ''), IFNULL(ptac_cantidad, 0), IFNULL(ptac_obs, ''), ptac_foto, IFNULL(ptac_idarticulo, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_accesorios(IN ptac_empresa VARCHAR(2), IN ptac_periodo VARCHAR(4), IN ptac_tipo VARCHAR(10), IN ptac_registro VARCHAR(10), IN ptac_item INT)
+BEGIN
+    DELETE t FROM TRTALLER_DET_ACCESORIOS t WHERE t.tac_empresa = ptac_empresa AND t.tac_periodo = ptac_periodo AND t.tac_tipo = ptac_tipo AND t.tac_registro = ptac_registro AND (ptac_item IS NULL OR t.tac_item = ptac_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_notas(IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10), IN prtn_registro VARCHAR(10), IN prtn_item INT)
+BEGIN
+    SELECT t.rtn_empresa, t.rtn_periodo, t.rtn_tipo, t.rtn_registro, t.rtn_item, t.rtn_glosa, t.rtn_fechahora, t.rtn_usuario
+      FROM TRTALLER_DET_NOTAS t
+     WHERE (prtn_empresa IS NULL OR t.rtn_empresa = prtn_empresa)
+       AND (prtn_periodo IS NULL OR t.rtn_periodo = prtn_periodo)
+       AND (prtn_tipo IS NULL OR t.rtn_tipo = prtn_tipo)
+       AND (prtn_registro IS NULL OR t.rtn_registro = prtn_registro)
+       AND (prtn_item IS NULL OR t.rtn_item = prtn_item)
+     ORDER BY t.rtn_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_notas(IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10), IN prtn_registro VARCHAR(10), IN prtn_item INT)
+BEGIN
+    DELETE t FROM TRTALLER_DET_NOTAS t WHERE t.rtn_empresa = prtn_empresa AND t.rtn_periodo = prtn_periodo AND t.rtn_tipo = prtn_tipo AND t.rtn_registro = prtn_registro AND (prtn_item IS NULL OR t.rtn_item = prtn_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_tecnicoot(IN ptao_empresa VARCHAR(2), IN ptao_periodo VARCHAR(4), IN ptao_tipo VARCHAR(10), IN ptao_registro VARCHAR(10), IN ptao_item INT)
+BEGIN
+    SELECT t.tao_empresa, t.tao_periodo, t.tao_tipo, t.tao_registro, t.tao_item, t.tao_fechaasignada, t.tao_hinicio, t.tao_hfinal, t.tao_fechahora, t.tao_usuario, t.tao_glosa, t.tao_idremuneracion
+      FROM TRTALLER_DET_TECNICOOT t
+     WHERE (ptao_empresa IS NULL OR t.tao_empresa = ptao_empresa)
+       AND (ptao_periodo IS NULL OR t.tao_periodo = ptao_periodo)
+       AND (ptao_tipo IS NULL OR t.tao_tipo = ptao_tipo)
+       AND (ptao_registro IS NULL OR t.tao_registro = ptao_registro)
+       AND (ptao_item IS NULL OR t.tao_item = ptao_item)
+     ORDER BY t.tao_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_tecnicoot(IN ptao_empresa VARCHAR(2), IN ptao_periodo VARCHAR(4), IN ptao_tipo VARCHAR(10), IN ptao_registro VARCHAR(10), IN ptao_item INT, IN ptao_fechaasignada DATETIME, IN ptao_hinicio DATETIME, IN ptao_hfinal DATETIME, IN ptao_fechahora DATETIME, IN ptao_usuario VARCHAR(100), IN ptao_glosa VARCHAR(500), IN ptao_idremuneracion INT)
+BEGIN
+    INSERT INTO TRTALLER_DET_TECNICOOT (tao_empresa, tao_periodo, tao_tipo, tao_registro, tao_item, tao_fechaasignada, tao_hinicio, tao_hfinal, tao_fechahora, tao_usuario, tao_glosa, tao_idremuneracion)
+    VALUES (IFNULL(ptao_empresa, ''), IFNULL(ptao_periodo, ''), IFNULL(ptao_tipo, ''), IFNULL(ptao_registro, ''), IFNULL(ptao_item, 0), ptao_fechaasignada, ptao_hinicio, ptao_hfinal, ptao_fechahora, IFNULL(ptao_usuario, ''), IFNULL(ptao_glosa, ''), IFNULL(ptao_idremuneracion, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_tecnicoot(IN ptao_empresa VARCHAR(2), IN ptao_periodo VARCHAR(4), IN ptao_tipo VARCHAR(10), IN ptao_registro VARCHAR(10), IN ptao_item INT)
+BEGIN
+    DELETE t FROM TRTALLER_DET_TECNICOOT t WHERE t.tao_empresa = ptao_empresa AND t.tao_periodo = ptao_periodo AND t.tao_tipo = ptao_tipo AND t.tao_registro = ptao_registro AND (ptao_item IS NULL OR t.tao_item = ptao_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_fotos(IN prtf_empresa VARCHAR(2), IN prtf_periodo VARCHAR(4), IN prtf_tipo VARCHAR(10), IN prtf_registro VARCHAR(10), IN prtf_item INT)
+BEGIN
+    SELECT t.rtf_empresa, t.rtf_periodo, t.rtf_tipo, t.rtf_registro, t.rtf_item, t.rtf_descripcion, t.rtf_archvio, t.rtf_tipoarchivo, t.rtf_fechahora, t.rtf_usuario
+      FROM TRTALLER_DET_FOTOS t
+     WHERE (prtf_empresa IS NULL OR t.rtf_empresa = prtf_empresa)
+       AND (prtf_periodo IS NULL OR t.rtf_periodo = prtf_periodo)
+       AND (prtf_tipo IS NULL OR t.rtf_tipo = prtf_tipo)
+       AND (prtf_registro IS NULL OR t.rtf_registro = prtf_registro)
+       AND (prtf_item IS NULL OR t.rtf_item = prtf_item)
+     ORDER BY t.rtf_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_fotos(IN prtf_empresa VARCHAR(2), IN prtf_periodo VARCHAR(4), IN prtf_tipo VARCHAR(10), IN prtf_registro VARCHAR(10), IN prtf_item INT, IN prtf_descripcion VARCHAR(500), IN prtf_archvio LONGBLOB, IN prtf_tipoarchivo VARCHAR(100), IN prtf_fechahora DATETIME, IN prtf_usuario VARCHAR(100))
+BEGIN
+    INSERT INTO TRTALLER_DET_FOTOS (rtf_empresa, rtf_periodo, rtf_tipo, rtf_registro, rtf_item, rtf_descripcion, rtf_archvio, rtf_tipoarchivo, rtf_fechahora, rtf_usuario)
+    VALUES (IFNULL(prtf_empresa, ''), IFNULL(prtf_periodo, ''), IFNULL(prtf_tipo, ''), IFNULL(prtf_registro, ''), IFNULL(prtf_item, 0), IFNULL(prtf_descripcion, ''), prtf_archvio, IFNULL(prtf_tipoarchivo, ''), prtf_fechahora, IFNULL(prtf_usuario, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_fotos(IN prtf_empresa VARCHAR(2), IN prtf_periodo VARCHAR(4), IN prtf_tipo VARCHAR(10), IN prtf_registro VARCHAR(10), IN prtf_item INT)
+BEGIN
+    DELETE t FROM TRTALLER_DET_FOTOS t WHERE t.rtf_empresa = prtf_empresa AND t.rtf_periodo = prtf_periodo AND t.rtf_tipo = prtf_tipo AND t.rtf_registro = prtf_registro AND (prtf_item IS NULL OR t.rtf_item = prtf_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10), IN ptrt_registro VARCHAR(10), IN ptrt_item INT)
+BEGIN
+    SELECT t.trt_empresa, t.trt_periodo, t.trt_tipo, t.trt_registro, t.trt_item, t.trt_descripcion, t.trt_usuario, t.trt_fechahora, t.trt_comentario, t.trt_codigodiagnostico, t.trt_precio
+      FROM TRTALLER_DET_TAREAS t
+     WHERE (ptrt_empresa IS NULL OR t.trt_empresa = ptrt_empresa)
+       AND (ptrt_periodo IS NULL OR t.trt_periodo = ptrt_periodo)
+       AND (ptrt_tipo IS NULL OR t.trt_tipo = ptrt_tipo)
+       AND (ptrt_registro IS NULL OR t.trt_registro = ptrt_registro)
+       AND (ptrt_item IS NULL OR t.trt_item = ptrt_item)
+     ORDER BY t.trt_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10), IN ptrt_registro VARCHAR(10), IN ptrt_item INT)
+BEGIN
+    DELETE t FROM TRTALLER_DET_TAREAS t WHERE t.trt_empresa = ptrt_empresa AND t.trt_periodo = ptrt_periodo AND t.trt_tipo = ptrt_tipo AND t.trt_registro = ptrt_registro AND (ptrt_item IS NULL OR t.trt_item = ptrt_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_notas(IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10), IN prtn_registro VARCHAR(10), IN prtn_item INT, IN prtn_glosa VARCHAR(500), IN prtn_fechahora DATETIME, IN prtn_usuario VARCHAR(100))
+BEGIN
+    INSERT INTO TRTALLER_DET_NOTAS (rtn_empresa, rtn_periodo, rtn_tipo, rtn_registro, rtn_item, rtn_glosa, rtn_fechahora, rtn_usuario)
+    VALUES (IFNULL(prtn_empresa, ''), IFNULL(prtn_periodo, ''), IFNULL(prtn_tipo, ''), IFNULL(prtn_registro, ''), IFNULL(prtn_item, 0), IFNULL(prtn_glosa, ''), prtn_fechahora, IFNULL(prtn_usuario, ''));
+END //
+
+-- The order's notes come here too, by their prtn_ names: they go to the notes.
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10), IN ptrt_registro VARCHAR(10), IN ptrt_item INT, IN ptrt_descripcion VARCHAR(500), IN ptrt_usuario VARCHAR(100), IN ptrt_fechahora DATETIME, IN ptrt_comentario VARCHAR(500), IN ptrt_codigodiagnostico VARCHAR(20), IN ptrt_precio DECIMAL(18,4), IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10), IN prtn_registro VARCHAR(10), IN prtn_item INT, IN prtn_glosa VARCHAR(500), IN prtn_fechahora DATETIME, IN prtn_usuario VARCHAR(100))
+BEGIN
+    IF prtn_empresa IS NOT NULL THEN
+        INSERT INTO TRTALLER_DET_NOTAS (rtn_empresa, rtn_periodo, rtn_tipo, rtn_registro, rtn_item, rtn_glosa, rtn_fechahora, rtn_usuario)
+        VALUES (IFNULL(prtn_empresa, ''), IFNULL(prtn_periodo, ''), IFNULL(prtn_tipo, ''), IFNULL(prtn_registro, ''), IFNULL(prtn_item, 0), IFNULL(prtn_glosa, ''), prtn_fechahora, IFNULL(prtn_usuario, ''));
+    ELSE
+        INSERT INTO TRTALLER_DET_TAREAS (trt_empresa, trt_periodo, trt_tipo, trt_registro, trt_item, trt_descripcion, trt_usuario, trt_fechahora, trt_comentario, trt_codigodiagnostico, trt_precio)
+        VALUES (IFNULL(ptrt_empresa, ''), IFNULL(ptrt_periodo, ''), IFNULL(ptrt_tipo, ''), IFNULL(ptrt_registro, ''), IFNULL(ptrt_item, 0), IFNULL(ptrt_descripcion, ''), IFNULL(ptrt_usuario, ''), ptrt_fechahora, IFNULL(ptrt_comentario, ''), IFNULL(ptrt_codigodiagnostico, ''), IFNULL(ptrt_precio, 0));
+    END IF;
+END //
+
+-- The next number (6 digits) of the service agendas of a period and month.
+CREATE OR REPLACE FUNCTION UFC_TPROGRAMACIOSERV_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), mes VARCHAR(2))
+    RETURNS VARCHAR(6)
+    READS SQL DATA
+BEGIN
+    RETURN (SELECT LPAD(IFNULL(MAX(CAST(SUBSTRING(a.asc_registro, 3) AS UNSIGNED)), 0) + 1, 6, '0')
+              FROM TAGENDASERVICIO_CAB a
+             WHERE a.asc_empresa = empresa AND a.asc_periodo = periodo AND LEFT(a.asc_registro, 2) = mes);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tagendaservicio_cab(IN pasc_empresa VARCHAR(2), IN pasc_periodo VARCHAR(4), IN pasc_registro VARCHAR(10), IN pasc_idctacte INT, IN pasc_fecha DATETIME, IN pasc_fecha2 DATETIME, IN pasc_asunto VARCHAR(100), IN pasc_idequipo INT, IN pasc_equiponombre VARCHAR(500), IN pasc_equipomarca VARCHAR(100), IN pasc_equipomodelo VARCHAR(100), IN pasc_equiposerie VARCHAR(100))
+BEGIN
+    SELECT t.asc_empresa, t.asc_periodo, t.asc_registro, t.asc_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, t.asc_fecha, t.asc_asunto, t.asc_estado, t.asc_idequipo, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo, t.asc_equiponombre, t.asc_equipoprocedencia, t.asc_equipomarca, t.asc_equipomodelo, t.asc_equiposerie, t.asc_tipoagenda, t.asc_cantidad, t.asc_fechacomienza, t.asc_fechafinalizacion, t.asc_vecesfinalizacion
+      FROM TAGENDASERVICIO_CAB t
+      LEFT JOIN TCTACTE k ON k.id_ctacte = t.asc_idctacte
+      LEFT JOIN TARTICULO a ON a.id_articulo = t.asc_idequipo
+     WHERE (pasc_empresa IS NULL OR t.asc_empresa = pasc_empresa)
+       AND (pasc_periodo IS NULL OR t.asc_periodo = pasc_periodo)
+       AND (pasc_registro IS NULL OR t.asc_registro = pasc_registro OR SUBSTRING(t.asc_registro, 3) = pasc_registro)
+       AND (pasc_idctacte IS NULL OR t.asc_idctacte = pasc_idctacte)
+       AND (pasc_fecha IS NULL OR t.asc_fecha >= pasc_fecha)
+       AND (pasc_fecha2 IS NULL OR t.asc_fecha < DATE_ADD(DATE(pasc_fecha2), INTERVAL 1 DAY))
+       AND (pasc_asunto IS NULL OR t.asc_asunto LIKE CONCAT('%', pasc_asunto, '%'))
+       AND (pasc_idequipo IS NULL OR t.asc_idequipo = pasc_idequipo)
+       AND (pasc_equiponombre IS NULL OR t.asc_equiponombre LIKE CONCAT('%', pasc_equiponombre, '%'))
+       AND (pasc_equipomarca IS NULL OR t.asc_equipomarca = pasc_equipomarca)
+       AND (pasc_equipomodelo IS NULL OR t.asc_equipomodelo = pasc_equipomodelo)
+       AND (pasc_equiposerie IS NULL OR t.asc_equiposerie = pasc_equiposerie)
+     ORDER BY t.asc_periodo, t.asc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tagendaservicio_cab(IN pasc_empresa VARCHAR(2), IN pasc_periodo VARCHAR(4), IN pasc_registro VARCHAR(10), IN pasc_idctacte INT, IN pasc_fecha DATETIME, IN pasc_asunto VARCHAR(100), IN pasc_estado INT, IN pasc_idequipo INT, IN pasc_equiponombre VARCHAR(500), IN pasc_equipoprocedencia VARCHAR(100), IN pasc_equipomarca VARCHAR(100), IN pasc_equipomodelo VARCHAR(100), IN pasc_equiposerie VARCHAR(100), IN pasc_tipoagenda INT, IN pasc_cantidad INT, IN pasc_fechacomienza DATETIME, IN pasc_fechafinalizacion DATETIME, IN pasc_vecesfinalizacion INT)
+BEGIN
+    INSERT INTO TAGENDASERVICIO_CAB (asc_empresa, asc_periodo, asc_registro, asc_idctacte, asc_fecha, asc_asunto, asc_estado, asc_idequipo, asc_equiponombre, asc_equipoprocedencia, asc_equipomarca, asc_equipomodelo, asc_equiposerie, asc_tipoagenda, asc_cantidad, asc_fechacomienza, asc_fechafinalizacion, asc_vecesfinalizacion)
+    VALUES (IFNULL(pasc_empresa, ''), IFNULL(pasc_periodo, ''), IFNULL(pasc_registro, ''), IFNULL(pasc_idctacte, 0), pasc_fecha, IFNULL(pasc_asunto, ''), IFNULL(pasc_estado, 0), IFNULL(pasc_idequipo, 0), IFNULL(pasc_equiponombre, ''), IFNULL(pasc_equipoprocedencia, ''), IFNULL(pasc_equipomarca, ''), IFNULL(pasc_equipomodelo, ''), IFNULL(pasc_equiposerie, ''), IFNULL(pasc_tipoagenda, 0), IFNULL(pasc_cantidad, 0), pasc_fechacomienza, pasc_fechafinalizacion, IFNULL(pasc_vecesfinalizacion, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tagendaservicio_cab(IN pasc_empresa VARCHAR(2), IN pasc_periodo VARCHAR(4), IN pasc_registro VARCHAR(10), IN pasc_idctacte INT, IN pasc_fecha DATETIME, IN pasc_asunto VARCHAR(100), IN pasc_estado INT, IN pasc_idequipo INT, IN pasc_equiponombre VARCHAR(500), IN pasc_equipoprocedencia VARCHAR(100), IN pasc_equipomarca VARCHAR(100), IN pasc_equipomodelo VARCHAR(100), IN pasc_equiposerie VARCHAR(100), IN pasc_tipoagenda INT, IN pasc_cantidad INT, IN pasc_fechacomienza DATETIME, IN pasc_fechafinalizacion DATETIME, IN pasc_vecesfinalizacion INT)
+BEGIN
+    UPDATE TAGENDASERVICIO_CAB t
+       SET t.asc_idctacte = IFNULL(pasc_idctacte, 0),
+           t.asc_fecha = pasc_fecha,
+           t.asc_asunto = IFNULL(pasc_asunto, ''),
+           t.asc_estado = IFNULL(pasc_estado, 0),
+           t.asc_idequipo = IFNULL(pasc_idequipo, 0),
+           t.asc_equiponombre = IFNULL(pasc_equiponombre, ''),
+           t.asc_equipoprocedencia = IFNULL(pasc_equipoprocedencia, ''),
+           t.asc_equipomarca = IFNULL(pasc_equipomarca, ''),
+           t.asc_equipomodelo = IFNULL(pasc_equipomodelo, ''),
+           t.asc_equiposerie = IFNULL(pasc_equiposerie, ''),
+           t.asc_tipoagenda = IFNULL(pasc_tipoagenda, 0),
+           t.asc_cantidad = IFNULL(pasc_cantidad, 0),
+           t.asc_fechacomienza = pasc_fechacomienza,
+           t.asc_fechafinalizacion = pasc_fechafinalizacion,
+           t.asc_vecesfinalizacion = IFNULL(pasc_vecesfinalizacion, 0)
+     WHERE t.asc_empresa = pasc_empresa AND t.asc_periodo = pasc_periodo AND t.asc_registro = pasc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tagendaservicio_cab(IN pasc_empresa VARCHAR(2), IN pasc_periodo VARCHAR(4), IN pasc_registro VARCHAR(10))
+BEGIN
+    DELETE t FROM TAGENDASERVICIO_CAB t WHERE t.asc_empresa = pasc_empresa AND t.asc_periodo = pasc_periodo AND t.asc_registro = pasc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tagendaservicio_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT, IN pasd_fecha DATE, IN pasd_fecha_menores_a DATE, IN pasd_hora VARCHAR(100), IN pservicio_completado TINYINT)
+BEGIN
+    SELECT t.asd_empresa, t.asd_periodo, t.asd_registro, t.asd_item, t.asd_fecha, CASE WHEN t.asd_ordenservcio_registro = '' THEN '' ELSE CONCAT(t.asd_ordenservcio_periodo, '-', t.asd_ordenservcio_tipo, '/', t.asd_ordenservcio_registro) END AS asd_ordenservcio, t.asd_ordenservcio_periodo, t.asd_ordenservcio_tipo, t.asd_ordenservcio_registro
+      FROM TAGENDASERVICIO_DET t
+     WHERE (pasd_empresa IS NULL OR t.asd_empresa = pasd_empresa)
+       AND (pasd_periodo IS NULL OR t.asd_periodo = pasd_periodo)
+       AND (pasd_registro IS NULL OR t.asd_registro = pasd_registro)
+       AND (pasd_item IS NULL OR t.asd_item = pasd_item)
+       AND (pasd_fecha IS NULL OR t.asd_fecha = pasd_fecha)
+       AND (pasd_fecha_menores_a IS NULL OR t.asd_fecha < pasd_fecha_menores_a)
+       AND (pservicio_completado IS NULL OR (pservicio_completado = 1) = (t.asd_ordenservcio_registro <> ''))
+     ORDER BY t.asd_registro, t.asd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tagendaservicio_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT, IN pasd_fecha DATE, IN pasd_ordenservcio_periodo VARCHAR(4), IN pasd_ordenservcio_tipo VARCHAR(10), IN pasd_ordenservcio_registro VARCHAR(10))
+BEGIN
+    INSERT INTO TAGENDASERVICIO_DET (asd_empresa, asd_periodo, asd_registro, asd_item, asd_fecha, asd_ordenservcio_periodo, asd_ordenservcio_tipo, asd_ordenservcio_registro)
+    VALUES (IFNULL(pasd_empresa, ''), IFNULL(pasd_periodo, ''), IFNULL(pasd_registro, ''), IFNULL(pasd_item, 0), pasd_fecha, IFNULL(pasd_ordenservcio_periodo, ''), IFNULL(pasd_ordenservcio_tipo, ''), IFNULL(pasd_ordenservcio_registro, ''));
+END //
+
+-- Marks an agenda date as served by a repair order (period, kind and register of the order).
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tagendaservicio_det(
+    IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT, IN pasd_fecha DATETIME,
+    IN pasd_ordenservcio_periodo VARCHAR(4), IN pasd_ordenservcio_tipo VARCHAR(10), IN pasd_ordenservcio_registro VARCHAR(10))
+BEGIN
+    UPDATE TAGENDASERVICIO_DET t
+       SET t.asd_fecha = IFNULL(pasd_fecha, t.asd_fecha), t.asd_ordenservcio_periodo = IFNULL(pasd_ordenservcio_periodo, ''),
+           t.asd_ordenservcio_tipo = IFNULL(pasd_ordenservcio_tipo, ''), t.asd_ordenservcio_registro = IFNULL(pasd_ordenservcio_registro, '')
+     WHERE t.asd_empresa = pasd_empresa AND t.asd_periodo = pasd_periodo AND t.asd_registro = pasd_registro AND t.asd_item = pasd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tagendaservicio_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT)
+BEGIN
+    DELETE t FROM TAGENDASERVICIO_DET t WHERE t.asd_empresa = pasd_empresa AND t.asd_periodo = pasd_periodo AND t.asd_registro = pasd_registro AND (pasd_item IS NULL OR t.asd_item = pasd_item);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tagendaservicioasunto_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT)
+BEGIN
+    SELECT t.asd_empresa, t.asd_periodo, t.asd_registro, t.asd_item, t.asd_idarticulo, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, t.asd_t_articulo) AS t_articulo, t.asd_cantidad, t.asd_t_articulo
+      FROM TAGENDASERVICIOASUNTO_DET t
+      LEFT JOIN TARTICULO a ON a.id_articulo = t.asd_idarticulo
+     WHERE (pasd_empresa IS NULL OR t.asd_empresa = pasd_empresa)
+       AND (pasd_periodo IS NULL OR t.asd_periodo = pasd_periodo)
+       AND (pasd_registro IS NULL OR t.asd_registro = pasd_registro)
+       AND (pasd_item IS NULL OR t.asd_item = pasd_item)
+     ORDER BY t.asd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tagendaservicioasunto_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT, IN pasd_idarticulo DECIMAL(14,2), IN pasd_cantidad DECIMAL(14,2), IN pasd_t_articulo VARCHAR(100))
+BEGIN
+    INSERT INTO TAGENDASERVICIOASUNTO_DET (asd_empresa, asd_periodo, asd_registro, asd_item, asd_idarticulo, asd_cantidad, asd_t_articulo)
+    VALUES (IFNULL(pasd_empresa, ''), IFNULL(pasd_periodo, ''), IFNULL(pasd_registro, ''), IFNULL(pasd_item, 0), IFNULL(pasd_idarticulo, 0), IFNULL(pasd_cantidad, 0), IFNULL(pasd_t_articulo, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tagendaservicioasunto_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4), IN pasd_registro VARCHAR(10), IN pasd_item INT)
+BEGIN
+    DELETE t FROM TAGENDASERVICIOASUNTO_DET t WHERE t.asd_empresa = pasd_empresa AND t.asd_periodo = pasd_periodo AND t.asd_registro = pasd_registro AND (pasd_item IS NULL OR t.asd_item = pasd_item);
+END //
+
+-- The numbering of a sales document series moves on to the number used (nothing without a kind).
+CREATE OR REPLACE PROCEDURE USP_UPDATE_NUMERADORES_RVENTAS(IN lpempresa VARCHAR(2), IN lptipdocu VARCHAR(3), IN lpserie VARCHAR(10), IN lpnumero VARCHAR(20))
+BEGIN
+    IF lptipdocu IS NOT NULL AND lpserie IS NOT NULL AND lpnumero IS NOT NULL THEN
+        UPDATE TDOCUMENTOS_SERIES s
+           SET s.tdocs_numerador = lpnumero
+         WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = lptipdocu AND s.tdocs_serie = lpserie
+           AND IFNULL(s.tdocs_numerador, '') < lpnumero;
+    END IF;
+END //
+
+-- The state of a request is mailed to the alert addresses of the company in force that day
+-- (TCORREOS_ALERTA): the mail is queued in TCORREOS_SALIDA, the server has no mail of its own.
+CREATE TABLE IF NOT EXISTS TCORREOS_SALIDA (
+    id_correo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    empresa   VARCHAR(2) NOT NULL,
+    para      VARCHAR(2000) NOT NULL DEFAULT '',
+    asunto    VARCHAR(200) NOT NULL DEFAULT '',
+    cuerpo    TEXT NULL,
+    fecha     DATETIME NOT NULL,
+    enviado   TINYINT(1) NOT NULL DEFAULT 0
+) //
+
+CREATE OR REPLACE PROCEDURE SPU_ENVIOCORREO_ESTADOSOLICITUD(IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10))
+BEGIN
+    INSERT INTO TCORREOS_SALIDA (empresa, para, asunto, cuerpo, fecha)
+    SELECT s.sre_empresa,
+           IFNULL((SELECT GROUP_CONCAT(c.tac_correo SEPARATOR ';') FROM TCORREOS_ALERTA c
+                    WHERE c.tac_empresa = s.sre_empresa AND (c.tac_finicio IS NULL OR c.tac_finicio <= NOW())
+                      AND (c.tac_ffinal IS NULL OR c.tac_ffinal >= CURDATE())), ''),
+           CONCAT('Solicitud de reparación ', s.sre_periodo, '-', s.sre_tipo, '/', s.sre_registro),
+           CONCAT('Estado: ', ELT(s.sre_estado + 1, 'ANULADO', 'REGISTRADO', 'APROBADO', 'CON ORDEN DE SERVICIO', 'RECHAZADO'),
+                  '. Falla: ', s.sre_glosafalla),
+           NOW()
+      FROM TSOLICITUD_REPARACIONEQUIPO s
+     WHERE s.sre_empresa = psre_empresa AND s.sre_periodo = psre_periodo AND s.sre_tipo = psre_tipo AND s.sre_registro = psre_registro;
+END //
+
+DELIMITER ;
+
+
+DELIMITER //
+
+-- The taller.X names of the data layer.
+CREATE OR REPLACE PROCEDURE taller.SPU_ACTUALIZAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT, IN prca_almacen_principal TINYINT)
+    CALL DBSOFTC.SPU_ACTUALIZAR_trelaciones_cuentacorriente_almacen(prca_empresa, prca_idctacte, prca_idalmacen, prca_idlocal, prca_almacen_principal) //
+CREATE OR REPLACE PROCEDURE taller.SPU_ACTUALIZAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+    CALL DBSOFTC.SPU_ACTUALIZAR_trelaciones_cuentacorriente_tdocumentos(prca_empresa, prca_idctacte, prca_tdoc, prca_sdoc) //
+CREATE OR REPLACE PROCEDURE taller.SPU_ELIMINAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT)
+    CALL DBSOFTC.SPU_ELIMINAR_tcorreos_alerta(ptac_empresa, ptac_registro, ptac_item) //
+CREATE OR REPLACE PROCEDURE taller.SPU_ELIMINAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT)
+    CALL DBSOFTC.SPU_ELIMINAR_trelaciones_cuentacorriente_almacen(prca_empresa, prca_idctacte, prca_idalmacen, prca_idlocal) //
+CREATE OR REPLACE PROCEDURE taller.SPU_ELIMINAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+    CALL DBSOFTC.SPU_ELIMINAR_trelaciones_cuentacorriente_tdocumentos(prca_empresa, prca_idctacte, prca_tdoc, prca_sdoc) //
+CREATE OR REPLACE PROCEDURE taller.SPU_INSERTAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_motivo VARCHAR(500), IN ptac_fecha DATETIME, IN ptac_finicio DATETIME, IN ptac_ffinal DATETIME, IN ptac_correo VARCHAR(500))
+    CALL DBSOFTC.SPU_INSERTAR_tcorreos_alerta(ptac_empresa, ptac_registro, ptac_item, ptac_motivo, ptac_fecha, ptac_finicio, ptac_ffinal, ptac_correo) //
+CREATE OR REPLACE PROCEDURE taller.SPU_INSERTAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN prca_idlocal INT, IN prca_almacen_principal TINYINT)
+    CALL DBSOFTC.SPU_INSERTAR_trelaciones_cuentacorriente_almacen(prca_empresa, prca_idctacte, prca_idalmacen, prca_idlocal, prca_almacen_principal) //
+CREATE OR REPLACE PROCEDURE taller.SPU_INSERTAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+    CALL DBSOFTC.SPU_INSERTAR_trelaciones_cuentacorriente_tdocumentos(prca_empresa, prca_idctacte, prca_tdoc, prca_sdoc) //
+CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_tcorreos_alerta(IN ptac_empresa VARCHAR(2), IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_motivo VARCHAR(500), IN ptac_fecha DATETIME, IN ptac_fecha2 DATETIME)
+    CALL DBSOFTC.SPU_LISTAR_tcorreos_alerta(ptac_empresa, ptac_registro, ptac_item, ptac_motivo, ptac_fecha, ptac_fecha2) //
+CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_trelaciones_cuentacorriente_almacen(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_idalmacen INT, IN pc_ctacte VARCHAR(100), IN pc_almacen VARCHAR(100), IN prca_idlocal INT)
+    CALL DBSOFTC.SPU_LISTAR_trelaciones_cuentacorriente_almacen(prca_empresa, prca_idctacte, prca_idalmacen, pc_ctacte, pc_almacen, prca_idlocal) //
+CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_trelaciones_cuentacorriente_tdocumentos(IN prca_empresa VARCHAR(2), IN prca_idctacte INT, IN prca_tdoc VARCHAR(100), IN prca_sdoc VARCHAR(100))
+    CALL DBSOFTC.SPU_LISTAR_trelaciones_cuentacorriente_tdocumentos(prca_empresa, prca_idctacte, prca_tdoc, prca_sdoc) //
+
+DELIMITER ;
