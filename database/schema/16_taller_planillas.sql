@@ -187,13 +187,13 @@ DELIMITER ;
 -- Detractions (SPOT): rates, operation types, batches of deposits and the bulk-payment file
 -- ---------------------------------------------------------------------------------------------
 
--- SUNAT's goods and services subject to detraction, with the rate in force from tstd_fecha_inicio.
+-- SUNAT's goods and services subject to detraction and their rates (also in 13_compras_almacen,
+-- with its procedure USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA).
 CREATE TABLE IF NOT EXISTS TSUNAT_TASAS_DETRACCIONES (
-    tstd_codigo       VARCHAR(3) NOT NULL PRIMARY KEY,
-    tstd_descripcion  VARCHAR(200) NOT NULL DEFAULT '',
-    tstd_porcentaje   DECIMAL(6,2) NOT NULL DEFAULT 0,
-    tstd_vigencia     TINYINT(1) NOT NULL DEFAULT 1,
-    tstd_fecha_inicio DATE NULL
+    tstd_codigo      VARCHAR(3) NOT NULL PRIMARY KEY,
+    tstd_descripcion VARCHAR(200) NOT NULL DEFAULT '',
+    tstd_porcentaje  DECIMAL(8,2) NOT NULL DEFAULT 0,
+    tstd_vigencia    TINYINT(1) NOT NULL DEFAULT 1
 );
 
 -- The operation types of the deposit (SUNAT's table of the bulk-payment file).
@@ -247,24 +247,8 @@ CREATE TABLE IF NOT EXISTS TDETRACCIONES_DET (
 
 DELIMITER //
 
-CREATE OR REPLACE PROCEDURE USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(
-    IN LP_C_CODIGO VARCHAR(3), IN LP_DESCRIPCION_LIKE VARCHAR(200), IN LP_NORDEN INT, IN LP_VER_BLANCO INT,
-    IN LP_NESTADO INT, IN LP_VER_ESTE_CODIGO VARCHAR(3))
-BEGIN
-    SELECT t.tstd_codigo, t.tstd_descripcion, t.tstd_porcentaje,
-           CONCAT(t.tstd_codigo, ' ', t.tstd_descripcion, ' (', t.tstd_porcentaje, '%)') AS tstd_descripcionporcentajes,
-           t.tstd_vigencia
-      FROM (SELECT s.tstd_codigo, s.tstd_descripcion, s.tstd_porcentaje, s.tstd_vigencia, 1 AS orden
-              FROM TSUNAT_TASAS_DETRACCIONES s
-             WHERE (LP_C_CODIGO IS NULL OR s.tstd_codigo = LP_C_CODIGO)
-               AND (LP_DESCRIPCION_LIKE IS NULL OR s.tstd_descripcion LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
-               AND (IFNULL(LP_NESTADO, 0) = 0 OR s.tstd_vigencia = 1 OR s.tstd_codigo = LP_VER_ESTE_CODIGO)
-            UNION ALL
-            SELECT '', '', 0, 1, 0 FROM DUAL WHERE LP_VER_BLANCO = 1) t
-     ORDER BY t.orden, CASE WHEN LP_NORDEN = 2 THEN t.tstd_descripcion ELSE t.tstd_codigo END;
-END //
-
--- The rates in force at the service date (yyyymmdd), for the help of frmLotesDetraccion.
+-- The rates in force, for the help of frmLotesDetraccion (the table keeps no history of rates,
+-- so the service date filters nothing).
 CREATE OR REPLACE PROCEDURE USP_AYUDA_TASAS_DETRACCION(
     IN CODIGO VARCHAR(3), IN VER_BLANCO INT, IN DESCLIKE VARCHAR(200), IN NORDEN INT, IN LP_FECHA_SERVICIO VARCHAR(10))
 BEGIN
@@ -273,8 +257,6 @@ BEGIN
      WHERE s.tstd_vigencia = 1
        AND (CODIGO IS NULL OR s.tstd_codigo = CODIGO)
        AND (DESCLIKE IS NULL OR s.tstd_descripcion LIKE CONCAT('%', DESCLIKE, '%'))
-       AND (LP_FECHA_SERVICIO IS NULL OR s.tstd_fecha_inicio IS NULL
-            OR s.tstd_fecha_inicio <= STR_TO_DATE(LP_FECHA_SERVICIO, '%Y%m%d'))
      ORDER BY CASE WHEN NORDEN = 2 THEN s.tstd_descripcion ELSE s.tstd_codigo END;
 END //
 
@@ -477,9 +459,10 @@ BEGIN
      ORDER BY d.nro_itm;
 END //
 
--- The purchases subject to detraction (purchase register TRCOMPRAS_CAB) of a supplier (id), account,
--- document and emission dates (yyyymmdd), with the detraction in soles at the batch's rate; with
--- LP_SOLO_DETRACCIONES = 1 only those not yet in a batch.
+-- The purchases subject to detraction (purchase register TRCOMPRAS_CAB) of a supplier (id), document
+-- and emission dates (yyyymmdd), with the detraction in soles (the register's, else the rate of its
+-- good or service on the amount at the batch's exchange rate); with LP_SOLO_DETRACCIONES = 1 only
+-- those not yet in a batch. The register keeps no account of the document (LP_TIPDOC).
 CREATE OR REPLACE PROCEDURE USP_GENERA_DATA_PARA_LOTES_DETRACCION(
     IN LP_EMPRESA VARCHAR(2), IN LP_DETALLE VARCHAR(15), IN LP_TIPDOC VARCHAR(20), IN LP_SERIE_LIKE VARCHAR(20),
     IN LP_NUMERO_LIKE VARCHAR(20), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
@@ -491,23 +474,22 @@ BEGIN
            k.tctacte_ctadet AS cta_detraccion,
            r.trc_tdoc AS c_documento, IFNULL(x.tdoc_descripcion, '') AS t_documento, r.trc_sdoc AS serie_docu, r.trc_ndoc AS numero_docu,
            r.trc_moneda AS moneda, IFNULL(m.mnd_sigla, '') AS sigla_moneda, IFNULL(m.mnd_des, '') AS t_moneda,
-           r.trc_total AS importe_docu,
-           ROUND(CASE WHEN r.trc_moneda = '01' THEN r.trc_total ELSE r.trc_total * IFNULL(NULLIF(LP_T_CAMBIO, 0), r.trc_tcambio) END, 2) AS importe_docu_mn,
+           CASE WHEN r.trc_moneda = '01' THEN r.trc_total1 ELSE r.trc_total2 END AS importe_docu,
+           CASE WHEN r.trc_moneda = '01' THEN r.trc_total1 ELSE ROUND(r.trc_total2 * IFNULL(NULLIF(LP_T_CAMBIO, 0), r.trc_tcambio), 2) END AS importe_docu_mn,
            r.trc_coddet AS c_servicio, IFNULL(s.tstd_descripcion, '') AS t_servicio, r.trc_pdetraccion AS porc_servicio,
-           ROUND(ROUND(CASE WHEN r.trc_moneda = '01' THEN r.trc_total ELSE r.trc_total * IFNULL(NULLIF(LP_T_CAMBIO, 0), r.trc_tcambio) END, 2)
-                 * r.trc_pdetraccion / 100, 0) AS monto_detraccion_mn,
+           IF(r.trc_montodetraccion1 > 0, r.trc_montodetraccion1,
+              ROUND(CASE WHEN r.trc_moneda = '01' THEN r.trc_total1 ELSE ROUND(r.trc_total2 * IFNULL(NULLIF(LP_T_CAMBIO, 0), r.trc_tcambio), 2) END
+                    * r.trc_pdetraccion / 100, 0)) AS monto_detraccion_mn,
            o.id_operacion_det_sujeta AS id_operacion, o.c_operacion_det_sujeta AS c_operacion, o.t_operacion_det_sujeta AS t_operacion,
-           r.detctacta_codigo AS cuenta_docu, IFNULL(p.plc_descripcion, '') AS t_cuenta_docu
+           '' AS cuenta_docu, '' AS t_cuenta_docu
       FROM TRCOMPRAS_CAB r
       JOIN TCTACTE k ON k.id_ctacte = r.trc_entidad
       LEFT JOIN TDOCUMENTOS x ON x.tdoc_empresa = r.trc_empresa AND x.tdoc_codigo = r.trc_tdoc
       LEFT JOIN TMONEDAS m ON m.mnd_cod = r.trc_moneda
       LEFT JOIN TSUNAT_TASAS_DETRACCIONES s ON s.tstd_codigo = r.trc_coddet
       LEFT JOIN TOPERACIONES_SUJETAS_DETRACCION o ON o.c_operacion_det_sujeta = '01'
-      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trc_empresa AND p.plc_cuenta = r.detctacta_codigo
      WHERE r.trc_empresa = LP_EMPRESA AND r.trc_detraccion = 1
        AND (LP_DETALLE IS NULL OR r.trc_entidad = CAST(LP_DETALLE AS SIGNED))
-       AND (LP_TIPDOC IS NULL OR r.detctacta_codigo LIKE CONCAT(LP_TIPDOC, '%'))
        AND (LP_NUMERO_LIKE IS NULL OR r.trc_ndoc LIKE CONCAT('%', LP_NUMERO_LIKE, '%'))
        AND (LP_FECHA_INI IS NULL OR r.trc_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
        AND (LP_FECHA_FIN IS NULL OR r.trc_femision < DATE_ADD(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), INTERVAL 1 DAY))
@@ -529,11 +511,10 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_DETRACCIONES(
 BEGIN
     SELECT r.trc_fecha AS f_registro_docu, k.c_numero_documento AS c_ctacte, k.t_razon_social,
            r.trc_tdoc AS tdoc, CONCAT(r.trc_sdoc, '-', r.trc_ndoc) AS documento, r.trc_femision AS femision_doc,
-           r.trc_coddet AS codigo_servicio, r.trc_pdetraccion AS porc_servicio, r.trc_total AS importe_doc,
-           r.trc_moneda AS mon_doc,
-           IFNULL(d.monto_detraccion_mn,
-                  ROUND(ROUND(CASE WHEN r.trc_moneda = '01' THEN r.trc_total ELSE r.trc_total * r.trc_tcambio END, 2)
-                        * r.trc_pdetraccion / 100, 0)) AS monto_detraccion_mn,
+           r.trc_coddet AS codigo_servicio, r.trc_pdetraccion AS porc_servicio,
+           CASE WHEN r.trc_moneda = '01' THEN r.trc_total1 ELSE r.trc_total2 END AS importe_doc, r.trc_moneda AS mon_doc,
+           IFNULL(d.monto_detraccion_mn, IF(r.trc_montodetraccion1 > 0, r.trc_montodetraccion1,
+                                            ROUND(r.trc_total1 * r.trc_pdetraccion / 100, 0))) AS monto_detraccion_mn,
            IFNULL(d.lote_det, '') AS lote_det
       FROM TRCOMPRAS_CAB r
       JOIN TCTACTE k ON k.id_ctacte = r.trc_entidad
