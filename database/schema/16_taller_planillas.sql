@@ -1976,7 +1976,8 @@ BEGIN
              WHERE r.rec_empresa = empresa AND r.rec_periodo = periodo AND r.rec_tipo = tipo AND LEFT(r.rec_registro, 2) = mes);
 END //
 
--- Repair orders with the month and number apart and the descriptions the screens show;
+-- Repair orders with their month apart and the descriptions the screens show (the register whole:
+-- the data layer keeps its number from the third character);
 -- pretornado 1 keeps the orders whose equipment went back to its warehouse (state 5).
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_cab(
     IN prec_empresa VARCHAR(2), IN prec_idlocal INT, IN prec_periodo VARCHAR(4), IN prec_periodo2 VARCHAR(4), IN prec_mes VARCHAR(2),
@@ -1986,7 +1987,7 @@ CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_cab(
     IN prec_tdoc VARCHAR(100), IN prec_sdoc VARCHAR(100), IN prec_ndoc VARCHAR(100), IN pretornado TINYINT)
 BEGIN
     SELECT r.rec_empresa, r.rec_periodo, LEFT(r.rec_registro, 2) AS rec_mes, r.rec_tipo, IFNULL(t.trt_descripcion, '') AS trt_descripcion,
-           SUBSTRING(r.rec_registro, 3) AS rec_registro, r.rec_plataforma, r.rec_fregistro, r.rec_fentrega, r.rec_tipo_osot, r.rec_idtecnico,
+           r.rec_registro, r.rec_plataforma, r.rec_fregistro, r.rec_fentrega, r.rec_tipo_osot, r.rec_idtecnico,
            IFNULL(e.ttc_codigo, '') AS ttc_codigo, CONCAT_WS(' ', e.ttc_paterno, e.ttc_materno, e.ttc_nombres) AS ttc_paterno,
            r.rec_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, r.tct_idtipocotizacion,
            IFNULL(q.ttc_codigo, '') AS ttc_codigo_tipocotizacion, IFNULL(q.ttc_nombre, '') AS ttc_nombre, r.tct_moneda,

@@ -1,0 +1,399 @@
+using System.Data;
+using System.IO;
+using CapaAccesoDatos.Contabilidad;
+using CapaEntidadNegocio.Renta5ta;
+using CapaEntidades;
+using CapaLogicaNegocio;
+using CapaLogicaNegocio.Renta5ta;
+using Clases;
+using Microsoft.Data.SqlClient;
+using ReglaNegocio;
+
+namespace Telvolor.Tests
+{
+    /// <summary>
+    /// The jobs of the workshop, attendance, detraction and fifth-category tax screens through their
+    /// logic and data code, against the database test.sh starts (DB_PORT, else 3306). Each test uses
+    /// a company or year of its own so that runs do not see each other's rows.
+    /// </summary>
+    public class TallerPlanillasTests
+    {
+        static readonly string Puerto = Environment.GetEnvironmentVariable("DB_PORT") ?? "3306";
+
+        public TallerPlanillasTests()
+        {
+            GlobalesVariables._bd_servidor = "127.0.0.1," + Puerto;
+            GlobalesVariables._bd_database = "DBSOFTC";
+            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
+            GlobalesVariables._bd_pwd = "pilotoKEW";
+            DBCCapaDatos.pStrConString = "Data Source=127.0.0.1," + Puerto + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
+        }
+
+        static void Sql(string texto)
+        {
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (var cmd = new SqlCommand(texto, cn))
+            {
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static BE_TrabajadorRenta Trabajador(string id, decimal fijo, decimal variable = 0)
+        {
+            var t = new BE_TrabajadorRenta { IdTrabajador = id, Nombres = "PRUEBA", Codigo = id };
+            t.ConceptosMensuales.Add(new BE_ConceptoRemunerativo { Codigo = "0121", Monto = fijo, EsAfectoRenta5ta = true });
+            if (variable > 0)
+                t.ConceptosMensuales.Add(new BE_ConceptoRemunerativo { Codigo = "0406", Monto = variable, EsAfectoRenta5ta = true, EsVariable = true });
+            return t;
+        }
+
+        static void Uit(int anio, decimal valor) =>
+            Assert.True(LN_RentaQuinta.GuardarParametroUIT(new BE_ParametroSistema { AnioFiscal = anio, ValorUIT = valor }));
+
+        // ---------------------------------------------------------------------------------------
+        // Fifth-category income tax
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Renta5ta_enero_proyecta_el_anio_con_gratificaciones_y_retiene_un_doceavo()
+        {
+            Uit(2091, 5000m);
+            var c = LN_RentaQuinta.ProcesarCalculoMensual("91", Trabajador("T1", 10000m), 2091, "209101");
+
+            // 12 x 10,000 + July and December bonuses 20,000 + 9 % EsSalud on them 1,800.
+            Assert.Equal(141800m, c.RentaBrutaProyectada);
+            Assert.Equal(35000m, c.Deduccion7UIT);
+            Assert.Equal(106800m, c.RentaNetaImponible);
+            // 25,000 at 8 % + 75,000 at 14 % + 6,800 at 17 %.
+            Assert.Equal(13656m, c.ImpuestoCalculado);
+            Assert.Equal(1138m, c.RetencionMensual);
+        }
+
+        [Fact]
+        public void Renta5ta_escala_progresiva_llega_al_tramo_de_treinta_por_ciento()
+        {
+            Uit(2092, 5000m);
+            // December projects no bonus; 285,000 less 7 UIT leaves 50 UIT of net income.
+            var c = LN_RentaQuinta.ProcesarCalculoMensual("92", Trabajador("T1", 285000m), 2092, "209212");
+
+            Assert.Equal(250000m, c.RentaNetaImponible);
+            Assert.Equal(25000m, c.TramoBase1); Assert.Equal(2000m, c.TramoImpuesto1);
+            Assert.Equal(75000m, c.TramoBase2); Assert.Equal(10500m, c.TramoImpuesto2);
+            Assert.Equal(75000m, c.TramoBase3); Assert.Equal(12750m, c.TramoImpuesto3);
+            Assert.Equal(50000m, c.TramoBase4); Assert.Equal(10000m, c.TramoImpuesto4);
+            Assert.Equal(25000m, c.TramoBase5); Assert.Equal(7500m, c.TramoImpuesto5);
+            Assert.Equal(42750m, c.ImpuestoCalculado);
+            Assert.Equal(42750m, c.RetencionMensual);
+        }
+
+        [Fact]
+        public void Renta5ta_bajo_siete_uit_no_retiene()
+        {
+            Uit(2093, 5000m);
+            var c = LN_RentaQuinta.ProcesarCalculoMensual("93", Trabajador("T1", 2000m), 2093, "209301");
+
+            Assert.Equal(0m, c.RentaNetaImponible);
+            Assert.Equal(0m, c.ImpuestoCalculado);
+            Assert.Equal(0m, c.RetencionMensual);
+        }
+
+        [Fact]
+        public void Renta5ta_abril_descuenta_lo_retenido_y_divide_entre_nueve()
+        {
+            Uit(2094, 5000m);
+            var anteriores = new[] { "209401", "209402", "209403" }.Select(p => new BE_CalculoQuinta
+            {
+                EmpresaCodigo = "94", Periodo = p, IdTrabajador = "T2", RetencionMensual = 1138m
+            }).ToList();
+            Assert.True(LN_RentaQuinta.GuardarCalculos(anteriores, "test"));
+
+            var c = LN_RentaQuinta.ProcesarCalculoMensual("94", Trabajador("T2", 10000m), 2094, "209404");
+
+            // 9 x 10,000 + 20,000 + 1,800 = 111,800; less 35,000 = 76,800; tax 2,000 + 7,252.
+            Assert.Equal(9252m, c.ImpuestoCalculado);
+            Assert.Equal(3414m, c.RetencionesAcumuladas);
+            Assert.Equal(648.67m, c.RetencionMensual);
+        }
+
+        [Fact]
+        public void Renta5ta_ingreso_variable_del_mes_se_retiene_a_su_tasa_marginal()
+        {
+            Uit(2095, 5000m);
+            var c = LN_RentaQuinta.ProcesarCalculoMensual("95", Trabajador("T1", 10000m, variable: 10000m), 2095, "209507");
+
+            // July: 6 x 10,000 + December bonus 10,000 + 900 = 70,900, tax 3,526 over 8 = 440.75;
+            // the month's 10,000 raises the tax to 4,926, all 1,400 withheld now.
+            Assert.Equal(4926m, c.ImpuestoCalculado);
+            Assert.Equal(1840.75m, c.RetencionMensual);
+        }
+
+        [Fact]
+        public void Renta5ta_sin_uit_del_anio_no_calcula()
+        {
+            LN_RentaQuinta.EliminarParametroUIT(2090);
+            var ex = Assert.Throws<Exception>(() => LN_RentaQuinta.ProcesarCalculoMensual("90", Trabajador("T1", 1000m), 2090, "209001"));
+            Assert.Contains("2090", ex.Message);
+        }
+
+        [Fact]
+        public void Renta5ta_los_calculos_guardados_se_listan_por_periodo()
+        {
+            var calculo = new BE_CalculoQuinta
+            {
+                EmpresaCodigo = "96", Periodo = "209605", IdTrabajador = "77", RentaBrutaProyectada = 100000m,
+                Deduccion7UIT = 35000m, RentaNetaImponible = 65000m, ImpuestoCalculado = 7600m, RetencionMensual = 950m
+            };
+            Assert.True(LN_RentaQuinta.GuardarCalculos(new List<BE_CalculoQuinta> { calculo }, "test"));
+
+            var lista = LN_RentaQuinta.ObtenerCalculosRealizados("96", "209605");
+
+            var leido = Assert.Single(lista);
+            Assert.Equal("77", leido.IdTrabajador);
+            Assert.Equal(950m, leido.RetencionMensual);
+            Assert.Equal(7600m, leido.ImpuestoCalculado);
+        }
+
+        [Fact]
+        public void Renta5ta_la_uit_de_un_anio_se_guarda_cambia_y_elimina()
+        {
+            Uit(2089, 4900m);
+            Uit(2089, 4950m);
+            Assert.Equal(4950m, Assert.Single(LN_RentaQuinta.ObtenerParametrosUIT(2089)).ValorUIT);
+
+            Assert.True(LN_RentaQuinta.EliminarParametroUIT(2089));
+            Assert.Empty(LN_RentaQuinta.ObtenerParametrosUIT(2089));
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // Detraction batches
+        // ---------------------------------------------------------------------------------------
+
+        static void GrabarLote(BOCLogica ocapa, string empresa, string lote, int idCtacte, decimal monto)
+        {
+            DataTable cab = ocapa.USP_TDETRACCIONES_CAB_CONSULTA(string.Empty, empresa, lote);
+            DataTable det = ocapa.USP_TDETRACCIONES_DET_CONSULTA(string.Empty, empresa, lote);
+            if (cab.Rows.Count == 0) cab.Rows.Add(Rutinas.Insertintotable(cab));
+            cab.Rows[0]["empresa"] = empresa;
+            cab.Rows[0]["lote_det"] = lote;
+            cab.Rows[0]["fecha_det"] = new DateTime(2024, 3, 15);
+            cab.Rows[0]["importe_mn"] = monto;
+            cab.Rows[0]["usuario"] = "test";
+            cab.Rows[0]["clase_cambio"] = "C";
+            cab.Rows[0]["t_cambio"] = 3.75m;
+            cab.Rows[0]["fupdate"] = DateTime.Now;
+            DataRow fila = Rutinas.Insertintotable(det);
+            fila["empresa"] = empresa;
+            fila["lote_det"] = lote;
+            fila["nro_itm"] = "001";
+            fila["codigo_servicio"] = "037";
+            fila["porc_servicio"] = 12m;
+            fila["id_ctacte"] = idCtacte;
+            fila["ctadetr"] = "00012345678";
+            fila["tdoc"] = "01";
+            fila["serie_doc"] = "F001";
+            fila["numero_doc"] = "123";
+            fila["importe_doc"] = 2500.50m;
+            fila["mon_doc"] = "01";
+            fila["importe_doc_mn"] = 2500.50m;
+            fila["monto_detraccion_mn"] = monto;
+            fila["id_operacion_det_sujeta"] = 1;
+            fila["flag_pagar"] = true;
+            fila["femision_doc"] = new DateTime(2024, 2, 20);
+            det.Rows.Add(fila);
+            Assert.True(ocapa.USP_TDETRACCIONES_CAB_UPDATE(cab, det), ocapa.SqlError);
+        }
+
+        [Fact]
+        public void Lote_de_detraccion_se_graba_relee_y_numera_el_siguiente()
+        {
+            var ocapa = new BOCLogica();
+            Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '81'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '81'");
+
+            GrabarLote(ocapa, "81", "20240001", 0, 300m);
+            GrabarLote(ocapa, "81", "20240001", 0, 310m);   // saved again: replaces its lines
+
+            DataTable cab = ocapa.USP_TDETRACCIONES_CAB_CONSULTA(string.Empty, "81", "20240001");
+            DataTable det = ocapa.USP_TDETRACCIONES_DET_CONSULTA(string.Empty, "81", "20240001");
+            Assert.Equal(310m, Convert.ToDecimal(Assert.Single(cab.Rows.Cast<DataRow>())["importe_mn"]));
+            Assert.Equal("F001", Assert.Single(det.Rows.Cast<DataRow>())["serie_doc"]);
+            Assert.Equal("20/02/2024", det.Rows[0]["t_femision_doc"]);
+            Assert.Equal("0002", ocapa.USP_GENERA_CORRELATIVO_LOTE_DETRACCION("81", "2024"));
+            Assert.Equal("0001", ocapa.USP_ROLEO_LOTES_DETRACCCION("81", "2024", "0001", "BOTT"));
+        }
+
+        [Fact]
+        public void Archivo_txt_del_lote_tiene_cabecera_del_adquirente_y_una_linea_por_documento()
+        {
+            var ocapa = new BOCLogica();
+            Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '01' AND lote_det = '20249001'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '01' AND lote_det = '20249001'");
+            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'TXT-PRUEBA'");
+            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('TXT-PRUEBA', '20512345678', 'PROVEEDOR DE PRUEBA S.A.C.')");
+            int id = 0;
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (var cmd = new SqlCommand("SELECT id_ctacte FROM TCTACTE WHERE c_ctacte = 'TXT-PRUEBA'", cn))
+            {
+                cn.Open();
+                id = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+            GrabarLote(ocapa, "01", "20249001", id, 300.40m);
+
+            DataTable tabla = ocapa.USP_GENERA_TXT_MASIVO_DETRACCIONES("01", "20249001");
+            Assert.Equal("", ocapa.SqlError);
+            string archivo = Path.Combine(Path.GetTempPath(), "D" + tabla.Rows[0]["cab_ruc_adquirente"] + tabla.Rows[0]["cab_numero_lote"] + ".TXT");
+            Rutinas.u_GeneraTxtDetraccionesAdquirenteInternet(archivo, tabla);
+            string[] lineas = File.ReadAllLines(archivo);
+
+            Assert.EndsWith("D20100000009249001.TXT", archivo);
+            Assert.Equal(2, lineas.Length);
+            Assert.Equal("*20100000009" + "EMPRESA DEMO S.A.C.".PadRight(35) + "249001" + "000000000030000", lineas[0]);
+            Assert.Equal("620512345678" + "PROVEEDOR DE PRUEBA S.A.C.".PadRight(35) + "000000000" + "037" + "00012345678"
+                         + "000000000030000" + "01" + "202402" + "01" + "F001" + "00000123", lineas[1]);
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // Attendance sheets and the client's sites
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Hoja_de_asistencia_se_graba_con_sus_trabajadores_y_al_modificarla_se_reemplazan()
+        {
+            var cab = new ENT_tasistencias_cab
+            {
+                tac_empresa = "82", tac_tipo = 1, tac_periodo = "2024", tac_registro = "030001",
+                tac_fecha = new DateTime(2024, 3, 4), tac_glosa = "TURNO MAÑANA", tac_idubicacion = 0
+            };
+            var lineas = new List<ENT_tasistencias_det>
+            {
+                new ENT_tasistencias_det { tad_item = 1, tad_idtrabajador = 11, tad_horaentrada = DateTime.Today.AddHours(8),
+                                           tad_horasalida = DateTime.Today.AddHours(17), tad_cantidad = 8m, tad_estado = true },
+                new ENT_tasistencias_det { tad_item = 2, tad_idtrabajador = 12, tad_horaentrada = DateTime.Today.AddHours(9),
+                                           tad_horasalida = DateTime.Today.AddHours(13), tad_cantidad = 4m, tad_estado = false }
+            };
+            Assert.True(LN_tasistencias_cab.setInsertartasistencias_cab(cab, lineas, out int id));
+            Assert.True(id > 0);
+
+            var leidas = LN_tasistencias_det.getListartasistencias_det(id, null);
+            Assert.Equal(2, leidas.Count);
+            Assert.Equal(new TimeSpan(9, 0, 0), leidas[1].tad_horaentrada.Value.TimeOfDay);
+            Assert.False(leidas[1].tad_estado);
+
+            cab.tac_id = id;
+            Assert.True(LN_tasistencias_cab.setInsertartasistencias_cab(cab, lineas.Take(1).ToList(), out int mismo));
+            Assert.Equal(id, mismo);
+            Assert.Single(LN_tasistencias_det.getListartasistencias_det(id, null));
+            Assert.Equal("0002", LN_tasistencias_cab.getListarRegistroMaximo("82", "2024", "1", "03"));
+
+            Assert.True(LN_tasistencias_cab.setEliminartasistencias_cab(cab, out _));
+            Assert.Null(LN_tasistencias_cab.getListartasistencias_cab(id, null, null, null, null, null, null, null, null, null, null, null, null, null)
+                        ?.FirstOrDefault(x => x.tac_id == id));
+        }
+
+        [Fact]
+        public void Ubicacion_de_un_cliente_lleva_su_area_y_sucursal()
+        {
+            var sucursal = new ENT_TCTACTE_ESTABLECIMIENTO { id_ctacte = 0, c_ctacte_establecimiento = "S01", t_ctacte_establecimiento = "SUCURSAL PRUEBA" };
+            Assert.True(LN_TCTACTE_ESTABLECIMIENTO.setInsertarTCTACTE_ESTABLECIMIENTO(sucursal, out int idSucursal));
+            var area = new ENT_TCTACTE_AREAS { tar_codigo = "A01", tar_nombre = "ALMACEN CENTRAL", tar_idestablecimiento = idSucursal };
+            Assert.True(LN_TCTACTE_AREAS.setInsertarTCTACTE_AREAS(area, out int idArea));
+            var ubicacion = new ENT_TCTACTE_UBICACIONES { tac_codigo = "U01", tac_nombre = "PUERTA 1", tac_idarea = idArea };
+            Assert.True(LN_TCTACTE_UBICACIONES.setInsertarTCTACTE_UBICACIONES(ubicacion, out int idUbicacion));
+
+            var leida = Assert.Single(LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(idUbicacion, null, null, null, null, null, null));
+            Assert.Equal("A01", leida.tar_codigo);
+            Assert.Equal("SUCURSAL PRUEBA", leida.t_ctacte_establecimiento);
+            Assert.Equal(idSucursal, leida.tac_idestablecimiento);
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // Workshop: repair requests and orders
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Solicitud_de_reparacion_se_graba_con_su_detalle_y_numera_la_siguiente()
+        {
+            var lnSolicitud = new ENT_tsolicitud_reparacionequipo
+            {
+                sre_empresa = "83", sre_periodo = "2024", sre_tipo = "002", sre_registro = "05000001",
+                sre_fecharegistro = new DateTime(2024, 5, 2), sre_fechasolicitud = new DateTime(2024, 5, 2),
+                sre_glosafalla = "NO ENCIENDE", sre_estado = 1
+            };
+            LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(lnSolicitud, out _);
+            var detalle = new List<ENT_tsolicitud_reparacionequipo_det>
+            {
+                new ENT_tsolicitud_reparacionequipo_det { srd_empresa = "83", srd_periodo = "2024", srd_tipo = "002",
+                                                          srd_registro = "05000001", srd_item = 1, srd_idarticulo = 7, srd_cantidad = 2m, srd_glosafalla = "FUENTE" }
+            };
+            Assert.True(LN_tsolicitud_reparacionequipo.setInsertartsolicitud_reparacionequipo(lnSolicitud, detalle, out _));
+
+            var leida = Assert.Single(LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
+                "83", "2024", "2024", "05", "05", "002", "000001", "000001", null, null, null, null, null, null, null));
+            Assert.Equal("05", leida.sre_mes);
+            Assert.Equal("000001", leida.sre_registro);
+            Assert.Equal("REGISTRADO", leida.t_estado);
+            Assert.Equal(2m, Assert.Single(LN_tsolicitud_reparacionequipo_det.getListartsolicitud_reparacionequipo_det("83", "2024", "002", "05000001", null)).srd_cantidad);
+            Assert.Equal("000002", LN_tsolicitud_reparacionequipo.getListarRegistroMaximo("83", "2024", "002", "05"));
+        }
+
+        [Fact]
+        public void Orden_de_servicio_hecha_de_una_solicitud_la_deja_con_orden_y_al_eliminarla_la_libera()
+        {
+            var solicitud = new ENT_tsolicitud_reparacionequipo
+            {
+                sre_empresa = "84", sre_periodo = "2024", sre_tipo = "002", sre_registro = "06000001",
+                sre_fecharegistro = new DateTime(2024, 6, 3), sre_fechasolicitud = new DateTime(2024, 6, 3), sre_estado = 2
+            };
+            var orden = new ENT_trtaller_cab
+            {
+                rec_empresa = "84", rec_periodo = "2024", rec_tipo = "001", rec_registro = "06000001", rec_fregistro = new DateTime(2024, 6, 4),
+                rec_glosafalla = "CAMBIO DE FUENTE", rec_estado = 1, rec_usuario = "test",
+                DetalleCotizaciones = new List<ENT_trtaller_det_cotizacion>
+                {
+                    new ENT_trtaller_det_cotizacion { tct_empresa = "84", tct_periodo = "2024", tct_tipo = "001", tct_registro = "06000001",
+                                                      tct_item = 1, tct_nomproducto = "FUENTE 500W", tct_cantidad = 1m, tct_precio = 150m }
+                },
+                DetalleTareas = new List<ENT_trtaller_det_tareas>(),
+                DetalleAccesorios = new List<ENT_trtaller_det_accesorios>(),
+                DetalleNotas = new List<ENT_trtaller_det_notas>
+                {
+                    new ENT_trtaller_det_notas { rtn_empresa = "84", rtn_periodo = "2024", rtn_tipo = "001", rtn_registro = "06000001",
+                                                 rtn_item = 1, rtn_glosa = "CLIENTE AVISADO" }
+                },
+                DetalleTecnicos = new List<ENT_trtaller_det_tecnicoot>(),
+                DetalleFotos = new List<ENT_trtaller_det_fotos>(),
+                DetalleAgendado = new List<ENT_tagendaservicio_det>(),
+                DetalleSolicitud = new List<ENT_tsolicitud_reparacionequipo> { new ENT_tsolicitud_reparacionequipo { sre_empresa = "84", sre_periodo = "2024", sre_tipo = "002", sre_registro = "06000001" } }
+            };
+            LN_trtaller_cab.setEliminartrtaller_cab(orden, out _);
+            LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
+            Assert.True(LN_tsolicitud_reparacionequipo.setInsertartsolicitud_reparacionequipo(solicitud, new List<ENT_tsolicitud_reparacionequipo_det>(), out _));
+            Assert.True(LN_trtaller_cab.setInsertartrtaller_cab(orden, out _));
+
+            var leida = Assert.Single(LN_trtaller_cab.getListartrtaller_cab("84", "2024", "2024", "06", "06", null, "001", "000001", "000001",
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null));
+            Assert.Equal("2024-002/06000001", leida.solicitud_registro);
+            Assert.Single(LN_trtaller_det_notas.getListartrtaller_det_notas("84", "2024", "001", "06000001", null));
+            Assert.Equal("CON ORDEN DE SERVICIO", LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
+                "84", "2024", "2024", "06", "06", "002", null, null, null, null, null, null, null, null, null).Single().t_estado);
+
+            Assert.True(LN_trtaller_cab.setEliminartrtaller_cab(orden, out _));
+            var libre = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
+                "84", "2024", "2024", "06", "06", "002", null, null, null, null, null, null, true, null, null).Single();
+            Assert.Equal("", libre.registro_ordenservicio);
+            LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
+        }
+
+        [Fact]
+        public void Ocupacion_nueva_recibe_su_id_y_se_lista_y_elimina()
+        {
+            var ocupacion = new ENT_tocupacion { toc_codigo = "T-PRUEBA", toc_descripcion = "MECANICO DE PRUEBA", toc_estado = true };
+            Assert.True(LN_tocupacion.setInsertartocupacion(ocupacion, out int id));
+            Assert.True(id > 0);
+            Assert.Equal("MECANICO DE PRUEBA", Assert.Single(LN_tocupacion.getListartocupacion(id, id, null, null)).toc_descripcion);
+
+            ocupacion.toc_id = id;
+            Assert.True(LN_tocupacion.setEliminartocupacion(ocupacion, out _));
+            Assert.Empty(LN_tocupacion.getListartocupacion(id, id, null, null) ?? new List<ENT_tocupacion>());
+        }
+    }
+}
