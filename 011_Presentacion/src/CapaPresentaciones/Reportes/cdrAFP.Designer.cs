@@ -124,7 +124,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel Sumadedetalletotalretenciones1;
         private DevExpress.XtraReports.UI.XRLabel Sumadedetalletotalgeneral1;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooterArea1;
-        private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39SOLRETOR;
+        private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39GAHU;
         private DevExpress.XtraReports.UI.XRCrossBandBox Box1;
         private DevExpress.XtraReports.UI.XRCrossBandBox Box2;
         private DevExpress.XtraReports.UI.CalculatedField detalle_subtotal_fondopensiones;
