@@ -6,9 +6,6 @@ using System.ComponentModel;
 using TalriMex;
 using PresentacionAyudasGdh;
 using PresentacionAyudasGdh.Ayudas;
-using Negocio = CapaLogicaNegocio;
-using PresentacionGdh.Clases;
-using Entidades = CapaEntidadNegocio;
 using Presentacion.Clases;
 using Microsoft.VisualBasic;
 
