@@ -42,6 +42,10 @@ INSERT INTO TTIPO_RTALLER (trt_empresa, trt_codigo, trt_sigla, trt_descripcion, 
 ('01', '001', 'OST', 'ORDEN DE SERVICIO TECNICO', 1, '001'),
 ('01', '002', 'SRE', 'SOLICITUD DE REPARACION DE EQUIPO', 1, '002');
 
+-- The kind of staff loan the payroll screens read ('001').
+INSERT INTO TTIPO_RPRESTAMOPER (trpe_empresa, trpe_codigo, trpe_sigla, trpe_descripcion, trpe_activo) VALUES
+('01', '001', 'PRP', 'PRESTAMO PERSONAL', 1);
+
 INSERT INTO TRENTA5TA_TRABAJADORES (empresa, id_trabajador, trabajador_codigo, trabajador_nombre, trabajador_documento, tiene_eps, activo)
 VALUES ('01', 1, '0001', 'TRABAJADOR DEMO', '10000001', 0, 1);
 

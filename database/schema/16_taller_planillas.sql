@@ -2460,3 +2460,249 @@ CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_trelaciones_cuentacorriente_tdocum
     CALL DBSOFTC.SPU_LISTAR_trelaciones_cuentacorriente_tdocumentos(prca_empresa, prca_idctacte, prca_tdoc, prca_sdoc) //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Staff loans (CapaPresentaciones.RecursosHumanos.Tablas.frmResgistroPrestamoPersonal; the payroll
+-- screens of PresentacionArchivosGdh read a worker's loans and instalments by document number).
+-- A loan's register is the month (2) followed by its number (6); its instalments carry the same.
+-- ---------------------------------------------------------------------------------------------
+
+-- Kinds of loan record ('001' personal loan; the payroll screens read kind '001').
+CREATE TABLE IF NOT EXISTS TTIPO_RPRESTAMOPER (
+    trpe_empresa     VARCHAR(2) NOT NULL,
+    trpe_codigo      VARCHAR(10) NOT NULL,
+    trpe_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    trpe_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    trpe_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (trpe_empresa, trpe_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TRPRESTAMOPER_CAB (
+    ppc_empresa     VARCHAR(2) NOT NULL,
+    ppc_periodo     VARCHAR(4) NOT NULL,
+    ppc_tipo        VARCHAR(10) NOT NULL,
+    ppc_registro    VARCHAR(10) NOT NULL,
+    ppc_fecha       DATE NULL,
+    ppc_identidad   INT NOT NULL DEFAULT 0,
+    ppc_idformapago INT NOT NULL DEFAULT 0,
+    ppc_idccosto    INT NOT NULL DEFAULT 0,
+    ppc_monto       DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ppc_interes     DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ppc_cuotas      DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ppc_fechainicio DATETIME NULL,
+    ppc_alclc       VARCHAR(2) NOT NULL DEFAULT '',
+    ppc_altc        DECIMAL(18,4) NOT NULL DEFAULT 0,
+    ppc_almon       VARCHAR(2) NOT NULL DEFAULT '',
+    ppc_glosa       VARCHAR(500) NOT NULL DEFAULT '',
+    ppc_estado      TINYINT(1) NOT NULL DEFAULT 1,
+    PRIMARY KEY (ppc_empresa, ppc_periodo, ppc_tipo, ppc_registro)
+);
+
+-- The instalments; ppd_fechapagado and ppd_montopagado are left for the payroll that discounts them.
+CREATE TABLE IF NOT EXISTS TRPRESTAMOPER_DET (
+    ppd_empresa     VARCHAR(2) NOT NULL,
+    ppd_periodo     VARCHAR(4) NOT NULL,
+    ppd_tipo        VARCHAR(10) NOT NULL,
+    ppd_registro    VARCHAR(10) NOT NULL,
+    ppd_item        INT NOT NULL,
+    ppd_fechapagar  DATETIME NULL,
+    ppd_montopagar  DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ppd_glosa       VARCHAR(500) NOT NULL DEFAULT '',
+    ppd_fechapagado DATETIME NULL,
+    ppd_montopagado DECIMAL(14,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (ppd_empresa, ppd_periodo, ppd_tipo, ppd_registro, ppd_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_rprestamoper(IN ptrpe_empresa VARCHAR(2), IN ptrpe_codigo VARCHAR(10))
+BEGIN
+    SELECT t.trpe_empresa, t.trpe_codigo, t.trpe_sigla, t.trpe_descripcion, t.trpe_activo
+      FROM TTIPO_RPRESTAMOPER t
+     WHERE (ptrpe_empresa IS NULL OR t.trpe_empresa = ptrpe_empresa)
+       AND (ptrpe_codigo IS NULL OR t.trpe_codigo = ptrpe_codigo)
+     ORDER BY t.trpe_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipo_rprestamoper(IN ptrpe_empresa VARCHAR(2), IN ptrpe_codigo VARCHAR(10), IN ptrpe_sigla VARCHAR(10), IN ptrpe_descripcion VARCHAR(100), IN ptrpe_activo INT)
+BEGIN
+    INSERT INTO TTIPO_RPRESTAMOPER (trpe_empresa, trpe_codigo, trpe_sigla, trpe_descripcion, trpe_activo)
+    VALUES (ptrpe_empresa, ptrpe_codigo, IFNULL(ptrpe_sigla, ''), IFNULL(ptrpe_descripcion, ''), IFNULL(ptrpe_activo, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipo_rprestamoper(IN ptrpe_empresa VARCHAR(2), IN ptrpe_codigo VARCHAR(10), IN ptrpe_sigla VARCHAR(10), IN ptrpe_descripcion VARCHAR(100), IN ptrpe_activo INT)
+BEGIN
+    UPDATE TTIPO_RPRESTAMOPER
+       SET trpe_sigla = IFNULL(ptrpe_sigla, ''), trpe_descripcion = IFNULL(ptrpe_descripcion, ''), trpe_activo = IFNULL(ptrpe_activo, 0)
+     WHERE trpe_empresa = ptrpe_empresa AND trpe_codigo = ptrpe_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_rprestamoper(IN ptrpe_empresa VARCHAR(2), IN ptrpe_codigo VARCHAR(10))
+BEGIN
+    DELETE FROM TTIPO_RPRESTAMOPER WHERE trpe_empresa = ptrpe_empresa AND trpe_codigo = ptrpe_codigo;
+END //
+
+-- Next loan number of a month (6 digits).
+CREATE OR REPLACE FUNCTION UFC_TRPRESTAMOPER_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(10), mes VARCHAR(2))
+    RETURNS VARCHAR(6)
+    READS SQL DATA
+BEGIN
+    RETURN (SELECT LPAD(IFNULL(MAX(CAST(SUBSTRING(c.ppc_registro, 3) AS UNSIGNED)), 0) + 1, 6, '0')
+              FROM TRPRESTAMOPER_CAB c
+             WHERE c.ppc_empresa = empresa AND c.ppc_periodo = periodo AND c.ppc_tipo = tipo AND LEFT(c.ppc_registro, 2) = mes);
+END //
+
+-- Loans with their worker, payment method, cost centre, exchange class and currency. The register
+-- filter is on the number (without the month); pppc_ndocumento is the worker's document number or code.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trprestamoper_cab(
+    IN pppc_empresa VARCHAR(2), IN pppc_periodo VARCHAR(4), IN pppc_tipo VARCHAR(10), IN pppc_mes VARCHAR(2),
+    IN pppc_registro VARCHAR(10), IN pppc_registro2 VARCHAR(10), IN pppc_fecha DATE, IN pppc_fecha2 DATE,
+    IN pppc_identidad INT, IN pppc_ndocumento VARCHAR(20), IN pppc_idformapago INT, IN pppc_idformapago2 INT)
+BEGIN
+    SELECT c.ppc_empresa, c.ppc_periodo, c.ppc_tipo, IFNULL(t.trpe_descripcion, '') AS trpe_descripcion,
+           c.ppc_registro, LEFT(c.ppc_registro, 2) AS ppc_mes, SUBSTRING(c.ppc_registro, 3) AS ppc_numerador,
+           c.ppc_fecha, c.ppc_identidad, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social,
+           c.ppc_idformapago, IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago,
+           c.ppc_idccosto, IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(cc.t_centro_costo, '') AS t_centro_costo,
+           c.ppc_monto, c.ppc_interes, c.ppc_cuotas, c.ppc_fechainicio, c.ppc_alclc, IFNULL(cl.cc_descripcion, '') AS cc_descripcion,
+           c.ppc_altc, c.ppc_almon, IFNULL(m.mnd_des, '') AS mnd_des, c.ppc_glosa, c.ppc_estado
+      FROM TRPRESTAMOPER_CAB c
+      LEFT JOIN TTIPO_RPRESTAMOPER t ON t.trpe_empresa = c.ppc_empresa AND t.trpe_codigo = c.ppc_tipo
+      LEFT JOIN TCTACTE k ON k.id_ctacte = c.ppc_identidad
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.ppc_idformapago
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.ppc_idccosto
+      LEFT JOIN TCLASE_CAMBIO cl ON cl.cc_codigo = c.ppc_alclc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.ppc_almon
+     WHERE (pppc_empresa IS NULL OR c.ppc_empresa = pppc_empresa)
+       AND (pppc_periodo IS NULL OR c.ppc_periodo = pppc_periodo)
+       AND (pppc_tipo IS NULL OR c.ppc_tipo = pppc_tipo)
+       AND (pppc_mes IS NULL OR LEFT(c.ppc_registro, 2) = pppc_mes)
+       AND (pppc_registro IS NULL OR SUBSTRING(c.ppc_registro, 3) >= pppc_registro)
+       AND (pppc_registro2 IS NULL OR SUBSTRING(c.ppc_registro, 3) <= pppc_registro2)
+       AND (pppc_fecha IS NULL OR c.ppc_fecha >= pppc_fecha)
+       AND (pppc_fecha2 IS NULL OR c.ppc_fecha <= pppc_fecha2)
+       AND (pppc_identidad IS NULL OR c.ppc_identidad = pppc_identidad)
+       AND (pppc_ndocumento IS NULL OR k.c_numero_documento = pppc_ndocumento OR k.c_ctacte = pppc_ndocumento)
+       AND (pppc_idformapago IS NULL OR c.ppc_idformapago >= pppc_idformapago)
+       AND (pppc_idformapago2 IS NULL OR c.ppc_idformapago <= pppc_idformapago2)
+     ORDER BY c.ppc_periodo, c.ppc_tipo, c.ppc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trprestamoper_cab(
+    IN pppc_empresa VARCHAR(2), IN pppc_periodo VARCHAR(4), IN pppc_tipo VARCHAR(10), IN pppc_registro VARCHAR(10),
+    IN pppc_fecha DATE, IN pppc_identidad INT, IN pppc_idformapago INT, IN pppc_idccosto INT, IN pppc_monto DECIMAL(14,2),
+    IN pppc_interes DECIMAL(14,2), IN pppc_cuotas DECIMAL(14,2), IN pppc_fechainicio DATETIME, IN pppc_alclc VARCHAR(2),
+    IN pppc_altc DECIMAL(18,4), IN pppc_almon VARCHAR(2), IN pppc_glosa VARCHAR(500), IN pppc_estado TINYINT)
+BEGIN
+    INSERT INTO TRPRESTAMOPER_CAB (ppc_empresa, ppc_periodo, ppc_tipo, ppc_registro, ppc_fecha, ppc_identidad, ppc_idformapago,
+                                   ppc_idccosto, ppc_monto, ppc_interes, ppc_cuotas, ppc_fechainicio, ppc_alclc, ppc_altc,
+                                   ppc_almon, ppc_glosa, ppc_estado)
+    VALUES (pppc_empresa, pppc_periodo, pppc_tipo, pppc_registro, pppc_fecha, IFNULL(pppc_identidad, 0), IFNULL(pppc_idformapago, 0),
+            IFNULL(pppc_idccosto, 0), IFNULL(pppc_monto, 0), IFNULL(pppc_interes, 0), IFNULL(pppc_cuotas, 0), pppc_fechainicio,
+            IFNULL(pppc_alclc, ''), IFNULL(pppc_altc, 0), IFNULL(pppc_almon, ''), IFNULL(pppc_glosa, ''), IFNULL(pppc_estado, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trprestamoper_cab(
+    IN pppc_empresa VARCHAR(2), IN pppc_periodo VARCHAR(4), IN pppc_tipo VARCHAR(10), IN pppc_registro VARCHAR(10),
+    IN pppc_fecha DATE, IN pppc_identidad INT, IN pppc_idformapago INT, IN pppc_idccosto INT, IN pppc_monto DECIMAL(14,2),
+    IN pppc_interes DECIMAL(14,2), IN pppc_cuotas DECIMAL(14,2), IN pppc_fechainicio DATETIME, IN pppc_alclc VARCHAR(2),
+    IN pppc_altc DECIMAL(18,4), IN pppc_almon VARCHAR(2), IN pppc_glosa VARCHAR(500), IN pppc_estado TINYINT)
+BEGIN
+    UPDATE TRPRESTAMOPER_CAB
+       SET ppc_fecha = pppc_fecha, ppc_identidad = IFNULL(pppc_identidad, 0), ppc_idformapago = IFNULL(pppc_idformapago, 0),
+           ppc_idccosto = IFNULL(pppc_idccosto, 0), ppc_monto = IFNULL(pppc_monto, 0), ppc_interes = IFNULL(pppc_interes, 0),
+           ppc_cuotas = IFNULL(pppc_cuotas, 0), ppc_fechainicio = pppc_fechainicio, ppc_alclc = IFNULL(pppc_alclc, ''),
+           ppc_altc = IFNULL(pppc_altc, 0), ppc_almon = IFNULL(pppc_almon, ''), ppc_glosa = IFNULL(pppc_glosa, ''),
+           ppc_estado = IFNULL(pppc_estado, 1)
+     WHERE ppc_empresa = pppc_empresa AND ppc_periodo = pppc_periodo AND ppc_tipo = pppc_tipo AND ppc_registro = pppc_registro;
+END //
+
+-- Used both when a loan is saved again (with its instalments) and when it is annulled from the list.
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trprestamoper_cab(IN pppc_empresa VARCHAR(2), IN pppc_periodo VARCHAR(4), IN pppc_tipo VARCHAR(10), IN pppc_registro VARCHAR(10))
+BEGIN
+    DELETE FROM TRPRESTAMOPER_CAB
+     WHERE ppc_empresa = pppc_empresa AND ppc_periodo = pppc_periodo AND ppc_tipo = pppc_tipo AND ppc_registro = pppc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trprestamoper_det(IN pppd_empresa VARCHAR(2), IN pppd_periodo VARCHAR(4), IN pppd_tipo VARCHAR(10), IN pppd_registro VARCHAR(10), IN pppd_item INT)
+BEGIN
+    SELECT d.ppd_empresa, d.ppd_periodo, d.ppd_tipo, d.ppd_registro, d.ppd_item, d.ppd_fechapagar, d.ppd_montopagar,
+           d.ppd_glosa, d.ppd_fechapagado, d.ppd_montopagado
+      FROM TRPRESTAMOPER_DET d
+     WHERE (pppd_empresa IS NULL OR d.ppd_empresa = pppd_empresa)
+       AND (pppd_periodo IS NULL OR d.ppd_periodo = pppd_periodo)
+       AND (pppd_tipo IS NULL OR d.ppd_tipo = pppd_tipo)
+       AND (pppd_registro IS NULL OR d.ppd_registro = pppd_registro)
+       AND (pppd_item IS NULL OR d.ppd_item = pppd_item)
+     ORDER BY d.ppd_periodo, d.ppd_tipo, d.ppd_registro, d.ppd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trprestamoper_det(
+    IN pppd_empresa VARCHAR(2), IN pppd_periodo VARCHAR(4), IN pppd_tipo VARCHAR(10), IN pppd_registro VARCHAR(10),
+    IN pppd_item INT, IN pppd_fechapagar DATETIME, IN pppd_montopagar DECIMAL(14,2), IN pppd_glosa VARCHAR(500))
+BEGIN
+    INSERT INTO TRPRESTAMOPER_DET (ppd_empresa, ppd_periodo, ppd_tipo, ppd_registro, ppd_item, ppd_fechapagar, ppd_montopagar, ppd_glosa)
+    VALUES (pppd_empresa, pppd_periodo, pppd_tipo, pppd_registro, IFNULL(pppd_item, 0), pppd_fechapagar, IFNULL(pppd_montopagar, 0), IFNULL(pppd_glosa, ''));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trprestamoper_det(IN pppd_empresa VARCHAR(2), IN pppd_periodo VARCHAR(4), IN pppd_tipo VARCHAR(10), IN pppd_registro VARCHAR(10))
+BEGIN
+    DELETE FROM TRPRESTAMOPER_DET
+     WHERE ppd_empresa = pppd_empresa AND ppd_periodo = pppd_periodo AND ppd_tipo = pppd_tipo AND ppd_registro = pppd_registro;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- The printed repair order (frmRegistroReparaciones, Imprimir → Reportes.crdDocumentoRepacacion):
+-- one row per quoted line with the company, client, equipment and the accessories received.
+-- LP_REGISTRO is the whole register (month + number). importe is the line's value before tax
+-- (quantity x net price), dsctoitem its discount; the report adds the tax at igvporcentaje.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_MOVIMIENTOTALLER(IN LP_EMPRESA VARCHAR(2), IN LP_TIPO VARCHAR(10), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS emp_razonsocial, IFNULL(e.emp_ruc, '') AS emp_ruc, IFNULL(e.emp_direccion, '') AS emp_direccion,
+           IFNULL(e.emp_telefonos, '') AS emp_telefonos, IFNULL(e.emp_paginaweb, '') AS emp_paginaweb, IFNULL(e.emp_correo, '') AS emp_correo,
+           IFNULL(CONCAT(ub.nom_distrito, ' - ', ub.nom_provincia, ' - ', ub.nom_departamento), '') AS emp_ubigeo, e.emp_logo,
+           IFNULL(e.emp_cuentadetraccion, '') AS cuenta_detracsoles,
+           '' AS cuenta_bcpsoles, '' AS cuenta_bcpdolar, '' AS cuenta_bbvasoles, '' AS cuenta_bbvadolar,
+           '' AS cuenta_interbaksoles, '' AS cuenta_interbakdolar,
+           IFNULL(r.trt_sigla, c.rec_tipo) AS tipo, CONCAT(c.rec_periodo, '-', c.rec_registro) AS numero, c.rec_fregistro AS femision,
+           IFNULL(k.t_razon_social, '') AS cliente, IFNULL(k.c_numero_documento, '') AS ruc_cliente,
+           IFNULL(k.t_direccion_ctacte, '') AS direccion, IFNULL(NULLIF(c.rec_celular, ''), IFNULL(k.t_telefono1, '')) AS fono,
+           IFNULL(NULLIF(c.rec_correo, ''), IFNULL(k.t_email, '')) AS email, c.rec_nomcontacto AS contacto,
+           IFNULL(f.t_forma_pago, '') AS formapago, IFNULL(m.mnd_des, '') AS moneda, IFNULL(v.t_vendedor, '') AS vendedor,
+           NULL AS firma_vendedor,
+           c.rec_tipoequipo AS t_tipoequipo, c.rec_marca AS marca, c.rec_modelo AS modelo, c.rec_serie AS serie, c.rec_glosafalla AS glosafalla,
+           IFNULL((SELECT GROUP_CONCAT(CONCAT(FORMAT(a.tac_cantidad, 0), ' ', a.tac_nombre) ORDER BY a.tac_item SEPARATOR ', ')
+                     FROM TRTALLER_DET_ACCESORIOS a
+                    WHERE a.tac_empresa = c.rec_empresa AND a.tac_periodo = c.rec_periodo AND a.tac_tipo = c.rec_tipo AND a.tac_registro = c.rec_registro), '') AS accesorios,
+           IFNULL(d.tct_item, 0) AS item, IFNULL(ar.c_articulo, '') AS codigo,
+           IFNULL(NULLIF(d.tct_nomproducto, ''), IFNULL(ar.t_articulo, '')) AS descripcion,
+           IF(IFNULL(d.tct_flagvercodigo, 0) = 1, '1', '0') AS presentacion,
+           IFNULL(d.tct_cantidad, 0) AS cantidad, IFNULL(d.tct_precioneto, 0) AS precio,
+           ROUND(IFNULL(d.tct_cantidad, 0) * IFNULL(d.tct_precioneto, 0), 2) AS importe,
+           IFNULL(d.tct_importedescuento, 0) AS dsctoitem, 0 AS pbruto,
+           IF(c.rec_igv > 0, c.rec_igv, IFNULL(e.emp_igv, 18)) AS igvporcentaje,
+           IFNULL(d.tct_glosa_general, '') AS leyenda, '' AS totalletras
+      FROM TRTALLER_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.rec_empresa
+      LEFT JOIN TUBIGEO ub ON ub.id_ubigeo = e.emp_idubigeo
+      LEFT JOIN TTIPO_RTALLER r ON r.trt_empresa = c.rec_empresa AND r.trt_codigo = c.rec_tipo
+      LEFT JOIN TCTACTE k ON k.id_ctacte = c.rec_idctacte
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.tct_idformapago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.tct_moneda
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.tct_idvendedor
+      LEFT JOIN TRTALLER_DET_COTIZACION d ON d.tct_empresa = c.rec_empresa AND d.tct_periodo = c.rec_periodo AND d.tct_tipo = c.rec_tipo AND d.tct_registro = c.rec_registro
+      LEFT JOIN TARTICULO ar ON ar.id_articulo = d.tct_idarticulo
+     WHERE c.rec_empresa = LP_EMPRESA AND c.rec_periodo = LP_PERIODO AND c.rec_tipo = LP_TIPO AND c.rec_registro = LP_REGISTRO
+     ORDER BY d.tct_item;
+END //
+
+CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_MOVIMIENTOTALLER(IN LP_EMPRESA VARCHAR(2), IN LP_TIPO VARCHAR(10), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+    CALL DBSOFTC.SPU_LISTAR_MOVIMIENTOTALLER(LP_EMPRESA, LP_TIPO, LP_PERIODO, LP_REGISTRO) //
+
+DELIMITER ;

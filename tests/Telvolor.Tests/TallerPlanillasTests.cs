@@ -350,7 +350,7 @@ namespace Telvolor.Tests
                 DetalleCotizaciones = new List<ENT_trtaller_det_cotizacion>
                 {
                     new ENT_trtaller_det_cotizacion { tct_empresa = "84", tct_periodo = "2024", tct_tipo = "001", tct_registro = "06000001",
-                                                      tct_item = 1, tct_nomproducto = "FUENTE 500W", tct_cantidad = 1m, tct_precio = 150m }
+                                                      tct_item = 1, tct_nomproducto = "FUENTE 500W", tct_cantidad = 2m, tct_precio = 150m, tct_precioneto = 150m }
                 },
                 DetalleTareas = new List<ENT_trtaller_det_tareas>(),
                 DetalleAccesorios = new List<ENT_trtaller_det_accesorios>(),
@@ -376,6 +376,13 @@ namespace Telvolor.Tests
             Assert.Equal("CON ORDEN DE SERVICIO", LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
                 "84", "2024", "2024", "06", "06", "002", null, null, null, null, null, null, null, null, null).Single().t_estado);
 
+            // The printed order: one row per quoted line, value before tax and the tax rate.
+            DataTable impreso = LN_trtaller_cab.getReporteMovimientoTaller("84", "2024", "001", "06000001");
+            var linea = Assert.Single(impreso.Rows.Cast<DataRow>());
+            Assert.Equal("FUENTE 500W", linea["descripcion"]);
+            Assert.Equal(300m, Convert.ToDecimal(linea["importe"]));
+            Assert.Equal(18m, Convert.ToDecimal(linea["igvporcentaje"]));
+
             Assert.True(LN_trtaller_cab.setEliminartrtaller_cab(orden, out _));
             var libre = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
                 "84", "2024", "2024", "06", "06", "002", null, null, null, null, null, null, true, null, null).Single();
@@ -394,6 +401,58 @@ namespace Telvolor.Tests
             ocupacion.toc_id = id;
             Assert.True(LN_tocupacion.setEliminartocupacion(ocupacion, out _));
             Assert.Empty(LN_tocupacion.getListartocupacion(id, id, null, null) ?? new List<ENT_tocupacion>());
+        }
+
+        [Fact]
+        public void Prestamo_al_personal_se_graba_con_sus_cuotas_se_halla_por_documento_y_se_anula()
+        {
+            Sql("DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '85'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '85'");
+            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'PRES-PRUEBA'");
+            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('PRES-PRUEBA', '40404040', 'TRABAJADOR CON PRESTAMO')");
+            int idTrabajador;
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (var cmd = new SqlCommand("SELECT id_ctacte FROM TCTACTE WHERE c_ctacte = 'PRES-PRUEBA'", cn))
+            {
+                cn.Open();
+                idTrabajador = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+
+            // As the screen does: the number of the month, then month + number as the register.
+            string numero = LN_trprestamoper_cab.getListarRegistroMaximo("85", "2025", "001", "03");
+            Assert.Equal("000001", numero);
+            var cab = new ENT_trprestamoper_cab
+            {
+                ppc_empresa = "85", ppc_periodo = "2025", ppc_tipo = "001", ppc_registro = "03" + numero,
+                ppc_fecha = new DateTime(2025, 3, 10), ppc_identidad = idTrabajador, ppc_monto = 900m, ppc_cuotas = 3,
+                ppc_fechainicio = new DateTime(2025, 4, 30), ppc_glosa = "PRESTAMO DE PRUEBA", ppc_estado = true
+            };
+            var cuotas = new List<ENT_trprestamoper_det>();
+            for (int i = 1; i <= 3; i++)
+                cuotas.Add(new ENT_trprestamoper_det { ppd_empresa = "85", ppd_periodo = "2025", ppd_tipo = "001", ppd_registro = "03" + numero,
+                                                       ppd_item = i, ppd_fechapagar = new DateTime(2025, 3 + i, 28), ppd_montopagar = 300m, ppd_glosa = "CUOTA " + i });
+            Assert.True(LN_trprestamoper_cab.setInsertartrprestamoper_cab(cab, cuotas, out _));
+            Assert.Equal("000002", LN_trprestamoper_cab.getListarRegistroMaximo("85", "2025", "001", "03"));
+
+            // The payroll screens find a worker's loans by document number and read the instalments by month + number.
+            var leido = Assert.Single(LN_trprestamoper_cab.getListartrprestamoper_cab("85", null, "001", null, null, null, null, null, null, "40404040", null, null));
+            Assert.Equal("03", leido.ppc_mes);
+            Assert.Equal(numero, leido.ppc_numerador);
+            Assert.Equal("TRABAJADOR CON PRESTAMO", leido.t_razon_social);
+            Assert.Equal(900m, leido.ppc_monto);
+            var leidas = LN_trprestamoper_det.getListartrprestamoper_det("85", leido.ppc_periodo, leido.ppc_tipo, leido.ppc_mes + leido.ppc_numerador, null);
+            Assert.Equal(3, leidas.Count);
+            Assert.Equal(900m, leidas.Sum(d => d.ppd_montopagar ?? 0));
+
+            // Saving it again replaces the instalments.
+            cab.ppc_monto = 1000m;
+            cuotas.RemoveAt(2);
+            cuotas[0].ppd_montopagar = 500m; cuotas[1].ppd_montopagar = 500m;
+            Assert.True(LN_trprestamoper_cab.setInsertartrprestamoper_cab(cab, cuotas, out _));
+            Assert.Equal(2, LN_trprestamoper_det.getListartrprestamoper_det("85", "2025", "001", "03" + numero, null).Count);
+
+            Assert.True(LN_trprestamoper_cab.setEliminartrprestamoper_cab(cab, out _));
+            Assert.Empty(LN_trprestamoper_cab.getListartrprestamoper_cab("85", null, null, null, null, null, null, null, null, null, null, null) ?? new List<ENT_trprestamoper_cab>());
+            Assert.Empty(LN_trprestamoper_det.getListartrprestamoper_det("85", "2025", "001", "03" + numero, null) ?? new List<ENT_trprestamoper_det>());
         }
     }
 }
