@@ -2706,3 +2706,264 @@ CREATE OR REPLACE PROCEDURE taller.SPU_LISTAR_MOVIMIENTOTALLER(IN LP_EMPRESA VAR
     CALL DBSOFTC.SPU_LISTAR_MOVIMIENTOTALLER(LP_EMPRESA, LP_TIPO, LP_PERIODO, LP_REGISTRO) //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Reports of a worker's settlement (CapaPresentaciones.RecursosHumanos.LiquidacionesLBS.
+-- frmReportesLiquidacion), over the workers, contracts and pension rates of the personnel part
+-- (TTRABAJADORES, TTRABAJADORES_CONTRATOS/_REMUNERACION, TCONFIG_PORCENTAJES_PENSIONES) and the
+-- staff loans above. The cut date is the worker's leaving date, else today. The data layer calls
+-- them as planillas.X.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- Pension rates in force in a month (LP_PERIODO yyyymm): for each pension fund the latest rates
+-- set at or before that month. total_retencion_estimada: contribution + insurance + flow commission.
+CREATE OR REPLACE PROCEDURE SPU_RPT_TASAS_PENSIONES_VIGENTES(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(6))
+BEGIN
+    SELECT p.c_empresa, CONCAT(p.mes, '/', p.periodo) AS periodo_afectacion,
+           COALESCE(NULLIF(p.t_afp_onp, ''), a.t_tipo_afp, '') AS administradora_pensiones,
+           p.n_aporte_obligatorio AS aporte_fondo, p.n_prima_seguro AS prima_seguro, p.n_comision_flujo AS comision_flujo,
+           p.n_comision_mixta_flujo + p.n_comision_mixta_anual_saldo AS comision_mixta_saldo,
+           p.n_aporte_obligatorio + p.n_prima_seguro + p.n_comision_flujo AS total_retencion_estimada
+      FROM TCONFIG_PORCENTAJES_PENSIONES p
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = p.id_tipo_afp
+     WHERE (LP_EMPRESA IS NULL OR p.c_empresa = LP_EMPRESA)
+       AND CONCAT(p.periodo, LPAD(p.mes, 2, '0')) = (
+               SELECT MAX(CONCAT(q.periodo, LPAD(q.mes, 2, '0')))
+                 FROM TCONFIG_PORCENTAJES_PENSIONES q
+                WHERE q.c_empresa = p.c_empresa AND q.id_tipo_afp = p.id_tipo_afp
+                  AND (LP_PERIODO IS NULL OR CONCAT(q.periodo, LPAD(q.mes, 2, '0')) <= LP_PERIODO))
+     ORDER BY p.posicion, administradora_pensiones;
+END //
+
+-- Start of the running vacation year, CTS half-year (May-Oct, Nov-Apr) and bonus half-year
+-- (Jan-Jun, Jul-Dec) of each worker, never before the entry date, and the whole months and the
+-- days from there to the cut date (included).
+CREATE OR REPLACE PROCEDURE SPU_RPT_FECHAS_CORTE_TRUNCAS(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+BEGIN
+    SELECT x.codigo, x.nombre_trabajador, x.fecha_ingreso, x.fecha_cese,
+           x.vac_ini AS vac_fecha_inicio_computable,
+           TIMESTAMPDIFF(MONTH, x.vac_ini, x.fin) AS vac_meses_truncos,
+           DATEDIFF(x.fin, DATE_ADD(x.vac_ini, INTERVAL TIMESTAMPDIFF(MONTH, x.vac_ini, x.fin) MONTH)) AS vac_dias_truncos,
+           x.cts_ini AS cts_fecha_inicio_computable,
+           TIMESTAMPDIFF(MONTH, x.cts_ini, x.fin) AS cts_meses_truncos,
+           DATEDIFF(x.fin, DATE_ADD(x.cts_ini, INTERVAL TIMESTAMPDIFF(MONTH, x.cts_ini, x.fin) MONTH)) AS cts_dias_truncos,
+           x.grati_ini AS grati_fecha_inicio_computable,
+           TIMESTAMPDIFF(MONTH, x.grati_ini, x.fin) AS grati_meses_truncos,
+           DATEDIFF(x.fin, DATE_ADD(x.grati_ini, INTERVAL TIMESTAMPDIFF(MONTH, x.grati_ini, x.fin) MONTH)) AS grati_dias_truncos
+      FROM (SELECT y.*,
+                   DATE_ADD(y.fecha_ingreso, INTERVAL TIMESTAMPDIFF(YEAR, y.fecha_ingreso, y.fin) YEAR) AS vac_ini,
+                   GREATEST(y.fecha_ingreso,
+                            CASE WHEN MONTH(y.corte) >= 11 THEN MAKEDATE(YEAR(y.corte), 1) + INTERVAL 10 MONTH
+                                 WHEN MONTH(y.corte) >= 5 THEN MAKEDATE(YEAR(y.corte), 1) + INTERVAL 4 MONTH
+                                 ELSE MAKEDATE(YEAR(y.corte) - 1, 1) + INTERVAL 10 MONTH END) AS cts_ini,
+                   GREATEST(y.fecha_ingreso,
+                            CASE WHEN MONTH(y.corte) >= 7 THEN MAKEDATE(YEAR(y.corte), 1) + INTERVAL 6 MONTH
+                                 ELSE MAKEDATE(YEAR(y.corte), 1) END) AS grati_ini
+              FROM (SELECT t.c_trabajador AS codigo,
+                           COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS nombre_trabajador,
+                           DATE(t.f_ingreso) AS fecha_ingreso, DATE(t.f_cese) AS fecha_cese,
+                           IFNULL(DATE(t.f_cese), CURDATE()) AS corte,
+                           IFNULL(DATE(t.f_cese), CURDATE()) + INTERVAL 1 DAY AS fin
+                      FROM TTRABAJADORES t
+                     WHERE t.f_ingreso IS NOT NULL
+                       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+                       AND (LP_IDTRABAJADOR IS NULL OR t.id_trabajador = LP_IDTRABAJADOR)) y) x
+     ORDER BY x.nombre_trabajador;
+END //
+
+-- One row per year of service from the entry date to the cut date: the days worked in it and the
+-- vacation days it earns (30 a whole year; 2.5 a whole month and 1/12 a day of a year not whole).
+CREATE OR REPLACE PROCEDURE SPU_RPT_KARDEX_VACACIONAL(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+BEGIN
+    WITH RECURSIVE anios AS (
+        SELECT t.id_trabajador, t.c_trabajador,
+               COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS nombre,
+               DATE(t.f_ingreso) AS ingreso, IFNULL(DATE(t.f_cese), CURDATE()) AS corte, 1 AS n, DATE(t.f_ingreso) AS inicio
+          FROM TTRABAJADORES t
+         WHERE t.f_ingreso IS NOT NULL AND DATE(t.f_ingreso) <= IFNULL(DATE(t.f_cese), CURDATE())
+           AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+           AND (LP_IDTRABAJADOR IS NULL OR t.id_trabajador = LP_IDTRABAJADOR)
+        UNION ALL
+        SELECT a.id_trabajador, a.c_trabajador, a.nombre, a.ingreso, a.corte, a.n + 1, DATE_ADD(a.ingreso, INTERVAL a.n YEAR)
+          FROM anios a
+         WHERE DATE_ADD(a.ingreso, INTERVAL a.n YEAR) <= a.corte AND a.n < 100)
+    SELECT z.c_trabajador AS Codigo_Trabajador, z.nombre AS Nombre_Trabajador, z.ingreso AS Fecha_Ingreso_Contrato,
+           CONCAT(YEAR(z.inicio), '-', YEAR(z.inicio) + 1) AS Anio, z.inicio AS Fecha_Inicio_Considerada, z.fin AS Fecha_Fin_Considerada,
+           DATEDIFF(z.fin, z.inicio) + 1 AS Total_Dias_Laborados,
+           CASE WHEN z.fin = DATE_ADD(z.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY THEN 30
+                ELSE ROUND(2.5 * TIMESTAMPDIFF(MONTH, z.inicio, z.fin + INTERVAL 1 DAY)
+                           + DATEDIFF(z.fin + INTERVAL 1 DAY, DATE_ADD(z.inicio, INTERVAL TIMESTAMPDIFF(MONTH, z.inicio, z.fin + INTERVAL 1 DAY) MONTH)) / 12, 2) END AS Total_Dias_Vacaciones
+      FROM (SELECT a.*, LEAST(DATE_ADD(a.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY, a.corte) AS fin FROM anios a) z
+     ORDER BY z.nombre, z.inicio;
+END //
+
+-- The worker's staff loans still owed (same document number in TCTACTE and TTRABAJADORES): what was
+-- lent, what the instalments have paid and what is left (instalments to pay, else the amount lent).
+CREATE OR REPLACE PROCEDURE SPU_RPT_DEUDAS_PENDIENTES_CESE(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+BEGIN
+    SELECT x.codigo_trabajador, x.nombre_trabajador, x.nro_prestamo, x.fecha_prestamo, x.motivo, x.capital_prestado,
+           x.total_pagado, x.por_pagar - x.total_pagado AS saldo_pendiente, 0 AS retencion_judicial_fija
+      FROM (SELECT t.c_trabajador AS codigo_trabajador,
+                   COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS nombre_trabajador,
+                   CAST(SUBSTRING(c.ppc_registro, 3) AS UNSIGNED) AS nro_prestamo, c.ppc_fecha AS fecha_prestamo,
+                   c.ppc_glosa AS motivo, c.ppc_monto AS capital_prestado, c.ppc_periodo, c.ppc_registro,
+                   IFNULL((SELECT SUM(d.ppd_montopagado) FROM TRPRESTAMOPER_DET d
+                            WHERE d.ppd_empresa = c.ppc_empresa AND d.ppd_periodo = c.ppc_periodo AND d.ppd_tipo = c.ppc_tipo AND d.ppd_registro = c.ppc_registro), 0) AS total_pagado,
+                   IFNULL((SELECT SUM(d.ppd_montopagar) FROM TRPRESTAMOPER_DET d
+                            WHERE d.ppd_empresa = c.ppc_empresa AND d.ppd_periodo = c.ppc_periodo AND d.ppd_tipo = c.ppc_tipo AND d.ppd_registro = c.ppc_registro), c.ppc_monto) AS por_pagar
+              FROM TTRABAJADORES t
+              JOIN TCTACTE k ON k.c_numero_documento = t.c_documento AND t.c_documento <> ''
+              JOIN TRPRESTAMOPER_CAB c ON c.ppc_identidad = k.id_ctacte AND c.ppc_empresa = t.c_empresa AND c.ppc_estado = 1
+             WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+               AND (LP_IDTRABAJADOR IS NULL OR t.id_trabajador = LP_IDTRABAJADOR)) x
+     WHERE x.por_pagar - x.total_pagado > 0
+     ORDER BY x.nombre_trabajador, x.ppc_periodo, x.ppc_registro;
+END //
+
+-- The six months up to the cut date (LP_FECHA_CORTE, else the leaving date, else today): the
+-- fixed remuneration of the contract in force (concepts by SUNAT code: 0121 basic pay, 0201
+-- family allowance, the rest others) and what the month's payroll paid of each (TRENTA5TA_CONCEPTOS).
+CREATE OR REPLACE PROCEDURE SPU_RPT_REMUNERACION_COMPUTABLE(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT, IN LP_FECHA_CORTE DATE)
+BEGIN
+    WITH RECURSIVE meses AS (
+        SELECT 0 AS n UNION ALL SELECT n + 1 FROM meses WHERE n < 5),
+    trab AS (
+        SELECT t.id_trabajador, t.c_empresa, t.c_trabajador,
+               COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS nombre,
+               COALESCE(LP_FECHA_CORTE, DATE(t.f_cese), CURDATE()) AS corte,
+               (SELECT k.id_contrato FROM TTRABAJADORES_CONTRATOS k WHERE k.id_trabajador = t.id_trabajador
+                 ORDER BY k.flag_vigente DESC, k.id_contrato DESC LIMIT 1) AS id_contrato
+          FROM TTRABAJADORES t
+         WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+           AND (LP_IDTRABAJADOR IS NULL OR t.id_trabajador = LP_IDTRABAJADOR)),
+    fijo AS (
+        SELECT r.id_contrato,
+               SUM(CASE WHEN IFNULL(c.c_sunat_tipo_concepto_planilla, '') = '0121' THEN r.monto ELSE 0 END) AS basico,
+               SUM(CASE WHEN IFNULL(c.c_sunat_tipo_concepto_planilla, '') = '0201' THEN r.monto ELSE 0 END) AS asig_fam,
+               SUM(CASE WHEN IFNULL(c.c_sunat_tipo_concepto_planilla, '') NOT IN ('0121', '0201') THEN r.monto ELSE 0 END) AS otros
+          FROM TTRABAJADORES_REMUNERACION r
+          LEFT JOIN TTIPO_CONCEPTO_PLANILLA c ON c.id_tipo_concepto_planilla = r.id_tipo_concepto_planilla
+         GROUP BY r.id_contrato)
+    SELECT t.c_trabajador AS codigo, t.nombre, DATE_FORMAT(DATE_SUB(t.corte, INTERVAL m.n MONTH), '%Y%m') AS periodo,
+           IFNULL(f.basico, 0) AS fijo_basico, IFNULL(f.asig_fam, 0) AS fijo_asig_fam, IFNULL(f.otros, 0) AS fijo_otros,
+           IFNULL(SUM(CASE WHEN p.concepto_codigo = '0121' THEN p.importe END), 0) AS pago_basico,
+           IFNULL(SUM(CASE WHEN p.concepto_codigo = '0201' THEN p.importe END), 0) AS pago_asig_fam,
+           IFNULL(SUM(CASE WHEN p.concepto_codigo NOT IN ('0121', '0201') THEN p.importe END), 0) AS pago_otros
+      FROM trab t
+      JOIN meses m
+      LEFT JOIN fijo f ON f.id_contrato = t.id_contrato
+      LEFT JOIN TRENTA5TA_CONCEPTOS p ON p.empresa = t.c_empresa AND p.id_trabajador = t.id_trabajador
+                                     AND p.periodo = DATE_FORMAT(DATE_SUB(t.corte, INTERVAL m.n MONTH), '%Y')
+                                     AND p.mes = DATE_FORMAT(DATE_SUB(t.corte, INTERVAL m.n MONTH), '%m')
+     GROUP BY t.id_trabajador, t.c_trabajador, t.nombre, m.n, f.basico, f.asig_fam, f.otros, t.corte
+     ORDER BY t.nombre, periodo;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_RPT_TASAS_PENSIONES_VIGENTES(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(6))
+    CALL DBSOFTC.SPU_RPT_TASAS_PENSIONES_VIGENTES(LP_EMPRESA, LP_PERIODO) //
+CREATE OR REPLACE PROCEDURE planillas.SPU_RPT_FECHAS_CORTE_TRUNCAS(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+    CALL DBSOFTC.SPU_RPT_FECHAS_CORTE_TRUNCAS(LP_EMPRESA, LP_IDTRABAJADOR) //
+CREATE OR REPLACE PROCEDURE planillas.SPU_RPT_KARDEX_VACACIONAL(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+    CALL DBSOFTC.SPU_RPT_KARDEX_VACACIONAL(LP_EMPRESA, LP_IDTRABAJADOR) //
+CREATE OR REPLACE PROCEDURE planillas.SPU_RPT_DEUDAS_PENDIENTES_CESE(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT)
+    CALL DBSOFTC.SPU_RPT_DEUDAS_PENDIENTES_CESE(LP_EMPRESA, LP_IDTRABAJADOR) //
+CREATE OR REPLACE PROCEDURE planillas.SPU_RPT_REMUNERACION_COMPUTABLE(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT, IN LP_FECHA_CORTE DATE)
+    CALL DBSOFTC.SPU_RPT_REMUNERACION_COMPUTABLE(LP_EMPRESA, LP_IDTRABAJADOR, LP_FECHA_CORTE) //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Warehouses as the equipment locations of the workshop reports and queries (frmConsultaEquipos-
+-- Ubicaciones, frmReporteEquiposUbicaciones, frmReporteTrazabilidadEquipos): the purchases part's
+-- TALMACEN, which has no state column (every warehouse reads as active).
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TALMACEN(IN pcia VARCHAR(2), IN pid_almacen INT, IN pc_almacen VARCHAR(10), IN pt_almacen VARCHAR(100))
+BEGIN
+    SELECT a.id_almacen, a.c_almacen, a.t_almacen, a.t_direccion, a.cia, 1 AS estado
+      FROM TALMACEN a
+     WHERE (pcia IS NULL OR a.cia = pcia)
+       AND (pid_almacen IS NULL OR a.id_almacen = pid_almacen)
+       AND (pc_almacen IS NULL OR a.c_almacen = pc_almacen)
+       AND (pt_almacen IS NULL OR a.t_almacen LIKE CONCAT('%', pt_almacen, '%'))
+     ORDER BY a.c_almacen;
+END //
+
+DELIMITER ;
+
+-- Equipment at its locations, as the repair requests record it: a request names the equipment
+-- (sre_idarticulo, an article), the warehouse where it stands (sre_idubicacion) and the spare parts
+-- it asks for (TSOLICITUD_REPARACIONEQUIPO_DET). Annulled requests (state 0) are left out.
+-- frmConsultaEquiposUbicaciones builds its tree location > equipment > part from these rows; every
+-- warehouse comes out, with or without equipment.
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_maquinas_equipos(IN pc_empresa VARCHAR(2), IN pid_ubicacion INT, IN pid_equipo INT)
+BEGIN
+    SELECT l.c_almacen AS c_ubicacion, l.t_almacen AS t_ubicacion,
+           IFNULL(e.c_articulo, '') AS c_equipo, IFNULL(e.t_articulo, '') AS t_equipo,
+           IFNULL(e.t_marca, '') AS marca_equipo, IFNULL(e.t_modelo, '') AS modelo_equipo, IFNULL(e.t_serie, '') AS serie_equipo,
+           CAST(IF(e.id_articulo IS NULL, 0, 1) AS DECIMAL(14,2)) AS cantidad_equipo,
+           IFNULL(r.c_articulo, '') AS c_repuesto, IFNULL(r.t_articulo, '') AS t_repuesto,
+           IFNULL(r.t_marca, '') AS marca_repuesto, IFNULL(r.t_modelo, '') AS modelo_repuesto, IFNULL(r.t_serie, '') AS serie_repuesto,
+           SUM(d.srd_cantidad) AS cantidad_repuesto
+      FROM TALMACEN l
+      LEFT JOIN TSOLICITUD_REPARACIONEQUIPO s ON s.sre_idubicacion = l.id_almacen AND s.sre_empresa = pc_empresa AND s.sre_estado <> 0
+                                              AND (pid_equipo IS NULL OR s.sre_idarticulo = pid_equipo)
+      LEFT JOIN TARTICULO e ON e.id_articulo = s.sre_idarticulo
+      LEFT JOIN TSOLICITUD_REPARACIONEQUIPO_DET d ON d.srd_empresa = s.sre_empresa AND d.srd_periodo = s.sre_periodo AND d.srd_tipo = s.sre_tipo AND d.srd_registro = s.sre_registro
+      LEFT JOIN TARTICULO r ON r.id_articulo = d.srd_idarticulo
+     WHERE (pc_empresa IS NULL OR l.cia = pc_empresa)
+       AND (pid_ubicacion IS NULL OR l.id_almacen = pid_ubicacion)
+     GROUP BY l.c_almacen, l.t_almacen, e.id_articulo, e.c_articulo, e.t_articulo, e.t_marca, e.t_modelo, e.t_serie,
+              r.id_articulo, r.c_articulo, r.t_articulo, r.t_marca, r.t_modelo, r.t_serie
+     ORDER BY l.c_almacen, e.c_articulo, r.c_articulo;
+END //
+
+-- The report of equipment by location: one row per request (its location, equipment, dates,
+-- failure and repair order); pconrepuesto 1 adds one row per spare part asked for.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_maquinas(IN pc_empresa VARCHAR(2), IN pid_ubicacion INT, IN pid_equipo INT, IN pconrepuesto TINYINT,
+                                                IN pfregistro DATETIME, IN pfregistro2 DATETIME)
+BEGIN
+    CALL SPU_LISTAR_TRAZABILIDADEQUIPOS(pc_empresa, pid_ubicacion, pid_equipo, pconrepuesto, pfregistro, pfregistro2, NULL);
+END //
+
+-- The same rows with the request's number (psre_solicitud: period + kind + register, as
+-- frmReporteTrazabilidadEquipos writes it) and what became of it: the repair order, its state,
+-- dates and technician.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRAZABILIDADEQUIPOS(IN pc_empresa VARCHAR(2), IN pid_ubicacion INT, IN pid_equipo INT, IN pconrepuesto TINYINT,
+                                                           IN pfregistro DATETIME, IN pfregistro2 DATETIME, IN psre_solicitud VARCHAR(20))
+BEGIN
+    SELECT IFNULL(l.c_almacen, '') AS c_ubicacion, IFNULL(l.t_almacen, '') AS t_ubicacion,
+           IFNULL(e.c_articulo, '') AS c_equipo, IFNULL(e.t_articulo, '') AS t_equipo,
+           IFNULL(e.t_marca, '') AS marca_equipo, IFNULL(e.t_modelo, '') AS modelo_equipo, IFNULL(e.t_serie, '') AS serie_equipo,
+           CONCAT(s.sre_periodo, '-', s.sre_tipo, '/', s.sre_registro) AS solicitud, s.sre_fecharegistro AS fecha_solicitud,
+           s.sre_glosafalla AS falla, ELT(s.sre_estado + 1, 'ANULADO', 'REGISTRADO', 'APROBADO', 'CON ORDEN DE SERVICIO', 'RECHAZADO') AS estado_solicitud,
+           CASE WHEN s.sre_registro_orden = '' THEN '' ELSE CONCAT(s.sre_periodo_orden, '-', s.sre_tipo_orden, '/', s.sre_registro_orden) END AS orden_servicio,
+           o.rec_fregistro AS fecha_orden, o.rec_fentrega AS fecha_entrega,
+           IFNULL(TRIM(CONCAT_WS(' ', t.ttc_paterno, t.ttc_materno, t.ttc_nombres)), '') AS tecnico,
+           IFNULL(r.c_articulo, '') AS c_repuesto, IFNULL(r.t_articulo, '') AS t_repuesto, IFNULL(d.srd_cantidad, 0) AS cantidad_repuesto
+      FROM TSOLICITUD_REPARACIONEQUIPO s
+      LEFT JOIN TALMACEN l ON l.id_almacen = s.sre_idubicacion
+      LEFT JOIN TARTICULO e ON e.id_articulo = s.sre_idarticulo
+      LEFT JOIN TRTALLER_CAB o ON o.rec_empresa = s.sre_empresa AND o.rec_periodo = s.sre_periodo_orden AND o.rec_tipo = s.sre_tipo_orden AND o.rec_registro = s.sre_registro_orden
+      LEFT JOIN TTECNICOS t ON t.ttc_id = o.rec_idtecnico
+      LEFT JOIN TSOLICITUD_REPARACIONEQUIPO_DET d ON IFNULL(pconrepuesto, 0) = 1 AND d.srd_empresa = s.sre_empresa AND d.srd_periodo = s.sre_periodo
+                                                 AND d.srd_tipo = s.sre_tipo AND d.srd_registro = s.sre_registro
+      LEFT JOIN TARTICULO r ON r.id_articulo = d.srd_idarticulo
+     WHERE s.sre_estado <> 0
+       AND (pc_empresa IS NULL OR s.sre_empresa = pc_empresa)
+       AND (pid_ubicacion IS NULL OR s.sre_idubicacion = pid_ubicacion)
+       AND (pid_equipo IS NULL OR s.sre_idarticulo = pid_equipo)
+       AND (pfregistro IS NULL OR s.sre_fecharegistro >= DATE(pfregistro))
+       AND (pfregistro2 IS NULL OR s.sre_fecharegistro <= DATE(pfregistro2))
+       AND (psre_solicitud IS NULL OR CONCAT(s.sre_periodo, s.sre_tipo, s.sre_registro) = psre_solicitud)
+     ORDER BY c_ubicacion, c_equipo, s.sre_periodo, s.sre_registro, d.srd_item;
+END //
+
+DELIMITER ;

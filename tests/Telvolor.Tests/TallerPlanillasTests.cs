@@ -454,5 +454,52 @@ namespace Telvolor.Tests
             Assert.Empty(LN_trprestamoper_cab.getListartrprestamoper_cab("85", null, null, null, null, null, null, null, null, null, null, null) ?? new List<ENT_trprestamoper_cab>());
             Assert.Empty(LN_trprestamoper_det.getListartrprestamoper_det("85", "2025", "001", "03" + numero, null) ?? new List<ENT_trprestamoper_det>());
         }
+
+        [Fact]
+        public void Liquidacion_fechas_truncas_kardex_vacacional_y_deuda_de_prestamo_al_cese()
+        {
+            Sql("DELETE FROM TTRABAJADORES WHERE c_empresa = '87'; DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '87'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '87'");
+            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'LBS-PRUEBA'");
+            Sql("INSERT INTO TTRABAJADORES (c_empresa, c_trabajador, t_apepat, t_apemat, t_nombres, c_documento, f_ingreso, f_cese) " +
+                "VALUES ('87', 'T001', 'PEREZ', 'LOPEZ', 'ANA', '87878787', '2022-03-15', '2024-08-20')");
+            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('LBS-PRUEBA', '87878787', 'PEREZ LOPEZ ANA')");
+            int idTrabajador, idCtacte;
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
+                cn.Open();
+                using (var cmd = new SqlCommand("SELECT id_trabajador FROM TTRABAJADORES WHERE c_empresa = '87'", cn))
+                    idTrabajador = Convert.ToInt32(cmd.ExecuteScalar());
+                using (var cmd = new SqlCommand("SELECT id_ctacte FROM TCTACTE WHERE c_ctacte = 'LBS-PRUEBA'", cn))
+                    idCtacte = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+
+            // Left on 20/08/2024: vacation year from 15/03/2024 (5 months 6 days), CTS half-year from
+            // 01/05/2024 (3 months 20 days), bonus half-year from 01/07/2024 (1 month 20 days).
+            var truncas = Assert.Single(CapaLogicaNegocio.RecursosHumanos.LN_rpt_fechas_corte_truncas.getListarFechasCorteTruncas("87", idTrabajador));
+            Assert.Equal(new DateTime(2024, 3, 15), truncas.vac_fecha_inicio_computable);
+            Assert.Equal((5, 6), (truncas.vac_meses_truncos, truncas.vac_dias_truncos));
+            Assert.Equal(new DateTime(2024, 5, 1), truncas.cts_fecha_inicio_computable);
+            Assert.Equal((3, 20), (truncas.cts_meses_truncos, truncas.cts_dias_truncos));
+            Assert.Equal(new DateTime(2024, 7, 1), truncas.grati_fecha_inicio_computable);
+            Assert.Equal((1, 20), (truncas.grati_meses_truncos, truncas.grati_dias_truncos));
+
+            // Two whole years of 30 days and the running one: 5 months x 2.5 + 6 days / 12 = 13.
+            var kardex = CapaLogicaNegocio.RecursosHumanos.LN_rpt_kardex_vacacional.getListarKardexVacacional("87", idTrabajador);
+            Assert.Equal(new[] { 30m, 30m, 13m }, kardex.Select(k => k.Total_Dias_Vacaciones).ToArray());
+            Assert.Equal(new DateTime(2024, 8, 20), kardex.Last().Fecha_Fin_Considerada);
+
+            // A loan of 900 in three instalments, one paid: 600 still owed at leaving.
+            var cab = new ENT_trprestamoper_cab { ppc_empresa = "87", ppc_periodo = "2024", ppc_tipo = "001", ppc_registro = "05000001",
+                                                  ppc_fecha = new DateTime(2024, 5, 2), ppc_identidad = idCtacte, ppc_monto = 900m, ppc_cuotas = 3,
+                                                  ppc_glosa = "EMERGENCIA FAMILIAR", ppc_estado = true };
+            var cuotas = Enumerable.Range(1, 3).Select(i => new ENT_trprestamoper_det { ppd_empresa = "87", ppd_periodo = "2024", ppd_tipo = "001",
+                ppd_registro = "05000001", ppd_item = i, ppd_fechapagar = new DateTime(2024, 5 + i, 28), ppd_montopagar = 300m }).ToList();
+            Assert.True(LN_trprestamoper_cab.setInsertartrprestamoper_cab(cab, cuotas, out _));
+            Sql("UPDATE TRPRESTAMOPER_DET SET ppd_montopagado = 300, ppd_fechapagado = '2024-06-28' WHERE ppd_empresa = '87' AND ppd_item = 1");
+            var deuda = Assert.Single(CapaLogicaNegocio.RecursosHumanos.LN_rpt_deudas_pendientes.getListarDeudasPendientes("87", idTrabajador));
+            Assert.Equal(1, deuda.nro_prestamo);
+            Assert.Equal("EMERGENCIA FAMILIAR", deuda.motivo);
+            Assert.Equal((900m, 300m, 600m), (deuda.capital_prestado, deuda.total_pagado, deuda.saldo_pendiente));
+        }
     }
 }
