@@ -42,6 +42,9 @@ INSERT INTO TTIPO_RTALLER (trt_empresa, trt_codigo, trt_sigla, trt_descripcion, 
 ('01', '001', 'OST', 'ORDEN DE SERVICIO TECNICO', 1, '001'),
 ('01', '002', 'SRE', 'SOLICITUD DE REPARACION DE EQUIPO', 1, '002');
 
+-- Sexes (SUNAT codes).
+INSERT INTO TTIPO_SEXO (id_tipo_sexo, c_tipo_sexo, t_tipo_sexo) VALUES (1, '1', 'MASCULINO'), (2, '2', 'FEMENINO');
+
 -- The kind of staff loan the payroll screens read ('001').
 INSERT INTO TTIPO_RPRESTAMOPER (trpe_empresa, trpe_codigo, trpe_sigla, trpe_descripcion, trpe_activo) VALUES
 ('01', '001', 'PRP', 'PRESTAMO PERSONAL', 1);

@@ -2967,3 +2967,90 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Sexes (frmMantenimientoTecnicos' help and check, through the personnel data layer
+-- DA_GDH.USP_TTIPO_SEXO_CONSULTA); SUNAT's codes 1 male, 2 female (seed).
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TTIPO_SEXO (
+    id_tipo_sexo INT NOT NULL PRIMARY KEY,
+    c_tipo_sexo  VARCHAR(2) NOT NULL DEFAULT '',
+    t_tipo_sexo  VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_SEXO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(2), IN LP_DESCRIPCION_LIKE VARCHAR(60),
+                                                   IN LP_DESCRIPCION VARCHAR(60), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT x.id_tipo_sexo, x.c_tipo_sexo, x.t_tipo_sexo, x.c_id_tipo_sexo
+      FROM (SELECT 0 AS blanco, 0 AS id_tipo_sexo, '' AS c_tipo_sexo, '' AS t_tipo_sexo, '' AS c_id_tipo_sexo
+             WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+            UNION ALL
+            SELECT 1, s.id_tipo_sexo, s.c_tipo_sexo, s.t_tipo_sexo, CAST(s.id_tipo_sexo AS CHAR)
+              FROM TTIPO_SEXO s
+             WHERE (LP_ID_REGISTRO IS NULL OR s.id_tipo_sexo = LP_ID_REGISTRO)
+               AND (LP_C_CODIGO IS NULL OR s.c_tipo_sexo = LP_C_CODIGO)
+               AND (LP_DESCRIPCION_LIKE IS NULL OR s.t_tipo_sexo LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+               AND (LP_DESCRIPCION IS NULL OR s.t_tipo_sexo = LP_DESCRIPCION)) x
+     ORDER BY x.blanco, CASE WHEN LP_NORDEN = 1 THEN x.t_tipo_sexo ELSE x.c_tipo_sexo END;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Machinery and equipment (frmConsultaMaquinariasEquipos with ptipo_consulta 1: the assets already
+-- in the kardex as articles; frmControlarMaquinariasEquipos_Empresa with 0: every asset, to send
+-- them there), over the purchases part's fixed assets: value, depreciation so far, residual
+-- value and the asset's latest location.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_LISTAR_MAQUINARIASEQUIPOS(
+    IN pempresa VARCHAR(2), IN pc_activo VARCHAR(20), IN pfecha_adquisicion DATETIME, IN pfecha_adquisicion2 DATETIME,
+    IN pt_marca_activo VARCHAR(100), IN pt_modelo_activo VARCHAR(100), IN pt_serie_activo VARCHAR(100), IN pc_ctacte VARCHAR(15),
+    IN ptdocu_compra VARCHAR(3), IN ptserie_docu_compra VARCHAR(20), IN ptnum_docu_compra VARCHAR(20), IN ptipo_consulta INT)
+BEGIN
+    SELECT x.*, x.valor_adquisicion_mn - x.valor_depreciado AS valor_residual
+      FROM (SELECT f.c_ficha_activo_fijo AS c_activo, f.t_ficha_activo_fijo AS t_activo, f.fecha_adquisicion,
+                   f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo, f.flag_activo, f.fecha_baja, f.fecha_inicio_uso,
+                   IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_razon_social, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+                   f.tdocu_compra, IFNULL(d.tdoc_descripcion, '') AS tnomdocu_compra, f.tserie_docu_compra, f.tnum_docu_compra,
+                   f.vida_util, f.meses_depreciar, f.tasa_depreciacion_anual, f.tasa_depreciacion_mensual, f.mnd_adquisicion,
+                   CASE WHEN f.mnd_adquisicion = '02' THEN f.valor_adquisicion_me ELSE f.valor_adquisicion_mn END AS valor_adquisicion,
+                   f.tcambio_adquisicion, f.valor_adquisicion_mn, f.valor_adquisicion_me,
+                   f.depreciacion_inicial + IFNULL(dp.total, 0) AS valor_depreciado,
+                   f.valor_adquisicion_mn - f.depreciacion_inicial - IFNULL(dp.total, 0) AS valor_a_depreciar,
+                   f.depreciacion_inicial,
+                   CASE WHEN f.valor_adquisicion_mn > 0
+                        THEN ROUND((f.depreciacion_inicial + IFNULL(dp.total, 0)) * 100 / f.valor_adquisicion_mn, 2) ELSE 0 END AS progreso_depre,
+                   COALESCE(u.t_ubicacion, NULLIF(f.t_ubicacion, ''), '') AS t_ubicacion, u.fecha_traslado, IFNULL(u.t_responsable, '') AS t_responsable,
+                   f.observ, f.id_articulo,
+                   CASE WHEN f.id_articulo > 0 AND EXISTS (SELECT 1 FROM TARTICULO a WHERE a.id_articulo = f.id_articulo) THEN 1 ELSE 0 END AS existe_en_kardex,
+                   f.registro_fabricacion AS registro_digemid
+              FROM TFICHA_ACTIVO_FIJO f
+              LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.id_ctacte
+              LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = f.c_empresa AND d.tdoc_codigo = f.tdocu_compra
+              LEFT JOIN (SELECT x.id_ficha_activo_fijo, SUM(x.valor_depreciacion_sol) AS total
+                           FROM TDEPRECIACION_ACTIVO_FIJO x GROUP BY x.id_ficha_activo_fijo) dp ON dp.id_ficha_activo_fijo = f.id_ficha_activo_fijo
+              LEFT JOIN TUBICACIONES_ACTIVO_FIJO u ON u.id_registro_ubicacion = (
+                        SELECT v.id_registro_ubicacion FROM TUBICACIONES_ACTIVO_FIJO v WHERE v.id_ficha_activo_fijo = f.id_ficha_activo_fijo
+                         ORDER BY v.fecha_traslado DESC, v.id_registro_ubicacion DESC LIMIT 1)
+             WHERE (pempresa IS NULL OR f.c_empresa = pempresa)
+               AND (pc_activo IS NULL OR f.c_ficha_activo_fijo = pc_activo)
+               AND (pfecha_adquisicion IS NULL OR f.fecha_adquisicion >= pfecha_adquisicion)
+               AND (pfecha_adquisicion2 IS NULL OR f.fecha_adquisicion <= pfecha_adquisicion2)
+               AND (pt_marca_activo IS NULL OR f.t_marca_activo LIKE CONCAT('%', pt_marca_activo, '%'))
+               AND (pt_modelo_activo IS NULL OR f.t_modelo_activo LIKE CONCAT('%', pt_modelo_activo, '%'))
+               AND (pt_serie_activo IS NULL OR f.t_serie_activo LIKE CONCAT('%', pt_serie_activo, '%'))
+               AND (pc_ctacte IS NULL OR ct.c_ctacte = pc_ctacte)
+               AND (ptdocu_compra IS NULL OR f.tdocu_compra = ptdocu_compra)
+               AND (ptserie_docu_compra IS NULL OR f.tserie_docu_compra = ptserie_docu_compra)
+               AND (ptnum_docu_compra IS NULL OR f.tnum_docu_compra = ptnum_docu_compra)) x
+     WHERE (IFNULL(ptipo_consulta, 0) <> 1 OR x.existe_en_kardex = 1)
+     ORDER BY x.c_activo;
+END //
+
+DELIMITER ;
