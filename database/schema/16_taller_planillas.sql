@@ -3054,3 +3054,167 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Kits: an article (an equipment) and the articles it is made of, as a tree (kit_opcion, with
+-- kit_opcion_parent the option it hangs from; the first row, with no parent, is the kit's own
+-- article). Written by Presentacion.Comercial.frmArtculosKits; the repair request and the service
+-- agenda read an equipment's parts from here. A kit may be tied to the dispatch guides it went out
+-- with (TKIT_CAB_GUIA). A new kit (no number) gets the next number of its company.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TKIT_CAB (
+    kic_empresa              VARCHAR(2) NOT NULL,
+    kic_registro             INT NOT NULL,
+    kic_idarticulo           INT NOT NULL DEFAULT 0,
+    kic_idlote               INT NOT NULL DEFAULT 0,
+    kic_cantidad             DECIMAL(14,2) NOT NULL DEFAULT 0,
+    kic_imprimir_horizontal  TINYINT(1) NOT NULL DEFAULT 0,
+    PRIMARY KEY (kic_empresa, kic_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TKIT_DET (
+    kit_empresa              VARCHAR(2) NOT NULL,
+    kit_registro             INT NOT NULL,
+    kit_opcion               VARCHAR(50) NOT NULL,
+    kit_opcion_parent        VARCHAR(50) NOT NULL DEFAULT '',
+    kit_idarticulo           INT NOT NULL DEFAULT 0,
+    kit_idlote               INT NOT NULL DEFAULT 0,
+    kit_cantidad             DECIMAL(14,2) NOT NULL DEFAULT 0,
+    kit_imprimir_horizontal  TINYINT(1) NOT NULL DEFAULT 0,
+    kit_flg_kit              TINYINT(1) NOT NULL DEFAULT 0,
+    kit_imprimir_cotizacion  TINYINT(1) NOT NULL DEFAULT 0,
+    PRIMARY KEY (kit_empresa, kit_registro, kit_opcion)
+);
+
+CREATE TABLE IF NOT EXISTS TKIT_CAB_GUIA (
+    kic_empresa  VARCHAR(2) NOT NULL,
+    kic_registro INT NOT NULL,
+    inc_periodo  VARCHAR(4) NOT NULL,
+    inc_tipo     VARCHAR(10) NOT NULL,
+    inc_registro VARCHAR(10) NOT NULL,
+    PRIMARY KEY (kic_empresa, kic_registro, inc_periodo, inc_tipo, inc_registro)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TKIT_CAB(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pkic_idarticulo INT, IN pkic_idlote INT)
+BEGIN
+    SELECT k.kic_empresa, k.kic_registro, k.kic_idarticulo, k.kic_idlote, k.kic_cantidad,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(l.lot_c_lote, '') AS c_lote,
+           IFNULL((SELECT GROUP_CONCAT(CONCAT(g.inc_periodo, '-', g.inc_tipo, '/', g.inc_registro) ORDER BY g.inc_periodo, g.inc_registro SEPARATOR ', ')
+                     FROM TKIT_CAB_GUIA g WHERE g.kic_empresa = k.kic_empresa AND g.kic_registro = k.kic_registro), '') AS trc_registroguia,
+           k.kic_imprimir_horizontal,
+           (SELECT COUNT(*) FROM TKIT_DET d WHERE d.kit_empresa = k.kic_empresa AND d.kit_registro = k.kic_registro AND d.kit_opcion_parent <> '') AS componentes_total
+      FROM TKIT_CAB k
+      LEFT JOIN TARTICULO a ON a.id_articulo = k.kic_idarticulo
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = k.kic_idlote
+     WHERE (pkic_empresa IS NULL OR k.kic_empresa = pkic_empresa)
+       AND (pkic_registro IS NULL OR k.kic_registro = pkic_registro)
+       AND (pkic_idarticulo IS NULL OR k.kic_idarticulo = pkic_idarticulo)
+       AND (pkic_idlote IS NULL OR k.kic_idlote = pkic_idlote)
+     ORDER BY k.kic_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TKIT_CAB(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pkic_idarticulo INT, IN pkic_idlote INT,
+                                                 IN pkic_imprimir_horizontal TINYINT, IN pkic_cantidad DECIMAL(14,2))
+BEGIN
+    INSERT INTO TKIT_CAB (kic_empresa, kic_registro, kic_idarticulo, kic_idlote, kic_cantidad, kic_imprimir_horizontal)
+    VALUES (pkic_empresa,
+            IFNULL(pkic_registro, (SELECT IFNULL(MAX(k.kic_registro), 0) + 1 FROM TKIT_CAB k WHERE k.kic_empresa = pkic_empresa)),
+            IFNULL(pkic_idarticulo, 0), IFNULL(pkic_idlote, 0), IFNULL(pkic_cantidad, 0), IFNULL(pkic_imprimir_horizontal, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TKIT_CAB(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pkic_idarticulo INT, IN pkic_idlote INT,
+                                                   IN pkic_imprimir_horizontal TINYINT, IN pkic_cantidad DECIMAL(14,2))
+BEGIN
+    UPDATE TKIT_CAB
+       SET kic_idarticulo = IFNULL(pkic_idarticulo, 0), kic_idlote = IFNULL(pkic_idlote, 0), kic_cantidad = IFNULL(pkic_cantidad, 0),
+           kic_imprimir_horizontal = IFNULL(pkic_imprimir_horizontal, 0)
+     WHERE kic_empresa = pkic_empresa AND kic_registro = pkic_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TKIT_CAB(IN pkic_empresa VARCHAR(2), IN pkic_registro INT)
+BEGIN
+    DELETE FROM TKIT_CAB_GUIA WHERE kic_empresa = pkic_empresa AND kic_registro = pkic_registro;
+    DELETE FROM TKIT_CAB WHERE kic_empresa = pkic_empresa AND kic_registro = pkic_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TKIT_DET(IN pkit_empresa VARCHAR(2), IN pkit_registro INT, IN pkit_opcion VARCHAR(50), IN pkit_idarticulo INT, IN pkit_c_articulo VARCHAR(30))
+BEGIN
+    SELECT d.kit_empresa, d.kit_registro, d.kit_opcion, d.kit_opcion_parent, d.kit_idarticulo, d.kit_idlote, d.kit_cantidad,
+           d.kit_imprimir_horizontal, d.kit_flg_kit, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(l.lot_c_lote, '') AS c_lote, d.kit_imprimir_cotizacion,
+           IFNULL(a.t_marca, '') AS t_marca, IFNULL(a.t_modelo, '') AS t_modelo, IFNULL(a.t_serie, '') AS t_serie
+      FROM TKIT_DET d
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.kit_idarticulo
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.kit_idlote
+     WHERE (pkit_empresa IS NULL OR d.kit_empresa = pkit_empresa)
+       AND (pkit_registro IS NULL OR d.kit_registro = pkit_registro)
+       AND (pkit_opcion IS NULL OR d.kit_opcion = pkit_opcion)
+       AND (pkit_idarticulo IS NULL OR d.kit_idarticulo = pkit_idarticulo)
+       AND (pkit_c_articulo IS NULL OR a.c_articulo = pkit_c_articulo)
+     ORDER BY d.kit_registro, d.kit_opcion;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TKIT_DET(IN pkit_empresa VARCHAR(2), IN pkit_registro INT, IN pkit_opcion VARCHAR(50), IN pkit_opcion_parent VARCHAR(50),
+                                                 IN pkit_idarticulo INT, IN pkit_idlote INT, IN pkit_cantidad DECIMAL(14,2), IN pkit_imprimir_horizontal TINYINT,
+                                                 IN pkit_flg_kit TINYINT, IN pkit_imprimir_cotizacion TINYINT)
+BEGIN
+    INSERT INTO TKIT_DET (kit_empresa, kit_registro, kit_opcion, kit_opcion_parent, kit_idarticulo, kit_idlote, kit_cantidad,
+                          kit_imprimir_horizontal, kit_flg_kit, kit_imprimir_cotizacion)
+    VALUES (pkit_empresa, pkit_registro, pkit_opcion, IFNULL(pkit_opcion_parent, ''), IFNULL(pkit_idarticulo, 0), IFNULL(pkit_idlote, 0),
+            IFNULL(pkit_cantidad, 0), IFNULL(pkit_imprimir_horizontal, 0), IFNULL(pkit_flg_kit, 0), IFNULL(pkit_imprimir_cotizacion, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TKIT_DET(IN pkit_empresa VARCHAR(2), IN pkit_registro INT, IN pkit_opcion VARCHAR(50), IN pkit_opcion_parent VARCHAR(50),
+                                                   IN pkit_idarticulo INT, IN pkit_idlote INT, IN pkit_cantidad DECIMAL(14,2), IN pkit_imprimir_horizontal TINYINT,
+                                                   IN pkit_flg_kit TINYINT, IN pkit_imprimir_cotizacion TINYINT)
+BEGIN
+    UPDATE TKIT_DET
+       SET kit_opcion_parent = IFNULL(pkit_opcion_parent, ''), kit_idarticulo = IFNULL(pkit_idarticulo, 0), kit_idlote = IFNULL(pkit_idlote, 0),
+           kit_cantidad = IFNULL(pkit_cantidad, 0), kit_imprimir_horizontal = IFNULL(pkit_imprimir_horizontal, 0),
+           kit_flg_kit = IFNULL(pkit_flg_kit, 0), kit_imprimir_cotizacion = IFNULL(pkit_imprimir_cotizacion, 0)
+     WHERE kit_empresa = pkit_empresa AND kit_registro = pkit_registro AND kit_opcion = pkit_opcion;
+END //
+
+-- All the rows of a kit (the data layer deletes them before writing the kit again).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TKIT_DET(IN pkit_empresa VARCHAR(2), IN pkit_registro INT)
+BEGIN
+    DELETE FROM TKIT_DET WHERE kit_empresa = pkit_empresa AND kit_registro = pkit_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TKIT_CAB_GUIA(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(10), IN pinc_registro VARCHAR(10))
+BEGIN
+    SELECT g.kic_empresa, g.kic_registro, g.inc_periodo, g.inc_tipo, g.inc_registro
+      FROM TKIT_CAB_GUIA g
+     WHERE (pkic_empresa IS NULL OR g.kic_empresa = pkic_empresa)
+       AND (pkic_registro IS NULL OR g.kic_registro = pkic_registro)
+       AND (pinc_periodo IS NULL OR g.inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR g.inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR g.inc_registro = pinc_registro)
+     ORDER BY g.kic_registro, g.inc_periodo, g.inc_tipo, g.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TKIT_CAB_GUIA(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(10), IN pinc_registro VARCHAR(10))
+BEGIN
+    INSERT IGNORE INTO TKIT_CAB_GUIA (kic_empresa, kic_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (pkic_empresa, pkic_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+-- The whole row is the key, so there is nothing to change: the guide is added when missing.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TKIT_CAB_GUIA(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(10), IN pinc_registro VARCHAR(10))
+BEGIN
+    INSERT IGNORE INTO TKIT_CAB_GUIA (kic_empresa, kic_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (pkic_empresa, pkic_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TKIT_CAB_GUIA(IN pkic_empresa VARCHAR(2), IN pkic_registro INT, IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(10), IN pinc_registro VARCHAR(10))
+BEGIN
+    DELETE FROM TKIT_CAB_GUIA
+     WHERE kic_empresa = pkic_empresa AND kic_registro = pkic_registro
+       AND (pinc_periodo IS NULL OR inc_periodo = pinc_periodo) AND (pinc_tipo IS NULL OR inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR inc_registro = pinc_registro);
+END //
+
+DELIMITER ;

@@ -501,5 +501,61 @@ namespace Telvolor.Tests
             Assert.Equal("EMERGENCIA FAMILIAR", deuda.motivo);
             Assert.Equal((900m, 300m, 600m), (deuda.capital_prestado, deuda.total_pagado, deuda.saldo_pendiente));
         }
+
+        static int Id(string consulta)
+        {
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (var cmd = new SqlCommand(consulta, cn))
+            {
+                cn.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void Equipo_con_su_kit_y_en_su_ubicacion_segun_las_solicitudes()
+        {
+            Sql("DELETE FROM TARTICULO WHERE c_articulo IN ('EQ-PRUEBA', 'REP-PRUEBA'); DELETE FROM TALMACEN WHERE c_almacen = 'UB-T'");
+            Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, t_marca) VALUES ('89', 'EQ-PRUEBA', 'COMPRESORA', 'ATLAS'), ('89', 'REP-PRUEBA', 'FILTRO DE AIRE', '')");
+            Sql("INSERT INTO TALMACEN (cia, c_almacen, t_almacen) VALUES ('89', 'UB-T', 'PLANTA NORTE')");
+            int equipo = Id("SELECT id_articulo FROM TARTICULO WHERE c_articulo = 'EQ-PRUEBA'");
+            int repuesto = Id("SELECT id_articulo FROM TARTICULO WHERE c_articulo = 'REP-PRUEBA'");
+            int ubicacion = Id("SELECT id_almacen FROM TALMACEN WHERE c_almacen = 'UB-T'");
+
+            // The equipment's kit: its own row and one part hanging from it.
+            Sql("DELETE FROM TKIT_DET WHERE kit_empresa = '89'; DELETE FROM TKIT_CAB WHERE kic_empresa = '89'");
+            Sql("CALL SPU_INSERTAR_TKIT_CAB('89', NULL, " + equipo + ", 0, 0, 1)");
+            var kit = Assert.Single(LN_TKIT_CAB.getListarTKIT_CAB("89", null, equipo, null));
+            Assert.True(LN_TKIT_DET.setInsertarTKIT_DET(new List<ENT_TKIT_DET>
+            {
+                new ENT_TKIT_DET { kit_empresa = "89", kit_registro = kit.kic_registro, kit_opcion = "00001", kit_opcion_parent = "", kit_idarticulo = equipo, kit_cantidad = 1m, kit_flg_kit = true },
+                new ENT_TKIT_DET { kit_empresa = "89", kit_registro = kit.kic_registro, kit_opcion = "00002", kit_opcion_parent = "00001", kit_idarticulo = repuesto, kit_cantidad = 2m }
+            }, out _));
+            var partes = LN_TKIT_DET.getListarTKIT_DET("89", kit.kic_registro, null, null, null).Where(d => !string.IsNullOrWhiteSpace(d.kit_opcion_parent)).ToList();
+            Assert.Equal("REP-PRUEBA", Assert.Single(partes).c_tarticulo);
+            Assert.Equal(1, Assert.Single(LN_TKIT_CAB.getListarTKIT_CAB("89", kit.kic_registro, null, null)).componentes_total);
+
+            // A request for the equipment at the plant, asking for two filters.
+            var solicitud = new ENT_tsolicitud_reparacionequipo { sre_empresa = "89", sre_periodo = "2024", sre_tipo = "002", sre_registro = "07000001",
+                sre_fecharegistro = new DateTime(2024, 7, 1), sre_fechasolicitud = new DateTime(2024, 7, 1), sre_idarticulo = equipo, sre_idubicacion = ubicacion,
+                sre_glosafalla = "PIERDE PRESION", sre_estado = 1 };
+            LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
+            Assert.True(LN_tsolicitud_reparacionequipo.setInsertartsolicitud_reparacionequipo(solicitud, new List<ENT_tsolicitud_reparacionequipo_det>
+            {
+                new ENT_tsolicitud_reparacionequipo_det { srd_empresa = "89", srd_periodo = "2024", srd_tipo = "002", srd_registro = "07000001", srd_item = 1, srd_idarticulo = repuesto, srd_cantidad = 2m }
+            }, out _));
+
+            var arbol = LN_maquinas_equipos.getListarmaquinas_equipos("89", ubicacion, 0).Rows.Cast<DataRow>().ToList();
+            var fila = Assert.Single(arbol);
+            Assert.Equal("PLANTA NORTE", fila["t_ubicacion"]);
+            Assert.Equal("COMPRESORA", fila["t_equipo"]);
+            Assert.Equal("ATLAS", fila["marca_equipo"]);
+            Assert.Equal("FILTRO DE AIRE", fila["t_repuesto"]);
+            Assert.Equal(2m, Convert.ToDecimal(fila["cantidad_repuesto"]));
+
+            var traza = LN_maquinas_equipos.getListarTrazabilidadMaquinas("89", 0, equipo, true, null, null, "202400207000001").Rows.Cast<DataRow>().ToList();
+            Assert.Equal("REGISTRADO", Assert.Single(traza)["estado_solicitud"]);
+            LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
+        }
     }
 }
