@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex;
-using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -15,7 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using Clases.FormulariosPadres;
 
 namespace Presentacion.Comercial;
@@ -79,7 +77,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                     {
                         // The grid row is removed only after the business layer reports success,
                         // so a failed or refused delete leaves the list unchanged.
-                        if (LN_trconsumo_cab.setEliminartrconsumo(oListaRegistros, ref iRowReturn))
+                        if (LN_trconsumo_cab.setEliminartrconsumo(oListaRegistros, out iRowReturn))
                         {
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                             iUT_Telerik.setRadMensaje(iConvertir.aString("Registro eliminado satisfactoriamente"), "I", iConvertir.aString("Eliminar"));
@@ -386,7 +384,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
         // checkbox is ticked.
         if (Chkinc_identidad_Filtro.Checked) gid = Convert.ToInt32(Txtinc_identidad_Filtro.Text);
 
-        oLista = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, gCorrelativo, vinc_fecha1, vinc_fecha2);
+        oLista = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, inc_periodo, inc_tipo, inc_mes, gCorrelativo, vinc_fecha1, vinc_fecha2, null, null, null, null);
 
         Mnu_Detener.Visible = true;
 
@@ -478,7 +476,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                 //COMPARACIONES A REALIZAR EN NUEVO
 
                 oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, System.Convert.ToString(Txtinc_periodo.Value.ToString().Trim()),
-                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), System.Convert.ToString(Txtinc_registro.Text));
+                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), System.Convert.ToString(Txtinc_registro.Text), null, null, null, null, null, null);
 
                 // Any matching row means the key is taken, whatever its status.
                 if ((oGrupos.ToList()).Count() > 0)
@@ -499,7 +497,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
             }
 
 
-            oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text);
+            oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
             foreach (ENT_trconsumo_cab oC in oGrupos)
             {
                 p_Periodo = System.Convert.ToString(oC.inc_periodo);

@@ -1,10 +1,8 @@
-using Presentacion.ControlErrores;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Entidades;
-using DevExpress.XtraBars.Ribbon.Gallery;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;
@@ -191,7 +189,7 @@ namespace Presentacion.Comercial
             {
                 pChTitulo = "Ayuda de Tipo de " + (iStrTipo == "001" ? "Cotizaciones" : "Pedidos"),
                 vClsColumnsGrilla = listaColsVistaGridLookup,
-                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company).Cast<object>().ToList(),
+                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, null).Cast<object>().ToList(),
             };
             f.ShowDialog();
             // pChRetorno is pipe-separated, with the code in field 0. Blank means the dialog
@@ -371,7 +369,7 @@ namespace Presentacion.Comercial
             {
                 pChTitulo = "Ayuda de Tipo de Registro de Almacén",
                 vClsColumnsGrilla = listaColsVistaGridLookup,
-                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company).Cast<object>().ToList(),
+                vLisEntidades = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, null).Cast<object>().ToList(),
             };
             f.ShowDialog();
             if (f.pChRetorno.Trim() != "")

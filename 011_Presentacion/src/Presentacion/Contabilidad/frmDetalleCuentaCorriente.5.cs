@@ -7,7 +7,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using TelriRel;
 using TalriMex;
-using MODEL;
 using Entidades.Sunat;
 using Presentacion.Generales;
 using Datos;
@@ -609,7 +608,7 @@ namespace Presentacion.Contabilidad
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            var frmLinkSunat = new frmLinkSunat();
+            var frmLinkSunat = new Presentacion.Generales.frmLinkSunat();
             frmLinkSunat.Show();
         }
 
