@@ -557,5 +557,16 @@ namespace Telvolor.Tests
             Assert.Equal("REGISTRADO", Assert.Single(traza)["estado_solicitud"]);
             LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
         }
+
+        [Fact]
+        public void Recursos_de_CapaPresentaciones_se_hallan_con_el_nombre_que_pide_su_clase()
+        {
+            var asm = typeof(LN_TKIT_CAB).Assembly;
+            var recursos = asm.GetType("CapaPresentaciones.Properties.Resources", true);
+            Assert.Contains("CapaPresentaciones.Properties.Resources.resources", asm.GetManifestResourceNames());
+            var gestor = (System.Resources.ResourceManager)recursos.GetProperty("ResourceManager",
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            Assert.NotNull(gestor.GetObject("Aceptado"));
+        }
     }
 }
