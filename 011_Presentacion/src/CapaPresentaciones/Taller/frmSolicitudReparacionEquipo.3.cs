@@ -18,12 +18,8 @@ using DevExpress.XtraGrid.Columns;
 using TalriMex;
 using System.Security.Principal;
 using DevExpress.XtraBars;
-using CapaLogicaNegocio.Remuneraciones;
 using System.Security.Cryptography;
-using CapaEntidades.Activos_Fijos;
-using CapaLogicaNegocio.Activos_Fijos;
 using DevExpress.XtraEditors.Repository;
-using CapaEntidades.Contratacion_Humana;
 using System.ServiceModel.Channels;
 
 namespace CapaPresentaciones.Taller
@@ -336,7 +332,7 @@ namespace CapaPresentaciones.Taller
 
                     // The request is cancelled ("anular"). The key uses the same month+number
                     // concatenation as the detail query.
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), DialogResult.Yes, DialogResult.No).Equals(true))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question).Equals(true))
                     {
                         ENT_tsolicitud_reparacionequipo vENT_tsolicitud_reparacionequipo = new ENT_tsolicitud_reparacionequipo();
 

@@ -2,7 +2,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
-using DevExpress.DataProcessing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
@@ -210,7 +209,7 @@ namespace CapaPresentaciones.Taller
 
 		private void Mnu_Detener_Click(object sender, System.EventArgs e)
 		{
-			if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", XtraMessageBoxButtons.btnYESNO, XtraMessageBoxIcon.icoQuestion, null))
+			if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxButtons.YesNo, MessageBoxIcon.Question, null))
 			{
 				iBolDetener = true;
 			}
@@ -597,14 +596,14 @@ namespace CapaPresentaciones.Taller
 					int iRow = AcxControl_.GetFocusedDataSourceRowIndex();
 					j = AcxControl_.GetFocusedDataSourceRowIndex();
 					bool iBolHayCampo = false;
-					if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), XtraMessageBoxButtons.btnYESNO, XtraMessageBoxIcon.icoQuestion, null))
+					if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, null))
 					{
 						ENT_ttipo_equipos tt = new ENT_ttipo_equipos();
 						tt.tte_empresa = GlobalesVariables.company;
                         tt.tte_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tte_codigo]));
 						// The grid row is removed only when the data layer reports success, so a
 						// failed deletion leaves the row visible.
-						if (LN_ttipo_equipos.setEliminarttipo_equipos(tt, ref i))
+						if (LN_ttipo_equipos.setEliminarttipo_equipos(tt, out i))
 						{
 							AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 						}
@@ -835,7 +834,7 @@ namespace CapaPresentaciones.Taller
 				if ((iIntModo != 2))
 				{
 
-					if (LN_ttipo_equipos.setInsertarttipo_equipos(tte, ref j))
+					if (LN_ttipo_equipos.setInsertarttipo_equipos(tte, out j))
 					{
 
 						return true;
@@ -849,7 +848,7 @@ namespace CapaPresentaciones.Taller
 				else
 				{
 
-					if (LN_ttipo_equipos.setActualizarttipo_equipos(tte, ref j))
+					if (LN_ttipo_equipos.setActualizarttipo_equipos(tte, out j))
 					{
 						return true;
 					}

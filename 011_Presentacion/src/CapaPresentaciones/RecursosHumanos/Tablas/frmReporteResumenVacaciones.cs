@@ -11,7 +11,6 @@ using DorteDex;
 using DorteDex.Validaciones;
 using DevExpress.XtraGrid.Columns;
 using Presentacion.Clases;
-using CapaPresentaciones.RecursosHumanos.Reportes;
 using Entidades;
 using Presentacion.Ayudas;
 using DevExpress.XtraGrid.Views.Base;
@@ -25,7 +24,6 @@ using TelriRel;
 using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using VariablesGalmezo;
 using CapaLogicaNegocio;
 
 namespace CapaPresentaciones.RecursosHumanos.Tablas
@@ -254,7 +252,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         {
             // Only sets a flag. The search loop shown here never reads it, so stopping takes
             // effect only where iBolDetener is checked.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", RadMessageIcon.Question, DialogResult.OK))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxIcon.Question, MessageBoxButtons.YesNo))
             {
                 iBolDetener = true;
             }
