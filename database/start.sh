@@ -42,18 +42,20 @@ if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; t
         || { echo "MariaDB did not start; see $DATA/mariadbd.err" >&2; exit 1; }
 fi
 
-# A fresh load: the old database and its procedures go, the new ones come from the files.
+# A fresh load: the old databases and their procedures go, the new ones come from the files. Besides
+# the program's database, the SQL Server schemas that the code names (seguridad.X, sunat.X, ...) are
+# MariaDB databases of their own.
+ESQUEMAS="seguridad sunat planillas taller"
 sql <<SQL
 DROP DATABASE IF EXISTS $DB_NAME;
-DROP DATABASE IF EXISTS seguridad;
 CREATE DATABASE $DB_NAME CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
-CREATE DATABASE seguridad CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+$(for e in $ESQUEMAS; do echo "DROP DATABASE IF EXISTS $e; CREATE DATABASE $e CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;"; done)
 CREATE USER IF NOT EXISTS '$DB_USER'@'%' IDENTIFIED BY '$DB_PASSWORD';
 CREATE USER IF NOT EXISTS '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASSWORD';
 ALTER USER '$DB_USER'@'%' IDENTIFIED BY '$DB_PASSWORD';
 ALTER USER '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASSWORD';
 GRANT ALL PRIVILEGES ON $DB_NAME.* TO '$DB_USER'@'%', '$DB_USER'@'localhost';
-GRANT ALL PRIVILEGES ON seguridad.* TO '$DB_USER'@'%', '$DB_USER'@'localhost';
+$(for e in $ESQUEMAS; do echo "GRANT ALL PRIVILEGES ON $e.* TO '$DB_USER'@'%', '$DB_USER'@'localhost';"; done)
 FLUSH PRIVILEGES;
 SQL
 
