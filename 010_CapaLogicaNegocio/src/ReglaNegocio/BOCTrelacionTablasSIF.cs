@@ -39,7 +39,7 @@ namespace ReglaNegocio
         /// </summary>
         public BOCTrelacionTablasSif(string LP_ID_CODIGO, string LP_CODIGO, string LP_T_TABLA, string LP_T_DESCRIPCION)
         {
-            pToEntidad = new Entidades.DTOTrelacionTablasSif();
+            pToEntidad = new Entidades.DTOTrelacionTablasSif(null);
             pToEntidad.BlanquearCampo();
             pToEntidad.LP_ID_CODIGO = LP_ID_CODIGO;
             pToEntidad.LP_CODIGO = LP_CODIGO;

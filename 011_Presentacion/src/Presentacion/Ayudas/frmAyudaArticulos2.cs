@@ -1,4 +1,3 @@
-using ClasesNegocio.ExceptionsGalmezo;
 using Clases;
 using Clases.FormulariosPadres;
 
@@ -16,7 +15,6 @@ using Control = System.Windows.Forms.Control;
 using DateTimePicker = System.Windows.Forms.DateTimePicker;
 using ToolTip = System.Windows.Forms.ToolTip;
 
-using DevExpress.XtraEditors.Styles;
 using DevExpress.XtraEditors.Repository;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;
@@ -32,7 +30,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Controls;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.Utils.Drawing;
 
 
@@ -285,7 +282,7 @@ namespace Presentacion.Ayudas
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
             // Only raises the stop flag after the user answers Yes.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", RadMessageIcon.Question, MessageBoxButtons.YesNo) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", MessageBoxIcon.Question, MessageBoxButtons.YesNo) == true)
             {
                 iBolDetener = true;
             }
@@ -403,7 +400,7 @@ namespace Presentacion.Ayudas
             int indexfila;
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), RadMessageIcon.Question, MessageBoxButtons.YesNo) == true)
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), MessageBoxIcon.Question, MessageBoxButtons.YesNo) == true)
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }
@@ -834,7 +831,7 @@ namespace Presentacion.Ayudas
                     bool lBolAnulaPresup;
 
                     lBolAnulaPresup = false;
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), RadMessageIcon.Question, MessageBoxButtons.YesNo) == true)
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxIcon.Question, MessageBoxButtons.YesNo) == true)
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
@@ -916,15 +913,15 @@ namespace Presentacion.Ayudas
 
 
             // The ID column is added with width 0, so it is carried in the row without being seen.
-            Col_id_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "id_articulo", "ID", 0, true, true, "TEXT");
-            Col_c_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_articulo", "Código", 100, true, true, "TEXT");
-            Col_t_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_articulo", "Descripción", 350, true, true, "TEXT");
-            Col_c_linea = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_linea", "Linea", 40, true, true, "TEXT");
-            Col_dlinea = iUT_ExGrid.getAñadeColumna(AcxControl_, "dlinea", "Descripción Linea", 150, true, true, "TEXT");
-            Col_dtipoarticulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "dtipoarticulo", "Tipo", 100, true, true, "TEXT");
-            Col_dunimed = iUT_ExGrid.getAñadeColumna(AcxControl_, "dunimed", "Unidad Medida", 100, true, true, "TEXT");
-            Col_d_rubro_gasto = iUT_ExGrid.getAñadeColumna(AcxControl_, "d_rubro_gasto", "Rubro Gasto", 200, true, true, "TEXT");
-            Col_d_rubro_ingreso = iUT_ExGrid.getAñadeColumna(AcxControl_, "d_rubro_ingreso", "Rubro Ingreso", 200, true, true, "TEXT");
+            Col_id_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "id_articulo", "ID", 0, true, true, "TEXT", 0);
+            Col_c_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_articulo", "Código", 100, true, true, "TEXT", 0);
+            Col_t_articulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "t_articulo", "Descripción", 350, true, true, "TEXT", 0);
+            Col_c_linea = iUT_ExGrid.getAñadeColumna(AcxControl_, "c_linea", "Linea", 40, true, true, "TEXT", 0);
+            Col_dlinea = iUT_ExGrid.getAñadeColumna(AcxControl_, "dlinea", "Descripción Linea", 150, true, true, "TEXT", 0);
+            Col_dtipoarticulo = iUT_ExGrid.getAñadeColumna(AcxControl_, "dtipoarticulo", "Tipo", 100, true, true, "TEXT", 0);
+            Col_dunimed = iUT_ExGrid.getAñadeColumna(AcxControl_, "dunimed", "Unidad Medida", 100, true, true, "TEXT", 0);
+            Col_d_rubro_gasto = iUT_ExGrid.getAñadeColumna(AcxControl_, "d_rubro_gasto", "Rubro Gasto", 200, true, true, "TEXT", 0);
+            Col_d_rubro_ingreso = iUT_ExGrid.getAñadeColumna(AcxControl_, "d_rubro_ingreso", "Rubro Ingreso", 200, true, true, "TEXT", 0);
 
         }
 
@@ -968,15 +965,15 @@ namespace Presentacion.Ayudas
 
 
 
-            Col_Det_id_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "id_articulo", "ID", 0, true, true, "TEXT");
-            Col_Det_c_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "c_articulo", "Código", 100, true, true, "TEXT");
-            Col_Det_t_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "t_articulo", "Descripción", 350, true, true, "TEXT");
-            Col_Det_c_linea = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "c_linea", "Linea", 40, true, true, "TEXT");
-            Col_Det_dlinea = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dlinea", "Descripción Linea", 150, true, true, "TEXT");
-            Col_Det_dtipoarticulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dtipoarticulo", "Tipo", 100, true, true, "TEXT");
-            Col_Det_dunimed = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dunimed", "Unidad Medida", 100, true, true, "TEXT");
-            Col_Det_d_rubro_gasto = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "d_rubro_gasto", "Rubro Gasto", 200, true, true, "TEXT");
-            Col_Det_d_rubro_ingreso = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "d_rubro_ingreso", "Rubro Ingreso", 200, true, true, "TEXT");
+            Col_Det_id_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "id_articulo", "ID", 0, true, true, "TEXT", 0);
+            Col_Det_c_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "c_articulo", "Código", 100, true, true, "TEXT", 0);
+            Col_Det_t_articulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "t_articulo", "Descripción", 350, true, true, "TEXT", 0);
+            Col_Det_c_linea = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "c_linea", "Linea", 40, true, true, "TEXT", 0);
+            Col_Det_dlinea = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dlinea", "Descripción Linea", 150, true, true, "TEXT", 0);
+            Col_Det_dtipoarticulo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dtipoarticulo", "Tipo", 100, true, true, "TEXT", 0);
+            Col_Det_dunimed = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "dunimed", "Unidad Medida", 100, true, true, "TEXT", 0);
+            Col_Det_d_rubro_gasto = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "d_rubro_gasto", "Rubro Gasto", 200, true, true, "TEXT", 0);
+            Col_Det_d_rubro_ingreso = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "d_rubro_ingreso", "Rubro Ingreso", 200, true, true, "TEXT", 0);
 
             // Binding an empty BindingList gives AddNewRow a source that accepts new Tarticulo
             // rows, so moves work before any row exists.

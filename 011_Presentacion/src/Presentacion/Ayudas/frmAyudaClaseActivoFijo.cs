@@ -8,7 +8,6 @@ using ReglaNegocio;
 using Entidades;
 using System.Linq;
 using Clases;
-using Presentacion.Clases_Plandecuentas;
 
 namespace Presentacion.Ayudas
 {

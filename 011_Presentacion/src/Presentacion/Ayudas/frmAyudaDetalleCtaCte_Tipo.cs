@@ -125,13 +125,13 @@ namespace Presentacion.Ayudas
                     }
 
 
-                    lstTablaAyuda = ocapa.USP_AYUDA_TCTACTE(idctacte: string.Empty,
-                                                                    c_numero_documento: vstring_dni,
-                                                                    t_razon_social: vstring_nombre,
-                                                                    c_ctacte_tipo: vstring_tipoctacte,
-                                                                    c_departamento: string.Empty,
-                                                                    ic_estado: 1,
-                                                                    likecodctacte: vstring_filtroctacte
+                    lstTablaAyuda = ocapa.USP_AYUDA_TCTACTE(LP_IDENTIDAD: string.Empty,
+                                                                    LP_DOCUMENTO: vstring_dni,
+                                                                    LP_NOMBRE_LIKE: vstring_nombre,
+                                                                    LP_ID_TIPOCTACTE: vstring_tipoctacte,
+                                                                    LP_ID_GIRO: string.Empty,
+                                                                    LP_ORDEN: 1,
+                                                                    LP_CODIGO_LIKE: vstring_filtroctacte
                         );
 
                     // The error check relies on ocapa.SqlError being filled by USP_AYUDA_TCTACTE.

@@ -1,6 +1,5 @@
 using Clases;
 using Clases.FormulariosPadres;
-using CoreReporteSgvenGalmezo;
 using Entidades;
 using Presentacion.Ayudas;
 using System;

@@ -7,7 +7,6 @@ using Clases;
 using Clases.FormulariosPadres;
 using TalriMex;
 using Entidades;
-using Herramientas;
 using ReglaNegocio;
 
 namespace Presentacion.Ayudas;

@@ -1,6 +1,5 @@
 using Clases;
 using Clases.FormulariosPadres;
-using CodificacionGalmezo;
 using TalriMex;
 using Entidades;
 using ReglaNegocio;

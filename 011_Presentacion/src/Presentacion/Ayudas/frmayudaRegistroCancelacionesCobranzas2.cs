@@ -3,7 +3,7 @@
 #region "Importaciones"
 using System.Collections.Generic;
 using static Clases.Rutinas;
-using static Clases.FormulariosPadres;
+using Clases.FormulariosPadres;
 using static TalriMex.UT_Alertas;
 #endregion
 

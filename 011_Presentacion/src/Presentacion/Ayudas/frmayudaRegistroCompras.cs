@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Entidades;
 using ReglaNegocio;
-using Frm;
 using Presentacion.Clases;
 using Clases;
-using DevExpress.XtraSplashScreen;
 namespace Presentacion.Ayudas
 {
 	/// <summary>

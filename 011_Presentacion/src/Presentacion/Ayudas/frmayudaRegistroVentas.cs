@@ -245,7 +245,7 @@ namespace Presentacion.Ayudas
             cbTipoDocumento.ValueMember = "tdoc_codigo";
             cbTipoDocumento.DisplayMember = "tdoc_descripcion";
 
-            cbGlosa.DataSource = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 2, Convert.ToInt32(0), GlobalesVariables._TipoGlosaFacturacion, Convert.ToInt64(0));
+            cbGlosa.DataSource = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 2, Convert.ToInt32(0), GlobalesVariables._TipoGlosaFacturacion, Convert.ToInt32(0));
             cbGlosa.ValueMember = "gls_id_cadena";
             cbGlosa.DisplayMember = "gls_glosa";
 

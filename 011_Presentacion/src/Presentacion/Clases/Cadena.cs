@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using Presentacion.Logistica;
 using System;
 using System.Linq;
 using System.Security.Cryptography;

@@ -1,20 +1,16 @@
 using CapaLogicaNegocio;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using TalriMex;
-using Estandar;
 using Presentacion.Compras;
 using Presentacion.Facturacion;
-using Presentacion.PuntoVenta;
 using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using CapaLogicaNegocio.SigGestionPVen.union;
 
 namespace Presentacion.Clases
 {

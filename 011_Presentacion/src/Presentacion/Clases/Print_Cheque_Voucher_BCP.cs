@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Clases;
-using Funciones;
 
 namespace Presentacion.Clases
 {

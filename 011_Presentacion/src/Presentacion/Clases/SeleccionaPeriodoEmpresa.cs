@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ReglaNegocio;
 using Clases; 
-using Funciones;
-using Presentacion.Generales;
 using Entidades;
 using Presentacion.Seguridad;
 

@@ -147,7 +147,7 @@ namespace Presentacion.Clases
             }
 
             int lSqlError = 0;
-            CapaLogicaNegocio.LN_TSUNAT_SIRE_REGISTROCOMPRAS.setActualizarTSUNAT_SIRE_REGISTROCOMPRAS(lLisSiresCompras, ref lSqlError);
+            CapaLogicaNegocio.LN_TSUNAT_SIRE_REGISTROCOMPRAS.setActualizarTSUNAT_SIRE_REGISTROCOMPRAS(lLisSiresCompras, out lSqlError);
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace Presentacion.Clases
                 lEntSunatControl.sir_estado = vBolEstado;
                 // The value 1 is fixed for this purchases process.
                 lEntSunatControl.sir_fla_libro = 1;
-                LN_TSUNAT_CONTROLENVIO_SIRE.setInsertarTSUNAT_CONTROLENVIO_SIRE(lEntSunatControl, ref vSqlError);
+                LN_TSUNAT_CONTROLENVIO_SIRE.setInsertarTSUNAT_CONTROLENVIO_SIRE(lEntSunatControl, out vSqlError);
             }
             catch (Exception E)
             {

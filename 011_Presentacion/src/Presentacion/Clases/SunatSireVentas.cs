@@ -425,7 +425,7 @@ namespace Presentacion.Clases
                     }
                 }
             }
-            LN_TSUNAT_SIRE_REGISTROVENTAS.setActualizarTSUNAT_SIRE_REGISTROVENTAS(lLisLibroSire, ref _result);
+            LN_TSUNAT_SIRE_REGISTROVENTAS.setActualizarTSUNAT_SIRE_REGISTROVENTAS(lLisLibroSire, out _result);
         }
         /// <summary>
         /// Records the outcome of the run as a control row for the sales book, flag 2. Errors are
@@ -448,7 +448,7 @@ namespace Presentacion.Clases
                 lLisControl.sir_fecha_descarga = vDatFechaCarga;
                 lLisControl.sir_estado = vBolEstado;
                 lLisControl.sir_fla_libro = 2; // Ventas
-                CapaLogicaNegocio.LN_TSUNAT_CONTROLENVIO_SIRE.setInsertarTSUNAT_CONTROLENVIO_SIRE(lLisControl, ref _result);
+                CapaLogicaNegocio.LN_TSUNAT_CONTROLENVIO_SIRE.setInsertarTSUNAT_CONTROLENVIO_SIRE(lLisControl, out _result);
             }
             catch (Exception ex)
             {

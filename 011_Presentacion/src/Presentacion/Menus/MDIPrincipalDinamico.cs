@@ -14,8 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.ToolbarForm;
-using DevExpress.XtraBars.TabForm;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking;
@@ -773,7 +771,7 @@ namespace Presentacion.Menus
             {
                 rb.Visible = false;
             }
-            lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrEmpresa);
+            lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrEmpresa, null);
             lLisMenu = CapaLogicaNegocio.LN_TMENUS.getListarTMENUS(null, null, null);
             var queryMenu = from COS in lLisMenu
                             join P in lLisautorizacion_general on COS.id_tabla_menu.ToString() equals P.autorizacion_destino
@@ -816,7 +814,7 @@ namespace Presentacion.Menus
             this.Cursor = Cursors.WaitCursor;
 
             foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages) rb.Visible = false;
-            lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrUsuario);
+            lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrUsuario, null);
             lLisMenu = CapaLogicaNegocio.LN_TMENUS.getListarTMENUS(null, null, null);
             var queryMenu = from COS in lLisMenu
                             join P in lLisautorizacion_general on COS.id_tabla_menu.ToString() equals P.autorizacion_destino

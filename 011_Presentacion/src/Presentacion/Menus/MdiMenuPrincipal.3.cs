@@ -8,7 +8,6 @@ using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using Presentacion.Seguridad;
 using TalriMex;
-using CapaEntidades.Externos;
 using DorteDex;
 using TelriRel;
 

@@ -8,10 +8,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
-using Microsoft.Web.WebView2.WinForms;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentacion;
 using System.Linq.Expressions;
 
 namespace Presentacion.Menus

@@ -1,22 +1,14 @@
 using CapaEntidades;
-using DevExpress.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraLayout;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Microsoft.VisualBasic;
-using Microsoft.Web.WebView2.Core;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using Presentacion.FrmAyuda;
-using Presentacion.Gestiones;
-using Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -75,7 +67,6 @@ namespace Presentacion.Menus
         /// </summary>
         List<ENT_TOPCIONES_MENUS> lLisMenu = new List<ENT_TOPCIONES_MENUS>();  //Lista los menús
 
-        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.ImageList ImgListaIconos;
         private DevExpress.XtraBars.Ribbon.RibbonPage RpgContabilidad;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup RpgThemas;

@@ -6,8 +6,6 @@ using Presentacion.Clases;
 using Presentacion.Compras;
 using Presentacion.Contabilidad;
 using Presentacion.Facturacion;
-using Presentacion.Operaciones;
-using Presentacion.PASajes.Operaciones;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
 using Clases;
 using Clases.FormulariosPadres;
-using RenriDor;
-using RenriDor.classes;
 using TalriMex;
 using System;
 using System.Collections.Generic;

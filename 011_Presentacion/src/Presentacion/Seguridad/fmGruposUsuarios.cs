@@ -5,13 +5,10 @@ using Entidades;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using TalriMex;
-using GeneralGalmezo;
 using Clases.FormulariosPadres;
 
 namespace Presentacion.Seguridad

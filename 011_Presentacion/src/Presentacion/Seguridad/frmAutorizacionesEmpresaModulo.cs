@@ -526,7 +526,7 @@ namespace Presentacion.Seguridad
                 // The whole grid is sent in one call. The result is reported only as true or
                 // false, and vIntRetorno is not read here.
                 if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(Lis_tautorizacion_general,
-                    ref vIntRetorno) == true)
+                    out vIntRetorno) == true)
                     return true;
                 else
                     return false;

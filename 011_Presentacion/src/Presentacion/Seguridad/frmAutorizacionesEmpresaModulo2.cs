@@ -7,13 +7,10 @@ using System.Windows.Forms;
 using ReglaNegocio;
 using CapaLogicaNegocio;
 using CapaEntidades;
-using Presentacion.Reportes;
 using CapaPresentaciones;
 using System.Linq;
 using DorteDex.Converciones;
-using Presentacion.Mantenimientos;
 using DevExpress.XtraEditors;
-using CapaLogicaNegocio.Negocios;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -512,7 +509,7 @@ namespace Presentacion.Seguridad
             }
             // The full list is handed over in one call; an empty list is still sent when every
             // assignment was removed.
-            if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(dEmpermodLis, ref Id_usuarioCreo))
+            if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(dEmpermodLis, out Id_usuarioCreo))
             {
                 return true;
             }

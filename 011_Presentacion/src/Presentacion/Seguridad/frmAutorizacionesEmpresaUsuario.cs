@@ -353,7 +353,7 @@ namespace Presentacion.Seguridad
 			{
 				base.Cursor = Cursors.WaitCursor;
 			}
-			iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text));
+			iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null, null);
 			if (iLisENT_tautorizacion_general.ToList().Count() > 0)
 			{
 				AcxDetalles.Rows.Clear();
@@ -502,7 +502,7 @@ namespace Presentacion.Seguridad
 					item.estado = Convert.ToBoolean(AcxDetalles.Rows[num3].Cells[Col_Det_estado].Value);
 					list.Add(item);
 				}
-				if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(list, ref num2))
+				if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(list, out num2))
 				{
 					return true;
 				}

@@ -432,7 +432,7 @@ namespace Presentacion.Seguridad
 
             // Every child row is sent in one list, so whatever the tree holds at this moment is
             // what gets saved for the authorization code in Txtautorizacion_codigo.
-            if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general( vLis,ref iFilaAfectada))
+            if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general( vLis,out iFilaAfectada))
             {
                 return true;
             }

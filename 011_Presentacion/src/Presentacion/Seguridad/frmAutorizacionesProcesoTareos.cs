@@ -428,7 +428,7 @@ namespace Presentacion.Seguridad
             }
 
             // The result of the save call is returned as is. No message is shown here on failure.
-            if (LN_tautorizacion_procesotareo.setInsertartautorizacion_procesotareo(dtoLisautorizacion_procesotareo, ref lIntCodigo))
+            if (LN_tautorizacion_procesotareo.setInsertartautorizacion_procesotareo(dtoLisautorizacion_procesotareo, out lIntCodigo))
             {
                 return true;
             }

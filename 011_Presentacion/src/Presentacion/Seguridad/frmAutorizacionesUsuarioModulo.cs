@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.My;
 using TelriRel.DataGridView;
 using DorteDex.Converciones;
 using DorteDex.Validaciones;

@@ -3,19 +3,13 @@ using CapaLogicaNegocio;
 using TelriRel;
 using DorteDex.Converciones;
 using DevExpress.Utils.Behaviors;
-using DevExpress.Utils.Controls;
 using DevExpress.Utils.DragDrop;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
-using DevExpress.XtraBars.Utils;
-using DevExpress.XtraBars.Virtualization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Customization;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -337,7 +331,7 @@ namespace Presentacion.Seguridad
 
             t_empresa.OptionsColumn.AllowEdit = false;
             estado.OptionsColumn.AllowEdit = true;
-            lLisAutorizacionUsuario = LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Caption));
+            lLisAutorizacionUsuario = LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Caption), null, null);
             // Only active users and active menus are loaded, so assignments to inactive ones are
             // not shown and are not saved back.
             lLisUsuario = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, 0).Where(LE => LE.user_activo == true).ToList()!;
@@ -456,7 +450,7 @@ namespace Presentacion.Seguridad
                     }
                 }
             }
-            if (LN_tautorizacion_general.setInsertartautorizacion_general(Con, ref id))
+            if (LN_tautorizacion_general.setInsertartautorizacion_general(Con, out id))
             {
                 return true;
             }

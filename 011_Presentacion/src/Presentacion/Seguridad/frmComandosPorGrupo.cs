@@ -820,7 +820,7 @@ namespace Presentacion.Seguridad
 
                 // The grid row is removed only when the logic layer reports success; otherwise the
                 // grid is left as it was.
-                if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setEliminarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, ref iResultado))
+                if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setEliminarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, out iResultado))
                     AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 
 
@@ -1093,7 +1093,7 @@ namespace Presentacion.Seguridad
 
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setInsertarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, ref iid_comando))
+                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setInsertarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, out iid_comando))
                     {
                         Txtid_comando.Text = iid_comando.ToString();
                         return true;
@@ -1103,7 +1103,7 @@ namespace Presentacion.Seguridad
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setActualizarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, ref iResultado))
+                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_COMANDOS.setActualizarTOPCIONES_MENUS_COMANDOS(iEntENT_TOPCIONES_MENUS_COMANDOS, out iResultado))
                     {
                         return true;
                     }

@@ -481,13 +481,13 @@ namespace Presentacion.Seguridad
         {
             // U_RoleoGrid moves the current row. Painting with an empty code in browse mode then
             // reads that row.
-            Rutinas.U_RoleoGrid(dgvRegistros, (int)GlobalesVariables._toprecord,"dom_id");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._toprecord,"dom_id");
             u_PintaRegistros(string.Empty);
         }
 
         private void btnAnteriorRegistro_Click(object sender, EventArgs e)
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, (int)GlobalesVariables._previewtrecord,"dom_id");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._previewtrecord,"dom_id");
             u_PintaRegistros(string.Empty);
         }
 
@@ -498,7 +498,7 @@ namespace Presentacion.Seguridad
 
         private void btnUltimoRegistro_Click(object sender, EventArgs e)
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, (int)GlobalesVariables._bottrecord,"dom_id");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._bottrecord,"dom_id");
             u_PintaRegistros(string.Empty);
         }
 
@@ -523,7 +523,7 @@ namespace Presentacion.Seguridad
 
         private void u_SiguienteRegistro()
         {
-            Rutinas.U_RoleoGrid(dgvRegistros, (int)GlobalesVariables._nextrecord,"dom_id");
+            Rutinas.U_RoleoGrid(dgvRegistros, GlobalesVariables._nextrecord,"dom_id");
             u_PintaRegistros(string.Empty);
         }
         #endregion

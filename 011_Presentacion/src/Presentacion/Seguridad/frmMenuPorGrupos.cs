@@ -662,7 +662,7 @@ namespace Presentacion.Seguridad
                         oEntity.id_menu = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_menu]));
                         // The grid row is removed only when the data layer reports success, so a
                         // failed delete leaves the list unchanged.
-                        if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setEliminarTOPCIONES_MENUS_GRUPOS(oEntity, ref iIntFila))
+                        if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setEliminarTOPCIONES_MENUS_GRUPOS(oEntity, out iIntFila))
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 
 
@@ -889,7 +889,7 @@ namespace Presentacion.Seguridad
                 // layer returns.
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setInsertarTOPCIONES_MENUS_GRUPOS(oEntity, ref ReturnValue))
+                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setInsertarTOPCIONES_MENUS_GRUPOS(oEntity, out ReturnValue))
                     {
                         Txtid_grupo.Text = ReturnValue.ToString();
                         return true;
@@ -899,7 +899,7 @@ namespace Presentacion.Seguridad
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setActualizarTOPCIONES_MENUS_GRUPOS(oEntity, ref ReturnValue)) return true;
+                    if (CapaLogicaNegocio.LN_TOPCIONES_MENUS_GRUPOS.setActualizarTOPCIONES_MENUS_GRUPOS(oEntity, out ReturnValue)) return true;
                     else
                         return false;
                 }

@@ -496,7 +496,7 @@ namespace Presentacion.Seguridad
                     // hidden id_usuario column that CargaMenu fills on every node.
                     pENT_MenuRestriccion.res_id_tabla = Convert.ToInt32(lista_nodo.GetDisplayText(id_tabla_menu));
                     pENT_MenuRestriccion.res_id_user = Convert.ToString(lista_nodo.GetDisplayText(id_usuario));
-                    CapaLogicaNegocio.LN_TUSUARIOS_MENU_RESTRICCION.setEliminarTUSUARIOS_MENU_RESTRICCION(pENT_MenuRestriccion, ref Idaux);
+                    CapaLogicaNegocio.LN_TUSUARIOS_MENU_RESTRICCION.setEliminarTUSUARIOS_MENU_RESTRICCION(pENT_MenuRestriccion, out Idaux);
                 }
             }
 
@@ -557,7 +557,7 @@ namespace Presentacion.Seguridad
             // With no ticked options the insert is skipped and the save still counts as
             // successful, since the delete pass has already cleared the stored rows.
             if (Lista_MenuRestriccion.ToList().Count() > 0)
-                if (CapaLogicaNegocio.LN_TUSUARIOS_MENU_RESTRICCION.setInsertarTUSUARIOS_MENU_RESTRICCION(Lista_MenuRestriccion, ref Idaux))
+                if (CapaLogicaNegocio.LN_TUSUARIOS_MENU_RESTRICCION.setInsertarTUSUARIOS_MENU_RESTRICCION(Lista_MenuRestriccion, out Idaux))
                 {
                     return true;
                 }

@@ -780,7 +780,7 @@ namespace Presentacion.Seguridad
 
                         // The grid row is removed only if the data layer reports success, so the
                         // grid never drops a row that still exists.
-                        if (LN_TMENUS.setEliminarTMENUS(iENT_TMENUS,ref iIntRowfocus))
+                        if (LN_TMENUS.setEliminarTMENUS(iENT_TMENUS,out iIntRowfocus))
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
                 }
@@ -990,7 +990,7 @@ namespace Presentacion.Seguridad
                 // rather than updating the source row.
                 if (iIntModo != 2)
                 {
-                    if (LN_TMENUS.setInsertarTMENUS(iENT_TMENUS, ref iIntRow))
+                    if (LN_TMENUS.setInsertarTMENUS(iENT_TMENUS, out iIntRow))
                     {
                         // The Id returned by the insert goes back into the box. getValidacion then
                         // copies this box into the new grid row.
@@ -1000,7 +1000,7 @@ namespace Presentacion.Seguridad
                     return false;
                 }
 
-                if (LN_TMENUS.setActualizarTMENUS(iENT_TMENUS,ref iIntRow))
+                if (LN_TMENUS.setActualizarTMENUS(iENT_TMENUS,out iIntRow))
                     return true;
 
                 return false;

@@ -9,9 +9,7 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils.Menu;
 using CapaPresentaciones.Properties;
 using Presentacion.Clases;
-using Presentacion.Utilidades;
 using ReglaNegocio;
-using ReglasNegocio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -352,7 +350,7 @@ namespace Presentacion.Seguridad
                 });
             }
 
-            int regObj = 0; bool iBolRetroceso = LN_TRELACIONES_USUARIO_VENDEDOR.setInsertarTRELACIONES_USUARIO_VENDEDOR(list, ref regObj);
+            int regObj = 0; bool iBolRetroceso = LN_TRELACIONES_USUARIO_VENDEDOR.setInsertarTRELACIONES_USUARIO_VENDEDOR(list, out regObj);
             // The modified flag is cleared only when the save reports success; on failure the
             // close warning still appears.
             iBolEsModificado = (!iBolRetroceso);

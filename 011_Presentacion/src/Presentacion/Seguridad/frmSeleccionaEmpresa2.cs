@@ -18,19 +18,15 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
-using CapaPresentaciones.Utilitarios;
 using Clases.FormulariosPadres;
 
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
-using DevExpress.Utils.Frames;
 namespace Presentacion.Seguridad
 {
     public partial class frmSeleccionaEmpresa2 : frmPadreRadForm
@@ -189,9 +185,9 @@ namespace Presentacion.Seguridad
                 // The locations assigned to the logged-in user are left-joined onto all locations.
                 // A location with no assignment still appears, with null user fields and es_activo
                 // false.
-                List<ENT_usuario_local> list_consultado = CapaLogicaNegocio.LN_usuario_local.getListarusuario_local(null, GlobalesVariables._LoginUsuarioID);
+                List<ENT_usuario_local> list_consultado = CapaLogicaNegocio.LN_usuario_local.getListarusuario_local(null, GlobalesVariables._LoginUsuarioID, null);
 
-                var lLocales = ocapa.SPU_TLOCAL_CONSULTA().ToList();
+                var lLocales = ocapa.SPU_TLOCAL_CONSULTA(null, null, null, null, null, null).ToList();
                 iLisLocales = lLocales
               .GroupJoin(
                   list_consultado,

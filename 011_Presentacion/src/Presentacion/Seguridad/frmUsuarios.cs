@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Clases.FormulariosPadres;
 using Clases;
 using TalriMex;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using CapaLogicaNegocio;
 using CapaEntidades;
@@ -616,7 +615,7 @@ namespace Presentacion.Seguridad
             {
                 int? id_usuario = Convert.ToInt32(this.dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_usuario"].Value);
                 this.AcxDetalles.DataSource = new BindingList<ENT_usuario_rol>(new List<ENT_usuario_rol> { });
-                lResult = LN_rol.getListarrol();
+                lResult = LN_rol.getListarrol(null);
             }
             catch (Exception e)
             {
@@ -641,7 +640,7 @@ namespace Presentacion.Seguridad
               int? id_usuario = Convert.ToInt32(this.dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_usuario"].Value);
                 
                 this.AcxDetalles.DataSource = new BindingList<ENT_usuario_rol>(new List<ENT_usuario_rol> { });
-                lResult = LN_usuario_rol.getListarusuario_rol(id_usuario);
+                lResult = LN_usuario_rol.getListarusuario_rol(id_usuario, null);
                 if (lResult.ToList().Count > 0)
                 {
                     this.iBscUsuarioRoles.DataSource = lResult;
