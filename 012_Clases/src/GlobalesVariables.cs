@@ -84,7 +84,7 @@ namespace Clases
 
         public static string actualizar_app_pass { get; set; }
 
-        public static string _nombrearchivoini { get; set; }
+        public static string _nombrearchivoini { get; set; } = nombrearchivoini;
 
         // Estado de la sesión: usuario, empresa y periodo de trabajo
         // _LoginUsuario is the same value as _LoginUsuarioSiglas: both are written into the

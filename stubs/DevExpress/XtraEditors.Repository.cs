@@ -362,7 +362,7 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
-        public XtraGrid.Views.Grid.GridView PopupView { get; set; }
+        public XtraGrid.Views.Grid.GridView PopupView { get; set; } = new XtraGrid.Views.Grid.GridView();
     }
 
     public partial class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
