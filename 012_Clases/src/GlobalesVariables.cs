@@ -365,10 +365,10 @@ namespace Clases
         public static string _tareoplanilla_flagvacacion { get; set; } = "V";
         public static string _tareoplanilla_flagfalta { get; set; } = "F";
         public static string _tareoplanilla_flagferiado { get; set; } = "L";
-        public static string _seguridadCodProcesoAprobacionChequesTes { get; set; } = "APRCHTES";
-        public static string _seguridadCodProcesoAprobacionChequesCon { get; set; } = "APRCHCON";
-        public static string _seguridadCodProcesoAprobacionChequesGer { get; set; } = "APRCHGER";
-        public static string _seguridadCodProcesoQuitarAprobacionTodos { get; set; } = "QUITAPR";
+        public static string _seguridadCodProcesoAprobacionChequesTes { get; set; } = "001";
+        public static string _seguridadCodProcesoAprobacionChequesCon { get; set; } = "002";
+        public static string _seguridadCodProcesoAprobacionChequesGer { get; set; } = "003";
+        public static string _seguridadCodProcesoQuitarAprobacionTodos { get; set; } = "004";
         public static int _ProcesoAprobacionChequesTes { get; set; } = 1;
         public static int _ProcesoAprobacionChequesCon { get; set; } = 2;
         public static int _ProcesoAprobacionChequesGer { get; set; } = 3;

@@ -114,7 +114,8 @@ namespace Microsoft.Data.SqlClient
             };
             foreach (SqlParameter p in parameters)
             {
-                var mp = new MySqlParameter { ParameterName = p.ParameterName, Direction = p.Direction, Value = ToServerValue(p) };
+                // SQL Server compares names without trailing blanks ("@LP_CLAVE  " is @LP_CLAVE).
+                var mp = new MySqlParameter { ParameterName = p.ParameterName.Trim(), Direction = p.Direction, Value = ToServerValue(p) };
                 command.Parameters.Add(mp);
                 bound.Add(new KeyValuePair<SqlParameter, MySqlParameter>(p, mp));
             }

@@ -62,11 +62,11 @@ namespace Microsoft.Data.SqlClient
         public override IEnumerator GetEnumerator() => items.GetEnumerator();
         public override int IndexOf(object value) => items.IndexOf(value as SqlParameter);
 
-        /// <summary>Names match without regard to case, with or without the leading @.</summary>
+        /// <summary>Names match without regard to case or trailing blanks, with or without the leading @.</summary>
         public override int IndexOf(string parameterName)
         {
-            string wanted = (parameterName ?? string.Empty).TrimStart('@');
-            return items.FindIndex(p => string.Equals(p.ParameterName.TrimStart('@'), wanted, StringComparison.OrdinalIgnoreCase));
+            string wanted = (parameterName ?? string.Empty).Trim().TrimStart('@');
+            return items.FindIndex(p => string.Equals(p.ParameterName.Trim().TrimStart('@'), wanted, StringComparison.OrdinalIgnoreCase));
         }
 
         public override void Insert(int index, object value) => items.Insert(index, (SqlParameter)value);

@@ -117,7 +117,7 @@ namespace TelriRel.DataGridView
                         default:
                             break;
                     }
-                    NombreDeColTxt.Width = AnchodeColumna;
+                    if (AnchodeColumna > 0) NombreDeColTxt.Width = AnchodeColumna;
                     NombreDeColTxt.Name = NombreDeColumna;
                     // Name and DataPropertyName both use NombreDeColumna, so it must match the
                     // bound data field for values to show.
@@ -168,7 +168,7 @@ namespace TelriRel.DataGridView
                         default:
                             break;
                     }
-                    NombreDeColNum.Width = AnchodeColumna;
+                    if (AnchodeColumna > 0) NombreDeColNum.Width = AnchodeColumna;
                     NombreDeColNum.Name = NombreDeColumna;
                     NombreDeColNum.DataPropertyName = NombreDeColumna;
                     pDataGridView.Columns.AddRange(new DataGridViewColumn[] { NombreDeColNum });
@@ -198,7 +198,7 @@ namespace TelriRel.DataGridView
                         default:
                             break;
                     }
-                    NombreDeColBtn.Width = AnchodeColumna;
+                    if (AnchodeColumna > 0) NombreDeColBtn.Width = AnchodeColumna;
                     if (TamañodeCampo == 0)
                     {
                         NombreDeColBtn.ReadOnly = true;
@@ -243,7 +243,7 @@ namespace TelriRel.DataGridView
                         default:
                             break;
                     }
-                    NombreDeColCheck.Width = AnchodeColumna;
+                    if (AnchodeColumna > 0) NombreDeColCheck.Width = AnchodeColumna;
                     NombreDeColCheck.Name = NombreDeColumna;
                     NombreDeColCheck.DataPropertyName = NombreDeColumna;
                     pDataGridView.Columns.AddRange(new DataGridViewColumn[] { NombreDeColCheck });
