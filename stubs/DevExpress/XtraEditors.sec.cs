@@ -1,5 +1,4 @@
 // Stand-in for DevExpress (not served by any registry): members the security screens call.
-using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
@@ -10,11 +9,3 @@ namespace DevExpress.XtraEditors
     }
 }
 
-namespace DevExpress.XtraEditors.Controls
-{
-    public partial class LookUpColumnInfoCollection
-    {
-        // The column of that field name, or null.
-        public LookUpColumnInfo this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
-    }
-}
