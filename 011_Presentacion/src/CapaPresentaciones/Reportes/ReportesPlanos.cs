@@ -85,8 +85,6 @@ namespace CapaPresentaciones.Reportes
     public partial class crdDetalladoRebatexRazonSocial : XtraReport { public crdDetalladoRebatexRazonSocial() { ReportePlano.Armar(this); } }
     // frmConsultaDevolucionesClientes, frmConsultaLetras
     public partial class crdDevolucionesClientes : XtraReport { public crdDevolucionesClientes() { ReportePlano.Armar(this); } }
-    // frmReporteDiccionarioDatos
-    public partial class crdDiccionarioDatos : XtraReport { public crdDiccionarioDatos() { ReportePlano.Armar(this); } }
     // frmConsultaDocumentosVencidosVendedor
     public partial class crdDocusVencidosVendedorMovimientos : XtraReport { public crdDocusVencidosVendedorMovimientos() { ReportePlano.Armar(this); } }
     // frmConsultaDocumentosVencidosVendedor
