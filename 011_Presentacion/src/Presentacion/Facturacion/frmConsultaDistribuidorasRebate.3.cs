@@ -351,6 +351,11 @@ public partial class frmConsultaDistribuidorasRebate : global::Clases.Formulario
         }
     }
 
+    private void dgvRazonSocialDetalleDocumentos_SelectionChanged(object sender, EventArgs e)
+    {
+        // Unlike the other detail grids, this one has no totals grid beside it to align.
+    }
+
     private void dgvDetalleDocumentosxDistribuidor_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
     }
