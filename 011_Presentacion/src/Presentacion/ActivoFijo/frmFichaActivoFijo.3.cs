@@ -10,7 +10,6 @@ using Entidades;
 using Clases.FormulariosPadres;
 using Presentacion.Clases;
 using static System.Net.Mime.MediaTypeNames;
-using static Presentacion.InformesCP.frmInformesMovimientoDiario;
 using static Presentacion.ActivoFijo.frmFichaActivoFijo;
 
 

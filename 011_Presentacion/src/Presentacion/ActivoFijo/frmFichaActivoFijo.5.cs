@@ -1,11 +1,6 @@
 using Clases;
 using Clases.FormulariosPadres;
-using Distribucion.ClasesPadres;
-using Distribucion.Clases.Collecion;
-using Distribucion.Clases.Informe;
 using Entidades;
-using Logistica.Filtros;
-using Reportes.Formatos;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using TalriMex;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
-using Presentacion.FacturacionCompra;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -5,8 +5,6 @@ using System.ComponentModel.Design;
 using System.IO.Compression;
 using System.Windows.Forms;
 using Clases;
-using Presentacion.RevisionGalmezo;
-using Presentacion.Utilitarios.ExplorarArchivos;
 using Clases.FormulariosPadres;
 using TalriMex;
 using Presentacion.Clases;

@@ -1,4 +1,3 @@
-using CapaEntidadNegocio.ReglaNegocio;
 using Clases;
 using Clases.FormulariosPadres;
 using Entidades;

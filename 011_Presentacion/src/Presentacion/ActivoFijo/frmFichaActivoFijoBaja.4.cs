@@ -3,22 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Entidades;
-using Excepciones;
 using ReglaNegocio;
-using Procedimientos;
 using Presentacion.Clases;
 using Clases;
-using Presentacion.Parametros;
-using Presentacion.Logistica;
-using Presentacion.Definiciones;
 using Presentacion.Contabilidad;
 using Presentacion.Ayudas;
 using TalriMex;
-using Presentacion.ComboFiltro;
 using Microsoft.VisualBasic;
 using TelriRel;
 using TelriRel.DataGridView;
-using static Presentacion.CajaColectora.frmBuscaMovimientoCtaCte;
 using static Presentacion.ActivoFijo.frmFichaActivoFijo;
 
 namespace Presentacion.ActivoFijo

@@ -6,7 +6,6 @@ using System.ComponentModel;
  
 using ReglaNegocio;
 using DorteDex.Converciones;
-using CapaEntidadNegocio.Log;
 
 namespace Presentacion.ActivoFijo
 {

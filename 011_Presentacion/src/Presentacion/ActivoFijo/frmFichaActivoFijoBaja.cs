@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Clases;
-using CapaAccesoDatosGalmezo;
 using TalriMex;
 using Presentacion.Clases;
-using Reporteador;
 using System.Windows.Forms;
 using Entidades;
 namespace Presentacion.ActivoFijo

@@ -7,16 +7,6 @@ namespace Presentacion.ActivoFijo
 {
     public partial class frmFichaActivoFijoUbicaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
-        private string j_txtTipDoc;
-        private bool IstxtTipDoc;
-        private string xCadenaRelación;
-        private string vmSalvaCodigo;
-        private string j_txtCodClasificacionActivo;
-        private bool IstxtCodClasificacionActivo;
-        private bool IstxtCodigo;
-        private BindingList<Entidades.TubicacionesActivoFijo> LstDetalle;
-        private string j_txtDetCtaCte;
-        private bool IstxtDetCtaCte;
         private void u_accion(int nproceso)
         {
             if (nproceso == GlobalesVariables._mantenimientoadicion)

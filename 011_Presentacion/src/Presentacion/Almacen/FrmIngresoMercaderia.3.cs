@@ -16,7 +16,6 @@ using DorteDex.Validaciones;
 using DorteDex.Converciones;
 using static TalriMex.UT_Alertas;
 using Presentacion.Ayudas;
-using Presentacion.Almacen.Transacciones;
 
 namespace Presentacion.Almacen
 {

@@ -15,14 +15,11 @@ namespace Presentacion.Almacen
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraBars;
     using Newtonsoft.Json;
-    using Presentacion.Menu;
     using Clases;
     using DevExpress.XtraEditors.Controls;
-    using Microsoft.Web.WebView2.WinForms;
     using ZXing.Client.Result;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraGrid.Views.Base;
-    using CapaEntidades.Ventas;
     using global::Clases.FormulariosPadres;
 
 

@@ -3,7 +3,6 @@ using CapaLogicaNegocio;
 using DorteDex;
 using Clases;
 using Clases.FormulariosPadres;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -17,7 +16,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TalriMex;
 using DevExpress.Utils;
-using DevExpress.XtraCharts.Native;
 
 namespace Presentacion.Almacen
 {

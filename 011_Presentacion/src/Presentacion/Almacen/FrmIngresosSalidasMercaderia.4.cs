@@ -13,7 +13,6 @@ using TalriMex;
 using Presentacion;
 using CapaLogicaNegocio;
 using System;
-using DevExpress.XtraGrid.Repository;
 using CapaEntidades;
 
 public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using Controles;
-using CapaPreTablasAuxiliares;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using System.Collections.Generic;

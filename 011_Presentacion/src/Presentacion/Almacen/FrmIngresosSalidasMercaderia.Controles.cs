@@ -2,14 +2,8 @@ using System;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using Clases.FormulariosPadres;
-using CapaEntidadNegocio.EntityClasses;
-using CapaLogicaNegocio.EntityClasses;
-using CapaLogicaNegocio.Querys;
 using TelriRel;
 using DorteDex;
-using CapaPresentaciones.Models;
-using iTelerikUtitlitarios;
-using Telerik.WinControls.UI;
 
 namespace Presentacion.Almacen
 {

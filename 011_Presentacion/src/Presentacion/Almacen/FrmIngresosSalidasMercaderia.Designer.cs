@@ -1,7 +1,6 @@
 using Clases.FormulariosPadres;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using TalriMex;
 using Presentacion.Ayudas;

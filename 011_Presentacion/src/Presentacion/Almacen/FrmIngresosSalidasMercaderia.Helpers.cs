@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using iUT.Utiles;
-using iUT.Utiles.Telerik;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using CapaEntidades;

@@ -1,9 +1,6 @@
 using Clases.FormulariosPadres;
 using DevExpress.Utils;
-using DevExpress.Utils.About;
 using DevExpress.XtraBars.Ribbon;
-using Presentacion.Configuracion.Usuario;
-using Presentacion.General;
 using System.Data;
 using System;
 using System.Linq;
@@ -12,7 +9,6 @@ using CapaLogicaNegocio;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
 using DevExpress.XtraGrid.Views.Grid;
-using static Presentacion.Ayudas.frmAyudaFacturacionM;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DorteDex;

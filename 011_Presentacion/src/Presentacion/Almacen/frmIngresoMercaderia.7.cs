@@ -15,7 +15,6 @@ using TalriMex;
 using Entidades;
 
 using Presentacion.Almacen;
-using Presentacion.Almacen.Analitica;
 using Presentacion.Ayudas;
 using ReglaNegocio;
 

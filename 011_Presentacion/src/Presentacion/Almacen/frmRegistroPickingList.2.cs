@@ -11,10 +11,6 @@ using Clases;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Entidades;
-using ENT_Comunes;
-using LibCapaNegocio;
-using LibCapaPresentacion;
-using LibReportes;
 using ReglaNegocio;
 
 namespace Presentacion.Almacen

@@ -1,6 +1,5 @@
 using CapaEntidades;
 using CapaLogicaNegocio;
-using CapaPresentaciones.BuscarGeneral;
 using Clases.FormulariosPadres;
 using TalriMex;
 using System;
@@ -16,87 +15,19 @@ namespace Presentacion.Almacen
     {
         #region DECLARAMOS DE VARIABLES SUPERIOR
         // COLUMNAS DE CABECERA
-        private int Col_tpc_selec;
-        private int Col_tpc_periodo;
-        private int Col_tpc_registro;
-        private int Col_tpc_tdoc;
-        private int Col_tdoc_descripcion;
-        private int Col_tpc_sdoc;
-        private int Col_tpc_ndoc;
-        private int Col_tpc_registropedido;
-        private int Col_tpc_idalmacenorigen;
-        private int Col_c_almacen;
-        private int Col_t_almacen;
-        private int Col_tpc_idalmacendestino;
-        private int Col_c_almacen_destino;
-        private int Col_t_almacen_destino;
-        private int Col_tpc_fecharegistro;
-        private int Col_tpc_fechainicio;
-        private int Col_tpc_fechafin;
-        private int Col_tpc_estado;
-        private int Col_tpc_observaciones;
-        private int Col_tpc_registroguia;
-        private int Col_tpc_registrotaller;
-        private int Col_tpc_registrosolicitud;
-        private int Col_ref_registro;
-        private int Col_ref_glosa;
         // Declaramos una varibles medoo
-        private bool iBolModoEdicion;
         // Decclaramos una variables para saber en que modo estamos
-        private byte iIntModo;
         #endregion
 
         #region "FORMULARIOS PERSONALIZADOS"
-        internal DevExpress.XtraBars.BarSubItem Mnu_Criterios_Mostrar;
-        internal DevExpress.XtraBars.BarSubItem Mnu_Criterios_Ocultar;
-        internal DevExpress.XtraEditors.PanelControl PanelFiltros;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_tdoc;
-        internal DevExpress.XtraEditors.SimpleButton Btntpc_tdoc;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_tdoc_Des;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_sdoc;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_ndoc;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_registropedido;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_idalmacenorigen;
-        internal DevExpress.XtraEditors.SimpleButton Btntpc_idalmacenorigen;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_idalmacenorigen_Des;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_idalmacendestino;
-        internal DevExpress.XtraEditors.SimpleButton Btntpc_idalmacendestino;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_idalmacendestino_Des;
-        internal DevExpress.XtraEditors.DateEdit Dtptpc_fecharegistro;
-        internal DevExpress.XtraEditors.DateEdit Dtptpc_fechainicio;
-        internal DevExpress.XtraEditors.DateEdit Dtptpc_fechafin;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_observaciones;
         // GRID
-        private DevExpress.XtraGrid.GridControl AcxDetalles;
-        private DevExpress.XtraGrid.Views.Grid.GridView AcxControl_;
-        private DevExpress.XtraEditors.SpinEdit Txttpc_periodo;
-        internal DevExpress.XtraEditors.TextEdit Txttpc_registro;
-        private DevExpress.XtraEditors.SpinEdit TxtMes;
-        internal DevExpress.XtraEditors.LookUpEdit Cbotpc_estado;
-        internal DevExpress.XtraEditors.TextEdit Txtref_registro;
-        private decimal iIntFlgOcultar;
-        private DorteDex.Converciones.Convertir iConvertir;
-        private UT_Alertas iUT_Telerik;
-        private UT_DevExpressGridControl iUT_ExGrid;
-        private string _lpFiltroDocumento;
-        private bool iBolCambiaEstatus;
 
         #endregion
 
         #region "FORMULARIOS HEREDADOS "
         // DECLARAMOS LOS CONTENDOR PARA EL FORMULARIO PRINCIPAL
-        private Point iPanloc;
-        private Point iCurloc;
-        private List<ENT_trpickinglist_cab> iLisENT_trpickinglist_cab;
-        private List<ENT_trpickinglist_det> iLisENT_trpickinglist_det;
 
-        private BindingSource iBsctpd_idlote_TARTICULO_LOTES_Det_Ayu;
-        private BindingSource iBsctpd_idubicacion_tubicaciones_almacen_Det_Ayu;
 
-        private bool vBolRestriccionNuevo;
-        private bool vBolRestriccionEditar;
-        private bool vBolRestriccionEliminar;
-        private bool vBolRestriccionSoloVista;
 
         #endregion
 

@@ -16,7 +16,6 @@ using DorteDex;
 using DevExpress.XtraGrid;
 using System.Runtime;
 using Clases;
-using DevExpress.Utils.Filtering;
 using System.ComponentModel;
 using Presentacion.Ayudas;
 

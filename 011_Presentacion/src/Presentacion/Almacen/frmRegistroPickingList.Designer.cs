@@ -1,8 +1,4 @@
 using Clases;
-using Metodo;
-using Conexion;
-using Entidades.Gestion;
-using Logica.Gestion;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using System.Threading;

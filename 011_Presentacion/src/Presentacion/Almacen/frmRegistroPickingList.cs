@@ -13,7 +13,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using TalriMex;
 using Presentacion.Clases;
-using PresentationControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

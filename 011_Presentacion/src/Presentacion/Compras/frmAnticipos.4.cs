@@ -16,9 +16,6 @@ using System.Collections.Generic;
 using Presentacion.Ayudas;
 using Presentacion.Contabilidad;
 using Presentacion.Clases;
-using CapaPresentaciones.Printing;
-using DevExpress.XtraPrintingLinks;
-using Presentacion.Ventas;
 using Presentacion;
 using DevExpress.Utils;
 

@@ -1,12 +1,10 @@
 using Clases.FormulariosPadres;
 using Entidades;
-using Entidades.Compras;
 using Presentacion.Clases;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using drabedor.bralaza.Seguridad;
 
 namespace Presentacion.Compras
     {

@@ -8,11 +8,8 @@ using Entidades;
 using System.Collections.Generic;
 using System.Linq;
 using TalriMex;
-using Presentacion.Datos;
 using System.ComponentModel;
-using ReglaNegocio.Parametros;
 using Presentacion.Clases;
-using Entidades.Parametros;
 using System.Windows.Forms;
 
 namespace Presentacion.Compras

@@ -9,14 +9,10 @@ using Clases;
 using Microsoft.VisualBasic.Logging;
 using Entidades;
 using CapaEntidadNegocio;
-using Validaciones;
-using Capalogica;
-using Presentacion.Maestros;
 using Presentacion.Almacen;
 using Presentacion.Ayudas;
 using ZXing;
 using ZXing.Common;
-using ZXing.Windows.Compatibility;
 using TelriRel;
 using Presentacion.Clases;
 using System.Security.Cryptography.Xml;
@@ -27,9 +23,6 @@ using System.IO.Compression;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Linq.Expressions;
-using Presentacion.Ventas;
-using DevExpress.DirectX.Common.DXErrorProvider;
-using Presentacion.Tresoreria;
 using Presentacion.Contabilidad;
 using Control = System.Windows.Forms.Control;
 using TextBox = System.Windows.Forms.TextBox;
@@ -40,8 +33,6 @@ using CheckedListBox = System.Windows.Forms.CheckedListBox;
 using ButtonBorderStyle = System.Windows.Forms.ButtonBorderStyle;
 using Button = System.Windows.Forms.Button;
 using DataGridViewContentAlignment = System.Windows.Forms.DataGridViewContentAlignment;
-using System.Windows.Controls;
-using DevExpress.XtraCharts.Printing;
 
 namespace Presentacion.Compras
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using Entidades;
 using Clases;
-using Atx;
 
 namespace Presentacion.Compras
 {

@@ -5,7 +5,6 @@ using Entidades;
 using Presentacion.Clases;
 using Clases.FormulariosPadres;
 using Clases;
-using Presentacion.Licencias;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -5,10 +5,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System;
-using DevExpress.Utils.Extensions;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraGrid.Repository;
 
 namespace Presentacion.Compras
 {
@@ -17,81 +15,8 @@ namespace Presentacion.Compras
 
 
         //Instaciamos la cape LOGICA a utilizar 
-        private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
 
-        private Boolean IstxtMes;
-        private Boolean IstxtRegistro;
-        private String JtxtMes;
-        private String jTxtRegistro;
-        private Boolean IsCargaFormulario;
-        internal DateTimePicker dtpFemision;
-        internal ToolStripButton tsbNuevo;
-        internal ToolStripButton tsbModificar;
-        internal ToolStripButton tsbEliminar;
-        internal ToolStripButton tsbImpresiones;
-        internal ToolStripButton tsbSalir;
-        internal ToolStripButton tsbBusqueda;
-        internal ToolStripButton tsbCopiar;
-        internal ToolStripButton tsbBuscarRegistro;
-        internal ToolStripButton tsbRoleoPrimero;
-        internal ToolStripButton tsbRoleoAnterior;
-        internal ToolStripButton tsbRoleoSiguiente;
-        internal ToolStripButton tsbRoleoUltimo;
-        internal DataGridView dgvRegistros;
-        internal Label txtDconcepto;
-        internal TextBox txtConcepto;
-        internal TextBox txtCodigoDestino;
-        internal TextBox txtPorcentajeIgv;
-        internal TextBox txtIgv;
-        internal TextBox txtvalorventa;
-        internal TextBox txtConstancia;
-        internal TextBox txtMes;
-        internal TextBox txtRegistro;
-        internal TextBox txtnumeroref;
-        internal ComboBox cbTipDocRef;
-        internal TextBox txtserieref;
-        internal ComboBox cbTipoCompra;
-        internal CheckBox chkActivo;
-        internal DateTimePicker dtpFregistro;
-        internal TextBox txtNumero;
-        internal ComboBox cbTipDoc;
-        internal TextBox txtSerie;
-        internal TextBox txtDeCtaCte;
-        internal CheckBox chkAfecto;
-        internal ToolStripButton tsbGrabar;
-        internal ToolStripButton tsbCancelar;
-        internal ToolStripButton tsbRefrescar;
-        internal TextBox txtDescripcionDestino;
-        private RadioButton rbDetraccionNo;
-        private RadioButton rbDetraccionSi;
-        internal ComboBox cbGlosa;
-        internal TextBox txtGlosa;
-        internal ToolStripButton tsbgendeParte;
-        internal TextBox txtPorcDetraccion;
-        internal TextBox txtIdformaPago;
-        internal TextBox txtDformaPago;
-        internal TextBox txtCodFormaPago;
-        internal TextBox txtnDiasVenc;
-        internal ComboBox cbClaseCambio;
-        internal TextBox txtTipoCompra;
-        internal TextBox txtNroAsiento;
-        internal TextBox txtAjustesIgv;
-        internal TextBox txtUsoRCompra;
-        internal TextBox txtCodOrigen;
-        internal TextBox txtNomOrigen;
-        internal TextBox txtIdOrigen;
-        private ToolStripButton tsbGenAsientoDetraccion;
-        private ToolStripButton tsbCuentaCteDocu;
-        private ToolStripButton tsbVerVoucher;
-        private ComboBox cbMoneda;
-        internal TextBox txtanticipo;
-        internal TextBox txtNumeradorLocalidad;
-        internal ComboBox cbLocalidad;
-        private ToolStripButton tsbOrdenServicio;
-        internal TextBox txtTipoCambioEspecial;
-        private CheckBox chkMEDolar;
 
-        private int u_n_opsel = 0;
 
         private void u_RefrescaControles()
         {

@@ -1,6 +1,5 @@
 using Clases.FormulariosPadres;
 using Entidades;
-using Logica;
 using Newtonsoft.Json;
 using ReglaNegocio;
 using System;
@@ -10,15 +9,11 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Clases;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using ZXing.QrCode;
-using ValidacionesGalmezo;
 using ZXing;
 using ZXing.Common;
 using ZXing.Rendering;
-using ZXing.Windows.Compatibility;
-using ReportesGalmezo;
 using Microsoft.VisualBasic;
 
 namespace Presentacion.Compras;

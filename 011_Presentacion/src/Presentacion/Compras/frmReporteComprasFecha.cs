@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using TalriMex;
 using DevExpress.XtraReports.UI;
-using RestEstadosSunat;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using Clases;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Clases;
 using System.Windows.Forms;
 using CapaPresentaciones.Reportes;

@@ -1,5 +1,4 @@
 using CapaEntidades;
-using CapaNegocio;
 using Clases;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;

@@ -14,7 +14,6 @@ using DevExpress.XtraReports.UI;
 using CapaLogicaNegocio;
 using CapaEntidades;
 using Clases.FormulariosPadres;
-using Presentacion.ScriptsPenales;
 
 namespace Presentacion.Costos
 {

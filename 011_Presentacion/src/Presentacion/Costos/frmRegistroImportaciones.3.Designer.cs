@@ -1,6 +1,4 @@
 using Clases;
-using CapaVisual2;
-using CapaVisual;
 using System.Collections.Generic;
 using CapaEntidades;
 using System;

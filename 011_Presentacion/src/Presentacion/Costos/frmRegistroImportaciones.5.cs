@@ -2,7 +2,6 @@ using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
 using Clases.FormulariosPadres;
-using CualquierTipo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Entidades;

@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using System.Data.Common;
-using DevExpress.XtraPrintingLinks;
 using System.Drawing.Printing;
 using CapaLogicaNegocio;
 using DevExpress.XtraPrinting;
@@ -10,13 +9,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 using Clases;
-using CapaNegocio;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using CapaDatos;
 using System.Net.NetworkInformation;
 using System.CodeDom;
-using DevExpress.XtraSplashScreen;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 

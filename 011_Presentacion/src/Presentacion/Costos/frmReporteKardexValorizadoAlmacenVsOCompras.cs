@@ -1,9 +1,7 @@
 using Clases;
-using CtdMail;
 using TalriMex;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using Ayudas;
 using Entidades;
 using ReglaNegocio;
 using Presentacion.Clases;
@@ -19,7 +17,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Presentacion.Costos.Reportes;
 using CapaPresentaciones.Reportes;
 using System.Linq;
 

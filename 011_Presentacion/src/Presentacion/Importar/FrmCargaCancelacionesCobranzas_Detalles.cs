@@ -11,7 +11,6 @@ using Entidades;
 using Microsoft.Office.Interop.Excel;
 using Clases.FormulariosPadres;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrintingLinks;
 
 namespace Presentacion.Importar;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using DevExpress.Data;
 using CapaEntidades;
-using xClases;
 using Clases.FormulariosPadres;
 using System.ComponentModel;
 using System.Drawing;

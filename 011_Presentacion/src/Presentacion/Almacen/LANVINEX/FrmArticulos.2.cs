@@ -19,7 +19,6 @@ using TalriMex;
 /*APIS DE DEVEXPRESS*/
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using System.ServiceModel.Channels;
 using Newtonsoft.Json;

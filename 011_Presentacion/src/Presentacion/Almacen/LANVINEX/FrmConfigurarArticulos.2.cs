@@ -13,10 +13,7 @@ using System.Security;
 using System.Windows.Forms;
 
 using Newtonsoft.Json;
-using Microsoft.Web.WebView2.Core;
-using Presentacion.Sistemas.Generales;
 using ZXing;
-using ZXing.Windows.Compatibility;
 
 #endregion
 

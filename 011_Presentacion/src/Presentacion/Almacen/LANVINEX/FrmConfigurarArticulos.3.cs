@@ -7,7 +7,6 @@ using Entidades;
 using Clases.FormulariosPadres;
 using DevExpress;
 using DevExpress.XtraGrid.Views.Grid;
-using utilitarios_apoyo;
 
 namespace Presentacion.Almacen.LANVINEX
 {

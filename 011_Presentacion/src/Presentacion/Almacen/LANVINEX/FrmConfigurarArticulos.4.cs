@@ -22,7 +22,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utils;
 using Presentacion.Clases;
 using Presentacion.Ayudas;
 

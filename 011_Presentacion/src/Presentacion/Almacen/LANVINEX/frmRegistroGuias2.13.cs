@@ -4,8 +4,6 @@ using global::Clases.FormulariosPadres;
 using CapaEntidadNegocio;
 using CapaLogicaNegocio;
 using CapaPresentaciones;
-using DevExpress.Export;
-using DevExpress.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using CapaEntidadNegocio;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -14,9 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraTreeList;
 
 using DevExpress.XtraBars;
@@ -25,7 +21,6 @@ using DevExpress.XtraBars;
 
 using System.Windows;
 
-using Presentacion.PantallaAyudaGalmezo;
 
 namespace Presentacion.Almacen.LANVINEX
 {

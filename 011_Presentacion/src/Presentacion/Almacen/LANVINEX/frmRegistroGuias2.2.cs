@@ -13,8 +13,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
 
 using Clases;
-using Microsoft.Web.WebView2.Core;
-using TestFacturaElectronica.Clases;
 
 namespace Presentacion.Almacen.LANVINEX
 {

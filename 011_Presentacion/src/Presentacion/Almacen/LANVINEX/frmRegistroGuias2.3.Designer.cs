@@ -19,89 +19,47 @@ namespace Presentacion.Almacen.LANVINEX
     {
     
     
-        private int Col_Det_ind_idarticulo = 0;
 
-        private int Col_Det_c_articulo = 0;
 
-        private int Col_Det_ind_cantidad = 0;
 
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_tipo_movimiento;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_tipo_movimiento;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_tipo_movimiento;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_tipo_movimiento_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_idconcepto;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_idconcepto;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_idconcepto;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_idconcepto_Des;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_tdoc;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_sdoc;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_sdoc;
 
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_ndoc;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_alclc;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_alclc;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_alclc;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_alclc_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_almon;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_almon;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_almon;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_almon_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_idubigeo;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_idubigeo;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_idubigeo;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_idubigeo_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_id_modalidad_traslado;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_id_modalidad_traslado;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_id_modalidad_traslado;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_id_modalidad_traslado_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_id_motivo_traslado;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_id_motivo_traslado;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_id_motivo_traslado;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_id_motivo_traslado_Des;
         
-        internal global::DevExpress.XtraEditors.LabelControl Lblinc_unidad_medida_peso;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_unidad_medida_peso;
         
-        internal global::DevExpress.XtraEditors.SimpleButton Btninc_unidad_medida_peso;
         
-        internal global::DevExpress.XtraEditors.TextEdit Txtinc_unidad_medida_peso_Des;
         
-        private DevExpress.XtraGrid.Views.Grid.GridView AcxDetalles_;
 
-        private TalriMex.UT_Alertas iUT_Telerik;
 
-        private ReglaNegocio.BOCLogica vLogi;
 
         #region Procedimientos
 

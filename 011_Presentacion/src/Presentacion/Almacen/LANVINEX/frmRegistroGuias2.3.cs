@@ -1,19 +1,14 @@
 using CapaEntidades;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Clases;
-using CapaNegocio;
 using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Columns;
 using DorteDex.Converciones;
-using Presentacion.Almacen.LANVINEX.WindowsAuxiliares;
-using CapaLogicaNegocio.LANVINEX;
 using DorteDex;
 using TelriRel;
-using Presentacion.Reportes.DefForm.DesError;
 
 namespace Presentacion.Almacen.LANVINEX
 {

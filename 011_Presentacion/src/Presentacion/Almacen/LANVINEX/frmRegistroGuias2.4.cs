@@ -16,44 +16,33 @@ using TelriRel;
 using CapaLogicaNegocio;
 using CapaEntidades;
 using DorteDex;
-using CapaEntidades.Procesos;
 
 using DevExpress.Utils;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraDataLayout.BuilderModels;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraSplashScreen;
 
 using Clases;
 using Clases.FormulariosPadres;
-using Atributos;
 
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 
 using System.Net.Http.Headers;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using ZXing.Windows.Compatibility;
 using ZXing;
 using System.Windows.Forms.Design;
-using Ionic.Zip;
 using Newtonsoft.Json.Converters;
 using static DevExpress.XtraGrid.Views.Base.ColumnView;
 using DevExpress.XtraTreeList;

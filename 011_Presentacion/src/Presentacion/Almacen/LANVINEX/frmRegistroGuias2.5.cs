@@ -7,13 +7,11 @@ using System.Linq;
 using Clases.FormulariosPadres;
 using CapaLogicaNegocio;
 using CapaEntidades;
-using CapaPresentacion;
 using DorteDex.Converciones;
 using TalriMex;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 namespace Presentacion.Almacen.LANVINEX
 {

@@ -12,11 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using TalriMex;
 using DevExpress.XtraEditors.Repository;
 using Presentacion;
-using Presentacion.Almacen.ARG;
-using Presentacion.Programa;
 using Datos;
-using ufTelerik;
-using Reglas;
 using ReglaNegocio;
 using Presentacion.Clases;
 using Presentacion.Compras;
@@ -29,75 +25,10 @@ namespace Presentacion.Almacen.LANVINEX
 {
     public partial class frmRegistroGuias2 : frmPadreRadForm
     {
-        private int Col_Det_ind_idarticulo;
-        private int Col_Det_c_articulo;
-        private int Col_Det_ind_idlote;
-        private int Col_Det_ind_cantidad;
-        private int Col_Det_ind_alpumn;
-        private int Col_Det_ind_alpume;
-        private int Col_Det_ind_altotitmmn;
-        private int Col_Det_ind_altotitmme;
-        private int Col_Det_ind_glosa;
-        private int Col_Det_ind_serie;
-        private int Col_Det_ind_pesokg;
-        private byte iIntModo;
 
         // Controles declarados
-        internal TextEdit Txtinc_tipo;
-        internal SimpleButton Btninc_tipo;
-        internal TextEdit Txtinc_registro;
-        internal TextEdit Txtinc_tipo_movimiento;
-        internal SimpleButton Btninc_tipo_movimiento;
-        internal SimpleButton Btninc_idconcepto;
-        internal SimpleButton Btninc_tdoc;
-        internal SimpleButton Btninc_sdoc;
-        internal TextEdit Txtinc_ndoc;
-        internal DateEdit Dtpinc_fecha;
-        internal SimpleButton Btninc_identidad;
-        internal SimpleButton Btninc_idalmacen;
-        internal SimpleButton Btninc_idccosto;
-        internal SpinEdit Nudinc_altotmn;
-        internal SpinEdit Nudinc_altotme;
-        internal SimpleButton Btninc_alclc;
-        internal SpinEdit Nudinc_altc;
-        internal SimpleButton Btninc_almon;
-        internal TextEdit Txtinc_glosa;
-        internal SimpleButton Btninc_tdoc_ref;
-        internal TextEdit Txtinc_sdoc_ref;
-        internal TextEdit Txtinc_ndoc_ref;
-        internal DateEdit Dtpinc_fecha_ref;
-        internal TextEdit Txtinc_usuario_edita;
-        internal DateEdit Dtpinc_fecha_edita;
-        internal SimpleButton Btninc_idtransportista;
-        internal TextEdit Txtinc_ructransportista;
-        internal TextEdit Txtinc_chofertransportista;
-        internal TextEdit Txtinc_razonsocialransportista;
-        internal TextEdit Txtinc_brevetetransportista;
-        internal TextEdit Txtinc_placatransportista;
-        internal TextEdit Txtinc_vehiculotransportista;
-        internal SimpleButton Btninc_idubigeo;
-        internal SpinEdit Nudinc_flgregistro;
-        internal DateEdit Dtpinc_fecha_traslado;
-        internal SimpleButton Btninc_id_modalidad_traslado;
-        internal SimpleButton Btninc_id_motivo_traslado;
-        internal TextEdit Txtinc_descripcion_motivo;
-        internal SimpleButton Btninc_unidad_medida_peso;
-        internal SpinEdit Nudinc_num_bultos;
-        internal CheckEdit Chkinc_es_transbordo;
-        internal TextEdit Txtinc_placa_secundaria;
-        internal TextEdit Txtinc_nro_mtc;
-        internal TextEdit Txtinc_num_contenedor;
-        internal TextEdit Txtinc_codigo_puerto;
-        private GridView AcxDetalles_;
-        private SpinEdit Txtinc_mes;
-        private SpinEdit Txtinc_periodo;
-        internal TextEdit Txtvoucher_ingreso;
-        private CheckEdit Nudinc_estado;
         #region Metodos
 
-        private DorteDex.Converciones.Convertir iConvertir;
-        private UT_Alertas iUT_Telerik;
-        private BOCLogica vLogi;
 
         /// <summary>
         /// Checks stock for every grid line against the warehouse movement this guide produces.

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;

@@ -4,7 +4,6 @@ using DorteDex.Converciones;
 using Clases.FormulariosPadres;
 using DevExpress.XtraGrid.Columns;
 using TalriMex;
-using Ionic.Zip;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;

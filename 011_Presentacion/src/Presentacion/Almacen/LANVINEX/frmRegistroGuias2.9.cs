@@ -19,7 +19,6 @@ using Newtonsoft.Json;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
 using ReglaNegocio;
-using static Presentacion.Ayudas.frmAyudaClientesConsolidado;
 using Column = DevExpress.XtraGrid.Columns.GridColumn;
 
 namespace Presentacion.Almacen.LANVINEX

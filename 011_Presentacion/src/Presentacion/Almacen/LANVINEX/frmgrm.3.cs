@@ -11,15 +11,11 @@ using DevExpress.XtraEditors;
 using Clases;
 using Presentacion.Clases;
 using System.Transactions;
-using CapaEntidad.Consultas;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using System.Linq;
-using CapaEntidad;
-using DevExpress.XtraCharts.Native;
 using TalriMex;
 using CapaEntidadNegocio;
-using CapaLogicaAplicacionWeb;
 using DevExpress.XtraPrinting.BarCode;
 
 namespace Presentacion.Almacen.LANVINEX

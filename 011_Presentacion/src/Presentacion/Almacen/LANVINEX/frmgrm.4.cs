@@ -13,7 +13,6 @@ using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Tis.Impresora;
 
 namespace Presentacion.Almacen.LANVINEX {
     public partial class frmgrm : frmPadreRadForm {

@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Presentacion.Almacen.Procesos;
 using Presentacion.Clases;
 using Clases;
 using System.Linq.Expressions;
 using System.Collections;
-using CapaPreEntidadNegocio;
-using Microsoft.Web.WebView2.WinForms;
-using CapaLogicaNegocio.Logistica;
 using System.Media;
 using CapaLogicaNegocio;
 using Entidades;
 using System.Data.Common;
 using CapaEntidadNegocio;
-using CapaVariablesControles;
 
 namespace Presentacion.Almacen.LANVINEX
 {

@@ -7,8 +7,6 @@ using DorteDex.Converciones;
 using System.ComponentModel;
 using Clases.FormulariosPadres;
 using Microsoft.VisualBasic.CompilerServices;
-using Presentacion.Ventas.Pedido;
-using Presentacion.Logistica.Transportbox.Ayudas;
 
 namespace Presentacion.Almacen.LANVINEX
 {
