@@ -703,7 +703,7 @@ namespace Clases
     /// (txtImporte.Text.StringtoDecimal()); "using static Clases.Rutinas" does not bring
     /// extension methods in, so they stand here.
     /// </summary>
-    public static class RutinasExtensiones
+    public static partial class RutinasExtensiones
     {
         public static decimal StringtoDecimal(this string cadena)
         {

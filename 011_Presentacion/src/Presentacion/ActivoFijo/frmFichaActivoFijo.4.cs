@@ -87,7 +87,7 @@ namespace Presentacion.ActivoFijo
                     else
                     {
                         List<Entidades.Tctacte> lstRegistros = new List<Entidades.Tctacte>();
-                        lstRegistros = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0);
+                        lstRegistros = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
                         if (ocapa.SqlError.Length > 0)
                         {
@@ -557,7 +557,7 @@ namespace Presentacion.ActivoFijo
             else
             {
                 List<Entidades.Tctacte> lstRegistros = new List<Entidades.Tctacte>();
-                lstRegistros = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0);
+                lstRegistros = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
                 // Query errors here restore the previous value without showing a message; only the
                 // save check reports them.

@@ -17,7 +17,7 @@ namespace Presentacion.ActivoFijo
 
             if(txtCodigo.Text.Trim().Length > 0)
             {
-                var _activo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(txtIdCodigo.Text, GlobalesVariables.company, ""); 
+                var _activo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(txtIdCodigo.Text, GlobalesVariables.company, "", string.Empty, string.Empty, string.Empty); 
                 // ocapa reports failures through SqlError instead of throwing, so it must be
                 // checked right after each call.
                 if(ocapa.SqlError.Length > 0)

@@ -1,5 +1,6 @@
 using Clases;
 using Clases.FormulariosPadres;
+using ReglaNegocio;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;

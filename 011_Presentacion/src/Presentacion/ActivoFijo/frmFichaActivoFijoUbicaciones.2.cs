@@ -683,10 +683,10 @@ namespace Presentacion.ActivoFijo
             LstDetalle.Add(TregistroDetalle);
             u_EnlazaGrid();
             u_RefrescaCampos();
-            // Rows[^1] is the row just added, because U_AddItem always appends to the end of
+            // The last row is the row just added, because U_AddItem always appends to the end of
             // LstDetalle before the grid is rebound, so the cursor lands on the new row's transfer
             // date.
-            dgvRegistros.CurrentCell = dgvRegistros.Rows[^1].Cells["t_fecha_traslado"];
+            dgvRegistros.CurrentCell = dgvRegistros.Rows[dgvRegistros.Rows.Count - 1].Cells["t_fecha_traslado"];
             dgvRegistros.BeginEdit(true);
         }
         private void U_EliminarItem()

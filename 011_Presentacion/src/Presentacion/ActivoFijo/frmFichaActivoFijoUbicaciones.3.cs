@@ -28,7 +28,7 @@ namespace Presentacion.ActivoFijo
             
             frmAyuda.pChTitulo = "Tipo de Ubicaciones de Activo Fijo";
             frmAyuda.vClsColumnsGrilla = Lcolumns;
-            frmAyuda.vLisEntidades = ocapa.SPU_LISTAR_TTIPO_UBICACION_ACTIVO().Cast<object>().ToList();
+            frmAyuda.vLisEntidades = ocapa.SPU_LISTAR_TTIPO_UBICACION_ACTIVO(null, string.Empty).Cast<object>().ToList();
             frmAyuda.ShowDialog();
             // An empty or blank return means the lookup was closed without a choice, so the row is
             // left untouched.

@@ -402,7 +402,7 @@ namespace Presentacion.ActivoFijo
             {
                 // Centre lookups are filtered by the current company. The class lookup above is
                 // not.
-                List<TCENTRO_COSTO> dt = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCodCentroCosto.Text, string.Empty);
+                List<TCENTRO_COSTO> dt = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCodCentroCosto.Text, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length == 0)
                 {
                     if (dt.Count > 0)

@@ -147,7 +147,7 @@ namespace Presentacion.Almacen
 
                 // The warehouse comes from the first relation of the local's current account. If
                 // no relation exists, the pull stops without a message.
-                List<ENT_trelaciones_cuentacorriente_almacen> xListtrelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, xENT_TLOCAL.Lid_ctacte);
+                List<ENT_trelaciones_cuentacorriente_almacen> xListtrelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, xENT_TLOCAL.Lid_ctacte, null, null, null, null);
                 ENT_trelaciones_cuentacorriente_almacen xENT_trelaciones_cuentacorriente_almacen = xListtrelaciones_cuentacorriente_almacen?.FirstOrDefault();
                 if (xENT_trelaciones_cuentacorriente_almacen == null) return;
 
@@ -203,7 +203,7 @@ namespace Presentacion.Almacen
                     // The detail query key is the month joined in front of the register, while the
                     // pick above matched on inc_registro alone. For example, inc_mes "03" and
                     // inc_registro "000125" give "03000125".
-                    List<ENT_tralmacen_det> xList = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, xENT_tralmacen_cab.inc_periodo, xENT_tralmacen_cab.inc_tipo, xENT_tralmacen_cab.inc_mes + xENT_tralmacen_cab.inc_registro);
+                    List<ENT_tralmacen_det> xList = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, xENT_tralmacen_cab.inc_periodo, xENT_tralmacen_cab.inc_tipo, xENT_tralmacen_cab.inc_mes + xENT_tralmacen_cab.inc_registro, null, null);
                     // The grid is first bound to an empty list, so when the chosen receipt has no
                     // lines, lines from an earlier pick do not stay on screen.
                     AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(new List<ENT_tralmacen_det>());
@@ -230,7 +230,7 @@ namespace Presentacion.Almacen
                 Entidades.ENT_TLOCAL xENT_TLOCAL = xListTLOCAL?.FirstOrDefault();
                 if (xENT_TLOCAL == null) return;
 
-                List<ENT_trelaciones_cuentacorriente_almacen> xListtrelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, xENT_TLOCAL.Lid_ctacte);
+                List<ENT_trelaciones_cuentacorriente_almacen> xListtrelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, xENT_TLOCAL.Lid_ctacte, null, null, null, null);
                 ENT_trelaciones_cuentacorriente_almacen xENT_trelaciones_cuentacorriente_almacen = xListtrelaciones_cuentacorriente_almacen?.FirstOrDefault();
                 if (xENT_trelaciones_cuentacorriente_almacen == null) return;
 
@@ -240,7 +240,7 @@ namespace Presentacion.Almacen
                     if (int.TryParse(Btninc_idalmacen.Tag?.ToString(), out int idBanco)) vInt_idbancos = idBanco;
                 // Unlike the pending pull, this query takes no warehouse, so the grid also shows
                 // Razón Social to tell parties apart.
-                List<ENT_tralmacen_cab> xlisCuentas = LN_tralmacen_cab.getPendientosIngreso(GlobalesVariables.company, null, inc_tipo, null, null, null, null, "S");
+                List<ENT_tralmacen_cab> xlisCuentas = LN_tralmacen_cab.getPendientosIngreso(GlobalesVariables.company, null, inc_tipo, null, null, null, null, "S", null, null, null, null, null, null);
                 ENT_tralmacen_cab xENT_tralmacen_cab;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("inc_periodo", "Periodo", 0, true, true, "TEXT", 3, 0, "CENTRO"));
@@ -278,7 +278,7 @@ namespace Presentacion.Almacen
                     Txtinc_identidad.EditValue = xENT_tralmacen_cab.c_ctacte;
                     ValidaTCTACTE_inc_identidad();
 
-                    List<ENT_tralmacen_det> xList = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, xENT_tralmacen_cab.inc_periodo, xENT_tralmacen_cab.inc_tipo, xENT_tralmacen_cab.inc_mes + xENT_tralmacen_cab.inc_registro);
+                    List<ENT_tralmacen_det> xList = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, xENT_tralmacen_cab.inc_periodo, xENT_tralmacen_cab.inc_tipo, xENT_tralmacen_cab.inc_mes + xENT_tralmacen_cab.inc_registro, null, null);
                     AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(new List<ENT_tralmacen_det>());
                     if (xList.ToList().Count() > 0) AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(xList);
                     getStockActualizaGrilla();

@@ -60,12 +60,12 @@ namespace Presentacion.Almacen
             // The default warehouse comes from the first current-account relation of the
             // point-of-sale local. If the local or the relation is missing, or its warehouse code
             // is blank, the warehouse stays empty.
-            var datosLocal = LN_TLOCAL.getListarTLOCAL(GlobalesVariables.PkIDLocalPuntoVenta, GlobalesVariables.company, "");
+            var datosLocal = LN_TLOCAL.getListarTLOCAL(GlobalesVariables.PkIDLocalPuntoVenta, GlobalesVariables.company, "", null, null, null);
 
             ENT_TLOCAL response = datosLocal?.FirstOrDefault();
 
 
-            var list_tcuentacorriente_almacen = response != null ? LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, response.Lid_ctacte) : null;
+            var list_tcuentacorriente_almacen = response != null ? LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, response.Lid_ctacte, null, null, null, null) : null;
             ENT_trelaciones_cuentacorriente_almacen r_ = list_tcuentacorriente_almacen?.FirstOrDefault();
             if (r_ != null && !String.IsNullOrWhiteSpace(r_.c_almacen))
             {
@@ -117,7 +117,7 @@ namespace Presentacion.Almacen
             if (this.Visible)  this.Cursor = Cursors.WaitCursor;
             // The header is looked up by company, period, type, month and registro, all read from
             // the focused grid row.
-            iLisENT_tralmacen_cab = LN_tralmacen_cab.getListartralmacen_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])));
+            iLisENT_tralmacen_cab = LN_tralmacen_cab.getListartralmacen_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])), null, null, null, null, null, null, null, null, null);
             if (iLisENT_tralmacen_cab != null)
             {
                 foreach (CapaEntidades.ENT_tralmacen_cab r in iLisENT_tralmacen_cab)
@@ -197,7 +197,7 @@ namespace Presentacion.Almacen
             }
             // The line lookup takes month and registro joined into one key, while the header
             // lookup above passes them as separate arguments. Both must name the same entry.
-            iLisENT_tralmacen_det = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])));
+            iLisENT_tralmacen_det = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])), null, null);
             // The grid is rebound only when the entry has lines.
             if (iLisENT_tralmacen_det.ToList().Count() > 0)
             {
@@ -353,12 +353,12 @@ namespace Presentacion.Almacen
 
                     // A null line list becomes an empty list, so the warning check always receives
                     // a list.
-                    List<ENT_tralmacen_det> iLENT_tralmacen_det = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, inc_periodo, inc_tipo, inc_registro) ?? new List<ENT_tralmacen_det>();
+                    List<ENT_tralmacen_det> iLENT_tralmacen_det = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, inc_periodo, inc_tipo, inc_registro, null, null) ?? new List<ENT_tralmacen_det>();
 
                     string OutMensajedeLaAdvertencia = "";
                     // When the check reports a warning, the user must confirm a second time.
                     // Declining returns before anything is voided.
-                    if (LN_tralmacen_det.ValidarAdvertenciaStockParaAnulacion(tralmacen_cab, iLENT_tralmacen_det, ref OutMensajedeLaAdvertencia))
+                    if (LN_tralmacen_det.ValidarAdvertenciaStockParaAnulacion(tralmacen_cab, iLENT_tralmacen_det, out OutMensajedeLaAdvertencia))
                     {
                         if (!iUT_Telerik.setRadMensajePregunta(OutMensajedeLaAdvertencia, "Regularización de Stock"))
                         {
@@ -378,7 +378,7 @@ namespace Presentacion.Almacen
 
                 // The row is removed from the grid only when the void call returns true. Otherwise
                 // the grid is left as it was.
-                if (LN_tralmacen_cab.setEliminartralmacen(iLENT_tralmacen_cab, ref iCantidadAnular))
+                if (LN_tralmacen_cab.setEliminartralmacen(iLENT_tralmacen_cab, out iCantidadAnular))
                 {
                     AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                 }

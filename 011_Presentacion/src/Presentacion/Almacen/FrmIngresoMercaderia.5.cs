@@ -399,14 +399,14 @@ namespace Presentacion.Almacen
 
             string mensajeError = null, mensajeAdvertencia = null;
             // A hard stock error blocks the save with no option to continue.
-            if (!LN_tralmacen_det.ValidarStock(cab, ListDet, ref mensajeError))
+            if (!LN_tralmacen_det.ValidarStock(cab, ListDet, out mensajeError))
             {
                 iUT_Telerik.setRadMensaje(mensajeError, "I", "");
                 return false;
             }
             // A true result means there is a warning. The save goes on only if the user confirms
             // it.
-            if (LN_tralmacen_det.ValidarAdvertenciaStock(cab, ListDet, ref mensajeAdvertencia))
+            if (LN_tralmacen_det.ValidarAdvertenciaStock(cab, ListDet, out mensajeAdvertencia))
             {
                 if (!iUT_Telerik.setRadMensajePregunta(mensajeAdvertencia, "Regularización de Stock"))
                 {

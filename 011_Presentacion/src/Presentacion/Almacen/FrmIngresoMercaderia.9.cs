@@ -266,7 +266,7 @@ namespace Presentacion.Almacen
             HLP_GENERALI LL_Ayuda = new HLP_GENERALI();
             LL_Ayuda.pChTitulo = "Ayuda de Ubicaciones";
             LL_Ayuda.vClsColumnsGrilla = listColumns;
-            LL_Ayuda.vLisEntidades = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, null, null, vlsp_idalmacen).Cast<object>().ToList();
+            LL_Ayuda.vLisEntidades = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, null, null, vlsp_idalmacen, null, null, null, null).Cast<object>().ToList();
             LL_Ayuda.ShowDialog();
             if (LL_Ayuda.pChRetorno.Trim() != "")
             {
@@ -292,7 +292,7 @@ namespace Presentacion.Almacen
             //
             string c_Puntoventa = this.AcxDetalles_.GetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn).ToString();
             //
-            var LisPuntosventa = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, c_Puntoventa, null, vlsp_idalmacen, null, null).Select(LE => LE).ToList();
+            var LisPuntosventa = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, c_Puntoventa, null, vlsp_idalmacen, null, null, null, null).Select(LE => LE).ToList();
             if (LisPuntosventa.ToList().Count() > 0)
             {
                 // With several matches the first one wins. The id and code come from tub_idalmacen

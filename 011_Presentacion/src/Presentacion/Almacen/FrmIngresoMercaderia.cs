@@ -413,7 +413,7 @@ namespace Presentacion.Almacen
             Validattipo_movimiento_almacen_inc_tipo_movimiento_Filtro();
             // The point-of-sale local is looked up by its key, and only the first row returned is
             // used.
-            var lLocales = LN_TLOCAL.getListarTLOCAL(GlobalesVariables.PkIDLocalPuntoVenta, GlobalesVariables.company);
+            var lLocales = LN_TLOCAL.getListarTLOCAL(GlobalesVariables.PkIDLocalPuntoVenta, GlobalesVariables.company, null, null, null, null);
             var localPuntoVenta = lLocales?.FirstOrDefault();
             // If no local is found, or the lookup returns null, the relation is not queried and
             // stays null.
@@ -421,7 +421,7 @@ namespace Presentacion.Almacen
                 ? LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(
                     GlobalesVariables.company,
                     localPuntoVenta.Lid_ctacte
-                )?.FirstOrDefault()
+                , null, null, null, null)?.FirstOrDefault()
                 : null;
             // The warehouse filter is set only when a relation exists and carries a non-blank
             // warehouse code. Otherwise the filter keeps its designer value and no warehouse

@@ -72,12 +72,12 @@ namespace Presentacion.Almacen
                                 int idAlmacen = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_idalmacen]));
 
                                 // 1. Detalles del ingreso
-                                var detallesIngreso = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, Periodo, Tipo, Registro);
+                                var detallesIngreso = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, Periodo, Tipo, Registro, null, null);
 
                                 // 2. Stock actual en almacén
                                 var stockActual = LN_tralmacen_det.SPU_LISTAR_STOCK(
                                     GlobalesVariables.company, null, null, null, null, idAlmacen, null, null, null,
-                                    GlobalesVariables._FechaHoraBaseDatos.Date );
+                                    GlobalesVariables._FechaHoraBaseDatos.Date , null, null, null);
 
 
                                 // 3. Solo productos
@@ -125,7 +125,7 @@ namespace Presentacion.Almacen
 
                         // The grid row is removed only when the deletion call returns true, so a
                         // failed void leaves the row on screen.
-                        if (LN_tralmacen_cab.setEliminartralmacen(xLsObjAmbiente_Act, ref xIntFila))
+                        if (LN_tralmacen_cab.setEliminartralmacen(xLsObjAmbiente_Act, out xIntFila))
                         {
 
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);

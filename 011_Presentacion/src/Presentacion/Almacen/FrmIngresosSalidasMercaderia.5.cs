@@ -190,7 +190,7 @@ namespace Presentacion.Almacen
 
             // One stock query for the whole warehouse as of the header date; each row is then
             // matched in memory.
-            var listado = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null, null, null, entIdAlmacen, null, null, null, entFecha)
+            var listado = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null, null, null, entIdAlmacen, null, null, null, entFecha, null, null, null)
                           ?? new List<CapaEntidades.ENT_tralmacen_det>();
             
             // Rows are only updated when the grid is bound to this list type; otherwise nothing

@@ -12,6 +12,8 @@ namespace Presentacion.Almacen
 {
     public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
     {
+        private int INT_COUNT;
+
         #region "CapaDatos"
         #region "Datos Principales: classFrmTransacciones.getDatosPrincipales"
         /// <summary>
@@ -324,15 +326,15 @@ namespace Presentacion.Almacen
                 #endregion
                 #region "Setear Metodo y Operacion"
                 // Both modes go through setInsertartralmacen with the same header and detail
-                // lists. INT_COUNT is passed by reference, so its value can change after this
+                // lists. INT_COUNT is an out argument, so its value changes after this
                 // call.
                 if (iIntModo == 2)
                 {
-                    if (LN_tralmacen_cab.setInsertartralmacen(Entity, EntityDetalle, ref INT_COUNT) == true) { return true; }
+                    if (LN_tralmacen_cab.setInsertartralmacen(Entity, EntityDetalle, out INT_COUNT) == true) { return true; }
                     else { return false; }
                     
                 }
-                else if (LN_tralmacen_cab.setInsertartralmacen(Entity, EntityDetalle, ref INT_COUNT) == true) { return true; }
+                else if (LN_tralmacen_cab.setInsertartralmacen(Entity, EntityDetalle, out INT_COUNT) == true) { return true; }
                 else { return false; }
 
 

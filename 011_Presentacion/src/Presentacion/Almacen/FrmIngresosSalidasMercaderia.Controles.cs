@@ -15,7 +15,7 @@ namespace Presentacion.Almacen
             // select a record and nothing is deleted.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), MessageBoxButtons.YesNo, RadMessageIcon.Question))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
                     // The row is removed by its handle, which is the focused row checked above. A
                     // delete happens only after the user answers Yes to the confirmation.

@@ -34,7 +34,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         hlp_GENERALI.ShowDialog();
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
-            array = hlp_GENERALI.pChRetorno.Split('|', StringSplitOptions.None);
+            array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
             Txtinc_idconcepto.EditValue = Convert.ToString(array[1]);
             this.Validatmotivos_almacen_inc_idconcepto();
             return;
@@ -131,7 +131,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         hlp_GENERALI.ShowDialog();
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
-            array = hlp_GENERALI.pChRetorno.Split('|', StringSplitOptions.None);
+            array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
             this.Txtinc_alclc.EditValue = Convert.ToString(array[0]);
             this.ValidaTCLASE_CAMBIO_inc_alclc();
             return;
@@ -153,7 +153,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         hlp_GENERALI.ShowDialog();
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
-            array = hlp_GENERALI.pChRetorno.Split('|', StringSplitOptions.None);
+            array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
             this.Txtinc_almon.EditValue = Convert.ToString(array[0]);
             this.ValidaTMONEDAS_inc_almon();
             return;

@@ -63,7 +63,7 @@ namespace Presentacion.Almacen
             }
 
             // validate stock entry
-            if (!CapaLogicaNegocio.LN_tralmacen_det.ValidarStock(EntStock, EntStockDetalle, ref xMensajeStock))
+            if (!CapaLogicaNegocio.LN_tralmacen_det.ValidarStock(EntStock, EntStockDetalle, out xMensajeStock))
             {
                 iUT_Telerik.setRadMensaje(xMensajeStock);
                 return false;
@@ -71,7 +71,7 @@ namespace Presentacion.Almacen
 
             // The warning check runs only after the hard check has passed. When it reports
             // nothing, the method returns true without asking.
-            if (CapaLogicaNegocio.LN_tralmacen_det.ValidarAdvertenciaStock(EntStock, EntStockDetalle, ref xMensajeRegularizaStock))
+            if (CapaLogicaNegocio.LN_tralmacen_det.ValidarAdvertenciaStock(EntStock, EntStockDetalle, out xMensajeRegularizaStock))
             {
                 if (!iUT_Telerik.setRadMensajePregunta(xMensajeRegularizaStock, "Regularización de Stock"))
                 {
@@ -319,7 +319,7 @@ namespace Presentacion.Almacen
 
         private void ValidaTDOCUMENTOS_inc_tdoc_Filtro()
         {
-            string xtCodigo, xtClase;
+            string xtCodigo; int xtClase;
             xtCodigo = Txtinc_tdoc_Filtro.Text.Length > 0 ? Txtinc_tdoc_Filtro.Text : "_/*-";
             xtClase = GlobalesVariables._clasedocumentotodos;
             // The class argument is the shared "all classes" value, so the lookup is limited only
@@ -430,7 +430,7 @@ namespace Presentacion.Almacen
             {
                 pChTitulo = "Tipo de Movimiento de Almacén",
                 vClsColumnsGrilla = clsColumnsGrilla,
-                vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen().Cast<object>().ToList()
+                vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(null).Cast<object>().ToList()
             };
             xx.ShowDialog();
             if (xx.pChRetorno.Trim() != "")

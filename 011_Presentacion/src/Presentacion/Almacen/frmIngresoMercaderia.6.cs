@@ -101,14 +101,14 @@ namespace Presentacion.Almacen
                 // branch. The result of the save call is returned as is.
                 if (iIntModo == 2) //NUEVO
                 {
-                    if (LN_tralmacen_cab.setInsertartralmacen(lTralmacen, lTralmacen_det, ref intRetorno))
+                    if (LN_tralmacen_cab.setInsertartralmacen(lTralmacen, lTralmacen_det, out intRetorno))
                         return true;
                     else
                         return false;
                 }
                 else //EDICION
                 {
-                    if (LN_tralmacen_cab.setInsertartralmacen(lTralmacen, lTralmacen_det, ref intRetorno))
+                    if (LN_tralmacen_cab.setInsertartralmacen(lTralmacen, lTralmacen_det, out intRetorno))
                         return true;
                     else
                         return false;

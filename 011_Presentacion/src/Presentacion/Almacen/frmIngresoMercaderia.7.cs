@@ -82,7 +82,7 @@ namespace Presentacion.Almacen
     		var vMruba = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company,
                 (Txtinc_tdoc_Filtro.Text.Length > 0 ? Txtinc_tdoc_Filtro.Text : "_/*-"), "",
 				"",
-				GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero);
+				GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
 
 			if (vMruba.ToList().Count() > 0)
 			{
@@ -106,7 +106,7 @@ namespace Presentacion.Almacen
 		{
     		var vMruba = this.vLogi.USP_TCTACTE_CONSULTA("", (Txtinc_identidad_Filtro.Text.Length > 0 ? Txtinc_identidad_Filtro.Text : "_/*-"), "",
 				"",
-				"", "", 0);
+				"", "", 0, string.Empty, string.Empty, string.Empty);
 
 			if (vMruba.ToList().Count() > 0)
 			{

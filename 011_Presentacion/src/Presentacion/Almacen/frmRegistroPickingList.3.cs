@@ -295,7 +295,7 @@ namespace Presentacion.Almacen
                             int Guardar = 0;
                             // The row is removed from the grid only when the business layer
                             // reports success. On false, the row stays and no message is shown.
-                            if (LN_trpickinglist_cab.setEliminartrpickinglist_cab(iENT_trpickinglist_cab, ref Guardar) == true)
+                            if (LN_trpickinglist_cab.setEliminartrpickinglist_cab(iENT_trpickinglist_cab, out Guardar) == true)
                             {
                                 // Eliminamos la fila seleccionada
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);

@@ -21,7 +21,7 @@ namespace Presentacion.Almacen
             List<ENT_trguia_det> lista = null;
             DataTable dtable = new DataTable();
 
-            lista = CapaLogicaNegocio.LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro);
+            lista = CapaLogicaNegocio.LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro, null);
             dtable = iConvertir.aDataTableDesdeLista(lista.ToList());
 
             // When no detail lines match, the message is shown and no preview opens.

@@ -2022,7 +2022,7 @@ namespace Presentacion.Almacen
                         //Eliminando Registro
                         CapaEntidades.ENT_tubicaciones_almacen iLiENT_tubicaciones_almacen = new CapaEntidades.ENT_tubicaciones_almacen();
                         iLiENT_tubicaciones_almacen.tub_idubicacion = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tub_idubicacion]));
-                        if (CapaLogicaNegocio.LN_tubicaciones_almacen.setEliminartubicaciones_almacen(iLiENT_tubicaciones_almacen, ref iIntNumGrdDet) == true)
+                        if (CapaLogicaNegocio.LN_tubicaciones_almacen.setEliminartubicaciones_almacen(iLiENT_tubicaciones_almacen, out iIntNumGrdDet) == true)
                         {
 
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
@@ -2288,7 +2288,7 @@ namespace Presentacion.Almacen
                 // 
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_tubicaciones_almacen.setInsertartubicaciones_almacen(iLiENT_tubicaciones_almacen, ref iIntCanReg) == true)
+                    if (CapaLogicaNegocio.LN_tubicaciones_almacen.setInsertartubicaciones_almacen(iLiENT_tubicaciones_almacen, out iIntCanReg) == true)
                     {
                         Nudtub_idubicacion.EditValue = iIntCanReg;
                         return true;
@@ -2303,7 +2303,7 @@ namespace Presentacion.Almacen
                 // 
                 else
                 {
-                    if (CapaLogicaNegocio.LN_tubicaciones_almacen.setActualizartubicaciones_almacen(iLiENT_tubicaciones_almacen, ref iIntCanReg) == true)
+                    if (CapaLogicaNegocio.LN_tubicaciones_almacen.setActualizartubicaciones_almacen(iLiENT_tubicaciones_almacen, out iIntCanReg) == true)
                         return true;
                     else
                         return false;

@@ -42,7 +42,7 @@ namespace Presentacion.Compras
                 // The header is looked up by four separate key parts (period, type, month, record
                 // number) read from the focused row. A foreach over several rows leaves the last
                 // one's values in the fields.
-                iLisENT_tordencompra_cab = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_num_registro])));
+                iLisENT_tordencompra_cab = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_num_registro])), null, null, null, null, null, null);
                 if (iLisENT_tordencompra_cab != null)
                 {
                     // Clearing here matters because the rebind below runs only when the order has
@@ -97,7 +97,7 @@ namespace Presentacion.Compras
                 // Unlike the header lookup, the line lookup receives month and record number
                 // joined into one string. For example, month "03" and number "000125" are passed
                 // as "03000125".
-                iLisENT_tordencompra_det = LN_tordencompra_det.getListartordencompra_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_num_registro])));
+                iLisENT_tordencompra_det = LN_tordencompra_det.getListartordencompra_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_toc_num_registro])), null);
                 if (iLisENT_tordencompra_det.ToList().Count() > 0)
                 {
                     AcxDetalles.DataSource = null;
@@ -267,7 +267,7 @@ namespace Presentacion.Compras
 
                     // The grid row is removed only when the delete call reports success, so a
                     // failed delete leaves the list unchanged.
-                    if (LN_tordencompra_cab.setEliminartordencompra_cab(iint, ref rpt))
+                    if (LN_tordencompra_cab.setEliminartordencompra_cab(iint, out rpt))
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     else
                         iUT_Telerik.setRadMensaje(iConvertir.aString("No se pudo eliminar el registro", false), "E", iConvertir.aString("Eliminar", false), null);

@@ -322,7 +322,7 @@ namespace Presentacion.Compras
                 // lines go to the same call.
                 if (iIntModo != 2)
                 {
-                    if (LN_tordencompra_cab.setInsertartordencompra_cab(LeEntidad, LisEntidadesDet, ref y_acid) == true)
+                    if (LN_tordencompra_cab.setInsertartordencompra_cab(LeEntidad, LisEntidadesDet, out y_acid) == true)
 
                         return true;
                     else
@@ -330,7 +330,7 @@ namespace Presentacion.Compras
                 }
                 else
                 {
-                    if (LN_tordencompra_cab.setActualizartordencompra_cab(LeEntidad, LisEntidadesDet, ref y_acid) == true)
+                    if (LN_tordencompra_cab.setActualizartordencompra_cab(LeEntidad, LisEntidadesDet, out y_acid) == true)
 
                         return true;
                     else

@@ -264,7 +264,7 @@ namespace Presentacion.Compras
 
 				cbRangos.SelectedIndex = 0;//selecciona no usar opcion de filtrado
 
-				cmbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0);
+				cmbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 2, 0, string.Empty);
 				cmbMoneda.ValueMember = "mnd_cod";
 				cmbMoneda.DisplayMember = "mnd_des";
 				// Sets the default currency. u_ObTenDatos calls SelectedValue.ToString(), so some
@@ -328,7 +328,7 @@ namespace Presentacion.Compras
 			txtTipDocu.Text = global::Clases.Rutinas.Padl(txtTipDocu.Text.Trim(), txtTipDocu.MaxLength, "0");
 
 
-			Lista = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, txtTipDocu.Text, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0);
+			Lista = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, txtTipDocu.Text, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
 			if (ocapa.SqlError.Length == 0)
 			{
 				if (Lista.Count > 0)
@@ -465,7 +465,7 @@ namespace Presentacion.Compras
 				string lpNombre;
 				if (global::Clases.Rutinas.IsNumeric(txtDeCtaCte.Text))//codigo
 				{
-					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDeCtaCte.Text);
+					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDeCtaCte.Text, string.Empty);
 
 					if (ocapa.SqlError.Length == 0)
 					{
@@ -488,7 +488,7 @@ namespace Presentacion.Compras
 				}
 				else//nombre 
 				{
-					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty);
+					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
 					if (ocapa.SqlError.Length == 0)
 					{
@@ -513,7 +513,7 @@ namespace Presentacion.Compras
 				// This runs when the first lookup found zero rows or ended in a SQL error. A
 				// failed first query is therefore retried here.
 				if (lpidentidad == false)
-					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty);
+					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
 				if (ocapa.SqlError.Length > 0)
 				{

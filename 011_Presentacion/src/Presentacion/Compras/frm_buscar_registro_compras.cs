@@ -55,13 +55,13 @@ namespace Presentacion.Compras
             MinimizeBox = false;
 
 
-            cmbtipdoc.DataSource = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 2, GlobalesVariables._clasedocumentocompras);
+            cmbtipdoc.DataSource = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 2, GlobalesVariables._clasedocumentocompras, 0, string.Empty);
             cmbtipdoc.ValueMember = "tdoc_codigo";
             cmbtipdoc.DisplayMember = "tdoc_descripcion";
 
             // Loaded with placeholder filters before any search; the MaxLength limits below are
             // applied only when this query reports no SQL error.
-            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, "xx", "xxu", "xxy", "xxcc");
+            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, "xx", "xxu", "xxy", "xxcc", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             if (ocapa.SqlError.Length == 0)
             {
                 txtserie.MaxLength = GlobalesVariables.length_Trcompras_Cab_trc_sdoc;
@@ -114,7 +114,7 @@ namespace Presentacion.Compras
 
             // Searches within GlobalesVariables.Periodo, yet the result's own period is still
             // compared below before it is accepted.
-            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, cmbtipdoc.SelectedValue.ToString(), txtserie.Text, txtnumero.Text);
+            Trecord = ocapa.USP_TRCOMPRAS_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, cmbtipdoc.SelectedValue.ToString(), txtserie.Text, txtnumero.Text, string.Empty, string.Empty);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, Text);

@@ -111,7 +111,7 @@ namespace Presentacion.Compras
 
             // No period filter is passed, so a receipt from any period can match and the period
             // check below decides.
-            Trecord = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, cbTipDocumento.SelectedValue.ToString(), txtserie.Text, txtnumero.Text);
+            Trecord = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, cbTipDocumento.SelectedValue.ToString(), txtserie.Text, txtnumero.Text, false);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, Text);

@@ -452,7 +452,7 @@ namespace Presentacion.Costos
                             NET.tgi_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tgi_codigo]));
                             // The grid row is removed only after the delete succeeds, so a failure
                             // keeps the list matching the stored data.
-                            if (CapaLogicaNegocio.LN_tgastos_importacion.setEliminartgastos_importacion(NET, ref _Fila)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
+                            if (CapaLogicaNegocio.LN_tgastos_importacion.setEliminartgastos_importacion(NET, out _Fila)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
                     }
                     else
@@ -643,10 +643,10 @@ namespace Presentacion.Costos
                 // getValidacion enforces that.
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_tgastos_importacion.setInsertartgastos_importacion(NET, ref _Salida) == true) return true;
+                    if (CapaLogicaNegocio.LN_tgastos_importacion.setInsertartgastos_importacion(NET, out _Salida) == true) return true;
                     return false;
                 }
-                if (CapaLogicaNegocio.LN_tgastos_importacion.setActualizartgastos_importacion(NET, ref _Salida) == true) return true;
+                if (CapaLogicaNegocio.LN_tgastos_importacion.setActualizartgastos_importacion(NET, out _Salida) == true) return true;
                 return false;
             }
             catch (Exception ex)

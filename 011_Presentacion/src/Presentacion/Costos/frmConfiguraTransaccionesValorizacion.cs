@@ -21,7 +21,7 @@ namespace Presentacion.Costos
 {    
     public partial class frmConfiguraTransaccionesValorizacion : global::Clases.FormulariosPadres.frmPadreRadForm
     {
-        DtoTtransaccionesAValorizar tregistro = new DtoTtransaccionesAValorizar();
+        DtoTtransaccionesAValorizar tregistro = new DtoTtransaccionesAValorizar(null);
         BindingList<DtoTtransaccionesAValorizar> lstTabla;
         BindingList<DtoTtransaccionesAValorizar> tmpTabla;
         
@@ -173,7 +173,7 @@ namespace Presentacion.Costos
 
         private void U_AddItem()
         {
-            tregistro = new DtoTtransaccionesAValorizar();
+            tregistro = new DtoTtransaccionesAValorizar(null);
             tregistro.BlanquearCampo();
             tregistro.CCCIA = GlobalesVariables.company_de_3;
             // The number for the new row is taken from the rows already in the list, so that it
@@ -637,7 +637,7 @@ namespace Presentacion.Costos
             Presentacion.Ayudas.HLP_GENERALI q = new Presentacion.Ayudas.HLP_GENERALI();
             q.pChTitulo = "Ayuda de Tipo de Movimiento de Almacén";
             q.vClsColumnsGrilla = lColumns;
-            q.vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen().Cast<object>().ToList();
+            q.vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(null).Cast<object>().ToList();
             q.ShowDialog();
 
             if (q.pChRetorno.Trim() != "")

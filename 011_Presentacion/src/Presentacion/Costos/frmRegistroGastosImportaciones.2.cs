@@ -468,7 +468,7 @@ namespace Presentacion.Costos
 		internal void getEntidadesUser()
 		{
 			// Reloads the list for the current company only.
-			iBscGastos.DataSource = LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company);
+			iBscGastos.DataSource = LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, null, null, null);
 		}
 		
 		public void setControlMenu(bool pBolHabilitado)

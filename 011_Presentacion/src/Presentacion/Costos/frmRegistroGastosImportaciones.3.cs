@@ -52,7 +52,7 @@ namespace Presentacion.Costos
                 iLisENT_trgastosimportacion_cab = LN_trgastosimportacion_cab.getListartrgastosimportacion_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_igc_periodo])),
                                                                                                                 Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_igc_tipo])),
                                                                                                                 Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_igc_mes])),
-                                                                                                                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_igc_num_registro])));
+                                                                                                                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_igc_num_registro])), null, null, null, null, null, null, null, null);
                 // .............. ZONA DE TABLA DE MAESTROS...........<><><><
                 if (iLisENT_trgastosimportacion_cab != null)
                 {
@@ -184,7 +184,7 @@ namespace Presentacion.Costos
                 if(Chkigc_nplanilla_Filtro.Checked)
                     planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
 
-                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, igc_nplanilla: planilla);
+                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
                 if(planillas_importacion==null || planillas_importacion.ToList().Count == 0)
                 {
@@ -222,7 +222,7 @@ namespace Presentacion.Costos
                 if (Chkigc_nplanilla_Filtro.Checked)
                     planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
 
-                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, igc_nplanilla: planilla);
+                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
                 if (planillas_importacion == null || planillas_importacion.ToList().Count == 0)
                 {
@@ -329,7 +329,7 @@ namespace Presentacion.Costos
                 if (Chkigc_nplanilla_Filtro.Checked)
                     planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
 
-                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, igc_nplanilla: planilla);
+                List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
                 if (planillas_importacion == null || planillas_importacion.ToList().Count == 0)
                 {

@@ -262,11 +262,11 @@ namespace Presentacion.Costos
                 {
                     // lpMsg is not read here. A false result makes this method return false
                     // without a message of its own.
-                    if (LN_trgastosimportacion_cab.setInsertartrgastosimportacion_cab(regfila, lista, ref lpMsg) == false) { return false; }
+                    if (LN_trgastosimportacion_cab.setInsertartrgastosimportacion_cab(regfila, lista, out lpMsg) == false) { return false; }
                 }
                 else
                 {
-                    if (LN_trgastosimportacion_cab.setActualizartrgastosimportacion_cab(regfila, lista, ref lpMsg) == false) { return false; }
+                    if (LN_trgastosimportacion_cab.setActualizartrgastosimportacion_cab(regfila, lista, out lpMsg) == false) { return false; }
                 }
 
                 return true;

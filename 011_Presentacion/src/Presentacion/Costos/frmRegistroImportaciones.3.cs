@@ -289,12 +289,12 @@ namespace Presentacion.Costos
                 if (iIntModo != 2)
                 {
                 
-                    if (LN_trimportacion_cab.setInsertartrimportacion_cab(ENT_trimportacion_cab, ListaENT_trimportacion_det, ref j)) return true;
+                    if (LN_trimportacion_cab.setInsertartrimportacion_cab(ENT_trimportacion_cab, ListaENT_trimportacion_det, out j)) return true;
                     return false;
                 }
                 else
                 {
-                    if (LN_trimportacion_cab.setActualizartrimportacion_cab(ENT_trimportacion_cab, ListaENT_trimportacion_det, ref j)) return true;
+                    if (LN_trimportacion_cab.setActualizartrimportacion_cab(ENT_trimportacion_cab, ListaENT_trimportacion_det, out j)) return true;
                     return false;
 
                 }

@@ -15,7 +15,6 @@ using Clases;
 using DevExpress.XtraEditors;
 using Presentacion.Ayudas;
 using LN = CapaLogicaNegocio;
-using vLogi = CapaLogicaNegocio.LN_Requisicion;
 using Entidades;
 using DevExpress.Utils;
 using static Clases.GlobalesVariables;

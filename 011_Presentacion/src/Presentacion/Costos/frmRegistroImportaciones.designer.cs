@@ -91,7 +91,7 @@ namespace Presentacion.Costos
         {
             if ((AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0))
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), System.Windows.Forms.DialogResult.Yes, System.Windows.Forms.MessageBoxButtons.YesNo))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.YesNo))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }

@@ -5,7 +5,6 @@ using CapaLogicaNegocio;
 using Entidades;
 using ReglaNegocio;
 using Presentacion.Clases;
-using Presentacion.Logistica;using Presentacion.Costos.Reportes;
 using Microsoft.VisualBasic;
 using Presentacion.Ayudas;
 using System;
@@ -760,7 +759,7 @@ namespace Presentacion.Costos
                 // month stops the loop, and the months after it are left unprocessed.
                 for (int ff = 0; ff < dtos.Rows.Count; ff++)
                 {
-                    if (!ocapa.USP_VALORIZAR_SALIDAS(GlobalesVariables.company, dtos.Rows[ff]["periodo"].ToString().Trim(), dtos.Rows[ff]["mes"].ToString().Trim()))
+                    if (!ocapa.USP_VALORIZAR_SALIDAS(GlobalesVariables.company, dtos.Rows[ff]["periodo"].ToString().Trim(), dtos.Rows[ff]["mes"].ToString().Trim(), string.Empty, string.Empty))
                     {
                         // The message appends ocapaReporte.sqlError, while the call that failed
                         // went through ocapa, so the text shown may not hold that call's error.

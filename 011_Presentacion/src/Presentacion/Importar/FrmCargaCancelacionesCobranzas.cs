@@ -699,7 +699,7 @@ namespace Presentacion.Importar
 
                         // The grid row is removed only when the data layer reports success, so a
                         // failed void leaves the list unchanged.
-                        if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setEliminarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, ref iIntFila) == true)
+                        if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setEliminarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, out iIntFila) == true)
                         {
                             this.AcxControl_.DeleteRow(this.AcxControl_.FocusedRowHandle);
                         }                        
@@ -799,7 +799,7 @@ namespace Presentacion.Importar
             if (Chkfecha_Filtro.Checked == true) iDatDesde = Convert.ToDateTime(Txtfecha_Filtro.Text);
             if (Chkarchivo_Filtro.Checked == true) iStrRuc = Convert.ToString(Txtarchivo_Filtro.Text);
             
-            iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS();
+            iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(null);
 
             Mnu_Detener.Visible = true;
 
@@ -910,12 +910,12 @@ namespace Presentacion.Importar
                 //Insertar Datos
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setInsertarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, ref iIntFila) == true) return true;
+                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setInsertarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, out iIntFila) == true) return true;
                     else return false;
                 }
 
                 //Actualizar Datos
-                if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setActualizarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, ref iIntFila) == true) return true;
+                if (CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setActualizarTCARGA_EXCEL_PAGOSCOBRANZAS(iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS, out iIntFila) == true) return true;
                 else return false;
             }
             catch (Exception ex)

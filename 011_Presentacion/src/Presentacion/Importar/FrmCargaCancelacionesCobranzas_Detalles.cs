@@ -784,7 +784,7 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			ent_EXCEL_PAGOSCOMPRAS_CAB.ingreso_egreso = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["ingreso_egreso"]), false);
 
 			//Insertar
-			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_CAB.setInsertarEXCEL_PAGOSCOBRANZAS_CAB(ent_EXCEL_PAGOSCOMPRAS_CAB, ref insertados);
+			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_CAB.setInsertarEXCEL_PAGOSCOBRANZAS_CAB(ent_EXCEL_PAGOSCOMPRAS_CAB, out insertados);
 			
 			// The bar is stepped by vInValor*100/vInTotOpciones on every row instead of being set
 			// to it, so the increments pile up; Increment stops at the bar's maximum. Integer
@@ -813,7 +813,7 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["tipo"]), false);
 			ent_EXCEL_PAGOSCOMPRAS_GASTO.id = vIntID;
 			//insertar 
-			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_GASTO.setInsertarEXCEL_PAGOSCOBRANZAS_GASTO(ent_EXCEL_PAGOSCOMPRAS_GASTO, ref insertados);
+			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_GASTO.setInsertarEXCEL_PAGOSCOBRANZAS_GASTO(ent_EXCEL_PAGOSCOMPRAS_GASTO, out insertados);
 			// vInValor continues from the header loop, so detail rows push the percentage on
 			// toward 100 out of the same total of header plus detail rows.
 			Edt_Progreso.Increment(System.Convert.ToInt32(vInValor * 100 / vInTotOpciones));
@@ -826,7 +826,7 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 		ent_TCARGA_EXCEL_PAGOSCOMPRAS.id = vIntID;
 		// insertados is set back to zero before each stage, so it never carries a count from one
 		// table into the next.
-		LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setActualizarTCARGA_EXCEL_PAGOSCOBRANZAS_PROCESADOS(ent_TCARGA_EXCEL_PAGOSCOMPRAS, ref insertados);
+		LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setActualizarTCARGA_EXCEL_PAGOSCOBRANZAS_PROCESADOS(ent_TCARGA_EXCEL_PAGOSCOMPRAS, out insertados);
 		// These two calls run only after every header and expense row is inserted and the load is
 		// marked as processed, so posting sees the complete set stored under vIntID.
 		CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_CAB.EXCEL_PAGOSCOBRANZAS_CAB_Procesa(vIntID);

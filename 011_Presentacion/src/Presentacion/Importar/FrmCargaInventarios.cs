@@ -712,7 +712,7 @@ namespace Presentacion.Importar
 					iEnt_CargaInventario.xls_id = Convert.ToInt32(AcxControl_.GetRowCellValue(rowNo, AcxControl_.Columns["xls_id"]));
 					// The grid row is removed only when the delete succeeds; otherwise the grid is
 					// left as it is.
-					if(LN_tcarga_inventario_excel.setEliminartcarga_inventario_cab_excel(iEnt_CargaInventario, ref index) == true)
+					if(LN_tcarga_inventario_excel.setEliminartcarga_inventario_cab_excel(iEnt_CargaInventario, out index) == true)
 					{
 						AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 					}
@@ -957,11 +957,11 @@ namespace Presentacion.Importar
 				{
 					// The affected count is passed by reference, but only the boolean result
 					// decides success.
-					if(LN_tcarga_inventario_excel.setInsertartcarga_inventario_cab_excel(iEnt_CargaInventario, ref affected)) return true;
+					if(LN_tcarga_inventario_excel.setInsertartcarga_inventario_cab_excel(iEnt_CargaInventario, out affected)) return true;
 					return false;
 				}else
 				{
-					if(LN_tcarga_inventario_excel.setActualizartcarga_inventario_cab_excel(iEnt_CargaInventario, ref affected)) return true;
+					if(LN_tcarga_inventario_excel.setActualizartcarga_inventario_cab_excel(iEnt_CargaInventario, out affected)) return true;
 					return false;
 				}
 			}

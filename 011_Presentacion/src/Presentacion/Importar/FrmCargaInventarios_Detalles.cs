@@ -614,7 +614,7 @@ namespace Presentacion.Importar
             // Eliminamos el detalle existente
             LsDet = new ENT_tcarga_inventario_det_excel();
             LsDet.xld_id = vIntID;
-            LN_tcarga_inventario_excel.setEliminartcarga_inventario_det_excel(LsDet, ref vErrNumero);
+            LN_tcarga_inventario_excel.setEliminartcarga_inventario_det_excel(LsDet, out vErrNumero);
 
             // INSERTAMOS EL DETALLE
             LisTipo = (List<ENT_tcarga_inventario_det_excel>)iBscDatos.DataSource;
@@ -627,7 +627,7 @@ namespace Presentacion.Importar
                     vInValor = vInValor + 1;
                     LsDet = lEnt_InventarioExcel;
 
-                    LN_tcarga_inventario_excel.setInsertartcarga_inventario_det_excel(LsDet, ref vErrNumero);
+                    LN_tcarga_inventario_excel.setInsertartcarga_inventario_det_excel(LsDet, out vErrNumero);
 
                     Edt_Progreso.Increment(Convert.ToInt32(((vInValor) * 100 / vInTotOpciones)));
                     Application.DoEvents();
@@ -650,7 +650,7 @@ namespace Presentacion.Importar
                     LsCart.xls_empresa = GlobalesVariables.company;
                     LsCart.xls_id = vIntID;
 
-                    LN_tcarga_inventario_excel.setActualizartcarga_inventario_cab_excel(LsCart, ref vErrNumero);
+                    LN_tcarga_inventario_excel.setActualizartcarga_inventario_cab_excel(LsCart, out vErrNumero);
                 }
             }
 

@@ -626,7 +626,7 @@ namespace Presentacion.Importar
 
                     // The grid row is removed only after the delete succeeds in the database, so a
                     // failed delete leaves it visible.
-                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setEliminarTCARGA_COMPRAS_EXCEL(iEntENT_TCARGA_COMPRAS_EXCEL, ref I))
+                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setEliminarTCARGA_COMPRAS_EXCEL(iEntENT_TCARGA_COMPRAS_EXCEL, out I))
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
@@ -827,14 +827,14 @@ namespace Presentacion.Importar
                 // saved as a new batch carrying the copied field values.
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setInsertarTCARGA_COMPRAS_EXCEL(iENT_TCARGA_COMPRAS_EXCEL, ref lIntIdd) == true)
+                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setInsertarTCARGA_COMPRAS_EXCEL(iENT_TCARGA_COMPRAS_EXCEL, out lIntIdd) == true)
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setActualizarTCARGA_COMPRAS_EXCEL(iENT_TCARGA_COMPRAS_EXCEL, ref lIntIdd) == true)
+                    if (CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setActualizarTCARGA_COMPRAS_EXCEL(iENT_TCARGA_COMPRAS_EXCEL, out lIntIdd) == true)
                         return true;
                     else
                         return false;

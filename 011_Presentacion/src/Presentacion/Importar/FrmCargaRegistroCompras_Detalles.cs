@@ -681,7 +681,7 @@ namespace Presentacion.Importar
             oENT_COMPRAS_EXCEL_CAB.ID = vIntID;
             // Existing stored lines for vIntID are deleted first so that a rerun replaces the
             // batch instead of appending to it.
-            CapaLogicaNegocio.LN_COMPRAS_EXCEL_CAB.setEliminarCOMPRAS_EXCEL_CAB(oENT_COMPRAS_EXCEL_CAB, ref vInFilas);
+            CapaLogicaNegocio.LN_COMPRAS_EXCEL_CAB.setEliminarCOMPRAS_EXCEL_CAB(oENT_COMPRAS_EXCEL_CAB, out vInFilas);
 
             for (int vIntCount = 0; vIntCount <= AcxControl_.RowCount - 1; ++vIntCount)
             {
@@ -727,7 +727,7 @@ namespace Presentacion.Importar
                         // must set it before the screen is used.
                         oENT_COMPRAS_EXCEL_CAB.ID = vIntID;
 
-                        CapaLogicaNegocio.LN_COMPRAS_EXCEL_CAB.setInsertarCOMPRAS_EXCEL_CAB(oENT_COMPRAS_EXCEL_CAB, ref vInFilas);
+                        CapaLogicaNegocio.LN_COMPRAS_EXCEL_CAB.setInsertarCOMPRAS_EXCEL_CAB(oENT_COMPRAS_EXCEL_CAB, out vInFilas);
 
                         // Increment adds to the bar's position instead of setting it. Each step
                         // adds the running percentage, so the bar outruns the row count. With 4
@@ -743,7 +743,7 @@ namespace Presentacion.Importar
             oENT_TCARGA_COMPRAS_EXCEL.id = vIntID;
             // The load header is marked processed with the file path only after all lines are
             // inserted. The final call then posts the stored batch as purchase records.
-            CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setActualizarTCARGA_EXCEL_COMPRAS_PROCESADOS(oENT_TCARGA_COMPRAS_EXCEL, ref vInFilas);
+            CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.setActualizarTCARGA_EXCEL_COMPRAS_PROCESADOS(oENT_TCARGA_COMPRAS_EXCEL, out vInFilas);
 
             CapaLogicaNegocio.LN_COMPRAS_EXCEL_CAB.setCARGARCOMPRAS_DESDE_EXCEL(vIntID);
         }

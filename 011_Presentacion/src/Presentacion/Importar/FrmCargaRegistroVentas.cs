@@ -698,7 +698,7 @@ namespace Presentacion.Importar
 
                     // The row is removed from the grid only when the business layer reports
                     // success. The list is not reloaded after a delete.
-                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setEliminarTCARGA_EXCEL(iEntENT_TCARGA_EXCEL, ref temp_PosApuntador) == true)
+                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setEliminarTCARGA_EXCEL(iEntENT_TCARGA_EXCEL, out temp_PosApuntador) == true)
                     {
                         AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
@@ -908,14 +908,14 @@ namespace Presentacion.Importar
 
                 if (iIntModo == 2)
                 {
-                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setActualizarTCARGA_EXCEL(iENT_TCARGA_EXCEL, ref vInt) == true)
+                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setActualizarTCARGA_EXCEL(iENT_TCARGA_EXCEL, out vInt) == true)
                         return true;
                     else
                         return false;
                 }
                 else
                 {
-                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setInsertarTCARGA_EXCEL(iENT_TCARGA_EXCEL, ref vInt) == true)
+                    if (CapaLogicaNegocio.LN_TCARGA_EXCEL.setInsertarTCARGA_EXCEL(iENT_TCARGA_EXCEL, out vInt) == true)
                         return true;
                     else
                         return false;

@@ -859,7 +859,7 @@ namespace Presentacion.Importar
                 vEntidad.ID_FORPAG = iConvertir.aEntero(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["ID_FORPAG"]));
                 vEntidad.ID_PUNTOVENTA = iConvertir.aEntero(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["ID_PUNTOVENTA"]));
                 vEntidad.ID_VEND = iConvertir.aEntero(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["ID_VEND"]));
-                LN_PEDIDO_EXCEL_CAB.setInsertarPEDIDO_EXCEL_CAB(vEntidad, ref vIntResultado);
+                LN_PEDIDO_EXCEL_CAB.setInsertarPEDIDO_EXCEL_CAB(vEntidad, out vIntResultado);
                 // Percentage computed in integer arithmetic from the running count. For example, a
                 // count of 3 out of 8 rows gives 300 / 8 = 37.
                 Edt_Progreso.Increment(Convert.ToInt32((vInValor * 100) / vInTotOpciones));
@@ -892,7 +892,7 @@ namespace Presentacion.Importar
                 vEntidadDET.NUMBONI = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["NUMBONI"]), 0);
                 vEntidadDET.CENCOS = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["CENCOS"]), false);
                 vEntidadDET.ID = vIntID;
-                LN_PEDIDO_EXCEL_DET.setInsertarPEDIDO_EXCEL_DET(vEntidadDET, ref vIntResultado);
+                LN_PEDIDO_EXCEL_DET.setInsertarPEDIDO_EXCEL_DET(vEntidadDET, out vIntResultado);
                 Edt_Progreso.Increment(Convert.ToInt32((vInValor * 100) / vInTotOpciones));
                 System.Windows.Forms.Application.DoEvents();
             }
@@ -902,7 +902,7 @@ namespace Presentacion.Importar
             vEntidadCarga.empresa = GlobalesVariables.company;
             vEntidadCarga.id = vIntID;
             // The load is marked as processed only after all rows have been inserted.
-            LN_TCARGA_EXCEL.setActualizarTCARGA_EXCEL_PROCESADOS(vEntidadCarga, ref vIntResultado);
+            LN_TCARGA_EXCEL.setActualizarTCARGA_EXCEL_PROCESADOS(vEntidadCarga, out vIntResultado);
 
 
             // Sales processing runs before the stock issue, and both use the same load id.

@@ -115,7 +115,7 @@ namespace Presentacion.Almacen.LANVINEX
 						// row is removed from the grid without reloading.
 						eTART.id_articulo =  System.Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_articulo]));
 						eTART.u_anula = GlobalesVariables._LoginUsuario;
-						if (LN_TARTICULO.setEliminarTARTICULO(eTART, ref iFoco)) {
+						if (LN_TARTICULO.setEliminarTARTICULO(eTART, out iFoco)) {
 							AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
 					}
@@ -404,7 +404,7 @@ namespace Presentacion.Almacen.LANVINEX
 
                 // One insert call serves all three modes. A false result stops here, before any
                 // grid row is added or changed.
-                if (LN_TARTICULO.setInsertarTARTICULO(eTARTICULO, ref iFoco) == false)
+                if (LN_TARTICULO.setInsertarTARTICULO(eTARTICULO, out iFoco) == false)
 				{
 					return false;
 				}

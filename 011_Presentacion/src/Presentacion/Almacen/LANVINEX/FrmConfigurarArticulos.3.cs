@@ -175,7 +175,7 @@ public bool getValidacion()
 		if (iIntModo != enumModo.Modificar)
 		{
 			List<Tarticulo> ListTARTICULO_CONFIG;
-			ListTARTICULO_CONFIG = LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, Convert.ToDecimal(Btnid_articulo.Tag), null);
+			ListTARTICULO_CONFIG = LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, Convert.ToDecimal(Btnid_articulo.Tag), null, null, null, null, null, null, null);
 			if (ListTARTICULO_CONFIG.ToList().Count() > 0)
 			{
 				cMensajeError = iConvertir.aString("Clave de Registro especificada ya existe");
@@ -297,13 +297,13 @@ internal bool setGrabarDatos()
 		// method's result.
 		if (iIntModo != enumModo.Modificar)
 		{
-			if (LN_TARTICULO_CONFIG.setInsertarTARTICULO_CONFIG(ETARTICULO_CONFIG, ref iVarCorrelativo))
+			if (LN_TARTICULO_CONFIG.setInsertarTARTICULO_CONFIG(ETARTICULO_CONFIG, out iVarCorrelativo))
 				return true;
 			return false;
 		}
 		else
 		{
-			if (LN_TARTICULO_CONFIG.setActualizarTARTICULO_CONFIG(ETARTICULO_CONFIG, ref iVarCorrelativo))
+			if (LN_TARTICULO_CONFIG.setActualizarTARTICULO_CONFIG(ETARTICULO_CONFIG, out iVarCorrelativo))
 				return true;
 			return false;
 		}

@@ -346,7 +346,7 @@ namespace Presentacion.Almacen.LANVINEX
                         oBE.id_articulo = li_nro_documento;
 
 
-                        if (CapaLogicaNegocio.LN_TARTICULO_CONFIG.setEliminarTARTICULO_CONFIG(oBE, ref li_res))
+                        if (CapaLogicaNegocio.LN_TARTICULO_CONFIG.setEliminarTARTICULO_CONFIG(oBE, out li_res))
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                     }
 

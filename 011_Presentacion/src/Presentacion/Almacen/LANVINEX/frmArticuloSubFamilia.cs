@@ -956,7 +956,7 @@ namespace Presentacion.Almacen.LANVINEX
                             iEnt.id_subfamilia = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_id_subfamilia]));
 
 
-                            if (LN_TSUBFAMILIA.setEliminarTSUBFAMILIA(iEnt, ref xIntRow))
+                            if (LN_TSUBFAMILIA.setEliminarTSUBFAMILIA(iEnt, out xIntRow))
                                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 
                         }
@@ -1244,7 +1244,7 @@ namespace Presentacion.Almacen.LANVINEX
 
                 if (iIntModo != 2)
                 {
-                    if(LN_TSUBFAMILIA.setInsertarTSUBFAMILIA(iEnt, ref xInt_Reto))
+                    if(LN_TSUBFAMILIA.setInsertarTSUBFAMILIA(iEnt, out xInt_Reto))
                     {
                         Txtid_subfamilia.Text = xInt_Reto.ToString();
                         return true;
@@ -1256,7 +1256,7 @@ namespace Presentacion.Almacen.LANVINEX
                 }
                 else
                 {
-                    if(LN_TSUBFAMILIA.setActualizarTSUBFAMILIA(iEnt, ref xInt_Reto))
+                    if(LN_TSUBFAMILIA.setActualizarTSUBFAMILIA(iEnt, out xInt_Reto))
                         return true;
 
                     return false;

@@ -157,7 +157,7 @@ namespace Presentacion.Almacen.LANVINEX
                 if (Ldet.ToList().Count() <= 0)
                     return true;
 
-                if (LN_tralmacen_cab.setInsertartralmacen(Lenc, Ldet, ref vnRegistro))
+                if (LN_tralmacen_cab.setInsertartralmacen(Lenc, Ldet, out vnRegistro))
                     return true;
                 else
                 {

@@ -548,7 +548,7 @@ namespace Presentacion.Almacen.LANVINEX
                  Convert.ToString(AcxControl_.GetFocusedRowCellValue(AcxControl_.Columns[Col_inc_tipo])),
                  Convert.ToString(AcxControl_.GetFocusedRowCellValue(AcxControl_.Columns[Col_inc_mes])),
                  Convert.ToString(AcxControl_.GetFocusedRowCellValue(AcxControl_.Columns[Col_inc_registro]))
-                 );
+                 , null, null, null, null, null, null, null, null, null, null);
 
             // A null or empty result skips the state check and goes on to confirmation; only a
             // header found with a state other than 1 stops the close.
@@ -599,7 +599,7 @@ namespace Presentacion.Almacen.LANVINEX
                         {
                             // The grid is reloaded only when the business layer reports success.
                             // On failure or exception the rows stay as they were.
-                            if (CapaLogicaNegocio.LN_trguia_cab.setActualizarEstados(ent_trguia_cab, ref cont))
+                            if (CapaLogicaNegocio.LN_trguia_cab.setActualizarEstados(ent_trguia_cab, out cont))
                             {
                                 // The reload runs before the message so the grid already shows the
                                 // new state when the user reads it.

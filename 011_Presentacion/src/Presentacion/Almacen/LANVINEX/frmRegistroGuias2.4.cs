@@ -412,7 +412,7 @@ namespace Presentacion.Almacen.LANVINEX
                             {
                                 // The grid row is removed only when the delete reports success, so
                                 // a failed delete leaves the list unchanged.
-                                if (CapaLogicaNegocio.LN_trguia_cab.setEliminartralmacen(iLisExistencia, ref vpResultado) == true)
+                                if (CapaLogicaNegocio.LN_trguia_cab.setEliminartralmacen(iLisExistencia, out vpResultado) == true)
                                 {
                                     ((ColumnView)AcxControl_).DeleteRow(((ColumnView)AcxControl_).FocusedRowHandle);
                                     iUT_Telerik.setRadMensaje(iConvertir.aString("Registro eliminado satisfactoriamente"), "I", iConvertir.aString("Eliminar"), null);

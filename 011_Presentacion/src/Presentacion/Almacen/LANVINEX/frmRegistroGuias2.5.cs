@@ -266,7 +266,7 @@ namespace Presentacion.Almacen.LANVINEX
 
 
             List<ENT_trguia_cab> iDatos;
-            iDatos = LN_trguia_cab.getListartrguia_cab(GlobalesVariables.company, cperiodo, ctipo, cmes, cregistro, dfecha1, dfecha2, ctipo_movimiento, idconcepto, ctdoc, csdoc, cndoc, cidentidad, cidalmacen);
+            iDatos = LN_trguia_cab.getListartrguia_cab(GlobalesVariables.company, cperiodo, ctipo, cmes, cregistro, dfecha1, dfecha2, ctipo_movimiento, idconcepto, ctdoc, csdoc, cndoc, cidentidad, cidalmacen, null);
 
             // The stop menu item is shown only for the duration of the query and the rebind.
             Mnu_Detener.Visible = true;
@@ -331,7 +331,7 @@ namespace Presentacion.Almacen.LANVINEX
                     List<ENT_trguia_cab> iFiTrVvc = null;
                     // The key is company, period, type, two-digit month and register number. The
                     // month is formatted with "0#", so 3 becomes "03" to match the stored prefix.
-                    iFiTrVvc = LN_trguia_cab.getListartrguia_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.EditValue.ToString().Trim()), Convert.ToString(Txtinc_tipo.EditValue.ToString().Trim()), Convert.ToString(Txtinc_mes.Value.ToString("0#")), Convert.ToString(Txtinc_registro.EditValue));
+                    iFiTrVvc = LN_trguia_cab.getListartrguia_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.EditValue.ToString().Trim()), Convert.ToString(Txtinc_tipo.EditValue.ToString().Trim()), Convert.ToString(Txtinc_mes.Value.ToString("0#")), Convert.ToString(Txtinc_registro.EditValue), null, null, null, null, null, null, null, null, null, null);
                     
                     // Any row returned for that key means the key is already taken.
                     if (iFiTrVvc.ToList().Count() > 0)

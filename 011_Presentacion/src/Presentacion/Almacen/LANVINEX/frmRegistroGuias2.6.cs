@@ -133,7 +133,7 @@ namespace Presentacion.Almacen.LANVINEX
             }
 
             // Hard failure: insufficient stock blocks the save and only shows the message.
-            if (!LN_tralmacen_det.ValidarStock(tralmacen_cab, tralmacen_det, ref mensajeError))
+            if (!LN_tralmacen_det.ValidarStock(tralmacen_cab, tralmacen_det, out mensajeError))
             {
                 iUT_Telerik.setRadMensaje(mensajeError, "I");
                 return false;
@@ -141,7 +141,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             // Soft failure: a true result here means a warning exists. The user must confirm the
             // regularization to continue; declining cancels the save.
-            if (LN_tralmacen_det.ValidarAdvertenciaStock(tralmacen_cab, tralmacen_det, ref mensajeAdv))
+            if (LN_tralmacen_det.ValidarAdvertenciaStock(tralmacen_cab, tralmacen_det, out mensajeAdv))
             {
                 if (!iUT_Telerik.setRadMensajePregunta(mensajeAdv, "Regularización de Stock"))
                 {
@@ -264,14 +264,14 @@ namespace Presentacion.Almacen.LANVINEX
 
                     // The insert is called on the same header and detail lists in both branches;
                     // only the numbering update differs between them.
-                    if (!LN_trguia_cab.setInsertartralmacen(Trcb, Trdb, ref vi_nummov))
+                    if (!LN_trguia_cab.setInsertartralmacen(Trcb, Trdb, out vi_nummov))
                     {
                         return false;
                     }
                 }
                 else
                 {
-                    if (!LN_trguia_cab.setInsertartralmacen(Trcb, Trdb, ref vi_nummov))
+                    if (!LN_trguia_cab.setInsertartralmacen(Trcb, Trdb, out vi_nummov))
                     {
                         return false;
                     }

@@ -133,14 +133,14 @@ namespace Presentacion.Almacen.LANVINEX
                     _listaArefDet.Add(_EntityRefDet);
                 }
                 // Grabar Documento
-                if (!LN_trguia_cab.setGuardarGuias(_listaAcref, _listaArefDet, ref iLineas))
+                if (!LN_trguia_cab.setGuardarGuias(_listaAcref, _listaArefDet, out iLineas))
                 { return false; }
 
 
                 // Printing is only offered after a successful save. The key passed to getImprimir
                 // joins the Text of Txtinc_mes and Txtinc_registro, not the "0#" formatted month
                 // used for saving, so a one-digit month text gives a different key.
-                if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                     getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), Convert.ToString(Txtinc_mes.Text) + Convert.ToString(Txtinc_registro.Text));
 
                 return true;
@@ -465,7 +465,7 @@ namespace Presentacion.Almacen.LANVINEX
             Ayuda.HLP_GENERALI ofrmAyuda = new Ayuda.HLP_GENERALI();
             ofrmAyuda.pChTitulo = "Ayuda de Tipo de Movimiento de Almacén";
             ofrmAyuda.vClsColumnsGrilla = _ListaColumnas;
-            ofrmAyuda.vLisEntidades = LN_ttipo_movimiento_guia.getListarttipo_movimiento_guia().Cast<object>().ToList();
+            ofrmAyuda.vLisEntidades = LN_ttipo_movimiento_guia.getListarttipo_movimiento_guia(null).Cast<object>().ToList();
 
             ofrmAyuda.ShowDialog();
             if (ofrmAyuda.pChRetorno.Trim() != "")

@@ -345,9 +345,9 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // Weight units come from this fixed in-memory list, not from the database. Only KGM
             // and TNE can be chosen.
-            av<string, string>[] aLista = new av<string, string>[] {
-                new av<string,string>("KGM","kilogramos")
-                ,new av<string,string>("TNE","Toneladas")
+            var aLista = new[] {
+                new { codigo = "KGM", nombre = "kilogramos" }
+                ,new { codigo = "TNE", nombre = "Toneladas" }
             };
 
             List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();

@@ -102,7 +102,7 @@ namespace Presentacion.Almacen.LANVINEX
             // Stock is read as of the guide's date for the selected warehouse only; other filters
             // are left null so every item and lot in that warehouse comes back in one call and is
             // matched in memory per line.
-            lLisStock = LN_tralmacen_det.SPU_LISTAR_STOCK(pStrCompany,null, null,null,null,pInId_almacen, null, null, null, pdtFechaCorte, null) ?? new List<ENT_tralmacen_det>();
+            lLisStock = LN_tralmacen_det.SPU_LISTAR_STOCK(pStrCompany,null, null,null,null,pInId_almacen, null, null, null, pdtFechaCorte, null, null, null) ?? new List<ENT_tralmacen_det>();
 
             // MISMO DATA SOURCE PARA NO CAMBIAR EL ORDEN
             BindingList<ENT_trguia_det> llEntidadDetalle = AcxDetalles.DataSource as BindingList<ENT_trguia_det>;
@@ -324,7 +324,7 @@ namespace Presentacion.Almacen.LANVINEX
             // so callers cannot tell the two apart.
             try
             {
-                if (LN_tralmacen_cab.setEliminartralmacen(lEntCabs, ref pIntValor))
+                if (LN_tralmacen_cab.setEliminartralmacen(lEntCabs, out pIntValor))
                 {
                     return true;
                 }
@@ -344,10 +344,10 @@ namespace Presentacion.Almacen.LANVINEX
             List<ENT_trguia_det> lEntDetalle = null;
             DataTable lDat = new DataTable();
             if (pIntTipo == 2 || pIntTipo == 3)
-                lEntDetalle = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro);
+                lEntDetalle = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro, null);
 
             if (pIntTipo == 1)
-                lEntDetalle = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro);
+                lEntDetalle = LN_trguia_det.getListartrguia_det(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrRegistro, null);
 
             lDat = iConvertir.aDataTableDesdeLista<ENT_trguia_det>(lEntDetalle.ToList<ENT_trguia_det>());
 

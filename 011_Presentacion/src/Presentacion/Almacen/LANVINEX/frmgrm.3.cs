@@ -497,7 +497,7 @@ namespace Presentacion.Almacen.LANVINEX
                                 myentidades.tce_sdoc_referencia = Convert.ToString(txtserie.Text);
                                 myentidades.tce_ndoc_referencia = Convert.ToString(TXTNUMERO.Text);
 
-                                LN_trenvios_cab.setActualizartrenvios_cab(myentidades, ref xInt);
+                                LN_trenvios_cab.setActualizartrenvios_cab(myentidades, out xInt);
                             }
                             
                         }

@@ -356,12 +356,12 @@ namespace Presentacion.Almacen.LANVINEX
 
             // Locations are grouped by their capital (lreferencia2), which leaves one sorted entry
             // per capital for the combo.
-            List<at<string>> filteredList = (from LE in lLocales
+            var filteredList = (from LE in lLocales
                                              group LE by
-                                                  new at<string>(LE.lreferencia2)
+                                                  new { LE.lreferencia2 }
                                                   into MyGroup
                                              orderby MyGroup.Key.lreferencia2
-                                             select new at<string>(MyGroup.Key.lreferencia2))
+                                             select new { MyGroup.Key.lreferencia2 })
                                              .ToList();                                             
 
             txtPuntoEntregaCapital.DataSource = filteredList;

@@ -28,10 +28,10 @@ namespace Presentacion.Almacen.LANVINEX
                 var t_groups = t_locales
                 .GroupBy
                 (
-                    LE => new au<string>(LE.lreferencia3)
+                    LE => new { LE.lreferencia3 }
                 )
                 .OrderBy(MyGroup => MyGroup.Key.lreferencia3)
-                .Select(MyGroup => new au<string>(MyGroup.Key.lreferencia3))
+                .Select(MyGroup => new { MyGroup.Key.lreferencia3 })
                 .ToList();
                 // Replacing the DataSource can raise this list's SelectedIndexChanged, which
                 // refills cbSucursal.
