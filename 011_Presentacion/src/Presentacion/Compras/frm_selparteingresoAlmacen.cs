@@ -27,7 +27,7 @@ namespace Presentacion.Compras
         bool IsHayError = false;
         int nContador = 0;
         bool IsCargaFormulario = true;
-        BOCLogica ocapa = new BOCLogica();
+        protected BOCLogica ocapa = new BOCLogica();
         DataTable dtRegistros = new DataTable();
         #endregion
 
@@ -129,8 +129,7 @@ namespace Presentacion.Compras
             // Disabled during the query so a second click cannot start an overlapping load.
             btnrefrescar.Enabled = false;
 
-            dtRegistros = ocapa.USP_GENPENDIENTENIATORCOMPRA(GlobalesVariables.company, string.Empty,
-                zfechainicial, zfechafinal, zcode, zfiltroSerieGuia, zfiltroNumeroGuia, zserieOcompra, znumeroOcompra);
+            dtRegistros = u_ConsultaPendientes(zfechainicial, zfechafinal, zcode, zfiltroSerieGuia, zfiltroNumeroGuia, zserieOcompra, znumeroOcompra);
 
             btnrefrescar.Enabled = true;
 
@@ -179,6 +178,15 @@ namespace Presentacion.Compras
                 else
                     dgvRegistros.Sort(dgvRegistros.Columns["femisiondoc"], ListSortDirection.Descending);
             }
+        }
+        /// <summary>
+        /// The pending lines the grid offers; frmSeleccionarOrdenesCompraRCompras and
+        /// frmSeleccionarOrdenServiciosRCompras offer those of purchase and service orders.
+        /// </summary>
+        protected virtual DataTable u_ConsultaPendientes(string zfechainicial, string zfechafinal, string zcode, string zfiltroSerieGuia, string zfiltroNumeroGuia, string zserieOcompra, string znumeroOcompra)
+        {
+            return ocapa.USP_GENPENDIENTENIATORCOMPRA(GlobalesVariables.company, string.Empty,
+                zfechainicial, zfechafinal, zcode, zfiltroSerieGuia, zfiltroNumeroGuia, zserieOcompra, znumeroOcompra);
         }
         private void u_Refresca_Controles()
         {
