@@ -1,0 +1,2843 @@
+-- Purchases, warehouse, costs, fixed assets and imports (Presentacion.Compras, Almacen, Costos,
+-- ActivoFijo, Importar): the article catalogues and articles, the warehouses, their movements
+-- (entries and exits, lines, lots, locations) and the stock and kardex read from them, the
+-- purchase orders, the purchase register, the fixed assets and their depreciation, the import
+-- files and their expenses.
+-- Tables are created only when missing and procedures replace older ones of the same name, as in
+-- 11_contabilidad.sql, whose catalogues (currencies, exchange classes, payment forms, cost
+-- centres, document kinds, current accounts, chart of accounts, vouchers) these read.
+-- Common parameters: a NULL or empty filter filters nothing; ver_blanco = 1 puts a blank row
+-- first; norden = 2 orders by description, else by code. A record key (registro) is the month
+-- (2 characters) followed by the number (6 characters); the screens send the month and the
+-- number apart as mes and registro.
+
+-- ---------------------------------------------------------------------------------------------
+-- Article catalogues and articles
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TTIPO_ARTICULO (
+    id_tipo_articulo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    cod_empresa      CHAR(2) NOT NULL DEFAULT '01',
+    c_tipo_articulo  VARCHAR(3) NOT NULL,
+    t_tipo_articulo  VARCHAR(100) NOT NULL DEFAULT '',
+    f_mostrar        INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS TFAMILIA (
+    id_familia        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    cod_empresa       CHAR(2) NOT NULL DEFAULT '01',
+    id_tipo_articulo  INT NULL,
+    c_familia         VARCHAR(10) NOT NULL,
+    t_familia         VARCHAR(100) NOT NULL DEFAULT '',
+    f_mostrar_pedidos INT NULL,
+    n_orden_pedidos   INT NULL,
+    n_orden_pedidos_b INT NULL
+);
+
+CREATE TABLE IF NOT EXISTS TSUBFAMILIA (
+    id_subfamilia    INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    cod_empresa      CHAR(2) NOT NULL DEFAULT '01',
+    id_tipo_articulo INT NULL,
+    id_familia       INT NULL,
+    c_subfamilia     VARCHAR(10) NOT NULL,
+    t_subfamilia     VARCHAR(100) NOT NULL DEFAULT '',
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL
+);
+
+CREATE TABLE IF NOT EXISTS TEXISTENCIA (
+    id_existencia INT NOT NULL PRIMARY KEY,
+    c_existencia  VARCHAR(2) NOT NULL,
+    t_existencia  VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TLINEA (
+    id_linea            INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    CCIA                CHAR(2) NOT NULL DEFAULT '01',
+    c_linea             VARCHAR(10) NOT NULL,
+    t_linea             VARCHAR(100) NOT NULL DEFAULT '',
+    c_cuenta_ventas     VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_compras    VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_inventario VARCHAR(10) NOT NULL DEFAULT '',
+    c_rubro_gasto       VARCHAR(10) NOT NULL DEFAULT '',
+    c_rubro_ingreso     VARCHAR(10) NOT NULL DEFAULT '',
+    id_existencia       INT NULL,
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL
+);
+
+CREATE TABLE IF NOT EXISTS TUNIDAD_MEDIDA (
+    id_unidad_medida INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_unidad_medida  VARCHAR(10) NOT NULL,
+    t_unidad_medida  VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+-- How many units of one measure make one of another (purchases bought in boxes, kept in units).
+CREATE TABLE IF NOT EXISTS TUNIDAD_MEDIDA_CONVERSIONES (
+    id_unidad_medida_origen  INT NOT NULL,
+    id_unidad_medida_destino INT NOT NULL,
+    n_factor                 DECIMAL(18,6) NOT NULL DEFAULT 1,
+    PRIMARY KEY (id_unidad_medida_origen, id_unidad_medida_destino)
+);
+
+CREATE TABLE IF NOT EXISTS TUNIDADES_PRESENTACION (
+    ump_id   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ump_cod  VARCHAR(10) NOT NULL,
+    ump_des  VARCHAR(60) NOT NULL DEFAULT '',
+    ump_abre VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+-- Purchase expense items (rubros): the account a purchase line of that item goes to.
+CREATE TABLE IF NOT EXISTS TRUBRO_COMPRAS (
+    trbc_empresa     CHAR(2) NOT NULL,
+    trbc_rubro       VARCHAR(10) NOT NULL,
+    trbc_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    trbc_leearticulo INT NOT NULL DEFAULT 0,
+    trbc_activo      INT NOT NULL DEFAULT 1,
+    trbc_cuenta      VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trbc_empresa, trbc_rubro)
+);
+
+CREATE TABLE IF NOT EXISTS TVENTASRUBROSINGRESO (
+    tvrb_empresa     CHAR(2) NOT NULL,
+    tvrb_codigo      VARCHAR(10) NOT NULL,
+    tvrb_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tvrb_leearticulo INT NOT NULL DEFAULT 0,
+    tvrb_leepedido   INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (tvrb_empresa, tvrb_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TSUNAT_TARTICULO (
+    id_articulo      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    codigo_segmento  VARCHAR(10) NOT NULL DEFAULT '',
+    nombre_segmento  VARCHAR(200) NOT NULL DEFAULT '',
+    codigo_familia   VARCHAR(10) NOT NULL DEFAULT '',
+    nombre_familia   VARCHAR(200) NOT NULL DEFAULT '',
+    codigo_nombre    VARCHAR(10) NOT NULL DEFAULT '',
+    clases_nombre    VARCHAR(200) NOT NULL DEFAULT '',
+    codigo_producto  VARCHAR(10) NOT NULL DEFAULT '',
+    nombre_producto  VARCHAR(200) NOT NULL DEFAULT ''
+);
+
+-- One article of a company with what its configuration screen sets (kind, family, line, units,
+-- stock limits, item accounts); an annulled article keeps its row with f_estado 0.
+CREATE TABLE IF NOT EXISTS TARTICULO (
+    id_articulo                 INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    empresa                     CHAR(2) NOT NULL DEFAULT '01',
+    c_articulo                  VARCHAR(30) NOT NULL,
+    t_articulo                  VARCHAR(200) NOT NULL DEFAULT '',
+    t_articulo_tecnico          VARCHAR(200) NOT NULL DEFAULT '',
+    t_articulo_adicional        VARCHAR(200) NOT NULL DEFAULT '',
+    flag_manejacodigo           INT NOT NULL DEFAULT 0,
+    id_tipo_articulo            INT NOT NULL DEFAULT 0,
+    id_familia                  INT NOT NULL DEFAULT 0,
+    id_subfamilia               INT NOT NULL DEFAULT 0,
+    id_linea                    INT NOT NULL DEFAULT 0,
+    id_unidad_medida            INT NOT NULL DEFAULT 0,
+    id_unidadespresentacion     INT NOT NULL DEFAULT 0,
+    n_unidades_por_presentacion DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_volumen_presentacion      DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_volumen_real              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_stock_minimo              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_stock_maximo              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    c_categoria                 VARCHAR(10) NOT NULL DEFAULT '',
+    n_naturaleza                INT NOT NULL DEFAULT 0,
+    f_estado                    INT NOT NULL DEFAULT 1,
+    f_kardex                    INT NOT NULL DEFAULT 1,
+    t_marca                     VARCHAR(100) NOT NULL DEFAULT '',
+    t_modelo                    VARCHAR(100) NOT NULL DEFAULT '',
+    t_serie                     VARCHAR(100) NOT NULL DEFAULT '',
+    t_procedencia               VARCHAR(100) NOT NULL DEFAULT '',
+    c_tarcodigo                 VARCHAR(30) NOT NULL DEFAULT '',
+    n_vigencia_anio             INT NOT NULL DEFAULT 0,
+    c_digemid                   VARCHAR(30) NOT NULL DEFAULT '',
+    n_producto_propio           INT NOT NULL DEFAULT 0,
+    n_visible_web               INT NOT NULL DEFAULT 0,
+    f_ingalmlog                 INT NOT NULL DEFAULT 0,
+    n_orden_pedidos             INT NOT NULL DEFAULT 0,
+    c_rubro_ingreso             VARCHAR(10) NOT NULL DEFAULT '',
+    rubro_ventas                VARCHAR(10) NOT NULL DEFAULT '',
+    rubro_compras               VARCHAR(10) NOT NULL DEFAULT '',
+    flag_kit                    TINYINT(1) NOT NULL DEFAULT 0,
+    flag_bolsa_plastica         INT NOT NULL DEFAULT 0,
+    flag_activofijo             TINYINT(1) NOT NULL DEFAULT 0,
+    id_ctacte                   INT NULL,
+    id_articulo_sunat           INT NOT NULL DEFAULT 0,
+    id_hostname                 VARCHAR(60) NULL,
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL
+);
+
+-- Lots of an article.
+CREATE TABLE IF NOT EXISTS TARTICULO_LOTES (
+    lot_id                INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    lot_empresa           CHAR(2) NOT NULL,
+    lot_idarticulo        INT NOT NULL,
+    lot_c_lote            VARCHAR(30) NOT NULL,
+    lot_secuencia         INT NOT NULL DEFAULT 0,
+    lot_descripcion       VARCHAR(200) NOT NULL DEFAULT '',
+    lot_estado            INT NOT NULL DEFAULT 1,
+    lot_fecha_vig_inicial DATETIME NULL,
+    lot_fecha_vig_final   DATETIME NULL,
+    lot_identidad         INT NULL,
+    lot_c_sanitario       VARCHAR(60) NOT NULL DEFAULT '',
+    lot_fecha_sanitario   DATETIME NULL,
+    lot_usuario_modif     VARCHAR(20) NOT NULL DEFAULT '',
+    lot_terminal_modif    VARCHAR(60) NOT NULL DEFAULT '',
+    lot_fecha_modif       DATETIME NULL,
+    lot_esteril           INT NOT NULL DEFAULT 0,
+    lot_fecha_fabricacion DATETIME NULL,
+    lot_fecha_caducidad   DATETIME NULL
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_ARTICULO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN codigo VARCHAR(10), IN nombre VARCHAR(100), IN norden INT,
+    IN ver_blanco INT, IN LP_SOLO_MOSTRAR INT, IN cod_empresa CHAR(2))
+BEGIN
+    SELECT 0 AS id_tipo_articulo, '' AS c_tipo_articulo, '' AS t_tipo_articulo, 0 AS f_mostrar,
+           '0' AS id_tipo_articulo_cadena, 0 AS f_mostrar_or, '' AS c_descripcion_mostrar,
+           IFNULL(cod_empresa, '') AS cod_empresa, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT t.id_tipo_articulo, t.c_tipo_articulo, t.t_tipo_articulo, t.f_mostrar,
+           CAST(t.id_tipo_articulo AS CHAR), t.f_mostrar,
+           CONCAT(t.c_tipo_articulo, ' - ', t.t_tipo_articulo), t.cod_empresa, 1
+      FROM TTIPO_ARTICULO t
+     WHERE (NULLIF(idcodigo, '') IS NULL OR t.id_tipo_articulo = idcodigo)
+       AND (NULLIF(codigo, '') IS NULL OR t.c_tipo_articulo = codigo)
+       AND (NULLIF(nombre, '') IS NULL OR t.t_tipo_articulo LIKE CONCAT('%', nombre, '%'))
+       AND (IFNULL(LP_SOLO_MOSTRAR, 0) = 0 OR t.f_mostrar = 1)
+       AND (NULLIF(cod_empresa, '') IS NULL OR t.cod_empresa = cod_empresa)
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_tipo_articulo ELSE c_tipo_articulo END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TFAMILIA(
+    IN pid_familia INT, IN pc_familia VARCHAR(10), IN pid_tipo_articulo INT, IN cod_empresa CHAR(2))
+BEGIN
+    SELECT f.id_familia, f.c_familia, f.t_familia, f.f_mostrar_pedidos, f.n_orden_pedidos,
+           f.n_orden_pedidos_b, f.id_tipo_articulo, IFNULL(t.c_tipo_articulo, '') AS c_tipo_articulo,
+           IFNULL(t.t_tipo_articulo, '') AS t_tipo_articulo, f.cod_empresa
+      FROM TFAMILIA f
+      LEFT JOIN TTIPO_ARTICULO t ON t.id_tipo_articulo = f.id_tipo_articulo
+     WHERE (pid_familia IS NULL OR f.id_familia = pid_familia)
+       AND (NULLIF(pc_familia, '') IS NULL OR f.c_familia = pc_familia)
+       AND (pid_tipo_articulo IS NULL OR f.id_tipo_articulo = pid_tipo_articulo)
+       AND (NULLIF(cod_empresa, '') IS NULL OR f.cod_empresa = cod_empresa)
+     ORDER BY f.c_familia;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TSUBFAMILIA(
+    IN pid_subfamilia INT, IN pc_subfamilia VARCHAR(10), IN pt_subfamilia VARCHAR(100),
+    IN pid_tipo_articulo INT, IN pid_familia INT, IN cod_empresa CHAR(2))
+BEGIN
+    SELECT s.id_subfamilia, s.c_subfamilia, s.t_subfamilia, s.u_crea, s.d_crea, s.h_crea,
+           s.u_edita, s.d_edita, s.h_edita, s.u_anula, s.d_anula, s.h_anula, s.id_tipo_articulo,
+           s.id_familia, IFNULL(t.c_tipo_articulo, '') AS c_tipo_articulo,
+           IFNULL(t.t_tipo_articulo, '') AS t_tipo_articulo, IFNULL(f.c_familia, '') AS c_familia,
+           IFNULL(f.t_familia, '') AS t_familia, s.cod_empresa
+      FROM TSUBFAMILIA s
+      LEFT JOIN TTIPO_ARTICULO t ON t.id_tipo_articulo = s.id_tipo_articulo
+      LEFT JOIN TFAMILIA f ON f.id_familia = s.id_familia
+     WHERE (pid_subfamilia IS NULL OR s.id_subfamilia = pid_subfamilia)
+       AND (NULLIF(pc_subfamilia, '') IS NULL OR s.c_subfamilia = pc_subfamilia)
+       AND (NULLIF(pt_subfamilia, '') IS NULL OR s.t_subfamilia LIKE CONCAT('%', pt_subfamilia, '%'))
+       AND (pid_tipo_articulo IS NULL OR s.id_tipo_articulo = pid_tipo_articulo)
+       AND (pid_familia IS NULL OR s.id_familia = pid_familia)
+       AND (NULLIF(cod_empresa, '') IS NULL OR s.cod_empresa = cod_empresa)
+       AND s.d_anula IS NULL
+     ORDER BY s.c_subfamilia;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TLINEA_CONSULTA(
+    IN idcodigo VARCHAR(10), IN codigo VARCHAR(10), IN nombre VARCHAR(100), IN norden INT,
+    IN ver_blanco INT, IN LP_VER_SOLO_CODIGOS_ALFANUMERICOS INT, IN LP_ccia CHAR(2))
+BEGIN
+    SELECT 0 AS id_linea, '' AS c_linea, '' AS t_linea, '' AS c_cuenta_ventas, '' AS c_cuenta_compras,
+           '' AS c_cuenta_inventario, '' AS u_crea, NULL AS d_crea, '' AS h_crea, '' AS u_edita,
+           NULL AS d_edita, '' AS h_edita, '' AS u_anula, NULL AS d_anula, '' AS h_anula,
+           '' AS c_rubro_gasto, '' AS c_rubro_ingreso, 0 AS id_existencia, IFNULL(LP_ccia, '') AS CCIA,
+           '' AS t_cuenta_ventas, '' AS t_cuenta_compras, '' AS t_cuenta_inventario,
+           '' AS t_rubro_gasto, '' AS t_rubro_ingreso, '' AS c_existencia, '' AS t_existencia, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT l.id_linea, l.c_linea, l.t_linea, l.c_cuenta_ventas, l.c_cuenta_compras, l.c_cuenta_inventario,
+           IFNULL(l.u_crea, ''), l.d_crea, IFNULL(l.h_crea, ''), IFNULL(l.u_edita, ''), l.d_edita,
+           IFNULL(l.h_edita, ''), IFNULL(l.u_anula, ''), l.d_anula, IFNULL(l.h_anula, ''),
+           l.c_rubro_gasto, l.c_rubro_ingreso, IFNULL(l.id_existencia, 0), l.CCIA,
+           IFNULL(pv.plc_descripcion, ''), IFNULL(pc.plc_descripcion, ''), IFNULL(pi.plc_descripcion, ''),
+           IFNULL(rg.trbc_descripcion, ''), IFNULL(ri.tvrb_descripcion, ''),
+           IFNULL(e.c_existencia, ''), IFNULL(e.t_existencia, ''), 1
+      FROM TLINEA l
+      LEFT JOIN TPLANCONTABLE pv ON pv.plc_empresa = l.CCIA AND pv.plc_cuenta = l.c_cuenta_ventas
+      LEFT JOIN TPLANCONTABLE pc ON pc.plc_empresa = l.CCIA AND pc.plc_cuenta = l.c_cuenta_compras
+      LEFT JOIN TPLANCONTABLE pi ON pi.plc_empresa = l.CCIA AND pi.plc_cuenta = l.c_cuenta_inventario
+      LEFT JOIN TRUBRO_COMPRAS rg ON rg.trbc_empresa = l.CCIA AND rg.trbc_rubro = l.c_rubro_gasto
+      LEFT JOIN TVENTASRUBROSINGRESO ri ON ri.tvrb_empresa = l.CCIA AND ri.tvrb_codigo = l.c_rubro_ingreso
+      LEFT JOIN TEXISTENCIA e ON e.id_existencia = l.id_existencia
+     WHERE (NULLIF(idcodigo, '') IS NULL OR l.id_linea = idcodigo)
+       AND (NULLIF(codigo, '') IS NULL OR l.c_linea = codigo)
+       AND (NULLIF(nombre, '') IS NULL OR l.t_linea LIKE CONCAT('%', nombre, '%'))
+       AND (NULLIF(LP_ccia, '') IS NULL OR l.CCIA = LP_ccia)
+       AND l.d_anula IS NULL
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_linea ELSE c_linea END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TUNIDAD_MEDIDA_CONSULTA(
+    IN lpidentidad VARCHAR(10), IN lpcodigo VARCHAR(10), IN lpnombre VARCHAR(60), IN lpnorden INT,
+    IN lpver_blanco INT)
+BEGIN
+    SELECT 0 AS id_unidad_medida, '' AS c_unidad_medida, '' AS t_unidad_medida,
+           '0' AS id_unidad_medida_cadena, 0 AS xorden
+     WHERE lpver_blanco = 1
+    UNION ALL
+    SELECT u.id_unidad_medida, u.c_unidad_medida, u.t_unidad_medida, CAST(u.id_unidad_medida AS CHAR), 1
+      FROM TUNIDAD_MEDIDA u
+     WHERE (NULLIF(lpidentidad, '') IS NULL OR u.id_unidad_medida = lpidentidad)
+       AND (NULLIF(lpcodigo, '') IS NULL OR u.c_unidad_medida = lpcodigo)
+       AND (NULLIF(lpnombre, '') IS NULL OR u.t_unidad_medida LIKE CONCAT('%', lpnombre, '%'))
+     ORDER BY xorden, CASE WHEN lpnorden = 2 THEN t_unidad_medida ELSE c_unidad_medida END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_UnidadesPresentacion(
+    IN pump_id INT, IN pump_cod VARCHAR(10), IN pump_des VARCHAR(60))
+BEGIN
+    SELECT u.ump_id, u.ump_cod, u.ump_des, u.ump_abre
+      FROM TUNIDADES_PRESENTACION u
+     WHERE (pump_id IS NULL OR u.ump_id = pump_id)
+       AND (NULLIF(pump_cod, '') IS NULL OR u.ump_cod = pump_cod)
+       AND (NULLIF(pump_des, '') IS NULL OR u.ump_des LIKE CONCAT('%', pump_des, '%'))
+     ORDER BY u.ump_cod;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBRO_COMPRAS_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT r.trbc_empresa, r.trbc_rubro, r.trbc_descripcion, r.trbc_leearticulo, r.trbc_activo,
+           r.trbc_cuenta, IFNULL(p.plc_descripcion, '') AS trbc_dcuenta
+      FROM TRUBRO_COMPRAS r
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trbc_empresa AND p.plc_cuenta = r.trbc_cuenta
+     WHERE (NULLIF(empresa, '') IS NULL OR r.trbc_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR r.trbc_rubro = codigo)
+       AND (NULLIF(nomlike, '') IS NULL OR r.trbc_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN r.trbc_descripcion ELSE r.trbc_rubro END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT r.tvrb_empresa, r.tvrb_codigo, r.tvrb_descripcion, r.tvrb_leearticulo, r.tvrb_leepedido
+      FROM TVENTASRUBROSINGRESO r
+     WHERE (NULLIF(empresa, '') IS NULL OR r.tvrb_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR r.tvrb_codigo = codigo)
+       AND (NULLIF(nomlike, '') IS NULL OR r.tvrb_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN r.tvrb_descripcion ELSE r.tvrb_codigo END;
+END //
+
+-- The articles with their catalogue codes and names. kit = 1 lists only kits.
+CREATE OR REPLACE PROCEDURE USP_TARTICULO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN codigo VARCHAR(30), IN nombre VARCHAR(200), IN idlinea VARCHAR(10),
+    IN idtipo VARCHAR(10), IN norden INT, IN LP_EMPRESA CHAR(2), IN kit TINYINT)
+BEGIN
+    SELECT a.id_articulo, a.id_tipo_articulo, a.id_familia, a.id_subfamilia, a.id_linea,
+           a.c_articulo, a.t_articulo, a.id_unidad_medida, IFNULL(l.t_linea, '') AS dlinea,
+           IFNULL(t.t_tipo_articulo, '') AS dtipoarticulo, IFNULL(u.c_unidad_medida, '') AS dunimed,
+           IFNULL(l.c_rubro_gasto, '') AS c_rubro_gasto, IFNULL(rg.trbc_descripcion, '') AS d_rubro_gasto,
+           a.c_rubro_ingreso, IFNULL(ri.tvrb_descripcion, '') AS d_rubro_ingreso,
+           IFNULL(l.c_cuenta_ventas, '') AS c_cuenta_contable_ventas,
+           IFNULL(pv.plc_descripcion, '') AS t_cuenta_contable_ventas, a.c_tarcodigo,
+           IFNULL(l.c_linea, '') AS c_linea, a.id_unidadespresentacion,
+           IFNULL(t.c_tipo_articulo, '') AS c_tipo_articulo, IFNULL(f.c_familia, '') AS c_familia,
+           IFNULL(f.t_familia, '') AS t_familia, IFNULL(u.t_unidad_medida, '') AS t_unidad_medida,
+           IFNULL(p.ump_cod, '') AS ump_cod, IFNULL(p.ump_des, '') AS ump_des, a.flag_bolsa_plastica,
+           a.t_articulo_tecnico, a.t_articulo_adicional, a.t_marca, a.t_procedencia, a.rubro_compras,
+           IFNULL(rc.trbc_descripcion, '') AS trbc_descripcion, a.rubro_ventas,
+           IFNULL(rv.tvrb_descripcion, '') AS tvrb_descripcion, a.c_digemid, a.f_kardex,
+           IFNULL(s.c_subfamilia, '') AS c_subfamilia, IFNULL(s.t_subfamilia, '') AS t_subfamilia,
+           a.flag_kit, a.id_articulo_sunat, IFNULL(su.codigo_producto, '') AS c_articulo_sunat,
+           IFNULL(su.nombre_producto, '') AS t_articulo_sunat
+      FROM TARTICULO a
+      LEFT JOIN TLINEA l ON l.id_linea = a.id_linea
+      LEFT JOIN TTIPO_ARTICULO t ON t.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TFAMILIA f ON f.id_familia = a.id_familia
+      LEFT JOIN TSUBFAMILIA s ON s.id_subfamilia = a.id_subfamilia
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TUNIDADES_PRESENTACION p ON p.ump_id = a.id_unidadespresentacion
+      LEFT JOIN TRUBRO_COMPRAS rg ON rg.trbc_empresa = a.empresa AND rg.trbc_rubro = l.c_rubro_gasto
+      LEFT JOIN TRUBRO_COMPRAS rc ON rc.trbc_empresa = a.empresa AND rc.trbc_rubro = a.rubro_compras
+      LEFT JOIN TVENTASRUBROSINGRESO ri ON ri.tvrb_empresa = a.empresa AND ri.tvrb_codigo = a.c_rubro_ingreso
+      LEFT JOIN TVENTASRUBROSINGRESO rv ON rv.tvrb_empresa = a.empresa AND rv.tvrb_codigo = a.rubro_ventas
+      LEFT JOIN TPLANCONTABLE pv ON pv.plc_empresa = a.empresa AND pv.plc_cuenta = l.c_cuenta_ventas
+      LEFT JOIN TSUNAT_TARTICULO su ON su.id_articulo = a.id_articulo_sunat
+     WHERE a.f_estado = 1
+       AND (NULLIF(idcodigo, '') IS NULL OR a.id_articulo = idcodigo)
+       AND (NULLIF(TRIM(codigo), '') IS NULL OR a.c_articulo = TRIM(codigo))
+       AND (NULLIF(nombre, '') IS NULL OR a.t_articulo LIKE CONCAT('%', nombre, '%') OR a.c_articulo LIKE CONCAT('%', nombre, '%'))
+       AND (NULLIF(idlinea, '') IS NULL OR a.id_linea = idlinea)
+       AND (NULLIF(idtipo, '') IS NULL OR a.id_tipo_articulo = idtipo)
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR a.empresa = LP_EMPRESA)
+       AND (kit IS NULL OR a.flag_kit = kit)
+     ORDER BY CASE WHEN norden = 2 THEN a.t_articulo ELSE a.c_articulo END;
+END //
+
+-- The same list as USP_TARTICULO_CONSULTA, with the presentation's short name and the fixed-asset flag.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TARTICULO(
+    IN idcodigo VARCHAR(10), IN codigo VARCHAR(30), IN nombre VARCHAR(200), IN idlinea VARCHAR(10),
+    IN idtipo VARCHAR(10), IN norden INT, IN LP_EMPRESA CHAR(2), IN kit TINYINT)
+BEGIN
+    SELECT a.id_articulo, a.id_tipo_articulo, a.id_familia, a.id_linea, a.c_articulo, a.t_articulo,
+           a.id_unidad_medida, IFNULL(l.t_linea, '') AS dlinea, IFNULL(u.t_unidad_medida, '') AS t_unidad_medida,
+           IFNULL(t.c_tipo_articulo, '') AS c_tipo_articulo, IFNULL(t.t_tipo_articulo, '') AS dtipoarticulo,
+           IFNULL(u.c_unidad_medida, '') AS dunimed, IFNULL(l.c_rubro_gasto, '') AS c_rubro_gasto,
+           IFNULL(rg.trbc_descripcion, '') AS d_rubro_gasto, a.c_rubro_ingreso,
+           IFNULL(ri.tvrb_descripcion, '') AS d_rubro_ingreso,
+           IFNULL(l.c_cuenta_ventas, '') AS c_cuenta_contable_ventas,
+           IFNULL(pv.plc_descripcion, '') AS t_cuenta_contable_ventas, IFNULL(l.c_linea, '') AS c_linea,
+           a.c_tarcodigo, a.id_unidadespresentacion, IFNULL(p.ump_cod, '') AS ump_cod,
+           IFNULL(p.ump_des, '') AS ump_des, IFNULL(p.ump_abre, '') AS ump_abre,
+           IFNULL(f.c_familia, '') AS c_familia, IFNULL(f.t_familia, '') AS t_familia, a.id_subfamilia,
+           IFNULL(s.c_subfamilia, '') AS c_subfamilia, IFNULL(s.t_subfamilia, '') AS t_subfamilia,
+           a.flag_bolsa_plastica, a.t_articulo_tecnico, a.t_articulo_adicional, a.t_marca, a.t_procedencia,
+           a.rubro_compras, IFNULL(rc.trbc_descripcion, '') AS trbc_descripcion, a.rubro_ventas,
+           IFNULL(rv.tvrb_descripcion, '') AS tvrb_descripcion, a.c_digemid, a.flag_kit, a.f_kardex,
+           a.id_articulo_sunat, IFNULL(su.codigo_producto, '') AS c_articulo_sunat,
+           IFNULL(su.nombre_producto, '') AS t_articulo_sunat, a.flag_activofijo
+      FROM TARTICULO a
+      LEFT JOIN TLINEA l ON l.id_linea = a.id_linea
+      LEFT JOIN TTIPO_ARTICULO t ON t.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TFAMILIA f ON f.id_familia = a.id_familia
+      LEFT JOIN TSUBFAMILIA s ON s.id_subfamilia = a.id_subfamilia
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TUNIDADES_PRESENTACION p ON p.ump_id = a.id_unidadespresentacion
+      LEFT JOIN TRUBRO_COMPRAS rg ON rg.trbc_empresa = a.empresa AND rg.trbc_rubro = l.c_rubro_gasto
+      LEFT JOIN TRUBRO_COMPRAS rc ON rc.trbc_empresa = a.empresa AND rc.trbc_rubro = a.rubro_compras
+      LEFT JOIN TVENTASRUBROSINGRESO ri ON ri.tvrb_empresa = a.empresa AND ri.tvrb_codigo = a.c_rubro_ingreso
+      LEFT JOIN TVENTASRUBROSINGRESO rv ON rv.tvrb_empresa = a.empresa AND rv.tvrb_codigo = a.rubro_ventas
+      LEFT JOIN TPLANCONTABLE pv ON pv.plc_empresa = a.empresa AND pv.plc_cuenta = l.c_cuenta_ventas
+      LEFT JOIN TSUNAT_TARTICULO su ON su.id_articulo = a.id_articulo_sunat
+     WHERE a.f_estado = 1
+       AND (NULLIF(idcodigo, '') IS NULL OR a.id_articulo = idcodigo)
+       AND (NULLIF(TRIM(codigo), '') IS NULL OR a.c_articulo = TRIM(codigo))
+       AND (NULLIF(nombre, '') IS NULL OR a.t_articulo LIKE CONCAT('%', nombre, '%') OR a.c_articulo LIKE CONCAT('%', nombre, '%'))
+       AND (NULLIF(idlinea, '') IS NULL OR a.id_linea = idlinea)
+       AND (NULLIF(idtipo, '') IS NULL OR a.id_tipo_articulo = idtipo)
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR a.empresa = LP_EMPRESA)
+       AND (kit IS NULL OR a.flag_kit = kit)
+     ORDER BY CASE WHEN norden = 2 THEN a.t_articulo ELSE a.c_articulo END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TARTICULO_LOTES(
+    IN plot_id INT, IN plot_empresa CHAR(2), IN plot_idarticulo INT, IN plot_c_lote VARCHAR(30),
+    IN plot_t_lote VARCHAR(200), IN plot_secuencia INT, IN plot_identidad INT, IN plot_estado INT)
+BEGIN
+    SELECT l.lot_id, l.lot_empresa, l.lot_idarticulo, l.lot_c_lote, l.lot_secuencia, l.lot_descripcion,
+           l.lot_estado, l.lot_fecha_vig_inicial, l.lot_fecha_vig_final, l.lot_identidad,
+           l.lot_c_sanitario, l.lot_fecha_sanitario, l.lot_usuario_modif, l.lot_terminal_modif,
+           l.lot_fecha_modif, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(c.c_ctacte, '') AS c_ctacte, IFNULL(c.c_numero_documento, '') AS c_numero_documento,
+           IFNULL(c.t_razon_social, '') AS t_razon_social,
+           CONCAT(l.lot_c_lote, '-', l.lot_secuencia) AS codigo_secu, l.lot_esteril,
+           l.lot_fecha_fabricacion, l.lot_fecha_caducidad
+      FROM TARTICULO_LOTES l
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.lot_idarticulo
+      LEFT JOIN TCTACTE c ON c.id_ctacte = l.lot_identidad
+     WHERE (plot_id IS NULL OR l.lot_id = plot_id)
+       AND (NULLIF(plot_empresa, '') IS NULL OR l.lot_empresa = plot_empresa)
+       AND (plot_idarticulo IS NULL OR l.lot_idarticulo = plot_idarticulo)
+       AND (NULLIF(plot_c_lote, '') IS NULL OR l.lot_c_lote = plot_c_lote)
+       AND (NULLIF(plot_t_lote, '') IS NULL OR l.lot_descripcion LIKE CONCAT('%', plot_t_lote, '%'))
+       AND (plot_secuencia IS NULL OR l.lot_secuencia = plot_secuencia)
+       AND (plot_identidad IS NULL OR l.lot_identidad = plot_identidad)
+       AND (plot_estado IS NULL OR l.lot_estado = plot_estado)
+     ORDER BY l.lot_c_lote, l.lot_secuencia;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Warehouses, their movements, lots, locations and stock
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TALMACEN (
+    id_almacen  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    cia         CHAR(2) NOT NULL DEFAULT '01',
+    c_almacen   VARCHAR(10) NOT NULL,
+    t_almacen   VARCHAR(100) NOT NULL DEFAULT '',
+    t_direccion VARCHAR(200) NOT NULL DEFAULT ''
+);
+
+-- Kinds of warehouse record (each kind numbers its records apart).
+CREATE TABLE IF NOT EXISTS ttipo_ralmacen (
+    tven_empresa     CHAR(2) NOT NULL,
+    tven_codigo      VARCHAR(3) NOT NULL,
+    tven_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+-- E entry, S exit.
+CREATE TABLE IF NOT EXISTS ttipo_movimiento_almacen (
+    c_tipo_movimiento CHAR(1) NOT NULL PRIMARY KEY,
+    t_tipo_movimiento VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+-- Reasons of a movement (purchase, sale, transfer, inventory...).
+CREATE TABLE IF NOT EXISTS tmotivos_almacen (
+    mal_id     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    mal_codigo VARCHAR(10) NOT NULL,
+    mal_nombre VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tubicaciones_almacen (
+    tub_idubicacion      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tub_empresa          CHAR(2) NOT NULL,
+    tub_codigoubicacion  VARCHAR(30) NOT NULL,
+    tub_descripcion      VARCHAR(100) NOT NULL DEFAULT '',
+    tub_idalmacen        INT NULL,
+    tub_pasillo          VARCHAR(10) NOT NULL DEFAULT '',
+    tub_rack             VARCHAR(10) NOT NULL DEFAULT '',
+    tub_nivel            VARCHAR(10) NOT NULL DEFAULT '',
+    tub_posicion         VARCHAR(10) NOT NULL DEFAULT '',
+    tub_capacidadmaxima  DECIMAL(18,4) NOT NULL DEFAULT 0,
+    tub_unidadcapacidad  VARCHAR(10) NOT NULL DEFAULT '',
+    tub_tipoubicacion    VARCHAR(30) NOT NULL DEFAULT '',
+    tub_estadoubicacion  VARCHAR(30) NOT NULL DEFAULT '',
+    tub_espicking        TINYINT(1) NOT NULL DEFAULT 0,
+    tub_esreserva        TINYINT(1) NOT NULL DEFAULT 0,
+    tub_estransito       TINYINT(1) NOT NULL DEFAULT 0
+);
+
+-- A warehouse record (entry or exit) and its lines. The totals are in local (mn) and foreign
+-- (me) currency; a line's alpumn / alpume is its unit cost.
+CREATE TABLE IF NOT EXISTS tralmacen_cab (
+    inc_empresa         CHAR(2) NOT NULL,
+    inc_periodo         CHAR(4) NOT NULL,
+    inc_tipo            VARCHAR(3) NOT NULL,
+    inc_registro        CHAR(8) NOT NULL,
+    inc_tipo_movimiento CHAR(1) NOT NULL DEFAULT 'E',
+    inc_idconcepto      INT NULL,
+    inc_tdoc            VARCHAR(3) NULL,
+    inc_sdoc            VARCHAR(20) NULL,
+    inc_ndoc            VARCHAR(20) NULL,
+    inc_fecha           DATE NULL,
+    inc_identidad       INT NULL,
+    inc_idalmacen       INT NULL,
+    inc_idccosto        INT NULL,
+    inc_altotmn         DECIMAL(18,4) NULL,
+    inc_altotme         DECIMAL(18,4) NULL,
+    inc_alclc           VARCHAR(2) NULL,
+    inc_altc            DECIMAL(18,4) NULL,
+    inc_almon           VARCHAR(2) NULL,
+    inc_glosa           VARCHAR(300) NULL,
+    inc_tdoc_ref        VARCHAR(3) NULL,
+    inc_sdoc_ref        VARCHAR(20) NULL,
+    inc_ndoc_ref        VARCHAR(20) NULL,
+    inc_fecha_ref       DATE NULL,
+    inc_usuario_edita   VARCHAR(20) NULL,
+    inc_fecha_edita     DATETIME NULL,
+    inc_estado          INT NOT NULL DEFAULT 1,
+    id_local            INT NULL,
+    PRIMARY KEY (inc_empresa, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS tralmacen_det (
+    ind_empresa     CHAR(2) NOT NULL,
+    ind_periodo     CHAR(4) NOT NULL,
+    ind_tipo        VARCHAR(3) NOT NULL,
+    ind_registro    CHAR(8) NOT NULL,
+    ind_item        INT NOT NULL,
+    ind_idarticulo  INT NULL,
+    ind_idlote      INT NULL,
+    ind_cantidad    DECIMAL(18,4) NULL,
+    ind_alpumn      DECIMAL(18,6) NULL,
+    ind_alpume      DECIMAL(18,6) NULL,
+    ind_altotitmmn  DECIMAL(18,4) NULL,
+    ind_altotitmme  DECIMAL(18,4) NULL,
+    ind_glosa       VARCHAR(300) NULL,
+    ind_idubicacion INT NULL,
+    PRIMARY KEY (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TALMACEN_CONSULTA(
+    IN id_codigo VARCHAR(10), IN codigo VARCHAR(10), IN nombre VARCHAR(100), IN norden INT,
+    IN ver_blanco INT, IN cia CHAR(2))
+BEGIN
+    SELECT 0 AS id_almacen, '' AS c_almacen, '' AS t_almacen, '' AS t_direccion, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT a.id_almacen, a.c_almacen, a.t_almacen, a.t_direccion, 1
+      FROM TALMACEN a
+     WHERE (NULLIF(id_codigo, '') IS NULL OR a.id_almacen = id_codigo)
+       AND (NULLIF(codigo, '') IS NULL OR a.c_almacen = codigo)
+       AND (NULLIF(nombre, '') IS NULL OR a.t_almacen LIKE CONCAT('%', nombre, '%'))
+       AND (NULLIF(cia, '') IS NULL OR a.cia = cia)
+     ORDER BY xorden, CASE WHEN norden = 2 THEN t_almacen ELSE c_almacen END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_ralmacen(IN ptven_empresa CHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM ttipo_ralmacen t
+     WHERE (NULLIF(ptven_empresa, '') IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (NULLIF(ptven_codigo, '') IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_movimiento_almacen(IN pc_tipo_movimiento CHAR(1))
+BEGIN
+    SELECT t.c_tipo_movimiento, t.t_tipo_movimiento
+      FROM ttipo_movimiento_almacen t
+     WHERE NULLIF(pc_tipo_movimiento, '') IS NULL OR t.c_tipo_movimiento = pc_tipo_movimiento
+     ORDER BY t.c_tipo_movimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tmotivos_almacen(IN pmal_id INT, IN pmal_codigo VARCHAR(10), IN pmal_nombre VARCHAR(100))
+BEGIN
+    SELECT m.mal_id, m.mal_codigo, m.mal_nombre
+      FROM tmotivos_almacen m
+     WHERE (pmal_id IS NULL OR m.mal_id = pmal_id)
+       AND (NULLIF(pmal_codigo, '') IS NULL OR m.mal_codigo = pmal_codigo)
+       AND (NULLIF(pmal_nombre, '') IS NULL OR m.mal_nombre LIKE CONCAT('%', pmal_nombre, '%'))
+     ORDER BY m.mal_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tubicaciones_almacen(
+    IN pc_empresa CHAR(2), IN ptub_idubicacion INT, IN ptub_codigoubicacion VARCHAR(30),
+    IN ptub_descripcion VARCHAR(100), IN ptub_idalmacen INT, IN ptub_pasillo VARCHAR(10),
+    IN ptub_rack VARCHAR(10), IN ptub_nivel VARCHAR(10), IN ptub_posicion VARCHAR(10))
+BEGIN
+    SELECT u.tub_idubicacion, u.tub_empresa, u.tub_codigoubicacion, u.tub_descripcion, u.tub_idalmacen,
+           IFNULL(a.c_almacen, '') AS c_almacen, IFNULL(a.t_almacen, '') AS t_almacen, u.tub_pasillo,
+           u.tub_rack, u.tub_nivel, u.tub_posicion, u.tub_capacidadmaxima, u.tub_unidadcapacidad,
+           u.tub_tipoubicacion, u.tub_estadoubicacion, u.tub_espicking, u.tub_esreserva, u.tub_estransito
+      FROM tubicaciones_almacen u
+      LEFT JOIN TALMACEN a ON a.id_almacen = u.tub_idalmacen
+     WHERE (NULLIF(pc_empresa, '') IS NULL OR u.tub_empresa = pc_empresa)
+       AND (ptub_idubicacion IS NULL OR u.tub_idubicacion = ptub_idubicacion)
+       AND (NULLIF(ptub_codigoubicacion, '') IS NULL OR u.tub_codigoubicacion = ptub_codigoubicacion)
+       AND (NULLIF(ptub_descripcion, '') IS NULL OR u.tub_descripcion LIKE CONCAT('%', ptub_descripcion, '%'))
+       AND (ptub_idalmacen IS NULL OR u.tub_idalmacen = ptub_idalmacen)
+       AND (NULLIF(ptub_pasillo, '') IS NULL OR u.tub_pasillo = ptub_pasillo)
+       AND (NULLIF(ptub_rack, '') IS NULL OR u.tub_rack = ptub_rack)
+       AND (NULLIF(ptub_nivel, '') IS NULL OR u.tub_nivel = ptub_nivel)
+       AND (NULLIF(ptub_posicion, '') IS NULL OR u.tub_posicion = ptub_posicion)
+     ORDER BY u.tub_codigoubicacion;
+END //
+
+-- The next record number (6 digits) of a kind of record in a month.
+CREATE OR REPLACE FUNCTION UFC_TRALMACEN_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM tralmacen_cab c
+                         WHERE c.inc_empresa = empresa AND c.inc_periodo = periodo AND c.inc_tipo = tipo
+                           AND LEFT(c.inc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tralmacen_cab(
+    IN pinc_empresa CHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2),
+    IN pinc_registro VARCHAR(8), IN pinc_tipo_movimiento CHAR(1), IN pinc_idconcepto INT,
+    IN pinc_tdoc VARCHAR(3), IN pinc_sdoc VARCHAR(20), IN pinc_ndoc VARCHAR(20), IN pinc_fechaini DATE,
+    IN pinc_fechafin DATE, IN pinc_identidad INT, IN pinc_idalmacen INT, IN pid_local INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_tipo_movimiento,
+           c.inc_idconcepto, c.inc_tdoc, c.inc_sdoc, c.inc_ndoc, c.inc_fecha, c.inc_identidad,
+           c.inc_idalmacen, c.inc_idccosto, c.inc_altotmn, c.inc_altotme, c.inc_alclc, c.inc_altc,
+           c.inc_almon, c.inc_glosa, c.inc_tdoc_ref, c.inc_sdoc_ref, c.inc_ndoc_ref, c.inc_fecha_ref,
+           c.inc_usuario_edita, c.inc_fecha_edita, c.inc_estado,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.c_numero_documento, '') AS c_numero_documento,
+           IFNULL(ct.t_razon_social, '') AS t_razon_social, '' AS t_direccion_ctacte,
+           IFNULL(m.mal_codigo, '') AS mal_codigo, IFNULL(m.mal_nombre, '') AS mal_nombre,
+           IFNULL(tr.tven_descripcion, '') AS tven_descripcion, IFNULL(tm.t_tipo_movimiento, '') AS t_tipo_movimiento,
+           IFNULL(d.tdoc_descripcion, '') AS tdoc_descripcion, IFNULL(cc.cc_descripcion, '') AS cc_descripcion,
+           IFNULL(mn.mnd_des, '') AS mnd_des, IFNULL(mn.mnd_sigla, '') AS mnd_sigla,
+           IFNULL(a.c_almacen, '') AS c_almacen, IFNULL(a.t_almacen, '') AS t_almacen,
+           IFNULL(ce.c_centro_costo, '') AS c_centro_costo, IFNULL(ce.t_centro_costo, '') AS t_centro_costo,
+           IFNULL(dr.tdoc_descripcion, '') AS tdoc_descripcion_ref
+      FROM tralmacen_cab c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+      LEFT JOIN ttipo_ralmacen tr ON tr.tven_empresa = c.inc_empresa AND tr.tven_codigo = c.inc_tipo
+      LEFT JOIN ttipo_movimiento_almacen tm ON tm.c_tipo_movimiento = c.inc_tipo_movimiento
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.inc_empresa AND d.tdoc_codigo = c.inc_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.inc_empresa AND dr.tdoc_codigo = c.inc_tdoc_ref
+      LEFT JOIN TCLASE_CAMBIO cc ON cc.cc_codigo = c.inc_alclc
+      LEFT JOIN TMONEDAS mn ON mn.mnd_cod = c.inc_almon
+      LEFT JOIN TALMACEN a ON a.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCENTRO_COSTO ce ON ce.id_centro_costo = c.inc_idccosto
+     WHERE (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
+       AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro OR SUBSTRING(c.inc_registro, 3) = pinc_registro)
+       AND (NULLIF(pinc_tipo_movimiento, '') IS NULL OR c.inc_tipo_movimiento = pinc_tipo_movimiento)
+       AND (pinc_idconcepto IS NULL OR c.inc_idconcepto = pinc_idconcepto)
+       AND (NULLIF(pinc_tdoc, '') IS NULL OR c.inc_tdoc = pinc_tdoc)
+       AND (NULLIF(pinc_sdoc, '') IS NULL OR c.inc_sdoc = pinc_sdoc)
+       AND (NULLIF(pinc_ndoc, '') IS NULL OR c.inc_ndoc = pinc_ndoc)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
+       AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
+       AND (pinc_idalmacen IS NULL OR c.inc_idalmacen = pinc_idalmacen)
+       AND (pid_local IS NULL OR c.id_local = pid_local)
+     ORDER BY c.inc_periodo, c.inc_tipo, c.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tralmacen_det(
+    IN pind_empresa CHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(10,0), IN pc_articulo VARCHAR(30))
+BEGIN
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo,
+           d.ind_idlote, IFNULL(l.lot_c_lote, '') AS c_lote, d.ind_cantidad, d.ind_alpumn, d.ind_alpume,
+           d.ind_altotitmmn, d.ind_altotitmme, d.ind_glosa, IFNULL(a.c_articulo, '') AS c_articulo,
+           IFNULL(a.t_marca, '') AS t_marca, IFNULL(a.t_modelo, '') AS t_modelo, IFNULL(a.t_serie, '') AS t_serie,
+           IFNULL(a.c_articulo, '') AS c_articulo_master, IFNULL(a.t_articulo, '') AS t_articulo,
+           d.ind_idubicacion, IFNULL(u.tub_codigoubicacion, '') AS c_ubicacion,
+           IFNULL(u.tub_descripcion, '') AS t_ubicacion
+      FROM tralmacen_det d
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+      LEFT JOIN tubicaciones_almacen u ON u.tub_idubicacion = d.ind_idubicacion
+     WHERE (NULLIF(pind_empresa, '') IS NULL OR d.ind_empresa = pind_empresa)
+       AND (NULLIF(pind_periodo, '') IS NULL OR d.ind_periodo = pind_periodo)
+       AND (NULLIF(pind_tipo, '') IS NULL OR d.ind_tipo = pind_tipo)
+       AND (NULLIF(pind_registro, '') IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+       AND (NULLIF(pc_articulo, '') IS NULL OR a.c_articulo = pc_articulo)
+     ORDER BY d.ind_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tralmacen_cab(
+    IN pinc_empresa CHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_tipo_movimiento CHAR(1), IN pinc_idconcepto INT, IN pinc_tdoc VARCHAR(3), IN pinc_sdoc VARCHAR(20),
+    IN pinc_ndoc VARCHAR(20), IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idalmacen INT,
+    IN pinc_idccosto INT, IN pinc_altotmn DECIMAL(18,4), IN pinc_altotme DECIMAL(18,4), IN pinc_alclc VARCHAR(2),
+    IN pinc_altc DECIMAL(18,4), IN pinc_almon VARCHAR(2), IN pinc_glosa VARCHAR(300), IN pinc_tdoc_ref VARCHAR(3),
+    IN pinc_sdoc_ref VARCHAR(20), IN pinc_ndoc_ref VARCHAR(20), IN pinc_fecha_ref DATE,
+    IN pinc_usuario_edita VARCHAR(20), IN pinc_fecha_edita DATETIME, IN pinc_estado INT, IN pid_local INT)
+BEGIN
+    INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento,
+        inc_idconcepto, inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_idccosto,
+        inc_altotmn, inc_altotme, inc_alclc, inc_altc, inc_almon, inc_glosa, inc_tdoc_ref, inc_sdoc_ref,
+        inc_ndoc_ref, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita, inc_estado, id_local)
+    VALUES (pinc_empresa, pinc_periodo, pinc_tipo, pinc_registro, IFNULL(pinc_tipo_movimiento, 'E'),
+        pinc_idconcepto, pinc_tdoc, pinc_sdoc, pinc_ndoc, pinc_fecha, pinc_identidad, pinc_idalmacen, pinc_idccosto,
+        pinc_altotmn, pinc_altotme, pinc_alclc, pinc_altc, pinc_almon, pinc_glosa, pinc_tdoc_ref, pinc_sdoc_ref,
+        pinc_ndoc_ref, pinc_fecha_ref, pinc_usuario_edita, IFNULL(pinc_fecha_edita, NOW()), IFNULL(pinc_estado, 1), pid_local);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tralmacen_det(
+    IN pind_empresa CHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(10,0), IN pind_idarticulo DECIMAL(18,0), IN pind_idlote INT, IN pind_cantidad DECIMAL(18,4),
+    IN pind_alpumn DECIMAL(18,6), IN pind_alpume DECIMAL(18,6), IN pind_altotitmmn DECIMAL(18,4),
+    IN pind_altotitmme DECIMAL(18,4), IN pind_glosa VARCHAR(300), IN pind_idubicacion INT)
+BEGIN
+    INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo,
+        ind_idlote, ind_cantidad, ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme, ind_glosa, ind_idubicacion)
+    VALUES (pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item, pind_idarticulo,
+        pind_idlote, pind_cantidad, pind_alpumn, pind_alpume, pind_altotitmmn, pind_altotitmme, pind_glosa, pind_idubicacion);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tralmacen_cab(
+    IN pinc_empresa CHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM tralmacen_cab
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo
+       AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tralmacen_det(
+    IN pind_empresa CHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8))
+BEGIN
+    DELETE FROM tralmacen_det
+     WHERE ind_empresa = pind_empresa AND ind_periodo = pind_periodo AND ind_tipo = pind_tipo
+       AND ind_registro = pind_registro;
+END //
+
+-- Stock of each article and lot in each warehouse: the quantities of the active entries less those
+-- of the active exits, up to a date (pinc_hasta_fecha) or a month (pind_hasta_periodo /
+-- pind_hasta_mes), or of one month alone (pind_periodo / pind_mes). The unit cost is the weighted
+-- average of the entries counted (total over quantity). idarticulo_in / idlote_in are lists of ids
+-- separated by commas; es_activofijo = 1 keeps only fixed-asset articles.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_STOCK(
+    IN pind_empresa CHAR(2), IN pind_periodo VARCHAR(4), IN pind_mes VARCHAR(2), IN pind_idarticulo DECIMAL(18,0),
+    IN pind_idlote INT, IN pinc_idalmacen INT, IN pinc_idconcepto INT, IN pind_hasta_periodo VARCHAR(4),
+    IN pind_hasta_mes VARCHAR(2), IN pinc_hasta_fecha DATE, IN idarticulo_in VARCHAR(4000),
+    IN idlote_in VARCHAR(4000), IN es_activofijo TINYINT)
+BEGIN
+    SELECT d.ind_empresa, d.ind_idarticulo, a.c_articulo, a.c_articulo AS c_articulo_master, a.t_articulo,
+           IFNULL(d.ind_idlote, 0) AS ind_idlote, IFNULL(MAX(l.lot_c_lote), '') AS c_lote,
+           SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -d.ind_cantidad ELSE d.ind_cantidad END) AS ind_cantidad,
+           c.inc_idalmacen, IFNULL(al.c_almacen, '') AS c_almacen, IFNULL(al.t_almacen, '') AS t_almacen,
+           IFNULL(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN 0 ELSE d.ind_altotitmmn END)
+                  / NULLIF(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN 0 ELSE d.ind_cantidad END), 0), 0) AS alpumn,
+           IFNULL(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN 0 ELSE d.ind_altotitmme END)
+                  / NULLIF(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN 0 ELSE d.ind_cantidad END), 0), 0) AS alpume
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                          AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+      JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+     WHERE c.inc_estado = 1
+       AND (NULLIF(pind_empresa, '') IS NULL OR d.ind_empresa = pind_empresa)
+       AND (NULLIF(pind_periodo, '') IS NULL OR d.ind_periodo = pind_periodo)
+       AND (NULLIF(pind_mes, '') IS NULL OR LEFT(d.ind_registro, 2) = pind_mes)
+       AND (pind_idarticulo IS NULL OR d.ind_idarticulo = pind_idarticulo)
+       AND (pind_idlote IS NULL OR d.ind_idlote = pind_idlote)
+       AND (pinc_idalmacen IS NULL OR c.inc_idalmacen = pinc_idalmacen)
+       AND (pinc_idconcepto IS NULL OR c.inc_idconcepto = pinc_idconcepto)
+       AND (NULLIF(pind_hasta_periodo, '') IS NULL
+            OR CONCAT(d.ind_periodo, LEFT(d.ind_registro, 2)) <= CONCAT(pind_hasta_periodo, IFNULL(NULLIF(pind_hasta_mes, ''), '13')))
+       AND (pinc_hasta_fecha IS NULL OR c.inc_fecha <= pinc_hasta_fecha)
+       AND (NULLIF(idarticulo_in, '') IS NULL OR FIND_IN_SET(d.ind_idarticulo, REPLACE(idarticulo_in, ' ', '')) > 0)
+       AND (NULLIF(idlote_in, '') IS NULL OR FIND_IN_SET(d.ind_idlote, REPLACE(idlote_in, ' ', '')) > 0)
+       AND (IFNULL(es_activofijo, 0) = 0 OR a.flag_activofijo = 1)
+     GROUP BY d.ind_empresa, d.ind_idarticulo, a.c_articulo, a.t_articulo, IFNULL(d.ind_idlote, 0),
+              c.inc_idalmacen, al.c_almacen, al.t_almacen
+     ORDER BY a.c_articulo, c_lote;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Purchase orders
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS tordencompra_tipo (
+    tto_empresa     CHAR(2) NOT NULL,
+    tto_codigo      VARCHAR(3) NOT NULL,
+    tto_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tto_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tto_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tto_empresa, tto_codigo)
+);
+
+-- An order: its supplier, currency and totals (value in local and foreign currency, tax);
+-- toc_estadoOC 1 issued, 2 approved, 3 partly received, 4 received, 5 annulled.
+CREATE TABLE IF NOT EXISTS tordencompra_cab (
+    toc_empresa               CHAR(2) NOT NULL,
+    toc_periodo               CHAR(4) NOT NULL,
+    toc_tipo                  VARCHAR(3) NOT NULL,
+    toc_registro              CHAR(8) NOT NULL,
+    toc_sdoc                  VARCHAR(20) NULL,
+    toc_ndoc                  VARCHAR(20) NULL,
+    toc_fecha                 DATE NULL,
+    toc_fecha_llegada         DATE NULL,
+    toc_idctacte              INT NULL,
+    toc_idcentro_costo        INT NULL,
+    toc_idforma_pago          INT NULL,
+    toc_moneda                VARCHAR(2) NULL,
+    toc_clase_cambio          VARCHAR(2) NULL,
+    toc_tcambio               DECIMAL(18,4) NULL,
+    toc_valormn               DECIMAL(18,4) NULL,
+    toc_valorme               DECIMAL(18,4) NULL,
+    toc_impuesto              DECIMAL(18,4) NULL,
+    toc_flag_incluye_impuesto TINYINT(1) NOT NULL DEFAULT 0,
+    toc_estado                TINYINT(1) NOT NULL DEFAULT 1,
+    toc_estadoOC              TINYINT NULL,
+    PRIMARY KEY (toc_empresa, toc_periodo, toc_tipo, toc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS tordencompra_det (
+    tod_empresa         CHAR(2) NOT NULL,
+    tod_periodo         CHAR(4) NOT NULL,
+    tod_tipo            VARCHAR(3) NOT NULL,
+    tod_registro        CHAR(8) NOT NULL,
+    tod_seuencia        INT NOT NULL,
+    tod_idarticulo      INT NULL,
+    tod_cantidad        DECIMAL(18,4) NULL,
+    tod_precio          DECIMAL(18,6) NULL,
+    tod_descuento       DECIMAL(18,4) NULL,
+    tod_descuento_valor DECIMAL(18,4) NULL,
+    tod_total           DECIMAL(18,4) NULL,
+    PRIMARY KEY (tod_empresa, tod_periodo, tod_tipo, tod_registro, tod_seuencia)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tordencompra_tipo(IN ptto_empresa CHAR(2), IN ptto_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tto_empresa, t.tto_codigo, t.tto_sigla, t.tto_descripcion, t.tto_activo
+      FROM tordencompra_tipo t
+     WHERE (NULLIF(ptto_empresa, '') IS NULL OR t.tto_empresa = ptto_empresa)
+       AND (NULLIF(ptto_codigo, '') IS NULL OR t.tto_codigo = ptto_codigo)
+     ORDER BY t.tto_codigo;
+END //
+
+CREATE OR REPLACE FUNCTION UFC_TORDENCOMPRA_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.toc_registro, 3) AS UNSIGNED)) FROM tordencompra_cab c
+                         WHERE c.toc_empresa = empresa AND c.toc_periodo = periodo AND c.toc_tipo = TRIM(tipo)
+                           AND LEFT(c.toc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- "series|number" of the next order of the period: the last series used (001 at first) and the
+-- number after the highest of that series.
+CREATE OR REPLACE FUNCTION UFC_TORDENCOMPRA_MAXIMO_REGISTRO_SERIENUMERO(empresa VARCHAR(2), periodo VARCHAR(4))
+RETURNS VARCHAR(40)
+BEGIN
+    DECLARE serie VARCHAR(20);
+    SET serie = IFNULL((SELECT MAX(c.toc_sdoc) FROM tordencompra_cab c
+                         WHERE c.toc_empresa = empresa AND c.toc_periodo = periodo AND IFNULL(c.toc_sdoc, '') <> ''), '001');
+    RETURN CONCAT(serie, '|', LPAD(IFNULL((SELECT MAX(CAST(c.toc_ndoc AS UNSIGNED)) FROM tordencompra_cab c
+                                            WHERE c.toc_empresa = empresa AND c.toc_periodo = periodo
+                                              AND c.toc_sdoc = serie), 0) + 1, 8, '0'));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tordencompra_cab(
+    IN ptoc_empresa CHAR(2), IN ptoc_periodo VARCHAR(4), IN ptoc_tipo VARCHAR(3), IN ptoc_mes VARCHAR(2),
+    IN ptoc_num_registro VARCHAR(8), IN ptoc_sdoc VARCHAR(20), IN ptoc_ndoc VARCHAR(20), IN ptoc_fecha DATE,
+    IN ptoc_idctacte INT, IN ptoc_idcentro_costo INT, IN ptoc_moneda VARCHAR(2))
+BEGIN
+    SELECT c.toc_empresa, c.toc_periodo, c.toc_tipo, LEFT(c.toc_registro, 2) AS toc_mes, c.toc_registro,
+           SUBSTRING(c.toc_registro, 3) AS toc_num_registro, c.toc_sdoc, c.toc_ndoc, c.toc_fecha,
+           c.toc_fecha_llegada, c.toc_idctacte, c.toc_idcentro_costo, c.toc_idforma_pago, c.toc_moneda,
+           c.toc_clase_cambio, c.toc_tcambio, c.toc_valormn, c.toc_valorme, c.toc_impuesto,
+           c.toc_flag_incluye_impuesto, c.toc_estado, IFNULL(t.tto_descripcion, '') AS t_tipo,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(ce.c_centro_costo, '') AS c_ccosto, IFNULL(ce.t_centro_costo, '') AS t_ccosto,
+           IFNULL(m.mnd_des, '') AS t_moneda, IFNULL(f.c_forma_pago, '') AS c_formapago,
+           IFNULL(f.t_forma_pago, '') AS t_formapago, c.toc_estadoOC
+      FROM tordencompra_cab c
+      LEFT JOIN tordencompra_tipo t ON t.tto_empresa = c.toc_empresa AND t.tto_codigo = c.toc_tipo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.toc_idctacte
+      LEFT JOIN TCENTRO_COSTO ce ON ce.id_centro_costo = c.toc_idcentro_costo
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.toc_moneda
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.toc_idforma_pago
+     WHERE (NULLIF(ptoc_empresa, '') IS NULL OR c.toc_empresa = ptoc_empresa)
+       AND (NULLIF(ptoc_periodo, '') IS NULL OR c.toc_periodo = ptoc_periodo)
+       AND (NULLIF(ptoc_tipo, '') IS NULL OR c.toc_tipo = ptoc_tipo)
+       AND (NULLIF(ptoc_mes, '') IS NULL OR LEFT(c.toc_registro, 2) = ptoc_mes)
+       AND (NULLIF(ptoc_num_registro, '') IS NULL OR c.toc_registro = ptoc_num_registro OR SUBSTRING(c.toc_registro, 3) = ptoc_num_registro)
+       AND (NULLIF(ptoc_sdoc, '') IS NULL OR c.toc_sdoc = ptoc_sdoc)
+       AND (NULLIF(ptoc_ndoc, '') IS NULL OR c.toc_ndoc = ptoc_ndoc)
+       AND (ptoc_fecha IS NULL OR c.toc_fecha = ptoc_fecha)
+       AND (ptoc_idctacte IS NULL OR c.toc_idctacte = ptoc_idctacte)
+       AND (ptoc_idcentro_costo IS NULL OR c.toc_idcentro_costo = ptoc_idcentro_costo)
+       AND (NULLIF(ptoc_moneda, '') IS NULL OR c.toc_moneda = ptoc_moneda)
+     ORDER BY c.toc_periodo, c.toc_tipo, c.toc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tordencompra_det(
+    IN ptod_empresa CHAR(2), IN ptod_periodo VARCHAR(4), IN ptod_tipo VARCHAR(3), IN ptod_registro VARCHAR(8),
+    IN ptod_seuencia INT)
+BEGIN
+    SELECT d.tod_empresa, d.tod_periodo, d.tod_tipo, d.tod_registro, d.tod_seuencia, d.tod_idarticulo,
+           d.tod_cantidad, d.tod_precio, d.tod_descuento, d.tod_descuento_valor, d.tod_total,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo
+      FROM tordencompra_det d
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.tod_idarticulo
+     WHERE (NULLIF(ptod_empresa, '') IS NULL OR d.tod_empresa = ptod_empresa)
+       AND (NULLIF(ptod_periodo, '') IS NULL OR d.tod_periodo = ptod_periodo)
+       AND (NULLIF(ptod_tipo, '') IS NULL OR d.tod_tipo = ptod_tipo)
+       AND (NULLIF(ptod_registro, '') IS NULL OR d.tod_registro = ptod_registro)
+       AND (ptod_seuencia IS NULL OR d.tod_seuencia = ptod_seuencia)
+     ORDER BY d.tod_seuencia;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tordencompra_cab(
+    IN ptoc_empresa CHAR(2), IN ptoc_periodo VARCHAR(4), IN ptoc_tipo VARCHAR(3), IN ptoc_registro VARCHAR(8),
+    IN ptoc_sdoc VARCHAR(20), IN ptoc_ndoc VARCHAR(20), IN ptoc_fecha DATE, IN ptoc_fecha_llegada DATE,
+    IN ptoc_idctacte INT, IN ptoc_idcentro_costo INT, IN ptoc_idforma_pago INT, IN ptoc_moneda VARCHAR(2),
+    IN ptoc_clase_cambio VARCHAR(2), IN ptoc_tcambio DECIMAL(18,4), IN ptoc_valormn DECIMAL(18,4),
+    IN ptoc_valorme DECIMAL(18,4), IN ptoc_impuesto DECIMAL(18,4), IN ptoc_flag_incluye_impuesto TINYINT,
+    IN ptoc_estado TINYINT, IN ptoc_estadoOC TINYINT)
+BEGIN
+    INSERT INTO tordencompra_cab (toc_empresa, toc_periodo, toc_tipo, toc_registro, toc_sdoc, toc_ndoc, toc_fecha,
+        toc_fecha_llegada, toc_idctacte, toc_idcentro_costo, toc_idforma_pago, toc_moneda, toc_clase_cambio,
+        toc_tcambio, toc_valormn, toc_valorme, toc_impuesto, toc_flag_incluye_impuesto, toc_estado, toc_estadoOC)
+    VALUES (ptoc_empresa, ptoc_periodo, ptoc_tipo, ptoc_registro, ptoc_sdoc, ptoc_ndoc, ptoc_fecha,
+        ptoc_fecha_llegada, ptoc_idctacte, ptoc_idcentro_costo, ptoc_idforma_pago, ptoc_moneda, ptoc_clase_cambio,
+        ptoc_tcambio, ptoc_valormn, ptoc_valorme, ptoc_impuesto, IFNULL(ptoc_flag_incluye_impuesto, 0),
+        IFNULL(ptoc_estado, 1), IFNULL(ptoc_estadoOC, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tordencompra_cab(
+    IN ptoc_empresa CHAR(2), IN ptoc_periodo VARCHAR(4), IN ptoc_tipo VARCHAR(3), IN ptoc_registro VARCHAR(8),
+    IN ptoc_sdoc VARCHAR(20), IN ptoc_ndoc VARCHAR(20), IN ptoc_fecha DATE, IN ptoc_fecha_llegada DATE,
+    IN ptoc_idctacte INT, IN ptoc_idcentro_costo INT, IN ptoc_idforma_pago INT, IN ptoc_moneda VARCHAR(2),
+    IN ptoc_clase_cambio VARCHAR(2), IN ptoc_tcambio DECIMAL(18,4), IN ptoc_valormn DECIMAL(18,4),
+    IN ptoc_valorme DECIMAL(18,4), IN ptoc_impuesto DECIMAL(18,4), IN ptoc_flag_incluye_impuesto TINYINT,
+    IN ptoc_estado TINYINT, IN ptoc_estadoOC TINYINT)
+BEGIN
+    UPDATE tordencompra_cab
+       SET toc_sdoc = ptoc_sdoc, toc_ndoc = ptoc_ndoc, toc_fecha = ptoc_fecha, toc_fecha_llegada = ptoc_fecha_llegada,
+           toc_idctacte = ptoc_idctacte, toc_idcentro_costo = ptoc_idcentro_costo, toc_idforma_pago = ptoc_idforma_pago,
+           toc_moneda = ptoc_moneda, toc_clase_cambio = ptoc_clase_cambio, toc_tcambio = ptoc_tcambio,
+           toc_valormn = ptoc_valormn, toc_valorme = ptoc_valorme, toc_impuesto = ptoc_impuesto,
+           toc_flag_incluye_impuesto = IFNULL(ptoc_flag_incluye_impuesto, 0), toc_estado = IFNULL(ptoc_estado, 1),
+           toc_estadoOC = IFNULL(ptoc_estadoOC, toc_estadoOC)
+     WHERE toc_empresa = ptoc_empresa AND toc_periodo = ptoc_periodo AND toc_tipo = ptoc_tipo
+       AND toc_registro = ptoc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tordencompra_cab(
+    IN ptoc_empresa CHAR(2), IN ptoc_periodo VARCHAR(4), IN ptoc_tipo VARCHAR(3), IN ptoc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM tordencompra_cab
+     WHERE toc_empresa = ptoc_empresa AND toc_periodo = ptoc_periodo AND toc_tipo = ptoc_tipo
+       AND toc_registro = ptoc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tordencompra_det(
+    IN ptod_empresa CHAR(2), IN ptod_periodo VARCHAR(4), IN ptod_tipo VARCHAR(3), IN ptod_registro VARCHAR(8),
+    IN ptod_seuencia INT, IN ptod_idarticulo DECIMAL(18,0), IN ptod_cantidad DECIMAL(18,4),
+    IN ptod_precio DECIMAL(18,6), IN ptod_descuento DECIMAL(18,4), IN ptod_descuento_valor DECIMAL(18,4),
+    IN ptod_total DECIMAL(18,4))
+BEGIN
+    INSERT INTO tordencompra_det (tod_empresa, tod_periodo, tod_tipo, tod_registro, tod_seuencia, tod_idarticulo,
+        tod_cantidad, tod_precio, tod_descuento, tod_descuento_valor, tod_total)
+    VALUES (ptod_empresa, ptod_periodo, ptod_tipo, ptod_registro, ptod_seuencia, ptod_idarticulo,
+        ptod_cantidad, ptod_precio, ptod_descuento, ptod_descuento_valor, ptod_total);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tordencompra_det(
+    IN ptod_empresa CHAR(2), IN ptod_periodo VARCHAR(4), IN ptod_tipo VARCHAR(3), IN ptod_registro VARCHAR(8))
+BEGIN
+    DELETE FROM tordencompra_det
+     WHERE tod_empresa = ptod_empresa AND tod_periodo = ptod_periodo AND tod_tipo = ptod_tipo
+       AND tod_registro = ptod_registro;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Purchase register: its catalogues, records (header and lines) and their provision voucher
+-- ---------------------------------------------------------------------------------------------
+
+-- Kinds of purchase; each numbers its records apart and has the sub-journal its provision goes to
+-- (TRELACIONES_SUBDIARIO_RCOMPRAS).
+CREATE TABLE IF NOT EXISTS TTIPO_COMPRA (
+    tcomp_empresa     CHAR(2) NOT NULL,
+    tcomp_codigo      VARCHAR(3) NOT NULL,
+    tcomp_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tcomp_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tcomp_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tcomp_empresa, tcomp_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_RCOMPRAS (
+    trrc_empresa     CHAR(2) NOT NULL,
+    trrc_tmovimiento VARCHAR(3) NOT NULL,
+    trrc_idasiento   INT NOT NULL,
+    correlativo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+);
+
+-- Accounting concepts of a purchase (goods, services, imports...): tcc_tarea C purchases.
+CREATE TABLE IF NOT EXISTS TCONCEPTOS_CONTABLES (
+    tcc_empresa     CHAR(2) NOT NULL,
+    tcc_codigo      VARCHAR(3) NOT NULL,
+    tcc_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tcc_tarea       VARCHAR(2) NOT NULL DEFAULT 'C',
+    tcc_activo      INT NOT NULL DEFAULT 1,
+    tcc_moneda      VARCHAR(2) NOT NULL DEFAULT '',
+    tcc_cuenta      VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (tcc_empresa, tcc_codigo)
+);
+
+-- The accounts a concept's provision uses: tax (igv), price (the supplier's payable), withheld
+-- and perceived tax, discounts, detraction payable.
+CREATE TABLE IF NOT EXISTS TRELACIONES_TCONCEPTOS (
+    trcc_empresa               CHAR(2) NOT NULL,
+    trcc_concepto              VARCHAR(3) NOT NULL,
+    trcc_cuentaigv             VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuentaprecio          VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuentaigvret          VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuentaigvpercep       VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_retigv                VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuenta_dctos          VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuenta_dctos_item     VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuenta_dctos_item_gen VARCHAR(10) NOT NULL DEFAULT '',
+    trcc_cuentaprovdet         VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trcc_empresa, trcc_concepto)
+);
+
+-- The account of each expense item (rubro) of a purchase line.
+CREATE TABLE IF NOT EXISTS TRELACIONES_RCOMPRAS (
+    trrc_empresa CHAR(2) NOT NULL,
+    trrc_rubro   VARCHAR(10) NOT NULL,
+    trrc_cuenta  VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (trrc_empresa, trrc_rubro)
+);
+
+CREATE TABLE IF NOT EXISTS TDESTINO_COMPRAS (
+    tdest_codigo      VARCHAR(3) NOT NULL PRIMARY KEY,
+    tdest_descripcion VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TORIGEN_RCOMPRAS (
+    orig_rc_id  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    orig_rc_cod VARCHAR(3) NOT NULL,
+    orig_rc_nom VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TADUANAS (
+    tadu_id_cod INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tadu_cod    VARCHAR(5) NOT NULL,
+    tadu_nom    VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- SUNAT's detraction rates by kind of good or service.
+CREATE TABLE IF NOT EXISTS TSUNAT_TASAS_DETRACCIONES (
+    tstd_codigo      VARCHAR(3) NOT NULL PRIMARY KEY,
+    tstd_descripcion VARCHAR(200) NOT NULL DEFAULT '',
+    tstd_porcentaje  DECIMAL(8,2) NOT NULL DEFAULT 0,
+    tstd_vigencia    TINYINT(1) NOT NULL DEFAULT 1
+);
+
+-- The branches (localidades) a company numbers its purchases by, with the last number given.
+CREATE TABLE IF NOT EXISTS TLOCALIDAD (
+    CIA           CHAR(2) NOT NULL,
+    COD_LOCALIDAD VARCHAR(5) NOT NULL,
+    NOM_LOCALIDAD VARCHAR(100) NOT NULL DEFAULT '',
+    CORRELATIVO   INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (CIA, COD_LOCALIDAD)
+);
+
+CREATE TABLE IF NOT EXISTS TLOCALIDAD_CORRELATIVO (
+    CIA           CHAR(2) NOT NULL,
+    COD_LOCALIDAD VARCHAR(5) NOT NULL,
+    PERIODO       CHAR(4) NOT NULL,
+    MES           CHAR(2) NOT NULL,
+    CORRELATIVO   INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (CIA, COD_LOCALIDAD, PERIODO, MES)
+);
+
+-- Closings: a date up to which purchases, sales, accounting or fees can no longer be changed,
+-- and the last closed month of an accounting year.
+CREATE TABLE IF NOT EXISTS T_CIERRE_ADMIN (
+    cie_empresa      CHAR(2) NOT NULL,
+    cie_fecha        DATE NOT NULL,
+    cie_compras      TINYINT(1) NOT NULL DEFAULT 0,
+    cie_ventas       TINYINT(1) NOT NULL DEFAULT 0,
+    cie_contabilidad TINYINT(1) NOT NULL DEFAULT 0,
+    cie_rhp          TINYINT(1) NOT NULL DEFAULT 0,
+    cie_fupdate      DATETIME NULL,
+    cie_user         VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (cie_empresa, cie_fecha)
+);
+
+CREATE TABLE IF NOT EXISTS T_CIERRE_MES_CONTABLE (
+    cie_empresa     CHAR(2) NOT NULL,
+    cie_periodo     CHAR(4) NOT NULL,
+    cie_mes_cerrado CHAR(2) NOT NULL DEFAULT '00',
+    cie_mes_actual  CHAR(2) NOT NULL DEFAULT '01',
+    cie_user        VARCHAR(20) NOT NULL DEFAULT '',
+    cie_fupdate     DATETIME NULL,
+    PRIMARY KEY (cie_empresa, cie_periodo)
+);
+
+-- A purchase: the supplier's document, its amounts in local (1) and foreign (2) currency, the tax
+-- (igv: aigv taxed, iigv prices include it, pigv its rate), the detraction and the provision
+-- voucher made from it (trc_idsubdiario, trc_registro_contable).
+CREATE TABLE IF NOT EXISTS TRCOMPRAS_CAB (
+    trc_empresa             CHAR(2) NOT NULL,
+    trc_periodo             CHAR(4) NOT NULL,
+    trc_tipo                VARCHAR(3) NOT NULL,
+    trc_registro            CHAR(8) NOT NULL,
+    trc_entidad             INT NOT NULL DEFAULT 0,
+    trc_tdoc                VARCHAR(3) NOT NULL DEFAULT '',
+    trc_sdoc                VARCHAR(20) NOT NULL DEFAULT '',
+    trc_ndoc                VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fecha               DATETIME NOT NULL,
+    trc_femision            DATETIME NOT NULL,
+    trc_fvencimiento        DATETIME NULL,
+    trc_moneda              VARCHAR(2) NOT NULL DEFAULT '',
+    trc_tcambio             DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trc_vventa1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_igv1                DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_total1              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_vventa2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_igv2                DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_total2              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_destino             VARCHAR(3) NOT NULL DEFAULT '',
+    trc_glosa               VARCHAR(250) NOT NULL DEFAULT '',
+    trc_glosb               VARCHAR(250) NOT NULL DEFAULT '',
+    trc_tdocr               VARCHAR(3) NOT NULL DEFAULT '',
+    trc_sdocr               VARCHAR(20) NOT NULL DEFAULT '',
+    trc_ndocr               VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fechar              DATETIME NULL,
+    trc_aigv                INT NOT NULL DEFAULT 1,
+    trc_iigv                INT NOT NULL DEFAULT 0,
+    trc_tipoconcepto        VARCHAR(3) NOT NULL DEFAULT '',
+    trc_flag                INT NOT NULL DEFAULT 1,
+    trc_detraccion          TINYINT(1) NOT NULL DEFAULT 0,
+    trc_numdet              VARCHAR(30) NOT NULL DEFAULT '',
+    trc_fechdet             DATETIME NULL,
+    trc_coddet              VARCHAR(3) NOT NULL DEFAULT '',
+    trc_pigv                DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trc_usercrea            VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fechacrea           DATETIME NOT NULL,
+    trc_userupdate          VARCHAR(20) NOT NULL DEFAULT '',
+    trc_fechaupdate         DATETIME NULL,
+    trc_idglosa             INT NOT NULL DEFAULT 0,
+    trc_pdetraccion         DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trc_montodetraccion1    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_montodetraccion2    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_montoapagar1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_montoapagar2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_id_forma_pago       INT NOT NULL DEFAULT 0,
+    trc_clase_cambio        VARCHAR(2) NOT NULL DEFAULT '',
+    trc_id_regrendcta       INT NOT NULL DEFAULT 0,
+    trc_nombre_concepto     VARCHAR(100) NOT NULL DEFAULT '',
+    trc_ajuste_igv1         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_ajuste_igv2         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    orig_rc_id              INT NOT NULL DEFAULT 0,
+    tadu_id_cod             INT NOT NULL DEFAULT 0,
+    trc_adu_periodo         VARCHAR(4) NOT NULL DEFAULT '',
+    trc_adu_correlativo     VARCHAR(20) NOT NULL DEFAULT '',
+    trc_adu_fembarque       DATETIME NULL,
+    trc_adu_fregularizacion DATETIME NULL,
+    trc_adu_valor_fob       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    LOCALIDAD               VARCHAR(5) NOT NULL DEFAULT '',
+    CORRELATIVO             INT NOT NULL DEFAULT 0,
+    trc_total_anticipo      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trc_idsubdiario         INT NOT NULL DEFAULT 0,
+    trc_registro_contable   VARCHAR(8) NOT NULL DEFAULT '',
+    PRIMARY KEY (trc_empresa, trc_periodo, trc_tipo, trc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRCOMPRAS_DET (
+    trcd_empresa          CHAR(2) NOT NULL,
+    trcd_periodo          CHAR(4) NOT NULL,
+    trcd_tipo             VARCHAR(3) NOT NULL,
+    trcd_registro         CHAR(8) NOT NULL,
+    trcd_nroitm           VARCHAR(5) NOT NULL,
+    trcd_rubro            VARCHAR(10) NOT NULL DEFAULT '',
+    trcd_idccosto         INT NOT NULL DEFAULT 0,
+    trcd_idarticulo       INT NOT NULL DEFAULT 0,
+    trcd_cant             DECIMAL(18,4) NOT NULL DEFAULT 0,
+    trcd_idumd            INT NOT NULL DEFAULT 0,
+    trcd_preun1           DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trcd_vvta1            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_igv1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_tot1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_preun2           DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trcd_vvta2            DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_igv2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_tot2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trcd_destino          VARCHAR(3) NOT NULL DEFAULT '',
+    trcd_ctipdoc          VARCHAR(3) NOT NULL DEFAULT '',
+    trcd_cserdoc          VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_cnumdoc          VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_idctacte         INT NOT NULL DEFAULT 0,
+    trcd_idumdcompra      INT NOT NULL DEFAULT 0,
+    trcd_cantalmacen      DECIMAL(18,4) NOT NULL DEFAULT 0,
+    trcd_idop             INT NOT NULL DEFAULT 0,
+    trcd_lote             VARCHAR(30) NOT NULL DEFAULT '',
+    trcd_ocompra_serie    VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_ocompra_numero   VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_oservicio_serie  VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_oservicio_numero VARCHAR(20) NOT NULL DEFAULT '',
+    trcd_id_ctacte        INT NOT NULL DEFAULT 0,
+    trcd_fvenc            DATETIME NULL,
+    trcd_pdcto_1          DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trcd_precio_lista_mn  DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trcd_precio_lista_me  DECIMAL(18,6) NOT NULL DEFAULT 0,
+    PRIMARY KEY (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, trcd_nroitm)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_COMPRA_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN sigla VARCHAR(10), IN descripcion VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT t.tcomp_empresa, t.tcomp_codigo, t.tcomp_sigla, t.tcomp_descripcion, t.tcomp_activo,
+           IFNULL((SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RCOMPRAS r
+                    WHERE r.trrc_empresa = t.tcomp_empresa AND r.trrc_tmovimiento = t.tcomp_codigo), 0) AS trrc_idasiento,
+           IFNULL((SELECT a.tas_codigo FROM TRELACIONES_SUBDIARIO_RCOMPRAS r JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+                    WHERE r.trrc_empresa = t.tcomp_empresa AND r.trrc_tmovimiento = t.tcomp_codigo
+                    ORDER BY r.trrc_idasiento LIMIT 1), '') AS tas_codigo
+      FROM TTIPO_COMPRA t
+     WHERE (NULLIF(empresa, '') IS NULL OR t.tcomp_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR t.tcomp_codigo = codigo)
+       AND (NULLIF(sigla, '') IS NULL OR t.tcomp_sigla = sigla)
+       AND (NULLIF(descripcion, '') IS NULL OR t.tcomp_descripcion LIKE CONCAT('%', descripcion, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN t.tcomp_descripcion ELSE t.tcomp_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(
+    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3), IN LP_CODIGO_ASIENTO VARCHAR(3))
+BEGIN
+    SELECT r.trrc_empresa, r.trrc_idasiento, r.trrc_tmovimiento, IFNULL(a.tas_codigo, '') AS trrc_codasiento,
+           IFNULL(t.tcomp_descripcion, '') AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento,
+           r.correlativo
+      FROM TRELACIONES_SUBDIARIO_RCOMPRAS r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+      LEFT JOIN TTIPO_COMPRA t ON t.tcomp_empresa = r.trrc_empresa AND t.tcomp_codigo = r.trrc_tmovimiento
+     WHERE (NULLIF(empresa, '') IS NULL OR r.trrc_empresa = empresa)
+       AND (NULLIF(id_asiento, '') IS NULL OR r.trrc_idasiento = id_asiento)
+       AND (NULLIF(codigo_movimiento, '') IS NULL OR r.trrc_tmovimiento = codigo_movimiento)
+       AND (NULLIF(LP_CODIGO_ASIENTO, '') IS NULL OR a.tas_codigo = LP_CODIGO_ASIENTO)
+     ORDER BY r.trrc_tmovimiento, r.trrc_idasiento;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONCEPTOS_CONTABLES_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN nombre VARCHAR(100), IN tipo VARCHAR(2), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT IFNULL(empresa, '') AS tcc_empresa, '' AS tcc_codigo, '' AS tcc_descripcion, '' AS tcc_tarea, 0 AS tcc_activo,
+           '' AS dtipoconcepto, '' AS tcc_moneda, '' AS tcc_dmoneda, '' AS tcc_cuenta, '' AS tcc_dcuenta, 0 AS xorden
+     WHERE ver_blanco = 1
+    UNION ALL
+    SELECT c.tcc_empresa, c.tcc_codigo, c.tcc_descripcion, c.tcc_tarea, c.tcc_activo,
+           CASE c.tcc_tarea WHEN 'C' THEN 'COMPRAS' WHEN 'V' THEN 'VENTAS' ELSE 'OTROS' END,
+           c.tcc_moneda, IFNULL(m.mnd_des, ''), c.tcc_cuenta, IFNULL(p.plc_descripcion, ''), 1
+      FROM TCONCEPTOS_CONTABLES c
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.tcc_moneda
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.tcc_empresa AND p.plc_cuenta = c.tcc_cuenta
+     WHERE (NULLIF(empresa, '') IS NULL OR c.tcc_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR c.tcc_codigo = codigo)
+       AND (NULLIF(nombre, '') IS NULL OR c.tcc_descripcion LIKE CONCAT('%', nombre, '%'))
+       AND (NULLIF(tipo, '') IS NULL OR c.tcc_tarea = tipo)
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tcc_descripcion ELSE tcc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_TCONCEPTOS_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN cuenta VARCHAR(10), IN descripcion VARCHAR(100), IN LP_TIPO VARCHAR(2))
+BEGIN
+    SELECT r.trcc_empresa, r.trcc_concepto, r.trcc_cuentaigv, r.trcc_cuentaprecio, r.trcc_cuentaigvret,
+           IFNULL(c.tcc_descripcion, '') AS dtrcc_concepto, IFNULL(p1.plc_descripcion, '') AS dtrcc_cuentaigv,
+           IFNULL(p2.plc_descripcion, '') AS dtrcc_cuentaprecio, IFNULL(p3.plc_descripcion, '') AS dtrcc_cuentaigvret,
+           r.trcc_cuentaigvpercep, IFNULL(p4.plc_descripcion, '') AS dtrcc_cuentaigvpercep, r.trcc_retigv,
+           IFNULL(p5.plc_descripcion, '') AS dtrcc_retigv, IFNULL(c.tcc_descripcion, '') AS tcc_descripcion,
+           r.trcc_cuenta_dctos, r.trcc_cuenta_dctos_item, IFNULL(p6.plc_descripcion, '') AS t_trcc_cuenta_dctos,
+           IFNULL(p7.plc_descripcion, '') AS t_trcc_cuenta_dctos_item, r.trcc_cuenta_dctos_item_gen,
+           IFNULL(p8.plc_descripcion, '') AS t_trcc_cuenta_dctos_item_gen, r.trcc_cuentaprovdet,
+           IFNULL(p9.plc_descripcion, '') AS trcc_t_cuentaprovdet
+      FROM TRELACIONES_TCONCEPTOS r
+      LEFT JOIN TCONCEPTOS_CONTABLES c ON c.tcc_empresa = r.trcc_empresa AND c.tcc_codigo = r.trcc_concepto
+      LEFT JOIN TPLANCONTABLE p1 ON p1.plc_empresa = r.trcc_empresa AND p1.plc_cuenta = r.trcc_cuentaigv
+      LEFT JOIN TPLANCONTABLE p2 ON p2.plc_empresa = r.trcc_empresa AND p2.plc_cuenta = r.trcc_cuentaprecio
+      LEFT JOIN TPLANCONTABLE p3 ON p3.plc_empresa = r.trcc_empresa AND p3.plc_cuenta = r.trcc_cuentaigvret
+      LEFT JOIN TPLANCONTABLE p4 ON p4.plc_empresa = r.trcc_empresa AND p4.plc_cuenta = r.trcc_cuentaigvpercep
+      LEFT JOIN TPLANCONTABLE p5 ON p5.plc_empresa = r.trcc_empresa AND p5.plc_cuenta = r.trcc_retigv
+      LEFT JOIN TPLANCONTABLE p6 ON p6.plc_empresa = r.trcc_empresa AND p6.plc_cuenta = r.trcc_cuenta_dctos
+      LEFT JOIN TPLANCONTABLE p7 ON p7.plc_empresa = r.trcc_empresa AND p7.plc_cuenta = r.trcc_cuenta_dctos_item
+      LEFT JOIN TPLANCONTABLE p8 ON p8.plc_empresa = r.trcc_empresa AND p8.plc_cuenta = r.trcc_cuenta_dctos_item_gen
+      LEFT JOIN TPLANCONTABLE p9 ON p9.plc_empresa = r.trcc_empresa AND p9.plc_cuenta = r.trcc_cuentaprovdet
+     WHERE (NULLIF(empresa, '') IS NULL OR r.trcc_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR r.trcc_concepto = codigo)
+       AND (NULLIF(cuenta, '') IS NULL OR r.trcc_cuentaprecio = cuenta OR r.trcc_cuentaigv = cuenta)
+       AND (NULLIF(descripcion, '') IS NULL OR c.tcc_descripcion LIKE CONCAT('%', descripcion, '%'))
+       AND (NULLIF(LP_TIPO, '') IS NULL OR c.tcc_tarea = LP_TIPO)
+     ORDER BY r.trcc_concepto;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_RCOMPRAS_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN cuenta VARCHAR(10), IN cuentalike VARCHAR(10), IN nombrerubro VARCHAR(100))
+BEGIN
+    SELECT r.trbc_empresa AS trrc_empresa, r.trbc_rubro AS trrc_rubro,
+           IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta) AS trrc_cuenta, r.trbc_descripcion AS dtrrc_rubro,
+           IFNULL(p.plc_descripcion, '') AS dtrrc_cuenta, r.trbc_leearticulo
+      FROM TRUBRO_COMPRAS r
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = r.trbc_empresa AND x.trrc_rubro = r.trbc_rubro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = r.trbc_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
+     WHERE (NULLIF(empresa, '') IS NULL OR r.trbc_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR r.trbc_rubro = codigo)
+       AND (NULLIF(cuenta, '') IS NULL OR IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta) = cuenta)
+       AND (NULLIF(cuentalike, '') IS NULL OR IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta) LIKE CONCAT(cuentalike, '%'))
+       AND (NULLIF(nombrerubro, '') IS NULL OR r.trbc_descripcion LIKE CONCAT('%', nombrerubro, '%'))
+     ORDER BY r.trbc_rubro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDESTINO_COMPRAS_CONSULTA(IN codigo VARCHAR(3), IN nombre VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT '' AS tdest_codigo, '' AS tdest_descripcion, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT d.tdest_codigo, d.tdest_descripcion, 1
+      FROM TDESTINO_COMPRAS d
+     WHERE (NULLIF(codigo, '') IS NULL OR d.tdest_codigo = codigo)
+       AND (NULLIF(nombre, '') IS NULL OR d.tdest_descripcion LIKE CONCAT('%', nombre, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tdest_descripcion ELSE tdest_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TORIGEN_RCOMPRAS_CONSULTA(
+    IN ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_DESCRIPCION VARCHAR(100), IN LP_ORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS orig_rc_id, '' AS orig_rc_cod, '' AS orig_rc_nom, '' AS descripcion, 0 AS xorden WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT o.orig_rc_id, o.orig_rc_cod, o.orig_rc_nom, CONCAT(o.orig_rc_cod, ' - ', o.orig_rc_nom), 1
+      FROM TORIGEN_RCOMPRAS o
+     WHERE (NULLIF(ID_CODIGO, '') IS NULL OR o.orig_rc_id = ID_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR o.orig_rc_cod = LP_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR o.orig_rc_nom LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN orig_rc_nom ELSE orig_rc_cod END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TADUANAS_CONSULTA(
+    IN ID_CODIGO VARCHAR(10), IN codigo VARCHAR(5), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT 0 AS tadu_id_cod, '' AS tadu_cod, '' AS tadu_nom, '' AS descripcion, 0 AS xorden WHERE ver_blanco = 1
+    UNION ALL
+    SELECT a.tadu_id_cod, a.tadu_cod, a.tadu_nom, CONCAT(a.tadu_cod, ' - ', a.tadu_nom), 1
+      FROM TADUANAS a
+     WHERE (NULLIF(ID_CODIGO, '') IS NULL OR a.tadu_id_cod = ID_CODIGO)
+       AND (NULLIF(codigo, '') IS NULL OR a.tadu_cod = codigo)
+       AND (NULLIF(nomlike, '') IS NULL OR a.tadu_nom LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY xorden, CASE WHEN norden = 2 THEN tadu_nom ELSE tadu_cod END;
+END //
+
+-- LP_NESTADO 0 every rate, 1 only those in force; LP_VER_ESTE_CODIGO a code listed even if not.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(
+    IN LP_C_CODIGO VARCHAR(3), IN LP_DESCRIPCION_LIKE VARCHAR(100), IN LP_NORDEN INT, IN LP_VER_BLANCO INT,
+    IN LP_NESTADO INT, IN LP_VER_ESTE_CODIGO VARCHAR(3))
+BEGIN
+    SELECT '' AS tstd_codigo, '' AS tstd_descripcion, 0 AS tstd_porcentaje, '' AS tstd_descripcionporcentajes,
+           1 AS tstd_vigencia, 0 AS xorden WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.tstd_codigo, t.tstd_descripcion, t.tstd_porcentaje,
+           CONCAT(t.tstd_codigo, ' - ', t.tstd_descripcion, ' (', FORMAT(t.tstd_porcentaje, 2), '%)'), t.tstd_vigencia, 1
+      FROM TSUNAT_TASAS_DETRACCIONES t
+     WHERE (NULLIF(LP_C_CODIGO, '') IS NULL OR t.tstd_codigo = LP_C_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION_LIKE, '') IS NULL OR t.tstd_descripcion LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (IFNULL(LP_NESTADO, 0) = 0 OR t.tstd_vigencia = 1 OR t.tstd_codigo = LP_VER_ESTE_CODIGO)
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN tstd_descripcion ELSE tstd_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TUNIDAD_MEDIDA_CONVERSIONES_CONSULTA(
+    IN lpidunidad_medida VARCHAR(10), IN lpidunidad_medida_convertir VARCHAR(10))
+BEGIN
+    SELECT c.id_unidad_medida_origen AS id_unidad_medida, IFNULL(o.t_unidad_medida, '') AS t_unidad_medida,
+           c.id_unidad_medida_destino AS id_unidad_medida_equivalencia,
+           IFNULL(d.t_unidad_medida, '') AS t_unidad_medida_equivalencia, c.n_factor,
+           ROW_NUMBER() OVER (PARTITION BY c.id_unidad_medida_origen ORDER BY c.id_unidad_medida_destino) AS correlativo,
+           CASE WHEN c.n_factor = 1 THEN 1 ELSE 0 END AS factor_uno
+      FROM TUNIDAD_MEDIDA_CONVERSIONES c
+      LEFT JOIN TUNIDAD_MEDIDA o ON o.id_unidad_medida = c.id_unidad_medida_origen
+      LEFT JOIN TUNIDAD_MEDIDA d ON d.id_unidad_medida = c.id_unidad_medida_destino
+     WHERE (NULLIF(lpidunidad_medida, '') IS NULL OR c.id_unidad_medida_origen = lpidunidad_medida)
+       AND (NULLIF(lpidunidad_medida_convertir, '') IS NULL OR c.id_unidad_medida_destino = lpidunidad_medida_convertir)
+     ORDER BY c.id_unidad_medida_origen, c.id_unidad_medida_destino;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_CORRELATIVO_LOCALIDAD_2(IN pCIA CHAR(2), IN pCOD_LOCALIDAD VARCHAR(5))
+BEGIN
+    SELECT l.CIA, l.COD_LOCALIDAD, l.NOM_LOCALIDAD, l.CORRELATIVO
+      FROM TLOCALIDAD l
+     WHERE (NULLIF(pCIA, '') IS NULL OR l.CIA = pCIA)
+       AND (NULLIF(pCOD_LOCALIDAD, '') IS NULL OR l.COD_LOCALIDAD = pCOD_LOCALIDAD)
+     ORDER BY l.COD_LOCALIDAD;
+END //
+
+-- The next number of a branch in a month.
+CREATE OR REPLACE PROCEDURE UFC_NumerdorLocalidad_MAXIMO_REGISTRO(
+    IN empresa CHAR(2), IN CODIGO VARCHAR(5), IN periodo CHAR(4), IN tipo VARCHAR(5), IN mes CHAR(2))
+BEGIN
+    SELECT CAST(IFNULL((SELECT c.CORRELATIVO FROM TLOCALIDAD_CORRELATIVO c
+                         WHERE c.CIA = empresa AND c.COD_LOCALIDAD = CODIGO AND c.PERIODO = periodo AND c.MES = mes), 0) + 1 AS CHAR) AS MAXIMO_NUMERO;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_CORRELATIVO_LOCALIDAD_corr(
+    IN pCIA CHAR(2), IN pCOD_LOCALIDAD VARCHAR(5), IN pCORRELATIVO VARCHAR(10), IN pPERIODO CHAR(4), IN pMES CHAR(2))
+BEGIN
+    INSERT INTO TLOCALIDAD_CORRELATIVO (CIA, COD_LOCALIDAD, PERIODO, MES, CORRELATIVO)
+    VALUES (pCIA, pCOD_LOCALIDAD, pPERIODO, pMES, CAST(pCORRELATIVO AS SIGNED))
+    ON DUPLICATE KEY UPDATE CORRELATIVO = GREATEST(CORRELATIVO, CAST(pCORRELATIVO AS SIGNED));
+    UPDATE TLOCALIDAD SET CORRELATIVO = GREATEST(CORRELATIVO, CAST(pCORRELATIVO AS SIGNED))
+     WHERE CIA = pCIA AND COD_LOCALIDAD = pCOD_LOCALIDAD;
+END //
+
+-- The closed days: the row of a date, or those of a month.
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA VARCHAR(10))
+BEGIN
+    SELECT c.cie_empresa, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad, c.cie_rhp, c.cie_fupdate,
+           c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3
+      FROM T_CIERRE_ADMIN c
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.cie_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
+       AND (NULLIF(LP_MES, '') IS NULL OR MONTH(c.cie_fecha) = LP_MES)
+       AND (NULLIF(LP_FECHA, '') IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
+     ORDER BY c.cie_fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_T_CIERRE_MES_CONTABLE_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
+BEGIN
+    SELECT c.cie_empresa, c.cie_periodo, c.cie_mes_cerrado, c.cie_mes_actual, c.cie_user, c.cie_fupdate
+      FROM T_CIERRE_MES_CONTABLE c
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.cie_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR c.cie_periodo = LP_PERIODO);
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- The next record number (6 digits) of a kind of purchase in a month.
+CREATE OR REPLACE PROCEDURE UFC_RCOMPRA_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN mes CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trc_registro, 3) AS UNSIGNED)) FROM TRCOMPRAS_CAB c
+                         WHERE c.trc_empresa = empresa AND c.trc_periodo = periodo AND c.trc_tipo = tipo
+                           AND LEFT(c.trc_registro, 2) = mes), 0) + 1, 6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- The number of the first, previous, next or last purchase of a kind in a month.
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGCOMPRA(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN tipocompra VARCHAR(3), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(c.trc_registro, 3) AS MAXIMO_NUMERO
+      FROM TRCOMPRAS_CAB c
+     WHERE c.trc_empresa = CCIA AND c.trc_periodo = PERIODO
+       AND (NULLIF(tipocompra, '') IS NULL OR c.trc_tipo = tipocompra) AND LEFT(c.trc_registro, 2) = REG_MES
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND SUBSTRING(c.trc_registro, 3) < vnum)
+            OR (TIPO = 'NEXT' AND SUBSTRING(c.trc_registro, 3) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trc_registro END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trc_registro END DESC
+     LIMIT 1;
+END //
+
+-- The purchases with their supplier, catalogue names and provision voucher. numero is the
+-- 6-digit number (or the whole 8-character key); numerodoclike matches the document number.
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_CAB_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20))
+BEGIN
+    SELECT c.trc_empresa, c.trc_periodo, c.trc_tipo, c.trc_registro, c.trc_entidad, c.trc_tdoc, c.trc_sdoc, c.trc_ndoc,
+           c.trc_fecha, c.trc_femision, c.trc_fvencimiento, c.trc_moneda, c.trc_tcambio, c.trc_vventa1, c.trc_igv1,
+           c.trc_total1, c.trc_vventa2, c.trc_igv2, c.trc_total2, c.trc_destino, c.trc_glosa, c.trc_glosb, c.trc_tdocr,
+           c.trc_sdocr, c.trc_ndocr, c.trc_fechar, c.trc_aigv, c.trc_iigv, c.trc_tipoconcepto, c.trc_flag,
+           c.trc_detraccion, c.trc_numdet, c.trc_fechdet, c.trc_coddet, c.trc_pigv, c.trc_usercrea, c.trc_fechacrea,
+           c.trc_userupdate, c.trc_fechaupdate, c.trc_idglosa, c.trc_pdetraccion, c.trc_montodetraccion1,
+           c.trc_montoapagar1, c.trc_montoapagar2, c.trc_montodetraccion2, c.trc_id_forma_pago, c.trc_clase_cambio,
+           c.trc_id_regrendcta, IFNULL(ct.c_ctacte, '') AS detctacta_codigo, IFNULL(ct.t_razon_social, '') AS detctacta_nombre,
+           IFNULL(de.tdest_descripcion, '') AS destino_nombre,
+           CASE WHEN c.trc_moneda = '01' THEN c.trc_vventa1 ELSE c.trc_vventa2 END AS trc_vventa,
+           CASE WHEN c.trc_moneda = '01' THEN c.trc_igv1 ELSE c.trc_igv2 END AS trc_igv,
+           CASE WHEN c.trc_moneda = '01' THEN c.trc_total1 ELSE c.trc_total2 END AS trc_total,
+           IFNULL(cc.tcc_descripcion, '') AS trc_dtipoconcepto, IFNULL(de.tdest_descripcion, '') AS trc_ddestino,
+           IFNULL(g.gls_glosa, '') AS trc_didglosa, IFNULL(tc.tcomp_descripcion, '') AS trc_dtipocompra,
+           IFNULL(ct.c_numero_documento, '') AS trc_dnumerodocumento, IFNULL(m.mnd_sigla, '') AS trc_siglamoneda,
+           IFNULL(g.gls_glosa, '') AS trc_dglosa, IFNULL(g.gls_digitar, 0) AS trc_digitarglosa,
+           0 AS tctacte_afectorus, IFNULL(f.c_forma_pago, '') AS trc_c_forma_pago,
+           IFNULL(f.t_forma_pago, '') AS trc_t_forma_pago, IFNULL(f.n_dias, 0) AS trc_n_dias,
+           CONCAT(IFNULL(d.tdoc_sigla, ''), ' ', c.trc_sdoc, '-', c.trc_ndoc, ' ', IFNULL(ct.t_razon_social, '')) AS trc_glosa_detallada,
+           IFNULL(a.tas_codigo, '') AS tipo_asiento, c.trc_registro_contable AS registro_asiento, c.trc_nombre_concepto,
+           CASE WHEN c.trc_moneda = '01' THEN c.trc_ajuste_igv1 ELSE c.trc_ajuste_igv2 END AS trc_ajuste_igv,
+           c.trc_ajuste_igv1, c.trc_ajuste_igv2, CAST(IFNULL(d.tdoc_uso_rcompra, 0) AS CHAR) AS trc_uso_rcompra,
+           c.orig_rc_id, c.tadu_id_cod, c.trc_adu_periodo, c.trc_adu_correlativo, c.trc_adu_fembarque,
+           c.trc_adu_fregularizacion, c.trc_adu_valor_fob, IFNULL(o.orig_rc_cod, '') AS orig_rc_cod,
+           IFNULL(ad.tadu_cod, '') AS tadu_cod, IFNULL(o.orig_rc_nom, '') AS orig_rc_nom, IFNULL(ad.tadu_nom, '') AS tadu_nom,
+           c.trc_idsubdiario AS trc_id_asiento, IFNULL(a.tas_codigo, '') AS trc_c_asiento, c.trc_idsubdiario,
+           c.trc_registro_contable, c.LOCALIDAD, CAST(c.CORRELATIVO AS CHAR) AS CORRELATIVO, c.trc_total_anticipo
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TDESTINO_COMPRAS de ON de.tdest_codigo = c.trc_destino
+      LEFT JOIN TCONCEPTOS_CONTABLES cc ON cc.tcc_empresa = c.trc_empresa AND cc.tcc_codigo = c.trc_tipoconcepto
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trc_idglosa
+      LEFT JOIN TTIPO_COMPRA tc ON tc.tcomp_empresa = c.trc_empresa AND tc.tcomp_codigo = c.trc_tipo
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.trc_id_forma_pago
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
+      LEFT JOIN TORIGEN_RCOMPRAS o ON o.orig_rc_id = c.orig_rc_id
+      LEFT JOIN TADUANAS ad ON ad.tadu_id_cod = c.tadu_id_cod
+     WHERE (NULLIF(empresa, '') IS NULL OR c.trc_empresa = empresa)
+       AND (NULLIF(periodo, '') IS NULL OR c.trc_periodo = periodo)
+       AND (NULLIF(tipo, '') IS NULL OR c.trc_tipo = tipo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trc_registro, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trc_registro = numero OR SUBSTRING(c.trc_registro, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trc_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(entidad, '') IS NULL OR c.trc_entidad = entidad)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trc_tdoc = tipodocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trc_sdoc = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trc_ndoc = numdocu)
+       AND (NULLIF(idglosa, '') IS NULL OR c.trc_idglosa = idglosa)
+       AND (NULLIF(numerodoclike, '') IS NULL OR c.trc_ndoc LIKE CONCAT('%', numerodoclike, '%'))
+     ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_DET_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10))
+BEGIN
+    SELECT d.trcd_empresa, d.trcd_periodo, d.trcd_tipo, d.trcd_registro, d.trcd_nroitm, d.trcd_rubro, d.trcd_idccosto,
+           d.trcd_idarticulo, d.trcd_cant, d.trcd_idumd, d.trcd_preun1, d.trcd_vvta1, d.trcd_igv1, d.trcd_tot1,
+           d.trcd_preun2, d.trcd_vvta2, d.trcd_igv2, d.trcd_tot2, d.trcd_destino, d.trcd_ctipdoc, d.trcd_cserdoc,
+           d.trcd_cnumdoc, IFNULL(a.t_articulo, '') AS des_articulo, IFNULL(a.c_articulo, '') AS cod_articulo,
+           IFNULL(ce.c_centro_costo, '') AS cod_centro_costo, IFNULL(ce.t_centro_costo, '') AS des_centro_costo,
+           CASE WHEN c.trc_moneda = '01' THEN d.trcd_preun1 ELSE d.trcd_preun2 END AS trcd_preun,
+           CASE WHEN c.trc_moneda = '01' THEN d.trcd_vvta1 ELSE d.trcd_vvta2 END AS trcd_vvta,
+           CASE WHEN c.trc_moneda = '01' THEN d.trcd_igv1 ELSE d.trcd_igv2 END AS trcd_igv,
+           CASE WHEN c.trc_moneda = '01' THEN d.trcd_tot1 ELSE d.trcd_tot2 END AS trcd_tot,
+           IFNULL(de.tdest_descripcion, '') AS ddestino, IFNULL(r.trbc_leearticulo, 0) AS lee_item,
+           IFNULL(u.c_unidad_medida, '') AS cod_unidad_medida, IFNULL(r.trbc_descripcion, '') AS drubro,
+           d.trcd_idctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS d_ctacte,
+           IFNULL(dc.tdoc_descripcion, '') AS trcd_dctipdoc, d.trcd_idumdcompra,
+           IFNULL(uc.c_unidad_medida, '') AS sigla_unidad_medida_compra, d.trcd_cantalmacen, d.trcd_idop, d.trcd_lote,
+           d.trcd_ocompra_serie, d.trcd_ocompra_numero, d.trcd_oservicio_serie, d.trcd_oservicio_numero, '' AS dop,
+           IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(r.trbc_cuenta, '')) AS trrc_cuenta, IFNULL(p.plc_descripcion, '') AS trrc_dcuenta,
+           d.trcd_id_ctacte, IFNULL(c2.c_ctacte, '') AS trcd_c_ctacte, IFNULL(c2.t_razon_social, '') AS trcd_t_ctacte,
+           d.trcd_fvenc, IFNULL(DATE_FORMAT(d.trcd_fvenc, '%d/%m/%Y'), '') AS trcd_t_fvenc, d.trcd_pdcto_1,
+           d.trcd_precio_lista_mn, d.trcd_precio_lista_me,
+           CASE WHEN c.trc_moneda = '01' THEN d.trcd_precio_lista_mn ELSE d.trcd_precio_lista_me END AS trcd_precio_lista
+      FROM TRCOMPRAS_DET d
+      JOIN TRCOMPRAS_CAB c ON c.trc_empresa = d.trcd_empresa AND c.trc_periodo = d.trcd_periodo
+                          AND c.trc_tipo = d.trcd_tipo AND c.trc_registro = d.trcd_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
+      LEFT JOIN TCENTRO_COSTO ce ON ce.id_centro_costo = d.trcd_idccosto
+      LEFT JOIN TDESTINO_COMPRAS de ON de.tdest_codigo = d.trcd_destino
+      LEFT JOIN TRUBRO_COMPRAS r ON r.trbc_empresa = d.trcd_empresa AND r.trbc_rubro = d.trcd_rubro
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = d.trcd_empresa AND x.trrc_rubro = d.trcd_rubro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.trcd_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = d.trcd_idumd
+      LEFT JOIN TUNIDAD_MEDIDA uc ON uc.id_unidad_medida = d.trcd_idumdcompra
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.trcd_idctacte
+      LEFT JOIN TCTACTE c2 ON c2.id_ctacte = d.trcd_id_ctacte
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trcd_empresa AND dc.tdoc_codigo = d.trcd_ctipdoc
+     WHERE (NULLIF(empresa, '') IS NULL OR d.trcd_empresa = empresa)
+       AND (NULLIF(periodo, '') IS NULL OR d.trcd_periodo = periodo)
+       AND (NULLIF(tipo, '') IS NULL OR d.trcd_tipo = tipo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(d.trcd_registro, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR d.trcd_registro = numero OR SUBSTRING(d.trcd_registro, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trc_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY d.trcd_registro, d.trcd_nroitm;
+END //
+
+-- Writes a purchase's header (the save deletes the record first, lines and provision included).
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_CAB_UPDATE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(3), IN trc_registro CHAR(8), IN trc_entidad INT,
+    IN trc_tdoc VARCHAR(3), IN trc_sdoc VARCHAR(20), IN trc_ndoc VARCHAR(20), IN trc_fecha DATETIME, IN trc_femision DATETIME,
+    IN trc_fvencimiento DATETIME, IN trc_moneda VARCHAR(2), IN trc_tcambio DECIMAL(12,6), IN trc_vventa1 DECIMAL(18,2),
+    IN trc_igv1 DECIMAL(18,2), IN trc_total1 DECIMAL(18,2), IN trc_vventa2 DECIMAL(18,2), IN trc_igv2 DECIMAL(18,2),
+    IN trc_total2 DECIMAL(18,2), IN trc_destino VARCHAR(3), IN trc_glosa VARCHAR(250), IN trc_glosb VARCHAR(250),
+    IN trc_tdocr VARCHAR(3), IN trc_sdocr VARCHAR(20), IN trc_ndocr VARCHAR(20), IN trc_fechar DATETIME, IN trc_aigv INT,
+    IN trc_iigv INT, IN trc_tipoconcepto VARCHAR(3), IN trc_flag INT, IN trc_detraccion TINYINT, IN trc_numdet VARCHAR(30),
+    IN trc_fechdet DATETIME, IN trc_coddet VARCHAR(3), IN trc_pigv DECIMAL(8,2), IN trc_usercrea VARCHAR(20),
+    IN trc_fechacrea DATETIME, IN trc_userupdate VARCHAR(20), IN trc_fechaupdate DATETIME, IN trc_idglosa INT,
+    IN trc_pdetraccion DECIMAL(8,2), IN trc_montodetraccion1 DECIMAL(18,2), IN trc_montodetraccion2 DECIMAL(18,2),
+    IN trc_montoapagar1 DECIMAL(18,2), IN trc_montoapagar2 DECIMAL(18,2), IN trc_id_forma_pago INT,
+    IN trc_clase_cambio VARCHAR(2), IN trc_id_regrendcta INT, IN trc_nombre_concepto VARCHAR(100),
+    IN trc_ajuste_igv1 DECIMAL(18,2), IN trc_ajuste_igv2 DECIMAL(18,2), IN orig_rc_id INT, IN tadu_id_cod INT,
+    IN trc_adu_periodo VARCHAR(4), IN trc_adu_correlativo VARCHAR(20), IN trc_adu_fembarque DATETIME,
+    IN trc_adu_fregularizacion DATETIME, IN trc_adu_valor_fob DECIMAL(18,2), IN LOCALIDAD VARCHAR(5), IN CORRELATIVO INT,
+    IN trc_total_anticipo DECIMAL(18,2))
+BEGIN
+    INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc,
+        trc_fecha, trc_femision, trc_fvencimiento, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2,
+        trc_igv2, trc_total2, trc_destino, trc_glosa, trc_glosb, trc_tdocr, trc_sdocr, trc_ndocr, trc_fechar, trc_aigv,
+        trc_iigv, trc_tipoconcepto, trc_flag, trc_detraccion, trc_numdet, trc_fechdet, trc_coddet, trc_pigv, trc_usercrea,
+        trc_fechacrea, trc_userupdate, trc_fechaupdate, trc_idglosa, trc_pdetraccion, trc_montodetraccion1,
+        trc_montodetraccion2, trc_montoapagar1, trc_montoapagar2, trc_id_forma_pago, trc_clase_cambio, trc_id_regrendcta,
+        trc_nombre_concepto, trc_ajuste_igv1, trc_ajuste_igv2, orig_rc_id, tadu_id_cod, trc_adu_periodo,
+        trc_adu_correlativo, trc_adu_fembarque, trc_adu_fregularizacion, trc_adu_valor_fob, LOCALIDAD, CORRELATIVO,
+        trc_total_anticipo)
+    VALUES (trc_empresa, trc_periodo, trc_tipo, trc_registro, IFNULL(trc_entidad, 0), IFNULL(trc_tdoc, ''),
+        IFNULL(trc_sdoc, ''), IFNULL(trc_ndoc, ''), trc_fecha, trc_femision, trc_fvencimiento, IFNULL(trc_moneda, ''),
+        IFNULL(trc_tcambio, 0), IFNULL(trc_vventa1, 0), IFNULL(trc_igv1, 0), IFNULL(trc_total1, 0), IFNULL(trc_vventa2, 0),
+        IFNULL(trc_igv2, 0), IFNULL(trc_total2, 0), IFNULL(trc_destino, ''), IFNULL(trc_glosa, ''), IFNULL(trc_glosb, ''),
+        IFNULL(trc_tdocr, ''), IFNULL(trc_sdocr, ''), IFNULL(trc_ndocr, ''), trc_fechar, IFNULL(trc_aigv, 0),
+        IFNULL(trc_iigv, 0), IFNULL(trc_tipoconcepto, ''), IFNULL(trc_flag, 1), IFNULL(trc_detraccion, 0),
+        IFNULL(trc_numdet, ''), trc_fechdet, IFNULL(trc_coddet, ''), IFNULL(trc_pigv, 0), IFNULL(trc_usercrea, ''),
+        IFNULL(trc_fechacrea, NOW()), IFNULL(trc_userupdate, ''), trc_fechaupdate, IFNULL(trc_idglosa, 0),
+        IFNULL(trc_pdetraccion, 0), IFNULL(trc_montodetraccion1, 0), IFNULL(trc_montodetraccion2, 0),
+        IFNULL(trc_montoapagar1, 0), IFNULL(trc_montoapagar2, 0), IFNULL(trc_id_forma_pago, 0),
+        IFNULL(trc_clase_cambio, ''), IFNULL(trc_id_regrendcta, 0), IFNULL(trc_nombre_concepto, ''),
+        IFNULL(trc_ajuste_igv1, 0), IFNULL(trc_ajuste_igv2, 0), IFNULL(orig_rc_id, 0), IFNULL(tadu_id_cod, 0),
+        IFNULL(trc_adu_periodo, ''), IFNULL(trc_adu_correlativo, ''), trc_adu_fembarque, trc_adu_fregularizacion,
+        IFNULL(trc_adu_valor_fob, 0), IFNULL(LOCALIDAD, ''), IFNULL(CORRELATIVO, 0), IFNULL(trc_total_anticipo, 0));
+END //
+
+-- Writes a purchase line; its item number is the next of the record.
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_DET_UPDATE(
+    IN trcd_empresa CHAR(2), IN trcd_periodo CHAR(4), IN trcd_tipo VARCHAR(3), IN trcd_registro CHAR(8),
+    IN trcd_rubro VARCHAR(10), IN trcd_idccosto INT, IN trcd_idarticulo INT, IN trcd_cant DECIMAL(18,4), IN trcd_idumd INT,
+    IN trcd_preun1 DECIMAL(18,6), IN trcd_vvta1 DECIMAL(18,2), IN trcd_igv1 DECIMAL(18,2), IN trcd_tot1 DECIMAL(18,2),
+    IN trcd_preun2 DECIMAL(18,6), IN trcd_vvta2 DECIMAL(18,2), IN trcd_igv2 DECIMAL(18,2), IN trcd_tot2 DECIMAL(18,2),
+    IN trcd_destino VARCHAR(3), IN trcd_ctipdoc VARCHAR(3), IN trcd_cserdoc VARCHAR(20), IN trcd_cnumdoc VARCHAR(20),
+    IN trcd_idctacte INT, IN trcd_idumdcompra INT, IN trcd_cantalmacen DECIMAL(18,4), IN trcd_idop INT,
+    IN trcd_lote VARCHAR(30), IN trcd_ocompra_serie VARCHAR(20), IN trcd_ocompra_numero VARCHAR(20),
+    IN trcd_oservicio_serie VARCHAR(20), IN trcd_oservicio_numero VARCHAR(20), IN trcd_id_ctacte INT,
+    IN trcd_fvenc DATETIME, IN trcd_pdcto_1 DECIMAL(8,2), IN trcd_precio_lista_mn DECIMAL(18,6),
+    IN trcd_precio_lista_me DECIMAL(18,6))
+BEGIN
+    DECLARE vitem INT;
+    SELECT IFNULL(MAX(CAST(d.trcd_nroitm AS UNSIGNED)), 0) + 1 INTO vitem FROM TRCOMPRAS_DET d
+     WHERE d.trcd_empresa = trcd_empresa AND d.trcd_periodo = trcd_periodo AND d.trcd_tipo = trcd_tipo
+       AND d.trcd_registro = trcd_registro;
+    INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, trcd_nroitm, trcd_rubro, trcd_idccosto,
+        trcd_idarticulo, trcd_cant, trcd_idumd, trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2,
+        trcd_igv2, trcd_tot2, trcd_destino, trcd_ctipdoc, trcd_cserdoc, trcd_cnumdoc, trcd_idctacte, trcd_idumdcompra,
+        trcd_cantalmacen, trcd_idop, trcd_lote, trcd_ocompra_serie, trcd_ocompra_numero, trcd_oservicio_serie,
+        trcd_oservicio_numero, trcd_id_ctacte, trcd_fvenc, trcd_pdcto_1, trcd_precio_lista_mn, trcd_precio_lista_me)
+    VALUES (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, LPAD(vitem, 3, '0'), IFNULL(trcd_rubro, ''),
+        IFNULL(trcd_idccosto, 0), IFNULL(trcd_idarticulo, 0), IFNULL(trcd_cant, 0), IFNULL(trcd_idumd, 0),
+        IFNULL(trcd_preun1, 0), IFNULL(trcd_vvta1, 0), IFNULL(trcd_igv1, 0), IFNULL(trcd_tot1, 0), IFNULL(trcd_preun2, 0),
+        IFNULL(trcd_vvta2, 0), IFNULL(trcd_igv2, 0), IFNULL(trcd_tot2, 0), IFNULL(trcd_destino, ''), IFNULL(trcd_ctipdoc, ''),
+        IFNULL(trcd_cserdoc, ''), IFNULL(trcd_cnumdoc, ''), IFNULL(trcd_idctacte, 0), IFNULL(trcd_idumdcompra, 0),
+        IFNULL(trcd_cantalmacen, 0), IFNULL(trcd_idop, 0), IFNULL(trcd_lote, ''), IFNULL(trcd_ocompra_serie, ''),
+        IFNULL(trcd_ocompra_numero, ''), IFNULL(trcd_oservicio_serie, ''), IFNULL(trcd_oservicio_numero, ''),
+        IFNULL(trcd_id_ctacte, 0), trcd_fvenc, IFNULL(trcd_pdcto_1, 0), IFNULL(trcd_precio_lista_mn, 0),
+        IFNULL(trcd_precio_lista_me, 0));
+END //
+
+-- Deletes a purchase: its lines, header and provision voucher.
+CREATE OR REPLACE PROCEDURE USP_TRCOMPRAS_CAB_DELETE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(3), IN trc_registro CHAR(8))
+BEGIN
+    DECLARE vsub INT;
+    DECLARE vreg VARCHAR(8);
+    SELECT c.trc_idsubdiario, c.trc_registro_contable INTO vsub, vreg FROM TRCOMPRAS_CAB c
+     WHERE c.trc_empresa = trc_empresa AND c.trc_periodo = trc_periodo AND c.trc_tipo = trc_tipo
+       AND c.trc_registro = trc_registro;
+    IF IFNULL(vsub, 0) > 0 AND IFNULL(vreg, '') <> '' THEN
+        DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = trc_empresa AND mcd_periodo = trc_periodo
+           AND mcd_idsubdiario = vsub AND mcd_registro = vreg;
+        DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = trc_empresa AND mcc_periodo = trc_periodo
+           AND mcc_idsubdiario = vsub AND mcc_registro = vreg;
+    END IF;
+    DELETE FROM TRCOMPRAS_DET WHERE trcd_empresa = trc_empresa AND trcd_periodo = trc_periodo
+       AND trcd_tipo = trc_tipo AND trcd_registro = trc_registro;
+    DELETE FROM TRCOMPRAS_CAB WHERE TRCOMPRAS_CAB.trc_empresa = trc_empresa AND TRCOMPRAS_CAB.trc_periodo = trc_periodo
+       AND TRCOMPRAS_CAB.trc_tipo = trc_tipo AND TRCOMPRAS_CAB.trc_registro = trc_registro;
+END //
+
+-- What refers to a purchase and keeps it from being deleted: the warehouse entries made from
+-- its document.
+CREATE OR REPLACE PROCEDURE USP_IR_TRCOMPRAS_CAB(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN registro CHAR(8))
+BEGIN
+    SELECT CONCAT('INGRESO ALMACEN ', a.inc_periodo, '-', a.inc_tipo, '-', a.inc_registro) AS relacion
+      FROM TRCOMPRAS_CAB c
+      JOIN tralmacen_cab a ON a.inc_empresa = c.trc_empresa AND a.inc_identidad = c.trc_entidad
+                          AND a.inc_tdoc_ref = c.trc_tdoc AND a.inc_sdoc_ref = c.trc_sdoc AND a.inc_ndoc_ref = c.trc_ndoc
+     WHERE c.trc_empresa = empresa AND c.trc_periodo = periodo AND c.trc_tipo = tipo AND c.trc_registro = registro
+       AND a.inc_estado = 1;
+END //
+
+-- The purchases of a supplier's document: LP_NUEVO = 1 any (the document is being added), else
+-- only when it stands more than once.
+CREATE OR REPLACE PROCEDURE USP_VER_MOV_RCOMPRAS_DUPLICADOS(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_CTACTE VARCHAR(10),
+    IN LP_C_CTA_CTE VARCHAR(15), IN LP_T_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_N_DOCU VARCHAR(20), IN LP_NUEVO INT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rcompras_dup AS
+    SELECT IFNULL(d.tdoc_descripcion, c.trc_tdoc) AS t_docu, c.trc_sdoc AS serie_docu, c.trc_ndoc AS numero_docu,
+           ct.c_ctacte, ct.t_razon_social AS t_ctacte, c.trc_tipo AS c_asiento,
+           CONCAT(c.trc_periodo, '-', c.trc_registro) AS nro_registro
+      FROM TRCOMPRAS_CAB c
+      JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+     WHERE c.trc_empresa = LP_EMPRESA
+       AND (NULLIF(LP_ID_CTACTE, '') IS NULL OR c.trc_entidad = LP_ID_CTACTE)
+       AND (NULLIF(LP_C_CTA_CTE, '') IS NULL OR ct.c_ctacte = LP_C_CTA_CTE)
+       AND c.trc_tdoc = LP_T_DOCU AND c.trc_sdoc = LP_S_DOCU AND c.trc_ndoc = LP_N_DOCU
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+    SELECT * FROM tmp_rcompras_dup WHERE IFNULL(LP_NUEVO, 0) = 1 OR (SELECT COUNT(*) FROM tmp_rcompras_dup) > 1;
+    DROP TEMPORARY TABLE tmp_rcompras_dup;
+END //
+
+-- The provision voucher of the purchases of a month (or one purchase): in the sub-journal of the
+-- kind of purchase, under the purchase's own key, each line's value to its item's account (with
+-- its cost centre), the tax to the concept's tax account and the total to the concept's price
+-- account for the supplier's document; the purchase records the voucher.
+CREATE OR REPLACE PROCEDURE USP_PROVISIONA_RCOMPRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO_COMPRA VARCHAR(3), IN LP_REG_MES CHAR(2), IN LP_REG_NRO VARCHAR(6),
+    IN LP_USUARIO VARCHAR(20), IN LP_FECHAREGINI VARCHAR(10), IN LP_FECHAREGFIN VARCHAR(10), IN LP_DEVUELVE_ERROR INT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_prov AS
+    SELECT c.*, (SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RCOMPRAS r
+                  WHERE r.trrc_empresa = c.trc_empresa AND r.trrc_tmovimiento = c.trc_tipo) AS idsub
+      FROM TRCOMPRAS_CAB c
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
+       AND (NULLIF(LP_TIPO_COMPRA, '') IS NULL OR c.trc_tipo = LP_TIPO_COMPRA)
+       AND (NULLIF(LP_REG_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_REG_MES)
+       AND (NULLIF(LP_REG_NRO, '') IS NULL OR SUBSTRING(c.trc_registro, 3) = LP_REG_NRO)
+       AND (NULLIF(LP_FECHAREGINI, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHAREGINI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHAREGFIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHAREGFIN, '%Y%m%d') + INTERVAL 1 DAY);
+    DELETE FROM tmp_prov WHERE idsub IS NULL;
+
+    DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_prov p ON d.mcd_empresa = p.trc_empresa AND d.mcd_periodo = p.trc_periodo
+       AND d.mcd_idsubdiario = p.idsub AND d.mcd_registro = p.trc_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_prov p ON m.mcc_empresa = p.trc_empresa AND m.mcc_periodo = p.trc_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trc_registro;
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa,
+        mcc_clase_cambio, mcc_toperacion)
+    SELECT p.trc_empresa, p.trc_periodo, p.idsub, p.trc_registro, 'N', p.trc_moneda, p.trc_fecha, p.trc_tcambio,
+           LEFT(CONCAT(IFNULL(NULLIF(p.trc_glosa, ''), 'PROVISION COMPRA'), ' ', p.trc_sdoc, '-', p.trc_ndoc), 250),
+           p.trc_flag, p.trc_femision, IFNULL(LP_USUARIO, ''), NOW(), LEFT(p.trc_registro, 2), p.trc_idglosa,
+           p.trc_clase_cambio, 'C'
+      FROM tmp_prov p;
+
+    -- the lines: each purchase line, the tax and the supplier's total
+    CREATE OR REPLACE TEMPORARY TABLE tmp_prov_lineas AS
+    SELECT p.trc_empresa AS e, p.trc_periodo AS pe, p.idsub AS s, p.trc_registro AS r, 1 AS grupo, d.trcd_nroitm AS orden,
+           IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(rb.trbc_cuenta, '')) AS cuenta, d.trcd_idccosto AS idcosto,
+           IF(d.trcd_vvta1 >= 0, 'D', 'H') AS codh, 0 AS idctacte, d.trcd_idarticulo AS idarticulo,
+           ABS(d.trcd_vvta1) AS imp1, ABS(d.trcd_vvta2) AS imp2, p.trc_tdoc AS tdoc,
+           CONCAT(p.trc_sdoc, '-', p.trc_ndoc) AS nrodoc, p.trc_femision AS fref, p.trc_moneda AS mon, p.trc_tcambio AS tc,
+           p.trc_fvencimiento AS fvenc
+      FROM tmp_prov p
+      JOIN TRCOMPRAS_DET d ON d.trcd_empresa = p.trc_empresa AND d.trcd_periodo = p.trc_periodo
+                          AND d.trcd_tipo = p.trc_tipo AND d.trcd_registro = p.trc_registro
+      LEFT JOIN TRUBRO_COMPRAS rb ON rb.trbc_empresa = d.trcd_empresa AND rb.trbc_rubro = d.trcd_rubro
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = d.trcd_empresa AND x.trrc_rubro = d.trcd_rubro
+    UNION ALL
+    SELECT p.trc_empresa, p.trc_periodo, p.idsub, p.trc_registro, 2, '', IFNULL(t.trcc_cuentaigv, ''), 0,
+           IF(p.trc_igv1 >= 0, 'D', 'H'), 0, 0, ABS(p.trc_igv1), ABS(p.trc_igv2), p.trc_tdoc,
+           CONCAT(p.trc_sdoc, '-', p.trc_ndoc), p.trc_femision, p.trc_moneda, p.trc_tcambio, p.trc_fvencimiento
+      FROM tmp_prov p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trc_empresa AND t.trcc_concepto = p.trc_tipoconcepto
+     WHERE p.trc_igv1 <> 0 OR p.trc_igv2 <> 0
+    UNION ALL
+    SELECT p.trc_empresa, p.trc_periodo, p.idsub, p.trc_registro, 3, '', IFNULL(t.trcc_cuentaprecio, ''), 0,
+           IF(p.trc_total1 >= 0, 'H', 'D'), p.trc_entidad, 0, ABS(p.trc_total1), ABS(p.trc_total2), p.trc_tdoc,
+           CONCAT(p.trc_sdoc, '-', p.trc_ndoc), p.trc_femision, p.trc_moneda, p.trc_tcambio, p.trc_fvencimiento
+      FROM tmp_prov p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trc_empresa AND t.trcc_concepto = p.trc_tipoconcepto;
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+        mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_importe1, mcd_importe2,
+        mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_fvenc)
+    SELECT e, pe, s, r, LPAD(ROW_NUMBER() OVER (PARTITION BY e, pe, s, r ORDER BY grupo, orden), 3, '0'), cuenta, idcosto,
+           codh, idctacte, tdoc, nrodoc, idarticulo, imp1, imp2, fref, 0, mon, tc, fvenc
+      FROM tmp_prov_lineas;
+
+    UPDATE TMOVCONTABLES_CAB m JOIN tmp_prov p ON m.mcc_empresa = p.trc_empresa AND m.mcc_periodo = p.trc_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trc_registro
+       SET m.mcc_totdebe1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_prov_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_totdebe2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_prov_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_tothaber1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_prov_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H'),
+           m.mcc_tothaber2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_prov_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H');
+
+    UPDATE TRCOMPRAS_CAB c JOIN tmp_prov p ON c.trc_empresa = p.trc_empresa AND c.trc_periodo = p.trc_periodo
+       AND c.trc_tipo = p.trc_tipo AND c.trc_registro = p.trc_registro
+       SET c.trc_idsubdiario = p.idsub, c.trc_registro_contable = p.trc_registro;
+
+    DROP TEMPORARY TABLE tmp_prov_lineas;
+    DROP TEMPORARY TABLE tmp_prov;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Fixed assets and their depreciation
+-- ---------------------------------------------------------------------------------------------
+
+-- Classes of asset with their yearly rate and the accounts of their incorporation, depreciation
+-- and retirement.
+CREATE TABLE IF NOT EXISTS TCLASE_ACTIVO_FIJO (
+    id_clase_activo_fijo           INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_clase_activo_fijo            VARCHAR(5) NOT NULL,
+    t_clase_activo_fijo            VARCHAR(100) NOT NULL DEFAULT '',
+    t_clase_activo_fijo_abrev      VARCHAR(20) NOT NULL DEFAULT '',
+    user_crea_clase_activo_fijo    VARCHAR(20) NOT NULL DEFAULT '',
+    fecha_crea_clase_activo_fijo   DATETIME NULL,
+    user_mod_clase_activo_fijo     VARCHAR(20) NOT NULL DEFAULT '',
+    fecha_mod_clase_activo_fijo    DATETIME NULL,
+    activo_clase_activo_fijo       INT NOT NULL DEFAULT 1,
+    t_tasa                         DECIMAL(8,2) NOT NULL DEFAULT 0,
+    incorporacion_cuenta_debe      VARCHAR(10) NOT NULL DEFAULT '',
+    incorporacion_cuenta_haber     VARCHAR(10) NOT NULL DEFAULT '',
+    depreciacion_cuenta_debe       VARCHAR(10) NOT NULL DEFAULT '',
+    depreciacion_cuenta_haber      VARCHAR(10) NOT NULL DEFAULT '',
+    baja_cuenta_debe               VARCHAR(10) NOT NULL DEFAULT '',
+    baja_cuenta_haber              VARCHAR(10) NOT NULL DEFAULT '',
+    baja_depreciacion_cuenta_debe  VARCHAR(10) NOT NULL DEFAULT '',
+    baja_depreciacion_cuenta_haber VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TMETODOS_DEPRECIACION (
+    id_metodo_depreciacion INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_metodo_depreciacion  VARCHAR(3) NOT NULL,
+    t_metodo_depreciacion  VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- Reasons of an asset's retirement.
+CREATE TABLE IF NOT EXISTS TTIPO_MOV_BAJA_ACTIVO (
+    id_motivo_baja_activo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_motivo_baja_activo  VARCHAR(3) NOT NULL,
+    t_motivo_baja_activo  VARCHAR(100) NOT NULL DEFAULT '',
+    flag_digitable        INT NOT NULL DEFAULT 0
+);
+
+-- Kinds of an asset's movement as SUNAT's book 7.1 columns them.
+CREATE TABLE IF NOT EXISTS TTIPO_MOV_FICHAACTIVO (
+    tma_id                  INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tma_codigo              VARCHAR(3) NOT NULL,
+    tma_descripcion         VARCHAR(100) NOT NULL DEFAULT '',
+    tma_saldo_inicial       TINYINT(1) NOT NULL DEFAULT 0,
+    tma_adquisicion_periodo TINYINT(1) NOT NULL DEFAULT 0,
+    tma_mejoras             TINYINT(1) NOT NULL DEFAULT 0,
+    tma_retiros_bajas       TINYINT(1) NOT NULL DEFAULT 0,
+    tma_otros_ajustes       TINYINT(1) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_UBICACION_ACTIVO (
+    tua_id          INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tua_codigo      VARCHAR(3) NOT NULL,
+    tua_descripcion VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- An asset: its acquisition (value in local and foreign currency), use, useful life and rate,
+-- accounts, supplier document, lease, retirement and the depreciation carried from before.
+CREATE TABLE IF NOT EXISTS TFICHA_ACTIVO_FIJO (
+    id_ficha_activo_fijo       INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_empresa                  CHAR(2) NOT NULL,
+    c_ficha_activo_fijo        VARCHAR(20) NOT NULL,
+    t_ficha_activo_fijo        VARCHAR(200) NOT NULL DEFAULT '',
+    id_clase_activo_fijo       INT NOT NULL DEFAULT 0,
+    fecha_adquisicion          DATETIME NULL,
+    t_marca_activo             VARCHAR(100) NOT NULL DEFAULT '',
+    t_modelo_activo            VARCHAR(100) NOT NULL DEFAULT '',
+    t_serie_activo             VARCHAR(100) NOT NULL DEFAULT '',
+    flag_activo                TINYINT(1) NOT NULL DEFAULT 1,
+    fecha_baja                 DATETIME NULL,
+    t_ubicacion                VARCHAR(200) NOT NULL DEFAULT '',
+    vida_util                  INT NOT NULL DEFAULT 0,
+    meses_depreciar            INT NOT NULL DEFAULT 0,
+    tasa_depreciacion_anual    DECIMAL(10,4) NOT NULL DEFAULT 0,
+    tasa_depreciacion_mensual  DECIMAL(10,6) NOT NULL DEFAULT 0,
+    observ                     VARCHAR(500) NOT NULL DEFAULT '',
+    c_cuenta_activo            VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_depre_acum        VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_gasto_depre       VARCHAR(10) NOT NULL DEFAULT '',
+    c_cuenta_gasto_depre_haber VARCHAR(10) NOT NULL DEFAULT '',
+    mnd_adquisicion            VARCHAR(2) NOT NULL DEFAULT '',
+    clase_cambio               VARCHAR(2) NOT NULL DEFAULT '',
+    tcambio_adquisicion        DECIMAL(12,6) NOT NULL DEFAULT 0,
+    valor_adquisicion_mn       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    valor_adquisicion_me       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    fecha_inicio_uso           DATETIME NULL,
+    flag_arrendamiento         TINYINT(1) NOT NULL DEFAULT 0,
+    fcontrato                  DATETIME NULL,
+    nro_contrato               VARCHAR(30) NOT NULL DEFAULT '',
+    finicio_contrato           DATETIME NULL,
+    cuotas_contrato            INT NOT NULL DEFAULT 0,
+    monto_contrato_sol         DECIMAL(18,2) NOT NULL DEFAULT 0,
+    id_ctacte                  INT NOT NULL DEFAULT 0,
+    tdocu_compra               VARCHAR(3) NOT NULL DEFAULT '',
+    tserie_docu_compra         VARCHAR(20) NOT NULL DEFAULT '',
+    tnum_docu_compra           VARCHAR(20) NOT NULL DEFAULT '',
+    id_ccosto                  INT NOT NULL DEFAULT 0,
+    id_metodo_depreciacion     INT NOT NULL DEFAULT 0,
+    id_ctacte_activo           INT NOT NULL DEFAULT 0,
+    flag_revaluacion           TINYINT(1) NOT NULL DEFAULT 0,
+    flag_manejadepreciacion    TINYINT(1) NOT NULL DEFAULT 1,
+    valor_depreciado           DECIMAL(18,2) NOT NULL DEFAULT 0,
+    valor_a_depreciar          DECIMAL(18,2) NOT NULL DEFAULT 0,
+    id_tipo_ubicacion          INT NOT NULL DEFAULT 0,
+    id_tipo_movimiento         INT NOT NULL DEFAULT 0,
+    depreciacion_inicial       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    fecha_inicio_saldo_depre   DATETIME NULL,
+    registro_fabricacion       VARCHAR(30) NULL,
+    id_motivo_baja_activo      INT NOT NULL DEFAULT 0,
+    t_motivo_baja              VARCHAR(200) NOT NULL DEFAULT '',
+    id_articulo                INT NOT NULL DEFAULT 0
+);
+
+-- The depreciation of an asset in a month (tipo 1 the month's charge).
+CREATE TABLE IF NOT EXISTS TDEPRECIACION_ACTIVO_FIJO (
+    id_ficha_activo_fijo   INT NOT NULL,
+    empresa                CHAR(2) NOT NULL,
+    periodo                CHAR(4) NOT NULL,
+    mes                    CHAR(2) NOT NULL,
+    valor_depreciacion_sol DECIMAL(18,2) NOT NULL DEFAULT 0,
+    tipo                   INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (id_ficha_activo_fijo, empresa, periodo, mes)
+);
+
+-- Where an asset has been, and who answered for it.
+CREATE TABLE IF NOT EXISTS TUBICACIONES_ACTIVO_FIJO (
+    id_ubicacion_activo   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_ficha_activo_fijo  INT NOT NULL,
+    fecha_traslado        DATETIME NULL,
+    id_tipo_ubicacion     INT NOT NULL DEFAULT 0,
+    t_ubicacion           VARCHAR(200) NOT NULL DEFAULT '',
+    id_ctacte_responsable INT NOT NULL DEFAULT 0,
+    observ                VARCHAR(500) NOT NULL DEFAULT ''
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TCLASE_ACTIVO_FIJO_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(5), IN LP_NOMBRE VARCHAR(100), IN LP_ORDEN INT, IN LP_ESTADO INT)
+BEGIN
+    SELECT c.id_clase_activo_fijo, c.c_clase_activo_fijo, c.t_clase_activo_fijo, c.t_clase_activo_fijo_abrev,
+           c.user_crea_clase_activo_fijo, c.fecha_crea_clase_activo_fijo, c.user_mod_clase_activo_fijo,
+           c.fecha_mod_clase_activo_fijo, c.activo_clase_activo_fijo, c.t_tasa, c.incorporacion_cuenta_debe,
+           c.incorporacion_cuenta_haber, c.depreciacion_cuenta_debe, c.depreciacion_cuenta_haber, c.baja_cuenta_debe,
+           c.baja_cuenta_haber, c.baja_depreciacion_cuenta_debe, c.baja_depreciacion_cuenta_haber
+      FROM TCLASE_ACTIVO_FIJO c
+     WHERE (NULLIF(LP_ID_CODIGO, '') IS NULL OR c.id_clase_activo_fijo = LP_ID_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR c.c_clase_activo_fijo = LP_CODIGO)
+       AND (NULLIF(LP_NOMBRE, '') IS NULL OR c.t_clase_activo_fijo LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (IFNULL(LP_ESTADO, 0) = 0 OR c.activo_clase_activo_fijo = 1)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN c.t_clase_activo_fijo ELSE c.c_clase_activo_fijo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TMETODOS_DEPRECIACION_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_DESCRIPCION VARCHAR(100), IN LP_ORDEN INT, IN LP_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_metodo_depreciacion, '' AS c_metodo_depreciacion, '' AS t_metodo_depreciacion,
+           '0' AS cad_id_metodo_depreciacion, 0 AS xorden WHERE LP_BLANCO = 1
+    UNION ALL
+    SELECT m.id_metodo_depreciacion, m.c_metodo_depreciacion, m.t_metodo_depreciacion, CAST(m.id_metodo_depreciacion AS CHAR), 1
+      FROM TMETODOS_DEPRECIACION m
+     WHERE (NULLIF(LP_ID_CODIGO, '') IS NULL OR m.id_metodo_depreciacion = LP_ID_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR m.c_metodo_depreciacion = LP_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR m.t_metodo_depreciacion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN t_metodo_depreciacion ELSE c_metodo_depreciacion END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_MOV_BAJA_ACTIVO_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(3), IN LP_DESCRIPCION VARCHAR(100), IN LP_ORDEN INT, IN LP_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_motivo_baja_activo, '' AS c_motivo_baja_activo, '' AS t_motivo_baja_activo, 0 AS flag_digitable,
+           '0' AS cad_id_motivo_baja_activo, 0 AS xorden WHERE LP_BLANCO = 1
+    UNION ALL
+    SELECT m.id_motivo_baja_activo, m.c_motivo_baja_activo, m.t_motivo_baja_activo, m.flag_digitable,
+           CAST(m.id_motivo_baja_activo AS CHAR), 1
+      FROM TTIPO_MOV_BAJA_ACTIVO m
+     WHERE (NULLIF(LP_ID_CODIGO, '') IS NULL OR m.id_motivo_baja_activo = LP_ID_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR m.c_motivo_baja_activo = LP_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR m.t_motivo_baja_activo LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN t_motivo_baja_activo ELSE c_motivo_baja_activo END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TTIPO_MOV_FICHAACTIVO(IN ptma_id INT, IN tma_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tma_id, t.tma_codigo, t.tma_descripcion, t.tma_saldo_inicial, t.tma_adquisicion_periodo, t.tma_mejoras,
+           t.tma_retiros_bajas, t.tma_otros_ajustes
+      FROM TTIPO_MOV_FICHAACTIVO t
+     WHERE (ptma_id IS NULL OR t.tma_id = ptma_id) AND (NULLIF(tma_codigo, '') IS NULL OR t.tma_codigo = tma_codigo)
+     ORDER BY t.tma_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TTIPO_UBICACION_ACTIVO(IN ptua_id INT, IN ptua_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tua_id, t.tua_codigo, t.tua_descripcion
+      FROM TTIPO_UBICACION_ACTIVO t
+     WHERE (ptua_id IS NULL OR t.tua_id = ptua_id) AND (NULLIF(ptua_codigo, '') IS NULL OR t.tua_codigo = ptua_codigo)
+     ORDER BY t.tua_codigo;
+END //
+
+-- The assets with their class, accounts, supplier, cost centre, retirement and how much of their
+-- value is depreciated (progreso_depre, a percentage).
+CREATE OR REPLACE PROCEDURE USP_TFICHA_ACTIVO_FIJO_CONSULTA(
+    IN ID_CODIGO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(20), IN LP_ID_CLASE VARCHAR(10),
+    IN LP_LIKE_CODIGO VARCHAR(20), IN LP_LIKE_DESCRIPCION VARCHAR(200), IN LP_MARCA VARCHAR(100), IN LP_FEC_INICIO DATETIME,
+    IN LP_FEC_FINAL DATETIME, IN LP_CTACTE VARCHAR(15))
+BEGIN
+    SELECT f.id_ficha_activo_fijo, f.c_empresa, f.c_ficha_activo_fijo, f.t_ficha_activo_fijo, f.id_clase_activo_fijo,
+           f.fecha_adquisicion, f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo, f.flag_activo, f.fecha_baja,
+           f.t_ubicacion, f.meses_depreciar, f.observ, f.c_cuenta_activo, f.c_cuenta_depre_acum, f.c_cuenta_gasto_depre,
+           f.mnd_adquisicion, CASE WHEN f.mnd_adquisicion = '02' THEN f.valor_adquisicion_me ELSE f.valor_adquisicion_mn END AS valor_adquisicion,
+           f.tcambio_adquisicion, f.valor_adquisicion_mn, f.valor_adquisicion_me, f.fecha_inicio_uso,
+           IFNULL(c.c_clase_activo_fijo, '') AS c_clase_activo_fijo, IFNULL(c.t_clase_activo_fijo, '') AS t_clase_activo_fijo,
+           f.id_ctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte, f.tdocu_compra,
+           f.tserie_docu_compra, f.tnum_docu_compra, IFNULL(d.tdoc_descripcion, '') AS tnomdocu_compra, f.clase_cambio,
+           f.vida_util, f.tasa_depreciacion_anual, f.tasa_depreciacion_mensual,
+           IFNULL(p1.plc_descripcion, '') AS nom_c_cuenta_activo, IFNULL(p2.plc_descripcion, '') AS nom_c_cuenta_depre_acum,
+           IFNULL(p3.plc_descripcion, '') AS nom_c_cuenta_gasto_depre, f.flag_arrendamiento, f.fcontrato, f.nro_contrato,
+           f.finicio_contrato, f.cuotas_contrato, f.monto_contrato_sol, f.id_ccosto,
+           IFNULL(ce.c_centro_costo, '') AS c_centro_costo, IFNULL(ce.t_centro_costo, '') AS t_centro_costo,
+           f.id_motivo_baja_activo, f.t_motivo_baja, f.id_metodo_depreciacion,
+           IFNULL(mb.c_motivo_baja_activo, '') AS c_motivo_baja_activo, IFNULL(mb.t_motivo_baja_activo, '') AS t_motivo_baja_activo,
+           IFNULL(md.t_metodo_depreciacion, '') AS t_metodo_depreciacion, IFNULL(mb.flag_digitable, 0) AS flag_digitable,
+           CAST(f.id_motivo_baja_activo AS CHAR) AS cad_id_motivo_baja_activo,
+           CASE WHEN f.flag_activo = 1 THEN 'ACTIVO' ELSE 'DE BAJA' END AS d_estado_activo,
+           CAST(f.id_metodo_depreciacion AS CHAR) AS cad_id_metodo_depreciacion, f.id_ctacte_activo,
+           IFNULL(ca.c_ctacte, '') AS c_ctacte_activo, IFNULL(ca.t_razon_social, '') AS t_ctacte_activo, f.flag_revaluacion,
+           f.flag_manejadepreciacion,
+           f.depreciacion_inicial + IFNULL(dp.total, 0) AS valor_depreciado,
+           f.valor_adquisicion_mn - f.depreciacion_inicial - IFNULL(dp.total, 0) AS valor_a_depreciar,
+           f.id_tipo_ubicacion, f.id_tipo_movimiento, f.depreciacion_inicial,
+           f.c_cuenta_gasto_depre_haber AS c_cuenta_activo_haber, IFNULL(p4.plc_descripcion, '') AS c_cuenta_activo_haber_nom,
+           CASE WHEN f.valor_adquisicion_mn > 0
+                THEN ROUND((f.depreciacion_inicial + IFNULL(dp.total, 0)) * 100 / f.valor_adquisicion_mn, 2) ELSE 0 END AS progreso_depre,
+           f.fecha_inicio_saldo_depre, f.registro_fabricacion, f.id_articulo
+      FROM TFICHA_ACTIVO_FIJO f
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.id_ctacte
+      LEFT JOIN TCTACTE ca ON ca.id_ctacte = f.id_ctacte_activo
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = f.c_empresa AND d.tdoc_codigo = f.tdocu_compra
+      LEFT JOIN TPLANCONTABLE p1 ON p1.plc_empresa = f.c_empresa AND p1.plc_cuenta = f.c_cuenta_activo
+      LEFT JOIN TPLANCONTABLE p2 ON p2.plc_empresa = f.c_empresa AND p2.plc_cuenta = f.c_cuenta_depre_acum
+      LEFT JOIN TPLANCONTABLE p3 ON p3.plc_empresa = f.c_empresa AND p3.plc_cuenta = f.c_cuenta_gasto_depre
+      LEFT JOIN TPLANCONTABLE p4 ON p4.plc_empresa = f.c_empresa AND p4.plc_cuenta = f.c_cuenta_gasto_depre_haber
+      LEFT JOIN TCENTRO_COSTO ce ON ce.id_centro_costo = f.id_ccosto
+      LEFT JOIN TTIPO_MOV_BAJA_ACTIVO mb ON mb.id_motivo_baja_activo = f.id_motivo_baja_activo
+      LEFT JOIN TMETODOS_DEPRECIACION md ON md.id_metodo_depreciacion = f.id_metodo_depreciacion
+      LEFT JOIN (SELECT x.id_ficha_activo_fijo, SUM(x.valor_depreciacion_sol) AS total
+                   FROM TDEPRECIACION_ACTIVO_FIJO x GROUP BY x.id_ficha_activo_fijo) dp
+             ON dp.id_ficha_activo_fijo = f.id_ficha_activo_fijo
+     WHERE (NULLIF(ID_CODIGO, '') IS NULL OR f.id_ficha_activo_fijo = ID_CODIGO)
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR f.c_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR f.c_ficha_activo_fijo = LP_CODIGO)
+       AND (NULLIF(LP_ID_CLASE, '') IS NULL OR f.id_clase_activo_fijo = LP_ID_CLASE)
+       AND (NULLIF(LP_LIKE_CODIGO, '') IS NULL OR f.c_ficha_activo_fijo LIKE CONCAT('%', LP_LIKE_CODIGO, '%'))
+       AND (NULLIF(LP_LIKE_DESCRIPCION, '') IS NULL OR f.t_ficha_activo_fijo LIKE CONCAT('%', LP_LIKE_DESCRIPCION, '%'))
+       AND (NULLIF(LP_MARCA, '') IS NULL OR f.t_marca_activo LIKE CONCAT('%', LP_MARCA, '%'))
+       AND (LP_FEC_INICIO IS NULL OR f.fecha_adquisicion >= LP_FEC_INICIO)
+       AND (LP_FEC_FINAL IS NULL OR f.fecha_adquisicion <= LP_FEC_FINAL)
+       AND (NULLIF(LP_CTACTE, '') IS NULL OR ct.c_ctacte = LP_CTACTE)
+     ORDER BY f.c_ficha_activo_fijo;
+END //
+
+-- Adds an asset (id 0) or updates one.
+CREATE OR REPLACE PROCEDURE USP_TFICHA_ACTIVO_FIJO_UPDATE(
+    IN id_ficha_activo_fijo INT, IN c_empresa CHAR(2), IN c_ficha_activo_fijo VARCHAR(20), IN t_ficha_activo_fijo VARCHAR(200),
+    IN id_clase_activo_fijo INT, IN fecha_adquisicion DATETIME, IN t_marca_activo VARCHAR(100), IN t_modelo_activo VARCHAR(100),
+    IN t_serie_activo VARCHAR(100), IN flag_activo TINYINT, IN fecha_baja DATETIME, IN t_ubicacion VARCHAR(200),
+    IN vida_util INT, IN meses_depreciar INT, IN tasa_depreciacion_anual DECIMAL(10,4), IN tasa_depreciacion_mensual DECIMAL(10,6),
+    IN observ VARCHAR(500), IN c_cuenta_activo VARCHAR(10), IN c_cuenta_depre_acum VARCHAR(10), IN c_cuenta_gasto_depre VARCHAR(10),
+    IN mnd_adquisicion VARCHAR(2), IN clase_cambio VARCHAR(2), IN tcambio_adquisicion DECIMAL(12,6),
+    IN valor_adquisicion_mn DECIMAL(18,2), IN valor_adquisicion_me DECIMAL(18,2), IN fecha_inicio_uso DATETIME,
+    IN flag_arrendamiento TINYINT, IN fcontrato DATETIME, IN nro_contrato VARCHAR(30), IN finicio_contrato DATETIME,
+    IN cuotas_contrato INT, IN monto_contrato_sol DECIMAL(18,2), IN id_ctacte INT, IN tdocu_compra VARCHAR(3),
+    IN tserie_docu_compra VARCHAR(20), IN tnum_docu_compra VARCHAR(20), IN id_ccosto INT, IN id_metodo_depreciacion INT,
+    IN id_ctacte_activo INT, IN flag_revaluacion TINYINT, IN flag_manejadepreciacion TINYINT, IN valor_depreciado DECIMAL(18,2),
+    IN valor_a_depreciar DECIMAL(18,2), IN id_tipo_ubicacion INT, IN id_tipo_movimiento INT, IN depreciacion_inicial DECIMAL(18,2),
+    IN c_cuenta_gasto_depre_haber VARCHAR(10), IN fecha_inicio_saldo_depre DATETIME, IN registro_fabricacion VARCHAR(30))
+BEGIN
+    IF IFNULL(id_ficha_activo_fijo, 0) = 0 THEN
+        INSERT INTO TFICHA_ACTIVO_FIJO (c_empresa, c_ficha_activo_fijo) VALUES (c_empresa, c_ficha_activo_fijo);
+        SET id_ficha_activo_fijo = LAST_INSERT_ID();
+    END IF;
+    UPDATE TFICHA_ACTIVO_FIJO f
+       SET f.c_empresa = c_empresa, f.c_ficha_activo_fijo = c_ficha_activo_fijo,
+           f.t_ficha_activo_fijo = IFNULL(t_ficha_activo_fijo, ''), f.id_clase_activo_fijo = IFNULL(id_clase_activo_fijo, 0),
+           f.fecha_adquisicion = fecha_adquisicion, f.t_marca_activo = IFNULL(t_marca_activo, ''),
+           f.t_modelo_activo = IFNULL(t_modelo_activo, ''), f.t_serie_activo = IFNULL(t_serie_activo, ''),
+           f.flag_activo = IFNULL(flag_activo, 1), f.fecha_baja = fecha_baja, f.t_ubicacion = IFNULL(t_ubicacion, ''),
+           f.vida_util = IFNULL(vida_util, 0), f.meses_depreciar = IFNULL(meses_depreciar, 0),
+           f.tasa_depreciacion_anual = IFNULL(tasa_depreciacion_anual, 0),
+           f.tasa_depreciacion_mensual = IFNULL(tasa_depreciacion_mensual, 0), f.observ = IFNULL(observ, ''),
+           f.c_cuenta_activo = IFNULL(c_cuenta_activo, ''), f.c_cuenta_depre_acum = IFNULL(c_cuenta_depre_acum, ''),
+           f.c_cuenta_gasto_depre = IFNULL(c_cuenta_gasto_depre, ''), f.mnd_adquisicion = IFNULL(mnd_adquisicion, ''),
+           f.clase_cambio = IFNULL(clase_cambio, ''), f.tcambio_adquisicion = IFNULL(tcambio_adquisicion, 0),
+           f.valor_adquisicion_mn = IFNULL(valor_adquisicion_mn, 0), f.valor_adquisicion_me = IFNULL(valor_adquisicion_me, 0),
+           f.fecha_inicio_uso = fecha_inicio_uso, f.flag_arrendamiento = IFNULL(flag_arrendamiento, 0), f.fcontrato = fcontrato,
+           f.nro_contrato = IFNULL(nro_contrato, ''), f.finicio_contrato = finicio_contrato,
+           f.cuotas_contrato = IFNULL(cuotas_contrato, 0), f.monto_contrato_sol = IFNULL(monto_contrato_sol, 0),
+           f.id_ctacte = IFNULL(id_ctacte, 0), f.tdocu_compra = IFNULL(tdocu_compra, ''),
+           f.tserie_docu_compra = IFNULL(tserie_docu_compra, ''), f.tnum_docu_compra = IFNULL(tnum_docu_compra, ''),
+           f.id_ccosto = IFNULL(id_ccosto, 0), f.id_metodo_depreciacion = IFNULL(id_metodo_depreciacion, 0),
+           f.id_ctacte_activo = IFNULL(id_ctacte_activo, 0), f.flag_revaluacion = IFNULL(flag_revaluacion, 0),
+           f.flag_manejadepreciacion = IFNULL(flag_manejadepreciacion, 1), f.valor_depreciado = IFNULL(valor_depreciado, 0),
+           f.valor_a_depreciar = IFNULL(valor_a_depreciar, 0), f.id_tipo_ubicacion = IFNULL(id_tipo_ubicacion, 0),
+           f.id_tipo_movimiento = IFNULL(id_tipo_movimiento, 0), f.depreciacion_inicial = IFNULL(depreciacion_inicial, 0),
+           f.c_cuenta_gasto_depre_haber = IFNULL(c_cuenta_gasto_depre_haber, ''),
+           f.fecha_inicio_saldo_depre = fecha_inicio_saldo_depre, f.registro_fabricacion = registro_fabricacion
+     WHERE f.id_ficha_activo_fijo = id_ficha_activo_fijo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TFICHA_ACTIVO_FIJO_DELETE(IN id_ficha_activo_fijo INT)
+BEGIN
+    DELETE FROM TUBICACIONES_ACTIVO_FIJO WHERE TUBICACIONES_ACTIVO_FIJO.id_ficha_activo_fijo = id_ficha_activo_fijo;
+    DELETE FROM TFICHA_ACTIVO_FIJO WHERE TFICHA_ACTIVO_FIJO.id_ficha_activo_fijo = id_ficha_activo_fijo;
+END //
+
+-- Retires an asset (or, with no date, brings it back).
+CREATE OR REPLACE PROCEDURE USP_TFICHA_ACTIVO_FIJO_UPDATE_BAJA(
+    IN id_ficha_activo_fijo INT, IN fecha_baja DATETIME, IN id_motivo_baja_activo INT, IN t_motivo_baja VARCHAR(200))
+BEGIN
+    UPDATE TFICHA_ACTIVO_FIJO f
+       SET f.fecha_baja = fecha_baja, f.id_motivo_baja_activo = IFNULL(id_motivo_baja_activo, 0),
+           f.t_motivo_baja = IFNULL(t_motivo_baja, ''), f.flag_activo = IF(fecha_baja IS NULL, 1, 0)
+     WHERE f.id_ficha_activo_fijo = id_ficha_activo_fijo;
+END //
+
+-- What keeps an asset from being deleted: its depreciation.
+CREATE OR REPLACE PROCEDURE USP_IR_TFICHA_ACTIVO_FIJO(IN LP_ID_CODIGO VARCHAR(10))
+BEGIN
+    SELECT f.c_ficha_activo_fijo AS Codigo, f.t_ficha_activo_fijo AS Descripcion,
+           CONCAT('DEPRECIACION ', d.periodo, '-', d.mes) AS Relacion
+      FROM TDEPRECIACION_ACTIVO_FIJO d
+      JOIN TFICHA_ACTIVO_FIJO f ON f.id_ficha_activo_fijo = d.id_ficha_activo_fijo
+     WHERE d.id_ficha_activo_fijo = LP_ID_CODIGO
+     ORDER BY d.periodo, d.mes;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TFICHA_ACTIVO_FIJO(IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(20), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT f.c_ficha_activo_fijo AS MAXIMO_NUMERO
+      FROM TFICHA_ACTIVO_FIJO f
+     WHERE f.c_empresa = LP_EMPRESA
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND f.c_ficha_activo_fijo < IFNULL(LP_CODIGO, ''))
+            OR (LP_TIPO = 'NEXT' AND f.c_ficha_activo_fijo > IFNULL(LP_CODIGO, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN f.c_ficha_activo_fijo END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN f.c_ficha_activo_fijo END DESC
+     LIMIT 1;
+END //
+
+-- The code a new asset of a class gets: the class code and the next number of the class.
+CREATE OR REPLACE PROCEDURE Spu_CorrelativoActivoFijoxClase(IN pEmpresa CHAR(2), IN pClaseActivo VARCHAR(10))
+BEGIN
+    SELECT CONCAT(IFNULL(c.c_clase_activo_fijo, ''),
+                  LPAD((SELECT COUNT(*) FROM TFICHA_ACTIVO_FIJO f WHERE f.c_empresa = pEmpresa
+                          AND f.id_clase_activo_fijo = c.id_clase_activo_fijo) + 1, 5, '0')) AS CodigoActivoPropuesto
+      FROM TCLASE_ACTIVO_FIJO c
+     WHERE c.id_clase_activo_fijo = pClaseActivo OR c.c_clase_activo_fijo = pClaseActivo
+     LIMIT 1;
+END //
+
+-- The first location of a new asset: where its record says it is.
+CREATE OR REPLACE PROCEDURE USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(IN id_ficha_activo_fijo INT)
+BEGIN
+    INSERT INTO TUBICACIONES_ACTIVO_FIJO (id_ficha_activo_fijo, fecha_traslado, id_tipo_ubicacion, t_ubicacion, id_ctacte_responsable)
+    SELECT f.id_ficha_activo_fijo, IFNULL(f.fecha_inicio_uso, f.fecha_adquisicion), f.id_tipo_ubicacion, f.t_ubicacion, f.id_ctacte_activo
+      FROM TFICHA_ACTIVO_FIJO f
+     WHERE f.id_ficha_activo_fijo = id_ficha_activo_fijo
+       AND NOT EXISTS (SELECT 1 FROM TUBICACIONES_ACTIVO_FIJO u WHERE u.id_ficha_activo_fijo = f.id_ficha_activo_fijo);
+END //
+
+-- Straight-line depreciation of the company's assets for the months of a year up to LP_MES_HASTA:
+-- each month from the month its use began (or, with a carried balance, from the month after
+-- fecha_inicio_saldo_depre) and before its retirement is charged the acquisition value times the
+-- yearly rate over twelve, until what is depreciated (carried, earlier years and earlier months)
+-- reaches the value; the last month takes only what is left. mes_NN is the month when charged.
+CREATE OR REPLACE PROCEDURE USP_CALCULO_DEPRECIACION_ACTIVO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES_HASTA CHAR(2))
+BEGIN
+    DECLARE vmes INT DEFAULT 1;
+    DECLARE vhasta INT DEFAULT CAST(IFNULL(NULLIF(LP_MES_HASTA, ''), '12') AS UNSIGNED);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_dep (
+        id_activo INT PRIMARY KEY, base DECIMAL(18,2), cuota DECIMAL(18,6), acumulado DECIMAL(18,2),
+        desde DATE, hasta DATE,
+        m01 DECIMAL(18,2) DEFAULT 0, m02 DECIMAL(18,2) DEFAULT 0, m03 DECIMAL(18,2) DEFAULT 0, m04 DECIMAL(18,2) DEFAULT 0,
+        m05 DECIMAL(18,2) DEFAULT 0, m06 DECIMAL(18,2) DEFAULT 0, m07 DECIMAL(18,2) DEFAULT 0, m08 DECIMAL(18,2) DEFAULT 0,
+        m09 DECIMAL(18,2) DEFAULT 0, m10 DECIMAL(18,2) DEFAULT 0, m11 DECIMAL(18,2) DEFAULT 0, m12 DECIMAL(18,2) DEFAULT 0);
+    INSERT INTO tmp_dep (id_activo, base, cuota, acumulado, desde, hasta)
+    SELECT f.id_ficha_activo_fijo, f.valor_adquisicion_mn,
+           f.valor_adquisicion_mn * f.tasa_depreciacion_anual / 100 / 12,
+           f.depreciacion_inicial + IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                                              WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo AND d.periodo < LP_PERIODO), 0),
+           CASE WHEN f.fecha_inicio_saldo_depre IS NOT NULL
+                THEN LAST_DAY(f.fecha_inicio_saldo_depre) + INTERVAL 1 DAY
+                ELSE DATE_FORMAT(IFNULL(f.fecha_inicio_uso, f.fecha_adquisicion), '%Y-%m-01') END,
+           CASE WHEN f.flag_activo = 0 AND f.fecha_baja IS NOT NULL THEN DATE_FORMAT(f.fecha_baja, '%Y-%m-01') END
+      FROM TFICHA_ACTIVO_FIJO f
+     WHERE f.c_empresa = LP_EMPRESA AND f.flag_manejadepreciacion = 1 AND f.tasa_depreciacion_anual > 0
+       AND IFNULL(f.fecha_inicio_uso, f.fecha_adquisicion) IS NOT NULL;
+    WHILE vmes <= vhasta DO
+        SET @inicio = STR_TO_DATE(CONCAT(LP_PERIODO, LPAD(vmes, 2, '0'), '01'), '%Y%m%d');
+        SET @sql = CONCAT('UPDATE tmp_dep SET m', LPAD(vmes, 2, '0'),
+                          ' = ROUND(LEAST(cuota, base - acumulado), 2), acumulado = acumulado + ROUND(LEAST(cuota, base - acumulado), 2)',
+                          ' WHERE desde <= ? AND (hasta IS NULL OR hasta > ?) AND acumulado < base');
+        PREPARE st FROM @sql;
+        EXECUTE st USING @inicio, @inicio;
+        DEALLOCATE PREPARE st;
+        SET vmes = vmes + 1;
+    END WHILE;
+    SELECT f.id_ficha_activo_fijo AS id_activo, f.c_empresa, LP_PERIODO AS periodo,
+           IF(t.m01 > 0, '01', '') AS mes_01, IF(t.m02 > 0, '02', '') AS mes_02, IF(t.m03 > 0, '03', '') AS mes_03,
+           IF(t.m04 > 0, '04', '') AS mes_04, IF(t.m05 > 0, '05', '') AS mes_05, IF(t.m06 > 0, '06', '') AS mes_06,
+           IF(t.m07 > 0, '07', '') AS mes_07, IF(t.m08 > 0, '08', '') AS mes_08, IF(t.m09 > 0, '09', '') AS mes_09,
+           IF(t.m10 > 0, '10', '') AS mes_10, IF(t.m11 > 0, '11', '') AS mes_11, IF(t.m12 > 0, '12', '') AS mes_12,
+           IFNULL(c.c_clase_activo_fijo, '') AS c_clase_activo_fijo, IFNULL(c.t_clase_activo_fijo, '') AS t_clase_activo_fijo,
+           f.c_ficha_activo_fijo, f.t_ficha_activo_fijo, f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo,
+           f.c_cuenta_activo AS cuenta_activo, f.fecha_adquisicion, f.fecha_inicio_uso AS fecha_uso,
+           f.tasa_depreciacion_anual, f.valor_adquisicion_mn AS valor_incial_mn, f.c_cuenta_depre_acum AS cuenta_depreciacion,
+           f.c_cuenta_gasto_depre AS cuenta_gasto,
+           t.m01 AS valor_depreciacion_mes_01, t.m02 AS valor_depreciacion_mes_02, t.m03 AS valor_depreciacion_mes_03,
+           t.m04 AS valor_depreciacion_mes_04, t.m05 AS valor_depreciacion_mes_05, t.m06 AS valor_depreciacion_mes_06,
+           t.m07 AS valor_depreciacion_mes_07, t.m08 AS valor_depreciacion_mes_08, t.m09 AS valor_depreciacion_mes_09,
+           t.m10 AS valor_depreciacion_mes_10, t.m11 AS valor_depreciacion_mes_11, t.m12 AS valor_depreciacion_mes_12,
+           t.m01 + t.m02 + t.m03 + t.m04 + t.m05 + t.m06 + t.m07 + t.m08 + t.m09 + t.m10 + t.m11 + t.m12 AS valor_depreciacion_total,
+           1 AS tipo
+      FROM tmp_dep t
+      JOIN TFICHA_ACTIVO_FIJO f ON f.id_ficha_activo_fijo = t.id_activo
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+     ORDER BY c.c_clase_activo_fijo, f.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE tmp_dep;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDEPRECIACION_ACTIVO_FIJO_DELETE(IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2))
+BEGIN
+    DELETE FROM TDEPRECIACION_ACTIVO_FIJO
+     WHERE TDEPRECIACION_ACTIVO_FIJO.empresa = empresa AND TDEPRECIACION_ACTIVO_FIJO.periodo = periodo
+       AND TDEPRECIACION_ACTIVO_FIJO.mes = mes;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDEPRECIACION_ACTIVO_FIJO_UPDATE(
+    IN id_ficha_activo_fijo INT, IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2),
+    IN valor_depreciacion_sol DECIMAL(18,2), IN tipo INT)
+BEGIN
+    INSERT INTO TDEPRECIACION_ACTIVO_FIJO (id_ficha_activo_fijo, empresa, periodo, mes, valor_depreciacion_sol, tipo)
+    VALUES (id_ficha_activo_fijo, empresa, periodo, mes, IFNULL(valor_depreciacion_sol, 0), IFNULL(tipo, 1))
+    ON DUPLICATE KEY UPDATE valor_depreciacion_sol = VALUES(valor_depreciacion_sol), tipo = VALUES(tipo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDEPRECIACION_ACTIVO_FIJO_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2))
+BEGIN
+    SELECT d.id_ficha_activo_fijo, d.empresa, d.periodo, d.mes
+      FROM TDEPRECIACION_ACTIVO_FIJO d
+     WHERE d.empresa = LP_EMPRESA AND d.periodo = LP_PERIODO AND (NULLIF(LP_MES, '') IS NULL OR d.mes = LP_MES)
+     ORDER BY d.id_ficha_activo_fijo, d.mes;
+END //
+
+-- The month's depreciation voucher in a sub-journal: each asset's charge to its expense account
+-- (with its cost centre) against its accumulated depreciation account. The voucher the month
+-- already has there is made again; otherwise the next number of the month is taken.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_DEPRECIACION_ACTIVO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_ID_ASIENTO VARCHAR(10), IN LP_USUARIO VARCHAR(20),
+    IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_CAMBIO DECIMAL(12,6), IN LP_IS_GENERA_NUEVO TINYINT)
+BEGIN
+    DECLARE vreg VARCHAR(8);
+    SELECT MIN(c.mcc_registro) INTO vreg FROM TMOVCONTABLES_CAB c
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = LP_ID_ASIENTO
+       AND LEFT(c.mcc_registro, 2) = LP_MES AND c.mcc_glosa LIKE 'DEPRECIACION DE ACTIVOS%';
+    IF vreg IS NULL OR IFNULL(LP_IS_GENERA_NUEVO, 0) = 1 THEN
+        SELECT CONCAT(LP_MES, LPAD(IFNULL(MAX(CAST(SUBSTRING(c.mcc_registro, 3) AS UNSIGNED)), 0) + 1, 6, '0')) INTO vreg
+          FROM TMOVCONTABLES_CAB c
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = LP_ID_ASIENTO
+           AND LEFT(c.mcc_registro, 2) = LP_MES;
+    END IF;
+    DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = LP_EMPRESA AND mcd_periodo = LP_PERIODO
+       AND mcd_idsubdiario = LP_ID_ASIENTO AND mcd_registro = vreg;
+    DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = LP_EMPRESA AND mcc_periodo = LP_PERIODO
+       AND mcc_idsubdiario = LP_ID_ASIENTO AND mcc_registro = vreg;
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_clase_cambio, mcc_toperacion)
+    VALUES (LP_EMPRESA, LP_PERIODO, LP_ID_ASIENTO, vreg, 'N', '01', LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, LP_MES, '01'), '%Y%m%d')),
+        IFNULL(LP_CAMBIO, 0), CONCAT('DEPRECIACION DE ACTIVOS ', LP_MES, '-', LP_PERIODO), 1,
+        LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, LP_MES, '01'), '%Y%m%d')), IFNULL(LP_USUARIO, ''), NOW(), LP_MES,
+        IFNULL(LP_CLASE_CAMBIO, ''), 'D');
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_idcosto,
+        mcd_codh, mcd_analisis, mcd_importe1, mcd_importe2, mcd_flagdestino, mcd_moneda, mcd_tcambio)
+    SELECT LP_EMPRESA, LP_PERIODO, LP_ID_ASIENTO, vreg,
+           LPAD(ROW_NUMBER() OVER (ORDER BY f.c_ficha_activo_fijo, k.n), 3, '0'),
+           IF(k.n = 1, f.c_cuenta_gasto_depre, f.c_cuenta_depre_acum), IF(k.n = 1, f.id_ccosto, 0), IF(k.n = 1, 'D', 'H'),
+           LEFT(CONCAT(f.c_ficha_activo_fijo, ' ', f.t_ficha_activo_fijo), 150), d.valor_depreciacion_sol,
+           IF(IFNULL(LP_CAMBIO, 0) > 0, ROUND(d.valor_depreciacion_sol / LP_CAMBIO, 2), 0), 0, '01', IFNULL(LP_CAMBIO, 0)
+      FROM TDEPRECIACION_ACTIVO_FIJO d
+      JOIN TFICHA_ACTIVO_FIJO f ON f.id_ficha_activo_fijo = d.id_ficha_activo_fijo
+      JOIN (SELECT 1 AS n UNION ALL SELECT 2) k
+     WHERE d.empresa = LP_EMPRESA AND d.periodo = LP_PERIODO AND d.mes = LP_MES AND d.valor_depreciacion_sol <> 0;
+
+    UPDATE TMOVCONTABLES_CAB c
+       SET c.mcc_totdebe1 = (SELECT IFNULL(SUM(x.mcd_importe1), 0) FROM TMOVCONTABLES_DET x WHERE x.mcd_empresa = c.mcc_empresa AND x.mcd_periodo = c.mcc_periodo AND x.mcd_idsubdiario = c.mcc_idsubdiario AND x.mcd_registro = c.mcc_registro AND x.mcd_codh = 'D'),
+           c.mcc_totdebe2 = (SELECT IFNULL(SUM(x.mcd_importe2), 0) FROM TMOVCONTABLES_DET x WHERE x.mcd_empresa = c.mcc_empresa AND x.mcd_periodo = c.mcc_periodo AND x.mcd_idsubdiario = c.mcc_idsubdiario AND x.mcd_registro = c.mcc_registro AND x.mcd_codh = 'D'),
+           c.mcc_tothaber1 = (SELECT IFNULL(SUM(x.mcd_importe1), 0) FROM TMOVCONTABLES_DET x WHERE x.mcd_empresa = c.mcc_empresa AND x.mcd_periodo = c.mcc_periodo AND x.mcd_idsubdiario = c.mcc_idsubdiario AND x.mcd_registro = c.mcc_registro AND x.mcd_codh = 'H'),
+           c.mcc_tothaber2 = (SELECT IFNULL(SUM(x.mcd_importe2), 0) FROM TMOVCONTABLES_DET x WHERE x.mcd_empresa = c.mcc_empresa AND x.mcd_periodo = c.mcc_periodo AND x.mcd_idsubdiario = c.mcc_idsubdiario AND x.mcd_registro = c.mcc_registro AND x.mcd_codh = 'H')
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_idsubdiario = LP_ID_ASIENTO AND c.mcc_registro = vreg;
+
+    SELECT LP_EMPRESA AS mcc_empresa, LP_PERIODO AS mcc_periodo, CAST(LP_ID_ASIENTO AS SIGNED) AS mcc_idsubdiario, vreg AS mcc_registro;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Imports: the import file (planilla) with its goods, and the import expenses charged to it
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TPAIS (
+    id_pais INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_pais  VARCHAR(3) NOT NULL,
+    t_pais  VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tformaenvio_compra (
+    men_id          INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    men_codigo      VARCHAR(3) NOT NULL,
+    men_descripcion VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS trimportacion_tipo (
+    tti_empresa     CHAR(2) NOT NULL,
+    tti_codigo      VARCHAR(3) NOT NULL,
+    tti_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tti_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tti_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tti_empresa, tti_codigo)
+);
+
+-- An import: its supplier's invoice, shipping, customs declaration (dua) and agent, and how its
+-- expenses are spread over its goods (factor, method).
+CREATE TABLE IF NOT EXISTS trimportacion_cab (
+    ica_empresa                    CHAR(2) NOT NULL,
+    ica_periodo                    CHAR(4) NOT NULL,
+    ica_tipo                       VARCHAR(3) NOT NULL,
+    ica_registro                   CHAR(8) NOT NULL,
+    ica_nplanilla                  VARCHAR(20) NULL,
+    ica_fechaplanilla              DATE NULL,
+    ica_fechallegada               DATE NULL,
+    ica_idctacte                   INT NULL,
+    ica_idformaenvio               INT NULL,
+    ica_idformapago                INT NULL,
+    ica_tipoimportacion            VARCHAR(3) NULL,
+    ica_idpaisprocedencia          INT NULL,
+    ica_tdoc                       VARCHAR(3) NULL,
+    ica_sdoc                       VARCHAR(20) NULL,
+    ica_ndoc                       VARCHAR(20) NULL,
+    ica_fechadoc                   DATE NULL,
+    ica_moneda                     VARCHAR(2) NULL,
+    ica_clasecambio                VARCHAR(2) NULL,
+    ica_tcambio                    DECIMAL(12,6) NULL,
+    ica_afecto                     TINYINT(1) NULL,
+    ica_numerodua                  VARCHAR(30) NULL,
+    ica_fechadua                   DATE NULL,
+    ica_factorconversion           DECIMAL(18,9) NULL,
+    ica_metodocalculo              VARCHAR(3) NULL,
+    ica_estado                     INT NULL,
+    ica_usuario                    VARCHAR(20) NULL,
+    ica_fechamodificacion          DATETIME NULL,
+    ica_id_agenciaaduana           INT NULL,
+    ica_factura_agenciaaduana      VARCHAR(30) NULL,
+    ica_fechafactura_agenciaaduana DATE NULL,
+    PRIMARY KEY (ica_empresa, ica_periodo, ica_tipo, ica_registro)
+);
+
+CREATE TABLE IF NOT EXISTS trimportacion_det (
+    icd_empresa                   CHAR(2) NOT NULL,
+    icd_periodo                   CHAR(4) NOT NULL,
+    icd_tipo                      VARCHAR(3) NOT NULL,
+    icd_registro                  CHAR(8) NOT NULL,
+    icd_item                      INT NOT NULL,
+    icd_idarticulo                INT NULL,
+    icd_marca                     VARCHAR(100) NULL,
+    icd_idunidadpresentacion      INT NULL,
+    icd_codigoarticulo_proveedor  VARCHAR(60) NULL,
+    icd_nombrearticulo_proveedor  VARCHAR(200) NULL,
+    icd_pesoneto                  DECIMAL(18,4) NULL,
+    icd_altura                    DECIMAL(18,4) NULL,
+    icd_fondo                     DECIMAL(18,4) NULL,
+    icd_ancho                     DECIMAL(18,4) NULL,
+    icd_cantidad                  DECIMAL(18,4) NULL,
+    icd_preciomo                  DECIMAL(18,6) NULL,
+    icd_ordencompra               VARCHAR(30) NULL,
+    PRIMARY KEY (icd_empresa, icd_periodo, icd_tipo, icd_registro, icd_item)
+);
+
+-- Kinds of import expense (freight, insurance, customs...), each with its purchase item (rubro);
+-- tgi_flag_costeo marks those that go into the goods' cost.
+CREATE TABLE IF NOT EXISTS tgastos_importacion (
+    tgi_empresa      CHAR(2) NOT NULL,
+    tgi_codigo       VARCHAR(5) NOT NULL,
+    tgi_descripcion  VARCHAR(100) NOT NULL DEFAULT '',
+    tgi_rubrocompras VARCHAR(10) NOT NULL DEFAULT '',
+    tgi_flag_costeo  TINYINT(1) NOT NULL DEFAULT 1,
+    PRIMARY KEY (tgi_empresa, tgi_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS trgastosimportacion_tipo (
+    tgi_empresa     CHAR(2) NOT NULL,
+    tgi_codigo      VARCHAR(3) NOT NULL,
+    tgi_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tgi_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tgi_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tgi_empresa, tgi_codigo)
+);
+
+-- A document of expenses of an import (igc_nplanilla) and its lines.
+CREATE TABLE IF NOT EXISTS trgastosimportacion_cab (
+    igc_empresa           CHAR(2) NOT NULL,
+    igc_periodo           CHAR(4) NOT NULL,
+    igc_tipo              VARCHAR(3) NOT NULL,
+    igc_registro          CHAR(8) NOT NULL,
+    igc_nplanilla         VARCHAR(20) NULL,
+    igc_fecharegistro     DATE NULL,
+    igc_idctacte          INT NULL,
+    igc_tdoc              VARCHAR(3) NULL,
+    igc_sdoc              VARCHAR(20) NULL,
+    igc_ndoc              VARCHAR(20) NULL,
+    igc_fechadoc          DATE NULL,
+    igc_moneda            VARCHAR(2) NULL,
+    igc_clasecambio       VARCHAR(2) NULL,
+    igc_tcambio           DECIMAL(12,6) NULL,
+    igc_afecto            TINYINT(1) NULL,
+    igc_factorconversion  DECIMAL(18,9) NULL,
+    igc_estado            INT NULL,
+    igc_usuario           VARCHAR(20) NULL,
+    igc_fechamodificacion DATETIME NULL,
+    PRIMARY KEY (igc_empresa, igc_periodo, igc_tipo, igc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS trgastosimportacion_det (
+    igd_empresa     CHAR(2) NOT NULL,
+    igd_periodo     CHAR(4) NOT NULL,
+    igd_tipo        VARCHAR(3) NOT NULL,
+    igd_registro    CHAR(8) NOT NULL,
+    igd_item        INT NOT NULL,
+    igd_codigogastos VARCHAR(5) NULL,
+    igd_cantidad    DECIMAL(18,4) NULL,
+    igd_preciomo    DECIMAL(18,6) NULL,
+    PRIMARY KEY (igd_empresa, igd_periodo, igd_tipo, igd_registro, igd_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TPAIS_CONSULTA(IN idcodigo INT, IN c_codigo VARCHAR(3), IN nomlike VARCHAR(100))
+BEGIN
+    SELECT p.id_pais, p.c_pais, p.t_pais
+      FROM TPAIS p
+     WHERE (idcodigo IS NULL OR p.id_pais = idcodigo)
+       AND (NULLIF(c_codigo, '') IS NULL OR p.c_pais = c_codigo)
+       AND (NULLIF(nomlike, '') IS NULL OR p.t_pais LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY p.t_pais;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tformaenvio_compra(IN pmen_id INT, IN pmen_codigo VARCHAR(3))
+BEGIN
+    SELECT f.men_id, f.men_codigo, f.men_descripcion FROM tformaenvio_compra f
+     WHERE (pmen_id IS NULL OR f.men_id = pmen_id) AND (NULLIF(pmen_codigo, '') IS NULL OR f.men_codigo = pmen_codigo)
+     ORDER BY f.men_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TADUANAS(IN ptadu_id_cod INT, IN ptadu_cod VARCHAR(5))
+BEGIN
+    SELECT a.tadu_id_cod, a.tadu_cod, a.tadu_nom FROM TADUANAS a
+     WHERE (ptadu_id_cod IS NULL OR a.tadu_id_cod = ptadu_id_cod) AND (NULLIF(ptadu_cod, '') IS NULL OR a.tadu_cod = ptadu_cod)
+     ORDER BY a.tadu_cod;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trimportacion_tipo(IN ptti_empresa CHAR(2), IN ptti_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tti_empresa, t.tti_codigo, t.tti_sigla, t.tti_descripcion, t.tti_activo FROM trimportacion_tipo t
+     WHERE (NULLIF(ptti_empresa, '') IS NULL OR t.tti_empresa = ptti_empresa) AND (NULLIF(ptti_codigo, '') IS NULL OR t.tti_codigo = ptti_codigo)
+     ORDER BY t.tti_codigo;
+END //
+
+CREATE OR REPLACE FUNCTION UFC_TRIMPORTACION_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.ica_registro, 3) AS UNSIGNED)) FROM trimportacion_cab c
+                         WHERE c.ica_empresa = empresa AND c.ica_periodo = periodo AND c.ica_tipo = TRIM(tipo)
+                           AND LEFT(c.ica_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The next import file number of a year: the year and a 5-digit number.
+CREATE OR REPLACE FUNCTION UFC_TRIMPORTACION_MAXIMO_PLANILLA(empresa VARCHAR(2), periodo VARCHAR(4), mes VARCHAR(2))
+RETURNS VARCHAR(20)
+BEGIN
+    RETURN CONCAT(periodo, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.ica_nplanilla, 5) AS UNSIGNED)) FROM trimportacion_cab c
+                                         WHERE c.ica_empresa = empresa AND c.ica_periodo = periodo
+                                           AND c.ica_nplanilla LIKE CONCAT(periodo, '%')), 0) + 1, 5, '0'));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trimportacion_cab(
+    IN pica_empresa CHAR(2), IN pica_periodo VARCHAR(4), IN pica_tipo VARCHAR(3), IN pica_mes VARCHAR(2),
+    IN pica_num_registro VARCHAR(8), IN pica_nplanilla VARCHAR(20), IN pica_fechaplanilla DATE, IN pica_fechallegada DATE,
+    IN pica_idctacte INT, IN pica_idformaenvio INT, IN pica_idformapago INT, IN pica_idpaisprocedencia INT,
+    IN pica_tdoc VARCHAR(3), IN pica_sdoc VARCHAR(20), IN pica_ndoc VARCHAR(20), IN pica_fechadoc DATE,
+    IN pica_moneda VARCHAR(2), IN pica_numerodua VARCHAR(30), IN pica_fechadua DATE, IN pica_id_agenciaaduana INT,
+    IN pica_factura_agenciaaduana VARCHAR(30), IN pica_fechafactura_agenciaaduana DATE)
+BEGIN
+    SELECT c.ica_empresa, c.ica_periodo, c.ica_tipo, c.ica_registro, LEFT(c.ica_registro, 2) AS ica_mes,
+           SUBSTRING(c.ica_registro, 3) AS ica_num_registro, c.ica_nplanilla, c.ica_fechaplanilla, c.ica_fechallegada,
+           c.ica_idctacte, c.ica_idformaenvio, c.ica_idformapago, c.ica_tipoimportacion, c.ica_idpaisprocedencia,
+           c.ica_tdoc, c.ica_sdoc, c.ica_ndoc, c.ica_fechadoc, c.ica_moneda, c.ica_clasecambio, c.ica_tcambio, c.ica_afecto,
+           c.ica_numerodua, c.ica_fechadua, c.ica_factorconversion, c.ica_metodocalculo, c.ica_estado, c.ica_usuario,
+           c.ica_fechamodificacion, c.ica_id_agenciaaduana, c.ica_factura_agenciaaduana, c.ica_fechafactura_agenciaaduana,
+           IFNULL(t.tti_descripcion, '') AS t_tipo, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(e.men_codigo, '') AS c_formaenvio, IFNULL(e.men_descripcion, '') AS t_formaenvio,
+           IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago,
+           IFNULL(p.c_pais, '') AS c_paisprocedencia, IFNULL(p.t_pais, '') AS t_paisprocedencia,
+           IFNULL(d.tdoc_descripcion, '') AS t_tipodocumento, IFNULL(m.mnd_des, '') AS t_moneda,
+           IFNULL(a.tadu_cod, '') AS c_aduanas, IFNULL(a.tadu_nom, '') AS t_aduanas
+      FROM trimportacion_cab c
+      LEFT JOIN trimportacion_tipo t ON t.tti_empresa = c.ica_empresa AND t.tti_codigo = c.ica_tipo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.ica_idctacte
+      LEFT JOIN tformaenvio_compra e ON e.men_id = c.ica_idformaenvio
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.ica_idformapago
+      LEFT JOIN TPAIS p ON p.id_pais = c.ica_idpaisprocedencia
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.ica_empresa AND d.tdoc_codigo = c.ica_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.ica_moneda
+      LEFT JOIN TADUANAS a ON a.tadu_id_cod = c.ica_id_agenciaaduana
+     WHERE (NULLIF(pica_empresa, '') IS NULL OR c.ica_empresa = pica_empresa)
+       AND (NULLIF(pica_periodo, '') IS NULL OR c.ica_periodo = pica_periodo)
+       AND (NULLIF(pica_tipo, '') IS NULL OR c.ica_tipo = pica_tipo)
+       AND (NULLIF(pica_mes, '') IS NULL OR LEFT(c.ica_registro, 2) = pica_mes)
+       AND (NULLIF(pica_num_registro, '') IS NULL OR c.ica_registro = pica_num_registro OR SUBSTRING(c.ica_registro, 3) = pica_num_registro)
+       AND (NULLIF(pica_nplanilla, '') IS NULL OR c.ica_nplanilla = pica_nplanilla)
+       AND (pica_fechaplanilla IS NULL OR c.ica_fechaplanilla = pica_fechaplanilla)
+       AND (pica_fechallegada IS NULL OR c.ica_fechallegada = pica_fechallegada)
+       AND (pica_idctacte IS NULL OR c.ica_idctacte = pica_idctacte)
+       AND (pica_idformaenvio IS NULL OR c.ica_idformaenvio = pica_idformaenvio)
+       AND (pica_idformapago IS NULL OR c.ica_idformapago = pica_idformapago)
+       AND (pica_idpaisprocedencia IS NULL OR c.ica_idpaisprocedencia = pica_idpaisprocedencia)
+       AND (NULLIF(pica_tdoc, '') IS NULL OR c.ica_tdoc = pica_tdoc)
+       AND (NULLIF(pica_sdoc, '') IS NULL OR c.ica_sdoc = pica_sdoc)
+       AND (NULLIF(pica_ndoc, '') IS NULL OR c.ica_ndoc = pica_ndoc)
+       AND (pica_fechadoc IS NULL OR c.ica_fechadoc = pica_fechadoc)
+       AND (NULLIF(pica_moneda, '') IS NULL OR c.ica_moneda = pica_moneda)
+       AND (NULLIF(pica_numerodua, '') IS NULL OR c.ica_numerodua = pica_numerodua)
+       AND (pica_fechadua IS NULL OR c.ica_fechadua = pica_fechadua)
+       AND (pica_id_agenciaaduana IS NULL OR c.ica_id_agenciaaduana = pica_id_agenciaaduana)
+       AND (NULLIF(pica_factura_agenciaaduana, '') IS NULL OR c.ica_factura_agenciaaduana = pica_factura_agenciaaduana)
+       AND (pica_fechafactura_agenciaaduana IS NULL OR c.ica_fechafactura_agenciaaduana = pica_fechafactura_agenciaaduana)
+     ORDER BY c.ica_periodo, c.ica_tipo, c.ica_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trimportacion_cab(
+    IN pica_empresa CHAR(2), IN pica_periodo CHAR(4), IN pica_tipo VARCHAR(3), IN pica_registro CHAR(8), IN pica_nplanilla VARCHAR(20),
+    IN pica_fechaplanilla DATE, IN pica_fechallegada DATE, IN pica_idctacte INT, IN pica_idformaenvio INT, IN pica_idformapago INT,
+    IN pica_tipoimportacion VARCHAR(3), IN pica_idpaisprocedencia INT, IN pica_tdoc VARCHAR(3), IN pica_sdoc VARCHAR(20),
+    IN pica_ndoc VARCHAR(20), IN pica_fechadoc DATE, IN pica_moneda VARCHAR(2), IN pica_clasecambio VARCHAR(2),
+    IN pica_tcambio DECIMAL(12,6), IN pica_afecto TINYINT, IN pica_numerodua VARCHAR(30), IN pica_fechadua DATE,
+    IN pica_factorconversion DECIMAL(18,9), IN pica_metodocalculo VARCHAR(3), IN pica_estado INT, IN pica_usuario VARCHAR(20),
+    IN pica_fechamodificacion DATETIME, IN pica_id_agenciaaduana INT, IN pica_factura_agenciaaduana VARCHAR(30),
+    IN pica_fechafactura_agenciaaduana DATE)
+BEGIN
+    INSERT INTO trimportacion_cab VALUES (pica_empresa, pica_periodo, pica_tipo, pica_registro, pica_nplanilla, pica_fechaplanilla,
+        pica_fechallegada, pica_idctacte, pica_idformaenvio, pica_idformapago, pica_tipoimportacion, pica_idpaisprocedencia,
+        pica_tdoc, pica_sdoc, pica_ndoc, pica_fechadoc, pica_moneda, pica_clasecambio, pica_tcambio, pica_afecto, pica_numerodua,
+        pica_fechadua, pica_factorconversion, pica_metodocalculo, IFNULL(pica_estado, 1), pica_usuario,
+        IFNULL(pica_fechamodificacion, NOW()), pica_id_agenciaaduana, pica_factura_agenciaaduana, pica_fechafactura_agenciaaduana);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trimportacion_cab(
+    IN pica_empresa CHAR(2), IN pica_periodo CHAR(4), IN pica_tipo VARCHAR(3), IN pica_registro CHAR(8), IN pica_nplanilla VARCHAR(20),
+    IN pica_fechaplanilla DATE, IN pica_fechallegada DATE, IN pica_idctacte INT, IN pica_idformaenvio INT, IN pica_idformapago INT,
+    IN pica_tipoimportacion VARCHAR(3), IN pica_idpaisprocedencia INT, IN pica_tdoc VARCHAR(3), IN pica_sdoc VARCHAR(20),
+    IN pica_ndoc VARCHAR(20), IN pica_fechadoc DATE, IN pica_moneda VARCHAR(2), IN pica_clasecambio VARCHAR(2),
+    IN pica_tcambio DECIMAL(12,6), IN pica_afecto TINYINT, IN pica_numerodua VARCHAR(30), IN pica_fechadua DATE,
+    IN pica_factorconversion DECIMAL(18,9), IN pica_metodocalculo VARCHAR(3), IN pica_estado INT, IN pica_usuario VARCHAR(20),
+    IN pica_fechamodificacion DATETIME, IN pica_id_agenciaaduana INT, IN pica_factura_agenciaaduana VARCHAR(30),
+    IN pica_fechafactura_agenciaaduana DATE)
+BEGIN
+    UPDATE trimportacion_cab
+       SET ica_nplanilla = pica_nplanilla, ica_fechaplanilla = pica_fechaplanilla, ica_fechallegada = pica_fechallegada,
+           ica_idctacte = pica_idctacte, ica_idformaenvio = pica_idformaenvio, ica_idformapago = pica_idformapago,
+           ica_tipoimportacion = pica_tipoimportacion, ica_idpaisprocedencia = pica_idpaisprocedencia, ica_tdoc = pica_tdoc,
+           ica_sdoc = pica_sdoc, ica_ndoc = pica_ndoc, ica_fechadoc = pica_fechadoc, ica_moneda = pica_moneda,
+           ica_clasecambio = pica_clasecambio, ica_tcambio = pica_tcambio, ica_afecto = pica_afecto,
+           ica_numerodua = pica_numerodua, ica_fechadua = pica_fechadua, ica_factorconversion = pica_factorconversion,
+           ica_metodocalculo = pica_metodocalculo, ica_estado = IFNULL(pica_estado, ica_estado), ica_usuario = pica_usuario,
+           ica_fechamodificacion = IFNULL(pica_fechamodificacion, NOW()), ica_id_agenciaaduana = pica_id_agenciaaduana,
+           ica_factura_agenciaaduana = pica_factura_agenciaaduana, ica_fechafactura_agenciaaduana = pica_fechafactura_agenciaaduana
+     WHERE ica_empresa = pica_empresa AND ica_periodo = pica_periodo AND ica_tipo = pica_tipo AND ica_registro = pica_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trimportacion_cab(IN pica_empresa CHAR(2), IN pica_periodo CHAR(4), IN pica_tipo VARCHAR(3), IN pica_registro CHAR(8))
+BEGIN
+    DELETE FROM trimportacion_cab WHERE ica_empresa = pica_empresa AND ica_periodo = pica_periodo AND ica_tipo = pica_tipo AND ica_registro = pica_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trimportacion_det(IN picd_empresa CHAR(2), IN picd_periodo VARCHAR(4), IN picd_tipo VARCHAR(3), IN picd_registro VARCHAR(8), IN picd_item INT)
+BEGIN
+    SELECT d.icd_empresa, d.icd_periodo, d.icd_tipo, d.icd_registro, d.icd_item, d.icd_idarticulo, d.icd_marca,
+           d.icd_idunidadpresentacion, d.icd_codigoarticulo_proveedor, d.icd_nombrearticulo_proveedor, d.icd_pesoneto,
+           d.icd_altura, d.icd_fondo, d.icd_ancho, d.icd_cantidad, d.icd_preciomo, d.icd_ordencompra,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(p.ump_cod, '') AS c_presentacion, IFNULL(p.ump_des, '') AS t_presentacion
+      FROM trimportacion_det d
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.icd_idarticulo
+      LEFT JOIN TUNIDADES_PRESENTACION p ON p.ump_id = d.icd_idunidadpresentacion
+     WHERE (NULLIF(picd_empresa, '') IS NULL OR d.icd_empresa = picd_empresa)
+       AND (NULLIF(picd_periodo, '') IS NULL OR d.icd_periodo = picd_periodo)
+       AND (NULLIF(picd_tipo, '') IS NULL OR d.icd_tipo = picd_tipo)
+       AND (NULLIF(picd_registro, '') IS NULL OR d.icd_registro = picd_registro)
+       AND (picd_item IS NULL OR d.icd_item = picd_item)
+     ORDER BY d.icd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trimportacion_det(
+    IN picd_empresa CHAR(2), IN picd_periodo CHAR(4), IN picd_tipo VARCHAR(3), IN picd_registro CHAR(8), IN picd_item INT,
+    IN picd_idarticulo INT, IN picd_marca VARCHAR(100), IN picd_idunidadpresentacion INT, IN picd_codigoarticulo_proveedor VARCHAR(60),
+    IN picd_nombrearticulo_proveedor VARCHAR(200), IN picd_pesoneto DECIMAL(18,4), IN picd_altura DECIMAL(18,4),
+    IN picd_fondo DECIMAL(18,4), IN picd_ancho DECIMAL(18,4), IN picd_cantidad DECIMAL(18,4), IN picd_preciomo DECIMAL(18,6),
+    IN picd_ordencompra VARCHAR(30))
+BEGIN
+    INSERT INTO trimportacion_det VALUES (picd_empresa, picd_periodo, picd_tipo, picd_registro, picd_item, picd_idarticulo,
+        picd_marca, picd_idunidadpresentacion, picd_codigoarticulo_proveedor, picd_nombrearticulo_proveedor, picd_pesoneto,
+        picd_altura, picd_fondo, picd_ancho, picd_cantidad, picd_preciomo, picd_ordencompra);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trimportacion_det(IN picd_empresa CHAR(2), IN picd_periodo CHAR(4), IN picd_tipo VARCHAR(3), IN picd_registro CHAR(8))
+BEGIN
+    DELETE FROM trimportacion_det WHERE icd_empresa = picd_empresa AND icd_periodo = picd_periodo AND icd_tipo = picd_tipo AND icd_registro = picd_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tgastos_importacion(IN ptgi_empresa CHAR(2), IN ptgi_codigo VARCHAR(5), IN ptgi_descripcion VARCHAR(100), IN ptgi_rubrocompras VARCHAR(10))
+BEGIN
+    SELECT g.tgi_empresa, g.tgi_codigo, g.tgi_descripcion, g.tgi_rubrocompras, g.tgi_flag_costeo,
+           IFNULL(r.trbc_descripcion, '') AS t_rubrocompras, IFNULL(r.trbc_cuenta, '') AS c_rubro_cuenta,
+           IFNULL(p.plc_descripcion, '') AS t_rubro_cuenta
+      FROM tgastos_importacion g
+      LEFT JOIN TRUBRO_COMPRAS r ON r.trbc_empresa = g.tgi_empresa AND r.trbc_rubro = g.tgi_rubrocompras
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = g.tgi_empresa AND p.plc_cuenta = r.trbc_cuenta
+     WHERE (NULLIF(ptgi_empresa, '') IS NULL OR g.tgi_empresa = ptgi_empresa)
+       AND (NULLIF(ptgi_codigo, '') IS NULL OR g.tgi_codigo = ptgi_codigo)
+       AND (NULLIF(ptgi_descripcion, '') IS NULL OR g.tgi_descripcion LIKE CONCAT('%', ptgi_descripcion, '%'))
+       AND (NULLIF(ptgi_rubrocompras, '') IS NULL OR g.tgi_rubrocompras = ptgi_rubrocompras)
+     ORDER BY g.tgi_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tgastos_importacion(IN ptgi_empresa CHAR(2), IN ptgi_codigo VARCHAR(5), IN ptgi_descripcion VARCHAR(100), IN ptgi_rubrocompras VARCHAR(10), IN ptgi_flag_costeo TINYINT)
+BEGIN
+    INSERT INTO tgastos_importacion VALUES (ptgi_empresa, ptgi_codigo, IFNULL(ptgi_descripcion, ''), IFNULL(ptgi_rubrocompras, ''), IFNULL(ptgi_flag_costeo, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tgastos_importacion(IN ptgi_empresa CHAR(2), IN ptgi_codigo VARCHAR(5), IN ptgi_descripcion VARCHAR(100), IN ptgi_rubrocompras VARCHAR(10), IN ptgi_flag_costeo TINYINT)
+BEGIN
+    UPDATE tgastos_importacion SET tgi_descripcion = IFNULL(ptgi_descripcion, ''), tgi_rubrocompras = IFNULL(ptgi_rubrocompras, ''),
+           tgi_flag_costeo = IFNULL(ptgi_flag_costeo, 1)
+     WHERE tgi_empresa = ptgi_empresa AND tgi_codigo = ptgi_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tgastos_importacion(IN ptgi_empresa CHAR(2), IN ptgi_codigo VARCHAR(5))
+BEGIN
+    DELETE FROM tgastos_importacion WHERE tgi_empresa = ptgi_empresa AND tgi_codigo = ptgi_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trgastosimportacion_tipo(IN ptgi_empresa CHAR(2), IN ptgi_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tgi_empresa, t.tgi_codigo, t.tgi_sigla, t.tgi_descripcion, t.tgi_activo FROM trgastosimportacion_tipo t
+     WHERE (NULLIF(ptgi_empresa, '') IS NULL OR t.tgi_empresa = ptgi_empresa) AND (NULLIF(ptgi_codigo, '') IS NULL OR t.tgi_codigo = ptgi_codigo)
+     ORDER BY t.tgi_codigo;
+END //
+
+CREATE OR REPLACE FUNCTION UFC_trgastosimportacion_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.igc_registro, 3) AS UNSIGNED)) FROM trgastosimportacion_cab c
+                         WHERE c.igc_empresa = empresa AND c.igc_periodo = periodo AND c.igc_tipo = TRIM(tipo)
+                           AND LEFT(c.igc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trgastosimportacion_cab(
+    IN pigc_empresa CHAR(2), IN pigc_periodo VARCHAR(4), IN pigc_tipo VARCHAR(3), IN pigc_mes VARCHAR(2), IN pigc_num_registro VARCHAR(8),
+    IN pigc_nplanilla VARCHAR(20), IN pigc_fecharegistro DATE, IN pigc_idctacte INT, IN pigc_tdoc VARCHAR(3), IN pigc_sdoc VARCHAR(20),
+    IN pigc_ndoc VARCHAR(20), IN pigc_fechadoc DATE, IN pigc_moneda VARCHAR(2))
+BEGIN
+    SELECT c.igc_empresa, c.igc_periodo, c.igc_tipo, c.igc_registro, LEFT(c.igc_registro, 2) AS igc_mes,
+           SUBSTRING(c.igc_registro, 3) AS igc_num_registro, c.igc_nplanilla, c.igc_fecharegistro, c.igc_idctacte, c.igc_tdoc,
+           c.igc_sdoc, c.igc_ndoc, c.igc_fechadoc, c.igc_moneda, c.igc_clasecambio, c.igc_tcambio, c.igc_afecto,
+           c.igc_factorconversion, c.igc_estado, c.igc_usuario, c.igc_fechamodificacion,
+           IFNULL(t.tgi_descripcion, '') AS t_tipo, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(d.tdoc_descripcion, '') AS t_tipodocumento, IFNULL(m.mnd_des, '') AS t_moneda
+      FROM trgastosimportacion_cab c
+      LEFT JOIN trgastosimportacion_tipo t ON t.tgi_empresa = c.igc_empresa AND t.tgi_codigo = c.igc_tipo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.igc_idctacte
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.igc_empresa AND d.tdoc_codigo = c.igc_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.igc_moneda
+     WHERE (NULLIF(pigc_empresa, '') IS NULL OR c.igc_empresa = pigc_empresa)
+       AND (NULLIF(pigc_periodo, '') IS NULL OR c.igc_periodo = pigc_periodo)
+       AND (NULLIF(pigc_tipo, '') IS NULL OR c.igc_tipo = pigc_tipo)
+       AND (NULLIF(pigc_mes, '') IS NULL OR LEFT(c.igc_registro, 2) = pigc_mes)
+       AND (NULLIF(pigc_num_registro, '') IS NULL OR c.igc_registro = pigc_num_registro OR SUBSTRING(c.igc_registro, 3) = pigc_num_registro)
+       AND (NULLIF(pigc_nplanilla, '') IS NULL OR c.igc_nplanilla = pigc_nplanilla)
+       AND (pigc_fecharegistro IS NULL OR c.igc_fecharegistro = pigc_fecharegistro)
+       AND (pigc_idctacte IS NULL OR c.igc_idctacte = pigc_idctacte)
+       AND (NULLIF(pigc_tdoc, '') IS NULL OR c.igc_tdoc = pigc_tdoc)
+       AND (NULLIF(pigc_sdoc, '') IS NULL OR c.igc_sdoc = pigc_sdoc)
+       AND (NULLIF(pigc_ndoc, '') IS NULL OR c.igc_ndoc = pigc_ndoc)
+       AND (pigc_fechadoc IS NULL OR c.igc_fechadoc = pigc_fechadoc)
+       AND (NULLIF(pigc_moneda, '') IS NULL OR c.igc_moneda = pigc_moneda)
+     ORDER BY c.igc_periodo, c.igc_tipo, c.igc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trgastosimportacion_cab(
+    IN pigc_empresa CHAR(2), IN pigc_periodo CHAR(4), IN pigc_tipo VARCHAR(3), IN pigc_registro CHAR(8), IN pigc_nplanilla VARCHAR(20),
+    IN pigc_fecharegistro DATE, IN pigc_idctacte INT, IN pigc_tdoc VARCHAR(3), IN pigc_sdoc VARCHAR(20), IN pigc_ndoc VARCHAR(20),
+    IN pigc_fechadoc DATE, IN pigc_moneda VARCHAR(2), IN pigc_clasecambio VARCHAR(2), IN pigc_tcambio DECIMAL(12,6), IN pigc_afecto TINYINT,
+    IN pigc_factorconversion DECIMAL(18,9), IN pigc_estado INT, IN pigc_usuario VARCHAR(20), IN pigc_fechamodificacion DATETIME)
+BEGIN
+    INSERT INTO trgastosimportacion_cab VALUES (pigc_empresa, pigc_periodo, pigc_tipo, pigc_registro, pigc_nplanilla, pigc_fecharegistro,
+        pigc_idctacte, pigc_tdoc, pigc_sdoc, pigc_ndoc, pigc_fechadoc, pigc_moneda, pigc_clasecambio, pigc_tcambio, pigc_afecto,
+        pigc_factorconversion, IFNULL(pigc_estado, 1), pigc_usuario, IFNULL(pigc_fechamodificacion, NOW()));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trgastosimportacion_cab(
+    IN pigc_empresa CHAR(2), IN pigc_periodo CHAR(4), IN pigc_tipo VARCHAR(3), IN pigc_registro CHAR(8), IN pigc_nplanilla VARCHAR(20),
+    IN pigc_fecharegistro DATE, IN pigc_idctacte INT, IN pigc_tdoc VARCHAR(3), IN pigc_sdoc VARCHAR(20), IN pigc_ndoc VARCHAR(20),
+    IN pigc_fechadoc DATE, IN pigc_moneda VARCHAR(2), IN pigc_clasecambio VARCHAR(2), IN pigc_tcambio DECIMAL(12,6), IN pigc_afecto TINYINT,
+    IN pigc_factorconversion DECIMAL(18,9), IN pigc_estado INT, IN pigc_usuario VARCHAR(20), IN pigc_fechamodificacion DATETIME)
+BEGIN
+    UPDATE trgastosimportacion_cab
+       SET igc_nplanilla = pigc_nplanilla, igc_fecharegistro = pigc_fecharegistro, igc_idctacte = pigc_idctacte, igc_tdoc = pigc_tdoc,
+           igc_sdoc = pigc_sdoc, igc_ndoc = pigc_ndoc, igc_fechadoc = pigc_fechadoc, igc_moneda = pigc_moneda,
+           igc_clasecambio = pigc_clasecambio, igc_tcambio = pigc_tcambio, igc_afecto = pigc_afecto,
+           igc_factorconversion = pigc_factorconversion, igc_estado = IFNULL(pigc_estado, igc_estado), igc_usuario = pigc_usuario,
+           igc_fechamodificacion = IFNULL(pigc_fechamodificacion, NOW())
+     WHERE igc_empresa = pigc_empresa AND igc_periodo = pigc_periodo AND igc_tipo = pigc_tipo AND igc_registro = pigc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trgastosimportacion_cab(IN pigc_empresa CHAR(2), IN pigc_periodo CHAR(4), IN pigc_tipo VARCHAR(3), IN pigc_registro CHAR(8))
+BEGIN
+    DELETE FROM trgastosimportacion_cab WHERE igc_empresa = pigc_empresa AND igc_periodo = pigc_periodo AND igc_tipo = pigc_tipo AND igc_registro = pigc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trgastosimportacion_det(IN pigd_empresa CHAR(2), IN pigd_periodo VARCHAR(4), IN pigd_tipo VARCHAR(3), IN pigd_registro VARCHAR(8), IN pigd_item INT)
+BEGIN
+    SELECT d.igd_empresa, d.igd_periodo, d.igd_tipo, d.igd_registro, d.igd_item, d.igd_codigogastos, d.igd_cantidad, d.igd_preciomo,
+           IFNULL(g.tgi_codigo, '') AS c_gastoimportacion, IFNULL(g.tgi_descripcion, '') AS t_gastoimportacion
+      FROM trgastosimportacion_det d
+      LEFT JOIN tgastos_importacion g ON g.tgi_empresa = d.igd_empresa AND g.tgi_codigo = d.igd_codigogastos
+     WHERE (NULLIF(pigd_empresa, '') IS NULL OR d.igd_empresa = pigd_empresa)
+       AND (NULLIF(pigd_periodo, '') IS NULL OR d.igd_periodo = pigd_periodo)
+       AND (NULLIF(pigd_tipo, '') IS NULL OR d.igd_tipo = pigd_tipo)
+       AND (NULLIF(pigd_registro, '') IS NULL OR d.igd_registro = pigd_registro)
+       AND (pigd_item IS NULL OR d.igd_item = pigd_item)
+     ORDER BY d.igd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trgastosimportacion_det(
+    IN pigd_empresa CHAR(2), IN pigd_periodo CHAR(4), IN pigd_tipo VARCHAR(3), IN pigd_registro CHAR(8), IN pigd_item INT,
+    IN pigd_codigogastos VARCHAR(5), IN pigd_cantidad DECIMAL(18,4), IN pigd_preciomo DECIMAL(18,6))
+BEGIN
+    INSERT INTO trgastosimportacion_det VALUES (pigd_empresa, pigd_periodo, pigd_tipo, pigd_registro, pigd_item, pigd_codigogastos, pigd_cantidad, pigd_preciomo);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trgastosimportacion_det(IN pigd_empresa CHAR(2), IN pigd_periodo CHAR(4), IN pigd_tipo VARCHAR(3), IN pigd_registro CHAR(8))
+BEGIN
+    DELETE FROM trgastosimportacion_det WHERE igd_empresa = pigd_empresa AND igd_periodo = pigd_periodo AND igd_tipo = pigd_tipo AND igd_registro = pigd_registro;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- Adds an article (id_articulo 0; pITEM returns its id) or updates one.
+CREATE OR REPLACE PROCEDURE USP_TARTICULO_GRABAR(
+    IN empresa CHAR(2), IN id_articulo DECIMAL(18,0), IN id_tipo_articulo INT, IN id_familia INT, IN id_subfamilia INT,
+    IN id_linea INT, IN c_articulo VARCHAR(30), IN t_articulo VARCHAR(200), IN t_articulo_tecnico VARCHAR(200),
+    IN t_articulo_adicional VARCHAR(200), IN n_stock_minimo DECIMAL(18,4), IN n_stock_maximo DECIMAL(18,4),
+    IN c_categoria VARCHAR(10), IN id_unidad_medida INT, IN n_naturaleza INT, IN f_kardex INT, IN u_crea VARCHAR(20),
+    IN id_hostname VARCHAR(60), IN f_estado INT, IN n_vigencia_anio INT, IN c_digemid VARCHAR(30),
+    IN n_volumen_presentacion DECIMAL(18,4), IN n_volumen_real DECIMAL(18,4), IN n_producto_propio DECIMAL(18,4),
+    IN n_visible_web INT, IN f_ingalmlog INT, IN id_unidadespresentacion INT, IN t_marca VARCHAR(100),
+    IN t_procedencia VARCHAR(100), IN c_rubro_ingreso VARCHAR(10), IN rubro_ventas VARCHAR(10), IN rubro_compras VARCHAR(10),
+    IN flag_kit TINYINT, IN id_articulo_sunat INT, OUT pITEM INT)
+BEGIN
+    IF IFNULL(id_articulo, 0) = 0 THEN
+        INSERT INTO TARTICULO (empresa, c_articulo, u_crea, d_crea, h_crea) VALUES (empresa, c_articulo, u_crea, NOW(), DATE_FORMAT(NOW(), '%H:%i:%s'));
+        SET pITEM = LAST_INSERT_ID();
+    ELSE
+        SET pITEM = id_articulo;
+    END IF;
+    UPDATE TARTICULO a
+       SET a.empresa = IFNULL(empresa, a.empresa), a.id_tipo_articulo = IFNULL(id_tipo_articulo, 0), a.id_familia = IFNULL(id_familia, 0),
+           a.id_subfamilia = IFNULL(id_subfamilia, 0), a.id_linea = IFNULL(id_linea, 0), a.c_articulo = c_articulo,
+           a.t_articulo = IFNULL(t_articulo, ''), a.t_articulo_tecnico = IFNULL(t_articulo_tecnico, ''),
+           a.t_articulo_adicional = IFNULL(t_articulo_adicional, ''), a.n_stock_minimo = IFNULL(n_stock_minimo, 0),
+           a.n_stock_maximo = IFNULL(n_stock_maximo, 0), a.c_categoria = IFNULL(c_categoria, ''),
+           a.id_unidad_medida = IFNULL(id_unidad_medida, 0), a.n_naturaleza = IFNULL(n_naturaleza, 0), a.f_kardex = IFNULL(f_kardex, 1),
+           a.id_hostname = id_hostname, a.f_estado = IFNULL(f_estado, 1), a.n_vigencia_anio = IFNULL(n_vigencia_anio, 0),
+           a.c_digemid = IFNULL(c_digemid, ''), a.n_volumen_presentacion = IFNULL(n_volumen_presentacion, 0),
+           a.n_volumen_real = IFNULL(n_volumen_real, 0), a.n_producto_propio = IFNULL(n_producto_propio, 0),
+           a.n_visible_web = IFNULL(n_visible_web, 0), a.f_ingalmlog = IFNULL(f_ingalmlog, 0),
+           a.id_unidadespresentacion = IFNULL(id_unidadespresentacion, 0), a.t_marca = IFNULL(t_marca, ''),
+           a.t_procedencia = IFNULL(t_procedencia, ''), a.c_rubro_ingreso = IFNULL(c_rubro_ingreso, ''),
+           a.rubro_ventas = IFNULL(rubro_ventas, ''), a.rubro_compras = IFNULL(rubro_compras, ''), a.flag_kit = IFNULL(flag_kit, 0),
+           a.id_articulo_sunat = IFNULL(id_articulo_sunat, 0), a.u_edita = u_crea, a.d_edita = NOW(),
+           a.h_edita = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE a.id_articulo = pITEM;
+END //
+
+-- Annuls an article: it leaves the lists and keeps its row.
+CREATE OR REPLACE PROCEDURE USP_TARTICULO_DELETE(IN id_articulo DECIMAL(18,0), IN u_anula VARCHAR(20))
+BEGIN
+    UPDATE TARTICULO a SET a.f_estado = 0, a.u_anula = u_anula, a.d_anula = NOW(), a.h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE a.id_articulo = id_articulo;
+END //
+
+DELIMITER ;

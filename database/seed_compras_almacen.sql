@@ -1,0 +1,123 @@
+-- Rows of a fresh installation for purchases, warehouse, costs, fixed assets and imports of
+-- company 01: the article catalogues (kinds, a family, a line, units, purchase items), one
+-- warehouse with its record kinds, movement kinds and reasons, the kinds of purchase order, of
+-- purchase (tied to the purchase sub-journal) and of import, the accounting concepts of a purchase
+-- and their accounts, the destinations, origins, customs offices, detraction rates and the branch
+-- purchases are numbered by, the asset classes with their accounts, the depreciation method, the
+-- retirement reasons and the accounts these use. Rows already there are kept.
+
+INSERT IGNORE INTO TTIPO_ARTICULO (id_tipo_articulo, cod_empresa, c_tipo_articulo, t_tipo_articulo, f_mostrar) VALUES
+(1, '01', '01', 'MERCADERIA', 1), (2, '01', '02', 'SUMINISTROS', 1), (3, '01', '03', 'SERVICIOS', 1),
+(4, '01', '04', 'ACTIVO FIJO', 1);
+
+INSERT IGNORE INTO TFAMILIA (id_familia, cod_empresa, id_tipo_articulo, c_familia, t_familia) VALUES
+(1, '01', 1, '01', 'GENERAL');
+INSERT IGNORE INTO TSUBFAMILIA (id_subfamilia, cod_empresa, id_tipo_articulo, id_familia, c_subfamilia, t_subfamilia) VALUES
+(1, '01', 1, 1, '01', 'GENERAL');
+
+INSERT IGNORE INTO TEXISTENCIA (id_existencia, c_existencia, t_existencia) VALUES
+(1, '01', 'MERCADERIAS'), (2, '05', 'SUMINISTROS DIVERSOS');
+
+INSERT IGNORE INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, trbc_leearticulo, trbc_activo, trbc_cuenta) VALUES
+('01', '01', 'MERCADERIAS', 1, 1, '601101'), ('01', '02', 'SERVICIOS DE TRANSPORTE', 0, 1, '631101'),
+('01', '03', 'ACTIVO FIJO', 1, 1, '336101');
+INSERT IGNORE INTO TVENTASRUBROSINGRESO (tvrb_empresa, tvrb_codigo, tvrb_descripcion, tvrb_leearticulo, tvrb_leepedido) VALUES
+('01', '01', 'VENTA DE MERCADERIAS', 1, 1);
+
+INSERT IGNORE INTO TLINEA (id_linea, CCIA, c_linea, t_linea, c_cuenta_ventas, c_cuenta_compras, c_cuenta_inventario,
+                           c_rubro_gasto, c_rubro_ingreso, id_existencia) VALUES
+(1, '01', '01', 'LINEA GENERAL', '701101', '601101', '201101', '01', '01', 1);
+
+INSERT IGNORE INTO TUNIDAD_MEDIDA (id_unidad_medida, c_unidad_medida, t_unidad_medida) VALUES
+(1, 'UND', 'UNIDAD'), (2, 'KG', 'KILOGRAMO'), (3, 'CJA', 'CAJA'), (4, 'LT', 'LITRO');
+INSERT IGNORE INTO TUNIDAD_MEDIDA_CONVERSIONES (id_unidad_medida_origen, id_unidad_medida_destino, n_factor) VALUES
+(1, 1, 1), (3, 1, 12);
+INSERT IGNORE INTO TUNIDADES_PRESENTACION (ump_id, ump_cod, ump_des, ump_abre) VALUES
+(1, '01', 'UNIDAD', 'UND'), (2, '02', 'CAJA', 'CJA');
+
+INSERT IGNORE INTO TALMACEN (id_almacen, cia, c_almacen, t_almacen, t_direccion) VALUES
+(1, '01', '01', 'ALMACEN PRINCIPAL', 'AV. PRINCIPAL 100, LIMA');
+INSERT IGNORE INTO ttipo_ralmacen (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '01', 'NI', 'NOTA DE INGRESO', 1), ('01', '02', 'NS', 'NOTA DE SALIDA', 1);
+INSERT IGNORE INTO ttipo_movimiento_almacen (c_tipo_movimiento, t_tipo_movimiento) VALUES
+('E', 'ENTRADA'), ('S', 'SALIDA');
+INSERT IGNORE INTO tmotivos_almacen (mal_id, mal_codigo, mal_nombre) VALUES
+(1, '01', 'COMPRA'), (2, '02', 'VENTA'), (3, '03', 'TRANSFERENCIA ENTRE ALMACENES'), (4, '04', 'INVENTARIO INICIAL'),
+(5, '05', 'CONSUMO INTERNO'), (6, '06', 'DEVOLUCION');
+INSERT IGNORE INTO tubicaciones_almacen (tub_idubicacion, tub_empresa, tub_codigoubicacion, tub_descripcion, tub_idalmacen,
+                                         tub_pasillo, tub_rack, tub_nivel, tub_posicion) VALUES
+(1, '01', 'A-01-01', 'PASILLO A RACK 01 NIVEL 01', 1, 'A', '01', '01', '01');
+
+INSERT IGNORE INTO tordencompra_tipo (tto_empresa, tto_codigo, tto_sigla, tto_descripcion, tto_activo) VALUES
+('01', '01', 'OC', 'ORDEN DE COMPRA', 1), ('01', '02', 'OS', 'ORDEN DE SERVICIO', 1);
+
+-- The accounts these use that the accounting seed may not have (the chart of accounts is the
+-- accounting schema's table: the rows go in only where it stands).
+DELIMITER //
+BEGIN NOT ATOMIC
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tplancontable') THEN
+        INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable, plc_ctacte,
+                                          plc_analisis, plc_ccosto, plc_manejabancos, plc_banco, plc_cuentabanco, plc_eeff_egp,
+                                          tdg_cuenta_car, tdg_cuenta_abo) VALUES
+        ('01', '20', 'MERCADERIAS', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '201101', 'MERCADERIAS MANUFACTURADAS', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '33', 'PROPIEDAD, PLANTA Y EQUIPO', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '335101', 'MUEBLES Y ENSERES', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '336101', 'EQUIPOS DE PROCESAMIENTO DE INFORMACION', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '39', 'DEPRECIACION, AMORTIZACION Y AGOTAMIENTO ACUMULADOS', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '391301', 'DEPRECIACION ACUMULADA - PROPIEDAD, PLANTA Y EQUIPO', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '68', 'VALUACION Y DETERIORO DE ACTIVOS Y PROVISIONES', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '681401', 'DEPRECIACION DE PROPIEDAD, PLANTA Y EQUIPO', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101');
+    END IF;
+END //
+DELIMITER ;
+
+INSERT IGNORE INTO TTIPO_COMPRA (tcomp_empresa, tcomp_codigo, tcomp_sigla, tcomp_descripcion, tcomp_activo) VALUES
+('01', '01', 'RC', 'COMPRAS NACIONALES', 1), ('01', '02', 'IMP', 'IMPORTACIONES', 1);
+-- The purchases' provision goes to the purchase sub-journal (TASIENTOS 1 of the accounting seed).
+INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RCOMPRAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento, correlativo) VALUES
+('01', '01', 1, 1), ('01', '02', 1, 1);
+
+INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
+('01', '01', 'COMPRAS EN SOLES', 'C', 1, '01', '421201'), ('01', '02', 'COMPRAS EN DOLARES', 'C', 1, '02', '421202');
+INSERT IGNORE INTO TRELACIONES_TCONCEPTOS (trcc_empresa, trcc_concepto, trcc_cuentaigv, trcc_cuentaprecio) VALUES
+('01', '01', '401111', '421201'), ('01', '02', '401111', '421202');
+
+INSERT IGNORE INTO TDESTINO_COMPRAS (tdest_codigo, tdest_descripcion) VALUES
+('01', 'ADQUISICIONES GRAVADAS DESTINADAS A OPERACIONES GRAVADAS'), ('02', 'ADQUISICIONES NO GRAVADAS');
+INSERT IGNORE INTO TORIGEN_RCOMPRAS (orig_rc_id, orig_rc_cod, orig_rc_nom) VALUES
+(1, '01', 'NACIONAL'), (2, '02', 'IMPORTACION');
+INSERT IGNORE INTO TADUANAS (tadu_id_cod, tadu_cod, tadu_nom) VALUES
+(1, '118', 'MARITIMA DEL CALLAO'), (2, '235', 'AEREA Y POSTAL DEL CALLAO');
+INSERT IGNORE INTO TSUNAT_TASAS_DETRACCIONES (tstd_codigo, tstd_descripcion, tstd_porcentaje, tstd_vigencia) VALUES
+('022', 'OTROS SERVICIOS EMPRESARIALES', 12, 1), ('027', 'SERVICIO DE TRANSPORTE DE CARGA', 4, 1),
+('037', 'DEMAS SERVICIOS GRAVADOS CON EL IGV', 12, 1);
+INSERT IGNORE INTO TLOCALIDAD (CIA, COD_LOCALIDAD, NOM_LOCALIDAD, CORRELATIVO) VALUES
+('01', '01', 'LIMA', 0);
+
+INSERT IGNORE INTO TPAIS (id_pais, c_pais, t_pais) VALUES
+(1, 'PE', 'PERU'), (2, 'US', 'ESTADOS UNIDOS'), (3, 'CN', 'CHINA');
+INSERT IGNORE INTO tformaenvio_compra (men_id, men_codigo, men_descripcion) VALUES
+(1, '01', 'MARITIMO'), (2, '02', 'AEREO'), (3, '03', 'TERRESTRE');
+INSERT IGNORE INTO trimportacion_tipo (tti_empresa, tti_codigo, tti_sigla, tti_descripcion, tti_activo) VALUES
+('01', '01', 'IMP', 'IMPORTACION DEFINITIVA', 1);
+INSERT IGNORE INTO trgastosimportacion_tipo (tgi_empresa, tgi_codigo, tgi_sigla, tgi_descripcion, tgi_activo) VALUES
+('01', '01', 'GI', 'GASTOS DE IMPORTACION', 1);
+INSERT IGNORE INTO tgastos_importacion (tgi_empresa, tgi_codigo, tgi_descripcion, tgi_rubrocompras, tgi_flag_costeo) VALUES
+('01', '001', 'FLETE INTERNACIONAL', '02', 1), ('01', '002', 'SEGURO', '02', 1), ('01', '003', 'DERECHOS ADUANEROS', '02', 1);
+
+INSERT IGNORE INTO TCLASE_ACTIVO_FIJO (id_clase_activo_fijo, c_clase_activo_fijo, t_clase_activo_fijo, t_clase_activo_fijo_abrev,
+                                       activo_clase_activo_fijo, t_tasa, incorporacion_cuenta_debe, incorporacion_cuenta_haber,
+                                       depreciacion_cuenta_debe, depreciacion_cuenta_haber, baja_cuenta_debe, baja_cuenta_haber,
+                                       baja_depreciacion_cuenta_debe, baja_depreciacion_cuenta_haber) VALUES
+(1, '01', 'MUEBLES Y ENSERES', 'MUEBLES', 1, 10, '335101', '421201', '681401', '391301', '655101', '335101', '391301', '655101'),
+(2, '02', 'EQUIPOS DE COMPUTO', 'COMPUTO', 1, 25, '336101', '421201', '681401', '391301', '655101', '336101', '391301', '655101');
+INSERT IGNORE INTO TMETODOS_DEPRECIACION (id_metodo_depreciacion, c_metodo_depreciacion, t_metodo_depreciacion) VALUES
+(1, '01', 'LINEA RECTA');
+INSERT IGNORE INTO TTIPO_MOV_BAJA_ACTIVO (id_motivo_baja_activo, c_motivo_baja_activo, t_motivo_baja_activo, flag_digitable) VALUES
+(1, '01', 'VENTA', 0), (2, '02', 'OBSOLESCENCIA', 0), (3, '03', 'SINIESTRO', 0), (4, '99', 'OTROS', 1);
+INSERT IGNORE INTO TTIPO_MOV_FICHAACTIVO (tma_id, tma_codigo, tma_descripcion, tma_saldo_inicial, tma_adquisicion_periodo,
+                                          tma_mejoras, tma_retiros_bajas, tma_otros_ajustes) VALUES
+(1, '01', 'SALDO INICIAL', 1, 0, 0, 0, 0), (2, '02', 'ADQUISICION DEL PERIODO', 0, 1, 0, 0, 0), (3, '03', 'MEJORAS', 0, 0, 1, 0, 0);
+INSERT IGNORE INTO TTIPO_UBICACION_ACTIVO (tua_id, tua_codigo, tua_descripcion) VALUES
+(1, '01', 'OFICINA'), (2, '02', 'ALMACEN'), (3, '03', 'PLANTA');
