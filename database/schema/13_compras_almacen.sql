@@ -487,10 +487,13 @@ CREATE TABLE IF NOT EXISTS ttipo_movimiento_almacen (
 );
 
 -- Reasons of a movement (purchase, sale, transfer, inventory...).
+-- mal_tipo_movimiento: E for entries, S for exits, NULL for both (the costing screens call these
+-- reasons transactions).
 CREATE TABLE IF NOT EXISTS tmotivos_almacen (
-    mal_id     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    mal_codigo VARCHAR(10) NOT NULL,
-    mal_nombre VARCHAR(100) NOT NULL DEFAULT ''
+    mal_id              INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    mal_codigo          VARCHAR(10) NOT NULL,
+    mal_nombre          VARCHAR(100) NOT NULL DEFAULT '',
+    mal_tipo_movimiento CHAR(1) NULL
 );
 
 CREATE TABLE IF NOT EXISTS tubicaciones_almacen (
@@ -1112,29 +1115,9 @@ CREATE TABLE IF NOT EXISTS TLOCALIDAD_CORRELATIVO (
     PRIMARY KEY (CIA, COD_LOCALIDAD, PERIODO, MES)
 );
 
--- Closings: a date up to which purchases, sales, accounting or fees can no longer be changed,
--- and the last closed month of an accounting year.
-CREATE TABLE IF NOT EXISTS T_CIERRE_ADMIN (
-    cie_empresa      CHAR(2) NOT NULL,
-    cie_fecha        DATE NOT NULL,
-    cie_compras      TINYINT(1) NOT NULL DEFAULT 0,
-    cie_ventas       TINYINT(1) NOT NULL DEFAULT 0,
-    cie_contabilidad TINYINT(1) NOT NULL DEFAULT 0,
-    cie_rhp          TINYINT(1) NOT NULL DEFAULT 0,
-    cie_fupdate      DATETIME NULL,
-    cie_user         VARCHAR(20) NOT NULL DEFAULT '',
-    PRIMARY KEY (cie_empresa, cie_fecha)
-);
-
-CREATE TABLE IF NOT EXISTS T_CIERRE_MES_CONTABLE (
-    cie_empresa     CHAR(2) NOT NULL,
-    cie_periodo     CHAR(4) NOT NULL,
-    cie_mes_cerrado CHAR(2) NOT NULL DEFAULT '00',
-    cie_mes_actual  CHAR(2) NOT NULL DEFAULT '01',
-    cie_user        VARCHAR(20) NOT NULL DEFAULT '',
-    cie_fupdate     DATETIME NULL,
-    PRIMARY KEY (cie_empresa, cie_periodo)
-);
+-- Closings (a date up to which purchases, sales, accounting or fees can no longer be changed, and
+-- the last closed month of an accounting year): T_CIERRE_ADMIN, T_CIERRE_MES_CONTABLE and their
+-- queries are accounting's (11_contabilidad.sql); the purchase register reads them there.
 
 -- A purchase: the supplier's document, its amounts in local (1) and foreign (2) currency, the tax
 -- (igv: aigv taxed, iigv prices include it, pigv its rate), the detraction and the provision
@@ -1447,27 +1430,6 @@ BEGIN
 END //
 
 -- The closed days: the row of a date, or those of a month.
-CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_CONSULTA(
-    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA VARCHAR(10))
-BEGIN
-    SELECT c.cie_empresa, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad, c.cie_rhp, c.cie_fupdate,
-           c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3
-      FROM T_CIERRE_ADMIN c
-     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.cie_empresa = LP_EMPRESA)
-       AND (NULLIF(LP_PERIODO, '') IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
-       AND (NULLIF(LP_MES, '') IS NULL OR MONTH(c.cie_fecha) = LP_MES)
-       AND (NULLIF(LP_FECHA, '') IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
-     ORDER BY c.cie_fecha;
-END //
-
-CREATE OR REPLACE PROCEDURE USP_T_CIERRE_MES_CONTABLE_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
-BEGIN
-    SELECT c.cie_empresa, c.cie_periodo, c.cie_mes_cerrado, c.cie_mes_actual, c.cie_user, c.cie_fupdate
-      FROM T_CIERRE_MES_CONTABLE c
-     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.cie_empresa = LP_EMPRESA)
-       AND (NULLIF(LP_PERIODO, '') IS NULL OR c.cie_periodo = LP_PERIODO);
-END //
-
 DELIMITER ;
 
 DELIMITER //
@@ -2838,6 +2800,774 @@ CREATE OR REPLACE PROCEDURE USP_TARTICULO_DELETE(IN id_articulo DECIMAL(18,0), I
 BEGIN
     UPDATE TARTICULO a SET a.f_estado = 0, a.u_anula = u_anula, a.d_anula = NOW(), a.h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
      WHERE a.id_articulo = id_articulo;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Costs: kardex valued at weighted average, valuation of exits and of entries by the purchase
+-- register, warehouse part, and the lookups of the costing reports
+-- ---------------------------------------------------------------------------------------------
+-- Dates come as yyyyMMdd text. Relation lists come as codes each followed by "_" (lots by "|").
+-- The rubro of an article is its kind (TTIPO_ARTICULO); a transaction is a warehouse reason
+-- (tmotivos_almacen). Amounts are in local currency, or in foreign currency when the currency
+-- asked for is '02'.
+
+DELIMITER //
+
+-- Warehouses for the costing reports, in the columns of the old warehouse table (AL*).
+CREATE OR REPLACE PROCEDURE USP_SELNEVEL_CONSULTA(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_CODIGO VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
+    IN LP_VER_BLANCO INT, IN LP_ORDEN INT)
+BEGIN
+    SELECT '' AS ALCCIA, '' AS ALCODI, '' AS ALNOMB, '' AS ALRESP, '' AS ALVALO, '' AS ALSITU,
+           '' AS c_almacen, '' AS t_almacen, 0 AS id_almacen, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT a.cia, a.c_almacen, a.t_almacen, '', '', '', a.c_almacen, a.t_almacen, a.id_almacen, 1
+      FROM TALMACEN a
+     WHERE (NULLIF(LP_EMPRESA_DE_TRES, '') IS NULL OR a.cia = LP_EMPRESA_DE_TRES)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR a.c_almacen = LP_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR a.t_almacen LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN ALNOMB ELSE ALCODI END;
+END //
+
+-- Article rubros (their kinds) to mark in the costing reports.
+CREATE OR REPLACE PROCEDURE USP_TRUBRO_CONSULTA(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_CODIGO VARCHAR(10), IN LP_NOMBRE VARCHAR(100), IN LP_NORDEN INT,
+    IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT '' AS rccia, '' AS rstts, '' AS rcrbro, '' AS rtl, 0 AS seleccionar, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.cod_empresa, '', t.c_tipo_articulo, t.t_tipo_articulo, 0, 1
+      FROM TTIPO_ARTICULO t
+     WHERE (NULLIF(LP_EMPRESA_DE_TRES, '') IS NULL OR t.cod_empresa = LP_EMPRESA_DE_TRES)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR t.c_tipo_articulo = LP_CODIGO)
+       AND (NULLIF(LP_NOMBRE, '') IS NULL OR t.t_tipo_articulo LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN rtl ELSE rcrbro END;
+END //
+
+-- Lot codes of the company; flag_seleccionar 1 for those in LP_RELACION_LOTE ("A|B|").
+CREATE OR REPLACE PROCEDURE USP_TKARDEX_CARGA_LOTES(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_LOTE VARCHAR(30), IN LP_LOTE_LIKE VARCHAR(30), IN LP_RELACION_LOTE VARCHAR(4000))
+BEGIN
+    SELECT l.lot_c_lote AS c_lote,
+           CASE WHEN FIND_IN_SET(l.lot_c_lote, REPLACE(IFNULL(LP_RELACION_LOTE, ''), '|', ',')) > 0 THEN 1 ELSE 0 END AS flag_seleccionar
+      FROM TARTICULO_LOTES l
+     WHERE (NULLIF(LP_EMPRESA_DE_TRES, '') IS NULL OR l.lot_empresa = LP_EMPRESA_DE_TRES)
+       AND (NULLIF(LP_LOTE, '') IS NULL OR l.lot_c_lote = LP_LOTE)
+       AND (NULLIF(LP_LOTE_LIKE, '') IS NULL OR l.lot_c_lote LIKE CONCAT('%', LP_LOTE_LIKE, '%'))
+     GROUP BY l.lot_c_lote
+     ORDER BY l.lot_c_lote;
+END //
+
+-- Warehouse transactions (reasons); id_tipo_movimiento 1 entry, 2 exit, 0 both.
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCION_CONSULTA(
+    IN LP_ID_TRANSAC VARCHAR(10), IN LP_COD_TRANSAC VARCHAR(10), IN LP_NOMBRE VARCHAR(100), IN LP_NORDEN INT,
+    IN LP_VER_BLANCO INT, IN LP_C_TIPO_MOVIMIENTO VARCHAR(1), IN LP_C_TIPO_ARTICULO VARCHAR(3))
+BEGIN
+    SELECT 0 AS id_transaccion, 0 AS id_tipo_articulo, 0 AS id_tipo_movimiento, '' AS c_transaccion,
+           '' AS t_transaccion, '' AS cod_des_transaccion, '' AS d_id_transaccion, '' AS c_tipo_articulo,
+           '' AS t_tipo_articulo, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT m.mal_id, 0, CASE m.mal_tipo_movimiento WHEN 'E' THEN 1 WHEN 'S' THEN 2 ELSE 0 END, m.mal_codigo,
+           m.mal_nombre, CONCAT(m.mal_codigo, ' - ', m.mal_nombre), CAST(m.mal_id AS CHAR), '', '', 1
+      FROM tmotivos_almacen m
+     WHERE (NULLIF(LP_ID_TRANSAC, '') IS NULL OR m.mal_id = LP_ID_TRANSAC)
+       AND (NULLIF(LP_COD_TRANSAC, '') IS NULL OR m.mal_codigo = LP_COD_TRANSAC)
+       AND (NULLIF(LP_NOMBRE, '') IS NULL OR m.mal_nombre LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (NULLIF(LP_C_TIPO_MOVIMIENTO, '') IS NULL OR m.mal_tipo_movimiento IS NULL
+            OR m.mal_tipo_movimiento = LP_C_TIPO_MOVIMIENTO)
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN t_transaccion ELSE c_transaccion END;
+END //
+
+-- The movements of the kardex, valued, into the temporary table tmp_kardex_mov: every active line
+-- up to pFechaFin of the articles asked for, each with the balance (quantity and value) after it
+-- and the balance before pFechaIni of its article (and warehouse when pConAlmacen = 1). Used by
+-- the three kardex procedures below.
+CREATE OR REPLACE PROCEDURE USP_KARDEX_CARGA_MOVIMIENTOS(
+    IN pEmpresa VARCHAR(3), IN pFechaIni DATE, IN pFechaFin DATE, IN pArticuloIni VARCHAR(30),
+    IN pArticuloFin VARCHAR(30), IN pRubros VARCHAR(4000), IN pAlmacen VARCHAR(10), IN pMoneda VARCHAR(2),
+    IN pConAlmacen INT, IN pTipoExistencia INT)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
+    CREATE TEMPORARY TABLE tmp_kardex_mov AS
+    SELECT d.ind_idarticulo AS id_articulo, a.c_articulo, a.t_articulo, IFNULL(u.c_unidad_medida, '') AS unidad,
+           CASE WHEN pConAlmacen = 1 THEN IFNULL(c.inc_idalmacen, 0) ELSE 0 END AS id_almacen,
+           CASE WHEN pConAlmacen = 1 THEN IFNULL(al.t_almacen, '') ELSE '' END AS almacen,
+           c.inc_fecha AS fecha, c.inc_tipo_movimiento AS tipo_mov, c.inc_idconcepto AS id_concepto,
+           c.inc_periodo AS periodo, c.inc_tipo AS tipo, c.inc_registro AS registro, d.ind_item AS item,
+           TRIM(CONCAT(IFNULL(c.inc_tdoc, ''), ' ', IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, ''))) AS documento,
+           IFNULL(ct.t_ctacte, '') AS proveedor, IFNULL(m.mal_nombre, '') AS motivo,
+           IFNULL(tm.t_tipo_movimiento, c.inc_tipo_movimiento) AS movimiento,
+           CASE WHEN c.inc_tipo_movimiento = 'S' THEN 0 ELSE IFNULL(d.ind_cantidad, 0) END AS ingreso,
+           CASE WHEN c.inc_tipo_movimiento = 'S' THEN IFNULL(d.ind_cantidad, 0) ELSE 0 END AS salida,
+           IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_alpume ELSE d.ind_alpumn END, 0) AS unitario,
+           IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_altotitmme ELSE d.ind_altotitmmn END, 0) AS total,
+           SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_cantidad, 0)) OVER w AS saldo,
+           SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END
+               * IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_altotitmme ELSE d.ind_altotitmmn END, 0)) OVER w AS saldototal,
+           SUM(CASE WHEN c.inc_fecha < pFechaIni
+                    THEN CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_cantidad, 0) ELSE 0 END) OVER p AS stockini,
+           SUM(CASE WHEN c.inc_fecha < pFechaIni
+                    THEN CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END
+                         * IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_altotitmme ELSE d.ind_altotitmmn END, 0) ELSE 0 END) OVER p AS totalini
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                          AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+      JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+      LEFT JOIN ttipo_movimiento_almacen tm ON tm.c_tipo_movimiento = c.inc_tipo_movimiento
+     WHERE c.inc_estado = 1
+       AND (NULLIF(pEmpresa, '') IS NULL OR d.ind_empresa = pEmpresa)
+       AND (pFechaFin IS NULL OR c.inc_fecha <= pFechaFin)
+       AND (NULLIF(pArticuloIni, '') IS NULL OR a.c_articulo >= pArticuloIni)
+       AND (NULLIF(pArticuloFin, '') IS NULL OR a.c_articulo <= pArticuloFin)
+       AND (NULLIF(pRubros, '') IS NULL OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(pRubros, '_', ',')) > 0)
+       AND (NULLIF(pAlmacen, '') IS NULL OR al.c_almacen = pAlmacen)
+       AND (pTipoExistencia IS NULL OR a.flag_activofijo = pTipoExistencia)
+    WINDOW p AS (PARTITION BY d.ind_idarticulo, CASE WHEN pConAlmacen = 1 THEN IFNULL(c.inc_idalmacen, 0) ELSE 0 END),
+           w AS (PARTITION BY d.ind_idarticulo, CASE WHEN pConAlmacen = 1 THEN IFNULL(c.inc_idalmacen, 0) ELSE 0 END
+                 ORDER BY c.inc_fecha, CASE WHEN c.inc_tipo_movimiento = 'S' THEN 1 ELSE 0 END, c.inc_periodo,
+                          c.inc_tipo, c.inc_registro, d.ind_item ROWS UNBOUNDED PRECEDING);
+END //
+
+-- The range of a kardex: the dates given, or else the month of LP_PERIODO/LP_MES, or else all.
+CREATE OR REPLACE FUNCTION UFC_KARDEX_FECHA(pFecha VARCHAR(10), pPeriodo VARCHAR(4), pMes VARCHAR(2), pFin INT)
+RETURNS DATE DETERMINISTIC
+BEGIN
+    IF NULLIF(pFecha, '') IS NOT NULL THEN
+        RETURN STR_TO_DATE(pFecha, '%Y%m%d');
+    END IF;
+    IF NULLIF(pPeriodo, '') IS NOT NULL THEN
+        IF pFin = 1 THEN
+            RETURN LAST_DAY(STR_TO_DATE(CONCAT(pPeriodo, IFNULL(NULLIF(pMes, ''), '12'), '01'), '%Y%m%d'));
+        END IF;
+        RETURN STR_TO_DATE(CONCAT(pPeriodo, IFNULL(NULLIF(pMes, ''), '01'), '01'), '%Y%m%d');
+    END IF;
+    RETURN CASE WHEN pFin = 1 THEN '9999-12-31' ELSE '1900-01-01' END;
+END //
+
+-- The valued kardex: for each article (and warehouse), its balance at the start, each movement
+-- of the range with the balance after it (quantity, average unit cost, value). Articles with a
+-- balance and no movement in the range give one line unless LP_INCLUIR_SINMOV = 1.
+CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADO(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_INCLUIR_SINMOV INT,
+    IN LP_VER_RESUMEN INT, IN LP_MONEDA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2),
+    IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN_SUNAT INT, IN LP_CANTIDAD_DECIMALES_UNIDADES INT,
+    IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000), IN LP_ALMACEN VARCHAR(10), IN LP_CONCEPTO_TRAN VARCHAR(10),
+    IN LP_CON_ALMACEN INT, IN LP_TIPOEXISTENCIA INT)
+BEGIN
+    DECLARE vIni DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0);
+    DECLARE vFin DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1);
+    DECLARE vDec INT DEFAULT CASE WHEN LP_CANTIDAD_DECIMALES_UNIDADES = 3 THEN 3 ELSE 2 END;
+    DECLARE vEmpresa VARCHAR(200) DEFAULT IFNULL((SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA_DE_TRES LIMIT 1), '');
+    DECLARE vTitulo2 VARCHAR(100) DEFAULT CONCAT('DEL ', DATE_FORMAT(vIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(vFin, '%d/%m/%Y'));
+    DECLARE vTitulo3 VARCHAR(100) DEFAULT CASE WHEN LP_MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END;
+    CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA_DE_TRES, vIni, vFin, LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
+                                      LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_MONEDA, LP_CON_ALMACEN, LP_TIPOEXISTENCIA);
+    -- articles with a balance and no movement in the range
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_sinmov;
+    CREATE TEMPORARY TABLE tmp_kardex_sinmov AS
+    SELECT k.id_articulo, k.c_articulo, k.t_articulo, k.unidad, k.id_almacen, k.almacen,
+           SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.salida ELSE k.ingreso END) AS stockini,
+           SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END) AS totalini
+      FROM tmp_kardex_mov k
+     GROUP BY k.id_articulo, k.c_articulo, k.t_articulo, k.unidad, k.id_almacen, k.almacen
+    HAVING SUM(CASE WHEN k.fecha >= vIni THEN 1 ELSE 0 END) = 0
+       AND SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.salida ELSE k.ingreso END) <> 0;
+    SELECT vEmpresa AS EMPRESA, 'KARDEX VALORIZADO' AS TITULO01, vTitulo2 AS TITULO02, vTitulo3 AS TITULO03,
+           CONCAT(k.c_articulo, ' ', k.t_articulo, CASE WHEN k.almacen <> '' THEN CONCAT(' - ', k.almacen) ELSE '' END) AS GRUPO,
+           k.c_articulo AS ITEM, k.t_articulo AS DITEM, k.unidad AS UND_ENVIO, k.almacen,
+           ROUND(k.stockini, vDec) AS STOCKINI,
+           ROUND(IFNULL(k.totalini / NULLIF(k.stockini, 0), 0), 6) AS unitarioini, ROUND(k.totalini, 2) AS totalini,
+           k.fecha AS FECHA, k.movimiento AS MOVIMIENTO, k.documento AS DOCUMENTO, k.proveedor AS PROVEEDOR,
+           k.motivo AS MOTIVO, CONCAT(k.periodo, '-', k.tipo, '-', k.registro) AS PEDIDO,
+           ROUND(k.ingreso, vDec) AS INGRESO,
+           CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE ROUND(k.unitario, 6) END AS unitarioingreso,
+           CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE ROUND(k.total, 2) END AS totalingreso,
+           ROUND(k.salida, vDec) AS SALIDA,
+           CASE WHEN k.tipo_mov = 'S' THEN ROUND(k.unitario, 6) ELSE 0 END AS unitariosalida,
+           CASE WHEN k.tipo_mov = 'S' THEN ROUND(k.total, 2) ELSE 0 END AS totalsalida,
+           0 AS DEVOL, ROUND(k.saldo, vDec) AS SALDO,
+           ROUND(IFNULL(k.saldototal / NULLIF(k.saldo, 0), 0), 6) AS saldounitario, ROUND(k.saldototal, 2) AS saldototal
+      FROM tmp_kardex_mov k
+     WHERE k.fecha >= vIni
+       AND (NULLIF(LP_CONCEPTO_TRAN, '') IS NULL OR k.id_concepto = LP_CONCEPTO_TRAN)
+    UNION ALL
+    SELECT vEmpresa, 'KARDEX VALORIZADO', vTitulo2, vTitulo3,
+           CONCAT(s.c_articulo, ' ', s.t_articulo, CASE WHEN s.almacen <> '' THEN CONCAT(' - ', s.almacen) ELSE '' END),
+           s.c_articulo, s.t_articulo, s.unidad, s.almacen, ROUND(s.stockini, vDec),
+           ROUND(IFNULL(s.totalini / NULLIF(s.stockini, 0), 0), 6), ROUND(s.totalini, 2),
+           NULL, '', '', '', '', '', 0, 0, 0, 0, 0, 0, 0, ROUND(s.stockini, vDec),
+           ROUND(IFNULL(s.totalini / NULLIF(s.stockini, 0), 0), 6), ROUND(s.totalini, 2)
+      FROM tmp_kardex_sinmov s
+     WHERE IFNULL(LP_INCLUIR_SINMOV, 0) <> 1 AND NULLIF(LP_CONCEPTO_TRAN, '') IS NULL
+     ORDER BY ITEM, almacen, FECHA, PEDIDO;
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_sinmov;
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
+END //
+
+-- The kardex summed by document (and reason): quantities and values in and out of each document
+-- of the range, with the net of each.
+CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADOxDOCUMENTO(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_INCLUIR_SINMOV INT,
+    IN LP_VER_RESUMEN INT, IN LP_MONEDA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2),
+    IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN_SUNAT INT, IN LP_CANTIDAD_DECIMALES_UNIDADES INT,
+    IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000), IN LP_ALMACEN VARCHAR(10), IN LP_CONCEPTO_TRAN VARCHAR(10),
+    IN LP_CON_ALMACEN INT, IN LP_TIPOEXISTENCIA INT)
+BEGIN
+    DECLARE vIni DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0);
+    DECLARE vFin DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1);
+    DECLARE vDec INT DEFAULT CASE WHEN LP_CANTIDAD_DECIMALES_UNIDADES = 3 THEN 3 ELSE 2 END;
+    CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA_DE_TRES, vIni, vFin, LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
+                                      LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_MONEDA, LP_CON_ALMACEN, LP_TIPOEXISTENCIA);
+    SELECT IFNULL((SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA_DE_TRES LIMIT 1), '') AS EMPRESA,
+           'KARDEX VALORIZADO RESUMIDO POR DOCUMENTO' AS TITULO01,
+           CONCAT('DEL ', DATE_FORMAT(vIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(vFin, '%d/%m/%Y')) AS TITULO02,
+           CASE WHEN LP_MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS TITULO03,
+           k.motivo AS MOTIVO, k.movimiento AS MOVIMIENTO, k.documento AS DOCUMENTO, MIN(k.fecha) AS FECHA,
+           CONCAT(k.periodo, '-', k.tipo, '-', k.registro) AS PEDIDO, k.almacen,
+           ROUND(SUM(k.ingreso), vDec) AS INGRESO, ROUND(SUM(k.salida), vDec) AS SALIDA,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE k.total END), 2) AS totalingreso,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN k.total ELSE 0 END), 2) AS totalsalida,
+           ROUND(SUM(k.ingreso - k.salida), vDec) AS SaldoN,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldoT
+      FROM tmp_kardex_mov k
+     WHERE k.fecha >= vIni
+       AND (NULLIF(LP_CONCEPTO_TRAN, '') IS NULL OR k.id_concepto = LP_CONCEPTO_TRAN)
+     GROUP BY k.motivo, k.movimiento, k.documento, k.periodo, k.tipo, k.registro, k.almacen
+     ORDER BY MOTIVO, FECHA, PEDIDO;
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
+END //
+
+-- The balance of each article (and warehouse) at the end of the range: quantity, average unit
+-- cost and value.
+CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADO_SALDO(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_INCLUIR_SINMOV INT,
+    IN LP_VER_RESUMEN INT, IN LP_MONEDA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2),
+    IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN_SUNAT INT, IN LP_CANTIDAD_DECIMALES_UNIDADES INT,
+    IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000), IN LP_ALMACEN VARCHAR(10), IN LP_CONCEPTO_TRAN VARCHAR(10),
+    IN LP_CON_ALMACEN INT, IN LP_TIPOEXISTENCIA INT)
+BEGIN
+    DECLARE vIni DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0);
+    DECLARE vFin DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1);
+    DECLARE vDec INT DEFAULT CASE WHEN LP_CANTIDAD_DECIMALES_UNIDADES = 3 THEN 3 ELSE 2 END;
+    CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA_DE_TRES, vIni, vFin, LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
+                                      LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_MONEDA, LP_CON_ALMACEN, LP_TIPOEXISTENCIA);
+    SELECT IFNULL((SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA_DE_TRES LIMIT 1), '') AS EMPRESA,
+           'SALDOS VALORIZADOS DE EXISTENCIAS' AS TITULO01,
+           CONCAT('AL ', DATE_FORMAT(vFin, '%d/%m/%Y')) AS TITULO02,
+           CASE WHEN LP_MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS TITULO03,
+           k.c_articulo AS ITEM, k.t_articulo AS DITEM, k.unidad AS UND_ENVIO, k.almacen,
+           ROUND(SUM(k.ingreso - k.salida), vDec) AS SALDO,
+           ROUND(IFNULL(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END) / NULLIF(SUM(k.ingreso - k.salida), 0), 0), 6) AS saldo_unitario,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldo_total
+      FROM tmp_kardex_mov k
+     GROUP BY k.id_articulo, k.c_articulo, k.t_articulo, k.unidad, k.id_almacen, k.almacen
+    HAVING IFNULL(LP_INCLUIR_SINMOV, 0) <> 1 OR SUM(CASE WHEN k.fecha >= vIni THEN 1 ELSE 0 END) > 0
+     ORDER BY ITEM, almacen;
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
+END //
+
+-- Values the exits of a month at weighted average cost: each exit line (in date order, entries of
+-- a day before its exits) takes the value over the quantity of everything before it of its
+-- article; its record's totals follow.
+CREATE OR REPLACE PROCEDURE USP_VALORIZAR_SALIDAS_ALMACEN(
+    IN LP_EMPRESA VARCHAR(3), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_C_ARTICULO_INI VARCHAR(30),
+    IN LP_C_ARTICULO_FIN VARCHAR(30))
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vPeriodo CHAR(4); DECLARE vTipo VARCHAR(3); DECLARE vRegistro CHAR(8); DECLARE vItem INT;
+    DECLARE vArticulo INT; DECLARE vClave VARCHAR(60); DECLARE vCantidad DECIMAL(18,4);
+    DECLARE vSaldo DECIMAL(18,4); DECLARE vValorMn DECIMAL(18,4); DECLARE vValorMe DECIMAL(18,4);
+    DECLARE cur CURSOR FOR
+        SELECT d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo, IFNULL(d.ind_cantidad, 0),
+               CONCAT(DATE_FORMAT(c.inc_fecha, '%Y%m%d'), '1', c.inc_periodo, c.inc_tipo, c.inc_registro, LPAD(d.ind_item, 6, '0'))
+          FROM tralmacen_det d
+          JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                              AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+          JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+         WHERE c.inc_estado = 1 AND c.inc_tipo_movimiento = 'S'
+           AND d.ind_empresa = LP_EMPRESA
+           AND YEAR(c.inc_fecha) = LP_PERIODO AND MONTH(c.inc_fecha) = LP_MES
+           AND (NULLIF(LP_C_ARTICULO_INI, '') IS NULL OR a.c_articulo >= LP_C_ARTICULO_INI)
+           AND (NULLIF(LP_C_ARTICULO_FIN, '') IS NULL OR a.c_articulo <= LP_C_ARTICULO_FIN)
+         ORDER BY c.inc_fecha, c.inc_periodo, c.inc_tipo, c.inc_registro, d.ind_item;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vPeriodo, vTipo, vRegistro, vItem, vArticulo, vCantidad, vClave;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        SELECT IFNULL(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_cantidad, 0)), 0),
+               IFNULL(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_altotitmmn, 0)), 0),
+               IFNULL(SUM(CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_altotitmme, 0)), 0)
+          INTO vSaldo, vValorMn, vValorMe
+          FROM tralmacen_det d
+          JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                              AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+         WHERE c.inc_estado = 1 AND d.ind_empresa = LP_EMPRESA AND d.ind_idarticulo = vArticulo
+           AND CONCAT(DATE_FORMAT(c.inc_fecha, '%Y%m%d'), CASE WHEN c.inc_tipo_movimiento = 'S' THEN '1' ELSE '0' END,
+                      c.inc_periodo, c.inc_tipo, c.inc_registro, LPAD(d.ind_item, 6, '0')) < vClave;
+        UPDATE tralmacen_det d
+           SET d.ind_alpumn = CASE WHEN vSaldo > 0 THEN vValorMn / vSaldo ELSE 0 END,
+               d.ind_alpume = CASE WHEN vSaldo > 0 THEN vValorMe / vSaldo ELSE 0 END,
+               d.ind_altotitmmn = ROUND(vCantidad * CASE WHEN vSaldo > 0 THEN vValorMn / vSaldo ELSE 0 END, 2),
+               d.ind_altotitmme = ROUND(vCantidad * CASE WHEN vSaldo > 0 THEN vValorMe / vSaldo ELSE 0 END, 2)
+         WHERE d.ind_empresa = LP_EMPRESA AND d.ind_periodo = vPeriodo AND d.ind_tipo = vTipo
+           AND d.ind_registro = vRegistro AND d.ind_item = vItem;
+        UPDATE tralmacen_cab c
+           SET c.inc_altotmn = (SELECT SUM(IFNULL(x.ind_altotitmmn, 0)) FROM tralmacen_det x
+                                 WHERE x.ind_empresa = c.inc_empresa AND x.ind_periodo = c.inc_periodo
+                                   AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
+               c.inc_altotme = (SELECT SUM(IFNULL(x.ind_altotitmme, 0)) FROM tralmacen_det x
+                                 WHERE x.ind_empresa = c.inc_empresa AND x.ind_periodo = c.inc_periodo
+                                   AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro)
+         WHERE c.inc_empresa = LP_EMPRESA AND c.inc_periodo = vPeriodo AND c.inc_tipo = vTipo AND c.inc_registro = vRegistro;
+    END LOOP;
+    CLOSE cur;
+END //
+
+-- The entries of a range and the purchase (register line of the same article) each comes from:
+-- the purchase whose document is the entry's reference document and whose supplier is the
+-- entry's, or the purchase line that names the entry's document. With LP_FLAG_VALORIZAR = 1 each
+-- entry found takes the purchase's unit value (value before tax over quantity, in both
+-- currencies). FLAG_VALORIZADO 1 when the entry's value is the purchase's.
+CREATE OR REPLACE PROCEDURE USP_CARGA_INGRESOS_ALMACEN_A_VALORIZAR_CONCEPTO(
+    IN LP_EMPRESA VARCHAR(3), IN LP_ID_CTACTE VARCHAR(20), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_FLAG_VALORIZAR INT)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ingresos_valorizar;
+    CREATE TEMPORARY TABLE tmp_ingresos_valorizar AS
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_cantidad,
+           c.inc_fecha, c.inc_tdoc, c.inc_sdoc, c.inc_ndoc, c.inc_identidad, c.inc_altc, d.ind_idarticulo,
+           (SELECT rd.trcd_vvta1 / NULLIF(rd.trcd_cant, 0)
+              FROM TRCOMPRAS_DET rd
+              JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
+                                   AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+             WHERE rc.trc_empresa = d.ind_empresa AND rc.trc_flag = 1 AND rd.trcd_idarticulo = d.ind_idarticulo
+               AND ((rc.trc_tdoc = c.inc_tdoc_ref AND rc.trc_sdoc = c.inc_sdoc_ref AND rc.trc_ndoc = c.inc_ndoc_ref
+                     AND rc.trc_entidad = c.inc_identidad)
+                    OR (rd.trcd_ctipdoc = c.inc_tdoc AND rd.trcd_cserdoc = c.inc_sdoc AND rd.trcd_cnumdoc = c.inc_ndoc))
+             ORDER BY rc.trc_fecha DESC LIMIT 1) AS costo_mn,
+           (SELECT rd.trcd_vvta2 / NULLIF(rd.trcd_cant, 0)
+              FROM TRCOMPRAS_DET rd
+              JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
+                                   AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+             WHERE rc.trc_empresa = d.ind_empresa AND rc.trc_flag = 1 AND rd.trcd_idarticulo = d.ind_idarticulo
+               AND ((rc.trc_tdoc = c.inc_tdoc_ref AND rc.trc_sdoc = c.inc_sdoc_ref AND rc.trc_ndoc = c.inc_ndoc_ref
+                     AND rc.trc_entidad = c.inc_identidad)
+                    OR (rd.trcd_ctipdoc = c.inc_tdoc AND rd.trcd_cserdoc = c.inc_sdoc AND rd.trcd_cnumdoc = c.inc_ndoc))
+             ORDER BY rc.trc_fecha DESC LIMIT 1) AS costo_me
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                          AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+     WHERE c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E'
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR d.ind_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_ID_CTACTE, '') IS NULL OR c.inc_identidad = LP_ID_CTACTE)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.inc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.inc_fecha <= STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'));
+    IF LP_FLAG_VALORIZAR = 1 THEN
+        UPDATE tralmacen_det d
+          JOIN tmp_ingresos_valorizar t ON t.ind_empresa = d.ind_empresa AND t.ind_periodo = d.ind_periodo
+                                       AND t.ind_tipo = d.ind_tipo AND t.ind_registro = d.ind_registro AND t.ind_item = d.ind_item
+           SET d.ind_alpumn = t.costo_mn, d.ind_alpume = IFNULL(t.costo_me, 0),
+               d.ind_altotitmmn = ROUND(IFNULL(d.ind_cantidad, 0) * t.costo_mn, 2),
+               d.ind_altotitmme = ROUND(IFNULL(d.ind_cantidad, 0) * IFNULL(t.costo_me, 0), 2)
+         WHERE t.costo_mn IS NOT NULL;
+        UPDATE tralmacen_cab c
+           SET c.inc_altotmn = (SELECT SUM(IFNULL(x.ind_altotitmmn, 0)) FROM tralmacen_det x
+                                 WHERE x.ind_empresa = c.inc_empresa AND x.ind_periodo = c.inc_periodo
+                                   AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
+               c.inc_altotme = (SELECT SUM(IFNULL(x.ind_altotitmme, 0)) FROM tralmacen_det x
+                                 WHERE x.ind_empresa = c.inc_empresa AND x.ind_periodo = c.inc_periodo
+                                   AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro)
+         WHERE c.inc_tipo_movimiento = 'E'
+           AND (NULLIF(LP_EMPRESA, '') IS NULL OR c.inc_empresa = LP_EMPRESA)
+           AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.inc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+           AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.inc_fecha <= STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'));
+    END IF;
+    SELECT t.ind_periodo AS periodo, DATE_FORMAT(t.inc_fecha, '%m') AS mes, t.ind_registro AS registro,
+           t.inc_fecha AS f_documento, IFNULL(t.inc_tdoc, '') AS c_docu, IFNULL(t.inc_sdoc, '') AS c_serie_doc,
+           IFNULL(t.inc_ndoc, '') AS c_numero_doc, a.c_articulo, a.t_articulo, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_ctacte, '') AS t_ctacte, IFNULL(d.ind_cantidad, 0) AS cantidad, IFNULL(t.inc_altc, 0) AS t_cambio,
+           IFNULL(d.ind_alpumn, 0) AS costo_unitario, IFNULL(d.ind_altotitmmn, 0) AS total,
+           IFNULL(t.costo_mn, 0) AS costo_compra,
+           CASE WHEN t.costo_mn IS NOT NULL AND ROUND(IFNULL(d.ind_alpumn, 0), 4) = ROUND(t.costo_mn, 4) THEN 1 ELSE 0 END AS FLAG_VALORIZADO
+      FROM tmp_ingresos_valorizar t
+      JOIN tralmacen_det d ON d.ind_empresa = t.ind_empresa AND d.ind_periodo = t.ind_periodo
+                          AND d.ind_tipo = t.ind_tipo AND d.ind_registro = t.ind_registro AND d.ind_item = t.ind_item
+      JOIN TARTICULO a ON a.id_articulo = t.ind_idarticulo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.inc_identidad
+     ORDER BY t.inc_fecha, t.ind_registro, t.ind_item;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ingresos_valorizar;
+END //
+
+-- The lines of the warehouse records of a range, grouped (QUIEBRE) as LP_QUIEBRE asks: 1 none,
+-- 2 article, 3 supplier/customer, 4 transaction, 5 transaction and article, 6 document, 7 lot,
+-- 8 line, 9 warehouse. LP_ESTADO_VALORIZACION 2 only valued lines, 3 only those not valued.
+CREATE OR REPLACE PROCEDURE USP_PARTE_ALMACEN(
+    IN LP_EMPRESA VARCHAR(3), IN LP_C_ALMACEN VARCHAR(10), IN LP_TVOUCHER VARCHAR(1), IN LP_FECHA_INI VARCHAR(10),
+    IN LP_FECHA_FIN VARCHAR(10), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_RELACION_C_LINEA VARCHAR(4000), IN LP_QUIEBRE INT, IN LP_NRODOCUMENTO_INI VARCHAR(20),
+    IN LP_NRODOCUMENTO_FIN VARCHAR(20), IN LP_RELACION_TRANSACCION VARCHAR(4000), IN LP_ESTADO_VALORIZACION INT,
+    IN LP_RELACION_LOTE VARCHAR(4000), IN LP_CANTIDAD_DECIMALES_UNIDADES INT, IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000))
+BEGIN
+    DECLARE vDec INT DEFAULT CASE WHEN LP_CANTIDAD_DECIMALES_UNIDADES = 3 THEN 3 ELSE 2 END;
+    SELECT CASE IFNULL(LP_QUIEBRE, 1)
+                WHEN 2 THEN CONCAT(a.c_articulo, ' ', a.t_articulo)
+                WHEN 3 THEN IFNULL(ct.t_ctacte, '')
+                WHEN 4 THEN IFNULL(m.mal_nombre, '')
+                WHEN 5 THEN CONCAT(IFNULL(m.mal_nombre, ''), ' / ', a.c_articulo, ' ', a.t_articulo)
+                WHEN 6 THEN TRIM(CONCAT(IFNULL(c.inc_tdoc, ''), ' ', IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, '')))
+                WHEN 7 THEN IFNULL(l.lot_c_lote, '')
+                WHEN 8 THEN IFNULL(li.t_linea, '')
+                WHEN 9 THEN IFNULL(al.t_almacen, '')
+                ELSE '' END AS QUIEBRE,
+           IFNULL(al.c_almacen, '') AS c_almacen, IFNULL(al.t_almacen, '') AS t_almacen,
+           c.inc_fecha AS fecha, c.inc_tipo_movimiento AS tipo_movimiento, c.inc_periodo AS periodo,
+           c.inc_registro AS registro, IFNULL(c.inc_tdoc, '') AS tdoc, IFNULL(c.inc_sdoc, '') AS sdoc,
+           IFNULL(c.inc_ndoc, '') AS ndoc, IFNULL(m.mal_codigo, '') AS c_transaccion, IFNULL(m.mal_nombre, '') AS t_transaccion,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS t_ctacte,
+           a.c_articulo, a.t_articulo, IFNULL(u.c_unidad_medida, '') AS unidad, IFNULL(l.lot_c_lote, '') AS c_lote,
+           ROUND(IFNULL(d.ind_cantidad, 0), vDec) AS cantidad, ROUND(IFNULL(d.ind_alpumn, 0), 6) AS costo_unitario,
+           ROUND(IFNULL(d.ind_altotitmmn, 0), 2) AS total,
+           CASE WHEN IFNULL(d.ind_altotitmmn, 0) <> 0 THEN 1 ELSE 0 END AS valorizado,
+           IFNULL(c.inc_glosa, '') AS glosa
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                          AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+      JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TLINEA li ON li.id_linea = a.id_linea
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+     WHERE c.inc_estado = 1
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR d.ind_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_C_ALMACEN, '') IS NULL OR al.c_almacen = LP_C_ALMACEN)
+       AND (NULLIF(LP_TVOUCHER, '') IS NULL OR c.inc_tipo_movimiento = LP_TVOUCHER)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.inc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.inc_fecha <= STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'))
+       AND (NULLIF(LP_C_ARTICULO_INI, '') IS NULL OR a.c_articulo >= LP_C_ARTICULO_INI)
+       AND (NULLIF(LP_C_ARTICULO_FIN, '') IS NULL OR a.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (NULLIF(LP_RELACION_C_LINEA, '') IS NULL OR LOCATE(li.c_linea, LP_RELACION_C_LINEA) > 0)
+       AND (NULLIF(LP_NRODOCUMENTO_INI, '') IS NULL OR c.inc_ndoc >= LP_NRODOCUMENTO_INI)
+       AND (NULLIF(LP_NRODOCUMENTO_FIN, '') IS NULL OR c.inc_ndoc <= LP_NRODOCUMENTO_FIN)
+       AND (NULLIF(REPLACE(LP_RELACION_TRANSACCION, '_', ''), '') IS NULL
+            OR FIND_IN_SET(m.mal_codigo, REPLACE(LP_RELACION_TRANSACCION, '_', ',')) > 0
+            OR FIND_IN_SET(CAST(m.mal_id AS CHAR), REPLACE(LP_RELACION_TRANSACCION, '_', ',')) > 0)
+       AND (IFNULL(LP_ESTADO_VALORIZACION, 1) = 1
+            OR (LP_ESTADO_VALORIZACION = 2 AND IFNULL(d.ind_altotitmmn, 0) <> 0)
+            OR (LP_ESTADO_VALORIZACION = 3 AND IFNULL(d.ind_altotitmmn, 0) = 0))
+       AND (NULLIF(LP_RELACION_LOTE, '') IS NULL OR FIND_IN_SET(l.lot_c_lote, REPLACE(LP_RELACION_LOTE, '|', ',')) > 0)
+       AND (NULLIF(LP_RELACION_RUBRO_TIPO_ARTICULO, '') IS NULL
+            OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(LP_RELACION_RUBRO_TIPO_ARTICULO, '_', ',')) > 0)
+     ORDER BY QUIEBRE, c.inc_fecha, c.inc_registro, d.ind_item;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- What is pending for the purchase register: order lines (purchase orders, tipo '01'; service
+-- orders, tipo '02') and warehouse entries not yet (fully) registered, in the columns of a
+-- purchase register line. selecciona is a check (TINYINT(1), read as a boolean).
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- The order lines of kind pTipo still pending: the ordered quantity less that of the register
+-- lines naming the order (series and number) for the same article, at the order's price less its
+-- discount, in local (1) and foreign (2) currency by the order's exchange rate, with the 18% tax
+-- (the register recomputes its totals when it takes them).
+CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_ORDENES(
+    IN pTipo VARCHAR(3), IN lp_ccia CHAR(2), IN lp_femisionini VARCHAR(10), IN lp_femisionfin VARCHAR(10),
+    IN lp_detalle VARCHAR(20), IN lp_ocompraserie VARCHAR(20), IN lp_ocompranumero VARCHAR(20))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_pendientes_rcompras;
+    CREATE TEMPORARY TABLE tmp_pendientes_rcompras (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, x.*,
+           ROUND(x.costo_unit_con_dcto_mn, 6) AS trcd_preun1,
+           ROUND(IFNULL(x.costo_unit_con_dcto_mn / NULLIF(x.tcambio, 0), 0), 6) AS trcd_preun2,
+           ROUND(x.trcd_cant * x.costo_unit_con_dcto_mn, 2) AS trcd_vvta1,
+           ROUND(x.trcd_cant * x.costo_unit_con_dcto_mn * 0.18, 2) AS trcd_igv1,
+           ROUND(x.trcd_cant * x.costo_unit_con_dcto_mn * 1.18, 2) AS trcd_tot1,
+           ROUND(IFNULL(x.trcd_cant * x.costo_unit_con_dcto_mn / NULLIF(x.tcambio, 0), 0), 2) AS trcd_vvta2,
+           ROUND(IFNULL(x.trcd_cant * x.costo_unit_con_dcto_mn / NULLIF(x.tcambio, 0), 0) * 0.18, 2) AS trcd_igv2,
+           ROUND(IFNULL(x.trcd_cant * x.costo_unit_con_dcto_mn / NULLIF(x.tcambio, 0), 0) * 1.18, 2) AS trcd_tot2
+      FROM (
+        SELECT c.toc_fecha AS femisiondoc,
+               CONCAT(IFNULL(t.tto_sigla, ''), ' ', IFNULL(c.toc_sdoc, ''), '-', IFNULL(c.toc_ndoc, '')) AS documento,
+               d.tod_idarticulo AS trcd_idarticulo, IFNULL(a.c_articulo, '') AS linea_3a, IFNULL(a.t_articulo, '') AS darticulo,
+               IFNULL(u.c_unidad_medida, '') AS dunialm, IFNULL(u.c_unidad_medida, '') AS sigla_unidad_medida_compra,
+               IFNULL(a.id_unidad_medida, 0) AS trcd_idumd, IFNULL(a.id_unidad_medida, 0) AS trcd_idumdcompra,
+               IFNULL(a.rubro_compras, '') AS trcd_rubro, IFNULL(r.trbc_descripcion, '') AS drubro,
+               IFNULL(r.trbc_leearticulo, 1) AS lee_item,
+               IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(r.trbc_cuenta, '')) AS trrc_cuenta, IFNULL(p.plc_descripcion, '') AS trrc_dcuenta,
+               '' AS trcd_destino, '' AS ddestino, '' AS trcd_ctipdoc, '' AS dtipdoc_3a, '' AS trcd_cserdoc, '' AS trcd_cnumdoc,
+               '' AS serdoc, '' AS numdoc, 0 AS trcd_idop, '' AS dop, '' AS trcd_lote,
+               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_ocompra_serie,
+               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_ocompra_numero,
+               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_oservicio_serie,
+               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_oservicio_numero,
+               IFNULL(c.toc_moneda, '01') AS codmoneda, IFNULL(c.toc_moneda, '01') AS MonedaOrigenOC, '' AS TipoCambioDeEuroADolar,
+               IFNULL(fp.c_forma_pago, '') AS formapago, IFNULL(d.tod_descuento, 0) AS p_dcto,
+               d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cant, d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cantalmacen,
+               IFNULL(d.tod_precio, 0) AS trcd_preun,
+               IFNULL(d.tod_precio, 0) * (1 - IFNULL(d.tod_descuento, 0) / 100)
+                   * CASE WHEN IFNULL(c.toc_moneda, '01') = '01' THEN 1 ELSE IFNULL(c.toc_tcambio, 0) END AS costo_unit_con_dcto_mn,
+               IFNULL(c.toc_tcambio, 0) AS tcambio
+          FROM tordencompra_det d
+          JOIN tordencompra_cab c ON c.toc_empresa = d.tod_empresa AND c.toc_periodo = d.tod_periodo
+                                 AND c.toc_tipo = d.tod_tipo AND c.toc_registro = d.tod_registro
+          LEFT JOIN tordencompra_tipo t ON t.tto_empresa = c.toc_empresa AND t.tto_codigo = c.toc_tipo
+          LEFT JOIN TARTICULO a ON a.id_articulo = d.tod_idarticulo
+          LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+          LEFT JOIN TRUBRO_COMPRAS r ON r.trbc_empresa = c.toc_empresa AND r.trbc_rubro = a.rubro_compras
+          LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = c.toc_empresa AND x.trrc_rubro = a.rubro_compras
+          LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.toc_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
+          LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.toc_idforma_pago
+          LEFT JOIN (SELECT rd.trcd_empresa, rd.trcd_idarticulo,
+                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_serie ELSE rd.trcd_oservicio_serie END AS serie,
+                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_numero ELSE rd.trcd_oservicio_numero END AS numero,
+                            SUM(rd.trcd_cant) AS cantidad
+                       FROM TRCOMPRAS_DET rd
+                       JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
+                                            AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+                      WHERE rc.trc_flag = 1
+                      GROUP BY rd.trcd_empresa, rd.trcd_idarticulo, serie, numero) rg
+                 ON rg.trcd_empresa = d.tod_empresa AND rg.trcd_idarticulo = d.tod_idarticulo
+                AND rg.serie = IFNULL(c.toc_sdoc, '') AND rg.numero = IFNULL(c.toc_ndoc, '')
+         WHERE c.toc_tipo = pTipo AND c.toc_estado = 1 AND IFNULL(c.toc_estadoOC, 1) <> 5
+           AND (NULLIF(lp_ccia, '') IS NULL OR c.toc_empresa = lp_ccia)
+           AND (NULLIF(lp_femisionini, '') IS NULL OR c.toc_fecha >= STR_TO_DATE(lp_femisionini, '%Y%m%d'))
+           AND (NULLIF(lp_femisionfin, '') IS NULL OR c.toc_fecha <= STR_TO_DATE(lp_femisionfin, '%Y%m%d'))
+           AND (NULLIF(lp_detalle, '') IS NULL OR c.toc_idctacte = lp_detalle)
+           AND (NULLIF(lp_ocompraserie, '') IS NULL OR c.toc_sdoc = lp_ocompraserie)
+           AND (NULLIF(lp_ocompranumero, '') IS NULL OR c.toc_ndoc LIKE CONCAT('%', lp_ocompranumero, '%'))
+           AND d.tod_cantidad - IFNULL(rg.cantidad, 0) > 0) x;
+    SELECT * FROM tmp_pendientes_rcompras ORDER BY femisiondoc DESC, documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_pendientes_rcompras;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OCOMPRAS(
+    IN lp_ccia CHAR(2), IN lp_almacen VARCHAR(10), IN lp_femisionini VARCHAR(10), IN lp_femisionfin VARCHAR(10),
+    IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
+    IN lp_ocompranumero VARCHAR(20))
+BEGIN
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('01', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OSERVICIOS(
+    IN lp_ccia CHAR(2), IN lp_almacen VARCHAR(10), IN lp_femisionini VARCHAR(10), IN lp_femisionfin VARCHAR(10),
+    IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
+    IN lp_ocompranumero VARCHAR(20))
+BEGIN
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('02', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+END //
+
+-- The warehouse entries (of a warehouse, by their guide's series and number: '...' and 'zz...' ask
+-- for all) whose lines are not yet in a purchase register line naming the entry's document, at the
+-- entry's unit cost.
+CREATE OR REPLACE PROCEDURE USP_GENPENDIENTENIATORCOMPRA(
+    IN lp_ccia CHAR(2), IN lp_almacen VARCHAR(10), IN lp_femisionini VARCHAR(10), IN lp_femisionfin VARCHAR(10),
+    IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
+    IN lp_ocompranumero VARCHAR(20))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_pendientes_rcompras;
+    CREATE TEMPORARY TABLE tmp_pendientes_rcompras (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, c.inc_fecha AS femisiondoc,
+           TRIM(CONCAT(IFNULL(c.inc_tdoc, ''), ' ', IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, ''))) AS documento,
+           d.ind_idarticulo AS trcd_idarticulo, a.c_articulo AS linea_3a, a.t_articulo AS darticulo,
+           IFNULL(u.c_unidad_medida, '') AS dunialm, IFNULL(u.c_unidad_medida, '') AS sigla_unidad_medida_compra,
+           a.id_unidad_medida AS trcd_idumd, a.id_unidad_medida AS trcd_idumdcompra,
+           a.rubro_compras AS trcd_rubro, IFNULL(r.trbc_descripcion, '') AS drubro, IFNULL(r.trbc_leearticulo, 1) AS lee_item,
+           IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(r.trbc_cuenta, '')) AS trrc_cuenta, IFNULL(p.plc_descripcion, '') AS trrc_dcuenta,
+           '' AS trcd_destino, '' AS ddestino, IFNULL(c.inc_tdoc, '') AS trcd_ctipdoc, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(c.inc_sdoc, '') AS trcd_cserdoc, IFNULL(c.inc_ndoc, '') AS trcd_cnumdoc,
+           IFNULL(c.inc_sdoc, '') AS serdoc, IFNULL(c.inc_ndoc, '') AS numdoc, 0 AS trcd_idop, '' AS dop,
+           IFNULL(l.lot_c_lote, '') AS trcd_lote, '' AS trcd_ocompra_serie, '' AS trcd_ocompra_numero,
+           '' AS trcd_oservicio_serie, '' AS trcd_oservicio_numero, '01' AS codmoneda, '01' AS MonedaOrigenOC,
+           '' AS TipoCambioDeEuroADolar, '' AS formapago, 0 AS p_dcto,
+           d.ind_cantidad AS trcd_cant, d.ind_cantidad AS trcd_cantalmacen, IFNULL(d.ind_alpumn, 0) AS trcd_preun,
+           IFNULL(d.ind_alpumn, 0) AS costo_unit_con_dcto_mn, IFNULL(c.inc_altc, 0) AS tcambio,
+           IFNULL(d.ind_alpumn, 0) AS trcd_preun1, IFNULL(d.ind_alpume, 0) AS trcd_preun2,
+           ROUND(IFNULL(d.ind_altotitmmn, 0), 2) AS trcd_vvta1, ROUND(IFNULL(d.ind_altotitmmn, 0) * 0.18, 2) AS trcd_igv1,
+           ROUND(IFNULL(d.ind_altotitmmn, 0) * 1.18, 2) AS trcd_tot1,
+           ROUND(IFNULL(d.ind_altotitmme, 0), 2) AS trcd_vvta2, ROUND(IFNULL(d.ind_altotitmme, 0) * 0.18, 2) AS trcd_igv2,
+           ROUND(IFNULL(d.ind_altotitmme, 0) * 1.18, 2) AS trcd_tot2
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
+                          AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
+      JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TRUBRO_COMPRAS r ON r.trbc_empresa = c.inc_empresa AND r.trbc_rubro = a.rubro_compras
+      LEFT JOIN TRELACIONES_RCOMPRAS x ON x.trrc_empresa = c.inc_empresa AND x.trrc_rubro = a.rubro_compras
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.inc_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.inc_empresa AND dc.tdoc_codigo = c.inc_tdoc
+     WHERE c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E'
+       AND (NULLIF(lp_ccia, '') IS NULL OR c.inc_empresa = lp_ccia)
+       AND (NULLIF(lp_almacen, '') IS NULL OR al.c_almacen = lp_almacen)
+       AND (NULLIF(lp_femisionini, '') IS NULL OR c.inc_fecha >= STR_TO_DATE(lp_femisionini, '%Y%m%d'))
+       AND (NULLIF(lp_femisionfin, '') IS NULL OR c.inc_fecha <= STR_TO_DATE(lp_femisionfin, '%Y%m%d'))
+       AND (NULLIF(lp_detalle, '') IS NULL OR c.inc_identidad = lp_detalle)
+       AND (NULLIF(lp_serieguia, '') IS NULL OR lp_serieguia = '...' OR c.inc_sdoc = lp_serieguia)
+       AND (NULLIF(lp_numdoclike, '') IS NULL OR lp_numdoclike = 'zz...' OR c.inc_ndoc LIKE CONCAT('%', lp_numdoclike, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TRCOMPRAS_DET rd
+                         JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
+                                              AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+                        WHERE rc.trc_flag = 1 AND rd.trcd_empresa = c.inc_empresa AND rd.trcd_idarticulo = d.ind_idarticulo
+                          AND rd.trcd_ctipdoc = IFNULL(c.inc_tdoc, '') AND rd.trcd_cserdoc = IFNULL(c.inc_sdoc, '')
+                          AND rd.trcd_cnumdoc = IFNULL(c.inc_ndoc, ''));
+    SELECT * FROM tmp_pendientes_rcompras ORDER BY femisiondoc DESC, documento;
+    DROP TEMPORARY TABLE IF EXISTS tmp_pendientes_rcompras;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- Warehouse entries crossed with the purchase register line each comes from (as the valuation of
+-- entries finds it) and the purchase order that register line names; pDesde 'A' one row per entry
+-- line of the range, 'C' one row per register line of the range. AL* the entry, RC* the register,
+-- OC* the order; N local and D foreign currency; DIF_* entry less register. pTipo 2 sums by document.
+CREATE OR REPLACE PROCEDURE USP_KARDEX_CRUCE_ALMACEN_COMPRAS(
+    IN pDesde CHAR(1), IN pTipo INT, IN pEmpresa VARCHAR(3), IN pIni DATE, IN pFin DATE, IN pArticuloIni VARCHAR(30),
+    IN pArticuloFin VARCHAR(30), IN pRubros VARCHAR(4000), IN pAlmacen VARCHAR(10), IN pConcepto VARCHAR(10))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_cruce;
+    CREATE TEMPORARY TABLE tmp_cruce AS
+    SELECT CASE WHEN pDesde = 'A' THEN TRIM(CONCAT(IFNULL(c.inc_tdoc, ''), ' ', IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, '')))
+                ELSE TRIM(CONCAT(rc.trc_tdoc, ' ', rc.trc_sdoc, '-', rc.trc_ndoc)) END AS DOCUMENTO,
+           a.c_articulo AS ITEM, a.t_articulo AS DITEM,
+           CONCAT(IFNULL(c.inc_periodo, ''), '-', IFNULL(c.inc_registro, '')) AS ALNDOC,
+           IFNULL(d.ind_cantidad, 0) AS CANT_ENVIO, IFNULL(d.ind_alpumn, 0) AS ALPUMN, IFNULL(d.ind_alpume, 0) AS ALPUME,
+           IFNULL(c.inc_altc, 0) AS ALTC, IFNULL(d.ind_altotitmmn, 0) AS ALM_COSN, IFNULL(d.ind_altotitmme, 0) AS ALM_COSD,
+           IFNULL(CONCAT(oc.toc_sdoc, '-', oc.toc_ndoc), '') AS OCTODNRO, IFNULL(od.tod_cantidad, 0) AS OCTODCAN,
+           IFNULL(octa.c_ctacte, '') AS OCTOCTCD, IFNULL(oc.toc_estadoOC, 0) AS OCTOCSIT,
+           IFNULL(od.tod_precio * (1 - IFNULL(od.tod_descuento, 0) / 100)
+                  * CASE WHEN oc.toc_moneda = '02' THEN oc.toc_tcambio ELSE 1 END, 0) AS OC_PRECION_SIN_IGV,
+           IFNULL(od.tod_precio * (1 - IFNULL(od.tod_descuento, 0) / 100)
+                  / CASE WHEN oc.toc_moneda = '02' THEN 1 ELSE NULLIF(oc.toc_tcambio, 0) END, 0) AS OC_PRECIOD_SIN_IGV,
+           IFNULL(CONCAT(rc.trc_tdoc, ' ', rc.trc_sdoc, '-', rc.trc_ndoc), '') AS RCTODNRO, IFNULL(rd.trcd_cant, 0) AS RCTODCAN,
+           IFNULL(rcta.c_ctacte, '') AS RCTOCTCD,
+           IFNULL(rd.trcd_vvta1 / NULLIF(rd.trcd_cant, 0), 0) AS RC_PRECION_SIN_IGV,
+           IFNULL(rd.trcd_vvta2 / NULLIF(rd.trcd_cant, 0), 0) AS RC_PRECIOD_SIN_IGV,
+           IFNULL(rd.trcd_vvta1, 0) AS REG_COSN, IFNULL(rd.trcd_vvta2, 0) AS REG_COSD
+      FROM (SELECT x.trcd_empresa, x.trcd_periodo, x.trcd_tipo, x.trcd_registro, x.trcd_nroitm FROM TRCOMPRAS_DET x WHERE pDesde = 'C'
+            UNION ALL SELECT NULL, NULL, NULL, NULL, NULL FROM DUAL WHERE pDesde = 'A') base
+      LEFT JOIN TRCOMPRAS_DET rd0 ON pDesde = 'C' AND rd0.trcd_empresa = base.trcd_empresa AND rd0.trcd_periodo = base.trcd_periodo
+                                AND rd0.trcd_tipo = base.trcd_tipo AND rd0.trcd_registro = base.trcd_registro
+                                AND rd0.trcd_nroitm = base.trcd_nroitm
+      LEFT JOIN TRCOMPRAS_CAB rc0 ON rc0.trc_empresa = rd0.trcd_empresa AND rc0.trc_periodo = rd0.trcd_periodo
+                                 AND rc0.trc_tipo = rd0.trcd_tipo AND rc0.trc_registro = rd0.trcd_registro
+      LEFT JOIN tralmacen_cab c ON c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E'
+                               AND (pDesde = 'A' OR (c.inc_empresa = rc0.trc_empresa
+                                    AND ((c.inc_tdoc_ref = rc0.trc_tdoc AND c.inc_sdoc_ref = rc0.trc_sdoc AND c.inc_ndoc_ref = rc0.trc_ndoc
+                                          AND c.inc_identidad = rc0.trc_entidad)
+                                         OR (c.inc_tdoc = rd0.trcd_ctipdoc AND c.inc_sdoc = rd0.trcd_cserdoc AND c.inc_ndoc = rd0.trcd_cnumdoc))))
+      LEFT JOIN tralmacen_det d ON d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo AND d.ind_tipo = c.inc_tipo
+                               AND d.ind_registro = c.inc_registro AND (pDesde = 'A' OR d.ind_idarticulo = rd0.trcd_idarticulo)
+      LEFT JOIN TRCOMPRAS_DET rd ON (pDesde = 'C' AND rd.trcd_empresa = rd0.trcd_empresa AND rd.trcd_periodo = rd0.trcd_periodo
+                                     AND rd.trcd_tipo = rd0.trcd_tipo AND rd.trcd_registro = rd0.trcd_registro AND rd.trcd_nroitm = rd0.trcd_nroitm)
+                                 OR (pDesde = 'A' AND rd.trcd_empresa = d.ind_empresa AND rd.trcd_idarticulo = d.ind_idarticulo
+                                     AND EXISTS (SELECT 1 FROM TRCOMPRAS_CAB y
+                                                  WHERE y.trc_empresa = rd.trcd_empresa AND y.trc_periodo = rd.trcd_periodo
+                                                    AND y.trc_tipo = rd.trcd_tipo AND y.trc_registro = rd.trcd_registro AND y.trc_flag = 1
+                                                    AND ((y.trc_tdoc = c.inc_tdoc_ref AND y.trc_sdoc = c.inc_sdoc_ref
+                                                          AND y.trc_ndoc = c.inc_ndoc_ref AND y.trc_entidad = c.inc_identidad)
+                                                         OR (rd.trcd_ctipdoc = c.inc_tdoc AND rd.trcd_cserdoc = c.inc_sdoc
+                                                             AND rd.trcd_cnumdoc = c.inc_ndoc))))
+      LEFT JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
+                                AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+      LEFT JOIN tordencompra_cab oc ON oc.toc_empresa = rd.trcd_empresa AND oc.toc_tipo = '01'
+                                   AND oc.toc_sdoc = rd.trcd_ocompra_serie AND oc.toc_ndoc = rd.trcd_ocompra_numero
+      LEFT JOIN tordencompra_det od ON od.tod_empresa = oc.toc_empresa AND od.tod_periodo = oc.toc_periodo
+                                   AND od.tod_tipo = oc.toc_tipo AND od.tod_registro = oc.toc_registro
+                                   AND od.tod_idarticulo = rd.trcd_idarticulo
+      LEFT JOIN TARTICULO a ON a.id_articulo = IFNULL(rd0.trcd_idarticulo, d.ind_idarticulo)
+      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCTACTE octa ON octa.id_ctacte = oc.toc_idctacte
+      LEFT JOIN TCTACTE rcta ON rcta.id_ctacte = rc.trc_entidad
+     WHERE a.id_articulo IS NOT NULL
+       AND (pDesde = 'C' OR d.ind_idarticulo IS NOT NULL)
+       AND (pDesde = 'A' OR rc0.trc_flag = 1)
+       AND (NULLIF(pEmpresa, '') IS NULL OR IFNULL(rc0.trc_empresa, c.inc_empresa) = pEmpresa)
+       AND (pIni IS NULL OR CASE WHEN pDesde = 'A' THEN c.inc_fecha ELSE DATE(rc0.trc_fecha) END >= pIni)
+       AND (pFin IS NULL OR CASE WHEN pDesde = 'A' THEN c.inc_fecha ELSE DATE(rc0.trc_fecha) END <= pFin)
+       AND (NULLIF(pArticuloIni, '') IS NULL OR a.c_articulo >= pArticuloIni)
+       AND (NULLIF(pArticuloFin, '') IS NULL OR a.c_articulo <= pArticuloFin)
+       AND (NULLIF(pRubros, '') IS NULL OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(pRubros, '_', ',')) > 0)
+       AND (NULLIF(pAlmacen, '') IS NULL OR al.c_almacen = pAlmacen)
+       AND (NULLIF(pConcepto, '') IS NULL OR c.inc_idconcepto = pConcepto);
+    SELECT IFNULL((SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = pEmpresa LIMIT 1), '') AS EMPRESA,
+           CASE WHEN pDesde = 'A' THEN 'INGRESOS DE ALMACEN VS. COMPRAS' ELSE 'COMPRAS VS. INGRESOS DE ALMACEN' END AS TITULO01,
+           CONCAT('DEL ', DATE_FORMAT(pIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(pFin, '%d/%m/%Y')) AS TITULO02,
+           'EXPRESADO EN SOLES Y DOLARES' AS TITULO03,
+           t.DOCUMENTO, CASE WHEN pTipo = 2 THEN '' ELSE MAX(t.ITEM) END AS ITEM, CASE WHEN pTipo = 2 THEN '' ELSE MAX(t.DITEM) END AS DITEM,
+           MAX(t.ALNDOC) AS ALNDOC, SUM(t.CANT_ENVIO) AS CANT_ENVIO,
+           ROUND(MAX(t.ALPUMN), 6) AS ALPUMN, ROUND(MAX(t.ALPUME), 6) AS ALPUME, MAX(t.ALTC) AS ALTC,
+           ROUND(SUM(t.ALM_COSN), 2) AS ALM_COSN, ROUND(SUM(t.ALM_COSD), 2) AS ALM_COSD,
+           ROUND(SUM(t.ALM_COSN), 2) AS TOT_ALPUMN, ROUND(SUM(t.ALM_COSD), 2) AS TOT_ALPUME,
+           MAX(t.OCTODNRO) AS OCTODNRO, SUM(t.OCTODCAN) AS OCTODCAN, MAX(t.OCTOCTCD) AS OCTOCTCD, MAX(t.OCTOCSIT) AS OCTOCSIT,
+           ROUND(MAX(t.OC_PRECION_SIN_IGV), 6) AS OC_PRECION_SIN_IGV, ROUND(MAX(t.OC_PRECIOD_SIN_IGV), 6) AS OC_PRECIOD_SIN_IGV,
+           ROUND(SUM(t.OCTODCAN * t.OC_PRECION_SIN_IGV), 2) AS COM_COSN, ROUND(SUM(t.OCTODCAN * t.OC_PRECIOD_SIN_IGV), 2) AS COM_COSD,
+           ROUND(SUM(t.OCTODCAN * t.OC_PRECION_SIN_IGV), 2) AS TOT_OC_PRECION_SIN_IGV,
+           ROUND(SUM(t.OCTODCAN * t.OC_PRECIOD_SIN_IGV), 2) AS TOT_OC_PRECIOD_SIN_IGV,
+           MAX(t.RCTODNRO) AS RCTODNRO, SUM(t.RCTODCAN) AS RCTODCAN, MAX(t.RCTOCTCD) AS RCTOCTCD,
+           ROUND(MAX(t.RC_PRECION_SIN_IGV), 6) AS RC_PRECION_SIN_IGV, ROUND(MAX(t.RC_PRECIOD_SIN_IGV), 6) AS RC_PRECIOD_SIN_IGV,
+           ROUND(SUM(t.REG_COSN), 2) AS REG_COSN, ROUND(SUM(t.REG_COSD), 2) AS REG_COSD,
+           ROUND(SUM(t.REG_COSN), 2) AS TOT_RC_PRECION_SIN_IGV, ROUND(SUM(t.REG_COSD), 2) AS TOT_RC_PRECIOD_SIN_IGV,
+           SUM(t.CANT_ENVIO) - SUM(t.RCTODCAN) AS DIF_CANTIDAD,
+           ROUND(SUM(t.ALM_COSN) - SUM(t.REG_COSN), 2) AS DIF_PRECION, ROUND(SUM(t.ALM_COSD) - SUM(t.REG_COSD), 2) AS DIF_PRECIOD
+      FROM tmp_cruce t
+     GROUP BY t.DOCUMENTO, CASE WHEN pTipo = 2 THEN '' ELSE CONCAT(t.ITEM, '|', t.ALNDOC, '|', t.RCTODNRO) END
+     ORDER BY t.DOCUMENTO, ITEM;
+    DROP TEMPORARY TABLE IF EXISTS tmp_cruce;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADO_ALMACENVSCOMPRAS(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_INCLUIR_SINMOV INT,
+    IN LP_VER_RESUMEN INT, IN LP_MONEDA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2),
+    IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN_SUNAT INT, IN LP_CANTIDAD_DECIMALES_UNIDADES INT,
+    IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000), IN LP_ALMACEN VARCHAR(10), IN LP_CONCEPTO_TRAN VARCHAR(10),
+    IN LP_TIPO INT)
+BEGIN
+    CALL USP_KARDEX_CRUCE_ALMACEN_COMPRAS('A', LP_TIPO, LP_EMPRESA_DE_TRES, UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0),
+         UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1), LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
+         LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_CONCEPTO_TRAN);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADO_COMPRASVSALMACEN(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_INCLUIR_SINMOV INT,
+    IN LP_VER_RESUMEN INT, IN LP_MONEDA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2),
+    IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN_SUNAT INT, IN LP_CANTIDAD_DECIMALES_UNIDADES INT,
+    IN LP_RELACION_RUBRO_TIPO_ARTICULO VARCHAR(4000), IN LP_ALMACEN VARCHAR(10), IN LP_CONCEPTO_TRAN VARCHAR(10),
+    IN LP_TIPO INT)
+BEGIN
+    CALL USP_KARDEX_CRUCE_ALMACEN_COMPRAS('C', LP_TIPO, LP_EMPRESA_DE_TRES, UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0),
+         UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1), LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
+         LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_CONCEPTO_TRAN);
 END //
 
 DELIMITER ;
