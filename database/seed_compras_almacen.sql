@@ -67,7 +67,24 @@ BEGIN NOT ATOMIC
         ('01', '39', 'DEPRECIACION, AMORTIZACION Y AGOTAMIENTO ACUMULADOS', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
         ('01', '391301', 'DEPRECIACION ACUMULADA - PROPIEDAD, PLANTA Y EQUIPO', '01', '01', 1, 0, 0, 0, 0, 0, '', '', '', ''),
         ('01', '68', 'VALUACION Y DETERIORO DE ACTIVOS Y PROVISIONES', '04', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
-        ('01', '681401', 'DEPRECIACION DE PROPIEDAD, PLANTA Y EQUIPO', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101');
+        ('01', '681401', 'DEPRECIACION DE PROPIEDAD, PLANTA Y EQUIPO', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101'),
+        ('01', '401130', 'IGV - REGIMEN DE RETENCIONES', '02', '01', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '401720', 'RENTA DE CUARTA CATEGORIA', '02', '01', 1, 1, 0, 0, 0, 0, '', '', '', ''),
+        ('01', '424101', 'HONORARIOS POR PAGAR', '02', '01', 1, 1, 1, 0, 0, 0, '', '', '', ''),
+        ('01', '632101', 'SERVICIOS PRESTADOS POR TERCEROS - HONORARIOS', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101');
+    END IF;
+    -- The sub-journals of the retentions (kind R) and of the fees (kind 06) where the accounting
+    -- seed has none.
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tasientos') THEN
+        INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUES ('06', 'HONORARIOS', 'RHP');
+        IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = 'R') THEN
+            INSERT IGNORE INTO TASIENTOS (tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
+            VALUES ('01', '21', 'RETENCIONES IGV', 'RET', 1, 'R');
+        END IF;
+        IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = '06') THEN
+            INSERT IGNORE INTO TASIENTOS (tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
+            VALUES ('01', '22', 'HONORARIOS', 'RHP', 1, '06');
+        END IF;
     END IF;
 END //
 DELIMITER ;
@@ -79,9 +96,22 @@ INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RCOMPRAS (trrc_empresa, trrc_tmovimient
 ('01', '01', 1, 1), ('01', '02', 1, 1);
 
 INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
-('01', '01', 'COMPRAS EN SOLES', 'C', 1, '01', '421201'), ('01', '02', 'COMPRAS EN DOLARES', 'C', 1, '02', '421202');
-INSERT IGNORE INTO TRELACIONES_TCONCEPTOS (trcc_empresa, trcc_concepto, trcc_cuentaigv, trcc_cuentaprecio) VALUES
-('01', '01', '401111', '421201'), ('01', '02', '401111', '421202');
+('01', '01', 'COMPRAS EN SOLES', 'C', 1, '01', '421201'), ('01', '02', 'COMPRAS EN DOLARES', 'C', 1, '02', '421202'),
+('01', '10', 'HONORARIOS EN SOLES', 'H', 1, '01', '424101');
+-- igvret: the IGV a retention withholds; retigv of a fees concept: the 4th-category tax withheld.
+INSERT IGNORE INTO TRELACIONES_TCONCEPTOS (trcc_empresa, trcc_concepto, trcc_cuentaigv, trcc_cuentaprecio, trcc_cuentaigvret,
+                                           trcc_retigv) VALUES
+('01', '01', '401111', '421201', '401130', ''), ('01', '02', '401111', '421202', '401130', ''),
+('01', '10', '', '424101', '', '401720');
+
+-- Advances to suppliers: a kind of purchase of its own, provisioned in the purchase sub-journal.
+INSERT IGNORE INTO TTIPO_COMPRA (tcomp_empresa, tcomp_codigo, tcomp_sigla, tcomp_descripcion, tcomp_activo, tcomp_anticipo) VALUES
+('01', '03', 'ANT', 'ANTICIPOS A PROVEEDORES', 1, 1);
+INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RCOMPRAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento, correlativo) VALUES
+('01', '03', 1, 1);
+
+-- The series of the retention vouchers.
+INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '0', 'ADMIN');
 
 INSERT IGNORE INTO TDESTINO_COMPRAS (tdest_codigo, tdest_descripcion) VALUES
 ('01', 'ADQUISICIONES GRAVADAS DESTINADAS A OPERACIONES GRAVADAS'), ('02', 'ADQUISICIONES NO GRAVADAS');

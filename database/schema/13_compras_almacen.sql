@@ -1017,13 +1017,15 @@ DELIMITER ;
 -- ---------------------------------------------------------------------------------------------
 
 -- Kinds of purchase; each numbers its records apart and has the sub-journal its provision goes to
--- (TRELACIONES_SUBDIARIO_RCOMPRAS).
+-- (TRELACIONES_SUBDIARIO_RCOMPRAS). tcomp_anticipo 1: the kinds of advance to suppliers, whose
+-- records the advances screen keeps in the purchase register (header only).
 CREATE TABLE IF NOT EXISTS TTIPO_COMPRA (
     tcomp_empresa     CHAR(2) NOT NULL,
     tcomp_codigo      VARCHAR(3) NOT NULL,
     tcomp_sigla       VARCHAR(10) NOT NULL DEFAULT '',
     tcomp_descripcion VARCHAR(100) NOT NULL DEFAULT '',
     tcomp_activo      INT NOT NULL DEFAULT 1,
+    tcomp_anticipo    TINYINT(1) NOT NULL DEFAULT 0,
     PRIMARY KEY (tcomp_empresa, tcomp_codigo)
 );
 
@@ -1245,6 +1247,7 @@ BEGIN
        AND (NULLIF(codigo, '') IS NULL OR t.tcomp_codigo = codigo)
        AND (NULLIF(sigla, '') IS NULL OR t.tcomp_sigla = sigla)
        AND (NULLIF(descripcion, '') IS NULL OR t.tcomp_descripcion LIKE CONCAT('%', descripcion, '%'))
+       AND (NULLIF(codigo, '') IS NOT NULL OR t.tcomp_anticipo = 0)
      ORDER BY CASE WHEN norden = 2 THEN t.tcomp_descripcion ELSE t.tcomp_codigo END;
 END //
 
@@ -3568,6 +3571,824 @@ BEGIN
     CALL USP_KARDEX_CRUCE_ALMACEN_COMPRAS('C', LP_TIPO, LP_EMPRESA_DE_TRES, UFC_KARDEX_FECHA(LP_FECHA_INI, LP_PERIODO, LP_MES, 0),
          UFC_KARDEX_FECHA(LP_FECHA_FIN, LP_PERIODO, LP_MES, 1), LP_C_ARTICULO_INI, LP_C_ARTICULO_FIN,
          LP_RELACION_RUBRO_TIPO_ARTICULO, LP_ALMACEN, LP_CONCEPTO_TRAN);
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- IGV retentions on purchases: the retention voucher (series and number from its numerator),
+-- the supplier's documents it withholds on, and its voucher (D supplier payable / H IGV retained)
+-- in the sub-journal of kind 'R'.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TNUMERADOR_CRET (
+    c_empresa CHAR(2) NOT NULL,
+    c_serie   VARCHAR(10) NOT NULL,
+    c_actual  VARCHAR(20) NOT NULL DEFAULT '0',
+    t_usuario VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (c_empresa, c_serie)
+);
+
+-- trr_ncom: the month and a 6-digit number; 1 amounts in local currency, 2 in foreign; trr_flag
+-- 1 active, 0 annulled.
+CREATE TABLE IF NOT EXISTS TRETENCIONES_CAB (
+    trr_id_registro   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trr_ccia          CHAR(2) NOT NULL,
+    trr_cperiodo      CHAR(4) NOT NULL,
+    trr_ncom          CHAR(8) NOT NULL,
+    trr_idcta         INT NOT NULL DEFAULT 0,
+    trr_tidoc         VARCHAR(3) NOT NULL DEFAULT '',
+    trr_sfactu        VARCHAR(10) NOT NULL DEFAULT '',
+    trr_nfactu        VARCHAR(20) NOT NULL DEFAULT '',
+    trr_fcom          DATETIME NOT NULL,
+    trr_fcome         DATETIME NULL,
+    trr_moneda        VARCHAR(2) NOT NULL DEFAULT '01',
+    trr_tcam          DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trr_mpago1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret1       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_mpago2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret2       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_idglosa       INT NOT NULL DEFAULT 0,
+    trr_flag          INT NOT NULL DEFAULT 1,
+    trr_porcretencion DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trr_clase_cambio  VARCHAR(2) NOT NULL DEFAULT '',
+    trr_n_enviado     INT NOT NULL DEFAULT 0,
+    trr_fcob          DATETIME NULL,
+    trr_idsubdiario   INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_tretenciones_cab (trr_ccia, trr_cperiodo, trr_ncom)
+);
+
+CREATE TABLE IF NOT EXISTS TRETENCIONES_DET (
+    trrd_ccia                CHAR(2) NOT NULL,
+    trrd_cperiodo            CHAR(4) NOT NULL,
+    trrd_ncom                CHAR(8) NOT NULL,
+    trrd_nroitm              VARCHAR(5) NOT NULL,
+    trrd_tipdoc              VARCHAR(3) NOT NULL DEFAULT '',
+    trrd_nrodoc              VARCHAR(40) NOT NULL DEFAULT '',
+    trrd_fecemi              DATETIME NULL,
+    trrd_mpago1              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_mpago2              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idccosto            INT NOT NULL DEFAULT 0,
+    trrd_mnddoc              VARCHAR(2) NOT NULL DEFAULT '',
+    trrd_concepto            VARCHAR(3) NOT NULL DEFAULT '',
+    trr_id_registro          INT NOT NULL DEFAULT 0,
+    trrd_fvenc               DATETIME NULL,
+    trrd_tcambio_prov        DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trrd_montotot_original_1 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_montotot_original_2 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idcta               INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(10))
+BEGIN
+    SELECT n.c_empresa, n.c_serie, n.c_actual, n.t_usuario, n.c_actual AS numero_actual
+      FROM TNUMERADOR_CRET n
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR n.c_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_SERIE, '') IS NULL OR n.c_serie = LP_SERIE)
+     ORDER BY n.c_serie;
+END //
+
+-- Sets the series' last number given (a series not yet there is added).
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_UPDATE(
+    IN c_empresa CHAR(2), IN c_serie VARCHAR(10), IN c_actual VARCHAR(20), IN t_usuario VARCHAR(20))
+BEGIN
+    INSERT INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario)
+    VALUES (c_empresa, c_serie, IFNULL(c_actual, '0'), IFNULL(t_usuario, ''))
+    ON DUPLICATE KEY UPDATE c_actual = VALUES(c_actual), t_usuario = VALUES(t_usuario);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_DELETE(IN c_empresa CHAR(2), IN c_serie VARCHAR(10))
+BEGIN
+    DELETE FROM TNUMERADOR_CRET WHERE TNUMERADOR_CRET.c_empresa = c_empresa AND TNUMERADOR_CRET.c_serie = c_serie;
+END //
+
+-- The next 6-digit number of a month's retentions.
+CREATE OR REPLACE PROCEDURE UFC_RETENCION_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trr_ncom, 3) AS UNSIGNED)) FROM TRETENCIONES_CAB c
+                         WHERE c.trr_ccia = empresa AND c.trr_cperiodo = periodo AND LEFT(c.trr_ncom, 2) = mes), 0) + 1,
+                6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- The number of the first, previous, next or last retention of a month.
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGRETENCIONES(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(c.trr_ncom, 3) AS MAXIMO_NUMERO
+      FROM TRETENCIONES_CAB c
+     WHERE c.trr_ccia = CCIA AND c.trr_cperiodo = PERIODO AND LEFT(c.trr_ncom, 2) = REG_MES
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND SUBSTRING(c.trr_ncom, 3) < vnum)
+            OR (TIPO = 'NEXT' AND SUBSTRING(c.trr_ncom, 3) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trr_ncom END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trr_ncom END DESC
+     LIMIT 1;
+END //
+
+-- The retentions with their supplier, state, gloss and voucher. Dates are never NULL (the reader
+-- converts them only when blank). numero the 6-digit number or the whole key; numerodoclike part
+-- of the voucher's number.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_CAB_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN registro VARCHAR(8), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN detalle VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(10), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20))
+BEGIN
+    SELECT c.trr_ccia, c.trr_cperiodo, c.trr_ncom, c.trr_idcta, c.trr_tidoc, c.trr_sfactu, c.trr_nfactu, c.trr_fcom,
+           IFNULL(c.trr_fcome, c.trr_fcom) AS trr_fcome, c.trr_moneda, c.trr_tcam, c.trr_mpago1, c.trr_impret1,
+           c.trr_mpago2, c.trr_impret2, c.trr_idglosa, c.trr_flag, c.trr_porcretencion,
+           IFNULL(ct.c_ctacte, '') AS detctacta_codigo, IFNULL(ct.t_razon_social, '') AS nom_proveedor,
+           CASE WHEN IFNULL(ct.f_buen_contribuyente, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_buencontribuyente,
+           CASE WHEN IFNULL(ct.f_agente_retenedor, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agenteretencion,
+           CASE WHEN IFNULL(ct.tdet_gentepercep, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agentepercepcion,
+           CASE WHEN c.trr_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado_3,
+           IFNULL(g.gls_glosa, '') AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
+           IFNULL(m.mnd_sigla, '') AS trr_siglamoneda, IFNULL(g.gls_glosa, '') AS trr_dglosa, c.trr_id_registro,
+           IFNULL((SELECT v.mcc_registro FROM TMOVCONTABLES_CAB v WHERE v.trr_id_registro_ret = c.trr_id_registro LIMIT 1), '') AS trr_registro_asiento,
+           c.trr_clase_cambio, c.trr_n_enviado, IFNULL(c.trr_fcob, c.trr_fcom) AS trr_fcob
+      FROM TRETENCIONES_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trr_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trr_idglosa
+     WHERE (NULLIF(ccia, '') IS NULL OR c.trr_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR c.trr_cperiodo = periodo)
+       AND (NULLIF(registro, '') IS NULL OR c.trr_ncom = registro)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(detalle, '') IS NULL OR c.trr_idcta = detalle)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trr_tidoc = tipodocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trr_sfactu = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trr_nfactu = numdocu)
+       AND (NULLIF(idglosa, '') IS NULL OR c.trr_idglosa = idglosa)
+       AND (NULLIF(numerodoclike, '') IS NULL OR c.trr_nfactu LIKE CONCAT('%', numerodoclike, '%'))
+     ORDER BY c.trr_cperiodo, c.trr_ncom;
+END //
+
+-- Inserts or replaces a retention's header; a new one takes the next id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_CAB_UPDATE(
+    IN trr_ccia CHAR(2), IN trr_cperiodo CHAR(4), IN trr_ncom CHAR(8), IN trr_idcta INT, IN trr_tidoc VARCHAR(3),
+    IN trr_sfactu VARCHAR(10), IN trr_nfactu VARCHAR(20), IN trr_fcom DATETIME, IN trr_fcome DATETIME, IN trr_moneda VARCHAR(2),
+    IN trr_tcam DECIMAL(12,6), IN trr_mpago1 DECIMAL(18,2), IN trr_impret1 DECIMAL(18,2), IN trr_mpago2 DECIMAL(18,2),
+    IN trr_impret2 DECIMAL(18,2), IN trr_idglosa INT, IN trr_flag INT, IN trr_porcretencion DECIMAL(8,2),
+    IN trr_id_registro INT, IN trr_clase_cambio VARCHAR(2), IN trr_fcob DATETIME)
+BEGIN
+    INSERT INTO TRETENCIONES_CAB (trr_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc, trr_sfactu,
+        trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2,
+        trr_idglosa, trr_flag, trr_porcretencion, trr_clase_cambio, trr_fcob)
+    VALUES (NULLIF(trr_id_registro, 0), trr_ccia, trr_cperiodo, trr_ncom, IFNULL(trr_idcta, 0), IFNULL(trr_tidoc, ''),
+        IFNULL(trr_sfactu, ''), IFNULL(trr_nfactu, ''), trr_fcom, trr_fcome, IFNULL(trr_moneda, '01'), IFNULL(trr_tcam, 0),
+        IFNULL(trr_mpago1, 0), IFNULL(trr_impret1, 0), IFNULL(trr_mpago2, 0), IFNULL(trr_impret2, 0), IFNULL(trr_idglosa, 0),
+        IFNULL(trr_flag, 1), IFNULL(trr_porcretencion, 0), IFNULL(trr_clase_cambio, ''), trr_fcob)
+    ON DUPLICATE KEY UPDATE trr_idcta = VALUES(trr_idcta), trr_tidoc = VALUES(trr_tidoc), trr_sfactu = VALUES(trr_sfactu),
+        trr_nfactu = VALUES(trr_nfactu), trr_fcom = VALUES(trr_fcom), trr_fcome = VALUES(trr_fcome),
+        trr_moneda = VALUES(trr_moneda), trr_tcam = VALUES(trr_tcam), trr_mpago1 = VALUES(trr_mpago1),
+        trr_impret1 = VALUES(trr_impret1), trr_mpago2 = VALUES(trr_mpago2), trr_impret2 = VALUES(trr_impret2),
+        trr_idglosa = VALUES(trr_idglosa), trr_flag = VALUES(trr_flag), trr_porcretencion = VALUES(trr_porcretencion),
+        trr_clase_cambio = VALUES(trr_clase_cambio), trr_fcob = VALUES(trr_fcob);
+END //
+
+-- Removes a retention: its lines, its voucher and its header.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_CAB_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
+BEGIN
+    DECLARE vId INT DEFAULT (SELECT c.trr_id_registro FROM TRETENCIONES_CAB c
+                              WHERE c.trr_ccia = trc_empresa AND c.trr_cperiodo = trc_periodo AND c.trr_ncom = trc_registro);
+    IF vId IS NOT NULL THEN
+        DELETE d FROM TMOVCONTABLES_DET d JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = d.mcd_empresa AND m.mcc_periodo = d.mcd_periodo
+           AND m.mcc_idsubdiario = d.mcd_idsubdiario AND m.mcc_registro = d.mcd_registro
+         WHERE m.trr_id_registro_ret = vId;
+        DELETE FROM TMOVCONTABLES_CAB WHERE trr_id_registro_ret = vId;
+    END IF;
+    DELETE FROM TRETENCIONES_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
+    DELETE FROM TRETENCIONES_CAB WHERE trr_ccia = trc_empresa AND trr_cperiodo = trc_periodo AND trr_ncom = trc_registro;
+END //
+
+-- The lines of the retentions asked for (dates never NULL, as in the header).
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_DET_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdoc VARCHAR(3), IN seriedoc VARCHAR(20), IN numerodoc VARCHAR(20))
+BEGIN
+    SELECT d.trrd_ccia, d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm, d.trrd_nrodoc, d.trrd_tipdoc,
+           IFNULL(d.trrd_fecemi, c.trr_fcom) AS trrd_fecemi, d.trrd_mpago1, d.trrd_mpago2, d.trrd_impret1, d.trrd_impret2,
+           d.trrd_idccosto, d.trrd_mnddoc, IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y'), '') AS dtrrd_fecemi, IFNULL(m.mnd_sigla, '') AS dmnddoc_3a,
+           IFNULL(cc.t_centro_costo, '') AS dccosto, d.trrd_concepto, IFNULL(tc.tcc_descripcion, '') AS trrd_dconcepto,
+           c.trr_id_registro, IFNULL(d.trrd_fvenc, IFNULL(d.trrd_fecemi, c.trr_fcom)) AS trrd_fvenc,
+           IFNULL(DATE_FORMAT(d.trrd_fvenc, '%d/%m/%Y'), '') AS trrd_dfvenc, IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat,
+           d.trrd_tcambio_prov, d.trrd_montotot_original_1, d.trrd_montotot_original_2, d.trrd_idcta
+      FROM TRETENCIONES_DET d
+      JOIN TRETENCIONES_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.trrd_mnddoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.trrd_idccosto
+      LEFT JOIN TCONCEPTOS_CONTABLES tc ON tc.tcc_empresa = d.trrd_ccia AND tc.tcc_codigo = d.trrd_concepto
+     WHERE (NULLIF(ccia, '') IS NULL OR d.trrd_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR d.trrd_cperiodo = periodo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(d.trrd_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR d.trrd_ncom = numero OR SUBSTRING(d.trrd_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(tipdoc, '') IS NULL OR d.trrd_tipdoc = tipdoc)
+       AND (NULLIF(CONCAT(IFNULL(seriedoc, ''), IFNULL(numerodoc, '')), '') IS NULL
+            OR d.trrd_nrodoc = CONCAT(IFNULL(seriedoc, ''), '-', IFNULL(numerodoc, '')))
+     ORDER BY d.trrd_ncom, d.trrd_nroitm;
+END //
+
+-- Inserts or replaces a retention line; it takes its header's id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_DET_UPDATE(
+    IN trrd_ccia CHAR(2), IN trrd_cperiodo CHAR(4), IN trrd_ncom CHAR(8), IN trrd_nroitm VARCHAR(5), IN trrd_tipdoc VARCHAR(3),
+    IN trrd_nrodoc VARCHAR(40), IN trrd_fecemi DATETIME, IN trrd_mpago1 DECIMAL(18,2), IN trrd_mpago2 DECIMAL(18,2),
+    IN trrd_impret1 DECIMAL(18,2), IN trrd_impret2 DECIMAL(18,2), IN trrd_idccosto INT, IN trrd_mnddoc VARCHAR(2),
+    IN trrd_concepto VARCHAR(3), IN trr_id_registro INT, IN trrd_fvenc DATETIME, IN trrd_tcambio_prov DECIMAL(12,6),
+    IN trrd_montotot_original_1 DECIMAL(18,2), IN trrd_montotot_original_2 DECIMAL(18,2), IN trrd_idcta INT)
+BEGIN
+    REPLACE INTO TRETENCIONES_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi,
+        trrd_mpago1, trrd_mpago2, trrd_impret1, trrd_impret2, trrd_idccosto, trrd_mnddoc, trrd_concepto, trr_id_registro,
+        trrd_fvenc, trrd_tcambio_prov, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta)
+    VALUES (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, IFNULL(trrd_tipdoc, ''), IFNULL(trrd_nrodoc, ''), trrd_fecemi,
+        IFNULL(trrd_mpago1, 0), IFNULL(trrd_mpago2, 0), IFNULL(trrd_impret1, 0), IFNULL(trrd_impret2, 0),
+        IFNULL(trrd_idccosto, 0), IFNULL(trrd_mnddoc, ''), IFNULL(trrd_concepto, ''),
+        IFNULL((SELECT c.trr_id_registro FROM TRETENCIONES_CAB c WHERE c.trr_ccia = trrd_ccia
+                   AND c.trr_cperiodo = trrd_cperiodo AND c.trr_ncom = trrd_ncom), IFNULL(trr_id_registro, 0)),
+        trrd_fvenc, IFNULL(trrd_tcambio_prov, 0), IFNULL(trrd_montotot_original_1, 0), IFNULL(trrd_montotot_original_2, 0),
+        IFNULL(trrd_idcta, 0));
+END //
+
+-- The voucher of the retentions asked for (by number range or date range), in the first active
+-- sub-journal of kind 'R' (none: no voucher): for each line D the supplier's payable account (of
+-- the purchase's concept, or of concept '01'/'02' by the document's currency) and H the retained
+-- IGV account (trcc_cuentaigvret), for the amount retained. Annulled retentions lose their voucher.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_RETENCIONES_IGV_COMPRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_USUARIO VARCHAR(20), IN LP_TIPO_OPERACION INT)
+BEGIN
+    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_tipo = 'R' AND a.tas_activo = 1);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ret AS
+    SELECT c.* FROM TRETENCIONES_CAB c
+     WHERE c.trr_ccia = LP_EMPRESA AND c.trr_cperiodo = LP_PERIODO
+       AND (NULLIF(LP_REGISTRO_INI, '') IS NULL OR c.trr_ncom >= LP_REGISTRO_INI)
+       AND (NULLIF(LP_REGISTRO_FIN, '') IS NULL OR c.trr_ncom <= LP_REGISTRO_FIN)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trr_fcom < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = d.mcd_empresa AND m.mcc_periodo = d.mcd_periodo
+       AND m.mcc_idsubdiario = d.mcd_idsubdiario AND m.mcc_registro = d.mcd_registro
+      JOIN tmp_ret r ON m.trr_id_registro_ret = r.trr_id_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_ret r ON m.trr_id_registro_ret = r.trr_id_registro;
+    IF vSub IS NOT NULL THEN
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+            mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_flag,
+            mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa, mcc_clase_cambio, trr_id_registro_ret)
+        SELECT r.trr_ccia, r.trr_cperiodo, vSub, r.trr_ncom, 'N', r.trr_moneda, r.trr_fcom, r.trr_tcam,
+               CONCAT('RETENCION IGV ', r.trr_sfactu, '-', r.trr_nfactu), r.trr_impret1, r.trr_impret2, r.trr_impret1,
+               r.trr_impret2, 1, IFNULL(r.trr_fcome, r.trr_fcom), IFNULL(LP_USUARIO, ''), NOW(), LEFT(r.trr_ncom, 2),
+               r.trr_idglosa, r.trr_clase_cambio, r.trr_id_registro
+          FROM tmp_ret r WHERE r.trr_flag = 1;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+            mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia,
+            mcd_moneda, mcd_tcambio, mcd_fvenc)
+        SELECT x.e, x.p, vSub, x.r, LPAD(ROW_NUMBER() OVER (PARTITION BY x.e, x.p, x.r ORDER BY x.item, x.codh), 3, '0'),
+               x.cuenta, x.idcosto, x.codh, x.idcta, x.tdoc, x.nrodoc, x.imp1, x.imp2, x.fref, x.mon, x.tc, x.fvenc
+          FROM (SELECT d.trrd_ccia AS e, d.trrd_cperiodo AS p, d.trrd_ncom AS r, d.trrd_nroitm AS item, 'D' AS codh,
+                       IFNULL((SELECT t.trcc_cuentaprecio FROM TRCOMPRAS_CAB rc JOIN TRELACIONES_TCONCEPTOS t
+                                  ON t.trcc_empresa = rc.trc_empresa AND t.trcc_concepto = rc.trc_tipoconcepto
+                                WHERE rc.trc_empresa = d.trrd_ccia AND rc.trc_entidad = d.trrd_idcta AND rc.trc_tdoc = d.trrd_tipdoc
+                                  AND CONCAT(rc.trc_sdoc, '-', rc.trc_ndoc) = d.trrd_nrodoc LIMIT 1),
+                              (SELECT t.trcc_cuentaprecio FROM TRELACIONES_TCONCEPTOS t WHERE t.trcc_empresa = d.trrd_ccia
+                                  AND t.trcc_concepto = CASE WHEN d.trrd_mnddoc = '02' THEN '02' ELSE '01' END)) AS cuenta,
+                       d.trrd_idccosto AS idcosto, IFNULL(NULLIF(d.trrd_idcta, 0), r.trr_idcta) AS idcta, d.trrd_tipdoc AS tdoc,
+                       d.trrd_nrodoc AS nrodoc, d.trrd_impret1 AS imp1, d.trrd_impret2 AS imp2, d.trrd_fecemi AS fref,
+                       d.trrd_mnddoc AS mon, r.trr_tcam AS tc, d.trrd_fvenc AS fvenc
+                  FROM TRETENCIONES_DET d JOIN tmp_ret r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo
+                                                        AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1
+                UNION ALL
+                SELECT d.trrd_ccia, d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm, 'H',
+                       IFNULL((SELECT NULLIF(t.trcc_cuentaigvret, '') FROM TRELACIONES_TCONCEPTOS t WHERE t.trcc_empresa = d.trrd_ccia
+                                  AND t.trcc_concepto = CASE WHEN d.trrd_mnddoc = '02' THEN '02' ELSE '01' END), '401130'),
+                       0, 0, '', '', d.trrd_impret1, d.trrd_impret2, d.trrd_fecemi, d.trrd_mnddoc, r.trr_tcam, NULL
+                  FROM TRETENCIONES_DET d JOIN tmp_ret r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo
+                                                        AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1) x;
+        UPDATE TRETENCIONES_CAB c JOIN tmp_ret r ON r.trr_id_registro = c.trr_id_registro
+           SET c.trr_idsubdiario = CASE WHEN c.trr_flag = 1 THEN vSub ELSE 0 END;
+    END IF;
+    DROP TEMPORARY TABLE tmp_ret;
+END //
+
+-- The supplier's purchases a retention can withhold on (not yet in another active retention than
+-- the one being edited, periodo_descartar/registro_descartar): the amount paid in both currencies
+-- (a foreign one at tipo_cambio) and the retention at porcentaje_retencion.
+CREATE OR REPLACE PROCEDURE USP_GENERARRETENCIONESCOMPRAS(
+    IN ccia CHAR(2), IN iddetalle VARCHAR(15), IN fechaini VARCHAR(10), IN fechafin VARCHAR(10),
+    IN porcentaje_retencion DECIMAL(8,2), IN numdoclike VARCHAR(20), IN tipo_cambio DECIMAL(12,6),
+    IN periodo_descartar VARCHAR(4), IN registro_descartar VARCHAR(8), IN periodo_contable VARCHAR(4))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_generar_ret;
+    CREATE TEMPORARY TABLE tmp_generar_ret (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, c.trc_femision AS trrd_fecemi, IFNULL(c.trc_fvencimiento, c.trc_femision) AS f_vencimiento,
+           c.trc_tdoc AS trrd_tipdoc, IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS trrd_nrodoc, DATE_FORMAT(c.trc_femision, '%d/%m/%Y') AS dtrrd_fecemi,
+           c.trc_moneda AS trrd_mnddoc, IFNULL(m.mnd_sigla, '') AS dmnddoc_3a,
+           CASE WHEN c.trc_moneda = '02' THEN ROUND(c.trc_total2 * IFNULL(NULLIF(tipo_cambio, 0), c.trc_tcambio), 2) ELSE c.trc_total1 END AS trrd_mpago1,
+           CASE WHEN c.trc_moneda = '02' THEN c.trc_total2
+                ELSE ROUND(IFNULL(c.trc_total1 / NULLIF(IFNULL(NULLIF(tipo_cambio, 0), c.trc_tcambio), 0), 0), 2) END AS trrd_mpago2,
+           ROUND(CASE WHEN c.trc_moneda = '02' THEN ROUND(c.trc_total2 * IFNULL(NULLIF(tipo_cambio, 0), c.trc_tcambio), 2)
+                      ELSE c.trc_total1 END * IFNULL(porcentaje_retencion, 0) / 100, 2) AS trrd_impret1,
+           ROUND(CASE WHEN c.trc_moneda = '02' THEN c.trc_total2
+                      ELSE IFNULL(c.trc_total1 / NULLIF(IFNULL(NULLIF(tipo_cambio, 0), c.trc_tcambio), 0), 0) END
+                 * IFNULL(porcentaje_retencion, 0) / 100, 2) AS trrd_impret2,
+           IFNULL(ct.t_razon_social, '') AS dfich_3, 0 AS trrd_idccosto, '' AS ccosto_3a, '' AS dccosto,
+           c.trc_tipoconcepto AS concepto, IFNULL(tc.tcc_descripcion, '') AS dconcepto, IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat,
+           c.trc_tcambio AS t_cambio_compra, c.trc_total1 AS totalcompra_1, c.trc_total2 AS totalcompra_2, c.trc_entidad AS id_ctacte
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TCONCEPTOS_CONTABLES tc ON tc.tcc_empresa = c.trc_empresa AND tc.tcc_codigo = c.trc_tipoconcepto
+     WHERE c.trc_empresa = ccia AND c.trc_flag = 1
+       AND (NULLIF(iddetalle, '') IS NULL OR c.trc_entidad = iddetalle)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trc_femision >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trc_femision < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(numdoclike, '') IS NULL OR c.trc_ndoc LIKE CONCAT('%', numdoclike, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TRETENCIONES_DET d
+                         JOIN TRETENCIONES_CAB r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo AND r.trr_ncom = d.trrd_ncom
+                        WHERE r.trr_flag = 1 AND d.trrd_ccia = c.trc_empresa AND d.trrd_tipdoc = c.trc_tdoc
+                          AND d.trrd_nrodoc = CONCAT(c.trc_sdoc, '-', c.trc_ndoc)
+                          AND IFNULL(NULLIF(d.trrd_idcta, 0), r.trr_idcta) = c.trc_entidad
+                          AND NOT (d.trrd_cperiodo = IFNULL(periodo_descartar, '') AND d.trrd_ncom = IFNULL(registro_descartar, '')));
+    SELECT * FROM tmp_generar_ret ORDER BY trrd_fecemi, trrd_nrodoc;
+    DROP TEMPORARY TABLE IF EXISTS tmp_generar_ret;
+END //
+
+-- The lines of a retention voucher to print: its number, the supplier, and each document with the
+-- amount paid and retained, the total retained in words.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_REGISTRORETENCION(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdocu VARCHAR(3), IN serdocu VARCHAR(10), IN numdocu VARCHAR(20), IN tipoanalisis INT)
+BEGIN
+    SELECT c.trr_ncom AS registro, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS documento_retencion,
+           DATE_FORMAT(IFNULL(c.trr_fcome, c.trr_fcom), '%d/%m/%Y') AS f_emision_cadena,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           IFNULL(dc.tdoc_sunat, d.trrd_tipdoc) AS tipo_documento,
+           SUBSTRING_INDEX(d.trrd_nrodoc, '-', 1) AS serie_documento,
+           CASE WHEN LOCATE('-', d.trrd_nrodoc) > 0 THEN SUBSTRING(d.trrd_nrodoc, LOCATE('-', d.trrd_nrodoc) + 1) ELSE d.trrd_nrodoc END AS numero_documento,
+           DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y') AS femision_documento, d.trrd_mpago1 AS monto_pago,
+           d.trrd_impret1 AS monto_retencion,
+           CONCAT(FORMAT(c.trr_impret1, 2), ' SOLES') AS importe_retenido_letras
+      FROM TRETENCIONES_CAB c
+      JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+     WHERE c.trr_ccia = ccia
+       AND (NULLIF(periodo, '') IS NULL OR c.trr_cperiodo = periodo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(tipdocu, '') IS NULL OR c.trr_tidoc = tipdocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trr_sfactu = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trr_nfactu = numdocu)
+     ORDER BY c.trr_ncom, d.trrd_nroitm;
+END //
+
+-- The retentions of a range, one line per document (modalidad 1) or per voucher (2), grouped by
+-- voucher (nquiebre 1) or supplier (2), ordered by registration date (1), number (2), issue date
+-- (3), document (4) or supplier (5).
+CREATE OR REPLACE PROCEDURE USP_LISTADORETENCIONES(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN detalle VARCHAR(15),
+    IN fechaemisionini VARCHAR(10), IN fechaemisionfin VARCHAR(10), IN numdoculike VARCHAR(20), IN modalidad INT,
+    IN nquiebre INT, IN norden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           'LISTADO DE COMPROBANTES DE RETENCION' AS titulo,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(fechaemisionini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(fechaemisionfin, '%Y%m%d'), '%d/%m/%Y')) AS titulo_fechas,
+           c.trr_ncom AS registro, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS documento_retencion,
+           c.trr_fcom AS f_registro, IFNULL(c.trr_fcome, c.trr_fcom) AS f_emision,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           CASE WHEN modalidad = 2 THEN '' ELSE IFNULL(dc.tdoc_sigla, d.trrd_tipdoc) END AS tipo_documento,
+           CASE WHEN modalidad = 2 THEN '' ELSE d.trrd_nrodoc END AS documento,
+           CASE WHEN modalidad = 2 THEN NULL ELSE d.trrd_fecemi END AS femision_documento,
+           SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_impret1) AS monto_retencion_sol,
+           CASE WHEN nquiebre = 2 THEN CONCAT('TOTAL ', IFNULL(ct.t_razon_social, ''))
+                ELSE CONCAT('TOTAL ', c.trr_sfactu, '-', c.trr_nfactu) END AS glosa_total_grupo
+      FROM TRETENCIONES_CAB c
+      JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+     WHERE c.trr_ccia = ccia AND c.trr_flag = 1
+       AND (NULLIF(periodo, '') IS NULL OR c.trr_cperiodo = periodo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trr_ncom = numero)
+       AND (NULLIF(detalle, '') IS NULL OR c.trr_idcta = detalle)
+       AND (NULLIF(fechaemisionini, '') IS NULL OR IFNULL(c.trr_fcome, c.trr_fcom) >= STR_TO_DATE(fechaemisionini, '%Y%m%d'))
+       AND (NULLIF(fechaemisionfin, '') IS NULL OR IFNULL(c.trr_fcome, c.trr_fcom) < STR_TO_DATE(fechaemisionfin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(numdoculike, '') IS NULL OR c.trr_nfactu LIKE CONCAT('%', numdoculike, '%'))
+     GROUP BY c.trr_id_registro, CASE WHEN modalidad = 2 THEN '' ELSE d.trrd_nroitm END
+     ORDER BY CASE WHEN nquiebre = 2 THEN ruc_nombre ELSE '' END,
+              CASE norden WHEN 2 THEN c.trr_ncom WHEN 3 THEN DATE_FORMAT(IFNULL(c.trr_fcome, c.trr_fcom), '%Y%m%d')
+                          WHEN 4 THEN CONCAT(c.trr_sfactu, c.trr_nfactu) WHEN 5 THEN IFNULL(ct.t_razon_social, '')
+                          ELSE DATE_FORMAT(c.trr_fcom, '%Y%m%d') END, c.trr_ncom;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Advances to suppliers: purchase register records (header only) of the kinds marked
+-- tcomp_anticipo, numbered, provisioned and listed as the register's.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TTIPO_ANTICIPO_COMPRA_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN sigla VARCHAR(10), IN descripcion VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT t.tcomp_empresa, t.tcomp_codigo, t.tcomp_sigla, t.tcomp_descripcion, t.tcomp_activo,
+           IFNULL((SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RCOMPRAS r
+                    WHERE r.trrc_empresa = t.tcomp_empresa AND r.trrc_tmovimiento = t.tcomp_codigo), 0) AS trrc_idasiento,
+           IFNULL((SELECT a.tas_codigo FROM TRELACIONES_SUBDIARIO_RCOMPRAS r JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+                    WHERE r.trrc_empresa = t.tcomp_empresa AND r.trrc_tmovimiento = t.tcomp_codigo
+                    ORDER BY r.trrc_idasiento LIMIT 1), '') AS tas_codigo
+      FROM TTIPO_COMPRA t
+     WHERE t.tcomp_anticipo = 1
+       AND (NULLIF(empresa, '') IS NULL OR t.tcomp_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR t.tcomp_codigo = codigo)
+       AND (NULLIF(sigla, '') IS NULL OR t.tcomp_sigla = sigla)
+       AND (NULLIF(descripcion, '') IS NULL OR t.tcomp_descripcion LIKE CONCAT('%', descripcion, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN t.tcomp_descripcion ELSE t.tcomp_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RANTICIPOS_CONSULTA(
+    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3), IN LP_CODIGO_ASIENTO VARCHAR(3))
+BEGIN
+    CALL USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(empresa, id_asiento, codigo_movimiento, LP_CODIGO_ASIENTO);
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TRANTICIPOS_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN mes CHAR(2))
+BEGIN
+    CALL UFC_RCOMPRA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGANTICIPO(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN tipocompra VARCHAR(3), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4))
+BEGIN
+    CALL USP_ROLEOREGCOMPRA(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRANTICIPOS_CAB_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20))
+BEGIN
+    CALL USP_TRCOMPRAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, tipodocu, serdocu,
+                                    numdocu, idglosa, numerodoclike);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRANTICIPOS_CAB_UPDATE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(3), IN trc_registro CHAR(8), IN trc_entidad INT,
+    IN trc_tdoc VARCHAR(3), IN trc_sdoc VARCHAR(20), IN trc_ndoc VARCHAR(20), IN trc_fecha DATETIME, IN trc_femision DATETIME,
+    IN trc_fvencimiento DATETIME, IN trc_moneda VARCHAR(2), IN trc_tcambio DECIMAL(12,6), IN trc_vventa1 DECIMAL(18,2),
+    IN trc_igv1 DECIMAL(18,2), IN trc_total1 DECIMAL(18,2), IN trc_vventa2 DECIMAL(18,2), IN trc_igv2 DECIMAL(18,2),
+    IN trc_total2 DECIMAL(18,2), IN trc_destino VARCHAR(3), IN trc_glosa VARCHAR(250), IN trc_glosb VARCHAR(250),
+    IN trc_tdocr VARCHAR(3), IN trc_sdocr VARCHAR(20), IN trc_ndocr VARCHAR(20), IN trc_fechar DATETIME, IN trc_aigv INT,
+    IN trc_iigv INT, IN trc_tipoconcepto VARCHAR(3), IN trc_flag INT, IN trc_detraccion TINYINT, IN trc_numdet VARCHAR(30),
+    IN trc_fechdet DATETIME, IN trc_coddet VARCHAR(3), IN trc_pigv DECIMAL(8,2), IN trc_usercrea VARCHAR(20),
+    IN trc_fechacrea DATETIME, IN trc_userupdate VARCHAR(20), IN trc_fechaupdate DATETIME, IN trc_idglosa INT,
+    IN trc_pdetraccion DECIMAL(8,2), IN trc_montodetraccion1 DECIMAL(18,2), IN trc_montodetraccion2 DECIMAL(18,2),
+    IN trc_montoapagar1 DECIMAL(18,2), IN trc_montoapagar2 DECIMAL(18,2), IN trc_id_forma_pago INT,
+    IN trc_clase_cambio VARCHAR(2), IN trc_id_regrendcta INT, IN trc_nombre_concepto VARCHAR(100),
+    IN trc_ajuste_igv1 DECIMAL(18,2), IN trc_ajuste_igv2 DECIMAL(18,2), IN orig_rc_id INT, IN tadu_id_cod INT,
+    IN trc_adu_periodo VARCHAR(4), IN trc_adu_correlativo VARCHAR(20), IN trc_adu_fembarque DATETIME,
+    IN trc_adu_fregularizacion DATETIME, IN trc_adu_valor_fob DECIMAL(18,2))
+BEGIN
+    CALL USP_TRCOMPRAS_CAB_UPDATE(trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc,
+        trc_fecha, trc_femision, trc_fvencimiento, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2,
+        trc_igv2, trc_total2, trc_destino, trc_glosa, trc_glosb, trc_tdocr, trc_sdocr, trc_ndocr, trc_fechar, trc_aigv,
+        trc_iigv, trc_tipoconcepto, trc_flag, trc_detraccion, trc_numdet, trc_fechdet, trc_coddet, trc_pigv, trc_usercrea,
+        trc_fechacrea, trc_userupdate, trc_fechaupdate, trc_idglosa, trc_pdetraccion, trc_montodetraccion1,
+        trc_montodetraccion2, trc_montoapagar1, trc_montoapagar2, trc_id_forma_pago, trc_clase_cambio, trc_id_regrendcta,
+        trc_nombre_concepto, trc_ajuste_igv1, trc_ajuste_igv2, orig_rc_id, tadu_id_cod, trc_adu_periodo, trc_adu_correlativo,
+        trc_adu_fembarque, trc_adu_fregularizacion, trc_adu_valor_fob, NULL, 0, 0);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRANTICIPOS_CAB_DELETE(
+    IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_tipo VARCHAR(3), IN trc_registro CHAR(8))
+BEGIN
+    CALL USP_TRCOMPRAS_CAB_DELETE(trc_empresa, trc_periodo, trc_tipo, trc_registro);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TRANTICIPOS_CAB(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN registro CHAR(8))
+BEGIN
+    CALL USP_IR_TRCOMPRAS_CAB(empresa, periodo, tipo, registro);
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Professional fees (recibos por honorarios): the receipt, its expense lines and its voucher
+-- (D each line's account, H the 4th-category tax withheld and H the fee payable) in the first
+-- active sub-journal of kind '06'.
+-- ---------------------------------------------------------------------------------------------
+
+-- rhp_registro: the month and a 6-digit number; 1 amounts in local currency, 2 in foreign.
+CREATE TABLE IF NOT EXISTS THONORARIOS (
+    rhp_id_registro   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    rhp_empresa       CHAR(2) NOT NULL,
+    rhp_periodo       CHAR(4) NOT NULL,
+    rhp_registro      CHAR(8) NOT NULL,
+    rhp_tdocu         VARCHAR(3) NOT NULL DEFAULT '',
+    rhp_sdocu         VARCHAR(20) NOT NULL DEFAULT '',
+    rhp_numdocu       VARCHAR(20) NOT NULL DEFAULT '',
+    rhp_fecha         DATETIME NOT NULL,
+    rhp_fecha_emision DATETIME NULL,
+    rhp_tconcepto     VARCHAR(3) NOT NULL DEFAULT '',
+    rhp_id_ctacte     INT NOT NULL DEFAULT 0,
+    rhp_nombre        VARCHAR(200) NOT NULL DEFAULT '',
+    rhp_moneda        VARCHAR(2) NOT NULL DEFAULT '01',
+    rhp_tcambio       DECIMAL(12,6) NOT NULL DEFAULT 0,
+    rhp_valor1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_pretencion    DECIMAL(8,2) NOT NULL DEFAULT 0,
+    rhp_monto_ret1    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_total1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_valor2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_monto_ret2    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_total2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_id_glosa      INT NOT NULL DEFAULT 0,
+    rhp_glosa         VARCHAR(250) NOT NULL DEFAULT '',
+    rhp_flag          INT NOT NULL DEFAULT 1,
+    rhp_fupdate       VARCHAR(30) NOT NULL DEFAULT '',
+    rhp_usuario       VARCHAR(20) NOT NULL DEFAULT '',
+    rhp_id_ccosto     INT NOT NULL DEFAULT 0,
+    rhp_cuenta        VARCHAR(10) NOT NULL DEFAULT '',
+    rhp_clase_cambio  VARCHAR(2) NOT NULL DEFAULT '',
+    rhp_afecto_ret    INT NOT NULL DEFAULT 1,
+    rhp_idsubdiario   INT NOT NULL DEFAULT 0,
+    UNIQUE KEY uk_thonorarios (rhp_empresa, rhp_periodo, rhp_registro)
+);
+
+CREATE TABLE IF NOT EXISTS THONORARIOS_DET (
+    rhp_empresa     CHAR(2) NOT NULL,
+    rhp_periodo     CHAR(4) NOT NULL,
+    rhp_registro    CHAR(8) NOT NULL,
+    rhp_correltivo  VARCHAR(5) NOT NULL,
+    rhp_id_registro INT NOT NULL DEFAULT 0,
+    rhp_rubro       VARCHAR(10) NOT NULL DEFAULT '',
+    rhp_cuenta      VARCHAR(10) NOT NULL DEFAULT '',
+    rhp_id_ccosto   INT NOT NULL DEFAULT 0,
+    rhp_valor1      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    rhp_valor2      DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (rhp_empresa, rhp_periodo, rhp_registro, rhp_correltivo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE UFC_HONORARIOS_MAXIMO_REGISTRO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(h.rhp_registro, 3) AS UNSIGNED)) FROM THONORARIOS h
+                         WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_periodo = LP_PERIODO AND LEFT(h.rhp_registro, 2) = LP_MES), 0) + 1,
+                6, '0') AS MAXIMO_NUMERO;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_ROLEO_REG_HONORARIOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REG_MES CHAR(2), IN LP_REG_NUM VARCHAR(6), IN LP_TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(LP_REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(h.rhp_registro, 3) AS MAXIMO_NUMERO
+      FROM THONORARIOS h
+     WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_periodo = LP_PERIODO AND LEFT(h.rhp_registro, 2) = LP_REG_MES
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND SUBSTRING(h.rhp_registro, 3) < vnum)
+            OR (LP_TIPO = 'NEXT' AND SUBSTRING(h.rhp_registro, 3) > vnum))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN h.rhp_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN h.rhp_registro END DESC
+     LIMIT 1;
+END //
+
+-- The receipts with their names, amounts in the receipt's currency and voucher.
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REG_MES VARCHAR(2), IN LP_REG_NUMERO VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15), IN LP_TIP_DOCU VARCHAR(3),
+    IN LP_SER_DOCU VARCHAR(20), IN LP_NUM_DOCU VARCHAR(20))
+BEGIN
+    SELECT h.rhp_empresa, h.rhp_periodo, h.rhp_registro, h.rhp_tdocu, h.rhp_sdocu, h.rhp_numdocu, h.rhp_fecha,
+           h.rhp_fecha_emision, h.rhp_tconcepto, h.rhp_id_ctacte, h.rhp_nombre, h.rhp_moneda, h.rhp_tcambio, h.rhp_valor1,
+           h.rhp_pretencion, h.rhp_monto_ret1, h.rhp_total1, h.rhp_valor2, h.rhp_monto_ret2, h.rhp_total2, h.rhp_id_glosa,
+           h.rhp_glosa, h.rhp_flag, h.rhp_fupdate, h.rhp_usuario, h.rhp_id_ccosto, h.rhp_cuenta,
+           IFNULL(dc.tdoc_descripcion, '') AS dtipdoc,
+           CASE WHEN h.rhp_moneda = '02' THEN h.rhp_valor2 ELSE h.rhp_valor1 END AS rhp_valor,
+           CASE WHEN h.rhp_moneda = '02' THEN h.rhp_monto_ret2 ELSE h.rhp_monto_ret1 END AS rhp_monto_ret,
+           CASE WHEN h.rhp_moneda = '02' THEN h.rhp_total2 ELSE h.rhp_total1 END AS rhp_total,
+           CONCAT(h.rhp_usuario, ' ', h.rhp_fupdate) AS auditoria, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           IFNULL(cc.t_centro_costo, '') AS dcosto, IFNULL(ct.c_ctacte, '') AS detctacta_codigo,
+           CASE WHEN h.rhp_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado,
+           IFNULL(NULLIF(ct.t_razon_social, ''), h.rhp_nombre) AS dnombre, IFNULL(g.gls_digitar, 0) AS rhp_digitar_glosa,
+           IFNULL(tc.tcc_descripcion, '') AS rhp_nomconcepto, IFNULL(cc.c_centro_costo, '') AS c_costo,
+           CONCAT(h.rhp_sdocu, '-', h.rhp_numdocu) AS dnumerodocumento, h.rhp_clase_cambio,
+           IFNULL(CONCAT(a.tas_codigo, '-', h.rhp_registro), '') AS rh_d_asiento, h.rhp_idsubdiario AS mcc_idsubdiario,
+           IFNULL(a.tas_codigo, '') AS mcc_cod_subdiario, h.rhp_id_registro, h.rhp_afecto_ret
+      FROM THONORARIOS h
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = h.rhp_empresa AND dc.tdoc_codigo = h.rhp_tdocu
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = h.rhp_empresa AND p.plc_cuenta = h.rhp_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = h.rhp_id_ccosto
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = h.rhp_id_ctacte
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = h.rhp_id_glosa
+      LEFT JOIN TCONCEPTOS_CONTABLES tc ON tc.tcc_empresa = h.rhp_empresa AND tc.tcc_codigo = h.rhp_tconcepto
+      LEFT JOIN TASIENTOS a ON a.tas_id = h.rhp_idsubdiario
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR h.rhp_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR h.rhp_periodo = LP_PERIODO)
+       AND (NULLIF(LP_REG_MES, '') IS NULL OR LEFT(h.rhp_registro, 2) = LP_REG_MES)
+       AND (NULLIF(LP_REG_NUMERO, '') IS NULL OR h.rhp_registro = LP_REG_NUMERO OR SUBSTRING(h.rhp_registro, 3) = LP_REG_NUMERO)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR h.rhp_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR h.rhp_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_ID_DETALLE, '') IS NULL OR h.rhp_id_ctacte = LP_ID_DETALLE)
+       AND (NULLIF(LP_TIP_DOCU, '') IS NULL OR h.rhp_tdocu = LP_TIP_DOCU)
+       AND (NULLIF(LP_SER_DOCU, '') IS NULL OR h.rhp_sdocu = LP_SER_DOCU)
+       AND (NULLIF(LP_NUM_DOCU, '') IS NULL OR h.rhp_numdocu = LP_NUM_DOCU)
+     ORDER BY h.rhp_periodo, h.rhp_registro;
+END //
+
+-- Inserts or replaces a receipt's header; a new one takes the next id.
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_UPDATE(
+    IN rhp_empresa CHAR(2), IN rhp_periodo CHAR(4), IN rhp_registro CHAR(8), IN rhp_tdocu VARCHAR(3), IN rhp_sdocu VARCHAR(20),
+    IN rhp_numdocu VARCHAR(20), IN rhp_fecha DATETIME, IN rhp_fecha_emision DATETIME, IN rhp_tconcepto VARCHAR(3),
+    IN rhp_id_ctacte INT, IN rhp_nombre VARCHAR(200), IN rhp_moneda VARCHAR(2), IN rhp_tcambio DECIMAL(12,6),
+    IN rhp_valor1 DECIMAL(18,2), IN rhp_pretencion DECIMAL(8,2), IN rhp_monto_ret1 DECIMAL(18,2), IN rhp_total1 DECIMAL(18,2),
+    IN rhp_valor2 DECIMAL(18,2), IN rhp_monto_ret2 DECIMAL(18,2), IN rhp_total2 DECIMAL(18,2), IN rhp_id_glosa INT,
+    IN rhp_glosa VARCHAR(250), IN rhp_flag INT, IN rhp_fupdate VARCHAR(30), IN rhp_usuario VARCHAR(20), IN rhp_id_ccosto INT,
+    IN rhp_cuenta VARCHAR(10), IN rhp_clase_cambio VARCHAR(2), IN rhp_afecto_ret INT)
+BEGIN
+    INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha,
+        rhp_fecha_emision, rhp_tconcepto, rhp_id_ctacte, rhp_nombre, rhp_moneda, rhp_tcambio, rhp_valor1, rhp_pretencion,
+        rhp_monto_ret1, rhp_total1, rhp_valor2, rhp_monto_ret2, rhp_total2, rhp_id_glosa, rhp_glosa, rhp_flag, rhp_fupdate,
+        rhp_usuario, rhp_id_ccosto, rhp_cuenta, rhp_clase_cambio, rhp_afecto_ret)
+    VALUES (rhp_empresa, rhp_periodo, rhp_registro, IFNULL(rhp_tdocu, ''), IFNULL(rhp_sdocu, ''), IFNULL(rhp_numdocu, ''),
+        rhp_fecha, rhp_fecha_emision, IFNULL(rhp_tconcepto, ''), IFNULL(rhp_id_ctacte, 0), IFNULL(rhp_nombre, ''),
+        IFNULL(rhp_moneda, '01'), IFNULL(rhp_tcambio, 0), IFNULL(rhp_valor1, 0), IFNULL(rhp_pretencion, 0),
+        IFNULL(rhp_monto_ret1, 0), IFNULL(rhp_total1, 0), IFNULL(rhp_valor2, 0), IFNULL(rhp_monto_ret2, 0),
+        IFNULL(rhp_total2, 0), IFNULL(rhp_id_glosa, 0), IFNULL(rhp_glosa, ''), IFNULL(rhp_flag, 1),
+        IFNULL(rhp_fupdate, DATE_FORMAT(NOW(), '%d/%m/%Y %H:%i:%s')), IFNULL(rhp_usuario, ''), IFNULL(rhp_id_ccosto, 0),
+        IFNULL(rhp_cuenta, ''), IFNULL(rhp_clase_cambio, ''), IFNULL(rhp_afecto_ret, 1))
+    ON DUPLICATE KEY UPDATE rhp_tdocu = VALUES(rhp_tdocu), rhp_sdocu = VALUES(rhp_sdocu), rhp_numdocu = VALUES(rhp_numdocu),
+        rhp_fecha = VALUES(rhp_fecha), rhp_fecha_emision = VALUES(rhp_fecha_emision), rhp_tconcepto = VALUES(rhp_tconcepto),
+        rhp_id_ctacte = VALUES(rhp_id_ctacte), rhp_nombre = VALUES(rhp_nombre), rhp_moneda = VALUES(rhp_moneda),
+        rhp_tcambio = VALUES(rhp_tcambio), rhp_valor1 = VALUES(rhp_valor1), rhp_pretencion = VALUES(rhp_pretencion),
+        rhp_monto_ret1 = VALUES(rhp_monto_ret1), rhp_total1 = VALUES(rhp_total1), rhp_valor2 = VALUES(rhp_valor2),
+        rhp_monto_ret2 = VALUES(rhp_monto_ret2), rhp_total2 = VALUES(rhp_total2), rhp_id_glosa = VALUES(rhp_id_glosa),
+        rhp_glosa = VALUES(rhp_glosa), rhp_flag = VALUES(rhp_flag), rhp_fupdate = VALUES(rhp_fupdate),
+        rhp_usuario = VALUES(rhp_usuario), rhp_id_ccosto = VALUES(rhp_id_ccosto), rhp_cuenta = VALUES(rhp_cuenta),
+        rhp_clase_cambio = VALUES(rhp_clase_cambio), rhp_afecto_ret = VALUES(rhp_afecto_ret);
+END //
+
+-- Removes a receipt: its lines, its voucher and its header.
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_DELETE(IN rhp_empresa CHAR(2), IN rhp_periodo CHAR(4), IN rhp_registro CHAR(8))
+BEGIN
+    DECLARE vId INT DEFAULT (SELECT h.rhp_id_registro FROM THONORARIOS h WHERE h.rhp_empresa = rhp_empresa
+                                AND h.rhp_periodo = rhp_periodo AND h.rhp_registro = rhp_registro);
+    IF vId IS NOT NULL THEN
+        DELETE d FROM TMOVCONTABLES_DET d JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = d.mcd_empresa AND m.mcc_periodo = d.mcd_periodo
+           AND m.mcc_idsubdiario = d.mcd_idsubdiario AND m.mcc_registro = d.mcd_registro
+         WHERE m.rhp_id_registro = vId;
+        DELETE FROM TMOVCONTABLES_CAB WHERE TMOVCONTABLES_CAB.rhp_id_registro = vId;
+    END IF;
+    DELETE FROM THONORARIOS_DET WHERE THONORARIOS_DET.rhp_empresa = rhp_empresa AND THONORARIOS_DET.rhp_periodo = rhp_periodo
+       AND THONORARIOS_DET.rhp_registro = rhp_registro;
+    DELETE FROM THONORARIOS WHERE THONORARIOS.rhp_empresa = rhp_empresa AND THONORARIOS.rhp_periodo = rhp_periodo
+       AND THONORARIOS.rhp_registro = rhp_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_DET_DELETE(
+    IN rhp_empresa CHAR(2), IN rhp_periodo CHAR(4), IN rhp_registro CHAR(8), IN rhp_id_registro INT)
+BEGIN
+    DELETE FROM THONORARIOS_DET WHERE THONORARIOS_DET.rhp_empresa = rhp_empresa AND THONORARIOS_DET.rhp_periodo = rhp_periodo
+       AND THONORARIOS_DET.rhp_registro = rhp_registro;
+END //
+
+-- Inserts or replaces a receipt's line; it takes its header's id.
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_DET_UPDATE(
+    IN rhp_empresa CHAR(2), IN rhp_periodo CHAR(4), IN rhp_registro CHAR(8), IN rhp_id_registro INT, IN rhp_correltivo VARCHAR(5),
+    IN rhp_rubro VARCHAR(10), IN rhp_cuenta VARCHAR(10), IN rhp_id_ccosto INT, IN rhp_valor1 DECIMAL(18,2), IN rhp_valor2 DECIMAL(18,2))
+BEGIN
+    REPLACE INTO THONORARIOS_DET (rhp_empresa, rhp_periodo, rhp_registro, rhp_correltivo, rhp_id_registro, rhp_rubro,
+        rhp_cuenta, rhp_id_ccosto, rhp_valor1, rhp_valor2)
+    VALUES (rhp_empresa, rhp_periodo, rhp_registro, rhp_correltivo,
+        IFNULL((SELECT h.rhp_id_registro FROM THONORARIOS h WHERE h.rhp_empresa = rhp_empresa AND h.rhp_periodo = rhp_periodo
+                   AND h.rhp_registro = rhp_registro), IFNULL(rhp_id_registro, 0)),
+        IFNULL(rhp_rubro, ''), IFNULL(rhp_cuenta, ''), IFNULL(rhp_id_ccosto, 0), IFNULL(rhp_valor1, 0), IFNULL(rhp_valor2, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_THONORARIOS_DET_CONSULTA(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REG_MES VARCHAR(2),
+    IN LP_REG_NUMERO VARCHAR(8))
+BEGIN
+    SELECT d.rhp_id_registro, d.rhp_correltivo, d.rhp_cuenta, d.rhp_id_ccosto, d.rhp_valor1, d.rhp_valor2,
+           IFNULL(p.plc_descripcion, '') AS rhp_dcuenta, IFNULL(cc.c_centro_costo, '') AS rhp_c_ccosto,
+           IFNULL(cc.t_centro_costo, '') AS rhp_t_ccosto,
+           CASE WHEN h.rhp_moneda = '02' THEN d.rhp_valor2 ELSE d.rhp_valor1 END AS rhp_valor,
+           d.rhp_empresa, d.rhp_periodo, d.rhp_registro, d.rhp_rubro
+      FROM THONORARIOS_DET d
+      JOIN THONORARIOS h ON h.rhp_empresa = d.rhp_empresa AND h.rhp_periodo = d.rhp_periodo AND h.rhp_registro = d.rhp_registro
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.rhp_empresa AND p.plc_cuenta = d.rhp_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.rhp_id_ccosto
+     WHERE (NULLIF(LP_ID_REGISTRO, '') IS NULL OR h.rhp_id_registro = LP_ID_REGISTRO)
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR d.rhp_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR d.rhp_periodo = LP_PERIODO)
+       AND (NULLIF(LP_REG_MES, '') IS NULL OR LEFT(d.rhp_registro, 2) = LP_REG_MES)
+       AND (NULLIF(LP_REG_NUMERO, '') IS NULL OR d.rhp_registro = LP_REG_NUMERO OR SUBSTRING(d.rhp_registro, 3) = LP_REG_NUMERO)
+     ORDER BY d.rhp_registro, d.rhp_correltivo;
+END //
+
+-- What keeps a receipt's voucher from being made: no active sub-journal of kind '06', no payable
+-- account for its concept, a line without account. No rows: it can be made.
+CREATE OR REPLACE PROCEDURE USP_VALIDAR_GENERACION_ASIENTO_RHP(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REGMES VARCHAR(2), IN LP_REGNUM VARCHAR(6), IN LP_FECHA1 VARCHAR(10),
+    IN LP_FECHA2 VARCHAR(10))
+BEGIN
+    SELECT x.* FROM (
+        SELECT h.rhp_periodo AS periodo, h.rhp_registro AS registro, h.rhp_tdocu AS tipdocu, h.rhp_sdocu AS serie,
+               h.rhp_numdocu AS numero, h.rhp_tconcepto AS concepto, '' AS asiento,
+               'NO HAY SUB-DIARIO DE HONORARIOS (TIPO 06)' AS mensaje
+          FROM THONORARIOS h
+         WHERE NOT EXISTS (SELECT 1 FROM TASIENTOS a WHERE a.tas_empresa = h.rhp_empresa AND a.tas_tipo = '06' AND a.tas_activo = 1)
+        UNION ALL
+        SELECT h.rhp_periodo, h.rhp_registro, h.rhp_tdocu, h.rhp_sdocu, h.rhp_numdocu, h.rhp_tconcepto, '',
+               CONCAT('CONCEPTO ', h.rhp_tconcepto, ' SIN CUENTA POR PAGAR')
+          FROM THONORARIOS h
+         WHERE NOT EXISTS (SELECT 1 FROM TRELACIONES_TCONCEPTOS t WHERE t.trcc_empresa = h.rhp_empresa
+                              AND t.trcc_concepto = h.rhp_tconcepto AND t.trcc_cuentaprecio <> '')
+        UNION ALL
+        SELECT h.rhp_periodo, h.rhp_registro, h.rhp_tdocu, h.rhp_sdocu, h.rhp_numdocu, h.rhp_tconcepto, '',
+               CONCAT('ITEM ', d.rhp_correltivo, ' SIN CUENTA CONTABLE')
+          FROM THONORARIOS h JOIN THONORARIOS_DET d ON d.rhp_empresa = h.rhp_empresa AND d.rhp_periodo = h.rhp_periodo
+                                                   AND d.rhp_registro = h.rhp_registro
+         WHERE d.rhp_cuenta = '') x
+     WHERE x.registro IN (SELECT h.rhp_registro FROM THONORARIOS h
+                           WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_periodo = LP_PERIODO
+                             AND (NULLIF(LP_REGMES, '') IS NULL OR LEFT(h.rhp_registro, 2) = LP_REGMES)
+                             AND (NULLIF(LP_REGNUM, '') IS NULL OR SUBSTRING(h.rhp_registro, 3) = LP_REGNUM)
+                             AND (NULLIF(LP_FECHA1, '') IS NULL OR h.rhp_fecha >= STR_TO_DATE(LP_FECHA1, '%Y%m%d'))
+                             AND (NULLIF(LP_FECHA2, '') IS NULL OR h.rhp_fecha < STR_TO_DATE(LP_FECHA2, '%Y%m%d') + INTERVAL 1 DAY))
+       AND x.periodo = LP_PERIODO;
+END //
+
+-- The vouchers of the receipts asked for: D each line's account (value), H the withheld tax's
+-- account (trcc_retigv of the concept, else 401720) and H the payable (trcc_cuentaprecio) for the
+-- net, to the issuer. Annulled receipts lose their voucher.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_RHP(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN REGMES VARCHAR(2), IN REGNUM VARCHAR(6), IN FECHA1 VARCHAR(10), IN FECHA2 VARCHAR(10))
+BEGIN
+    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = CCIA AND a.tas_tipo = '06' AND a.tas_activo = 1);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rhp AS
+    SELECT h.*, IFNULL(t.trcc_cuentaprecio, '') AS cta_pagar, IFNULL(NULLIF(t.trcc_retigv, ''), '401720') AS cta_ret
+      FROM THONORARIOS h
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = h.rhp_empresa AND t.trcc_concepto = h.rhp_tconcepto
+     WHERE h.rhp_empresa = CCIA AND h.rhp_periodo = PERIODO
+       AND (NULLIF(REGMES, '') IS NULL OR LEFT(h.rhp_registro, 2) = REGMES)
+       AND (NULLIF(REGNUM, '') IS NULL OR SUBSTRING(h.rhp_registro, 3) = REGNUM)
+       AND (NULLIF(FECHA1, '') IS NULL OR h.rhp_fecha >= STR_TO_DATE(FECHA1, '%Y%m%d'))
+       AND (NULLIF(FECHA2, '') IS NULL OR h.rhp_fecha < STR_TO_DATE(FECHA2, '%Y%m%d') + INTERVAL 1 DAY);
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = d.mcd_empresa AND m.mcc_periodo = d.mcd_periodo
+       AND m.mcc_idsubdiario = d.mcd_idsubdiario AND m.mcc_registro = d.mcd_registro
+      JOIN tmp_rhp r ON m.rhp_id_registro = r.rhp_id_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_rhp r ON m.rhp_id_registro = r.rhp_id_registro;
+    IF vSub IS NOT NULL THEN
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+            mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_flag,
+            mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa, mcc_clase_cambio, rhp_id_registro)
+        SELECT r.rhp_empresa, r.rhp_periodo, vSub, r.rhp_registro, 'N', r.rhp_moneda, r.rhp_fecha, r.rhp_tcambio,
+               LEFT(CONCAT(IFNULL(NULLIF(r.rhp_glosa, ''), 'RECIBO POR HONORARIOS'), ' ', r.rhp_sdocu, '-', r.rhp_numdocu), 250),
+               r.rhp_valor1, r.rhp_valor2, r.rhp_monto_ret1 + r.rhp_total1, r.rhp_monto_ret2 + r.rhp_total2, 1,
+               r.rhp_fecha_emision, r.rhp_usuario, NOW(), LEFT(r.rhp_registro, 2), r.rhp_id_glosa, r.rhp_clase_cambio,
+               r.rhp_id_registro
+          FROM tmp_rhp r WHERE r.rhp_flag = 1;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+            mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia,
+            mcd_moneda, mcd_tcambio)
+        SELECT x.e, x.p, vSub, x.r, LPAD(ROW_NUMBER() OVER (PARTITION BY x.e, x.p, x.r ORDER BY x.grupo, x.orden), 3, '0'),
+               x.cuenta, x.idcosto, x.codh, x.idcta, x.tdoc, x.nrodoc, x.imp1, x.imp2, x.fref, x.mon, x.tc
+          FROM (SELECT r.rhp_empresa AS e, r.rhp_periodo AS p, r.rhp_registro AS r, 1 AS grupo, d.rhp_correltivo AS orden,
+                       d.rhp_cuenta AS cuenta, d.rhp_id_ccosto AS idcosto, 'D' AS codh, 0 AS idcta, r.rhp_tdocu AS tdoc,
+                       CONCAT(r.rhp_sdocu, '-', r.rhp_numdocu) AS nrodoc, d.rhp_valor1 AS imp1, d.rhp_valor2 AS imp2,
+                       r.rhp_fecha_emision AS fref, r.rhp_moneda AS mon, r.rhp_tcambio AS tc
+                  FROM tmp_rhp r JOIN THONORARIOS_DET d ON d.rhp_empresa = r.rhp_empresa AND d.rhp_periodo = r.rhp_periodo
+                                                       AND d.rhp_registro = r.rhp_registro
+                 WHERE r.rhp_flag = 1
+                UNION ALL
+                SELECT r.rhp_empresa, r.rhp_periodo, r.rhp_registro, 2, '', r.cta_ret, 0, 'H', r.rhp_id_ctacte, r.rhp_tdocu,
+                       CONCAT(r.rhp_sdocu, '-', r.rhp_numdocu), r.rhp_monto_ret1, r.rhp_monto_ret2, r.rhp_fecha_emision,
+                       r.rhp_moneda, r.rhp_tcambio
+                  FROM tmp_rhp r WHERE r.rhp_flag = 1 AND (r.rhp_monto_ret1 <> 0 OR r.rhp_monto_ret2 <> 0)
+                UNION ALL
+                SELECT r.rhp_empresa, r.rhp_periodo, r.rhp_registro, 3, '', r.cta_pagar, 0, 'H', r.rhp_id_ctacte, r.rhp_tdocu,
+                       CONCAT(r.rhp_sdocu, '-', r.rhp_numdocu), r.rhp_total1, r.rhp_total2, r.rhp_fecha_emision,
+                       r.rhp_moneda, r.rhp_tcambio
+                  FROM tmp_rhp r WHERE r.rhp_flag = 1) x;
+        UPDATE THONORARIOS h JOIN tmp_rhp r ON r.rhp_id_registro = h.rhp_id_registro
+           SET h.rhp_idsubdiario = CASE WHEN h.rhp_flag = 1 THEN vSub ELSE 0 END;
+    END IF;
+    DROP TEMPORARY TABLE tmp_rhp;
 END //
 
 DELIMITER ;
