@@ -41,9 +41,9 @@ INSERT IGNORE INTO ttipo_ralmacen (tven_empresa, tven_codigo, tven_sigla, tven_d
 ('01', '01', 'NI', 'NOTA DE INGRESO', 1), ('01', '02', 'NS', 'NOTA DE SALIDA', 1);
 INSERT IGNORE INTO ttipo_movimiento_almacen (c_tipo_movimiento, t_tipo_movimiento) VALUES
 ('E', 'ENTRADA'), ('S', 'SALIDA');
-INSERT IGNORE INTO tmotivos_almacen (mal_id, mal_codigo, mal_nombre, mal_tipo_movimiento) VALUES
-(1, '01', 'COMPRA', 'E'), (2, '02', 'VENTA', 'S'), (3, '03', 'TRANSFERENCIA ENTRE ALMACENES', NULL),
-(4, '04', 'INVENTARIO INICIAL', 'E'), (5, '05', 'CONSUMO INTERNO', 'S'), (6, '06', 'DEVOLUCION', 'E');
+INSERT IGNORE INTO tmotivos_almacen (mal_id, mal_codigo, mal_nombre, mal_tipo_movimiento, mal_c_sunat) VALUES
+(1, '01', 'COMPRA', 'E', '02'), (2, '02', 'VENTA', 'S', '01'), (3, '03', 'TRANSFERENCIA ENTRE ALMACENES', NULL, '11'),
+(4, '04', 'INVENTARIO INICIAL', 'E', '16'), (5, '05', 'CONSUMO INTERNO', 'S', '10'), (6, '06', 'DEVOLUCION', 'E', '05');
 INSERT IGNORE INTO tubicaciones_almacen (tub_idubicacion, tub_empresa, tub_codigoubicacion, tub_descripcion, tub_idalmacen,
                                          tub_pasillo, tub_rack, tub_nivel, tub_posicion) VALUES
 (1, '01', 'A-01-01', 'PASILLO A RACK 01 NIVEL 01', 1, 'A', '01', '01', '01');

@@ -488,12 +488,13 @@ CREATE TABLE IF NOT EXISTS ttipo_movimiento_almacen (
 
 -- Reasons of a movement (purchase, sale, transfer, inventory...).
 -- mal_tipo_movimiento: E for entries, S for exits, NULL for both (the costing screens call these
--- reasons transactions).
+-- reasons transactions); mal_c_sunat: SUNAT's kind of operation (table 12).
 CREATE TABLE IF NOT EXISTS tmotivos_almacen (
     mal_id              INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     mal_codigo          VARCHAR(10) NOT NULL,
     mal_nombre          VARCHAR(100) NOT NULL DEFAULT '',
-    mal_tipo_movimiento CHAR(1) NULL
+    mal_tipo_movimiento CHAR(1) NULL,
+    mal_c_sunat         VARCHAR(2) NOT NULL DEFAULT ''
 );
 
 CREATE TABLE IF NOT EXISTS tubicaciones_almacen (
@@ -1918,12 +1919,14 @@ CREATE TABLE IF NOT EXISTS TDEPRECIACION_ACTIVO_FIJO (
 
 -- Where an asset has been, and who answered for it.
 CREATE TABLE IF NOT EXISTS TUBICACIONES_ACTIVO_FIJO (
-    id_ubicacion_activo   INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    id_registro_ubicacion INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     id_ficha_activo_fijo  INT NOT NULL,
+    registro_correlativo  VARCHAR(5) NOT NULL DEFAULT '',
     fecha_traslado        DATETIME NULL,
-    id_tipo_ubicacion     INT NOT NULL DEFAULT 0,
+    id_tipo_ubicaciones   INT NOT NULL DEFAULT 0,
     t_ubicacion           VARCHAR(200) NOT NULL DEFAULT '',
-    id_ctacte_responsable INT NOT NULL DEFAULT 0,
+    t_responsable         VARCHAR(200) NOT NULL DEFAULT '',
+    fecha_hora            DATETIME NULL,
     observ                VARCHAR(500) NOT NULL DEFAULT ''
 );
 
@@ -2155,8 +2158,10 @@ END //
 -- The first location of a new asset: where its record says it is.
 CREATE OR REPLACE PROCEDURE USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(IN id_ficha_activo_fijo INT)
 BEGIN
-    INSERT INTO TUBICACIONES_ACTIVO_FIJO (id_ficha_activo_fijo, fecha_traslado, id_tipo_ubicacion, t_ubicacion, id_ctacte_responsable)
-    SELECT f.id_ficha_activo_fijo, IFNULL(f.fecha_inicio_uso, f.fecha_adquisicion), f.id_tipo_ubicacion, f.t_ubicacion, f.id_ctacte_activo
+    INSERT INTO TUBICACIONES_ACTIVO_FIJO (id_ficha_activo_fijo, registro_correlativo, fecha_traslado, id_tipo_ubicaciones,
+                                          t_ubicacion, t_responsable, fecha_hora)
+    SELECT f.id_ficha_activo_fijo, '001', IFNULL(f.fecha_inicio_uso, f.fecha_adquisicion), f.id_tipo_ubicacion, f.t_ubicacion,
+           IFNULL((SELECT c.t_razon_social FROM TCTACTE c WHERE c.id_ctacte = f.id_ctacte_activo), ''), NOW()
       FROM TFICHA_ACTIVO_FIJO f
      WHERE f.id_ficha_activo_fijo = id_ficha_activo_fijo
        AND NOT EXISTS (SELECT 1 FROM TUBICACIONES_ACTIVO_FIJO u WHERE u.id_ficha_activo_fijo = f.id_ficha_activo_fijo);
@@ -4389,6 +4394,693 @@ BEGIN
            SET h.rhp_idsubdiario = CASE WHEN h.rhp_flag = 1 THEN vSub ELSE 0 END;
     END IF;
     DROP TEMPORARY TABLE tmp_rhp;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Catalogue upkeep: subfamilies, purchase expense items (rubros), unit conversions, warehouse
+-- locations, and the articles' configuration (the classification that makes an article's
+-- generated code). Writes end with the row they change, so that the caller's affected-row count
+-- says they were done.
+-- ---------------------------------------------------------------------------------------------
+
+-- One article's configuration (TARTICULO_CONFIG screen): its classification, units, stock limits,
+-- supplier, model and serie, and the code generated from its kind, family and subfamily.
+CREATE TABLE IF NOT EXISTS TARTICULO_CONFIG (
+    empresa                     CHAR(2) NOT NULL,
+    id_articulo                 INT NOT NULL,
+    c_articulo_generado         VARCHAR(30) NOT NULL DEFAULT '',
+    flag_manejacodigo           TINYINT(1) NOT NULL DEFAULT 0,
+    id_tipo_articulo            INT NOT NULL DEFAULT 0,
+    id_familia                  INT NOT NULL DEFAULT 0,
+    id_subfamilia               INT NOT NULL DEFAULT 0,
+    id_linea                    INT NOT NULL DEFAULT 0,
+    id_unidad_medida            INT NOT NULL DEFAULT 0,
+    id_unidadespresentacion     INT NOT NULL DEFAULT 0,
+    n_unidades_por_presentacion INT NOT NULL DEFAULT 0,
+    n_volumen_presentacion      DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_volumen_real              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_stock_minimo              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_stock_maximo              DECIMAL(18,4) NOT NULL DEFAULT 0,
+    c_categoria                 VARCHAR(10) NOT NULL DEFAULT '',
+    n_naturaleza                INT NOT NULL DEFAULT 0,
+    f_estado                    INT NOT NULL DEFAULT 1,
+    f_kardex                    INT NOT NULL DEFAULT 0,
+    t_marca                     VARCHAR(100) NOT NULL DEFAULT '',
+    t_modelo                    VARCHAR(100) NOT NULL DEFAULT '',
+    t_serie                     VARCHAR(100) NOT NULL DEFAULT '',
+    t_procedencia               VARCHAR(100) NOT NULL DEFAULT '',
+    c_tarcodigo                 VARCHAR(30) NOT NULL DEFAULT '',
+    n_vigencia_anio             INT NOT NULL DEFAULT 0,
+    c_digemid                   VARCHAR(30) NOT NULL DEFAULT '',
+    n_producto_propio           DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_visible_web               INT NOT NULL DEFAULT 0,
+    f_ingalmlog                 INT NOT NULL DEFAULT 0,
+    n_orden_pedidos             INT NOT NULL DEFAULT 0,
+    c_rubro_ingreso             VARCHAR(10) NOT NULL DEFAULT '',
+    rubro_ventas                VARCHAR(10) NOT NULL DEFAULT '',
+    rubro_compras               VARCHAR(10) NOT NULL DEFAULT '',
+    flag_kit                    INT NOT NULL DEFAULT 0,
+    flag_activofijo             TINYINT(1) NOT NULL DEFAULT 0,
+    id_ctacte                   INT NULL,
+    u_crea VARCHAR(20) NULL, d_crea DATETIME NULL, h_crea VARCHAR(10) NULL,
+    u_edita VARCHAR(20) NULL, d_edita DATETIME NULL, h_edita VARCHAR(10) NULL,
+    u_anula VARCHAR(20) NULL, d_anula DATETIME NULL, h_anula VARCHAR(10) NULL,
+    PRIMARY KEY (empresa, id_articulo)
+);
+
+DELIMITER //
+
+-- The next code of a subfamily in its kind and family (3 digits).
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TSUBFAMILIA_R_NUEVO(IN id_subfamilia INT, IN id_tipo_articulo INT, IN id_familia INT)
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(s.c_subfamilia AS UNSIGNED)), 0) + 1, 3, '0') AS c_subfamilia
+      FROM TSUBFAMILIA s
+     WHERE (id_tipo_articulo IS NULL OR s.id_tipo_articulo = id_tipo_articulo)
+       AND (id_familia IS NULL OR s.id_familia = id_familia);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TSUBFAMILIA(
+    IN pc_subfamilia VARCHAR(10), IN pt_subfamilia VARCHAR(100), IN pu_crea VARCHAR(20), IN pd_crea DATETIME, IN ph_crea VARCHAR(10),
+    IN pu_edita VARCHAR(20), IN pd_edita DATETIME, IN ph_edita VARCHAR(10), IN pu_anula VARCHAR(20), IN pd_anula DATETIME,
+    IN ph_anula VARCHAR(10), IN pid_tipo_articulo INT, IN pid_familia INT, IN cod_empresa CHAR(2), OUT pid_subfamilia INT)
+BEGIN
+    INSERT INTO TSUBFAMILIA (cod_empresa, id_tipo_articulo, id_familia, c_subfamilia, t_subfamilia, u_crea, d_crea, h_crea)
+    VALUES (IFNULL(cod_empresa, '01'), pid_tipo_articulo, pid_familia, IFNULL(pc_subfamilia, ''), IFNULL(pt_subfamilia, ''),
+            pu_crea, IFNULL(pd_crea, NOW()), IFNULL(ph_crea, DATE_FORMAT(NOW(), '%H:%i:%s')));
+    SET pid_subfamilia = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TSUBFAMILIA(
+    IN pid_subfamilia INT, IN pc_subfamilia VARCHAR(10), IN pt_subfamilia VARCHAR(100), IN pu_crea VARCHAR(20), IN pd_crea DATETIME,
+    IN ph_crea VARCHAR(10), IN pu_edita VARCHAR(20), IN pd_edita DATETIME, IN ph_edita VARCHAR(10), IN pu_anula VARCHAR(20),
+    IN pd_anula DATETIME, IN ph_anula VARCHAR(10), IN pid_tipo_articulo INT, IN pid_familia INT, IN cod_empresa CHAR(2))
+BEGIN
+    UPDATE TSUBFAMILIA s
+       SET s.c_subfamilia = IFNULL(pc_subfamilia, s.c_subfamilia), s.t_subfamilia = IFNULL(pt_subfamilia, ''),
+           s.id_tipo_articulo = pid_tipo_articulo, s.id_familia = pid_familia, s.cod_empresa = IFNULL(cod_empresa, s.cod_empresa),
+           s.u_edita = pu_edita, s.d_edita = IFNULL(pd_edita, NOW()), s.h_edita = IFNULL(ph_edita, DATE_FORMAT(NOW(), '%H:%i:%s'))
+     WHERE s.id_subfamilia = pid_subfamilia;
+END //
+
+-- Annuls a subfamily (it leaves the lists, its articles keep it).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TSUBFAMILIA(IN pid_subfamilia INT)
+BEGIN
+    UPDATE TSUBFAMILIA s SET s.d_anula = NOW(), s.h_anula = DATE_FORMAT(NOW(), '%H:%i:%s') WHERE s.id_subfamilia = pid_subfamilia;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_MAXIMO_CODIGO_TRUBRO_COMPRAS(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(r.trbc_rubro AS UNSIGNED)), 0) + 1, 2, '0') AS maximo_codigo
+      FROM TRUBRO_COMPRAS r WHERE r.trbc_empresa = empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBRO_COMPRAS_UPDATE(
+    IN trbc_empresa CHAR(2), IN trbc_rubro VARCHAR(10), IN trbc_orden INT, IN trbc_descripcion VARCHAR(100),
+    IN trbc_leearticulo INT, IN trbc_activo INT)
+BEGIN
+    INSERT INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, trbc_leearticulo, trbc_activo)
+    VALUES (trbc_empresa, trbc_rubro, IFNULL(trbc_descripcion, ''), IFNULL(trbc_leearticulo, 0), IFNULL(trbc_activo, 1))
+    ON DUPLICATE KEY UPDATE trbc_descripcion = VALUES(trbc_descripcion), trbc_leearticulo = VALUES(trbc_leearticulo),
+                            trbc_activo = VALUES(trbc_activo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRUBRO_COMPRAS_DELETE(IN trbc_empresa CHAR(2), IN trbc_rubro VARCHAR(10))
+BEGIN
+    DELETE FROM TRELACIONES_RCOMPRAS WHERE trrc_empresa = trbc_empresa AND trrc_rubro = trbc_rubro;
+    DELETE FROM TRUBRO_COMPRAS WHERE TRUBRO_COMPRAS.trbc_empresa = trbc_empresa AND TRUBRO_COMPRAS.trbc_rubro = trbc_rubro;
+END //
+
+-- Where a rubro is used: purchase lines and articles (one row each, relacion says which).
+CREATE OR REPLACE PROCEDURE USP_IR_TRUBRO_COMPRAS(IN empresa CHAR(2), IN codigo VARCHAR(10))
+BEGIN
+    SELECT CONCAT('REGISTRO DE COMPRAS ', d.trcd_periodo, '-', d.trcd_tipo, '-', d.trcd_registro) AS relacion
+      FROM TRCOMPRAS_DET d WHERE d.trcd_empresa = empresa AND d.trcd_rubro = codigo
+    UNION ALL
+    SELECT CONCAT('ARTICULO ', a.c_articulo, ' ', a.t_articulo)
+      FROM TARTICULO a WHERE a.empresa = empresa AND a.rubro_compras = codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TUNIDAD_MEDIDA_CONVERSIONES_UPDATE(
+    IN id_unidad_medida INT, IN id_unidad_medida_equivalencia INT, IN n_factor DECIMAL(18,6))
+BEGIN
+    INSERT INTO TUNIDAD_MEDIDA_CONVERSIONES (id_unidad_medida_origen, id_unidad_medida_destino, n_factor)
+    VALUES (id_unidad_medida, id_unidad_medida_equivalencia, IFNULL(n_factor, 1))
+    ON DUPLICATE KEY UPDATE n_factor = VALUES(n_factor);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TUNIDAD_MEDIDA_CONVERSIONES_DELETE(IN id_unidad_medida INT, IN id_unidad_medida_equivalencia INT)
+BEGIN
+    DELETE FROM TUNIDAD_MEDIDA_CONVERSIONES
+     WHERE id_unidad_medida_origen = id_unidad_medida
+       AND (id_unidad_medida_equivalencia IS NULL OR id_unidad_medida_destino = id_unidad_medida_equivalencia);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tubicaciones_almacen(
+    IN ptub_empresa CHAR(2), IN ptub_codigoubicacion VARCHAR(30), IN ptub_descripcion VARCHAR(100), IN ptub_idalmacen INT,
+    IN ptub_pasillo VARCHAR(10), IN ptub_rack VARCHAR(10), IN ptub_nivel VARCHAR(10), IN ptub_posicion VARCHAR(10),
+    IN ptub_capacidadmaxima DECIMAL(18,4), IN ptub_unidadcapacidad VARCHAR(10), IN ptub_tipoubicacion VARCHAR(30),
+    IN ptub_estadoubicacion VARCHAR(30), IN ptub_espicking TINYINT(1), IN ptub_esreserva TINYINT(1), IN ptub_estransito TINYINT(1),
+    OUT ptub_idubicacion INT)
+BEGIN
+    INSERT INTO tubicaciones_almacen (tub_empresa, tub_codigoubicacion, tub_descripcion, tub_idalmacen, tub_pasillo, tub_rack,
+        tub_nivel, tub_posicion, tub_capacidadmaxima, tub_unidadcapacidad, tub_tipoubicacion, tub_estadoubicacion,
+        tub_espicking, tub_esreserva, tub_estransito)
+    VALUES (IFNULL(ptub_empresa, '01'), IFNULL(ptub_codigoubicacion, ''), IFNULL(ptub_descripcion, ''), ptub_idalmacen,
+        IFNULL(ptub_pasillo, ''), IFNULL(ptub_rack, ''), IFNULL(ptub_nivel, ''), IFNULL(ptub_posicion, ''),
+        IFNULL(ptub_capacidadmaxima, 0), IFNULL(ptub_unidadcapacidad, ''), IFNULL(ptub_tipoubicacion, ''),
+        IFNULL(ptub_estadoubicacion, ''), IFNULL(ptub_espicking, 0), IFNULL(ptub_esreserva, 0), IFNULL(ptub_estransito, 0));
+    SET ptub_idubicacion = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tubicaciones_almacen(
+    IN ptub_idubicacion INT, IN ptub_empresa CHAR(2), IN ptub_codigoubicacion VARCHAR(30), IN ptub_descripcion VARCHAR(100),
+    IN ptub_idalmacen INT, IN ptub_pasillo VARCHAR(10), IN ptub_rack VARCHAR(10), IN ptub_nivel VARCHAR(10),
+    IN ptub_posicion VARCHAR(10), IN ptub_capacidadmaxima DECIMAL(18,4), IN ptub_unidadcapacidad VARCHAR(10),
+    IN ptub_tipoubicacion VARCHAR(30), IN ptub_estadoubicacion VARCHAR(30), IN ptub_espicking TINYINT(1),
+    IN ptub_esreserva TINYINT(1), IN ptub_estransito TINYINT(1))
+BEGIN
+    UPDATE tubicaciones_almacen u
+       SET u.tub_empresa = IFNULL(ptub_empresa, u.tub_empresa), u.tub_codigoubicacion = IFNULL(ptub_codigoubicacion, ''),
+           u.tub_descripcion = IFNULL(ptub_descripcion, ''), u.tub_idalmacen = ptub_idalmacen, u.tub_pasillo = IFNULL(ptub_pasillo, ''),
+           u.tub_rack = IFNULL(ptub_rack, ''), u.tub_nivel = IFNULL(ptub_nivel, ''), u.tub_posicion = IFNULL(ptub_posicion, ''),
+           u.tub_capacidadmaxima = IFNULL(ptub_capacidadmaxima, 0), u.tub_unidadcapacidad = IFNULL(ptub_unidadcapacidad, ''),
+           u.tub_tipoubicacion = IFNULL(ptub_tipoubicacion, ''), u.tub_estadoubicacion = IFNULL(ptub_estadoubicacion, ''),
+           u.tub_espicking = IFNULL(ptub_espicking, 0), u.tub_esreserva = IFNULL(ptub_esreserva, 0),
+           u.tub_estransito = IFNULL(ptub_estransito, 0)
+     WHERE u.tub_idubicacion = ptub_idubicacion;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tubicaciones_almacen(IN ptub_idubicacion INT)
+BEGIN
+    DELETE FROM tubicaciones_almacen WHERE tub_idubicacion = ptub_idubicacion;
+END //
+
+-- The next generated code of a kind, family and subfamily: their codes and a 4-digit number.
+CREATE OR REPLACE FUNCTION FNC_TARTICULO_CONFIG_CODIGONUEVO(pempresa VARCHAR(2), pid_tipo_articulo INT, pid_familia INT, pid_subfamilia INT)
+RETURNS VARCHAR(30)
+BEGIN
+    DECLARE vPrefijo VARCHAR(30) DEFAULT CONCAT(
+        IFNULL((SELECT t.c_tipo_articulo FROM TTIPO_ARTICULO t WHERE t.id_tipo_articulo = pid_tipo_articulo), ''),
+        IFNULL((SELECT f.c_familia FROM TFAMILIA f WHERE f.id_familia = pid_familia), ''),
+        IFNULL((SELECT s.c_subfamilia FROM TSUBFAMILIA s WHERE s.id_subfamilia = pid_subfamilia), ''));
+    RETURN CONCAT(vPrefijo, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.c_articulo_generado, LENGTH(vPrefijo) + 1) AS UNSIGNED))
+                                            FROM TARTICULO_CONFIG c
+                                           WHERE c.empresa = pempresa AND c.c_articulo_generado LIKE CONCAT(vPrefijo, '%')
+                                             AND LENGTH(c.c_articulo_generado) = LENGTH(vPrefijo) + 4), 0) + 1, 4, '0'));
+END //
+
+-- The configured articles with the names of their article, catalogues, rubros and supplier.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TARTICULO_CONFIG(
+    IN pempresa VARCHAR(2), IN pid_articulo DECIMAL(18,0), IN pc_articulo_generado VARCHAR(30), IN pid_tipo_articulo INT,
+    IN pid_familia INT, IN pid_subfamilia INT, IN pid_linea INT, IN pid_unidad_medida INT, IN pid_unidadespresentacion INT)
+BEGIN
+    SELECT c.empresa, c.id_articulo, c.c_articulo_generado, c.flag_manejacodigo, c.id_tipo_articulo, c.id_familia,
+           c.id_subfamilia, c.id_linea, c.id_unidad_medida, c.id_unidadespresentacion, c.n_unidades_por_presentacion,
+           c.n_volumen_presentacion, c.n_volumen_real, c.n_stock_minimo, c.n_stock_maximo, c.c_categoria, c.n_naturaleza,
+           c.f_estado, c.f_kardex, c.t_marca, c.t_procedencia, c.c_tarcodigo, c.n_vigencia_anio, c.u_crea, c.d_crea, c.h_crea,
+           c.u_edita, c.d_edita, c.h_edita, c.u_anula, c.d_anula, c.h_anula, c.c_digemid, c.n_producto_propio,
+           c.n_visible_web, c.f_ingalmlog, c.n_orden_pedidos, c.c_rubro_ingreso, c.rubro_ventas, c.rubro_compras, c.flag_kit,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(a.t_articulo_tecnico, '') AS t_articulo_tecnico, IFNULL(a.t_articulo_adicional, '') AS t_articulo_adicional,
+           IFNULL(t.c_tipo_articulo, '') AS c_tipo_articulo, IFNULL(t.t_tipo_articulo, '') AS t_tipo_articulo,
+           IFNULL(f.c_familia, '') AS c_familia, IFNULL(f.t_familia, '') AS t_familia,
+           IFNULL(s.c_subfamilia, '') AS c_subfamilia, IFNULL(s.t_subfamilia, '') AS t_subfamilia,
+           IFNULL(l.c_linea, '') AS c_linea, IFNULL(l.t_linea, '') AS t_linea,
+           IFNULL(u.c_unidad_medida, '') AS c_unidad_medida, IFNULL(u.t_unidad_medida, '') AS t_unidad_medida,
+           IFNULL(p.ump_cod, '') AS c_unidad_presentacion, IFNULL(p.ump_des, '') AS t_unidad_presentacion,
+           IFNULL(rc.trbc_descripcion, '') AS t_rubro_compras, IFNULL(rv.tvrb_descripcion, '') AS t_rubro_ventas,
+           c.flag_activofijo, c.id_ctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_razon_social,
+           c.t_modelo, c.t_serie
+      FROM TARTICULO_CONFIG c
+      LEFT JOIN TARTICULO a ON a.id_articulo = c.id_articulo
+      LEFT JOIN TTIPO_ARTICULO t ON t.id_tipo_articulo = c.id_tipo_articulo
+      LEFT JOIN TFAMILIA f ON f.id_familia = c.id_familia
+      LEFT JOIN TSUBFAMILIA s ON s.id_subfamilia = c.id_subfamilia
+      LEFT JOIN TLINEA l ON l.id_linea = c.id_linea
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = c.id_unidad_medida
+      LEFT JOIN TUNIDADES_PRESENTACION p ON p.ump_id = c.id_unidadespresentacion
+      LEFT JOIN TRUBRO_COMPRAS rc ON rc.trbc_empresa = c.empresa AND rc.trbc_rubro = c.rubro_compras
+      LEFT JOIN TVENTASRUBROSINGRESO rv ON rv.tvrb_empresa = c.empresa AND rv.tvrb_codigo = c.rubro_ventas
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.id_ctacte
+     WHERE (NULLIF(pempresa, '') IS NULL OR c.empresa = pempresa)
+       AND (pid_articulo IS NULL OR c.id_articulo = pid_articulo)
+       AND (NULLIF(pc_articulo_generado, '') IS NULL OR c.c_articulo_generado LIKE CONCAT('%', pc_articulo_generado, '%'))
+       AND (pid_tipo_articulo IS NULL OR c.id_tipo_articulo = pid_tipo_articulo)
+       AND (pid_familia IS NULL OR c.id_familia = pid_familia)
+       AND (pid_subfamilia IS NULL OR c.id_subfamilia = pid_subfamilia)
+       AND (pid_linea IS NULL OR c.id_linea = pid_linea)
+       AND (pid_unidad_medida IS NULL OR c.id_unidad_medida = pid_unidad_medida)
+       AND (pid_unidadespresentacion IS NULL OR c.id_unidadespresentacion = pid_unidadespresentacion)
+     ORDER BY a.c_articulo;
+END //
+
+-- Inserts or replaces an article's configuration (SPU_INSERTAR and SPU_ACTUALIZAR take the same
+-- values; a new one records who made it, a change who changed it).
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TARTICULO_CONFIG(
+    IN pempresa VARCHAR(2), IN pid_articulo DECIMAL(18,0), IN pc_articulo_generado VARCHAR(30), IN pflag_manejacodigo TINYINT(1),
+    IN pid_tipo_articulo INT, IN pid_familia INT, IN pid_subfamilia INT, IN pid_linea INT, IN pid_unidad_medida INT,
+    IN pid_unidadespresentacion INT, IN pn_unidades_por_presentacion INT, IN pn_volumen_presentacion DECIMAL(18,4),
+    IN pn_volumen_real DECIMAL(18,4), IN pn_stock_minimo DECIMAL(18,4), IN pn_stock_maximo DECIMAL(18,4),
+    IN pc_categoria VARCHAR(10), IN pn_naturaleza INT, IN pf_estado INT, IN pf_kardex INT, IN pt_marca VARCHAR(100),
+    IN pt_procedencia VARCHAR(100), IN pc_tarcodigo VARCHAR(30), IN pn_vigencia_anio INT, IN pu_crea VARCHAR(20),
+    IN pd_crea DATETIME, IN ph_crea VARCHAR(10), IN pu_edita VARCHAR(20), IN pd_edita DATETIME, IN ph_edita VARCHAR(10),
+    IN pu_anula VARCHAR(20), IN pd_anula DATETIME, IN ph_anula VARCHAR(10), IN pc_digemid VARCHAR(30),
+    IN pn_producto_propio DECIMAL(18,4), IN pn_visible_web INT, IN pf_ingalmlog INT, IN pn_orden_pedidos INT,
+    IN pc_rubro_ingreso VARCHAR(10), IN prubro_ventas VARCHAR(10), IN prubro_compras VARCHAR(10), IN pflag_kit INT,
+    IN pid_ctacte INT, IN pt_modelo VARCHAR(100), IN pt_serie VARCHAR(100), IN pflag_activofijo TINYINT(1))
+BEGIN
+    REPLACE INTO TARTICULO_CONFIG (empresa, id_articulo, c_articulo_generado, flag_manejacodigo, id_tipo_articulo, id_familia,
+        id_subfamilia, id_linea, id_unidad_medida, id_unidadespresentacion, n_unidades_por_presentacion, n_volumen_presentacion,
+        n_volumen_real, n_stock_minimo, n_stock_maximo, c_categoria, n_naturaleza, f_estado, f_kardex, t_marca, t_modelo,
+        t_serie, t_procedencia, c_tarcodigo, n_vigencia_anio, c_digemid, n_producto_propio, n_visible_web, f_ingalmlog,
+        n_orden_pedidos, c_rubro_ingreso, rubro_ventas, rubro_compras, flag_kit, flag_activofijo, id_ctacte,
+        u_crea, d_crea, h_crea, u_edita, d_edita, h_edita, u_anula, d_anula, h_anula)
+    VALUES (IFNULL(pempresa, '01'), pid_articulo, IFNULL(pc_articulo_generado, ''), IFNULL(pflag_manejacodigo, 0),
+        IFNULL(pid_tipo_articulo, 0), IFNULL(pid_familia, 0), IFNULL(pid_subfamilia, 0), IFNULL(pid_linea, 0),
+        IFNULL(pid_unidad_medida, 0), IFNULL(pid_unidadespresentacion, 0), IFNULL(pn_unidades_por_presentacion, 0),
+        IFNULL(pn_volumen_presentacion, 0), IFNULL(pn_volumen_real, 0), IFNULL(pn_stock_minimo, 0), IFNULL(pn_stock_maximo, 0),
+        IFNULL(pc_categoria, ''), IFNULL(pn_naturaleza, 0), IFNULL(pf_estado, 1), IFNULL(pf_kardex, 0), IFNULL(pt_marca, ''),
+        IFNULL(pt_modelo, ''), IFNULL(pt_serie, ''), IFNULL(pt_procedencia, ''), IFNULL(pc_tarcodigo, ''),
+        IFNULL(pn_vigencia_anio, 0), IFNULL(pc_digemid, ''), IFNULL(pn_producto_propio, 0), IFNULL(pn_visible_web, 0),
+        IFNULL(pf_ingalmlog, 0), IFNULL(pn_orden_pedidos, 0), IFNULL(pc_rubro_ingreso, ''), IFNULL(prubro_ventas, ''),
+        IFNULL(prubro_compras, ''), IFNULL(pflag_kit, 0), IFNULL(pflag_activofijo, 0), pid_ctacte,
+        pu_crea, IFNULL(pd_crea, NOW()), IFNULL(ph_crea, DATE_FORMAT(NOW(), '%H:%i:%s')), pu_edita, pd_edita, ph_edita,
+        pu_anula, pd_anula, ph_anula);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TARTICULO_CONFIG(
+    IN pempresa VARCHAR(2), IN pid_articulo DECIMAL(18,0), IN pc_articulo_generado VARCHAR(30), IN pflag_manejacodigo TINYINT(1),
+    IN pid_tipo_articulo INT, IN pid_familia INT, IN pid_subfamilia INT, IN pid_linea INT, IN pid_unidad_medida INT,
+    IN pid_unidadespresentacion INT, IN pn_unidades_por_presentacion INT, IN pn_volumen_presentacion DECIMAL(18,4),
+    IN pn_volumen_real DECIMAL(18,4), IN pn_stock_minimo DECIMAL(18,4), IN pn_stock_maximo DECIMAL(18,4),
+    IN pc_categoria VARCHAR(10), IN pn_naturaleza INT, IN pf_estado INT, IN pf_kardex INT, IN pt_marca VARCHAR(100),
+    IN pt_procedencia VARCHAR(100), IN pc_tarcodigo VARCHAR(30), IN pn_vigencia_anio INT, IN pu_crea VARCHAR(20),
+    IN pd_crea DATETIME, IN ph_crea VARCHAR(10), IN pu_edita VARCHAR(20), IN pd_edita DATETIME, IN ph_edita VARCHAR(10),
+    IN pu_anula VARCHAR(20), IN pd_anula DATETIME, IN ph_anula VARCHAR(10), IN pc_digemid VARCHAR(30),
+    IN pn_producto_propio DECIMAL(18,4), IN pn_visible_web INT, IN pf_ingalmlog INT, IN pn_orden_pedidos INT,
+    IN pc_rubro_ingreso VARCHAR(10), IN prubro_ventas VARCHAR(10), IN prubro_compras VARCHAR(10), IN pflag_kit INT,
+    IN pid_ctacte INT, IN pt_modelo VARCHAR(100), IN pt_serie VARCHAR(100), IN pflag_activofijo TINYINT(1))
+BEGIN
+    CALL SPU_INSERTAR_TARTICULO_CONFIG(pempresa, pid_articulo, pc_articulo_generado, pflag_manejacodigo, pid_tipo_articulo,
+        pid_familia, pid_subfamilia, pid_linea, pid_unidad_medida, pid_unidadespresentacion, pn_unidades_por_presentacion,
+        pn_volumen_presentacion, pn_volumen_real, pn_stock_minimo, pn_stock_maximo, pc_categoria, pn_naturaleza, pf_estado,
+        pf_kardex, pt_marca, pt_procedencia, pc_tarcodigo, pn_vigencia_anio, pu_crea, pd_crea, ph_crea,
+        IFNULL(pu_edita, pu_crea), IFNULL(pd_edita, NOW()), IFNULL(ph_edita, DATE_FORMAT(NOW(), '%H:%i:%s')),
+        pu_anula, pd_anula, ph_anula, pc_digemid, pn_producto_propio, pn_visible_web, pf_ingalmlog, pn_orden_pedidos,
+        pc_rubro_ingreso, prubro_ventas, prubro_compras, pflag_kit, pid_ctacte, pt_modelo, pt_serie, pflag_activofijo);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TARTICULO_CONFIG(IN pempresa VARCHAR(2), IN pid_articulo DECIMAL(18,0))
+BEGIN
+    DELETE FROM TARTICULO_CONFIG WHERE (NULLIF(pempresa, '') IS NULL OR empresa = pempresa) AND id_articulo = pid_articulo;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Costing setup and its vouchers: the transactions whose entries are valued, the accounts of a
+-- warehouse movement by article, kind and transaction, the month's warehouse vouchers, and the
+-- entries made from the purchase register.
+-- ---------------------------------------------------------------------------------------------
+
+-- The transactions (reasons) whose movements the valuation takes.
+CREATE TABLE IF NOT EXISTS TTRANSACCIONES_A_VALORIZAR (
+    CCCIA       CHAR(2) NOT NULL,
+    CCONC       VARCHAR(10) NOT NULL,
+    TIPO_MOV    CHAR(1) NOT NULL DEFAULT 'E',
+    CORRELATIVO INT NOT NULL AUTO_INCREMENT,
+    PRIMARY KEY (CORRELATIVO),
+    UNIQUE KEY uk_ttransacciones_a_valorizar (CCCIA, CCONC, TIPO_MOV)
+);
+
+-- The accounts of a warehouse movement: for an article (0 any), a kind (E/S) and a transaction,
+-- the article's account (inventory) and the transaction's (its counterpart), in a sub-journal.
+CREATE TABLE IF NOT EXISTS TCONFIG_ASIENTO_ALMACENES (
+    ccia         CHAR(2) NOT NULL,
+    id_subdiario INT NOT NULL,
+    id_articulo  INT NOT NULL DEFAULT 0,
+    cuenta_art   VARCHAR(10) NOT NULL DEFAULT '',
+    tipo_mov     CHAR(1) NOT NULL,
+    cconc        VARCHAR(10) NOT NULL,
+    cuenta_cconc VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (ccia, id_subdiario, id_articulo, tipo_mov, cconc)
+);
+
+DELIMITER //
+
+-- Warehouse transactions in the columns of the old concept table (C*).
+CREATE OR REPLACE PROCEDURE USP_TCOAL_CONSULTA(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_ID_TRANSAC VARCHAR(10), IN LP_COD_TRANSAC VARCHAR(10), IN LP_NOMBRE VARCHAR(100),
+    IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_C_SUNAT VARCHAR(2))
+BEGIN
+    SELECT IFNULL(LP_EMPRESA_DE_TRES, '') AS CCCIA, '' AS CCONC, '' AS DESCC, '' AS CTIMO, '' AS ST,
+           0 AS ID_OPERACION_SUNAT, '' AS C_OPERACION_SUNAT, '' AS T_OPERACION_SUNAT, '' AS C_CODIGO, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT IFNULL(LP_EMPRESA_DE_TRES, ''), m.mal_codigo, m.mal_nombre, IFNULL(m.mal_tipo_movimiento, ''), '',
+           IFNULL(CAST(NULLIF(m.mal_c_sunat, '') AS UNSIGNED), 0), m.mal_c_sunat, '', CAST(m.mal_id AS CHAR), 1
+      FROM tmotivos_almacen m
+     WHERE (NULLIF(LP_ID_TRANSAC, '') IS NULL OR m.mal_id = LP_ID_TRANSAC)
+       AND (NULLIF(LP_COD_TRANSAC, '') IS NULL OR m.mal_codigo = LP_COD_TRANSAC)
+       AND (NULLIF(LP_NOMBRE, '') IS NULL OR m.mal_nombre LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (NULLIF(LP_C_SUNAT, '') IS NULL OR m.mal_c_sunat = LP_C_SUNAT)
+     ORDER BY xorden, CASE WHEN LP_NORDEN = 2 THEN DESCC ELSE CCONC END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TIPOS_MOV_ALMACEN(IN LP_CODIGO VARCHAR(1), IN LP_DESCRIPCION VARCHAR(60), IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT '' AS codigo, '' AS descripcion, 0 AS xorden WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.c_tipo_movimiento, t.t_tipo_movimiento, 1
+      FROM ttipo_movimiento_almacen t
+     WHERE (NULLIF(LP_CODIGO, '') IS NULL OR t.c_tipo_movimiento = LP_CODIGO)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR t.t_tipo_movimiento LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+     ORDER BY xorden, codigo;
+END //
+
+-- Every transaction, FLAG_SELECCIONAR 1 for those valued (or those in LP_RELACION_TRANSACCION).
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCIONES_A_VALORIZAR_CONSULTA(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_ID_TRANSAC VARCHAR(10), IN LP_COD_TRANSAC VARCHAR(10), IN LP_NOMBRE VARCHAR(100),
+    IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_RELACION_TRANSACCION VARCHAR(4000))
+BEGIN
+    SELECT m.mal_codigo AS C_TRANSACCION, m.mal_nombre AS T_TRANSACCION,
+           CASE WHEN v.CCONC IS NOT NULL OR FIND_IN_SET(m.mal_codigo, REPLACE(IFNULL(LP_RELACION_TRANSACCION, ''), '_', ',')) > 0
+                THEN 1 ELSE 0 END AS FLAG_SELECCIONAR,
+           m.mal_codigo AS CCONC, IFNULL(LP_EMPRESA_DE_TRES, '') AS CCCIA, IFNULL(v.CORRELATIVO, 0) AS CORRELATIVO,
+           IFNULL(v.TIPO_MOV, IFNULL(m.mal_tipo_movimiento, 'E')) AS TIPO_MOV
+      FROM tmotivos_almacen m
+      LEFT JOIN TTRANSACCIONES_A_VALORIZAR v ON v.CCCIA = LP_EMPRESA_DE_TRES AND v.CCONC = m.mal_codigo
+     WHERE (NULLIF(LP_ID_TRANSAC, '') IS NULL OR m.mal_id = LP_ID_TRANSAC)
+       AND (NULLIF(LP_COD_TRANSAC, '') IS NULL OR m.mal_codigo = LP_COD_TRANSAC)
+       AND (NULLIF(LP_NOMBRE, '') IS NULL OR m.mal_nombre LIKE CONCAT('%', LP_NOMBRE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN m.mal_nombre ELSE m.mal_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCIONES_A_VALORIZAR_DELETE(IN CCCIA CHAR(2))
+BEGIN
+    DELETE FROM TTRANSACCIONES_A_VALORIZAR WHERE TTRANSACCIONES_A_VALORIZAR.CCCIA = CCCIA;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCIONES_A_VALORIZAR_UPDATE(IN CCCIA CHAR(2), IN CCONC VARCHAR(10), IN TIPO_MOV CHAR(1))
+BEGIN
+    INSERT IGNORE INTO TTRANSACCIONES_A_VALORIZAR (CCCIA, CCONC, TIPO_MOV) VALUES (CCCIA, CCONC, IFNULL(TIPO_MOV, 'E'));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_SUBDIARIO VARCHAR(10), IN LP_C_SUBDIARIO VARCHAR(3), IN LP_ID_ARTICULO VARCHAR(10),
+    IN LP_TIPO_MOV VARCHAR(1), IN LP_CCONC VARCHAR(10))
+BEGIN
+    SELECT c.ccia, c.id_subdiario, c.id_articulo, c.cuenta_art, c.tipo_mov, c.cconc, c.cconc AS c_cconc, c.cuenta_cconc,
+           IFNULL(tm.t_tipo_movimiento, '') AS t_tipo_movimiento_x, IFNULL(tm.t_tipo_movimiento, '') AS t_tipo_mov,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, CASE WHEN c.id_articulo = 0 THEN 'TODOS' ELSE '' END) AS t_articulo,
+           IFNULL(m.mal_nombre, '') AS t_cconc, IFNULL(p1.plc_descripcion, '') AS t_cuenta_art,
+           IFNULL(p2.plc_descripcion, '') AS t_cuenta_cconc, IFNULL(s.tas_codigo, '') AS c_subdiario,
+           IFNULL(s.tas_descripcion, '') AS t_subdiario,
+           CONCAT(c.ccia, '|', c.id_subdiario, '|', c.id_articulo, '|', c.tipo_mov, '|', c.cconc) AS clave_principal
+      FROM TCONFIG_ASIENTO_ALMACENES c
+      LEFT JOIN ttipo_movimiento_almacen tm ON tm.c_tipo_movimiento = c.tipo_mov
+      LEFT JOIN TARTICULO a ON a.id_articulo = c.id_articulo
+      LEFT JOIN tmotivos_almacen m ON m.mal_codigo = c.cconc
+      LEFT JOIN TPLANCONTABLE p1 ON p1.plc_empresa = c.ccia AND p1.plc_cuenta = c.cuenta_art
+      LEFT JOIN TPLANCONTABLE p2 ON p2.plc_empresa = c.ccia AND p2.plc_cuenta = c.cuenta_cconc
+      LEFT JOIN TASIENTOS s ON s.tas_id = c.id_subdiario
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.ccia = LP_EMPRESA)
+       AND (NULLIF(LP_ID_SUBDIARIO, '') IS NULL OR c.id_subdiario = LP_ID_SUBDIARIO)
+       AND (NULLIF(LP_C_SUBDIARIO, '') IS NULL OR s.tas_codigo = LP_C_SUBDIARIO)
+       AND (NULLIF(LP_ID_ARTICULO, '') IS NULL OR c.id_articulo = LP_ID_ARTICULO)
+       AND (NULLIF(LP_TIPO_MOV, '') IS NULL OR c.tipo_mov = LP_TIPO_MOV)
+       AND (NULLIF(LP_CCONC, '') IS NULL OR c.cconc = LP_CCONC)
+     ORDER BY c.id_subdiario, c.tipo_mov, c.cconc, a.c_articulo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_ASIENTO_ALMACENES_UPDATE(
+    IN CCIA CHAR(2), IN ID_SUBDIARIO INT, IN ID_ARTICULO INT, IN CUENTA_ART VARCHAR(10), IN TIPO_MOV CHAR(1), IN CCONC VARCHAR(10),
+    IN CUENTA_CCONC VARCHAR(10))
+BEGIN
+    INSERT INTO TCONFIG_ASIENTO_ALMACENES (ccia, id_subdiario, id_articulo, cuenta_art, tipo_mov, cconc, cuenta_cconc)
+    VALUES (CCIA, ID_SUBDIARIO, IFNULL(ID_ARTICULO, 0), IFNULL(CUENTA_ART, ''), TIPO_MOV, CCONC, IFNULL(CUENTA_CCONC, ''))
+    ON DUPLICATE KEY UPDATE cuenta_art = VALUES(cuenta_art), cuenta_cconc = VALUES(cuenta_cconc);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_ASIENTO_ALMACENES_DELETE(
+    IN CCIA CHAR(2), IN ID_SUBDIARIO INT, IN ID_ARTICULO INT, IN TIPO_MOV CHAR(1), IN CCONC VARCHAR(10))
+BEGIN
+    DELETE FROM TCONFIG_ASIENTO_ALMACENES
+     WHERE ccia = CCIA AND id_subdiario = ID_SUBDIARIO AND id_articulo = IFNULL(ID_ARTICULO, 0) AND tipo_mov = TIPO_MOV
+       AND cconc = CCONC;
+END //
+
+-- The month's warehouse vouchers in the sub-journal asked for: one per warehouse record whose
+-- lines have accounts set (by the line's article, or article 0), an entry D the article's account
+-- and H the transaction's, an exit the reverse, for the line's value (foreign amount by the rate
+-- given). Vouchers made before for the month (mcc_tmov 'AL') are replaced. One row per voucher.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_ALMACEN(
+    IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_ID_SUBDIARIO INT, IN LP_C_SUBDIARIO VARCHAR(3),
+    IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_VALOR_CAMBIO DECIMAL(12,6))
+BEGIN
+    DECLARE vSub INT DEFAULT IFNULL(NULLIF(LP_ID_SUBDIARIO, 0),
+        (SELECT a.tas_id FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA_DE_TRES AND a.tas_codigo = LP_C_SUBDIARIO));
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = d.mcd_empresa AND m.mcc_periodo = d.mcd_periodo
+       AND m.mcc_idsubdiario = d.mcd_idsubdiario AND m.mcc_registro = d.mcd_registro
+     WHERE m.mcc_empresa = LP_EMPRESA_DE_TRES AND m.mcc_periodo = LP_PERIODO AND m.mcc_idsubdiario = vSub
+       AND m.mcc_mes = LP_MES AND m.mcc_tmov = 'AL';
+    DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = LP_EMPRESA_DE_TRES AND mcc_periodo = LP_PERIODO AND mcc_idsubdiario = vSub
+       AND mcc_mes = LP_MES AND mcc_tmov = 'AL';
+    CREATE OR REPLACE TEMPORARY TABLE tmp_asal AS
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_fecha, c.inc_tipo_movimiento, c.inc_identidad,
+           d.ind_item, d.ind_idarticulo, IFNULL(d.ind_altotitmmn, 0) AS imp1,
+           ROUND(IFNULL(d.ind_altotitmmn, 0) / NULLIF(IFNULL(NULLIF(LP_VALOR_CAMBIO, 0), NULLIF(c.inc_altc, 0)), 0), 2) AS imp2,
+           g.cuenta_art, g.cuenta_cconc, m.mal_nombre
+      FROM tralmacen_cab c
+      JOIN tralmacen_det d ON d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo AND d.ind_tipo = c.inc_tipo
+                          AND d.ind_registro = c.inc_registro
+      JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+      JOIN TCONFIG_ASIENTO_ALMACENES g ON g.ccia = c.inc_empresa AND g.id_subdiario = vSub AND g.tipo_mov = c.inc_tipo_movimiento
+                                      AND g.cconc = m.mal_codigo
+                                      AND g.id_articulo = IFNULL((SELECT MAX(x.id_articulo) FROM TCONFIG_ASIENTO_ALMACENES x
+                                                                    WHERE x.ccia = g.ccia AND x.id_subdiario = g.id_subdiario
+                                                                      AND x.tipo_mov = g.tipo_mov AND x.cconc = g.cconc
+                                                                      AND x.id_articulo IN (0, d.ind_idarticulo)), 0)
+     WHERE c.inc_estado = 1 AND c.inc_empresa = LP_EMPRESA_DE_TRES
+       AND YEAR(c.inc_fecha) = LP_PERIODO AND MONTH(c.inc_fecha) = LP_MES AND IFNULL(d.ind_altotitmmn, 0) <> 0;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_asal_cab AS
+    SELECT t.inc_empresa, t.inc_periodo, t.inc_tipo, t.inc_registro, MIN(t.inc_fecha) AS fecha, MAX(t.mal_nombre) AS motivo,
+           SUM(t.imp1) AS imp1, SUM(t.imp2) AS imp2,
+           CONCAT(LP_MES, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB v
+                                         WHERE v.mcc_empresa = LP_EMPRESA_DE_TRES AND v.mcc_periodo = LP_PERIODO
+                                           AND v.mcc_idsubdiario = vSub AND LEFT(v.mcc_registro, 2) = LP_MES), 0)
+                                + ROW_NUMBER() OVER (ORDER BY t.inc_periodo, t.inc_tipo, t.inc_registro), 6, '0')) AS registro
+      FROM tmp_asal t
+     GROUP BY t.inc_empresa, t.inc_periodo, t.inc_tipo, t.inc_registro;
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_tmov, mcc_flag,
+        mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_clase_cambio)
+    SELECT k.inc_empresa, LP_PERIODO, vSub, k.registro, 'N', '01', k.fecha, IFNULL(LP_VALOR_CAMBIO, 0),
+           CONCAT('ALMACEN ', k.inc_periodo, '-', k.inc_tipo, '-', k.inc_registro, ' ', k.motivo), k.imp1, k.imp2, k.imp1, k.imp2,
+           'AL', 1, k.fecha, IFNULL(LP_USUARIO, ''), NOW(), LP_MES, IFNULL(LP_CLASE_CAMBIO, '')
+      FROM tmp_asal_cab k;
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh,
+        mcd_idctacte, mcd_idarticulo, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio)
+    SELECT x.e, LP_PERIODO, vSub, x.r, LPAD(ROW_NUMBER() OVER (PARTITION BY x.r ORDER BY x.item, x.lado), 3, '0'), x.cuenta,
+           x.codh, x.idcta, x.idart, x.imp1, x.imp2, x.fecha, '01', IFNULL(LP_VALOR_CAMBIO, 0)
+      FROM (SELECT t.inc_empresa AS e, k.registro AS r, t.ind_item AS item, 1 AS lado, t.cuenta_art AS cuenta,
+                   CASE WHEN t.inc_tipo_movimiento = 'S' THEN 'H' ELSE 'D' END AS codh, 0 AS idcta, t.ind_idarticulo AS idart,
+                   t.imp1, IFNULL(t.imp2, 0) AS imp2, t.inc_fecha AS fecha
+              FROM tmp_asal t JOIN tmp_asal_cab k ON k.inc_periodo = t.inc_periodo AND k.inc_tipo = t.inc_tipo AND k.inc_registro = t.inc_registro
+            UNION ALL
+            SELECT t.inc_empresa, k.registro, t.ind_item, 2, t.cuenta_cconc,
+                   CASE WHEN t.inc_tipo_movimiento = 'S' THEN 'D' ELSE 'H' END, IFNULL(t.inc_identidad, 0), t.ind_idarticulo,
+                   t.imp1, IFNULL(t.imp2, 0), t.inc_fecha
+              FROM tmp_asal t JOIN tmp_asal_cab k ON k.inc_periodo = t.inc_periodo AND k.inc_tipo = t.inc_tipo AND k.inc_registro = t.inc_registro) x;
+    SELECT LP_PERIODO AS periodo, vSub AS id_subdiario, k.registro, IFNULL(a.tas_descripcion, '') AS t_asiento,
+           IFNULL(a.tas_codigo, '') AS c_asiento, CONCAT('ALMACEN ', k.inc_periodo, '-', k.inc_tipo, '-', k.inc_registro, ' ', k.motivo) AS t_glosa
+      FROM tmp_asal_cab k LEFT JOIN TASIENTOS a ON a.tas_id = vSub
+     ORDER BY k.registro;
+    DROP TEMPORARY TABLE tmp_asal_cab;
+    DROP TEMPORARY TABLE tmp_asal;
+END //
+
+-- Warehouse entries (kind of record 01, transaction COMPRA) for the month's purchases with
+-- article lines that have none yet: one per purchase, its lines at the purchase's value, the
+-- purchase's document as the entry's reference.
+CREATE OR REPLACE PROCEDURE USP_GENERA_INGRESO_ALMACEN_RCOMPRAS(IN pempresa CHAR(2), IN pperiodo CHAR(4), IN pmes CHAR(2))
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vPeriodo CHAR(4); DECLARE vTipo VARCHAR(3); DECLARE vRegistro CHAR(8); DECLARE vNuevo CHAR(8);
+    DECLARE cur CURSOR FOR
+        SELECT c.trc_periodo, c.trc_tipo, c.trc_registro
+          FROM TRCOMPRAS_CAB c
+         WHERE c.trc_empresa = pempresa AND c.trc_periodo = pperiodo AND LEFT(c.trc_registro, 2) = pmes AND c.trc_flag = 1
+           AND EXISTS (SELECT 1 FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
+                        WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
+                          AND d.trcd_registro = c.trc_registro AND a.f_kardex = 1)
+           AND NOT EXISTS (SELECT 1 FROM tralmacen_cab i WHERE i.inc_empresa = c.trc_empresa AND i.inc_estado = 1
+                              AND i.inc_identidad = c.trc_entidad AND i.inc_tdoc_ref = c.trc_tdoc
+                              AND i.inc_sdoc_ref = c.trc_sdoc AND i.inc_ndoc_ref = c.trc_ndoc)
+         ORDER BY c.trc_registro;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vPeriodo, vTipo, vRegistro;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        SET vNuevo = CONCAT(pmes, UFC_TRALMACEN_MAXIMO_REGISTRO(pempresa, pperiodo, '01', pmes));
+        INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto,
+            inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_altotmn, inc_altotme, inc_alclc, inc_altc,
+            inc_almon, inc_glosa, inc_tdoc_ref, inc_sdoc_ref, inc_ndoc_ref, inc_fecha_ref, inc_fecha_edita, inc_estado)
+        SELECT c.trc_empresa, pperiodo, '01', vNuevo, 'E',
+               (SELECT MIN(m.mal_id) FROM tmotivos_almacen m WHERE m.mal_nombre = 'COMPRA'),
+               c.trc_tdoc, c.trc_sdoc, c.trc_ndoc, DATE(c.trc_fecha), c.trc_entidad,
+               (SELECT MIN(a.id_almacen) FROM TALMACEN a WHERE a.cia = c.trc_empresa), 0, 0, c.trc_clase_cambio, c.trc_tcambio,
+               c.trc_moneda, CONCAT('INGRESO POR COMPRA ', c.trc_sdoc, '-', c.trc_ndoc), c.trc_tdoc, c.trc_sdoc, c.trc_ndoc,
+               DATE(c.trc_femision), NOW(), 1
+          FROM TRCOMPRAS_CAB c
+         WHERE c.trc_empresa = pempresa AND c.trc_periodo = vPeriodo AND c.trc_tipo = vTipo AND c.trc_registro = vRegistro;
+        INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad,
+            ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme)
+        SELECT d.trcd_empresa, pperiodo, '01', vNuevo, ROW_NUMBER() OVER (ORDER BY d.trcd_nroitm), d.trcd_idarticulo, d.trcd_cant,
+               d.trcd_vvta1 / NULLIF(d.trcd_cant, 0), d.trcd_vvta2 / NULLIF(d.trcd_cant, 0), d.trcd_vvta1, d.trcd_vvta2
+          FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
+         WHERE d.trcd_empresa = pempresa AND d.trcd_periodo = vPeriodo AND d.trcd_tipo = vTipo AND d.trcd_registro = vRegistro
+           AND a.f_kardex = 1;
+        UPDATE tralmacen_cab c
+           SET c.inc_altotmn = (SELECT SUM(x.ind_altotitmmn) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
+                                   AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
+               c.inc_altotme = (SELECT SUM(x.ind_altotitmme) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
+                                   AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro)
+         WHERE c.inc_empresa = pempresa AND c.inc_periodo = pperiodo AND c.inc_tipo = '01' AND c.inc_registro = vNuevo;
+    END LOOP;
+    CLOSE cur;
+END //
+
+-- An asset sent to the kardex: the article it is (made from the asset's code, name, brand,
+-- model and serie, as a fixed asset) and tied to it. One row: the asset and its article.
+CREATE OR REPLACE PROCEDURE SPU_ACTIVOFIJO_ENVIAR_KARDEX(IN LP_EMPRESA CHAR(2), IN LP_ID_ACTIVO INT, IN LP_SI_DIGEMID TINYINT(1))
+BEGIN
+    DECLARE vArt INT DEFAULT (SELECT f.id_articulo FROM TFICHA_ACTIVO_FIJO f WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO);
+    IF IFNULL(vArt, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TARTICULO a WHERE a.id_articulo = vArt) THEN
+        INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, t_marca, t_modelo, t_serie, flag_activofijo, f_kardex,
+                               id_tipo_articulo, u_crea, d_crea, h_crea)
+        SELECT f.c_empresa, f.c_ficha_activo_fijo, f.t_ficha_activo_fijo, f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo,
+               1, 1, IFNULL((SELECT MIN(t.id_tipo_articulo) FROM TTIPO_ARTICULO t WHERE t.t_tipo_articulo LIKE '%ACTIVO%'), 0),
+               'ACTIVOFIJO', NOW(), DATE_FORMAT(NOW(), '%H:%i:%s')
+          FROM TFICHA_ACTIVO_FIJO f WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO;
+        SET vArt = LAST_INSERT_ID();
+        UPDATE TFICHA_ACTIVO_FIJO f SET f.id_articulo = vArt WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO;
+    END IF;
+    SELECT f.c_ficha_activo_fijo, f.t_ficha_activo_fijo, f.id_articulo
+      FROM TFICHA_ACTIVO_FIJO f WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO;
+END //
+
+-- The locations of an asset (dates never NULL: the reader converts them only when blank).
+CREATE OR REPLACE PROCEDURE USP_TUBICACIONES_ACTIVO_FIJO_CONSULTA(
+    IN ID_REGISTRO VARCHAR(10), IN LP_EMPRESA CHAR(2), IN LP_ID_ACTIVO VARCHAR(10), IN LP_C_ACTIVO VARCHAR(20),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    SELECT u.id_registro_ubicacion, u.id_ficha_activo_fijo, u.registro_correlativo,
+           IFNULL(u.fecha_traslado, IFNULL(u.fecha_hora, NOW())) AS fecha_traslado, u.t_ubicacion, u.t_responsable,
+           IFNULL(u.fecha_hora, NOW()) AS fecha_hora, IFNULL(DATE_FORMAT(u.fecha_traslado, '%d/%m/%Y'), '') AS t_fecha_traslado,
+           u.observ, u.id_tipo_ubicaciones, IFNULL(t.tua_codigo, '') AS tua_codigo
+      FROM TUBICACIONES_ACTIVO_FIJO u
+      JOIN TFICHA_ACTIVO_FIJO f ON f.id_ficha_activo_fijo = u.id_ficha_activo_fijo
+      LEFT JOIN TTIPO_UBICACION_ACTIVO t ON t.tua_id = u.id_tipo_ubicaciones
+     WHERE (NULLIF(ID_REGISTRO, '') IS NULL OR u.id_registro_ubicacion = ID_REGISTRO)
+       AND (NULLIF(LP_EMPRESA, '') IS NULL OR f.c_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_ID_ACTIVO, '') IS NULL OR u.id_ficha_activo_fijo = LP_ID_ACTIVO)
+       AND (NULLIF(LP_C_ACTIVO, '') IS NULL OR f.c_ficha_activo_fijo = LP_C_ACTIVO)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR u.fecha_traslado >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR u.fecha_traslado < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY u.id_ficha_activo_fijo, u.registro_correlativo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TUBICACIONES_ACTIVO_FIJO_DELETE(IN id_ficha_activo_fijo INT)
+BEGIN
+    DELETE FROM TUBICACIONES_ACTIVO_FIJO WHERE TUBICACIONES_ACTIVO_FIJO.id_ficha_activo_fijo = id_ficha_activo_fijo;
+END //
+
+-- Adds a location of an asset (the screen deletes the asset's ones and adds them all back).
+CREATE OR REPLACE PROCEDURE USP_TUBICACIONES_ACTIVO_FIJO_UPDATE(
+    IN id_registro_ubicacion INT, IN id_ficha_activo_fijo INT, IN registro_correlativo VARCHAR(5), IN fecha_traslado DATETIME,
+    IN t_ubicacion VARCHAR(200), IN t_responsable VARCHAR(200), IN fecha_hora DATETIME, IN observ VARCHAR(500),
+    IN id_tipo_ubicaciones INT)
+BEGIN
+    REPLACE INTO TUBICACIONES_ACTIVO_FIJO (id_registro_ubicacion, id_ficha_activo_fijo, registro_correlativo, fecha_traslado,
+        id_tipo_ubicaciones, t_ubicacion, t_responsable, fecha_hora, observ)
+    VALUES (NULLIF(id_registro_ubicacion, 0), id_ficha_activo_fijo, IFNULL(registro_correlativo, ''), fecha_traslado,
+        IFNULL(id_tipo_ubicaciones, 0), IFNULL(t_ubicacion, ''), IFNULL(t_responsable, ''), IFNULL(fecha_hora, NOW()),
+        IFNULL(observ, ''));
+END //
+
+-- Warehouse entries of repairs still pending their exit (an entry whose document no exit names as
+-- its reference), with the same columns as the record list.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_PENDIENTESINGRESO_REPACACIONES(
+    IN pinc_empresa CHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2),
+    IN pinc_registro VARCHAR(8), IN pinc_tipo_movimiento CHAR(1), IN pinc_idconcepto INT, IN pinc_tdoc VARCHAR(3),
+    IN pinc_sdoc VARCHAR(20), IN pinc_ndoc VARCHAR(20), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT,
+    IN pinc_idalmacen INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_tipo_movimiento, c.inc_idconcepto, c.inc_tdoc,
+           c.inc_sdoc, c.inc_ndoc, c.inc_fecha, c.inc_identidad, c.inc_idalmacen, c.inc_idccosto, c.inc_altotmn, c.inc_altotme,
+           c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_tdoc_ref, c.inc_sdoc_ref, c.inc_ndoc_ref, c.inc_fecha_ref,
+           c.inc_usuario_edita, c.inc_fecha_edita, c.inc_estado, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.c_numero_documento, '') AS c_numero_documento, IFNULL(ct.t_razon_social, '') AS t_razon_social,
+           '' AS t_direccion_ctacte, IFNULL(m.mal_codigo, '') AS mal_codigo, IFNULL(m.mal_nombre, '') AS mal_nombre,
+           IFNULL(r.tven_descripcion, '') AS tven_descripcion, IFNULL(tm.t_tipo_movimiento, '') AS t_tipo_movimiento,
+           IFNULL(dc.tdoc_descripcion, '') AS tdoc_descripcion, IFNULL(cl.cc_descripcion, '') AS cc_descripcion,
+           IFNULL(mo.mnd_des, '') AS mnd_des, IFNULL(mo.mnd_sigla, '') AS mnd_sigla, IFNULL(al.c_almacen, '') AS c_almacen,
+           IFNULL(al.t_almacen, '') AS t_almacen, IFNULL(cc.c_centro_costo, '') AS c_centro_costo,
+           IFNULL(cc.t_centro_costo, '') AS t_centro_costo, IFNULL(dr.tdoc_descripcion, '') AS tdoc_descripcion_ref
+      FROM tralmacen_cab c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+      LEFT JOIN ttipo_ralmacen r ON r.tven_empresa = c.inc_empresa AND r.tven_codigo = c.inc_tipo
+      LEFT JOIN ttipo_movimiento_almacen tm ON tm.c_tipo_movimiento = c.inc_tipo_movimiento
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.inc_empresa AND dc.tdoc_codigo = c.inc_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.inc_empresa AND dr.tdoc_codigo = c.inc_tdoc_ref
+      LEFT JOIN TCLASE_CAMBIO cl ON cl.cc_codigo = c.inc_alclc
+      LEFT JOIN TMONEDAS mo ON mo.mnd_cod = c.inc_almon
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
+     WHERE c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E'
+       AND (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
+       AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro)
+       AND (pinc_idconcepto IS NULL OR c.inc_idconcepto = pinc_idconcepto)
+       AND (NULLIF(pinc_tdoc, '') IS NULL OR c.inc_tdoc = pinc_tdoc)
+       AND (NULLIF(pinc_sdoc, '') IS NULL OR c.inc_sdoc = pinc_sdoc)
+       AND (NULLIF(pinc_ndoc, '') IS NULL OR c.inc_ndoc = pinc_ndoc)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
+       AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
+       AND (pinc_idalmacen IS NULL OR c.inc_idalmacen = pinc_idalmacen)
+       AND NOT EXISTS (SELECT 1 FROM tralmacen_cab s WHERE s.inc_empresa = c.inc_empresa AND s.inc_estado = 1
+                          AND s.inc_tipo_movimiento = 'S' AND s.inc_tdoc_ref = c.inc_tdoc AND s.inc_sdoc_ref = c.inc_sdoc
+                          AND s.inc_ndoc_ref = c.inc_ndoc)
+     ORDER BY c.inc_fecha, c.inc_registro;
+END //
+
+-- SUNAT's catalogue of goods (UNSPSC) an article can be classed in.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TSUNAT_TARTICULO(
+    IN pid_articulo INT, IN pcodigo_segmento VARCHAR(10), IN pnombre_segmento VARCHAR(200), IN pcodigo_familia VARCHAR(10),
+    IN pnombre_familia VARCHAR(200), IN pcodigo_nombre VARCHAR(10), IN pclases_nombre VARCHAR(200),
+    IN pcodigo_producto VARCHAR(10), IN pnombre_producto VARCHAR(200))
+BEGIN
+    SELECT s.id_articulo, s.codigo_segmento, s.nombre_segmento, s.codigo_familia, s.nombre_familia, s.codigo_nombre,
+           s.clases_nombre, s.codigo_producto, s.nombre_producto
+      FROM TSUNAT_TARTICULO s
+     WHERE (pid_articulo IS NULL OR s.id_articulo = pid_articulo)
+       AND (NULLIF(pcodigo_segmento, '') IS NULL OR s.codigo_segmento = pcodigo_segmento)
+       AND (NULLIF(pnombre_segmento, '') IS NULL OR s.nombre_segmento LIKE CONCAT('%', pnombre_segmento, '%'))
+       AND (NULLIF(pcodigo_familia, '') IS NULL OR s.codigo_familia = pcodigo_familia)
+       AND (NULLIF(pnombre_familia, '') IS NULL OR s.nombre_familia LIKE CONCAT('%', pnombre_familia, '%'))
+       AND (NULLIF(pcodigo_nombre, '') IS NULL OR s.codigo_nombre = pcodigo_nombre)
+       AND (NULLIF(pclases_nombre, '') IS NULL OR s.clases_nombre LIKE CONCAT('%', pclases_nombre, '%'))
+       AND (NULLIF(pcodigo_producto, '') IS NULL OR s.codigo_producto = pcodigo_producto)
+       AND (NULLIF(pnombre_producto, '') IS NULL OR s.nombre_producto LIKE CONCAT('%', pnombre_producto, '%'))
+     ORDER BY s.codigo_producto;
 END //
 
 DELIMITER ;
