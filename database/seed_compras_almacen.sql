@@ -151,3 +151,15 @@ INSERT IGNORE INTO TTIPO_MOV_FICHAACTIVO (tma_id, tma_codigo, tma_descripcion, t
 (1, '01', 'SALDO INICIAL', 1, 0, 0, 0, 0), (2, '02', 'ADQUISICION DEL PERIODO', 0, 1, 0, 0, 0), (3, '03', 'MEJORAS', 0, 0, 1, 0, 0);
 INSERT IGNORE INTO TTIPO_UBICACION_ACTIVO (tua_id, tua_codigo, tua_descripcion) VALUES
 (1, '01', 'OFICINA'), (2, '02', 'ALMACEN'), (3, '03', 'PLANTA');
+
+-- Remission guides: a kind, the kinds of movement (with the warehouse movement each makes), SUNAT's
+-- transfer modes (catalogue 18) and reasons (catalogue 20).
+INSERT IGNORE INTO ttipo_rguia (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '01', 'GR', 'GUIA DE REMISION REMITENTE', 1);
+INSERT IGNORE INTO ttipo_movimiento_guia (c_tipo_movimiento, t_tipo_movimiento, c_codigo_tipomovalmacen) VALUES
+('S', 'SALIDA', 'S'), ('E', 'INGRESO', 'E');
+INSERT IGNORE INTO modalidad_traslado_sunat (id_tipo_traslado, codigo, nombre) VALUES
+(1, '01', 'TRANSPORTE PUBLICO'), (2, '02', 'TRANSPORTE PRIVADO');
+INSERT IGNORE INTO sunat.motivo_traslado_sunat (id_motivo_traslado, codigo, nombre) VALUES
+(1, '01', 'VENTA'), (2, '02', 'COMPRA'), (3, '04', 'TRASLADO ENTRE ESTABLECIMIENTOS DE LA MISMA EMPRESA'),
+(4, '08', 'IMPORTACION'), (5, '09', 'EXPORTACION'), (6, '13', 'OTROS');

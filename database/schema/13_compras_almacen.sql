@@ -5084,3 +5084,404 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Remission guides (guías de remisión): kinds, kinds of movement, SUNAT's transfer modes and
+-- reasons, the guide (header with the carrier and transfer, lines) and its warehouse record.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS ttipo_rguia (
+    tven_empresa     CHAR(2) NOT NULL,
+    tven_codigo      VARCHAR(3) NOT NULL,
+    tven_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+-- A guide's kind of movement and the warehouse kind of movement (E/S) its record takes.
+CREATE TABLE IF NOT EXISTS ttipo_movimiento_guia (
+    c_tipo_movimiento        VARCHAR(2) NOT NULL PRIMARY KEY,
+    t_tipo_movimiento        VARCHAR(60) NOT NULL DEFAULT '',
+    c_codigo_tipomovalmacen  CHAR(1) NOT NULL DEFAULT 'S'
+);
+
+-- SUNAT's catalogue 18 (public or private transport).
+CREATE TABLE IF NOT EXISTS modalidad_traslado_sunat (
+    id_tipo_traslado INT NOT NULL PRIMARY KEY,
+    codigo           VARCHAR(2) NOT NULL,
+    nombre           VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- inc_flgregistro: 1 registered, 6 annulled (the screen's states); the carrier's data are kept as
+-- typed on the guide.
+CREATE TABLE IF NOT EXISTS trguia_cab (
+    inc_empresa                 CHAR(2) NOT NULL,
+    inc_periodo                 CHAR(4) NOT NULL,
+    inc_tipo                    VARCHAR(3) NOT NULL,
+    inc_registro                CHAR(8) NOT NULL,
+    inc_tipo_movimiento         VARCHAR(2) NULL,
+    inc_idconcepto              INT NULL,
+    inc_tdoc                    VARCHAR(3) NULL,
+    inc_sdoc                    VARCHAR(20) NULL,
+    inc_ndoc                    VARCHAR(20) NULL,
+    inc_fecha                   DATE NULL,
+    inc_identidad               INT NULL,
+    inc_idalmacen               INT NULL,
+    inc_idccosto                INT NULL,
+    inc_altotmn                 DECIMAL(18,4) NULL,
+    inc_altotme                 DECIMAL(18,4) NULL,
+    inc_alclc                   VARCHAR(2) NULL,
+    inc_altc                    DECIMAL(18,4) NULL,
+    inc_almon                   VARCHAR(2) NULL,
+    inc_glosa                   VARCHAR(300) NULL,
+    inc_tdoc_ref                VARCHAR(3) NULL,
+    inc_sdoc_ref                VARCHAR(20) NULL,
+    inc_ndoc_ref                VARCHAR(20) NULL,
+    inc_fecha_ref               DATE NULL,
+    inc_usuario_edita           VARCHAR(20) NULL,
+    inc_fecha_edita             DATETIME NULL,
+    inc_estado                  INT NOT NULL DEFAULT 1,
+    inc_idtransportista         INT NULL,
+    inc_ructransportista        VARCHAR(20) NULL,
+    inc_chofertransportista     VARCHAR(150) NULL,
+    inc_razonsocialransportista VARCHAR(200) NULL,
+    inc_brevetetransportista    VARCHAR(30) NULL,
+    inc_placatransportista      VARCHAR(20) NULL,
+    inc_vehiculotransportista   VARCHAR(100) NULL,
+    inc_idubigeo                INT NULL,
+    inc_fecha_traslado          DATE NULL,
+    inc_id_modalidad_traslado   INT NULL,
+    inc_id_motivo_traslado      INT NULL,
+    inc_descripcion_motivo      VARCHAR(200) NULL,
+    inc_unidad_medida_peso      VARCHAR(5) NULL,
+    inc_num_bultos              INT NULL,
+    inc_es_transbordo           TINYINT(1) NULL,
+    inc_placa_secundaria        VARCHAR(20) NULL,
+    inc_nro_mtc                 VARCHAR(30) NULL,
+    inc_num_contenedor          VARCHAR(30) NULL,
+    inc_codigo_puerto           VARCHAR(10) NULL,
+    inc_direccionpartida        VARCHAR(300) NULL,
+    inc_direccionllegada        VARCHAR(300) NULL,
+    inc_flgregistro             INT NOT NULL DEFAULT 1,
+    id_local                    INT NULL,
+    PRIMARY KEY (inc_empresa, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS trguia_det (
+    ind_empresa    CHAR(2) NOT NULL,
+    ind_periodo    CHAR(4) NOT NULL,
+    ind_tipo       VARCHAR(3) NOT NULL,
+    ind_registro   CHAR(8) NOT NULL,
+    ind_item       INT NOT NULL,
+    ind_idarticulo INT NULL,
+    ind_idlote     INT NULL,
+    ind_serie      VARCHAR(60) NULL,
+    ind_cantidad   DECIMAL(18,4) NULL,
+    ind_alpumn     DECIMAL(18,6) NULL,
+    ind_alpume     DECIMAL(18,6) NULL,
+    ind_altotitmmn DECIMAL(18,4) NULL,
+    ind_altotitmme DECIMAL(18,4) NULL,
+    ind_glosa      VARCHAR(300) NULL,
+    ind_pesokg     DECIMAL(18,4) NULL,
+    PRIMARY KEY (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item)
+);
+
+-- SUNAT's catalogue 20 (reasons of a transfer), in SUNAT's server schema as the program reads it.
+CREATE DATABASE IF NOT EXISTS sunat CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+CREATE TABLE IF NOT EXISTS sunat.motivo_traslado_sunat (
+    id_motivo_traslado INT NOT NULL PRIMARY KEY,
+    codigo             VARCHAR(2) NOT NULL,
+    nombre             VARCHAR(150) NOT NULL DEFAULT ''
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE sunat.SPU_LISTAR_motivo_traslado_sunat()
+BEGIN
+    SELECT m.id_motivo_traslado, m.codigo, m.nombre FROM sunat.motivo_traslado_sunat m ORDER BY m.codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_rguia(IN ptven_empresa CHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM ttipo_rguia t
+     WHERE (NULLIF(ptven_empresa, '') IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (NULLIF(ptven_codigo, '') IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_movimiento_guia(IN pc_tipo_movimiento VARCHAR(2))
+BEGIN
+    SELECT t.c_tipo_movimiento, t.t_tipo_movimiento, t.c_codigo_tipomovalmacen
+      FROM ttipo_movimiento_guia t
+     WHERE NULLIF(pc_tipo_movimiento, '') IS NULL OR t.c_tipo_movimiento = pc_tipo_movimiento
+     ORDER BY t.c_tipo_movimiento;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_modalidad_traslado_sunat(IN pid_tipo_traslado INT)
+BEGIN
+    SELECT m.id_tipo_traslado, m.codigo, m.nombre
+      FROM modalidad_traslado_sunat m
+     WHERE pid_tipo_traslado IS NULL OR m.id_tipo_traslado = pid_tipo_traslado
+     ORDER BY m.codigo;
+END //
+
+-- The next 6-digit number of a kind of guide in a month.
+CREATE OR REPLACE FUNCTION UFC_TRGUIA_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM trguia_cab c
+                         WHERE c.inc_empresa = empresa AND c.inc_periodo = periodo AND c.inc_tipo = tipo
+                           AND LEFT(c.inc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The guides with their names; voucher_ingreso is the warehouse record made from the guide
+-- (kind/period-number); pconsumos 1 only guides of internal consumption (no customer).
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trguia_cab(
+    IN pinc_empresa CHAR(2), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2), IN pinc_registro VARCHAR(8),
+    IN pinc_tipo_movimiento VARCHAR(2), IN pinc_idconcepto INT, IN pinc_tdoc VARCHAR(3), IN pinc_sdoc VARCHAR(20),
+    IN pinc_ndoc VARCHAR(20), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT, IN pinc_idalmacen INT,
+    IN pconsumos TINYINT(1), IN pid_local INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_tipo_movimiento, c.inc_idconcepto, c.inc_tdoc,
+           c.inc_sdoc, c.inc_ndoc, c.inc_fecha, c.inc_identidad, c.inc_idalmacen, c.inc_idccosto, c.inc_altotmn, c.inc_altotme,
+           c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_tdoc_ref, c.inc_sdoc_ref, c.inc_ndoc_ref, c.inc_fecha_ref,
+           c.inc_usuario_edita, c.inc_fecha_edita, c.inc_estado, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.c_numero_documento, '') AS c_numero_documento, IFNULL(ct.t_razon_social, '') AS t_razon_social,
+           IFNULL(c.inc_direccionpartida, '') AS t_direccion_ctacte, IFNULL(c.inc_direccionllegada, '') AS t_direccion_entrega,
+           IFNULL(m.mal_codigo, '') AS mal_codigo, IFNULL(m.mal_nombre, '') AS mal_nombre,
+           IFNULL(r.tven_descripcion, '') AS tven_descripcion, IFNULL(tm.t_tipo_movimiento, '') AS t_tipo_movimiento,
+           IFNULL(dc.tdoc_descripcion, '') AS tdoc_descripcion, IFNULL(cl.cc_descripcion, '') AS cc_descripcion,
+           IFNULL(mo.mnd_des, '') AS mnd_des, IFNULL(mo.mnd_sigla, '') AS mnd_sigla, IFNULL(al.c_almacen, '') AS c_almacen,
+           IFNULL(al.t_almacen, '') AS t_almacen, IFNULL(cc.c_centro_costo, '') AS c_centro_costo,
+           IFNULL(cc.t_centro_costo, '') AS t_centro_costo, IFNULL(dr.tdoc_descripcion, '') AS tdoc_descripcion_ref,
+           c.inc_idtransportista, IFNULL(tr.c_ctacte, '') AS c_transportista, IFNULL(tr.t_razon_social, '') AS t_transportista,
+           c.inc_ructransportista, c.inc_chofertransportista, c.inc_razonsocialransportista, c.inc_brevetetransportista,
+           c.inc_placatransportista, c.inc_vehiculotransportista,
+           IFNULL((SELECT CONCAT(a.inc_tipo, '/', a.inc_periodo, '-', a.inc_registro) FROM tralmacen_cab a
+                    WHERE a.inc_empresa = c.inc_empresa AND a.inc_tdoc = c.inc_tdoc AND a.inc_sdoc = c.inc_sdoc
+                      AND a.inc_ndoc = c.inc_ndoc AND a.inc_estado = 1 LIMIT 1), '') AS voucher_ingreso,
+           IFNULL((SELECT SUM(d.ind_pesokg) FROM trguia_det d WHERE d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo
+                      AND d.ind_tipo = c.inc_tipo AND d.ind_registro = c.inc_registro), 0) AS inc_pesokg,
+           c.inc_idubigeo, IFNULL(u.cod_ubigeo, '') AS c_ubigeo,
+           IFNULL(CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito), '') AS t_ubigeo,
+           c.inc_flgregistro, CASE c.inc_flgregistro WHEN 6 THEN 'ANULADO' ELSE 'REGISTRADO' END AS inc_flgregistro_t
+      FROM trguia_cab c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE tr ON tr.id_ctacte = c.inc_idtransportista
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
+      LEFT JOIN ttipo_rguia r ON r.tven_empresa = c.inc_empresa AND r.tven_codigo = c.inc_tipo
+      LEFT JOIN ttipo_movimiento_guia tm ON tm.c_tipo_movimiento = c.inc_tipo_movimiento
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.inc_empresa AND dc.tdoc_codigo = c.inc_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.inc_empresa AND dr.tdoc_codigo = c.inc_tdoc_ref
+      LEFT JOIN TCLASE_CAMBIO cl ON cl.cc_codigo = c.inc_alclc
+      LEFT JOIN TMONEDAS mo ON mo.mnd_cod = c.inc_almon
+      LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
+      LEFT JOIN TUBIGEO u ON u.id_ubigeo = c.inc_idubigeo
+     WHERE (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro)
+       AND (NULLIF(pinc_tipo_movimiento, '') IS NULL OR c.inc_tipo_movimiento = pinc_tipo_movimiento)
+       AND (pinc_idconcepto IS NULL OR c.inc_idconcepto = pinc_idconcepto)
+       AND (NULLIF(pinc_tdoc, '') IS NULL OR c.inc_tdoc = pinc_tdoc)
+       AND (NULLIF(pinc_sdoc, '') IS NULL OR c.inc_sdoc = pinc_sdoc)
+       AND (NULLIF(pinc_ndoc, '') IS NULL OR c.inc_ndoc = pinc_ndoc)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
+       AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
+       AND (pinc_idalmacen IS NULL OR c.inc_idalmacen = pinc_idalmacen)
+       AND (IFNULL(pconsumos, 0) = 0 OR IFNULL(c.inc_identidad, 0) = 0)
+       AND (pid_local IS NULL OR c.id_local IS NULL OR c.id_local = pid_local)
+     ORDER BY c.inc_fecha DESC, c.inc_registro DESC;
+END //
+
+-- The lines of a guide with everything its printout shows: the company, the guide's dates, where
+-- from and to, the carrier, the article, lot and weight.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trguia_det(
+    IN pind_empresa CHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8), IN pind_item DECIMAL(18,0))
+BEGIN
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo, d.ind_idlote,
+           IFNULL(l.lot_c_lote, '') AS c_lote, d.ind_serie, d.ind_cantidad, d.ind_alpumn, d.ind_alpume, d.ind_altotitmmn,
+           d.ind_altotitmme, d.ind_glosa, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           TRIM(CONCAT(IFNULL(a.t_articulo, ''), ' ', IFNULL(d.ind_serie, ''))) AS t_articulo_serie,
+           CAST(IFNULL(d.ind_pesokg, 0) AS CHAR) AS peso, '0' AS costo_minimo_traslado,
+           IFNULL(u.c_unidad_medida, '') AS c_articulo_unidadmed,
+           CONCAT(IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, '')) AS numero_guia, e.emp_ruc, e.emp_razonsocial,
+           e.emp_direccion, IFNULL(CONCAT(ue.nom_departamento, ' - ', ue.nom_provincia, ' - ', ue.nom_distrito), '') AS emp_nombre_ubigeo,
+           e.emp_paginaweb, e.emp_correo AS emp_email, e.emp_telefonos, c.inc_fecha AS fecha_emision,
+           IFNULL(c.inc_fecha_traslado, c.inc_fecha) AS fecha_llegada, IFNULL(c.inc_direccionpartida, '') AS origen_direccion,
+           IFNULL(ct.t_razon_social, '') AS destino_nombre, IFNULL(c.inc_direccionllegada, '') AS destino_direcion,
+           IFNULL(tr.t_razon_social, '') AS t_transportista, c.inc_ructransportista, c.inc_chofertransportista,
+           c.inc_razonsocialransportista, c.inc_brevetetransportista, c.inc_placatransportista, c.inc_vehiculotransportista,
+           IFNULL(dr.tdoc_descripcion, '') AS tdoc_descripcion_ref, c.inc_sdoc_ref, c.inc_ndoc_ref, e.emp_logo,
+           IFNULL(ct.c_numero_documento, '') AS destino_numero_documento, l.lot_fecha_vig_final AS fecha_vencimiento_lote,
+           '' AS pago, '' AS doctor, '' AS vendedor_cotizacion, NULL AS fecha_cirugia, IFNULL(ct.t_razon_social, '') AS entidad,
+           '' AS kic_c_articulo, '' AS kic_t_articulo, '' AS kid_c_articulo, '' AS kid_t_articulo, 0 AS kid_cantidad,
+           IFNULL(a.c_digemid, '') AS c_digemid, '' AS inc_referencia01, '' AS inc_referencia02, '' AS inc_referencia03,
+           '' AS inc_referencia04, IFNULL(DATE_FORMAT(l.lot_fecha_vig_final, '%d/%m/%Y'), '') AS lot_fecha_caducidad,
+           IFNULL(l.lot_c_sanitario, '') AS lot_c_sanitario, IFNULL(a.t_marca, '') AS t_marca,
+           IFNULL(a.t_procedencia, '') AS t_procedencia, c.inc_glosa, IFNULL(l.lot_c_lote, '') AS ind_lote, d.ind_pesokg,
+           IFNULL(u.c_unidad_medida, 'NIU') AS c_umd_sunat_kardex
+      FROM trguia_det d
+      JOIN trguia_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                       AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = d.ind_empresa
+      LEFT JOIN TUBIGEO ue ON ue.id_ubigeo = e.emp_idubigeo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE tr ON tr.id_ctacte = c.inc_idtransportista
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.inc_empresa AND dr.tdoc_codigo = c.inc_tdoc_ref
+     WHERE (NULLIF(pind_empresa, '') IS NULL OR d.ind_empresa = pind_empresa)
+       AND (NULLIF(pind_periodo, '') IS NULL OR d.ind_periodo = pind_periodo)
+       AND (NULLIF(pind_tipo, '') IS NULL OR d.ind_tipo = pind_tipo)
+       AND (NULLIF(pind_registro, '') IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+     ORDER BY d.ind_registro, d.ind_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trguia_cab(
+    IN pinc_empresa CHAR(2), IN pinc_periodo CHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro CHAR(8),
+    IN pinc_tipo_movimiento VARCHAR(2), IN pinc_idconcepto INT, IN pinc_tdoc VARCHAR(3), IN pinc_sdoc VARCHAR(20),
+    IN pinc_ndoc VARCHAR(20), IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idalmacen INT, IN pinc_idccosto INT,
+    IN pinc_altotmn DECIMAL(18,4), IN pinc_altotme DECIMAL(18,4), IN pinc_alclc VARCHAR(2), IN pinc_altc DECIMAL(18,4),
+    IN pinc_almon VARCHAR(2), IN pinc_glosa VARCHAR(300), IN pinc_tdoc_ref VARCHAR(3), IN pinc_sdoc_ref VARCHAR(20),
+    IN pinc_ndoc_ref VARCHAR(20), IN pinc_fecha_ref DATE, IN pinc_usuario_edita VARCHAR(20), IN pinc_fecha_edita DATETIME,
+    IN pinc_estado INT, IN pinc_idtransportista INT, IN pinc_ructransportista VARCHAR(20), IN pinc_chofertransportista VARCHAR(150),
+    IN pinc_razonsocialransportista VARCHAR(200), IN pinc_brevetetransportista VARCHAR(30), IN pinc_placatransportista VARCHAR(20),
+    IN pinc_vehiculotransportista VARCHAR(100), IN pinc_idubigeo INT, IN pinc_fecha_traslado DATE,
+    IN pinc_id_modalidad_traslado INT, IN pinc_id_motivo_traslado INT, IN pinc_descripcion_motivo VARCHAR(200),
+    IN pinc_unidad_medida_peso VARCHAR(5), IN pinc_num_bultos INT, IN pinc_es_transbordo TINYINT(1),
+    IN pinc_placa_secundaria VARCHAR(20), IN pinc_nro_mtc VARCHAR(30), IN pinc_num_contenedor VARCHAR(30),
+    IN pinc_codigo_puerto VARCHAR(10), IN pid_local INT)
+BEGIN
+    REPLACE INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc,
+        inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_idccosto, inc_altotmn, inc_altotme, inc_alclc, inc_altc,
+        inc_almon, inc_glosa, inc_tdoc_ref, inc_sdoc_ref, inc_ndoc_ref, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita,
+        inc_estado, inc_idtransportista, inc_ructransportista, inc_chofertransportista, inc_razonsocialransportista,
+        inc_brevetetransportista, inc_placatransportista, inc_vehiculotransportista, inc_idubigeo, inc_fecha_traslado,
+        inc_id_modalidad_traslado, inc_id_motivo_traslado, inc_descripcion_motivo, inc_unidad_medida_peso, inc_num_bultos,
+        inc_es_transbordo, inc_placa_secundaria, inc_nro_mtc, inc_num_contenedor, inc_codigo_puerto, inc_flgregistro, id_local)
+    VALUES (pinc_empresa, pinc_periodo, pinc_tipo, pinc_registro, pinc_tipo_movimiento, pinc_idconcepto, pinc_tdoc, pinc_sdoc,
+        pinc_ndoc, pinc_fecha, pinc_identidad, pinc_idalmacen, pinc_idccosto, pinc_altotmn, pinc_altotme, pinc_alclc, pinc_altc,
+        pinc_almon, pinc_glosa, pinc_tdoc_ref, pinc_sdoc_ref, pinc_ndoc_ref, pinc_fecha_ref, pinc_usuario_edita,
+        IFNULL(pinc_fecha_edita, NOW()), IFNULL(pinc_estado, 1), pinc_idtransportista, pinc_ructransportista,
+        pinc_chofertransportista, pinc_razonsocialransportista, pinc_brevetetransportista, pinc_placatransportista,
+        pinc_vehiculotransportista, pinc_idubigeo, pinc_fecha_traslado, pinc_id_modalidad_traslado, pinc_id_motivo_traslado,
+        pinc_descripcion_motivo, pinc_unidad_medida_peso, pinc_num_bultos, pinc_es_transbordo, pinc_placa_secundaria,
+        pinc_nro_mtc, pinc_num_contenedor, pinc_codigo_puerto, 1, pid_local);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trguia_det(
+    IN pind_empresa CHAR(2), IN pind_periodo CHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro CHAR(8), IN pind_item DECIMAL(18,0),
+    IN pind_idarticulo DECIMAL(18,0), IN pind_idlote INT, IN pind_serie VARCHAR(60), IN pind_cantidad DECIMAL(18,4),
+    IN pind_alpumn DECIMAL(18,6), IN pind_alpume DECIMAL(18,6), IN pind_altotitmmn DECIMAL(18,4), IN pind_altotitmme DECIMAL(18,4),
+    IN pind_glosa VARCHAR(300), IN pind_pesokg DECIMAL(18,4))
+BEGIN
+    REPLACE INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_serie,
+        ind_cantidad, ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme, ind_glosa, ind_pesokg)
+    VALUES (pind_empresa, pind_periodo, pind_tipo, pind_registro,
+        IFNULL(pind_item, (SELECT IFNULL(MAX(x.ind_item), 0) + 1 FROM trguia_det x WHERE x.ind_empresa = pind_empresa
+                              AND x.ind_periodo = pind_periodo AND x.ind_tipo = pind_tipo AND x.ind_registro = pind_registro)),
+        pind_idarticulo, pind_idlote, pind_serie, pind_cantidad, pind_alpumn, pind_alpume, pind_altotitmmn, pind_altotitmme,
+        pind_glosa, pind_pesokg);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trguia_det(IN pind_empresa CHAR(2), IN pind_periodo CHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro CHAR(8))
+BEGIN
+    DELETE FROM trguia_det WHERE ind_empresa = pind_empresa AND ind_periodo = pind_periodo AND ind_tipo = pind_tipo
+       AND ind_registro = pind_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trguia_cab(IN pinc_empresa CHAR(2), IN pinc_periodo CHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro CHAR(8))
+BEGIN
+    DELETE FROM trguia_det WHERE ind_empresa = pinc_empresa AND ind_periodo = pinc_periodo AND ind_tipo = pinc_tipo
+       AND ind_registro = pinc_registro;
+    DELETE FROM trguia_cab WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo
+       AND inc_registro = pinc_registro;
+END //
+
+-- Sets a guide's state (1 registered, 6 annulled); an annulled guide's warehouse record is annulled too.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZARESTADOS_trguia_cab(
+    IN pinc_empresa CHAR(2), IN pinc_periodo CHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro CHAR(8), IN pinc_flgregistro INT)
+BEGIN
+    UPDATE tralmacen_cab a JOIN trguia_cab c ON a.inc_empresa = c.inc_empresa AND a.inc_tdoc = c.inc_tdoc
+                                            AND a.inc_sdoc = c.inc_sdoc AND a.inc_ndoc = c.inc_ndoc
+       SET a.inc_estado = CASE WHEN pinc_flgregistro = 6 THEN 0 ELSE a.inc_estado END
+     WHERE c.inc_empresa = pinc_empresa AND c.inc_periodo = pinc_periodo AND c.inc_tipo = pinc_tipo AND c.inc_registro = pinc_registro;
+    UPDATE trguia_cab c
+       SET c.inc_flgregistro = pinc_flgregistro, c.inc_estado = CASE WHEN pinc_flgregistro = 6 THEN 0 ELSE c.inc_estado END
+     WHERE c.inc_empresa = pinc_empresa AND c.inc_periodo = pinc_periodo AND c.inc_tipo = pinc_tipo AND c.inc_registro = pinc_registro;
+END //
+
+-- Saves guides whole: their headers and lines come as JSON arrays of rows (the client's form of a
+-- table-valued parameter); each guide's old lines go, its header is replaced, its lines added.
+CREATE OR REPLACE PROCEDURE SPU_GUARDAR_trguia_cab(IN pCabecera LONGTEXT, IN pDetalle LONGTEXT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_guia_cab AS
+    SELECT * FROM JSON_TABLE(pCabecera, '$[*]' COLUMNS (
+        inc_empresa CHAR(2) PATH '$.inc_empresa', inc_periodo CHAR(4) PATH '$.inc_periodo', inc_tipo VARCHAR(3) PATH '$.inc_tipo',
+        inc_registro CHAR(8) PATH '$.inc_registro', inc_tipo_movimiento VARCHAR(2) PATH '$.inc_tipo_movimiento',
+        inc_idconcepto INT PATH '$.inc_idconcepto', inc_tdoc VARCHAR(3) PATH '$.inc_tdoc', inc_sdoc VARCHAR(20) PATH '$.inc_sdoc',
+        inc_ndoc VARCHAR(20) PATH '$.inc_ndoc', inc_fecha DATETIME PATH '$.inc_fecha', inc_identidad INT PATH '$.inc_identidad',
+        inc_idalmacen INT PATH '$.inc_idalmacen', inc_idccosto INT PATH '$.inc_idccosto', inc_altotmn DECIMAL(18,4) PATH '$.inc_altotmn',
+        inc_altotme DECIMAL(18,4) PATH '$.inc_altotme', inc_alclc VARCHAR(2) PATH '$.inc_alclc', inc_altc DECIMAL(18,4) PATH '$.inc_altc',
+        inc_almon VARCHAR(2) PATH '$.inc_almon', inc_glosa VARCHAR(300) PATH '$.inc_glosa', inc_tdoc_ref VARCHAR(3) PATH '$.inc_tdoc_ref',
+        inc_sdoc_ref VARCHAR(20) PATH '$.inc_sdoc_ref', inc_ndoc_ref VARCHAR(20) PATH '$.inc_ndoc_ref',
+        inc_fecha_ref DATETIME PATH '$.inc_fecha_ref', inc_usuario_edita VARCHAR(20) PATH '$.inc_usuario_edita',
+        inc_fecha_edita DATETIME PATH '$.inc_fecha_edita', inc_estado INT PATH '$.inc_estado',
+        inc_idtransportista INT PATH '$.inc_idtransportista', inc_ructransportista VARCHAR(20) PATH '$.inc_ructransportista',
+        inc_chofertransportista VARCHAR(150) PATH '$.inc_chofertransportista',
+        inc_razonsocialransportista VARCHAR(200) PATH '$.inc_razonsocialransportista',
+        inc_brevetetransportista VARCHAR(30) PATH '$.inc_brevetetransportista',
+        inc_placatransportista VARCHAR(20) PATH '$.inc_placatransportista',
+        inc_vehiculotransportista VARCHAR(100) PATH '$.inc_vehiculotransportista', inc_idubigeo INT PATH '$.inc_idubigeo',
+        inc_fecha_traslado DATETIME PATH '$.inc_fecha_traslado', inc_id_modalidad_traslado INT PATH '$.inc_id_modalidad_traslado',
+        inc_id_motivo_traslado INT PATH '$.inc_id_motivo_traslado', inc_descripcion_motivo VARCHAR(200) PATH '$.inc_descripcion_motivo',
+        inc_unidad_medida_peso VARCHAR(5) PATH '$.inc_unidad_medida_peso', inc_num_bultos INT PATH '$.inc_num_bultos',
+        inc_es_transbordo VARCHAR(5) PATH '$.inc_es_transbordo', inc_placa_secundaria VARCHAR(20) PATH '$.inc_placa_secundaria',
+        inc_nro_mtc VARCHAR(30) PATH '$.inc_nro_mtc', inc_num_contenedor VARCHAR(30) PATH '$.inc_num_contenedor',
+        inc_codigo_puerto VARCHAR(10) PATH '$.inc_codigo_puerto', id_local INT PATH '$.id_local',
+        inc_direccionpartida VARCHAR(300) PATH '$.inc_direccionpartida', inc_direccionllegada VARCHAR(300) PATH '$.inc_direccionllegada')) j;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_guia_det AS
+    SELECT * FROM JSON_TABLE(pDetalle, '$[*]' COLUMNS (
+        ind_item INT PATH '$.ind_item', ind_idarticulo INT PATH '$.ind_idarticulo', ind_idlote INT PATH '$.ind_idlote',
+        ind_serie VARCHAR(60) PATH '$.ind_serie', ind_cantidad DECIMAL(18,4) PATH '$.ind_cantidad',
+        ind_alpumn DECIMAL(18,6) PATH '$.ind_alpumn', ind_alpume DECIMAL(18,6) PATH '$.ind_alpume',
+        ind_altotitmmn DECIMAL(18,4) PATH '$.ind_altotitmmn', ind_altotitmme DECIMAL(18,4) PATH '$.ind_altotitmme',
+        ind_glosa VARCHAR(300) PATH '$.ind_glosa', ind_pesokg DECIMAL(18,4) PATH '$.ind_pesokg')) j;
+    DELETE d FROM trguia_det d JOIN tmp_guia_cab c ON d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo
+       AND d.ind_tipo = c.inc_tipo AND d.ind_registro = c.inc_registro;
+    REPLACE INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc,
+        inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_idccosto, inc_altotmn, inc_altotme, inc_alclc, inc_altc,
+        inc_almon, inc_glosa, inc_tdoc_ref, inc_sdoc_ref, inc_ndoc_ref, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita,
+        inc_estado, inc_idtransportista, inc_ructransportista, inc_chofertransportista, inc_razonsocialransportista,
+        inc_brevetetransportista, inc_placatransportista, inc_vehiculotransportista, inc_idubigeo, inc_fecha_traslado,
+        inc_id_modalidad_traslado, inc_id_motivo_traslado, inc_descripcion_motivo, inc_unidad_medida_peso, inc_num_bultos,
+        inc_es_transbordo, inc_placa_secundaria, inc_nro_mtc, inc_num_contenedor, inc_codigo_puerto, inc_direccionpartida,
+        inc_direccionllegada, inc_flgregistro, id_local)
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_tipo_movimiento, c.inc_idconcepto, c.inc_tdoc,
+           c.inc_sdoc, c.inc_ndoc, c.inc_fecha, c.inc_identidad, c.inc_idalmacen, c.inc_idccosto, c.inc_altotmn, c.inc_altotme,
+           c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_tdoc_ref, c.inc_sdoc_ref, c.inc_ndoc_ref, c.inc_fecha_ref,
+           c.inc_usuario_edita, IFNULL(c.inc_fecha_edita, NOW()), IFNULL(c.inc_estado, 1), c.inc_idtransportista,
+           c.inc_ructransportista, c.inc_chofertransportista, c.inc_razonsocialransportista, c.inc_brevetetransportista,
+           c.inc_placatransportista, c.inc_vehiculotransportista, c.inc_idubigeo, c.inc_fecha_traslado,
+           c.inc_id_modalidad_traslado, c.inc_id_motivo_traslado, c.inc_descripcion_motivo, c.inc_unidad_medida_peso,
+           c.inc_num_bultos, CASE WHEN c.inc_es_transbordo IN ('1', 'true', 'True') THEN 1 ELSE 0 END, c.inc_placa_secundaria,
+           c.inc_nro_mtc, c.inc_num_contenedor, c.inc_codigo_puerto, c.inc_direccionpartida, c.inc_direccionllegada, 1, c.id_local
+      FROM tmp_guia_cab c;
+    INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_serie,
+        ind_cantidad, ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme, ind_glosa, ind_pesokg)
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro,
+           IFNULL(d.ind_item, ROW_NUMBER() OVER (ORDER BY d.ind_item)), d.ind_idarticulo, d.ind_idlote, d.ind_serie, d.ind_cantidad,
+           d.ind_alpumn, d.ind_alpume, d.ind_altotitmmn, d.ind_altotitmme, d.ind_glosa, d.ind_pesokg
+      FROM tmp_guia_det d CROSS JOIN (SELECT * FROM tmp_guia_cab LIMIT 1) c;
+    DROP TEMPORARY TABLE tmp_guia_det;
+    DROP TEMPORARY TABLE tmp_guia_cab;
+END //
+
+DELIMITER ;
