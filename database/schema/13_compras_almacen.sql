@@ -5485,3 +5485,191 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Picking lists: what to pick for an order from a warehouse (asked and picked quantities by
+-- article, lot and location), and the remission guides made from them.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS trpickinglist_cab (
+    tpc_empresa           CHAR(2) NOT NULL,
+    tpc_periodo           CHAR(4) NOT NULL,
+    tpc_registro          CHAR(8) NOT NULL,
+    tpc_tdoc              VARCHAR(3) NULL,
+    tpc_sdoc              VARCHAR(20) NULL,
+    tpc_ndoc              VARCHAR(20) NULL,
+    tpc_registropedido    VARCHAR(20) NULL,
+    tpc_idalmacenorigen   INT NULL,
+    tpc_idalmacendestino  INT NULL,
+    tpc_fecharegistro     DATETIME NULL,
+    tpc_fechainicio       DATETIME NULL,
+    tpc_fechafin          DATETIME NULL,
+    tpc_estado            VARCHAR(30) NULL,
+    tpc_observaciones     VARCHAR(500) NULL,
+    tpc_registrotaller    VARCHAR(20) NULL,
+    tpc_registroguia      VARCHAR(20) NULL,
+    tpc_registrosolicitud VARCHAR(20) NULL,
+    id_local              INT NULL,
+    PRIMARY KEY (tpc_empresa, tpc_periodo, tpc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS trpickinglist_det (
+    tpd_empresa             CHAR(2) NOT NULL,
+    tpd_periodo             CHAR(4) NOT NULL,
+    tpd_registro            CHAR(8) NOT NULL,
+    tpd_item                INT NOT NULL,
+    tpd_idarticulo          INT NULL,
+    tpd_idlote              INT NULL,
+    tpd_idubicacion         INT NULL,
+    tpd_cantidadsolicitada  DECIMAL(18,4) NULL,
+    tpd_cantidadrecogida    DECIMAL(18,4) NULL,
+    tpd_fecharecogida       DATETIME NULL,
+    tpd_observaciones       VARCHAR(500) NULL,
+    PRIMARY KEY (tpd_empresa, tpd_periodo, tpd_registro, tpd_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE FUNCTION UFC_TRPICKING_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.tpc_registro, 3) AS UNSIGNED)) FROM trpickinglist_cab c
+                         WHERE c.tpc_empresa = empresa AND c.tpc_periodo = periodo AND LEFT(c.tpc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The picking lists of ranges of number, document number and date.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trpickinglist_cab(
+    IN ptpc_empresa CHAR(2), IN ptpc_periodo VARCHAR(4), IN ptpc_mes VARCHAR(2), IN ptpc_registro VARCHAR(8),
+    IN ptpc_registro2 VARCHAR(8), IN ptpc_tdoc VARCHAR(3), IN ptpc_sdoc VARCHAR(20), IN ptpc_ndoc VARCHAR(20),
+    IN ptpc_ndoc2 VARCHAR(20), IN ptpc_registropedido VARCHAR(20), IN ptpc_fecharegistro DATETIME,
+    IN ptpc_fecharegistro2 DATETIME, IN pid_local INT)
+BEGIN
+    SELECT c.tpc_empresa, c.tpc_periodo, c.tpc_registro, c.tpc_tdoc, IFNULL(dc.tdoc_descripcion, '') AS tdoc_descripcion,
+           c.tpc_sdoc, c.tpc_ndoc, c.tpc_registropedido, c.tpc_idalmacenorigen, IFNULL(ao.c_almacen, '') AS c_almacen,
+           IFNULL(ao.t_almacen, '') AS t_almacen, c.tpc_idalmacendestino, IFNULL(ad.c_almacen, '') AS c_almacen_destino,
+           IFNULL(ad.t_almacen, '') AS t_almacen_destino, c.tpc_fecharegistro, c.tpc_fechainicio, c.tpc_fechafin, c.tpc_estado,
+           c.tpc_observaciones, c.tpc_registrotaller, c.tpc_registroguia, c.tpc_registrosolicitud,
+           c.tpc_registropedido AS ref_registro, c.tpc_observaciones AS ref_glosa
+      FROM trpickinglist_cab c
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.tpc_empresa AND dc.tdoc_codigo = c.tpc_tdoc
+      LEFT JOIN TALMACEN ao ON ao.id_almacen = c.tpc_idalmacenorigen
+      LEFT JOIN TALMACEN ad ON ad.id_almacen = c.tpc_idalmacendestino
+     WHERE (NULLIF(ptpc_empresa, '') IS NULL OR c.tpc_empresa = ptpc_empresa)
+       AND (NULLIF(ptpc_periodo, '') IS NULL OR c.tpc_periodo = ptpc_periodo)
+       AND (NULLIF(ptpc_mes, '') IS NULL OR LEFT(c.tpc_registro, 2) = ptpc_mes)
+       AND (NULLIF(ptpc_registro, '') IS NULL OR c.tpc_registro >= ptpc_registro)
+       AND (NULLIF(IFNULL(ptpc_registro2, ptpc_registro), '') IS NULL OR c.tpc_registro <= IFNULL(NULLIF(ptpc_registro2, ''), ptpc_registro))
+       AND (NULLIF(ptpc_tdoc, '') IS NULL OR c.tpc_tdoc = ptpc_tdoc)
+       AND (NULLIF(ptpc_sdoc, '') IS NULL OR c.tpc_sdoc = ptpc_sdoc)
+       AND (NULLIF(ptpc_ndoc, '') IS NULL OR c.tpc_ndoc >= ptpc_ndoc)
+       AND (NULLIF(IFNULL(ptpc_ndoc2, ptpc_ndoc), '') IS NULL OR c.tpc_ndoc <= IFNULL(NULLIF(ptpc_ndoc2, ''), ptpc_ndoc))
+       AND (NULLIF(ptpc_registropedido, '') IS NULL OR c.tpc_registropedido = ptpc_registropedido)
+       AND (ptpc_fecharegistro IS NULL OR c.tpc_fecharegistro >= DATE(ptpc_fecharegistro))
+       AND (ptpc_fecharegistro2 IS NULL OR c.tpc_fecharegistro < DATE(ptpc_fecharegistro2) + INTERVAL 1 DAY)
+       AND (pid_local IS NULL OR c.id_local IS NULL OR c.id_local = pid_local)
+     ORDER BY c.tpc_periodo, c.tpc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trpickinglist_det(
+    IN ptpd_empresa CHAR(2), IN ptpd_periodo VARCHAR(4), IN ptpd_registro VARCHAR(8), IN ptpd_item INT)
+BEGIN
+    SELECT d.tpd_empresa, d.tpd_periodo, d.tpd_registro, d.tpd_item, d.tpd_idarticulo, d.tpd_idlote, d.tpd_idubicacion,
+           d.tpd_cantidadsolicitada, d.tpd_cantidadrecogida, d.tpd_fecharecogida, d.tpd_observaciones
+      FROM trpickinglist_det d
+     WHERE (NULLIF(ptpd_empresa, '') IS NULL OR d.tpd_empresa = ptpd_empresa)
+       AND (NULLIF(ptpd_periodo, '') IS NULL OR d.tpd_periodo = ptpd_periodo)
+       AND (NULLIF(ptpd_registro, '') IS NULL OR d.tpd_registro = ptpd_registro)
+       AND (ptpd_item IS NULL OR d.tpd_item = ptpd_item)
+     ORDER BY d.tpd_registro, d.tpd_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trpickinglist_cab(
+    IN ptpc_empresa CHAR(2), IN ptpc_periodo CHAR(4), IN ptpc_registro CHAR(8), IN ptpc_tdoc VARCHAR(3), IN ptpc_sdoc VARCHAR(20),
+    IN ptpc_ndoc VARCHAR(20), IN ptpc_registropedido VARCHAR(20), IN ptpc_idalmacenorigen INT, IN ptpc_idalmacendestino INT,
+    IN ptpc_fecharegistro DATETIME, IN ptpc_fechainicio DATETIME, IN ptpc_fechafin DATETIME, IN ptpc_estado VARCHAR(30),
+    IN ptpc_observaciones VARCHAR(500), IN pid_local INT)
+BEGIN
+    INSERT INTO trpickinglist_cab (tpc_empresa, tpc_periodo, tpc_registro, tpc_tdoc, tpc_sdoc, tpc_ndoc, tpc_registropedido,
+        tpc_idalmacenorigen, tpc_idalmacendestino, tpc_fecharegistro, tpc_fechainicio, tpc_fechafin, tpc_estado, tpc_observaciones,
+        id_local)
+    VALUES (ptpc_empresa, ptpc_periodo, ptpc_registro, ptpc_tdoc, ptpc_sdoc, ptpc_ndoc, ptpc_registropedido, ptpc_idalmacenorigen,
+        ptpc_idalmacendestino, IFNULL(ptpc_fecharegistro, NOW()), ptpc_fechainicio, ptpc_fechafin, IFNULL(ptpc_estado, 'PENDIENTE'),
+        ptpc_observaciones, pid_local);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trpickinglist_cab(
+    IN ptpc_empresa CHAR(2), IN ptpc_periodo CHAR(4), IN ptpc_registro CHAR(8), IN ptpc_tdoc VARCHAR(3), IN ptpc_sdoc VARCHAR(20),
+    IN ptpc_ndoc VARCHAR(20), IN ptpc_registropedido VARCHAR(20), IN ptpc_idalmacenorigen INT, IN ptpc_idalmacendestino INT,
+    IN ptpc_fecharegistro DATETIME, IN ptpc_fechainicio DATETIME, IN ptpc_fechafin DATETIME, IN ptpc_estado VARCHAR(30),
+    IN ptpc_observaciones VARCHAR(500), IN pid_local INT)
+BEGIN
+    UPDATE trpickinglist_cab c
+       SET c.tpc_tdoc = ptpc_tdoc, c.tpc_sdoc = ptpc_sdoc, c.tpc_ndoc = ptpc_ndoc, c.tpc_registropedido = ptpc_registropedido,
+           c.tpc_idalmacenorigen = ptpc_idalmacenorigen, c.tpc_idalmacendestino = ptpc_idalmacendestino,
+           c.tpc_fecharegistro = IFNULL(ptpc_fecharegistro, c.tpc_fecharegistro), c.tpc_fechainicio = ptpc_fechainicio,
+           c.tpc_fechafin = ptpc_fechafin, c.tpc_estado = IFNULL(ptpc_estado, c.tpc_estado), c.tpc_observaciones = ptpc_observaciones,
+           c.id_local = IFNULL(pid_local, c.id_local)
+     WHERE c.tpc_empresa = ptpc_empresa AND c.tpc_periodo = ptpc_periodo AND c.tpc_registro = ptpc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trpickinglist_cab(IN ptpc_empresa CHAR(2), IN ptpc_periodo CHAR(4), IN ptpc_registro CHAR(8))
+BEGIN
+    DELETE FROM trpickinglist_cab WHERE tpc_empresa = ptpc_empresa AND tpc_periodo = ptpc_periodo AND tpc_registro = ptpc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trpickinglist_det(IN ptpd_empresa CHAR(2), IN ptpd_periodo CHAR(4), IN ptpd_registro CHAR(8))
+BEGIN
+    DELETE FROM trpickinglist_det WHERE tpd_empresa = ptpd_empresa AND tpd_periodo = ptpd_periodo AND tpd_registro = ptpd_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trpickinglist_det(
+    IN ptpd_empresa CHAR(2), IN ptpd_periodo CHAR(4), IN ptpd_registro CHAR(8), IN ptpd_item INT, IN ptpd_idarticulo DECIMAL(18,0),
+    IN ptpd_idlote INT, IN ptpd_idubicacion INT, IN ptpd_cantidadsolicitada DECIMAL(18,4), IN ptpd_cantidadrecogida DECIMAL(18,4),
+    IN ptpd_fecharecogida DATETIME, IN ptpd_observaciones VARCHAR(500))
+BEGIN
+    REPLACE INTO trpickinglist_det (tpd_empresa, tpd_periodo, tpd_registro, tpd_item, tpd_idarticulo, tpd_idlote, tpd_idubicacion,
+        tpd_cantidadsolicitada, tpd_cantidadrecogida, tpd_fecharecogida, tpd_observaciones)
+    VALUES (ptpd_empresa, ptpd_periodo, ptpd_registro,
+        IFNULL(ptpd_item, (SELECT IFNULL(MAX(x.tpd_item), 0) + 1 FROM trpickinglist_det x WHERE x.tpd_empresa = ptpd_empresa
+                              AND x.tpd_periodo = ptpd_periodo AND x.tpd_registro = ptpd_registro)),
+        ptpd_idarticulo, ptpd_idlote, ptpd_idubicacion, ptpd_cantidadsolicitada, ptpd_cantidadrecogida, ptpd_fecharecogida,
+        ptpd_observaciones);
+END //
+
+-- A remission guide (kind 01, exit) for each picking list of LP_REGISTROS_CSV ("01000001,01000002")
+-- without one: the list's document and warehouse, its picked quantities (the asked ones where none
+-- was picked); the list then names its guide and is marked GUIA GENERADA.
+CREATE OR REPLACE PROCEDURE SPU_GENERAGUIA_MULTIPLE_DESDEPIKING(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REGISTROS_CSV VARCHAR(4000))
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vRegistro CHAR(8); DECLARE vMes CHAR(2); DECLARE vGuia CHAR(8);
+    DECLARE cur CURSOR FOR
+        SELECT c.tpc_registro, DATE_FORMAT(IFNULL(c.tpc_fecharegistro, NOW()), '%m')
+          FROM trpickinglist_cab c
+         WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO
+           AND FIND_IN_SET(c.tpc_registro, REPLACE(IFNULL(LP_REGISTROS_CSV, ''), ' ', '')) > 0
+           AND NULLIF(c.tpc_registroguia, '') IS NULL
+         ORDER BY c.tpc_registro;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vRegistro, vMes;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        SET vGuia = CONCAT(vMes, UFC_TRGUIA_MAXIMO_REGISTRO(LP_EMPRESA, LP_PERIODO, '01', vMes));
+        INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_tdoc, inc_sdoc, inc_ndoc,
+            inc_fecha, inc_idalmacen, inc_glosa, inc_fecha_edita, inc_estado, inc_fecha_traslado, inc_flgregistro, id_local)
+        SELECT c.tpc_empresa, c.tpc_periodo, '01', vGuia, 'S', c.tpc_tdoc, c.tpc_sdoc, c.tpc_ndoc, DATE(IFNULL(c.tpc_fecharegistro, NOW())),
+               c.tpc_idalmacenorigen, CONCAT('PICKING ', c.tpc_registro, IFNULL(CONCAT(' PEDIDO ', c.tpc_registropedido), '')),
+               NOW(), 1, DATE(IFNULL(c.tpc_fechafin, NOW())), 1, c.id_local
+          FROM trpickinglist_cab c WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND c.tpc_registro = vRegistro;
+        INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_cantidad)
+        SELECT d.tpd_empresa, d.tpd_periodo, '01', vGuia, d.tpd_item, d.tpd_idarticulo, d.tpd_idlote,
+               IFNULL(NULLIF(d.tpd_cantidadrecogida, 0), d.tpd_cantidadsolicitada)
+          FROM trpickinglist_det d WHERE d.tpd_empresa = LP_EMPRESA AND d.tpd_periodo = LP_PERIODO AND d.tpd_registro = vRegistro;
+        UPDATE trpickinglist_cab c SET c.tpc_registroguia = vGuia, c.tpc_estado = 'GUIA GENERADA'
+         WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND c.tpc_registro = vRegistro;
+    END LOOP;
+    CLOSE cur;
+END //
+
+DELIMITER ;
