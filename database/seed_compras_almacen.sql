@@ -110,8 +110,19 @@ INSERT IGNORE INTO TTIPO_COMPRA (tcomp_empresa, tcomp_codigo, tcomp_sigla, tcomp
 INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RCOMPRAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento, correlativo) VALUES
 ('01', '03', 1, 1);
 
--- The series of the retention vouchers.
-INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '0', 'ADMIN');
+-- The series of the retention vouchers and the sub-journal of the advances (accounting's tables:
+-- the rows go in only where they stand).
+DELIMITER //
+BEGIN NOT ATOMIC
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tnumerador_cret') THEN
+        INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '0', 'ADMIN');
+    END IF;
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'trelaciones_subdiario_ranticipos') THEN
+        INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RANTICIPOS (trrc_empresa, trrc_tmovimiento, trrc_idasiento, correlativo)
+        VALUES ('01', '03', 1, 1);
+    END IF;
+END //
+DELIMITER ;
 
 INSERT IGNORE INTO TDESTINO_COMPRAS (tdest_codigo, tdest_descripcion) VALUES
 ('01', 'ADQUISICIONES GRAVADAS DESTINADAS A OPERACIONES GRAVADAS'), ('02', 'ADQUISICIONES NO GRAVADAS');

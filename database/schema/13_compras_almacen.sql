@@ -3586,13 +3586,8 @@ DELIMITER ;
 -- in the sub-journal of kind 'R'.
 -- ---------------------------------------------------------------------------------------------
 
-CREATE TABLE IF NOT EXISTS TNUMERADOR_CRET (
-    c_empresa CHAR(2) NOT NULL,
-    c_serie   VARCHAR(10) NOT NULL,
-    c_actual  VARCHAR(20) NOT NULL DEFAULT '0',
-    t_usuario VARCHAR(20) NOT NULL DEFAULT '',
-    PRIMARY KEY (c_empresa, c_serie)
-);
+-- The retention vouchers' series and last numbers (TNUMERADOR_CRET) and their procedures are
+-- accounting's (11_contabilidad.sql).
 
 -- trr_ncom: the month and a 6-digit number; 1 amounts in local currency, 2 in foreign; trr_flag
 -- 1 active, 0 annulled.
@@ -3648,29 +3643,6 @@ CREATE TABLE IF NOT EXISTS TRETENCIONES_DET (
 );
 
 DELIMITER //
-
-CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_CONSULTA(IN LP_EMPRESA CHAR(2), IN LP_SERIE VARCHAR(10))
-BEGIN
-    SELECT n.c_empresa, n.c_serie, n.c_actual, n.t_usuario, n.c_actual AS numero_actual
-      FROM TNUMERADOR_CRET n
-     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR n.c_empresa = LP_EMPRESA)
-       AND (NULLIF(LP_SERIE, '') IS NULL OR n.c_serie = LP_SERIE)
-     ORDER BY n.c_serie;
-END //
-
--- Sets the series' last number given (a series not yet there is added).
-CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_UPDATE(
-    IN c_empresa CHAR(2), IN c_serie VARCHAR(10), IN c_actual VARCHAR(20), IN t_usuario VARCHAR(20))
-BEGIN
-    INSERT INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario)
-    VALUES (c_empresa, c_serie, IFNULL(c_actual, '0'), IFNULL(t_usuario, ''))
-    ON DUPLICATE KEY UPDATE c_actual = VALUES(c_actual), t_usuario = VALUES(t_usuario);
-END //
-
-CREATE OR REPLACE PROCEDURE USP_TNUMERADOR_CRET_DELETE(IN c_empresa CHAR(2), IN c_serie VARCHAR(10))
-BEGIN
-    DELETE FROM TNUMERADOR_CRET WHERE TNUMERADOR_CRET.c_empresa = c_empresa AND TNUMERADOR_CRET.c_serie = c_serie;
-END //
 
 -- The next 6-digit number of a month's retentions.
 CREATE OR REPLACE PROCEDURE UFC_RETENCION_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2))
@@ -4025,12 +3997,6 @@ BEGIN
        AND (NULLIF(sigla, '') IS NULL OR t.tcomp_sigla = sigla)
        AND (NULLIF(descripcion, '') IS NULL OR t.tcomp_descripcion LIKE CONCAT('%', descripcion, '%'))
      ORDER BY CASE WHEN norden = 2 THEN t.tcomp_descripcion ELSE t.tcomp_codigo END;
-END //
-
-CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RANTICIPOS_CONSULTA(
-    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3), IN LP_CODIGO_ASIENTO VARCHAR(3))
-BEGIN
-    CALL USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(empresa, id_asiento, codigo_movimiento, LP_CODIGO_ASIENTO);
 END //
 
 CREATE OR REPLACE PROCEDURE UFC_TRANTICIPOS_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN mes CHAR(2))
