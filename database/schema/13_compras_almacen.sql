@@ -3452,81 +3452,101 @@ DELIMITER ;
 
 DELIMITER //
 
--- Warehouse entries crossed with the purchase register line each comes from (as the valuation of
--- entries finds it) and the purchase order that register line names; pDesde 'A' one row per entry
--- line of the range, 'C' one row per register line of the range. AL* the entry, RC* the register,
--- OC* the order; N local and D foreign currency; DIF_* entry less register. pTipo 2 sums by document.
+-- Warehouse entries crossed with the purchases they come from (as the valuation of entries finds
+-- them) and the purchase orders those name, by article: entry lines summed by entry and article,
+-- register lines by record and article, order lines by order and article. pDesde 'A' one row per
+-- entry and article of the range, 'C' one per purchase and article of the range. AL* the entry,
+-- RC* the register, OC* the order; N local and D foreign currency; DIF_* entry less register.
+-- pTipo 2 sums by document.
 CREATE OR REPLACE PROCEDURE USP_KARDEX_CRUCE_ALMACEN_COMPRAS(
     IN pDesde CHAR(1), IN pTipo INT, IN pEmpresa VARCHAR(3), IN pIni DATE, IN pFin DATE, IN pArticuloIni VARCHAR(30),
     IN pArticuloFin VARCHAR(30), IN pRubros VARCHAR(4000), IN pAlmacen VARCHAR(10), IN pConcepto VARCHAR(10))
 BEGIN
-    DROP TEMPORARY TABLE IF EXISTS tmp_cruce;
-    CREATE TEMPORARY TABLE tmp_cruce AS
-    SELECT CASE WHEN pDesde = 'A' THEN TRIM(CONCAT(IFNULL(c.inc_tdoc, ''), ' ', IFNULL(c.inc_sdoc, ''), '-', IFNULL(c.inc_ndoc, '')))
-                ELSE TRIM(CONCAT(rc.trc_tdoc, ' ', rc.trc_sdoc, '-', rc.trc_ndoc)) END AS DOCUMENTO,
-           a.c_articulo AS ITEM, a.t_articulo AS DITEM,
-           CONCAT(IFNULL(c.inc_periodo, ''), '-', IFNULL(c.inc_registro, '')) AS ALNDOC,
-           IFNULL(d.ind_cantidad, 0) AS CANT_ENVIO, IFNULL(d.ind_alpumn, 0) AS ALPUMN, IFNULL(d.ind_alpume, 0) AS ALPUME,
-           IFNULL(c.inc_altc, 0) AS ALTC, IFNULL(d.ind_altotitmmn, 0) AS ALM_COSN, IFNULL(d.ind_altotitmme, 0) AS ALM_COSD,
-           IFNULL(CONCAT(oc.toc_sdoc, '-', oc.toc_ndoc), '') AS OCTODNRO, IFNULL(od.tod_cantidad, 0) AS OCTODCAN,
-           IFNULL(octa.c_ctacte, '') AS OCTOCTCD, IFNULL(oc.toc_estadoOC, 0) AS OCTOCSIT,
-           IFNULL(od.tod_precio * (1 - IFNULL(od.tod_descuento, 0) / 100)
-                  * CASE WHEN oc.toc_moneda = '02' THEN oc.toc_tcambio ELSE 1 END, 0) AS OC_PRECION_SIN_IGV,
-           IFNULL(od.tod_precio * (1 - IFNULL(od.tod_descuento, 0) / 100)
-                  / CASE WHEN oc.toc_moneda = '02' THEN 1 ELSE NULLIF(oc.toc_tcambio, 0) END, 0) AS OC_PRECIOD_SIN_IGV,
-           IFNULL(CONCAT(rc.trc_tdoc, ' ', rc.trc_sdoc, '-', rc.trc_ndoc), '') AS RCTODNRO, IFNULL(rd.trcd_cant, 0) AS RCTODCAN,
-           IFNULL(rcta.c_ctacte, '') AS RCTOCTCD,
-           IFNULL(rd.trcd_vvta1 / NULLIF(rd.trcd_cant, 0), 0) AS RC_PRECION_SIN_IGV,
-           IFNULL(rd.trcd_vvta2 / NULLIF(rd.trcd_cant, 0), 0) AS RC_PRECIOD_SIN_IGV,
-           IFNULL(rd.trcd_vvta1, 0) AS REG_COSN, IFNULL(rd.trcd_vvta2, 0) AS REG_COSD
-      FROM (SELECT x.trcd_empresa, x.trcd_periodo, x.trcd_tipo, x.trcd_registro, x.trcd_nroitm FROM TRCOMPRAS_DET x WHERE pDesde = 'C'
-            UNION ALL SELECT NULL, NULL, NULL, NULL, NULL FROM DUAL WHERE pDesde = 'A') base
-      LEFT JOIN TRCOMPRAS_DET rd0 ON pDesde = 'C' AND rd0.trcd_empresa = base.trcd_empresa AND rd0.trcd_periodo = base.trcd_periodo
-                                AND rd0.trcd_tipo = base.trcd_tipo AND rd0.trcd_registro = base.trcd_registro
-                                AND rd0.trcd_nroitm = base.trcd_nroitm
-      LEFT JOIN TRCOMPRAS_CAB rc0 ON rc0.trc_empresa = rd0.trcd_empresa AND rc0.trc_periodo = rd0.trcd_periodo
-                                 AND rc0.trc_tipo = rd0.trcd_tipo AND rc0.trc_registro = rd0.trcd_registro
-      LEFT JOIN tralmacen_cab c ON c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E'
-                               AND (pDesde = 'A' OR (c.inc_empresa = rc0.trc_empresa
-                                    AND ((c.inc_tdoc_ref = rc0.trc_tdoc AND c.inc_sdoc_ref = rc0.trc_sdoc AND c.inc_ndoc_ref = rc0.trc_ndoc
-                                          AND c.inc_identidad = rc0.trc_entidad)
-                                         OR (c.inc_tdoc = rd0.trcd_ctipdoc AND c.inc_sdoc = rd0.trcd_cserdoc AND c.inc_ndoc = rd0.trcd_cnumdoc))))
-      LEFT JOIN tralmacen_det d ON d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo AND d.ind_tipo = c.inc_tipo
-                               AND d.ind_registro = c.inc_registro AND (pDesde = 'A' OR d.ind_idarticulo = rd0.trcd_idarticulo)
-      LEFT JOIN TRCOMPRAS_DET rd ON (pDesde = 'C' AND rd.trcd_empresa = rd0.trcd_empresa AND rd.trcd_periodo = rd0.trcd_periodo
-                                     AND rd.trcd_tipo = rd0.trcd_tipo AND rd.trcd_registro = rd0.trcd_registro AND rd.trcd_nroitm = rd0.trcd_nroitm)
-                                 OR (pDesde = 'A' AND rd.trcd_empresa = d.ind_empresa AND rd.trcd_idarticulo = d.ind_idarticulo
-                                     AND EXISTS (SELECT 1 FROM TRCOMPRAS_CAB y
-                                                  WHERE y.trc_empresa = rd.trcd_empresa AND y.trc_periodo = rd.trcd_periodo
-                                                    AND y.trc_tipo = rd.trcd_tipo AND y.trc_registro = rd.trcd_registro AND y.trc_flag = 1
-                                                    AND ((y.trc_tdoc = c.inc_tdoc_ref AND y.trc_sdoc = c.inc_sdoc_ref
-                                                          AND y.trc_ndoc = c.inc_ndoc_ref AND y.trc_entidad = c.inc_identidad)
-                                                         OR (rd.trcd_ctipdoc = c.inc_tdoc AND rd.trcd_cserdoc = c.inc_sdoc
-                                                             AND rd.trcd_cnumdoc = c.inc_ndoc))))
-      LEFT JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
-                                AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
-      LEFT JOIN tordencompra_cab oc ON oc.toc_empresa = rd.trcd_empresa AND oc.toc_tipo = '01'
-                                   AND oc.toc_sdoc = rd.trcd_ocompra_serie AND oc.toc_ndoc = rd.trcd_ocompra_numero
-      LEFT JOIN tordencompra_det od ON od.tod_empresa = oc.toc_empresa AND od.tod_periodo = oc.toc_periodo
-                                   AND od.tod_tipo = oc.toc_tipo AND od.tod_registro = oc.toc_registro
-                                   AND od.tod_idarticulo = rd.trcd_idarticulo
-      LEFT JOIN TARTICULO a ON a.id_articulo = IFNULL(rd0.trcd_idarticulo, d.ind_idarticulo)
-      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+    -- entry lines by entry and article
+    CREATE OR REPLACE TEMPORARY TABLE tmp_cruce_e AS
+    SELECT c.inc_empresa AS empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, d.ind_idarticulo AS idarticulo,
+           MAX(c.inc_fecha) AS fecha, MAX(c.inc_tdoc) AS tdoc, MAX(c.inc_sdoc) AS sdoc, MAX(c.inc_ndoc) AS ndoc,
+           MAX(c.inc_tdoc_ref) AS tdoc_ref, MAX(c.inc_sdoc_ref) AS sdoc_ref, MAX(c.inc_ndoc_ref) AS ndoc_ref,
+           MAX(c.inc_identidad) AS identidad, MAX(c.inc_altc) AS tc, MAX(al.c_almacen) AS c_almacen,
+           MAX(c.inc_idconcepto) AS idconcepto, SUM(IFNULL(d.ind_cantidad, 0)) AS cantidad,
+           SUM(IFNULL(d.ind_altotitmmn, 0)) AS totmn, SUM(IFNULL(d.ind_altotitmme, 0)) AS totme
+      FROM tralmacen_det d
+      JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                          AND c.inc_registro = d.ind_registro
       LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
-      LEFT JOIN TCTACTE octa ON octa.id_ctacte = oc.toc_idctacte
-      LEFT JOIN TCTACTE rcta ON rcta.id_ctacte = rc.trc_entidad
+     WHERE c.inc_estado = 1 AND c.inc_tipo_movimiento = 'E' AND (NULLIF(pEmpresa, '') IS NULL OR c.inc_empresa = pEmpresa)
+     GROUP BY c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, d.ind_idarticulo;
+    -- register lines by record and article
+    CREATE OR REPLACE TEMPORARY TABLE tmp_cruce_r AS
+    SELECT c.trc_empresa AS empresa, c.trc_periodo, c.trc_tipo, c.trc_registro, d.trcd_idarticulo AS idarticulo,
+           MAX(c.trc_fecha) AS fecha, MAX(c.trc_tdoc) AS tdoc, MAX(c.trc_sdoc) AS sdoc, MAX(c.trc_ndoc) AS ndoc,
+           MAX(c.trc_entidad) AS entidad, MAX(d.trcd_ctipdoc) AS ltdoc, MAX(d.trcd_cserdoc) AS lsdoc, MAX(d.trcd_cnumdoc) AS lndoc,
+           MAX(d.trcd_ocompra_serie) AS oc_serie, MAX(d.trcd_ocompra_numero) AS oc_numero, SUM(d.trcd_cant) AS cantidad,
+           SUM(d.trcd_vvta1) AS vvta1, SUM(d.trcd_vvta2) AS vvta2
+      FROM TRCOMPRAS_DET d
+      JOIN TRCOMPRAS_CAB c ON c.trc_empresa = d.trcd_empresa AND c.trc_periodo = d.trcd_periodo AND c.trc_tipo = d.trcd_tipo
+                          AND c.trc_registro = d.trcd_registro
+     WHERE c.trc_flag = 1 AND d.trcd_idarticulo > 0 AND (NULLIF(pEmpresa, '') IS NULL OR c.trc_empresa = pEmpresa)
+     GROUP BY c.trc_empresa, c.trc_periodo, c.trc_tipo, c.trc_registro, d.trcd_idarticulo;
+    -- order lines by order and article
+    CREATE OR REPLACE TEMPORARY TABLE tmp_cruce_o AS
+    SELECT c.toc_empresa AS empresa, c.toc_sdoc AS serie, c.toc_ndoc AS numero, d.tod_idarticulo AS idarticulo,
+           MAX(c.toc_idctacte) AS idctacte, MAX(c.toc_estadoOC) AS estado, SUM(IFNULL(d.tod_cantidad, 0)) AS cantidad,
+           MAX(IFNULL(d.tod_precio, 0) * (1 - IFNULL(d.tod_descuento, 0) / 100)
+               * CASE WHEN c.toc_moneda = '02' THEN c.toc_tcambio ELSE 1 END) AS precio_mn,
+           MAX(IFNULL(d.tod_precio, 0) * (1 - IFNULL(d.tod_descuento, 0) / 100)
+               / CASE WHEN c.toc_moneda = '02' THEN 1 ELSE NULLIF(c.toc_tcambio, 0) END) AS precio_me
+      FROM tordencompra_det d
+      JOIN tordencompra_cab c ON c.toc_empresa = d.tod_empresa AND c.toc_periodo = d.tod_periodo AND c.toc_tipo = d.tod_tipo
+                             AND c.toc_registro = d.tod_registro
+     WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+     GROUP BY c.toc_empresa, c.toc_sdoc, c.toc_ndoc, d.tod_idarticulo;
+    -- the pairs, from the side asked for
+    CREATE OR REPLACE TEMPORARY TABLE tmp_cruce AS
+    SELECT CASE WHEN pDesde = 'A' THEN TRIM(CONCAT(IFNULL(e.tdoc, ''), ' ', IFNULL(e.sdoc, ''), '-', IFNULL(e.ndoc, '')))
+                ELSE TRIM(CONCAT(r.tdoc, ' ', r.sdoc, '-', r.ndoc)) END AS DOCUMENTO,
+           a.c_articulo AS ITEM, a.t_articulo AS DITEM,
+           IFNULL(CONCAT(e.inc_periodo, '-', e.inc_registro), '') AS ALNDOC, IFNULL(e.cantidad, 0) AS CANT_ENVIO,
+           IFNULL(e.totmn / NULLIF(e.cantidad, 0), 0) AS ALPUMN, IFNULL(e.totme / NULLIF(e.cantidad, 0), 0) AS ALPUME,
+           IFNULL(e.tc, 0) AS ALTC, IFNULL(e.totmn, 0) AS ALM_COSN, IFNULL(e.totme, 0) AS ALM_COSD,
+           IFNULL(CONCAT(o.serie, '-', o.numero), '') AS OCTODNRO, IFNULL(o.cantidad, 0) AS OCTODCAN,
+           IFNULL(octa.c_ctacte, '') AS OCTOCTCD, IFNULL(o.estado, 0) AS OCTOCSIT, IFNULL(o.precio_mn, 0) AS OC_PRECION_SIN_IGV,
+           IFNULL(o.precio_me, 0) AS OC_PRECIOD_SIN_IGV,
+           IFNULL(CONCAT(r.tdoc, ' ', r.sdoc, '-', r.ndoc), '') AS RCTODNRO, IFNULL(r.cantidad, 0) AS RCTODCAN,
+           IFNULL(rcta.c_ctacte, '') AS RCTOCTCD, IFNULL(r.vvta1 / NULLIF(r.cantidad, 0), 0) AS RC_PRECION_SIN_IGV,
+           IFNULL(r.vvta2 / NULLIF(r.cantidad, 0), 0) AS RC_PRECIOD_SIN_IGV, IFNULL(r.vvta1, 0) AS REG_COSN,
+           IFNULL(r.vvta2, 0) AS REG_COSD
+      FROM (SELECT 1 AS uno) u
+      LEFT JOIN tmp_cruce_e e ON pDesde = 'A'
+      LEFT JOIN tmp_cruce_r r ON pDesde = 'C' OR (r.empresa = e.empresa AND r.idarticulo = e.idarticulo
+                                                  AND ((r.tdoc = e.tdoc_ref AND r.sdoc = e.sdoc_ref AND r.ndoc = e.ndoc_ref AND r.entidad = e.identidad)
+                                                       OR (r.ltdoc = e.tdoc AND r.lsdoc = e.sdoc AND r.lndoc = e.ndoc)))
+      LEFT JOIN tmp_cruce_o o ON o.empresa = r.empresa AND o.serie = r.oc_serie AND o.numero = r.oc_numero AND o.idarticulo = r.idarticulo
+      LEFT JOIN TARTICULO a ON a.id_articulo = IFNULL(e.idarticulo, r.idarticulo)
+      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TCTACTE octa ON octa.id_ctacte = o.idctacte
+      LEFT JOIN TCTACTE rcta ON rcta.id_ctacte = r.entidad
      WHERE a.id_articulo IS NOT NULL
-       AND (pDesde = 'C' OR d.ind_idarticulo IS NOT NULL)
-       AND (pDesde = 'A' OR rc0.trc_flag = 1)
-       AND (NULLIF(pEmpresa, '') IS NULL OR IFNULL(rc0.trc_empresa, c.inc_empresa) = pEmpresa)
-       AND (pIni IS NULL OR CASE WHEN pDesde = 'A' THEN c.inc_fecha ELSE DATE(rc0.trc_fecha) END >= pIni)
-       AND (pFin IS NULL OR CASE WHEN pDesde = 'A' THEN c.inc_fecha ELSE DATE(rc0.trc_fecha) END <= pFin)
+       AND (pIni IS NULL OR DATE(CASE WHEN pDesde = 'A' THEN e.fecha ELSE r.fecha END) >= pIni)
+       AND (pFin IS NULL OR DATE(CASE WHEN pDesde = 'A' THEN e.fecha ELSE r.fecha END) <= pFin)
        AND (NULLIF(pArticuloIni, '') IS NULL OR a.c_articulo >= pArticuloIni)
        AND (NULLIF(pArticuloFin, '') IS NULL OR a.c_articulo <= pArticuloFin)
        AND (NULLIF(pRubros, '') IS NULL OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(pRubros, '_', ',')) > 0)
-       AND (NULLIF(pAlmacen, '') IS NULL OR al.c_almacen = pAlmacen)
-       AND (NULLIF(pConcepto, '') IS NULL OR c.inc_idconcepto = pConcepto);
-    SELECT IFNULL((SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = pEmpresa LIMIT 1), '') AS EMPRESA,
+       AND (pDesde = 'C' OR NULLIF(pAlmacen, '') IS NULL OR e.c_almacen = pAlmacen)
+       AND (pDesde = 'C' OR NULLIF(pConcepto, '') IS NULL OR e.idconcepto = pConcepto);
+    -- entries of the register side ('C'): the entry that comes from each purchase
+    IF pDesde = 'C' THEN
+        UPDATE tmp_cruce t
+          JOIN tmp_cruce_r r ON CONCAT(r.tdoc, ' ', r.sdoc, '-', r.ndoc) = t.RCTODNRO
+          JOIN TARTICULO a ON a.id_articulo = r.idarticulo AND a.c_articulo = t.ITEM
+          JOIN tmp_cruce_e e ON e.empresa = r.empresa AND e.idarticulo = r.idarticulo
+                            AND ((r.tdoc = e.tdoc_ref AND r.sdoc = e.sdoc_ref AND r.ndoc = e.ndoc_ref AND r.entidad = e.identidad)
+                                 OR (r.ltdoc = e.tdoc AND r.lsdoc = e.sdoc AND r.lndoc = e.ndoc))
+           SET t.ALNDOC = CONCAT(e.inc_periodo, '-', e.inc_registro), t.CANT_ENVIO = e.cantidad,
+               t.ALPUMN = IFNULL(e.totmn / NULLIF(e.cantidad, 0), 0), t.ALPUME = IFNULL(e.totme / NULLIF(e.cantidad, 0), 0),
+               t.ALTC = IFNULL(e.tc, 0), t.ALM_COSN = e.totmn, t.ALM_COSD = e.totme;
+    END IF;
+    SELECT IFNULL((SELECT x.emp_razonsocial FROM TEMPRESAS x WHERE x.emp_codigo = pEmpresa LIMIT 1), '') AS EMPRESA,
            CASE WHEN pDesde = 'A' THEN 'INGRESOS DE ALMACEN VS. COMPRAS' ELSE 'COMPRAS VS. INGRESOS DE ALMACEN' END AS TITULO01,
            CONCAT('DEL ', DATE_FORMAT(pIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(pFin, '%d/%m/%Y')) AS TITULO02,
            'EXPRESADO EN SOLES Y DOLARES' AS TITULO03,
@@ -3550,6 +3570,9 @@ BEGIN
      GROUP BY t.DOCUMENTO, CASE WHEN pTipo = 2 THEN '' ELSE CONCAT(t.ITEM, '|', t.ALNDOC, '|', t.RCTODNRO) END
      ORDER BY t.DOCUMENTO, ITEM;
     DROP TEMPORARY TABLE IF EXISTS tmp_cruce;
+    DROP TEMPORARY TABLE IF EXISTS tmp_cruce_o;
+    DROP TEMPORARY TABLE IF EXISTS tmp_cruce_r;
+    DROP TEMPORARY TABLE IF EXISTS tmp_cruce_e;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_KARDEX_VALORIZADO_ALMACENVSCOMPRAS(
@@ -5636,6 +5659,499 @@ BEGIN
          WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND c.tpc_registro = vRegistro;
     END LOOP;
     CLOSE cur;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Loads from Excel (Importar): each load (TCARGA_*: the file, when, the first and last record it
+-- made) and its rows as read from the sheet; purchases and inventory rows become purchase
+-- register records (with their provision) and warehouse records.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TCARGA_COMPRAS_EXCEL (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, empresa CHAR(2) NOT NULL DEFAULT '01', fecha DATE NULL, hora TIME NULL,
+    archivo VARCHAR(300) NULL, glosa VARCHAR(300) NULL, registro_inicial_user INT NULL, registro_inicial_syst INT NULL,
+    registro_final_user INT NULL, registro_final_syst INT NULL, procesado TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS TCARGA_EXCEL (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, empresa CHAR(2) NOT NULL DEFAULT '01', fecha DATE NULL, hora TIME NULL,
+    archivo VARCHAR(300) NULL, glosa VARCHAR(300) NULL, registro_inicial_user INT NULL, registro_inicial_syst INT NULL,
+    registro_final_user INT NULL, registro_final_syst INT NULL, procesado TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS TCARGA_EXCEL_PAGOSCOBRANZAS (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, empresa CHAR(2) NOT NULL DEFAULT '01', fecha DATE NULL, hora TIME NULL,
+    archivo VARCHAR(300) NULL, glosa VARCHAR(300) NULL, registro_inicial_user INT NULL, registro_inicial_syst INT NULL,
+    registro_final_user INT NULL, registro_final_syst INT NULL, procesado TINYINT(1) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS tcarga_inventario_cab_excel (
+    xls_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, xls_empresa CHAR(2) NOT NULL DEFAULT '01', xls_fecha DATE NULL,
+    xls_hora TIME NULL, xls_archivo VARCHAR(300) NULL, xls_glosa VARCHAR(300) NULL, registro_inicial_user INT NULL,
+    registro_inicial_syst INT NULL, registro_final_user INT NULL, registro_final_syst INT NULL, xls_modo_carga TINYINT NULL
+);
+
+-- The purchase rows of a load (ID the load), as the sheet has them.
+CREATE TABLE IF NOT EXISTS COMPRAS_EXCEL_CAB (
+    ID INT NOT NULL, ITEM INT NOT NULL, `COMPAÑIA` VARCHAR(2) NULL, `AÑO` VARCHAR(4) NULL, MES VARCHAR(2) NULL,
+    TIPO_REGISTRO_COMPRA VARCHAR(3) NULL, FECHA DATE NULL, FECHA_EMISION DATE NULL, FECHA_VENCIMIENTO DATE NULL,
+    TIPO_DOC_COMPRA VARCHAR(3) NULL, SERIE_DOC_COMPRA VARCHAR(20) NULL, NUMER_DOC_COMPRA VARCHAR(20) NULL,
+    TIPO_DOC_PERSONA VARCHAR(3) NULL, NUMERO_DOC_PERSONA VARCHAR(20) NULL, RAZON_SOCIAL VARCHAR(200) NULL,
+    TIPO_CAMBIO DECIMAL(12,6) NULL, CODIGO_ARTICULO VARCHAR(30) NULL, DESCRIPCION VARCHAR(300) NULL, MONEDA VARCHAR(5) NULL,
+    CANTIDAD DECIMAL(18,4) NULL, PRECIO DECIMAL(18,6) NULL, BASE_IMPONIBLE DECIMAL(18,2) NULL, INAFECTO DECIMAL(18,2) NULL,
+    IGV DECIMAL(18,2) NULL, TOTAL DECIMAL(18,2) NULL, RUBRO VARCHAR(10) NULL, FPAGO VARCHAR(10) NULL, CENTRO_COSTO VARCHAR(10) NULL,
+    PRIMARY KEY (ID, ITEM)
+);
+
+-- The order rows of a load (header and lines, in the old order system's columns).
+CREATE TABLE IF NOT EXISTS PEDIDO_EXCEL_CAB (
+    ID INT NOT NULL, RECIA VARCHAR(2) NULL, REG DECIMAL(18,0) NOT NULL, RUCC VARCHAR(20) NULL, VIAC VARCHAR(100) NULL,
+    DIRC VARCHAR(200) NULL, NUMC VARCHAR(20) NULL, URBC VARCHAR(100) NULL, CMONE VARCHAR(5) NULL, TCVTA DECIMAL(12,6) NULL,
+    FECPED DECIMAL(8,0) NULL, FECENT DECIMAL(8,0) NULL, FORPAG VARCHAR(10) NULL, VEND VARCHAR(10) NULL, DISC VARCHAR(100) NULL,
+    TIPDEM VARCHAR(3) NULL, COMEN VARCHAR(300) NULL, PUNTOVENTA VARCHAR(10) NULL, SERDOC VARCHAR(20) NULL, NUMDOC VARCHAR(20) NULL,
+    DNI VARCHAR(20) NULL, NOMBRE VARCHAR(200) NULL, ID_FORPAG INT NULL, ID_PUNTOVENTA INT NULL, ID_VEND INT NULL,
+    PRIMARY KEY (ID, REG)
+);
+CREATE TABLE IF NOT EXISTS PEDIDO_EXCEL_DET (
+    ID INT NOT NULL, ITEM INT NOT NULL AUTO_INCREMENT, NRCIA VARCHAR(2) NULL, NRGST DECIMAL(18,0) NULL, CMERCA VARCHAR(30) NULL,
+    CLOTE VARCHAR(30) NULL, IPRUN DECIMAL(18,6) NULL, IPSGV DECIMAL(18,6) NULL, IPRUI DECIMAL(18,6) NULL, IPRUC DECIMAL(18,6) NULL,
+    PDSC1 DECIMAL(8,4) NULL, PDSC2 DECIMAL(8,4) NULL, PDSC3 DECIMAL(8,4) NULL, PDSC4 DECIMAL(8,4) NULL, PDSC5 DECIMAL(8,4) NULL,
+    TDESC DECIMAL(18,2) NULL, QPEDI DECIMAL(18,4) NULL, IINET DECIMAL(18,2) NULL, PERIGV DECIMAL(8,2) NULL, NUMBONI DECIMAL(18,4) NULL,
+    CENCOS VARCHAR(10) NULL,
+    PRIMARY KEY (ITEM), KEY ix_pedido_excel_det (ID)
+);
+
+-- The payment and collection rows of a load, and their expense lines.
+CREATE TABLE IF NOT EXISTS EXCEL_PAGOSCOBRANZAS_CAB (
+    id INT NOT NULL, empresa VARCHAR(2) NULL, Numero DECIMAL(18,0) NOT NULL, ingreso_egreso VARCHAR(2) NULL, ruc VARCHAR(20) NULL,
+    fecha_emision DATE NULL, anno VARCHAR(4) NULL, mes VARCHAR(2) NULL, numero_operacion VARCHAR(30) NULL, moneda VARCHAR(5) NULL,
+    tipo_cambio DECIMAL(12,6) NULL, monto_pago DECIMAL(18,2) NULL, banco VARCHAR(10) NULL, forma_pago VARCHAR(10) NULL,
+    tipo_comprobante VARCHAR(3) NULL, serie_comprobante VARCHAR(20) NULL, numero_comprobante VARCHAR(20) NULL, glosa VARCHAR(300) NULL,
+    PRIMARY KEY (id, Numero)
+);
+CREATE TABLE IF NOT EXISTS EXCEL_PAGOSCOBRANZAS_GASTO (
+    item INT NOT NULL AUTO_INCREMENT PRIMARY KEY, id INT NOT NULL, empresa VARCHAR(2) NULL, numero DECIMAL(18,0) NULL,
+    fecha_emision DATE NULL, cuenta_contable VARCHAR(10) NULL, d_h VARCHAR(1) NULL, tipo_cambio DECIMAL(12,6) NULL, ruc VARCHAR(20) NULL,
+    tipo_comprobante VARCHAR(3) NULL, serie_comprobante VARCHAR(20) NULL, numero_comprobante VARCHAR(20) NULL, moneda VARCHAR(5) NULL,
+    monto_pago DECIMAL(18,2) NULL, centro_costo VARCHAR(10) NULL, tipo VARCHAR(5) NULL,
+    KEY ix_excel_pagoscobranzas_gasto (id)
+);
+
+-- The inventory rows of a load: warehouse movements, by their ids.
+CREATE TABLE IF NOT EXISTS tcarga_inventario_det_excel (
+    xld_id INT NOT NULL, xld_item INT NOT NULL, xld_empresa CHAR(2) NULL, xld_tipo_movimiento CHAR(1) NULL,
+    xld_fecha_movimiento DATE NULL, xld_id_almacen INT NULL, xld_id_concepto INT NULL, xld_tipo_comprobante VARCHAR(3) NULL,
+    xld_serie_comprobante VARCHAR(20) NULL, xld_numero_comprobante VARCHAR(20) NULL, xld_id_ctacte INT NULL,
+    xld_id_articulo INT NULL, xld_cantidad DECIMAL(18,4) NULL, xld_precio DECIMAL(18,6) NULL, xld_tcambio DECIMAL(12,6) NULL,
+    xld_moneda VARCHAR(2) NULL, xld_id_ccosto INT NULL, xld_id_lote INT NULL,
+    PRIMARY KEY (xld_id, xld_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_COMPRAS_EXCEL(IN pCia CHAR(2), IN pid INT)
+BEGIN
+    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+           c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM COMPRAS_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
+      FROM TCARGA_COMPRAS_EXCEL c
+     WHERE (NULLIF(pCia, '') IS NULL OR c.empresa = pCia) AND (pid IS NULL OR c.id = pid)
+     ORDER BY c.id DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TCARGA_COMPRAS_EXCEL(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    INSERT INTO TCARGA_COMPRAS_EXCEL (id, empresa, fecha, hora, archivo, glosa, registro_inicial_user, registro_inicial_syst,
+                                      registro_final_user, registro_final_syst)
+    VALUES (pid, IFNULL(pempresa, '01'), IFNULL(pfecha, CURDATE()), IFNULL(phora, CURTIME()), parchivo, pglosa,
+            pregistro_inicial_user, pregistro_inicial_syst, pregistro_final_user, pregistro_final_syst);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_COMPRAS_EXCEL(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    UPDATE TCARGA_COMPRAS_EXCEL c
+       SET c.empresa = IFNULL(pempresa, c.empresa), c.fecha = IFNULL(pfecha, c.fecha), c.hora = IFNULL(phora, c.hora),
+           c.archivo = parchivo, c.glosa = pglosa, c.registro_inicial_user = pregistro_inicial_user,
+           c.registro_inicial_syst = IFNULL(pregistro_inicial_syst, c.registro_inicial_syst),
+           c.registro_final_user = pregistro_final_user, c.registro_final_syst = IFNULL(pregistro_final_syst, c.registro_final_syst)
+     WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TCARGA_COMPRAS_EXCEL(IN pid INT)
+BEGIN
+    DELETE FROM COMPRAS_EXCEL_CAB WHERE ID = pid;
+    DELETE FROM TCARGA_COMPRAS_EXCEL WHERE id = pid;
+END //
+
+-- Marks a load as read (the sheet's file) once its rows are in.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_COMPRAS_EXCEL_PROCESADOS(IN pid INT, IN parchivo VARCHAR(300))
+BEGIN
+    UPDATE TCARGA_COMPRAS_EXCEL c SET c.procesado = 1, c.archivo = IFNULL(parchivo, c.archivo) WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_COMPRAS_EXCEL_CAB(
+    IN pID DECIMAL(18,0), IN pITEM INT, IN `pCOMPAÑIA` VARCHAR(2), IN `pAÑO` VARCHAR(4), IN pMES VARCHAR(2),
+    IN pTIPO_REGISTRO_COMPRA VARCHAR(3), IN pFECHA DATE, IN pFECHA_EMISION DATE, IN pFECHA_VENCIMIENTO DATE,
+    IN pTIPO_DOC_COMPRA VARCHAR(3), IN pSERIE_DOC_COMPRA VARCHAR(20), IN pNUMER_DOC_COMPRA VARCHAR(20),
+    IN pTIPO_DOC_PERSONA VARCHAR(3), IN pNUMERO_DOC_PERSONA VARCHAR(20), IN pRAZON_SOCIAL VARCHAR(200), IN pTIPO_CAMBIO DECIMAL(12,6),
+    IN pCODIGO_ARTICULO VARCHAR(30), IN pDESCRIPCION VARCHAR(300), IN pMONEDA VARCHAR(5), IN pCANTIDAD DECIMAL(18,4),
+    IN pPRECIO DECIMAL(18,6), IN pBASE_IMPONIBLE DECIMAL(18,2), IN pINAFECTO DECIMAL(18,2), IN pIGV DECIMAL(18,2),
+    IN pTOTAL DECIMAL(18,2), IN pRUBRO VARCHAR(10), IN pFPAGO VARCHAR(10), IN pCENTRO_COSTO VARCHAR(10))
+BEGIN
+    REPLACE INTO COMPRAS_EXCEL_CAB (ID, ITEM, `COMPAÑIA`, `AÑO`, MES, TIPO_REGISTRO_COMPRA, FECHA, FECHA_EMISION, FECHA_VENCIMIENTO,
+        TIPO_DOC_COMPRA, SERIE_DOC_COMPRA, NUMER_DOC_COMPRA, TIPO_DOC_PERSONA, NUMERO_DOC_PERSONA, RAZON_SOCIAL, TIPO_CAMBIO,
+        CODIGO_ARTICULO, DESCRIPCION, MONEDA, CANTIDAD, PRECIO, BASE_IMPONIBLE, INAFECTO, IGV, TOTAL, RUBRO, FPAGO, CENTRO_COSTO)
+    VALUES (pID, IFNULL(pITEM, (SELECT IFNULL(MAX(x.ITEM), 0) + 1 FROM COMPRAS_EXCEL_CAB x WHERE x.ID = pID)), `pCOMPAÑIA`, `pAÑO`,
+        LPAD(pMES, 2, '0'), pTIPO_REGISTRO_COMPRA, pFECHA, pFECHA_EMISION, pFECHA_VENCIMIENTO, pTIPO_DOC_COMPRA, pSERIE_DOC_COMPRA,
+        pNUMER_DOC_COMPRA, pTIPO_DOC_PERSONA, pNUMERO_DOC_PERSONA, pRAZON_SOCIAL, pTIPO_CAMBIO, pCODIGO_ARTICULO, pDESCRIPCION,
+        pMONEDA, pCANTIDAD, pPRECIO, pBASE_IMPONIBLE, pINAFECTO, pIGV, pTOTAL, pRUBRO, pFPAGO, pCENTRO_COSTO);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_COMPRAS_EXCEL_CAB(IN pID DECIMAL(18,0))
+BEGIN
+    DELETE FROM COMPRAS_EXCEL_CAB WHERE ID = pID;
+END //
+
+-- A load's purchases into the purchase register: one record per document (company, year, month,
+-- kind, document and supplier), not yet there, numbered next in its month, the supplier found by
+-- its document number, each row a line (article by code, rubro, cost centre by code), totals
+-- from the lines; a foreign-currency document ('02' or USD) keeps its amounts in 2 and gets them in
+-- 1 at its rate. Each record's provision voucher is made; the load records its first and last.
+CREATE OR REPLACE PROCEDURE USP_CARGAR_COMPRAS_EXCEL(IN pID VARCHAR(20))
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vCia VARCHAR(2); DECLARE vAnio VARCHAR(4); DECLARE vMes VARCHAR(2); DECLARE vTipo VARCHAR(3);
+    DECLARE vTdoc VARCHAR(3); DECLARE vSdoc VARCHAR(20); DECLARE vNdoc VARCHAR(20); DECLARE vRuc VARCHAR(20);
+    DECLARE vRegistro CHAR(8); DECLARE vPrimero INT DEFAULT NULL; DECLARE vUltimo INT DEFAULT NULL;
+    DECLARE cur CURSOR FOR
+        SELECT x.`COMPAÑIA`, x.`AÑO`, x.MES, x.TIPO_REGISTRO_COMPRA, x.TIPO_DOC_COMPRA, x.SERIE_DOC_COMPRA, x.NUMER_DOC_COMPRA,
+               x.NUMERO_DOC_PERSONA
+          FROM COMPRAS_EXCEL_CAB x
+         WHERE x.ID = pID
+         GROUP BY x.`COMPAÑIA`, x.`AÑO`, x.MES, x.TIPO_REGISTRO_COMPRA, x.TIPO_DOC_COMPRA, x.SERIE_DOC_COMPRA, x.NUMER_DOC_COMPRA,
+                  x.NUMERO_DOC_PERSONA
+         ORDER BY MIN(x.ITEM);
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vCia, vAnio, vMes, vTipo, vTdoc, vSdoc, vNdoc, vRuc;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        IF EXISTS (SELECT 1 FROM TRCOMPRAS_CAB c JOIN TCTACTE t ON t.id_ctacte = c.trc_entidad
+                    WHERE c.trc_empresa = vCia AND c.trc_tdoc = vTdoc AND c.trc_sdoc = vSdoc AND c.trc_ndoc = vNdoc
+                      AND t.c_numero_documento = vRuc AND c.trc_flag = 1) THEN
+            ITERATE lazo;
+        END IF;
+        SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trc_registro, 3) AS UNSIGNED)) FROM TRCOMPRAS_CAB c
+                                                  WHERE c.trc_empresa = vCia AND c.trc_periodo = vAnio AND c.trc_tipo = vTipo
+                                                    AND LEFT(c.trc_registro, 2) = vMes), 0) + 1, 6, '0'));
+        CREATE OR REPLACE TEMPORARY TABLE tmp_carga_rc AS
+        SELECT x.*, CASE WHEN x.MONEDA IN ('02', 'USD', 'US$', 'D') THEN 1 ELSE 0 END AS es_me FROM COMPRAS_EXCEL_CAB x
+         WHERE x.ID = pID AND x.`COMPAÑIA` <=> vCia AND x.`AÑO` <=> vAnio AND x.MES <=> vMes AND x.TIPO_REGISTRO_COMPRA <=> vTipo
+           AND x.TIPO_DOC_COMPRA <=> vTdoc AND x.SERIE_DOC_COMPRA <=> vSdoc AND x.NUMER_DOC_COMPRA <=> vNdoc
+           AND x.NUMERO_DOC_PERSONA <=> vRuc;
+        INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc,
+            trc_fecha, trc_femision, trc_fvencimiento, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2,
+            trc_igv2, trc_total2, trc_destino, trc_glosa, trc_aigv, trc_tipoconcepto, trc_flag, trc_pigv, trc_usercrea,
+            trc_fechacrea, trc_id_forma_pago, trc_clase_cambio, trc_montoapagar1, trc_montoapagar2)
+        SELECT vCia, vAnio, vTipo, vRegistro,
+               IFNULL((SELECT t.id_ctacte FROM TCTACTE t WHERE t.c_numero_documento = vRuc ORDER BY t.id_ctacte LIMIT 1), 0),
+               vTdoc, vSdoc, vNdoc, IFNULL(MAX(r.FECHA), MAX(r.FECHA_EMISION)), IFNULL(MAX(r.FECHA_EMISION), MAX(r.FECHA)),
+               MAX(r.FECHA_VENCIMIENTO), CASE WHEN MAX(r.es_me) = 1 THEN '02' ELSE '01' END, IFNULL(MAX(r.TIPO_CAMBIO), 0),
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)) * IFNULL(MAX(r.TIPO_CAMBIO), 0), 2)
+                    ELSE SUM(IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.IGV, 0)) * IFNULL(MAX(r.TIPO_CAMBIO), 0), 2) ELSE SUM(IFNULL(r.IGV, 0)) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.TOTAL, 0)) * IFNULL(MAX(r.TIPO_CAMBIO), 0), 2) ELSE SUM(IFNULL(r.TOTAL, 0)) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0))
+                    ELSE ROUND(IFNULL(SUM(IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)) / NULLIF(MAX(r.TIPO_CAMBIO), 0), 0), 2) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.IGV, 0)) ELSE ROUND(IFNULL(SUM(IFNULL(r.IGV, 0)) / NULLIF(MAX(r.TIPO_CAMBIO), 0), 0), 2) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.TOTAL, 0)) ELSE ROUND(IFNULL(SUM(IFNULL(r.TOTAL, 0)) / NULLIF(MAX(r.TIPO_CAMBIO), 0), 0), 2) END,
+               '01', CONCAT('CARGA EXCEL ', pID), CASE WHEN SUM(IFNULL(r.IGV, 0)) <> 0 THEN 1 ELSE 0 END,
+               CASE WHEN MAX(r.es_me) = 1 THEN '02' ELSE '01' END, 1,
+               IFNULL((SELECT e.emp_igvcompras FROM TEMPRESAS e WHERE e.emp_codigo = vCia), 18), 'CARGA EXCEL', NOW(),
+               IFNULL((SELECT f.id_forma_pago FROM TFORMA_PAGO f WHERE f.c_forma_pago = MAX(r.FPAGO) LIMIT 1), 0), '',
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.TOTAL, 0)) * IFNULL(MAX(r.TIPO_CAMBIO), 0), 2) ELSE SUM(IFNULL(r.TOTAL, 0)) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.TOTAL, 0)) ELSE ROUND(IFNULL(SUM(IFNULL(r.TOTAL, 0)) / NULLIF(MAX(r.TIPO_CAMBIO), 0), 0), 2) END
+          FROM tmp_carga_rc r;
+        INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, trcd_nroitm, trcd_rubro, trcd_idccosto,
+            trcd_idarticulo, trcd_cant, trcd_idumd, trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2, trcd_igv2,
+            trcd_tot2, trcd_destino, trcd_idumdcompra, trcd_cantalmacen)
+        SELECT vCia, vAnio, vTipo, vRegistro, LPAD(ROW_NUMBER() OVER (ORDER BY r.ITEM), 3, '0'), IFNULL(r.RUBRO, ''),
+               IFNULL((SELECT c.id_centro_costo FROM TCENTRO_COSTO c WHERE c.c_empresa = vCia AND c.c_centro_costo = r.CENTRO_COSTO LIMIT 1), 0),
+               IFNULL(a.id_articulo, 0), IFNULL(r.CANTIDAD, 0), IFNULL(a.id_unidad_medida, 0),
+               CASE WHEN r.es_me = 1 THEN ROUND(IFNULL(r.PRECIO, 0) * IFNULL(r.TIPO_CAMBIO, 0), 6) ELSE IFNULL(r.PRECIO, 0) END,
+               CASE WHEN r.es_me = 1 THEN ROUND((IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)) * IFNULL(r.TIPO_CAMBIO, 0), 2)
+                    ELSE IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0) END,
+               CASE WHEN r.es_me = 1 THEN ROUND(IFNULL(r.IGV, 0) * IFNULL(r.TIPO_CAMBIO, 0), 2) ELSE IFNULL(r.IGV, 0) END,
+               CASE WHEN r.es_me = 1 THEN ROUND(IFNULL(r.TOTAL, 0) * IFNULL(r.TIPO_CAMBIO, 0), 2) ELSE IFNULL(r.TOTAL, 0) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.PRECIO, 0) ELSE ROUND(IFNULL(IFNULL(r.PRECIO, 0) / NULLIF(r.TIPO_CAMBIO, 0), 0), 6) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)
+                    ELSE ROUND(IFNULL((IFNULL(r.BASE_IMPONIBLE, 0) + IFNULL(r.INAFECTO, 0)) / NULLIF(r.TIPO_CAMBIO, 0), 0), 2) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.IGV, 0) ELSE ROUND(IFNULL(IFNULL(r.IGV, 0) / NULLIF(r.TIPO_CAMBIO, 0), 0), 2) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.TOTAL, 0) ELSE ROUND(IFNULL(IFNULL(r.TOTAL, 0) / NULLIF(r.TIPO_CAMBIO, 0), 0), 2) END,
+               '01', IFNULL(a.id_unidad_medida, 0), IFNULL(r.CANTIDAD, 0)
+          FROM tmp_carga_rc r LEFT JOIN TARTICULO a ON a.c_articulo = r.CODIGO_ARTICULO AND a.empresa = vCia;
+        DROP TEMPORARY TABLE tmp_carga_rc;
+        CALL USP_PROVISIONA_RCOMPRAS(vCia, vAnio, vTipo, vMes, SUBSTRING(vRegistro, 3), 'CARGA EXCEL', NULL, NULL, 0);
+        SET vPrimero = IFNULL(vPrimero, CAST(vRegistro AS UNSIGNED));
+        SET vUltimo = CAST(vRegistro AS UNSIGNED);
+    END LOOP;
+    CLOSE cur;
+    UPDATE TCARGA_COMPRAS_EXCEL c
+       SET c.registro_inicial_syst = IFNULL(vPrimero, c.registro_inicial_syst), c.registro_final_syst = IFNULL(vUltimo, c.registro_final_syst),
+           c.procesado = 1
+     WHERE c.id = pID;
+END //
+
+-- The order loads (sales orders): the load and its rows; what they become is the sales area's.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL(IN pid INT)
+BEGIN
+    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+           c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM PEDIDO_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
+      FROM TCARGA_EXCEL c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TCARGA_EXCEL(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    INSERT INTO TCARGA_EXCEL (id, empresa, fecha, hora, archivo, glosa, registro_inicial_user, registro_inicial_syst,
+                              registro_final_user, registro_final_syst)
+    VALUES (pid, IFNULL(pempresa, '01'), IFNULL(pfecha, CURDATE()), IFNULL(phora, CURTIME()), parchivo, pglosa,
+            pregistro_inicial_user, pregistro_inicial_syst, pregistro_final_user, pregistro_final_syst);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_EXCEL(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    UPDATE TCARGA_EXCEL c
+       SET c.empresa = IFNULL(pempresa, c.empresa), c.fecha = IFNULL(pfecha, c.fecha), c.hora = IFNULL(phora, c.hora),
+           c.archivo = parchivo, c.glosa = pglosa, c.registro_inicial_user = pregistro_inicial_user,
+           c.registro_inicial_syst = IFNULL(pregistro_inicial_syst, c.registro_inicial_syst),
+           c.registro_final_user = pregistro_final_user, c.registro_final_syst = IFNULL(pregistro_final_syst, c.registro_final_syst)
+     WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TCARGA_EXCEL(IN pid INT)
+BEGIN
+    DELETE FROM PEDIDO_EXCEL_DET WHERE ID = pid;
+    DELETE FROM PEDIDO_EXCEL_CAB WHERE ID = pid;
+    DELETE FROM TCARGA_EXCEL WHERE id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_EXCEL_PROCESADOS(IN pid INT, IN parchivo VARCHAR(300))
+BEGIN
+    UPDATE TCARGA_EXCEL c SET c.procesado = 1, c.archivo = IFNULL(parchivo, c.archivo) WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_PEDIDO_EXCEL_CAB(
+    IN pID INT, IN pRECIA VARCHAR(2), IN pREG DECIMAL(18,0), IN pRUCC VARCHAR(20), IN pVIAC VARCHAR(100), IN pDIRC VARCHAR(200),
+    IN pNUMC VARCHAR(20), IN pURBC VARCHAR(100), IN pCMONE VARCHAR(5), IN pTCVTA DECIMAL(12,6), IN pFECPED DECIMAL(8,0),
+    IN pFECENT DECIMAL(8,0), IN pFORPAG VARCHAR(10), IN pVEND VARCHAR(10), IN pDISC VARCHAR(100), IN pTIPDEM VARCHAR(3),
+    IN pCOMEN VARCHAR(300), IN pPUNTOVENTA VARCHAR(10), IN pSERDOC VARCHAR(20), IN pNUMDOC VARCHAR(20), IN pDNI VARCHAR(20),
+    IN pNOMBRE VARCHAR(200), IN pID_FORPAG INT, IN pID_PUNTOVENTA INT, IN pID_VEND INT)
+BEGIN
+    REPLACE INTO PEDIDO_EXCEL_CAB (ID, RECIA, REG, RUCC, VIAC, DIRC, NUMC, URBC, CMONE, TCVTA, FECPED, FECENT, FORPAG, VEND, DISC,
+        TIPDEM, COMEN, PUNTOVENTA, SERDOC, NUMDOC, DNI, NOMBRE, ID_FORPAG, ID_PUNTOVENTA, ID_VEND)
+    VALUES (pID, pRECIA, IFNULL(pREG, (SELECT IFNULL(MAX(x.REG), 0) + 1 FROM PEDIDO_EXCEL_CAB x WHERE x.ID = pID)), pRUCC, pVIAC,
+        pDIRC, pNUMC, pURBC, pCMONE, pTCVTA, pFECPED, pFECENT, pFORPAG, pVEND, pDISC, pTIPDEM, pCOMEN, pPUNTOVENTA, pSERDOC, pNUMDOC,
+        pDNI, pNOMBRE, pID_FORPAG, pID_PUNTOVENTA, pID_VEND);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_PEDIDO_EXCEL_DET(
+    IN pID INT, IN pNRCIA VARCHAR(2), IN pNRGST DECIMAL(18,0), IN pCMERCA VARCHAR(30), IN pCLOTE VARCHAR(30), IN pIPRUN DECIMAL(18,6),
+    IN pIPSGV DECIMAL(18,6), IN pIPRUI DECIMAL(18,6), IN pIPRUC DECIMAL(18,6), IN pPDSC1 DECIMAL(8,4), IN pPDSC2 DECIMAL(8,4),
+    IN pPDSC3 DECIMAL(8,4), IN pPDSC4 DECIMAL(8,4), IN pPDSC5 DECIMAL(8,4), IN pTDESC DECIMAL(18,2), IN pQPEDI DECIMAL(18,4),
+    IN pIINET DECIMAL(18,2), IN pPERIGV DECIMAL(8,2), IN pNUMBONI DECIMAL(18,4), IN pCENCOS VARCHAR(10))
+BEGIN
+    INSERT INTO PEDIDO_EXCEL_DET (ID, NRCIA, NRGST, CMERCA, CLOTE, IPRUN, IPSGV, IPRUI, IPRUC, PDSC1, PDSC2, PDSC3, PDSC4, PDSC5,
+        TDESC, QPEDI, IINET, PERIGV, NUMBONI, CENCOS)
+    VALUES (pID, pNRCIA, pNRGST, pCMERCA, pCLOTE, pIPRUN, pIPSGV, pIPRUI, pIPRUC, pPDSC1, pPDSC2, pPDSC3, pPDSC4, pPDSC5, pTDESC,
+        pQPEDI, pIINET, pPERIGV, pNUMBONI, pCENCOS);
+END //
+
+-- The payment and collection loads: the load and its rows; what they become is treasury's.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL_PAGOSCOBRANZAS(IN pid INT)
+BEGIN
+    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+           c.registro_final_user, c.registro_final_syst,
+           (SELECT COUNT(*) FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = c.id) AS total_registros
+      FROM TCARGA_EXCEL_PAGOSCOBRANZAS c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TCARGA_EXCEL_PAGOSCOBRANZAS(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    INSERT INTO TCARGA_EXCEL_PAGOSCOBRANZAS (id, empresa, fecha, hora, archivo, glosa, registro_inicial_user,
+                                             registro_inicial_syst, registro_final_user, registro_final_syst)
+    VALUES (pid, IFNULL(pempresa, '01'), IFNULL(pfecha, CURDATE()), IFNULL(phora, CURTIME()), parchivo, pglosa,
+            pregistro_inicial_user, pregistro_inicial_syst, pregistro_final_user, pregistro_final_syst);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_EXCEL_PAGOSCOBRANZAS(
+    IN pid INT, IN pempresa CHAR(2), IN pfecha DATE, IN phora TIME, IN parchivo VARCHAR(300), IN pglosa VARCHAR(300),
+    IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT, IN pregistro_final_syst INT)
+BEGIN
+    UPDATE TCARGA_EXCEL_PAGOSCOBRANZAS c
+       SET c.empresa = IFNULL(pempresa, c.empresa), c.fecha = IFNULL(pfecha, c.fecha), c.hora = IFNULL(phora, c.hora),
+           c.archivo = parchivo, c.glosa = pglosa, c.registro_inicial_user = pregistro_inicial_user,
+           c.registro_inicial_syst = IFNULL(pregistro_inicial_syst, c.registro_inicial_syst),
+           c.registro_final_user = pregistro_final_user, c.registro_final_syst = IFNULL(pregistro_final_syst, c.registro_final_syst)
+     WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TCARGA_EXCEL_PAGOSCOBRANZAS(IN pid INT)
+BEGIN
+    DELETE FROM EXCEL_PAGOSCOBRANZAS_GASTO WHERE id = pid;
+    DELETE FROM EXCEL_PAGOSCOBRANZAS_CAB WHERE id = pid;
+    DELETE FROM TCARGA_EXCEL_PAGOSCOBRANZAS WHERE id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TCARGA_EXCEL_PAGOSCOBRANZAS_PROCESADOS(IN pid INT, IN parchivo VARCHAR(300))
+BEGIN
+    UPDATE TCARGA_EXCEL_PAGOSCOBRANZAS c SET c.procesado = 1, c.archivo = IFNULL(parchivo, c.archivo) WHERE c.id = pid;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_EXCEL_PAGOSCOBRANZAS_CAB(
+    IN pid INT, IN pempresa VARCHAR(2), IN pNumero DECIMAL(18,0), IN pingreso_egreso VARCHAR(2), IN pruc VARCHAR(20),
+    IN pfecha_emision DATE, IN panno VARCHAR(4), IN pmes VARCHAR(2), IN pnumero_operacion VARCHAR(30), IN pmoneda VARCHAR(5),
+    IN ptipo_cambio DECIMAL(12,6), IN pmonto_pago DECIMAL(18,2), IN pbanco VARCHAR(10), IN pforma_pago VARCHAR(10),
+    IN ptipo_comprobante VARCHAR(3), IN pserie_comprobante VARCHAR(20), IN pnumero_comprobante VARCHAR(20), IN pglosa VARCHAR(300))
+BEGIN
+    REPLACE INTO EXCEL_PAGOSCOBRANZAS_CAB (id, empresa, Numero, ingreso_egreso, ruc, fecha_emision, anno, mes, numero_operacion,
+        moneda, tipo_cambio, monto_pago, banco, forma_pago, tipo_comprobante, serie_comprobante, numero_comprobante, glosa)
+    VALUES (pid, pempresa, IFNULL(pNumero, (SELECT IFNULL(MAX(x.Numero), 0) + 1 FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pid)),
+        pingreso_egreso, pruc, pfecha_emision, panno, pmes, pnumero_operacion, pmoneda, ptipo_cambio, pmonto_pago, pbanco,
+        pforma_pago, ptipo_comprobante, pserie_comprobante, pnumero_comprobante, pglosa);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_EXCEL_PAGOSCOBRANZAS_GASTO(
+    IN pid INT, IN pempresa VARCHAR(2), IN pnumero DECIMAL(18,0), IN pfecha_emision DATE, IN pcuenta_contable VARCHAR(10),
+    IN pd_h VARCHAR(1), IN ptipo_cambio DECIMAL(12,6), IN pruc VARCHAR(20), IN ptipo_comprobante VARCHAR(3),
+    IN pserie_comprobante VARCHAR(20), IN pnumero_comprobante VARCHAR(20), IN pmoneda VARCHAR(5), IN pmonto_pago DECIMAL(18,2),
+    IN pcentro_costo VARCHAR(10), IN ptipo VARCHAR(5))
+BEGIN
+    INSERT INTO EXCEL_PAGOSCOBRANZAS_GASTO (id, empresa, numero, fecha_emision, cuenta_contable, d_h, tipo_cambio, ruc,
+        tipo_comprobante, serie_comprobante, numero_comprobante, moneda, monto_pago, centro_costo, tipo)
+    VALUES (pid, pempresa, pnumero, pfecha_emision, pcuenta_contable, pd_h, ptipo_cambio, pruc, ptipo_comprobante,
+        pserie_comprobante, pnumero_comprobante, pmoneda, pmonto_pago, pcentro_costo, ptipo);
+END //
+
+-- The inventory loads.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tcarga_inventario_cab_excel(IN pxls_id INT)
+BEGIN
+    SELECT c.xls_id, c.xls_empresa, c.xls_fecha, c.xls_hora, c.xls_archivo, c.xls_glosa, c.registro_inicial_user,
+           c.registro_inicial_syst, c.registro_final_user, c.registro_final_syst, c.xls_modo_carga
+      FROM tcarga_inventario_cab_excel c WHERE pxls_id IS NULL OR c.xls_id = pxls_id ORDER BY c.xls_id DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tcarga_inventario_cab_excel(
+    IN pxls_id INT, IN pxls_empresa CHAR(2), IN pxls_fecha DATE, IN pxls_hora TIME, IN pxls_archivo VARCHAR(300),
+    IN pxls_glosa VARCHAR(300), IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT,
+    IN pregistro_final_syst INT, IN pxls_modo_carga TINYINT)
+BEGIN
+    INSERT INTO tcarga_inventario_cab_excel (xls_id, xls_empresa, xls_fecha, xls_hora, xls_archivo, xls_glosa,
+        registro_inicial_user, registro_inicial_syst, registro_final_user, registro_final_syst, xls_modo_carga)
+    VALUES (pxls_id, IFNULL(pxls_empresa, '01'), IFNULL(pxls_fecha, CURDATE()), IFNULL(pxls_hora, CURTIME()), pxls_archivo,
+        pxls_glosa, pregistro_inicial_user, pregistro_inicial_syst, pregistro_final_user, pregistro_final_syst, pxls_modo_carga);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tcarga_inventario_cab_excel(
+    IN pxls_id INT, IN pxls_empresa CHAR(2), IN pxls_fecha DATE, IN pxls_hora TIME, IN pxls_archivo VARCHAR(300),
+    IN pxls_glosa VARCHAR(300), IN pregistro_inicial_user INT, IN pregistro_inicial_syst INT, IN pregistro_final_user INT,
+    IN pregistro_final_syst INT, IN pxls_modo_carga TINYINT)
+BEGIN
+    UPDATE tcarga_inventario_cab_excel c
+       SET c.xls_empresa = IFNULL(pxls_empresa, c.xls_empresa), c.xls_fecha = IFNULL(pxls_fecha, c.xls_fecha),
+           c.xls_hora = IFNULL(pxls_hora, c.xls_hora), c.xls_archivo = IFNULL(pxls_archivo, c.xls_archivo),
+           c.xls_glosa = IFNULL(pxls_glosa, c.xls_glosa), c.registro_inicial_user = IFNULL(pregistro_inicial_user, c.registro_inicial_user),
+           c.registro_inicial_syst = IFNULL(pregistro_inicial_syst, c.registro_inicial_syst),
+           c.registro_final_user = IFNULL(pregistro_final_user, c.registro_final_user),
+           c.registro_final_syst = IFNULL(pregistro_final_syst, c.registro_final_syst),
+           c.xls_modo_carga = IFNULL(pxls_modo_carga, c.xls_modo_carga)
+     WHERE c.xls_id = pxls_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tcarga_inventario_cab_excel(IN pxls_id INT)
+BEGIN
+    DELETE FROM tcarga_inventario_det_excel WHERE xld_id = pxls_id;
+    DELETE FROM tcarga_inventario_cab_excel WHERE xls_id = pxls_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tcarga_inventario_det_excel(
+    IN pxld_id INT, IN pxld_item INT, IN pxld_empresa CHAR(2), IN pxld_tipo_movimiento CHAR(1), IN pxld_fecha_movimiento DATE,
+    IN pxld_id_almacen INT, IN pxld_id_concepto INT, IN pxld_tipo_comprobante VARCHAR(3), IN pxld_serie_comprobante VARCHAR(20),
+    IN pxld_numero_comprobante VARCHAR(20), IN pxld_id_ctacte INT, IN pxld_id_articulo DECIMAL(18,0), IN pxld_cantidad DECIMAL(18,4),
+    IN pxld_precio DECIMAL(18,6), IN pxld_tcambio DECIMAL(12,6), IN pxld_moneda VARCHAR(2), IN pxld_id_ccosto INT, IN pxld_id_lote INT)
+BEGIN
+    REPLACE INTO tcarga_inventario_det_excel (xld_id, xld_item, xld_empresa, xld_tipo_movimiento, xld_fecha_movimiento,
+        xld_id_almacen, xld_id_concepto, xld_tipo_comprobante, xld_serie_comprobante, xld_numero_comprobante, xld_id_ctacte,
+        xld_id_articulo, xld_cantidad, xld_precio, xld_tcambio, xld_moneda, xld_id_ccosto, xld_id_lote)
+    VALUES (pxld_id, IFNULL(pxld_item, (SELECT IFNULL(MAX(x.xld_item), 0) + 1 FROM tcarga_inventario_det_excel x WHERE x.xld_id = pxld_id)),
+        pxld_empresa, pxld_tipo_movimiento, pxld_fecha_movimiento, pxld_id_almacen, pxld_id_concepto, pxld_tipo_comprobante,
+        pxld_serie_comprobante, pxld_numero_comprobante, pxld_id_ctacte, pxld_id_articulo, pxld_cantidad, pxld_precio,
+        pxld_tcambio, pxld_moneda, pxld_id_ccosto, pxld_id_lote);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tcarga_inventario_det_excel(IN pxld_id INT)
+BEGIN
+    DELETE FROM tcarga_inventario_det_excel WHERE xld_id = pxld_id;
+END //
+
+-- A load's inventory rows into warehouse records: one per movement kind, date, warehouse,
+-- transaction, document and counterpart (kind of record 01 entries, 02 exits, numbered next in its
+-- month), a line per row at its price in local currency (a foreign price at its rate) and in
+-- foreign currency; the load records its first and last record.
+CREATE OR REPLACE PROCEDURE USP_CARGAR_INVENTARIO_EXCEL(IN pID VARCHAR(20))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_carga_inv AS
+    SELECT d.*, CASE WHEN d.xld_tipo_movimiento = 'S' THEN '02' ELSE '01' END AS tipo_reg,
+           DENSE_RANK() OVER (ORDER BY d.xld_fecha_movimiento, d.xld_tipo_movimiento, d.xld_id_almacen, d.xld_id_concepto,
+                              d.xld_tipo_comprobante, d.xld_serie_comprobante, d.xld_numero_comprobante, d.xld_id_ctacte) AS grupo,
+           CASE WHEN d.xld_moneda = '02' THEN ROUND(IFNULL(d.xld_precio, 0) * IFNULL(d.xld_tcambio, 0), 6) ELSE IFNULL(d.xld_precio, 0) END AS precio_mn,
+           CASE WHEN d.xld_moneda = '02' THEN IFNULL(d.xld_precio, 0)
+                ELSE ROUND(IFNULL(IFNULL(d.xld_precio, 0) / NULLIF(d.xld_tcambio, 0), 0), 6) END AS precio_me
+      FROM tcarga_inventario_det_excel d WHERE d.xld_id = pID;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_carga_inv_cab AS
+    SELECT t.grupo, MAX(t.xld_empresa) AS empresa, YEAR(MAX(t.xld_fecha_movimiento)) AS periodo,
+           DATE_FORMAT(MAX(t.xld_fecha_movimiento), '%m') AS mes, MAX(t.tipo_reg) AS tipo, MAX(t.xld_tipo_movimiento) AS tipo_mov,
+           MAX(t.xld_fecha_movimiento) AS fecha, MAX(t.xld_id_almacen) AS almacen, MAX(t.xld_id_concepto) AS concepto,
+           MAX(t.xld_tipo_comprobante) AS tdoc, MAX(t.xld_serie_comprobante) AS sdoc, MAX(t.xld_numero_comprobante) AS ndoc,
+           MAX(t.xld_id_ctacte) AS ctacte, MAX(t.xld_id_ccosto) AS ccosto, MAX(t.xld_tcambio) AS tc,
+           CAST(NULL AS CHAR(8)) AS registro
+      FROM tmp_carga_inv t GROUP BY t.grupo;
+    UPDATE tmp_carga_inv_cab k
+       SET k.registro = CONCAT(k.mes, LPAD(CAST(UFC_TRALMACEN_MAXIMO_REGISTRO(k.empresa, k.periodo, k.tipo, k.mes) AS UNSIGNED) - 1
+                        + (SELECT COUNT(*) FROM (SELECT * FROM tmp_carga_inv_cab) z
+                            WHERE z.empresa = k.empresa AND z.periodo = k.periodo AND z.tipo = k.tipo AND z.mes = k.mes
+                              AND z.grupo <= k.grupo), 6, '0'));
+    INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc,
+        inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_idccosto, inc_altc, inc_almon, inc_glosa,
+        inc_usuario_edita, inc_fecha_edita, inc_estado)
+    SELECT k.empresa, k.periodo, k.tipo, k.registro, k.tipo_mov, k.concepto, k.tdoc, k.sdoc, k.ndoc, k.fecha, k.ctacte, k.almacen,
+           k.ccosto, k.tc, '01', CONCAT('CARGA EXCEL ', pID), 'CARGA EXCEL', NOW(), 1
+      FROM tmp_carga_inv_cab k;
+    INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_cantidad,
+        ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme)
+    SELECT k.empresa, k.periodo, k.tipo, k.registro, ROW_NUMBER() OVER (PARTITION BY t.grupo ORDER BY t.xld_item), t.xld_id_articulo,
+           t.xld_id_lote, t.xld_cantidad, t.precio_mn, t.precio_me, ROUND(IFNULL(t.xld_cantidad, 0) * t.precio_mn, 2),
+           ROUND(IFNULL(t.xld_cantidad, 0) * t.precio_me, 2)
+      FROM tmp_carga_inv t JOIN tmp_carga_inv_cab k ON k.grupo = t.grupo;
+    UPDATE tralmacen_cab c JOIN tmp_carga_inv_cab k ON c.inc_empresa = k.empresa AND c.inc_periodo = k.periodo
+                                                   AND c.inc_tipo = k.tipo AND c.inc_registro = k.registro
+       SET c.inc_altotmn = (SELECT SUM(x.ind_altotitmmn) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
+                               AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
+           c.inc_altotme = (SELECT SUM(x.ind_altotitmme) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
+                               AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro);
+    UPDATE tcarga_inventario_cab_excel x
+       SET x.registro_inicial_syst = (SELECT MIN(CAST(k.registro AS UNSIGNED)) FROM tmp_carga_inv_cab k),
+           x.registro_final_syst = (SELECT MAX(CAST(k.registro AS UNSIGNED)) FROM tmp_carga_inv_cab k)
+     WHERE x.xls_id = pID;
+    DROP TEMPORARY TABLE tmp_carga_inv_cab;
+    DROP TEMPORARY TABLE tmp_carga_inv;
 END //
 
 DELIMITER ;

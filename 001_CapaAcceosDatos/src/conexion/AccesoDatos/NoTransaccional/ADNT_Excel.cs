@@ -4,14 +4,14 @@ using Entidades;
 using conexion.Interface.NoTransaccional;
 
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Common;
 using CapaEntidades;
 
 namespace conexion.AccesoDatos.NoTransaccional;
 
 
 /// <summary>
-/// Reads one worksheet per call through the ACE OLEDB provider and maps each data row to an entity.
+/// Reads one worksheet per call (through the Excel stand-in, HojaExcel) and maps each data row to an entity.
 /// Every method follows the same shape: resolve column ordinals by header name, then convert each
 /// cell, with blanks becoming empty text, 0, or DateTime.MinValue.
 /// </summary>
@@ -25,20 +25,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_EXCEL_PAGOSCOBRANZAS_CAB> getListarExcelPAGOSCOBRANZAS_CAB(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_EXCEL_PAGOSCOBRANZAS_CAB> objListaExcelPAGOSCOBRANZAS_CAB = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        // The connection is disposed when the method returns. The reader below is closed first, at
-        // the end of its using block.
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        // Closing brackets are stripped from the sheet name, then "$]" is appended, because ACE
-        // addresses a worksheet as [Name$]. For example, "Pagos]" becomes [Pagos$]. A null name
-        // yields [$].
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
 
@@ -126,15 +115,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_PEDIDO_EXCEL_CAB> getListarExcelPEDIDO_CAB(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_PEDIDO_EXCEL_CAB> objListaExcelPEDIDO_CAB = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
 
@@ -198,15 +181,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_EXCEL_PAGOSCOBRANZAS_GASTO> getListarExcelPAGOSCOBRANZAS_GASTO(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_EXCEL_PAGOSCOBRANZAS_GASTO> objListaExcelPAGOSCOBRANZAS_GASTO = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
             int iList_empresa = dr.GetOrdinal("Empresa");
@@ -263,15 +240,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_PEDIDO_EXCEL_DET> getListarExcelPEDIDO_DET(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_PEDIDO_EXCEL_DET> objListaExcelPEDIDO_DET = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
             int iList_NRCIA = dr.GetOrdinal("NRCIA");
@@ -330,15 +301,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_COMPRAS_EXCEL_CAB> getListarExcelCOMPRAS(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_COMPRAS_EXCEL_CAB> objListaExcelCOMPRAS = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
             int iList_NUMERO = dr.GetOrdinal("NUMERO");
@@ -417,15 +382,9 @@ public class ADNT_Excel : IADNT_Excel<ENT_LICENCIA>
     public List<ENT_tcarga_inventario_det_excel> getListarExcelINVENTARIO(string pStrRutaArchivo, string pStrNombreHoja)
     {
         List<ENT_tcarga_inventario_det_excel> objListaExcelINVENTARIO = null;
-        using OleDbConnection conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pStrRutaArchivo + ";Extended Properties = 'Excel 12.0 Xml;HDR=YES;IMEX=1' ");
-
-        conn.Open();
-
-        OleDbCommand comand = new OleDbCommand();
-        comand.Connection = conn;
-        comand.CommandType = CommandType.Text;
-        comand.CommandText = "SELECT * FROM [" + pStrNombreHoja?.Replace("]", "") + "$]";
-        using (OleDbDataReader dr = comand.ExecuteReader())
+        // ACE OLEDB has no provider under Mono: the sheet is read through the Excel stand-in (NPOI),
+        // its first row giving the column names as HDR=YES did.
+        using (DbDataReader dr = HojaExcel.Leer(pStrRutaArchivo, pStrNombreHoja))
         {
 
             int iList_xld_fecha_movimiento = dr.GetOrdinal("FECHA MOVIMIENTO");
