@@ -6155,3 +6155,265 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Purchase reports: the purchase book, purchases by date (by line), by document, by supplier,
+-- warehouse entries not yet purchased, and orders against what was registered of them. Amounts
+-- in the currency asked for ('02' foreign, else local).
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- The purchase book (Registro de Compras) as SUNAT lays it out: each purchase with its supplier,
+-- its value split by the kind of acquisition (taxed for taxed operations, for mixed, for untaxed,
+-- untaxed acquisitions), the tax, the total, the reference document and the detraction. nquiebre
+-- 2 groups by kind of document, 3 by kind and series; norden 1 number, 2 registration date,
+-- 3 issue date, 4 document, 5 supplier's document.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROCOMPRAS(
+    IN ccia CHAR(2), IN FECHAREG_INI VARCHAR(10), IN FECHAREG_FIN VARCHAR(10), IN FEMISION_INI VARCHAR(10), IN FEMISION_FIN VARCHAR(10),
+    IN ID_CTACTE VARCHAR(15), IN TIPO_COMPRA VARCHAR(3), IN TIP_DOCU VARCHAR(3), IN MONEDA VARCHAR(2), IN ver_resumen INT,
+    IN NORDEN INT, IN NQUIEBRE INT, IN F_IMPRESION DATETIME)
+BEGIN
+    SELECT x.*, CASE WHEN NQUIEBRE = 3 THEN CONCAT(x.nombre_documento, ' - SERIE ', x.serie_documento)
+                     WHEN NQUIEBRE = 2 THEN x.nombre_documento ELSE '' END AS grupo,
+           CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL
+      FROM (
+        SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+               CONCAT('REGISTRO DE COMPRAS DEL ', DATE_FORMAT(STR_TO_DATE(IFNULL(NULLIF(FECHAREG_INI, ''), FEMISION_INI), '%Y%m%d'), '%d/%m/%Y'),
+                      ' AL ', DATE_FORMAT(STR_TO_DATE(IFNULL(NULLIF(FECHAREG_FIN, ''), FEMISION_FIN), '%Y%m%d'), '%d/%m/%Y'),
+                      CASE WHEN MONEDA = '02' THEN ' (EN DOLARES)' ELSE ' (EN SOLES)' END) AS titulo_fechas,
+               IFNULL(F_IMPRESION, NOW()) AS f_impresion, CONCAT(c.trc_tipo, '-', c.trc_registro) AS registo, c.trc_registro,
+               c.trc_fecha AS f_registro, c.trc_femision AS f_emision, c.trc_fvencimiento AS f_vencimiento,
+               IFNULL(NULLIF(dc.tdoc_sunat, ''), c.trc_tdoc) AS tipo_documento, IFNULL(dc.tdoc_descripcion, '') AS nombre_documento,
+               c.trc_sdoc AS serie_documento, c.trc_ndoc AS numero_documento,
+               IFNULL(td.c_ctacte_tipo_documento, '') AS tipo_documento_identidad,
+               IFNULL(ct.c_numero_documento, '') AS numero_documento_identidad, IFNULL(ct.t_razon_social, '') AS razon_social,
+               CASE WHEN c.trc_flag = 0 OR CASE WHEN MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END = 0
+                         OR c.trc_destino IN ('03', '04') THEN 0
+                    ELSE CASE WHEN MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END END AS gravada_base_imponible,
+               CASE WHEN c.trc_flag = 0 OR c.trc_destino IN ('03', '04') THEN 0
+                    ELSE CASE WHEN MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END END AS gravada_igv,
+               CASE WHEN c.trc_flag = 1 AND c.trc_destino = '03' THEN CASE WHEN MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END ELSE 0 END AS mixto_base_imponible,
+               CASE WHEN c.trc_flag = 1 AND c.trc_destino = '03' THEN CASE WHEN MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END ELSE 0 END AS mixto_igv,
+               CASE WHEN c.trc_flag = 1 AND c.trc_destino = '04' THEN CASE WHEN MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END ELSE 0 END AS nogravada_base_imponible,
+               CASE WHEN c.trc_flag = 1 AND c.trc_destino = '04' THEN CASE WHEN MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END ELSE 0 END AS nogravada_igv,
+               CASE WHEN c.trc_flag = 1 AND c.trc_destino NOT IN ('03', '04') AND CASE WHEN MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END = 0
+                    THEN CASE WHEN MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END ELSE 0 END AS adquisicione_no_gravadas,
+               0 AS isc, 0 AS otros_tributos,
+               CASE WHEN c.trc_flag = 0 THEN 0 ELSE CASE WHEN MONEDA = '02' THEN c.trc_total2 ELSE c.trc_total1 END END AS importe_total,
+               c.trc_tcambio AS t_cambio, c.trc_fechar AS doc_referencia_fecha, c.trc_tdocr AS doc_referencia_tipo,
+               c.trc_sdocr AS doc_referencia_serie, c.trc_ndocr AS doc_referencia_numero, c.trc_numdet AS numero_detraccion,
+               c.trc_fechdet AS fecha_detraccion, c.trc_pigv AS porcentaje_igv,
+               0 AS vienen_gravada_base_imponible, 0 AS vienen_gravada_igv, 0 AS viene_mixto_base_imponible, 0 AS vienen_mixto_igv,
+               0 AS viene_nogravada_base_imponible, 0 AS vienen_nogravada_igv, 0 AS viene_adquisicione_no_gravadas, 0 AS viene_isc,
+               0 AS viene_otros_tributos, 0 AS viene_importe_total
+          FROM TRCOMPRAS_CAB c
+          JOIN TTIPO_COMPRA tc ON tc.tcomp_empresa = c.trc_empresa AND tc.tcomp_codigo = c.trc_tipo AND tc.tcomp_anticipo = 0
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
+          LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+          LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento
+         WHERE c.trc_empresa = ccia
+           AND (NULLIF(FECHAREG_INI, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(FECHAREG_INI, '%Y%m%d'))
+           AND (NULLIF(FECHAREG_FIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(FECHAREG_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (NULLIF(FEMISION_INI, '') IS NULL OR c.trc_femision >= STR_TO_DATE(FEMISION_INI, '%Y%m%d'))
+           AND (NULLIF(FEMISION_FIN, '') IS NULL OR c.trc_femision < STR_TO_DATE(FEMISION_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (NULLIF(ID_CTACTE, '') IS NULL OR c.trc_entidad = ID_CTACTE)
+           AND (NULLIF(TIPO_COMPRA, '') IS NULL OR c.trc_tipo = TIPO_COMPRA)
+           AND (NULLIF(TIP_DOCU, '') IS NULL OR c.trc_tdoc = TIP_DOCU)) x
+     ORDER BY grupo, CASE NORDEN WHEN 2 THEN DATE_FORMAT(x.f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(x.f_emision, '%Y%m%d')
+                                 WHEN 4 THEN CONCAT(x.tipo_documento, x.serie_documento, x.numero_documento)
+                                 WHEN 5 THEN x.numero_documento_identidad ELSE x.registo END, x.registo;
+END //
+
+-- The purchased lines of a range (by article), grouped by supplier (QUIEBRE 1), article (2),
+-- document (3) or registration date (4).
+CREATE OR REPLACE PROCEDURE USP_REPORTECOMPRASANALITICO(
+    IN ccia CHAR(2), IN fecha_ini VARCHAR(10), IN fecha_FIN VARCHAR(10), IN tipo_compra VARCHAR(3), IN PROVEEDOR VARCHAR(15),
+    IN TIPODOCUMENTO VARCHAR(3), IN ARTICULO VARCHAR(30), IN MONEDA VARCHAR(2), IN QUIEBRE INT, IN ORDEN INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'REPORTE DE COMPRAS' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(fecha_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CASE WHEN MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS titulo03, '' AS titulo04,
+           CASE QUIEBRE WHEN 2 THEN IFNULL(a.c_articulo, '') WHEN 3 THEN CONCAT(c.trc_tdoc, c.trc_sdoc, c.trc_ndoc)
+                        WHEN 4 THEN DATE_FORMAT(c.trc_fecha, '%Y%m%d') ELSE IFNULL(ct.c_ctacte, '') END AS cquiebre,
+           CASE QUIEBRE WHEN 2 THEN IFNULL(a.t_articulo, '') WHEN 3 THEN CONCAT(IFNULL(dc.tdoc_sigla, c.trc_tdoc), ' ', c.trc_sdoc, '-', c.trc_ndoc)
+                        WHEN 4 THEN DATE_FORMAT(c.trc_fecha, '%d/%m/%Y') ELSE IFNULL(ct.t_razon_social, '') END AS dquiebre,
+           CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro, c.trc_fecha AS fecha, c.trc_femision AS femision,
+           IFNULL(dc.tdoc_sigla, c.trc_tdoc) AS sigladocumento, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS numerodocumento,
+           IFNULL(ct.c_numero_documento, '') AS siglaprov, IFNULL(a.c_articulo, '') AS articulo,
+           IFNULL(a.t_articulo, r.trbc_descripcion) AS des_articulo, IFNULL(u.c_unidad_medida, '') AS unimed, d.trcd_cant AS cantidad,
+           CASE WHEN MONEDA = '02' THEN d.trcd_preun2 ELSE d.trcd_preun1 END AS unitario,
+           CASE WHEN MONEDA = '02' THEN d.trcd_vvta2 ELSE d.trcd_vvta1 END AS valor_compra
+      FROM TRCOMPRAS_DET d
+      JOIN TRCOMPRAS_CAB c ON c.trc_empresa = d.trcd_empresa AND c.trc_periodo = d.trcd_periodo AND c.trc_tipo = d.trcd_tipo
+                          AND c.trc_registro = d.trcd_registro
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = d.trcd_idumd
+      LEFT JOIN TRUBRO_COMPRAS r ON r.trbc_empresa = d.trcd_empresa AND r.trbc_rubro = d.trcd_rubro
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = ccia AND c.trc_flag = 1
+       AND (NULLIF(fecha_ini, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(fecha_ini, '%Y%m%d'))
+       AND (NULLIF(fecha_FIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(fecha_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(tipo_compra, '') IS NULL OR c.trc_tipo = tipo_compra)
+       AND (NULLIF(PROVEEDOR, '') IS NULL OR c.trc_entidad = PROVEEDOR)
+       AND (NULLIF(TIPODOCUMENTO, '') IS NULL OR c.trc_tdoc = TIPODOCUMENTO)
+       AND (NULLIF(ARTICULO, '') IS NULL OR a.c_articulo = ARTICULO OR CAST(d.trcd_idarticulo AS CHAR) = ARTICULO)
+     ORDER BY cquiebre, CASE ORDEN WHEN 2 THEN DATE_FORMAT(c.trc_fecha, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(c.trc_femision, '%Y%m%d')
+                                   WHEN 4 THEN CONCAT(c.trc_tdoc, c.trc_sdoc, c.trc_ndoc) WHEN 5 THEN IFNULL(ct.c_numero_documento, '')
+                                   ELSE c.trc_registro END, c.trc_registro, d.trcd_nroitm;
+END //
+
+-- The purchases of a range, one line per document, with the amounts (ntiporango 1 keeps those
+-- whose total lies between nrangoini and nrangofin); orden 1 document, 2 registration date, 3 number.
+CREATE OR REPLACE PROCEDURE USP_REPORTECOMPRASANALITICOCOMPROBANTE(
+    IN ccia CHAR(2), IN tipo VARCHAR(3), IN fecha_ini VARCHAR(10), IN fecha_fin VARCHAR(10), IN entidad VARCHAR(15),
+    IN tipodocumento VARCHAR(3), IN moneda VARCHAR(2), IN ntiporango INT, IN nrangoini DECIMAL(18,2), IN nrangofin DECIMAL(18,2),
+    IN orden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'COMPRAS POR COMPROBANTE' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(fecha_fin, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CASE WHEN moneda = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS titulo03,
+           CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro, c.trc_fecha AS fecha, c.trc_femision AS femision,
+           IFNULL(dc.tdoc_sigla, c.trc_tdoc) AS documento, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS nro,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS proveedor, IFNULL(m.mnd_sigla, '') AS moneda_documento,
+           CASE WHEN moneda = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END AS v_venta,
+           CASE WHEN moneda = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END AS igv,
+           CASE WHEN moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END AS p_venta
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+     WHERE c.trc_empresa = ccia AND c.trc_flag = 1
+       AND (NULLIF(tipo, '') IS NULL OR c.trc_tipo = tipo)
+       AND (NULLIF(fecha_ini, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(fecha_ini, '%Y%m%d'))
+       AND (NULLIF(fecha_fin, '') IS NULL OR c.trc_fecha < STR_TO_DATE(fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(entidad, '') IS NULL OR c.trc_entidad = entidad)
+       AND (NULLIF(tipodocumento, '') IS NULL OR c.trc_tdoc = tipodocumento)
+       AND (IFNULL(ntiporango, 0) = 0
+            OR CASE WHEN moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END BETWEEN IFNULL(nrangoini, 0) AND IFNULL(NULLIF(nrangofin, 0), 999999999999))
+     ORDER BY CASE orden WHEN 2 THEN DATE_FORMAT(c.trc_fecha, '%Y%m%d') WHEN 3 THEN c.trc_registro
+                         ELSE CONCAT(c.trc_tdoc, c.trc_sdoc, c.trc_ndoc) END, c.trc_registro;
+END //
+
+-- The purchases of a range by supplier, one line per document (LP_TIPO_RANGO 1: total between the
+-- range's ends); LP_ORDEN 1 document, 2 issue date, 3 registration date, 4 number.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_COMPRAS_PROVEEDOR_ANALITICO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_PROVEEDOR VARCHAR(15),
+    IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_TIPO_RANGO INT, IN LP_RANGO_INI DECIMAL(18,2),
+    IN LP_RANGO_FIN DECIMAL(18,2), IN LP_ORDEN INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'COMPRAS POR PROVEEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CASE WHEN LP_MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS titulo03, '' AS titulo04,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS proveedor,
+           CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro, c.trc_fecha AS fecha, c.trc_femision AS femision,
+           IFNULL(dc.tdoc_sigla, c.trc_tdoc) AS documento, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS nro,
+           CASE WHEN LP_MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END AS v_venta,
+           CASE WHEN LP_MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END AS igv,
+           CASE WHEN LP_MONEDA = '02' THEN c.trc_total2 ELSE c.trc_total1 END AS p_venta
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_ID_PROVEEDOR, '') IS NULL OR c.trc_entidad = LP_ID_PROVEEDOR)
+       AND (NULLIF(LP_TIPO_DOCUMENTO, '') IS NULL OR c.trc_tdoc = LP_TIPO_DOCUMENTO)
+       AND (IFNULL(LP_TIPO_RANGO, 0) = 0
+            OR CASE WHEN LP_MONEDA = '02' THEN c.trc_total2 ELSE c.trc_total1 END
+               BETWEEN IFNULL(LP_RANGO_INI, 0) AND IFNULL(NULLIF(LP_RANGO_FIN, 0), 999999999999))
+     ORDER BY proveedor, CASE LP_ORDEN WHEN 2 THEN DATE_FORMAT(c.trc_femision, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(c.trc_fecha, '%Y%m%d')
+                                       WHEN 4 THEN c.trc_registro ELSE CONCAT(c.trc_tdoc, c.trc_sdoc, c.trc_ndoc) END, c.trc_registro;
+END //
+
+-- The purchases of a range summed by supplier and kind of document (LP_RESUMEN 1) or by supplier (2).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_COMPRAS_PROVEEDOR_RESUMEN(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_PROVEEDOR VARCHAR(15),
+    IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_TIPO_RANGO INT, IN LP_RANGO_INI DECIMAL(18,2),
+    IN LP_RANGO_FIN DECIMAL(18,2), IN LP_RESUMEN INT)
+BEGIN
+    SELECT IFNULL(MAX(e.emp_razonsocial), '') AS empresa, IFNULL(MAX(e.emp_ruc), '') AS empresa_ruc,
+           'RESUMEN DE COMPRAS POR PROVEEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CASE WHEN LP_MONEDA = '02' THEN 'EXPRESADO EN DOLARES' ELSE 'EXPRESADO EN SOLES' END AS titulo03, '' AS titulo04,
+           CONCAT(IFNULL(MAX(ct.c_numero_documento), ''), ' ', IFNULL(MAX(ct.t_razon_social), '')) AS proveedor,
+           CASE WHEN LP_RESUMEN = 2 THEN '' ELSE IFNULL(MAX(dc.tdoc_descripcion), MAX(c.trc_tdoc)) END AS documento,
+           COUNT(*) AS nro,
+           SUM(CASE WHEN LP_MONEDA = '02' THEN c.trc_vventa2 ELSE c.trc_vventa1 END) AS v_venta,
+           SUM(CASE WHEN LP_MONEDA = '02' THEN c.trc_igv2 ELSE c.trc_igv1 END) AS igv,
+           SUM(CASE WHEN LP_MONEDA = '02' THEN c.trc_total2 ELSE c.trc_total1 END) AS p_venta, 'SUB TOTAL' AS DSUBTOTAL
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = c.trc_empresa AND dc.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_ID_PROVEEDOR, '') IS NULL OR c.trc_entidad = LP_ID_PROVEEDOR)
+       AND (NULLIF(LP_TIPO_DOCUMENTO, '') IS NULL OR c.trc_tdoc = LP_TIPO_DOCUMENTO)
+       AND (IFNULL(LP_TIPO_RANGO, 0) = 0
+            OR CASE WHEN LP_MONEDA = '02' THEN c.trc_total2 ELSE c.trc_total1 END
+               BETWEEN IFNULL(LP_RANGO_INI, 0) AND IFNULL(NULLIF(LP_RANGO_FIN, 0), 999999999999))
+     GROUP BY c.trc_entidad, CASE WHEN LP_RESUMEN = 2 THEN '' ELSE c.trc_tdoc END
+     ORDER BY proveedor, documento;
+END //
+
+-- The warehouse entries not yet in the purchase register (as the register's selection finds them).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(
+    IN lp_ccia CHAR(2), IN lp_almacen VARCHAR(10), IN lp_femisionini VARCHAR(10), IN lp_femisionfin VARCHAR(10),
+    IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
+    IN lp_ocompranumero VARCHAR(20))
+BEGIN
+    CALL USP_GENPENDIENTENIATORCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia,
+                                      lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
+END //
+
+-- Each purchase order line with what the register holds of it: LP_ESTADO 1 all, 2 pending (less
+-- registered than ordered), 3 received in full, 4 received in excess.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_OCMPRA_PENDIENTE_RCOMPRA(
+    IN LP_CCIA CHAR(2), IN LP_ALMACEN VARCHAR(10), IN LP_FEMISIONINI VARCHAR(10), IN LP_FEMISIONFIN VARCHAR(10),
+    IN LP_DETALLE VARCHAR(20), IN LP_SERIEGUIA VARCHAR(20), IN LP_NUMDOCLIKE VARCHAR(20), IN LP_OCOMPRASERIE VARCHAR(20),
+    IN LP_OCOMPRANUMERO_INI VARCHAR(20), IN LP_OCOMPRANUMERO_FIN VARCHAR(20), IN LP_ESTADO INT)
+BEGIN
+    SELECT x.* FROM (
+        SELECT IFNULL(e.emp_razonsocial, '') AS empresa, 'ORDENES DE COMPRA VS. REGISTRO DE COMPRAS' AS titulo01,
+               c.toc_fecha AS fecha_orden, CONCAT(IFNULL(c.toc_sdoc, ''), '-', IFNULL(c.toc_ndoc, '')) AS orden_compra,
+               IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS proveedor,
+               IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo, d.tod_cantidad AS cantidad_orden,
+               IFNULL((SELECT SUM(rd.trcd_cant) FROM TRCOMPRAS_DET rd JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa
+                          AND rc.trc_periodo = rd.trcd_periodo AND rc.trc_tipo = rd.trcd_tipo AND rc.trc_registro = rd.trcd_registro
+                        WHERE rc.trc_flag = 1 AND rd.trcd_empresa = c.toc_empresa AND rd.trcd_idarticulo = d.tod_idarticulo
+                          AND rd.trcd_ocompra_serie = IFNULL(c.toc_sdoc, '') AND rd.trcd_ocompra_numero = IFNULL(c.toc_ndoc, '')), 0) AS cantidad_registrada,
+               d.tod_precio AS precio_orden, IFNULL(m.mnd_sigla, '') AS moneda
+          FROM tordencompra_det d
+          JOIN tordencompra_cab c ON c.toc_empresa = d.tod_empresa AND c.toc_periodo = d.tod_periodo AND c.toc_tipo = d.tod_tipo
+                                 AND c.toc_registro = d.tod_registro
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.toc_empresa
+          LEFT JOIN TARTICULO a ON a.id_articulo = d.tod_idarticulo
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.toc_idctacte
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = c.toc_moneda
+         WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+           AND (NULLIF(LP_CCIA, '') IS NULL OR c.toc_empresa = LP_CCIA)
+           AND (NULLIF(LP_FEMISIONINI, '') IS NULL OR c.toc_fecha >= STR_TO_DATE(LP_FEMISIONINI, '%Y%m%d'))
+           AND (NULLIF(LP_FEMISIONFIN, '') IS NULL OR c.toc_fecha <= STR_TO_DATE(LP_FEMISIONFIN, '%Y%m%d'))
+           AND (NULLIF(LP_DETALLE, '') IS NULL OR c.toc_idctacte = LP_DETALLE)
+           AND (NULLIF(LP_OCOMPRASERIE, '') IS NULL OR c.toc_sdoc = LP_OCOMPRASERIE)
+           AND (NULLIF(LP_OCOMPRANUMERO_INI, '') IS NULL OR c.toc_ndoc >= LP_OCOMPRANUMERO_INI)
+           AND (NULLIF(LP_OCOMPRANUMERO_FIN, '') IS NULL OR c.toc_ndoc <= LP_OCOMPRANUMERO_FIN)) x
+     WHERE IFNULL(LP_ESTADO, 1) = 1
+        OR (LP_ESTADO = 2 AND x.cantidad_registrada < x.cantidad_orden)
+        OR (LP_ESTADO = 3 AND x.cantidad_registrada = x.cantidad_orden)
+        OR (LP_ESTADO = 4 AND x.cantidad_registrada > x.cantidad_orden)
+     ORDER BY x.fecha_orden, x.orden_compra, x.c_articulo;
+END //
+
+DELIMITER ;
