@@ -6417,3 +6417,296 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Fixed-asset reports: detail, retirements, locations, movements, inventory of goods, the
+-- depreciation by month, and SUNAT's books 7.1 to 7.4. An asset's depreciation up to a month is
+-- its carried depreciation plus what TDEPRECIACION_ACTIVO_FIJO holds up to that month.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- Each asset of a company at the end of a month, into tmp_af_saldos: value at the start of the
+-- year, acquired in the year, retired in the year, depreciation before the year and in it.
+CREATE OR REPLACE PROCEDURE USP_ACTIVOS_SALDOS(IN pEmpresa CHAR(2), IN pPeriodo CHAR(4), IN pMes CHAR(2))
+BEGIN
+    DECLARE vIni DATE DEFAULT STR_TO_DATE(CONCAT(pPeriodo, '0101'), '%Y%m%d');
+    DECLARE vFin DATE DEFAULT LAST_DAY(STR_TO_DATE(CONCAT(pPeriodo, IFNULL(NULLIF(pMes, ''), '12'), '01'), '%Y%m%d'));
+    CREATE OR REPLACE TEMPORARY TABLE tmp_af_saldos AS
+    SELECT f.*, IFNULL(c.c_clase_activo_fijo, '') AS c_clase, IFNULL(c.t_clase_activo_fijo, '') AS t_clase,
+           IFNULL(m.t_metodo_depreciacion, 'LINEA RECTA') AS t_metodo,
+           CASE WHEN IFNULL(f.fecha_adquisicion, vIni) < vIni THEN f.valor_adquisicion_mn ELSE 0 END AS saldo_inicial,
+           CASE WHEN f.fecha_adquisicion >= vIni AND f.fecha_adquisicion <= vFin THEN f.valor_adquisicion_mn ELSE 0 END AS adquisiciones,
+           CASE WHEN f.flag_activo = 0 AND f.fecha_baja >= vIni AND f.fecha_baja <= vFin THEN f.valor_adquisicion_mn ELSE 0 END AS retiros,
+           f.depreciacion_inicial + IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                                              WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo AND d.periodo < pPeriodo), 0) AS dep_anterior,
+           IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                    WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo AND d.periodo = pPeriodo
+                      AND d.mes <= IFNULL(NULLIF(pMes, ''), '12')), 0) AS dep_ejercicio,
+           IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                    WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo AND d.periodo = pPeriodo
+                      AND d.mes = IFNULL(NULLIF(pMes, ''), '12')), 0) AS dep_mes,
+           CASE WHEN f.flag_activo = 0 AND f.fecha_baja >= vIni AND f.fecha_baja <= vFin THEN 1 ELSE 0 END AS baja_en_ejercicio
+      FROM TFICHA_ACTIVO_FIJO f
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+      LEFT JOIN TMETODOS_DEPRECIACION m ON m.id_metodo_depreciacion = f.id_metodo_depreciacion
+     WHERE f.c_empresa = pEmpresa AND IFNULL(f.fecha_adquisicion, vIni) <= vFin
+       AND (f.flag_activo = 1 OR f.fecha_baja IS NULL OR f.fecha_baja >= vIni);
+END //
+
+-- SUNAT's book 7.1 (detail of fixed assets) for a year up to a month; pESTADO 1 active assets,
+-- 0 retired, NULL both.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_ACTIVOS_FORMATO_71_DETALLE_ACTIVOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA_IMPRESION VARCHAR(10), IN pESTADO TINYINT)
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           'FORMATO 7.1: REGISTRO DE ACTIVOS FIJOS - DETALLE DE LOS ACTIVOS FIJOS' AS titulo_0,
+           CONCAT('PERIODO: ', LP_PERIODO, '-', IFNULL(NULLIF(LP_MES, ''), '12')) AS titulo_periodo,
+           CONCAT('AL ', DATE_FORMAT(LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01'), '%Y%m%d')), '%d/%m/%Y')) AS titulo_fecha,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS fecha_impresion,
+           s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.t_marca_activo AS t_marca,
+           s.t_modelo_activo AS t_modelo, s.t_serie_activo AS t_serie, s.c_cuenta_activo AS c_cuenta_contable, s.t_clase,
+           s.saldo_inicial AS n_saldo_inicial, s.adquisiciones AS n_adquisiciones, 0 AS n_mejoras, -s.retiros AS n_retiros_bajas,
+           0 AS n_otros_ajustes, s.saldo_inicial + s.adquisiciones - s.retiros AS n_valor_historico_fin_mes, 0 AS n_ajuste_inflacion,
+           s.saldo_inicial + s.adquisiciones - s.retiros AS n_ajuste_ajustado_fin_mes, s.fecha_adquisicion,
+           s.fecha_inicio_uso, s.t_metodo AS t_metodo_depreciacion, '' AS t_documento_autorizacion,
+           s.tasa_depreciacion_anual AS n_porcentaje_depreciacion, s.dep_anterior AS n_depreciacion_acumu_ejercicio_ant,
+           s.dep_ejercicio AS n_depreciacion_ejercicio,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN -(s.dep_anterior + s.dep_ejercicio) ELSE 0 END AS n_depreciacion_ejercicio_retiros,
+           0 AS n_depreciacion_ejercicio_otros_ajustes, 0 AS n_depreciacion_revalucion_voluntaria,
+           0 AS n_depreciacion_revalucion_reorganizacion, 0 AS n_depreciacion_revalucion_otros,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica,
+           0 AS n_ajuste_inflacion_depreciacion,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_ajuste_inflacion
+      FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+     WHERE pESTADO IS NULL OR s.flag_activo = pESTADO
+     ORDER BY s.c_cuenta_activo, s.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- SUNAT's book 7.2: the same for the revalued assets.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_ACTIVOS_FORMATO_72_DETALLE_ACTIVOS_REVALUDOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA_IMPRESION VARCHAR(10), IN pESTADO TINYINT)
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           'FORMATO 7.2: REGISTRO DE ACTIVOS FIJOS - DETALLE DE LOS ACTIVOS FIJOS REVALUADOS Y NO REVALUADOS' AS titulo_0,
+           CONCAT('PERIODO: ', LP_PERIODO, '-', IFNULL(NULLIF(LP_MES, ''), '12')) AS titulo_periodo,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS fecha_impresion,
+           s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.c_cuenta_activo AS c_cuenta_contable,
+           s.saldo_inicial AS n_saldo_inicial, s.adquisiciones AS n_adquisiciones, -s.retiros AS n_retiros_bajas,
+           0 AS n_revaluacion_voluntaria, 0 AS n_revaluacion_reorganizacion, 0 AS n_revaluacion_otros,
+           s.saldo_inicial + s.adquisiciones - s.retiros AS n_valor_historico_fin_mes, s.fecha_adquisicion, s.fecha_inicio_uso,
+           s.t_metodo AS t_metodo_depreciacion, s.tasa_depreciacion_anual AS n_porcentaje_depreciacion,
+           s.dep_anterior AS n_depreciacion_acumu_ejercicio_ant, s.dep_ejercicio AS n_depreciacion_ejercicio,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica
+      FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+     WHERE s.flag_revaluacion = 1 AND (pESTADO IS NULL OR s.flag_activo = pESTADO)
+     ORDER BY s.c_cuenta_activo, s.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- SUNAT's book 7.3: the assets bought in foreign currency, their value at the purchase's rate and
+-- at the rate of the month's end (TTIPOCAMBIO), and the difference.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_ACTIVOS_FORMATO_73_DIF_CAMBIO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA_IMPRESION VARCHAR(10), IN pESTADO TINYINT)
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT x.*, ROUND(x.n_valor_me * x.n_tcambio_cierre, 2) AS n_valor_cierre,
+           ROUND(x.n_valor_me * x.n_tcambio_cierre, 2) - x.n_valor_mn AS n_diferencia_cambio
+      FROM (SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+                   'FORMATO 7.3: REGISTRO DE ACTIVOS FIJOS - DETALLE DE LA DIFERENCIA DE CAMBIO' AS titulo_0,
+                   CONCAT('PERIODO: ', LP_PERIODO, '-', IFNULL(NULLIF(LP_MES, ''), '12')) AS titulo_periodo,
+                   IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS fecha_impresion,
+                   s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.c_cuenta_activo AS c_cuenta_contable,
+                   s.fecha_adquisicion, s.valor_adquisicion_me AS n_valor_me, s.tcambio_adquisicion AS n_tcambio_adquisicion,
+                   s.valor_adquisicion_mn AS n_valor_mn,
+                   IFNULL((SELECT t.tcam_venta FROM TTIPOCAMBIO t
+                            WHERE t.tcam_fecha <= LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01'), '%Y%m%d'))
+                            ORDER BY t.tcam_fecha DESC LIMIT 1), s.tcambio_adquisicion) AS n_tcambio_cierre
+              FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+             WHERE s.mnd_adquisicion = '02' AND (pESTADO IS NULL OR s.flag_activo = pESTADO)) x
+     ORDER BY x.c_cuenta_contable, x.c_activo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- SUNAT's book 7.4: the assets under financial lease and their contract.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_ACTIVOS_FORMATO_74_ARRENDAMIENTO_FINANCIERO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_FECHA_IMPRESION VARCHAR(10), IN pESTADO TINYINT)
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           'FORMATO 7.4: REGISTRO DE ACTIVOS FIJOS - DETALLE DE LOS ACTIVOS FIJOS BAJO LA MODALIDAD DE ARRENDAMIENTO FINANCIERO' AS titulo_0,
+           CONCAT('PERIODO: ', LP_PERIODO, '-', IFNULL(NULLIF(LP_MES, ''), '12')) AS titulo_periodo,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS fecha_impresion,
+           s.fcontrato AS fecha_contrato, s.nro_contrato, s.finicio_contrato AS fecha_inicio_contrato, s.cuotas_contrato,
+           s.monto_contrato_sol, s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo,
+           s.c_cuenta_activo AS c_cuenta_contable, s.valor_adquisicion_mn AS n_valor_activo
+      FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+     WHERE s.flag_arrendamiento = 1 AND (pESTADO IS NULL OR s.flag_activo = pESTADO)
+     ORDER BY s.nro_contrato, s.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- The depreciation of each asset: the month's (pTIPOREPORTE 0) or accumulated to the month (1),
+-- with the value and what is left of it.
+CREATE OR REPLACE PROCEDURE SPU_REPORTE_ACTIVO_FIJO(IN pEMPRESA CHAR(2), IN pPERIODO CHAR(4), IN pMES CHAR(2), IN pTIPOREPORTE TINYINT, IN pESTADO TINYINT)
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(pEMPRESA, pPERIODO, pMES);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           CASE WHEN pTIPOREPORTE = 1 THEN 'DEPRECIACION ACUMULADA DE ACTIVOS FIJOS' ELSE 'DEPRECIACION DEL MES DE ACTIVOS FIJOS' END AS titulo_0,
+           CONCAT('PERIODO: ', pPERIODO, '-', IFNULL(NULLIF(pMES, ''), '12')) AS titulo_periodo,
+           s.t_clase AS clase, s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.c_cuenta_activo AS c_cuenta_contable,
+           s.fecha_adquisicion, s.fecha_inicio_uso, s.valor_adquisicion_mn AS valor_activo, s.tasa_depreciacion_anual AS tasa,
+           s.dep_mes AS depreciacion_mes, s.dep_anterior AS depreciacion_ejercicio_anterior, s.dep_ejercicio AS depreciacion_ejercicio,
+           CASE WHEN pTIPOREPORTE = 1 THEN s.dep_anterior + s.dep_ejercicio ELSE s.dep_mes END AS depreciacion,
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto,
+           CASE WHEN s.flag_activo = 1 THEN 'ACTIVO' ELSE 'DE BAJA' END AS estado
+      FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+     WHERE pESTADO IS NULL OR s.flag_activo = pESTADO
+     ORDER BY s.t_clase, s.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- The inventory of goods at a month: each asset by its account with its value, depreciation and net.
+CREATE OR REPLACE PROCEDURE USP_ACTIVO_FIJO_REPORTE_INVENTARIO_BIENES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_ID_CLASIFICACION VARCHAR(10),
+    IN LP_ID_CENTRO_COSTO VARCHAR(10), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10))
+BEGIN
+    CALL USP_ACTIVOS_SALDOS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'INVENTARIO DE BIENES DEL ACTIVO FIJO' AS titulo_0,
+           CONCAT('AL ', DATE_FORMAT(LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01'), '%Y%m%d')), '%d/%m/%Y')) AS titulo_fecha,
+           s.c_cuenta_activo AS cuenta, IFNULL(p.plc_descripcion, '') AS t_cuenta, s.t_clase AS clase,
+           s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.t_marca_activo AS marca, s.t_modelo_activo AS modelo,
+           s.t_serie_activo AS serie, IFNULL(cc.t_centro_costo, '') AS centro_costo, s.t_ubicacion AS ubicacion, s.fecha_adquisicion,
+           s.valor_adquisicion_mn AS valor, s.dep_anterior + s.dep_ejercicio AS depreciacion_acumulada,
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto
+      FROM tmp_af_saldos s
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = s.c_empresa AND p.plc_cuenta = s.c_cuenta_activo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = s.id_ccosto
+     WHERE s.flag_activo = 1
+       AND (NULLIF(LP_ID_CLASIFICACION, '') IS NULL OR s.id_clase_activo_fijo = LP_ID_CLASIFICACION)
+       AND (NULLIF(LP_ID_CENTRO_COSTO, '') IS NULL OR s.id_ccosto = LP_ID_CENTRO_COSTO)
+       AND (NULLIF(LP_CUENTA_INI, '') IS NULL OR s.c_cuenta_activo >= LP_CUENTA_INI)
+       AND (NULLIF(LP_CUENTA_FIN, '') IS NULL OR s.c_cuenta_activo <= LP_CUENTA_FIN)
+     ORDER BY s.c_cuenta_activo, s.c_ficha_activo_fijo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_af_saldos;
+END //
+
+-- The assets with their class, cost centre, supplier, purchase document, value and depreciation
+-- to date; LP_ORDEN 1 code, 2 description.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_DETALLADO_ACTIVOS_FIJOS(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_CLASIFICACION VARCHAR(10), IN LP_IC_CCOSTO VARCHAR(10), IN LP_ID_PROVEEDOR VARCHAR(15),
+    IN LP_FECHA_ADQUISICION_INI VARCHAR(10), IN LP_FECHA_ADQUISICION_FIN VARCHAR(10), IN LP_ORDEN INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'REPORTE DETALLADO DE ACTIVOS FIJOS' AS titulo_0,
+           IFNULL(c.t_clase_activo_fijo, '') AS clase, f.c_ficha_activo_fijo AS c_activo, f.t_ficha_activo_fijo AS t_activo,
+           f.t_marca_activo AS marca, f.t_modelo_activo AS modelo, f.t_serie_activo AS serie, IFNULL(cc.t_centro_costo, '') AS centro_costo,
+           IFNULL(ct.t_razon_social, '') AS proveedor, TRIM(CONCAT(f.tdocu_compra, ' ', f.tserie_docu_compra, '-', f.tnum_docu_compra)) AS documento,
+           f.fecha_adquisicion, f.fecha_inicio_uso, f.valor_adquisicion_mn AS valor_mn, f.valor_adquisicion_me AS valor_me,
+           f.tasa_depreciacion_anual AS tasa,
+           f.depreciacion_inicial + IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                                              WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo), 0) AS depreciacion_acumulada,
+           f.t_ubicacion AS ubicacion, CASE WHEN f.flag_activo = 1 THEN 'ACTIVO' ELSE 'DE BAJA' END AS estado
+      FROM TFICHA_ACTIVO_FIJO f
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = f.c_empresa
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = f.id_ccosto
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.id_ctacte
+     WHERE f.c_empresa = LP_EMPRESA
+       AND (NULLIF(LP_ID_CLASIFICACION, '') IS NULL OR f.id_clase_activo_fijo = LP_ID_CLASIFICACION)
+       AND (NULLIF(LP_IC_CCOSTO, '') IS NULL OR f.id_ccosto = LP_IC_CCOSTO)
+       AND (NULLIF(LP_ID_PROVEEDOR, '') IS NULL OR f.id_ctacte = LP_ID_PROVEEDOR)
+       AND (NULLIF(LP_FECHA_ADQUISICION_INI, '') IS NULL OR f.fecha_adquisicion >= STR_TO_DATE(LP_FECHA_ADQUISICION_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_ADQUISICION_FIN, '') IS NULL OR f.fecha_adquisicion < STR_TO_DATE(LP_FECHA_ADQUISICION_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY clase, CASE WHEN LP_ORDEN = 2 THEN f.t_ficha_activo_fijo ELSE f.c_ficha_activo_fijo END;
+END //
+
+-- The assets retired in a range, with the reason and what was left to depreciate.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_BAJA_ACTIVO_FIJO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_CLASIFICACION VARCHAR(10),
+    IN LP_ID_CENTRO_COSTO VARCHAR(10), IN LP_ID_MOTIVO_BAJA VARCHAR(10))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'ACTIVOS FIJOS DADOS DE BAJA' AS titulo_0,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_fecha,
+           IFNULL(c.t_clase_activo_fijo, '') AS clase, f.c_ficha_activo_fijo AS c_activo, f.t_ficha_activo_fijo AS t_activo,
+           f.fecha_baja, IFNULL(m.t_motivo_baja_activo, '') AS motivo, f.t_motivo_baja AS detalle_motivo,
+           IFNULL(cc.t_centro_costo, '') AS centro_costo, f.fecha_adquisicion, f.valor_adquisicion_mn AS valor,
+           f.depreciacion_inicial + IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                                              WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo), 0) AS depreciacion_acumulada,
+           f.valor_adquisicion_mn - f.depreciacion_inicial - IFNULL((SELECT SUM(d.valor_depreciacion_sol) FROM TDEPRECIACION_ACTIVO_FIJO d
+                                                                      WHERE d.id_ficha_activo_fijo = f.id_ficha_activo_fijo), 0) AS valor_neto
+      FROM TFICHA_ACTIVO_FIJO f
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = f.c_empresa
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+      LEFT JOIN TTIPO_MOV_BAJA_ACTIVO m ON m.id_motivo_baja_activo = f.id_motivo_baja_activo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = f.id_ccosto
+     WHERE f.c_empresa = LP_EMPRESA AND f.flag_activo = 0 AND f.fecha_baja IS NOT NULL
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR f.fecha_baja >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR f.fecha_baja < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_ID_CLASIFICACION, '') IS NULL OR f.id_clase_activo_fijo = LP_ID_CLASIFICACION)
+       AND (NULLIF(LP_ID_CENTRO_COSTO, '') IS NULL OR f.id_ccosto = LP_ID_CENTRO_COSTO)
+       AND (NULLIF(LP_ID_MOTIVO_BAJA, '') IS NULL OR f.id_motivo_baja_activo = LP_ID_MOTIVO_BAJA)
+     ORDER BY f.fecha_baja, f.c_ficha_activo_fijo;
+END //
+
+-- Where each asset is now (its last location, else its record's) and who answers for it;
+-- LP_ORDEN 1 location and code, 2 location and description.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_ACTIVOS_X_UBICACION(
+    IN LP_EMPRESA CHAR(2), IN LP_ID_CLASIFICACION VARCHAR(10), IN LP_C_CENTRO_COSTO_INI VARCHAR(10),
+    IN LP_C_CENTRO_COSTO_FIN VARCHAR(10), IN LP_ORDEN INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'ACTIVOS FIJOS POR UBICACION' AS titulo_0,
+           IFNULL(u.t_ubicacion, f.t_ubicacion) AS ubicacion, IFNULL(u.t_responsable, '') AS responsable, u.fecha_traslado,
+           IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(cc.t_centro_costo, '') AS centro_costo,
+           IFNULL(c.t_clase_activo_fijo, '') AS clase, f.c_ficha_activo_fijo AS c_activo, f.t_ficha_activo_fijo AS t_activo,
+           f.t_marca_activo AS marca, f.t_modelo_activo AS modelo, f.t_serie_activo AS serie, f.valor_adquisicion_mn AS valor
+      FROM TFICHA_ACTIVO_FIJO f
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = f.c_empresa
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = f.id_ccosto
+      LEFT JOIN TUBICACIONES_ACTIVO_FIJO u ON u.id_registro_ubicacion =
+                (SELECT x.id_registro_ubicacion FROM TUBICACIONES_ACTIVO_FIJO x WHERE x.id_ficha_activo_fijo = f.id_ficha_activo_fijo
+                  ORDER BY x.fecha_traslado DESC, x.registro_correlativo DESC LIMIT 1)
+     WHERE f.c_empresa = LP_EMPRESA AND f.flag_activo = 1
+       AND (NULLIF(LP_ID_CLASIFICACION, '') IS NULL OR f.id_clase_activo_fijo = LP_ID_CLASIFICACION)
+       AND (NULLIF(LP_C_CENTRO_COSTO_INI, '') IS NULL OR cc.c_centro_costo >= LP_C_CENTRO_COSTO_INI)
+       AND (NULLIF(LP_C_CENTRO_COSTO_FIN, '') IS NULL OR cc.c_centro_costo <= LP_C_CENTRO_COSTO_FIN)
+     ORDER BY ubicacion, CASE WHEN LP_ORDEN = 2 THEN f.t_ficha_activo_fijo ELSE f.c_ficha_activo_fijo END;
+END //
+
+-- What happened to the assets in a range: their acquisition, their moves between locations and
+-- their retirement, in date order.
+CREATE OR REPLACE PROCEDURE USP_REPORTES_MOVIMIENTOS_ACTIVOS_FIJOS(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_FICHA_ACTIVO_INI VARCHAR(20),
+    IN LP_C_FICHA_ACTIVO_FIN VARCHAR(20), IN LP_ID_CLASIFICACION VARCHAR(10), IN LP_ID_CENTRO_COSTO VARCHAR(10))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'MOVIMIENTOS DE ACTIVOS FIJOS' AS titulo_0,
+           m.fecha, m.movimiento, m.detalle, m.responsable, f.c_ficha_activo_fijo AS c_activo, f.t_ficha_activo_fijo AS t_activo,
+           IFNULL(c.t_clase_activo_fijo, '') AS clase, f.valor_adquisicion_mn AS valor
+      FROM (SELECT f.id_ficha_activo_fijo AS id, f.fecha_adquisicion AS fecha, 'ADQUISICION' AS movimiento,
+                   TRIM(CONCAT(f.tdocu_compra, ' ', f.tserie_docu_compra, '-', f.tnum_docu_compra)) AS detalle, '' AS responsable
+              FROM TFICHA_ACTIVO_FIJO f WHERE f.c_empresa = LP_EMPRESA AND f.fecha_adquisicion IS NOT NULL
+            UNION ALL
+            SELECT u.id_ficha_activo_fijo, u.fecha_traslado, 'TRASLADO', u.t_ubicacion, u.t_responsable
+              FROM TUBICACIONES_ACTIVO_FIJO u WHERE u.fecha_traslado IS NOT NULL
+            UNION ALL
+            SELECT f.id_ficha_activo_fijo, f.fecha_baja, 'BAJA', f.t_motivo_baja, ''
+              FROM TFICHA_ACTIVO_FIJO f WHERE f.c_empresa = LP_EMPRESA AND f.flag_activo = 0 AND f.fecha_baja IS NOT NULL) m
+      JOIN TFICHA_ACTIVO_FIJO f ON f.id_ficha_activo_fijo = m.id
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = f.c_empresa
+      LEFT JOIN TCLASE_ACTIVO_FIJO c ON c.id_clase_activo_fijo = f.id_clase_activo_fijo
+     WHERE f.c_empresa = LP_EMPRESA
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR m.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR m.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_C_FICHA_ACTIVO_INI, '') IS NULL OR f.c_ficha_activo_fijo >= LP_C_FICHA_ACTIVO_INI)
+       AND (NULLIF(LP_C_FICHA_ACTIVO_FIN, '') IS NULL OR f.c_ficha_activo_fijo <= LP_C_FICHA_ACTIVO_FIN)
+       AND (NULLIF(LP_ID_CLASIFICACION, '') IS NULL OR f.id_clase_activo_fijo = LP_ID_CLASIFICACION)
+       AND (NULLIF(LP_ID_CENTRO_COSTO, '') IS NULL OR f.id_ccosto = LP_ID_CENTRO_COSTO)
+     ORDER BY m.fecha, f.c_ficha_activo_fijo;
+END //
+
+DELIMITER ;
