@@ -3,26 +3,15 @@ using CapaLogicaNegocio;
 using DorteDex.Converciones;
 using Clases;
 using Clases.FormulariosPadres;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using TalriMex;
 using Entidades;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
-using Negocio.HttpServices;
-using Presentacion.ApiAmazon;
 using Presentacion.Ayudas;
 using Presentacion.Clases;
-using Presentacion.ClassResources;
 using Presentacion.Facturacion;
-using Presentacion.Inventario;
-using Presentacion.OrtopediaModel;
-using Presentacion.Properties;
-using Presentacion.SUNAT_Facturae;
-using Presentacion.Validaciones;
-using Presentacion.Xml;
 using ReglaNegocio;
 using System;
 using System.Collections.Generic;
@@ -135,7 +124,7 @@ string pStrCodigoDetraccion)
                 vobjcab.inc_fecha = lDatFecha;
                 vobjcab.c_detraccion = pStrCodigoDetraccion;
 
-                if (LN_trpedido_cab.setGeneraVentas(vobjcab, ref liResultado))
+                if (LN_trpedido_cab.setGeneraVentas(vobjcab, out liResultado))
                 {
                     bool lBolRespuesta = true;
                     string mensajes = string.Empty;
@@ -401,7 +390,7 @@ string pStrCodigoDetraccion)
 
                 // Header and details go to the business layer in a single call. The reference
                 // update runs only after it succeeds.
-                if (LN_trpedido_cab.setInsertartrpedido(vlstcab, vlstdet, ref liResultado))
+                if (LN_trpedido_cab.setInsertartrpedido(vlstcab, vlstdet, out liResultado))
                 {
 
                     vobjcab = new ENT_trpedido_cab();
@@ -414,7 +403,7 @@ string pStrCodigoDetraccion)
                     // is still addressed by its own type and register.
                     vobjcab.inc_registro_ref = pStrPeriodo + "/" + lStrTipo + "-" + lStrMes;
 
-                    if (!LN_trpedido_cab.setActualizartrpedido_Referencia(vobjcab, ref liResultado))
+                    if (!LN_trpedido_cab.setActualizartrpedido_Referencia(vobjcab, out liResultado))
                     {
                         // Reaching this false means the order rows were already inserted and only
                         // the back-reference on the quotation failed.

@@ -1,23 +1,15 @@
 using Clases;
 using Clases.FormulariosPadres;
 using CapaEntidades;
-using CapaEntidades.Informes.Comercial;
-using CapaEntidades.Reportes;
 using DorteDex;
 using CapaLogicaNegocio;
-using CapaPresentacion.Tesoreria;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Presentacion.Logistica.Reporte;
-using Presentacion.Reporteria.CentroDistribucion;
-using Presentacion.Tesoreria.Tool;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -64,7 +56,7 @@ namespace Presentacion.Comercial
                     {
                         // The quotation's pedido is looked up by company, period, type, month and
                         // register number, all taken from the focused row.
-                        _Listado = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])));
+                        _Listado = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])), null, null, null, null, null, null);
                         if (_Listado == null || _Listado.ToList().Count() <= 0)
                         {
                             iUT_Telerik.setRadMensaje("No hay datos para procesar", "E", "", null);

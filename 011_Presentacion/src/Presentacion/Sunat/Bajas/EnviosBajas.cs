@@ -25,7 +25,6 @@ namespace Presentacion.Sunat.Bajas
         private string strRetorno = "";
         string iStrRutaCompletaFirma = "";
         private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
-        private Firmar iClsFirmar = new Firmar();
         String lBdeDirrecion = AppDomain.CurrentDomain.BaseDirectory + @"FacturacionElectronica\";
         string lStrCarpetaCertificado;
         string lStrCarpetaXml;
@@ -178,7 +177,7 @@ namespace Presentacion.Sunat.Bajas
                 string xmlPath = GenerarComunicacionBaja(Baja, iEntTrventas_cab.trv_femision, "RA",1, iEntTempresas.Emp_ruc, lStrCarpetaXml);
                 // The file must be signed on disk after serialization and before
                 // EnviarResumenDiario, because the zip is built by reading this same file back.
-                iClsFirmar.FirmarXML(xmlPath, iStrRutaCompletaFirma, iEntTempresas.pass_certificado, iEntTrventas_cab.tipo_documento_sunat);
+                Presentacion.Sunat2.Core.FirmadorXml.Firmar(xmlPath, File.ReadAllBytes(iStrRutaCompletaFirma), iEntTempresas.pass_certificado, "RA");
                 lStrRespuestaSunat = EnviarResumenDiario(xmlPath);
                 // Success means a non-empty reply without the "Error : " prefix that
                 // EnviarResumenDiario puts on every failure it catches.
@@ -229,7 +228,7 @@ namespace Presentacion.Sunat.Bajas
             IEnumerable<CapaEntidades.ENT_TSUNAT_SERVICIOWEB> lListTSUNAT_SERVICIOWEB = null;
             var archivos = pArchivo;
             byte[] binarios = File.ReadAllBytes(archivos);
-            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB();
+            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
             // Test and production endpoints are told apart by a code prefix ("PRU" or "PRO") plus
             // a name containing "FACTURA". Only the first match is used on line 235. With no
             // match, ToList()[0] throws an exception that neither catch below handles.
@@ -310,7 +309,7 @@ namespace Presentacion.Sunat.Bajas
         {
             string iStrRpta = "";
             IEnumerable<CapaEntidades.ENT_TSUNAT_SERVICIOWEB> lListTSUNAT_SERVICIOWEB = null;
-            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB();
+            lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
             if (!GlobalesVariables.gBolSunatModoroduccion)
                 lListTSUNAT_SERVICIOWEB = lListTSUNAT_SERVICIOWEB.Where(Qry => Qry.ser_codigo.ToUpper().StartsWith("PRU") && Qry.ser_nombre.ToUpper().Contains("FACTURA".Trim().ToUpper()) == true);
             if (GlobalesVariables.gBolSunatModoroduccion)
