@@ -74,16 +74,17 @@ BEGIN NOT ATOMIC
         ('01', '632101', 'SERVICIOS PRESTADOS POR TERCEROS - HONORARIOS', '04', '01', 1, 0, 0, 1, 0, 0, '', '', '941101', '791101');
     END IF;
     -- The sub-journals of the retentions (kind R) and of the fees (kind 06) where the accounting
-    -- seed has none.
+    -- seed has none (with ids of their own: this seed loads before the accounting one, whose
+    -- sub-journals take the first ids).
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tasientos') THEN
         INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUES ('06', 'HONORARIOS', 'RHP');
         IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = 'R') THEN
-            INSERT IGNORE INTO TASIENTOS (tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
-            VALUES ('01', '21', 'RETENCIONES IGV', 'RET', 1, 'R');
+            INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
+            VALUES (21, '01', '21', 'RETENCIONES IGV', 'RET', 1, 'R');
         END IF;
         IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = '06') THEN
-            INSERT IGNORE INTO TASIENTOS (tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
-            VALUES ('01', '22', 'HONORARIOS', 'RHP', 1, '06');
+            INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
+            VALUES (22, '01', '22', 'HONORARIOS', 'RHP', 1, '06');
         END IF;
     END IF;
 END //

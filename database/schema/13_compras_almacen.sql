@@ -6710,3 +6710,22 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The next number of a series of a kind of document (accounting's TDOCUMENTOS_SERIES): the last
+-- one given plus one, as wide as it; valor_real_tabla the last one (blank: no numerator). The
+-- guides and picking lists take their numbers from it.
+CREATE OR REPLACE PROCEDURE USP_RVENTAS_NUMERO_DOCUMENTO(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(3), IN lpseriedocu VARCHAR(4))
+BEGIN
+    SELECT LPAD(CAST(IFNULL(NULLIF(s.tdocs_numerador, ''), '0') AS UNSIGNED) + 1,
+                GREATEST(LENGTH(IFNULL(NULLIF(s.tdocs_numerador, ''), '0')), 8), '0') AS maximo_numero,
+           IFNULL(s.tdocs_numerador, '') AS valor_real_tabla
+      FROM TDOCUMENTOS_SERIES s
+     WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = lptipdocu
+       AND (NULLIF(lpseriedocu, '') IS NULL OR s.tdocs_serie = lpseriedocu)
+     ORDER BY s.tdocs_serie_predeterminada DESC, s.tdocs_serie
+     LIMIT 1;
+END //
+
+DELIMITER ;
