@@ -118,6 +118,17 @@ BEGIN NOT ATOMIC
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tnumerador_cret') THEN
         INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '0', 'ADMIN');
     END IF;
+    -- The documents of the guides (09) and of the retention vouchers (20), and the guides' series.
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tdocumentos') THEN
+        INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
+                                        tdoc_escontable, tdoc_activo, tdoc_sunat, tdoc_uso_rcompra) VALUES
+        ('01', '09', 'GR', 'GUIA DE REMISION REMITENTE', 0, 0, 0, 1, '09', 0),
+        ('01', '20', 'CRET', 'COMPROBANTE DE RETENCION', 0, 0, 1, 1, '20', 0);
+    END IF;
+    IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tdocumentos_series') THEN
+        INSERT IGNORE INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie, tdocs_numerador, tdocs_serie_predeterminada)
+        VALUES ('01', '09', 'T001', '00000000', 1);
+    END IF;
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'trelaciones_subdiario_ranticipos') THEN
         INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RANTICIPOS (trrc_empresa, trrc_tmovimiento, trrc_idasiento, correlativo)
         VALUES ('01', '03', 1, 1);
