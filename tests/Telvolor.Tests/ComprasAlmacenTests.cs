@@ -9,14 +9,14 @@ namespace Telvolor.Tests
 {
     /// <summary>
     /// The purchases, warehouse and fixed-asset jobs through their business and data code, against
-    /// the database test.sh starts (port 3306, or TELVOLOR_DB_PORT). Each test works in a period of
+    /// the database test.sh starts (DB_PORT, else 3306). Each test works in a period of
     /// its own (2090 on), so the rows it writes meet no others.
     /// </summary>
     public class ComprasAlmacenTests
     {
         static ComprasAlmacenTests()
         {
-            string puerto = Environment.GetEnvironmentVariable("TELVOLOR_DB_PORT") ?? "3306";
+            string puerto = Environment.GetEnvironmentVariable("DB_PORT") ?? "3306";
             GlobalesVariables._bd_servidor = "127.0.0.1," + puerto;
             GlobalesVariables._bd_database = "DBSOFTC";
             GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
