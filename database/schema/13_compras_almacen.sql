@@ -6729,3 +6729,24 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The accounting vouchers that carry a document (type, series-number and, when given, the RUC of
+-- its current account): the payments and collections load checks with it that the document it
+-- pays or collects is in the books.
+CREATE OR REPLACE PROCEDURE USP_TMOVCONTABLES_DET_COMPROBANTES(
+    IN LP_EMPRESA CHAR(2), IN LP_TIPO_COMPROBANTE VARCHAR(3), IN LP_SERIE_COMPROBANTE VARCHAR(20),
+    IN LP_NUMERO_COMPROBANTE VARCHAR(20), IN LP_RUC VARCHAR(20))
+BEGIN
+    SELECT DISTINCT d.mcd_empresa, d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro
+      FROM TMOVCONTABLES_DET d
+      LEFT JOIN TCTACTE c ON c.id_ctacte = d.mcd_idctacte
+     WHERE d.mcd_empresa = LP_EMPRESA
+       AND d.mcd_tdoc = LP_TIPO_COMPROBANTE
+       AND d.mcd_nrodoc = CONCAT(IFNULL(LP_SERIE_COMPROBANTE, ''), '-', IFNULL(LP_NUMERO_COMPROBANTE, ''))
+       AND (NULLIF(LP_RUC, '') IS NULL OR c.c_ctacte = LP_RUC)
+     ORDER BY d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro;
+END //
+
+DELIMITER ;
