@@ -1,6 +1,6 @@
-using CapaEntidadNegocio.ReglaNegocio;
 using Clases;
 using Clases.FormulariosPadres;
+using ReglaNegocio;
 using Entidades;
 using Presentacion.Ayudas;
 using Presentacion.Clases;

@@ -15,7 +15,6 @@ using TalriMex;
 using Entidades;
 
 using Presentacion.Almacen;
-using Presentacion.Almacen.Analitica;
 using Presentacion.Ayudas;
 using ReglaNegocio;
 
@@ -83,7 +82,7 @@ namespace Presentacion.Almacen
     		var vMruba = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company,
                 (Txtinc_tdoc_Filtro.Text.Length > 0 ? Txtinc_tdoc_Filtro.Text : "_/*-"), "",
 				"",
-				GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero);
+				GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
 
 			if (vMruba.ToList().Count() > 0)
 			{
@@ -107,7 +106,7 @@ namespace Presentacion.Almacen
 		{
     		var vMruba = this.vLogi.USP_TCTACTE_CONSULTA("", (Txtinc_identidad_Filtro.Text.Length > 0 ? Txtinc_identidad_Filtro.Text : "_/*-"), "",
 				"",
-				"", "", 0);
+				"", "", 0, string.Empty, string.Empty, string.Empty);
 
 			if (vMruba.ToList().Count() > 0)
 			{

@@ -1,13 +1,10 @@
 using Clases;
-using CtdMail;
 using TalriMex;
 using CapaEntidades;
 using CapaLogicaNegocio;
-using Ayudas;
 using Entidades;
 using ReglaNegocio;
 using Presentacion.Clases;
-using Presentacion.Logistica;using Presentacion.Costos.Reportes;
 using Microsoft.VisualBasic;
 using Presentacion.Ayudas;
 using System;
@@ -19,7 +16,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Presentacion.Costos.Reportes;
 using CapaPresentaciones.Reportes;
 using System.Linq;
 
@@ -763,7 +759,7 @@ namespace Presentacion.Costos
                 // month stops the loop, and the months after it are left unprocessed.
                 for (int ff = 0; ff < dtos.Rows.Count; ff++)
                 {
-                    if (!ocapa.USP_VALORIZAR_SALIDAS(GlobalesVariables.company, dtos.Rows[ff]["periodo"].ToString().Trim(), dtos.Rows[ff]["mes"].ToString().Trim()))
+                    if (!ocapa.USP_VALORIZAR_SALIDAS(GlobalesVariables.company, dtos.Rows[ff]["periodo"].ToString().Trim(), dtos.Rows[ff]["mes"].ToString().Trim(), string.Empty, string.Empty))
                     {
                         // The message appends ocapaReporte.sqlError, while the call that failed
                         // went through ocapa, so the text shown may not hold that call's error.

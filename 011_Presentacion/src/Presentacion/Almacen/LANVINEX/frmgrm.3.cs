@@ -11,15 +11,11 @@ using DevExpress.XtraEditors;
 using Clases;
 using Presentacion.Clases;
 using System.Transactions;
-using CapaEntidad.Consultas;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using System.Linq;
-using CapaEntidad;
-using DevExpress.XtraCharts.Native;
 using TalriMex;
 using CapaEntidadNegocio;
-using CapaLogicaAplicacionWeb;
 using DevExpress.XtraPrinting.BarCode;
 
 namespace Presentacion.Almacen.LANVINEX
@@ -501,7 +497,7 @@ namespace Presentacion.Almacen.LANVINEX
                                 myentidades.tce_sdoc_referencia = Convert.ToString(txtserie.Text);
                                 myentidades.tce_ndoc_referencia = Convert.ToString(TXTNUMERO.Text);
 
-                                LN_trenvios_cab.setActualizartrenvios_cab(myentidades, ref xInt);
+                                LN_trenvios_cab.setActualizartrenvios_cab(myentidades, out xInt);
                             }
                             
                         }

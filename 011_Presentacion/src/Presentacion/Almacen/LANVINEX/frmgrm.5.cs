@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Presentacion.Almacen.Procesos;
 using Presentacion.Clases;
 using Clases;
 using System.Linq.Expressions;
 using System.Collections;
-using CapaPreEntidadNegocio;
-using Microsoft.Web.WebView2.WinForms;
-using CapaLogicaNegocio.Logistica;
 using System.Media;
 using CapaLogicaNegocio;
 using Entidades;
 using System.Data.Common;
 using CapaEntidadNegocio;
-using CapaVariablesControles;
 
 namespace Presentacion.Almacen.LANVINEX
 {
@@ -361,12 +356,12 @@ namespace Presentacion.Almacen.LANVINEX
 
             // Locations are grouped by their capital (lreferencia2), which leaves one sorted entry
             // per capital for the combo.
-            List<at<string>> filteredList = (from LE in lLocales
+            var filteredList = (from LE in lLocales
                                              group LE by
-                                                  new at<string>(LE.lreferencia2)
+                                                  new { LE.lreferencia2 }
                                                   into MyGroup
                                              orderby MyGroup.Key.lreferencia2
-                                             select new at<string>(MyGroup.Key.lreferencia2))
+                                             select new { MyGroup.Key.lreferencia2 })
                                              .ToList();                                             
 
             txtPuntoEntregaCapital.DataSource = filteredList;
