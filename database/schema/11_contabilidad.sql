@@ -7212,25 +7212,6 @@ BEGIN
     SELECT 'TRENDCTAS_CAB' AS tabla FROM TRENDCTAS_CAB r WHERE r.trc_id_rendcaja = fr_id_registro LIMIT 1;
 END //
 
--- The fund's delivery slip.
-CREATE OR REPLACE PROCEDURE USP_FORMATO_REGISTRORETENCION(
-    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(3), IN numero VARCHAR(8), IN fechaini CHAR(8), IN fechafin CHAR(8),
-    IN tipdocu VARCHAR(3), IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN tipoanalisis INT)
-BEGIN
-    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'ENTREGA DE FONDOS A RENDIR' AS titulo, c.tcj_codigo_caja AS caja,
-           c.tcj_descripcion AS descripcion_caja, f.fr_registro AS registro, DATE_FORMAT(f.fr_fecha, '%d/%m/%Y') AS fecha,
-           IFNULL(ct.t_ctacte, f.fr_girado) AS responsable, f.fr_glosa AS glosa, IFNULL(m.mnd_sigla, '') AS moneda,
-           f.fr_importe AS importe, TRIM(CONCAT(f.fr_tipdoc, ' ', f.fr_nrodoc)) AS documento
-      FROM TFONDOS_A_RENDIR f
-      JOIN TCAJAS c ON c.tcj_id_caja = f.fr_id_caja
-      JOIN TEMPRESAS e ON e.emp_codigo = f.fr_empresa
-      LEFT JOIN TCTACTE ct ON ct.id_ctacte = f.fr_id_ctacte
-      LEFT JOIN TMONEDAS m ON m.mnd_cod = f.fr_moneda
-     WHERE f.fr_empresa = ccia AND (mes IS NULL OR c.tcj_codigo_caja = mes) AND (numero IS NULL OR f.fr_registro = numero)
-       AND (fechaini IS NULL OR f.fr_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
-       AND (fechafin IS NULL OR f.fr_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY);
-END //
-
 -- Documents of a fund.
 CREATE OR REPLACE PROCEDURE UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(IN LP_EMPRESA CHAR(2), IN LP_ID_CAJA VARCHAR(10), IN LP_ID_REGREN_CTA VARCHAR(10))
 BEGIN

@@ -187,15 +187,6 @@ DELIMITER ;
 -- Detractions (SPOT): rates, operation types, batches of deposits and the bulk-payment file
 -- ---------------------------------------------------------------------------------------------
 
--- SUNAT's goods and services subject to detraction and their rates (also in 13_compras_almacen,
--- with its procedure USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA).
-CREATE TABLE IF NOT EXISTS TSUNAT_TASAS_DETRACCIONES (
-    tstd_codigo      VARCHAR(3) NOT NULL PRIMARY KEY,
-    tstd_descripcion VARCHAR(200) NOT NULL DEFAULT '',
-    tstd_porcentaje  DECIMAL(8,2) NOT NULL DEFAULT 0,
-    tstd_vigencia    TINYINT(1) NOT NULL DEFAULT 1
-);
-
 -- The operation types of the deposit (SUNAT's table of the bulk-payment file).
 CREATE TABLE IF NOT EXISTS TOPERACIONES_SUJETAS_DETRACCION (
     id_operacion_det_sujeta INT NOT NULL PRIMARY KEY,
