@@ -593,7 +593,7 @@ namespace Clases
         // Formularios y grillas
         /// <summary>
         /// Opens hijo from padre, or brings forward the one of the same kind already open there.
-        /// With pBolMdi the form opens as a child of an MDI padre.
+        /// With pBolMdi the form opens as a child of an MDI padre, else as a window that padre owns.
         /// </summary>
         public static void ExisteForm(Form padre, Form hijo, bool pBolMdi = true)
         {
@@ -608,6 +608,7 @@ namespace Clases
                 return;
             }
             if (pBolMdi && padre != null && padre.IsMdiContainer) hijo.MdiParent = padre;
+            else if (padre != null && padre != hijo) hijo.Owner = padre;
             hijo.Show();
         }
 
