@@ -41,6 +41,7 @@ CREATE TABLE IF NOT EXISTS TRVENTAS_DET_LETRAS (
     trvd_moneda           VARCHAR(2) NOT NULL DEFAULT '',
     trvd_cuenta           VARCHAR(10) NOT NULL DEFAULT '',
     trvd_glosa            VARCHAR(250) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_trventas_det_letras (trvd_empresa, trvd_nroletra),
     KEY ix_trventas_det_letras (trvd_empresa, trvd_periodo, trvd_id_subdiario, trvd_nro_asiento)
 );
 
@@ -63,7 +64,7 @@ BEGIN
 END //
 
 -- A customer's bill of exchange, written with the voucher that creates it: a new one when its id
--- is 0, else the one of that id.
+-- is 0, else the one of that id; a bill number written again replaces the earlier row.
 CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_LETRAS_UPDATE(
     IN trvd_id_letra_cliente INT, IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_tipo CHAR(2),
     IN trvd_registro CHAR(2), IN trvd_correlativo VARCHAR(10), IN trvd_tdocu VARCHAR(3), IN trvd_nroletra VARCHAR(20),
