@@ -8,9 +8,10 @@ namespace Telvolor.Tests
 {
     /// <summary>
     /// Jobs of the accounting screens of the second wave (bill exchange, monthly comparative of
-    /// accounts) through BOCLogica against the database test.sh starts (DB_PORT picks another
-    /// server). The vouchers go to period 2098 of company 01 and are removed at the end of each test
-    /// (the bills of exchange stay: the business layer's voucher delete leaves them).
+    /// accounts, approval of cheques issued) through BOCLogica against the database test.sh starts
+    /// (DB_PORT picks another server). The vouchers and treasury movements go to period 2098 of
+    /// company 01 and are removed at the end of each test (the bills of exchange stay: the business
+    /// layer's voucher delete leaves them).
     /// </summary>
     public class Conta2Tests
     {
@@ -130,6 +131,47 @@ namespace Telvolor.Tests
             finally
             {
                 Borrar(ocapa, registro);
+            }
+        }
+
+        [Fact]
+        public void Cheque_aprobado_por_tesoreria_pasa_a_la_aprobacion_de_contabilidad()
+        {
+            const int SubDiarioBanco = 3; // 03 BANCO DE CREDITO MN
+            var ocapa = new BOCLogica();
+            var cab = new TmovtesoreriaCab
+            {
+                mcc_empresa = "01", mcc_periodo = Periodo, mcc_idsubdiario = SubDiarioBanco, mcc_registro = "11000001",
+                mcc_tcomprobante = "N", mcc_moneda = "01", mcc_fecha = new DateTime(2098, 11, 5), mcc_tcambio = 3.75m,
+                mcc_glosa = "PAGO A PROVEEDOR", mcc_tot1 = 150m, mcc_tot2 = 40m, mcc_tmov = "E", mcc_toperacion = "P", mcc_flag = 1,
+                mcc_femision = new DateTime(2098, 11, 5), mcc_usuario = "TEST", mcc_mes = "11", mcc_girado = "PROVEEDOR",
+                mcc_clase_cambio = "V", mcc_nro_cheque = "00000102", mcc_id_ctacte_benef = 2, mcc_importe1_cheq = 150m, mcc_importe2_cheq = 40m
+            };
+            var det = new TmovtesoreriaDet
+            {
+                mcd_empresa = "01", mcd_periodo = Periodo, mcd_idsubdiario = SubDiarioBanco, mcd_registro = "11000001", mcd_nroitem = "001",
+                mcd_cuenta = "421201", mcd_codh = "D", mcd_idctacte = 2, mcd_tdoc = "01", mcd_nrodoc = "E001-000010", mcd_analisis = "",
+                mcd_importe1 = 150m, mcd_importe2 = 40m, mcd_moneda = "01", mcd_tcambio = 3.75m, mcd_partida = ""
+            };
+            Func<int, int, BindingList<DtoAprobarChequesTesoreria>> pendientes = (tipo, estado) =>
+                ocapa.USP_APROBAR_CHEQUES_TESORERIA("01", Periodo, SubDiarioBanco.ToString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, tipo, estado);
+            try
+            {
+                Assert.True(ocapa.USP_TMOVTESORERIA_CAB_UPDATE(new List<TmovtesoreriaCab> { cab }, new List<TmovtesoreriaDet> { det }), ocapa.SqlError);
+                DtoAprobarChequesTesoreria cheque = Assert.Single(pendientes(1, 2));
+                Assert.Empty(pendientes(2, 1));
+
+                cheque.mtes_aprob_tes = true;
+                cheque.mtes_user_aprob_tes = "TEST";
+                cheque.mtes_fecha_aprob_tes = DateTime.Now;
+                Assert.True(ocapa.USP_APROBAR_CHEQUES_UPDATE(1, new BindingList<DtoAprobarChequesTesoreria> { cheque }), ocapa.SqlError);
+
+                Assert.Empty(pendientes(1, 2));
+                Assert.Equal(cheque.mtes_id_registro, Assert.Single(pendientes(2, 2)).mtes_id_registro);
+            }
+            finally
+            {
+                ocapa.USP_TMOVTESORERIA_CAB_DELETE(new List<TmovtesoreriaCab> { cab });
             }
         }
     }
