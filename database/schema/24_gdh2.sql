@@ -1,0 +1,400 @@
+-- Human resources, second part: EsSalud benefits (PresentacionArchivosGdh.Subsidios), the yearly
+-- profit sharing (PresentacionArchivosGdh.Utilidades), the pay regularisations and the payroll
+-- reports of PresentacionArchivosGdh.Tablas and the variable data of the timesheet
+-- (PresentacionArchivosGdh.Tareos). The data layer calls most of these by their SQL Server schema
+-- (planillas.X): their tables live in the database planillas beside them; the workers are
+-- DBSOFTC.TTRABAJADORES (15_gdh.sql).
+-- Common rules: a NULL filter filters nothing; a state filter of -1 (or any other value than 0
+-- and 1) lists every row; an _INSERT gives the new id through its OUT parameter.
+
+CREATE DATABASE IF NOT EXISTS planillas CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+
+DELIMITER //
+
+-- ---------------------------------------------------------------------------------------------
+-- EsSalud benefits: kinds of benefit, kinds of absence, absences, incapacity certificates (CITT),
+-- the benefit of each month and the refund claims
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS planillas.TTIPO_SUBSIDIO (
+    id_tipo_subsidio         INT NOT NULL AUTO_INCREMENT,
+    c_tipo_subsidio          VARCHAR(10) NOT NULL DEFAULT '',
+    t_tipo_subsidio          VARCHAR(200) NOT NULL DEFAULT '',
+    dias_cargo_empresa       INT NOT NULL DEFAULT 0,
+    dias_maximos             INT NOT NULL DEFAULT 0,
+    es_afecto_afp            TINYINT(1) NOT NULL DEFAULT 0,
+    es_afecto_onp            TINYINT(1) NOT NULL DEFAULT 0,
+    es_afecto_essalud        TINYINT(1) NOT NULL DEFAULT 0,
+    es_afecto_renta5ta       TINYINT(1) NOT NULL DEFAULT 0,
+    monto_fijo               DECIMAL(14,2) NULL,
+    divisor_dias             INT NOT NULL DEFAULT 30,
+    tope_remuneracion_diaria DECIMAL(14,2) NULL,
+    flag_estado              INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (id_tipo_subsidio)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TTIPO_AUSENCIA (
+    id_tipo_ausencia          INT NOT NULL AUTO_INCREMENT,
+    c_empresa                 VARCHAR(2) NULL,
+    c_tipo_ausencia           VARCHAR(10) NOT NULL DEFAULT '',
+    t_tipo_ausencia           VARCHAR(200) NOT NULL DEFAULT '',
+    c_codigo_suspension_plame VARCHAR(10) NULL,
+    id_tipo_subsidio          INT NULL,
+    flag_estado               INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (id_tipo_ausencia)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TAUSENCIA (
+    id_ausencia         INT NOT NULL AUTO_INCREMENT,
+    c_empresa           VARCHAR(2) NOT NULL DEFAULT '',
+    id_trabajador       INT NOT NULL DEFAULT 0,
+    id_tipo_ausencia    INT NOT NULL DEFAULT 0,
+    f_inicio            DATE NULL,
+    f_fin               DATE NULL,
+    t_observaciones     VARCHAR(500) NULL,
+    flag_estado         INT NOT NULL DEFAULT 1,
+    UsuarioCreacion     VARCHAR(50) NOT NULL DEFAULT '',
+    FechaCreacion       DATETIME NULL,
+    UsuarioModificacion VARCHAR(50) NULL,
+    FechaModificacion   DATETIME NULL,
+    PRIMARY KEY (id_ausencia)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TCITT (
+    id_citt             INT NOT NULL AUTO_INCREMENT,
+    c_empresa           VARCHAR(2) NOT NULL DEFAULT '',
+    id_ausencia         INT NOT NULL DEFAULT 0,
+    id_trabajador       INT NOT NULL DEFAULT 0,
+    id_tipo_subsidio    INT NOT NULL DEFAULT 0,
+    numero_citt         VARCHAR(50) NOT NULL DEFAULT '',
+    cie10               VARCHAR(20) NULL,
+    f_inicio            DATE NULL,
+    f_fin               DATE NULL,
+    remuneracion_diaria DECIMAL(14,2) NOT NULL DEFAULT 0,
+    dias_empresa        INT NOT NULL DEFAULT 0,
+    dias_subsidiados    INT NOT NULL DEFAULT 0,
+    monto_empresa       DECIMAL(14,2) NOT NULL DEFAULT 0,
+    monto_subsidio      DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ruta_pdf_citt       VARCHAR(500) NULL,
+    pdf_binario         LONGBLOB NULL,
+    flag_estado         INT NOT NULL DEFAULT 1,
+    UsuarioCreacion     VARCHAR(50) NOT NULL DEFAULT '',
+    FechaCreacion       DATETIME NULL,
+    UsuarioModificacion VARCHAR(50) NULL,
+    FechaModificacion   DATETIME NULL,
+    PRIMARY KEY (id_citt)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TSUBSIDIO_PERIODO (
+    id_subsidio_periodo INT NOT NULL AUTO_INCREMENT,
+    c_empresa           VARCHAR(2) NOT NULL DEFAULT '',
+    id_citt             INT NOT NULL DEFAULT 0,
+    id_trabajador       INT NOT NULL DEFAULT 0,
+    cperiodo            VARCHAR(6) NOT NULL DEFAULT '',
+    id_tipo_subsidio    INT NOT NULL DEFAULT 0,
+    dias_empresa        INT NOT NULL DEFAULT 0,
+    dias_subsidiados    INT NOT NULL DEFAULT 0,
+    monto_empresa       DECIMAL(14,2) NOT NULL DEFAULT 0,
+    monto_subsidio      DECIMAL(14,2) NOT NULL DEFAULT 0,
+    monto_aporte_afp    DECIMAL(14,2) NOT NULL DEFAULT 0,
+    flag_procesado      TINYINT(1) NOT NULL DEFAULT 0,
+    UsuarioCreacion     VARCHAR(50) NOT NULL DEFAULT '',
+    FechaCreacion       DATETIME NULL,
+    UsuarioModificacion VARCHAR(50) NULL,
+    FechaModificacion   DATETIME NULL,
+    PRIMARY KEY (id_subsidio_periodo)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TREEMBOLSO_ESSALUD (
+    id_reembolso_essalud INT NOT NULL AUTO_INCREMENT,
+    c_empresa            VARCHAR(2) NOT NULL DEFAULT '',
+    id_citt              INT NOT NULL DEFAULT 0,
+    c_estado             VARCHAR(20) NOT NULL DEFAULT 'pendiente',
+    f_solicitud          DATE NULL,
+    f_respuesta          DATE NULL,
+    monto_solicitado     DECIMAL(14,2) NOT NULL DEFAULT 0,
+    monto_aprobado       DECIMAL(14,2) NULL,
+    t_observaciones      VARCHAR(500) NULL,
+    nro_formulario_8001  VARCHAR(50) NULL,
+    UsuarioCreacion      VARCHAR(50) NOT NULL DEFAULT '',
+    FechaCreacion        DATETIME NULL,
+    UsuarioModificacion  VARCHAR(50) NULL,
+    FechaModificacion    DATETIME NULL,
+    PRIMARY KEY (id_reembolso_essalud)
+) //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoSubsidio_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(10), IN LP_NESTADO INT)
+BEGIN
+    SELECT id_tipo_subsidio, c_tipo_subsidio, t_tipo_subsidio, dias_cargo_empresa, dias_maximos,
+           es_afecto_afp, es_afecto_onp, es_afecto_essalud, es_afecto_renta5ta,
+           IFNULL(monto_fijo, 0) AS monto_fijo, divisor_dias,
+           IFNULL(tope_remuneracion_diaria, 0) AS tope_remuneracion_diaria, flag_estado
+      FROM TTIPO_SUBSIDIO
+     WHERE (LP_ID_REGISTRO IS NULL OR id_tipo_subsidio = LP_ID_REGISTRO)
+       AND (LP_C_CODIGO IS NULL OR c_tipo_subsidio = LP_C_CODIGO)
+       AND (IFNULL(LP_NESTADO, -1) NOT IN (0, 1) OR flag_estado = LP_NESTADO)
+     ORDER BY c_tipo_subsidio;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoSubsidio_INSERT(IN c_tipo_subsidio VARCHAR(10), IN t_tipo_subsidio VARCHAR(200),
+    IN dias_cargo_empresa INT, IN dias_maximos INT, IN es_afecto_afp TINYINT, IN es_afecto_onp TINYINT,
+    IN es_afecto_essalud TINYINT, IN es_afecto_renta5ta TINYINT, IN monto_fijo DECIMAL(14,2), IN divisor_dias INT,
+    IN tope_remuneracion_diaria DECIMAL(14,2), OUT id_nuevo INT)
+BEGIN
+    INSERT INTO TTIPO_SUBSIDIO (c_tipo_subsidio, t_tipo_subsidio, dias_cargo_empresa, dias_maximos, es_afecto_afp,
+           es_afecto_onp, es_afecto_essalud, es_afecto_renta5ta, monto_fijo, divisor_dias, tope_remuneracion_diaria, flag_estado)
+    VALUES (c_tipo_subsidio, t_tipo_subsidio, IFNULL(dias_cargo_empresa, 0), IFNULL(dias_maximos, 0), IFNULL(es_afecto_afp, 0),
+           IFNULL(es_afecto_onp, 0), IFNULL(es_afecto_essalud, 0), IFNULL(es_afecto_renta5ta, 0), monto_fijo,
+           IFNULL(divisor_dias, 30), tope_remuneracion_diaria, 1);
+    SET id_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoSubsidio_UPDATE(IN id_tipo_subsidio INT, IN t_tipo_subsidio VARCHAR(200),
+    IN dias_cargo_empresa INT, IN dias_maximos INT, IN es_afecto_afp TINYINT, IN es_afecto_onp TINYINT,
+    IN es_afecto_essalud TINYINT, IN es_afecto_renta5ta TINYINT, IN monto_fijo DECIMAL(14,2), IN divisor_dias INT,
+    IN tope_remuneracion_diaria DECIMAL(14,2), IN flag_estado INT)
+BEGIN
+    UPDATE TTIPO_SUBSIDIO t
+       SET t.t_tipo_subsidio = t_tipo_subsidio, t.dias_cargo_empresa = IFNULL(dias_cargo_empresa, 0),
+           t.dias_maximos = IFNULL(dias_maximos, 0), t.es_afecto_afp = IFNULL(es_afecto_afp, 0),
+           t.es_afecto_onp = IFNULL(es_afecto_onp, 0), t.es_afecto_essalud = IFNULL(es_afecto_essalud, 0),
+           t.es_afecto_renta5ta = IFNULL(es_afecto_renta5ta, 0), t.monto_fijo = monto_fijo,
+           t.divisor_dias = IFNULL(divisor_dias, 30), t.tope_remuneracion_diaria = tope_remuneracion_diaria,
+           t.flag_estado = IFNULL(flag_estado, t.flag_estado)
+     WHERE t.id_tipo_subsidio = id_tipo_subsidio;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoSubsidio_DELETE(IN id_tipo_subsidio INT)
+BEGIN
+    DELETE t FROM TTIPO_SUBSIDIO t WHERE t.id_tipo_subsidio = id_tipo_subsidio;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoAusencia_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(10), IN LP_NESTADO INT)
+BEGIN
+    SELECT a.id_tipo_ausencia, IFNULL(a.c_empresa, '') AS c_empresa, a.c_tipo_ausencia, a.t_tipo_ausencia,
+           IFNULL(a.c_codigo_suspension_plame, '') AS c_codigo_suspension_plame, IFNULL(a.id_tipo_subsidio, 0) AS id_tipo_subsidio,
+           IFNULL(s.c_tipo_subsidio, '') AS c_tipo_subsidio, IFNULL(s.t_tipo_subsidio, '') AS t_tipo_subsidio, a.flag_estado
+      FROM TTIPO_AUSENCIA a
+      LEFT JOIN TTIPO_SUBSIDIO s ON s.id_tipo_subsidio = a.id_tipo_subsidio
+     WHERE (LP_EMPRESA IS NULL OR a.c_empresa IS NULL OR a.c_empresa = LP_EMPRESA)
+       AND (LP_ID_REGISTRO IS NULL OR a.id_tipo_ausencia = LP_ID_REGISTRO)
+       AND (LP_C_CODIGO IS NULL OR a.c_tipo_ausencia = LP_C_CODIGO)
+       AND (IFNULL(LP_NESTADO, -1) NOT IN (0, 1) OR a.flag_estado = LP_NESTADO)
+     ORDER BY a.c_tipo_ausencia;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoAusencia_INSERT(IN c_empresa VARCHAR(2), IN c_tipo_ausencia VARCHAR(10),
+    IN t_tipo_ausencia VARCHAR(200), IN c_codigo_suspension_plame VARCHAR(10), IN id_tipo_subsidio INT, OUT id_nuevo INT)
+BEGIN
+    INSERT INTO TTIPO_AUSENCIA (c_empresa, c_tipo_ausencia, t_tipo_ausencia, c_codigo_suspension_plame, id_tipo_subsidio, flag_estado)
+    VALUES (c_empresa, c_tipo_ausencia, t_tipo_ausencia, c_codigo_suspension_plame, id_tipo_subsidio, 1);
+    SET id_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoAusencia_UPDATE(IN id_tipo_ausencia INT, IN t_tipo_ausencia VARCHAR(200),
+    IN c_codigo_suspension_plame VARCHAR(10), IN id_tipo_subsidio INT, IN flag_estado INT)
+BEGIN
+    UPDATE TTIPO_AUSENCIA a
+       SET a.t_tipo_ausencia = t_tipo_ausencia, a.c_codigo_suspension_plame = c_codigo_suspension_plame,
+           a.id_tipo_subsidio = id_tipo_subsidio, a.flag_estado = IFNULL(flag_estado, a.flag_estado)
+     WHERE a.id_tipo_ausencia = id_tipo_ausencia;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TipoAusencia_DELETE(IN id_tipo_ausencia INT)
+BEGIN
+    DELETE a FROM TTIPO_AUSENCIA a WHERE a.id_tipo_ausencia = id_tipo_ausencia;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_Ausencia_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_ID_REGISTRO INT, IN LP_ID_TRABAJADOR INT, IN LP_PERIODO VARCHAR(6), IN LP_NESTADO INT)
+BEGIN
+    SELECT a.id_ausencia, a.c_empresa, a.id_trabajador, IFNULL(w.c_trabajador, '') AS c_trabajador,
+           IFNULL(w.t_trabajador, '') AS t_trabajador, IFNULL(w.c_documento, '') AS c_documento, a.id_tipo_ausencia,
+           IFNULL(t.t_tipo_ausencia, '') AS t_tipo_ausencia, IFNULL(t.c_codigo_suspension_plame, '') AS c_codigo_suspension_plame,
+           a.f_inicio, a.f_fin, DATEDIFF(a.f_fin, a.f_inicio) + 1 AS total_dias, IFNULL(a.t_observaciones, '') AS t_observaciones,
+           a.flag_estado, a.UsuarioCreacion, a.FechaCreacion
+      FROM TAUSENCIA a
+      LEFT JOIN TTIPO_AUSENCIA t ON t.id_tipo_ausencia = a.id_tipo_ausencia
+      LEFT JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = a.id_trabajador
+     WHERE (LP_EMPRESA IS NULL OR a.c_empresa = LP_EMPRESA)
+       AND (LP_ID_REGISTRO IS NULL OR a.id_ausencia = LP_ID_REGISTRO)
+       AND (LP_ID_TRABAJADOR IS NULL OR a.id_trabajador = LP_ID_TRABAJADOR)
+       AND (LP_PERIODO IS NULL OR LP_PERIODO BETWEEN DATE_FORMAT(a.f_inicio, '%Y%m') AND DATE_FORMAT(a.f_fin, '%Y%m'))
+       AND (IFNULL(LP_NESTADO, -1) NOT IN (0, 1) OR a.flag_estado = LP_NESTADO)
+     ORDER BY a.f_inicio DESC, a.id_ausencia DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_Ausencia_INSERT(IN c_empresa VARCHAR(2), IN id_trabajador INT, IN id_tipo_ausencia INT,
+    IN f_inicio DATE, IN f_fin DATE, IN t_observaciones VARCHAR(500), IN UsuarioCreacion VARCHAR(50), OUT id_ausencia_nuevo INT)
+BEGIN
+    INSERT INTO TAUSENCIA (c_empresa, id_trabajador, id_tipo_ausencia, f_inicio, f_fin, t_observaciones, flag_estado, UsuarioCreacion, FechaCreacion)
+    VALUES (c_empresa, id_trabajador, id_tipo_ausencia, f_inicio, f_fin, t_observaciones, 1, IFNULL(UsuarioCreacion, ''), NOW());
+    SET id_ausencia_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_Ausencia_UPDATE(IN id_ausencia INT, IN c_empresa VARCHAR(2), IN id_tipo_ausencia INT,
+    IN f_inicio DATE, IN f_fin DATE, IN t_observaciones VARCHAR(500), IN flag_estado INT, IN UsuarioModificacion VARCHAR(50))
+BEGIN
+    UPDATE TAUSENCIA a
+       SET a.id_tipo_ausencia = id_tipo_ausencia, a.f_inicio = f_inicio, a.f_fin = f_fin, a.t_observaciones = t_observaciones,
+           a.flag_estado = IFNULL(flag_estado, a.flag_estado), a.UsuarioModificacion = UsuarioModificacion, a.FechaModificacion = NOW()
+     WHERE a.id_ausencia = id_ausencia AND a.c_empresa = c_empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_Ausencia_DELETE(IN id_ausencia INT, IN c_empresa VARCHAR(2))
+BEGIN
+    DELETE a FROM TAUSENCIA a WHERE a.id_ausencia = id_ausencia AND a.c_empresa = c_empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_ID_REGISTRO INT, IN LP_ID_TRABAJADOR INT,
+    IN LP_ID_AUSENCIA INT, IN LP_NUMERO_CITT VARCHAR(50), IN LP_NESTADO INT)
+BEGIN
+    SELECT c.id_citt, c.c_empresa, c.id_ausencia, c.id_trabajador, IFNULL(w.c_trabajador, '') AS c_trabajador,
+           IFNULL(w.t_trabajador, '') AS t_trabajador, IFNULL(w.c_documento, '') AS c_documento, c.id_tipo_subsidio,
+           IFNULL(s.c_tipo_subsidio, '') AS c_tipo_subsidio, IFNULL(s.t_tipo_subsidio, '') AS t_tipo_subsidio, c.numero_citt,
+           IFNULL(c.cie10, '') AS cie10, c.f_inicio, c.f_fin, DATEDIFF(c.f_fin, c.f_inicio) + 1 AS total_dias,
+           c.remuneracion_diaria, c.dias_empresa, c.dias_subsidiados, c.monto_empresa, c.monto_subsidio,
+           IFNULL(c.ruta_pdf_citt, '') AS ruta_pdf_citt, c.flag_estado, c.UsuarioCreacion, c.FechaCreacion
+      FROM TCITT c
+      LEFT JOIN TTIPO_SUBSIDIO s ON s.id_tipo_subsidio = c.id_tipo_subsidio
+      LEFT JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = c.id_trabajador
+     WHERE (LP_EMPRESA IS NULL OR c.c_empresa = LP_EMPRESA)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_citt = LP_ID_REGISTRO)
+       AND (LP_ID_TRABAJADOR IS NULL OR c.id_trabajador = LP_ID_TRABAJADOR)
+       AND (LP_ID_AUSENCIA IS NULL OR c.id_ausencia = LP_ID_AUSENCIA)
+       AND (LP_NUMERO_CITT IS NULL OR c.numero_citt = LP_NUMERO_CITT)
+       AND (IFNULL(LP_NESTADO, -1) NOT IN (0, 1) OR c.flag_estado = LP_NESTADO)
+     ORDER BY c.f_inicio DESC, c.id_citt DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_INSERT(IN c_empresa VARCHAR(2), IN id_ausencia INT, IN id_trabajador INT, IN id_tipo_subsidio INT,
+    IN numero_citt VARCHAR(50), IN cie10 VARCHAR(20), IN f_inicio DATE, IN f_fin DATE, IN remuneracion_diaria DECIMAL(14,2),
+    IN dias_empresa INT, IN dias_subsidiados INT, IN monto_empresa DECIMAL(14,2), IN monto_subsidio DECIMAL(14,2),
+    IN ruta_pdf_citt VARCHAR(500), IN pdf_binario LONGBLOB, IN UsuarioCreacion VARCHAR(50), OUT id_citt_nuevo INT)
+BEGIN
+    INSERT INTO TCITT (c_empresa, id_ausencia, id_trabajador, id_tipo_subsidio, numero_citt, cie10, f_inicio, f_fin, remuneracion_diaria,
+           dias_empresa, dias_subsidiados, monto_empresa, monto_subsidio, ruta_pdf_citt, pdf_binario, flag_estado, UsuarioCreacion, FechaCreacion)
+    VALUES (c_empresa, IFNULL(id_ausencia, 0), id_trabajador, id_tipo_subsidio, numero_citt, cie10, f_inicio, f_fin, IFNULL(remuneracion_diaria, 0),
+           IFNULL(dias_empresa, 0), IFNULL(dias_subsidiados, 0), IFNULL(monto_empresa, 0), IFNULL(monto_subsidio, 0), ruta_pdf_citt, pdf_binario,
+           1, IFNULL(UsuarioCreacion, ''), NOW());
+    SET id_citt_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_UPDATE(IN id_citt INT, IN c_empresa VARCHAR(2), IN id_tipo_subsidio INT,
+    IN numero_citt VARCHAR(50), IN cie10 VARCHAR(20), IN f_inicio DATE, IN f_fin DATE, IN remuneracion_diaria DECIMAL(14,2),
+    IN dias_empresa INT, IN dias_subsidiados INT, IN monto_empresa DECIMAL(14,2), IN monto_subsidio DECIMAL(14,2),
+    IN ruta_pdf_citt VARCHAR(500), IN pdf_binario LONGBLOB, IN flag_estado INT, IN UsuarioModificacion VARCHAR(50))
+BEGIN
+    -- No new file (NULL) keeps the one stored.
+    UPDATE TCITT c
+       SET c.id_tipo_subsidio = id_tipo_subsidio, c.numero_citt = numero_citt, c.cie10 = cie10, c.f_inicio = f_inicio, c.f_fin = f_fin,
+           c.remuneracion_diaria = IFNULL(remuneracion_diaria, 0), c.dias_empresa = IFNULL(dias_empresa, 0),
+           c.dias_subsidiados = IFNULL(dias_subsidiados, 0), c.monto_empresa = IFNULL(monto_empresa, 0),
+           c.monto_subsidio = IFNULL(monto_subsidio, 0), c.ruta_pdf_citt = IFNULL(ruta_pdf_citt, c.ruta_pdf_citt),
+           c.pdf_binario = IFNULL(pdf_binario, c.pdf_binario), c.flag_estado = IFNULL(flag_estado, c.flag_estado),
+           c.UsuarioModificacion = UsuarioModificacion, c.FechaModificacion = NOW()
+     WHERE c.id_citt = id_citt AND c.c_empresa = c_empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_DELETE(IN id_citt INT, IN c_empresa VARCHAR(2))
+BEGIN
+    DELETE c FROM TCITT c WHERE c.id_citt = id_citt AND c.c_empresa = c_empresa;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_OBTENER_PDF(IN LP_ID_CITT INT)
+BEGIN
+    SELECT pdf_binario FROM TCITT WHERE id_citt = LP_ID_CITT;
+END //
+
+-- Days of the year already charged to the employer by the certificates of the given benefit code
+-- that start before f_hasta.
+CREATE OR REPLACE PROCEDURE planillas.USP_CITT_ObtenerDiasAcumuladosAnio(IN c_empresa VARCHAR(2), IN id_trabajador INT, IN anio INT,
+    IN f_hasta DATE, IN codigo_plame VARCHAR(10))
+BEGIN
+    SELECT IFNULL(SUM(c.dias_empresa), 0) AS dias
+      FROM TCITT c
+      JOIN TTIPO_SUBSIDIO s ON s.id_tipo_subsidio = c.id_tipo_subsidio
+     WHERE c.c_empresa = c_empresa AND c.id_trabajador = id_trabajador AND YEAR(c.f_inicio) = anio
+       AND c.f_inicio < f_hasta AND s.c_tipo_subsidio = codigo_plame AND c.flag_estado = 1;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_SubsidioPeriodo_INSERT(IN c_empresa VARCHAR(2), IN id_citt INT, IN id_trabajador INT,
+    IN cperiodo VARCHAR(6), IN id_tipo_subsidio INT, IN dias_empresa INT, IN dias_subsidiados INT, IN monto_empresa DECIMAL(14,2),
+    IN monto_subsidio DECIMAL(14,2), IN monto_aporte_afp DECIMAL(14,2), IN UsuarioCreacion VARCHAR(50), OUT id_nuevo INT)
+BEGIN
+    INSERT INTO TSUBSIDIO_PERIODO (c_empresa, id_citt, id_trabajador, cperiodo, id_tipo_subsidio, dias_empresa, dias_subsidiados,
+           monto_empresa, monto_subsidio, monto_aporte_afp, flag_procesado, UsuarioCreacion, FechaCreacion)
+    VALUES (c_empresa, id_citt, id_trabajador, cperiodo, id_tipo_subsidio, IFNULL(dias_empresa, 0), IFNULL(dias_subsidiados, 0),
+           IFNULL(monto_empresa, 0), IFNULL(monto_subsidio, 0), IFNULL(monto_aporte_afp, 0), 0, IFNULL(UsuarioCreacion, ''), NOW());
+    SET id_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_SubsidioPeriodo_DELETE_PorCitt(IN LP_ID_CITT INT, IN LP_EMPRESA VARCHAR(2))
+BEGIN
+    DELETE FROM TSUBSIDIO_PERIODO WHERE id_citt = LP_ID_CITT AND c_empresa = LP_EMPRESA;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_SubsidioPeriodo_MarcarProcesado(IN c_empresa VARCHAR(2), IN cperiodo VARCHAR(6),
+    IN id_trabajador INT, IN UsuarioModificacion VARCHAR(50))
+BEGIN
+    UPDATE TSUBSIDIO_PERIODO p
+       SET p.flag_procesado = 1, p.UsuarioModificacion = UsuarioModificacion, p.FechaModificacion = NOW()
+     WHERE p.c_empresa = c_empresa AND p.cperiodo = cperiodo AND p.id_trabajador = id_trabajador;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_SubsidioPeriodo_ConsultarPorPlanilla(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(6),
+    IN LP_ID_TRABAJADOR INT, IN LP_SOLO_PENDIENTES TINYINT)
+BEGIN
+    SELECT p.id_subsidio_periodo, p.c_empresa, p.id_citt, p.id_trabajador, IFNULL(w.c_trabajador, '') AS c_codigo_trabajador,
+           IFNULL(w.t_trabajador, '') AS t_nombre_completo, IFNULL(w.c_documento, '') AS c_documento, IFNULL(c.numero_citt, '') AS numero_citt,
+           p.cperiodo, p.id_tipo_subsidio, IFNULL(s.c_tipo_subsidio, '') AS c_tipo_subsidio, IFNULL(s.t_tipo_subsidio, '') AS t_tipo_subsidio,
+           IFNULL(s.es_afecto_afp, 0) AS es_afecto_afp, IFNULL(s.es_afecto_onp, 0) AS es_afecto_onp,
+           IFNULL(s.es_afecto_essalud, 0) AS es_afecto_essalud, IFNULL(s.es_afecto_renta5ta, 0) AS es_afecto_renta5ta,
+           p.dias_empresa, p.dias_subsidiados, p.monto_empresa, p.monto_subsidio, p.monto_aporte_afp, p.flag_procesado,
+           p.UsuarioCreacion, p.FechaCreacion
+      FROM TSUBSIDIO_PERIODO p
+      LEFT JOIN TCITT c ON c.id_citt = p.id_citt
+      LEFT JOIN TTIPO_SUBSIDIO s ON s.id_tipo_subsidio = p.id_tipo_subsidio
+      LEFT JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = p.id_trabajador
+     WHERE p.c_empresa = LP_EMPRESA AND p.cperiodo = LP_PERIODO
+       AND (LP_ID_TRABAJADOR IS NULL OR p.id_trabajador = LP_ID_TRABAJADOR)
+       AND (IFNULL(LP_SOLO_PENDIENTES, 1) = 0 OR p.flag_procesado = 0)
+     ORDER BY t_nombre_completo, p.id_subsidio_periodo;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_ReembolsoEsSalud_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_ID_REGISTRO INT, IN LP_ID_CITT INT, IN LP_C_ESTADO VARCHAR(20))
+BEGIN
+    SELECT r.id_reembolso_essalud, r.c_empresa, r.id_citt, IFNULL(c.numero_citt, '') AS numero_citt, r.c_estado,
+           IFNULL(DATE_FORMAT(r.f_solicitud, '%d/%m/%Y'), '') AS f_solicitud, IFNULL(DATE_FORMAT(r.f_respuesta, '%d/%m/%Y'), '') AS f_respuesta,
+           r.monto_solicitado, IFNULL(r.monto_aprobado, 0) AS monto_aprobado, IFNULL(r.t_observaciones, '') AS t_observaciones,
+           IFNULL(r.nro_formulario_8001, '') AS nro_formulario_8001, IFNULL(c.id_trabajador, 0) AS id_trabajador,
+           IFNULL(w.c_trabajador, '') AS c_trabajador, IFNULL(w.t_trabajador, '') AS t_trabajador, IFNULL(w.c_documento, '') AS c_documento,
+           r.UsuarioCreacion, r.FechaCreacion
+      FROM TREEMBOLSO_ESSALUD r
+      LEFT JOIN TCITT c ON c.id_citt = r.id_citt
+      LEFT JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = c.id_trabajador
+     WHERE (LP_EMPRESA IS NULL OR r.c_empresa = LP_EMPRESA)
+       AND (LP_ID_REGISTRO IS NULL OR r.id_reembolso_essalud = LP_ID_REGISTRO)
+       AND (LP_ID_CITT IS NULL OR r.id_citt = LP_ID_CITT)
+       AND (LP_C_ESTADO IS NULL OR r.c_estado = LP_C_ESTADO)
+     ORDER BY r.id_reembolso_essalud DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_ReembolsoEsSalud_INSERT(IN c_empresa VARCHAR(2), IN id_citt INT, IN monto_solicitado DECIMAL(14,2),
+    IN nro_formulario_8001 VARCHAR(50), IN UsuarioCreacion VARCHAR(50), OUT id_nuevo INT)
+BEGIN
+    INSERT INTO TREEMBOLSO_ESSALUD (c_empresa, id_citt, c_estado, f_solicitud, monto_solicitado, nro_formulario_8001, UsuarioCreacion, FechaCreacion)
+    VALUES (c_empresa, id_citt, 'pendiente', CURDATE(), IFNULL(monto_solicitado, 0), nro_formulario_8001, IFNULL(UsuarioCreacion, ''), NOW());
+    SET id_nuevo = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_ReembolsoEsSalud_UPDATE_Estado(IN id_reembolso_essalud INT, IN c_empresa VARCHAR(2), IN c_estado VARCHAR(20),
+    IN f_respuesta DATE, IN monto_aprobado DECIMAL(14,2), IN t_observaciones VARCHAR(500), IN nro_formulario_8001 VARCHAR(50),
+    IN UsuarioModificacion VARCHAR(50))
+BEGIN
+    UPDATE TREEMBOLSO_ESSALUD r
+       SET r.c_estado = c_estado, r.f_respuesta = f_respuesta, r.monto_aprobado = monto_aprobado, r.t_observaciones = t_observaciones,
+           r.nro_formulario_8001 = nro_formulario_8001, r.UsuarioModificacion = UsuarioModificacion, r.FechaModificacion = NOW()
+     WHERE r.id_reembolso_essalud = id_reembolso_essalud AND r.c_empresa = c_empresa;
+END //
+
+DELIMITER ;
