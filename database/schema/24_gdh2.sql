@@ -398,3 +398,247 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Yearly profit sharing: the parameters of each fiscal year, the calculation (header and one row
+-- a worker), its history and report
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE TABLE IF NOT EXISTS planillas.TPARAMETRO_UTILIDAD (
+    id_parametro_utilidad INT NOT NULL AUTO_INCREMENT,
+    c_empresa             VARCHAR(2) NOT NULL DEFAULT '',
+    ejercicio_fiscal      INT NOT NULL DEFAULT 0,
+    actividad_economica   VARCHAR(200) NOT NULL DEFAULT '',
+    porcentaje_utilidad   DECIMAL(9,4) NOT NULL DEFAULT 0,
+    tope_maximo_legal     DECIMAL(14,2) NOT NULL DEFAULT 0,
+    flag_activo           TINYINT(1) NOT NULL DEFAULT 1,
+    f_creacion            DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    f_modificacion        DATETIME NULL,
+    t_usuario             VARCHAR(50) NOT NULL DEFAULT '',
+    PRIMARY KEY (id_parametro_utilidad)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TUTILIDAD_ANUAL (
+    id_utilidad_anual           INT NOT NULL AUTO_INCREMENT,
+    c_empresa                   VARCHAR(2) NOT NULL DEFAULT '',
+    ejercicio_fiscal            INT NOT NULL DEFAULT 0,
+    f_calculo                   DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    t_usuario_calculo           VARCHAR(50) NOT NULL DEFAULT '',
+    monto_distribuible_total    DECIMAL(16,2) NOT NULL DEFAULT 0,
+    monto_distribuido_total     DECIMAL(16,2) NOT NULL DEFAULT 0,
+    cantidad_trabajadores_aptos INT NOT NULL DEFAULT 0,
+    estado                      VARCHAR(20) NOT NULL DEFAULT '',
+    observaciones               VARCHAR(500) NOT NULL DEFAULT '',
+    f_modificacion              DATETIME NULL,
+    PRIMARY KEY (id_utilidad_anual)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TUTILIDAD_ANUAL_DET (
+    id_utilidad_anual_det   INT NOT NULL AUTO_INCREMENT,
+    id_utilidad_anual       INT NOT NULL DEFAULT 0,
+    id_trabajador           INT NOT NULL DEFAULT 0,
+    c_trabajador            VARCHAR(20) NOT NULL DEFAULT '',
+    t_trabajador            VARCHAR(250) NOT NULL DEFAULT '',
+    nro_documento_identidad VARCHAR(20) NOT NULL DEFAULT '',
+    id_cargo                INT NOT NULL DEFAULT 0,
+    t_cargo                 VARCHAR(250) NOT NULL DEFAULT '',
+    id_ccosto               INT NOT NULL DEFAULT 0,
+    t_ccosto                VARCHAR(250) NOT NULL DEFAULT '',
+    dias_laborados          INT NOT NULL DEFAULT 0,
+    dias_laborados_factor   DECIMAL(12,6) NOT NULL DEFAULT 0,
+    remuneracion_computable DECIMAL(16,2) NOT NULL DEFAULT 0,
+    remuneracion_factor     DECIMAL(12,6) NOT NULL DEFAULT 0,
+    monto_por_dias          DECIMAL(16,2) NOT NULL DEFAULT 0,
+    monto_por_remuneracion  DECIMAL(16,2) NOT NULL DEFAULT 0,
+    monto_utilidad_bruto    DECIMAL(16,2) NOT NULL DEFAULT 0,
+    monto_tope_legal        DECIMAL(16,2) NULL,
+    monto_utilidad_neto     DECIMAL(16,2) NOT NULL DEFAULT 0,
+    f_registro              DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    flag_apto               TINYINT(1) NOT NULL DEFAULT 1,
+    motivo_no_apto          VARCHAR(250) NOT NULL DEFAULT '',
+    PRIMARY KEY (id_utilidad_anual_det)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.THISTORIAL_UTILIDAD (
+    id_historial_utilidad         INT NOT NULL AUTO_INCREMENT,
+    id_utilidad_anual             INT NOT NULL DEFAULT 0,
+    c_empresa                     VARCHAR(2) NOT NULL DEFAULT '',
+    ejercicio_fiscal              INT NOT NULL DEFAULT 0,
+    f_proceso                     DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    t_usuario_proceso             VARCHAR(50) NOT NULL DEFAULT '',
+    tipo_proceso                  VARCHAR(30) NOT NULL DEFAULT '',
+    descripcion                   VARCHAR(1000) NOT NULL DEFAULT '',
+    cantidad_registros_procesados INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (id_historial_utilidad)
+) //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TPARAMETRO_UTILIDAD_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_EJERCICIO_FISCAL INT)
+BEGIN
+    SELECT id_parametro_utilidad, c_empresa, ejercicio_fiscal, actividad_economica, porcentaje_utilidad, tope_maximo_legal,
+           flag_activo, f_creacion, f_modificacion, t_usuario
+      FROM TPARAMETRO_UTILIDAD
+     WHERE (LP_EMPRESA IS NULL OR c_empresa = LP_EMPRESA)
+       AND (LP_EJERCICIO_FISCAL IS NULL OR ejercicio_fiscal = LP_EJERCICIO_FISCAL)
+     ORDER BY ejercicio_fiscal DESC, id_parametro_utilidad;
+END //
+
+-- Id 0 adds the year's parameters, another id changes them.
+CREATE OR REPLACE PROCEDURE planillas.USP_TPARAMETRO_UTILIDAD_UPDATE(IN id_parametro_utilidad INT, IN c_empresa VARCHAR(2),
+    IN ejercicio_fiscal INT, IN actividad_economica VARCHAR(200), IN porcentaje_utilidad DECIMAL(9,4), IN tope_maximo_legal DECIMAL(14,2),
+    IN flag_activo TINYINT, IN t_usuario VARCHAR(50))
+BEGIN
+    IF IFNULL(id_parametro_utilidad, 0) = 0 THEN
+        INSERT INTO TPARAMETRO_UTILIDAD (c_empresa, ejercicio_fiscal, actividad_economica, porcentaje_utilidad, tope_maximo_legal, flag_activo, f_creacion, t_usuario)
+        VALUES (c_empresa, ejercicio_fiscal, IFNULL(actividad_economica, ''), IFNULL(porcentaje_utilidad, 0), IFNULL(tope_maximo_legal, 0),
+                IFNULL(flag_activo, 1), NOW(), IFNULL(t_usuario, ''));
+    ELSE
+        UPDATE TPARAMETRO_UTILIDAD p
+           SET p.c_empresa = c_empresa, p.ejercicio_fiscal = ejercicio_fiscal, p.actividad_economica = IFNULL(actividad_economica, ''),
+               p.porcentaje_utilidad = IFNULL(porcentaje_utilidad, 0), p.tope_maximo_legal = IFNULL(tope_maximo_legal, 0),
+               p.flag_activo = IFNULL(flag_activo, 1), p.f_modificacion = NOW(), p.t_usuario = IFNULL(t_usuario, '')
+         WHERE p.id_parametro_utilidad = id_parametro_utilidad;
+    END IF;
+END //
+
+-- The workers of the company with a contract in the fiscal year: the days their contracts cover
+-- within the year and the pay of those days (the contract's monthly amount over 30 days).
+CREATE OR REPLACE PROCEDURE planillas.USP_CARGA_TRABAJADORES_PARA_UTILIDADES(IN LP_EMPRESA VARCHAR(2), IN LP_EJERCICIO_FISCAL INT)
+BEGIN
+    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento AS nro_documento_identidad,
+           IFNULL(w.id_cargo, 0) AS id_cargo, IFNULL(MAX(g.t_cargo), '') AS t_cargo,
+           IFNULL(w.id_ccosto, 0) AS id_ccosto, IFNULL(w.t_centro_costo, '') AS t_ccosto,
+           SUM(k.dias) AS dias_laborados, ROUND(SUM(k.monto * k.dias / 30), 2) AS remuneracion_computable
+      FROM (SELECT c.id_trabajador, IFNULL(c.monto, 0) AS monto,
+                   DATEDIFF(LEAST(IFNULL(c.fin, MAKEDATE(LP_EJERCICIO_FISCAL, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY),
+                                  MAKEDATE(LP_EJERCICIO_FISCAL, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY),
+                            GREATEST(c.inicio, MAKEDATE(LP_EJERCICIO_FISCAL, 1))) + 1 AS dias
+              FROM (SELECT t.id_trabajador, t.monto,
+                           COALESCE(STR_TO_DATE(NULLIF(t.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_inicio, ''))) AS inicio,
+                           COALESCE(STR_TO_DATE(NULLIF(t.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_termino, ''))) AS fin
+                      FROM DBSOFTC.TTRABAJADORES_CONTRATOS t
+                     WHERE t.c_empresa = LP_EMPRESA) c
+             WHERE c.inicio IS NOT NULL) k
+      JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = k.id_trabajador AND w.c_empresa = LP_EMPRESA
+      LEFT JOIN DBSOFTC.TCARGOS g ON g.id_cargo = w.id_cargo
+     WHERE k.dias > 0
+     GROUP BY w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.id_cargo, w.id_ccosto, w.t_centro_costo
+     ORDER BY w.t_trabajador;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TUTILIDAD_ANUAL_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_EJERCICIO_FISCAL INT)
+BEGIN
+    SELECT id_utilidad_anual, c_empresa, ejercicio_fiscal, f_calculo, t_usuario_calculo, monto_distribuible_total,
+           monto_distribuido_total, cantidad_trabajadores_aptos, estado, observaciones, f_modificacion
+      FROM TUTILIDAD_ANUAL
+     WHERE (LP_EMPRESA IS NULL OR c_empresa = LP_EMPRESA)
+       AND (LP_EJERCICIO_FISCAL IS NULL OR ejercicio_fiscal = LP_EJERCICIO_FISCAL)
+     ORDER BY ejercicio_fiscal DESC, id_utilidad_anual DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TUTILIDAD_ANUAL_DET_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_ID_UTILIDAD_ANUAL INT)
+BEGIN
+    SELECT d.id_utilidad_anual_det, d.id_utilidad_anual, d.id_trabajador, d.c_trabajador, d.t_trabajador, d.nro_documento_identidad,
+           d.id_cargo, d.t_cargo, d.id_ccosto, d.t_ccosto, d.dias_laborados, d.dias_laborados_factor, d.remuneracion_computable,
+           d.remuneracion_factor, d.monto_por_dias, d.monto_por_remuneracion, d.monto_utilidad_bruto, d.monto_tope_legal,
+           d.monto_utilidad_neto, d.f_registro, d.flag_apto, d.motivo_no_apto
+      FROM TUTILIDAD_ANUAL_DET d
+      JOIN TUTILIDAD_ANUAL a ON a.id_utilidad_anual = d.id_utilidad_anual
+     WHERE (LP_EMPRESA IS NULL OR a.c_empresa = LP_EMPRESA)
+       AND d.id_utilidad_anual = LP_ID_UTILIDAD_ANUAL
+     ORDER BY d.t_trabajador;
+END //
+
+-- The header row (one) and its worker rows, as JSON arrays of rows; a calculation of the same
+-- company and year is replaced.
+CREATE OR REPLACE PROCEDURE planillas.USP_TUTILIDAD_ANUAL_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE v_id INT;
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE d FROM TUTILIDAD_ANUAL_DET d
+      JOIN TUTILIDAD_ANUAL a ON a.id_utilidad_anual = d.id_utilidad_anual
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(2) PATH '$.c_empresa', ejercicio_fiscal INT PATH '$.ejercicio_fiscal')) c
+        ON c.c_empresa = a.c_empresa AND c.ejercicio_fiscal = a.ejercicio_fiscal;
+    DELETE a FROM TUTILIDAD_ANUAL a
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(2) PATH '$.c_empresa', ejercicio_fiscal INT PATH '$.ejercicio_fiscal')) c
+        ON c.c_empresa = a.c_empresa AND c.ejercicio_fiscal = a.ejercicio_fiscal;
+    INSERT INTO TUTILIDAD_ANUAL (c_empresa, ejercicio_fiscal, f_calculo, t_usuario_calculo, monto_distribuible_total, monto_distribuido_total,
+           cantidad_trabajadores_aptos, estado, observaciones)
+    SELECT c.c_empresa, c.ejercicio_fiscal, NOW(), IFNULL(c.t_usuario_calculo, ''), IFNULL(c.monto_distribuible_total, 0),
+           IFNULL(c.monto_distribuido_total, 0), IFNULL(c.cantidad_trabajadores_aptos, 0), IFNULL(c.estado, ''), IFNULL(c.observaciones, '')
+      FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (
+             c_empresa VARCHAR(2) PATH '$.c_empresa', ejercicio_fiscal INT PATH '$.ejercicio_fiscal',
+             t_usuario_calculo VARCHAR(50) PATH '$.t_usuario_calculo', monto_distribuible_total DECIMAL(16,2) PATH '$.monto_distribuible_total',
+             monto_distribuido_total DECIMAL(16,2) PATH '$.monto_distribuido_total', cantidad_trabajadores_aptos INT PATH '$.cantidad_trabajadores_aptos',
+             estado VARCHAR(20) PATH '$.estado', observaciones VARCHAR(500) PATH '$.observaciones')) c
+     LIMIT 1;
+    SET v_id = LAST_INSERT_ID();
+    INSERT INTO TUTILIDAD_ANUAL_DET (id_utilidad_anual, id_trabajador, c_trabajador, t_trabajador, nro_documento_identidad, id_cargo, t_cargo,
+           id_ccosto, t_ccosto, dias_laborados, dias_laborados_factor, remuneracion_computable, remuneracion_factor, monto_por_dias,
+           monto_por_remuneracion, monto_utilidad_bruto, monto_tope_legal, monto_utilidad_neto, f_registro, flag_apto, motivo_no_apto)
+    SELECT v_id, d.id_trabajador, IFNULL(d.c_trabajador, ''), IFNULL(d.t_trabajador, ''), IFNULL(d.nro_documento_identidad, ''),
+           IFNULL(d.id_cargo, 0), IFNULL(d.t_cargo, ''), IFNULL(d.id_ccosto, 0), IFNULL(d.t_ccosto, ''), IFNULL(d.dias_laborados, 0),
+           IFNULL(d.dias_laborados_factor, 0), IFNULL(d.remuneracion_computable, 0), IFNULL(d.remuneracion_factor, 0),
+           IFNULL(d.monto_por_dias, 0), IFNULL(d.monto_por_remuneracion, 0), IFNULL(d.monto_utilidad_bruto, 0), d.monto_tope_legal,
+           IFNULL(d.monto_utilidad_neto, 0), NOW(), IF(d.flag_apto = 'false' OR d.flag_apto = '0', 0, 1), IFNULL(d.motivo_no_apto, '')
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (
+             id_trabajador INT PATH '$.id_trabajador', c_trabajador VARCHAR(20) PATH '$.c_trabajador',
+             t_trabajador VARCHAR(250) PATH '$.t_trabajador', nro_documento_identidad VARCHAR(20) PATH '$.nro_documento_identidad',
+             id_cargo INT PATH '$.id_cargo', t_cargo VARCHAR(250) PATH '$.t_cargo', id_ccosto INT PATH '$.id_ccosto',
+             t_ccosto VARCHAR(250) PATH '$.t_ccosto', dias_laborados INT PATH '$.dias_laborados',
+             dias_laborados_factor DECIMAL(12,6) PATH '$.dias_laborados_factor', remuneracion_computable DECIMAL(16,2) PATH '$.remuneracion_computable',
+             remuneracion_factor DECIMAL(12,6) PATH '$.remuneracion_factor', monto_por_dias DECIMAL(16,2) PATH '$.monto_por_dias',
+             monto_por_remuneracion DECIMAL(16,2) PATH '$.monto_por_remuneracion', monto_utilidad_bruto DECIMAL(16,2) PATH '$.monto_utilidad_bruto',
+             monto_tope_legal DECIMAL(16,2) PATH '$.monto_tope_legal', monto_utilidad_neto DECIMAL(16,2) PATH '$.monto_utilidad_neto',
+             flag_apto VARCHAR(10) PATH '$.flag_apto', motivo_no_apto VARCHAR(250) PATH '$.motivo_no_apto')) d;
+    COMMIT;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_TUTILIDAD_ANUAL_DELETE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    DELETE d FROM TUTILIDAD_ANUAL_DET d
+      JOIN TUTILIDAD_ANUAL a ON a.id_utilidad_anual = d.id_utilidad_anual
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(2) PATH '$.c_empresa', ejercicio_fiscal INT PATH '$.ejercicio_fiscal')) c
+        ON c.c_empresa = a.c_empresa AND c.ejercicio_fiscal = a.ejercicio_fiscal;
+    DELETE a FROM TUTILIDAD_ANUAL a
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(2) PATH '$.c_empresa', ejercicio_fiscal INT PATH '$.ejercicio_fiscal')) c
+        ON c.c_empresa = a.c_empresa AND c.ejercicio_fiscal = a.ejercicio_fiscal;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_THISTORIAL_UTILIDAD_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_EJERCICIO_FISCAL INT)
+BEGIN
+    SELECT id_historial_utilidad, id_utilidad_anual, c_empresa, ejercicio_fiscal, f_proceso, t_usuario_proceso, tipo_proceso,
+           descripcion, cantidad_registros_procesados
+      FROM THISTORIAL_UTILIDAD
+     WHERE (LP_EMPRESA IS NULL OR c_empresa = LP_EMPRESA)
+       AND (LP_EJERCICIO_FISCAL IS NULL OR ejercicio_fiscal = LP_EJERCICIO_FISCAL)
+     ORDER BY f_proceso DESC, id_historial_utilidad DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.USP_THISTORIAL_UTILIDAD_INSERT(IN id_utilidad_anual INT, IN c_empresa VARCHAR(2), IN ejercicio_fiscal INT,
+    IN t_usuario_proceso VARCHAR(50), IN tipo_proceso VARCHAR(30), IN descripcion VARCHAR(1000), IN cantidad_registros_procesados INT)
+BEGIN
+    INSERT INTO THISTORIAL_UTILIDAD (id_utilidad_anual, c_empresa, ejercicio_fiscal, f_proceso, t_usuario_proceso, tipo_proceso, descripcion,
+           cantidad_registros_procesados)
+    VALUES (IFNULL(id_utilidad_anual, 0), c_empresa, ejercicio_fiscal, NOW(), IFNULL(t_usuario_proceso, ''), IFNULL(tipo_proceso, ''),
+            IFNULL(descripcion, ''), IFNULL(cantidad_registros_procesados, 0));
+END //
+
+-- The workers' rows of the year's calculation (one worker when given).
+CREATE OR REPLACE PROCEDURE planillas.USP_UTILIDADES_REPORTE(IN LP_EMPRESA VARCHAR(2), IN LP_EJERCICIO_FISCAL INT, IN LP_ID_TRABAJADOR INT)
+BEGIN
+    SELECT a.c_empresa, a.ejercicio_fiscal, a.monto_distribuible_total, a.monto_distribuido_total, d.id_trabajador, d.c_trabajador,
+           d.t_trabajador, d.nro_documento_identidad, d.t_cargo, d.t_ccosto, d.dias_laborados, d.dias_laborados_factor,
+           d.remuneracion_computable, d.remuneracion_factor, d.monto_por_dias, d.monto_por_remuneracion, d.monto_utilidad_bruto,
+           d.monto_tope_legal, d.monto_utilidad_neto
+      FROM TUTILIDAD_ANUAL a
+      JOIN TUTILIDAD_ANUAL_DET d ON d.id_utilidad_anual = a.id_utilidad_anual
+     WHERE (LP_EMPRESA IS NULL OR a.c_empresa = LP_EMPRESA)
+       AND a.ejercicio_fiscal = LP_EJERCICIO_FISCAL
+       AND (LP_ID_TRABAJADOR IS NULL OR d.id_trabajador = LP_ID_TRABAJADOR)
+     ORDER BY d.t_trabajador;
+END //
+
+DELIMITER ;
