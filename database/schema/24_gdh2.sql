@@ -642,3 +642,66 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Pay regularisations: amounts of a payroll concept added to a worker's contract for a month
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE TABLE IF NOT EXISTS TREGULARIZACION_REMUNERCION (
+    rrs_id            INT NOT NULL AUTO_INCREMENT,
+    rrs_empresa       VARCHAR(2) NOT NULL DEFAULT '',
+    rrs_periodo       VARCHAR(4) NOT NULL DEFAULT '',
+    rrs_mes           VARCHAR(2) NOT NULL DEFAULT '',
+    rrs_idtrabajador  INT NOT NULL DEFAULT 0,
+    rrs_idcontrato    INT NOT NULL DEFAULT 0,
+    rrs_idconcepto    INT NOT NULL DEFAULT 0,
+    rrs_monto         DECIMAL(16,2) NOT NULL DEFAULT 0,
+    rrs_fechainicial  DATE NULL,
+    rrs_fechafinal    DATE NULL,
+    PRIMARY KEY (rrs_id)
+) //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tregularizacion_remunercion(IN prrs_empresa VARCHAR(2), IN prrs_periodo VARCHAR(4), IN prrs_mes VARCHAR(2),
+    IN prrs_idtrabajador INT, IN prrs_idcontrato INT, IN prrs_idconcepto INT)
+BEGIN
+    SELECT r.rrs_empresa, r.rrs_periodo, r.rrs_mes, r.rrs_idtrabajador, r.rrs_idcontrato, r.rrs_idconcepto, r.rrs_monto,
+           w.c_trabajador, w.t_trabajador, w.c_documento, c.c_contrato, r.rrs_fechainicial AS f_inicio, r.rrs_fechafinal AS f_termino,
+           k.c_tipo_concepto_planilla AS c_concepto_planilla, k.t_tipo_concepto_planilla AS t_concepto_planilla
+      FROM TREGULARIZACION_REMUNERCION r
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = r.rrs_idtrabajador
+      LEFT JOIN TTRABAJADORES_CONTRATOS c ON c.id_contrato = r.rrs_idcontrato
+      LEFT JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = r.rrs_idconcepto
+     WHERE (prrs_empresa IS NULL OR r.rrs_empresa = prrs_empresa)
+       AND (prrs_periodo IS NULL OR r.rrs_periodo = prrs_periodo)
+       AND (prrs_mes IS NULL OR r.rrs_mes = prrs_mes)
+       AND (prrs_idtrabajador IS NULL OR r.rrs_idtrabajador = prrs_idtrabajador)
+       AND (prrs_idcontrato IS NULL OR r.rrs_idcontrato = prrs_idcontrato)
+       AND (prrs_idconcepto IS NULL OR r.rrs_idconcepto = prrs_idconcepto)
+     ORDER BY w.t_trabajador, r.rrs_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tregularizacion_remunercion(IN prrs_empresa VARCHAR(2), IN prrs_periodo VARCHAR(4), IN prrs_mes VARCHAR(2),
+    IN prrs_idtrabajador INT, IN prrs_idcontrato INT, IN prrs_idconcepto INT, IN prrs_monto DECIMAL(16,2), IN prrs_fechainicial DATE,
+    IN prrs_fechafinal DATE)
+BEGIN
+    INSERT INTO TREGULARIZACION_REMUNERCION (rrs_empresa, rrs_periodo, rrs_mes, rrs_idtrabajador, rrs_idcontrato, rrs_idconcepto, rrs_monto,
+           rrs_fechainicial, rrs_fechafinal)
+    VALUES (prrs_empresa, prrs_periodo, prrs_mes, IFNULL(prrs_idtrabajador, 0), IFNULL(prrs_idcontrato, 0), IFNULL(prrs_idconcepto, 0),
+            IFNULL(prrs_monto, 0), prrs_fechainicial, prrs_fechafinal);
+END //
+
+-- The month's regularisations of the worker's contract (those given).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tregularizacion_remunercion(IN prrs_empresa VARCHAR(2), IN prrs_periodo VARCHAR(4), IN prrs_mes VARCHAR(2),
+    IN prrs_idtrabajador INT, IN prrs_idcontrato INT)
+BEGIN
+    DELETE FROM TREGULARIZACION_REMUNERCION
+     WHERE (prrs_empresa IS NULL OR rrs_empresa = prrs_empresa)
+       AND (prrs_periodo IS NULL OR rrs_periodo = prrs_periodo)
+       AND (prrs_mes IS NULL OR rrs_mes = prrs_mes)
+       AND (prrs_idtrabajador IS NULL OR rrs_idtrabajador = prrs_idtrabajador)
+       AND (prrs_idcontrato IS NULL OR rrs_idcontrato = prrs_idcontrato);
+END //
+
+DELIMITER ;
