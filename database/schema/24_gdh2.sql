@@ -705,3 +705,154 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Profit sharing by record (FrmParticipacionUtilidades): header (registro = month + number) and
+-- one row a worker
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE TABLE IF NOT EXISTS planillas.TUTILIDADPARTICIPACION_CAB (
+    utc_empresa                   VARCHAR(2) NOT NULL,
+    utc_periodo                   VARCHAR(4) NOT NULL,
+    utc_registro                  VARCHAR(8) NOT NULL,
+    utc_mes                       VARCHAR(2) NOT NULL DEFAULT '',
+    utc_porcentaje_aplicado       DECIMAL(9,4) NULL,
+    utc_totalutilidad             DECIMAL(16,2) NULL,
+    utc_diastrabajadas_total      DECIMAL(16,2) NULL,
+    utc_diastrabajadas_percent    DECIMAL(9,4) NULL,
+    utc_sueldostrabajadas_total   DECIMAL(16,2) NULL,
+    utc_sueldostrabajadas_percent DECIMAL(9,4) NULL,
+    utc_factordias                DECIMAL(18,8) NULL,
+    utc_factorsueldo              DECIMAL(18,8) NULL,
+    PRIMARY KEY (utc_empresa, utc_periodo, utc_registro)
+) //
+
+CREATE TABLE IF NOT EXISTS planillas.TUTILIDADPARTICIPACION_DET (
+    utd_empresa                   VARCHAR(2) NOT NULL,
+    utd_periodo                   VARCHAR(4) NOT NULL,
+    utd_registro                  VARCHAR(8) NOT NULL,
+    utd_item                      INT NOT NULL,
+    utd_idatrabajador             INT NOT NULL DEFAULT 0,
+    utd_diaslaboradosanual        DECIMAL(16,2) NULL,
+    utd_sueldoanual               DECIMAL(16,2) NULL,
+    utd_monto_participaciondias   DECIMAL(16,2) NULL,
+    utd_monto_participacionsueldo DECIMAL(16,2) NULL,
+    utd_totalutilidad             DECIMAL(16,2) NULL,
+    PRIMARY KEY (utd_empresa, utd_periodo, utd_registro, utd_item)
+) //
+
+CREATE OR REPLACE FUNCTION UFC_RUTILIDAD_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.utc_registro, 3) AS UNSIGNED)) FROM planillas.TUTILIDADPARTICIPACION_CAB c
+                         WHERE c.utc_empresa = empresa AND c.utc_periodo = periodo AND LEFT(c.utc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_LISTAR_tutilidadparticipacion_cab(IN putc_empresa VARCHAR(2), IN putc_periodo VARCHAR(4),
+    IN putc_registro VARCHAR(8), IN putc_mes VARCHAR(2))
+BEGIN
+    SELECT c.utc_empresa, c.utc_periodo, c.utc_registro, c.utc_mes, IFNULL(m.t_mes, '') AS mes_descripcion, c.utc_porcentaje_aplicado,
+           c.utc_totalutilidad, c.utc_diastrabajadas_total, c.utc_diastrabajadas_percent, c.utc_sueldostrabajadas_total,
+           c.utc_sueldostrabajadas_percent, c.utc_factordias, c.utc_factorsueldo
+      FROM TUTILIDADPARTICIPACION_CAB c
+      LEFT JOIN (SELECT '01' AS c_mes, 'ENERO' AS t_mes UNION ALL SELECT '02', 'FEBRERO' UNION ALL SELECT '03', 'MARZO'
+                 UNION ALL SELECT '04', 'ABRIL' UNION ALL SELECT '05', 'MAYO' UNION ALL SELECT '06', 'JUNIO'
+                 UNION ALL SELECT '07', 'JULIO' UNION ALL SELECT '08', 'AGOSTO' UNION ALL SELECT '09', 'SETIEMBRE'
+                 UNION ALL SELECT '10', 'OCTUBRE' UNION ALL SELECT '11', 'NOVIEMBRE' UNION ALL SELECT '12', 'DICIEMBRE') m
+        ON m.c_mes = c.utc_mes
+     WHERE (putc_empresa IS NULL OR c.utc_empresa = putc_empresa)
+       AND (putc_periodo IS NULL OR c.utc_periodo = putc_periodo)
+       AND (putc_registro IS NULL OR c.utc_registro = putc_registro)
+       AND (putc_mes IS NULL OR c.utc_mes = putc_mes)
+     ORDER BY c.utc_periodo DESC, c.utc_registro DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_INSERTAR_tutilidadparticipacion_cab(IN putc_empresa VARCHAR(2), IN putc_periodo VARCHAR(4),
+    IN putc_registro VARCHAR(8), IN putc_mes VARCHAR(2), IN putc_porcentaje_aplicado DECIMAL(9,4), IN putc_totalutilidad DECIMAL(16,2),
+    IN putc_diastrabajadas_total DECIMAL(16,2), IN putc_diastrabajadas_percent DECIMAL(9,4), IN putc_sueldostrabajadas_total DECIMAL(16,2),
+    IN putc_sueldostrabajadas_percent DECIMAL(9,4), IN putc_factordias DECIMAL(18,8), IN putc_factorsueldo DECIMAL(18,8))
+BEGIN
+    INSERT INTO TUTILIDADPARTICIPACION_CAB (utc_empresa, utc_periodo, utc_registro, utc_mes, utc_porcentaje_aplicado, utc_totalutilidad,
+           utc_diastrabajadas_total, utc_diastrabajadas_percent, utc_sueldostrabajadas_total, utc_sueldostrabajadas_percent,
+           utc_factordias, utc_factorsueldo)
+    VALUES (putc_empresa, putc_periodo, putc_registro, IFNULL(putc_mes, ''), putc_porcentaje_aplicado, putc_totalutilidad,
+           putc_diastrabajadas_total, putc_diastrabajadas_percent, putc_sueldostrabajadas_total, putc_sueldostrabajadas_percent,
+           putc_factordias, putc_factorsueldo);
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_ACTUALIZAR_tutilidadparticipacion_cab(IN putc_empresa VARCHAR(2), IN putc_periodo VARCHAR(4),
+    IN putc_registro VARCHAR(8), IN putc_mes VARCHAR(2), IN putc_porcentaje_aplicado DECIMAL(9,4), IN putc_totalutilidad DECIMAL(16,2),
+    IN putc_diastrabajadas_total DECIMAL(16,2), IN putc_diastrabajadas_percent DECIMAL(9,4), IN putc_sueldostrabajadas_total DECIMAL(16,2),
+    IN putc_sueldostrabajadas_percent DECIMAL(9,4), IN putc_factordias DECIMAL(18,8), IN putc_factorsueldo DECIMAL(18,8))
+BEGIN
+    UPDATE TUTILIDADPARTICIPACION_CAB
+       SET utc_mes = IFNULL(putc_mes, utc_mes), utc_porcentaje_aplicado = putc_porcentaje_aplicado, utc_totalutilidad = putc_totalutilidad,
+           utc_diastrabajadas_total = putc_diastrabajadas_total, utc_diastrabajadas_percent = putc_diastrabajadas_percent,
+           utc_sueldostrabajadas_total = putc_sueldostrabajadas_total, utc_sueldostrabajadas_percent = putc_sueldostrabajadas_percent,
+           utc_factordias = putc_factordias, utc_factorsueldo = putc_factorsueldo
+     WHERE utc_empresa = putc_empresa AND utc_periodo = putc_periodo AND utc_registro = putc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_ELIMINAR_tutilidadparticipacion_cab(IN putc_empresa VARCHAR(2), IN putc_periodo VARCHAR(4), IN putc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TUTILIDADPARTICIPACION_CAB WHERE utc_empresa = putc_empresa AND utc_periodo = putc_periodo AND utc_registro = putc_registro;
+END //
+
+-- ptodos = 1 brings the company's workers with a contract in the year (periodo) afresh: their days
+-- and pay of the year (as USP_CARGA_TRABAJADORES_PARA_UTILIDADES), with no amounts shared yet.
+CREATE OR REPLACE PROCEDURE planillas.SPU_LISTAR_tutilidadparticipacion_det(IN putd_empresa VARCHAR(2), IN putd_periodo VARCHAR(4),
+    IN putd_registro VARCHAR(8), IN putd_item INT, IN ptodos TINYINT)
+BEGIN
+    IF IFNULL(ptodos, 0) = 1 THEN
+        SELECT putd_empresa AS utd_empresa, putd_periodo AS utd_periodo, putd_registro AS utd_registro,
+               ROW_NUMBER() OVER (ORDER BY w.t_trabajador, w.id_trabajador) AS utd_item, w.id_trabajador AS utd_idatrabajador,
+               SUM(k.dias) AS utd_diaslaboradosanual, ROUND(SUM(k.monto * k.dias / 30), 2) AS utd_sueldoanual,
+               0 AS utd_monto_participaciondias, 0 AS utd_monto_participacionsueldo, 0 AS utd_totalutilidad
+          FROM (SELECT c.id_trabajador, IFNULL(c.monto, 0) AS monto,
+                       DATEDIFF(LEAST(IFNULL(c.fin, MAKEDATE(putd_periodo, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY),
+                                      MAKEDATE(putd_periodo, 1) + INTERVAL 1 YEAR - INTERVAL 1 DAY),
+                                GREATEST(c.inicio, MAKEDATE(putd_periodo, 1))) + 1 AS dias
+                  FROM (SELECT t.id_trabajador, t.monto,
+                               COALESCE(STR_TO_DATE(NULLIF(t.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_inicio, ''))) AS inicio,
+                               COALESCE(STR_TO_DATE(NULLIF(t.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_termino, ''))) AS fin
+                          FROM DBSOFTC.TTRABAJADORES_CONTRATOS t
+                         WHERE t.c_empresa = putd_empresa) c
+                 WHERE c.inicio IS NOT NULL) k
+          JOIN DBSOFTC.TTRABAJADORES w ON w.id_trabajador = k.id_trabajador AND w.c_empresa = putd_empresa
+         WHERE k.dias > 0
+         GROUP BY w.id_trabajador, w.t_trabajador
+         ORDER BY utd_item;
+    ELSE
+        SELECT d.utd_empresa, d.utd_periodo, d.utd_registro, d.utd_item, d.utd_idatrabajador, d.utd_diaslaboradosanual, d.utd_sueldoanual,
+               d.utd_monto_participaciondias, d.utd_monto_participacionsueldo, d.utd_totalutilidad
+          FROM TUTILIDADPARTICIPACION_DET d
+         WHERE (putd_empresa IS NULL OR d.utd_empresa = putd_empresa)
+           AND (putd_periodo IS NULL OR d.utd_periodo = putd_periodo)
+           AND (putd_registro IS NULL OR d.utd_registro = putd_registro)
+           AND (putd_item IS NULL OR d.utd_item = putd_item)
+         ORDER BY d.utd_item;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_INSERTAR_tutilidadparticipacion_det(IN putd_empresa VARCHAR(2), IN putd_periodo VARCHAR(4),
+    IN putd_registro VARCHAR(8), IN putd_item INT, IN putd_idatrabajador INT, IN putd_diaslaboradosanual DECIMAL(16,2),
+    IN putd_sueldoanual DECIMAL(16,2), IN putd_monto_participaciondias DECIMAL(16,2), IN putd_monto_participacionsueldo DECIMAL(16,2),
+    IN putd_totalutilidad DECIMAL(16,2))
+BEGIN
+    INSERT INTO TUTILIDADPARTICIPACION_DET (utd_empresa, utd_periodo, utd_registro, utd_item, utd_idatrabajador, utd_diaslaboradosanual,
+           utd_sueldoanual, utd_monto_participaciondias, utd_monto_participacionsueldo, utd_totalutilidad)
+    VALUES (putd_empresa, putd_periodo, putd_registro,
+            IFNULL(putd_item, (SELECT IFNULL(MAX(d.utd_item), 0) + 1 FROM TUTILIDADPARTICIPACION_DET d
+                                WHERE d.utd_empresa = putd_empresa AND d.utd_periodo = putd_periodo AND d.utd_registro = putd_registro)),
+            IFNULL(putd_idatrabajador, 0), putd_diaslaboradosanual, putd_sueldoanual, putd_monto_participaciondias,
+            putd_monto_participacionsueldo, putd_totalutilidad);
+END //
+
+CREATE OR REPLACE PROCEDURE planillas.SPU_ELIMINAR_tutilidadparticipacion_det(IN putd_empresa VARCHAR(2), IN putd_periodo VARCHAR(4), IN putd_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TUTILIDADPARTICIPACION_DET WHERE utd_empresa = putd_empresa AND utd_periodo = putd_periodo AND utd_registro = putd_registro;
+END //
+
+DELIMITER ;
