@@ -856,3 +856,41 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- EsSalud benefits: the worker's daily pay before the certificate and the AFP rate of the month
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- The twelve months before the certificate's month: those in which a contract of the worker is in
+-- force count (meses_base), and the daily pay is the contracts' monthly amount of those months
+-- averaged and divided by 30.
+CREATE OR REPLACE PROCEDURE planillas.USP_Subsidio_ObtenerRemuneracionDiaria(IN c_empresa VARCHAR(2), IN id_trabajador INT, IN f_inicio_citt DATE)
+BEGIN
+    SELECT IFNULL(ROUND(SUM(m.monto) / COUNT(*) / 30, 2), 0) AS remuneracion_diaria, COUNT(*) AS meses_base
+      FROM (SELECT n.mes_ini, SUM(IFNULL(c.monto, 0)) AS monto
+              FROM (SELECT DATE_FORMAT(f_inicio_citt, '%Y-%m-01') - INTERVAL s.n MONTH AS mes_ini
+                      FROM (SELECT 1 AS n UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5 UNION ALL SELECT 6
+                            UNION ALL SELECT 7 UNION ALL SELECT 8 UNION ALL SELECT 9 UNION ALL SELECT 10 UNION ALL SELECT 11 UNION ALL SELECT 12) s) n
+              JOIN (SELECT t.monto,
+                           COALESCE(STR_TO_DATE(NULLIF(t.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_inicio, ''))) AS inicio,
+                           COALESCE(STR_TO_DATE(NULLIF(t.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(t.f_termino, ''))) AS fin
+                      FROM DBSOFTC.TTRABAJADORES_CONTRATOS t
+                     WHERE t.c_empresa = TRIM(c_empresa) AND t.id_trabajador = id_trabajador) c
+                ON c.inicio <= LAST_DAY(n.mes_ini) AND (c.fin IS NULL OR c.fin >= n.mes_ini)
+             GROUP BY n.mes_ini) m;
+END //
+
+-- The worker's AFP rates of the month (mandatory contribution, insurance premium and commission).
+CREATE OR REPLACE PROCEDURE planillas.USP_Subsidio_ObtenerTasaAfp(IN c_empresa VARCHAR(2), IN id_trabajador INT, IN cperiodo VARCHAR(6))
+BEGIN
+    SELECT p.n_aporte_obligatorio + p.n_prima_seguro + p.n_comision_flujo AS tasa_total
+      FROM DBSOFTC.TTRABAJADORES w
+      JOIN DBSOFTC.TCONFIG_PORCENTAJES_PENSIONES p
+        ON p.c_empresa = w.c_empresa AND p.id_tipo_afp = w.id_tipo_afp AND p.periodo = LEFT(cperiodo, 4) AND p.mes = RIGHT(cperiodo, 2)
+     WHERE w.c_empresa = c_empresa AND w.id_trabajador = id_trabajador
+     LIMIT 1;
+END //
+
+DELIMITER ;
