@@ -107,7 +107,8 @@ namespace Microsoft.Data.SqlClient
             var command = new MySqlCommand
             {
                 Connection = connection.Inner,
-                Transaction = transaction?.Inner,
+                // A committed or rolled-back transaction is no longer the command's, as SqlClient treats it.
+                Transaction = transaction?.Inner.Connection != null ? transaction.Inner : null,
                 CommandTimeout = CommandTimeout,
                 CommandType = CommandType == CommandType.StoredProcedure ? CommandType.StoredProcedure : CommandType.Text,
                 CommandText = CommandType == CommandType.StoredProcedure ? ProcedureName(commandText) : ToMariaDbText(commandText),
