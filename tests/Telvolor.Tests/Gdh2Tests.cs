@@ -88,10 +88,11 @@ namespace Telvolor.Tests
             var bl = new BL_Subsidios();
             // 3000 a month since 2023: a daily pay of 100 over the twelve months before the certificate.
             int idTrabajador = Trabajador("ROJAS PAZ LUIS", new DateTime(2023, 1, 1), null, 3000m);
-            var tipo = new BE_TipoSubsidio { c_tipo_subsidio = "0916", t_tipo_subsidio = "INCAPACIDAD TEMPORAL", dias_cargo_empresa = 20, dias_maximos = 540, divisor_dias = 30 };
-            Assert.Equal(string.Empty, bl.GrabarTipoSubsidio(tipo, out int idTipo));
-            tipo.id_tipo_subsidio = idTipo;
-            Assert.Equal(string.Empty, bl.GrabarTipoAusencia(new BE_TipoAusencia { c_empresa = empresa, c_tipo_ausencia = "DM", t_tipo_ausencia = "DESCANSO MEDICO", id_tipo_subsidio = idTipo }, out int idTipoAusencia));
+            // The seeded kinds (seed_gdh2.sql): incapacity with the employer's first 20 days a year.
+            var tipo = bl.ObtenerTiposSubsidio(1).First(t => t.c_tipo_subsidio == "0916");
+            Assert.Equal(20, tipo.dias_cargo_empresa);
+            int idTipo = tipo.id_tipo_subsidio;
+            int idTipoAusencia = bl.ObtenerTiposAusencia(empresa, 1).First(a => a.id_tipo_subsidio == idTipo).id_tipo_ausencia;
             var ausencia = new BE_Ausencia { c_empresa = empresa, id_trabajador = idTrabajador, id_tipo_ausencia = idTipoAusencia, f_inicio = new DateTime(2024, 3, 20), f_fin = new DateTime(2024, 4, 13) };
             Assert.Equal(string.Empty, bl.GrabarAusencia(ausencia, "ADMIN", out int idAusencia));
 
