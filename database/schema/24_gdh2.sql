@@ -894,3 +894,86 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Variable data of a payroll (frmDatosVariables, frmDatosVariablesConPorcentaje): an amount (and a
+-- percentage) of a payroll concept for each worker of the payroll; the payroll's timesheet header
+-- is TPLANILLAS_TAREO_CAB (15_gdh.sql)
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_OTROSDATOS (
+    id_tareo_otrosdatos               INT NOT NULL AUTO_INCREMENT,
+    id_planilla                       INT NOT NULL DEFAULT 0,
+    c_empresa                         VARCHAR(2) NOT NULL DEFAULT '',
+    id_trabajador                     INT NOT NULL DEFAULT 0,
+    id_contrato                       INT NOT NULL DEFAULT 0,
+    id_tipo_concepto_planilla         INT NOT NULL DEFAULT 0,
+    monto_calculado_concepto_planilla DECIMAL(16,2) NOT NULL DEFAULT 0,
+    valor_importe_concepto_planilla   DECIMAL(16,4) NOT NULL DEFAULT 0,
+    valor_calculo_he_25               DECIMAL(16,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (id_tareo_otrosdatos)
+) //
+
+-- LP_FLAG_TODOS = 1: every worker of the company with a contract within the payroll's dates, with
+-- the amounts stored for them (one row a concept; none stored gives one row with concept 0);
+-- otherwise the workers with amounts stored.
+CREATE OR REPLACE PROCEDURE USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(IN LP_EMPRESA VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_FLAG_TODOS TINYINT, IN LP_USUARIO VARCHAR(50))
+BEGIN
+    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.t_unidad_operativa,
+           COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, IFNULL(d.monto_calculado_concepto_planilla, 0) AS monto_calculado_concepto_planilla,
+           IFNULL(d.valor_importe_concepto_planilla, 0) AS valor_porcentaje_concepto_planilla,
+           IFNULL(d.id_tipo_concepto_planilla, 0) AS id_concepto, t.id_contrato
+      FROM (SELECT c.id_trabajador, MAX(c.id_contrato) AS id_contrato
+              FROM TTRABAJADORES_CONTRATOS c
+              JOIN TPLANILLAS p ON p.id_planilla = LP_ID_PLANILLA
+             WHERE c.c_empresa = LP_EMPRESA
+               AND (LP_FLAG_TODOS = 1
+                    AND COALESCE(STR_TO_DATE(NULLIF(c.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(c.f_inicio, '')))
+                        <= COALESCE(STR_TO_DATE(NULLIF(p.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(p.f_termino, '')), '9999-12-31')
+                    AND IFNULL(COALESCE(STR_TO_DATE(NULLIF(c.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(c.f_termino, ''))), '9999-12-31')
+                        >= COALESCE(STR_TO_DATE(NULLIF(p.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(p.f_inicio, '')), '0001-01-01')
+                    OR EXISTS (SELECT 1 FROM TPLANILLAS_TAREO_OTROSDATOS o WHERE o.id_planilla = LP_ID_PLANILLA AND o.id_trabajador = c.id_trabajador))
+             GROUP BY c.id_trabajador) t
+      JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
+      LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TPLANILLAS_TAREO_OTROSDATOS d ON d.id_planilla = LP_ID_PLANILLA AND d.id_trabajador = t.id_trabajador
+     ORDER BY w.t_trabajador, d.id_tipo_concepto_planilla;
+END //
+
+-- The payroll's header (kept, or added) and its variable data, replaced by the rows given.
+CREATE OR REPLACE PROCEDURE USP_TAREO_OTROSDATOS_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    INSERT INTO TPLANILLAS_TAREO_CAB (id_planilla, c_planilla, f_proceso, t_usuario_proceso, t_pc_proceso)
+    SELECT c.id_planilla, IFNULL(c.c_planilla, ''), IFNULL(c.f_proceso, ''), IFNULL(c.t_usuario_proceso, ''), IFNULL(c.t_pc_proceso, '')
+      FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla', c_planilla VARCHAR(250) PATH '$.c_planilla',
+             f_proceso VARCHAR(250) PATH '$.f_proceso', t_usuario_proceso VARCHAR(250) PATH '$.t_usuario_proceso',
+             t_pc_proceso VARCHAR(250) PATH '$.t_pc_proceso')) c
+    ON DUPLICATE KEY UPDATE c_planilla = VALUES(c_planilla), f_proceso = VALUES(f_proceso), t_usuario_proceso = VALUES(t_usuario_proceso),
+           t_pc_proceso = VALUES(t_pc_proceso);
+    DELETE o FROM TPLANILLAS_TAREO_OTROSDATOS o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    INSERT INTO TPLANILLAS_TAREO_OTROSDATOS (id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla,
+           monto_calculado_concepto_planilla, valor_importe_concepto_planilla, valor_calculo_he_25)
+    SELECT d.id_planilla, IFNULL(d.c_empresa, ''), d.id_trabajador, IFNULL(d.id_contrato, 0), d.id_tipo_concepto_planilla,
+           IFNULL(d.monto_calculado_concepto_planilla, 0), IFNULL(d.valor_importe_concepto_planilla, 0), IFNULL(d.valor_calculo_he_25, 0)
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla', c_empresa VARCHAR(2) PATH '$.c_empresa',
+             id_trabajador INT PATH '$.id_trabajador', id_contrato INT PATH '$.id_contrato',
+             id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla',
+             monto_calculado_concepto_planilla DECIMAL(16,2) PATH '$.monto_calculado_concepto_planilla',
+             valor_importe_concepto_planilla DECIMAL(16,4) PATH '$.valor_importe_concepto_planilla',
+             valor_calculo_he_25 DECIMAL(16,2) PATH '$.valor_calculo_he_25')) d;
+    COMMIT;
+END //
+
+-- The variable data of the payrolls given (their timesheet header stays).
+CREATE OR REPLACE PROCEDURE USP_TAREO_OTROSDATOS_DELETE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    DELETE o FROM TPLANILLAS_TAREO_OTROSDATOS o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+END //
+
+DELIMITER ;

@@ -194,5 +194,35 @@ namespace Telvolor.Tests
             Assert.True(LN_tregularizacion_remunercion.setEliminartregularizacion_remunercion(fila, out _));
             Assert.Empty(LN_tregularizacion_remunercion.getListartregularizacion_remunercion(empresa, "2024", "05", idTrabajador, null) ?? new List<ENT_tregularizacion_remunercion>());
         }
+            // ---------------------------------------------------------------------------------------
+        // Variable data of a payroll (frmDatosVariables)
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Datos_variables_de_la_planilla_se_graban_por_trabajador_y_concepto()
+        {
+            var blg = new BL_GDH();
+            int idTrabajador = Trabajador("ESPINOZA VEGA ELSA", new DateTime(2024, 1, 1), null, 2500m);
+            var planilla = new BindingList<BE_TPLANILLAS> { new BE_TPLANILLAS { c_empresa = empresa, cperiodo = "2024", mes = "05", c_planilla = "P" + empresa, t_planilla = "PLANILLA MAYO", f_inicio = new DateTime(2024, 5, 1), f_termino = new DateTime(2024, 5, 31) } };
+            Assert.True(blg.USP_TPLANILLAS_UPDATE(planilla), blg.SqlError);
+            int idPlanilla = blg.USP_TPLANILLAS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_planilla;
+
+            var todos = blg.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla, LP_FLAG_TODOS = true });
+            var libre = Assert.Single(todos);
+            Assert.Equal(idTrabajador, libre.id_trabajador);
+            Assert.Equal(0, libre.id_concepto);
+
+            var cabecera = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_CAB> { new BE_GRABAR_TPLANILLAS_TAREO_CAB { id_planilla = idPlanilla, c_empresa = empresa, cperiodo = "2024", c_planilla = "P" + empresa, f_proceso = new DateTime(2024, 5, 31), t_usuario_proceso = "ADMIN" } };
+            var detalle = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_DET> { new BE_GRABAR_TPLANILLAS_TAREO_DET { id_planilla = idPlanilla, id_trabajador = idTrabajador, id_contrato = libre.id_contrato, id_tipo_concepto_planilla = 3, monto_calculado_concepto_planilla = 250m, c_empresa = empresa, cperiodo = "2024", c_planilla = "P" + empresa } };
+            Assert.True(blg.USP_TAREO_OTROCONCEPTOS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+
+            Assert.Single(blg.USP_TPLANILLAS_TAREO_CAB_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla }));
+            var grabado = Assert.Single(blg.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla, LP_FLAG_TODOS = false }));
+            Assert.Equal(3, grabado.id_concepto);
+            Assert.Equal(250m, grabado.monto_calculado_concepto_planilla);
+
+            Assert.True(blg.USP_TAREO_OTROSDATOS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
+            Assert.Empty(blg.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla, LP_FLAG_TODOS = false }) ?? new BindingList<BE_USP_RELACION_TRABAJADORES_TAREO>());
+        }
     }
 }
