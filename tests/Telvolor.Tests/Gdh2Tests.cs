@@ -194,7 +194,8 @@ namespace Telvolor.Tests
             Assert.True(LN_tregularizacion_remunercion.setEliminartregularizacion_remunercion(fila, out _));
             Assert.Empty(LN_tregularizacion_remunercion.getListartregularizacion_remunercion(empresa, "2024", "05", idTrabajador, null) ?? new List<ENT_tregularizacion_remunercion>());
         }
-            // ---------------------------------------------------------------------------------------
+
+        // ---------------------------------------------------------------------------------------
         // Variable data of a payroll (frmDatosVariables)
         // ---------------------------------------------------------------------------------------
 
