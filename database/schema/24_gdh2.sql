@@ -977,3 +977,177 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- Timesheet of a payroll by variable data (frmTareoDatosVariables; the payroll calculation and the
+-- timesheet screens save through the same procedures): the amount of each concept for each worker
+-- and the worker's days and hours of the payroll
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_DET (
+    id_tareo_planilla_det             INT NOT NULL AUTO_INCREMENT,
+    id_planilla                       INT NOT NULL DEFAULT 0,
+    c_empresa                         VARCHAR(2) NOT NULL DEFAULT '',
+    id_trabajador                     INT NOT NULL DEFAULT 0,
+    id_contrato                       INT NOT NULL DEFAULT 0,
+    id_tipo_concepto_planilla         INT NOT NULL DEFAULT 0,
+    monto_calculado_concepto_planilla DECIMAL(16,2) NOT NULL DEFAULT 0,
+    valor_importe_concepto_planilla   DECIMAL(16,4) NOT NULL DEFAULT 0,
+    valor_calculo_he_25               DECIMAL(16,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (id_tareo_planilla_det)
+) //
+
+CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_DIAS_HORAS (
+    id_tareo_planilla_dias_horas INT NOT NULL AUTO_INCREMENT,
+    id_planilla          INT NOT NULL DEFAULT 0,
+    c_empresa            VARCHAR(2) NOT NULL DEFAULT '',
+    id_trabajador        INT NOT NULL DEFAULT 0,
+    dias_labor           DECIMAL(9,2) NOT NULL DEFAULT 0,
+    dias_dm              INT NOT NULL DEFAULT 0,
+    dias_subsidio        INT NOT NULL DEFAULT 0,
+    dias_maternidad      INT NOT NULL DEFAULT 0,
+    dias_paternidad      INT NOT NULL DEFAULT 0,
+    dias_fallecimiento   INT NOT NULL DEFAULT 0,
+    dias_feriado         INT NOT NULL DEFAULT 0,
+    dias_vacac           INT NOT NULL DEFAULT 0,
+    dias_vacac_compradas INT NOT NULL DEFAULT 0,
+    dias_no_laborados    INT NOT NULL DEFAULT 0,
+    dias_total           DECIMAL(9,2) NOT NULL DEFAULT 0,
+    he_25                DECIMAL(9,2) NOT NULL DEFAULT 0,
+    valor_hora_25        DECIMAL(16,4) NOT NULL DEFAULT 0,
+    dias_descanso        DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_01 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_02 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_03 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_04 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_05 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_06 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_07 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_08 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_09 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_10 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_11 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_12 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_13 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_14 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_15 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_16 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_17 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_18 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_19 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_20 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_21 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_22 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_23 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_24 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_25 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_26 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_27 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_28 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_29 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_30 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    hora_31 DECIMAL(9,2) NOT NULL DEFAULT 0,
+    total_horas          DECIMAL(9,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (id_tareo_planilla_dias_horas)
+) //
+
+-- LP_FLAG_TODOS = 1: every worker of the company with a contract within the payroll's dates;
+-- otherwise the workers with a timesheet stored. One row a concept stored (none: one row with
+-- concept 0), with the worker's days and hours; factor_dias is the payroll's calendar days.
+CREATE OR REPLACE PROCEDURE USP_RELACION_TRABAJADORES_TAREO_DATOSVARIABLES(IN LP_EMPRESA VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_FLAG_TODOS TINYINT, IN LP_USUARIO VARCHAR(50))
+BEGIN
+    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.t_unidad_operativa,
+           COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, t.id_contrato,
+           IFNULL(d.id_tipo_concepto_planilla, 0) AS id_concepto,
+           IFNULL(d.monto_calculado_concepto_planilla, 0.00) AS monto_calculado_concepto_planilla,
+           IFNULL(d.valor_importe_concepto_planilla, 0.0000) AS valor_importe_concepto_planilla,
+           CAST(IFNULL((SELECT DATEDIFF(COALESCE(STR_TO_DATE(NULLIF(x.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(x.f_termino, ''))),
+                                        COALESCE(STR_TO_DATE(NULLIF(x.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(x.f_inicio, '')))) + 1
+                          FROM TPLANILLAS x WHERE x.id_planilla = LP_ID_PLANILLA), 30) AS INT) AS factor_dias,
+           IFNULL(h.dias_labor, 0.00) AS ndias_labor, IFNULL(h.dias_dm, 0) AS ndias_dm,
+           IFNULL(h.dias_subsidio, 0) AS ndias_subsidio, IFNULL(h.dias_maternidad, 0) AS ndias_maternidad,
+           IFNULL(h.dias_paternidad, 0) AS ndias_paternidad, IFNULL(h.dias_fallecimiento, 0) AS ndias_fallecimiento,
+           IFNULL(h.dias_feriado, 0) AS ndias_feriado, IFNULL(h.dias_vacac, 0) AS ndias_vacaciones,
+           IFNULL(h.dias_vacac_compradas, 0) AS ndias_vacaciones_compradas, IFNULL(h.dias_no_laborados, 0) AS ndias_no_laborados,
+           IFNULL(h.dias_total, 0.00) AS ndias_total, IFNULL(h.dias_descanso, 0.00) AS dias_descanso,
+           IFNULL(h.he_25, 0.00) AS nhoras_extras_25, IFNULL(h.valor_hora_25, 0.0000) AS valor_afecto_he,
+           IFNULL(h.total_horas, 0.00) AS total_horas, IFNULL(h.hora_01, 0.00) AS hora_01, IFNULL(h.hora_02, 0.00) AS hora_02, IFNULL(h.hora_03, 0.00) AS hora_03, IFNULL(h.hora_04, 0.00) AS hora_04, IFNULL(h.hora_05, 0.00) AS hora_05, IFNULL(h.hora_06, 0.00) AS hora_06, IFNULL(h.hora_07, 0.00) AS hora_07, IFNULL(h.hora_08, 0.00) AS hora_08, IFNULL(h.hora_09, 0.00) AS hora_09, IFNULL(h.hora_10, 0.00) AS hora_10, IFNULL(h.hora_11, 0.00) AS hora_11, IFNULL(h.hora_12, 0.00) AS hora_12, IFNULL(h.hora_13, 0.00) AS hora_13, IFNULL(h.hora_14, 0.00) AS hora_14, IFNULL(h.hora_15, 0.00) AS hora_15, IFNULL(h.hora_16, 0.00) AS hora_16, IFNULL(h.hora_17, 0.00) AS hora_17, IFNULL(h.hora_18, 0.00) AS hora_18, IFNULL(h.hora_19, 0.00) AS hora_19, IFNULL(h.hora_20, 0.00) AS hora_20, IFNULL(h.hora_21, 0.00) AS hora_21, IFNULL(h.hora_22, 0.00) AS hora_22, IFNULL(h.hora_23, 0.00) AS hora_23, IFNULL(h.hora_24, 0.00) AS hora_24, IFNULL(h.hora_25, 0.00) AS hora_25, IFNULL(h.hora_26, 0.00) AS hora_26, IFNULL(h.hora_27, 0.00) AS hora_27, IFNULL(h.hora_28, 0.00) AS hora_28, IFNULL(h.hora_29, 0.00) AS hora_29, IFNULL(h.hora_30, 0.00) AS hora_30, IFNULL(h.hora_31, 0.00) AS hora_31
+      FROM (SELECT c.id_trabajador, MAX(c.id_contrato) AS id_contrato
+              FROM TTRABAJADORES_CONTRATOS c
+              JOIN (SELECT q.id_planilla, q.inicio, q.fin
+                      FROM (SELECT x.id_planilla,
+                                   COALESCE(STR_TO_DATE(NULLIF(x.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(x.f_inicio, ''))) AS inicio,
+                                   COALESCE(STR_TO_DATE(NULLIF(x.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(x.f_termino, ''))) AS fin
+                              FROM TPLANILLAS x WHERE x.id_planilla = LP_ID_PLANILLA) q) p ON 1 = 1
+             WHERE c.c_empresa = LP_EMPRESA
+               AND (LP_FLAG_TODOS = 1
+                    AND COALESCE(STR_TO_DATE(NULLIF(c.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(c.f_inicio, ''))) <= IFNULL(p.fin, '9999-12-31')
+                    AND IFNULL(COALESCE(STR_TO_DATE(NULLIF(c.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(c.f_termino, ''))), '9999-12-31') >= IFNULL(p.inicio, '0001-01-01')
+                    OR EXISTS (SELECT 1 FROM TPLANILLAS_TAREO_DIAS_HORAS o WHERE o.id_planilla = LP_ID_PLANILLA AND o.id_trabajador = c.id_trabajador)
+                    OR EXISTS (SELECT 1 FROM TPLANILLAS_TAREO_DET o WHERE o.id_planilla = LP_ID_PLANILLA AND o.id_trabajador = c.id_trabajador))
+             GROUP BY c.id_trabajador) t
+      JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
+      LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TPLANILLAS_TAREO_DET d ON d.id_planilla = LP_ID_PLANILLA AND d.id_trabajador = t.id_trabajador
+      LEFT JOIN TPLANILLAS_TAREO_DIAS_HORAS h ON h.id_planilla = LP_ID_PLANILLA AND h.id_trabajador = t.id_trabajador
+     ORDER BY w.t_trabajador, d.id_tipo_concepto_planilla;
+END //
+
+-- The payroll's timesheet header (kept, or added), its amounts and its days and hours, replaced by
+-- the rows given.
+CREATE OR REPLACE PROCEDURE USP_TAREO_PLANILLAS_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT, IN dtDetalleDiasHoras LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    INSERT INTO TPLANILLAS_TAREO_CAB (id_planilla, c_planilla, f_proceso, t_usuario_proceso, t_pc_proceso)
+    SELECT c.id_planilla, IFNULL(c.c_planilla, ''), IFNULL(c.f_proceso, ''), IFNULL(c.t_usuario_proceso, ''), IFNULL(c.t_pc_proceso, '')
+      FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla', c_planilla VARCHAR(250) PATH '$.c_planilla',
+             f_proceso VARCHAR(250) PATH '$.f_proceso', t_usuario_proceso VARCHAR(250) PATH '$.t_usuario_proceso',
+             t_pc_proceso VARCHAR(250) PATH '$.t_pc_proceso')) c
+    ON DUPLICATE KEY UPDATE c_planilla = VALUES(c_planilla), f_proceso = VALUES(f_proceso), t_usuario_proceso = VALUES(t_usuario_proceso),
+           t_pc_proceso = VALUES(t_pc_proceso);
+    DELETE o FROM TPLANILLAS_TAREO_DET o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    DELETE o FROM TPLANILLAS_TAREO_DIAS_HORAS o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    INSERT INTO TPLANILLAS_TAREO_DET (id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla,
+           monto_calculado_concepto_planilla, valor_importe_concepto_planilla, valor_calculo_he_25)
+    SELECT d.id_planilla, IFNULL(d.c_empresa, ''), d.id_trabajador, IFNULL(d.id_contrato, 0), d.id_tipo_concepto_planilla,
+           IFNULL(d.monto_calculado_concepto_planilla, 0), IFNULL(d.valor_importe_concepto_planilla, 0), IFNULL(d.valor_calculo_he_25, 0)
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla', c_empresa VARCHAR(2) PATH '$.c_empresa',
+             id_trabajador INT PATH '$.id_trabajador', id_contrato INT PATH '$.id_contrato',
+             id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla',
+             monto_calculado_concepto_planilla DECIMAL(16,2) PATH '$.monto_calculado_concepto_planilla',
+             valor_importe_concepto_planilla DECIMAL(16,4) PATH '$.valor_importe_concepto_planilla',
+             valor_calculo_he_25 DECIMAL(16,2) PATH '$.valor_calculo_he_25')) d;
+    INSERT INTO TPLANILLAS_TAREO_DIAS_HORAS (id_planilla, c_empresa, id_trabajador, dias_labor, dias_dm, dias_subsidio, dias_maternidad,
+           dias_paternidad, dias_fallecimiento, dias_feriado, dias_vacac, dias_vacac_compradas, dias_total, he_25, valor_hora_25, dias_descanso,
+           hora_01, hora_02, hora_03, hora_04, hora_05, hora_06, hora_07, hora_08, hora_09, hora_10, hora_11, hora_12, hora_13, hora_14, hora_15, hora_16, hora_17, hora_18, hora_19, hora_20, hora_21, hora_22, hora_23, hora_24, hora_25, hora_26, hora_27, hora_28, hora_29, hora_30, hora_31, total_horas)
+    SELECT x.id_planilla, IFNULL(x.c_empresa, ''), x.id_trabajador, IFNULL(x.dias_labor, 0), IFNULL(x.dias_dm, 0), IFNULL(x.dias_subsidio, 0),
+           IFNULL(x.dias_maternidad, 0), IFNULL(x.dias_paternidad, 0), IFNULL(x.dias_fallecimiento, 0), IFNULL(x.dias_feriado, 0),
+           IFNULL(x.dias_vacac, 0), IFNULL(x.dias_vacac_compradas, 0), IFNULL(x.dias_total, 0), IFNULL(x.he_25, 0), IFNULL(x.valor_hora_25, 0),
+           IFNULL(x.dias_descanso, 0), IFNULL(x.hora_01, 0), IFNULL(x.hora_02, 0), IFNULL(x.hora_03, 0), IFNULL(x.hora_04, 0), IFNULL(x.hora_05, 0), IFNULL(x.hora_06, 0), IFNULL(x.hora_07, 0), IFNULL(x.hora_08, 0), IFNULL(x.hora_09, 0), IFNULL(x.hora_10, 0), IFNULL(x.hora_11, 0), IFNULL(x.hora_12, 0), IFNULL(x.hora_13, 0), IFNULL(x.hora_14, 0), IFNULL(x.hora_15, 0), IFNULL(x.hora_16, 0), IFNULL(x.hora_17, 0), IFNULL(x.hora_18, 0), IFNULL(x.hora_19, 0), IFNULL(x.hora_20, 0), IFNULL(x.hora_21, 0), IFNULL(x.hora_22, 0), IFNULL(x.hora_23, 0), IFNULL(x.hora_24, 0), IFNULL(x.hora_25, 0), IFNULL(x.hora_26, 0), IFNULL(x.hora_27, 0), IFNULL(x.hora_28, 0), IFNULL(x.hora_29, 0), IFNULL(x.hora_30, 0), IFNULL(x.hora_31, 0), IFNULL(x.total_horas, 0)
+      FROM JSON_TABLE(IFNULL(dtDetalleDiasHoras, '[]'), '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla', c_empresa VARCHAR(2) PATH '$.c_empresa',
+             id_trabajador INT PATH '$.id_trabajador', dias_labor DECIMAL(9,2) PATH '$.dias_labor', dias_dm INT PATH '$.dias_dm',
+             dias_subsidio INT PATH '$.dias_subsidio', dias_maternidad INT PATH '$.dias_maternidad', dias_paternidad INT PATH '$.dias_paternidad',
+             dias_fallecimiento INT PATH '$.dias_fallecimiento', dias_feriado INT PATH '$.dias_feriado', dias_vacac INT PATH '$.dias_vacac',
+             dias_vacac_compradas INT PATH '$.dias_vacac_compradas', dias_total DECIMAL(9,2) PATH '$.dias_total', he_25 DECIMAL(9,2) PATH '$.he_25',
+             valor_hora_25 DECIMAL(16,4) PATH '$.valor_hora_25', dias_descanso DECIMAL(9,2) PATH '$.dias_descanso',
+             hora_01 DECIMAL(9,2) PATH '$.hora_01', hora_02 DECIMAL(9,2) PATH '$.hora_02', hora_03 DECIMAL(9,2) PATH '$.hora_03', hora_04 DECIMAL(9,2) PATH '$.hora_04', hora_05 DECIMAL(9,2) PATH '$.hora_05', hora_06 DECIMAL(9,2) PATH '$.hora_06', hora_07 DECIMAL(9,2) PATH '$.hora_07', hora_08 DECIMAL(9,2) PATH '$.hora_08', hora_09 DECIMAL(9,2) PATH '$.hora_09', hora_10 DECIMAL(9,2) PATH '$.hora_10', hora_11 DECIMAL(9,2) PATH '$.hora_11', hora_12 DECIMAL(9,2) PATH '$.hora_12', hora_13 DECIMAL(9,2) PATH '$.hora_13', hora_14 DECIMAL(9,2) PATH '$.hora_14', hora_15 DECIMAL(9,2) PATH '$.hora_15', hora_16 DECIMAL(9,2) PATH '$.hora_16', hora_17 DECIMAL(9,2) PATH '$.hora_17', hora_18 DECIMAL(9,2) PATH '$.hora_18', hora_19 DECIMAL(9,2) PATH '$.hora_19', hora_20 DECIMAL(9,2) PATH '$.hora_20', hora_21 DECIMAL(9,2) PATH '$.hora_21', hora_22 DECIMAL(9,2) PATH '$.hora_22', hora_23 DECIMAL(9,2) PATH '$.hora_23', hora_24 DECIMAL(9,2) PATH '$.hora_24', hora_25 DECIMAL(9,2) PATH '$.hora_25', hora_26 DECIMAL(9,2) PATH '$.hora_26', hora_27 DECIMAL(9,2) PATH '$.hora_27', hora_28 DECIMAL(9,2) PATH '$.hora_28', hora_29 DECIMAL(9,2) PATH '$.hora_29', hora_30 DECIMAL(9,2) PATH '$.hora_30', hora_31 DECIMAL(9,2) PATH '$.hora_31', total_horas DECIMAL(9,2) PATH '$.total_horas')) x;
+    COMMIT;
+END //
+
+-- The timesheet of the payrolls given: header, amounts, days and hours.
+CREATE OR REPLACE PROCEDURE USP_TAREO_PLANILLAS_DELETE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    DELETE o FROM TPLANILLAS_TAREO_DET o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    DELETE o FROM TPLANILLAS_TAREO_DIAS_HORAS o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    DELETE o FROM TPLANILLAS_TAREO_CAB o
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+END //
+
+DELIMITER ;

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Data;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
@@ -224,6 +225,38 @@ namespace Telvolor.Tests
 
             Assert.True(blg.USP_TAREO_OTROSDATOS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
             Assert.Empty(blg.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla, LP_FLAG_TODOS = false }) ?? new BindingList<BE_USP_RELACION_TRABAJADORES_TAREO>());
+        }
+
+        [Fact]
+        public void Tareo_de_datos_variables_graba_montos_dias_y_horas_del_trabajador()
+        {
+            var blg = new BL_GDH();
+            int idTrabajador = Trabajador("FLORES GIL FELIX", new DateTime(2024, 1, 1), null, 2400m);
+            var planilla = new BindingList<BE_TPLANILLAS> { new BE_TPLANILLAS { c_empresa = empresa, cperiodo = "2024", mes = "06", c_planilla = "T" + empresa, t_planilla = "PLANILLA JUNIO", f_inicio = new DateTime(2024, 6, 1), f_termino = new DateTime(2024, 6, 30) } };
+            Assert.True(blg.USP_TPLANILLAS_UPDATE(planilla), blg.SqlError);
+            int idPlanilla = blg.USP_TPLANILLAS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_planilla;
+            var parametros = new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla, LP_FLAG_TODOS = true };
+
+            var libre = blg.USP_RELACION_TRABAJADORES_TAREO_DATOSVARIABLES(parametros).Rows.Cast<DataRow>().Single();
+            Assert.Equal(30, (int)libre["factor_dias"]);
+            int idContrato = (int)libre["id_contrato"];
+
+            var cabecera = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_CAB> { new BE_GRABAR_TPLANILLAS_TAREO_CAB { id_planilla = idPlanilla, c_empresa = empresa, cperiodo = "2024", c_planilla = "T" + empresa, f_proceso = new DateTime(2024, 6, 30), t_usuario_proceso = "ADMIN" } };
+            var detalle = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_DET> { new BE_GRABAR_TPLANILLAS_TAREO_DET { id_planilla = idPlanilla, id_trabajador = idTrabajador, id_contrato = idContrato, id_tipo_concepto_planilla = 5, monto_calculado_concepto_planilla = 120m, c_empresa = empresa } };
+            var dias = new BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS> { new BE_TPLANILLAS_TAREO_DIAS_HORAS { id_planilla = idPlanilla, id_trabajador = idTrabajador, c_empresa = empresa, dias_labor = 28m, dias_dm = 2, dias_total = 30m, hora_03 = 8m, total_horas = 8m } };
+            Assert.True(blg.USP_TAREO_PLANILLAS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle), Rutinas.BindingListToDataTable(dias)), blg.SqlError);
+
+            parametros.LP_FLAG_TODOS = false;
+            var fila = blg.USP_RELACION_TRABAJADORES_TAREO_DATOSVARIABLES(parametros).Rows.Cast<DataRow>().Single();
+            Assert.Equal(5, (int)fila["id_concepto"]);
+            Assert.Equal(120m, (decimal)fila["monto_calculado_concepto_planilla"]);
+            Assert.Equal(28m, (decimal)fila["ndias_labor"]);
+            Assert.Equal(2, (int)fila["ndias_dm"]);
+            Assert.Equal(8m, (decimal)fila["hora_03"]);
+
+            Assert.True(blg.USP_TAREO_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
+            Assert.Empty(blg.USP_RELACION_TRABAJADORES_TAREO_DATOSVARIABLES(parametros).Rows.Cast<DataRow>());
+            Assert.Empty(blg.USP_TPLANILLAS_TAREO_CAB_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = idPlanilla }));
         }
     }
 }
