@@ -9,7 +9,8 @@ namespace Telvolor.Tests
     /// <summary>
     /// The jobs of the menu and security maintenance screens (frmOpcionesMenu, frmMenuPorGrupos,
     /// frmComandosPorGrupo, frmRelacionUsuarioVendedor) through their logic and data code, against
-    /// the database test.sh starts (DB_PORT, else 3306) with its seed rows.
+    /// the database test.sh starts (DB_PORT, else 3306) with its seed rows; and the article
+    /// lookup of the article help (frmAyudaArticulos2).
     /// </summary>
     public class Sec2Tests
     {
@@ -77,6 +78,27 @@ namespace Telvolor.Tests
             var leida = Assert.Single(LN_TRELACIONES_USUARIO_VENDEDOR.getListarTRELACIONES_USUARIO_VENDEDOR("01", null, null));
             Assert.Equal(vendedores[0].c_vendedor, leida.c_vendedor);
             Assert.Equal("001", leida.ruv_idusuario);
+        }
+
+        [Fact]
+        public void La_ayuda_de_articulos_encuentra_un_articulo_por_su_codigo()
+        {
+            var articulo = new Entidades.Tarticulo
+            {
+                empresa = "01", id_articulo = 0, id_tipo_articulo = 1, id_familia = 1, id_subfamilia = 1, id_linea = 1,
+                c_articulo = "SEC2-01", t_articulo = "ARTICULO DE AYUDA", t_articulo_tecnico = "", t_articulo_adicional = "",
+                c_categoria = "", id_unidad_medida = 1, f_kardex = 1, u_crea = "ADMIN", id_hostname = "", f_estado = 1, c_digemid = "",
+                id_unidadespresentacion = 1
+            };
+            Assert.True(LN_TARTICULO.setInsertarTARTICULO(articulo, out int id));
+
+            var ocapa = new BOCLogica();
+            var hallados = ocapa.USP_TARTICULO_CONSULTA(string.Empty, "SEC2-01", string.Empty, string.Empty, string.Empty, 0, "01");
+
+            Assert.Equal("", ocapa.SqlError);
+            var hallado = Assert.Single(hallados);
+            Assert.Equal(id, hallado.id_articulo);
+            Assert.Equal("ARTICULO DE AYUDA", hallado.t_articulo.Trim());
         }
     }
 }
