@@ -9,12 +9,12 @@ using Newtonsoft.Json.Linq;
 namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 {
     /// <summary>
-    /// Query of a person's names by DNI number on a public identity lookup service that answers
-    /// with JSON (nombres, apellidoPaterno, apellidoMaterno). A failed query gives no rows.
+    /// Query of a person's names by DNI number on an identity lookup service that answers with
+    /// JSON (nombres, apellidoPaterno, apellidoMaterno), at the address that URL_API_RENIEC of the
+    /// settings file gives (the DNI is appended to it). No address, or a failed query, gives no rows.
     /// </summary>
     public class ADNT_RENIEC : IADNT_RENIEC<ENT_RENIEC>
     {
-        const string UrlConsultaDni = "https://api.apis.net.pe/v1/dni?numero=";
         static readonly HttpClient Cliente = new HttpClient { Timeout = TimeSpan.FromSeconds(20) };
 
         public async Task<IEnumerable<ENT_RENIEC>> getDatosDNI(string pStrDni)
@@ -22,7 +22,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             List<ENT_RENIEC> lista = new List<ENT_RENIEC>();
             try
             {
-                JObject datos = JObject.Parse(await Cliente.GetStringAsync(UrlConsultaDni + Uri.EscapeDataString((pStrDni ?? string.Empty).Trim())));
+                string urlConsultaDni = new Clases.ArchivoIni().IniGet(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + Clases.GlobalesVariables._nombrearchivoini, "CONFIG", "URL_API_RENIEC", "");
+                if (urlConsultaDni.Trim().Length == 0) return lista;
+                JObject datos = JObject.Parse(await Cliente.GetStringAsync(urlConsultaDni + Uri.EscapeDataString((pStrDni ?? string.Empty).Trim())));
                 string nombres = (string)datos["nombres"] ?? string.Empty;
                 if (nombres.Length > 0)
                     lista.Add(new ENT_RENIEC { Nombres = nombres, ApellidoPaterno = (string)datos["apellidoPaterno"] ?? string.Empty, ApellidoMaterno = (string)datos["apellidoMaterno"] ?? string.Empty });
