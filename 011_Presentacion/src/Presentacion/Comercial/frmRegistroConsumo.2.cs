@@ -489,10 +489,10 @@ namespace Presentacion.Comercial
 
             // These key values are read from the focused row before the permission and selection
             // checks.
-            string vinc_periodo = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_periodo]));
-            string vinc_tipo = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_tipo]));
-            string vinc_mes = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_Mes]));
-            string vinc_registro = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_registro]));
+            string vinc_periodo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo]));
+            string vinc_tipo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo]));
+            string vinc_mes = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes]));
+            string vinc_registro = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro]));
 
             if (vBolRestriccionNuevo || vBolRestriccionEditar || vBolRestriccionEliminar)
             {
@@ -506,16 +506,16 @@ namespace Presentacion.Comercial
                 return;
             }
 
-            if (dgAccesosDirectos.GetFocusedDataSourceRowIndex() < 0)
+            if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
                 return;
             }
 
-            vFila = dgAccesosDirectos.GetFocusedDataSourceRowIndex();
+            vFila = AcxControl_.GetFocusedDataSourceRowIndex();
 
-            string vc_ctacte = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_c_ctacte]));
-            string vinc_registro_guia = Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[col_inc_registro_guia]));
+            string vc_ctacte = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_c_ctacte]));
+            string vinc_registro_guia = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[col_inc_registro_guia]));
 
             // A non-empty guide register on the row means a guide was already generated from this
             // entry. Converting again is refused so the same entry does not produce a second
@@ -566,25 +566,25 @@ namespace Presentacion.Comercial
             string valerta = "";
             System.Data.DataTable dt12 = new System.Data.DataTable();
             // A report can be previewed only for a selected row.
-            if (dgAccesosDirectos.GetFocusedDataSourceRowIndex() < 0)
+            if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {  
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
                 return;
             }
-            vFila = dgAccesosDirectos.GetFocusedDataSourceRowIndex();
-            string vinc_periodo = Convert.ToString(dgAccesosDirectos.GetRowCellValue(vFila, dgAccesosDirectos.Columns[Col_inc_periodo]));
-            string vinc_tipo = Convert.ToString(dgAccesosDirectos.GetRowCellValue(vFila, dgAccesosDirectos.Columns[Col_inc_tipo]));
-            string vMes = Convert.ToString(dgAccesosDirectos.GetRowCellValue(vFila, dgAccesosDirectos.Columns[Col_Mes]));
-            string vinc_registro = Convert.ToString(dgAccesosDirectos.GetRowCellValue(vFila, dgAccesosDirectos.Columns[Col_inc_registro]));
-            string vinc_registro_ref = Convert.ToString(dgAccesosDirectos.GetRowCellValue(vFila, dgAccesosDirectos.Columns[col_inc_registro_ref]));
+            vFila = AcxControl_.GetFocusedDataSourceRowIndex();
+            string vinc_periodo = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_inc_periodo]));
+            string vinc_tipo = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_inc_tipo]));
+            string vMes = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_Mes]));
+            string vinc_registro = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_inc_registro]));
+            string vinc_registro_ref = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[col_inc_registro_ref]));
 
             // Obtener los detalles del consumo
             var listaDetalle = CapaLogicaNegocio.LN_trconsumo_det.getListartrconsumo_det(
                 GlobalesVariables.company,
-                Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_periodo])),
-                Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_tipo])),
-                Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_Mes])) 
-                + Convert.ToString(dgAccesosDirectos.GetRowCellValue(dgAccesosDirectos.FocusedRowHandle, dgAccesosDirectos.Columns[Col_inc_registro])));
+                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])),
+                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])),
+                Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes])) 
+                + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])));
 
             // An empty or missing detail list sets the alert text. The report itself is still
             // decided by the row count of the table built below.

@@ -169,15 +169,14 @@ namespace Presentacion.Comercial
                         Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_Mes])) +
                         Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])), null);
 
-                iLisENT_tralmacen_det = new List<ENT_tralmacen_det>();
+                List<ENT_tralmacen_det> iLisENT_tralmacen_det = new List<ENT_tralmacen_det>();
 
 
                 DateTime? ldtpFechaRegistroNula = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 // Stock is asked for as of the order date, which is read back from Dtpinc_fecha.
                 // The header therefore has to be loaded into the form before this call.
-                iLisENT_tralmacen_det = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, ind_idalmacen: null, ind_idarticulo: null, ind_idlote: null,
-                    ind_idlocal: null, ind_idProceso: null, ind_idfamilia: null, c_articulo: null, t_articulo: null, ldtpFechaRegistro: ldtpFechaRegistroNula,
-                    c_lote: null,t_local:null, bit_mostrarstock: null);
+                iLisENT_tralmacen_det = LN_tralmacen_det.SPU_LISTAR_STOCK(GlobalesVariables.company, null, null, null, null, null, null, null, null,
+                    ldtpFechaRegistroNula, null, null, null);
 
                 // This is a left join on article id, with both sides converted to int. A line with
                 // no matching stock row is kept, with a null subStock.

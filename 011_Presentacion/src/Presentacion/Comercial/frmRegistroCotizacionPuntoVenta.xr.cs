@@ -51,7 +51,7 @@ namespace Presentacion.Comercial
                     nIndexSelecionado = AcxControl_.GetFocusedDataSourceRowIndex();
 
                     // Nothing is read from the grid or deleted unless the user answers Yes.
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Anular", false), System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Anular", false), System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                     {
                         string inc_periodo = System.Convert.ToString(AcxControl_.GetRowCellValue(nIndexSelecionado, AcxControl_.Columns[Col_inc_periodo]));
                         string inc_tipo = System.Convert.ToString(AcxControl_.GetRowCellValue(nIndexSelecionado, AcxControl_.Columns[Col_inc_tipo]));

@@ -1,0 +1,805 @@
+-- Sales register (Presentacion.Facturacion.frmRegistroVentas and the screens that read sales):
+-- the sales documents (TRVENTAS_CAB, one row per document, its SUNAT sending state included) and
+-- their lines (TRVENTAS_DET) and instalments (TRVENTAS_DET_CREDITO), with the procedures that list,
+-- number, browse, save and delete them; and the SIRE-format ledgers read from the sales and
+-- purchase registers. As in 13_compras_almacen.sql a record key (registro) is the month (2
+-- characters) followed by the number (6); amounts ending in 1 are in soles, in 2 in dollars, and
+-- the plain one in the document's currency (moneda '01' is soles). A NULL or empty filter filters nothing.
+
+CREATE TABLE IF NOT EXISTS TRVENTAS_CAB (
+    trv_empresa                      CHAR(2) NOT NULL,
+    trv_periodo                      CHAR(4) NOT NULL,
+    trv_tipo                         VARCHAR(3) NOT NULL,
+    trv_registro                     CHAR(8) NOT NULL,
+    trv_entidad                      INT NULL,
+    trv_tdoc                         VARCHAR(20) NULL,
+    trv_sdoc                         VARCHAR(20) NULL,
+    trv_ndoc                         VARCHAR(20) NULL,
+    trv_fecha                        DATETIME NULL,
+    trv_femision                     DATETIME NULL,
+    trv_fvencimiento                 DATETIME NULL,
+    trv_moneda                       VARCHAR(20) NULL,
+    trv_tcambio                      DECIMAL(18,6) NULL,
+    trv_vventa1                      DECIMAL(18,6) NULL,
+    trv_igv1                         DECIMAL(18,6) NULL,
+    trv_total1                       DECIMAL(18,6) NULL,
+    trv_vventa2                      DECIMAL(18,6) NULL,
+    trv_igv2                         DECIMAL(18,6) NULL,
+    trv_total2                       DECIMAL(18,6) NULL,
+    trv_destino                      VARCHAR(20) NULL,
+    trv_glosa                        VARCHAR(250) NULL,
+    trv_glosb                        VARCHAR(250) NULL,
+    trv_tdocr                        VARCHAR(20) NULL,
+    trv_sdocr                        VARCHAR(20) NULL,
+    trv_ndocr                        VARCHAR(20) NULL,
+    trv_fechar                       DATETIME NULL,
+    trv_aigv                         INT NULL,
+    trv_iigv                         INT NULL,
+    trv_tipoconcepto                 VARCHAR(20) NULL,
+    trv_flag                         INT NULL,
+    trv_detraccion                   TINYINT(1) NULL,
+    trv_numdet                       VARCHAR(250) NULL,
+    trv_fechdet                      DATETIME NULL,
+    trv_coddet                       VARCHAR(20) NULL,
+    trv_pigv                         DECIMAL(18,6) NULL,
+    trv_usercrea                     VARCHAR(250) NULL,
+    trv_fechacrea                    DATETIME NULL,
+    trv_userupdate                   VARCHAR(250) NULL,
+    trv_fechaupdate                  DATETIME NULL,
+    trv_idglosa                      INT NULL,
+    trv_vbruto1                      DECIMAL(18,6) NULL,
+    trv_vbruto2                      DECIMAL(18,6) NULL,
+    trv_dctositem1                   DECIMAL(18,6) NULL,
+    trv_dctositem2                   DECIMAL(18,6) NULL,
+    trv_vsubtotal1                   DECIMAL(18,6) NULL,
+    trv_vsubtotal2                   DECIMAL(18,6) NULL,
+    trv_pdctoa                       DECIMAL(18,6) NULL,
+    trv_dctoa1                       DECIMAL(18,6) NULL,
+    trv_dctoa2                       DECIMAL(18,6) NULL,
+    trv_pdctob                       DECIMAL(18,6) NULL,
+    trv_dctob1                       DECIMAL(18,6) NULL,
+    trv_dctob2                       DECIMAL(18,6) NULL,
+    trv_dctototal1                   DECIMAL(18,6) NULL,
+    trv_dctototal2                   DECIMAL(18,6) NULL,
+    trv_ppercepcion                  DECIMAL(18,6) NULL,
+    trv_percepcion1                  DECIMAL(18,6) NULL,
+    trv_percepcion2                  DECIMAL(18,6) NULL,
+    trv_totalcobro1                  DECIMAL(18,6) NULL,
+    trv_totalcobro2                  DECIMAL(18,6) NULL,
+    trv_idvendedor                   INT NULL,
+    trv_idforpag                     INT NULL,
+    trv_dircliente                   VARCHAR(250) NULL,
+    trv_lugentrega                   VARCHAR(250) NULL,
+    trv_telefonos                    VARCHAR(250) NULL,
+    trv_fax                          VARCHAR(250) NULL,
+    trv_idtransac                    INT NULL,
+    trv_id_liqcab                    INT NULL,
+    trv_clase_cambio                 VARCHAR(20) NULL,
+    trv_serie_pedido                 VARCHAR(250) NULL,
+    trv_numero_pedido                VARCHAR(250) NULL,
+    trv_valor_exonerado_mn           DECIMAL(18,6) NULL,
+    trv_valor_exonerado_me           DECIMAL(18,6) NULL,
+    id_obs_glosa                     INT NULL,
+    t_obs_glosa                      VARCHAR(250) NULL,
+    trv_nro_asiento                  VARCHAR(250) NULL,
+    trv_valor_inafecto_mn            DECIMAL(18,6) NULL,
+    trv_valor_inafecto_me            DECIMAL(18,6) NULL,
+    trv_rel_lanvinex                 VARCHAR(250) NULL,
+    trv_sub_total_con_dctos_1        DECIMAL(18,6) NULL,
+    trv_sub_total_con_dctos_2        DECIMAL(18,6) NULL,
+    trv_o_compra_cliente             VARCHAR(250) NULL,
+    trv_c_tipo_not_cre               VARCHAR(250) NULL,
+    trv_c_tipo_not_deb               VARCHAR(250) NULL,
+    c_tipo_nota                      VARCHAR(250) NULL,
+    RVENTA_NSCIA                     VARCHAR(250) NULL,
+    RVENTA_NSER                      VARCHAR(250) NULL,
+    RVENTA_NDOCU                     VARCHAR(250) NULL,
+    RVENTA_STPDC                     VARCHAR(250) NULL,
+    RVENTA_SVTCC                     VARCHAR(250) NULL,
+    RVENTA_ANCIA                     VARCHAR(250) NULL,
+    RVENTA_ANSER                     VARCHAR(250) NULL,
+    RVENTA_ANDOC                     VARCHAR(250) NULL,
+    RVENTA_DNCIA                     VARCHAR(250) NULL,
+    RVENTA_DNSER                     VARCHAR(250) NULL,
+    RVENTA_DNDOC                     VARCHAR(250) NULL,
+    LOCALIDAD                        VARCHAR(250) NULL,
+    CORRELATIVO                      INT NULL,
+    trv_icbper_mn                    DECIMAL(18,6) NULL,
+    trv_icbper_me                    DECIMAL(18,6) NULL,
+    trv_icbper_valor                 DECIMAL(18,6) NULL,
+    inc_retencionporcentaje          DECIMAL(18,6) NULL,
+    trv_fecha_envio_sunat            DATETIME NULL,
+    trv_fecha_aprobacion_sunat       DATETIME NULL,
+    trv_fecha_envio_baja_sunat       DATETIME NULL,
+    trv_fecha_aprobacion_baja_sunat  DATETIME NULL,
+    trv_codigo_error_sunat           VARCHAR(20) NULL,
+    trv_descripcion_error_sunat      VARCHAR(500) NULL,
+    trv_estado_baja_sunat            VARCHAR(20) NULL,
+    trv_ticket_sunat                 VARCHAR(50) NULL,
+    PRIMARY KEY (trv_empresa, trv_periodo, trv_tipo, trv_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRVENTAS_DET (
+    trvd_empresa                     CHAR(2) NOT NULL,
+    trvd_periodo                     CHAR(4) NOT NULL,
+    trvd_tipo                        VARCHAR(3) NOT NULL,
+    trvd_registro                    CHAR(8) NOT NULL,
+    trvd_nroitm                      INT NOT NULL,
+    trvd_rubro                       VARCHAR(20) NULL,
+    trvd_idccosto                    INT NULL,
+    trvd_idarticulo                  INT NULL,
+    trvd_cant                        DECIMAL(18,6) NULL,
+    trvd_idumd                       INT NULL,
+    trvd_preun1                      DECIMAL(18,6) NULL,
+    trvd_vvta1                       DECIMAL(18,6) NULL,
+    trvd_igv1                        DECIMAL(18,6) NULL,
+    trvd_tot1                        DECIMAL(18,6) NULL,
+    trvd_preun2                      DECIMAL(18,6) NULL,
+    trvd_vvta2                       DECIMAL(18,6) NULL,
+    trvd_igv2                        DECIMAL(18,6) NULL,
+    trvd_tot2                        DECIMAL(18,6) NULL,
+    trvd_destino                     VARCHAR(20) NULL,
+    trvd_ctipdoc                     VARCHAR(250) NULL,
+    trvd_cserdoc                     VARCHAR(250) NULL,
+    trvd_cnumdoc                     VARCHAR(250) NULL,
+    trvd_idctacte                    INT NULL,
+    trvd_idumdcompra                 INT NULL,
+    trvd_cantalmacen                 DECIMAL(18,6) NULL,
+    trvd_pdcto                       DECIMAL(18,6) NULL,
+    trvd_preciolista1                DECIMAL(18,6) NULL,
+    trvd_preciolista2                DECIMAL(18,6) NULL,
+    trvd_dcto1                       DECIMAL(18,6) NULL,
+    trvd_dcto2                       DECIMAL(18,6) NULL,
+    trvd_valor1                      DECIMAL(18,6) NULL,
+    trvd_valor2                      DECIMAL(18,6) NULL,
+    trvd_flag_inafecto               INT NULL,
+    trvd_valorbruto1                 DECIMAL(18,6) NULL,
+    trvd_valorbruto2                 DECIMAL(18,6) NULL,
+    trvd_lote                        VARCHAR(250) NULL,
+    trvd_idalmacen                   INT NULL,
+    trvd_id_liqdet                   INT NULL,
+    trvd_c_numero_analisis           VARCHAR(250) NULL,
+    trvd_d_vencimiento               DATETIME NULL,
+    trvd_observ                      VARCHAR(250) NULL,
+    trvd_id_ubicacion                INT NULL,
+    trvd_flag_exonerado              INT NULL,
+    trvd_id_movalmdet                INT NULL,
+    trvd_t_articulo                  VARCHAR(250) NULL,
+    trvd_flag_bonif                  INT NULL,
+    trvd_calmacen                    VARCHAR(250) NULL,
+    trvd_icbper_1                    DECIMAL(18,6) NULL,
+    trvd_icbper_2                    DECIMAL(18,6) NULL,
+    PRIMARY KEY (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm)
+);
+
+CREATE TABLE IF NOT EXISTS TRVENTAS_DET_CREDITO (
+    trvd_empresa                     CHAR(2) NOT NULL,
+    trvd_periodo                     CHAR(4) NOT NULL,
+    trvd_tipo                        VARCHAR(3) NOT NULL,
+    trvd_registro                    CHAR(8) NOT NULL,
+    trvd_nroitm                      INT NOT NULL,
+    trvd_tot1                        DECIMAL(18,6) NULL,
+    trvd_tot2                        DECIMAL(18,6) NULL,
+    trvd_d_vencimiento               DATETIME NULL,
+    PRIMARY KEY (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm)
+);
+
+CREATE TABLE IF NOT EXISTS TMOVALMDET_FACTURA (
+    id_movalmdet                     INT NOT NULL,
+    cfmanivel                        VARCHAR(5) NOT NULL DEFAULT '',
+    cfmaserie                        VARCHAR(20) NOT NULL DEFAULT '',
+    cfmanumero                       VARCHAR(20) NOT NULL DEFAULT '',
+    cfmafecha                        DATETIME NULL,
+    cfmaflag                         VARCHAR(1) NOT NULL DEFAULT '',
+    PRIMARY KEY (id_movalmdet)
+);
+
+DELIMITER //
+
+-- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
+-- numero is the 6-digit number (or the whole 8-character key); numerodoclike matches the document
+-- number and LP_SERIE_LIKE its series; fechaini and fechafin (yyyymmdd) bound the document date.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20),
+    IN LP_SERIE_LIKE VARCHAR(20))
+BEGIN
+    SELECT IFNULL(c.trv_empresa, '') AS trv_empresa,
+           IFNULL(c.trv_periodo, '') AS trv_periodo,
+           IFNULL(c.trv_tipo, '') AS trv_tipo,
+           IFNULL(c.trv_registro, '') AS trv_registro,
+           IFNULL(c.trv_entidad, 0) AS trv_entidad,
+           IFNULL(c.trv_tdoc, '') AS trv_tdoc,
+           IFNULL(c.trv_sdoc, '') AS trv_sdoc,
+           IFNULL(c.trv_ndoc, '') AS trv_ndoc,
+           c.trv_fecha AS trv_fecha,
+           c.trv_femision AS trv_femision,
+           c.trv_fvencimiento AS trv_fvencimiento,
+           IFNULL(c.trv_moneda, '') AS trv_moneda,
+           IFNULL(c.trv_tcambio, 0) AS trv_tcambio,
+           IFNULL(c.trv_vventa1, 0) AS trv_vventa1,
+           IFNULL(c.trv_igv1, 0) AS trv_igv1,
+           IFNULL(c.trv_total1, 0) AS trv_total1,
+           IFNULL(c.trv_vventa2, 0) AS trv_vventa2,
+           IFNULL(c.trv_igv2, 0) AS trv_igv2,
+           IFNULL(c.trv_total2, 0) AS trv_total2,
+           IFNULL(c.trv_destino, '') AS trv_destino,
+           IFNULL(c.trv_glosa, '') AS trv_glosa,
+           IFNULL(c.trv_glosb, '') AS trv_glosb,
+           IFNULL(dr.tdoc_sunat, '') AS trv_tdocr_sunat,
+           IFNULL(c.trv_tdocr, '') AS trv_tdocr,
+           IFNULL(c.trv_sdocr, '') AS trv_sdocr,
+           IFNULL(c.trv_ndocr, '') AS trv_ndocr,
+           IFNULL(c.trv_aigv, 0) AS trv_aigv,
+           IFNULL(c.trv_iigv, 0) AS trv_iigv,
+           IFNULL(c.trv_tipoconcepto, '') AS trv_tipoconcepto,
+           IFNULL(c.trv_flag, 0) AS trv_flag,
+           IFNULL(c.trv_detraccion, 0) AS trv_detraccion,
+           IFNULL(c.trv_numdet, '') AS trv_numdet,
+           c.trv_fechdet AS trv_fechdet,
+           IFNULL(c.trv_coddet, '') AS trv_coddet,
+           IFNULL(c.trv_pigv, 0) AS trv_pigv,
+           IFNULL(c.trv_usercrea, '') AS trv_usercrea,
+           c.trv_fechacrea AS trv_fechacrea,
+           IFNULL(c.trv_userupdate, '') AS trv_userupdate,
+           c.trv_fechaupdate AS trv_fechaupdate,
+           IFNULL(ct.c_ctacte, '') AS detctacta_codigo,
+           IFNULL(ct.t_razon_social, '') AS detctacta_nombre,
+           '' AS destino_nombre,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_vventa1, 0) ELSE IFNULL(c.trv_vventa2, 0) END AS trv_vventa,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_igv1, 0) ELSE IFNULL(c.trv_igv2, 0) END AS trv_igv,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_total1, 0) ELSE IFNULL(c.trv_total2, 0) END AS trv_total,
+           '' AS trv_dtipoconcepto,
+           '' AS trv_ddestino,
+           c.trv_fechar AS trv_fechar,
+           IFNULL(c.trv_idglosa, 0) AS trv_idglosa,
+           IFNULL(g.gls_glosa, '') AS trv_didglosa,
+           '' AS trv_dtipocompra,
+           IFNULL(ct.c_numero_documento, '') AS trv_dnumerodocumento,
+           IFNULL(m.mnd_sigla, '') AS trv_siglamoneda,
+           IFNULL(g.gls_glosa, '') AS trv_dglosa,
+           IFNULL(g.gls_digitar, 0) AS trv_digitarglosa,
+           0 AS tctacte_afectorus,
+           IFNULL(c.trv_vbruto1, 0) AS trv_vbruto1,
+           IFNULL(c.trv_vbruto2, 0) AS trv_vbruto2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_vbruto1, 0) ELSE IFNULL(c.trv_vbruto2, 0) END AS trv_vbruto,
+           IFNULL(c.trv_dctositem1, 0) AS trv_dctositem1,
+           IFNULL(c.trv_dctositem2, 0) AS trv_dctositem2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_dctositem1, 0) ELSE IFNULL(c.trv_dctositem2, 0) END AS trv_dctositem,
+           IFNULL(c.trv_vsubtotal1, 0) AS trv_vsubtotal1,
+           IFNULL(c.trv_vsubtotal2, 0) AS trv_vsubtotal2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_vsubtotal1, 0) ELSE IFNULL(c.trv_vsubtotal2, 0) END AS trv_vsubtotal,
+           IFNULL(c.trv_pdctoa, 0) AS trv_pdctoa,
+           IFNULL(c.trv_dctoa1, 0) AS trv_dctoa1,
+           IFNULL(c.trv_dctoa2, 0) AS trv_dctoa2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_dctoa1, 0) ELSE IFNULL(c.trv_dctoa2, 0) END AS trv_dctoa,
+           IFNULL(c.trv_pdctob, 0) AS trv_pdctob,
+           IFNULL(c.trv_dctob1, 0) AS trv_dctob1,
+           IFNULL(c.trv_dctob2, 0) AS trv_dctob2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_dctob1, 0) ELSE IFNULL(c.trv_dctob2, 0) END AS trv_dctob,
+           IFNULL(c.trv_dctototal1, 0) AS trv_dctototal1,
+           IFNULL(c.trv_dctototal2, 0) AS trv_dctototal2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_dctototal1, 0) ELSE IFNULL(c.trv_dctototal2, 0) END AS trv_dctototal,
+           IFNULL(c.trv_ppercepcion, 0) AS trv_ppercepcion,
+           IFNULL(c.trv_percepcion1, 0) AS trv_percepcion1,
+           IFNULL(c.trv_percepcion2, 0) AS trv_percepcion2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_percepcion1, 0) ELSE IFNULL(c.trv_percepcion2, 0) END AS trv_percepcion,
+           IFNULL(c.trv_totalcobro1, 0) AS trv_totalcobro1,
+           IFNULL(c.trv_totalcobro2, 0) AS trv_totalcobro2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_totalcobro1, 0) ELSE IFNULL(c.trv_totalcobro2, 0) END AS trv_totalcobro,
+           IFNULL(c.trv_idvendedor, 0) AS trv_idvendedor,
+           IFNULL(c.trv_idforpag, 0) AS trv_idforpag,
+           IFNULL(c.trv_dircliente, '') AS trv_dircliente,
+           IFNULL(c.trv_lugentrega, '') AS trv_lugentrega,
+           IFNULL(c.trv_telefonos, '') AS trv_telefonos,
+           IFNULL(c.trv_fax, '') AS trv_fax,
+           IFNULL(c.trv_idtransac, 0) AS trv_idtransac,
+           '' AS trv_cod_idtransac,
+           IFNULL(c.trv_id_liqcab, 0) AS trv_id_liqcab,
+           '' AS trv_c_liqcab,
+           IFNULL(c.trv_clase_cambio, '') AS trv_clase_cambio,
+           IFNULL(ct.c_numero_documento, '') AS trv_ctacte_numero_documento,
+           IFNULL(c.trv_nro_asiento, '') AS registro_asiento,
+           IFNULL(c.trv_serie_pedido, '') AS trv_serie_pedido,
+           IFNULL(c.trv_numero_pedido, '') AS trv_numero_pedido,
+           IFNULL(c.trv_valor_exonerado_mn, 0) AS trv_valor_exonerado_mn,
+           IFNULL(c.trv_valor_exonerado_me, 0) AS trv_valor_exonerado_me,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_valor_exonerado_mn, 0) ELSE IFNULL(c.trv_valor_exonerado_me, 0) END AS trv_valor_exonerado,
+           '' AS mcc_cod_subdiario,
+           '' AS mcc_registro,
+           0 AS mcc_idsubdiario,
+           IFNULL(f.c_forma_pago, '') AS trv_c_forma_pago,
+           IFNULL(f.t_forma_pago, '') AS trv_t_forma_pago,
+           IFNULL(v.c_vendedor, '') AS trv_c_vendedor,
+           IFNULL(v.t_vendedor, '') AS trv_t_vendedor,
+           IFNULL(c.id_obs_glosa, 0) AS id_obs_glosa,
+           IFNULL(c.t_obs_glosa, '') AS t_obs_glosa,
+           '' AS t_id_obs_glosa,
+           '' AS trv_c_transaccion,
+           '' AS trv_t_transaccion,
+           IFNULL(c.trv_valor_inafecto_mn, 0) AS trv_valor_inafecto_mn,
+           IFNULL(c.trv_valor_inafecto_me, 0) AS trv_valor_inafecto_me,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_valor_inafecto_mn, 0) ELSE IFNULL(c.trv_valor_inafecto_me, 0) END AS trv_valor_inafecto,
+           IFNULL(c.trv_nro_asiento, '') AS trv_nro_asiento,
+           IFNULL(c.trv_rel_lanvinex, '') AS trv_rel_lanvinex,
+           IFNULL(c.trv_sub_total_con_dctos_1, 0) AS trv_sub_total_con_dctos_1,
+           IFNULL(c.trv_sub_total_con_dctos_2, 0) AS trv_sub_total_con_dctos_2,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_sub_total_con_dctos_1, 0) ELSE IFNULL(c.trv_sub_total_con_dctos_2, 0) END AS trv_sub_total_con_dctos,
+           IFNULL(c.trv_o_compra_cliente, '') AS trv_o_compra_cliente,
+           IFNULL(c.trv_c_tipo_not_cre, '') AS trv_c_tipo_not_cre,
+           IFNULL(c.trv_c_tipo_not_deb, '') AS trv_c_tipo_not_deb,
+           IFNULL(c.c_tipo_nota, '') AS c_tipo_nota,
+           '' AS t_tipo_nota,
+           IFNULL(c.RVENTA_NSCIA, '') AS RVENTA_NSCIA,
+           IFNULL(c.RVENTA_NSER, '') AS RVENTA_NSER,
+           IFNULL(c.RVENTA_NDOCU, '') AS RVENTA_NDOCU,
+           IFNULL(c.RVENTA_STPDC, '') AS RVENTA_STPDC,
+           IFNULL(c.RVENTA_SVTCC, '') AS RVENTA_SVTCC,
+           IFNULL(c.RVENTA_ANCIA, '') AS RVENTA_ANCIA,
+           IFNULL(c.RVENTA_ANSER, '') AS RVENTA_ANSER,
+           IFNULL(c.RVENTA_ANDOC, '') AS RVENTA_ANDOC,
+           IFNULL(c.RVENTA_DNCIA, '') AS RVENTA_DNCIA,
+           IFNULL(c.RVENTA_DNSER, '') AS RVENTA_DNSER,
+           IFNULL(c.RVENTA_DNDOC, '') AS RVENTA_DNDOC,
+           IFNULL(c.LOCALIDAD, '') AS LOCALIDAD,
+           IFNULL(c.CORRELATIVO, '') AS CORRELATIVO,
+           '' AS GuiaRemision,
+           IFNULL(c.trv_icbper_mn, 0) AS trv_icbper_mn,
+           IFNULL(c.trv_icbper_me, 0) AS trv_icbper_me,
+           CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_icbper_mn, 0) ELSE IFNULL(c.trv_icbper_me, 0) END AS trv_icbper,
+           IFNULL(c.trv_icbper_valor, 0) AS trv_icbper_valor,
+           (SELECT COUNT(*) FROM TRVENTAS_DET x WHERE x.trvd_empresa = c.trv_empresa AND x.trvd_periodo = c.trv_periodo AND x.trvd_tipo = c.trv_tipo AND x.trvd_registro = c.trv_registro) AS ContarProductos,
+           IFNULL(m.c_moneda_sunat, '') AS c_moneda_sunat,
+           IFNULL(d.tdoc_sunat, '') AS tipo_documento_sunat,
+           CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS ndoc_formato_sunat,
+           c.trv_fecha_envio_sunat AS trv_fecha_envio_sunat,
+           c.trv_fecha_aprobacion_sunat AS trv_fecha_aprobacion_sunat,
+           c.trv_fecha_envio_baja_sunat AS trv_fecha_envio_baja_sunat,
+           c.trv_fecha_aprobacion_baja_sunat AS trv_fecha_aprobacion_baja_sunat,
+           IFNULL(c.trv_codigo_error_sunat, '') AS trv_codigo_error_sunat,
+           IFNULL(c.trv_descripcion_error_sunat, '') AS trv_descripcion_error_sunat,
+           IFNULL(c.trv_estado_baja_sunat, '') AS trv_estado_baja_sunat,
+           IFNULL(c.trv_ticket_sunat, '') AS trv_ticket_sunat,
+           '' AS t_detraccion,
+           0 AS porcentaje_detraccion,
+           '' AS c_sunat_detraccion
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trv_idglosa
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.trv_idforpag
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.trv_idvendedor
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trv_empresa AND dr.tdoc_codigo = c.trv_tdocr
+     WHERE (NULLIF(empresa, '') IS NULL OR c.trv_empresa = empresa)
+       AND (NULLIF(periodo, '') IS NULL OR c.trv_periodo = periodo)
+       AND (NULLIF(tipo, '') IS NULL OR c.trv_tipo = tipo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trv_registro, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trv_registro = numero OR SUBSTRING(c.trv_registro, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trv_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(entidad, '') IS NULL OR c.trv_entidad = entidad)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trv_tdoc = tipodocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trv_sdoc = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trv_ndoc = numdocu)
+       AND (NULLIF(idglosa, '') IS NULL OR c.trv_idglosa = idglosa)
+       AND (NULLIF(numerodoclike, '') IS NULL OR c.trv_ndoc LIKE CONCAT('%', numerodoclike, '%'))
+       AND (NULLIF(LP_SERIE_LIKE, '') IS NULL OR c.trv_sdoc LIKE CONCAT('%', LP_SERIE_LIKE, '%'))
+     ORDER BY c.trv_periodo, c.trv_tipo, c.trv_registro;
+END //
+
+-- The lines of the sales documents, with their article, unit and customer.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10))
+BEGIN
+    SELECT IFNULL(t.trvd_empresa, '') AS trvd_empresa,
+           IFNULL(t.trvd_periodo, '') AS trvd_periodo,
+           IFNULL(t.trvd_tipo, '') AS trvd_tipo,
+           IFNULL(t.trvd_registro, '') AS trvd_registro,
+           CAST(t.trvd_nroitm AS CHAR) AS trvd_nroitm,
+           IFNULL(t.trvd_rubro, '') AS trvd_rubro,
+           IFNULL(t.trvd_idccosto, 0) AS trvd_idccosto,
+           IFNULL(t.trvd_idarticulo, 0) AS trvd_idarticulo,
+           IFNULL(t.trvd_cant, 0) AS trvd_cant,
+           IFNULL(t.trvd_idumd, 0) AS trvd_idumd,
+           IFNULL(t.trvd_preun1, 0) AS trvd_preun1,
+           IFNULL(t.trvd_vvta1, 0) AS trvd_vvta1,
+           IFNULL(t.trvd_igv1, 0) AS trvd_igv1,
+           IFNULL(t.trvd_tot1, 0) AS trvd_tot1,
+           IFNULL(t.trvd_preun2, 0) AS trvd_preun2,
+           IFNULL(t.trvd_vvta2, 0) AS trvd_vvta2,
+           IFNULL(t.trvd_igv2, 0) AS trvd_igv2,
+           IFNULL(t.trvd_tot2, 0) AS trvd_tot2,
+           IFNULL(t.trvd_destino, '') AS trvd_destino,
+           IFNULL(t.trvd_ctipdoc, '') AS trvd_ctipdoc,
+           IFNULL(t.trvd_cserdoc, '') AS trvd_cserdoc,
+           IFNULL(t.trvd_cnumdoc, '') AS trvd_cnumdoc,
+           IFNULL(a.t_articulo, IFNULL(t.trvd_t_articulo, '')) AS des_articulo,
+           IFNULL(a.c_articulo, '') AS cod_articulo,
+           '' AS cod_centro_costo,
+           '' AS des_centro_costo,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_preun1, 0) ELSE IFNULL(t.trvd_preun2, 0) END AS trvd_preun,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_vvta1, 0) ELSE IFNULL(t.trvd_vvta2, 0) END AS trvd_vvta,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_igv1, 0) ELSE IFNULL(t.trvd_igv2, 0) END AS trvd_igv,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_tot1, 0) ELSE IFNULL(t.trvd_tot2, 0) END AS trvd_tot,
+           '' AS ddestino,
+           t.trvd_nroitm AS lee_item,
+           IFNULL(u.c_unidad_medida, '') AS cod_unidad_medida,
+           '' AS drubro,
+           IFNULL(t.trvd_idctacte, 0) AS trvd_idctacte,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS d_ctacte,
+           '' AS trvd_dctipdoc,
+           IFNULL(t.trvd_idumdcompra, 0) AS trvd_idumdcompra,
+           '' AS sigla_unidad_medida_compra,
+           IFNULL(t.trvd_cantalmacen, 0) AS trvd_cantalmacen,
+           IFNULL(t.trvd_pdcto, 0) AS trvd_pdcto,
+           IFNULL(t.trvd_preciolista1, 0) AS trvd_preciolista1,
+           IFNULL(t.trvd_preciolista2, 0) AS trvd_preciolista2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_preciolista1, 0) ELSE IFNULL(t.trvd_preciolista2, 0) END AS trvd_preciolista,
+           IFNULL(t.trvd_dcto1, 0) AS trvd_dcto1,
+           IFNULL(t.trvd_dcto2, 0) AS trvd_dcto2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_dcto1, 0) ELSE IFNULL(t.trvd_dcto2, 0) END AS trvd_dcto,
+           IFNULL(t.trvd_valor1, 0) AS trvd_valor1,
+           IFNULL(t.trvd_valor2, 0) AS trvd_valor2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_valor1, 0) ELSE IFNULL(t.trvd_valor2, 0) END AS trvd_valor,
+           IFNULL(t.trvd_flag_inafecto, 0) AS trvd_flag_inafecto,
+           IFNULL(t.trvd_valorbruto1, 0) AS trvd_valorbruto1,
+           IFNULL(t.trvd_valorbruto2, 0) AS trvd_valorbruto2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_valorbruto1, 0) ELSE IFNULL(t.trvd_valorbruto2, 0) END AS trvd_valorbruto,
+           IFNULL(t.trvd_lote, '') AS trvd_lote,
+           IFNULL(t.trvd_idalmacen, 0) AS trvd_idalmacen,
+           IFNULL(t.trvd_calmacen, '') AS trvd_calmacen,
+           '' AS trvd_talmacen,
+           '' AS trrv_cuenta,
+           '' AS trrv_dcuenta,
+           IFNULL(t.trvd_id_liqdet, 0) AS trvd_id_liqdet,
+           IFNULL(t.trvd_c_numero_analisis, '') AS trvd_c_numero_analisis,
+           t.trvd_d_vencimiento AS trvd_d_vencimiento,
+           '' AS trvd_c_vencimiento,
+           IFNULL(t.trvd_observ, '') AS trvd_observ,
+           IFNULL(t.trvd_id_ubicacion, 0) AS trvd_id_ubicacion,
+           '' AS trvd_c_ubicacion,
+           '' AS trvd_t_ubicacion,
+           IFNULL(t.trvd_flag_exonerado, 0) AS trvd_flag_exonerado,
+           '' AS trvd_c_tarcodigo,
+           IFNULL(t.trvd_id_movalmdet, 0) AS trvd_id_movalmdet,
+           IFNULL(t.trvd_t_articulo, '') AS trvd_t_articulo,
+           IFNULL(t.trvd_flag_bonif, 0) AS trvd_flag_bonif,
+           IFNULL(t.trvd_icbper_1, 0) AS trvd_icbper_1,
+           IFNULL(t.trvd_icbper_2, 0) AS trvd_icbper_2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_icbper_1, 0) ELSE IFNULL(t.trvd_icbper_2, 0) END AS trvd_icbper,
+           '' AS c_unidad_medida_sunat,
+           '' AS c_unidad_medida_kardex_sunat,
+           IFNULL(a.t_articulo, '') AS des_articulo_sunat,
+           IFNULL(a.c_articulo, '') AS cod_articulo_sunat,
+           '' AS c_familia,
+           '' AS t_familia,
+           0 AS flag_bolsa_plastica
+      FROM TRVENTAS_DET t
+      LEFT JOIN TRVENTAS_CAB c ON c.trv_empresa = t.trvd_empresa AND c.trv_periodo = t.trvd_periodo
+                              AND c.trv_tipo = t.trvd_tipo AND c.trv_registro = t.trvd_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = t.trvd_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = t.trvd_idumd
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.trvd_idctacte
+     WHERE (NULLIF(empresa, '') IS NULL OR t.trvd_empresa = empresa)
+       AND (NULLIF(periodo, '') IS NULL OR t.trvd_periodo = periodo)
+       AND (NULLIF(tipo, '') IS NULL OR t.trvd_tipo = tipo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(t.trvd_registro, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR t.trvd_registro = numero OR SUBSTRING(t.trvd_registro, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trv_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY t.trvd_periodo, t.trvd_tipo, t.trvd_registro, t.trvd_nroitm;
+END //
+
+-- The instalments of a credit sale.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_CREDITO_CONSULTA(
+    IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8))
+BEGIN
+    SELECT t.trvd_empresa, t.trvd_periodo, t.trvd_tipo, t.trvd_registro, CAST(t.trvd_nroitm AS CHAR) AS trvd_nroitm,
+           IFNULL(t.trvd_tot1, 0) AS trvd_tot1, IFNULL(t.trvd_tot2, 0) AS trvd_tot2,
+           CASE WHEN IFNULL(c.trv_moneda, '01') = '01' THEN IFNULL(t.trvd_tot1, 0) ELSE IFNULL(t.trvd_tot2, 0) END AS trvd_valor,
+           t.trvd_d_vencimiento
+      FROM TRVENTAS_DET_CREDITO t
+      LEFT JOIN TRVENTAS_CAB c ON c.trv_empresa = t.trvd_empresa AND c.trv_periodo = t.trvd_periodo
+                              AND c.trv_tipo = t.trvd_tipo AND c.trv_registro = t.trvd_registro
+     WHERE t.trvd_empresa = empresa AND (NULLIF(periodo, '') IS NULL OR t.trvd_periodo = periodo)
+       AND (NULLIF(tipo, '') IS NULL OR t.trvd_tipo = tipo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(t.trvd_registro, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR t.trvd_registro = numero OR SUBSTRING(t.trvd_registro, 3) = numero)
+     ORDER BY t.trvd_nroitm;
+END //
+
+-- The next free number of a kind of sale in a month (6 digits).
+CREATE OR REPLACE PROCEDURE UFC_RVENTA_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN mes CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trv_registro, 3) AS UNSIGNED)) FROM TRVENTAS_CAB c
+                         WHERE c.trv_empresa = empresa AND c.trv_periodo = periodo AND c.trv_tipo = tipo
+                           AND LEFT(c.trv_registro, 2) = mes), 0) + 1, 6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- A sales document goes with its lines and instalments.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_DELETE(
+    IN trv_empresa CHAR(2), IN trv_periodo CHAR(4), IN trv_tipo VARCHAR(3), IN trv_registro CHAR(8))
+BEGIN
+    DELETE FROM TRVENTAS_DET_CREDITO WHERE trvd_empresa = trv_empresa AND trvd_periodo = trv_periodo AND trvd_tipo = trv_tipo AND trvd_registro = trv_registro;
+    DELETE FROM TRVENTAS_DET WHERE trvd_empresa = trv_empresa AND trvd_periodo = trv_periodo AND trvd_tipo = trv_tipo AND trvd_registro = trv_registro;
+    DELETE c FROM TRVENTAS_CAB c WHERE c.trv_empresa = trv_empresa AND c.trv_periodo = trv_periodo AND c.trv_tipo = trv_tipo AND c.trv_registro = trv_registro;
+END //
+
+-- Saves a sales document's header (a new one, or the one of that key again).
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_UPDATE(
+    IN trv_empresa CHAR(2),
+    IN trv_periodo CHAR(4),
+    IN trv_tipo VARCHAR(3),
+    IN trv_registro CHAR(8),
+    IN trv_entidad INT,
+    IN trv_tdoc VARCHAR(20),
+    IN trv_sdoc VARCHAR(20),
+    IN trv_ndoc VARCHAR(20),
+    IN trv_fecha DATETIME,
+    IN trv_femision DATETIME,
+    IN trv_fvencimiento DATETIME,
+    IN trv_moneda VARCHAR(20),
+    IN trv_tcambio DECIMAL(18,6),
+    IN trv_vventa1 DECIMAL(18,6),
+    IN trv_igv1 DECIMAL(18,6),
+    IN trv_total1 DECIMAL(18,6),
+    IN trv_vventa2 DECIMAL(18,6),
+    IN trv_igv2 DECIMAL(18,6),
+    IN trv_total2 DECIMAL(18,6),
+    IN trv_destino VARCHAR(20),
+    IN trv_glosa VARCHAR(250),
+    IN trv_glosb VARCHAR(250),
+    IN trv_tdocr VARCHAR(20),
+    IN trv_sdocr VARCHAR(20),
+    IN trv_ndocr VARCHAR(20),
+    IN trv_fechar DATETIME,
+    IN trv_aigv INT,
+    IN trv_iigv INT,
+    IN trv_tipoconcepto VARCHAR(20),
+    IN trv_flag INT,
+    IN trv_detraccion TINYINT(1),
+    IN trv_numdet VARCHAR(250),
+    IN trv_fechdet DATETIME,
+    IN trv_coddet VARCHAR(20),
+    IN trv_pigv DECIMAL(18,6),
+    IN trv_usercrea VARCHAR(250),
+    IN trv_fechacrea DATETIME,
+    IN trv_userupdate VARCHAR(250),
+    IN trv_fechaupdate DATETIME,
+    IN trv_idglosa INT,
+    IN trv_vbruto1 DECIMAL(18,6),
+    IN trv_vbruto2 DECIMAL(18,6),
+    IN trv_dctositem1 DECIMAL(18,6),
+    IN trv_dctositem2 DECIMAL(18,6),
+    IN trv_vsubtotal1 DECIMAL(18,6),
+    IN trv_vsubtotal2 DECIMAL(18,6),
+    IN trv_pdctoa DECIMAL(18,6),
+    IN trv_dctoa1 DECIMAL(18,6),
+    IN trv_dctoa2 DECIMAL(18,6),
+    IN trv_pdctob DECIMAL(18,6),
+    IN trv_dctob1 DECIMAL(18,6),
+    IN trv_dctob2 DECIMAL(18,6),
+    IN trv_dctototal1 DECIMAL(18,6),
+    IN trv_dctototal2 DECIMAL(18,6),
+    IN trv_ppercepcion DECIMAL(18,6),
+    IN trv_percepcion1 DECIMAL(18,6),
+    IN trv_percepcion2 DECIMAL(18,6),
+    IN trv_totalcobro1 DECIMAL(18,6),
+    IN trv_totalcobro2 DECIMAL(18,6),
+    IN trv_idvendedor INT,
+    IN trv_idforpag INT,
+    IN trv_dircliente VARCHAR(250),
+    IN trv_lugentrega VARCHAR(250),
+    IN trv_telefonos VARCHAR(250),
+    IN trv_fax VARCHAR(250),
+    IN trv_idtransac INT,
+    IN trv_id_liqcab INT,
+    IN trv_clase_cambio VARCHAR(20),
+    IN trv_serie_pedido VARCHAR(250),
+    IN trv_numero_pedido VARCHAR(250),
+    IN trv_valor_exonerado_mn DECIMAL(18,6),
+    IN trv_valor_exonerado_me DECIMAL(18,6),
+    IN id_obs_glosa INT,
+    IN t_obs_glosa VARCHAR(250),
+    IN trv_nro_asiento VARCHAR(250),
+    IN trv_valor_inafecto_mn DECIMAL(18,6),
+    IN trv_valor_inafecto_me DECIMAL(18,6),
+    IN trv_rel_lanvinex VARCHAR(250),
+    IN trv_sub_total_con_dctos_1 DECIMAL(18,6),
+    IN trv_sub_total_con_dctos_2 DECIMAL(18,6),
+    IN trv_o_compra_cliente VARCHAR(250),
+    IN trv_c_tipo_not_cre VARCHAR(250),
+    IN trv_c_tipo_not_deb VARCHAR(250),
+    IN c_tipo_nota VARCHAR(250),
+    IN RVENTA_NSCIA VARCHAR(250),
+    IN RVENTA_NSER VARCHAR(250),
+    IN RVENTA_NDOCU VARCHAR(250),
+    IN RVENTA_STPDC VARCHAR(250),
+    IN RVENTA_SVTCC VARCHAR(250),
+    IN RVENTA_ANCIA VARCHAR(250),
+    IN RVENTA_ANSER VARCHAR(250),
+    IN RVENTA_ANDOC VARCHAR(250),
+    IN RVENTA_DNCIA VARCHAR(250),
+    IN RVENTA_DNSER VARCHAR(250),
+    IN RVENTA_DNDOC VARCHAR(250),
+    IN LOCALIDAD VARCHAR(250),
+    IN CORRELATIVO INT,
+    IN trv_icbper_mn DECIMAL(18,6),
+    IN trv_icbper_me DECIMAL(18,6),
+    IN trv_icbper_valor DECIMAL(18,6),
+    IN inc_retencionporcentaje DECIMAL(18,6))
+BEGIN
+    INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_destino, trv_glosa, trv_glosb, trv_tdocr, trv_sdocr, trv_ndocr, trv_fechar, trv_aigv, trv_iigv, trv_tipoconcepto, trv_flag, trv_detraccion, trv_numdet, trv_fechdet, trv_coddet, trv_pigv, trv_usercrea, trv_fechacrea, trv_userupdate, trv_fechaupdate, trv_idglosa, trv_vbruto1, trv_vbruto2, trv_dctositem1, trv_dctositem2, trv_vsubtotal1, trv_vsubtotal2, trv_pdctoa, trv_dctoa1, trv_dctoa2, trv_pdctob, trv_dctob1, trv_dctob2, trv_dctototal1, trv_dctototal2, trv_ppercepcion, trv_percepcion1, trv_percepcion2, trv_totalcobro1, trv_totalcobro2, trv_idvendedor, trv_idforpag, trv_dircliente, trv_lugentrega, trv_telefonos, trv_fax, trv_idtransac, trv_id_liqcab, trv_clase_cambio, trv_serie_pedido, trv_numero_pedido, trv_valor_exonerado_mn, trv_valor_exonerado_me, id_obs_glosa, t_obs_glosa, trv_nro_asiento, trv_valor_inafecto_mn, trv_valor_inafecto_me, trv_rel_lanvinex, trv_sub_total_con_dctos_1, trv_sub_total_con_dctos_2, trv_o_compra_cliente, trv_c_tipo_not_cre, trv_c_tipo_not_deb, c_tipo_nota, RVENTA_NSCIA, RVENTA_NSER, RVENTA_NDOCU, RVENTA_STPDC, RVENTA_SVTCC, RVENTA_ANCIA, RVENTA_ANSER, RVENTA_ANDOC, RVENTA_DNCIA, RVENTA_DNSER, RVENTA_DNDOC, LOCALIDAD, CORRELATIVO, trv_icbper_mn, trv_icbper_me, trv_icbper_valor, inc_retencionporcentaje)
+    VALUES (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_destino, trv_glosa, trv_glosb, trv_tdocr, trv_sdocr, trv_ndocr, trv_fechar, trv_aigv, trv_iigv, trv_tipoconcepto, trv_flag, trv_detraccion, trv_numdet, trv_fechdet, trv_coddet, trv_pigv, trv_usercrea, IFNULL(trv_fechacrea, NOW()), trv_userupdate, trv_fechaupdate, trv_idglosa, trv_vbruto1, trv_vbruto2, trv_dctositem1, trv_dctositem2, trv_vsubtotal1, trv_vsubtotal2, trv_pdctoa, trv_dctoa1, trv_dctoa2, trv_pdctob, trv_dctob1, trv_dctob2, trv_dctototal1, trv_dctototal2, trv_ppercepcion, trv_percepcion1, trv_percepcion2, trv_totalcobro1, trv_totalcobro2, trv_idvendedor, trv_idforpag, trv_dircliente, trv_lugentrega, trv_telefonos, trv_fax, trv_idtransac, trv_id_liqcab, trv_clase_cambio, trv_serie_pedido, trv_numero_pedido, trv_valor_exonerado_mn, trv_valor_exonerado_me, id_obs_glosa, t_obs_glosa, trv_nro_asiento, trv_valor_inafecto_mn, trv_valor_inafecto_me, trv_rel_lanvinex, trv_sub_total_con_dctos_1, trv_sub_total_con_dctos_2, trv_o_compra_cliente, trv_c_tipo_not_cre, trv_c_tipo_not_deb, c_tipo_nota, RVENTA_NSCIA, RVENTA_NSER, RVENTA_NDOCU, RVENTA_STPDC, RVENTA_SVTCC, RVENTA_ANCIA, RVENTA_ANSER, RVENTA_ANDOC, RVENTA_DNCIA, RVENTA_DNSER, RVENTA_DNDOC, LOCALIDAD, CORRELATIVO, trv_icbper_mn, trv_icbper_me, trv_icbper_valor, inc_retencionporcentaje)
+    ON DUPLICATE KEY UPDATE trv_entidad = VALUES(trv_entidad), trv_tdoc = VALUES(trv_tdoc), trv_sdoc = VALUES(trv_sdoc), trv_ndoc = VALUES(trv_ndoc), trv_fecha = VALUES(trv_fecha), trv_femision = VALUES(trv_femision), trv_fvencimiento = VALUES(trv_fvencimiento), trv_moneda = VALUES(trv_moneda), trv_tcambio = VALUES(trv_tcambio), trv_vventa1 = VALUES(trv_vventa1), trv_igv1 = VALUES(trv_igv1), trv_total1 = VALUES(trv_total1), trv_vventa2 = VALUES(trv_vventa2), trv_igv2 = VALUES(trv_igv2), trv_total2 = VALUES(trv_total2), trv_destino = VALUES(trv_destino), trv_glosa = VALUES(trv_glosa), trv_glosb = VALUES(trv_glosb), trv_tdocr = VALUES(trv_tdocr), trv_sdocr = VALUES(trv_sdocr), trv_ndocr = VALUES(trv_ndocr), trv_fechar = VALUES(trv_fechar), trv_aigv = VALUES(trv_aigv), trv_iigv = VALUES(trv_iigv), trv_tipoconcepto = VALUES(trv_tipoconcepto), trv_flag = VALUES(trv_flag), trv_detraccion = VALUES(trv_detraccion), trv_numdet = VALUES(trv_numdet), trv_fechdet = VALUES(trv_fechdet), trv_coddet = VALUES(trv_coddet), trv_pigv = VALUES(trv_pigv), trv_usercrea = VALUES(trv_usercrea), trv_fechacrea = VALUES(trv_fechacrea), trv_userupdate = VALUES(trv_userupdate), trv_fechaupdate = VALUES(trv_fechaupdate), trv_idglosa = VALUES(trv_idglosa), trv_vbruto1 = VALUES(trv_vbruto1), trv_vbruto2 = VALUES(trv_vbruto2), trv_dctositem1 = VALUES(trv_dctositem1), trv_dctositem2 = VALUES(trv_dctositem2), trv_vsubtotal1 = VALUES(trv_vsubtotal1), trv_vsubtotal2 = VALUES(trv_vsubtotal2), trv_pdctoa = VALUES(trv_pdctoa), trv_dctoa1 = VALUES(trv_dctoa1), trv_dctoa2 = VALUES(trv_dctoa2), trv_pdctob = VALUES(trv_pdctob), trv_dctob1 = VALUES(trv_dctob1), trv_dctob2 = VALUES(trv_dctob2), trv_dctototal1 = VALUES(trv_dctototal1), trv_dctototal2 = VALUES(trv_dctototal2), trv_ppercepcion = VALUES(trv_ppercepcion), trv_percepcion1 = VALUES(trv_percepcion1), trv_percepcion2 = VALUES(trv_percepcion2), trv_totalcobro1 = VALUES(trv_totalcobro1), trv_totalcobro2 = VALUES(trv_totalcobro2), trv_idvendedor = VALUES(trv_idvendedor), trv_idforpag = VALUES(trv_idforpag), trv_dircliente = VALUES(trv_dircliente), trv_lugentrega = VALUES(trv_lugentrega), trv_telefonos = VALUES(trv_telefonos), trv_fax = VALUES(trv_fax), trv_idtransac = VALUES(trv_idtransac), trv_id_liqcab = VALUES(trv_id_liqcab), trv_clase_cambio = VALUES(trv_clase_cambio), trv_serie_pedido = VALUES(trv_serie_pedido), trv_numero_pedido = VALUES(trv_numero_pedido), trv_valor_exonerado_mn = VALUES(trv_valor_exonerado_mn), trv_valor_exonerado_me = VALUES(trv_valor_exonerado_me), id_obs_glosa = VALUES(id_obs_glosa), t_obs_glosa = VALUES(t_obs_glosa), trv_nro_asiento = VALUES(trv_nro_asiento), trv_valor_inafecto_mn = VALUES(trv_valor_inafecto_mn), trv_valor_inafecto_me = VALUES(trv_valor_inafecto_me), trv_rel_lanvinex = VALUES(trv_rel_lanvinex), trv_sub_total_con_dctos_1 = VALUES(trv_sub_total_con_dctos_1), trv_sub_total_con_dctos_2 = VALUES(trv_sub_total_con_dctos_2), trv_o_compra_cliente = VALUES(trv_o_compra_cliente), trv_c_tipo_not_cre = VALUES(trv_c_tipo_not_cre), trv_c_tipo_not_deb = VALUES(trv_c_tipo_not_deb), c_tipo_nota = VALUES(c_tipo_nota), RVENTA_NSCIA = VALUES(RVENTA_NSCIA), RVENTA_NSER = VALUES(RVENTA_NSER), RVENTA_NDOCU = VALUES(RVENTA_NDOCU), RVENTA_STPDC = VALUES(RVENTA_STPDC), RVENTA_SVTCC = VALUES(RVENTA_SVTCC), RVENTA_ANCIA = VALUES(RVENTA_ANCIA), RVENTA_ANSER = VALUES(RVENTA_ANSER), RVENTA_ANDOC = VALUES(RVENTA_ANDOC), RVENTA_DNCIA = VALUES(RVENTA_DNCIA), RVENTA_DNSER = VALUES(RVENTA_DNSER), RVENTA_DNDOC = VALUES(RVENTA_DNDOC), LOCALIDAD = VALUES(LOCALIDAD), CORRELATIVO = VALUES(CORRELATIVO), trv_icbper_mn = VALUES(trv_icbper_mn), trv_icbper_me = VALUES(trv_icbper_me), trv_icbper_valor = VALUES(trv_icbper_valor), inc_retencionporcentaje = VALUES(inc_retencionporcentaje);
+END //
+
+-- Adds a line to a sales document, numbered after its last one.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_UPDATE(
+    IN trvd_empresa CHAR(2),
+    IN trvd_periodo CHAR(4),
+    IN trvd_tipo VARCHAR(3),
+    IN trvd_registro CHAR(8),
+    IN trvd_rubro VARCHAR(20),
+    IN trvd_idccosto INT,
+    IN trvd_idarticulo INT,
+    IN trvd_cant DECIMAL(18,6),
+    IN trvd_idumd INT,
+    IN trvd_preun1 DECIMAL(18,6),
+    IN trvd_vvta1 DECIMAL(18,6),
+    IN trvd_igv1 DECIMAL(18,6),
+    IN trvd_tot1 DECIMAL(18,6),
+    IN trvd_preun2 DECIMAL(18,6),
+    IN trvd_vvta2 DECIMAL(18,6),
+    IN trvd_igv2 DECIMAL(18,6),
+    IN trvd_tot2 DECIMAL(18,6),
+    IN trvd_destino VARCHAR(20),
+    IN trvd_ctipdoc VARCHAR(250),
+    IN trvd_cserdoc VARCHAR(250),
+    IN trvd_cnumdoc VARCHAR(250),
+    IN trvd_idctacte INT,
+    IN trvd_idumdcompra INT,
+    IN trvd_cantalmacen DECIMAL(18,6),
+    IN trvd_pdcto DECIMAL(18,6),
+    IN trvd_preciolista1 DECIMAL(18,6),
+    IN trvd_preciolista2 DECIMAL(18,6),
+    IN trvd_dcto1 DECIMAL(18,6),
+    IN trvd_dcto2 DECIMAL(18,6),
+    IN trvd_valor1 DECIMAL(18,6),
+    IN trvd_valor2 DECIMAL(18,6),
+    IN trvd_flag_inafecto INT,
+    IN trvd_valorbruto1 DECIMAL(18,6),
+    IN trvd_valorbruto2 DECIMAL(18,6),
+    IN trvd_lote VARCHAR(250),
+    IN trvd_idalmacen INT,
+    IN trvd_id_liqdet INT,
+    IN trvd_c_numero_analisis VARCHAR(250),
+    IN trvd_d_vencimiento DATETIME,
+    IN trvd_observ VARCHAR(250),
+    IN trvd_id_ubicacion INT,
+    IN trvd_flag_exonerado INT,
+    IN trvd_id_movalmdet INT,
+    IN trvd_t_articulo VARCHAR(250),
+    IN trvd_flag_bonif INT,
+    IN trvd_calmacen VARCHAR(250),
+    IN trvd_icbper_1 DECIMAL(18,6),
+    IN trvd_icbper_2 DECIMAL(18,6))
+BEGIN
+    INSERT INTO TRVENTAS_DET (trvd_nroitm, trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_rubro, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_destino, trvd_ctipdoc, trvd_cserdoc, trvd_cnumdoc, trvd_idctacte, trvd_idumdcompra, trvd_cantalmacen, trvd_pdcto, trvd_preciolista1, trvd_preciolista2, trvd_dcto1, trvd_dcto2, trvd_valor1, trvd_valor2, trvd_flag_inafecto, trvd_valorbruto1, trvd_valorbruto2, trvd_lote, trvd_idalmacen, trvd_id_liqdet, trvd_c_numero_analisis, trvd_d_vencimiento, trvd_observ, trvd_id_ubicacion, trvd_flag_exonerado, trvd_id_movalmdet, trvd_t_articulo, trvd_flag_bonif, trvd_calmacen, trvd_icbper_1, trvd_icbper_2)
+    SELECT IFNULL(MAX(x.trvd_nroitm), 0) + 1, trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_rubro, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_destino, trvd_ctipdoc, trvd_cserdoc, trvd_cnumdoc, trvd_idctacte, trvd_idumdcompra, trvd_cantalmacen, trvd_pdcto, trvd_preciolista1, trvd_preciolista2, trvd_dcto1, trvd_dcto2, trvd_valor1, trvd_valor2, trvd_flag_inafecto, trvd_valorbruto1, trvd_valorbruto2, trvd_lote, trvd_idalmacen, trvd_id_liqdet, trvd_c_numero_analisis, trvd_d_vencimiento, trvd_observ, trvd_id_ubicacion, trvd_flag_exonerado, trvd_id_movalmdet, trvd_t_articulo, trvd_flag_bonif, trvd_calmacen, trvd_icbper_1, trvd_icbper_2
+      FROM TRVENTAS_DET x WHERE x.trvd_empresa = trvd_empresa AND x.trvd_periodo = trvd_periodo
+       AND x.trvd_tipo = trvd_tipo AND x.trvd_registro = trvd_registro;
+END //
+
+-- Adds an instalment to a credit sale.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_CREDITO_UPDATE(
+    IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_tipo VARCHAR(3), IN trvd_registro CHAR(8),
+    IN trvd_tot1 DECIMAL(18,6), IN trvd_tot2 DECIMAL(18,6), IN trvd_d_vencimiento DATETIME)
+BEGIN
+    INSERT INTO TRVENTAS_DET_CREDITO (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_tot1, trvd_tot2, trvd_d_vencimiento)
+    SELECT trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, IFNULL(MAX(x.trvd_nroitm), 0) + 1, trvd_tot1, trvd_tot2, trvd_d_vencimiento
+      FROM TRVENTAS_DET_CREDITO x WHERE x.trvd_empresa = trvd_empresa AND x.trvd_periodo = trvd_periodo
+       AND x.trvd_tipo = trvd_tipo AND x.trvd_registro = trvd_registro;
+END //
+
+-- The SIRE-format ledgers (Presentacion.Sunat_Sire.frmFormatosSIREV10): one company, year and month,
+-- optionally only the kinds of register (LP_TIPOS) and the records (LP_REGISTROS) given as comma lists.
+-- Non-domiciled purchases are those whose voucher is of SUNAT kind 91, 97 or 98.
+-- Purchases from domiciled suppliers.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBROELECTRONICO_SIRE_COMPRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_TIPOS VARCHAR(500), IN LP_REGISTROS VARCHAR(4000))
+BEGIN
+    SELECT c.trc_empresa AS emp_codigo, c.trc_periodo AS periodo, c.trc_tipo AS tipo, c.trc_registro AS registro,
+           c.trc_femision AS doc_fecha_emision, c.trc_fvencimiento AS doc_fecha_vencimiento,
+           IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trc_sdoc AS doc_serie, c.trc_ndoc AS doc_numero,
+           IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
+           IFNULL(c.trc_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trc_igv1, 0) AS igv_destino_ventas_gravado,
+           IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda, c.trc_tcambio AS tipo_cambio,
+           c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
+           IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
+           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND IFNULL(d.tdoc_sunat, '') NOT IN ('91', '97', '98')
+     ORDER BY c.trc_registro;
+END //
+
+-- Purchases from non-domiciled suppliers.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBROELECTRONICO_SIRE_COMPRAS_NODOMICILIADO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_TIPOS VARCHAR(500), IN LP_REGISTROS VARCHAR(4000))
+BEGIN
+    SELECT c.trc_empresa AS emp_codigo, c.trc_periodo AS periodo, c.trc_tipo AS tipo, c.trc_registro AS registro,
+           c.trc_femision AS doc_fecha_emision, c.trc_fvencimiento AS doc_fecha_vencimiento,
+           IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trc_sdoc AS doc_serie, c.trc_ndoc AS doc_numero,
+           IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
+           IFNULL(c.trc_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trc_igv1, 0) AS igv_destino_ventas_gravado,
+           IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda, c.trc_tcambio AS tipo_cambio,
+           c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
+           IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
+           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND IFNULL(d.tdoc_sunat, '') IN ('91', '97', '98')
+     ORDER BY c.trc_registro;
+END //
+
+-- The sales register.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBROELECTRONICO_SIRE_VENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_TIPOS VARCHAR(500), IN LP_REGISTROS VARCHAR(4000))
+BEGIN
+    SELECT c.trv_empresa AS emp_codigo, c.trv_periodo AS periodo, c.trv_tipo AS tipo, c.trv_registro AS registro,
+           c.trv_femision AS doc_fecha_emision, c.trv_fvencimiento AS doc_fecha_vencimiento,
+           IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trv_sdoc AS doc_serie, c.trv_ndoc AS doc_numero,
+           IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
+           IFNULL(c.trv_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trv_igv1, 0) AS igv_destino_ventas_gravado,
+           IFNULL(c.trv_valor_exonerado_mn, 0) AS importe_total_operacion_exonerada, IFNULL(c.trv_valor_inafecto_mn, 0) AS total_inafecto,
+           IFNULL(c.trv_icbper_mn, 0) AS icbper, IFNULL(c.trv_total1, 0) AS importe_total,
+           IFNULL(m.c_moneda_sunat, '') AS moneda, c.trv_tcambio AS tipo_cambio,
+           c.trv_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
+           IFNULL(c.trv_sdocr, '') AS doc_modificado_serie, IFNULL(c.trv_ndocr, '') AS doc_modificado_numero,
+           c.trv_glosa AS obs
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trv_empresa AND dr.tdoc_codigo = c.trv_tdocr
+     WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trv_registro, 2) = LP_MES)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trv_tipo, LP_TIPOS) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trv_registro, LP_REGISTROS) > 0)
+     ORDER BY c.trv_registro;
+END //
+
+-- The invoice a warehouse line was billed in (cfmaflag 'A' when the invoice is void); a sale line
+-- that comes from no warehouse line (id 0) marks nothing.
+CREATE OR REPLACE PROCEDURE USP_TMOVALMDET_GRABAR_FACTURA(
+    IN id_movalmdet INT, IN cfmanivel VARCHAR(5), IN cfmaserie VARCHAR(20), IN cfmanumero VARCHAR(20),
+    IN cfmafecha DATETIME, IN cfmaflag VARCHAR(1))
+BEGIN
+    IF IFNULL(id_movalmdet, 0) <> 0 THEN
+        INSERT INTO TMOVALMDET_FACTURA (id_movalmdet, cfmanivel, cfmaserie, cfmanumero, cfmafecha, cfmaflag)
+        VALUES (id_movalmdet, IFNULL(cfmanivel, ''), IFNULL(cfmaserie, ''), IFNULL(cfmanumero, ''), cfmafecha, IFNULL(cfmaflag, ''))
+        ON DUPLICATE KEY UPDATE cfmanivel = VALUES(cfmanivel), cfmaserie = VALUES(cfmaserie), cfmanumero = VALUES(cfmanumero),
+                                cfmafecha = VALUES(cfmafecha), cfmaflag = VALUES(cfmaflag);
+    END IF;
+END //
+
+DELIMITER ;

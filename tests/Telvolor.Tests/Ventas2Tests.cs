@@ -1,0 +1,90 @@
+using CapaLogicaNegocio;
+using Clases;
+using Entidades;
+using ReglaNegocio;
+
+namespace Telvolor.Tests
+{
+    /// <summary>
+    /// The sales register (frmRegistroVentas) and the SIRE sales ledger (frmFormatosSIREV10) through
+    /// their business and data code, against the database test.sh starts. Each test works in a period
+    /// of its own (2091 on), so the rows it writes meet no others.
+    /// </summary>
+    public class Ventas2Tests
+    {
+        public Ventas2Tests()
+        {
+            BaseDatos.Usar();
+            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
+            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
+                GlobalesVariables._bd_servidor += "," + puerto;
+            GlobalesVariables.company = "01";
+        }
+
+        static Trventas_cab Venta(string periodo, string registro, string numero)
+        {
+            return new Trventas_cab
+            {
+                trv_empresa = "01", trv_periodo = periodo, trv_tipo = "001", trv_registro = registro, trv_entidad = 1,
+                trv_tdoc = "01", trv_sdoc = "F001", trv_ndoc = numero, trv_fecha = new DateTime(2091, 3, 10),
+                trv_femision = new DateTime(2091, 3, 10), trv_moneda = "01", trv_tcambio = 3.5m, trv_vventa1 = 100m, trv_igv1 = 18m,
+                trv_total1 = 118m, trv_vventa2 = 28.571429m, trv_igv2 = 5.142857m, trv_total2 = 33.714286m, trv_glosa = "VENTA DE PRUEBA",
+                trv_pigv = 18m, trv_flag = 1, trv_usercrea = "ADMIN"
+            };
+        }
+
+        static Trventas_det Linea(Trventas_cab venta, decimal cantidad, decimal precio)
+        {
+            return new Trventas_det
+            {
+                trvd_empresa = venta.trv_empresa, trvd_periodo = venta.trv_periodo, trvd_tipo = venta.trv_tipo, trvd_registro = venta.trv_registro,
+                trvd_idarticulo = 1, trvd_cant = cantidad, trvd_idumd = 1, trvd_preun1 = precio, trvd_vvta1 = cantidad * precio,
+                trvd_igv1 = cantidad * precio * 0.18m, trvd_tot1 = cantidad * precio * 1.18m, trvd_t_articulo = "ARTICULO DE PRUEBA"
+            };
+        }
+
+        [Fact]
+        public void Registro_de_ventas_graba_lee_numera_y_elimina_un_documento()
+        {
+            var ocapa = new BOCLogica();
+            var venta = Venta("2091", "03000001", "00000123");
+            var lineas = new List<Trventas_det> { Linea(venta, 2, 30m), Linea(venta, 1, 40m) };
+            ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, lineas);
+
+            Assert.True(ocapa.USP_TRVENTAS_CAB_UPDATE(new List<Trventas_cab> { venta }, lineas, null, null), ocapa.SqlError);
+
+            List<Trventas_cab> leidas = ocapa.USP_TRVENTAS_CAB_CONSULTA("01", "2091", "001", "03", "000001", string.Empty, string.Empty,
+                string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Single(leidas);
+            Assert.Equal("00000123", leidas[0].trv_ndoc);
+            Assert.Equal(118m, leidas[0].trv_total);
+            Assert.Equal(2, leidas[0].contadorProductos);
+
+            List<Trventas_det> detalle = ocapa.USP_TRVENTAS_DET_CONSULTA("01", "2091", "001", "03", "000001", string.Empty, string.Empty);
+            Assert.Equal(new[] { 60m, 40m }, detalle.Select(d => d.trvd_vvta).ToArray());
+            Assert.Equal("000002", ocapa.UFC_RVENTA_MAXIMO_REGISTRO("01", "2091", "001", "03"));
+
+            Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, lineas), ocapa.SqlError);
+            Assert.Empty(ocapa.USP_TRVENTAS_DET_CONSULTA("01", "2091", "001", "03", "000001", string.Empty, string.Empty));
+        }
+
+        [Fact]
+        public void Libro_sire_de_ventas_lista_las_ventas_del_mes_pedido()
+        {
+            var ocapa = new BOCLogica();
+            var marzo = Venta("2092", "03000001", "00000201");
+            var abril = Venta("2092", "04000001", "00000202");
+            ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { marzo, abril }, new List<Trventas_det>());
+            Assert.True(ocapa.USP_TRVENTAS_CAB_UPDATE(new List<Trventas_cab> { marzo, abril }, null, null, null), ocapa.SqlError);
+
+            var libro = LN_Sunat_LibroElectronicoSire.getListarSunat_LibroElectronicoSireVentas("01", "2092", "03", string.Empty, string.Empty);
+
+            var documento = Assert.Single(libro);
+            Assert.Equal("00000201", documento.doc_numero);
+            Assert.Equal(100m, documento.base_imponible_destino_ventas_gravado);
+            Assert.Equal(118m, documento.importe_total);
+            ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { marzo, abril }, new List<Trventas_det>());
+        }
+    }
+}
