@@ -194,6 +194,25 @@ CREATE TABLE IF NOT EXISTS TMOVALMDET_FACTURA (
     PRIMARY KEY (id_movalmdet)
 );
 
+CREATE TABLE IF NOT EXISTS TNIVEL_VENTA (
+    tven_empresa                     CHAR(2) NOT NULL,
+    tven_codigo                      VARCHAR(3) NOT NULL,
+    tven_sigla                       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion                 VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo                      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+-- The last sales number of a branch in a month (TLOCALIDAD_CORRELATIVO holds the purchases').
+CREATE TABLE IF NOT EXISTS TLOCALIDAD_CORRELATIVO_VENTA (
+    CIA                              CHAR(2) NOT NULL,
+    COD_LOCALIDAD                    VARCHAR(5) NOT NULL,
+    PERIODO                          CHAR(4) NOT NULL,
+    MES                              CHAR(2) NOT NULL,
+    CORRELATIVO                      INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (CIA, COD_LOCALIDAD, PERIODO, MES)
+);
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -800,6 +819,179 @@ BEGIN
         ON DUPLICATE KEY UPDATE cfmanivel = VALUES(cfmanivel), cfmaserie = VALUES(cfmaserie), cfmanumero = VALUES(cfmanumero),
                                 cfmafecha = VALUES(cfmafecha), cfmaflag = VALUES(cfmaflag);
     END IF;
+END //
+
+-- The kinds of sales register (the register's "tipo").
+CREATE OR REPLACE PROCEDURE USP_TNIVEL_VENTA_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(3), IN sigla VARCHAR(10), IN descripcion VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT n.tven_empresa, n.tven_codigo, n.tven_sigla, n.tven_descripcion, n.tven_activo
+      FROM TNIVEL_VENTA n
+     WHERE (NULLIF(empresa, '') IS NULL OR n.tven_empresa = empresa)
+       AND (NULLIF(codigo, '') IS NULL OR n.tven_codigo = codigo)
+       AND (NULLIF(sigla, '') IS NULL OR n.tven_sigla = sigla)
+       AND (NULLIF(descripcion, '') IS NULL OR n.tven_descripcion LIKE CONCAT('%', descripcion, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN n.tven_descripcion ELSE n.tven_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNIVEL_VENTA_UPDATE(
+    IN tven_empresa CHAR(2), IN tven_codigo VARCHAR(3), IN tven_sigla VARCHAR(10), IN tven_descripcion VARCHAR(100), IN tven_activo INT)
+BEGIN
+    INSERT INTO TNIVEL_VENTA (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo)
+    VALUES (tven_empresa, tven_codigo, IFNULL(tven_sigla, ''), IFNULL(tven_descripcion, ''), IFNULL(tven_activo, 1))
+    ON DUPLICATE KEY UPDATE tven_sigla = VALUES(tven_sigla), tven_descripcion = VALUES(tven_descripcion), tven_activo = VALUES(tven_activo);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TNIVEL_VENTA_DELETE(IN tven_empresa CHAR(2), IN tven_codigo VARCHAR(3))
+BEGIN
+    DELETE n FROM TNIVEL_VENTA n WHERE n.tven_empresa = tven_empresa AND n.tven_codigo = tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE UFC_TNIVEL_VENTA_MAXIMO_CODIGO()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(n.tven_codigo AS UNSIGNED)), 0) + 1, 3, '0') AS MAXIMO_NUMERO FROM TNIVEL_VENTA n;
+END //
+
+-- The sales documents kinds (ver_blanco = 1 puts a blank row first; LP_ORDEN = 2 orders by
+-- description) with the default series of each and its last number.
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
+    IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
+BEGIN
+    SELECT LP_EMPRESA AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion, 0 AS tdoc_escompra,
+           0 AS tdoc_escontable, 1 AS tdoc_activo, '' AS tdoc_sunat, '0' AS tdoc_uso_rcompra, '' AS tdoc_mensaje_sunat,
+           4 AS tstdc_lenserie, 8 AS tstdc_lennumero, '' AS tstdc_TipoSerie, '' AS tstdc_serie, '' AS tstdc_numerador, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT d.tdoc_empresa, d.tdoc_codigo, d.tdoc_sigla, d.tdoc_descripcion, d.tdoc_escompra, d.tdoc_escontable, d.tdoc_activo,
+           IFNULL(d.tdoc_sunat, ''), CAST(IFNULL(d.tdoc_uso_rcompra, 0) AS CHAR), IFNULL(d.tdoc_mensaje_sunat, ''),
+           4, 8, LEFT(IFNULL(s.tdocs_serie, ''), 1), IFNULL(s.tdocs_serie, ''), IFNULL(s.tdocs_numerador, ''), 1
+      FROM TDOCUMENTOS d
+      LEFT JOIN TDOCUMENTOS_SERIES s ON s.tdocs_empresa = d.tdoc_empresa AND s.tdocs_codigo = d.tdoc_codigo
+                                    AND s.tdocs_serie = (SELECT MIN(x.tdocs_serie) FROM TDOCUMENTOS_SERIES x
+                                                          WHERE x.tdocs_empresa = d.tdoc_empresa AND x.tdocs_codigo = d.tdoc_codigo
+                                                          ORDER BY x.tdocs_serie_predeterminada DESC)
+     WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = LP_CODIGO)
+       AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+       AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN tdoc_descripcion ELSE tdoc_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA_N(
+    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
+    IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
+BEGIN
+    CALL USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(LP_EMPRESA, LP_CODIGO, LP_SIGLA, LP_DESCRIPCION, LP_ORDEN, LP_VER_BLANCO, LP_COD_SUNAT);
+END //
+
+-- The branches with their last sales number.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_CORRELATIVO_LOCALIDAD_VENT(IN pCIA CHAR(2), IN pCOD_LOCALIDAD VARCHAR(5))
+BEGIN
+    SELECT l.CIA, l.COD_LOCALIDAD, l.NOM_LOCALIDAD,
+           IFNULL((SELECT MAX(c.CORRELATIVO) FROM TLOCALIDAD_CORRELATIVO_VENTA c WHERE c.CIA = l.CIA AND c.COD_LOCALIDAD = l.COD_LOCALIDAD), 0) AS CORRELATIVO,
+           l.COD_LOCALIDAD AS CODIGO_REFE
+      FROM TLOCALIDAD l
+     WHERE (NULLIF(pCIA, '') IS NULL OR l.CIA = pCIA)
+       AND (NULLIF(pCOD_LOCALIDAD, '') IS NULL OR l.COD_LOCALIDAD = pCOD_LOCALIDAD)
+     ORDER BY l.COD_LOCALIDAD;
+END //
+
+-- The next sales number of a branch in a month.
+CREATE OR REPLACE PROCEDURE UFC_NumerdorLocalidad_MAXIMO_REGISTRO_VENT(
+    IN empresa CHAR(2), IN CODIGO VARCHAR(5), IN periodo CHAR(4), IN tipo VARCHAR(5), IN mes CHAR(2))
+BEGIN
+    SELECT CAST(IFNULL((SELECT c.CORRELATIVO FROM TLOCALIDAD_CORRELATIVO_VENTA c
+                         WHERE c.CIA = empresa AND c.COD_LOCALIDAD = CODIGO AND c.PERIODO = periodo AND c.MES = mes), 0) + 1 AS CHAR) AS MAXIMO_NUMERO;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_CORRELATIVO_LOCALIDAD_corr_venta(
+    IN pCIA CHAR(2), IN pCOD_LOCALIDAD VARCHAR(5), IN pCORRELATIVO VARCHAR(10), IN pPERIODO CHAR(4), IN pMES CHAR(2))
+BEGIN
+    INSERT INTO TLOCALIDAD_CORRELATIVO_VENTA (CIA, COD_LOCALIDAD, PERIODO, MES, CORRELATIVO)
+    VALUES (pCIA, pCOD_LOCALIDAD, pPERIODO, pMES, CAST(pCORRELATIVO AS SIGNED))
+    ON DUPLICATE KEY UPDATE CORRELATIVO = GREATEST(CORRELATIVO, CAST(pCORRELATIVO AS SIGNED));
+END //
+
+-- Sales statistics by customer (frmConsultaEstadisticaVtaxCliente): LP_MODALIDAD 1 one row a
+-- customer, 2 a customer and article, 3 a customer's documents, 4 an article's lines in a customer's
+-- documents. Dates are yyyymmdd; the customer and article ranges go by code; LP_FILTRO_BONIFICACION
+-- 2 keeps sold lines only and 3 bonus lines only; credit notes (SUNAT kind 07) subtract unless
+-- LP_NOTA_CRED_POSITIVO is 1.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADISTICA_VENTAS_CLIENTE(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT,
+    IN LP_NOTA_CRED_POSITIVO INT, IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_estadistica_ventas;
+    CREATE TEMPORARY TABLE tmp_estadistica_ventas AS
+    SELECT c.trv_periodo, c.trv_tipo, c.trv_registro, c.trv_fecha, c.trv_sdoc, c.trv_ndoc, IFNULL(c.trv_tdocr, '') AS trv_tdocr,
+           CONCAT(IFNULL(c.trv_sdocr, ''), CASE WHEN IFNULL(c.trv_sdocr, '') = '' THEN '' ELSE '-' END, IFNULL(c.trv_ndocr, '')) AS n_docu_refer,
+           IFNULL(d.tdoc_sigla, '') AS sigla_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
+           CASE WHEN IFNULL(d.tdoc_sunat, '') = '07' AND IFNULL(LP_NOTA_CRED_POSITIVO, 0) <> 1 THEN -1 ELSE 1 END AS signo,
+           ct.c_ctacte, IFNULL(ct.t_razon_social, '') AS t_razon_social, IFNULL(ct.t_direccion_ctacte, '') AS t_direccion_ctacte,
+           IFNULL(di.t_abreviatura, '') AS t_documento_identidad, IFNULL(ct.c_numero_documento, '') AS c_numero_documento,
+           TRIM(CONCAT(IFNULL(ct.t_telefono1, ''), ' ', IFNULL(ct.t_telefono2, ''))) AS t_telefonos,
+           IFNULL(c.trv_vventa1, 0) AS vventa1, IFNULL(c.trv_igv1, 0) AS igv1, IFNULL(c.trv_total1, 0) AS total1, IFNULL(c.trv_total2, 0) AS total2,
+           t.trvd_nroitm, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, IFNULL(t.trvd_t_articulo, '')) AS t_articulo,
+           IFNULL(t.trvd_cant, 0) AS cantidad, IFNULL(u.c_unidad_medida, '') AS c_unimed, IFNULL(t.trvd_preun1, 0) AS preun1,
+           IFNULL(t.trvd_vvta1, 0) AS vvta1, IFNULL(t.trvd_vvta2, 0) AS vvta2, IFNULL(t.trvd_tot1, 0) AS tot1, IFNULL(t.trvd_tot2, 0) AS tot2,
+           '' AS c_transaccion
+      FROM TRVENTAS_CAB c
+      JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+      LEFT JOIN tctacte_tipo_documento di ON di.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
+      LEFT JOIN TRVENTAS_DET t ON t.trvd_empresa = c.trv_empresa AND t.trvd_periodo = c.trv_periodo
+                              AND t.trvd_tipo = c.trv_tipo AND t.trvd_registro = c.trv_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = t.trvd_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = t.trvd_idumd
+     WHERE c.trv_empresa = LP_EMPRESA AND IFNULL(c.trv_flag, 1) = 1
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(LP_CTA_CTE_INI, '') IS NULL OR ct.c_ctacte >= LP_CTA_CTE_INI)
+       AND (NULLIF(LP_CTA_CTE_FIN, '') IS NULL OR ct.c_ctacte <= LP_CTA_CTE_FIN)
+       AND (NULLIF(LP_TIPO_DOCUMENTO, '') IS NULL OR c.trv_tdoc = LP_TIPO_DOCUMENTO)
+       AND (NULLIF(LP_MONEDA, '') IS NULL OR c.trv_moneda = LP_MONEDA)
+       AND (NULLIF(LP_C_ARTICULO_INI, '') IS NULL OR a.c_articulo >= LP_C_ARTICULO_INI)
+       AND (NULLIF(LP_C_ARTICULO_FIN, '') IS NULL OR a.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR t.trvd_nroitm IS NULL
+            OR (LP_FILTRO_BONIFICACION = 2 AND IFNULL(t.trvd_flag_bonif, 0) = 0)
+            OR (LP_FILTRO_BONIFICACION = 3 AND IFNULL(t.trvd_flag_bonif, 0) = 1));
+
+    IF LP_MODALIDAD = 2 THEN
+        SELECT v.c_ctacte AS codigo_cliente, MAX(v.t_razon_social) AS t_cliente, v.c_articulo, MAX(v.t_articulo) AS t_articulo,
+               SUM(v.signo * v.cantidad) AS cantidad, MAX(v.c_unimed) AS c_unimed, SUM(v.signo * v.vvta1) AS monto_venta_mn,
+               SUM(v.signo * v.vvta2) AS monto_venta_me, MAX(v.t_direccion_ctacte) AS t_direccion_cliente,
+               MAX(v.t_documento_identidad) AS t_documento_identidad_cliente, MAX(v.c_numero_documento) AS c_documento_identidad_cliente,
+               MAX(v.t_telefonos) AS t_telefonos_cliente
+          FROM tmp_estadistica_ventas v WHERE v.trvd_nroitm IS NOT NULL
+         GROUP BY v.c_ctacte, v.c_articulo ORDER BY v.c_ctacte, v.c_articulo;
+    ELSEIF LP_MODALIDAD = 3 THEN
+        SELECT DISTINCT v.trv_fecha AS f_documento, v.trv_tipo AS tipo_rventa, v.trv_periodo AS periodo_documento,
+               v.trv_registro AS registro_documento, v.sigla_documento, CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS numero_documento,
+               v.trv_tdocr AS c_docu_refer_detalle, v.n_docu_refer AS n_docu_refer_detalle, v.signo * v.vventa1 AS valor_venta_mn,
+               v.signo * v.igv1 AS igv_mn, v.signo * v.total1 AS total_venta_mn, v.signo * v.total2 AS total_venta_me
+          FROM tmp_estadistica_ventas v ORDER BY f_documento, numero_documento;
+    ELSEIF LP_MODALIDAD = 4 THEN
+        SELECT v.trv_fecha AS fecha, CONCAT(v.sigla_documento, ' ', v.trv_sdoc, '-', v.trv_ndoc) AS sigla_numero_documento,
+               v.trv_tdocr AS c_docu_refer_detalle, v.n_docu_refer AS n_docu_refer_detalle, v.c_transaccion,
+               v.signo * v.cantidad AS cantidad, v.c_unimed, v.preun1 AS precio_unitario, v.signo * v.tot1 AS total_item_mn,
+               v.sigla_moneda, v.signo * v.tot2 AS total_item_me
+          FROM tmp_estadistica_ventas v WHERE v.trvd_nroitm IS NOT NULL ORDER BY v.trv_fecha, v.trv_registro, v.trvd_nroitm;
+    ELSE
+        SELECT v.c_ctacte AS codigo_cliente, MAX(v.t_direccion_ctacte) AS t_direccion_cliente,
+               MAX(v.t_documento_identidad) AS t_documento_identidad_cliente, MAX(v.c_numero_documento) AS c_documento_identidad_cliente,
+               MAX(v.t_telefonos) AS t_telefonos_cliente, MAX(v.t_razon_social) AS t_cliente,
+               SUM(v.signo * v.total1) AS total_venta_mn, SUM(v.signo * v.total2) AS total_venta_me
+          FROM (SELECT DISTINCT trv_periodo, trv_tipo, trv_registro, c_ctacte, t_direccion_ctacte, t_documento_identidad,
+                                c_numero_documento, t_telefonos, t_razon_social, signo, total1, total2
+                  FROM tmp_estadistica_ventas) v
+         GROUP BY v.c_ctacte ORDER BY v.c_ctacte;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_estadistica_ventas;
 END //
 
 DELIMITER ;
