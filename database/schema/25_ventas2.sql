@@ -213,6 +213,16 @@ CREATE TABLE IF NOT EXISTS TLOCALIDAD_CORRELATIVO_VENTA (
     PRIMARY KEY (CIA, COD_LOCALIDAD, PERIODO, MES)
 );
 
+-- Groups of bank accounts that orders and quotes print (frmGrupoCuentabancariaPedidos).
+CREATE TABLE IF NOT EXISTS tgrupo_cuentabancaria (
+    tcb_id                           INT NOT NULL AUTO_INCREMENT,
+    tcb_empresa                      CHAR(2) NOT NULL,
+    tcb_codigo                       VARCHAR(10) NOT NULL DEFAULT '',
+    tcb_nombre                       VARCHAR(100) NOT NULL DEFAULT '',
+    tcb_descripcion                  VARCHAR(500) NOT NULL DEFAULT '',
+    PRIMARY KEY (tcb_id)
+);
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -992,6 +1002,70 @@ BEGIN
          GROUP BY v.c_ctacte ORDER BY v.c_ctacte;
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_estadistica_ventas;
+END //
+
+-- The number of the first, previous, next or last sale of a kind in a month (LP_FILTRO_TIPO_DOCU:
+-- only documents of that kind).
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGVENTA(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN tipocompra VARCHAR(3), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4),
+    IN LP_FILTRO_TIPO_DOCU VARCHAR(3))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(c.trv_registro, 3) AS MAXIMO_NUMERO
+      FROM TRVENTAS_CAB c
+     WHERE c.trv_empresa = CCIA AND c.trv_periodo = PERIODO
+       AND (NULLIF(tipocompra, '') IS NULL OR c.trv_tipo = tipocompra) AND LEFT(c.trv_registro, 2) = REG_MES
+       AND (NULLIF(LP_FILTRO_TIPO_DOCU, '') IS NULL OR c.trv_tdoc = LP_FILTRO_TIPO_DOCU)
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND SUBSTRING(c.trv_registro, 3) < vnum)
+            OR (TIPO = 'NEXT' AND SUBSTRING(c.trv_registro, 3) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trv_registro END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trv_registro END DESC
+     LIMIT 1;
+END //
+
+-- What a sale is tied to and keeps it from being deleted: the bills of exchange it was swapped for.
+CREATE OR REPLACE PROCEDURE USP_IR_TRVENTAS_CAB(IN empresa CHAR(2), IN periodo CHAR(4), IN tipo VARCHAR(3), IN registro CHAR(8))
+BEGIN
+    SELECT CONCAT('LETRA ', l.mcd_ser_letra, '-', l.mcd_nro_letra) AS relacion
+      FROM TRVENTAS_CAB c
+      JOIN TLETRAS_DET_DOCUMENTOS l ON l.trvd_empresa = c.trv_empresa AND l.mcd_tdoc = c.trv_tdoc
+                                   AND l.mcd_nrodoc IN (CONCAT(c.trv_sdoc, c.trv_ndoc), CONCAT(c.trv_sdoc, '-', c.trv_ndoc))
+     WHERE c.trv_empresa = empresa AND c.trv_periodo = periodo AND c.trv_tipo = tipo AND c.trv_registro = registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tgrupo_cuentabancaria(
+    IN ptcb_id INT, IN ptcb_empresa VARCHAR(2), IN ptcb_codigo VARCHAR(10), IN ptcb_nombre VARCHAR(100), IN ptcb_descripcion VARCHAR(500))
+BEGIN
+    SELECT g.tcb_id, g.tcb_empresa, g.tcb_codigo, g.tcb_nombre, g.tcb_descripcion
+      FROM tgrupo_cuentabancaria g
+     WHERE (IFNULL(ptcb_id, 0) = 0 OR g.tcb_id = ptcb_id)
+       AND (NULLIF(ptcb_empresa, '') IS NULL OR g.tcb_empresa = ptcb_empresa)
+       AND (NULLIF(ptcb_codigo, '') IS NULL OR g.tcb_codigo = ptcb_codigo)
+       AND (NULLIF(ptcb_nombre, '') IS NULL OR g.tcb_nombre LIKE CONCAT('%', ptcb_nombre, '%'))
+       AND (NULLIF(ptcb_descripcion, '') IS NULL OR g.tcb_descripcion LIKE CONCAT('%', ptcb_descripcion, '%'))
+     ORDER BY g.tcb_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_tgrupo_cuentabancaria(
+    IN ptcb_empresa VARCHAR(2), IN ptcb_codigo VARCHAR(10), IN ptcb_nombre VARCHAR(100), IN ptcb_descripcion VARCHAR(500), OUT ptcb_id INT)
+BEGIN
+    INSERT INTO tgrupo_cuentabancaria (tcb_empresa, tcb_codigo, tcb_nombre, tcb_descripcion)
+    VALUES (ptcb_empresa, IFNULL(ptcb_codigo, ''), IFNULL(ptcb_nombre, ''), IFNULL(ptcb_descripcion, ''));
+    SET ptcb_id = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tgrupo_cuentabancaria(
+    IN ptcb_id INT, IN ptcb_empresa VARCHAR(2), IN ptcb_codigo VARCHAR(10), IN ptcb_nombre VARCHAR(100), IN ptcb_descripcion VARCHAR(500))
+BEGIN
+    UPDATE tgrupo_cuentabancaria g
+       SET g.tcb_empresa = ptcb_empresa, g.tcb_codigo = IFNULL(ptcb_codigo, ''), g.tcb_nombre = IFNULL(ptcb_nombre, ''),
+           g.tcb_descripcion = IFNULL(ptcb_descripcion, '')
+     WHERE g.tcb_id = ptcb_id;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tgrupo_cuentabancaria(IN ptcb_id INT)
+BEGIN
+    DELETE FROM tgrupo_cuentabancaria WHERE tcb_id = ptcb_id;
 END //
 
 DELIMITER ;
