@@ -223,6 +223,70 @@ CREATE TABLE IF NOT EXISTS tgrupo_cuentabancaria (
     PRIMARY KEY (tcb_id)
 );
 
+-- Consumption records (Presentacion.Comercial.frmRegistroConsumo): a header per record (its key is the
+-- month and the number, inc_registro) and its lines; the record numbering functions.
+CREATE TABLE IF NOT EXISTS trconsumo_cab (
+    inc_empresa                      CHAR(2) NOT NULL,
+    inc_periodo                      CHAR(4) NOT NULL,
+    inc_tipo                         VARCHAR(3) NOT NULL,
+    inc_registro                     VARCHAR(8) NOT NULL,
+    inc_fecha                        DATE NULL,
+    inc_identidad                    INT NULL,
+    inc_idformapago                  INT NULL,
+    inc_idccosto                     INT NULL,
+    inc_idresponsable                INT NULL,
+    inc_igv                          DECIMAL(18,6) NULL,
+    inc_afecto                       INT NULL,
+    inc_vvalor                       DECIMAL(18,6) NULL,
+    inc_vigv                         DECIMAL(18,6) NULL,
+    inc_vtotal                       DECIMAL(18,6) NULL,
+    inc_alclc                        VARCHAR(250) NULL,
+    inc_altc                         DECIMAL(18,6) NULL,
+    inc_almon                        VARCHAR(250) NULL,
+    inc_glosa                        VARCHAR(250) NULL,
+    inc_estado                       INT NULL,
+    inc_identidad_referencia         INT NULL,
+    inc_referencia01                 VARCHAR(250) NULL,
+    inc_referencia02                 VARCHAR(250) NULL,
+    inc_referencia03                 VARCHAR(250) NULL,
+    inc_referencia04                 VARCHAR(250) NULL,
+    inc_fecha_ref                    DATETIME NULL,
+    inc_usuario_edita                VARCHAR(250) NULL,
+    inc_fecha_edita                  DATETIME NULL,
+    inc_registro_ref                 VARCHAR(250) NULL,
+    inc_registro_guia                VARCHAR(250) NULL,
+    inc_idlocal                      INT NULL,
+    inc_numerooperacion              VARCHAR(250) NULL,
+    inc_ndoc                         VARCHAR(250) NULL,
+    PRIMARY KEY (inc_empresa, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS trconsumo_det (
+    ind_empresa                      CHAR(2) NOT NULL,
+    ind_periodo                      CHAR(4) NOT NULL,
+    ind_tipo                         VARCHAR(3) NOT NULL,
+    ind_registro                     VARCHAR(8) NOT NULL,
+    ind_item                         INT NOT NULL,
+    ind_idarticulo                   DECIMAL(18,6) NULL,
+    ind_idlote                       INT NULL,
+    ind_cantidad                     DECIMAL(18,6) NULL,
+    ind_precio                       DECIMAL(18,6) NULL,
+    ind_vbruto                       DECIMAL(18,6) NULL,
+    ind_descuento01                  DECIMAL(18,6) NULL,
+    ind_descuento02                  DECIMAL(18,6) NULL,
+    ind_descuento03                  DECIMAL(18,6) NULL,
+    ind_descuento04                  DECIMAL(18,6) NULL,
+    ind_descuento05                  DECIMAL(18,6) NULL,
+    ind_totaldescuento               DECIMAL(18,6) NULL,
+    ind_vventa                       DECIMAL(18,6) NULL,
+    ind_vigv                         DECIMAL(18,6) NULL,
+    ind_vtotal                       DECIMAL(18,6) NULL,
+    ind_glosa                        VARCHAR(250) NULL,
+    ind_serie                        VARCHAR(250) NULL,
+    PRIMARY KEY (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item)
+);
+
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -1067,5 +1131,200 @@ CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tgrupo_cuentabancaria(IN ptcb_id INT)
 BEGIN
     DELETE FROM tgrupo_cuentabancaria WHERE tcb_id = ptcb_id;
 END //
+
+-- Consumption records: list, save, delete and number them.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trconsumo_cab(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2), IN pinc_registro VARCHAR(8),
+    IN pinc_fechaini DATETIME, IN pinc_fechafin DATETIME, IN pinc_identidad INT, IN pinc_idformapago INT, IN pinc_idccosto INT,
+    IN pinc_idresponsable INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_fecha, c.inc_identidad, c.inc_idformapago, c.inc_idccosto, c.inc_idresponsable, c.inc_igv, c.inc_afecto, c.inc_vvalor, c.inc_vigv, c.inc_vtotal, c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_estado, c.inc_identidad_referencia, c.inc_referencia01, c.inc_referencia02, c.inc_referencia03, c.inc_referencia04, c.inc_fecha_ref, c.inc_usuario_edita, c.inc_fecha_edita, c.inc_registro_ref, c.inc_registro_guia, c.inc_idlocal, c.inc_numerooperacion, c.inc_ndoc,
+           LEFT(c.inc_registro, 2) AS inc_mes, SUBSTRING(c.inc_registro, 3) AS inc_correlativo,
+           cr.c_ctacte AS c_ctacte_referencia, cr.c_numero_documento AS c_numero_documento_referencia, cr.t_razon_social AS t_razon_social_referencia,
+           ct.c_ctacte, ct.c_numero_documento, ct.t_razon_social, ct.t_email, ct.t_telefono1,
+           f.c_forma_pago, f.t_forma_pago, m.mnd_des, m.mnd_sigla, m.mnd_des AS cc_descripcion,
+           rs.c_ctacte AS c_responsable, rs.t_razon_social AS t_responsable,
+           l.LCodigo AS c_local, l.LDescri AS t_local, NULL AS tven_descripcion, NULL AS c_centro_costo, NULL AS t_centro_costo,
+           c.inc_registro_ref AS registro_cotizacion, c.inc_registro_guia AS numero_guia
+      FROM trconsumo_cab c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE cr ON cr.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TCTACTE rs ON rs.id_ctacte = c.inc_idresponsable
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
+      LEFT JOIN TLOCAL l ON l.Local_Id = c.inc_idlocal
+     WHERE (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
+       AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro OR SUBSTRING(c.inc_registro, 3) = pinc_registro)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= DATE(pinc_fechaini))
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= DATE(pinc_fechafin))
+       AND (IFNULL(pinc_identidad, 0) = 0 OR c.inc_identidad = pinc_identidad)
+       AND (IFNULL(pinc_idformapago, 0) = 0 OR c.inc_idformapago = pinc_idformapago)
+       AND (IFNULL(pinc_idccosto, 0) = 0 OR c.inc_idccosto = pinc_idccosto)
+       AND (IFNULL(pinc_idresponsable, 0) = 0 OR c.inc_idresponsable = pinc_idresponsable)
+     ORDER BY c.inc_periodo, c.inc_tipo, c.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trconsumo_det(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8), IN pind_item DECIMAL(18,6))
+BEGIN
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo, d.ind_idlote, d.ind_cantidad, d.ind_precio, d.ind_vbruto, d.ind_descuento01, d.ind_descuento02, d.ind_descuento03, d.ind_descuento04, d.ind_descuento05, d.ind_totaldescuento, d.ind_vventa, d.ind_vigv, d.ind_vtotal, d.ind_glosa, d.ind_serie,
+           a.c_articulo, a.t_articulo, NULL AS t_marca, NULL AS c_lote, u.c_unidad_medida,
+           c.inc_fecha, c.inc_ndoc, c.inc_referencia02, c.inc_numerooperacion, c.inc_registro_ref, c.inc_registro_guia AS numero_guia,
+           ct.c_numero_documento, ct.t_razon_social, cr.c_numero_documento AS c_numero_documento_referencia,
+           cr.t_razon_social AS t_razon_social_referencia, rs.c_numero_documento AS c_numero_documento_responsable,
+           rs.t_razon_social AS t_razon_social_responsable, NULL AS emp_logo, NULL AS emp_gerente, NULL AS titulo01
+      FROM trconsumo_det d
+      JOIN trconsumo_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                          AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE cr ON cr.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TCTACTE rs ON rs.id_ctacte = c.inc_idresponsable
+     WHERE (NULLIF(pind_empresa, '') IS NULL OR d.ind_empresa = pind_empresa)
+       AND (NULLIF(pind_periodo, '') IS NULL OR d.ind_periodo = pind_periodo)
+       AND (NULLIF(pind_tipo, '') IS NULL OR d.ind_tipo = pind_tipo)
+       AND (NULLIF(pind_registro, '') IS NULL OR d.ind_registro = pind_registro)
+       AND (IFNULL(pind_item, 0) = 0 OR d.ind_item = pind_item)
+     ORDER BY d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trconsumo_cab(
+    IN pinc_empresa VARCHAR(250),
+    IN pinc_periodo VARCHAR(250),
+    IN pinc_tipo VARCHAR(250),
+    IN pinc_registro VARCHAR(250),
+    IN pinc_fecha DATE,
+    IN pinc_identidad INT,
+    IN pinc_idformapago INT,
+    IN pinc_idccosto INT,
+    IN pinc_idresponsable INT,
+    IN pinc_igv DECIMAL(18,6),
+    IN pinc_afecto INT,
+    IN pinc_vvalor DECIMAL(18,6),
+    IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6),
+    IN pinc_alclc VARCHAR(250),
+    IN pinc_altc DECIMAL(18,6),
+    IN pinc_almon VARCHAR(250),
+    IN pinc_glosa VARCHAR(250),
+    IN pinc_estado INT,
+    IN pinc_identidad_referencia INT,
+    IN pinc_referencia01 VARCHAR(250),
+    IN pinc_referencia02 VARCHAR(250),
+    IN pinc_referencia03 VARCHAR(250),
+    IN pinc_referencia04 VARCHAR(250),
+    IN pinc_fecha_ref DATETIME,
+    IN pinc_usuario_edita VARCHAR(250),
+    IN pinc_fecha_edita DATETIME,
+    IN pinc_registro_ref VARCHAR(250),
+    IN pinc_registro_guia VARCHAR(250),
+    IN pinc_idlocal INT,
+    IN pinc_numerooperacion VARCHAR(250),
+    IN pinc_ndoc VARCHAR(250))
+BEGIN
+    INSERT INTO trconsumo_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha, inc_identidad, inc_idformapago, inc_idccosto, inc_idresponsable, inc_igv, inc_afecto, inc_vvalor, inc_vigv, inc_vtotal, inc_alclc, inc_altc, inc_almon, inc_glosa, inc_estado, inc_identidad_referencia, inc_referencia01, inc_referencia02, inc_referencia03, inc_referencia04, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita, inc_registro_ref, inc_registro_guia, inc_idlocal, inc_numerooperacion, inc_ndoc)
+    VALUES (pinc_empresa, pinc_periodo, pinc_tipo, pinc_registro, pinc_fecha, pinc_identidad, pinc_idformapago, pinc_idccosto, pinc_idresponsable, pinc_igv, pinc_afecto, pinc_vvalor, pinc_vigv, pinc_vtotal, pinc_alclc, pinc_altc, pinc_almon, pinc_glosa, pinc_estado, pinc_identidad_referencia, pinc_referencia01, pinc_referencia02, pinc_referencia03, pinc_referencia04, pinc_fecha_ref, pinc_usuario_edita, pinc_fecha_edita, pinc_registro_ref, pinc_registro_guia, pinc_idlocal, pinc_numerooperacion, pinc_ndoc);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trconsumo_cab(
+    IN pinc_empresa VARCHAR(250),
+    IN pinc_periodo VARCHAR(250),
+    IN pinc_tipo VARCHAR(250),
+    IN pinc_registro VARCHAR(250),
+    IN pinc_fecha DATE,
+    IN pinc_identidad INT,
+    IN pinc_idformapago INT,
+    IN pinc_idccosto INT,
+    IN pinc_idresponsable INT,
+    IN pinc_igv DECIMAL(18,6),
+    IN pinc_afecto INT,
+    IN pinc_vvalor DECIMAL(18,6),
+    IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6),
+    IN pinc_alclc VARCHAR(250),
+    IN pinc_altc DECIMAL(18,6),
+    IN pinc_almon VARCHAR(250),
+    IN pinc_glosa VARCHAR(250),
+    IN pinc_estado INT,
+    IN pinc_identidad_referencia INT,
+    IN pinc_referencia01 VARCHAR(250),
+    IN pinc_referencia02 VARCHAR(250),
+    IN pinc_referencia03 VARCHAR(250),
+    IN pinc_referencia04 VARCHAR(250),
+    IN pinc_fecha_ref DATETIME,
+    IN pinc_usuario_edita VARCHAR(250),
+    IN pinc_fecha_edita DATETIME,
+    IN pinc_registro_ref VARCHAR(250),
+    IN pinc_registro_guia VARCHAR(250),
+    IN pinc_idlocal INT,
+    IN pinc_numerooperacion VARCHAR(250),
+    IN pinc_ndoc VARCHAR(250))
+BEGIN
+    UPDATE trconsumo_cab c SET c.inc_fecha = pinc_fecha, c.inc_identidad = pinc_identidad, c.inc_idformapago = pinc_idformapago, c.inc_idccosto = pinc_idccosto, c.inc_idresponsable = pinc_idresponsable, c.inc_igv = pinc_igv, c.inc_afecto = pinc_afecto, c.inc_vvalor = pinc_vvalor, c.inc_vigv = pinc_vigv, c.inc_vtotal = pinc_vtotal, c.inc_alclc = pinc_alclc, c.inc_altc = pinc_altc, c.inc_almon = pinc_almon, c.inc_glosa = pinc_glosa, c.inc_estado = pinc_estado, c.inc_identidad_referencia = pinc_identidad_referencia, c.inc_referencia01 = pinc_referencia01, c.inc_referencia02 = pinc_referencia02, c.inc_referencia03 = pinc_referencia03, c.inc_referencia04 = pinc_referencia04, c.inc_fecha_ref = pinc_fecha_ref, c.inc_usuario_edita = pinc_usuario_edita, c.inc_fecha_edita = pinc_fecha_edita, c.inc_registro_ref = pinc_registro_ref, c.inc_registro_guia = pinc_registro_guia, c.inc_idlocal = pinc_idlocal, c.inc_numerooperacion = pinc_numerooperacion, c.inc_ndoc = pinc_ndoc
+     WHERE c.inc_empresa = pinc_empresa AND c.inc_periodo = pinc_periodo AND c.inc_tipo = pinc_tipo AND c.inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trconsumo_cab_referencia(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8), IN pinc_registro_ref VARCHAR(250))
+BEGIN
+    UPDATE trconsumo_cab c SET c.inc_registro_ref = pinc_registro_ref
+     WHERE c.inc_empresa = pinc_empresa AND c.inc_periodo = pinc_periodo AND c.inc_tipo = pinc_tipo AND c.inc_registro = pinc_registro;
+END //
+
+-- A record goes with its lines.
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trconsumo_cab(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM trconsumo_det WHERE ind_empresa = pinc_empresa AND ind_periodo = pinc_periodo AND ind_tipo = pinc_tipo AND ind_registro = pinc_registro;
+    DELETE FROM trconsumo_cab WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_trconsumo_det(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8))
+BEGIN
+    DELETE FROM trconsumo_det WHERE ind_empresa = pind_empresa AND ind_periodo = pind_periodo AND ind_tipo = pind_tipo AND ind_registro = pind_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trconsumo_det(
+    IN pind_empresa VARCHAR(250),
+    IN pind_periodo VARCHAR(250),
+    IN pind_tipo VARCHAR(250),
+    IN pind_registro VARCHAR(250),
+    IN pind_item DECIMAL(18,6),
+    IN pind_idarticulo DECIMAL(18,6),
+    IN pind_idlote INT,
+    IN pind_cantidad DECIMAL(18,6),
+    IN pind_precio DECIMAL(18,6),
+    IN pind_vbruto DECIMAL(18,6),
+    IN pind_descuento01 DECIMAL(18,6),
+    IN pind_descuento02 DECIMAL(18,6),
+    IN pind_descuento03 DECIMAL(18,6),
+    IN pind_descuento04 DECIMAL(18,6),
+    IN pind_descuento05 DECIMAL(18,6),
+    IN pind_totaldescuento DECIMAL(18,6),
+    IN pind_vventa DECIMAL(18,6),
+    IN pind_vigv DECIMAL(18,6),
+    IN pind_vtotal DECIMAL(18,6),
+    IN pind_glosa VARCHAR(250),
+    IN pind_serie VARCHAR(250))
+BEGIN
+    INSERT INTO trconsumo_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_cantidad, ind_precio, ind_vbruto, ind_descuento01, ind_descuento02, ind_descuento03, ind_descuento04, ind_descuento05, ind_totaldescuento, ind_vventa, ind_vigv, ind_vtotal, ind_glosa, ind_serie)
+    VALUES (pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item, pind_idarticulo, pind_idlote, pind_cantidad, pind_precio, pind_vbruto, pind_descuento01, pind_descuento02, pind_descuento03, pind_descuento04, pind_descuento05, pind_totaldescuento, pind_vventa, pind_vigv, pind_vtotal, pind_glosa, pind_serie);
+END //
+
+-- The next number (6 digits) of a kind of consumption record in a month, and the next document number.
+CREATE OR REPLACE FUNCTION UFC_TRCONSUMO_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6) READS SQL DATA
+RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM trconsumo_cab c
+                     WHERE c.inc_empresa = empresa AND c.inc_periodo = periodo AND c.inc_tipo = tipo
+                       AND LEFT(c.inc_registro, 2) = mes), 0) + 1, 6, '0') //
+
+CREATE OR REPLACE FUNCTION UFC_TRCONSUMO_MAXIMO_DOCUMENTO(empresa VARCHAR(2))
+RETURNS VARCHAR(10) READS SQL DATA
+RETURN LPAD(IFNULL((SELECT MAX(CAST(c.inc_ndoc AS UNSIGNED)) FROM trconsumo_cab c WHERE c.inc_empresa = empresa), 0) + 1, 8, '0') //
 
 DELIMITER ;
