@@ -287,6 +287,16 @@ CREATE TABLE IF NOT EXISTS trconsumo_det (
 );
 
 
+-- The kinds of consumption record.
+CREATE TABLE IF NOT EXISTS ttipo_rconsumo (
+    tven_empresa                     CHAR(2) NOT NULL,
+    tven_codigo                      VARCHAR(3) NOT NULL,
+    tven_sigla                       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion                 VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo                      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -1326,5 +1336,34 @@ RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) F
 CREATE OR REPLACE FUNCTION UFC_TRCONSUMO_MAXIMO_DOCUMENTO(empresa VARCHAR(2))
 RETURNS VARCHAR(10) READS SQL DATA
 RETURN LPAD(IFNULL((SELECT MAX(CAST(c.inc_ndoc AS UNSIGNED)) FROM trconsumo_cab c WHERE c.inc_empresa = empresa), 0) + 1, 8, '0') //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_rconsumo(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM ttipo_rconsumo t
+     WHERE (NULLIF(ptven_empresa, '') IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (NULLIF(ptven_codigo, '') IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipo_rconsumo(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100), IN ptven_activo INT)
+BEGIN
+    INSERT INTO ttipo_rconsumo (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo)
+    VALUES (ptven_empresa, ptven_codigo, IFNULL(ptven_sigla, ''), IFNULL(ptven_descripcion, ''), IFNULL(ptven_activo, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipo_rconsumo(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100), IN ptven_activo INT)
+BEGIN
+    UPDATE ttipo_rconsumo t SET t.tven_sigla = IFNULL(ptven_sigla, ''), t.tven_descripcion = IFNULL(ptven_descripcion, ''),
+           t.tven_activo = IFNULL(ptven_activo, 1)
+     WHERE t.tven_empresa = ptven_empresa AND t.tven_codigo = ptven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_rconsumo(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    DELETE FROM ttipo_rconsumo WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
 
 DELIMITER ;

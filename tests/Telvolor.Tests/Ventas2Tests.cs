@@ -86,5 +86,35 @@ namespace Telvolor.Tests
             Assert.Equal(118m, documento.importe_total);
             ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { marzo, abril }, new List<Trventas_det>());
         }
+
+        [Fact]
+        public void Registro_de_consumo_graba_lista_numera_y_elimina()
+        {
+            var cab = new CapaEntidades.ENT_trconsumo_cab
+            {
+                inc_empresa = "01", inc_periodo = "2093", inc_tipo = "001", inc_registro = "05000001", inc_fecha = new DateTime(2093, 5, 2),
+                inc_identidad = 1, inc_igv = 18m, inc_afecto = true, inc_vvalor = 100m, inc_vigv = 18m, inc_vtotal = 118m, inc_almon = "01",
+                inc_glosa = "CONSUMO DE PRUEBA", inc_estado = true, inc_usuario_edita = "ADMIN", inc_ndoc = "00000077"
+            };
+            var linea = new CapaEntidades.ENT_trconsumo_det
+            {
+                ind_empresa = "01", ind_periodo = "2093", ind_tipo = "001", ind_registro = "05000001", ind_item = 1, ind_idarticulo = 1,
+                ind_cantidad = 2, ind_precio = 50m, ind_vbruto = 100m, ind_vventa = 100m, ind_vigv = 18m, ind_vtotal = 118m
+            };
+            LN_trconsumo_cab.setEliminartrconsumo(new List<CapaEntidades.ENT_trconsumo_cab> { cab }, out _);
+
+            Assert.True(LN_trconsumo_cab.setInsertartrconsumo(new List<CapaEntidades.ENT_trconsumo_cab> { cab },
+                new List<CapaEntidades.ENT_trconsumo_det> { linea }, out _));
+
+            var leidos = LN_trconsumo_cab.getListartrconsumo_cab("01", "2093", "001", "05", null, null, null, null, null, null, null);
+            var leido = Assert.Single(leidos);
+            Assert.Equal("000001", leido.inc_correlativo);
+            Assert.Equal(118m, leido.inc_vtotal);
+            Assert.Single(LN_trconsumo_det.getListartrconsumo_det("01", "2093", "001", "05000001", null));
+            Assert.Equal("000002", LN_trconsumo_cab.getListarRegistroMaximo("01", "2093", "001", "05"));
+
+            Assert.True(LN_trconsumo_cab.setEliminartrconsumo(new List<CapaEntidades.ENT_trconsumo_cab> { cab }, out _));
+            Assert.Empty(LN_trconsumo_cab.getListartrconsumo_cab("01", "2093", "001", "05", null, null, null, null, null, null, null) ?? new List<CapaEntidades.ENT_trconsumo_cab>());
+        }
     }
 }
