@@ -297,6 +297,23 @@ CREATE TABLE IF NOT EXISTS ttipo_rconsumo (
     PRIMARY KEY (tven_empresa, tven_codigo)
 );
 
+-- The SIRE proposal downloads asked of SUNAT (frmControlEnviosSire): the token and ticket of each
+-- request, the file it gave and its state; sir_fla_libro tells the ledger (purchases or sales).
+CREATE TABLE IF NOT EXISTS TSUNAT_CONTROLENVIO_SIRE (
+    sir_id                           INT NOT NULL AUTO_INCREMENT,
+    sir_empresa                      CHAR(2) NOT NULL,
+    sir_tocken                       VARCHAR(4000) NULL,
+    sir_ticket                       VARCHAR(100) NULL,
+    sir_archivo                      VARCHAR(500) NULL,
+    sir_estado_carga                 VARCHAR(100) NULL,
+    sir_fecha_solicitud              DATETIME NULL,
+    sir_fecha_descarga               DATETIME NULL,
+    sir_estado                       TINYINT(1) NULL,
+    sir_fla_libro                    TINYINT NULL,
+    sir_periodo                      VARCHAR(6) NULL,
+    PRIMARY KEY (sir_id)
+);
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -1364,6 +1381,44 @@ END //
 CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_rconsumo(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
 BEGIN
     DELETE FROM ttipo_rconsumo WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TSUNAT_CONTROLENVIO_SIRE(
+    IN psir_id INT, IN psir_empresa VARCHAR(2), IN psir_tocken VARCHAR(4000), IN psir_ticket VARCHAR(100), IN psir_archivo VARCHAR(500),
+    IN psir_estado_carga VARCHAR(100), IN psir_fecha_solicitud DATETIME, IN psir_fecha_descarga DATETIME, IN psir_estado TINYINT(1),
+    IN psir_fla_libro TINYINT)
+BEGIN
+    SELECT s.sir_id, s.sir_empresa, s.sir_tocken, s.sir_ticket, s.sir_archivo, s.sir_estado_carga, s.sir_fecha_solicitud,
+           s.sir_fecha_descarga, s.sir_estado, s.sir_fla_libro, s.sir_periodo
+      FROM TSUNAT_CONTROLENVIO_SIRE s
+     WHERE (IFNULL(psir_id, 0) = 0 OR s.sir_id = psir_id)
+       AND (NULLIF(psir_empresa, '') IS NULL OR s.sir_empresa = psir_empresa)
+       AND (NULLIF(psir_tocken, '') IS NULL OR s.sir_tocken = psir_tocken)
+       AND (NULLIF(psir_ticket, '') IS NULL OR s.sir_ticket = psir_ticket)
+       AND (NULLIF(psir_archivo, '') IS NULL OR s.sir_archivo LIKE CONCAT('%', psir_archivo, '%'))
+       AND (NULLIF(psir_estado_carga, '') IS NULL OR s.sir_estado_carga = psir_estado_carga)
+       AND (psir_fecha_solicitud IS NULL OR DATE(s.sir_fecha_solicitud) = DATE(psir_fecha_solicitud))
+       AND (psir_fecha_descarga IS NULL OR DATE(s.sir_fecha_descarga) = DATE(psir_fecha_descarga))
+       AND (psir_estado IS NULL OR s.sir_estado = psir_estado)
+       AND (psir_fla_libro IS NULL OR s.sir_fla_libro = psir_fla_libro)
+     ORDER BY s.sir_id DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TSUNAT_CONTROLENVIO_SIRE(
+    IN psir_id INT, IN psir_empresa VARCHAR(2), IN psir_tocken VARCHAR(4000), IN psir_ticket VARCHAR(100), IN psir_archivo VARCHAR(500),
+    IN psir_estado_carga VARCHAR(100), IN psir_fecha_solicitud DATETIME, IN psir_fecha_descarga DATETIME, IN psir_estado TINYINT(1),
+    IN psir_fla_libro TINYINT, IN psir_periodo VARCHAR(6), OUT pidreturn INT)
+BEGIN
+    INSERT INTO TSUNAT_CONTROLENVIO_SIRE (sir_empresa, sir_tocken, sir_ticket, sir_archivo, sir_estado_carga, sir_fecha_solicitud,
+                                          sir_fecha_descarga, sir_estado, sir_fla_libro, sir_periodo)
+    VALUES (psir_empresa, psir_tocken, psir_ticket, psir_archivo, psir_estado_carga, psir_fecha_solicitud, psir_fecha_descarga,
+            psir_estado, psir_fla_libro, psir_periodo);
+    SET pidreturn = LAST_INSERT_ID();
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TSUNAT_CONTROLENVIO_SIRE(IN psir_id INT)
+BEGIN
+    DELETE FROM TSUNAT_CONTROLENVIO_SIRE WHERE sir_id = psir_id;
 END //
 
 DELIMITER ;
