@@ -1421,4 +1421,57 @@ BEGIN
     DELETE FROM TSUNAT_CONTROLENVIO_SIRE WHERE sir_id = psir_id;
 END //
 
+-- The SUNAT sending and voiding state of the sales documents (held on TRVENTAS_CAB).
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRVENTAS_CAB_SUNAT(
+    IN ptrv_empresa VARCHAR(2), IN ptrv_periodo VARCHAR(4), IN ptrv_tipo VARCHAR(3), IN ptrv_mes VARCHAR(2), IN ptrv_numero VARCHAR(8))
+BEGIN
+    SELECT c.trv_empresa, c.trv_periodo, c.trv_tipo, c.trv_registro, c.trv_fecha_envio_sunat AS trv_fecha_envio,
+           c.trv_fecha_aprobacion_sunat AS trv_fecha_aprobacion, c.trv_fecha_envio_baja_sunat AS trv_fecha_envio_baja,
+           c.trv_fecha_aprobacion_baja_sunat AS trv_fecha_aprobacion_baja, c.trv_codigo_error_sunat AS trv_codigo_error,
+           c.trv_descripcion_error_sunat AS trv_descripcion_error, c.trv_estado_baja_sunat AS trv_estado_baja, c.trv_ticket_sunat AS trv_ticket
+      FROM TRVENTAS_CAB c
+     WHERE (NULLIF(ptrv_empresa, '') IS NULL OR c.trv_empresa = ptrv_empresa)
+       AND (NULLIF(ptrv_periodo, '') IS NULL OR c.trv_periodo = ptrv_periodo)
+       AND (NULLIF(ptrv_tipo, '') IS NULL OR c.trv_tipo = ptrv_tipo)
+       AND (NULLIF(ptrv_mes, '') IS NULL OR LEFT(c.trv_registro, 2) = ptrv_mes)
+       AND (NULLIF(ptrv_numero, '') IS NULL OR c.trv_registro = ptrv_numero OR SUBSTRING(c.trv_registro, 3) = ptrv_numero)
+     ORDER BY c.trv_periodo, c.trv_tipo, c.trv_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRVENTAS_CAB_SUNAT(
+    IN ptrv_empresa VARCHAR(2), IN ptrv_periodo VARCHAR(4), IN ptrv_tipo VARCHAR(3), IN ptrv_registro VARCHAR(8),
+    IN ptrv_fecha_envio DATETIME, IN ptrv_fecha_aprobacion DATETIME, IN ptrv_fecha_envio_baja DATETIME, IN ptrv_fecha_aprobacion_baja DATETIME,
+    IN ptrv_codigo_error VARCHAR(20), IN ptrv_descripcion_error VARCHAR(500), IN ptrv_estado_baja VARCHAR(20), IN ptrv_ticket VARCHAR(50))
+BEGIN
+    UPDATE TRVENTAS_CAB c
+       SET c.trv_fecha_envio_sunat = ptrv_fecha_envio, c.trv_fecha_aprobacion_sunat = ptrv_fecha_aprobacion,
+           c.trv_fecha_envio_baja_sunat = ptrv_fecha_envio_baja, c.trv_fecha_aprobacion_baja_sunat = ptrv_fecha_aprobacion_baja,
+           c.trv_codigo_error_sunat = ptrv_codigo_error, c.trv_descripcion_error_sunat = ptrv_descripcion_error,
+           c.trv_estado_baja_sunat = ptrv_estado_baja, c.trv_ticket_sunat = ptrv_ticket
+     WHERE c.trv_empresa = ptrv_empresa AND c.trv_periodo = ptrv_periodo AND c.trv_tipo = ptrv_tipo AND c.trv_registro = ptrv_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRVENTAS_CAB_SUNAT(
+    IN ptrv_empresa VARCHAR(2), IN ptrv_periodo VARCHAR(4), IN ptrv_tipo VARCHAR(3), IN ptrv_registro VARCHAR(8),
+    IN ptrv_fecha_envio DATETIME, IN ptrv_fecha_aprobacion DATETIME, IN ptrv_fecha_envio_baja DATETIME, IN ptrv_fecha_aprobacion_baja DATETIME,
+    IN ptrv_codigo_error VARCHAR(20), IN ptrv_descripcion_error VARCHAR(500), IN ptrv_estado_baja VARCHAR(20), IN ptrv_ticket VARCHAR(50))
+BEGIN
+    UPDATE TRVENTAS_CAB c
+       SET c.trv_fecha_envio_sunat = ptrv_fecha_envio, c.trv_fecha_aprobacion_sunat = ptrv_fecha_aprobacion,
+           c.trv_fecha_envio_baja_sunat = ptrv_fecha_envio_baja, c.trv_fecha_aprobacion_baja_sunat = ptrv_fecha_aprobacion_baja,
+           c.trv_codigo_error_sunat = ptrv_codigo_error, c.trv_descripcion_error_sunat = ptrv_descripcion_error,
+           c.trv_estado_baja_sunat = ptrv_estado_baja, c.trv_ticket_sunat = ptrv_ticket
+     WHERE c.trv_empresa = ptrv_empresa AND c.trv_periodo = ptrv_periodo AND c.trv_tipo = ptrv_tipo AND c.trv_registro = ptrv_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRVENTAS_CAB_SUNAT(
+    IN ptrv_empresa VARCHAR(2), IN ptrv_periodo VARCHAR(4), IN ptrv_tipo VARCHAR(3), IN ptrv_registro VARCHAR(8))
+BEGIN
+    UPDATE TRVENTAS_CAB c
+       SET c.trv_fecha_envio_sunat = NULL, c.trv_fecha_aprobacion_sunat = NULL, c.trv_fecha_envio_baja_sunat = NULL,
+           c.trv_fecha_aprobacion_baja_sunat = NULL, c.trv_codigo_error_sunat = NULL, c.trv_descripcion_error_sunat = NULL,
+           c.trv_estado_baja_sunat = NULL, c.trv_ticket_sunat = NULL
+     WHERE c.trv_empresa = ptrv_empresa AND c.trv_periodo = ptrv_periodo AND c.trv_tipo = ptrv_tipo AND c.trv_registro = ptrv_registro;
+END //
+
 DELIMITER ;
