@@ -314,6 +314,52 @@ CREATE TABLE IF NOT EXISTS TSUNAT_CONTROLENVIO_SIRE (
     PRIMARY KEY (sir_id)
 );
 
+-- Perception vouchers (Presentacion.Percepciones.frmPercepcionesRegistro): a header per voucher, its
+-- key trp_registro is the year's last two digits and the number (4 digits), and the documents it covers.
+CREATE TABLE IF NOT EXISTS TPERCEPCIONES_CAB (
+    idregistro_percep                INT NOT NULL AUTO_INCREMENT,
+    trp_empresa                      CHAR(2) NOT NULL,
+    trp_registro                     VARCHAR(10) NOT NULL,
+    trr_tidoc                        VARCHAR(3) NULL,
+    trr_sfactu                       VARCHAR(20) NULL,
+    trr_nfactu                       VARCHAR(20) NULL,
+    trr_fcom                         DATETIME NULL,
+    trr_fcome                        DATETIME NULL,
+    trr_moneda                       VARCHAR(2) NULL,
+    trr_tcam                         DECIMAL(18,6) NULL,
+    trr_mpago1                       DECIMAL(18,6) NULL,
+    trr_impret1                      DECIMAL(18,6) NULL,
+    trr_mpago2                       DECIMAL(18,6) NULL,
+    trr_impret2                      DECIMAL(18,6) NULL,
+    trr_idglosa                      INT NULL,
+    trp_glosa                        VARCHAR(250) NULL,
+    trr_flag                         INT NULL,
+    trr_clase_cambio                 VARCHAR(3) NULL,
+    PRIMARY KEY (idregistro_percep),
+    UNIQUE KEY (trp_empresa, trp_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TPERCEPCIONES_DET (
+    idregistro_percep_deta           INT NOT NULL AUTO_INCREMENT,
+    idregistro_percep                INT NOT NULL,
+    trp_empresa                      CHAR(2) NOT NULL,
+    trp_registro                     VARCHAR(10) NOT NULL,
+    nro_itm                          VARCHAR(5) NULL,
+    porc_servicio                    DECIMAL(18,6) NULL,
+    id_ctacte                        INT NULL,
+    tdoc                             VARCHAR(3) NULL,
+    serie_doc                        VARCHAR(20) NULL,
+    numero_doc                       VARCHAR(20) NULL,
+    moneda_doc                       VARCHAR(2) NULL,
+    importe_doc                      DECIMAL(18,6) NULL,
+    importe_doc_mn                   DECIMAL(18,6) NULL,
+    monto_percep_mn                  DECIMAL(18,6) NULL,
+    importe_doc_me                   DECIMAL(18,6) NULL,
+    monto_percep_me                  DECIMAL(18,6) NULL,
+    femision_docu                    DATETIME NULL,
+    PRIMARY KEY (idregistro_percep_deta)
+);
+
 DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
@@ -1472,6 +1518,103 @@ BEGIN
            c.trv_fecha_aprobacion_baja_sunat = NULL, c.trv_codigo_error_sunat = NULL, c.trv_descripcion_error_sunat = NULL,
            c.trv_estado_baja_sunat = NULL, c.trv_ticket_sunat = NULL
      WHERE c.trv_empresa = ptrv_empresa AND c.trv_periodo = ptrv_periodo AND c.trv_tipo = ptrv_tipo AND c.trv_registro = ptrv_registro;
+END //
+
+-- The perception vouchers of a year (LP_REGISTRO: the voucher's number), with the accounting voucher
+-- columns the screen shows empty until one is generated.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.idregistro_percep, c.trp_empresa, c.trp_registro, IFNULL(c.trr_tidoc, '') AS trr_tidoc, IFNULL(c.trr_sfactu, '') AS trr_sfactu,
+           IFNULL(c.trr_nfactu, '') AS trr_nfactu, c.trr_fcom, c.trr_fcome, IFNULL(c.trr_moneda, '') AS trr_moneda,
+           IFNULL(c.trr_tcam, 0) AS trr_tcam, IFNULL(c.trr_mpago1, 0) AS trr_mpago1, IFNULL(c.trr_impret1, 0) AS trr_impret1,
+           IFNULL(c.trr_mpago2, 0) AS trr_mpago2, IFNULL(c.trr_impret2, 0) AS trr_impret2, IFNULL(c.trr_idglosa, 0) AS trr_idglosa,
+           IFNULL(c.trp_glosa, '') AS trp_glosa, IFNULL(c.trr_flag, 0) AS trr_flag, IFNULL(c.trr_clase_cambio, '') AS trr_clase_cambio,
+           LEFT(c.trp_registro, 2) AS registro_periodo, SUBSTRING(c.trp_registro, 3) AS registro_numero,
+           '' AS tcpasi_periodo, 0 AS tcpasi_id_subdiario, '' AS tcpasi_registro, '' AS tcpasi_c_asiento, '' AS tcpasi_t_asiento
+      FROM TPERCEPCIONES_CAB c
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.trp_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
+       AND (NULLIF(LP_REGISTRO, '') IS NULL OR c.trp_registro = LP_REGISTRO OR SUBSTRING(c.trp_registro, 3) = LP_REGISTRO)
+     ORDER BY c.trp_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_CONSULTA(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT d.idregistro_percep_deta, d.idregistro_percep, d.trp_empresa, d.trp_registro, IFNULL(d.nro_itm, '') AS nro_itm,
+           IFNULL(d.porc_servicio, 0) AS porc_servicio, IFNULL(d.id_ctacte, 0) AS id_ctacte, IFNULL(d.tdoc, '') AS tdoc,
+           IFNULL(d.serie_doc, '') AS serie_doc, IFNULL(d.numero_doc, '') AS numero_doc, IFNULL(d.moneda_doc, '') AS moneda_doc,
+           IFNULL(d.importe_doc_mn, 0) AS importe_doc_mn, IFNULL(d.monto_percep_mn, 0) AS monto_percep_mn,
+           IFNULL(d.importe_doc_me, 0) AS importe_doc_me, IFNULL(d.monto_percep_me, 0) AS monto_percep_me,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(td.tdoc_sigla, '') AS t_documento,
+           IFNULL(d.importe_doc, 0) AS importe_doc,
+           CASE WHEN IFNULL(d.moneda_doc, '01') = '01' THEN IFNULL(d.monto_percep_mn, 0) ELSE IFNULL(d.monto_percep_me, 0) END AS monto_percep,
+           IFNULL(m.mnd_sigla, '') AS t_moneda_sigla, d.femision_docu, DATE_FORMAT(d.femision_docu, '%d/%m/%Y') AS t_fecha_documento
+      FROM TPERCEPCIONES_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.trp_empresa AND td.tdoc_codigo = d.tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+     WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(d.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
+       AND (NULLIF(LP_REGISTRO, '') IS NULL OR d.trp_registro = LP_REGISTRO OR SUBSTRING(d.trp_registro, 3) = LP_REGISTRO)
+     ORDER BY d.trp_registro, d.nro_itm;
+END //
+
+-- The next voucher number of a year (4 digits).
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trp_registro, 3) AS UNSIGNED)) FROM TPERCEPCIONES_CAB c
+                         WHERE c.trp_empresa = LP_EMPRESA AND LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2)), 0) + 1, 4, '0') AS maximo_numero;
+END //
+
+-- Saves a voucher's header: a new one (id 0) or the one of that id.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_UPDATE(
+    IN idregistro_percep INT, IN trp_empresa VARCHAR(2), IN trp_registro VARCHAR(10), IN trr_tidoc VARCHAR(3), IN trr_sfactu VARCHAR(20),
+    IN trr_nfactu VARCHAR(20), IN trr_fcom DATETIME, IN trr_fcome DATETIME, IN trr_moneda VARCHAR(2), IN trr_tcam DECIMAL(18,6),
+    IN trr_mpago1 DECIMAL(18,6), IN trr_impret1 DECIMAL(18,6), IN trr_mpago2 DECIMAL(18,6), IN trr_impret2 DECIMAL(18,6),
+    IN trr_idglosa INT, IN trp_glosa VARCHAR(250), IN trr_flag INT, IN trr_clase_cambio VARCHAR(3))
+BEGIN
+    IF IFNULL(idregistro_percep, 0) = 0 THEN
+        INSERT INTO TPERCEPCIONES_CAB (trp_empresa, trp_registro, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam,
+                                       trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_idglosa, trp_glosa, trr_flag, trr_clase_cambio)
+        VALUES (trp_empresa, trp_registro, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam,
+                trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_idglosa, trp_glosa, trr_flag, trr_clase_cambio);
+    ELSE
+        UPDATE TPERCEPCIONES_CAB c
+           SET c.trp_empresa = trp_empresa, c.trp_registro = trp_registro, c.trr_tidoc = trr_tidoc, c.trr_sfactu = trr_sfactu,
+               c.trr_nfactu = trr_nfactu, c.trr_fcom = trr_fcom, c.trr_fcome = trr_fcome, c.trr_moneda = trr_moneda, c.trr_tcam = trr_tcam,
+               c.trr_mpago1 = trr_mpago1, c.trr_impret1 = trr_impret1, c.trr_mpago2 = trr_mpago2, c.trr_impret2 = trr_impret2,
+               c.trr_idglosa = trr_idglosa, c.trp_glosa = trp_glosa, c.trr_flag = trr_flag, c.trr_clase_cambio = trr_clase_cambio
+         WHERE c.idregistro_percep = idregistro_percep;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_DELETE(IN idregistro_percep INT)
+BEGIN
+    DELETE d FROM TPERCEPCIONES_DET d WHERE d.idregistro_percep = idregistro_percep;
+END //
+
+-- Adds a document to a voucher; a new voucher's lines find their header by company and key.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_UPDATE(
+    IN trp_empresa VARCHAR(2), IN trp_registro VARCHAR(10), IN idregistro_percep INT, IN idregistro_percep_deta INT, IN nro_itm VARCHAR(5),
+    IN porc_servicio DECIMAL(18,6), IN id_ctacte INT, IN tdoc VARCHAR(3), IN serie_doc VARCHAR(20), IN numero_doc VARCHAR(20),
+    IN moneda_doc VARCHAR(2), IN importe_doc DECIMAL(18,6), IN importe_doc_mn DECIMAL(18,6), IN monto_percep_mn DECIMAL(18,6),
+    IN importe_doc_me DECIMAL(18,6), IN monto_percep_me DECIMAL(18,6), IN femision_docu DATETIME)
+BEGIN
+    DECLARE vid INT DEFAULT idregistro_percep;
+    IF IFNULL(vid, 0) = 0 THEN
+        SELECT c.idregistro_percep INTO vid FROM TPERCEPCIONES_CAB c WHERE c.trp_empresa = trp_empresa AND c.trp_registro = trp_registro;
+    END IF;
+    INSERT INTO TPERCEPCIONES_DET (idregistro_percep, trp_empresa, trp_registro, nro_itm, porc_servicio, id_ctacte, tdoc, serie_doc,
+                                   numero_doc, moneda_doc, importe_doc, importe_doc_mn, monto_percep_mn, importe_doc_me, monto_percep_me, femision_docu)
+    VALUES (vid, trp_empresa, trp_registro, nro_itm, porc_servicio, id_ctacte, tdoc, serie_doc, numero_doc, moneda_doc, importe_doc,
+            importe_doc_mn, monto_percep_mn, importe_doc_me, monto_percep_me, femision_docu);
+END //
+
+-- A voucher goes with its documents.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_DELETE(IN idregistro_percep INT)
+BEGIN
+    DELETE d FROM TPERCEPCIONES_DET d WHERE d.idregistro_percep = idregistro_percep;
+    DELETE c FROM TPERCEPCIONES_CAB c WHERE c.idregistro_percep = idregistro_percep;
 END //
 
 DELIMITER ;
