@@ -116,5 +116,33 @@ namespace Telvolor.Tests
             Assert.True(LN_trconsumo_cab.setEliminartrconsumo(new List<CapaEntidades.ENT_trconsumo_cab> { cab }, out _));
             Assert.Empty(LN_trconsumo_cab.getListartrconsumo_cab("01", "2093", "001", "05", null, null, null, null, null, null, null) ?? new List<CapaEntidades.ENT_trconsumo_cab>());
         }
+
+        [Fact]
+        public void Percepcion_se_graba_con_sus_documentos_y_numera_la_siguiente()
+        {
+            var ocapa = new BOCPercepciones();
+            var parametros = new DtoTparametrosPercepciones { LP_EMPRESA = "01", LP_PERIODO = "2094", LP_REGISTRO = "0001" };
+            ocapa.USP_TPERCEPCIONES_CAB_DELETE(ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros));
+            var cab = new DtoTpercepcionesCab
+            {
+                trp_empresa = "01", trp_registro = "940001", trr_fcom = new DateTime(2094, 1, 5), trr_fcome = new DateTime(2094, 1, 5),
+                trr_moneda = "01", trr_tcam = 1m, trr_mpago1 = 100m, trr_impret1 = 2m, trp_glosa = "PERCEPCION DE PRUEBA", trr_flag = 1
+            };
+            var documento = new DtoTpercepcionesDet
+            {
+                trp_empresa = "01", trp_registro = "940001", nro_itm = "001", porc_servicio = 2m, id_ctacte = 1, tdoc = "01",
+                serie_doc = "F001", numero_doc = "00000009", moneda_doc = "01", importe_doc = 100m, importe_doc_mn = 100m,
+                monto_percep_mn = 2m, femision_docu = new DateTime(2094, 1, 4)
+            };
+
+            Assert.True(ocapa.USP_TPERCEPCIONES_CAB_UPDATE(new System.ComponentModel.BindingList<DtoTpercepcionesCab> { cab },
+                new System.ComponentModel.BindingList<DtoTpercepcionesDet> { documento }), ocapa.sqlError);
+
+            var leida = Assert.Single(ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros));
+            Assert.Equal(2m, leida.trr_impret1);
+            Assert.Equal(2m, Assert.Single(ocapa.USP_TPERCEPCIONES_DET_CONSULTA(parametros)).monto_percep);
+            Assert.Equal("0002", ocapa.USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(parametros));
+            Assert.True(ocapa.USP_TPERCEPCIONES_CAB_DELETE(ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros)), ocapa.sqlError);
+        }
     }
 }
