@@ -529,9 +529,12 @@ BEGIN
            IFNULL(c.trv_ticket_sunat, '') AS trv_ticket_sunat,
            '' AS t_detraccion,
            0 AS porcentaje_detraccion,
-           '' AS c_sunat_detraccion
+           '' AS c_sunat_detraccion,
+           IFNULL(c.inc_retencionporcentaje, 0) AS inc_retencionporcentaje,
+           IFNULL(td.c_ctacte_tipo_documento, '') AS c_ctacte_tipo_documento
       FROM TRVENTAS_CAB c
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+      LEFT JOIN tctacte_tipo_documento td ON td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
       LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trv_idglosa
       LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.trv_idforpag

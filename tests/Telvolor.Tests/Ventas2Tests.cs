@@ -21,26 +21,35 @@ namespace Telvolor.Tests
             GlobalesVariables.company = "01";
         }
 
+        // The register's screen fills every text of a document from its boxes, never with null.
+        static T SinNulos<T>(T entidad)
+        {
+            foreach (var propiedad in typeof(T).GetProperties())
+                if (propiedad.PropertyType == typeof(string) && propiedad.CanWrite && propiedad.GetValue(entidad) == null)
+                    propiedad.SetValue(entidad, string.Empty);
+            return entidad;
+        }
+
         static Trventas_cab Venta(string periodo, string registro, string numero)
         {
-            return new Trventas_cab
+            return SinNulos(new Trventas_cab
             {
                 trv_empresa = "01", trv_periodo = periodo, trv_tipo = "001", trv_registro = registro, trv_entidad = 1,
                 trv_tdoc = "01", trv_sdoc = "F001", trv_ndoc = numero, trv_fecha = new DateTime(2091, 3, 10),
                 trv_femision = new DateTime(2091, 3, 10), trv_moneda = "01", trv_tcambio = 3.5m, trv_vventa1 = 100m, trv_igv1 = 18m,
                 trv_total1 = 118m, trv_vventa2 = 28.571429m, trv_igv2 = 5.142857m, trv_total2 = 33.714286m, trv_glosa = "VENTA DE PRUEBA",
-                trv_pigv = 18m, trv_flag = 1, trv_usercrea = "ADMIN"
-            };
+                trv_pigv = 18m, trv_flag = 1, trv_usercrea = "ADMIN", CORRELATIVO = "0"
+            });
         }
 
         static Trventas_det Linea(Trventas_cab venta, decimal cantidad, decimal precio)
         {
-            return new Trventas_det
+            return SinNulos(new Trventas_det
             {
                 trvd_empresa = venta.trv_empresa, trvd_periodo = venta.trv_periodo, trvd_tipo = venta.trv_tipo, trvd_registro = venta.trv_registro,
                 trvd_idarticulo = 1, trvd_cant = cantidad, trvd_idumd = 1, trvd_preun1 = precio, trvd_vvta1 = cantidad * precio,
                 trvd_igv1 = cantidad * precio * 0.18m, trvd_tot1 = cantidad * precio * 1.18m, trvd_t_articulo = "ARTICULO DE PRUEBA"
-            };
+            });
         }
 
         [Fact]
