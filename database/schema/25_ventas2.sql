@@ -1620,4 +1620,56 @@ BEGIN
     DELETE c FROM TPERCEPCIONES_CAB c WHERE c.idregistro_percep = idregistro_percep;
 END //
 
+-- The sales ledger (frmReporteRegistroVentas, crdRegistroVentas) between two dates (yyyymmdd):
+-- lp_serie_documento, lp_id_detalle (customer code) and lp_tip_docu narrow it; lp_moneda keeps one
+-- currency; lp_nestado 1 keeps the valid documents and 2 the voided ones (printed with no amounts);
+-- lp_nquiebre groups by document kind (1) or by series (2); lp_norden 2 orders by document number,
+-- else by date; amounts are in soles, otra_moneda the dollar total of dollar documents.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
+    IN lp_empresa CHAR(2), IN lp_fecha_inicial VARCHAR(10), IN lp_fecha_final VARCHAR(10), IN lp_serie_documento VARCHAR(20),
+    IN lp_id_detalle VARCHAR(20), IN lp_tip_docu VARCHAR(3), IN lp_nquiebre INT, IN lp_norden INT, IN lp_moneda VARCHAR(2),
+    IN lp_ver_resumen INT, IN lp_nestado INT, IN lp_fecha_impresion VARCHAR(10))
+BEGIN
+    SELECT c.trv_fecha AS FECHA, c.trv_fvencimiento AS F_VENC, IFNULL(d.tdoc_sunat, '') AS TIPDOCU,
+           CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS NUMDOCU, IFNULL(td.c_ctacte_tipo_documento, '') AS tip_ide,
+           IFNULL(ct.c_numero_documento, '') AS RUC,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(ct.t_razon_social, '') ELSE 'ANULADO' END AS razon_social,
+           0 AS valor_exportacion,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_vventa1, 0) ELSE 0 END AS Afecto,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_exonerado_mn, 0) ELSE 0 END AS exonerado,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_inafecto_mn, 0) ELSE 0 END AS inafecto,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_igv1, 0) ELSE 0 END AS IGV,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_total1, 0) ELSE 0 END AS total,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 AND c.trv_moneda <> '01' THEN IFNULL(c.trv_total2, 0) ELSE 0 END AS otra_moneda,
+           CASE WHEN c.trv_moneda <> '01' THEN IFNULL(m.mnd_sigla, '') ELSE '' END AS dotra_moneda,
+           IFNULL(c.trv_tcambio, 0) AS tcambio, c.trv_fechar AS FDOCREF, IFNULL(dr.tdoc_sunat, '') AS CODDOCREF,
+           IFNULL(c.trv_sdocr, '') AS SERDOCREF, IFNULL(c.trv_ndocr, '') AS NUMDOCREF, c.trv_registro AS registro,
+           CASE WHEN lp_nquiebre = 1 THEN IFNULL(d.tdoc_codigo, '') WHEN lp_nquiebre = 2 THEN c.trv_sdoc ELSE '' END AS grupo,
+           CASE WHEN lp_nquiebre = 1 THEN IFNULL(d.tdoc_descripcion, '') WHEN lp_nquiebre = 2 THEN CONCAT('SERIE ', c.trv_sdoc) ELSE '' END AS dresumen,
+           1 AS tipreg, IFNULL(e.emp_razonsocial, '') AS DEMPRESA, IFNULL(e.emp_ruc, '') AS RUC_EMPRESA,
+           'REGISTRO DE VENTAS' AS TITULO_01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(lp_fecha_final, '%Y%m%d'), '%d/%m/%Y')) AS TITULO_02,
+           'TOTAL' AS DTOTAL, IFNULL(c.trv_pigv, 0) AS porcentaje_igv,
+           DATE_FORMAT(IFNULL(STR_TO_DATE(NULLIF(lp_fecha_impresion, ''), '%Y%m%d'), CURRENT_DATE), '%d/%m/%Y') AS f_impresion,
+           'EXPRESADO EN SOLES' AS tit_monedas
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+      LEFT JOIN tctacte_tipo_documento td ON td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trv_empresa AND dr.tdoc_codigo = c.trv_tdocr
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trv_empresa
+     WHERE c.trv_empresa = lp_empresa
+       AND (NULLIF(lp_fecha_inicial, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'))
+       AND (NULLIF(lp_fecha_final, '') IS NULL OR c.trv_fecha < STR_TO_DATE(lp_fecha_final, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(lp_serie_documento, '') IS NULL OR c.trv_sdoc = lp_serie_documento)
+       AND (NULLIF(lp_id_detalle, '') IS NULL OR ct.c_ctacte = lp_id_detalle)
+       AND (NULLIF(lp_tip_docu, '') IS NULL OR c.trv_tdoc = lp_tip_docu)
+       AND (NULLIF(lp_moneda, '') IS NULL OR c.trv_moneda = lp_moneda)
+       AND (IFNULL(lp_nestado, 0) NOT IN (1, 2) OR (lp_nestado = 1 AND IFNULL(c.trv_flag, 1) = 1)
+            OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) <> 1))
+     ORDER BY grupo, CASE WHEN lp_norden = 2 THEN CONCAT(c.trv_sdoc, c.trv_ndoc) END, c.trv_fecha, c.trv_sdoc, c.trv_ndoc;
+END //
+
 DELIMITER ;
