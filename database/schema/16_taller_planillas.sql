@@ -1978,7 +1978,7 @@ CREATE OR REPLACE PROCEDURE SPU_LISTAR_trtaller_cab(
     IN prec_tdoc VARCHAR(100), IN prec_sdoc VARCHAR(100), IN prec_ndoc VARCHAR(100), IN pretornado TINYINT)
 BEGIN
     SELECT r.rec_empresa, r.rec_periodo, LEFT(r.rec_registro, 2) AS rec_mes, r.rec_tipo, IFNULL(t.trt_descripcion, '') AS trt_descripcion,
-           SUBSTRING(r.rec_registro, 3) AS rec_registro, r.rec_plataforma, r.rec_fregistro, r.rec_fentrega, r.rec_tipo_osot, r.rec_idtecnico,
+           r.rec_registro, r.rec_plataforma, r.rec_fregistro, r.rec_fentrega, r.rec_tipo_osot, r.rec_idtecnico,
            IFNULL(e.ttc_codigo, '') AS ttc_codigo, CONCAT_WS(' ', e.ttc_paterno, e.ttc_materno, e.ttc_nombres) AS ttc_paterno,
            r.rec_idctacte, IFNULL(k.c_ctacte, '') AS c_ctacte, IFNULL(k.t_razon_social, '') AS t_razon_social, r.tct_idtipocotizacion,
            IFNULL(q.ttc_codigo, '') AS ttc_codigo_tipocotizacion, IFNULL(q.ttc_nombre, '') AS ttc_nombre, r.tct_moneda,

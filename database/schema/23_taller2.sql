@@ -2,7 +2,8 @@
 -- repair order (TRTALLER_CAB) or an equipment repair request (TSOLICITUD_REPARACIONEQUIPO) makes.
 -- The tables are those of 13_compras_almacen.sql (trpickinglist_*, trguia_*) and
 -- 16_taller_planillas.sql (the workshop's own).
--- Keys: the screens send the register as month + number ("12000001"), as it is stored.
+-- Keys: the screens send the register as month + number ("12000001"), as it is stored (the orders'
+-- reader cuts the month off the register the list gives).
 -- Warehouses: the client's main warehouse (TRELACIONES_CUENTACORRIENTE_ALMACEN) is where the
 -- equipment comes from on a transfer to the workshop (motive 1) and where it goes back on a return
 -- (motive 2).
