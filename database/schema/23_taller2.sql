@@ -114,4 +114,90 @@ BEGIN
      WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND FIND_IN_SET(c.tpc_registro, vPikings) > 0;
 END //
 
+-- Kinds of workshop register (TTIPO_RTALLER): a NULL active flag (the data layer sends 0 as NULL)
+-- is inactive.
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_ttipo_rtaller(IN ptrt_empresa VARCHAR(2), IN ptrt_codigo VARCHAR(3), IN ptrt_sigla VARCHAR(10),
+    IN ptrt_descripcion VARCHAR(100), IN ptrt_activo INT)
+BEGIN
+    INSERT INTO TTIPO_RTALLER (trt_empresa, trt_codigo, trt_sigla, trt_descripcion, trt_activo)
+    VALUES (ptrt_empresa, ptrt_codigo, IFNULL(ptrt_sigla, ''), IFNULL(ptrt_descripcion, ''), IFNULL(ptrt_activo, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_ttipo_rtaller(IN ptrt_empresa VARCHAR(2), IN ptrt_codigo VARCHAR(3), IN ptrt_sigla VARCHAR(10),
+    IN ptrt_descripcion VARCHAR(100), IN ptrt_activo INT)
+BEGIN
+    UPDATE TTIPO_RTALLER t
+       SET t.trt_sigla = IFNULL(ptrt_sigla, ''), t.trt_descripcion = IFNULL(ptrt_descripcion, ''), t.trt_activo = IFNULL(ptrt_activo, 0)
+     WHERE t.trt_empresa = ptrt_empresa AND t.trt_codigo = ptrt_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_ttipo_rtaller(IN ptrt_empresa VARCHAR(2), IN ptrt_codigo VARCHAR(3))
+BEGIN
+    DELETE t FROM TTIPO_RTALLER t WHERE t.trt_empresa = ptrt_empresa AND t.trt_codigo = ptrt_codigo;
+END //
+
+-- One line of a repair order's detail, changed in place (key: company, period, kind, register, item).
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_det_accesorios(IN ptac_empresa VARCHAR(2), IN ptac_periodo VARCHAR(4), IN ptac_tipo VARCHAR(10),
+    IN ptac_registro VARCHAR(10), IN ptac_item INT, IN ptac_nombre VARCHAR(500), IN ptac_cantidad DECIMAL(14,2), IN ptac_obs VARCHAR(500),
+    IN ptac_foto LONGBLOB, IN ptac_idarticulo DECIMAL(14,2))
+BEGIN
+    UPDATE TRTALLER_DET_ACCESORIOS t
+       SET t.tac_nombre = IFNULL(ptac_nombre, ''), t.tac_cantidad = IFNULL(ptac_cantidad, 0), t.tac_obs = IFNULL(ptac_obs, ''),
+           t.tac_foto = ptac_foto, t.tac_idarticulo = IFNULL(ptac_idarticulo, 0)
+     WHERE t.tac_empresa = ptac_empresa AND t.tac_periodo = ptac_periodo AND t.tac_tipo = ptac_tipo AND t.tac_registro = ptac_registro
+       AND t.tac_item = ptac_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_det_fotos(IN prtf_empresa VARCHAR(2), IN prtf_periodo VARCHAR(4), IN prtf_tipo VARCHAR(10),
+    IN prtf_registro VARCHAR(10), IN prtf_item INT, IN prtf_descripcion VARCHAR(500), IN prtf_archvio LONGBLOB, IN prtf_tipoarchivo VARCHAR(100),
+    IN prtf_fechahora DATETIME, IN prtf_usuario VARCHAR(100))
+BEGIN
+    UPDATE TRTALLER_DET_FOTOS t
+       SET t.rtf_descripcion = IFNULL(prtf_descripcion, ''), t.rtf_archvio = prtf_archvio, t.rtf_tipoarchivo = IFNULL(prtf_tipoarchivo, ''),
+           t.rtf_fechahora = prtf_fechahora, t.rtf_usuario = IFNULL(prtf_usuario, '')
+     WHERE t.rtf_empresa = prtf_empresa AND t.rtf_periodo = prtf_periodo AND t.rtf_tipo = prtf_tipo AND t.rtf_registro = prtf_registro
+       AND t.rtf_item = prtf_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_det_notas(IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10),
+    IN prtn_registro VARCHAR(10), IN prtn_item INT, IN prtn_glosa VARCHAR(500), IN prtn_fechahora DATETIME, IN prtn_usuario VARCHAR(100))
+BEGIN
+    UPDATE TRTALLER_DET_NOTAS t
+       SET t.rtn_glosa = IFNULL(prtn_glosa, ''), t.rtn_fechahora = prtn_fechahora, t.rtn_usuario = IFNULL(prtn_usuario, '')
+     WHERE t.rtn_empresa = prtn_empresa AND t.rtn_periodo = prtn_periodo AND t.rtn_tipo = prtn_tipo AND t.rtn_registro = prtn_registro
+       AND t.rtn_item = prtn_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10),
+    IN ptrt_registro VARCHAR(10), IN ptrt_item INT, IN ptrt_descripcion VARCHAR(500), IN ptrt_usuario VARCHAR(100), IN ptrt_fechahora DATETIME,
+    IN ptrt_comentario VARCHAR(500), IN ptrt_codigodiagnostico VARCHAR(20), IN ptrt_precio DECIMAL(18,4))
+BEGIN
+    UPDATE TRTALLER_DET_TAREAS t
+       SET t.trt_descripcion = IFNULL(ptrt_descripcion, ''), t.trt_usuario = IFNULL(ptrt_usuario, ''), t.trt_fechahora = ptrt_fechahora,
+           t.trt_comentario = IFNULL(ptrt_comentario, ''), t.trt_codigodiagnostico = IFNULL(ptrt_codigodiagnostico, ''),
+           t.trt_precio = IFNULL(ptrt_precio, 0)
+     WHERE t.trt_empresa = ptrt_empresa AND t.trt_periodo = ptrt_periodo AND t.trt_tipo = ptrt_tipo AND t.trt_registro = ptrt_registro
+       AND t.trt_item = ptrt_item;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trtaller_det_tecnicoot(IN ptao_empresa VARCHAR(2), IN ptao_periodo VARCHAR(4), IN ptao_tipo VARCHAR(10),
+    IN ptao_registro VARCHAR(10), IN ptao_item INT, IN ptao_fechaasignada DATETIME, IN ptao_hinicio DATETIME, IN ptao_hfinal DATETIME,
+    IN ptao_fechahora DATETIME, IN ptao_usuario VARCHAR(100), IN ptao_glosa VARCHAR(500), IN ptao_idremuneracion INT)
+BEGIN
+    UPDATE TRTALLER_DET_TECNICOOT t
+       SET t.tao_fechaasignada = ptao_fechaasignada, t.tao_hinicio = ptao_hinicio, t.tao_hfinal = ptao_hfinal, t.tao_fechahora = ptao_fechahora,
+           t.tao_usuario = IFNULL(ptao_usuario, ''), t.tao_glosa = IFNULL(ptao_glosa, ''), t.tao_idremuneracion = IFNULL(ptao_idremuneracion, 0)
+     WHERE t.tao_empresa = ptao_empresa AND t.tao_periodo = ptao_periodo AND t.tao_tipo = ptao_tipo AND t.tao_registro = ptao_registro
+       AND t.tao_item = ptao_item;
+END //
+
+-- One article line of a service agenda's subject, changed in place.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_tagendaservicioasunto_det(IN pasd_empresa VARCHAR(2), IN pasd_periodo VARCHAR(4),
+    IN pasd_registro VARCHAR(10), IN pasd_item INT, IN pasd_idarticulo DECIMAL(14,2), IN pasd_cantidad DECIMAL(14,2), IN pasd_t_articulo VARCHAR(100))
+BEGIN
+    UPDATE TAGENDASERVICIOASUNTO_DET t
+       SET t.asd_idarticulo = IFNULL(pasd_idarticulo, 0), t.asd_cantidad = IFNULL(pasd_cantidad, 0), t.asd_t_articulo = IFNULL(pasd_t_articulo, '')
+     WHERE t.asd_empresa = pasd_empresa AND t.asd_periodo = pasd_periodo AND t.asd_registro = pasd_registro AND t.asd_item = pasd_item;
+END //
+
 DELIMITER ;
