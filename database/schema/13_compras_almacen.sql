@@ -4816,9 +4816,9 @@ END //
 CREATE OR REPLACE PROCEDURE USP_TCONFIG_ASIENTO_ALMACENES_DELETE(
     IN CCIA CHAR(2), IN ID_SUBDIARIO INT, IN ID_ARTICULO INT, IN TIPO_MOV CHAR(1), IN CCONC VARCHAR(10))
 BEGIN
-    DELETE FROM TCONFIG_ASIENTO_ALMACENES
-     WHERE ccia = CCIA AND id_subdiario = ID_SUBDIARIO AND id_articulo = IFNULL(ID_ARTICULO, 0) AND tipo_mov = TIPO_MOV
-       AND cconc = CCONC;
+    DELETE c FROM TCONFIG_ASIENTO_ALMACENES c
+     WHERE c.ccia = CCIA AND c.id_subdiario = ID_SUBDIARIO AND c.id_articulo = IFNULL(ID_ARTICULO, 0) AND c.tipo_mov = TIPO_MOV
+       AND c.cconc = CCONC;
 END //
 
 -- The month's warehouse vouchers in the sub-journal asked for: one per warehouse record whose
