@@ -24,6 +24,7 @@ namespace Telvolor.Tests
         readonly string user = GlobalesVariables._bd_user, pwd = GlobalesVariables._bd_pwd;
         readonly string conexion = DBCCapaDatos.pStrConString;
         readonly string empresa;
+        static int empresas;
 
         public Gdh2Tests()
         {
@@ -32,8 +33,8 @@ namespace Telvolor.Tests
             GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
             GlobalesVariables._bd_pwd = "pilotoKEW";
             DBCCapaDatos.pStrConString = "Data Source=127.0.0.1," + Puerto + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
-            var azar = new Random();
-            empresa = new string(new[] { (char)('Q' + azar.Next(10)), (char)('A' + azar.Next(26)) });
+            int n = System.Threading.Interlocked.Increment(ref empresas);
+            empresa = new string(new[] { (char)('Q' + n / 26), (char)('A' + n % 26) });
         }
 
         public void Dispose()
