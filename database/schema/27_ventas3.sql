@@ -1,0 +1,376 @@
+-- Sales, third part: salesmen and their supervisors, customers' business lines, sales income
+-- headings, withholdings made by customers on sales, quotes and orders, and the sales reports
+-- that 010/001 call. Parameters are named as the C# code names them, without '@'.
+
+-- A customer's withholding voucher on the company's sales (like TRETENCIONES_CAB on purchases):
+-- trr_ncom the month and a 6-digit number; 1 amounts in local currency, 2 in foreign; trr_flag 1
+-- active, 0 annulled.
+CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_CAB (
+    trr_ventas_id_registro INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trr_ccia          CHAR(2) NOT NULL,
+    trr_cperiodo      CHAR(4) NOT NULL,
+    trr_ncom          CHAR(8) NOT NULL,
+    trr_idcta         INT NOT NULL DEFAULT 0,
+    trr_tidoc         VARCHAR(3) NOT NULL DEFAULT '',
+    trr_sfactu        VARCHAR(10) NOT NULL DEFAULT '',
+    trr_nfactu        VARCHAR(20) NOT NULL DEFAULT '',
+    trr_fcom          DATETIME NOT NULL,
+    trr_fcome         DATETIME NULL,
+    trr_moneda        VARCHAR(2) NOT NULL DEFAULT '01',
+    trr_tcam          DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trr_mpago1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret1       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_mpago2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret2       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_idglosa       INT NOT NULL DEFAULT 0,
+    trr_flag          INT NOT NULL DEFAULT 1,
+    trr_porcretencion DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trr_clase_cambio  VARCHAR(2) NOT NULL DEFAULT '',
+    trr_fcob          DATETIME NULL,
+    UNIQUE KEY uk_tretenciones_ventas_cab (trr_ccia, trr_cperiodo, trr_ncom)
+);
+
+CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_DET (
+    trrd_ccia                CHAR(2) NOT NULL,
+    trrd_cperiodo            CHAR(4) NOT NULL,
+    trrd_ncom                CHAR(8) NOT NULL,
+    trrd_nroitm              VARCHAR(5) NOT NULL,
+    trrd_tipdoc              VARCHAR(3) NOT NULL DEFAULT '',
+    trrd_nrodoc              VARCHAR(40) NOT NULL DEFAULT '',
+    trrd_fecemi              DATETIME NULL,
+    trrd_mpago1              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_mpago2              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idccosto            INT NOT NULL DEFAULT 0,
+    trrd_mnddoc              VARCHAR(2) NOT NULL DEFAULT '',
+    trrd_concepto            VARCHAR(3) NOT NULL DEFAULT '',
+    trr_ventas_id_registro   INT NOT NULL DEFAULT 0,
+    trrd_fvenc               DATETIME NULL,
+    trrd_tcambio_prov        DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trrd_montotot_original_1 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_montotot_original_2 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idcta               INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm)
+);
+
+DELIMITER //
+
+-- ---------------------------------------------------------------------------------------------
+-- Salesmen (TVENDEDOR, 01_tablas.sql; USP_TVENDEDOR_CONSULTA is in 06_relaciones.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- Inserts a salesman (id_vendedor 0 or unknown) or replaces the one of that id.
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_UPDATE(
+    IN id_vendedor INT, IN id_supervisor INT, IN c_vendedor VARCHAR(10), IN t_vendedor VARCHAR(100), IN f_activo INT,
+    IN t_telefono VARCHAR(30), IN t_nombre_vendedor VARCHAR(100), IN t_dni VARCHAR(15), IN t_domicilio VARCHAR(200),
+    IN t_zona VARCHAR(60), IN t_supervisor VARCHAR(100), IN f_provincia INT, IN t_vendedor_abrev VARCHAR(20),
+    IN c_serie_ped_web VARCHAR(10), IN c_serie_tras_web VARCHAR(10), IN f_supervisor INT, IN N_CUOTA_VENTA DECIMAL(14,2),
+    IN t_email VARCHAR(100), IN c_ctacte VARCHAR(20), IN ccia VARCHAR(2))
+BEGIN
+    INSERT INTO TVENDEDOR (id_vendedor, ccia, id_supervisor, c_vendedor, t_vendedor, f_activo, t_telefono, t_nombre_vendedor,
+        t_dni, t_domicilio, t_zona, t_supervisor, f_provincia, t_vendedor_abrev, c_serie_ped_web, c_serie_tras_web,
+        f_supervisor, N_CUOTA_VENTA, t_email, c_ctacte)
+    VALUES (NULLIF(id_vendedor, 0), ccia, NULLIF(id_supervisor, 0), c_vendedor, IFNULL(t_vendedor, ''), IFNULL(f_activo, 1),
+        t_telefono, t_nombre_vendedor, t_dni, t_domicilio, t_zona, t_supervisor, IFNULL(f_provincia, 0), t_vendedor_abrev,
+        c_serie_ped_web, c_serie_tras_web, IFNULL(f_supervisor, 0), IFNULL(N_CUOTA_VENTA, 0), t_email, c_ctacte)
+    ON DUPLICATE KEY UPDATE ccia = VALUES(ccia), id_supervisor = VALUES(id_supervisor), c_vendedor = VALUES(c_vendedor),
+        t_vendedor = VALUES(t_vendedor), f_activo = VALUES(f_activo), t_telefono = VALUES(t_telefono),
+        t_nombre_vendedor = VALUES(t_nombre_vendedor), t_dni = VALUES(t_dni), t_domicilio = VALUES(t_domicilio),
+        t_zona = VALUES(t_zona), t_supervisor = VALUES(t_supervisor), f_provincia = VALUES(f_provincia),
+        t_vendedor_abrev = VALUES(t_vendedor_abrev), c_serie_ped_web = VALUES(c_serie_ped_web),
+        c_serie_tras_web = VALUES(c_serie_tras_web), f_supervisor = VALUES(f_supervisor),
+        N_CUOTA_VENTA = VALUES(N_CUOTA_VENTA), t_email = VALUES(t_email), c_ctacte = VALUES(c_ctacte);
+END //
+
+-- The caller sends the salesman's code (as a number).
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_DELETE(IN c_vendedor VARCHAR(10))
+BEGIN
+    DELETE FROM TVENDEDOR WHERE TVENDEDOR.c_vendedor = c_vendedor;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_ANULAR(IN id_vendedor INT)
+BEGIN
+    UPDATE TVENDEDOR SET f_activo = 0 WHERE TVENDEDOR.id_vendedor = id_vendedor;
+END //
+
+-- Supervisors are the salesmen marked f_supervisor (TVENDEDOR.id_supervisor points at them).
+CREATE OR REPLACE PROCEDURE USP_TSUPERVISOR_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(10), IN LP_CODIGO_LIKE VARCHAR(10), IN LP_NOMBRE VARCHAR(100),
+    IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_LETRA VARCHAR(5))
+BEGIN
+    SELECT v.id_vendedor AS id_supervisor, v.c_vendedor AS c_supervisor, v.t_vendedor AS t_supervisor,
+           IFNULL(v.t_vendedor_abrev, '') AS t_supervisor_abrev
+      FROM TVENDEDOR v
+     WHERE v.f_supervisor = 1
+       AND (LP_ID_CODIGO IS NULL OR v.id_vendedor = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR v.c_vendedor = LP_CODIGO)
+       AND (LP_CODIGO_LIKE IS NULL OR v.c_vendedor LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+       AND (LP_NOMBRE IS NULL OR v.t_vendedor LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_LETRA IS NULL OR v.t_vendedor LIKE CONCAT(LP_LETRA, '%'))
+    UNION ALL
+    SELECT 0, '', '', '' FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN t_supervisor ELSE c_supervisor END;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Customers' business lines (TCTACTE_GIRO, 11_contabilidad.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- Annulled lines (d_anula set) are left out; ver_blanco 1 adds a blank first row.
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_CONSULTA(
+    IN idcodigo VARCHAR(10), IN c_codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
+BEGIN
+    SELECT g.id_ctacte_giro, g.c_ctacte_giro, g.t_ctacte_giro, CAST(g.id_ctacte_giro AS CHAR) AS id_ctacte_giro_cadena,
+           g.u_crea, g.d_crea, g.h_crea, g.u_edita, g.d_edita, g.h_edita, g.u_anula, g.d_anula, g.h_anula
+      FROM TCTACTE_GIRO g
+     WHERE g.d_anula IS NULL
+       AND (idcodigo IS NULL OR g.id_ctacte_giro = idcodigo)
+       AND (c_codigo IS NULL OR g.c_ctacte_giro = c_codigo)
+       AND (nomlike IS NULL OR g.t_ctacte_giro LIKE CONCAT('%', nomlike, '%'))
+    UNION ALL
+    SELECT 0, '', '', '0', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL FROM DUAL WHERE IFNULL(ver_blanco, 0) = 1
+     ORDER BY CASE WHEN norden = 1 THEN t_ctacte_giro ELSE c_ctacte_giro END;
+END //
+
+-- Inserts a business line (id 0 or unknown) or replaces the one of that id.
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_UPDATE(
+    IN id_ctacte_giro INT, IN c_ctacte_giro VARCHAR(10), IN t_ctacte_giro VARCHAR(100), IN u_crea VARCHAR(20),
+    IN d_crea DATETIME, IN h_crea VARCHAR(20), IN u_edita VARCHAR(20), IN d_edita DATETIME, IN h_edita VARCHAR(20),
+    IN u_anula VARCHAR(20), IN d_anula DATETIME, IN h_anula VARCHAR(20))
+BEGIN
+    INSERT INTO TCTACTE_GIRO (id_ctacte_giro, c_ctacte_giro, t_ctacte_giro, u_crea, d_crea, h_crea, u_edita, d_edita, h_edita,
+        u_anula, d_anula, h_anula)
+    VALUES (NULLIF(id_ctacte_giro, 0), c_ctacte_giro, IFNULL(t_ctacte_giro, ''), u_crea, IFNULL(d_crea, NOW()), h_crea,
+        u_edita, d_edita, h_edita, u_anula, d_anula, h_anula)
+    ON DUPLICATE KEY UPDATE c_ctacte_giro = VALUES(c_ctacte_giro), t_ctacte_giro = VALUES(t_ctacte_giro),
+        u_edita = VALUES(u_edita), d_edita = IFNULL(VALUES(d_edita), NOW()), h_edita = VALUES(h_edita);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_DELETE(IN id_ctacte_giro INT)
+BEGIN
+    DELETE FROM TCTACTE_GIRO WHERE TCTACTE_GIRO.id_ctacte_giro = id_ctacte_giro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_ANULAR(IN id_ctacte_giro INT, IN u_anula VARCHAR(20))
+BEGIN
+    UPDATE TCTACTE_GIRO SET TCTACTE_GIRO.u_anula = u_anula, d_anula = NOW(), h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE TCTACTE_GIRO.id_ctacte_giro = id_ctacte_giro;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Sales income headings (TVENTASRUBROSINGRESO, 13_compras_almacen.sql)
+-- ---------------------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_CONSULTA(
+    IN empresa CHAR(2), IN codigo VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT)
+BEGIN
+    SELECT r.tvrb_empresa, r.tvrb_codigo, r.tvrb_descripcion, r.tvrb_leearticulo, r.tvrb_leepedido
+      FROM TVENTASRUBROSINGRESO r
+     WHERE r.tvrb_empresa = empresa
+       AND (codigo IS NULL OR r.tvrb_codigo = codigo)
+       AND (nomlike IS NULL OR r.tvrb_descripcion LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY CASE WHEN norden = 1 THEN r.tvrb_descripcion ELSE r.tvrb_codigo END;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_UPDATE(
+    IN tvrb_empresa CHAR(2), IN tvrb_codigo VARCHAR(10), IN tvrb_descripcion VARCHAR(100), IN tvrb_leearticulo INT,
+    IN tvrb_leepedido INT)
+BEGIN
+    REPLACE INTO TVENTASRUBROSINGRESO (tvrb_empresa, tvrb_codigo, tvrb_descripcion, tvrb_leearticulo, tvrb_leepedido)
+    VALUES (tvrb_empresa, tvrb_codigo, IFNULL(tvrb_descripcion, ''), IFNULL(tvrb_leearticulo, 0), IFNULL(tvrb_leepedido, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_DELETE(IN tvrb_empresa CHAR(2), IN tvrb_codigo VARCHAR(10))
+BEGIN
+    DELETE FROM TVENTASRUBROSINGRESO
+     WHERE TVENTASRUBROSINGRESO.tvrb_empresa = tvrb_empresa AND TVENTASRUBROSINGRESO.tvrb_codigo = tvrb_codigo;
+END //
+
+-- The next heading code of the company, as long as the codes already there (3 digits at least).
+CREATE OR REPLACE PROCEDURE USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(r.tvrb_codigo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(LENGTH(r.tvrb_codigo)), 3), 3), '0')
+           AS maximo_codigo
+      FROM TVENTASRUBROSINGRESO r
+     WHERE r.tvrb_empresa = empresa;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Withholdings made by customers on the company's sales (TRETENCIONES_VENTAS_CAB/DET above)
+-- ---------------------------------------------------------------------------------------------
+
+-- The number of the first (TOP), previous (PREV), next (NEXT) or last (BOTT) withholding of a
+-- month; nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(c.trr_ncom, 3) AS MAXIMO_NUMERO
+      FROM TRETENCIONES_VENTAS_CAB c
+     WHERE c.trr_ccia = CCIA AND c.trr_cperiodo = PERIODO AND LEFT(c.trr_ncom, 2) = REG_MES
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND SUBSTRING(c.trr_ncom, 3) < vnum)
+            OR (TIPO = 'NEXT' AND SUBSTRING(c.trr_ncom, 3) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trr_ncom END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trr_ncom END DESC
+     LIMIT 1;
+END //
+
+-- The withholdings with their customer, state, gloss and document; dates are never NULL.
+-- numero the 6-digit number or the whole key; detalle the customer's id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN registro VARCHAR(8), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN detalle VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(10), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20))
+BEGIN
+    SELECT c.trr_ccia, c.trr_cperiodo, c.trr_ncom, c.trr_idcta, c.trr_tidoc, c.trr_sfactu, c.trr_nfactu, c.trr_fcom,
+           IFNULL(c.trr_fcome, c.trr_fcom) AS trr_fcome, c.trr_moneda, c.trr_tcam, c.trr_mpago1, c.trr_impret1,
+           c.trr_mpago2, c.trr_impret2, c.trr_idglosa, c.trr_flag, c.trr_porcretencion,
+           IFNULL(ct.c_ctacte, '') AS detctacta_codigo, IFNULL(ct.t_razon_social, '') AS nom_proveedor,
+           CASE WHEN IFNULL(ct.f_buen_contribuyente, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_buencontribuyente,
+           CASE WHEN IFNULL(ct.f_agente_retenedor, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agenteretencion,
+           CASE WHEN IFNULL(ct.tdet_gentepercep, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agentepercepcion,
+           CASE WHEN c.trr_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado_3,
+           IFNULL(g.gls_glosa, '') AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
+           IFNULL(m.mnd_sigla, '') AS trr_siglamoneda, IFNULL(g.gls_glosa, '') AS trr_dglosa, c.trr_ventas_id_registro,
+           '' AS trr_registro_asiento, c.trr_clase_cambio, c.trr_fcob
+      FROM TRETENCIONES_VENTAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trr_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trr_idglosa
+     WHERE (NULLIF(ccia, '') IS NULL OR c.trr_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR c.trr_cperiodo = periodo)
+       AND (NULLIF(registro, '') IS NULL OR c.trr_ncom = registro)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(detalle, '') IS NULL OR c.trr_idcta = detalle)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trr_tidoc = tipodocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trr_sfactu = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trr_nfactu = numdocu)
+       AND (NULLIF(idglosa, '') IS NULL OR c.trr_idglosa = idglosa)
+       AND (NULLIF(numerodoclike, '') IS NULL OR c.trr_nfactu LIKE CONCAT('%', numerodoclike, '%'))
+     ORDER BY c.trr_cperiodo, c.trr_ncom;
+END //
+
+-- Inserts or replaces a withholding's header (by company, period and number).
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_UPDATE(
+    IN trr_ccia CHAR(2), IN trr_cperiodo CHAR(4), IN trr_ncom CHAR(8), IN trr_idcta INT, IN trr_tidoc VARCHAR(3),
+    IN trr_sfactu VARCHAR(10), IN trr_nfactu VARCHAR(20), IN trr_fcom DATETIME, IN trr_fcome DATETIME, IN trr_moneda VARCHAR(2),
+    IN trr_tcam DECIMAL(12,6), IN trr_mpago1 DECIMAL(18,2), IN trr_impret1 DECIMAL(18,2), IN trr_mpago2 DECIMAL(18,2),
+    IN trr_impret2 DECIMAL(18,2), IN trr_idglosa INT, IN trr_flag INT, IN trr_porcretencion DECIMAL(8,2),
+    IN trr_ventas_id_registro INT, IN trr_clase_cambio VARCHAR(2), IN trr_fcob DATETIME)
+BEGIN
+    INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ventas_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc,
+        trr_sfactu, trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2,
+        trr_idglosa, trr_flag, trr_porcretencion, trr_clase_cambio, trr_fcob)
+    VALUES (NULLIF(trr_ventas_id_registro, 0), trr_ccia, trr_cperiodo, trr_ncom, IFNULL(trr_idcta, 0), IFNULL(trr_tidoc, ''),
+        IFNULL(trr_sfactu, ''), IFNULL(trr_nfactu, ''), trr_fcom, trr_fcome, IFNULL(trr_moneda, '01'), IFNULL(trr_tcam, 0),
+        IFNULL(trr_mpago1, 0), IFNULL(trr_impret1, 0), IFNULL(trr_mpago2, 0), IFNULL(trr_impret2, 0), IFNULL(trr_idglosa, 0),
+        IFNULL(trr_flag, 1), IFNULL(trr_porcretencion, 0), IFNULL(trr_clase_cambio, ''), trr_fcob)
+    ON DUPLICATE KEY UPDATE trr_idcta = VALUES(trr_idcta), trr_tidoc = VALUES(trr_tidoc), trr_sfactu = VALUES(trr_sfactu),
+        trr_nfactu = VALUES(trr_nfactu), trr_fcom = VALUES(trr_fcom), trr_fcome = VALUES(trr_fcome),
+        trr_moneda = VALUES(trr_moneda), trr_tcam = VALUES(trr_tcam), trr_mpago1 = VALUES(trr_mpago1),
+        trr_impret1 = VALUES(trr_impret1), trr_mpago2 = VALUES(trr_mpago2), trr_impret2 = VALUES(trr_impret2),
+        trr_idglosa = VALUES(trr_idglosa), trr_flag = VALUES(trr_flag), trr_porcretencion = VALUES(trr_porcretencion),
+        trr_clase_cambio = VALUES(trr_clase_cambio), trr_fcob = VALUES(trr_fcob);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
+BEGIN
+    DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
+    DELETE FROM TRETENCIONES_VENTAS_CAB WHERE trr_ccia = trc_empresa AND trr_cperiodo = trc_periodo AND trr_ncom = trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
+BEGIN
+    DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
+END //
+
+-- The lines of the withholdings asked for (dates never NULL, as in the header).
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdoc VARCHAR(3), IN seriedoc VARCHAR(20), IN numerodoc VARCHAR(20))
+BEGIN
+    SELECT d.trrd_ccia, d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm, d.trrd_nrodoc, d.trrd_tipdoc,
+           IFNULL(d.trrd_fecemi, c.trr_fcom) AS trrd_fecemi, d.trrd_mpago1, d.trrd_mpago2, d.trrd_impret1, d.trrd_impret2,
+           d.trrd_idccosto, d.trrd_mnddoc, IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y'), '') AS dtrrd_fecemi, IFNULL(m.mnd_sigla, '') AS dmnddoc_3a,
+           IFNULL(cc.t_centro_costo, '') AS dccosto, d.trrd_concepto, IFNULL(tc.tcc_descripcion, '') AS trrd_dconcepto,
+           c.trr_ventas_id_registro, d.trrd_fvenc, IFNULL(DATE_FORMAT(d.trrd_fvenc, '%d/%m/%Y'), '') AS trrd_dfvenc,
+           IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat, d.trrd_tcambio_prov, d.trrd_montotot_original_1,
+           d.trrd_montotot_original_2, d.trrd_idcta
+      FROM TRETENCIONES_VENTAS_DET d
+      JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.trrd_mnddoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.trrd_idccosto
+      LEFT JOIN TCONCEPTOS_CONTABLES tc ON tc.tcc_empresa = d.trrd_ccia AND tc.tcc_codigo = d.trrd_concepto
+     WHERE (NULLIF(ccia, '') IS NULL OR d.trrd_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR d.trrd_cperiodo = periodo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(d.trrd_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR d.trrd_ncom = numero OR SUBSTRING(d.trrd_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(tipdoc, '') IS NULL OR d.trrd_tipdoc = tipdoc)
+       AND (NULLIF(CONCAT(IFNULL(seriedoc, ''), IFNULL(numerodoc, '')), '') IS NULL
+            OR d.trrd_nrodoc = CONCAT(IFNULL(seriedoc, ''), '-', IFNULL(numerodoc, '')))
+     ORDER BY d.trrd_ncom, d.trrd_nroitm;
+END //
+
+-- Inserts or replaces a withholding line; it takes its header's id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_UPDATE(
+    IN trrd_ccia CHAR(2), IN trrd_cperiodo CHAR(4), IN trrd_ncom CHAR(8), IN trrd_nroitm VARCHAR(5), IN trrd_tipdoc VARCHAR(3),
+    IN trrd_nrodoc VARCHAR(40), IN trrd_fecemi DATETIME, IN trrd_mpago1 DECIMAL(18,2), IN trrd_mpago2 DECIMAL(18,2),
+    IN trrd_impret1 DECIMAL(18,2), IN trrd_impret2 DECIMAL(18,2), IN trrd_idccosto INT, IN trrd_mnddoc VARCHAR(2),
+    IN trrd_concepto VARCHAR(3), IN trr_ventas_id_registro INT, IN trrd_fvenc DATETIME, IN trrd_tcambio_prov DECIMAL(12,6),
+    IN trrd_montotot_original_1 DECIMAL(18,2), IN trrd_montotot_original_2 DECIMAL(18,2), IN trrd_idcta INT)
+BEGIN
+    REPLACE INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc,
+        trrd_fecemi, trrd_mpago1, trrd_mpago2, trrd_impret1, trrd_impret2, trrd_idccosto, trrd_mnddoc, trrd_concepto,
+        trr_ventas_id_registro, trrd_fvenc, trrd_tcambio_prov, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta)
+    VALUES (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, IFNULL(trrd_tipdoc, ''), IFNULL(trrd_nrodoc, ''), trrd_fecemi,
+        IFNULL(trrd_mpago1, 0), IFNULL(trrd_mpago2, 0), IFNULL(trrd_impret1, 0), IFNULL(trrd_impret2, 0),
+        IFNULL(trrd_idccosto, 0), IFNULL(trrd_mnddoc, ''), IFNULL(trrd_concepto, ''),
+        IFNULL((SELECT c.trr_ventas_id_registro FROM TRETENCIONES_VENTAS_CAB c WHERE c.trr_ccia = trrd_ccia
+                   AND c.trr_cperiodo = trrd_cperiodo AND c.trr_ncom = trrd_ncom), IFNULL(trr_ventas_id_registro, 0)),
+        trrd_fvenc, IFNULL(trrd_tcambio_prov, 0), IFNULL(trrd_montotot_original_1, 0), IFNULL(trrd_montotot_original_2, 0),
+        IFNULL(trrd_idcta, 0));
+END //
+
+-- The active sales documents of a customer (iddetalle its id) issued between the dates (yyyymmdd),
+-- with the withholding at porcentaje_retencion in both currencies (tipo_cambio when the document
+-- has none), leaving out those already withheld in another withholding than the one being edited
+-- (periodo_descartar, registro_descartar). selecciona starts false.
+CREATE OR REPLACE PROCEDURE USP_GENERA_RETENCIONES_VENTAS(
+    IN ccia VARCHAR(2), IN iddetalle VARCHAR(15), IN fechaini VARCHAR(10), IN fechafin VARCHAR(10),
+    IN porcentaje_retencion DECIMAL(8,2), IN numerodoclike VARCHAR(20), IN tipo_cambio DECIMAL(12,6),
+    IN periodo_descartar VARCHAR(4), IN registro_descartar VARCHAR(8), IN periodo_contable VARCHAR(4))
+BEGIN
+    SELECT FALSE AS selecciona, v.trv_entidad AS id_ctacte, v.trv_tdoc AS trrd_tipdoc,
+           IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat, CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS trrd_nrodoc,
+           v.trv_femision AS trrd_fecemi, DATE_FORMAT(v.trv_femision, '%d/%m/%Y') AS dtrrd_fecemi,
+           IFNULL(v.trv_fvencimiento, v.trv_femision) AS f_vencimiento, v.trv_moneda AS trrd_mnddoc,
+           IFNULL(m.mnd_sigla, '') AS dmnddoc_3a, IFNULL(NULLIF(v.trv_tcambio, 0), tipo_cambio) AS t_cambio_compra,
+           v.trv_total1 AS totalcompra_1, v.trv_total2 AS totalcompra_2,
+           v.trv_total1 AS trrd_mpago1, v.trv_total2 AS trrd_mpago2,
+           ROUND(v.trv_total1 * porcentaje_retencion / 100, 2) AS trrd_impret1,
+           ROUND(v.trv_total2 * porcentaje_retencion / 100, 2) AS trrd_impret2,
+           IFNULL(v.trv_glosa, '') AS dfich_3, 0 AS trrd_idccosto, '' AS ccosto_3a, '' AS dccosto,
+           '' AS concepto, '' AS dconcepto
+      FROM TRVENTAS_CAB v
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = v.trv_empresa AND dc.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+     WHERE v.trv_empresa = ccia AND IFNULL(v.trv_flag, 1) = 1
+       AND (iddetalle IS NULL OR v.trv_entidad = iddetalle)
+       AND (fechaini IS NULL OR v.trv_femision >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR v.trv_femision < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (numerodoclike IS NULL OR v.trv_ndoc LIKE CONCAT('%', numerodoclike, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TRETENCIONES_VENTAS_DET d
+                        WHERE d.trrd_ccia = v.trv_empresa AND d.trrd_tipdoc = v.trv_tdoc
+                          AND d.trrd_nrodoc = CONCAT(v.trv_sdoc, '-', v.trv_ndoc)
+                          AND NOT (d.trrd_cperiodo <=> periodo_descartar AND d.trrd_ncom <=> registro_descartar))
+     ORDER BY v.trv_femision, v.trv_tdoc, v.trv_sdoc, v.trv_ndoc;
+END //
