@@ -374,3 +374,335 @@ BEGIN
                           AND NOT (d.trrd_cperiodo <=> periodo_descartar AND d.trrd_ncom <=> registro_descartar))
      ORDER BY v.trv_femision, v.trv_tdoc, v.trv_sdoc, v.trv_ndoc;
 END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Quotes and orders: their kinds (TTIPO_RPEDIDO), headers and lines. inc_registro is the month
+-- and a 6-digit number.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TTIPO_RPEDIDO (
+    tven_empresa     CHAR(2) NOT NULL,
+    tven_codigo      VARCHAR(3) NOT NULL,
+    tven_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_CAB (
+    inc_empresa                CHAR(2) NOT NULL,
+    inc_periodo                CHAR(4) NOT NULL,
+    inc_tipo                   VARCHAR(3) NOT NULL,
+    inc_registro               VARCHAR(8) NOT NULL,
+    inc_fecha                  DATE NULL,
+    inc_identidad              INT NULL,
+    inc_idformapago            INT NULL,
+    inc_idccosto               INT NULL,
+    inc_idvendedor             INT NULL,
+    inc_igv                    DECIMAL(8,2) NULL,
+    inc_afecto                 INT NULL,
+    inc_vvalor                 DECIMAL(18,6) NULL,
+    inc_vigv                   DECIMAL(18,6) NULL,
+    inc_vtotal                 DECIMAL(18,6) NULL,
+    inc_alclc                  VARCHAR(3) NULL,
+    inc_altc                   DECIMAL(12,6) NULL,
+    inc_almon                  VARCHAR(2) NULL,
+    inc_glosa                  VARCHAR(500) NULL,
+    inc_estado                 INT NULL,
+    inc_identidad_referencia   INT NULL,
+    inc_referencia01           VARCHAR(200) NULL,
+    inc_referencia02           VARCHAR(200) NULL,
+    inc_referencia03           VARCHAR(200) NULL,
+    inc_referencia04           VARCHAR(200) NULL,
+    inc_contactoclie           VARCHAR(200) NULL,
+    inc_fecha_ref              DATETIME NULL,
+    inc_usuario_edita          VARCHAR(20) NULL,
+    inc_fecha_edita            DATETIME NULL,
+    inc_registro_ref           VARCHAR(20) NULL,
+    inc_registro_guia          VARCHAR(20) NULL,
+    inc_asigna_instrumentista  TINYINT(1) NULL,
+    inc_detalle_cotizacion01   VARCHAR(500) NULL,
+    inc_detalle_cotizacion02   VARCHAR(500) NULL,
+    inc_dias_entrega           INT NULL,
+    inc_condicion_entrega      TINYINT NULL,
+    inc_idglosa_garantia       INT NULL,
+    inc_glosa_garantia         VARCHAR(500) NULL,
+    inc_esteril                TINYINT(1) NULL,
+    inc_diasvalidez_oferta     INT NULL,
+    inc_idlocal                INT NULL,
+    inc_idgrupocuentabanco     INT NULL,
+    inc_precioincluyeigv       TINYINT(1) NULL,
+    PRIMARY KEY (inc_empresa, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_DET (
+    ind_empresa        CHAR(2) NOT NULL,
+    ind_periodo        CHAR(4) NOT NULL,
+    ind_tipo           VARCHAR(3) NOT NULL,
+    ind_registro       VARCHAR(8) NOT NULL,
+    ind_item           DECIMAL(6,0) NOT NULL,
+    ind_idarticulo     INT NULL,
+    ind_idlote         INT NULL,
+    ind_cantidad       DECIMAL(18,6) NULL,
+    ind_precio         DECIMAL(18,6) NULL,
+    ind_vbruto         DECIMAL(18,6) NULL,
+    ind_descuento01    DECIMAL(18,6) NULL,
+    ind_descuento02    DECIMAL(18,6) NULL,
+    ind_descuento03    DECIMAL(18,6) NULL,
+    ind_descuento04    DECIMAL(18,6) NULL,
+    ind_descuento05    DECIMAL(18,6) NULL,
+    ind_totaldescuento DECIMAL(18,6) NULL,
+    ind_vventa         DECIMAL(18,6) NULL,
+    ind_vigv           DECIMAL(18,6) NULL,
+    ind_vtotal         DECIMAL(18,6) NULL,
+    ind_glosa          VARCHAR(500) NULL,
+    ind_serie          VARCHAR(50) NULL,
+    PRIMARY KEY (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TTIPO_RPEDIDO(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM TTIPO_RPEDIDO t
+     WHERE (ptven_empresa IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (ptven_codigo IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_empresa, t.tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TTIPO_RPEDIDO(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100),
+    IN ptven_activo INT)
+BEGIN
+    INSERT INTO TTIPO_RPEDIDO (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo)
+    VALUES (ptven_empresa, ptven_codigo, IFNULL(ptven_sigla, ''), IFNULL(ptven_descripcion, ''), IFNULL(ptven_activo, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TTIPO_RPEDIDO(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100),
+    IN ptven_activo INT)
+BEGIN
+    UPDATE TTIPO_RPEDIDO SET tven_sigla = IFNULL(ptven_sigla, ''), tven_descripcion = IFNULL(ptven_descripcion, ''),
+           tven_activo = IFNULL(ptven_activo, 1)
+     WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TTIPO_RPEDIDO(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    DELETE FROM TTIPO_RPEDIDO WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
+
+-- The next 6-digit number of a month's quotes/orders of a kind.
+CREATE OR REPLACE FUNCTION UFC_TRPEDIDO_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM TRPEDIDO_CAB c
+                         WHERE c.inc_empresa = empresa AND c.inc_periodo = periodo AND c.inc_tipo = TRIM(tipo)
+                           AND LEFT(c.inc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The headers asked for with their customer, reference customer, payment, cost centre, currency,
+-- salesman and local; the sales document made from them (TRVENTAS_CAB.trv_serie_pedido /
+-- trv_numero_pedido hold the order's period+kind and number). Columns nobody records are NULL.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2),
+    IN pinc_registro VARCHAR(8), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT,
+    IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_vvalor, c.inc_vigv, c.inc_vtotal, c.inc_fecha,
+           c.inc_identidad, c.inc_idformapago, c.inc_idccosto, c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_igv,
+           c.inc_afecto, c.inc_usuario_edita, c.inc_fecha_edita, c.inc_estado, c.inc_idvendedor, c.inc_identidad_referencia,
+           r.c_ctacte AS c_ctacte_referencia, r.c_numero_documento AS c_numero_documento_referencia,
+           r.t_razon_social AS t_razon_social_referencia, c.inc_fecha_ref, c.inc_referencia01, c.inc_referencia02,
+           c.inc_referencia03, c.inc_referencia04, c.inc_contactoclie, t.tven_descripcion, c.inc_registro_ref,
+           ct.c_ctacte, ct.c_numero_documento, ct.t_razon_social, fp.c_forma_pago, fp.t_forma_pago,
+           cc.c_centro_costo, cc.t_centro_costo, cc.t_centro_costo AS cc_descripcion, m.mnd_des, m.mnd_sigla,
+           v.c_vendedor, v.t_vendedor, c.inc_registro_guia, c.inc_asigna_instrumentista, c.inc_detalle_cotizacion01,
+           c.inc_detalle_cotizacion02, rv.trv_periodo AS rventa_periodo, rv.trv_tipo AS rventa_tipo,
+           rv.trv_registro AS rventa_registro, c.inc_dias_entrega, c.inc_condicion_entrega, c.inc_idglosa_garantia,
+           c.inc_glosa_garantia, c.inc_esteril, c.inc_diasvalidez_oferta, LEFT(c.inc_registro, 2) AS inc_mes,
+           SUBSTRING(c.inc_registro, 3) AS inc_correlativo, c.inc_idlocal, l.LCodigo AS c_local, l.LDescri AS t_local,
+           rv.trv_registro AS cotizacion_rventareg, rv.trv_tdoc AS cotizacion_rventatdoc, rv.trv_sdoc AS cotizacion_rventasdoc,
+           rv.trv_ndoc AS cotizacion_rventandoc, NULL AS c_detraccion, NULL AS t_detraccion, NULL AS percent_detraccion,
+           NULL AS pre_guia, ct.t_email, ct.t_telefono1, c.inc_registro_ref AS registro_cotizacion,
+           CASE WHEN IFNULL(c.inc_registro_guia, '') = '' THEN 0 ELSE 1 END AS estapreguia, c.inc_idgrupocuentabanco,
+           NULL AS c_grupocuentabanco, NULL AS t_grupocuentabanco, c.inc_precioincluyeigv
+      FROM TRPEDIDO_CAB c
+      LEFT JOIN TTIPO_RPEDIDO t ON t.tven_empresa = c.inc_empresa AND t.tven_codigo = c.inc_tipo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+      LEFT JOIN TLOCAL l ON l.Local_Id = c.inc_idlocal
+      LEFT JOIN TRVENTAS_CAB rv ON rv.trv_empresa = c.inc_empresa AND rv.trv_serie_pedido = CONCAT(c.inc_periodo, c.inc_tipo)
+                               AND rv.trv_numero_pedido = c.inc_registro
+     WHERE (pinc_empresa IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (pinc_periodo IS NULL OR c.inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (pinc_mes IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (pinc_registro IS NULL OR c.inc_registro = pinc_registro)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
+       AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
+       AND (pinc_idformapago IS NULL OR c.inc_idformapago = pinc_idformapago)
+       AND (pinc_idccosto IS NULL OR c.inc_idccosto = pinc_idccosto)
+       AND (pinc_idvendedor IS NULL OR c.inc_idvendedor = pinc_idvendedor)
+     ORDER BY c.inc_periodo, c.inc_tipo, c.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT,
+    IN pinc_igv DECIMAL(8,2), IN pinc_afecto INT, IN pinc_vvalor DECIMAL(18,6), IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6), IN pinc_alclc VARCHAR(3), IN pinc_altc DECIMAL(12,6), IN pinc_almon VARCHAR(2),
+    IN pinc_glosa VARCHAR(500), IN pinc_estado INT, IN pinc_identidad_referencia INT, IN pinc_referencia01 VARCHAR(200),
+    IN pinc_referencia02 VARCHAR(200), IN pinc_referencia03 VARCHAR(200), IN pinc_referencia04 VARCHAR(200),
+    IN pinc_contactoclie VARCHAR(200), IN pinc_fecha_ref DATETIME, IN pinc_usuario_edita VARCHAR(20),
+    IN pinc_fecha_edita DATETIME, IN pinc_registro_ref VARCHAR(20), IN pinc_registro_guia VARCHAR(20),
+    IN pinc_asigna_instrumentista TINYINT, IN pinc_detalle_cotizacion01 VARCHAR(500), IN pinc_detalle_cotizacion02 VARCHAR(500),
+    IN pinc_dias_entrega INT, IN pinc_condicion_entrega TINYINT, IN pinc_idglosa_garantia INT,
+    IN pinc_glosa_garantia VARCHAR(500), IN pinc_esteril TINYINT, IN pinc_diasvalidez_oferta INT, IN pinc_idlocal INT,
+    IN pinc_idgrupocuentabanco INT, IN pinc_precioincluyeigv TINYINT)
+BEGIN
+    INSERT INTO TRPEDIDO_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha, inc_identidad, inc_idformapago,
+        inc_idccosto, inc_idvendedor, inc_igv, inc_afecto, inc_vvalor, inc_vigv, inc_vtotal, inc_alclc, inc_altc, inc_almon,
+        inc_glosa, inc_estado, inc_identidad_referencia, inc_referencia01, inc_referencia02, inc_referencia03, inc_referencia04,
+        inc_contactoclie, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita, inc_registro_ref, inc_registro_guia,
+        inc_asigna_instrumentista, inc_detalle_cotizacion01, inc_detalle_cotizacion02, inc_dias_entrega, inc_condicion_entrega,
+        inc_idglosa_garantia, inc_glosa_garantia, inc_esteril, inc_diasvalidez_oferta, inc_idlocal, inc_idgrupocuentabanco,
+        inc_precioincluyeigv)
+    VALUES (pinc_empresa, pinc_periodo, pinc_tipo, pinc_registro, pinc_fecha, pinc_identidad, pinc_idformapago,
+        pinc_idccosto, pinc_idvendedor, pinc_igv, pinc_afecto, pinc_vvalor, pinc_vigv, pinc_vtotal, pinc_alclc, pinc_altc,
+        pinc_almon, pinc_glosa, pinc_estado, pinc_identidad_referencia, pinc_referencia01, pinc_referencia02,
+        pinc_referencia03, pinc_referencia04, pinc_contactoclie, pinc_fecha_ref, pinc_usuario_edita,
+        IFNULL(pinc_fecha_edita, NOW()), pinc_registro_ref, pinc_registro_guia, pinc_asigna_instrumentista,
+        pinc_detalle_cotizacion01, pinc_detalle_cotizacion02, pinc_dias_entrega, pinc_condicion_entrega,
+        pinc_idglosa_garantia, pinc_glosa_garantia, pinc_esteril, pinc_diasvalidez_oferta, pinc_idlocal,
+        pinc_idgrupocuentabanco, pinc_precioincluyeigv);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT,
+    IN pinc_igv DECIMAL(8,2), IN pinc_afecto INT, IN pinc_vvalor DECIMAL(18,6), IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6), IN pinc_alclc VARCHAR(3), IN pinc_altc DECIMAL(12,6), IN pinc_almon VARCHAR(2),
+    IN pinc_glosa VARCHAR(500), IN pinc_estado INT, IN pinc_identidad_referencia INT, IN pinc_referencia01 VARCHAR(200),
+    IN pinc_referencia02 VARCHAR(200), IN pinc_referencia03 VARCHAR(200), IN pinc_referencia04 VARCHAR(200),
+    IN pinc_contactoclie VARCHAR(200), IN pinc_fecha_ref DATETIME, IN pinc_usuario_edita VARCHAR(20),
+    IN pinc_fecha_edita DATETIME, IN pinc_registro_ref VARCHAR(20), IN pinc_registro_guia VARCHAR(20),
+    IN pinc_asigna_instrumentista TINYINT, IN pinc_detalle_cotizacion01 VARCHAR(500), IN pinc_detalle_cotizacion02 VARCHAR(500),
+    IN pinc_dias_entrega INT, IN pinc_condicion_entrega TINYINT, IN pinc_idglosa_garantia INT,
+    IN pinc_glosa_garantia VARCHAR(500), IN pinc_esteril TINYINT, IN pinc_diasvalidez_oferta INT, IN pinc_idlocal INT,
+    IN pinc_idgrupocuentabanco INT, IN pinc_precioincluyeigv TINYINT)
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_fecha = pinc_fecha, inc_identidad = pinc_identidad, inc_idformapago = pinc_idformapago,
+           inc_idccosto = pinc_idccosto, inc_idvendedor = pinc_idvendedor, inc_igv = pinc_igv, inc_afecto = pinc_afecto,
+           inc_vvalor = pinc_vvalor, inc_vigv = pinc_vigv, inc_vtotal = pinc_vtotal, inc_alclc = pinc_alclc,
+           inc_altc = pinc_altc, inc_almon = pinc_almon, inc_glosa = pinc_glosa, inc_estado = pinc_estado,
+           inc_identidad_referencia = pinc_identidad_referencia, inc_referencia01 = pinc_referencia01,
+           inc_referencia02 = pinc_referencia02, inc_referencia03 = pinc_referencia03, inc_referencia04 = pinc_referencia04,
+           inc_contactoclie = pinc_contactoclie, inc_fecha_ref = pinc_fecha_ref, inc_usuario_edita = pinc_usuario_edita,
+           inc_fecha_edita = IFNULL(pinc_fecha_edita, NOW()), inc_registro_ref = pinc_registro_ref,
+           inc_registro_guia = pinc_registro_guia, inc_asigna_instrumentista = pinc_asigna_instrumentista,
+           inc_detalle_cotizacion01 = pinc_detalle_cotizacion01, inc_detalle_cotizacion02 = pinc_detalle_cotizacion02,
+           inc_dias_entrega = pinc_dias_entrega, inc_condicion_entrega = pinc_condicion_entrega,
+           inc_idglosa_garantia = pinc_idglosa_garantia, inc_glosa_garantia = pinc_glosa_garantia, inc_esteril = pinc_esteril,
+           inc_diasvalidez_oferta = pinc_diasvalidez_oferta, inc_idlocal = pinc_idlocal,
+           inc_idgrupocuentabanco = pinc_idgrupocuentabanco, inc_precioincluyeigv = pinc_precioincluyeigv
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB_REFERENCIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_registro_ref VARCHAR(20))
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_registro_ref = pinc_registro_ref
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB_GUIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_registro_guia VARCHAR(20))
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_registro_guia = pinc_registro_guia
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+-- An order goes with its lines.
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_DET WHERE ind_empresa = pinc_empresa AND ind_periodo = pinc_periodo AND ind_tipo = pinc_tipo
+                               AND ind_registro = pinc_registro;
+    DELETE FROM TRPEDIDO_CAB WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo
+                               AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_DET WHERE ind_empresa = pind_empresa AND ind_periodo = pind_periodo AND ind_tipo = pind_tipo
+                               AND ind_registro = pind_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0), IN pind_idarticulo DECIMAL(18,0), IN pind_idlote INT, IN pind_cantidad DECIMAL(18,6),
+    IN pind_precio DECIMAL(18,6), IN pind_vbruto DECIMAL(18,6), IN pind_descuento01 DECIMAL(18,6),
+    IN pind_descuento02 DECIMAL(18,6), IN pind_descuento03 DECIMAL(18,6), IN pind_descuento04 DECIMAL(18,6),
+    IN pind_descuento05 DECIMAL(18,6), IN pind_totaldescuento DECIMAL(18,6), IN pind_vventa DECIMAL(18,6),
+    IN pind_vigv DECIMAL(18,6), IN pind_vtotal DECIMAL(18,6), IN pind_glosa VARCHAR(500), IN pind_serie VARCHAR(50))
+BEGIN
+    INSERT INTO TRPEDIDO_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote,
+        ind_cantidad, ind_precio, ind_vbruto, ind_descuento01, ind_descuento02, ind_descuento03, ind_descuento04,
+        ind_descuento05, ind_totaldescuento, ind_vventa, ind_vigv, ind_vtotal, ind_glosa, ind_serie)
+    VALUES (pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item, pind_idarticulo, pind_idlote, pind_cantidad,
+        pind_precio, pind_vbruto, pind_descuento01, pind_descuento02, pind_descuento03, pind_descuento04, pind_descuento05,
+        pind_totaldescuento, pind_vventa, pind_vigv, pind_vtotal, pind_glosa, pind_serie);
+END //
+
+-- The lines of an order (pind_item one of them) with the article, the customer, the salesman and
+-- the company, for the list and the printed quote; columns nobody records are NULL.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo, d.ind_idlote,
+           NULL AS c_lote, d.ind_serie, d.ind_cantidad, d.ind_precio, d.ind_vbruto, d.ind_descuento01, d.ind_descuento02,
+           d.ind_descuento03, d.ind_descuento04, d.ind_descuento05, d.ind_totaldescuento, d.ind_vventa, d.ind_vigv,
+           d.ind_vtotal, d.ind_glosa, a.c_articulo, a.t_articulo, a.t_articulo AS t_articulo_serie, NULL AS peso,
+           NULL AS grupo01, NULL AS t_marca, NULL AS t_procedencia, c.inc_empresa AS emp_codigo, NULL AS emp_razonsocial,
+           NULL AS emp_direccion, NULL AS emp_ruc, NULL AS emp_telefonos, NULL AS c_unidad_medida,
+           c.inc_vvalor AS total_venta, c.inc_vigv AS total_igv, c.inc_vtotal AS total_a_pagar, NULL AS total_en_letras,
+           c.inc_afecto AS condicion_afecto, NULL AS emp_logo, NULL AS emp_referencia01, NULL AS emp_correo,
+           c.inc_usuario_edita AS user_login, c.inc_fecha, v.t_vendedor, NULL AS t_ctacte_giro, ct.t_razon_social,
+           ct.c_numero_documento, ct.t_direccion_ctacte, c.inc_contactoclie AS t_contacto, ct.t_telefono1 AS telefonos,
+           fp.t_forma_pago, c.inc_identidad_referencia, r.c_ctacte AS c_ctacte_referencia,
+           r.c_numero_documento AS c_numero_documento_referencia, r.t_razon_social AS t_razon_social_referencia,
+           c.inc_referencia01, c.inc_referencia02, c.inc_referencia03, c.inc_referencia04, c.inc_fecha_ref,
+           NOW() AS F_IMPRESION, m.mnd_cod, m.mnd_sigla, m.mnd_des, m.mnd_abrev, NULL AS correo_ventas,
+           c.inc_asigna_instrumentista, c.inc_detalle_cotizacion01, c.inc_detalle_cotizacion02, c.inc_glosa, c.inc_vvalor,
+           c.inc_vigv, c.inc_vtotal, NULL AS user_nom, NULL AS emp_gerente, ct.t_email AS ctacte_email,
+           c.inc_glosa_garantia AS garantia, c.inc_dias_entrega AS plazo_entrega, c.inc_esteril AS `cotización_esteril`,
+           NULL AS marcas, NULL AS procedencias, NULL AS emp_firma_digital, NULL AS kic_c_articulo, NULL AS kic_t_articulo,
+           NULL AS inc_fecha_ref_obs, c.inc_diasvalidez_oferta
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+     WHERE (pind_empresa IS NULL OR d.ind_empresa = pind_empresa)
+       AND (pind_periodo IS NULL OR d.ind_periodo = pind_periodo)
+       AND (pind_tipo IS NULL OR d.ind_tipo = pind_tipo)
+       AND (pind_registro IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+     ORDER BY d.ind_item;
+END //
