@@ -706,3 +706,11 @@ BEGIN
        AND (pind_item IS NULL OR d.ind_item = pind_item)
      ORDER BY d.ind_item;
 END //
+
+-- The next 6-digit number of a month's sales withholdings.
+CREATE OR REPLACE PROCEDURE UFC_RETENCION_VENTAS_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trr_ncom, 3) AS UNSIGNED)) FROM TRETENCIONES_VENTAS_CAB c
+                         WHERE c.trr_ccia = empresa AND c.trr_cperiodo = periodo AND LEFT(c.trr_ncom, 2) = mes), 0) + 1,
+                6, '0') AS MAXIMO_NUMERO;
+END //

@@ -1,0 +1,184 @@
+using System.ComponentModel;
+using CapaAccesoDatos.Contabilidad;
+using CapaEntidades;
+using CapaLogicaNegocio;
+using Clases;
+using Entidades;
+using ReglaNegocio;
+
+namespace Telvolor.Tests
+{
+    /// <summary>
+    /// Salesmen (frmVendedores), customers' business lines (frmGirosCliente), sales income headings
+    /// (frmRubrosIngresoVentas), quotes and orders, and the withholdings customers make on sales
+    /// (frmRegistroRetencionesVentas) through their business and data code, against the database
+    /// test.sh starts. The rows they write belong to company 63 (or carry codes of their own).
+    /// </summary>
+    public class Ventas3Tests
+    {
+        const string Empresa = "63";
+
+        public Ventas3Tests()
+        {
+            BaseDatos.Usar();
+            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
+            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
+                GlobalesVariables._bd_servidor += "," + puerto;
+            GlobalesVariables.company = Empresa;
+            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
+                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
+        }
+
+        [Fact]
+        public void Vendedores_graba_lista_supervisores_anula_y_elimina()
+        {
+            var ocapa = new BOCLogica();
+            ocapa.USP_TVENDEDOR_DELETE(new List<Tvendedor> { new Tvendedor { c_vendedor = "6301" }, new Tvendedor { c_vendedor = "6302" } });
+
+            var supervisor = new Tvendedor { ccia = Empresa, c_vendedor = "6301", t_vendedor = "SUPERVISORA NORTE", f_activo = 1, f_supervisor = 1 };
+            Assert.True(ocapa.USP_TVENDEDOR_UPDATE(new List<Tvendedor> { supervisor }), ocapa.SqlError);
+            int idSupervisor = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "6301", string.Empty, 0, 0, string.Empty, string.Empty, Empresa)[0].id_vendedor;
+
+            var vendedor = new Tvendedor { ccia = Empresa, c_vendedor = "6302", t_vendedor = "VENDEDOR NORTE", f_activo = 1, id_supervisor = idSupervisor, N_CUOTA_VENTA = 5000m };
+            Assert.True(ocapa.USP_TVENDEDOR_UPDATE(new List<Tvendedor> { vendedor }), ocapa.SqlError);
+            List<Tvendedor> leidos = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "6302", string.Empty, 0, 0, string.Empty, string.Empty, Empresa);
+            Assert.Single(leidos);
+            Assert.Equal("SUPERVISORA NORTE", leidos[0].t_nombre_supervisor);
+            Assert.Equal(5000m, leidos[0].N_CUOTA_VENTA);
+
+            Assert.Contains(ocapa.USP_TSUPERVISOR_CONSULTA(string.Empty, "6301", string.Empty, string.Empty, 0, 0, string.Empty), s => s.id_supervisor == idSupervisor);
+            Assert.Empty(ocapa.USP_TSUPERVISOR_CONSULTA(string.Empty, "6302", string.Empty, string.Empty, 0, 0, string.Empty));
+
+            Assert.True(ocapa.USP_TVENDEDOR_ANULAR(leidos), ocapa.SqlError);
+            Assert.Equal(0, ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "6302", string.Empty, 0, 0, string.Empty, string.Empty, Empresa)[0].f_activo);
+
+            Assert.True(ocapa.USP_TVENDEDOR_DELETE(new List<Tvendedor> { vendedor, supervisor }), ocapa.SqlError);
+            Assert.Empty(ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "6302", string.Empty, 0, 0, string.Empty, string.Empty, Empresa));
+        }
+
+        [Fact]
+        public void Giros_de_cliente_graba_lista_anula_y_elimina()
+        {
+            var ocapa = new BOCLogica();
+            foreach (var viejo in ocapa.USP_TCTACTE_GIRO_CONSULTA(string.Empty, "G63", string.Empty, 0, 0))
+                ocapa.USP_TCTACTE_GIRO_DELETE(new List<Tctacte_Giro> { viejo });
+
+            Assert.True(ocapa.USP_TCTACTE_GIRO_UPDATE(new List<Tctacte_Giro> { new Tctacte_Giro { c_ctacte_giro = "G63", t_ctacte_giro = "FARMACIAS", u_crea = "ADMIN" } }), ocapa.SqlError);
+            List<Tctacte_Giro> leidos = ocapa.USP_TCTACTE_GIRO_CONSULTA(string.Empty, "G63", string.Empty, 0, 0);
+            Assert.Single(leidos);
+            Assert.Equal("FARMACIAS", leidos[0].t_ctacte_giro);
+
+            leidos[0].t_ctacte_giro = "BOTICAS";
+            Assert.True(ocapa.USP_TCTACTE_GIRO_UPDATE(leidos), ocapa.SqlError);
+            Assert.Equal("BOTICAS", ocapa.USP_TCTACTE_GIRO_CONSULTA(leidos[0].id_ctacte_giro.ToString(), string.Empty, string.Empty, 0, 0)[0].t_ctacte_giro);
+
+            leidos[0].u_anula = "ADMIN";
+            Assert.True(ocapa.USP_TCTACTE_GIRO_ANULAR(leidos), ocapa.SqlError);
+            Assert.Empty(ocapa.USP_TCTACTE_GIRO_CONSULTA(string.Empty, "G63", string.Empty, 0, 0));
+            Assert.True(ocapa.USP_TCTACTE_GIRO_DELETE(leidos), ocapa.SqlError);
+        }
+
+        [Fact]
+        public void Rubros_de_ingreso_numera_graba_lista_y_elimina()
+        {
+            var ocapa = new BOCLogica();
+            foreach (var viejo in ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, string.Empty, string.Empty, 0))
+                ocapa.USP_TVENTASRUBROSINGRESO_DELETE(new List<Tventasrubrosingreso> { viejo });
+
+            Assert.Equal("001", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
+            var rubro = new Tventasrubrosingreso { tvrb_empresa = Empresa, tvrb_codigo = "001", tvrb_descripcion = "VENTA DE MERCADERIA", tvrb_leearticulo = true };
+            Assert.True(ocapa.USP_TVENTASRUBROSINGRESO_UPDATE(new List<Tventasrubrosingreso> { rubro }));
+            Assert.Equal("002", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
+
+            List<Tventasrubrosingreso> leidos = ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, "001", string.Empty, 0);
+            Assert.Single(leidos);
+            Assert.True(leidos[0].tvrb_leearticulo);
+            Assert.False(leidos[0].tvrb_leepedido);
+
+            Assert.True(ocapa.USP_TVENTASRUBROSINGRESO_DELETE(leidos));
+            Assert.Empty(ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, string.Empty, string.Empty, 0));
+        }
+
+        [Fact]
+        public void Pedido_graba_con_sus_lineas_numera_lista_y_elimina()
+        {
+            var pedido = new ENT_trpedido_cab
+            {
+                inc_empresa = Empresa, inc_periodo = "2063", inc_tipo = "001", inc_registro = "01000001", inc_fecha = new DateTime(2063, 1, 15),
+                inc_identidad = 1, inc_idformapago = 1, inc_almon = "01", inc_alclc = "V", inc_altc = 3.5m, inc_igv = 18m, inc_afecto = true,
+                inc_vvalor = 100m, inc_vigv = 18m, inc_vtotal = 118m, inc_glosa = "COTIZACION DE PRUEBA", inc_estado = true, inc_usuario_edita = "ADMIN"
+            };
+            var lineas = new List<ENT_trpedido_det>
+            {
+                new ENT_trpedido_det { ind_empresa = Empresa, ind_periodo = "2063", ind_tipo = "001", ind_registro = "01000001", ind_item = 1,
+                    ind_idarticulo = 1, ind_cantidad = 2m, ind_precio = 30m, ind_vbruto = 60m, ind_vventa = 60m, ind_vigv = 10.8m, ind_vtotal = 70.8m },
+                new ENT_trpedido_det { ind_empresa = Empresa, ind_periodo = "2063", ind_tipo = "001", ind_registro = "01000001", ind_item = 2,
+                    ind_idarticulo = 1, ind_cantidad = 1m, ind_precio = 40m, ind_vbruto = 40m, ind_vventa = 40m, ind_vigv = 7.2m, ind_vtotal = 47.2m }
+            };
+            LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _);
+
+            Assert.Equal("000001", LN_trpedido_cab.getListarRegistroMaximo(Empresa, "2063", "001", "01"));
+            Assert.True(LN_trpedido_cab.setInsertartrpedido(new List<ENT_trpedido_cab> { pedido }, lineas, out int _));
+            Assert.Equal("000002", LN_trpedido_cab.getListarRegistroMaximo(Empresa, "2063", "001", "01"));
+
+            List<ENT_trpedido_cab> leidos = LN_trpedido_cab.getListartrpedido_cab(Empresa, "2063", "001", "01", null, null, null, null, null, null, null);
+            Assert.Single(leidos);
+            Assert.Equal(118m, leidos[0].inc_vtotal);
+            Assert.Equal("COTIZACION DE PRUEBA", leidos[0].inc_glosa);
+
+            List<ENT_trpedido_det> detalle = LN_trpedido_det.getListartrpedido_det(Empresa, "2063", "001", "01000001", null);
+            Assert.Equal(new decimal?[] { 70.8m, 47.2m }, detalle.Select(d => d.ind_vtotal).ToArray());
+
+            Assert.True(LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _));
+            Assert.Empty(LN_trpedido_cab.getListartrpedido_cab(Empresa, "2063", "001", "01", null, null, null, null, null, null, null) ?? new List<ENT_trpedido_cab>());
+            Assert.Empty(LN_trpedido_det.getListartrpedido_det(Empresa, "2063", "001", "01000001", null));
+        }
+
+        [Fact]
+        public void Retencion_de_venta_graba_lee_numera_rolea_y_elimina()
+        {
+            var ocapa = new BOCTretencionesVentas();
+            var cabecera = new DtoTretencionesVentasCab
+            {
+                trr_ccia = Empresa, trr_cperiodo = "2063", trr_ncom = "03000001", trr_idcta = 1, trr_tidoc = "20", trr_sfactu = "R001",
+                trr_nfactu = "00000077", trr_fcom = new DateTime(2063, 3, 10), trr_fcome = new DateTime(2063, 3, 10), trr_moneda = "01",
+                trr_tcam = 3.5m, trr_mpago1 = 1000m, trr_impret1 = 30m, trr_mpago2 = 285.71m, trr_impret2 = 8.57m, trr_flag = 1,
+                trr_porcretencion = 3m, trr_clase_cambio = "V", trr_dglosa = string.Empty
+            };
+            var linea = new DtoTretencionesVentasDet
+            {
+                trrd_ccia = Empresa, trrd_cperiodo = "2063", trrd_ncom = "03000001", trrd_nroitm = "001", trrd_tipdoc = "01",
+                trrd_nrodoc = "F001-00000123", trrd_fecemi = new DateTime(2063, 3, 1), trrd_mpago1 = 1000m, trrd_impret1 = 30m,
+                trrd_mpago2 = 285.71m, trrd_impret2 = 8.57m, trrd_mnddoc = "01", trrd_concepto = string.Empty, trrd_idcta = 1
+            };
+            var cabeceras = new BindingList<DtoTretencionesVentasCab> { cabecera };
+            ocapa.USP_TRETENCIONES_VENTAS_CAB_DELETE(cabeceras);
+
+            var parametros = new DtoTparametrosTretencionesVentas { empresa = Empresa, periodo = "2063", mes = "03" };
+            Assert.Equal("000001", ocapa.UFC_RETENCION_VENTAS_MAXIMO_REGISTRO(parametros));
+            Assert.True(ocapa.USP_TRETENCIONES_VENTAS_CAB_UPDATE(cabeceras, new BindingList<DtoTretencionesVentasDet> { linea }), ocapa.sqlError);
+            Assert.Equal("000002", ocapa.UFC_RETENCION_VENTAS_MAXIMO_REGISTRO(parametros));
+
+            var consulta = new DtoTparametrosTretencionesVentas { ccia = Empresa, periodo = "2063", mes = "03", numero = "000001" };
+            BindingList<DtoTretencionesVentasCab> leidas = ocapa.USP_TRETENCIONES_VENTAS_CAB_CONSULTA(consulta);
+            Assert.Single(leidas);
+            Assert.Equal(30m, leidas[0].trr_impret1);
+            Assert.Equal("ACTIVO", leidas[0].destado_3);
+            Assert.Equal("R001-00000077", leidas[0].trr_dnumerodocumento);
+
+            BindingList<DtoTretencionesVentasDet> lineas = ocapa.USP_TRETENCIONES_VENTAS_DET_CONSULTA(consulta);
+            Assert.Single(lineas);
+            Assert.Equal("F001-00000123", lineas[0].trrd_nrodoc);
+            Assert.Equal(leidas[0].trr_ventas_id_registro, lineas[0].trr_ventas_id_registro);
+
+            var roleo = new DtoTparametrosTretencionesVentas { CCIA = Empresa, PERIODO = "2063", REG_MES = "03", REG_NUM = "000001", TIPO = "BOTT" };
+            Assert.Equal("000001", ocapa.USP_TRETENCIONES_VENTAS(roleo));
+            roleo.TIPO = "NEXT";
+            Assert.Equal(string.Empty, ocapa.USP_TRETENCIONES_VENTAS(roleo));
+
+            Assert.True(ocapa.USP_TRETENCIONES_VENTAS_CAB_DELETE(cabeceras), ocapa.sqlError);
+            Assert.Empty(ocapa.USP_TRETENCIONES_VENTAS_CAB_CONSULTA(consulta));
+            Assert.Empty(ocapa.USP_TRETENCIONES_VENTAS_DET_CONSULTA(consulta));
+        }
+    }
+}
