@@ -714,3 +714,102 @@ BEGIN
                          WHERE c.trr_ccia = empresa AND c.trr_cperiodo = periodo AND LEFT(c.trr_ncom, 2) = mes), 0) + 1,
                 6, '0') AS MAXIMO_NUMERO;
 END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Credit and debit note kinds of a sales document (the SUNAT kinds of notes: tsbc_tipo_sunat is
+-- the note's document kind, 07 credit, 08 debit); rows in seed_ventas3.sql.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TCODIGOS_T_NOTA_VENTAS (
+    tsbc_tipo_sunat  VARCHAR(2) NOT NULL,
+    tsbc_codigo      VARCHAR(2) NOT NULL,
+    tsbc_descripcion VARCHAR(150) NOT NULL DEFAULT '',
+    PRIMARY KEY (tsbc_tipo_sunat, tsbc_codigo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TCODIGOS_T_NOTA_VENTAS(
+    IN LP_COD_SUNAT VARCHAR(2), IN LP_CODIGO VARCHAR(2), IN LP_DESCRIPCION VARCHAR(150), IN LP_ORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT n.tsbc_tipo_sunat, n.tsbc_codigo, n.tsbc_descripcion
+      FROM TCODIGOS_T_NOTA_VENTAS n
+     WHERE (LP_COD_SUNAT IS NULL OR n.tsbc_tipo_sunat = LP_COD_SUNAT)
+       AND (LP_CODIGO IS NULL OR n.tsbc_codigo = LP_CODIGO)
+       AND (LP_DESCRIPCION IS NULL OR n.tsbc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+    UNION ALL
+    SELECT IFNULL(LP_COD_SUNAT, ''), '', '' FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN tsbc_descripcion ELSE tsbc_codigo END;
+END //
+
+-- An article's warehouse locations (tubicaciones_almacen, 13_compras_almacen.sql) by id, code,
+-- part of the name or start of the code; n_ubicacion_grande 1 for a reserve (bulk) location.
+CREATE OR REPLACE PROCEDURE USP_TUBICACION_CONSULTA(
+    IN LP_ID_UBICACION VARCHAR(10), IN LP_C_UBICACION VARCHAR(30), IN LP_T_UBICACION VARCHAR(100), IN LP_ORDEN INT,
+    IN LP_VER_BLANCO INT, IN LP_CODIGO_LIKE VARCHAR(30))
+BEGIN
+    SELECT u.tub_idubicacion AS id_ubicacion, u.tub_codigoubicacion AS c_ubicacion, u.tub_descripcion AS t_ubicacion,
+           u.tub_esreserva AS n_ubicacion_grande
+      FROM tubicaciones_almacen u
+     WHERE (LP_ID_UBICACION IS NULL OR u.tub_idubicacion = LP_ID_UBICACION)
+       AND (LP_C_UBICACION IS NULL OR u.tub_codigoubicacion = LP_C_UBICACION)
+       AND (LP_T_UBICACION IS NULL OR u.tub_descripcion LIKE CONCAT('%', LP_T_UBICACION, '%'))
+       AND (LP_CODIGO_LIKE IS NULL OR u.tub_codigoubicacion LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+    UNION ALL
+    SELECT 0, '', '', 0 FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN t_ubicacion ELSE c_ubicacion END;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Perception vouchers (TPERCEPCIONES_CAB/DET, 25_ventas2.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- The first (TOP), previous (PREV), next (NEXT) or last (BOTT) voucher of the company's year
+-- (trp_registro starts with the year's last two digits); nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TPERCEPCIONES_CAB(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REG_NUM VARCHAR(10), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT c.trp_registro AS maximo_numero
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.trp_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND c.trp_registro < IFNULL(LP_REG_NUM, ''))
+            OR (LP_TIPO = 'NEXT' AND c.trp_registro > IFNULL(LP_REG_NUM, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.trp_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.trp_registro END DESC
+     LIMIT 1;
+END //
+
+-- The active purchase documents issued between the dates (yyyymmdd) that no perception voucher
+-- covers yet, with the perception at LP_PORCENTAJE_PERCEPCION of their total (in their currency).
+-- LP_MODALIDAD is not used by this form of the list.
+CREATE OR REPLACE PROCEDURE USP_CARGAR_DOCUMENTOS_GENERAR_PERCEPCION(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_PORCENTAJE_PERCEPCION DECIMAL(8,2),
+    IN LP_TDOCU VARCHAR(3), IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20), IN LP_MODALIDAD INT)
+BEGIN
+    SELECT 'C' AS c_origen, c.trc_empresa AS tdoc_ccia, c.trc_periodo AS rcompras_periodo, c.trc_tipo AS rcompras_tipo,
+           c.trc_registro AS rcompras_registro, c.trc_moneda AS tdoc_moneda, c.trc_tdoc AS tdoc_cdoc,
+           IFNULL(d.tdoc_sunat, '') AS tdoc_cdoc_sunat, c.trc_sdoc AS tdoc_sdoc, c.trc_ndoc AS tdoc_ndoc,
+           c.trc_femision AS tdoc_f_emision,
+           CASE WHEN c.trc_moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END AS tdoc_importe,
+           c.trc_entidad AS tdoc_id_ctacte, IFNULL(ct.c_ctacte, '') AS tdoc_c_ctacte, IFNULL(ct.t_razon_social, '') AS tdoc_t_ctacte,
+           IFNULL(LP_PORCENTAJE_PERCEPCION, 0) AS porc_percepcion,
+           ROUND(CASE WHEN c.trc_moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END * IFNULL(LP_PORCENTAJE_PERCEPCION, 0) / 100, 2)
+               AS monto_percepcion,
+           0 AS flag_seleccionar, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS nro_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
+           IFNULL(d.tdoc_descripcion, '') AS t_documento
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trc_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trc_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TDOCU IS NULL OR c.trc_tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR c.trc_sdoc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR c.trc_ndoc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TPERCEPCIONES_DET p
+                        WHERE p.trp_empresa = c.trc_empresa AND p.tdoc = c.trc_tdoc AND p.serie_doc = c.trc_sdoc
+                          AND p.numero_doc = c.trc_ndoc AND p.id_ctacte = c.trc_entidad)
+     ORDER BY c.trc_femision, c.trc_tdoc, c.trc_sdoc, c.trc_ndoc;
+END //
