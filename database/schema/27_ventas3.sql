@@ -813,3 +813,65 @@ BEGIN
                           AND p.numero_doc = c.trc_ndoc AND p.id_ctacte = c.trc_entidad)
      ORDER BY c.trc_femision, c.trc_tdoc, c.trc_sdoc, c.trc_ndoc;
 END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Sales reports (read the sales register TRVENTAS_CAB/DET of 25_ventas2.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- The sales register between two dates (yyyymmdd) in the currency asked for (02 foreign, else
+-- local; otra_moneda the total in the other one); annulled documents count zero. lp_nestado 2 the
+-- active ones only, 3 the annulled ones; lp_nquiebre 2 groups by document kind, 3 by customer;
+-- lp_norden 2 orders by document, 3 by customer, else by date and register. The VIENEN_ columns
+-- are what a page brings forward, worked out by the report itself (zero here).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
+    IN lp_empresa CHAR(2), IN lp_fecha_inicial VARCHAR(10), IN lp_fecha_final VARCHAR(10), IN lp_serie_documento VARCHAR(20),
+    IN lp_id_detalle VARCHAR(15), IN lp_tip_docu VARCHAR(3), IN lp_nquiebre INT, IN lp_norden INT, IN lp_moneda VARCHAR(2),
+    IN lp_ver_resumen INT, IN lp_nestado INT, IN lp_fecha_impresion VARCHAR(10))
+BEGIN
+    DECLARE vMe INT DEFAULT IF(lp_moneda = '02', 1, 0);
+    SELECT CONCAT(v.trv_periodo, '-', v.trv_registro) AS registro, v.trv_tipo AS tipreg, v.trv_femision AS FECHA,
+           v.trv_fvencimiento AS F_VENC, IFNULL(d.tdoc_sunat, v.trv_tdoc) AS TIPDOCU,
+           CONCAT(IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS NUMDOCU,
+           IFNULL(td.c_ctacte_tipo_documento, '') AS tip_ide, IFNULL(ct.c_numero_documento, '') AS RUC,
+           CASE WHEN IFNULL(v.trv_flag, 1) = 0 THEN 'ANULADO' ELSE IFNULL(ct.t_razon_social, '') END AS razon_social,
+           0 AS valor_exportacion,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IF(vMe = 1, v.trv_vventa2, v.trv_vventa1)) AS Afecto,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IFNULL(IF(vMe = 1, v.trv_valor_exonerado_me, v.trv_valor_exonerado_mn), 0)) AS exonerado,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IFNULL(IF(vMe = 1, v.trv_valor_inafecto_me, v.trv_valor_inafecto_mn), 0)) AS inafecto,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IF(vMe = 1, v.trv_igv2, v.trv_igv1)) AS IGV,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IF(vMe = 1, v.trv_total2, v.trv_total1)) AS total,
+           IF(IFNULL(v.trv_flag, 1) = 0, 0, IF(vMe = 1, v.trv_total1, v.trv_total2)) AS otra_moneda,
+           IF(vMe = 1, 'S/.', 'US$') AS dotra_moneda, v.trv_tcambio AS tcambio, v.trv_pigv AS porcentaje_igv,
+           v.trv_fechar AS FDOCREF, IFNULL(dr.tdoc_sunat, IFNULL(v.trv_tdocr, '')) AS CODDOCREF,
+           IFNULL(v.trv_sdocr, '') AS SERDOCREF, IFNULL(v.trv_ndocr, '') AS NUMDOCREF,
+           CASE lp_nquiebre WHEN 2 THEN IFNULL(d.tdoc_descripcion, v.trv_tdoc) WHEN 3 THEN IFNULL(ct.t_razon_social, '') ELSE '' END AS grupo,
+           CASE WHEN IFNULL(v.trv_flag, 1) = 0 THEN 'ANULADO' ELSE '' END AS DTOTAL,
+           IFNULL(d.tdoc_descripcion, '') AS dresumen,
+           'REGISTRO DE VENTAS E INGRESOS' AS TITULO_01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(lp_fecha_final, '%Y%m%d'), '%d/%m/%Y')) AS TITULO_02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS tit_monedas, IFNULL(e.emp_razonsocial, '') AS DEMPRESA,
+           IFNULL(e.emp_ruc, '') AS RUC_EMPRESA,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(lp_fecha_impresion, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           0 AS VIENEN_afecto, 0 AS VIENEN_valor_exportacion, 0 AS vienen_igv, 0 AS vienen_inafecto, 0 AS vienen_otra_moneda,
+           0 AS vienen_total
+      FROM TRVENTAS_CAB v
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = v.trv_empresa AND dr.tdoc_codigo = v.trv_tdocr
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(vMe = 1, '02', '01')
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = v.trv_empresa
+     WHERE v.trv_empresa = lp_empresa
+       AND (lp_fecha_inicial IS NULL OR v.trv_femision >= STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'))
+       AND (lp_fecha_final IS NULL OR v.trv_femision < STR_TO_DATE(lp_fecha_final, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_serie_documento IS NULL OR v.trv_sdoc = lp_serie_documento)
+       AND (lp_id_detalle IS NULL OR v.trv_entidad = lp_id_detalle)
+       AND (lp_tip_docu IS NULL OR v.trv_tdoc = lp_tip_docu)
+       AND (IFNULL(lp_nestado, 1) = 1 OR (lp_nestado = 2 AND IFNULL(v.trv_flag, 1) = 1)
+            OR (lp_nestado = 3 AND IFNULL(v.trv_flag, 1) = 0))
+     ORDER BY grupo,
+              CASE lp_norden WHEN 2 THEN CONCAT(v.trv_tdoc, v.trv_sdoc, v.trv_ndoc) WHEN 3 THEN IFNULL(ct.t_razon_social, '')
+                   ELSE DATE_FORMAT(v.trv_femision, '%Y%m%d') END,
+              v.trv_periodo, v.trv_registro;
+END //
