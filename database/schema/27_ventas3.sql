@@ -875,3 +875,234 @@ BEGIN
                    ELSE DATE_FORMAT(v.trv_femision, '%Y%m%d') END,
               v.trv_periodo, v.trv_registro;
 END //
+
+-- The sold lines of the active sales documents between two dates (yyyymmdd), in the currency
+-- asked for (02 foreign, else local), credit notes (SUNAT kind 07) with their sign turned; the
+-- report procedures below read it. A view keeps them to one join.
+CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS AS
+SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS registro, v.trv_femision AS fecha,
+       v.trv_tdoc AS tdoc, IFNULL(d.tdoc_sunat, '') AS tdoc_sunat, v.trv_sdoc AS sdoc, v.trv_ndoc AS ndoc,
+       CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
+       v.trv_entidad AS id_entidad, IFNULL(ct.c_ctacte, '') AS c_cliente, IFNULL(ct.t_razon_social, '') AS t_cliente,
+       IFNULL(ct.id_ctacte_giro, 0) AS id_giro, IFNULL(ct.id_ctacte_zona, 0) AS id_zona, IFNULL(ct.id_ctacte_ruta, 0) AS id_ruta,
+       IFNULL(v.trv_idvendedor, 0) AS id_vendedor, l.trvd_idarticulo AS id_articulo, IFNULL(a.c_articulo, '') AS c_articulo,
+       IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(a.id_linea, 0) AS id_linea, IFNULL(u.c_unidad_medida, '') AS umd,
+       IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo, IFNULL(l.trvd_cant, 0) AS cantidad,
+       IFNULL(l.trvd_preun1, 0) AS precio1, IFNULL(l.trvd_preun2, 0) AS precio2, IFNULL(l.trvd_vvta1, 0) AS valor1,
+       IFNULL(l.trvd_vvta2, 0) AS valor2, IFNULL(l.trvd_tot1, 0) AS total1, IFNULL(l.trvd_tot2, 0) AS total2
+  FROM TRVENTAS_CAB v
+  JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                     AND l.trvd_registro = v.trv_registro
+  LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+  LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+  LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+  LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+ WHERE IFNULL(v.trv_flag, 1) = 1 //
+
+-- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTASXCLIENTE(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_NO_CONSIDERAR_VENDEDORES_COMODIN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR CLIENTE' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo03,
+           x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_CLIENTE_INI IS NULL OR x.c_cliente >= LP_C_CLIENTE_INI)
+       AND (LP_C_CLIENTE_FIN IS NULL OR x.c_cliente <= LP_C_CLIENTE_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento, x.c_articulo;
+END //
+
+-- The lines sold of each article (codes LP_C_ARTICULO_INI to _FIN, lines LP_RELACION_C_LINEAS
+-- "id,id,...") between the dates; credit notes count positive with LP_NOTA_CRED_POSITIVO 1, debit
+-- notes (08) only with LP_INCLUIR_NOTA_DEBITO 1.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_ARTICULO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_ARTICULO_INI VARCHAR(30),
+    IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_NOTA_CRED_POSITIVO INT, IN LP_INCLUIR_NOTA_DEBITO INT, IN LP_INCLUIR_COMODINES_VENTAS INT,
+    IN LP_RELACION_C_LINEAS VARCHAR(4000), IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR ARTICULO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida, x.fecha, x.documento,
+           x.c_cliente AS codigo_cliente, x.t_cliente,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_ARTICULO_INI IS NULL OR x.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR x.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_NOTA_DEBITO, 0) = 1)
+       AND (LP_RELACION_C_LINEAS IS NULL OR FIND_IN_SET(x.id_linea, REPLACE(LP_RELACION_C_LINEAS, ' ', '')) > 0)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha, x.documento;
+END //
+
+-- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone,
+-- route and article.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_VENDEDOR(
+    IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_vendedor VARCHAR(10),
+    IN lp_id_entidad VARCHAR(15), IN lp_tipodocumento VARCHAR(3), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(lp_fecha_fin, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo_moneda,
+           IFNULL(vd.c_vendedor, '') AS cod_vendedor, IFNULL(vd.t_vendedor, 'SIN VENDEDOR') AS nom_vendededor,
+           IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta,
+           CONCAT('VENDEDOR: ', IFNULL(vd.t_vendedor, 'SIN VENDEDOR')) AS VM_GLOSA_VENDEDOR,
+           CONCAT('ZONA: ', IFNULL(z.t_ctacte_zona, '')) AS VM_GLOSA_ZONA, CONCAT('RUTA: ', IFNULL(r.t_ctacte_ruta, '')) AS VM_GLOSA_RUTA,
+           CONCAT('TOTAL VENDEDOR ', IFNULL(vd.t_vendedor, 'SIN VENDEDOR')) AS VM_GLOSA_TOT_VENDEDOR,
+           CONCAT('TOTAL ZONA ', IFNULL(z.t_ctacte_zona, '')) AS VM_GLOSA_TOTALES_ZONA,
+           CONCAT('TOTAL RUTA ', IFNULL(r.t_ctacte_ruta, '')) AS VM_GLOSA_TOTALES_RUTA, 'TOTAL GENERAL' AS VM_TOTAL_GENERAL,
+           x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo AS cod_articulo,
+           x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
+           IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(lp_moneda = '02', '02', '01')
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = x.id_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
+     WHERE x.empresa = lp_empresa
+       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
+       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+     ORDER BY nom_vendededor, zona, ruta, CASE WHEN lp_orden = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+-- What was sold to the customers of each business line (lp_id_giro one of them).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_GIRO(
+    IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_entidad VARCHAR(15),
+    IN lp_tipodocumento VARCHAR(3), IN lp_id_giro VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(g.c_ctacte_giro, '') AS c_giro, IFNULL(g.t_ctacte_giro, 'SIN GIRO') AS t_giro, x.c_cliente AS codigo_cliente,
+           x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida,
+           x.signo * x.cantidad AS cantidad, IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor_venta,
+           x.signo * IF(lp_moneda = '02', x.total2, x.total1) AS total
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
+     WHERE x.empresa = lp_empresa
+       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+       AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
+     ORDER BY t_giro, CASE WHEN lp_orden = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
+
+-- The customers ranked by what they bought between the dates (customer codes _INI to _FIN).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RANKING_CLIENTES(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSACCION_INI VARCHAR(20),
+    IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2))
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(x.signo * IF(LP_C_MONEDA = '02', x.valor2, x.valor1)) AS valor_venta,
+           SUM(x.signo * IF(LP_C_MONEDA = '02', x.total2, x.total1)) AS total,
+           COUNT(DISTINCT x.periodo, x.registro) AS documentos
+      FROM VW_TRVENTAS_LINEAS x
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_TRANSACCION_INI IS NULL OR x.c_cliente >= LP_C_TRANSACCION_INI)
+       AND (LP_C_TRANSACCION_FIN IS NULL OR x.c_cliente <= LP_C_TRANSACCION_FIN)
+     GROUP BY x.c_cliente
+     ORDER BY total DESC, codigo_cliente;
+END //
+
+-- Yearly sales by month (periods-months yyyymm from _ini to _fin): one row per customer, per article
+-- or per customer and article, the months in mes_01..mes_12 and the sum in total; lp_modototales 2
+-- counts quantities, else values.
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE_ARTICULO(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_id_entidad VARCHAR(15),
+    IN lp_id_articulo VARCHAR(15), IN lp_idlinea VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_modototales INT,
+    IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, x.c_articulo, MAX(x.t_articulo) AS t_articulo,
+           MAX(x.umd) AS unidad_medida,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
+               AND (lp_id_articulo IS NULL OR l.id_articulo = lp_id_articulo)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_cliente, x.c_articulo
+     ORDER BY t_cliente, x.c_articulo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_id_entidad VARCHAR(15),
+    IN lp_idlinea VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_modototales INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_cliente
+     ORDER BY t_cliente;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_ARTICULO(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_idlinea VARCHAR(10),
+    IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_modototales INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, MAX(x.t_articulo) AS t_articulo, MAX(x.umd) AS unidad_medida,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_articulo
+     ORDER BY x.c_articulo;
+END //
