@@ -1106,3 +1106,99 @@ BEGIN
      GROUP BY x.c_articulo
      ORDER BY x.c_articulo;
 END //
+
+-- Sold lines of the articles (codes _INI to _FIN) to the customers (codes _INI to _FIN) between the
+-- dates (yyyymmdd), in both currencies; credit notes count positive with LP_NOTA_CRED_POSITIVO 1.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT,
+    IN LP_NOTA_CRED_POSITIVO INT, IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, x.t_articulo, x.umd AS c_unimed, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha,
+           x.tdoc AS c_transaccion, x.documento AS sigla_numero_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.valor1 AS monto_venta_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.valor2 AS monto_venta_me,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.total1 AS total_item_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.total2 AS total_item_me,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * v.trv_total1 AS total_venta_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * v.trv_total2 AS total_venta_me
+      FROM VW_TRVENTAS_LINEAS x
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                         AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_CTA_CTE_INI IS NULL OR x.c_cliente >= LP_CTA_CTE_INI)
+       AND (LP_CTA_CTE_FIN IS NULL OR x.c_cliente <= LP_CTA_CTE_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+       AND (LP_C_ARTICULO_INI IS NULL OR x.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR x.c_articulo <= LP_C_ARTICULO_FIN)
+     ORDER BY x.c_articulo, x.fecha, x.documento;
+END //
+
+-- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_ARTICULOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT, IN LP_ORDEN INT,
+    IN LP_MES_MAYOR_VENTA VARCHAR(2), IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, MAX(x.t_articulo) AS t_articulo, MAX(x.umd) AS c_unimed,
+           SUM(IF(MONTH(x.fecha) = 1, x.q, 0)) AS cant_01, SUM(IF(MONTH(x.fecha) = 2, x.q, 0)) AS cant_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.q, 0)) AS cant_03, SUM(IF(MONTH(x.fecha) = 4, x.q, 0)) AS cant_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.q, 0)) AS cant_05, SUM(IF(MONTH(x.fecha) = 6, x.q, 0)) AS cant_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.q, 0)) AS cant_07, SUM(IF(MONTH(x.fecha) = 8, x.q, 0)) AS cant_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.q, 0)) AS cant_09, SUM(IF(MONTH(x.fecha) = 10, x.q, 0)) AS cant_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.q, 0)) AS cant_11, SUM(IF(MONTH(x.fecha) = 12, x.q, 0)) AS cant_12,
+           SUM(x.q) AS cant_total
+      FROM (SELECT l.*, l.signo * l.cantidad AS q FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
+               AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
+               AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
+     GROUP BY x.c_articulo
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
+END //
+
+-- Sales value of each customer by month of a year (months LP_MES_INI to _FIN), valor_01..12; with
+-- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals).
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_CLIENTES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT, IN LP_ORDEN INT,
+    IN LP_MES_MAYOR_VENTA VARCHAR(2), IN LP_NO_CONSIDERAR_VENDEDORES_COMODIN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, MAX(IFNULL(ct.t_direccion_ctacte, '')) AS t_direccion_cliente,
+           IF(LP_MODALIDAD = 2, MAX(x.fecha), NULL) AS f_documento,
+           IF(LP_MODALIDAD = 2, MAX(x.documento), '') AS sigla_numero_documento,
+           IF(LP_MODALIDAD = 2, MAX(v.trv_tcambio), 0) AS t_cambio,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS valor_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS valor_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS valor_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS valor_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS valor_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS valor_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS valor_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS valor_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS valor_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS valor_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS valor_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS valor_12,
+           SUM(x.monto) AS valor_total, SUM(x.signo * x.valor1) AS valor_venta_mn,
+           SUM(x.signo * (x.total1 - x.valor1)) AS igv_mn, SUM(x.signo * x.total1) AS total_venta_mn,
+           SUM(x.signo * x.total2) AS total_venta_me
+      FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
+               AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
+               AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                         AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_entidad
+     GROUP BY x.c_cliente, IF(LP_MODALIDAD = 2, CONCAT(x.periodo, x.registro), '')
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
+END //
