@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Data;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
@@ -179,6 +180,67 @@ namespace Telvolor.Tests
             Assert.True(ocapa.USP_TRETENCIONES_VENTAS_CAB_DELETE(cabeceras), ocapa.sqlError);
             Assert.Empty(ocapa.USP_TRETENCIONES_VENTAS_CAB_CONSULTA(consulta));
             Assert.Empty(ocapa.USP_TRETENCIONES_VENTAS_DET_CONSULTA(consulta));
+        }
+            // The register's screen fills every text of a document from its boxes, never with null.
+        static T SinNulos<T>(T entidad)
+        {
+            foreach (var propiedad in typeof(T).GetProperties())
+                if (propiedad.PropertyType == typeof(string) && propiedad.CanWrite && propiedad.GetValue(entidad) == null)
+                    propiedad.SetValue(entidad, string.Empty);
+            return entidad;
+        }
+
+        [Fact]
+        public void Reportes_de_ventas_y_retenciones_por_generar_leen_el_registro_de_ventas()
+        {
+            var ocapa = new BOCLogica();
+            var venta = SinNulos(new Trventas_cab
+            {
+                trv_empresa = Empresa, trv_periodo = "2063", trv_tipo = "001", trv_registro = "05000001", trv_entidad = 1,
+                trv_tdoc = "01", trv_sdoc = "F063", trv_ndoc = "00000001", trv_fecha = new DateTime(2063, 5, 10),
+                trv_femision = new DateTime(2063, 5, 10), trv_moneda = "01", trv_tcambio = 4m, trv_vventa1 = 100m, trv_igv1 = 18m,
+                trv_total1 = 118m, trv_vventa2 = 25m, trv_igv2 = 4.5m, trv_total2 = 29.5m, trv_glosa = "VENTA DE PRUEBA",
+                trv_pigv = 18m, trv_flag = 1, trv_usercrea = "ADMIN", CORRELATIVO = "0"
+            });
+            var linea = SinNulos(new Trventas_det
+            {
+                trvd_empresa = Empresa, trvd_periodo = "2063", trvd_tipo = "001", trvd_registro = "05000001", trvd_idarticulo = 1,
+                trvd_cant = 4m, trvd_idumd = 1, trvd_preun1 = 25m, trvd_vvta1 = 100m, trvd_igv1 = 18m, trvd_tot1 = 118m,
+                trvd_t_articulo = "ARTICULO DE PRUEBA"
+            });
+            var ventas = new List<Trventas_cab> { venta };
+            var lineas = new List<Trventas_det> { linea };
+            ocapa.USP_TRVENTAS_CAB_DELETE(ventas, lineas);
+            Assert.True(ocapa.USP_TRVENTAS_CAB_UPDATE(ventas, lineas, null, null), ocapa.SqlError);
+            try
+            {
+                DataTable registro = ocapa.USP_REPORTE_REGISTROVENTA(Empresa, "20630501", "20630531", string.Empty, string.Empty, string.Empty, 1, 1, "01", 0, 1, "20630601");
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Single(registro.Rows);
+                Assert.Equal("F063-00000001", registro.Rows[0]["NUMDOCU"]);
+                Assert.Equal(118m, Convert.ToDecimal(registro.Rows[0]["total"]));
+                Assert.Equal(29.5m, Convert.ToDecimal(registro.Rows[0]["otra_moneda"]));
+
+                DataTable porCliente = ocapa.USP_REPORTE_RVENTASXCLIENTE(Empresa, "20630501", "20630531", string.Empty, string.Empty, string.Empty, "01", 1, 1, 0, 0);
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Single(porCliente.Rows);
+                Assert.Equal(4m, Convert.ToDecimal(porCliente.Rows[0]["cantidad"]));
+                Assert.Equal(100m, Convert.ToDecimal(porCliente.Rows[0]["valor_venta"]));
+
+                var retenciones = new BOCTretencionesVentas();
+                DataTable porRetener = retenciones.USP_GENERA_RETENCIONES_VENTAS(new DtoTparametrosTretencionesVentas
+                {
+                    ccia = Empresa, iddetalle = "1", fechaini = "20630501", fechafin = "20630531", porcentaje_retencion = 3m, tipo_cambio = 4m
+                });
+                Assert.Equal(string.Empty, retenciones.sqlError);
+                Assert.Single(porRetener.Rows);
+                Assert.Equal("F063-00000001", porRetener.Rows[0]["trrd_nrodoc"]);
+                Assert.Equal(3.54m, Convert.ToDecimal(porRetener.Rows[0]["trrd_impret1"]));
+            }
+            finally
+            {
+                ocapa.USP_TRVENTAS_CAB_DELETE(ventas, lineas);
+            }
         }
     }
 }
