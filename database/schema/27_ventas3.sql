@@ -765,19 +765,116 @@ END //
 -- Perception vouchers (TPERCEPCIONES_CAB/DET, 25_ventas2.sql)
 -- ---------------------------------------------------------------------------------------------
 
--- The first (TOP), previous (PREV), next (NEXT) or last (BOTT) voucher of the company's year
--- (trp_registro starts with the year's last two digits); nothing when there is none that way.
+-- The number (4 digits) of the first (TOP), previous (PREV), next (NEXT) or last (BOTT) voucher
+-- of the company's year (trp_registro is the year's last two digits and that number); nothing when
+-- there is none that way.
 CREATE OR REPLACE PROCEDURE USP_ROLEO_TPERCEPCIONES_CAB(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REG_NUM VARCHAR(10), IN LP_TIPO VARCHAR(4))
 BEGIN
-    SELECT c.trp_registro AS maximo_numero
+    SELECT SUBSTRING(c.trp_registro, 3) AS maximo_numero
       FROM TPERCEPCIONES_CAB c
-     WHERE c.trp_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
-       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND c.trp_registro < IFNULL(LP_REG_NUM, ''))
-            OR (LP_TIPO = 'NEXT' AND c.trp_registro > IFNULL(LP_REG_NUM, '')))
+     WHERE c.trp_empresa = LP_EMPRESA AND LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2)
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND SUBSTRING(c.trp_registro, 3) < IFNULL(LP_REG_NUM, ''))
+            OR (LP_TIPO = 'NEXT' AND SUBSTRING(c.trp_registro, 3) > IFNULL(LP_REG_NUM, '')))
      ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.trp_registro END ASC,
               CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.trp_registro END DESC
      LIMIT 1;
+END //
+
+-- The next number (4 digits) of the company's year.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trp_registro, 3) AS UNSIGNED)) FROM TPERCEPCIONES_CAB c
+                         WHERE c.trp_empresa = LP_EMPRESA AND LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2)), 0) + 1,
+                4, '0') AS maximo_numero;
+END //
+
+-- A voucher by its number (LP_REGISTRO, 4 digits, of the year LP_PERIODO, or the whole key), with
+-- the accounting voucher of its payment when there is one (none recorded here: blank).
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_CONSULTA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.idregistro_percep, c.trp_empresa, c.trp_registro, c.trr_tidoc, c.trr_sfactu, c.trr_nfactu, c.trr_fcom, c.trr_fcome,
+           c.trr_moneda, IFNULL(c.trr_tcam, 0) AS trr_tcam, IFNULL(c.trr_mpago1, 0) AS trr_mpago1,
+           IFNULL(c.trr_impret1, 0) AS trr_impret1, IFNULL(c.trr_mpago2, 0) AS trr_mpago2, IFNULL(c.trr_impret2, 0) AS trr_impret2,
+           IFNULL(c.trr_idglosa, 0) AS trr_idglosa, c.trp_glosa, IFNULL(c.trr_flag, 1) AS trr_flag, c.trr_clase_cambio,
+           CONCAT('20', LEFT(c.trp_registro, 2)) AS registro_periodo, SUBSTRING(c.trp_registro, 3) AS registro_numero,
+           '' AS tcpasi_periodo, 0 AS tcpasi_id_subdiario, '' AS tcpasi_registro, '' AS tcpasi_c_asiento, '' AS tcpasi_t_asiento
+      FROM TPERCEPCIONES_CAB c
+     WHERE (LP_EMPRESA IS NULL OR c.trp_empresa = LP_EMPRESA)
+       AND (LP_REGISTRO IS NULL OR c.trp_registro = LP_REGISTRO
+            OR (SUBSTRING(c.trp_registro, 3) = LP_REGISTRO AND (LP_PERIODO IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))))
+       AND (LP_PERIODO IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
+     ORDER BY c.trp_registro;
+END //
+
+-- Inserts a voucher (idregistro_percep 0 or unknown) or replaces the one of that company and key.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_UPDATE(
+    IN idregistro_percep INT, IN trp_empresa VARCHAR(2), IN trp_registro VARCHAR(10), IN trr_tidoc VARCHAR(3),
+    IN trr_sfactu VARCHAR(20), IN trr_nfactu VARCHAR(20), IN trr_fcom DATETIME, IN trr_fcome DATETIME, IN trr_moneda VARCHAR(2),
+    IN trr_tcam DECIMAL(18,6), IN trr_mpago1 DECIMAL(18,6), IN trr_impret1 DECIMAL(18,6), IN trr_mpago2 DECIMAL(18,6),
+    IN trr_impret2 DECIMAL(18,6), IN trr_idglosa INT, IN trp_glosa VARCHAR(250), IN trr_flag INT, IN trr_clase_cambio VARCHAR(3))
+BEGIN
+    INSERT INTO TPERCEPCIONES_CAB (idregistro_percep, trp_empresa, trp_registro, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom,
+        trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_idglosa, trp_glosa, trr_flag,
+        trr_clase_cambio)
+    VALUES (NULLIF(idregistro_percep, 0), trp_empresa, trp_registro, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_fcome,
+        trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_idglosa, trp_glosa, trr_flag, trr_clase_cambio)
+    ON DUPLICATE KEY UPDATE trr_tidoc = VALUES(trr_tidoc), trr_sfactu = VALUES(trr_sfactu), trr_nfactu = VALUES(trr_nfactu),
+        trr_fcom = VALUES(trr_fcom), trr_fcome = VALUES(trr_fcome), trr_moneda = VALUES(trr_moneda), trr_tcam = VALUES(trr_tcam),
+        trr_mpago1 = VALUES(trr_mpago1), trr_impret1 = VALUES(trr_impret1), trr_mpago2 = VALUES(trr_mpago2),
+        trr_impret2 = VALUES(trr_impret2), trr_idglosa = VALUES(trr_idglosa), trp_glosa = VALUES(trp_glosa),
+        trr_flag = VALUES(trr_flag), trr_clase_cambio = VALUES(trr_clase_cambio);
+END //
+
+-- A voucher goes with its lines.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_DELETE(IN idregistro_percep INT)
+BEGIN
+    DELETE FROM TPERCEPCIONES_DET WHERE TPERCEPCIONES_DET.idregistro_percep = idregistro_percep;
+    DELETE FROM TPERCEPCIONES_CAB WHERE TPERCEPCIONES_CAB.idregistro_percep = idregistro_percep;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_DELETE(IN idregistro_percep INT)
+BEGIN
+    DELETE FROM TPERCEPCIONES_DET WHERE TPERCEPCIONES_DET.idregistro_percep = idregistro_percep;
+END //
+
+-- Inserts or replaces a line; it takes the id of its header (by company and key).
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_UPDATE(
+    IN trp_empresa VARCHAR(2), IN trp_registro VARCHAR(10), IN idregistro_percep INT, IN idregistro_percep_deta INT,
+    IN nro_itm VARCHAR(5), IN porc_servicio DECIMAL(18,6), IN id_ctacte INT, IN tdoc VARCHAR(3), IN serie_doc VARCHAR(20),
+    IN numero_doc VARCHAR(20), IN moneda_doc VARCHAR(2), IN importe_doc DECIMAL(18,6), IN importe_doc_mn DECIMAL(18,6),
+    IN monto_percep_mn DECIMAL(18,6), IN importe_doc_me DECIMAL(18,6), IN monto_percep_me DECIMAL(18,6), IN femision_docu DATETIME)
+BEGIN
+    REPLACE INTO TPERCEPCIONES_DET (idregistro_percep_deta, idregistro_percep, trp_empresa, trp_registro, nro_itm, porc_servicio,
+        id_ctacte, tdoc, serie_doc, numero_doc, moneda_doc, importe_doc, importe_doc_mn, monto_percep_mn, importe_doc_me,
+        monto_percep_me, femision_docu)
+    VALUES (NULLIF(idregistro_percep_deta, 0),
+        IFNULL((SELECT c.idregistro_percep FROM TPERCEPCIONES_CAB c WHERE c.trp_empresa = trp_empresa AND c.trp_registro = trp_registro),
+               idregistro_percep),
+        trp_empresa, trp_registro, nro_itm, porc_servicio, id_ctacte, tdoc, serie_doc, numero_doc, moneda_doc, importe_doc,
+        importe_doc_mn, monto_percep_mn, importe_doc_me, monto_percep_me, femision_docu);
+END //
+
+-- The lines of a voucher (LP_REGISTRO its 4-digit number or whole key) with the document's
+-- supplier, kind and currency; monto_percep and importe_doc in the document's currency.
+CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_DET_CONSULTA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT d.idregistro_percep_deta, d.idregistro_percep, d.trp_empresa, d.trp_registro, d.nro_itm, d.porc_servicio, d.id_ctacte,
+           d.tdoc, d.serie_doc, d.numero_doc, d.moneda_doc, d.importe_doc_mn, d.monto_percep_mn, d.importe_doc_me,
+           d.monto_percep_me, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(dc.tdoc_descripcion, '') AS t_documento, d.importe_doc,
+           IF(d.moneda_doc = '02', d.monto_percep_me, d.monto_percep_mn) AS monto_percep, IFNULL(m.mnd_sigla, '') AS t_moneda_sigla,
+           d.femision_docu, IFNULL(DATE_FORMAT(d.femision_docu, '%d/%m/%Y'), '') AS t_fecha_documento
+      FROM TPERCEPCIONES_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trp_empresa AND dc.tdoc_codigo = d.tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+     WHERE (LP_EMPRESA IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (LP_REGISTRO IS NULL OR d.trp_registro = LP_REGISTRO OR SUBSTRING(d.trp_registro, 3) = LP_REGISTRO)
+       AND (LP_PERIODO IS NULL OR LEFT(d.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
+     ORDER BY d.trp_registro, d.nro_itm;
 END //
 
 -- The active purchase documents issued between the dates (yyyymmdd) that no perception voucher
