@@ -242,5 +242,46 @@ namespace Telvolor.Tests
                 ocapa.USP_TRVENTAS_CAB_DELETE(ventas, lineas);
             }
         }
+            [Fact]
+        public void Percepcion_numera_graba_con_sus_lineas_lee_rolea_y_elimina()
+        {
+            var ocapa = new BOCPercepciones();
+            var parametros = new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_PERIODO = "2063", LP_REGISTRO = "0001" };
+            BindingList<DtoTpercepcionesCab> viejas = ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros);
+            if (viejas.Count > 0) ocapa.USP_TPERCEPCIONES_CAB_DELETE(viejas);
+
+            Assert.Equal("0001", ocapa.USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_PERIODO = "2063" }));
+            var cabecera = new DtoTpercepcionesCab
+            {
+                trp_empresa = Empresa, trp_registro = "630001", trr_tidoc = "40", trr_sfactu = "P001", trr_nfactu = "00000063",
+                trr_fcom = new DateTime(2063, 6, 1), trr_fcome = new DateTime(2063, 6, 1), trr_moneda = "01", trr_tcam = 4m,
+                trr_mpago1 = 1000m, trr_impret1 = 20m, trr_mpago2 = 250m, trr_impret2 = 5m, trp_glosa = "PERCEPCION DE PRUEBA",
+                trr_flag = 1, trr_clase_cambio = "V"
+            };
+            var linea = new DtoTpercepcionesDet
+            {
+                trp_empresa = Empresa, trp_registro = "630001", nro_itm = "001", porc_servicio = 2m, id_ctacte = 1, tdoc = "01",
+                serie_doc = "F001", numero_doc = "00000063", moneda_doc = "01", importe_doc = 1000m, importe_doc_mn = 1000m,
+                monto_percep_mn = 20m, importe_doc_me = 250m, monto_percep_me = 5m, femision_docu = new DateTime(2063, 5, 30)
+            };
+            Assert.True(ocapa.USP_TPERCEPCIONES_CAB_UPDATE(new BindingList<DtoTpercepcionesCab> { cabecera },
+                new BindingList<DtoTpercepcionesDet> { linea }), ocapa.sqlError);
+            Assert.Equal("0002", ocapa.USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_PERIODO = "2063" }));
+
+            BindingList<DtoTpercepcionesCab> leidas = ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros);
+            Assert.Single(leidas);
+            Assert.Equal("0001", leidas[0].registro_numero);
+            Assert.Equal(20m, leidas[0].trr_impret1);
+            BindingList<DtoTpercepcionesDet> lineas = ocapa.USP_TPERCEPCIONES_DET_CONSULTA(new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_REGISTRO = "0001" });
+            Assert.Single(lineas);
+            Assert.Equal(leidas[0].idregistro_percep, lineas[0].idregistro_percep);
+            Assert.Equal(20m, lineas[0].monto_percep);
+
+            Assert.Equal("0001", ocapa.USP_ROLEO_TPERCEPCIONES_CAB(new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_PERIODO = "2063", LP_TIPO = "TOP" }));
+
+            Assert.True(ocapa.USP_TPERCEPCIONES_CAB_DELETE(leidas), ocapa.sqlError);
+            Assert.Empty(ocapa.USP_TPERCEPCIONES_CAB_CONSULTA(parametros));
+            Assert.Empty(ocapa.USP_TPERCEPCIONES_DET_CONSULTA(new DtoTparametrosPercepciones { LP_EMPRESA = Empresa, LP_REGISTRO = "0001" }));
+        }
     }
 }
