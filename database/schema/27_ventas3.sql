@@ -1299,3 +1299,62 @@ BEGIN
      GROUP BY x.c_cliente, IF(LP_MODALIDAD = 2, CONCAT(x.periodo, x.registro), '')
      ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
 END //
+
+-- The perception lines recorded (by the covered document's issue date, yyyymmdd, kind, series and
+-- number), for the help that finds a voucher by its documents.
+CREATE OR REPLACE PROCEDURE USP_AYUDA_REGISTRO_PERCEPCIONED(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_TDOCU VARCHAR(3),
+    IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20))
+BEGIN
+    SELECT d.trp_empresa AS c_empresa, d.trp_registro AS registro, d.tdoc AS c_documento,
+           CONCAT(IFNULL(d.serie_doc, ''), '-', IFNULL(d.numero_doc, '')) AS nro_documento, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(m.mnd_sigla, '') AS sigla_moneda, IFNULL(d.importe_doc, 0) AS importe_doc,
+           IFNULL(d.porc_servicio, 0) AS porcentaje_percepcion,
+           IFNULL(IF(d.moneda_doc = '02', d.monto_percep_me, d.monto_percep_mn), 0) AS monto_percepcion,
+           d.idregistro_percep, d.idregistro_percep_deta, SUBSTRING(d.trp_registro, 3) AS registro_numero,
+           CONCAT('20', LEFT(d.trp_registro, 2)) AS registro_periodo, d.femision_docu, '' AS tcpasi_t_nro_registro,
+           '' AS tcpasi_t_asiento
+      FROM TPERCEPCIONES_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+     WHERE (LP_EMPRESA IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (LP_FECHA_INI IS NULL OR d.femision_docu >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR d.femision_docu < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TDOCU IS NULL OR d.tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR d.serie_doc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR d.numero_doc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+     ORDER BY d.trp_registro, d.nro_itm;
+END //
+
+-- The perceptions recorded between the dates (of the covered documents, yyyymmdd) for the report:
+-- LP_CTACTE one supplier (its code); LP_QUIEBRE 2 groups by supplier, else by voucher; LP_ORDEN 2
+-- orders by document, else by voucher.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PERCEPCIONES(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTACTE VARCHAR(20),
+    IN LP_TDOCU VARCHAR(3), IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20), IN LP_QUIEBRE INT,
+    IN LP_ORDEN INT)
+BEGIN
+    SELECT CASE WHEN LP_QUIEBRE = 2 THEN CONCAT(IFNULL(ct.c_ctacte, ''), ' ', IFNULL(ct.t_razon_social, ''))
+                ELSE CONCAT('COMPROBANTE ', IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')) END AS t_grupo,
+           IFNULL(m.mnd_sigla, '') AS sigla_moneda, d.trp_registro AS registro, d.tdoc AS c_documento,
+           CONCAT(IFNULL(d.serie_doc, ''), '-', IFNULL(d.numero_doc, '')) AS nro_documento, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(d.importe_doc, 0) AS importe_doc,
+           IFNULL(d.porc_servicio, 0) AS porcentaje_percepcion,
+           IFNULL(IF(d.moneda_doc = '02', d.monto_percep_me, d.monto_percep_mn), 0) AS monto_percepcion,
+           CONCAT('20', LEFT(d.trp_registro, 2)) AS registro_periodo, SUBSTRING(d.trp_registro, 3) AS registro_numero,
+           d.femision_docu, '' AS tcpasi_t_nro_registro, '' AS tcpasi_t_asiento, IFNULL(e.emp_razonsocial, '') AS empresa,
+           IFNULL(e.emp_ruc, '') AS empresa_docu, 'REPORTE DE PERCEPCIONES' AS titulo_01
+      FROM TPERCEPCIONES_DET d
+      JOIN TPERCEPCIONES_CAB c ON c.idregistro_percep = d.idregistro_percep
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = d.trp_empresa
+     WHERE (LP_EMPRESA IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (LP_FECHA_INI IS NULL OR d.femision_docu >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR d.femision_docu < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_CTACTE IS NULL OR ct.c_ctacte = LP_CTACTE)
+       AND (LP_TDOCU IS NULL OR d.tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR d.serie_doc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR d.numero_doc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+     ORDER BY t_grupo, CASE WHEN LP_ORDEN = 2 THEN CONCAT(d.tdoc, d.serie_doc, d.numero_doc) ELSE d.trp_registro END, d.nro_itm;
+END //
