@@ -1358,3 +1358,71 @@ BEGIN
        AND (LP_NUMERO_DOCU_LIKE IS NULL OR d.numero_doc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
      ORDER BY t_grupo, CASE WHEN LP_ORDEN = 2 THEN CONCAT(d.tdoc, d.serie_doc, d.numero_doc) ELSE d.trp_registro END, d.nro_itm;
 END //
+
+-- The sales withholdings (by voucher period, month and number, customer, issue dates yyyymmdd of the
+-- withheld documents, voucher number part): modalidad 2 sums them by customer (the summary
+-- report's columns), else one row per withheld document. Annulled vouchers are left out.
+CREATE OR REPLACE PROCEDURE USP_LISTADO_RETENCIONES_VENTAS(
+    IN ccia VARCHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN detalle VARCHAR(15),
+    IN fechaemisionini VARCHAR(10), IN fechaemisionfin VARCHAR(10), IN numdoculike VARCHAR(20), IN modalidad INT,
+    IN nquiebre INT, IN norden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           IF(modalidad = 2, 'RESUMEN DE RETENCIONES DE VENTAS', 'LISTADO DE RETENCIONES DE VENTAS') AS titulo,
+           CONCAT('DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(fechaemisionini, '%Y%m%d'), '%d/%m/%Y'), ''), ' AL ',
+                  IFNULL(DATE_FORMAT(STR_TO_DATE(fechaemisionfin, '%Y%m%d'), '%d/%m/%Y'), '')) AS titulo_fechas,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           IF(modalidad = 2, '', MAX(c.trr_ncom)) AS registro, IF(modalidad = 2, NULL, MAX(c.trr_fcom)) AS fecha_retencion,
+           IF(modalidad = 2, '', MAX(CONCAT(c.trr_sfactu, '-', c.trr_nfactu))) AS comprobante,
+           IF(modalidad = 2, '', MAX(d.trrd_tipdoc)) AS tipo_documento, IF(modalidad = 2, '', MAX(d.trrd_nrodoc)) AS numero_documento,
+           IF(modalidad = 2, NULL, MAX(d.trrd_fecemi)) AS fecha_documento,
+           SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_mpago2) AS monto_pago_dol,
+           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol
+      FROM TRETENCIONES_VENTAS_DET d
+      JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
+     WHERE c.trr_flag = 1
+       AND (ccia IS NULL OR c.trr_ccia = ccia)
+       AND (periodo IS NULL OR c.trr_cperiodo = periodo)
+       AND (mes IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (numero IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (detalle IS NULL OR c.trr_idcta = detalle)
+       AND (fechaemisionini IS NULL OR d.trrd_fecemi >= STR_TO_DATE(fechaemisionini, '%Y%m%d'))
+       AND (fechaemisionfin IS NULL OR d.trrd_fecemi < STR_TO_DATE(fechaemisionfin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (numdoculike IS NULL OR d.trrd_nrodoc LIKE CONCAT('%', numdoculike, '%'))
+     GROUP BY c.trr_idcta, IF(modalidad = 2, '', CONCAT(d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm))
+     ORDER BY ruc_nombre, registro, numero_documento;
+END //
+
+-- One withholding voucher (by month and number, or a range of issue dates) as it is printed: the
+-- company, the customer, the voucher and each withheld document.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_REGISTRO_RETENCION_VENTAS(
+    IN ccia VARCHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdocu VARCHAR(3), IN serdocu VARCHAR(10), IN numdocu VARCHAR(20))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, IFNULL(e.emp_direccion, '') AS empresa_direccion,
+           c.trr_ncom AS registro, c.trr_tidoc AS tipo_comprobante, c.trr_sfactu AS serie_comprobante, c.trr_nfactu AS numero_comprobante,
+           c.trr_fcom AS fecha_comprobante, c.trr_porcretencion AS porcentaje_retencion, c.trr_tcam AS tipo_cambio,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           IFNULL(ct.t_direccion_ctacte, '') AS ruc_direccion, d.trrd_nroitm AS item, IFNULL(dc.tdoc_sunat, d.trrd_tipdoc) AS tipo_documento,
+           d.trrd_nrodoc AS numero_documento, d.trrd_fecemi AS fecha_documento, d.trrd_mnddoc AS moneda_documento,
+           d.trrd_montotot_original_1 AS total_documento_sol, d.trrd_montotot_original_2 AS total_documento_dol,
+           d.trrd_mpago1 AS monto_pago_sol, d.trrd_mpago2 AS monto_pago_dol, d.trrd_impret1 AS monto_retencion_sol,
+           d.trrd_impret2 AS monto_retencion_dol, c.trr_impret1 AS total_retencion_sol, c.trr_impret2 AS total_retencion_dol
+      FROM TRETENCIONES_VENTAS_CAB c
+      JOIN TRETENCIONES_VENTAS_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+     WHERE (ccia IS NULL OR c.trr_ccia = ccia)
+       AND (periodo IS NULL OR c.trr_cperiodo = periodo)
+       AND (mes IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (numero IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (fechaini IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (tipdocu IS NULL OR c.trr_tidoc = tipdocu)
+       AND (serdocu IS NULL OR c.trr_sfactu = serdocu)
+       AND (numdocu IS NULL OR c.trr_nfactu = numdocu)
+     ORDER BY c.trr_cperiodo, c.trr_ncom, d.trrd_nroitm;
+END //
