@@ -1426,3 +1426,124 @@ BEGIN
        AND (numdocu IS NULL OR c.trr_nfactu = numdocu)
      ORDER BY c.trr_cperiodo, c.trr_ncom, d.trrd_nroitm;
 END //
+
+-- ---------------------------------------------------------------------------------------------
+-- The orders a dispatch order (pec_) gathers, and the kit lines (articles and options) of an
+-- order's line.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_GUIA (
+    pec_empresa  CHAR(2) NOT NULL,
+    pec_periodo  CHAR(4) NOT NULL,
+    pec_tipo     VARCHAR(3) NOT NULL,
+    pec_registro VARCHAR(8) NOT NULL,
+    inc_periodo  CHAR(4) NOT NULL,
+    inc_tipo     VARCHAR(3) NOT NULL,
+    inc_registro VARCHAR(8) NOT NULL,
+    PRIMARY KEY (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDOKIT_DET (
+    kig_empresa              CHAR(2) NOT NULL,
+    kig_periodo              CHAR(4) NOT NULL,
+    kig_tipo                 VARCHAR(3) NOT NULL,
+    kig_registro             VARCHAR(8) NOT NULL,
+    kig_kit_registro         INT NULL,
+    kig_item                 DECIMAL(6,0) NOT NULL,
+    kig_opcion               VARCHAR(20) NOT NULL DEFAULT '',
+    kig_opcion_parent        VARCHAR(20) NULL,
+    kig_idarticulo           INT NULL,
+    kig_idlote               INT NULL,
+    kig_cantidad             DECIMAL(18,6) NULL,
+    kig_imprimir_horizontal  TINYINT(1) NULL,
+    kig_flg_kit              TINYINT(1) NULL,
+    kig_estaenkit            TINYINT(1) NULL,
+    PRIMARY KEY (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_item, kig_opcion)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    SELECT g.pec_empresa, g.pec_periodo, g.pec_tipo, g.pec_registro, g.inc_periodo, g.inc_tipo, g.inc_registro
+      FROM TRPEDIDO_GUIA g
+     WHERE (ppec_empresa IS NULL OR g.pec_empresa = ppec_empresa)
+       AND (ppec_periodo IS NULL OR g.pec_periodo = ppec_periodo)
+       AND (ppec_tipo IS NULL OR g.pec_tipo = ppec_tipo)
+       AND (ppec_registro IS NULL OR g.pec_registro = ppec_registro)
+       AND (pinc_periodo IS NULL OR g.inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR g.inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR g.inc_registro = pinc_registro)
+     ORDER BY g.pec_periodo, g.pec_tipo, g.pec_registro, g.inc_periodo, g.inc_tipo, g.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    INSERT INTO TRPEDIDO_GUIA (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (ppec_empresa, ppec_periodo, ppec_tipo, ppec_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+-- Every column is part of the key: the update keeps the link (writes it if it is missing).
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    REPLACE INTO TRPEDIDO_GUIA (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (ppec_empresa, ppec_periodo, ppec_tipo, ppec_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+-- Removes the links of a dispatch order (one order's when pinc_ is given).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_GUIA
+     WHERE pec_empresa = ppec_empresa AND pec_periodo = ppec_periodo AND pec_tipo = ppec_tipo AND pec_registro = ppec_registro
+       AND (pinc_periodo IS NULL OR inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR inc_registro = pinc_registro);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_item DECIMAL(6,0))
+BEGIN
+    SELECT k.kig_empresa, k.kig_periodo, k.kig_tipo, k.kig_registro, k.kig_kit_registro, k.kig_item, k.kig_opcion,
+           k.kig_opcion_parent, k.kig_idarticulo, k.kig_idlote, k.kig_cantidad, k.kig_imprimir_horizontal, k.kig_flg_kit,
+           a.c_articulo, a.t_articulo, NULL AS c_lote, k.kig_estaenkit
+      FROM TRPEDIDOKIT_DET k
+      LEFT JOIN TARTICULO a ON a.id_articulo = k.kig_idarticulo
+     WHERE (pkig_empresa IS NULL OR k.kig_empresa = pkig_empresa)
+       AND (pkig_periodo IS NULL OR k.kig_periodo = pkig_periodo)
+       AND (pkig_tipo IS NULL OR k.kig_tipo = pkig_tipo)
+       AND (pkig_registro IS NULL OR k.kig_registro = pkig_registro)
+       AND (pkig_item IS NULL OR k.kig_item = pkig_item)
+     ORDER BY k.kig_item, k.kig_opcion;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_kit_registro INT, IN pkig_item DECIMAL(6,0), IN pkig_opcion VARCHAR(20), IN pkig_opcion_parent VARCHAR(20),
+    IN pkig_idarticulo DECIMAL(18,0), IN pkig_idlote INT, IN pkig_cantidad DECIMAL(18,6), IN pkig_imprimir_horizontal TINYINT,
+    IN pkig_flg_kit TINYINT, IN pkig_estaenkit TINYINT)
+BEGIN
+    REPLACE INTO TRPEDIDOKIT_DET (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_kit_registro, kig_item, kig_opcion,
+        kig_opcion_parent, kig_idarticulo, kig_idlote, kig_cantidad, kig_imprimir_horizontal, kig_flg_kit, kig_estaenkit)
+    VALUES (pkig_empresa, pkig_periodo, pkig_tipo, pkig_registro, pkig_kit_registro, pkig_item, IFNULL(pkig_opcion, ''),
+        pkig_opcion_parent, pkig_idarticulo, pkig_idlote, pkig_cantidad, pkig_imprimir_horizontal, pkig_flg_kit, pkig_estaenkit);
+END //
+
+-- Removes the kit lines of an order (of one of its lines when pkig_item is given).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_item DECIMAL(6,0))
+BEGIN
+    DELETE FROM TRPEDIDOKIT_DET
+     WHERE kig_empresa = pkig_empresa AND kig_periodo = pkig_periodo AND kig_tipo = pkig_tipo AND kig_registro = pkig_registro
+       AND (pkig_item IS NULL OR kig_item = pkig_item);
+END //
