@@ -1547,3 +1547,90 @@ BEGIN
      WHERE kig_empresa = pkig_empresa AND kig_periodo = pkig_periodo AND kig_tipo = pkig_tipo AND kig_registro = pkig_registro
        AND (pkig_item IS NULL OR kig_item = pkig_item);
 END //
+
+-- The provision voucher of the sales of a month (or one sale, or the sales registered between two
+-- dates yyyymmdd): in the company's first active sales sub-journal (TASIENTOS kind 'V'), under the
+-- sale's own key, the customer's total debited to the concept's price account for the document,
+-- the tax credited to the concept's tax account and each line's value credited to its heading's
+-- account (TRELACIONES_RVENTAS) with its cost centre; a credit note (SUNAT kind 07) turns the
+-- sides. The sale records the voucher's number. LP_VER_ERROR is not used by this form.
+CREATE OR REPLACE PROCEDURE USP_PROVISIONA_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(3), IN LP_REG_MES CHAR(2), IN LP_REG_NRO VARCHAR(6),
+    IN LP_USUARIO VARCHAR(20), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_VER_ERROR INT)
+BEGIN
+    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_tipo = 'V' AND a.tas_activo = 1);
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_provv AS
+    SELECT c.*, vSub AS idsub, IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+     WHERE vSub IS NOT NULL AND c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+       AND (LP_TIPO IS NULL OR c.trv_tipo = LP_TIPO)
+       AND (LP_REG_MES IS NULL OR LEFT(c.trv_registro, 2) = LP_REG_MES)
+       AND (LP_REG_NRO IS NULL OR SUBSTRING(c.trv_registro, 3) = LP_REG_NRO)
+       AND (LP_FECHAINI IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY);
+
+    DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_provv p ON d.mcd_empresa = p.trv_empresa AND d.mcd_periodo = p.trv_periodo
+       AND d.mcd_idsubdiario = p.idsub AND d.mcd_registro = p.trv_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_provv p ON m.mcc_empresa = p.trv_empresa AND m.mcc_periodo = p.trv_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trv_registro;
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa,
+        mcc_clase_cambio, mcc_toperacion)
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 'N', p.trv_moneda, p.trv_fecha, p.trv_tcambio,
+           LEFT(CONCAT(IFNULL(NULLIF(p.trv_glosa, ''), 'PROVISION VENTA'), ' ', IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), 250),
+           IFNULL(p.trv_flag, 1), p.trv_femision, IFNULL(LP_USUARIO, ''), NOW(), LEFT(p.trv_registro, 2), IFNULL(p.trv_idglosa, 0),
+           IFNULL(p.trv_clase_cambio, ''), 'V'
+      FROM tmp_provv p;
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_provv_lineas AS
+    SELECT p.trv_empresa AS e, p.trv_periodo AS pe, p.idsub AS s, p.trv_registro AS r, 1 AS grupo, '' AS orden,
+           IFNULL(t.trcc_cuentaprecio, '') AS cuenta, 0 AS idcosto,
+           IF(p.signo * IFNULL(p.trv_total1, 0) >= 0, 'D', 'H') AS codh, p.trv_entidad AS idctacte, 0 AS idarticulo,
+           ABS(IFNULL(p.trv_total1, 0)) AS imp1, ABS(IFNULL(p.trv_total2, 0)) AS imp2, p.trv_tdoc AS tdoc,
+           CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')) AS nrodoc, p.trv_femision AS fref, p.trv_moneda AS mon,
+           p.trv_tcambio AS tc, p.trv_fvencimiento AS fvenc
+      FROM tmp_provv p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trv_empresa AND t.trcc_concepto = p.trv_tipoconcepto
+    UNION ALL
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 2, '', IFNULL(t.trcc_cuentaigv, ''), 0,
+           IF(p.signo * IFNULL(p.trv_igv1, 0) >= 0, 'H', 'D'), 0, 0, ABS(IFNULL(p.trv_igv1, 0)), ABS(IFNULL(p.trv_igv2, 0)),
+           p.trv_tdoc, CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), p.trv_femision, p.trv_moneda, p.trv_tcambio,
+           p.trv_fvencimiento
+      FROM tmp_provv p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trv_empresa AND t.trcc_concepto = p.trv_tipoconcepto
+     WHERE IFNULL(p.trv_igv1, 0) <> 0 OR IFNULL(p.trv_igv2, 0) <> 0
+    UNION ALL
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 3, d.trvd_nroitm, IFNULL(x.trrv_cuenta, ''),
+           IFNULL(d.trvd_idccosto, 0), IF(p.signo * IFNULL(d.trvd_vvta1, 0) >= 0, 'H', 'D'), 0, IFNULL(d.trvd_idarticulo, 0),
+           ABS(IFNULL(d.trvd_vvta1, 0)), ABS(IFNULL(d.trvd_vvta2, 0)), p.trv_tdoc,
+           CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), p.trv_femision, p.trv_moneda, p.trv_tcambio,
+           p.trv_fvencimiento
+      FROM tmp_provv p
+      JOIN TRVENTAS_DET d ON d.trvd_empresa = p.trv_empresa AND d.trvd_periodo = p.trv_periodo
+                         AND d.trvd_tipo = p.trv_tipo AND d.trvd_registro = p.trv_registro
+      LEFT JOIN TRELACIONES_RVENTAS x ON x.trrv_empresa = d.trvd_empresa AND x.trrv_rubro = d.trvd_rubro;
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+        mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_importe1, mcd_importe2,
+        mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_fvenc)
+    SELECT e, pe, s, r, LPAD(ROW_NUMBER() OVER (PARTITION BY e, pe, s, r ORDER BY grupo, orden), 3, '0'), cuenta, idcosto,
+           codh, idctacte, tdoc, nrodoc, idarticulo, imp1, imp2, fref, 0, mon, tc, fvenc
+      FROM tmp_provv_lineas;
+
+    UPDATE TMOVCONTABLES_CAB m JOIN tmp_provv p ON m.mcc_empresa = p.trv_empresa AND m.mcc_periodo = p.trv_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trv_registro
+       SET m.mcc_totdebe1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_totdebe2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_tothaber1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H'),
+           m.mcc_tothaber2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H');
+
+    UPDATE TRVENTAS_CAB c JOIN tmp_provv p ON c.trv_empresa = p.trv_empresa AND c.trv_periodo = p.trv_periodo
+       AND c.trv_tipo = p.trv_tipo AND c.trv_registro = p.trv_registro
+       SET c.trv_nro_asiento = CONCAT(p.trv_periodo, '-', p.trv_registro);
+
+    DROP TEMPORARY TABLE tmp_provv_lineas;
+    DROP TEMPORARY TABLE tmp_provv;
+END //
