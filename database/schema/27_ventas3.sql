@@ -54,6 +54,17 @@ CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_DET (
     PRIMARY KEY (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm)
 );
 
+-- The accounts a perception voucher's payment is booked with (written before the booking) and the
+-- accounting voucher it got.
+CREATE TABLE IF NOT EXISTS TPERCEPCIONES_ASIENTO (
+    idregistro_percep  INT NOT NULL PRIMARY KEY,
+    tpa_cuenta_percep  VARCHAR(20) NOT NULL DEFAULT '',
+    tpa_cuenta_caja    VARCHAR(20) NOT NULL DEFAULT '',
+    tpa_periodo        CHAR(4) NULL,
+    tpa_idsubdiario    INT NULL,
+    tpa_registro       VARCHAR(8) NULL
+);
+
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
@@ -790,7 +801,7 @@ BEGIN
 END //
 
 -- A voucher by its number (LP_REGISTRO, 4 digits, of the year LP_PERIODO, or the whole key), with
--- the accounting voucher of its payment when there is one (none recorded here: blank).
+-- the accounting voucher of its payment when there is one (TPERCEPCIONES_ASIENTO).
 CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_CONSULTA(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO VARCHAR(10))
 BEGIN
@@ -799,8 +810,12 @@ BEGIN
            IFNULL(c.trr_impret1, 0) AS trr_impret1, IFNULL(c.trr_mpago2, 0) AS trr_mpago2, IFNULL(c.trr_impret2, 0) AS trr_impret2,
            IFNULL(c.trr_idglosa, 0) AS trr_idglosa, c.trp_glosa, IFNULL(c.trr_flag, 1) AS trr_flag, c.trr_clase_cambio,
            CONCAT('20', LEFT(c.trp_registro, 2)) AS registro_periodo, SUBSTRING(c.trp_registro, 3) AS registro_numero,
-           '' AS tcpasi_periodo, 0 AS tcpasi_id_subdiario, '' AS tcpasi_registro, '' AS tcpasi_c_asiento, '' AS tcpasi_t_asiento
+           IFNULL(pa.tpa_periodo, '') AS tcpasi_periodo, IFNULL(pa.tpa_idsubdiario, 0) AS tcpasi_id_subdiario,
+           IFNULL(pa.tpa_registro, '') AS tcpasi_registro, IFNULL(a.tas_codigo, '') AS tcpasi_c_asiento,
+           IFNULL(a.tas_descripcion, '') AS tcpasi_t_asiento
       FROM TPERCEPCIONES_CAB c
+      LEFT JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = c.idregistro_percep
+      LEFT JOIN TASIENTOS a ON a.tas_id = pa.tpa_idsubdiario
      WHERE (LP_EMPRESA IS NULL OR c.trp_empresa = LP_EMPRESA)
        AND (LP_REGISTRO IS NULL OR c.trp_registro = LP_REGISTRO
             OR (SUBSTRING(c.trp_registro, 3) = LP_REGISTRO AND (LP_PERIODO IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))))
@@ -827,10 +842,11 @@ BEGIN
         trr_flag = VALUES(trr_flag), trr_clase_cambio = VALUES(trr_clase_cambio);
 END //
 
--- A voucher goes with its lines.
+-- A voucher goes with its lines and its booking accounts.
 CREATE OR REPLACE PROCEDURE USP_TPERCEPCIONES_CAB_DELETE(IN idregistro_percep INT)
 BEGIN
     DELETE FROM TPERCEPCIONES_DET WHERE TPERCEPCIONES_DET.idregistro_percep = idregistro_percep;
+    DELETE FROM TPERCEPCIONES_ASIENTO WHERE TPERCEPCIONES_ASIENTO.idregistro_percep = idregistro_percep;
     DELETE FROM TPERCEPCIONES_CAB WHERE TPERCEPCIONES_CAB.idregistro_percep = idregistro_percep;
 END //
 
@@ -1633,4 +1649,78 @@ BEGIN
 
     DROP TEMPORARY TABLE tmp_provv_lineas;
     DROP TEMPORARY TABLE tmp_provv;
+END //
+
+-- Keeps the accounts the payment of a perception voucher is to be booked with: the perception
+-- account (debit) and the cash or bank account (credit). The date and document filters are not
+-- used by this form.
+CREATE OR REPLACE PROCEDURE USP_GENERA_PREDATA_PERCEPCION(
+    IN LP_EMPRESA VARCHAR(2), IN LP_CUENTA_PERCEPCION VARCHAR(20), IN LP_CUENTA_CAJA VARCHAR(20),
+    IN LP_ID_REGISTRO_PERCEPCION VARCHAR(10), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_TDOCU VARCHAR(3),
+    IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20))
+BEGIN
+    INSERT INTO TPERCEPCIONES_ASIENTO (idregistro_percep, tpa_cuenta_percep, tpa_cuenta_caja)
+    SELECT c.idregistro_percep, IFNULL(LP_CUENTA_PERCEPCION, ''), IFNULL(LP_CUENTA_CAJA, '')
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.idregistro_percep = LP_ID_REGISTRO_PERCEPCION AND c.trp_empresa = LP_EMPRESA
+    ON DUPLICATE KEY UPDATE tpa_cuenta_percep = VALUES(tpa_cuenta_percep), tpa_cuenta_caja = VALUES(tpa_cuenta_caja);
+END //
+
+-- Books the payment of a perception voucher in the sub-journal LP_ID_ASIENTO on LP_F_ASIENTO: the
+-- perceptions in local currency debited to the perception account and credited to the cash account
+-- kept by USP_GENERA_PREDATA_PERCEPCION (foreign amounts at LP_T_CAMBIO), under the next number of
+-- that month (a voucher booked before is replaced). Returns the voucher.
+CREATE OR REPLACE PROCEDURE USP_ASIENTO_PAGO_PERCEPCIONES(
+    IN LP_ID_REG_PERCEPCION VARCHAR(10), IN LP_EMPRESA VARCHAR(2), IN LP_ID_ASIENTO VARCHAR(10), IN LP_F_ASIENTO DATETIME,
+    IN LP_C_CLASE_CAMBIO VARCHAR(3), IN LP_T_CAMBIO DECIMAL(12,6), IN LP_MONEDA_ASIENTO VARCHAR(2), IN LP_USUARIO VARCHAR(20))
+BEGIN
+    DECLARE vPeriodo CHAR(4) DEFAULT DATE_FORMAT(LP_F_ASIENTO, '%Y');
+    DECLARE vMes CHAR(2) DEFAULT DATE_FORMAT(LP_F_ASIENTO, '%m');
+    DECLARE vRegistro VARCHAR(8);
+    DECLARE vTotal1 DECIMAL(18,2);
+    DECLARE vTotal2 DECIMAL(18,2);
+
+    -- the voucher booked before goes
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = LP_ID_REG_PERCEPCION
+       AND d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = pa.tpa_periodo AND d.mcd_idsubdiario = pa.tpa_idsubdiario
+       AND d.mcd_registro = pa.tpa_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = LP_ID_REG_PERCEPCION
+       AND m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = pa.tpa_periodo AND m.mcc_idsubdiario = pa.tpa_idsubdiario
+       AND m.mcc_registro = pa.tpa_registro;
+
+    SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(m.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                               WHERE m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = vPeriodo
+                                                 AND m.mcc_idsubdiario = LP_ID_ASIENTO AND LEFT(m.mcc_registro, 2) = vMes), 0) + 1, 6, '0'));
+    SELECT ROUND(IFNULL(SUM(d.monto_percep_mn), 0), 2) INTO vTotal1 FROM TPERCEPCIONES_DET d WHERE d.idregistro_percep = LP_ID_REG_PERCEPCION;
+    SET vTotal2 = IF(IFNULL(LP_T_CAMBIO, 0) = 0, 0, ROUND(vTotal1 / LP_T_CAMBIO, 2));
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa,
+        mcc_clase_cambio, mcc_toperacion, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2)
+    SELECT LP_EMPRESA, vPeriodo, LP_ID_ASIENTO, vRegistro, 'N', IFNULL(LP_MONEDA_ASIENTO, '01'), LP_F_ASIENTO, IFNULL(LP_T_CAMBIO, 0),
+           LEFT(CONCAT('PAGO PERCEPCION ', IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')), 250), 1, LP_F_ASIENTO,
+           IFNULL(LP_USUARIO, ''), NOW(), vMes, 0, IFNULL(LP_C_CLASE_CAMBIO, ''), 'P', vTotal1, vTotal2, vTotal1, vTotal2
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+        mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_importe1, mcd_importe2,
+        mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_fvenc)
+    SELECT LP_EMPRESA, vPeriodo, LP_ID_ASIENTO, vRegistro, s.item, IF(s.lado = 1, pa.tpa_cuenta_percep, pa.tpa_cuenta_caja), 0,
+           s.codh, 0, c.trr_tidoc,
+           CONCAT(IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')), 0, vTotal1, vTotal2, c.trr_fcom, 0,
+           IFNULL(LP_MONEDA_ASIENTO, '01'), IFNULL(LP_T_CAMBIO, 0), NULL
+      FROM TPERCEPCIONES_CAB c
+      JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = c.idregistro_percep
+      JOIN (SELECT '001' AS item, 'D' AS codh, 1 AS lado UNION ALL SELECT '002', 'H', 2) s
+     WHERE c.idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    UPDATE TPERCEPCIONES_ASIENTO SET tpa_periodo = vPeriodo, tpa_idsubdiario = LP_ID_ASIENTO, tpa_registro = vRegistro
+     WHERE idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    SELECT IFNULL(a.tas_codigo, '') AS c_asiento, CONCAT(m.mcc_periodo, '-', m.mcc_registro) AS nro_registro, m.mcc_empresa,
+           m.mcc_periodo, m.mcc_idsubdiario, m.mcc_registro, m.mcc_fecha
+      FROM TMOVCONTABLES_CAB m
+      LEFT JOIN TASIENTOS a ON a.tas_id = m.mcc_idsubdiario
+     WHERE m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = vPeriodo AND m.mcc_idsubdiario = LP_ID_ASIENTO AND m.mcc_registro = vRegistro;
 END //
