@@ -1724,3 +1724,181 @@ BEGIN
       LEFT JOIN TASIENTOS a ON a.tas_id = m.mcc_idsubdiario
      WHERE m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = vPeriodo AND m.mcc_idsubdiario = LP_ID_ASIENTO AND m.mcc_registro = vRegistro;
 END //
+
+-- The sold lines with the document's salesman, the customer's zone and route and the document's
+-- payment form, for the salesmen's reports below.
+CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS_VENDEDOR AS
+SELECT x.*, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, 'SIN VENDEDOR') AS t_vendedor,
+       IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta, IFNULL(v.trv_idforpag, 0) AS id_forma_pago,
+       IFNULL(fp.t_forma_pago, '') AS t_forma_pago
+  FROM VW_TRVENTAS_LINEAS x
+  JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                     AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+  LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
+  LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = x.id_zona
+  LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
+  LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag //
+
+-- The salesmen's sales (salesman codes _INI to _FIN, customer codes LP_C_TRANSAC_INI to _FIN, route
+-- and zone ids) between the dates (yyyymmdd), by salesman, zone, route and article, with the
+-- report's group captions; debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
+-- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_C_TRANSAC_INI VARCHAR(20), IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10),
+    IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10), IN lp_modalidad INT, IN LP_NORDEN INT,
+    IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo_moneda,
+           x.c_vendedor AS cod_vendedor, x.t_vendedor AS nom_vendededor, x.zona, x.ruta,
+           CONCAT('VENDEDOR: ', x.t_vendedor) AS VM_GLOSA_VENDEDOR, CONCAT('ZONA: ', x.zona) AS VM_GLOSA_ZONA,
+           CONCAT('RUTA: ', x.ruta) AS VM_GLOSA_RUTA, CONCAT('TOTAL VENDEDOR ', x.t_vendedor) AS VM_GLOSA_TOT_VENDEDOR,
+           CONCAT('TOTAL ZONA ', x.zona) AS VM_GLOSA_TOTALES_ZONA, CONCAT('TOTAL RUTA ', x.ruta) AS VM_GLOSA_TOTALES_RUTA,
+           'TOTAL GENERAL' AS VM_TOTAL_GENERAL, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento,
+           x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_TRANSAC_INI IS NULL OR x.c_cliente >= LP_C_TRANSAC_INI)
+       AND (LP_C_TRANSAC_FIN IS NULL OR x.c_cliente <= LP_C_TRANSAC_FIN)
+       AND (LP_C_VENDEDOR_INI IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
+       AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
+       AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
+       AND (LP_ID_ZONA IS NULL OR x.id_zona = LP_ID_ZONA)
+       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_DEBiTO, 0) = 1)
+     ORDER BY x.t_vendedor, x.zona, x.ruta, CASE WHEN LP_NORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_RUTA_ZONA(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSAC_INI VARCHAR(20),
+    IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_ID_RUTA VARCHAR(10),
+    IN LP_ID_ZONA VARCHAR(10), IN LP_NORDEN INT, IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
+        LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, LP_ID_RUTA, LP_ID_ZONA, 1, LP_NORDEN, LP_INCLUIR_DEBiTO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSAC_INI VARCHAR(20),
+    IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_NORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
+        LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, NULL, NULL, LP_MODALIDAD, LP_NORDEN, LP_INCLUIR_DEBiTO);
+END //
+
+-- The salesmen's sales of the articles (codes C_ARTICULOINI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_X_VENDEDOR(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_VENDEDOINI VARCHAR(10),
+    IN LP_VENDEDORFIN VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT x.c_vendedor AS cod_vendedor, x.t_vendedor AS nom_vendedor, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha,
+           x.documento, x.c_articulo, x.t_articulo, x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad,
+           x.precio1 AS precio_unitario, x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me,
+           x.signo * x.total1 AS total_mn, x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_VENDEDOINI IS NULL OR x.c_vendedor >= LP_VENDEDOINI)
+       AND (LP_VENDEDORFIN IS NULL OR x.c_vendedor <= LP_VENDEDORFIN)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY x.t_vendedor, CASE WHEN LP_NORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+-- The sales by payment form (LP_ID_FORMA_PAGO one of them, LP_ID_DETALLE one customer, articles
+-- C_ARTICULOINI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CONDICION_PAGO(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
+    IN LP_ID_FORMA_PAGO VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT,
+    IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.t_forma_pago, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
+           x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
+           x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_DETALLE IS NULL OR x.id_entidad = LP_ID_DETALLE)
+       AND (LP_ID_FORMA_PAGO IS NULL OR x.id_forma_pago = LP_ID_FORMA_PAGO)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY x.t_forma_pago, CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
+
+-- The customers of a salesman (LP_C_VENDEDOR his code) by zone and route: LP_ID_TIPO_CTACTE one
+-- kind of account, LP_ESTADO_CTACTE 1 the active ones only, 2 the inactive ones; with
+-- LP_FILTRO_LIMITE_CREDITO 1 only those with a credit limit.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENDEDOR_X_ZONAS_Y_RUTAS(
+    IN LP_CCIA CHAR(2), IN LP_C_VENDEDOR VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10),
+    IN LP_ID_TIPO_CTACTE VARCHAR(10), IN LP_ESTADO_CTACTE INT, IN LP_FILTRO_LIMITE_CREDITO INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, 'SIN VENDEDOR') AS t_vendedor,
+           IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta, c.c_ctacte, c.c_numero_documento,
+           c.t_razon_social, c.t_direccion_ctacte, c.t_telefono1, c.n_limite_credito, c.f_activo
+      FROM TCTACTE c
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = c.id_ctacte_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = c.id_ctacte_ruta
+     WHERE (LP_C_VENDEDOR IS NULL OR v.c_vendedor = LP_C_VENDEDOR)
+       AND (LP_ID_RUTA IS NULL OR c.id_ctacte_ruta = LP_ID_RUTA)
+       AND (LP_ID_ZONA IS NULL OR c.id_ctacte_zona = LP_ID_ZONA)
+       AND (LP_ID_TIPO_CTACTE IS NULL OR c.id_ctacte_tipo = LP_ID_TIPO_CTACTE)
+       AND (IFNULL(LP_ESTADO_CTACTE, 0) NOT IN (1, 2) OR (LP_ESTADO_CTACTE = 1 AND c.f_activo = 1)
+            OR (LP_ESTADO_CTACTE = 2 AND c.f_activo = 0))
+       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 0) = 0 OR c.n_limite_credito > 0)
+     ORDER BY t_vendedor, zona, ruta, CASE WHEN LP_NORDEN = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
+END //
+
+-- The customers by business line, zone and route (lp_id_ ones of them).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PADRON_CLIENTES_ZONA(
+    IN lp_empresa CHAR(2), IN lp_id_giro VARCHAR(10), IN lp_id_zona VARCHAR(10), IN lp_id_ruta VARCHAR(10), IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(g.t_ctacte_giro, '') AS giro, IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta,
+           c.c_ctacte, c.c_numero_documento, c.t_razon_social, c.t_direccion_ctacte, c.t_telefono1, c.t_email,
+           IFNULL(v.t_vendedor, '') AS t_vendedor
+      FROM TCTACTE c
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = c.id_ctacte_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = c.id_ctacte_ruta
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+     WHERE (lp_id_giro IS NULL OR c.id_ctacte_giro = lp_id_giro)
+       AND (lp_id_zona IS NULL OR c.id_ctacte_zona = lp_id_zona)
+       AND (lp_id_ruta IS NULL OR c.id_ctacte_ruta = lp_id_ruta)
+     ORDER BY zona, ruta, CASE WHEN lp_orden = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
+END //
+
+-- The sales of each customer (codes _INI to _FIN) by month between two periods-months (yyyymm, or
+-- years yyyy), in the currency asked for.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTRO_VENTAS_ANUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO_INI VARCHAR(6), IN LP_PERIODO_FIN VARCHAR(6), IN LP_C_TRANSACCION_INI VARCHAR(20),
+    IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2), IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA
+               AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
+               AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)
+               AND (LP_C_TRANSACCION_INI IS NULL OR l.c_cliente >= LP_C_TRANSACCION_INI)
+               AND (LP_C_TRANSACCION_FIN IS NULL OR l.c_cliente <= LP_C_TRANSACCION_FIN)) x
+     GROUP BY x.c_cliente
+     ORDER BY t_cliente;
+END //
