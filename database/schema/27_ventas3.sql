@@ -1902,3 +1902,126 @@ BEGIN
      GROUP BY x.c_cliente
      ORDER BY t_cliente;
 END //
+
+-- The credit notes (SUNAT kind 07) given to the customers between the dates (yyyymmdd): one row
+-- per note (LP_MODALIDAD 1) or per note line (2), amounts in the currency asked for.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_DEVOLUCIONES(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_ENTIDAD VARCHAR(15),
+    IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_QUIEBRE INT, IN LP_ORDEN INT, IN LP_MODALIDAD INT)
+BEGIN
+    SELECT v.trv_periodo AS rventa_periodo, v.trv_tipo AS rventa_tipo, v.trv_registro AS rventa_registro,
+           CONCAT(v.trv_periodo, '-', v.trv_registro) AS registro, v.trv_entidad AS id_detalle, IFNULL(ct.c_ctacte, '') AS detalle,
+           IFNULL(ct.t_razon_social, '') AS nomdetalle,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS DOCUMENTO,
+           v.trv_femision AS f_documento, v.trv_fvencimiento AS f_vencimiento, IFNULL(v.trv_glosa, '') AS glosa,
+           IF(LP_MODALIDAD = 2, IFNULL(a.t_articulo, ''), '') AS t_articulo,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_vvta2, l.trvd_vvta1), IF(LP_MONEDA = '02', v.trv_vventa2, v.trv_vventa1)) AS valor_venta,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_igv2, l.trvd_igv1), IF(LP_MONEDA = '02', v.trv_igv2, v.trv_igv1)) AS igv,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa
+      FROM TRVENTAS_CAB v
+      JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc AND d.tdoc_sunat = '07'
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TRVENTAS_DET l ON LP_MODALIDAD = 2 AND l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo
+                              AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+     WHERE v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_ENTIDAD IS NULL OR v.trv_entidad = LP_ID_ENTIDAD)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR v.trv_tdoc = LP_TIPO_DOCUMENTO)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN IFNULL(ct.t_razon_social, '') ELSE '' END, v.trv_femision, v.trv_registro;
+END //
+
+-- The lots sold (trvd_lote) of the articles (codes _INI to _FIN) to the customers (codes _INI to
+-- _FIN) between the dates; LOTE_INI/_FIN bound the lot, LP_LOTE_LIKE a part of it.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LOTE_ARTICULO(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_LOTE_LIKE VARCHAR(50),
+    IN LOTE_INI VARCHAR(50), IN LOTE_FIN VARCHAR(50), IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(l.trvd_lote, '') AS lote,
+           l.trvd_d_vencimiento AS f_vencimiento_lote, IFNULL(ct.c_ctacte, '') AS codigo_cliente,
+           IFNULL(ct.t_razon_social, '') AS t_cliente, v.trv_femision AS fecha,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_cant, 0) AS cantidad, IFNULL(l.trvd_preun1, 0) AS precio_unitario,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta
+      FROM TRVENTAS_DET l
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = l.trvd_empresa AND v.trv_periodo = l.trvd_periodo AND v.trv_tipo = l.trvd_tipo
+                         AND v.trv_registro = l.trvd_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+     WHERE v.trv_empresa = LP_CCIA AND IFNULL(v.trv_flag, 1) = 1
+       AND (LP_FECHAINI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_CLIENTE_INI IS NULL OR ct.c_ctacte >= LP_C_CLIENTE_INI)
+       AND (LP_C_CLIENTE_FIN IS NULL OR ct.c_ctacte <= LP_C_CLIENTE_FIN)
+       AND (LP_C_ARTICULO_INI IS NULL OR a.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR a.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (LP_LOTE_LIKE IS NULL OR l.trvd_lote LIKE CONCAT('%', LP_LOTE_LIKE, '%'))
+       AND (LOTE_INI IS NULL OR l.trvd_lote >= LOTE_INI)
+       AND (LOTE_FIN IS NULL OR l.trvd_lote <= LOTE_FIN)
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN IFNULL(l.trvd_lote, '') ELSE IFNULL(a.c_articulo, '') END, v.trv_femision;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_ARTICULOS_LOTE(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN C_TRANSAC_INI VARCHAR(20),
+    IN C_TRANSAC_FIN VARCHAR(20), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LOTE_INI VARCHAR(50),
+    IN LOTE_FIN VARCHAR(50), IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    CALL USP_REPORTE_LOTE_ARTICULO(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, C_TRANSAC_INI, C_TRANSAC_FIN, C_ARTICULOINI, C_ARTICULOFIN,
+        NULL, LOTE_INI, LOTE_FIN, LP_NORDEN, LP_FILTRO_BONIFICACION);
+END //
+
+-- The lines sold to the customers (codes LP_C_CLIENTE_ or LP_C_TRANSACCION_ _INI to _FIN) of the
+-- articles (codes _INI to _FIN) between the dates, summed by customer and article with the months
+-- in mes_01..mes_12.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_C_TRANSACCION_INI VARCHAR(20), IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3),
+    IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, x.c_articulo, MAX(x.t_articulo) AS t_articulo,
+           MAX(x.umd) AS unidad_medida, SUM(x.signo * x.cantidad) AS cantidad,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA
+               AND (LP_FECHA_INI IS NULL OR l.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+               AND (LP_FECHA_FIN IS NULL OR l.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+               AND (LP_C_CLIENTE_INI IS NULL OR l.c_cliente >= LP_C_CLIENTE_INI)
+               AND (LP_C_CLIENTE_FIN IS NULL OR l.c_cliente <= LP_C_CLIENTE_FIN)
+               AND (LP_C_TRANSACCION_INI IS NULL OR l.c_cliente >= LP_C_TRANSACCION_INI)
+               AND (LP_C_TRANSACCION_FIN IS NULL OR l.c_cliente <= LP_C_TRANSACCION_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_TIPO_DOCUMENTO IS NULL OR l.tdoc = LP_TIPO_DOCUMENTO)) x
+     GROUP BY x.c_cliente, x.c_articulo
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, x.c_articulo;
+END //
+
+-- The sales to a customer (LP_ID_DETALLE, e.g. a clinic) of the articles (codes _INI to _FIN)
+-- between the dates, line by line.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLINICAS(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
+    IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
+           x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
+           x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_DETALLE IS NULL OR x.id_entidad = LP_ID_DETALLE)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
