@@ -2025,3 +2025,5 @@ BEGIN
        AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
      ORDER BY CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
 END //
+
+DELIMITER ;
