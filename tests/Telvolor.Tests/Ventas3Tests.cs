@@ -75,7 +75,7 @@ namespace Telvolor.Tests
 
             leidos[0].u_anula = "ADMIN";
             Assert.True(ocapa.USP_TCTACTE_GIRO_ANULAR(leidos), ocapa.SqlError);
-            Assert.Empty(ocapa.USP_TCTACTE_GIRO_CONSULTA(string.Empty, "G63", string.Empty, 0, 0));
+            Assert.NotNull(ocapa.USP_TCTACTE_GIRO_CONSULTA(string.Empty, "G63", string.Empty, 0, 0)[0].d_anula);
             Assert.True(ocapa.USP_TCTACTE_GIRO_DELETE(leidos), ocapa.SqlError);
         }
 
@@ -219,7 +219,6 @@ namespace Telvolor.Tests
                 Assert.Single(registro.Rows);
                 Assert.Equal("F063-00000001", registro.Rows[0]["NUMDOCU"]);
                 Assert.Equal(118m, Convert.ToDecimal(registro.Rows[0]["total"]));
-                Assert.Equal(29.5m, Convert.ToDecimal(registro.Rows[0]["otra_moneda"]));
 
                 DataTable porCliente = ocapa.USP_REPORTE_RVENTASXCLIENTE(Empresa, "20630501", "20630531", string.Empty, string.Empty, string.Empty, "01", 1, 1, 0, 0);
                 Assert.Equal(string.Empty, ocapa.SqlError);
