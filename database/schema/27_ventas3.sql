@@ -326,13 +326,16 @@ END //
 -- The active sales documents of a customer (iddetalle its id) issued between the dates (yyyymmdd),
 -- with the withholding at porcentaje_retencion in both currencies (tipo_cambio when the document
 -- has none), leaving out those already withheld in another withholding than the one being edited
--- (periodo_descartar, registro_descartar). selecciona starts false.
+-- (periodo_descartar, registro_descartar). selecciona starts false (a flag column, as the grid's
+-- check box wants).
 CREATE OR REPLACE PROCEDURE USP_GENERA_RETENCIONES_VENTAS(
     IN ccia VARCHAR(2), IN iddetalle VARCHAR(15), IN fechaini VARCHAR(10), IN fechafin VARCHAR(10),
     IN porcentaje_retencion DECIMAL(8,2), IN numerodoclike VARCHAR(20), IN tipo_cambio DECIMAL(12,6),
     IN periodo_descartar VARCHAR(4), IN registro_descartar VARCHAR(8), IN periodo_contable VARCHAR(4))
 BEGIN
-    SELECT FALSE AS selecciona, v.trv_entidad AS id_ctacte, v.trv_tdoc AS trrd_tipdoc,
+    DROP TEMPORARY TABLE IF EXISTS tmp_generar_ret_ventas;
+    CREATE TEMPORARY TABLE tmp_generar_ret_ventas (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, v.trv_entidad AS id_ctacte, v.trv_tdoc AS trrd_tipdoc,
            IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
            IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat, CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS trrd_nrodoc,
            v.trv_femision AS trrd_fecemi, DATE_FORMAT(v.trv_femision, '%d/%m/%Y') AS dtrrd_fecemi,
@@ -357,6 +360,8 @@ BEGIN
                           AND d.trrd_nrodoc = CONCAT(v.trv_sdoc, '-', v.trv_ndoc)
                           AND NOT (d.trrd_cperiodo <=> periodo_descartar AND d.trrd_ncom <=> registro_descartar))
      ORDER BY v.trv_femision, v.trv_tdoc, v.trv_sdoc, v.trv_ndoc;
+    SELECT * FROM tmp_generar_ret_ventas;
+    DROP TEMPORARY TABLE tmp_generar_ret_ventas;
 END //
 
 -- ---------------------------------------------------------------------------------------------
