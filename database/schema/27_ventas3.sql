@@ -1845,4 +1845,33 @@ BEGIN
      ORDER BY CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
 END //
 
+
+-- The dispatch guides (trguia_cab, 13_compras_almacen.sql) issued between the dates (yyyymmdd) with
+-- the sales document each one was invoiced with (its reference): lpnEstadoFacturacion 2 the
+-- invoiced ones only, 3 the ones not invoiced; lpalmacen one warehouse, lp_iddetalle one customer,
+-- lpserieguia / lpnumeroguia the guide's series and number.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_FACTURAGUIA(
+    IN lp_empresa CHAR(2), IN lpalmacen VARCHAR(10), IN lpfechaguiaini VARCHAR(10), IN lpfechaguiafin VARCHAR(10),
+    IN lp_iddetalle VARCHAR(15), IN lpnumeroguia VARCHAR(20), IN lpserieguia VARCHAR(20), IN lpnEstadoFacturacion INT)
+BEGIN
+    SELECT g.inc_periodo AS periodo, g.inc_registro AS registro, g.inc_fecha AS fecha_guia,
+           CONCAT(IFNULL(g.inc_sdoc, ''), '-', IFNULL(g.inc_ndoc, '')) AS numero_guia, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(g.inc_tdoc_ref, '') AS tdoc_factura,
+           CONCAT(IFNULL(g.inc_sdoc_ref, ''), '-', IFNULL(g.inc_ndoc_ref, '')) AS numero_factura, g.inc_fecha_ref AS fecha_factura,
+           CASE WHEN IFNULL(g.inc_ndoc_ref, '') = '' THEN 'PENDIENTE' ELSE 'FACTURADA' END AS estado_facturacion,
+           IFNULL(g.inc_glosa, '') AS glosa
+      FROM trguia_cab g
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = g.inc_identidad
+     WHERE g.inc_empresa = lp_empresa
+       AND (lpalmacen IS NULL OR g.inc_idalmacen = lpalmacen)
+       AND (lpfechaguiaini IS NULL OR g.inc_fecha >= STR_TO_DATE(lpfechaguiaini, '%Y%m%d'))
+       AND (lpfechaguiafin IS NULL OR g.inc_fecha < STR_TO_DATE(lpfechaguiafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_iddetalle IS NULL OR g.inc_identidad = lp_iddetalle)
+       AND (lpnumeroguia IS NULL OR g.inc_ndoc LIKE CONCAT('%', lpnumeroguia, '%'))
+       AND (lpserieguia IS NULL OR g.inc_sdoc = lpserieguia)
+       AND (IFNULL(lpnEstadoFacturacion, 1) NOT IN (2, 3) OR (lpnEstadoFacturacion = 2 AND IFNULL(g.inc_ndoc_ref, '') <> '')
+            OR (lpnEstadoFacturacion = 3 AND IFNULL(g.inc_ndoc_ref, '') = ''))
+     ORDER BY g.inc_fecha, g.inc_sdoc, g.inc_ndoc;
+END //
+
 DELIMITER ;
