@@ -65,6 +65,15 @@ CREATE TABLE IF NOT EXISTS TPERCEPCIONES_ASIENTO (
     tpa_registro       VARCHAR(8) NULL
 );
 
+-- The sub-journal each kind of sales register (trv_tipo) is booked in.
+CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_RVENTAS (
+    trrc_empresa     CHAR(2) NOT NULL,
+    trrc_tmovimiento VARCHAR(3) NOT NULL,
+    trrc_idasiento   INT NOT NULL,
+    correlativo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+);
+
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------
@@ -1384,8 +1393,8 @@ BEGIN
 END //
 
 -- The provision voucher of the sales of a month (or one sale, or the sales registered between two
--- dates yyyymmdd): in the company's first active sales sub-journal (TASIENTOS kind 'V'), under the
--- sale's own key, the customer's total debited to the concept's price account for the document,
+-- dates yyyymmdd): in the sub-journal of the kind of sales register (TRELACIONES_SUBDIARIO_RVENTAS;
+-- none: no voucher), under the sale's own key, the customer's total debited to the concept's price account for the document,
 -- the tax credited to the concept's tax account and each line's value credited to its heading's
 -- account (TRELACIONES_RVENTAS) with its cost centre; a credit note (SUNAT kind 07) turns the
 -- sides. The sale records the voucher's number. LP_VER_ERROR is not used by this form.
@@ -1393,18 +1402,19 @@ CREATE OR REPLACE PROCEDURE USP_PROVISIONA_RVENTAS(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(3), IN LP_REG_MES CHAR(2), IN LP_REG_NRO VARCHAR(6),
     IN LP_USUARIO VARCHAR(20), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_VER_ERROR INT)
 BEGIN
-    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_tipo = 'V' AND a.tas_activo = 1);
-
     CREATE OR REPLACE TEMPORARY TABLE tmp_provv AS
-    SELECT c.*, vSub AS idsub, IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo
+    SELECT c.*, (SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                  WHERE r.trrc_empresa = c.trv_empresa AND r.trrc_tmovimiento = c.trv_tipo) AS idsub,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo
       FROM TRVENTAS_CAB c
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
-     WHERE vSub IS NOT NULL AND c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+     WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
        AND (LP_TIPO IS NULL OR c.trv_tipo = LP_TIPO)
        AND (LP_REG_MES IS NULL OR LEFT(c.trv_registro, 2) = LP_REG_MES)
        AND (LP_REG_NRO IS NULL OR SUBSTRING(c.trv_registro, 3) = LP_REG_NRO)
        AND (LP_FECHAINI IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY);
+    DELETE FROM tmp_provv WHERE idsub IS NULL;
 
     DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_provv p ON d.mcd_empresa = p.trv_empresa AND d.mcd_periodo = p.trv_periodo
        AND d.mcd_idsubdiario = p.idsub AND d.mcd_registro = p.trv_registro;
@@ -1872,6 +1882,104 @@ BEGIN
        AND (IFNULL(lpnEstadoFacturacion, 1) NOT IN (2, 3) OR (lpnEstadoFacturacion = 2 AND IFNULL(g.inc_ndoc_ref, '') <> '')
             OR (lpnEstadoFacturacion = 3 AND IFNULL(g.inc_ndoc_ref, '') = ''))
      ORDER BY g.inc_fecha, g.inc_sdoc, g.inc_ndoc;
+END //
+
+-- The sub-journals of the kinds of sales register (id_asiento one sub-journal, codigo_movimiento one
+-- kind).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA(
+    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3))
+BEGIN
+    SELECT r.trrc_empresa, r.trrc_idasiento, r.trrc_tmovimiento, IFNULL(a.tas_codigo, '') AS trrc_codasiento,
+           'REGISTRO DE VENTAS' AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento, r.correlativo
+      FROM TRELACIONES_SUBDIARIO_RVENTAS r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+     WHERE r.trrc_empresa = empresa
+       AND (id_asiento IS NULL OR r.trrc_idasiento = id_asiento)
+       AND (codigo_movimiento IS NULL OR r.trrc_tmovimiento = codigo_movimiento)
+     ORDER BY r.trrc_tmovimiento, r.trrc_idasiento;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_UPDATE(
+    IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RVENTAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+    VALUES (trrc_empresa, trrc_tmovimiento, trrc_idasiento);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_DELETE(
+    IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    DELETE FROM TRELACIONES_SUBDIARIO_RVENTAS
+     WHERE TRELACIONES_SUBDIARIO_RVENTAS.trrc_empresa = trrc_empresa AND TRELACIONES_SUBDIARIO_RVENTAS.trrc_idasiento = trrc_idasiento
+       AND TRELACIONES_SUBDIARIO_RVENTAS.trrc_tmovimiento = trrc_tmovimiento;
+END //
+
+-- Makes the sales document of an order (LP_PERIODO, LP_TIPO, LP_REGISTRO): kind, series and number
+-- LP_TIPO_DOC_VENTA, _SERIE_, _NUMERO_, dated LP_FECHA, accounting concept LP_CONCEPTO_CONTABLE,
+-- detraction code LP_C_DETRACCION; in the first kind of sales register that has a sub-journal
+-- (001 when none), under LP_REGISTRO_VENTA or else the next number of the date's month. The sale
+-- keeps the order's key (trv_serie_pedido = period and kind, trv_numero_pedido = register), which
+-- is how the order lists it; a sale made before from the order is replaced. Amounts of an order in
+-- one currency are turned into the other at its exchange rate.
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRVENTAS_DESDE_TRPEDIDO(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_TIPO VARCHAR(3), IN LP_REGISTRO VARCHAR(8),
+    IN LP_REGISTRO_VENTA VARCHAR(8), IN LP_TIPO_DOC_VENTA VARCHAR(3), IN LP_SERIE_DOC_VENTA VARCHAR(20),
+    IN LP_NUMERO_DOC_VENTA VARCHAR(20), IN LP_CONCEPTO_CONTABLE VARCHAR(20), IN LP_FECHA DATETIME, IN LP_C_DETRACCION VARCHAR(20))
+BEGIN
+    DECLARE vPeriodo CHAR(4) DEFAULT DATE_FORMAT(IFNULL(LP_FECHA, NOW()), '%Y');
+    DECLARE vMes CHAR(2) DEFAULT DATE_FORMAT(IFNULL(LP_FECHA, NOW()), '%m');
+    DECLARE vTipo VARCHAR(3) DEFAULT IFNULL((SELECT MIN(r.trrc_tmovimiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                                              WHERE r.trrc_empresa = LP_EMPRESA), '001');
+    DECLARE vRegistro VARCHAR(8);
+
+    -- the sale made before from this order goes
+    SELECT v.trv_periodo, v.trv_tipo, v.trv_registro INTO vPeriodo, vTipo, vRegistro
+      FROM TRVENTAS_CAB v
+     WHERE v.trv_empresa = LP_EMPRESA AND v.trv_serie_pedido = CONCAT(LP_PERIODO, LP_TIPO) AND v.trv_numero_pedido = LP_REGISTRO
+     LIMIT 1;
+    IF vRegistro IS NOT NULL THEN
+        DELETE FROM TRVENTAS_DET WHERE trvd_empresa = LP_EMPRESA AND trvd_periodo = vPeriodo AND trvd_tipo = vTipo AND trvd_registro = vRegistro;
+        DELETE FROM TRVENTAS_CAB WHERE trv_empresa = LP_EMPRESA AND trv_periodo = vPeriodo AND trv_tipo = vTipo AND trv_registro = vRegistro;
+    END IF;
+    SET vRegistro = IFNULL(NULLIF(LP_REGISTRO_VENTA, ''), IFNULL(vRegistro,
+        CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.trv_registro, 3) AS UNSIGNED)) FROM TRVENTAS_CAB v
+                                   WHERE v.trv_empresa = LP_EMPRESA AND v.trv_periodo = vPeriodo AND v.trv_tipo = vTipo
+                                     AND LEFT(v.trv_registro, 2) = vMes), 0) + 1, 6, '0'))));
+
+    INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo,
+        trvd_cant, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte,
+        trvd_ctipdoc, trvd_cserdoc, trvd_cnumdoc)
+    SELECT LP_EMPRESA, vPeriodo, vTipo, vRegistro, d.ind_item, c.inc_idccosto, d.ind_idarticulo, d.ind_cantidad,
+           IF(c.inc_almon = '02', ROUND(d.ind_precio * c.inc_altc, 6), d.ind_precio),
+           IF(c.inc_almon = '02', ROUND(d.ind_vventa * c.inc_altc, 2), d.ind_vventa),
+           IF(c.inc_almon = '02', ROUND(d.ind_vigv * c.inc_altc, 2), d.ind_vigv),
+           IF(c.inc_almon = '02', ROUND(d.ind_vtotal * c.inc_altc, 2), d.ind_vtotal),
+           IF(c.inc_almon = '02', d.ind_precio, ROUND(d.ind_precio / NULLIF(c.inc_altc, 0), 6)),
+           IF(c.inc_almon = '02', d.ind_vventa, ROUND(d.ind_vventa / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', d.ind_vigv, ROUND(d.ind_vigv / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', d.ind_vtotal, ROUND(d.ind_vtotal / NULLIF(c.inc_altc, 0), 2)),
+           c.inc_identidad, LP_TIPO_DOC_VENTA, LP_SERIE_DOC_VENTA, LP_NUMERO_DOC_VENTA
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+     WHERE d.ind_empresa = LP_EMPRESA AND d.ind_periodo = LP_PERIODO AND d.ind_tipo = LP_TIPO AND d.ind_registro = LP_REGISTRO;
+
+    INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha,
+        trv_femision, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_glosa,
+        trv_tipoconcepto, trv_flag, trv_coddet, trv_pigv, trv_usercrea, trv_fechacrea, trv_idvendedor, trv_idforpag,
+        trv_clase_cambio, trv_serie_pedido, trv_numero_pedido)
+    SELECT LP_EMPRESA, vPeriodo, vTipo, vRegistro, c.inc_identidad, LP_TIPO_DOC_VENTA, LP_SERIE_DOC_VENTA, LP_NUMERO_DOC_VENTA,
+           IFNULL(LP_FECHA, NOW()), IFNULL(LP_FECHA, NOW()), c.inc_almon, c.inc_altc,
+           IF(c.inc_almon = '02', ROUND(c.inc_vvalor * c.inc_altc, 2), c.inc_vvalor),
+           IF(c.inc_almon = '02', ROUND(c.inc_vigv * c.inc_altc, 2), c.inc_vigv),
+           IF(c.inc_almon = '02', ROUND(c.inc_vtotal * c.inc_altc, 2), c.inc_vtotal),
+           IF(c.inc_almon = '02', c.inc_vvalor, ROUND(c.inc_vvalor / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', c.inc_vigv, ROUND(c.inc_vigv / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', c.inc_vtotal, ROUND(c.inc_vtotal / NULLIF(c.inc_altc, 0), 2)),
+           c.inc_glosa, LP_CONCEPTO_CONTABLE, 1, LP_C_DETRACCION, c.inc_igv, c.inc_usuario_edita, NOW(), c.inc_idvendedor,
+           c.inc_idformapago, c.inc_alclc, CONCAT(c.inc_periodo, c.inc_tipo), c.inc_registro
+      FROM TRPEDIDO_CAB c
+     WHERE c.inc_empresa = LP_EMPRESA AND c.inc_periodo = LP_PERIODO AND c.inc_tipo = LP_TIPO AND c.inc_registro = LP_REGISTRO;
 END //
 
 DELIMITER ;
