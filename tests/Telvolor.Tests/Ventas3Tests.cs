@@ -101,7 +101,7 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Pedido_graba_con_sus_lineas_numera_lista_y_elimina()
+        public void Pedido_graba_con_sus_lineas_numera_lista_factura_y_elimina()
         {
             var pedido = new ENT_trpedido_cab
             {
@@ -129,6 +129,23 @@ namespace Telvolor.Tests
 
             List<ENT_trpedido_det> detalle = LN_trpedido_det.getListartrpedido_det(Empresa, "2063", "001", "01000001", null);
             Assert.Equal(new decimal?[] { 70.8m, 47.2m }, detalle.Select(d => d.ind_vtotal).ToArray());
+
+            // The point of sale makes the invoice of the order; the order then lists it.
+            var generar = new ENT_trpedido_cab
+            {
+                inc_empresa = Empresa, inc_periodo = "2063", inc_tipo = "001", inc_registro = "01000001", cotizacion_rventatdoc = "01",
+                cotizacion_rventasdoc = "F063", cotizacion_rventandoc = "00000009", codigo_concepto_contable = "01",
+                inc_fecha = new DateTime(2063, 1, 20)
+            };
+            Assert.True(LN_trpedido_cab.setGeneraVentas(generar, out int _));
+            ENT_trpedido_cab facturado = LN_trpedido_cab.getListartrpedido_cab(Empresa, "2063", "001", "01", null, null, null, null, null, null, null)[0];
+            Assert.Equal("00000009", facturado.cotizacion_rventandoc);
+            var ventas = new BOCLogica();
+            var venta = new Trventas_cab { trv_empresa = Empresa, trv_periodo = facturado.rventa_periodo, trv_tipo = facturado.rventa_tipo, trv_registro = facturado.rventa_registro };
+            Assert.Equal(118m, ventas.USP_TRVENTAS_CAB_CONSULTA(Empresa, venta.trv_periodo, venta.trv_tipo, venta.trv_registro.Substring(0, 2),
+                venta.trv_registro.Substring(2), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
+                string.Empty, string.Empty)[0].trv_total);
+            Assert.True(ventas.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ventas.SqlError);
 
             Assert.True(LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _));
             Assert.Empty(LN_trpedido_cab.getListartrpedido_cab(Empresa, "2063", "001", "01", null, null, null, null, null, null, null) ?? new List<ENT_trpedido_cab>());
