@@ -664,7 +664,8 @@ BEGIN
 END //
 
 -- The lines of an order (pind_item one of them) with the article, the customer, the salesman and
--- the company, for the list and the printed quote; columns nobody records are NULL.
+-- the company, for the list and the printed quote (SPU_LISTAR_COTIZACION); columns nobody records
+-- are NULL.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_DET(
     IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
     IN pind_item DECIMAL(6,0))
@@ -673,8 +674,8 @@ BEGIN
            NULL AS c_lote, d.ind_serie, d.ind_cantidad, d.ind_precio, d.ind_vbruto, d.ind_descuento01, d.ind_descuento02,
            d.ind_descuento03, d.ind_descuento04, d.ind_descuento05, d.ind_totaldescuento, d.ind_vventa, d.ind_vigv,
            d.ind_vtotal, d.ind_glosa, a.c_articulo, a.t_articulo, a.t_articulo AS t_articulo_serie, NULL AS peso,
-           NULL AS grupo01, NULL AS t_marca, NULL AS t_procedencia, c.inc_empresa AS emp_codigo, NULL AS emp_razonsocial,
-           NULL AS emp_direccion, NULL AS emp_ruc, NULL AS emp_telefonos, NULL AS c_unidad_medida,
+           NULL AS grupo01, NULL AS t_marca, NULL AS t_procedencia, c.inc_empresa AS emp_codigo, e.emp_razonsocial,
+           e.emp_direccion, e.emp_ruc, e.emp_telefonos, u.c_unidad_medida,
            c.inc_vvalor AS total_venta, c.inc_vigv AS total_igv, c.inc_vtotal AS total_a_pagar, NULL AS total_en_letras,
            c.inc_afecto AS condicion_afecto, NULL AS emp_logo, NULL AS emp_referencia01, NULL AS emp_correo,
            c.inc_usuario_edita AS user_login, c.inc_fecha, v.t_vendedor, NULL AS t_ctacte_giro, ct.t_razon_social,
@@ -684,10 +685,11 @@ BEGIN
            c.inc_referencia01, c.inc_referencia02, c.inc_referencia03, c.inc_referencia04, c.inc_fecha_ref,
            NOW() AS F_IMPRESION, m.mnd_cod, m.mnd_sigla, m.mnd_des, m.mnd_abrev, NULL AS correo_ventas,
            c.inc_asigna_instrumentista, c.inc_detalle_cotizacion01, c.inc_detalle_cotizacion02, c.inc_glosa, c.inc_vvalor,
-           c.inc_vigv, c.inc_vtotal, NULL AS user_nom, NULL AS emp_gerente, ct.t_email AS ctacte_email,
+           c.inc_vigv, c.inc_vtotal, NULL AS user_nom, e.emp_gerente, ct.t_email AS ctacte_email,
            c.inc_glosa_garantia AS garantia, c.inc_dias_entrega AS plazo_entrega, c.inc_esteril AS `cotización_esteril`,
            NULL AS marcas, NULL AS procedencias, NULL AS emp_firma_digital, NULL AS kic_c_articulo, NULL AS kic_t_articulo,
-           NULL AS inc_fecha_ref_obs, c.inc_diasvalidez_oferta
+           NULL AS inc_fecha_ref_obs, c.inc_diasvalidez_oferta, NULL AS contizacion_relacionado,
+           d.ind_idarticulo AS ind_idarticulo_grupo, d.ind_cantidad AS ind_cantidad_grupo
       FROM TRPEDIDO_DET d
       JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
                          AND c.inc_registro = d.ind_registro
@@ -697,6 +699,8 @@ BEGIN
       LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
       LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.inc_empresa
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
      WHERE (pind_empresa IS NULL OR d.ind_empresa = pind_empresa)
        AND (pind_periodo IS NULL OR d.ind_periodo = pind_periodo)
        AND (pind_tipo IS NULL OR d.ind_tipo = pind_tipo)
@@ -1980,6 +1984,47 @@ BEGIN
            c.inc_idformapago, c.inc_alclc, CONCAT(c.inc_periodo, c.inc_tipo), c.inc_registro
       FROM TRPEDIDO_CAB c
      WHERE c.inc_empresa = LP_EMPRESA AND c.inc_periodo = LP_PERIODO AND c.inc_tipo = LP_TIPO AND c.inc_registro = LP_REGISTRO;
+END //
+
+-- The printed quote: the lines of the order as SPU_LISTAR_TRPEDIDO_DET lists them.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_COTIZACION(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    CALL SPU_LISTAR_TRPEDIDO_DET(pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item);
+END //
+
+-- The dispatch sheet of an order: each line with its article, unit and lot, the company (origin)
+-- and the customer (destination); the grupo columns are the kit lines' options when there are any.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_PEDIDO_DETALLADO(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    SELECT CONCAT(d.ind_periodo, '-', d.ind_registro) AS numero_orden, d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro,
+           d.ind_item, d.ind_idarticulo, d.ind_idlote, NULL AS c_lote, d.ind_cantidad, d.ind_glosa, a.c_articulo, a.t_articulo,
+           u.c_unidad_medida, e.emp_ruc, e.emp_razonsocial, e.emp_direccion, NULL AS emp_nombre_ubigeo, e.emp_paginaweb,
+           NULL AS emp_email, e.emp_telefonos, c.inc_fecha, c.inc_fecha_ref AS fecha_llegada, e.emp_direccion AS origen_direccion,
+           NULL AS emp_logo, ct.t_razon_social AS destino_nombre, ct.t_direccion_ctacte AS destino_direcion,
+           ct.c_numero_documento AS destino_numero_documento, NULL AS fecha_vencimiento_lote, fp.t_forma_pago AS pago,
+           c.inc_contactoclie AS doctor, v.t_vendedor AS vendedor_cotizacion, c.inc_fecha_ref AS fecha_cirugia,
+           r.t_razon_social AS entidad, NULL AS c_digemid, c.inc_referencia01, c.inc_referencia02, c.inc_referencia03,
+           c.inc_referencia04, NULL AS grupo01, NULL AS grupo02, NULL AS grupo03, NULL AS grupo04, NULL AS grupo05, NULL AS grupo06
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = d.ind_empresa
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+     WHERE (pind_empresa IS NULL OR d.ind_empresa = pind_empresa)
+       AND (pind_periodo IS NULL OR d.ind_periodo = pind_periodo)
+       AND (pind_tipo IS NULL OR d.ind_tipo = pind_tipo)
+       AND (pind_registro IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+     ORDER BY d.ind_item;
 END //
 
 DELIMITER ;
