@@ -4,7 +4,7 @@
 
 -- A customer's withholding voucher on the company's sales (like TRETENCIONES_CAB on purchases):
 -- trr_ncom the month and a 6-digit number; 1 amounts in local currency, 2 in foreign; trr_flag 1
--- active, 0 annulled.
+-- active, 0 annulled; trr_idsubdiario / trr_registro_contable its accounting voucher.
 CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_CAB (
     trr_ventas_id_registro INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
     trr_ccia          CHAR(2) NOT NULL,
@@ -27,6 +27,8 @@ CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_CAB (
     trr_porcretencion DECIMAL(8,2) NOT NULL DEFAULT 0,
     trr_clase_cambio  VARCHAR(2) NOT NULL DEFAULT '',
     trr_fcob          DATETIME NULL,
+    trr_idsubdiario   INT NOT NULL DEFAULT 0,
+    trr_registro_contable VARCHAR(8) NOT NULL DEFAULT '',
     UNIQUE KEY uk_tretenciones_ventas_cab (trr_ccia, trr_cperiodo, trr_ncom)
 );
 
@@ -226,7 +228,8 @@ BEGIN
            CASE WHEN c.trr_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado_3,
            IFNULL(g.gls_glosa, '') AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trr_siglamoneda, IFNULL(g.gls_glosa, '') AS trr_dglosa, c.trr_ventas_id_registro,
-           '' AS trr_registro_asiento, c.trr_clase_cambio, c.trr_fcob
+           IF(c.trr_registro_contable = '', '', CONCAT(c.trr_cperiodo, '-', c.trr_registro_contable)) AS trr_registro_asiento,
+           c.trr_clase_cambio, c.trr_fcob
       FROM TRETENCIONES_VENTAS_CAB c
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trr_moneda
@@ -272,6 +275,12 @@ END //
 
 CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
 BEGIN
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.mcd_empresa AND c.trr_cperiodo = d.mcd_periodo
+       AND c.trr_idsubdiario = d.mcd_idsubdiario AND c.trr_registro_contable = d.mcd_registro
+     WHERE c.trr_ccia = trc_empresa AND c.trr_cperiodo = trc_periodo AND c.trr_ncom = trc_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = m.mcc_empresa AND c.trr_cperiodo = m.mcc_periodo
+       AND c.trr_idsubdiario = m.mcc_idsubdiario AND c.trr_registro_contable = m.mcc_registro
+     WHERE c.trr_ccia = trc_empresa AND c.trr_cperiodo = trc_periodo AND c.trr_ncom = trc_registro;
     DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
     DELETE FROM TRETENCIONES_VENTAS_CAB WHERE trr_ccia = trc_empresa AND trr_cperiodo = trc_periodo AND trr_ncom = trc_registro;
 END //
@@ -2025,6 +2034,105 @@ BEGIN
        AND (pind_registro IS NULL OR d.ind_registro = pind_registro)
        AND (pind_item IS NULL OR d.ind_item = pind_item)
      ORDER BY d.ind_item;
+END //
+
+-- The sales withholdings (numbers LP_REGISTRO_INI to _FIN, dates yyyymmdd) whose voucher can't be
+-- made, with the reason: no active withholdings sub-journal (TASIENTOS kind 'R'), or no account
+-- for the withheld tax or for the customer's receivable in the concept of the document's currency
+-- (TRELACIONES_TCONCEPTOS, concept 01 local, 02 foreign).
+CREATE OR REPLACE PROCEDURE USP_VALIDAR_DATOS_RELACIONES_CONTABLES(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    SELECT x.periodo, x.registro, x.serie, x.numero, x.c_ctacte, x.t_ctacte, x.fecha, x.mensaje_error
+      FROM (SELECT c.trr_cperiodo AS periodo, c.trr_ncom AS registro, c.trr_sfactu AS serie, c.trr_nfactu AS numero,
+                   IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte, c.trr_fcom AS fecha,
+                   CASE WHEN NOT EXISTS (SELECT 1 FROM TASIENTOS a WHERE a.tas_empresa = c.trr_ccia AND a.tas_tipo = 'R' AND a.tas_activo = 1)
+                            THEN 'NO HAY SUB-DIARIO DE RETENCIONES'
+                        WHEN IFNULL(t.trcc_cuentaigvret, '') = '' THEN CONCAT('FALTA CUENTA DE IGV RETENIDO DEL CONCEPTO ', IF(d.trrd_mnddoc = '02', '02', '01'))
+                        WHEN IFNULL(t.trcc_cuentaprecio, '') = '' THEN CONCAT('FALTA CUENTA POR COBRAR DEL CONCEPTO ', IF(d.trrd_mnddoc = '02', '02', '01'))
+                   END AS mensaje_error
+              FROM TRETENCIONES_VENTAS_CAB c
+              JOIN TRETENCIONES_VENTAS_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+              LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+              LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = c.trr_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')
+             WHERE c.trr_ccia = LP_EMPRESA AND c.trr_flag = 1
+               AND (LP_PERIODO IS NULL OR c.trr_cperiodo = LP_PERIODO)
+               AND (LP_REGISTRO_INI IS NULL OR c.trr_ncom >= LP_REGISTRO_INI)
+               AND (LP_REGISTRO_FIN IS NULL OR c.trr_ncom <= LP_REGISTRO_FIN)
+               AND (LP_FECHA_INI IS NULL OR c.trr_fcom >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+               AND (LP_FECHA_FIN IS NULL OR c.trr_fcom < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)) x
+     WHERE x.mensaje_error IS NOT NULL
+     ORDER BY x.periodo, x.registro;
+END //
+
+-- The voucher of the sales withholdings asked for (by number range or dates), in the first active
+-- withholdings sub-journal (TASIENTOS kind 'R'), under the number it had or the next one of its
+-- month there: for each withheld document D the withheld tax account (trcc_cuentaigvret) and H the
+-- customer's receivable (trcc_cuentaprecio), of the concept of the document's currency. Annulled
+-- withholdings lose their voucher. LP_TIPO_OPERACION is not used by this form.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_RETENCIONES_IGV_VENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_USUARIO VARCHAR(20), IN LP_TIPO_OPERACION INT)
+BEGIN
+    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_tipo = 'R' AND a.tas_activo = 1);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_retv AS
+    SELECT c.* FROM TRETENCIONES_VENTAS_CAB c
+     WHERE c.trr_ccia = LP_EMPRESA AND c.trr_cperiodo = LP_PERIODO
+       AND (NULLIF(LP_REGISTRO_INI, '') IS NULL OR c.trr_ncom >= LP_REGISTRO_INI)
+       AND (NULLIF(LP_REGISTRO_FIN, '') IS NULL OR c.trr_ncom <= LP_REGISTRO_FIN)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trr_fcom < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+    -- the vouchers made before go
+    DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_retv r ON d.mcd_empresa = r.trr_ccia AND d.mcd_periodo = r.trr_cperiodo
+       AND d.mcd_idsubdiario = r.trr_idsubdiario AND d.mcd_registro = r.trr_registro_contable;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_retv r ON m.mcc_empresa = r.trr_ccia AND m.mcc_periodo = r.trr_cperiodo
+       AND m.mcc_idsubdiario = r.trr_idsubdiario AND m.mcc_registro = r.trr_registro_contable;
+    UPDATE tmp_retv SET trr_registro_contable = '' WHERE trr_idsubdiario <> IFNULL(vSub, 0) OR trr_flag <> 1;
+    UPDATE tmp_retv SET trr_idsubdiario = IF(trr_flag = 1, IFNULL(vSub, 0), 0);
+    IF vSub IS NOT NULL THEN
+        -- a withholding with no voucher number takes the next ones of its month in the sub-journal
+        CREATE OR REPLACE TEMPORARY TABLE tmp_retv_num AS
+        SELECT r.trr_ventas_id_registro AS id,
+               CONCAT(LEFT(r.trr_ncom, 2), LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(m.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                                        WHERE m.mcc_empresa = r.trr_ccia AND m.mcc_periodo = r.trr_cperiodo
+                                                          AND m.mcc_idsubdiario = vSub AND LEFT(m.mcc_registro, 2) = LEFT(r.trr_ncom, 2)), 0)
+                                                + ROW_NUMBER() OVER (PARTITION BY LEFT(r.trr_ncom, 2) ORDER BY r.trr_ncom), 6, '0')) AS reg
+          FROM tmp_retv r
+         WHERE r.trr_flag = 1 AND r.trr_registro_contable = '';
+        UPDATE tmp_retv r JOIN tmp_retv_num n ON n.id = r.trr_ventas_id_registro SET r.trr_registro_contable = n.reg;
+        DROP TEMPORARY TABLE tmp_retv_num;
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+            mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_flag,
+            mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa, mcc_clase_cambio)
+        SELECT r.trr_ccia, r.trr_cperiodo, vSub, r.trr_registro_contable, 'N', r.trr_moneda, r.trr_fcom, r.trr_tcam,
+               CONCAT('RETENCION IGV VENTAS ', r.trr_sfactu, '-', r.trr_nfactu), r.trr_impret1, r.trr_impret2, r.trr_impret1,
+               r.trr_impret2, 1, IFNULL(r.trr_fcome, r.trr_fcom), IFNULL(LP_USUARIO, ''), NOW(), LEFT(r.trr_registro_contable, 2),
+               r.trr_idglosa, r.trr_clase_cambio
+          FROM tmp_retv r WHERE r.trr_flag = 1;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+            mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia,
+            mcd_moneda, mcd_tcambio, mcd_fvenc)
+        SELECT x.e, x.p, vSub, x.r, LPAD(ROW_NUMBER() OVER (PARTITION BY x.e, x.p, x.r ORDER BY x.item, x.codh), 3, '0'),
+               x.cuenta, x.idcosto, x.codh, x.idcta, x.tdoc, x.nrodoc, x.imp1, x.imp2, x.fref, x.mon, x.tc, x.fvenc
+          FROM (SELECT d.trrd_ccia AS e, d.trrd_cperiodo AS p, r.trr_registro_contable AS r, d.trrd_nroitm AS item, 'D' AS codh,
+                       IFNULL(t.trcc_cuentaigvret, '') AS cuenta, d.trrd_idccosto AS idcosto, 0 AS idcta, '' AS tdoc, '' AS nrodoc,
+                       d.trrd_impret1 AS imp1, d.trrd_impret2 AS imp2, d.trrd_fecemi AS fref, d.trrd_mnddoc AS mon,
+                       r.trr_tcam AS tc, NULL AS fvenc
+                  FROM TRETENCIONES_VENTAS_DET d
+                  JOIN tmp_retv r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1
+                  LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = d.trrd_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')
+                UNION ALL
+                SELECT d.trrd_ccia, d.trrd_cperiodo, r.trr_registro_contable, d.trrd_nroitm, 'H', IFNULL(t.trcc_cuentaprecio, ''), 0,
+                       IFNULL(NULLIF(d.trrd_idcta, 0), r.trr_idcta), d.trrd_tipdoc, d.trrd_nrodoc, d.trrd_impret1, d.trrd_impret2,
+                       d.trrd_fecemi, d.trrd_mnddoc, r.trr_tcam, d.trrd_fvenc
+                  FROM TRETENCIONES_VENTAS_DET d
+                  JOIN tmp_retv r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1
+                  LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = d.trrd_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')) x;
+    END IF;
+    UPDATE TRETENCIONES_VENTAS_CAB c JOIN tmp_retv r ON r.trr_ventas_id_registro = c.trr_ventas_id_registro
+       SET c.trr_idsubdiario = r.trr_idsubdiario, c.trr_registro_contable = r.trr_registro_contable;
+    DROP TEMPORARY TABLE tmp_retv;
 END //
 
 DELIMITER ;
