@@ -189,6 +189,14 @@ namespace Telvolor.Tests
             Assert.Equal("F001-00000123", lineas[0].trrd_nrodoc);
             Assert.Equal(leidas[0].trr_ventas_id_registro, lineas[0].trr_ventas_id_registro);
 
+            // Company 63 has no withholdings sub-journal: its voucher can't be made, and the check says why.
+            BindingList<DtoUspValidarDatosRelacionesContables> faltas = ocapa.USP_VALIDAR_DATOS_RELACIONES_CONTABLES(new DtoTparametrosTretencionesVentas
+            {
+                LP_EMPRESA = Empresa, LP_PERIODO = "2063", LP_REGISTRO_INI = "03000001", LP_REGISTRO_FIN = "03000001"
+            });
+            Assert.Equal(string.Empty, ocapa.sqlError);
+            Assert.Equal("NO HAY SUB-DIARIO DE RETENCIONES", Assert.Single(faltas).mensaje_error);
+
             var roleo = new DtoTparametrosTretencionesVentas { CCIA = Empresa, PERIODO = "2063", REG_MES = "03", REG_NUM = "000001", TIPO = "BOTT" };
             Assert.Equal("000001", ocapa.USP_TRETENCIONES_VENTAS(roleo));
             roleo.TIPO = "NEXT";
