@@ -534,7 +534,8 @@ BEGIN
            rv.trv_registro AS cotizacion_rventareg, rv.trv_tdoc AS cotizacion_rventatdoc, rv.trv_sdoc AS cotizacion_rventasdoc,
            rv.trv_ndoc AS cotizacion_rventandoc, NULL AS c_detraccion, NULL AS t_detraccion, NULL AS percent_detraccion,
            NULL AS pre_guia, ct.t_email, ct.t_telefono1, c.inc_registro_ref AS registro_cotizacion,
-           CASE WHEN IFNULL(c.inc_registro_guia, '') = '' THEN 0 ELSE 1 END AS estapreguia, c.inc_idgrupocuentabanco,
+           CASE WHEN EXISTS (SELECT 1 FROM TRPEDIDOKIT_DET k WHERE k.kig_empresa = c.inc_empresa AND k.kig_periodo = c.inc_periodo
+                                AND k.kig_tipo = c.inc_tipo AND k.kig_registro = c.inc_registro) THEN 1 ELSE 0 END AS estapreguia, c.inc_idgrupocuentabanco,
            NULL AS c_grupocuentabanco, NULL AS t_grupocuentabanco, c.inc_precioincluyeigv
       FROM TRPEDIDO_CAB c
       LEFT JOIN TTIPO_RPEDIDO t ON t.tven_empresa = c.inc_empresa AND t.tven_codigo = c.inc_tipo
@@ -2133,6 +2134,25 @@ BEGIN
     UPDATE TRETENCIONES_VENTAS_CAB c JOIN tmp_retv r ON r.trr_ventas_id_registro = c.trr_ventas_id_registro
        SET c.trr_idsubdiario = r.trr_idsubdiario, c.trr_registro_contable = r.trr_registro_contable;
     DROP TEMPORARY TABLE tmp_retv;
+END //
+
+-- Loads the kits of an order's lines (articles that head a kit, TKIT_CAB/TKIT_DET of
+-- 16_taller_planillas.sql) into its kit lines for the dispatch: each option of the kit times the
+-- line's quantity; the kit lines loaded before are replaced.
+CREATE OR REPLACE PROCEDURE SPU_CARGARKIT_PREGUIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDOKIT_DET
+     WHERE kig_empresa = pinc_empresa AND kig_periodo = pinc_periodo AND kig_tipo = pinc_tipo AND kig_registro = pinc_registro;
+    INSERT INTO TRPEDIDOKIT_DET (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_kit_registro, kig_item, kig_opcion,
+        kig_opcion_parent, kig_idarticulo, kig_idlote, kig_cantidad, kig_imprimir_horizontal, kig_flg_kit, kig_estaenkit)
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, k.kic_registro, d.ind_item, t.kit_opcion,
+           t.kit_opcion_parent, t.kit_idarticulo, NULLIF(t.kit_idlote, 0), t.kit_cantidad * IFNULL(d.ind_cantidad, 1),
+           t.kit_imprimir_horizontal, t.kit_flg_kit, 1
+      FROM TRPEDIDO_DET d
+      JOIN TKIT_CAB k ON k.kic_empresa = d.ind_empresa AND k.kic_idarticulo = d.ind_idarticulo
+      JOIN TKIT_DET t ON t.kit_empresa = k.kic_empresa AND t.kit_registro = k.kic_registro
+     WHERE d.ind_empresa = pinc_empresa AND d.ind_periodo = pinc_periodo AND d.ind_tipo = pinc_tipo AND d.ind_registro = pinc_registro;
 END //
 
 DELIMITER ;
