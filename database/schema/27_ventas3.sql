@@ -966,7 +966,8 @@ BEGIN
      ORDER BY t_giro, CASE WHEN lp_orden = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
 END //
 
--- The customers ranked by what they bought between the dates (customer codes _INI to _FIN).
+-- The customers ranked by what they bought between the dates. The warehouse reasons
+-- (LP_C_TRANSACCION_) are recorded on no sales line: not used.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RANKING_CLIENTES(
     IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSACCION_INI VARCHAR(20),
     IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2))
@@ -979,8 +980,6 @@ BEGIN
      WHERE x.empresa = LP_EMPRESA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
-       AND (LP_C_TRANSACCION_INI IS NULL OR x.c_cliente >= LP_C_TRANSACCION_INI)
-       AND (LP_C_TRANSACCION_FIN IS NULL OR x.c_cliente <= LP_C_TRANSACCION_FIN)
      GROUP BY x.c_cliente
      ORDER BY total DESC, codigo_cliente;
 END //
@@ -1582,9 +1581,9 @@ SELECT x.*, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, 'SIN 
   LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
   LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag //
 
--- The salesmen's sales (salesman codes _INI to _FIN, customer codes LP_C_TRANSAC_INI to _FIN, route
--- and zone ids) between the dates (yyyymmdd), by salesman, zone, route and article, with the
--- report's group captions; debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
+-- The salesmen's sales (salesman codes _INI to _FIN, route and zone ids) between the dates
+-- (yyyymmdd), by salesman, zone, route and article, with the report's group captions (the warehouse
+-- reasons LP_C_TRANSAC_ are recorded on no sales line: not used); debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
 -- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
@@ -1610,8 +1609,6 @@ BEGIN
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
-       AND (LP_C_TRANSAC_INI IS NULL OR x.c_cliente >= LP_C_TRANSAC_INI)
-       AND (LP_C_TRANSAC_FIN IS NULL OR x.c_cliente <= LP_C_TRANSAC_FIN)
        AND (LP_C_VENDEDOR_INI IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
        AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
        AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
@@ -1722,8 +1719,9 @@ BEGIN
      ORDER BY zona, ruta, CASE WHEN lp_orden = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
 END //
 
--- The sales of each customer (codes _INI to _FIN) by month between two periods-months (yyyymm, or
--- years yyyy), in the currency asked for.
+-- The sales of each customer by month between two periods-months (yyyymm, or years yyyy), in the
+-- currency asked for. The warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not
+-- used.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTRO_VENTAS_ANUAL(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO_INI VARCHAR(6), IN LP_PERIODO_FIN VARCHAR(6), IN LP_C_TRANSACCION_INI VARCHAR(20),
     IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2), IN LP_FILTRO_BONIFICACION INT)
@@ -1739,9 +1737,7 @@ BEGIN
       FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA
                AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
-               AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)
-               AND (LP_C_TRANSACCION_INI IS NULL OR l.c_cliente >= LP_C_TRANSACCION_INI)
-               AND (LP_C_TRANSACCION_FIN IS NULL OR l.c_cliente <= LP_C_TRANSACCION_FIN)) x
+               AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)) x
      GROUP BY x.c_cliente
      ORDER BY t_cliente;
 END //
@@ -1816,9 +1812,9 @@ BEGIN
         NULL, LOTE_INI, LOTE_FIN, LP_NORDEN, LP_FILTRO_BONIFICACION);
 END //
 
--- The lines sold to the customers (codes LP_C_CLIENTE_ or LP_C_TRANSACCION_ _INI to _FIN) of the
--- articles (codes _INI to _FIN) between the dates, summed by customer and article with the months
--- in mes_01..mes_12.
+-- The lines sold to the customers (codes LP_C_CLIENTE_INI to _FIN) of the articles (codes _INI to
+-- _FIN) between the dates, summed by customer and article with the months in mes_01..mes_12. The
+-- warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not used.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
     IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
@@ -1840,8 +1836,6 @@ BEGIN
                AND (LP_FECHA_FIN IS NULL OR l.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
                AND (LP_C_CLIENTE_INI IS NULL OR l.c_cliente >= LP_C_CLIENTE_INI)
                AND (LP_C_CLIENTE_FIN IS NULL OR l.c_cliente <= LP_C_CLIENTE_FIN)
-               AND (LP_C_TRANSACCION_INI IS NULL OR l.c_cliente >= LP_C_TRANSACCION_INI)
-               AND (LP_C_TRANSACCION_FIN IS NULL OR l.c_cliente <= LP_C_TRANSACCION_FIN)
                AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
                AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
                AND (LP_TIPO_DOCUMENTO IS NULL OR l.tdoc = LP_TIPO_DOCUMENTO)) x
@@ -2153,6 +2147,45 @@ BEGIN
       JOIN TKIT_CAB k ON k.kic_empresa = d.ind_empresa AND k.kic_idarticulo = d.ind_idarticulo
       JOIN TKIT_DET t ON t.kit_empresa = k.kic_empresa AND t.kit_registro = k.kic_registro
      WHERE d.ind_empresa = pinc_empresa AND d.ind_periodo = pinc_periodo AND d.ind_tipo = pinc_tipo AND d.ind_registro = pinc_registro;
+END //
+
+-- The warehouse reasons (transactions) the sales reports offer: those of USP_TTRANSACCION_CONSULTA
+-- (13_compras_almacen.sql) of the kind of movement asked for.
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCION_VENTAS(
+    IN LP_ID_TRANSAC VARCHAR(10), IN LP_COD_TRANSAC VARCHAR(10), IN LP_NOMBRE VARCHAR(100), IN LP_NORDEN INT,
+    IN LP_VER_BLANCO INT, IN LP_C_TIPO_MOVIMIENTO VARCHAR(1))
+BEGIN
+    CALL USP_TTRANSACCION_CONSULTA(LP_ID_TRANSAC, LP_COD_TRANSAC, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO, LP_C_TIPO_MOVIMIENTO, NULL);
+END //
+
+-- The default series (else the first) of a kind of sales document (TDOCUMENTOS_SERIES).
+CREATE OR REPLACE PROCEDURE USP_RVENTAS_SERIE_DOCUMENTO_N(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(3))
+BEGIN
+    SELECT s.tdocs_serie AS MAXIMO_NUMERO
+      FROM TDOCUMENTOS_SERIES s
+     WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = lptipdocu
+     ORDER BY s.tdocs_serie_predeterminada DESC, s.tdocs_serie
+     LIMIT 1;
+END //
+
+-- The register (month and number) of the first (TOP), previous (PREV), next (NEXT) or last (BOTT)
+-- sale of a kind of document and series (LP_FILTRO_TIPO_DOCU, LP_SERIE) by document number, from
+-- LP_NUMERO_DOCU; nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGVENTA_X_TIPO_SERIE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(4), IN LP_TIPOCOMPRA VARCHAR(3),
+    IN LP_FILTRO_TIPO_DOCU VARCHAR(3), IN LP_SERIE VARCHAR(20), IN LP_NUMERO_DOCU VARCHAR(20))
+BEGIN
+    SELECT c.trv_registro AS MAXIMO_NUMERO
+      FROM TRVENTAS_CAB c
+     WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+       AND (LP_TIPOCOMPRA IS NULL OR c.trv_tipo = LP_TIPOCOMPRA)
+       AND (LP_FILTRO_TIPO_DOCU IS NULL OR c.trv_tdoc = LP_FILTRO_TIPO_DOCU)
+       AND (LP_SERIE IS NULL OR c.trv_sdoc = LP_SERIE)
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND c.trv_ndoc < IFNULL(LP_NUMERO_DOCU, ''))
+            OR (LP_TIPO = 'NEXT' AND c.trv_ndoc > IFNULL(LP_NUMERO_DOCU, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.trv_ndoc END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.trv_ndoc END DESC
+     LIMIT 1;
 END //
 
 DELIMITER ;
