@@ -2188,4 +2188,73 @@ BEGIN
      LIMIT 1;
 END //
 
+-- The printed sales documents (kind LP_C_DOCU, series LP_S_DOCU, numbers LP_NDOCU_INI to _FIN, or
+-- issue dates yyyymmdd): one row per line with the document's heading, the company, the customer,
+-- the totals in the document's currency and its detraction; LP_ORDENADOR_POR 2 orders by date,
+-- else by number. The amount in words, the QR text and the bank accounts are the report's to make
+-- (blank here); no detraction amount is recorded on a sale (zero).
+CREATE OR REPLACE PROCEDURE USP_FORMATO_DOCUMENTO_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_C_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_NDOCU_INI VARCHAR(20),
+    IN LP_NDOCU_FIN VARCHAR(20), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ORDENADOR_POR INT)
+BEGIN
+    SELECT v.trv_periodo AS periodo, v.trv_tipo AS tipo_venta, v.trv_registro AS registro, IFNULL(d.tdoc_sunat, '') AS c_docu_sunat,
+           IFNULL(d.tdoc_descripcion, '') AS t_docu_sunat, IFNULL(d.tdoc_sunat, '') AS cab_nombre_doc_electro,
+           UPPER(CONCAT(IFNULL(d.tdoc_descripcion, ''), ' ELECTRONICA')) AS titulo_documento, v.trv_sdoc AS s_docu, v.trv_ndoc AS n_docu,
+           CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS serie_numero_documento, v.trv_femision AS f_emision, v.trv_fvencimiento AS f_vencimiento,
+           IFNULL(ct.c_numero_documento, '') AS docu_identidad_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion, IFNULL(m.mnd_des, '') AS moneda_nombre,
+           IFNULL(vd.t_vendedor, '') AS t_vendedor, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
+           IFNULL(v.trv_o_compra_cliente, '') AS cliente_orden_compra, IFNULL(v.trv_rel_lanvinex, '') AS relacion_lanvinex,
+           '' AS ventas_tipo_operacion, IFNULL(e.emp_razonsocial, '') AS empresa_nombre, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           IFNULL(e.emp_direccion, '') AS empresa_direccion, '' AS empresa_nombre_ubigeo, IFNULL(e.emp_telefonos, '') AS empresa_telefonos,
+           IFNULL(e.emp_paginaweb, '') AS empresa_paginaweb, '' AS empresa_correo, NULL AS empresa_logo,
+           '' AS empresa_banco_bcp_soles, '' AS empresa_banco_bcp_dolar, '' AS empresa_banco_bbva_soles, '' AS empresa_banco_bbva_dolar,
+           '' AS empresa_banco_interbank_soles, '' AS empresa_banco_interbank_dolar,
+           l.trvd_nroitm AS venta_detalle_item, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(u.c_unidad_medida, '') AS ventad_c_unidad_medida, l.trvd_cant AS cantidad,
+           IF(v.trv_moneda = '02', l.trvd_valorbruto2, l.trvd_valorbruto1) AS valor_bruto,
+           IF(v.trv_moneda = '02', l.trvd_dcto2, l.trvd_dcto1) AS valor_dcto_item,
+           IF(v.trv_moneda = '02', l.trvd_tot2, l.trvd_tot1) AS total_item,
+           IF(v.trv_moneda = '02', l.trvd_preun2, l.trvd_preun1) AS total_item_con_precio_descontado,
+           IF(v.trv_moneda = '02', v.trv_vbruto2, v.trv_vbruto1) AS cab_valor_bruto,
+           IF(v.trv_moneda = '02', v.trv_dctototal2, v.trv_dctototal1) AS cab_dctos_total,
+           IF(v.trv_moneda = '02', v.trv_vventa2, v.trv_vventa1) AS base_imponible,
+           IF(v.trv_moneda = '02', v.trv_igv2, v.trv_igv1) AS igv,
+           IF(v.trv_moneda = '02', v.trv_total2, v.trv_total1) AS valor_venta, '' AS monto_letras,
+           IF(v.trv_moneda = '02', v.trv_total2, v.trv_total1) AS total_pendientepago, 0 AS cantidad_cuotas,
+           NULL AS cab_credito_couta1, NULL AS cab_credito_fecha1, NULL AS cab_credito_monto1,
+           NULL AS cab_credito_couta2, NULL AS cab_credito_fecha2, NULL AS cab_credito_monto2,
+           NULL AS cab_credito_couta3, NULL AS cab_credito_fecha3, NULL AS cab_credito_monto3,
+           CONCAT(IFNULL(dr.tdoc_descripcion, ''), ' ', IFNULL(v.trv_sdocr, ''), '-', IFNULL(v.trv_ndocr, '')) AS titulo_nc_nd,
+           IFNULL(v.t_obs_glosa, '') AS titulo_motivo_nc_nd, IFNULL(v.trv_glosa, '') AS cab_glosa_nota_credito,
+           IFNULL(v.trv_glosa, '') AS cab_glosa_nota_debito,
+           'OPERACION SUJETA A DETRACCION' AS detraccion_titulo_general, 'TIPO OPERACION' AS detraccion_titulo_tipooperacion,
+           '' AS detraccion_tipooperacion, 'BIEN O SERVICIO' AS detraccion_titulo_bienservicio,
+           IFNULL(v.trv_coddet, '') AS detraccion_bienservicio, 'CUENTA' AS detraccion_titulo_cuenta, '' AS detraccion_cuenta,
+           'MEDIO DE PAGO' AS detraccion_titulo_mediopago, '' AS detraccion_mediopago, 'PORCENTAJE' AS detraccion_titulo_porcentaje,
+           0 AS detraccion_porcentaje, 'MONTO' AS detraccion_titulo_monto,
+           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR
+      FROM TRVENTAS_CAB v
+      JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                         AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = v.trv_empresa AND dr.tdoc_codigo = v.trv_tdocr
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = v.trv_idvendedor
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = v.trv_empresa
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+     WHERE v.trv_empresa = LP_EMPRESA
+       AND (LP_PERIODO IS NULL OR v.trv_periodo = LP_PERIODO)
+       AND (LP_C_DOCU IS NULL OR v.trv_tdoc = LP_C_DOCU)
+       AND (LP_S_DOCU IS NULL OR v.trv_sdoc = LP_S_DOCU)
+       AND (LP_NDOCU_INI IS NULL OR v.trv_ndoc >= LP_NDOCU_INI)
+       AND (LP_NDOCU_FIN IS NULL OR v.trv_ndoc <= LP_NDOCU_FIN)
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY CASE WHEN LP_ORDENADOR_POR = 2 THEN DATE_FORMAT(v.trv_femision, '%Y%m%d') ELSE '' END, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
+END //
+
 DELIMITER ;
