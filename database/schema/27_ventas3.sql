@@ -2257,4 +2257,54 @@ BEGIN
      ORDER BY CASE WHEN LP_ORDENADOR_POR = 2 THEN DATE_FORMAT(v.trv_femision, '%Y%m%d') ELSE '' END, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
 END //
 
+-- The lines sold that a return (credit note) can take back: the active sales of a customer
+-- (LP_ID_CLIENTE its id) between the dates (yyyymmdd), of a kind of document, series and number,
+-- each line with its article, heading, salesman and amounts; selecciona (a flag) starts unchecked.
+CREATE OR REPLACE PROCEDURE USP_DEVUELVE_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_SERIE_DOCUMENTO VARCHAR(20), IN LP_NUMERO_DOCUMENTO VARCHAR(20),
+    IN LP_ID_CLIENTE VARCHAR(15), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_devuelve_rventas;
+    CREATE TEMPORARY TABLE tmp_devuelve_rventas (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, v.trv_femision AS f_docu,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento_a_devolver,
+           v.trv_tdoc AS tipo_doc, v.trv_sdoc AS serie_doc, v.trv_ndoc AS numero_doc, v.trv_tdoc AS trvd_dctipdoc,
+           IFNULL(l.trvd_lote, '') AS lote, IFNULL(li.c_linea, '') AS linea_3a, l.trvd_idarticulo AS id_articulo,
+           IFNULL(a.c_articulo, '') AS c_tarcodigo, IFNULL(NULLIF(l.trvd_t_articulo, ''), IFNULL(a.t_articulo, '')) AS nombre,
+           IFNULL(NULLIF(l.trvd_t_articulo, ''), IFNULL(a.t_articulo, '')) AS trvd_t_articulo, l.trvd_idumd AS id_unidad_medida,
+           IFNULL(u.c_unidad_medida, '') AS c_unidad_medida, l.trvd_cant AS cantidad,
+           IF(v.trv_moneda = '02', l.trvd_vvta2, l.trvd_vvta1) AS valor_vendido,
+           IF(v.trv_moneda = '02', l.trvd_tot2, l.trvd_tot1) AS total_vendido,
+           IFNULL(l.trvd_dcto1, 0) AS dcto_finan_01, IFNULL(l.trvd_dcto2, 0) AS dcto_finan_02,
+           IFNULL(l.trvd_rubro, '') AS rubro_3a, IFNULL(r.tvrb_descripcion, '') AS t_rubro_3a,
+           IFNULL(x.trrv_cuenta, '') AS cuenta, IFNULL(pc.plc_descripcion, '') AS t_cuenta,
+           IFNULL(ct.c_ctacte, '') AS cliente, IFNULL(ct.t_razon_social, '') AS nomcli,
+           IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion_cliente,
+           IFNULL(v.trv_lugentrega, '') AS lugar_entrega, IFNULL(v.trv_o_compra_cliente, '') AS o_compra_cliente,
+           IFNULL(v.trv_serie_pedido, '') AS serie_pedido, IFNULL(v.trv_numero_pedido, '') AS numero_pedido,
+           IFNULL(v.trv_idvendedor, 0) AS id_vendedor, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, '') AS t_vendedor
+      FROM TRVENTAS_CAB v
+      JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                         AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+      LEFT JOIN TLINEA li ON li.id_linea = a.id_linea
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+      LEFT JOIN TVENTASRUBROSINGRESO r ON r.tvrb_empresa = l.trvd_empresa AND r.tvrb_codigo = l.trvd_rubro
+      LEFT JOIN TRELACIONES_RVENTAS x ON x.trrv_empresa = l.trvd_empresa AND x.trrv_rubro = l.trvd_rubro
+      LEFT JOIN TPLANCONTABLE pc ON pc.plc_empresa = l.trvd_empresa AND pc.plc_cuenta = x.trrv_cuenta
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = v.trv_idvendedor
+     WHERE v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1 AND IFNULL(d.tdoc_sunat, '') NOT IN ('07', '08')
+       AND (LP_TIPO_DOCUMENTO IS NULL OR v.trv_tdoc = LP_TIPO_DOCUMENTO)
+       AND (LP_SERIE_DOCUMENTO IS NULL OR v.trv_sdoc = LP_SERIE_DOCUMENTO)
+       AND (LP_NUMERO_DOCUMENTO IS NULL OR v.trv_ndoc = LP_NUMERO_DOCUMENTO)
+       AND (LP_ID_CLIENTE IS NULL OR v.trv_entidad = LP_ID_CLIENTE)
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY v.trv_femision, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
+    SELECT * FROM tmp_devuelve_rventas;
+    DROP TEMPORARY TABLE tmp_devuelve_rventas;
+END //
+
 DELIMITER ;
