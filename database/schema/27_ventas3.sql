@@ -67,7 +67,7 @@ CREATE TABLE IF NOT EXISTS TPERCEPCIONES_ASIENTO (
     tpa_registro       VARCHAR(8) NULL
 );
 
--- The sub-journal each kind of sales register (trv_tipo) is booked in.
+-- The sub-journal each kind of sales register (trv_tipo, TNIVEL_VENTA of 25_ventas2.sql) is booked in.
 CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_RVENTAS (
     trrc_empresa     CHAR(2) NOT NULL,
     trrc_tmovimiento VARCHAR(3) NOT NULL,
@@ -1898,9 +1898,10 @@ CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA(
     IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3))
 BEGIN
     SELECT r.trrc_empresa, r.trrc_idasiento, r.trrc_tmovimiento, IFNULL(a.tas_codigo, '') AS trrc_codasiento,
-           'REGISTRO DE VENTAS' AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento, r.correlativo
+           IFNULL(n.tven_descripcion, '') AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento, r.correlativo
       FROM TRELACIONES_SUBDIARIO_RVENTAS r
       LEFT JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+      LEFT JOIN TNIVEL_VENTA n ON n.tven_empresa = r.trrc_empresa AND n.tven_codigo = r.trrc_tmovimiento
      WHERE r.trrc_empresa = empresa
        AND (id_asiento IS NULL OR r.trrc_idasiento = id_asiento)
        AND (codigo_movimiento IS NULL OR r.trrc_tmovimiento = codigo_movimiento)
@@ -2305,6 +2306,15 @@ BEGIN
      ORDER BY v.trv_femision, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
     SELECT * FROM tmp_devuelve_rventas;
     DROP TEMPORARY TABLE tmp_devuelve_rventas;
+END //
+
+-- What a kind of sales register (TNIVEL_VENTA) is tied to: the sales recorded under it.
+CREATE OR REPLACE PROCEDURE USP_IR_TNIVEL_VENTA(IN empresa CHAR(2), IN codigo VARCHAR(3))
+BEGIN
+    SELECT CONCAT('REGISTRO DE VENTAS ', v.trv_periodo, '-', v.trv_registro, ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS relacion
+      FROM TRVENTAS_CAB v
+     WHERE v.trv_empresa = empresa AND (codigo IS NULL OR v.trv_tipo = codigo)
+     ORDER BY v.trv_periodo, v.trv_registro;
 END //
 
 DELIMITER ;
