@@ -1,0 +1,2320 @@
+-- Sales, third part: salesmen and their supervisors, customers' business lines, sales income
+-- headings, withholdings made by customers on sales, quotes and orders, and the sales reports
+-- that 010/001 call. Parameters are named as the C# code names them, without '@'.
+
+-- A customer's withholding voucher on the company's sales (like TRETENCIONES_CAB on purchases):
+-- trr_ncom the month and a 6-digit number; 1 amounts in local currency, 2 in foreign; trr_flag 1
+-- active, 0 annulled; trr_idsubdiario / trr_registro_contable its accounting voucher.
+CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_CAB (
+    trr_ventas_id_registro INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trr_ccia          CHAR(2) NOT NULL,
+    trr_cperiodo      CHAR(4) NOT NULL,
+    trr_ncom          CHAR(8) NOT NULL,
+    trr_idcta         INT NOT NULL DEFAULT 0,
+    trr_tidoc         VARCHAR(3) NOT NULL DEFAULT '',
+    trr_sfactu        VARCHAR(10) NOT NULL DEFAULT '',
+    trr_nfactu        VARCHAR(20) NOT NULL DEFAULT '',
+    trr_fcom          DATETIME NOT NULL,
+    trr_fcome         DATETIME NULL,
+    trr_moneda        VARCHAR(2) NOT NULL DEFAULT '01',
+    trr_tcam          DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trr_mpago1        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret1       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_mpago2        DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_impret2       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trr_idglosa       INT NOT NULL DEFAULT 0,
+    trr_flag          INT NOT NULL DEFAULT 1,
+    trr_porcretencion DECIMAL(8,2) NOT NULL DEFAULT 0,
+    trr_clase_cambio  VARCHAR(2) NOT NULL DEFAULT '',
+    trr_fcob          DATETIME NULL,
+    trr_idsubdiario   INT NOT NULL DEFAULT 0,
+    trr_registro_contable VARCHAR(8) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_tretenciones_ventas_cab (trr_ccia, trr_cperiodo, trr_ncom)
+);
+
+CREATE TABLE IF NOT EXISTS TRETENCIONES_VENTAS_DET (
+    trrd_ccia                CHAR(2) NOT NULL,
+    trrd_cperiodo            CHAR(4) NOT NULL,
+    trrd_ncom                CHAR(8) NOT NULL,
+    trrd_nroitm              VARCHAR(5) NOT NULL,
+    trrd_tipdoc              VARCHAR(3) NOT NULL DEFAULT '',
+    trrd_nrodoc              VARCHAR(40) NOT NULL DEFAULT '',
+    trrd_fecemi              DATETIME NULL,
+    trrd_mpago1              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_mpago2              DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret1             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_impret2             DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idccosto            INT NOT NULL DEFAULT 0,
+    trrd_mnddoc              VARCHAR(2) NOT NULL DEFAULT '',
+    trrd_concepto            VARCHAR(3) NOT NULL DEFAULT '',
+    trr_ventas_id_registro   INT NOT NULL DEFAULT 0,
+    trrd_fvenc               DATETIME NULL,
+    trrd_tcambio_prov        DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trrd_montotot_original_1 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_montotot_original_2 DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trrd_idcta               INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm)
+);
+
+-- The accounts a perception voucher's payment is booked with (written before the booking) and the
+-- accounting voucher it got.
+CREATE TABLE IF NOT EXISTS TPERCEPCIONES_ASIENTO (
+    idregistro_percep  INT NOT NULL PRIMARY KEY,
+    tpa_cuenta_percep  VARCHAR(20) NOT NULL DEFAULT '',
+    tpa_cuenta_caja    VARCHAR(20) NOT NULL DEFAULT '',
+    tpa_periodo        CHAR(4) NULL,
+    tpa_idsubdiario    INT NULL,
+    tpa_registro       VARCHAR(8) NULL
+);
+
+-- The sub-journal each kind of sales register (trv_tipo, TNIVEL_VENTA of 25_ventas2.sql) is booked in.
+CREATE TABLE IF NOT EXISTS TRELACIONES_SUBDIARIO_RVENTAS (
+    trrc_empresa     CHAR(2) NOT NULL,
+    trrc_tmovimiento VARCHAR(3) NOT NULL,
+    trrc_idasiento   INT NOT NULL,
+    correlativo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+);
+
+DELIMITER //
+
+-- ---------------------------------------------------------------------------------------------
+-- Salesmen (TVENDEDOR, 01_tablas.sql; USP_TVENDEDOR_CONSULTA is in 06_relaciones.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- Inserts a salesman (id_vendedor 0 or unknown) or replaces the one of that id.
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_UPDATE(
+    IN id_vendedor INT, IN id_supervisor INT, IN c_vendedor VARCHAR(10), IN t_vendedor VARCHAR(100), IN f_activo INT,
+    IN t_telefono VARCHAR(30), IN t_nombre_vendedor VARCHAR(100), IN t_dni VARCHAR(15), IN t_domicilio VARCHAR(200),
+    IN t_zona VARCHAR(60), IN t_supervisor VARCHAR(100), IN f_provincia INT, IN t_vendedor_abrev VARCHAR(20),
+    IN c_serie_ped_web VARCHAR(10), IN c_serie_tras_web VARCHAR(10), IN f_supervisor INT, IN N_CUOTA_VENTA DECIMAL(14,2),
+    IN t_email VARCHAR(100), IN c_ctacte VARCHAR(20), IN ccia VARCHAR(2))
+BEGIN
+    INSERT INTO TVENDEDOR (id_vendedor, ccia, id_supervisor, c_vendedor, t_vendedor, f_activo, t_telefono, t_nombre_vendedor,
+        t_dni, t_domicilio, t_zona, t_supervisor, f_provincia, t_vendedor_abrev, c_serie_ped_web, c_serie_tras_web,
+        f_supervisor, N_CUOTA_VENTA, t_email, c_ctacte)
+    VALUES (NULLIF(id_vendedor, 0), ccia, NULLIF(id_supervisor, 0), c_vendedor, IFNULL(t_vendedor, ''), IFNULL(f_activo, 1),
+        t_telefono, t_nombre_vendedor, t_dni, t_domicilio, t_zona, t_supervisor, IFNULL(f_provincia, 0), t_vendedor_abrev,
+        c_serie_ped_web, c_serie_tras_web, IFNULL(f_supervisor, 0), IFNULL(N_CUOTA_VENTA, 0), t_email, c_ctacte)
+    ON DUPLICATE KEY UPDATE ccia = VALUES(ccia), id_supervisor = VALUES(id_supervisor), c_vendedor = VALUES(c_vendedor),
+        t_vendedor = VALUES(t_vendedor), f_activo = VALUES(f_activo), t_telefono = VALUES(t_telefono),
+        t_nombre_vendedor = VALUES(t_nombre_vendedor), t_dni = VALUES(t_dni), t_domicilio = VALUES(t_domicilio),
+        t_zona = VALUES(t_zona), t_supervisor = VALUES(t_supervisor), f_provincia = VALUES(f_provincia),
+        t_vendedor_abrev = VALUES(t_vendedor_abrev), c_serie_ped_web = VALUES(c_serie_ped_web),
+        c_serie_tras_web = VALUES(c_serie_tras_web), f_supervisor = VALUES(f_supervisor),
+        N_CUOTA_VENTA = VALUES(N_CUOTA_VENTA), t_email = VALUES(t_email), c_ctacte = VALUES(c_ctacte);
+END //
+
+-- The caller sends the salesman's code (as a number).
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_DELETE(IN c_vendedor VARCHAR(10))
+BEGIN
+    DELETE FROM TVENDEDOR WHERE TVENDEDOR.c_vendedor = c_vendedor;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENDEDOR_ANULAR(IN id_vendedor INT)
+BEGIN
+    UPDATE TVENDEDOR SET f_activo = 0 WHERE TVENDEDOR.id_vendedor = id_vendedor;
+END //
+
+-- Supervisors are the salesmen marked f_supervisor (TVENDEDOR.id_supervisor points at them).
+CREATE OR REPLACE PROCEDURE USP_TSUPERVISOR_CONSULTA(
+    IN LP_ID_CODIGO VARCHAR(10), IN LP_CODIGO VARCHAR(10), IN LP_CODIGO_LIKE VARCHAR(10), IN LP_NOMBRE VARCHAR(100),
+    IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_LETRA VARCHAR(5))
+BEGIN
+    SELECT v.id_vendedor AS id_supervisor, v.c_vendedor AS c_supervisor, v.t_vendedor AS t_supervisor,
+           IFNULL(v.t_vendedor_abrev, '') AS t_supervisor_abrev
+      FROM TVENDEDOR v
+     WHERE v.f_supervisor = 1
+       AND (LP_ID_CODIGO IS NULL OR v.id_vendedor = LP_ID_CODIGO)
+       AND (LP_CODIGO IS NULL OR v.c_vendedor = LP_CODIGO)
+       AND (LP_CODIGO_LIKE IS NULL OR v.c_vendedor LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+       AND (LP_NOMBRE IS NULL OR v.t_vendedor LIKE CONCAT('%', LP_NOMBRE, '%'))
+       AND (LP_LETRA IS NULL OR v.t_vendedor LIKE CONCAT(LP_LETRA, '%'))
+    UNION ALL
+    SELECT 0, '', '', '' FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN t_supervisor ELSE c_supervisor END;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Customers' business lines (TCTACTE_GIRO, 11_contabilidad.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- Inserts a business line (id 0 or unknown) or replaces the one of that id.
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_UPDATE(
+    IN id_ctacte_giro INT, IN c_ctacte_giro VARCHAR(10), IN t_ctacte_giro VARCHAR(100), IN u_crea VARCHAR(20),
+    IN d_crea DATETIME, IN h_crea VARCHAR(20), IN u_edita VARCHAR(20), IN d_edita DATETIME, IN h_edita VARCHAR(20),
+    IN u_anula VARCHAR(20), IN d_anula DATETIME, IN h_anula VARCHAR(20))
+BEGIN
+    INSERT INTO TCTACTE_GIRO (id_ctacte_giro, c_ctacte_giro, t_ctacte_giro, u_crea, d_crea, h_crea, u_edita, d_edita, h_edita,
+        u_anula, d_anula, h_anula)
+    VALUES (NULLIF(id_ctacte_giro, 0), c_ctacte_giro, IFNULL(t_ctacte_giro, ''), u_crea, IFNULL(d_crea, NOW()), h_crea,
+        u_edita, d_edita, h_edita, u_anula, d_anula, h_anula)
+    ON DUPLICATE KEY UPDATE c_ctacte_giro = VALUES(c_ctacte_giro), t_ctacte_giro = VALUES(t_ctacte_giro),
+        u_edita = VALUES(u_edita), d_edita = IFNULL(VALUES(d_edita), NOW()), h_edita = VALUES(h_edita);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_DELETE(IN id_ctacte_giro INT)
+BEGIN
+    DELETE FROM TCTACTE_GIRO WHERE TCTACTE_GIRO.id_ctacte_giro = id_ctacte_giro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCTACTE_GIRO_ANULAR(IN id_ctacte_giro INT, IN u_anula VARCHAR(20))
+BEGIN
+    UPDATE TCTACTE_GIRO SET TCTACTE_GIRO.u_anula = u_anula, d_anula = NOW(), h_anula = DATE_FORMAT(NOW(), '%H:%i:%s')
+     WHERE TCTACTE_GIRO.id_ctacte_giro = id_ctacte_giro;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Sales income headings (TVENTASRUBROSINGRESO, 13_compras_almacen.sql)
+-- ---------------------------------------------------------------------------------------------
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_UPDATE(
+    IN tvrb_empresa CHAR(2), IN tvrb_codigo VARCHAR(10), IN tvrb_descripcion VARCHAR(100), IN tvrb_leearticulo INT,
+    IN tvrb_leepedido INT)
+BEGIN
+    REPLACE INTO TVENTASRUBROSINGRESO (tvrb_empresa, tvrb_codigo, tvrb_descripcion, tvrb_leearticulo, tvrb_leepedido)
+    VALUES (tvrb_empresa, tvrb_codigo, IFNULL(tvrb_descripcion, ''), IFNULL(tvrb_leearticulo, 0), IFNULL(tvrb_leepedido, 0));
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TVENTASRUBROSINGRESO_DELETE(IN tvrb_empresa CHAR(2), IN tvrb_codigo VARCHAR(10))
+BEGIN
+    DELETE FROM TVENTASRUBROSINGRESO
+     WHERE TVENTASRUBROSINGRESO.tvrb_empresa = tvrb_empresa AND TVENTASRUBROSINGRESO.tvrb_codigo = tvrb_codigo;
+END //
+
+-- The next heading code of the company, as long as the codes already there (3 digits at least).
+CREATE OR REPLACE PROCEDURE USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(IN empresa CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(r.tvrb_codigo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(LENGTH(r.tvrb_codigo)), 3), 3), '0')
+           AS maximo_codigo
+      FROM TVENTASRUBROSINGRESO r
+     WHERE r.tvrb_empresa = empresa;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Withholdings made by customers on the company's sales (TRETENCIONES_VENTAS_CAB/DET above)
+-- ---------------------------------------------------------------------------------------------
+
+-- The number of the first (TOP), previous (PREV), next (NEXT) or last (BOTT) withholding of a
+-- month; nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS(
+    IN CCIA CHAR(2), IN PERIODO CHAR(4), IN REG_MES CHAR(2), IN REG_NUM VARCHAR(6), IN TIPO VARCHAR(4))
+BEGIN
+    DECLARE vnum VARCHAR(6) DEFAULT LPAD(IFNULL(REG_NUM, ''), 6, '0');
+    SELECT SUBSTRING(c.trr_ncom, 3) AS MAXIMO_NUMERO
+      FROM TRETENCIONES_VENTAS_CAB c
+     WHERE c.trr_ccia = CCIA AND c.trr_cperiodo = PERIODO AND LEFT(c.trr_ncom, 2) = REG_MES
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND SUBSTRING(c.trr_ncom, 3) < vnum)
+            OR (TIPO = 'NEXT' AND SUBSTRING(c.trr_ncom, 3) > vnum))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN c.trr_ncom END ASC,
+              CASE WHEN TIPO IN ('BOTT', 'PREV') THEN c.trr_ncom END DESC
+     LIMIT 1;
+END //
+
+-- The withholdings with their customer, state, gloss and document; dates are never NULL.
+-- numero the 6-digit number or the whole key; detalle the customer's id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN registro VARCHAR(8), IN mes VARCHAR(2), IN numero VARCHAR(8),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN detalle VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN serdocu VARCHAR(10), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20))
+BEGIN
+    SELECT c.trr_ccia, c.trr_cperiodo, c.trr_ncom, c.trr_idcta, c.trr_tidoc, c.trr_sfactu, c.trr_nfactu, c.trr_fcom,
+           IFNULL(c.trr_fcome, c.trr_fcom) AS trr_fcome, c.trr_moneda, c.trr_tcam, c.trr_mpago1, c.trr_impret1,
+           c.trr_mpago2, c.trr_impret2, c.trr_idglosa, c.trr_flag, c.trr_porcretencion,
+           IFNULL(ct.c_ctacte, '') AS detctacta_codigo, IFNULL(ct.t_razon_social, '') AS nom_proveedor,
+           CASE WHEN IFNULL(ct.f_buen_contribuyente, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_buencontribuyente,
+           CASE WHEN IFNULL(ct.f_agente_retenedor, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agenteretencion,
+           CASE WHEN IFNULL(ct.tdet_gentepercep, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agentepercepcion,
+           CASE WHEN c.trr_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado_3,
+           IFNULL(g.gls_glosa, '') AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
+           IFNULL(m.mnd_sigla, '') AS trr_siglamoneda, IFNULL(g.gls_glosa, '') AS trr_dglosa, c.trr_ventas_id_registro,
+           IF(c.trr_registro_contable = '', '', CONCAT(c.trr_cperiodo, '-', c.trr_registro_contable)) AS trr_registro_asiento,
+           c.trr_clase_cambio, c.trr_fcob
+      FROM TRETENCIONES_VENTAS_CAB c
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trr_moneda
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.trr_idglosa
+     WHERE (NULLIF(ccia, '') IS NULL OR c.trr_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR c.trr_cperiodo = periodo)
+       AND (NULLIF(registro, '') IS NULL OR c.trr_ncom = registro)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(detalle, '') IS NULL OR c.trr_idcta = detalle)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trr_tidoc = tipodocu)
+       AND (NULLIF(serdocu, '') IS NULL OR c.trr_sfactu = serdocu)
+       AND (NULLIF(numdocu, '') IS NULL OR c.trr_nfactu = numdocu)
+       AND (NULLIF(idglosa, '') IS NULL OR c.trr_idglosa = idglosa)
+       AND (NULLIF(numerodoclike, '') IS NULL OR c.trr_nfactu LIKE CONCAT('%', numerodoclike, '%'))
+     ORDER BY c.trr_cperiodo, c.trr_ncom;
+END //
+
+-- Inserts or replaces a withholding's header (by company, period and number).
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_UPDATE(
+    IN trr_ccia CHAR(2), IN trr_cperiodo CHAR(4), IN trr_ncom CHAR(8), IN trr_idcta INT, IN trr_tidoc VARCHAR(3),
+    IN trr_sfactu VARCHAR(10), IN trr_nfactu VARCHAR(20), IN trr_fcom DATETIME, IN trr_fcome DATETIME, IN trr_moneda VARCHAR(2),
+    IN trr_tcam DECIMAL(12,6), IN trr_mpago1 DECIMAL(18,2), IN trr_impret1 DECIMAL(18,2), IN trr_mpago2 DECIMAL(18,2),
+    IN trr_impret2 DECIMAL(18,2), IN trr_idglosa INT, IN trr_flag INT, IN trr_porcretencion DECIMAL(8,2),
+    IN trr_ventas_id_registro INT, IN trr_clase_cambio VARCHAR(2), IN trr_fcob DATETIME)
+BEGIN
+    INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ventas_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc,
+        trr_sfactu, trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2,
+        trr_idglosa, trr_flag, trr_porcretencion, trr_clase_cambio, trr_fcob)
+    VALUES (NULLIF(trr_ventas_id_registro, 0), trr_ccia, trr_cperiodo, trr_ncom, IFNULL(trr_idcta, 0), IFNULL(trr_tidoc, ''),
+        IFNULL(trr_sfactu, ''), IFNULL(trr_nfactu, ''), trr_fcom, trr_fcome, IFNULL(trr_moneda, '01'), IFNULL(trr_tcam, 0),
+        IFNULL(trr_mpago1, 0), IFNULL(trr_impret1, 0), IFNULL(trr_mpago2, 0), IFNULL(trr_impret2, 0), IFNULL(trr_idglosa, 0),
+        IFNULL(trr_flag, 1), IFNULL(trr_porcretencion, 0), IFNULL(trr_clase_cambio, ''), trr_fcob)
+    ON DUPLICATE KEY UPDATE trr_idcta = VALUES(trr_idcta), trr_tidoc = VALUES(trr_tidoc), trr_sfactu = VALUES(trr_sfactu),
+        trr_nfactu = VALUES(trr_nfactu), trr_fcom = VALUES(trr_fcom), trr_fcome = VALUES(trr_fcome),
+        trr_moneda = VALUES(trr_moneda), trr_tcam = VALUES(trr_tcam), trr_mpago1 = VALUES(trr_mpago1),
+        trr_impret1 = VALUES(trr_impret1), trr_mpago2 = VALUES(trr_mpago2), trr_impret2 = VALUES(trr_impret2),
+        trr_idglosa = VALUES(trr_idglosa), trr_flag = VALUES(trr_flag), trr_porcretencion = VALUES(trr_porcretencion),
+        trr_clase_cambio = VALUES(trr_clase_cambio), trr_fcob = VALUES(trr_fcob);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_CAB_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
+BEGIN
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.mcd_empresa AND c.trr_cperiodo = d.mcd_periodo
+       AND c.trr_idsubdiario = d.mcd_idsubdiario AND c.trr_registro_contable = d.mcd_registro
+     WHERE c.trr_ccia = trc_empresa AND c.trr_cperiodo = trc_periodo AND c.trr_ncom = trc_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = m.mcc_empresa AND c.trr_cperiodo = m.mcc_periodo
+       AND c.trr_idsubdiario = m.mcc_idsubdiario AND c.trr_registro_contable = m.mcc_registro
+     WHERE c.trr_ccia = trc_empresa AND c.trr_cperiodo = trc_periodo AND c.trr_ncom = trc_registro;
+    DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
+    DELETE FROM TRETENCIONES_VENTAS_CAB WHERE trr_ccia = trc_empresa AND trr_cperiodo = trc_periodo AND trr_ncom = trc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_DELETE(IN trc_empresa CHAR(2), IN trc_periodo CHAR(4), IN trc_registro CHAR(8))
+BEGIN
+    DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = trc_empresa AND trrd_cperiodo = trc_periodo AND trrd_ncom = trc_registro;
+END //
+
+-- The lines of the withholdings asked for (dates never NULL, as in the header).
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_CONSULTA(
+    IN ccia CHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdoc VARCHAR(3), IN seriedoc VARCHAR(20), IN numerodoc VARCHAR(20))
+BEGIN
+    SELECT d.trrd_ccia, d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm, d.trrd_nrodoc, d.trrd_tipdoc,
+           IFNULL(d.trrd_fecemi, c.trr_fcom) AS trrd_fecemi, d.trrd_mpago1, d.trrd_mpago2, d.trrd_impret1, d.trrd_impret2,
+           d.trrd_idccosto, d.trrd_mnddoc, IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y'), '') AS dtrrd_fecemi, IFNULL(m.mnd_sigla, '') AS dmnddoc_3a,
+           IFNULL(cc.t_centro_costo, '') AS dccosto, d.trrd_concepto, IFNULL(tc.tcc_descripcion, '') AS trrd_dconcepto,
+           c.trr_ventas_id_registro, d.trrd_fvenc, IFNULL(DATE_FORMAT(d.trrd_fvenc, '%d/%m/%Y'), '') AS trrd_dfvenc,
+           IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat, d.trrd_tcambio_prov, d.trrd_montotot_original_1,
+           d.trrd_montotot_original_2, d.trrd_idcta
+      FROM TRETENCIONES_VENTAS_DET d
+      JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.trrd_mnddoc
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.trrd_idccosto
+      LEFT JOIN TCONCEPTOS_CONTABLES tc ON tc.tcc_empresa = d.trrd_ccia AND tc.tcc_codigo = d.trrd_concepto
+     WHERE (NULLIF(ccia, '') IS NULL OR d.trrd_ccia = ccia)
+       AND (NULLIF(periodo, '') IS NULL OR d.trrd_cperiodo = periodo)
+       AND (NULLIF(mes, '') IS NULL OR LEFT(d.trrd_ncom, 2) = mes)
+       AND (NULLIF(numero, '') IS NULL OR d.trrd_ncom = numero OR SUBSTRING(d.trrd_ncom, 3) = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (NULLIF(fechafin, '') IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (NULLIF(tipdoc, '') IS NULL OR d.trrd_tipdoc = tipdoc)
+       AND (NULLIF(CONCAT(IFNULL(seriedoc, ''), IFNULL(numerodoc, '')), '') IS NULL
+            OR d.trrd_nrodoc = CONCAT(IFNULL(seriedoc, ''), '-', IFNULL(numerodoc, '')))
+     ORDER BY d.trrd_ncom, d.trrd_nroitm;
+END //
+
+-- Inserts or replaces a withholding line; it takes its header's id.
+CREATE OR REPLACE PROCEDURE USP_TRETENCIONES_VENTAS_DET_UPDATE(
+    IN trrd_ccia CHAR(2), IN trrd_cperiodo CHAR(4), IN trrd_ncom CHAR(8), IN trrd_nroitm VARCHAR(5), IN trrd_tipdoc VARCHAR(3),
+    IN trrd_nrodoc VARCHAR(40), IN trrd_fecemi DATETIME, IN trrd_mpago1 DECIMAL(18,2), IN trrd_mpago2 DECIMAL(18,2),
+    IN trrd_impret1 DECIMAL(18,2), IN trrd_impret2 DECIMAL(18,2), IN trrd_idccosto INT, IN trrd_mnddoc VARCHAR(2),
+    IN trrd_concepto VARCHAR(3), IN trr_ventas_id_registro INT, IN trrd_fvenc DATETIME, IN trrd_tcambio_prov DECIMAL(12,6),
+    IN trrd_montotot_original_1 DECIMAL(18,2), IN trrd_montotot_original_2 DECIMAL(18,2), IN trrd_idcta INT)
+BEGIN
+    REPLACE INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc,
+        trrd_fecemi, trrd_mpago1, trrd_mpago2, trrd_impret1, trrd_impret2, trrd_idccosto, trrd_mnddoc, trrd_concepto,
+        trr_ventas_id_registro, trrd_fvenc, trrd_tcambio_prov, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta)
+    VALUES (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, IFNULL(trrd_tipdoc, ''), IFNULL(trrd_nrodoc, ''), trrd_fecemi,
+        IFNULL(trrd_mpago1, 0), IFNULL(trrd_mpago2, 0), IFNULL(trrd_impret1, 0), IFNULL(trrd_impret2, 0),
+        IFNULL(trrd_idccosto, 0), IFNULL(trrd_mnddoc, ''), IFNULL(trrd_concepto, ''),
+        IFNULL((SELECT c.trr_ventas_id_registro FROM TRETENCIONES_VENTAS_CAB c WHERE c.trr_ccia = trrd_ccia
+                   AND c.trr_cperiodo = trrd_cperiodo AND c.trr_ncom = trrd_ncom), IFNULL(trr_ventas_id_registro, 0)),
+        trrd_fvenc, IFNULL(trrd_tcambio_prov, 0), IFNULL(trrd_montotot_original_1, 0), IFNULL(trrd_montotot_original_2, 0),
+        IFNULL(trrd_idcta, 0));
+END //
+
+-- The active sales documents of a customer (iddetalle its id) issued between the dates (yyyymmdd),
+-- with the withholding at porcentaje_retencion in both currencies (tipo_cambio when the document
+-- has none), leaving out those already withheld in another withholding than the one being edited
+-- (periodo_descartar, registro_descartar). selecciona starts false (a flag column, as the grid's
+-- check box wants).
+CREATE OR REPLACE PROCEDURE USP_GENERA_RETENCIONES_VENTAS(
+    IN ccia VARCHAR(2), IN iddetalle VARCHAR(15), IN fechaini VARCHAR(10), IN fechafin VARCHAR(10),
+    IN porcentaje_retencion DECIMAL(8,2), IN numerodoclike VARCHAR(20), IN tipo_cambio DECIMAL(12,6),
+    IN periodo_descartar VARCHAR(4), IN registro_descartar VARCHAR(8), IN periodo_contable VARCHAR(4))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_generar_ret_ventas;
+    CREATE TEMPORARY TABLE tmp_generar_ret_ventas (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, v.trv_entidad AS id_ctacte, v.trv_tdoc AS trrd_tipdoc,
+           IFNULL(dc.tdoc_sigla, '') AS siglatipdoc_3a, IFNULL(dc.tdoc_descripcion, '') AS dtipdoc_3a,
+           IFNULL(dc.tdoc_sunat, '') AS trrd_codsunat, CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS trrd_nrodoc,
+           v.trv_femision AS trrd_fecemi, DATE_FORMAT(v.trv_femision, '%d/%m/%Y') AS dtrrd_fecemi,
+           IFNULL(v.trv_fvencimiento, v.trv_femision) AS f_vencimiento, v.trv_moneda AS trrd_mnddoc,
+           IFNULL(m.mnd_sigla, '') AS dmnddoc_3a, IFNULL(NULLIF(v.trv_tcambio, 0), tipo_cambio) AS t_cambio_compra,
+           v.trv_total1 AS totalcompra_1, v.trv_total2 AS totalcompra_2,
+           v.trv_total1 AS trrd_mpago1, v.trv_total2 AS trrd_mpago2,
+           ROUND(v.trv_total1 * porcentaje_retencion / 100, 2) AS trrd_impret1,
+           ROUND(v.trv_total2 * porcentaje_retencion / 100, 2) AS trrd_impret2,
+           IFNULL(v.trv_glosa, '') AS dfich_3, 0 AS trrd_idccosto, '' AS ccosto_3a, '' AS dccosto,
+           '' AS concepto, '' AS dconcepto
+      FROM TRVENTAS_CAB v
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = v.trv_empresa AND dc.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+     WHERE v.trv_empresa = ccia AND IFNULL(v.trv_flag, 1) = 1
+       AND (iddetalle IS NULL OR v.trv_entidad = iddetalle)
+       AND (fechaini IS NULL OR v.trv_femision >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR v.trv_femision < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (numerodoclike IS NULL OR v.trv_ndoc LIKE CONCAT('%', numerodoclike, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TRETENCIONES_VENTAS_DET d
+                        WHERE d.trrd_ccia = v.trv_empresa AND d.trrd_tipdoc = v.trv_tdoc
+                          AND d.trrd_nrodoc = CONCAT(v.trv_sdoc, '-', v.trv_ndoc)
+                          AND NOT (d.trrd_cperiodo <=> periodo_descartar AND d.trrd_ncom <=> registro_descartar))
+     ORDER BY v.trv_femision, v.trv_tdoc, v.trv_sdoc, v.trv_ndoc;
+    SELECT * FROM tmp_generar_ret_ventas;
+    DROP TEMPORARY TABLE tmp_generar_ret_ventas;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Quotes and orders: their kinds (TTIPO_RPEDIDO), headers and lines. inc_registro is the month
+-- and a 6-digit number.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TTIPO_RPEDIDO (
+    tven_empresa     CHAR(2) NOT NULL,
+    tven_codigo      VARCHAR(3) NOT NULL,
+    tven_sigla       VARCHAR(10) NOT NULL DEFAULT '',
+    tven_descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    tven_activo      INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_CAB (
+    inc_empresa                CHAR(2) NOT NULL,
+    inc_periodo                CHAR(4) NOT NULL,
+    inc_tipo                   VARCHAR(3) NOT NULL,
+    inc_registro               VARCHAR(8) NOT NULL,
+    inc_fecha                  DATE NULL,
+    inc_identidad              INT NULL,
+    inc_idformapago            INT NULL,
+    inc_idccosto               INT NULL,
+    inc_idvendedor             INT NULL,
+    inc_igv                    DECIMAL(8,2) NULL,
+    inc_afecto                 INT NULL,
+    inc_vvalor                 DECIMAL(18,6) NULL,
+    inc_vigv                   DECIMAL(18,6) NULL,
+    inc_vtotal                 DECIMAL(18,6) NULL,
+    inc_alclc                  VARCHAR(3) NULL,
+    inc_altc                   DECIMAL(12,6) NULL,
+    inc_almon                  VARCHAR(2) NULL,
+    inc_glosa                  VARCHAR(500) NULL,
+    inc_estado                 INT NULL,
+    inc_identidad_referencia   INT NULL,
+    inc_referencia01           VARCHAR(200) NULL,
+    inc_referencia02           VARCHAR(200) NULL,
+    inc_referencia03           VARCHAR(200) NULL,
+    inc_referencia04           VARCHAR(200) NULL,
+    inc_contactoclie           VARCHAR(200) NULL,
+    inc_fecha_ref              DATETIME NULL,
+    inc_usuario_edita          VARCHAR(20) NULL,
+    inc_fecha_edita            DATETIME NULL,
+    inc_registro_ref           VARCHAR(20) NULL,
+    inc_registro_guia          VARCHAR(20) NULL,
+    inc_asigna_instrumentista  TINYINT(1) NULL,
+    inc_detalle_cotizacion01   VARCHAR(500) NULL,
+    inc_detalle_cotizacion02   VARCHAR(500) NULL,
+    inc_dias_entrega           INT NULL,
+    inc_condicion_entrega      TINYINT NULL,
+    inc_idglosa_garantia       INT NULL,
+    inc_glosa_garantia         VARCHAR(500) NULL,
+    inc_esteril                TINYINT(1) NULL,
+    inc_diasvalidez_oferta     INT NULL,
+    inc_idlocal                INT NULL,
+    inc_idgrupocuentabanco     INT NULL,
+    inc_precioincluyeigv       TINYINT(1) NULL,
+    PRIMARY KEY (inc_empresa, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_DET (
+    ind_empresa        CHAR(2) NOT NULL,
+    ind_periodo        CHAR(4) NOT NULL,
+    ind_tipo           VARCHAR(3) NOT NULL,
+    ind_registro       VARCHAR(8) NOT NULL,
+    ind_item           DECIMAL(6,0) NOT NULL,
+    ind_idarticulo     INT NULL,
+    ind_idlote         INT NULL,
+    ind_cantidad       DECIMAL(18,6) NULL,
+    ind_precio         DECIMAL(18,6) NULL,
+    ind_vbruto         DECIMAL(18,6) NULL,
+    ind_descuento01    DECIMAL(18,6) NULL,
+    ind_descuento02    DECIMAL(18,6) NULL,
+    ind_descuento03    DECIMAL(18,6) NULL,
+    ind_descuento04    DECIMAL(18,6) NULL,
+    ind_descuento05    DECIMAL(18,6) NULL,
+    ind_totaldescuento DECIMAL(18,6) NULL,
+    ind_vventa         DECIMAL(18,6) NULL,
+    ind_vigv           DECIMAL(18,6) NULL,
+    ind_vtotal         DECIMAL(18,6) NULL,
+    ind_glosa          VARCHAR(500) NULL,
+    ind_serie          VARCHAR(50) NULL,
+    PRIMARY KEY (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TTIPO_RPEDIDO(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM TTIPO_RPEDIDO t
+     WHERE (ptven_empresa IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (ptven_codigo IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_empresa, t.tven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TTIPO_RPEDIDO(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100),
+    IN ptven_activo INT)
+BEGIN
+    INSERT INTO TTIPO_RPEDIDO (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo)
+    VALUES (ptven_empresa, ptven_codigo, IFNULL(ptven_sigla, ''), IFNULL(ptven_descripcion, ''), IFNULL(ptven_activo, 1));
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TTIPO_RPEDIDO(
+    IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3), IN ptven_sigla VARCHAR(10), IN ptven_descripcion VARCHAR(100),
+    IN ptven_activo INT)
+BEGIN
+    UPDATE TTIPO_RPEDIDO SET tven_sigla = IFNULL(ptven_sigla, ''), tven_descripcion = IFNULL(ptven_descripcion, ''),
+           tven_activo = IFNULL(ptven_activo, 1)
+     WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TTIPO_RPEDIDO(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    DELETE FROM TTIPO_RPEDIDO WHERE tven_empresa = ptven_empresa AND tven_codigo = ptven_codigo;
+END //
+
+-- The next 6-digit number of a month's quotes/orders of a kind.
+CREATE OR REPLACE FUNCTION UFC_TRPEDIDO_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM TRPEDIDO_CAB c
+                         WHERE c.inc_empresa = empresa AND c.inc_periodo = periodo AND c.inc_tipo = TRIM(tipo)
+                           AND LEFT(c.inc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The headers asked for with their customer, reference customer, payment, cost centre, currency,
+-- salesman and local; the sales document made from them (TRVENTAS_CAB.trv_serie_pedido /
+-- trv_numero_pedido hold the order's period+kind and number). Columns nobody records are NULL.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2),
+    IN pinc_registro VARCHAR(8), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT,
+    IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT)
+BEGIN
+    SELECT c.inc_empresa, c.inc_periodo, c.inc_tipo, c.inc_registro, c.inc_vvalor, c.inc_vigv, c.inc_vtotal, c.inc_fecha,
+           c.inc_identidad, c.inc_idformapago, c.inc_idccosto, c.inc_alclc, c.inc_altc, c.inc_almon, c.inc_glosa, c.inc_igv,
+           c.inc_afecto, c.inc_usuario_edita, c.inc_fecha_edita, c.inc_estado, c.inc_idvendedor, c.inc_identidad_referencia,
+           r.c_ctacte AS c_ctacte_referencia, r.c_numero_documento AS c_numero_documento_referencia,
+           r.t_razon_social AS t_razon_social_referencia, c.inc_fecha_ref, c.inc_referencia01, c.inc_referencia02,
+           c.inc_referencia03, c.inc_referencia04, c.inc_contactoclie, t.tven_descripcion, c.inc_registro_ref,
+           ct.c_ctacte, ct.c_numero_documento, ct.t_razon_social, fp.c_forma_pago, fp.t_forma_pago,
+           cc.c_centro_costo, cc.t_centro_costo, cc.t_centro_costo AS cc_descripcion, m.mnd_des, m.mnd_sigla,
+           v.c_vendedor, v.t_vendedor, c.inc_registro_guia, c.inc_asigna_instrumentista, c.inc_detalle_cotizacion01,
+           c.inc_detalle_cotizacion02, rv.trv_periodo AS rventa_periodo, rv.trv_tipo AS rventa_tipo,
+           rv.trv_registro AS rventa_registro, c.inc_dias_entrega, c.inc_condicion_entrega, c.inc_idglosa_garantia,
+           c.inc_glosa_garantia, c.inc_esteril, c.inc_diasvalidez_oferta, LEFT(c.inc_registro, 2) AS inc_mes,
+           SUBSTRING(c.inc_registro, 3) AS inc_correlativo, c.inc_idlocal, l.LCodigo AS c_local, l.LDescri AS t_local,
+           rv.trv_registro AS cotizacion_rventareg, rv.trv_tdoc AS cotizacion_rventatdoc, rv.trv_sdoc AS cotizacion_rventasdoc,
+           rv.trv_ndoc AS cotizacion_rventandoc, NULL AS c_detraccion, NULL AS t_detraccion, NULL AS percent_detraccion,
+           NULL AS pre_guia, ct.t_email, ct.t_telefono1, c.inc_registro_ref AS registro_cotizacion,
+           CASE WHEN EXISTS (SELECT 1 FROM TRPEDIDOKIT_DET k WHERE k.kig_empresa = c.inc_empresa AND k.kig_periodo = c.inc_periodo
+                                AND k.kig_tipo = c.inc_tipo AND k.kig_registro = c.inc_registro) THEN 1 ELSE 0 END AS estapreguia, c.inc_idgrupocuentabanco,
+           NULL AS c_grupocuentabanco, NULL AS t_grupocuentabanco, c.inc_precioincluyeigv
+      FROM TRPEDIDO_CAB c
+      LEFT JOIN TTIPO_RPEDIDO t ON t.tven_empresa = c.inc_empresa AND t.tven_codigo = c.inc_tipo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+      LEFT JOIN TLOCAL l ON l.Local_Id = c.inc_idlocal
+      LEFT JOIN TRVENTAS_CAB rv ON rv.trv_empresa = c.inc_empresa AND rv.trv_serie_pedido = CONCAT(c.inc_periodo, c.inc_tipo)
+                               AND rv.trv_numero_pedido = c.inc_registro
+     WHERE (pinc_empresa IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (pinc_periodo IS NULL OR c.inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR c.inc_tipo = pinc_tipo)
+       AND (pinc_mes IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
+       AND (pinc_registro IS NULL OR c.inc_registro = pinc_registro)
+       AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
+       AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
+       AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
+       AND (pinc_idformapago IS NULL OR c.inc_idformapago = pinc_idformapago)
+       AND (pinc_idccosto IS NULL OR c.inc_idccosto = pinc_idccosto)
+       AND (pinc_idvendedor IS NULL OR c.inc_idvendedor = pinc_idvendedor)
+     ORDER BY c.inc_periodo, c.inc_tipo, c.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT,
+    IN pinc_igv DECIMAL(8,2), IN pinc_afecto INT, IN pinc_vvalor DECIMAL(18,6), IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6), IN pinc_alclc VARCHAR(3), IN pinc_altc DECIMAL(12,6), IN pinc_almon VARCHAR(2),
+    IN pinc_glosa VARCHAR(500), IN pinc_estado INT, IN pinc_identidad_referencia INT, IN pinc_referencia01 VARCHAR(200),
+    IN pinc_referencia02 VARCHAR(200), IN pinc_referencia03 VARCHAR(200), IN pinc_referencia04 VARCHAR(200),
+    IN pinc_contactoclie VARCHAR(200), IN pinc_fecha_ref DATETIME, IN pinc_usuario_edita VARCHAR(20),
+    IN pinc_fecha_edita DATETIME, IN pinc_registro_ref VARCHAR(20), IN pinc_registro_guia VARCHAR(20),
+    IN pinc_asigna_instrumentista TINYINT, IN pinc_detalle_cotizacion01 VARCHAR(500), IN pinc_detalle_cotizacion02 VARCHAR(500),
+    IN pinc_dias_entrega INT, IN pinc_condicion_entrega TINYINT, IN pinc_idglosa_garantia INT,
+    IN pinc_glosa_garantia VARCHAR(500), IN pinc_esteril TINYINT, IN pinc_diasvalidez_oferta INT, IN pinc_idlocal INT,
+    IN pinc_idgrupocuentabanco INT, IN pinc_precioincluyeigv TINYINT)
+BEGIN
+    INSERT INTO TRPEDIDO_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha, inc_identidad, inc_idformapago,
+        inc_idccosto, inc_idvendedor, inc_igv, inc_afecto, inc_vvalor, inc_vigv, inc_vtotal, inc_alclc, inc_altc, inc_almon,
+        inc_glosa, inc_estado, inc_identidad_referencia, inc_referencia01, inc_referencia02, inc_referencia03, inc_referencia04,
+        inc_contactoclie, inc_fecha_ref, inc_usuario_edita, inc_fecha_edita, inc_registro_ref, inc_registro_guia,
+        inc_asigna_instrumentista, inc_detalle_cotizacion01, inc_detalle_cotizacion02, inc_dias_entrega, inc_condicion_entrega,
+        inc_idglosa_garantia, inc_glosa_garantia, inc_esteril, inc_diasvalidez_oferta, inc_idlocal, inc_idgrupocuentabanco,
+        inc_precioincluyeigv)
+    VALUES (pinc_empresa, pinc_periodo, pinc_tipo, pinc_registro, pinc_fecha, pinc_identidad, pinc_idformapago,
+        pinc_idccosto, pinc_idvendedor, pinc_igv, pinc_afecto, pinc_vvalor, pinc_vigv, pinc_vtotal, pinc_alclc, pinc_altc,
+        pinc_almon, pinc_glosa, pinc_estado, pinc_identidad_referencia, pinc_referencia01, pinc_referencia02,
+        pinc_referencia03, pinc_referencia04, pinc_contactoclie, pinc_fecha_ref, pinc_usuario_edita,
+        IFNULL(pinc_fecha_edita, NOW()), pinc_registro_ref, pinc_registro_guia, pinc_asigna_instrumentista,
+        pinc_detalle_cotizacion01, pinc_detalle_cotizacion02, pinc_dias_entrega, pinc_condicion_entrega,
+        pinc_idglosa_garantia, pinc_glosa_garantia, pinc_esteril, pinc_diasvalidez_oferta, pinc_idlocal,
+        pinc_idgrupocuentabanco, pinc_precioincluyeigv);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_fecha DATE, IN pinc_identidad INT, IN pinc_idformapago INT, IN pinc_idccosto INT, IN pinc_idvendedor INT,
+    IN pinc_igv DECIMAL(8,2), IN pinc_afecto INT, IN pinc_vvalor DECIMAL(18,6), IN pinc_vigv DECIMAL(18,6),
+    IN pinc_vtotal DECIMAL(18,6), IN pinc_alclc VARCHAR(3), IN pinc_altc DECIMAL(12,6), IN pinc_almon VARCHAR(2),
+    IN pinc_glosa VARCHAR(500), IN pinc_estado INT, IN pinc_identidad_referencia INT, IN pinc_referencia01 VARCHAR(200),
+    IN pinc_referencia02 VARCHAR(200), IN pinc_referencia03 VARCHAR(200), IN pinc_referencia04 VARCHAR(200),
+    IN pinc_contactoclie VARCHAR(200), IN pinc_fecha_ref DATETIME, IN pinc_usuario_edita VARCHAR(20),
+    IN pinc_fecha_edita DATETIME, IN pinc_registro_ref VARCHAR(20), IN pinc_registro_guia VARCHAR(20),
+    IN pinc_asigna_instrumentista TINYINT, IN pinc_detalle_cotizacion01 VARCHAR(500), IN pinc_detalle_cotizacion02 VARCHAR(500),
+    IN pinc_dias_entrega INT, IN pinc_condicion_entrega TINYINT, IN pinc_idglosa_garantia INT,
+    IN pinc_glosa_garantia VARCHAR(500), IN pinc_esteril TINYINT, IN pinc_diasvalidez_oferta INT, IN pinc_idlocal INT,
+    IN pinc_idgrupocuentabanco INT, IN pinc_precioincluyeigv TINYINT)
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_fecha = pinc_fecha, inc_identidad = pinc_identidad, inc_idformapago = pinc_idformapago,
+           inc_idccosto = pinc_idccosto, inc_idvendedor = pinc_idvendedor, inc_igv = pinc_igv, inc_afecto = pinc_afecto,
+           inc_vvalor = pinc_vvalor, inc_vigv = pinc_vigv, inc_vtotal = pinc_vtotal, inc_alclc = pinc_alclc,
+           inc_altc = pinc_altc, inc_almon = pinc_almon, inc_glosa = pinc_glosa, inc_estado = pinc_estado,
+           inc_identidad_referencia = pinc_identidad_referencia, inc_referencia01 = pinc_referencia01,
+           inc_referencia02 = pinc_referencia02, inc_referencia03 = pinc_referencia03, inc_referencia04 = pinc_referencia04,
+           inc_contactoclie = pinc_contactoclie, inc_fecha_ref = pinc_fecha_ref, inc_usuario_edita = pinc_usuario_edita,
+           inc_fecha_edita = IFNULL(pinc_fecha_edita, NOW()), inc_registro_ref = pinc_registro_ref,
+           inc_registro_guia = pinc_registro_guia, inc_asigna_instrumentista = pinc_asigna_instrumentista,
+           inc_detalle_cotizacion01 = pinc_detalle_cotizacion01, inc_detalle_cotizacion02 = pinc_detalle_cotizacion02,
+           inc_dias_entrega = pinc_dias_entrega, inc_condicion_entrega = pinc_condicion_entrega,
+           inc_idglosa_garantia = pinc_idglosa_garantia, inc_glosa_garantia = pinc_glosa_garantia, inc_esteril = pinc_esteril,
+           inc_diasvalidez_oferta = pinc_diasvalidez_oferta, inc_idlocal = pinc_idlocal,
+           inc_idgrupocuentabanco = pinc_idgrupocuentabanco, inc_precioincluyeigv = pinc_precioincluyeigv
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB_REFERENCIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_registro_ref VARCHAR(20))
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_registro_ref = pinc_registro_ref
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_CAB_GUIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8),
+    IN pinc_registro_guia VARCHAR(20))
+BEGIN
+    UPDATE TRPEDIDO_CAB SET inc_registro_guia = pinc_registro_guia
+     WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo AND inc_registro = pinc_registro;
+END //
+
+-- An order goes with its lines.
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_CAB(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_DET WHERE ind_empresa = pinc_empresa AND ind_periodo = pinc_periodo AND ind_tipo = pinc_tipo
+                               AND ind_registro = pinc_registro;
+    DELETE FROM TRPEDIDO_CAB WHERE inc_empresa = pinc_empresa AND inc_periodo = pinc_periodo AND inc_tipo = pinc_tipo
+                               AND inc_registro = pinc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_DET WHERE ind_empresa = pind_empresa AND ind_periodo = pind_periodo AND ind_tipo = pind_tipo
+                               AND ind_registro = pind_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0), IN pind_idarticulo DECIMAL(18,0), IN pind_idlote INT, IN pind_cantidad DECIMAL(18,6),
+    IN pind_precio DECIMAL(18,6), IN pind_vbruto DECIMAL(18,6), IN pind_descuento01 DECIMAL(18,6),
+    IN pind_descuento02 DECIMAL(18,6), IN pind_descuento03 DECIMAL(18,6), IN pind_descuento04 DECIMAL(18,6),
+    IN pind_descuento05 DECIMAL(18,6), IN pind_totaldescuento DECIMAL(18,6), IN pind_vventa DECIMAL(18,6),
+    IN pind_vigv DECIMAL(18,6), IN pind_vtotal DECIMAL(18,6), IN pind_glosa VARCHAR(500), IN pind_serie VARCHAR(50))
+BEGIN
+    INSERT INTO TRPEDIDO_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote,
+        ind_cantidad, ind_precio, ind_vbruto, ind_descuento01, ind_descuento02, ind_descuento03, ind_descuento04,
+        ind_descuento05, ind_totaldescuento, ind_vventa, ind_vigv, ind_vtotal, ind_glosa, ind_serie)
+    VALUES (pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item, pind_idarticulo, pind_idlote, pind_cantidad,
+        pind_precio, pind_vbruto, pind_descuento01, pind_descuento02, pind_descuento03, pind_descuento04, pind_descuento05,
+        pind_totaldescuento, pind_vventa, pind_vigv, pind_vtotal, pind_glosa, pind_serie);
+END //
+
+-- The lines of an order (pind_item one of them) with the article, the customer, the salesman and
+-- the company, for the list and the printed quote (SPU_LISTAR_COTIZACION); columns nobody records
+-- are NULL.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_DET(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo, d.ind_idlote,
+           NULL AS c_lote, d.ind_serie, d.ind_cantidad, d.ind_precio, d.ind_vbruto, d.ind_descuento01, d.ind_descuento02,
+           d.ind_descuento03, d.ind_descuento04, d.ind_descuento05, d.ind_totaldescuento, d.ind_vventa, d.ind_vigv,
+           d.ind_vtotal, d.ind_glosa, a.c_articulo, a.t_articulo, a.t_articulo AS t_articulo_serie, NULL AS peso,
+           NULL AS grupo01, NULL AS t_marca, NULL AS t_procedencia, c.inc_empresa AS emp_codigo, e.emp_razonsocial,
+           e.emp_direccion, e.emp_ruc, e.emp_telefonos, u.c_unidad_medida,
+           c.inc_vvalor AS total_venta, c.inc_vigv AS total_igv, c.inc_vtotal AS total_a_pagar, NULL AS total_en_letras,
+           c.inc_afecto AS condicion_afecto, NULL AS emp_logo, NULL AS emp_referencia01, NULL AS emp_correo,
+           c.inc_usuario_edita AS user_login, c.inc_fecha, v.t_vendedor, NULL AS t_ctacte_giro, ct.t_razon_social,
+           ct.c_numero_documento, ct.t_direccion_ctacte, c.inc_contactoclie AS t_contacto, ct.t_telefono1 AS telefonos,
+           fp.t_forma_pago, c.inc_identidad_referencia, r.c_ctacte AS c_ctacte_referencia,
+           r.c_numero_documento AS c_numero_documento_referencia, r.t_razon_social AS t_razon_social_referencia,
+           c.inc_referencia01, c.inc_referencia02, c.inc_referencia03, c.inc_referencia04, c.inc_fecha_ref,
+           NOW() AS F_IMPRESION, m.mnd_cod, m.mnd_sigla, m.mnd_des, m.mnd_abrev, NULL AS correo_ventas,
+           c.inc_asigna_instrumentista, c.inc_detalle_cotizacion01, c.inc_detalle_cotizacion02, c.inc_glosa, c.inc_vvalor,
+           c.inc_vigv, c.inc_vtotal, NULL AS user_nom, e.emp_gerente, ct.t_email AS ctacte_email,
+           c.inc_glosa_garantia AS garantia, c.inc_dias_entrega AS plazo_entrega, c.inc_esteril AS `cotización_esteril`,
+           NULL AS marcas, NULL AS procedencias, NULL AS emp_firma_digital, NULL AS kic_c_articulo, NULL AS kic_t_articulo,
+           NULL AS inc_fecha_ref_obs, c.inc_diasvalidez_oferta, NULL AS contizacion_relacionado,
+           d.ind_idarticulo AS ind_idarticulo_grupo, d.ind_cantidad AS ind_cantidad_grupo
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.inc_almon
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.inc_empresa
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+     WHERE (pind_empresa IS NULL OR d.ind_empresa = pind_empresa)
+       AND (pind_periodo IS NULL OR d.ind_periodo = pind_periodo)
+       AND (pind_tipo IS NULL OR d.ind_tipo = pind_tipo)
+       AND (pind_registro IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+     ORDER BY d.ind_item;
+END //
+
+-- The next 6-digit number of a month's sales withholdings.
+CREATE OR REPLACE PROCEDURE UFC_RETENCION_VENTAS_MAXIMO_REGISTRO(IN empresa CHAR(2), IN periodo CHAR(4), IN mes CHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trr_ncom, 3) AS UNSIGNED)) FROM TRETENCIONES_VENTAS_CAB c
+                         WHERE c.trr_ccia = empresa AND c.trr_cperiodo = periodo AND LEFT(c.trr_ncom, 2) = mes), 0) + 1,
+                6, '0') AS MAXIMO_NUMERO;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Credit and debit note kinds of a sales document (the SUNAT kinds of notes: tsbc_tipo_sunat is
+-- the note's document kind, 07 credit, 08 debit); rows in seed_ventas3.sql.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TCODIGOS_T_NOTA_VENTAS (
+    tsbc_tipo_sunat  VARCHAR(2) NOT NULL,
+    tsbc_codigo      VARCHAR(2) NOT NULL,
+    tsbc_descripcion VARCHAR(150) NOT NULL DEFAULT '',
+    PRIMARY KEY (tsbc_tipo_sunat, tsbc_codigo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TCODIGOS_T_NOTA_VENTAS(
+    IN LP_COD_SUNAT VARCHAR(2), IN LP_CODIGO VARCHAR(2), IN LP_DESCRIPCION VARCHAR(150), IN LP_ORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT n.tsbc_tipo_sunat, n.tsbc_codigo, n.tsbc_descripcion
+      FROM TCODIGOS_T_NOTA_VENTAS n
+     WHERE (LP_COD_SUNAT IS NULL OR n.tsbc_tipo_sunat = LP_COD_SUNAT)
+       AND (LP_CODIGO IS NULL OR n.tsbc_codigo = LP_CODIGO)
+       AND (LP_DESCRIPCION IS NULL OR n.tsbc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+    UNION ALL
+    SELECT IFNULL(LP_COD_SUNAT, ''), '', '' FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN tsbc_descripcion ELSE tsbc_codigo END;
+END //
+
+-- An article's warehouse locations (tubicaciones_almacen, 13_compras_almacen.sql) by id, code,
+-- part of the name or start of the code; n_ubicacion_grande 1 for a reserve (bulk) location.
+CREATE OR REPLACE PROCEDURE USP_TUBICACION_CONSULTA(
+    IN LP_ID_UBICACION VARCHAR(10), IN LP_C_UBICACION VARCHAR(30), IN LP_T_UBICACION VARCHAR(100), IN LP_ORDEN INT,
+    IN LP_VER_BLANCO INT, IN LP_CODIGO_LIKE VARCHAR(30))
+BEGIN
+    SELECT u.tub_idubicacion AS id_ubicacion, u.tub_codigoubicacion AS c_ubicacion, u.tub_descripcion AS t_ubicacion,
+           u.tub_esreserva AS n_ubicacion_grande
+      FROM tubicaciones_almacen u
+     WHERE (LP_ID_UBICACION IS NULL OR u.tub_idubicacion = LP_ID_UBICACION)
+       AND (LP_C_UBICACION IS NULL OR u.tub_codigoubicacion = LP_C_UBICACION)
+       AND (LP_T_UBICACION IS NULL OR u.tub_descripcion LIKE CONCAT('%', LP_T_UBICACION, '%'))
+       AND (LP_CODIGO_LIKE IS NULL OR u.tub_codigoubicacion LIKE CONCAT(LP_CODIGO_LIKE, '%'))
+    UNION ALL
+    SELECT 0, '', '', 0 FROM DUAL WHERE IFNULL(LP_VER_BLANCO, 0) = 1
+     ORDER BY CASE WHEN LP_ORDEN = 1 THEN t_ubicacion ELSE c_ubicacion END;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Perception vouchers (TPERCEPCIONES_CAB/DET, 25_ventas2.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- The number (4 digits) of the first (TOP), previous (PREV), next (NEXT) or last (BOTT) voucher
+-- of the company's year (trp_registro is the year's last two digits and that number); nothing when
+-- there is none that way.
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TPERCEPCIONES_CAB(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REG_NUM VARCHAR(10), IN LP_TIPO VARCHAR(4))
+BEGIN
+    SELECT SUBSTRING(c.trp_registro, 3) AS maximo_numero
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.trp_empresa = LP_EMPRESA AND LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2)
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND SUBSTRING(c.trp_registro, 3) < IFNULL(LP_REG_NUM, ''))
+            OR (LP_TIPO = 'NEXT' AND SUBSTRING(c.trp_registro, 3) > IFNULL(LP_REG_NUM, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.trp_registro END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.trp_registro END DESC
+     LIMIT 1;
+END //
+
+-- The active purchase documents issued between the dates (yyyymmdd) that no perception voucher
+-- covers yet, with the perception at LP_PORCENTAJE_PERCEPCION of their total (in their currency).
+-- LP_MODALIDAD is not used by this form of the list.
+CREATE OR REPLACE PROCEDURE USP_CARGAR_DOCUMENTOS_GENERAR_PERCEPCION(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_PORCENTAJE_PERCEPCION DECIMAL(8,2),
+    IN LP_TDOCU VARCHAR(3), IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20), IN LP_MODALIDAD INT)
+BEGIN
+    SELECT 'C' AS c_origen, c.trc_empresa AS tdoc_ccia, c.trc_periodo AS rcompras_periodo, c.trc_tipo AS rcompras_tipo,
+           c.trc_registro AS rcompras_registro, c.trc_moneda AS tdoc_moneda, c.trc_tdoc AS tdoc_cdoc,
+           IFNULL(d.tdoc_sunat, '') AS tdoc_cdoc_sunat, c.trc_sdoc AS tdoc_sdoc, c.trc_ndoc AS tdoc_ndoc,
+           c.trc_femision AS tdoc_f_emision,
+           CASE WHEN c.trc_moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END AS tdoc_importe,
+           c.trc_entidad AS tdoc_id_ctacte, IFNULL(ct.c_ctacte, '') AS tdoc_c_ctacte, IFNULL(ct.t_razon_social, '') AS tdoc_t_ctacte,
+           IFNULL(LP_PORCENTAJE_PERCEPCION, 0) AS porc_percepcion,
+           ROUND(CASE WHEN c.trc_moneda = '02' THEN c.trc_total2 ELSE c.trc_total1 END * IFNULL(LP_PORCENTAJE_PERCEPCION, 0) / 100, 2)
+               AS monto_percepcion,
+           0 AS flag_seleccionar, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS nro_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
+           IFNULL(d.tdoc_descripcion, '') AS t_documento
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trc_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trc_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TDOCU IS NULL OR c.trc_tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR c.trc_sdoc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR c.trc_ndoc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TPERCEPCIONES_DET p
+                        WHERE p.trp_empresa = c.trc_empresa AND p.tdoc = c.trc_tdoc AND p.serie_doc = c.trc_sdoc
+                          AND p.numero_doc = c.trc_ndoc AND p.id_ctacte = c.trc_entidad)
+     ORDER BY c.trc_femision, c.trc_tdoc, c.trc_sdoc, c.trc_ndoc;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- Sales reports (read the sales register TRVENTAS_CAB/DET of 25_ventas2.sql)
+-- ---------------------------------------------------------------------------------------------
+
+-- The sold lines of the active sales documents between two dates (yyyymmdd), in the currency
+-- asked for (02 foreign, else local), credit notes (SUNAT kind 07) with their sign turned; the
+-- report procedures below read it. A view keeps them to one join.
+CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS AS
+SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS registro, v.trv_femision AS fecha,
+       v.trv_tdoc AS tdoc, IFNULL(d.tdoc_sunat, '') AS tdoc_sunat, v.trv_sdoc AS sdoc, v.trv_ndoc AS ndoc,
+       CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
+       v.trv_entidad AS id_entidad, IFNULL(ct.c_ctacte, '') AS c_cliente, IFNULL(ct.t_razon_social, '') AS t_cliente,
+       IFNULL(ct.id_ctacte_giro, 0) AS id_giro, IFNULL(ct.id_ctacte_zona, 0) AS id_zona, IFNULL(ct.id_ctacte_ruta, 0) AS id_ruta,
+       IFNULL(v.trv_idvendedor, 0) AS id_vendedor, l.trvd_idarticulo AS id_articulo, IFNULL(a.c_articulo, '') AS c_articulo,
+       IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(a.id_linea, 0) AS id_linea, IFNULL(u.c_unidad_medida, '') AS umd,
+       IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo, IFNULL(l.trvd_cant, 0) AS cantidad,
+       IFNULL(l.trvd_preun1, 0) AS precio1, IFNULL(l.trvd_preun2, 0) AS precio2, IFNULL(l.trvd_vvta1, 0) AS valor1,
+       IFNULL(l.trvd_vvta2, 0) AS valor2, IFNULL(l.trvd_tot1, 0) AS total1, IFNULL(l.trvd_tot2, 0) AS total2
+  FROM TRVENTAS_CAB v
+  JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                     AND l.trvd_registro = v.trv_registro
+  LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+  LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+  LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+  LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+ WHERE IFNULL(v.trv_flag, 1) = 1 //
+
+-- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTASXCLIENTE(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_NO_CONSIDERAR_VENDEDORES_COMODIN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR CLIENTE' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo03,
+           x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_CLIENTE_INI IS NULL OR x.c_cliente >= LP_C_CLIENTE_INI)
+       AND (LP_C_CLIENTE_FIN IS NULL OR x.c_cliente <= LP_C_CLIENTE_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento, x.c_articulo;
+END //
+
+-- The lines sold of each article (codes LP_C_ARTICULO_INI to _FIN, lines LP_RELACION_C_LINEAS
+-- "id,id,...") between the dates; credit notes count positive with LP_NOTA_CRED_POSITIVO 1, debit
+-- notes (08) only with LP_INCLUIR_NOTA_DEBITO 1.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_ARTICULO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_ARTICULO_INI VARCHAR(30),
+    IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_NOTA_CRED_POSITIVO INT, IN LP_INCLUIR_NOTA_DEBITO INT, IN LP_INCLUIR_COMODINES_VENTAS INT,
+    IN LP_RELACION_C_LINEAS VARCHAR(4000), IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR ARTICULO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida, x.fecha, x.documento,
+           x.c_cliente AS codigo_cliente, x.t_cliente,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_ARTICULO_INI IS NULL OR x.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR x.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_NOTA_DEBITO, 0) = 1)
+       AND (LP_RELACION_C_LINEAS IS NULL OR FIND_IN_SET(x.id_linea, REPLACE(LP_RELACION_C_LINEAS, ' ', '')) > 0)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha, x.documento;
+END //
+
+-- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone,
+-- route and article.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_VENDEDOR(
+    IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_vendedor VARCHAR(10),
+    IN lp_id_entidad VARCHAR(15), IN lp_tipodocumento VARCHAR(3), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(lp_fecha_fin, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo_moneda,
+           IFNULL(vd.c_vendedor, '') AS cod_vendedor, IFNULL(vd.t_vendedor, 'SIN VENDEDOR') AS nom_vendededor,
+           IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta,
+           CONCAT('VENDEDOR: ', IFNULL(vd.t_vendedor, 'SIN VENDEDOR')) AS VM_GLOSA_VENDEDOR,
+           CONCAT('ZONA: ', IFNULL(z.t_ctacte_zona, '')) AS VM_GLOSA_ZONA, CONCAT('RUTA: ', IFNULL(r.t_ctacte_ruta, '')) AS VM_GLOSA_RUTA,
+           CONCAT('TOTAL VENDEDOR ', IFNULL(vd.t_vendedor, 'SIN VENDEDOR')) AS VM_GLOSA_TOT_VENDEDOR,
+           CONCAT('TOTAL ZONA ', IFNULL(z.t_ctacte_zona, '')) AS VM_GLOSA_TOTALES_ZONA,
+           CONCAT('TOTAL RUTA ', IFNULL(r.t_ctacte_ruta, '')) AS VM_GLOSA_TOTALES_RUTA, 'TOTAL GENERAL' AS VM_TOTAL_GENERAL,
+           x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo AS cod_articulo,
+           x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
+           IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(lp_moneda = '02', '02', '01')
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = x.id_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
+     WHERE x.empresa = lp_empresa
+       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
+       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+     ORDER BY nom_vendededor, zona, ruta, CASE WHEN lp_orden = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+-- What was sold to the customers of each business line (lp_id_giro one of them).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_GIRO(
+    IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_entidad VARCHAR(15),
+    IN lp_tipodocumento VARCHAR(3), IN lp_id_giro VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(g.c_ctacte_giro, '') AS c_giro, IFNULL(g.t_ctacte_giro, 'SIN GIRO') AS t_giro, x.c_cliente AS codigo_cliente,
+           x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida,
+           x.signo * x.cantidad AS cantidad, IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor_venta,
+           x.signo * IF(lp_moneda = '02', x.total2, x.total1) AS total
+      FROM VW_TRVENTAS_LINEAS x
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
+     WHERE x.empresa = lp_empresa
+       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+       AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
+     ORDER BY t_giro, CASE WHEN lp_orden = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
+
+-- The customers ranked by what they bought between the dates. The warehouse reasons
+-- (LP_C_TRANSACCION_) are recorded on no sales line: not used.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RANKING_CLIENTES(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSACCION_INI VARCHAR(20),
+    IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2))
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(x.signo * IF(LP_C_MONEDA = '02', x.valor2, x.valor1)) AS valor_venta,
+           SUM(x.signo * IF(LP_C_MONEDA = '02', x.total2, x.total1)) AS total,
+           COUNT(DISTINCT x.periodo, x.registro) AS documentos
+      FROM VW_TRVENTAS_LINEAS x
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+     GROUP BY x.c_cliente
+     ORDER BY total DESC, codigo_cliente;
+END //
+
+-- Yearly sales by month (periods-months yyyymm from _ini to _fin): one row per customer, per article
+-- or per customer and article, the months in mes_01..mes_12 and the sum in total; lp_modototales 2
+-- counts quantities, else values.
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE_ARTICULO(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_id_entidad VARCHAR(15),
+    IN lp_id_articulo VARCHAR(15), IN lp_idlinea VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_modototales INT,
+    IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, x.c_articulo, MAX(x.t_articulo) AS t_articulo,
+           MAX(x.umd) AS unidad_medida,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
+               AND (lp_id_articulo IS NULL OR l.id_articulo = lp_id_articulo)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_cliente, x.c_articulo
+     ORDER BY t_cliente, x.c_articulo;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_id_entidad VARCHAR(15),
+    IN lp_idlinea VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_modototales INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_cliente
+     ORDER BY t_cliente;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_ARTICULO(
+    IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_idlinea VARCHAR(10),
+    IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_modototales INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, MAX(x.t_articulo) AS t_articulo, MAX(x.umd) AS unidad_medida,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+                                       ELSE l.valor1 END AS monto
+              FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = lp_empresa
+               AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
+               AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
+               AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
+     GROUP BY x.c_articulo
+     ORDER BY x.c_articulo;
+END //
+
+-- Sold lines of the articles (codes _INI to _FIN) to the customers (codes _INI to _FIN) between the
+-- dates (yyyymmdd), in both currencies; credit notes count positive with LP_NOTA_CRED_POSITIVO 1.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT,
+    IN LP_NOTA_CRED_POSITIVO INT, IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, x.t_articulo, x.umd AS c_unimed, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha,
+           x.tdoc AS c_transaccion, x.documento AS sigla_numero_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.valor1 AS monto_venta_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.valor2 AS monto_venta_me,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.total1 AS total_item_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.total2 AS total_item_me,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * v.trv_total1 AS total_venta_mn,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * v.trv_total2 AS total_venta_me
+      FROM VW_TRVENTAS_LINEAS x
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                         AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+     WHERE x.empresa = LP_EMPRESA
+       AND (LP_FECHA_INI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_CTA_CTE_INI IS NULL OR x.c_cliente >= LP_CTA_CTE_INI)
+       AND (LP_CTA_CTE_FIN IS NULL OR x.c_cliente <= LP_CTA_CTE_FIN)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
+       AND (LP_C_ARTICULO_INI IS NULL OR x.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR x.c_articulo <= LP_C_ARTICULO_FIN)
+     ORDER BY x.c_articulo, x.fecha, x.documento;
+END //
+
+-- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_ARTICULOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT, IN LP_ORDEN INT,
+    IN LP_MES_MAYOR_VENTA VARCHAR(2), IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_articulo, MAX(x.t_articulo) AS t_articulo, MAX(x.umd) AS c_unimed,
+           SUM(IF(MONTH(x.fecha) = 1, x.q, 0)) AS cant_01, SUM(IF(MONTH(x.fecha) = 2, x.q, 0)) AS cant_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.q, 0)) AS cant_03, SUM(IF(MONTH(x.fecha) = 4, x.q, 0)) AS cant_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.q, 0)) AS cant_05, SUM(IF(MONTH(x.fecha) = 6, x.q, 0)) AS cant_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.q, 0)) AS cant_07, SUM(IF(MONTH(x.fecha) = 8, x.q, 0)) AS cant_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.q, 0)) AS cant_09, SUM(IF(MONTH(x.fecha) = 10, x.q, 0)) AS cant_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.q, 0)) AS cant_11, SUM(IF(MONTH(x.fecha) = 12, x.q, 0)) AS cant_12,
+           SUM(x.q) AS cant_total
+      FROM (SELECT l.*, l.signo * l.cantidad AS q FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
+               AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
+               AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
+     GROUP BY x.c_articulo
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
+END //
+
+-- Sales value of each customer by month of a year (months LP_MES_INI to _FIN), valor_01..12; with
+-- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals).
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_CLIENTES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
+    IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
+    IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT, IN LP_ORDEN INT,
+    IN LP_MES_MAYOR_VENTA VARCHAR(2), IN LP_NO_CONSIDERAR_VENDEDORES_COMODIN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, MAX(IFNULL(ct.t_direccion_ctacte, '')) AS t_direccion_cliente,
+           IF(LP_MODALIDAD = 2, MAX(x.fecha), NULL) AS f_documento,
+           IF(LP_MODALIDAD = 2, MAX(x.documento), '') AS sigla_numero_documento,
+           IF(LP_MODALIDAD = 2, MAX(v.trv_tcambio), 0) AS t_cambio,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS valor_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS valor_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS valor_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS valor_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS valor_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS valor_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS valor_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS valor_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS valor_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS valor_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS valor_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS valor_12,
+           SUM(x.monto) AS valor_total, SUM(x.signo * x.valor1) AS valor_venta_mn,
+           SUM(x.signo * (x.total1 - x.valor1)) AS igv_mn, SUM(x.signo * x.total1) AS total_venta_mn,
+           SUM(x.signo * x.total2) AS total_venta_me
+      FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
+               AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
+               AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                         AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_entidad
+     GROUP BY x.c_cliente, IF(LP_MODALIDAD = 2, CONCAT(x.periodo, x.registro), '')
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
+END //
+
+-- The perception lines recorded (by the covered document's issue date, yyyymmdd, kind, series and
+-- number), for the help that finds a voucher by its documents.
+CREATE OR REPLACE PROCEDURE USP_AYUDA_REGISTRO_PERCEPCIONED(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_TDOCU VARCHAR(3),
+    IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20))
+BEGIN
+    SELECT d.trp_empresa AS c_empresa, d.trp_registro AS registro, d.tdoc AS c_documento,
+           CONCAT(IFNULL(d.serie_doc, ''), '-', IFNULL(d.numero_doc, '')) AS nro_documento, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(m.mnd_sigla, '') AS sigla_moneda, IFNULL(d.importe_doc, 0) AS importe_doc,
+           IFNULL(d.porc_servicio, 0) AS porcentaje_percepcion,
+           IFNULL(IF(d.moneda_doc = '02', d.monto_percep_me, d.monto_percep_mn), 0) AS monto_percepcion,
+           d.idregistro_percep, d.idregistro_percep_deta, SUBSTRING(d.trp_registro, 3) AS registro_numero,
+           CONCAT('20', LEFT(d.trp_registro, 2)) AS registro_periodo, d.femision_docu, '' AS tcpasi_t_nro_registro,
+           '' AS tcpasi_t_asiento
+      FROM TPERCEPCIONES_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+     WHERE (LP_EMPRESA IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (LP_FECHA_INI IS NULL OR d.femision_docu >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR d.femision_docu < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_TDOCU IS NULL OR d.tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR d.serie_doc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR d.numero_doc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+     ORDER BY d.trp_registro, d.nro_itm;
+END //
+
+-- The perceptions recorded between the dates (of the covered documents, yyyymmdd) for the report:
+-- LP_CTACTE one supplier (its code); LP_QUIEBRE 2 groups by supplier, else by voucher; LP_ORDEN 2
+-- orders by document, else by voucher.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PERCEPCIONES(
+    IN LP_EMPRESA VARCHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTACTE VARCHAR(20),
+    IN LP_TDOCU VARCHAR(3), IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20), IN LP_QUIEBRE INT,
+    IN LP_ORDEN INT)
+BEGIN
+    SELECT CASE WHEN LP_QUIEBRE = 2 THEN CONCAT(IFNULL(ct.c_ctacte, ''), ' ', IFNULL(ct.t_razon_social, ''))
+                ELSE CONCAT('COMPROBANTE ', IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')) END AS t_grupo,
+           IFNULL(m.mnd_sigla, '') AS sigla_moneda, d.trp_registro AS registro, d.tdoc AS c_documento,
+           CONCAT(IFNULL(d.serie_doc, ''), '-', IFNULL(d.numero_doc, '')) AS nro_documento, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(d.importe_doc, 0) AS importe_doc,
+           IFNULL(d.porc_servicio, 0) AS porcentaje_percepcion,
+           IFNULL(IF(d.moneda_doc = '02', d.monto_percep_me, d.monto_percep_mn), 0) AS monto_percepcion,
+           CONCAT('20', LEFT(d.trp_registro, 2)) AS registro_periodo, SUBSTRING(d.trp_registro, 3) AS registro_numero,
+           d.femision_docu, '' AS tcpasi_t_nro_registro, '' AS tcpasi_t_asiento, IFNULL(e.emp_razonsocial, '') AS empresa,
+           IFNULL(e.emp_ruc, '') AS empresa_docu, 'REPORTE DE PERCEPCIONES' AS titulo_01
+      FROM TPERCEPCIONES_DET d
+      JOIN TPERCEPCIONES_CAB c ON c.idregistro_percep = d.idregistro_percep
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.id_ctacte
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = d.moneda_doc
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = d.trp_empresa
+     WHERE (LP_EMPRESA IS NULL OR d.trp_empresa = LP_EMPRESA)
+       AND (LP_FECHA_INI IS NULL OR d.femision_docu >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR d.femision_docu < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_CTACTE IS NULL OR ct.c_ctacte = LP_CTACTE)
+       AND (LP_TDOCU IS NULL OR d.tdoc = LP_TDOCU)
+       AND (LP_SERIE_DOCU_LIKE IS NULL OR d.serie_doc LIKE CONCAT('%', LP_SERIE_DOCU_LIKE, '%'))
+       AND (LP_NUMERO_DOCU_LIKE IS NULL OR d.numero_doc LIKE CONCAT('%', LP_NUMERO_DOCU_LIKE, '%'))
+     ORDER BY t_grupo, CASE WHEN LP_ORDEN = 2 THEN CONCAT(d.tdoc, d.serie_doc, d.numero_doc) ELSE d.trp_registro END, d.nro_itm;
+END //
+
+-- The sales withholdings (by voucher period, month and number, customer, issue dates yyyymmdd of the
+-- withheld documents, voucher number part): modalidad 2 sums them by customer (the summary
+-- report's columns), else one row per withheld document. Annulled vouchers are left out.
+CREATE OR REPLACE PROCEDURE USP_LISTADO_RETENCIONES_VENTAS(
+    IN ccia VARCHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN detalle VARCHAR(15),
+    IN fechaemisionini VARCHAR(10), IN fechaemisionfin VARCHAR(10), IN numdoculike VARCHAR(20), IN modalidad INT,
+    IN nquiebre INT, IN norden INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           IF(modalidad = 2, 'RESUMEN DE RETENCIONES DE VENTAS', 'LISTADO DE RETENCIONES DE VENTAS') AS titulo,
+           CONCAT('DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(fechaemisionini, '%Y%m%d'), '%d/%m/%Y'), ''), ' AL ',
+                  IFNULL(DATE_FORMAT(STR_TO_DATE(fechaemisionfin, '%Y%m%d'), '%d/%m/%Y'), '')) AS titulo_fechas,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           IF(modalidad = 2, '', MAX(c.trr_ncom)) AS registro, IF(modalidad = 2, NULL, MAX(c.trr_fcom)) AS fecha_retencion,
+           IF(modalidad = 2, '', MAX(CONCAT(c.trr_sfactu, '-', c.trr_nfactu))) AS comprobante,
+           IF(modalidad = 2, '', MAX(d.trrd_tipdoc)) AS tipo_documento, IF(modalidad = 2, '', MAX(d.trrd_nrodoc)) AS numero_documento,
+           IF(modalidad = 2, NULL, MAX(d.trrd_fecemi)) AS fecha_documento,
+           SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_mpago2) AS monto_pago_dol,
+           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol
+      FROM TRETENCIONES_VENTAS_DET d
+      JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
+     WHERE c.trr_flag = 1
+       AND (ccia IS NULL OR c.trr_ccia = ccia)
+       AND (periodo IS NULL OR c.trr_cperiodo = periodo)
+       AND (mes IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (numero IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (detalle IS NULL OR c.trr_idcta = detalle)
+       AND (fechaemisionini IS NULL OR d.trrd_fecemi >= STR_TO_DATE(fechaemisionini, '%Y%m%d'))
+       AND (fechaemisionfin IS NULL OR d.trrd_fecemi < STR_TO_DATE(fechaemisionfin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (numdoculike IS NULL OR d.trrd_nrodoc LIKE CONCAT('%', numdoculike, '%'))
+     GROUP BY c.trr_idcta, IF(modalidad = 2, '', CONCAT(d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm))
+     ORDER BY ruc_nombre, registro, numero_documento;
+END //
+
+-- One withholding voucher (by month and number, or a range of issue dates) as it is printed: the
+-- company, the customer, the voucher and each withheld document.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_REGISTRO_RETENCION_VENTAS(
+    IN ccia VARCHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN fechaini VARCHAR(10),
+    IN fechafin VARCHAR(10), IN tipdocu VARCHAR(3), IN serdocu VARCHAR(10), IN numdocu VARCHAR(20))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, IFNULL(e.emp_direccion, '') AS empresa_direccion,
+           c.trr_ncom AS registro, c.trr_tidoc AS tipo_comprobante, c.trr_sfactu AS serie_comprobante, c.trr_nfactu AS numero_comprobante,
+           c.trr_fcom AS fecha_comprobante, c.trr_porcretencion AS porcentaje_retencion, c.trr_tcam AS tipo_cambio,
+           IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_razon_social, '') AS ruc_nombre,
+           IFNULL(ct.t_direccion_ctacte, '') AS ruc_direccion, d.trrd_nroitm AS item, IFNULL(dc.tdoc_sunat, d.trrd_tipdoc) AS tipo_documento,
+           d.trrd_nrodoc AS numero_documento, d.trrd_fecemi AS fecha_documento, d.trrd_mnddoc AS moneda_documento,
+           d.trrd_montotot_original_1 AS total_documento_sol, d.trrd_montotot_original_2 AS total_documento_dol,
+           d.trrd_mpago1 AS monto_pago_sol, d.trrd_mpago2 AS monto_pago_dol, d.trrd_impret1 AS monto_retencion_sol,
+           d.trrd_impret2 AS monto_retencion_dol, c.trr_impret1 AS total_retencion_sol, c.trr_impret2 AS total_retencion_dol
+      FROM TRETENCIONES_VENTAS_CAB c
+      JOIN TRETENCIONES_VENTAS_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
+      LEFT JOIN TDOCUMENTOS dc ON dc.tdoc_empresa = d.trrd_ccia AND dc.tdoc_codigo = d.trrd_tipdoc
+     WHERE (ccia IS NULL OR c.trr_ccia = ccia)
+       AND (periodo IS NULL OR c.trr_cperiodo = periodo)
+       AND (mes IS NULL OR LEFT(c.trr_ncom, 2) = mes)
+       AND (numero IS NULL OR c.trr_ncom = numero OR SUBSTRING(c.trr_ncom, 3) = numero)
+       AND (fechaini IS NULL OR c.trr_fcom >= STR_TO_DATE(fechaini, '%Y%m%d'))
+       AND (fechafin IS NULL OR c.trr_fcom < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (tipdocu IS NULL OR c.trr_tidoc = tipdocu)
+       AND (serdocu IS NULL OR c.trr_sfactu = serdocu)
+       AND (numdocu IS NULL OR c.trr_nfactu = numdocu)
+     ORDER BY c.trr_cperiodo, c.trr_ncom, d.trrd_nroitm;
+END //
+
+-- ---------------------------------------------------------------------------------------------
+-- The orders a dispatch order (pec_) gathers, and the kit lines (articles and options) of an
+-- order's line.
+-- ---------------------------------------------------------------------------------------------
+DELIMITER ;
+
+CREATE TABLE IF NOT EXISTS TRPEDIDO_GUIA (
+    pec_empresa  CHAR(2) NOT NULL,
+    pec_periodo  CHAR(4) NOT NULL,
+    pec_tipo     VARCHAR(3) NOT NULL,
+    pec_registro VARCHAR(8) NOT NULL,
+    inc_periodo  CHAR(4) NOT NULL,
+    inc_tipo     VARCHAR(3) NOT NULL,
+    inc_registro VARCHAR(8) NOT NULL,
+    PRIMARY KEY (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+);
+
+CREATE TABLE IF NOT EXISTS TRPEDIDOKIT_DET (
+    kig_empresa              CHAR(2) NOT NULL,
+    kig_periodo              CHAR(4) NOT NULL,
+    kig_tipo                 VARCHAR(3) NOT NULL,
+    kig_registro             VARCHAR(8) NOT NULL,
+    kig_kit_registro         INT NULL,
+    kig_item                 DECIMAL(6,0) NOT NULL,
+    kig_opcion               VARCHAR(20) NOT NULL DEFAULT '',
+    kig_opcion_parent        VARCHAR(20) NULL,
+    kig_idarticulo           INT NULL,
+    kig_idlote               INT NULL,
+    kig_cantidad             DECIMAL(18,6) NULL,
+    kig_imprimir_horizontal  TINYINT(1) NULL,
+    kig_flg_kit              TINYINT(1) NULL,
+    kig_estaenkit            TINYINT(1) NULL,
+    PRIMARY KEY (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_item, kig_opcion)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    SELECT g.pec_empresa, g.pec_periodo, g.pec_tipo, g.pec_registro, g.inc_periodo, g.inc_tipo, g.inc_registro
+      FROM TRPEDIDO_GUIA g
+     WHERE (ppec_empresa IS NULL OR g.pec_empresa = ppec_empresa)
+       AND (ppec_periodo IS NULL OR g.pec_periodo = ppec_periodo)
+       AND (ppec_tipo IS NULL OR g.pec_tipo = ppec_tipo)
+       AND (ppec_registro IS NULL OR g.pec_registro = ppec_registro)
+       AND (pinc_periodo IS NULL OR g.inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR g.inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR g.inc_registro = pinc_registro)
+     ORDER BY g.pec_periodo, g.pec_tipo, g.pec_registro, g.inc_periodo, g.inc_tipo, g.inc_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    INSERT INTO TRPEDIDO_GUIA (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (ppec_empresa, ppec_periodo, ppec_tipo, ppec_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+-- Every column is part of the key: the update keeps the link (writes it if it is missing).
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    REPLACE INTO TRPEDIDO_GUIA (pec_empresa, pec_periodo, pec_tipo, pec_registro, inc_periodo, inc_tipo, inc_registro)
+    VALUES (ppec_empresa, ppec_periodo, ppec_tipo, ppec_registro, pinc_periodo, pinc_tipo, pinc_registro);
+END //
+
+-- Removes the links of a dispatch order (one order's when pinc_ is given).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDO_GUIA(
+    IN ppec_empresa VARCHAR(2), IN ppec_periodo VARCHAR(4), IN ppec_tipo VARCHAR(3), IN ppec_registro VARCHAR(8),
+    IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDO_GUIA
+     WHERE pec_empresa = ppec_empresa AND pec_periodo = ppec_periodo AND pec_tipo = ppec_tipo AND pec_registro = ppec_registro
+       AND (pinc_periodo IS NULL OR inc_periodo = pinc_periodo)
+       AND (pinc_tipo IS NULL OR inc_tipo = pinc_tipo)
+       AND (pinc_registro IS NULL OR inc_registro = pinc_registro);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_item DECIMAL(6,0))
+BEGIN
+    SELECT k.kig_empresa, k.kig_periodo, k.kig_tipo, k.kig_registro, k.kig_kit_registro, k.kig_item, k.kig_opcion,
+           k.kig_opcion_parent, k.kig_idarticulo, k.kig_idlote, k.kig_cantidad, k.kig_imprimir_horizontal, k.kig_flg_kit,
+           a.c_articulo, a.t_articulo, NULL AS c_lote, k.kig_estaenkit
+      FROM TRPEDIDOKIT_DET k
+      LEFT JOIN TARTICULO a ON a.id_articulo = k.kig_idarticulo
+     WHERE (pkig_empresa IS NULL OR k.kig_empresa = pkig_empresa)
+       AND (pkig_periodo IS NULL OR k.kig_periodo = pkig_periodo)
+       AND (pkig_tipo IS NULL OR k.kig_tipo = pkig_tipo)
+       AND (pkig_registro IS NULL OR k.kig_registro = pkig_registro)
+       AND (pkig_item IS NULL OR k.kig_item = pkig_item)
+     ORDER BY k.kig_item, k.kig_opcion;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_kit_registro INT, IN pkig_item DECIMAL(6,0), IN pkig_opcion VARCHAR(20), IN pkig_opcion_parent VARCHAR(20),
+    IN pkig_idarticulo DECIMAL(18,0), IN pkig_idlote INT, IN pkig_cantidad DECIMAL(18,6), IN pkig_imprimir_horizontal TINYINT,
+    IN pkig_flg_kit TINYINT, IN pkig_estaenkit TINYINT)
+BEGIN
+    REPLACE INTO TRPEDIDOKIT_DET (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_kit_registro, kig_item, kig_opcion,
+        kig_opcion_parent, kig_idarticulo, kig_idlote, kig_cantidad, kig_imprimir_horizontal, kig_flg_kit, kig_estaenkit)
+    VALUES (pkig_empresa, pkig_periodo, pkig_tipo, pkig_registro, pkig_kit_registro, pkig_item, IFNULL(pkig_opcion, ''),
+        pkig_opcion_parent, pkig_idarticulo, pkig_idlote, pkig_cantidad, pkig_imprimir_horizontal, pkig_flg_kit, pkig_estaenkit);
+END //
+
+-- Removes the kit lines of an order (of one of its lines when pkig_item is given).
+CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TRPEDIDOKIT_DET(
+    IN pkig_empresa VARCHAR(2), IN pkig_periodo VARCHAR(4), IN pkig_tipo VARCHAR(3), IN pkig_registro VARCHAR(8),
+    IN pkig_item DECIMAL(6,0))
+BEGIN
+    DELETE FROM TRPEDIDOKIT_DET
+     WHERE kig_empresa = pkig_empresa AND kig_periodo = pkig_periodo AND kig_tipo = pkig_tipo AND kig_registro = pkig_registro
+       AND (pkig_item IS NULL OR kig_item = pkig_item);
+END //
+
+-- The provision voucher of the sales of a month (or one sale, or the sales registered between two
+-- dates yyyymmdd): in the sub-journal of the kind of sales register (TRELACIONES_SUBDIARIO_RVENTAS;
+-- none: no voucher), under the sale's own key, the customer's total debited to the concept's price account for the document,
+-- the tax credited to the concept's tax account and each line's value credited to its heading's
+-- account (TRELACIONES_RVENTAS) with its cost centre; a credit note (SUNAT kind 07) turns the
+-- sides. The sale records the voucher's number. LP_VER_ERROR is not used by this form.
+CREATE OR REPLACE PROCEDURE USP_PROVISIONA_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(3), IN LP_REG_MES CHAR(2), IN LP_REG_NRO VARCHAR(6),
+    IN LP_USUARIO VARCHAR(20), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_VER_ERROR INT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_provv AS
+    SELECT c.*, (SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                  WHERE r.trrc_empresa = c.trv_empresa AND r.trrc_tmovimiento = c.trv_tipo) AS idsub,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+     WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+       AND (LP_TIPO IS NULL OR c.trv_tipo = LP_TIPO)
+       AND (LP_REG_MES IS NULL OR LEFT(c.trv_registro, 2) = LP_REG_MES)
+       AND (LP_REG_NRO IS NULL OR SUBSTRING(c.trv_registro, 3) = LP_REG_NRO)
+       AND (LP_FECHAINI IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY);
+    DELETE FROM tmp_provv WHERE idsub IS NULL;
+
+    DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_provv p ON d.mcd_empresa = p.trv_empresa AND d.mcd_periodo = p.trv_periodo
+       AND d.mcd_idsubdiario = p.idsub AND d.mcd_registro = p.trv_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_provv p ON m.mcc_empresa = p.trv_empresa AND m.mcc_periodo = p.trv_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trv_registro;
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa,
+        mcc_clase_cambio, mcc_toperacion)
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 'N', p.trv_moneda, p.trv_fecha, p.trv_tcambio,
+           LEFT(CONCAT(IFNULL(NULLIF(p.trv_glosa, ''), 'PROVISION VENTA'), ' ', IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), 250),
+           IFNULL(p.trv_flag, 1), p.trv_femision, IFNULL(LP_USUARIO, ''), NOW(), LEFT(p.trv_registro, 2), IFNULL(p.trv_idglosa, 0),
+           IFNULL(p.trv_clase_cambio, ''), 'V'
+      FROM tmp_provv p;
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_provv_lineas AS
+    SELECT p.trv_empresa AS e, p.trv_periodo AS pe, p.idsub AS s, p.trv_registro AS r, 1 AS grupo, '' AS orden,
+           IFNULL(t.trcc_cuentaprecio, '') AS cuenta, 0 AS idcosto,
+           IF(p.signo * IFNULL(p.trv_total1, 0) >= 0, 'D', 'H') AS codh, p.trv_entidad AS idctacte, 0 AS idarticulo,
+           ABS(IFNULL(p.trv_total1, 0)) AS imp1, ABS(IFNULL(p.trv_total2, 0)) AS imp2, p.trv_tdoc AS tdoc,
+           CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')) AS nrodoc, p.trv_femision AS fref, p.trv_moneda AS mon,
+           p.trv_tcambio AS tc, p.trv_fvencimiento AS fvenc
+      FROM tmp_provv p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trv_empresa AND t.trcc_concepto = p.trv_tipoconcepto
+    UNION ALL
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 2, '', IFNULL(t.trcc_cuentaigv, ''), 0,
+           IF(p.signo * IFNULL(p.trv_igv1, 0) >= 0, 'H', 'D'), 0, 0, ABS(IFNULL(p.trv_igv1, 0)), ABS(IFNULL(p.trv_igv2, 0)),
+           p.trv_tdoc, CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), p.trv_femision, p.trv_moneda, p.trv_tcambio,
+           p.trv_fvencimiento
+      FROM tmp_provv p
+      LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = p.trv_empresa AND t.trcc_concepto = p.trv_tipoconcepto
+     WHERE IFNULL(p.trv_igv1, 0) <> 0 OR IFNULL(p.trv_igv2, 0) <> 0
+    UNION ALL
+    SELECT p.trv_empresa, p.trv_periodo, p.idsub, p.trv_registro, 3, d.trvd_nroitm, IFNULL(x.trrv_cuenta, ''),
+           IFNULL(d.trvd_idccosto, 0), IF(p.signo * IFNULL(d.trvd_vvta1, 0) >= 0, 'H', 'D'), 0, IFNULL(d.trvd_idarticulo, 0),
+           ABS(IFNULL(d.trvd_vvta1, 0)), ABS(IFNULL(d.trvd_vvta2, 0)), p.trv_tdoc,
+           CONCAT(IFNULL(p.trv_sdoc, ''), '-', IFNULL(p.trv_ndoc, '')), p.trv_femision, p.trv_moneda, p.trv_tcambio,
+           p.trv_fvencimiento
+      FROM tmp_provv p
+      JOIN TRVENTAS_DET d ON d.trvd_empresa = p.trv_empresa AND d.trvd_periodo = p.trv_periodo
+                         AND d.trvd_tipo = p.trv_tipo AND d.trvd_registro = p.trv_registro
+      LEFT JOIN TRELACIONES_RVENTAS x ON x.trrv_empresa = d.trvd_empresa AND x.trrv_rubro = d.trvd_rubro;
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+        mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_importe1, mcd_importe2,
+        mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_fvenc)
+    SELECT e, pe, s, r, LPAD(ROW_NUMBER() OVER (PARTITION BY e, pe, s, r ORDER BY grupo, orden), 3, '0'), cuenta, idcosto,
+           codh, idctacte, tdoc, nrodoc, idarticulo, imp1, imp2, fref, 0, mon, tc, fvenc
+      FROM tmp_provv_lineas;
+
+    UPDATE TMOVCONTABLES_CAB m JOIN tmp_provv p ON m.mcc_empresa = p.trv_empresa AND m.mcc_periodo = p.trv_periodo
+       AND m.mcc_idsubdiario = p.idsub AND m.mcc_registro = p.trv_registro
+       SET m.mcc_totdebe1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_totdebe2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'D'),
+           m.mcc_tothaber1 = (SELECT IFNULL(SUM(imp1), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H'),
+           m.mcc_tothaber2 = (SELECT IFNULL(SUM(imp2), 0) FROM tmp_provv_lineas l WHERE l.e = m.mcc_empresa AND l.pe = m.mcc_periodo AND l.s = m.mcc_idsubdiario AND l.r = m.mcc_registro AND l.codh = 'H');
+
+    UPDATE TRVENTAS_CAB c JOIN tmp_provv p ON c.trv_empresa = p.trv_empresa AND c.trv_periodo = p.trv_periodo
+       AND c.trv_tipo = p.trv_tipo AND c.trv_registro = p.trv_registro
+       SET c.trv_nro_asiento = CONCAT(p.trv_periodo, '-', p.trv_registro);
+
+    DROP TEMPORARY TABLE tmp_provv_lineas;
+    DROP TEMPORARY TABLE tmp_provv;
+END //
+
+-- Keeps the accounts the payment of a perception voucher is to be booked with: the perception
+-- account (debit) and the cash or bank account (credit). The date and document filters are not
+-- used by this form.
+CREATE OR REPLACE PROCEDURE USP_GENERA_PREDATA_PERCEPCION(
+    IN LP_EMPRESA VARCHAR(2), IN LP_CUENTA_PERCEPCION VARCHAR(20), IN LP_CUENTA_CAJA VARCHAR(20),
+    IN LP_ID_REGISTRO_PERCEPCION VARCHAR(10), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_TDOCU VARCHAR(3),
+    IN LP_SERIE_DOCU_LIKE VARCHAR(20), IN LP_NUMERO_DOCU_LIKE VARCHAR(20))
+BEGIN
+    INSERT INTO TPERCEPCIONES_ASIENTO (idregistro_percep, tpa_cuenta_percep, tpa_cuenta_caja)
+    SELECT c.idregistro_percep, IFNULL(LP_CUENTA_PERCEPCION, ''), IFNULL(LP_CUENTA_CAJA, '')
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.idregistro_percep = LP_ID_REGISTRO_PERCEPCION AND c.trp_empresa = LP_EMPRESA
+    ON DUPLICATE KEY UPDATE tpa_cuenta_percep = VALUES(tpa_cuenta_percep), tpa_cuenta_caja = VALUES(tpa_cuenta_caja);
+END //
+
+-- Books the payment of a perception voucher in the sub-journal LP_ID_ASIENTO on LP_F_ASIENTO: the
+-- perceptions in local currency debited to the perception account and credited to the cash account
+-- kept by USP_GENERA_PREDATA_PERCEPCION (foreign amounts at LP_T_CAMBIO), under the next number of
+-- that month (a voucher booked before is replaced). Returns the voucher.
+CREATE OR REPLACE PROCEDURE USP_ASIENTO_PAGO_PERCEPCIONES(
+    IN LP_ID_REG_PERCEPCION VARCHAR(10), IN LP_EMPRESA VARCHAR(2), IN LP_ID_ASIENTO VARCHAR(10), IN LP_F_ASIENTO DATETIME,
+    IN LP_C_CLASE_CAMBIO VARCHAR(3), IN LP_T_CAMBIO DECIMAL(12,6), IN LP_MONEDA_ASIENTO VARCHAR(2), IN LP_USUARIO VARCHAR(20))
+BEGIN
+    DECLARE vPeriodo CHAR(4) DEFAULT DATE_FORMAT(LP_F_ASIENTO, '%Y');
+    DECLARE vMes CHAR(2) DEFAULT DATE_FORMAT(LP_F_ASIENTO, '%m');
+    DECLARE vRegistro VARCHAR(8);
+    DECLARE vTotal1 DECIMAL(18,2);
+    DECLARE vTotal2 DECIMAL(18,2);
+
+    -- the voucher booked before goes
+    DELETE d FROM TMOVCONTABLES_DET d JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = LP_ID_REG_PERCEPCION
+       AND d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = pa.tpa_periodo AND d.mcd_idsubdiario = pa.tpa_idsubdiario
+       AND d.mcd_registro = pa.tpa_registro;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = LP_ID_REG_PERCEPCION
+       AND m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = pa.tpa_periodo AND m.mcc_idsubdiario = pa.tpa_idsubdiario
+       AND m.mcc_registro = pa.tpa_registro;
+
+    SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(m.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                               WHERE m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = vPeriodo
+                                                 AND m.mcc_idsubdiario = LP_ID_ASIENTO AND LEFT(m.mcc_registro, 2) = vMes), 0) + 1, 6, '0'));
+    SELECT ROUND(IFNULL(SUM(d.monto_percep_mn), 0), 2) INTO vTotal1 FROM TPERCEPCIONES_DET d WHERE d.idregistro_percep = LP_ID_REG_PERCEPCION;
+    SET vTotal2 = IF(IFNULL(LP_T_CAMBIO, 0) = 0, 0, ROUND(vTotal1 / LP_T_CAMBIO, 2));
+
+    INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+        mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag, mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa,
+        mcc_clase_cambio, mcc_toperacion, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2)
+    SELECT LP_EMPRESA, vPeriodo, LP_ID_ASIENTO, vRegistro, 'N', IFNULL(LP_MONEDA_ASIENTO, '01'), LP_F_ASIENTO, IFNULL(LP_T_CAMBIO, 0),
+           LEFT(CONCAT('PAGO PERCEPCION ', IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')), 250), 1, LP_F_ASIENTO,
+           IFNULL(LP_USUARIO, ''), NOW(), vMes, 0, IFNULL(LP_C_CLASE_CAMBIO, ''), 'P', vTotal1, vTotal2, vTotal1, vTotal2
+      FROM TPERCEPCIONES_CAB c
+     WHERE c.idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+        mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_idarticulo, mcd_importe1, mcd_importe2,
+        mcd_freferencia, mcd_flagdestino, mcd_moneda, mcd_tcambio, mcd_fvenc)
+    SELECT LP_EMPRESA, vPeriodo, LP_ID_ASIENTO, vRegistro, s.item, IF(s.lado = 1, pa.tpa_cuenta_percep, pa.tpa_cuenta_caja), 0,
+           s.codh, 0, c.trr_tidoc,
+           CONCAT(IFNULL(c.trr_sfactu, ''), '-', IFNULL(c.trr_nfactu, '')), 0, vTotal1, vTotal2, c.trr_fcom, 0,
+           IFNULL(LP_MONEDA_ASIENTO, '01'), IFNULL(LP_T_CAMBIO, 0), NULL
+      FROM TPERCEPCIONES_CAB c
+      JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = c.idregistro_percep
+      JOIN (SELECT '001' AS item, 'D' AS codh, 1 AS lado UNION ALL SELECT '002', 'H', 2) s
+     WHERE c.idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    UPDATE TPERCEPCIONES_ASIENTO SET tpa_periodo = vPeriodo, tpa_idsubdiario = LP_ID_ASIENTO, tpa_registro = vRegistro
+     WHERE idregistro_percep = LP_ID_REG_PERCEPCION;
+
+    SELECT IFNULL(a.tas_codigo, '') AS c_asiento, CONCAT(m.mcc_periodo, '-', m.mcc_registro) AS nro_registro, m.mcc_empresa,
+           m.mcc_periodo, m.mcc_idsubdiario, m.mcc_registro, m.mcc_fecha
+      FROM TMOVCONTABLES_CAB m
+      LEFT JOIN TASIENTOS a ON a.tas_id = m.mcc_idsubdiario
+     WHERE m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = vPeriodo AND m.mcc_idsubdiario = LP_ID_ASIENTO AND m.mcc_registro = vRegistro;
+END //
+
+-- The sold lines with the document's salesman, the customer's zone and route and the document's
+-- payment form, for the salesmen's reports below.
+CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS_VENDEDOR AS
+SELECT x.*, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, 'SIN VENDEDOR') AS t_vendedor,
+       IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta, IFNULL(v.trv_idforpag, 0) AS id_forma_pago,
+       IFNULL(fp.t_forma_pago, '') AS t_forma_pago
+  FROM VW_TRVENTAS_LINEAS x
+  JOIN TRVENTAS_CAB v ON v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                     AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
+  LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
+  LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = x.id_zona
+  LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
+  LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag //
+
+-- The salesmen's sales (salesman codes _INI to _FIN, route and zone ids) between the dates
+-- (yyyymmdd), by salesman, zone, route and article, with the report's group captions (the warehouse
+-- reasons LP_C_TRANSAC_ are recorded on no sales line: not used); debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
+-- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_C_TRANSAC_INI VARCHAR(20), IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10),
+    IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10), IN lp_modalidad INT, IN LP_NORDEN INT,
+    IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo_moneda,
+           x.c_vendedor AS cod_vendedor, x.t_vendedor AS nom_vendededor, x.zona, x.ruta,
+           CONCAT('VENDEDOR: ', x.t_vendedor) AS VM_GLOSA_VENDEDOR, CONCAT('ZONA: ', x.zona) AS VM_GLOSA_ZONA,
+           CONCAT('RUTA: ', x.ruta) AS VM_GLOSA_RUTA, CONCAT('TOTAL VENDEDOR ', x.t_vendedor) AS VM_GLOSA_TOT_VENDEDOR,
+           CONCAT('TOTAL ZONA ', x.zona) AS VM_GLOSA_TOTALES_ZONA, CONCAT('TOTAL RUTA ', x.ruta) AS VM_GLOSA_TOTALES_RUTA,
+           'TOTAL GENERAL' AS VM_TOTAL_GENERAL, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento,
+           x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
+           IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_VENDEDOR_INI IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
+       AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
+       AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
+       AND (LP_ID_ZONA IS NULL OR x.id_zona = LP_ID_ZONA)
+       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_DEBiTO, 0) = 1)
+     ORDER BY x.t_vendedor, x.zona, x.ruta, CASE WHEN LP_NORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_RUTA_ZONA(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSAC_INI VARCHAR(20),
+    IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_ID_RUTA VARCHAR(10),
+    IN LP_ID_ZONA VARCHAR(10), IN LP_NORDEN INT, IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
+        LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, LP_ID_RUTA, LP_ID_ZONA, 1, LP_NORDEN, LP_INCLUIR_DEBiTO);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSAC_INI VARCHAR(20),
+    IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_NORDEN INT,
+    IN LP_MODALIDAD INT, IN LP_INCLUIR_DEBiTO INT)
+BEGIN
+    CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
+        LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, NULL, NULL, LP_MODALIDAD, LP_NORDEN, LP_INCLUIR_DEBiTO);
+END //
+
+-- The salesmen's sales of the articles (codes C_ARTICULOINI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_X_VENDEDOR(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_VENDEDOINI VARCHAR(10),
+    IN LP_VENDEDORFIN VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT x.c_vendedor AS cod_vendedor, x.t_vendedor AS nom_vendedor, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha,
+           x.documento, x.c_articulo, x.t_articulo, x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad,
+           x.precio1 AS precio_unitario, x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me,
+           x.signo * x.total1 AS total_mn, x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_VENDEDOINI IS NULL OR x.c_vendedor >= LP_VENDEDOINI)
+       AND (LP_VENDEDORFIN IS NULL OR x.c_vendedor <= LP_VENDEDORFIN)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY x.t_vendedor, CASE WHEN LP_NORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+END //
+
+-- The sales by payment form (LP_ID_FORMA_PAGO one of them, LP_ID_DETALLE one customer, articles
+-- C_ARTICULOINI to _FIN) between the dates.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CONDICION_PAGO(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
+    IN LP_ID_FORMA_PAGO VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT,
+    IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.t_forma_pago, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
+           x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
+           x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_DETALLE IS NULL OR x.id_entidad = LP_ID_DETALLE)
+       AND (LP_ID_FORMA_PAGO IS NULL OR x.id_forma_pago = LP_ID_FORMA_PAGO)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY x.t_forma_pago, CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
+
+-- The customers of a salesman (LP_C_VENDEDOR his code) by zone and route: LP_ID_TIPO_CTACTE one
+-- kind of account, LP_ESTADO_CTACTE 1 the active ones only, 2 the inactive ones; with
+-- LP_FILTRO_LIMITE_CREDITO 1 only those with a credit limit.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENDEDOR_X_ZONAS_Y_RUTAS(
+    IN LP_CCIA CHAR(2), IN LP_C_VENDEDOR VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10),
+    IN LP_ID_TIPO_CTACTE VARCHAR(10), IN LP_ESTADO_CTACTE INT, IN LP_FILTRO_LIMITE_CREDITO INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, 'SIN VENDEDOR') AS t_vendedor,
+           IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta, c.c_ctacte, c.c_numero_documento,
+           c.t_razon_social, c.t_direccion_ctacte, c.t_telefono1, c.n_limite_credito, c.f_activo
+      FROM TCTACTE c
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = c.id_ctacte_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = c.id_ctacte_ruta
+     WHERE (LP_C_VENDEDOR IS NULL OR v.c_vendedor = LP_C_VENDEDOR)
+       AND (LP_ID_RUTA IS NULL OR c.id_ctacte_ruta = LP_ID_RUTA)
+       AND (LP_ID_ZONA IS NULL OR c.id_ctacte_zona = LP_ID_ZONA)
+       AND (LP_ID_TIPO_CTACTE IS NULL OR c.id_ctacte_tipo = LP_ID_TIPO_CTACTE)
+       AND (IFNULL(LP_ESTADO_CTACTE, 0) NOT IN (1, 2) OR (LP_ESTADO_CTACTE = 1 AND c.f_activo = 1)
+            OR (LP_ESTADO_CTACTE = 2 AND c.f_activo = 0))
+       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 0) = 0 OR c.n_limite_credito > 0)
+     ORDER BY t_vendedor, zona, ruta, CASE WHEN LP_NORDEN = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
+END //
+
+-- The customers by business line, zone and route (lp_id_ ones of them).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PADRON_CLIENTES_ZONA(
+    IN lp_empresa CHAR(2), IN lp_id_giro VARCHAR(10), IN lp_id_zona VARCHAR(10), IN lp_id_ruta VARCHAR(10), IN lp_orden INT)
+BEGIN
+    SELECT IFNULL(g.t_ctacte_giro, '') AS giro, IFNULL(z.t_ctacte_zona, '') AS zona, IFNULL(r.t_ctacte_ruta, '') AS ruta,
+           c.c_ctacte, c.c_numero_documento, c.t_razon_social, c.t_direccion_ctacte, c.t_telefono1, c.t_email,
+           IFNULL(v.t_vendedor, '') AS t_vendedor
+      FROM TCTACTE c
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
+      LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = c.id_ctacte_zona
+      LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = c.id_ctacte_ruta
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
+     WHERE (lp_id_giro IS NULL OR c.id_ctacte_giro = lp_id_giro)
+       AND (lp_id_zona IS NULL OR c.id_ctacte_zona = lp_id_zona)
+       AND (lp_id_ruta IS NULL OR c.id_ctacte_ruta = lp_id_ruta)
+     ORDER BY zona, ruta, CASE WHEN lp_orden = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
+END //
+
+-- The sales of each customer by month between two periods-months (yyyymm, or years yyyy), in the
+-- currency asked for. The warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not
+-- used.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTRO_VENTAS_ANUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO_INI VARCHAR(6), IN LP_PERIODO_FIN VARCHAR(6), IN LP_C_TRANSACCION_INI VARCHAR(20),
+    IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2), IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA
+               AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
+               AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)) x
+     GROUP BY x.c_cliente
+     ORDER BY t_cliente;
+END //
+
+-- The credit notes (SUNAT kind 07) given to the customers between the dates (yyyymmdd): one row
+-- per note (LP_MODALIDAD 1) or per note line (2), amounts in the currency asked for.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_DEVOLUCIONES(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ID_ENTIDAD VARCHAR(15),
+    IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_QUIEBRE INT, IN LP_ORDEN INT, IN LP_MODALIDAD INT)
+BEGIN
+    SELECT v.trv_periodo AS rventa_periodo, v.trv_tipo AS rventa_tipo, v.trv_registro AS rventa_registro,
+           CONCAT(v.trv_periodo, '-', v.trv_registro) AS registro, v.trv_entidad AS id_detalle, IFNULL(ct.c_ctacte, '') AS detalle,
+           IFNULL(ct.t_razon_social, '') AS nomdetalle,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS DOCUMENTO,
+           v.trv_femision AS f_documento, v.trv_fvencimiento AS f_vencimiento, IFNULL(v.trv_glosa, '') AS glosa,
+           IF(LP_MODALIDAD = 2, IFNULL(a.t_articulo, ''), '') AS t_articulo,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_vvta2, l.trvd_vvta1), IF(LP_MONEDA = '02', v.trv_vventa2, v.trv_vventa1)) AS valor_venta,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_igv2, l.trvd_igv1), IF(LP_MONEDA = '02', v.trv_igv2, v.trv_igv1)) AS igv,
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa
+      FROM TRVENTAS_CAB v
+      JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc AND d.tdoc_sunat = '07'
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TRVENTAS_DET l ON LP_MODALIDAD = 2 AND l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo
+                              AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+     WHERE v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_ENTIDAD IS NULL OR v.trv_entidad = LP_ID_ENTIDAD)
+       AND (LP_TIPO_DOCUMENTO IS NULL OR v.trv_tdoc = LP_TIPO_DOCUMENTO)
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN IFNULL(ct.t_razon_social, '') ELSE '' END, v.trv_femision, v.trv_registro;
+END //
+
+-- The lots sold (trvd_lote) of the articles (codes _INI to _FIN) to the customers (codes _INI to
+-- _FIN) between the dates; LOTE_INI/_FIN bound the lot, LP_LOTE_LIKE a part of it.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LOTE_ARTICULO(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_LOTE_LIKE VARCHAR(50),
+    IN LOTE_INI VARCHAR(50), IN LOTE_FIN VARCHAR(50), IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(l.trvd_lote, '') AS lote,
+           l.trvd_d_vencimiento AS f_vencimiento_lote, IFNULL(ct.c_ctacte, '') AS codigo_cliente,
+           IFNULL(ct.t_razon_social, '') AS t_cliente, v.trv_femision AS fecha,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_cant, 0) AS cantidad, IFNULL(l.trvd_preun1, 0) AS precio_unitario,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta
+      FROM TRVENTAS_DET l
+      JOIN TRVENTAS_CAB v ON v.trv_empresa = l.trvd_empresa AND v.trv_periodo = l.trvd_periodo AND v.trv_tipo = l.trvd_tipo
+                         AND v.trv_registro = l.trvd_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+     WHERE v.trv_empresa = LP_CCIA AND IFNULL(v.trv_flag, 1) = 1
+       AND (LP_FECHAINI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_C_CLIENTE_INI IS NULL OR ct.c_ctacte >= LP_C_CLIENTE_INI)
+       AND (LP_C_CLIENTE_FIN IS NULL OR ct.c_ctacte <= LP_C_CLIENTE_FIN)
+       AND (LP_C_ARTICULO_INI IS NULL OR a.c_articulo >= LP_C_ARTICULO_INI)
+       AND (LP_C_ARTICULO_FIN IS NULL OR a.c_articulo <= LP_C_ARTICULO_FIN)
+       AND (LP_LOTE_LIKE IS NULL OR l.trvd_lote LIKE CONCAT('%', LP_LOTE_LIKE, '%'))
+       AND (LOTE_INI IS NULL OR l.trvd_lote >= LOTE_INI)
+       AND (LOTE_FIN IS NULL OR l.trvd_lote <= LOTE_FIN)
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN IFNULL(l.trvd_lote, '') ELSE IFNULL(a.c_articulo, '') END, v.trv_femision;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_REPORTE_ARTICULOS_LOTE(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN C_TRANSAC_INI VARCHAR(20),
+    IN C_TRANSAC_FIN VARCHAR(20), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LOTE_INI VARCHAR(50),
+    IN LOTE_FIN VARCHAR(50), IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    CALL USP_REPORTE_LOTE_ARTICULO(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, C_TRANSAC_INI, C_TRANSAC_FIN, C_ARTICULOINI, C_ARTICULOFIN,
+        NULL, LOTE_INI, LOTE_FIN, LP_NORDEN, LP_FILTRO_BONIFICACION);
+END //
+
+-- The lines sold to the customers (codes LP_C_CLIENTE_INI to _FIN) of the articles (codes _INI to
+-- _FIN) between the dates, summed by customer and article with the months in mes_01..mes_12. The
+-- warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not used.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
+    IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
+    IN LP_C_TRANSACCION_INI VARCHAR(20), IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3),
+    IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT, IN LP_FILTRO_BONIFICACION INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, MAX(x.t_cliente) AS t_cliente, x.c_articulo, MAX(x.t_articulo) AS t_articulo,
+           MAX(x.umd) AS unidad_medida, SUM(x.signo * x.cantidad) AS cantidad,
+           SUM(IF(MONTH(x.fecha) = 1, x.monto, 0)) AS mes_01, SUM(IF(MONTH(x.fecha) = 2, x.monto, 0)) AS mes_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.monto, 0)) AS mes_03, SUM(IF(MONTH(x.fecha) = 4, x.monto, 0)) AS mes_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.monto, 0)) AS mes_05, SUM(IF(MONTH(x.fecha) = 6, x.monto, 0)) AS mes_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
+           SUM(x.monto) AS total
+      FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
+             WHERE l.empresa = LP_EMPRESA
+               AND (LP_FECHA_INI IS NULL OR l.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+               AND (LP_FECHA_FIN IS NULL OR l.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+               AND (LP_C_CLIENTE_INI IS NULL OR l.c_cliente >= LP_C_CLIENTE_INI)
+               AND (LP_C_CLIENTE_FIN IS NULL OR l.c_cliente <= LP_C_CLIENTE_FIN)
+               AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
+               AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_TIPO_DOCUMENTO IS NULL OR l.tdoc = LP_TIPO_DOCUMENTO)) x
+     GROUP BY x.c_cliente, x.c_articulo
+     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, x.c_articulo;
+END //
+
+-- The sales to a customer (LP_ID_DETALLE, e.g. a clinic) of the articles (codes _INI to _FIN)
+-- between the dates, line by line.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLINICAS(
+    IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
+    IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
+           x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
+           x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
+           x.signo * x.total2 AS total_me
+      FROM VW_TRVENTAS_LINEAS x
+     WHERE x.empresa = LP_CCIA
+       AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+       AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_DETALLE IS NULL OR x.id_entidad = LP_ID_DETALLE)
+       AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+END //
+
+
+-- The dispatch guides (trguia_cab, 13_compras_almacen.sql) issued between the dates (yyyymmdd) with
+-- the sales document each one was invoiced with (its reference): lpnEstadoFacturacion 2 the
+-- invoiced ones only, 3 the ones not invoiced; lpalmacen one warehouse, lp_iddetalle one customer,
+-- lpserieguia / lpnumeroguia the guide's series and number.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_FACTURAGUIA(
+    IN lp_empresa CHAR(2), IN lpalmacen VARCHAR(10), IN lpfechaguiaini VARCHAR(10), IN lpfechaguiafin VARCHAR(10),
+    IN lp_iddetalle VARCHAR(15), IN lpnumeroguia VARCHAR(20), IN lpserieguia VARCHAR(20), IN lpnEstadoFacturacion INT)
+BEGIN
+    SELECT g.inc_periodo AS periodo, g.inc_registro AS registro, g.inc_fecha AS fecha_guia,
+           CONCAT(IFNULL(g.inc_sdoc, ''), '-', IFNULL(g.inc_ndoc, '')) AS numero_guia, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_razon_social, '') AS t_ctacte, IFNULL(g.inc_tdoc_ref, '') AS tdoc_factura,
+           CONCAT(IFNULL(g.inc_sdoc_ref, ''), '-', IFNULL(g.inc_ndoc_ref, '')) AS numero_factura, g.inc_fecha_ref AS fecha_factura,
+           CASE WHEN IFNULL(g.inc_ndoc_ref, '') = '' THEN 'PENDIENTE' ELSE 'FACTURADA' END AS estado_facturacion,
+           IFNULL(g.inc_glosa, '') AS glosa
+      FROM trguia_cab g
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = g.inc_identidad
+     WHERE g.inc_empresa = lp_empresa
+       AND (lpalmacen IS NULL OR g.inc_idalmacen = lpalmacen)
+       AND (lpfechaguiaini IS NULL OR g.inc_fecha >= STR_TO_DATE(lpfechaguiaini, '%Y%m%d'))
+       AND (lpfechaguiafin IS NULL OR g.inc_fecha < STR_TO_DATE(lpfechaguiafin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_iddetalle IS NULL OR g.inc_identidad = lp_iddetalle)
+       AND (lpnumeroguia IS NULL OR g.inc_ndoc LIKE CONCAT('%', lpnumeroguia, '%'))
+       AND (lpserieguia IS NULL OR g.inc_sdoc = lpserieguia)
+       AND (IFNULL(lpnEstadoFacturacion, 1) NOT IN (2, 3) OR (lpnEstadoFacturacion = 2 AND IFNULL(g.inc_ndoc_ref, '') <> '')
+            OR (lpnEstadoFacturacion = 3 AND IFNULL(g.inc_ndoc_ref, '') = ''))
+     ORDER BY g.inc_fecha, g.inc_sdoc, g.inc_ndoc;
+END //
+
+-- The sub-journals of the kinds of sales register (id_asiento one sub-journal, codigo_movimiento one
+-- kind).
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA(
+    IN empresa CHAR(2), IN id_asiento VARCHAR(10), IN codigo_movimiento VARCHAR(3))
+BEGIN
+    SELECT r.trrc_empresa, r.trrc_idasiento, r.trrc_tmovimiento, IFNULL(a.tas_codigo, '') AS trrc_codasiento,
+           IFNULL(n.tven_descripcion, '') AS trrc_dtmovimiento, IFNULL(a.tas_descripcion, '') AS trrc_nomasiento, r.correlativo
+      FROM TRELACIONES_SUBDIARIO_RVENTAS r
+      LEFT JOIN TASIENTOS a ON a.tas_id = r.trrc_idasiento
+      LEFT JOIN TNIVEL_VENTA n ON n.tven_empresa = r.trrc_empresa AND n.tven_codigo = r.trrc_tmovimiento
+     WHERE r.trrc_empresa = empresa
+       AND (id_asiento IS NULL OR r.trrc_idasiento = id_asiento)
+       AND (codigo_movimiento IS NULL OR r.trrc_tmovimiento = codigo_movimiento)
+     ORDER BY r.trrc_tmovimiento, r.trrc_idasiento;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_UPDATE(
+    IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    INSERT IGNORE INTO TRELACIONES_SUBDIARIO_RVENTAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
+    VALUES (trrc_empresa, trrc_tmovimiento, trrc_idasiento);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TRELACIONES_SUBDIARIO_RVENTAS_DELETE(
+    IN trrc_empresa CHAR(2), IN trrc_idasiento INT, IN trrc_tmovimiento VARCHAR(3))
+BEGIN
+    DELETE FROM TRELACIONES_SUBDIARIO_RVENTAS
+     WHERE TRELACIONES_SUBDIARIO_RVENTAS.trrc_empresa = trrc_empresa AND TRELACIONES_SUBDIARIO_RVENTAS.trrc_idasiento = trrc_idasiento
+       AND TRELACIONES_SUBDIARIO_RVENTAS.trrc_tmovimiento = trrc_tmovimiento;
+END //
+
+-- Makes the sales document of an order (LP_PERIODO, LP_TIPO, LP_REGISTRO): kind, series and number
+-- LP_TIPO_DOC_VENTA, _SERIE_, _NUMERO_, dated LP_FECHA, accounting concept LP_CONCEPTO_CONTABLE,
+-- detraction code LP_C_DETRACCION; in the first kind of sales register that has a sub-journal
+-- (001 when none), under LP_REGISTRO_VENTA or else the next number of the date's month. The sale
+-- keeps the order's key (trv_serie_pedido = period and kind, trv_numero_pedido = register), which
+-- is how the order lists it; a sale made before from the order is replaced. Amounts of an order in
+-- one currency are turned into the other at its exchange rate.
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TRVENTAS_DESDE_TRPEDIDO(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_TIPO VARCHAR(3), IN LP_REGISTRO VARCHAR(8),
+    IN LP_REGISTRO_VENTA VARCHAR(8), IN LP_TIPO_DOC_VENTA VARCHAR(3), IN LP_SERIE_DOC_VENTA VARCHAR(20),
+    IN LP_NUMERO_DOC_VENTA VARCHAR(20), IN LP_CONCEPTO_CONTABLE VARCHAR(20), IN LP_FECHA DATETIME, IN LP_C_DETRACCION VARCHAR(20))
+BEGIN
+    DECLARE vPeriodo CHAR(4) DEFAULT DATE_FORMAT(IFNULL(LP_FECHA, NOW()), '%Y');
+    DECLARE vMes CHAR(2) DEFAULT DATE_FORMAT(IFNULL(LP_FECHA, NOW()), '%m');
+    DECLARE vTipo VARCHAR(3) DEFAULT IFNULL((SELECT MIN(r.trrc_tmovimiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                                              WHERE r.trrc_empresa = LP_EMPRESA), '001');
+    DECLARE vRegistro VARCHAR(8);
+
+    -- the sale made before from this order goes
+    SELECT v.trv_periodo, v.trv_tipo, v.trv_registro INTO vPeriodo, vTipo, vRegistro
+      FROM TRVENTAS_CAB v
+     WHERE v.trv_empresa = LP_EMPRESA AND v.trv_serie_pedido = CONCAT(LP_PERIODO, LP_TIPO) AND v.trv_numero_pedido = LP_REGISTRO
+     LIMIT 1;
+    IF vRegistro IS NOT NULL THEN
+        DELETE FROM TRVENTAS_DET WHERE trvd_empresa = LP_EMPRESA AND trvd_periodo = vPeriodo AND trvd_tipo = vTipo AND trvd_registro = vRegistro;
+        DELETE FROM TRVENTAS_CAB WHERE trv_empresa = LP_EMPRESA AND trv_periodo = vPeriodo AND trv_tipo = vTipo AND trv_registro = vRegistro;
+    END IF;
+    SET vRegistro = IFNULL(NULLIF(LP_REGISTRO_VENTA, ''), IFNULL(vRegistro,
+        CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.trv_registro, 3) AS UNSIGNED)) FROM TRVENTAS_CAB v
+                                   WHERE v.trv_empresa = LP_EMPRESA AND v.trv_periodo = vPeriodo AND v.trv_tipo = vTipo
+                                     AND LEFT(v.trv_registro, 2) = vMes), 0) + 1, 6, '0'))));
+
+    INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo,
+        trvd_cant, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte,
+        trvd_ctipdoc, trvd_cserdoc, trvd_cnumdoc)
+    SELECT LP_EMPRESA, vPeriodo, vTipo, vRegistro, d.ind_item, c.inc_idccosto, d.ind_idarticulo, d.ind_cantidad,
+           IF(c.inc_almon = '02', ROUND(d.ind_precio * c.inc_altc, 6), d.ind_precio),
+           IF(c.inc_almon = '02', ROUND(d.ind_vventa * c.inc_altc, 2), d.ind_vventa),
+           IF(c.inc_almon = '02', ROUND(d.ind_vigv * c.inc_altc, 2), d.ind_vigv),
+           IF(c.inc_almon = '02', ROUND(d.ind_vtotal * c.inc_altc, 2), d.ind_vtotal),
+           IF(c.inc_almon = '02', d.ind_precio, ROUND(d.ind_precio / NULLIF(c.inc_altc, 0), 6)),
+           IF(c.inc_almon = '02', d.ind_vventa, ROUND(d.ind_vventa / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', d.ind_vigv, ROUND(d.ind_vigv / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', d.ind_vtotal, ROUND(d.ind_vtotal / NULLIF(c.inc_altc, 0), 2)),
+           c.inc_identidad, LP_TIPO_DOC_VENTA, LP_SERIE_DOC_VENTA, LP_NUMERO_DOC_VENTA
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+     WHERE d.ind_empresa = LP_EMPRESA AND d.ind_periodo = LP_PERIODO AND d.ind_tipo = LP_TIPO AND d.ind_registro = LP_REGISTRO;
+
+    INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha,
+        trv_femision, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_glosa,
+        trv_tipoconcepto, trv_flag, trv_coddet, trv_pigv, trv_usercrea, trv_fechacrea, trv_idvendedor, trv_idforpag,
+        trv_clase_cambio, trv_serie_pedido, trv_numero_pedido)
+    SELECT LP_EMPRESA, vPeriodo, vTipo, vRegistro, c.inc_identidad, LP_TIPO_DOC_VENTA, LP_SERIE_DOC_VENTA, LP_NUMERO_DOC_VENTA,
+           IFNULL(LP_FECHA, NOW()), IFNULL(LP_FECHA, NOW()), c.inc_almon, c.inc_altc,
+           IF(c.inc_almon = '02', ROUND(c.inc_vvalor * c.inc_altc, 2), c.inc_vvalor),
+           IF(c.inc_almon = '02', ROUND(c.inc_vigv * c.inc_altc, 2), c.inc_vigv),
+           IF(c.inc_almon = '02', ROUND(c.inc_vtotal * c.inc_altc, 2), c.inc_vtotal),
+           IF(c.inc_almon = '02', c.inc_vvalor, ROUND(c.inc_vvalor / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', c.inc_vigv, ROUND(c.inc_vigv / NULLIF(c.inc_altc, 0), 2)),
+           IF(c.inc_almon = '02', c.inc_vtotal, ROUND(c.inc_vtotal / NULLIF(c.inc_altc, 0), 2)),
+           c.inc_glosa, LP_CONCEPTO_CONTABLE, 1, LP_C_DETRACCION, c.inc_igv, c.inc_usuario_edita, NOW(), c.inc_idvendedor,
+           c.inc_idformapago, c.inc_alclc, CONCAT(c.inc_periodo, c.inc_tipo), c.inc_registro
+      FROM TRPEDIDO_CAB c
+     WHERE c.inc_empresa = LP_EMPRESA AND c.inc_periodo = LP_PERIODO AND c.inc_tipo = LP_TIPO AND c.inc_registro = LP_REGISTRO;
+END //
+
+-- The printed quote: the lines of the order as SPU_LISTAR_TRPEDIDO_DET lists them.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_COTIZACION(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    CALL SPU_LISTAR_TRPEDIDO_DET(pind_empresa, pind_periodo, pind_tipo, pind_registro, pind_item);
+END //
+
+-- The dispatch sheet of an order: each line with its article, unit and lot, the company (origin)
+-- and the customer (destination); the grupo columns are the kit lines' options when there are any.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_PEDIDO_DETALLADO(
+    IN pind_empresa VARCHAR(2), IN pind_periodo VARCHAR(4), IN pind_tipo VARCHAR(3), IN pind_registro VARCHAR(8),
+    IN pind_item DECIMAL(6,0))
+BEGIN
+    SELECT CONCAT(d.ind_periodo, '-', d.ind_registro) AS numero_orden, d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro,
+           d.ind_item, d.ind_idarticulo, d.ind_idlote, NULL AS c_lote, d.ind_cantidad, d.ind_glosa, a.c_articulo, a.t_articulo,
+           u.c_unidad_medida, e.emp_ruc, e.emp_razonsocial, e.emp_direccion, NULL AS emp_nombre_ubigeo, e.emp_paginaweb,
+           NULL AS emp_email, e.emp_telefonos, c.inc_fecha, c.inc_fecha_ref AS fecha_llegada, e.emp_direccion AS origen_direccion,
+           NULL AS emp_logo, ct.t_razon_social AS destino_nombre, ct.t_direccion_ctacte AS destino_direcion,
+           ct.c_numero_documento AS destino_numero_documento, NULL AS fecha_vencimiento_lote, fp.t_forma_pago AS pago,
+           c.inc_contactoclie AS doctor, v.t_vendedor AS vendedor_cotizacion, c.inc_fecha_ref AS fecha_cirugia,
+           r.t_razon_social AS entidad, NULL AS c_digemid, c.inc_referencia01, c.inc_referencia02, c.inc_referencia03,
+           c.inc_referencia04, NULL AS grupo01, NULL AS grupo02, NULL AS grupo03, NULL AS grupo04, NULL AS grupo05, NULL AS grupo06
+      FROM TRPEDIDO_DET d
+      JOIN TRPEDIDO_CAB c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                         AND c.inc_registro = d.ind_registro
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = d.ind_empresa
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+      LEFT JOIN TCTACTE r ON r.id_ctacte = c.inc_identidad_referencia
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.inc_idformapago
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.inc_idvendedor
+     WHERE (pind_empresa IS NULL OR d.ind_empresa = pind_empresa)
+       AND (pind_periodo IS NULL OR d.ind_periodo = pind_periodo)
+       AND (pind_tipo IS NULL OR d.ind_tipo = pind_tipo)
+       AND (pind_registro IS NULL OR d.ind_registro = pind_registro)
+       AND (pind_item IS NULL OR d.ind_item = pind_item)
+     ORDER BY d.ind_item;
+END //
+
+-- The sales withholdings (numbers LP_REGISTRO_INI to _FIN, dates yyyymmdd) whose voucher can't be
+-- made, with the reason: no active withholdings sub-journal (TASIENTOS kind 'R'), or no account
+-- for the withheld tax or for the customer's receivable in the concept of the document's currency
+-- (TRELACIONES_TCONCEPTOS, concept 01 local, 02 foreign).
+CREATE OR REPLACE PROCEDURE USP_VALIDAR_DATOS_RELACIONES_CONTABLES(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    SELECT x.periodo, x.registro, x.serie, x.numero, x.c_ctacte, x.t_ctacte, x.fecha, x.mensaje_error
+      FROM (SELECT c.trr_cperiodo AS periodo, c.trr_ncom AS registro, c.trr_sfactu AS serie, c.trr_nfactu AS numero,
+                   IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte, c.trr_fcom AS fecha,
+                   CASE WHEN NOT EXISTS (SELECT 1 FROM TASIENTOS a WHERE a.tas_empresa = c.trr_ccia AND a.tas_tipo = 'R' AND a.tas_activo = 1)
+                            THEN 'NO HAY SUB-DIARIO DE RETENCIONES'
+                        WHEN IFNULL(t.trcc_cuentaigvret, '') = '' THEN CONCAT('FALTA CUENTA DE IGV RETENIDO DEL CONCEPTO ', IF(d.trrd_mnddoc = '02', '02', '01'))
+                        WHEN IFNULL(t.trcc_cuentaprecio, '') = '' THEN CONCAT('FALTA CUENTA POR COBRAR DEL CONCEPTO ', IF(d.trrd_mnddoc = '02', '02', '01'))
+                   END AS mensaje_error
+              FROM TRETENCIONES_VENTAS_CAB c
+              JOIN TRETENCIONES_VENTAS_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+              LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+              LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = c.trr_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')
+             WHERE c.trr_ccia = LP_EMPRESA AND c.trr_flag = 1
+               AND (LP_PERIODO IS NULL OR c.trr_cperiodo = LP_PERIODO)
+               AND (LP_REGISTRO_INI IS NULL OR c.trr_ncom >= LP_REGISTRO_INI)
+               AND (LP_REGISTRO_FIN IS NULL OR c.trr_ncom <= LP_REGISTRO_FIN)
+               AND (LP_FECHA_INI IS NULL OR c.trr_fcom >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+               AND (LP_FECHA_FIN IS NULL OR c.trr_fcom < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)) x
+     WHERE x.mensaje_error IS NOT NULL
+     ORDER BY x.periodo, x.registro;
+END //
+
+-- The voucher of the sales withholdings asked for (by number range or dates), in the first active
+-- withholdings sub-journal (TASIENTOS kind 'R'), under the number it had or the next one of its
+-- month there: for each withheld document D the withheld tax account (trcc_cuentaigvret) and H the
+-- customer's receivable (trcc_cuentaprecio), of the concept of the document's currency. Annulled
+-- withholdings lose their voucher. LP_TIPO_OPERACION is not used by this form.
+CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_RETENCIONES_IGV_VENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8),
+    IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_USUARIO VARCHAR(20), IN LP_TIPO_OPERACION INT)
+BEGIN
+    DECLARE vSub INT DEFAULT (SELECT MIN(a.tas_id) FROM TASIENTOS a WHERE a.tas_empresa = LP_EMPRESA AND a.tas_tipo = 'R' AND a.tas_activo = 1);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_retv AS
+    SELECT c.* FROM TRETENCIONES_VENTAS_CAB c
+     WHERE c.trr_ccia = LP_EMPRESA AND c.trr_cperiodo = LP_PERIODO
+       AND (NULLIF(LP_REGISTRO_INI, '') IS NULL OR c.trr_ncom >= LP_REGISTRO_INI)
+       AND (NULLIF(LP_REGISTRO_FIN, '') IS NULL OR c.trr_ncom <= LP_REGISTRO_FIN)
+       AND (NULLIF(LP_FECHA_INI, '') IS NULL OR c.trr_fcom >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (NULLIF(LP_FECHA_FIN, '') IS NULL OR c.trr_fcom < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+    -- the vouchers made before go
+    DELETE d FROM TMOVCONTABLES_DET d JOIN tmp_retv r ON d.mcd_empresa = r.trr_ccia AND d.mcd_periodo = r.trr_cperiodo
+       AND d.mcd_idsubdiario = r.trr_idsubdiario AND d.mcd_registro = r.trr_registro_contable;
+    DELETE m FROM TMOVCONTABLES_CAB m JOIN tmp_retv r ON m.mcc_empresa = r.trr_ccia AND m.mcc_periodo = r.trr_cperiodo
+       AND m.mcc_idsubdiario = r.trr_idsubdiario AND m.mcc_registro = r.trr_registro_contable;
+    UPDATE tmp_retv SET trr_registro_contable = '' WHERE trr_idsubdiario <> IFNULL(vSub, 0) OR trr_flag <> 1;
+    UPDATE tmp_retv SET trr_idsubdiario = IF(trr_flag = 1, IFNULL(vSub, 0), 0);
+    IF vSub IS NOT NULL THEN
+        -- a withholding with no voucher number takes the next ones of its month in the sub-journal
+        CREATE OR REPLACE TEMPORARY TABLE tmp_retv_num AS
+        SELECT r.trr_ventas_id_registro AS id,
+               CONCAT(LEFT(r.trr_ncom, 2), LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(m.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                                        WHERE m.mcc_empresa = r.trr_ccia AND m.mcc_periodo = r.trr_cperiodo
+                                                          AND m.mcc_idsubdiario = vSub AND LEFT(m.mcc_registro, 2) = LEFT(r.trr_ncom, 2)), 0)
+                                                + ROW_NUMBER() OVER (PARTITION BY LEFT(r.trr_ncom, 2) ORDER BY r.trr_ncom), 6, '0')) AS reg
+          FROM tmp_retv r
+         WHERE r.trr_flag = 1 AND r.trr_registro_contable = '';
+        UPDATE tmp_retv r JOIN tmp_retv_num n ON n.id = r.trr_ventas_id_registro SET r.trr_registro_contable = n.reg;
+        DROP TEMPORARY TABLE tmp_retv_num;
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+            mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_flag,
+            mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_idglosa, mcc_clase_cambio)
+        SELECT r.trr_ccia, r.trr_cperiodo, vSub, r.trr_registro_contable, 'N', r.trr_moneda, r.trr_fcom, r.trr_tcam,
+               CONCAT('RETENCION IGV VENTAS ', r.trr_sfactu, '-', r.trr_nfactu), r.trr_impret1, r.trr_impret2, r.trr_impret1,
+               r.trr_impret2, 1, IFNULL(r.trr_fcome, r.trr_fcom), IFNULL(LP_USUARIO, ''), NOW(), LEFT(r.trr_registro_contable, 2),
+               r.trr_idglosa, r.trr_clase_cambio
+          FROM tmp_retv r WHERE r.trr_flag = 1;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta,
+            mcd_idcosto, mcd_codh, mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia,
+            mcd_moneda, mcd_tcambio, mcd_fvenc)
+        SELECT x.e, x.p, vSub, x.r, LPAD(ROW_NUMBER() OVER (PARTITION BY x.e, x.p, x.r ORDER BY x.item, x.codh), 3, '0'),
+               x.cuenta, x.idcosto, x.codh, x.idcta, x.tdoc, x.nrodoc, x.imp1, x.imp2, x.fref, x.mon, x.tc, x.fvenc
+          FROM (SELECT d.trrd_ccia AS e, d.trrd_cperiodo AS p, r.trr_registro_contable AS r, d.trrd_nroitm AS item, 'D' AS codh,
+                       IFNULL(t.trcc_cuentaigvret, '') AS cuenta, d.trrd_idccosto AS idcosto, 0 AS idcta, '' AS tdoc, '' AS nrodoc,
+                       d.trrd_impret1 AS imp1, d.trrd_impret2 AS imp2, d.trrd_fecemi AS fref, d.trrd_mnddoc AS mon,
+                       r.trr_tcam AS tc, NULL AS fvenc
+                  FROM TRETENCIONES_VENTAS_DET d
+                  JOIN tmp_retv r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1
+                  LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = d.trrd_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')
+                UNION ALL
+                SELECT d.trrd_ccia, d.trrd_cperiodo, r.trr_registro_contable, d.trrd_nroitm, 'H', IFNULL(t.trcc_cuentaprecio, ''), 0,
+                       IFNULL(NULLIF(d.trrd_idcta, 0), r.trr_idcta), d.trrd_tipdoc, d.trrd_nrodoc, d.trrd_impret1, d.trrd_impret2,
+                       d.trrd_fecemi, d.trrd_mnddoc, r.trr_tcam, d.trrd_fvenc
+                  FROM TRETENCIONES_VENTAS_DET d
+                  JOIN tmp_retv r ON r.trr_ccia = d.trrd_ccia AND r.trr_cperiodo = d.trrd_cperiodo AND r.trr_ncom = d.trrd_ncom AND r.trr_flag = 1
+                  LEFT JOIN TRELACIONES_TCONCEPTOS t ON t.trcc_empresa = d.trrd_ccia AND t.trcc_concepto = IF(d.trrd_mnddoc = '02', '02', '01')) x;
+    END IF;
+    UPDATE TRETENCIONES_VENTAS_CAB c JOIN tmp_retv r ON r.trr_ventas_id_registro = c.trr_ventas_id_registro
+       SET c.trr_idsubdiario = r.trr_idsubdiario, c.trr_registro_contable = r.trr_registro_contable;
+    DROP TEMPORARY TABLE tmp_retv;
+END //
+
+-- Loads the kits of an order's lines (articles that head a kit, TKIT_CAB/TKIT_DET of
+-- 16_taller_planillas.sql) into its kit lines for the dispatch: each option of the kit times the
+-- line's quantity; the kit lines loaded before are replaced.
+CREATE OR REPLACE PROCEDURE SPU_CARGARKIT_PREGUIA(
+    IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_registro VARCHAR(8))
+BEGIN
+    DELETE FROM TRPEDIDOKIT_DET
+     WHERE kig_empresa = pinc_empresa AND kig_periodo = pinc_periodo AND kig_tipo = pinc_tipo AND kig_registro = pinc_registro;
+    INSERT INTO TRPEDIDOKIT_DET (kig_empresa, kig_periodo, kig_tipo, kig_registro, kig_kit_registro, kig_item, kig_opcion,
+        kig_opcion_parent, kig_idarticulo, kig_idlote, kig_cantidad, kig_imprimir_horizontal, kig_flg_kit, kig_estaenkit)
+    SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, k.kic_registro, d.ind_item, t.kit_opcion,
+           t.kit_opcion_parent, t.kit_idarticulo, NULLIF(t.kit_idlote, 0), t.kit_cantidad * IFNULL(d.ind_cantidad, 1),
+           t.kit_imprimir_horizontal, t.kit_flg_kit, 1
+      FROM TRPEDIDO_DET d
+      JOIN TKIT_CAB k ON k.kic_empresa = d.ind_empresa AND k.kic_idarticulo = d.ind_idarticulo
+      JOIN TKIT_DET t ON t.kit_empresa = k.kic_empresa AND t.kit_registro = k.kic_registro
+     WHERE d.ind_empresa = pinc_empresa AND d.ind_periodo = pinc_periodo AND d.ind_tipo = pinc_tipo AND d.ind_registro = pinc_registro;
+END //
+
+-- The warehouse reasons (transactions) the sales reports offer: those of USP_TTRANSACCION_CONSULTA
+-- (13_compras_almacen.sql) of the kind of movement asked for.
+CREATE OR REPLACE PROCEDURE USP_TTRANSACCION_VENTAS(
+    IN LP_ID_TRANSAC VARCHAR(10), IN LP_COD_TRANSAC VARCHAR(10), IN LP_NOMBRE VARCHAR(100), IN LP_NORDEN INT,
+    IN LP_VER_BLANCO INT, IN LP_C_TIPO_MOVIMIENTO VARCHAR(1))
+BEGIN
+    CALL USP_TTRANSACCION_CONSULTA(LP_ID_TRANSAC, LP_COD_TRANSAC, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO, LP_C_TIPO_MOVIMIENTO, NULL);
+END //
+
+-- The default series (else the first) of a kind of sales document (TDOCUMENTOS_SERIES).
+CREATE OR REPLACE PROCEDURE USP_RVENTAS_SERIE_DOCUMENTO_N(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(3))
+BEGIN
+    SELECT s.tdocs_serie AS MAXIMO_NUMERO
+      FROM TDOCUMENTOS_SERIES s
+     WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = lptipdocu
+     ORDER BY s.tdocs_serie_predeterminada DESC, s.tdocs_serie
+     LIMIT 1;
+END //
+
+-- The register (month and number) of the first (TOP), previous (PREV), next (NEXT) or last (BOTT)
+-- sale of a kind of document and series (LP_FILTRO_TIPO_DOCU, LP_SERIE) by document number, from
+-- LP_NUMERO_DOCU; nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGVENTA_X_TIPO_SERIE(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO VARCHAR(4), IN LP_TIPOCOMPRA VARCHAR(3),
+    IN LP_FILTRO_TIPO_DOCU VARCHAR(3), IN LP_SERIE VARCHAR(20), IN LP_NUMERO_DOCU VARCHAR(20))
+BEGIN
+    SELECT c.trv_registro AS MAXIMO_NUMERO
+      FROM TRVENTAS_CAB c
+     WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
+       AND (LP_TIPOCOMPRA IS NULL OR c.trv_tipo = LP_TIPOCOMPRA)
+       AND (LP_FILTRO_TIPO_DOCU IS NULL OR c.trv_tdoc = LP_FILTRO_TIPO_DOCU)
+       AND (LP_SERIE IS NULL OR c.trv_sdoc = LP_SERIE)
+       AND (LP_TIPO IN ('TOP', 'BOTT') OR (LP_TIPO = 'PREV' AND c.trv_ndoc < IFNULL(LP_NUMERO_DOCU, ''))
+            OR (LP_TIPO = 'NEXT' AND c.trv_ndoc > IFNULL(LP_NUMERO_DOCU, '')))
+     ORDER BY CASE WHEN LP_TIPO IN ('TOP', 'NEXT') THEN c.trv_ndoc END ASC,
+              CASE WHEN LP_TIPO IN ('BOTT', 'PREV') THEN c.trv_ndoc END DESC
+     LIMIT 1;
+END //
+
+-- The printed sales documents (kind LP_C_DOCU, series LP_S_DOCU, numbers LP_NDOCU_INI to _FIN, or
+-- issue dates yyyymmdd): one row per line with the document's heading, the company, the customer,
+-- the totals in the document's currency and its detraction; LP_ORDENADOR_POR 2 orders by date,
+-- else by number. The amount in words, the QR text and the bank accounts are the report's to make
+-- (blank here); no detraction amount is recorded on a sale (zero).
+CREATE OR REPLACE PROCEDURE USP_FORMATO_DOCUMENTO_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_C_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_NDOCU_INI VARCHAR(20),
+    IN LP_NDOCU_FIN VARCHAR(20), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_ORDENADOR_POR INT)
+BEGIN
+    SELECT v.trv_periodo AS periodo, v.trv_tipo AS tipo_venta, v.trv_registro AS registro, IFNULL(d.tdoc_sunat, '') AS c_docu_sunat,
+           IFNULL(d.tdoc_descripcion, '') AS t_docu_sunat, IFNULL(d.tdoc_sunat, '') AS cab_nombre_doc_electro,
+           UPPER(CONCAT(IFNULL(d.tdoc_descripcion, ''), ' ELECTRONICA')) AS titulo_documento, v.trv_sdoc AS s_docu, v.trv_ndoc AS n_docu,
+           CONCAT(v.trv_sdoc, '-', v.trv_ndoc) AS serie_numero_documento, v.trv_femision AS f_emision, v.trv_fvencimiento AS f_vencimiento,
+           IFNULL(ct.c_numero_documento, '') AS docu_identidad_ctacte, IFNULL(ct.t_razon_social, '') AS t_ctacte,
+           IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion, IFNULL(m.mnd_des, '') AS moneda_nombre,
+           IFNULL(vd.t_vendedor, '') AS t_vendedor, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
+           IFNULL(v.trv_o_compra_cliente, '') AS cliente_orden_compra, IFNULL(v.trv_rel_lanvinex, '') AS relacion_lanvinex,
+           '' AS ventas_tipo_operacion, IFNULL(e.emp_razonsocial, '') AS empresa_nombre, IFNULL(e.emp_ruc, '') AS empresa_ruc,
+           IFNULL(e.emp_direccion, '') AS empresa_direccion, '' AS empresa_nombre_ubigeo, IFNULL(e.emp_telefonos, '') AS empresa_telefonos,
+           IFNULL(e.emp_paginaweb, '') AS empresa_paginaweb, '' AS empresa_correo, NULL AS empresa_logo,
+           '' AS empresa_banco_bcp_soles, '' AS empresa_banco_bcp_dolar, '' AS empresa_banco_bbva_soles, '' AS empresa_banco_bbva_dolar,
+           '' AS empresa_banco_interbank_soles, '' AS empresa_banco_interbank_dolar,
+           l.trvd_nroitm AS venta_detalle_item, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(u.c_unidad_medida, '') AS ventad_c_unidad_medida, l.trvd_cant AS cantidad,
+           IF(v.trv_moneda = '02', l.trvd_valorbruto2, l.trvd_valorbruto1) AS valor_bruto,
+           IF(v.trv_moneda = '02', l.trvd_dcto2, l.trvd_dcto1) AS valor_dcto_item,
+           IF(v.trv_moneda = '02', l.trvd_tot2, l.trvd_tot1) AS total_item,
+           IF(v.trv_moneda = '02', l.trvd_preun2, l.trvd_preun1) AS total_item_con_precio_descontado,
+           IF(v.trv_moneda = '02', v.trv_vbruto2, v.trv_vbruto1) AS cab_valor_bruto,
+           IF(v.trv_moneda = '02', v.trv_dctototal2, v.trv_dctototal1) AS cab_dctos_total,
+           IF(v.trv_moneda = '02', v.trv_vventa2, v.trv_vventa1) AS base_imponible,
+           IF(v.trv_moneda = '02', v.trv_igv2, v.trv_igv1) AS igv,
+           IF(v.trv_moneda = '02', v.trv_total2, v.trv_total1) AS valor_venta, '' AS monto_letras,
+           IF(v.trv_moneda = '02', v.trv_total2, v.trv_total1) AS total_pendientepago, 0 AS cantidad_cuotas,
+           NULL AS cab_credito_couta1, NULL AS cab_credito_fecha1, NULL AS cab_credito_monto1,
+           NULL AS cab_credito_couta2, NULL AS cab_credito_fecha2, NULL AS cab_credito_monto2,
+           NULL AS cab_credito_couta3, NULL AS cab_credito_fecha3, NULL AS cab_credito_monto3,
+           CONCAT(IFNULL(dr.tdoc_descripcion, ''), ' ', IFNULL(v.trv_sdocr, ''), '-', IFNULL(v.trv_ndocr, '')) AS titulo_nc_nd,
+           IFNULL(v.t_obs_glosa, '') AS titulo_motivo_nc_nd, IFNULL(v.trv_glosa, '') AS cab_glosa_nota_credito,
+           IFNULL(v.trv_glosa, '') AS cab_glosa_nota_debito,
+           'OPERACION SUJETA A DETRACCION' AS detraccion_titulo_general, 'TIPO OPERACION' AS detraccion_titulo_tipooperacion,
+           '' AS detraccion_tipooperacion, 'BIEN O SERVICIO' AS detraccion_titulo_bienservicio,
+           IFNULL(v.trv_coddet, '') AS detraccion_bienservicio, 'CUENTA' AS detraccion_titulo_cuenta, '' AS detraccion_cuenta,
+           'MEDIO DE PAGO' AS detraccion_titulo_mediopago, '' AS detraccion_mediopago, 'PORCENTAJE' AS detraccion_titulo_porcentaje,
+           0 AS detraccion_porcentaje, 'MONTO' AS detraccion_titulo_monto,
+           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR
+      FROM TRVENTAS_CAB v
+      JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                         AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = v.trv_empresa AND dr.tdoc_codigo = v.trv_tdocr
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = v.trv_moneda
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = v.trv_idvendedor
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = v.trv_empresa
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+     WHERE v.trv_empresa = LP_EMPRESA
+       AND (LP_PERIODO IS NULL OR v.trv_periodo = LP_PERIODO)
+       AND (LP_C_DOCU IS NULL OR v.trv_tdoc = LP_C_DOCU)
+       AND (LP_S_DOCU IS NULL OR v.trv_sdoc = LP_S_DOCU)
+       AND (LP_NDOCU_INI IS NULL OR v.trv_ndoc >= LP_NDOCU_INI)
+       AND (LP_NDOCU_FIN IS NULL OR v.trv_ndoc <= LP_NDOCU_FIN)
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY CASE WHEN LP_ORDENADOR_POR = 2 THEN DATE_FORMAT(v.trv_femision, '%Y%m%d') ELSE '' END, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
+END //
+
+-- The lines sold that a return (credit note) can take back: the active sales of a customer
+-- (LP_ID_CLIENTE its id) between the dates (yyyymmdd), of a kind of document, series and number,
+-- each line with its article, heading, salesman and amounts; selecciona (a flag) starts unchecked.
+CREATE OR REPLACE PROCEDURE USP_DEVUELVE_RVENTAS(
+    IN LP_EMPRESA CHAR(2), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_SERIE_DOCUMENTO VARCHAR(20), IN LP_NUMERO_DOCUMENTO VARCHAR(20),
+    IN LP_ID_CLIENTE VARCHAR(15), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_devuelve_rventas;
+    CREATE TEMPORARY TABLE tmp_devuelve_rventas (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
+    SELECT 0 AS selecciona, v.trv_femision AS f_docu,
+           CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento_a_devolver,
+           v.trv_tdoc AS tipo_doc, v.trv_sdoc AS serie_doc, v.trv_ndoc AS numero_doc, v.trv_tdoc AS trvd_dctipdoc,
+           IFNULL(l.trvd_lote, '') AS lote, IFNULL(li.c_linea, '') AS linea_3a, l.trvd_idarticulo AS id_articulo,
+           IFNULL(a.c_articulo, '') AS c_tarcodigo, IFNULL(NULLIF(l.trvd_t_articulo, ''), IFNULL(a.t_articulo, '')) AS nombre,
+           IFNULL(NULLIF(l.trvd_t_articulo, ''), IFNULL(a.t_articulo, '')) AS trvd_t_articulo, l.trvd_idumd AS id_unidad_medida,
+           IFNULL(u.c_unidad_medida, '') AS c_unidad_medida, l.trvd_cant AS cantidad,
+           IF(v.trv_moneda = '02', l.trvd_vvta2, l.trvd_vvta1) AS valor_vendido,
+           IF(v.trv_moneda = '02', l.trvd_tot2, l.trvd_tot1) AS total_vendido,
+           IFNULL(l.trvd_dcto1, 0) AS dcto_finan_01, IFNULL(l.trvd_dcto2, 0) AS dcto_finan_02,
+           IFNULL(l.trvd_rubro, '') AS rubro_3a, IFNULL(r.tvrb_descripcion, '') AS t_rubro_3a,
+           IFNULL(x.trrv_cuenta, '') AS cuenta, IFNULL(pc.plc_descripcion, '') AS t_cuenta,
+           IFNULL(ct.c_ctacte, '') AS cliente, IFNULL(ct.t_razon_social, '') AS nomcli,
+           IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion_cliente,
+           IFNULL(v.trv_lugentrega, '') AS lugar_entrega, IFNULL(v.trv_o_compra_cliente, '') AS o_compra_cliente,
+           IFNULL(v.trv_serie_pedido, '') AS serie_pedido, IFNULL(v.trv_numero_pedido, '') AS numero_pedido,
+           IFNULL(v.trv_idvendedor, 0) AS id_vendedor, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, '') AS t_vendedor
+      FROM TRVENTAS_CAB v
+      JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
+                         AND l.trvd_registro = v.trv_registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+      LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
+      LEFT JOIN TLINEA li ON li.id_linea = a.id_linea
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+      LEFT JOIN TVENTASRUBROSINGRESO r ON r.tvrb_empresa = l.trvd_empresa AND r.tvrb_codigo = l.trvd_rubro
+      LEFT JOIN TRELACIONES_RVENTAS x ON x.trrv_empresa = l.trvd_empresa AND x.trrv_rubro = l.trvd_rubro
+      LEFT JOIN TPLANCONTABLE pc ON pc.plc_empresa = l.trvd_empresa AND pc.plc_cuenta = x.trrv_cuenta
+      LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = v.trv_idvendedor
+     WHERE v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1 AND IFNULL(d.tdoc_sunat, '') NOT IN ('07', '08')
+       AND (LP_TIPO_DOCUMENTO IS NULL OR v.trv_tdoc = LP_TIPO_DOCUMENTO)
+       AND (LP_SERIE_DOCUMENTO IS NULL OR v.trv_sdoc = LP_SERIE_DOCUMENTO)
+       AND (LP_NUMERO_DOCUMENTO IS NULL OR v.trv_ndoc = LP_NUMERO_DOCUMENTO)
+       AND (LP_ID_CLIENTE IS NULL OR v.trv_entidad = LP_ID_CLIENTE)
+       AND (LP_FECHA_INI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY v.trv_femision, v.trv_sdoc, v.trv_ndoc, l.trvd_nroitm;
+    SELECT * FROM tmp_devuelve_rventas;
+    DROP TEMPORARY TABLE tmp_devuelve_rventas;
+END //
+
+-- What a kind of sales register (TNIVEL_VENTA) is tied to: the sales recorded under it.
+CREATE OR REPLACE PROCEDURE USP_IR_TNIVEL_VENTA(IN empresa CHAR(2), IN codigo VARCHAR(3))
+BEGIN
+    SELECT CONCAT('REGISTRO DE VENTAS ', v.trv_periodo, '-', v.trv_registro, ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS relacion
+      FROM TRVENTAS_CAB v
+     WHERE v.trv_empresa = empresa AND (codigo IS NULL OR v.trv_tipo = codigo)
+     ORDER BY v.trv_periodo, v.trv_registro;
+END //
+
+DELIMITER ;
