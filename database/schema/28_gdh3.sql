@@ -311,4 +311,97 @@ proc: BEGIN
     COMMIT;
 END //
 
+-- The pension percentages of a company, year and month (frmConfigPorcentajesPensiones): the rows of
+-- the header given are replaced by the detail rows, with the month's and the pension fund's names.
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_PORCENTAJES_PENSIONES_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE t FROM TCONFIG_PORCENTAJES_PENSIONES t
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes')) c
+        ON c.c_empresa = t.c_empresa AND c.periodo = t.periodo AND c.mes = t.mes;
+    INSERT INTO TCONFIG_PORCENTAJES_PENSIONES (c_empresa, periodo, mes, id_tipo_afp, posicion, n_comision_flujo, n_comision_mixta_flujo,
+           n_comision_mixta_anual_saldo, n_prima_seguro, n_aporte_obligatorio, afp_remuneracion_maxima, t_mes, c_afp_onp, t_afp_onp)
+    SELECT d.c_empresa, d.periodo, d.mes, d.id_tipo_afp, IFNULL(d.posicion, 0), IFNULL(d.n_comision_flujo, 0), IFNULL(d.n_comision_mixta_flujo, 0),
+           IFNULL(d.n_comision_mixta_anual_saldo, 0), IFNULL(d.n_prima_seguro, 0), IFNULL(d.n_aporte_obligatorio, 0), IFNULL(d.afp_remuneracion_maxima, 0),
+           IFNULL(m.mes_descripcion, ''), IFNULL(a.c_tipo_afp, ''), IFNULL(a.t_tipo_afp, '')
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             id_tipo_afp INT PATH '$.id_tipo_afp', posicion INT PATH '$.posicion', n_comision_flujo DECIMAL(18,4) PATH '$.n_comision_flujo',
+             n_comision_mixta_flujo DECIMAL(18,4) PATH '$.n_comision_mixta_flujo', n_comision_mixta_anual_saldo DECIMAL(18,4) PATH '$.n_comision_mixta_anual_saldo',
+             n_prima_seguro DECIMAL(18,4) PATH '$.n_prima_seguro', n_aporte_obligatorio DECIMAL(18,4) PATH '$.n_aporte_obligatorio',
+             afp_remuneracion_maxima DECIMAL(18,4) PATH '$.afp_remuneracion_maxima')) d
+      LEFT JOIN TMESES m ON m.mes_cod = d.mes
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = d.id_tipo_afp;
+    COMMIT;
+END //
+
+-- The employer's contribution percentages of a company, year and month (frmConfigPorcentajesApoertaciones).
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_PORCENTAJES_APORTACIONES_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE t FROM TCONFIG_PORCENTAJES_APORTACIONES t
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes')) c
+        ON c.c_empresa = t.c_empresa AND c.periodo = t.periodo AND c.mes = t.mes;
+    INSERT INTO TCONFIG_PORCENTAJES_APORTACIONES (c_empresa, periodo, mes, posicion, n_porcentaje_essalud, n_porcentaje_essaludvida, n_porcentaje_sctr,
+           n_porcentaje_senati, t_mes)
+    SELECT d.c_empresa, d.periodo, d.mes, IFNULL(d.posicion, 0), IFNULL(d.n_porcentaje_essalud, 0), IFNULL(d.n_porcentaje_essaludvida, 0),
+           IFNULL(d.n_porcentaje_sctr, 0), IFNULL(d.n_porcentaje_senati, 0), IFNULL(m.mes_descripcion, '')
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             posicion INT PATH '$.posicion', n_porcentaje_essalud DECIMAL(18,4) PATH '$.n_porcentaje_essalud',
+             n_porcentaje_essaludvida DECIMAL(18,4) PATH '$.n_porcentaje_essaludvida', n_porcentaje_sctr DECIMAL(18,4) PATH '$.n_porcentaje_sctr',
+             n_porcentaje_senati DECIMAL(18,4) PATH '$.n_porcentaje_senati')) d
+      LEFT JOIN TMESES m ON m.mes_cod = d.mes;
+    COMMIT;
+END //
+
+-- The concepts that pay pension contributions, of a company, year, month and payroll type
+-- (frmConfigConceptosAfectosPensiones).
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE t FROM TCONFIG_CONCEPTOS_AFECTOS_PENSIONES t
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             id_tipo_planilla INT PATH '$.id_tipo_planilla')) c
+        ON c.c_empresa = t.c_empresa AND c.periodo = t.periodo AND c.mes = t.mes AND c.id_tipo_planilla = t.id_tipo_planilla;
+    INSERT INTO TCONFIG_CONCEPTOS_AFECTOS_PENSIONES (c_empresa, periodo, mes, id_tipo_planilla, id_tipo_concepto_planilla, flag_afecto,
+           c_tipo_concepto_planilla, t_tipo_concepto_planilla, posicion, t_flag_afecto)
+    SELECT d.c_empresa, d.periodo, d.mes, d.id_tipo_planilla, d.id_tipo_concepto_planilla, IFNULL(d.flag_afecto, 0),
+           IFNULL(k.c_tipo_concepto_planilla, ''), IFNULL(k.t_tipo_concepto_planilla, ''), IFNULL(d.posicion, 0), IF(IFNULL(d.flag_afecto, 0) = 1, 'S', 'N')
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             id_tipo_planilla INT PATH '$.id_tipo_planilla', id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla',
+             flag_afecto TINYINT PATH '$.flag_afecto', posicion INT PATH '$.posicion')) d
+      LEFT JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla;
+    COMMIT;
+END //
+
+-- The concepts that pay the employer's contributions (EsSalud, SCTR, SENATI), of a company, year,
+-- month and payroll type (frmConfigConceptosAportacionesEmpleador). The program calls it
+-- USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_UPDATE_BLOQUE: a name of 65 characters, which
+-- the SqlClient stand-in cuts to MariaDB's 64.
+CREATE OR REPLACE PROCEDURE USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_UPDATE_BLOQ(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE t FROM TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR t
+      JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             id_tipo_planilla INT PATH '$.id_tipo_planilla')) c
+        ON c.c_empresa = t.c_empresa AND c.periodo = t.periodo AND c.mes = t.mes AND c.id_tipo_planilla = t.id_tipo_planilla;
+    INSERT INTO TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR (c_empresa, periodo, mes, id_tipo_planilla, id_tipo_concepto_planilla,
+           flag_afecto_essalud, flag_afecto_sctr, flag_afecto_senati, c_tipo_concepto_planilla, t_tipo_concepto_planilla,
+           t_flag_afecto_essalud, t_flag_afecto_sctr, t_flag_afecto_senati, posicion)
+    SELECT d.c_empresa, d.periodo, d.mes, d.id_tipo_planilla, d.id_tipo_concepto_planilla,
+           IFNULL(d.flag_afecto_essalud, 0), IFNULL(d.flag_afecto_sctr, 0), IFNULL(d.flag_afecto_senati, 0),
+           IFNULL(k.c_tipo_concepto_planilla, ''), IFNULL(k.t_tipo_concepto_planilla, ''),
+           IF(IFNULL(d.flag_afecto_essalud, 0) = 1, 'S', 'N'), IF(IFNULL(d.flag_afecto_sctr, 0) = 1, 'S', 'N'), IF(IFNULL(d.flag_afecto_senati, 0) = 1, 'S', 'N'),
+           IFNULL(d.posicion, 0)
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', periodo VARCHAR(250) PATH '$.periodo', mes VARCHAR(250) PATH '$.mes',
+             id_tipo_planilla INT PATH '$.id_tipo_planilla', id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla',
+             flag_afecto_essalud TINYINT PATH '$.flag_afecto_essalud', flag_afecto_sctr TINYINT PATH '$.flag_afecto_sctr',
+             flag_afecto_senati TINYINT PATH '$.flag_afecto_senati', posicion INT PATH '$.posicion')) d
+      LEFT JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla;
+    COMMIT;
+END //
+
 DELIMITER ;

@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Data.SqlClient.SqlCommand, handing on to MySqlConnector and the MariaDB server that
 // stands in for SQL Server. A stored procedure (CommandType.StoredProcedure, or a text "EXEC name a, b") is
 // called by name with CALL; the SQL Server default schema "dbo." is dropped from names, since a MariaDB
-// database has no schemas inside it; other text passes through. Output parameters are read back after the
+// database has no schemas inside it, and a name longer than MariaDB's 64 characters is cut to 64; other text passes through. Output parameters are read back after the
 // call; a procedure parameter the program does not send is sent as NULL (SQL Server falls back on the
 // parameter's default there, MariaDB has none). A Structured (table-valued) parameter has no MariaDB counterpart: its DataTable goes to the procedure
 // as a JSON array of row objects, one member a column (read there with JSON_TABLE).
@@ -166,7 +166,11 @@ namespace Microsoft.Data.SqlClient
         internal static string ProcedureName(string name)
         {
             string plain = name.Trim().Replace("[", "").Replace("]", "");
-            return plain.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase) ? plain.Substring(4) : plain;
+            plain = plain.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase) ? plain.Substring(4) : plain;
+            // SQL Server allows names of 128 characters, MariaDB of 64: a longer name is cut to 64
+            // (the procedure stands in the database under that cut name).
+            int dot = plain.LastIndexOf('.');
+            return plain.Length - dot - 1 > 64 ? plain.Substring(0, dot + 65) : plain;
         }
 
         private static readonly Regex Exec = new Regex(@"^\s*exec(?:ute)?\s+(?<name>[^\s;(]+)(?<args>.*?)[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
