@@ -404,4 +404,92 @@ BEGIN
     COMMIT;
 END //
 
+-- The general payroll sheet (frmReportePlanillaGeneral, frmReportePlanillaBancos): one row a worker
+-- and payroll of the company's year and month, from the calculated timesheet. The contract's fixed
+-- pay concepts are the basic pay, the other income concepts the other income and the deduction
+-- concepts the other deductions; the pension fund's contribution, insurance and commission are the
+-- month's percentages of the worker's fund (TCONFIG_PORCENTAJES_PENSIONES) over the concepts set as
+-- paying pension (TCONFIG_CONCEPTOS_AFECTOS_PENSIONES), the insurance up to the fund's maximum pay
+-- when one is set; EsSalud and SCTR are the month's percentages (TCONFIG_PORCENTAJES_APORTACIONES)
+-- over the concepts set as paying them. LP_QUIEBRE groups by bank (1), pension fund (2) or business
+-- unit (3).
+CREATE OR REPLACE PROCEDURE SPU_FORMATO_PLANILLAGENERAL(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_TRABAJADOR INT, IN LP_ID_UNIDAD_NEGOCIO INT, IN LP_ID_BANCO INT, IN LP_ID_AFP INT, IN LP_QUIEBRE TINYINT)
+BEGIN
+    WITH mov AS (
+        SELECT d.id_planilla, d.id_trabajador, p.id_tipo_planilla, d.id_tipo_concepto_planilla, d.monto_calculado_concepto_planilla AS monto,
+               IFNULL(k.c_clase_concepto_planilla, '') AS clase,
+               EXISTS (SELECT 1 FROM TTRABAJADORES_REMUNERACION r
+                        WHERE r.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = d.id_trabajador)
+                          AND r.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla) AS fijo,
+               EXISTS (SELECT 1 FROM TCONFIG_CONCEPTOS_AFECTOS_PENSIONES a
+                        WHERE a.c_empresa = p.c_empresa AND a.periodo = p.cperiodo AND a.mes = p.mes AND a.id_tipo_planilla = p.id_tipo_planilla
+                          AND a.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla AND a.flag_afecto = 1) AS afecto_pension,
+               EXISTS (SELECT 1 FROM TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR a
+                        WHERE a.c_empresa = p.c_empresa AND a.periodo = p.cperiodo AND a.mes = p.mes AND a.id_tipo_planilla = p.id_tipo_planilla
+                          AND a.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla AND a.flag_afecto_essalud = 1) AS afecto_essalud,
+               EXISTS (SELECT 1 FROM TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR a
+                        WHERE a.c_empresa = p.c_empresa AND a.periodo = p.cperiodo AND a.mes = p.mes AND a.id_tipo_planilla = p.id_tipo_planilla
+                          AND a.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla AND a.flag_afecto_sctr = 1) AS afecto_sctr
+          FROM TPLANILLAS_TAREO_DET d
+          JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
+          LEFT JOIN TTIPO_CONCEPTO_PLANILLA t ON t.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
+          LEFT JOIN TCLASE_CONCEPTO_PLANILLA k ON k.id_clase_concepto_planilla = t.id_clase_concepto_planilla
+         WHERE p.c_empresa = LP_EMPRESA AND p.cperiodo = LP_PERIODO AND (LP_MES IS NULL OR p.mes = LP_MES)
+           AND (LP_ID_TRABAJADOR IS NULL OR d.id_trabajador = LP_ID_TRABAJADOR)),
+    tot AS (
+        SELECT m.id_planilla, m.id_trabajador,
+               SUM(CASE WHEN m.clase = '01' AND m.fijo THEN m.monto ELSE 0 END) AS ingreso_sueldobasico,
+               SUM(CASE WHEN m.clase = '01' AND NOT m.fijo THEN m.monto ELSE 0 END) AS ingreso_otros,
+               SUM(CASE WHEN m.clase = '01' THEN m.monto ELSE 0 END) AS planilla_total,
+               SUM(CASE WHEN m.clase = '02' THEN m.monto ELSE 0 END) AS descuento_otros,
+               SUM(CASE WHEN m.afecto_pension THEN m.monto ELSE 0 END) AS base_pension,
+               SUM(CASE WHEN m.afecto_essalud THEN m.monto ELSE 0 END) AS base_essalud,
+               SUM(CASE WHEN m.afecto_sctr THEN m.monto ELSE 0 END) AS base_sctr
+          FROM mov m GROUP BY m.id_planilla, m.id_trabajador),
+    cal AS (
+        SELECT t.*, p.c_planilla, p.t_planilla, p.cperiodo, p.mes, w.c_trabajador, w.t_trabajador, w.c_documento, w.f_ingreso, w.f_nacimiento,
+               w.t_cargo, w.c_cta_banco_pago, w.c_id_sunat_banco_pago, w.t_unidad_operativa, w.tipo_comision_afp, IFNULL(a.t_tipo_afp, '') AS t_afp_trabajador,
+               IFNULL(k.flag_sctr, 0) AS flg_sctr,
+               ROUND(t.base_pension * IFNULL(pp.n_aporte_obligatorio, 0) / 100, 2) AS descuento_afpaporteobligatorio,
+               ROUND(IF(IFNULL(pp.afp_remuneracion_maxima, 0) > 0, LEAST(t.base_pension, pp.afp_remuneracion_maxima), t.base_pension) * IFNULL(pp.n_prima_seguro, 0) / 100, 2) AS descuento_afpseguro,
+               ROUND(t.base_pension * IF(w.tipo_comision_afp = 1, IFNULL(pp.n_comision_mixta_flujo, 0), IFNULL(pp.n_comision_flujo, 0)) / 100, 2) AS descuento_afpcomision,
+               ROUND(t.base_essalud * IFNULL(pa.n_porcentaje_essalud, 0) / 100, 2) AS aporte_essalud,
+               ROUND(IF(IFNULL(k.flag_sctr, 0) = 1, t.base_sctr * IFNULL(pa.n_porcentaje_sctr, 0) / 100, 0), 2) AS aporte_sctr,
+               IFNULL(h.dias_total, 0) AS dias_total, IFNULL(h.dias_no_laborados, 0) AS dias_no_total, IFNULL(h.he_25, 0) AS total_h_extras,
+               (SELECT IFNULL(SUM(r.monto), 0) FROM TTRABAJADORES_REMUNERACION r WHERE r.id_contrato = k.id_contrato) AS gana_sueldobasico
+          FROM tot t
+          JOIN TPLANILLAS p ON p.id_planilla = t.id_planilla
+          JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
+          LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = w.id_tipo_afp
+          LEFT JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = t.id_trabajador)
+          LEFT JOIN TCONFIG_PORCENTAJES_PENSIONES pp ON pp.c_empresa = p.c_empresa AND pp.periodo = p.cperiodo AND pp.mes = p.mes AND pp.id_tipo_afp = w.id_tipo_afp
+          LEFT JOIN TCONFIG_PORCENTAJES_APORTACIONES pa ON pa.c_empresa = p.c_empresa AND pa.periodo = p.cperiodo AND pa.mes = p.mes
+          LEFT JOIN TPLANILLAS_TAREO_DIAS_HORAS h ON h.id_planilla = t.id_planilla AND h.id_trabajador = t.id_trabajador
+         WHERE (LP_ID_UNIDAD_NEGOCIO IS NULL OR w.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)
+           AND (LP_ID_BANCO IS NULL OR w.id_sunat_banco_pago = LP_ID_BANCO)
+           AND (LP_ID_AFP IS NULL OR w.id_tipo_afp = LP_ID_AFP))
+    SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion,
+           CONCAT('PLANILLA ', c.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, c.mes)), ' ', c.cperiodo) AS titulo_02,
+           CASE LP_QUIEBRE WHEN 1 THEN IFNULL(c.c_id_sunat_banco_pago, '') WHEN 2 THEN c.t_afp_trabajador WHEN 3 THEN IFNULL(c.t_unidad_operativa, '') ELSE '' END AS quiebre01,
+           c.c_planilla, c.t_planilla, c.id_trabajador, c.c_trabajador, c.t_trabajador, c.c_documento, c.f_ingreso, c.f_nacimiento,
+           IFNULL(c.t_cargo, '') AS t_cargo, c.t_afp_trabajador AS t_afp, c.c_cta_banco_pago, c.t_unidad_operativa,
+           0 AS flg_fcjmms, IF(c.tipo_comision_afp = 1, 1, 0) AS flg_mixta_afp, c.flg_sctr,
+           c.dias_total, c.dias_no_total, '' AS dias_no_tipo, c.total_h_extras, 0.00 AS total_m_extras,
+           c.gana_sueldobasico, 0.00 AS gana_asignacionfam, 0.00 AS gana_condiciontrabajo, 0.00 AS gana_otros, c.gana_sueldobasico AS gana_total,
+           c.ingreso_sueldobasico, 0.00 AS ingreso_asignacionfam, 0.00 AS ingreso_condiciontrabajo, 0.00 AS ingreso_horasextras,
+           0.00 AS ingreso_horasextras35, 0.00 AS ingreso_vacaciones, 0.00 AS ingreso_vacacionestruncas, 0.00 AS ingreso_gratificacion,
+           0.00 AS ingreso_gratificacionbono, 0.00 AS ingreso_cts, c.ingreso_otros, c.planilla_total,
+           c.descuento_afpaporteobligatorio, c.descuento_afpseguro, c.descuento_afpcomision,
+           c.descuento_afpaporteobligatorio + c.descuento_afpseguro + c.descuento_afpcomision AS descuento_afptotal,
+           0.00 AS descuento_onp, 0.00 AS descuento_aportefcjmms, 0.00 AS descuento_retencion5ta, 0.00 AS descuento_retencionjudicial,
+           0.00 AS descuento_adelantosueldo, c.descuento_otros,
+           c.planilla_total - c.descuento_afpaporteobligatorio - c.descuento_afpseguro - c.descuento_afpcomision - c.descuento_otros AS total_planilla,
+           c.aporte_essalud, 0.00 AS aporte_essaludvida, c.aporte_sctr, c.aporte_essalud + c.aporte_sctr AS aportes_total,
+           0.00 AS valor_importe_concepto_planilla_01, 0.00 AS valor_importe_concepto_planilla_02, 0.00 AS valor_importe_concepto_planilla_03
+      FROM cal c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TMESES ms ON ms.mes_cod = c.mes
+     ORDER BY quiebre01, c.c_planilla, c.t_trabajador;
+END //
+
 DELIMITER ;
