@@ -253,12 +253,12 @@ BEGIN
      ORDER BY w.t_trabajador;
 END //
 
--- The payroll calculation (frmCalculoPlanillas): over the payroll's timesheet, each concept's
--- calculated amount. The contract's fixed pay concepts (TTRABAJADORES_REMUNERACION) are paid by the
--- days worked of the timesheet over the payroll's calendar days (all of them when the worker has
--- no days entered); any other concept is paid at the value entered in the timesheet. With
--- LP_FLAG_ACTUALIZA = 1 the fixed pay concepts of the worker's contract are first brought into the
--- timesheet at the contract's amounts. The timesheet header records who calculated it and when.
+-- The payroll calculation (frmCalculoPlanillas): over the payroll's timesheet, the contract's fixed
+-- pay concepts (TTRABAJADORES_REMUNERACION) are paid at the contract's amount by the days worked of
+-- the timesheet over the payroll's calendar days (all of them when the worker has no days entered);
+-- the other concepts keep the amounts entered in the timesheet. With LP_FLAG_ACTUALIZA = 1 the fixed
+-- pay concepts missing from a worker's timesheet are first added. The timesheet header records who
+-- calculated it and when.
 CREATE OR REPLACE PROCEDURE USP_CALCULO_PLANILLA_GDH(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_PC VARCHAR(100), IN LP_USUARIO VARCHAR(50), IN LP_FLAG_ACTUALIZA TINYINT)
 proc: BEGIN
     DECLARE vdias INT;
@@ -279,34 +279,24 @@ proc: BEGIN
     ON DUPLICATE KEY UPDATE f_proceso = VALUES(f_proceso), t_usuario_proceso = VALUES(t_usuario_proceso), t_pc_proceso = VALUES(t_pc_proceso),
            dias_calendario = VALUES(dias_calendario);
     IF LP_FLAG_ACTUALIZA = 1 THEN
-        -- The workers of the timesheet, each with its latest contract.
-        CREATE OR REPLACE TEMPORARY TABLE tmp_calculo_trab AS
-        SELECT w.id_trabajador, MAX(c.id_contrato) AS id_contrato
-          FROM (SELECT d.id_trabajador FROM TPLANILLAS_TAREO_DET d WHERE d.id_planilla = LP_ID_PLANILLA
-                UNION SELECT h.id_trabajador FROM TPLANILLAS_TAREO_DIAS_HORAS h WHERE h.id_planilla = LP_ID_PLANILLA) w
-          JOIN TTRABAJADORES_CONTRATOS c ON c.id_trabajador = w.id_trabajador
-         GROUP BY w.id_trabajador;
-        UPDATE TPLANILLAS_TAREO_DET d
-          JOIN tmp_calculo_trab t ON t.id_trabajador = d.id_trabajador
-          JOIN TTRABAJADORES_REMUNERACION r ON r.id_contrato = t.id_contrato AND r.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
-           SET d.valor_importe_concepto_planilla = r.monto, d.id_contrato = t.id_contrato
-         WHERE d.id_planilla = LP_ID_PLANILLA;
         INSERT INTO TPLANILLAS_TAREO_DET (id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla, valor_importe_concepto_planilla)
-        SELECT LP_ID_PLANILLA, LP_EMPRESA, t.id_trabajador, t.id_contrato, r.id_tipo_concepto_planilla, r.monto
-          FROM tmp_calculo_trab t
-          JOIN TTRABAJADORES_REMUNERACION r ON r.id_contrato = t.id_contrato
-         WHERE NOT EXISTS (SELECT 1 FROM TPLANILLAS_TAREO_DET x WHERE x.id_planilla = LP_ID_PLANILLA AND x.id_trabajador = t.id_trabajador
+        SELECT LP_ID_PLANILLA, LP_EMPRESA, k.id_trabajador, k.id_contrato, r.id_tipo_concepto_planilla, r.monto
+          FROM (SELECT c.id_trabajador, MAX(c.id_contrato) AS id_contrato
+                  FROM TTRABAJADORES_CONTRATOS c
+                 WHERE c.id_trabajador IN (SELECT d.id_trabajador FROM TPLANILLAS_TAREO_DET d WHERE d.id_planilla = LP_ID_PLANILLA
+                                           UNION SELECT h.id_trabajador FROM TPLANILLAS_TAREO_DIAS_HORAS h WHERE h.id_planilla = LP_ID_PLANILLA)
+                 GROUP BY c.id_trabajador) k
+          JOIN TTRABAJADORES_REMUNERACION r ON r.id_contrato = k.id_contrato
+         WHERE NOT EXISTS (SELECT 1 FROM TPLANILLAS_TAREO_DET x WHERE x.id_planilla = LP_ID_PLANILLA AND x.id_trabajador = k.id_trabajador
                               AND x.id_tipo_concepto_planilla = r.id_tipo_concepto_planilla);
-        DROP TEMPORARY TABLE tmp_calculo_trab;
     END IF;
     UPDATE TPLANILLAS_TAREO_DET d
+      JOIN (SELECT c.id_trabajador, MAX(c.id_contrato) AS id_contrato FROM TTRABAJADORES_CONTRATOS c GROUP BY c.id_trabajador) k
+        ON k.id_trabajador = d.id_trabajador
+      JOIN TTRABAJADORES_REMUNERACION r ON r.id_contrato = k.id_contrato AND r.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
       LEFT JOIN TPLANILLAS_TAREO_DIAS_HORAS h ON h.id_planilla = d.id_planilla AND h.id_trabajador = d.id_trabajador
-       SET d.monto_calculado_concepto_planilla = ROUND(
-               CASE WHEN EXISTS (SELECT 1 FROM TTRABAJADORES_REMUNERACION r
-                                  WHERE r.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = d.id_trabajador)
-                                    AND r.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla)
-                    THEN d.valor_importe_concepto_planilla * IFNULL(h.dias_total, vdias) / vdias
-                    ELSE d.valor_importe_concepto_planilla END, 2)
+       SET d.id_contrato = k.id_contrato, d.valor_importe_concepto_planilla = r.monto,
+           d.monto_calculado_concepto_planilla = ROUND(r.monto * IFNULL(h.dias_total, vdias) / vdias, 2)
      WHERE d.id_planilla = LP_ID_PLANILLA;
     COMMIT;
 END //
