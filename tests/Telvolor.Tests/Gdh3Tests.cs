@@ -64,8 +64,7 @@ namespace Telvolor.Tests
             var oCapa = new BL_GDH();
             var primero = Eventual(oCapa, "QUISPE ANA", "41000001");
             var segundo = Eventual(oCapa, "ROJAS LUIS", "41000002");
-            Assert.Equal("000001", primero.c_trabajador);
-            Assert.Equal("000002", segundo.c_trabajador);
+            Assert.Equal((int.Parse(primero.c_trabajador) + 1).ToString("000000"), segundo.c_trabajador);
             Assert.Equal("TERCERO QUISPE ANA", primero.nombre_banco_tercero);
             Assert.Equal(new DateTime(2026, 1, 5), primero.f_ingreso);
 
@@ -74,18 +73,18 @@ namespace Telvolor.Tests
             var leido = oCapa.USP_TTRABAJADOR_EVENTUAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = primero.id_trabajador.ToString() });
             Assert.Equal("QUISPE ANA MARIA", Assert.Single(leido).t_trabajador);
 
-            Assert.Equal("000001", oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "", LP_TIPO_PROCESO = GlobalesVariables._toprecord }));
-            Assert.Equal("000002", oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "000001", LP_TIPO_PROCESO = GlobalesVariables._nextrecord }));
-            Assert.Equal(string.Empty, oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "000002", LP_TIPO_PROCESO = GlobalesVariables._nextrecord }));
+            Assert.Equal(segundo.c_trabajador, oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "", LP_TIPO_PROCESO = GlobalesVariables._bottrecord }));
+            Assert.Equal(segundo.c_trabajador, oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = primero.c_trabajador, LP_TIPO_PROCESO = GlobalesVariables._nextrecord }));
+            Assert.Equal(string.Empty, oCapa.USP_ROLEO_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = segundo.c_trabajador, LP_TIPO_PROCESO = GlobalesVariables._nextrecord }));
 
-            DataTable ficha = oCapa.USP_FICHA_TRABAJADOR_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_CODIGO_INI = "000002", LP_CODIGO_FIN = "000002" });
+            DataTable ficha = oCapa.USP_FICHA_TRABAJADOR_EVENTUAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_CODIGO_INI = segundo.c_trabajador, LP_CODIGO_FIN = segundo.c_trabajador });
             Assert.Equal(string.Empty, oCapa.SqlError);
             Assert.Equal("ROJAS LUIS", Assert.Single(ficha.Rows.Cast<DataRow>())["t_trabajador"]);
             ficha.Rows[0]["ruta_foto"] = "/tmp/foto.png";
 
             var borrar = new BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL> { new BE_GRABAR_TTRABAJADORES_EVENTUAL { id_trabajador = segundo.id_trabajador } };
             Assert.True(oCapa.USP_TTRABAJADORES_EVENTUAL_DELETE_BLOQUE(Rutinas.BindingListToDataTable(borrar)), oCapa.SqlError);
-            Assert.Single(oCapa.USP_TTRABAJADOR_EVENTUAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }));
+            Assert.Empty(oCapa.USP_TTRABAJADOR_EVENTUAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = segundo.id_trabajador.ToString() }));
         }
 
         [Fact]
@@ -128,6 +127,108 @@ namespace Telvolor.Tests
             cab.tac_id = id;
             Assert.True(LN_tasistencias_cab.setEliminartasistencias_cab(cab, out _));
             Assert.Empty(oCapa.USP_IR_TTRABAJADORES_EVENTUAL(new BE_PARAMETROS { LP_ID_CODIGO = trabajador.id_trabajador.ToString() }));
+        }
+
+        /// <summary>
+        /// A January 2026 payroll of the test's company with a worker paid 3,100 a month by
+        /// contract (income concept) and a deduction concept, both set up for the timesheet, as
+        /// the payroll type, concept, worker, payroll and timesheet set-up screens save them.
+        /// </summary>
+        (int planilla, int trabajador, int ingreso, int descuento) Planilla(BL_GDH blg)
+        {
+            Assert.True(blg.USP_TTIPO_PLANILLA_UPDATE(new BindingList<BE_TTIPO_PLANILLA> { new BE_TTIPO_PLANILLA { c_empresa = empresa, c_tipo_planilla = "01", t_tipo_planilla = "EMPLEADOS" } }), blg.SqlError);
+            int idTipo = blg.USP_TTIPO_PLANILLA_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_tipo_planilla;
+            var conceptos = new BindingList<BE_TTIPO_CONCEPTO_PLANILLA>
+            {
+                new BE_TTIPO_CONCEPTO_PLANILLA { c_empresa = empresa, c_tipo_concepto_planilla = "I01", t_tipo_concepto_planilla = "REMUNERACION BASICA", id_clase_concepto_planilla = 1 },
+                new BE_TTIPO_CONCEPTO_PLANILLA { c_empresa = empresa, c_tipo_concepto_planilla = "D01", t_tipo_concepto_planilla = "PRESTAMO", id_clase_concepto_planilla = 2 }
+            };
+            Assert.True(blg.USP_TTIPO_CONCEPTO_PLANILLA_UPDATE(conceptos), blg.SqlError);
+            var leidos = blg.USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" });
+            int ingreso = leidos.Single(c => c.c_tipo_concepto_planilla == "I01").id_tipo_concepto_planilla;
+            int descuento = leidos.Single(c => c.c_tipo_concepto_planilla == "D01").id_tipo_concepto_planilla;
+
+            string codigo = "T" + empresa;
+            var trabajador = new BindingList<BE_GRABAR_TTRABAJADORES> { new BE_GRABAR_TTRABAJADORES { c_empresa = empresa, c_trabajador = codigo, t_trabajador = "SALAS RUIZ CARMEN", c_documento = "45000001", f_ingreso = new DateTime(2025, 1, 1), id_tipo_planilla = idTipo } };
+            var contrato = new BindingList<BE_GRABAR_TTRABAJADORES_CONTRATOS> { new BE_GRABAR_TTRABAJADORES_CONTRATOS { c_empresa = empresa, c_trabajador = codigo, c_contrato = "001", f_inicio = new DateTime(2025, 1, 1), monto = 3100m, id_tipo_planilla = idTipo, flag_vigente = true } };
+            var remuneracion = new BindingList<BE_GRABAR_TTRABAJADORES_REMUNERACION> { new BE_GRABAR_TTRABAJADORES_REMUNERACION { c_empresa = empresa, c_trabajador = codigo, c_contrato = "001", id_tipo_concepto_planilla = ingreso, monto = 3100m } };
+            Assert.True(blg.USP_TTRABAJADORES_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(trabajador), Rutinas.BindingListToDataTable(contrato), Rutinas.BindingListToDataTable(remuneracion)), blg.SqlError);
+            int idTrabajador = blg.USP_TTRABAJADOR_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = codigo, LP_ID_REGISTRO = "" }).Single().id_trabajador;
+
+            var planilla = new BindingList<BE_TPLANILLAS> { new BE_TPLANILLAS { c_empresa = empresa, cperiodo = "2026", mes = "01", id_tipo_planilla = idTipo, c_planilla = "P" + empresa, t_planilla = "ENERO", f_inicio = new DateTime(2026, 1, 1), f_termino = new DateTime(2026, 1, 31) } };
+            Assert.True(blg.USP_TPLANILLAS_UPDATE(planilla), blg.SqlError);
+            int idPlanilla = blg.USP_TPLANILLAS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_planilla;
+
+            foreach (var (clase, concepto) in new[] { (1, ingreso), (2, descuento) })
+            {
+                var cabecera = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> { new BE_GRABAR_TCONFIG_CONCEPTOS_TAREO { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo, id_clase_concepto_planilla = clase } };
+                var detalle = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> { new BE_GRABAR_TCONFIG_CONCEPTOS_TAREO { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo, id_clase_concepto_planilla = clase, id_tipo_concepto_planilla = concepto, posicion = 1, fila_correlativo = 1 } };
+                Assert.True(blg.USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+            }
+            return (idPlanilla, idTrabajador, ingreso, descuento);
+        }
+
+        /// <summary>The worker's timesheet: 15 days worked and a 500 deduction, as the timesheet screen saves it.</summary>
+        void Tareo(BL_GDH blg, (int planilla, int trabajador, int ingreso, int descuento) p)
+        {
+            var cabecera = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_CAB> { new BE_GRABAR_TPLANILLAS_TAREO_CAB { id_planilla = p.planilla, c_empresa = empresa, cperiodo = "2026", c_planilla = "P" + empresa, t_usuario_proceso = "ADMIN" } };
+            var detalle = new BindingList<BE_GRABAR_TPLANILLAS_TAREO_DET> { new BE_GRABAR_TPLANILLAS_TAREO_DET { id_planilla = p.planilla, id_trabajador = p.trabajador, id_tipo_concepto_planilla = p.descuento, monto_calculado_concepto_planilla = 500m, c_empresa = empresa } };
+            var dias = new BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS> { new BE_TPLANILLAS_TAREO_DIAS_HORAS { id_planilla = p.planilla, id_trabajador = p.trabajador, c_empresa = empresa, dias_labor = 15m, dias_total = 15m } };
+            Assert.True(blg.USP_TAREO_PLANILLAS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle), Rutinas.BindingListToDataTable(dias)), blg.SqlError);
+        }
+
+        [Fact]
+        public void Calculo_de_planilla_paga_la_remuneracion_por_los_dias_del_tareo()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            var parametros = new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = p.planilla, LP_FLAG_TODOS = true };
+            var libre = Assert.Single(blg.USP_RELACION_TRABAJADORES_TAREO(parametros));
+            Assert.Equal(string.Empty, blg.SqlError);
+            Assert.Equal(p.trabajador, libre.id_trabajador);
+            Assert.Equal(p.ingreso, libre.id_rubro_ingreso_01);
+            Assert.Equal("I01", libre.c_rubro_ingreso_01);
+            Assert.Equal(p.descuento, libre.id_rubro_descuento_01);
+            Assert.Equal(31, libre.factor_dias);
+
+            Tareo(blg, p);
+            Assert.True(blg.USP_CALCULO_PLANILLA_GDH(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_USUARIO = "ADMIN", LP_PC = "PC01", LP_FLAG_ACTUALIZA = true }), blg.SqlError);
+
+            parametros.LP_FLAG_TODOS = false;
+            var calculado = Assert.Single(blg.USP_RELACION_TRABAJADORES_TAREO(parametros));
+            Assert.Equal(1500m, calculado.monto_ingreso_importe_01);
+            Assert.Equal(3100m, calculado.valor_importe_ingreso_01);
+            Assert.Equal(500m, calculado.monto_descuento_importe_01);
+            Assert.Equal(1500m, calculado.total_ingresos);
+            Assert.Equal(500m, calculado.total_descuentos);
+            Assert.Equal(15, calculado.ndias_total);
+        }
+
+        [Fact]
+        public void Planilla_general_descuenta_y_aporta_sobre_los_conceptos_afectos()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            Tareo(blg, p);
+            Assert.True(blg.USP_CALCULO_PLANILLA_GDH(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_FLAG_ACTUALIZA = true }), blg.SqlError);
+            int idTipo = blg.USP_TTIPO_PLANILLA_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_tipo_planilla;
+
+            var mes = new BindingList<BE_GRABAR_TCONFIG_PORCENTAJES_APORTACIONES> { new BE_GRABAR_TCONFIG_PORCENTAJES_APORTACIONES { c_empresa = empresa, periodo = "2026", mes = "01" } };
+            var porcentajes = new BindingList<BE_GRABAR_TCONFIG_PORCENTAJES_APORTACIONES> { new BE_GRABAR_TCONFIG_PORCENTAJES_APORTACIONES { c_empresa = empresa, periodo = "2026", mes = "01", posicion = 1, n_porcentaje_essalud = 9m, fila_correlativo = 1 } };
+            Assert.True(blg.USP_TCONFIG_PORCENTAJES_APORTACIONES_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(mes), Rutinas.BindingListToDataTable(porcentajes)), blg.SqlError);
+            var bloque = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> { new BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo } };
+            var afectos = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> { new BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo, id_tipo_concepto_planilla = p.ingreso, flag_afecto_essalud = true, posicion = 1, fila_correlativo = 1 } };
+            Assert.True(blg.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(bloque), Rutinas.BindingListToDataTable(afectos)), blg.SqlError);
+
+            DataTable hoja = blg.SPU_FORMATO_PLANILLAGENERAL(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_N_QUIEBRE = 0 });
+            Assert.Equal(string.Empty, blg.SqlError);
+            var fila = Assert.Single(hoja.Rows.Cast<DataRow>());
+            Assert.Equal("SALAS RUIZ CARMEN", fila["t_trabajador"]);
+            Assert.Equal(1500m, Convert.ToDecimal(fila["ingreso_sueldobasico"]));
+            Assert.Equal(500m, Convert.ToDecimal(fila["descuento_otros"]));
+            Assert.Equal(1000m, Convert.ToDecimal(fila["total_planilla"]));
+            Assert.Equal(135m, Convert.ToDecimal(fila["aporte_essalud"]));
+            Assert.Equal(0m, Convert.ToDecimal(fila["descuento_afptotal"]));
         }
     }
 }
