@@ -483,3 +483,138 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The final settlements of the workers who leave (FRMTrabajadorCesar saves them, frmConsultaLiquidacionLBS
+-- and the settlement sheet list them): one row a worker's contract, with the settlement's figures and
+-- the texts printed on its sheet.
+CREATE TABLE IF NOT EXISTS TLIQUIDACIONES_LBS (
+    id_liquidacion INT NOT NULL AUTO_INCREMENT,
+    id_contrato INT NULL,
+    c_empresa VARCHAR(2) NULL,
+    id_trabajador INT NULL,
+    c_trabajador VARCHAR(500) NULL,
+    t_trabajador VARCHAR(500) NULL,
+    c_contrato VARCHAR(500) NULL,
+    fecha_registro DATETIME NULL,
+    f_ingreso DATETIME NULL,
+    f_cese DATETIME NULL,
+    dias_trabajado INT NULL,
+    meses_trabajado INT NULL,
+    annos_trabajado INT NULL,
+    tiempo_servicio_glosa VARCHAR(500) NULL,
+    ingreso_sueldo DECIMAL(18,4) NULL,
+    ingreso_asignafamiliar DECIMAL(18,4) NULL,
+    ingreso_otros DECIMAL(18,4) NULL,
+    ingreso_ultimogratificacion DECIMAL(18,4) NULL,
+    ingreso_horasextras DECIMAL(18,4) NULL,
+    truncas_cts_meses INT NULL,
+    truncas_cts_dias INT NULL,
+    truncas_vacaciones_meses INT NULL,
+    truncas_vacaciones_dias INT NULL,
+    truncas_gratificacion_meses INT NULL,
+    truncas_gratificacion_dias INT NULL,
+    percent_afp DECIMAL(18,4) NULL,
+    percent_gratificacio DECIMAL(18,4) NULL,
+    grupo01 VARCHAR(500) NULL,
+    truncas_cts_meses_total DECIMAL(18,4) NULL,
+    truncas_cts_dias_total DECIMAL(18,4) NULL,
+    truncas_cts_total DECIMAL(18,4) NULL,
+    truncas_vacaciones_meses_total DECIMAL(18,4) NULL,
+    truncas_vacaciones_dias_total DECIMAL(18,4) NULL,
+    truncas_vacaciones_total DECIMAL(18,4) NULL,
+    truncas_gratificacion_meses_total DECIMAL(18,4) NULL,
+    truncas_gratificacion_dias_total DECIMAL(18,4) NULL,
+    truncas_gratificacion_total DECIMAL(18,4) NULL,
+    truncas_gratificacion_meses_bono DECIMAL(18,4) NULL,
+    truncas_gratificacion_dias_bono DECIMAL(18,4) NULL,
+    total_liquidacion DECIMAL(18,4) NULL,
+    total_afp DECIMAL(18,4) NULL,
+    total_neto_pago DECIMAL(18,4) NULL,
+    total_pago_texto VARCHAR(500) NULL,
+    titulo_00 VARCHAR(500) NULL,
+    titulo_01 VARCHAR(500) NULL,
+    titulo_02 VARCHAR(500) NULL,
+    t_motivo_cese VARCHAR(500) NULL,
+    cuerpo_liquidacion VARCHAR(500) NULL,
+    glosa_cts_01 VARCHAR(500) NULL,
+    glosa_cts_02 VARCHAR(500) NULL,
+    glosa_cts_03 VARCHAR(500) NULL,
+    glosa_vacaciones_00 VARCHAR(500) NULL,
+    glosa_vacaciones_00_1 VARCHAR(500) NULL,
+    glosa_vacaciones_00_2 VARCHAR(500) NULL,
+    glosa_vacaciones_01 VARCHAR(500) NULL,
+    glosa_vacaciones_02 VARCHAR(500) NULL,
+    glosa_vacaciones_03 VARCHAR(500) NULL,
+    glosa_gratificacion_01 VARCHAR(500) NULL,
+    glosa_gratificacion_02 VARCHAR(500) NULL,
+    glosa_gratificacion_03 VARCHAR(500) NULL,
+    glosa_gratificacion_04 VARCHAR(500) NULL,
+    glosa_descuento_01 VARCHAR(500) NULL,
+    glosa_descuento_02 VARCHAR(500) NULL,
+    moneda_simbolo VARCHAR(500) NULL,
+    glosa_fecha_registro VARCHAR(500) NULL,
+    glosa_numerodocumento VARCHAR(500) NULL,
+    total_prestamo DECIMAL(18,4) NULL,
+    total_descuentojudicial DECIMAL(18,4) NULL,
+    truncas_cts_grati_meses_total DECIMAL(18,4) NULL,
+    sueldo_acumulado_total DECIMAL(18,4) NULL,
+    sueldo_acumulado_01 DECIMAL(18,4) NULL,
+    sueldo_acumulado_02 DECIMAL(18,4) NULL,
+    sueldo_acumulado_03 DECIMAL(18,4) NULL,
+    sueldo_acumulado_04 DECIMAL(18,4) NULL,
+    sueldo_acumulado_05 DECIMAL(18,4) NULL,
+    sueldo_acumulado_06 DECIMAL(18,4) NULL,
+    sueldo_acumulado_07 DECIMAL(18,4) NULL,
+    sueldo_acumulado_08 DECIMAL(18,4) NULL,
+    sueldo_acumulado_09 DECIMAL(18,4) NULL,
+    sueldo_acumulado_10 DECIMAL(18,4) NULL,
+    sueldo_acumulado_11 DECIMAL(18,4) NULL,
+    sueldo_acumulado_12 DECIMAL(18,4) NULL,
+    grati_acumulado_07 DECIMAL(18,4) NULL,
+    grati_acumulado_12 DECIMAL(18,4) NULL,
+    fultimo_vacacion DATETIME NULL,
+    f_ultimo_cts DATETIME NULL,
+    f_ultimo_gratificacion DATETIME NULL,
+    vacacion_nogozada_anos DECIMAL(18,4) NULL,
+    vacacion_nogozada_diasganados DECIMAL(18,4) NULL,
+    vacacion_nogozada_diasgozados DECIMAL(18,4) NULL,
+    vacacion_nogozada_diaspendiente DECIMAL(18,4) NULL,
+    vacacion_nogozada_importe DECIMAL(18,4) NULL,
+    PRIMARY KEY (id_liquidacion)
+);
+
+DELIMITER //
+
+-- The settlements given replace those stored for the same worker's contract.
+CREATE OR REPLACE PROCEDURE spu_grabar_tliquidaciones_lbs(IN dtDetalle LONGTEXT)
+BEGIN
+    DELETE l FROM TLIQUIDACIONES_LBS l
+      JOIN JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(2) PATH '$.c_empresa', id_trabajador INT PATH '$.id_trabajador', id_contrato INT PATH '$.id_contrato')) j
+        ON j.c_empresa = l.c_empresa AND j.id_trabajador = l.id_trabajador AND IFNULL(j.id_contrato, 0) = IFNULL(l.id_contrato, 0);
+    INSERT INTO TLIQUIDACIONES_LBS (id_contrato, c_empresa, id_trabajador, c_trabajador, t_trabajador, c_contrato, fecha_registro, f_ingreso, f_cese, dias_trabajado, meses_trabajado, annos_trabajado, tiempo_servicio_glosa, ingreso_sueldo, ingreso_asignafamiliar, ingreso_otros, ingreso_ultimogratificacion, ingreso_horasextras, truncas_cts_meses, truncas_cts_dias, truncas_vacaciones_meses, truncas_vacaciones_dias, truncas_gratificacion_meses, truncas_gratificacion_dias, percent_afp, percent_gratificacio, grupo01, truncas_cts_meses_total, truncas_cts_dias_total, truncas_cts_total, truncas_vacaciones_meses_total, truncas_vacaciones_dias_total, truncas_vacaciones_total, truncas_gratificacion_meses_total, truncas_gratificacion_dias_total, truncas_gratificacion_total, truncas_gratificacion_meses_bono, truncas_gratificacion_dias_bono, total_liquidacion, total_afp, total_neto_pago, total_pago_texto, titulo_00, titulo_01, titulo_02, t_motivo_cese, cuerpo_liquidacion, glosa_cts_01, glosa_cts_02, glosa_cts_03, glosa_vacaciones_00, glosa_vacaciones_00_1, glosa_vacaciones_00_2, glosa_vacaciones_01, glosa_vacaciones_02, glosa_vacaciones_03, glosa_gratificacion_01, glosa_gratificacion_02, glosa_gratificacion_03, glosa_gratificacion_04, glosa_descuento_01, glosa_descuento_02, moneda_simbolo, glosa_fecha_registro, glosa_numerodocumento, total_prestamo, total_descuentojudicial, truncas_cts_grati_meses_total, sueldo_acumulado_total, sueldo_acumulado_01, sueldo_acumulado_02, sueldo_acumulado_03, sueldo_acumulado_04, sueldo_acumulado_05, sueldo_acumulado_06, sueldo_acumulado_07, sueldo_acumulado_08, sueldo_acumulado_09, sueldo_acumulado_10, sueldo_acumulado_11, sueldo_acumulado_12, grati_acumulado_07, grati_acumulado_12, fultimo_vacacion, f_ultimo_cts, f_ultimo_gratificacion, vacacion_nogozada_anos, vacacion_nogozada_diasganados, vacacion_nogozada_diasgozados, vacacion_nogozada_diaspendiente, vacacion_nogozada_importe)
+    SELECT j.id_contrato, j.c_empresa, j.id_trabajador, j.c_trabajador, j.t_trabajador, j.c_contrato, j.fecha_registro, j.f_ingreso, j.f_cese, j.dias_trabajado, j.meses_trabajado, j.annos_trabajado, j.tiempo_servicio_glosa, j.ingreso_sueldo, j.ingreso_asignafamiliar, j.ingreso_otros, j.ingreso_ultimogratificacion, j.ingreso_horasextras, j.truncas_cts_meses, j.truncas_cts_dias, j.truncas_vacaciones_meses, j.truncas_vacaciones_dias, j.truncas_gratificacion_meses, j.truncas_gratificacion_dias, j.percent_afp, j.percent_gratificacio, j.grupo01, j.truncas_cts_meses_total, j.truncas_cts_dias_total, j.truncas_cts_total, j.truncas_vacaciones_meses_total, j.truncas_vacaciones_dias_total, j.truncas_vacaciones_total, j.truncas_gratificacion_meses_total, j.truncas_gratificacion_dias_total, j.truncas_gratificacion_total, j.truncas_gratificacion_meses_bono, j.truncas_gratificacion_dias_bono, j.total_liquidacion, j.total_afp, j.total_neto_pago, j.total_pago_texto, j.titulo_00, j.titulo_01, j.titulo_02, j.t_motivo_cese, j.cuerpo_liquidacion, j.glosa_cts_01, j.glosa_cts_02, j.glosa_cts_03, j.glosa_vacaciones_00, j.glosa_vacaciones_00_1, j.glosa_vacaciones_00_2, j.glosa_vacaciones_01, j.glosa_vacaciones_02, j.glosa_vacaciones_03, j.glosa_gratificacion_01, j.glosa_gratificacion_02, j.glosa_gratificacion_03, j.glosa_gratificacion_04, j.glosa_descuento_01, j.glosa_descuento_02, j.moneda_simbolo, j.glosa_fecha_registro, j.glosa_numerodocumento, j.total_prestamo, j.total_descuentojudicial, j.truncas_cts_grati_meses_total, j.sueldo_acumulado_total, j.sueldo_acumulado_01, j.sueldo_acumulado_02, j.sueldo_acumulado_03, j.sueldo_acumulado_04, j.sueldo_acumulado_05, j.sueldo_acumulado_06, j.sueldo_acumulado_07, j.sueldo_acumulado_08, j.sueldo_acumulado_09, j.sueldo_acumulado_10, j.sueldo_acumulado_11, j.sueldo_acumulado_12, j.grati_acumulado_07, j.grati_acumulado_12, j.fultimo_vacacion, j.f_ultimo_cts, j.f_ultimo_gratificacion, j.vacacion_nogozada_anos, j.vacacion_nogozada_diasganados, j.vacacion_nogozada_diasgozados, j.vacacion_nogozada_diaspendiente, j.vacacion_nogozada_importe
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_contrato INT PATH '$.id_contrato', c_empresa VARCHAR(2) PATH '$.c_empresa', id_trabajador INT PATH '$.id_trabajador', c_trabajador VARCHAR(500) PATH '$.c_trabajador', t_trabajador VARCHAR(500) PATH '$.t_trabajador', c_contrato VARCHAR(500) PATH '$.c_contrato', fecha_registro DATETIME PATH '$.fecha_registro', f_ingreso DATETIME PATH '$.f_ingreso', f_cese DATETIME PATH '$.f_cese', dias_trabajado INT PATH '$.dias_trabajado', meses_trabajado INT PATH '$.meses_trabajado', annos_trabajado INT PATH '$.annos_trabajado', tiempo_servicio_glosa VARCHAR(500) PATH '$.tiempo_servicio_glosa', ingreso_sueldo DECIMAL(18,4) PATH '$.ingreso_sueldo', ingreso_asignafamiliar DECIMAL(18,4) PATH '$.ingreso_asignafamiliar', ingreso_otros DECIMAL(18,4) PATH '$.ingreso_otros', ingreso_ultimogratificacion DECIMAL(18,4) PATH '$.ingreso_ultimogratificacion', ingreso_horasextras DECIMAL(18,4) PATH '$.ingreso_horasextras', truncas_cts_meses INT PATH '$.truncas_cts_meses', truncas_cts_dias INT PATH '$.truncas_cts_dias', truncas_vacaciones_meses INT PATH '$.truncas_vacaciones_meses', truncas_vacaciones_dias INT PATH '$.truncas_vacaciones_dias', truncas_gratificacion_meses INT PATH '$.truncas_gratificacion_meses', truncas_gratificacion_dias INT PATH '$.truncas_gratificacion_dias', percent_afp DECIMAL(18,4) PATH '$.percent_afp', percent_gratificacio DECIMAL(18,4) PATH '$.percent_gratificacio', grupo01 VARCHAR(500) PATH '$.grupo01', truncas_cts_meses_total DECIMAL(18,4) PATH '$.truncas_cts_meses_total', truncas_cts_dias_total DECIMAL(18,4) PATH '$.truncas_cts_dias_total', truncas_cts_total DECIMAL(18,4) PATH '$.truncas_cts_total', truncas_vacaciones_meses_total DECIMAL(18,4) PATH '$.truncas_vacaciones_meses_total', truncas_vacaciones_dias_total DECIMAL(18,4) PATH '$.truncas_vacaciones_dias_total', truncas_vacaciones_total DECIMAL(18,4) PATH '$.truncas_vacaciones_total', truncas_gratificacion_meses_total DECIMAL(18,4) PATH '$.truncas_gratificacion_meses_total', truncas_gratificacion_dias_total DECIMAL(18,4) PATH '$.truncas_gratificacion_dias_total', truncas_gratificacion_total DECIMAL(18,4) PATH '$.truncas_gratificacion_total', truncas_gratificacion_meses_bono DECIMAL(18,4) PATH '$.truncas_gratificacion_meses_bono', truncas_gratificacion_dias_bono DECIMAL(18,4) PATH '$.truncas_gratificacion_dias_bono', total_liquidacion DECIMAL(18,4) PATH '$.total_liquidacion', total_afp DECIMAL(18,4) PATH '$.total_afp', total_neto_pago DECIMAL(18,4) PATH '$.total_neto_pago', total_pago_texto VARCHAR(500) PATH '$.total_pago_texto', titulo_00 VARCHAR(500) PATH '$.titulo_00', titulo_01 VARCHAR(500) PATH '$.titulo_01', titulo_02 VARCHAR(500) PATH '$.titulo_02', t_motivo_cese VARCHAR(500) PATH '$.t_motivo_cese', cuerpo_liquidacion VARCHAR(500) PATH '$.cuerpo_liquidacion', glosa_cts_01 VARCHAR(500) PATH '$.glosa_cts_01', glosa_cts_02 VARCHAR(500) PATH '$.glosa_cts_02', glosa_cts_03 VARCHAR(500) PATH '$.glosa_cts_03', glosa_vacaciones_00 VARCHAR(500) PATH '$.glosa_vacaciones_00', glosa_vacaciones_00_1 VARCHAR(500) PATH '$.glosa_vacaciones_00_1', glosa_vacaciones_00_2 VARCHAR(500) PATH '$.glosa_vacaciones_00_2', glosa_vacaciones_01 VARCHAR(500) PATH '$.glosa_vacaciones_01', glosa_vacaciones_02 VARCHAR(500) PATH '$.glosa_vacaciones_02', glosa_vacaciones_03 VARCHAR(500) PATH '$.glosa_vacaciones_03', glosa_gratificacion_01 VARCHAR(500) PATH '$.glosa_gratificacion_01', glosa_gratificacion_02 VARCHAR(500) PATH '$.glosa_gratificacion_02', glosa_gratificacion_03 VARCHAR(500) PATH '$.glosa_gratificacion_03', glosa_gratificacion_04 VARCHAR(500) PATH '$.glosa_gratificacion_04', glosa_descuento_01 VARCHAR(500) PATH '$.glosa_descuento_01', glosa_descuento_02 VARCHAR(500) PATH '$.glosa_descuento_02', moneda_simbolo VARCHAR(500) PATH '$.moneda_simbolo', glosa_fecha_registro VARCHAR(500) PATH '$.glosa_fecha_registro', glosa_numerodocumento VARCHAR(500) PATH '$.glosa_numerodocumento', total_prestamo DECIMAL(18,4) PATH '$.total_prestamo', total_descuentojudicial DECIMAL(18,4) PATH '$.total_descuentojudicial', truncas_cts_grati_meses_total DECIMAL(18,4) PATH '$.truncas_cts_grati_meses_total', sueldo_acumulado_total DECIMAL(18,4) PATH '$.sueldo_acumulado_total', sueldo_acumulado_01 DECIMAL(18,4) PATH '$.sueldo_acumulado_01', sueldo_acumulado_02 DECIMAL(18,4) PATH '$.sueldo_acumulado_02', sueldo_acumulado_03 DECIMAL(18,4) PATH '$.sueldo_acumulado_03', sueldo_acumulado_04 DECIMAL(18,4) PATH '$.sueldo_acumulado_04', sueldo_acumulado_05 DECIMAL(18,4) PATH '$.sueldo_acumulado_05', sueldo_acumulado_06 DECIMAL(18,4) PATH '$.sueldo_acumulado_06', sueldo_acumulado_07 DECIMAL(18,4) PATH '$.sueldo_acumulado_07', sueldo_acumulado_08 DECIMAL(18,4) PATH '$.sueldo_acumulado_08', sueldo_acumulado_09 DECIMAL(18,4) PATH '$.sueldo_acumulado_09', sueldo_acumulado_10 DECIMAL(18,4) PATH '$.sueldo_acumulado_10', sueldo_acumulado_11 DECIMAL(18,4) PATH '$.sueldo_acumulado_11', sueldo_acumulado_12 DECIMAL(18,4) PATH '$.sueldo_acumulado_12', grati_acumulado_07 DECIMAL(18,4) PATH '$.grati_acumulado_07', grati_acumulado_12 DECIMAL(18,4) PATH '$.grati_acumulado_12', fultimo_vacacion DATETIME PATH '$.fultimo_vacacion', f_ultimo_cts DATETIME PATH '$.f_ultimo_cts', f_ultimo_gratificacion DATETIME PATH '$.f_ultimo_gratificacion', vacacion_nogozada_anos DECIMAL(18,4) PATH '$.vacacion_nogozada_anos', vacacion_nogozada_diasganados DECIMAL(18,4) PATH '$.vacacion_nogozada_diasganados', vacacion_nogozada_diasgozados DECIMAL(18,4) PATH '$.vacacion_nogozada_diasgozados', vacacion_nogozada_diaspendiente DECIMAL(18,4) PATH '$.vacacion_nogozada_diaspendiente', vacacion_nogozada_importe DECIMAL(18,4) PATH '$.vacacion_nogozada_importe')) j;
+END //
+
+-- The settlements of the company, filtered by worker, contract and the dates of registration, entry
+-- and leaving (each pair a range), with the company's name, address, tax number, logo, manager and
+-- signature for the sheet.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tliquidaciones_lbs(IN pc_empresa VARCHAR(2), IN pid_trabajador INT, IN pid_contrato INT, IN pfecha_registro DATE, IN pfecha_registro2 DATE, IN pf_ingreso DATE, IN pf_ingreso2 DATE, IN pf_cese DATE, IN pf_cese2 DATE)
+BEGIN
+    SELECT l.id_contrato, l.c_empresa, l.id_trabajador, l.c_trabajador, l.t_trabajador, l.c_contrato, l.fecha_registro, l.f_ingreso, l.f_cese, l.dias_trabajado, l.meses_trabajado, l.annos_trabajado, l.tiempo_servicio_glosa, l.ingreso_sueldo, l.ingreso_asignafamiliar, l.ingreso_otros, l.ingreso_ultimogratificacion, l.ingreso_horasextras, l.truncas_cts_meses, l.truncas_cts_dias, l.truncas_vacaciones_meses, l.truncas_vacaciones_dias, l.truncas_gratificacion_meses, l.truncas_gratificacion_dias, l.percent_afp, l.percent_gratificacio, l.grupo01, l.truncas_cts_meses_total, l.truncas_cts_dias_total, l.truncas_cts_total, l.truncas_vacaciones_meses_total, l.truncas_vacaciones_dias_total, l.truncas_vacaciones_total, l.truncas_gratificacion_meses_total, l.truncas_gratificacion_dias_total, l.truncas_gratificacion_total, l.truncas_gratificacion_meses_bono, l.truncas_gratificacion_dias_bono, l.total_liquidacion, l.total_afp, l.total_neto_pago, l.total_pago_texto, l.titulo_00, l.titulo_01, l.titulo_02, l.t_motivo_cese, l.cuerpo_liquidacion, l.glosa_cts_01, l.glosa_cts_02, l.glosa_cts_03, l.glosa_vacaciones_00, l.glosa_vacaciones_00_1, l.glosa_vacaciones_00_2, l.glosa_vacaciones_01, l.glosa_vacaciones_02, l.glosa_vacaciones_03, l.glosa_gratificacion_01, l.glosa_gratificacion_02, l.glosa_gratificacion_03, l.glosa_gratificacion_04, l.glosa_descuento_01, l.glosa_descuento_02, l.moneda_simbolo, l.glosa_fecha_registro, l.glosa_numerodocumento, l.total_prestamo, l.total_descuentojudicial, l.truncas_cts_grati_meses_total, l.sueldo_acumulado_total, l.sueldo_acumulado_01, l.sueldo_acumulado_02, l.sueldo_acumulado_03, l.sueldo_acumulado_04, l.sueldo_acumulado_05, l.sueldo_acumulado_06, l.sueldo_acumulado_07, l.sueldo_acumulado_08, l.sueldo_acumulado_09, l.sueldo_acumulado_10, l.sueldo_acumulado_11, l.sueldo_acumulado_12, l.grati_acumulado_07, l.grati_acumulado_12, l.fultimo_vacacion, l.f_ultimo_cts, l.f_ultimo_gratificacion, l.vacacion_nogozada_anos, l.vacacion_nogozada_diasganados, l.vacacion_nogozada_diasgozados, l.vacacion_nogozada_diaspendiente, l.vacacion_nogozada_importe,
+           e.emp_razonsocial, e.emp_direccion, e.emp_ruc, e.emp_logo, e.emp_gerente, e.emp_firma AS emp_firma_digital, '' AS emp_cargo
+      FROM TLIQUIDACIONES_LBS l
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = l.c_empresa
+     WHERE (pc_empresa IS NULL OR l.c_empresa = pc_empresa)
+       AND (pid_trabajador IS NULL OR l.id_trabajador = pid_trabajador)
+       AND (pid_contrato IS NULL OR l.id_contrato = pid_contrato)
+       AND (pfecha_registro IS NULL OR DATE(l.fecha_registro) >= pfecha_registro)
+       AND (pfecha_registro2 IS NULL OR DATE(l.fecha_registro) <= pfecha_registro2)
+       AND (pf_ingreso IS NULL OR DATE(l.f_ingreso) >= pf_ingreso)
+       AND (pf_ingreso2 IS NULL OR DATE(l.f_ingreso) <= pf_ingreso2)
+       AND (pf_cese IS NULL OR DATE(l.f_cese) >= pf_cese)
+       AND (pf_cese2 IS NULL OR DATE(l.f_cese) <= pf_cese2)
+     ORDER BY l.fecha_registro, l.t_trabajador;
+END //
+
+DELIMITER ;
