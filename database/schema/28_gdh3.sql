@@ -618,3 +618,55 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The pension fund contributions of the month for the AFPnet upload (frmReporteAfp): one row a
+-- worker and payroll of the company's year and month with a pension fund, its affiliation code
+-- (CUSPP), the insurable pay (the calculated concepts set as paying pension) and the contribution,
+-- insurance and commission at the month's percentages of the fund, as in SPU_FORMATO_PLANILLAGENERAL.
+-- The labour relation starts (inicio) or ends (cese) in the month when the contract does.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_AFPNET(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_ID_TRABAJADOR INT, IN LP_ID_UNIDADNEGOCIO INT, IN LP_QUIEBRE TINYINT, IN LP_ID_AFP INT)
+BEGIN
+    WITH base AS (
+        SELECT d.id_planilla, d.id_trabajador,
+               SUM(CASE WHEN EXISTS (SELECT 1 FROM TCONFIG_CONCEPTOS_AFECTOS_PENSIONES a
+                                      WHERE a.c_empresa = p.c_empresa AND a.periodo = p.cperiodo AND a.mes = p.mes AND a.id_tipo_planilla = p.id_tipo_planilla
+                                        AND a.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla AND a.flag_afecto = 1)
+                        THEN d.monto_calculado_concepto_planilla ELSE 0 END) AS base_pension
+          FROM TPLANILLAS_TAREO_DET d
+          JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
+         WHERE p.c_empresa = LP_EMPRESA AND p.cperiodo = LP_PERIODO AND (LP_MES IS NULL OR p.mes = LP_MES)
+           AND (LP_ID_PLANILLA IS NULL OR d.id_planilla = LP_ID_PLANILLA)
+           AND (LP_ID_TRABAJADOR IS NULL OR d.id_trabajador = LP_ID_TRABAJADOR)
+         GROUP BY d.id_planilla, d.id_trabajador)
+    SELECT CAST(ROW_NUMBER() OVER (ORDER BY w.t_trabajador, b.id_planilla) AS INT) AS secuencia,
+           IFNULL(w.c_ctacte_afiliacion, '') AS cups, IFNULL(w.c_id_ctacte_tipo_documento, '') AS tipo_documento,
+           w.c_documento AS trabajador_numerodoc, IFNULL(w.t_apepat, '') AS trabajador_paterno, IFNULL(w.t_apemat, '') AS trabajador_materno,
+           IFNULL(w.t_nombres, '') AS trabajador_nombres, 'S' AS relacion_laboral,
+           IF(DATE_FORMAT(COALESCE(STR_TO_DATE(NULLIF(k.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(k.f_inicio, ''))), '%Y%m') = CONCAT(p.cperiodo, p.mes), 'S', 'N') AS relacion_laboral_inicio,
+           IF(DATE_FORMAT(COALESCE(STR_TO_DATE(NULLIF(k.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(k.f_termino, ''))), '%Y%m') = CONCAT(p.cperiodo, p.mes), 'S', 'N') AS relacion_laboral_cese,
+           '' AS excepcion_aportar, b.base_pension AS remuneracion_asegurable,
+           0.00 AS aporte_con_previsional, 0.00 AS aporte_sin_previsional, 0.00 AS aporte_voluntario, '' AS tipo_trabajo,
+           IFNULL(a.t_tipo_afp, '') AS afp, 0.00 AS intereses_moratorias, 0.00 AS intereses_moratoriasretenciones,
+           ROUND(b.base_pension * IFNULL(pp.n_aporte_obligatorio, 0) / 100, 2) AS aporte_obligtorio,
+           0.00 AS aporte_complementariotrabajador, 0.00 AS aporte_complementarioempleador,
+           ROUND(IF(IFNULL(pp.afp_remuneracion_maxima, 0) > 0, LEAST(b.base_pension, pp.afp_remuneracion_maxima), b.base_pension) * IFNULL(pp.n_prima_seguro, 0) / 100, 2) AS prima_seguro,
+           ROUND(b.base_pension * IF(w.tipo_comision_afp = 1, IFNULL(pp.n_comision_mixta_flujo, 0), IFNULL(pp.n_comision_flujo, 0)) / 100, 2) AS comision_afp,
+           e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa,
+           'APORTES A LAS AFP' AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
+           CASE LP_QUIEBRE WHEN 1 THEN IFNULL(a.t_tipo_afp, '') WHEN 2 THEN IFNULL(w.t_unidad_operativa, '') ELSE '' END AS quiebre01
+      FROM base b
+      JOIN TPLANILLAS p ON p.id_planilla = b.id_planilla
+      JOIN TTRABAJADORES w ON w.id_trabajador = b.id_trabajador
+      JOIN TTIPO_AFP a ON a.id_tipo_afp = w.id_tipo_afp
+      LEFT JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = b.id_trabajador)
+      LEFT JOIN TCONFIG_PORCENTAJES_PENSIONES pp ON pp.c_empresa = p.c_empresa AND pp.periodo = p.cperiodo AND pp.mes = p.mes AND pp.id_tipo_afp = w.id_tipo_afp
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TMESES ms ON ms.mes_cod = p.mes
+     WHERE (LP_ID_UNIDADNEGOCIO IS NULL OR w.id_unidad_operativa = LP_ID_UNIDADNEGOCIO)
+       AND (LP_ID_AFP IS NULL OR w.id_tipo_afp = LP_ID_AFP)
+     ORDER BY quiebre01, w.t_trabajador;
+END //
+
+DELIMITER ;

@@ -148,8 +148,11 @@ namespace Telvolor.Tests
             int ingreso = leidos.Single(c => c.c_tipo_concepto_planilla == "I01").id_tipo_concepto_planilla;
             int descuento = leidos.Single(c => c.c_tipo_concepto_planilla == "D01").id_tipo_concepto_planilla;
 
+            Assert.True(blg.USP_TTIPO_AFP_UPDATE(new BindingList<BE_TTIPO_AFP> { new BE_TTIPO_AFP { c_empresa = empresa, c_tipo_afp = "01", t_tipo_afp = "AFP PRUEBA" } }), blg.SqlError);
+            int idAfp = blg.USP_TTIPO_AFP_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_tipo_afp;
+
             string codigo = "T" + empresa;
-            var trabajador = new BindingList<BE_GRABAR_TTRABAJADORES> { new BE_GRABAR_TTRABAJADORES { c_empresa = empresa, c_trabajador = codigo, t_trabajador = "SALAS RUIZ CARMEN", c_documento = "45000001", f_ingreso = new DateTime(2025, 1, 1), id_tipo_planilla = idTipo } };
+            var trabajador = new BindingList<BE_GRABAR_TTRABAJADORES> { new BE_GRABAR_TTRABAJADORES { c_empresa = empresa, c_trabajador = codigo, t_trabajador = "SALAS RUIZ CARMEN", t_apepat = "SALAS", t_apemat = "RUIZ", t_nombres = "CARMEN", c_documento = "45000001", f_ingreso = new DateTime(2025, 1, 1), id_tipo_planilla = idTipo, id_tipo_afp = idAfp, c_ctacte_afiliacion = "612345CSRZI1" } };
             var contrato = new BindingList<BE_GRABAR_TTRABAJADORES_CONTRATOS> { new BE_GRABAR_TTRABAJADORES_CONTRATOS { c_empresa = empresa, c_trabajador = codigo, c_contrato = "001", f_inicio = new DateTime(2025, 1, 1), monto = 3100m, id_tipo_planilla = idTipo, flag_vigente = true } };
             var remuneracion = new BindingList<BE_GRABAR_TTRABAJADORES_REMUNERACION> { new BE_GRABAR_TTRABAJADORES_REMUNERACION { c_empresa = empresa, c_trabajador = codigo, c_contrato = "001", id_tipo_concepto_planilla = ingreso, monto = 3100m } };
             Assert.True(blg.USP_TTRABAJADORES_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(trabajador), Rutinas.BindingListToDataTable(contrato), Rutinas.BindingListToDataTable(remuneracion)), blg.SqlError);
@@ -229,6 +232,33 @@ namespace Telvolor.Tests
             Assert.Equal(1000m, Convert.ToDecimal(fila["total_planilla"]));
             Assert.Equal(135m, Convert.ToDecimal(fila["aporte_essalud"]));
             Assert.Equal(0m, Convert.ToDecimal(fila["descuento_afptotal"]));
+        }
+
+        [Fact]
+        public void Aportes_afp_del_mes_salen_de_la_remuneracion_asegurable_calculada()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            Tareo(blg, p);
+            Assert.True(blg.USP_CALCULO_PLANILLA_GDH(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_FLAG_ACTUALIZA = true }), blg.SqlError);
+            int idTipo = blg.USP_TTIPO_PLANILLA_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_tipo_planilla;
+            int idAfp = blg.USP_TTIPO_AFP_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_REGISTRO = "" }).Single().id_tipo_afp;
+
+            var mes = new BindingList<BE_GRABAR_TCONFIG_PORCENTAJES_PENSIONES> { new BE_GRABAR_TCONFIG_PORCENTAJES_PENSIONES { c_empresa = empresa, periodo = "2026", mes = "01" } };
+            var porcentajes = new BindingList<BE_GRABAR_TCONFIG_PORCENTAJES_PENSIONES> { new BE_GRABAR_TCONFIG_PORCENTAJES_PENSIONES { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_afp = idAfp, posicion = 1, n_aporte_obligatorio = 10m, n_prima_seguro = 1.37m, n_comision_flujo = 1.55m, fila_correlativo = 1 } };
+            Assert.True(blg.USP_TCONFIG_PORCENTAJES_PENSIONES_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(mes), Rutinas.BindingListToDataTable(porcentajes)), blg.SqlError);
+            var bloque = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> { new BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo } };
+            var afectos = new BindingList<BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> { new BE_GRABAR_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES { c_empresa = empresa, periodo = "2026", mes = "01", id_tipo_planilla = idTipo, id_tipo_concepto_planilla = p.ingreso, flag_afecto = true, posicion = 1, fila_correlativo = 1 } };
+            Assert.True(blg.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(bloque), Rutinas.BindingListToDataTable(afectos)), blg.SqlError);
+
+            var aporte = Assert.Single(LN_AFPNET.getListarAFPNET(empresa, "2026", "01", 0, 0, 0, 0, null));
+            Assert.Equal("612345CSRZI1", aporte.cups);
+            Assert.Equal("SALAS", aporte.trabajador_paterno);
+            Assert.Equal("AFP PRUEBA", aporte.afp);
+            Assert.Equal(1500m, aporte.remuneracion_asegurable);
+            Assert.Equal(150m, aporte.aporte_obligtorio);
+            Assert.Equal(20.55m, aporte.prima_seguro);
+            Assert.Equal(23.25m, aporte.comision_afp);
         }
     }
 }
