@@ -670,3 +670,113 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Reference lists of the worker file (civil status, health scheme, pay deposit type): their
+-- rows are entered in the database; the worker file reads them for its combos.
+
+CREATE TABLE IF NOT EXISTS TESTADO_CIVIL (
+    id_estado_civil INT NOT NULL AUTO_INCREMENT,
+    c_estado_civil VARCHAR(250) DEFAULT '',
+    t_estado_civil VARCHAR(250) DEFAULT '',
+    c_id_estado_civil VARCHAR(250) DEFAULT '',
+    PRIMARY KEY (id_estado_civil)
+);
+
+CREATE TABLE IF NOT EXISTS TSUNAT_REGIMEN_SALUD (
+    id_regimen_salud INT NOT NULL AUTO_INCREMENT,
+    c_regimen_salud VARCHAR(250) DEFAULT '',
+    t_regimen_salud VARCHAR(250) DEFAULT '',
+    c_id_regimen_salud VARCHAR(250) DEFAULT '',
+    PRIMARY KEY (id_regimen_salud)
+);
+
+CREATE TABLE IF NOT EXISTS TTIPO_DEPOSITO_PLANILLA (
+    id_tipo_deposito_planilla INT NOT NULL AUTO_INCREMENT,
+    c_tipo_deposito_planilla VARCHAR(250) DEFAULT '',
+    t_tipo_deposito_planilla VARCHAR(250) DEFAULT '',
+    c_id_tipo_deposito_planilla VARCHAR(250) DEFAULT '',
+    PRIMARY KEY (id_tipo_deposito_planilla)
+);
+
+DELIMITER //
+
+-- The civil status list; LP_VER_BLANCO = 1 adds a blank row first.
+CREATE OR REPLACE PROCEDURE USP_TESTADO_CIVIL_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_estado_civil, '' AS c_estado_civil, '' AS t_estado_civil, '' AS c_id_estado_civil, 0 AS orden FROM DUAL WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.id_estado_civil, t.c_estado_civil, t.t_estado_civil, t.c_id_estado_civil, 1
+      FROM TESTADO_CIVIL t
+     WHERE (LP_ID_REGISTRO IS NULL OR t.id_estado_civil = LP_ID_REGISTRO)
+       AND (LP_C_CODIGO IS NULL OR t.c_estado_civil = LP_C_CODIGO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_estado_civil LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_DESCRIPCION IS NULL OR t.t_estado_civil = LP_DESCRIPCION)
+     ORDER BY orden, CASE WHEN LP_NORDEN = 1 THEN t_estado_civil ELSE c_estado_civil END;
+END //
+
+-- The health scheme list; LP_VER_BLANCO = 1 adds a blank row first.
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_REGIMEN_SALUD_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_regimen_salud, '' AS c_regimen_salud, '' AS t_regimen_salud, '' AS c_id_regimen_salud, 0 AS orden FROM DUAL WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.id_regimen_salud, t.c_regimen_salud, t.t_regimen_salud, t.c_id_regimen_salud, 1
+      FROM TSUNAT_REGIMEN_SALUD t
+     WHERE (LP_ID_REGISTRO IS NULL OR t.id_regimen_salud = LP_ID_REGISTRO)
+       AND (LP_C_CODIGO IS NULL OR t.c_regimen_salud = LP_C_CODIGO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_regimen_salud LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_DESCRIPCION IS NULL OR t.t_regimen_salud = LP_DESCRIPCION)
+     ORDER BY orden, CASE WHEN LP_NORDEN = 1 THEN t_regimen_salud ELSE c_regimen_salud END;
+END //
+
+-- The pay deposit type list; LP_VER_BLANCO = 1 adds a blank row first.
+CREATE OR REPLACE PROCEDURE USP_TTIPO_DEPOSITO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
+BEGIN
+    SELECT 0 AS id_tipo_deposito_planilla, '' AS c_tipo_deposito_planilla, '' AS t_tipo_deposito_planilla, '' AS c_id_tipo_deposito_planilla, 0 AS orden FROM DUAL WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT t.id_tipo_deposito_planilla, t.c_tipo_deposito_planilla, t.t_tipo_deposito_planilla, t.c_id_tipo_deposito_planilla, 1
+      FROM TTIPO_DEPOSITO_PLANILLA t
+     WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_deposito_planilla = LP_ID_REGISTRO)
+       AND (LP_C_CODIGO IS NULL OR t.c_tipo_deposito_planilla = LP_C_CODIGO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_deposito_planilla LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_DESCRIPCION IS NULL OR t.t_tipo_deposito_planilla = LP_DESCRIPCION)
+     ORDER BY orden, CASE WHEN LP_NORDEN = 1 THEN t_tipo_deposito_planilla ELSE c_tipo_deposito_planilla END;
+END //
+
+-- The help list of workers (frmAyudaTrabajadores, opened from the payroll screens).
+CREATE OR REPLACE PROCEDURE USP_AYUDA_TRABAJADORES(IN LP_EMPRESA VARCHAR(250), IN LP_ID_TIPO_PLANILLA VARCHAR(250), IN LP_ID_CCOSTO VARCHAR(250), IN LP_ID_ESTADO_TRABAJADOR VARCHAR(250), IN LP_ID_ESTABLECIMIENTO VARCHAR(250), IN LP_ID_UNIDAD_NEGOCIO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NUMDOCU_LIKE VARCHAR(250))
+BEGIN
+    SELECT t.id_trabajador, t.c_empresa, t.c_trabajador AS FICHA, t.t_trabajador AS APELLIDOS_Y_NOMBRES,
+           CASE WHEN IFNULL(t.t_foto, '') <> '' THEN 'SI' ELSE 'NO' END AS t_tiene_foto,
+           t.c_documento AS DNI, t.t_titulo_persona, t.t_unidad_operativa AS t_unidad_negocio,
+           IFNULL(s.t_estado_trabajador, '') AS TIPO_TRABAJADOR, t.t_centro_costo AS D_COSTO, IFNULL(a.t_tipo_afp, t.t_tipo_afp) AS AFP,
+           COALESCE(g.t_cargo, t.t_cargo, '') AS D_CARGO, t.t_tipo_establecimiento AS tipolocal
+      FROM TTRABAJADORES t
+      LEFT JOIN TESTADO_TRABAJADOR s ON s.id_estado_trabajador = t.id_estado_trabajador
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = t.id_tipo_afp
+      LEFT JOIN TCARGOS g ON g.id_cargo = t.id_cargo
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR t.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+       AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR t.id_ccosto = LP_ID_CCOSTO)
+       AND (IFNULL(LP_ID_ESTADO_TRABAJADOR, 0) = 0 OR t.id_estado_trabajador = LP_ID_ESTADO_TRABAJADOR)
+       AND (IFNULL(LP_ID_ESTABLECIMIENTO, 0) = 0 OR t.id_establecimiento = LP_ID_ESTABLECIMIENTO)
+       AND (IFNULL(LP_ID_UNIDAD_NEGOCIO, 0) = 0 OR t.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_trabajador LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+       AND (LP_C_CODIGO_LIKE IS NULL OR t.c_trabajador LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
+       AND (LP_NUMDOCU_LIKE IS NULL OR t.c_documento LIKE CONCAT('%', LP_NUMDOCU_LIKE, '%'))
+     ORDER BY t.t_trabajador;
+END //
+
+-- The worker's code before (PREV) or after (NEXT) the given one, or the first (TOP) or last (BOTT).
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TTRABAJADORES(IN LP_EMPRESA CHAR(2), IN LP_C_CODIGO VARCHAR(250), IN LP_TIPO_PROCESO VARCHAR(10))
+BEGIN
+    SELECT t.c_trabajador AS MAXIMO_NUMERO
+      FROM TTRABAJADORES t
+     WHERE t.c_empresa = LP_EMPRESA
+       AND (LP_TIPO_PROCESO IN ('TOP', 'BOTT') OR (LP_TIPO_PROCESO = 'PREV' AND t.c_trabajador < IFNULL(LP_C_CODIGO, ''))
+            OR (LP_TIPO_PROCESO = 'NEXT' AND t.c_trabajador > IFNULL(LP_C_CODIGO, '')))
+     ORDER BY CASE WHEN LP_TIPO_PROCESO IN ('TOP', 'NEXT') THEN t.c_trabajador END ASC,
+              CASE WHEN LP_TIPO_PROCESO IN ('BOTT', 'PREV') THEN t.c_trabajador END DESC
+     LIMIT 1;
+END //
+
+DELIMITER ;
