@@ -260,5 +260,46 @@ namespace Telvolor.Tests
             Assert.Equal(20.55m, aporte.prima_seguro);
             Assert.Equal(23.25m, aporte.comision_afp);
         }
+
+        [Fact]
+        public void Adelanto_de_planilla_se_graba_desde_el_tareo_y_se_imprime()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            Tareo(blg, p);
+            Assert.True(blg.USP_CALCULO_PLANILLA_GDH(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_FLAG_ACTUALIZA = true }), blg.SqlError);
+
+            // As frmAdelantoConcepto: 40% of the income concept of the timesheet, for the days worked.
+            var tareo = Assert.Single(blg.USP_RELACION_TRABAJADORES_TAREO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = p.planilla, LP_FLAG_TODOS = false }));
+            var cabecera = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB> { new BE_GRABAR_TPLANILLAS_ADELANTOS_CAB { id_planilla = p.planilla, c_empresa = empresa, cperiodo = "2026", c_planilla = "P" + empresa, t_usuario_proceso = "ADMIN", porcentaje_adelanto = 40m } };
+            var detalle = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_DET> { new BE_GRABAR_TPLANILLAS_ADELANTOS_DET { id_planilla = p.planilla, c_empresa = empresa, id_trabajador = tareo.id_trabajador, id_contrato = tareo.id_contrato, id_tipo_concepto_planilla = tareo.id_rubro_ingreso_01, monto_calculado_concepto_planilla = tareo.monto_ingreso_importe_01 * 0.4m, valor_importe_concepto_planilla = tareo.valor_importe_ingreso_01, dias_adelantado = tareo.ndias_labor } };
+            Assert.True(blg.USP_ADELANTOS_PLANILLAS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+
+            var adelanto = Assert.Single(blg.USP_RELACION_TRABAJADORES_ADELANTOS(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = p.planilla, LP_FLAG_TODOS = false }));
+            Assert.Equal(600m, adelanto.monto_ingreso_importe_01);
+            Assert.Equal(600m, adelanto.total_ingresos);
+
+            DataTable hoja = blg.SPU_FORMATO_PLANILLAADELANTO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_N_QUIEBRE = 0 });
+            Assert.Equal(string.Empty, blg.SqlError);
+            var fila = Assert.Single(hoja.Rows.Cast<DataRow>());
+            Assert.Equal(600m, Convert.ToDecimal(fila["monto_adelanto"]));
+            Assert.Equal(3100m, Convert.ToDecimal(fila["gana_sueldobasico"]));
+
+            Assert.True(blg.USP_ADELANTOS_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
+            Assert.Empty(blg.SPU_FORMATO_PLANILLAADELANTO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_N_QUIEBRE = 0 }).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
+        public void Ayuda_de_trabajadores_lista_los_de_la_empresa_con_su_afp()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            DataTable ayuda = blg.USP_AYUDA_TRABAJADORES(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_DESCRIPCION_LIKE = "SALAS" });
+            Assert.Equal(string.Empty, blg.SqlError);
+            var fila = Assert.Single(ayuda.Rows.Cast<DataRow>());
+            Assert.Equal(p.trabajador, Convert.ToInt32(fila["id_trabajador"]));
+            Assert.Equal("AFP PRUEBA", fila["AFP"]);
+            Assert.Equal("T" + empresa, blg.USP_ROLEO_TTRABAJADORES(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "", LP_TIPO_PROCESO = GlobalesVariables._toprecord }));
+        }
     }
 }
