@@ -934,3 +934,146 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The worker file's combos in one result (frmFichaTrabajador, frmFichaTrabajadorEventual,
+-- FRMTrabajadorCesar, frmTareoPlanillasTALTERO): each list (document types, civil status, contract
+-- and worker status, blood group, health scheme, bank, pension fund, deposit type, sex and the
+-- company's business units) runs down its own columns, one element a row, repeating its elements
+-- where it is shorter than the longest list (the screens keep one entry an id); an empty list gives
+-- id 0 and blank texts.
+CREATE OR REPLACE PROCEDURE USP_CARGA_COMBOS_ABC_TRABAJADORES(IN empresa VARCHAR(250))
+BEGIN
+    WITH doc AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_ctacte_tipo_documento) AS n, x.id_ctacte_tipo_documento AS id, x.c_ctacte_tipo_documento AS v0, x.t_ctacte_tipo_documento AS v1, x.c_ctacte_tipo_documento AS v2 FROM TCTACTE_TIPO_DOCUMENTO x),
+    civ AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_civil) AS n, x.id_estado_civil AS id, x.c_estado_civil AS v0, x.t_estado_civil AS v1, x.c_id_estado_civil AS v2 FROM TESTADO_CIVIL x),
+    con AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_contrato) AS n, x.id_estado_contrato AS id, x.c_estado_contrato AS v0, x.t_estado_contrato AS v1 FROM TESTADO_CONTRATO x),
+    tra AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_trabajador) AS n, x.id_estado_trabajador AS id, x.c_estado_trabajador AS v0, x.t_estado_trabajador AS v1, x.c_id_estado_trabajador AS v2 FROM TESTADO_TRABAJADOR x),
+    san AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_grupo_sanguineo) AS n, x.id_grupo_sanguineo AS id, x.c_grupo_sanguineo AS v0, x.t_grupo_sanguineo AS v1, x.c_id_grupo_sanguineo AS v2 FROM TTIPO_GRUPO_SANGUINEO x),
+    sal AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_regimen_salud) AS n, x.id_regimen_salud AS id, x.c_regimen_salud AS v0, x.t_regimen_salud AS v1, x.c_id_regimen_salud AS v2 FROM TSUNAT_REGIMEN_SALUD x),
+    ban AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_sunat_banco) AS n, x.id_sunat_banco AS id, x.tsbc_codigo AS v0, x.tsbc_descripcion AS v1, x.tsbc_codigo AS v2 FROM TSUNAT_BANCOS x),
+    afp AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_afp) AS n, x.id_tipo_afp AS id, x.c_tipo_afp AS v0, x.t_tipo_afp AS v1, x.c_tipo_afp AS v2 FROM TTIPO_AFP x WHERE x.c_empresa = empresa),
+    dep AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_deposito_planilla) AS n, x.id_tipo_deposito_planilla AS id, x.c_tipo_deposito_planilla AS v0, x.t_tipo_deposito_planilla AS v1, x.c_id_tipo_deposito_planilla AS v2 FROM TTIPO_DEPOSITO_PLANILLA x),
+    sex AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_sexo) AS n, x.id_tipo_sexo AS id, x.c_tipo_sexo AS v0, x.t_tipo_sexo AS v1, x.c_tipo_sexo AS v2 FROM TTIPO_SEXO x),
+    uni AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_unidad_operativa) AS n, x.id_unidad_operativa AS id, x.c_unidad_operativa AS v0, x.t_unidad_operativa AS v1, x.c_unidad_operativa AS v2 FROM TUNIDAD_OPERATIVA x WHERE x.c_empresa = empresa),
+    f AS (SELECT n FROM doc UNION SELECT n FROM civ UNION SELECT n FROM con UNION SELECT n FROM tra UNION SELECT n FROM san UNION SELECT n FROM sal UNION SELECT n FROM ban UNION SELECT n FROM afp UNION SELECT n FROM dep UNION SELECT n FROM sex UNION SELECT n FROM uni UNION SELECT 1)
+    SELECT IFNULL(doc.id, 0) AS id_ctacte_tipo_documento, IFNULL(doc.v0, '') AS c_ctacte_tipo_documento, IFNULL(doc.v1, '') AS t_ctacte_tipo_documento, IFNULL(doc.v2, '') AS c_id_ctacte_tipo_documento,
+           IFNULL(civ.id, 0) AS id_estado_civil, IFNULL(civ.v0, '') AS c_estado_civil, IFNULL(civ.v1, '') AS t_estado_civil, IFNULL(civ.v2, '') AS c_id_estado_civil,
+           IFNULL(con.id, 0) AS id_estado_contrato, IFNULL(con.v0, '') AS c_estado_contrato, IFNULL(con.v1, '') AS t_estado_contrato,
+           IFNULL(tra.id, 0) AS id_estado_trabajador, IFNULL(tra.v0, '') AS c_estado_trabajador, IFNULL(tra.v1, '') AS t_estado_trabajador, IFNULL(tra.v2, '') AS c_id_estado_trabajador,
+           IFNULL(san.id, 0) AS id_grupo_sanguineo, IFNULL(san.v0, '') AS c_grupo_sanguineo, IFNULL(san.v1, '') AS t_grupo_sanguineo, IFNULL(san.v2, '') AS c_id_grupo_sanguineo,
+           IFNULL(sal.id, 0) AS id_regimen_salud, IFNULL(sal.v0, '') AS c_regimen_salud, IFNULL(sal.v1, '') AS t_regimen_salud, IFNULL(sal.v2, '') AS c_id_regimen_salud,
+           IFNULL(ban.id, 0) AS id_sunat_banco, IFNULL(ban.v0, '') AS tsbc_codigo, IFNULL(ban.v1, '') AS tsbc_descripcion, IFNULL(ban.v2, '') AS c_id_sunat_banco,
+           IFNULL(afp.id, 0) AS id_tipo_afp, IFNULL(afp.v0, '') AS c_tipo_afp, IFNULL(afp.v1, '') AS t_tipo_afp, IFNULL(afp.v2, '') AS c_id_tipo_afp,
+           IFNULL(dep.id, 0) AS id_tipo_deposito_planilla, IFNULL(dep.v0, '') AS c_tipo_deposito_planilla, IFNULL(dep.v1, '') AS t_tipo_deposito_planilla, IFNULL(dep.v2, '') AS c_id_tipo_deposito_planilla,
+           IFNULL(sex.id, 0) AS id_tipo_sexo, IFNULL(sex.v0, '') AS c_tipo_sexo, IFNULL(sex.v1, '') AS t_tipo_sexo, IFNULL(sex.v2, '') AS c_id_tipo_sexo,
+           IFNULL(uni.id, 0) AS id_unidad_operativa, IFNULL(uni.v0, '') AS c_unidad_operativa, IFNULL(uni.v1, '') AS t_unidad_operativa, IFNULL(uni.v2, '') AS c_id_unidad_operativa
+      FROM f
+      LEFT JOIN doc ON doc.n = (f.n - 1) MOD (SELECT COUNT(*) FROM doc) + 1
+      LEFT JOIN civ ON civ.n = (f.n - 1) MOD (SELECT COUNT(*) FROM civ) + 1
+      LEFT JOIN con ON con.n = (f.n - 1) MOD (SELECT COUNT(*) FROM con) + 1
+      LEFT JOIN tra ON tra.n = (f.n - 1) MOD (SELECT COUNT(*) FROM tra) + 1
+      LEFT JOIN san ON san.n = (f.n - 1) MOD (SELECT COUNT(*) FROM san) + 1
+      LEFT JOIN sal ON sal.n = (f.n - 1) MOD (SELECT COUNT(*) FROM sal) + 1
+      LEFT JOIN ban ON ban.n = (f.n - 1) MOD (SELECT COUNT(*) FROM ban) + 1
+      LEFT JOIN afp ON afp.n = (f.n - 1) MOD (SELECT COUNT(*) FROM afp) + 1
+      LEFT JOIN dep ON dep.n = (f.n - 1) MOD (SELECT COUNT(*) FROM dep) + 1
+      LEFT JOIN sex ON sex.n = (f.n - 1) MOD (SELECT COUNT(*) FROM sex) + 1
+      LEFT JOIN uni ON uni.n = (f.n - 1) MOD (SELECT COUNT(*) FROM uni) + 1
+     ORDER BY f.n;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- The month of the year before (PREV) or after (NEXT) the one shown, or the first (TOP) or last (BOTT),
+-- with pension percentages set up (frmConfigPorcentajesPensiones).
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TCONFIG_PORCENTAJES_PENSIONES(IN LP_EMPRESA VARCHAR(250), IN LP_TIPO_PROCESO VARCHAR(10), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250))
+BEGIN
+    SELECT g.mes, IFNULL(m.mes_descripcion, '') AS t_mes
+      FROM (SELECT DISTINCT t.mes, t.mes AS clave
+              FROM TCONFIG_PORCENTAJES_PENSIONES t
+             WHERE t.c_empresa = LP_EMPRESA AND t.periodo = LP_PERIODO) g
+      LEFT JOIN TMESES m ON m.mes_cod = g.mes
+     WHERE LP_TIPO_PROCESO IN ('TOP', 'BOTT')
+        OR (LP_TIPO_PROCESO = 'PREV' AND g.clave < IFNULL(LP_MES, ''))
+        OR (LP_TIPO_PROCESO = 'NEXT' AND g.clave > IFNULL(LP_MES, ''))
+     ORDER BY CASE WHEN LP_TIPO_PROCESO IN ('TOP', 'NEXT') THEN g.clave END ASC,
+              CASE WHEN LP_TIPO_PROCESO IN ('BOTT', 'PREV') THEN g.clave END DESC
+     LIMIT 1;
+END //
+
+-- The same for the employer's contribution percentages (frmConfigPorcentajesApoertaciones).
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TCONFIG_PORCENTAJES_APORTACIONES(IN LP_EMPRESA VARCHAR(250), IN LP_TIPO_PROCESO VARCHAR(10), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250))
+BEGIN
+    SELECT g.mes, IFNULL(m.mes_descripcion, '') AS t_mes
+      FROM (SELECT DISTINCT t.mes, t.mes AS clave
+              FROM TCONFIG_PORCENTAJES_APORTACIONES t
+             WHERE t.c_empresa = LP_EMPRESA AND t.periodo = LP_PERIODO) g
+      LEFT JOIN TMESES m ON m.mes_cod = g.mes
+     WHERE LP_TIPO_PROCESO IN ('TOP', 'BOTT')
+        OR (LP_TIPO_PROCESO = 'PREV' AND g.clave < IFNULL(LP_MES, ''))
+        OR (LP_TIPO_PROCESO = 'NEXT' AND g.clave > IFNULL(LP_MES, ''))
+     ORDER BY CASE WHEN LP_TIPO_PROCESO IN ('TOP', 'NEXT') THEN g.clave END ASC,
+              CASE WHEN LP_TIPO_PROCESO IN ('BOTT', 'PREV') THEN g.clave END DESC
+     LIMIT 1;
+END //
+
+-- The month and payroll type before (PREV) or after (NEXT) the ones shown, or the first (TOP) or last
+-- (BOTT), with the concepts paying the employer's contributions set up (frmConfigConceptosAportacionesEmpleador).
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR(IN LP_EMPRESA VARCHAR(250), IN LP_TIPO_PROCESO VARCHAR(10), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250), IN LP_COD_TIPO_PLANILLA VARCHAR(250))
+BEGIN
+    SELECT g.mes, IFNULL(m.mes_descripcion, '') AS t_mes, g.id_tipo_planilla, IFNULL(g.c_tipo_planilla, '') AS c_tipo_planilla, IFNULL(g.t_tipo_planilla, '') AS t_tipo_planilla
+      FROM (SELECT DISTINCT t.mes, t.id_tipo_planilla, p.c_tipo_planilla, p.t_tipo_planilla, CONCAT(RPAD(t.mes, 2, ' '), IFNULL(p.c_tipo_planilla, '')) AS clave
+              FROM TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR t LEFT JOIN TTIPO_PLANILLA p ON p.id_tipo_planilla = t.id_tipo_planilla
+             WHERE t.c_empresa = LP_EMPRESA AND t.periodo = LP_PERIODO) g
+      LEFT JOIN TMESES m ON m.mes_cod = g.mes
+     WHERE LP_TIPO_PROCESO IN ('TOP', 'BOTT')
+        OR (LP_TIPO_PROCESO = 'PREV' AND g.clave < CONCAT(RPAD(IFNULL(LP_MES, ''), 2, ' '), IFNULL(LP_COD_TIPO_PLANILLA, '')))
+        OR (LP_TIPO_PROCESO = 'NEXT' AND g.clave > CONCAT(RPAD(IFNULL(LP_MES, ''), 2, ' '), IFNULL(LP_COD_TIPO_PLANILLA, '')))
+     ORDER BY CASE WHEN LP_TIPO_PROCESO IN ('TOP', 'NEXT') THEN g.clave END ASC,
+              CASE WHEN LP_TIPO_PROCESO IN ('BOTT', 'PREV') THEN g.clave END DESC
+     LIMIT 1;
+END //
+
+-- The worker's file sheet (fichaDatos, from frmFichaTrabajador): the worker's data, and the photo's
+-- local path and image that the screen fills in after downloading the photo.
+CREATE OR REPLACE PROCEDURE USP_FICHA_TRABAJADOR(IN LP_EMPRESA VARCHAR(250), IN LP_CODIGO_INI VARCHAR(250), IN LP_CODIGO_FIN VARCHAR(250), IN LP_ID_CCOSTO VARCHAR(250), IN LP_ID_TIPO_PLANILLA VARCHAR(250), IN LP_ID_ESTADO_TRABAJADOR VARCHAR(250), IN LP_NORDEN INT, IN LP_ID_UNIDAD_NEGOCIO VARCHAR(250))
+BEGIN
+    SELECT t.*, IFNULL(s.t_estado_trabajador, '') AS t_estado_trabajador,
+           CAST('' AS CHAR(1000)) AS ruta_foto, CAST(NULL AS BINARY) AS objeto_imagen
+      FROM TTRABAJADORES t
+      LEFT JOIN TESTADO_TRABAJADOR s ON s.id_estado_trabajador = t.id_estado_trabajador
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_CODIGO_INI IS NULL OR t.c_trabajador >= LP_CODIGO_INI)
+       AND (LP_CODIGO_FIN IS NULL OR t.c_trabajador <= LP_CODIGO_FIN)
+       AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR t.id_ccosto = LP_ID_CCOSTO)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR t.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+       AND (IFNULL(LP_ID_ESTADO_TRABAJADOR, 0) = 0 OR t.id_estado_trabajador = LP_ID_ESTADO_TRABAJADOR)
+       AND (IFNULL(LP_ID_UNIDAD_NEGOCIO, 0) = 0 OR t.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_trabajador ELSE t.c_trabajador END;
+END //
+
+-- The name under which each uploaded file stands on the FTP server, kept as the photo of the worker
+-- whose company and code (clave_cadena) the row gives.
+CREATE OR REPLACE PROCEDURE USP_TTRABAJADORES_UPDATE_ADJUNTOS(IN dtDetalle LONGTEXT)
+BEGIN
+    UPDATE TTRABAJADORES t
+      JOIN JSON_TABLE(dtDetalle, '$[*]' COLUMNS (clave_cadena VARCHAR(250) PATH '$.clave_cadena', nuevo_nombre_en_ftp VARCHAR(250) PATH '$.nuevo_nombre_en_ftp')) j
+        ON j.clave_cadena = CONCAT(t.c_empresa, t.c_trabajador)
+       SET t.t_foto = j.nuevo_nombre_en_ftp
+     WHERE IFNULL(j.nuevo_nombre_en_ftp, '') <> '';
+END //
+
+-- The calculated timesheet of the payrolls given (frmCalculoPlanillas): its amounts, days and hours,
+-- variable data and header.
+CREATE OR REPLACE PROCEDURE USP_PLANILLAS_DELETE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    DELETE d FROM TPLANILLAS_TAREO_DET d JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = d.id_planilla;
+    DELETE h FROM TPLANILLAS_TAREO_DIAS_HORAS h JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = h.id_planilla;
+    DELETE o FROM TPLANILLAS_TAREO_OTROSDATOS o JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = o.id_planilla;
+    DELETE a FROM TPLANILLAS_TAREO_CAB a JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_planilla INT PATH '$.id_planilla')) c ON c.id_planilla = a.id_planilla;
+END //
+
+DELIMITER ;
