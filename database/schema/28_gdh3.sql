@@ -1077,3 +1077,107 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The company's job positions (FrmReporteTablaCargos), filtered by description; LP_NORDEN 1 orders by description.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_TCARGOS(IN LP_EMPRESA VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_cargo AS codigo, t.t_cargo AS descripcion, t.c_sunat_cargo AS codigo_sunat, t.t_sunat_cargo AS descripcion_sunat,
+           t.t_flag AS t_flag, IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'TABLA DE CARGOS' AS titulo_01
+      FROM TCARGOS t
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_cargo LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_cargo ELSE t.c_cargo END;
+END //
+
+-- The company's payroll types (frmReporteTablaPlanillas), filtered by description; LP_NORDEN 1 orders by description.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_TTIPO_PLANILLA(IN LP_EMPRESA VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_tipo_planilla AS codigo, t.t_tipo_planilla AS descripcion, t.c_sunat_tipo_planilla AS codigo_sunat, t.t_sunat_tipo_planilla AS descripcion_sunat,
+           t.t_flag AS t_flag, IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'TABLA DE TIPOS DE PLANILLA' AS titulo_01
+      FROM TTIPO_PLANILLA t
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_planilla LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_planilla ELSE t.c_tipo_planilla END;
+END //
+
+-- The company's contract types (frmReporteTablaContratos), filtered by description; LP_NORDEN 1 orders by description.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_TIPO_CONTRATOS(IN LP_EMPRESA VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_tipo_contrato AS codigo, t.t_tipo_contrato AS descripcion, t.c_sunat_tipo_contrato AS codigo_sunat, t.t_sunat_tipo_contrato AS descripcion_sunat,
+           t.t_flag AS t_flag, IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'TABLA DE TIPOS DE CONTRATO' AS titulo_01
+      FROM TTIPO_CONTRATO t
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_contrato LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_contrato ELSE t.c_tipo_contrato END;
+END //
+
+-- The company's pension funds (frmReporteTablaPensiones), filtered by description; LP_NORDEN 1 orders by description.
+CREATE OR REPLACE PROCEDURE USP_TTIPO_AFP_REPORTE(IN LP_EMPRESA VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_tipo_afp AS codigo, t.t_tipo_afp AS descripcion, t.c_sunat_tipo_pension AS codigo_sunat, t.t_sunat_tipo_pension AS descripcion_sunat,
+           t.t_flag AS t_flag, IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'TABLA DE SISTEMAS DE PENSIONES' AS titulo_01
+      FROM TTIPO_AFP t
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_afp LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_afp ELSE t.c_tipo_afp END;
+END //
+
+-- The company's business units (frmReporteUnidadesNegocio), filtered by description; LP_NORDEN 1 orders by description.
+CREATE OR REPLACE PROCEDURE USP_TUNIDADES_NEGOCIO_REPORTE(IN LP_EMPRESA VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT)
+BEGIN
+    SELECT t.c_unidad_operativa AS codigo, t.t_unidad_operativa AS descripcion, '' AS codigo_sunat, '' AS descripcion_sunat,
+           IF(t.flag_predeterminado = 1, 'PREDETERMINADA', '') AS t_flag, IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'TABLA DE UNIDADES DE NEGOCIO' AS titulo_01
+      FROM TUNIDAD_OPERATIVA t
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_unidad_operativa LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_unidad_operativa ELSE t.c_unidad_operativa END;
+END //
+
+DELIMITER ;
+
+DELIMITER //
+
+-- The workers list (frmReporteTrabajadores): the worker's file data with the photo's name, key and
+-- the local path and image the screen fills in, grouped (quiebre) by LP_N_QUIEBRE: 1 none, 2 cost
+-- centre, 3 pension fund, 4 establishment, 5 payroll type, 6 contract type, 7 business unit, 8 job
+-- position, 9 education level, 10 place (ubigeo), 11 sex, 12 bank of the pay, 13 bank of the CTS.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_TRABAJADORES(IN LP_EMPRESA VARCHAR(250), IN LP_ID_TIPO_PLANILLA INT, IN LP_ID_CCOSTO INT, IN LP_ID_ESTADO_TRABAJADOR INT, IN LP_N_QUIEBRE INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT CASE LP_N_QUIEBRE WHEN 2 THEN IFNULL(t.t_centro_costo, '') WHEN 3 THEN IFNULL(a.t_tipo_afp, '') WHEN 4 THEN IFNULL(t.t_tipo_establecimiento, '')
+                WHEN 5 THEN IFNULL(p.t_tipo_planilla, '') WHEN 6 THEN IFNULL(tc.t_tipo_contrato, '') WHEN 7 THEN IFNULL(t.t_unidad_operativa, '')
+                WHEN 8 THEN COALESCE(g.t_cargo, t.t_cargo, '') WHEN 9 THEN IFNULL(t.t_nivel_educativo, '')
+                WHEN 10 THEN CONCAT_WS(' - ', t.t_ubideo_dep, t.t_ubideo_prov, t.t_ubideo_dist) WHEN 11 THEN IFNULL(x.t_tipo_sexo, '')
+                WHEN 12 THEN IFNULL(bp.tsbc_descripcion, '') WHEN 13 THEN IFNULL(bc.tsbc_descripcion, '') ELSE '' END AS quiebre,
+           t.id_trabajador, t.c_trabajador AS ficha, t.t_trabajador AS nombre, t.c_documento, t.f_nacimiento, t.f_ingreso, t.f_cese,
+           COALESCE(g.t_cargo, t.t_cargo, '') AS t_cargo, IFNULL(a.t_tipo_afp, '') AS t_tipo_afp, t.c_ctacte_afiliacion,
+           IFNULL(p.t_tipo_planilla, '') AS t_tipo_planilla, IFNULL(s.t_estado_trabajador, '') AS t_estado_trabajador,
+           t.t_unidad_operativa, t.t_direccion, t.t_telefonos, t.t_email, t.c_cta_banco_pago,
+           t.t_foto, CONCAT(t.c_empresa, t.c_trabajador) AS clave_cadena,
+           CAST('' AS CHAR(1000)) AS ruta_foto, CAST(NULL AS BINARY) AS objeto_imagen,
+           IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc
+      FROM TTRABAJADORES t
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = t.id_tipo_afp
+      LEFT JOIN TCARGOS g ON g.id_cargo = t.id_cargo
+      LEFT JOIN TTIPO_PLANILLA p ON p.id_tipo_planilla = t.id_tipo_planilla
+      LEFT JOIN TESTADO_TRABAJADOR s ON s.id_estado_trabajador = t.id_estado_trabajador
+      LEFT JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = (SELECT MAX(x.id_contrato) FROM TTRABAJADORES_CONTRATOS x WHERE x.id_trabajador = t.id_trabajador)
+      LEFT JOIN TTIPO_CONTRATO tc ON tc.id_tipo_contrato = k.id_tipo_contrato
+      LEFT JOIN TTIPO_SEXO x ON x.id_tipo_sexo = t.id_sexo
+      LEFT JOIN TSUNAT_BANCOS bp ON bp.id_sunat_banco = t.id_sunat_banco_pago
+      LEFT JOIN TSUNAT_BANCOS bc ON bc.id_sunat_banco = t.id_sunat_banco_cts
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = t.c_empresa
+     WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR t.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+       AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR t.id_ccosto = LP_ID_CCOSTO)
+       AND (IFNULL(LP_ID_ESTADO_TRABAJADOR, 0) = 0 OR t.id_estado_trabajador = LP_ID_ESTADO_TRABAJADOR)
+     ORDER BY quiebre, CASE WHEN LP_NORDEN = 1 THEN t.t_trabajador ELSE t.c_trabajador END;
+END //
+
+DELIMITER ;
