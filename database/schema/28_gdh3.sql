@@ -1181,3 +1181,42 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The pay structure of the workers (frmReporteEstructuraRemunerativa): each worker's fixed pay
+-- concepts of the latest contract (TTRABAJADORES_REMUNERACION) laid out in ten columns, the concepts
+-- numbered in their code order (drubro, their names; nrubro, the worker's amounts), with the total,
+-- grouped by payroll type.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_ESTRUCTURA_REMUNERATIVA(IN LP_EMPRESA VARCHAR(250), IN LP_ID_TIPO_PLANILLA INT, IN LP_ID_CCOSTO INT, IN LP_ID_ESTABLECIMIENTO INT, IN LP_ID_UNIDAD_NEGOCIO INT, IN LP_NORDEN INT, IN LP_N_QUIEBRE INT, IN LP_VER_RESUMEN INT)
+BEGIN
+    WITH w AS (
+        SELECT t.*, (SELECT MAX(x.id_contrato) FROM TTRABAJADORES_CONTRATOS x WHERE x.id_trabajador = t.id_trabajador) AS id_contrato
+          FROM TTRABAJADORES t
+         WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+           AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR t.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+           AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR t.id_ccosto = LP_ID_CCOSTO)
+           AND (IFNULL(LP_ID_ESTABLECIMIENTO, 0) = 0 OR t.id_establecimiento = LP_ID_ESTABLECIMIENTO)
+           AND (IFNULL(LP_ID_UNIDAD_NEGOCIO, 0) = 0 OR t.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)),
+    c AS (
+        SELECT k.id_tipo_concepto_planilla AS id, k.t_tipo_concepto_planilla AS t,
+               ROW_NUMBER() OVER (ORDER BY k.c_tipo_concepto_planilla, k.id_tipo_concepto_planilla) AS n
+          FROM TTIPO_CONCEPTO_PLANILLA k
+         WHERE k.id_tipo_concepto_planilla IN (SELECT r.id_tipo_concepto_planilla FROM TTRABAJADORES_REMUNERACION r JOIN w ON w.id_contrato = r.id_contrato)),
+    h AS (SELECT IFNULL(MAX(CASE WHEN c.n = 1 THEN c.t END), '') AS drubro01, IFNULL(MAX(CASE WHEN c.n = 2 THEN c.t END), '') AS drubro02, IFNULL(MAX(CASE WHEN c.n = 3 THEN c.t END), '') AS drubro03, IFNULL(MAX(CASE WHEN c.n = 4 THEN c.t END), '') AS drubro04, IFNULL(MAX(CASE WHEN c.n = 5 THEN c.t END), '') AS drubro05, IFNULL(MAX(CASE WHEN c.n = 6 THEN c.t END), '') AS drubro06, IFNULL(MAX(CASE WHEN c.n = 7 THEN c.t END), '') AS drubro07, IFNULL(MAX(CASE WHEN c.n = 8 THEN c.t END), '') AS drubro08, IFNULL(MAX(CASE WHEN c.n = 9 THEN c.t END), '') AS drubro09, IFNULL(MAX(CASE WHEN c.n = 10 THEN c.t END), '') AS drubro10 FROM c)
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'ESTRUCTURA REMUNERATIVA' AS titulo01,
+           IFNULL(p.t_tipo_planilla, '') AS grupo_tipo_planilla, CONCAT('TOTAL ', IFNULL(p.t_tipo_planilla, '')) AS vm_total_glosa_tipo_planilla,
+           IF(LP_VER_RESUMEN = 1, 'RESUMEN', '') AS VM_ENCABEZADO_RESUMERN,
+           w.c_trabajador AS ficha, w.t_trabajador AS nombre, IFNULL(w.t_centro_costo, '') AS centro_costo, IFNULL(w.t_unidad_operativa, '') AS unidad_negocio,
+           h.*, SUM(CASE WHEN c.n = 1 THEN r.monto ELSE 0 END) AS nrubro01, SUM(CASE WHEN c.n = 2 THEN r.monto ELSE 0 END) AS nrubro02, SUM(CASE WHEN c.n = 3 THEN r.monto ELSE 0 END) AS nrubro03, SUM(CASE WHEN c.n = 4 THEN r.monto ELSE 0 END) AS nrubro04, SUM(CASE WHEN c.n = 5 THEN r.monto ELSE 0 END) AS nrubro05, SUM(CASE WHEN c.n = 6 THEN r.monto ELSE 0 END) AS nrubro06, SUM(CASE WHEN c.n = 7 THEN r.monto ELSE 0 END) AS nrubro07, SUM(CASE WHEN c.n = 8 THEN r.monto ELSE 0 END) AS nrubro08, SUM(CASE WHEN c.n = 9 THEN r.monto ELSE 0 END) AS nrubro09, SUM(CASE WHEN c.n = 10 THEN r.monto ELSE 0 END) AS nrubro10, IFNULL(SUM(r.monto), 0) AS total_importe
+      FROM w
+      JOIN h ON 1 = 1
+      LEFT JOIN TTRABAJADORES_REMUNERACION r ON r.id_contrato = w.id_contrato
+      LEFT JOIN c ON c.id = r.id_tipo_concepto_planilla
+      LEFT JOIN TTIPO_PLANILLA p ON p.id_tipo_planilla = w.id_tipo_planilla
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = w.c_empresa
+     GROUP BY w.id_trabajador
+     ORDER BY grupo_tipo_planilla, CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END;
+END //
+
+DELIMITER ;
