@@ -301,5 +301,29 @@ namespace Telvolor.Tests
             Assert.Equal("AFP PRUEBA", fila["AFP"]);
             Assert.Equal("T" + empresa, blg.USP_ROLEO_TTRABAJADORES(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_CODIGO = "", LP_TIPO_PROCESO = GlobalesVariables._toprecord }));
         }
+
+        [Fact]
+        public void Ficha_del_trabajador_carga_sus_combos_guarda_su_foto_y_sale_en_sus_reportes()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            DataTable combos = blg.USP_CARGA_COMBOS_ABC_TRABAJADORES(new BE_PARAMETROS { LP_EMPRESA = empresa });
+            Assert.Equal(string.Empty, blg.SqlError);
+            Assert.Contains(combos.Rows.Cast<DataRow>(), r => r["t_tipo_afp"].ToString() == "AFP PRUEBA");
+            Assert.All(combos.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["id_ctacte_tipo_documento"]));
+
+            // As frmFichaTrabajador after uploading the photo.
+            var adjuntos = new BindingList<ftpArchivos> { new ftpArchivos { nombre = "/tmp/foto.png", clave_cadena = empresa + "T" + empresa, nuevo_nombre_en_ftp = empresa + "FOTO.png", campo_almacena_nuevo_nombre = "t_foto" } };
+            Assert.True(blg.USP_TTRABAJADORES_UPDATE_ADJUNTOS(Rutinas.BindingListToDataTable(adjuntos)), blg.SqlError);
+            DataTable ficha = blg.USP_FICHA_TRABAJADOR(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_CODIGO_INI = "T" + empresa, LP_CODIGO_FIN = "T" + empresa });
+            Assert.Equal(empresa + "FOTO.png", Assert.Single(ficha.Rows.Cast<DataRow>())["t_foto"]);
+
+            DataTable lista = blg.USP_REPORTE_TRABAJADORES(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_N_QUIEBRE = 3, LP_NORDEN = 1 });
+            Assert.Equal("AFP PRUEBA", Assert.Single(lista.Rows.Cast<DataRow>())["quiebre"]);
+            DataTable estructura = blg.USP_REPORTE_ESTRUCTURA_REMUNERATIVA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_N_QUIEBRE = 1 });
+            var fila = Assert.Single(estructura.Rows.Cast<DataRow>());
+            Assert.Equal("REMUNERACION BASICA", fila["drubro01"]);
+            Assert.Equal(3100m, Convert.ToDecimal(fila["total_importe"]));
+        }
     }
 }
