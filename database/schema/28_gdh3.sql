@@ -1220,3 +1220,71 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The leaving of workers (FRMTrabajadorCesar): a new row (id 0) is added, the others changed, with the
+-- worker's, job position's, pension fund's, payroll type's, business unit's and boss's codes and
+-- names; the worker's file takes the leaving date.
+CREATE OR REPLACE PROCEDURE USP_TCESADOS_UPDATE_BLOQUE(IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    CREATE OR REPLACE TEMPORARY TABLE tmp_cesados AS
+    SELECT * FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_mov_cesado INT PATH '$.id_mov_cesado', c_mov_cesado VARCHAR(250) PATH '$.c_mov_cesado',
+             id_trabajador INT PATH '$.id_trabajador', id_contrato INT PATH '$.id_contrato', id_cargo INT PATH '$.id_cargo', id_ccosto INT PATH '$.id_ccosto',
+             id_trabajador_jefe INT PATH '$.id_trabajador_jefe', id_motivo_cese INT PATH '$.id_motivo_cese', f_cese DATETIME PATH '$.f_cese',
+             t_observaciobes VARCHAR(250) PATH '$.t_observaciobes', ftermino_ult_contrato DATETIME PATH '$.ftermino_ult_contrato',
+             f_ingreso DATETIME PATH '$.f_ingreso', f_liquidacion DATETIME PATH '$.f_liquidacion', id_tipo_afp INT PATH '$.id_tipo_afp',
+             id_tipo_planilla INT PATH '$.id_tipo_planilla', id_unidad_negocio INT PATH '$.id_unidad_negocio')) j;
+    INSERT INTO TCESADOS (c_mov_cesado, id_trabajador, id_contrato, id_cargo, id_ccosto, id_trabajador_jefe, id_motivo_cese, t_observaciobes, id_tipo_afp,
+           id_tipo_planilla, id_unidad_negocio)
+    SELECT j.c_mov_cesado, j.id_trabajador, j.id_contrato, j.id_cargo, j.id_ccosto, j.id_trabajador_jefe, j.id_motivo_cese, IFNULL(j.t_observaciobes, ''),
+           j.id_tipo_afp, j.id_tipo_planilla, j.id_unidad_negocio
+      FROM tmp_cesados j
+     WHERE IFNULL(j.id_mov_cesado, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TCESADOS x WHERE x.id_mov_cesado = j.id_mov_cesado);
+    UPDATE TCESADOS c JOIN tmp_cesados j ON j.id_mov_cesado = c.id_mov_cesado OR (IFNULL(j.id_mov_cesado, 0) = 0 AND c.c_mov_cesado = j.c_mov_cesado AND c.id_trabajador = j.id_trabajador)
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = j.id_trabajador
+      LEFT JOIN TTRABAJADORES b ON b.id_trabajador = j.id_trabajador_jefe
+      LEFT JOIN TCARGOS g ON g.id_cargo = j.id_cargo
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = j.id_tipo_afp
+      LEFT JOIN TTIPO_PLANILLA p ON p.id_tipo_planilla = j.id_tipo_planilla
+      LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = j.id_unidad_negocio
+       SET c.c_mov_cesado = j.c_mov_cesado, c.id_trabajador = j.id_trabajador, c.id_contrato = j.id_contrato, c.id_cargo = j.id_cargo, c.id_ccosto = j.id_ccosto,
+           c.id_trabajador_jefe = j.id_trabajador_jefe, c.id_motivo_cese = j.id_motivo_cese, c.t_observaciobes = IFNULL(j.t_observaciobes, ''),
+           c.id_tipo_afp = j.id_tipo_afp, c.id_tipo_planilla = j.id_tipo_planilla, c.id_unidad_negocio = j.id_unidad_negocio,
+           c.fcese = IFNULL(DATE_FORMAT(j.f_cese, '%Y-%m-%d'), ''), c.f_cese = IFNULL(DATE_FORMAT(j.f_cese, '%Y-%m-%d'), ''),
+           c.ftermino_ult_contrato = IFNULL(DATE_FORMAT(j.ftermino_ult_contrato, '%Y-%m-%d'), ''), c.f_ingreso = IFNULL(DATE_FORMAT(j.f_ingreso, '%Y-%m-%d'), ''),
+           c.f_liquidacion = IFNULL(DATE_FORMAT(j.f_liquidacion, '%Y-%m-%d'), ''), c.f_afiliacion = IFNULL(DATE_FORMAT(w.f_afiliacion, '%Y-%m-%d'), ''),
+           c.c_trabajador = IFNULL(w.c_trabajador, ''), c.t_trabajador = IFNULL(w.t_trabajador, ''), c.t_apepat = IFNULL(w.t_apepat, ''),
+           c.t_apemat = IFNULL(w.t_apemat, ''), c.t_nombres = IFNULL(w.t_nombres, ''), c.c_centro_costo = IFNULL(w.c_centro_costo, ''),
+           c.t_centro_costo = IFNULL(w.t_centro_costo, ''), c.c_cargo = IFNULL(g.c_cargo, ''), c.t_cargo = IFNULL(g.t_cargo, ''),
+           c.c_tipo_afp = IFNULL(a.c_tipo_afp, ''), c.t_tipo_afp = IFNULL(a.t_tipo_afp, ''), c.c_tipo_planilla = IFNULL(p.c_tipo_planilla, ''),
+           c.t_tipo_planilla = IFNULL(p.t_tipo_planilla, ''), c.c_unidad_negocio = IFNULL(u.c_unidad_operativa, ''), c.t_unidad_negocio = IFNULL(u.t_unidad_operativa, ''),
+           c.c_jefe = IFNULL(b.c_trabajador, ''), c.t_jefe = IFNULL(b.t_trabajador, '');
+    UPDATE TTRABAJADORES w JOIN tmp_cesados j ON j.id_trabajador = w.id_trabajador SET w.f_cese = j.f_cese WHERE j.f_cese IS NOT NULL;
+    DROP TEMPORARY TABLE tmp_cesados;
+    COMMIT;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCESADOS_DELETE_BLOQUE(IN dtDetalle LONGTEXT)
+BEGIN
+    DELETE c FROM TCESADOS c
+      JOIN JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_mov_cesado INT PATH '$.id_mov_cesado')) j ON j.id_mov_cesado = c.id_mov_cesado;
+END //
+
+-- The leaving's code before (PREV) or after (NEXT) the given one, or the first (TOP) or last (BOTT),
+-- among the company's workers.
+CREATE OR REPLACE PROCEDURE USP_ROLEO_TCESADOS(IN LP_EMPRESA CHAR(2), IN LP_C_CODIGO VARCHAR(250), IN LP_TIPO_PROCESO VARCHAR(10))
+BEGIN
+    SELECT c.c_mov_cesado AS MAXIMO_NUMERO
+      FROM TCESADOS c JOIN TTRABAJADORES w ON w.id_trabajador = c.id_trabajador
+     WHERE w.c_empresa = LP_EMPRESA
+       AND (LP_TIPO_PROCESO IN ('TOP', 'BOTT') OR (LP_TIPO_PROCESO = 'PREV' AND c.c_mov_cesado < IFNULL(LP_C_CODIGO, ''))
+            OR (LP_TIPO_PROCESO = 'NEXT' AND c.c_mov_cesado > IFNULL(LP_C_CODIGO, '')))
+     ORDER BY CASE WHEN LP_TIPO_PROCESO IN ('TOP', 'NEXT') THEN c.c_mov_cesado END ASC,
+              CASE WHEN LP_TIPO_PROCESO IN ('BOTT', 'PREV') THEN c.c_mov_cesado END DESC
+     LIMIT 1;
+END //
+
+DELIMITER ;
