@@ -1288,3 +1288,25 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The pay regularisations of a leaving worker's contract (FRMTrabajadorCesar) replace those stored for
+-- that worker's contract; a row of year "-000" (sent when the grid is empty) only clears them.
+CREATE OR REPLACE PROCEDURE spu_grabar_tregularizacion_remunercion(IN dtDetalle LONGTEXT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_regularizacion AS
+    SELECT * FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (rrs_empresa VARCHAR(2) PATH '$.rrs_empresa', rrs_periodo VARCHAR(4) PATH '$.rrs_periodo',
+             rrs_mes VARCHAR(2) PATH '$.rrs_mes', rrs_idtrabajador INT PATH '$.rrs_idtrabajador', rrs_idcontrato INT PATH '$.rrs_idcontrato',
+             rrs_idconcepto INT PATH '$.rrs_idconcepto', rrs_monto DECIMAL(16,2) PATH '$.rrs_monto', rrs_fechainicial DATETIME PATH '$.rrs_fechainicial',
+             rrs_fechafinal DATETIME PATH '$.rrs_fechafinal')) j;
+    DELETE r FROM TREGULARIZACION_REMUNERCION r
+     WHERE EXISTS (SELECT 1 FROM tmp_regularizacion j WHERE j.rrs_empresa = r.rrs_empresa AND j.rrs_idtrabajador = r.rrs_idtrabajador AND j.rrs_idcontrato = r.rrs_idcontrato);
+    INSERT INTO TREGULARIZACION_REMUNERCION (rrs_empresa, rrs_periodo, rrs_mes, rrs_idtrabajador, rrs_idcontrato, rrs_idconcepto, rrs_monto, rrs_fechainicial, rrs_fechafinal)
+    SELECT j.rrs_empresa, j.rrs_periodo, j.rrs_mes, j.rrs_idtrabajador, j.rrs_idcontrato, IFNULL(j.rrs_idconcepto, 0), IFNULL(j.rrs_monto, 0),
+           DATE(j.rrs_fechainicial), DATE(j.rrs_fechafinal)
+      FROM tmp_regularizacion j WHERE j.rrs_periodo <> '-000';
+    DROP TEMPORARY TABLE tmp_regularizacion;
+END //
+
+DELIMITER ;
