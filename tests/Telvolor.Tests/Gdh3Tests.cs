@@ -325,5 +325,29 @@ namespace Telvolor.Tests
             Assert.Equal("REMUNERACION BASICA", fila["drubro01"]);
             Assert.Equal(3100m, Convert.ToDecimal(fila["total_importe"]));
         }
+
+        [Fact]
+        public void Cese_del_trabajador_guarda_su_liquidacion_y_regularizaciones()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            int idContrato = Assert.Single(blg.USP_RELACION_TRABAJADORES_TAREO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_ID_PLANILLA = p.planilla, LP_FLAG_TODOS = true })).id_contrato;
+
+            // As FRMTrabajadorCesar saves: the leaving, the settlement shown and the regularisations grid.
+            var cese = new BindingList<BE_GRABAR_TCESADOS> { new BE_GRABAR_TCESADOS { c_mov_cesado = "001", id_trabajador = p.trabajador, id_contrato = idContrato, f_cese = new DateTime(2026, 2, 15), t_observaciobes = "RENUNCIA" } };
+            var liquidacion = new BindingList<ENT_tliquidaciones_lbs> { new ENT_tliquidaciones_lbs { c_empresa = empresa, id_trabajador = p.trabajador, id_contrato = idContrato, t_trabajador = "SALAS RUIZ CARMEN", fecha_registro = new DateTime(2026, 2, 16), f_cese = new DateTime(2026, 2, 15), total_neto_pago = 2345.67m } };
+            var regularizacion = new DataTable();
+            foreach (var (columna, tipo) in new[] { ("rrs_empresa", typeof(string)), ("rrs_periodo", typeof(string)), ("rrs_mes", typeof(string)), ("rrs_idtrabajador", typeof(int)), ("rrs_idcontrato", typeof(int)), ("rrs_idconcepto", typeof(int)), ("rrs_monto", typeof(decimal)), ("rrs_fechainicial", typeof(DateTime)), ("rrs_fechafinal", typeof(DateTime)) })
+                regularizacion.Columns.Add(columna, tipo);
+            regularizacion.Rows.Add(empresa, "2026", "01", p.trabajador, idContrato, p.ingreso, 150m, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+            Assert.True(blg.USP_TCESADOS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cese), Rutinas.BindingListToDataTable(liquidacion), regularizacion), blg.SqlError);
+
+            var cesado = Assert.Single(blg.USP_TCESADOS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_TRABAJADOR = "T" + empresa, LP_ID_REGISTRO = "" }));
+            Assert.Equal("SALAS RUIZ CARMEN", cesado.t_trabajador);
+            Assert.Equal(new DateTime(2026, 2, 15), cesado.f_cese);
+            var guardada = Assert.Single(LN_tliquidaciones_lbs.getListartliquidaciones_lbs(empresa, p.trabajador, idContrato));
+            Assert.Equal(2345.67m, guardada.total_neto_pago);
+            Assert.Equal(150m, Assert.Single(LN_tregularizacion_remunercion.getListartregularizacion_remunercion(empresa, null, null, p.trabajador, idContrato)).rrs_monto);
+        }
     }
 }
