@@ -1310,3 +1310,37 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The CTS deposits of a company, year and CTS type (frmCtsSemestral, frmCtsSemestralPagos): the rows of
+-- each header's block are replaced by the detail rows (keeping their ids), with the worker's code,
+-- name, document, cost centre, job position, bank and business unit.
+CREATE OR REPLACE PROCEDURE USP_TCTS_SEMESTRAL_UPDATE_BLOQUE(IN dtCabecera LONGTEXT, IN dtDetalle LONGTEXT)
+BEGIN
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION BEGIN ROLLBACK; RESIGNAL; END;
+    START TRANSACTION;
+    DELETE t FROM TCTS_SEMESTRAL t
+      JOIN (SELECT DISTINCT c_empresa, cperiodo, id_tipo_cts FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa',
+             cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_cts INT PATH '$.id_tipo_cts')) c) c
+        ON c.c_empresa = t.c_empresa AND c.cperiodo = t.cperiodo AND c.id_tipo_cts = t.id_tipo_cts;
+    DELETE t FROM TCTS_SEMESTRAL t JOIN JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_cts_semestral INT PATH '$.id_cts_semestral')) d ON d.id_cts_semestral = t.id_cts_semestral;
+    INSERT INTO TCTS_SEMESTRAL (id_cts_semestral, c_empresa, cperiodo, id_tipo_cts, id_tipo_planilla, id_trabajador, id_centro_costo, id_cargo, f_ingreso, dias_laborados, dias_reintegro, meses_cts, dias_cts, remuneracion_afecta, monto_gratificacion, sexto_gratificacion, monto_computable, importe_cts, intereses_cts, monto_pagar_cts, id_banco, c_cuenta_banco, id_unidad_negocio, importe_horas, factor_mes, factor_dias, monto_cts_dias, monto_cts_meses, monto_dctos, sexto_he, fpago, nro_operacion_bco, f_limite, intereses_factor_dia, intereses_factor_acum, intereses_dias, c_trabajador, t_trabajador, nro_documento_identidad, t_centro_costo, t_cargo, t_banco, c_unidad_negocio, t_unidad_negocio)
+    SELECT NULLIF(j.id_cts_semestral, 0), j.c_empresa, j.cperiodo, j.id_tipo_cts, j.id_tipo_planilla, j.id_trabajador, j.id_centro_costo, j.id_cargo, IFNULL(DATE_FORMAT(j.f_ingreso, '%Y-%m-%d'), ''), j.dias_laborados, j.dias_reintegro, j.meses_cts, j.dias_cts, j.remuneracion_afecta, j.monto_gratificacion, j.sexto_gratificacion, j.monto_computable, j.importe_cts, j.intereses_cts, j.monto_pagar_cts, j.id_banco, j.c_cuenta_banco, j.id_unidad_negocio, j.importe_horas, j.factor_mes, j.factor_dias, j.monto_cts_dias, j.monto_cts_meses, j.monto_dctos, j.sexto_he, IFNULL(DATE_FORMAT(j.fpago, '%Y-%m-%d'), ''), j.nro_operacion_bco, IFNULL(DATE_FORMAT(j.f_limite, '%Y-%m-%d'), ''), j.intereses_factor_dia, j.intereses_factor_acum, j.intereses_dias,
+           IFNULL(w.c_trabajador, ''), IFNULL(w.t_trabajador, ''), IFNULL(w.c_documento, ''), IFNULL(w.t_centro_costo, ''), COALESCE(g.t_cargo, w.t_cargo, ''),
+           IFNULL(b.tsbc_descripcion, ''), IFNULL(u.c_unidad_operativa, ''), IFNULL(u.t_unidad_operativa, '')
+      FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (id_cts_semestral INT PATH '$.id_cts_semestral', c_empresa VARCHAR(250) PATH '$.c_empresa', cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_cts INT PATH '$.id_tipo_cts', id_tipo_planilla INT PATH '$.id_tipo_planilla', id_trabajador INT PATH '$.id_trabajador', id_centro_costo INT PATH '$.id_centro_costo', id_cargo INT PATH '$.id_cargo', f_ingreso DATETIME PATH '$.f_ingreso', dias_laborados INT PATH '$.dias_laborados', dias_reintegro INT PATH '$.dias_reintegro', meses_cts INT PATH '$.meses_cts', dias_cts INT PATH '$.dias_cts', remuneracion_afecta DECIMAL(18,4) PATH '$.remuneracion_afecta', monto_gratificacion DECIMAL(18,4) PATH '$.monto_gratificacion', sexto_gratificacion DECIMAL(18,4) PATH '$.sexto_gratificacion', monto_computable DECIMAL(18,4) PATH '$.monto_computable', importe_cts DECIMAL(18,4) PATH '$.importe_cts', intereses_cts DECIMAL(18,4) PATH '$.intereses_cts', monto_pagar_cts DECIMAL(18,4) PATH '$.monto_pagar_cts', id_banco INT PATH '$.id_banco', c_cuenta_banco VARCHAR(250) PATH '$.c_cuenta_banco', id_unidad_negocio INT PATH '$.id_unidad_negocio', importe_horas DECIMAL(18,4) PATH '$.importe_horas', factor_mes DECIMAL(18,4) PATH '$.factor_mes', factor_dias DECIMAL(18,4) PATH '$.factor_dias', monto_cts_dias DECIMAL(18,4) PATH '$.monto_cts_dias', monto_cts_meses DECIMAL(18,4) PATH '$.monto_cts_meses', monto_dctos DECIMAL(18,4) PATH '$.monto_dctos', sexto_he DECIMAL(18,4) PATH '$.sexto_he', fpago DATETIME PATH '$.fpago', nro_operacion_bco VARCHAR(250) PATH '$.nro_operacion_bco', f_limite DATETIME PATH '$.f_limite', intereses_factor_dia DECIMAL(18,4) PATH '$.intereses_factor_dia', intereses_factor_acum DECIMAL(18,4) PATH '$.intereses_factor_acum', intereses_dias INT PATH '$.intereses_dias')) j
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = j.id_trabajador
+      LEFT JOIN TCARGOS g ON g.id_cargo = j.id_cargo
+      LEFT JOIN TSUNAT_BANCOS b ON b.id_sunat_banco = j.id_banco
+      LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = j.id_unidad_negocio;
+    COMMIT;
+END //
+
+-- The CTS deposits given (by id).
+CREATE OR REPLACE PROCEDURE USP_TCTS_SEMESTRAL_DELETE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    DELETE t FROM TCTS_SEMESTRAL t JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_cts_semestral INT PATH '$.id_cts_semestral')) c ON c.id_cts_semestral = t.id_cts_semestral;
+END //
+
+DELIMITER ;
