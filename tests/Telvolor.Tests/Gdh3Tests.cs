@@ -349,5 +349,30 @@ namespace Telvolor.Tests
             Assert.Equal(2345.67m, guardada.total_neto_pago);
             Assert.Equal(150m, Assert.Single(LN_tregularizacion_remunercion.getListartregularizacion_remunercion(empresa, null, null, p.trabajador, idContrato)).rrs_monto);
         }
+
+        [Fact]
+        public void Cts_semestral_se_graba_se_paga_y_se_elimina()
+        {
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            var cabecera = new BindingList<Entidades.GRABAR.BE_TCTS_SEMESTRAL> { new Entidades.GRABAR.BE_TCTS_SEMESTRAL { c_empresa = empresa, cperiodo = "2026", id_tipo_cts = 1 } };
+            var detalle = new BindingList<Entidades.GRABAR.BE_TCTS_SEMESTRAL> { new Entidades.GRABAR.BE_TCTS_SEMESTRAL { c_empresa = empresa, cperiodo = "2026", id_tipo_cts = 1, id_trabajador = p.trabajador, f_ingreso = new DateTime(2025, 1, 1), meses_cts = 6, monto_computable = 3100m, monto_pagar_cts = 1550m } };
+            Assert.True(blg.USP_TCTS_SEMESTRAL_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+            var cts = Assert.Single(blg.USP_TCTS_SEMESTRAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_ID_TIPO_CTS = 1, LP_ID_REGISTRO = "" }));
+            Assert.Equal("SALAS RUIZ CARMEN", cts.t_trabajador);
+            Assert.Equal(1550m, cts.monto_pagar_cts);
+
+            // As frmCtsSemestralPagos records the payment on the same rows.
+            detalle[0].id_cts_semestral = cts.id_cts_semestral;
+            detalle[0].nro_operacion_bco = "OP-1";
+            Assert.True(blg.USP_TCTS_SEMESTRAL_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+            var pagado = Assert.Single(blg.USP_TCTS_SEMESTRAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_ID_TIPO_CTS = 1, LP_ID_REGISTRO = "" }));
+            Assert.Equal(cts.id_cts_semestral, pagado.id_cts_semestral);
+            Assert.Equal("OP-1", pagado.nro_operacion_bco);
+
+            var borrar = new BindingList<Entidades.GRABAR.BE_TCTS_SEMESTRAL> { new Entidades.GRABAR.BE_TCTS_SEMESTRAL { id_cts_semestral = cts.id_cts_semestral, c_empresa = empresa, cperiodo = "2026", id_tipo_cts = 1 } };
+            Assert.True(blg.USP_TCTS_SEMESTRAL_DELETE_BLOQUE(Rutinas.BindingListToDataTable(borrar)), blg.SqlError);
+            Assert.Empty(blg.USP_TCTS_SEMESTRAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_ID_TIPO_CTS = 1, LP_ID_REGISTRO = "" }));
+        }
     }
 }
