@@ -1344,3 +1344,38 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The advance pay slip (frmReporteBoletaAdelantoSueldo): one row a worker and concept of the advances
+-- of the company's year and month (or payroll), with the amount advanced, the worker's total and the
+-- advance's percentage; LP_EMISION is the date printed.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_BOLETA_ADELANTOPAGO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_ID_TRABAJADOR INT, IN LP_EMISION VARCHAR(50), IN LP_NORDEN INT, IN LP_DISTRIBUCION INT, IN LP_TIPO VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion, e.emp_logo, e.emp_firma,
+           '' AS firma_documento, CONCAT('BOLETA DE ADELANTO ', p.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
+           IFNULL(LP_EMISION, '') AS titulo_fecha, p.c_planilla, w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento AS nro_documento,
+           IFNULL(w.c_id_ctacte_tipo_documento, '') AS t_ctacte_documento, w.f_ingreso, IFNULL(g.c_cargo, w.c_cargo) AS c_cargo,
+           COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, IFNULL(w.c_centro_costo, '') AS c_costo, IFNULL(w.t_centro_costo, '') AS t_costo,
+           IFNULL(w.t_unidad_operativa, '') AS t_unidad_negocio, IFNULL(a.t_tipo_afp, '') AS t_afp, IFNULL(w.c_ctacte_afiliacion, '') AS c_ctacte_afiliacion,
+           IFNULL(tp.t_tipo_planilla, '') AS t_categoria_planilla, IFNULL(c.porcentaje_adelanto, 0) AS porcentaje_afectacion,
+           IFNULL(k.t_tipo_concepto_planilla, '') AS t_tipo_concepto_planilla, d.monto_calculado_concepto_planilla AS valor_importe_concepto_planilla,
+           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS importe_ganancias,
+           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla
+      FROM TPLANILLAS_ADELANTOS_DET d
+      JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
+      JOIN TTRABAJADORES w ON w.id_trabajador = d.id_trabajador
+      LEFT JOIN TPLANILLAS_ADELANTOS_CAB c ON c.id_planilla = d.id_planilla
+      LEFT JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
+      LEFT JOIN TTIPO_PLANILLA tp ON tp.id_tipo_planilla = p.id_tipo_planilla
+      LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = w.id_tipo_afp
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TMESES ms ON ms.mes_cod = p.mes
+     WHERE p.c_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR p.cperiodo = LP_PERIODO) AND (LP_MES IS NULL OR p.mes = LP_MES)
+       AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR d.id_planilla = LP_ID_PLANILLA)
+       AND (IFNULL(LP_ID_TRABAJADOR, 0) = 0 OR d.id_trabajador = LP_ID_TRABAJADOR)
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END, k.c_tipo_concepto_planilla;
+END //
+
+DELIMITER ;

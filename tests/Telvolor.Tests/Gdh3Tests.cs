@@ -284,6 +284,11 @@ namespace Telvolor.Tests
             var fila = Assert.Single(hoja.Rows.Cast<DataRow>());
             Assert.Equal(600m, Convert.ToDecimal(fila["monto_adelanto"]));
             Assert.Equal(3100m, Convert.ToDecimal(fila["gana_sueldobasico"]));
+            DataTable boleta = blg.USP_FORMATO_BOLETA_ADELANTOPAGO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_EMISION = "31/01/2026", LP_DISTRIBUCION = 1, LP_TIPO = "1" });
+            Assert.Equal(string.Empty, blg.SqlError);
+            var linea = Assert.Single(boleta.Rows.Cast<DataRow>());
+            Assert.Equal("REMUNERACION BASICA", linea["t_tipo_concepto_planilla"]);
+            Assert.Equal(600m, Convert.ToDecimal(linea["totalizar_valor_importe_concepto_planilla"]));
 
             Assert.True(blg.USP_ADELANTOS_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
             Assert.Empty(blg.SPU_FORMATO_PLANILLAADELANTO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_N_QUIEBRE = 0 }).Rows.Cast<DataRow>());
