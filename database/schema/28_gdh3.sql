@@ -1379,3 +1379,27 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The PLAME remuneration file (E18, frmFormastPlame): one row a worker and SUNAT concept of the
+-- company's calculated payrolls of the year and month, with the worker's document type and number and
+-- the amount accrued and paid (the calculated amount); concepts without a SUNAT code are left out.
+CREATE OR REPLACE PROCEDURE USP_PLAME_E18_DATOS_REMUNERACIONES(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(td.c_ctacte_tipo_documento, ''), 2, '0') AS c_documento, w.c_documento AS nro_documento,
+           COALESCE(NULLIF(k.c_sunat_tipo_concepto_planilla, ''), s.c_sunat_tipo_concepto_planilla) AS c_concepto_planilla,
+           ROUND(SUM(d.monto_calculado_concepto_planilla), 2) AS monto_devengado, ROUND(SUM(d.monto_calculado_concepto_planilla), 2) AS monto_pagado
+      FROM TPLANILLAS_TAREO_DET d
+      JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
+      JOIN TTRABAJADORES w ON w.id_trabajador = d.id_trabajador
+      JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
+      LEFT JOIN TSUNAT_TIPO_CONCEPTO_PLANILLA s ON s.id_sunat_tipo_concepto_planilla = k.id_sunat_tipo_concepto_planilla
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = w.id_ctacte_tipo_documento
+     WHERE p.c_empresa = LP_EMPRESA AND p.cperiodo = LP_PERIODO AND p.mes = LP_MES
+       AND COALESCE(NULLIF(k.c_sunat_tipo_concepto_planilla, ''), s.c_sunat_tipo_concepto_planilla, '') <> ''
+     GROUP BY w.id_trabajador, c_concepto_planilla
+     ORDER BY w.c_documento, c_concepto_planilla;
+END //
+
+DELIMITER ;
