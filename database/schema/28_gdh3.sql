@@ -1403,3 +1403,38 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The CTS deposits report (frmCtsSemestral, frmCtsSemestralPagos): the company's deposits of the year
+-- and CTS type, filtered by payroll type, with the company's and CTS type's names.
+CREATE OR REPLACE PROCEDURE USP_CTS_SEMESTRAL_REPORTE(IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_CTS INT, IN LP_ID_TIPO_PLANILLA INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, CONCAT('CTS ', IFNULL(k.t_tipo_cts, ''), ' ', t.cperiodo) AS titulo_01,
+           IFNULL(p.t_tipo_planilla, '') AS t_tipo_planilla, t.*
+      FROM TCTS_SEMESTRAL t
+      LEFT JOIN TCTS_TIPO k ON k.id_tipo_cts = t.id_tipo_cts
+      LEFT JOIN TTIPO_PLANILLA p ON p.id_tipo_planilla = t.id_tipo_planilla
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = t.c_empresa
+     WHERE t.c_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR t.cperiodo = LP_PERIODO)
+       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR t.id_tipo_cts = LP_ID_TIPO_CTS)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR t.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+     ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_trabajador ELSE t.c_trabajador END;
+END //
+
+-- The CTS settlement sheet of a worker (crdHojaLiquidacionCts, from frmCtsSemestralPagos): the
+-- worker's deposit of the year and CTS type with the company's data.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_HOJALIQCTS(IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_CTS INT, IN LP_ID_TRABAJADOR INT)
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, IFNULL(e.emp_direccion, '') AS empresa_direccion,
+           CONCAT('LIQUIDACION DE CTS ', IFNULL(k.t_tipo_cts, ''), ' ', t.cperiodo) AS titulo_01, t.*
+      FROM TCTS_SEMESTRAL t
+      LEFT JOIN TCTS_TIPO k ON k.id_tipo_cts = t.id_tipo_cts
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = t.c_empresa
+     WHERE t.c_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR t.cperiodo = LP_PERIODO)
+       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR t.id_tipo_cts = LP_ID_TIPO_CTS)
+       AND (IFNULL(LP_ID_TRABAJADOR, 0) = 0 OR t.id_trabajador = LP_ID_TRABAJADOR)
+     ORDER BY t.t_trabajador;
+END //
+
+DELIMITER ;
