@@ -374,6 +374,9 @@ namespace Telvolor.Tests
             var pagado = Assert.Single(blg.USP_TCTS_SEMESTRAL_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_ID_TIPO_CTS = 1, LP_ID_REGISTRO = "" }));
             Assert.Equal(cts.id_cts_semestral, pagado.id_cts_semestral);
             Assert.Equal("OP-1", pagado.nro_operacion_bco);
+            DataTable reporte = blg.USP_CTS_SEMESTRAL_REPORTE(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_ID_TIPO_CTS = 1, LP_NORDEN = 1 });
+            Assert.Equal(string.Empty, blg.SqlError);
+            Assert.Equal(1550m, Convert.ToDecimal(Assert.Single(reporte.Rows.Cast<DataRow>())["monto_pagar_cts"]));
 
             var borrar = new BindingList<Entidades.GRABAR.BE_TCTS_SEMESTRAL> { new Entidades.GRABAR.BE_TCTS_SEMESTRAL { id_cts_semestral = cts.id_cts_semestral, c_empresa = empresa, cperiodo = "2026", id_tipo_cts = 1 } };
             Assert.True(blg.USP_TCTS_SEMESTRAL_DELETE_BLOQUE(Rutinas.BindingListToDataTable(borrar)), blg.SqlError);
