@@ -1438,3 +1438,59 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The settlement of a leaving worker's contract (FRMTrabajadorCesar, "generar liquidación"), worked
+-- out from what is stored: the service time from the contract's start (else the worker's entry) to
+-- the worker's leaving date (else the contract's end, else today); the pay (the contract's fixed pay
+-- concepts); the truncated months and days of the CTS semester (from 1 May or 1 November), of the
+-- gratification semester (from 1 January or 1 July) and of the vacation year (from the last
+-- anniversary of the entry), each from the entry when later; the pension fund's percentages of the
+-- leaving month. Loans, court orders, overtime, absences and untaken vacations have no stored source
+-- here and come as 0.
+CREATE OR REPLACE PROCEDURE SPU_PROCESARLIQUIDACION(IN LP_EMPRESA VARCHAR(2), IN LP_IDTRABAJADOR INT, IN LP_IDCONTRATO INT)
+BEGIN
+    WITH b AS (
+        SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, k.c_contrato, w.id_tipo_afp,
+               DATE(COALESCE(STR_TO_DATE(NULLIF(k.f_inicio, ''), '%d/%m/%Y'), DATE(NULLIF(k.f_inicio, '')), w.f_ingreso)) AS ingreso,
+               DATE(COALESCE(w.f_cese, STR_TO_DATE(NULLIF(k.f_termino, ''), '%d/%m/%Y'), DATE(NULLIF(k.f_termino, '')), CURDATE())) AS cese,
+               (SELECT IFNULL(SUM(r.monto), 0) FROM TTRABAJADORES_REMUNERACION r WHERE r.id_contrato = k.id_contrato) AS sueldo
+          FROM TTRABAJADORES w
+          JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = COALESCE(LP_IDCONTRATO, (SELECT MAX(x.id_contrato) FROM TTRABAJADORES_CONTRATOS x WHERE x.id_trabajador = w.id_trabajador))
+         WHERE w.c_empresa = LP_EMPRESA AND w.id_trabajador = LP_IDTRABAJADOR),
+    p AS (
+        SELECT b.*, DATE_ADD(b.cese, INTERVAL 1 DAY) AS fin,
+               GREATEST(b.ingreso, IF(MONTH(b.cese) BETWEEN 5 AND 10, MAKEDATE(YEAR(b.cese), 1) + INTERVAL 4 MONTH,
+                                      IF(MONTH(b.cese) >= 11, MAKEDATE(YEAR(b.cese), 1) + INTERVAL 10 MONTH, MAKEDATE(YEAR(b.cese) - 1, 1) + INTERVAL 10 MONTH))) AS ini_cts,
+               GREATEST(b.ingreso, IF(MONTH(b.cese) <= 6, MAKEDATE(YEAR(b.cese), 1), MAKEDATE(YEAR(b.cese), 1) + INTERVAL 6 MONTH)) AS ini_grati,
+               b.ingreso + INTERVAL TIMESTAMPDIFF(YEAR, b.ingreso, DATE_ADD(b.cese, INTERVAL 1 DAY)) YEAR AS ini_vac
+          FROM b),
+    m AS (
+        SELECT p.*, TIMESTAMPDIFF(YEAR, p.ingreso, p.fin) AS annos, TIMESTAMPDIFF(MONTH, p.ingreso, p.fin) AS meses_total,
+               TIMESTAMPDIFF(MONTH, p.ini_cts, p.fin) AS m_cts, TIMESTAMPDIFF(MONTH, p.ini_grati, p.fin) AS m_grati, TIMESTAMPDIFF(MONTH, p.ini_vac, p.fin) AS m_vac
+          FROM p)
+    SELECT m.id_trabajador, m.c_trabajador, m.t_trabajador, m.c_contrato, NOW() AS fecha_registro, m.ingreso AS f_ingreso, m.cese AS f_cese,
+           DATEDIFF(m.fin, m.ingreso + INTERVAL m.meses_total MONTH) AS dias_trabajado, m.meses_total - m.annos * 12 AS meses_trabajado, m.annos AS annos_trabajado,
+           CONCAT(m.annos, ' AÑO(S), ', m.meses_total - m.annos * 12, ' MES(ES) Y ', DATEDIFF(m.fin, m.ingreso + INTERVAL m.meses_total MONTH), ' DIA(S)') AS tiempo_servicio_glosa,
+           m.sueldo AS ingreso_sueldo, 0.00 AS ingreso_asignafamiliar, 0.00 AS ingreso_otros, 0.00 AS ingreso_ultimogratificacion, 0.00 AS ingreso_horasextras,
+           m.m_cts AS truncas_cts_meses, DATEDIFF(m.fin, m.ini_cts + INTERVAL m.m_cts MONTH) AS truncas_cts_dias,
+           m.m_vac AS truncas_vacaciones_meses, DATEDIFF(m.fin, m.ini_vac + INTERVAL m.m_vac MONTH) AS truncas_vacaciones_dias,
+           m.m_grati AS truncas_gratificacion_meses, DATEDIFF(m.fin, m.ini_grati + INTERVAL m.m_grati MONTH) AS truncas_gratificacion_dias,
+           IFNULL(pp.n_aporte_obligatorio + pp.n_prima_seguro + pp.n_comision_flujo, 0) AS percent_afp, 0.00 AS percent_gratificacio,
+           0.00 AS total_prestamo, 0.00 AS total_descuentojudicial, 0.00 AS ingreso_gratificacion6to,
+           0.00 AS sueldo_acumulado_total, 0.00 AS sueldo_acumulado_01, 0.00 AS sueldo_acumulado_02, 0.00 AS sueldo_acumulado_03, 0.00 AS sueldo_acumulado_04,
+           0.00 AS sueldo_acumulado_05, 0.00 AS sueldo_acumulado_06, 0.00 AS sueldo_acumulado_07, 0.00 AS sueldo_acumulado_08, 0.00 AS sueldo_acumulado_09,
+           0.00 AS sueldo_acumulado_10, 0.00 AS sueldo_acumulado_11, 0.00 AS sueldo_acumulado_12, 0.00 AS grati_acumulado_07, 0.00 AS grati_acumulado_12,
+           m.ini_vac AS fultimo_vacacion, m.m_cts AS cts_meses_total, DATEDIFF(m.fin, m.ini_cts + INTERVAL m.m_cts MONTH) AS cts_dias_total,
+           m.m_vac AS vacaciones_meses_total, DATEDIFF(m.fin, m.ini_vac + INTERVAL m.m_vac MONTH) AS vacaciones_dias_total,
+           m.m_grati AS gratificaciones_meses_total, m.m_grati AS gratificaciones_mesesbono_total, 0.00 AS total_afp,
+           m.ini_cts AS f_ultimo_cts, m.ini_grati AS f_ultimo_gratificacion,
+           0 AS vacacion_nogozada_anos, 0 AS vacacion_nogozada_diasganados, 0 AS vacacion_nogozada_diasgozados, 0 AS vacacion_nogozada_diaspendiente,
+           0.00 AS vacacion_nogozada_importe, 0 AS faltas_periodo_vac, 0 AS faltas_semestre_cts, 0 AS faltas_semestre_grati
+      FROM m
+      LEFT JOIN TCONFIG_PORCENTAJES_PENSIONES pp ON pp.c_empresa = LP_EMPRESA AND pp.periodo = DATE_FORMAT(m.cese, '%Y') AND pp.mes = DATE_FORMAT(m.cese, '%m')
+                                                AND pp.id_tipo_afp = m.id_tipo_afp;
+END //
+
+DELIMITER ;
