@@ -347,6 +347,14 @@ namespace Telvolor.Tests
             regularizacion.Rows.Add(empresa, "2026", "01", p.trabajador, idContrato, p.ingreso, 150m, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
             Assert.True(blg.USP_TCESADOS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cese), Rutinas.BindingListToDataTable(liquidacion), regularizacion), blg.SqlError);
 
+            // The settlement the screen generates after the leaving date is set: 1 Jan 2025 to 15 Feb 2026.
+            var generada = Assert.Single(LN_tliquidaciones_lbs.getGenerarLiquidacion(empresa, p.trabajador, idContrato));
+            Assert.Equal(1, generada.annos_trabajado);
+            Assert.Equal(1, generada.meses_trabajado);
+            Assert.Equal(15, generada.dias_trabajado);
+            Assert.Equal(3100m, generada.ingreso_sueldo);
+            Assert.Equal(3, generada.truncas_cts_meses);
+
             var cesado = Assert.Single(blg.USP_TCESADOS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_C_TRABAJADOR = "T" + empresa, LP_ID_REGISTRO = "" }));
             Assert.Equal("SALAS RUIZ CARMEN", cesado.t_trabajador);
             Assert.Equal(new DateTime(2026, 2, 15), cesado.f_cese);
