@@ -1494,3 +1494,35 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The contract data for the contract letters (frmReporteFormatoContrato): one row a worker of the
+-- company (codes from LP_CODIGO_INI to LP_CODIGO_FIN) with the latest contract's type, dates and pay,
+-- the worker's and the company's data and the issue date given.
+CREATE OR REPLACE PROCEDURE USP_GENERAR_FORMATO_CONTRATO_WORD(IN LP_EMPRESA VARCHAR(250), IN LP_ID_UNIDAD_NEGOCIO INT, IN LP_ID_CCOSTO INT, IN LP_ID_TIPO_PLANILLA INT, IN LP_CODIGO_INI VARCHAR(250), IN LP_CODIGO_FIN VARCHAR(250), IN LP_EMISION VARCHAR(50))
+BEGIN
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, IFNULL(e.emp_direccion, '') AS empresa_direccion,
+           IFNULL(e.emp_gerente, '') AS empresa_gerente, IFNULL(e.emp_numdocugerente, '') AS empresa_documento_gerente,
+           w.c_trabajador AS ficha, w.t_trabajador AS nombre, w.t_apepat, w.t_apemat, w.t_nombres, w.c_documento AS nro_documento,
+           w.t_direccion, CONCAT_WS(' - ', w.t_ubideo_dist, w.t_ubideo_prov, w.t_ubideo_dep) AS t_ubigeo,
+           COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, IFNULL(w.t_unidad_operativa, '') AS t_unidad_negocio, IFNULL(w.t_centro_costo, '') AS t_centro_costo,
+           IFNULL(k.c_contrato, '') AS c_contrato, IFNULL(tc.t_tipo_contrato, '') AS t_tipo_contrato, IFNULL(tc.t_titulo_contrato, '') AS t_titulo_contrato,
+           k.f_inicio AS f_inicio_contrato, k.f_termino AS f_termino_contrato, IFNULL(k.monto, 0) AS monto_contrato,
+           (SELECT IFNULL(SUM(r.monto), 0) FROM TTRABAJADORES_REMUNERACION r WHERE r.id_contrato = k.id_contrato) AS remuneracion,
+           IFNULL(LP_EMISION, '') AS fecha_emision
+      FROM TTRABAJADORES w
+      LEFT JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = (SELECT MAX(x.id_contrato) FROM TTRABAJADORES_CONTRATOS x WHERE x.id_trabajador = w.id_trabajador)
+      LEFT JOIN TTIPO_CONTRATO tc ON tc.id_tipo_contrato = k.id_tipo_contrato
+      LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = w.c_empresa
+     WHERE w.c_empresa = LP_EMPRESA
+       AND (IFNULL(LP_ID_UNIDAD_NEGOCIO, 0) = 0 OR w.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)
+       AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR w.id_ccosto = LP_ID_CCOSTO)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR w.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+       AND (LP_CODIGO_INI IS NULL OR w.c_trabajador >= LP_CODIGO_INI)
+       AND (LP_CODIGO_FIN IS NULL OR w.c_trabajador <= LP_CODIGO_FIN)
+     ORDER BY w.c_trabajador;
+END //
+
+DELIMITER ;
