@@ -1526,3 +1526,33 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The closing of the CTS semesters: a new row (id 0) is added, the others changed, with who closed it,
+-- from which PC and when.
+CREATE OR REPLACE PROCEDURE USP_TCIERRE_CTS_SEMESTRAL_UPDATE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    INSERT INTO TCIERRE_CTS_SEMESTRAL (c_empresa, cperiodo, id_tipo_cts, flag_cierre, user_cierre, pc_cierre, fhora_cierre)
+    SELECT j.c_empresa, j.cperiodo, j.id_tipo_cts, IFNULL(j.flag_cierre, 0), IFNULL(j.user_cierre, ''), IFNULL(j.pc_cierre, ''), IFNULL(DATE_FORMAT(j.fhora_cierre, '%Y-%m-%d %H:%i:%s'), '')
+      FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_cierre_cts_semestral INT PATH '$.id_cierre_cts_semestral', c_empresa VARCHAR(250) PATH '$.c_empresa', cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_cts INT PATH '$.id_tipo_cts', flag_cierre TINYINT PATH '$.flag_cierre', user_cierre VARCHAR(250) PATH '$.user_cierre', pc_cierre VARCHAR(250) PATH '$.pc_cierre', fhora_cierre DATETIME PATH '$.fhora_cierre')) j
+     WHERE IFNULL(j.id_cierre_cts_semestral, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TCIERRE_CTS_SEMESTRAL x WHERE x.id_cierre_cts_semestral = j.id_cierre_cts_semestral);
+    UPDATE TCIERRE_CTS_SEMESTRAL t JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_cierre_cts_semestral INT PATH '$.id_cierre_cts_semestral', c_empresa VARCHAR(250) PATH '$.c_empresa', cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_cts INT PATH '$.id_tipo_cts', flag_cierre TINYINT PATH '$.flag_cierre', user_cierre VARCHAR(250) PATH '$.user_cierre', pc_cierre VARCHAR(250) PATH '$.pc_cierre', fhora_cierre DATETIME PATH '$.fhora_cierre')) j ON j.id_cierre_cts_semestral = t.id_cierre_cts_semestral
+       SET t.c_empresa = j.c_empresa, t.cperiodo = j.cperiodo, t.id_tipo_cts = j.id_tipo_cts, t.flag_cierre = IFNULL(j.flag_cierre, 0),
+           t.user_cierre = IFNULL(j.user_cierre, ''), t.pc_cierre = IFNULL(j.pc_cierre, ''), t.fhora_cierre = IFNULL(DATE_FORMAT(j.fhora_cierre, '%Y-%m-%d %H:%i:%s'), '');
+END //
+
+-- The closing of the gratification semesters (frmGratificacionCierre): a new row (id 0) is added, the others changed, with who closed it,
+-- from which PC and when.
+CREATE OR REPLACE PROCEDURE USP_TCIERRE_GRATIFICACION_SEMESTRAL_UPDATE_BLOQUE(IN dtCabecera LONGTEXT)
+BEGIN
+    INSERT INTO TCIERRE_GRATIFICACION_SEMESTRAL (c_empresa, cperiodo, id_tipo_gratificacion, flag_cierre, user_cierre, pc_cierre, fhora_cierre)
+    SELECT j.c_empresa, j.cperiodo, j.id_tipo_gratificacion, IFNULL(j.flag_cierre, 0), IFNULL(j.user_cierre, ''), IFNULL(j.pc_cierre, ''), IFNULL(DATE_FORMAT(j.fhora_cierre, '%Y-%m-%d %H:%i:%s'), '')
+      FROM JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_cierre_gratificacion_semestral INT PATH '$.id_cierre_gratificacion_semestral', c_empresa VARCHAR(250) PATH '$.c_empresa', cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_gratificacion INT PATH '$.id_tipo_gratificacion', flag_cierre TINYINT PATH '$.flag_cierre', user_cierre VARCHAR(250) PATH '$.user_cierre', pc_cierre VARCHAR(250) PATH '$.pc_cierre', fhora_cierre DATETIME PATH '$.fhora_cierre')) j
+     WHERE IFNULL(j.id_cierre_gratificacion_semestral, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TCIERRE_GRATIFICACION_SEMESTRAL x WHERE x.id_cierre_gratificacion_semestral = j.id_cierre_gratificacion_semestral);
+    UPDATE TCIERRE_GRATIFICACION_SEMESTRAL t JOIN JSON_TABLE(dtCabecera, '$[*]' COLUMNS (id_cierre_gratificacion_semestral INT PATH '$.id_cierre_gratificacion_semestral', c_empresa VARCHAR(250) PATH '$.c_empresa', cperiodo VARCHAR(250) PATH '$.cperiodo', id_tipo_gratificacion INT PATH '$.id_tipo_gratificacion', flag_cierre TINYINT PATH '$.flag_cierre', user_cierre VARCHAR(250) PATH '$.user_cierre', pc_cierre VARCHAR(250) PATH '$.pc_cierre', fhora_cierre DATETIME PATH '$.fhora_cierre')) j ON j.id_cierre_gratificacion_semestral = t.id_cierre_gratificacion_semestral
+       SET t.c_empresa = j.c_empresa, t.cperiodo = j.cperiodo, t.id_tipo_gratificacion = j.id_tipo_gratificacion, t.flag_cierre = IFNULL(j.flag_cierre, 0),
+           t.user_cierre = IFNULL(j.user_cierre, ''), t.pc_cierre = IFNULL(j.pc_cierre, ''), t.fhora_cierre = IFNULL(DATE_FORMAT(j.fhora_cierre, '%Y-%m-%d %H:%i:%s'), '');
+END //
+
+DELIMITER ;
