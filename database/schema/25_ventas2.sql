@@ -689,12 +689,13 @@ BEGIN
                            AND LEFT(c.trv_registro, 2) = mes), 0) + 1, 6, '0') AS MAXIMO_NUMERO;
 END //
 
--- A sales document goes with its lines and instalments.
+-- A sales document goes with its lines, instalments and distributors' commission lines.
 CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_DELETE(
     IN trv_empresa CHAR(2), IN trv_periodo CHAR(4), IN trv_tipo VARCHAR(3), IN trv_registro CHAR(8))
 BEGIN
     DELETE FROM TRVENTAS_DET_CREDITO WHERE trvd_empresa = trv_empresa AND trvd_periodo = trv_periodo AND trvd_tipo = trv_tipo AND trvd_registro = trv_registro;
     DELETE FROM TRVENTAS_DET WHERE trvd_empresa = trv_empresa AND trvd_periodo = trv_periodo AND trvd_tipo = trv_tipo AND trvd_registro = trv_registro;
+    DELETE FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS WHERE trvd_empresa = trv_empresa AND trvd_periodo = trv_periodo AND trvd_tipo = trv_tipo AND trvd_registro = trv_registro;
     DELETE c FROM TRVENTAS_CAB c WHERE c.trv_empresa = trv_empresa AND c.trv_periodo = trv_periodo AND c.trv_tipo = trv_tipo AND c.trv_registro = trv_registro;
 END //
 

@@ -77,6 +77,23 @@ CREATE TABLE sunat.venta_baja_sunat_det (
     PRIMARY KEY (vbsd_empresa, vbsd_periodo, vbsd_fecha_envio_ra, vbsd_correlativo, trv_empresa, trv_periodo, trv_tipo, trv_registro)
 );
 
+-- The distributors' commission lines of a sales document (frmRegistroVentas, the liquidations of
+-- distributors): the amount of each distributor and liquidated period (trvd_periodo_mes = year + month).
+CREATE TABLE TRVENTAS_COMISIONES_DISTRIBUIDORAS (
+    trvd_empresa         CHAR(2)       NOT NULL,
+    trvd_periodo         CHAR(4)       NOT NULL,
+    trvd_tipo            VARCHAR(3)    NOT NULL,
+    trvd_registro        CHAR(8)       NOT NULL,
+    trvd_nroitm          CHAR(5)       NOT NULL,
+    trvd_c_ruc           VARCHAR(20)   NOT NULL DEFAULT '',
+    trvd_t_ruc           VARCHAR(250)  NOT NULL DEFAULT '',
+    trvd_monto_nn        DECIMAL(18,6) NOT NULL DEFAULT 0,
+    trvd_periodo_mes     CHAR(6)       NOT NULL DEFAULT '',
+    trvd_id_distribuidor INT           NOT NULL DEFAULT 0,
+    trvd_c_distribuidor  VARCHAR(20)   NOT NULL DEFAULT '',
+    PRIMARY KEY (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm)
+);
+
 DELIMITER //
 
 -- The daily summaries of a company, newest first, by period, state and issue dates when given.
@@ -134,6 +151,47 @@ BEGIN
              ORDER BY x.vbsd_fecha_envio_ra DESC, x.vbsd_correlativo DESC LIMIT 1)
      WHERE v.ves_empresa = empresa
        AND (periodo IS NULL OR v.ves_periodo = periodo);
+END //
+
+-- The commission lines of a sales document (registro = month + number), or of the documents of a
+-- period, type and issue dates when no number is given.
+CREATE PROCEDURE USP_TRVENTAS_COMISIONES_DISTRIBUIDORAS_CONSULTA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_TIPO VARCHAR(3), IN LP_MES VARCHAR(2),
+    IN LP_NUMERO VARCHAR(6), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10))
+BEGIN
+    SELECT d.trvd_empresa, d.trvd_periodo, d.trvd_tipo, d.trvd_registro, d.trvd_nroitm, d.trvd_c_ruc,
+           d.trvd_t_ruc, d.trvd_monto_nn, d.trvd_periodo_mes, d.trvd_id_distribuidor, d.trvd_c_distribuidor,
+           IFNULL(ct.c_numero_documento, '') AS c_ruc, IFNULL(ct.t_razon_social, '') AS c_cliente
+      FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS d
+      LEFT JOIN TRVENTAS_CAB c ON c.trv_empresa = d.trvd_empresa AND c.trv_periodo = d.trvd_periodo
+                              AND c.trv_tipo = d.trvd_tipo AND c.trv_registro = d.trvd_registro
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+     WHERE d.trvd_empresa = LP_EMPRESA
+       AND (LP_PERIODO IS NULL OR d.trvd_periodo = LP_PERIODO)
+       AND (LP_TIPO IS NULL OR d.trvd_tipo = LP_TIPO)
+       AND (LP_MES IS NULL OR LEFT(d.trvd_registro, 2) = LP_MES)
+       AND (LP_NUMERO IS NULL OR SUBSTRING(d.trvd_registro, 3) = LP_NUMERO)
+       AND (LP_FECHAINI IS NULL OR c.trv_femision >= LP_FECHAINI)
+       AND (LP_FECHAFIN IS NULL OR c.trv_femision < LP_FECHAFIN + INTERVAL 1 DAY)
+     ORDER BY d.trvd_registro, d.trvd_nroitm;
+END //
+
+-- Adds a commission line to a sales document, numbered after its last one (the document's save
+-- removes its lines first, USP_TRVENTAS_CAB_DELETE).
+CREATE PROCEDURE USP_TRVENTAS_COMISIONES_DISTRIBUIDORAS_UPDATE(
+    IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_tipo VARCHAR(3), IN trvd_registro CHAR(8),
+    IN trvd_c_ruc VARCHAR(20), IN trvd_t_ruc VARCHAR(250), IN trvd_monto_nn DECIMAL(18,6),
+    IN trvd_periodo_mes CHAR(6), IN trvd_id_distribuidor INT, IN trvd_c_distribuidor VARCHAR(20))
+BEGIN
+    INSERT INTO TRVENTAS_COMISIONES_DISTRIBUIDORAS (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm,
+           trvd_c_ruc, trvd_t_ruc, trvd_monto_nn, trvd_periodo_mes, trvd_id_distribuidor, trvd_c_distribuidor)
+    SELECT trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro,
+           LPAD(IFNULL(MAX(CAST(d.trvd_nroitm AS UNSIGNED)), 0) + 1, 5, '0'),
+           IFNULL(trvd_c_ruc, ''), IFNULL(trvd_t_ruc, ''), IFNULL(trvd_monto_nn, 0), IFNULL(trvd_periodo_mes, ''),
+           IFNULL(trvd_id_distribuidor, 0), IFNULL(trvd_c_distribuidor, '')
+      FROM (SELECT 1) x
+      LEFT JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = trvd_empresa AND d.trvd_periodo = trvd_periodo
+                AND d.trvd_tipo = trvd_tipo AND d.trvd_registro = trvd_registro;
 END //
 
 DELIMITER ;
