@@ -194,4 +194,36 @@ BEGIN
                 AND d.trvd_tipo = trvd_tipo AND d.trvd_registro = trvd_registro;
 END //
 
+-- The bills of exchange issued between two dates (yyyymmdd), of a client or supplier, series and
+-- range of numbers when given (frmConsultaLetras): 1 all, 2 the receivable ones (accounts 12/13),
+-- 3 the payable ones (accounts 42/43); each with the documents it was drawn for.
+CREATE PROCEDURE USP_CONSULTA_LETRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_FEMISION_INI CHAR(8), IN LP_FEMISION_FIN CHAR(8), IN LP_ID_DETALLE VARCHAR(10),
+    IN LP_SERIE VARCHAR(4), IN LP_NUMERO_LETRA_INI VARCHAR(10), IN LP_NUMERO_LETRA_FIN VARCHAR(10),
+    IN LP_TIPO_INFORMACION INT, IN LP_LETRA_PAGAR_COBRAR INT)
+BEGIN
+    SELECT CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) AS serie_nro_letra, d.trvd_femision AS f_emision,
+           d.mcd_idctacte AS id_detalle, IFNULL(ct.c_ctacte, '') AS c_detalle, IFNULL(ct.t_ctacte, '') AS t_detalle,
+           d.mcd_fvenc AS f_vencimiento, d.trvd_nrodias AS dias,
+           d.trvd_monto_letra_mn AS importe_letra_mn, d.trvd_monto_letra_me AS importe_letra_me,
+           IFNULL((SELECT GROUP_CONCAT(x.mcd_nrodoc ORDER BY x.trvd_id_subdetalle SEPARATOR ', ')
+                     FROM TLETRAS_DET_DOCUMENTOS x
+                    WHERE x.trvd_empresa = d.trvd_empresa AND x.mcd_ser_letra = d.mcd_ser_letra
+                      AND x.mcd_nro_letra = d.mcd_nro_letra), '') AS referencia_documentos,
+           d.trvd_id_canje_letra AS registro
+      FROM TLETRAS_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE d.trvd_empresa = LP_EMPRESA
+       AND (LP_FEMISION_INI IS NULL OR DATE(d.trvd_femision) >= LP_FEMISION_INI)
+       AND (LP_FEMISION_FIN IS NULL OR DATE(d.trvd_femision) <= LP_FEMISION_FIN)
+       AND (LP_ID_DETALLE IS NULL OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_DETALLE)
+       AND (LP_SERIE IS NULL OR d.mcd_ser_letra = LP_SERIE)
+       AND (LP_NUMERO_LETRA_INI IS NULL OR d.mcd_nro_letra >= LP_NUMERO_LETRA_INI)
+       AND (LP_NUMERO_LETRA_FIN IS NULL OR d.mcd_nro_letra <= LP_NUMERO_LETRA_FIN)
+       AND (IFNULL(LP_LETRA_PAGAR_COBRAR, 1) = 1
+            OR LP_LETRA_PAGAR_COBRAR = 2 AND LEFT(d.mcd_cuenta, 2) IN ('12', '13')
+            OR LP_LETRA_PAGAR_COBRAR = 3 AND LEFT(d.mcd_cuenta, 2) IN ('42', '43'))
+     ORDER BY d.mcd_ser_letra, d.mcd_nro_letra;
+END //
+
 DELIMITER ;
