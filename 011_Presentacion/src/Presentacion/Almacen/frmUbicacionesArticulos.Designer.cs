@@ -2187,7 +2187,7 @@ namespace Presentacion.Almacen
                 iBolCambiaEstatus = false;
                 if (query != null)
                 {
-                    iBsctubicaciones_almacen_Cab.DataSource = query;
+                    iBsctubicaciones_almacen_Cab.DataSource = query.ToList();
                     AcxControl.DataSource = iBsctubicaciones_almacen_Cab;
                 }
                 AcxControl.Visible = true;

@@ -382,7 +382,7 @@ namespace Presentacion.Compras
         {
             string xvdefecto = string.Empty;
             bool flag = Rutinas.ValueComboBoxEmpty(this.cbTipoCompra);
-            if (flag)
+            if (!flag)
             {
                 xvdefecto = this.cbTipoCompra.SelectedValue.ToString();
             }
