@@ -31,7 +31,26 @@ CREATE TABLE IF NOT EXISTS tralmacen_transferencia_cab (
     PRIMARY KEY (trc_empresa, trc_periodo, trc_tipo, trc_registro)
 );
 
+-- The kinds of warehouse transfer (ENT_ttipo_transferencia_almacen), per company.
+CREATE TABLE IF NOT EXISTS ttipo_transferencia_almacen (
+    tven_empresa      CHAR(2) NOT NULL,
+    tven_codigo       VARCHAR(3) NOT NULL,
+    tven_sigla        VARCHAR(5) NULL,
+    tven_descripcion  VARCHAR(100) NULL,
+    tven_activo       INT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
 DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_transferencia_almacen(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM ttipo_transferencia_almacen t
+     WHERE (NULLIF(ptven_empresa, '') IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (NULLIF(ptven_codigo, '') IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_codigo;
+END //
 
 -- The next transfer number (6 digits) of a kind of transfer in a month.
 CREATE OR REPLACE FUNCTION UFC_TRALMACEN_TRANSFE_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
