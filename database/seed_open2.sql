@@ -12,3 +12,6 @@ SELECT v.codigo, v.nombre, v.movimiento, v.sunat
   FROM (SELECT '002' AS codigo, 'COMPRA' AS nombre, 'E' AS movimiento, '02' AS sunat
         UNION ALL SELECT '013', 'TRANSFERENCIA ENTRE ALMACENES', NULL, '11') v
  WHERE NOT EXISTS (SELECT 1 FROM tmotivos_almacen m WHERE m.mal_codigo = v.codigo);
+-- The kind of dispatch guide under the three-character code the guide screen defaults to ("001").
+INSERT IGNORE INTO ttipo_rguia (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '001', 'GR', 'GUIA DE REMISION REMITENTE', 1);
