@@ -12,7 +12,7 @@ namespace Entidades
     {
         public BindingList<DtoTconfigAsientoAlmacenes> ListaTabla;
         public int ModoSorteo = GlobalesVariables._SorteoDescendente;
-        public string NameColumnSort = "C_SUBDIARIO";
+        public string NameColumnSort = "c_subdiario";
 
 
         public void SeteaModoOrden()

@@ -261,7 +261,7 @@ namespace Presentacion.Costos
             // 
             this.correlativo.DataPropertyName = "correlativo";
             this.correlativo.HeaderText = "N°";
-            this.correlativo.Name = "correlativo";
+            this.correlativo.Name = "CORRELATIVO";
             this.correlativo.ReadOnly = true;
             this.correlativo.Visible = false;
             this.correlativo.Width = 45;
