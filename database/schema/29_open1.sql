@@ -60,4 +60,31 @@ BEGIN
      ORDER BY c.trv_periodo, c.trv_registro;
 END //
 
+-- The cheques written in the treasury movements, for the cheque look-up (Presentacion.Ayudas.frmAyudaMovimientoCheques):
+-- one company and year; the dates (yyyyMMdd), the cheque number (contained) and the beneficiary
+-- (contained) narrow it when given.
+CREATE OR REPLACE PROCEDURE USP_BUSQUEDA_CHEQUES(
+    IN LP_CCIA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8),
+    IN LP_NRO_CHEQUELIKE VARCHAR(50), IN LP_NOMBRE_BENEFICIARIO VARCHAR(250))
+BEGIN
+    SELECT c.mcc_tcomprobante AS TIPO_COMPROBANTE, c.mcc_nro_cheque AS DOCUMENTO,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS nro_comprobante,
+           IFNULL(c.mcc_femision, c.mcc_fecha) AS f_emision, IFNULL(m.mnd_abrev, '') AS moneda,
+           c.mcc_importe1_cheq AS soles, c.mcc_importe2_cheq AS dolares, c.mcc_glosa AS glosa,
+           IF(IFNULL(c.mcc_girado, '') = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) AS detalle,
+           c.mcc_idsubdiario AS id_subdiario, c.mcc_registro, CAST(c.mcc_flag AS CHAR) AS estado,
+           LEFT(c.mcc_registro, 2) AS registro_mes, RIGHT(c.mcc_registro, 6) AS registro_numero
+      FROM TMOVTESORERIA_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.mcc_id_ctacte_benef
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+     WHERE c.mcc_empresa = LP_CCIA AND c.mcc_periodo = LP_PERIODO AND IFNULL(c.mcc_nro_cheque, '') <> ''
+       AND (LP_FECHA_INI IS NULL OR IFNULL(c.mcc_femision, c.mcc_fecha) >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR IFNULL(c.mcc_femision, c.mcc_fecha) < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_NRO_CHEQUELIKE IS NULL OR c.mcc_nro_cheque LIKE CONCAT('%', LP_NRO_CHEQUELIKE, '%'))
+       AND (LP_NOMBRE_BENEFICIARIO IS NULL
+            OR IF(IFNULL(c.mcc_girado, '') = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) LIKE CONCAT('%', LP_NOMBRE_BENEFICIARIO, '%'))
+     ORDER BY f_emision, c.mcc_nro_cheque;
+END //
+
 DELIMITER ;
