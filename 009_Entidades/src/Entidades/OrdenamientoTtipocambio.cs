@@ -9,11 +9,7 @@ namespace Entidades
         //VARIABLES
         public List<Ttipocambio> ListaTabla = new List<Ttipocambio>();
         public int ModoSorteo = GlobalesVariables._SorteoAscendente;
-        /// <summary>
-        /// Upper-cased, unlike the lower-case column names in the other sort classes; code that
-        /// matches on it must use the same case.
-        /// </summary>
-        public string NameColumnSort = "tcam_fecha".ToUpper();
+        public string NameColumnSort = "tcam_fecha";
 
         //FUNCIONES
         public void SeteaModoOrden()
