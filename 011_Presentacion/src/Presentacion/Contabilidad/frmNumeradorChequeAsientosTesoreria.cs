@@ -751,7 +751,7 @@ namespace Presentacion.Contabilidad
         private void u_VerGlosas()
         {
             txtGlosa.Text = string.Empty;
-            if (dgvRegistros.DataSource != null)
+            if (dgvRegistros.DataSource != null && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "nom_cta_banco".ToUpper() ||
                     dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nomcuenta".ToUpper() ||
