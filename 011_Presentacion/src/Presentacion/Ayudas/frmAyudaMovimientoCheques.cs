@@ -86,13 +86,11 @@ namespace Presentacion.Ayudas
 
             // Errors found while the form is still loading are not shown here; IsHayError is
             // raised instead so the Activated handler shows them once the grid is filled.
-            // IsHayError is also raised when there is no error, so that handler's check relies on
-            // SqlError being empty in that case.
             if ((ocapa.SqlError.Length > 0) && !IsCargaFormulario)
             {
                 VerError.MostrarError(ocapa.SqlError, this, this.Text);
             }
-            else
+            else if (ocapa.SqlError.Length > 0)
             {
                 IsHayError = true;
             }
