@@ -22,8 +22,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             List<ENT_RENIEC> lista = new List<ENT_RENIEC>();
             try
             {
-                string urlConsultaDni = new Clases.ArchivoIni().IniGet(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + Clases.GlobalesVariables._nombrearchivoini, "CONFIG", "URL_API_RENIEC", "");
-                if (urlConsultaDni.Trim().Length == 0) return lista;
+                string urlConsultaDni = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_RENIEC");
+                if (urlConsultaDni.Length == 0) return lista;
                 JObject datos = JObject.Parse(await Cliente.GetStringAsync(urlConsultaDni + Uri.EscapeDataString((pStrDni ?? string.Empty).Trim())));
                 string nombres = (string)datos["nombres"] ?? string.Empty;
                 if (nombres.Length > 0)
