@@ -4,7 +4,8 @@ namespace Telvolor.Tests
 {
     /// <summary>
     /// Points the program's connection globals at the database that test.sh starts, reading the
-    /// test's telvolor.ini through the program's own Rutinas.u_Parametros_Ini.
+    /// test's telvolor.ini through the program's own Rutinas.u_Parametros_Ini; DB_PORT picks another
+    /// server port.
     /// </summary>
     public static class BaseDatos
     {
@@ -22,6 +23,9 @@ namespace Telvolor.Tests
             {
                 GlobalesVariables._nombrearchivoini = nombre;
             }
+            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
+            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
+                GlobalesVariables._bd_servidor += "," + puerto;
         }
     }
 }

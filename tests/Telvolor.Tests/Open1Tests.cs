@@ -18,9 +18,6 @@ namespace Telvolor.Tests
         public Open1Tests()
         {
             BaseDatos.Usar();
-            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
-            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
-                GlobalesVariables._bd_servidor += "," + puerto;
         }
 
         [Fact]

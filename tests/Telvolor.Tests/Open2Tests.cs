@@ -14,9 +14,6 @@ namespace Telvolor.Tests
         public Open2Tests()
         {
             BaseDatos.Usar();
-            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
-            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
-                GlobalesVariables._bd_servidor += "," + puerto;
             DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
                 + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
         }

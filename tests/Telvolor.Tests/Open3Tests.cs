@@ -14,9 +14,6 @@ namespace Telvolor.Tests
         public Open3Tests()
         {
             BaseDatos.Usar();
-            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
-            if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
-                GlobalesVariables._bd_servidor += "," + puerto;
             GlobalesVariables.company = "01";
         }
 
