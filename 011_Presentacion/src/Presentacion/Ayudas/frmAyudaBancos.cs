@@ -1,114 +1,35 @@
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Clases;
-using Clases.FormulariosPadres;
 using Entidades;
 using ReglaNegocio;
-using TalriMex;
 
 namespace Presentacion.Ayudas
 {
     /// <summary>
     /// Help of the banks (TBANCO): the chosen id, code and name go to ParametroDelegado.
     /// </summary>
-    public partial class frmAyudaBancos : frmPadreRadForm
+    public class frmAyudaBancos : PresentacionAyudasGdh.Ayudas.frmAyudaListaGdh<Tbanco>
     {
         public delegate void _PasaCuentaDelegado(int id, string codigo, string nombre, bool IsSelecciona);
         public _PasaCuentaDelegado ParametroDelegado;
 
+        public frmAyudaBancos() : base("Bancos", "c_banco", "id_banco", "c_banco", "t_banco", "t_abreviatura") { }
 
-        private BOCLogica ocapa = new BOCLogica();
-        private List<Tbanco> LstTabla = new List<Tbanco>();
-
-        public frmAyudaBancos()
+        protected override BindingList<Tbanco> u_Consulta()
         {
-            InitializeComponent();
+            ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
+            BindingList<Tbanco> lst = new BindingList<Tbanco>(ocapa.USP_TBANCO_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0).ToList());
+            u_MuestraError(ocapa.SqlError ?? string.Empty);
+            return lst;
         }
 
-        private void frmAyudaBancos_Load(object sender, EventArgs e)
+        protected override void u_Retorna(BindingList<Tbanco> lstRetorno, bool IsSelecciona)
         {
-            u_CargaDatos();
-        }
-
-        /// <summary>
-        /// Lists the rows whose names contain the filter text (all rows with an empty filter).
-        /// </summary>
-        private void u_CargaDatos()
-        {
-            string xFiltro = txtFiltro.Text.Trim();
-            LstTabla = ocapa.USP_TBANCO_CONSULTA(string.Empty, string.Empty, xFiltro, 0, 0);
-            if (ocapa.SqlError.Length > 0)
-            {
-                UT_Alertas.Show(this, ocapa.SqlError, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                LstTabla = new List<Tbanco>();
-            }
-            dgvRegistros.AutoGenerateColumns = false;
-            dgvRegistros.DataSource = null;
-            dgvRegistros.DataSource = LstTabla;
-            lblTotalRegistros.Text = LstTabla.Count.ToString() + " Registro(s)";
-        }
-
-        private void u_SeleccionaRegistro()
-        {
-            if (dgvRegistros.CurrentRow == null) return;
-            Tbanco oRegistro = (Tbanco)dgvRegistros.CurrentRow.DataBoundItem;
-            if (ParametroDelegado != null)
-                ParametroDelegado(oRegistro.id_banco, oRegistro.c_banco, oRegistro.t_banco, true);
-            this.Close();
-        }
-
-        private void u_Cancelar()
-        {
-            if (ParametroDelegado != null)
-                ParametroDelegado(0, string.Empty, string.Empty, false);
-            this.Close();
-        }
-
-        private void btnFiltrar_Click(object sender, EventArgs e)
-        {
-            u_CargaDatos();
-        }
-
-        private void btnSeleccionar_Click(object sender, EventArgs e)
-        {
-            u_SeleccionaRegistro();
-        }
-
-        private void btnCancelar_Click(object sender, EventArgs e)
-        {
-            u_Cancelar();
-        }
-
-        private void dgvRegistros_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0) u_SeleccionaRegistro();
-        }
-
-        private void txtFiltro_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.SuppressKeyPress = true;
-                u_CargaDatos();
-            }
-        }
-
-        private void dgvRegistros_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.SuppressKeyPress = true;
-                u_SeleccionaRegistro();
-            }
-        }
-
-        private void frmAyudaBancos_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape) u_Cancelar();
-            if (e.KeyCode == GlobalesVariables._teclaRefrescar) u_CargaDatos();
+            if (!IsSelecciona) { ParametroDelegado?.Invoke(0, string.Empty, string.Empty, false); return; }
+            Tbanco o = lstRetorno[0];
+            ParametroDelegado?.Invoke(o.id_banco, o.c_banco, o.t_banco, true);
         }
     }
 }

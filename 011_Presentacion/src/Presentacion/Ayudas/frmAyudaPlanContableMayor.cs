@@ -1,114 +1,35 @@
-using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Clases;
-using Clases.FormulariosPadres;
 using Entidades;
 using ReglaNegocio;
-using TalriMex;
 
 namespace Presentacion.Ayudas
 {
     /// <summary>
     /// Help of the ledger (major) accounts of the chart of accounts: the accounts of two digits (USP_CUENTASNDIGITOS); the chosen account and description go to ParametroDelegado.
     /// </summary>
-    public partial class frmAyudaPlanContableMayor : frmPadreRadForm
+    public class frmAyudaPlanContableMayor : PresentacionAyudasGdh.Ayudas.frmAyudaListaGdh<Tplancontable>
     {
         public delegate void _PasaCuentaDelegado(string codigo, string nombre, bool IsSelecciona);
         public _PasaCuentaDelegado ParametroDelegado;
 
+        public frmAyudaPlanContableMayor() : base("Cuentas de Mayor", "plc_cuenta", "plc_cuenta", "plc_descripcion") { }
 
-        private BOCLogica ocapa = new BOCLogica();
-        private List<Tplancontable> LstTabla = new List<Tplancontable>();
-
-        public frmAyudaPlanContableMayor()
+        protected override BindingList<Tplancontable> u_Consulta()
         {
-            InitializeComponent();
+            ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
+            BindingList<Tplancontable> lst = new BindingList<Tplancontable>(ocapa.USP_CUENTASNDIGITOS(GlobalesVariables.company, 2, GlobalesVariables._plancontablecolocantidaddigitos, string.Empty, string.Empty).ToList());
+            u_MuestraError(ocapa.SqlError ?? string.Empty);
+            return lst;
         }
 
-        private void frmAyudaPlanContableMayor_Load(object sender, EventArgs e)
+        protected override void u_Retorna(BindingList<Tplancontable> lstRetorno, bool IsSelecciona)
         {
-            u_CargaDatos();
-        }
-
-        /// <summary>
-        /// Lists the rows whose descriptions contain the filter text (all rows with an empty filter).
-        /// </summary>
-        private void u_CargaDatos()
-        {
-            string xFiltro = txtFiltro.Text.Trim();
-            LstTabla = ocapa.USP_CUENTASNDIGITOS(GlobalesVariables.company, 2, GlobalesVariables._plancontablecolocantidaddigitos, xFiltro, string.Empty);
-            if (ocapa.SqlError.Length > 0)
-            {
-                UT_Alertas.Show(this, ocapa.SqlError, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                LstTabla = new List<Tplancontable>();
-            }
-            dgvRegistros.AutoGenerateColumns = false;
-            dgvRegistros.DataSource = null;
-            dgvRegistros.DataSource = LstTabla;
-            lblTotalRegistros.Text = LstTabla.Count.ToString() + " Registro(s)";
-        }
-
-        private void u_SeleccionaRegistro()
-        {
-            if (dgvRegistros.CurrentRow == null) return;
-            Tplancontable oRegistro = (Tplancontable)dgvRegistros.CurrentRow.DataBoundItem;
-            if (ParametroDelegado != null)
-                ParametroDelegado(oRegistro.plc_cuenta, oRegistro.plc_descripcion, true);
-            this.Close();
-        }
-
-        private void u_Cancelar()
-        {
-            if (ParametroDelegado != null)
-                ParametroDelegado(string.Empty, string.Empty, false);
-            this.Close();
-        }
-
-        private void btnFiltrar_Click(object sender, EventArgs e)
-        {
-            u_CargaDatos();
-        }
-
-        private void btnSeleccionar_Click(object sender, EventArgs e)
-        {
-            u_SeleccionaRegistro();
-        }
-
-        private void btnCancelar_Click(object sender, EventArgs e)
-        {
-            u_Cancelar();
-        }
-
-        private void dgvRegistros_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0) u_SeleccionaRegistro();
-        }
-
-        private void txtFiltro_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.SuppressKeyPress = true;
-                u_CargaDatos();
-            }
-        }
-
-        private void dgvRegistros_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.SuppressKeyPress = true;
-                u_SeleccionaRegistro();
-            }
-        }
-
-        private void frmAyudaPlanContableMayor_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape) u_Cancelar();
-            if (e.KeyCode == GlobalesVariables._teclaRefrescar) u_CargaDatos();
+            if (!IsSelecciona) { ParametroDelegado?.Invoke(string.Empty, string.Empty, false); return; }
+            Tplancontable o = lstRetorno[0];
+            ParametroDelegado?.Invoke(o.plc_cuenta, o.plc_descripcion, true);
         }
     }
 }
