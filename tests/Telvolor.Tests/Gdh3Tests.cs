@@ -18,7 +18,6 @@ namespace Telvolor.Tests
     /// </summary>
     public class Gdh3Tests : IDisposable
     {
-        static readonly string Puerto = Environment.GetEnvironmentVariable("DB_PORT") ?? "3306";
         readonly string servidor = GlobalesVariables._bd_servidor, database = GlobalesVariables._bd_database;
         readonly string user = GlobalesVariables._bd_user, pwd = GlobalesVariables._bd_pwd;
         readonly string conexion = DBCCapaDatos.pStrConString;
@@ -27,11 +26,8 @@ namespace Telvolor.Tests
 
         public Gdh3Tests()
         {
-            GlobalesVariables._bd_servidor = "127.0.0.1," + Puerto;
-            GlobalesVariables._bd_database = "DBSOFTC";
-            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
-            GlobalesVariables._bd_pwd = "pilotoKEW";
-            DBCCapaDatos.pStrConString = "Data Source=127.0.0.1," + Puerto + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
+            BaseDatos.Usar();
+            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
             int n = System.Threading.Interlocked.Increment(ref empresas);
             empresa = new string(new[] { (char)('K' + n / 26), (char)('A' + n % 26) });
         }

@@ -16,11 +16,7 @@ namespace Telvolor.Tests
     {
         static Sec2Tests()
         {
-            string puerto = Environment.GetEnvironmentVariable("DB_PORT") ?? "3306";
-            GlobalesVariables._bd_servidor = "127.0.0.1," + puerto;
-            GlobalesVariables._bd_database = "DBSOFTC";
-            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
-            GlobalesVariables._bd_pwd = "pilotoKEW";
+            BaseDatos.Usar();
             GlobalesVariables.company = "01";
             DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW;TrustServerCertificate=True";
         }

@@ -15,11 +15,7 @@ namespace Telvolor.Tests
     {
         public SeguridadTests()
         {
-            string puerto = Environment.GetEnvironmentVariable("DB_PORT");
-            GlobalesVariables._bd_servidor = "127.0.0.1," + (string.IsNullOrEmpty(puerto) ? "3306" : puerto);
-            GlobalesVariables._bd_database = "DBSOFTC";
-            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
-            GlobalesVariables._bd_pwd = "pilotoKEW";
+            BaseDatos.Usar();
         }
 
         [Fact]

@@ -14,15 +14,10 @@ namespace Telvolor.Tests
     /// </summary>
     public class Taller2Tests
     {
-        static readonly string Puerto = Environment.GetEnvironmentVariable("DB_PORT") ?? "3306";
-
         public Taller2Tests()
         {
-            GlobalesVariables._bd_servidor = "127.0.0.1," + Puerto;
-            GlobalesVariables._bd_database = "DBSOFTC";
-            GlobalesVariables._bd_user = "USUARIO_DBSOFTC";
-            GlobalesVariables._bd_pwd = "pilotoKEW";
-            DBCCapaDatos.pStrConString = "Data Source=127.0.0.1," + Puerto + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
+            BaseDatos.Usar();
+            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
         }
 
         static void Sql(string texto)
