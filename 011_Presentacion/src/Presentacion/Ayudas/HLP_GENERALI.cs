@@ -42,15 +42,17 @@ namespace Presentacion.Ayudas
         }
 
         /// <summary>
-        /// Builds one table column per help column from the entity property of that name
-        /// (a property the entity lacks reads as empty) and binds the grid to it.
+        /// Builds one table column per field of the help columns from the entity property of that
+        /// name in any case (a property the entity lacks reads as empty) and binds the grid to it; a field shown
+        /// in two help columns has one table column.
         /// </summary>
         private void u_CargaDatos()
         {
             dtRegistros = new DataTable();
             foreach (clsColumnsGrilla columna in vClsColumnsGrilla)
             {
-                dtRegistros.Columns.Add(columna.Campo, u_TipoColumna(columna));
+                if (!dtRegistros.Columns.Contains(columna.Campo))
+                    dtRegistros.Columns.Add(columna.Campo, u_TipoColumna(columna));
                 dgvRegistros.Columns.Add(u_ColumnaGrilla(columna));
             }
             foreach (object entidad in vLisEntidades)
@@ -58,7 +60,7 @@ namespace Presentacion.Ayudas
                 DataRow fila = dtRegistros.NewRow();
                 foreach (clsColumnsGrilla columna in vClsColumnsGrilla)
                 {
-                    PropertyInfo propiedad = entidad.GetType().GetProperty(columna.Campo);
+                    PropertyInfo propiedad = entidad.GetType().GetProperty(columna.Campo, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                     object valor = propiedad == null ? null : propiedad.GetValue(entidad, null);
                     Type tipo = dtRegistros.Columns[columna.Campo].DataType;
                     if (valor != null && tipo != valor.GetType())
