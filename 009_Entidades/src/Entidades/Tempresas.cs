@@ -80,9 +80,9 @@ namespace Entidades
 
 
         /// <summary>
-        /// Resets identity, address, credentials and the labour regime. It does not touch
-        /// Emp_codigo2, the logo and signature byte arrays, emp_flgcomercial, emp_correo, the tax
-        /// rates or the collection.
+        /// Resets identity, address, credentials, mail and the labour regime. It does not touch
+        /// Emp_codigo2, the logo and signature byte arrays, emp_flgcomercial, the tax rates or the
+        /// collection.
         /// </summary>
         public void BlanquearCampo()
         {
@@ -120,6 +120,7 @@ namespace Entidades
             sol_usuario = string.Empty;
             sol_clave = string.Empty;
             emp_cuentadetraccion = string.Empty;
+            emp_correo = string.Empty;
             // The regime id becomes null, but the percentage becomes 0 rather than null. A blanked
             // record therefore shows a zero rate with no regime.
             id_sunat_regimen_laboral = null;
