@@ -56,6 +56,10 @@ namespace Presentacion.Ayudas
 
 		private global::System.Windows.Forms.DataGridViewTextBoxColumn id_transaccion;
 
+		private global::System.Windows.Forms.DataGridViewTextBoxColumn c_operacion_sunat;
+
+		private global::System.Windows.Forms.DataGridViewTextBoxColumn t_operacion_sunat;
+
 		private DtoTcoal Tplancontable = new DtoTcoal((global::System.Data.IDataReader)null);
 
 		private global::System.ComponentModel.BindingList<DtoTcoal> lstTplancontable = new global::System.ComponentModel.BindingList<DtoTcoal>();
@@ -218,7 +222,7 @@ namespace Presentacion.Ayudas
 			MinimizeBox = false;
 			dgvRegistros.AllowUserToResizeRows = false;
 			// Sets the default sort column and toggles the mode once before the first load.
-			ListaOrdenar.NameColumnSort = "c_transaccion";
+			ListaOrdenar.NameColumnSort = "C_CODIGO";
 			ListaOrdenar.SeteaModoOrden();
 		}
 
@@ -381,7 +385,7 @@ namespace Presentacion.Ayudas
 			if (!IsCargaFormulario && IstxtFiltroNombre && jtxtFiltroNombre != txtFiltroNombre.Text)
 			{
 				U_CargaDatos();
-				u_OrdenarGrid("t_transaccion".ToUpper(), false);
+				u_OrdenarGrid("DESCC", false);
 			}
 		}
 
@@ -431,7 +435,7 @@ namespace Presentacion.Ayudas
 			if (!IsCargaFormulario && (IstxtFiltroCuentaMayor || !(j_txtFiltroCuentaMayor == txtFiltroCodigo.Text)))
 			{
 				U_CargaDatos();
-				u_OrdenarGrid("c_transaccion".ToUpper(), false);
+				u_OrdenarGrid("C_CODIGO", false);
 			}
 		}
 
@@ -494,6 +498,8 @@ namespace Presentacion.Ayudas
 			this.c_transaccion = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.t_transaccion = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.id_transaccion = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.c_operacion_sunat = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.t_operacion_sunat = new global::System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.btnSeleccionar = new global::System.Windows.Forms.Button();
 			this.GroupBox1 = new global::System.Windows.Forms.GroupBox();
 			this.label1 = new global::System.Windows.Forms.Label();
@@ -532,7 +538,7 @@ namespace Presentacion.Ayudas
 			DataGridViewCellStyle1.WrapMode = global::System.Windows.Forms.DataGridViewTriState.True;
 			this.dgvRegistros.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle1;
 			this.dgvRegistros.ColumnHeadersHeightSizeMode = global::System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-			this.dgvRegistros.Columns.AddRange(this.c_transaccion, this.t_transaccion, this.id_transaccion);
+			this.dgvRegistros.Columns.AddRange(this.c_transaccion, this.t_transaccion, this.id_transaccion, this.c_operacion_sunat, this.t_operacion_sunat);
 			this.dgvRegistros.Location = new global::System.Drawing.Point(5, 64);
 			this.dgvRegistros.MultiSelect = false;
 			this.dgvRegistros.Name = "dgvRegistros";
@@ -555,25 +561,31 @@ namespace Presentacion.Ayudas
 			this.dgvRegistros.ColumnHeaderMouseClick += new global::System.Windows.Forms.DataGridViewCellMouseEventHandler(dgvEmpresas_ColumnHeaderMouseClick);
 			this.dgvRegistros.Paint += new global::System.Windows.Forms.PaintEventHandler(dgvRegistros_Paint);
 			this.dgvRegistros.KeyDown += new global::System.Windows.Forms.KeyEventHandler(dgvRegistros_KeyDown);
-			this.c_transaccion.DataPropertyName = "c_transaccion";
+			this.c_transaccion.DataPropertyName = "C_CODIGO";
 			DataGridViewCellStyle3.Font = new global::System.Drawing.Font("Tahoma", 8.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.c_transaccion.DefaultCellStyle = DataGridViewCellStyle3;
 			this.c_transaccion.HeaderText = "Código";
-			this.c_transaccion.Name = "c_transaccion";
+			this.c_transaccion.Name = "C_CODIGO";
 			this.c_transaccion.ReadOnly = true;
 			this.c_transaccion.Width = 150;
-			this.t_transaccion.DataPropertyName = "t_transaccion";
+			this.t_transaccion.DataPropertyName = "DESCC";
 			DataGridViewCellStyle4.Font = new global::System.Drawing.Font("Tahoma", 8.25f);
 			this.t_transaccion.DefaultCellStyle = DataGridViewCellStyle4;
 			this.t_transaccion.HeaderText = "Descripción";
-			this.t_transaccion.Name = "t_transaccion";
+			this.t_transaccion.Name = "DESCC";
 			this.t_transaccion.ReadOnly = true;
 			this.t_transaccion.Width = 400;
-			this.id_transaccion.DataPropertyName = "id_transaccion";
+			this.id_transaccion.DataPropertyName = "CCONC";
 			this.id_transaccion.HeaderText = "id_transaccion";
-			this.id_transaccion.Name = "id_transaccion";
+			this.id_transaccion.Name = "CCONC";
 			this.id_transaccion.ReadOnly = true;
 			this.id_transaccion.Visible = false;
+			this.c_operacion_sunat.DataPropertyName = "C_OPERACION_SUNAT";
+			this.c_operacion_sunat.Name = "C_OPERACION_SUNAT";
+			this.c_operacion_sunat.Visible = false;
+			this.t_operacion_sunat.DataPropertyName = "T_OPERACION_SUNAT";
+			this.t_operacion_sunat.Name = "T_OPERACION_SUNAT";
+			this.t_operacion_sunat.Visible = false;
 			this.btnSeleccionar.Image = (global::System.Drawing.Image)resources.GetObject("btnSeleccionar.Image");
 			this.btnSeleccionar.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
 			this.btnSeleccionar.Location = new global::System.Drawing.Point(-1, 4);
