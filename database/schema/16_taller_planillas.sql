@@ -1986,7 +1986,8 @@ BEGIN
            r.tct_idformapago, IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago, r.tct_idvendedor,
            IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, r.tct_validezcotizacion, r.tct_clienteponerepuesto,
            r.tct_realizatercero, r.tct_ordencompra, r.rec_dnicontacto, r.rec_nomcontacto, r.rec_celular, r.rec_correo, r.rec_tipoequipo,
-           IFNULL(q2.tte_codigo, '') AS tte_codigo, IFNULL(q2.tte_descripcion, '') AS tte_descripcion, r.rec_marca, r.rec_modelo, r.rec_serie,
+           COALESCE(ar.c_articulo, q2.tte_codigo, '') AS tte_codigo, COALESCE(ar.t_articulo, q2.tte_descripcion, '') AS tte_descripcion,
+           r.rec_marca, r.rec_modelo, r.rec_serie,
            r.rec_anno, r.rec_nummotor, r.rec_placa, r.rec_kilometraje, r.rec_potencia, r.rec_otros, r.rec_estado, r.rec_glosafalla,
            r.rec_fechahora, r.rec_usuario, r.rec_numero, r.rec_tension, r.rec_corriente, r.rec_velocidad, r.rec_aislamiento, r.rec_frecuencia,
            r.rec_temperatura_ambiente, r.rec_rodaje, r.rec_rodajeloa, r.rec_ip, r.rec_fs, r.rec_ps, r.rec_controlkardex_equipo, r.rec_guiacliente,
@@ -1998,8 +1999,19 @@ BEGIN
                     WHERE s.sre_empresa = r.rec_empresa AND s.sre_periodo_orden = r.rec_periodo
                       AND s.sre_tipo_orden = r.rec_tipo AND s.sre_registro_orden = r.rec_registro LIMIT 1), '') AS solicitud_registro,
            IFNULL(d2.tdoc_descripcion, '') AS t_documento, r.rec_tdoc, r.rec_sdoc, r.rec_ndoc,
-           '' AS piking_traslado_documento, '' AS guia_traslado_documento, '' AS piking_devolucion_documento, '' AS guia_devolucion_documento
+           IFNULL(pt.piking, '') AS piking_traslado_documento, IFNULL(pt.guia, '') AS guia_traslado_documento,
+           IFNULL(pd.piking, '') AS piking_devolucion_documento, IFNULL(pd.guia, '') AS guia_devolucion_documento
       FROM TRTALLER_CAB r
+      -- The picking lists and guides the order made (SPU_GENERAR_PIKING_Y_GUIA_DESDETALLER): the last of
+      -- each motive, told apart by the remark it writes (1 "TRASLADO A TALLER", 2 "RETORNO").
+      LEFT JOIN (SELECT c.tpc_empresa, c.tpc_registrotaller, MAX(CONCAT(c.tpc_periodo, '-', c.tpc_registro)) AS piking,
+                        MAX(CASE WHEN NULLIF(c.tpc_registroguia, '') IS NULL THEN NULL ELSE CONCAT(c.tpc_periodo, '-', c.tpc_registroguia) END) AS guia
+                   FROM trpickinglist_cab c WHERE c.tpc_observaciones NOT LIKE 'RETORNO%' GROUP BY c.tpc_empresa, c.tpc_registrotaller) pt
+             ON pt.tpc_empresa = r.rec_empresa AND pt.tpc_registrotaller = CONCAT(r.rec_periodo, '-', r.rec_tipo, '/', r.rec_registro)
+      LEFT JOIN (SELECT c.tpc_empresa, c.tpc_registrotaller, MAX(CONCAT(c.tpc_periodo, '-', c.tpc_registro)) AS piking,
+                        MAX(CASE WHEN NULLIF(c.tpc_registroguia, '') IS NULL THEN NULL ELSE CONCAT(c.tpc_periodo, '-', c.tpc_registroguia) END) AS guia
+                   FROM trpickinglist_cab c WHERE c.tpc_observaciones LIKE 'RETORNO%' GROUP BY c.tpc_empresa, c.tpc_registrotaller) pd
+             ON pd.tpc_empresa = r.rec_empresa AND pd.tpc_registrotaller = CONCAT(r.rec_periodo, '-', r.rec_tipo, '/', r.rec_registro)
       LEFT JOIN TTIPO_RTALLER t ON t.trt_empresa = r.rec_empresa AND t.trt_codigo = r.rec_tipo
       LEFT JOIN TTECNICOS e ON e.ttc_id = r.rec_idtecnico
       LEFT JOIN TCTACTE k ON k.id_ctacte = r.rec_idctacte
@@ -2009,6 +2021,9 @@ BEGIN
       LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = r.tct_idformapago
       LEFT JOIN TVENDEDOR v ON v.id_vendedor = r.tct_idvendedor
       LEFT JOIN TTIPO_EQUIPOS q2 ON q2.tte_empresa = r.rec_empresa AND q2.tte_codigo = r.rec_tipoequipo
+      -- The screen keeps the equipment as the article it looked up (Validattipo_equipos_rec_tipoequipo):
+      -- rec_tipoequipo holds its id, and the code and name it shows are the article's.
+      LEFT JOIN TARTICULO ar ON ar.empresa = r.rec_empresa AND CAST(ar.id_articulo AS CHAR) = r.rec_tipoequipo
       LEFT JOIN TDOCUMENTOS d2 ON d2.tdoc_empresa = r.rec_empresa AND d2.tdoc_codigo = r.rec_tdoc
      WHERE r.rec_empresa = prec_empresa
        AND (prec_idlocal IS NULL OR r.rec_idlocal = prec_idlocal)

@@ -81,7 +81,7 @@ END //
 -- For each repair order of LP_REGISTROS_CSV ("12000001,12000002") a picking list of the motive
 -- (SPU_GENERARPIKING_DESDETALLER) and then a remission guide for those lists
 -- (SPU_GENERAGUIA_MULTIPLE_DESDEPIKING); the order keeps the guide's number (rec_guiaremision) and
--- OP_REGISTRO_GUIA returns the last guide made.
+-- OP_REGISTRO_GUIA returns the last guide made as the screen cuts it: period (4), kind (3), register.
 CREATE OR REPLACE PROCEDURE SPU_GENERAR_PIKING_Y_GUIA_DESDETALLER(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_TIPO CHAR(3),
     IN LP_MOTIVO CHAR(1), IN LP_REGISTROS_CSV VARCHAR(4000), OUT OP_REGISTRO_GUIA CHAR(15))
 BEGIN
@@ -110,7 +110,7 @@ BEGIN
        SET r.rec_guiaremision = c.tpc_registroguia
      WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND FIND_IN_SET(c.tpc_registro, vPikings) > 0
        AND NULLIF(c.tpc_registroguia, '') IS NOT NULL;
-    SELECT MAX(c.tpc_registroguia) INTO OP_REGISTRO_GUIA FROM trpickinglist_cab c
+    SELECT CONCAT(LP_PERIODO, RPAD('01', 3, ' '), MAX(c.tpc_registroguia)) INTO OP_REGISTRO_GUIA FROM trpickinglist_cab c
      WHERE c.tpc_empresa = LP_EMPRESA AND c.tpc_periodo = LP_PERIODO AND FIND_IN_SET(c.tpc_registro, vPikings) > 0;
 END //
 

@@ -1,0 +1,14 @@
+-- Catalogue rows the workshop screens take as defaults on a new record (taller3): the repair order
+-- (frmRegistroReparaciones) starts with the document type of "REVISIONES TECNICAS" and its first
+-- series, the quotation type "004" and the payment form "CON".
+
+INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
+                                tdoc_escontable, tdoc_activo, tdoc_sunat) VALUES
+('01', '022', 'OST', 'ORDEN DE SERVICIO - REVISIONES TECNICAS', 0, 0, 0, 1, '');
+INSERT IGNORE INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie, tdocs_numerador, tdocs_serie_predeterminada) VALUES
+('01', '022', '0001', '00000000', 1);
+
+INSERT INTO TTIPO_COTIZACION (ttc_codigo, ttc_nombre, ttc_estado) VALUES ('004', 'COTIZACION DE SERVICIO TECNICO', 1);
+
+INSERT IGNORE INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dias, f_compras, n_categ_fp, forma_pago_sunat) VALUES
+(5, 'CON', 'CONTADO', 0, 1, 1, 4);
