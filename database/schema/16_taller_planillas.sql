@@ -2689,9 +2689,12 @@ BEGIN
            IFNULL(d.tct_item, 0) AS item, IFNULL(ar.c_articulo, '') AS codigo,
            IFNULL(NULLIF(d.tct_nomproducto, ''), IFNULL(ar.t_articulo, '')) AS descripcion,
            IF(IFNULL(d.tct_flagvercodigo, 0) = 1, '1', '0') AS presentacion,
-           IFNULL(d.tct_cantidad, 0) AS cantidad, IFNULL(d.tct_precioneto, 0) AS precio,
-           ROUND(IFNULL(d.tct_cantidad, 0) * IFNULL(d.tct_precioneto, 0), 2) AS importe,
-           IFNULL(d.tct_importedescuento, 0) AS dsctoitem, 0 AS pbruto,
+           -- The order's lines keep the unit price (tct_precio) and the line's amount before and after its
+           -- discounts (tct_preciounitario, tct_precioneto: setTotales): the unit value after discount is
+           -- the net amount over the quantity.
+           IFNULL(d.tct_cantidad, 0) AS cantidad, IFNULL(ROUND(d.tct_precioneto / NULLIF(d.tct_cantidad, 0), 4), 0) AS precio,
+           ROUND(IFNULL(d.tct_precioneto, 0), 2) AS importe,
+           IFNULL(d.tct_importedescuento, 0) AS dsctoitem, IFNULL(d.tct_precio, 0) AS pbruto,
            IF(c.rec_igv > 0, c.rec_igv, IFNULL(e.emp_igv, 18)) AS igvporcentaje,
            IFNULL(d.tct_glosa_general, '') AS leyenda, '' AS totalletras
       FROM TRTALLER_CAB c
