@@ -12,3 +12,11 @@ INSERT INTO TTIPO_COTIZACION (ttc_codigo, ttc_nombre, ttc_estado) VALUES ('004',
 
 INSERT IGNORE INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dias, f_compras, n_categ_fp, forma_pago_sunat) VALUES
 (5, 'CON', 'CONTADO', 0, 1, 1, 4);
+
+-- The payroll concept types of company 01 that the fifth-category income tax counts (the process
+-- checks at least one is marked para_renta5ta): the basic pay and the family allowance (SUNAT table 22).
+INSERT INTO TTIPO_CONCEPTO_PLANILLA (c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag, t_abrevia_tipo_concepto_planilla,
+                                     c_sunat_tipo_concepto_planilla, para_essalud, para_cts, para_vacaciones, para_gratificacion,
+                                     para_renta5ta, para_planillafijo) VALUES
+('01', '0121', 'REMUNERACION BASICA', 1, 'BASICO', '0121', 1, 1, 1, 1, 1, 1),
+('01', '0201', 'ASIGNACION FAMILIAR', 1, 'ASIG.FAM', '0201', 1, 1, 1, 1, 1, 1);
