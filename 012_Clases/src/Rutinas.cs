@@ -541,7 +541,8 @@ namespace Clases
         /// <summary>
         /// Writes the bulk detraction-deposit file of a batch: one header line made of the cab_*
         /// fields of the first row, then one line a row made of its det_* fields, each line the
-        /// fields joined in column order as the procedure formats them.
+        /// fields joined in column order as the procedure formats them. The file is the plain ANSI
+        /// text (Windows-1252, no byte-order mark) the upload takes, whatever the machine's default.
         /// </summary>
         public static void u_GeneraTxtDetraccionesAdquirenteInternet(string archivo, DataTable tabla)
         {
@@ -552,7 +553,7 @@ namespace Clases
                 lineas.Add(string.Concat(cabecera.Select(c => aString(tabla.Rows[0][c]))));
             foreach (DataRow fila in tabla.Rows)
                 lineas.Add(string.Concat(detalle.Select(c => aString(fila[c]))));
-            File.WriteAllLines(archivo, lineas, Encoding.Default);
+            File.WriteAllLines(archivo, lineas, Encoding.GetEncoding(1252));
         }
 
         // Registros relacionados
