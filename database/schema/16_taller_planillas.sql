@@ -1915,6 +1915,14 @@ BEGIN
            t.sre_tipotraslado = IFNULL(psre_tipotraslado, 0),
            t.id_local = IFNULL(pid_local, 0)
      WHERE t.sre_empresa = psre_empresa AND t.sre_periodo = psre_periodo AND t.sre_tipo = psre_tipo AND t.sre_registro = psre_registro;
+    -- The request screen saves a new request through this same call (frmSolicitudReparacionEquipo
+    -- setGrabarDatos): a key not yet stored is inserted.
+    IF NOT EXISTS (SELECT 1 FROM TSOLICITUD_REPARACIONEQUIPO t WHERE t.sre_empresa = psre_empresa AND t.sre_periodo = psre_periodo
+                      AND t.sre_tipo = psre_tipo AND t.sre_registro = psre_registro) THEN
+        CALL SPU_INSERTAR_tsolicitud_reparacionequipo(psre_empresa, psre_periodo, psre_tipo, psre_registro, psre_fecharegistro,
+            psre_fechasolicitud, psre_idusuario, psre_idarticulo, psre_tipomantenimiento, psre_glosafalla, psre_idubicacion,
+            psre_glosaubicacion, psre_prioridad, psre_foto, psre_idctacte, psre_estado, psre_tipotraslado, pid_local);
+    END IF;
 END //
 
 CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_tsolicitud_reparacionequipo(IN psre_empresa VARCHAR(2), IN psre_periodo VARCHAR(4), IN psre_tipo VARCHAR(10), IN psre_registro VARCHAR(10))
