@@ -79,8 +79,9 @@ namespace Telvolor.Tests
             Assert.Equal(2, pikings.Count);
             Assert.All(pikings, p => Assert.Equal(3, p.tpc_idalmacendestino));
             Assert.All(pikings, p => Assert.False(string.IsNullOrEmpty(p.tpc_registroguia)));
-            Assert.Contains(pikings, p => p.tpc_registroguia == guia);
-            Assert.Equal(guia, Assert.Single(LN_trtaller_cab.getListartrtaller_cab("72", "2024", "2024", "03", "03", null, "001", "000002", "000002",
+            // The guide comes back as the screen cuts it: period (4), kind (3), register.
+            Assert.Contains(pikings, p => guia == "2024" + "01 " + p.tpc_registroguia);
+            Assert.Equal(guia.Substring(7), Assert.Single(LN_trtaller_cab.getListartrtaller_cab("72", "2024", "2024", "03", "03", null, "001", "000002", "000002",
                 null, null, null, null, null, null, null, null, null, null, null, null, null, null, null)).rec_guiaremision);
         }
 

@@ -350,7 +350,7 @@ namespace Telvolor.Tests
                 DetalleCotizaciones = new List<ENT_trtaller_det_cotizacion>
                 {
                     new ENT_trtaller_det_cotizacion { tct_empresa = "84", tct_periodo = "2024", tct_tipo = "001", tct_registro = "06000001",
-                                                      tct_item = 1, tct_nomproducto = "FUENTE 500W", tct_cantidad = 2m, tct_precio = 150m, tct_precioneto = 150m }
+                                                      tct_item = 1, tct_nomproducto = "FUENTE 500W", tct_cantidad = 2m, tct_precio = 150m, tct_precioneto = 300m }
                 },
                 DetalleTareas = new List<ENT_trtaller_det_tareas>(),
                 DetalleAccesorios = new List<ENT_trtaller_det_accesorios>(),
@@ -376,7 +376,8 @@ namespace Telvolor.Tests
             Assert.Equal("CON ORDEN DE SERVICIO", LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
                 "84", "2024", "2024", "06", "06", "002", null, null, null, null, null, null, null, null, null).Single().t_estado);
 
-            // The printed order: one row per quoted line, value before tax and the tax rate.
+            // The printed order: one row per quoted line, value before tax and the tax rate (the line's net
+            // amount is what the order screen keeps in tct_precioneto: price times quantity, less discounts).
             DataTable impreso = LN_trtaller_cab.getReporteMovimientoTaller("84", "2024", "001", "06000001");
             var linea = Assert.Single(impreso.Rows.Cast<DataRow>());
             Assert.Equal("FUENTE 500W", linea["descripcion"]);
