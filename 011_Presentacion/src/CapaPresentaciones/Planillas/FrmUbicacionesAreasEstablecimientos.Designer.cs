@@ -401,7 +401,9 @@ namespace CapaPresentaciones.Planillas
             Nudtac_idarea.Properties.MaxLength = 10;
             Nudtac_idarea.Size = new System.Drawing.Size(55, 20);
             Nudtac_idarea.TabIndex = 7;
+            Nudtac_idarea.GotFocus += Nudtac_idarea_GotFocus;
             Nudtac_idarea.KeyDown += Nudtac_idarea_KeyDown;
+            Nudtac_idarea.LostFocus += Nudtac_idarea_LostFocus;
             // 
             // BmgPrincipal
             // 
@@ -1074,7 +1076,9 @@ namespace CapaPresentaciones.Planillas
             Nudtac_idarea_Filtro.Properties.MaxLength = 10;
             Nudtac_idarea_Filtro.Size = new System.Drawing.Size(57, 20);
             Nudtac_idarea_Filtro.TabIndex = 15;
+            Nudtac_idarea_Filtro.GotFocus += Nudtac_idarea_Filtro_GotFocus;
             Nudtac_idarea_Filtro.KeyDown += Nudtac_idarea_Filtro_KeyDown;
+            Nudtac_idarea_Filtro.LostFocus += Nudtac_idarea_Filtro_LostFocus;
             // 
             // AmnPrincipal
             // 
