@@ -85,6 +85,33 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
+        {
+            var filas = new List<ENT_AFPNET>
+            {
+                new ENT_AFPNET { secuencia = 1, cups = "612345CSRZI1", trabajador_paterno = "SALAS", trabajador_materno = "RUIZ", trabajador_nombres = "CARMEN",
+                                 remuneracion_asegurable = 1500m, aporte_obligtorio = 150m, aporte_con_previsional = 0m, aporte_sin_previsional = 0m,
+                                 aporte_voluntario = 0m, aporte_complementariotrabajador = 0m, aporte_complementarioempleador = 0m, prima_seguro = 20.55m,
+                                 comision_afp = 23.25m, intereses_moratorias = 0m, intereses_moratoriasretenciones = 0m, titulo_01 = "APORTES A LAS AFP", quiebre01 = "" }
+            };
+            // As frmReporteAfp hands it its data.
+            var datos = new DorteDex.Converciones.Convertir().aDataTableDesdeLista(filas);
+            var reporte = new CapaPresentaciones.Reportes.cdrAFP { DataSource = datos, DataMember = datos.TableName, RequestParameters = false };
+            string archivo = Path.Combine(Path.GetTempPath(), "taller3-afp-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                reporte.ExportToCsv(archivo);
+                string texto = File.ReadAllText(archivo);
+                Assert.Contains("43.8", texto);
+                Assert.Equal(2, texto.Split(new[] { "193.8" }, StringSplitOptions.None).Length - 1);
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
+        }
+
+        [Fact]
         public void Archivo_de_pago_de_detracciones_es_texto_ansi_sin_marca_de_orden()
         {
             var tabla = new System.Data.DataTable();
