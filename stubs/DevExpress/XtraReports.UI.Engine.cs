@@ -178,7 +178,8 @@ namespace DevExpress.XtraReports.UI
         object FieldAt(int row, string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
-            var calc = report.CalculatedFields[name];
+            // The reports converted from another designer name a calculated field "x" and bind it as [@x].
+            var calc = report.CalculatedFields[name] ?? (name.StartsWith("@") ? report.CalculatedFields[name.Substring(1)] : null);
             if (calc != null) return Calculated(row, calc);
             if (row < 0 || row >= rows.Count) return null;
             var item = rows[row];

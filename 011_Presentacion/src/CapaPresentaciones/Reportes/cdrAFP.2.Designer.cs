@@ -88,7 +88,7 @@ namespace CapaPresentaciones.Reportes {
       this.Sumadedetalletotalgeneral2.BorderWidth = 1F;
       this.Sumadedetalletotalgeneral2.CanGrow = false;
       this.Sumadedetalletotalgeneral2.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_totalgeneral])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_totalgeneral])")});
       this.Sumadedetalletotalgeneral2.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
       this.Sumadedetalletotalgeneral2.ForeColor = System.Drawing.Color.Black;
       this.Sumadedetalletotalgeneral2.LocationFloat = new DevExpress.Utils.PointFloat(933.3333F, 8.680555F);

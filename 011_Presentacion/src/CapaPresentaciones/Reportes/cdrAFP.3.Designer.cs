@@ -304,7 +304,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedetallesubtotalretenciones1.BorderWidth = 1F;
             this.Sumadedetallesubtotalretenciones1.CanGrow = false;
             this.Sumadedetallesubtotalretenciones1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_subtotalretenciones])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_subtotalretenciones])")});
             this.Sumadedetallesubtotalretenciones1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
             this.Sumadedetallesubtotalretenciones1.ForeColor = System.Drawing.Color.Black;
             this.Sumadedetallesubtotalretenciones1.LocationFloat = new DevExpress.Utils.PointFloat(541.6667F, 91.66666F);
@@ -323,7 +323,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedetallesubtotalfondopensiones1.BorderWidth = 1F;
             this.Sumadedetallesubtotalfondopensiones1.CanGrow = false;
             this.Sumadedetallesubtotalfondopensiones1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_subtotal_fondopensiones])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_subtotal_fondopensiones])")});
             this.Sumadedetallesubtotalfondopensiones1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
             this.Sumadedetallesubtotalfondopensiones1.ForeColor = System.Drawing.Color.Black;
             this.Sumadedetallesubtotalfondopensiones1.LocationFloat = new DevExpress.Utils.PointFloat(208.3333F, 166.6667F);
@@ -342,7 +342,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedetalletotalfondopensiones1.BorderWidth = 1F;
             this.Sumadedetalletotalfondopensiones1.CanGrow = false;
             this.Sumadedetalletotalfondopensiones1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_total_fondopensiones])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_total_fondopensiones])")});
             this.Sumadedetalletotalfondopensiones1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.Sumadedetalletotalfondopensiones1.ForeColor = System.Drawing.Color.Black;
             this.Sumadedetalletotalfondopensiones1.LocationFloat = new DevExpress.Utils.PointFloat(208.3333F, 208.3333F);
@@ -361,7 +361,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedetalletotalretenciones1.BorderWidth = 1F;
             this.Sumadedetalletotalretenciones1.CanGrow = false;
             this.Sumadedetalletotalretenciones1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_totalretenciones])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_totalretenciones])")});
             this.Sumadedetalletotalretenciones1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
             this.Sumadedetalletotalretenciones1.ForeColor = System.Drawing.Color.Black;
             this.Sumadedetalletotalretenciones1.LocationFloat = new DevExpress.Utils.PointFloat(541.6667F, 133.3333F);
@@ -380,7 +380,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedetalletotalgeneral1.BorderWidth = 1F;
             this.Sumadedetalletotalgeneral1.CanGrow = false;
             this.Sumadedetalletotalgeneral1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([detalle_totalgeneral])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([@detalle_totalgeneral])")});
             this.Sumadedetalletotalgeneral1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
             this.Sumadedetalletotalgeneral1.ForeColor = System.Drawing.Color.Black;
             this.Sumadedetalletotalgeneral1.LocationFloat = new DevExpress.Utils.PointFloat(933.3333F, 12.77778F);
