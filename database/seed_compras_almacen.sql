@@ -80,11 +80,11 @@ BEGIN NOT ATOMIC
         INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUES ('06', 'HONORARIOS', 'RHP');
         IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = 'R') THEN
             INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
-            VALUES (21, '01', '21', 'RETENCIONES IGV', 'RET', 1, 'R');
+            VALUES (21, '01', '021', 'RETENCIONES IGV', 'RET', 1, 'R');
         END IF;
         IF NOT EXISTS (SELECT 1 FROM TASIENTOS WHERE tas_empresa = '01' AND tas_tipo = '06') THEN
             INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo)
-            VALUES (22, '01', '22', 'HONORARIOS', 'RHP', 1, '06');
+            VALUES (22, '01', '022', 'HONORARIOS', 'RHP', 1, '06');
         END IF;
     END IF;
 END //

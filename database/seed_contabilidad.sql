@@ -150,15 +150,15 @@ INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUE
 ('C', 'COMPRAS', 'COM'), ('V', 'VENTAS', 'VEN'), ('D', 'DIARIO', 'DIA');
 
 INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo) VALUES
-(1, '01', '01', 'REGISTRO DE COMPRAS', 'RC', 1, 'C'),
-(2, '01', '02', 'REGISTRO DE VENTAS', 'RV', 1, 'V'),
-(3, '01', '03', 'BANCO DE CREDITO MN', 'BCPMN', 1, 'B'),
-(4, '01', '04', 'BANCO DE CREDITO ME', 'BCPME', 1, 'B'),
-(5, '01', '05', 'DIARIO', 'DIA', 1, 'P'),
-(6, '01', '06', 'LETRAS', 'LET', 1, 'L'),
+(1, '01', '001', 'REGISTRO DE COMPRAS', 'RC', 1, 'C'),
+(2, '01', '002', 'REGISTRO DE VENTAS', 'RV', 1, 'V'),
+(3, '01', '003', 'BANCO DE CREDITO MN', 'BCPMN', 1, 'B'),
+(4, '01', '004', 'BANCO DE CREDITO ME', 'BCPME', 1, 'B'),
+(5, '01', '005', 'DIARIO', 'DIA', 1, 'P'),
+(6, '01', '006', 'LETRAS', 'LET', 1, 'L'),
 (7, '01', '000', 'ASIENTO DE APERTURA', 'APE', 1, 'D'),
 (8, '01', '093', 'ASIENTOS DE CIERRE', 'CIE', 1, 'D'),
-(9, '01', '07', 'CAJA CHICA', 'CCH', 1, 'B');
+(9, '01', '007', 'CAJA CHICA', 'CCH', 1, 'B');
 
 INSERT IGNORE INTO TRELACIONES_ASIENTOS_TESORERIA (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco, trrv_moneda,
                                                   id_cta_banco, c_numero_cheque) VALUES

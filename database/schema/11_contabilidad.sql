@@ -575,7 +575,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE UFC_TASIENTOS_MAXIMO_CODIGO(IN empresa CHAR(2))
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(a.tas_codigo AS UNSIGNED)), 0) + 1, 2, '0') AS maximo_codigo
+    SELECT LPAD(IFNULL(MAX(CAST(a.tas_codigo AS UNSIGNED)), 0) + 1, 3, '0') AS maximo_codigo
       FROM TASIENTOS a WHERE a.tas_empresa = empresa;
 END //
 

@@ -357,7 +357,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
                     // The id, code, description and analysis cells are filled from the same record
                     // so they stay consistent.
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idctacte"].Value =
-                        query[0].id_ctacte;
+                        Convert.ToInt32(query[0].id_ctacte);
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value = query[0].c_ctacte;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_ctacte"].Value = query[0].t_ctacte;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_analisis"].Value =
