@@ -296,6 +296,7 @@ BEGIN
 END //
 
 -- LP_C_TIPO_GLOSA filters by the gloss kind's code; LP_VER = 1 lists only active glosses.
+-- c_id_tglosa_cont is the kind's id as text, the value the screen's kind combo holds.
 CREATE OR REPLACE PROCEDURE USP_TGLOSAS_CONTABLES_CONSULTA(
     IN idcodigo VARCHAR(10), IN descripcion VARCHAR(200), IN norden INT, IN ver_blanco INT,
     IN LP_C_TIPO_GLOSA VARCHAR(3), IN LP_VER INT)
@@ -305,7 +306,7 @@ BEGIN
      WHERE ver_blanco = 1
     UNION ALL
     SELECT g.gls_id, g.gls_glosa, CAST(g.gls_id AS CHAR), g.gls_activo, g.gls_digitar,
-           g.id_tglosa_cont, IFNULL(t.c_tglosa_cont, ''), IFNULL(t.t_tglosa_cont, ''), 1
+           g.id_tglosa_cont, CAST(g.id_tglosa_cont AS CHAR), IFNULL(t.t_tglosa_cont, ''), 1
       FROM TGLOSAS_CONTABLES g
       LEFT JOIN TTIPO_GLOSAS_CONTABLES t ON t.id_tglosa_cont = g.id_tglosa_cont
      WHERE (idcodigo IS NULL OR g.gls_id = idcodigo)
