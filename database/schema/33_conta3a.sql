@@ -37,4 +37,36 @@ BEGIN
      ORDER BY c.mcc_idsubdiario, c.mcc_registro;
 END //
 
+-- The book of 4th-category withholdings (frmReporteLibro4taCateg): one row a fee receipt of THONORARIOS
+-- registered between LP_FEC_REG_INI and LP_FEC_REG_FIN (yyyymmdd) with its gross amount, withholding
+-- and net in soles; LP_ID_CTA keeps one provider; LP_QUIEBRE 1 groups by provider (grupo), else one
+-- group; LP_ORDEN 1 orders by date, else by provider.
+CREATE OR REPLACE PROCEDURE USP_LIBRO_RETENCIONES_4TA(
+    IN LP_EMPRESA CHAR(2), IN LP_FEC_REG_INI VARCHAR(8), IN LP_FEC_REG_FIN VARCHAR(8), IN LP_ID_CTA VARCHAR(20),
+    IN LP_QUIEBRE INT, IN LP_ORDEN INT, IN LP_FECHAIMPRESION VARCHAR(8))
+BEGIN
+    SELECT IF(LP_QUIEBRE = 1, CONCAT(IFNULL(c.c_ctacte, ''), ' ', IFNULL(c.t_ctacte, h.rhp_nombre)), '') AS grupo,
+           DATE_FORMAT(h.rhp_fecha, '%d/%m/%Y') AS f_retencion,
+           DATE_FORMAT(IFNULL(h.rhp_fecha_emision, h.rhp_fecha), '%d/%m/%Y') AS f_emision,
+           h.rhp_tdocu AS td, CONCAT(h.rhp_sdocu, '-', h.rhp_numdocu) AS nro_doc,
+           IFNULL(c.c_numero_documento, '') AS ruc, IFNULL(c.t_ctacte, h.rhp_nombre) AS apenom,
+           h.rhp_glosa AS glosa, h.rhp_valor1 AS monto_bruto, h.rhp_monto_ret1 AS retencion,
+           0.00 AS aporte_onp, 0.00 AS aporte_afp, h.rhp_total1 AS monto_neto,
+           CONCAT(h.rhp_periodo, '-', h.rhp_registro) AS registro,
+           e.emp_razonsocial AS empresa, IFNULL(e.emp_ruc, '') AS ruc_empresa,
+           'LIBRO DE RETENCIONES INCISOS E) Y F) DEL ART. 34 DE LA LEY DEL IMPUESTO A LA RENTA' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FEC_REG_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FEC_REG_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           'EXPRESADO EN SOLES' AS titulo03,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion
+      FROM THONORARIOS h
+      JOIN TEMPRESAS e ON e.emp_codigo = h.rhp_empresa
+      LEFT JOIN TCTACTE c ON c.id_ctacte = h.rhp_id_ctacte
+     WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_flag = 1
+       AND (LP_FEC_REG_INI IS NULL OR h.rhp_fecha >= STR_TO_DATE(LP_FEC_REG_INI, '%Y%m%d'))
+       AND (LP_FEC_REG_FIN IS NULL OR h.rhp_fecha < STR_TO_DATE(LP_FEC_REG_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_CTA IS NULL OR h.rhp_id_ctacte = LP_ID_CTA)
+     ORDER BY grupo, CASE WHEN LP_ORDEN = 1 THEN DATE_FORMAT(h.rhp_fecha, '%Y%m%d') ELSE apenom END, h.rhp_registro;
+END //
+
 DELIMITER ;
