@@ -69,4 +69,111 @@ BEGIN
      ORDER BY grupo, CASE WHEN LP_ORDEN = 1 THEN DATE_FORMAT(h.rhp_fecha, '%Y%m%d') ELSE apenom END, h.rhp_registro;
 END //
 
+-- The PLE sales register (format 14.1, PLE 4.x and 5.0) from the sales register TRVENTAS_CAB: the
+-- active documents whose registration month is LP_MES (all months when empty), amounts in soles.
+CREATE OR REPLACE PROCEDURE USP_CONTA_PLE_VENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ple_ventas AS
+    SELECT CONCAT(v.trv_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(v.trv_registro, 2)), '00') AS periodo,
+           CONCAT(v.trv_tipo, v.trv_registro) AS cuo, 'M001' AS correlativo_cuo,
+           DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%d/%m/%Y') AS f_emision,
+           IFNULL(DATE_FORMAT(v.trv_fvencimiento, '%d/%m/%Y'), '') AS f_vencimiento,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), v.trv_tdoc) AS tipo_documento,
+           IFNULL(v.trv_sdoc, '') AS serie_documento, IFNULL(v.trv_ndoc, '') AS numero_documento_inicial,
+           '' AS numero_documento_final,
+           IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_cliente,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_cliente,
+           LEFT(REPLACE(IFNULL(ct.t_ctacte, ''), '|', ' '), 100) AS nombre_cliente,
+           CAST(0 AS DECIMAL(18,2)) AS valor_facturado_exportacion,
+           CAST(IF(IFNULL(v.trv_aigv, 1) = 1, IFNULL(v.trv_vventa1, 0), 0) AS DECIMAL(18,2)) AS base_imponible_operacion_gravada,
+           CAST(0 AS DECIMAL(18,2)) AS descuento_base_imponible,
+           CAST(IFNULL(v.trv_igv1, 0) AS DECIMAL(18,2)) AS igv, CAST(0 AS DECIMAL(18,2)) AS descuento_igv,
+           CAST(IFNULL(v.trv_valor_exonerado_mn, 0) AS DECIMAL(18,2)) AS importe_total_operacion_exonerada,
+           CAST(IFNULL(v.trv_valor_inafecto_mn, 0) + IF(IFNULL(v.trv_aigv, 1) = 1, 0, IFNULL(v.trv_vventa1, 0)) AS DECIMAL(18,2)) AS importe_total_operacion_inafecta,
+           CAST(0 AS DECIMAL(18,2)) AS isc, CAST(0 AS DECIMAL(18,2)) AS base_imponible_arroz_pilado,
+           CAST(0 AS DECIMAL(18,2)) AS igv_arroz_pilado,
+           CAST(IFNULL(v.trv_total1, 0) - IFNULL(v.trv_vventa1, 0) - IFNULL(v.trv_igv1, 0)
+                - IFNULL(v.trv_valor_exonerado_mn, 0) - IFNULL(v.trv_valor_inafecto_mn, 0) AS DECIMAL(18,2)) AS otros_importes,
+           CAST(IFNULL(v.trv_total1, 0) AS DECIMAL(18,2)) AS importe_total,
+           CAST(0 AS DECIMAL(18,2)) AS importe_impuesto_plastico,
+           IF(v.trv_moneda = '02', 'USD', 'PEN') AS moneda_operacion,
+           CAST(IFNULL(v.trv_tcambio, 0) AS DECIMAL(12,3)) AS tipo_cambio,
+           IFNULL(DATE_FORMAT(v.trv_fechar, '%d/%m/%Y'), '') AS fecha_emision_comprobante_modificado,
+           IFNULL(v.trv_tdocr, '') AS tipo_comprobante_modificado, IFNULL(v.trv_sdocr, '') AS serie_comprobante_modificado,
+           IFNULL(v.trv_ndocr, '') AS numero_comprobante_modificado, CAST(0 AS DECIMAL(18,2)) AS valor_fob,
+           '' AS identif_contrato_proyecto, '' AS error_1_inconsistencia_tcambio,
+           '' AS indicador_comprobantes_pago_cancelados,
+           IF(LEFT(v.trv_registro, 2) = DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%m')
+              AND v.trv_periodo = DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%Y'), '1', '8') AS estado_registro,
+           v.trv_registro
+      FROM TRVENTAS_CAB v
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = v.trv_empresa AND td.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+     WHERE v.trv_empresa = LP_EMPRESA AND v.trv_periodo = LP_PERIODO AND IFNULL(v.trv_flag, 1) = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(v.trv_registro, 2) = LP_MES);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_REGISTROVENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_VENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_ventas ORDER BY trv_registro;
+    DROP TEMPORARY TABLE tmp_ple_ventas;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLEVS5_REGISTROVENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_VENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_ventas ORDER BY trv_registro;
+    DROP TEMPORARY TABLE tmp_ple_ventas;
+END //
+
+-- The PLE purchases from non-domiciled providers (format 8.2): the purchase register's documents of
+-- the SUNAT kinds for non-domiciled subjects (91, 97, 98) of the month.
+CREATE OR REPLACE PROCEDURE USP_PLEVS5_REGISTROCOMPRAS_NO_DOMICILIADOS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(c.trc_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trc_registro, 2)), '00') AS periodo,
+           CONCAT(IFNULL(a.tas_codigo, ''), IF(c.trc_registro_contable = '', c.trc_registro, c.trc_registro_contable)) AS cuo,
+           'M001' AS correlativo_cuo, DATE_FORMAT(c.trc_femision, '%d/%m/%Y') AS f_emision,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), c.trc_tdoc) AS tipo_documento, c.trc_sdoc AS serie_documento,
+           c.trc_ndoc AS numero_documento_inicial, c.trc_vventa1 AS valor_adquisiciones_no_gravadas,
+           c.trc_total1 - c.trc_vventa1 AS otros_importes, c.trc_total1 AS importe_total,
+           '' AS tipo_comprobante_pago_sustento_credito_fiscal, '' AS codigo_aduana, '' AS periodo_dua,
+           '' AS numero_comprobante_pago_sustento_credito_fiscal, CAST(0 AS DECIMAL(18,2)) AS monto_retencion_igv,
+           IF(c.trc_moneda = '02', 'USD', 'PEN') AS moneda_operacion, c.trc_tcambio AS tipo_cambio,
+           '' AS pais_residencia_no_domiciliado, LEFT(REPLACE(IFNULL(ct.t_ctacte, ''), '|', ' '), 100) AS nombre_proveedor,
+           '' AS domicilio_extranjero_no_domiciliado, IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_proveedor,
+           '' AS numero_identificacion_fiscal_beneficiario_efectivo_pagos, '' AS nombre_beneficiario_efectivo_pagos,
+           '' AS pais_residencia_beneficiario_efectivo_pagos, '' AS tipo_vinculo_contribuyente_y_residente_extranjero,
+           c.trc_vventa1 AS renta_bruta, CAST(0 AS DECIMAL(18,2)) AS deduccion_costo_capital, c.trc_vventa1 AS renta_neta,
+           CAST(0 AS DECIMAL(18,2)) AS tasa_retencion, CAST(0 AS DECIMAL(18,2)) AS impuesto_retenido,
+           '00' AS convenio_evitar_doble_imposicion, '' AS exoneracion_aplicada, '00' AS tipo_renta,
+           '' AS modalidad_servicio_prestado_no_domiciliado, '' AS aplicacion_penultimo_parrafo_ley_imp_renta,
+           '0' AS estado_registro, '' AS fill_campo
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trc_empresa AND td.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO AND c.trc_flag = 1
+       AND IFNULL(NULLIF(td.tdoc_sunat, ''), c.trc_tdoc) IN ('91', '97', '98')
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
+     ORDER BY c.trc_registro;
+END //
+
+-- The PLE book of 4th-category withholdings (format 2.0 of the older PLE screen) from the fee
+-- receipts of the month.
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_RETENCIONES(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(h.rhp_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(h.rhp_registro, 2)), '00') AS periodo,
+           h.rhp_registro AS cuo, 'M001' AS correlativo_cuo, DATE_FORMAT(h.rhp_fecha, '%d/%m/%Y') AS fecha_retencion,
+           IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_proveedor,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_proveedor,
+           LEFT(REPLACE(IFNULL(ct.t_ctacte, h.rhp_nombre), '|', ' '), 100) AS nombre_proveedor,
+           h.rhp_valor1 AS importe_bruto, h.rhp_monto_ret1 AS retencion, '1' AS estado_operacion
+      FROM THONORARIOS h
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = h.rhp_id_ctacte
+     WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_periodo = LP_PERIODO AND h.rhp_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(h.rhp_registro, 2) = LP_MES)
+     ORDER BY h.rhp_registro;
+END //
+
 DELIMITER ;
