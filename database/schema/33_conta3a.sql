@@ -176,4 +176,31 @@ BEGIN
      ORDER BY h.rhp_registro;
 END //
 
+-- The PDT 0626 file of IGV withholding agents: one row a paid document of each active withholding
+-- certificate (TRETENCIONES_CAB/_DET) issued in the month: the provider, the certificate's series,
+-- number and date, the amount withheld and the paid document with its total, in soles.
+CREATE OR REPLACE PROCEDURE USP_GENERAARCHIVOPDT626_RETENCIONESIGV(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT IFNULL(ct.c_numero_documento, '') AS ruc,
+           IF(IFNULL(ct.t_razon_social, '') = '', '', ct.t_razon_social) AS razon_social,
+           IF(IFNULL(ct.t_razon_social, '') = '', IFNULL(ct.t_ape_pat, ''), '') AS apellido_paterno,
+           IF(IFNULL(ct.t_razon_social, '') = '', IFNULL(ct.t_ape_mat, ''), '') AS apellido_materno,
+           IF(IFNULL(ct.t_razon_social, '') = '', TRIM(CONCAT(IFNULL(ct.t_nombre1, ''), ' ', IFNULL(ct.t_nombre2, ''))), '') AS nombres,
+           c.trr_sfactu AS serie_comprobante, c.trr_nfactu AS numero_comprobante,
+           DATE_FORMAT(c.trr_fcom, '%d/%m/%Y') AS fecha_emision_comprobante,
+           d.trrd_impret1 AS monto_retenido,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), d.trrd_tipdoc) AS tipo_comprobante_pago,
+           IF(LOCATE('-', d.trrd_nrodoc) > 0, SUBSTRING_INDEX(d.trrd_nrodoc, '-', 1), '') AS serie_comprobante_pago,
+           IF(LOCATE('-', d.trrd_nrodoc) > 0, SUBSTRING(d.trrd_nrodoc, LOCATE('-', d.trrd_nrodoc) + 1), d.trrd_nrodoc) AS numero_comprobante_pago,
+           IFNULL(DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y'), '') AS fecha_emision_comprobante_pago,
+           IF(d.trrd_montotot_original_1 <> 0, d.trrd_montotot_original_1, d.trrd_mpago1) AS valor_total
+      FROM TRETENCIONES_CAB c
+      JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trr_ccia AND td.tdoc_codigo = d.trrd_tipdoc
+     WHERE c.trr_ccia = LP_EMPRESA AND c.trr_cperiodo = LP_PERIODO AND c.trr_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR DATE_FORMAT(c.trr_fcom, '%m') = LP_MES)
+     ORDER BY c.trr_sfactu, c.trr_nfactu, d.trrd_nroitm;
+END //
+
 DELIMITER ;
