@@ -64,6 +64,8 @@ namespace Presentacion.Contabilidad
                 VerError.MostrarError(ocapa.SqlError, this, Text);
                 return;
             }
+            // The list brings its own numeric "selecciona" column; it becomes a check box column here.
+            if (dtRegistros.Columns.Contains("selecciona") && dtRegistros.Columns["selecciona"].DataType != typeof(bool)) dtRegistros.Columns.Remove("selecciona");
             if (!dtRegistros.Columns.Contains("selecciona")) dtRegistros.Columns.Add("selecciona", typeof(bool));
             foreach (DataRow fila in dtRegistros.Rows) fila["selecciona"] = false;
             dgvRegistros.DataSource = dtRegistros;
