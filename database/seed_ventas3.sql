@@ -22,4 +22,4 @@ INSERT INTO TCODIGOS_T_NOTA_VENTAS (tsbc_tipo_sunat, tsbc_codigo, tsbc_descripci
 
 -- The demo company's sales register (kind 001) is booked in its sales sub-journal.
 INSERT INTO TRELACIONES_SUBDIARIO_RVENTAS (trrc_empresa, trrc_tmovimiento, trrc_idasiento)
-SELECT a.tas_empresa, '001', a.tas_id FROM TASIENTOS a WHERE a.tas_empresa = '01' AND a.tas_tipo = 'V' AND a.tas_codigo = '02';
+SELECT a.tas_empresa, '001', a.tas_id FROM TASIENTOS a WHERE a.tas_empresa = '01' AND a.tas_tipo = 'V' AND a.tas_codigo = '002';
