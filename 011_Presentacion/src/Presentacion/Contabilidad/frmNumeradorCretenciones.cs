@@ -36,6 +36,8 @@ namespace Presentacion.Contabilidad
             // Outside edit mode (u_n_opsel zero) the whole grid is read-only. The per-column locks
             // below still apply inside edit mode.
             dgvRegistros.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
 
             //Columnas en Readonly

@@ -45,6 +45,8 @@ namespace Presentacion.Contabilidad
             // The whole grid is read-only in view mode, and only the columns left editable below
             // can be changed while editing.
             dgvRegistros.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
             for (int i = 0; i < dgvRegistros.ColumnCount; i++)
             {

@@ -41,6 +41,8 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
         // Mode 0 is browse mode: the grid and toolbar are read-only and only edit, refresh and
         // exit are offered; any other mode enables saving, cancelling and row add/delete.
         dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+        // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+        foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
         dgvRegistros.Enabled = true;
 
         // Correlativo and the maximum generated number are computed, never typed, so they stay
