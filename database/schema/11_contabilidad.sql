@@ -4677,24 +4677,36 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_CTACTE_CONTABLE(
     IN FEMISIONINI VARCHAR(8), IN FEMISIONFIN VARCHAR(8), IN SALDOS INT, IN veranalisisdocu INT,
     IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20))
 BEGIN
-    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(DETALLE, ''),
          CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
-    DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
+    -- LP_FILTRO_CTA_CTE 2 keeps only the lines that carry a current account.
+    DELETE FROM tmp_ctacte WHERE (LP_FILTRO_CTA_CTE = '2' AND IFNULL(id_detalle, 0) = 0)
+                              OR (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
                               OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     SELECT e.emp_razonsocial AS empresa, 'ANALISIS DE CUENTA CORRIENTE' AS titulo,
            CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, t.cuenta, t.nomcuenta, t.detalle,
            t.nomdetalle, t.documento, DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS f_documento,
            DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS f_vencimiento, t.voucher, t.glosa, t.debe_sol, t.haber_sol,
-           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol
+           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol,
+           -- the same lines under the names the analysis reports (Cuenta_Corriente_Analitico/_Resumen) bind
+           CONCAT('RUC: ', IFNULL(e.emp_ruc, '')) AS empresa_docu, 'ANALISIS DE CUENTA CORRIENTE' AS TITULO_01,
+           CONCAT('PERIODO ', CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS TITULO_02,
+           CONCAT(t.cuenta, ' ', t.nomcuenta) AS dtotal_cuenta, CONCAT(t.detalle, ' ', t.nomdetalle) AS dtotal_detalle,
+           t.voucher AS dprovision, DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS f_asiento,
+           DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS d_femision, DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS d_fvencimiento,
+           t.glosa AS concepto, IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+           IF(t.moneda = '02', 'US$', 'S/.') AS monedavoucher, IF(t.moneda = '02', 'US$', 'S/.') AS monedaorig,
+           t.debe_sol AS debe_soles, t.haber_sol AS haber_soles, t.debe_dol AS debe_dolares, t.haber_dol AS haber_dolares,
+           t.saldo_sol AS saldosoles, t.saldo_dol AS saldodolares, 'SALDO' AS titulo_saldo
       FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
                    x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
-                   x.cod_documento, x.numero_documento, x.f_voucher
+                   x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
               FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
             UNION ALL
             SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
                    k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
-                   k.cod_documento, k.numero_documento, k.f_voucher
+                   k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
               FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
       JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
@@ -5299,9 +5311,11 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_INVENTARIOBALANCE_ANALISIS(
     IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20),
     IN pCuentas_NotIn VARCHAR(2000))
 BEGIN
-    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(DETALLE, ''),
          CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
-    DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
+    -- LP_FILTRO_CTA_CTE 2 keeps only the lines that carry a current account.
+    DELETE FROM tmp_ctacte WHERE (LP_FILTRO_CTA_CTE = '2' AND IFNULL(id_detalle, 0) = 0)
+                              OR (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
                               OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN)
                               OR (pCuentas_NotIn IS NOT NULL AND FIND_IN_SET(cuenta, REPLACE(REPLACE(pCuentas_NotIn, '''', ''), ' ', '')) > 0);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
