@@ -126,6 +126,8 @@ namespace Presentacion.Contabilidad
 		{
 			txtGlosa.Enabled = false;
 			dgvRegistros.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+			// The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+			foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
 			dgvRegistros.Enabled = true;
 			dgvRegistros.Columns["correlativo_origen"].ReadOnly = true;
 			dgvRegistros.Columns["t_cuenta_origen"].ReadOnly = true;
@@ -134,6 +136,8 @@ namespace Presentacion.Contabilidad
 			dgvRegistros.Columns["t_cuenta_origen"].DefaultCellStyle.BackColor = lblColumnaDisabled.BackColor;
 			dgvRegistros.Columns["t_cuenta_origen"].DefaultCellStyle.ForeColor = lblColumnaDisabled.ForeColor;
 			dgvCuentasAutomaticas.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+			// The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+			foreach (DataGridViewColumn columna in dgvCuentasAutomaticas.Columns) columna.ReadOnly = dgvCuentasAutomaticas.ReadOnly;
 			dgvCuentasAutomaticas.Enabled = true;
 			dgvCuentasAutomaticas.Columns["correlativo_destino"].ReadOnly = true;
 			dgvCuentasAutomaticas.Columns["t_cuenta_auto"].ReadOnly = true;

@@ -38,6 +38,8 @@ namespace Presentacion.Contabilidad
 		public void U_RefrescaControles()
 		{	
 			dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+			// The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+			foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
 			dgvRegistros.Enabled = true;
 			// These columns stay read-only even in edit mode because they are filled in from the
 			// lookups.

@@ -48,6 +48,8 @@ namespace Presentacion.Contabilidad
             // u_n_opsel equal to zero means browsing. The grid accepts edits only while an edit
             // mode is active.
             dgvRegistros.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
 
             /***** se inabilitan columnas que nó se van a editar ******/

@@ -42,6 +42,8 @@ namespace Presentacion.Contabilidad
         {
             txtGlosa.Enabled = false;
             dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
             dgvRegistros.Columns["correlativo"].ReadOnly = true;
             dgvRegistros.Columns["t_centro_costo"].ReadOnly = true;

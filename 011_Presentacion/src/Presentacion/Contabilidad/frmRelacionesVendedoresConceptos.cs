@@ -44,6 +44,8 @@ namespace Presentacion.Contabilidad
             // The grid can only be edited while u_n_opsel is not zero. Zero means view mode, so
             // the toolbar buttons below switch between the two modes using the same test.
             dgvRegistros.ReadOnly = (u_n_opsel == GlobalesVariables._numerocero);
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
 
             // The description columns and correlativo stay locked even in edit mode. They are
