@@ -193,7 +193,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_ccosto"].Value = l[0].c_centro_costo;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dcosto"].Value = l[0].t_centro_costo;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idcosto"].Value = l[0].id_centro_costo;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(l[0].id_centro_costo);
                 }
                 else
                 {

@@ -534,7 +534,7 @@ namespace Presentacion.Contabilidad
                     {
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = x[0].c_centro_costo;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_centro_costo"].Value = x[0].t_centro_costo;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = x[0].id_centro_costo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = Convert.ToInt32(x[0].id_centro_costo);
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = j_c_centro_costo;
                 }
