@@ -100,5 +100,46 @@ namespace Telvolor.Tests
                 ocapa.USP_TRVENTAS_CAB_DELETE(ventas, lineas);
             }
         }
+
+        [Fact]
+        public void Analisis_de_cuenta_corriente_lleva_la_linea_del_cliente_con_los_nombres_del_reporte()
+        {
+            var ocapa = new BOCLogica();
+            var fecha = new DateTime(2089, 4, 8);
+            var cab = new TMOVCONTABLES_CAB();
+            cab.BlanquearCampo();
+            cab.mcc_empresa = "01"; cab.mcc_periodo = Periodo; cab.mcc_idsubdiario = 5; cab.mcc_registro = "04000001";
+            cab.mcc_tcomprobante = "N"; cab.mcc_toperacion = "D"; cab.mcc_moneda = "01"; cab.mcc_tcambio = 3.75m;
+            cab.mcc_fecha = fecha; cab.mcc_femision = fecha; cab.mcc_glosa = "ANALISIS"; cab.mcc_flag = 1;
+            cab.mcc_totdebe1 = cab.mcc_tothaber1 = 375m; cab.mcc_usuario = "TEST";
+            var lineas = new List<TMOVCONTABLES_DET>();
+            foreach (var (item, cuenta, dh, ctacte) in new[] { ("0000001", "121201", "D", 1), ("0000002", "101101", "H", 0) })
+            {
+                var det = new TMOVCONTABLES_DET();
+                det.BlanquearCampo();
+                det.mcd_empresa = "01"; det.mcd_periodo = Periodo; det.mcd_idsubdiario = 5; det.mcd_registro = "04000001";
+                det.mcd_nroitem = item; det.mcd_cuenta = cuenta; det.mcd_codh = dh; det.mcd_idctacte = ctacte;
+                det.mcd_moneda = "01"; det.mcd_tcambio = 3.75m; det.mcd_importe1 = 375m; det.mcd_importe2 = 100m;
+                lineas.Add(det);
+            }
+            var cabeceras = new List<TMOVCONTABLES_CAB> { cab };
+            ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(cabeceras, lineas, 0, null, null, null, null, 0, null), ocapa.SqlError);
+            try
+            {
+                // The screen sends 0 for "all movements" and no holder: the flag is no holder id.
+                DataTable analisis = ocapa.USP_REPORTE_CTACTE_CONTABLE("01", Periodo, "04", string.Empty, string.Empty, "121201", "121201",
+                    string.Empty, string.Empty, string.Empty, 1, 1, string.Empty, 1, 1, 0);
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Single(analisis.Rows);
+                Assert.Equal(375m, Convert.ToDecimal(analisis.Rows[0]["debe_soles"]));
+                Assert.Equal(375m, Convert.ToDecimal(analisis.Rows[0]["saldosoles"]));
+                Assert.Equal("20100070970", analisis.Rows[0]["detalle"]);
+            }
+            finally
+            {
+                ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            }
+        }
     }
 }
