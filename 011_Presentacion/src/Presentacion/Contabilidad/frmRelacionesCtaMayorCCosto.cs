@@ -42,6 +42,8 @@ namespace Presentacion.Contabilidad
         {
             txtGlosa.Enabled = false;
             dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
             dgvRegistros.Columns["correlativo"].ReadOnly = true;
             dgvRegistros.Columns["t_centro_costo"].ReadOnly = true;
@@ -532,7 +534,7 @@ namespace Presentacion.Contabilidad
                     {
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = x[0].c_centro_costo;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_centro_costo"].Value = x[0].t_centro_costo;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = x[0].id_centro_costo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = Convert.ToInt32(x[0].id_centro_costo);
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = j_c_centro_costo;
                 }
