@@ -274,8 +274,14 @@ END //
 DROP PROCEDURE IF EXISTS USP_TEVENTO_PERMISO_CONSULTA //
 CREATE PROCEDURE USP_TEVENTO_PERMISO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_evento_permiso, t.c_empresa, t.c_evento_permiso, t.t_evento_permiso, t.flag, t.c_id_evento_permiso, t.t_flag, t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, t.c_id_sunat_tipo_suspension, t.id_tipo_evento_permiso, t.c_id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso
+    -- The SUNAT suspension and the kind of event are read from their tables, and the flag as text.
+    SELECT t.id_evento_permiso, t.c_empresa, t.c_evento_permiso, t.t_evento_permiso, t.flag, CAST(t.id_evento_permiso AS CHAR) AS c_id_evento_permiso,
+           CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_suspension, IFNULL(s.c_sunat_tipo_suspension, '') AS c_sunat_tipo_suspension,
+           IFNULL(s.t_sunat_tipo_suspension, '') AS t_sunat_tipo_suspension, CAST(t.id_sunat_tipo_suspension AS CHAR) AS c_id_sunat_tipo_suspension, t.id_tipo_evento_permiso,
+           CAST(t.id_tipo_evento_permiso AS CHAR) AS c_id_tipo_evento_permiso, IFNULL(e.c_tipo_evento_permiso, '') AS c_tipo_evento_permiso, IFNULL(e.t_tipo_evento_permiso, '') AS t_tipo_evento_permiso
       FROM TEVENTO_PERMISO t
+      LEFT JOIN TSUNAT_TIPO_SUSPENSION s ON s.id_sunat_tipo_suspension = t.id_sunat_tipo_suspension
+      LEFT JOIN TTIPO_EVENTO_PERMISO e ON e.id_tipo_evento_permiso = t.id_tipo_evento_permiso
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_evento_permiso = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
        AND (LP_C_CODIGO IS NULL OR t.c_evento_permiso = LP_C_CODIGO)
