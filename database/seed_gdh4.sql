@@ -19,3 +19,50 @@ INSERT INTO TTIPO_EVENTO_PERMISO (id_tipo_evento_permiso, c_tipo_evento_permiso,
 (2, '02', 'LICENCIA', '2'),
 (3, '03', 'VACACIONES', '3'),
 (4, '04', 'FALTA', '4');
+
+-- SUNAT's labour regimes: the general one and the micro and small business ones (the CTS screen
+-- maps codes 16 and 17 to ids 2 and 3).
+INSERT INTO sunat.sunat_regimen_laboral (id_regimen_laboral, codigo, nombre, porcentaje_calculo) VALUES
+(1, '01', 'PRIVADO GENERAL - DECRETO LEGISLATIVO N 728', 100),
+(2, '16', 'MICROEMPRESA - DECRETO LEGISLATIVO N 1086', 0),
+(3, '17', 'PEQUENA EMPRESA - DECRETO LEGISLATIVO N 1086', 50);
+
+-- SUNAT's kinds of worker; the worker file preselects id 3.
+INSERT INTO tsunat_tipo_trabajador (id_tipo, codigo, nombre) VALUES
+(1, '19', 'EJECUTIVO'),
+(2, '20', 'OBRERO'),
+(3, '21', 'EMPLEADO'),
+(4, '23', 'PRACTICANTE SENATI'),
+(5, '24', 'PENSIONISTA O CESANTE');
+
+-- The worker file's reference lists (c_id_ is the id as text, the combos' value). The file's new
+-- worker takes the deposit kind and health scheme coded 00 and the worker state coded 01.
+INSERT INTO TESTADO_CIVIL (id_estado_civil, c_estado_civil, t_estado_civil, c_id_estado_civil) VALUES
+(1, '01', 'SOLTERO(A)', '1'), (2, '02', 'CASADO(A)', '2'), (3, '03', 'VIUDO(A)', '3'), (4, '04', 'DIVORCIADO(A)', '4'), (5, '05', 'CONVIVIENTE', '5');
+INSERT INTO TESTADO_TRABAJADOR (id_estado_trabajador, c_estado_trabajador, t_estado_trabajador, c_id_estado_trabajador) VALUES
+(1, '01', 'ACTIVO', '1'), (2, '02', 'CESADO', '2'), (3, '03', 'SUSPENDIDO', '3');
+INSERT INTO TTIPO_GRUPO_SANGUINEO (id_grupo_sanguineo, c_grupo_sanguineo, t_grupo_sanguineo, c_id_grupo_sanguineo) VALUES
+(1, '01', 'O+', '1'), (2, '02', 'O-', '2'), (3, '03', 'A+', '3'), (4, '04', 'A-', '4'), (5, '05', 'B+', '5'), (6, '06', 'B-', '6'), (7, '07', 'AB+', '7'), (8, '08', 'AB-', '8');
+INSERT INTO TSUNAT_REGIMEN_SALUD (id_regimen_salud, c_regimen_salud, t_regimen_salud, c_id_regimen_salud) VALUES
+(1, '00', 'ESSALUD REGULAR (EXCLUSIVAMENTE)', '1'), (2, '01', 'ESSALUD REGULAR Y EPS/SERV. PROPIOS', '2'), (3, '04', 'SIS - SEGURO INTEGRAL DE SALUD', '3');
+INSERT INTO TTIPO_DEPOSITO_PLANILLA (id_tipo_deposito_planilla, c_tipo_deposito_planilla, t_tipo_deposito_planilla, c_id_tipo_deposito_planilla) VALUES
+(1, '00', 'EFECTIVO', '1'), (2, '01', 'DEPOSITO EN CUENTA', '2'), (3, '02', 'CHEQUE', '3');
+INSERT INTO TSUNAT_NIVEL_EDUCATIVO (id_nivel_educativo, c_nivel_educativo, t_nivel_educativo, c_id_nivel_educativo) VALUES
+(1, '01', 'SIN EDUCACION FORMAL', '1'), (2, '05', 'SECUNDARIA COMPLETA', '2'), (3, '07', 'TECNICA COMPLETA', '3'), (4, '11', 'UNIVERSITARIA COMPLETA', '4');
+INSERT INTO TNACIONALIDADES (id_nacionalidad, c_nacionalidad, t_nacionalidad, flag, c_id_nacionalidad, t_flag, t_nacionalidad_abrev) VALUES
+(1, '9589', 'PERU', 1, '1', 'SI', 'PERUANA'), (2, '9850', 'VENEZUELA', 1, '2', 'SI', 'VENEZOLANA'), (3, '9211', 'COLOMBIA', 1, '3', 'SI', 'COLOMBIANA');
+INSERT INTO TTITULO_PERSONA (id_titulo_persona, c_titulo_persona, t_titulo_persona, t_el_la, c_id_titulo_persona) VALUES
+(1, '01', 'SR.', 'EL', '1'), (2, '02', 'SRA.', 'LA', '2'), (3, '03', 'SRTA.', 'LA', '3');
+
+-- SUNAT's lists that the payroll-type, contract-type and pension-fund tables name (c_id_ is the id
+-- as text, the combos' value), and the payroll pay periods.
+INSERT INTO TFORMA_PAGO_PLANILLA (id_forma_pago_planilla, c_forma_pago_planilla, t_forma_pago_planilla, c_id_forma_pago_planilla) VALUES
+(1, '01', 'MENSUAL', '1'), (2, '02', 'QUINCENAL', '2'), (3, '03', 'SEMANAL', '3');
+INSERT INTO TSUNAT_REGIMEN_PENSIONARIO (id_sunat_tipo_pension, c_sunat_tipo_pension, t_sunat_tipo_pension, c_id_sunat_tipo_pension) VALUES
+(1, '02', 'DECRETO LEY 19990 - SISTEMA NACIONAL DE PENSIONES - ONP', '1'), (2, '21', 'SPP INTEGRA', '2'), (3, '23', 'SPP PROFUTURO', '3'),
+(4, '24', 'SPP PRIMA', '4'), (5, '25', 'SPP HABITAT', '5');
+INSERT INTO TSUNAT_TIPOS_CONTRATO (id_sunat_tipo_contrato, c_sunat_tipo_contrato, t_sunat_tipo_contrato, c_id_sunat_tipo_contrato) VALUES
+(1, '01', 'A PLAZO INDETERMINADO - D.LEG. 728', '1'), (2, '02', 'A TIEMPO PARCIAL', '2'), (3, '03', 'POR INICIO O INCREMENTO DE ACTIVIDAD', '3'),
+(4, '09', 'PARA OBRA DETERMINADA O SERVICIO ESPECIFICO', '4');
+INSERT INTO TSUNAT_TIPOS_PLANILLA (id_sunat_tipo_planilla, c_sunat_tipo_planilla, t_sunat_tipo_planilla, c_id_sunat_tipo_planilla) VALUES
+(1, '01', 'PLANILLA DE EMPLEADOS', '1'), (2, '02', 'PLANILLA DE OBREROS', '2');

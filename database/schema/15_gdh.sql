@@ -67,7 +67,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TCARGOS_CONSULTA //
 CREATE PROCEDURE USP_TCARGOS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_cargo, t.c_empresa, t.c_cargo, t.t_cargo, t.flag, t.c_id_cargo, t.t_flag, t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, t.c_id_sunat_cargo, t.t_abrev_cargo
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_cargo, t.c_empresa, t.c_cargo, t.t_cargo, t.flag, CAST(t.id_cargo AS CHAR) AS c_id_cargo, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_cargo, IFNULL((SELECT r.c_sunat_cargo FROM TSUNAT_CARGOS r WHERE r.id_sunat_cargo = t.id_sunat_cargo LIMIT 1), '') AS c_sunat_cargo, IFNULL((SELECT r.t_sunat_cargo FROM TSUNAT_CARGOS r WHERE r.id_sunat_cargo = t.id_sunat_cargo LIMIT 1), '') AS t_sunat_cargo, CAST(t.id_sunat_cargo AS CHAR) AS c_id_sunat_cargo, t.t_abrev_cargo
       FROM TCARGOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cargo = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -396,7 +397,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_AFP_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_AFP_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_tipo_afp, t.c_empresa, t.c_tipo_afp, t.t_tipo_afp, t.flag, t.c_id_tipo_afp, t.t_flag, t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, t.c_id_sunat_tipo_pension, t.t_abrev
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_afp, t.c_empresa, t.c_tipo_afp, t.t_tipo_afp, t.flag, CAST(t.id_tipo_afp AS CHAR) AS c_id_tipo_afp, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_pension, IFNULL((SELECT r.c_sunat_tipo_pension FROM TSUNAT_REGIMEN_PENSIONARIO r WHERE r.id_sunat_tipo_pension = t.id_sunat_tipo_pension LIMIT 1), '') AS c_sunat_tipo_pension, IFNULL((SELECT r.t_sunat_tipo_pension FROM TSUNAT_REGIMEN_PENSIONARIO r WHERE r.id_sunat_tipo_pension = t.id_sunat_tipo_pension LIMIT 1), '') AS t_sunat_tipo_pension, CAST(t.id_sunat_tipo_pension AS CHAR) AS c_id_sunat_tipo_pension, t.t_abrev
       FROM TTIPO_AFP t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_afp = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -481,7 +483,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_CLASE VARCHAR(250))
 BEGIN
-    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, t.c_id_tipo_concepto_planilla, t.t_flag, t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, t.c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, t.c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, t.c_id_clase_concepto_planilla, t.t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.para_essalud, t.para_cts, t.para_vacaciones, t.para_gratificacion, t.para_renta5ta, t.para_planillafijo, t.para_planillavariable, t.para_utilidades, t.para_subsidios
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, CAST(t.id_tipo_concepto_planilla AS CHAR) AS c_id_tipo_concepto_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_concepto_planilla, IFNULL((SELECT r.c_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS c_sunat_tipo_concepto_planilla, IFNULL((SELECT r.t_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, IFNULL((SELECT r.c_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS c_tipo_calculo_concepto_planilla, IFNULL((SELECT r.t_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_clase_concepto_planilla, t.t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.para_essalud, t.para_cts, t.para_vacaciones, t.para_gratificacion, t.para_renta5ta, t.para_planillafijo, t.para_planillavariable, t.para_utilidades, t.para_subsidios
       FROM TTIPO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -541,7 +544,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONTRATO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CONTRATO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_contrato, t.c_empresa, t.c_tipo_contrato, t.t_tipo_contrato, t.flag, t.c_id_tipo_contrato, t.t_flag, t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, t.c_id_sunat_tipo_contrato, t.t_titulo_contrato
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_contrato, t.c_empresa, t.c_tipo_contrato, t.t_tipo_contrato, t.flag, CAST(t.id_tipo_contrato AS CHAR) AS c_id_tipo_contrato, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_contrato, IFNULL((SELECT r.c_sunat_tipo_contrato FROM TSUNAT_TIPOS_CONTRATO r WHERE r.id_sunat_tipo_contrato = t.id_sunat_tipo_contrato LIMIT 1), '') AS c_sunat_tipo_contrato, IFNULL((SELECT r.t_sunat_tipo_contrato FROM TSUNAT_TIPOS_CONTRATO r WHERE r.id_sunat_tipo_contrato = t.id_sunat_tipo_contrato LIMIT 1), '') AS t_sunat_tipo_contrato, CAST(t.id_sunat_tipo_contrato AS CHAR) AS c_id_sunat_tipo_contrato, t.t_titulo_contrato
       FROM TTIPO_CONTRATO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_contrato = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -606,7 +610,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_ESTABLECIMIENTO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_ESTABLECIMIENTO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_establecimiento, t.c_empresa, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.flag, t.c_id_tipo_establecimiento, t.t_flag, t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, t.c_id_sunat_tipo_establecimiento, t.t_abrev, t.c_codigo_sunat, t.t_clasificacion_sunat, t.t_identificador_local, t.id_tipo_horario, t.c_tipo_horario, t.t_tipo_horario
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_establecimiento, t.c_empresa, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.flag, CAST(t.id_tipo_establecimiento AS CHAR) AS c_id_tipo_establecimiento, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_establecimiento, IFNULL((SELECT r.c_sunat_tipo_establecimiento FROM TSUNAT_TIPO_ESTABLECIMIENTO r WHERE r.id_sunat_tipo_establecimiento = t.id_sunat_tipo_establecimiento LIMIT 1), '') AS c_sunat_tipo_establecimiento, IFNULL((SELECT r.t_sunat_tipo_establecimiento FROM TSUNAT_TIPO_ESTABLECIMIENTO r WHERE r.id_sunat_tipo_establecimiento = t.id_sunat_tipo_establecimiento LIMIT 1), '') AS t_sunat_tipo_establecimiento, CAST(t.id_sunat_tipo_establecimiento AS CHAR) AS c_id_sunat_tipo_establecimiento, t.t_abrev, t.c_codigo_sunat, t.t_clasificacion_sunat, t.t_identificador_local, t.id_tipo_horario, IFNULL((SELECT r.c_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario LIMIT 1), '') AS c_tipo_horario, IFNULL((SELECT r.t_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario LIMIT 1), '') AS t_tipo_horario
       FROM TTIPO_ESTABLECIMIENTO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_establecimiento = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -773,7 +778,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_planilla, t.c_empresa, t.c_tipo_planilla, t.t_tipo_planilla, t.flag, t.c_id_tipo_planilla, t.t_flag, t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, t.c_id_sunat_tipo_planilla, t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.c_id_forma_pago_planilla, t.t_descripcion_boleta
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_planilla, t.c_empresa, t.c_tipo_planilla, t.t_tipo_planilla, t.flag, CAST(t.id_tipo_planilla AS CHAR) AS c_id_tipo_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_planilla, IFNULL((SELECT r.c_sunat_tipo_planilla FROM TSUNAT_TIPOS_PLANILLA r WHERE r.id_sunat_tipo_planilla = t.id_sunat_tipo_planilla LIMIT 1), '') AS c_sunat_tipo_planilla, IFNULL((SELECT r.t_sunat_tipo_planilla FROM TSUNAT_TIPOS_PLANILLA r WHERE r.id_sunat_tipo_planilla = t.id_sunat_tipo_planilla LIMIT 1), '') AS t_sunat_tipo_planilla, CAST(t.id_sunat_tipo_planilla AS CHAR) AS c_id_sunat_tipo_planilla, t.id_forma_pago_planilla, IFNULL((SELECT r.c_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS c_forma_pago_planilla, IFNULL((SELECT r.t_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS t_forma_pago_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla, t.t_descripcion_boleta
       FROM TTIPO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)

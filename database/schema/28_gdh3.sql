@@ -945,17 +945,18 @@ DELIMITER //
 -- id 0 and blank texts.
 CREATE OR REPLACE PROCEDURE USP_CARGA_COMBOS_ABC_TRABAJADORES(IN empresa VARCHAR(250))
 BEGIN
-    WITH doc AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_ctacte_tipo_documento) AS n, x.id_ctacte_tipo_documento AS id, x.c_ctacte_tipo_documento AS v0, x.t_ctacte_tipo_documento AS v1, x.c_ctacte_tipo_documento AS v2 FROM TCTACTE_TIPO_DOCUMENTO x),
-    civ AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_civil) AS n, x.id_estado_civil AS id, x.c_estado_civil AS v0, x.t_estado_civil AS v1, x.c_id_estado_civil AS v2 FROM TESTADO_CIVIL x),
+    -- Each list's c_id_ column is its id as text: the combos' value, which the save turns back into the id.
+    WITH doc AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_ctacte_tipo_documento) AS n, x.id_ctacte_tipo_documento AS id, x.c_ctacte_tipo_documento AS v0, x.t_ctacte_tipo_documento AS v1, CAST(x.id_ctacte_tipo_documento AS CHAR) AS v2 FROM TCTACTE_TIPO_DOCUMENTO x),
+    civ AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_civil) AS n, x.id_estado_civil AS id, x.c_estado_civil AS v0, x.t_estado_civil AS v1, CAST(x.id_estado_civil AS CHAR) AS v2 FROM TESTADO_CIVIL x),
     con AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_contrato) AS n, x.id_estado_contrato AS id, x.c_estado_contrato AS v0, x.t_estado_contrato AS v1 FROM TESTADO_CONTRATO x),
-    tra AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_trabajador) AS n, x.id_estado_trabajador AS id, x.c_estado_trabajador AS v0, x.t_estado_trabajador AS v1, x.c_id_estado_trabajador AS v2 FROM TESTADO_TRABAJADOR x),
-    san AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_grupo_sanguineo) AS n, x.id_grupo_sanguineo AS id, x.c_grupo_sanguineo AS v0, x.t_grupo_sanguineo AS v1, x.c_id_grupo_sanguineo AS v2 FROM TTIPO_GRUPO_SANGUINEO x),
-    sal AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_regimen_salud) AS n, x.id_regimen_salud AS id, x.c_regimen_salud AS v0, x.t_regimen_salud AS v1, x.c_id_regimen_salud AS v2 FROM TSUNAT_REGIMEN_SALUD x),
-    ban AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_sunat_banco) AS n, x.id_sunat_banco AS id, x.tsbc_codigo AS v0, x.tsbc_descripcion AS v1, x.tsbc_codigo AS v2 FROM TSUNAT_BANCOS x),
-    afp AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_afp) AS n, x.id_tipo_afp AS id, x.c_tipo_afp AS v0, x.t_tipo_afp AS v1, x.c_tipo_afp AS v2 FROM TTIPO_AFP x WHERE x.c_empresa = empresa),
-    dep AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_deposito_planilla) AS n, x.id_tipo_deposito_planilla AS id, x.c_tipo_deposito_planilla AS v0, x.t_tipo_deposito_planilla AS v1, x.c_id_tipo_deposito_planilla AS v2 FROM TTIPO_DEPOSITO_PLANILLA x),
-    sex AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_sexo) AS n, x.id_tipo_sexo AS id, x.c_tipo_sexo AS v0, x.t_tipo_sexo AS v1, x.c_tipo_sexo AS v2 FROM TTIPO_SEXO x),
-    uni AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_unidad_operativa) AS n, x.id_unidad_operativa AS id, x.c_unidad_operativa AS v0, x.t_unidad_operativa AS v1, x.c_unidad_operativa AS v2 FROM TUNIDAD_OPERATIVA x WHERE x.c_empresa = empresa),
+    tra AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_estado_trabajador) AS n, x.id_estado_trabajador AS id, x.c_estado_trabajador AS v0, x.t_estado_trabajador AS v1, CAST(x.id_estado_trabajador AS CHAR) AS v2 FROM TESTADO_TRABAJADOR x),
+    san AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_grupo_sanguineo) AS n, x.id_grupo_sanguineo AS id, x.c_grupo_sanguineo AS v0, x.t_grupo_sanguineo AS v1, CAST(x.id_grupo_sanguineo AS CHAR) AS v2 FROM TTIPO_GRUPO_SANGUINEO x),
+    sal AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_regimen_salud) AS n, x.id_regimen_salud AS id, x.c_regimen_salud AS v0, x.t_regimen_salud AS v1, CAST(x.id_regimen_salud AS CHAR) AS v2 FROM TSUNAT_REGIMEN_SALUD x),
+    ban AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_sunat_banco) AS n, x.id_sunat_banco AS id, x.tsbc_codigo AS v0, x.tsbc_descripcion AS v1, CAST(x.id_sunat_banco AS CHAR) AS v2 FROM TSUNAT_BANCOS x),
+    afp AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_afp) AS n, x.id_tipo_afp AS id, x.c_tipo_afp AS v0, x.t_tipo_afp AS v1, CAST(x.id_tipo_afp AS CHAR) AS v2 FROM TTIPO_AFP x WHERE x.c_empresa = empresa),
+    dep AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_deposito_planilla) AS n, x.id_tipo_deposito_planilla AS id, x.c_tipo_deposito_planilla AS v0, x.t_tipo_deposito_planilla AS v1, CAST(x.id_tipo_deposito_planilla AS CHAR) AS v2 FROM TTIPO_DEPOSITO_PLANILLA x),
+    sex AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_tipo_sexo) AS n, x.id_tipo_sexo AS id, x.c_tipo_sexo AS v0, x.t_tipo_sexo AS v1, CAST(x.id_tipo_sexo AS CHAR) AS v2 FROM TTIPO_SEXO x),
+    uni AS (SELECT ROW_NUMBER() OVER (ORDER BY x.id_unidad_operativa) AS n, x.id_unidad_operativa AS id, x.c_unidad_operativa AS v0, x.t_unidad_operativa AS v1, CAST(x.id_unidad_operativa AS CHAR) AS v2 FROM TUNIDAD_OPERATIVA x WHERE x.c_empresa = empresa),
     f AS (SELECT n FROM doc UNION SELECT n FROM civ UNION SELECT n FROM con UNION SELECT n FROM tra UNION SELECT n FROM san UNION SELECT n FROM sal UNION SELECT n FROM ban UNION SELECT n FROM afp UNION SELECT n FROM dep UNION SELECT n FROM sex UNION SELECT n FROM uni UNION SELECT 1)
     SELECT IFNULL(doc.id, 0) AS id_ctacte_tipo_documento, IFNULL(doc.v0, '') AS c_ctacte_tipo_documento, IFNULL(doc.v1, '') AS t_ctacte_tipo_documento, IFNULL(doc.v2, '') AS c_id_ctacte_tipo_documento,
            IFNULL(civ.id, 0) AS id_estado_civil, IFNULL(civ.v0, '') AS c_estado_civil, IFNULL(civ.v1, '') AS t_estado_civil, IFNULL(civ.v2, '') AS c_id_estado_civil,
