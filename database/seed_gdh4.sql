@@ -66,3 +66,12 @@ INSERT INTO TSUNAT_TIPOS_CONTRATO (id_sunat_tipo_contrato, c_sunat_tipo_contrato
 (4, '09', 'PARA OBRA DETERMINADA O SERVICIO ESPECIFICO', '4');
 INSERT INTO TSUNAT_TIPOS_PLANILLA (id_sunat_tipo_planilla, c_sunat_tipo_planilla, t_sunat_tipo_planilla, c_id_sunat_tipo_planilla) VALUES
 (1, '01', 'PLANILLA DE EMPLEADOS', '1'), (2, '02', 'PLANILLA DE OBREROS', '2');
+
+-- The kinds of calculation a payroll concept takes, and SUNAT's payroll concepts (PLAME table 22)
+-- that a concept names.
+INSERT INTO TTIPO_CALCULO_CONCEPTO_PLANILLA (id_tipo_calculo_concepto_planilla, c_tipo_calculo_concepto_planilla, t_tipo_calculo_concepto_planilla, c_id_tipo_calculo_concepto_planilla) VALUES
+(1, '01', 'MONTO FIJO', '1'), (2, '02', 'POR DIAS LABORADOS', '2'), (3, '03', 'PORCENTAJE', '3');
+INSERT INTO TSUNAT_TIPO_CONCEPTO_PLANILLA (id_sunat_tipo_concepto_planilla, c_sunat_tipo_concepto_planilla, t_sunat_tipo_concepto_planilla, c_id_sunat_tipo_concepto_planilla) VALUES
+(1, '0121', 'REMUNERACION O JORNAL BASICO', '1'), (2, '0201', 'ASIGNACION FAMILIAR', '2'), (3, '0105', 'TRABAJO EN SOBRETIEMPO (HORAS EXTRAS) 25%', '3'),
+(4, '0406', 'GRATIFICACIONES DE FIESTAS PATRIAS Y NAVIDAD', '4'), (5, '0607', 'SISTEMA NACIONAL DE PENSIONES - D.L. 19990', '5'),
+(6, '0608', 'SPP - APORTACION OBLIGATORIA', '6'), (7, '0701', 'ADELANTO', '7'), (8, '0804', 'ESSALUD SEGURO REGULAR TRABAJADOR', '8');

@@ -214,7 +214,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TDIVISION_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TDIVISION_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.flag, t.c_id_division_planilla, t.t_flag
+    SELECT t.id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.flag, CAST(t.id_division_planilla AS CHAR) AS c_id_division_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag
       FROM TDIVISION_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_division_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_division_planilla = LP_C_CODIGO)
@@ -339,7 +339,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TMOTIVOS_CESE_CONSULTA //
 CREATE PROCEDURE USP_TMOTIVOS_CESE_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, t.c_id_motivo_cese, t.t_flag, t.id_sunat_motivo_cese, t.c_sunat_motivo_cese, t.t_sunat_motivo_cese, t.c_id_sunat_motivo_cese
+    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, CAST(t.id_motivo_cese AS CHAR) AS c_id_motivo_cese, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_motivo_cese, t.c_sunat_motivo_cese, t.t_sunat_motivo_cese, CAST(t.id_sunat_motivo_cese AS CHAR) AS c_id_sunat_motivo_cese
       FROM TMOTIVOS_CESE t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_motivo_cese = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_motivo_cese = LP_C_CODIGO)
@@ -662,7 +662,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_GRUPO_SANGUINEO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_GRUPO_SANGUINEO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_grupo_sanguineo, t.c_grupo_sanguineo, t.t_grupo_sanguineo, t.c_id_grupo_sanguineo
+    SELECT t.id_grupo_sanguineo, t.c_grupo_sanguineo, t.t_grupo_sanguineo, CAST(t.id_grupo_sanguineo AS CHAR) AS c_id_grupo_sanguineo
       FROM TTIPO_GRUPO_SANGUINEO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_grupo_sanguineo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_grupo_sanguineo = LP_C_CODIGO)
@@ -716,7 +716,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, t.c_tipo_establecimiento, t.t_tipo_establecimiento
+    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, CAST(t.id_tipo_horario_trabajador AS CHAR) AS c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, t.c_tipo_establecimiento, t.t_tipo_establecimiento
       FROM TTIPO_HORARIO_TRABAJADOR t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_horario_trabajador = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_horario_trabajador = LP_C_CODIGO)
@@ -915,7 +915,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ID_TIPO_DOCUMENTO VARCHAR(250), IN LP_NUM_DOCU_IDEN VARCHAR(250), IN LP_NORDEN INT)
 BEGIN
-    SELECT t.id_trabajador, t.c_empresa, t.c_trabajador, t.t_trabajador, t.t_apepat, t.t_apemat, t.t_nombres, t.id_ctacte_tipo_documento, t.c_documento, t.t_direccion, t.c_ubideo_dep, t.c_ubideo_prov, t.c_ubideo_dist, t.t_ubideo_dep, t.t_ubideo_prov, t.t_ubideo_dist, t.id_estado_civil, t.id_sexo, t.f_nacimiento, t.f_ingreso, t.id_estado_trabajador, t.id_ccosto, t.id_cargo, t.f_afiliacion, t.c_ctacte_afiliacion, t.c_salud, t.f_afiliacion_salud, t.id_nivel_educacion, t.flag_discapacidad, t.id_establecimiento, t.t_observaciones, t.t_foto, t.c_centro_costo, t.t_centro_costo, t.c_cargo, t.t_cargo, t.id_tipo_afp, t.c_tipo_afp, t.t_tipo_afp, t.t_email, t.t_telefonos, t.id_sunat_banco_pago, t.id_sunat_banco_cts, t.c_cta_banco_pago, t.c_cta_banco_cts, t.f_cese, t.id_nivel_educativo, t.id_grupo_sanguineo, t.id_tipo_deposito_planilla, t.c_id_sunat_banco_pago, t.c_id_sunat_banco_cts, t.id_regimen_salud, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.t_foto_original, t.id_unidad_operativa, t.c_unidad_operativa, t.t_unidad_operativa, t.t_referencia_direccion, t.c_nivel_educativo, t.t_nivel_educativo, t.t_banco_cts, t.id_tipo_planilla, t.id_titulo_persona, t.c_id_titulo_persona, t.t_titulo_persona, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.id_banco_cta_propia, t.c_banco_cta_propia, t.t_banco_cta_propia, t.t_cuenta_propia, t.t_cuenta_propia_cci, t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.c_id_ctacte_tipo_documento, t.c_id_estado_civil, t.c_id_sexo, t.c_id_cargo, t.c_id_tipo_afp, t.c_id_nivel_educacion, t.c_id_grupo_sanguineo, t.c_id_regimen_salud, t.c_id_tipo_deposito_planilla, t.c_id_estado_trabajador, t.c_id_establecimiento, t.c_id_nivel_educativo, t.tipo_comision_afp, t.calculo_cts, t.segurovida, t.id_tipo_trabajador, t.id_regimen_laboral, t.c_regimen_laboral, t.t_regimen_laboral
+    -- The ids as text (the combos' values) and the codes and names of what the worker refers to are read from their tables.
+    SELECT t.id_trabajador, t.c_empresa, t.c_trabajador, t.t_trabajador, t.t_apepat, t.t_apemat, t.t_nombres, t.id_ctacte_tipo_documento, t.c_documento, t.t_direccion, t.c_ubideo_dep, t.c_ubideo_prov, t.c_ubideo_dist, t.t_ubideo_dep, t.t_ubideo_prov, t.t_ubideo_dist, t.id_estado_civil, t.id_sexo, t.f_nacimiento, t.f_ingreso, t.id_estado_trabajador, t.id_ccosto, t.id_cargo, t.f_afiliacion, t.c_ctacte_afiliacion, t.c_salud, t.f_afiliacion_salud, t.id_nivel_educacion, t.flag_discapacidad, t.id_establecimiento, t.t_observaciones, t.t_foto, IFNULL((SELECT r.c_centro_costo FROM TCENTRO_COSTO r WHERE r.id_centro_costo = t.id_ccosto LIMIT 1), '') AS c_centro_costo, IFNULL((SELECT r.t_centro_costo FROM TCENTRO_COSTO r WHERE r.id_centro_costo = t.id_ccosto LIMIT 1), '') AS t_centro_costo, IFNULL((SELECT r.c_cargo FROM TCARGOS r WHERE r.id_cargo = t.id_cargo LIMIT 1), '') AS c_cargo, IFNULL((SELECT r.t_cargo FROM TCARGOS r WHERE r.id_cargo = t.id_cargo LIMIT 1), '') AS t_cargo, t.id_tipo_afp, IFNULL((SELECT r.c_tipo_afp FROM TTIPO_AFP r WHERE r.id_tipo_afp = t.id_tipo_afp LIMIT 1), '') AS c_tipo_afp, IFNULL((SELECT r.t_tipo_afp FROM TTIPO_AFP r WHERE r.id_tipo_afp = t.id_tipo_afp LIMIT 1), '') AS t_tipo_afp, t.t_email, t.t_telefonos, t.id_sunat_banco_pago, t.id_sunat_banco_cts, t.c_cta_banco_pago, t.c_cta_banco_cts, t.f_cese, t.id_nivel_educativo, t.id_grupo_sanguineo, t.id_tipo_deposito_planilla, CAST(t.id_sunat_banco_pago AS CHAR) AS c_id_sunat_banco_pago, CAST(t.id_sunat_banco_cts AS CHAR) AS c_id_sunat_banco_cts, t.id_regimen_salud, IFNULL((SELECT r.c_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_establecimiento LIMIT 1), '') AS c_tipo_establecimiento, IFNULL((SELECT r.t_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_establecimiento LIMIT 1), '') AS t_tipo_establecimiento, t.t_foto_original, t.id_unidad_operativa, IFNULL((SELECT r.c_unidad_operativa FROM TUNIDAD_OPERATIVA r WHERE r.id_unidad_operativa = t.id_unidad_operativa LIMIT 1), '') AS c_unidad_operativa, IFNULL((SELECT r.t_unidad_operativa FROM TUNIDAD_OPERATIVA r WHERE r.id_unidad_operativa = t.id_unidad_operativa LIMIT 1), '') AS t_unidad_operativa, t.t_referencia_direccion, IFNULL((SELECT r.c_nivel_educativo FROM TSUNAT_NIVEL_EDUCATIVO r WHERE r.id_nivel_educativo = t.id_nivel_educativo LIMIT 1), '') AS c_nivel_educativo, IFNULL((SELECT r.t_nivel_educativo FROM TSUNAT_NIVEL_EDUCATIVO r WHERE r.id_nivel_educativo = t.id_nivel_educativo LIMIT 1), '') AS t_nivel_educativo, IFNULL((SELECT r.tsbc_descripcion FROM TSUNAT_BANCOS r WHERE r.id_sunat_banco = t.id_sunat_banco_cts LIMIT 1), '') AS t_banco_cts, t.id_tipo_planilla, t.id_titulo_persona, CAST(t.id_titulo_persona AS CHAR) AS c_id_titulo_persona, IFNULL((SELECT r.t_titulo_persona FROM TTITULO_PERSONA r WHERE r.id_titulo_persona = t.id_titulo_persona LIMIT 1), '') AS t_titulo_persona, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.id_banco_cta_propia, IFNULL((SELECT r.c_banco FROM TBANCO r WHERE r.id_banco = t.id_banco_cta_propia LIMIT 1), '') AS c_banco_cta_propia, IFNULL((SELECT r.t_banco FROM TBANCO r WHERE r.id_banco = t.id_banco_cta_propia LIMIT 1), '') AS t_banco_cta_propia, t.t_cuenta_propia, t.t_cuenta_propia_cci, t.id_nacionalidad, IFNULL((SELECT r.c_nacionalidad FROM TNACIONALIDADES r WHERE r.id_nacionalidad = t.id_nacionalidad LIMIT 1), '') AS c_nacionalidad, IFNULL((SELECT r.t_nacionalidad FROM TNACIONALIDADES r WHERE r.id_nacionalidad = t.id_nacionalidad LIMIT 1), '') AS t_nacionalidad, CAST(t.id_ctacte_tipo_documento AS CHAR) AS c_id_ctacte_tipo_documento, CAST(t.id_estado_civil AS CHAR) AS c_id_estado_civil, CAST(t.id_sexo AS CHAR) AS c_id_sexo, CAST(t.id_cargo AS CHAR) AS c_id_cargo, CAST(t.id_tipo_afp AS CHAR) AS c_id_tipo_afp, CAST(t.id_nivel_educacion AS CHAR) AS c_id_nivel_educacion, CAST(t.id_grupo_sanguineo AS CHAR) AS c_id_grupo_sanguineo, CAST(t.id_regimen_salud AS CHAR) AS c_id_regimen_salud, CAST(t.id_tipo_deposito_planilla AS CHAR) AS c_id_tipo_deposito_planilla, CAST(t.id_estado_trabajador AS CHAR) AS c_id_estado_trabajador, CAST(t.id_establecimiento AS CHAR) AS c_id_establecimiento, CAST(t.id_nivel_educativo AS CHAR) AS c_id_nivel_educativo, t.tipo_comision_afp, t.calculo_cts, t.segurovida, t.id_tipo_trabajador, t.id_regimen_laboral, IFNULL((SELECT r.codigo FROM sunat.sunat_regimen_laboral r WHERE r.id_regimen_laboral = t.id_regimen_laboral LIMIT 1), '') AS c_regimen_laboral, IFNULL((SELECT r.nombre FROM sunat.sunat_regimen_laboral r WHERE r.id_regimen_laboral = t.id_regimen_laboral LIMIT 1), '') AS t_regimen_laboral
       FROM TTRABAJADORES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_trabajador = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1079,7 +1080,7 @@ CREATE TABLE IF NOT EXISTS TCLASE_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_clase_concepto_planilla, t.c_clase_concepto_planilla, t.t_clase_concepto_planilla, t.c_id_Clase_concepto_planilla
+    SELECT t.id_clase_concepto_planilla, t.c_clase_concepto_planilla, t.t_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_Clase_concepto_planilla
       FROM TCLASE_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_clase_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_clase_concepto_planilla = LP_C_CODIGO)
@@ -1317,7 +1318,7 @@ CREATE TABLE IF NOT EXISTS TCTS_TIPO (
 DROP PROCEDURE IF EXISTS USP_TCTS_TIPO_CONSULTA //
 CREATE PROCEDURE USP_TCTS_TIPO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_cts, t.c_tipo_cts, t.t_tipo_cts, t.flag, t.c_id_tipo_cts, t.t_flag, t.mes_ini, t.mes_fin
+    SELECT t.id_tipo_cts, t.c_tipo_cts, t.t_tipo_cts, t.flag, CAST(t.id_tipo_cts AS CHAR) AS c_id_tipo_cts, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.mes_ini, t.mes_fin
       FROM TCTS_TIPO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_cts = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_cts = LP_C_CODIGO)
@@ -1356,7 +1357,7 @@ CREATE TABLE IF NOT EXISTS TESTADO_TRABAJADOR (
 DROP PROCEDURE IF EXISTS USP_TESTADO_TRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TESTADO_TRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_estado_trabajador, t.c_estado_trabajador, t.t_estado_trabajador, t.c_id_estado_trabajador
+    SELECT t.id_estado_trabajador, t.c_estado_trabajador, t.t_estado_trabajador, CAST(t.id_estado_trabajador AS CHAR) AS c_id_estado_trabajador
       FROM TESTADO_TRABAJADOR t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_estado_trabajador = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_estado_trabajador = LP_C_CODIGO)
@@ -1376,7 +1377,7 @@ CREATE TABLE IF NOT EXISTS TFORMA_PAGO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TFORMA_PAGO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TFORMA_PAGO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.c_id_forma_pago_planilla
+    SELECT t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla
       FROM TFORMA_PAGO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_forma_pago_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_forma_pago_planilla = LP_C_CODIGO)
@@ -1399,7 +1400,7 @@ CREATE TABLE IF NOT EXISTS TGRATIFICACION_TIPO (
 DROP PROCEDURE IF EXISTS USP_TGRATIFICACION_TIPO_CONSULTA //
 CREATE PROCEDURE USP_TGRATIFICACION_TIPO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_gratificacion, t.c_tipo_gratificacion, t.t_tipo_gratificacion, t.flag, t.c_id_tipo_gratificacion, t.t_flag
+    SELECT t.id_tipo_gratificacion, t.c_tipo_gratificacion, t.t_tipo_gratificacion, t.flag, CAST(t.id_tipo_gratificacion AS CHAR) AS c_id_tipo_gratificacion, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag
       FROM TGRATIFICACION_TIPO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_gratificacion = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_gratificacion = LP_C_CODIGO)
@@ -1422,7 +1423,7 @@ CREATE TABLE IF NOT EXISTS TNACIONALIDADES (
 DROP PROCEDURE IF EXISTS USP_TNACIONALIDADES_CONSULTA //
 CREATE PROCEDURE USP_TNACIONALIDADES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.flag, t.c_id_nacionalidad, t.t_flag, t.t_nacionalidad_abrev
+    SELECT t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.flag, CAST(t.id_nacionalidad AS CHAR) AS c_id_nacionalidad, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.t_nacionalidad_abrev
       FROM TNACIONALIDADES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_nacionalidad = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_nacionalidad = LP_C_CODIGO)
@@ -1483,7 +1484,7 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS (
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_CONSULTA //
 CREATE PROCEDURE USP_TPLANILLAS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250), IN LP_ID_TIPO_PLANILLA INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_planilla, t.c_empresa, t.cperiodo, t.mes, t.id_tipo_planilla, t.id_division_planilla, t.id_forma_pago_planilla, t.c_planilla, t.t_planilla, t.f_inicio, t.f_termino, t.cierre_3p, t.flag_3p, t.c_tipo_planilla, t.t_tipo_planilla, t.c_id_forma_pago_planilla, t.c_id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.t_flag, t.t_mes
+    SELECT t.id_planilla, t.c_empresa, t.cperiodo, t.mes, t.id_tipo_planilla, t.id_division_planilla, t.id_forma_pago_planilla, t.c_planilla, t.t_planilla, t.f_inicio, t.f_termino, t.cierre_3p, t.flag_3p, t.c_tipo_planilla, t.t_tipo_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla, CAST(t.id_division_planilla AS CHAR) AS c_id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.t_flag, t.t_mes
       FROM TPLANILLAS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1543,7 +1544,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_CARGOS (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_CARGOS_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_CARGOS_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, t.c_id_sunat_cargo
+    SELECT t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, CAST(t.id_sunat_cargo AS CHAR) AS c_id_sunat_cargo
       FROM TSUNAT_CARGOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_cargo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_cargo = LP_C_CODIGO)
@@ -1600,7 +1601,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_NIVEL_EDUCATIVO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_nivel_educativo, t.c_nivel_educativo, t.t_nivel_educativo, t.c_id_nivel_educativo
+    SELECT t.id_nivel_educativo, t.c_nivel_educativo, t.t_nivel_educativo, CAST(t.id_nivel_educativo AS CHAR) AS c_id_nivel_educativo
       FROM TSUNAT_NIVEL_EDUCATIVO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_nivel_educativo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_nivel_educativo = LP_C_CODIGO)
@@ -1620,7 +1621,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_REGIMEN_PENSIONARIO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, t.c_id_sunat_tipo_pension
+    SELECT t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, CAST(t.id_sunat_tipo_pension AS CHAR) AS c_id_sunat_tipo_pension
       FROM TSUNAT_REGIMEN_PENSIONARIO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_pension = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_pension = LP_C_CODIGO)
@@ -1640,7 +1641,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPOS_CONTRATO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPOS_CONTRATO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPOS_CONTRATO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, t.c_id_sunat_tipo_contrato
+    SELECT t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, CAST(t.id_sunat_tipo_contrato AS CHAR) AS c_id_sunat_tipo_contrato
       FROM TSUNAT_TIPOS_CONTRATO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_contrato = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_contrato = LP_C_CODIGO)
@@ -1660,7 +1661,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPOS_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPOS_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, t.c_id_sunat_tipo_planilla
+    SELECT t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, CAST(t.id_sunat_tipo_planilla AS CHAR) AS c_id_sunat_tipo_planilla
       FROM TSUNAT_TIPOS_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_planilla = LP_C_CODIGO)
@@ -1680,7 +1681,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, t.c_id_sunat_tipo_concepto_planilla
+    SELECT t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla
       FROM TSUNAT_TIPO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_concepto_planilla = LP_C_CODIGO)
@@ -1701,7 +1702,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_ESTABLECIMIENTO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, t.c_id_sunat_tipo_establecimiento
+    SELECT t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, CAST(t.id_sunat_tipo_establecimiento AS CHAR) AS c_id_sunat_tipo_establecimiento
       FROM TSUNAT_TIPO_ESTABLECIMIENTO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_establecimiento = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_establecimiento = LP_C_CODIGO)
@@ -1722,7 +1723,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_SUSPENSION (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_SUSPENSION_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, t.c_id_sunat_tipo_suspension
+    SELECT t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, CAST(t.id_sunat_tipo_suspension AS CHAR) AS c_id_sunat_tipo_suspension
       FROM TSUNAT_TIPO_SUSPENSION t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_suspension = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_suspension = LP_C_CODIGO)
@@ -1781,7 +1782,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_CALCULO_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, t.c_id_tipo_calculo_concepto_planilla
+    SELECT t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla
       FROM TTIPO_CALCULO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_calculo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_calculo_concepto_planilla = LP_C_CODIGO)
@@ -1801,7 +1802,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_EVENTO_PERMISO (
 DROP PROCEDURE IF EXISTS USP_TTIPO_EVENTO_PERMISO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_EVENTO_PERMISO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso, t.c_id_tipo_evento_permiso
+    SELECT t.id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso, CAST(t.id_tipo_evento_permiso AS CHAR) AS c_id_tipo_evento_permiso
       FROM TTIPO_EVENTO_PERMISO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_evento_permiso = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_evento_permiso = LP_C_CODIGO)
@@ -1821,7 +1822,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_TASAS_LEGALES (
 DROP PROCEDURE IF EXISTS USP_TTIPO_TASAS_LEGALES_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_TASAS_LEGALES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_tasa_legal, t.c_tipo_tasa_legal, t.t_tipo_tasa_legal, t.c_id_tipo_tasa_legal
+    SELECT t.id_tipo_tasa_legal, t.c_tipo_tasa_legal, t.t_tipo_tasa_legal, CAST(t.id_tipo_tasa_legal AS CHAR) AS c_id_tipo_tasa_legal
       FROM TTIPO_TASAS_LEGALES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_tasa_legal = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_tasa_legal = LP_C_CODIGO)
@@ -1841,7 +1842,7 @@ CREATE TABLE IF NOT EXISTS TTITULO_PERSONA (
 DROP PROCEDURE IF EXISTS USP_TTITULO_PERSONA_CONSULTA //
 CREATE PROCEDURE USP_TTITULO_PERSONA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_titulo_persona, t.c_titulo_persona, t.t_titulo_persona, t.t_el_la, t.c_id_titulo_persona
+    SELECT t.id_titulo_persona, t.c_titulo_persona, t.t_titulo_persona, t.t_el_la, CAST(t.id_titulo_persona AS CHAR) AS c_id_titulo_persona
       FROM TTITULO_PERSONA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_titulo_persona = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_titulo_persona = LP_C_CODIGO)
@@ -1884,7 +1885,8 @@ CREATE TABLE IF NOT EXISTS TTRABAJADORES_CONTRATOS (
 DROP PROCEDURE IF EXISTS USP_TTRABAJADORES_CONTRATOS_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADORES_CONTRATOS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250))
 BEGIN
-    SELECT t.id_contrato, t.id_trabajador, t.c_empresa, t.c_contrato, t.f_inicio, t.f_termino, t.id_tipo_contrato, t.id_tipo_planilla, t.monto, t.flag_sctr, t.flag_vigente, t.t_observaciones, t.c_trabajador, t.c_tipo_contrato, t.c_tipo_planilla, t.t_flag_sctr, t.t_f_inicio, t.t_f_termino, t.t_flag_vigente, t.t_tipo_contrato, t.t_tipo_planilla, t.id_estado_contrato, t.c_estado_contrato, t.t_estado_contrato, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador
+    -- The codes and names of the contract's kind, payroll, state and schedule are read from their tables; dates and flags as the grid shows them.
+    SELECT t.id_contrato, t.id_trabajador, t.c_empresa, t.c_contrato, t.f_inicio, t.f_termino, t.id_tipo_contrato, t.id_tipo_planilla, t.monto, t.flag_sctr, t.flag_vigente, t.t_observaciones, t.c_trabajador, IFNULL((SELECT r.c_tipo_contrato FROM TTIPO_CONTRATO r WHERE r.id_tipo_contrato = t.id_tipo_contrato LIMIT 1), '') AS c_tipo_contrato, IFNULL((SELECT r.c_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS c_tipo_planilla, CASE WHEN t.flag_sctr = 1 THEN 'S' ELSE 'N' END AS t_flag_sctr, IFNULL(DATE_FORMAT(t.f_inicio, '%d/%m/%Y'), '') AS t_f_inicio, IFNULL(DATE_FORMAT(t.f_termino, '%d/%m/%Y'), '') AS t_f_termino, CASE WHEN t.flag_vigente = 1 THEN 'S' ELSE 'N' END AS t_flag_vigente, IFNULL((SELECT r.t_tipo_contrato FROM TTIPO_CONTRATO r WHERE r.id_tipo_contrato = t.id_tipo_contrato LIMIT 1), '') AS t_tipo_contrato, IFNULL((SELECT r.t_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS t_tipo_planilla, t.id_estado_contrato, IFNULL((SELECT r.c_estado_contrato FROM TESTADO_CONTRATO r WHERE r.id_estado_contrato = t.id_estado_contrato LIMIT 1), '') AS c_estado_contrato, IFNULL((SELECT r.t_estado_contrato FROM TESTADO_CONTRATO r WHERE r.id_estado_contrato = t.id_estado_contrato LIMIT 1), '') AS t_estado_contrato, t.id_tipo_horario_trabajador, IFNULL((SELECT r.c_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario_trabajador LIMIT 1), '') AS c_tipo_horario_trabajador, IFNULL((SELECT r.t_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario_trabajador LIMIT 1), '') AS t_tipo_horario_trabajador
       FROM TTRABAJADORES_CONTRATOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_contrato = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1914,7 +1916,8 @@ CREATE TABLE IF NOT EXISTS TTRABAJADORES_REMUNERACION (
 DROP PROCEDURE IF EXISTS USP_TTRABAJADORES_REMUNERACION_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADORES_REMUNERACION_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250), IN LP_ID_CONTRATO VARCHAR(250))
 BEGIN
-    SELECT t.id_remuneracion, t.id_contrato, t.id_tipo_concepto_planilla, t.monto, t.c_contrato, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.c_empresa, t.c_trabajador, t.fila_correlativo, t.flag_afecto_liquidacion, t.flag_afecto_contrato, t.t_flag_afecto_liquidacion, t.t_flag_afecto_contrato
+    -- The concept's code and name are read from its table; the flags as the grid shows them.
+    SELECT t.id_remuneracion, t.id_contrato, t.id_tipo_concepto_planilla, t.monto, t.c_contrato, IFNULL((SELECT r.c_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS c_tipo_concepto_planilla, IFNULL((SELECT r.t_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS t_tipo_concepto_planilla, t.c_empresa, t.c_trabajador, t.fila_correlativo, t.flag_afecto_liquidacion, t.flag_afecto_contrato, CASE WHEN t.flag_afecto_liquidacion = 1 THEN 'S' ELSE 'N' END AS t_flag_afecto_liquidacion, CASE WHEN t.flag_afecto_contrato = 1 THEN 'S' ELSE 'N' END AS t_flag_afecto_contrato
       FROM TTRABAJADORES_REMUNERACION t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_remuneracion = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
