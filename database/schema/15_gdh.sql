@@ -75,6 +75,7 @@ BEGIN
        AND (LP_C_CODIGO IS NULL OR t.c_cargo = LP_C_CODIGO)
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_cargo LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_cargo = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev_cargo = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_cargo ELSE t.c_cargo END;
 END //
 
@@ -406,6 +407,7 @@ BEGIN
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_afp LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_afp = LP_DESCRIPCION)
        AND (LP_C_CODIGO_LIKE IS NULL OR t.c_tipo_afp LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_afp ELSE t.c_tipo_afp END;
 END //
 
@@ -483,8 +485,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_CLASE VARCHAR(250))
 BEGIN
-    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
-    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, CAST(t.id_tipo_concepto_planilla AS CHAR) AS c_id_tipo_concepto_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_concepto_planilla, IFNULL((SELECT r.c_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS c_sunat_tipo_concepto_planilla, IFNULL((SELECT r.t_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, IFNULL((SELECT r.c_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS c_tipo_calculo_concepto_planilla, IFNULL((SELECT r.t_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_clase_concepto_planilla, t.t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.para_essalud, t.para_cts, t.para_vacaciones, t.para_gratificacion, t.para_renta5ta, t.para_planillafijo, t.para_planillavariable, t.para_utilidades, t.para_subsidios
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables; the para_ flags are the ppara_ columns the save writes.
+    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, CAST(t.id_tipo_concepto_planilla AS CHAR) AS c_id_tipo_concepto_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_concepto_planilla, IFNULL((SELECT r.c_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS c_sunat_tipo_concepto_planilla, IFNULL((SELECT r.t_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, IFNULL((SELECT r.c_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS c_tipo_calculo_concepto_planilla, IFNULL((SELECT r.t_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_clase_concepto_planilla, IFNULL((SELECT r.t_clase_concepto_planilla FROM TCLASE_CONCEPTO_PLANILLA r WHERE r.id_clase_concepto_planilla = t.id_clase_concepto_planilla LIMIT 1), '') AS t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.ppara_essalud AS para_essalud, t.ppara_cts AS para_cts, t.ppara_vacaciones AS para_vacaciones, t.ppara_gratificacion AS para_gratificacion, t.ppara_renta5ta AS para_renta5ta, t.ppara_planillafijo AS para_planillafijo, t.ppara_planillavariable AS para_planillavariable, t.ppara_utilidad AS para_utilidades, t.ppara_subsidios AS para_subsidios
       FROM TTIPO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -492,6 +494,7 @@ BEGIN
        AND (LP_C_CODIGO_LIKE IS NULL OR t.c_tipo_concepto_planilla LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_concepto_planilla LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_concepto_planilla = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrevia_tipo_concepto_planilla = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_concepto_planilla ELSE t.c_tipo_concepto_planilla END;
 END //
 
@@ -618,6 +621,7 @@ BEGIN
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_establecimiento = LP_C_CODIGO)
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_establecimiento LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_establecimiento = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_establecimiento ELSE t.c_tipo_establecimiento END;
 END //
 
