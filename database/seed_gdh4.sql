@@ -75,3 +75,7 @@ INSERT INTO TSUNAT_TIPO_CONCEPTO_PLANILLA (id_sunat_tipo_concepto_planilla, c_su
 (1, '0121', 'REMUNERACION O JORNAL BASICO', '1'), (2, '0201', 'ASIGNACION FAMILIAR', '2'), (3, '0105', 'TRABAJO EN SOBRETIEMPO (HORAS EXTRAS) 25%', '3'),
 (4, '0406', 'GRATIFICACIONES DE FIESTAS PATRIAS Y NAVIDAD', '4'), (5, '0607', 'SISTEMA NACIONAL DE PENSIONES - D.L. 19990', '5'),
 (6, '0608', 'SPP - APORTACION OBLIGATORIA', '6'), (7, '0701', 'ADELANTO', '7'), (8, '0804', 'ESSALUD SEGURO REGULAR TRABAJADOR', '8');
+
+-- SUNAT's kinds of establishment that an establishment of the company names.
+INSERT INTO TSUNAT_TIPO_ESTABLECIMIENTO (id_sunat_tipo_establecimiento, c_sunat_tipo_establecimiento, t_sunat_tipo_establecimiento, c_id_sunat_tipo_establecimiento) VALUES
+(1, '01', 'DOMICILIO FISCAL', '1'), (2, '02', 'SUCURSAL', '2'), (3, '03', 'OFICINA ADMINISTRATIVA', '3'), (4, '04', 'LOCAL COMERCIAL O DE SERVICIOS', '4');
