@@ -79,3 +79,7 @@ INSERT INTO TSUNAT_TIPO_CONCEPTO_PLANILLA (id_sunat_tipo_concepto_planilla, c_su
 -- SUNAT's kinds of establishment that an establishment of the company names.
 INSERT INTO TSUNAT_TIPO_ESTABLECIMIENTO (id_sunat_tipo_establecimiento, c_sunat_tipo_establecimiento, t_sunat_tipo_establecimiento, c_id_sunat_tipo_establecimiento) VALUES
 (1, '01', 'DOMICILIO FISCAL', '1'), (2, '02', 'SUCURSAL', '2'), (3, '03', 'OFICINA ADMINISTRATIVA', '3'), (4, '04', 'LOCAL COMERCIAL O DE SERVICIOS', '4');
+
+-- The semester gratifications: July (January to June) and December (July to December).
+INSERT INTO TGRATIFICACION_TIPO (id_tipo_gratificacion, c_tipo_gratificacion, t_tipo_gratificacion, flag, c_id_tipo_gratificacion, t_flag) VALUES
+(1, '01', 'JULIO', 1, '1', 'SI'), (2, '02', 'DICIEMBRE', 1, '2', 'SI');

@@ -80,6 +80,8 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void dgvContratos_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono raises SelectionChanged with no current row while the grid's list is being replaced.
+            if (dgvContratos.CurrentRow == null) return;
             //Load Lista Trabajador Remuneracion.  
             u_FiltraRemuneraciones(this.txtCodigo.Text.Trim(), this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value.ToString());
         }
@@ -261,7 +263,7 @@ namespace PresentacionArchivosGdh.Tablas
                         // differ in form from what was typed.
                         dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value = lstretorno[0].c_tipo_concepto_planilla;
                         dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_t_tipo_concepto_planilla"].Value = lstretorno[0].t_tipo_concepto_planilla;
-                        dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_id_tipo_concepto_planilla"].Value = lstretorno[0].id_tipo_concepto_planilla.ToString();
+                        dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_id_tipo_concepto_planilla"].Value = lstretorno[0].id_tipo_concepto_planilla;
 
                     }
                     else

@@ -363,6 +363,8 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void dgvContratos_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono raises SelectionChanged with no current row while the grid's list is being replaced.
+            if (dgvContratos.CurrentRow == null) return;
             u_FiltraRemuneraciones(txtCodigo.Text, dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value.ToString());
         }
 
