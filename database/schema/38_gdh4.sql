@@ -120,3 +120,142 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- Workers' permits: each a registration number of the company, the worker, the permit event and
+-- its dates and hours, whether it is authorised, and the SUNAT certificate (CITT) it carries.
+CREATE TABLE IF NOT EXISTS TPERMISOS (
+    id_permiso INT NOT NULL AUTO_INCREMENT,
+    c_empresa VARCHAR(2) NOT NULL DEFAULT '',
+    c_registro VARCHAR(10) NOT NULL DEFAULT '',
+    id_trabajador INT NOT NULL DEFAULT 0,
+    fecha_58 DATETIME NULL,
+    id_evento_permiso INT NOT NULL DEFAULT 0,
+    fecha_ini DATETIME NULL,
+    fecha_fin DATETIME NULL,
+    hora_ini VARCHAR(10) NOT NULL DEFAULT '',
+    hora_fin VARCHAR(10) NOT NULL DEFAULT '',
+    t_observaciones VARCHAR(500) NOT NULL DEFAULT '',
+    flag_autorizacion TINYINT NOT NULL DEFAULT 0,
+    flag TINYINT NOT NULL DEFAULT 1,
+    cit_58 VARCHAR(50) NOT NULL DEFAULT '',
+    user_creacion VARCHAR(50) NOT NULL DEFAULT '',
+    fecha_creacion DATETIME NULL,
+    user_update VARCHAR(50) NOT NULL DEFAULT '',
+    fecha_update DATETIME NULL,
+    PRIMARY KEY (id_permiso)
+);
+
+DELIMITER //
+
+-- The permits with their worker and event; the dates as yyyymmdd.
+CREATE OR REPLACE PROCEDURE USP_TPERMISOS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(2), IN LP_ID_TRABAJADOR INT, IN LP_C_REGISTRO VARCHAR(10),
+    IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_ID_TIPO_EVENTO_PERMISO INT, IN LP_DESCRIPCION_LIKE VARCHAR(250))
+BEGIN
+    SELECT p.id_permiso, p.c_empresa, p.c_registro, p.id_trabajador, p.fecha_58, p.id_evento_permiso, p.fecha_ini, p.fecha_fin, p.hora_ini, p.hora_fin,
+           p.t_observaciones, p.flag_autorizacion, p.flag, p.cit_58, p.user_creacion, p.fecha_creacion, p.user_update, p.fecha_update,
+           IFNULL(w.c_trabajador, '') AS c_trabajador, IFNULL(w.t_trabajador, '') AS t_trabajador, CAST(p.id_evento_permiso AS CHAR) AS c_id_evento_permiso,
+           IFNULL(e.c_evento_permiso, '') AS c_evento_permiso, IFNULL(e.t_evento_permiso, '') AS t_evento_permiso,
+           IFNULL(k.c_tipo_evento_permiso, '') AS c_tipo_evento_permiso, IFNULL(k.t_tipo_evento_permiso, '') AS t_tipo_evento_permiso
+      FROM TPERMISOS p
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = p.id_trabajador
+      LEFT JOIN TEVENTO_PERMISO e ON e.id_evento_permiso = p.id_evento_permiso
+      LEFT JOIN TTIPO_EVENTO_PERMISO k ON k.id_tipo_evento_permiso = e.id_tipo_evento_permiso
+     WHERE (LP_ID_REGISTRO IS NULL OR p.id_permiso = LP_ID_REGISTRO)
+       AND (LP_EMPRESA IS NULL OR p.c_empresa = LP_EMPRESA)
+       AND (LP_ID_TRABAJADOR IS NULL OR p.id_trabajador = LP_ID_TRABAJADOR)
+       AND (LP_C_REGISTRO IS NULL OR p.c_registro = LP_C_REGISTRO)
+       AND (LP_C_CODIGO_LIKE IS NULL OR p.c_registro LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
+       AND (LP_FECHA_INI IS NULL OR p.fecha_58 >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR p.fecha_58 < DATE_ADD(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), INTERVAL 1 DAY))
+       AND (LP_ID_TIPO_EVENTO_PERMISO IS NULL OR e.id_tipo_evento_permiso = LP_ID_TIPO_EVENTO_PERMISO)
+       AND (LP_DESCRIPCION_LIKE IS NULL OR w.t_trabajador LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
+     ORDER BY p.c_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPERMISOS_UPDATE(IN id_permiso INT, IN c_empresa VARCHAR(2), IN c_registro VARCHAR(10), IN id_trabajador INT, IN fecha_58 DATETIME,
+    IN id_evento_permiso INT, IN fecha_ini DATETIME, IN fecha_fin DATETIME, IN hora_ini VARCHAR(10), IN hora_fin VARCHAR(10), IN t_observaciones VARCHAR(500),
+    IN flag_autorizacion TINYINT, IN flag TINYINT, IN cit_58 VARCHAR(50))
+BEGIN
+    IF IFNULL(id_permiso, 0) > 0 AND EXISTS (SELECT 1 FROM TPERMISOS t WHERE t.id_permiso = id_permiso) THEN
+        UPDATE TPERMISOS t SET t.c_empresa = c_empresa, t.c_registro = c_registro, t.id_trabajador = id_trabajador, t.fecha_58 = fecha_58,
+               t.id_evento_permiso = id_evento_permiso, t.fecha_ini = fecha_ini, t.fecha_fin = fecha_fin, t.hora_ini = IFNULL(hora_ini, ''), t.hora_fin = IFNULL(hora_fin, ''),
+               t.t_observaciones = IFNULL(t_observaciones, ''), t.flag_autorizacion = flag_autorizacion, t.flag = flag, t.cit_58 = IFNULL(cit_58, ''), t.fecha_update = NOW()
+         WHERE t.id_permiso = id_permiso;
+    ELSE
+        INSERT INTO TPERMISOS (c_empresa, c_registro, id_trabajador, fecha_58, id_evento_permiso, fecha_ini, fecha_fin, hora_ini, hora_fin, t_observaciones,
+                               flag_autorizacion, flag, cit_58, fecha_creacion)
+        VALUES (c_empresa, c_registro, id_trabajador, fecha_58, id_evento_permiso, fecha_ini, fecha_fin, IFNULL(hora_ini, ''), IFNULL(hora_fin, ''),
+                IFNULL(t_observaciones, ''), flag_autorizacion, flag, IFNULL(cit_58, ''), NOW());
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TPERMISOS_DELETE(IN id_permiso INT)
+BEGIN
+    DELETE FROM TPERMISOS WHERE TPERMISOS.id_permiso = id_permiso;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_IR_TPERMISOS(IN LP_ID_CODIGO VARCHAR(250))
+BEGIN
+    -- No other table refers to a permit.
+    SELECT '' AS Codigo, '' AS DESCRIPCION, '' AS RELACION FROM DUAL WHERE 1 = 0;
+END //
+
+-- The company's next permit registration number (six digits).
+CREATE OR REPLACE PROCEDURE UFC_TPERMISOS_MAXIMO_CODIGO(IN LP_EMPRESA VARCHAR(2))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(t.c_registro AS UNSIGNED)), 0) + 1, 6, '0') AS maximo_numero
+      FROM TPERMISOS t WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA);
+END //
+
+-- The permit slip: the permit with its worker, event, the worker's job position and cost centre,
+-- and the company.
+CREATE OR REPLACE PROCEDURE USP_PAPELETA_PERMISO(IN LP_EMPRESA VARCHAR(2), IN LP_ID_REGISTRO VARCHAR(20), IN LP_C_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, e.emp_logo, p.id_permiso, p.c_registro, p.fecha_58, p.fecha_ini, p.fecha_fin,
+           p.hora_ini, p.hora_fin, p.t_observaciones, p.flag_autorizacion, p.cit_58, w.c_trabajador, w.t_trabajador, w.c_documento,
+           IFNULL(cg.t_cargo, '') AS t_cargo, IFNULL(cc.t_centro_costo, '') AS t_centro_costo,
+           IFNULL(v.c_evento_permiso, '') AS c_evento_permiso, IFNULL(v.t_evento_permiso, '') AS t_evento_permiso, IFNULL(k.t_tipo_evento_permiso, '') AS t_tipo_evento_permiso
+      FROM TPERMISOS p
+      JOIN TEMPRESAS e ON e.emp_codigo = p.c_empresa
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = p.id_trabajador
+      LEFT JOIN TCARGOS cg ON cg.id_cargo = w.id_cargo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = w.id_ccosto
+      LEFT JOIN TEVENTO_PERMISO v ON v.id_evento_permiso = p.id_evento_permiso
+      LEFT JOIN TTIPO_EVENTO_PERMISO k ON k.id_tipo_evento_permiso = v.id_tipo_evento_permiso
+     WHERE p.c_empresa = LP_EMPRESA
+       AND (IFNULL(LP_ID_REGISTRO, '') = '' OR p.id_permiso = LP_ID_REGISTRO)
+       AND (LP_C_REGISTRO IS NULL OR p.c_registro = LP_C_REGISTRO);
+END //
+
+-- The permits report: the permits of the dates (yyyymmdd) and workers' codes given, filtered by
+-- business unit, cost centre, payroll type of the worker and permit event; quiebre is the group the
+-- report breaks on (1 none, 2 registration date, 3 cost centre, 4 event); ordered by registration
+-- number (1) or date (2).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_PERMISOS(IN LP_EMPRESA VARCHAR(2), IN LP_ID_UNIDAD_NEGOCIO VARCHAR(20), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8),
+    IN LP_CODIGO_INI VARCHAR(20), IN LP_CODIGO_FIN VARCHAR(20), IN LP_ID_CCOSTO VARCHAR(20), IN LP_ID_TIPO_PLANILLA VARCHAR(20), IN LP_ID_EVENTO_PERMISO VARCHAR(20),
+    IN LP_N_QUIEBRE INT, IN LP_NORDEN INT)
+BEGIN
+    SELECT CASE LP_N_QUIEBRE WHEN 2 THEN DATE_FORMAT(p.fecha_58, '%d/%m/%Y') WHEN 3 THEN IFNULL(cc.t_centro_costo, '') WHEN 4 THEN IFNULL(v.t_evento_permiso, '') ELSE '' END AS quiebre,
+           p.c_registro, DATE_FORMAT(p.fecha_58, '%d/%m/%Y') AS fecha_registro, w.c_trabajador, w.t_trabajador, IFNULL(cc.t_centro_costo, '') AS t_centro_costo,
+           IFNULL(v.t_evento_permiso, '') AS t_evento_permiso, IFNULL(k.t_tipo_evento_permiso, '') AS t_tipo_evento_permiso,
+           DATE_FORMAT(p.fecha_ini, '%d/%m/%Y') AS fecha_ini, DATE_FORMAT(p.fecha_fin, '%d/%m/%Y') AS fecha_fin, p.hora_ini, p.hora_fin,
+           CASE WHEN p.fecha_ini IS NULL OR p.fecha_fin IS NULL THEN 0 ELSE DATEDIFF(p.fecha_fin, p.fecha_ini) + 1 END AS dias,
+           CASE WHEN p.flag_autorizacion = 1 THEN 'SI' ELSE 'NO' END AS autorizado, p.cit_58, p.t_observaciones
+      FROM TPERMISOS p
+      JOIN TTRABAJADORES w ON w.id_trabajador = p.id_trabajador
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = w.id_ccosto
+      LEFT JOIN TEVENTO_PERMISO v ON v.id_evento_permiso = p.id_evento_permiso
+      LEFT JOIN TTIPO_EVENTO_PERMISO k ON k.id_tipo_evento_permiso = v.id_tipo_evento_permiso
+     WHERE p.c_empresa = LP_EMPRESA AND p.flag = 1
+       AND (LP_FECHA_INI IS NULL OR p.fecha_58 >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR p.fecha_58 < DATE_ADD(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), INTERVAL 1 DAY))
+       AND (LP_CODIGO_INI IS NULL OR w.c_trabajador >= LP_CODIGO_INI)
+       AND (LP_CODIGO_FIN IS NULL OR w.c_trabajador <= LP_CODIGO_FIN)
+       AND (IFNULL(LP_ID_UNIDAD_NEGOCIO, 0) = 0 OR w.id_unidad_operativa = LP_ID_UNIDAD_NEGOCIO)
+       AND (IFNULL(LP_ID_CCOSTO, 0) = 0 OR w.id_ccosto = LP_ID_CCOSTO)
+       AND (IFNULL(LP_ID_TIPO_PLANILLA, 0) = 0 OR w.id_tipo_planilla = LP_ID_TIPO_PLANILLA)
+       AND (IFNULL(LP_ID_EVENTO_PERMISO, 0) = 0 OR p.id_evento_permiso = LP_ID_EVENTO_PERMISO)
+     ORDER BY quiebre, CASE WHEN LP_NORDEN = 2 THEN DATE_FORMAT(p.fecha_58, '%Y%m%d') ELSE p.c_registro END, p.c_registro;
+END //
+
+DELIMITER ;
