@@ -83,3 +83,9 @@ INSERT INTO TSUNAT_TIPO_ESTABLECIMIENTO (id_sunat_tipo_establecimiento, c_sunat_
 -- The semester gratifications: July (January to June) and December (July to December).
 INSERT INTO TGRATIFICACION_TIPO (id_tipo_gratificacion, c_tipo_gratificacion, t_tipo_gratificacion, flag, c_id_tipo_gratificacion, t_flag) VALUES
 (1, '01', 'JULIO', 1, '1', 'SI'), (2, '02', 'DICIEMBRE', 1, '2', 'SI');
+
+-- A few more national locations (TUBIGEO), which the worker file's department, province and district
+-- look-ups read.
+INSERT INTO TUBIGEO (cod_ubigeo, nom_departamento, nom_provincia, nom_distrito) VALUES
+('150122', 'LIMA', 'LIMA', 'MIRAFLORES'), ('150130', 'LIMA', 'LIMA', 'SAN BORJA'), ('150131', 'LIMA', 'LIMA', 'SAN ISIDRO'),
+('070101', 'CALLAO', 'CALLAO', 'CALLAO'), ('040101', 'AREQUIPA', 'AREQUIPA', 'AREQUIPA');

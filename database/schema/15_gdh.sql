@@ -1944,8 +1944,9 @@ CREATE TABLE IF NOT EXISTS TUBIGEO_DEP (
 DROP PROCEDURE IF EXISTS USP_TUBIGEO_DEP_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_DEP_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
+    -- Departments, provinces and districts are the parts of the national location codes (TUBIGEO).
     SELECT t.c_departamento, t.t_departamento
-      FROM TUBIGEO_DEP t
+      FROM (SELECT DISTINCT LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_departamento = LP_C_CODIGO)
        AND (LP_DESCRIPCION IS NULL OR t.t_departamento = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_departamento ELSE t.c_departamento END;
@@ -1965,8 +1966,11 @@ DROP PROCEDURE IF EXISTS USP_TUBIGEO_DIST_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_DIST_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_COD_DPTO VARCHAR(250), IN LP_COD_PROV VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
     SELECT t.c_distrito, t.t_distrito, t.c_provincia, t.t_provincia, t.c_departamento, t.t_departamento
-      FROM TUBIGEO_DIST t
+      FROM (SELECT SUBSTRING(u.cod_ubigeo, 5, 2) AS c_distrito, u.nom_distrito AS t_distrito, SUBSTRING(u.cod_ubigeo, 3, 2) AS c_provincia, u.nom_provincia AS t_provincia,
+                   LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_distrito = LP_C_CODIGO)
+       AND (IFNULL(LP_COD_DPTO, '') = '' OR t.c_departamento = LP_COD_DPTO)
+       AND (IFNULL(LP_COD_PROV, '') = '' OR t.c_provincia = LP_COD_PROV)
        AND (LP_DESCRIPCION IS NULL OR t.t_distrito = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_distrito ELSE t.c_distrito END;
 END //
@@ -1983,8 +1987,9 @@ DROP PROCEDURE IF EXISTS USP_TUBIGEO_PROV_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_PROV_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_COD_DPTO VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
     SELECT t.c_provincia, t.t_provincia, t.c_departamento, t.t_departamento
-      FROM TUBIGEO_PROV t
+      FROM (SELECT DISTINCT SUBSTRING(u.cod_ubigeo, 3, 2) AS c_provincia, u.nom_provincia AS t_provincia, LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_provincia = LP_C_CODIGO)
+       AND (IFNULL(LP_COD_DPTO, '') = '' OR t.c_departamento = LP_COD_DPTO)
        AND (LP_DESCRIPCION IS NULL OR t.t_provincia = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_provincia ELSE t.c_provincia END;
 END //
