@@ -89,3 +89,15 @@ INSERT INTO TGRATIFICACION_TIPO (id_tipo_gratificacion, c_tipo_gratificacion, t_
 INSERT INTO TUBIGEO (cod_ubigeo, nom_departamento, nom_provincia, nom_distrito) VALUES
 ('150122', 'LIMA', 'LIMA', 'MIRAFLORES'), ('150130', 'LIMA', 'LIMA', 'SAN BORJA'), ('150131', 'LIMA', 'LIMA', 'SAN ISIDRO'),
 ('070101', 'CALLAO', 'CALLAO', 'CALLAO'), ('040101', 'AREQUIPA', 'AREQUIPA', 'AREQUIPA');
+
+-- The CTS deposit semesters: May (November to April) and November (May to October).
+INSERT INTO TCTS_TIPO (id_tipo_cts, c_tipo_cts, t_tipo_cts, flag, c_id_tipo_cts, t_flag, mes_ini, mes_fin) VALUES
+(1, '01', 'MAYO', 1, '1', 'SI', '11', '04'), (2, '02', 'NOVIEMBRE', 1, '2', 'SI', '05', '10');
+
+-- SUNAT's reasons for a worker's leaving (PLAME table 17) and a few SUNAT occupations.
+INSERT INTO TSUNAT_MOTIVOS_CESE (id_sunat_motivo_cese, c_sunat_motivo_cese, t_sunat_motivo_cese) VALUES
+(1, '01', 'RENUNCIA'), (2, '02', 'RENUNCIA CON INCENTIVOS'), (3, '03', 'DESPIDO O DESTITUCION'), (4, '04', 'CESE COLECTIVO'),
+(5, '05', 'JUBILACION'), (6, '06', 'INVALIDEZ ABSOLUTA PERMANENTE'), (7, '07', 'TERMINACION DE LA OBRA O SERVICIO O VENCIMIENTO DEL PLAZO'),
+(8, '08', 'MUTUO DISENSO'), (9, '09', 'FALLECIMIENTO');
+INSERT INTO TSUNAT_CARGOS (id_sunat_cargo, c_sunat_cargo, t_sunat_cargo, c_id_sunat_cargo) VALUES
+(1, '1120', 'GERENTE GENERAL', '1'), (2, '2411', 'CONTADOR', '2'), (3, '3431', 'ASISTENTE ADMINISTRATIVO', '3'), (4, '4110', 'SECRETARIA', '4'), (5, '5220', 'VENDEDOR', '5');

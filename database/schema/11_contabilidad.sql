@@ -338,10 +338,11 @@ END //
 CREATE OR REPLACE PROCEDURE USP_TSUNAT_BANCOS_CONSULTA(
     IN codigo VARCHAR(3), IN nomlike VARCHAR(100), IN norden INT, IN ver_blanco INT)
 BEGIN
-    SELECT '' AS tsbc_codigo, '' AS tsbc_descripcion, '' AS tsbc_sigla, 0 AS id_sunat_banco, 0 AS xorden
+    -- c_id_sunat_banco (the id as text) is the value of the SUNAT banks screen's and the worker file's lists.
+    SELECT '' AS tsbc_codigo, '' AS tsbc_descripcion, '' AS tsbc_sigla, 0 AS id_sunat_banco, '' AS c_id_sunat_banco, 0 AS xorden
      WHERE ver_blanco = 1
     UNION ALL
-    SELECT b.tsbc_codigo, b.tsbc_descripcion, b.tsbc_sigla, b.id_sunat_banco, 1
+    SELECT b.tsbc_codigo, b.tsbc_descripcion, b.tsbc_sigla, b.id_sunat_banco, CAST(b.id_sunat_banco AS CHAR), 1
       FROM TSUNAT_BANCOS b
      WHERE (codigo IS NULL OR b.tsbc_codigo = codigo)
        AND (nomlike IS NULL OR b.tsbc_descripcion LIKE CONCAT('%', nomlike, '%'))
