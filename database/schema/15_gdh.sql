@@ -341,7 +341,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TMOTIVOS_CESE_CONSULTA //
 CREATE PROCEDURE USP_TMOTIVOS_CESE_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, CAST(t.id_motivo_cese AS CHAR) AS c_id_motivo_cese, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_motivo_cese, t.c_sunat_motivo_cese, t.t_sunat_motivo_cese, CAST(t.id_sunat_motivo_cese AS CHAR) AS c_id_sunat_motivo_cese
+    -- The SUNAT reason's code and name are read from its table.
+    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, CAST(t.id_motivo_cese AS CHAR) AS c_id_motivo_cese, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_motivo_cese, IFNULL((SELECT r.c_sunat_motivo_cese FROM TSUNAT_MOTIVOS_CESE r WHERE r.id_sunat_motivo_cese = t.id_sunat_motivo_cese LIMIT 1), '') AS c_sunat_motivo_cese, IFNULL((SELECT r.t_sunat_motivo_cese FROM TSUNAT_MOTIVOS_CESE r WHERE r.id_sunat_motivo_cese = t.id_sunat_motivo_cese LIMIT 1), '') AS t_sunat_motivo_cese, CAST(t.id_sunat_motivo_cese AS CHAR) AS c_id_sunat_motivo_cese
       FROM TMOTIVOS_CESE t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_motivo_cese = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_motivo_cese = LP_C_CODIGO)

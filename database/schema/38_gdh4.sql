@@ -62,7 +62,7 @@ BEGIN
                IFNULL(d.t_abreviatura, '') AS t_tipo_documento, w.f_ingreso, w.c_ctacte_afiliacion AS afp_cuspp,
                IFNULL(cg.t_cargo, '') AS t_cargo, IFNULL(cc.t_centro_costo, '') AS t_centro_costo, IFNULL(u.t_unidad_operativa, '') AS t_unidad_negocio,
                IFNULL(tp.t_tipo_planilla, '') AS t_tipo_planilla,
-               e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, e.emp_logo, e.emp_firma AS emp_firma_digital,
+               IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, e.emp_logo, e.emp_firma AS emp_firma_digital,
                'BOLETA DE PAGO DE GRATIFICACION' AS TITULO_00,
                CONCAT('GRATIFICACION ', v_tipo, ' ', LP_PERIODO) AS TITULO_01,
                CONCAT('DEL ', DATE_FORMAT(v_ini, '%d/%m/%Y'), ' AL ', DATE_FORMAT(v_fin, '%d/%m/%Y')) AS TITULO_02,
@@ -81,7 +81,7 @@ BEGIN
           JOIN TTRABAJADORES_CONTRATOS c ON c.id_contrato = (SELECT MAX(c2.id_contrato) FROM TTRABAJADORES_CONTRATOS c2
                                                               WHERE c2.id_trabajador = w.id_trabajador AND DATE(IFNULL(c2.f_inicio, w.f_ingreso)) <= v_fin
                                                                 AND (c2.f_termino IS NULL OR DATE(c2.f_termino) >= v_ini))
-          JOIN TEMPRESAS e ON e.emp_codigo = w.c_empresa
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = w.c_empresa
           LEFT JOIN TCTACTE_TIPO_DOCUMENTO d ON d.id_ctacte_tipo_documento = w.id_ctacte_tipo_documento
           LEFT JOIN TCARGOS cg ON cg.id_cargo = w.id_cargo
           LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = w.id_ccosto
