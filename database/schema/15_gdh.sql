@@ -990,12 +990,15 @@ END //
 DROP PROCEDURE IF EXISTS USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA //
 CREATE PROCEDURE USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250), IN LP_C_CONCEPTO_PLANILLA VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250))
 BEGIN
-    SELECT t.id_plame_manual_galmezo, t.c_empresa, t.cperiodo, t.mes, t.id_trabajador, t.id_tipo_concepto_planilla, t.importe_mn, t.t_observaciones, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.c_trabajador, t.t_trabajador
+    -- The worker's and the concept's codes and names are read from their tables.
+    SELECT t.id_plame_manual_galmezo, t.c_empresa, t.cperiodo, t.mes, t.id_trabajador, t.id_tipo_concepto_planilla, t.importe_mn, t.t_observaciones, IFNULL((SELECT r.c_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS c_tipo_concepto_planilla, IFNULL((SELECT r.t_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS t_tipo_concepto_planilla, IFNULL((SELECT r.c_trabajador FROM TTRABAJADORES r WHERE r.id_trabajador = t.id_trabajador LIMIT 1), '') AS c_trabajador, IFNULL((SELECT r.t_trabajador FROM TTRABAJADORES r WHERE r.id_trabajador = t.id_trabajador LIMIT 1), '') AS t_trabajador
       FROM TPLAME_MANUAL_REMUNERACIONES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_plame_manual_galmezo = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_PERIODO IS NULL OR t.cperiodo = LP_PERIODO)
        AND (LP_MES IS NULL OR t.mes = LP_MES)
-       AND (LP_C_TRABAJADOR IS NULL OR t.c_trabajador = LP_C_TRABAJADOR)
+       AND (LP_C_TRABAJADOR IS NULL OR t.id_trabajador IN (SELECT w.id_trabajador FROM TTRABAJADORES w WHERE w.c_trabajador = LP_C_TRABAJADOR))
+       AND (LP_C_CONCEPTO_PLANILLA IS NULL OR t.id_tipo_concepto_planilla IN (SELECT k.id_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA k WHERE k.c_tipo_concepto_planilla = LP_C_CONCEPTO_PLANILLA))
        AND (LP_DESCRIPCION IS NULL OR t.t_observaciones = LP_DESCRIPCION)
      ORDER BY t.id_plame_manual_galmezo;
 END //
