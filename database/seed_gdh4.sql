@@ -101,3 +101,7 @@ INSERT INTO TSUNAT_MOTIVOS_CESE (id_sunat_motivo_cese, c_sunat_motivo_cese, t_su
 (8, '08', 'MUTUO DISENSO'), (9, '09', 'FALLECIMIENTO');
 INSERT INTO TSUNAT_CARGOS (id_sunat_cargo, c_sunat_cargo, t_sunat_cargo, c_id_sunat_cargo) VALUES
 (1, '1120', 'GERENTE GENERAL', '1'), (2, '2411', 'CONTADOR', '2'), (3, '3431', 'ASISTENTE ADMINISTRATIVO', '3'), (4, '4110', 'SECRETARIA', '4'), (5, '5220', 'VENDEDOR', '5');
+
+-- The kinds of legal interest rate (BCRP) that the legal rates screen keeps by date.
+INSERT INTO TTIPO_TASAS_LEGALES (id_tipo_tasa_legal, c_tipo_tasa_legal, t_tipo_tasa_legal, c_id_tipo_tasa_legal) VALUES
+(1, '01', 'TASA DE INTERES LEGAL EFECTIVA MONEDA NACIONAL', '1'), (2, '02', 'TASA DE INTERES LEGAL LABORAL MONEDA NACIONAL', '2');

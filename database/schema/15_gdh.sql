@@ -722,7 +722,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, CAST(t.id_tipo_horario_trabajador AS CHAR) AS c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, t.c_tipo_establecimiento, t.t_tipo_establecimiento
+    -- The establishment's code and name are read from its table.
+    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, CAST(t.id_tipo_horario_trabajador AS CHAR) AS c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, IFNULL((SELECT r.c_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_tipo_establecimiento LIMIT 1), '') AS c_tipo_establecimiento, IFNULL((SELECT r.t_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_tipo_establecimiento LIMIT 1), '') AS t_tipo_establecimiento
       FROM TTIPO_HORARIO_TRABAJADOR t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_horario_trabajador = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_horario_trabajador = LP_C_CODIGO)
@@ -1767,7 +1768,8 @@ CREATE TABLE IF NOT EXISTS TTASAS_LEGALES (
 DROP PROCEDURE IF EXISTS USP_TTASAS_LEGALES_CONSULTA //
 CREATE PROCEDURE USP_TTASAS_LEGALES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO INT, IN LP_FECHA VARCHAR(250))
 BEGIN
-    SELECT t.id_tasa_legal, t.periodo_tl, t.id_tipo_tasa_legal, t.taanual_tl, t.tadiari_tl, t.tefecha_tl, t.fupdate_tl, t.usuario_tl, t.descripcion_tt
+    -- The kind of rate's name is read from its table.
+    SELECT t.id_tasa_legal, t.periodo_tl, t.id_tipo_tasa_legal, t.taanual_tl, t.tadiari_tl, t.tefecha_tl, t.fupdate_tl, t.usuario_tl, IFNULL((SELECT r.t_tipo_tasa_legal FROM TTIPO_TASAS_LEGALES r WHERE r.id_tipo_tasa_legal = t.id_tipo_tasa_legal LIMIT 1), '') AS descripcion_tt
       FROM TTASAS_LEGALES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tasa_legal = LP_ID_REGISTRO)
      ORDER BY t.id_tasa_legal;
