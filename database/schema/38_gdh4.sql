@@ -259,3 +259,73 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The workers for the CTS deposit of the period and CTS kind (frmCtsSemestral): each worker with a
+-- contract in force in the CTS semester (from the kind's first month, in the year before when it
+-- comes after the last month, to its last month), the pay that the concepts flagged for CTS add up
+-- to (the contract's amount when none is flagged), one sixth of the gratification earned in the
+-- gratification semester before the CTS one, and the CTS of the whole months (a twelfth of the
+-- computable pay each) and of the days of a first month begun after its first day (a 360th each),
+-- in the share of the worker's labour regime.
+CREATE OR REPLACE PROCEDURE USP_CARGA_LISTA_TRABAJADORES_PARA_CTS_CALCULADO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_ID_TIPO_CTS INT)
+BEGIN
+    DECLARE v_mes_ini INT DEFAULT 5;
+    DECLARE v_mes_fin INT DEFAULT 10;
+    DECLARE v_ini DATE;
+    DECLARE v_fin DATE;
+    SELECT IFNULL(MAX(CAST(k.mes_ini AS UNSIGNED)), 5), IFNULL(MAX(CAST(k.mes_fin AS UNSIGNED)), 10) INTO v_mes_ini, v_mes_fin
+      FROM TCTS_TIPO k WHERE k.id_tipo_cts = LP_ID_TIPO_CTS;
+    SET v_fin = LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, '-', LPAD(v_mes_fin, 2, '0'), '-01'), '%Y-%m-%d'));
+    SET v_ini = STR_TO_DATE(CONCAT(CAST(LP_PERIODO AS UNSIGNED) - IF(v_mes_ini > v_mes_fin, 1, 0), '-', LPAD(v_mes_ini, 2, '0'), '-01'), '%Y-%m-%d');
+
+    SELECT y.*,
+           ROUND((y.monto_cts_meses + y.monto_cts_dias) * y.porcentaje / 100, 2) AS importe_cts
+      FROM (
+        SELECT x.*, x.remuneracion_afecta + x.sexto_gratificacion + x.sexto_he AS monto_computable,
+               ROUND((x.remuneracion_afecta + x.sexto_gratificacion + x.sexto_he) * x.factor_mes * x.meses_cts, 2) AS monto_cts_meses,
+               ROUND((x.remuneracion_afecta + x.sexto_gratificacion + x.sexto_he) * x.factor_dias * x.dias_cts, 2) AS monto_cts_dias
+          FROM (
+            SELECT z.*, ROUND(z.monto_gratificacion / 6, 2) AS sexto_gratificacion
+              FROM (
+                SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.f_ingreso, c.id_tipo_planilla, w.id_ccosto, w.id_cargo,
+                       IFNULL(cc.t_centro_costo, '') AS t_centro_costo, IFNULL(cg.t_cargo, '') AS t_Cargo,
+                       w.id_sunat_banco_cts AS id_banco_pago_cts, w.c_cta_banco_cts, IFNULL(b.tsbc_descripcion, '') AS t_banco_cts,
+                       w.id_unidad_operativa AS id_unidad_negocio, IFNULL(u.c_unidad_operativa, '') AS c_unidad_negocio, IFNULL(u.t_unidad_operativa, '') AS t_unidad_negocio,
+                       w.id_regimen_laboral, IFNULL(r.porcentaje_calculo, 100) AS porcentaje,
+                       IFNULL(NULLIF((SELECT SUM(p.monto) FROM TTRABAJADORES_REMUNERACION p JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = p.id_tipo_concepto_planilla
+                                       WHERE p.id_contrato = c.id_contrato AND k.ppara_cts = 1), 0), c.monto) AS remuneracion_afecta,
+                       -- The gratification of the semester before: whole months worked in it, a sixth of the pay each.
+                       ROUND(IFNULL(NULLIF((SELECT SUM(p.monto) FROM TTRABAJADORES_REMUNERACION p JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = p.id_tipo_concepto_planilla
+                                             WHERE p.id_contrato = c.id_contrato AND k.ppara_gratificacion = 1), 0), c.monto) / 6
+                             * GREATEST(TIMESTAMPDIFF(MONTH,
+                                   IF(DAY(GREATEST(DATE_SUB(v_ini, INTERVAL 4 MONTH), DATE(IFNULL(c.f_inicio, w.f_ingreso)))) = 1, GREATEST(DATE_SUB(v_ini, INTERVAL 4 MONTH), DATE(IFNULL(c.f_inicio, w.f_ingreso))),
+                                      DATE_ADD(LAST_DAY(GREATEST(DATE_SUB(v_ini, INTERVAL 4 MONTH), DATE(IFNULL(c.f_inicio, w.f_ingreso)))), INTERVAL 1 DAY)),
+                                   DATE_ADD(v_ini, INTERVAL 2 MONTH)), 0), 2) AS monto_gratificacion,
+                       0.00 AS sexto_he, 0.00 AS importe_horas, 0.00 AS monto_dctos,
+                       1 / 12 AS factor_mes, 1 / 360 AS factor_dias,
+                       DATEDIFF(LEAST(v_fin, DATE(IFNULL(c.f_termino, v_fin))), GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))) + 1 AS dias_laborados,
+                       GREATEST(TIMESTAMPDIFF(MONTH,
+                           IF(DAY(GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))) = 1, GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso))),
+                              DATE_ADD(LAST_DAY(GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))), INTERVAL 1 DAY)),
+                           DATE_ADD(LEAST(v_fin, DATE(IFNULL(c.f_termino, v_fin))), INTERVAL 1 DAY)), 0) AS meses_cts,
+                       IF(DAY(GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))) = 1, 0,
+                          DATEDIFF(LAST_DAY(GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))), GREATEST(v_ini, DATE(IFNULL(c.f_inicio, w.f_ingreso)))) + 1) AS dias_cts
+                  FROM TTRABAJADORES w
+                  JOIN TTRABAJADORES_CONTRATOS c ON c.id_contrato = (SELECT MAX(c2.id_contrato) FROM TTRABAJADORES_CONTRATOS c2
+                                                                      WHERE c2.id_trabajador = w.id_trabajador AND DATE(IFNULL(c2.f_inicio, w.f_ingreso)) <= v_fin
+                                                                        AND (c2.f_termino IS NULL OR DATE(c2.f_termino) >= v_ini))
+                  LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = w.id_ccosto
+                  LEFT JOIN TCARGOS cg ON cg.id_cargo = w.id_cargo
+                  LEFT JOIN TSUNAT_BANCOS b ON b.id_sunat_banco = w.id_sunat_banco_cts
+                  LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = w.id_unidad_operativa
+                  LEFT JOIN sunat.sunat_regimen_laboral r ON r.id_regimen_laboral = w.id_regimen_laboral
+                 WHERE w.c_empresa = LP_EMPRESA AND (w.f_cese IS NULL OR DATE(w.f_cese) >= v_ini)
+              ) z
+          ) x
+      ) y
+     ORDER BY y.t_trabajador;
+END //
+
+DELIMITER ;
