@@ -4,13 +4,14 @@ using Clases;
 using Entidades;
 using Entidades.GRABAR;
 using Negocio;
+using ReglaNegocio;
 
 namespace Telvolor.Tests
 {
     /// <summary>
-    /// The worker file's save and edit, the semester gratification report and the workers'
-    /// permits, through BL_GDH and the procedures of database/schema/15_gdh.sql and 38_gdh4.sql.
-    /// Each test works in a company code of its own (G4, H4, J4), so that runs do not see each
+    /// The worker file's save and edit, the semester gratification report, the CTS of the
+    /// semester, the PLAME fee-receipt data and the workers' permits, through BL_GDH and the procedures of database/schema/15_gdh.sql and 38_gdh4.sql.
+    /// Each test works in a company code (G4, H4, J4, K4) or period (2095) of its own, so that runs do not see each
     /// other's rows.
     /// </summary>
     public class Gdh4Tests
@@ -89,6 +90,49 @@ namespace Telvolor.Tests
             Assert.True(blg.USP_TPERMISOS_DELETE(new BindingList<BE_TPERMISOS> { guardado }), blg.SqlError);
             Assert.Empty(blg.USP_TPERMISOS_CONSULTA(new BE_PARAMETROS { LP_EMPRESA = "J4", LP_ID_REGISTRO = "" }));
             Assert.True(blg.USP_TTRABAJADORES_DELETE_BLOQUE(Rutinas.BindingListToDataTable(new BindingList<BE_GRABAR_TTRABAJADORES> { new BE_GRABAR_TTRABAJADORES { id_trabajador = id } })), blg.SqlError);
+        }
+
+        [Fact]
+        public void Cts_de_noviembre_por_los_meses_del_semestre_y_el_sexto_de_la_gratificacion()
+        {
+            var blg = new BL_GDH();
+            int id = GrabarTrabajador(blg, "K4", 0, 3600m, new DateTime(2026, 1, 1));
+
+            // November's CTS (May to October, kind 2 of seed_gdh4) with the July gratification (January to June) whole.
+            DataTable lista = blg.USP_CARGA_LISTA_TRABAJADORES_PARA_CTS(new BE_PARAMETROS { LP_EMPRESA = "K4", LP_PERIODO = "2026", LP_ID_TIPO_CTS = 2 });
+            Assert.Equal(string.Empty, blg.SqlError);
+            DataRow fila = Assert.Single(lista.Rows.Cast<DataRow>());
+            Assert.Equal(6, Convert.ToInt32(fila["meses_cts"]));
+            Assert.Equal(600m, Convert.ToDecimal(fila["sexto_gratificacion"]));
+            Assert.Equal(2100m, Convert.ToDecimal(fila["importe_cts"]));
+
+            Assert.True(blg.USP_TTRABAJADORES_DELETE_BLOQUE(Rutinas.BindingListToDataTable(new BindingList<BE_GRABAR_TTRABAJADORES> { new BE_GRABAR_TTRABAJADORES { id_trabajador = id } })), blg.SqlError);
+        }
+
+        [Fact]
+        public void Plame_estructura_20_da_los_recibos_por_honorarios_del_mes()
+        {
+            var ocapa = new BOCLogica();
+            var recibo = new Thonorarios
+            {
+                rhp_empresa = "01", rhp_periodo = "2095", rhp_registro = "03000001", rhp_tdocu = "02", rhp_sdocu = "E001",
+                rhp_numdocu = "77", rhp_fecha = new DateTime(2095, 3, 20), rhp_fecha_emision = new DateTime(2095, 3, 18),
+                rhp_tconcepto = "10", rhp_id_ctacte = 2, rhp_nombre = "PROVEEDOR", rhp_moneda = "01", rhp_tcambio = 3.5m,
+                rhp_valor1 = 1500, rhp_pretencion = 8, rhp_monto_ret1 = 120, rhp_total1 = 1380, rhp_glosa = "ASESORIA", rhp_flag = 1,
+                rhp_fupdate = "", rhp_usuario = "ADMIN", rhp_cuenta = "632101", rhp_clase_cambio = "", rhp_afecto_ret = 1
+            };
+            Assert.True(ocapa.USP_THONORARIOS_UPDATE(new List<Thonorarios> { recibo }, new BindingList<THONORARIOS_DET>()), ocapa.SqlError);
+
+            var blg = new BL_GDH();
+            DataTable datos = blg.USP_PLAME_E20_DATOS_RHP(new BE_PARAMETROS { LP_EMPRESA = "01", LP_PERIODO = "2095", LP_MES = "03" });
+            Assert.Equal(string.Empty, blg.SqlError);
+            DataRow fila = Assert.Single(datos.Rows.Cast<DataRow>());
+            Assert.Equal("R", fila["tipo_comprobante"]);
+            Assert.Equal(1500m, Convert.ToDecimal(fila["monto_total"]));
+            Assert.Equal("18/03/2095", fila["f_emision"]);
+            Assert.Equal("1", fila["tiene_retencion"]);
+
+            Assert.True(ocapa.USP_THONORARIOS_DELETE(new List<Thonorarios> { recibo }), ocapa.SqlError);
         }
     }
 }
