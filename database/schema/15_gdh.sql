@@ -1071,12 +1071,18 @@ CREATE TABLE IF NOT EXISTS TCIERRE_GRATIFICACION_SEMESTRAL (
 DROP PROCEDURE IF EXISTS USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA //
 CREATE PROCEDURE USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_GRATIFICACION VARCHAR(250))
 BEGIN
-    SELECT t.id_cierre_gratificacion_semestral, t.c_empresa, t.cperiodo, t.id_tipo_gratificacion, t.flag_cierre, t.user_cierre, t.pc_cierre, t.fhora_cierre, t.dessemestre, t.f_ini, t.f_fin
-      FROM TCIERRE_GRATIFICACION_SEMESTRAL t
+    -- Each gratification semester of the period with its closing, which a semester not closed yet lacks
+    -- (January to June for the kind coded 01, July to December for 02).
+    SELECT IFNULL(t.id_cierre_gratificacion_semestral, 0) AS id_cierre_gratificacion_semestral, LP_EMPRESA AS c_empresa, LP_PERIODO AS cperiodo,
+           g.id_tipo_gratificacion, IFNULL(t.flag_cierre, 0) AS flag_cierre, IFNULL(t.user_cierre, '') AS user_cierre, IFNULL(t.pc_cierre, '') AS pc_cierre, t.fhora_cierre,
+           CONCAT('GRATIFICACION ', g.t_tipo_gratificacion) AS dessemestre,
+           STR_TO_DATE(CONCAT(LP_PERIODO, IF(g.c_tipo_gratificacion = '02', '-07-01', '-01-01')), '%Y-%m-%d') AS f_ini,
+           STR_TO_DATE(CONCAT(LP_PERIODO, IF(g.c_tipo_gratificacion = '02', '-12-31', '-06-30')), '%Y-%m-%d') AS f_fin
+      FROM TGRATIFICACION_TIPO g
+      LEFT JOIN TCIERRE_GRATIFICACION_SEMESTRAL t ON t.c_empresa = LP_EMPRESA AND t.cperiodo = LP_PERIODO AND t.id_tipo_gratificacion = g.id_tipo_gratificacion
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cierre_gratificacion_semestral = LP_ID_REGISTRO)
-       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
-       AND (IFNULL(LP_ID_TIPO_GRATIFICACION, 0) = 0 OR t.id_tipo_gratificacion = LP_ID_TIPO_GRATIFICACION)
-     ORDER BY t.id_cierre_gratificacion_semestral;
+       AND (IFNULL(LP_ID_TIPO_GRATIFICACION, 0) = 0 OR g.id_tipo_gratificacion = LP_ID_TIPO_GRATIFICACION)
+     ORDER BY g.c_tipo_gratificacion;
 END //
 
 CREATE TABLE IF NOT EXISTS TCLASE_CONCEPTO_PLANILLA (
