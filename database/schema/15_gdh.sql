@@ -1045,12 +1045,18 @@ CREATE TABLE IF NOT EXISTS TCIERRE_CTS_SEMESTRAL (
 DROP PROCEDURE IF EXISTS USP_TCIERRE_CTS_SEMESTRAL_CONSULTA //
 CREATE PROCEDURE USP_TCIERRE_CTS_SEMESTRAL_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_CTS VARCHAR(250))
 BEGIN
-    SELECT t.id_cierre_cts_semestral, t.c_empresa, t.cperiodo, t.id_tipo_cts, t.flag_cierre, t.user_cierre, t.pc_cierre, t.fhora_cierre, t.dessemestre, t.f_ini, t.f_fin
-      FROM TCIERRE_CTS_SEMESTRAL t
+    -- Each CTS semester of the period with its closing, which a semester not closed yet lacks (from the
+    -- CTS kind's first month, in the year before when it comes after the last month, to its last month).
+    SELECT IFNULL(t.id_cierre_cts_semestral, 0) AS id_cierre_cts_semestral, LP_EMPRESA AS c_empresa, LP_PERIODO AS cperiodo, k.id_tipo_cts,
+           IFNULL(t.flag_cierre, 0) AS flag_cierre, IFNULL(t.user_cierre, '') AS user_cierre, IFNULL(t.pc_cierre, '') AS pc_cierre, t.fhora_cierre,
+           CONCAT('CTS ', k.t_tipo_cts) AS dessemestre,
+           STR_TO_DATE(CONCAT(CAST(LP_PERIODO AS UNSIGNED) - IF(CAST(k.mes_ini AS UNSIGNED) > CAST(k.mes_fin AS UNSIGNED), 1, 0), '-', k.mes_ini, '-01'), '%Y-%m-%d') AS f_ini,
+           LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, '-', k.mes_fin, '-01'), '%Y-%m-%d')) AS f_fin
+      FROM TCTS_TIPO k
+      LEFT JOIN TCIERRE_CTS_SEMESTRAL t ON t.c_empresa = LP_EMPRESA AND t.cperiodo = LP_PERIODO AND t.id_tipo_cts = k.id_tipo_cts
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cierre_cts_semestral = LP_ID_REGISTRO)
-       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
-       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR t.id_tipo_cts = LP_ID_TIPO_CTS)
-     ORDER BY t.id_cierre_cts_semestral;
+       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR k.id_tipo_cts = LP_ID_TIPO_CTS)
+     ORDER BY k.c_tipo_cts;
 END //
 
 CREATE TABLE IF NOT EXISTS TCIERRE_GRATIFICACION_SEMESTRAL (
