@@ -1554,14 +1554,10 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_CAB (
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_TAREO_CAB_CONSULTA //
 CREATE PROCEDURE USP_TPLANILLAS_TAREO_CAB_CONSULTA(IN LP_EMPRESA VARCHAR(250), IN LP_ID_PLANILLA INT)
 BEGIN
-    -- The company's payroll with its timesheet's header, which a payroll without a timesheet yet lacks.
-    SELECT p.id_planilla, p.c_planilla, IFNULL(t.f_proceso, '') AS f_proceso, IFNULL(t.t_usuario_proceso, '') AS t_usuario_proceso, IFNULL(t.t_pc_proceso, '') AS t_pc_proceso,
-           IFNULL(t.flag_nuevo, 1) AS flag_nuevo, IFNULL(t.dias_calendario, 0) AS dias_calendario
-      FROM TPLANILLAS p
-      LEFT JOIN TPLANILLAS_TAREO_CAB t ON t.id_planilla = p.id_planilla
-     WHERE (LP_EMPRESA IS NULL OR p.c_empresa = LP_EMPRESA)
-       AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR p.id_planilla = LP_ID_PLANILLA)
-     ORDER BY p.id_planilla;
+    SELECT t.id_planilla, t.c_planilla, t.f_proceso, t.t_usuario_proceso, t.t_pc_proceso, t.flag_nuevo, t.dias_calendario
+      FROM TPLANILLAS_TAREO_CAB t
+     WHERE (IFNULL(LP_ID_PLANILLA, 0) = 0 OR t.id_planilla = LP_ID_PLANILLA)
+     ORDER BY t.id_planilla;
 END //
 
 CREATE TABLE IF NOT EXISTS TSUNAT_CARGOS (
