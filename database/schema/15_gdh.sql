@@ -53,7 +53,8 @@ CREATE TABLE IF NOT EXISTS TCARGOS (
 DROP PROCEDURE IF EXISTS UFC_TCARGOS_MAXIMO_CODIGO //
 CREATE PROCEDURE UFC_TCARGOS_MAXIMO_CODIGO(IN LP_EMPRESA VARCHAR(250))
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(t.c_cargo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(CHAR_LENGTH(t.c_cargo)), 3), 3), '0') AS maximo_numero
+    -- Five digits, the width of the job position's code box (and of the worker file's look-up).
+    SELECT LPAD(IFNULL(MAX(CAST(t.c_cargo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(CHAR_LENGTH(t.c_cargo)), 5), 5), '0') AS maximo_numero
       FROM TCARGOS t WHERE (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA);
 END //
 
@@ -67,20 +68,22 @@ END //
 DROP PROCEDURE IF EXISTS USP_TCARGOS_CONSULTA //
 CREATE PROCEDURE USP_TCARGOS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_cargo, t.c_empresa, t.c_cargo, t.t_cargo, t.flag, t.c_id_cargo, t.t_flag, t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, t.c_id_sunat_cargo, t.t_abrev_cargo
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_cargo, t.c_empresa, t.c_cargo, t.t_cargo, t.flag, CAST(t.id_cargo AS CHAR) AS c_id_cargo, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_cargo, IFNULL((SELECT r.c_sunat_cargo FROM TSUNAT_CARGOS r WHERE r.id_sunat_cargo = t.id_sunat_cargo LIMIT 1), '') AS c_sunat_cargo, IFNULL((SELECT r.t_sunat_cargo FROM TSUNAT_CARGOS r WHERE r.id_sunat_cargo = t.id_sunat_cargo LIMIT 1), '') AS t_sunat_cargo, CAST(t.id_sunat_cargo AS CHAR) AS c_id_sunat_cargo, t.t_abrev_cargo
       FROM TCARGOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cargo = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
        AND (LP_C_CODIGO IS NULL OR t.c_cargo = LP_C_CODIGO)
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_cargo LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_cargo = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev_cargo = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_cargo ELSE t.c_cargo END;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TCARGOS_DELETE //
 CREATE PROCEDURE USP_TCARGOS_DELETE(IN id_cargo INT)
 BEGIN
-    DELETE FROM TCARGOS WHERE id_cargo = id_cargo;
+    DELETE FROM TCARGOS WHERE TCARGOS.id_cargo = id_cargo;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TCARGOS_UPDATE //
@@ -173,7 +176,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TCTACTE_TIPO_DOCUMENTO_DELETE //
 CREATE PROCEDURE USP_TCTACTE_TIPO_DOCUMENTO_DELETE(IN id_ctacte_tipo_documento INT)
 BEGIN
-    DELETE FROM TCTACTE_TIPO_DOCUMENTO WHERE id_ctacte_tipo_documento = id_ctacte_tipo_documento;
+    DELETE FROM TCTACTE_TIPO_DOCUMENTO WHERE TCTACTE_TIPO_DOCUMENTO.id_ctacte_tipo_documento = id_ctacte_tipo_documento;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TCTACTE_TIPO_DOCUMENTO_UPDATE //
@@ -213,7 +216,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TDIVISION_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TDIVISION_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.flag, t.c_id_division_planilla, t.t_flag
+    SELECT t.id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.flag, CAST(t.id_division_planilla AS CHAR) AS c_id_division_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag
       FROM TDIVISION_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_division_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_division_planilla = LP_C_CODIGO)
@@ -225,7 +228,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TDIVISION_PLANILLA_DELETE //
 CREATE PROCEDURE USP_TDIVISION_PLANILLA_DELETE(IN id_division_planilla INT)
 BEGIN
-    DELETE FROM TDIVISION_PLANILLA WHERE id_division_planilla = id_division_planilla;
+    DELETE FROM TDIVISION_PLANILLA WHERE TDIVISION_PLANILLA.id_division_planilla = id_division_planilla;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TDIVISION_PLANILLA_UPDATE //
@@ -274,8 +277,14 @@ END //
 DROP PROCEDURE IF EXISTS USP_TEVENTO_PERMISO_CONSULTA //
 CREATE PROCEDURE USP_TEVENTO_PERMISO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_evento_permiso, t.c_empresa, t.c_evento_permiso, t.t_evento_permiso, t.flag, t.c_id_evento_permiso, t.t_flag, t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, t.c_id_sunat_tipo_suspension, t.id_tipo_evento_permiso, t.c_id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso
+    -- The SUNAT suspension and the kind of event are read from their tables, and the flag as text.
+    SELECT t.id_evento_permiso, t.c_empresa, t.c_evento_permiso, t.t_evento_permiso, t.flag, CAST(t.id_evento_permiso AS CHAR) AS c_id_evento_permiso,
+           CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_suspension, IFNULL(s.c_sunat_tipo_suspension, '') AS c_sunat_tipo_suspension,
+           IFNULL(s.t_sunat_tipo_suspension, '') AS t_sunat_tipo_suspension, CAST(t.id_sunat_tipo_suspension AS CHAR) AS c_id_sunat_tipo_suspension, t.id_tipo_evento_permiso,
+           CAST(t.id_tipo_evento_permiso AS CHAR) AS c_id_tipo_evento_permiso, IFNULL(e.c_tipo_evento_permiso, '') AS c_tipo_evento_permiso, IFNULL(e.t_tipo_evento_permiso, '') AS t_tipo_evento_permiso
       FROM TEVENTO_PERMISO t
+      LEFT JOIN TSUNAT_TIPO_SUSPENSION s ON s.id_sunat_tipo_suspension = t.id_sunat_tipo_suspension
+      LEFT JOIN TTIPO_EVENTO_PERMISO e ON e.id_tipo_evento_permiso = t.id_tipo_evento_permiso
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_evento_permiso = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
        AND (LP_C_CODIGO IS NULL OR t.c_evento_permiso = LP_C_CODIGO)
@@ -288,7 +297,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TEVENTO_PERMISO_DELETE //
 CREATE PROCEDURE USP_TEVENTO_PERMISO_DELETE(IN id_evento_permiso INT)
 BEGIN
-    DELETE FROM TEVENTO_PERMISO WHERE id_evento_permiso = id_evento_permiso;
+    DELETE FROM TEVENTO_PERMISO WHERE TEVENTO_PERMISO.id_evento_permiso = id_evento_permiso;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TEVENTO_PERMISO_UPDATE //
@@ -332,7 +341,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TMOTIVOS_CESE_CONSULTA //
 CREATE PROCEDURE USP_TMOTIVOS_CESE_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, t.c_id_motivo_cese, t.t_flag, t.id_sunat_motivo_cese, t.c_sunat_motivo_cese, t.t_sunat_motivo_cese, t.c_id_sunat_motivo_cese
+    -- The SUNAT reason's code and name are read from its table.
+    SELECT t.id_motivo_cese, t.c_motivo_cese, t.t_motivo_cese, t.flag, CAST(t.id_motivo_cese AS CHAR) AS c_id_motivo_cese, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_motivo_cese, IFNULL((SELECT r.c_sunat_motivo_cese FROM TSUNAT_MOTIVOS_CESE r WHERE r.id_sunat_motivo_cese = t.id_sunat_motivo_cese LIMIT 1), '') AS c_sunat_motivo_cese, IFNULL((SELECT r.t_sunat_motivo_cese FROM TSUNAT_MOTIVOS_CESE r WHERE r.id_sunat_motivo_cese = t.id_sunat_motivo_cese LIMIT 1), '') AS t_sunat_motivo_cese, CAST(t.id_sunat_motivo_cese AS CHAR) AS c_id_sunat_motivo_cese
       FROM TMOTIVOS_CESE t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_motivo_cese = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_motivo_cese = LP_C_CODIGO)
@@ -344,7 +354,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TMOTIVOS_CESE_DELETE //
 CREATE PROCEDURE USP_TMOTIVOS_CESE_DELETE(IN id_motivo_cese INT)
 BEGIN
-    DELETE FROM TMOTIVOS_CESE WHERE id_motivo_cese = id_motivo_cese;
+    DELETE FROM TMOTIVOS_CESE WHERE TMOTIVOS_CESE.id_motivo_cese = id_motivo_cese;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TMOTIVOS_CESE_UPDATE //
@@ -390,7 +400,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_AFP_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_AFP_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_tipo_afp, t.c_empresa, t.c_tipo_afp, t.t_tipo_afp, t.flag, t.c_id_tipo_afp, t.t_flag, t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, t.c_id_sunat_tipo_pension, t.t_abrev
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_afp, t.c_empresa, t.c_tipo_afp, t.t_tipo_afp, t.flag, CAST(t.id_tipo_afp AS CHAR) AS c_id_tipo_afp, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_pension, IFNULL((SELECT r.c_sunat_tipo_pension FROM TSUNAT_REGIMEN_PENSIONARIO r WHERE r.id_sunat_tipo_pension = t.id_sunat_tipo_pension LIMIT 1), '') AS c_sunat_tipo_pension, IFNULL((SELECT r.t_sunat_tipo_pension FROM TSUNAT_REGIMEN_PENSIONARIO r WHERE r.id_sunat_tipo_pension = t.id_sunat_tipo_pension LIMIT 1), '') AS t_sunat_tipo_pension, CAST(t.id_sunat_tipo_pension AS CHAR) AS c_id_sunat_tipo_pension, t.t_abrev
       FROM TTIPO_AFP t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_afp = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -398,13 +409,14 @@ BEGIN
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_afp LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_afp = LP_DESCRIPCION)
        AND (LP_C_CODIGO_LIKE IS NULL OR t.c_tipo_afp LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_afp ELSE t.c_tipo_afp END;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_AFP_DELETE //
 CREATE PROCEDURE USP_TTIPO_AFP_DELETE(IN id_tipo_afp INT)
 BEGIN
-    DELETE FROM TTIPO_AFP WHERE id_tipo_afp = id_tipo_afp;
+    DELETE FROM TTIPO_AFP WHERE TTIPO_AFP.id_tipo_afp = id_tipo_afp;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_AFP_UPDATE //
@@ -475,7 +487,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_CLASE VARCHAR(250))
 BEGIN
-    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, t.c_id_tipo_concepto_planilla, t.t_flag, t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, t.c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, t.c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, t.c_id_clase_concepto_planilla, t.t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.para_essalud, t.para_cts, t.para_vacaciones, t.para_gratificacion, t.para_renta5ta, t.para_planillafijo, t.para_planillavariable, t.para_utilidades, t.para_subsidios
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables; the para_ flags are the ppara_ columns the save writes.
+    SELECT t.id_tipo_concepto_planilla, t.c_empresa, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.flag, CAST(t.id_tipo_concepto_planilla AS CHAR) AS c_id_tipo_concepto_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_concepto_planilla, IFNULL((SELECT r.c_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS c_sunat_tipo_concepto_planilla, IFNULL((SELECT r.t_sunat_tipo_concepto_planilla FROM TSUNAT_TIPO_CONCEPTO_PLANILLA r WHERE r.id_sunat_tipo_concepto_planilla = t.id_sunat_tipo_concepto_planilla LIMIT 1), '') AS t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla, t.id_tipo_calculo_concepto_planilla, IFNULL((SELECT r.c_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS c_tipo_calculo_concepto_planilla, IFNULL((SELECT r.t_tipo_calculo_concepto_planilla FROM TTIPO_CALCULO_CONCEPTO_PLANILLA r WHERE r.id_tipo_calculo_concepto_planilla = t.id_tipo_calculo_concepto_planilla LIMIT 1), '') AS t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla, t.id_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_clase_concepto_planilla, IFNULL((SELECT r.t_clase_concepto_planilla FROM TCLASE_CONCEPTO_PLANILLA r WHERE r.id_clase_concepto_planilla = t.id_clase_concepto_planilla LIMIT 1), '') AS t_clase_concepto_planilla, t.t_abrevia_tipo_concepto_planilla, t.ppara_essalud AS para_essalud, t.ppara_cts AS para_cts, t.ppara_vacaciones AS para_vacaciones, t.ppara_gratificacion AS para_gratificacion, t.ppara_renta5ta AS para_renta5ta, t.ppara_planillafijo AS para_planillafijo, t.ppara_planillavariable AS para_planillavariable, t.ppara_utilidad AS para_utilidades, t.ppara_subsidios AS para_subsidios
       FROM TTIPO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -483,13 +496,14 @@ BEGIN
        AND (LP_C_CODIGO_LIKE IS NULL OR t.c_tipo_concepto_planilla LIKE CONCAT('%', LP_C_CODIGO_LIKE, '%'))
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_concepto_planilla LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_concepto_planilla = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrevia_tipo_concepto_planilla = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_concepto_planilla ELSE t.c_tipo_concepto_planilla END;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONCEPTO_PLANILLA_DELETE //
 CREATE PROCEDURE USP_TTIPO_CONCEPTO_PLANILLA_DELETE(IN id_tipo_concepto_planilla INT)
 BEGIN
-    DELETE FROM TTIPO_CONCEPTO_PLANILLA WHERE id_tipo_concepto_planilla = id_tipo_concepto_planilla;
+    DELETE FROM TTIPO_CONCEPTO_PLANILLA WHERE TTIPO_CONCEPTO_PLANILLA.id_tipo_concepto_planilla = id_tipo_concepto_planilla;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONCEPTO_PLANILLA_UPDATE //
@@ -535,7 +549,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONTRATO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CONTRATO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_contrato, t.c_empresa, t.c_tipo_contrato, t.t_tipo_contrato, t.flag, t.c_id_tipo_contrato, t.t_flag, t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, t.c_id_sunat_tipo_contrato, t.t_titulo_contrato
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_contrato, t.c_empresa, t.c_tipo_contrato, t.t_tipo_contrato, t.flag, CAST(t.id_tipo_contrato AS CHAR) AS c_id_tipo_contrato, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_contrato, IFNULL((SELECT r.c_sunat_tipo_contrato FROM TSUNAT_TIPOS_CONTRATO r WHERE r.id_sunat_tipo_contrato = t.id_sunat_tipo_contrato LIMIT 1), '') AS c_sunat_tipo_contrato, IFNULL((SELECT r.t_sunat_tipo_contrato FROM TSUNAT_TIPOS_CONTRATO r WHERE r.id_sunat_tipo_contrato = t.id_sunat_tipo_contrato LIMIT 1), '') AS t_sunat_tipo_contrato, CAST(t.id_sunat_tipo_contrato AS CHAR) AS c_id_sunat_tipo_contrato, t.t_titulo_contrato
       FROM TTIPO_CONTRATO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_contrato = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -548,7 +563,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONTRATO_DELETE //
 CREATE PROCEDURE USP_TTIPO_CONTRATO_DELETE(IN id_tipo_contrato INT)
 BEGIN
-    DELETE FROM TTIPO_CONTRATO WHERE id_tipo_contrato = id_tipo_contrato;
+    DELETE FROM TTIPO_CONTRATO WHERE TTIPO_CONTRATO.id_tipo_contrato = id_tipo_contrato;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_CONTRATO_UPDATE //
@@ -600,20 +615,22 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_ESTABLECIMIENTO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_ESTABLECIMIENTO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_establecimiento, t.c_empresa, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.flag, t.c_id_tipo_establecimiento, t.t_flag, t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, t.c_id_sunat_tipo_establecimiento, t.t_abrev, t.c_codigo_sunat, t.t_clasificacion_sunat, t.t_identificador_local, t.id_tipo_horario, t.c_tipo_horario, t.t_tipo_horario
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_establecimiento, t.c_empresa, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.flag, CAST(t.id_tipo_establecimiento AS CHAR) AS c_id_tipo_establecimiento, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_establecimiento, IFNULL((SELECT r.c_sunat_tipo_establecimiento FROM TSUNAT_TIPO_ESTABLECIMIENTO r WHERE r.id_sunat_tipo_establecimiento = t.id_sunat_tipo_establecimiento LIMIT 1), '') AS c_sunat_tipo_establecimiento, IFNULL((SELECT r.t_sunat_tipo_establecimiento FROM TSUNAT_TIPO_ESTABLECIMIENTO r WHERE r.id_sunat_tipo_establecimiento = t.id_sunat_tipo_establecimiento LIMIT 1), '') AS t_sunat_tipo_establecimiento, CAST(t.id_sunat_tipo_establecimiento AS CHAR) AS c_id_sunat_tipo_establecimiento, t.t_abrev, t.c_codigo_sunat, IFNULL((SELECT r.t_sunat_tipo_establecimiento FROM TSUNAT_TIPO_ESTABLECIMIENTO r WHERE r.id_sunat_tipo_establecimiento = t.id_sunat_tipo_establecimiento LIMIT 1), '') AS t_clasificacion_sunat, t.t_identificador_local, t.id_tipo_horario, IFNULL((SELECT r.c_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario LIMIT 1), '') AS c_tipo_horario, IFNULL((SELECT r.t_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario LIMIT 1), '') AS t_tipo_horario
       FROM TTIPO_ESTABLECIMIENTO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_establecimiento = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_establecimiento = LP_C_CODIGO)
        AND (LP_DESCRIPCION_LIKE IS NULL OR t.t_tipo_establecimiento LIKE CONCAT('%', LP_DESCRIPCION_LIKE, '%'))
        AND (LP_DESCRIPCION IS NULL OR t.t_tipo_establecimiento = LP_DESCRIPCION)
+       AND (LP_ABREVIATURA IS NULL OR t.t_abrev = LP_ABREVIATURA)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_tipo_establecimiento ELSE t.c_tipo_establecimiento END;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_ESTABLECIMIENTO_DELETE //
 CREATE PROCEDURE USP_TTIPO_ESTABLECIMIENTO_DELETE(IN id_tipo_establecimiento INT)
 BEGIN
-    DELETE FROM TTIPO_ESTABLECIMIENTO WHERE id_tipo_establecimiento = id_tipo_establecimiento;
+    DELETE FROM TTIPO_ESTABLECIMIENTO WHERE TTIPO_ESTABLECIMIENTO.id_tipo_establecimiento = id_tipo_establecimiento;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_ESTABLECIMIENTO_UPDATE //
@@ -651,7 +668,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_GRUPO_SANGUINEO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_GRUPO_SANGUINEO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_grupo_sanguineo, t.c_grupo_sanguineo, t.t_grupo_sanguineo, t.c_id_grupo_sanguineo
+    SELECT t.id_grupo_sanguineo, t.c_grupo_sanguineo, t.t_grupo_sanguineo, CAST(t.id_grupo_sanguineo AS CHAR) AS c_id_grupo_sanguineo
       FROM TTIPO_GRUPO_SANGUINEO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_grupo_sanguineo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_grupo_sanguineo = LP_C_CODIGO)
@@ -663,7 +680,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_GRUPO_SANGUINEO_DELETE //
 CREATE PROCEDURE USP_TTIPO_GRUPO_SANGUINEO_DELETE(IN id_grupo_sanguineo INT)
 BEGIN
-    DELETE FROM TTIPO_GRUPO_SANGUINEO WHERE id_grupo_sanguineo = id_grupo_sanguineo;
+    DELETE FROM TTIPO_GRUPO_SANGUINEO WHERE TTIPO_GRUPO_SANGUINEO.id_grupo_sanguineo = id_grupo_sanguineo;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_GRUPO_SANGUINEO_UPDATE //
@@ -705,7 +722,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, t.c_tipo_establecimiento, t.t_tipo_establecimiento
+    -- The establishment's code and name are read from its table.
+    SELECT t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, CAST(t.id_tipo_horario_trabajador AS CHAR) AS c_id_tipo_horario_trabajador, t.t_horas_semanales, t.id_tipo_establecimiento, IFNULL((SELECT r.c_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_tipo_establecimiento LIMIT 1), '') AS c_tipo_establecimiento, IFNULL((SELECT r.t_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_tipo_establecimiento LIMIT 1), '') AS t_tipo_establecimiento
       FROM TTIPO_HORARIO_TRABAJADOR t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_horario_trabajador = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_horario_trabajador = LP_C_CODIGO)
@@ -717,7 +735,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_HORARIO_TRABAJADOR_DELETE //
 CREATE PROCEDURE USP_TTIPO_HORARIO_TRABAJADOR_DELETE(IN id_tipo_horario_trabajador INT)
 BEGIN
-    DELETE FROM TTIPO_HORARIO_TRABAJADOR WHERE id_tipo_horario_trabajador = id_tipo_horario_trabajador;
+    DELETE FROM TTIPO_HORARIO_TRABAJADOR WHERE TTIPO_HORARIO_TRABAJADOR.id_tipo_horario_trabajador = id_tipo_horario_trabajador;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_HORARIO_TRABAJADOR_UPDATE //
@@ -767,7 +785,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_NESTADO INT)
 BEGIN
-    SELECT t.id_tipo_planilla, t.c_empresa, t.c_tipo_planilla, t.t_tipo_planilla, t.flag, t.c_id_tipo_planilla, t.t_flag, t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, t.c_id_sunat_tipo_planilla, t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.c_id_forma_pago_planilla, t.t_descripcion_boleta
+    -- The id as text (the combos' value), the flag as text and the names of what the row refers to are read from their tables.
+    SELECT t.id_tipo_planilla, t.c_empresa, t.c_tipo_planilla, t.t_tipo_planilla, t.flag, CAST(t.id_tipo_planilla AS CHAR) AS c_id_tipo_planilla, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.id_sunat_tipo_planilla, IFNULL((SELECT r.c_sunat_tipo_planilla FROM TSUNAT_TIPOS_PLANILLA r WHERE r.id_sunat_tipo_planilla = t.id_sunat_tipo_planilla LIMIT 1), '') AS c_sunat_tipo_planilla, IFNULL((SELECT r.t_sunat_tipo_planilla FROM TSUNAT_TIPOS_PLANILLA r WHERE r.id_sunat_tipo_planilla = t.id_sunat_tipo_planilla LIMIT 1), '') AS t_sunat_tipo_planilla, CAST(t.id_sunat_tipo_planilla AS CHAR) AS c_id_sunat_tipo_planilla, t.id_forma_pago_planilla, IFNULL((SELECT r.c_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS c_forma_pago_planilla, IFNULL((SELECT r.t_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS t_forma_pago_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla, t.t_descripcion_boleta
       FROM TTIPO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -780,7 +799,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTIPO_PLANILLA_DELETE //
 CREATE PROCEDURE USP_TTIPO_PLANILLA_DELETE(IN id_tipo_planilla INT)
 BEGIN
-    DELETE FROM TTIPO_PLANILLA WHERE id_tipo_planilla = id_tipo_planilla;
+    DELETE FROM TTIPO_PLANILLA WHERE TTIPO_PLANILLA.id_tipo_planilla = id_tipo_planilla;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTIPO_PLANILLA_UPDATE //
@@ -903,7 +922,8 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_ID_TIPO_DOCUMENTO VARCHAR(250), IN LP_NUM_DOCU_IDEN VARCHAR(250), IN LP_NORDEN INT)
 BEGIN
-    SELECT t.id_trabajador, t.c_empresa, t.c_trabajador, t.t_trabajador, t.t_apepat, t.t_apemat, t.t_nombres, t.id_ctacte_tipo_documento, t.c_documento, t.t_direccion, t.c_ubideo_dep, t.c_ubideo_prov, t.c_ubideo_dist, t.t_ubideo_dep, t.t_ubideo_prov, t.t_ubideo_dist, t.id_estado_civil, t.id_sexo, t.f_nacimiento, t.f_ingreso, t.id_estado_trabajador, t.id_ccosto, t.id_cargo, t.f_afiliacion, t.c_ctacte_afiliacion, t.c_salud, t.f_afiliacion_salud, t.id_nivel_educacion, t.flag_discapacidad, t.id_establecimiento, t.t_observaciones, t.t_foto, t.c_centro_costo, t.t_centro_costo, t.c_cargo, t.t_cargo, t.id_tipo_afp, t.c_tipo_afp, t.t_tipo_afp, t.t_email, t.t_telefonos, t.id_sunat_banco_pago, t.id_sunat_banco_cts, t.c_cta_banco_pago, t.c_cta_banco_cts, t.f_cese, t.id_nivel_educativo, t.id_grupo_sanguineo, t.id_tipo_deposito_planilla, t.c_id_sunat_banco_pago, t.c_id_sunat_banco_cts, t.id_regimen_salud, t.c_tipo_establecimiento, t.t_tipo_establecimiento, t.t_foto_original, t.id_unidad_operativa, t.c_unidad_operativa, t.t_unidad_operativa, t.t_referencia_direccion, t.c_nivel_educativo, t.t_nivel_educativo, t.t_banco_cts, t.id_tipo_planilla, t.id_titulo_persona, t.c_id_titulo_persona, t.t_titulo_persona, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.id_banco_cta_propia, t.c_banco_cta_propia, t.t_banco_cta_propia, t.t_cuenta_propia, t.t_cuenta_propia_cci, t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.c_id_ctacte_tipo_documento, t.c_id_estado_civil, t.c_id_sexo, t.c_id_cargo, t.c_id_tipo_afp, t.c_id_nivel_educacion, t.c_id_grupo_sanguineo, t.c_id_regimen_salud, t.c_id_tipo_deposito_planilla, t.c_id_estado_trabajador, t.c_id_establecimiento, t.c_id_nivel_educativo, t.tipo_comision_afp, t.calculo_cts, t.segurovida, t.id_tipo_trabajador, t.id_regimen_laboral, t.c_regimen_laboral, t.t_regimen_laboral
+    -- The ids as text (the combos' values) and the codes and names of what the worker refers to are read from their tables.
+    SELECT t.id_trabajador, t.c_empresa, t.c_trabajador, t.t_trabajador, t.t_apepat, t.t_apemat, t.t_nombres, t.id_ctacte_tipo_documento, t.c_documento, t.t_direccion, t.c_ubideo_dep, t.c_ubideo_prov, t.c_ubideo_dist, t.t_ubideo_dep, t.t_ubideo_prov, t.t_ubideo_dist, t.id_estado_civil, t.id_sexo, t.f_nacimiento, t.f_ingreso, t.id_estado_trabajador, t.id_ccosto, t.id_cargo, t.f_afiliacion, t.c_ctacte_afiliacion, t.c_salud, t.f_afiliacion_salud, t.id_nivel_educacion, t.flag_discapacidad, t.id_establecimiento, t.t_observaciones, t.t_foto, IFNULL((SELECT r.c_centro_costo FROM TCENTRO_COSTO r WHERE r.id_centro_costo = t.id_ccosto LIMIT 1), '') AS c_centro_costo, IFNULL((SELECT r.t_centro_costo FROM TCENTRO_COSTO r WHERE r.id_centro_costo = t.id_ccosto LIMIT 1), '') AS t_centro_costo, IFNULL((SELECT r.c_cargo FROM TCARGOS r WHERE r.id_cargo = t.id_cargo LIMIT 1), '') AS c_cargo, IFNULL((SELECT r.t_cargo FROM TCARGOS r WHERE r.id_cargo = t.id_cargo LIMIT 1), '') AS t_cargo, t.id_tipo_afp, IFNULL((SELECT r.c_tipo_afp FROM TTIPO_AFP r WHERE r.id_tipo_afp = t.id_tipo_afp LIMIT 1), '') AS c_tipo_afp, IFNULL((SELECT r.t_tipo_afp FROM TTIPO_AFP r WHERE r.id_tipo_afp = t.id_tipo_afp LIMIT 1), '') AS t_tipo_afp, t.t_email, t.t_telefonos, t.id_sunat_banco_pago, t.id_sunat_banco_cts, t.c_cta_banco_pago, t.c_cta_banco_cts, t.f_cese, t.id_nivel_educativo, t.id_grupo_sanguineo, t.id_tipo_deposito_planilla, CAST(t.id_sunat_banco_pago AS CHAR) AS c_id_sunat_banco_pago, CAST(t.id_sunat_banco_cts AS CHAR) AS c_id_sunat_banco_cts, t.id_regimen_salud, IFNULL((SELECT r.c_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_establecimiento LIMIT 1), '') AS c_tipo_establecimiento, IFNULL((SELECT r.t_tipo_establecimiento FROM TTIPO_ESTABLECIMIENTO r WHERE r.id_tipo_establecimiento = t.id_establecimiento LIMIT 1), '') AS t_tipo_establecimiento, t.t_foto_original, t.id_unidad_operativa, IFNULL((SELECT r.c_unidad_operativa FROM TUNIDAD_OPERATIVA r WHERE r.id_unidad_operativa = t.id_unidad_operativa LIMIT 1), '') AS c_unidad_operativa, IFNULL((SELECT r.t_unidad_operativa FROM TUNIDAD_OPERATIVA r WHERE r.id_unidad_operativa = t.id_unidad_operativa LIMIT 1), '') AS t_unidad_operativa, t.t_referencia_direccion, IFNULL((SELECT r.c_nivel_educativo FROM TSUNAT_NIVEL_EDUCATIVO r WHERE r.id_nivel_educativo = t.id_nivel_educativo LIMIT 1), '') AS c_nivel_educativo, IFNULL((SELECT r.t_nivel_educativo FROM TSUNAT_NIVEL_EDUCATIVO r WHERE r.id_nivel_educativo = t.id_nivel_educativo LIMIT 1), '') AS t_nivel_educativo, IFNULL((SELECT r.tsbc_descripcion FROM TSUNAT_BANCOS r WHERE r.id_sunat_banco = t.id_sunat_banco_cts LIMIT 1), '') AS t_banco_cts, t.id_tipo_planilla, t.id_titulo_persona, CAST(t.id_titulo_persona AS CHAR) AS c_id_titulo_persona, IFNULL((SELECT r.t_titulo_persona FROM TTITULO_PERSONA r WHERE r.id_titulo_persona = t.id_titulo_persona LIMIT 1), '') AS t_titulo_persona, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador, t.id_banco_cta_propia, IFNULL((SELECT r.c_banco FROM TBANCO r WHERE r.id_banco = t.id_banco_cta_propia LIMIT 1), '') AS c_banco_cta_propia, IFNULL((SELECT r.t_banco FROM TBANCO r WHERE r.id_banco = t.id_banco_cta_propia LIMIT 1), '') AS t_banco_cta_propia, t.t_cuenta_propia, t.t_cuenta_propia_cci, t.id_nacionalidad, IFNULL((SELECT r.c_nacionalidad FROM TNACIONALIDADES r WHERE r.id_nacionalidad = t.id_nacionalidad LIMIT 1), '') AS c_nacionalidad, IFNULL((SELECT r.t_nacionalidad FROM TNACIONALIDADES r WHERE r.id_nacionalidad = t.id_nacionalidad LIMIT 1), '') AS t_nacionalidad, CAST(t.id_ctacte_tipo_documento AS CHAR) AS c_id_ctacte_tipo_documento, CAST(t.id_estado_civil AS CHAR) AS c_id_estado_civil, CAST(t.id_sexo AS CHAR) AS c_id_sexo, CAST(t.id_cargo AS CHAR) AS c_id_cargo, CAST(t.id_tipo_afp AS CHAR) AS c_id_tipo_afp, CAST(t.id_nivel_educacion AS CHAR) AS c_id_nivel_educacion, CAST(t.id_grupo_sanguineo AS CHAR) AS c_id_grupo_sanguineo, CAST(t.id_regimen_salud AS CHAR) AS c_id_regimen_salud, CAST(t.id_tipo_deposito_planilla AS CHAR) AS c_id_tipo_deposito_planilla, CAST(t.id_estado_trabajador AS CHAR) AS c_id_estado_trabajador, CAST(t.id_establecimiento AS CHAR) AS c_id_establecimiento, CAST(t.id_nivel_educativo AS CHAR) AS c_id_nivel_educativo, t.tipo_comision_afp, t.calculo_cts, t.segurovida, t.id_tipo_trabajador, t.id_regimen_laboral, IFNULL((SELECT r.codigo FROM sunat.sunat_regimen_laboral r WHERE r.id_regimen_laboral = t.id_regimen_laboral LIMIT 1), '') AS c_regimen_laboral, IFNULL((SELECT r.nombre FROM sunat.sunat_regimen_laboral r WHERE r.id_regimen_laboral = t.id_regimen_laboral LIMIT 1), '') AS t_regimen_laboral
       FROM TTRABAJADORES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_trabajador = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -932,7 +952,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TUNIDAD_OPERATIVA_DELETE //
 CREATE PROCEDURE USP_TUNIDAD_OPERATIVA_DELETE(IN id_unidad_operativa INT)
 BEGIN
-    DELETE FROM TUNIDAD_OPERATIVA WHERE id_unidad_operativa = id_unidad_operativa;
+    DELETE FROM TUNIDAD_OPERATIVA WHERE TUNIDAD_OPERATIVA.id_unidad_operativa = id_unidad_operativa;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TUNIDAD_OPERATIVA_UPDATE //
@@ -971,12 +991,15 @@ END //
 DROP PROCEDURE IF EXISTS USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA //
 CREATE PROCEDURE USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250), IN LP_C_CONCEPTO_PLANILLA VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250))
 BEGIN
-    SELECT t.id_plame_manual_galmezo, t.c_empresa, t.cperiodo, t.mes, t.id_trabajador, t.id_tipo_concepto_planilla, t.importe_mn, t.t_observaciones, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.c_trabajador, t.t_trabajador
+    -- The worker's and the concept's codes and names are read from their tables.
+    SELECT t.id_plame_manual_galmezo, t.c_empresa, t.cperiodo, t.mes, t.id_trabajador, t.id_tipo_concepto_planilla, t.importe_mn, t.t_observaciones, IFNULL((SELECT r.c_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS c_tipo_concepto_planilla, IFNULL((SELECT r.t_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS t_tipo_concepto_planilla, IFNULL((SELECT r.c_trabajador FROM TTRABAJADORES r WHERE r.id_trabajador = t.id_trabajador LIMIT 1), '') AS c_trabajador, IFNULL((SELECT r.t_trabajador FROM TTRABAJADORES r WHERE r.id_trabajador = t.id_trabajador LIMIT 1), '') AS t_trabajador
       FROM TPLAME_MANUAL_REMUNERACIONES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_plame_manual_galmezo = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+       AND (LP_PERIODO IS NULL OR t.cperiodo = LP_PERIODO)
        AND (LP_MES IS NULL OR t.mes = LP_MES)
-       AND (LP_C_TRABAJADOR IS NULL OR t.c_trabajador = LP_C_TRABAJADOR)
+       AND (LP_C_TRABAJADOR IS NULL OR t.id_trabajador IN (SELECT w.id_trabajador FROM TTRABAJADORES w WHERE w.c_trabajador = LP_C_TRABAJADOR))
+       AND (LP_C_CONCEPTO_PLANILLA IS NULL OR t.id_tipo_concepto_planilla IN (SELECT k.id_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA k WHERE k.c_tipo_concepto_planilla = LP_C_CONCEPTO_PLANILLA))
        AND (LP_DESCRIPCION IS NULL OR t.t_observaciones = LP_DESCRIPCION)
      ORDER BY t.id_plame_manual_galmezo;
 END //
@@ -984,7 +1007,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TPLAME_MANUAL_REMUNERACIONES_DELETE //
 CREATE PROCEDURE USP_TPLAME_MANUAL_REMUNERACIONES_DELETE(IN id_plame_manual_galmezo INT)
 BEGIN
-    DELETE FROM TPLAME_MANUAL_REMUNERACIONES WHERE id_plame_manual_galmezo = id_plame_manual_galmezo;
+    DELETE FROM TPLAME_MANUAL_REMUNERACIONES WHERE TPLAME_MANUAL_REMUNERACIONES.id_plame_manual_galmezo = id_plame_manual_galmezo;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TPLAME_MANUAL_REMUNERACIONES_UPDATE //
@@ -1022,12 +1045,18 @@ CREATE TABLE IF NOT EXISTS TCIERRE_CTS_SEMESTRAL (
 DROP PROCEDURE IF EXISTS USP_TCIERRE_CTS_SEMESTRAL_CONSULTA //
 CREATE PROCEDURE USP_TCIERRE_CTS_SEMESTRAL_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_CTS VARCHAR(250))
 BEGIN
-    SELECT t.id_cierre_cts_semestral, t.c_empresa, t.cperiodo, t.id_tipo_cts, t.flag_cierre, t.user_cierre, t.pc_cierre, t.fhora_cierre, t.dessemestre, t.f_ini, t.f_fin
-      FROM TCIERRE_CTS_SEMESTRAL t
+    -- Each CTS semester of the period with its closing, which a semester not closed yet lacks (from the
+    -- CTS kind's first month, in the year before when it comes after the last month, to its last month).
+    SELECT IFNULL(t.id_cierre_cts_semestral, 0) AS id_cierre_cts_semestral, LP_EMPRESA AS c_empresa, LP_PERIODO AS cperiodo, k.id_tipo_cts,
+           IFNULL(t.flag_cierre, 0) AS flag_cierre, IFNULL(t.user_cierre, '') AS user_cierre, IFNULL(t.pc_cierre, '') AS pc_cierre, t.fhora_cierre,
+           CONCAT('CTS ', k.t_tipo_cts) AS dessemestre,
+           STR_TO_DATE(CONCAT(CAST(LP_PERIODO AS UNSIGNED) - IF(CAST(k.mes_ini AS UNSIGNED) > CAST(k.mes_fin AS UNSIGNED), 1, 0), '-', k.mes_ini, '-01'), '%Y-%m-%d') AS f_ini,
+           LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, '-', k.mes_fin, '-01'), '%Y-%m-%d')) AS f_fin
+      FROM TCTS_TIPO k
+      LEFT JOIN TCIERRE_CTS_SEMESTRAL t ON t.c_empresa = LP_EMPRESA AND t.cperiodo = LP_PERIODO AND t.id_tipo_cts = k.id_tipo_cts
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cierre_cts_semestral = LP_ID_REGISTRO)
-       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
-       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR t.id_tipo_cts = LP_ID_TIPO_CTS)
-     ORDER BY t.id_cierre_cts_semestral;
+       AND (IFNULL(LP_ID_TIPO_CTS, 0) = 0 OR k.id_tipo_cts = LP_ID_TIPO_CTS)
+     ORDER BY k.c_tipo_cts;
 END //
 
 CREATE TABLE IF NOT EXISTS TCIERRE_GRATIFICACION_SEMESTRAL (
@@ -1048,12 +1077,18 @@ CREATE TABLE IF NOT EXISTS TCIERRE_GRATIFICACION_SEMESTRAL (
 DROP PROCEDURE IF EXISTS USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA //
 CREATE PROCEDURE USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO_GRATIFICACION VARCHAR(250))
 BEGIN
-    SELECT t.id_cierre_gratificacion_semestral, t.c_empresa, t.cperiodo, t.id_tipo_gratificacion, t.flag_cierre, t.user_cierre, t.pc_cierre, t.fhora_cierre, t.dessemestre, t.f_ini, t.f_fin
-      FROM TCIERRE_GRATIFICACION_SEMESTRAL t
+    -- Each gratification semester of the period with its closing, which a semester not closed yet lacks
+    -- (January to June for the kind coded 01, July to December for 02).
+    SELECT IFNULL(t.id_cierre_gratificacion_semestral, 0) AS id_cierre_gratificacion_semestral, LP_EMPRESA AS c_empresa, LP_PERIODO AS cperiodo,
+           g.id_tipo_gratificacion, IFNULL(t.flag_cierre, 0) AS flag_cierre, IFNULL(t.user_cierre, '') AS user_cierre, IFNULL(t.pc_cierre, '') AS pc_cierre, t.fhora_cierre,
+           CONCAT('GRATIFICACION ', g.t_tipo_gratificacion) AS dessemestre,
+           STR_TO_DATE(CONCAT(LP_PERIODO, IF(g.c_tipo_gratificacion = '02', '-07-01', '-01-01')), '%Y-%m-%d') AS f_ini,
+           STR_TO_DATE(CONCAT(LP_PERIODO, IF(g.c_tipo_gratificacion = '02', '-12-31', '-06-30')), '%Y-%m-%d') AS f_fin
+      FROM TGRATIFICACION_TIPO g
+      LEFT JOIN TCIERRE_GRATIFICACION_SEMESTRAL t ON t.c_empresa = LP_EMPRESA AND t.cperiodo = LP_PERIODO AND t.id_tipo_gratificacion = g.id_tipo_gratificacion
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_cierre_gratificacion_semestral = LP_ID_REGISTRO)
-       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
-       AND (IFNULL(LP_ID_TIPO_GRATIFICACION, 0) = 0 OR t.id_tipo_gratificacion = LP_ID_TIPO_GRATIFICACION)
-     ORDER BY t.id_cierre_gratificacion_semestral;
+       AND (IFNULL(LP_ID_TIPO_GRATIFICACION, 0) = 0 OR g.id_tipo_gratificacion = LP_ID_TIPO_GRATIFICACION)
+     ORDER BY g.c_tipo_gratificacion;
 END //
 
 CREATE TABLE IF NOT EXISTS TCLASE_CONCEPTO_PLANILLA (
@@ -1067,7 +1102,7 @@ CREATE TABLE IF NOT EXISTS TCLASE_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_clase_concepto_planilla, t.c_clase_concepto_planilla, t.t_clase_concepto_planilla, t.c_id_Clase_concepto_planilla
+    SELECT t.id_clase_concepto_planilla, t.c_clase_concepto_planilla, t.t_clase_concepto_planilla, CAST(t.id_clase_concepto_planilla AS CHAR) AS c_id_Clase_concepto_planilla
       FROM TCLASE_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_clase_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_clase_concepto_planilla = LP_C_CODIGO)
@@ -1305,7 +1340,7 @@ CREATE TABLE IF NOT EXISTS TCTS_TIPO (
 DROP PROCEDURE IF EXISTS USP_TCTS_TIPO_CONSULTA //
 CREATE PROCEDURE USP_TCTS_TIPO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_cts, t.c_tipo_cts, t.t_tipo_cts, t.flag, t.c_id_tipo_cts, t.t_flag, t.mes_ini, t.mes_fin
+    SELECT t.id_tipo_cts, t.c_tipo_cts, t.t_tipo_cts, t.flag, CAST(t.id_tipo_cts AS CHAR) AS c_id_tipo_cts, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.mes_ini, t.mes_fin
       FROM TCTS_TIPO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_cts = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_cts = LP_C_CODIGO)
@@ -1344,7 +1379,7 @@ CREATE TABLE IF NOT EXISTS TESTADO_TRABAJADOR (
 DROP PROCEDURE IF EXISTS USP_TESTADO_TRABAJADOR_CONSULTA //
 CREATE PROCEDURE USP_TESTADO_TRABAJADOR_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_estado_trabajador, t.c_estado_trabajador, t.t_estado_trabajador, t.c_id_estado_trabajador
+    SELECT t.id_estado_trabajador, t.c_estado_trabajador, t.t_estado_trabajador, CAST(t.id_estado_trabajador AS CHAR) AS c_id_estado_trabajador
       FROM TESTADO_TRABAJADOR t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_estado_trabajador = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_estado_trabajador = LP_C_CODIGO)
@@ -1364,7 +1399,7 @@ CREATE TABLE IF NOT EXISTS TFORMA_PAGO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TFORMA_PAGO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TFORMA_PAGO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT, IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.c_id_forma_pago_planilla
+    SELECT t.id_forma_pago_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla
       FROM TFORMA_PAGO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_forma_pago_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_forma_pago_planilla = LP_C_CODIGO)
@@ -1387,7 +1422,7 @@ CREATE TABLE IF NOT EXISTS TGRATIFICACION_TIPO (
 DROP PROCEDURE IF EXISTS USP_TGRATIFICACION_TIPO_CONSULTA //
 CREATE PROCEDURE USP_TGRATIFICACION_TIPO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_gratificacion, t.c_tipo_gratificacion, t.t_tipo_gratificacion, t.flag, t.c_id_tipo_gratificacion, t.t_flag
+    SELECT t.id_tipo_gratificacion, t.c_tipo_gratificacion, t.t_tipo_gratificacion, t.flag, CAST(t.id_tipo_gratificacion AS CHAR) AS c_id_tipo_gratificacion, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag
       FROM TGRATIFICACION_TIPO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_gratificacion = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_gratificacion = LP_C_CODIGO)
@@ -1410,7 +1445,7 @@ CREATE TABLE IF NOT EXISTS TNACIONALIDADES (
 DROP PROCEDURE IF EXISTS USP_TNACIONALIDADES_CONSULTA //
 CREATE PROCEDURE USP_TNACIONALIDADES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_ABREVIATURA VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.flag, t.c_id_nacionalidad, t.t_flag, t.t_nacionalidad_abrev
+    SELECT t.id_nacionalidad, t.c_nacionalidad, t.t_nacionalidad, t.flag, CAST(t.id_nacionalidad AS CHAR) AS c_id_nacionalidad, CASE WHEN t.flag = 1 THEN 'SI' ELSE 'NO' END AS t_flag, t.t_nacionalidad_abrev
       FROM TNACIONALIDADES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_nacionalidad = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_nacionalidad = LP_C_CODIGO)
@@ -1435,10 +1470,14 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS_ADELANTOS_CAB (
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA //
 CREATE PROCEDURE USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA(IN LP_EMPRESA VARCHAR(250), IN LP_ID_PLANILLA INT)
 BEGIN
-    SELECT t.id_planilla, t.c_planilla, t.f_proceso, t.t_usuario_proceso, t.t_pc_proceso, t.flag_nuevo, t.dias_calendario, t.porcentaje_adelanto
-      FROM TPLANILLAS_ADELANTOS_CAB t
-     WHERE (IFNULL(LP_ID_PLANILLA, 0) = 0 OR t.id_planilla = LP_ID_PLANILLA)
-     ORDER BY t.id_planilla;
+    -- The company's payroll with its advance's header, which a payroll without advances yet lacks.
+    SELECT p.id_planilla, p.c_planilla, IFNULL(t.f_proceso, '') AS f_proceso, IFNULL(t.t_usuario_proceso, '') AS t_usuario_proceso, IFNULL(t.t_pc_proceso, '') AS t_pc_proceso,
+           IFNULL(t.flag_nuevo, 1) AS flag_nuevo, IFNULL(t.dias_calendario, 0) AS dias_calendario, IFNULL(t.porcentaje_adelanto, 0) AS porcentaje_adelanto
+      FROM TPLANILLAS p
+      LEFT JOIN TPLANILLAS_ADELANTOS_CAB t ON t.id_planilla = p.id_planilla
+     WHERE (LP_EMPRESA IS NULL OR p.c_empresa = LP_EMPRESA)
+       AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR p.id_planilla = LP_ID_PLANILLA)
+     ORDER BY p.id_planilla;
 END //
 
 CREATE TABLE IF NOT EXISTS TPLANILLAS (
@@ -1471,7 +1510,8 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS (
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_CONSULTA //
 CREATE PROCEDURE USP_TPLANILLAS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_PERIODO VARCHAR(250), IN LP_MES VARCHAR(250), IN LP_ID_TIPO_PLANILLA INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250))
 BEGIN
-    SELECT t.id_planilla, t.c_empresa, t.cperiodo, t.mes, t.id_tipo_planilla, t.id_division_planilla, t.id_forma_pago_planilla, t.c_planilla, t.t_planilla, t.f_inicio, t.f_termino, t.cierre_3p, t.flag_3p, t.c_tipo_planilla, t.t_tipo_planilla, t.c_id_forma_pago_planilla, t.c_id_division_planilla, t.c_division_planilla, t.t_division_planilla, t.c_forma_pago_planilla, t.t_forma_pago_planilla, t.t_flag, t.t_mes
+    -- The names of the payroll's type, division, pay period and month are read from their tables.
+    SELECT t.id_planilla, t.c_empresa, t.cperiodo, t.mes, t.id_tipo_planilla, t.id_division_planilla, t.id_forma_pago_planilla, t.c_planilla, t.t_planilla, t.f_inicio, t.f_termino, t.cierre_3p, t.flag_3p, IFNULL((SELECT r.c_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS c_tipo_planilla, IFNULL((SELECT r.t_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS t_tipo_planilla, CAST(t.id_forma_pago_planilla AS CHAR) AS c_id_forma_pago_planilla, CAST(t.id_division_planilla AS CHAR) AS c_id_division_planilla, IFNULL((SELECT r.c_division_planilla FROM TDIVISION_PLANILLA r WHERE r.id_division_planilla = t.id_division_planilla LIMIT 1), '') AS c_division_planilla, IFNULL((SELECT r.t_division_planilla FROM TDIVISION_PLANILLA r WHERE r.id_division_planilla = t.id_division_planilla LIMIT 1), '') AS t_division_planilla, IFNULL((SELECT r.c_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS c_forma_pago_planilla, IFNULL((SELECT r.t_forma_pago_planilla FROM TFORMA_PAGO_PLANILLA r WHERE r.id_forma_pago_planilla = t.id_forma_pago_planilla LIMIT 1), '') AS t_forma_pago_planilla, CASE WHEN t.flag_3p = 1 THEN 'SI' ELSE 'NO' END AS t_flag, IFNULL((SELECT r.mes_descripcion FROM TMESES r WHERE r.mes_cod = t.mes LIMIT 1), '') AS t_mes
       FROM TPLANILLAS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_planilla = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1487,7 +1527,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_DELETE //
 CREATE PROCEDURE USP_TPLANILLAS_DELETE(IN id_planilla INT)
 BEGIN
-    DELETE FROM TPLANILLAS WHERE id_planilla = id_planilla;
+    DELETE FROM TPLANILLAS WHERE TPLANILLAS.id_planilla = id_planilla;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TPLANILLAS_UPDATE //
@@ -1531,7 +1571,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_CARGOS (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_CARGOS_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_CARGOS_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, t.c_id_sunat_cargo
+    SELECT t.id_sunat_cargo, t.c_sunat_cargo, t.t_sunat_cargo, CAST(t.id_sunat_cargo AS CHAR) AS c_id_sunat_cargo
       FROM TSUNAT_CARGOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_cargo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_cargo = LP_C_CODIGO)
@@ -1564,7 +1604,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TSUNAT_MOTIVOS_CESE_DELETE //
 CREATE PROCEDURE USP_TSUNAT_MOTIVOS_CESE_DELETE(IN id_sunat_motivo_cese INT)
 BEGIN
-    DELETE FROM TSUNAT_MOTIVOS_CESE WHERE id_sunat_motivo_cese = id_sunat_motivo_cese;
+    DELETE FROM TSUNAT_MOTIVOS_CESE WHERE TSUNAT_MOTIVOS_CESE.id_sunat_motivo_cese = id_sunat_motivo_cese;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TSUNAT_MOTIVOS_CESE_UPDATE //
@@ -1588,7 +1628,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_NIVEL_EDUCATIVO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_nivel_educativo, t.c_nivel_educativo, t.t_nivel_educativo, t.c_id_nivel_educativo
+    SELECT t.id_nivel_educativo, t.c_nivel_educativo, t.t_nivel_educativo, CAST(t.id_nivel_educativo AS CHAR) AS c_id_nivel_educativo
       FROM TSUNAT_NIVEL_EDUCATIVO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_nivel_educativo = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_nivel_educativo = LP_C_CODIGO)
@@ -1608,7 +1648,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_REGIMEN_PENSIONARIO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, t.c_id_sunat_tipo_pension
+    SELECT t.id_sunat_tipo_pension, t.c_sunat_tipo_pension, t.t_sunat_tipo_pension, CAST(t.id_sunat_tipo_pension AS CHAR) AS c_id_sunat_tipo_pension
       FROM TSUNAT_REGIMEN_PENSIONARIO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_pension = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_pension = LP_C_CODIGO)
@@ -1628,7 +1668,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPOS_CONTRATO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPOS_CONTRATO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPOS_CONTRATO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, t.c_id_sunat_tipo_contrato
+    SELECT t.id_sunat_tipo_contrato, t.c_sunat_tipo_contrato, t.t_sunat_tipo_contrato, CAST(t.id_sunat_tipo_contrato AS CHAR) AS c_id_sunat_tipo_contrato
       FROM TSUNAT_TIPOS_CONTRATO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_contrato = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_contrato = LP_C_CODIGO)
@@ -1648,7 +1688,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPOS_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPOS_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, t.c_id_sunat_tipo_planilla
+    SELECT t.id_sunat_tipo_planilla, t.c_sunat_tipo_planilla, t.t_sunat_tipo_planilla, CAST(t.id_sunat_tipo_planilla AS CHAR) AS c_id_sunat_tipo_planilla
       FROM TSUNAT_TIPOS_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_planilla = LP_C_CODIGO)
@@ -1668,7 +1708,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, t.c_id_sunat_tipo_concepto_planilla
+    SELECT t.id_sunat_tipo_concepto_planilla, t.c_sunat_tipo_concepto_planilla, t.t_sunat_tipo_concepto_planilla, CAST(t.id_sunat_tipo_concepto_planilla AS CHAR) AS c_id_sunat_tipo_concepto_planilla
       FROM TSUNAT_TIPO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_concepto_planilla = LP_C_CODIGO)
@@ -1689,7 +1729,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_ESTABLECIMIENTO (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, t.c_id_sunat_tipo_establecimiento
+    SELECT t.id_sunat_tipo_establecimiento, t.c_sunat_tipo_establecimiento, t.t_sunat_tipo_establecimiento, CAST(t.id_sunat_tipo_establecimiento AS CHAR) AS c_id_sunat_tipo_establecimiento
       FROM TSUNAT_TIPO_ESTABLECIMIENTO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_establecimiento = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_establecimiento = LP_C_CODIGO)
@@ -1710,7 +1750,7 @@ CREATE TABLE IF NOT EXISTS TSUNAT_TIPO_SUSPENSION (
 DROP PROCEDURE IF EXISTS USP_TSUNAT_TIPO_SUSPENSION_CONSULTA //
 CREATE PROCEDURE USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(IN LP_ID_REGISTRO VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_C_CODIGO_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, t.c_id_sunat_tipo_suspension
+    SELECT t.id_sunat_tipo_suspension, t.c_sunat_tipo_suspension, t.t_sunat_tipo_suspension, CAST(t.id_sunat_tipo_suspension AS CHAR) AS c_id_sunat_tipo_suspension
       FROM TSUNAT_TIPO_SUSPENSION t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_sunat_tipo_suspension = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_sunat_tipo_suspension = LP_C_CODIGO)
@@ -1736,7 +1776,8 @@ CREATE TABLE IF NOT EXISTS TTASAS_LEGALES (
 DROP PROCEDURE IF EXISTS USP_TTASAS_LEGALES_CONSULTA //
 CREATE PROCEDURE USP_TTASAS_LEGALES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_PERIODO VARCHAR(250), IN LP_ID_TIPO INT, IN LP_FECHA VARCHAR(250))
 BEGIN
-    SELECT t.id_tasa_legal, t.periodo_tl, t.id_tipo_tasa_legal, t.taanual_tl, t.tadiari_tl, t.tefecha_tl, t.fupdate_tl, t.usuario_tl, t.descripcion_tt
+    -- The kind of rate's name is read from its table.
+    SELECT t.id_tasa_legal, t.periodo_tl, t.id_tipo_tasa_legal, t.taanual_tl, t.tadiari_tl, t.tefecha_tl, t.fupdate_tl, t.usuario_tl, IFNULL((SELECT r.t_tipo_tasa_legal FROM TTIPO_TASAS_LEGALES r WHERE r.id_tipo_tasa_legal = t.id_tipo_tasa_legal LIMIT 1), '') AS descripcion_tt
       FROM TTASAS_LEGALES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tasa_legal = LP_ID_REGISTRO)
      ORDER BY t.id_tasa_legal;
@@ -1745,7 +1786,7 @@ END //
 DROP PROCEDURE IF EXISTS USP_TTASAS_LEGALES_DELETE //
 CREATE PROCEDURE USP_TTASAS_LEGALES_DELETE(IN id_tasa_legal INT)
 BEGIN
-    DELETE FROM TTASAS_LEGALES WHERE id_tasa_legal = id_tasa_legal;
+    DELETE FROM TTASAS_LEGALES WHERE TTASAS_LEGALES.id_tasa_legal = id_tasa_legal;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTASAS_LEGALES_UPDATE //
@@ -1769,7 +1810,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_CALCULO_CONCEPTO_PLANILLA (
 DROP PROCEDURE IF EXISTS USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, t.c_id_tipo_calculo_concepto_planilla
+    SELECT t.id_tipo_calculo_concepto_planilla, t.c_tipo_calculo_concepto_planilla, t.t_tipo_calculo_concepto_planilla, CAST(t.id_tipo_calculo_concepto_planilla AS CHAR) AS c_id_tipo_calculo_concepto_planilla
       FROM TTIPO_CALCULO_CONCEPTO_PLANILLA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_calculo_concepto_planilla = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_calculo_concepto_planilla = LP_C_CODIGO)
@@ -1789,7 +1830,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_EVENTO_PERMISO (
 DROP PROCEDURE IF EXISTS USP_TTIPO_EVENTO_PERMISO_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_EVENTO_PERMISO_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso, t.c_id_tipo_evento_permiso
+    SELECT t.id_tipo_evento_permiso, t.c_tipo_evento_permiso, t.t_tipo_evento_permiso, CAST(t.id_tipo_evento_permiso AS CHAR) AS c_id_tipo_evento_permiso
       FROM TTIPO_EVENTO_PERMISO t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_evento_permiso = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_evento_permiso = LP_C_CODIGO)
@@ -1809,7 +1850,7 @@ CREATE TABLE IF NOT EXISTS TTIPO_TASAS_LEGALES (
 DROP PROCEDURE IF EXISTS USP_TTIPO_TASAS_LEGALES_CONSULTA //
 CREATE PROCEDURE USP_TTIPO_TASAS_LEGALES_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_tipo_tasa_legal, t.c_tipo_tasa_legal, t.t_tipo_tasa_legal, t.c_id_tipo_tasa_legal
+    SELECT t.id_tipo_tasa_legal, t.c_tipo_tasa_legal, t.t_tipo_tasa_legal, CAST(t.id_tipo_tasa_legal AS CHAR) AS c_id_tipo_tasa_legal
       FROM TTIPO_TASAS_LEGALES t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_tipo_tasa_legal = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_tipo_tasa_legal = LP_C_CODIGO)
@@ -1829,7 +1870,7 @@ CREATE TABLE IF NOT EXISTS TTITULO_PERSONA (
 DROP PROCEDURE IF EXISTS USP_TTITULO_PERSONA_CONSULTA //
 CREATE PROCEDURE USP_TTITULO_PERSONA_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION_LIKE VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_NORDEN INT, IN LP_VER_BLANCO INT)
 BEGIN
-    SELECT t.id_titulo_persona, t.c_titulo_persona, t.t_titulo_persona, t.t_el_la, t.c_id_titulo_persona
+    SELECT t.id_titulo_persona, t.c_titulo_persona, t.t_titulo_persona, t.t_el_la, CAST(t.id_titulo_persona AS CHAR) AS c_id_titulo_persona
       FROM TTITULO_PERSONA t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_titulo_persona = LP_ID_REGISTRO)
        AND (LP_C_CODIGO IS NULL OR t.c_titulo_persona = LP_C_CODIGO)
@@ -1872,7 +1913,8 @@ CREATE TABLE IF NOT EXISTS TTRABAJADORES_CONTRATOS (
 DROP PROCEDURE IF EXISTS USP_TTRABAJADORES_CONTRATOS_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADORES_CONTRATOS_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_CODIGO VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250))
 BEGIN
-    SELECT t.id_contrato, t.id_trabajador, t.c_empresa, t.c_contrato, t.f_inicio, t.f_termino, t.id_tipo_contrato, t.id_tipo_planilla, t.monto, t.flag_sctr, t.flag_vigente, t.t_observaciones, t.c_trabajador, t.c_tipo_contrato, t.c_tipo_planilla, t.t_flag_sctr, t.t_f_inicio, t.t_f_termino, t.t_flag_vigente, t.t_tipo_contrato, t.t_tipo_planilla, t.id_estado_contrato, t.c_estado_contrato, t.t_estado_contrato, t.id_tipo_horario_trabajador, t.c_tipo_horario_trabajador, t.t_tipo_horario_trabajador
+    -- The codes and names of the contract's kind, payroll, state and schedule are read from their tables; dates and flags as the grid shows them.
+    SELECT t.id_contrato, t.id_trabajador, t.c_empresa, t.c_contrato, t.f_inicio, t.f_termino, t.id_tipo_contrato, t.id_tipo_planilla, t.monto, t.flag_sctr, t.flag_vigente, t.t_observaciones, t.c_trabajador, IFNULL((SELECT r.c_tipo_contrato FROM TTIPO_CONTRATO r WHERE r.id_tipo_contrato = t.id_tipo_contrato LIMIT 1), '') AS c_tipo_contrato, IFNULL((SELECT r.c_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS c_tipo_planilla, CASE WHEN t.flag_sctr = 1 THEN 'S' ELSE 'N' END AS t_flag_sctr, IFNULL(DATE_FORMAT(t.f_inicio, '%d/%m/%Y'), '') AS t_f_inicio, IFNULL(DATE_FORMAT(t.f_termino, '%d/%m/%Y'), '') AS t_f_termino, CASE WHEN t.flag_vigente = 1 THEN 'S' ELSE 'N' END AS t_flag_vigente, IFNULL((SELECT r.t_tipo_contrato FROM TTIPO_CONTRATO r WHERE r.id_tipo_contrato = t.id_tipo_contrato LIMIT 1), '') AS t_tipo_contrato, IFNULL((SELECT r.t_tipo_planilla FROM TTIPO_PLANILLA r WHERE r.id_tipo_planilla = t.id_tipo_planilla LIMIT 1), '') AS t_tipo_planilla, t.id_estado_contrato, IFNULL((SELECT r.c_estado_contrato FROM TESTADO_CONTRATO r WHERE r.id_estado_contrato = t.id_estado_contrato LIMIT 1), '') AS c_estado_contrato, IFNULL((SELECT r.t_estado_contrato FROM TESTADO_CONTRATO r WHERE r.id_estado_contrato = t.id_estado_contrato LIMIT 1), '') AS t_estado_contrato, t.id_tipo_horario_trabajador, IFNULL((SELECT r.c_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario_trabajador LIMIT 1), '') AS c_tipo_horario_trabajador, IFNULL((SELECT r.t_tipo_horario_trabajador FROM TTIPO_HORARIO_TRABAJADOR r WHERE r.id_tipo_horario_trabajador = t.id_tipo_horario_trabajador LIMIT 1), '') AS t_tipo_horario_trabajador
       FROM TTRABAJADORES_CONTRATOS t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_contrato = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1902,7 +1944,8 @@ CREATE TABLE IF NOT EXISTS TTRABAJADORES_REMUNERACION (
 DROP PROCEDURE IF EXISTS USP_TTRABAJADORES_REMUNERACION_CONSULTA //
 CREATE PROCEDURE USP_TTRABAJADORES_REMUNERACION_CONSULTA(IN LP_ID_REGISTRO INT, IN LP_EMPRESA VARCHAR(250), IN LP_C_TRABAJADOR VARCHAR(250), IN LP_ID_CONTRATO VARCHAR(250))
 BEGIN
-    SELECT t.id_remuneracion, t.id_contrato, t.id_tipo_concepto_planilla, t.monto, t.c_contrato, t.c_tipo_concepto_planilla, t.t_tipo_concepto_planilla, t.c_empresa, t.c_trabajador, t.fila_correlativo, t.flag_afecto_liquidacion, t.flag_afecto_contrato, t.t_flag_afecto_liquidacion, t.t_flag_afecto_contrato
+    -- The concept's code and name are read from its table; the flags as the grid shows them.
+    SELECT t.id_remuneracion, t.id_contrato, t.id_tipo_concepto_planilla, t.monto, t.c_contrato, IFNULL((SELECT r.c_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS c_tipo_concepto_planilla, IFNULL((SELECT r.t_tipo_concepto_planilla FROM TTIPO_CONCEPTO_PLANILLA r WHERE r.id_tipo_concepto_planilla = t.id_tipo_concepto_planilla LIMIT 1), '') AS t_tipo_concepto_planilla, t.c_empresa, t.c_trabajador, t.fila_correlativo, t.flag_afecto_liquidacion, t.flag_afecto_contrato, CASE WHEN t.flag_afecto_liquidacion = 1 THEN 'S' ELSE 'N' END AS t_flag_afecto_liquidacion, CASE WHEN t.flag_afecto_contrato = 1 THEN 'S' ELSE 'N' END AS t_flag_afecto_contrato
       FROM TTRABAJADORES_REMUNERACION t
      WHERE (LP_ID_REGISTRO IS NULL OR t.id_remuneracion = LP_ID_REGISTRO)
        AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
@@ -1920,8 +1963,9 @@ CREATE TABLE IF NOT EXISTS TUBIGEO_DEP (
 DROP PROCEDURE IF EXISTS USP_TUBIGEO_DEP_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_DEP_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
+    -- Departments, provinces and districts are the parts of the national location codes (TUBIGEO).
     SELECT t.c_departamento, t.t_departamento
-      FROM TUBIGEO_DEP t
+      FROM (SELECT DISTINCT LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_departamento = LP_C_CODIGO)
        AND (LP_DESCRIPCION IS NULL OR t.t_departamento = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_departamento ELSE t.c_departamento END;
@@ -1941,8 +1985,11 @@ DROP PROCEDURE IF EXISTS USP_TUBIGEO_DIST_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_DIST_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_COD_DPTO VARCHAR(250), IN LP_COD_PROV VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
     SELECT t.c_distrito, t.t_distrito, t.c_provincia, t.t_provincia, t.c_departamento, t.t_departamento
-      FROM TUBIGEO_DIST t
+      FROM (SELECT SUBSTRING(u.cod_ubigeo, 5, 2) AS c_distrito, u.nom_distrito AS t_distrito, SUBSTRING(u.cod_ubigeo, 3, 2) AS c_provincia, u.nom_provincia AS t_provincia,
+                   LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_distrito = LP_C_CODIGO)
+       AND (IFNULL(LP_COD_DPTO, '') = '' OR t.c_departamento = LP_COD_DPTO)
+       AND (IFNULL(LP_COD_PROV, '') = '' OR t.c_provincia = LP_COD_PROV)
        AND (LP_DESCRIPCION IS NULL OR t.t_distrito = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_distrito ELSE t.c_distrito END;
 END //
@@ -1959,8 +2006,9 @@ DROP PROCEDURE IF EXISTS USP_TUBIGEO_PROV_CONSULTA //
 CREATE PROCEDURE USP_TUBIGEO_PROV_CONSULTA(IN LP_C_CODIGO VARCHAR(250), IN LP_DESCRIPCION VARCHAR(250), IN LP_COD_DPTO VARCHAR(250), IN LP_VER_BLANCO INT, IN LP_NORDEN INT)
 BEGIN
     SELECT t.c_provincia, t.t_provincia, t.c_departamento, t.t_departamento
-      FROM TUBIGEO_PROV t
+      FROM (SELECT DISTINCT SUBSTRING(u.cod_ubigeo, 3, 2) AS c_provincia, u.nom_provincia AS t_provincia, LEFT(u.cod_ubigeo, 2) AS c_departamento, u.nom_departamento AS t_departamento FROM TUBIGEO u) t
      WHERE (LP_C_CODIGO IS NULL OR t.c_provincia = LP_C_CODIGO)
+       AND (IFNULL(LP_COD_DPTO, '') = '' OR t.c_departamento = LP_COD_DPTO)
        AND (LP_DESCRIPCION IS NULL OR t.t_provincia = LP_DESCRIPCION)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN t.t_provincia ELSE t.c_provincia END;
 END //
@@ -1978,18 +2026,27 @@ BEGIN
        SET t.c_empresa = j.c_empresa, t.c_trabajador = j.c_trabajador, t.t_trabajador = j.t_trabajador, t.t_apepat = j.t_apepat, t.t_apemat = j.t_apemat, t.t_nombres = j.t_nombres, t.id_ctacte_tipo_documento = j.id_ctacte_tipo_documento, t.c_documento = j.c_documento, t.t_direccion = j.t_direccion, t.c_ubideo_dep = j.c_ubideo_dep, t.c_ubideo_prov = j.c_ubideo_prov, t.c_ubideo_dist = j.c_ubideo_dist, t.t_ubideo_dep = j.t_ubideo_dep, t.t_ubideo_prov = j.t_ubideo_prov, t.t_ubideo_dist = j.t_ubideo_dist, t.id_estado_civil = j.id_estado_civil, t.id_sexo = j.id_sexo, t.f_nacimiento = j.f_nacimiento, t.f_ingreso = j.f_ingreso, t.id_estado_trabajador = j.id_estado_trabajador, t.id_ccosto = j.id_ccosto, t.id_cargo = j.id_cargo, t.id_tipo_afp = j.id_tipo_afp, t.f_afiliacion = j.f_afiliacion, t.c_ctacte_afiliacion = j.c_ctacte_afiliacion, t.c_salud = j.c_salud, t.f_afiliacion_salud = j.f_afiliacion_salud, t.id_nivel_educacion = j.id_nivel_educacion, t.flag_discapacidad = j.flag_discapacidad, t.id_establecimiento = j.id_establecimiento, t.t_observaciones = j.t_observaciones, t.t_foto = j.t_foto, t.t_email = j.t_email, t.t_telefonos = j.t_telefonos, t.id_sunat_banco_pago = j.id_sunat_banco_pago, t.id_sunat_banco_cts = j.id_sunat_banco_cts, t.c_cta_banco_pago = j.c_cta_banco_pago, t.c_cta_banco_cts = j.c_cta_banco_cts, t.f_cese = j.f_cese, t.id_nivel_educativo = j.id_nivel_educativo, t.id_grupo_sanguineo = j.id_grupo_sanguineo, t.id_tipo_deposito_planilla = j.id_tipo_deposito_planilla, t.id_regimen_salud = j.id_regimen_salud, t.t_foto_original = j.t_foto_original, t.id_tipo_planilla = j.id_tipo_planilla, t.id_unidad_operativa = j.id_unidad_operativa, t.id_titulo_persona = j.id_titulo_persona, t.id_banco_cta_propia = j.id_banco_cta_propia, t.t_cuenta_propia = j.t_cuenta_propia, t.t_cuenta_propia_cci = j.t_cuenta_propia_cci, t.id_afp = j.id_afp, t.id_nacionalidad = j.id_nacionalidad, t.tipo_comision_afp = j.tipo_comision_afp, t.calculo_cts = j.calculo_cts, t.segurovida = j.segurovida, t.id_tipo_trabajador = j.id_tipo_trabajador, t.id_regimen_laboral = j.id_regimen_laboral;
     INSERT INTO TTRABAJADORES_CONTRATOS (id_trabajador, c_empresa, c_trabajador, c_contrato, f_inicio, f_termino, id_tipo_contrato, id_tipo_planilla, monto, flag_sctr, flag_vigente, t_observaciones, id_estado_contrato, id_tipo_horario_trabajador)
     SELECT j.id_trabajador, j.c_empresa, j.c_trabajador, j.c_contrato, j.f_inicio, j.f_termino, j.id_tipo_contrato, j.id_tipo_planilla, j.monto, j.flag_sctr, j.flag_vigente, j.t_observaciones, j.id_estado_contrato, j.id_tipo_horario_trabajador FROM JSON_TABLE(dtContrato, '$[*]' COLUMNS (id_contrato INT PATH '$.id_contrato', id_trabajador INT PATH '$.id_trabajador', c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato', f_inicio DATETIME PATH '$.f_inicio', f_termino DATETIME PATH '$.f_termino', id_tipo_contrato INT PATH '$.id_tipo_contrato', id_tipo_planilla INT PATH '$.id_tipo_planilla', monto DECIMAL(18,4) PATH '$.monto', flag_sctr TINYINT PATH '$.flag_sctr', flag_vigente TINYINT PATH '$.flag_vigente', t_observaciones VARCHAR(250) PATH '$.t_observaciones', id_estado_contrato INT PATH '$.id_estado_contrato', id_tipo_horario_trabajador INT PATH '$.id_tipo_horario_trabajador')) j
-     WHERE IFNULL(j.id_contrato, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TTRABAJADORES_CONTRATOS x WHERE x.id_contrato = j.id_contrato);
-    UPDATE TTRABAJADORES_CONTRATOS t JOIN JSON_TABLE(dtContrato, '$[*]' COLUMNS (id_contrato INT PATH '$.id_contrato', id_trabajador INT PATH '$.id_trabajador', c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato', f_inicio DATETIME PATH '$.f_inicio', f_termino DATETIME PATH '$.f_termino', id_tipo_contrato INT PATH '$.id_tipo_contrato', id_tipo_planilla INT PATH '$.id_tipo_planilla', monto DECIMAL(18,4) PATH '$.monto', flag_sctr TINYINT PATH '$.flag_sctr', flag_vigente TINYINT PATH '$.flag_vigente', t_observaciones VARCHAR(250) PATH '$.t_observaciones', id_estado_contrato INT PATH '$.id_estado_contrato', id_tipo_horario_trabajador INT PATH '$.id_tipo_horario_trabajador')) j ON j.id_contrato = t.id_contrato
-       SET t.id_trabajador = j.id_trabajador, t.c_empresa = j.c_empresa, t.c_trabajador = j.c_trabajador, t.c_contrato = j.c_contrato, t.f_inicio = j.f_inicio, t.f_termino = j.f_termino, t.id_tipo_contrato = j.id_tipo_contrato, t.id_tipo_planilla = j.id_tipo_planilla, t.monto = j.monto, t.flag_sctr = j.flag_sctr, t.flag_vigente = j.flag_vigente, t.t_observaciones = j.t_observaciones, t.id_estado_contrato = j.id_estado_contrato, t.id_tipo_horario_trabajador = j.id_tipo_horario_trabajador;
+     WHERE NOT EXISTS (SELECT 1 FROM TTRABAJADORES_CONTRATOS x WHERE x.id_contrato = j.id_contrato OR (x.c_empresa = j.c_empresa AND x.c_trabajador = j.c_trabajador AND x.c_contrato = j.c_contrato));
+    UPDATE TTRABAJADORES_CONTRATOS t JOIN JSON_TABLE(dtContrato, '$[*]' COLUMNS (id_contrato INT PATH '$.id_contrato', id_trabajador INT PATH '$.id_trabajador', c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato', f_inicio DATETIME PATH '$.f_inicio', f_termino DATETIME PATH '$.f_termino', id_tipo_contrato INT PATH '$.id_tipo_contrato', id_tipo_planilla INT PATH '$.id_tipo_planilla', monto DECIMAL(18,4) PATH '$.monto', flag_sctr TINYINT PATH '$.flag_sctr', flag_vigente TINYINT PATH '$.flag_vigente', t_observaciones VARCHAR(250) PATH '$.t_observaciones', id_estado_contrato INT PATH '$.id_estado_contrato', id_tipo_horario_trabajador INT PATH '$.id_tipo_horario_trabajador')) j ON (j.id_contrato = t.id_contrato OR (IFNULL(j.id_contrato, 0) = 0 AND j.c_empresa = t.c_empresa AND j.c_trabajador = t.c_trabajador AND j.c_contrato = t.c_contrato))
+       SET t.id_trabajador = IF(IFNULL(j.id_trabajador, 0) = 0, t.id_trabajador, j.id_trabajador), t.c_empresa = j.c_empresa, t.c_trabajador = j.c_trabajador, t.c_contrato = j.c_contrato, t.f_inicio = j.f_inicio, t.f_termino = j.f_termino, t.id_tipo_contrato = j.id_tipo_contrato, t.id_tipo_planilla = j.id_tipo_planilla, t.monto = j.monto, t.flag_sctr = j.flag_sctr, t.flag_vigente = j.flag_vigente, t.t_observaciones = j.t_observaciones, t.id_estado_contrato = j.id_estado_contrato, t.id_tipo_horario_trabajador = j.id_tipo_horario_trabajador;
     UPDATE TTRABAJADORES_CONTRATOS c JOIN TTRABAJADORES w ON w.c_empresa = c.c_empresa AND w.c_trabajador = c.c_trabajador
        SET c.id_trabajador = w.id_trabajador WHERE IFNULL(c.id_trabajador, 0) = 0;
+    -- The screen sends the worker's whole list of contracts and pay items (without their ids): the
+    -- contracts are matched by their number, the ones taken off the list go, and the pay items
+    -- replace the stored ones.
+    DELETE c FROM TTRABAJADORES_CONTRATOS c JOIN (SELECT DISTINCT w.c_empresa, w.c_trabajador FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador')) w) w
+        ON w.c_empresa = c.c_empresa AND w.c_trabajador = c.c_trabajador
+     WHERE NOT EXISTS (SELECT 1 FROM JSON_TABLE(dtContrato, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato')) k
+                        WHERE k.c_empresa = c.c_empresa AND k.c_trabajador = c.c_trabajador AND k.c_contrato = c.c_contrato);
+    DELETE r FROM TTRABAJADORES_REMUNERACION r JOIN (SELECT DISTINCT w.c_empresa, w.c_trabajador FROM JSON_TABLE(dtDetalle, '$[*]' COLUMNS (c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador')) w) w
+        ON w.c_empresa = r.c_empresa AND w.c_trabajador = r.c_trabajador;
     INSERT INTO TTRABAJADORES_REMUNERACION (id_contrato, id_tipo_concepto_planilla, monto, c_empresa, c_trabajador, c_contrato, flag_afecto_liquidacion, flag_afecto_contrato)
     SELECT j.id_contrato, j.id_tipo_concepto_planilla, j.monto, j.c_empresa, j.c_trabajador, j.c_contrato, j.flag_afecto_liquidacion, j.flag_afecto_contrato FROM JSON_TABLE(dtRemuneraciones, '$[*]' COLUMNS (id_remuneracion INT PATH '$.id_remuneracion', id_contrato INT PATH '$.id_contrato', id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla', monto DECIMAL(18,4) PATH '$.monto', c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato', flag_afecto_liquidacion TINYINT PATH '$.flag_afecto_liquidacion', flag_afecto_contrato TINYINT PATH '$.flag_afecto_contrato')) j
      WHERE IFNULL(j.id_remuneracion, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TTRABAJADORES_REMUNERACION x WHERE x.id_remuneracion = j.id_remuneracion);
     UPDATE TTRABAJADORES_REMUNERACION t JOIN JSON_TABLE(dtRemuneraciones, '$[*]' COLUMNS (id_remuneracion INT PATH '$.id_remuneracion', id_contrato INT PATH '$.id_contrato', id_tipo_concepto_planilla INT PATH '$.id_tipo_concepto_planilla', monto DECIMAL(18,4) PATH '$.monto', c_empresa VARCHAR(250) PATH '$.c_empresa', c_trabajador VARCHAR(250) PATH '$.c_trabajador', c_contrato VARCHAR(250) PATH '$.c_contrato', flag_afecto_liquidacion TINYINT PATH '$.flag_afecto_liquidacion', flag_afecto_contrato TINYINT PATH '$.flag_afecto_contrato')) j ON j.id_remuneracion = t.id_remuneracion
        SET t.id_contrato = j.id_contrato, t.id_tipo_concepto_planilla = j.id_tipo_concepto_planilla, t.monto = j.monto, t.c_empresa = j.c_empresa, t.c_trabajador = j.c_trabajador, t.c_contrato = j.c_contrato, t.flag_afecto_liquidacion = j.flag_afecto_liquidacion, t.flag_afecto_contrato = j.flag_afecto_contrato;
     UPDATE TTRABAJADORES_REMUNERACION r JOIN TTRABAJADORES_CONTRATOS c ON c.c_empresa = r.c_empresa AND c.c_trabajador = r.c_trabajador AND c.c_contrato = r.c_contrato
-       SET r.id_contrato = c.id_contrato WHERE IFNULL(r.id_contrato, 0) = 0;
+       SET r.id_contrato = c.id_contrato;
 END //
 
 DROP PROCEDURE IF EXISTS USP_TTRABAJADORES_DELETE_BLOQUE //
