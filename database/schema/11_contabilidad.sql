@@ -4790,28 +4790,30 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
--- General balance (balance sheet) at a month: the balance of each account of classes 1 to 5 by
--- ledger account (2 digits), as assets (debit balances) and liabilities and equity (credit),
--- with the period's result.
+-- General balance at a month by ledger account (2 digits): the sums, the debit or credit
+-- balance, the inventory columns (classes 1 to 5) and the result by function.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_GENERAL(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2),
     IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_FECHAIMPRESION VARCHAR(20))
 BEGIN
     CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, NULL, NULL, 2);
-    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'BALANCE GENERAL' AS titulo,
-           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IF(LP_MONEDA = '02', 'DOLARES', 'SOLES') AS moneda,
-           CASE WHEN LEFT(b.cuenta, 1) IN ('6', '7', '8', '9') THEN 'RESULTADO DEL EJERCICIO'
-                WHEN LEFT(b.cuenta, 1) IN ('1', '2', '3') THEN 'ACTIVO' ELSE 'PASIVO Y PATRIMONIO' END AS grupo,
-           b.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
-           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), b.saldo, 0) AS activo,
-           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), 0, -b.saldo) AS pasivo_patrimonio
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'BALANCE GENERAL' AS titulo01,
+           CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DE ', LP_PERIODO) AS ctitulo02,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           b.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta, b.debe, b.haber,
+           IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
       FROM tmp_conta_balance b
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
-     WHERE b.saldo <> 0
+     WHERE (b.saldo <> 0 OR b.debe <> 0 OR b.haber <> 0)
        AND (LP_CUENTA_MAYORINI IS NULL OR b.cuenta >= LP_CUENTA_MAYORINI)
        AND (LP_CUENTA_MAYORFIN IS NULL OR b.cuenta <= LP_CUENTA_MAYORFIN)
-     ORDER BY IF(LEFT(b.cuenta, 1) IN ('6', '7', '8', '9'), 1, 0), b.cuenta;
+     ORDER BY b.cuenta;
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
