@@ -49,8 +49,10 @@ INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent,
 (1, '00015', 'Cierre Mes Contable', '00002', 'frmCierreMesContable', 'Presentacion.Contabilidad', '', 13, 1),
 (1, '00016', 'Cobranzas - Cancelaciones', '00002', 'frmCancelacionesCobranzas_Copy', 'Presentacion.Contabilidad', '', 14, 1),
 (1, '00017', 'Conceptos Contables', '00002', 'frmConceptosContables', 'Presentacion.Contabilidad', '', 15, 1),
-(1, '00018', 'Conciliacion Bancos Add', '00002', 'FrmConciliacionBancosAdd', 'Presentacion.Contabilidad', '', 16, 1),
-(1, '00019', 'Conciliacion Bancos Add Operacion Anterior', '00002', 'FrmConciliacionBancosAddOperacionAnterior', 'Presentacion.Contabilidad', '', 17, 1),
+-- Dialogs of the bank reconciliation screen, which hands them the account, month and the delegate that
+-- receives the result (not from a menu): their options are inactive.
+(1, '00018', 'Conciliacion Bancos Add', '00002', 'FrmConciliacionBancosAdd', 'Presentacion.Contabilidad', '', 16, 0),
+(1, '00019', 'Conciliacion Bancos Add Operacion Anterior', '00002', 'FrmConciliacionBancosAddOperacionAnterior', 'Presentacion.Contabilidad', '', 17, 0),
 (1, '00020', 'Configurar Asientos Compras', '00002', 'frmDefineAsientosRCompras', 'Presentacion.Contabilidad', '', 18, 1),
 (1, '00021', 'Configurar Asientos de Anticipos de Compras', '00002', 'frmDefineAsientosRAnticipos', 'Presentacion.Contabilidad', '', 19, 1),
 (1, '00022', 'Configurar Asientos Tesorería', '00002', 'frmRelacionesAsientosTesoreria', 'Presentacion.Contabilidad', '', 20, 1),

@@ -1941,18 +1941,26 @@ CREATE TABLE IF NOT EXISTS TCUENTAS_DIFERENCIA_CAMBIO (
 
 DELIMITER //
 
--- LP_FECHA (yyyymmdd) one day; LP_PERIODO and LP_MES the days of a month.
+-- LP_FECHA (yyyymmdd) one day; LP_PERIODO and LP_MES every day of that month, a day with no
+-- stored row open in every area.
 CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_CONSULTA(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_FECHA VARCHAR(8))
 BEGIN
-    SELECT c.cie_empresa, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad, c.cie_rhp,
-           c.cie_fupdate, c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3
-      FROM T_CIERRE_ADMIN c
-     WHERE c.cie_empresa = LP_EMPRESA
-       AND (LP_PERIODO IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
-       AND (LP_MES IS NULL OR MONTH(c.cie_fecha) = LP_MES)
-       AND (LP_FECHA IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
-     ORDER BY c.cie_fecha;
+    WITH RECURSIVE dias(f) AS (
+        SELECT STR_TO_DATE(CONCAT(LP_PERIODO, LPAD(LP_MES, 2, '0'), '01'), '%Y%m%d') FROM DUAL
+         WHERE LP_PERIODO IS NOT NULL AND LP_MES IS NOT NULL
+        UNION ALL
+        SELECT f + INTERVAL 1 DAY FROM dias WHERE f < LAST_DAY(f))
+    SELECT LP_EMPRESA AS cie_empresa, d.f AS cie_fecha, IFNULL(c.cie_compras, 0) AS cie_compras,
+           IFNULL(c.cie_ventas, 0) AS cie_ventas, IFNULL(c.cie_contabilidad, 0) AS cie_contabilidad,
+           IFNULL(c.cie_rhp, 0) AS cie_rhp, c.cie_fupdate, IFNULL(c.cie_user, '') AS cie_user,
+           DATE_FORMAT(d.f, '%d/%m/%Y') AS d_fcie_3
+      FROM (SELECT f FROM dias UNION SELECT a.cie_fecha FROM T_CIERRE_ADMIN a WHERE a.cie_empresa = LP_EMPRESA) d
+      LEFT JOIN T_CIERRE_ADMIN c ON c.cie_empresa = LP_EMPRESA AND c.cie_fecha = d.f
+     WHERE (LP_PERIODO IS NULL OR YEAR(d.f) = LP_PERIODO)
+       AND (LP_MES IS NULL OR MONTH(d.f) = LP_MES)
+       AND (LP_FECHA IS NULL OR d.f = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
+     ORDER BY d.f;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_UPDATE(

@@ -200,7 +200,7 @@ namespace Presentacion.Contabilidad
             string sNomColumna = string.Empty;
             if (dgvRegistros.SortedColumn != null)
             {
-                sNomColumna = dgvRegistros.Columns[dgvRegistros.SortedColumn.Index].Name.ToUpper();
+                sNomColumna = dgvRegistros.Columns[dgvRegistros.SortedColumn.Index].Name;
                 OrdenEste = dgvRegistros.SortOrder;
             }
 
@@ -222,7 +222,7 @@ namespace Presentacion.Contabilidad
                         dgvRegistros.Sort(dgvRegistros.Columns[sNomColumna], ListSortDirection.Descending);
                 }
                 else
-                    dgvRegistros.Sort(dgvRegistros.Columns["fecha"], ListSortDirection.Ascending);
+                    dgvRegistros.Sort(dgvRegistros.Columns["FECHA"], ListSortDirection.Ascending);
 
                 // The row is matched by tmp_id_registro rather than by index, because the reloaded
                 // and re-sorted rows need not sit at the same positions.
@@ -232,7 +232,7 @@ namespace Presentacion.Contabilidad
                     {
                         if (Convert.ToInt32(dgvRegistros.Rows[nContador].Cells["tmp_id_registro"].Value) == nFilaactiva)
                         {
-                            dgvRegistros.CurrentCell = dgvRegistros["fecha", nContador];
+                            dgvRegistros.CurrentCell = dgvRegistros["FECHA", nContador];
                             break;
                         }
                     }

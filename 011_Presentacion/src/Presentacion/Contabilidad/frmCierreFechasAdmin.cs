@@ -221,11 +221,11 @@ namespace Presentacion.Contabilidad
             // overwrites tregistrosrrhh. The mismatch check below therefore depends on that date
             // alone. Dates with no tick leave the table as it was.
             n_Contador = 0;
+            tregistro = new DTOTcierreAdmin();
             while (n_Contador < this.lstTabla.Count)
             {
-                // This loop writes into the one tregistro left from the copy loop above, which is
-                // also the last element of the save list. The values it copies in come from the
-                // bound rows, so the save list keeps the values it already had.
+                // This loop works on its own tregistro, so the rows of the save list keep the
+                // dates and ticks copied above.
                 tregistro.cie_compras = this.lstTabla[n_Contador].cie_compras;
                 tregistro.cie_ventas = this.lstTabla[n_Contador].cie_ventas;
                 tregistro.cie_contabilidad = this.lstTabla[n_Contador].cie_contabilidad;
