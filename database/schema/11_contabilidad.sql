@@ -7225,7 +7225,7 @@ END //
 -- Documents of a fund.
 CREATE OR REPLACE PROCEDURE UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(IN LP_EMPRESA CHAR(2), IN LP_ID_CAJA VARCHAR(10), IN LP_ID_REGREN_CTA VARCHAR(10))
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(r.trc_registro AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+    SELECT LPAD(IFNULL(MAX(CAST(r.trc_registro AS UNSIGNED)), 0) + 1, 8, '0') AS MAXIMO_NUMERO
       FROM TRENDCTAS_CAB r
      WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_caja AS CHAR) = LP_ID_CAJA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_REGREN_CTA;
 END //
@@ -7255,7 +7255,7 @@ BEGIN
            IF(r.trc_moneda = '02', r.trc_vventa2, r.trc_vventa1) AS trc_vventa, IF(r.trc_moneda = '02', r.trc_igv2, r.trc_igv1) AS trc_igv,
            IF(r.trc_moneda = '02', r.trc_total2, r.trc_total1) AS trc_total, IFNULL(ct.c_ctacte, '') AS detctacta_codigo,
            IFNULL(ct.t_ctacte, '') AS detctacta_nombre, IFNULL(cc.tcc_descripcion, '') AS trc_dtipoconcepto,
-           IFNULL(dc.tdest_descripcion, '') AS trc_ddestino, IFNULL(g.gls_glosa, '') AS trc_didglosa, '' AS trc_dtipocompra,
+           IFNULL(dc.tdest_descripcion, '') AS trc_ddestino, CAST(r.trc_idglosa AS CHAR) AS trc_didglosa, '' AS trc_dtipocompra,
            TRIM(CONCAT(IFNULL(td.tdoc_sigla, r.trc_tdoc), ' ', r.trc_sdoc, '-', r.trc_ndoc)) AS trc_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trc_siglamoneda, IFNULL(g.gls_glosa, '') AS trc_dglosa, IFNULL(g.gls_digitar, 1) AS trc_digitarglosa,
            IFNULL(ct.tctacte_afectorus, 0) AS tctacte_afectorus, IFNULL(fp.c_forma_pago, '') AS trc_c_forma_pago,
@@ -7640,14 +7640,15 @@ BEGIN
 END //
 
 -- Documents of the funds of a holder already entered (same kind, series and number), to warn of
--- a repeat; LP_NUEVO 1 counts all (a new document), else the ones besides itself.
+-- a repeat, with the columns the rendition screen's warning reads; LP_NUEVO 1 lists all (a new
+-- document), else only a document entered more than once.
 CREATE OR REPLACE PROCEDURE USP_VER_MOV_REND_CAJA_DUPLICADOS(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_ID_CTACTE VARCHAR(20),
     IN LP_C_CTA_CTE VARCHAR(15), IN LP_T_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_N_DOCU VARCHAR(20), IN LP_NUEVO INT)
 BEGIN
-    SELECT c.tcj_codigo_caja AS caja, f.fr_registro AS fondo, r.trc_registro AS registro, DATE_FORMAT(r.trc_fecha, '%d/%m/%Y') AS fecha,
-           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre, r.trc_tdoc AS tipo_documento, r.trc_sdoc AS serie,
-           r.trc_ndoc AS numero, r.trc_total1 AS total_soles, r.trc_total2 AS total_dolares
+    SELECT r.trc_tdoc AS t_docu, r.trc_sdoc AS serie_docu, r.trc_ndoc AS numero_docu, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_ctacte, '') AS t_ctacte, c.tcj_codigo_caja AS c_caja, f.fr_registro AS nro_caja, r.trc_registro AS nro_registro,
+           DATE_FORMAT(r.trc_fecha, '%d/%m/%Y') AS fecha, r.trc_total1 AS total_soles, r.trc_total2 AS total_dolares
       FROM TRENDCTAS_CAB r
       JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
       JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = r.trc_id_rendcaja
@@ -7659,6 +7660,10 @@ BEGIN
        AND (LP_N_DOCU IS NULL OR r.trc_ndoc = LP_N_DOCU)
        AND (LP_FECHA_INI IS NULL OR r.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
        AND (LP_FECHA_FIN IS NULL OR r.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (IFNULL(LP_NUEVO, 0) = 1
+            OR (SELECT COUNT(*) FROM TRENDCTAS_CAB d
+                 WHERE d.trc_empresa = r.trc_empresa AND d.trc_entidad = r.trc_entidad AND d.trc_tdoc = r.trc_tdoc
+                   AND d.trc_sdoc = r.trc_sdoc AND d.trc_ndoc = r.trc_ndoc) > 1)
      ORDER BY r.trc_fecha;
 END //
 

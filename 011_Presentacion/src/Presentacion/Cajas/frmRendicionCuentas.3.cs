@@ -151,10 +151,10 @@ namespace Presentacion.Cajas
                         u_ValidaDetCtaCteDetalle();
                     }
 
+                    // Only the call that set the flag clears it, so the cells written above raise
+                    // no recalculation of their own.
+                    isCambiaValoresColumna = false;
                 }
-                // The flag is cleared whenever a current row exists, even when this call did not
-                // set it.
-                isCambiaValoresColumna = false;
             }
         }
 
