@@ -4886,30 +4886,37 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
--- Synoptic balance (worksheet) at a month: sums, balances, inventory (classes 1-5) and results by
--- nature (6, 7) and by function (9) at LP_CANTDIGITOS digits.
+-- Synoptic balance at a month: each account at LP_CANTDIGITOS digits (and its cost centre and holder
+-- when asked) with the balance before the month, the month's debit and credit and the balance after.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_SINOPTICO(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_MODALIDAD INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CONSIDERAR_CCOSTO INT, IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN,
-         IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0));
-    SELECT e.emp_razonsocial AS empresa, 'BALANCE SINOPTICO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
-           b.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion,
-           b.debe AS sumas_debe, b.haber AS sumas_haber, IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
-           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
-           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
-           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo > 0, b.saldo, 0) AS naturaleza_perdida,
-           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo < 0, -b.saldo, 0) AS naturaleza_ganancia,
-           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
-           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
-      FROM tmp_conta_balance b
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', vmes, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'BALANCE SINOPTICO' AS titulo_00,
+           CONCAT('AL MES ', vmes, ' DE ', LP_PERIODO) AS titulo_01,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS nom_cuenta, IFNULL(cc.c_centro_costo, '') AS c_costo,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS nom_ctacte,
+           x.saldo_anterior, x.debe_mes, x.haber_mes, x.debe_mes - x.haber_mes AS saldo_mes,
+           x.saldo_anterior + x.debe_mes - x.haber_mes AS saldo_actual
+      FROM (SELECT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS cuenta,
+                   IF(IFNULL(LP_CONSIDERAR_CCOSTO, 0) = 1, m.id_costo, 0) AS id_costo,
+                   IF(IFNULL(LP_CONSIDERAR_DET_CTACTE, 0) = 1, m.id_ctacte, 0) AS id_ctacte,
+                   SUM(IF(m.mes < vmes, m.debe - m.haber, 0)) AS saldo_anterior,
+                   SUM(IF(m.mes = vmes, m.debe, 0)) AS debe_mes, SUM(IF(m.mes = vmes, m.haber, 0)) AS haber_mes
+              FROM tmp_conta_mov m
+             GROUP BY 1, 2, 3) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
-      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
-     WHERE b.saldo <> 0 OR b.debe <> 0 OR b.haber <> 0
-     ORDER BY b.cuenta;
-    DROP TEMPORARY TABLE tmp_conta_balance;
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = x.id_costo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_ctacte
+     WHERE x.saldo_anterior <> 0 OR x.debe_mes <> 0 OR x.haber_mes <> 0
+     ORDER BY x.cuenta, c_costo, c_ctacte;
+    DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
 -- Balance by cost centre at a month: each cost centre's accounts with debit, credit and balance.
