@@ -4858,32 +4858,53 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
--- Balance of each account at a month against another period and month, with the variation.
+-- Balance of each account (by cost centre, and holder when asked) at a month against another period
+-- and month: the month's movement and the balance to date of each, with the columns its reports read.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_COMPARATIVO(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_COMPARAR_COM_PERIODO CHAR(4),
     IN LP_COMPARAR_CON_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
     IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
-    DECLARE vdig INT DEFAULT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0);
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO), '00',
-         IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
-    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance_b AS SELECT cuenta, saldo FROM tmp_conta_balance;
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
-    SELECT e.emp_razonsocial AS empresa, 'BALANCE COMPARATIVO' AS titulo,
-           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo_a,
-           CONCAT(IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), '/', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS periodo_b,
-           x.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion, SUM(x.saldo_a) AS saldo_a, SUM(x.saldo_b) AS saldo_b,
-           SUM(x.saldo_a) - SUM(x.saldo_b) AS variacion
-      FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b FROM tmp_conta_balance
-            UNION ALL SELECT cuenta, 0, saldo FROM tmp_conta_balance_b) x
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    DECLARE vper_b CHAR(4) DEFAULT IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO);
+    DECLARE vmes_b VARCHAR(2) DEFAULT IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12'));
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, vper_b, '00', vmes_b, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_mov_b AS
+    SELECT m.cuenta, m.id_costo, m.id_ctacte, 0 AS saldo_mes, 0 AS saldo_actual,
+           IF(m.mes = vmes_b, m.debe - m.haber, 0) AS ant_saldo_mes, m.debe - m.haber AS ant_saldo_actual
+      FROM tmp_conta_mov m;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', vmes, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'BALANCE COMPARATIVO' AS titulo_00,
+           CONCAT('AL MES ', vmes, ' DE ', LP_PERIODO) AS titulo_01, CONCAT('AL MES ', vmes_b, ' DE ', vper_b) AS titulo_periodo_anterior,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_detalle, IFNULL(t.tpccon_descripcion, '') AS tpccon_descripcion,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS nom_ctacte,
+           x.saldo_mes, x.saldo_actual, x.ant_saldo_mes, x.ant_saldo_actual
+      FROM (SELECT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(u.cuenta, LP_CANTDIGITOS), u.cuenta) AS cuenta, u.id_costo,
+                   IF(IFNULL(LP_CONSIDERAR_DET_CTACTE, 0) = 1, u.id_ctacte, 0) AS id_ctacte,
+                   SUM(u.saldo_mes) AS saldo_mes, SUM(u.saldo_actual) AS saldo_actual,
+                   SUM(u.ant_saldo_mes) AS ant_saldo_mes, SUM(u.ant_saldo_actual) AS ant_saldo_actual
+              FROM (SELECT m.cuenta, m.id_costo, m.id_ctacte, IF(m.mes = vmes, m.debe - m.haber, 0) AS saldo_mes,
+                           m.debe - m.haber AS saldo_actual, 0 AS ant_saldo_mes, 0 AS ant_saldo_actual
+                      FROM tmp_conta_mov m
+                    UNION ALL
+                    SELECT b.cuenta, b.id_costo, b.id_ctacte, b.saldo_mes, b.saldo_actual, b.ant_saldo_mes, b.ant_saldo_actual
+                      FROM tmp_conta_mov_b b) u
+             GROUP BY 1, 2, 3) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
-     GROUP BY x.cuenta
-    HAVING saldo_a <> 0 OR saldo_b <> 0
-     ORDER BY x.cuenta;
-    DROP TEMPORARY TABLE tmp_conta_balance_b;
-    DROP TEMPORARY TABLE tmp_conta_balance;
+      LEFT JOIN TTIPOCUENTACONTABLE t ON t.tpccon_codigo = p.plc_tipo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = x.id_costo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_ctacte
+     WHERE (x.saldo_actual <> 0 OR x.ant_saldo_actual <> 0 OR x.saldo_mes <> 0 OR x.ant_saldo_mes <> 0)
+       AND (LP_CCOSTO_INI IS NULL OR IFNULL(cc.c_centro_costo, '') >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR IFNULL(cc.c_centro_costo, '') <= LP_CCOSTO_FIN)
+     ORDER BY x.cuenta, c_costo, c_ctacte;
+    DROP TEMPORARY TABLE tmp_conta_mov_b;
+    DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
 -- Synoptic balance at a month: each account at LP_CANTDIGITOS digits (and its cost centre and holder
