@@ -7641,30 +7641,60 @@ BEGIN
     DELETE l FROM TFONDOS_A_RENDIR_LIQ l WHERE l.fr_id_registro_liq = FR_ID_REGISTRO_LIQ;
 END //
 
--- The settlement voucher of a fund, for printing.
+-- The vouchers of a fund as printed (the columns of USP_VOUCHERCONTABLE): those that carry the fund
+-- and the provisions of the purchases its renditions generated.
 CREATE OR REPLACE PROCEDURE USP_VOUCHERCONTABLE_REND_CTAS(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_RENDCAJA VARCHAR(10), IN LP_ID_SUB_DIARIO VARCHAR(10),
     IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8))
 BEGIN
-    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'VOUCHER CONTABLE' AS titulo, IFNULL(a.tas_codigo, '') AS subdiario,
-           IFNULL(a.tas_descripcion, '') AS descripcion_subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
-           c.mcc_glosa AS glosa, d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
-           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte, TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc)) AS documento,
-           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_soles, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS haber_soles,
-           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS debe_dolares, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS haber_dolares
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa,
+           CONCAT('VOUCHER CONTABLE - ', IFNULL(a.tas_descripcion, '')) AS titulo,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', LEFT(c.mcc_registro, 2), '-', RIGHT(c.mcc_registro, 6)) AS comprobante,
+           CONCAT(c.mcc_idsubdiario, c.mcc_registro) AS cquiebre, a.tas_codigo AS diario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, DATE_FORMAT(IFNULL(c.mcc_femision, c.mcc_fecha), '%d/%m/%Y') AS f_emision,
+           IF(c.mcc_glosa = '', IFNULL(g.gls_glosa, ''), c.mcc_glosa) AS glosa, c.mcc_girado AS beneficiario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fec_cancelacion, IFNULL(fp.t_forma_pago, '') AS forma_pago,
+           c.mcc_tcambio AS t_cambio, c.mcc_tcambio AS tipo_cambio, IFNULL(m.mnd_des, '') AS nombre_moneda,
+           IFNULL(m.mnd_abrev, '') AS moneda, IFNULL(m.c_moneda_sunat, '') AS codigo_documento_iso,
+           RIGHT(c.mcc_registro, 6) AS numpago, IFNULL(pb.plc_descripcion, '') AS nom_cta_bco,
+           CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tipo_movimiento_bco,
+           IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0) AS monto_operacion_banco,
+           c.mcc_usuario AS usuario_log, IF(c.mcc_difcam = 1, 'AJUSTE POR DIFERENCIA DE CAMBIO', '') AS VM_GLOSA_DIF_CAMBIO,
+           d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS detalle_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(ct.c_ctacte, '') AS cod_detalle,
+           IFNULL(ct.t_ctacte, '') AS nombre_cta_cte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte,
+           IFNULL(td.tdoc_sigla, '') AS td, d.mcd_nrodoc AS serie_numero,
+           IFNULL(DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y'), '') AS f_vencimiento, d.mcd_analisis AS glosa_detalle,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_sol, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS habe_sol,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS debe_cambio,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS haber_cambio,
+           IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2) * IF(d.mcd_codh = 'D', 1, -1) AS monto_otra_moneda,
+           0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
                               AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
       JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+      LEFT JOIN TPLANCONTABLE pb ON pb.plc_empresa = c.mcc_empresa AND pb.plc_cuenta = c.mcc_ctabaco
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
      WHERE c.mcc_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
-       AND (LP_ID_RENDCAJA IS NULL OR CAST(c.fr_id_registro AS CHAR) = LP_ID_RENDCAJA)
+       AND (LP_ID_RENDCAJA IS NULL OR CAST(c.fr_id_registro AS CHAR) = LP_ID_RENDCAJA
+            OR EXISTS (SELECT 1 FROM TRCOMPRAS_CAB k
+                         JOIN TRENDCTAS_CAB r ON r.trc_id_regrendcta = k.trc_id_regrendcta
+                        WHERE k.trc_empresa = c.mcc_empresa AND k.trc_periodo = c.mcc_periodo AND k.trc_idsubdiario = c.mcc_idsubdiario
+                          AND k.trc_registro_contable = c.mcc_registro AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_RENDCAJA))
        AND (LP_ID_SUB_DIARIO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_SUB_DIARIO)
        AND (LP_REGISTRO_INI IS NULL OR c.mcc_registro >= LP_REGISTRO_INI)
        AND (LP_REGISTRO_FIN IS NULL OR c.mcc_registro <= LP_REGISTRO_FIN)
-     ORDER BY c.mcc_registro, d.mcd_nroitem;
+     ORDER BY c.mcc_idsubdiario, c.mcc_registro, d.mcd_nroitem;
 END //
 
 -- Documents of the funds of a holder already entered (same kind, series and number), to warn of
