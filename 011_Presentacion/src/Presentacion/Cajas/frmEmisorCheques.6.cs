@@ -137,7 +137,7 @@ namespace Presentacion.Cajas {
             }
             // This lookup does not depend on the payee. It only confirms that the document type is
             // configured at all.
-            List<Entidades.Tctacte_Tipo_Documento> oDatosti = ocapa.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(string.Empty, "06", string.Empty, 0, 0);
+            List<Entidades.Tctacte_Tipo_Documento> oDatosti = ocapa.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(string.Empty, "6", string.Empty, 0, 0);
             if (ocapa.SqlError.Length > 0) {
                 Presentacion.Clases.VerError.MostrarError("Error al Validar Tipo de Documento de Detalle Cuenta Corriente" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
                 return false;
