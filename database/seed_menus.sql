@@ -8,7 +8,6 @@
 --   CapaPresentaciones.Taller.frmRegistroReparaciones
 --   CapaPresentaciones.Taller.frmSolicitudReparacionEquipo
 --   Presentacion.Comercial.frmRegistroCotizacionPuntoVenta
---   Presentacion.Contabilidad.frmAprobacionMovimientosTesoreria_Tes
 --   Presentacion.Contabilidad.frmDetalleCuentaCorriente
 --   Presentacion.Contabilidad.frmMostrarDatosCtaCte
 --   Presentacion.RecursosHumanos.Renta5ta.frmDetalleTramos
@@ -626,6 +625,14 @@ INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent,
 (12, '00110', 'Mosaico Vertical', '00107', '', '', 'VENTANAVERTICAL', 3, 1),
 (12, '00111', 'Organizar Iconos', '00107', '', '', 'VENTANAORGANIZAR', 4, 1),
 (12, '00112', 'Cerrar Todas', '00107', '', '', 'VENTANACERRARTODO', 5, 1);
+
+-- The cheque approvals (treasury, accounting, management), opened with the approval process code and
+-- kind that the Contabilidad menu hands the screen.
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo,
+                             flag_parametro, t_parametro_01, t_parametro_02) VALUES
+(1, '00164', 'Aprobación Cheques Emitidos - Tesorería', '00002', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 74, 1, 1, '001(C)', '1(N)'),
+(1, '00165', 'Aprobación Cheques Emitidos - Contabilidad', '00002', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 75, 1, 1, '002(C)', '2(N)'),
+(1, '00166', 'Aprobación Cheques Emitidos - Gerencia', '00002', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 76, 1, 1, '003(C)', '3(N)');
 
 INSERT INTO TOPCIONES_MENUS_GRUPOS (id_grupo, id_menu, c_opcion, n_opcion, t_opcion, orden, activo) VALUES
 (1, 1, 'G01', 'GRP_SISTEMA_01', 'Sistema', 1, 1),
