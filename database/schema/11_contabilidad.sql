@@ -1943,18 +1943,26 @@ CREATE TABLE IF NOT EXISTS TCUENTAS_DIFERENCIA_CAMBIO (
 
 DELIMITER //
 
--- LP_FECHA (yyyymmdd) one day; LP_PERIODO and LP_MES the days of a month.
+-- LP_FECHA (yyyymmdd) one day; LP_PERIODO and LP_MES every day of that month, a day with no
+-- stored row open in every area.
 CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_CONSULTA(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_FECHA VARCHAR(8))
 BEGIN
-    SELECT c.cie_empresa, c.cie_fecha, c.cie_compras, c.cie_ventas, c.cie_contabilidad, c.cie_rhp,
-           c.cie_fupdate, c.cie_user, DATE_FORMAT(c.cie_fecha, '%d/%m/%Y') AS d_fcie_3
-      FROM T_CIERRE_ADMIN c
-     WHERE c.cie_empresa = LP_EMPRESA
-       AND (LP_PERIODO IS NULL OR YEAR(c.cie_fecha) = LP_PERIODO)
-       AND (LP_MES IS NULL OR MONTH(c.cie_fecha) = LP_MES)
-       AND (LP_FECHA IS NULL OR c.cie_fecha = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
-     ORDER BY c.cie_fecha;
+    WITH RECURSIVE dias(f) AS (
+        SELECT STR_TO_DATE(CONCAT(LP_PERIODO, LPAD(LP_MES, 2, '0'), '01'), '%Y%m%d') FROM DUAL
+         WHERE LP_PERIODO IS NOT NULL AND LP_MES IS NOT NULL
+        UNION ALL
+        SELECT f + INTERVAL 1 DAY FROM dias WHERE f < LAST_DAY(f))
+    SELECT LP_EMPRESA AS cie_empresa, d.f AS cie_fecha, IFNULL(c.cie_compras, 0) AS cie_compras,
+           IFNULL(c.cie_ventas, 0) AS cie_ventas, IFNULL(c.cie_contabilidad, 0) AS cie_contabilidad,
+           IFNULL(c.cie_rhp, 0) AS cie_rhp, c.cie_fupdate, IFNULL(c.cie_user, '') AS cie_user,
+           DATE_FORMAT(d.f, '%d/%m/%Y') AS d_fcie_3
+      FROM (SELECT f FROM dias UNION SELECT a.cie_fecha FROM T_CIERRE_ADMIN a WHERE a.cie_empresa = LP_EMPRESA) d
+      LEFT JOIN T_CIERRE_ADMIN c ON c.cie_empresa = LP_EMPRESA AND c.cie_fecha = d.f
+     WHERE (LP_PERIODO IS NULL OR YEAR(d.f) = LP_PERIODO)
+       AND (LP_MES IS NULL OR MONTH(d.f) = LP_MES)
+       AND (LP_FECHA IS NULL OR d.f = STR_TO_DATE(LP_FECHA, '%Y%m%d'))
+     ORDER BY d.f;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_T_CIERRE_ADMIN_UPDATE(
@@ -4804,28 +4812,30 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
--- General balance (balance sheet) at a month: the balance of each account of classes 1 to 5 by
--- ledger account (2 digits), as assets (debit balances) and liabilities and equity (credit),
--- with the period's result.
+-- General balance at a month by ledger account (2 digits): the sums, the debit or credit
+-- balance, the inventory columns (classes 1 to 5) and the result by function.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_GENERAL(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2),
     IN LP_CUENTA_MAYORINI VARCHAR(10), IN LP_CUENTA_MAYORFIN VARCHAR(10), IN LP_FECHAIMPRESION VARCHAR(20))
 BEGIN
     CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, NULL, NULL, 2);
-    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'BALANCE GENERAL' AS titulo,
-           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IF(LP_MONEDA = '02', 'DOLARES', 'SOLES') AS moneda,
-           CASE WHEN LEFT(b.cuenta, 1) IN ('6', '7', '8', '9') THEN 'RESULTADO DEL EJERCICIO'
-                WHEN LEFT(b.cuenta, 1) IN ('1', '2', '3') THEN 'ACTIVO' ELSE 'PASIVO Y PATRIMONIO' END AS grupo,
-           b.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
-           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), b.saldo, 0) AS activo,
-           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), 0, -b.saldo) AS pasivo_patrimonio
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'BALANCE GENERAL' AS titulo01,
+           CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DE ', LP_PERIODO) AS ctitulo02,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           b.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta, b.debe, b.haber,
+           IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
       FROM tmp_conta_balance b
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
-     WHERE b.saldo <> 0
+     WHERE (b.saldo <> 0 OR b.debe <> 0 OR b.haber <> 0)
        AND (LP_CUENTA_MAYORINI IS NULL OR b.cuenta >= LP_CUENTA_MAYORINI)
        AND (LP_CUENTA_MAYORFIN IS NULL OR b.cuenta <= LP_CUENTA_MAYORFIN)
-     ORDER BY IF(LEFT(b.cuenta, 1) IN ('6', '7', '8', '9'), 1, 0), b.cuenta;
+     ORDER BY b.cuenta;
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
@@ -4862,58 +4872,86 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
--- Balance of each account at a month against another period and month, with the variation.
+-- Balance of each account (by cost centre, and holder when asked) at a month against another period
+-- and month: the month's movement and the balance to date of each, with the columns its reports read.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_COMPARATIVO(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_COMPARAR_COM_PERIODO CHAR(4),
     IN LP_COMPARAR_CON_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
     IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
-    DECLARE vdig INT DEFAULT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0);
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO), '00',
-         IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
-    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance_b AS SELECT cuenta, saldo FROM tmp_conta_balance;
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
-    SELECT e.emp_razonsocial AS empresa, 'BALANCE COMPARATIVO' AS titulo,
-           CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo_a,
-           CONCAT(IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), '/', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS periodo_b,
-           x.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion, SUM(x.saldo_a) AS saldo_a, SUM(x.saldo_b) AS saldo_b,
-           SUM(x.saldo_a) - SUM(x.saldo_b) AS variacion
-      FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b FROM tmp_conta_balance
-            UNION ALL SELECT cuenta, 0, saldo FROM tmp_conta_balance_b) x
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    DECLARE vper_b CHAR(4) DEFAULT IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO);
+    DECLARE vmes_b VARCHAR(2) DEFAULT IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12'));
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, vper_b, '00', vmes_b, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_mov_b AS
+    SELECT m.cuenta, m.id_costo, m.id_ctacte, 0 AS saldo_mes, 0 AS saldo_actual,
+           IF(m.mes = vmes_b, m.debe - m.haber, 0) AS ant_saldo_mes, m.debe - m.haber AS ant_saldo_actual
+      FROM tmp_conta_mov m;
+    DROP TEMPORARY TABLE tmp_conta_mov;
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', vmes, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'BALANCE COMPARATIVO' AS titulo_00,
+           CONCAT('AL MES ', vmes, ' DE ', LP_PERIODO) AS titulo_01, CONCAT('AL MES ', vmes_b, ' DE ', vper_b) AS titulo_periodo_anterior,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_detalle, IFNULL(t.tpccon_descripcion, '') AS tpccon_descripcion,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS nom_ctacte,
+           x.saldo_mes, x.saldo_actual, x.ant_saldo_mes, x.ant_saldo_actual
+      FROM (SELECT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(u.cuenta, LP_CANTDIGITOS), u.cuenta) AS cuenta, u.id_costo,
+                   IF(IFNULL(LP_CONSIDERAR_DET_CTACTE, 0) = 1, u.id_ctacte, 0) AS id_ctacte,
+                   SUM(u.saldo_mes) AS saldo_mes, SUM(u.saldo_actual) AS saldo_actual,
+                   SUM(u.ant_saldo_mes) AS ant_saldo_mes, SUM(u.ant_saldo_actual) AS ant_saldo_actual
+              FROM (SELECT m.cuenta, m.id_costo, m.id_ctacte, IF(m.mes = vmes, m.debe - m.haber, 0) AS saldo_mes,
+                           m.debe - m.haber AS saldo_actual, 0 AS ant_saldo_mes, 0 AS ant_saldo_actual
+                      FROM tmp_conta_mov m
+                    UNION ALL
+                    SELECT b.cuenta, b.id_costo, b.id_ctacte, b.saldo_mes, b.saldo_actual, b.ant_saldo_mes, b.ant_saldo_actual
+                      FROM tmp_conta_mov_b b) u
+             GROUP BY 1, 2, 3) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
-     GROUP BY x.cuenta
-    HAVING saldo_a <> 0 OR saldo_b <> 0
-     ORDER BY x.cuenta;
-    DROP TEMPORARY TABLE tmp_conta_balance_b;
-    DROP TEMPORARY TABLE tmp_conta_balance;
+      LEFT JOIN TTIPOCUENTACONTABLE t ON t.tpccon_codigo = p.plc_tipo
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = x.id_costo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_ctacte
+     WHERE (x.saldo_actual <> 0 OR x.ant_saldo_actual <> 0 OR x.saldo_mes <> 0 OR x.ant_saldo_mes <> 0)
+       AND (LP_CCOSTO_INI IS NULL OR IFNULL(cc.c_centro_costo, '') >= LP_CCOSTO_INI)
+       AND (LP_CCOSTO_FIN IS NULL OR IFNULL(cc.c_centro_costo, '') <= LP_CCOSTO_FIN)
+     ORDER BY x.cuenta, c_costo, c_ctacte;
+    DROP TEMPORARY TABLE tmp_conta_mov_b;
+    DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
--- Synoptic balance (worksheet) at a month: sums, balances, inventory (classes 1-5) and results by
--- nature (6, 7) and by function (9) at LP_CANTDIGITOS digits.
+-- Synoptic balance at a month: each account at LP_CANTDIGITOS digits (and its cost centre and holder
+-- when asked) with the balance before the month, the month's debit and credit and the balance after.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_SINOPTICO(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_MODALIDAD INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CONSIDERAR_CCOSTO INT, IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN,
-         IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0));
-    SELECT e.emp_razonsocial AS empresa, 'BALANCE SINOPTICO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
-           b.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion,
-           b.debe AS sumas_debe, b.haber AS sumas_haber, IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
-           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
-           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
-           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo > 0, b.saldo, 0) AS naturaleza_perdida,
-           IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo < 0, -b.saldo, 0) AS naturaleza_ganancia,
-           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
-           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
-      FROM tmp_conta_balance b
+    DECLARE vmes VARCHAR(2) DEFAULT IFNULL(LP_MES, '12');
+    CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', vmes, LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'BALANCE SINOPTICO' AS titulo_00,
+           CONCAT('AL MES ', vmes, ' DE ', LP_PERIODO) AS titulo_01,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS nom_cuenta, IFNULL(cc.c_centro_costo, '') AS c_costo,
+           IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS nom_ctacte,
+           x.saldo_anterior, x.debe_mes, x.haber_mes, x.debe_mes - x.haber_mes AS saldo_mes,
+           x.saldo_anterior + x.debe_mes - x.haber_mes AS saldo_actual
+      FROM (SELECT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS cuenta,
+                   IF(IFNULL(LP_CONSIDERAR_CCOSTO, 0) = 1, m.id_costo, 0) AS id_costo,
+                   IF(IFNULL(LP_CONSIDERAR_DET_CTACTE, 0) = 1, m.id_ctacte, 0) AS id_ctacte,
+                   SUM(IF(m.mes < vmes, m.debe - m.haber, 0)) AS saldo_anterior,
+                   SUM(IF(m.mes = vmes, m.debe, 0)) AS debe_mes, SUM(IF(m.mes = vmes, m.haber, 0)) AS haber_mes
+              FROM tmp_conta_mov m
+             GROUP BY 1, 2, 3) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
-      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
-     WHERE b.saldo <> 0 OR b.debe <> 0 OR b.haber <> 0
-     ORDER BY b.cuenta;
-    DROP TEMPORARY TABLE tmp_conta_balance;
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = x.id_costo
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_ctacte
+     WHERE x.saldo_anterior <> 0 OR x.debe_mes <> 0 OR x.haber_mes <> 0
+     ORDER BY x.cuenta, c_costo, c_ctacte;
+    DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
 -- Balance by cost centre at a month: each cost centre's accounts with debit, credit and balance.
@@ -7231,7 +7269,7 @@ END //
 -- Documents of a fund.
 CREATE OR REPLACE PROCEDURE UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(IN LP_EMPRESA CHAR(2), IN LP_ID_CAJA VARCHAR(10), IN LP_ID_REGREN_CTA VARCHAR(10))
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(r.trc_registro AS UNSIGNED)), 0) + 1, 6, '0') AS MAXIMO_NUMERO
+    SELECT LPAD(IFNULL(MAX(CAST(r.trc_registro AS UNSIGNED)), 0) + 1, 8, '0') AS MAXIMO_NUMERO
       FROM TRENDCTAS_CAB r
      WHERE r.trc_empresa = LP_EMPRESA AND CAST(r.trc_id_caja AS CHAR) = LP_ID_CAJA AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_REGREN_CTA;
 END //
@@ -7261,7 +7299,7 @@ BEGIN
            IF(r.trc_moneda = '02', r.trc_vventa2, r.trc_vventa1) AS trc_vventa, IF(r.trc_moneda = '02', r.trc_igv2, r.trc_igv1) AS trc_igv,
            IF(r.trc_moneda = '02', r.trc_total2, r.trc_total1) AS trc_total, IFNULL(ct.c_ctacte, '') AS detctacta_codigo,
            IFNULL(ct.t_ctacte, '') AS detctacta_nombre, IFNULL(cc.tcc_descripcion, '') AS trc_dtipoconcepto,
-           IFNULL(dc.tdest_descripcion, '') AS trc_ddestino, IFNULL(g.gls_glosa, '') AS trc_didglosa, '' AS trc_dtipocompra,
+           IFNULL(dc.tdest_descripcion, '') AS trc_ddestino, CAST(r.trc_idglosa AS CHAR) AS trc_didglosa, '' AS trc_dtipocompra,
            TRIM(CONCAT(IFNULL(td.tdoc_sigla, r.trc_tdoc), ' ', r.trc_sdoc, '-', r.trc_ndoc)) AS trc_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trc_siglamoneda, IFNULL(g.gls_glosa, '') AS trc_dglosa, IFNULL(g.gls_digitar, 1) AS trc_digitarglosa,
            IFNULL(ct.tctacte_afectorus, 0) AS tctacte_afectorus, IFNULL(fp.c_forma_pago, '') AS trc_c_forma_pago,
@@ -7619,41 +7657,72 @@ BEGIN
     DELETE l FROM TFONDOS_A_RENDIR_LIQ l WHERE l.fr_id_registro_liq = FR_ID_REGISTRO_LIQ;
 END //
 
--- The settlement voucher of a fund, for printing.
+-- The vouchers of a fund as printed (the columns of USP_VOUCHERCONTABLE): those that carry the fund
+-- and the provisions of the purchases its renditions generated.
 CREATE OR REPLACE PROCEDURE USP_VOUCHERCONTABLE_REND_CTAS(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_RENDCAJA VARCHAR(10), IN LP_ID_SUB_DIARIO VARCHAR(10),
     IN LP_REGISTRO_INI VARCHAR(8), IN LP_REGISTRO_FIN VARCHAR(8))
 BEGIN
-    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'VOUCHER CONTABLE' AS titulo, IFNULL(a.tas_codigo, '') AS subdiario,
-           IFNULL(a.tas_descripcion, '') AS descripcion_subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
-           c.mcc_glosa AS glosa, d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
-           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte, TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc)) AS documento,
-           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_soles, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS haber_soles,
-           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS debe_dolares, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS haber_dolares
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa,
+           CONCAT('VOUCHER CONTABLE - ', IFNULL(a.tas_descripcion, '')) AS titulo,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', LEFT(c.mcc_registro, 2), '-', RIGHT(c.mcc_registro, 6)) AS comprobante,
+           CONCAT(c.mcc_idsubdiario, c.mcc_registro) AS cquiebre, a.tas_codigo AS diario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, DATE_FORMAT(IFNULL(c.mcc_femision, c.mcc_fecha), '%d/%m/%Y') AS f_emision,
+           IF(c.mcc_glosa = '', IFNULL(g.gls_glosa, ''), c.mcc_glosa) AS glosa, c.mcc_girado AS beneficiario,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fec_cancelacion, IFNULL(fp.t_forma_pago, '') AS forma_pago,
+           c.mcc_tcambio AS t_cambio, c.mcc_tcambio AS tipo_cambio, IFNULL(m.mnd_des, '') AS nombre_moneda,
+           IFNULL(m.mnd_abrev, '') AS moneda, IFNULL(m.c_moneda_sunat, '') AS codigo_documento_iso,
+           RIGHT(c.mcc_registro, 6) AS numpago, IFNULL(pb.plc_descripcion, '') AS nom_cta_bco,
+           CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tipo_movimiento_bco,
+           IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0) AS monto_operacion_banco,
+           c.mcc_usuario AS usuario_log, IF(c.mcc_difcam = 1, 'AJUSTE POR DIFERENCIA DE CAMBIO', '') AS VM_GLOSA_DIF_CAMBIO,
+           d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS detalle_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(ct.c_ctacte, '') AS cod_detalle,
+           IFNULL(ct.t_ctacte, '') AS nombre_cta_cte, IFNULL(ct.t_ctacte, '') AS nombre_ctacte,
+           IFNULL(td.tdoc_sigla, '') AS td, d.mcd_nrodoc AS serie_numero,
+           IFNULL(DATE_FORMAT(d.mcd_fvenc, '%d/%m/%Y'), '') AS f_vencimiento, d.mcd_analisis AS glosa_detalle,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_sol, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS habe_sol,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS debe,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS haber,
+           IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS debe_cambio,
+           IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS haber_cambio,
+           IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2) * IF(d.mcd_codh = 'D', 1, -1) AS monto_otra_moneda,
+           0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
                               AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
       JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+      LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.mcc_idforpago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+      LEFT JOIN TPLANCONTABLE pb ON pb.plc_empresa = c.mcc_empresa AND pb.plc_cuenta = c.mcc_ctabaco
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
      WHERE c.mcc_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
-       AND (LP_ID_RENDCAJA IS NULL OR CAST(c.fr_id_registro AS CHAR) = LP_ID_RENDCAJA)
+       AND (LP_ID_RENDCAJA IS NULL OR CAST(c.fr_id_registro AS CHAR) = LP_ID_RENDCAJA
+            OR EXISTS (SELECT 1 FROM TRCOMPRAS_CAB k
+                         JOIN TRENDCTAS_CAB r ON r.trc_id_regrendcta = k.trc_id_regrendcta
+                        WHERE k.trc_empresa = c.mcc_empresa AND k.trc_periodo = c.mcc_periodo AND k.trc_idsubdiario = c.mcc_idsubdiario
+                          AND k.trc_registro_contable = c.mcc_registro AND CAST(r.trc_id_rendcaja AS CHAR) = LP_ID_RENDCAJA))
        AND (LP_ID_SUB_DIARIO IS NULL OR CAST(c.mcc_idsubdiario AS CHAR) = LP_ID_SUB_DIARIO)
        AND (LP_REGISTRO_INI IS NULL OR c.mcc_registro >= LP_REGISTRO_INI)
        AND (LP_REGISTRO_FIN IS NULL OR c.mcc_registro <= LP_REGISTRO_FIN)
-     ORDER BY c.mcc_registro, d.mcd_nroitem;
+     ORDER BY c.mcc_idsubdiario, c.mcc_registro, d.mcd_nroitem;
 END //
 
 -- Documents of the funds of a holder already entered (same kind, series and number), to warn of
--- a repeat; LP_NUEVO 1 counts all (a new document), else the ones besides itself.
+-- a repeat, with the columns the rendition screen's warning reads; LP_NUEVO 1 lists all (a new
+-- document), else only a document entered more than once.
 CREATE OR REPLACE PROCEDURE USP_VER_MOV_REND_CAJA_DUPLICADOS(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_ID_CTACTE VARCHAR(20),
     IN LP_C_CTA_CTE VARCHAR(15), IN LP_T_DOCU VARCHAR(3), IN LP_S_DOCU VARCHAR(20), IN LP_N_DOCU VARCHAR(20), IN LP_NUEVO INT)
 BEGIN
-    SELECT c.tcj_codigo_caja AS caja, f.fr_registro AS fondo, r.trc_registro AS registro, DATE_FORMAT(r.trc_fecha, '%d/%m/%Y') AS fecha,
-           IFNULL(ct.c_ctacte, '') AS ctacte, IFNULL(ct.t_ctacte, '') AS nombre, r.trc_tdoc AS tipo_documento, r.trc_sdoc AS serie,
-           r.trc_ndoc AS numero, r.trc_total1 AS total_soles, r.trc_total2 AS total_dolares
+    SELECT r.trc_tdoc AS t_docu, r.trc_sdoc AS serie_docu, r.trc_ndoc AS numero_docu, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IFNULL(ct.t_ctacte, '') AS t_ctacte, c.tcj_codigo_caja AS c_caja, f.fr_registro AS nro_caja, r.trc_registro AS nro_registro,
+           DATE_FORMAT(r.trc_fecha, '%d/%m/%Y') AS fecha, r.trc_total1 AS total_soles, r.trc_total2 AS total_dolares
       FROM TRENDCTAS_CAB r
       JOIN TCAJAS c ON c.tcj_id_caja = r.trc_id_caja
       JOIN TFONDOS_A_RENDIR f ON f.fr_id_registro = r.trc_id_rendcaja
@@ -7665,6 +7734,10 @@ BEGIN
        AND (LP_N_DOCU IS NULL OR r.trc_ndoc = LP_N_DOCU)
        AND (LP_FECHA_INI IS NULL OR r.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
        AND (LP_FECHA_FIN IS NULL OR r.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (IFNULL(LP_NUEVO, 0) = 1
+            OR (SELECT COUNT(*) FROM TRENDCTAS_CAB d
+                 WHERE d.trc_empresa = r.trc_empresa AND d.trc_entidad = r.trc_entidad AND d.trc_tdoc = r.trc_tdoc
+                   AND d.trc_sdoc = r.trc_sdoc AND d.trc_ndoc = r.trc_ndoc) > 1)
      ORDER BY r.trc_fecha;
 END //
 
