@@ -2703,7 +2703,11 @@ BEGIN
            IFNULL(m.plc_descripcion, '') AS descripcion_mayor, IFNULL(t.tpccon_descripcion, '') AS tipo,
            IFNULL(mo.mnd_abrev, '') AS moneda, IF(p.plc_imputable = 1, 'SI', 'NO') AS imputable,
            IF(p.plc_ctacte = 1, 'SI', 'NO') AS cta_cte, IF(p.plc_ccosto = 1, 'SI', 'NO') AS centro_costo,
-           p.tdg_cuenta_car AS destino_cargo, p.tdg_cuenta_abo AS destino_abono
+           p.tdg_cuenta_car AS destino_cargo, p.tdg_cuenta_abo AS destino_abono,
+           'PLAN DE CUENTAS' AS titulo_00, CONCAT(LEFT(p.plc_cuenta, 2), ' ', IFNULL(m.plc_descripcion, '')) AS grupo_cuenta,
+           p.plc_cuenta AS cuenta_codigo, p.plc_descripcion AS cuenta_descripcion, CHAR_LENGTH(p.plc_cuenta) AS longitud,
+           IF(p.plc_imputable = 1, 'SI', 'NO') AS cuenta_imputable, IF(p.plc_ctacte = 1, 'SI', 'NO') AS cuenta_maneja_ctacte,
+           IF(p.plc_analisis = 1, 'SI', 'NO') AS cuenta_pide_documento, IF(p.plc_manejabancos = 1, 'SI', 'NO') AS cuenta_bancos
       FROM TPLANCONTABLE p
       JOIN TEMPRESAS e ON e.emp_codigo = p.plc_empresa
       LEFT JOIN TPLANCONTABLE m ON m.plc_empresa = p.plc_empresa AND m.plc_cuenta = LEFT(p.plc_cuenta, 2)
@@ -4804,7 +4808,16 @@ BEGIN
                 WHEN LEFT(b.cuenta, 1) IN ('1', '2', '3') THEN 'ACTIVO' ELSE 'PASIVO Y PATRIMONIO' END AS grupo,
            b.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
            IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), b.saldo, 0) AS activo,
-           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), 0, -b.saldo) AS pasivo_patrimonio
+           IF(LEFT(b.cuenta, 1) IN ('1', '2', '3'), 0, -b.saldo) AS pasivo_patrimonio,
+           e.emp_ruc AS ruc_empresa, 'BALANCE GENERAL' AS titulo01, CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS ctitulo02,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           IFNULL(p.plc_descripcion, '') AS dcuenta, b.debe + IF(b.saldo_inicial > 0, b.saldo_inicial, 0) AS debe,
+           b.haber + IF(b.saldo_inicial < 0, -b.saldo_inicial, 0) AS haber,
+           IF(b.saldo > 0, b.saldo, 0) AS saldo_deudor, IF(b.saldo < 0, -b.saldo, 0) AS saldo_acreedor,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo > 0, b.saldo, 0) AS inventario_activo,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5' AND b.saldo < 0, -b.saldo, 0) AS inventario_pasivo,
+           IF(LEFT(b.cuenta, 1) BETWEEN '6' AND '9' AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia,
+           IF(LEFT(b.cuenta, 1) BETWEEN '6' AND '9' AND b.saldo > 0, b.saldo, 0) AS funcion_perdida
       FROM tmp_conta_balance b
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
@@ -4836,7 +4849,13 @@ BEGIN
            CONCAT(IFNULL(CMES, '12'), '/', LP_CPERIODO) AS periodo, t.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
            t.nivel, IF(t.saldo_inicial > 0, t.saldo_inicial, 0) AS inicial_deudor,
            IF(t.saldo_inicial < 0, -t.saldo_inicial, 0) AS inicial_acreedor, t.debe, t.haber,
-           IF(t.saldo > 0, t.saldo, 0) AS saldo_deudor, IF(t.saldo < 0, -t.saldo, 0) AS saldo_acreedor
+           IF(t.saldo > 0, t.saldo, 0) AS saldo_deudor, IF(t.saldo < 0, -t.saldo, 0) AS saldo_acreedor,
+           e.emp_ruc AS ruc_empresa, 'BALANCE DE COMPROBACION MENSUAL' AS titulo01,
+           CONCAT('MES ', IFNULL(CMES, '12'), ' DEL ', LP_CPERIODO) AS ctitulo02,
+           IF(LP_NMONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           IFNULL(p.plc_descripcion, '') AS dcuenta, t.cuenta AS orden,
+           t.debe + IF(t.saldo_inicial > 0, t.saldo_inicial, 0) AS sum_acum_debe,
+           t.haber + IF(t.saldo_inicial < 0, -t.saldo_inicial, 0) AS sum_acum_haber
       FROM tmp_conta_niveles t
       JOIN TEMPRESAS e ON e.emp_codigo = LP_CCIA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_CCIA AND p.plc_cuenta = t.cuenta
@@ -4856,17 +4875,23 @@ CREATE OR REPLACE PROCEDURE USP_BALANCE_COMPARATIVO(
     IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
     DECLARE vdig INT DEFAULT IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0);
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO), '00',
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO), IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')),
          IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
-    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance_b AS SELECT cuenta, saldo FROM tmp_conta_balance;
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
+    CREATE OR REPLACE TEMPORARY TABLE tmp_conta_balance_b AS SELECT cuenta, saldo, debe - haber AS saldo_mes FROM tmp_conta_balance;
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES, '12'), IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN, vdig);
     SELECT e.emp_razonsocial AS empresa, 'BALANCE COMPARATIVO' AS titulo,
            CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo_a,
            CONCAT(IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), '/', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS periodo_b,
            x.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion, SUM(x.saldo_a) AS saldo_a, SUM(x.saldo_b) AS saldo_b,
-           SUM(x.saldo_a) - SUM(x.saldo_b) AS variacion
-      FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b FROM tmp_conta_balance
-            UNION ALL SELECT cuenta, 0, saldo FROM tmp_conta_balance_b) x
+           SUM(x.saldo_a) - SUM(x.saldo_b) AS variacion,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_detalle, '' AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
+           SUM(x.saldo_a) AS saldo_actual, SUM(x.mes_a) AS saldo_mes, SUM(x.saldo_b) AS ant_saldo_actual, SUM(x.mes_b) AS ant_saldo_mes,
+           CHAR_LENGTH(x.cuenta) AS len_cuenta, MAX(e.emp_ruc) AS empresa_ruc, 'BALANCE COMPARATIVO' AS titulo_00,
+           CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
+           CONCAT('MES ', IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), ' DEL ', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS titulo_periodo_anterior,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion
+      FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b, debe - haber AS mes_a, 0 AS mes_b FROM tmp_conta_balance
+            UNION ALL SELECT cuenta, 0, saldo, 0, saldo_mes FROM tmp_conta_balance_b) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
      GROUP BY x.cuenta
@@ -4883,7 +4908,7 @@ CREATE OR REPLACE PROCEDURE USP_BALANCE_SINOPTICO(
     IN LP_CUENTA_FIN VARCHAR(10), IN LP_CANTDIGITOS INT, IN LP_MODALIDAD INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CONSIDERAR_CCOSTO INT, IN LP_CONSIDERAR_DET_CTACTE INT)
 BEGIN
-    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN,
+    CALL USP_CONTA_BALANCE(LP_EMPRESA, LP_PERIODO, IFNULL(LP_MES, '12'), IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN,
          IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LP_CANTDIGITOS, 0));
     SELECT e.emp_razonsocial AS empresa, 'BALANCE SINOPTICO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
            b.cuenta AS codigo, IFNULL(p.plc_descripcion, '') AS descripcion,
@@ -4893,7 +4918,11 @@ BEGIN
            IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo > 0, b.saldo, 0) AS naturaleza_perdida,
            IF(LEFT(b.cuenta, 1) IN ('6', '7') AND b.saldo < 0, -b.saldo, 0) AS naturaleza_ganancia,
            IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo > 0, b.saldo, 0) AS funcion_perdida,
-           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia
+           IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia,
+           b.cuenta, IFNULL(p.plc_descripcion, '') AS nom_cuenta, '' AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
+           b.saldo_inicial AS saldo_anterior, b.debe AS debe_mes, b.haber AS haber_mes, b.debe - b.haber AS saldo_mes, b.saldo AS saldo_actual,
+           e.emp_ruc AS empresa_ruc, 'BALANCE SINOPTICO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion
       FROM tmp_conta_balance b
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = b.cuenta
@@ -4913,7 +4942,16 @@ BEGIN
            IFNULL(cc.c_centro_costo, '') AS centro_costo, IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO') AS descripcion_centro_costo,
            IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS codigo,
            MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
-           SUM(m.debe - m.haber) AS saldo
+           SUM(m.debe - m.haber) AS saldo,
+           IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
+           SUM(IF(m.mes < IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_anterior,
+           SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe, 0)) AS debe_mes, SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.haber, 0)) AS haber_mes,
+           SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_mes, SUM(m.debe - m.haber) AS saldo_actual,
+           MAX(e.emp_ruc) AS empresa_ruc, 'BALANCE POR CENTRO DE COSTO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
+           CONCAT(IFNULL(cc.c_centro_costo, ''), ' ', IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO')) AS titulo_centro_costo,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           CHAR_LENGTH(IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta)) AS len_cuenta
       FROM tmp_conta_mov m
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
