@@ -4227,7 +4227,15 @@ BEGIN
                IF(t.d2 <> t.h2, 'DEBE Y HABER EN DOLARES DIFIEREN', NULL),
                IF(LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'),
                   'MES DEL REGISTRO DIFIERE DEL MES DE LA FECHA', NULL),
-               IF(c.mcc_totdebe1 <> t.d1 OR c.mcc_tothaber1 <> t.h1, 'TOTALES DE CABECERA DIFIEREN DEL DETALLE', NULL)) AS observacion
+               IF(c.mcc_totdebe1 <> t.d1 OR c.mcc_tothaber1 <> t.h1, 'TOTALES DE CABECERA DIFIEREN DEL DETALLE', NULL)) AS observacion,
+           e.emp_ruc AS empresa_docu, 'VALIDADOR DE MONTOS ASIENTOS MES / FECHA CONTABLE' AS titulo_00,
+           LEFT(c.mcc_registro, 2) AS mes, IFNULL((SELECT mes_descripcion FROM TMESES WHERE mes_cod = LEFT(c.mcc_registro, 2) LIMIT 1), '') AS mes_descripcion,
+           IFNULL(a.tas_codigo, '') AS c_asiento, IFNULL(a.tas_descripcion, '') AS t_asiento,
+           IFNULL(t.d1, 0) AS debe_mn_mes, IFNULL(t.h1, 0) AS haber_mn_mes, c.mcc_totdebe1 AS debe_mn_fecha, c.mcc_tothaber1 AS haber_mn_fecha,
+           CONCAT_WS(' / ',
+               IF(IFNULL(t.d1, 0) <> IFNULL(t.h1, 0), 'DEBE Y HABER EN SOLES DIFIEREN', NULL),
+               IF(LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'),
+                  'MES DEL REGISTRO DIFIERE DEL MES DE LA FECHA', NULL)) AS mensaje
       FROM TMOVCONTABLES_CAB c
       JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
@@ -4257,7 +4265,12 @@ BEGIN
            IFNULL(a.tas_codigo, '') AS subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
            d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
            p.tdg_cuenta_car AS cuenta_cargo, p.tdg_cuenta_abo AS cuenta_abono, d.mcd_codh AS debe_haber,
-           d.mcd_importe1 AS importe_soles, d.mcd_importe2 AS importe_dolares, 'SIN ASIENTO DE DESTINO' AS observacion
+           d.mcd_importe1 AS importe_soles, d.mcd_importe2 AS importe_dolares, 'SIN ASIENTO DE DESTINO' AS observacion,
+           e.emp_ruc AS empresa_ruc, 'VALIDADOR DE CUENTAS DE DESTINO' AS titulo_01,
+           CONCAT('DEL ', IFNULL(LP_FECHA_INI, ''), ' AL ', IFNULL(LP_FECHA_FIN, '')) AS titulo_02,
+           IFNULL(a.tas_codigo, '') AS codigo_asiento, IFNULL(a.tas_descripcion, '') AS d_asiento, c.mcc_registro AS registro_contable,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS f_asiento, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           'SIN ASIENTO DE DESTINO' AS mensaje_diferencia
       FROM TMOVCONTABLES_DET d
       JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
                               AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
@@ -4921,7 +4934,7 @@ BEGIN
            IF((LEFT(b.cuenta, 1) = '9' OR LEFT(b.cuenta, 2) IN ('69', '70', '75', '76', '77')) AND b.saldo < 0, -b.saldo, 0) AS funcion_ganancia,
            b.cuenta, IFNULL(p.plc_descripcion, '') AS nom_cuenta, '' AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
            b.saldo_inicial AS saldo_anterior, b.debe AS debe_mes, b.haber AS haber_mes, b.debe - b.haber AS saldo_mes, b.saldo AS saldo_actual,
-           e.emp_ruc AS empresa_ruc, 'BALANCE SINOPTICO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
+           IF(LEFT(b.cuenta, 1) BETWEEN '1' AND '5', '1', '0') AS grupo_cuenta, e.emp_ruc AS empresa_ruc, 'BALANCE SINOPTICO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
            IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion
       FROM tmp_conta_balance b
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
@@ -5247,7 +5260,13 @@ BEGIN
            IF(lp_nmodalidad = 2, '', TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc))) AS documento,
            SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_soles, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_soles,
            SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_dolares, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_dolares,
-           c.mcc_usuario AS usuario
+           c.mcc_usuario AS usuario,
+           e.emp_ruc AS ruc_empresa, 'DOCUMENTOS INGRESADOS' AS ctitulo01,
+           CONCAT('DEL ', IFNULL(lp_fechaini, ''), ' AL ', IFNULL(lp_fechafin, '')) AS ctitulo02,
+           CONCAT(IFNULL(a.tas_codigo, ''), ' ', IFNULL(a.tas_descripcion, '')) AS ctipo, CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS comprobante,
+           IF(lp_nmodalidad = 2, '', IFNULL(p.plc_descripcion, '')) AS dcuenta, IF(lp_nmodalidad = 2, '', d.mcd_analisis) AS analisis,
+           IF(lp_nmodalidad = 2, '', d.mcd_cuentadestino) AS destino, IFNULL(mo.mnd_abrev, c.mcc_moneda) AS moneda,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS dolares
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
                               AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
@@ -5255,6 +5274,8 @@ BEGIN
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TMONEDAS mo ON mo.mnd_cod = c.mcc_moneda
      WHERE c.mcc_empresa = lp_empresa
        AND (lp_fechaini IS NULL OR c.mcc_fecha >= STR_TO_DATE(lp_fechaini, '%Y%m%d'))
        AND (lp_fechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(lp_fechafin, '%Y%m%d') + INTERVAL 1 DAY)
@@ -8137,8 +8158,14 @@ BEGIN
            CASE nquiebre WHEN 2 THEN IFNULL(g.t_ctacte_giro, '') WHEN 3 THEN IFNULL(z.t_ctacte_zona, '') ELSE IFNULL(tt.t_ctacte_tipo, '') END AS grupo,
            c.c_ctacte AS codigo, c.t_ctacte AS nombre, c.c_numero_documento AS documento, IFNULL(tt.t_ctacte_tipo, '') AS tipo,
            IFNULL(tp.t_ctacte_tipo_persona, '') AS tipo_persona, IFNULL(g.t_ctacte_giro, '') AS giro, IFNULL(z.t_ctacte_zona, '') AS zona,
-           c.t_direccion_ctacte AS direccion, c.t_telefono1 AS telefono, c.t_email AS email
+           c.t_direccion_ctacte AS direccion, c.t_telefono1 AS telefono, c.t_email AS email,
+           (SELECT emp_razonsocial FROM TEMPRESAS ORDER BY emp_codigo LIMIT 1) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS ORDER BY emp_codigo LIMIT 1) AS ruc_empresa, 'RELACION DE CUENTAS CORRIENTES' AS titulo_00,
+           CASE nquiebre WHEN 2 THEN 'GIRO' WHEN 3 THEN 'ZONA' ELSE 'TIPO DE CUENTA CORRIENTE' END AS titulo_quiebre,
+           c.c_numero_documento, IFNULL(td.t_abreviatura, '') AS d_tipo_documento, IFNULL(tt.t_ctacte_tipo, '') AS d_tipoctacte,
+           c.t_razon_social, c.t_nombre_comercial AS razon_comercial, IF(c.f_activo = 1, 'ACTIVO', 'INACTIVO') AS estado_activo
       FROM TCTACTE c
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = c.id_ctacte_tipo_documento
       LEFT JOIN TCTACTE_TIPO tt ON tt.id_ctacte_tipo = c.id_ctacte_tipo
       LEFT JOIN TCTACTE_TIPO_PERSONA tp ON tp.id_ctacte_tipo_persona = c.id_ctacte_tipo_persona
       LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
