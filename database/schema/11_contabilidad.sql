@@ -4476,7 +4476,13 @@ BEGIN
          LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, NULL, NULL);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     IF LP_MODO_ANALISIS = 2 THEN
-        SELECT t.*, t.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+        SELECT t.*, t.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar,
+               t.debe_dol - t.haber_dol AS monto_dol,
+               IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
           FROM tmp_ctacte t
           JOIN tmp_ctacte_docs k ON k.cuenta = t.cuenta AND k.id_detalle = t.id_detalle AND k.cod_documento = t.cod_documento
                                 AND k.numero_documento = t.numero_documento
@@ -4485,7 +4491,13 @@ BEGIN
            AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
          ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher, t.voucher;
     ELSEIF LP_MODO_ANALISIS = 1 THEN
-        SELECT k.*, k.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+        SELECT k.*, k.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar,
+               k.detalle AS ctacte_documento, k.debe_dol - k.haber_dol AS monto_dol,
+               IF(k.debe_dol + k.haber_dol <> 0, ROUND((k.debe_sol + k.haber_sol) / (k.debe_dol + k.haber_dol), 3), 0) AS tcambio,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
           FROM tmp_ctacte_docs k
          WHERE (IFNULL(LP_SALDOS, 0) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
            AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
@@ -4529,7 +4541,14 @@ BEGIN
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 8 AND 15, k.saldo_sol, 0) AS D08_15,
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 16 AND 30, k.saldo_sol, 0) AS D16_30,
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 31 AND 90, k.saldo_sol, 0) AS D31_90,
-           IF(DATEDIFF(vhoy, k.f_vencimiento) > 90, k.saldo_sol, 0) AS D91_MA
+           IF(DATEDIFF(vhoy, k.f_vencimiento) > 90, k.saldo_sol, 0) AS D91_MA,
+           IF(k.f_vencimiento IS NULL OR DATEDIFF(vhoy, k.f_vencimiento) <= 0, k.saldo_sol, 0) AS D00_00,
+           k.documento AS sigla_nro_documento, k.debe_dol - k.haber_dol AS monto_dol,
+           IF(k.debe_dol + k.haber_dol <> 0, ROUND((k.debe_sol + k.haber_sol) / (k.debe_dol + k.haber_dol), 3), 0) AS tcambio,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+           'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+           IF(IFNULL(LP_SALDOS, 1) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
       FROM tmp_ctacte_docs k
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_detalle
       LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = ct.id_forma_pago
