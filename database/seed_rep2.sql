@@ -34,3 +34,23 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
 ('01', '2026', 3, '12000001', '002', '104101', '', 0, 'H', 0, '99', '12000001', '', 2360.00, 627.66, '2026-12-10', '01', 3.76, NULL),
 ('01', '2026', 5, '12000001', '001', '681401', '941101', 1, 'D', 0, '99', '12000001', '', 350.00, 93.09, '2026-12-31', '01', 3.76, NULL),
 ('01', '2026', 5, '12000001', '002', '391301', '', 0, 'H', 0, '99', '12000001', '', 350.00, 93.09, '2026-12-31', '01', 3.76, NULL);
+
+-- Two articles and the sales invoices of the demo period behind the vouchers above (F001-101 in
+-- November, F001-102 in December), for the sales registers and the sales statistics reports.
+INSERT INTO TARTICULO (id_articulo, empresa, c_articulo, t_articulo, id_tipo_articulo, id_linea, id_unidad_medida, f_estado, f_kardex) VALUES
+(901, '01', 'ART-0001', 'ARTICULO DEMO UNO', 1, 1, 1, 1, 1),
+(902, '01', 'ART-0002', 'ARTICULO DEMO DOS', 1, 1, 1, 1, 1);
+
+INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision,
+    trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_glosa, trv_flag,
+    trv_pigv, trv_usercrea, trv_fechacrea, trv_idvendedor, trv_idforpag, trv_nro_asiento) VALUES
+('01', '2026', '001', '11000001', 1, '01', 'F001', '00000101', '2026-11-05', '2026-11-05', '2026-12-05', '01', 3.750000, 1000.00, 180.00, 1180.00,
+    266.67, 48.00, 314.67, 'VENTA MERCADERIAS', 1, 18.00, 'ADMIN', '2026-11-05', 1, 2, '11000001'),
+('01', '2026', '001', '12000001', 1, '01', 'F001', '00000102', '2026-12-03', '2026-12-03', '2027-01-02', '01', 3.760000, 2500.00, 450.00, 2950.00,
+    664.89, 119.68, 784.57, 'VENTA MERCADERIAS', 1, 18.00, 'ADMIN', '2026-12-03', 1, 2, '12000001');
+
+INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd,
+    trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2) VALUES
+('01', '2026', '001', '11000001', '001', 2, 901, 10, 1, 100.00, 1000.00, 180.00, 1180.00, 26.666667, 266.67, 48.00, 314.67, 1, 1000.00, 266.67),
+('01', '2026', '001', '12000001', '001', 2, 901, 15, 1, 100.00, 1500.00, 270.00, 1770.00, 26.595745, 398.94, 71.81, 470.75, 1, 1500.00, 398.94),
+('01', '2026', '001', '12000001', '002', 2, 902, 20, 1, 50.00, 1000.00, 180.00, 1180.00, 13.297872, 265.95, 47.87, 313.82, 1, 1000.00, 265.95);
