@@ -1623,7 +1623,7 @@ END //
 
 -- The sales ledger (frmReporteRegistroVentas, crdRegistroVentas) between two dates (yyyymmdd):
 -- lp_serie_documento, lp_id_detalle (customer code) and lp_tip_docu narrow it; lp_moneda keeps one
--- currency; lp_nestado 2 keeps the valid documents and 3 the voided ones (1 all) (printed with no amounts);
+-- currency; lp_nestado 2 keeps the valid documents, 3 the voided ones (printed with no amounts), 1 all;
 -- lp_nquiebre groups by document kind (1) or by series (2); lp_norden 2 orders by document number,
 -- else by date; amounts are in soles, otra_moneda the dollar total of dollar documents.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
