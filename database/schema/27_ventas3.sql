@@ -895,7 +895,11 @@ BEGIN
            x.c_cliente AS codigo_cliente, x.t_cliente,
            IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
            IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
-           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO03,
+           IFNULL((SELECT l.t_linea FROM TLINEA l WHERE l.id_linea = x.id_linea LIMIT 1), '') AS t_linea,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad * IF(LP_MONEDA = '02', x.precio2, x.precio1) AS valor_bruto,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_neto
       FROM VW_TRVENTAS_LINEAS x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
      WHERE x.empresa = LP_EMPRESA
@@ -1000,9 +1004,35 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE Y ARTICULO' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo, x.c_cliente AS cliente, MAX(x.t_cliente) AS cliente_nombre,
+           x.c_cliente AS GRUPO_CLIENTE, CONCAT('TOTAL ', MAX(x.t_cliente)) AS vm_glosa_totales_cliente,
+           CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTAL_X_UMD
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1025,9 +1055,33 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_cliente AS entidad, MAX(x.t_cliente) AS nom_entidad, MAX(x.umd) AS unidad_medida
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1049,9 +1103,33 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR ARTICULO' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1602,7 +1680,8 @@ BEGIN
            'TOTAL GENERAL' AS VM_TOTAL_GENERAL, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento,
            x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
            IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
-           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor,
+           x.c_cliente, x.fecha AS f_documento, x.signo * x.valor1 AS monto_mn, x.signo * x.valor2 AS monto_me, '' AS lote
       FROM VW_TRVENTAS_LINEAS_VENDEDOR x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
       LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
@@ -1665,7 +1744,13 @@ BEGIN
     SELECT x.t_forma_pago, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
-           x.signo * x.total2 AS total_me
+           x.signo * x.total2 AS total_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_CCIA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_CCIA) AS empresa_ruc, 'VENTAS POR CONDICION DE PAGO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.id_forma_pago AS forma_pago, x.t_forma_pago AS nom_forma_pago, x.signo * x.total1 AS monto_sol,
+           x.signo * x.total2 AS monto_dol, '' AS lote
       FROM VW_TRVENTAS_LINEAS_VENDEDOR x
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
