@@ -4705,36 +4705,48 @@ END //
 
 -- Current-account ledger report: each document's lines with the balance, by account and holder.
 -- NMODALIDADANALISIS 2 lists each line, otherwise one row per document; SALDOS 1 only documents
--- with a balance (LP_SALDO_MONEDA 2 looks at the dollar balance).
+-- with a balance (LP_SALDO_MONEDA 2 the soles balance, 3 the dollar one, else either); LP_FILTRO_CTA_CTE 2
+-- keeps only the lines that carry a current account.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_CTACTE_CONTABLE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
     IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
     IN FEMISIONINI VARCHAR(8), IN FEMISIONFIN VARCHAR(8), IN SALDOS INT, IN veranalisisdocu INT,
     IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20))
 BEGIN
-    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(DETALLE, ''),
          CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
     DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
-                              OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN);
+                              OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN)
+                              OR (IFNULL(LP_FILTRO_CTA_CTE, '0') = '2' AND IFNULL(id_detalle, 0) = 0);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     SELECT e.emp_razonsocial AS empresa, 'ANALISIS DE CUENTA CORRIENTE' AS titulo,
            CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, t.cuenta, t.nomcuenta, t.detalle,
            t.nomdetalle, t.documento, DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS f_documento,
            DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS f_vencimiento, t.voucher, t.glosa, t.debe_sol, t.haber_sol,
-           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol
+           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol,
+           e.emp_ruc AS empresa_docu, 'ANALISIS DE CUENTA CORRIENTE' AS titulo_01,
+           CONCAT('PERIODO ', CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS titulo_02,
+           IF(IFNULL(SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo, t.glosa AS concepto,
+           DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS d_femision, DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS d_fvencimiento,
+           DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS f_asiento, DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS dprovision,
+           t.debe_sol AS debe_soles, t.haber_sol AS haber_soles, t.debe_dol AS debe_dolares, t.haber_dol AS haber_dolares,
+           t.saldo_sol AS saldosoles, t.saldo_dol AS saldodolares, t.moneda AS monedavoucher, t.moneda AS monedaorig,
+           IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+           CONCAT('TOTAL CUENTA ', t.cuenta) AS dtotal_cuenta, CONCAT('TOTAL ', t.detalle, ' ', t.nomdetalle) AS dtotal_detalle
       FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
                    x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
-                   x.cod_documento, x.numero_documento, x.f_voucher
+                   x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
               FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
             UNION ALL
             SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
                    k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
-                   k.cod_documento, k.numero_documento, k.f_voucher
+                   k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
               FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
       JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
                             AND s.numero_documento = t.numero_documento
-     WHERE IFNULL(SALDOS, 0) <> 1 OR IF(LP_SALDO_MONEDA = 2, s.saldo_dol, s.saldo_sol) <> 0
+     WHERE IFNULL(SALDOS, 0) <> 1
+        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
      ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
@@ -5368,7 +5380,8 @@ BEGIN
 END //
 
 -- Inventory and balances analysis of the current-account ledgers leaving out the accounts in
--- pCuentas_NotIn (comma-separated), as USP_REPORTE_CTACTE_CONTABLE.
+-- pCuentas_NotIn (comma-separated), with the rows and columns of USP_REPORTE_CTACTE_CONTABLE (the
+-- screen prints it with the same ledger reports).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_INVENTARIOBALANCE_ANALISIS(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
     IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
@@ -5376,19 +5389,42 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_INVENTARIOBALANCE_ANALISIS(
     IN VMNUMDOCLIKE VARCHAR(30), IN NMODALIDADANALISIS INT, IN LP_SALDO_MONEDA INT, IN LP_FILTRO_CTA_CTE VARCHAR(20),
     IN pCuentas_NotIn VARCHAR(2000))
 BEGIN
-    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(IFNULL(DETALLE, LP_FILTRO_CTA_CTE), ''),
+    CALL USP_CONTA_CTACTE_LINEAS(CCIA, CPERIODO, HASTAMESCONTABLE, NULLIF(DETALLE, ''),
          CUENTAINI, CUENTAFIN, NULL, NULL, NULL, VMNUMDOCLIKE, NULL, NULL, FEMISIONINI, FEMISIONFIN);
     DELETE FROM tmp_ctacte WHERE (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
                               OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN)
+                              OR (IFNULL(LP_FILTRO_CTA_CTE, '0') = '2' AND IFNULL(id_detalle, 0) = 0)
                               OR (pCuentas_NotIn IS NOT NULL AND FIND_IN_SET(cuenta, REPLACE(REPLACE(pCuentas_NotIn, '''', ''), ' ', '')) > 0);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo,
-           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, k.cuenta, k.nomcuenta, k.detalle,
-           k.nomdetalle, k.documento, DATE_FORMAT(k.f_documento, '%d/%m/%Y') AS f_documento, k.saldo_sol, k.saldo_dol
-      FROM tmp_ctacte_docs k
+           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, t.cuenta, t.nomcuenta, t.detalle,
+           t.nomdetalle, t.documento, DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS f_documento,
+           DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS f_vencimiento, t.voucher, t.glosa, t.debe_sol, t.haber_sol,
+           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol,
+           e.emp_ruc AS empresa_docu, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo_01,
+           CONCAT('PERIODO ', CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS titulo_02,
+           IF(IFNULL(SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo, t.glosa AS concepto,
+           DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS d_femision, DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS d_fvencimiento,
+           DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS f_asiento, DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS dprovision,
+           t.debe_sol AS debe_soles, t.haber_sol AS haber_soles, t.debe_dol AS debe_dolares, t.haber_dol AS haber_dolares,
+           t.saldo_sol AS saldosoles, t.saldo_dol AS saldodolares, t.moneda AS monedavoucher, t.moneda AS monedaorig,
+           IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+           CONCAT('TOTAL CUENTA ', t.cuenta) AS dtotal_cuenta, CONCAT('TOTAL ', t.detalle, ' ', t.nomdetalle) AS dtotal_detalle
+      FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
+                   x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
+                   x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
+              FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
+            UNION ALL
+            SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
+                   k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
+                   k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
+              FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
-     WHERE IFNULL(SALDOS, 1) <> 1 OR IF(LP_SALDO_MONEDA = 2, k.saldo_dol, k.saldo_sol) <> 0
-     ORDER BY k.cuenta, k.detalle, k.f_documento;
+      JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
+                            AND s.numero_documento = t.numero_documento
+     WHERE IFNULL(SALDOS, 0) <> 1
+        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
+     ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
 END //
