@@ -54,3 +54,18 @@ INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, 
 ('01', '2026', '001', '11000001', '001', 2, 901, 10, 1, 100.00, 1000.00, 180.00, 1180.00, 26.666667, 266.67, 48.00, 314.67, 1, 1000.00, 266.67),
 ('01', '2026', '001', '12000001', '001', 2, 901, 15, 1, 100.00, 1500.00, 270.00, 1770.00, 26.595745, 398.94, 71.81, 470.75, 1, 1500.00, 398.94),
 ('01', '2026', '001', '12000001', '002', 2, 902, 20, 1, 50.00, 1000.00, 180.00, 1180.00, 13.297872, 265.95, 47.87, 313.82, 1, 1000.00, 265.95);
+
+-- The purchase invoice (F002-4501, November) and the fee receipt (E001-15, December) behind the
+-- vouchers above, for the purchase registers and the purchases reports.
+INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc, trc_fecha, trc_femision,
+    trc_fvencimiento, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2, trc_igv2, trc_total2, trc_glosa, trc_flag, trc_pigv,
+    trc_usercrea, trc_fechacrea, trc_montoapagar1, trc_montoapagar2, trc_id_forma_pago, trc_idsubdiario, trc_registro_contable) VALUES
+('01', '2026', '01', '11000001', 2, '01', 'F002', '00004501', '2026-11-08', '2026-11-08', '2026-12-08', '01', 3.750000, 2000.00, 360.00, 2360.00,
+    533.33, 96.00, 629.33, 'COMPRA MERCADERIAS', 1, 18.00, 'ADMIN', '2026-11-08', 2360.00, 629.33, 2, 1, '11000001'),
+('01', '2026', '01', '12000001', 2, '02', 'E001', '00000015', '2026-12-06', '2026-12-06', '2026-12-31', '01', 3.760000, 1000.00, 0.00, 1000.00,
+    265.96, 0.00, 265.96, 'HONORARIOS ASESORIA CONTABLE', 1, 0.00, 'ADMIN', '2026-12-06', 920.00, 244.68, 1, 1, '12000001');
+
+INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro, trcd_nroitm, trcd_rubro, trcd_idccosto, trcd_idarticulo, trcd_cant,
+    trcd_idumd, trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2, trcd_igv2, trcd_tot2, trcd_destino, trcd_idctacte) VALUES
+('01', '2026', '01', '11000001', '001', '01', 0, 901, 40, 1, 50.00, 2000.00, 360.00, 2360.00, 13.333333, 533.33, 96.00, 629.33, '601101', 2),
+('01', '2026', '01', '12000001', '001', '02', 1, 0, 1, 1, 1000.00, 1000.00, 0.00, 1000.00, 265.957447, 265.96, 0.00, 265.96, '632101', 2);
