@@ -6176,7 +6176,7 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROCOMPRAS(
 BEGIN
     SELECT x.*, CASE WHEN NQUIEBRE = 3 THEN CONCAT(x.nombre_documento, ' - SERIE ', x.serie_documento)
                      WHEN NQUIEBRE = 2 THEN x.nombre_documento ELSE '' END AS grupo,
-           CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL
+           CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL, '1' AS tipo_registro
       FROM (
         SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
                CONCAT('REGISTRO DE COMPRAS DEL ', DATE_FORMAT(STR_TO_DATE(IFNULL(NULLIF(FECHAREG_INI, ''), FEMISION_INI), '%Y%m%d'), '%d/%m/%Y'),
