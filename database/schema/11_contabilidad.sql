@@ -6928,7 +6928,12 @@ BEGIN
     END CASE;
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'RATIOS FINANCIEROS' AS titulo,
            CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IFNULL(LP_TIPO, 1) AS codigo, vnombre AS ratio,
-           vnum AS numerador, vden AS denominador, IF(vden = 0, 0, ROUND(vnum / vden, 4)) AS resultado
+           vnum AS numerador, vden AS denominador, IF(vden = 0, 0, ROUND(vnum / vden, 4)) AS resultado,
+           e.emp_ruc AS RUC_EMPRESA, 'RATIOS FINANCIEROS' AS TITULO00, vnombre AS TITULO01,
+           CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS TITULO02, '' AS TITULO03,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO_MONEDA,
+           DATE_FORMAT(CURRENT_DATE, '%d/%m/%Y') AS F_IMPRESION, 1 AS item, 'NUMERADOR' AS text01, 'DENOMINADOR' AS text02,
+           vnombre AS textnn, vnum AS total_activo, vden AS total_pasivo
       FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA;
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
