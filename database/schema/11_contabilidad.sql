@@ -5049,7 +5049,14 @@ BEGIN
                m.glosa, m.analisis, m.c_documento, m.nro_documento,
                TRIM(CONCAT(IFNULL(td.tdoc_sigla, m.c_documento), ' ', m.nro_documento)) AS sigla_nro_documento,
                m.f_documento, m.f_documento AS f_emision, m.f_vencimiento, m.debe, m.haber, m.debe - m.haber AS saldo,
-               0 AS saldo_inicial, 0 AS debe_inicial, 0 AS haber_inicial
+               0 AS saldo_inicial, 0 AS debe_inicial, 0 AS haber_inicial, m.c_documento AS cod_docu, m.nro_documento AS num_docu,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
           FROM tmp_conta_mov m
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
@@ -5066,7 +5073,14 @@ BEGIN
                SUM(IF(m.mes < vini, m.debe, 0)) AS debe_inicial, SUM(IF(m.mes < vini, m.haber, 0)) AS haber_inicial,
                SUM(IF(m.mes < vini, m.debe - m.haber, 0)) AS saldo_inicial,
                SUM(IF(m.mes >= vini, m.debe, 0)) AS debe, SUM(IF(m.mes >= vini, m.haber, 0)) AS haber,
-               SUM(m.debe - m.haber) AS saldo, SUM(m.debe - m.haber) AS saldo_sol, 0 AS saldo_dol
+               SUM(m.debe - m.haber) AS saldo, SUM(m.debe - m.haber) AS saldo_sol, 0 AS saldo_dol,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
           FROM tmp_conta_mov m
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
@@ -5091,7 +5105,14 @@ BEGIN
            SUM(IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS debe,
            SUM(IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS haber,
            SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1) AS saldo_sol, SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2) AS saldo_dol,
-           SUM(IF(d.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1)) AS saldo
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1)) AS saldo, MAX(d.mcd_analisis) AS analisis, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+           'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
       FROM TMOVCONTABLES_DET d
       JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
                               AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
