@@ -4482,7 +4482,12 @@ BEGIN
                (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
                (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
                'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
-               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo,
+               t.sigla_docu AS sigla_documento, t.nomcuenta AS grupo,
+               IFNULL((SELECT CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito) FROM TCTACTE c2
+                         JOIN TUBIGEO u ON u.id_ubigeo = c2.id_ubigeo WHERE c2.id_ctacte = t.id_detalle), '') AS ctacte_ubigeo,
+               CONCAT('VENCIMIENTOS DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENINI, '%Y%m%d'), '%d/%m/%Y'), '...'), ' AL ',
+                      IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENFIN, '%Y%m%d'), '%d/%m/%Y'), '...')) AS titulo_fvenc
           FROM tmp_ctacte t
           JOIN tmp_ctacte_docs k ON k.cuenta = t.cuenta AND k.id_detalle = t.id_detalle AND k.cod_documento = t.cod_documento
                                 AND k.numero_documento = t.numero_documento
@@ -4497,7 +4502,12 @@ BEGIN
                (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
                (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
                'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
-               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo,
+               k.sigla_docu AS sigla_documento, k.nomcuenta AS grupo,
+               IFNULL((SELECT CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito) FROM TCTACTE c2
+                         JOIN TUBIGEO u ON u.id_ubigeo = c2.id_ubigeo WHERE c2.id_ctacte = k.id_detalle), '') AS ctacte_ubigeo,
+               CONCAT('VENCIMIENTOS DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENINI, '%Y%m%d'), '%d/%m/%Y'), '...'), ' AL ',
+                      IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENFIN, '%Y%m%d'), '%d/%m/%Y'), '...')) AS titulo_fvenc
           FROM tmp_ctacte_docs k
          WHERE (IFNULL(LP_SALDOS, 0) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
            AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
@@ -4639,7 +4649,13 @@ BEGIN
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_sol, 0) AS deuda_vencida_120_mn,
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_dol, 0) AS deuda_vencida_120_me,
            IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_sol, 0) AS deuda_vencida_mas_mn,
-           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_dol, 0) AS deuda_vencida_mas_me
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_dol, 0) AS deuda_vencida_mas_me,
+           LEFT(k.cuenta, 2) AS cod_grupo_cuenta,
+           IFNULL((SELECT p.plc_descripcion FROM TPLANCONTABLE p WHERE p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = LEFT(k.cuenta, 2)), '') AS nom_grupo_cuenta,
+           k.sigla_docu AS sigla_documento, k.saldo_sol AS total_deuda_mn, k.saldo_dol AS total_deuda_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu, LP_FECHAIMPRESION AS f_impresion,
+           CONCAT('DOCUMENTOS POR VENCIMIENTO AL ', DATE_FORMAT(vcorte, '%d/%m/%Y')) AS titulo_01
       FROM tmp_ctacte_docs k
      WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0)
        AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
