@@ -2319,7 +2319,11 @@ BEGIN
            IFNULL(v.trv_coddet, '') AS detraccion_bienservicio, 'CUENTA' AS detraccion_titulo_cuenta, '' AS detraccion_cuenta,
            'MEDIO DE PAGO' AS detraccion_titulo_mediopago, '' AS detraccion_mediopago, 'PORCENTAJE' AS detraccion_titulo_porcentaje,
            0 AS detraccion_porcentaje, 'MONTO' AS detraccion_titulo_monto,
-           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR
+           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR,
+           IFNULL(e.emp_paginaweb, '') AS cab_web_electro, IFNULL(e.emp_ruc, '') AS cab_ruc_electro, '' AS cab_resolucion_electro,
+           IFNULL(v.trv_pigv, 0) AS porc_igv, IF(v.trv_moneda = '02', l.trvd_preun2, l.trvd_preun1) AS precio_unitario,
+           IFNULL((SELECT td.t_abreviatura FROM TCTACTE_TIPO_DOCUMENTO td WHERE td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_doc_ctacte_abreviatura,
+           IFNULL(m.mnd_des, '') AS t_moneda
       FROM TRVENTAS_CAB v
       JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
                          AND l.trvd_registro = v.trv_registro
