@@ -69,3 +69,22 @@ INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro,
     trcd_idumd, trcd_preun1, trcd_vvta1, trcd_igv1, trcd_tot1, trcd_preun2, trcd_vvta2, trcd_igv2, trcd_tot2, trcd_destino, trcd_idctacte) VALUES
 ('01', '2026', '01', '11000001', '001', '01', 0, 901, 40, 1, 50.00, 2000.00, 360.00, 2360.00, 13.333333, 533.33, 96.00, 629.33, '601101', 2),
 ('01', '2026', '01', '12000001', '001', '02', 1, 0, 1, 1, 1000.00, 1000.00, 0.00, 1000.00, 265.957447, 265.96, 0.00, 265.96, '632101', 2);
+
+-- One worker of the demo company with a current contract and its pay structure (basic pay and
+-- family allowance), for the worker, contract and pay-structure reports.
+INSERT INTO TTIPO_PLANILLA (id_tipo_planilla, c_empresa, c_tipo_planilla, t_tipo_planilla, flag) VALUES (901, '01', '01', 'EMPLEADOS', 1);
+INSERT INTO TTIPO_CONTRATO (id_tipo_contrato, c_empresa, c_tipo_contrato, t_tipo_contrato, flag) VALUES (901, '01', '01', 'PLAZO INDETERMINADO', 1);
+INSERT INTO TTIPO_CONCEPTO_PLANILLA (id_tipo_concepto_planilla, c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag) VALUES
+(901, '01', '0101', 'REMUNERACION BASICA', 1),
+(902, '01', '0102', 'ASIGNACION FAMILIAR', 1);
+INSERT INTO TTRABAJADORES (id_trabajador, c_empresa, c_trabajador, t_trabajador, t_apepat, t_apemat, t_nombres, id_ctacte_tipo_documento, c_documento,
+    t_direccion, f_nacimiento, f_ingreso, id_estado_trabajador, id_ccosto, c_centro_costo, t_centro_costo, id_tipo_planilla) VALUES
+(901, '01', '000001', 'QUISPE MAMANI JUAN CARLOS', 'QUISPE', 'MAMANI', 'JUAN CARLOS', 1, '41234567', 'AV. LOS OLIVOS 123', '1985-04-12',
+    '2024-03-01', 1, 1, '0101', 'ADMINISTRACION', 901);
+INSERT INTO TTRABAJADORES_CONTRATOS (id_contrato, id_trabajador, c_empresa, c_contrato, f_inicio, f_termino, id_tipo_contrato, id_tipo_planilla,
+    monto, flag_sctr, flag_vigente, c_trabajador, c_tipo_contrato, c_tipo_planilla, t_tipo_contrato, t_tipo_planilla) VALUES
+(901, 901, '01', '000001', '2024-03-01', '2027-02-28', 901, 901, 2500.00, 0, 1, '000001', '01', '01', 'PLAZO INDETERMINADO', 'EMPLEADOS');
+INSERT INTO TTRABAJADORES_REMUNERACION (id_remuneracion, id_contrato, id_tipo_concepto_planilla, monto, c_contrato, c_tipo_concepto_planilla,
+    t_tipo_concepto_planilla, c_empresa, c_trabajador, fila_correlativo) VALUES
+(901, 901, 901, 2387.00, '000001', '0101', 'REMUNERACION BASICA', '01', '000001', 1),
+(902, 901, 902, 113.00, '000001', '0102', 'ASIGNACION FAMILIAR', '01', '000001', 2);
