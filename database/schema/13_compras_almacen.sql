@@ -3048,7 +3048,9 @@ BEGIN
            ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE k.total END), 2) AS totalingreso,
            ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN k.total ELSE 0 END), 2) AS totalsalida,
            ROUND(SUM(k.ingreso - k.salida), vDec) AS SaldoN,
-           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldoT
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldoT,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE k.total END) / NULLIF(SUM(k.ingreso), 0), 6) AS unitarioingreso,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN k.total ELSE 0 END) / NULLIF(SUM(k.salida), 0), 6) AS unitariosalida
       FROM tmp_kardex_mov k
      WHERE k.fecha >= vIni
        AND (NULLIF(LP_CONCEPTO_TRAN, '') IS NULL OR k.id_concepto = LP_CONCEPTO_TRAN)
