@@ -100,3 +100,12 @@ INSERT INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind
 ('01', '2026', 'E', '11000001', '001', 901, 40, 50.00, 13.333333, 2000.00, 533.33),
 ('01', '2026', 'S', '11000001', '001', 901, 10, 50.00, 13.333333, 500.00, 133.33),
 ('01', '2026', 'S', '12000001', '001', 901, 15, 50.00, 13.297872, 750.00, 199.47);
+
+-- A petty-cash expense of December (cash ledger 10 without bank), for the cash book format 1.1.
+INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa,
+    mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_mes) VALUES
+('01', '2026', 9, '12000001', '99', '01', '2026-12-12', 3.760000, 'PAGO FLETE CAJA CHICA', 150.00, 39.89, 150.00, 39.89, '01', 1, '2026-12-12', 'ADMIN', '12');
+INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_cuentadestino, mcd_idcosto, mcd_codh, mcd_idctacte,
+    mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio, mcd_fvenc) VALUES
+('01', '2026', 9, '12000001', '001', '631101', '', 2, 'D', 0, '99', '12000001', '', 150.00, 39.89, '2026-12-12', '01', 3.76, NULL),
+('01', '2026', 9, '12000001', '002', '101101', '', 0, 'H', 0, '99', '12000001', '', 150.00, 39.89, '2026-12-12', '01', 3.76, NULL);
