@@ -8299,6 +8299,7 @@ BEGIN
            d.mcd_cuenta AS cuenta, c.mcc_fecha, IFNULL(d.mcd_freferencia, c.mcc_fecha) AS femision, d.mcd_fvenc,
            LEFT(REPLACE(IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis), '|', ' '), 200) AS glosa,
            IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS movimiento_debe, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS movimiento_haber,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS movimiento_debe_me, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS movimiento_haber_me,
            IFNULL(a.tas_tipo, '') AS tipo_subdiario, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_idcosto, d.mcd_moneda,
            c.mcc_id_forma_pago_sunat, c.mcc_glosa, LEFT(d.mcd_registro, 2) AS mes
       FROM TMOVCONTABLES_CAB c
@@ -8420,7 +8421,13 @@ BEGIN
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 1.1: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DEL EFECTIVO' AS titulo,
            CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS periodo, p.cuo AS numero_correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha,
            p.glosa AS descripcion, p.cuenta AS codigo_cuenta, IFNULL(pc.plc_descripcion, '') AS denominacion,
-           p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor
+           p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor,
+           e.emp_ruc AS ruc_empresa, 'FORMATO 1.1: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DEL EFECTIVO' AS titulo01,
+           CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS t_periodo, LP_FECHA_IMPRESION AS f_impresion,
+           p.cuo AS correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion, p.glosa AS descripcion_operacion,
+           p.cuenta AS c_cuenta_contable, IFNULL(pc.plc_descripcion, '') AS t_cuenta_contable,
+           0 AS saldo_si, p.movimiento_debe - p.movimiento_haber AS saldo,
+           p.movimiento_debe_me AS debedol, p.movimiento_haber_me AS haberdol, 0 AS saldo_si_dol
       FROM tmp_ple p
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta
