@@ -1219,7 +1219,15 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS valor_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS valor_12,
            SUM(x.monto) AS valor_total, SUM(x.signo * x.valor1) AS valor_venta_mn,
            SUM(x.signo * (x.total1 - x.valor1)) AS igv_mn, SUM(x.signo * x.total1) AS total_venta_mn,
-           SUM(x.signo * x.total2) AS total_venta_me
+           SUM(x.signo * x.total2) AS total_venta_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_PERIODO AS periodo,
+           'ESTADISTICA DE VENTAS ANUALES POR CLIENTE' AS titulo01,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '01'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo02,
+           IF(LP_C_ARTICULO_INI IS NULL AND LP_C_ARTICULO_FIN IS NULL, 'TODOS LOS ARTICULOS',
+              CONCAT('ARTICULOS DEL ', IFNULL(LP_C_ARTICULO_INI, ''), ' AL ', IFNULL(LP_C_ARTICULO_FIN, ''))) AS titulo_articulos,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IF(LP_ORDEN = 2, 'ORDENADO POR NOMBRE', 'ORDENADO POR CODIGO') AS titulo_orden
       FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
                AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
