@@ -1130,7 +1130,13 @@ BEGIN
         SELECT v.trv_fecha AS fecha, CONCAT(v.sigla_documento, ' ', v.trv_sdoc, '-', v.trv_ndoc) AS sigla_numero_documento,
                v.trv_tdocr AS c_docu_refer_detalle, v.n_docu_refer AS n_docu_refer_detalle, v.c_transaccion,
                v.signo * v.cantidad AS cantidad, v.c_unimed, v.preun1 AS precio_unitario, v.signo * v.tot1 AS total_item_mn,
-               v.sigla_moneda, v.signo * v.tot2 AS total_item_me
+               v.sigla_moneda, v.signo * v.tot2 AS total_item_me,
+               v.c_ctacte AS codigo_cliente, v.t_razon_social AS t_cliente, v.c_articulo, v.t_articulo,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc,
+               'ESTADISTICA DE VENTAS - DOCUMENTOS POR CLIENTE Y ARTICULO' AS titulo01,
+               CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                      DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02
           FROM tmp_estadistica_ventas v WHERE v.trvd_nroitm IS NOT NULL ORDER BY v.trv_fecha, v.trv_registro, v.trvd_nroitm;
     ELSE
         SELECT v.c_ctacte AS codigo_cliente, MAX(v.t_direccion_ctacte) AS t_direccion_cliente,
