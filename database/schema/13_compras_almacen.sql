@@ -6583,7 +6583,14 @@ BEGIN
            s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.t_marca_activo AS marca, s.t_modelo_activo AS modelo,
            s.t_serie_activo AS serie, IFNULL(cc.t_centro_costo, '') AS centro_costo, s.t_ubicacion AS ubicacion, s.fecha_adquisicion,
            s.valor_adquisicion_mn AS valor, s.dep_anterior + s.dep_ejercicio AS depreciacion_acumulada,
-           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto,
+           IFNULL(e.emp_ruc, '') AS ruc_empresa, 'INVENTARIO DE BIENES DEL ACTIVO FIJO' AS titulo_00, 'EXPRESADO EN SOLES' AS titulo_moneda,
+           CONCAT(IFNULL(cc.c_centro_costo, ''), ' ', IFNULL(cc.t_centro_costo, '')) AS grupo_centro_costo,
+           CONCAT(s.c_clase, ' ', s.t_clase) AS grupo_clase_activo, CONCAT(s.c_cuenta_activo, ' ', IFNULL(p.plc_descripcion, '')) AS grupo_cuenta,
+           CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12')) AS grupo_periodo,
+           s.c_ficha_activo_fijo AS c_ficha_activo, s.t_ficha_activo_fijo AS t_ficha_activo, s.valor_adquisicion_mn AS valor_inicial_mn,
+           s.dep_anterior + s.dep_ejercicio AS valor_depreciado_mn,
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_actual_mes_mn
       FROM tmp_af_saldos s
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = s.c_empresa AND p.plc_cuenta = s.c_cuenta_activo
