@@ -110,13 +110,13 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
 ('01', '2026', 9, '12000001', '001', '631101', '', 2, 'D', 0, '99', '12000001', '', 150.00, 39.89, '2026-12-12', '01', 3.76, NULL),
 ('01', '2026', 9, '12000001', '002', '101101', '', 0, 'H', 0, '99', '12000001', '', 150.00, 39.89, '2026-12-12', '01', 3.76, NULL);
 
--- Two fixed assets in use (furniture and a computer), for the fixed-asset registers and books.
+-- Two fixed assets in use (furniture, revalued, and a computer), for the fixed-asset registers and books.
 INSERT INTO TFICHA_ACTIVO_FIJO (id_ficha_activo_fijo, c_empresa, c_ficha_activo_fijo, t_ficha_activo_fijo, id_clase_activo_fijo, fecha_adquisicion,
     t_marca_activo, t_modelo_activo, t_serie_activo, flag_activo, t_ubicacion, vida_util, meses_depreciar, tasa_depreciacion_anual,
     tasa_depreciacion_mensual, c_cuenta_activo, c_cuenta_depre_acum, c_cuenta_gasto_depre, c_cuenta_gasto_depre_haber, mnd_adquisicion,
     tcambio_adquisicion, valor_adquisicion_mn, valor_adquisicion_me, fecha_inicio_uso, id_ctacte, tdocu_compra, tserie_docu_compra,
-    tnum_docu_compra, id_ccosto, flag_manejadepreciacion, valor_a_depreciar, id_tipo_ubicacion, id_tipo_movimiento) VALUES
+    tnum_docu_compra, id_ccosto, flag_manejadepreciacion, valor_a_depreciar, id_tipo_ubicacion, id_tipo_movimiento, flag_revaluacion) VALUES
 (901, '01', 'AF-0001', 'ESCRITORIO GERENCIAL', 1, '2025-01-15', 'MADERAS SAC', 'EJECUTIVO', 'S/N', 1, 'GERENCIA', 10, 120, 10.00, 0.833333,
-    '335101', '391301', '681401', '391301', '01', 3.700000, 3000.00, 810.81, '2025-01-15', 2, '01', 'F002', '00003001', 1, 1, 3000.00, 1, 1),
+    '335101', '391301', '681401', '391301', '01', 3.700000, 3000.00, 810.81, '2025-01-15', 2, '01', 'F002', '00003001', 1, 1, 3000.00, 1, 1, 1),
 (902, '01', 'AF-0002', 'LAPTOP CONTABILIDAD', 2, '2026-03-10', 'LENOVO', 'THINKPAD E14', 'PF3X9Z01', 1, 'CONTABILIDAD', 4, 48, 25.00, 2.083333,
-    '336101', '391301', '681401', '391301', '01', 3.720000, 4200.00, 1129.03, '2026-03-10', 2, '01', 'F002', '00004110', 1, 1, 4200.00, 1, 1);
+    '336101', '391301', '681401', '391301', '01', 3.720000, 4200.00, 1129.03, '2026-03-10', 2, '01', 'F002', '00004110', 1, 1, 4200.00, 1, 1, 0);

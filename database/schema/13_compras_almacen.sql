@@ -6502,7 +6502,14 @@ BEGIN
            s.saldo_inicial + s.adquisiciones - s.retiros AS n_valor_historico_fin_mes, s.fecha_adquisicion, s.fecha_inicio_uso,
            s.t_metodo AS t_metodo_depreciacion, s.tasa_depreciacion_anual AS n_porcentaje_depreciacion,
            s.dep_anterior AS n_depreciacion_acumu_ejercicio_ant, s.dep_ejercicio AS n_depreciacion_ejercicio,
-           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica,
+           CONCAT('AL ', DATE_FORMAT(LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01'), '%Y%m%d')), '%d/%m/%Y')) AS titulo_fecha,
+           '' AS t_documento_autorizacion, 0 AS n_ajuste_inflacion, 0 AS n_ajuste_inflacion_depreciacion,
+           s.saldo_inicial + s.adquisiciones - s.retiros AS n_ajuste_ajustado_fin_mes,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN s.dep_anterior + s.dep_ejercicio ELSE 0 END AS n_depreciacion_ejercicio_retiros,
+           0 AS n_depreciacion_ejercicio_otros_ajustes, 0 AS n_depreciacion_revalucion_voluntaria,
+           0 AS n_depreciacion_revalucion_reorganizacion, 0 AS n_depreciacion_revalucion_otros,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_ajuste_inflacion
       FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
      WHERE s.flag_revaluacion = 1 AND (pESTADO IS NULL OR s.flag_activo = pESTADO)
      ORDER BY s.c_cuenta_activo, s.c_ficha_activo_fijo;
