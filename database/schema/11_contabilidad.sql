@@ -4778,7 +4778,13 @@ BEGIN
         SELECT e.emp_razonsocial AS empresa, 'FICHA DE CLIENTE' AS titulo, '' AS c_ctacte, '' AS t_ctacte,
                '' AS c_numero_documento, '' AS t_direccion, '' AS t_distrito, '' AS t_telefono, '' AS t_email,
                '' AS t_contacto, '' AS t_vendedor, '' AS t_forma_pago, 0 AS n_limite_credito, '' AS t_lugar_entrega,
-               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision,
+               e.emp_razonsocial AS empresa_nombre, 'FICHA DE CLIENTE' AS t_titulo_ficha,
+               RIGHT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 2) AS f_emision_dia,
+               SUBSTRING(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 5, 2) AS f_emision_mes,
+               LEFT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 4) AS f_emision_periodo,
+               '' AS t_supervisor, '' AS t_nombre_familiar, '' AS t_parentesco, '' AS t_nombre_medido, '' AS t_pie_ficha_01,
+               '' AS t_numero_documento_identidad, '' AS c_codigo_iso, '' AS t_moneda, 0 AS n_linea_credito_segun_vendedor
           FROM TEMPRESAS e
           JOIN (SELECT seq FROM seq_1_to_100) n ON n.seq <= LP_FORMATO_EN_BLANCO
          WHERE e.emp_codigo = LP_EMPRESA;
@@ -4787,11 +4793,19 @@ BEGIN
                c.t_direccion_ctacte AS t_direccion, c.t_distrito_ctacte AS t_distrito, c.t_telefono1 AS t_telefono,
                c.t_email, c.t_contacto, IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
                c.n_limite_credito, c.t_lugar_entrega,
-               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision,
+               e.emp_razonsocial AS empresa_nombre, 'FICHA DE CLIENTE' AS t_titulo_ficha,
+               RIGHT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 2) AS f_emision_dia,
+               SUBSTRING(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 5, 2) AS f_emision_mes,
+               LEFT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 4) AS f_emision_periodo,
+               '' AS t_supervisor, '' AS t_nombre_familiar, '' AS t_parentesco, '' AS t_nombre_medido, '' AS t_pie_ficha_01,
+               c.c_numero_documento AS t_numero_documento_identidad, IFNULL(m.c_moneda_sunat, '') AS c_codigo_iso,
+               IFNULL(m.mnd_des, '') AS t_moneda, c.n_limite_credito AS n_linea_credito_segun_vendedor
           FROM TCTACTE c
           JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
           LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
           LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.id_forma_pago
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = '01'
          WHERE (LP_ID_CTACTE IS NULL OR CAST(c.id_ctacte AS CHAR) = LP_ID_CTACTE)
            AND (LP_C_CTACTE IS NULL OR c.c_ctacte = LP_C_CTACTE)
          ORDER BY c.c_ctacte;
