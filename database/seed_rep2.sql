@@ -120,3 +120,14 @@ INSERT INTO TFICHA_ACTIVO_FIJO (id_ficha_activo_fijo, c_empresa, c_ficha_activo_
     '335101', '391301', '681401', '391301', '01', 3.700000, 3000.00, 810.81, '2025-01-15', 2, '01', 'F002', '00003001', 1, 1, 3000.00, 1, 1, 1),
 (902, '01', 'AF-0002', 'LAPTOP CONTABILIDAD', 2, '2026-03-10', 'LENOVO', 'THINKPAD E14', 'PF3X9Z01', 1, 'CONTABILIDAD', 4, 48, 25.00, 2.083333,
     '336101', '391301', '681401', '391301', '01', 3.720000, 4200.00, 1129.03, '2026-03-10', 2, '01', 'F002', '00004110', 1, 1, 4200.00, 1, 1, 0);
+
+-- The December payroll of employees and its advance of pay (half the month's pay) for the worker
+-- above, for the advance payroll and the advance payslips.
+INSERT INTO TPLANILLAS (id_planilla, c_empresa, cperiodo, mes, id_tipo_planilla, c_planilla, t_planilla, f_inicio, f_termino, c_tipo_planilla, t_tipo_planilla, t_mes) VALUES
+(901, '01', '2026', '12', 901, '202612E', 'PLANILLA EMPLEADOS DICIEMBRE 2026', '2026-12-01', '2026-12-31', '01', 'EMPLEADOS', 'DICIEMBRE');
+INSERT INTO TPLANILLAS_ADELANTOS_CAB (id_planilla, c_planilla, f_proceso, t_usuario_proceso, flag_nuevo, dias_calendario, porcentaje_adelanto) VALUES
+(901, '202612E', '2026-12-15', 'ADMIN', 0, 15, 50.00);
+INSERT INTO TPLANILLAS_ADELANTOS_DET (id_adelanto_det, id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla,
+    monto_calculado_concepto_planilla, valor_importe_concepto_planilla, dias_adelantado) VALUES
+(901, 901, '01', 901, 901, 901, 1193.50, 2387.00, 15),
+(902, 901, '01', 901, 901, 902, 56.50, 113.00, 15);

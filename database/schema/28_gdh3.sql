@@ -1361,7 +1361,8 @@ BEGIN
            IFNULL(tp.t_tipo_planilla, '') AS t_categoria_planilla, IFNULL(c.porcentaje_adelanto, 0) AS porcentaje_afectacion,
            IFNULL(k.t_tipo_concepto_planilla, '') AS t_tipo_concepto_planilla, d.monto_calculado_concepto_planilla AS valor_importe_concepto_planilla,
            (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS importe_ganancias,
-           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla
+           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla,
+           CONCAT(p.c_planilla, ' ', w.c_trabajador, ' ', w.t_trabajador) AS c_grupo_01, CONCAT(p.c_planilla, ' ', w.c_trabajador) AS c_grupo_02
       FROM TPLANILLAS_ADELANTOS_DET d
       JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
       JOIN TTRABAJADORES w ON w.id_trabajador = d.id_trabajador
