@@ -131,3 +131,12 @@ INSERT INTO TPLANILLAS_ADELANTOS_DET (id_adelanto_det, id_planilla, c_empresa, i
     monto_calculado_concepto_planilla, valor_importe_concepto_planilla, dias_adelantado) VALUES
 (901, 901, '01', 901, 901, 901, 1193.50, 2387.00, 15),
 (902, 901, '01', 901, 901, 902, 56.50, 113.00, 15);
+
+-- The withholding voucher (3 %) issued with the December payment of invoice F002-4501, for the
+-- list of withholding vouchers.
+INSERT INTO TRETENCIONES_CAB (trr_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_fcome,
+    trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_flag, trr_porcretencion, trr_idsubdiario) VALUES
+(901, '01', '2026', '12000001', 2, '20', 'R001', '00000001', '2026-12-10', '2026-12-10', '01', 3.760000, 2289.20, 70.80, 608.83, 18.83, 1, 3.00, 21);
+INSERT INTO TRETENCIONES_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_mpago1, trrd_mpago2,
+    trrd_impret1, trrd_impret2, trrd_mnddoc, trr_id_registro, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta) VALUES
+('01', '2026', '12000001', '001', '01', 'F002-00004501', '2026-11-08', 2289.20, 608.83, 70.80, 18.83, '01', 901, 2360.00, 629.33, 2);

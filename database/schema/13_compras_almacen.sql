@@ -3976,7 +3976,9 @@ BEGIN
            CASE WHEN modalidad = 2 THEN NULL ELSE d.trrd_fecemi END AS femision_documento,
            SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_impret1) AS monto_retencion_sol,
            CASE WHEN nquiebre = 2 THEN CONCAT('TOTAL ', IFNULL(ct.t_razon_social, ''))
-                ELSE CONCAT('TOTAL ', c.trr_sfactu, '-', c.trr_nfactu) END AS glosa_total_grupo
+                ELSE CONCAT('TOTAL ', c.trr_sfactu, '-', c.trr_nfactu) END AS glosa_total_grupo,
+           CASE WHEN nquiebre = 2 THEN IFNULL(ct.t_razon_social, '') ELSE CONCAT(c.trr_sfactu, '-', c.trr_nfactu) END AS grupo,
+           c.trr_ncom AS op
       FROM TRETENCIONES_CAB c
       JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
