@@ -140,3 +140,12 @@ INSERT INTO TRETENCIONES_CAB (trr_id_registro, trr_ccia, trr_cperiodo, trr_ncom,
 INSERT INTO TRETENCIONES_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_mpago1, trrd_mpago2,
     trrd_impret1, trrd_impret2, trrd_mnddoc, trr_id_registro, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta) VALUES
 ('01', '2026', '12000001', '001', '01', 'F002-00004501', '2026-11-08', 2289.20, 608.83, 70.80, 18.83, '01', 901, 2360.00, 629.33, 2);
+
+-- The withholding voucher a customer (an agent of withholding) gave for invoice F001-102, for the
+-- sales withholdings report.
+INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ventas_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom,
+    trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_flag, trr_porcretencion) VALUES
+(901, '01', '2026', '12000001', 1, '20', 'E001', '00000456', '2026-12-14', '2026-12-14', '01', 3.760000, 2861.50, 88.50, 761.04, 23.54, 1, 3.00);
+INSERT INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_mpago1, trrd_mpago2,
+    trrd_impret1, trrd_impret2, trrd_mnddoc, trr_ventas_id_registro, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta) VALUES
+('01', '2026', '12000001', '001', '01', 'F001-00000102', '2026-12-03', 2861.50, 761.04, 88.50, 23.54, '01', 901, 2950.00, 784.57, 1);

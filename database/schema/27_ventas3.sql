@@ -1320,7 +1320,8 @@ BEGIN
            IF(modalidad = 2, '', MAX(d.trrd_tipdoc)) AS tipo_documento, IF(modalidad = 2, '', MAX(d.trrd_nrodoc)) AS numero_documento,
            IF(modalidad = 2, NULL, MAX(d.trrd_fecemi)) AS fecha_documento,
            SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_mpago2) AS monto_pago_dol,
-           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol
+           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol,
+           IF(nquiebre = 2, IFNULL(ct.t_razon_social, ''), '') AS grupo
       FROM TRETENCIONES_VENTAS_DET d
       JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
