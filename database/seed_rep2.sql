@@ -93,7 +93,7 @@ INSERT INTO TTRABAJADORES_REMUNERACION (id_remuneracion, id_contrato, id_tipo_co
 -- sales dispatched (November and December), for the valued stock-card reports.
 INSERT INTO TRALMACEN_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha,
     inc_identidad, inc_idalmacen, inc_idccosto, inc_altotmn, inc_altotme, inc_altc, inc_almon, inc_glosa, inc_usuario_edita, inc_fecha_edita, inc_estado) VALUES
-('01', '2026', 'E', '11000001', 'E', 1, '01', 'F002', '00004501', '2026-11-08', 2, 1, 0, 2000.00, 533.33, 3.750000, '01', 'COMPRA MERCADERIAS', 'ADMIN', '2026-11-08', 1),
+('01', '2026', 'E', '11000001', 'E', 7, '01', 'F002', '00004501', '2026-11-08', 2, 1, 0, 2000.00, 533.33, 3.750000, '01', 'COMPRA MERCADERIAS', 'ADMIN', '2026-11-08', 1),
 ('01', '2026', 'S', '11000001', 'S', 2, '01', 'F001', '00000101', '2026-11-05', 1, 1, 0, 500.00, 133.33, 3.750000, '01', 'VENTA MERCADERIAS', 'ADMIN', '2026-11-05', 1),
 ('01', '2026', 'S', '12000001', 'S', 2, '01', 'F001', '00000102', '2026-12-03', 1, 1, 0, 750.00, 199.47, 3.760000, '01', 'VENTA MERCADERIAS', 'ADMIN', '2026-12-03', 1);
 INSERT INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme) VALUES

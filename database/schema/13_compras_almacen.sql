@@ -3535,7 +3535,8 @@ BEGIN
        AND (NULLIF(pArticuloFin, '') IS NULL OR a.c_articulo <= pArticuloFin)
        AND (NULLIF(pRubros, '') IS NULL OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(pRubros, '_', ',')) > 0)
        AND (pDesde = 'C' OR NULLIF(pAlmacen, '') IS NULL OR e.c_almacen = pAlmacen)
-       AND (pDesde = 'C' OR NULLIF(pConcepto, '') IS NULL OR e.idconcepto = pConcepto);
+       AND (pDesde = 'C' OR NULLIF(pConcepto, '') IS NULL
+            OR EXISTS (SELECT 1 FROM tmotivos_almacen m WHERE m.mal_id = e.idconcepto AND m.mal_codigo = pConcepto));
     -- entries of the register side ('C'): the entry that comes from each purchase
     IF pDesde = 'C' THEN
         UPDATE tmp_cruce t
