@@ -5277,12 +5277,23 @@ CREATE OR REPLACE PROCEDURE USP_GASTOS_CENTRO_COSTO(
     IN lp_moneda VARCHAR(2), IN lp_acumular_hasta_mes INT, IN lp_fecha_impresion VARCHAR(20), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10))
 BEGIN
-    CALL USP_CONTA_MOVIMIENTOS(lp_empresa, lp_periodo, IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, '01', IFNULL(lp_mes, '01')),
-         IFNULL(lp_mes, '12'), lp_moneda, LP_CUENTA_INI, LP_CUENTA_FIN);
+    DECLARE vini VARCHAR(2) DEFAULT IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, '01', IFNULL(lp_mes, '01'));
+    CALL USP_CONTA_MOVIMIENTOS(lp_empresa, lp_periodo, '00', IFNULL(lp_mes, '12'), lp_moneda, LP_CUENTA_INI, LP_CUENTA_FIN);
     SELECT e.emp_razonsocial AS empresa, 'GASTOS POR CENTRO DE COSTO' AS titulo, CONCAT(IFNULL(lp_mes, '12'), '/', lp_periodo) AS periodo,
            cc.c_centro_costo AS centro_costo, cc.t_centro_costo AS descripcion_centro_costo, m.cuenta,
-           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
-           SUM(m.debe - m.haber) AS importe
+           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(IF(m.mes >= vini, m.debe, 0)) AS debe,
+           SUM(IF(m.mes >= vini, m.haber, 0)) AS haber, SUM(IF(m.mes >= vini, m.debe - m.haber, 0)) AS importe,
+           MAX(e.emp_razonsocial) AS empresa_nombre, MAX(e.emp_ruc) AS empresa_ruc, lp_fecha_impresion AS f_impresion,
+           'GASTOS POR CENTRO DE COSTO' AS titulo_01, CONCAT('MES ', IFNULL(lp_mes, '12'), ' DEL ', lp_periodo) AS titulo_02,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_03,
+           IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, 'ACUMULADO HASTA EL MES', 'MOVIMIENTO DEL MES') AS titulo_acumulado,
+           '1' AS tiporeg, '1' AS TIPO_CCZ, cc.c_centro_costo AS ccosto, cc.t_centro_costo AS dccosto,
+           LEFT(m.cuenta, 2) AS cta_mayor,
+           IFNULL((SELECT x.plc_descripcion FROM TPLANCONTABLE x WHERE x.plc_empresa = lp_empresa AND x.plc_cuenta = LEFT(m.cuenta, 2)), '') AS dcta_mayor,
+           MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta,
+           SUM(IF(m.mes < vini, m.debe, 0)) AS saldo_ini_debe, SUM(IF(m.mes < vini, m.haber, 0)) AS saldo_ini_haber,
+           SUM(IF(m.mes >= vini, m.debe, 0)) AS debe_mes, SUM(IF(m.mes >= vini, m.haber, 0)) AS haber_mes,
+           SUM(m.debe - m.haber) AS saldo
       FROM tmp_conta_mov m
       JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
       JOIN TEMPRESAS e ON e.emp_codigo = lp_empresa
