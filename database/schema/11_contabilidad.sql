@@ -5179,7 +5179,31 @@ BEGIN
            SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS saldo_07, SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS saldo_08,
            SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS saldo_09, SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS saldo_10,
            SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS saldo_11, SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS saldo_12,
-           SUM(m.debe - m.haber) AS saldo_total
+           SUM(m.debe - m.haber) AS saldo_total,
+           SUM(IF(m.mes = '01', m.debe - m.haber, 0)) AS ENERO,
+           SUM(IF(m.mes = '02', m.debe - m.haber, 0)) AS FEBRERO,
+           SUM(IF(m.mes = '03', m.debe - m.haber, 0)) AS MARZO,
+           SUM(IF(m.mes = '04', m.debe - m.haber, 0)) AS ABRIL,
+           SUM(IF(m.mes = '05', m.debe - m.haber, 0)) AS MAYO,
+           SUM(IF(m.mes = '06', m.debe - m.haber, 0)) AS JUNIO,
+           SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS JULIO,
+           SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS AGOSTO,
+           SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS SEPTIEMBRE,
+           SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS OCTUBRE,
+           SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS NOVIEMBRE,
+           SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS DICIEMBRE, SUM(m.debe - m.haber) AS TOTAL_MESES,
+           (SELECT x.emp_razonsocial FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT x.emp_razonsocial FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa_nombre,
+           (SELECT x.emp_ruc FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa_ruc,
+           DATE_FORMAT(CURDATE(), '%d/%m/%Y') AS f_impresion, 'CUADRO COMPARATIVO MENSUAL' AS ctitulo01,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS ctitulo02,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '01'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_fechas,
+           'CUADRO COMPARATIVO MENSUAL' AS titulo_01, CONCAT('PERIODO ', LP_PERIODO) AS titulo_02,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_03,
+           LEFT(m.cuenta, 2) AS grupo_cuenta,
+           IFNULL((SELECT x.plc_descripcion FROM TPLANCONTABLE x WHERE x.plc_empresa = LP_EMPRESA AND x.plc_cuenta = LEFT(m.cuenta, 2)), '') AS d_cuenta_grupo,
+           MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta,
+           MAX(IF(IFNULL(LP_QUIEBRE, 1) = 1 AND IFNULL(LP_SOLO_CCOSTO, 0) = 0, '', IFNULL(cc.t_centro_costo, ''))) AS dccosto
       FROM tmp_conta_mov m
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
