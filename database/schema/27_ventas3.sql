@@ -899,7 +899,9 @@ BEGIN
            IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO03,
            IFNULL((SELECT l.t_linea FROM TLINEA l WHERE l.id_linea = x.id_linea LIMIT 1), '') AS t_linea,
            IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad * IF(LP_MONEDA = '02', x.precio2, x.precio1) AS valor_bruto,
-           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_neto
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_neto,
+           ROUND(SUM(x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1)) OVER (PARTITION BY x.c_articulo)
+                 / NULLIF(SUM(x.signo * x.cantidad) OVER (PARTITION BY x.c_articulo), 0), 6) AS precio_promedio_ponderado
       FROM VW_TRVENTAS_LINEAS x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
      WHERE x.empresa = LP_EMPRESA
@@ -1690,7 +1692,9 @@ BEGIN
            x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
            IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
            x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor,
-           x.c_cliente, x.fecha AS f_documento, x.signo * x.valor1 AS monto_mn, x.signo * x.valor2 AS monto_me, '' AS lote
+           x.c_cliente, x.fecha AS f_documento, x.signo * x.valor1 AS monto_mn, x.signo * x.valor2 AS monto_me, '' AS lote,
+           x.signo * x.total1 AS total_sol,
+           IF(ROW_NUMBER() OVER (PARTITION BY x.empresa, x.periodo, x.registro, x.tdoc ORDER BY x.c_articulo) = 1, 1, 0) AS tot_documentos
       FROM VW_TRVENTAS_LINEAS_VENDEDOR x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
       LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
@@ -1946,7 +1950,18 @@ BEGIN
     SELECT x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
-           x.signo * x.total2 AS total_me
+           x.signo * x.total2 AS total_me,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa_ruc, 'VENTAS POR CLINICA Y PRODUCTO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.t_cliente AS nom_cliente,
+           IFNULL((SELECT c.c_numero_documento FROM TCTACTE c WHERE c.id_ctacte = x.id_entidad), '') AS ruc_cliente,
+           x.fecha AS f_documento, IFNULL((SELECT CONCAT(v.trv_sdocr, '-', v.trv_ndocr) FROM TRVENTAS_CAB v
+                                           WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                                             AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc AND IFNULL(v.trv_ndocr, '') <> '' LIMIT 1), '') AS documento_referencia,
+           'S/' AS moneda, x.signo * x.valor1 AS neto, x.precio1 AS precio, x.signo * x.total1 AS total_sol,
+           x.signo * x.total2 AS total_dol, x.umd AS unidad, '' AS lote
       FROM VW_TRVENTAS_LINEAS x
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
