@@ -4684,7 +4684,10 @@ BEGIN
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_sol, 0) AS saldo_sol_de015_dias_venc,
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_dol, 0) AS saldo_dol_de015_dias_venc,
            IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_sol, 0) AS saldo_sol_mayor15_dias_venc,
-           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_dol, 0) AS saldo_dol_mayor15_dias_venc
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_dol, 0) AS saldo_dol_mayor15_dias_venc,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHA_IMPRESION AS fecha_impresion,
+           CONCAT('DOCUMENTOS VENCIDOS POR VENDEDOR AL ', DATE_FORMAT(vcorte, '%d/%m/%Y')) AS titulo
       FROM tmp_ctacte_docs k
       LEFT JOIN TVENDEDOR v ON v.id_vendedor = k.id_vendedor
      WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0) AND k.f_vencimiento <= vcorte
