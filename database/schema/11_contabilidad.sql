@@ -4966,7 +4966,8 @@ BEGIN
            CHAR_LENGTH(x.cuenta) AS len_cuenta, MAX(e.emp_ruc) AS empresa_ruc, 'BALANCE COMPARATIVO' AS titulo_00,
            CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
            CONCAT('MES ', IFNULL(LP_COMPARAR_CON_MES, IFNULL(LP_MES, '12')), ' DEL ', IFNULL(LP_COMPARAR_COM_PERIODO, LP_PERIODO)) AS titulo_periodo_anterior,
-           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           MAX(IFNULL((SELECT t.tpccon_descripcion FROM TTIPOCUENTACONTABLE t WHERE t.tpccon_codigo = p.plc_tipo), '')) AS tpccon_descripcion
       FROM (SELECT cuenta, saldo AS saldo_a, 0 AS saldo_b, debe - haber AS mes_a, 0 AS mes_b FROM tmp_conta_balance
             UNION ALL SELECT cuenta, 0, saldo, 0, saldo_mes FROM tmp_conta_balance_b) x
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA

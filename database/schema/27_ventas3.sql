@@ -1881,7 +1881,16 @@ BEGIN
            IFNULL(ct.t_razon_social, '') AS t_cliente, v.trv_femision AS fecha,
            CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
            IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_cant, 0) AS cantidad, IFNULL(l.trvd_preun1, 0) AS precio_unitario,
-           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa_docu, 'PRODUCTOS VENDIDOS POR LOTE' AS titulo,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_fechas,
+           IFNULL(a.c_articulo, '') AS cod_articulo, IFNULL(a.t_articulo, '') AS nom_articulo, IFNULL(ct.c_ctacte, '') AS cod_cliente,
+           IFNULL(ct.t_razon_social, '') AS nom_cliente, IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion,
+           v.trv_femision AS f_documento, IFNULL(l.trvd_preun1, 0) AS precio,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS neto_soles,
+           IFNULL((SELECT vd.t_vendedor FROM TVENDEDOR vd WHERE vd.id_vendedor = v.trv_idvendedor), '') AS vendededor
       FROM TRVENTAS_DET l
       JOIN TRVENTAS_CAB v ON v.trv_empresa = l.trvd_empresa AND v.trv_periodo = l.trvd_periodo AND v.trv_tipo = l.trvd_tipo
                          AND v.trv_registro = l.trvd_registro
