@@ -149,3 +149,14 @@ INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ventas_id_registro, trr_ccia, trr_cperi
 INSERT INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_mpago1, trrd_mpago2,
     trrd_impret1, trrd_impret2, trrd_mnddoc, trr_ventas_id_registro, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta) VALUES
 ('01', '2026', '12000001', '001', '01', 'F001-00000102', '2026-12-03', 2861.50, 761.04, 88.50, 23.54, '01', 901, 2950.00, 784.57, 1);
+
+-- The dispatch guide (T001-1) that carried the goods of invoice F001-102, for the guide formats.
+INSERT INTO TRGUIA_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha,
+    inc_identidad, inc_idalmacen, inc_almon, inc_altc, inc_glosa, inc_tdoc_ref, inc_sdoc_ref, inc_ndoc_ref, inc_fecha_ref, inc_usuario_edita,
+    inc_fecha_edita, inc_estado, inc_fecha_traslado, inc_descripcion_motivo, inc_num_bultos, inc_direccionpartida, inc_direccionllegada,
+    inc_flgregistro) VALUES
+('01', '2026', '001', '12000001', 'S', 2, '09', 'T001', '00000001', '2026-12-03', 1, 1, '01', 3.760000, 'VENTA MERCADERIAS', '01', 'F001',
+    '00000102', '2026-12-03', 'ADMIN', '2026-12-03', 1, '2026-12-03', 'VENTA', 2, 'AV. PRINCIPAL 100, LIMA', 'AV. LOS ANDES 450, AREQUIPA', 1);
+INSERT INTO TRGUIA_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_alpumn, ind_alpume,
+    ind_altotitmmn, ind_altotitmme, ind_glosa, ind_pesokg) VALUES
+('01', '2026', '001', '12000001', '001', 901, 15, 50.00, 13.297872, 750.00, 199.47, '', 30.00);
