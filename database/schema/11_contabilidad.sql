@@ -2713,7 +2713,11 @@ BEGIN
            IFNULL(m.plc_descripcion, '') AS descripcion_mayor, IFNULL(t.tpccon_descripcion, '') AS tipo,
            IFNULL(mo.mnd_abrev, '') AS moneda, IF(p.plc_imputable = 1, 'SI', 'NO') AS imputable,
            IF(p.plc_ctacte = 1, 'SI', 'NO') AS cta_cte, IF(p.plc_ccosto = 1, 'SI', 'NO') AS centro_costo,
-           p.tdg_cuenta_car AS destino_cargo, p.tdg_cuenta_abo AS destino_abono
+           p.tdg_cuenta_car AS destino_cargo, p.tdg_cuenta_abo AS destino_abono,
+           'PLAN DE CUENTAS' AS titulo_00, CONCAT(LEFT(p.plc_cuenta, 2), ' ', IFNULL(m.plc_descripcion, '')) AS grupo_cuenta,
+           p.plc_cuenta AS cuenta_codigo, p.plc_descripcion AS cuenta_descripcion, CHAR_LENGTH(p.plc_cuenta) AS longitud,
+           IF(p.plc_imputable = 1, 'SI', 'NO') AS cuenta_imputable, IF(p.plc_ctacte = 1, 'SI', 'NO') AS cuenta_maneja_ctacte,
+           IF(p.plc_analisis = 1, 'SI', 'NO') AS cuenta_pide_documento, IF(p.plc_manejabancos = 1, 'SI', 'NO') AS cuenta_bancos
       FROM TPLANCONTABLE p
       JOIN TEMPRESAS e ON e.emp_codigo = p.plc_empresa
       LEFT JOIN TPLANCONTABLE m ON m.plc_empresa = p.plc_empresa AND m.plc_cuenta = LEFT(p.plc_cuenta, 2)
@@ -4233,7 +4237,15 @@ BEGIN
                IF(t.d2 <> t.h2, 'DEBE Y HABER EN DOLARES DIFIEREN', NULL),
                IF(LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'),
                   'MES DEL REGISTRO DIFIERE DEL MES DE LA FECHA', NULL),
-               IF(c.mcc_totdebe1 <> t.d1 OR c.mcc_tothaber1 <> t.h1, 'TOTALES DE CABECERA DIFIEREN DEL DETALLE', NULL)) AS observacion
+               IF(c.mcc_totdebe1 <> t.d1 OR c.mcc_tothaber1 <> t.h1, 'TOTALES DE CABECERA DIFIEREN DEL DETALLE', NULL)) AS observacion,
+           e.emp_ruc AS empresa_docu, 'VALIDADOR DE MONTOS ASIENTOS MES / FECHA CONTABLE' AS titulo_00,
+           LEFT(c.mcc_registro, 2) AS mes, IFNULL((SELECT mes_descripcion FROM TMESES WHERE mes_cod = LEFT(c.mcc_registro, 2) LIMIT 1), '') AS mes_descripcion,
+           IFNULL(a.tas_codigo, '') AS c_asiento, IFNULL(a.tas_descripcion, '') AS t_asiento,
+           IFNULL(t.d1, 0) AS debe_mn_mes, IFNULL(t.h1, 0) AS haber_mn_mes, c.mcc_totdebe1 AS debe_mn_fecha, c.mcc_tothaber1 AS haber_mn_fecha,
+           CONCAT_WS(' / ',
+               IF(IFNULL(t.d1, 0) <> IFNULL(t.h1, 0), 'DEBE Y HABER EN SOLES DIFIEREN', NULL),
+               IF(LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12' AND LEFT(c.mcc_registro, 2) <> DATE_FORMAT(c.mcc_fecha, '%m'),
+                  'MES DEL REGISTRO DIFIERE DEL MES DE LA FECHA', NULL)) AS mensaje
       FROM TMOVCONTABLES_CAB c
       JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
@@ -4263,7 +4275,12 @@ BEGIN
            IFNULL(a.tas_codigo, '') AS subdiario, c.mcc_registro AS registro, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
            d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta,
            p.tdg_cuenta_car AS cuenta_cargo, p.tdg_cuenta_abo AS cuenta_abono, d.mcd_codh AS debe_haber,
-           d.mcd_importe1 AS importe_soles, d.mcd_importe2 AS importe_dolares, 'SIN ASIENTO DE DESTINO' AS observacion
+           d.mcd_importe1 AS importe_soles, d.mcd_importe2 AS importe_dolares, 'SIN ASIENTO DE DESTINO' AS observacion,
+           e.emp_ruc AS empresa_ruc, 'VALIDADOR DE CUENTAS DE DESTINO' AS titulo_01,
+           CONCAT('DEL ', IFNULL(LP_FECHA_INI, ''), ' AL ', IFNULL(LP_FECHA_FIN, '')) AS titulo_02,
+           IFNULL(a.tas_codigo, '') AS codigo_asiento, IFNULL(a.tas_descripcion, '') AS d_asiento, c.mcc_registro AS registro_contable,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS f_asiento, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           'SIN ASIENTO DE DESTINO' AS mensaje_diferencia
       FROM TMOVCONTABLES_DET d
       JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
                               AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
@@ -4469,7 +4486,18 @@ BEGIN
          LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, NULL, NULL);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     IF LP_MODO_ANALISIS = 2 THEN
-        SELECT t.*, t.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+        SELECT t.*, t.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar,
+               t.debe_dol - t.haber_dol AS monto_dol,
+               IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo,
+               t.sigla_docu AS sigla_documento, t.nomcuenta AS grupo,
+               IFNULL((SELECT CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito) FROM TCTACTE c2
+                         JOIN TUBIGEO u ON u.id_ubigeo = c2.id_ubigeo WHERE c2.id_ctacte = t.id_detalle), '') AS ctacte_ubigeo,
+               CONCAT('VENCIMIENTOS DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENINI, '%Y%m%d'), '%d/%m/%Y'), '...'), ' AL ',
+                      IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENFIN, '%Y%m%d'), '%d/%m/%Y'), '...')) AS titulo_fvenc
           FROM tmp_ctacte t
           JOIN tmp_ctacte_docs k ON k.cuenta = t.cuenta AND k.id_detalle = t.id_detalle AND k.cod_documento = t.cod_documento
                                 AND k.numero_documento = t.numero_documento
@@ -4478,7 +4506,18 @@ BEGIN
            AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
          ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher, t.voucher;
     ELSEIF LP_MODO_ANALISIS = 1 THEN
-        SELECT k.*, k.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar
+        SELECT k.*, k.documento AS sigla_nro_documento, 0 AS seleccion, '' AS c_columna_orden, '' AS c_entregar_cobrar,
+               k.detalle AS ctacte_documento, k.debe_dol - k.haber_dol AS monto_dol,
+               IF(k.debe_dol + k.haber_dol <> 0, ROUND((k.debe_sol + k.haber_sol) / (k.debe_dol + k.haber_dol), 3), 0) AS tcambio,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+               IF(IFNULL(LP_SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo,
+               k.sigla_docu AS sigla_documento, k.nomcuenta AS grupo,
+               IFNULL((SELECT CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito) FROM TCTACTE c2
+                         JOIN TUBIGEO u ON u.id_ubigeo = c2.id_ubigeo WHERE c2.id_ctacte = k.id_detalle), '') AS ctacte_ubigeo,
+               CONCAT('VENCIMIENTOS DEL ', IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENINI, '%Y%m%d'), '%d/%m/%Y'), '...'), ' AL ',
+                      IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FVENFIN, '%Y%m%d'), '%d/%m/%Y'), '...')) AS titulo_fvenc
           FROM tmp_ctacte_docs k
          WHERE (IFNULL(LP_SALDOS, 0) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
            AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
@@ -4522,7 +4561,14 @@ BEGIN
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 8 AND 15, k.saldo_sol, 0) AS D08_15,
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 16 AND 30, k.saldo_sol, 0) AS D16_30,
            IF(DATEDIFF(vhoy, k.f_vencimiento) BETWEEN 31 AND 90, k.saldo_sol, 0) AS D31_90,
-           IF(DATEDIFF(vhoy, k.f_vencimiento) > 90, k.saldo_sol, 0) AS D91_MA
+           IF(DATEDIFF(vhoy, k.f_vencimiento) > 90, k.saldo_sol, 0) AS D91_MA,
+           IF(k.f_vencimiento IS NULL OR DATEDIFF(vhoy, k.f_vencimiento) <= 0, k.saldo_sol, 0) AS D00_00,
+           k.documento AS sigla_nro_documento, k.debe_dol - k.haber_dol AS monto_dol,
+           IF(k.debe_dol + k.haber_dol <> 0, ROUND((k.debe_sol + k.haber_sol) / (k.debe_dol + k.haber_dol), 3), 0) AS tcambio,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+           'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
+           IF(IFNULL(LP_SALDOS, 1) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
       FROM tmp_ctacte_docs k
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_detalle
       LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = ct.id_forma_pago
@@ -4613,7 +4659,13 @@ BEGIN
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_sol, 0) AS deuda_vencida_120_mn,
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 91 AND 120, k.saldo_dol, 0) AS deuda_vencida_120_me,
            IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_sol, 0) AS deuda_vencida_mas_mn,
-           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_dol, 0) AS deuda_vencida_mas_me
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 120, k.saldo_dol, 0) AS deuda_vencida_mas_me,
+           LEFT(k.cuenta, 2) AS cod_grupo_cuenta,
+           IFNULL((SELECT p.plc_descripcion FROM TPLANCONTABLE p WHERE p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = LEFT(k.cuenta, 2)), '') AS nom_grupo_cuenta,
+           k.sigla_docu AS sigla_documento, k.saldo_sol AS total_deuda_mn, k.saldo_dol AS total_deuda_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu, LP_FECHAIMPRESION AS f_impresion,
+           CONCAT('DOCUMENTOS POR VENCIMIENTO AL ', DATE_FORMAT(vcorte, '%d/%m/%Y')) AS titulo_01
       FROM tmp_ctacte_docs k
      WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0)
        AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
@@ -4642,7 +4694,10 @@ BEGIN
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_sol, 0) AS saldo_sol_de015_dias_venc,
            IF(DATEDIFF(vcorte, k.f_vencimiento) BETWEEN 0 AND 15, k.saldo_dol, 0) AS saldo_dol_de015_dias_venc,
            IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_sol, 0) AS saldo_sol_mayor15_dias_venc,
-           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_dol, 0) AS saldo_dol_mayor15_dias_venc
+           IF(DATEDIFF(vcorte, k.f_vencimiento) > 15, k.saldo_dol, 0) AS saldo_dol_mayor15_dias_venc,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHA_IMPRESION AS fecha_impresion,
+           CONCAT('DOCUMENTOS VENCIDOS POR VENDEDOR AL ', DATE_FORMAT(vcorte, '%d/%m/%Y')) AS titulo
       FROM tmp_ctacte_docs k
       LEFT JOIN TVENDEDOR v ON v.id_vendedor = k.id_vendedor
      WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0) AND k.f_vencimiento <= vcorte
@@ -4679,7 +4734,8 @@ END //
 
 -- Current-account ledger report: each document's lines with the balance, by account and holder.
 -- NMODALIDADANALISIS 2 lists each line, otherwise one row per document; SALDOS 1 only documents
--- with a balance (LP_SALDO_MONEDA 2 looks at the dollar balance).
+-- with a balance (LP_SALDO_MONEDA 2 the soles balance, 3 the dollar one, else either); LP_FILTRO_CTA_CTE 2
+-- keeps only the lines that carry a current account.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_CTACTE_CONTABLE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
     IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
@@ -4720,7 +4776,8 @@ BEGIN
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
       JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
                             AND s.numero_documento = t.numero_documento
-     WHERE IFNULL(SALDOS, 0) <> 1 OR IF(LP_SALDO_MONEDA = 2, s.saldo_dol, s.saldo_sol) <> 0
+     WHERE IFNULL(SALDOS, 0) <> 1
+        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
      ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
@@ -4736,7 +4793,13 @@ BEGIN
         SELECT e.emp_razonsocial AS empresa, 'FICHA DE CLIENTE' AS titulo, '' AS c_ctacte, '' AS t_ctacte,
                '' AS c_numero_documento, '' AS t_direccion, '' AS t_distrito, '' AS t_telefono, '' AS t_email,
                '' AS t_contacto, '' AS t_vendedor, '' AS t_forma_pago, 0 AS n_limite_credito, '' AS t_lugar_entrega,
-               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision,
+               e.emp_razonsocial AS empresa_nombre, 'FICHA DE CLIENTE' AS t_titulo_ficha,
+               RIGHT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 2) AS f_emision_dia,
+               SUBSTRING(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 5, 2) AS f_emision_mes,
+               LEFT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 4) AS f_emision_periodo,
+               '' AS t_supervisor, '' AS t_nombre_familiar, '' AS t_parentesco, '' AS t_nombre_medido, '' AS t_pie_ficha_01,
+               '' AS t_numero_documento_identidad, '' AS c_codigo_iso, '' AS t_moneda, 0 AS n_linea_credito_segun_vendedor
           FROM TEMPRESAS e
           JOIN (SELECT seq FROM seq_1_to_100) n ON n.seq <= LP_FORMATO_EN_BLANCO
          WHERE e.emp_codigo = LP_EMPRESA;
@@ -4745,11 +4808,19 @@ BEGIN
                c.t_direccion_ctacte AS t_direccion, c.t_distrito_ctacte AS t_distrito, c.t_telefono1 AS t_telefono,
                c.t_email, c.t_contacto, IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
                c.n_limite_credito, c.t_lugar_entrega,
-               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision
+               IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')) AS fecha_emision,
+               e.emp_razonsocial AS empresa_nombre, 'FICHA DE CLIENTE' AS t_titulo_ficha,
+               RIGHT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 2) AS f_emision_dia,
+               SUBSTRING(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 5, 2) AS f_emision_mes,
+               LEFT(IFNULL(LP_FECHA_EMISION, DATE_FORMAT(CURDATE(), '%Y%m%d')), 4) AS f_emision_periodo,
+               '' AS t_supervisor, '' AS t_nombre_familiar, '' AS t_parentesco, '' AS t_nombre_medido, '' AS t_pie_ficha_01,
+               c.c_numero_documento AS t_numero_documento_identidad, IFNULL(m.c_moneda_sunat, '') AS c_codigo_iso,
+               IFNULL(m.mnd_des, '') AS t_moneda, c.n_limite_credito AS n_linea_credito_segun_vendedor
           FROM TCTACTE c
           JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
           LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
           LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.id_forma_pago
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = '01'
          WHERE (LP_ID_CTACTE IS NULL OR CAST(c.id_ctacte AS CHAR) = LP_ID_CTACTE)
            AND (LP_C_CTACTE IS NULL OR c.c_ctacte = LP_C_CTACTE)
          ORDER BY c.c_ctacte;
@@ -4860,7 +4931,13 @@ BEGIN
            CONCAT(IFNULL(CMES, '12'), '/', LP_CPERIODO) AS periodo, t.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion,
            t.nivel, IF(t.saldo_inicial > 0, t.saldo_inicial, 0) AS inicial_deudor,
            IF(t.saldo_inicial < 0, -t.saldo_inicial, 0) AS inicial_acreedor, t.debe, t.haber,
-           IF(t.saldo > 0, t.saldo, 0) AS saldo_deudor, IF(t.saldo < 0, -t.saldo, 0) AS saldo_acreedor
+           IF(t.saldo > 0, t.saldo, 0) AS saldo_deudor, IF(t.saldo < 0, -t.saldo, 0) AS saldo_acreedor,
+           e.emp_ruc AS ruc_empresa, 'BALANCE DE COMPROBACION MENSUAL' AS titulo01,
+           CONCAT('MES ', IFNULL(CMES, '12'), ' DEL ', LP_CPERIODO) AS ctitulo02,
+           IF(LP_NMONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           IFNULL(p.plc_descripcion, '') AS dcuenta, t.cuenta AS orden,
+           t.debe + IF(t.saldo_inicial > 0, t.saldo_inicial, 0) AS sum_acum_debe,
+           t.haber + IF(t.saldo_inicial < 0, -t.saldo_inicial, 0) AS sum_acum_haber
       FROM tmp_conta_niveles t
       JOIN TEMPRESAS e ON e.emp_codigo = LP_CCIA
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_CCIA AND p.plc_cuenta = t.cuenta
@@ -4965,7 +5042,16 @@ BEGIN
            IFNULL(cc.c_centro_costo, '') AS centro_costo, IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO') AS descripcion_centro_costo,
            IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS codigo,
            MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
-           SUM(m.debe - m.haber) AS saldo
+           SUM(m.debe - m.haber) AS saldo,
+           IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
+           SUM(IF(m.mes < IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_anterior,
+           SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe, 0)) AS debe_mes, SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.haber, 0)) AS haber_mes,
+           SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_mes, SUM(m.debe - m.haber) AS saldo_actual,
+           MAX(e.emp_ruc) AS empresa_ruc, 'BALANCE POR CENTRO DE COSTO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
+           CONCAT(IFNULL(cc.c_centro_costo, ''), ' ', IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO')) AS titulo_centro_costo,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
+           CHAR_LENGTH(IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta)) AS len_cuenta
       FROM tmp_conta_mov m
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
@@ -5019,7 +5105,14 @@ BEGIN
                m.glosa, m.analisis, m.c_documento, m.nro_documento,
                TRIM(CONCAT(IFNULL(td.tdoc_sigla, m.c_documento), ' ', m.nro_documento)) AS sigla_nro_documento,
                m.f_documento, m.f_documento AS f_emision, m.f_vencimiento, m.debe, m.haber, m.debe - m.haber AS saldo,
-               0 AS saldo_inicial, 0 AS debe_inicial, 0 AS haber_inicial
+               0 AS saldo_inicial, 0 AS debe_inicial, 0 AS haber_inicial, m.c_documento AS cod_docu, m.nro_documento AS num_docu,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
           FROM tmp_conta_mov m
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
@@ -5036,7 +5129,14 @@ BEGIN
                SUM(IF(m.mes < vini, m.debe, 0)) AS debe_inicial, SUM(IF(m.mes < vini, m.haber, 0)) AS haber_inicial,
                SUM(IF(m.mes < vini, m.debe - m.haber, 0)) AS saldo_inicial,
                SUM(IF(m.mes >= vini, m.debe, 0)) AS debe, SUM(IF(m.mes >= vini, m.haber, 0)) AS haber,
-               SUM(m.debe - m.haber) AS saldo, SUM(m.debe - m.haber) AS saldo_sol, 0 AS saldo_dol
+               SUM(m.debe - m.haber) AS saldo, SUM(m.debe - m.haber) AS saldo_sol, 0 AS saldo_dol,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+               'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+               CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+               IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
           FROM tmp_conta_mov m
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte
@@ -5061,7 +5161,14 @@ BEGIN
            SUM(IF(d.mcd_codh = 'D', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS debe,
            SUM(IF(d.mcd_codh = 'H', IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1), 0)) AS haber,
            SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1) AS saldo_sol, SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2) AS saldo_dol,
-           SUM(IF(d.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1)) AS saldo
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1)) AS saldo, MAX(d.mcd_analisis) AS analisis, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_docu,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
+           'ANALISIS DE CUENTA' AS titulo_00, 'ANALISIS DE CUENTA' AS titulo_01,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_02,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '00'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_periodo,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda
       FROM TMOVCONTABLES_DET d
       JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
                               AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
@@ -5098,7 +5205,31 @@ BEGIN
            SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS saldo_07, SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS saldo_08,
            SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS saldo_09, SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS saldo_10,
            SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS saldo_11, SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS saldo_12,
-           SUM(m.debe - m.haber) AS saldo_total
+           SUM(m.debe - m.haber) AS saldo_total,
+           SUM(IF(m.mes = '01', m.debe - m.haber, 0)) AS ENERO,
+           SUM(IF(m.mes = '02', m.debe - m.haber, 0)) AS FEBRERO,
+           SUM(IF(m.mes = '03', m.debe - m.haber, 0)) AS MARZO,
+           SUM(IF(m.mes = '04', m.debe - m.haber, 0)) AS ABRIL,
+           SUM(IF(m.mes = '05', m.debe - m.haber, 0)) AS MAYO,
+           SUM(IF(m.mes = '06', m.debe - m.haber, 0)) AS JUNIO,
+           SUM(IF(m.mes = '07', m.debe - m.haber, 0)) AS JULIO,
+           SUM(IF(m.mes = '08', m.debe - m.haber, 0)) AS AGOSTO,
+           SUM(IF(m.mes = '09', m.debe - m.haber, 0)) AS SEPTIEMBRE,
+           SUM(IF(m.mes = '10', m.debe - m.haber, 0)) AS OCTUBRE,
+           SUM(IF(m.mes = '11', m.debe - m.haber, 0)) AS NOVIEMBRE,
+           SUM(IF(m.mes = '12', m.debe - m.haber, 0)) AS DICIEMBRE, SUM(m.debe - m.haber) AS TOTAL_MESES,
+           (SELECT x.emp_razonsocial FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT x.emp_razonsocial FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa_nombre,
+           (SELECT x.emp_ruc FROM TEMPRESAS x WHERE x.emp_codigo = LP_EMPRESA) AS empresa_ruc,
+           DATE_FORMAT(CURDATE(), '%d/%m/%Y') AS f_impresion, 'CUADRO COMPARATIVO MENSUAL' AS ctitulo01,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS ctitulo02,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '01'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo_fechas,
+           'CUADRO COMPARATIVO MENSUAL' AS titulo_01, CONCAT('PERIODO ', LP_PERIODO) AS titulo_02,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_03,
+           LEFT(m.cuenta, 2) AS grupo_cuenta,
+           IFNULL((SELECT x.plc_descripcion FROM TPLANCONTABLE x WHERE x.plc_empresa = LP_EMPRESA AND x.plc_cuenta = LEFT(m.cuenta, 2)), '') AS d_cuenta_grupo,
+           MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta,
+           MAX(IF(IFNULL(LP_QUIEBRE, 1) = 1 AND IFNULL(LP_SOLO_CCOSTO, 0) = 0, '', IFNULL(cc.t_centro_costo, ''))) AS dccosto
       FROM tmp_conta_mov m
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = m.cuenta
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
@@ -5196,12 +5327,23 @@ CREATE OR REPLACE PROCEDURE USP_GASTOS_CENTRO_COSTO(
     IN lp_moneda VARCHAR(2), IN lp_acumular_hasta_mes INT, IN lp_fecha_impresion VARCHAR(20), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10))
 BEGIN
-    CALL USP_CONTA_MOVIMIENTOS(lp_empresa, lp_periodo, IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, '01', IFNULL(lp_mes, '01')),
-         IFNULL(lp_mes, '12'), lp_moneda, LP_CUENTA_INI, LP_CUENTA_FIN);
+    DECLARE vini VARCHAR(2) DEFAULT IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, '01', IFNULL(lp_mes, '01'));
+    CALL USP_CONTA_MOVIMIENTOS(lp_empresa, lp_periodo, '00', IFNULL(lp_mes, '12'), lp_moneda, LP_CUENTA_INI, LP_CUENTA_FIN);
     SELECT e.emp_razonsocial AS empresa, 'GASTOS POR CENTRO DE COSTO' AS titulo, CONCAT(IFNULL(lp_mes, '12'), '/', lp_periodo) AS periodo,
            cc.c_centro_costo AS centro_costo, cc.t_centro_costo AS descripcion_centro_costo, m.cuenta,
-           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
-           SUM(m.debe - m.haber) AS importe
+           MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(IF(m.mes >= vini, m.debe, 0)) AS debe,
+           SUM(IF(m.mes >= vini, m.haber, 0)) AS haber, SUM(IF(m.mes >= vini, m.debe - m.haber, 0)) AS importe,
+           MAX(e.emp_razonsocial) AS empresa_nombre, MAX(e.emp_ruc) AS empresa_ruc, lp_fecha_impresion AS f_impresion,
+           'GASTOS POR CENTRO DE COSTO' AS titulo_01, CONCAT('MES ', IFNULL(lp_mes, '12'), ' DEL ', lp_periodo) AS titulo_02,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_03,
+           IF(IFNULL(lp_acumular_hasta_mes, 0) = 1, 'ACUMULADO HASTA EL MES', 'MOVIMIENTO DEL MES') AS titulo_acumulado,
+           '1' AS tiporeg, '1' AS TIPO_CCZ, cc.c_centro_costo AS ccosto, cc.t_centro_costo AS dccosto,
+           LEFT(m.cuenta, 2) AS cta_mayor,
+           IFNULL((SELECT x.plc_descripcion FROM TPLANCONTABLE x WHERE x.plc_empresa = lp_empresa AND x.plc_cuenta = LEFT(m.cuenta, 2)), '') AS dcta_mayor,
+           MAX(IFNULL(p.plc_descripcion, '')) AS dcuenta,
+           SUM(IF(m.mes < vini, m.debe, 0)) AS saldo_ini_debe, SUM(IF(m.mes < vini, m.haber, 0)) AS saldo_ini_haber,
+           SUM(IF(m.mes >= vini, m.debe, 0)) AS debe_mes, SUM(IF(m.mes >= vini, m.haber, 0)) AS haber_mes,
+           SUM(m.debe - m.haber) AS saldo
       FROM tmp_conta_mov m
       JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
       JOIN TEMPRESAS e ON e.emp_codigo = lp_empresa
@@ -5261,7 +5403,13 @@ BEGIN
            IF(lp_nmodalidad = 2, '', TRIM(CONCAT(d.mcd_tdoc, ' ', d.mcd_nrodoc))) AS documento,
            SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_soles, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_soles,
            SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_dolares, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_dolares,
-           c.mcc_usuario AS usuario
+           c.mcc_usuario AS usuario,
+           e.emp_ruc AS ruc_empresa, 'DOCUMENTOS INGRESADOS' AS ctitulo01,
+           CONCAT('DEL ', IFNULL(lp_fechaini, ''), ' AL ', IFNULL(lp_fechafin, '')) AS ctitulo02,
+           CONCAT(IFNULL(a.tas_codigo, ''), ' ', IFNULL(a.tas_descripcion, '')) AS ctipo, CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS comprobante,
+           IF(lp_nmodalidad = 2, '', IFNULL(p.plc_descripcion, '')) AS dcuenta, IF(lp_nmodalidad = 2, '', d.mcd_analisis) AS analisis,
+           IF(lp_nmodalidad = 2, '', d.mcd_cuentadestino) AS destino, IFNULL(mo.mnd_abrev, c.mcc_moneda) AS moneda,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2)) AS dolares
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
                               AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
@@ -5269,6 +5417,8 @@ BEGIN
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TMONEDAS mo ON mo.mnd_cod = c.mcc_moneda
      WHERE c.mcc_empresa = lp_empresa
        AND (lp_fechaini IS NULL OR c.mcc_fecha >= STR_TO_DATE(lp_fechaini, '%Y%m%d'))
        AND (lp_fechafin IS NULL OR c.mcc_fecha < STR_TO_DATE(lp_fechafin, '%Y%m%d') + INTERVAL 1 DAY)
@@ -5342,7 +5492,8 @@ BEGIN
 END //
 
 -- Inventory and balances analysis of the current-account ledgers leaving out the accounts in
--- pCuentas_NotIn (comma-separated), as USP_REPORTE_CTACTE_CONTABLE.
+-- pCuentas_NotIn (comma-separated), with the rows and columns of USP_REPORTE_CTACTE_CONTABLE (the
+-- screen prints it with the same ledger reports).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_INVENTARIOBALANCE_ANALISIS(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
     IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
@@ -5356,15 +5507,38 @@ BEGIN
     DELETE FROM tmp_ctacte WHERE (LP_FILTRO_CTA_CTE = '2' AND IFNULL(id_detalle, 0) = 0)
                               OR (CUENTAMAYOR IS NOT NULL AND LEFT(cuenta, 2) < CUENTAMAYOR)
                               OR (CUENTAMAYORFIN IS NOT NULL AND LEFT(cuenta, 2) > CUENTAMAYORFIN)
+                              OR (IFNULL(LP_FILTRO_CTA_CTE, '0') = '2' AND IFNULL(id_detalle, 0) = 0)
                               OR (pCuentas_NotIn IS NOT NULL AND FIND_IN_SET(cuenta, REPLACE(REPLACE(pCuentas_NotIn, '''', ''), ' ', '')) > 0);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo,
-           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, k.cuenta, k.nomcuenta, k.detalle,
-           k.nomdetalle, k.documento, DATE_FORMAT(k.f_documento, '%d/%m/%Y') AS f_documento, k.saldo_sol, k.saldo_dol
-      FROM tmp_ctacte_docs k
+           CONCAT(CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS periodo, t.cuenta, t.nomcuenta, t.detalle,
+           t.nomdetalle, t.documento, DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS f_documento,
+           DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS f_vencimiento, t.voucher, t.glosa, t.debe_sol, t.haber_sol,
+           t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol,
+           e.emp_ruc AS empresa_docu, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo_01,
+           CONCAT('PERIODO ', CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS titulo_02,
+           IF(IFNULL(SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo, t.glosa AS concepto,
+           DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS d_femision, DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS d_fvencimiento,
+           DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS f_asiento, DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS dprovision,
+           t.debe_sol AS debe_soles, t.haber_sol AS haber_soles, t.debe_dol AS debe_dolares, t.haber_dol AS haber_dolares,
+           t.saldo_sol AS saldosoles, t.saldo_dol AS saldodolares, t.moneda AS monedavoucher, t.moneda AS monedaorig,
+           IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+           CONCAT('TOTAL CUENTA ', t.cuenta) AS dtotal_cuenta, CONCAT('TOTAL ', t.detalle, ' ', t.nomdetalle) AS dtotal_detalle
+      FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
+                   x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
+                   x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
+              FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
+            UNION ALL
+            SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
+                   k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
+                   k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
+              FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
-     WHERE IFNULL(SALDOS, 1) <> 1 OR IF(LP_SALDO_MONEDA = 2, k.saldo_dol, k.saldo_sol) <> 0
-     ORDER BY k.cuenta, k.detalle, k.f_documento;
+      JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
+                            AND s.numero_documento = t.numero_documento
+     WHERE IFNULL(SALDOS, 0) <> 1
+        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
+     ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
 END //
@@ -6868,7 +7042,12 @@ BEGIN
     END CASE;
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'RATIOS FINANCIEROS' AS titulo,
            CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo, IFNULL(LP_TIPO, 1) AS codigo, vnombre AS ratio,
-           vnum AS numerador, vden AS denominador, IF(vden = 0, 0, ROUND(vnum / vden, 4)) AS resultado
+           vnum AS numerador, vden AS denominador, IF(vden = 0, 0, ROUND(vnum / vden, 4)) AS resultado,
+           e.emp_ruc AS RUC_EMPRESA, 'RATIOS FINANCIEROS' AS TITULO00, vnombre AS TITULO01,
+           CONCAT('AL MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS TITULO02, '' AS TITULO03,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO_MONEDA,
+           DATE_FORMAT(CURRENT_DATE, '%d/%m/%Y') AS F_IMPRESION, 1 AS item, 'NUMERADOR' AS text01, 'DENOMINADOR' AS text02,
+           vnombre AS textnn, vnum AS total_activo, vden AS total_pasivo
       FROM TEMPRESAS e WHERE e.emp_codigo = LP_EMPRESA;
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
@@ -8188,8 +8367,14 @@ BEGIN
            CASE nquiebre WHEN 2 THEN IFNULL(g.t_ctacte_giro, '') WHEN 3 THEN IFNULL(z.t_ctacte_zona, '') ELSE IFNULL(tt.t_ctacte_tipo, '') END AS grupo,
            c.c_ctacte AS codigo, c.t_ctacte AS nombre, c.c_numero_documento AS documento, IFNULL(tt.t_ctacte_tipo, '') AS tipo,
            IFNULL(tp.t_ctacte_tipo_persona, '') AS tipo_persona, IFNULL(g.t_ctacte_giro, '') AS giro, IFNULL(z.t_ctacte_zona, '') AS zona,
-           c.t_direccion_ctacte AS direccion, c.t_telefono1 AS telefono, c.t_email AS email
+           c.t_direccion_ctacte AS direccion, c.t_telefono1 AS telefono, c.t_email AS email,
+           (SELECT emp_razonsocial FROM TEMPRESAS ORDER BY emp_codigo LIMIT 1) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS ORDER BY emp_codigo LIMIT 1) AS ruc_empresa, 'RELACION DE CUENTAS CORRIENTES' AS titulo_00,
+           CASE nquiebre WHEN 2 THEN 'GIRO' WHEN 3 THEN 'ZONA' ELSE 'TIPO DE CUENTA CORRIENTE' END AS titulo_quiebre,
+           c.c_numero_documento, IFNULL(td.t_abreviatura, '') AS d_tipo_documento, IFNULL(tt.t_ctacte_tipo, '') AS d_tipoctacte,
+           c.t_razon_social, c.t_nombre_comercial AS razon_comercial, IF(c.f_activo = 1, 'ACTIVO', 'INACTIVO') AS estado_activo
       FROM TCTACTE c
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = c.id_ctacte_tipo_documento
       LEFT JOIN TCTACTE_TIPO tt ON tt.id_ctacte_tipo = c.id_ctacte_tipo
       LEFT JOIN TCTACTE_TIPO_PERSONA tp ON tp.id_ctacte_tipo_persona = c.id_ctacte_tipo_persona
       LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = c.id_ctacte_giro
@@ -8226,6 +8411,7 @@ BEGIN
            d.mcd_cuenta AS cuenta, c.mcc_fecha, IFNULL(d.mcd_freferencia, c.mcc_fecha) AS femision, d.mcd_fvenc,
            LEFT(REPLACE(IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis), '|', ' '), 200) AS glosa,
            IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS movimiento_debe, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS movimiento_haber,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS movimiento_debe_me, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS movimiento_haber_me,
            IFNULL(a.tas_tipo, '') AS tipo_subdiario, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_idcosto, d.mcd_moneda,
            c.mcc_id_forma_pago_sunat, c.mcc_glosa, LEFT(d.mcd_registro, 2) AS mes
       FROM TMOVCONTABLES_CAB c
@@ -8347,7 +8533,13 @@ BEGIN
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 1.1: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DEL EFECTIVO' AS titulo,
            CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS periodo, p.cuo AS numero_correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha,
            p.glosa AS descripcion, p.cuenta AS codigo_cuenta, IFNULL(pc.plc_descripcion, '') AS denominacion,
-           p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor
+           p.movimiento_debe AS deudor, p.movimiento_haber AS acreedor,
+           e.emp_ruc AS ruc_empresa, 'FORMATO 1.1: LIBRO CAJA Y BANCOS - DETALLE DE LOS MOVIMIENTOS DEL EFECTIVO' AS titulo01,
+           CONCAT(IFNULL(LP_MES, ''), '/', LP_PERIODO) AS t_periodo, LP_FECHA_IMPRESION AS f_impresion,
+           p.cuo AS correlativo, DATE_FORMAT(p.mcc_fecha, '%d/%m/%Y') AS fecha_operacion, p.glosa AS descripcion_operacion,
+           p.cuenta AS c_cuenta_contable, IFNULL(pc.plc_descripcion, '') AS t_cuenta_contable,
+           0 AS saldo_si, p.movimiento_debe - p.movimiento_haber AS saldo,
+           p.movimiento_debe_me AS debedol, p.movimiento_haber_me AS haberdol, 0 AS saldo_si_dol
       FROM tmp_ple p
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       JOIN TPLANCONTABLE pc ON pc.plc_empresa = LP_EMPRESA AND pc.plc_cuenta = p.cuenta

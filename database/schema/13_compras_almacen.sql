@@ -3048,7 +3048,9 @@ BEGIN
            ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE k.total END), 2) AS totalingreso,
            ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN k.total ELSE 0 END), 2) AS totalsalida,
            ROUND(SUM(k.ingreso - k.salida), vDec) AS SaldoN,
-           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldoT
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN -k.total ELSE k.total END), 2) AS saldoT,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN 0 ELSE k.total END) / NULLIF(SUM(k.ingreso), 0), 6) AS unitarioingreso,
+           ROUND(SUM(CASE WHEN k.tipo_mov = 'S' THEN k.total ELSE 0 END) / NULLIF(SUM(k.salida), 0), 6) AS unitariosalida
       FROM tmp_kardex_mov k
      WHERE k.fecha >= vIni
        AND (NULLIF(LP_CONCEPTO_TRAN, '') IS NULL OR k.id_concepto = LP_CONCEPTO_TRAN)
@@ -3533,7 +3535,8 @@ BEGIN
        AND (NULLIF(pArticuloFin, '') IS NULL OR a.c_articulo <= pArticuloFin)
        AND (NULLIF(pRubros, '') IS NULL OR FIND_IN_SET(ta.c_tipo_articulo, REPLACE(pRubros, '_', ',')) > 0)
        AND (pDesde = 'C' OR NULLIF(pAlmacen, '') IS NULL OR e.c_almacen = pAlmacen)
-       AND (pDesde = 'C' OR NULLIF(pConcepto, '') IS NULL OR e.idconcepto = pConcepto);
+       AND (pDesde = 'C' OR NULLIF(pConcepto, '') IS NULL
+            OR EXISTS (SELECT 1 FROM tmotivos_almacen m WHERE m.mal_id = e.idconcepto AND m.mal_codigo = pConcepto));
     -- entries of the register side ('C'): the entry that comes from each purchase
     IF pDesde = 'C' THEN
         UPDATE tmp_cruce t
@@ -3974,7 +3977,9 @@ BEGIN
            CASE WHEN modalidad = 2 THEN NULL ELSE d.trrd_fecemi END AS femision_documento,
            SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_impret1) AS monto_retencion_sol,
            CASE WHEN nquiebre = 2 THEN CONCAT('TOTAL ', IFNULL(ct.t_razon_social, ''))
-                ELSE CONCAT('TOTAL ', c.trr_sfactu, '-', c.trr_nfactu) END AS glosa_total_grupo
+                ELSE CONCAT('TOTAL ', c.trr_sfactu, '-', c.trr_nfactu) END AS glosa_total_grupo,
+           CASE WHEN nquiebre = 2 THEN IFNULL(ct.t_razon_social, '') ELSE CONCAT(c.trr_sfactu, '-', c.trr_nfactu) END AS grupo,
+           c.trr_ncom AS op
       FROM TRETENCIONES_CAB c
       JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trr_ccia
@@ -6176,7 +6181,7 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROCOMPRAS(
 BEGIN
     SELECT x.*, CASE WHEN NQUIEBRE = 3 THEN CONCAT(x.nombre_documento, ' - SERIE ', x.serie_documento)
                      WHEN NQUIEBRE = 2 THEN x.nombre_documento ELSE '' END AS grupo,
-           CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL
+           CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL, '1' AS tipo_registro
       FROM (
         SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc,
                CONCAT('REGISTRO DE COMPRAS DEL ', DATE_FORMAT(STR_TO_DATE(IFNULL(NULLIF(FECHAREG_INI, ''), FEMISION_INI), '%Y%m%d'), '%d/%m/%Y'),
@@ -6500,7 +6505,14 @@ BEGIN
            s.saldo_inicial + s.adquisiciones - s.retiros AS n_valor_historico_fin_mes, s.fecha_adquisicion, s.fecha_inicio_uso,
            s.t_metodo AS t_metodo_depreciacion, s.tasa_depreciacion_anual AS n_porcentaje_depreciacion,
            s.dep_anterior AS n_depreciacion_acumu_ejercicio_ant, s.dep_ejercicio AS n_depreciacion_ejercicio,
-           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_historica,
+           CONCAT('AL ', DATE_FORMAT(LAST_DAY(STR_TO_DATE(CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12'), '01'), '%Y%m%d')), '%d/%m/%Y')) AS titulo_fecha,
+           '' AS t_documento_autorizacion, 0 AS n_ajuste_inflacion, 0 AS n_ajuste_inflacion_depreciacion,
+           s.saldo_inicial + s.adquisiciones - s.retiros AS n_ajuste_ajustado_fin_mes,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN s.dep_anterior + s.dep_ejercicio ELSE 0 END AS n_depreciacion_ejercicio_retiros,
+           0 AS n_depreciacion_ejercicio_otros_ajustes, 0 AS n_depreciacion_revalucion_voluntaria,
+           0 AS n_depreciacion_revalucion_reorganizacion, 0 AS n_depreciacion_revalucion_otros,
+           CASE WHEN s.baja_en_ejercicio = 1 THEN 0 ELSE s.dep_anterior + s.dep_ejercicio END AS n_depreciacion_acum_ajuste_inflacion
       FROM tmp_af_saldos s LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
      WHERE s.flag_revaluacion = 1 AND (pESTADO IS NULL OR s.flag_activo = pESTADO)
      ORDER BY s.c_cuenta_activo, s.c_ficha_activo_fijo;
@@ -6581,7 +6593,14 @@ BEGIN
            s.c_ficha_activo_fijo AS c_activo, s.t_ficha_activo_fijo AS t_activo, s.t_marca_activo AS marca, s.t_modelo_activo AS modelo,
            s.t_serie_activo AS serie, IFNULL(cc.t_centro_costo, '') AS centro_costo, s.t_ubicacion AS ubicacion, s.fecha_adquisicion,
            s.valor_adquisicion_mn AS valor, s.dep_anterior + s.dep_ejercicio AS depreciacion_acumulada,
-           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_neto,
+           IFNULL(e.emp_ruc, '') AS ruc_empresa, 'INVENTARIO DE BIENES DEL ACTIVO FIJO' AS titulo_00, 'EXPRESADO EN SOLES' AS titulo_moneda,
+           CONCAT(IFNULL(cc.c_centro_costo, ''), ' ', IFNULL(cc.t_centro_costo, '')) AS grupo_centro_costo,
+           CONCAT(s.c_clase, ' ', s.t_clase) AS grupo_clase_activo, CONCAT(s.c_cuenta_activo, ' ', IFNULL(p.plc_descripcion, '')) AS grupo_cuenta,
+           CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), '12')) AS grupo_periodo,
+           s.c_ficha_activo_fijo AS c_ficha_activo, s.t_ficha_activo_fijo AS t_ficha_activo, s.valor_adquisicion_mn AS valor_inicial_mn,
+           s.dep_anterior + s.dep_ejercicio AS valor_depreciado_mn,
+           s.valor_adquisicion_mn - s.dep_anterior - s.dep_ejercicio AS valor_actual_mes_mn
       FROM tmp_af_saldos s
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = s.c_empresa
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = s.c_empresa AND p.plc_cuenta = s.c_cuenta_activo

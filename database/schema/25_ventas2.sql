@@ -1130,7 +1130,13 @@ BEGIN
         SELECT v.trv_fecha AS fecha, CONCAT(v.sigla_documento, ' ', v.trv_sdoc, '-', v.trv_ndoc) AS sigla_numero_documento,
                v.trv_tdocr AS c_docu_refer_detalle, v.n_docu_refer AS n_docu_refer_detalle, v.c_transaccion,
                v.signo * v.cantidad AS cantidad, v.c_unimed, v.preun1 AS precio_unitario, v.signo * v.tot1 AS total_item_mn,
-               v.sigla_moneda, v.signo * v.tot2 AS total_item_me
+               v.sigla_moneda, v.signo * v.tot2 AS total_item_me,
+               v.c_ctacte AS codigo_cliente, v.t_razon_social AS t_cliente, v.c_articulo, v.t_articulo,
+               (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+               (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc,
+               'ESTADISTICA DE VENTAS - DOCUMENTOS POR CLIENTE Y ARTICULO' AS titulo01,
+               CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                      DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02
           FROM tmp_estadistica_ventas v WHERE v.trvd_nroitm IS NOT NULL ORDER BY v.trv_fecha, v.trv_registro, v.trvd_nroitm;
     ELSE
         SELECT v.c_ctacte AS codigo_cliente, MAX(v.t_direccion_ctacte) AS t_direccion_cliente,
@@ -1623,7 +1629,7 @@ END //
 
 -- The sales ledger (frmReporteRegistroVentas, crdRegistroVentas) between two dates (yyyymmdd):
 -- lp_serie_documento, lp_id_detalle (customer code) and lp_tip_docu narrow it; lp_moneda keeps one
--- currency; lp_nestado 1 keeps the valid documents and 2 the voided ones (printed with no amounts);
+-- currency; lp_nestado 2 keeps the valid documents, 3 the voided ones (printed with no amounts), 1 all;
 -- lp_nquiebre groups by document kind (1) or by series (2); lp_norden 2 orders by document number,
 -- else by date; amounts are in soles, otra_moneda the dollar total of dollar documents.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
@@ -1668,8 +1674,8 @@ BEGIN
        AND (NULLIF(lp_id_detalle, '') IS NULL OR ct.c_ctacte = lp_id_detalle)
        AND (NULLIF(lp_tip_docu, '') IS NULL OR c.trv_tdoc = lp_tip_docu)
        AND (NULLIF(lp_moneda, '') IS NULL OR c.trv_moneda = lp_moneda)
-       AND (IFNULL(lp_nestado, 0) NOT IN (1, 2) OR (lp_nestado = 1 AND IFNULL(c.trv_flag, 1) = 1)
-            OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) <> 1))
+       AND (IFNULL(lp_nestado, 0) NOT IN (2, 3) OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) = 1)
+            OR (lp_nestado = 3 AND IFNULL(c.trv_flag, 1) <> 1))
      ORDER BY grupo, CASE WHEN lp_norden = 2 THEN CONCAT(c.trv_sdoc, c.trv_ndoc) END, c.trv_fecha, c.trv_sdoc, c.trv_ndoc;
 END //
 

@@ -895,7 +895,13 @@ BEGIN
            x.c_cliente AS codigo_cliente, x.t_cliente,
            IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
            IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
-           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_venta,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO03,
+           IFNULL((SELECT l.t_linea FROM TLINEA l WHERE l.id_linea = x.id_linea LIMIT 1), '') AS t_linea,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad * IF(LP_MONEDA = '02', x.precio2, x.precio1) AS valor_bruto,
+           IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor_neto,
+           ROUND(SUM(x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1)) OVER (PARTITION BY x.c_articulo)
+                 / NULLIF(SUM(x.signo * x.cantidad) OVER (PARTITION BY x.c_articulo), 0), 6) AS precio_promedio_ponderado
       FROM VW_TRVENTAS_LINEAS x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
      WHERE x.empresa = LP_EMPRESA
@@ -1000,9 +1006,35 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE Y ARTICULO' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo, x.c_cliente AS cliente, MAX(x.t_cliente) AS cliente_nombre,
+           x.c_cliente AS GRUPO_CLIENTE, CONCAT('TOTAL ', MAX(x.t_cliente)) AS vm_glosa_totales_cliente,
+           CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTAL_X_UMD
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1025,9 +1057,33 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_cliente AS entidad, MAX(x.t_cliente) AS nom_entidad, MAX(x.umd) AS unidad_medida
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1049,9 +1105,33 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 7, x.monto, 0)) AS mes_07, SUM(IF(MONTH(x.fecha) = 8, x.monto, 0)) AS mes_08,
            SUM(IF(MONTH(x.fecha) = 9, x.monto, 0)) AS mes_09, SUM(IF(MONTH(x.fecha) = 10, x.monto, 0)) AS mes_10,
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS mes_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS mes_12,
-           SUM(x.monto) AS total
+           SUM(x.monto) AS total,
+           SUM(IF(MONTH(x.fecha) = 1, x.valor_m, 0)) AS vventa_01, SUM(IF(MONTH(x.fecha) = 1, x.cant_m, 0)) AS cantidad_01, CONCAT('01/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_01,
+           SUM(IF(MONTH(x.fecha) = 2, x.valor_m, 0)) AS vventa_02, SUM(IF(MONTH(x.fecha) = 2, x.cant_m, 0)) AS cantidad_02, CONCAT('02/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_02,
+           SUM(IF(MONTH(x.fecha) = 3, x.valor_m, 0)) AS vventa_03, SUM(IF(MONTH(x.fecha) = 3, x.cant_m, 0)) AS cantidad_03, CONCAT('03/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_03,
+           SUM(IF(MONTH(x.fecha) = 4, x.valor_m, 0)) AS vventa_04, SUM(IF(MONTH(x.fecha) = 4, x.cant_m, 0)) AS cantidad_04, CONCAT('04/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_04,
+           SUM(IF(MONTH(x.fecha) = 5, x.valor_m, 0)) AS vventa_05, SUM(IF(MONTH(x.fecha) = 5, x.cant_m, 0)) AS cantidad_05, CONCAT('05/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_05,
+           SUM(IF(MONTH(x.fecha) = 6, x.valor_m, 0)) AS vventa_06, SUM(IF(MONTH(x.fecha) = 6, x.cant_m, 0)) AS cantidad_06, CONCAT('06/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_06,
+           SUM(IF(MONTH(x.fecha) = 7, x.valor_m, 0)) AS vventa_07, SUM(IF(MONTH(x.fecha) = 7, x.cant_m, 0)) AS cantidad_07, CONCAT('07/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_07,
+           SUM(IF(MONTH(x.fecha) = 8, x.valor_m, 0)) AS vventa_08, SUM(IF(MONTH(x.fecha) = 8, x.cant_m, 0)) AS cantidad_08, CONCAT('08/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_08,
+           SUM(IF(MONTH(x.fecha) = 9, x.valor_m, 0)) AS vventa_09, SUM(IF(MONTH(x.fecha) = 9, x.cant_m, 0)) AS cantidad_09, CONCAT('09/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_09,
+           SUM(IF(MONTH(x.fecha) = 10, x.valor_m, 0)) AS vventa_10, SUM(IF(MONTH(x.fecha) = 10, x.cant_m, 0)) AS cantidad_10, CONCAT('10/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_10,
+           SUM(IF(MONTH(x.fecha) = 11, x.valor_m, 0)) AS vventa_11, SUM(IF(MONTH(x.fecha) = 11, x.cant_m, 0)) AS cantidad_11, CONCAT('11/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_11,
+           SUM(IF(MONTH(x.fecha) = 12, x.valor_m, 0)) AS vventa_12, SUM(IF(MONTH(x.fecha) = 12, x.cant_m, 0)) AS cantidad_12, CONCAT('12/', LEFT(IFNULL(lp_periodomes_ini, DATE_FORMAT(MIN(x.fecha), '%Y%m')), 4)) AS periodo_12,
+           SUM(x.valor_m) AS venta_total, SUM(x.cant_m) AS cantidad_total,
+           ROUND(100 * SUM(x.monto) / NULLIF(SUM(SUM(x.monto)) OVER (), 0), 2) AS porcentaje,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR ARTICULO' AS titulo01,
+           CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
+           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
+           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
+           x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
-                                       ELSE l.valor1 END AS monto
+                                       ELSE l.valor1 END AS monto,
+                   l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
@@ -1141,7 +1221,15 @@ BEGIN
            SUM(IF(MONTH(x.fecha) = 11, x.monto, 0)) AS valor_11, SUM(IF(MONTH(x.fecha) = 12, x.monto, 0)) AS valor_12,
            SUM(x.monto) AS valor_total, SUM(x.signo * x.valor1) AS valor_venta_mn,
            SUM(x.signo * (x.total1 - x.valor1)) AS igv_mn, SUM(x.signo * x.total1) AS total_venta_mn,
-           SUM(x.signo * x.total2) AS total_venta_me
+           SUM(x.signo * x.total2) AS total_venta_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_PERIODO AS periodo,
+           'ESTADISTICA DE VENTAS ANUALES POR CLIENTE' AS titulo01,
+           CONCAT('PERIODO ', LP_PERIODO, ' MES ', IFNULL(LP_MES_INI, '01'), ' AL ', IFNULL(LP_MES_FIN, '12')) AS titulo02,
+           IF(LP_C_ARTICULO_INI IS NULL AND LP_C_ARTICULO_FIN IS NULL, 'TODOS LOS ARTICULOS',
+              CONCAT('ARTICULOS DEL ', IFNULL(LP_C_ARTICULO_INI, ''), ' AL ', IFNULL(LP_C_ARTICULO_FIN, ''))) AS titulo_articulos,
+           IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
+           IF(LP_ORDEN = 2, 'ORDENADO POR NOMBRE', 'ORDENADO POR CODIGO') AS titulo_orden
       FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
                AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
@@ -1234,7 +1322,8 @@ BEGIN
            IF(modalidad = 2, '', MAX(d.trrd_tipdoc)) AS tipo_documento, IF(modalidad = 2, '', MAX(d.trrd_nrodoc)) AS numero_documento,
            IF(modalidad = 2, NULL, MAX(d.trrd_fecemi)) AS fecha_documento,
            SUM(d.trrd_mpago1) AS monto_pago_sol, SUM(d.trrd_mpago2) AS monto_pago_dol,
-           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol
+           SUM(d.trrd_impret1) AS monto_retencion_sol, SUM(d.trrd_impret2) AS monto_retencion_dol,
+           IF(nquiebre = 2, IFNULL(ct.t_razon_social, ''), '') AS grupo
       FROM TRETENCIONES_VENTAS_DET d
       JOIN TRETENCIONES_VENTAS_CAB c ON c.trr_ccia = d.trrd_ccia AND c.trr_cperiodo = d.trrd_cperiodo AND c.trr_ncom = d.trrd_ncom
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
@@ -1602,7 +1691,10 @@ BEGIN
            'TOTAL GENERAL' AS VM_TOTAL_GENERAL, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento,
            x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
            IF(LP_MONEDA = '02', x.precio2, x.precio1) AS precio_unitario,
-           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor
+           x.signo * IF(LP_MONEDA = '02', x.valor2, x.valor1) AS valor,
+           x.c_cliente, x.fecha AS f_documento, x.signo * x.valor1 AS monto_mn, x.signo * x.valor2 AS monto_me, '' AS lote,
+           x.signo * x.total1 AS total_sol,
+           IF(ROW_NUMBER() OVER (PARTITION BY x.empresa, x.periodo, x.registro, x.tdoc ORDER BY x.c_articulo) = 1, 1, 0) AS tot_documentos
       FROM VW_TRVENTAS_LINEAS_VENDEDOR x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
       LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
@@ -1665,7 +1757,13 @@ BEGIN
     SELECT x.t_forma_pago, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
-           x.signo * x.total2 AS total_me
+           x.signo * x.total2 AS total_me,
+           (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_CCIA) AS empresa,
+           (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_CCIA) AS empresa_ruc, 'VENTAS POR CONDICION DE PAGO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.id_forma_pago AS forma_pago, x.t_forma_pago AS nom_forma_pago, x.signo * x.total1 AS monto_sol,
+           x.signo * x.total2 AS monto_dol, '' AS lote
       FROM VW_TRVENTAS_LINEAS_VENDEDOR x
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
@@ -1783,7 +1881,16 @@ BEGIN
            IFNULL(ct.t_razon_social, '') AS t_cliente, v.trv_femision AS fecha,
            CONCAT(IFNULL(d.tdoc_sigla, v.trv_tdoc), ' ', IFNULL(v.trv_sdoc, ''), '-', IFNULL(v.trv_ndoc, '')) AS documento,
            IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_cant, 0) AS cantidad, IFNULL(l.trvd_preun1, 0) AS precio_unitario,
-           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS valor_venta,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa_docu, 'PRODUCTOS VENDIDOS POR LOTE' AS titulo,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_fechas,
+           IFNULL(a.c_articulo, '') AS cod_articulo, IFNULL(a.t_articulo, '') AS nom_articulo, IFNULL(ct.c_ctacte, '') AS cod_cliente,
+           IFNULL(ct.t_razon_social, '') AS nom_cliente, IFNULL(NULLIF(v.trv_dircliente, ''), IFNULL(ct.t_direccion_ctacte, '')) AS direccion,
+           v.trv_femision AS f_documento, IFNULL(l.trvd_preun1, 0) AS precio,
+           IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IFNULL(l.trvd_vvta1, 0) AS neto_soles,
+           IFNULL((SELECT vd.t_vendedor FROM TVENDEDOR vd WHERE vd.id_vendedor = v.trv_idvendedor), '') AS vendededor
       FROM TRVENTAS_DET l
       JOIN TRVENTAS_CAB v ON v.trv_empresa = l.trvd_empresa AND v.trv_periodo = l.trvd_periodo AND v.trv_tipo = l.trvd_tipo
                          AND v.trv_registro = l.trvd_registro
@@ -1852,7 +1959,18 @@ BEGIN
     SELECT x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
-           x.signo * x.total2 AS total_me
+           x.signo * x.total2 AS total_me,
+           (SELECT e.emp_razonsocial FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa,
+           (SELECT e.emp_ruc FROM TEMPRESAS e WHERE e.emp_codigo = LP_CCIA) AS empresa_ruc, 'VENTAS POR CLINICA Y PRODUCTO' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           x.c_articulo AS cod_articulo, x.t_articulo AS nom_articulo, x.t_cliente AS nom_cliente,
+           IFNULL((SELECT c.c_numero_documento FROM TCTACTE c WHERE c.id_ctacte = x.id_entidad), '') AS ruc_cliente,
+           x.fecha AS f_documento, IFNULL((SELECT CONCAT(v.trv_sdocr, '-', v.trv_ndocr) FROM TRVENTAS_CAB v
+                                           WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro
+                                             AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc AND IFNULL(v.trv_ndocr, '') <> '' LIMIT 1), '') AS documento_referencia,
+           'S/' AS moneda, x.signo * x.valor1 AS neto, x.precio1 AS precio, x.signo * x.total1 AS total_sol,
+           x.signo * x.total2 AS total_dol, x.umd AS unidad, '' AS lote
       FROM VW_TRVENTAS_LINEAS x
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
@@ -2234,7 +2352,11 @@ BEGIN
            IFNULL(v.trv_coddet, '') AS detraccion_bienservicio, 'CUENTA' AS detraccion_titulo_cuenta, '' AS detraccion_cuenta,
            'MEDIO DE PAGO' AS detraccion_titulo_mediopago, '' AS detraccion_mediopago, 'PORCENTAJE' AS detraccion_titulo_porcentaje,
            0 AS detraccion_porcentaje, 'MONTO' AS detraccion_titulo_monto,
-           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR
+           0 AS detraccion_monto, '' AS cab_codigo_qr, '' AS QR,
+           IFNULL(e.emp_paginaweb, '') AS cab_web_electro, IFNULL(e.emp_ruc, '') AS cab_ruc_electro, '' AS cab_resolucion_electro,
+           IFNULL(v.trv_pigv, 0) AS porc_igv, IF(v.trv_moneda = '02', l.trvd_preun2, l.trvd_preun1) AS precio_unitario,
+           IFNULL((SELECT td.t_abreviatura FROM TCTACTE_TIPO_DOCUMENTO td WHERE td.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_doc_ctacte_abreviatura,
+           IFNULL(m.mnd_des, '') AS t_moneda
       FROM TRVENTAS_CAB v
       JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo
                          AND l.trvd_registro = v.trv_registro

@@ -1210,7 +1210,7 @@ BEGIN
     h AS (SELECT IFNULL(MAX(CASE WHEN c.n = 1 THEN c.t END), '') AS drubro01, IFNULL(MAX(CASE WHEN c.n = 2 THEN c.t END), '') AS drubro02, IFNULL(MAX(CASE WHEN c.n = 3 THEN c.t END), '') AS drubro03, IFNULL(MAX(CASE WHEN c.n = 4 THEN c.t END), '') AS drubro04, IFNULL(MAX(CASE WHEN c.n = 5 THEN c.t END), '') AS drubro05, IFNULL(MAX(CASE WHEN c.n = 6 THEN c.t END), '') AS drubro06, IFNULL(MAX(CASE WHEN c.n = 7 THEN c.t END), '') AS drubro07, IFNULL(MAX(CASE WHEN c.n = 8 THEN c.t END), '') AS drubro08, IFNULL(MAX(CASE WHEN c.n = 9 THEN c.t END), '') AS drubro09, IFNULL(MAX(CASE WHEN c.n = 10 THEN c.t END), '') AS drubro10 FROM c)
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'ESTRUCTURA REMUNERATIVA' AS titulo01,
            IFNULL(p.t_tipo_planilla, '') AS grupo_tipo_planilla, CONCAT('TOTAL ', IFNULL(p.t_tipo_planilla, '')) AS vm_total_glosa_tipo_planilla,
-           IF(LP_VER_RESUMEN = 1, 'RESUMEN', '') AS VM_ENCABEZADO_RESUMERN,
+           IF(LP_VER_RESUMEN = 1, 'RESUMEN', '') AS VM_ENCABEZADO_RESUMERN, '1' AS tipo_registro,
            w.c_trabajador AS ficha, w.t_trabajador AS nombre, IFNULL(w.t_centro_costo, '') AS centro_costo, IFNULL(w.t_unidad_operativa, '') AS unidad_negocio,
            h.*, SUM(CASE WHEN c.n = 1 THEN r.monto ELSE 0 END) AS nrubro01, SUM(CASE WHEN c.n = 2 THEN r.monto ELSE 0 END) AS nrubro02, SUM(CASE WHEN c.n = 3 THEN r.monto ELSE 0 END) AS nrubro03, SUM(CASE WHEN c.n = 4 THEN r.monto ELSE 0 END) AS nrubro04, SUM(CASE WHEN c.n = 5 THEN r.monto ELSE 0 END) AS nrubro05, SUM(CASE WHEN c.n = 6 THEN r.monto ELSE 0 END) AS nrubro06, SUM(CASE WHEN c.n = 7 THEN r.monto ELSE 0 END) AS nrubro07, SUM(CASE WHEN c.n = 8 THEN r.monto ELSE 0 END) AS nrubro08, SUM(CASE WHEN c.n = 9 THEN r.monto ELSE 0 END) AS nrubro09, SUM(CASE WHEN c.n = 10 THEN r.monto ELSE 0 END) AS nrubro10, IFNULL(SUM(r.monto), 0) AS total_importe
       FROM w
@@ -1365,7 +1365,8 @@ BEGIN
            IFNULL(tp.t_tipo_planilla, '') AS t_categoria_planilla, IFNULL(c.porcentaje_adelanto, 0) AS porcentaje_afectacion,
            IFNULL(k.t_tipo_concepto_planilla, '') AS t_tipo_concepto_planilla, d.monto_calculado_concepto_planilla AS valor_importe_concepto_planilla,
            (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS importe_ganancias,
-           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla
+           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla,
+           CONCAT(p.c_planilla, ' ', w.c_trabajador, ' ', w.t_trabajador) AS c_grupo_01, CONCAT(p.c_planilla, ' ', w.c_trabajador) AS c_grupo_02
       FROM TPLANILLAS_ADELANTOS_DET d
       JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
       JOIN TTRABAJADORES w ON w.id_trabajador = d.id_trabajador
