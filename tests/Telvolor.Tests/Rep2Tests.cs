@@ -56,11 +56,11 @@ namespace Telvolor.Tests
         [Fact]
         public void Libro_de_retenciones_de_cuarta_lista_los_recibos_por_honorarios_con_la_retencion()
         {
-            Sql("DELETE FROM TRCOMPRAS_CAB WHERE trc_empresa = '01' AND trc_periodo = '2093'");
-            Sql("INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc, trc_fecha, trc_femision, "
-                + "trc_moneda, trc_vventa1, trc_total1, trc_montoapagar1, trc_flag, trc_glosa, trc_fechacrea) VALUES "
-                + "('01', '2093', '01', '06000001', 2, '02', 'E093', '00000007', '2093-06-15', '2093-06-15', '01', 1500, 1500, 1380, 1, 'ASESORIA', '2093-06-15'), "
-                + "('01', '2093', '01', '06000002', 2, '01', 'F093', '00000008', '2093-06-16', '2093-06-16', '01', 500, 590, 590, 1, 'COMPRA', '2093-06-16')");
+            Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
+            Sql("INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha, rhp_id_ctacte, "
+                + "rhp_nombre, rhp_valor1, rhp_monto_ret1, rhp_total1, rhp_glosa, rhp_flag) VALUES "
+                + "('01', '2093', '06000001', '02', 'E093', '00000007', '2093-06-15', 2, 'ASESOR', 1500, 120, 1380, 'ASESORIA', 1), "
+                + "('01', '2093', '06000002', '02', 'E093', '00000008', '2093-06-16', 2, 'ASESOR', 500, 40, 460, 'ANULADO', 0)");
 
             DataTable libro = new BOCLogica().USP_LIBRO_RETENCIONES_4TA("01", "20930601", "20930630", string.Empty, 1, 1, "20930630");
 
@@ -69,7 +69,7 @@ namespace Telvolor.Tests
             Assert.Equal(1500m, Convert.ToDecimal(recibo["monto_bruto"]));
             Assert.Equal(120m, Convert.ToDecimal(recibo["retencion"]));
             Assert.Equal(1380m, Convert.ToDecimal(recibo["monto_neto"]));
-            Sql("DELETE FROM TRCOMPRAS_CAB WHERE trc_empresa = '01' AND trc_periodo = '2093'");
+            Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
         }
 
         [Fact]
