@@ -694,8 +694,10 @@ BEGIN
 END //
 
 -- nclase: 0 every kind, 1 sales, 2 purchases, 3 accounting.
+-- The sales screens hand their document combo's "type-series" key as codigo: its type is the part
+-- before the dash.
 CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_CONSULTA(
-    IN empresa CHAR(2), IN codigo VARCHAR(3), IN sigla VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT,
+    IN empresa CHAR(2), IN codigo VARCHAR(30), IN sigla VARCHAR(10), IN nomlike VARCHAR(100), IN norden INT,
     IN nclase INT, IN ver_blanco INT, IN cod_sunat VARCHAR(2))
 BEGIN
     SELECT empresa AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion,
@@ -708,7 +710,7 @@ BEGIN
            d.tdoc_mensaje_sunat, 1
       FROM TDOCUMENTOS d
      WHERE d.tdoc_empresa = empresa
-       AND (codigo IS NULL OR d.tdoc_codigo = codigo)
+       AND (codigo IS NULL OR d.tdoc_codigo = SUBSTRING_INDEX(codigo, '-', 1))
        AND (sigla IS NULL OR d.tdoc_sigla = sigla)
        AND (nomlike IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', nomlike, '%'))
        AND (cod_sunat IS NULL OR d.tdoc_sunat = cod_sunat)
@@ -5916,7 +5918,7 @@ BEGIN
     SELECT s.tdocs_empresa, s.tdocs_codigo, s.tdocs_serie, s.tdocs_numerador, IFNULL(d.tdoc_descripcion, '') AS tdocs_dcodigo,
            ROW_NUMBER() OVER (ORDER BY s.tdocs_codigo, s.tdocs_serie) AS tdocs_correlativo,
            s.tdocs_numerador AS tdocs_maximo_numerador_generado, s.tdocs_serie_predeterminada,
-           IF(s.tdocs_serie LIKE 'E%' OR s.tdocs_serie LIKE 'F%' OR s.tdocs_serie LIKE 'B%', 'ELECTRONICA', 'FISICA') AS tipo_serie
+           CONCAT(s.tdocs_codigo, '-', s.tdocs_serie) AS tipo_serie
       FROM TDOCUMENTOS_SERIES s
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = s.tdocs_empresa AND d.tdoc_codigo = s.tdocs_codigo
      WHERE s.tdocs_empresa = empresa AND (codigo IS NULL OR s.tdocs_codigo = codigo) AND (serie IS NULL OR s.tdocs_serie = serie)

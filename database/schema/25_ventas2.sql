@@ -35,7 +35,7 @@ CREATE TABLE IF NOT EXISTS TRVENTAS_CAB (
     trv_fechar                       DATETIME NULL,
     trv_aigv                         INT NULL,
     trv_iigv                         INT NULL,
-    trv_tipoconcepto                 VARCHAR(20) NULL,
+    trv_tipoconcepto                 VARCHAR(2) NULL,
     trv_flag                         INT NULL,
     trv_detraccion                   TINYINT(1) NULL,
     trv_numdet                       VARCHAR(250) NULL,
@@ -729,7 +729,7 @@ CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_UPDATE(
     IN trv_fechar DATETIME,
     IN trv_aigv INT,
     IN trv_iigv INT,
-    IN trv_tipoconcepto VARCHAR(20),
+    IN trv_tipoconcepto VARCHAR(2),
     IN trv_flag INT,
     IN trv_detraccion TINYINT(1),
     IN trv_numdet VARCHAR(250),
@@ -1034,7 +1034,24 @@ CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA_N(
     IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
     IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
 BEGIN
-    CALL USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(LP_EMPRESA, LP_CODIGO, LP_SIGLA, LP_DESCRIPCION, LP_ORDEN, LP_VER_BLANCO, LP_COD_SUNAT);
+    -- One row a series of each kind (tstdc_TipoSerie "type-series", the key the screens split and
+    -- number from); a kind with no series can't be numbered and stays out.
+    SELECT LP_EMPRESA AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion, 0 AS tdoc_escompra,
+           0 AS tdoc_escontable, 1 AS tdoc_activo, '' AS tdoc_sunat, '0' AS tdoc_uso_rcompra, '' AS tdoc_mensaje_sunat,
+           4 AS tstdc_lenserie, 8 AS tstdc_lennumero, '' AS tstdc_TipoSerie, '' AS tstdc_serie, '' AS tstdc_numerador, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT d.tdoc_empresa, d.tdoc_codigo, d.tdoc_sigla, d.tdoc_descripcion, d.tdoc_escompra, d.tdoc_escontable, d.tdoc_activo,
+           IFNULL(d.tdoc_sunat, ''), CAST(IFNULL(d.tdoc_uso_rcompra, 0) AS CHAR), IFNULL(d.tdoc_mensaje_sunat, ''),
+           4, 8, CONCAT(d.tdoc_codigo, '-', s.tdocs_serie), s.tdocs_serie, s.tdocs_numerador, 1
+      FROM TDOCUMENTOS d
+      JOIN TDOCUMENTOS_SERIES s ON s.tdocs_empresa = d.tdoc_empresa AND s.tdocs_codigo = d.tdoc_codigo
+     WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = LP_CODIGO)
+       AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+       AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN tdoc_descripcion ELSE tdoc_codigo END;
 END //
 
 -- The branches with their last sales number.

@@ -2159,12 +2159,14 @@ BEGIN
     CALL USP_TTRANSACCION_CONSULTA(LP_ID_TRANSAC, LP_COD_TRANSAC, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO, LP_C_TIPO_MOVIMIENTO, NULL);
 END //
 
--- The default series (else the first) of a kind of sales document (TDOCUMENTOS_SERIES).
-CREATE OR REPLACE PROCEDURE USP_RVENTAS_SERIE_DOCUMENTO_N(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(3))
+-- The series of a kind of sales document: the screens hand their combo's "type-series" key, whose
+-- series is the one chosen; a bare type gives its default series (else the first) of TDOCUMENTOS_SERIES.
+CREATE OR REPLACE PROCEDURE USP_RVENTAS_SERIE_DOCUMENTO_N(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(30))
 BEGIN
     SELECT s.tdocs_serie AS MAXIMO_NUMERO
       FROM TDOCUMENTOS_SERIES s
-     WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = lptipdocu
+     WHERE s.tdocs_empresa = lpempresa AND s.tdocs_codigo = SUBSTRING_INDEX(lptipdocu, '-', 1)
+       AND (LOCATE('-', lptipdocu) = 0 OR s.tdocs_serie = SUBSTRING_INDEX(lptipdocu, '-', -1))
      ORDER BY s.tdocs_serie_predeterminada DESC, s.tdocs_serie
      LIMIT 1;
 END //

@@ -102,7 +102,9 @@ namespace Presentacion.Facturacion
             else
                 TablaCabecera[0].trv_idglosa = Convert.ToInt32(Rutinas.ValorComboBox(cbGlosa));
 
-            TablaCabecera[0].trv_tdoc = Rutinas.ValorComboBox(cbTipDocumento);
+            // The combo's value is the "type-series" key; the document keeps the type (the load
+            // rebuilds the key from it and the series).
+            TablaCabecera[0].trv_tdoc = Rutinas.ValorComboBox(cbTipDocumento).Split('-')[0];
             // The stored register is month plus register number, and later code relies on the
             // layout: Substring(0, 2) is the month and Substring(2, 6) the number, for example
             // "03" + "000125" gives "03000125". A shorter value would make those Substring calls
