@@ -364,10 +364,11 @@ DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
 -- numero is the 6-digit number (or the whole 8-character key); numerodoclike matches the document
--- number and LP_SERIE_LIKE its series; fechaini and fechafin (yyyymmdd) bound the document date.
+-- number and LP_SERIE_LIKE its series; fechaini and fechafin (yyyymmdd) bound the document date;
+-- tipodocu may come as the register's "type-series" combo key, whose type is the part before the dash.
 CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_CONSULTA(
     IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
-    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(30),
     IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20),
     IN LP_SERIE_LIKE VARCHAR(20))
 BEGIN
@@ -549,7 +550,7 @@ BEGIN
        AND (NULLIF(fechaini, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
        AND (NULLIF(fechafin, '') IS NULL OR c.trv_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
        AND (NULLIF(entidad, '') IS NULL OR c.trv_entidad = entidad)
-       AND (NULLIF(tipodocu, '') IS NULL OR c.trv_tdoc = tipodocu)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trv_tdoc = SUBSTRING_INDEX(tipodocu, '-', 1))
        AND (NULLIF(serdocu, '') IS NULL OR c.trv_sdoc = serdocu)
        AND (NULLIF(numdocu, '') IS NULL OR c.trv_ndoc = numdocu)
        AND (NULLIF(idglosa, '') IS NULL OR c.trv_idglosa = idglosa)
@@ -1004,9 +1005,10 @@ BEGIN
 END //
 
 -- The sales documents kinds (ver_blanco = 1 puts a blank row first; LP_ORDEN = 2 orders by
--- description) with the default series of each and its last number.
+-- description) with the default series of each and its last number; LP_CODIGO may come as the
+-- register's "type-series" combo key, whose type is the part before the dash.
 CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(
-    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
+    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(30), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
     IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
 BEGIN
     SELECT LP_EMPRESA AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion, 0 AS tdoc_escompra,
@@ -1023,7 +1025,7 @@ BEGIN
                                                           WHERE x.tdocs_empresa = d.tdoc_empresa AND x.tdocs_codigo = d.tdoc_codigo
                                                           ORDER BY x.tdocs_serie_predeterminada DESC)
      WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
-       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = LP_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = SUBSTRING_INDEX(LP_CODIGO, '-', 1))
        AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
        AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
        AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)
