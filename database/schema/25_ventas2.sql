@@ -519,7 +519,7 @@ BEGIN
            (SELECT COUNT(*) FROM TRVENTAS_DET x WHERE x.trvd_empresa = c.trv_empresa AND x.trvd_periodo = c.trv_periodo AND x.trvd_tipo = c.trv_tipo AND x.trvd_registro = c.trv_registro) AS ContarProductos,
            IFNULL(m.c_moneda_sunat, '') AS c_moneda_sunat,
            IFNULL(d.tdoc_sunat, '') AS tipo_documento_sunat,
-           CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS ndoc_formato_sunat,
+           c.trv_ndoc AS ndoc_formato_sunat,
            c.trv_fecha_envio_sunat AS trv_fecha_envio_sunat,
            c.trv_fecha_aprobacion_sunat AS trv_fecha_aprobacion_sunat,
            c.trv_fecha_envio_baja_sunat AS trv_fecha_envio_baja_sunat,

@@ -114,7 +114,7 @@ END //
 CREATE PROCEDURE sunat.USP_venta_resumen_boletas_DIA(IN empresa CHAR(3), IN fecha_emision DATE)
 BEGIN
     SELECT c.trv_empresa, c.trv_periodo, c.trv_tipo, c.trv_registro, c.trv_sdoc, c.trv_ndoc,
-           CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS ndoc_formato_sunat, c.trv_femision, c.trv_moneda,
+           c.trv_ndoc AS ndoc_formato_sunat, c.trv_femision, c.trv_moneda,
            IFNULL(m.c_moneda_sunat, '') AS c_moneda_sunat,
            c.trv_vventa1, c.trv_igv1, c.trv_total1, c.trv_vventa2, c.trv_igv2, c.trv_total2,
            IFNULL(ct.c_ctacte, '') AS detctacta_codigo, IFNULL(ct.t_razon_social, '') AS detctacta_nombre,
