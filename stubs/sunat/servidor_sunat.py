@@ -89,7 +89,8 @@ def leer_documento(nombre_zip, contenido, ruc_usuario=None):
             raise Rechazo("2335", "La firma digital esta incompleta: falta " + ruta)
     ident = raiz.find("cbc:ID", NS)
     ident = (ident.text or "").strip() if ident is not None else ""
-    esperado = "-".join(partes[2:])
+    # A summary's or voiding's ID keeps its kind (RC-20240115-1); a document's is series-number.
+    esperado = "-".join(partes[1:] if tipo in ("RA", "RC") else partes[2:])
     if ident != esperado:
         raise Rechazo("1034", "El ID del comprobante " + ident + " no coincide con el nombre del archivo " + esperado)
     rucs = {(n.text or "").strip() for n in raiz.iter("{%s}ID" % NS["cbc"])}

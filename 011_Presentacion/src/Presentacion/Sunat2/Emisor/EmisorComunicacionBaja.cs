@@ -147,11 +147,10 @@ namespace Presentacion.Sunat2.Emisor
                 }
 
                 // 6) Llamar sendSummary
-                bool esBeta = string.Equals(cfg.esc_ambiente, "PRU", StringComparison.OrdinalIgnoreCase);
-                // SUNAT Resumen Diario usa el servicio '/billService' común (no ol-ti-itemision-otroscpe-gem)
-                string endpoint = esBeta
-                    ? "https://e-beta.sunat.gob.pe/ol-ti-itcpfegem-beta/billService"
-                    : "https://e-factura.sunat.gob.pe/ol-ti-itcpfegem/billService";
+                // The summaries' service of the company's environment (sunat.servicio_web_sunat).
+                BE_servicio_web_sunat ep = LN_servicio_web_sunat.getEndpointOtrosCpe(cfg.esc_empresa, cfg.esc_ambiente);
+                if (ep == null) { res.Estado = "X"; res.MensajeError = "No hay endpoint OTROS configurado."; return res; }
+                string endpoint = ep.GetUrlCompleta(null);
                 // SOL login is the RUC followed by the SOL user, for example RUC 20123456789 and
                 // user MODDATOS give 20123456789MODDATOS.
                 string usuario = emp.Emp_ruc + cfg.esc_usuario_sol;
@@ -271,12 +270,10 @@ namespace Presentacion.Sunat2.Emisor
                     return res;
                 }
 
-                bool esBeta = string.Equals(cfg.esc_ambiente, "PRU", StringComparison.OrdinalIgnoreCase);
-                // The status query uses a different service path than the sendSummary call above;
-                // both follow the environment code, where "PRU" selects beta.
-                string endpoint = esBeta
-                    ? "https://e-beta.sunat.gob.pe/ol-ti-itemision-otroscpe-gem-beta/billService"
-                    : "https://e-factura.sunat.gob.pe/ol-ti-itemision-otroscpe-gem/billService";
+                // The status query asks the OTROS service of the company's environment.
+                BE_servicio_web_sunat ep = LN_servicio_web_sunat.getEndpointOtrosCpe(cfg.esc_empresa, cfg.esc_ambiente);
+                if (ep == null) { res.Estado = "X"; res.MensajeError = "No hay endpoint OTROS configurado."; return res; }
+                string endpoint = ep.GetUrlCompleta(null);
                 string usuario = emp.Emp_ruc + cfg.esc_usuario_sol;
                 string clave = cfg.esc_clave_sol;
 

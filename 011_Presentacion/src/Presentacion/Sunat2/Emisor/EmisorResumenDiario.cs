@@ -125,10 +125,11 @@ namespace Presentacion.Sunat2.Emisor
                         b.trv_empresa, b.trv_periodo, b.trv_tipo, b.trv_registro, out msg);
                 }
 
-                // 7) Determinar endpoint segun ambiente
-                string url = string.Equals(cfg.esc_ambiente, "PRU", StringComparison.OrdinalIgnoreCase)
-                    ? "https://e-beta.sunat.gob.pe/ol-ti-itemision-otroscpe-gem-beta/billService"
-                    : "https://e-factura.sunat.gob.pe/ol-ti-itemision-otroscpe-gem/billService";
+                // 7) Determinar endpoint segun ambiente: the OTROS service of the company's
+                // environment (sunat.servicio_web_sunat), the one ConsultarTicket asks too.
+                var ep = CapaLogicaNegocio.LN_servicio_web_sunat.getEndpointOtrosCpe(cfg.esc_empresa, cfg.esc_ambiente);
+                if (ep == null) { res.Estado = "X"; res.MensajeError = "No hay endpoint OTROS configurado."; return res; }
+                string url = ep.GetUrlCompleta(null);
 
                 string usuario = emp.Emp_ruc + cfg.esc_usuario_sol;
                 string clave = cfg.esc_clave_sol;
