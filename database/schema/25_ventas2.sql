@@ -421,7 +421,7 @@ BEGIN
            '' AS trv_ddestino,
            c.trv_fechar AS trv_fechar,
            IFNULL(c.trv_idglosa, 0) AS trv_idglosa,
-           IFNULL(g.gls_glosa, '') AS trv_didglosa,
+           CAST(IFNULL(c.trv_idglosa, 0) AS CHAR) AS trv_didglosa,
            '' AS trv_dtipocompra,
            IFNULL(ct.c_numero_documento, '') AS trv_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trv_siglamoneda,
