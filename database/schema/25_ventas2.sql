@@ -1642,7 +1642,7 @@ END //
 
 -- The sales ledger (frmReporteRegistroVentas, crdRegistroVentas) between two dates (yyyymmdd):
 -- lp_serie_documento, lp_id_detalle (customer code) and lp_tip_docu narrow it; lp_moneda keeps one
--- currency; lp_nestado 1 keeps the valid documents and 2 the voided ones (printed with no amounts);
+-- currency; lp_nestado 1 keeps all, 2 the valid documents and 3 the voided ones (printed with no amounts);
 -- lp_nquiebre groups by document kind (1) or by series (2); lp_norden 2 orders by document number,
 -- else by date; amounts are in soles, otra_moneda the dollar total of dollar documents.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
@@ -1687,8 +1687,8 @@ BEGIN
        AND (NULLIF(lp_id_detalle, '') IS NULL OR ct.c_ctacte = lp_id_detalle)
        AND (NULLIF(lp_tip_docu, '') IS NULL OR c.trv_tdoc = lp_tip_docu)
        AND (NULLIF(lp_moneda, '') IS NULL OR c.trv_moneda = lp_moneda)
-       AND (IFNULL(lp_nestado, 0) NOT IN (1, 2) OR (lp_nestado = 1 AND IFNULL(c.trv_flag, 1) = 1)
-            OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) <> 1))
+       AND (IFNULL(lp_nestado, 0) NOT IN (2, 3) OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) = 1)
+            OR (lp_nestado = 3 AND IFNULL(c.trv_flag, 1) <> 1))
      ORDER BY grupo, CASE WHEN lp_norden = 2 THEN CONCAT(c.trv_sdoc, c.trv_ndoc) END, c.trv_fecha, c.trv_sdoc, c.trv_ndoc;
 END //
 
