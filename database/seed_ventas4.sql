@@ -15,3 +15,16 @@ SELECT '01', '20', v.id_vendedor, '0' FROM TVENDEDOR v WHERE v.ccia = '01';
 INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, id_tipo_articulo, c_tarcodigo, id_unidad_medida, c_rubro_ingreso, rubro_ventas, f_estado)
 SELECT '01', 'ART001', 'PRODUCTO DEMO', 1, 'M', 1, '01', '01', 1 FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM TARTICULO WHERE c_articulo = 'ART001');
+
+-- The kinds of register of the point of sale (frmRegistroCotizacionPuntoVenta): its quotes ("001"), which
+-- it converts into orders ("002").
+INSERT IGNORE INTO TTIPO_RPEDIDO (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '001', 'COT', 'COTIZACIONES', 1),
+('01', '002', 'PED', 'PEDIDOS', 1);
+
+-- The opening stock of the article to sell in the main warehouse (an entry, kind 01, of 2000), so the
+-- order screen finds its stock when it loads an order's lines.
+INSERT IGNORE INTO TRALMACEN_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_estado, inc_idalmacen, inc_fecha)
+VALUES ('01', '2000', '01', '01000001', 'E', 1, 1, '2000-01-02');
+INSERT IGNORE INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_altotitmmn)
+SELECT '01', '2000', '01', '01000001', 1, a.id_articulo, 100, 5000 FROM TARTICULO a WHERE a.c_articulo = 'ART001';

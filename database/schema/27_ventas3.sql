@@ -513,6 +513,7 @@ END //
 -- The headers asked for with their customer, reference customer, payment, cost centre, currency,
 -- salesman and local; the sales document made from them (TRVENTAS_CAB.trv_serie_pedido /
 -- trv_numero_pedido hold the order's period+kind and number). Columns nobody records are NULL.
+-- pinc_registro is the whole key or, beside the month, the 6-digit number the screen lists.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TRPEDIDO_CAB(
     IN pinc_empresa VARCHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2),
     IN pinc_registro VARCHAR(8), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT,
@@ -552,7 +553,7 @@ BEGIN
        AND (pinc_periodo IS NULL OR c.inc_periodo = pinc_periodo)
        AND (pinc_tipo IS NULL OR c.inc_tipo = pinc_tipo)
        AND (pinc_mes IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
-       AND (pinc_registro IS NULL OR c.inc_registro = pinc_registro)
+       AND (pinc_registro IS NULL OR c.inc_registro = pinc_registro OR SUBSTRING(c.inc_registro, 3) = pinc_registro)
        AND (pinc_fechaini IS NULL OR c.inc_fecha >= pinc_fechaini)
        AND (pinc_fechafin IS NULL OR c.inc_fecha <= pinc_fechafin)
        AND (pinc_identidad IS NULL OR c.inc_identidad = pinc_identidad)
@@ -1924,7 +1925,7 @@ BEGIN
 END //
 
 -- Makes the sales document of an order (LP_PERIODO, LP_TIPO, LP_REGISTRO): kind, series and number
--- LP_TIPO_DOC_VENTA, _SERIE_, _NUMERO_, dated LP_FECHA, accounting concept LP_CONCEPTO_CONTABLE,
+-- LP_TIPO_DOC_VENTA, _SERIE_, _NUMERO_ (else the series' next), dated LP_FECHA, accounting concept LP_CONCEPTO_CONTABLE,
 -- detraction code LP_C_DETRACCION; in the first kind of sales register that has a sub-journal
 -- (001 when none), under LP_REGISTRO_VENTA or else the next number of the date's month. The sale
 -- keeps the order's key (trv_serie_pedido = period and kind, trv_numero_pedido = register), which
@@ -1954,6 +1955,15 @@ BEGIN
         CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.trv_registro, 3) AS UNSIGNED)) FROM TRVENTAS_CAB v
                                    WHERE v.trv_empresa = LP_EMPRESA AND v.trv_periodo = vPeriodo AND v.trv_tipo = vTipo
                                      AND LEFT(v.trv_registro, 2) = vMes), 0) + 1, 6, '0'))));
+    -- with no document number given, the next one of the series' numerator, which then keeps it
+    IF NULLIF(LP_NUMERO_DOC_VENTA, '') IS NULL THEN
+        SELECT LPAD(CAST(IFNULL(NULLIF(s.tdocs_numerador, ''), '0') AS UNSIGNED) + 1,
+                    GREATEST(LENGTH(IFNULL(NULLIF(s.tdocs_numerador, ''), '0')), 8), '0') INTO LP_NUMERO_DOC_VENTA
+          FROM TDOCUMENTOS_SERIES s
+         WHERE s.tdocs_empresa = LP_EMPRESA AND s.tdocs_codigo = LP_TIPO_DOC_VENTA AND s.tdocs_serie = LP_SERIE_DOC_VENTA;
+        UPDATE TDOCUMENTOS_SERIES s SET s.tdocs_numerador = LP_NUMERO_DOC_VENTA
+         WHERE s.tdocs_empresa = LP_EMPRESA AND s.tdocs_codigo = LP_TIPO_DOC_VENTA AND s.tdocs_serie = LP_SERIE_DOC_VENTA;
+    END IF;
 
     INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo,
         trvd_cant, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte,

@@ -117,3 +117,87 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The warranty glosses a quote or order may carry (frmRegistroCotizacionPuntoVenta's combo).
+CREATE TABLE IF NOT EXISTS TGLOSA_GARANTIAS (
+    ggl_id          INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ggl_codigo      VARCHAR(10) NOT NULL DEFAULT '',
+    ggl_descripcion VARCHAR(500) NOT NULL DEFAULT '',
+    ggl_activo      TINYINT(1) NOT NULL DEFAULT 1
+);
+
+DELIMITER //
+
+-- One warranty gloss (pggl_id) or all of them.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_tglosa_garantias(IN pggl_id INT)
+BEGIN
+    SELECT g.ggl_id, g.ggl_codigo, g.ggl_descripcion, g.ggl_activo
+      FROM TGLOSA_GARANTIAS g
+     WHERE (pggl_id IS NULL OR g.ggl_id = pggl_id)
+     ORDER BY g.ggl_codigo;
+END //
+
+DELIMITER ;
+
+-- Price lists of articles by period (yyyymm) and customer category, and the price list each customer
+-- buys at: the sale, quote and consumption screens take an article's price from them when there is
+-- one (else the price is typed).
+CREATE TABLE IF NOT EXISTS TLISTA_PRECIO_ARTICULO (
+    id_lista_precio     INT NOT NULL,
+    c_periodo           CHAR(6) NOT NULL,
+    id_articulo         INT NOT NULL,
+    id_ctacte_categoria INT NOT NULL DEFAULT 0,
+    precio_mn           DECIMAL(18,6) NOT NULL DEFAULT 0,
+    precio_me           DECIMAL(18,6) NOT NULL DEFAULT 0,
+    n_escala1           DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_escala2           DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_escala3           DECIMAL(18,4) NOT NULL DEFAULT 0,
+    n_escala4           DECIMAL(18,4) NOT NULL DEFAULT 0,
+    PRIMARY KEY (id_lista_precio, c_periodo, id_articulo, id_ctacte_categoria)
+);
+
+CREATE TABLE IF NOT EXISTS TREL_CTACTE_TP_LISTA_PRECIO (
+    trl_empresa        CHAR(2) NOT NULL,
+    trl_idctacte       INT NOT NULL,
+    trl_id_listaprecio INT NOT NULL,
+    PRIMARY KEY (trl_empresa, trl_idctacte, trl_id_listaprecio)
+);
+
+DELIMITER //
+
+-- The prices of an article (id or code) in a list (LP_ID_REGISTRO) and period (LP_PERIODO + LP_MES),
+-- for a customer category when given; LP_T_CAMBIO and LP_ID_CTACTE are not needed to read them.
+CREATE OR REPLACE PROCEDURE USP_CONSULTA_LISTA_PRECIO_ARTICULO(
+    IN LP_ID_REGISTRO VARCHAR(10), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_ARTICULO VARCHAR(10),
+    IN LP_C_ARTICULO VARCHAR(30), IN LP_ID_CTACTE_CATEG VARCHAR(10), IN LP_ID_CTACTE VARCHAR(10),
+    IN LP_T_CAMBIO DECIMAL(18,6), IN LP_ID_TIPO_ARTICULO INT)
+BEGIN
+    SELECT l.id_lista_precio, l.id_articulo, a.c_articulo, a.t_articulo, l.c_periodo, l.precio_mn, l.precio_me,
+           l.id_ctacte_categoria, '' AS t_ctacte_categoria, l.n_escala1, l.n_escala2, l.n_escala3, l.n_escala4,
+           CONCAT(l.id_lista_precio, '-', l.c_periodo, '-', l.id_articulo, '-', l.id_ctacte_categoria) AS uClavePrincipal,
+           CONCAT(SUBSTRING(l.c_periodo, 5, 2), '/', LEFT(l.c_periodo, 4)) AS t_periodo
+      FROM TLISTA_PRECIO_ARTICULO l
+      JOIN TARTICULO a ON a.id_articulo = l.id_articulo
+     WHERE (LP_ID_REGISTRO IS NULL OR l.id_lista_precio = LP_ID_REGISTRO)
+       AND (LP_PERIODO IS NULL OR l.c_periodo = CONCAT(LP_PERIODO, IFNULL(LP_MES, SUBSTRING(l.c_periodo, 5, 2))))
+       AND (LP_ID_ARTICULO IS NULL OR l.id_articulo = LP_ID_ARTICULO)
+       AND (LP_C_ARTICULO IS NULL OR a.c_articulo = LP_C_ARTICULO)
+       AND (LP_ID_CTACTE_CATEG IS NULL OR l.id_ctacte_categoria = LP_ID_CTACTE_CATEG)
+       AND (LP_ID_TIPO_ARTICULO IS NULL OR a.id_tipo_articulo = LP_ID_TIPO_ARTICULO)
+     ORDER BY l.c_periodo DESC, l.id_lista_precio;
+END //
+
+-- The price lists of a customer (or the customers of a list).
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TREL_CTACTE_TP_LISTA_PRECIO(
+    IN ptrl_empresa VARCHAR(2), IN ptrl_idctacte INT, IN ptrl_id_listaprecio INT)
+BEGIN
+    SELECT r.trl_empresa, r.trl_idctacte, r.trl_id_listaprecio, IFNULL(c.c_numero_documento, '') AS c_numero_documento,
+           IFNULL(c.t_razon_social, '') AS t_razon_social, IFNULL(c.c_ctacte, '') AS c_ctacte
+      FROM TREL_CTACTE_TP_LISTA_PRECIO r
+      LEFT JOIN TCTACTE c ON c.id_ctacte = r.trl_idctacte
+     WHERE (ptrl_empresa IS NULL OR r.trl_empresa = ptrl_empresa)
+       AND (ptrl_idctacte IS NULL OR r.trl_idctacte = ptrl_idctacte)
+       AND (ptrl_id_listaprecio IS NULL OR r.trl_id_listaprecio = ptrl_id_listaprecio);
+END //
+
+DELIMITER ;
