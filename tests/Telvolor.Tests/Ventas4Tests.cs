@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
@@ -11,7 +12,8 @@ namespace Telvolor.Tests
     /// The sales register's numbering by series (frmRegistroVentas, frmGeneraVentaPorPedidos: the
     /// document combo's "type-series" key, the series and next number it gives) and the daily summary
     /// of boletas sent to SUNAT (FrmResumenDiario), through their business and data code, against the
-    /// database test.sh starts. The summaries they write belong to company 74.
+    /// database test.sh starts; an order made a sale with no number given takes its series' next one.
+    /// What they write belongs to company 74.
     /// </summary>
     public class Ventas4Tests
     {
@@ -54,6 +56,38 @@ namespace Telvolor.Tests
             BE_venta_resumen_sunat leido = LN_venta_resumen_sunat.getListar("74", "2074", "A", dia, dia).Single(r => r.vrs_correlativo == correlativo);
             Assert.Equal("T-74", leido.vrs_ticket);
             Assert.Equal((int.Parse(correlativo) + 1).ToString("000"), LN_venta_resumen_sunat.getSiguienteCorrelativo("74", "2074", dia));
+        }
+            [Fact]
+        public void Pedido_hecho_venta_sin_numero_toma_el_siguiente_de_su_serie()
+        {
+            var ocapa = new BOCLogica();
+            Assert.True(ocapa.USP_TDOCUMENTOS_SERIES_UPDATE(new BindingList<Tdocumentos_series>
+                { new Tdocumentos_series { tdocs_empresa = "74", tdocs_codigo = "01", tdocs_serie = "F074", tdocs_numerador = "00000041" } },
+                new BindingList<Tdocumentos_series>()), ocapa.SqlError);
+            var pedido = new ENT_trpedido_cab
+            {
+                inc_empresa = "74", inc_periodo = "2074", inc_tipo = "002", inc_registro = "03000001", inc_fecha = new DateTime(2074, 3, 9),
+                inc_identidad = 1, inc_idformapago = 1, inc_almon = "01", inc_alclc = "V", inc_altc = 3.5m, inc_igv = 18m, inc_afecto = true,
+                inc_vvalor = 100m, inc_vigv = 18m, inc_vtotal = 118m, inc_glosa = "PEDIDO 74", inc_estado = true, inc_usuario_edita = "ADMIN"
+            };
+            var linea = new ENT_trpedido_det { ind_empresa = "74", ind_periodo = "2074", ind_tipo = "002", ind_registro = "03000001", ind_item = 1,
+                ind_idarticulo = 1, ind_cantidad = 1m, ind_precio = 100m, ind_vbruto = 100m, ind_vventa = 100m, ind_vigv = 18m, ind_vtotal = 118m };
+            LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _);
+            Assert.True(LN_trpedido_cab.setInsertartrpedido(new List<ENT_trpedido_cab> { pedido }, new List<ENT_trpedido_det> { linea }, out int _));
+
+            var generar = new ENT_trpedido_cab
+            {
+                inc_empresa = "74", inc_periodo = "2074", inc_tipo = "002", inc_registro = "03000001", cotizacion_rventatdoc = "01",
+                cotizacion_rventasdoc = "F074", codigo_concepto_contable = "20", inc_fecha = new DateTime(2074, 3, 10)
+            };
+            Assert.True(LN_trpedido_cab.setGeneraVentas(generar, out int _));
+            ENT_trpedido_cab facturado = LN_trpedido_cab.getListartrpedido_cab("74", "2074", "002", "03", "000001", null, null, null, null, null, null)[0];
+            Assert.Equal("00000042", facturado.cotizacion_rventandoc);
+            Assert.Equal("00000042", ocapa.USP_TDOCUMENTOS_SERIES_CONSULTA("74", "01", "F074", 0)[0].tdocs_numerador);
+
+            var venta = new Trventas_cab { trv_empresa = "74", trv_periodo = facturado.rventa_periodo, trv_tipo = facturado.rventa_tipo, trv_registro = facturado.rventa_registro };
+            Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
+            Assert.True(LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _));
         }
     }
 }
