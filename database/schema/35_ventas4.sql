@@ -201,3 +201,67 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The lines of a customer's dispatch guides (warehouse exits carrying a guide, SUNAT kind 09) not yet
+-- invoiced, for the sales register to invoice (frm_seleccionagrmafacturar): by warehouse code, guide
+-- dates (yyyymmdd), customer id, guide series and number. A guide line is invoiced once a sales line
+-- names its guide (trvd_ctipdoc/cserdoc/cnumdoc). The price is the article's latest list price in the
+-- currency asked for (LP_MONEDA; 0 when it has none); the selection box starts unticked.
+CREATE OR REPLACE PROCEDURE USP_FACTURAGUIA(
+    IN lpempresa CHAR(2), IN lpalmacen VARCHAR(10), IN lpfechaguiaini VARCHAR(10), IN lpfechaguiafin VARCHAR(10),
+    IN lp_iddetalle VARCHAR(15), IN lpnumeroguia VARCHAR(20), IN lpserieguia VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_TCAMBIO DECIMAL(18,6), IN LP_SERIE_PEDIDO VARCHAR(20), IN LP_NUMERO_PEDIDO VARCHAR(20))
+BEGIN
+    SELECT x.*, ROUND(x.precio_unitario * x.trvd_cant, 2) AS valor_bruto, ROUND(x.precio_unitario * x.trvd_cant, 2) AS valor
+      FROM (
+        SELECT 0 AS selecciona, DATE_FORMAT(c.inc_fecha, '%d/%m/%Y') AS d_femisiondoc,
+               CONCAT(IFNULL(ct.c_ctacte, ''), ' ', IFNULL(ct.t_ctacte, '')) AS detalle, '' AS lanvinex_3a,
+               '' AS serie_numero_pedido, '' AS serie_pedido, '' AS numero_pedido,
+               IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(v.id_vendedor, 0) AS id_vendedor,
+               a.c_articulo AS cod_articulo, a.t_articulo AS des_articulo, a.t_articulo AS trvd_t_articulo,
+               IFNULL(u.c_unidad_medida, '') AS cod_unidad_medida, a.id_unidad_medida AS idumd, d.ind_idarticulo AS idarticulo,
+               IFNULL(l.lot_c_lote, '') AS lote, 0 AS id_ubicacion, '' AS c_ubicacion, '' AS t_ubicacion,
+               IFNULL(al.c_almacen, '') AS trvd_calmacen, IFNULL(al.t_almacen, '') AS trvd_talmacen, c.inc_idalmacen AS trvd_idalmacen,
+               d.ind_cantidad AS trvd_cant, IFNULL(c.inc_idconcepto, 0) AS id_transaccion, '' AS c_transaccion, '' AS trv_t_transaccion,
+               IFNULL(fp.id_forma_pago, 0) AS id_forma_pago, IFNULL(fp.c_forma_pago, '') AS c_forma_pago, IFNULL(fp.t_forma_pago, '') AS t_forma_pago,
+               IFNULL(ct.t_direccion_ctacte, '') AS direccion_cliente, IFNULL(ct.t_direccion_entrega, '') AS lugar_entrega,
+               '' AS o_compra_cliente, a.c_rubro_ingreso AS rubro_3a, a.c_rubro_ingreso AS trvd_rubro,
+               IFNULL(r.tvrb_descripcion, '') AS drubro,
+               IFNULL((SELECT IF(LP_MONEDA = '02', p.precio_me, p.precio_mn) FROM TLISTA_PRECIO_ARTICULO p
+                        WHERE p.id_articulo = d.ind_idarticulo ORDER BY p.c_periodo DESC LIMIT 1), 0) AS precio_lista,
+               0 AS porc_dcto,
+               IFNULL((SELECT IF(LP_MONEDA = '02', p.precio_me, p.precio_mn) FROM TLISTA_PRECIO_ARTICULO p
+                        WHERE p.id_articulo = d.ind_idarticulo ORDER BY p.c_periodo DESC LIMIT 1), 0) AS precio_unitario,
+               0 AS monto_descuento, 0 AS dcto_financiero_1, '' AS c_cuenta, '' AS t_cuenta, d.ind_glosa AS obs_item,
+               d.ind_glosa AS trvd_observ, NULL AS f_vencimiento, '' AS t_f_vencimiento, a.c_tarcodigo, 0 AS trvd_id_movalmdet,
+               c.inc_tdoc AS trvd_ctipdoc, c.inc_sdoc AS trvd_cserdoc, c.inc_ndoc AS trvd_cnumdoc
+          FROM tralmacen_det d
+          JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
+                              AND c.inc_registro = d.ind_registro
+          JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+          LEFT JOIN TDOCUMENTOS dg ON dg.tdoc_empresa = c.inc_empresa AND dg.tdoc_codigo = c.inc_tdoc
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
+          LEFT JOIN TVENDEDOR v ON v.id_vendedor = ct.id_vendedor
+          LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = ct.id_forma_pago
+          LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+          LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
+          LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
+          LEFT JOIN TVENTASRUBROSINGRESO r ON r.tvrb_empresa = c.inc_empresa AND r.tvrb_codigo = a.c_rubro_ingreso
+         WHERE c.inc_empresa = lpempresa AND c.inc_estado = 1 AND c.inc_tipo_movimiento = 'S'
+           AND IFNULL(c.inc_ndoc, '') <> '' AND (c.inc_tdoc = '09' OR dg.tdoc_sunat = '09')
+           AND (lpalmacen IS NULL OR al.c_almacen = lpalmacen)
+           AND (lpfechaguiaini IS NULL OR c.inc_fecha >= lpfechaguiaini)
+           AND (lpfechaguiafin IS NULL OR c.inc_fecha <= lpfechaguiafin)
+           AND (lp_iddetalle IS NULL OR c.inc_identidad = lp_iddetalle)
+           AND (lpnumeroguia IS NULL OR c.inc_ndoc = lpnumeroguia)
+           AND (lpserieguia IS NULL OR c.inc_sdoc = lpserieguia)
+           AND NOT EXISTS (SELECT 1 FROM TRVENTAS_DET vd
+                            WHERE vd.trvd_empresa = c.inc_empresa AND vd.trvd_ctipdoc = c.inc_tdoc
+                              AND vd.trvd_cserdoc = c.inc_sdoc AND vd.trvd_cnumdoc = c.inc_ndoc)
+      ) x
+     ORDER BY x.trvd_cserdoc, x.trvd_cnumdoc, x.cod_articulo;
+END //
+
+DELIMITER ;
