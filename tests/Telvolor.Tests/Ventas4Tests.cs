@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Data;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
@@ -12,7 +13,8 @@ namespace Telvolor.Tests
     /// The sales register's numbering by series (frmRegistroVentas, frmGeneraVentaPorPedidos: the
     /// document combo's "type-series" key, the series and next number it gives) and the daily summary
     /// of boletas sent to SUNAT (FrmResumenDiario), through their business and data code, against the
-    /// database test.sh starts; an order made a sale with no number given takes its series' next one.
+    /// database test.sh starts; an order made a sale with no number given takes its series' next one;
+    /// a dispatch guide is offered to invoice until a sale names it.
     /// What they write belongs to company 74.
     /// </summary>
     public class Ventas4Tests
@@ -88,6 +90,45 @@ namespace Telvolor.Tests
             var venta = new Trventas_cab { trv_empresa = "74", trv_periodo = facturado.rventa_periodo, trv_tipo = facturado.rventa_tipo, trv_registro = facturado.rventa_registro };
             Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
             Assert.True(LN_trpedido_cab.setEliminartrpedido(new List<ENT_trpedido_cab> { pedido }, out int _));
+        }
+            static T SinNulos<T>(T entidad)
+        {
+            foreach (var propiedad in typeof(T).GetProperties())
+                if (propiedad.PropertyType == typeof(string) && propiedad.CanWrite && propiedad.GetValue(entidad) == null)
+                    propiedad.SetValue(entidad, string.Empty);
+            return entidad;
+        }
+
+        [Fact]
+        public void Guia_de_despacho_se_ofrece_a_facturar_hasta_que_una_venta_la_nombra()
+        {
+            var guia = new ENT_tralmacen_cab
+            {
+                inc_empresa = "74", inc_periodo = "2074", inc_tipo = "02", inc_registro = "04000001", inc_tipo_movimiento = "S",
+                inc_idconcepto = 1, inc_fecha = new DateTime(2074, 4, 3), inc_idalmacen = 1, inc_almon = "01", inc_estado = 1,
+                inc_tdoc = "09", inc_sdoc = "T074", inc_ndoc = "00000007", inc_identidad = 1
+            };
+            var linea = new ENT_tralmacen_det { ind_empresa = "74", ind_periodo = "2074", ind_tipo = "02", ind_registro = "04000001", ind_item = 1,
+                ind_idarticulo = 1, ind_cantidad = 4 };
+            LN_tralmacen_cab.setEliminartralmacen(new List<ENT_tralmacen_cab> { guia }, out int _);
+            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { guia }, new List<ENT_tralmacen_det> { linea }, out _));
+
+            var ocapa = new BOCLogica();
+            DataTable porFacturar = ocapa.USP_FACTURAGUIA("74", string.Empty, "20740401", "20740430", "1", "00000007", "T074", "01", 3.5m, string.Empty, string.Empty);
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            DataRow fila = Assert.Single(porFacturar.Rows.Cast<DataRow>());
+            Assert.Equal(4m, Convert.ToDecimal(fila["trvd_cant"]));
+            Assert.Equal("T074", fila["trvd_cserdoc"]);
+
+            var venta = SinNulos(new Trventas_cab { trv_empresa = "74", trv_periodo = "2074", trv_tipo = "001", trv_registro = "04000001", trv_tdoc = "01",
+                trv_sdoc = "F074", trv_ndoc = "00000070", trv_moneda = "01", trv_tcambio = 3.5m, trv_tipoconcepto = "20", CORRELATIVO = "0" });
+            var vendida = SinNulos(new Trventas_det { trvd_empresa = "74", trvd_periodo = "2074", trvd_tipo = "001", trvd_registro = "04000001", trvd_nroitm = "0001",
+                trvd_idarticulo = 1, trvd_cant = 4, trvd_ctipdoc = "09", trvd_cserdoc = "T074", trvd_cnumdoc = "00000007" });
+            Assert.True(ocapa.USP_TRVENTAS_CAB_UPDATE(new List<Trventas_cab> { venta }, new List<Trventas_det> { vendida }, null, null), ocapa.SqlError);
+            Assert.Empty(ocapa.USP_FACTURAGUIA("74", string.Empty, "20740401", "20740430", "1", "00000007", "T074", "01", 3.5m, string.Empty, string.Empty).Rows);
+
+            Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
+            Assert.True(LN_tralmacen_cab.setEliminartralmacen(new List<ENT_tralmacen_cab> { guia }, out int _));
         }
     }
 }
