@@ -892,8 +892,19 @@ BEGIN
            IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda, c.trc_tcambio AS tipo_cambio,
            c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
            IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
-           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs
+           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs,
+           -- the line of the SIRE file (RCE): the fields above in the register's order, '|'-separated
+           CONCAT_WS('|', IFNULL(e.emp_ruc, ''), IFNULL(e.emp_razonsocial, ''), CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trc_registro, 2))), '',
+                     DATE_FORMAT(c.trc_femision, '%d/%m/%Y'), IFNULL(DATE_FORMAT(c.trc_fvencimiento, '%d/%m/%Y'), ''),
+                     IFNULL(d.tdoc_sunat, ''), c.trc_sdoc, '', c.trc_ndoc, '',
+                     IF(LENGTH(IFNULL(ct.c_numero_documento, '')) = 11, '6', '1'), IFNULL(ct.c_numero_documento, ''), IFNULL(ct.t_razon_social, ''),
+                     CAST(IFNULL(c.trc_vventa1, 0) AS DECIMAL(18,2)), CAST(IFNULL(c.trc_igv1, 0) AS DECIMAL(18,2)),
+                     '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', CAST(IFNULL(c.trc_total1, 0) AS DECIMAL(18,2)),
+                     IFNULL(m.c_moneda_sunat, ''), CAST(IFNULL(c.trc_tcambio, 0) AS DECIMAL(18,3)),
+                     IFNULL(DATE_FORMAT(c.trc_fechar, '%d/%m/%Y'), ''), IFNULL(dr.tdoc_sunat, ''), IFNULL(c.trc_sdocr, ''), '',
+                     IFNULL(c.trc_ndocr, ''), IFNULL(c.trc_numdet, ''), '') AS texto
       FROM TRCOMPRAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
@@ -946,8 +957,20 @@ BEGIN
            IFNULL(m.c_moneda_sunat, '') AS moneda, c.trv_tcambio AS tipo_cambio,
            c.trv_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
            IFNULL(c.trv_sdocr, '') AS doc_modificado_serie, IFNULL(c.trv_ndocr, '') AS doc_modificado_numero,
-           c.trv_glosa AS obs
+           c.trv_glosa AS obs,
+           -- the line of the SIRE file (RVIE): the fields above in the register's order, '|'-separated
+           CONCAT_WS('|', IFNULL(e.emp_ruc, ''), IFNULL(e.emp_razonsocial, ''), CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trv_registro, 2))), '',
+                     DATE_FORMAT(c.trv_femision, '%d/%m/%Y'), IFNULL(DATE_FORMAT(c.trv_fvencimiento, '%d/%m/%Y'), ''),
+                     IFNULL(d.tdoc_sunat, ''), c.trv_sdoc, c.trv_ndoc, '',
+                     IF(LENGTH(IFNULL(ct.c_numero_documento, '')) = 11, '6', '1'), IFNULL(ct.c_numero_documento, ''), IFNULL(ct.t_razon_social, ''),
+                     '0.00', CAST(IFNULL(c.trv_vventa1, 0) AS DECIMAL(18,2)), '0.00', CAST(IFNULL(c.trv_igv1, 0) AS DECIMAL(18,2)), '0.00',
+                     CAST(IFNULL(c.trv_valor_exonerado_mn, 0) AS DECIMAL(18,2)), CAST(IFNULL(c.trv_valor_inafecto_mn, 0) AS DECIMAL(18,2)),
+                     '0.00', '0.00', '0.00', CAST(IFNULL(c.trv_icbper_mn, 0) AS DECIMAL(18,2)), '0.00', CAST(IFNULL(c.trv_total1, 0) AS DECIMAL(18,2)),
+                     IFNULL(m.c_moneda_sunat, ''), CAST(IFNULL(c.trv_tcambio, 0) AS DECIMAL(18,3)),
+                     IFNULL(DATE_FORMAT(c.trv_fechar, '%d/%m/%Y'), ''), IFNULL(dr.tdoc_sunat, ''), IFNULL(c.trv_sdocr, ''), IFNULL(c.trv_ndocr, ''),
+                     '') AS texto
       FROM TRVENTAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trv_empresa
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc

@@ -14,7 +14,8 @@ namespace Telvolor.Tests
     /// document combo's "type-series" key, the series and next number it gives) and the daily summary
     /// of boletas sent to SUNAT (FrmResumenDiario), through their business and data code, against the
     /// database test.sh starts; an order made a sale with no number given takes its series' next one;
-    /// a dispatch guide is offered to invoice until a sale names it.
+    /// a dispatch guide is offered to invoice until a sale names it; the SIRE sales ledger carries each
+    /// sale's file line.
     /// What they write belongs to company 74.
     /// </summary>
     public class Ventas4Tests
@@ -129,6 +130,23 @@ namespace Telvolor.Tests
 
             Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
             Assert.True(LN_tralmacen_cab.setEliminartralmacen(new List<ENT_tralmacen_cab> { guia }, out int _));
+        }
+            [Fact]
+        public void Registro_de_ventas_SIRE_lleva_la_linea_del_archivo_de_cada_venta()
+        {
+            var ocapa = new BOCLogica();
+            var venta = SinNulos(new Trventas_cab { trv_empresa = "74", trv_periodo = "2074", trv_tipo = "001", trv_registro = "05000001", trv_tdoc = "01",
+                trv_sdoc = "F074", trv_ndoc = "00000071", trv_fecha = new DateTime(2074, 5, 6), trv_femision = new DateTime(2074, 5, 6), trv_moneda = "01",
+                trv_tcambio = 3.5m, trv_vventa1 = 100m, trv_igv1 = 18m, trv_total1 = 118m, trv_tipoconcepto = "20", CORRELATIVO = "0" });
+            Assert.True(ocapa.USP_TRVENTAS_CAB_UPDATE(new List<Trventas_cab> { venta }, new List<Trventas_det>(), null, null), ocapa.SqlError);
+
+            var libro = LN_Sunat_LibroElectronicoSire.getListarSunat_LibroElectronicoSireVentas("74", "2074", "05", null, null);
+            string linea = Assert.Single(libro).texto;
+            Assert.Contains("|207405||06/05/2074|", linea);
+            Assert.Contains("|F074|00000071|", linea);
+            Assert.Contains("|100.00|0.00|18.00|", linea);
+
+            Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
         }
     }
 }
