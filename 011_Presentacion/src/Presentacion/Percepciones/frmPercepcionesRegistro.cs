@@ -1113,11 +1113,13 @@ namespace Presentacion.Percepciones
 
 
 
-                            isCambiaValoresColumna = false;
                             dgvRegistros.Refresh();
                             // Commits the rewritten values so that the bound list and the grid
-                            // agree before the row is repainted.
+                            // agree before the row is repainted. The flag is cleared after it: a
+                            // grid that writes the cell again on this commit raises this handler,
+                            // which must then skip.
                             dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                            isCambiaValoresColumna = false;
                             u_PintarGrid();
                         }
 
