@@ -35,7 +35,7 @@ CREATE TABLE IF NOT EXISTS TRVENTAS_CAB (
     trv_fechar                       DATETIME NULL,
     trv_aigv                         INT NULL,
     trv_iigv                         INT NULL,
-    trv_tipoconcepto                 VARCHAR(20) NULL,
+    trv_tipoconcepto                 VARCHAR(2) NULL,
     trv_flag                         INT NULL,
     trv_detraccion                   TINYINT(1) NULL,
     trv_numdet                       VARCHAR(250) NULL,
@@ -364,10 +364,11 @@ DELIMITER //
 
 -- The sales documents with their customer, currency, gloss, payment form, seller and SUNAT codes.
 -- numero is the 6-digit number (or the whole 8-character key); numerodoclike matches the document
--- number and LP_SERIE_LIKE its series; fechaini and fechafin (yyyymmdd) bound the document date.
+-- number and LP_SERIE_LIKE its series; fechaini and fechafin (yyyymmdd) bound the document date;
+-- tipodocu may come as the register's "type-series" combo key, whose type is the part before the dash.
 CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_CONSULTA(
     IN empresa CHAR(2), IN periodo VARCHAR(4), IN tipo VARCHAR(3), IN mes VARCHAR(2), IN numero VARCHAR(8),
-    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(3),
+    IN fechaini VARCHAR(10), IN fechafin VARCHAR(10), IN entidad VARCHAR(15), IN tipodocu VARCHAR(30),
     IN serdocu VARCHAR(20), IN numdocu VARCHAR(20), IN idglosa VARCHAR(10), IN numerodoclike VARCHAR(20),
     IN LP_SERIE_LIKE VARCHAR(20))
 BEGIN
@@ -420,7 +421,7 @@ BEGIN
            '' AS trv_ddestino,
            c.trv_fechar AS trv_fechar,
            IFNULL(c.trv_idglosa, 0) AS trv_idglosa,
-           IFNULL(g.gls_glosa, '') AS trv_didglosa,
+           CAST(IFNULL(c.trv_idglosa, 0) AS CHAR) AS trv_didglosa,
            '' AS trv_dtipocompra,
            IFNULL(ct.c_numero_documento, '') AS trv_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trv_siglamoneda,
@@ -518,7 +519,7 @@ BEGIN
            (SELECT COUNT(*) FROM TRVENTAS_DET x WHERE x.trvd_empresa = c.trv_empresa AND x.trvd_periodo = c.trv_periodo AND x.trvd_tipo = c.trv_tipo AND x.trvd_registro = c.trv_registro) AS ContarProductos,
            IFNULL(m.c_moneda_sunat, '') AS c_moneda_sunat,
            IFNULL(d.tdoc_sunat, '') AS tipo_documento_sunat,
-           CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS ndoc_formato_sunat,
+           c.trv_ndoc AS ndoc_formato_sunat,
            c.trv_fecha_envio_sunat AS trv_fecha_envio_sunat,
            c.trv_fecha_aprobacion_sunat AS trv_fecha_aprobacion_sunat,
            c.trv_fecha_envio_baja_sunat AS trv_fecha_envio_baja_sunat,
@@ -549,7 +550,7 @@ BEGIN
        AND (NULLIF(fechaini, '') IS NULL OR c.trv_fecha >= STR_TO_DATE(fechaini, '%Y%m%d'))
        AND (NULLIF(fechafin, '') IS NULL OR c.trv_fecha < STR_TO_DATE(fechafin, '%Y%m%d') + INTERVAL 1 DAY)
        AND (NULLIF(entidad, '') IS NULL OR c.trv_entidad = entidad)
-       AND (NULLIF(tipodocu, '') IS NULL OR c.trv_tdoc = tipodocu)
+       AND (NULLIF(tipodocu, '') IS NULL OR c.trv_tdoc = SUBSTRING_INDEX(tipodocu, '-', 1))
        AND (NULLIF(serdocu, '') IS NULL OR c.trv_sdoc = serdocu)
        AND (NULLIF(numdocu, '') IS NULL OR c.trv_ndoc = numdocu)
        AND (NULLIF(idglosa, '') IS NULL OR c.trv_idglosa = idglosa)
@@ -729,7 +730,7 @@ CREATE OR REPLACE PROCEDURE USP_TRVENTAS_CAB_UPDATE(
     IN trv_fechar DATETIME,
     IN trv_aigv INT,
     IN trv_iigv INT,
-    IN trv_tipoconcepto VARCHAR(20),
+    IN trv_tipoconcepto VARCHAR(2),
     IN trv_flag INT,
     IN trv_detraccion TINYINT(1),
     IN trv_numdet VARCHAR(250),
@@ -891,8 +892,19 @@ BEGIN
            IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda, c.trc_tcambio AS tipo_cambio,
            c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
            IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
-           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs
+           IFNULL(c.trc_numdet, '') AS detraccion, c.trc_glosa AS obs,
+           -- the line of the SIRE file (RCE): the fields above in the register's order, '|'-separated
+           CONCAT_WS('|', IFNULL(e.emp_ruc, ''), IFNULL(e.emp_razonsocial, ''), CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trc_registro, 2))), '',
+                     DATE_FORMAT(c.trc_femision, '%d/%m/%Y'), IFNULL(DATE_FORMAT(c.trc_fvencimiento, '%d/%m/%Y'), ''),
+                     IFNULL(d.tdoc_sunat, ''), c.trc_sdoc, '', c.trc_ndoc, '',
+                     IF(LENGTH(IFNULL(ct.c_numero_documento, '')) = 11, '6', '1'), IFNULL(ct.c_numero_documento, ''), IFNULL(ct.t_razon_social, ''),
+                     CAST(IFNULL(c.trc_vventa1, 0) AS DECIMAL(18,2)), CAST(IFNULL(c.trc_igv1, 0) AS DECIMAL(18,2)),
+                     '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', '0.00', CAST(IFNULL(c.trc_total1, 0) AS DECIMAL(18,2)),
+                     IFNULL(m.c_moneda_sunat, ''), CAST(IFNULL(c.trc_tcambio, 0) AS DECIMAL(18,3)),
+                     IFNULL(DATE_FORMAT(c.trc_fechar, '%d/%m/%Y'), ''), IFNULL(dr.tdoc_sunat, ''), IFNULL(c.trc_sdocr, ''), '',
+                     IFNULL(c.trc_ndocr, ''), IFNULL(c.trc_numdet, ''), '') AS texto
       FROM TRCOMPRAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trc_empresa
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
@@ -945,8 +957,20 @@ BEGIN
            IFNULL(m.c_moneda_sunat, '') AS moneda, c.trv_tcambio AS tipo_cambio,
            c.trv_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
            IFNULL(c.trv_sdocr, '') AS doc_modificado_serie, IFNULL(c.trv_ndocr, '') AS doc_modificado_numero,
-           c.trv_glosa AS obs
+           c.trv_glosa AS obs,
+           -- the line of the SIRE file (RVIE): the fields above in the register's order, '|'-separated
+           CONCAT_WS('|', IFNULL(e.emp_ruc, ''), IFNULL(e.emp_razonsocial, ''), CONCAT(LP_PERIODO, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trv_registro, 2))), '',
+                     DATE_FORMAT(c.trv_femision, '%d/%m/%Y'), IFNULL(DATE_FORMAT(c.trv_fvencimiento, '%d/%m/%Y'), ''),
+                     IFNULL(d.tdoc_sunat, ''), c.trv_sdoc, c.trv_ndoc, '',
+                     IF(LENGTH(IFNULL(ct.c_numero_documento, '')) = 11, '6', '1'), IFNULL(ct.c_numero_documento, ''), IFNULL(ct.t_razon_social, ''),
+                     '0.00', CAST(IFNULL(c.trv_vventa1, 0) AS DECIMAL(18,2)), '0.00', CAST(IFNULL(c.trv_igv1, 0) AS DECIMAL(18,2)), '0.00',
+                     CAST(IFNULL(c.trv_valor_exonerado_mn, 0) AS DECIMAL(18,2)), CAST(IFNULL(c.trv_valor_inafecto_mn, 0) AS DECIMAL(18,2)),
+                     '0.00', '0.00', '0.00', CAST(IFNULL(c.trv_icbper_mn, 0) AS DECIMAL(18,2)), '0.00', CAST(IFNULL(c.trv_total1, 0) AS DECIMAL(18,2)),
+                     IFNULL(m.c_moneda_sunat, ''), CAST(IFNULL(c.trv_tcambio, 0) AS DECIMAL(18,3)),
+                     IFNULL(DATE_FORMAT(c.trv_fechar, '%d/%m/%Y'), ''), IFNULL(dr.tdoc_sunat, ''), IFNULL(c.trv_sdocr, ''), IFNULL(c.trv_ndocr, ''),
+                     '') AS texto
       FROM TRVENTAS_CAB c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.trv_empresa
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
       LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
@@ -1004,9 +1028,10 @@ BEGIN
 END //
 
 -- The sales documents kinds (ver_blanco = 1 puts a blank row first; LP_ORDEN = 2 orders by
--- description) with the default series of each and its last number.
+-- description) with the default series of each and its last number; LP_CODIGO may come as the
+-- register's "type-series" combo key, whose type is the part before the dash.
 CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(
-    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
+    IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(30), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
     IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
 BEGIN
     SELECT LP_EMPRESA AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion, 0 AS tdoc_escompra,
@@ -1023,7 +1048,7 @@ BEGIN
                                                           WHERE x.tdocs_empresa = d.tdoc_empresa AND x.tdocs_codigo = d.tdoc_codigo
                                                           ORDER BY x.tdocs_serie_predeterminada DESC)
      WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
-       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = LP_CODIGO)
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = SUBSTRING_INDEX(LP_CODIGO, '-', 1))
        AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
        AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
        AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)
@@ -1034,7 +1059,24 @@ CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA_N(
     IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(3), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
     IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
 BEGIN
-    CALL USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(LP_EMPRESA, LP_CODIGO, LP_SIGLA, LP_DESCRIPCION, LP_ORDEN, LP_VER_BLANCO, LP_COD_SUNAT);
+    -- One row a series of each kind (tstdc_TipoSerie "type-series", the key the screens split and
+    -- number from); a kind with no series can't be numbered and stays out.
+    SELECT LP_EMPRESA AS tdoc_empresa, '' AS tdoc_codigo, '' AS tdoc_sigla, '' AS tdoc_descripcion, 0 AS tdoc_escompra,
+           0 AS tdoc_escontable, 1 AS tdoc_activo, '' AS tdoc_sunat, '0' AS tdoc_uso_rcompra, '' AS tdoc_mensaje_sunat,
+           4 AS tstdc_lenserie, 8 AS tstdc_lennumero, '' AS tstdc_TipoSerie, '' AS tstdc_serie, '' AS tstdc_numerador, 0 AS xorden
+     WHERE LP_VER_BLANCO = 1
+    UNION ALL
+    SELECT d.tdoc_empresa, d.tdoc_codigo, d.tdoc_sigla, d.tdoc_descripcion, d.tdoc_escompra, d.tdoc_escontable, d.tdoc_activo,
+           IFNULL(d.tdoc_sunat, ''), CAST(IFNULL(d.tdoc_uso_rcompra, 0) AS CHAR), IFNULL(d.tdoc_mensaje_sunat, ''),
+           4, 8, CONCAT(d.tdoc_codigo, '-', s.tdocs_serie), s.tdocs_serie, s.tdocs_numerador, 1
+      FROM TDOCUMENTOS d
+      JOIN TDOCUMENTOS_SERIES s ON s.tdocs_empresa = d.tdoc_empresa AND s.tdocs_codigo = d.tdoc_codigo
+     WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = LP_CODIGO)
+       AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
+       AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
+       AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)
+     ORDER BY xorden, CASE WHEN LP_ORDEN = 2 THEN tdoc_descripcion ELSE tdoc_codigo END;
 END //
 
 -- The branches with their last sales number.
