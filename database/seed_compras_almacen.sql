@@ -49,7 +49,7 @@ INSERT IGNORE INTO tubicaciones_almacen (tub_idubicacion, tub_empresa, tub_codig
 (1, '01', 'A-01-01', 'PASILLO A RACK 01 NIVEL 01', 1, 'A', '01', '01', '01');
 
 INSERT IGNORE INTO tordencompra_tipo (tto_empresa, tto_codigo, tto_sigla, tto_descripcion, tto_activo) VALUES
-('01', '01', 'OC', 'ORDEN DE COMPRA', 1), ('01', '02', 'OS', 'ORDEN DE SERVICIO', 1);
+('01', '001', 'OC', 'ORDEN DE COMPRA', 1), ('01', '002', 'OS', 'ORDEN DE SERVICIO', 1);
 
 -- The accounts these use that the accounting seed may not have (the chart of accounts is the
 -- accounting schema's table: the rows go in only where it stands).

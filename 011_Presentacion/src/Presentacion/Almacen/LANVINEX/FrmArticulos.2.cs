@@ -353,6 +353,7 @@ namespace Presentacion.Almacen.LANVINEX
 				// An empty id textbox is sent as 0. Non-numeric text throws here and is reported
 				// by the catch below.
 				eTARTICULO.id_articulo =  System.Convert.ToInt32(Txtid_articulo.Text.Length==0 ? "0" : Txtid_articulo.Text);
+				eTARTICULO.empresa = GlobalesVariables.company;
 				eTARTICULO.id_tipo_articulo = (System.Nullable<int>)null;
 				eTARTICULO.id_familia = (System.Nullable<int>)null;
 				eTARTICULO.id_linea = (System.Nullable<int>)null;
