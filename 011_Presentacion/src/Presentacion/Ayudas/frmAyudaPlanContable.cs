@@ -349,7 +349,7 @@ namespace Presentacion.Ayudas
                     if (jtxtFiltroNombre != txtFiltroNombre.Text)
                     {
                         U_CargaDatos();
-                        u_OrdenarGrid("plc_descripcion".ToUpper(), false);
+                        u_OrdenarGrid("plc_descripcion", false);
                     }
 
                 }
@@ -409,7 +409,7 @@ namespace Presentacion.Ayudas
                     j_txtFiltroCuentaMayor != txtFiltroCuentaMayor.Text)
                 {
                     U_CargaDatos();
-                    u_OrdenarGrid("plc_cuenta".ToUpper(), false);
+                    u_OrdenarGrid("plc_cuenta", false);
                 }
 
             }

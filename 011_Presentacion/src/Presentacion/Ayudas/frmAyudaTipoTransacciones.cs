@@ -381,7 +381,7 @@ namespace Presentacion.Ayudas
 			if (!IsCargaFormulario && IstxtFiltroNombre && jtxtFiltroNombre != txtFiltroNombre.Text)
 			{
 				U_CargaDatos();
-				u_OrdenarGrid("t_transaccion".ToUpper(), false);
+				u_OrdenarGrid("t_transaccion", false);
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace Presentacion.Ayudas
 			if (!IsCargaFormulario && (IstxtFiltroCuentaMayor || !(j_txtFiltroCuentaMayor == txtFiltroCodigo.Text)))
 			{
 				U_CargaDatos();
-				u_OrdenarGrid("c_transaccion".ToUpper(), false);
+				u_OrdenarGrid("c_transaccion", false);
 			}
 		}
 
