@@ -569,7 +569,7 @@ namespace Presentacion.ActivoFijo
             {
                 int RowIndex = AcxControl.CurrentRow.Index;
 
-                string xCodigo = AcxControl.Rows[RowIndex].Cells[Col_c_ficha_activo_fijo].Value.ToString();
+                string xCodigo = Convert.ToString(AcxControl.Rows[RowIndex].Cells[Col_c_ficha_activo_fijo].Value);
                 U_CargaDatos(xCodigo);
             }
         }

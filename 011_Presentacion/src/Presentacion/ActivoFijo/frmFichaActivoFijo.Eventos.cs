@@ -481,7 +481,7 @@ namespace Presentacion.ActivoFijo
             {
                 // Every change of the current row, including the selection made after a search,
                 // loads that asset's details.
-                string codigo = AcxControl.Rows[AcxControl.CurrentRow.Index].Cells[Col_c_ficha_activo_fijo].Value.ToString();
+                string codigo = Convert.ToString(AcxControl.Rows[AcxControl.CurrentRow.Index].Cells[Col_c_ficha_activo_fijo].Value);
                 U_CargaDatos(codigo);
             }            
 

@@ -476,7 +476,7 @@ namespace Presentacion.ActivoFijo
             // after the rows are cleared.
             if (this.AcxControl.CurrentRow != null)
                 {
-                string ccodigo = this.AcxControl.Rows[this.AcxControl.CurrentRow.Index].Cells[Col_c_ficha_activo_fijo].Value.ToString();
+                string ccodigo = Convert.ToString(this.AcxControl.Rows[this.AcxControl.CurrentRow.Index].Cells[Col_c_ficha_activo_fijo].Value);
                 U_CargaDatos(ccodigo);
             }
 		}
