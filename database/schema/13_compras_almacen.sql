@@ -5699,7 +5699,7 @@ CREATE TABLE IF NOT EXISTS COMPRAS_EXCEL_CAB (
     TIPO_CAMBIO DECIMAL(12,6) NULL, CODIGO_ARTICULO VARCHAR(30) NULL, DESCRIPCION VARCHAR(300) NULL, MONEDA VARCHAR(5) NULL,
     CANTIDAD DECIMAL(18,4) NULL, PRECIO DECIMAL(18,6) NULL, BASE_IMPONIBLE DECIMAL(18,2) NULL, INAFECTO DECIMAL(18,2) NULL,
     IGV DECIMAL(18,2) NULL, TOTAL DECIMAL(18,2) NULL, RUBRO VARCHAR(10) NULL, FPAGO VARCHAR(10) NULL, CENTRO_COSTO VARCHAR(10) NULL,
-    PRIMARY KEY (ID, ITEM)
+    LINEA INT NOT NULL AUTO_INCREMENT PRIMARY KEY, KEY (ID, ITEM)
 );
 
 -- The order rows of a load (header and lines, in the old order system's columns).
@@ -5750,7 +5750,7 @@ DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_COMPRAS_EXCEL(IN pCia CHAR(2), IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM COMPRAS_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
       FROM TCARGA_COMPRAS_EXCEL c
      WHERE (NULLIF(pCia, '') IS NULL OR c.empresa = pCia) AND (pid IS NULL OR c.id = pid)
@@ -5800,7 +5800,7 @@ CREATE OR REPLACE PROCEDURE SPU_INSERTAR_COMPRAS_EXCEL_CAB(
     IN pPRECIO DECIMAL(18,6), IN pBASE_IMPONIBLE DECIMAL(18,2), IN pINAFECTO DECIMAL(18,2), IN pIGV DECIMAL(18,2),
     IN pTOTAL DECIMAL(18,2), IN pRUBRO VARCHAR(10), IN pFPAGO VARCHAR(10), IN pCENTRO_COSTO VARCHAR(10))
 BEGIN
-    REPLACE INTO COMPRAS_EXCEL_CAB (ID, ITEM, `COMPAÑIA`, `AÑO`, MES, TIPO_REGISTRO_COMPRA, FECHA, FECHA_EMISION, FECHA_VENCIMIENTO,
+    INSERT INTO COMPRAS_EXCEL_CAB (ID, ITEM, `COMPAÑIA`, `AÑO`, MES, TIPO_REGISTRO_COMPRA, FECHA, FECHA_EMISION, FECHA_VENCIMIENTO,
         TIPO_DOC_COMPRA, SERIE_DOC_COMPRA, NUMER_DOC_COMPRA, TIPO_DOC_PERSONA, NUMERO_DOC_PERSONA, RAZON_SOCIAL, TIPO_CAMBIO,
         CODIGO_ARTICULO, DESCRIPCION, MONEDA, CANTIDAD, PRECIO, BASE_IMPONIBLE, INAFECTO, IGV, TOTAL, RUBRO, FPAGO, CENTRO_COSTO)
     VALUES (pID, IFNULL(pITEM, (SELECT IFNULL(MAX(x.ITEM), 0) + 1 FROM COMPRAS_EXCEL_CAB x WHERE x.ID = pID)), `pCOMPAÑIA`, `pAÑO`,
@@ -5834,6 +5834,17 @@ BEGIN
                   x.NUMERO_DOC_PERSONA
          ORDER BY MIN(x.ITEM);
     DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    -- The sheet carries no purchase kind nor amounts: rows without a kind take the company's first
+    -- purchase kind that is not an advance; base, tax and total come from quantity and unit price.
+    UPDATE COMPRAS_EXCEL_CAB x
+       SET x.TIPO_REGISTRO_COMPRA = (SELECT MIN(t.tcomp_codigo) FROM TTIPO_COMPRA t
+                                      WHERE t.tcomp_empresa = x.`COMPAÑIA` AND t.tcomp_anticipo = 0)
+     WHERE x.ID = pID AND IFNULL(x.TIPO_REGISTRO_COMPRA, '') = '';
+    UPDATE COMPRAS_EXCEL_CAB x
+       SET x.BASE_IMPONIBLE = IFNULL(x.BASE_IMPONIBLE, ROUND(IFNULL(x.CANTIDAD, 0) * IFNULL(x.PRECIO, 0), 2)),
+           x.IGV = IFNULL(x.IGV, ROUND(x.BASE_IMPONIBLE * IFNULL((SELECT e.emp_igvcompras FROM TEMPRESAS e WHERE e.emp_codigo = x.`COMPAÑIA`), 18) / 100, 2)),
+           x.TOTAL = IFNULL(x.TOTAL, x.BASE_IMPONIBLE + IFNULL(x.INAFECTO, 0) + x.IGV)
+     WHERE x.ID = pID;
     OPEN cur;
     lazo: LOOP
         FETCH cur INTO vCia, vAnio, vMes, vTipo, vTdoc, vSdoc, vNdoc, vRuc;
@@ -5907,7 +5918,7 @@ END //
 -- The order loads (sales orders): the load and its rows; what they become is the sales area's.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL(IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM PEDIDO_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
       FROM TCARGA_EXCEL c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
 END //
@@ -5975,7 +5986,7 @@ END //
 -- The payment and collection loads: the load and its rows; what they become is treasury's.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL_PAGOSCOBRANZAS(IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst,
            (SELECT COUNT(*) FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = c.id) AS total_registros
       FROM TCARGA_EXCEL_PAGOSCOBRANZAS c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
@@ -6043,7 +6054,7 @@ END //
 -- The inventory loads.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_tcarga_inventario_cab_excel(IN pxls_id INT)
 BEGIN
-    SELECT c.xls_id, c.xls_empresa, c.xls_fecha, c.xls_hora, c.xls_archivo, c.xls_glosa, c.registro_inicial_user,
+    SELECT c.xls_id, c.xls_empresa, c.xls_fecha, TIMESTAMP(c.xls_fecha, c.xls_hora) AS xls_hora, c.xls_archivo, c.xls_glosa, c.registro_inicial_user,
            c.registro_inicial_syst, c.registro_final_user, c.registro_final_syst, c.xls_modo_carga
       FROM tcarga_inventario_cab_excel c WHERE pxls_id IS NULL OR c.xls_id = pxls_id ORDER BY c.xls_id DESC;
 END //
