@@ -137,6 +137,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void Tlb_Modificar_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            OpcionModificar();
         }
 
         #endregion
