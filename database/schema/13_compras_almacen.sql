@@ -4891,9 +4891,9 @@ BEGIN
     DROP TEMPORARY TABLE tmp_asal;
 END //
 
--- Warehouse entries (kind of record 01, transaction COMPRA) for the month's purchases with
--- article lines that have none yet: one per purchase, its lines at the purchase's value, the
--- purchase's document as the entry's reference.
+-- Warehouse entries (kind of record 01, transaction COMPRA) for the month's purchases with kardex
+-- article lines (kardex in the article or in its configuration) that have none yet: one per purchase, its
+-- lines at the purchase's value, the purchase's document as the entry's reference.
 CREATE OR REPLACE PROCEDURE USP_GENERA_INGRESO_ALMACEN_RCOMPRAS(IN pempresa CHAR(2), IN pperiodo CHAR(4), IN pmes CHAR(2))
 BEGIN
     DECLARE vFin INT DEFAULT 0;
@@ -4904,7 +4904,8 @@ BEGIN
          WHERE c.trc_empresa = pempresa AND c.trc_periodo = pperiodo AND LEFT(c.trc_registro, 2) = pmes AND c.trc_flag = 1
            AND EXISTS (SELECT 1 FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
                         WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
-                          AND d.trcd_registro = c.trc_registro AND a.f_kardex = 1)
+                          AND d.trcd_registro = c.trc_registro
+                          AND (a.f_kardex = 1 OR EXISTS (SELECT 1 FROM TARTICULO_CONFIG k WHERE k.id_articulo = a.id_articulo AND k.f_kardex = 1)))
            AND NOT EXISTS (SELECT 1 FROM tralmacen_cab i WHERE i.inc_empresa = c.trc_empresa AND i.inc_estado = 1
                               AND i.inc_identidad = c.trc_entidad AND i.inc_tdoc_ref = c.trc_tdoc
                               AND i.inc_sdoc_ref = c.trc_sdoc AND i.inc_ndoc_ref = c.trc_ndoc)
@@ -4932,7 +4933,7 @@ BEGIN
                d.trcd_vvta1 / NULLIF(d.trcd_cant, 0), d.trcd_vvta2 / NULLIF(d.trcd_cant, 0), d.trcd_vvta1, d.trcd_vvta2
           FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
          WHERE d.trcd_empresa = pempresa AND d.trcd_periodo = vPeriodo AND d.trcd_tipo = vTipo AND d.trcd_registro = vRegistro
-           AND a.f_kardex = 1;
+           AND (a.f_kardex = 1 OR EXISTS (SELECT 1 FROM TARTICULO_CONFIG k WHERE k.id_articulo = a.id_articulo AND k.f_kardex = 1));
         UPDATE tralmacen_cab c
            SET c.inc_altotmn = (SELECT SUM(x.ind_altotitmmn) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
                                    AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
