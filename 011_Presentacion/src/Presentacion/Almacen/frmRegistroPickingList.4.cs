@@ -211,8 +211,8 @@ namespace Presentacion.Almacen
             lstBD = LN_trpickinglist_cab.getListartrpickinglist_cab(GlobalesVariables.company, Convert.ToString(sPeriodo), Convert.ToString(sMes), Convert.ToString(sRegistro), Convert.ToString(sRegistro2), Convert.ToString(sTDoc), Convert.ToString(sSDoc), Convert.ToString(sNDoc), Convert.ToString(sNDoc2), Convert.ToString(sRegistroPedido), Convert.ToDateTime(dFechaIni), Convert.ToDateTime(dFechaFin));
 
             // This is a left join to vDicEstado. It swaps the status code for its dictionary
-            // value, and a code with no entry gets the default value of the pair. The query is
-            // deferred and only runs when the binding source reads it.
+            // value, and a code with no entry gets the default value of the pair. The query runs
+            // when its list is made for the binding source.
             var lstBD1 = from a in lstBD join lestado in vDicEstado on a.tpc_estado equals lestado.Key into jvEstado from lestado in jvEstado.DefaultIfEmpty()
                          select new ENT_trpickinglist_cab
                          {
@@ -251,7 +251,7 @@ namespace Presentacion.Almacen
 
             if (lstBD1 != null)
             {
-                iBsctrpickinglist_cab_Cab.DataSource = lstBD1;
+                iBsctrpickinglist_cab_Cab.DataSource = lstBD1.ToList();
                 AcxControl.DataSource = iBsctrpickinglist_cab_Cab;
             }
 
