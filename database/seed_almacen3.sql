@@ -8,3 +8,7 @@ INSERT IGNORE INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie,
 ('01', 'PK', 'P001', '00000000', 1);
 INSERT IGNORE INTO TALMACEN (id_almacen, cia, c_almacen, t_almacen, t_direccion) VALUES
 (2, '01', '02', 'ALMACEN SECUNDARIO', 'JR. LOS ANDES 200, LIMA');
+-- Honorarios Profesionales takes for each line an account tied to a purchase rubro: the fees
+-- account gets its rubro.
+INSERT IGNORE INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, trbc_leearticulo, trbc_activo, trbc_cuenta) VALUES
+('01', '04', 'HONORARIOS PROFESIONALES', 0, 1, '632101');

@@ -1986,7 +1986,7 @@ namespace Presentacion.Compras
                         // analytic. Shorter codes restore the previous value and show a warning.
                         if (tablaAnalisis[0].c_centro_costo.Trim().Length > 2)
                         {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_id_ccosto"].Value = tablaAnalisis[0].id_centro_costo;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_id_ccosto"].Value = Convert.ToInt32(tablaAnalisis[0].id_centro_costo);
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_c_ccosto"].Value = tablaAnalisis[0].c_centro_costo;
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_t_ccosto"].Value = tablaAnalisis[0].t_centro_costo;
                         }
