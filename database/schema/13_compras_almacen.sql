@@ -4825,6 +4825,7 @@ END //
 -- lines have accounts set (by the line's article, or article 0), an entry D the article's account
 -- and H the transaction's, an exit the reverse, for the line's value (foreign amount by the rate
 -- given). Vouchers made before for the month (mcc_tmov 'AL') are replaced. One row per voucher.
+-- The configuration keeps the transaction as the whole number its screen holds ("05" kept as "5").
 CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_ALMACEN(
     IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_ID_SUBDIARIO INT, IN LP_C_SUBDIARIO VARCHAR(3),
     IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_VALOR_CAMBIO DECIMAL(12,6))
@@ -4847,7 +4848,7 @@ BEGIN
                           AND d.ind_registro = c.inc_registro
       JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
       JOIN TCONFIG_ASIENTO_ALMACENES g ON g.ccia = c.inc_empresa AND g.id_subdiario = vSub AND g.tipo_mov = c.inc_tipo_movimiento
-                                      AND g.cconc = m.mal_codigo
+                                      AND (g.cconc = m.mal_codigo OR g.cconc = CAST(CAST(m.mal_codigo AS UNSIGNED) AS CHAR))
                                       AND g.id_articulo = IFNULL((SELECT MAX(x.id_articulo) FROM TCONFIG_ASIENTO_ALMACENES x
                                                                     WHERE x.ccia = g.ccia AND x.id_subdiario = g.id_subdiario
                                                                       AND x.tipo_mov = g.tipo_mov AND x.cconc = g.cconc
