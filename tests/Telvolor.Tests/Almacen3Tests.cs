@@ -10,7 +10,7 @@ namespace Telvolor.Tests
     /// <summary>
     /// The purchase load from a sheet (FrmCargaRegistroCompras) and the warehouse entries made from
     /// the purchase register (frmProcesaIngresoRegistroCompras), through their business code.
-    /// Periods 2071 and 2072 and article codes A3-*, their own.
+    /// Periods 2071 and 2072 and article codes A3*, their own; document numbers are made per run.
     /// </summary>
     public class Almacen3Tests
     {
@@ -49,10 +49,11 @@ namespace Telvolor.Tests
         public void Carga_de_compras_desde_excel_registra_el_documento_con_todas_sus_lineas_y_sus_importes()
         {
             var ocapa = new BOCLogica();
-            u_Carga("2071", "04", "9101", ("ART-A3X", 20m, 5.5m), ("ART-A3X", 5m, 6m));
+            string numero = (DateTime.Now.Ticks % 100000000).ToString();
+            u_Carga("2071", "04", numero, ("ART-A3X", 20m, 5.5m), ("ART-A3X", 5m, 6m));
 
             var compras = ocapa.USP_TRCOMPRAS_CAB_CONSULTA("01", "2071", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
-                string.Empty, "01", "F003", "9101", string.Empty, string.Empty);
+                string.Empty, "01", "F003", numero, string.Empty, string.Empty);
             Assert.Single(compras);
             Assert.Equal("01", compras[0].trc_tipo);
             Assert.Equal(140m, compras[0].trc_vventa1);
@@ -64,14 +65,15 @@ namespace Telvolor.Tests
         [Fact]
         public void Ingreso_al_almacen_desde_compras_toma_el_articulo_con_kardex_en_su_configuracion()
         {
+            string numero = (DateTime.Now.Ticks % 100000000).ToString();
             var articulo = new Tarticulo
             {
-                empresa = "01", id_articulo = 0, c_articulo = "A3-KDX", t_articulo = "ARTICULO A3 KARDEX", t_articulo_tecnico = "",
+                empresa = "01", id_articulo = 0, c_articulo = "A3" + numero, t_articulo = "ARTICULO A3 KARDEX", t_articulo_tecnico = "",
                 t_articulo_adicional = "", f_kardex = 0, f_estado = 1, u_crea = "ADMIN"
             };
             Assert.True(LN_TARTICULO.setInsertarTARTICULO(articulo, out int id));
             Assert.True(LN_TARTICULO_CONFIG.setInsertarTARTICULO_CONFIG(new Tarticulo { empresa = "01", id_articulo = id, c_articulo_generado = "A3", f_estado = 1, f_kardex = 1 }, out _));
-            u_Carga("2072", "05", "9201", ("A3-KDX", 8m, 2.5m));
+            u_Carga("2072", "05", numero, ("A3" + numero, 8m, 2.5m));
 
             Assert.True(new BOCLogica().USP_GENERA_INGRESO_ALMACEN_RCOMPRAS("01", "2072", "05"));
 
