@@ -10,7 +10,8 @@ namespace Telvolor.Tests
     /// <summary>
     /// The purchase load from a sheet (FrmCargaRegistroCompras) and the warehouse entries made from
     /// the purchase register (frmProcesaIngresoRegistroCompras), through their business code.
-    /// Periods 2071 and 2072 and article codes A3*, their own; document numbers are made per run.
+    /// The payments load (FrmCargaCancelacionesCobranzas) pays such a purchase through the bank.
+    /// Periods 2071 to 2073 and article codes A3*, their own; document numbers are made per run.
     /// </summary>
     public class Almacen3Tests
     {
@@ -79,6 +80,31 @@ namespace Telvolor.Tests
 
             var stock = LN_tralmacen_det.SPU_LISTAR_STOCK("01", null, null, id, null, null, null, null, null, new DateTime(2072, 5, 31), null, null, null);
             Assert.Equal(8m, stock.Sum(s => s.ind_cantidad ?? 0));
+        }
+
+        [Fact]
+        public void Carga_de_pagos_desde_excel_hace_el_voucher_del_banco_que_cancela_la_compra()
+        {
+            string numero = (DateTime.Now.Ticks % 100000000).ToString();
+            u_Carga("2073", "06", numero, ("ART-A3X", 10m, 10m));
+            string glosa = "ALMACEN3 PAGO " + numero;
+            Assert.True(LN_TCARGA_EXCEL_PAGOSCOBRANZAS.setInsertarTCARGA_EXCEL_PAGOSCOBRANZAS(new ENT_TCARGA_EXCEL_PAGOSCOBRANZAS { empresa = "01", fecha = DateTime.Today, hora = DateTime.Now, glosa = glosa }, out _));
+            var carga = LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(null).First(c => c.glosa == glosa);
+            Assert.True(LN_EXCEL_PAGOSCOBRANZAS_CAB.setInsertarEXCEL_PAGOSCOBRANZAS_CAB(new ENT_EXCEL_PAGOSCOBRANZAS_CAB
+            {
+                id = carga.id, empresa = "01", Numero = 1, ingreso_egreso = "E", ruc = "20100070970", fecha_emision = new DateTime(2073, 6, 20),
+                anno = "2073", mes = "06", numero_operacion = "OP" + numero, moneda = "01", tipo_cambio = 3.75m, monto_pago = 118m, banco = "03",
+                forma_pago = "003", tipo_comprobante = "01", serie_comprobante = "F003", numero_comprobante = numero, glosa = glosa
+            }, out _));
+
+            Assert.True(LN_EXCEL_PAGOSCOBRANZAS_CAB.EXCEL_PAGOSCOBRANZAS_CAB_Procesa(carga.id));
+            Assert.True(LN_EXCEL_PAGOSCOBRANZAS_CAB.USP_ASIENTOS_PAGOSCOBRANZAS_EXCEL(carga.id));
+
+            // The purchase's document now stands in its provision and in the bank's voucher.
+            var vouchers = new BOCLogica().USP_TMOVCONTABLES_DET_COMPROBANTES("01", "01", "F003", numero, "20100070970");
+            Assert.Equal(2, vouchers.Count);
+            Assert.Contains(vouchers, v => v.mcd_periodo == "2073" && v.mcd_idsubdiario == 3);
+            Assert.True(LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(carga.id)[0].registro_inicial_syst > 0);
         }
     }
 }
