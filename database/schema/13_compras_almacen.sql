@@ -4830,6 +4830,7 @@ END //
 -- lines have accounts set (by the line's article, or article 0), an entry D the article's account
 -- and H the transaction's, an exit the reverse, for the line's value (foreign amount by the rate
 -- given). Vouchers made before for the month (mcc_tmov 'AL') are replaced. One row per voucher.
+-- The configuration keeps the transaction as the whole number its screen holds ("05" kept as "5").
 CREATE OR REPLACE PROCEDURE USP_GENERA_ASIENTO_ALMACEN(
     IN LP_EMPRESA_DE_TRES VARCHAR(3), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_ID_SUBDIARIO INT, IN LP_C_SUBDIARIO VARCHAR(3),
     IN LP_USUARIO VARCHAR(20), IN LP_CLASE_CAMBIO VARCHAR(2), IN LP_VALOR_CAMBIO DECIMAL(12,6))
@@ -4852,7 +4853,7 @@ BEGIN
                           AND d.ind_registro = c.inc_registro
       JOIN tmotivos_almacen m ON m.mal_id = c.inc_idconcepto
       JOIN TCONFIG_ASIENTO_ALMACENES g ON g.ccia = c.inc_empresa AND g.id_subdiario = vSub AND g.tipo_mov = c.inc_tipo_movimiento
-                                      AND g.cconc = m.mal_codigo
+                                      AND (g.cconc = m.mal_codigo OR g.cconc = CAST(CAST(m.mal_codigo AS UNSIGNED) AS CHAR))
                                       AND g.id_articulo = IFNULL((SELECT MAX(x.id_articulo) FROM TCONFIG_ASIENTO_ALMACENES x
                                                                     WHERE x.ccia = g.ccia AND x.id_subdiario = g.id_subdiario
                                                                       AND x.tipo_mov = g.tipo_mov AND x.cconc = g.cconc
@@ -4896,9 +4897,9 @@ BEGIN
     DROP TEMPORARY TABLE tmp_asal;
 END //
 
--- Warehouse entries (kind of record 01, transaction COMPRA) for the month's purchases with
--- article lines that have none yet: one per purchase, its lines at the purchase's value, the
--- purchase's document as the entry's reference.
+-- Warehouse entries (kind of record 01, transaction COMPRA) for the month's purchases with kardex
+-- article lines (kardex in the article or in its configuration) that have none yet: one per purchase, its
+-- lines at the purchase's value, the purchase's document as the entry's reference.
 CREATE OR REPLACE PROCEDURE USP_GENERA_INGRESO_ALMACEN_RCOMPRAS(IN pempresa CHAR(2), IN pperiodo CHAR(4), IN pmes CHAR(2))
 BEGIN
     DECLARE vFin INT DEFAULT 0;
@@ -4909,7 +4910,8 @@ BEGIN
          WHERE c.trc_empresa = pempresa AND c.trc_periodo = pperiodo AND LEFT(c.trc_registro, 2) = pmes AND c.trc_flag = 1
            AND EXISTS (SELECT 1 FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
                         WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
-                          AND d.trcd_registro = c.trc_registro AND a.f_kardex = 1)
+                          AND d.trcd_registro = c.trc_registro
+                          AND (a.f_kardex = 1 OR EXISTS (SELECT 1 FROM TARTICULO_CONFIG k WHERE k.id_articulo = a.id_articulo AND k.f_kardex = 1)))
            AND NOT EXISTS (SELECT 1 FROM tralmacen_cab i WHERE i.inc_empresa = c.trc_empresa AND i.inc_estado = 1
                               AND i.inc_identidad = c.trc_entidad AND i.inc_tdoc_ref = c.trc_tdoc
                               AND i.inc_sdoc_ref = c.trc_sdoc AND i.inc_ndoc_ref = c.trc_ndoc)
@@ -4937,7 +4939,7 @@ BEGIN
                d.trcd_vvta1 / NULLIF(d.trcd_cant, 0), d.trcd_vvta2 / NULLIF(d.trcd_cant, 0), d.trcd_vvta1, d.trcd_vvta2
           FROM TRCOMPRAS_DET d JOIN TARTICULO a ON a.id_articulo = d.trcd_idarticulo
          WHERE d.trcd_empresa = pempresa AND d.trcd_periodo = vPeriodo AND d.trcd_tipo = vTipo AND d.trcd_registro = vRegistro
-           AND a.f_kardex = 1;
+           AND (a.f_kardex = 1 OR EXISTS (SELECT 1 FROM TARTICULO_CONFIG k WHERE k.id_articulo = a.id_articulo AND k.f_kardex = 1));
         UPDATE tralmacen_cab c
            SET c.inc_altotmn = (SELECT SUM(x.ind_altotitmmn) FROM tralmacen_det x WHERE x.ind_empresa = c.inc_empresa
                                    AND x.ind_periodo = c.inc_periodo AND x.ind_tipo = c.inc_tipo AND x.ind_registro = c.inc_registro),
@@ -5704,7 +5706,7 @@ CREATE TABLE IF NOT EXISTS COMPRAS_EXCEL_CAB (
     TIPO_CAMBIO DECIMAL(12,6) NULL, CODIGO_ARTICULO VARCHAR(30) NULL, DESCRIPCION VARCHAR(300) NULL, MONEDA VARCHAR(5) NULL,
     CANTIDAD DECIMAL(18,4) NULL, PRECIO DECIMAL(18,6) NULL, BASE_IMPONIBLE DECIMAL(18,2) NULL, INAFECTO DECIMAL(18,2) NULL,
     IGV DECIMAL(18,2) NULL, TOTAL DECIMAL(18,2) NULL, RUBRO VARCHAR(10) NULL, FPAGO VARCHAR(10) NULL, CENTRO_COSTO VARCHAR(10) NULL,
-    PRIMARY KEY (ID, ITEM)
+    LINEA INT NOT NULL AUTO_INCREMENT PRIMARY KEY, KEY (ID, ITEM)
 );
 
 -- The order rows of a load (header and lines, in the old order system's columns).
@@ -5755,7 +5757,7 @@ DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_COMPRAS_EXCEL(IN pCia CHAR(2), IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM COMPRAS_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
       FROM TCARGA_COMPRAS_EXCEL c
      WHERE (NULLIF(pCia, '') IS NULL OR c.empresa = pCia) AND (pid IS NULL OR c.id = pid)
@@ -5805,7 +5807,7 @@ CREATE OR REPLACE PROCEDURE SPU_INSERTAR_COMPRAS_EXCEL_CAB(
     IN pPRECIO DECIMAL(18,6), IN pBASE_IMPONIBLE DECIMAL(18,2), IN pINAFECTO DECIMAL(18,2), IN pIGV DECIMAL(18,2),
     IN pTOTAL DECIMAL(18,2), IN pRUBRO VARCHAR(10), IN pFPAGO VARCHAR(10), IN pCENTRO_COSTO VARCHAR(10))
 BEGIN
-    REPLACE INTO COMPRAS_EXCEL_CAB (ID, ITEM, `COMPAÑIA`, `AÑO`, MES, TIPO_REGISTRO_COMPRA, FECHA, FECHA_EMISION, FECHA_VENCIMIENTO,
+    INSERT INTO COMPRAS_EXCEL_CAB (ID, ITEM, `COMPAÑIA`, `AÑO`, MES, TIPO_REGISTRO_COMPRA, FECHA, FECHA_EMISION, FECHA_VENCIMIENTO,
         TIPO_DOC_COMPRA, SERIE_DOC_COMPRA, NUMER_DOC_COMPRA, TIPO_DOC_PERSONA, NUMERO_DOC_PERSONA, RAZON_SOCIAL, TIPO_CAMBIO,
         CODIGO_ARTICULO, DESCRIPCION, MONEDA, CANTIDAD, PRECIO, BASE_IMPONIBLE, INAFECTO, IGV, TOTAL, RUBRO, FPAGO, CENTRO_COSTO)
     VALUES (pID, IFNULL(pITEM, (SELECT IFNULL(MAX(x.ITEM), 0) + 1 FROM COMPRAS_EXCEL_CAB x WHERE x.ID = pID)), `pCOMPAÑIA`, `pAÑO`,
@@ -5839,6 +5841,17 @@ BEGIN
                   x.NUMERO_DOC_PERSONA
          ORDER BY MIN(x.ITEM);
     DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    -- The sheet carries no purchase kind nor amounts: rows without a kind take the company's first
+    -- purchase kind that is not an advance; base, tax and total come from quantity and unit price.
+    UPDATE COMPRAS_EXCEL_CAB x
+       SET x.TIPO_REGISTRO_COMPRA = (SELECT MIN(t.tcomp_codigo) FROM TTIPO_COMPRA t
+                                      WHERE t.tcomp_empresa = x.`COMPAÑIA` AND t.tcomp_anticipo = 0)
+     WHERE x.ID = pID AND IFNULL(x.TIPO_REGISTRO_COMPRA, '') = '';
+    UPDATE COMPRAS_EXCEL_CAB x
+       SET x.BASE_IMPONIBLE = IFNULL(x.BASE_IMPONIBLE, ROUND(IFNULL(x.CANTIDAD, 0) * IFNULL(x.PRECIO, 0), 2)),
+           x.IGV = IFNULL(x.IGV, ROUND(x.BASE_IMPONIBLE * IFNULL((SELECT e.emp_igvcompras FROM TEMPRESAS e WHERE e.emp_codigo = x.`COMPAÑIA`), 18) / 100, 2)),
+           x.TOTAL = IFNULL(x.TOTAL, x.BASE_IMPONIBLE + IFNULL(x.INAFECTO, 0) + x.IGV)
+     WHERE x.ID = pID;
     OPEN cur;
     lazo: LOOP
         FETCH cur INTO vCia, vAnio, vMes, vTipo, vTdoc, vSdoc, vNdoc, vRuc;
@@ -5912,7 +5925,7 @@ END //
 -- The order loads (sales orders): the load and its rows; what they become is the sales area's.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL(IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst, (SELECT COUNT(*) FROM PEDIDO_EXCEL_CAB x WHERE x.ID = c.id) AS total_registros
       FROM TCARGA_EXCEL c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
 END //
@@ -5980,7 +5993,7 @@ END //
 -- The payment and collection loads: the load and its rows; what they become is treasury's.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_TCARGA_EXCEL_PAGOSCOBRANZAS(IN pid INT)
 BEGIN
-    SELECT c.id, c.empresa, c.fecha, c.hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
+    SELECT c.id, c.empresa, c.fecha, TIMESTAMP(c.fecha, c.hora) AS hora, c.archivo, c.glosa, c.registro_inicial_user, c.registro_inicial_syst,
            c.registro_final_user, c.registro_final_syst,
            (SELECT COUNT(*) FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = c.id) AS total_registros
       FROM TCARGA_EXCEL_PAGOSCOBRANZAS c WHERE pid IS NULL OR c.id = pid ORDER BY c.id DESC;
@@ -6048,7 +6061,7 @@ END //
 -- The inventory loads.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_tcarga_inventario_cab_excel(IN pxls_id INT)
 BEGIN
-    SELECT c.xls_id, c.xls_empresa, c.xls_fecha, c.xls_hora, c.xls_archivo, c.xls_glosa, c.registro_inicial_user,
+    SELECT c.xls_id, c.xls_empresa, c.xls_fecha, TIMESTAMP(c.xls_fecha, c.xls_hora) AS xls_hora, c.xls_archivo, c.xls_glosa, c.registro_inicial_user,
            c.registro_inicial_syst, c.registro_final_user, c.registro_final_syst, c.xls_modo_carga
       FROM tcarga_inventario_cab_excel c WHERE pxls_id IS NULL OR c.xls_id = pxls_id ORDER BY c.xls_id DESC;
 END //
