@@ -7,13 +7,13 @@ INSERT IGNORE INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie,
 ('01', '08', 'F001', '00000000', 0);
 
 -- The sales concept of the register (sales in soles to account 701101) and the salesmen who may use it;
--- one article to sell, with its income heading.
+-- one article to sell (id 1, the demo article), with its income heading.
 INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
 ('01', '20', 'VENTAS EN SOLES', 'V', 1, '01', '701101');
 INSERT IGNORE INTO TRELACIONES_CONCEPTOS_VENDEDOR (trcc_empresa, trcc_concepto, trcc_id_vendedor, trcc_leer_moneda)
 SELECT '01', '20', v.id_vendedor, '0' FROM TVENDEDOR v WHERE v.ccia = '01';
-INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, id_tipo_articulo, c_tarcodigo, id_unidad_medida, c_rubro_ingreso, rubro_ventas, f_estado)
-SELECT '01', 'ART001', 'PRODUCTO DEMO', 1, 'M', 1, '01', '01', 1 FROM DUAL
+INSERT INTO TARTICULO (id_articulo, empresa, c_articulo, t_articulo, id_tipo_articulo, c_tarcodigo, id_unidad_medida, c_rubro_ingreso, rubro_ventas, f_estado)
+SELECT 1, '01', 'ART001', 'PRODUCTO DEMO', 1, 'M', 1, '01', '01', 1 FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM TARTICULO WHERE c_articulo = 'ART001');
 
 -- The kinds of register of the point of sale (frmRegistroCotizacionPuntoVenta): its quotes ("001"), which

@@ -93,7 +93,7 @@ namespace Telvolor.Tests
             Assert.True(LN_EXCEL_PAGOSCOBRANZAS_CAB.setInsertarEXCEL_PAGOSCOBRANZAS_CAB(new ENT_EXCEL_PAGOSCOBRANZAS_CAB
             {
                 id = carga.id, empresa = "01", Numero = 1, ingreso_egreso = "E", ruc = "20100070970", fecha_emision = new DateTime(2073, 6, 20),
-                anno = "2073", mes = "06", numero_operacion = "OP" + numero, moneda = "01", tipo_cambio = 3.75m, monto_pago = 118m, banco = "03",
+                anno = "2073", mes = "06", numero_operacion = "OP" + numero, moneda = "01", tipo_cambio = 3.75m, monto_pago = 118m, banco = "003",
                 forma_pago = "003", tipo_comprobante = "01", serie_comprobante = "F003", numero_comprobante = numero, glosa = glosa
             }, out _));
 
