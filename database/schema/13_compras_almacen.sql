@@ -700,12 +700,17 @@ BEGIN
     SELECT d.ind_empresa, d.ind_periodo, d.ind_tipo, d.ind_registro, d.ind_item, d.ind_idarticulo,
            d.ind_idlote, IFNULL(l.lot_c_lote, '') AS c_lote, d.ind_cantidad, d.ind_alpumn, d.ind_alpume,
            d.ind_altotitmmn, d.ind_altotitmme, d.ind_glosa, IFNULL(a.c_articulo, '') AS c_articulo,
-           IFNULL(a.t_marca, '') AS t_marca, IFNULL(a.t_modelo, '') AS t_modelo, IFNULL(a.t_serie, '') AS t_serie,
+           -- Brand, model and serial as the article's configuration of the company holds them
+           -- (FrmConfigurarArticulos), else as the article holds them.
+           IFNULL(NULLIF(cf.t_marca, ''), IFNULL(a.t_marca, '')) AS t_marca,
+           IFNULL(NULLIF(cf.t_modelo, ''), IFNULL(a.t_modelo, '')) AS t_modelo,
+           IFNULL(NULLIF(cf.t_serie, ''), IFNULL(a.t_serie, '')) AS t_serie,
            IFNULL(a.c_articulo, '') AS c_articulo_master, IFNULL(a.t_articulo, '') AS t_articulo,
            d.ind_idubicacion, IFNULL(u.tub_codigoubicacion, '') AS c_ubicacion,
            IFNULL(u.tub_descripcion, '') AS t_ubicacion
       FROM tralmacen_det d
       LEFT JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+      LEFT JOIN TARTICULO_CONFIG cf ON cf.empresa = d.ind_empresa AND cf.id_articulo = d.ind_idarticulo
       LEFT JOIN TARTICULO_LOTES l ON l.lot_id = d.ind_idlote
       LEFT JOIN tubicaciones_almacen u ON u.tub_idubicacion = d.ind_idubicacion
      WHERE (NULLIF(pind_empresa, '') IS NULL OR d.ind_empresa = pind_empresa)
