@@ -1,0 +1,7 @@
+-- Sales (third wave): a distributor and one of its settlements for company 01, for the settlement
+-- help of the sales register and the settlement invoicing report.
+INSERT IGNORE INTO TDISTRIBUIDOR (id_distribuidor, c_distribuidor, t_distribuidor) VALUES (1, 'D01', 'DISTRIBUIDORA DEMO S.A.C.');
+INSERT IGNORE INTO TLIQUIDACION_DISTRIB_CAB (id_liquidacion, empresa, nro_liquidacion, f_liquidacion, id_distribuidor)
+VALUES (1, '01', '0000000001', CONCAT(YEAR(CURDATE()), '-01-15'), 1);
+INSERT IGNORE INTO TLIQUIDACION_DISTRIB_DET (id_liquidacion, nroitm, id_articulo, cantidad, lote, d_vencimiento, precio_lista, porc_dcto, serie_guia, nro_guia)
+VALUES (1, 1, 1, 10, 'L001', CONCAT(YEAR(CURDATE()) + 1, '-12-31'), 25.50, 10, 'T001', '00000001');
