@@ -33,6 +33,16 @@ CREATE TABLE IF NOT EXISTS TLIQUIDACION_DISTRIB_DET (
     PRIMARY KEY (id_liquidacion, nroitm)
 );
 
+-- The SUNAT web services the first-version e-invoicing (Sunat folder) sends to: code PRU... for the
+-- test environment and PRO... for production; ser_url_punto the service's endpoint.
+CREATE TABLE IF NOT EXISTS TSUNAT_SERVICIOWEB (
+    ser_id        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ser_codigo    VARCHAR(10) NOT NULL,
+    ser_nombre    VARCHAR(200) NOT NULL DEFAULT '',
+    ser_url       VARCHAR(500) NOT NULL DEFAULT '',
+    ser_url_punto VARCHAR(500) NOT NULL DEFAULT ''
+);
+
 DELIMITER //
 
 -- The application entries of a document: the vouchers that applied it (LP_*_APLICACION) for a
@@ -246,6 +256,14 @@ BEGIN
        AND (LP_NUMERO_DOCUMENTO IS NULL OR v.trv_ndoc = LP_NUMERO_DOCUMENTO)
        AND t.trvd_d_vencimiento IS NOT NULL AND t.trvd_d_vencimiento < DATE_ADD(v.trv_femision, INTERVAL 12 MONTH)
      ORDER BY t.trvd_nroitm;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_TSUNAT_SERVICIOWEB(IN pser_id INT)
+BEGIN
+    SELECT s.ser_id, s.ser_codigo, s.ser_nombre, s.ser_url, s.ser_url_punto
+      FROM TSUNAT_SERVICIOWEB s
+     WHERE pser_id IS NULL OR s.ser_id = pser_id
+     ORDER BY s.ser_id;
 END //
 
 DELIMITER ;
