@@ -94,7 +94,7 @@ BEGIN
       FROM tmp_ctacte_docs k
       JOIN TCTACTE c ON c.id_ctacte = k.id_detalle
       JOIN TVENDEDOR v ON v.id_vendedor = c.id_vendedor
-      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
      WHERE LOCATE(CONCAT('_', v.c_vendedor, '_'), CONCAT('_', IFNULL(LP_RELACION_C_VENDEDOR, ''))) > 0
        AND (LP_A_FECHA_VENCIMIENTO IS NULL OR k.f_vencimiento IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_A_FECHA_VENCIMIENTO, '%Y%m%d'))
        AND (IFNULL(LP_DIGEMID, 1) <> 1 OR c.f_autorizado_digemid = 1)
@@ -186,7 +186,7 @@ BEGIN
            IF(v.trv_registro IS NULL, 'PENDIENTE', 'FACTURADO') AS estado
       FROM TLIQUIDACION_DISTRIB_CAB c
       JOIN TDISTRIBUIDOR t ON t.id_distribuidor = c.id_distribuidor
-      JOIN TEMPRESAS e ON e.emp_codigo = LP_CCIA
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_CCIA
       LEFT JOIN TRVENTAS_CAB v ON v.trv_empresa = c.empresa AND v.trv_id_liqcab = c.id_liquidacion
      WHERE c.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR c.f_liquidacion >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
