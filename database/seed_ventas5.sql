@@ -8,3 +8,7 @@ VALUES (1, 1, 1, 10, 'L001', CONCAT(YEAR(CURDATE()) + 1, '-12-31'), 25.50, 10, '
 -- The first-version e-invoicing's services: the local SUNAT stand-in (stubs/sunat, 127.0.0.1:5081).
 INSERT IGNORE INTO TSUNAT_SERVICIOWEB (ser_id, ser_codigo, ser_nombre, ser_url, ser_url_punto) VALUES
 (1, 'PRU01', 'FACTURA ELECTRONICA - BETA', 'http://127.0.0.1:5081', 'http://127.0.0.1:5081/ol-ti-itcpfegem-beta/billService');
+-- The distributor's sell-out of January to its customers, on which the rebates are worked out.
+INSERT IGNORE INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES
+('01', YEAR(CURDATE()), '01', 'D01', '20100070970', 'COMERCIAL LOS ANDES S.A.C.', 1180.00),
+('01', YEAR(CURDATE()), '01', 'D01', '20131312955', 'DISTRIBUIDORA DEL PACIFICO S.A.', 590.00);

@@ -43,6 +43,19 @@ CREATE TABLE IF NOT EXISTS TSUNAT_SERVICIOWEB (
     ser_url_punto VARCHAR(500) NOT NULL DEFAULT ''
 );
 
+-- What each distributor reports it sold of the company's products to each of its customers (RUC) in
+-- a month (the sell-out the rebates are worked out on), in soles with tax.
+CREATE TABLE IF NOT EXISTS TSGVENTAS_DISTRIBUIDORAS (
+    empresa        CHAR(2) NOT NULL,
+    periodo        CHAR(4) NOT NULL,
+    mes            CHAR(2) NOT NULL,
+    c_distribuidor VARCHAR(10) NOT NULL,
+    c_ruc          VARCHAR(20) NOT NULL,
+    t_razon_social VARCHAR(250) NOT NULL DEFAULT '',
+    monto_mn       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (empresa, periodo, mes, c_distribuidor, c_ruc)
+);
+
 DELIMITER //
 
 -- The application entries of a document: the vouchers that applied it (LP_*_APLICACION) for a
@@ -264,6 +277,77 @@ BEGIN
       FROM TSUNAT_SERVICIOWEB s
      WHERE pser_id IS NULL OR s.ser_id = pser_id
      ORDER BY s.ser_id;
+END //
+
+-- The rebates of the distributors' sell-out (TSGVENTAS_DISTRIBUIDORAS): its value without tax
+-- (LP_PORC_IGV), the financial discount on it (LP_PDCTOFINAN_1 %), what the sales documents already
+-- applied (their distributor commission lines, TRVENTAS_COMISIONES_DISTRIBUIDORAS, of the same
+-- distributor, RUC and month) and what is left to apply. LP_ESTADO 1 all, 2 the ones with something
+-- applied, 3 the ones with something left. LP_MODALIDAD 3 by distributor and month, 4 by customer and
+-- distributor, 2 by customer, 5 by customer and month, 6 and 7 the sales documents that applied them.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_SGVENTAS_DISTRIBUIDORAS_FACTURADO(
+    IN LP_EMPRESA VARCHAR(2), IN LP_ID_DISTRIBUIDORA VARCHAR(10), IN LP_C_DISTRIBUIDOR VARCHAR(10), IN LP_PERIODO VARCHAR(4),
+    IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_RUC_LIKE VARCHAR(20), IN LP_RUC_INI VARCHAR(20),
+    IN LP_RUC_FIN VARCHAR(20), IN LP_RAZON_SOCIAL_LIKE VARCHAR(250), IN LP_ESTADO INT, IN LP_MODALIDAD INT,
+    IN LP_PDCTOFINAN_1 DECIMAL(18,4), IN LP_PORC_IGV DECIMAL(18,4))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rebate AS
+    SELECT s.c_distribuidor AS c_distribuidora, s.periodo, s.mes, IFNULL(m.mes_descripcion, s.mes) AS t_mes, s.c_ruc,
+           s.t_razon_social, s.monto_mn, ROUND(s.monto_mn / (1 + IFNULL(LP_PORC_IGV, 0) / 100), 2) AS valor_venta_monto_mn,
+           ROUND(ROUND(s.monto_mn / (1 + IFNULL(LP_PORC_IGV, 0) / 100), 2) * IFNULL(LP_PDCTOFINAN_1, 0) / 100, 2) AS monto_dcto_finan,
+           IFNULL((SELECT SUM(d.trvd_monto_nn) FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS d
+                    WHERE d.trvd_empresa = s.empresa AND d.trvd_c_distribuidor = s.c_distribuidor AND d.trvd_c_ruc = s.c_ruc
+                      AND d.trvd_periodo_mes = CONCAT(s.periodo, s.mes)), 0) AS monto_aplicado
+      FROM TSGVENTAS_DISTRIBUIDORAS s
+      LEFT JOIN TMESES m ON m.mes_cod = s.mes
+      LEFT JOIN TDISTRIBUIDOR t ON t.c_distribuidor = s.c_distribuidor
+     WHERE s.empresa = LP_EMPRESA
+       AND (LP_PERIODO IS NULL OR s.periodo = LP_PERIODO)
+       AND (LP_MES_INI IS NULL OR s.mes >= LP_MES_INI)
+       AND (LP_MES_FIN IS NULL OR s.mes <= LP_MES_FIN)
+       AND (LP_ID_DISTRIBUIDORA IS NULL OR CAST(t.id_distribuidor AS CHAR) = LP_ID_DISTRIBUIDORA)
+       AND (LP_C_DISTRIBUIDOR IS NULL OR s.c_distribuidor = LP_C_DISTRIBUIDOR)
+       AND (LP_RUC_LIKE IS NULL OR s.c_ruc LIKE CONCAT('%', LP_RUC_LIKE, '%'))
+       AND (LP_RUC_INI IS NULL OR s.c_ruc >= LP_RUC_INI)
+       AND (LP_RUC_FIN IS NULL OR s.c_ruc <= LP_RUC_FIN)
+       AND (LP_RAZON_SOCIAL_LIKE IS NULL OR s.t_razon_social LIKE CONCAT('%', LP_RAZON_SOCIAL_LIKE, '%'));
+    DELETE FROM tmp_rebate WHERE (LP_ESTADO = 2 AND monto_aplicado = 0) OR (LP_ESTADO = 3 AND monto_dcto_finan - monto_aplicado <= 0);
+
+    IF LP_MODALIDAD = 3 THEN
+        SELECT c_distribuidora, periodo, mes, MAX(t_mes) AS t_mes, SUM(monto_mn) AS monto_mn,
+               SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+          FROM tmp_rebate GROUP BY c_distribuidora, periodo, mes ORDER BY c_distribuidora, periodo, mes;
+    ELSEIF LP_MODALIDAD = 4 THEN
+        SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, c_distribuidora, SUM(monto_mn) AS monto_mn,
+               SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+          FROM tmp_rebate GROUP BY c_ruc, c_distribuidora ORDER BY MAX(t_razon_social), c_distribuidora;
+    ELSEIF LP_MODALIDAD = 5 THEN
+        SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, periodo, mes, MAX(t_mes) AS t_mes, SUM(monto_mn) AS monto_mn,
+               SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+          FROM tmp_rebate GROUP BY c_ruc, periodo, mes ORDER BY c_ruc, periodo, mes;
+    ELSEIF LP_MODALIDAD IN (6, 7) THEN
+        SELECT r.c_distribuidora, r.c_ruc, r.t_razon_social, r.periodo, r.mes, r.t_mes,
+               TRIM(CONCAT(IFNULL(td.tdoc_sigla, v.trv_tdoc), ' ', v.trv_sdoc, '-', v.trv_ndoc)) AS rventas_documento,
+               DATE_FORMAT(v.trv_femision, '%d/%m/%Y') AS rventas_fecha, CONCAT(v.trv_tipo, '-', v.trv_registro) AS rventas_registro,
+               r.monto_mn, r.valor_venta_monto_mn, r.monto_dcto_finan, d.trvd_monto_nn AS monto_aplicado,
+               r.monto_dcto_finan - r.monto_aplicado AS monto_x_aplicar
+          FROM tmp_rebate r
+          JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = LP_EMPRESA AND d.trvd_c_distribuidor = r.c_distribuidora
+                AND d.trvd_c_ruc = r.c_ruc AND d.trvd_periodo_mes = CONCAT(r.periodo, r.mes)
+          JOIN TRVENTAS_CAB v ON v.trv_empresa = d.trvd_empresa AND v.trv_periodo = d.trvd_periodo AND v.trv_tipo = d.trvd_tipo
+                AND v.trv_registro = d.trvd_registro
+          LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = v.trv_empresa AND td.tdoc_codigo = v.trv_tdoc
+         ORDER BY r.c_distribuidora, r.c_ruc, r.periodo, r.mes, v.trv_femision;
+    ELSE
+        SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, SUM(monto_mn) AS monto_mn,
+               SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+          FROM tmp_rebate GROUP BY c_ruc ORDER BY MAX(t_razon_social);
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_rebate;
 END //
 
 DELIMITER ;
