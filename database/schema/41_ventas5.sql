@@ -284,7 +284,8 @@ END //
 -- applied (their distributor commission lines, TRVENTAS_COMISIONES_DISTRIBUIDORAS, of the same
 -- distributor, RUC and month) and what is left to apply. LP_ESTADO 1 all, 2 the ones with something
 -- applied, 3 the ones with something left. LP_MODALIDAD 3 by distributor and month, 4 by customer and
--- distributor, 2 by customer, 5 by customer and month, 6 and 7 the sales documents that applied them.
+-- distributor, 2 by customer, 5 by customer and month, 6 and 7 each customer's sell-out with the sales
+-- documents that applied it (none yet: one row with no document).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_SGVENTAS_DISTRIBUIDORAS_FACTURADO(
     IN LP_EMPRESA VARCHAR(2), IN LP_ID_DISTRIBUIDORA VARCHAR(10), IN LP_C_DISTRIBUIDOR VARCHAR(10), IN LP_PERIODO VARCHAR(4),
     IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2), IN LP_RUC_LIKE VARCHAR(20), IN LP_RUC_INI VARCHAR(20),
@@ -330,14 +331,15 @@ BEGIN
           FROM tmp_rebate GROUP BY c_ruc, periodo, mes ORDER BY c_ruc, periodo, mes;
     ELSEIF LP_MODALIDAD IN (6, 7) THEN
         SELECT r.c_distribuidora, r.c_ruc, r.t_razon_social, r.periodo, r.mes, r.t_mes,
-               TRIM(CONCAT(IFNULL(td.tdoc_sigla, v.trv_tdoc), ' ', v.trv_sdoc, '-', v.trv_ndoc)) AS rventas_documento,
-               DATE_FORMAT(v.trv_femision, '%d/%m/%Y') AS rventas_fecha, CONCAT(v.trv_tipo, '-', v.trv_registro) AS rventas_registro,
-               r.monto_mn, r.valor_venta_monto_mn, r.monto_dcto_finan, d.trvd_monto_nn AS monto_aplicado,
+               IFNULL(TRIM(CONCAT(IFNULL(td.tdoc_sigla, v.trv_tdoc), ' ', v.trv_sdoc, '-', v.trv_ndoc)), '') AS rventas_documento,
+               IFNULL(DATE_FORMAT(v.trv_femision, '%d/%m/%Y'), '') AS rventas_fecha,
+               IFNULL(CONCAT(v.trv_tipo, '-', v.trv_registro), '') AS rventas_registro,
+               r.monto_mn, r.valor_venta_monto_mn, r.monto_dcto_finan, IFNULL(d.trvd_monto_nn, 0) AS monto_aplicado,
                r.monto_dcto_finan - r.monto_aplicado AS monto_x_aplicar
           FROM tmp_rebate r
-          JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = LP_EMPRESA AND d.trvd_c_distribuidor = r.c_distribuidora
+          LEFT JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = LP_EMPRESA AND d.trvd_c_distribuidor = r.c_distribuidora
                 AND d.trvd_c_ruc = r.c_ruc AND d.trvd_periodo_mes = CONCAT(r.periodo, r.mes)
-          JOIN TRVENTAS_CAB v ON v.trv_empresa = d.trvd_empresa AND v.trv_periodo = d.trvd_periodo AND v.trv_tipo = d.trvd_tipo
+          LEFT JOIN TRVENTAS_CAB v ON v.trv_empresa = d.trvd_empresa AND v.trv_periodo = d.trvd_periodo AND v.trv_tipo = d.trvd_tipo
                 AND v.trv_registro = d.trvd_registro
           LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = v.trv_empresa AND td.tdoc_codigo = v.trv_tdoc
          ORDER BY r.c_distribuidora, r.c_ruc, r.periodo, r.mes, v.trv_femision;

@@ -102,5 +102,39 @@ namespace Telvolor.Tests
             Assert.Equal(300m, Convert.ToDecimal(documento["saldo_sol"]));
             Assert.Empty(ocapa.USP_CONSULTA_REPORTE_PADRON_RVEN_CTACTE("75", "2075", "20750101", "20751231", "20751231", "V01_", 2, 1, 1).Rows);
         }
+
+        [Fact]
+        public void Rebate_de_distribuidora_descuenta_lo_aplicado_por_los_documentos_de_venta()
+        {
+            Sql("DELETE FROM TSGVENTAS_DISTRIBUIDORAS WHERE empresa = '75'");
+            Sql("INSERT INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES "
+                + "('75', '2075', '02', 'D75', '20750000075', 'CLIENTE 75', 1180), ('75', '2075', '02', 'D75', '20750000076', 'CLIENTE 76', 590)");
+            Sql("DELETE FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS WHERE trvd_empresa = '75'");
+            Sql("INSERT INTO TRVENTAS_COMISIONES_DISTRIBUIDORAS (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_c_ruc, "
+                + "trvd_monto_nn, trvd_periodo_mes, trvd_c_distribuidor) VALUES ('75', '2075', '001', '03000075', '00001', '20750000075', 5, '207502', 'D75')");
+            var parametros = new TrventasComisionesDistribuidoras();
+            parametros.BlanquearParametros();
+            parametros.LP_EMPRESA = "75";
+            parametros.LP_PERIODO = "2075";
+            parametros.LP_MES_INI = "01";
+            parametros.LP_MES_FIN = "12";
+            parametros.LP_ESTADO = 1;
+            parametros.LP_MODALIDAD = 3;
+            parametros.LP_PDCTOFINAN_1 = 2m;
+            parametros.LP_PORC_IGV = 18m;
+            var ocapa = new BOCTrventasComisionesDistribuidoras();
+
+            DataRow mes = Assert.Single(ocapa.USP_REPORTE_SGVENTAS_DISTRIBUIDORAS_FACTURADO(parametros).Rows.Cast<DataRow>());
+            Assert.Equal(string.Empty, ocapa.sqlError);
+            Assert.Equal(1500m, Convert.ToDecimal(mes["valor_venta_monto_mn"]));
+            Assert.Equal(30m, Convert.ToDecimal(mes["monto_dcto_finan"]));
+            Assert.Equal(25m, Convert.ToDecimal(mes["monto_x_aplicar"]));
+
+            parametros.LP_MODALIDAD = 4;
+            parametros.LP_ESTADO = 2;
+            DataRow aplicado = Assert.Single(ocapa.USP_REPORTE_SGVENTAS_DISTRIBUIDORAS_FACTURADO(parametros).Rows.Cast<DataRow>());
+            Assert.Equal("20750000075", Convert.ToString(aplicado["c_ruc"]));
+            Assert.Equal(5m, Convert.ToDecimal(aplicado["monto_aplicado"]));
+        }
     }
 }
