@@ -280,9 +280,9 @@ BEGIN
 END //
 
 -- The rebates of the distributors' sell-out (TSGVENTAS_DISTRIBUIDORAS): its value without tax
--- (LP_PORC_IGV), the financial discount on it (LP_PDCTOFINAN_1 %), what the sales documents already
--- applied (their distributor commission lines, TRVENTAS_COMISIONES_DISTRIBUIDORAS, of the same
--- distributor, RUC and month) and what is left to apply. LP_ESTADO 1 all, 2 the ones with something
+-- (LP_PORC_IGV), the financial discount on it (LP_PDCTOFINAN_1 %), how much of it the sales documents
+-- already took (their distributor commission lines, TRVENTAS_COMISIONES_DISTRIBUIDORAS, of the same
+-- distributor, RUC and month) and how much is left. LP_ESTADO 1 all, 2 the ones with something
 -- applied, 3 the ones with something left. LP_MODALIDAD 3 by distributor and month, 4 by customer and
 -- distributor, 2 by customer, 5 by customer and month, 6 and 7 each customer's sell-out with the sales
 -- documents that applied it (none yet: one row with no document).
@@ -312,22 +312,22 @@ BEGIN
        AND (LP_RUC_INI IS NULL OR s.c_ruc >= LP_RUC_INI)
        AND (LP_RUC_FIN IS NULL OR s.c_ruc <= LP_RUC_FIN)
        AND (LP_RAZON_SOCIAL_LIKE IS NULL OR s.t_razon_social LIKE CONCAT('%', LP_RAZON_SOCIAL_LIKE, '%'));
-    DELETE FROM tmp_rebate WHERE (LP_ESTADO = 2 AND monto_aplicado = 0) OR (LP_ESTADO = 3 AND monto_dcto_finan - monto_aplicado <= 0);
+    DELETE FROM tmp_rebate WHERE (LP_ESTADO = 2 AND monto_aplicado = 0) OR (LP_ESTADO = 3 AND monto_mn - monto_aplicado <= 0);
 
     IF LP_MODALIDAD = 3 THEN
         SELECT c_distribuidora, periodo, mes, MAX(t_mes) AS t_mes, SUM(monto_mn) AS monto_mn,
                SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
-               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_mn) - SUM(monto_aplicado) AS monto_x_aplicar
           FROM tmp_rebate GROUP BY c_distribuidora, periodo, mes ORDER BY c_distribuidora, periodo, mes;
     ELSEIF LP_MODALIDAD = 4 THEN
         SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, c_distribuidora, SUM(monto_mn) AS monto_mn,
                SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
-               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_mn) - SUM(monto_aplicado) AS monto_x_aplicar
           FROM tmp_rebate GROUP BY c_ruc, c_distribuidora ORDER BY MAX(t_razon_social), c_distribuidora;
     ELSEIF LP_MODALIDAD = 5 THEN
         SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, periodo, mes, MAX(t_mes) AS t_mes, SUM(monto_mn) AS monto_mn,
                SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
-               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_mn) - SUM(monto_aplicado) AS monto_x_aplicar
           FROM tmp_rebate GROUP BY c_ruc, periodo, mes ORDER BY c_ruc, periodo, mes;
     ELSEIF LP_MODALIDAD IN (6, 7) THEN
         SELECT r.c_distribuidora, r.c_ruc, r.t_razon_social, r.periodo, r.mes, r.t_mes,
@@ -335,7 +335,7 @@ BEGIN
                IFNULL(DATE_FORMAT(v.trv_femision, '%d/%m/%Y'), '') AS rventas_fecha,
                IFNULL(CONCAT(v.trv_tipo, '-', v.trv_registro), '') AS rventas_registro,
                r.monto_mn, r.valor_venta_monto_mn, r.monto_dcto_finan, IFNULL(d.trvd_monto_nn, 0) AS monto_aplicado,
-               r.monto_dcto_finan - r.monto_aplicado AS monto_x_aplicar
+               r.monto_mn - r.monto_aplicado AS monto_x_aplicar
           FROM tmp_rebate r
           LEFT JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = LP_EMPRESA AND d.trvd_c_distribuidor = r.c_distribuidora
                 AND d.trvd_c_ruc = r.c_ruc AND d.trvd_periodo_mes = CONCAT(r.periodo, r.mes)
@@ -346,10 +346,56 @@ BEGIN
     ELSE
         SELECT c_ruc, MAX(t_razon_social) AS t_razon_social, SUM(monto_mn) AS monto_mn,
                SUM(valor_venta_monto_mn) AS valor_venta_monto_mn, SUM(monto_dcto_finan) AS monto_dcto_finan,
-               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_dcto_finan) - SUM(monto_aplicado) AS monto_x_aplicar
+               SUM(monto_aplicado) AS monto_aplicado, SUM(monto_mn) - SUM(monto_aplicado) AS monto_x_aplicar
           FROM tmp_rebate GROUP BY c_ruc ORDER BY MAX(t_razon_social);
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_rebate;
+END //
+
+-- The periods and distributors with sell-out (the distributor help of the rebate documents).
+CREATE OR REPLACE PROCEDURE USP_DATA_RVENTAS_LISTA_DISTRIBUIDORAS(
+    IN LP_PERIODO VARCHAR(4), IN LP_ID_DISTRIBUIDORA VARCHAR(10), IN LP_C_DISTRIBUIDOR VARCHAR(10), IN LP_LIKE_DISTRIBUIDOR VARCHAR(200))
+BEGIN
+    SELECT DISTINCT s.periodo, IFNULL(t.id_distribuidor, 0) AS id_distribuidor, s.c_distribuidor AS c_distribuidora
+      FROM TSGVENTAS_DISTRIBUIDORAS s
+      LEFT JOIN TDISTRIBUIDOR t ON t.c_distribuidor = s.c_distribuidor
+     WHERE (LP_PERIODO IS NULL OR s.periodo = LP_PERIODO)
+       AND (LP_ID_DISTRIBUIDORA IS NULL OR CAST(t.id_distribuidor AS CHAR) = LP_ID_DISTRIBUIDORA)
+       AND (LP_C_DISTRIBUIDOR IS NULL OR s.c_distribuidor = LP_C_DISTRIBUIDOR)
+       AND (LP_LIKE_DISTRIBUIDOR IS NULL OR s.c_distribuidor LIKE CONCAT('%', LP_LIKE_DISTRIBUIDOR, '%')
+            OR t.t_distribuidor LIKE CONCAT('%', LP_LIKE_DISTRIBUIDOR, '%'))
+     ORDER BY s.periodo DESC, s.c_distribuidor;
+END //
+
+-- A distributor's sell-out by customer and month for a sales document to take: how much other
+-- documents already took (monto_facturado_nc; the document being edited, LP_RVENTAS_PERIODO/TIPO/
+-- REGISTRO, 'zzzz' when new, is left out) and what is left (monto_x_aplicar_nc).
+CREATE OR REPLACE PROCEDURE USP_GENERA_DATA_RVENTAS_COMISIONES_DISTRIBUIDORAS(
+    IN LP_EMPRESA VARCHAR(2), IN LP_ID_DISTRIBUIDORA VARCHAR(10), IN LP_C_DISTRIBUIDOR VARCHAR(10), IN LP_PERIODO VARCHAR(4),
+    IN LP_MES VARCHAR(2), IN LP_RUC_LIKE VARCHAR(20), IN LP_RAZON_SOCIAL_LIKE VARCHAR(250), IN LP_RVENTAS_PERIODO VARCHAR(4),
+    IN LP_RVENTAS_TIPO VARCHAR(4), IN LP_RVENTAS_REGISTRO VARCHAR(8), IN LP_RUC_INI VARCHAR(20), IN LP_RUC_FIN VARCHAR(20))
+BEGIN
+    SELECT x.*, x.monto_mn - x.monto_facturado_nc AS monto_x_aplicar_nc
+      FROM (SELECT s.periodo, s.mes, IFNULL(m.mes_descripcion, s.mes) AS t_mes, IFNULL(t.id_distribuidor, 0) AS id_distribuidor,
+                   s.c_distribuidor AS c_distribuidora, s.c_ruc, s.t_razon_social AS c_cliente, s.monto_mn, 0 AS selecciona,
+                   IFNULL((SELECT SUM(d.trvd_monto_nn) FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS d
+                            WHERE d.trvd_empresa = s.empresa AND d.trvd_c_distribuidor = s.c_distribuidor AND d.trvd_c_ruc = s.c_ruc
+                              AND d.trvd_periodo_mes = CONCAT(s.periodo, s.mes)
+                              AND NOT (d.trvd_periodo = LP_RVENTAS_PERIODO AND d.trvd_tipo = LP_RVENTAS_TIPO
+                                       AND d.trvd_registro = LP_RVENTAS_REGISTRO)), 0) AS monto_facturado_nc
+              FROM TSGVENTAS_DISTRIBUIDORAS s
+              LEFT JOIN TMESES m ON m.mes_cod = s.mes
+              LEFT JOIN TDISTRIBUIDOR t ON t.c_distribuidor = s.c_distribuidor
+             WHERE s.empresa = LP_EMPRESA
+               AND (LP_ID_DISTRIBUIDORA IS NULL OR CAST(t.id_distribuidor AS CHAR) = LP_ID_DISTRIBUIDORA)
+               AND (LP_C_DISTRIBUIDOR IS NULL OR s.c_distribuidor = LP_C_DISTRIBUIDOR)
+               AND (LP_PERIODO IS NULL OR s.periodo = LP_PERIODO)
+               AND (LP_MES IS NULL OR s.mes = LP_MES)
+               AND (LP_RUC_LIKE IS NULL OR s.c_ruc LIKE CONCAT('%', LP_RUC_LIKE, '%'))
+               AND (LP_RAZON_SOCIAL_LIKE IS NULL OR s.t_razon_social LIKE CONCAT('%', LP_RAZON_SOCIAL_LIKE, '%'))
+               AND (LP_RUC_INI IS NULL OR s.c_ruc >= LP_RUC_INI)
+               AND (LP_RUC_FIN IS NULL OR s.c_ruc <= LP_RUC_FIN)) x
+     ORDER BY x.c_distribuidora, x.periodo, x.mes, x.c_ruc;
 END //
 
 DELIMITER ;

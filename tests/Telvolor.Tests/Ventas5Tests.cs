@@ -128,7 +128,7 @@ namespace Telvolor.Tests
             Assert.Equal(string.Empty, ocapa.sqlError);
             Assert.Equal(1500m, Convert.ToDecimal(mes["valor_venta_monto_mn"]));
             Assert.Equal(30m, Convert.ToDecimal(mes["monto_dcto_finan"]));
-            Assert.Equal(25m, Convert.ToDecimal(mes["monto_x_aplicar"]));
+            Assert.Equal(1765m, Convert.ToDecimal(mes["monto_x_aplicar"]));
 
             parametros.LP_MODALIDAD = 4;
             parametros.LP_ESTADO = 2;
