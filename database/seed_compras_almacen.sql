@@ -22,11 +22,11 @@ INSERT IGNORE INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, t
 ('01', '01', 'MERCADERIAS', 1, 1, '601101'), ('01', '02', 'SERVICIOS DE TRANSPORTE', 0, 1, '631101'),
 ('01', '03', 'ACTIVO FIJO', 1, 1, '336101');
 INSERT IGNORE INTO TVENTASRUBROSINGRESO (tvrb_empresa, tvrb_codigo, tvrb_descripcion, tvrb_leearticulo, tvrb_leepedido) VALUES
-('01', '01', 'VENTA DE MERCADERIAS', 1, 1);
+('01', '0001', 'VENTA DE MERCADERIAS', 1, 1);
 
 INSERT IGNORE INTO TLINEA (id_linea, CCIA, c_linea, t_linea, c_cuenta_ventas, c_cuenta_compras, c_cuenta_inventario,
                            c_rubro_gasto, c_rubro_ingreso, id_existencia) VALUES
-(1, '01', '01', 'LINEA GENERAL', '701101', '601101', '201101', '01', '01', 1);
+(1, '01', '01', 'LINEA GENERAL', '701101', '601101', '201101', '01', '0001', 1);
 
 INSERT IGNORE INTO TUNIDAD_MEDIDA (id_unidad_medida, c_unidad_medida, t_unidad_medida) VALUES
 (1, 'UND', 'UNIDAD'), (2, 'KG', 'KILOGRAMO'), (3, 'CJA', 'CAJA'), (4, 'LT', 'LITRO');

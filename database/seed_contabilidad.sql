@@ -22,11 +22,11 @@ INSERT IGNORE INTO TTIPO_COMPROBANTE_CONTABLE (tcc_codigo, tcc_descripcion) VALU
 ('N', 'NORMAL'), ('A', 'APERTURA'), ('C', 'CIERRE');
 
 INSERT IGNORE INTO TTIPO_OPERACION_CONTABLE (tip_codigo, tip_descripcion) VALUES
-('D', 'DIARIO'), ('C', 'COMPRAS'), ('V', 'VENTAS'), ('B', 'BANCOS');
+('D', 'DIARIO');
 
 INSERT IGNORE INTO TTIPO_MOVIMIENTO_CONTABLE (tmc_codigo, tmc_sigla, tmc_descripcion, tmc_tipo) VALUES
-('01', 'DEP', 'DEPOSITO', 'I'), ('02', 'NAB', 'NOTA DE ABONO', 'I'), ('03', 'CHQ', 'CHEQUE', 'E'),
-('04', 'TRF', 'TRANSFERENCIA', 'E'), ('05', 'NCA', 'NOTA DE CARGO', 'E');
+('01', 'DEP', 'DEPOSITO', '1'), ('02', 'NAB', 'NOTA DE ABONO', '1'), ('03', 'CHQ', 'CHEQUE', '2'),
+('04', 'TRF', 'TRANSFERENCIA', '2'), ('05', 'NCA', 'NOTA DE CARGO', '2');
 
 INSERT IGNORE INTO TSUNAT_MEDIOSPAGO (tsmp_id_forma_pago_sunat, tsmp_codigo, tsmp_descripcion) VALUES
 (1, '001', 'DEPOSITO EN CUENTA'), (2, '003', 'TRANSFERENCIA DE FONDOS'), (3, '007', 'CHEQUES CON LA CLAUSULA DE NO NEGOCIABLE'),
@@ -143,22 +143,22 @@ INSERT IGNORE INTO TRELACIONES_CUENTAS_CCOSTO (plc_empresa, plc_cuenta, id_centr
 
 INSERT IGNORE INTO TCUENTAS_DIFERENCIA_CAMBIO (empresa, cuentaperdida, cuentaganancia) VALUES ('01', '676101', '776101');
 
--- Sub-journals and their kinds (B banks, L bills of exchange, P sundry provisions, R withholdings,
+-- Sub-journals and their kinds (01 banks, as the voucher print compares it, L bills of exchange, P sundry provisions, R withholdings,
 -- C purchases, V sales, D journal).
 INSERT IGNORE INTO TTIPO_ASIENTOS (tta_codigo, tta_descripcion, tta_abrev) VALUES
-('B', 'BANCOS', 'BCO'), ('L', 'LETRAS', 'LET'), ('P', 'PROVISIONES DIVERSAS', 'PRV'), ('R', 'RETENCIONES IGV', 'RET'),
+('01', 'BANCOS', 'BCO'), ('L', 'LETRAS', 'LET'), ('P', 'PROVISIONES DIVERSAS', 'PRV'), ('R', 'RETENCIONES IGV', 'RET'),
 ('C', 'COMPRAS', 'COM'), ('V', 'VENTAS', 'VEN'), ('D', 'DIARIO', 'DIA');
 
 INSERT IGNORE INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo, tas_tipo) VALUES
 (1, '01', '001', 'REGISTRO DE COMPRAS', 'RC', 1, 'C'),
 (2, '01', '002', 'REGISTRO DE VENTAS', 'RV', 1, 'V'),
-(3, '01', '003', 'BANCO DE CREDITO MN', 'BCPMN', 1, 'B'),
-(4, '01', '004', 'BANCO DE CREDITO ME', 'BCPME', 1, 'B'),
+(3, '01', '003', 'BANCO DE CREDITO MN', 'BCPMN', 1, '01'),
+(4, '01', '004', 'BANCO DE CREDITO ME', 'BCPME', 1, '01'),
 (5, '01', '005', 'DIARIO', 'DIA', 1, 'P'),
 (6, '01', '006', 'LETRAS', 'LET', 1, 'L'),
 (7, '01', '000', 'ASIENTO DE APERTURA', 'APE', 1, 'D'),
 (8, '01', '093', 'ASIENTOS DE CIERRE', 'CIE', 1, 'D'),
-(9, '01', '007', 'CAJA CHICA', 'CCH', 1, 'B');
+(9, '01', '007', 'CAJA CHICA', 'CCH', 1, '01');
 
 INSERT IGNORE INTO TRELACIONES_ASIENTOS_TESORERIA (trrv_empresa, trrv_id_asiento, trrv_cuenta, trrv_id_banco, trrv_moneda,
                                                   id_cta_banco, c_numero_cheque) VALUES
@@ -198,7 +198,7 @@ INSERT IGNORE INTO TRUBROS_FLUJO_EFECTIVO (id_rubro_flujoefe, c_rubro_flujoefe, 
 (8, '3040', 'AMORTIZACION O PAGO DE OBLIGACIONES FINANCIERAS', 'ACTIVIDADES DE FINANCIAMIENTO'),
 (9, '3046', 'SALDO EFECTIVO Y EQUIVALENTE DE EFECTIVO AL INICIO DEL EJERCICIO', 'SALDOS');
 
-INSERT IGNORE INTO TNUMERADOR_LETRAS (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', '001', '0000000', 'ADMIN');
+INSERT IGNORE INTO TNUMERADOR_LETRAS (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', '001', '00001', 'ADMIN');
 INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '00000000', 'ADMIN');
 
 -- Financial-statement templates of company 01: 01 balance sheet (groups 1xx assets, 2xx

@@ -13,7 +13,7 @@ INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcio
 INSERT IGNORE INTO TRELACIONES_CONCEPTOS_VENDEDOR (trcc_empresa, trcc_concepto, trcc_id_vendedor, trcc_leer_moneda)
 SELECT '01', '20', v.id_vendedor, '0' FROM TVENDEDOR v WHERE v.ccia = '01';
 INSERT INTO TARTICULO (id_articulo, empresa, c_articulo, t_articulo, id_tipo_articulo, c_tarcodigo, id_unidad_medida, c_rubro_ingreso, rubro_ventas, f_estado)
-SELECT 1, '01', 'ART001', 'PRODUCTO DEMO', 1, 'M', 1, '01', '01', 1 FROM DUAL
+SELECT 1, '01', 'ART001', 'PRODUCTO DEMO', 1, 'M', 1, '0001', '0001', 1 FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM TARTICULO WHERE c_articulo = 'ART001');
 
 -- The kinds of register of the point of sale (frmRegistroCotizacionPuntoVenta): its quotes ("001"), which

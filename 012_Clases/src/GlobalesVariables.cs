@@ -322,7 +322,7 @@ namespace Clases
         public static string _personanatural { get; set; } = "01";
         public static string _tipopersonanatural { get; set; } = "01";
         public static string _tipopersonajuridica { get; set; } = "02";
-        public static string _TipoAsientoBancos { get; set; } = "B";
+        public static string _TipoAsientoBancos { get; set; } = "01";
         public static string _TipoAsientoLetras { get; set; } = "L";
         public static string _TipoAsientoProvisionesDiversas { get; set; } = "P";
         public static string _TipoAsientoRetencionesIgv { get; set; } = "R";
@@ -331,8 +331,8 @@ namespace Clases
         public static string _tipoconceptocontablecompras { get; set; } = "C";
         public static string _tipoconceptocontableletras { get; set; } = "L";
         public static string _tipoconceptocontableRhp { get; set; } = "H";
-        public static string _TipoMovimientoContableIngreso { get; set; } = "I";
-        public static string _TipoMovimientoContableEgreso { get; set; } = "E";
+        public static string _TipoMovimientoContableIngreso { get; set; } = "1";
+        public static string _TipoMovimientoContableEgreso { get; set; } = "2";
         public static string _MovContableOperacionDiario { get; set; } = "D";
         public static string _MovContableCoprobanteNormal { get; set; } = "N";
         public static string _TipoGlosaContable { get; set; } = "C";

@@ -326,9 +326,11 @@ namespace Clases
             return DateTime.DaysInMonth(anio, mes);
         }
 
+        // The day before the first of the next month: month 00 (opening) gives the last day of the
+        // year before, as the date a period + "00" month stands for.
         public static int UltimoDiaMes(int anio, int mes)
         {
-            return MaximoDiames(anio, mes);
+            return new DateTime(anio, 1, 1).AddMonths(mes).AddDays(-1).Day;
         }
 
         /// <summary>

@@ -193,7 +193,7 @@ BEGIN
     SELECT t.tip_codigo, t.tip_descripcion
       FROM TTIPO_OPERACION_CONTABLE t
      WHERE codigo IS NULL OR t.tip_codigo = codigo
-     ORDER BY CASE WHEN norden = 2 THEN t.tip_descripcion ELSE t.tip_codigo END;
+     ORDER BY t.tip_codigo;
 END //
 
 -- Called in two forms (codigo ... or LP_C_CODIGO ...); either set of names filters.
@@ -2314,7 +2314,7 @@ CREATE OR REPLACE PROCEDURE USP_TTIPO_MOVIMIENTO_CONTABLE_CONSULTA(
     IN codigo VARCHAR(2), IN sigla VARCHAR(10), IN descripcion VARCHAR(60), IN norden INT, IN tipo VARCHAR(1))
 BEGIN
     SELECT t.tmc_codigo, t.tmc_sigla, t.tmc_descripcion, t.tmc_tipo,
-           CASE t.tmc_tipo WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tmc_tipo_descripcion
+           CASE t.tmc_tipo WHEN '1' THEN 'INGRESO' WHEN '2' THEN 'EGRESO' ELSE '' END AS tmc_tipo_descripcion
       FROM TTIPO_MOVIMIENTO_CONTABLE t
      WHERE (codigo IS NULL OR t.tmc_codigo = codigo)
        AND (sigla IS NULL OR t.tmc_sigla = sigla)

@@ -182,10 +182,11 @@ BEGIN
      WHERE TVENTASRUBROSINGRESO.tvrb_empresa = tvrb_empresa AND TVENTASRUBROSINGRESO.tvrb_codigo = tvrb_codigo;
 END //
 
--- The next heading code of the company, as long as the codes already there (3 digits at least).
+-- The next heading code of the company, as long as the codes already there (4 digits at least: the
+-- screens that look a heading up pad what is typed to 4).
 CREATE OR REPLACE PROCEDURE USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(IN empresa CHAR(2))
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(r.tvrb_codigo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(LENGTH(r.tvrb_codigo)), 3), 3), '0')
+    SELECT LPAD(IFNULL(MAX(CAST(r.tvrb_codigo AS UNSIGNED)), 0) + 1, GREATEST(IFNULL(MAX(LENGTH(r.tvrb_codigo)), 4), 4), '0')
            AS maximo_codigo
       FROM TVENTASRUBROSINGRESO r
      WHERE r.tvrb_empresa = empresa;

@@ -83,12 +83,12 @@ namespace Telvolor.Tests
             foreach (var viejo in ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, string.Empty, string.Empty, 0))
                 ocapa.USP_TVENTASRUBROSINGRESO_DELETE(new List<Tventasrubrosingreso> { viejo });
 
-            Assert.Equal("001", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
-            var rubro = new Tventasrubrosingreso { tvrb_empresa = Empresa, tvrb_codigo = "001", tvrb_descripcion = "VENTA DE MERCADERIA", tvrb_leearticulo = true };
+            Assert.Equal("0001", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
+            var rubro = new Tventasrubrosingreso { tvrb_empresa = Empresa, tvrb_codigo = "0001", tvrb_descripcion = "VENTA DE MERCADERIA", tvrb_leearticulo = true };
             Assert.True(ocapa.USP_TVENTASRUBROSINGRESO_UPDATE(new List<Tventasrubrosingreso> { rubro }));
-            Assert.Equal("002", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
+            Assert.Equal("0002", ocapa.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(Empresa));
 
-            List<Tventasrubrosingreso> leidos = ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, "001", string.Empty, 0);
+            List<Tventasrubrosingreso> leidos = ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(Empresa, "0001", string.Empty, 0);
             Assert.Single(leidos);
             Assert.True(leidos[0].tvrb_leearticulo);
             Assert.False(leidos[0].tvrb_leepedido);
