@@ -2379,6 +2379,12 @@ BEGIN
                AND d.mcd_flagdestino = 0 AND c.mcc_flag = 1
                AND NOT (LP_DESCARTAR_PERIODO IS NOT NULL AND d.mcd_periodo = LP_DESCARTAR_PERIODO
                         AND CAST(d.mcd_idsubdiario AS CHAR) = LP_DESCARTAR_ID_ASIENTO AND d.mcd_registro = LP_DESCARTAR_R_ASIENTO)
+               -- LP_NO_INCLUIR_ASIENTOS_CANJE_LET 1 leaves out the vouchers of letter exchanges (TLETRAS_CAB),
+               -- so the documents an exchange took show the balance they had before it.
+               AND NOT (IFNULL(LP_NO_INCLUIR_ASIENTOS_CANJE_LET, 0) = 1
+                        AND EXISTS (SELECT 1 FROM TLETRAS_CAB l
+                                     WHERE l.trvd_empresa = d.mcd_empresa AND l.trvd_periodo = d.mcd_periodo
+                                       AND l.trvd_id_asiento = d.mcd_idsubdiario AND l.trvd_nro_asiento = d.mcd_registro))
             WINDOW w AS (PARTITION BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
                          ORDER BY c.mcc_fecha, d.mcd_registro, d.mcd_nroitem)) x
       JOIN TPLANCONTABLE p ON p.plc_empresa = CCIA AND p.plc_cuenta = x.mcd_cuenta
