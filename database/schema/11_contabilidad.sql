@@ -1953,6 +1953,7 @@ BEGIN
     WITH RECURSIVE dias(f) AS (
         SELECT STR_TO_DATE(CONCAT(LP_PERIODO, LPAD(LP_MES, 2, '0'), '01'), '%Y%m%d') FROM DUAL
          WHERE LP_PERIODO IS NOT NULL AND LP_MES IS NOT NULL
+           AND CAST(LP_MES AS UNSIGNED) BETWEEN 1 AND 12  -- month 00 (opening) has no calendar days
         UNION ALL
         SELECT f + INTERVAL 1 DAY FROM dias WHERE f < LAST_DAY(f))
     SELECT LP_EMPRESA AS cie_empresa, d.f AS cie_fecha, IFNULL(c.cie_compras, 0) AS cie_compras,
