@@ -374,13 +374,13 @@ namespace Presentacion.Contabilidad
             chkcuenta.Text = TablaCabecera[0].chkcuenta.ToString();
             txtCuenta.Text = TablaCabecera[0].Cuenta;
             txtIdDetalle.Text = TablaCabecera[0].IdDetalle.ToString();
-            dtpFemision.Text = TablaCabecera[0].Femision.ToString();
+            dtpFemision.Value = TablaCabecera[0].Femision ?? DateTime.Now; // the date itself (none: today, as an empty Text gives): Mono's picker reads Text only in its display format
             txtTcambio.Text = TablaCabecera[0].Tcambio.ToString();
             txtIdFormaPago.Text = TablaCabecera[0].IdFormaPago.ToString();
             txtFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_codigo).ToString();
             txtNomFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_descripcion).ToString();
             txtNumPago.Text = TablaCabecera[0].NumPago;
-            dtpOperacion.Text = TablaCabecera[0].Operacion.ToString();
+            dtpOperacion.Value = TablaCabecera[0].Operacion ?? DateTime.Now;
             txtGlosa.Text = TablaCabecera[0].Glosa;
             txtGirado.Text = TablaCabecera[0].Girado;
             txtSayGlosa.Text = TablaCabecera[0].SayGlosa;
