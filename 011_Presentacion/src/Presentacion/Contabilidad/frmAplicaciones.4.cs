@@ -355,7 +355,7 @@ namespace Presentacion.Contabilidad {
                 List<TCENTRO_COSTO> len = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, _ccosto, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length == 0) {
                     if (len.Count > 0) {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = len[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(len[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = len[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = len[0].t_centro_costo;
                     }

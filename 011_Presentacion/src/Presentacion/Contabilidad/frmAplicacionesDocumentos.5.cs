@@ -536,7 +536,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (m_lst.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = m_lst[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(m_lst[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = m_lst[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = m_lst[0].t_centro_costo;
                     }

@@ -99,7 +99,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (lstdetalle.Count > 0)
                     {
-                        this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = lstdetalle[0].id_centro_costo;
+                        this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(lstdetalle[0].id_centro_costo);
                         this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = lstdetalle[0].c_centro_costo;
                         this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = lstdetalle[0].t_centro_costo;
                     }

@@ -104,7 +104,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (costos.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = costos[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(costos[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = costos[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = costos[0].t_centro_costo;
                     }

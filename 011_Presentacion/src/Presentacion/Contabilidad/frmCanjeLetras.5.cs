@@ -337,7 +337,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (lsCentroCosto.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = lsCentroCosto[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(lsCentroCosto[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = lsCentroCosto[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = lsCentroCosto[0].t_centro_costo;
                     }

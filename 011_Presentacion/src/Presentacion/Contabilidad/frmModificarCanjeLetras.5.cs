@@ -458,7 +458,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (oLista.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = oLista[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(oLista[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = oLista[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = oLista[0].t_centro_costo;
                     }

@@ -141,7 +141,7 @@ namespace Presentacion.Contabilidad
                 {
                     if (LsCentro_costo.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = LsCentro_costo[0].id_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(LsCentro_costo[0].id_centro_costo);
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = LsCentro_costo[0].c_centro_costo;
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = LsCentro_costo[0].t_centro_costo;
 
