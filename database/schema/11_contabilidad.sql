@@ -193,7 +193,7 @@ BEGIN
     SELECT t.tip_codigo, t.tip_descripcion
       FROM TTIPO_OPERACION_CONTABLE t
      WHERE codigo IS NULL OR t.tip_codigo = codigo
-     ORDER BY CASE WHEN norden = 2 THEN t.tip_descripcion ELSE t.tip_codigo END;
+     ORDER BY t.tip_codigo;
 END //
 
 -- Called in two forms (codigo ... or LP_C_CODIGO ...); either set of names filters.
@@ -1953,6 +1953,7 @@ BEGIN
     WITH RECURSIVE dias(f) AS (
         SELECT STR_TO_DATE(CONCAT(LP_PERIODO, LPAD(LP_MES, 2, '0'), '01'), '%Y%m%d') FROM DUAL
          WHERE LP_PERIODO IS NOT NULL AND LP_MES IS NOT NULL
+           AND CAST(LP_MES AS UNSIGNED) BETWEEN 1 AND 12  -- month 00 (opening) has no calendar days
         UNION ALL
         SELECT f + INTERVAL 1 DAY FROM dias WHERE f < LAST_DAY(f))
     SELECT LP_EMPRESA AS cie_empresa, d.f AS cie_fecha, IFNULL(c.cie_compras, 0) AS cie_compras,
@@ -2314,7 +2315,7 @@ CREATE OR REPLACE PROCEDURE USP_TTIPO_MOVIMIENTO_CONTABLE_CONSULTA(
     IN codigo VARCHAR(2), IN sigla VARCHAR(10), IN descripcion VARCHAR(60), IN norden INT, IN tipo VARCHAR(1))
 BEGIN
     SELECT t.tmc_codigo, t.tmc_sigla, t.tmc_descripcion, t.tmc_tipo,
-           CASE t.tmc_tipo WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tmc_tipo_descripcion
+           CASE t.tmc_tipo WHEN '1' THEN 'INGRESO' WHEN '2' THEN 'EGRESO' ELSE '' END AS tmc_tipo_descripcion
       FROM TTIPO_MOVIMIENTO_CONTABLE t
      WHERE (codigo IS NULL OR t.tmc_codigo = codigo)
        AND (sigla IS NULL OR t.tmc_sigla = sigla)
@@ -2379,6 +2380,12 @@ BEGIN
                AND d.mcd_flagdestino = 0 AND c.mcc_flag = 1
                AND NOT (LP_DESCARTAR_PERIODO IS NOT NULL AND d.mcd_periodo = LP_DESCARTAR_PERIODO
                         AND CAST(d.mcd_idsubdiario AS CHAR) = LP_DESCARTAR_ID_ASIENTO AND d.mcd_registro = LP_DESCARTAR_R_ASIENTO)
+               -- LP_NO_INCLUIR_ASIENTOS_CANJE_LET 1 leaves out the vouchers of letter exchanges (TLETRAS_CAB),
+               -- so the documents an exchange took show the balance they had before it.
+               AND NOT (IFNULL(LP_NO_INCLUIR_ASIENTOS_CANJE_LET, 0) = 1
+                        AND EXISTS (SELECT 1 FROM TLETRAS_CAB l
+                                     WHERE l.trvd_empresa = d.mcd_empresa AND l.trvd_periodo = d.mcd_periodo
+                                       AND l.trvd_id_asiento = d.mcd_idsubdiario AND l.trvd_nro_asiento = d.mcd_registro))
             WINDOW w AS (PARTITION BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
                          ORDER BY c.mcc_fecha, d.mcd_registro, d.mcd_nroitem)) x
       JOIN TPLANCONTABLE p ON p.plc_empresa = CCIA AND p.plc_cuenta = x.mcd_cuenta
