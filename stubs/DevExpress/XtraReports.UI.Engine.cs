@@ -181,6 +181,7 @@ namespace DevExpress.XtraReports.UI
             // The reports converted from another designer name a calculated field "x" and bind it as [@x].
             var calc = report.CalculatedFields[name] ?? (name.StartsWith("@") ? report.CalculatedFields[name.Substring(1)] : null);
             if (calc != null) return Calculated(row, calc);
+            if (name.StartsWith("#")) return RunningTotal(row, name.Substring(1));
             if (row < 0 || row >= rows.Count) return null;
             var item = rows[row];
             if (item is DataRowView view)
@@ -195,6 +196,21 @@ namespace DevExpress.XtraReports.UI
             int d = name.LastIndexOf('.');
             if (d >= 0) return FieldAt(row, name.Substring(d + 1));
             return null;
+        }
+
+        // They bind a running total "x_y" as [#x_y] and print it in a label named "xy1" whose text is the summary:
+        // its value at a row is that label's summary there.
+        object RunningTotal(int row, string name)
+        {
+            var label = report.FindControl(name.Replace("_", "") + "1", false);
+            var binding = label?.ExpressionBindings.FirstOrDefault(b => b.PropertyName == "Text");
+            if (binding == null || row < 0) return null;
+            var (savedControl, savedBand, savedRow) = (control, band, CurrentRow);
+            Band owner = null;
+            for (var c = label; c != null && owner == null; c = c.Parent) owner = c as Band;
+            control = label; band = owner; CurrentRow = row;
+            try { return Criteria.Evaluate(binding.Expression, this); }
+            finally { control = savedControl; band = savedBand; CurrentRow = savedRow; }
         }
 
         object Calculated(int row, CalculatedField field)
