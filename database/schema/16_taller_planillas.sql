@@ -506,9 +506,10 @@ BEGIN
            CASE WHEN r.trc_moneda = '01' THEN r.trc_total1 ELSE r.trc_total2 END AS importe_doc, r.trc_moneda AS mon_doc,
            IFNULL(d.monto_detraccion_mn, IF(r.trc_montodetraccion1 > 0, r.trc_montodetraccion1,
                                             ROUND(r.trc_total1 * r.trc_pdetraccion / 100, 0))) AS monto_detraccion_mn,
-           IFNULL(d.lote_det, '') AS lote_det
+           IFNULL(d.lote_det, '') AS lote_det, e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa
       FROM TRCOMPRAS_CAB r
       JOIN TCTACTE k ON k.id_ctacte = r.trc_entidad
+      JOIN TEMPRESAS e ON e.emp_codigo = r.trc_empresa
       LEFT JOIN TDETRACCIONES_DET d ON d.empresa = r.trc_empresa AND d.id_ctacte = r.trc_entidad AND d.tdoc = r.trc_tdoc
                                    AND d.serie_doc = r.trc_sdoc AND d.numero_doc = r.trc_ndoc
      WHERE r.trc_empresa = LP_EMPRESA AND r.trc_detraccion = 1

@@ -1,0 +1,27 @@
+-- Demo rows (December 2026, company 01) for reports that had none to show (rep3).
+
+-- A service invoice subject to the detraction system (12 %, SUNAT code 037), for the detractions report.
+INSERT INTO TRCOMPRAS_CAB (trc_empresa, trc_periodo, trc_tipo, trc_registro, trc_entidad, trc_tdoc, trc_sdoc, trc_ndoc, trc_fecha, trc_femision,
+    trc_fvencimiento, trc_moneda, trc_tcambio, trc_vventa1, trc_igv1, trc_total1, trc_vventa2, trc_igv2, trc_total2, trc_glosa, trc_flag, trc_pigv,
+    trc_usercrea, trc_fechacrea, trc_montoapagar1, trc_montoapagar2, trc_id_forma_pago, trc_idsubdiario, trc_registro_contable,
+    trc_detraccion, trc_pdetraccion, trc_coddet, trc_montodetraccion1) VALUES
+('01', '2026', '01', '12000002', 2, '01', 'F002', '00004620', '2026-12-10', '2026-12-10', '2027-01-09', '01', 3.760000, 1000.00, 180.00, 1180.00,
+    265.96, 47.87, 313.83, 'SERVICIO DE MANTENIMIENTO', 1, 18.00, 'ADMIN', '2026-12-10', 1038.00, 276.06, 2, 1, '12000002',
+    1, 12.00, '037', 142.00);
+
+-- The insurance accrual: its sub-journal (081, the one its report's screen proposes), the prepaid and
+-- expense accounts, and December's voucher that accrues one month of a yearly policy.
+INSERT INTO TASIENTOS (tas_id, tas_empresa, tas_codigo, tas_descripcion, tas_sigla, tas_activo) VALUES
+(81, '01', '081', 'DEVENGO DE SEGUROS', 'DS', 1);
+INSERT INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable, plc_ctacte, plc_analisis, plc_ccosto) VALUES
+('01', '182101', 'SEGUROS PAGADOS POR ANTICIPADO', '01', '01', 1, 1, 1, 0),
+('01', '651101', 'SEGUROS', '03', '01', 1, 0, 0, 1);
+INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda, mcc_fecha, mcc_tcambio,
+    mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_mes) VALUES
+('01', '2026', 81, '12000001', '99', '01', '2026-12-31', 3.760000, 'DEVENGO SEGURO MULTIRIESGO DICIEMBRE', 100.00, 26.60, 100.00, 26.60,
+    '01', 1, '2026-12-31', 'ADMIN', '12');
+INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_idcosto, mcd_codh,
+    mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio, mcd_fvenc) VALUES
+('01', '2026', 81, '12000001', '001', '651101', 1, 'D', 0, '', '', 'SEGURO MULTIRIESGO 12/2026', 100.00, 26.60, '2026-12-31', '01', 3.760000, NULL),
+('01', '2026', 81, '12000001', '002', '182101', 0, 'H', 2, '01', 'F002-00004590', 'POLIZA MULTIRIESGO 2026', 100.00, 26.60, '2026-01-02', '01', 3.760000,
+    '2026-12-31');
