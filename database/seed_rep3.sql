@@ -25,3 +25,14 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
 ('01', '2026', 81, '12000001', '001', '651101', 1, 'D', 0, '', '', 'SEGURO MULTIRIESGO 12/2026', 100.00, 26.60, '2026-12-31', '01', 3.760000, NULL),
 ('01', '2026', 81, '12000001', '002', '182101', 0, 'H', 2, '01', 'F002-00004590', 'POLIZA MULTIRIESGO 2026', 100.00, 26.60, '2026-01-02', '01', 3.760000,
     '2026-12-31');
+
+-- A customer's return: credit note F001-1 for one article of invoice F001-102, for the customers'
+-- returns consultation and its summary report.
+INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision,
+    trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_glosa, trv_flag,
+    trv_pigv, trv_usercrea, trv_fechacrea, trv_idvendedor, trv_idforpag, trv_nro_asiento) VALUES
+('01', '2026', '001', '12000002', 1, '07', 'F001', '00000001', '2026-12-05', '2026-12-05', '2026-12-05', '01', 3.760000, 50.00, 9.00, 59.00,
+    13.30, 2.39, 15.69, 'DEVOLUCION MERCADERIA F001-00000102', 1, 18.00, 'ADMIN', '2026-12-05', 1, 2, '12000002');
+INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd,
+    trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2) VALUES
+('01', '2026', '001', '12000002', '001', 2, 902, 1, 1, 50.00, 50.00, 9.00, 59.00, 13.297872, 13.30, 2.39, 15.69, 1, 50.00, 13.30);

@@ -1855,9 +1855,15 @@ BEGIN
            IF(LP_MODALIDAD = 2, IFNULL(a.t_articulo, ''), '') AS t_articulo,
            IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_vvta2, l.trvd_vvta1), IF(LP_MONEDA = '02', v.trv_vventa2, v.trv_vventa1)) AS valor_venta,
            IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_igv2, l.trvd_igv1), IF(LP_MONEDA = '02', v.trv_igv2, v.trv_igv1)) AS igv,
-           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa,
+           e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'DEVOLUCIONES DE CLIENTES' AS titulo01,
+           IF(LP_FECHA_INI IS NULL, '', CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                                              DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y'))) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo03
       FROM TRVENTAS_CAB v
       JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc AND d.tdoc_sunat = '07'
+      JOIN TEMPRESAS e ON e.emp_codigo = v.trv_empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
       LEFT JOIN TRVENTAS_DET l ON LP_MODALIDAD = 2 AND l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo
                               AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
