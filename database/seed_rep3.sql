@@ -36,3 +36,16 @@ INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_
 INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd,
     trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2) VALUES
 ('01', '2026', '001', '12000002', '001', 2, 902, 1, 1, 50.00, 50.00, 9.00, 59.00, 13.297872, 13.30, 2.39, 15.69, 1, 50.00, 13.30);
+
+-- A worker's temporary incapacity in November-December (30 days: 20 paid by the company, 10 subsidised
+-- by EsSalud), its certificate (CITT) and the reimbursement requested from EsSalud, for the
+-- reimbursements report of the subsidies screen.
+INSERT INTO planillas.TAUSENCIA (id_ausencia, c_empresa, id_trabajador, id_tipo_ausencia, f_inicio, f_fin, t_observaciones, flag_estado,
+    UsuarioCreacion, FechaCreacion) VALUES
+(901, '01', 901, 2, '2026-11-16', '2026-12-15', 'DESCANSO MEDICO', 1, 'ADMIN', '2026-12-15');
+INSERT INTO planillas.TCITT (id_citt, c_empresa, id_ausencia, id_trabajador, id_tipo_subsidio, numero_citt, cie10, f_inicio, f_fin,
+    remuneracion_diaria, dias_empresa, dias_subsidiados, monto_empresa, monto_subsidio, flag_estado, UsuarioCreacion, FechaCreacion) VALUES
+(901, '01', 901, 901, 2, 'A-2026-0012345', 'S82', '2026-11-16', '2026-12-15', 83.33, 20, 10, 1666.60, 833.30, 1, 'ADMIN', '2026-12-15');
+INSERT INTO planillas.TREEMBOLSO_ESSALUD (id_reembolso_essalud, c_empresa, id_citt, c_estado, f_solicitud, monto_solicitado, nro_formulario_8001,
+    UsuarioCreacion, FechaCreacion) VALUES
+(901, '01', 901, 'pendiente', '2026-12-15', 833.30, '8001-000123', 'ADMIN', '2026-12-15');
