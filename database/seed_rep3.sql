@@ -49,3 +49,21 @@ INSERT INTO planillas.TCITT (id_citt, c_empresa, id_ausencia, id_trabajador, id_
 INSERT INTO planillas.TREEMBOLSO_ESSALUD (id_reembolso_essalud, c_empresa, id_citt, c_estado, f_solicitud, monto_solicitado, nro_formulario_8001,
     UsuarioCreacion, FechaCreacion) VALUES
 (901, '01', 901, 'pendiente', '2026-12-15', 833.30, '8001-000123', 'ADMIN', '2026-12-15');
+
+-- A client's site where the demo worker attends (establishment, area, location), the activity priced
+-- there and December's attendance sheet of three days, for the attendance report.
+INSERT INTO TCTACTE_ESTABLECIMIENTO (id_ctacte_establecimiento, id_ctacte, id_tipo_establecimiento, c_ctacte_establecimiento, t_ctacte_establecimiento,
+    t_ctacte_direccion_establecimiento) VALUES
+(901, 1, 0, '001', 'ALMACEN CENTRAL ATE', 'AV. NICOLAS AYLLON 1234 ATE');
+INSERT INTO TCTACTE_AREAS (tar_idarea, tar_codigo, tar_nombre, tar_idestablecimiento) VALUES (901, '01', 'DESPACHO', 901);
+INSERT INTO TCTACTE_UBICACIONES (tac_idubicacion, tac_codigo, tac_nombre, tac_idarea) VALUES (901, '01', 'ANDEN 1', 901);
+INSERT INTO TACTIVIDAD (tav_id, tav_empresa, tav_codigo, tav_nombre, tav_tipoactividad, tav_precioempresa, tav_preciocliente, tav_idubicación) VALUES
+(901, '01', '001', 'ESTIBA', '', 12.50, 18.00, 901);
+INSERT INTO TASISTENCIAS_CAB (tac_id, tac_empresa, tac_tipo, tac_periodo, tac_registro, tac_idubicacion, tac_fecha, tac_glosa) VALUES
+(901, '01', 901, '2026', '000001', 901, '2026-12-01', 'ESTIBA ANDEN 1'),
+(902, '01', 901, '2026', '000002', 901, '2026-12-02', 'ESTIBA ANDEN 1'),
+(903, '01', 901, '2026', '000003', 901, '2026-12-03', 'ESTIBA ANDEN 1');
+INSERT INTO TASISTENCIAS_DET (tad_id, tad_item, tad_idtrabajador, tad_horaentrada, tad_horasalida, tad_cantidad, tad_hora_descanso, tad_hora_extra) VALUES
+(901, 1, 901, '08:00', '17:00', 8, 1, 0),
+(902, 1, 901, '08:00', '19:00', 8, 1, 2),
+(903, 1, 901, '08:00', '17:00', 8, 1, 0);

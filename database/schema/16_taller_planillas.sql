@@ -1015,30 +1015,84 @@ BEGIN
     DELETE FROM TASISTENCIAS_CAB WHERE tac_id = ptac_id;
 END //
 
--- The hours of each worker in the sheets chosen, one row a sheet line, for the bank payment list.
+-- The attendance report of the sheets chosen: one row a worker, location and activity of each month, with
+-- the hours (dNN) and extra hours (xNN) of each day of the month and their totals, priced at the
+-- activity's company price.
 CREATE OR REPLACE PROCEDURE SPU_REPORTE_ASISTENCIASxBANCOS(
     IN ptac_id INT, IN ptac_tipo INT, IN ptac_periodo VARCHAR(4), IN ptac_periodo2 VARCHAR(4), IN ptac_mes VARCHAR(2), IN ptac_mes2 VARCHAR(2),
     IN ptac_registro VARCHAR(6), IN ptac_registro2 VARCHAR(6), IN ptac_fecha DATE, IN ptac_fecha2 DATE, IN ptac_identidad INT,
     IN ptac_idestablecimiento INT, IN ptac_idarea INT, IN ptac_idubicacion INT)
 BEGIN
-    SELECT c.tac_id, c.tac_periodo, c.tac_registro, c.tac_fecha, IFNULL(v.tav_nombre, '') AS tav_nombre, d.tad_item,
-           d.tad_idtrabajador, d.tad_horaentrada, d.tad_horasalida, d.tad_cantidad, d.tad_hora_extra, d.tad_hora_descanso,
-           v.tav_precioempresa, ROUND(d.tad_cantidad * IFNULL(v.tav_precioempresa, 0), 2) AS importe
+    SELECT IFNULL(t.emp_razonsocial, '') AS emp_razonsocial, IFNULL(t.emp_ruc, '') AS emp_ruc,
+           'REGISTRO DE ASISTENCIAS' AS titulo01,
+           CONCAT('PERIODO ', c.tac_periodo, ' MES ', DATE_FORMAT(c.tac_fecha, '%m')) AS titulo02,
+           CONCAT('CLIENTE: ', IFNULL(k.t_razon_social, '')) AS titulo03,
+           IFNULL(k.t_razon_social, '') AS t_razon_social, IFNULL(e.t_ctacte_establecimiento, '') AS t_ctacte_establecimiento,
+           IFNULL(a.tar_nombre, '') AS tar_nombre, IFNULL(u.tac_nombre, '') AS tac_nombre, IFNULL(v.tav_nombre, '') AS tav_nombre,
+           IFNULL(w.c_trabajador, '') AS c_trabajador, IFNULL(w.t_trabajador, '') AS t_nombres,
+           SUM(IF(DAY(c.tac_fecha) = 1, d.tad_cantidad, 0)) AS d01, SUM(IF(DAY(c.tac_fecha) = 1, d.tad_hora_extra, 0)) AS x01,
+           SUM(IF(DAY(c.tac_fecha) = 2, d.tad_cantidad, 0)) AS d02, SUM(IF(DAY(c.tac_fecha) = 2, d.tad_hora_extra, 0)) AS x02,
+           SUM(IF(DAY(c.tac_fecha) = 3, d.tad_cantidad, 0)) AS d03, SUM(IF(DAY(c.tac_fecha) = 3, d.tad_hora_extra, 0)) AS x03,
+           SUM(IF(DAY(c.tac_fecha) = 4, d.tad_cantidad, 0)) AS d04, SUM(IF(DAY(c.tac_fecha) = 4, d.tad_hora_extra, 0)) AS x04,
+           SUM(IF(DAY(c.tac_fecha) = 5, d.tad_cantidad, 0)) AS d05, SUM(IF(DAY(c.tac_fecha) = 5, d.tad_hora_extra, 0)) AS x05,
+           SUM(IF(DAY(c.tac_fecha) = 6, d.tad_cantidad, 0)) AS d06, SUM(IF(DAY(c.tac_fecha) = 6, d.tad_hora_extra, 0)) AS x06,
+           SUM(IF(DAY(c.tac_fecha) = 7, d.tad_cantidad, 0)) AS d07, SUM(IF(DAY(c.tac_fecha) = 7, d.tad_hora_extra, 0)) AS x07,
+           SUM(IF(DAY(c.tac_fecha) = 8, d.tad_cantidad, 0)) AS d08, SUM(IF(DAY(c.tac_fecha) = 8, d.tad_hora_extra, 0)) AS x08,
+           SUM(IF(DAY(c.tac_fecha) = 9, d.tad_cantidad, 0)) AS d09, SUM(IF(DAY(c.tac_fecha) = 9, d.tad_hora_extra, 0)) AS x09,
+           SUM(IF(DAY(c.tac_fecha) = 10, d.tad_cantidad, 0)) AS d10, SUM(IF(DAY(c.tac_fecha) = 10, d.tad_hora_extra, 0)) AS x10,
+           SUM(IF(DAY(c.tac_fecha) = 11, d.tad_cantidad, 0)) AS d11, SUM(IF(DAY(c.tac_fecha) = 11, d.tad_hora_extra, 0)) AS x11,
+           SUM(IF(DAY(c.tac_fecha) = 12, d.tad_cantidad, 0)) AS d12, SUM(IF(DAY(c.tac_fecha) = 12, d.tad_hora_extra, 0)) AS x12,
+           SUM(IF(DAY(c.tac_fecha) = 13, d.tad_cantidad, 0)) AS d13, SUM(IF(DAY(c.tac_fecha) = 13, d.tad_hora_extra, 0)) AS x13,
+           SUM(IF(DAY(c.tac_fecha) = 14, d.tad_cantidad, 0)) AS d14, SUM(IF(DAY(c.tac_fecha) = 14, d.tad_hora_extra, 0)) AS x14,
+           SUM(IF(DAY(c.tac_fecha) = 15, d.tad_cantidad, 0)) AS d15, SUM(IF(DAY(c.tac_fecha) = 15, d.tad_hora_extra, 0)) AS x15,
+           SUM(IF(DAY(c.tac_fecha) = 16, d.tad_cantidad, 0)) AS d16, SUM(IF(DAY(c.tac_fecha) = 16, d.tad_hora_extra, 0)) AS x16,
+           SUM(IF(DAY(c.tac_fecha) = 17, d.tad_cantidad, 0)) AS d17, SUM(IF(DAY(c.tac_fecha) = 17, d.tad_hora_extra, 0)) AS x17,
+           SUM(IF(DAY(c.tac_fecha) = 18, d.tad_cantidad, 0)) AS d18, SUM(IF(DAY(c.tac_fecha) = 18, d.tad_hora_extra, 0)) AS x18,
+           SUM(IF(DAY(c.tac_fecha) = 19, d.tad_cantidad, 0)) AS d19, SUM(IF(DAY(c.tac_fecha) = 19, d.tad_hora_extra, 0)) AS x19,
+           SUM(IF(DAY(c.tac_fecha) = 20, d.tad_cantidad, 0)) AS d20, SUM(IF(DAY(c.tac_fecha) = 20, d.tad_hora_extra, 0)) AS x20,
+           SUM(IF(DAY(c.tac_fecha) = 21, d.tad_cantidad, 0)) AS d21, SUM(IF(DAY(c.tac_fecha) = 21, d.tad_hora_extra, 0)) AS x21,
+           SUM(IF(DAY(c.tac_fecha) = 22, d.tad_cantidad, 0)) AS d22, SUM(IF(DAY(c.tac_fecha) = 22, d.tad_hora_extra, 0)) AS x22,
+           SUM(IF(DAY(c.tac_fecha) = 23, d.tad_cantidad, 0)) AS d23, SUM(IF(DAY(c.tac_fecha) = 23, d.tad_hora_extra, 0)) AS x23,
+           SUM(IF(DAY(c.tac_fecha) = 24, d.tad_cantidad, 0)) AS d24, SUM(IF(DAY(c.tac_fecha) = 24, d.tad_hora_extra, 0)) AS x24,
+           SUM(IF(DAY(c.tac_fecha) = 25, d.tad_cantidad, 0)) AS d25, SUM(IF(DAY(c.tac_fecha) = 25, d.tad_hora_extra, 0)) AS x25,
+           SUM(IF(DAY(c.tac_fecha) = 26, d.tad_cantidad, 0)) AS d26, SUM(IF(DAY(c.tac_fecha) = 26, d.tad_hora_extra, 0)) AS x26,
+           SUM(IF(DAY(c.tac_fecha) = 27, d.tad_cantidad, 0)) AS d27, SUM(IF(DAY(c.tac_fecha) = 27, d.tad_hora_extra, 0)) AS x27,
+           SUM(IF(DAY(c.tac_fecha) = 28, d.tad_cantidad, 0)) AS d28, SUM(IF(DAY(c.tac_fecha) = 28, d.tad_hora_extra, 0)) AS x28,
+           SUM(IF(DAY(c.tac_fecha) = 29, d.tad_cantidad, 0)) AS d29, SUM(IF(DAY(c.tac_fecha) = 29, d.tad_hora_extra, 0)) AS x29,
+           SUM(IF(DAY(c.tac_fecha) = 30, d.tad_cantidad, 0)) AS d30, SUM(IF(DAY(c.tac_fecha) = 30, d.tad_hora_extra, 0)) AS x30,
+           SUM(IF(DAY(c.tac_fecha) = 31, d.tad_cantidad, 0)) AS d31, SUM(IF(DAY(c.tac_fecha) = 31, d.tad_hora_extra, 0)) AS x31,
+           SUM(d.tad_cantidad) AS horas_trabajadas, SUM(d.tad_hora_extra) AS horas_extras,
+           SUM(d.tad_cantidad + d.tad_hora_extra) AS total_horas,
+           ROUND(SUM(d.tad_cantidad) * IFNULL(v.tav_precioempresa, 0), 2) AS costo_horas,
+           ROUND(SUM(d.tad_hora_extra) * IFNULL(v.tav_precioempresa, 0), 2) AS costo_extras,
+           ROUND(SUM(d.tad_cantidad + d.tad_hora_extra) * IFNULL(v.tav_precioempresa, 0), 2) AS total_costos
       FROM TASISTENCIAS_CAB c
       JOIN TASISTENCIAS_DET d ON d.tad_id = c.tac_id
+      LEFT JOIN TEMPRESAS t ON t.emp_codigo = c.tac_empresa
+      LEFT JOIN TTRABAJADORES w ON w.id_trabajador = d.tad_idtrabajador
       LEFT JOIN TACTIVIDAD v ON v.tav_id = c.tac_tipo
       LEFT JOIN TCTACTE_UBICACIONES u ON u.tac_idubicacion = c.tac_idubicacion
       LEFT JOIN TCTACTE_AREAS a ON a.tar_idarea = u.tac_idarea
       LEFT JOIN TCTACTE_ESTABLECIMIENTO e ON e.id_ctacte_establecimiento = a.tar_idestablecimiento
+      LEFT JOIN TCTACTE k ON k.id_ctacte = e.id_ctacte
      WHERE (ptac_id IS NULL OR c.tac_id = ptac_id)
        AND (ptac_tipo IS NULL OR c.tac_tipo = ptac_tipo)
        AND (ptac_periodo IS NULL OR c.tac_periodo >= ptac_periodo)
        AND (ptac_periodo2 IS NULL OR c.tac_periodo <= ptac_periodo2)
+       AND (ptac_mes IS NULL OR DATE_FORMAT(c.tac_fecha, '%m') >= ptac_mes)
+       AND (ptac_mes2 IS NULL OR DATE_FORMAT(c.tac_fecha, '%m') <= ptac_mes2)
+       AND (ptac_registro IS NULL OR c.tac_registro >= ptac_registro)
+       AND (ptac_registro2 IS NULL OR c.tac_registro <= ptac_registro2)
        AND (ptac_fecha IS NULL OR c.tac_fecha >= ptac_fecha)
        AND (ptac_fecha2 IS NULL OR c.tac_fecha < DATE_ADD(ptac_fecha2, INTERVAL 1 DAY))
        AND (ptac_identidad IS NULL OR e.id_ctacte = ptac_identidad)
+       AND (ptac_idestablecimiento IS NULL OR a.tar_idestablecimiento = ptac_idestablecimiento)
+       AND (ptac_idarea IS NULL OR u.tac_idarea = ptac_idarea)
        AND (ptac_idubicacion IS NULL OR c.tac_idubicacion = ptac_idubicacion)
-     ORDER BY c.tac_periodo, c.tac_registro, d.tad_item;
+     GROUP BY c.tac_periodo, DATE_FORMAT(c.tac_fecha, '%m'), t.emp_razonsocial, t.emp_ruc, k.t_razon_social, e.t_ctacte_establecimiento,
+              a.tar_nombre, u.tac_nombre, v.tav_nombre, v.tav_precioempresa, w.c_trabajador, w.t_trabajador
+     ORDER BY c.tac_periodo, DATE_FORMAT(c.tac_fecha, '%m'), k.t_razon_social, e.t_ctacte_establecimiento, a.tar_nombre, u.tac_nombre,
+              v.tav_nombre, w.t_trabajador;
 END //
 
 DELIMITER //
