@@ -67,3 +67,32 @@ INSERT INTO TASISTENCIAS_DET (tad_id, tad_item, tad_idtrabajador, tad_horaentrad
 (901, 1, 901, '08:00', '17:00', 8, 1, 0),
 (902, 1, 901, '08:00', '19:00', 8, 1, 2),
 (903, 1, 901, '08:00', '17:00', 8, 1, 0);
+
+-- December's payroll of the demo worker as calculated (basic pay and family allowance), his pension
+-- fund with its affiliation code, and the fund's percentages and the concepts paying pension for the
+-- month, for the AFP and general payroll reports.
+INSERT INTO TTIPO_AFP (id_tipo_afp, c_empresa, c_tipo_afp, t_tipo_afp, flag, c_id_tipo_afp, t_abrev) VALUES
+(901, '01', '21', 'PRIMA AFP', 1, '21', 'PRIMA');
+UPDATE TTRABAJADORES SET id_tipo_afp = 901, tipo_comision_afp = 0, c_ctacte_afiliacion = '581231JQMAC7' WHERE id_trabajador = 901;
+INSERT INTO TCONFIG_PORCENTAJES_PENSIONES (c_empresa, periodo, mes, id_tipo_afp, posicion, n_comision_flujo, n_comision_mixta_flujo,
+    n_comision_mixta_anual_saldo, n_prima_seguro, n_aporte_obligatorio, afp_remuneracion_maxima, t_mes, c_afp_onp, t_afp_onp) VALUES
+('01', '2026', '12', 901, 1, 1.6000, 0.0000, 1.2500, 1.3700, 10.0000, 12027.7900, 'DICIEMBRE', '21', 'PRIMA AFP');
+INSERT INTO TCONFIG_CONCEPTOS_AFECTOS_PENSIONES (c_empresa, periodo, mes, id_tipo_planilla, id_tipo_concepto_planilla, flag_afecto,
+    c_tipo_concepto_planilla, t_tipo_concepto_planilla, posicion) VALUES
+('01', '2026', '12', 901, 901, 1, '0101', 'REMUNERACION BASICA', 1),
+('01', '2026', '12', 901, 902, 1, '0102', 'ASIGNACION FAMILIAR', 2);
+INSERT INTO TPLANILLAS_TAREO_DET (id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla, monto_calculado_concepto_planilla,
+    valor_importe_concepto_planilla) VALUES
+(901, '01', 901, 901, 901, 2500.00, 2500.0000),
+(901, '01', 901, 901, 902, 102.50, 102.5000);
+-- Basic pay and family allowance are income concepts (class 01); both pay EsSalud (9 % in December);
+-- the worker's 30 days of the month.
+UPDATE TTIPO_CONCEPTO_PLANILLA SET id_clase_concepto_planilla = 1 WHERE id_tipo_concepto_planilla IN (901, 902) AND IFNULL(id_clase_concepto_planilla, 0) = 0;
+INSERT INTO TCONFIG_PORCENTAJES_APORTACIONES (c_empresa, periodo, mes, posicion, n_porcentaje_essalud, n_porcentaje_essaludvida, n_porcentaje_sctr,
+    n_porcentaje_senati, t_mes) VALUES
+('01', '2026', '12', 1, 9.0000, 0.0000, 0.0000, 0.0000, 'DICIEMBRE');
+INSERT INTO TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR (c_empresa, periodo, mes, id_tipo_planilla, id_tipo_concepto_planilla, flag_afecto_essalud,
+    flag_afecto_sctr, flag_afecto_senati, c_tipo_concepto_planilla, t_tipo_concepto_planilla, posicion) VALUES
+('01', '2026', '12', 901, 901, 1, 0, 0, '0101', 'REMUNERACION BASICA', 1),
+('01', '2026', '12', 901, 902, 1, 0, 0, '0102', 'ASIGNACION FAMILIAR', 2);
+INSERT INTO TPLANILLAS_TAREO_DIAS_HORAS (id_planilla, c_empresa, id_trabajador, dias_labor, dias_total) VALUES (901, '01', 901, 30, 30);
