@@ -96,3 +96,27 @@ INSERT INTO TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR (c_empresa, periodo
 ('01', '2026', '12', 901, 901, 1, 0, 0, '0101', 'REMUNERACION BASICA', 1),
 ('01', '2026', '12', 901, 902, 1, 0, 0, '0102', 'ASIGNACION FAMILIAR', 2);
 INSERT INTO TPLANILLAS_TAREO_DIAS_HORAS (id_planilla, c_empresa, id_trabajador, dias_labor, dias_total) VALUES (901, '01', 901, 30, 30);
+
+-- A cessation motive (resignation, SUNAT's 01) for the workers' cessation screen.
+INSERT INTO TMOTIVOS_CESE (id_motivo_cese, c_motivo_cese, t_motivo_cese, flag, id_sunat_motivo_cese, c_sunat_motivo_cese, t_sunat_motivo_cese) VALUES
+(901, '01', 'RENUNCIA VOLUNTARIA', 1, 1, '01', 'RENUNCIA');
+
+-- SUNAT's transfer reasons 05 (consignment) and 06 (return), and a consignment: guide T001-2 hands ten
+-- units of an article to a customer in consignment on 1 December, guide T001-3 takes two back on the
+-- 20th, for the consignment register (format 9.1).
+INSERT IGNORE INTO sunat.motivo_traslado_sunat (id_motivo_traslado, codigo, nombre) VALUES
+(7, '05', 'CONSIGNACION'), (8, '06', 'DEVOLUCION');
+INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha, inc_identidad,
+    inc_idalmacen, inc_almon, inc_glosa, inc_fecha_traslado, inc_id_modalidad_traslado, inc_id_motivo_traslado, inc_descripcion_motivo, inc_flgregistro) VALUES
+('01', '2026', '001', '12000002', 'S', '09', 'T001', '00000002', '2026-12-01', 1, 1, '01', 'ENTREGA EN CONSIGNACION', '2026-12-01', 2, 7, 'CONSIGNACION', 1),
+('01', '2026', '001', '12000003', 'E', '09', 'T001', '00000003', '2026-12-20', 1, 1, '01', 'DEVOLUCION DE CONSIGNACION', '2026-12-20', 2, 8, 'DEVOLUCION', 1);
+INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) VALUES
+('01', '2026', '001', '12000002', 1, 1, 10),
+('01', '2026', '001', '12000003', 1, 1, 2);
+-- Guide T002-15 of a supplier brings five units of an article to the company in consignment on 5
+-- December, for the consignee's register (format 9.2).
+INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_tdoc, inc_sdoc, inc_ndoc, inc_fecha, inc_identidad,
+    inc_idalmacen, inc_almon, inc_glosa, inc_fecha_traslado, inc_id_modalidad_traslado, inc_id_motivo_traslado, inc_descripcion_motivo, inc_flgregistro) VALUES
+('01', '2026', '001', '12000004', 'E', '09', 'T002', '00000015', '2026-12-05', 2, 1, '01', 'RECEPCION EN CONSIGNACION', '2026-12-05', 2, 7, 'CONSIGNACION', 1);
+INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) VALUES
+('01', '2026', '001', '12000004', 1, 1, 5);

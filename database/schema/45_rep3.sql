@@ -44,3 +44,65 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- SUNAT's register of consignments (format 9.1 the consignor's, LP_TIPO_FORMATO 1; 9.2 the consignee's,
+-- 2) of the company's year and month, from its remission guides: the goods handed over in consignment
+-- (SUNAT transfer reason 05) and those returned from consignment (reason 06), one line a guide line,
+-- grouped by the other party and the article; the goods sold of a consignment are the sales lines of the
+-- article to the consignee (9.1) or by the consignor's invoices (9.2) in the month.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_FORMATO_9_CONSIGNACIONES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_TIPO_FORMATO INT)
+BEGIN
+    WITH mov AS (
+        SELECT g.inc_fecha AS fecha, g.inc_sdoc AS serie_guia, g.inc_ndoc AS numero_guia, g.inc_identidad AS id_ctacte,
+               d.ind_idarticulo AS id_articulo, IFNULL(d.ind_cantidad, 0) AS cantidad, m.codigo AS motivo, g.inc_tipo_movimiento AS movimiento,
+               '' AS cod_comprobante, '' AS serie_comprobante, '' AS numero_comprobante, NULL AS fecha_comprobante
+          FROM trguia_cab g
+          JOIN trguia_det d ON d.ind_empresa = g.inc_empresa AND d.ind_periodo = g.inc_periodo AND d.ind_tipo = g.inc_tipo AND d.ind_registro = g.inc_registro
+          JOIN sunat.motivo_traslado_sunat m ON m.id_motivo_traslado = g.inc_id_motivo_traslado AND m.codigo IN ('05', '06')
+         WHERE g.inc_empresa = LP_EMPRESA AND g.inc_flgregistro <> 6
+           AND YEAR(g.inc_fecha) = CAST(LP_PERIODO AS SIGNED) AND (LP_MES IS NULL OR MONTH(g.inc_fecha) = CAST(LP_MES AS SIGNED))
+        UNION ALL
+        SELECT v.trv_femision, '', '', v.trv_entidad, l.trvd_idarticulo, l.trvd_cant, 'VENTA', '', v.trv_tdoc, v.trv_sdoc, v.trv_ndoc, v.trv_femision
+          FROM TRVENTAS_CAB v
+          JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
+         WHERE LP_TIPO_FORMATO = 1 AND v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1
+           AND YEAR(v.trv_femision) = CAST(LP_PERIODO AS SIGNED) AND (LP_MES IS NULL OR MONTH(v.trv_femision) = CAST(LP_MES AS SIGNED))
+           AND EXISTS (SELECT 1 FROM trguia_cab g JOIN trguia_det d ON d.ind_empresa = g.inc_empresa AND d.ind_periodo = g.inc_periodo
+                                                                 AND d.ind_tipo = g.inc_tipo AND d.ind_registro = g.inc_registro
+                                                   JOIN sunat.motivo_traslado_sunat m ON m.id_motivo_traslado = g.inc_id_motivo_traslado
+                        WHERE g.inc_empresa = v.trv_empresa AND g.inc_identidad = v.trv_entidad AND d.ind_idarticulo = l.trvd_idarticulo
+                          AND m.codigo = '05' AND g.inc_tipo_movimiento = 'S' AND g.inc_fecha <= v.trv_femision))
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, LP_PERIODO AS periodo, LP_MES AS mes,
+           UPPER(IFNULL(ms.mes_descripcion, LP_MES)) AS nombre_mes,
+           IF(LP_TIPO_FORMATO = 2, 'FORMATO 9.2: REGISTRO DE CONSIGNACIONES - PARA EL CONSIGNATARIO - CONTROL DE BIENES RECIBIDOS EN CONSIGNACION',
+              'FORMATO 9.1: REGISTRO DE CONSIGNACIONES - PARA EL CONSIGNADOR - CONTROL DE BIENES ENTREGADOS EN CONSIGNACION') AS titulo_01,
+           CONCAT('PERIODO: ', UPPER(IFNULL(ms.mes_descripcion, LP_MES)), ' ', LP_PERIODO) AS titulo_02,
+           CONCAT(IFNULL(k.c_numero_documento, ''), ' ', IFNULL(k.t_razon_social, ''), ' - ', IFNULL(a.c_articulo, '')) AS grupo,
+           x.fecha, x.serie_guia, x.numero_guia, IFNULL(k.t_razon_social, '') AS t_ctacte,
+           IF(LENGTH(IFNULL(k.c_numero_documento, '')) = 11, '6', '1') AS codigo_documento_identidad_consignatario,
+           IFNULL(k.c_numero_documento, '') AS documento_identidad_consignatario,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(u.c_unidad_medida, '') AS c_unidad_medida_sunat, IFNULL(u.t_unidad_medida, '') AS t_unidad_medida_sunat,
+           IF(LP_TIPO_FORMATO <> 2 AND x.motivo = '05' AND x.movimiento = 'S', x.cantidad, 0) AS cantidad_entregada,
+           IF(LP_TIPO_FORMATO = 2 AND x.motivo = '05' AND x.movimiento = 'E', x.cantidad, 0) AS cantidad_recibida,
+           IF(x.motivo = '06' AND x.movimiento = IF(LP_TIPO_FORMATO = 2, 'S', 'E'), x.cantidad, 0) AS cantidad_devuelta,
+           IF(x.motivo = 'VENTA', x.cantidad, 0) AS cantidad_vendida,
+           IF(x.motivo = '05', x.cantidad, 0) - IF(x.motivo IN ('06', 'VENTA'), x.cantidad, 0) AS cantidad_saldo_consignacion,
+           x.cod_comprobante AS cod_comprobante_consignador, x.serie_comprobante AS serie_comprobante_consignador,
+           x.numero_comprobante AS numero_comprobante_consignador, x.fecha_comprobante AS fecha_consignador,
+           ROW_NUMBER() OVER (PARTITION BY x.id_ctacte, x.id_articulo ORDER BY x.fecha, x.numero_guia) AS nsubfila
+      FROM mov x
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TCTACTE k ON k.id_ctacte = x.id_ctacte
+      LEFT JOIN TARTICULO a ON a.id_articulo = x.id_articulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TMESES ms ON ms.mes_cod = LP_MES
+     WHERE (LP_TIPO_FORMATO = 2 AND (x.motivo = '05' AND x.movimiento = 'E' OR x.motivo = '06' AND x.movimiento = 'S'))
+        OR (LP_TIPO_FORMATO <> 2 AND (x.motivo = '05' AND x.movimiento = 'S' OR x.motivo = '06' AND x.movimiento = 'E' OR x.motivo = 'VENTA'))
+     ORDER BY grupo, x.fecha, x.numero_guia;
+END //
+
+DELIMITER ;
