@@ -120,3 +120,28 @@ INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_ti
 ('01', '2026', '001', '12000004', 'E', '09', 'T002', '00000015', '2026-12-05', 2, 1, '01', 'RECEPCION EN CONSIGNACION', '2026-12-05', 2, 7, 'CONSIGNACION', 1);
 INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) VALUES
 ('01', '2026', '001', '12000004', 1, 1, 5);
+
+-- December's journal voucher (sub-journal 005) of a bank loan received (account 45), a loan given to a
+-- customer (16) and the legal reserve set aside from retained earnings (58), with their accounts, for
+-- the SUNAT inventory-and-balance formats of those accounts.
+INSERT INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable, plc_ctacte, plc_analisis, plc_ccosto) VALUES
+('01', '16', 'CUENTAS POR COBRAR DIVERSAS - TERCEROS', '01', '01', 0, 0, 0, 0),
+('01', '161', 'PRESTAMOS', '01', '01', 0, 0, 0, 0),
+('01', '161101', 'PRESTAMOS A TERCEROS', '01', '01', 1, 1, 1, 0),
+('01', '45', 'OBLIGACIONES FINANCIERAS', '02', '01', 0, 0, 0, 0),
+('01', '451', 'PRESTAMOS DE INSTITUCIONES FINANCIERAS', '02', '01', 0, 0, 0, 0),
+('01', '451101', 'PRESTAMOS BANCARIOS MN', '02', '01', 1, 1, 1, 0),
+('01', '58', 'RESERVAS', '03', '01', 0, 0, 0, 0),
+('01', '582', 'RESERVA LEGAL', '03', '01', 0, 0, 0, 0),
+('01', '582101', 'RESERVA LEGAL', '03', '01', 1, 0, 0, 0);
+INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda, mcc_fecha, mcc_tcambio,
+    mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_mes) VALUES
+('01', '2026', 5, '12000090', '99', '01', '2026-12-15', 3.760000, 'PRESTAMOS Y RESERVA LEGAL', 6100.00, 1622.34, 6100.00, 1622.34, '01', 1, '2026-12-15', 'ADMIN', '12');
+INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, mcd_idctacte, mcd_tdoc,
+    mcd_nrodoc, mcd_analisis, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio) VALUES
+('01', '2026', 5, '12000090', '001', '104101', 'D', 0, '', '', 'PRESTAMO BANCARIO', 5000.00, 1329.79, '2026-12-15', '01', 3.760000),
+('01', '2026', 5, '12000090', '002', '451101', 'H', 2, '00', 'PAG-000123', 'PAGARE 000123', 5000.00, 1329.79, '2026-12-15', '01', 3.760000),
+('01', '2026', 5, '12000090', '003', '161101', 'D', 1, '00', 'PRE-000001', 'PRESTAMO A CLIENTE', 800.00, 212.77, '2026-12-15', '01', 3.760000),
+('01', '2026', 5, '12000090', '004', '104101', 'H', 0, '', '', 'PRESTAMO A CLIENTE', 800.00, 212.77, '2026-12-15', '01', 3.760000),
+('01', '2026', 5, '12000090', '005', '591101', 'D', 0, '', '', 'RESERVA LEGAL', 300.00, 79.78, '2026-12-15', '01', 3.760000),
+('01', '2026', 5, '12000090', '006', '582101', 'H', 0, '', '', 'RESERVA LEGAL', 300.00, 79.78, '2026-12-15', '01', 3.760000);
