@@ -1778,7 +1778,7 @@ END //
 
 -- The customers of a salesman (LP_C_VENDEDOR his code) by zone and route: LP_ID_TIPO_CTACTE one
 -- kind of account, LP_ESTADO_CTACTE 1 the active ones only, 2 the inactive ones; with
--- LP_FILTRO_LIMITE_CREDITO 1 only those with a credit limit.
+-- LP_FILTRO_LIMITE_CREDITO 2 only those with a credit limit, 3 only those without (1 all, as the screen's options).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENDEDOR_X_ZONAS_Y_RUTAS(
     IN LP_CCIA CHAR(2), IN LP_C_VENDEDOR VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10),
     IN LP_ID_TIPO_CTACTE VARCHAR(10), IN LP_ESTADO_CTACTE INT, IN LP_FILTRO_LIMITE_CREDITO INT, IN LP_NORDEN INT)
@@ -1796,7 +1796,8 @@ BEGIN
        AND (LP_ID_TIPO_CTACTE IS NULL OR c.id_ctacte_tipo = LP_ID_TIPO_CTACTE)
        AND (IFNULL(LP_ESTADO_CTACTE, 0) NOT IN (1, 2) OR (LP_ESTADO_CTACTE = 1 AND c.f_activo = 1)
             OR (LP_ESTADO_CTACTE = 2 AND c.f_activo = 0))
-       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 0) = 0 OR c.n_limite_credito > 0)
+       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 1) NOT IN (2, 3) OR (LP_FILTRO_LIMITE_CREDITO = 2 AND c.n_limite_credito > 0)
+            OR (LP_FILTRO_LIMITE_CREDITO = 3 AND IFNULL(c.n_limite_credito, 0) = 0))
      ORDER BY t_vendedor, zona, ruta, CASE WHEN LP_NORDEN = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
 END //
 
