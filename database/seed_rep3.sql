@@ -145,3 +145,6 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
 ('01', '2026', 5, '12000090', '004', '104101', 'H', 0, '', '', 'PRESTAMO A CLIENTE', 800.00, 212.77, '2026-12-15', '01', 3.760000),
 ('01', '2026', 5, '12000090', '005', '591101', 'D', 0, '', '', 'RESERVA LEGAL', 300.00, 79.78, '2026-12-15', '01', 3.760000),
 ('01', '2026', 5, '12000090', '006', '582101', 'H', 0, '', '', 'RESERVA LEGAL', 300.00, 79.78, '2026-12-15', '01', 3.760000);
+
+-- The demo customer is a withholding agent designated by SUNAT, for the SUNAT agents list.
+UPDATE TCTACTE SET f_agente_retenedor = 1 WHERE id_ctacte = 1;
