@@ -148,3 +148,14 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
 
 -- The demo customer is a withholding agent designated by SUNAT, for the SUNAT agents list.
 UPDATE TCTACTE SET f_agente_retenedor = 1 WHERE id_ctacte = 1;
+
+-- A dollar sale of December booked at 3.75 (the receivable in account 121202), for the monthly
+-- exchange-difference report.
+INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda, mcc_fecha, mcc_tcambio,
+    mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_toperacion, mcc_flag, mcc_femision, mcc_usuario, mcc_mes) VALUES
+('01', '2026', 5, '12000091', '99', '02', '2026-12-04', 3.750000, 'VENTA EN DOLARES F001-00000190', 375.00, 100.00, 375.00, 100.00, '01', 1,
+    '2026-12-04', 'ADMIN', '12');
+INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, mcd_idctacte, mcd_tdoc,
+    mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio) VALUES
+('01', '2026', 5, '12000091', '001', '121202', 'D', 1, '01', 'F001-00000190', 375.00, 100.00, '2026-12-04', '02', 3.750000),
+('01', '2026', 5, '12000091', '002', '701101', 'H', 0, '', '', 375.00, 100.00, '2026-12-04', '02', 3.750000);

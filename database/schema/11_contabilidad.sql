@@ -4099,9 +4099,10 @@ END //
 
 -- Exchange difference of a month on the foreign-currency accounts (plan currency 02), document by
 -- document: the dollar balance at the rate LP_VALOR_TCAMBIO against the soles balance.
--- LP_TIPO_PROCESO 1 lists the differences; 2 writes them in a voucher of the sub-journal
+-- LP_TIPO_PROCESO 2 writes them in a voucher of the sub-journal
 -- LP_ID_VOUCHER dated LP_FECHA_VOUCHER against the gain or loss account (the month's earlier
--- exchange-difference voucher of that sub-journal is replaced) and returns the voucher.
+-- exchange-difference voucher of that sub-journal is replaced) and returns the voucher; any other value
+-- (1, or 0 as the report screen sends) lists the differences.
 CREATE OR REPLACE PROCEDURE USP_ASIENTODIFCAMBIO_MENSUAL(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_CUENTAMAYORINI VARCHAR(10), IN LP_CUENTAMAYORFIN VARCHAR(10),
     IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(20), IN LP_MES VARCHAR(2),
@@ -4144,7 +4145,7 @@ BEGIN
     ALTER TABLE tmp_difcambio ADD COLUMN diferencia DECIMAL(18,2);
     UPDATE tmp_difcambio SET diferencia = ROUND(saldo_dolares * vtc, 2) - saldo_soles;
     DELETE FROM tmp_difcambio WHERE diferencia = 0;
-    IF IFNULL(LP_TIPO_PROCESO, 1) = 1 THEN
+    IF IFNULL(LP_TIPO_PROCESO, 1) <> 2 THEN
         SELECT e.emp_razonsocial AS empresa, 'DIFERENCIA DE CAMBIO' AS titulo, CONCAT(vmes, '/', LP_PERIODO) AS periodo,
                t.cuenta, IFNULL(p.plc_descripcion, '') AS descripcion_cuenta, IFNULL(ct.c_ctacte, '') AS c_ctacte,
                IFNULL(ct.t_ctacte, '') AS t_ctacte, IFNULL(td.tdoc_sigla, t.tdoc) AS tdoc, t.nrodoc,
