@@ -159,3 +159,11 @@ INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_re
     mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio) VALUES
 ('01', '2026', 5, '12000091', '001', '121202', 'D', 1, '01', 'F001-00000190', 375.00, 100.00, '2026-12-04', '02', 3.750000),
 ('01', '2026', 5, '12000091', '002', '701101', 'H', 0, '', '', 375.00, 100.00, '2026-12-04', '02', 3.750000);
+
+-- A cheque of the BCP soles account (sub-journal 003) paying the fee receipt E001-15 on 18 December,
+-- for the report of cheques issued.
+INSERT INTO TMOVTESORERIA_CAB (mtes_id_registro, mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda, mcc_fecha,
+    mcc_tcambio, mcc_glosa, mcc_tot1, mcc_tot2, mcc_flag, mcc_femision, mcc_usuario, mcc_mes, mcc_girado, mcc_nro_cheque, mcc_id_ctacte_benef,
+    mcc_importe1_cheq, mcc_importe2_cheq) VALUES
+(901, '01', '2026', 3, '12000001', '99', '01', '2026-12-18', 3.760000, 'PAGO R.H. E001-00000015', 920.00, 244.68, 1, '2026-12-18', 'ADMIN', '12',
+    'DISTRIBUIDORA DEL PACIFICO S.A.', '00000101', 2, 920.00, 244.68);
