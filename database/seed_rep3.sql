@@ -167,3 +167,12 @@ INSERT INTO TMOVTESORERIA_CAB (mtes_id_registro, mcc_empresa, mcc_periodo, mcc_i
     mcc_importe1_cheq, mcc_importe2_cheq) VALUES
 (901, '01', '2026', 3, '12000001', '99', '01', '2026-12-18', 3.760000, 'PAGO R.H. E001-00000015', 920.00, 244.68, 1, '2026-12-18', 'ADMIN', '12',
     'DISTRIBUIDORA DEL PACIFICO S.A.', '00000101', 2, 920.00, 244.68);
+
+-- A perception of 2 % charged on the purchase F002-4620, in receipt P001-000321 of 11 December, for the
+-- perceptions consultation report.
+INSERT INTO TPERCEPCIONES_CAB (idregistro_percep, trp_empresa, trp_registro, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_fcome, trr_moneda, trr_tcam,
+    trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trp_glosa, trr_flag, trr_clase_cambio) VALUES
+(901, '01', '12000001', '40', 'P001', '000321', '2026-12-11', '2026-12-11', '01', 3.760000, 1180.00, 23.60, 313.83, 6.28, 'PERCEPCION F002-00004620', 1, 'V');
+INSERT INTO TPERCEPCIONES_DET (idregistro_percep_deta, idregistro_percep, trp_empresa, trp_registro, nro_itm, porc_servicio, id_ctacte, tdoc, serie_doc,
+    numero_doc, moneda_doc, importe_doc, importe_doc_mn, monto_percep_mn, importe_doc_me, monto_percep_me, femision_docu) VALUES
+(901, 901, '01', '12000001', '001', 2.00, 2, '01', 'F002', '00004620', '01', 1180.00, 1180.00, 23.60, 313.83, 6.28, '2026-12-10');
