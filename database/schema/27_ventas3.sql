@@ -1779,7 +1779,7 @@ END //
 
 -- The customers of a salesman (LP_C_VENDEDOR his code) by zone and route: LP_ID_TIPO_CTACTE one
 -- kind of account, LP_ESTADO_CTACTE 1 the active ones only, 2 the inactive ones; with
--- LP_FILTRO_LIMITE_CREDITO 1 only those with a credit limit.
+-- LP_FILTRO_LIMITE_CREDITO 2 only those with a credit limit, 3 only those without (1 all, as the screen's options).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENDEDOR_X_ZONAS_Y_RUTAS(
     IN LP_CCIA CHAR(2), IN LP_C_VENDEDOR VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10),
     IN LP_ID_TIPO_CTACTE VARCHAR(10), IN LP_ESTADO_CTACTE INT, IN LP_FILTRO_LIMITE_CREDITO INT, IN LP_NORDEN INT)
@@ -1797,7 +1797,8 @@ BEGIN
        AND (LP_ID_TIPO_CTACTE IS NULL OR c.id_ctacte_tipo = LP_ID_TIPO_CTACTE)
        AND (IFNULL(LP_ESTADO_CTACTE, 0) NOT IN (1, 2) OR (LP_ESTADO_CTACTE = 1 AND c.f_activo = 1)
             OR (LP_ESTADO_CTACTE = 2 AND c.f_activo = 0))
-       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 0) = 0 OR c.n_limite_credito > 0)
+       AND (IFNULL(LP_FILTRO_LIMITE_CREDITO, 1) NOT IN (2, 3) OR (LP_FILTRO_LIMITE_CREDITO = 2 AND c.n_limite_credito > 0)
+            OR (LP_FILTRO_LIMITE_CREDITO = 3 AND IFNULL(c.n_limite_credito, 0) = 0))
      ORDER BY t_vendedor, zona, ruta, CASE WHEN LP_NORDEN = 2 THEN c.c_ctacte ELSE c.t_razon_social END;
 END //
 
@@ -1856,9 +1857,15 @@ BEGIN
            IF(LP_MODALIDAD = 2, IFNULL(a.t_articulo, ''), '') AS t_articulo,
            IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_vvta2, l.trvd_vvta1), IF(LP_MONEDA = '02', v.trv_vventa2, v.trv_vventa1)) AS valor_venta,
            IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_igv2, l.trvd_igv1), IF(LP_MONEDA = '02', v.trv_igv2, v.trv_igv1)) AS igv,
-           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa
+           IF(LP_MODALIDAD = 2, IF(LP_MONEDA = '02', l.trvd_tot2, l.trvd_tot1), IF(LP_MONEDA = '02', v.trv_total2, v.trv_total1)) AS precioventa,
+           e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'DEVOLUCIONES DE CLIENTES' AS titulo01,
+           IF(LP_FECHA_INI IS NULL, '', CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                                              DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y'))) AS titulo02,
+           CONCAT('EXPRESADO EN ', IFNULL(m.mnd_des, '')) AS titulo03
       FROM TRVENTAS_CAB v
       JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc AND d.tdoc_sunat = '07'
+      JOIN TEMPRESAS e ON e.emp_codigo = v.trv_empresa
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(LP_MONEDA = '02', '02', '01')
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
       LEFT JOIN TRVENTAS_DET l ON LP_MODALIDAD = 2 AND l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo
                               AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
