@@ -405,7 +405,8 @@ END //
 -- paying pension (TCONFIG_CONCEPTOS_AFECTOS_PENSIONES), the insurance up to the fund's maximum pay
 -- when one is set; EsSalud and SCTR are the month's percentages (TCONFIG_PORCENTAJES_APORTACIONES)
 -- over the concepts set as paying them. LP_QUIEBRE groups by bank (1), pension fund (2) or business
--- unit (3).
+-- unit (3). The sheet's total income, total deductions and total contributions columns read
+-- valor_importe_concepto_planilla_01, _02 and _03.
 CREATE OR REPLACE PROCEDURE SPU_FORMATO_PLANILLAGENERAL(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_TRABAJADOR INT, IN LP_ID_UNIDAD_NEGOCIO INT, IN LP_ID_BANCO INT, IN LP_ID_AFP INT, IN LP_QUIEBRE TINYINT)
 BEGIN
     WITH mov AS (
@@ -478,7 +479,9 @@ BEGIN
            0.00 AS descuento_adelantosueldo, c.descuento_otros,
            c.planilla_total - c.descuento_afpaporteobligatorio - c.descuento_afpseguro - c.descuento_afpcomision - c.descuento_otros AS total_planilla,
            c.aporte_essalud, 0.00 AS aporte_essaludvida, c.aporte_sctr, c.aporte_essalud + c.aporte_sctr AS aportes_total,
-           0.00 AS valor_importe_concepto_planilla_01, 0.00 AS valor_importe_concepto_planilla_02, 0.00 AS valor_importe_concepto_planilla_03
+           c.planilla_total AS valor_importe_concepto_planilla_01,
+           c.descuento_afpaporteobligatorio + c.descuento_afpseguro + c.descuento_afpcomision + c.descuento_otros AS valor_importe_concepto_planilla_02,
+           c.aporte_essalud + c.aporte_sctr AS valor_importe_concepto_planilla_03
       FROM cal c
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TMESES ms ON ms.mes_cod = c.mes
