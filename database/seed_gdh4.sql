@@ -67,10 +67,13 @@ INSERT INTO TSUNAT_TIPOS_CONTRATO (id_sunat_tipo_contrato, c_sunat_tipo_contrato
 INSERT INTO TSUNAT_TIPOS_PLANILLA (id_sunat_tipo_planilla, c_sunat_tipo_planilla, t_sunat_tipo_planilla, c_id_sunat_tipo_planilla) VALUES
 (1, '01', 'PLANILLA DE EMPLEADOS', '1'), (2, '02', 'PLANILLA DE OBREROS', '2');
 
--- The kinds of calculation a payroll concept takes, and SUNAT's payroll concepts (PLAME table 22)
+-- The kinds of calculation a payroll concept takes (their codes are the ones the timesheet and
+-- advances screens compare: F fixed, P by days worked, M manual, X by days entered by hand, H overtime,
+-- D rest days), and SUNAT's payroll concepts (PLAME table 22)
 -- that a concept names.
 INSERT INTO TTIPO_CALCULO_CONCEPTO_PLANILLA (id_tipo_calculo_concepto_planilla, c_tipo_calculo_concepto_planilla, t_tipo_calculo_concepto_planilla, c_id_tipo_calculo_concepto_planilla) VALUES
-(1, '01', 'MONTO FIJO', '1'), (2, '02', 'POR DIAS LABORADOS', '2'), (3, '03', 'PORCENTAJE', '3');
+(1, 'F', 'MONTO FIJO', '1'), (2, 'P', 'POR DIAS LABORADOS', '2'), (3, 'M', 'MANUAL', '3'),
+(4, 'X', 'POR DIAS LABORADOS MANUAL', '4'), (5, 'H', 'HORAS EXTRAS 25%', '5'), (6, 'D', 'DIAS DE DESCANSO', '6');
 INSERT INTO TSUNAT_TIPO_CONCEPTO_PLANILLA (id_sunat_tipo_concepto_planilla, c_sunat_tipo_concepto_planilla, t_sunat_tipo_concepto_planilla, c_id_sunat_tipo_concepto_planilla) VALUES
 (1, '0121', 'REMUNERACION O JORNAL BASICO', '1'), (2, '0201', 'ASIGNACION FAMILIAR', '2'), (3, '0105', 'TRABAJO EN SOBRETIEMPO (HORAS EXTRAS) 25%', '3'),
 (4, '0406', 'GRATIFICACIONES DE FIESTAS PATRIAS Y NAVIDAD', '4'), (5, '0607', 'SISTEMA NACIONAL DE PENSIONES - D.L. 19990', '5'),
