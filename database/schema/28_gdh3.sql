@@ -1381,7 +1381,8 @@ DELIMITER //
 
 -- The advance pay slip (frmReporteBoletaAdelantoSueldo): one row a worker and concept of the advances
 -- of the company's year and month (or payroll), with the amount advanced, the worker's total and the
--- advance's percentage; LP_EMISION is the date printed.
+-- advance's percentage; LP_EMISION is the date printed. The slip's net is the running sum of each
+-- line's totalizar_valor_importe_concepto_planilla, the line's own amount.
 CREATE OR REPLACE PROCEDURE USP_FORMATO_BOLETA_ADELANTOPAGO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_ID_TRABAJADOR INT, IN LP_EMISION VARCHAR(50), IN LP_NORDEN INT, IN LP_DISTRIBUCION INT, IN LP_TIPO VARCHAR(10))
 BEGIN
     SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion, e.emp_logo, e.emp_firma,
@@ -1393,7 +1394,7 @@ BEGIN
            IFNULL(tp.t_tipo_planilla, '') AS t_categoria_planilla, IFNULL(c.porcentaje_adelanto, 0) AS porcentaje_afectacion,
            IFNULL(k.t_tipo_concepto_planilla, '') AS t_tipo_concepto_planilla, d.monto_calculado_concepto_planilla AS valor_importe_concepto_planilla,
            (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS importe_ganancias,
-           (SELECT SUM(x.monto_calculado_concepto_planilla) FROM TPLANILLAS_ADELANTOS_DET x WHERE x.id_planilla = d.id_planilla AND x.id_trabajador = d.id_trabajador) AS totalizar_valor_importe_concepto_planilla,
+           d.monto_calculado_concepto_planilla AS totalizar_valor_importe_concepto_planilla,
            CONCAT(p.c_planilla, ' ', w.c_trabajador, ' ', w.t_trabajador) AS c_grupo_01, CONCAT(p.c_planilla, ' ', w.c_trabajador) AS c_grupo_02
       FROM TPLANILLAS_ADELANTOS_DET d
       JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
