@@ -181,8 +181,8 @@ namespace DevExpress.XtraGrid
                     var dc = Grid.Columns[i];
                     dc.HeaderText = c.GetCaption();
                     dc.ToolTipText = c.ToolTip ?? "";
-                    if (autoWidth) dc.FillWeight = Math.Max(c.Width, 1); else dc.Width = c.Width;
                     dc.MinimumWidth = Math.Max(2, Math.Min(c.MinWidth, c.Width));
+                    if (autoWidth) dc.FillWeight = Math.Max(c.Width, 1); else dc.Width = Math.Max(c.Width, dc.MinimumWidth);
                     dc.ReadOnly = !v.CanEdit(c);
                     dc.Frozen = c.Fixed == FixedStyle.Left && cols.Take(i).All(p => p.Fixed == FixedStyle.Left);
                     dc.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
