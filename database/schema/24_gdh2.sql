@@ -918,10 +918,11 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_OTROSDATOS (
 
 -- LP_FLAG_TODOS = 1: every worker of the company with a contract within the payroll's dates, with
 -- the amounts stored for them (one row a concept; none stored gives one row with concept 0);
--- otherwise the workers with amounts stored.
+-- otherwise the workers with amounts stored. The operating unit is named through the worker's unit id
+-- (what the worker file saves).
 CREATE OR REPLACE PROCEDURE USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(IN LP_EMPRESA VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_FLAG_TODOS TINYINT, IN LP_USUARIO VARCHAR(50))
 BEGIN
-    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.t_unidad_operativa,
+    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, COALESCE(u.t_unidad_operativa, w.t_unidad_operativa) AS t_unidad_operativa,
            COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, IFNULL(d.monto_calculado_concepto_planilla, 0) AS monto_calculado_concepto_planilla,
            IFNULL(d.valor_importe_concepto_planilla, 0) AS valor_porcentaje_concepto_planilla,
            IFNULL(d.id_tipo_concepto_planilla, 0) AS id_concepto, t.id_contrato
@@ -938,6 +939,7 @@ BEGIN
              GROUP BY c.id_trabajador) t
       JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
       LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = w.id_unidad_operativa
       LEFT JOIN TPLANILLAS_TAREO_OTROSDATOS d ON d.id_planilla = LP_ID_PLANILLA AND d.id_trabajador = t.id_trabajador
      ORDER BY w.t_trabajador, d.id_tipo_concepto_planilla;
 END //
