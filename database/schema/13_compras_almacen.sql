@@ -3290,8 +3290,8 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- What is pending for the purchase register: order lines (purchase orders, tipo '01'; service
--- orders, tipo '02') and warehouse entries not yet (fully) registered, in the columns of a
+-- What is pending for the purchase register: order lines (purchase orders, tipo '001'; service
+-- orders, tipo '002') and warehouse entries not yet (fully) registered, in the columns of a
 -- purchase register line. selecciona is a check (TINYINT(1), read as a boolean).
 -- ---------------------------------------------------------------------------------------------
 
@@ -3327,10 +3327,10 @@ BEGIN
                IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(r.trbc_cuenta, '')) AS trrc_cuenta, IFNULL(p.plc_descripcion, '') AS trrc_dcuenta,
                '' AS trcd_destino, '' AS ddestino, '' AS trcd_ctipdoc, '' AS dtipdoc_3a, '' AS trcd_cserdoc, '' AS trcd_cnumdoc,
                '' AS serdoc, '' AS numdoc, 0 AS trcd_idop, '' AS dop, '' AS trcd_lote,
-               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_ocompra_serie,
-               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_ocompra_numero,
-               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_oservicio_serie,
-               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_oservicio_numero,
+               CASE WHEN pTipo = '001' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_ocompra_serie,
+               CASE WHEN pTipo = '001' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_ocompra_numero,
+               CASE WHEN pTipo = '002' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_oservicio_serie,
+               CASE WHEN pTipo = '002' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_oservicio_numero,
                IFNULL(c.toc_moneda, '01') AS codmoneda, IFNULL(c.toc_moneda, '01') AS MonedaOrigenOC, '' AS TipoCambioDeEuroADolar,
                IFNULL(fp.c_forma_pago, '') AS formapago, IFNULL(d.tod_descuento, 0) AS p_dcto,
                d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cant, d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cantalmacen,
@@ -3349,8 +3349,8 @@ BEGIN
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.toc_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
           LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.toc_idforma_pago
           LEFT JOIN (SELECT rd.trcd_empresa, rd.trcd_idarticulo,
-                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_serie ELSE rd.trcd_oservicio_serie END AS serie,
-                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_numero ELSE rd.trcd_oservicio_numero END AS numero,
+                            CASE WHEN pTipo = '001' THEN rd.trcd_ocompra_serie ELSE rd.trcd_oservicio_serie END AS serie,
+                            CASE WHEN pTipo = '001' THEN rd.trcd_ocompra_numero ELSE rd.trcd_oservicio_numero END AS numero,
                             SUM(rd.trcd_cant) AS cantidad
                        FROM TRCOMPRAS_DET rd
                        JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
@@ -3380,7 +3380,7 @@ CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OCOMPRAS(
     IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
     IN lp_ocompranumero VARCHAR(20))
 BEGIN
-    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('01', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('001', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
 END //
 
 CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OSERVICIOS(
@@ -3388,7 +3388,7 @@ CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OSERVICIOS(
     IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
     IN lp_ocompranumero VARCHAR(20))
 BEGIN
-    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('02', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('002', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
 END //
 
 -- The warehouse entries (of a warehouse, by their guide's series and number: '...' and 'zz...' ask
