@@ -3501,7 +3501,7 @@ BEGIN
       FROM tordencompra_det d
       JOIN tordencompra_cab c ON c.toc_empresa = d.tod_empresa AND c.toc_periodo = d.tod_periodo AND c.toc_tipo = d.tod_tipo
                              AND c.toc_registro = d.tod_registro
-     WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+     WHERE c.toc_tipo = '001' AND c.toc_estado = 1
      GROUP BY c.toc_empresa, c.toc_sdoc, c.toc_ndoc, d.tod_idarticulo;
     -- the pairs, from the side asked for
     CREATE OR REPLACE TEMPORARY TABLE tmp_cruce AS
@@ -6419,7 +6419,7 @@ BEGIN
           LEFT JOIN TARTICULO a ON a.id_articulo = d.tod_idarticulo
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.toc_idctacte
           LEFT JOIN TMONEDAS m ON m.mnd_cod = c.toc_moneda
-         WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+         WHERE c.toc_tipo = '001' AND c.toc_estado = 1
            AND (NULLIF(LP_CCIA, '') IS NULL OR c.toc_empresa = LP_CCIA)
            AND (NULLIF(LP_FEMISIONINI, '') IS NULL OR c.toc_fecha >= STR_TO_DATE(LP_FEMISIONINI, '%Y%m%d'))
            AND (NULLIF(LP_FEMISIONFIN, '') IS NULL OR c.toc_fecha <= STR_TO_DATE(LP_FEMISIONFIN, '%Y%m%d'))
