@@ -153,9 +153,9 @@ INSERT IGNORE INTO TPAIS (id_pais, c_pais, t_pais) VALUES
 INSERT IGNORE INTO tformaenvio_compra (men_id, men_codigo, men_descripcion) VALUES
 (1, '01', 'MARITIMO'), (2, '02', 'AEREO'), (3, '03', 'TERRESTRE');
 INSERT IGNORE INTO trimportacion_tipo (tti_empresa, tti_codigo, tti_sigla, tti_descripcion, tti_activo) VALUES
-('01', '01', 'IMP', 'IMPORTACION DEFINITIVA', 1);
+('01', '001', 'IMP', 'IMPORTACION DEFINITIVA', 1);
 INSERT IGNORE INTO trgastosimportacion_tipo (tgi_empresa, tgi_codigo, tgi_sigla, tgi_descripcion, tgi_activo) VALUES
-('01', '01', 'GI', 'GASTOS DE IMPORTACION', 1);
+('01', '001', 'GI', 'GASTOS DE IMPORTACION', 1);
 INSERT IGNORE INTO tgastos_importacion (tgi_empresa, tgi_codigo, tgi_descripcion, tgi_rubrocompras, tgi_flag_costeo) VALUES
 ('01', '001', 'FLETE INTERNACIONAL', '02', 1), ('01', '002', 'SEGURO', '02', 1), ('01', '003', 'DERECHOS ADUANEROS', '02', 1);
 
