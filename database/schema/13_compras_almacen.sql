@@ -1137,8 +1137,8 @@ CREATE TABLE IF NOT EXISTS TRCOMPRAS_CAB (
     trc_registro            CHAR(8) NOT NULL,
     trc_entidad             INT NOT NULL DEFAULT 0,
     trc_tdoc                VARCHAR(3) NOT NULL DEFAULT '',
-    trc_sdoc                VARCHAR(20) NOT NULL DEFAULT '',
-    trc_ndoc                VARCHAR(20) NOT NULL DEFAULT '',
+    trc_sdoc                VARCHAR(4)  NOT NULL DEFAULT '',
+    trc_ndoc                VARCHAR(8)  NOT NULL DEFAULT '',
     trc_fecha               DATETIME NOT NULL,
     trc_femision            DATETIME NOT NULL,
     trc_fvencimiento        DATETIME NULL,
@@ -1154,8 +1154,8 @@ CREATE TABLE IF NOT EXISTS TRCOMPRAS_CAB (
     trc_glosa               VARCHAR(250) NOT NULL DEFAULT '',
     trc_glosb               VARCHAR(250) NOT NULL DEFAULT '',
     trc_tdocr               VARCHAR(3) NOT NULL DEFAULT '',
-    trc_sdocr               VARCHAR(20) NOT NULL DEFAULT '',
-    trc_ndocr               VARCHAR(20) NOT NULL DEFAULT '',
+    trc_sdocr               VARCHAR(4)  NOT NULL DEFAULT '',
+    trc_ndocr               VARCHAR(8)  NOT NULL DEFAULT '',
     trc_fechar              DATETIME NULL,
     trc_aigv                INT NOT NULL DEFAULT 1,
     trc_iigv                INT NOT NULL DEFAULT 0,
@@ -1487,7 +1487,7 @@ BEGIN
            CASE WHEN c.trc_moneda = '01' THEN c.trc_igv1 ELSE c.trc_igv2 END AS trc_igv,
            CASE WHEN c.trc_moneda = '01' THEN c.trc_total1 ELSE c.trc_total2 END AS trc_total,
            IFNULL(cc.tcc_descripcion, '') AS trc_dtipoconcepto, IFNULL(de.tdest_descripcion, '') AS trc_ddestino,
-           IFNULL(g.gls_glosa, '') AS trc_didglosa, IFNULL(tc.tcomp_descripcion, '') AS trc_dtipocompra,
+           CAST(c.trc_idglosa AS CHAR) AS trc_didglosa, IFNULL(tc.tcomp_descripcion, '') AS trc_dtipocompra,
            IFNULL(ct.c_numero_documento, '') AS trc_dnumerodocumento, IFNULL(m.mnd_sigla, '') AS trc_siglamoneda,
            IFNULL(g.gls_glosa, '') AS trc_dglosa, IFNULL(g.gls_digitar, 0) AS trc_digitarglosa,
            0 AS tctacte_afectorus, IFNULL(f.c_forma_pago, '') AS trc_c_forma_pago,
@@ -3295,8 +3295,8 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- What is pending for the purchase register: order lines (purchase orders, tipo '01'; service
--- orders, tipo '02') and warehouse entries not yet (fully) registered, in the columns of a
+-- What is pending for the purchase register: order lines (purchase orders, tipo '001'; service
+-- orders, tipo '002') and warehouse entries not yet (fully) registered, in the columns of a
 -- purchase register line. selecciona is a check (TINYINT(1), read as a boolean).
 -- ---------------------------------------------------------------------------------------------
 
@@ -3332,10 +3332,10 @@ BEGIN
                IFNULL(NULLIF(x.trrc_cuenta, ''), IFNULL(r.trbc_cuenta, '')) AS trrc_cuenta, IFNULL(p.plc_descripcion, '') AS trrc_dcuenta,
                '' AS trcd_destino, '' AS ddestino, '' AS trcd_ctipdoc, '' AS dtipdoc_3a, '' AS trcd_cserdoc, '' AS trcd_cnumdoc,
                '' AS serdoc, '' AS numdoc, 0 AS trcd_idop, '' AS dop, '' AS trcd_lote,
-               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_ocompra_serie,
-               CASE WHEN pTipo = '01' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_ocompra_numero,
-               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_oservicio_serie,
-               CASE WHEN pTipo = '02' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_oservicio_numero,
+               CASE WHEN pTipo = '001' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_ocompra_serie,
+               CASE WHEN pTipo = '001' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_ocompra_numero,
+               CASE WHEN pTipo = '002' THEN IFNULL(c.toc_sdoc, '') ELSE '' END AS trcd_oservicio_serie,
+               CASE WHEN pTipo = '002' THEN IFNULL(c.toc_ndoc, '') ELSE '' END AS trcd_oservicio_numero,
                IFNULL(c.toc_moneda, '01') AS codmoneda, IFNULL(c.toc_moneda, '01') AS MonedaOrigenOC, '' AS TipoCambioDeEuroADolar,
                IFNULL(fp.c_forma_pago, '') AS formapago, IFNULL(d.tod_descuento, 0) AS p_dcto,
                d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cant, d.tod_cantidad - IFNULL(rg.cantidad, 0) AS trcd_cantalmacen,
@@ -3354,8 +3354,8 @@ BEGIN
           LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = c.toc_empresa AND p.plc_cuenta = IFNULL(NULLIF(x.trrc_cuenta, ''), r.trbc_cuenta)
           LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = c.toc_idforma_pago
           LEFT JOIN (SELECT rd.trcd_empresa, rd.trcd_idarticulo,
-                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_serie ELSE rd.trcd_oservicio_serie END AS serie,
-                            CASE WHEN pTipo = '01' THEN rd.trcd_ocompra_numero ELSE rd.trcd_oservicio_numero END AS numero,
+                            CASE WHEN pTipo = '001' THEN rd.trcd_ocompra_serie ELSE rd.trcd_oservicio_serie END AS serie,
+                            CASE WHEN pTipo = '001' THEN rd.trcd_ocompra_numero ELSE rd.trcd_oservicio_numero END AS numero,
                             SUM(rd.trcd_cant) AS cantidad
                        FROM TRCOMPRAS_DET rd
                        JOIN TRCOMPRAS_CAB rc ON rc.trc_empresa = rd.trcd_empresa AND rc.trc_periodo = rd.trcd_periodo
@@ -3385,7 +3385,7 @@ CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OCOMPRAS(
     IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
     IN lp_ocompranumero VARCHAR(20))
 BEGIN
-    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('01', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('001', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
 END //
 
 CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OSERVICIOS(
@@ -3393,7 +3393,7 @@ CREATE OR REPLACE PROCEDURE USP_PENDIENTE_RCOMPRAS_DE_OSERVICIOS(
     IN lp_detalle VARCHAR(20), IN lp_serieguia VARCHAR(20), IN lp_numdoclike VARCHAR(20), IN lp_ocompraserie VARCHAR(20),
     IN lp_ocompranumero VARCHAR(20))
 BEGIN
-    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('02', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
+    CALL USP_PENDIENTE_RCOMPRAS_DE_ORDENES('002', lp_ccia, lp_femisionini, lp_femisionfin, lp_detalle, lp_ocompraserie, lp_ocompranumero);
 END //
 
 -- The warehouse entries (of a warehouse, by their guide's series and number: '...' and 'zz...' ask
@@ -3506,7 +3506,7 @@ BEGIN
       FROM tordencompra_det d
       JOIN tordencompra_cab c ON c.toc_empresa = d.tod_empresa AND c.toc_periodo = d.tod_periodo AND c.toc_tipo = d.tod_tipo
                              AND c.toc_registro = d.tod_registro
-     WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+     WHERE c.toc_tipo = '001' AND c.toc_estado = 1
      GROUP BY c.toc_empresa, c.toc_sdoc, c.toc_ndoc, d.tod_idarticulo;
     -- the pairs, from the side asked for
     CREATE OR REPLACE TEMPORARY TABLE tmp_cruce AS
@@ -3629,8 +3629,8 @@ CREATE TABLE IF NOT EXISTS TRETENCIONES_CAB (
     trr_ncom          CHAR(8) NOT NULL,
     trr_idcta         INT NOT NULL DEFAULT 0,
     trr_tidoc         VARCHAR(3) NOT NULL DEFAULT '',
-    trr_sfactu        VARCHAR(10) NOT NULL DEFAULT '',
-    trr_nfactu        VARCHAR(20) NOT NULL DEFAULT '',
+    trr_sfactu        VARCHAR(4)  NOT NULL DEFAULT '',
+    trr_nfactu        VARCHAR(8)  NOT NULL DEFAULT '',
     trr_fcom          DATETIME NOT NULL,
     trr_fcome         DATETIME NULL,
     trr_moneda        VARCHAR(2) NOT NULL DEFAULT '01',
@@ -3714,7 +3714,7 @@ BEGIN
            CASE WHEN IFNULL(ct.f_agente_retenedor, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agenteretencion,
            CASE WHEN IFNULL(ct.tdet_gentepercep, 0) = 1 THEN 'SI' ELSE 'NO' END AS d_agentepercepcion,
            CASE WHEN c.trr_flag = 1 THEN 'ACTIVO' ELSE 'ANULADO' END AS destado_3,
-           IFNULL(g.gls_glosa, '') AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
+           CAST(c.trr_idglosa AS CHAR) AS trr_didglosa, CONCAT(c.trr_sfactu, '-', c.trr_nfactu) AS trr_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trr_siglamoneda, IFNULL(g.gls_glosa, '') AS trr_dglosa, c.trr_id_registro,
            IFNULL((SELECT v.mcc_registro FROM TMOVCONTABLES_CAB v WHERE v.trr_id_registro_ret = c.trr_id_registro LIMIT 1), '') AS trr_registro_asiento,
            c.trr_clase_cambio, c.trr_n_enviado, IFNULL(c.trr_fcob, c.trr_fcom) AS trr_fcob
@@ -6424,7 +6424,7 @@ BEGIN
           LEFT JOIN TARTICULO a ON a.id_articulo = d.tod_idarticulo
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.toc_idctacte
           LEFT JOIN TMONEDAS m ON m.mnd_cod = c.toc_moneda
-         WHERE c.toc_tipo = '01' AND c.toc_estado = 1
+         WHERE c.toc_tipo = '001' AND c.toc_estado = 1
            AND (NULLIF(LP_CCIA, '') IS NULL OR c.toc_empresa = LP_CCIA)
            AND (NULLIF(LP_FEMISIONINI, '') IS NULL OR c.toc_fecha >= STR_TO_DATE(LP_FEMISIONINI, '%Y%m%d'))
            AND (NULLIF(LP_FEMISIONFIN, '') IS NULL OR c.toc_fecha <= STR_TO_DATE(LP_FEMISIONFIN, '%Y%m%d'))
