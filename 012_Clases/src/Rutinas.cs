@@ -611,8 +611,23 @@ namespace Clases
                 return;
             }
             if (pBolMdi && padre != null && padre.IsMdiContainer) hijo.MdiParent = padre;
-            else if (padre != null && padre != hijo) hijo.Owner = padre;
+            else if (padre != null && padre != hijo) { hijo.Owner = padre; u_SoltarVentanaModal(padre); }
             hijo.Show();
+        }
+
+        /// <summary>
+        /// Under Mono, a modal window that has shown and closed a dialog of its own (the main window after
+        /// the company selection) stays on Mono's stack of modal windows having lost its loop's context,
+        /// and Mono then hands the keyboard back to it from every window it owns: the screens it opens
+        /// take clicks but no typing. Taking it off that stack (XplatUIX11.ModalWindows) when it opens a
+        /// screen lets the screens take the keyboard, as on Windows; elsewhere that type doesn't exist.
+        /// </summary>
+        private static void u_SoltarVentanaModal(Form padre)
+        {
+            if (!padre.Modal) return;
+            var pila = Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms")?
+                .GetField("ModalWindows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)?.GetValue(null) as System.Collections.Stack;
+            if (pila != null && pila.Count > 0 && (IntPtr)pila.Peek() == padre.Handle) pila.Pop();
         }
 
         /// <summary>
