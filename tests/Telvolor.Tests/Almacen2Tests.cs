@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
@@ -20,8 +19,6 @@ namespace Telvolor.Tests
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
@@ -19,8 +18,6 @@ namespace Telvolor.Tests
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
         }
 
         // A load (listed back, its hour read as a date-time) with one document of the given lines,

@@ -1,11 +1,14 @@
+using CapaAccesoDatos.Contabilidad;
 using Clases;
+using Microsoft.Data.SqlClient;
 
 namespace Telvolor.Tests
 {
     /// <summary>
     /// Points the program's connection globals at the database that test.sh starts, reading the
     /// test's telvolor.ini through the program's own Rutinas.u_Parametros_Ini; DB_PORT picks another
-    /// server port.
+    /// server port. The data layer's shared connection string follows them, for the classes of 010
+    /// that read it before any BOCLogica call has set it, and for Sql.
     /// </summary>
     public static class BaseDatos
     {
@@ -26,6 +29,19 @@ namespace Telvolor.Tests
             string puerto = Environment.GetEnvironmentVariable("DB_PORT");
             if (!string.IsNullOrEmpty(puerto) && !GlobalesVariables._bd_servidor.Contains(","))
                 GlobalesVariables._bd_servidor += "," + puerto;
+            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
+                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
+        }
+
+        /// <summary>Runs a statement a test writes or clears its own rows with.</summary>
+        public static void Sql(string texto)
+        {
+            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (var cmd = new SqlCommand(texto, cn))
+            {
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
     }
 }

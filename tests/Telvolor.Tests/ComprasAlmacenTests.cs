@@ -1,4 +1,3 @@
-using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
@@ -18,7 +17,6 @@ namespace Telvolor.Tests
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW;TrustServerCertificate=True";
         }
 
         static int u_NuevoArticulo(string codigo)

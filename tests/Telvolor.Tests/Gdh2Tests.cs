@@ -28,7 +28,6 @@ namespace Telvolor.Tests
         public Gdh2Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
             int n = System.Threading.Interlocked.Increment(ref empresas);
             empresa = new string(new[] { (char)('Q' + n / 26), (char)('A' + n % 26) });
         }

@@ -20,7 +20,6 @@ namespace Telvolor.Tests
         public Gdh5Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
         }
 
         public void Dispose()

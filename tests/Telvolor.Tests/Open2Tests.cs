@@ -1,4 +1,3 @@
-using CapaAccesoDatos.Contabilidad;
 using CapaLogicaNegocio;
 using Clases;
 
@@ -14,8 +13,6 @@ namespace Telvolor.Tests
         public Open2Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
         }
 
         [Fact]

@@ -1,7 +1,5 @@
 using System.Data;
-using CapaAccesoDatos.Contabilidad;
 using Clases;
-using Microsoft.Data.SqlClient;
 using ReglaNegocio;
 
 namespace Telvolor.Tests
@@ -17,25 +15,13 @@ namespace Telvolor.Tests
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
-        }
-
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]
         public void Registro_de_ventas_lista_los_activos_los_anulados_o_todos_segun_la_opcion_de_la_pantalla()
         {
-            Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2093'");
-            Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, "
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2093'");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, "
                 + "trv_moneda, trv_vventa1, trv_igv1, trv_total1, trv_flag, trv_fechacrea) VALUES "
                 + "('01', '2093', '001', '05000001', 1, '01', 'F093', '00000001', '2093-05-10', '2093-05-10', '01', 100, 18, 118, 1, '2093-05-10'), "
                 + "('01', '2093', '001', '05000002', 1, '01', 'F093', '00000002', '2093-05-11', '2093-05-11', '01', 200, 36, 236, 0, '2093-05-11')");
@@ -50,14 +36,14 @@ namespace Telvolor.Tests
             DataRow anulado = Assert.Single(anulados.Rows.Cast<DataRow>());
             Assert.Equal("ANULADO", anulado["razon_social"].ToString());
             Assert.Equal(2, todos.Rows.Count);
-            Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2093'");
         }
 
         [Fact]
         public void Libro_de_retenciones_de_cuarta_lista_los_recibos_por_honorarios_con_la_retencion()
         {
-            Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
-            Sql("INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha, rhp_id_ctacte, "
+            BaseDatos.Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
+            BaseDatos.Sql("INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha, rhp_id_ctacte, "
                 + "rhp_nombre, rhp_valor1, rhp_monto_ret1, rhp_total1, rhp_glosa, rhp_flag) VALUES "
                 + "('01', '2093', '06000001', '02', 'E093', '00000007', '2093-06-15', 2, 'ASESOR', 1500, 120, 1380, 'ASESORIA', 1), "
                 + "('01', '2093', '06000002', '02', 'E093', '00000008', '2093-06-16', 2, 'ASESOR', 500, 40, 460, 'ANULADO', 0)");
@@ -69,20 +55,20 @@ namespace Telvolor.Tests
             Assert.Equal(1500m, Convert.ToDecimal(recibo["monto_bruto"]));
             Assert.Equal(120m, Convert.ToDecimal(recibo["retencion"]));
             Assert.Equal(1380m, Convert.ToDecimal(recibo["monto_neto"]));
-            Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
         }
 
         [Fact]
         public void Inventario_permanente_en_unidades_lleva_el_saldo_de_cada_movimiento_del_mes()
         {
-            Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2093'");
-            Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2093'");
-            Sql("DELETE FROM TARTICULO WHERE c_articulo = 'ZK-2093'");
-            Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, id_tipo_articulo, id_unidad_medida, f_estado, f_kardex) VALUES ('01', 'ZK-2093', 'ARTICULO KARDEX 2093', 1, 1, 1, 1)");
-            Sql("INSERT INTO TRALMACEN_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_fecha, inc_idalmacen, inc_estado) VALUES "
+            BaseDatos.Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM TARTICULO WHERE c_articulo = 'ZK-2093'");
+            BaseDatos.Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, id_tipo_articulo, id_unidad_medida, f_estado, f_kardex) VALUES ('01', 'ZK-2093', 'ARTICULO KARDEX 2093', 1, 1, 1, 1)");
+            BaseDatos.Sql("INSERT INTO TRALMACEN_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_fecha, inc_idalmacen, inc_estado) VALUES "
                 + "('01', '2093', 'E', '07000001', 'E', 1, '2093-06-20', 1, 1), ('01', '2093', 'E', '07000002', 'E', 1, '2093-07-02', 1, 1), "
                 + "('01', '2093', 'S', '07000001', 'S', 2, '2093-07-09', 1, 1)");
-            Sql("INSERT INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) "
+            BaseDatos.Sql("INSERT INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) "
                 + "SELECT '01', '2093', x.tipo, x.registro, '001', a.id_articulo, x.cantidad FROM TARTICULO a "
                 + "JOIN (SELECT 'E' AS tipo, '07000001' AS registro, 10 AS cantidad UNION ALL SELECT 'E', '07000002', 5 UNION ALL SELECT 'S', '07000001', 8) x "
                 + "WHERE a.c_articulo = 'ZK-2093'");
@@ -93,9 +79,9 @@ namespace Telvolor.Tests
             Assert.Equal(2, kardex.Rows.Count);
             Assert.All(kardex.Rows.Cast<DataRow>(), r => Assert.Equal(10m, Convert.ToDecimal(r["stockini"])));
             Assert.Equal(new[] { 15m, 7m }, kardex.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["saldo"])).ToArray());
-            Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2093'");
-            Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2093'");
-            Sql("DELETE FROM TARTICULO WHERE c_articulo = 'ZK-2093'");
+            BaseDatos.Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2093'");
+            BaseDatos.Sql("DELETE FROM TARTICULO WHERE c_articulo = 'ZK-2093'");
         }
     }
 }

@@ -1,8 +1,6 @@
-using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
-using Microsoft.Data.SqlClient;
 
 namespace Telvolor.Tests
 {
@@ -17,28 +15,18 @@ namespace Telvolor.Tests
         public Taller2Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
         }
 
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         /// <summary>A repair order of the company with a quoted spare part (article 9, 2 units) and a quoted service.</summary>
         static void Orden(string empresa, string registro)
         {
-            Sql($"DELETE FROM TRTALLER_CAB WHERE rec_empresa = '{empresa}'; DELETE FROM TRTALLER_DET_COTIZACION WHERE tct_empresa = '{empresa}';" +
+            BaseDatos.Sql($"DELETE FROM TRTALLER_CAB WHERE rec_empresa = '{empresa}'; DELETE FROM TRTALLER_DET_COTIZACION WHERE tct_empresa = '{empresa}';" +
                 $"DELETE FROM trpickinglist_cab WHERE tpc_empresa = '{empresa}'; DELETE FROM trpickinglist_det WHERE tpd_empresa = '{empresa}';" +
                 $"DELETE FROM trguia_cab WHERE inc_empresa = '{empresa}'; DELETE FROM trguia_det WHERE ind_empresa = '{empresa}';" +
                 $"DELETE FROM TRELACIONES_CUENTACORRIENTE_ALMACEN WHERE rca_empresa = '{empresa}';" +
                 $"INSERT INTO TRELACIONES_CUENTACORRIENTE_ALMACEN (rca_empresa, rca_idctacte, rca_idalmacen, rca_idlocal, rca_almacen_principal) VALUES ('{empresa}', 5, 3, 1, 1);");
-            Sql($"INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idctacte, rec_idlocal, rec_fregistro) " +
+            BaseDatos.Sql($"INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idctacte, rec_idlocal, rec_fregistro) " +
                 $"VALUES ('{empresa}', '2024', '001', '{registro}', 5, 1, '2024-03-04');" +
                 $"INSERT INTO TRTALLER_DET_COTIZACION (tct_empresa, tct_periodo, tct_tipo, tct_registro, tct_item, tct_idarticulo, tct_nomproducto, tct_cantidad) " +
                 $"VALUES ('{empresa}', '2024', '001', '{registro}', 1, 9, 'FUENTE', 2), ('{empresa}', '2024', '001', '{registro}', 2, 0, 'MANO DE OBRA', 1);");
@@ -64,7 +52,7 @@ namespace Telvolor.Tests
         public void Retorno_de_varias_ordenes_genera_piking_y_guia_de_remision()
         {
             Orden("72", "03000001");
-            Sql("INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idctacte, rec_idlocal) VALUES ('72', '2024', '001', '03000002', 5, 1);" +
+            BaseDatos.Sql("INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idctacte, rec_idlocal) VALUES ('72', '2024', '001', '03000002', 5, 1);" +
                 "INSERT INTO TRTALLER_DET_COTIZACION (tct_empresa, tct_periodo, tct_tipo, tct_registro, tct_item, tct_idarticulo, tct_cantidad) VALUES ('72', '2024', '001', '03000002', 1, 8, 1);");
 
             Assert.True(LN_trtaller_cab.setGeneraPikingYGuia("72", "2024", "001", "03000001,03000002", "2", out string guia));
@@ -83,7 +71,7 @@ namespace Telvolor.Tests
         [Fact]
         public void Solicitud_de_reparacion_genera_el_piking_del_equipo_y_sus_piezas()
         {
-            Sql("DELETE FROM TSOLICITUD_REPARACIONEQUIPO WHERE sre_empresa = '73'; DELETE FROM TSOLICITUD_REPARACIONEQUIPO_DET WHERE srd_empresa = '73';" +
+            BaseDatos.Sql("DELETE FROM TSOLICITUD_REPARACIONEQUIPO WHERE sre_empresa = '73'; DELETE FROM TSOLICITUD_REPARACIONEQUIPO_DET WHERE srd_empresa = '73';" +
                 "DELETE FROM trpickinglist_cab WHERE tpc_empresa = '73'; DELETE FROM trpickinglist_det WHERE tpd_empresa = '73';");
             var solicitud = new ENT_tsolicitud_reparacionequipo
             {

@@ -1,9 +1,7 @@
 using System.Text;
-using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
-using Microsoft.Data.SqlClient;
 
 namespace Telvolor.Tests
 {
@@ -19,19 +17,8 @@ namespace Telvolor.Tests
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
         }
 
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         static List<ENT_trtaller_cab> Ordenes() =>
             LN_trtaller_cab.getListartrtaller_cab("78", "2024", "2024", "05", "05", null, "001", "000001", "000001",
@@ -40,7 +27,7 @@ namespace Telvolor.Tests
         [Fact]
         public void Orden_de_servicio_lista_el_picking_y_la_guia_de_su_traslado_y_de_su_retorno()
         {
-            Sql("DELETE FROM TRTALLER_CAB WHERE rec_empresa = '78'; DELETE FROM TRTALLER_DET_COTIZACION WHERE tct_empresa = '78';" +
+            BaseDatos.Sql("DELETE FROM TRTALLER_CAB WHERE rec_empresa = '78'; DELETE FROM TRTALLER_DET_COTIZACION WHERE tct_empresa = '78';" +
                 "DELETE FROM trpickinglist_cab WHERE tpc_empresa = '78'; DELETE FROM trpickinglist_det WHERE tpd_empresa = '78';" +
                 "DELETE FROM trguia_cab WHERE inc_empresa = '78'; DELETE FROM trguia_det WHERE ind_empresa = '78';" +
                 "INSERT INTO TRTALLER_CAB (rec_empresa, rec_periodo, rec_tipo, rec_registro, rec_idctacte, rec_idlocal, rec_fregistro) " +
@@ -69,7 +56,7 @@ namespace Telvolor.Tests
         [Fact]
         public void Solicitud_de_reparacion_nueva_se_graba_con_la_llamada_de_su_pantalla()
         {
-            Sql("DELETE FROM TSOLICITUD_REPARACIONEQUIPO WHERE sre_empresa = '79'; DELETE FROM TSOLICITUD_REPARACIONEQUIPO_DET WHERE srd_empresa = '79';");
+            BaseDatos.Sql("DELETE FROM TSOLICITUD_REPARACIONEQUIPO WHERE sre_empresa = '79'; DELETE FROM TSOLICITUD_REPARACIONEQUIPO_DET WHERE srd_empresa = '79';");
             var solicitud = new ENT_tsolicitud_reparacionequipo
             {
                 sre_empresa = "79", sre_periodo = "2024", sre_tipo = "002", sre_registro = "05000001", sre_idarticulo = 11, sre_idubicacion = 4,

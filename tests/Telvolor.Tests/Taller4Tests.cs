@@ -1,8 +1,6 @@
-using CapaAccesoDatos.Contabilidad;
 using CapaLogicaNegocio;
 using Clases;
 using Entidades;
-using Microsoft.Data.SqlClient;
 
 namespace Telvolor.Tests
 {
@@ -16,24 +14,12 @@ namespace Telvolor.Tests
         public Taller4Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
-        }
-
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]
         public void LineaDeIngresoDaLaSerieDeLaConfiguracionDelArticulo()
         {
-            Sql("DELETE FROM tralmacen_det WHERE ind_empresa = 'A4'; DELETE FROM TARTICULO_CONFIG WHERE empresa = 'A4';" +
+            BaseDatos.Sql("DELETE FROM tralmacen_det WHERE ind_empresa = 'A4'; DELETE FROM TARTICULO_CONFIG WHERE empresa = 'A4';" +
                 "INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_altotitmmn)" +
                 " SELECT 'A4', '2026', '01', '12000001', 1, a.id_articulo, 1, 0 FROM TARTICULO a WHERE a.c_articulo = 'ART001';");
             var configuracion = new Tarticulo { empresa = "A4", id_articulo = 1, c_articulo_generado = "ART001", t_marca = "WEG", t_modelo = "W22", t_serie = "SN-7781" };

@@ -21,18 +21,8 @@ namespace Telvolor.Tests
         public TallerPlanillasTests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=DBSOFTC;user=USUARIO_DBSOFTC;password=pilotoKEW";
         }
 
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         static BE_TrabajadorRenta Trabajador(string id, decimal fijo, decimal variable = 0)
         {
@@ -203,7 +193,7 @@ namespace Telvolor.Tests
         public void Lote_de_detraccion_se_graba_relee_y_numera_el_siguiente()
         {
             var ocapa = new BOCLogica();
-            Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '81'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '81'");
+            BaseDatos.Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '81'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '81'");
 
             GrabarLote(ocapa, "81", "20240001", 0, 300m);
             GrabarLote(ocapa, "81", "20240001", 0, 310m);   // saved again: replaces its lines
@@ -221,9 +211,9 @@ namespace Telvolor.Tests
         public void Archivo_txt_del_lote_tiene_cabecera_del_adquirente_y_una_linea_por_documento()
         {
             var ocapa = new BOCLogica();
-            Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '01' AND lote_det = '20249001'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '01' AND lote_det = '20249001'");
-            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'TXT-PRUEBA'");
-            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('TXT-PRUEBA', '20512345678', 'PROVEEDOR DE PRUEBA S.A.C.')");
+            BaseDatos.Sql("DELETE FROM TDETRACCIONES_DET WHERE empresa = '01' AND lote_det = '20249001'; DELETE FROM TDETRACCIONES_CAB WHERE empresa = '01' AND lote_det = '20249001'");
+            BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'TXT-PRUEBA'");
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('TXT-PRUEBA', '20512345678', 'PROVEEDOR DE PRUEBA S.A.C.')");
             int id = 0;
             using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
             using (var cmd = new SqlCommand("SELECT id_ctacte FROM TCTACTE WHERE c_ctacte = 'TXT-PRUEBA'", cn))
@@ -402,9 +392,9 @@ namespace Telvolor.Tests
         [Fact]
         public void Prestamo_al_personal_se_graba_con_sus_cuotas_se_halla_por_documento_y_se_anula()
         {
-            Sql("DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '85'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '85'");
-            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'PRES-PRUEBA'");
-            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('PRES-PRUEBA', '40404040', 'TRABAJADOR CON PRESTAMO')");
+            BaseDatos.Sql("DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '85'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '85'");
+            BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'PRES-PRUEBA'");
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('PRES-PRUEBA', '40404040', 'TRABAJADOR CON PRESTAMO')");
             int idTrabajador;
             using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
             using (var cmd = new SqlCommand("SELECT id_ctacte FROM TCTACTE WHERE c_ctacte = 'PRES-PRUEBA'", cn))
@@ -454,11 +444,11 @@ namespace Telvolor.Tests
         [Fact]
         public void Liquidacion_fechas_truncas_kardex_vacacional_y_deuda_de_prestamo_al_cese()
         {
-            Sql("DELETE FROM TTRABAJADORES WHERE c_empresa = '87'; DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '87'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '87'");
-            Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'LBS-PRUEBA'");
-            Sql("INSERT INTO TTRABAJADORES (c_empresa, c_trabajador, t_apepat, t_apemat, t_nombres, c_documento, f_ingreso, f_cese) " +
+            BaseDatos.Sql("DELETE FROM TTRABAJADORES WHERE c_empresa = '87'; DELETE FROM TRPRESTAMOPER_DET WHERE ppd_empresa = '87'; DELETE FROM TRPRESTAMOPER_CAB WHERE ppc_empresa = '87'");
+            BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'LBS-PRUEBA'");
+            BaseDatos.Sql("INSERT INTO TTRABAJADORES (c_empresa, c_trabajador, t_apepat, t_apemat, t_nombres, c_documento, f_ingreso, f_cese) " +
                 "VALUES ('87', 'T001', 'PEREZ', 'LOPEZ', 'ANA', '87878787', '2022-03-15', '2024-08-20')");
-            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('LBS-PRUEBA', '87878787', 'PEREZ LOPEZ ANA')");
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social) VALUES ('LBS-PRUEBA', '87878787', 'PEREZ LOPEZ ANA')");
             int idTrabajador, idCtacte;
             using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
             {
@@ -491,7 +481,7 @@ namespace Telvolor.Tests
             var cuotas = Enumerable.Range(1, 3).Select(i => new ENT_trprestamoper_det { ppd_empresa = "87", ppd_periodo = "2024", ppd_tipo = "001",
                 ppd_registro = "05000001", ppd_item = i, ppd_fechapagar = new DateTime(2024, 5 + i, 28), ppd_montopagar = 300m }).ToList();
             Assert.True(LN_trprestamoper_cab.setInsertartrprestamoper_cab(cab, cuotas, out _));
-            Sql("UPDATE TRPRESTAMOPER_DET SET ppd_montopagado = 300, ppd_fechapagado = '2024-06-28' WHERE ppd_empresa = '87' AND ppd_item = 1");
+            BaseDatos.Sql("UPDATE TRPRESTAMOPER_DET SET ppd_montopagado = 300, ppd_fechapagado = '2024-06-28' WHERE ppd_empresa = '87' AND ppd_item = 1");
             var deuda = Assert.Single(CapaLogicaNegocio.RecursosHumanos.LN_rpt_deudas_pendientes.getListarDeudasPendientes("87", idTrabajador));
             Assert.Equal(1, deuda.nro_prestamo);
             Assert.Equal("EMERGENCIA FAMILIAR", deuda.motivo);
@@ -511,16 +501,16 @@ namespace Telvolor.Tests
         [Fact]
         public void Equipo_con_su_kit_y_en_su_ubicacion_segun_las_solicitudes()
         {
-            Sql("DELETE FROM TARTICULO WHERE c_articulo IN ('EQ-PRUEBA', 'REP-PRUEBA'); DELETE FROM TALMACEN WHERE c_almacen = 'UB-T'");
-            Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, t_marca) VALUES ('89', 'EQ-PRUEBA', 'COMPRESORA', 'ATLAS'), ('89', 'REP-PRUEBA', 'FILTRO DE AIRE', '')");
-            Sql("INSERT INTO TALMACEN (cia, c_almacen, t_almacen) VALUES ('89', 'UB-T', 'PLANTA NORTE')");
+            BaseDatos.Sql("DELETE FROM TARTICULO WHERE c_articulo IN ('EQ-PRUEBA', 'REP-PRUEBA'); DELETE FROM TALMACEN WHERE c_almacen = 'UB-T'");
+            BaseDatos.Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, t_marca) VALUES ('89', 'EQ-PRUEBA', 'COMPRESORA', 'ATLAS'), ('89', 'REP-PRUEBA', 'FILTRO DE AIRE', '')");
+            BaseDatos.Sql("INSERT INTO TALMACEN (cia, c_almacen, t_almacen) VALUES ('89', 'UB-T', 'PLANTA NORTE')");
             int equipo = Id("SELECT id_articulo FROM TARTICULO WHERE c_articulo = 'EQ-PRUEBA'");
             int repuesto = Id("SELECT id_articulo FROM TARTICULO WHERE c_articulo = 'REP-PRUEBA'");
             int ubicacion = Id("SELECT id_almacen FROM TALMACEN WHERE c_almacen = 'UB-T'");
 
             // The equipment's kit: its own row and one part hanging from it.
-            Sql("DELETE FROM TKIT_DET WHERE kit_empresa = '89'; DELETE FROM TKIT_CAB WHERE kic_empresa = '89'");
-            Sql("CALL SPU_INSERTAR_TKIT_CAB('89', NULL, " + equipo + ", 0, 0, 1)");
+            BaseDatos.Sql("DELETE FROM TKIT_DET WHERE kit_empresa = '89'; DELETE FROM TKIT_CAB WHERE kic_empresa = '89'");
+            BaseDatos.Sql("CALL SPU_INSERTAR_TKIT_CAB('89', NULL, " + equipo + ", 0, 0, 1)");
             var kit = Assert.Single(LN_TKIT_CAB.getListarTKIT_CAB("89", null, equipo, null));
             Assert.True(LN_TKIT_DET.setInsertarTKIT_DET(new List<ENT_TKIT_DET>
             {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Data;
-using CapaAccesoDatos.Contabilidad;
 using Clases;
 using Entidades;
 using Microsoft.Data.SqlClient;
@@ -20,27 +19,15 @@ namespace Telvolor.Tests
         public Ventas5Tests()
         {
             BaseDatos.Usar();
-            DBCCapaDatos.pStrConString = "Data Source=" + GlobalesVariables._bd_servidor + ";Initial Catalog=" + GlobalesVariables._bd_database
-                + ";user=" + GlobalesVariables._bd_user + ";password=" + GlobalesVariables._bd_pwd + ";TrustServerCertificate=True";
-        }
-
-        static void Sql(string texto)
-        {
-            using (var cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (var cmd = new SqlCommand(texto, cn))
-            {
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]
         public void Liquidacion_de_distribuidora_se_extrae_valorizada_con_sus_guias_y_queda_pendiente()
         {
-            Sql("INSERT IGNORE INTO TDISTRIBUIDOR (c_distribuidor, t_distribuidor) VALUES ('D75', 'DISTRIBUIDORA 75')");
-            Sql("INSERT IGNORE INTO TLIQUIDACION_DISTRIB_CAB (empresa, nro_liquidacion, f_liquidacion, id_distribuidor) "
+            BaseDatos.Sql("INSERT IGNORE INTO TDISTRIBUIDOR (c_distribuidor, t_distribuidor) VALUES ('D75', 'DISTRIBUIDORA 75')");
+            BaseDatos.Sql("INSERT IGNORE INTO TLIQUIDACION_DISTRIB_CAB (empresa, nro_liquidacion, f_liquidacion, id_distribuidor) "
                 + "SELECT '75', 'L75-0001', '2075-03-10', id_distribuidor FROM TDISTRIBUIDOR WHERE c_distribuidor = 'D75'");
-            Sql("INSERT IGNORE INTO TLIQUIDACION_DISTRIB_DET (id_liquidacion, nroitm, id_articulo, cantidad, lote, precio_lista, porc_dcto, serie_guia, nro_guia) "
+            BaseDatos.Sql("INSERT IGNORE INTO TLIQUIDACION_DISTRIB_DET (id_liquidacion, nroitm, id_articulo, cantidad, lote, precio_lista, porc_dcto, serie_guia, nro_guia) "
                 + "SELECT id_liquidacion, 1, 1, 4, 'L75', 50, 10, 'T075', '00000075' FROM TLIQUIDACION_DISTRIB_CAB WHERE nro_liquidacion = 'L75-0001'");
             var ocapa = new BOCLogica();
 
@@ -62,8 +49,8 @@ namespace Telvolor.Tests
         [Fact]
         public void Asiento_de_aplicacion_de_un_documento_se_consulta_por_documento_y_entidad()
         {
-            Sql("DELETE FROM TAPLICACIONES_DOCUS WHERE tapl_empresa = '75'");
-            Sql("INSERT INTO TAPLICACIONES_DOCUS (tapl_empresa, tapl_vou_periodo, tapl_vou_id_asiento, tapl_vou_registro, tapl_tip_docu_aplica, "
+            BaseDatos.Sql("DELETE FROM TAPLICACIONES_DOCUS WHERE tapl_empresa = '75'");
+            BaseDatos.Sql("INSERT INTO TAPLICACIONES_DOCUS (tapl_empresa, tapl_vou_periodo, tapl_vou_id_asiento, tapl_vou_registro, tapl_tip_docu_aplica, "
                 + "tapl_ser_docu_aplica, tapl_num_docu_aplica, tapl_id_ctacte, tapl_tipo_docu, tapl_ser_docu, tapl_num_docu) "
                 + "VALUES ('75', '2075', 2, '03000075', '07', 'F075', '00000075', 1, '01', 'F075', '00000001')");
             var ocapa = new BOCLogica();
@@ -79,17 +66,17 @@ namespace Telvolor.Tests
         [Fact]
         public void Padron_de_cuentas_corrientes_da_el_saldo_de_cada_documento_por_vendedor()
         {
-            Sql("INSERT IGNORE INTO TVENDEDOR (ccia, c_vendedor, t_vendedor) SELECT '75', 'V75', 'VENDEDOR 75' FROM DUAL "
+            BaseDatos.Sql("INSERT IGNORE INTO TVENDEDOR (ccia, c_vendedor, t_vendedor) SELECT '75', 'V75', 'VENDEDOR 75' FROM DUAL "
                 + "WHERE NOT EXISTS (SELECT 1 FROM TVENDEDOR WHERE c_vendedor = 'V75')");
-            Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social, t_ctacte, id_vendedor) "
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social, t_ctacte, id_vendedor) "
                 + "SELECT 'C75', '20750000075', 'CLIENTE 75', 'CLIENTE 75', v.id_vendedor FROM TVENDEDOR v "
                 + "WHERE v.c_vendedor = 'V75' AND NOT EXISTS (SELECT 1 FROM TCTACTE WHERE c_ctacte = 'C75')");
-            Sql("INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_imputable, plc_ctacte) VALUES ('75', '121275', 'FACTURAS POR COBRAR', 1, 1)");
-            Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '75' AND mcd_periodo = '2075'");
-            Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '75' AND mcc_periodo = '2075'");
-            Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_fecha) VALUES "
+            BaseDatos.Sql("INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_imputable, plc_ctacte) VALUES ('75', '121275', 'FACTURAS POR COBRAR', 1, 1)");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '75' AND mcd_periodo = '2075'");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '75' AND mcc_periodo = '2075'");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_fecha) VALUES "
                 + "('75', '2075', 2, '03000001', '2075-03-05'), ('75', '2075', 5, '03000002', '2075-03-20')");
-            Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
                 + "mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_fvenc) "
                 + "SELECT '75', '2075', 2, '03000001', '001', '121275', 'D', id_ctacte, '01', 'F075-00000001', 500, 0, '2075-03-05', '2075-04-05' FROM TCTACTE WHERE c_ctacte = 'C75' "
                 + "UNION ALL SELECT '75', '2075', 5, '03000002', '001', '121275', 'H', id_ctacte, '01', 'F075-00000001', 200, 0, '2075-03-20', NULL FROM TCTACTE WHERE c_ctacte = 'C75'");
@@ -106,11 +93,11 @@ namespace Telvolor.Tests
         [Fact]
         public void Rebate_de_distribuidora_descuenta_lo_aplicado_por_los_documentos_de_venta()
         {
-            Sql("DELETE FROM TSGVENTAS_DISTRIBUIDORAS WHERE empresa = '75'");
-            Sql("INSERT INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES "
+            BaseDatos.Sql("DELETE FROM TSGVENTAS_DISTRIBUIDORAS WHERE empresa = '75'");
+            BaseDatos.Sql("INSERT INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES "
                 + "('75', '2075', '02', 'D75', '20750000075', 'CLIENTE 75', 1180), ('75', '2075', '02', 'D75', '20750000076', 'CLIENTE 76', 590)");
-            Sql("DELETE FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS WHERE trvd_empresa = '75'");
-            Sql("INSERT INTO TRVENTAS_COMISIONES_DISTRIBUIDORAS (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_c_ruc, "
+            BaseDatos.Sql("DELETE FROM TRVENTAS_COMISIONES_DISTRIBUIDORAS WHERE trvd_empresa = '75'");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_COMISIONES_DISTRIBUIDORAS (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_c_ruc, "
                 + "trvd_monto_nn, trvd_periodo_mes, trvd_c_distribuidor) VALUES ('75', '2075', '001', '03000075', '00001', '20750000075', 5, '207502', 'D75')");
             var parametros = new TrventasComisionesDistribuidoras();
             parametros.BlanquearParametros();
