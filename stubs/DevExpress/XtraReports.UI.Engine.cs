@@ -199,10 +199,14 @@ namespace DevExpress.XtraReports.UI
         }
 
         // They bind a running total "x_y" as [#x_y] and print it in a label named "xy1" whose text is the summary:
-        // its value at a row is that label's summary there.
+        // its value at a row is that label's summary there. Where that label came over under another name, it is
+        // the summary label whose text sums the field y (one named after x first).
         object RunningTotal(int row, string name)
         {
-            var label = report.FindControl(name.Replace("_", "") + "1", false);
+            int u = name.IndexOf('_');
+            var label = report.FindControl(name.Replace("_", "") + "1", false) ?? (u < 0 ? null : report.AllControls<XRControl>()
+                .Where(c => c.Summary != null && c.ExpressionBindings.Any(b => b.PropertyName == "Text" && System.Text.RegularExpressions.Regex.IsMatch(b.Expression, @"^\w+\(\[" + name.Substring(u + 1) + @"\]\)$")))
+                .OrderBy(c => c.Name.StartsWith(name.Substring(0, u)) ? 0 : 1).FirstOrDefault());
             var binding = label?.ExpressionBindings.FirstOrDefault(b => b.PropertyName == "Text");
             if (binding == null || row < 0) return null;
             var (savedControl, savedBand, savedRow) = (control, band, CurrentRow);
