@@ -63,7 +63,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         internal int CurrentRowIndex => CurrentRow;
-        internal object CurrentRowObject => CurrentRow >= 0 && CurrentRow < rows.Count ? rows[CurrentRow] is DataRowView v ? v.Row : rows[CurrentRow] : null;
+        internal object CurrentRowObject => CurrentRow >= 0 && CurrentRow < rows.Count ? rows[CurrentRow] : null;
         internal object CurrentValue(string name) => FieldAt(CurrentRow, name);
 
         // ---------------- data ----------------
