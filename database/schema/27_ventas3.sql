@@ -1725,8 +1725,27 @@ CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR(
     IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_NORDEN INT,
     IN LP_MODALIDAD INT, IN LP_INCLUIR_DEBiTO INT)
 BEGIN
-    CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
-        LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, NULL, NULL, LP_MODALIDAD, LP_NORDEN, LP_INCLUIR_DEBiTO);
+    IF LP_MODALIDAD = 2 THEN
+        -- The summary (crdVentasxVendedor1Resumen): one row a salesman, his sales and his documents.
+        SELECT IFNULL(MAX(e.emp_razonsocial), '') AS empresa, IFNULL(MAX(e.emp_ruc), '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
+               CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                      DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+               x.c_vendedor AS cod_vendedor, MAX(x.t_vendedor) AS nom_vendededor, SUM(x.signo * x.total1) AS total_sol,
+               SUM(x.signo * x.total2) AS total_dol, COUNT(DISTINCT x.periodo, x.registro, x.tdoc) AS tot_documentos
+          FROM VW_TRVENTAS_LINEAS_VENDEDOR x
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+         WHERE x.empresa = LP_CCIA
+           AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
+           AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (NULLIF(LP_C_VENDEDOR_INI, '') IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
+           AND (NULLIF(LP_C_VENDEDOR_FIN, '') IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
+           AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_DEBiTO, 0) = 1)
+         GROUP BY x.c_vendedor
+         ORDER BY nom_vendededor;
+    ELSE
+        CALL USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(LP_CCIA, LP_FECHAINI, LP_FECHAFIN, '01', LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN,
+            LP_C_VENDEDOR_INI, LP_C_VENDEDOR_FIN, NULL, NULL, LP_MODALIDAD, LP_NORDEN, LP_INCLUIR_DEBiTO);
+    END IF;
 END //
 
 -- The salesmen's sales of the articles (codes C_ARTICULOINI to _FIN) between the dates.

@@ -4,13 +4,14 @@ using CapaLogicaNegocio;
 using Clases;
 using Entidades.GRABAR;
 using Negocio;
+using ReglaNegocio;
 
 namespace Telvolor.Tests
 {
     /// <summary>
     /// The jobs mended for the reports, through the program's business code, against the database
-    /// test.sh starts. The rows are written for company R4 (worker, contract and leaving reason 94401),
-    /// which no other test uses.
+    /// test.sh starts. The rows are written for company R4 (worker, contract and leaving reason 94401)
+    /// and for salesman R4V (94401) in year 2095, which no other test uses.
     /// </summary>
     public class Rep4Tests
     {
@@ -50,6 +51,28 @@ namespace Telvolor.Tests
             Assert.Equal(833.33m, guardada.truncas_cts_meses_total);
             Assert.Equal(2400m, guardada.sueldo_acumulado_01);
             Assert.Equal(new DateTime(2026, 5, 1), guardada.fultimo_cts);
+        }
+
+        [Fact]
+        public void Ventas_por_vendedor_en_resumen_dan_una_fila_por_vendedor_con_su_total_y_sus_documentos()
+        {
+            BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = '01' AND trvd_periodo = '2095'");
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2095'");
+            BaseDatos.Sql("DELETE FROM TVENDEDOR WHERE id_vendedor = 94401");
+            BaseDatos.Sql("INSERT INTO TVENDEDOR (id_vendedor, ccia, c_vendedor, t_vendedor) VALUES (94401, '01', 'R4V', 'VENDEDOR R4')");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, trv_moneda, trv_flag, trv_idvendedor) VALUES "
+                + "('01', '2095', '001', '05000001', 1, '01', 'F095', '00000001', '2095-05-10', '2095-05-10', '01', 1, 94401), "
+                + "('01', '2095', '001', '05000002', 1, '01', 'F095', '00000002', '2095-05-11', '2095-05-11', '01', 1, 94401)");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idarticulo, trvd_cant, trvd_tot1) VALUES "
+                + "('01', '2095', '001', '05000001', '00001', 1, 1, 100), ('01', '2095', '001', '05000001', '00002', 1, 1, 50), ('01', '2095', '001', '05000002', '00001', 1, 1, 30)");
+
+            // As frmReporteVentasVendedor asks with Resumen checked (modality 2) for salesman R4V.
+            DataTable resumen = new BOCLogica().USP_REPORTE_VENTAS_VENDEDOR("01", "20950501", "20950531", string.Empty, string.Empty, "R4V", "R4V", 1, 2, 0);
+
+            DataRow fila = Assert.Single(resumen.Rows.Cast<DataRow>());
+            Assert.Equal("VENDEDOR R4", fila["nom_vendededor"].ToString());
+            Assert.Equal(180m, Convert.ToDecimal(fila["total_sol"]));
+            Assert.Equal(2, Convert.ToInt32(fila["tot_documentos"]));
         }
     }
 }
