@@ -3619,7 +3619,7 @@ BEGIN
      WHERE t.ccia_3a = ccia_3a AND t.cperiodo_3a = cperiodo_3a AND t.cmes = cmes AND t.cuen_3a = cuen_3a;
 END //
 
--- Adds (id 0, or Solo_insert = 1) or rewrites a reconciliation row.
+-- Adds (id 0 or not stored) or rewrites a reconciliation row.
 CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_UPDATE(
     IN idregistro_3a INT, IN ccia_3a CHAR(2), IN cperiodo_3a CHAR(4), IN cmes CHAR(2), IN idsubdiario_3a INT,
     IN ncom_3a VARCHAR(8), IN cuen_3a VARCHAR(10), IN codh_3a CHAR(1), IN cdoc_3a VARCHAR(3), IN ndoc_3a VARCHAR(30),
@@ -3628,7 +3628,7 @@ CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_UPDATE(
     IN fextracto_3 DATETIME, IN glosa_3 VARCHAR(250), IN idglosa_3 INT, IN Solo_insert INT, IN mcd_nroitem VARCHAR(10),
     IN flag_conciliado TINYINT, IN mcc_id_forma_pago_sunat INT)
 BEGIN
-    IF IFNULL(idregistro_3a, 0) = 0 OR IFNULL(Solo_insert, 0) = 1
+    IF IFNULL(idregistro_3a, 0) = 0
        OR NOT EXISTS (SELECT 1 FROM TDETCONCILIACIONBCO t WHERE t.idregistro_3a = idregistro_3a) THEN
         INSERT INTO TDETCONCILIACIONBCO (ccia_3a, cperiodo_3a, cmes, idsubdiario_3a, ncom_3a, cuen_3a, codh_3a, cdoc_3a,
                ndoc_3a, id_entidad, nomb_3a, imp1_3a, imp2_3a, tcam_3a, mone_3a, flag_3a, ismanual, fcom_3, fextracto_3,
