@@ -181,6 +181,7 @@ namespace Presentacion.Contabilidad
             cbMes.Location = new Point(180, 45);
             cbMes.Name = "cbMes";
             cbMes.Size = new Size(130, 21);
+            cbMes.SelectedIndexChanged += new System.EventHandler(cbMes_SelectedIndexChanged);
             // 
             // label4
             // 

@@ -85,6 +85,7 @@ namespace Presentacion.Contabilidad
             {
                 txtCuenta.Text = string.Empty;
                 txtNomCuenta.Text = string.Empty;
+                u_LimpiaDatos();
                 return;
             }
             List<Tplancontable> oListaPlan = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
@@ -115,6 +116,7 @@ namespace Presentacion.Contabilidad
             {
                 txtCuenta.Text = codigo;
                 txtNomCuenta.Text = nombre;
+                u_LimpiaDatos();
                 List<Tplancontable> oListaPlan = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, codigo, string.Empty, 0, string.Empty, string.Empty, 1);
                 if (oListaPlan.Count > 0 && oListaPlan[0].plc_moneda.Trim().Length > 0) cbMoneda.SelectedValue = oListaPlan[0].plc_moneda;
             }
@@ -122,6 +124,21 @@ namespace Presentacion.Contabilidad
         #endregion
 
         #region "Datos"
+        private void cbMes_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            u_LimpiaDatos();
+        }
+
+        /// <summary>
+        /// Another account or month drops the list on screen, so that nothing listed for one month
+        /// is saved as another's.
+        /// </summary>
+        void u_LimpiaDatos()
+        {
+            dgvRegistros.DataSource = null;
+            dtReporte = null;
+        }
+
         private void btnProcesar_Click(object sender, EventArgs e)
         {
             if (txtCuenta.Text.Trim().Length == 0 || Rutinas.ValorComboBox(cbMes).Trim().Length == 0)
@@ -256,7 +273,7 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Columns[e.ColumnIndex].Name != "dfextracto") return;
             DataRow dr = ((DataRowView)dgvRegistros.Rows[e.RowIndex].DataBoundItem).Row;
             if (Rutinas.ValidarFecha(dr["dfextracto"].ToString()))
-                dr["fextracto_3"] = DateTime.ParseExact(dr["dfextracto"].ToString(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                dr["fextracto_3"] = Convert.ToDateTime(dr["dfextracto"].ToString(), new System.Globalization.CultureInfo("en-GB"));
             dr["dfextracto"] = dr["fextracto_3"] == DBNull.Value ? string.Empty : Rutinas.Dtoc(Convert.ToDateTime(dr["fextracto_3"]));
         }
         #endregion
