@@ -2327,7 +2327,8 @@ END //
 -- The open balance of each document of the current accounts: the lines of the period's vouchers
 -- (up to HASTAMESCONTABLE) by account, holder, document kind and number. DETALLE and the
 -- LP_TIPOSS / LP_SERIES / LP_NUMERO lists are "_"-separated; "=;-+_" stands for no list (and,
--- inside a list, for an empty series). SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE
+-- inside a list, for a blank series). A blank entry in a list (a holder picked with no document)
+-- doesn't narrow by that part. SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE
 -- = 1 only accounts kept by current account. debe_haber is the side that settles the balance.
 CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN CUENTAMAYOR VARCHAR(10), IN CUENTAMAYORFIN VARCHAR(10),
@@ -2340,12 +2341,15 @@ CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
 BEGIN
     DECLARE vdet VARCHAR(2000) DEFAULT IF(DETALLE IS NULL OR DETALLE = '=;-+_', NULL, REPLACE(TRIM(TRAILING '_' FROM DETALLE), '_', ','));
     DECLARE vtip VARCHAR(2000) DEFAULT IF(LP_TIPOSS_DOCUMENTO IS NULL OR LP_TIPOSS_DOCUMENTO = '=;-+_', NULL,
-                                          REPLACE(TRIM(TRAILING '_' FROM LP_TIPOSS_DOCUMENTO), '_', ','));
+                                          REPLACE(LEFT(LP_TIPOSS_DOCUMENTO, CHAR_LENGTH(LP_TIPOSS_DOCUMENTO) - (RIGHT(LP_TIPOSS_DOCUMENTO, 1) = '_')), '_', ','));
     DECLARE vser VARCHAR(2000) DEFAULT IF(LP_SERIES_DOCUMENTO IS NULL OR LP_SERIES_DOCUMENTO = '=;-+_', NULL,
-                                          REPLACE(REPLACE(TRIM(TRAILING '_' FROM LP_SERIES_DOCUMENTO), '=;-+', ''), '_', ','));
+                                          REPLACE(REPLACE(LEFT(LP_SERIES_DOCUMENTO, CHAR_LENGTH(LP_SERIES_DOCUMENTO) - (RIGHT(LP_SERIES_DOCUMENTO, 1) = '_')), '=;-+', ''), '_', ','));
     DECLARE vnum VARCHAR(2000) DEFAULT IF(LP_NUMERO_DOCUMENTO IS NULL OR LP_NUMERO_DOCUMENTO = '=;-+_', NULL,
-                                          REPLACE(TRIM(TRAILING '_' FROM LP_NUMERO_DOCUMENTO), '_', ','));
+                                          REPLACE(LEFT(LP_NUMERO_DOCUMENTO, CHAR_LENGTH(LP_NUMERO_DOCUMENTO) - (RIGHT(LP_NUMERO_DOCUMENTO, 1) = '_')), '_', ','));
     DECLARE vrel VARCHAR(500) DEFAULT IF(RELCUENTASMAYOR IS NULL, NULL, REPLACE(TRIM(TRAILING '_' FROM RELCUENTASMAYOR), '_', ','));
+    IF CONCAT(',', vtip, ',') LIKE '%,,%' THEN SET vtip = NULL; END IF;
+    IF CONCAT(',', vser, ',') LIKE '%,,%' THEN SET vser = NULL; END IF;
+    IF CONCAT(',', vnum, ',') LIKE '%,,%' THEN SET vnum = NULL; END IF;
 
     SELECT 0 AS selecciona, MAX(x.moneda_doc) AS codmonedavoucher, x.mcd_tdoc AS cod_documento,
            IF(SUM(x.saldo1) > 0 OR (SUM(x.saldo1) = 0 AND SUM(x.saldo2) > 0), 'H', 'D') AS debe_haber,

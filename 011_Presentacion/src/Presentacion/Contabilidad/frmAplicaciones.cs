@@ -430,9 +430,9 @@ namespace Presentacion.Contabilidad
 			}
 			else
             {
-				// Outside multiple-entry mode all four lists carry the placeholder token, so the
-				// procedure receives a non-empty value for each.
-				lpidDetcuenta = "=;-+_";
+				// Outside multiple-entry mode the document lists carry the placeholder token; the
+				// entry chosen in single mode is kept and only an empty one gets the token.
+				if (lpidDetcuenta.Length == 0) lpidDetcuenta = "=;-+_";
 				lpidDetcuenta_4 = "=;-+_";
 				lpidDetcuenta_2 = "=;-+_";
 				lpidDetcuenta_3 = "=;-+_";

@@ -99,9 +99,9 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                // Outside multiple-selection mode all four document filters get the same
-                // placeholder, including xid_ctacte.
-                xid_ctacte = "=;-+_";
+                // Outside multiple-selection mode the three document filters get the placeholder;
+                // xid_ctacte keeps the detail chosen in single mode and only an empty one gets it.
+                if (xid_ctacte.Length == 0) xid_ctacte = "=;-+_";
                 xNumeroDocumentoCompraVenta = "=;-+_";
                 xTipoDocuemntoCompraVenta = "=;-+_";
                 xSerieDocumentoCompraVenta = "=;-+_";

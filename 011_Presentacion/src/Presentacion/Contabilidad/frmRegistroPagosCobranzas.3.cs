@@ -93,8 +93,8 @@ namespace Presentacion.Contabilidad
                 }
                 if (LpCriterioFiltroDetalle.Trim().Length == 0)
                 {
-                    // An empty selection is replaced by the same "=;-+_" token the
-                    // single-counterparty branch sends, so the query always receives a non-empty
+                    // An empty selection is replaced by the same "=;-+_" token an empty
+                    // single-counterparty filter gets, so the query always receives a non-empty
                     // list argument.
                     LpCriterioFiltroDetalle = "=;-+_";
                 }
@@ -143,10 +143,9 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                // Outside multiple-counterparty mode all four document filters get the "=;-+_"
-                // token, including the counterparty filter that the single-detail branch may have
-                // just set from txtIdDetalle.
-                LpCriterioFiltroDetalle = "=;-+_";
+                // Outside multiple-counterparty mode the document filters get the "=;-+_" token;
+                // the counterparty set from txtIdDetalle in single-detail mode is kept.
+                if (LpCriterioFiltroDetalle.Length == 0) LpCriterioFiltroDetalle = "=;-+_";
                 vFiltroNumerocte = "=;-+_";
                 vFiltroTipoDocuCtaCte = "=;-+_";
                 vFiltroSerieCtaCte = "=;-+_";
