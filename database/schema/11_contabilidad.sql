@@ -2325,11 +2325,12 @@ BEGIN
 END //
 
 -- The open balance of each document of the current accounts: the lines of the period's vouchers
--- (up to HASTAMESCONTABLE) by account, holder, document kind and number. DETALLE and the
--- LP_TIPOSS / LP_SERIES / LP_NUMERO lists are "_"-separated; "=;-+_" stands for no list (and,
--- inside a list, for a blank series). A blank entry in a list (a holder picked with no document)
--- doesn't narrow by that part. SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE
--- = 1 only accounts kept by current account. debe_haber is the side that settles the balance.
+-- (up to HASTAMESCONTABLE) by account, holder, document kind and number. DETALLE (holder ids) and
+-- the LP_TIPOSS / LP_SERIES / LP_NUMERO lists are "_"-separated; "=;-+_" as DETALLE is no holder
+-- (the callers send it "to bring empty"), as a document list it is no list (and, inside a list,
+-- a blank series). A blank entry in a document list (a holder picked with no document) doesn't
+-- narrow by that part. SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE = 1 only
+-- accounts kept by current account. debe_haber is the side that settles the balance.
 CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN CUENTAMAYOR VARCHAR(10), IN CUENTAMAYORFIN VARCHAR(10),
     IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(2000), IN FEMISIONINI VARCHAR(8),
@@ -2339,7 +2340,7 @@ CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
     IN LP_NO_INCLUIR_ASIENTOS_CANJE_LET INT, IN LP_TIPOSS_DOCUMENTO VARCHAR(2000),
     IN LP_SERIES_DOCUMENTO VARCHAR(2000), IN LP_NUMERO_DOCUMENTO VARCHAR(2000))
 BEGIN
-    DECLARE vdet VARCHAR(2000) DEFAULT IF(DETALLE IS NULL OR DETALLE = '=;-+_', NULL, REPLACE(TRIM(TRAILING '_' FROM DETALLE), '_', ','));
+    DECLARE vdet VARCHAR(2000) DEFAULT IF(DETALLE IS NULL, NULL, REPLACE(TRIM(TRAILING '_' FROM DETALLE), '_', ','));
     DECLARE vtip VARCHAR(2000) DEFAULT IF(LP_TIPOSS_DOCUMENTO IS NULL OR LP_TIPOSS_DOCUMENTO = '=;-+_', NULL,
                                           REPLACE(LEFT(LP_TIPOSS_DOCUMENTO, CHAR_LENGTH(LP_TIPOSS_DOCUMENTO) - (RIGHT(LP_TIPOSS_DOCUMENTO, 1) = '_')), '_', ','));
     DECLARE vser VARCHAR(2000) DEFAULT IF(LP_SERIES_DOCUMENTO IS NULL OR LP_SERIES_DOCUMENTO = '=;-+_', NULL,

@@ -439,7 +439,7 @@ namespace Presentacion.Contabilidad
                     vxCtaDetalle = "=;-+_";   // Para traer Vacio
                 }
             }
-            else
+            else if (vxCtaDetalle.Length == 0)
             {
                 vxCtaDetalle = "=;-+_";
             }
