@@ -10,3 +10,9 @@ UPDATE TCARGOS SET c_id_cargo = CAST(id_cargo AS CHAR) WHERE c_empresa = '01' AN
 INSERT INTO TTIPO_ESTABLECIMIENTO (c_empresa, c_tipo_establecimiento, t_tipo_establecimiento, flag, c_id_tipo_establecimiento, t_flag, t_abrev) VALUES
 ('01', '001', 'OFICINA PRINCIPAL', 1, '', 'ACTIVO', 'OF.PRINC.');
 UPDATE TTIPO_ESTABLECIMIENTO SET c_id_tipo_establecimiento = CAST(id_tipo_establecimiento AS CHAR) WHERE c_empresa = '01' AND c_tipo_establecimiento = '001';
+
+-- The demo December payroll (901) was seeded straight into TPLANILLAS, so it lacks the timesheet
+-- header that USP_TPLANILLAS_UPDATE opens for every new payroll; the timesheet and calculation
+-- screens answer "No Existe" without it.
+INSERT IGNORE INTO TPLANILLAS_TAREO_CAB (id_planilla, c_planilla, flag_nuevo, dias_calendario)
+SELECT id_planilla, c_planilla, 1, DATEDIFF(f_termino, f_inicio) + 1 FROM TPLANILLAS WHERE id_planilla = 901;

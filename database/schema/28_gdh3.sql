@@ -454,7 +454,8 @@ BEGIN
           FROM mov m GROUP BY m.id_planilla, m.id_trabajador),
     cal AS (
         SELECT t.*, p.c_planilla, p.t_planilla, p.cperiodo, p.mes, w.c_trabajador, w.t_trabajador, w.c_documento, w.f_ingreso, w.f_nacimiento,
-               w.t_cargo, w.c_cta_banco_pago, w.c_id_sunat_banco_pago, w.t_unidad_operativa, w.tipo_comision_afp, IFNULL(a.t_tipo_afp, '') AS t_afp_trabajador,
+               IFNULL(cg.t_cargo, w.t_cargo) AS t_cargo, w.c_cta_banco_pago, w.c_id_sunat_banco_pago,
+               IFNULL(uo.t_unidad_operativa, w.t_unidad_operativa) AS t_unidad_operativa, w.tipo_comision_afp, IFNULL(a.t_tipo_afp, '') AS t_afp_trabajador,
                IFNULL(k.flag_sctr, 0) AS flg_sctr,
                ROUND(t.base_pension * IFNULL(pp.n_aporte_obligatorio, 0) / 100, 2) AS descuento_afpaporteobligatorio,
                ROUND(IF(IFNULL(pp.afp_remuneracion_maxima, 0) > 0, LEAST(t.base_pension, pp.afp_remuneracion_maxima), t.base_pension) * IFNULL(pp.n_prima_seguro, 0) / 100, 2) AS descuento_afpseguro,
@@ -467,6 +468,8 @@ BEGIN
           JOIN TPLANILLAS p ON p.id_planilla = t.id_planilla
           JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
           LEFT JOIN TTIPO_AFP a ON a.id_tipo_afp = w.id_tipo_afp
+          LEFT JOIN TCARGOS cg ON cg.id_cargo = w.id_cargo
+          LEFT JOIN TUNIDAD_OPERATIVA uo ON uo.id_unidad_operativa = w.id_unidad_operativa
           LEFT JOIN TTRABAJADORES_CONTRATOS k ON k.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = t.id_trabajador)
           LEFT JOIN TCONFIG_PORCENTAJES_PENSIONES pp ON pp.c_empresa = p.c_empresa AND pp.periodo = p.cperiodo AND pp.mes = p.mes AND pp.id_tipo_afp = w.id_tipo_afp
           LEFT JOIN TCONFIG_PORCENTAJES_APORTACIONES pa ON pa.c_empresa = p.c_empresa AND pa.periodo = p.cperiodo AND pa.mes = p.mes
