@@ -3296,7 +3296,8 @@ DELIMITER ;
 -- frmReporteResumenVacaciones one row a worker), over the personnel part's workers: the days each
 -- year of service earns up to LP_FECHAHASTA (else the leaving date, else today), as in the vacation
 -- kardex above. No part records the days taken yet, so dias_gozados is 0 and everything earned is
--- pending. LP_ESTADO is the code of the worker's state (TESTADO_TRABAJADOR).
+-- pending. LP_ESTADO is the code of the worker's state (TESTADO_TRABAJADOR). The by-year grid reads the
+-- period as contrato_*/tareo_* columns: months served at 2.5 days a month, months to take at 30 days a month.
 -- ---------------------------------------------------------------------------------------------
 
 DELIMITER //
@@ -3324,7 +3325,11 @@ BEGIN
     SELECT z.id_trabajador, z.c_trabajador, z.c_documento, z.t_trabajador, z.t_estado_trabajador, z.f_ingreso, z.f_cese,
            z.n AS anio_servicio, CONCAT(YEAR(z.inicio), '-', YEAR(z.inicio) + 1) AS periodo_vacacional,
            z.inicio AS f_inicio_periodo, z.fin AS f_fin_periodo, DATEDIFF(z.fin, z.inicio) + 1 AS dias_laborados,
-           z.ganados AS dias_ganados, CAST(0 AS DECIMAL(8,2)) AS dias_gozados, z.ganados AS dias_pendientes
+           z.ganados AS dias_ganados, CAST(0 AS DECIMAL(8,2)) AS dias_gozados, z.ganados AS dias_pendientes,
+           z.f_ingreso AS contrato_finicio, z.f_cese AS contrato_ffinalizado,
+           DATE_FORMAT(z.inicio, '%d/%m/%Y') AS tareo_periodoinicio, DATE_FORMAT(z.fin, '%d/%m/%Y') AS tareo_periodofinal,
+           CAST(z.ganados / 2.5 AS DECIMAL(10,2)) AS contrato_meses, CAST(z.ganados / 30 AS DECIMAL(10,2)) AS contrato_meses_tomar,
+           z.ganados AS contrato_dias_tomar, CAST(0 AS DECIMAL(10,2)) AS tomadas_dias, CAST(0 AS DECIMAL(10,2)) AS tomadas_meses
       FROM (SELECT a.*, LEAST(DATE_ADD(a.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY, a.corte) AS fin,
                    CAST(CASE WHEN a.corte >= DATE_ADD(a.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY THEN 30
                              ELSE ROUND(2.5 * TIMESTAMPDIFF(MONTH, a.inicio, a.corte + INTERVAL 1 DAY)
