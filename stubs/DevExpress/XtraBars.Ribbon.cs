@@ -71,6 +71,8 @@ namespace DevExpress.XtraBars.Ribbon
         void ShowPages()
         {
             if (initializing) return;
+            // A page picked in the overflow list closes it before its tabs are made again (else the list stays open, orphaned).
+            if (pageStrip.OverflowButton.DropDown.Visible) pageStrip.OverflowButton.HideDropDown();
             BarItem.Fill(pageStrip.Items, PageHeaderItemLinks, BarView.Tool);
             foreach (ToolStripItem link in pageStrip.Items) link.Alignment = ToolStripItemAlignment.Right;
             int index = 0;
