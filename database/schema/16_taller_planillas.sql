@@ -3292,8 +3292,8 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- Vacation reports (RecursosHumanos.Tablas.FrmReporteVacaciones by year of service,
--- frmReporteResumenVacaciones one row a worker), over the personnel part's workers: the days each
+-- Vacation reports (RecursosHumanos.Tablas.FrmReporteVacaciones and frmReporteResumenVacaciones, both
+-- by year of service), over the personnel part's workers: the days each
 -- year of service earns up to LP_FECHAHASTA (else the leaving date, else today), as in the vacation
 -- kardex above. No part records the days taken yet, so dias_gozados is 0 and everything earned is
 -- pending. LP_ESTADO is the code of the worker's state (TESTADO_TRABAJADOR). The by-year grid reads the
@@ -3341,29 +3341,39 @@ END //
 
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_VACACIONES_RESUMEN(IN LP_EMPRESA VARCHAR(2), IN LP_C_TRABAJADOR VARCHAR(20), IN LP_ESTADO VARCHAR(10), IN LP_FECHAHASTA DATE)
 BEGIN
-    CREATE OR REPLACE TEMPORARY TABLE tmp_vacaciones_resumen AS
-    SELECT t.id_trabajador, t.c_trabajador, t.c_documento,
-           COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS t_trabajador,
-           IFNULL(e.t_estado_trabajador, '') AS t_estado_trabajador, DATE(t.f_ingreso) AS f_ingreso, DATE(t.f_cese) AS f_cese,
-           LEAST(COALESCE(LP_FECHAHASTA, DATE(t.f_cese), CURDATE()), IFNULL(DATE(t.f_cese), '9999-12-31')) AS corte
-      FROM TTRABAJADORES t
-      LEFT JOIN TESTADO_TRABAJADOR e ON e.id_estado_trabajador = t.id_estado_trabajador
-     WHERE t.f_ingreso IS NOT NULL
-       AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
-       AND (LP_C_TRABAJADOR IS NULL OR t.c_trabajador = LP_C_TRABAJADOR)
-       AND (LP_ESTADO IS NULL OR e.c_estado_trabajador = LP_ESTADO);
-    -- Whole years earn 30 days each; the running year 2.5 a whole month and 1/12 a day.
-    SELECT r.id_trabajador, r.c_trabajador, r.c_documento, r.t_trabajador, r.t_estado_trabajador, r.f_ingreso, r.f_cese,
-           r.anios AS anios_completos, r.meses AS meses_truncos, r.dias AS dias_truncos,
-           r.ganados AS dias_ganados, CAST(0 AS DECIMAL(8,2)) AS dias_gozados, r.ganados AS dias_pendientes
-      FROM (SELECT x.*, CAST(30 * x.anios + 2.5 * x.meses + ROUND(x.dias / 12, 2) AS DECIMAL(8,2)) AS ganados
-              FROM (SELECT v.*, TIMESTAMPDIFF(YEAR, v.f_ingreso, v.corte + INTERVAL 1 DAY) AS anios,
-                           TIMESTAMPDIFF(MONTH, DATE_ADD(v.f_ingreso, INTERVAL TIMESTAMPDIFF(YEAR, v.f_ingreso, v.corte + INTERVAL 1 DAY) YEAR), v.corte + INTERVAL 1 DAY) AS meses,
-                           DATEDIFF(v.corte + INTERVAL 1 DAY,
-                                    DATE_ADD(v.f_ingreso, INTERVAL TIMESTAMPDIFF(MONTH, v.f_ingreso, v.corte + INTERVAL 1 DAY) MONTH)) AS dias
-                      FROM tmp_vacaciones_resumen v WHERE v.f_ingreso <= v.corte) x) r
-     ORDER BY r.t_trabajador;
-    DROP TEMPORARY TABLE tmp_vacaciones_resumen;
+    -- One row a worker's vacation period (its grid merges a worker's consecutive periods): a whole
+    -- year earns 30 days, the running year 2.5 a whole month and 1/12 a day.
+    WITH RECURSIVE anios AS (
+        SELECT t.id_trabajador, t.c_trabajador, t.c_documento, IFNULL(e.t_estado_trabajador, '') AS t_estado_trabajador,
+               COALESCE(NULLIF(TRIM(CONCAT_WS(' ', t.t_apepat, t.t_apemat, t.t_nombres)), ''), t.t_trabajador) AS t_trabajador,
+               DATE(t.f_ingreso) AS f_ingreso,
+               LEAST(COALESCE(LP_FECHAHASTA, DATE(t.f_cese), CURDATE()), IFNULL(DATE(t.f_cese), '9999-12-31')) AS corte,
+               1 AS n, DATE(t.f_ingreso) AS inicio
+          FROM TTRABAJADORES t
+          LEFT JOIN TESTADO_TRABAJADOR e ON e.id_estado_trabajador = t.id_estado_trabajador
+         WHERE t.f_ingreso IS NOT NULL
+           AND DATE(t.f_ingreso) <= LEAST(COALESCE(LP_FECHAHASTA, DATE(t.f_cese), CURDATE()), IFNULL(DATE(t.f_cese), '9999-12-31'))
+           AND (LP_EMPRESA IS NULL OR t.c_empresa = LP_EMPRESA)
+           AND (LP_C_TRABAJADOR IS NULL OR t.c_trabajador = LP_C_TRABAJADOR)
+           AND (LP_ESTADO IS NULL OR e.c_estado_trabajador = LP_ESTADO)
+        UNION ALL
+        SELECT a.id_trabajador, a.c_trabajador, a.c_documento, a.t_estado_trabajador, a.t_trabajador, a.f_ingreso, a.corte,
+               a.n + 1, DATE_ADD(a.f_ingreso, INTERVAL a.n YEAR)
+          FROM anios a
+         WHERE DATE_ADD(a.f_ingreso, INTERVAL a.n YEAR) <= a.corte AND a.n < 100)
+    SELECT ROW_NUMBER() OVER (ORDER BY z.t_trabajador, z.inicio) AS ID, z.n AS registro,
+           CAST(YEAR(z.inicio) AS CHAR) AS periodo_ini, CAST(YEAR(z.inicio) + 1 AS CHAR) AS periodo_fin,
+           z.id_trabajador, z.c_trabajador, z.t_trabajador, z.c_documento, z.f_ingreso AS fecha_inicio,
+           z.inicio AS finicio_periodo, z.fin AS ffin_periodo, CAST(30 AS DECIMAL(8,2)) AS dias_anno,
+           z.ganados AS dias_ganados, CAST(0 AS DECIMAL(8,2)) AS dias_gozados, z.ganados AS dias_pendientes,
+           z.t_estado_trabajador AS estado
+      FROM (SELECT a.*, LEAST(DATE_ADD(a.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY, a.corte) AS fin,
+                   CAST(CASE WHEN a.corte >= DATE_ADD(a.inicio, INTERVAL 1 YEAR) - INTERVAL 1 DAY THEN 30
+                             ELSE ROUND(2.5 * TIMESTAMPDIFF(MONTH, a.inicio, a.corte + INTERVAL 1 DAY)
+                                        + DATEDIFF(a.corte + INTERVAL 1 DAY, DATE_ADD(a.inicio, INTERVAL TIMESTAMPDIFF(MONTH, a.inicio, a.corte + INTERVAL 1 DAY) MONTH)) / 12, 2)
+                        END AS DECIMAL(8,2)) AS ganados
+              FROM anios a) z
+     ORDER BY z.t_trabajador, z.inicio;
 END //
 
 DELIMITER ;
