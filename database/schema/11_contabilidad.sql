@@ -2886,6 +2886,12 @@ BEGIN
            SUM(IF(NOT t.es_anterior AND t.mcd_codh = 'H', t.mcd_importe2, 0)) AS mes_haber2
       FROM tmp_mayor t GROUP BY t.cuenta;
 
+    -- The report's totals: every account's movements together.
+    CREATE OR REPLACE TEMPORARY TABLE tmp_mayor_tot AS
+    SELECT SUM(ant_debe1) AS ant_debe1, SUM(ant_haber1) AS ant_haber1, SUM(ant_debe2) AS ant_debe2, SUM(ant_haber2) AS ant_haber2,
+           SUM(mes_debe1) AS mes_debe1, SUM(mes_haber1) AS mes_haber1, SUM(mes_debe2) AS mes_debe2, SUM(mes_haber2) AS mes_haber2
+      FROM tmp_mayor_ini;
+
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'LIBRO MAYOR AUXILIAR' AS ctitulo01,
            CONCAT('PERIODO ', lp_periodo, ' DEL MES ', vini, ' AL ', vfin) AS ctitulo02,
            CASE lp_moneda WHEN '01' THEN 'EXPRESADO EN SOLES' WHEN '02' THEN 'EXPRESADO EN DOLARES' ELSE 'SOLES Y DOLARES' END AS ctitulo03,
@@ -2904,23 +2910,24 @@ BEGIN
            IF(t.mcd_codh = 'H', IF(vdol = 1, t.mcd_importe2, t.mcd_importe1), 0) AS haber,
            IF(t.mcd_codh = 'D', t.mcd_importe1, 0) AS debe_sol, IF(t.mcd_codh = 'H', t.mcd_importe1, 0) AS haber_sol,
            IF(t.mcd_codh = 'D', t.mcd_importe2, 0) AS debe_dol, IF(t.mcd_codh = 'H', t.mcd_importe2, 0) AS haber_dol,
-           IF(vdol = 1, i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1) >= 0 AS tipo_saldo,
-           IF(vdol = 1, i.ant_debe2, i.ant_debe1) AS totales_debe_ant, IF(vdol = 1, i.ant_haber2, i.ant_haber1) AS totales_haber_ant,
-           IF(vdol = 1, i.mes_debe2, i.mes_debe1) AS totales_debe_mes, IF(vdol = 1, i.mes_haber2, i.mes_haber1) AS totales_haber_mes,
-           IF(vdol = 1, i.ant_debe2 + i.mes_debe2, i.ant_debe1 + i.mes_debe1) AS totales_debe,
-           IF(vdol = 1, i.ant_haber2 + i.mes_haber2, i.ant_haber1 + i.mes_haber1) AS totales_haber,
-           GREATEST(IF(vdol = 1, i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1), 0) AS totales_saldo_debe,
-           GREATEST(IF(vdol = 1, i.ant_haber2 + i.mes_haber2 - i.ant_debe2 - i.mes_debe2, i.ant_haber1 + i.mes_haber1 - i.ant_debe1 - i.mes_debe1), 0) AS totales_saldo_haber,
-           i.ant_debe1 AS totales_debe_ant_mn, i.ant_haber1 AS totales_haber_ant_mn, i.mes_debe1 AS totales_debe_mes_mn,
-           i.mes_haber1 AS totales_haber_mes_mn, i.ant_debe1 + i.mes_debe1 AS totales_debe_mn, i.ant_haber1 + i.mes_haber1 AS totales_haber_mn,
-           GREATEST(i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1, 0) AS totales_saldo_debe_mn,
-           GREATEST(i.ant_haber1 + i.mes_haber1 - i.ant_debe1 - i.mes_debe1, 0) AS totales_saldo_haber_mn,
-           i.ant_debe2 AS totales_debe_ant_me, i.ant_haber2 AS totales_haber_ant_me, i.mes_debe2 AS totales_debe_mes_me,
-           i.mes_haber2 AS totales_haber_mes_me, i.ant_debe2 + i.mes_debe2 AS totales_debe_me, i.ant_haber2 + i.mes_haber2 AS totales_haber_me,
-           GREATEST(i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, 0) AS totales_saldo_debe_me,
-           GREATEST(i.ant_haber2 + i.mes_haber2 - i.ant_debe2 - i.mes_debe2, 0) AS totales_saldo_haber_me
+           IF(IF(vdol = 1, i.ant_debe2 + i.mes_debe2 - i.ant_haber2 - i.mes_haber2, i.ant_debe1 + i.mes_debe1 - i.ant_haber1 - i.mes_haber1) >= 0, 1, 2) AS tipo_saldo,
+           IF(vdol = 1, g.ant_debe2, g.ant_debe1) AS totales_debe_ant, IF(vdol = 1, g.ant_haber2, g.ant_haber1) AS totales_haber_ant,
+           IF(vdol = 1, g.mes_debe2, g.mes_debe1) AS totales_debe_mes, IF(vdol = 1, g.mes_haber2, g.mes_haber1) AS totales_haber_mes,
+           IF(vdol = 1, g.ant_debe2 + g.mes_debe2, g.ant_debe1 + g.mes_debe1) AS totales_debe,
+           IF(vdol = 1, g.ant_haber2 + g.mes_haber2, g.ant_haber1 + g.mes_haber1) AS totales_haber,
+           GREATEST(IF(vdol = 1, g.ant_debe2 + g.mes_debe2 - g.ant_haber2 - g.mes_haber2, g.ant_debe1 + g.mes_debe1 - g.ant_haber1 - g.mes_haber1), 0) AS totales_saldo_debe,
+           GREATEST(IF(vdol = 1, g.ant_haber2 + g.mes_haber2 - g.ant_debe2 - g.mes_debe2, g.ant_haber1 + g.mes_haber1 - g.ant_debe1 - g.mes_debe1), 0) AS totales_saldo_haber,
+           g.ant_debe1 AS totales_debe_ant_mn, g.ant_haber1 AS totales_haber_ant_mn, g.mes_debe1 AS totales_debe_mes_mn,
+           g.mes_haber1 AS totales_haber_mes_mn, g.ant_debe1 + g.mes_debe1 AS totales_debe_mn, g.ant_haber1 + g.mes_haber1 AS totales_haber_mn,
+           GREATEST(g.ant_debe1 + g.mes_debe1 - g.ant_haber1 - g.mes_haber1, 0) AS totales_saldo_debe_mn,
+           GREATEST(g.ant_haber1 + g.mes_haber1 - g.ant_debe1 - g.mes_debe1, 0) AS totales_saldo_haber_mn,
+           g.ant_debe2 AS totales_debe_ant_me, g.ant_haber2 AS totales_haber_ant_me, g.mes_debe2 AS totales_debe_mes_me,
+           g.mes_haber2 AS totales_haber_mes_me, g.ant_debe2 + g.mes_debe2 AS totales_debe_me, g.ant_haber2 + g.mes_haber2 AS totales_haber_me,
+           GREATEST(g.ant_debe2 + g.mes_debe2 - g.ant_haber2 - g.mes_haber2, 0) AS totales_saldo_debe_me,
+           GREATEST(g.ant_haber2 + g.mes_haber2 - g.ant_debe2 - g.mes_debe2, 0) AS totales_saldo_haber_me
       FROM tmp_mayor t
       JOIN tmp_mayor_ini i ON i.cuenta = t.cuenta
+      CROSS JOIN tmp_mayor_tot g
       JOIN TEMPRESAS e ON e.emp_codigo = lp_empresa
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = lp_empresa AND p.plc_cuenta = t.cuenta
       LEFT JOIN TPLANCONTABLE pm ON pm.plc_empresa = lp_empresa AND pm.plc_cuenta = LEFT(t.cuenta, 2)

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
-// Plain writers for the exports: PDF holds each page as a picture; the spreadsheet, CSV, HTML and
+// Plain writers for the exports: PDF holds each page as a picture with its texts laid over it
+// (unseen, for search and copy); the spreadsheet, CSV, HTML and
 // Word files hold the document's texts in rows and columns as they stand on the pages.
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -24,18 +25,19 @@ namespace DevExpress.XtraPrinting
             void Text(string s) => w.Write(Encoding.ASCII.GetBytes(s));
             void Obj(string body) { w.Flush(); offsets.Add(stream.Position); Text($"{offsets.Count} 0 obj\n{body}\nendobj\n"); }
             Text("%PDF-1.4\n");
-            // Objects: 1 catalog, 2 page tree, then for each page: page, contents, image.
-            int first = 3;
+            // Objects: 1 catalog, 2 page tree, 3 font, then for each page: page, contents, image.
+            int first = 4;
             Obj("<< /Type /Catalog /Pages 2 0 R >>");
             Obj("<< /Type /Pages /Kids [" + string.Join(" ", pages.Select((p, i) => $"{first + 3 * i} 0 R")) + $"] /Count {pages.Count} >>");
+            Obj("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
             foreach (int index in pages)
             {
                 var page = ps.Pages[index];
                 float pw = page.PageSize.Width * 0.72F, ph = page.PageSize.Height * 0.72F;
                 int self = offsets.Count + 1;
                 string size = pw.ToString("0.##", CultureInfo.InvariantCulture) + " " + ph.ToString("0.##", CultureInfo.InvariantCulture);
-                Obj($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {size}] /Resources << /XObject << /Im0 {self + 2} 0 R >> >> /Contents {self + 1} 0 R >>");
-                string content = $"q {size.Replace(" ", " 0 0 ")} 0 0 cm /Im0 Do Q";
+                Obj($"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {size}] /Resources << /XObject << /Im0 {self + 2} 0 R >> /Font << /F1 3 0 R >> >> /Contents {self + 1} 0 R >>");
+                string content = $"q {size.Replace(" ", " 0 0 ")} 0 0 cm /Im0 Do Q" + TextLayer(page, index, ps.Pages.Count, ph);
                 Obj($"<< /Length {content.Length} >>\nstream\n{content}\nendstream");
                 byte[] data;
                 using (var bmp = page.Render(PdfDpi, index, ps.Pages.Count))
@@ -55,6 +57,28 @@ namespace DevExpress.XtraPrinting
             sb.Append($"trailer\n<< /Size {offsets.Count + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
             Text(sb.ToString());
             w.Flush();
+        }
+
+        // The page's texts in invisible ink (render mode 3) where they are drawn.
+        static string TextLayer(Page page, int index, int count, float ph)
+        {
+            var sb = new StringBuilder();
+            foreach (var b in page.Bricks.OfType<TextBrick>())
+            {
+                string text = b.TextFor(index, count);
+                if (string.IsNullOrWhiteSpace(text)) continue;
+                float size = b.Font?.SizeInPoints ?? 9F, x = (b.Rect.X + b.Padding.X) * 0.72F, y = ph - (b.Rect.Y + b.Padding.Y) * 0.72F - size;
+                sb.Append(FormattableString.Invariant($"\nBT 3 Tr /F1 {size:0.##} Tf {size:0.##} TL {x:0.##} {y:0.##} Td"));
+                foreach (var line in text.Replace("\r", "").Split('\n'))
+                {
+                    sb.Append(" (");
+                    foreach (byte c in Encoding.GetEncoding(1252).GetBytes(line))
+                        sb.Append(c == '(' || c == ')' || c == '\\' ? "\\" + (char)c : c < 32 || c > 126 ? "\\" + Convert.ToString(c, 8).PadLeft(3, '0') : ((char)c).ToString());
+                    sb.Append(") Tj T*");
+                }
+                sb.Append(" ET");
+            }
+            return sb.ToString();
         }
 
         // 0-based page indexes of a 1-based range such as "1-3,5"; all pages when empty.

@@ -5,7 +5,7 @@ namespace DevExpress.XtraPrinting.Preview
     public partial class PrintPreviewFormEx : Form
     {
         readonly PrintingSystem printingSystem;
-        readonly Panel area = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+        readonly Panel area = new PageArea { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
         readonly PictureBox picture = new PictureBox { SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10) };
         readonly ToolStripLabel pageLabel = new ToolStripLabel();
         int current;
@@ -37,6 +37,20 @@ namespace DevExpress.XtraPrinting.Preview
             Controls.Add(area);
             Controls.Add(bar);
             area.Resize += (s, e) => { if (zoom == 0 && picture.Image != null) GoTo(current); };
+            // The page takes the focus (the wheel scrolls it); PageUp/PageDown, Ctrl+Home/End turn the pages, Ctrl+P prints.
+            picture.MouseDown += (s, e) => area.Focus();
+            Shown += (s, e) => area.Focus();
+            KeyPreview = true;
+            KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.PageDown) GoTo(current + 1);
+                else if (e.KeyCode == Keys.PageUp) GoTo(current - 1);
+                else if (e.Control && e.KeyCode == Keys.Home) GoTo(0);
+                else if (e.Control && e.KeyCode == Keys.End) GoTo(printingSystem.Pages.Count - 1);
+                else if (e.Control && e.KeyCode == Keys.P) PrintWithDialog();
+                else return;
+                e.Handled = true;
+            };
         }
 
         internal void ShowDocument(bool modal)
@@ -59,6 +73,11 @@ namespace DevExpress.XtraPrinting.Preview
             float dpi = zoom > 0 ? 96F * zoom : Math.Max(20F, (area.ClientSize.Width - 40) * 100F / size.Width);
             picture.Image = printingSystem.Pages[current].Render(dpi, current, count);
             area.AutoScrollPosition = Point.Empty;
+        }
+
+        class PageArea : Panel
+        {
+            public PageArea() { SetStyle(ControlStyles.Selectable, true); TabStop = true; }
         }
 
         void Zoom(float factor)

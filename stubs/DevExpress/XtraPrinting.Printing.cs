@@ -68,6 +68,8 @@ namespace DevExpress.XtraPrinting
                 DocumentName = owner.DocumentName;
                 OriginAtMargins = false;
                 if (owner.Pages.Count > 0) Setup(DefaultPageSettings, owner.Pages[0]);
+                // The print dialog offers the document's pages as its range.
+                if (owner.Pages.Count > 0) { PrinterSettings.MinimumPage = PrinterSettings.FromPage = 1; PrinterSettings.MaximumPage = PrinterSettings.ToPage = owner.Pages.Count; }
             }
             static void Setup(PageSettings settings, Page page)
             {
