@@ -1672,29 +1672,31 @@ END //
 -- The sales ledger (frmReporteRegistroVentas, crdRegistroVentas) between two dates (yyyymmdd):
 -- lp_serie_documento, lp_id_detalle (customer code) and lp_tip_docu narrow it; lp_moneda keeps one
 -- currency; lp_nestado 2 keeps the valid documents, 3 the voided ones (printed with no amounts), 1 all;
--- lp_nquiebre groups by document kind (1) or by series (2); lp_norden 2 orders by document number,
--- else by date; amounts are in soles, otra_moneda the dollar total of dollar documents.
+-- lp_nquiebre groups by document kind (2) or by kind and series (3), 1 not at all; lp_norden 1 orders by
+-- register, 3 by document number, else by date; amounts are in soles (credit notes negative), otra_moneda
+-- the dollar total of dollar documents; lp_ver_resumen 1 adds each group's totals (tipreg 2) at the end.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROVENTA(
     IN lp_empresa CHAR(2), IN lp_fecha_inicial VARCHAR(10), IN lp_fecha_final VARCHAR(10), IN lp_serie_documento VARCHAR(20),
     IN lp_id_detalle VARCHAR(20), IN lp_tip_docu VARCHAR(3), IN lp_nquiebre INT, IN lp_norden INT, IN lp_moneda VARCHAR(2),
     IN lp_ver_resumen INT, IN lp_nestado INT, IN lp_fecha_impresion VARCHAR(10))
 BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rv AS
     SELECT c.trv_fecha AS FECHA, c.trv_fvencimiento AS F_VENC, IFNULL(d.tdoc_sunat, '') AS TIPDOCU,
            CONCAT(c.trv_sdoc, '-', c.trv_ndoc) AS NUMDOCU, IFNULL(td.c_ctacte_tipo_documento, '') AS tip_ide,
            IFNULL(ct.c_numero_documento, '') AS RUC,
            CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(ct.t_razon_social, '') ELSE 'ANULADO' END AS razon_social,
            0 AS valor_exportacion,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_vventa1, 0) ELSE 0 END AS Afecto,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_exonerado_mn, 0) ELSE 0 END AS exonerado,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_inafecto_mn, 0) ELSE 0 END AS inafecto,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_igv1, 0) ELSE 0 END AS IGV,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_total1, 0) ELSE 0 END AS total,
-           CASE WHEN IFNULL(c.trv_flag, 1) = 1 AND c.trv_moneda <> '01' THEN IFNULL(c.trv_total2, 0) ELSE 0 END AS otra_moneda,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_vventa1, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS Afecto,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_exonerado_mn, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS exonerado,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_valor_inafecto_mn, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS inafecto,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_igv1, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS IGV,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 THEN IFNULL(c.trv_total1, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS total,
+           CASE WHEN IFNULL(c.trv_flag, 1) = 1 AND c.trv_moneda <> '01' THEN IFNULL(c.trv_total2, 0) ELSE 0 END * IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS otra_moneda,
            CASE WHEN c.trv_moneda <> '01' THEN IFNULL(m.mnd_sigla, '') ELSE '' END AS dotra_moneda,
            IFNULL(c.trv_tcambio, 0) AS tcambio, c.trv_fechar AS FDOCREF, IFNULL(dr.tdoc_sunat, '') AS CODDOCREF,
            IFNULL(c.trv_sdocr, '') AS SERDOCREF, IFNULL(c.trv_ndocr, '') AS NUMDOCREF, c.trv_registro AS registro,
-           CASE WHEN lp_nquiebre = 1 THEN IFNULL(d.tdoc_codigo, '') WHEN lp_nquiebre = 2 THEN c.trv_sdoc ELSE '' END AS grupo,
-           CASE WHEN lp_nquiebre = 1 THEN IFNULL(d.tdoc_descripcion, '') WHEN lp_nquiebre = 2 THEN CONCAT('SERIE ', c.trv_sdoc) ELSE '' END AS dresumen,
+           CASE WHEN lp_nquiebre = 2 THEN IFNULL(d.tdoc_codigo, '') WHEN lp_nquiebre = 3 THEN CONCAT(IFNULL(d.tdoc_codigo, ''), ' ', c.trv_sdoc) ELSE '' END AS grupo,
+           CASE WHEN lp_nquiebre = 2 THEN IFNULL(d.tdoc_descripcion, '') WHEN lp_nquiebre = 3 THEN CONCAT(IFNULL(d.tdoc_descripcion, ''), ' SERIE ', c.trv_sdoc) ELSE '' END AS dresumen,
            1 AS tipreg, IFNULL(e.emp_razonsocial, '') AS DEMPRESA, IFNULL(e.emp_ruc, '') AS RUC_EMPRESA,
            'REGISTRO DE VENTAS' AS TITULO_01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
@@ -1718,7 +1720,25 @@ BEGIN
        AND (NULLIF(lp_moneda, '') IS NULL OR c.trv_moneda = lp_moneda)
        AND (IFNULL(lp_nestado, 0) NOT IN (2, 3) OR (lp_nestado = 2 AND IFNULL(c.trv_flag, 1) = 1)
             OR (lp_nestado = 3 AND IFNULL(c.trv_flag, 1) <> 1))
-     ORDER BY grupo, CASE WHEN lp_norden = 2 THEN CONCAT(c.trv_sdoc, c.trv_ndoc) END, c.trv_fecha, c.trv_sdoc, c.trv_ndoc;
+     ORDER BY grupo, CASE WHEN lp_norden = 1 THEN c.trv_registro WHEN lp_norden = 3 THEN CONCAT(c.trv_sdoc, c.trv_ndoc) END, c.trv_fecha, c.trv_sdoc, c.trv_ndoc;
+
+    -- The summary (lp_ver_resumen 1): one line a group with its totals, after the detail.
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rv_resumen AS
+    SELECT CAST(NULL AS DATETIME) AS FECHA, CAST(NULL AS DATETIME) AS F_VENC, '' AS TIPDOCU, '' AS NUMDOCU, '' AS tip_ide, '' AS RUC, '' AS razon_social,
+           SUM(valor_exportacion) AS valor_exportacion, SUM(Afecto) AS Afecto, SUM(exonerado) AS exonerado, SUM(inafecto) AS inafecto,
+           SUM(IGV) AS IGV, SUM(total) AS total, SUM(otra_moneda) AS otra_moneda, '' AS dotra_moneda, 0 AS tcambio, CAST(NULL AS DATETIME) AS FDOCREF,
+           '' AS CODDOCREF, '' AS SERDOCREF, '' AS NUMDOCREF, '' AS registro, '' AS grupo, MAX(dresumen) AS dresumen, 2 AS tipreg,
+           MAX(DEMPRESA) AS DEMPRESA, MAX(RUC_EMPRESA) AS RUC_EMPRESA, MAX(TITULO_01) AS TITULO_01, MAX(TITULO_02) AS TITULO_02,
+           'RESUMEN' AS DTOTAL, 0 AS porcentaje_igv, MAX(f_impresion) AS f_impresion, MAX(tit_monedas) AS tit_monedas
+      FROM tmp_rv
+     WHERE IFNULL(lp_ver_resumen, 0) = 1 AND lp_nquiebre IN (2, 3)
+     GROUP BY grupo;
+
+    SELECT * FROM tmp_rv
+    UNION ALL
+    SELECT * FROM tmp_rv_resumen;
+    DROP TEMPORARY TABLE tmp_rv;
+    DROP TEMPORARY TABLE tmp_rv_resumen;
 END //
 
 DELIMITER ;
