@@ -2940,6 +2940,7 @@ BEGIN
                    WHEN lp_norden = 3 THEN CONCAT(t.mcd_tdoc, t.mcd_nrodoc)
                    ELSE DATE_FORMAT(t.mcc_fecha, '%Y%m%d') END,
               t.mcd_registro, t.mcd_nroitem;
+    DROP TEMPORARY TABLE tmp_mayor_tot;
     DROP TEMPORARY TABLE tmp_mayor_ini;
     DROP TEMPORARY TABLE tmp_mayor;
 END //
