@@ -25,6 +25,7 @@ namespace CapaPresentaciones.Reportes
         const float AltoLinea = 16F;
         const float AltoImagen = 60F;
         const float AnchoLetra = 5.5F;
+        const float AnchoCifra = 6.5F;
 
         public static void Armar(XtraReport reporte, string parametroTitulo = null)
         {
@@ -80,6 +81,11 @@ namespace CapaPresentaciones.Reportes
             if (necesario > Ancho(reporte) && !reporte.Landscape) reporte.Landscape = true;
             float ancho = Ancho(reporte);
             float escala = ancho / pesos.Sum();
+            // Numbers and dates keep the width their longest value needs, so their digits don't wrap;
+            // the other columns share what is left, when that leaves them room.
+            bool[] cifra = lista.Select(c => EsCifra(Nullable.GetUnderlyingType(c.PropertyType) ?? c.PropertyType)).ToArray();
+            float fijo = pesos.Where((p, i) => cifra[i]).Sum() * AnchoCifra, resto = pesos.Where((p, i) => !cifra[i]).Sum();
+            bool repartir = resto > 0 && ancho - fijo >= resto * 3F;
             bool conImagen = lista.Any(c => EsImagen(c.PropertyType));
             detalle.HeightF = conImagen ? AltoImagen : AltoLinea;
 
@@ -87,7 +93,7 @@ namespace CapaPresentaciones.Reportes
             for (int i = 0; i < lista.Count; i++)
             {
                 var campo = lista[i];
-                float w = i == lista.Count - 1 ? ancho - x : pesos[i] * escala;
+                float w = i == lista.Count - 1 ? ancho - x : !repartir ? pesos[i] * escala : cifra[i] ? pesos[i] * AnchoCifra : pesos[i] * (ancho - fijo) / resto;
                 Type tipo = Nullable.GetUnderlyingType(campo.PropertyType) ?? campo.PropertyType;
                 var alineacion = EsNumero(tipo) ? TextAlignment.TopRight : TextAlignment.TopLeft;
                 cabecera.Controls.Add(new XRLabel
@@ -141,6 +147,8 @@ namespace CapaPresentaciones.Reportes
             }
             return Math.Min(Math.Max(largo, 3), 40);
         }
+
+        static bool EsCifra(Type tipo) => EsNumero(tipo) || tipo == typeof(DateTime);
 
         static bool EsImagen(Type tipo) => tipo == typeof(byte[]) || typeof(System.Drawing.Image).IsAssignableFrom(tipo);
 
