@@ -2352,6 +2352,9 @@ BEGIN
     IF CONCAT(',', vser, ',') LIKE '%,,%' THEN SET vser = NULL; END IF;
     IF CONCAT(',', vnum, ',') LIKE '%,,%' THEN SET vnum = NULL; END IF;
 
+    -- selecciona goes through a TINYINT(1) column so that it reaches the grids' check boxes as a boolean.
+    DROP TEMPORARY TABLE IF EXISTS tmp_carga_cta_cte;
+    CREATE TEMPORARY TABLE tmp_carga_cta_cte (selecciona TINYINT(1) NOT NULL DEFAULT 0) AS
     SELECT 0 AS selecciona, MAX(x.moneda_doc) AS codmonedavoucher, x.mcd_tdoc AS cod_documento,
            IF(SUM(x.saldo1) > 0 OR (SUM(x.saldo1) = 0 AND SUM(x.saldo2) > 0), 'H', 'D') AS debe_haber,
            IFNULL(MAX(td.tdoc_descripcion), '') AS descripcion_documento, IFNULL(MAX(p.plc_descripcion), '') AS nomcuenta,
@@ -2411,8 +2414,9 @@ BEGIN
      GROUP BY x.mcd_cuenta, x.mcd_idctacte, x.mcd_tdoc, x.mcd_nrodoc
     HAVING (IFNULL(SALDOS, 0) <> 1 OR SUM(x.saldo1) <> 0 OR SUM(x.saldo2) <> 0)
        AND (FEMISIONINI IS NULL OR MIN(x.f_emision) >= STR_TO_DATE(FEMISIONINI, '%Y%m%d'))
-       AND (FEMISIONFIN IS NULL OR MIN(x.f_emision) < STR_TO_DATE(FEMISIONFIN, '%Y%m%d') + INTERVAL 1 DAY)
-     ORDER BY nomdetalle, x.mcd_cuenta, f_emision, x.mcd_nrodoc;
+       AND (FEMISIONFIN IS NULL OR MIN(x.f_emision) < STR_TO_DATE(FEMISIONFIN, '%Y%m%d') + INTERVAL 1 DAY);
+    SELECT * FROM tmp_carga_cta_cte ORDER BY nomdetalle, cuenta, f_emision, nro_documento;
+    DROP TEMPORARY TABLE tmp_carga_cta_cte;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_TRCOBRANZAPAGO_CAB_CONSULTA(
