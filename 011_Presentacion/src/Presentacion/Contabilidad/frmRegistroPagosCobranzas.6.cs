@@ -103,9 +103,8 @@ namespace Presentacion.Contabilidad
                         TregistroDetalle.trcd_registro = TablaDetalle[nContador].trcd_registro;
                         TregistroDetalle.trcd_nroitm = TablaDetalle[nContador].trcd_nroitm;
 
-                        // The selection flag is first converted to an integer and then to a
-                        // boolean, so the stored value is read as a number rather than as text.
-                        TregistroDetalle.selecciona = Rutinas.aBoolean(Rutinas.aEntero(TablaDetalle[nContador].selecciona));
+                        // The stored selection flag is already a boolean.
+                        TregistroDetalle.selecciona = TablaDetalle[nContador].selecciona;
                         TregistroDetalle.codmonedavoucher = TablaDetalle[nContador].codmonedavoucher;
                         TregistroDetalle.cod_documento = TablaDetalle[nContador].cod_documento;
                         TregistroDetalle.debe_haber = TablaDetalle[nContador].debe_haber;
