@@ -301,6 +301,7 @@ namespace DevExpress.XtraGrid
         {
             var c = Column(e.ColumnIndex);
             if (View == null || c == null) return;
+            if ((object)c.ColumnEdit is RepositoryItemLookUpEditBase lookup && e.Value is string typed) e.Value = lookup.GetValueByText(typed);
             View.RaiseCellValueChanging(e.RowIndex, c, e.Value);
             var args = View.RaiseValidatingEditor(e.Value);
             if (!args.Valid)
