@@ -16,7 +16,7 @@ INSERT IGNORE INTO TFORMA_PAGO (id_forma_pago, c_forma_pago, t_forma_pago, n_dia
 -- The payroll concept types of company 01 that the fifth-category income tax counts (the process
 -- checks at least one is marked para_renta5ta): the basic pay and the family allowance (SUNAT table 22).
 INSERT INTO TTIPO_CONCEPTO_PLANILLA (c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag, t_abrevia_tipo_concepto_planilla,
-                                     c_sunat_tipo_concepto_planilla, para_essalud, para_cts, para_vacaciones, para_gratificacion,
-                                     para_renta5ta, para_planillafijo) VALUES
+                                     c_sunat_tipo_concepto_planilla, ppara_essalud, ppara_cts, ppara_vacaciones, ppara_gratificacion,
+                                     ppara_renta5ta, ppara_planillafijo) VALUES
 ('01', '0121', 'REMUNERACION BASICA', 1, 'BASICO', '0121', 1, 1, 1, 1, 1, 1),
 ('01', '0201', 'ASIGNACION FAMILIAR', 1, 'ASIG.FAM', '0201', 1, 1, 1, 1, 1, 1);
