@@ -497,7 +497,8 @@ BEGIN
            IFNULL(c.trv_c_tipo_not_cre, '') AS trv_c_tipo_not_cre,
            IFNULL(c.trv_c_tipo_not_deb, '') AS trv_c_tipo_not_deb,
            IFNULL(c.c_tipo_nota, '') AS c_tipo_nota,
-           '' AS t_tipo_nota,
+           IFNULL((SELECT n.tsbc_descripcion FROM TCODIGOS_T_NOTA_VENTAS n
+                    WHERE n.tsbc_tipo_sunat = d.tdoc_sunat AND n.tsbc_codigo = c.c_tipo_nota LIMIT 1), '') AS t_tipo_nota,
            IFNULL(c.RVENTA_NSCIA, '') AS RVENTA_NSCIA,
            IFNULL(c.RVENTA_NSER, '') AS RVENTA_NSER,
            IFNULL(c.RVENTA_NDOCU, '') AS RVENTA_NDOCU,
@@ -1029,7 +1030,8 @@ END //
 
 -- The sales documents kinds (ver_blanco = 1 puts a blank row first; LP_ORDEN = 2 orders by
 -- description) with the default series of each and its last number; LP_CODIGO may come as the
--- register's "type-series" combo key, whose type is the part before the dash.
+-- register's "type-series" combo key, whose type is the part before the dash, or as a code the
+-- screen padded with zeros to the column's three places ("001" for "01").
 CREATE OR REPLACE PROCEDURE USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(
     IN LP_EMPRESA CHAR(2), IN LP_CODIGO VARCHAR(30), IN LP_SIGLA VARCHAR(10), IN LP_DESCRIPCION VARCHAR(100),
     IN LP_ORDEN INT, IN LP_VER_BLANCO INT, IN LP_COD_SUNAT VARCHAR(2))
@@ -1048,7 +1050,8 @@ BEGIN
                                                           WHERE x.tdocs_empresa = d.tdoc_empresa AND x.tdocs_codigo = d.tdoc_codigo
                                                           ORDER BY x.tdocs_serie_predeterminada DESC)
      WHERE d.tdoc_empresa = LP_EMPRESA AND d.tdoc_esventas = 1
-       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = SUBSTRING_INDEX(LP_CODIGO, '-', 1))
+       AND (NULLIF(LP_CODIGO, '') IS NULL OR d.tdoc_codigo = SUBSTRING_INDEX(LP_CODIGO, '-', 1)
+            OR LPAD(d.tdoc_codigo, 3, '0') = SUBSTRING_INDEX(LP_CODIGO, '-', 1))
        AND (NULLIF(LP_SIGLA, '') IS NULL OR d.tdoc_sigla = LP_SIGLA)
        AND (NULLIF(LP_DESCRIPCION, '') IS NULL OR d.tdoc_descripcion LIKE CONCAT('%', LP_DESCRIPCION, '%'))
        AND (NULLIF(LP_COD_SUNAT, '') IS NULL OR d.tdoc_sunat = LP_COD_SUNAT)

@@ -300,6 +300,8 @@ namespace DevExpress.XtraTreeList
                     if (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != row || Grid.CurrentCell.ColumnIndex != ci) Grid.CurrentCell = Grid[ci, row];
                 }
                 else if (n > 0 && focusedNode == null) Grid.ClearSelection();
+                // The focused node is filtered out by the find text: the matching nodes show from the top.
+                if (row < 0 && n > 0) Grid.FirstDisplayedScrollingRowIndex = 0;
                 if (Grid.MultiSelect)
                     for (int r = 0; r < n; r++) Grid.Rows[r].Selected = Selection.Contains(shown[r]);
                 findBox.Visible = findVisible;
