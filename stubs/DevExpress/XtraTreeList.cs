@@ -300,8 +300,9 @@ namespace DevExpress.XtraTreeList
                     if (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != row || Grid.CurrentCell.ColumnIndex != ci) Grid.CurrentCell = Grid[ci, row];
                 }
                 else if (n > 0 && focusedNode == null) Grid.ClearSelection();
-                // The focused node is filtered out by the find text: the matching nodes show from the top.
-                if (row < 0 && n > 0) Grid.FirstDisplayedScrollingRowIndex = 0;
+                // The focused node is filtered out by the find text: the matching nodes show from the top
+                // (Mono's grid keeps the scrolled-to row of a longer list and shows only the last rows).
+                if (row < 0 && n > 0) { Grid.CurrentCell = Grid[Math.Max(0, cols.IndexOf(FocusedColumn)), 0]; Grid.ClearSelection(); }
                 if (Grid.MultiSelect)
                     for (int r = 0; r < n; r++) Grid.Rows[r].Selected = Selection.Contains(shown[r]);
                 findBox.Visible = findVisible;
