@@ -417,7 +417,8 @@ BEGIN
            CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_vventa1, 0) ELSE IFNULL(c.trv_vventa2, 0) END AS trv_vventa,
            CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_igv1, 0) ELSE IFNULL(c.trv_igv2, 0) END AS trv_igv,
            CASE WHEN c.trv_moneda = '01' THEN IFNULL(c.trv_total1, 0) ELSE IFNULL(c.trv_total2, 0) END AS trv_total,
-           '' AS trv_dtipoconcepto,
+           IFNULL((SELECT k.tcc_descripcion FROM TCONCEPTOS_CONTABLES k
+                    WHERE k.tcc_empresa = c.trv_empresa AND k.tcc_codigo = c.trv_tipoconcepto LIMIT 1), '') AS trv_dtipoconcepto,
            '' AS trv_ddestino,
            c.trv_fechar AS trv_fechar,
            IFNULL(c.trv_idglosa, 0) AS trv_idglosa,
