@@ -424,7 +424,7 @@ BEGIN
            IFNULL(c.trv_idglosa, 0) AS trv_idglosa,
            CAST(IFNULL(c.trv_idglosa, 0) AS CHAR) AS trv_didglosa,
            '' AS trv_dtipocompra,
-           IFNULL(ct.c_numero_documento, '') AS trv_dnumerodocumento,
+           TRIM(CONCAT(IFNULL(d.tdoc_sigla, c.trv_tdoc), ' ', IFNULL(c.trv_sdoc, ''), '-', IFNULL(c.trv_ndoc, ''))) AS trv_dnumerodocumento,
            IFNULL(m.mnd_sigla, '') AS trv_siglamoneda,
            IFNULL(g.gls_glosa, '') AS trv_dglosa,
            IFNULL(g.gls_digitar, 0) AS trv_digitarglosa,
