@@ -322,7 +322,7 @@ namespace DevExpress.XtraPrinting
         {
             if (control.Width <= 0 || control.Height <= 0) yield break;
             var bmp = new Bitmap(control.Width, control.Height);
-            control.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+            using (var g = Graphics.FromImage(bmp)) Draw(control, g, 0, 0);
             float k = Math.Min(1F, client.Width / (bmp.Width * 100F / 96F)) * 100F / 96F;
             int strip = Math.Max(1, (int)(client.Height / k));
             for (int top = 0; top < bmp.Height; top += strip)
@@ -330,6 +330,21 @@ namespace DevExpress.XtraPrinting
                 int h = Math.Min(strip, bmp.Height - top);
                 var part = bmp.Clone(new Rectangle(0, top, bmp.Width, h), bmp.PixelFormat);
                 yield return new ImageBrick { Rect = new RectangleF(0, top * k, bmp.Width * k, h * k), Image = part, Sizing = ImageSizeMode.StretchImage };
+            }
+        }
+
+        // Mono's DrawToBitmap paints the control alone, not its children: each visible child is painted over it in turn.
+        static void Draw(Control control, Graphics g, int x, int y)
+        {
+            using (var bmp = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                g.DrawImage(bmp, x, y);
+            }
+            for (int i = control.Controls.Count - 1; i >= 0; i--)
+            {
+                var child = control.Controls[i];
+                if (child.Visible && child.Width > 0 && child.Height > 0) Draw(child, g, x + child.Left, y + child.Top);
             }
         }
 
