@@ -344,7 +344,7 @@ namespace Presentacion.Compras
                     {
                         // The centre id is stored along with its code, so the line keeps the id as
                         // well as the code shown.
-                        this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trcd_idccosto"].Value = L[0].id_centro_costo;
+                        this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trcd_idccosto"].Value = Convert.ToInt32(L[0].id_centro_costo);
                         this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["cod_centro_costo"].Value = L[0].c_centro_costo;
                         this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["des_centro_costo"].Value = L[0].t_centro_costo;
                     }
