@@ -78,9 +78,9 @@ INSERT INTO TTIPO_CONCEPTO_PLANILLA (id_tipo_concepto_planilla, c_empresa, c_tip
 (901, '01', '0101', 'REMUNERACION BASICA', 1),
 (902, '01', '0102', 'ASIGNACION FAMILIAR', 1);
 INSERT INTO TTRABAJADORES (id_trabajador, c_empresa, c_trabajador, t_trabajador, t_apepat, t_apemat, t_nombres, id_ctacte_tipo_documento, c_documento,
-    t_direccion, f_nacimiento, f_ingreso, id_estado_trabajador, id_ccosto, c_centro_costo, t_centro_costo, id_tipo_planilla) VALUES
+    t_direccion, f_nacimiento, f_ingreso, id_estado_trabajador, id_ccosto, c_centro_costo, t_centro_costo, id_tipo_planilla, id_unidad_operativa, id_cargo) VALUES
 (901, '01', '000001', 'QUISPE MAMANI JUAN CARLOS', 'QUISPE', 'MAMANI', 'JUAN CARLOS', 1, '41234567', 'AV. LOS OLIVOS 123', '1985-04-12',
-    '2024-03-01', 1, 1, '0101', 'ADMINISTRACION', 901);
+    '2024-03-01', 1, 1, '0101', 'ADMINISTRACION', 901, 901, 901);
 INSERT INTO TTRABAJADORES_CONTRATOS (id_contrato, id_trabajador, c_empresa, c_contrato, f_inicio, f_termino, id_tipo_contrato, id_tipo_planilla,
     monto, flag_sctr, flag_vigente, c_trabajador, c_tipo_contrato, c_tipo_planilla, t_tipo_contrato, t_tipo_planilla) VALUES
 (901, 901, '01', '000001', '2024-03-01', '2027-02-28', 901, 901, 2500.00, 0, 1, '000001', '01', '01', 'PLAZO INDETERMINADO', 'EMPLEADOS');

@@ -1060,7 +1060,7 @@ CREATE TABLE IF NOT EXISTS TPLANILLAS_TAREO_DIAS_HORAS (
 -- concept 0), with the worker's days and hours; factor_dias is the payroll's calendar days.
 CREATE OR REPLACE PROCEDURE USP_RELACION_TRABAJADORES_TAREO_DATOSVARIABLES(IN LP_EMPRESA VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_FLAG_TODOS TINYINT, IN LP_USUARIO VARCHAR(50))
 BEGIN
-    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, w.t_unidad_operativa,
+    SELECT w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento, COALESCE(u.t_unidad_operativa, w.t_unidad_operativa) AS t_unidad_operativa,
            COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, t.id_contrato,
            IFNULL(d.id_tipo_concepto_planilla, 0) AS id_concepto,
            IFNULL(d.monto_calculado_concepto_planilla, 0.00) AS monto_calculado_concepto_planilla,
@@ -1092,9 +1092,12 @@ BEGIN
              GROUP BY c.id_trabajador) t
       JOIN TTRABAJADORES w ON w.id_trabajador = t.id_trabajador
       LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+      LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = w.id_unidad_operativa
       LEFT JOIN TPLANILLAS_TAREO_DET d ON d.id_planilla = LP_ID_PLANILLA AND d.id_trabajador = t.id_trabajador
       LEFT JOIN TPLANILLAS_TAREO_DIAS_HORAS h ON h.id_planilla = LP_ID_PLANILLA AND h.id_trabajador = t.id_trabajador
-     ORDER BY w.t_trabajador, d.id_tipo_concepto_planilla;
+    -- No row, but it leaves every result column nullable: the screen adds blank rows to a copy of the result and fills them.
+    UNION ALL SELECT NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL FROM DUAL WHERE FALSE
+     ORDER BY t_trabajador, id_concepto;
 END //
 
 -- The payroll's timesheet header (kept, or added), its amounts and its days and hours, replaced by
