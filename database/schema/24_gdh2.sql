@@ -480,7 +480,7 @@ BEGIN
            flag_activo, f_creacion, f_modificacion, t_usuario
       FROM TPARAMETRO_UTILIDAD
      WHERE (LP_EMPRESA IS NULL OR c_empresa = LP_EMPRESA)
-       AND (LP_EJERCICIO_FISCAL IS NULL OR ejercicio_fiscal = LP_EJERCICIO_FISCAL)
+       AND (IFNULL(LP_EJERCICIO_FISCAL, 0) = 0 OR ejercicio_fiscal = LP_EJERCICIO_FISCAL)
      ORDER BY ejercicio_fiscal DESC, id_parametro_utilidad;
 END //
 

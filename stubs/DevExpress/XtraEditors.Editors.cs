@@ -431,10 +431,22 @@ namespace DevExpress.XtraEditors
             Box.TextChanged += (s, e) => InnerValueChanged();
             InitEditValue(0m);
         }
-        protected override Control CreateInner() => new NumericUpDown { Minimum = -Limit, Maximum = Limit, TextAlign = HorizontalAlignment.Right };
+        protected override Control CreateInner() => new SpinBox { Minimum = -Limit, Maximum = Limit, TextAlign = HorizontalAlignment.Right };
+        // Writes the value as it is when the editor has no format or mask (2025, 1.5), else with its decimals.
+        class SpinBox : NumericUpDown
+        {
+            internal bool AsIs;
+            protected override void UpdateEditText()
+            {
+                if (!AsIs) { base.UpdateEditText(); return; }
+                if (UserEdit) ParseEditText();
+                ChangingText = true;
+                Text = Value.ToString(CultureInfo.CurrentCulture);
+            }
+        }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-        NumericUpDown Box => (NumericUpDown)Inner;
+        SpinBox Box => (SpinBox)Inner;
         protected override bool ShowsButton(EditorButton button) => button.Visible && !IsBuiltIn(button);
         static decimal? AsDecimal(object value)
         {
@@ -467,7 +479,7 @@ namespace DevExpress.XtraEditors
             if (v == null) { Box.Text = ""; return; }
             var value = Clamp(v.Value);
             if (Box.Value != value) Box.Value = value;
-            string text = value.ToString((Box.ThousandsSeparator ? "N" : "F") + Box.DecimalPlaces, CultureInfo.CurrentCulture);
+            string text = Box.AsIs ? value.ToString(CultureInfo.CurrentCulture) : value.ToString((Box.ThousandsSeparator ? "N" : "F") + Box.DecimalPlaces, CultureInfo.CurrentCulture);
             if (Box.Text != text) Box.Text = text;
         }
         protected override void ApplyProperties()
@@ -478,6 +490,7 @@ namespace DevExpress.XtraEditors
             Box.Minimum = limited ? min : -Limit;
             Box.Maximum = limited ? max : Limit;
             Box.Increment = Properties.Increment;
+            Box.AsIs = Properties.ShowsAsIs;
             Box.DecimalPlaces = Properties.GetDecimalPlaces();
             Box.ThousandsSeparator = Properties.SpinMask.StartsWith("n", StringComparison.OrdinalIgnoreCase)
                 || (!Properties.DisplayFormat.IsEmpty && Properties.DisplayFormat.FormatString.IndexOf('n') >= 0);

@@ -201,6 +201,8 @@ namespace DevExpress.XtraEditors.Repository
         protected override MaskType ImplicitMaskType => MaskType.Numeric;
         // A spin editor's mask is numeric whatever its MaskType says.
         internal string SpinMask => Mask.EditMask.Length > 0 ? Mask.EditMask : MaskSettings.MaskExpression;
+        // With no display format and no mask, a float value shows as it is.
+        internal bool ShowsAsIs => IsFloatValue && DisplayFormat.IsEmpty && string.IsNullOrEmpty(SpinMask);
         // The decimals the value is shown with: from the mask or display format ("n2", "00"...).
         internal int GetDecimalPlaces()
         {
