@@ -646,14 +646,15 @@ namespace PresentacionArchivosGdh.Tareos
             iUT_ExGrid.getAñadeColumnaPadre(AcxDetalles_, "personal", "Personal", 700, true, true, new int[] { Col_Det_id_trabajador, Col_Det_c_trabajador, Col_Det_t_trabajador, Col_Det_nro_documento, Col_Det_t_unidad_negocio, Col_Det_xt_cargo, Col_Det_id_contrato }, "IZQUIERDA", "");
             
             // Columns are numbered from 1 in display order. The third item type, for example, gets
-            // "monto_calculado_concepto_planilla_03" and "valor_importe_concepto_planilla_03".
+            // "monto_ingreso_importe_03" and "valor_importe_ingreso_03",
+            // fields of the rows the grid holds.
             int lIntCol = 0;
 
             foreach (var Lista in lLisTipoConcepto)
             {
                 lIntCol += 1;
-                string nombreColImporte = $"monto_calculado_concepto_planilla_{lIntCol.ToString().PadLeft(2, '0')}";
-                string nombreColValor = $"valor_importe_concepto_planilla_{lIntCol.ToString().PadLeft(2, '0')}";
+                string nombreColImporte = $"monto_ingreso_importe_{lIntCol.ToString().PadLeft(2, '0')}";
+                string nombreColValor = $"valor_importe_ingreso_{lIntCol.ToString().PadLeft(2, '0')}";
 
                 int Col_Det_1 = iUT_ExGrid.getAñadeColumna(AcxDetalles_, nombreColImporte, "Importe", 100, true, true, "TEXT", 100, 0, "IZQUIERDA", "", "", false);
                 int Col_Det_2 = iUT_ExGrid.getAñadeColumna(AcxDetalles_, nombreColValor, "%", 100, true, true, "TEXT", 100, 0, "IZQUIERDA", "", "", false);
