@@ -72,8 +72,8 @@ INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro,
 
 -- One worker of the demo company with a current contract and its pay structure (basic pay and
 -- family allowance), for the worker, contract and pay-structure reports.
-INSERT INTO TTIPO_PLANILLA (id_tipo_planilla, c_empresa, c_tipo_planilla, t_tipo_planilla, flag) VALUES (901, '01', '01', 'EMPLEADOS', 1);
-INSERT INTO TTIPO_CONTRATO (id_tipo_contrato, c_empresa, c_tipo_contrato, t_tipo_contrato, flag) VALUES (901, '01', '01', 'PLAZO INDETERMINADO', 1);
+INSERT INTO TTIPO_PLANILLA (id_tipo_planilla, c_empresa, c_tipo_planilla, t_tipo_planilla, flag) VALUES (901, '01', '001', 'EMPLEADOS', 1);
+INSERT INTO TTIPO_CONTRATO (id_tipo_contrato, c_empresa, c_tipo_contrato, t_tipo_contrato, flag) VALUES (901, '01', '001', 'PLAZO INDETERMINADO', 1);
 INSERT INTO TTIPO_CONCEPTO_PLANILLA (id_tipo_concepto_planilla, c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag) VALUES
 (901, '01', '0101', 'REMUNERACION BASICA', 1),
 (902, '01', '0102', 'ASIGNACION FAMILIAR', 1);
@@ -83,7 +83,7 @@ INSERT INTO TTRABAJADORES (id_trabajador, c_empresa, c_trabajador, t_trabajador,
     '2024-03-01', 1, 1, '0101', 'ADMINISTRACION', 901, 901, 901);
 INSERT INTO TTRABAJADORES_CONTRATOS (id_contrato, id_trabajador, c_empresa, c_contrato, f_inicio, f_termino, id_tipo_contrato, id_tipo_planilla,
     monto, flag_sctr, flag_vigente, c_trabajador, c_tipo_contrato, c_tipo_planilla, t_tipo_contrato, t_tipo_planilla) VALUES
-(901, 901, '01', '000001', '2024-03-01', '2027-02-28', 901, 901, 2500.00, 0, 1, '000001', '01', '01', 'PLAZO INDETERMINADO', 'EMPLEADOS');
+(901, 901, '01', '000001', '2024-03-01', '2027-02-28', 901, 901, 2500.00, 0, 1, '000001', '001', '001', 'PLAZO INDETERMINADO', 'EMPLEADOS');
 INSERT INTO TTRABAJADORES_REMUNERACION (id_remuneracion, id_contrato, id_tipo_concepto_planilla, monto, c_contrato, c_tipo_concepto_planilla,
     t_tipo_concepto_planilla, c_empresa, c_trabajador, fila_correlativo) VALUES
 (901, 901, 901, 2387.00, '000001', '0101', 'REMUNERACION BASICA', '01', '000001', 1),
@@ -124,7 +124,7 @@ INSERT INTO TFICHA_ACTIVO_FIJO (id_ficha_activo_fijo, c_empresa, c_ficha_activo_
 -- The December payroll of employees and its advance of pay (half the month's pay) for the worker
 -- above, for the advance payroll and the advance payslips.
 INSERT INTO TPLANILLAS (id_planilla, c_empresa, cperiodo, mes, id_tipo_planilla, c_planilla, t_planilla, f_inicio, f_termino, c_tipo_planilla, t_tipo_planilla, t_mes) VALUES
-(901, '01', '2026', '12', 901, '202612E', 'PLANILLA EMPLEADOS DICIEMBRE 2026', '2026-12-01', '2026-12-31', '01', 'EMPLEADOS', 'DICIEMBRE');
+(901, '01', '2026', '12', 901, '202612E', 'PLANILLA EMPLEADOS DICIEMBRE 2026', '2026-12-01', '2026-12-31', '001', 'EMPLEADOS', 'DICIEMBRE');
 INSERT INTO TPLANILLAS_ADELANTOS_CAB (id_planilla, c_planilla, f_proceso, t_usuario_proceso, flag_nuevo, dias_calendario, porcentaje_adelanto) VALUES
 (901, '202612E', '2026-12-15', 'ADMIN', 0, 15, 50.00);
 INSERT INTO TPLANILLAS_ADELANTOS_DET (id_adelanto_det, id_planilla, c_empresa, id_trabajador, id_contrato, id_tipo_concepto_planilla,
