@@ -217,7 +217,8 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText;
-            if (DisplayFormat.IsEmpty && (format == null || format.IsEmpty) && editValue is IFormattable f)
+            // A mask used as display format wins over the column's format, as the grid's year column expects.
+            if ((DisplayFormat.IsEmpty && (format == null || format.IsEmpty) || UseMaskAsDisplayFormat && SpinMask.Length > 0) && editValue is IFormattable f)
             {
                 string mask = SpinMask;
                 try { return f.ToString(string.IsNullOrEmpty(mask) ? "F" + GetDecimalPlaces() : mask, CultureInfo.CurrentCulture); }
