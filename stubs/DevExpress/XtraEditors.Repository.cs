@@ -201,6 +201,8 @@ namespace DevExpress.XtraEditors.Repository
         protected override MaskType ImplicitMaskType => MaskType.Numeric;
         // A spin editor's mask is numeric whatever its MaskType says.
         internal string SpinMask => Mask.EditMask.Length > 0 ? Mask.EditMask : MaskSettings.MaskExpression;
+        // With no display format and no mask, a float value shows as it is.
+        internal bool ShowsAsIs => IsFloatValue && DisplayFormat.IsEmpty && string.IsNullOrEmpty(SpinMask);
         // The decimals the value is shown with: from the mask or display format ("n2", "00"...).
         internal int GetDecimalPlaces()
         {
@@ -215,7 +217,8 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText;
-            if (DisplayFormat.IsEmpty && (format == null || format.IsEmpty) && editValue is IFormattable f)
+            // A mask used as display format wins over the column's format, as the grid's year column expects.
+            if ((DisplayFormat.IsEmpty && (format == null || format.IsEmpty) || UseMaskAsDisplayFormat && SpinMask.Length > 0) && editValue is IFormattable f)
             {
                 string mask = SpinMask;
                 try { return f.ToString(string.IsNullOrEmpty(mask) ? "F" + GetDecimalPlaces() : mask, CultureInfo.CurrentCulture); }
