@@ -108,6 +108,8 @@ namespace PresentacionArchivosGdh.Tablas
             //Grids                        
             dgvContratos.Enabled = true;
             dgvContratos.ReadOnly = !btnGrabar.Enabled;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvContratos.Columns) columna.ReadOnly = dgvContratos.ReadOnly;
             dgvContratos.Columns["dgvContratos_t_tipo_horario_trabajador"].ReadOnly = true;
             dgvContratos.Columns["dgvContratos_c_contrato"].ReadOnly = true;
             dgvContratos.Columns["dgvContratos_t_tipo_contrato"].ReadOnly = true;
@@ -131,6 +133,8 @@ namespace PresentacionArchivosGdh.Tablas
             dgvContratos.Columns["dgvContratos_t_flag_vigente"].DefaultCellStyle.ForeColor = lblColumnDisabled.ForeColor;
 
             dgvRemuneracion.ReadOnly = !btnGrabar.Enabled;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRemuneracion.Columns) columna.ReadOnly = dgvRemuneracion.ReadOnly;
             dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].ReadOnly = true;
             dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].DefaultCellStyle.BackColor = lblColumnDisabled.BackColor;
             dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].DefaultCellStyle.ForeColor = lblColumnDisabled.ForeColor;

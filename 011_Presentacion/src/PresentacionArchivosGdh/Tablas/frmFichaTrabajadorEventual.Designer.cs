@@ -162,6 +162,8 @@ public partial class frmFichaTrabajadorEventual : Clases.FormulariosPadres.frmPa
         //Grilla de Contrato
         dgvContratos.Enabled = true;
         dgvContratos.ReadOnly = !btnGrabar.Enabled;
+        // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+        foreach (DataGridViewColumn columna in dgvContratos.Columns) columna.ReadOnly = dgvContratos.ReadOnly;
 
 
 
@@ -192,6 +194,8 @@ public partial class frmFichaTrabajadorEventual : Clases.FormulariosPadres.frmPa
 
         //Grilla de Remuneracion
         dgvRemuneracion.ReadOnly = !btnGrabar.Enabled;
+        // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+        foreach (DataGridViewColumn columna in dgvRemuneracion.Columns) columna.ReadOnly = dgvRemuneracion.ReadOnly;
         dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].ReadOnly = true;
         dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].DefaultCellStyle.BackColor = lblColumnDisabled.BackColor;
         dgvRemuneracion.Columns["dgvRemuneracion_t_tipo_concepto_planilla"].DefaultCellStyle.ForeColor = lblColumnDisabled.ForeColor;
