@@ -14,13 +14,14 @@ DB_PASSWORD="pilotoKEW"
 SOCK="$DATA/mariadbd.sock"
 RUN_AS="$(id -un)"
 
-mkdir -p "$DATA"
+mkdir -p "$DATA" "$DATA.tmp"
 DATA="$(cd "$DATA" && pwd)"
 
 # Server options: table names are compared without case (the program writes them in mixed
 # case) and no strict mode, so an empty string or an out-of-range value is accepted with a
-# warning, as SQL Server's procedures accept them.
-OPTS=(--no-defaults --datadir="$DATA" --socket="$SOCK" --port="$PORT" --bind-address=127.0.0.1
+# warning, as SQL Server's procedures accept them. Temporary files go to a folder of this server
+# alone: a server that starts removes the #sql files it finds in its temporary folder.
+OPTS=(--no-defaults --tmpdir="$DATA.tmp" --datadir="$DATA" --socket="$SOCK" --port="$PORT" --bind-address=127.0.0.1
       --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/mariadbd.err" --user="$RUN_AS"
       --lower-case-table-names=1 --sql-mode=NO_ENGINE_SUBSTITUTION
       --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci
