@@ -1586,8 +1586,12 @@ BEGIN
            IFNULL(c.trr_mpago2, 0) AS trr_mpago2, IFNULL(c.trr_impret2, 0) AS trr_impret2, IFNULL(c.trr_idglosa, 0) AS trr_idglosa,
            IFNULL(c.trp_glosa, '') AS trp_glosa, IFNULL(c.trr_flag, 0) AS trr_flag, IFNULL(c.trr_clase_cambio, '') AS trr_clase_cambio,
            LEFT(c.trp_registro, 2) AS registro_periodo, SUBSTRING(c.trp_registro, 3) AS registro_numero,
-           '' AS tcpasi_periodo, 0 AS tcpasi_id_subdiario, '' AS tcpasi_registro, '' AS tcpasi_c_asiento, '' AS tcpasi_t_asiento
+           IFNULL(pa.tpa_periodo, '') AS tcpasi_periodo, IFNULL(pa.tpa_idsubdiario, 0) AS tcpasi_id_subdiario,
+           IFNULL(pa.tpa_registro, '') AS tcpasi_registro, IFNULL(a.tas_codigo, '') AS tcpasi_c_asiento,
+           IFNULL(a.tas_descripcion, '') AS tcpasi_t_asiento
       FROM TPERCEPCIONES_CAB c
+      LEFT JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = c.idregistro_percep
+      LEFT JOIN TASIENTOS a ON a.tas_id = pa.tpa_idsubdiario
      WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.trp_empresa = LP_EMPRESA)
        AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
        AND (NULLIF(LP_REGISTRO, '') IS NULL OR c.trp_registro = LP_REGISTRO OR SUBSTRING(c.trp_registro, 3) = LP_REGISTRO)
