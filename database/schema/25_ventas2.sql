@@ -880,7 +880,8 @@ BEGIN
 END //
 
 -- The SIRE-format ledgers (Presentacion.Sunat_Sire.frmFormatosSIREV10): one company, year and month,
--- optionally only the kinds of register (LP_TIPOS) and the records (LP_REGISTROS) given as comma lists.
+-- optionally only the kinds of register (LP_TIPOS) and the records (LP_REGISTROS) given as lists with
+-- each value followed by '_' (01_02_), as the SIRE screens build them.
 -- Non-domiciled purchases are those whose voucher is of SUNAT kind 91, 97 or 98.
 -- Purchases from domiciled suppliers.
 CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBROELECTRONICO_SIRE_COMPRAS(
@@ -913,8 +914,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
      WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
        AND IFNULL(d.tdoc_sunat, '') NOT IN ('91', '97', '98')
      ORDER BY c.trc_registro;
 END //
@@ -939,8 +940,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
      WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
        AND IFNULL(d.tdoc_sunat, '') IN ('91', '97', '98')
      ORDER BY c.trc_registro;
 END //
@@ -979,8 +980,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trv_empresa AND dr.tdoc_codigo = c.trv_tdocr
      WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trv_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trv_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trv_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trv_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trv_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
      ORDER BY c.trv_registro;
 END //
 
