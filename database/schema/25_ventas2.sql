@@ -880,7 +880,8 @@ BEGIN
 END //
 
 -- The SIRE-format ledgers (Presentacion.Sunat_Sire.frmFormatosSIREV10): one company, year and month,
--- optionally only the kinds of register (LP_TIPOS) and the records (LP_REGISTROS) given as comma lists.
+-- optionally only the kinds of register (LP_TIPOS) and the records (LP_REGISTROS) given as lists with
+-- each value followed by '_' (01_02_), as the SIRE screens build them.
 -- Non-domiciled purchases are those whose voucher is of SUNAT kind 91, 97 or 98.
 -- Purchases from domiciled suppliers.
 CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBROELECTRONICO_SIRE_COMPRAS(
@@ -913,8 +914,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
      WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
        AND IFNULL(d.tdoc_sunat, '') NOT IN ('91', '97', '98')
      ORDER BY c.trc_registro;
 END //
@@ -939,8 +940,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
      WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trc_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trc_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
        AND IFNULL(d.tdoc_sunat, '') IN ('91', '97', '98')
      ORDER BY c.trc_registro;
 END //
@@ -979,8 +980,8 @@ BEGIN
       LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trv_empresa AND dr.tdoc_codigo = c.trv_tdocr
      WHERE c.trv_empresa = LP_EMPRESA AND c.trv_periodo = LP_PERIODO
        AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trv_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trv_tipo, LP_TIPOS) > 0)
-       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trv_registro, LP_REGISTROS) > 0)
+       AND (NULLIF(LP_TIPOS, '') IS NULL OR FIND_IN_SET(c.trv_tipo, REPLACE(LP_TIPOS, '_', ',')) > 0)
+       AND (NULLIF(LP_REGISTROS, '') IS NULL OR FIND_IN_SET(c.trv_registro, REPLACE(LP_REGISTROS, '_', ',')) > 0)
      ORDER BY c.trv_registro;
 END //
 
@@ -1586,8 +1587,12 @@ BEGIN
            IFNULL(c.trr_mpago2, 0) AS trr_mpago2, IFNULL(c.trr_impret2, 0) AS trr_impret2, IFNULL(c.trr_idglosa, 0) AS trr_idglosa,
            IFNULL(c.trp_glosa, '') AS trp_glosa, IFNULL(c.trr_flag, 0) AS trr_flag, IFNULL(c.trr_clase_cambio, '') AS trr_clase_cambio,
            LEFT(c.trp_registro, 2) AS registro_periodo, SUBSTRING(c.trp_registro, 3) AS registro_numero,
-           '' AS tcpasi_periodo, 0 AS tcpasi_id_subdiario, '' AS tcpasi_registro, '' AS tcpasi_c_asiento, '' AS tcpasi_t_asiento
+           IFNULL(pa.tpa_periodo, '') AS tcpasi_periodo, IFNULL(pa.tpa_idsubdiario, 0) AS tcpasi_id_subdiario,
+           IFNULL(pa.tpa_registro, '') AS tcpasi_registro, IFNULL(a.tas_codigo, '') AS tcpasi_c_asiento,
+           IFNULL(a.tas_descripcion, '') AS tcpasi_t_asiento
       FROM TPERCEPCIONES_CAB c
+      LEFT JOIN TPERCEPCIONES_ASIENTO pa ON pa.idregistro_percep = c.idregistro_percep
+      LEFT JOIN TASIENTOS a ON a.tas_id = pa.tpa_idsubdiario
      WHERE (NULLIF(LP_EMPRESA, '') IS NULL OR c.trp_empresa = LP_EMPRESA)
        AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(c.trp_registro, 2) = RIGHT(LP_PERIODO, 2))
        AND (NULLIF(LP_REGISTRO, '') IS NULL OR c.trp_registro = LP_REGISTRO OR SUBSTRING(c.trp_registro, 3) = LP_REGISTRO)
