@@ -46,7 +46,9 @@ namespace DevExpress.XtraTab
             var wanted = TabPages.Where(p => p.PageVisible).ToList();
             if (wanted.SequenceEqual(base.TabPages.Cast<TabPage>())) return;
             SuspendLayout();
-            foreach (var p in base.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList()) base.TabPages.Remove(p);
+            // A page that is hidden while it holds the focus hands it to the control first (Mono's TabControl
+            // otherwise moves the focus onto itself mid-removal and fails on its stale selected index).
+            foreach (var p in base.TabPages.Cast<TabPage>().Where(p => !wanted.Contains(p)).ToList()) { if (p.ContainsFocus) Focus(); base.TabPages.Remove(p); }
             for (int i = 0; i < wanted.Count; i++)
             {
                 int at = base.TabPages.IndexOf(wanted[i]);
