@@ -436,6 +436,7 @@ namespace DevExpress.XtraEditors
         class SpinBox : NumericUpDown
         {
             internal bool AsIs;
+            internal bool Typing => UserEdit;
             protected override void UpdateEditText()
             {
                 if (!AsIs) { base.UpdateEditText(); return; }
@@ -470,7 +471,8 @@ namespace DevExpress.XtraEditors
         {
             var typed = AsDecimal(Box.Text);
             if (typed == null) return Box.Text.Trim().Length == 0 ? null : (object)Box.Value;
-            if (typed.Value == Math.Round(Box.Value, Box.DecimalPlaces)) typed = Box.Value;
+            // Box.Value parses and rewrites the text being typed (the caret goes back to its start): read it only once the typing is done.
+            if (!Box.Typing && typed.Value == Math.Round(Box.Value, Box.DecimalPlaces)) typed = Box.Value;
             return Properties.IsFloatValue ? typed.Value : Math.Truncate(typed.Value);
         }
         protected override void ShowValue()
