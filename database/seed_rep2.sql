@@ -74,9 +74,9 @@ INSERT INTO TRCOMPRAS_DET (trcd_empresa, trcd_periodo, trcd_tipo, trcd_registro,
 -- family allowance), for the worker, contract and pay-structure reports.
 INSERT INTO TTIPO_PLANILLA (id_tipo_planilla, c_empresa, c_tipo_planilla, t_tipo_planilla, flag) VALUES (901, '01', '001', 'EMPLEADOS', 1);
 INSERT INTO TTIPO_CONTRATO (id_tipo_contrato, c_empresa, c_tipo_contrato, t_tipo_contrato, flag) VALUES (901, '01', '001', 'PLAZO INDETERMINADO', 1);
-INSERT INTO TTIPO_CONCEPTO_PLANILLA (id_tipo_concepto_planilla, c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag) VALUES
-(901, '01', '0101', 'REMUNERACION BASICA', 1),
-(902, '01', '0102', 'ASIGNACION FAMILIAR', 1);
+INSERT INTO TTIPO_CONCEPTO_PLANILLA (id_tipo_concepto_planilla, c_empresa, c_tipo_concepto_planilla, t_tipo_concepto_planilla, flag, id_sunat_tipo_concepto_planilla, c_sunat_tipo_concepto_planilla, id_tipo_calculo_concepto_planilla) VALUES
+(901, '01', '0101', 'REMUNERACION BASICA', 1, 1, '0121', 2),
+(902, '01', '0102', 'ASIGNACION FAMILIAR', 1, 2, '0201', 2);
 INSERT INTO TTRABAJADORES (id_trabajador, c_empresa, c_trabajador, t_trabajador, t_apepat, t_apemat, t_nombres, id_ctacte_tipo_documento, c_documento,
     t_direccion, f_nacimiento, f_ingreso, id_estado_trabajador, id_ccosto, c_centro_costo, t_centro_costo, id_tipo_planilla, id_unidad_operativa, id_cargo) VALUES
 (901, '01', '000001', 'QUISPE MAMANI JUAN CARLOS', 'QUISPE', 'MAMANI', 'JUAN CARLOS', 1, '41234567', 'AV. LOS OLIVOS 123', '1985-04-12',
