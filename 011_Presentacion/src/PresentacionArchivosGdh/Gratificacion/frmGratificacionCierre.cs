@@ -44,6 +44,8 @@ namespace PresentacionArchivosGdh.Gratificacion
             cbPeriodo.Enabled = u_n_opsel == GlobalesVariables._numerocero;
             btnFiltros.Enabled = u_n_opsel == GlobalesVariables._numerocero;
             dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true; //para los inputs
 
             // The grid becomes writable in edit mode, so the descriptive columns are locked one by

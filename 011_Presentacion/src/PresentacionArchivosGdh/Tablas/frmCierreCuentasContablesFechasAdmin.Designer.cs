@@ -426,6 +426,8 @@ namespace PresentacionArchivosGdh.Tablas {
 
             // Habilitar Edición de Ingreso / Modificacion de Datos
             dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+            // The designer's column locks follow the grid's, so editing opens the columns the lines below leave free.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
 
             dgvRegistros.Enabled = true;
            
