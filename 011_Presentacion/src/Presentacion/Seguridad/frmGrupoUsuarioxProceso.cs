@@ -46,6 +46,8 @@ namespace Presentacion.Seguridad
             tsbProbarAcceso.Enabled = u_n_opsel == GlobalesVariables._numerocero;
             txtNomProceso.Enabled = false;
             dgvRegistros.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
+            // The designer's column locks follow the grid's, so editing opens the user code column.
+            foreach (DataGridViewColumn columna in dgvRegistros.Columns) columna.ReadOnly = dgvRegistros.ReadOnly;
             dgvRegistros.Enabled = true;
             // The name column always stays read-only because it is filled only from the user
             // lookup.
