@@ -470,6 +470,7 @@ namespace Presentacion.Ayudas
                 m.trrv_nomasiento = ListaOrdenar.ListaTabla[I].trrv_nomasiento;
                 m.trrv_nombanco = ListaOrdenar.ListaTabla[I].trrv_nombanco;
                 m.trrv_nomcuenta = ListaOrdenar.ListaTabla[I].trrv_nomcuenta;
+                m.id_cta_banco = ListaOrdenar.ListaTabla[I].id_cta_banco;
 
 
 
