@@ -19,7 +19,8 @@ namespace Microsoft.Office.Interop.Excel
 
     /// <summary>
     /// Excel without a window. Showing it (Visible = true) hands each open workbook's file to the
-    /// desktop's default program for spreadsheets; a workbook never saved has no file and is not shown.
+    /// desktop's default program for spreadsheets; a workbook never saved is first written to the
+    /// temporary folder, as Excel would show it unsaved.
     /// </summary>
     public class Application : _Application
     {
@@ -42,8 +43,11 @@ namespace Microsoft.Office.Interop.Excel
             {
                 if (value && !visible)
                     foreach (Workbook workbook in Workbooks.Books)
-                        if (workbook.FullName != null)
-                            Process.Start(new ProcessStartInfo(workbook.FullName) { UseShellExecute = true });
+                    {
+                        if (workbook.FullName == null)
+                            workbook.SaveAs(Path.Combine(Path.GetTempPath(), "Libro-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".xlsx"));
+                        Process.Start(new ProcessStartInfo(workbook.FullName) { UseShellExecute = true });
+                    }
                 visible = value;
             }
         }
