@@ -167,6 +167,8 @@ INSERT INTO TMOVTESORERIA_CAB (mtes_id_registro, mcc_empresa, mcc_periodo, mcc_i
     mcc_importe1_cheq, mcc_importe2_cheq) VALUES
 (901, '01', '2026', 3, '12000001', '99', '01', '2026-12-18', 3.760000, 'PAGO R.H. E001-00000015', 920.00, 244.68, 1, '2026-12-18', 'ADMIN', '12',
     'DISTRIBUIDORA DEL PACIFICO S.A.', '00000101', 2, 920.00, 244.68);
+-- The account's numerator holds the last cheque issued, so the next cheque of the emission screen is 00000102.
+UPDATE TCUENTA_BANCOS SET c_numero_cheque = '00000101' WHERE id_cuenta_bancos = 1;
 
 -- A perception of 2 % charged on the purchase F002-4620, in receipt P001-000321 of 11 December, for the
 -- perceptions consultation report.
