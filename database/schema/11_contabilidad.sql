@@ -3231,7 +3231,7 @@ BEGIN
            IF(c.mcc_moneda = '02', c.mcc_importe2_cheq, c.mcc_importe1_cheq) AS mcc_importe_cheq,
            c.mtes_aprob_tes, c.mtes_aprob_cnt, c.mtes_aprob_ger, c.mtes_user_aprob_tes, c.mtes_user_aprob_cnt,
            c.mtes_user_aprob_ger, c.mtes_fecha_aprob_tes, c.mtes_fecha_aprob_cnt, c.mtes_fecha_aprob_ger,
-           IFNULL((SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', v.mcc_registro) FROM TMOVCONTABLES_CAB v
+           IFNULL((SELECT CONCAT(IFNULL(a.tas_codigo, ''), '-', LEFT(v.mcc_registro, 2), '-', RIGHT(v.mcc_registro, 6)) FROM TMOVCONTABLES_CAB v
                     WHERE v.mtes_id_registro = c.mtes_id_registro LIMIT 1), '') AS mtes_dasiento_contable
       FROM TMOVTESORERIA_CAB c
       LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
