@@ -47,9 +47,10 @@ INSERT IGNORE INTO TSUNAT_BANCOS (id_sunat_banco, tsbc_codigo, tsbc_descripcion,
 (1, '02', 'BANCO DE CREDITO DEL PERU', 'BCP'), (2, '11', 'BBVA PERU', 'BBVA'),
 (3, '03', 'INTERBANK', 'IBK'), (4, '18', 'BANCO DE LA NACION', 'BN');
 
+-- Bank codes of three digits: the program knows the BCP by code 002 (its cheque-voucher print layout).
 INSERT IGNORE INTO TBANCO (id_banco, c_banco, t_banco, t_abreviatura, id_sunat_banco) VALUES
-(1, '01', 'BANCO DE CREDITO DEL PERU', 'BCP', 1), (2, '02', 'BBVA PERU', 'BBVA', 2),
-(3, '03', 'BANCO DE LA NACION', 'BN', 4);
+(1, '002', 'BANCO DE CREDITO DEL PERU', 'BCP', 1), (2, '011', 'BBVA PERU', 'BBVA', 2),
+(3, '018', 'BANCO DE LA NACION', 'BN', 4);
 
 INSERT IGNORE INTO TCUENTA_BANCOS (id_cuenta_bancos, id_banco, c_cuenta_bancos, t_cuenta_bancos, c_tipo_cuenta, c_moneda,
                                   c_num_cuenta, c_tarjeta, c_numero_cheque) VALUES

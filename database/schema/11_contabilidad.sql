@@ -370,7 +370,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE UFC_TBANCO_MAXIMO_CODIGO()
 BEGIN
-    SELECT LPAD(IFNULL(MAX(CAST(b.c_banco AS UNSIGNED)), 0) + 1, 2, '0') AS MAXIMO_NUMERO FROM TBANCO b;
+    SELECT LPAD(IFNULL(MAX(CAST(b.c_banco AS UNSIGNED)), 0) + 1, 3, '0') AS MAXIMO_NUMERO FROM TBANCO b;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_TBANCO_UPDATE(
@@ -1802,6 +1802,50 @@ BEGIN
     DROP TEMPORARY TABLE tmp_destino_vouchers;
 END //
 
+-- A number from 0 to 999 in Spanish words (CIENTO VEINTIUNO), for the amount of a cheque in words.
+CREATE OR REPLACE FUNCTION UFN_LETRAS_CENTENAS(n INT) RETURNS VARCHAR(100) DETERMINISTIC
+BEGIN
+    DECLARE c INT DEFAULT n DIV 100;
+    DECLARE r INT DEFAULT n MOD 100;
+    DECLARE txt VARCHAR(100) DEFAULT '';
+    IF n = 100 THEN RETURN 'CIEN'; END IF;
+    IF c > 0 THEN
+        SET txt = ELT(c, 'CIENTO', 'DOSCIENTOS', 'TRESCIENTOS', 'CUATROCIENTOS', 'QUINIENTOS', 'SEISCIENTOS',
+                      'SETECIENTOS', 'OCHOCIENTOS', 'NOVECIENTOS');
+    END IF;
+    IF r = 0 THEN RETURN txt; END IF;
+    IF txt <> '' THEN SET txt = CONCAT(txt, ' '); END IF;
+    IF r < 30 THEN
+        RETURN CONCAT(txt, ELT(r, 'UNO', 'DOS', 'TRES', 'CUATRO', 'CINCO', 'SEIS', 'SIETE', 'OCHO', 'NUEVE', 'DIEZ',
+            'ONCE', 'DOCE', 'TRECE', 'CATORCE', 'QUINCE', 'DIECISEIS', 'DIECISIETE', 'DIECIOCHO', 'DIECINUEVE', 'VEINTE',
+            'VEINTIUNO', 'VEINTIDOS', 'VEINTITRES', 'VEINTICUATRO', 'VEINTICINCO', 'VEINTISEIS', 'VEINTISIETE',
+            'VEINTIOCHO', 'VEINTINUEVE'));
+    END IF;
+    RETURN CONCAT(txt, ELT(r DIV 10 - 2, 'TREINTA', 'CUARENTA', 'CINCUENTA', 'SESENTA', 'SETENTA', 'OCHENTA', 'NOVENTA'),
+                  IF(r MOD 10 = 0, '', CONCAT(' Y ', ELT(r MOD 10, 'UNO', 'DOS', 'TRES', 'CUATRO', 'CINCO', 'SEIS', 'SIETE', 'OCHO', 'NUEVE'))));
+END //
+
+-- An amount in words with its cents and currency: 1500.50 soles gives MIL QUINIENTOS CON 50/100 SOLES.
+CREATE OR REPLACE FUNCTION UFN_IMPORTE_EN_LETRAS(importe DECIMAL(18, 2), moneda VARCHAR(60)) RETURNS VARCHAR(300) DETERMINISTIC
+BEGIN
+    DECLARE entero BIGINT DEFAULT FLOOR(ABS(importe));
+    DECLARE millones INT DEFAULT entero DIV 1000000;
+    DECLARE miles INT DEFAULT (entero DIV 1000) MOD 1000;
+    DECLARE resto INT DEFAULT entero MOD 1000;
+    DECLARE txt VARCHAR(300) DEFAULT '';
+    IF millones > 0 THEN
+        SET txt = IF(millones = 1, 'UN MILLON', CONCAT(REPLACE(REPLACE(CONCAT(UFN_LETRAS_CENTENAS(millones), '#'), 'UNO#', 'UN'), '#', ''), ' MILLONES'));
+    END IF;
+    IF miles > 0 THEN
+        SET txt = CONCAT(txt, IF(txt = '', '', ' '),
+                         IF(miles = 1, 'MIL', CONCAT(REPLACE(REPLACE(CONCAT(UFN_LETRAS_CENTENAS(miles), '#'), 'UNO#', 'UN'), '#', ''), ' MIL')));
+    END IF;
+    IF resto > 0 OR entero = 0 THEN
+        SET txt = CONCAT(txt, IF(txt = '', '', ' '), IF(entero = 0, 'CERO', UFN_LETRAS_CENTENAS(resto)));
+    END IF;
+    RETURN CONCAT(txt, ' CON ', LPAD(ROUND((ABS(importe) - entero) * 100), 2, '0'), '/100 ', IFNULL(moneda, ''));
+END //
+
 -- The voucher as printed: one row a line with the header's data repeated.
 CREATE OR REPLACE PROCEDURE USP_VOUCHERCONTABLE(
     IN lpempresa CHAR(2), IN lpperiodo CHAR(4), IN lpidsubdiario VARCHAR(10), IN lpregistromes VARCHAR(2),
@@ -1831,7 +1875,9 @@ BEGIN
            IF(d.mcd_codh = 'D', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS debe_cambio,
            IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS haber_cambio,
            IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2) * IF(d.mcd_codh = 'D', 1, -1) AS monto_otra_moneda,
-           0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a
+           0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a,
+           UFN_IMPORTE_EN_LETRAS(IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0), m.mnd_des) AS importe_en_letra,
+           '' AS f_emision_cheque
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
                               AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
