@@ -1862,7 +1862,9 @@ BEGIN
            IFNULL(m.mnd_abrev, '') AS moneda, IFNULL(m.c_moneda_sunat, '') AS codigo_documento_iso,
            RIGHT(c.mcc_registro, 6) AS numpago, IFNULL(pb.plc_descripcion, '') AS nom_cta_bco,
            CASE c.mcc_tmov WHEN 'I' THEN 'INGRESO' WHEN 'E' THEN 'EGRESO' ELSE '' END AS tipo_movimiento_bco,
-           IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0) AS monto_operacion_banco,
+           IFNULL((SELECT SUM(IF(c.mcc_moneda = '02', b.mcd_importe2, b.mcd_importe1)) FROM TMOVCONTABLES_DET b WHERE b.mcd_empresa = c.mcc_empresa
+                   AND b.mcd_periodo = c.mcc_periodo AND b.mcd_idsubdiario = c.mcc_idsubdiario AND b.mcd_registro = c.mcc_registro
+                   AND c.mcc_ctabaco <> '' AND b.mcd_cuenta = c.mcc_ctabaco), 0) AS monto_operacion_banco,
            c.mcc_usuario AS usuario_log, IF(c.mcc_difcam = 1, 'AJUSTE POR DIFERENCIA DE CAMBIO', '') AS VM_GLOSA_DIF_CAMBIO,
            d.mcd_nroitem AS item, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS detalle_cuenta,
            IFNULL(cc.c_centro_costo, '') AS c_centro_costo, IFNULL(ct.c_ctacte, '') AS cod_detalle,
@@ -1876,7 +1878,9 @@ BEGIN
            IF(d.mcd_codh = 'H', IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2), 0) AS haber_cambio,
            IF(c.mcc_moneda = '02', d.mcd_importe1, d.mcd_importe2) * IF(d.mcd_codh = 'D', 1, -1) AS monto_otra_moneda,
            0 AS sum_cambio_diez, d.mcd_flagdestino AS flagd_3a,
-           UFN_IMPORTE_EN_LETRAS(IF(c.mcc_ctabaco <> '', IF(c.mcc_moneda = '02', c.mcc_totdebe2, c.mcc_totdebe1), 0), m.mnd_des) AS importe_en_letra,
+           UFN_IMPORTE_EN_LETRAS(IFNULL((SELECT SUM(IF(c.mcc_moneda = '02', b.mcd_importe2, b.mcd_importe1)) FROM TMOVCONTABLES_DET b WHERE b.mcd_empresa = c.mcc_empresa
+                   AND b.mcd_periodo = c.mcc_periodo AND b.mcd_idsubdiario = c.mcc_idsubdiario AND b.mcd_registro = c.mcc_registro
+                   AND c.mcc_ctabaco <> '' AND b.mcd_cuenta = c.mcc_ctabaco), 0), m.mnd_des) AS importe_en_letra,
            '' AS f_emision_cheque
       FROM TMOVCONTABLES_CAB c
       JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
