@@ -16,6 +16,8 @@ namespace DevExpress.Data.Mask.Internal
         public string MaskExpression { get => values.TryGetValue("mask", out var v) ? v as string ?? "" : ""; set => Set("mask", value); }
         internal Type MaskManagerType => values.TryGetValue("MaskManagerType", out var v) ? v as Type : null;
         internal bool IsEmpty => MaskExpression.Length == 0;
+        // Whether the edited value is also shown through the mask when the editor is not focused.
+        public bool UseMaskAsDisplayFormat { get => values.TryGetValue("UseMaskAsDisplayFormat", out var v) && v is bool b && b; set => Set("UseMaskAsDisplayFormat", value); }
     }
     public partial class MaskSettings<TMaskType> : MaskSettings where TMaskType : struct { }
 }

@@ -22,6 +22,11 @@ namespace DevExpress.Utils.Behaviors
             behaviors[control] = items ?? new Behavior[0];
             foreach (var b in behaviors[control]) b.Attach(control);
         }
+        // Behaviors of a grid view go onto the grid control that shows it.
+        public void SetBehaviors(DevExpress.XtraGrid.Views.Base.BaseView view, Behavior[] items)
+        {
+            if (view?.GridControl != null) SetBehaviors(view.GridControl, items);
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }

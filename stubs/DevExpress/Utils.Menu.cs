@@ -1,6 +1,9 @@
 // Stand-in for DevExpress (not served by any registry): only what the program calls.
 namespace DevExpress.Utils.Menu
 {
+    // What a control is given as its MenuManager (the ribbon).
+    public partial interface IDXMenuManager { }
+
     public partial class DXMenuItemImageOptions : ImageOptions { }
 
     // A menu command: caption, image and the Click handler it runs.

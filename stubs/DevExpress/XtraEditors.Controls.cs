@@ -121,6 +121,11 @@ namespace DevExpress.XtraEditors.Controls
     public partial class LookUpColumnInfoCollection : ChangeNotifyingCollection<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] columns) => base.AddRange(columns);
+        // The column shown for a field, or null when none is.
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get { foreach (var column in this) if (column.FieldName == fieldName) return column; return null; }
+        }
     }
 
     public partial class RadioGroupItem

@@ -127,6 +127,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected TextBox TextBox => Inner as TextBox;
+        // Selects length characters of the text from start.
+        public void Select(int start, int length) { if (Inner is TextBox box) box.Select(start, length); }
         protected override object ReadValue() => Properties.ParseText(Inner.Text);
         protected override void ShowValue()
         {

@@ -5,16 +5,18 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using DevExpress.Data;
+using DevExpress.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
-    public partial class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : UserControl, ISupportInitialize, IPrintable
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -382,6 +384,40 @@ namespace DevExpress.XtraGrid
                 string text = string.Join(" ", c.Summary.Select(s => s.GetDisplayText(v, c.FieldName)).Where(t => t.Length > 0));
                 TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.X + Grid.Left, 2, r.Width, Footer.Height - 4), SystemColors.ControlText,
                     (Align(c.AppearanceCell, c.ColumnType) == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        // A grid prints its rows, not its picture (Mono draws a control's picture without its child
+        // controls, so the hosted rows would not show): the main view's column captions are the
+        // detail header, repeated on each page, and each row of the view prints as one line of its
+        // cells' display texts, the columns at their widths, narrowed together with the text when
+        // they are wider than the page.
+        const float PrintRowHeight = 20F;
+
+        void IPrintable.CreateArea(string areaName, BrickGraphics graph)
+        {
+            if (!(MainView is ColumnView view)) return;
+            var columns = view.VisibleColumns;
+            float total = columns.Sum(c => c.Width * 100F / 96F);
+            float k = total > graph.ClientPageSize.Width ? graph.ClientPageSize.Width / total : 1F;
+            graph.Font = new DXFont(graph.Font.Name, graph.Font.Size * k);
+            if (areaName == "DetailHeader")
+                PrintLine(graph, columns, columns.Select(c => c.GetCaption()), k, 0, Color.LightGray);
+            else if (areaName == "Detail")
+                for (int h = 0; h < view.RowCount; h++)
+                    PrintLine(graph, columns, columns.Select(c => view.GetRowCellDisplayText(h, c)), k, h * PrintRowHeight * k, Color.Transparent);
+        }
+
+        static void PrintLine(BrickGraphics graph, List<GridColumn> columns, IEnumerable<string> texts, float k, float y, Color backColor)
+        {
+            float x = 0;
+            int i = 0;
+            graph.BackColor = backColor;
+            foreach (var text in texts)
+            {
+                float width = columns[i++].Width * 100F / 96F * k;
+                graph.DrawString(text, Color.Black, new RectangleF(x, y, width, PrintRowHeight * k), BorderSide.All);
+                x += width;
             }
         }
     }

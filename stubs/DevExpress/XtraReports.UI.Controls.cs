@@ -244,12 +244,15 @@ namespace DevExpress.XtraReports.UI
         public ImageSizeMode Sizing { get; set; }
     }
 
-    public partial class XRRichText : XRLabel
+    // The designers wrap the setting up of charts and rich texts in BeginInit/EndInit.
+    public partial class XRRichText : XRLabel, ISupportInitialize
     {
         // The RTF text as the designer stores it.
         public string SerializableRtfString { get; set; } = "";
         public string Rtf { get => SerializableRtfString; set => SerializableRtfString = value; }
         public string Html { get; set; } = "";
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public partial class XRSubreport : XRControl
@@ -266,7 +269,7 @@ namespace DevExpress.XtraReports.UI
         public float Module { get; set; } = 2F;
     }
 
-    public partial class XRChart : XRControl
+    public partial class XRChart : XRControl, ISupportInitialize
     {
         public List<DevExpress.XtraCharts.Series> Series { get; } = new List<DevExpress.XtraCharts.Series>();
         public List<DevExpress.XtraCharts.ChartTitle> Titles { get; } = new List<DevExpress.XtraCharts.ChartTitle>();
@@ -276,6 +279,8 @@ namespace DevExpress.XtraReports.UI
             get => Series.ToArray();
             set { Series.Clear(); if (value != null) Series.AddRange(value); }
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public partial class XRTable : XRControl, ISupportInitialize

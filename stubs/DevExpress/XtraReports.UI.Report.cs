@@ -74,6 +74,10 @@ namespace DevExpress.XtraReports.UI
         public bool Landscape { get; set; }
         public ReportUnit ReportUnit { get; set; }
         public bool ShowPrintMarginsWarning { get; set; } = true;
+        // The designer's grid step; it does not change the printed report.
+        public float SnapGridSize { get; set; }
+        // A continuous roll (tickets): a single page as long as its content.
+        public bool RollPaper { get; set; }
 
         public PrintingSystem PrintingSystem
         {

@@ -25,6 +25,8 @@ namespace DevExpress.XtraTreeList.Nodes
         public object Tag { get; set; }
         public bool Expanded { get => expanded; set { expanded = value; TreeList?.NodesChanged(); } }
         public void Expand() => Expanded = true;
+        // Expands the node, and all its descendants when recursive.
+        public void Expand(bool recursive) { if (recursive) ExpandAll(); else Expand(); }
         public void Collapse() => Expanded = false;
         public void ExpandAll() { Expanded = true; foreach (TreeListNode n in Nodes) n.ExpandAll(); }
         public bool Focused => TreeList != null && TreeList.FocusedNode == this;
@@ -90,6 +92,8 @@ namespace DevExpress.XtraTreeList.Nodes
             Add(n);
             return n;
         }
+        // A new node with one value per column, in column order.
+        public TreeListNode Add(params object[] nodeData) => Add((object)nodeData);
         internal void Add(TreeListNode n)
         {
             n.ParentNode = owner;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (not served by any registry): the drawing cache that TreeList's CustomDrawNodeImages
-// hands out (added by dx-grid; drop each member that the Utils stand-in also declares).
+// hands out.
 namespace DevExpress.Utils.Drawing
 {
     public partial class GraphicsCache
