@@ -186,3 +186,52 @@ INSERT IGNORE INTO modalidad_traslado_sunat (id_tipo_traslado, codigo, nombre) V
 INSERT IGNORE INTO sunat.motivo_traslado_sunat (id_motivo_traslado, codigo, nombre) VALUES
 (1, '01', 'VENTA'), (2, '02', 'COMPRA'), (3, '04', 'TRASLADO ENTRE ESTABLECIMIENTOS DE LA MISMA EMPRESA'),
 (4, '08', 'IMPORTACION'), (5, '09', 'EXPORTACION'), (6, '13', 'OTROS');
+
+-- Registro de Picking List numbers its documents under the document kind whose description holds
+-- "PICKING" and that kind's first series; a picking list moves goods between two warehouses.
+INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
+                                tdoc_escontable, tdoc_activo, tdoc_sunat, tdoc_uso_rcompra, tdoc_mensaje_sunat) VALUES
+('01', 'PK', 'PK', 'PICKING LIST', 0, 0, 0, 1, '', 0, '');
+INSERT IGNORE INTO TDOCUMENTOS_SERIES (tdocs_empresa, tdocs_codigo, tdocs_serie, tdocs_numerador, tdocs_serie_predeterminada) VALUES
+('01', 'PK', 'P001', '00000000', 1);
+INSERT IGNORE INTO TALMACEN (id_almacen, cia, c_almacen, t_almacen, t_direccion) VALUES
+(2, '01', '02', 'ALMACEN SECUNDARIO', 'JR. LOS ANDES 200, LIMA');
+-- Honorarios Profesionales takes for each line an account tied to a purchase rubro: the fees
+-- account gets its rubro.
+INSERT IGNORE INTO TRUBRO_COMPRAS (trbc_empresa, trbc_rubro, trbc_descripcion, trbc_leearticulo, trbc_activo, trbc_cuenta) VALUES
+('01', '04', 'HONORARIOS PROFESIONALES', 0, 1, '632101');
+
+-- The sales import (FrmCargaRegistroVentas_Detalles) takes article and lot codes that are whole
+-- numbers and accepts a line only when the article's lot exists; no screen of the program makes
+-- lots (the lot procedures are only listed): one article with a numeric code and one lot of it.
+INSERT INTO TARTICULO (id_articulo, empresa, c_articulo, t_articulo, id_tipo_articulo, c_tarcodigo, id_unidad_medida, c_rubro_ingreso, rubro_ventas, f_estado)
+SELECT 960, '01', '1001', 'PRODUCTO CON LOTE', 1, 'M', 1, '01', '01', 1 FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM TARTICULO WHERE c_articulo = '1001');
+INSERT INTO TARTICULO_LOTES (lot_empresa, lot_idarticulo, lot_c_lote, lot_secuencia, lot_descripcion, lot_estado)
+SELECT '01', 960, '2001', 1, 'LOTE 2001', 1 FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM TARTICULO_LOTES l WHERE l.lot_empresa = '01' AND l.lot_idarticulo = 960 AND l.lot_c_lote = '2001');
+
+-- Rows that the warehouse, point of sale and purchase screens look up at open.
+-- The kinds of warehouse record under the three-character codes the screens default to ("001").
+INSERT IGNORE INTO ttipo_ralmacen (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '001', 'NI', 'NOTA DE INGRESO', 1), ('01', '002', 'NS', 'NOTA DE SALIDA', 1);
+-- The kind of warehouse transfer the kit and combo guides default to ("001").
+INSERT IGNORE INTO ttipo_transferencia_almacen (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '001', 'TR', 'TRANSFERENCIA ENTRE ALMACENES', 1);
+-- The warehouse reasons under the three-character codes that the kardex against purchase orders
+-- ("002", purchase) and the kit and combo guides ("013", transfer) default to.
+INSERT INTO tmotivos_almacen (mal_codigo, mal_nombre, mal_tipo_movimiento, mal_c_sunat)
+SELECT v.codigo, v.nombre, v.movimiento, v.sunat
+  FROM (SELECT '002' AS codigo, 'COMPRA' AS nombre, 'E' AS movimiento, '02' AS sunat
+        UNION ALL SELECT '013', 'TRANSFERENCIA ENTRE ALMACENES', NULL, '11') v
+ WHERE NOT EXISTS (SELECT 1 FROM tmotivos_almacen m WHERE m.mal_codigo = v.codigo);
+-- The kind of dispatch guide under the three-character code the guide screen defaults to ("001").
+INSERT IGNORE INTO ttipo_rguia (tven_empresa, tven_codigo, tven_sigla, tven_descripcion, tven_activo) VALUES
+('01', '001', 'GR', 'GUIA DE REMISION REMITENTE', 1);
+
+-- The importation register offers as its voucher only the document types 001 and 091
+-- (frmRegistroImportaciones.ixStrTipoDoc): an invoice from abroad and the non-resident's voucher.
+INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
+                                tdoc_escontable, tdoc_activo, tdoc_sunat, tdoc_uso_rcompra) VALUES
+('01', '001', 'FEX', 'FACTURA DEL EXTERIOR', 1, 0, 1, 1, '01', 0),
+('01', '091', 'CND', 'COMPROBANTE DE NO DOMICILIADO', 1, 0, 1, 1, '91', 0);

@@ -234,3 +234,25 @@ INSERT IGNORE INTO TGRUPO_CUENTAS_BANCOS_EEFF (id_grupo_ctas_bco, c_empresa, c_c
 INSERT IGNORE INTO TCAJAS (tcj_id_caja, tcj_empresa, tcj_codigo_caja, tcj_descripcion, tcj_numero_caja, tcj_moneda, tcj_activo,
                            tcj_id_asiento, tcj_cuenta, tcj_id_asiento_compra, tcj_id_ctacte) VALUES
 (1, '01', '001', 'CAJA CHICA OFICINA', 0, '01', 1, 9, '101101', 1, 0);
+
+-- Rows the treasury screens need on first use (frmCancelacionesCobranzas, frmCanjeLetras and
+-- frmRegistroPagosCobranzas): the operation kinds they select by code ("1" collections, "3" letter
+-- exchanges, and "2" payments), which they compare with GlobalesVariables._TipoMovimientoContableIngreso/
+-- _TipoMovimientoContableEgreso ("1", "2") and by which they list the movement kinds of
+-- TTIPO_MOVIMIENTO_CONTABLE (tmc_tipo 1/2).
+
+INSERT IGNORE INTO TTIPO_OPERACION_CONTABLE (tip_codigo, tip_descripcion) VALUES
+('1', 'INGRESOS'),
+('2', 'EGRESOS'),
+('3', 'CANJE DE LETRAS');
+
+-- A first bill-of-exchange swap (Presentacion.Contabilidad.frmCanjeLetras): its concept help lists
+-- only concepts of kind L (LETRAS); this one books the bills to the letters-receivable account of the
+-- general chart.
+INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_tipo, plc_moneda, plc_imputable, plc_ctacte,
+                                 plc_analisis, plc_ccosto, plc_manejabancos, plc_banco, plc_cuentabanco, plc_eeff_egp,
+                                 tdg_cuenta_car, tdg_cuenta_abo) VALUES
+('01', '123', 'LETRAS POR COBRAR', '01', '01', 0, 0, 0, 0, 0, 0, '', '', '', ''),
+('01', '123101', 'LETRAS POR COBRAR MN', '01', '01', 1, 1, 0, 0, 0, 0, '', '', '', '');
+INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
+('01', '30', 'LETRAS POR COBRAR EN SOLES', 'L', 1, '01', '123101');

@@ -634,6 +634,20 @@ INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent,
 (1, '00165', 'Aprobación Cheques Emitidos - Contabilidad', '00002', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 75, 1, 1, '002(C)', '2(N)'),
 (1, '00166', 'Aprobación Cheques Emitidos - Gerencia', '00002', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 76, 1, 1, '003(C)', '3(N)');
 
+-- The menu option of the bank reconciliation screen, beside its two dialogs (00018/00019 above).
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
+(1, '00190', 'Conciliacion Bancos', '00002', 'FrmConciliacionBancos', 'Presentacion.Contabilidad', '', 16, 1);
+
+-- Menu options of the accounting screens that open only with constructor arguments: the
+-- approval of treasury movements (cheques issued), once per approval step, as the accounting
+-- menu window opens it (process code of the step, kind of information 1..3). The parameters
+-- travel as "|001(C)|1(N)" (text, number) to the screen's constructor.
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo, flag_parametro, t_parametro_01, t_parametro_02) VALUES
+(4, '00901', 'Aprobaciones', '00001', '', '', '', 8, 1, 0, '', ''),
+(4, '00902', 'Aprobación Cheques Emitidos', '00901', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 1, 1, 1, '001(C)', '1(N)'),
+(4, '00903', 'Aprobación Contabilidad Cheques Emitidos', '00901', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 2, 1, 1, '002(C)', '2(N)'),
+(4, '00904', 'Aprobación Gerencia Cheques Emitidos', '00901', 'frmAprobacionMovimientosTesoreria_Tes', 'Presentacion.Contabilidad', '', 3, 1, 1, '003(C)', '3(N)');
+
 INSERT INTO TOPCIONES_MENUS_GRUPOS (id_grupo, id_menu, c_opcion, n_opcion, t_opcion, orden, activo) VALUES
 (1, 1, 'G01', 'GRP_SISTEMA_01', 'Sistema', 1, 1),
 (2, 1, 'G02', 'GRP_OPCIONES_01', 'Opciones', 2, 1),

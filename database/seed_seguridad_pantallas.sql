@@ -23,3 +23,9 @@ INSERT INTO TOPCIONES_DOMINIO (gusr_empresa, gusr_dominio, id_tabla_menu, c_opci
 SELECT '01', '01', o.id_tabla_menu, o.c_opcion, 1
   FROM TOPCIONES_MENUS o
  WHERE o.id_tabla_menu = 11 AND o.c_opcion BETWEEN '00040' AND '00044';
+
+-- Salesmen of company 01, so the user-salesman relation screen (frmRelacionUsuarioVendedor) has
+-- salesmen to link the users to.
+INSERT INTO TVENDEDOR (ccia, c_vendedor, t_vendedor, f_activo, t_nombre_vendedor, t_vendedor_abrev)
+VALUES ('01', 'V01', 'VENDEDOR LIMA', 1, 'VENDEDOR LIMA', 'VLIMA'),
+       ('01', 'V02', 'VENDEDOR PROVINCIAS', 1, 'VENDEDOR PROVINCIAS', 'VPROV');

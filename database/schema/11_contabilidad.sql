@@ -748,6 +748,21 @@ BEGIN
     DELETE d FROM TDOCUMENTOS d WHERE d.tdoc_empresa = tdoc_empresa AND d.tdoc_codigo = tdoc_codigo;
 END //
 
+-- Cost centres linked to the accounts of one ledger group (the voucher screen's cost-centre help
+-- sends the account's first two digits), with the columns the help reads.
+CREATE OR REPLACE PROCEDURE USP_AYUDA_TRELACIONES_CUENTAS_CCOSTO(
+    IN LP_EMPRESA CHAR(2), IN LP_CTA VARCHAR(10), IN LP_ID_COSTO VARCHAR(10), IN LP_C_CCOSTO VARCHAR(10))
+BEGIN
+    SELECT DISTINCT c.id_centro_costo, c.c_centro_costo, c.t_centro_costo, c.t_centro_costo_abr
+      FROM TRELACIONES_CUENTAS_CCOSTO r
+      JOIN TCENTRO_COSTO c ON c.id_centro_costo = r.id_centro_costo
+     WHERE r.plc_empresa = LP_EMPRESA
+       AND (LP_CTA IS NULL OR r.plc_cuenta LIKE CONCAT(LP_CTA, '%'))
+       AND (LP_ID_COSTO IS NULL OR c.id_centro_costo = LP_ID_COSTO)
+       AND (LP_C_CCOSTO IS NULL OR c.c_centro_costo = LP_C_CCOSTO)
+     ORDER BY c.c_centro_costo;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -1905,6 +1920,72 @@ END //
 
 DELIMITER ;
 
+-- Production orders that a voucher line may name (mcd_id_ordenp / mcd_c_ordenp).
+CREATE TABLE IF NOT EXISTS TORDENPRODUCCION (
+    id_ordenp     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    c_ordenp      VARCHAR(30) NOT NULL,
+    t_ordenp      VARCHAR(200) NOT NULL DEFAULT '',
+    d_fec_ini     DATETIME NULL,
+    d_fec_fin     DATETIME NULL,
+    t_observacion VARCHAR(250) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_tordenproduccion (c_ordenp)
+);
+
+DELIMITER //
+
+-- Production orders by id, code, code or name containing the text, and start date range.
+CREATE OR REPLACE PROCEDURE USP_TORDENPRODUCCION_CONSULTA(
+    IN LP_ID_ORDEN VARCHAR(20), IN LP_C_ORDEN VARCHAR(30), IN LP_C_ORDEN_LIKE VARCHAR(30),
+    IN LP_T_ORDEN_LIKE VARCHAR(200), IN LP_FECHA_INI VARCHAR(30), IN LP_FECHA_FIN VARCHAR(30))
+BEGIN
+    SELECT o.id_ordenp, o.c_ordenp, o.t_ordenp, o.d_fec_ini, o.d_fec_fin, o.t_observacion
+      FROM TORDENPRODUCCION o
+     WHERE (LP_ID_ORDEN IS NULL OR o.id_ordenp = LP_ID_ORDEN)
+       AND (LP_C_ORDEN IS NULL OR o.c_ordenp = LP_C_ORDEN)
+       AND (LP_C_ORDEN_LIKE IS NULL OR o.c_ordenp LIKE CONCAT('%', LP_C_ORDEN_LIKE, '%'))
+       AND (LP_T_ORDEN_LIKE IS NULL OR o.t_ordenp LIKE CONCAT('%', LP_T_ORDEN_LIKE, '%'))
+       AND (LP_FECHA_INI IS NULL OR o.d_fec_ini >= LP_FECHA_INI)
+       AND (LP_FECHA_FIN IS NULL OR o.d_fec_ini <= LP_FECHA_FIN)
+     ORDER BY o.c_ordenp;
+END //
+
+-- The vouchers' pick list (frmAyudaMovimientosContables): one row a voucher of the period, filtered
+-- by sub-journal, registration dates (yyyymmdd) and operation kind; estado 1 active, 0 voided.
+CREATE OR REPLACE PROCEDURE USP_AYUDAMOVIMIENTOSCONTABLES(
+    IN empresa CHAR(2), IN periodo CHAR(4), IN idsubdiario VARCHAR(10), IN registro_mes VARCHAR(2),
+    IN registro_numero VARCHAR(6), IN fecharegistroini VARCHAR(8), IN fecharegistrofin VARCHAR(8),
+    IN tipo_operacion VARCHAR(2))
+BEGIN
+    SELECT IFNULL(a.tas_descripcion, '') AS dcomprobante,
+           IF(c.mcc_extorno = 1, 'EXTORNO', '') AS mcc_dextorno,
+           IFNULL(m.mnd_abrev, c.mcc_moneda) AS dmoneda,
+           IFNULL(op.tip_descripcion, '') AS desc_tipooperacion,
+           c.mcc_fecha AS fecha,
+           IFNULL(tc.tcc_descripcion, '') AS desc_tcomprobante,
+           c.mcc_totdebe1 AS debe_sol, c.mcc_totdebe2 AS debe_dol,
+           c.mcc_glosa AS glosa_1,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', LEFT(c.mcc_registro, 2), '-', RIGHT(c.mcc_registro, 6)) AS dvoucher,
+           LEFT(c.mcc_registro, 2) AS mes, IFNULL(a.tas_codigo, '') AS comprobante,
+           RIGHT(c.mcc_registro, 6) AS numero,
+           c.mcc_empresa, c.mcc_periodo, c.mcc_idsubdiario, c.mcc_registro,
+           CAST(c.mcc_flag AS CHAR) AS estado
+      FROM TMOVCONTABLES_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+      LEFT JOIN TTIPO_OPERACION_CONTABLE op ON op.tip_codigo = c.mcc_toperacion
+      LEFT JOIN TTIPO_COMPROBANTE_CONTABLE tc ON tc.tcc_codigo = c.mcc_tcomprobante
+     WHERE c.mcc_empresa = empresa AND c.mcc_periodo = periodo
+       AND (idsubdiario IS NULL OR c.mcc_idsubdiario = idsubdiario)
+       AND (registro_mes IS NULL OR LEFT(c.mcc_registro, 2) = registro_mes)
+       AND (registro_numero IS NULL OR RIGHT(c.mcc_registro, 6) = registro_numero)
+       AND (fecharegistroini IS NULL OR c.mcc_fecha >= STR_TO_DATE(fecharegistroini, '%Y%m%d'))
+       AND (fecharegistrofin IS NULL OR c.mcc_fecha < STR_TO_DATE(fecharegistrofin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (tipo_operacion IS NULL OR c.mcc_toperacion = tipo_operacion)
+     ORDER BY c.mcc_idsubdiario, c.mcc_registro;
+END //
+
+DELIMITER ;
+
 -- ---------------------------------------------------------------------------------------------
 -- Closings: closed days (by module), the last closed accounting month, closed accounts
 -- ---------------------------------------------------------------------------------------------
@@ -1944,6 +2025,32 @@ CREATE TABLE IF NOT EXISTS TCIERRE_CUENTAS_CONTABLES (
     cie_user         VARCHAR(20) NOT NULL DEFAULT '',
     PRIMARY KEY (cie_empresa, cie_cuenta, cie_fecha)
 );
+
+DELIMITER //
+
+-- The purchases registered on one day (pFecha dd/MM/yyyy) with article lines whose document
+-- stands in no warehouse receipt of the same supplier (as its document or its reference): the
+-- administrative close of that day is refused while one is left.
+CREATE OR REPLACE PROCEDURE SPU_REGCOMPRAS_VS_TMIND(IN pEmpresa VARCHAR(2), IN pFecha VARCHAR(10))
+BEGIN
+    SELECT c.trc_periodo AS periodo, c.trc_registro AS registro, DATE_FORMAT(c.trc_fecha, '%d/%m/%Y') AS fecha,
+           c.trc_tdoc AS tipo_documento, c.trc_sdoc AS serie, c.trc_ndoc AS numero,
+           IFNULL(e.c_ctacte, '') AS ruc, IFNULL(e.t_ctacte, '') AS proveedor, c.trc_total1 AS total
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TCTACTE e ON e.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = pEmpresa
+       AND DATE(c.trc_fecha) = STR_TO_DATE(pFecha, '%d/%m/%Y')
+       AND EXISTS (SELECT 1 FROM TRCOMPRAS_DET d
+                    WHERE d.trcd_empresa = c.trc_empresa AND d.trcd_periodo = c.trc_periodo AND d.trcd_tipo = c.trc_tipo
+                      AND d.trcd_registro = c.trc_registro AND IFNULL(d.trcd_idarticulo, 0) <> 0)
+       AND NOT EXISTS (SELECT 1 FROM TRALMACEN_CAB a
+                        WHERE a.inc_empresa = c.trc_empresa AND a.inc_identidad = c.trc_entidad
+                          AND ((a.inc_tdoc = c.trc_tdoc AND a.inc_sdoc = c.trc_sdoc AND a.inc_ndoc = c.trc_ndoc)
+                            OR (a.inc_tdoc_ref = c.trc_tdoc AND a.inc_sdoc_ref = c.trc_sdoc AND a.inc_ndoc_ref = c.trc_ndoc)))
+     ORDER BY c.trc_registro;
+END //
+
+DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
 -- Treasury settings: bank accounts, the treasury sub-journals' bank and account, the kinds of
@@ -3142,6 +3249,47 @@ BEGIN
      ORDER BY d.mcd_cuenta, IF(LP_ORDEN = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro, d.mcd_nroitem;
 END //
 
+-- The lines of the insurance-accrual vouchers (sub-journal LP_ID_ASIENTO_DEVENGO, TASIENTOS.tas_id) of
+-- the period, one group an account, with the account range, one holder (LP_ID_DETALLE, id_ctacte) and
+-- the voucher dates (yyyymmdd) as filters.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_SEGUROS_DEVENGO(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_ASIENTO_DEVENGO VARCHAR(10), IN LP_CTA_INI VARCHAR(10),
+    IN LP_CTA_FIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_docu, 'REPORTE DE SEGUROS DEVENGADOS' AS titulo_01,
+           CONCAT('SUBDIARIO ', IFNULL(a.tas_codigo, ''), ' ', IFNULL(a.tas_descripcion, ''),
+                  IF(LP_FECHA_INI IS NULL, CONCAT(' - PERIODO ', LP_PERIODO),
+                     CONCAT(' DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                            DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')))) AS titulo_02,
+           CONCAT(d.mcd_cuenta, ' ', IFNULL(p.plc_descripcion, '')) AS grupo,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS voucher, c.mcc_fecha AS f_asiento,
+           d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS nomcuenta,
+           IFNULL(k.c_numero_documento, '') AS detalle, IFNULL(k.t_razon_social, '') AS nomdetalle,
+           d.mcd_tdoc AS cod_documento, d.mcd_nrodoc AS documento, d.mcd_freferencia AS d_femision, d.mcd_fvenc AS fvenc,
+           IFNULL(cc.c_centro_costo, '') AS ccosto, IFNULL(cc.t_centro_costo, '') AS nomcosto,
+           IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS concepto, c.mcc_moneda AS monedavoucher, c.mcc_tcambio AS tcambio,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, 0) AS debe_sol, IF(d.mcd_codh = 'H', d.mcd_importe1, 0) AS haber_sol,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, 0) AS debe_dol, IF(d.mcd_codh = 'H', d.mcd_importe2, 0) AS haber_dol,
+           IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1) AS saldo_soles,
+           IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2) AS saldo_dolares
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCTACTE k ON k.id_ctacte = d.mcd_idctacte
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+       AND c.mcc_idsubdiario = CAST(LP_ID_ASIENTO_DEVENGO AS SIGNED)
+       AND (LP_CTA_INI IS NULL OR d.mcd_cuenta >= LP_CTA_INI)
+       AND (LP_CTA_FIN IS NULL OR d.mcd_cuenta <= LP_CTA_FIN)
+       AND (LP_ID_DETALLE IS NULL OR d.mcd_idctacte = CAST(LP_ID_DETALLE AS SIGNED))
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY d.mcd_cuenta, c.mcc_fecha, c.mcc_registro, d.mcd_nroitem;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -3918,6 +4066,145 @@ BEGIN
        AND (LPcuenta IS NULL OR LPcuenta = '' OR d.mcd_cuenta = LPcuenta)
        AND (IFNULL(LPid_subdiario, 0) = 0 OR c.mcc_idsubdiario = LPid_subdiario)
      ORDER BY d.mcd_cuenta, IF(LPnorden = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- The cheques written in the treasury movements, for the cheque look-up (Presentacion.Ayudas.frmAyudaMovimientoCheques):
+-- one company and year; the dates (yyyyMMdd), the cheque number (contained) and the beneficiary
+-- (contained) narrow it when given.
+CREATE OR REPLACE PROCEDURE USP_BUSQUEDA_CHEQUES(
+    IN LP_CCIA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8),
+    IN LP_NRO_CHEQUELIKE VARCHAR(50), IN LP_NOMBRE_BENEFICIARIO VARCHAR(250))
+BEGIN
+    SELECT c.mcc_tcomprobante AS TIPO_COMPROBANTE, c.mcc_nro_cheque AS DOCUMENTO,
+           CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS nro_comprobante,
+           IFNULL(c.mcc_femision, c.mcc_fecha) AS f_emision, IFNULL(m.mnd_abrev, '') AS moneda,
+           c.mcc_importe1_cheq AS soles, c.mcc_importe2_cheq AS dolares, c.mcc_glosa AS glosa,
+           IF(IFNULL(c.mcc_girado, '') = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) AS detalle,
+           c.mcc_idsubdiario AS id_subdiario, c.mcc_registro, CAST(c.mcc_flag AS CHAR) AS estado,
+           LEFT(c.mcc_registro, 2) AS registro_mes, RIGHT(c.mcc_registro, 6) AS registro_numero
+      FROM TMOVTESORERIA_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.mcc_id_ctacte_benef
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.mcc_moneda
+     WHERE c.mcc_empresa = LP_CCIA AND c.mcc_periodo = LP_PERIODO AND IFNULL(c.mcc_nro_cheque, '') <> ''
+       AND (LP_FECHA_INI IS NULL OR IFNULL(c.mcc_femision, c.mcc_fecha) >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR IFNULL(c.mcc_femision, c.mcc_fecha) < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_NRO_CHEQUELIKE IS NULL OR c.mcc_nro_cheque LIKE CONCAT('%', LP_NRO_CHEQUELIKE, '%'))
+       AND (LP_NOMBRE_BENEFICIARIO IS NULL
+            OR IF(IFNULL(c.mcc_girado, '') = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) LIKE CONCAT('%', LP_NOMBRE_BENEFICIARIO, '%'))
+     ORDER BY f_emision, c.mcc_nro_cheque;
+END //
+
+-- The month's movements of one bank account as the reconciliation screen lists them, with the
+-- columns of USP_GeneraDataconciliacionBancos (which the earlier-months dialog hands back into the
+-- same grid): the account's voucher lines of the month, the earlier lines reconciled in this month,
+-- and the manual movements of the month. zotroperiodo marks a line reconciled in another month.
+-- LP_TIPO_INFO 1 all, 2 reconciled, 3 not yet reconciled.
+CREATE OR REPLACE PROCEDURE USP_GENERA_DATA_CONCILIACION(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_CUENTA VARCHAR(10),
+    IN LP_MONEDA VARCHAR(2), IN LP_TIPO_INFO INT)
+BEGIN
+    -- The three flags go through a table of TINYINT(1) columns so that they reach the grid's boxes as
+    -- booleans.
+    DROP TEMPORARY TABLE IF EXISTS tmp_genera_data_conciliacion;
+    CREATE TEMPORARY TABLE tmp_genera_data_conciliacion
+        (zconciliado TINYINT(1), zmanual TINYINT(1), zotroperiodo TINYINT(1))
+    SELECT x.*, 0 AS tmp_id_registro,
+           IF(x.flag_conciliado = 1, 1, 0) AS zconciliado, x.ismanual AS zmanual,
+           IF(x.flag_conciliado = 1 AND x.periodo_conciliado <> CONCAT(LP_PERIODO, LP_MES), 1, 0) AS zotroperiodo,
+           IFNULL(DATE_FORMAT(x.fextracto_3, '%d/%m/%Y'), '') AS dfextracto
+      FROM (
+        SELECT c.mcc_fecha AS FECHA, LEFT(c.mcc_registro, 2) AS cmes, IFNULL(g.gls_digitar, 1) AS gls_digitar_3a,
+               '' AS fich_3a, c.mcc_idglosa AS idglosa_3, c.mcc_flag AS flag_3a, d.mcd_moneda AS moneda,
+               d.mcd_tcambio AS tcam_3a, d.mcd_importe2 AS imp2_3a, d.mcd_importe1 AS imp1_3a,
+               d.mcd_idctacte AS id_entidad, d.mcd_nrodoc AS ndoc_3a, d.mcd_tdoc AS cdoc_3a, d.mcd_codh AS codh_3a,
+               c.mcc_registro AS ncom_3a, IFNULL(a.tas_codigo, '') AS ccom_3a, IFNULL(k.idregistro_3a, 0) AS id_registro,
+               CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro, '-', d.mcd_nroitem) AS correlativo,
+               IF(d.mcd_analisis = '', c.mcc_glosa, d.mcd_analisis) AS detalle,
+               TRIM(CONCAT(IFNULL(td.tdoc_sigla, ''), ' ', d.mcd_nrodoc)) AS documento_pago,
+               IFNULL(mp.tsmp_descripcion, '') AS medio_pago,
+               IF(IFNULL(ct.t_ctacte, '') = '', c.mcc_girado, ct.t_ctacte) AS nomb_3a,
+               IF(d.mcd_codh = 'D', IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS deudor,
+               IF(d.mcd_codh = 'H', IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1), 0) AS acreedor,
+               IF(d.mcd_codh = 'D', 1, -1) * IF(d.mcd_moneda = '02', d.mcd_importe2, d.mcd_importe1) AS saldo,
+               IFNULL(k.flag_conciliado, 0) AS flag_conciliado, 0 AS ismanual, k.fextracto_3,
+               IFNULL(CONCAT(k.cperiodo_3a, k.cmes), '') AS periodo_conciliado, d.mcd_cuenta AS cuen_3a,
+               c.mcc_idsubdiario AS idsubdiario_3a, d.mcd_nroitem, c.mcc_id_forma_pago_sunat, c.mcc_glosa AS glosa_3,
+               ct.c_ctacte AS c_ctacte_3a, mp.tsmp_codigo AS c_medio_pago
+          FROM TMOVCONTABLES_CAB c
+          JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                  AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+          JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+          LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+          LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = c.mcc_idglosa
+          LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = d.mcd_empresa AND td.tdoc_codigo = d.mcd_tdoc
+          LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = c.mcc_id_forma_pago_sunat
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+          LEFT JOIN TDETCONCILIACIONBCO k ON k.ccia_3a = c.mcc_empresa AND k.ismanual = 0
+                                         AND k.idsubdiario_3a = c.mcc_idsubdiario AND k.ncom_3a = c.mcc_registro
+                                         AND k.mcd_nroitem = d.mcd_nroitem AND k.cuen_3a = d.mcd_cuenta
+                                         AND LEFT(k.cperiodo_3a, 4) = c.mcc_periodo
+         WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = LP_PERIODO AND c.mcc_flag = 1
+           AND d.mcd_cuenta = LP_CUENTA AND (LP_MONEDA IS NULL OR p.plc_moneda = LP_MONEDA OR p.plc_moneda = '')
+           AND (LEFT(c.mcc_registro, 2) = LP_MES OR (k.cperiodo_3a = LP_PERIODO AND k.cmes = LP_MES))
+        UNION ALL
+        SELECT k.fcom_3, k.cmes, IFNULL(g.gls_digitar, 1), '', k.idglosa_3, k.flag_3a, k.mone_3a, k.tcam_3a, k.imp2_3a,
+               k.imp1_3a, k.id_entidad, k.ndoc_3a, k.cdoc_3a, k.codh_3a, k.ncom_3a, IFNULL(a.tas_codigo, ''),
+               k.idregistro_3a, CONCAT('M-', k.idregistro_3a), IF(k.glosa_3 = '', IFNULL(g.gls_glosa, ''), k.glosa_3), k.ndoc_3a, IFNULL(mp.tsmp_descripcion, ''),
+               k.nomb_3a,
+               IF(k.codh_3a = 'D', IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a), 0),
+               IF(k.codh_3a = 'H', IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a), 0),
+               IF(k.codh_3a = 'D', 1, -1) * IF(k.mone_3a = '02', k.imp2_3a, k.imp1_3a),
+               k.flag_conciliado, 1, k.fextracto_3, CONCAT(k.cperiodo_3a, k.cmes), k.cuen_3a, k.idsubdiario_3a,
+               k.mcd_nroitem, k.mcc_id_forma_pago_sunat, k.glosa_3, ct.c_ctacte, mp.tsmp_codigo
+          FROM TDETCONCILIACIONBCO k
+          LEFT JOIN TASIENTOS a ON a.tas_id = k.idsubdiario_3a
+          LEFT JOIN TGLOSAS_CONTABLES g ON g.gls_id = k.idglosa_3
+          LEFT JOIN TSUNAT_MEDIOSPAGO mp ON mp.tsmp_id_forma_pago_sunat = k.mcc_id_forma_pago_sunat
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_entidad
+         WHERE k.ccia_3a = LP_EMPRESA AND k.ismanual = 1 AND k.cperiodo_3a = LP_PERIODO AND k.cmes = LP_MES
+           AND k.cuen_3a = LP_CUENTA
+      ) x
+     WHERE IFNULL(LP_TIPO_INFO, 1) = 1 OR (LP_TIPO_INFO = 2 AND x.flag_conciliado = 1)
+        OR (LP_TIPO_INFO = 3 AND x.flag_conciliado = 0);
+    SELECT * FROM tmp_genera_data_conciliacion ORDER BY FECHA, correlativo;
+    DROP TEMPORARY TABLE tmp_genera_data_conciliacion;
+END //
+
+-- The bank statement balances saved for the account's months, with the account's name and the
+-- closing balance in the account's currency.
+CREATE OR REPLACE PROCEDURE USP_TSALDOS_CONCILIACION_CONSULTA(
+    IN LP_EMPRESA VARCHAR(2), IN LP_CUENTA VARCHAR(10), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT s.c_empresa, s.c_cuenta, s.periodo, s.mes, s.saldo_inicial_mn, s.saldo_inicial_me, s.saldo_final_mn,
+           s.saldo_final_me, IFNULL(p.plc_descripcion, '') AS t_cuenta,
+           IF(p.plc_moneda = '02', s.saldo_final_me, s.saldo_final_mn) AS saldo_final, s.t_usuario
+      FROM TSALDOS_CONCILIACION s
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = s.c_empresa AND p.plc_cuenta = s.c_cuenta
+     WHERE s.c_empresa = LP_EMPRESA AND (LP_CUENTA IS NULL OR s.c_cuenta = LP_CUENTA)
+       AND (LP_PERIODO IS NULL OR s.periodo = LP_PERIODO) AND (LP_MES IS NULL OR s.mes = LP_MES)
+     ORDER BY s.c_cuenta, s.periodo, s.mes;
+END //
+
+-- The book balance of each bank account at the start of the month: its voucher lines of the
+-- period in the months before LP_MES (opening entries included).
+CREATE OR REPLACE PROCEDURE USP_TDETCONCILIACIONBCO_SALDOS_INICIALES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_CUENTA VARCHAR(10))
+BEGIN
+    SELECT d.mcd_cuenta AS cuenta, IFNULL(LP_PERIODO, '') AS periodo, IFNULL(LP_MES, '') AS mes,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS debe_mn, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS haber_mn,
+           SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS debe_me, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS haber_me,
+           SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1) AS saldo_mn, SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2) AS saldo_me
+      FROM TMOVCONTABLES_CAB c
+      JOIN TMOVCONTABLES_DET d ON d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                              AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro
+      JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta AND p.plc_manejabancos = 1
+     WHERE c.mcc_empresa = LP_EMPRESA AND c.mcc_flag = 1
+       AND (LP_PERIODO IS NULL OR c.mcc_periodo = LP_PERIODO)
+       AND (LP_MES IS NULL OR LEFT(c.mcc_registro, 2) < LP_MES)
+       AND (LP_CUENTA IS NULL OR d.mcd_cuenta = LP_CUENTA)
+     GROUP BY d.mcd_cuenta
+     ORDER BY d.mcd_cuenta;
 END //
 
 DELIMITER ;
@@ -8263,6 +8550,96 @@ END //
 
 DELIMITER ;
 
+-- The bills of exchange a customer signs for a sales document (bill exchange of receivables).
+CREATE TABLE IF NOT EXISTS TRVENTAS_DET_LETRAS (
+    trvd_id_letra_cliente INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    trvd_empresa          CHAR(2) NOT NULL,
+    trvd_periodo          CHAR(4) NOT NULL,
+    trvd_tipo             CHAR(2) NOT NULL DEFAULT '',
+    trvd_registro         CHAR(2) NOT NULL DEFAULT '',
+    trvd_correlativo      VARCHAR(10) NOT NULL DEFAULT '',
+    trvd_tdocu            VARCHAR(3) NOT NULL DEFAULT '',
+    trvd_nroletra         VARCHAR(20) NOT NULL,
+    trvd_femision         DATETIME NULL,
+    trvd_nrodias          INT NOT NULL DEFAULT 0,
+    trvd_fvenc            DATETIME NULL,
+    trvd_monto_letra_mn   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trvd_monto_letra_me   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    trvd_analisis         VARCHAR(150) NOT NULL DEFAULT '',
+    trvd_id_ctacte_aval   INT NOT NULL DEFAULT 0,
+    trvd_t_direccion_aval VARCHAR(200) NOT NULL DEFAULT '',
+    trvd_t_telefono_aval  VARCHAR(50) NOT NULL DEFAULT '',
+    trvd_id_subdiario     INT NOT NULL DEFAULT 0,
+    trvd_nro_asiento      VARCHAR(8) NOT NULL DEFAULT '',
+    trv_tcambio           DECIMAL(12,6) NOT NULL DEFAULT 0,
+    trvd_codh             VARCHAR(1) NOT NULL DEFAULT '',
+    trvd_moneda           VARCHAR(2) NOT NULL DEFAULT '',
+    trvd_cuenta           VARCHAR(10) NOT NULL DEFAULT '',
+    trvd_glosa            VARCHAR(250) NOT NULL DEFAULT '',
+    UNIQUE KEY uk_trventas_det_letras (trvd_empresa, trvd_nroletra),
+    KEY ix_trventas_det_letras (trvd_empresa, trvd_periodo, trvd_id_subdiario, trvd_nro_asiento)
+);
+
+DELIMITER //
+
+-- A customer's bill of exchange, written with the voucher that creates it: a new one when its id
+-- is 0, else the one of that id; a bill number written again replaces the earlier row.
+CREATE OR REPLACE PROCEDURE USP_TRVENTAS_DET_LETRAS_UPDATE(
+    IN trvd_id_letra_cliente INT, IN trvd_empresa CHAR(2), IN trvd_periodo CHAR(4), IN trvd_tipo CHAR(2),
+    IN trvd_registro CHAR(2), IN trvd_correlativo VARCHAR(10), IN trvd_tdocu VARCHAR(3), IN trvd_nroletra VARCHAR(20),
+    IN trvd_femision DATETIME, IN trvd_nrodias INT, IN trvd_fvenc DATETIME, IN trvd_monto_letra_mn DECIMAL(18,2),
+    IN trvd_monto_letra_me DECIMAL(18,2), IN trvd_analisis VARCHAR(150), IN trvd_id_ctacte_aval INT,
+    IN trvd_t_direccion_aval VARCHAR(200), IN trvd_t_telefono_aval VARCHAR(50), IN trvd_id_subdiario INT,
+    IN trvd_nro_asiento VARCHAR(8), IN trv_tcambio DECIMAL(12,6), IN trvd_codh VARCHAR(1), IN trvd_moneda VARCHAR(2),
+    IN trvd_cuenta VARCHAR(10), IN trvd_glosa VARCHAR(250))
+BEGIN
+    REPLACE INTO TRVENTAS_DET_LETRAS (trvd_id_letra_cliente, trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro,
+           trvd_correlativo, trvd_tdocu, trvd_nroletra, trvd_femision, trvd_nrodias, trvd_fvenc, trvd_monto_letra_mn,
+           trvd_monto_letra_me, trvd_analisis, trvd_id_ctacte_aval, trvd_t_direccion_aval, trvd_t_telefono_aval,
+           trvd_id_subdiario, trvd_nro_asiento, trv_tcambio, trvd_codh, trvd_moneda, trvd_cuenta, trvd_glosa)
+    VALUES (NULLIF(IFNULL(trvd_id_letra_cliente, 0), 0), trvd_empresa, trvd_periodo, IFNULL(trvd_tipo, ''),
+            IFNULL(trvd_registro, ''), IFNULL(trvd_correlativo, ''), IFNULL(trvd_tdocu, ''), trvd_nroletra,
+            trvd_femision, IFNULL(trvd_nrodias, 0), trvd_fvenc, IFNULL(trvd_monto_letra_mn, 0),
+            IFNULL(trvd_monto_letra_me, 0), IFNULL(trvd_analisis, ''), IFNULL(trvd_id_ctacte_aval, 0),
+            IFNULL(trvd_t_direccion_aval, ''), IFNULL(trvd_t_telefono_aval, ''), IFNULL(trvd_id_subdiario, 0),
+            IFNULL(trvd_nro_asiento, ''), IFNULL(trv_tcambio, 0), IFNULL(trvd_codh, ''), IFNULL(trvd_moneda, ''),
+            IFNULL(trvd_cuenta, ''), IFNULL(trvd_glosa, ''));
+END //
+
+-- The bills of exchange issued between two dates (yyyymmdd), of a client or supplier, series and
+-- range of numbers when given (frmConsultaLetras): 1 all, 2 the receivable ones (accounts 12/13),
+-- 3 the payable ones (accounts 42/43); each with the documents it was drawn for.
+CREATE PROCEDURE USP_CONSULTA_LETRAS(
+    IN LP_EMPRESA CHAR(2), IN LP_FEMISION_INI CHAR(8), IN LP_FEMISION_FIN CHAR(8), IN LP_ID_DETALLE VARCHAR(10),
+    IN LP_SERIE VARCHAR(4), IN LP_NUMERO_LETRA_INI VARCHAR(10), IN LP_NUMERO_LETRA_FIN VARCHAR(10),
+    IN LP_TIPO_INFORMACION INT, IN LP_LETRA_PAGAR_COBRAR INT)
+BEGIN
+    SELECT CONCAT(d.mcd_ser_letra, '-', d.mcd_nro_letra) AS serie_nro_letra, d.trvd_femision AS f_emision,
+           d.mcd_idctacte AS id_detalle, IFNULL(ct.c_ctacte, '') AS c_detalle, IFNULL(ct.t_ctacte, '') AS t_detalle,
+           d.mcd_fvenc AS f_vencimiento, d.trvd_nrodias AS dias,
+           d.trvd_monto_letra_mn AS importe_letra_mn, d.trvd_monto_letra_me AS importe_letra_me,
+           IFNULL((SELECT GROUP_CONCAT(x.mcd_nrodoc ORDER BY x.trvd_id_subdetalle SEPARATOR ', ')
+                     FROM TLETRAS_DET_DOCUMENTOS x
+                    WHERE x.trvd_empresa = d.trvd_empresa AND x.mcd_ser_letra = d.mcd_ser_letra
+                      AND x.mcd_nro_letra = d.mcd_nro_letra), '') AS referencia_documentos,
+           d.trvd_id_canje_letra AS registro
+      FROM TLETRAS_DET d
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = d.mcd_idctacte
+     WHERE d.trvd_empresa = LP_EMPRESA
+       AND (LP_FEMISION_INI IS NULL OR DATE(d.trvd_femision) >= LP_FEMISION_INI)
+       AND (LP_FEMISION_FIN IS NULL OR DATE(d.trvd_femision) <= LP_FEMISION_FIN)
+       AND (LP_ID_DETALLE IS NULL OR CAST(d.mcd_idctacte AS CHAR) = LP_ID_DETALLE)
+       AND (LP_SERIE IS NULL OR d.mcd_ser_letra = LP_SERIE)
+       AND (LP_NUMERO_LETRA_INI IS NULL OR d.mcd_nro_letra >= LP_NUMERO_LETRA_INI)
+       AND (LP_NUMERO_LETRA_FIN IS NULL OR d.mcd_nro_letra <= LP_NUMERO_LETRA_FIN)
+       AND (IFNULL(LP_LETRA_PAGAR_COBRAR, 1) = 1
+            OR LP_LETRA_PAGAR_COBRAR = 2 AND LEFT(d.mcd_cuenta, 2) IN ('12', '13')
+            OR LP_LETRA_PAGAR_COBRAR = 3 AND LEFT(d.mcd_cuenta, 2) IN ('42', '43'))
+     ORDER BY d.mcd_ser_letra, d.mcd_nro_letra;
+END //
+
+DELIMITER ;
+
 -- ---------------------------------------------------------------------------------------------
 -- SUNAT registers applied to the current accounts (frmActualizarPadronesCtaCte): good
 -- taxpayers, withholding and perception agents, taxpayers not found at their address (no
@@ -8728,6 +9105,140 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_balance;
 END //
 
+-- The book of 4th-category withholdings (frmReporteLibro4taCateg): one row a fee receipt of THONORARIOS
+-- registered between LP_FEC_REG_INI and LP_FEC_REG_FIN (yyyymmdd) with its gross amount, withholding
+-- and net in soles; LP_ID_CTA keeps one provider; LP_QUIEBRE 1 groups by provider (grupo), else one
+-- group; LP_ORDEN 1 orders by date, else by provider.
+CREATE OR REPLACE PROCEDURE USP_LIBRO_RETENCIONES_4TA(
+    IN LP_EMPRESA CHAR(2), IN LP_FEC_REG_INI VARCHAR(8), IN LP_FEC_REG_FIN VARCHAR(8), IN LP_ID_CTA VARCHAR(20),
+    IN LP_QUIEBRE INT, IN LP_ORDEN INT, IN LP_FECHAIMPRESION VARCHAR(8))
+BEGIN
+    SELECT IF(LP_QUIEBRE = 1, CONCAT(IFNULL(c.c_ctacte, ''), ' ', IFNULL(c.t_ctacte, h.rhp_nombre)), '') AS grupo,
+           DATE_FORMAT(h.rhp_fecha, '%d/%m/%Y') AS f_retencion,
+           DATE_FORMAT(IFNULL(h.rhp_fecha_emision, h.rhp_fecha), '%d/%m/%Y') AS f_emision,
+           h.rhp_tdocu AS td, CONCAT(h.rhp_sdocu, '-', h.rhp_numdocu) AS nro_doc,
+           IFNULL(c.c_numero_documento, '') AS ruc, IFNULL(c.t_ctacte, h.rhp_nombre) AS apenom,
+           h.rhp_glosa AS glosa, h.rhp_valor1 AS monto_bruto, h.rhp_monto_ret1 AS retencion,
+           0.00 AS aporte_onp, 0.00 AS aporte_afp, h.rhp_total1 AS monto_neto,
+           CONCAT(h.rhp_periodo, '-', h.rhp_registro) AS registro,
+           e.emp_razonsocial AS empresa, IFNULL(e.emp_ruc, '') AS ruc_empresa,
+           'LIBRO DE RETENCIONES INCISOS E) Y F) DEL ART. 34 DE LA LEY DEL IMPUESTO A LA RENTA' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FEC_REG_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FEC_REG_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           'EXPRESADO EN SOLES' AS titulo03,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), '%d/%m/%Y'), DATE_FORMAT(NOW(), '%d/%m/%Y')) AS f_impresion
+      FROM THONORARIOS h
+      JOIN TEMPRESAS e ON e.emp_codigo = h.rhp_empresa
+      LEFT JOIN TCTACTE c ON c.id_ctacte = h.rhp_id_ctacte
+     WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_flag = 1
+       AND (LP_FEC_REG_INI IS NULL OR h.rhp_fecha >= STR_TO_DATE(LP_FEC_REG_INI, '%Y%m%d'))
+       AND (LP_FEC_REG_FIN IS NULL OR h.rhp_fecha < STR_TO_DATE(LP_FEC_REG_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_ID_CTA IS NULL OR h.rhp_id_ctacte = LP_ID_CTA)
+     ORDER BY grupo, CASE WHEN LP_ORDEN = 1 THEN DATE_FORMAT(h.rhp_fecha, '%Y%m%d') ELSE apenom END, h.rhp_registro;
+END //
+
+-- The PLE sales register (format 14.1, PLE 4.x and 5.0) from the sales register TRVENTAS_CAB: the
+-- active documents whose registration month is LP_MES (all months when empty), amounts in soles.
+CREATE OR REPLACE PROCEDURE USP_CONTA_PLE_VENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ple_ventas AS
+    SELECT CONCAT(v.trv_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(v.trv_registro, 2)), '00') AS periodo,
+           CONCAT(v.trv_tipo, v.trv_registro) AS cuo, 'M001' AS correlativo_cuo,
+           DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%d/%m/%Y') AS f_emision,
+           IFNULL(DATE_FORMAT(v.trv_fvencimiento, '%d/%m/%Y'), '') AS f_vencimiento,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), v.trv_tdoc) AS tipo_documento,
+           IFNULL(v.trv_sdoc, '') AS serie_documento, IFNULL(v.trv_ndoc, '') AS numero_documento_inicial,
+           '' AS numero_documento_final,
+           IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_cliente,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_cliente,
+           LEFT(REPLACE(IFNULL(ct.t_ctacte, ''), '|', ' '), 100) AS nombre_cliente,
+           CAST(0 AS DECIMAL(18,2)) AS valor_facturado_exportacion,
+           CAST(IF(IFNULL(v.trv_aigv, 1) = 1, IFNULL(v.trv_vventa1, 0), 0) AS DECIMAL(18,2)) AS base_imponible_operacion_gravada,
+           CAST(0 AS DECIMAL(18,2)) AS descuento_base_imponible,
+           CAST(IFNULL(v.trv_igv1, 0) AS DECIMAL(18,2)) AS igv, CAST(0 AS DECIMAL(18,2)) AS descuento_igv,
+           CAST(IFNULL(v.trv_valor_exonerado_mn, 0) AS DECIMAL(18,2)) AS importe_total_operacion_exonerada,
+           CAST(IFNULL(v.trv_valor_inafecto_mn, 0) + IF(IFNULL(v.trv_aigv, 1) = 1, 0, IFNULL(v.trv_vventa1, 0)) AS DECIMAL(18,2)) AS importe_total_operacion_inafecta,
+           CAST(0 AS DECIMAL(18,2)) AS isc, CAST(0 AS DECIMAL(18,2)) AS base_imponible_arroz_pilado,
+           CAST(0 AS DECIMAL(18,2)) AS igv_arroz_pilado,
+           CAST(IFNULL(v.trv_total1, 0) - IFNULL(v.trv_vventa1, 0) - IFNULL(v.trv_igv1, 0)
+                - IFNULL(v.trv_valor_exonerado_mn, 0) - IFNULL(v.trv_valor_inafecto_mn, 0) AS DECIMAL(18,2)) AS otros_importes,
+           CAST(IFNULL(v.trv_total1, 0) AS DECIMAL(18,2)) AS importe_total,
+           CAST(0 AS DECIMAL(18,2)) AS importe_impuesto_plastico,
+           IF(v.trv_moneda = '02', 'USD', 'PEN') AS moneda_operacion,
+           CAST(IFNULL(v.trv_tcambio, 0) AS DECIMAL(12,3)) AS tipo_cambio,
+           IFNULL(DATE_FORMAT(v.trv_fechar, '%d/%m/%Y'), '') AS fecha_emision_comprobante_modificado,
+           IFNULL(v.trv_tdocr, '') AS tipo_comprobante_modificado, IFNULL(v.trv_sdocr, '') AS serie_comprobante_modificado,
+           IFNULL(v.trv_ndocr, '') AS numero_comprobante_modificado, CAST(0 AS DECIMAL(18,2)) AS valor_fob,
+           '' AS identif_contrato_proyecto, '' AS error_1_inconsistencia_tcambio,
+           '' AS indicador_comprobantes_pago_cancelados,
+           IF(LEFT(v.trv_registro, 2) = DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%m')
+              AND v.trv_periodo = DATE_FORMAT(IFNULL(v.trv_femision, v.trv_fecha), '%Y'), '1', '8') AS estado_registro,
+           v.trv_registro
+      FROM TRVENTAS_CAB v
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = v.trv_empresa AND td.tdoc_codigo = v.trv_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
+     WHERE v.trv_empresa = LP_EMPRESA AND v.trv_periodo = LP_PERIODO AND IFNULL(v.trv_flag, 1) = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(v.trv_registro, 2) = LP_MES);
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLE_REGISTROVENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_VENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_ventas ORDER BY trv_registro;
+    DROP TEMPORARY TABLE tmp_ple_ventas;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_PLEVS5_REGISTROVENTAS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    CALL USP_CONTA_PLE_VENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+    SELECT * FROM tmp_ple_ventas ORDER BY trv_registro;
+    DROP TEMPORARY TABLE tmp_ple_ventas;
+END //
+
+-- The PLE book of 4th-category withholdings (format 2.0 of the older PLE screen) from the fee
+-- receipts of the month.
+CREATE OR REPLACE PROCEDURE USP_PLE_LIBRO_RETENCIONES(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(h.rhp_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(h.rhp_registro, 2)), '00') AS periodo,
+           h.rhp_registro AS cuo, 'M001' AS correlativo_cuo, DATE_FORMAT(h.rhp_fecha, '%d/%m/%Y') AS fecha_retencion,
+           IFNULL((SELECT x.c_ctacte_tipo_documento FROM TCTACTE_TIPO_DOCUMENTO x WHERE x.id_ctacte_tipo_documento = ct.id_ctacte_tipo_documento), '') AS tipo_docu_identidad_proveedor,
+           IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_proveedor,
+           LEFT(REPLACE(IFNULL(ct.t_ctacte, h.rhp_nombre), '|', ' '), 100) AS nombre_proveedor,
+           h.rhp_valor1 AS importe_bruto, h.rhp_monto_ret1 AS retencion, '1' AS estado_operacion
+      FROM THONORARIOS h
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = h.rhp_id_ctacte
+     WHERE h.rhp_empresa = LP_EMPRESA AND h.rhp_periodo = LP_PERIODO AND h.rhp_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(h.rhp_registro, 2) = LP_MES)
+     ORDER BY h.rhp_registro;
+END //
+
+-- The PDT 0626 file of IGV withholding agents: one row a paid document of each active withholding
+-- certificate (TRETENCIONES_CAB/_DET) issued in the month: the provider, the certificate's series,
+-- number and date, the amount withheld and the paid document with its total, in soles.
+CREATE OR REPLACE PROCEDURE USP_GENERAARCHIVOPDT626_RETENCIONESIGV(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT IFNULL(ct.c_numero_documento, '') AS ruc,
+           IF(IFNULL(ct.t_razon_social, '') = '', '', ct.t_razon_social) AS razon_social,
+           IF(IFNULL(ct.t_razon_social, '') = '', IFNULL(ct.t_ape_pat, ''), '') AS apellido_paterno,
+           IF(IFNULL(ct.t_razon_social, '') = '', IFNULL(ct.t_ape_mat, ''), '') AS apellido_materno,
+           IF(IFNULL(ct.t_razon_social, '') = '', TRIM(CONCAT(IFNULL(ct.t_nombre1, ''), ' ', IFNULL(ct.t_nombre2, ''))), '') AS nombres,
+           c.trr_sfactu AS serie_comprobante, c.trr_nfactu AS numero_comprobante,
+           DATE_FORMAT(c.trr_fcom, '%d/%m/%Y') AS fecha_emision_comprobante,
+           d.trrd_impret1 AS monto_retenido,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), d.trrd_tipdoc) AS tipo_comprobante_pago,
+           IF(LOCATE('-', d.trrd_nrodoc) > 0, SUBSTRING_INDEX(d.trrd_nrodoc, '-', 1), '') AS serie_comprobante_pago,
+           IF(LOCATE('-', d.trrd_nrodoc) > 0, SUBSTRING(d.trrd_nrodoc, LOCATE('-', d.trrd_nrodoc) + 1), d.trrd_nrodoc) AS numero_comprobante_pago,
+           IFNULL(DATE_FORMAT(d.trrd_fecemi, '%d/%m/%Y'), '') AS fecha_emision_comprobante_pago,
+           IF(d.trrd_montotot_original_1 <> 0, d.trrd_montotot_original_1, d.trrd_mpago1) AS valor_total
+      FROM TRETENCIONES_CAB c
+      JOIN TRETENCIONES_DET d ON d.trrd_ccia = c.trr_ccia AND d.trrd_cperiodo = c.trr_cperiodo AND d.trrd_ncom = c.trr_ncom
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trr_idcta
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trr_ccia AND td.tdoc_codigo = d.trrd_tipdoc
+     WHERE c.trr_ccia = LP_EMPRESA AND c.trr_cperiodo = LP_PERIODO AND c.trr_flag = 1
+       AND (NULLIF(LP_MES, '') IS NULL OR DATE_FORMAT(c.trr_fcom, '%m') = LP_MES)
+     ORDER BY c.trr_sfactu, c.trr_nfactu, d.trrd_nroitm;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -8972,6 +9483,38 @@ BEGIN
     CALL USP_CONTA_PLE_COMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
     SELECT * FROM tmp_ple_compras ORDER BY trc_registro;
     DROP TEMPORARY TABLE tmp_ple_compras;
+END //
+
+-- The PLE purchases from non-domiciled providers (format 8.2): the purchase register's documents of
+-- the SUNAT kinds for non-domiciled subjects (91, 97, 98) of the month.
+CREATE OR REPLACE PROCEDURE USP_PLEVS5_REGISTROCOMPRAS_NO_DOMICILIADOS(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2))
+BEGIN
+    SELECT CONCAT(c.trc_periodo, IFNULL(NULLIF(LP_MES, ''), LEFT(c.trc_registro, 2)), '00') AS periodo,
+           CONCAT(IFNULL(a.tas_codigo, ''), IF(c.trc_registro_contable = '', c.trc_registro, c.trc_registro_contable)) AS cuo,
+           'M001' AS correlativo_cuo, DATE_FORMAT(c.trc_femision, '%d/%m/%Y') AS f_emision,
+           IFNULL(NULLIF(td.tdoc_sunat, ''), c.trc_tdoc) AS tipo_documento, c.trc_sdoc AS serie_documento,
+           c.trc_ndoc AS numero_documento_inicial, c.trc_vventa1 AS valor_adquisiciones_no_gravadas,
+           c.trc_total1 - c.trc_vventa1 AS otros_importes, c.trc_total1 AS importe_total,
+           '' AS tipo_comprobante_pago_sustento_credito_fiscal, '' AS codigo_aduana, '' AS periodo_dua,
+           '' AS numero_comprobante_pago_sustento_credito_fiscal, CAST(0 AS DECIMAL(18,2)) AS monto_retencion_igv,
+           IF(c.trc_moneda = '02', 'USD', 'PEN') AS moneda_operacion, c.trc_tcambio AS tipo_cambio,
+           '' AS pais_residencia_no_domiciliado, LEFT(REPLACE(IFNULL(ct.t_ctacte, ''), '|', ' '), 100) AS nombre_proveedor,
+           '' AS domicilio_extranjero_no_domiciliado, IFNULL(ct.c_numero_documento, '') AS numero_docu_identidad_proveedor,
+           '' AS numero_identificacion_fiscal_beneficiario_efectivo_pagos, '' AS nombre_beneficiario_efectivo_pagos,
+           '' AS pais_residencia_beneficiario_efectivo_pagos, '' AS tipo_vinculo_contribuyente_y_residente_extranjero,
+           c.trc_vventa1 AS renta_bruta, CAST(0 AS DECIMAL(18,2)) AS deduccion_costo_capital, c.trc_vventa1 AS renta_neta,
+           CAST(0 AS DECIMAL(18,2)) AS tasa_retencion, CAST(0 AS DECIMAL(18,2)) AS impuesto_retenido,
+           '00' AS convenio_evitar_doble_imposicion, '' AS exoneracion_aplicada, '00' AS tipo_renta,
+           '' AS modalidad_servicio_prestado_no_domiciliado, '' AS aplicacion_penultimo_parrafo_ley_imp_renta,
+           '0' AS estado_registro, '' AS fill_campo
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trc_empresa AND td.tdoc_codigo = c.trc_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_periodo = LP_PERIODO AND c.trc_flag = 1
+       AND IFNULL(NULLIF(td.tdoc_sunat, ''), c.trc_tdoc) IN ('91', '97', '98')
+       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
+     ORDER BY c.trc_registro;
 END //
 
 DELIMITER ;

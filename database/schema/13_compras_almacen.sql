@@ -815,6 +815,67 @@ END //
 
 DELIMITER ;
 
+-- The warehouse transfers (ENT_tralmacen_transferencia_cab): one transfer between two warehouses,
+-- numbered like the warehouse records (month + six digits) within company, period and type.
+CREATE TABLE IF NOT EXISTS tralmacen_transferencia_cab (
+    trc_empresa               CHAR(2) NOT NULL,
+    trc_periodo               CHAR(4) NOT NULL,
+    trc_tipo                  VARCHAR(3) NOT NULL,
+    trc_registro              CHAR(8) NOT NULL,
+    trc_idconcepto            INT NULL,
+    trc_tdoc                  VARCHAR(3) NULL,
+    trc_sdoc                  VARCHAR(20) NULL,
+    trc_fecha                 DATE NULL,
+    trc_identidad             INT NULL,
+    trc_idalmacen_origen      INT NULL,
+    trc_idalmacen_destino     INT NULL,
+    trc_idccosto              INT NULL,
+    trc_glosa                 VARCHAR(500) NULL,
+    trc_usuario_edita         VARCHAR(20) NULL,
+    trc_fecha_edita           DATETIME NULL,
+    trc_estado                INT NULL,
+    trc_registroguia          VARCHAR(20) NULL,
+    trc_fecha_traslado        DATE NULL,
+    trc_identidad_referencia  INT NULL,
+    trc_referencia01          VARCHAR(100) NULL,
+    trc_referencia02          VARCHAR(100) NULL,
+    trc_referencia03          VARCHAR(100) NULL,
+    trc_referencia04          VARCHAR(100) NULL,
+    PRIMARY KEY (trc_empresa, trc_periodo, trc_tipo, trc_registro)
+);
+
+-- The kinds of warehouse transfer (ENT_ttipo_transferencia_almacen), per company.
+CREATE TABLE IF NOT EXISTS ttipo_transferencia_almacen (
+    tven_empresa      CHAR(2) NOT NULL,
+    tven_codigo       VARCHAR(3) NOT NULL,
+    tven_sigla        VARCHAR(5) NULL,
+    tven_descripcion  VARCHAR(100) NULL,
+    tven_activo       INT NULL DEFAULT 1,
+    PRIMARY KEY (tven_empresa, tven_codigo)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_transferencia_almacen(IN ptven_empresa VARCHAR(2), IN ptven_codigo VARCHAR(3))
+BEGIN
+    SELECT t.tven_empresa, t.tven_codigo, t.tven_sigla, t.tven_descripcion, t.tven_activo
+      FROM ttipo_transferencia_almacen t
+     WHERE (NULLIF(ptven_empresa, '') IS NULL OR t.tven_empresa = ptven_empresa)
+       AND (NULLIF(ptven_codigo, '') IS NULL OR t.tven_codigo = ptven_codigo)
+     ORDER BY t.tven_codigo;
+END //
+
+-- The next transfer number (6 digits) of a kind of transfer in a month.
+CREATE OR REPLACE FUNCTION UFC_TRALMACEN_TRANSFE_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo VARCHAR(3), mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.trc_registro, 3) AS UNSIGNED)) FROM tralmacen_transferencia_cab c
+                         WHERE c.trc_empresa = empresa AND c.trc_periodo = periodo AND c.trc_tipo = tipo
+                           AND LEFT(c.trc_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+DELIMITER ;
+
 -- ---------------------------------------------------------------------------------------------
 -- Purchase orders
 -- ---------------------------------------------------------------------------------------------
@@ -3292,6 +3353,40 @@ BEGIN
      ORDER BY QUIEBRE, c.inc_fecha, c.inc_registro, d.ind_item;
 END //
 
+-- Permanent inventory record in units, SUNAT format 12.1 (frmReporteSunatInvPermUnid,
+-- crdSunatInvFisico): each article's warehouse movements between two dates (yyyymmdd, or the
+-- period and month) with the running balance in units and the stock at the start (tipreg 1 are
+-- the movement rows the report prints); LP_INCLUIRSINMOV 1 also lists articles with no movement.
+CREATE OR REPLACE PROCEDURE USP_REPORTEKARDEXITEMVALORIZADO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ARTICULOINI VARCHAR(30),
+    IN LP_ARTICULOFIN VARCHAR(30), IN LP_INCLUIRSINMOV INT, IN LP_MONEDA INT, IN LP_PERIODO_AÑO VARCHAR(4),
+    IN LP_PERIODO_MES VARCHAR(2), IN LP_FORMATO_SUNAT INT, IN LP_VER_RESUMEN INT, IN LP_FECHA_IMPRESION VARCHAR(20),
+    IN LP_HORA_IMPRESION VARCHAR(20))
+BEGIN
+    DECLARE vIni DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHAINI, LP_PERIODO_AÑO, LP_PERIODO_MES, 0);
+    DECLARE vFin DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHAFIN, LP_PERIODO_AÑO, LP_PERIODO_MES, 1);
+    CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA, vIni, vFin, LP_ARTICULOINI, LP_ARTICULOFIN, NULL, NULL,
+                                      IF(LP_MONEDA = 2, '02', '01'), 0, NULL);
+    SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS ruc_empresa, IFNULL(e.emp_direccion, '') AS direccion_establecimiento,
+           'FORMATO 12.1: REGISTRO DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS - DETALLE DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(vIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(vFin, '%d/%m/%Y')) AS titulo03,
+           DATE_FORMAT(vFin, '%Y%m') AS periodo, LP_FECHA_IMPRESION AS Fecha_Impresion, LP_HORA_IMPRESION AS Hora_Impresion,
+           k.c_articulo AS grupo, k.c_articulo AS item, k.t_articulo AS ditem, IFNULL(ta.c_tipo_articulo, '') AS tipo_existencia,
+           k.unidad AS unidad_medida, k.almacen, '1' AS tipreg, k.fecha, IFNULL(d.tdoc_sunat, IFNULL(c.inc_tdoc, '')) AS coddocusunat,
+           IFNULL(c.inc_sdoc, '') AS serie_docu, IFNULL(c.inc_ndoc, '') AS num_docu, IFNULL(m.mal_c_sunat, '') AS codmovsunat,
+           k.movimiento, k.ingreso, k.salida, k.saldo, k.stockini
+      FROM tmp_kardex_mov k
+      JOIN TARTICULO a ON a.id_articulo = k.id_articulo
+      LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo
+      LEFT JOIN TRALMACEN_CAB c ON c.inc_empresa = LP_EMPRESA AND c.inc_periodo = k.periodo AND c.inc_tipo = k.tipo AND c.inc_registro = k.registro
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = LP_EMPRESA AND d.tdoc_codigo = c.inc_tdoc
+      LEFT JOIN tmotivos_almacen m ON m.mal_id = k.id_concepto
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     WHERE k.fecha >= vIni
+     ORDER BY k.c_articulo, k.fecha, k.tipo_mov, k.registro, k.item;
+    DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -5485,6 +5580,64 @@ BEGIN
     DROP TEMPORARY TABLE tmp_guia_cab;
 END //
 
+-- SUNAT's register of consignments (format 9.1 the consignor's, LP_TIPO_FORMATO 1; 9.2 the consignee's,
+-- 2) of the company's year and month, from its remission guides: the goods handed over in consignment
+-- (SUNAT transfer reason 05) and those returned from consignment (reason 06), one line a guide line,
+-- grouped by the other party and the article; the goods sold of a consignment are the sales lines of the
+-- article to the consignee (9.1) or by the consignor's invoices (9.2) in the month.
+CREATE OR REPLACE PROCEDURE USP_SUNAT_FORMATO_9_CONSIGNACIONES(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2), IN LP_TIPO_FORMATO INT)
+BEGIN
+    WITH mov AS (
+        SELECT g.inc_fecha AS fecha, g.inc_sdoc AS serie_guia, g.inc_ndoc AS numero_guia, g.inc_identidad AS id_ctacte,
+               d.ind_idarticulo AS id_articulo, IFNULL(d.ind_cantidad, 0) AS cantidad, m.codigo AS motivo, g.inc_tipo_movimiento AS movimiento,
+               '' AS cod_comprobante, '' AS serie_comprobante, '' AS numero_comprobante, NULL AS fecha_comprobante
+          FROM trguia_cab g
+          JOIN trguia_det d ON d.ind_empresa = g.inc_empresa AND d.ind_periodo = g.inc_periodo AND d.ind_tipo = g.inc_tipo AND d.ind_registro = g.inc_registro
+          JOIN sunat.motivo_traslado_sunat m ON m.id_motivo_traslado = g.inc_id_motivo_traslado AND m.codigo IN ('05', '06')
+         WHERE g.inc_empresa = LP_EMPRESA AND g.inc_flgregistro <> 6
+           AND YEAR(g.inc_fecha) = CAST(LP_PERIODO AS SIGNED) AND (LP_MES IS NULL OR MONTH(g.inc_fecha) = CAST(LP_MES AS SIGNED))
+        UNION ALL
+        SELECT v.trv_femision, '', '', v.trv_entidad, l.trvd_idarticulo, l.trvd_cant, 'VENTA', '', v.trv_tdoc, v.trv_sdoc, v.trv_ndoc, v.trv_femision
+          FROM TRVENTAS_CAB v
+          JOIN TRVENTAS_DET l ON l.trvd_empresa = v.trv_empresa AND l.trvd_periodo = v.trv_periodo AND l.trvd_tipo = v.trv_tipo AND l.trvd_registro = v.trv_registro
+         WHERE LP_TIPO_FORMATO = 1 AND v.trv_empresa = LP_EMPRESA AND IFNULL(v.trv_flag, 1) = 1
+           AND YEAR(v.trv_femision) = CAST(LP_PERIODO AS SIGNED) AND (LP_MES IS NULL OR MONTH(v.trv_femision) = CAST(LP_MES AS SIGNED))
+           AND EXISTS (SELECT 1 FROM trguia_cab g JOIN trguia_det d ON d.ind_empresa = g.inc_empresa AND d.ind_periodo = g.inc_periodo
+                                                                 AND d.ind_tipo = g.inc_tipo AND d.ind_registro = g.inc_registro
+                                                   JOIN sunat.motivo_traslado_sunat m ON m.id_motivo_traslado = g.inc_id_motivo_traslado
+                        WHERE g.inc_empresa = v.trv_empresa AND g.inc_identidad = v.trv_entidad AND d.ind_idarticulo = l.trvd_idarticulo
+                          AND m.codigo = '05' AND g.inc_tipo_movimiento = 'S' AND g.inc_fecha <= v.trv_femision))
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, LP_PERIODO AS periodo, LP_MES AS mes,
+           UPPER(IFNULL(ms.mes_descripcion, LP_MES)) AS nombre_mes,
+           IF(LP_TIPO_FORMATO = 2, 'FORMATO 9.2: REGISTRO DE CONSIGNACIONES - PARA EL CONSIGNATARIO - CONTROL DE BIENES RECIBIDOS EN CONSIGNACION',
+              'FORMATO 9.1: REGISTRO DE CONSIGNACIONES - PARA EL CONSIGNADOR - CONTROL DE BIENES ENTREGADOS EN CONSIGNACION') AS titulo_01,
+           CONCAT('PERIODO: ', UPPER(IFNULL(ms.mes_descripcion, LP_MES)), ' ', LP_PERIODO) AS titulo_02,
+           CONCAT(IFNULL(k.c_numero_documento, ''), ' ', IFNULL(k.t_razon_social, ''), ' - ', IFNULL(a.c_articulo, '')) AS grupo,
+           x.fecha, x.serie_guia, x.numero_guia, IFNULL(k.t_razon_social, '') AS t_ctacte,
+           IF(LENGTH(IFNULL(k.c_numero_documento, '')) = 11, '6', '1') AS codigo_documento_identidad_consignatario,
+           IFNULL(k.c_numero_documento, '') AS documento_identidad_consignatario,
+           IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS t_articulo,
+           IFNULL(u.c_unidad_medida, '') AS c_unidad_medida_sunat, IFNULL(u.t_unidad_medida, '') AS t_unidad_medida_sunat,
+           IF(LP_TIPO_FORMATO <> 2 AND x.motivo = '05' AND x.movimiento = 'S', x.cantidad, 0) AS cantidad_entregada,
+           IF(LP_TIPO_FORMATO = 2 AND x.motivo = '05' AND x.movimiento = 'E', x.cantidad, 0) AS cantidad_recibida,
+           IF(x.motivo = '06' AND x.movimiento = IF(LP_TIPO_FORMATO = 2, 'S', 'E'), x.cantidad, 0) AS cantidad_devuelta,
+           IF(x.motivo = 'VENTA', x.cantidad, 0) AS cantidad_vendida,
+           IF(x.motivo = '05', x.cantidad, 0) - IF(x.motivo IN ('06', 'VENTA'), x.cantidad, 0) AS cantidad_saldo_consignacion,
+           x.cod_comprobante AS cod_comprobante_consignador, x.serie_comprobante AS serie_comprobante_consignador,
+           x.numero_comprobante AS numero_comprobante_consignador, x.fecha_comprobante AS fecha_consignador,
+           ROW_NUMBER() OVER (PARTITION BY x.id_ctacte, x.id_articulo ORDER BY x.fecha, x.numero_guia) AS nsubfila
+      FROM mov x
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TCTACTE k ON k.id_ctacte = x.id_ctacte
+      LEFT JOIN TARTICULO a ON a.id_articulo = x.id_articulo
+      LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = a.id_unidad_medida
+      LEFT JOIN TMESES ms ON ms.mes_cod = LP_MES
+     WHERE (LP_TIPO_FORMATO = 2 AND (x.motivo = '05' AND x.movimiento = 'E' OR x.motivo = '06' AND x.movimiento = 'S'))
+        OR (LP_TIPO_FORMATO <> 2 AND (x.motivo = '05' AND x.movimiento = 'S' OR x.motivo = '06' AND x.movimiento = 'E' OR x.motivo = 'VENTA'))
+     ORDER BY grupo, x.fecha, x.numero_guia;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -6175,6 +6328,227 @@ BEGIN
      WHERE x.xls_id = pID;
     DROP TEMPORARY TABLE tmp_carga_inv_cab;
     DROP TEMPORARY TABLE tmp_carga_inv;
+END //
+
+-- Payments and collections loaded from a sheet (Carga de Cancelaciones y Cobranzas): the load screen
+-- stores the sheet's rows (EXCEL_PAGOSCOBRANZAS_CAB, and expense rows in EXCEL_PAGOSCOBRANZAS_GASTO)
+-- under the load's id, then processes them and makes their vouchers.
+
+-- A load's payments (E) and collections (I) as treasury vouchers: one per row number, in the
+-- sub-journal of the row's bank (its code), numbered next in its month. A payment debits the paid
+-- document's account (the supplier line of its provision) and its D expense rows, and credits its H
+-- expense rows and the bank's account with the rest; a collection the reverse. Amounts in local
+-- currency and in dollars by the row's rate.
+CREATE OR REPLACE PROCEDURE USP_PAGOSCOBRANZA_DESDE_EXCEL_TODO(IN pID INT)
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vNumero DECIMAL(18,0); DECLARE vEmpresa VARCHAR(2); DECLARE vAnio VARCHAR(4); DECLARE vMes VARCHAR(2);
+    DECLARE vSub INT; DECLARE vRegistro CHAR(8); DECLARE vSaldo DECIMAL(18,2);
+    DECLARE cur CURSOR FOR
+        SELECT x.Numero, x.empresa, x.anno, LPAD(x.mes, 2, '0'),
+               (SELECT a.tas_id FROM TASIENTOS a WHERE a.tas_empresa = x.empresa AND a.tas_codigo = x.banco LIMIT 1)
+          FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID ORDER BY x.Numero;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vNumero, vEmpresa, vAnio, vMes, vSub;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        IF vSub IS NULL THEN ITERATE lazo; END IF;
+        SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.mcc_registro, 3) AS UNSIGNED)) FROM TMOVCONTABLES_CAB v
+                                                  WHERE v.mcc_empresa = vEmpresa AND v.mcc_periodo = vAnio AND v.mcc_idsubdiario = vSub
+                                                    AND LEFT(v.mcc_registro, 2) = vMes), 0) + 1, 6, '0'));
+        CREATE OR REPLACE TEMPORARY TABLE tmp_pago_lin AS
+        SELECT 1 AS item, IFNULL((SELECT d.mcd_cuenta FROM TMOVCONTABLES_DET d JOIN TCTACTE t ON t.id_ctacte = d.mcd_idctacte
+                                   WHERE d.mcd_empresa = x.empresa AND d.mcd_tdoc = x.tipo_comprobante
+                                     AND d.mcd_nrodoc = CONCAT(x.serie_comprobante, '-', x.numero_comprobante) AND t.c_ctacte = x.ruc
+                                     AND d.mcd_codh = CASE WHEN x.ingreso_egreso = 'I' THEN 'D' ELSE 'H' END
+                                   ORDER BY d.mcd_periodo, d.mcd_registro LIMIT 1), '') AS cuenta,
+               CASE WHEN x.ingreso_egreso = 'I' THEN 'H' ELSE 'D' END AS codh,
+               IFNULL((SELECT t.id_ctacte FROM TCTACTE t WHERE t.c_ctacte = x.ruc ORDER BY t.id_ctacte LIMIT 1), 0) AS idcta,
+               x.tipo_comprobante AS tdoc, CONCAT(x.serie_comprobante, '-', x.numero_comprobante) AS nrodoc, x.monto_pago AS monto
+          FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID AND x.Numero = vNumero
+        UNION ALL
+        SELECT 2, g.cuenta_contable, IFNULL(NULLIF(g.d_h, ''), 'D'),
+               IFNULL((SELECT t.id_ctacte FROM TCTACTE t WHERE t.c_ctacte = g.ruc ORDER BY t.id_ctacte LIMIT 1), 0),
+               IFNULL(g.tipo_comprobante, ''), IF(IFNULL(g.serie_comprobante, '') = '', '', CONCAT(g.serie_comprobante, '-', g.numero_comprobante)),
+               g.monto_pago
+          FROM EXCEL_PAGOSCOBRANZAS_GASTO g WHERE g.id = pID AND g.numero = vNumero;
+        SELECT SUM(CASE WHEN l.codh = 'D' THEN l.monto ELSE -l.monto END) INTO vSaldo FROM tmp_pago_lin l;
+        INSERT INTO tmp_pago_lin
+        SELECT 3, IFNULL((SELECT r.trrv_cuenta FROM TRELACIONES_ASIENTOS_TESORERIA r
+                           WHERE r.trrv_empresa = vEmpresa AND r.trrv_id_asiento = vSub ORDER BY r.trrv_cuenta LIMIT 1), ''),
+               CASE WHEN x.ingreso_egreso = 'I' THEN 'D' ELSE 'H' END, 0, '', x.numero_operacion,
+               vSaldo * CASE WHEN x.ingreso_egreso = 'I' THEN -1 ELSE 1 END
+          FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID AND x.Numero = vNumero;
+        INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_tcomprobante, mcc_moneda,
+            mcc_fecha, mcc_tcambio, mcc_glosa, mcc_totdebe1, mcc_totdebe2, mcc_tothaber1, mcc_tothaber2, mcc_tmov, mcc_flag,
+            mcc_femision, mcc_usuario, mcc_fupdate, mcc_mes, mcc_clase_cambio)
+        SELECT x.empresa, vAnio, vSub, vRegistro, 'N', IFNULL(NULLIF(x.moneda, ''), '01'), x.fecha_emision, IFNULL(x.tipo_cambio, 0),
+               IFNULL(NULLIF(x.glosa, ''), CONCAT('CARGA EXCEL ', pID)), 0, 0, 0, 0, 'TE', 1, x.fecha_emision, 'CARGA EXCEL', NOW(), vMes, 'V'
+          FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID AND x.Numero = vNumero;
+        INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh,
+            mcd_idctacte, mcd_tdoc, mcd_nrodoc, mcd_importe1, mcd_importe2, mcd_freferencia, mcd_moneda, mcd_tcambio)
+        SELECT vEmpresa, vAnio, vSub, vRegistro, LPAD(ROW_NUMBER() OVER (ORDER BY l.item), 3, '0'), l.cuenta, l.codh, l.idcta, l.tdoc, l.nrodoc,
+               CASE WHEN x.moneda IN ('02', 'USD', 'US$') THEN ROUND(l.monto * IFNULL(x.tipo_cambio, 0), 2) ELSE l.monto END,
+               CASE WHEN x.moneda IN ('02', 'USD', 'US$') THEN l.monto ELSE ROUND(IFNULL(l.monto / NULLIF(x.tipo_cambio, 0), 0), 2) END,
+               x.fecha_emision, IFNULL(NULLIF(x.moneda, ''), '01'), IFNULL(x.tipo_cambio, 0)
+          FROM tmp_pago_lin l JOIN EXCEL_PAGOSCOBRANZAS_CAB x ON x.id = pID AND x.Numero = vNumero;
+        UPDATE TMOVCONTABLES_CAB c
+           SET c.mcc_totdebe1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                    AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+               c.mcc_totdebe2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                    AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'D'),
+               c.mcc_tothaber1 = (SELECT IFNULL(SUM(d.mcd_importe1), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                     AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H'),
+               c.mcc_tothaber2 = (SELECT IFNULL(SUM(d.mcd_importe2), 0) FROM TMOVCONTABLES_DET d WHERE d.mcd_empresa = c.mcc_empresa AND d.mcd_periodo = c.mcc_periodo
+                                     AND d.mcd_idsubdiario = c.mcc_idsubdiario AND d.mcd_registro = c.mcc_registro AND d.mcd_codh = 'H')
+         WHERE c.mcc_empresa = vEmpresa AND c.mcc_periodo = vAnio AND c.mcc_idsubdiario = vSub AND c.mcc_registro = vRegistro;
+        DROP TEMPORARY TABLE tmp_pago_lin;
+    END LOOP;
+    CLOSE cur;
+END //
+
+-- The load's vouchers: its first and last voucher number, from the treasury vouchers made for it.
+CREATE OR REPLACE PROCEDURE USP_ASIENTOS_PAGOSCOBRANZAS_EXCEL(IN pID INT)
+BEGIN
+    UPDATE TCARGA_EXCEL_PAGOSCOBRANZAS c
+       SET c.registro_inicial_syst = (SELECT MIN(CAST(m.mcc_registro AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                       WHERE m.mcc_tmov = 'TE' AND m.mcc_glosa IN (SELECT IFNULL(NULLIF(x.glosa, ''), CONCAT('CARGA EXCEL ', pID))
+                                                                                  FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID)),
+           c.registro_final_syst = (SELECT MAX(CAST(m.mcc_registro AS UNSIGNED)) FROM TMOVCONTABLES_CAB m
+                                     WHERE m.mcc_tmov = 'TE' AND m.mcc_glosa IN (SELECT IFNULL(NULLIF(x.glosa, ''), CONCAT('CARGA EXCEL ', pID))
+                                                                                FROM EXCEL_PAGOSCOBRANZAS_CAB x WHERE x.id = pID))
+     WHERE c.id = pID;
+END //
+
+-- Sales orders loaded from a sheet (Carga de Registro de Ventas desde Formato Excel): the load screen
+-- stores the sheet's rows (PEDIDO_EXCEL_CAB, PEDIDO_EXCEL_DET) under the load's id, then makes their
+-- sales documents and the warehouse issue of the goods sold.
+
+-- A load's orders as sales documents: one per order row (REG), of the company's sales kind '001',
+-- numbered next in the order date's month; the document is the sheet's series and number (a series
+-- starting with B a receipt '03', else an invoice '01'); each line's value is its net amount
+-- (IINET), its tax by the line's rate; amounts in local currency and in dollars by the row's rate.
+-- An order whose document already stands is skipped. The load keeps its first and last register.
+CREATE OR REPLACE PROCEDURE USP_GENERA_TRVENTAS_DESDE_PEDIDO_EXCEL_CAB_TODO(IN pID INT)
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vReg DECIMAL(18,0); DECLARE vCia VARCHAR(2); DECLARE vFecha DATE; DECLARE vAnio VARCHAR(4); DECLARE vMes VARCHAR(2);
+    DECLARE vSdoc VARCHAR(20); DECLARE vNdoc VARCHAR(20); DECLARE vTdoc VARCHAR(3);
+    DECLARE vRegistro CHAR(8); DECLARE vPrimero INT DEFAULT NULL; DECLARE vUltimo INT DEFAULT NULL;
+    DECLARE cur CURSOR FOR
+        SELECT x.REG, IFNULL(NULLIF(x.RECIA, ''), (SELECT c.empresa FROM TCARGA_EXCEL c WHERE c.id = pID)),
+               STR_TO_DATE(CAST(x.FECPED AS CHAR), '%Y%m%d'), x.SERDOC, x.NUMDOC
+          FROM PEDIDO_EXCEL_CAB x WHERE x.ID = pID ORDER BY x.REG;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vReg, vCia, vFecha, vSdoc, vNdoc;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        SET vTdoc = CASE WHEN LEFT(vSdoc, 1) = 'B' THEN '03' ELSE '01' END;
+        IF EXISTS (SELECT 1 FROM TRVENTAS_CAB v WHERE v.trv_empresa = vCia AND v.trv_tdoc = vTdoc AND v.trv_sdoc = vSdoc
+                      AND v.trv_ndoc = vNdoc AND v.trv_flag = 1) THEN
+            ITERATE lazo;
+        END IF;
+        SET vAnio = YEAR(vFecha); SET vMes = LPAD(MONTH(vFecha), 2, '0');
+        SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(v.trv_registro, 3) AS UNSIGNED)) FROM TRVENTAS_CAB v
+                                                  WHERE v.trv_empresa = vCia AND v.trv_periodo = vAnio AND v.trv_tipo = '001'
+                                                    AND LEFT(v.trv_registro, 2) = vMes), 0) + 1, 6, '0'));
+        CREATE OR REPLACE TEMPORARY TABLE tmp_carga_rv AS
+        SELECT d.*, ROUND(IFNULL(d.IINET, 0) * IFNULL(d.PERIGV, 0) / 100, 2) AS igv,
+               CASE WHEN c.CMONE IN ('02', 'USD', 'US$', 'D') THEN 1 ELSE 0 END AS es_me, IFNULL(c.TCVTA, 0) AS tc
+          FROM PEDIDO_EXCEL_DET d JOIN PEDIDO_EXCEL_CAB c ON c.ID = d.ID AND c.REG = d.NRGST
+         WHERE d.ID = pID AND d.NRGST = vReg;
+        INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc,
+            trv_fecha, trv_femision, trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2,
+            trv_igv2, trv_total2, trv_glosa, trv_aigv, trv_iigv, trv_flag, trv_pigv, trv_usercrea, trv_fechacrea,
+            trv_idvendedor, trv_idforpag, trv_clase_cambio, trv_totalcobro1, trv_totalcobro2)
+        SELECT vCia, vAnio, '001', vRegistro,
+               IFNULL((SELECT t.id_ctacte FROM TCTACTE t WHERE t.c_numero_documento = IFNULL(NULLIF(x.RUCC, ''), x.DNI) ORDER BY t.id_ctacte LIMIT 1), 0),
+               vTdoc, vSdoc, vNdoc, vFecha, vFecha, STR_TO_DATE(CAST(x.FECENT AS CHAR), '%Y%m%d'),
+               CASE WHEN MAX(r.es_me) = 1 THEN '02' ELSE '01' END, IFNULL(x.TCVTA, 0),
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.IINET, 0)) * MAX(r.tc), 2) ELSE SUM(IFNULL(r.IINET, 0)) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(r.igv) * MAX(r.tc), 2) ELSE SUM(r.igv) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.IINET, 0) + r.igv) * MAX(r.tc), 2) ELSE SUM(IFNULL(r.IINET, 0) + r.igv) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.IINET, 0)) ELSE ROUND(IFNULL(SUM(IFNULL(r.IINET, 0)) / NULLIF(MAX(r.tc), 0), 0), 2) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(r.igv) ELSE ROUND(IFNULL(SUM(r.igv) / NULLIF(MAX(r.tc), 0), 0), 2) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.IINET, 0) + r.igv) ELSE ROUND(IFNULL(SUM(IFNULL(r.IINET, 0) + r.igv) / NULLIF(MAX(r.tc), 0), 0), 2) END,
+               IFNULL(NULLIF(x.COMEN, ''), CONCAT('CARGA EXCEL ', pID)), CASE WHEN SUM(r.igv) <> 0 THEN 1 ELSE 0 END, 0, 1,
+               IFNULL(MAX(r.PERIGV), 0), 'CARGA EXCEL', NOW(), x.ID_VEND, x.ID_FORPAG, '',
+               CASE WHEN MAX(r.es_me) = 1 THEN ROUND(SUM(IFNULL(r.IINET, 0) + r.igv) * MAX(r.tc), 2) ELSE SUM(IFNULL(r.IINET, 0) + r.igv) END,
+               CASE WHEN MAX(r.es_me) = 1 THEN SUM(IFNULL(r.IINET, 0) + r.igv) ELSE ROUND(IFNULL(SUM(IFNULL(r.IINET, 0) + r.igv) / NULLIF(MAX(r.tc), 0), 0), 2) END
+          FROM PEDIDO_EXCEL_CAB x LEFT JOIN tmp_carga_rv r ON 1 = 1
+         WHERE x.ID = pID AND x.REG = vReg
+         GROUP BY x.ID, x.REG;
+        INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo,
+            trvd_cant, trvd_idumd, trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2,
+            trvd_lote, trvd_pdcto, trvd_dcto1)
+        SELECT vCia, vAnio, '001', vRegistro, ROW_NUMBER() OVER (ORDER BY r.ITEM),
+               IFNULL((SELECT c.id_centro_costo FROM TCENTRO_COSTO c WHERE c.c_empresa = vCia AND c.c_centro_costo = r.CENCOS LIMIT 1), 0),
+               IFNULL(a.id_articulo, 0), IFNULL(r.QPEDI, 0), IFNULL(a.id_unidad_medida, 0),
+               CASE WHEN r.es_me = 1 THEN ROUND(IFNULL(r.IPRUN, 0) * r.tc, 6) ELSE IFNULL(r.IPRUN, 0) END,
+               CASE WHEN r.es_me = 1 THEN ROUND(IFNULL(r.IINET, 0) * r.tc, 2) ELSE IFNULL(r.IINET, 0) END,
+               CASE WHEN r.es_me = 1 THEN ROUND(r.igv * r.tc, 2) ELSE r.igv END,
+               CASE WHEN r.es_me = 1 THEN ROUND((IFNULL(r.IINET, 0) + r.igv) * r.tc, 2) ELSE IFNULL(r.IINET, 0) + r.igv END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.IPRUN, 0) ELSE ROUND(IFNULL(IFNULL(r.IPRUN, 0) / NULLIF(r.tc, 0), 0), 6) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.IINET, 0) ELSE ROUND(IFNULL(IFNULL(r.IINET, 0) / NULLIF(r.tc, 0), 0), 2) END,
+               CASE WHEN r.es_me = 1 THEN r.igv ELSE ROUND(IFNULL(r.igv / NULLIF(r.tc, 0), 0), 2) END,
+               CASE WHEN r.es_me = 1 THEN IFNULL(r.IINET, 0) + r.igv ELSE ROUND(IFNULL((IFNULL(r.IINET, 0) + r.igv) / NULLIF(r.tc, 0), 0), 2) END,
+               IFNULL(r.CLOTE, ''), IFNULL(r.PDSC1, 0), IFNULL(r.TDESC, 0)
+          FROM tmp_carga_rv r LEFT JOIN TARTICULO a ON a.c_articulo = r.CMERCA AND a.empresa = vCia;
+        DROP TEMPORARY TABLE tmp_carga_rv;
+        SET vPrimero = IFNULL(vPrimero, CAST(vRegistro AS UNSIGNED));
+        SET vUltimo = CAST(vRegistro AS UNSIGNED);
+    END LOOP;
+    CLOSE cur;
+    UPDATE TCARGA_EXCEL c
+       SET c.registro_inicial_syst = IFNULL(vPrimero, c.registro_inicial_syst), c.registro_final_syst = IFNULL(vUltimo, c.registro_final_syst)
+     WHERE c.id = pID;
+END //
+
+-- The warehouse issue of a load's orders: one exit ('S', the sale reason) per order row from the
+-- company's first warehouse, numbered next in its month, its lines the articles, lots and
+-- quantities sold, referring to the sales document.
+CREATE OR REPLACE PROCEDURE USP_GENERAR_SALIDA__PEDIDO_EXCEL_CAB_DESDE_EXCEL(IN pID INT)
+BEGIN
+    DECLARE vFin INT DEFAULT 0;
+    DECLARE vReg DECIMAL(18,0); DECLARE vCia VARCHAR(2); DECLARE vFecha DATE; DECLARE vAnio VARCHAR(4); DECLARE vMes VARCHAR(2);
+    DECLARE vSdoc VARCHAR(20); DECLARE vNdoc VARCHAR(20); DECLARE vRegistro CHAR(8);
+    DECLARE cur CURSOR FOR
+        SELECT x.REG, IFNULL(NULLIF(x.RECIA, ''), (SELECT c.empresa FROM TCARGA_EXCEL c WHERE c.id = pID)),
+               STR_TO_DATE(CAST(x.FECPED AS CHAR), '%Y%m%d'), x.SERDOC, x.NUMDOC
+          FROM PEDIDO_EXCEL_CAB x WHERE x.ID = pID ORDER BY x.REG;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vFin = 1;
+    OPEN cur;
+    lazo: LOOP
+        FETCH cur INTO vReg, vCia, vFecha, vSdoc, vNdoc;
+        IF vFin = 1 THEN LEAVE lazo; END IF;
+        IF EXISTS (SELECT 1 FROM tralmacen_cab c WHERE c.inc_empresa = vCia AND c.inc_tipo = 'S' AND c.inc_sdoc_ref = vSdoc
+                      AND c.inc_ndoc_ref = vNdoc AND c.inc_estado = 1) THEN
+            ITERATE lazo;
+        END IF;
+        SET vAnio = YEAR(vFecha); SET vMes = LPAD(MONTH(vFecha), 2, '0');
+        SET vRegistro = CONCAT(vMes, LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.inc_registro, 3) AS UNSIGNED)) FROM tralmacen_cab c
+                                                  WHERE c.inc_empresa = vCia AND c.inc_periodo = vAnio AND c.inc_tipo = 'S'
+                                                    AND LEFT(c.inc_registro, 2) = vMes), 0) + 1, 6, '0'));
+        INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_fecha,
+            inc_identidad, inc_idalmacen, inc_almon, inc_altc, inc_glosa, inc_tdoc_ref, inc_sdoc_ref, inc_ndoc_ref, inc_fecha_ref,
+            inc_usuario_edita, inc_fecha_edita, inc_estado)
+        SELECT vCia, vAnio, 'S', vRegistro, 'S', (SELECT m.mal_id FROM tmotivos_almacen m WHERE m.mal_tipo_movimiento = 'S' ORDER BY m.mal_codigo LIMIT 1),
+               vFecha, IFNULL((SELECT t.id_ctacte FROM TCTACTE t WHERE t.c_numero_documento = IFNULL(NULLIF(x.RUCC, ''), x.DNI) ORDER BY t.id_ctacte LIMIT 1), 0),
+               (SELECT MIN(a.id_almacen) FROM TALMACEN a), IFNULL(NULLIF(x.CMONE, ''), '01'), IFNULL(x.TCVTA, 0),
+               IFNULL(NULLIF(x.COMEN, ''), CONCAT('CARGA EXCEL ', pID)), CASE WHEN LEFT(vSdoc, 1) = 'B' THEN '03' ELSE '01' END,
+               vSdoc, vNdoc, vFecha, 'CARGA EXCEL', NOW(), 1
+          FROM PEDIDO_EXCEL_CAB x WHERE x.ID = pID AND x.REG = vReg;
+        INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_idlote, ind_cantidad,
+            ind_alpumn, ind_alpume, ind_altotitmmn, ind_altotitmme, ind_glosa)
+        SELECT vCia, vAnio, 'S', vRegistro, ROW_NUMBER() OVER (ORDER BY d.ITEM), a.id_articulo,
+               (SELECT l.lot_id FROM TARTICULO_LOTES l WHERE l.lot_empresa = vCia AND l.lot_idarticulo = a.id_articulo AND l.lot_c_lote = d.CLOTE LIMIT 1),
+               IFNULL(d.QPEDI, 0), 0, 0, 0, 0, ''
+          FROM PEDIDO_EXCEL_DET d JOIN TARTICULO a ON a.c_articulo = d.CMERCA AND a.empresa = vCia
+         WHERE d.ID = pID AND d.NRGST = vReg;
+    END LOOP;
+    CLOSE cur;
 END //
 
 DELIMITER ;
