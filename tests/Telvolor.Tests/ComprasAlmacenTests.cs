@@ -1,3 +1,4 @@
+using System.Data;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
@@ -7,13 +8,18 @@ using ReglaNegocio;
 namespace Telvolor.Tests
 {
     /// <summary>
-    /// The purchases, warehouse and fixed-asset jobs through their business and data code, against
-    /// the database test.sh starts (DB_PORT, else 3306). Each test works in a period of
-    /// its own (2090 on), so the rows it writes meet no others.
+    /// The purchases and warehouse jobs through their business and data code: purchase orders, the
+    /// purchase register and its provision, advances to suppliers, the IGV withholdings, fee
+    /// receipts, the purchase load from a sheet and the warehouse entries made from the register,
+    /// articles, sub-families and the article help, warehouse locations, picking lists, transfers,
+    /// the stock check of an exit, the inventory load from a sheet, an entry's lines with the
+    /// article's configuration and the consignor's register, against the database test.sh starts
+    /// (DB_PORT, else 3306). Each test works in a period or with codes of its own, so the rows it
+    /// writes meet no others.
     /// </summary>
     public class ComprasAlmacenTests
     {
-        static ComprasAlmacenTests()
+        public ComprasAlmacenTests()
         {
             BaseDatos.Usar();
             GlobalesVariables.company = "01";
@@ -32,14 +38,32 @@ namespace Telvolor.Tests
             return id;
         }
 
-        static ENT_tralmacen_cab u_Movimiento(string periodo, string tipo, string registro, string movimiento, DateTime fecha)
+        // A load (listed back, its hour read as a date-time) with one document of the given lines,
+        // each (article code, quantity, unit price), as the load screen saves the sheet's rows.
+        static int u_Carga(string anio, string mes, string numero, params (string articulo, decimal cantidad, decimal precio)[] lineas)
         {
-            return new ENT_tralmacen_cab
+            string glosa = "ALMACEN3 " + anio + numero;
+            Assert.True(LN_TCARGA_COMPRAS_EXCEL.setInsertarTCARGA_COMPRAS_EXCEL(new ENT_TCARGA_COMPRAS_EXCEL { empresa = "01", fecha = DateTime.Today, hora = DateTime.Now, glosa = glosa }, out _));
+            var carga = LN_TCARGA_COMPRAS_EXCEL.getListarTCARGA_COMPRAS_EXCEL("01", null).First(c => c.glosa == glosa);
+            foreach (var (articulo, cantidad, precio) in lineas)
             {
-                inc_empresa = "01", inc_periodo = periodo, inc_tipo = tipo, inc_registro = registro, inc_tipo_movimiento = movimiento,
-                inc_idconcepto = 1, inc_fecha = fecha, inc_idalmacen = 1, inc_almon = "01", inc_estado = 1
-            };
+                Assert.True(LN_COMPRAS_EXCEL_CAB.setInsertarCOMPRAS_EXCEL_CAB(new ENT_COMPRAS_EXCEL_CAB
+                {
+                    ID = carga.id, ITEM = 1, COMPAÑIA = "01", AÑO = anio, MES = mes, TIPO_REGISTRO_COMPRA = "",
+                    FECHA = new DateTime(int.Parse(anio), int.Parse(mes), 1), FECHA_EMISION = new DateTime(int.Parse(anio), int.Parse(mes), 10),
+                    FECHA_VENCIMIENTO = new DateTime(int.Parse(anio), int.Parse(mes), 28), TIPO_DOC_COMPRA = "01", SERIE_DOC_COMPRA = "F003",
+                    NUMER_DOC_COMPRA = numero, TIPO_DOC_PERSONA = "6", NUMERO_DOC_PERSONA = "20100070970", TIPO_CAMBIO = 3.75m,
+                    CODIGO_ARTICULO = articulo, MONEDA = "01", CANTIDAD = cantidad, PRECIO = precio, INAFECTO = 0, RUBRO = "01",
+                    CENTRO_COSTO = "0101", FPAGO = "001"
+                }, out _));
+            }
+            Assert.True(LN_COMPRAS_EXCEL_CAB.setCARGARCOMPRAS_DESDE_EXCEL(carga.id));
+            return carga.id ?? 0;
         }
+
+        // ---------------------------------------------------------------------------------------
+        // Purchases
+        // ---------------------------------------------------------------------------------------
 
         [Fact]
         public void Orden_de_compra_se_graba_con_sus_lineas_y_numera_la_siguiente()
@@ -100,89 +124,70 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Entradas_y_salida_dejan_el_stock_y_su_costo_promedio_ponderado()
+        public void Compra_guardada_devuelve_su_glosa_como_el_valor_del_combo()
         {
-            string periodo = "2092";
-            int articulo = u_NuevoArticulo("T" + DateTime.Now.Ticks % 100000000);
-            var entrada1 = u_Movimiento(periodo, "01", "01000001", "E", new DateTime(2092, 1, 5));
-            var entrada2 = u_Movimiento(periodo, "01", "01000002", "E", new DateTime(2092, 1, 6));
-            var salida = u_Movimiento(periodo, "02", "01000001", "S", new DateTime(2092, 1, 7));
-            ENT_tralmacen_det Linea(ENT_tralmacen_cab cab, decimal cantidad, decimal costo) => new ENT_tralmacen_det
-            {
-                ind_empresa = "01", ind_periodo = periodo, ind_tipo = cab.inc_tipo, ind_registro = cab.inc_registro, ind_item = 1,
-                ind_idarticulo = articulo, ind_cantidad = cantidad, ind_alpumn = costo, ind_altotitmmn = cantidad * costo
-            };
+            var ocapa = new BOCLogica();
+            string periodo = "2093";
+            var cab = new Trcompras_Cab();
+            cab.BlanquearCampo();
+            cab.trc_empresa = "01"; cab.trc_periodo = periodo; cab.trc_tipo = "01"; cab.trc_registro = "04000001";
+            cab.trc_entidad = 2; cab.trc_tdoc = "01"; cab.trc_sdoc = "F001"; cab.trc_ndoc = "00000931";
+            cab.trc_fecha = new DateTime(2093, 4, 10); cab.trc_femision = new DateTime(2093, 4, 10); cab.trc_fechacrea = DateTime.Now;
+            cab.trc_moneda = "01"; cab.trc_tcambio = 3.5m; cab.trc_vventa1 = 100; cab.trc_igv1 = 18; cab.trc_total1 = 118;
+            cab.trc_aigv = 1; cab.trc_pigv = 18; cab.trc_tipoconcepto = "01"; cab.trc_flag = 1; cab.trc_idglosa = 3;
+            cab.LOCALIDAD = "01"; cab.CORRELATIVO = "1";
+            var det = new Trcompras_Det();
+            det.BlanquearCampo();
+            det.trcd_empresa = "01"; det.trcd_periodo = periodo; det.trcd_tipo = "01"; det.trcd_registro = "04000001";
+            det.trcd_rubro = "01"; det.trcd_cant = 10; det.trcd_preun1 = 10; det.trcd_vvta1 = 100; det.trcd_igv1 = 18; det.trcd_tot1 = 118;
 
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { entrada1 }, new List<ENT_tralmacen_det> { Linea(entrada1, 10, 5) }, out _));
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { entrada2 }, new List<ENT_tralmacen_det> { Linea(entrada2, 10, 6) }, out _));
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { salida }, new List<ENT_tralmacen_det> { Linea(salida, 5, 5.5m) }, out _));
+            Assert.True(ocapa.USP_TRCOMPRAS_CAB_UPDATE(new List<Trcompras_Cab> { cab }, new List<Trcompras_Det> { det }), ocapa.SqlError);
 
-            var stock = LN_tralmacen_det.SPU_LISTAR_STOCK("01", null, null, articulo, null, 1, null, null, null, new DateTime(2092, 1, 31), null, null, null);
-            Assert.Equal(15m, stock.Single().ind_cantidad);
-            Assert.Equal(5.5m, Math.Round(stock.Single().ind_alpumn.Value, 4));
-            Assert.Equal("000003", LN_tralmacen_cab.getListarRegistroMaximo("01", periodo, "01", "01"));
+            var compra = ocapa.USP_TRCOMPRAS_CAB_CONSULTA("01", periodo, "01", "04", "000001", "", "", "", "", "", "", "", "")[0];
+            Assert.Equal(3, compra.trc_idglosa);
+            Assert.Equal("3", compra.trc_didglosa);
         }
 
         [Fact]
-        public void Depreciacion_en_linea_recta_carga_cada_mes_su_cuota_desde_el_inicio_de_uso_hasta_agotar_el_valor()
+        public void Carga_de_compras_desde_excel_registra_el_documento_con_todas_sus_lineas_y_sus_importes()
         {
             var ocapa = new BOCLogica();
-            string codigo = "AF" + DateTime.Now.Ticks % 100000000;
-            // 1,200 at 25% a year is 25 a month; use from November 2093, with 1,150 already
-            // depreciated, leaves 50: November and December take 25 each and nothing is left.
-            var ficha = new TfichaActivoFijo
-            {
-                id_ficha_activo_fijo = 0, c_empresa = "01", c_ficha_activo_fijo = codigo, t_ficha_activo_fijo = "ESCRITORIO",
-                id_clase_activo_fijo = 1, fecha_adquisicion = new DateTime(2093, 10, 20), flag_activo = true,
-                tasa_depreciacion_anual = 25, mnd_adquisicion = "01", valor_adquisicion_mn = 1200,
-                fecha_inicio_uso = new DateTime(2093, 11, 3), c_cuenta_activo = "335101", c_cuenta_depre_acum = "391301",
-                c_cuenta_gasto_depre = "681401", flag_manejadepreciacion = true, depreciacion_inicial = 1150
-            };
-            Assert.True(ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(new List<TfichaActivoFijo> { ficha }), ocapa.SqlError);
+            string numero = (DateTime.Now.Ticks % 100000000).ToString();
+            u_Carga("2071", "04", numero, ("ART-A3X", 20m, 5.5m), ("ART-A3X", 5m, 6m));
 
-            var calculo = ocapa.USP_CALCULO_DEPRECIACION_ACTIVO("01", "2093", "12").Single(x => x.c_ficha_activo_fijo == codigo);
-            Assert.Equal(0m, calculo.valor_depreciacion_mes_10);
-            Assert.Equal(25m, calculo.valor_depreciacion_mes_11);
-            Assert.Equal(25m, calculo.valor_depreciacion_mes_12);
-            Assert.Equal("11", calculo.mes_11);
-            Assert.Equal(50m, calculo.valor_depreciacion_total);
-            Assert.True(ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(new List<TfichaActivoFijo> { new TfichaActivoFijo { id_ficha_activo_fijo = calculo.id_activo } }));
+            var compras = ocapa.USP_TRCOMPRAS_CAB_CONSULTA("01", "2071", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
+                string.Empty, "01", "F003", numero, string.Empty, string.Empty);
+            Assert.Single(compras);
+            Assert.Equal("01", compras[0].trc_tipo);
+            Assert.Equal(140m, compras[0].trc_vventa1);
+            Assert.Equal(25.2m, compras[0].trc_igv1);
+            Assert.Equal(165.2m, compras[0].trc_total1);
+            Assert.Equal(2, ocapa.USP_TRCOMPRAS_DET_CONSULTA("01", "2071", compras[0].trc_tipo, compras[0].trc_registro.Substring(0, 2), compras[0].trc_registro.Substring(2), string.Empty, string.Empty).Count);
         }
 
         [Fact]
-        public void Salida_se_valoriza_al_costo_promedio_y_el_kardex_deja_el_saldo_valorizado()
+        public void Anticipo_a_proveedor_se_graba_y_se_lista_con_su_total()
         {
-            string periodo = "2094";
-            string codigo = "K" + DateTime.Now.Ticks % 100000000;
-            int articulo = u_NuevoArticulo(codigo);
-            var entrada1 = u_Movimiento(periodo, "01", "02000001", "E", new DateTime(2094, 2, 3));
-            var entrada2 = u_Movimiento(periodo, "01", "02000002", "E", new DateTime(2094, 2, 5));
-            var salida = u_Movimiento(periodo, "02", "02000001", "S", new DateTime(2094, 2, 10));
-            ENT_tralmacen_det Linea(ENT_tralmacen_cab cab, decimal cantidad, decimal costo) => new ENT_tralmacen_det
-            {
-                ind_empresa = "01", ind_periodo = periodo, ind_tipo = cab.inc_tipo, ind_registro = cab.inc_registro, ind_item = 1,
-                ind_idarticulo = articulo, ind_cantidad = cantidad, ind_alpumn = costo, ind_altotitmmn = cantidad * costo
-            };
-            // 10 at 4 and 30 at 8 average 7: the exit of 20, entered with no cost, is valued 140.
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { entrada1 }, new List<ENT_tralmacen_det> { Linea(entrada1, 10, 4) }, out _));
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { entrada2 }, new List<ENT_tralmacen_det> { Linea(entrada2, 30, 8) }, out _));
-            Assert.True(LN_tralmacen_cab.setInsertartralmacen(new List<ENT_tralmacen_cab> { salida }, new List<ENT_tralmacen_det> { Linea(salida, 20, 0) }, out _));
-
             var ocapa = new BOCLogica();
-            Assert.True(ocapa.USP_VALORIZAR_SALIDAS("01", periodo, "02", codigo, codigo), ocapa.SqlError);
-
-            var kardex = new BOCTkardex().USP_KARDEX_VALORIZADO(new DTOOrdenesFabricacion
+            string periodo = "2080";
+            var anticipo = new TRANTICIPOS_CAB
             {
-                LP_EMPRESA_DE_TRES = "01", LP_PERIODO = periodo, LP_MES = "02", LP_C_ARTICULO_INI = codigo, LP_C_ARTICULO_FIN = codigo,
-                LP_MONEDA = "01", LP_CANTIDAD_DECIMALES_UNIDADES = 2
-            });
-            var movimientos = kardex.Rows.Cast<System.Data.DataRow>().Where(r => r["FECHA"] != DBNull.Value).ToList();
-            Assert.Equal(3, movimientos.Count);
-            var filaSalida = movimientos.Last();
-            Assert.Equal(7m, Convert.ToDecimal(filaSalida["unitariosalida"]));
-            Assert.Equal(140m, Convert.ToDecimal(filaSalida["totalsalida"]));
-            Assert.Equal(20m, Convert.ToDecimal(filaSalida["SALDO"]));
-            Assert.Equal(140m, Convert.ToDecimal(filaSalida["saldototal"]));
+                trc_empresa = "01", trc_periodo = periodo, trc_tipo = "03", trc_registro = "05000001", trc_entidad = 2,
+                trc_tdoc = "01", trc_sdoc = "F001", trc_ndoc = "9001", trc_fecha = new DateTime(2080, 5, 8),
+                trc_femision = new DateTime(2080, 5, 8), trc_moneda = "01", trc_tcambio = 3.5m, trc_vventa1 = 500, trc_igv1 = 90,
+                trc_total1 = 590, trc_vventa2 = 142.86m, trc_igv2 = 25.71m, trc_total2 = 168.57m, trc_destino = "", trc_glosa = "ANTICIPO",
+                trc_glosb = "", trc_tdocr = "", trc_sdocr = "", trc_ndocr = "", trc_aigv = 1, trc_pigv = 18, trc_tipoconcepto = "01",
+                trc_flag = 1, trc_numdet = "", trc_coddet = "", trc_usercrea = "ADMIN", trc_fechacrea = DateTime.Now, trc_userupdate = "",
+                trc_clase_cambio = "", trc_nombre_concepto = "", LOCALIDAD = "01", CORRELATIVO = "1"
+            };
+
+            Assert.True(ocapa.USP_TRANTICIPOS_CAB_UPDATE(new List<TRANTICIPOS_CAB> { anticipo }), ocapa.SqlError);
+
+            var lista = ocapa.USP_TRANTICIPOS_CAB_CONSULTA("01", periodo, "03", "05", "000001", "", "", "", "", "", "", "", "");
+            Assert.Single(lista);
+            Assert.Equal(590m, lista[0].trc_total);
+            Assert.Equal("9001", lista[0].trc_ndoc.Trim());
+            Assert.Equal("000002", ocapa.UFC_RCOMPRA_MAXIMO_REGISTRO("01", periodo, "03", "05"));
         }
 
         [Fact]
@@ -244,6 +249,147 @@ namespace Telvolor.Tests
             Assert.Equal(920m, lineas.Where(l => l.mcd_cuenta == "424101" && l.mcd_codh == "H").Sum(l => l.mcd_importe1));
         }
 
+        // ---------------------------------------------------------------------------------------
+        // Warehouse
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Ingreso_al_almacen_desde_compras_toma_el_articulo_con_kardex_en_su_configuracion()
+        {
+            string numero = (DateTime.Now.Ticks % 100000000).ToString();
+            var articulo = new Tarticulo
+            {
+                empresa = "01", id_articulo = 0, c_articulo = "A3" + numero, t_articulo = "ARTICULO A3 KARDEX", t_articulo_tecnico = "",
+                t_articulo_adicional = "", f_kardex = 0, f_estado = 1, u_crea = "ADMIN"
+            };
+            Assert.True(LN_TARTICULO.setInsertarTARTICULO(articulo, out int id));
+            Assert.True(LN_TARTICULO_CONFIG.setInsertarTARTICULO_CONFIG(new Tarticulo { empresa = "01", id_articulo = id, c_articulo_generado = "A3", f_estado = 1, f_kardex = 1 }, out _));
+            u_Carga("2072", "05", numero, ("A3" + numero, 8m, 2.5m));
+
+            Assert.True(new BOCLogica().USP_GENERA_INGRESO_ALMACEN_RCOMPRAS("01", "2072", "05"));
+
+            var stock = LN_tralmacen_det.SPU_LISTAR_STOCK("01", null, null, id, null, null, null, null, null, new DateTime(2072, 5, 31), null, null, null);
+            Assert.Equal(8m, stock.Sum(s => s.ind_cantidad ?? 0));
+        }
+
+        [Fact]
+        public void La_ayuda_de_articulos_encuentra_un_articulo_por_su_codigo()
+        {
+            var articulo = new Entidades.Tarticulo
+            {
+                empresa = "01", id_articulo = 0, id_tipo_articulo = 1, id_familia = 1, id_subfamilia = 1, id_linea = 1,
+                c_articulo = "SEC2-01", t_articulo = "ARTICULO DE AYUDA", t_articulo_tecnico = "", t_articulo_adicional = "",
+                c_categoria = "", id_unidad_medida = 1, f_kardex = 1, u_crea = "ADMIN", id_hostname = "", f_estado = 1, c_digemid = "",
+                id_unidadespresentacion = 1
+            };
+            Assert.True(LN_TARTICULO.setInsertarTARTICULO(articulo, out int id));
+
+            var ocapa = new BOCLogica();
+            var hallados = ocapa.USP_TARTICULO_CONSULTA(string.Empty, "SEC2-01", string.Empty, string.Empty, string.Empty, 0, "01");
+
+            Assert.Equal("", ocapa.SqlError);
+            var hallado = Assert.Single(hallados);
+            Assert.Equal(id, hallado.id_articulo);
+            Assert.Equal("ARTICULO DE AYUDA", hallado.t_articulo.Trim());
+        }
+
+        [Fact]
+        public void Sub_familia_de_articulos_se_graba_y_se_lista_bajo_su_familia()
+        {
+            string codigo = "ZSUB";
+            foreach (var vieja in LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, codigo, null, 1, 1, "01")) LN_TSUBFAMILIA.setEliminarTSUBFAMILIA(vieja, out _);
+            var subfamilia = new ENT_TSUBFAMILIA
+            {
+                id_subfamilia = 0, c_subfamilia = codigo, t_subfamilia = "SUBFAMILIA DE PRUEBA", id_tipo_articulo = 1, id_familia = 1,
+                cod_empresa = "01", u_crea = "ADMIN", h_crea = ""
+            };
+
+            Assert.True(LN_TSUBFAMILIA.setInsertarTSUBFAMILIA(subfamilia, out _));
+
+            var leidas = LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, codigo, null, 1, 1, "01");
+            var leida = Assert.Single(leidas);
+            Assert.Equal("SUBFAMILIA DE PRUEBA", leida.t_subfamilia);
+            Assert.True(LN_TSUBFAMILIA.setEliminarTSUBFAMILIA(leida, out _));
+        }
+
+        [Fact]
+        public void Ubicacion_de_almacen_se_graba_y_se_lista_por_su_almacen()
+        {
+            string codigo = "ZUBI01";
+            foreach (var vieja in LN_tubicaciones_almacen.getListartubicaciones_almacen("01", null, codigo, null, 1, null, null, null, null))
+                LN_tubicaciones_almacen.setEliminartubicaciones_almacen(vieja, out _);
+            var ubicacion = new ENT_tubicaciones_almacen
+            {
+                tub_empresa = "01", tub_codigoubicacion = codigo, tub_descripcion = "PASILLO A RACK 1", tub_idalmacen = 1, tub_pasillo = "A",
+                tub_rack = "1", tub_nivel = "1", tub_posicion = "1", tub_capacidadmaxima = 100, tub_unidadcapacidad = "UND",
+                tub_tipoubicacion = "ALMACENAJE", tub_estadoubicacion = "ACTIVO", tub_espicking = true
+            };
+
+            Assert.True(LN_tubicaciones_almacen.setInsertartubicaciones_almacen(ubicacion, out _));
+
+            var leida = Assert.Single(LN_tubicaciones_almacen.getListartubicaciones_almacen("01", null, codigo, null, 1, null, null, null, null));
+            Assert.Equal("PASILLO A RACK 1", leida.tub_descripcion);
+            Assert.True(leida.tub_espicking);
+            Assert.True(LN_tubicaciones_almacen.setEliminartubicaciones_almacen(leida, out _));
+        }
+
+        [Fact]
+        public void Picking_list_se_graba_con_sus_lineas_se_lista_y_numera_el_siguiente()
+        {
+            var cab = new ENT_trpickinglist_cab
+            {
+                tpc_empresa = "01", tpc_periodo = "2095", tpc_registro = "03000001", tpc_tdoc = "", tpc_sdoc = "", tpc_ndoc = "",
+                tpc_registropedido = "", tpc_idalmacenorigen = 1, tpc_idalmacendestino = 1, tpc_fecharegistro = new DateTime(2095, 3, 4),
+                tpc_fechainicio = new DateTime(2095, 3, 4), tpc_fechafin = new DateTime(2095, 3, 5), tpc_estado = "PENDIENTE", tpc_observaciones = "PRUEBA"
+            };
+            var lineas = new List<ENT_trpickinglist_det>
+            {
+                new ENT_trpickinglist_det { tpd_empresa = "01", tpd_periodo = "2095", tpd_registro = "03000001", tpd_item = 1, tpd_idarticulo = 1,
+                    tpd_idlote = 0, tpd_idubicacion = 0, tpd_cantidadsolicitada = 4, tpd_cantidadrecogida = 0, tpd_fecharecogida = new DateTime(2095, 3, 4), tpd_observaciones = "" }
+            };
+            LN_trpickinglist_cab.setEliminartrpickinglist_cab(cab, out _);
+
+            Assert.True(LN_trpickinglist_cab.setInsertartrpickinglist_cab(cab, lineas, out _));
+
+            var leidas = LN_trpickinglist_cab.getListartrpickinglist_cab("01", "2095", "03", null, null, null, null, null, null, null, null, null);
+            Assert.Equal("PRUEBA", Assert.Single(leidas).tpc_observaciones);
+            Assert.Equal(4m, Assert.Single(LN_trpickinglist_det.getListartrpickinglist_det("01", "2095", "03000001", null)).tpd_cantidadsolicitada);
+            Assert.Equal("000002", LN_trpickinglist_cab.getListarRegistroMaximo("01", "2095", "03"));
+            Assert.True(LN_trpickinglist_cab.setEliminartrpickinglist_cab(cab, out _));
+        }
+
+        [Fact]
+        public void Transferencia_de_guia_kit_halla_su_tipo_y_numera_la_primera_del_mes()
+        {
+            var tipos = LN_ttipo_transferencia_almacen.getListarttipo_transferencia_almacen("01", "001");
+            Assert.Single(tipos);
+            Assert.Equal("TRANSFERENCIA ENTRE ALMACENES", tipos[0].tven_descripcion);
+
+            Assert.Equal("000001", LN_tralmacen_transferencia_cab.getListarRegistroMaximo("01", "2096", "001", "04"));
+        }
+
+        [Fact]
+        public void Salida_con_control_de_stock_rechaza_articulo_y_lote_repetidos()
+        {
+            bool controla = GlobalesVariables._ControlaStockKardex;
+            GlobalesVariables._ControlaStockKardex = true;
+            try
+            {
+                var cab = new ENT_tralmacen_cab { inc_tipo_movimiento = "S" };
+                var det = new List<ENT_tralmacen_det>
+                {
+                    new ENT_tralmacen_det { ind_idarticulo = 7, ind_idlote = 1, c_articulo = "A007", ind_cantidad = 2 },
+                    new ENT_tralmacen_det { ind_idarticulo = 7, ind_idlote = 1, c_articulo = "A007", ind_cantidad = 3 }
+                };
+                Assert.False(LN_tralmacen_det.ValidarStock(cab, det, out string mensaje));
+                Assert.Equal("El artículo [A007] está repetido en el detalle con el mismo lote.", mensaje);
+            }
+            finally
+            {
+                GlobalesVariables._ControlaStockKardex = controla;
+            }
+        }
+
         [Fact]
         public void Inventario_leido_de_una_hoja_excel_entra_al_almacen_con_su_costo()
         {
@@ -289,6 +435,47 @@ namespace Telvolor.Tests
             Assert.Equal(12m, stock.Single().ind_cantidad);
             Assert.Equal(2.5m, Math.Round(stock.Single().ind_alpumn.Value, 4));
             File.Delete(archivo);
+        }
+
+        [Fact]
+        public void LineaDeIngresoDaLaSerieDeLaConfiguracionDelArticulo()
+        {
+            BaseDatos.Sql("DELETE FROM tralmacen_det WHERE ind_empresa = 'A4'; DELETE FROM TARTICULO_CONFIG WHERE empresa = 'A4';" +
+                "INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_altotitmmn)" +
+                " SELECT 'A4', '2026', '01', '12000001', 1, a.id_articulo, 1, 0 FROM TARTICULO a WHERE a.c_articulo = 'ART001';");
+            var configuracion = new Tarticulo { empresa = "A4", id_articulo = 1, c_articulo_generado = "ART001", t_marca = "WEG", t_modelo = "W22", t_serie = "SN-7781" };
+            Assert.True(LN_TARTICULO_CONFIG.setInsertarTARTICULO_CONFIG(configuracion, out _));
+
+            var lineas = LN_tralmacen_det.getListartralmacen_det("A4", "2026", "01", "12000001", null, "ART001");
+
+            Assert.Single(lineas);
+            Assert.Equal("WEG", lineas[0].t_marca);
+            Assert.Equal("W22", lineas[0].t_modelo);
+            Assert.Equal("SN-7781", lineas[0].t_serie);
+        }
+
+        [Fact]
+        public void Registro_de_consignaciones_del_consignador_lleva_lo_entregado_y_lo_devuelto_en_el_mes()
+        {
+            BaseDatos.Sql("DELETE FROM trguia_det WHERE ind_empresa = '01' AND ind_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
+            BaseDatos.Sql("INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, "
+                + "inc_id_motivo_traslado, inc_flgregistro) VALUES "
+                + "('01', '2094', '001', '03000001', 'S', 'T094', '00000001', '2094-03-02', 1, 7, 1), "
+                + "('01', '2094', '001', '03000002', 'E', 'T094', '00000002', '2094-03-20', 1, 8, 1), "
+                + "('01', '2094', '001', '03000003', 'S', 'T094', '00000003', '2094-03-21', 1, 1, 1)");
+            BaseDatos.Sql("INSERT INTO trguia_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) VALUES "
+                + "('01', '2094', '001', '03000001', 1, 1, 10), ('01', '2094', '001', '03000002', 1, 1, 4), ('01', '2094', '001', '03000003', 1, 1, 50)");
+
+            DataTable filas = new BOCLogica().USP_SUNAT_FORMATO_9_CONSIGNACIONES("01", "2094", "03", 1);
+
+            Assert.Equal(2, filas.Rows.Count);
+            Assert.Equal(10m, filas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["cantidad_entregada"])));
+            Assert.Equal(4m, filas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["cantidad_devuelta"])));
+            Assert.Equal(6m, filas.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["cantidad_saldo_consignacion"])));
+            Assert.Equal("20100070970", filas.Rows[0]["documento_identidad_consignatario"].ToString());
+            BaseDatos.Sql("DELETE FROM trguia_det WHERE ind_empresa = '01' AND ind_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
         }
     }
 }

@@ -6,15 +6,23 @@ using ReglaNegocio;
 namespace Telvolor.Tests
 {
     /// <summary>
-    /// Accounting and treasury jobs through the program's business layer (BOCLogica and its rules)
-    /// against the database test.sh starts (DB_PORT picks another server). The data of the tests
-    /// goes to period 2099 of company 01 and is removed (or, for the closings, reopened) at the end
-    /// of each test.
+    /// The accounting jobs through the program's business layer (BOCLogica, its rules and the EEFF
+    /// logic): the chart of accounts, vouchers and their numbering, destination entries, reversals,
+    /// the closings of dates, months and the year and the opening, the exchange rate and its
+    /// differences, the trial balance, ledgers, balance sheets and income statements, the current
+    /// accounts' statement and analysis, and the accounting reports (accrued insurance,
+    /// fourth-category withholdings), against the database test.sh starts (DB_PORT picks another
+    /// server). Vouchers go to period 2099 of company 01 unless a test names a period of its own
+    /// first; what a test writes is removed (or, for the closings, reopened) at its end.
     /// </summary>
     public class ContabilidadTests
     {
         const string Periodo = "2099";
         const int SubDiarioDiario = 5; // sub-journal 05 DIARIO of the seed rows
+
+        // The period the voucher helpers (Cabecera, Linea) write in: Periodo, unless a test of a
+        // period of its own sets it first.
+        string periodo = Periodo;
 
         public ContabilidadTests()
         {
@@ -22,12 +30,12 @@ namespace Telvolor.Tests
             GlobalesVariables.company = "01";
         }
 
-        static TMOVCONTABLES_CAB Cabecera(string registro, DateTime fecha)
+        TMOVCONTABLES_CAB Cabecera(string registro, DateTime fecha)
         {
             var cab = new TMOVCONTABLES_CAB();
             cab.BlanquearCampo();
             cab.mcc_empresa = "01";
-            cab.mcc_periodo = Periodo;
+            cab.mcc_periodo = periodo;
             cab.mcc_idsubdiario = SubDiarioDiario;
             cab.mcc_registro = registro;
             cab.mcc_tcomprobante = "N";
@@ -43,12 +51,12 @@ namespace Telvolor.Tests
             return cab;
         }
 
-        static TMOVCONTABLES_DET Linea(string registro, string item, string cuenta, string dh, decimal soles, int idctacte = 0, string nrodoc = "")
+        TMOVCONTABLES_DET Linea(string registro, string item, string cuenta, string dh, decimal soles, int idctacte = 0, string nrodoc = "")
         {
             var det = new TMOVCONTABLES_DET();
             det.BlanquearCampo();
             det.mcd_empresa = "01";
-            det.mcd_periodo = Periodo;
+            det.mcd_periodo = periodo;
             det.mcd_idsubdiario = SubDiarioDiario;
             det.mcd_registro = registro;
             det.mcd_nroitem = item;
@@ -72,11 +80,26 @@ namespace Telvolor.Tests
                         ocapa.SqlError);
         }
 
-        static void Borrar(BOCLogica ocapa, params string[] registros)
+        void Borrar(BOCLogica ocapa, params string[] registros)
         {
             foreach (string registro in registros)
                 ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { Cabecera(registro, DateTime.Today) });
         }
+
+        void BorrarVoucher(BOCLogica ocapa, string periodo, int subdiario, string registro)
+        {
+            TMOVCONTABLES_CAB cab = Cabecera(registro, DateTime.Today);
+            cab.mcc_periodo = periodo;
+            cab.mcc_idsubdiario = subdiario;
+            ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { cab });
+        }
+
+        static decimal Suma(IEnumerable<TMOVCONTABLES_DET> lineas, string dh) =>
+            lineas.Where(l => l.mcd_codh == dh).Sum(l => l.mcd_importe1);
+
+        // ---------------------------------------------------------------------------------------
+        // Chart of accounts and vouchers
+        // ---------------------------------------------------------------------------------------
 
         [Fact]
         public void Plan_contable_graba_consulta_y_elimina_una_cuenta()
@@ -122,6 +145,60 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Lista_de_vouchers_muestra_el_voucher_grabado_en_su_sub_diario_de_tres_digitos()
+        {
+            const string Periodo = "2089";
+            var ocapa = new BOCLogica();
+            // The voucher screen pads the typed code to three digits: "5" is searched as "005".
+            List<Tasientos> subdiario = ocapa.USP_TASIENTOS_CONSULTA("01", string.Empty, "005", string.Empty, string.Empty, 0, 0, string.Empty);
+            Assert.Single(subdiario);
+            Assert.Equal("DIARIO", subdiario[0].tas_descripcion);
+
+            var fecha = new DateTime(2089, 2, 10);
+            var cab = new TMOVCONTABLES_CAB();
+            cab.BlanquearCampo();
+            cab.mcc_empresa = "01"; cab.mcc_periodo = Periodo; cab.mcc_idsubdiario = subdiario[0].tas_id; cab.mcc_registro = "02000001";
+            cab.mcc_tcomprobante = "N"; cab.mcc_toperacion = "D"; cab.mcc_moneda = "01"; cab.mcc_tcambio = 3.75m;
+            cab.mcc_fecha = fecha; cab.mcc_femision = fecha; cab.mcc_glosa = "LISTA DE VOUCHERS"; cab.mcc_flag = 1;
+            cab.mcc_totdebe1 = cab.mcc_tothaber1 = 75m; cab.mcc_usuario = "TEST";
+            var cabeceras = new List<TMOVCONTABLES_CAB> { cab };
+            ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(cabeceras, new List<TMOVCONTABLES_DET>(), 0, null, null, null, null, 0, null), ocapa.SqlError);
+            try
+            {
+                DataTable lista = ocapa.USP_AYUDAMOVIMIENTOSCONTABLES("01", Periodo, cab.mcc_idsubdiario.ToString(), string.Empty, string.Empty,
+                    "20890201", "20890228", string.Empty);
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Single(lista.Rows);
+                DataRow fila = lista.Rows[0];
+                Assert.Equal("005-02-000001", fila["dvoucher"]);
+                Assert.Equal("02", fila["mes"]);
+                Assert.Equal("000001", fila["numero"]);
+                Assert.Equal("005", fila["comprobante"]);
+                Assert.Equal("1", fila["estado"]);
+                Assert.Equal(75m, Convert.ToDecimal(fila["debe_sol"]));
+
+                Assert.Empty(ocapa.USP_AYUDAMOVIMIENTOSCONTABLES("01", Periodo, cab.mcc_idsubdiario.ToString(), string.Empty, string.Empty,
+                    "20890301", "20890331", string.Empty).Rows);
+            }
+            finally
+            {
+                ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            }
+        }
+
+        [Fact]
+        public void La_ayuda_de_centros_de_costo_lista_los_enlazados_con_el_grupo_de_la_cuenta()
+        {
+            var ocapa = new BOCLogica();
+            // The voucher screen's cost-centre help sends the line's account first two digits.
+            var centros = ocapa.USP_AYUDA_TRELACIONES_CUENTAS_CCOSTO("01", "63", string.Empty, string.Empty);
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Equal(new[] { "0101", "0102" }, centros.Select(c => c.c_centro_costo).ToArray());
+            Assert.Empty(ocapa.USP_AYUDA_TRELACIONES_CUENTAS_CCOSTO("01", "65", string.Empty, string.Empty));
+        }
+
+        [Fact]
         public void Asiento_destino_lleva_el_gasto_a_sus_cuentas_y_el_voucher_cuadra()
         {
             var ocapa = new BOCLogica();
@@ -147,37 +224,35 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Documento_pendiente_de_cuenta_corriente_se_cancela_con_el_cobro()
+        public void Extorno_copia_el_voucher_con_debe_y_haber_invertidos()
         {
             var ocapa = new BOCLogica();
-            Func<DataTable> pendientes = () => ocapa.USP_CARGA_CTA_CTE("01", Periodo, string.Empty, string.Empty, "121201", "121201", "1",
-                string.Empty, string.Empty, GlobalesVariables._SaldoCtaContablePendiente, string.Empty, string.Empty, string.Empty,
-                GlobalesVariables._FiltroCtaCteSoloCtaCte, string.Empty, string.Empty, string.Empty, string.Empty, 0);
+            List<DtoExtornoAsientos> extornos = new List<DtoExtornoAsientos>();
             try
             {
-                Grabar(ocapa, Cabecera("03000001", new DateTime(2099, 3, 1)),
-                       Linea("03000001", "001", "121201", "D", 118m, 1, "F001-000001"),
-                       Linea("03000001", "002", "701101", "H", 100m),
-                       Linea("03000001", "003", "401111", "H", 18m));
+                Grabar(ocapa, Cabecera("08000001", new DateTime(2099, 8, 3)),
+                       Linea("08000001", "001", "601101", "D", 75m),
+                       Linea("08000001", "002", "421201", "H", 75m, 2, "E001-000001"));
 
-                DataTable antes = pendientes();
+                extornos = ocapa.USP_EXTORNO_ASIENTOS("01", Periodo, SubDiarioDiario.ToString(), string.Empty, string.Empty, "08000001",
+                                                      SubDiarioDiario.ToString(), "20990905", "TEST");
                 Assert.Equal("", ocapa.SqlError);
-                DataRow fila = Assert.Single(antes.Rows.Cast<DataRow>());
-                Assert.Equal(118m, Convert.ToDecimal(fila["saldosoles"]));
-                Assert.Equal("H", fila["debe_haber"]);
-                Assert.Equal("F001-000001", fila["nro_documento"]);
+                DtoExtornoAsientos extorno = Assert.Single(extornos);
+                Assert.Equal("09000001", extorno.mcc_nuevo_registro);
 
-                Grabar(ocapa, Cabecera("03000002", new DateTime(2099, 3, 20)),
-                       Linea("03000002", "001", "104101", "D", 118m),
-                       Linea("03000002", "002", "121201", "H", 118m, 1, "F001-000001"));
-
-                Assert.Empty(pendientes().Rows);
+                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "09", "000001", string.Empty);
+                Assert.Contains(lineas, l => l.mcd_cuenta == "601101" && l.mcd_codh == "H" && l.mcd_importe1 == 75m);
+                Assert.Contains(lineas, l => l.mcd_cuenta == "421201" && l.mcd_codh == "D" && l.mcd_nrodoc == "E001-000001");
             }
             finally
             {
-                Borrar(ocapa, "03000001", "03000002");
+                Borrar(ocapa, "08000001", "09000001");
             }
         }
+
+        // ---------------------------------------------------------------------------------------
+        // Closings
+        // ---------------------------------------------------------------------------------------
 
         [Fact]
         public void Cierre_de_fechas_y_de_mes_contable_bloquean_solo_lo_cerrado()
@@ -204,66 +279,47 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Tipo_de_cambio_del_dia_da_compra_y_venta_y_su_promedio()
+        public void Cierre_administrativo_lista_cada_dia_del_mes_y_guarda_el_dia_cerrado()
         {
+            const string Periodo = "2089";
             var ocapa = new BOCLogica();
-            var cambio = new Ttipocambio { tcam_fecha = new DateTime(2099, 5, 4), tcam_compra = 3.712, tcam_venta = 3.718 };
-            cambio.tcam_promedio = Convert.ToDouble(Rutinas.CalculaPromedio(3.712m, 3.718m));
-            Assert.True(ocapa.USP_TTIPOCAMBIO_UPDATE(new List<Ttipocambio> { cambio }), ocapa.SqlError);
+            List<DTOTcierreAdmin> dias = ocapa.USP_T_CIERRE_ADMIN_CONSULTA("01", Periodo, "02", string.Empty);
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Equal(28, dias.Count);
 
+            DTOTcierreAdmin dia10 = dias.Single(d => d.cie_fecha.Day == 10);
+            dia10.cie_compras = true;
+            dia10.cie_user = "TEST";
             try
             {
-                Assert.Equal(3.712m, ManejoTipoCambio.ExtraerCambioCompra("20990504"));
-                Assert.Equal(3.718m, ManejoTipoCambio.ExtraerCambioVenta("20990504"));
-                Assert.Equal(0m, ManejoTipoCambio.ExtraerCambioVenta("20990505"));
-                Assert.Equal(3.715, cambio.tcam_promedio, 3);
+                Assert.True(ocapa.USP_T_CIERRE_ADMIN_UPDATE(new List<DTOTcierreAdmin> { dia10 }, null), ocapa.SqlError);
+                Assert.True(VerificaCierreInformacion.u_FechaRComprasCerrado(new DateTime(2089, 2, 10)));
+                Assert.False(VerificaCierreInformacion.u_FechaRComprasCerrado(new DateTime(2089, 2, 11)));
             }
             finally
             {
-                ocapa.USP_TTIPOCAMBIO_DELETE(new List<Ttipocambio> { cambio });
+                dia10.cie_compras = false;
+                ocapa.USP_T_CIERRE_ADMIN_UPDATE(new List<DTOTcierreAdmin> { dia10 }, null);
             }
         }
 
         [Fact]
-        public void Balance_de_comprobacion_y_mayor_cuadran_debe_con_haber()
+        public void El_mes_de_apertura_no_tiene_dias_que_cerrar()
         {
             var ocapa = new BOCLogica();
-            try
-            {
-                Grabar(ocapa, Cabecera("06000001", new DateTime(2099, 6, 2)),
-                       Linea("06000001", "001", "121201", "D", 236m, 1, "F001-000002"),
-                       Linea("06000001", "002", "701101", "H", 200m),
-                       Linea("06000001", "003", "401111", "H", 36m));
-
-                DataTable balance = ocapa.USP_BALANCECOMPROBACION("01", Periodo, "06", 1, string.Empty, string.Empty, "2", 0, 1, "20990630");
-                Assert.Equal("", ocapa.SqlError);
-                Assert.Equal(new[] { "12", "40", "70" }, balance.Rows.Cast<DataRow>().Select(r => r["cuenta"].ToString()).ToArray());
-                Assert.Equal(balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_deudor"])),
-                             balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_acreedor"])));
-                Assert.Equal(236m, balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["inventario_activo"])));
-
-                DataTable mayor = ocapa.USP_REPORTELIBROMAYORAUXILIAR("01", Periodo, "06", "06", string.Empty, "121201", "121201",
-                    string.Empty, "01", 1, string.Empty, string.Empty, "20990630", string.Empty, string.Empty, 0);
-                DataRow linea = Assert.Single(mayor.Rows.Cast<DataRow>());
-                Assert.Equal(236m, Convert.ToDecimal(linea["debe"]));
-                Assert.Equal("F001-000002", linea["nro_ref"]);
-            }
-            finally
-            {
-                Borrar(ocapa, "06000001");
-            }
+            List<DTOTcierreAdmin> dias = ocapa.USP_T_CIERRE_ADMIN_CONSULTA("01", "2026", "00", string.Empty);
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Empty(dias);
+            Assert.Equal(31, ocapa.USP_T_CIERRE_ADMIN_CONSULTA("01", "2026", "01", string.Empty).Count);
         }
-    
-        static void BorrarVoucher(BOCLogica ocapa, string periodo, int subdiario, string registro)
+
+        [Fact]
+        public void Nombre_de_mes_usa_SET_y_ENE_por_defecto()
         {
-            TMOVCONTABLES_CAB cab = Cabecera(registro, DateTime.Today);
-            cab.mcc_periodo = periodo;
-            cab.mcc_idsubdiario = subdiario;
-            ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { cab });
+            Assert.Equal("SET", VerificaCierreInformacion.u_NombreMes("09"));
+            Assert.Equal("DIC", VerificaCierreInformacion.u_NombreMes("12"));
+            Assert.Equal("ENE", VerificaCierreInformacion.u_NombreMes("13"));
         }
-
-        static decimal Suma(IEnumerable<TMOVCONTABLES_DET> lineas, string dh) =>
-            lineas.Where(l => l.mcd_codh == dh).Sum(l => l.mcd_importe1);
 
         [Fact]
         public void Cierre_cancela_resultados_y_balance_y_la_apertura_trae_los_saldos_del_periodo()
@@ -312,30 +368,28 @@ namespace Telvolor.Tests
             }
         }
 
+        // ---------------------------------------------------------------------------------------
+        // Exchange rate
+        // ---------------------------------------------------------------------------------------
+
         [Fact]
-        public void Extorno_copia_el_voucher_con_debe_y_haber_invertidos()
+        public void Tipo_de_cambio_del_dia_da_compra_y_venta_y_su_promedio()
         {
             var ocapa = new BOCLogica();
-            List<DtoExtornoAsientos> extornos = new List<DtoExtornoAsientos>();
+            var cambio = new Ttipocambio { tcam_fecha = new DateTime(2099, 5, 4), tcam_compra = 3.712, tcam_venta = 3.718 };
+            cambio.tcam_promedio = Convert.ToDouble(Rutinas.CalculaPromedio(3.712m, 3.718m));
+            Assert.True(ocapa.USP_TTIPOCAMBIO_UPDATE(new List<Ttipocambio> { cambio }), ocapa.SqlError);
+
             try
             {
-                Grabar(ocapa, Cabecera("08000001", new DateTime(2099, 8, 3)),
-                       Linea("08000001", "001", "601101", "D", 75m),
-                       Linea("08000001", "002", "421201", "H", 75m, 2, "E001-000001"));
-
-                extornos = ocapa.USP_EXTORNO_ASIENTOS("01", Periodo, SubDiarioDiario.ToString(), string.Empty, string.Empty, "08000001",
-                                                      SubDiarioDiario.ToString(), "20990905", "TEST");
-                Assert.Equal("", ocapa.SqlError);
-                DtoExtornoAsientos extorno = Assert.Single(extornos);
-                Assert.Equal("09000001", extorno.mcc_nuevo_registro);
-
-                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "09", "000001", string.Empty);
-                Assert.Contains(lineas, l => l.mcd_cuenta == "601101" && l.mcd_codh == "H" && l.mcd_importe1 == 75m);
-                Assert.Contains(lineas, l => l.mcd_cuenta == "421201" && l.mcd_codh == "D" && l.mcd_nrodoc == "E001-000001");
+                Assert.Equal(3.712m, ManejoTipoCambio.ExtraerCambioCompra("20990504"));
+                Assert.Equal(3.718m, ManejoTipoCambio.ExtraerCambioVenta("20990504"));
+                Assert.Equal(0m, ManejoTipoCambio.ExtraerCambioVenta("20990505"));
+                Assert.Equal(3.715, cambio.tcam_promedio, 3);
             }
             finally
             {
-                Borrar(ocapa, "08000001", "09000001");
+                ocapa.USP_TTIPOCAMBIO_DELETE(new List<Ttipocambio> { cambio });
             }
         }
 
@@ -378,44 +432,122 @@ namespace Telvolor.Tests
             }
         }
 
+        // ---------------------------------------------------------------------------------------
+        // Balances, ledgers and financial statements
+        // ---------------------------------------------------------------------------------------
+
         [Fact]
-        public void Cheque_emitido_genera_su_voucher_con_la_cuenta_del_banco_y_cuadra()
+        public void Balance_de_comprobacion_y_mayor_cuadran_debe_con_haber()
         {
-            const int SubDiarioBanco = 3; // 03 BANCO DE CREDITO MN, account 104101
             var ocapa = new BOCLogica();
-            var cab = new TmovtesoreriaCab
-            {
-                mcc_empresa = "01", mcc_periodo = Periodo, mcc_idsubdiario = SubDiarioBanco, mcc_registro = "11000001",
-                mcc_tcomprobante = "N", mcc_moneda = "01", mcc_fecha = new DateTime(2099, 11, 5), mcc_tcambio = 3.75m,
-                mcc_glosa = "PAGO A PROVEEDOR", mcc_tot1 = 150m, mcc_tot2 = 40m, mcc_tmov = "E", mcc_toperacion = "P", mcc_flag = 1,
-                mcc_femision = new DateTime(2099, 11, 5), mcc_usuario = "TEST", mcc_mes = "11", mcc_girado = "PROVEEDOR",
-                mcc_clase_cambio = "V", mcc_nro_cheque = "00000101", mcc_id_ctacte_benef = 2, mcc_importe1_cheq = 150m, mcc_importe2_cheq = 40m
-            };
-            var det = new TmovtesoreriaDet
-            {
-                mcd_empresa = "01", mcd_periodo = Periodo, mcd_idsubdiario = SubDiarioBanco, mcd_registro = "11000001", mcd_nroitem = "001",
-                mcd_cuenta = "421201", mcd_codh = "D", mcd_idctacte = 2, mcd_tdoc = "01", mcd_nrodoc = "E001-000009", mcd_analisis = "",
-                mcd_importe1 = 150m, mcd_importe2 = 40m, mcd_moneda = "01", mcd_tcambio = 3.75m, mcd_partida = ""
-            };
             try
             {
-                Assert.True(ocapa.USP_TMOVTESORERIA_CAB_UPDATE(new List<TmovtesoreriaCab> { cab }, new List<TmovtesoreriaDet> { det }), ocapa.SqlError);
-                TmovtesoreriaCab leido = Assert.Single(ocapa.USP_TMOVTESORERIA_CAB_CONSULTA(string.Empty, "01", Periodo, SubDiarioBanco.ToString(), "11", "000001",
-                                                                                            string.Empty, string.Empty, string.Empty, string.Empty));
-                Assert.Equal("00000101", leido.mcc_nro_cheque);
+                Grabar(ocapa, Cabecera("06000001", new DateTime(2099, 6, 2)),
+                       Linea("06000001", "001", "121201", "D", 236m, 1, "F001-000002"),
+                       Linea("06000001", "002", "701101", "H", 200m),
+                       Linea("06000001", "003", "401111", "H", 36m));
 
-                Assert.True(ocapa.USP_GENERA_ASIENTO_EMISION_CHEQUES(leido.mtes_id_registro.ToString(), "01", Periodo, SubDiarioBanco.ToString(),
-                                                                     "11000001", "11000001", string.Empty, string.Empty, "676101", "776101"), ocapa.SqlError);
-                List<TMOVCONTABLES_DET> lineas = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioBanco.ToString(), "11", "000001", string.Empty);
-                Assert.Equal(2, lineas.Count);
-                Assert.Equal(Suma(lineas, "D"), Suma(lineas, "H"));
-                Assert.Contains(lineas, l => l.mcd_cuenta == "104101" && l.mcd_codh == "H" && l.mcd_importe1 == 150m && l.mcd_nrodoc == "00000101");
+                DataTable balance = ocapa.USP_BALANCECOMPROBACION("01", Periodo, "06", 1, string.Empty, string.Empty, "2", 0, 1, "20990630");
+                Assert.Equal("", ocapa.SqlError);
+                Assert.Equal(new[] { "12", "40", "70" }, balance.Rows.Cast<DataRow>().Select(r => r["cuenta"].ToString()).ToArray());
+                Assert.Equal(balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_deudor"])),
+                             balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["saldo_acreedor"])));
+                Assert.Equal(236m, balance.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["inventario_activo"])));
+
+                DataTable mayor = ocapa.USP_REPORTELIBROMAYORAUXILIAR("01", Periodo, "06", "06", string.Empty, "121201", "121201",
+                    string.Empty, "01", 1, string.Empty, string.Empty, "20990630", string.Empty, string.Empty, 0);
+                DataRow linea = Assert.Single(mayor.Rows.Cast<DataRow>());
+                Assert.Equal(236m, Convert.ToDecimal(linea["debe"]));
+                Assert.Equal("F001-000002", linea["nro_ref"]);
             }
             finally
             {
-                ocapa.USP_TMOVTESORERIA_CAB_DELETE(new List<TmovtesoreriaCab> { cab });
+                Borrar(ocapa, "06000001");
             }
-            Assert.Empty(ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioBanco.ToString(), "11", "000001", string.Empty));
+        }
+
+        [Fact]
+        public void Balance_general_da_sumas_saldos_e_inventario_por_cuenta_mayor()
+        {
+            const string Periodo = "2089";
+            periodo = Periodo;
+            var ocapa = new BOCLogica();
+            string registro = "05" + ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO("01", Periodo, SubDiarioDiario.ToString(), "05");
+            var cab = new TMOVCONTABLES_CAB();
+            cab.BlanquearCampo();
+            cab.mcc_empresa = "01"; cab.mcc_periodo = Periodo; cab.mcc_idsubdiario = SubDiarioDiario; cab.mcc_registro = registro;
+            cab.mcc_tcomprobante = "N"; cab.mcc_toperacion = "D"; cab.mcc_moneda = "01"; cab.mcc_clase_cambio = "V"; cab.mcc_tcambio = 3.75m;
+            cab.mcc_fecha = cab.mcc_femision = new DateTime(2089, 5, 10); cab.mcc_glosa = "APORTE"; cab.mcc_flag = 1; cab.mcc_usuario = "TEST";
+            cab.mcc_totdebe1 = cab.mcc_tothaber1 = 800m;
+            try
+            {
+                Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(new List<TMOVCONTABLES_CAB> { cab },
+                                new List<TMOVCONTABLES_DET> { Linea(registro, "001", "104101", "D", 800m), Linea(registro, "002", "501101", "H", 800m) },
+                                0, null, null, null, null, 0, null), ocapa.SqlError);
+
+                DataTable balance = ocapa.USP_BALANCE_GENERAL("01", Periodo, "05", "01", string.Empty, string.Empty, "20890531");
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                DataRow caja = balance.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "10");
+                Assert.Equal(800m, Convert.ToDecimal(caja["debe"]));
+                Assert.Equal(800m, Convert.ToDecimal(caja["saldo_deudor"]));
+                Assert.Equal(800m, Convert.ToDecimal(caja["inventario_activo"]));
+                DataRow capital = balance.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "50");
+                Assert.Equal(800m, Convert.ToDecimal(capital["saldo_acreedor"]));
+                Assert.Equal(800m, Convert.ToDecimal(capital["inventario_pasivo"]));
+            }
+            finally
+            {
+                ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { cab });
+            }
+        }
+
+        [Fact]
+        public void Comparativo_mensual_de_cuentas_pone_el_saldo_de_la_cuenta_en_su_mes()
+        {
+            const string Periodo = "2098";
+            periodo = Periodo;
+            var ocapa = new BOCLogica();
+            string registro = "03" + ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO("01", Periodo, SubDiarioDiario.ToString(), "03");
+            var cab = Cabecera(registro, new DateTime(2098, 3, 10));
+            cab.mcc_totdebe1 = cab.mcc_tothaber1 = 750m;
+            try
+            {
+                Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(new List<TMOVCONTABLES_CAB> { cab },
+                                new List<TMOVCONTABLES_DET> { Linea(registro, "001", "601101", "D", 750m), Linea(registro, "002", "421201", "H", 750m) },
+                                0, null, null, null, null, 0, null), ocapa.SqlError);
+
+                DataTable dt = ocapa.USP_REPORTE_COMPARATIVO_MENSUAL_CUENTAS("01", Periodo, "01", "12", "601101", "601101", "01", 1, "01/01/2098");
+                DataRow fila = Assert.Single(dt.Rows.Cast<DataRow>());
+                Assert.Equal(750m, Convert.ToDecimal(fila["saldo_03"]));
+                Assert.Equal(0m, Convert.ToDecimal(fila["saldo_02"]));
+                Assert.Equal(750m, Convert.ToDecimal(fila["saldo_total"]));
+            }
+            finally
+            {
+                Borrar(ocapa, registro);
+            }
+        }
+
+        [Fact]
+        public void Mayor_auxiliar_da_el_saldo_acreedor_como_tipo_2_y_los_totales_de_todas_las_cuentas()
+        {
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2088'");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2088'");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag) VALUES "
+                + "('01', '2088', 5, '04000001', '01', '2088-04-10', 3.5, 'PRUEBA', 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, mcd_idctacte, mcd_importe1, mcd_importe2) VALUES "
+                + "('01', '2088', 5, '04000001', '001', '121201', 'D', 0, 300, 85.71), ('01', '2088', 5, '04000001', '002', '701101', 'H', 0, 300, 85.71)");
+
+            DataTable mayor = new BOCLogica().USP_REPORTELIBROMAYORAUXILIAR("01", "2088", "04", "04", string.Empty, string.Empty, string.Empty,
+                string.Empty, "01", 1, string.Empty, string.Empty, "20880430", string.Empty, string.Empty, 0);
+
+            Assert.Equal(2, mayor.Rows.Count);
+            DataRow venta = mayor.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "701101");
+            Assert.Equal(2, Convert.ToInt32(venta["tipo_saldo"]));
+            Assert.All(mayor.Rows.Cast<DataRow>(), r => Assert.Equal(300m, Convert.ToDecimal(r["totales_debe_mes"])));
+            Assert.All(mayor.Rows.Cast<DataRow>(), r => Assert.Equal(300m, Convert.ToDecimal(r["totales_haber_mes"])));
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2088'");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2088'");
         }
 
         [Fact]
@@ -457,6 +589,111 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Estado_de_resultados_de_la_plantilla_da_ventas_menos_gastos()
+        {
+            var ocapa = new BOCLogica();
+            string periodo = "2083";
+            TMOVCONTABLES_CAB Cabecera(string registro)
+            {
+                var cab = new TMOVCONTABLES_CAB();
+                cab.BlanquearCampo();
+                cab.mcc_empresa = "01"; cab.mcc_periodo = periodo; cab.mcc_idsubdiario = 5; cab.mcc_registro = registro;
+                cab.mcc_tcomprobante = "N"; cab.mcc_toperacion = "D"; cab.mcc_moneda = "01"; cab.mcc_clase_cambio = "V";
+                cab.mcc_tcambio = 3.5m; cab.mcc_fecha = new DateTime(2083, 6, 10); cab.mcc_femision = cab.mcc_fecha;
+                cab.mcc_glosa = "PRUEBA"; cab.mcc_flag = 1; cab.mcc_usuario = "TEST";
+                return cab;
+            }
+            TMOVCONTABLES_DET Linea(string registro, string item, string cuenta, string dh, decimal soles)
+            {
+                var det = new TMOVCONTABLES_DET();
+                det.BlanquearCampo();
+                det.mcd_empresa = "01"; det.mcd_periodo = periodo; det.mcd_idsubdiario = 5; det.mcd_registro = registro;
+                det.mcd_nroitem = item; det.mcd_cuenta = cuenta; det.mcd_codh = dh; det.mcd_moneda = "01"; det.mcd_tcambio = 3.5m;
+                det.mcd_importe1 = soles; det.mcd_importe2 = Math.Round(soles / 3.5m, 2);
+                return det;
+            }
+            void Grabar(string registro, params TMOVCONTABLES_DET[] lineas)
+            {
+                var cab = Cabecera(registro);
+                cab.mcc_totdebe1 = lineas.Where(l => l.mcd_codh == "D").Sum(l => l.mcd_importe1);
+                cab.mcc_tothaber1 = lineas.Where(l => l.mcd_codh == "H").Sum(l => l.mcd_importe1);
+                Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(new List<TMOVCONTABLES_CAB> { cab }, lineas.ToList(), 0, null, null, null, null, 0, null),
+                            ocapa.SqlError);
+            }
+            try
+            {
+                Grabar("06000001", Linea("06000001", "001", "104101", "D", 300m), Linea("06000001", "002", "701101", "H", 300m));
+                Grabar("06000002", Linea("06000002", "001", "631101", "D", 120m), Linea("06000002", "002", "104101", "H", 120m));
+
+                var parametros = new Entidades.EEFF.dtoParametros();
+                parametros.Limpiar();
+                parametros.LP_EMPRESA = "01";
+                parametros.LP_PERIODO = periodo;
+                parametros.LP_MES = "06";
+                parametros.LP_MONEDA = "01";
+                parametros.LP_TIPO_REPORTE = "02";
+                var resultados = new ReglaNegocio.EEFF.BOCEeFf().USP_ARMA_REPORTE_PLANTILLA_EEFF_GANANCIASYPERDIDAS(parametros);
+
+                Assert.NotEmpty(resultados);
+                Assert.Equal(300m, resultados.Where(r => r.saldo > 0).Sum(r => r.saldo));
+                Assert.Equal(180m, resultados.Sum(r => r.saldo));
+                Assert.Equal(180m, resultados.Sum(r => r.saldo_mensual));
+            }
+            finally
+            {
+                foreach (string registro in new[] { "06000001", "06000002" })
+                    ocapa.USP_TMOVCONTABLES_CAB_DELETE(new List<TMOVCONTABLES_CAB> { Cabecera(registro) });
+            }
+        }
+
+        [Fact]
+        public void Seguros_devengados_lista_las_lineas_del_subdiario_de_devengo_por_cuenta()
+        {
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2094'");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, mcc_glosa, mcc_flag) VALUES "
+                + "('01', '2094', 81, '03000001', '01', '2094-03-31', 3.5, 'DEVENGO MARZO', 1), ('01', '2094', 5, '03000001', '01', '2094-03-31', 3.5, 'DIARIO', 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, mcd_idctacte, mcd_importe1, mcd_importe2) VALUES "
+                + "('01', '2094', 81, '03000001', '001', '651101', 'D', 0, 70, 20), ('01', '2094', 81, '03000001', '002', '182101', 'H', 2, 70, 20), "
+                + "('01', '2094', 5, '03000001', '001', '651101', 'D', 0, 999, 1)");
+
+            DataTable filas = new BOCLogica().USP_REPORTE_SEGUROS_DEVENGO("01", "2094", "81", string.Empty, string.Empty, string.Empty, "20940301", "20940331");
+
+            Assert.Equal(2, filas.Rows.Count);
+            DataRow gasto = filas.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "651101");
+            Assert.Equal(70m, Convert.ToDecimal(gasto["debe_sol"]));
+            Assert.Equal("081-03000001", gasto["voucher"].ToString());
+            DataRow prepago = filas.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "182101");
+            Assert.Equal(20m, Convert.ToDecimal(prepago["haber_dol"]));
+            Assert.Equal("DISTRIBUIDORA DEL PACIFICO S.A.", prepago["nomdetalle"].ToString());
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2094'");
+        }
+
+        [Fact]
+        public void Libro_de_retenciones_de_cuarta_lista_los_recibos_por_honorarios_con_la_retencion()
+        {
+            BaseDatos.Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
+            BaseDatos.Sql("INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha, rhp_id_ctacte, "
+                + "rhp_nombre, rhp_valor1, rhp_monto_ret1, rhp_total1, rhp_glosa, rhp_flag) VALUES "
+                + "('01', '2093', '06000001', '02', 'E093', '00000007', '2093-06-15', 2, 'ASESOR', 1500, 120, 1380, 'ASESORIA', 1), "
+                + "('01', '2093', '06000002', '02', 'E093', '00000008', '2093-06-16', 2, 'ASESOR', 500, 40, 460, 'ANULADO', 0)");
+
+            DataTable libro = new BOCLogica().USP_LIBRO_RETENCIONES_4TA("01", "20930601", "20930630", string.Empty, 1, 1, "20930630");
+
+            DataRow recibo = Assert.Single(libro.Rows.Cast<DataRow>());
+            Assert.Equal("E093-00000007", recibo["nro_doc"].ToString());
+            Assert.Equal(1500m, Convert.ToDecimal(recibo["monto_bruto"]));
+            Assert.Equal(120m, Convert.ToDecimal(recibo["retencion"]));
+            Assert.Equal(1380m, Convert.ToDecimal(recibo["monto_neto"]));
+            BaseDatos.Sql("DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2093'");
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // Current accounts
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
         public void Estado_de_cuenta_corriente_da_el_saldo_de_cada_documento_despues_de_un_abono()
         {
             var ocapa = new BOCLogica();
@@ -489,58 +726,45 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Conciliacion_bancaria_separa_lo_conciliado_de_lo_pendiente()
+        public void Analisis_de_cuenta_corriente_lleva_la_linea_del_cliente_con_los_nombres_del_reporte()
         {
-            const int SubDiarioBanco = 3;
+            const string Periodo = "2089";
             var ocapa = new BOCLogica();
-            Func<int, DataTable> movimientos = estado => ocapa.USP_GENERADATACONCILIACIONBANCOS("01", Periodo, "20990101", "20991231",
-                "104101", "104101", string.Empty, estado);
-            TMOVCONTABLES_CAB cab = Cabecera("03000009", new DateTime(2099, 3, 9));
-            cab.mcc_idsubdiario = SubDiarioBanco;
-            TMOVCONTABLES_DET banco = Linea("03000009", "001", "104101", "D", 300m);
-            TMOVCONTABLES_DET cobro = Linea("03000009", "002", "121201", "H", 300m, 1, "F001-000030");
-            banco.mcd_idsubdiario = cobro.mcd_idsubdiario = SubDiarioBanco;
-            var conciliado = new TDETCONCILIACIONBCO();
+            var fecha = new DateTime(2089, 4, 8);
+            var cab = new TMOVCONTABLES_CAB();
+            cab.BlanquearCampo();
+            cab.mcc_empresa = "01"; cab.mcc_periodo = Periodo; cab.mcc_idsubdiario = 5; cab.mcc_registro = "04000001";
+            cab.mcc_tcomprobante = "N"; cab.mcc_toperacion = "D"; cab.mcc_moneda = "01"; cab.mcc_tcambio = 3.75m;
+            cab.mcc_fecha = fecha; cab.mcc_femision = fecha; cab.mcc_glosa = "ANALISIS"; cab.mcc_flag = 1;
+            cab.mcc_totdebe1 = cab.mcc_tothaber1 = 375m; cab.mcc_usuario = "TEST";
+            var lineas = new List<TMOVCONTABLES_DET>();
+            foreach (var (item, cuenta, dh, ctacte) in new[] { ("0000001", "121201", "D", 1), ("0000002", "101101", "H", 0) })
+            {
+                var det = new TMOVCONTABLES_DET();
+                det.BlanquearCampo();
+                det.mcd_empresa = "01"; det.mcd_periodo = Periodo; det.mcd_idsubdiario = 5; det.mcd_registro = "04000001";
+                det.mcd_nroitem = item; det.mcd_cuenta = cuenta; det.mcd_codh = dh; det.mcd_idctacte = ctacte;
+                det.mcd_moneda = "01"; det.mcd_tcambio = 3.75m; det.mcd_importe1 = 375m; det.mcd_importe2 = 100m;
+                lineas.Add(det);
+            }
+            var cabeceras = new List<TMOVCONTABLES_CAB> { cab };
+            ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE(cabeceras, lineas, 0, null, null, null, null, 0, null), ocapa.SqlError);
             try
             {
-                Grabar(ocapa, cab, banco, cobro);
-                DataRow pendiente = Assert.Single(movimientos(3).Rows.Cast<DataRow>());
-                Assert.Equal("", ocapa.SqlError);
-                Assert.Equal(300m, Convert.ToDecimal(pendiente["deudor"]));
-                Assert.Empty(movimientos(2).Rows);
-
-                conciliado.BlanquearCampo();
-                conciliado.ccia_3a = "01";
-                conciliado.cperiodo_3a = Periodo;
-                conciliado.cmes = "03";
-                conciliado.idsubdiario_3a = SubDiarioBanco;
-                conciliado.ncom_3a = "03000009";
-                conciliado.mcd_nroitem = "001";
-                conciliado.cuen_3a = "104101";
-                conciliado.codh_3a = "D";
-                conciliado.imp1_3a = 300m;
-                conciliado.mone_3a = "01";
-                conciliado.flag_3a = 1;
-                conciliado.fcom_3 = new DateTime(2099, 3, 9);
-                conciliado.fextracto_3 = new DateTime(2099, 3, 10);
-                conciliado.flag_conciliado = true;
-                Assert.True(ocapa.USP_TDETCONCILIACIONBCO_UPDATE(null, new List<TDETCONCILIACIONBCO> { conciliado }, null, 1), ocapa.SqlError);
-
-                Assert.Empty(movimientos(3).Rows);
-                DataRow hecho = Assert.Single(movimientos(2).Rows.Cast<DataRow>());
-                Assert.Equal("10/03/2099", hecho["dfextracto"]);
+                // The screen sends 0 for "all movements" and no holder: the flag is no holder id.
+                DataTable analisis = ocapa.USP_REPORTE_CTACTE_CONTABLE("01", Periodo, "04", string.Empty, string.Empty, "121201", "121201",
+                    string.Empty, string.Empty, string.Empty, 1, 1, string.Empty, 1, 1, 0);
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Single(analisis.Rows);
+                Assert.Equal(375m, Convert.ToDecimal(analisis.Rows[0]["debe_soles"]));
+                Assert.Equal(375m, Convert.ToDecimal(analisis.Rows[0]["saldosoles"]));
+                Assert.Equal("20100070970", analisis.Rows[0]["detalle"]);
             }
             finally
             {
-                var cabecera = new TDETCONCILIACIONBCO();
-                cabecera.BlanquearCampo();
-                cabecera.ccia_3a = "01";
-                cabecera.cperiodo_3a = Periodo;
-                cabecera.cmes = "03";
-                cabecera.cuen_3a = "104101";
-                ocapa.USP_TDETCONCILIACIONBCO_UPDATE(new List<TDETCONCILIACIONBCO> { cabecera }, new List<TDETCONCILIACIONBCO>(), null, 0);
-                BorrarVoucher(ocapa, Periodo, SubDiarioBanco, "03000009");
+                ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
             }
         }
-}
+    }
 }

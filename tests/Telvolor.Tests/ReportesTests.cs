@@ -1,14 +1,25 @@
 using System.Data;
 using System.Globalization;
+using CapaEntidades;
 using CapaPresentaciones.Reportes;
+using Clases;
 using DevExpress.XtraReports.UI;
 
 namespace Telvolor.Tests
 {
-    // The program's reports printed with the data their screens hand them, read back from the
-    // texts of their CSV export.
+    /// <summary>
+    /// The program's printed reports (CapaPresentaciones.Reportes) with the data their screens hand
+    /// them, read back from the texts of their CSV export: the invoice, the voucher, the ledger, the
+    /// advance slip, the valued kardex, a plain report and the AFP contributions.
+    /// </summary>
     public class ReportesTests
     {
+        public ReportesTests()
+        {
+            BaseDatos.Usar();
+            GlobalesVariables.company = "01";
+        }
+
         static DataTable Tabla(string columnas, params object[][] filas)
         {
             var tabla = new DataTable("Tabla");
@@ -103,6 +114,33 @@ namespace Telvolor.Tests
             Assert.Contains("PEREZ GOMEZ JUAN", texto);
             Assert.Contains("ADELANTO DE QUINCENA", texto);
             Assert.Contains("NUM. DOCUMENTO : 40404040", texto);
+        }
+
+        [Fact]
+        public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
+        {
+            var filas = new List<ENT_AFPNET>
+            {
+                new ENT_AFPNET { secuencia = 1, cups = "612345CSRZI1", trabajador_paterno = "SALAS", trabajador_materno = "RUIZ", trabajador_nombres = "CARMEN",
+                                 remuneracion_asegurable = 1500m, aporte_obligtorio = 150m, aporte_con_previsional = 0m, aporte_sin_previsional = 0m,
+                                 aporte_voluntario = 0m, aporte_complementariotrabajador = 0m, aporte_complementarioempleador = 0m, prima_seguro = 20.55m,
+                                 comision_afp = 23.25m, intereses_moratorias = 0m, intereses_moratoriasretenciones = 0m, titulo_01 = "APORTES A LAS AFP", quiebre01 = "" }
+            };
+            // As frmReporteAfp hands it its data.
+            var datos = new DorteDex.Converciones.Convertir().aDataTableDesdeLista(filas);
+            var reporte = new CapaPresentaciones.Reportes.cdrAFP { DataSource = datos, DataMember = datos.TableName, RequestParameters = false };
+            string archivo = Path.Combine(Path.GetTempPath(), "taller3-afp-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                reporte.ExportToCsv(archivo);
+                string texto = File.ReadAllText(archivo);
+                Assert.Contains("43.8", texto);
+                Assert.Equal(2, texto.Split(new[] { "193.8" }, StringSplitOptions.None).Length - 1);
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
         }
 
         [Fact]

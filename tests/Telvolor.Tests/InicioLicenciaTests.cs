@@ -2,18 +2,27 @@ using System.Security.Cryptography;
 using System.Text;
 using CapaLicenciamiento.Core;
 using Clases;
+using Entidades;
 using Microsoft.Data.SqlClient;
+using ReglaNegocio;
 
 namespace Telvolor.Tests
 {
-    // The licence cache is one file of the machine: these tests keep and restore it.
-    public class LicenciaTests : IDisposable
+    /// <summary>
+    /// The program's start: the licence check (the cipher bound to the machine, the licence server
+    /// stand-in that refuses, the offline cache of its verdict, the licence file's vendor signature
+    /// and the database's use checkpoint) and the login's user check, against the database test.sh
+    /// starts (DB_PORT, else 3306) with its seed rows. The licence cache is one file of the machine:
+    /// each test keeps it and gives it back.
+    /// </summary>
+    public class InicioLicenciaTests : IDisposable
     {
         private readonly string _cache = LicenciaCacheService.ObtenerRutaArchivoCache();
         private readonly byte[] _cacheAnterior;
 
-        public LicenciaTests()
+        public InicioLicenciaTests()
         {
+            BaseDatos.Usar();
             _cacheAnterior = File.Exists(_cache) ? File.ReadAllBytes(_cache) : null;
         }
 
@@ -24,6 +33,44 @@ namespace Telvolor.Tests
             else if (File.Exists(_cache))
                 File.Delete(_cache);
         }
+
+        // ---------------------------------------------------------------------------------------
+        // The login
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Login_finds_the_seeded_user_only_with_its_password()
+        {
+            BaseDatos.Usar();
+            var ocapa = new BOCLogica();
+
+            List<Tseguridad_Usuarios> usuarios = ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, "admin", string.Empty,
+                Rutinas.EncriptarServer("reloj", GlobalesVariables._encriptar), GlobalesVariables._numerocero);
+            Assert.Equal("", ocapa.SqlError);
+            Assert.Single(usuarios);
+            Assert.Equal("001", usuarios[0].user_id);
+            Assert.True(usuarios[0].user_activo);
+
+            Assert.Empty(ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, "admin", string.Empty,
+                Rutinas.EncriptarServer("RELOJ", GlobalesVariables._encriptar), GlobalesVariables._numerocero));
+        }
+
+        [Fact]
+        public void El_login_encuentra_al_usuario_solo_con_su_clave_cifrada()
+        {
+            var ocapa = new BOCLogica();
+
+            var bien = ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, "ADMIN", string.Empty, Rutinas.EncriptarServer("reloj", GlobalesVariables._encriptar), 0);
+            var mal = ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, "ADMIN", string.Empty, Rutinas.EncriptarServer("otra", GlobalesVariables._encriptar), 0);
+
+            Assert.Equal("", ocapa.SqlError);
+            Assert.Equal("001", Assert.Single(bien).user_id);
+            Assert.Empty(mal);
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // The licence
+        // ---------------------------------------------------------------------------------------
 
         [Fact]
         public void Cifrado_is_bound_to_its_hardware_id_and_detects_tampering()
@@ -96,7 +143,7 @@ namespace Telvolor.Tests
                 File.Delete(LicenciaManager.ObtenerRutaPredeterminadaLicencia());
             }
         }
-    
+
         [Fact]
         public void Integridad_de_base_de_datos_counts_the_use_and_detects_a_tampered_checkpoint()
         {
