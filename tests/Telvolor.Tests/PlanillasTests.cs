@@ -18,8 +18,7 @@ namespace Telvolor.Tests
     /// <summary>
     /// The payroll and human resources jobs through the payroll logic (BL_GDH, BL_Subsidios, the
     /// profit-sharing, settlement and fifth-category tax logic) and the procedures of
-    /// database/schema/15_gdh.sql, database/schema/24_gdh2.sql, database/schema/28_gdh3.sql and
-    /// database/schema/38_gdh4.sql: the worker file, contracts, working hours and permits, temporary
+    /// database/schema/15_gdh.sql: the worker file, contracts, working hours and permits, temporary
     /// workers, attendance sheets and the client's sites, the payroll's timesheet, calculation,
     /// general sheet, advances and slips, the AFP contributions, gratifications, CTS, the leaving
     /// and its settlement, loans to the staff, vacations, EsSalud benefits, profit sharing, pay
@@ -1094,7 +1093,7 @@ namespace Telvolor.Tests
             var bl = new BL_Subsidios();
             // 3000 a month since 2023: a daily pay of 100 over the twelve months before the certificate.
             int idTrabajador = Trabajador("ROJAS PAZ LUIS", new DateTime(2023, 1, 1), null, 3000m);
-            // The seeded kinds (seed_gdh2.sql): incapacity with the employer's first 20 days a year.
+            // The seeded kinds (seed_gdh.sql): incapacity with the employer's first 20 days a year.
             var tipo = bl.ObtenerTiposSubsidio(1).First(t => t.c_tipo_subsidio == "0916");
             Assert.Equal(20, tipo.dias_cargo_empresa);
             int idTipo = tipo.id_tipo_subsidio;
