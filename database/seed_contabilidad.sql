@@ -256,3 +256,12 @@ INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_
 ('01', '123101', 'LETRAS POR COBRAR MN', '01', '01', 1, 1, 0, 0, 0, 0, '', '', '', '');
 INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
 ('01', '30', 'LETRAS POR COBRAR EN SOLES', 'L', 1, '01', '123101');
+
+-- The automatic accounts of two expense accounts (frmConfigurarCuentasAutomaticasValidacion): fees
+-- and depreciation call for their destination lines (administrative expenses and the charge to
+-- costs), which the inconsistencies report (frmReporteConsistenciaAsientos) looks for.
+INSERT IGNORE INTO TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN (c_empresa, cuenta_origen, user_update) VALUES
+('01', '632101', 'ADMIN'), ('01', '681401', 'ADMIN');
+INSERT IGNORE INTO TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO (c_empresa, cuenta_origen, cuenta_auto, user_update) VALUES
+('01', '632101', '941101', 'ADMIN'), ('01', '632101', '791101', 'ADMIN'),
+('01', '681401', '941101', 'ADMIN'), ('01', '681401', '791101', 'ADMIN');

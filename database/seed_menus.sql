@@ -638,6 +638,17 @@ INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent,
 INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
 (1, '00190', 'Conciliacion Bancos', '00002', 'FrmConciliacionBancos', 'Presentacion.Contabilidad', '', 16, 1);
 
+-- The accounting menu's reports and voucher checks: DAOT, cash flows, the validators of IGV, accounts and
+-- cost centres, the automatic accounts' inconsistencies and the destination accounts.
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
+(1, '00191', 'D.A.O.T.', '00091', 'frmReporteDaot', 'Presentacion.Contabilidad', '', 39, 1),
+(1, '00192', 'Flujos de Caja', '00091', 'frmReporteFlujoCaja', 'Presentacion.Contabilidad', '', 40, 1),
+(1, '00193', 'Validador IGV Vs Provisión Contable', '00091', 'frmReporteValidadorRcRvVsAsientos', 'Presentacion.Contabilidad', '', 41, 1),
+(1, '00194', 'Validador Cuentas Contables - Movimientos', '00091', 'frmReporteValidadorCuentasContables', 'Presentacion.Contabilidad', '', 42, 1),
+(1, '00195', 'Validador Centros Costo - Movimientos', '00091', 'frmReporteValidadorCuentasCcosto', 'Presentacion.Contabilidad', '', 43, 1),
+(1, '00196', 'Inconsistencias Asientos - Cuentas Automaticas', '00091', 'frmReporteConsistenciaAsientos', 'Presentacion.Contabilidad', '', 44, 1),
+(1, '00197', 'Cuentas Destino', '00091', 'frmReporteCuentasDestino', 'Presentacion.Contabilidad', '', 45, 1);
+
 -- Menu options of the accounting screens that open only with constructor arguments: the
 -- approval of treasury movements (cheques issued), once per approval step, as the accounting
 -- menu window opens it (process code of the step, kind of information 1..3). The parameters

@@ -4666,6 +4666,334 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
+-- Reports and voucher checks of the accounting menu (frmReporteDaot, frmReporteFlujoCaja,
+-- frmReporteValidadorRcRvVsAsientos, frmReporteValidadorCuentasContables,
+-- frmReporteValidadorCuentasCcosto, frmReporteConsistenciaAsientos, frmReporteCuentasDestino).
+-- Dates travel as yyyymmdd text.
+-- ---------------------------------------------------------------------------------------------
+
+DELIMITER //
+
+-- Operations with third parties (DAOT) of a date range: the purchases (nOrigen 1), the sales (2)
+-- or both (3), a credit note (SUNAT kind 07) subtracting, in soles (nMoneda 1) or dollars (2); by
+-- RUC (nModalidad 1), by RUC and document kind (2) or document by document (3). LP_DETALLE keeps
+-- one current account (its id); zIncValorVta = 1 keeps the third parties whose value of sale adds
+-- up to more than nValorVenta.
+CREATE OR REPLACE PROCEDURE USP_REPORTECONTABILIDADDAOT(
+    IN LP_CCIA CHAR(2), IN LP_FECHA_INI CHAR(8), IN LP_FECHA_FIN CHAR(8), IN LP_DETALLE VARCHAR(20), IN nMoneda INT,
+    IN nOrigen INT, IN nModalidad INT, IN zIncValorVta INT, IN nValorVenta DECIMAL(18,2), IN LP_FECHAIMPRESION CHAR(8))
+BEGIN
+    DECLARE vEmpresa VARCHAR(150) DEFAULT (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_CCIA);
+    DECLARE vRango VARCHAR(40) DEFAULT CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'),
+                                              ' AL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y'));
+    DECLARE vMoneda VARCHAR(40) DEFAULT IF(nMoneda = 2, 'EXPRESADO EN DOLARES AMERICANOS', 'EXPRESADO EN SOLES');
+    DECLARE vModalidad VARCHAR(80) DEFAULT CONCAT(ELT(IFNULL(nModalidad, 1), 'RESUMEN POR RUC', 'RESUMEN POR RUC Y DOCUMENTO', 'ANALITICO'),
+                                                  IF(zIncValorVta = 1, CONCAT(' - MONTOS MAYORES A ', FORMAT(nValorVenta, 2)), ''));
+    DECLARE vImpresion VARCHAR(10) DEFAULT DATE_FORMAT(IFNULL(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), CURDATE()), '%d/%m/%Y');
+
+    CREATE OR REPLACE TEMPORARY TABLE tmp_daot AS
+    SELECT '1' AS cquiebre1, 'COMPRAS (COSTOS Y GASTOS)' AS dquiebre1, c.trc_entidad AS id_ctacte,
+           CONCAT(c.trc_tdoc, ' ', IFNULL(td.tdoc_sigla, '')) AS cod_docu, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS num_docu,
+           CONCAT(c.trc_tipo, '-', c.trc_registro) AS nro_registro, c.trc_moneda AS moneda, c.trc_fecha AS f_registro,
+           c.trc_femision AS f_emision, IF(IFNULL(td.tdoc_sunat, '') = '07', -1, 1) AS signo,
+           IF(nMoneda = 2, c.trc_vventa2, c.trc_vventa1) AS vventa, IF(nMoneda = 2, c.trc_igv2, c.trc_igv1) AS igv,
+           IF(nMoneda = 2, c.trc_total2, c.trc_total1) AS total
+      FROM TRCOMPRAS_CAB c
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trc_empresa AND td.tdoc_codigo = c.trc_tdoc
+     WHERE IFNULL(nOrigen, 3) IN (1, 3) AND c.trc_empresa = LP_CCIA AND c.trc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_DETALLE IS NULL OR CAST(c.trc_entidad AS CHAR) = LP_DETALLE)
+    UNION ALL
+    SELECT '2', 'VENTAS (INGRESOS)', c.trv_entidad, CONCAT(c.trv_tdoc, ' ', IFNULL(td.tdoc_sigla, '')), CONCAT(c.trv_sdoc, '-', c.trv_ndoc),
+           CONCAT(c.trv_tipo, '-', c.trv_registro), c.trv_moneda, c.trv_fecha, c.trv_femision, IF(IFNULL(td.tdoc_sunat, '') = '07', -1, 1),
+           IF(nMoneda = 2, c.trv_vventa2, c.trv_vventa1), IF(nMoneda = 2, c.trv_igv2, c.trv_igv1), IF(nMoneda = 2, c.trv_total2, c.trv_total1)
+      FROM TRVENTAS_CAB c
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = c.trv_empresa AND td.tdoc_codigo = c.trv_tdoc
+     WHERE IFNULL(nOrigen, 3) IN (2, 3) AND c.trv_empresa = LP_CCIA AND c.trv_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (LP_DETALLE IS NULL OR CAST(c.trv_entidad AS CHAR) = LP_DETALLE);
+
+    IF zIncValorVta = 1 THEN
+        CREATE OR REPLACE TEMPORARY TABLE tmp_daot_tercero AS
+        SELECT cquiebre1, id_ctacte FROM tmp_daot GROUP BY cquiebre1, id_ctacte HAVING SUM(signo * vventa) <= IFNULL(nValorVenta, 0);
+        DELETE t FROM tmp_daot t JOIN tmp_daot_tercero x ON x.cquiebre1 = t.cquiebre1 AND x.id_ctacte = t.id_ctacte;
+        DROP TEMPORARY TABLE tmp_daot_tercero;
+    END IF;
+
+    IF nModalidad = 3 THEN
+        SELECT t.cquiebre1, t.dquiebre1, IFNULL(ct.c_numero_documento, '') AS cquiebre2, IFNULL(ct.t_ctacte, '') AS dquiebre2,
+               t.cod_docu AS cquiebre3, IFNULL(ct.c_numero_documento, '') AS ruc, t.cod_docu, t.num_docu, t.nro_registro,
+               IFNULL(m.mnd_abrev, '') AS mnd_origen, DATE_FORMAT(t.f_registro, '%d/%m/%Y') AS f_registro,
+               DATE_FORMAT(t.f_emision, '%d/%m/%Y') AS f_emision, ROUND(t.signo * t.vventa, 2) AS valor_venta,
+               ROUND(t.signo * t.igv, 2) AS igv, ROUND(t.signo * t.total, 2) AS precio_venta,
+               vMoneda AS ctitulo00, 'DECLARACION ANUAL DE OPERACIONES CON TERCEROS' AS ctitulo01, vRango AS ctitulo02,
+               vModalidad AS ctitulo03, vEmpresa AS empresa, vImpresion AS f_impresion
+          FROM tmp_daot t
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.id_ctacte
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = t.moneda
+         ORDER BY t.cquiebre1, ruc, t.cod_docu, t.f_registro, t.num_docu;
+    ELSE
+        SELECT t.cquiebre1, t.dquiebre1, IFNULL(ct.c_numero_documento, '') AS ruc, IFNULL(ct.t_ctacte, '') AS druc,
+               IF(nModalidad = 2, t.cod_docu, '') AS cod_docu, ROUND(SUM(t.signo * t.vventa), 2) AS valor_venta,
+               ROUND(SUM(t.signo * t.igv), 2) AS igv, ROUND(SUM(t.signo * t.total), 2) AS precio_venta, COUNT(*) AS tot_docus,
+               vMoneda AS ctitulo00, 'DECLARACION ANUAL DE OPERACIONES CON TERCEROS' AS ctitulo01, vRango AS ctitulo02,
+               vModalidad AS ctitulo03, vEmpresa AS empresa, vImpresion AS f_impresion
+          FROM tmp_daot t
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = t.id_ctacte
+         GROUP BY t.cquiebre1, t.dquiebre1, t.id_ctacte, ct.c_numero_documento, ct.t_ctacte, IF(nModalidad = 2, t.cod_docu, '')
+         ORDER BY t.cquiebre1, ruc, cod_docu;
+    END IF;
+    DROP TEMPORARY TABLE tmp_daot;
+END //
+
+-- The lines of cash and bank accounts (class 10) of the month vouchers (01-12) of a date range,
+-- money in (debit) or out (credit), for the cash-flow reports: the document and the current
+-- account are those of the voucher's first line of another account on the other side; a voucher
+-- of a treasury movement with a cheque number goes under cheques, the rest under cash and others.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_FLUJO_CAJA_LINEAS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8))
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_flujo_caja AS
+    SELECT IF(d.mcd_codh = 'D', 'INGRESOS', 'EGRESOS') AS grupo_operacion, c.mcc_idsubdiario AS id_asiento,
+           IFNULL(a.tas_codigo, '') AS cod_asiento, c.mcc_registro AS registro_asiento, c.mcc_fecha AS f_asiento,
+           IFNULL(o.mcd_tdoc, '') AS cdoc, IFNULL(o.mcd_nrodoc, '') AS ndoc, IFNULL(td.tdoc_descripcion, '') AS nombre_docu,
+           IFNULL(td.tdoc_sigla, '') AS sigla_docu, IFNULL(o.mcd_idctacte, 0) AS id_ctacte, IFNULL(ct.c_ctacte, '') AS c_ctacte,
+           IF(IFNULL(ct.t_ctacte, '') = '', c.mcc_girado, ct.t_ctacte) AS d_ctacte, c.mcc_glosa AS dglosa,
+           IF(t.mtes_id_registro IS NULL, 0, d.mcd_importe1) AS cheque_sol, IF(t.mtes_id_registro IS NULL, 0, d.mcd_importe2) AS cheque_dol,
+           IF(t.mtes_id_registro IS NULL, d.mcd_importe1, 0) AS efectivo_otros_sol, IF(t.mtes_id_registro IS NULL, d.mcd_importe2, 0) AS efectivo_otros_dol
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TMOVCONTABLES_DET o ON o.mcd_empresa = d.mcd_empresa AND o.mcd_periodo = d.mcd_periodo
+            AND o.mcd_idsubdiario = d.mcd_idsubdiario AND o.mcd_registro = d.mcd_registro
+            AND o.mcd_nroitem = (SELECT MIN(x.mcd_nroitem) FROM TMOVCONTABLES_DET x
+                                  WHERE x.mcd_empresa = d.mcd_empresa AND x.mcd_periodo = d.mcd_periodo AND x.mcd_idsubdiario = d.mcd_idsubdiario
+                                    AND x.mcd_registro = d.mcd_registro AND x.mcd_cuenta NOT LIKE '10%' AND x.mcd_codh <> d.mcd_codh)
+      LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = o.mcd_empresa AND td.tdoc_codigo = o.mcd_tdoc
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = o.mcd_idctacte
+      LEFT JOIN TMOVTESORERIA_CAB t ON t.mcc_empresa = c.mcc_empresa AND t.mcc_periodo = c.mcc_periodo AND t.mcc_idsubdiario = c.mcc_idsubdiario
+            AND t.mcc_registro = c.mcc_registro AND t.mcc_nro_cheque <> '' AND t.mcc_flag = 1
+     WHERE d.mcd_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR d.mcd_periodo = LP_PERIODO) AND c.mcc_flag = 1
+       AND d.mcd_cuenta LIKE '10%' AND LEFT(c.mcc_registro, 2) BETWEEN '01' AND '12'
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+END //
+
+-- The cash flow of a date range, day by day (crdFlujoCaja).
+CREATE OR REPLACE PROCEDURE USP_REPORTE_FLUJO_CAJA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_FECHA_IMPRESION CHAR(8))
+BEGIN
+    CALL USP_REPORTE_FLUJO_CAJA_LINEAS(LP_EMPRESA, LP_PERIODO, LP_FECHA_INI, LP_FECHA_FIN);
+    SELECT DATE_FORMAT(f.f_asiento, '%Y%m%d') AS grupo_fecha, f.grupo_operacion, f.id_asiento, f.cod_asiento, f.registro_asiento,
+           f.f_asiento, ELT(DAYOFWEEK(f.f_asiento), 'DOMINGO', 'LUNES', 'MARTES', 'MIERCOLES', 'JUEVES', 'VIERNES', 'SABADO') AS nombre_dia,
+           f.cdoc, f.ndoc, f.nombre_docu, f.sigla_docu, f.id_ctacte, f.c_ctacte, f.d_ctacte, f.dglosa, f.cheque_sol, f.cheque_dol,
+           f.efectivo_otros_sol, f.efectivo_otros_dol, e.emp_razonsocial AS empresa, e.emp_ruc AS ruc_empresa, 'FLUJO DE CAJA' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           DATE_FORMAT(IFNULL(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), CURDATE()), '%d/%m/%Y') AS f_impresion
+      FROM tmp_flujo_caja f
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     ORDER BY f.f_asiento, f.grupo_operacion DESC, f.cod_asiento, f.registro_asiento;
+    DROP TEMPORARY TABLE tmp_flujo_caja;
+END //
+
+-- The cash flow of a date range month by month: the lines of each month added up by way (in or
+-- out) and current account; f_asiento is the month's last day and nombre_dia its name.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_FLUJO_CAJA_ANUAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_FECHA_IMPRESION CHAR(8))
+BEGIN
+    CALL USP_REPORTE_FLUJO_CAJA_LINEAS(LP_EMPRESA, LP_PERIODO, LP_FECHA_INI, LP_FECHA_FIN);
+    SELECT DATE_FORMAT(f.f_asiento, '%Y%m') AS grupo_fecha, f.grupo_operacion, 0 AS id_asiento, '' AS cod_asiento, '' AS registro_asiento,
+           LAST_DAY(MIN(f.f_asiento)) AS f_asiento, IFNULL(MIN(m.mes_descripcion), '') AS nombre_dia, '' AS cdoc, '' AS ndoc,
+           '' AS nombre_docu, '' AS sigla_docu, f.id_ctacte, f.c_ctacte, f.d_ctacte, CONCAT(COUNT(*), ' MOVIMIENTO(S)') AS dglosa,
+           SUM(f.cheque_sol) AS cheque_sol, SUM(f.cheque_dol) AS cheque_dol, SUM(f.efectivo_otros_sol) AS efectivo_otros_sol,
+           SUM(f.efectivo_otros_dol) AS efectivo_otros_dol, MIN(e.emp_razonsocial) AS empresa, MIN(e.emp_ruc) AS ruc_empresa,
+           'FLUJO DE CAJA POR MESES' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
+           DATE_FORMAT(IFNULL(STR_TO_DATE(LP_FECHA_IMPRESION, '%Y%m%d'), CURDATE()), '%d/%m/%Y') AS f_impresion
+      FROM tmp_flujo_caja f
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+      LEFT JOIN TMESES m ON m.mes_cod = DATE_FORMAT(f.f_asiento, '%m')
+     GROUP BY DATE_FORMAT(f.f_asiento, '%Y%m'), f.grupo_operacion, f.id_ctacte, f.c_ctacte, f.d_ctacte
+     ORDER BY grupo_fecha, f.grupo_operacion DESC, f.d_ctacte;
+    DROP TEMPORARY TABLE tmp_flujo_caja;
+END //
+
+-- The IGV of each document of the purchase register (LP_INFO_A_VALIDAR 1) or of the sales register
+-- (2) of a date range beside the IGV that its voucher books on accounts 4011...: diferencia_igv
+-- tells a missing voucher or a different amount; LP_VER 1 lists only those, else every document.
+CREATE OR REPLACE PROCEDURE USP_VALIDADOR_IGV_RCOMPRAS_VS_ASIENTO(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI CHAR(8), IN LP_FECHA_FIN CHAR(8), IN LP_INFO_A_VALIDAR INT, IN LP_VER INT)
+BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_valida_igv AS
+    SELECT c.trc_periodo AS periodo, c.trc_idsubdiario AS id_asiento, c.trc_registro_contable AS registro_contable,
+           c.trc_fecha AS fecha, c.trc_tdoc AS cod_documento, CONCAT(c.trc_sdoc, '-', c.trc_ndoc) AS numero_documento,
+           CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro, ROUND(ABS(c.trc_igv1), 2) AS igv1, ROUND(ABS(c.trc_igv2), 2) AS igv2
+      FROM TRCOMPRAS_CAB c
+     WHERE IFNULL(LP_INFO_A_VALIDAR, 1) <> 2 AND c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+    UNION ALL
+    SELECT c.trv_periodo, IFNULL((SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                                   WHERE r.trrc_empresa = c.trv_empresa AND r.trrc_tmovimiento = c.trv_tipo), 0),
+           c.trv_registro, c.trv_fecha, c.trv_tdoc, CONCAT(c.trv_sdoc, '-', c.trv_ndoc), CONCAT(c.trv_tipo, '-', c.trv_registro),
+           ROUND(ABS(c.trv_igv1), 2), ROUND(ABS(c.trv_igv2), 2)
+      FROM TRVENTAS_CAB c
+     WHERE LP_INFO_A_VALIDAR = 2 AND c.trv_empresa = LP_EMPRESA AND c.trv_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.trv_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.trv_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY);
+
+    SELECT v.periodo, v.id_asiento, v.cod_asiento, v.f_documento, v.cod_documento, v.nom_documento, v.numero_documento,
+           v.registro, v.registro_contable, v.monto_sol_registro, v.monto_dol_registro, v.monto_asiento_sol, v.monto_asiento_dol,
+           CASE WHEN v.voucher IS NULL THEN 'REGISTRO SIN ASIENTO CONTABLE'
+                WHEN v.monto_sol_registro <> v.monto_asiento_sol THEN 'EL IGV DEL ASIENTO DIFIERE DEL REGISTRO'
+                ELSE '' END AS diferencia_igv,
+           v.empresa, v.empresa_ruc, v.titulo_01, v.titulo_02
+      FROM (SELECT t.periodo, t.id_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento, DATE_FORMAT(t.fecha, '%d/%m/%Y') AS f_documento,
+                   t.cod_documento, IFNULL(td.tdoc_descripcion, '') AS nom_documento, t.numero_documento, t.registro,
+                   t.registro_contable, t.igv1 AS monto_sol_registro, t.igv2 AS monto_dol_registro,
+                   IFNULL(g.igv1, 0) AS monto_asiento_sol, IFNULL(g.igv2, 0) AS monto_asiento_dol, m.mcc_registro AS voucher,
+                   e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc,
+                   IF(LP_INFO_A_VALIDAR = 2, 'VALIDADOR IGV REGISTRO DE VENTAS VS ASIENTOS', 'VALIDADOR IGV REGISTRO DE COMPRAS VS ASIENTOS') AS titulo_01,
+                   CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                          DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_02
+              FROM tmp_valida_igv t
+              JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+              LEFT JOIN TASIENTOS a ON a.tas_id = t.id_asiento
+              LEFT JOIN TDOCUMENTOS td ON td.tdoc_empresa = LP_EMPRESA AND td.tdoc_codigo = t.cod_documento
+              LEFT JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = LP_EMPRESA AND m.mcc_periodo = t.periodo
+                    AND m.mcc_idsubdiario = t.id_asiento AND m.mcc_registro = t.registro_contable
+              LEFT JOIN (SELECT d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro,
+                                ABS(SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe1)) AS igv1,
+                                ABS(SUM(IF(d.mcd_codh = 'D', 1, -1) * d.mcd_importe2)) AS igv2
+                           FROM TMOVCONTABLES_DET d
+                          WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_cuenta LIKE '4011%'
+                          GROUP BY d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro) g
+                     ON g.mcd_periodo = t.periodo AND g.mcd_idsubdiario = t.id_asiento AND g.mcd_registro = t.registro_contable) v
+     WHERE IFNULL(LP_VER, 0) <> 1 OR v.voucher IS NULL OR v.monto_sol_registro <> v.monto_asiento_sol
+     ORDER BY v.cod_documento, v.periodo, v.registro;
+    DROP TEMPORARY TABLE tmp_valida_igv;
+END //
+
+-- The voucher lines of a date range whose account is not in the chart of accounts or is not a
+-- postable one.
+CREATE OR REPLACE PROCEDURE USP_VALIDADOR_CUENTASMOVCONT_EXISTENES_PLAN_CONTABLE(
+    IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI CHAR(8), IN LP_FECHA_FIN CHAR(8))
+BEGIN
+    SELECT c.mcc_periodo AS periodo, c.mcc_idsubdiario AS id_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento,
+           IFNULL(a.tas_descripcion, '') AS dasiento, c.mcc_registro AS registro, d.mcd_cuenta AS cuenta,
+           IFNULL(p.plc_descripcion, '') AS dcuenta, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha,
+           IF(p.plc_cuenta IS NULL, 'LA CUENTA NO EXISTE EN EL PLAN CONTABLE', 'LA CUENTA NO ES DE MOVIMIENTO') AS mensaje_error,
+           c.mcc_glosa AS glosa, e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc,
+           'VALIDADOR CUENTAS CONTABLES - MOVIMIENTOS' AS titulo_01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_02
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+     WHERE d.mcd_empresa = LP_EMPRESA AND c.mcc_flag = 1 AND (p.plc_cuenta IS NULL OR p.plc_imputable = 0)
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+     ORDER BY a.tas_codigo, c.mcc_periodo, c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- The voucher lines of a date range whose account asks for a cost centre and has none, or whose
+-- cost centre is neither one of those tied to the account's first two digits
+-- (TRELACIONES_CUENTAS_CCOSTO, as the voucher screen's cost-centre help lists them) nor the centre
+-- of the account's ledger account (tcc_cuentamayor).
+CREATE OR REPLACE PROCEDURE USP_VALIDA_CCOSTO_ASIENTOS(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI CHAR(8), IN LP_FECHA_FIN CHAR(8))
+BEGIN
+    SELECT c.mcc_idsubdiario AS id_asiento, IFNULL(a.tas_codigo, '') AS cod_asiento, c.mcc_registro AS registro,
+           DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS fecha, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           d.mcd_codh AS cargo_abono, IFNULL(a.tas_descripcion, '') AS d_asiento, d.mcd_idcosto AS id_ccosto,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, IFNULL(cc.t_centro_costo, '') AS t_costo,
+           IF(d.mcd_idcosto = 0, 'LA CUENTA EXIGE CENTRO DE COSTO', 'CENTRO DE COSTO NO RELACIONADO CON LA CUENTA') AS mensaje,
+           e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'VALIDADOR CENTROS DE COSTO - MOVIMIENTOS' AS titulo_01,
+           CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
+                  DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo_02
+      FROM TMOVCONTABLES_DET d
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = d.mcd_empresa AND p.plc_cuenta = d.mcd_cuenta
+      LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = d.mcd_idcosto
+     WHERE d.mcd_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR d.mcd_periodo = LP_PERIODO) AND c.mcc_flag = 1
+       AND (LP_FECHA_INI IS NULL OR c.mcc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
+       AND (LP_FECHA_FIN IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND IF(d.mcd_idcosto = 0, IFNULL(p.plc_ccosto, 0) = 1,
+              IFNULL(cc.tcc_cuentamayor, '') = '' OR d.mcd_cuenta NOT LIKE CONCAT(cc.tcc_cuentamayor, '%'))
+       AND NOT EXISTS (SELECT 1 FROM TRELACIONES_CUENTAS_CCOSTO r
+                        WHERE r.plc_empresa = d.mcd_empresa AND r.plc_cuenta LIKE CONCAT(LEFT(d.mcd_cuenta, 2), '%')
+                          AND r.id_centro_costo = d.mcd_idcosto)
+     ORDER BY a.tas_codigo, c.mcc_registro, d.mcd_nroitem;
+END //
+
+-- The vouchers of a period (and month) with lines of an origin account of the automatic accounts
+-- (frmConfigurarCuentasAutomaticasValidacion) whose automatic accounts are missing from the
+-- voucher or do not carry the origin's amount on both sides.
+CREATE OR REPLACE PROCEDURE USP_VALIDADOR_ASIENTOS_CUENTAS_DESTINO(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES CHAR(2))
+BEGIN
+    SELECT c.mcc_periodo AS periodo, c.mcc_idsubdiario AS id_asiento, IFNULL(a.tas_codigo, '') AS codigo_asiento,
+           IFNULL(a.tas_descripcion, '') AS d_asiento, c.mcc_registro AS registro_contable, DATE_FORMAT(c.mcc_fecha, '%d/%m/%Y') AS f_asiento,
+           x.cuenta, IFNULL(p.plc_descripcion, '') AS dcuenta,
+           IF(y.cuenta_origen IS NULL, 'FALTAN LAS CUENTAS AUTOMATICAS', 'LAS CUENTAS AUTOMATICAS NO CUADRAN CON EL ORIGEN') AS mensaje_diferencia,
+           x.d1 AS importe_1_d, x.h1 AS importe_1_h, x.d2 AS importe_2_d, x.h2 AS importe_2_h,
+           IFNULL(y.d1, 0) AS importe_auto_debe_1, IFNULL(y.h1, 0) AS importe_auto_haber_1,
+           IFNULL(y.d2, 0) AS importe_auto_debe_2, IFNULL(y.h2, 0) AS importe_auto_haber_2,
+           e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc, 'INCONSISTENCIAS ASIENTOS - CUENTAS AUTOMATICAS' AS titulo_01,
+           CONCAT('PERIODO ', LP_PERIODO, IF(LP_MES IS NULL, '', CONCAT(' - MES ', LP_MES))) AS titulo_02
+      FROM (SELECT d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, d.mcd_cuenta AS cuenta,
+                   SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS d1, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS h1,
+                   SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS d2, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS h2
+              FROM TMOVCONTABLES_DET d
+              JOIN TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN o ON o.c_empresa = d.mcd_empresa AND o.cuenta_origen = d.mcd_cuenta
+             WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND (LP_MES IS NULL OR LEFT(d.mcd_registro, 2) = LP_MES)
+             GROUP BY d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, d.mcd_cuenta) x
+      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = LP_EMPRESA AND c.mcc_periodo = x.mcd_periodo
+                              AND c.mcc_idsubdiario = x.mcd_idsubdiario AND c.mcc_registro = x.mcd_registro
+      JOIN TEMPRESAS e ON e.emp_codigo = c.mcc_empresa
+      LEFT JOIN TASIENTOS a ON a.tas_id = c.mcc_idsubdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta
+      LEFT JOIN (SELECT d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, r.cuenta_origen,
+                        SUM(IF(d.mcd_codh = 'D', d.mcd_importe1, 0)) AS d1, SUM(IF(d.mcd_codh = 'H', d.mcd_importe1, 0)) AS h1,
+                        SUM(IF(d.mcd_codh = 'D', d.mcd_importe2, 0)) AS d2, SUM(IF(d.mcd_codh = 'H', d.mcd_importe2, 0)) AS h2
+                   FROM TMOVCONTABLES_DET d
+                   JOIN TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO r ON r.c_empresa = d.mcd_empresa AND r.cuenta_auto = d.mcd_cuenta
+                  WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO
+                  GROUP BY d.mcd_periodo, d.mcd_idsubdiario, d.mcd_registro, r.cuenta_origen) y
+             ON y.mcd_periodo = x.mcd_periodo AND y.mcd_idsubdiario = x.mcd_idsubdiario AND y.mcd_registro = x.mcd_registro
+            AND y.cuenta_origen = x.cuenta
+     WHERE c.mcc_flag = 1
+       AND (y.cuenta_origen IS NULL OR y.d1 <> ABS(x.d1 - x.h1) OR y.h1 <> ABS(x.d1 - x.h1))
+     ORDER BY a.tas_codigo, c.mcc_registro, x.cuenta;
+END //
+
+-- The chart's accounts with destination accounts (frmDestinoGasto) and the accounts they carry
+-- to on the debit and the credit side.
+CREATE OR REPLACE PROCEDURE USP_TDESTINO_DIRECTO_GASTO_REPORTE(IN LP_EMPRESA VARCHAR(2))
+BEGIN
+    SELECT p.plc_cuenta AS cuenta, p.plc_descripcion AS descripcion, p.tdg_cuenta_car AS cuenta_cargo,
+           IFNULL(c.plc_descripcion, '') AS descripcion_cargo, p.tdg_cuenta_abo AS cuenta_abono,
+           IFNULL(a.plc_descripcion, '') AS descripcion_abono
+      FROM TPLANCONTABLE p
+      LEFT JOIN TPLANCONTABLE c ON c.plc_empresa = p.plc_empresa AND c.plc_cuenta = p.tdg_cuenta_car
+      LEFT JOIN TPLANCONTABLE a ON a.plc_empresa = p.plc_empresa AND a.plc_cuenta = p.tdg_cuenta_abo
+     WHERE p.plc_empresa = LP_EMPRESA AND (p.tdg_cuenta_car <> '' OR p.tdg_cuenta_abo <> '')
+     ORDER BY p.plc_cuenta;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
 -- Groups of accounts (frmGruposCuentas) and the current-account state reports and queries:
 -- balances by holder and document, movements, ageing, payment schedule, collection letters,
 -- the customer's data sheet.

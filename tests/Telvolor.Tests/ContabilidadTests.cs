@@ -766,5 +766,101 @@ namespace Telvolor.Tests
                 ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
             }
         }
+
+        // ---------------------------------------------------------------------------------------
+        // Reports and voucher checks of the accounting menu, on the demo period (2026)
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Daot_por_ruc_resta_las_notas_de_credito_y_deja_los_terceros_sobre_el_monto()
+        {
+            var ocapa = new BOCLogica();
+            // Purchases and sales in soles, by RUC, only third parties above 3,500: the customer's
+            // 3,500 of invoices less its 50 credit note stays out.
+            DataTable daot = ocapa.USP_REPORTECONTABILIDADDAOT("01", "20260101", "20261231", string.Empty, 1, 3, 1, 1, 3500m, "20261231");
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            DataRow tercero = Assert.Single(daot.Rows.Cast<DataRow>());
+            Assert.Equal("COMPRAS (COSTOS Y GASTOS)", tercero["dquiebre1"]);
+            Assert.Equal("20131312955", tercero["ruc"]);
+            Assert.Equal(4000m, Convert.ToDecimal(tercero["valor_venta"]));
+            Assert.Equal(3, Convert.ToInt32(tercero["tot_docus"]));
+        }
+
+        [Fact]
+        public void Validador_igv_senala_los_documentos_sin_asiento_de_compras_y_de_ventas()
+        {
+            var ocapa = new BOCLogica();
+            DataTable compras = ocapa.USP_VALIDADOR_IGV_RCOMPRAS_VS_ASIENTO("01", "20260101", "20261231", 1, 1);
+            DataTable ventas = ocapa.USP_VALIDADOR_IGV_RCOMPRAS_VS_ASIENTO("01", "20260101", "20261231", 2, 0);
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            DataRow compra = Assert.Single(compras.Rows.Cast<DataRow>());
+            Assert.Equal("F002-00004620", compra["numero_documento"]);
+            Assert.Equal("REGISTRO SIN ASIENTO CONTABLE", compra["diferencia_igv"]);
+            Assert.Equal(new[] { "", "", "REGISTRO SIN ASIENTO CONTABLE" },
+                         ventas.Rows.Cast<DataRow>().Select(r => r["diferencia_igv"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void Validador_de_cuentas_lista_las_lineas_de_cuentas_que_no_existen_o_no_son_de_movimiento()
+        {
+            var ocapa = new BOCLogica();
+            Borrar(ocapa, "10000091");
+            Grabar(ocapa, Cabecera("10000091", new DateTime(2099, 10, 27)),
+                   Linea("10000091", "001", "999999", "D", 100m), Linea("10000091", "002", "10", "H", 100m));
+            try
+            {
+                DataTable errores = ocapa.USP_VALIDADOR_CUENTASMOVCONT_EXISTENES_PLAN_CONTABLE("01", "20991027", "20991027");
+
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Equal(new[] { "999999 LA CUENTA NO EXISTE EN EL PLAN CONTABLE", "10 LA CUENTA NO ES DE MOVIMIENTO" },
+                             errores.Rows.Cast<DataRow>().Select(r => r["cuenta"] + " " + r["mensaje_error"]).ToArray());
+            }
+            finally
+            {
+                Borrar(ocapa, "10000091");
+            }
+        }
+
+        [Fact]
+        public void Validador_de_centros_de_costo_senala_los_no_relacionados_con_la_cuenta()
+        {
+            var ocapa = new BOCLogica();
+            // 632101 and 631101 carry centres tied to the 63 accounts, 941101 the centre of ledger 94.
+            DataTable errores = ocapa.USP_VALIDA_CCOSTO_ASIENTOS("01", "2026", "20260101", "20261231");
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Equal(new[] { "701101", "701101", "681401", "651101" },
+                         errores.Rows.Cast<DataRow>().Select(r => r["cuenta"].ToString()).ToArray());
+            Assert.All(errores.Rows.Cast<DataRow>(), r => Assert.Equal("CENTRO DE COSTO NO RELACIONADO CON LA CUENTA", r["mensaje"]));
+        }
+
+        [Fact]
+        public void Inconsistencias_de_cuentas_automaticas_lista_el_voucher_sin_sus_cuentas_automaticas()
+        {
+            var ocapa = new BOCLogica();
+            // The fee voucher carries 632101's automatic accounts; the depreciation lacks 681401's.
+            DataTable periodo = ocapa.USP_VALIDADOR_ASIENTOS_CUENTAS_DESTINO("01", "2026", string.Empty);
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            DataRow voucher = Assert.Single(periodo.Rows.Cast<DataRow>());
+            Assert.Equal("681401", voucher["cuenta"]);
+            Assert.Equal("FALTAN LAS CUENTAS AUTOMATICAS", voucher["mensaje_diferencia"]);
+            Assert.Equal(350m, Convert.ToDecimal(voucher["importe_1_d"]));
+            Assert.Empty(ocapa.USP_VALIDADOR_ASIENTOS_CUENTAS_DESTINO("01", "2026", "11").Rows);
+        }
+
+        [Fact]
+        public void Reporte_de_cuentas_destino_lista_las_cuentas_con_su_destino_de_cargo_y_abono()
+        {
+            var ocapa = new BOCLogica();
+            DataTable cuentas = ocapa.USP_TDESTINO_DIRECTO_GASTO_REPORTE("01");
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            DataRow flete = cuentas.Rows.Cast<DataRow>().Single(r => r["cuenta"].ToString() == "631101");
+            Assert.Equal("941101", flete["cuenta_cargo"]);
+            Assert.Equal("CARGAS IMPUTABLES A CUENTAS DE COSTOS Y GASTOS", flete["descripcion_abono"]);
+        }
     }
 }

@@ -708,5 +708,21 @@ namespace Telvolor.Tests
                 File.Delete(archivo);
             }
         }
+
+        [Fact]
+        public void Flujo_de_caja_separa_ingresos_y_egresos_por_cheque_o_efectivo_por_dia_y_por_mes()
+        {
+            var ocapa = new BOCLogica();
+            // The demo period's collection (cash) and the payment of the treasury movement with a cheque.
+            DataTable dias = ocapa.USP_REPORTE_FLUJO_CAJA("01", string.Empty, "20261101", "20261210", "20261231");
+            DataTable meses = ocapa.USP_REPORTE_FLUJO_CAJA_ANUAL("01", string.Empty, "20261101", "20261210", "20261231");
+
+            Assert.Equal(string.Empty, ocapa.SqlError);
+            Assert.Equal(new[] { "INGRESOS F001-00000101 COMERCIAL LOS ANDES S.A.C. 0.00 1180.00",
+                                 "EGRESOS F002-00004501 DISTRIBUIDORA DEL PACIFICO S.A. 2360.00 0.00" },
+                         dias.Rows.Cast<DataRow>().Select(r => $"{r["grupo_operacion"]} {r["ndoc"]} {r["d_ctacte"]} {r["cheque_sol"]} {r["efectivo_otros_sol"]}").ToArray());
+            Assert.Equal(new[] { "202611 INGRESOS 1180.00", "202612 EGRESOS 0.00" },
+                         meses.Rows.Cast<DataRow>().Select(r => $"{r["grupo_fecha"]} {r["grupo_operacion"]} {r["efectivo_otros_sol"]}").ToArray());
+        }
     }
 }
