@@ -118,11 +118,12 @@ BEGIN NOT ATOMIC
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tnumerador_cret') THEN
         INSERT IGNORE INTO TNUMERADOR_CRET (c_empresa, c_serie, c_actual, t_usuario) VALUES ('01', 'R001', '0', 'ADMIN');
     END IF;
-    -- The documents of the guides (09) and of the retention vouchers (20), and the guides' series.
+    -- The documents of the guides (09, among the sales documents, as the guide screen frmgrm numbers
+    -- its guides) and of the retention vouchers (20), and the guides' series.
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tdocumentos') THEN
         INSERT IGNORE INTO TDOCUMENTOS (tdoc_empresa, tdoc_codigo, tdoc_sigla, tdoc_descripcion, tdoc_escompra, tdoc_esventas,
                                         tdoc_escontable, tdoc_activo, tdoc_sunat, tdoc_uso_rcompra) VALUES
-        ('01', '09', 'GR', 'GUIA DE REMISION REMITENTE', 0, 0, 0, 1, '09', 0),
+        ('01', '09', 'GR', 'GUIA DE REMISION REMITENTE', 0, 1, 0, 1, '09', 0),
         ('01', '20', 'CRET', 'COMPROBANTE DE RETENCION', 0, 0, 1, 1, '20', 0);
     END IF;
     IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'tdocumentos_series') THEN
@@ -186,6 +187,12 @@ INSERT IGNORE INTO modalidad_traslado_sunat (id_tipo_traslado, codigo, nombre) V
 INSERT IGNORE INTO sunat.motivo_traslado_sunat (id_motivo_traslado, codigo, nombre) VALUES
 (1, '01', 'VENTA'), (2, '02', 'COMPRA'), (3, '04', 'TRASLADO ENTRE ESTABLECIMIENTOS DE LA MISMA EMPRESA'),
 (4, '08', 'IMPORTACION'), (5, '09', 'EXPORTACION'), (6, '13', 'OTROS');
+-- The guide screen's (frmgrm) carriers and forms of delivery.
+INSERT IGNORE INTO TTRANSPORTISTAS (tra_id, tra_cod, tra_nom, tra_ruc, tra_chofer, tra_brevete, tra_placa, tra_marca) VALUES
+(1, '0001', 'TRANSPORTES DEMO S.A.C.', '20100000017', 'PEREZ ROJAS LUIS', 'Q12345678', 'ABC-123', 'VOLVO'),
+(2, '0002', 'TRANSPORTES DEL SUR S.R.L.', '20100000025', 'SALAS VEGA MARCO', 'Q87654321', 'XYZ-987', 'HINO');
+INSERT IGNORE INTO TFORMA_ENTREGA (id_entrega, codigo_entrega, nombre_entrega) VALUES
+(1, '01', 'RECOJO EN ALMACEN'), (2, '02', 'ENTREGA A DOMICILIO');
 
 -- Registro de Picking List numbers its documents under the document kind whose description holds
 -- "PICKING" and that kind's first series; a picking list moves goods between two warehouses.

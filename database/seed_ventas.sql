@@ -99,3 +99,7 @@ INSERT IGNORE INTO TSUNAT_SERVICIOWEB (ser_id, ser_codigo, ser_nombre, ser_url, 
 INSERT IGNORE INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES
 ('01', YEAR(CURDATE()), '01', 'D01', '20100070970', 'COMERCIAL LOS ANDES S.A.C.', 1180.00),
 ('01', YEAR(CURDATE()), '01', 'D01', '20131312955', 'DISTRIBUIDORA DEL PACIFICO S.A.', 590.00);
+
+-- The kind of shipment of the service vouchers a remission guide makes (frmRegistroEnvios).
+INSERT IGNORE INTO ttipo_envio (ten_idtipo_envio, ten_empresa, ten_codigo, ten_descripcion, ten_sigla, ten_activo) VALUES
+(1, '01', '001', 'SERVICIO DE TRANSPORTE', 'ST', 1);

@@ -5641,6 +5641,374 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
+-- Remission guides of the guide screen (Presentacion.Almacen.LANVINEX.frmgrm): the guide by series
+-- and number (CABGRM) with its lines (DETGRM), the carriers it picks, the forms of delivery, the
+-- warehouse closings it checks and the warehouse exit it makes. Its transfer reasons are SUNAT's
+-- catalogue 20 (sunat.motivo_traslado_sunat) numbered by their code: the screen keeps a reason by
+-- that number (13, others, lets it type the reason). The customer, supplier (grc_codcli,
+-- grc_codprov) and carrier (grc_codtrans) are kept by their ids, the warehouse (grc_almreg) by its id.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS TTRANSPORTISTAS (
+    tra_id      INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    tra_cod     VARCHAR(4) NOT NULL,
+    tra_nom     VARCHAR(150) NOT NULL DEFAULT '',
+    tra_ruc     VARCHAR(15) NOT NULL DEFAULT '',
+    tra_chofer  VARCHAR(100) NOT NULL DEFAULT '',
+    tra_brevete VARCHAR(20) NOT NULL DEFAULT '',
+    tra_placa   VARCHAR(20) NOT NULL DEFAULT '',
+    tra_marca   VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS TFORMA_ENTREGA (
+    id_entrega     INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    codigo_entrega VARCHAR(5) NOT NULL,
+    nombre_entrega VARCHAR(60) NOT NULL DEFAULT ''
+);
+
+-- The days of a warehouse that are closed to movements.
+CREATE TABLE IF NOT EXISTS TCIERRE_ALMACEN (
+    ciealm_ccia    CHAR(2) NOT NULL,
+    ciealm_almacen VARCHAR(10) NOT NULL,
+    dfecha         DATE NOT NULL,
+    ciealm_cerrado TINYINT(1) NOT NULL DEFAULT 1,
+    PRIMARY KEY (ciealm_ccia, ciealm_almacen, dfecha)
+);
+
+CREATE TABLE IF NOT EXISTS CABGRM (
+    grc_ccia             CHAR(2) NOT NULL,
+    grc_serie            VARCHAR(4) NOT NULL,
+    grc_numero           VARCHAR(8) NOT NULL,
+    grc_codcli           VARCHAR(15) NULL,
+    grc_nomcli           VARCHAR(150) NULL,
+    grc_ruccli           VARCHAR(15) NULL,
+    grc_femi             DATETIME NULL,
+    grc_ftraslado        DATETIME NULL,
+    grc_codtrans         VARCHAR(4) NULL,
+    grc_nomtrans         VARCHAR(150) NULL,
+    grc_chofer           VARCHAR(100) NULL,
+    grc_placa            VARCHAR(20) NULL,
+    grc_marcaveh         VARCHAR(60) NULL,
+    grc_ructrans         VARCHAR(15) NULL,
+    grc_brevete          VARCHAR(20) NULL,
+    grc_certinspec       VARCHAR(30) NULL,
+    grc_traslado         VARCHAR(15) NULL,
+    grc_partida          VARCHAR(200) NULL,
+    grc_llegada          VARCHAR(200) NULL,
+    grc_motguia          VARCHAR(10) NULL,
+    grc_fase             VARCHAR(10) NULL,
+    grc_subfase          VARCHAR(10) NULL,
+    grc_flag             INT NOT NULL DEFAULT 1,
+    grc_almreg           VARCHAR(10) NULL,
+    grc_usuario          VARCHAR(20) NULL,
+    grc_fupdated         DATETIME NULL,
+    lanvinex_devol       INT NOT NULL DEFAULT 0,
+    lanvinex_cerrado     TINYINT(1) NOT NULL DEFAULT 0,
+    grc_codprov          VARCHAR(15) NULL,
+    grc_puntollegada     VARCHAR(200) NULL,
+    grc_puntopartida     VARCHAR(200) NULL,
+    grc_ocompracli       VARCHAR(30) NULL,
+    grc_idcotizacion     VARCHAR(20) NULL,
+    grc_otromotivo       VARCHAR(100) NULL,
+    grc_gensa            INT NOT NULL DEFAULT 0,
+    grc_encabezado       VARCHAR(200) NULL,
+    grc_id_local         INT NULL,
+    grc_tcambio          DECIMAL(18,6) NULL,
+    grc_clase_cambio     VARCHAR(1) NULL,
+    grc_alto             DECIMAL(18,4) NULL,
+    grc_ancho            DECIMAL(18,4) NULL,
+    grc_fondo            DECIMAL(18,4) NULL,
+    grc_metro            DECIMAL(18,4) NULL,
+    grc_id_forma_entrega INT NULL,
+    grc_id_pais          INT NULL,
+    grc_moneda           VARCHAR(2) NULL,
+    PRIMARY KEY (grc_ccia, grc_serie, grc_numero)
+);
+
+CREATE TABLE IF NOT EXISTS DETGRM (
+    grd_ccia                  CHAR(2) NOT NULL,
+    grd_serie                 VARCHAR(4) NOT NULL,
+    grd_numero                VARCHAR(8) NOT NULL,
+    grd_nroitm                INT NOT NULL,
+    grd_codartic              INT NULL,
+    grd_cantpres              DECIMAL(18,4) NULL,
+    grd_umdpres               VARCHAR(10) NULL,
+    grd_cantalm               DECIMAL(18,4) NULL,
+    grd_precio                DECIMAL(18,6) NULL,
+    grd_umdalm                VARCHAR(10) NULL,
+    grd_obser1                VARCHAR(200) NULL,
+    grd_obser2                VARCHAR(200) NULL,
+    grd_obser3                VARCHAR(200) NULL,
+    grd_pedido                VARCHAR(8) NULL,
+    grd_lote                  VARCHAR(30) NULL,
+    grd_descrip               VARCHAR(300) NULL,
+    grd_corrartic             VARCHAR(4) NULL,
+    grd_peso                  DECIMAL(18,4) NULL,
+    grd_lista_precio          DECIMAL(18,6) NULL,
+    grd_precio_servicio       DECIMAL(18,6) NULL,
+    grd_lista_precio_servicio DECIMAL(18,6) NULL,
+    PRIMARY KEY (grd_ccia, grd_serie, grd_numero, grd_nroitm)
+);
+
+DELIMITER //
+
+-- The transfer reasons, their id and code both the number of SUNAT's code as text ("1" venta, "13"
+-- otros), as the screen sets and compares them (norden 2 by name, else by code).
+CREATE OR REPLACE PROCEDURE MotivosTrasladoGuia_CONSULTA(IN id_motivo_traslado INT, IN codigo VARCHAR(10), IN norden INT)
+BEGIN
+    SELECT CAST(CAST(m.codigo AS INT) AS CHAR(2)) AS id_motivo_traslado, CAST(CAST(m.codigo AS INT) AS CHAR(2)) AS mtgr_codigo,
+           m.nombre AS mtgr_descrip
+      FROM sunat.motivo_traslado_sunat m
+     WHERE (id_motivo_traslado IS NULL OR CAST(m.codigo AS INT) = id_motivo_traslado)
+       AND (NULLIF(codigo, '') IS NULL OR CAST(m.codigo AS INT) = CAST(codigo AS INT))
+     ORDER BY CASE WHEN norden = 2 THEN m.nombre ELSE m.codigo END;
+END //
+
+-- The carriers; CODIGO is the carrier's id or its code, nomlike part of its name.
+CREATE OR REPLACE PROCEDURE Transportistas_consulta(IN CODIGO VARCHAR(15), IN nomlike VARCHAR(150), IN norden INT)
+BEGIN
+    SELECT t.tra_id, t.tra_cod, t.tra_nom, t.tra_ruc, t.tra_chofer, t.tra_brevete, t.tra_placa, t.tra_marca,
+           CONCAT(t.tra_cod, ' - ', t.tra_nom) AS transportista
+      FROM TTRANSPORTISTAS t
+     WHERE (NULLIF(CODIGO, '') IS NULL OR t.tra_cod = CODIGO OR CAST(t.tra_id AS CHAR) = CODIGO)
+       AND (NULLIF(nomlike, '') IS NULL OR t.tra_nom LIKE CONCAT('%', nomlike, '%'))
+     ORDER BY CASE WHEN norden = 2 THEN t.tra_nom ELSE t.tra_cod END;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_TFORMA_ENTREGA_CONSULTA(IN id_entrega INT, IN codigo_entrega VARCHAR(5), IN nombre_entrega VARCHAR(60))
+BEGIN
+    SELECT f.id_entrega, f.codigo_entrega, f.nombre_entrega
+      FROM TFORMA_ENTREGA f
+     WHERE (IFNULL(id_entrega, 0) = 0 OR f.id_entrega = id_entrega)
+       AND (NULLIF(codigo_entrega, '') IS NULL OR f.codigo_entrega = codigo_entrega)
+       AND (NULLIF(nombre_entrega, '') IS NULL OR f.nombre_entrega LIKE CONCAT('%', nombre_entrega, '%'))
+     ORDER BY f.codigo_entrega;
+END //
+
+-- The company as the guide's default supplier: the current account that carries its RUC.
+CREATE OR REPLACE PROCEDURE empresaaprov_consulta(IN ccia CHAR(2))
+BEGIN
+    SELECT c.c_ctacte AS prv_cod, c.t_razon_social AS prv_nomprov,
+           TRIM(CONCAT(IFNULL(c.t_direccion_ctacte, ''), ' ', IFNULL(c.t_distrito_ctacte, ''))) AS direccion_proveedor
+      FROM TEMPRESAS e
+      JOIN TCTACTE c ON c.c_numero_documento = e.emp_ruc
+     WHERE e.emp_codigo = ccia
+     LIMIT 1;
+END //
+
+-- The guides of a company, with the codes and names of what they keep by id; a series, number or
+-- range of issue dates (yyyymmdd) left NULL takes them all.
+CREATE OR REPLACE PROCEDURE cabgrm_consulta(IN ccia CHAR(2), IN serie VARCHAR(4), IN numero VARCHAR(8),
+                                            IN fechaini VARCHAR(10), IN fechafin VARCHAR(10))
+BEGIN
+    SELECT g.grc_ccia, g.grc_serie, g.grc_numero, g.grc_codcli, g.grc_nomcli,
+           IFNULL(NULLIF(g.grc_ruccli, ''), IFNULL(cli.c_numero_documento, '')) AS grc_ruccli,
+           IFNULL(NULLIF(g.grc_ruccli, ''), IFNULL(cli.c_numero_documento, '')) AS grc_cliruc,
+           g.grc_femi, g.grc_ftraslado, g.grc_codtrans, g.grc_nomtrans, g.grc_chofer, g.grc_placa, g.grc_marcaveh, g.grc_ructrans,
+           g.grc_brevete, g.grc_certinspec, g.grc_traslado, g.grc_partida, g.grc_llegada, g.grc_motguia, g.grc_fase, g.grc_subfase,
+           g.grc_flag, g.grc_almreg, g.grc_usuario, g.grc_fupdated, g.lanvinex_devol, g.lanvinex_cerrado, g.grc_codprov,
+           g.grc_puntollegada, g.grc_puntopartida, g.grc_ocompracli, g.grc_idcotizacion, g.grc_otromotivo, g.grc_gensa,
+           g.grc_encabezado, IFNULL(g.grc_id_local, 0) AS grc_id_local, IFNULL(g.grc_tcambio, 0) AS grc_tcambio, g.grc_clase_cambio,
+           IFNULL(g.grc_alto, 0) AS grc_alto, IFNULL(g.grc_ancho, 0) AS grc_ancho, IFNULL(g.grc_fondo, 0) AS grc_fondo,
+           IFNULL(g.grc_metro, 0) AS grc_metro, IFNULL(g.grc_id_forma_entrega, 0) AS grc_id_forma_entrega,
+           IFNULL(g.grc_id_pais, 0) AS grc_id_pais, g.grc_moneda,
+           IFNULL(a.c_almacen, '') AS c_almacen, IFNULL(cli.c_ctacte, '') AS cod_cliente, 0 AS cliente_varios,
+           IFNULL(prv.c_ctacte, '') AS cod_proveedor, IFNULL(prv.t_razon_social, '') AS nom_proveedor,
+           IFNULL(t.tra_cod, '') AS c_transportista, IFNULL(CAST(CAST(mt.codigo AS INT) AS CHAR(2)), '') AS c_motivo_traslado,
+           IFNULL(ma.mal_nombre, '') AS dmotivo, IFNULL(l.LCodigo, '') AS lcodigo,
+           IFNULL((SELECT CONCAT(s.inc_periodo, '-', s.inc_tipo, '-', s.inc_registro) FROM tralmacen_cab s
+                    WHERE s.inc_empresa = g.grc_ccia AND s.inc_tipo_movimiento = 'S' AND s.inc_tdoc = '09'
+                      AND s.inc_sdoc = g.grc_serie AND s.inc_ndoc = g.grc_numero LIMIT 1), '') AS d_voucher
+      FROM CABGRM g
+      LEFT JOIN TALMACEN a ON CAST(a.id_almacen AS CHAR) = g.grc_almreg
+      LEFT JOIN TCTACTE cli ON CAST(cli.id_ctacte AS CHAR) = g.grc_codcli
+      LEFT JOIN TCTACTE prv ON CAST(prv.id_ctacte AS CHAR) = g.grc_codprov
+      LEFT JOIN TTRANSPORTISTAS t ON CAST(t.tra_id AS CHAR) = g.grc_codtrans
+      LEFT JOIN sunat.motivo_traslado_sunat mt ON CAST(mt.codigo AS INT) = CAST(NULLIF(g.grc_traslado, '') AS INT)
+      LEFT JOIN tmotivos_almacen ma ON ma.mal_id = (SELECT MIN(x.mal_id) FROM tmotivos_almacen x WHERE x.mal_codigo = g.grc_motguia)
+      LEFT JOIN TLOCAL l ON l.Local_Id = g.grc_id_local
+     WHERE g.grc_ccia = ccia
+       AND (NULLIF(serie, '') IS NULL OR g.grc_serie = serie)
+       AND (NULLIF(numero, '') IS NULL OR g.grc_numero = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR g.grc_femi >= fechaini)
+       AND (NULLIF(fechafin, '') IS NULL OR DATE(g.grc_femi) <= fechafin)
+     ORDER BY g.grc_serie, g.grc_numero;
+END //
+
+-- The lines of the guides cabgrm_consulta gives for the same filters; NRO_ITEM is the item as the
+-- screen numbers it (4 digits), the totals are quantity by price and weight by service price.
+CREATE OR REPLACE PROCEDURE detgrm_consulta(IN ccia CHAR(2), IN serie VARCHAR(4), IN numero VARCHAR(8),
+                                            IN fechaini VARCHAR(10), IN fechafin VARCHAR(10))
+BEGIN
+    SELECT d.grd_ccia, d.grd_serie, d.grd_numero, d.grd_nroitm, LPAD(d.grd_nroitm, 4, '0') AS NRO_ITEM,
+           d.grd_codartic, IFNULL(a.c_articulo, '') AS c_articulo, IFNULL(a.t_articulo, '') AS darticulo, d.grd_descrip,
+           IFNULL(um.c_unidad_medida, '') AS dumdalm, d.grd_cantalm, d.grd_umdalm, d.grd_cantpres, d.grd_umdpres,
+           IFNULL(up.ump_abre, '') AS dumdpres, d.grd_precio, d.grd_lista_precio,
+           IFNULL(d.grd_cantalm, 0) * IFNULL(d.grd_precio, 0) AS grd_total, d.grd_peso, d.grd_lista_precio_servicio,
+           d.grd_precio_servicio, IFNULL(d.grd_peso, 0) * IFNULL(d.grd_precio_servicio, 0) AS grd_total_servicio,
+           d.grd_obser1, d.grd_obser2, d.grd_obser3, d.grd_pedido, d.grd_lote, d.grd_corrartic, d.grd_pedido AS idpedido
+      FROM DETGRM d
+      JOIN CABGRM g ON g.grc_ccia = d.grd_ccia AND g.grc_serie = d.grd_serie AND g.grc_numero = d.grd_numero
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.grd_codartic
+      LEFT JOIN TUNIDAD_MEDIDA um ON CAST(um.id_unidad_medida AS CHAR) = d.grd_umdalm
+      LEFT JOIN TUNIDADES_PRESENTACION up ON CAST(up.ump_id AS CHAR) = d.grd_umdpres
+     WHERE d.grd_ccia = ccia
+       AND (NULLIF(serie, '') IS NULL OR d.grd_serie = serie)
+       AND (NULLIF(numero, '') IS NULL OR d.grd_numero = numero)
+       AND (NULLIF(fechaini, '') IS NULL OR g.grc_femi >= fechaini)
+       AND (NULLIF(fechafin, '') IS NULL OR DATE(g.grc_femi) <= fechafin)
+     ORDER BY d.grd_serie, d.grd_numero, d.grd_nroitm;
+END //
+
+-- The number after the highest guide of a series (8 digits).
+CREATE OR REPLACE PROCEDURE ufc_ultmonumerogrm(IN CCIA CHAR(2), IN SERIE VARCHAR(4))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(g.grc_numero AS UNSIGNED)), 0) + 1, 8, '0') AS MAXIMO_CODIGO
+      FROM CABGRM g
+     WHERE g.grc_ccia = CCIA AND g.grc_serie = SERIE;
+END //
+
+-- A guide is saved whole: its lines go, its header is written again (a new one, or the one of that
+-- series and number) and its lines are added.
+CREATE OR REPLACE PROCEDURE grmdetalles_deleted(IN grc_ccia CHAR(2), IN grc_serie VARCHAR(4), IN grc_numero VARCHAR(8))
+BEGIN
+    DELETE FROM DETGRM WHERE grd_ccia = grc_ccia AND grd_serie = grc_serie AND grd_numero = grc_numero;
+END //
+
+CREATE OR REPLACE PROCEDURE cabgrm_updated(
+    IN grc_ccia CHAR(2), IN grc_serie VARCHAR(4), IN grc_numero VARCHAR(8), IN grc_codcli VARCHAR(15), IN grc_nomcli VARCHAR(150),
+    IN grc_femi DATETIME, IN grc_ftraslado DATETIME, IN grc_codtrans VARCHAR(4), IN grc_nomtrans VARCHAR(150),
+    IN grc_chofer VARCHAR(100), IN grc_placa VARCHAR(20), IN grc_marcaveh VARCHAR(60), IN grc_ructrans VARCHAR(15),
+    IN grc_brevete VARCHAR(20), IN grc_certinspec VARCHAR(30), IN grc_traslado VARCHAR(15), IN grc_partida VARCHAR(200),
+    IN grc_llegada VARCHAR(200), IN grc_motguia VARCHAR(10), IN grc_fase VARCHAR(10), IN grc_subfase VARCHAR(10), IN grc_flag INT,
+    IN grc_almreg VARCHAR(10), IN grc_usuario VARCHAR(20), IN grc_fupdated DATETIME, IN lanvinex_devol INT,
+    IN lanvinex_cerrado TINYINT, IN grc_codprov VARCHAR(15), IN grc_puntollegada VARCHAR(200), IN grc_puntopartida VARCHAR(200),
+    IN grc_ocompracli VARCHAR(30), IN grc_idcotizacion VARCHAR(20), IN grc_otromotivo VARCHAR(100), IN grc_gensa INT,
+    IN grc_encabezado VARCHAR(200), IN grc_ruccli VARCHAR(15), IN grc_id_local INT, IN grc_tcambio DECIMAL(18,6),
+    IN grc_clase_cambio VARCHAR(1), IN grc_alto DECIMAL(18,4), IN grc_ancho DECIMAL(18,4), IN grc_fondo DECIMAL(18,4),
+    IN grc_metro DECIMAL(18,4), IN grc_id_forma_entrega INT, IN grc_id_pais INT, IN grc_moneda VARCHAR(2))
+BEGIN
+    REPLACE INTO CABGRM (grc_ccia, grc_serie, grc_numero, grc_codcli, grc_nomcli, grc_ruccli, grc_femi, grc_ftraslado, grc_codtrans,
+        grc_nomtrans, grc_chofer, grc_placa, grc_marcaveh, grc_ructrans, grc_brevete, grc_certinspec, grc_traslado, grc_partida,
+        grc_llegada, grc_motguia, grc_fase, grc_subfase, grc_flag, grc_almreg, grc_usuario, grc_fupdated, lanvinex_devol,
+        lanvinex_cerrado, grc_codprov, grc_puntollegada, grc_puntopartida, grc_ocompracli, grc_idcotizacion, grc_otromotivo,
+        grc_gensa, grc_encabezado, grc_id_local, grc_tcambio, grc_clase_cambio, grc_alto, grc_ancho, grc_fondo, grc_metro,
+        grc_id_forma_entrega, grc_id_pais, grc_moneda)
+    VALUES (grc_ccia, grc_serie, grc_numero, grc_codcli, grc_nomcli, grc_ruccli, grc_femi, grc_ftraslado, grc_codtrans,
+        grc_nomtrans, grc_chofer, grc_placa, grc_marcaveh, grc_ructrans, grc_brevete, grc_certinspec, grc_traslado, grc_partida,
+        grc_llegada, grc_motguia, grc_fase, grc_subfase, IFNULL(grc_flag, 1), grc_almreg, grc_usuario, IFNULL(grc_fupdated, NOW()),
+        IFNULL(lanvinex_devol, 0), IFNULL(lanvinex_cerrado, 0), grc_codprov, grc_puntollegada, grc_puntopartida, grc_ocompracli,
+        grc_idcotizacion, grc_otromotivo, IFNULL(grc_gensa, 0), grc_encabezado, grc_id_local, grc_tcambio, grc_clase_cambio,
+        grc_alto, grc_ancho, grc_fondo, grc_metro, grc_id_forma_entrega, grc_id_pais, grc_moneda);
+END //
+
+CREATE OR REPLACE PROCEDURE detgrm_updated(
+    IN grd_ccia CHAR(2), IN grd_serie VARCHAR(4), IN grd_numero VARCHAR(8), IN grd_nroitm INT, IN grd_codartic VARCHAR(15),
+    IN grd_cantpres DECIMAL(18,4), IN grd_umdpres VARCHAR(10), IN grd_cantalm DECIMAL(18,4), IN grd_precio DECIMAL(18,6),
+    IN grd_umdalm VARCHAR(10), IN grd_obser1 VARCHAR(200), IN grd_obser2 VARCHAR(200), IN grd_obser3 VARCHAR(200),
+    IN grd_pedido VARCHAR(8), IN grd_lote VARCHAR(30), IN grd_descrip VARCHAR(300), IN grd_corrartic VARCHAR(4),
+    IN grd_peso DECIMAL(18,4), IN grd_lista_precio DECIMAL(18,6), IN grd_precio_servicio DECIMAL(18,6),
+    IN grd_lista_precio_servicio DECIMAL(18,6))
+BEGIN
+    INSERT INTO DETGRM (grd_ccia, grd_serie, grd_numero, grd_nroitm, grd_codartic, grd_cantpres, grd_umdpres, grd_cantalm,
+        grd_precio, grd_umdalm, grd_obser1, grd_obser2, grd_obser3, grd_pedido, grd_lote, grd_descrip, grd_corrartic, grd_peso,
+        grd_lista_precio, grd_precio_servicio, grd_lista_precio_servicio)
+    VALUES (grd_ccia, grd_serie, grd_numero, grd_nroitm, NULLIF(grd_codartic, ''), grd_cantpres, grd_umdpres, grd_cantalm,
+        grd_precio, grd_umdalm, grd_obser1, grd_obser2, grd_obser3, grd_pedido, grd_lote, grd_descrip, grd_corrartic, grd_peso,
+        grd_lista_precio, grd_precio_servicio, grd_lista_precio_servicio);
+END //
+
+-- Deletes a guide: its lines, its header and the warehouse exit made from it.
+CREATE OR REPLACE PROCEDURE lanvinex_deleted(IN grc_ccia CHAR(2), IN grc_serie VARCHAR(4), IN grc_numero VARCHAR(8))
+BEGIN
+    DELETE d FROM tralmacen_det d JOIN tralmacen_cab c ON d.ind_empresa = c.inc_empresa AND d.ind_periodo = c.inc_periodo
+                                                       AND d.ind_tipo = c.inc_tipo AND d.ind_registro = c.inc_registro
+     WHERE c.inc_empresa = grc_ccia AND c.inc_tipo_movimiento = 'S' AND c.inc_tdoc = '09'
+       AND c.inc_sdoc = grc_serie AND c.inc_ndoc = grc_numero;
+    DELETE FROM tralmacen_cab WHERE inc_empresa = grc_ccia AND inc_tipo_movimiento = 'S' AND inc_tdoc = '09'
+       AND inc_sdoc = grc_serie AND inc_ndoc = grc_numero;
+    DELETE FROM DETGRM WHERE grd_ccia = grc_ccia AND grd_serie = grc_serie AND grd_numero = grc_numero;
+    DELETE g FROM CABGRM g WHERE g.grc_ccia = grc_ccia AND g.grc_serie = grc_serie AND g.grc_numero = grc_numero;
+END //
+
+-- The number of the first (TOP), previous (PREV), next (NEXT) or last (BOTT) guide of a series from
+-- numero; nothing when there is none that way.
+CREATE OR REPLACE PROCEDURE USP_ROLEOREGGUIA(IN ccia CHAR(2), IN serie VARCHAR(4), IN numero VARCHAR(8), IN TIPO VARCHAR(4))
+BEGIN
+    SELECT g.grc_numero AS MAXIMO_NUMERO
+      FROM CABGRM g
+     WHERE g.grc_ccia = ccia AND g.grc_serie = serie
+       AND (TIPO IN ('TOP', 'BOTT') OR (TIPO = 'PREV' AND g.grc_numero < IFNULL(numero, ''))
+            OR (TIPO = 'NEXT' AND g.grc_numero > IFNULL(numero, '')))
+     ORDER BY CASE WHEN TIPO IN ('TOP', 'NEXT') THEN g.grc_numero END,
+              CASE WHEN TIPO IN ('PREV', 'BOTT') THEN g.grc_numero END DESC
+     LIMIT 1;
+END //
+
+-- The warehouse's closed days of a month (dfecha, ciealm_cerrado); almacen is the warehouse code.
+CREATE OR REPLACE PROCEDURE generacierraalmacen(IN ccia CHAR(2), IN almacen VARCHAR(10), IN periodo CHAR(4), IN mes CHAR(2))
+BEGIN
+    SELECT c.dfecha, c.ciealm_cerrado
+      FROM TCIERRE_ALMACEN c
+     WHERE c.ciealm_ccia = ccia AND (NULLIF(almacen, '') IS NULL OR c.ciealm_almacen = almacen)
+       AND YEAR(c.dfecha) = CAST(periodo AS INT) AND MONTH(c.dfecha) = CAST(mes AS INT);
+END //
+
+-- The reasons of warehouse movement a guide can take: TIPO 1 entries, 2 exits (with those of both).
+CREATE OR REPLACE PROCEDURE mtalmacenes_CONSULTA(IN CODALMACEN VARCHAR(10), IN TIPO VARCHAR(1), IN CODIGO VARCHAR(10),
+                                                 IN ORDEN INT, IN DESCLIKE VARCHAR(100))
+BEGIN
+    SELECT m.mal_codigo AS mta_cod, m.mal_nombre AS mta_descrip
+      FROM tmotivos_almacen m
+     WHERE (NULLIF(TIPO, '') IS NULL OR m.mal_tipo_movimiento IS NULL
+            OR m.mal_tipo_movimiento = CASE TIPO WHEN '1' THEN 'E' WHEN '2' THEN 'S' ELSE TIPO END)
+       AND (NULLIF(CODIGO, '') IS NULL OR m.mal_codigo = CODIGO)
+       AND (NULLIF(DESCLIKE, '') IS NULL OR m.mal_nombre LIKE CONCAT('%', DESCLIKE, '%'))
+     ORDER BY CASE WHEN ORDEN = 2 THEN m.mal_nombre ELSE m.mal_codigo END;
+END //
+
+-- The warehouse exit of an active guide that takes goods out (grc_gensa 1): a note of exit (kind 02)
+-- of the guide's warehouse, reason and date, for the guide's document (09, series, number) and with
+-- one line a guide line; saving the guide again replaces it (keeping its record), a guide annulled
+-- or that no longer takes goods out loses it.
+CREATE OR REPLACE PROCEDURE GeneraSalidaDesdeGUIA(IN ccia CHAR(2), IN periodo CHAR(4), IN SERIE_GUIA VARCHAR(4), IN NRO_GUIA VARCHAR(8))
+BEGIN
+    DECLARE vPeriodo CHAR(4);
+    DECLARE vRegistro CHAR(8);
+    DECLARE vMes CHAR(2);
+    SELECT s.inc_periodo, s.inc_registro INTO vPeriodo, vRegistro
+      FROM tralmacen_cab s
+     WHERE s.inc_empresa = ccia AND s.inc_tipo = '02' AND s.inc_tipo_movimiento = 'S' AND s.inc_tdoc = '09'
+       AND s.inc_sdoc = SERIE_GUIA AND s.inc_ndoc = NRO_GUIA
+     LIMIT 1;
+    DELETE FROM tralmacen_det WHERE ind_empresa = ccia AND ind_periodo = vPeriodo AND ind_tipo = '02' AND ind_registro = vRegistro;
+    DELETE FROM tralmacen_cab WHERE inc_empresa = ccia AND inc_periodo = vPeriodo AND inc_tipo = '02' AND inc_registro = vRegistro;
+    IF EXISTS (SELECT 1 FROM CABGRM g WHERE g.grc_ccia = ccia AND g.grc_serie = SERIE_GUIA AND g.grc_numero = NRO_GUIA
+                                        AND g.grc_flag = 1 AND g.grc_gensa = 1) THEN
+        SELECT LPAD(MONTH(g.grc_femi), 2, '0') INTO vMes FROM CABGRM g
+         WHERE g.grc_ccia = ccia AND g.grc_serie = SERIE_GUIA AND g.grc_numero = NRO_GUIA;
+        IF vRegistro IS NULL OR vPeriodo <> periodo OR LEFT(vRegistro, 2) <> vMes THEN
+            SET vRegistro = CONCAT(vMes, UFC_TRALMACEN_MAXIMO_REGISTRO(ccia, periodo, '02', vMes));
+        END IF;
+        INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc,
+            inc_sdoc, inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_alclc, inc_altc, inc_almon, inc_glosa,
+            inc_fecha_edita, inc_estado)
+        SELECT g.grc_ccia, periodo, '02', vRegistro, 'S',
+               (SELECT MIN(m.mal_id) FROM tmotivos_almacen m WHERE m.mal_codigo = g.grc_motguia),
+               '09', g.grc_serie, g.grc_numero, DATE(g.grc_femi), NULLIF(g.grc_codcli, ''), NULLIF(g.grc_almreg, ''),
+               g.grc_clase_cambio, g.grc_tcambio, g.grc_moneda, CONCAT('SALIDA POR GUIA ', g.grc_serie, '-', g.grc_numero), NOW(), 1
+          FROM CABGRM g
+         WHERE g.grc_ccia = ccia AND g.grc_serie = SERIE_GUIA AND g.grc_numero = NRO_GUIA;
+        INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_glosa)
+        SELECT d.grd_ccia, periodo, '02', vRegistro, d.grd_nroitm, d.grd_codartic, d.grd_cantalm, d.grd_descrip
+          FROM DETGRM d
+         WHERE d.grd_ccia = ccia AND d.grd_serie = SERIE_GUIA AND d.grd_numero = NRO_GUIA AND d.grd_codartic IS NOT NULL;
+    END IF;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
 -- Picking lists: what to pick for an order from a warehouse (asked and picked quantities by
 -- article, lot and location), and the remission guides made from them.
 -- ---------------------------------------------------------------------------------------------

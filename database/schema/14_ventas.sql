@@ -2546,6 +2546,21 @@ BEGIN
                 6, '0') AS MAXIMO_NUMERO;
 END //
 
+-- The orders (kind 002) a remission guide's line takes, by their record (month and number):
+-- idregpedido or regpedido; cpe_idpedido and Cpe_RegPedido are both that record.
+CREATE OR REPLACE PROCEDURE cpedidos_consulta(IN ccia CHAR(2), IN regpedido VARCHAR(8), IN fecha1 VARCHAR(10), IN fecha2 VARCHAR(10),
+                                              IN idregpedido VARCHAR(8), IN cpe_tipo VARCHAR(3), IN cpe_subtipo VARCHAR(3))
+BEGIN
+    SELECT c.inc_registro AS cpe_idpedido, c.inc_registro AS Cpe_RegPedido, c.inc_periodo, c.inc_fecha, c.inc_identidad
+      FROM TRPEDIDO_CAB c
+     WHERE c.inc_empresa = ccia AND c.inc_tipo = IFNULL(NULLIF(cpe_tipo, ''), '002')
+       AND (NULLIF(regpedido, '') IS NULL OR c.inc_registro = regpedido)
+       AND (NULLIF(idregpedido, '') IS NULL OR c.inc_registro = idregpedido)
+       AND (NULLIF(fecha1, '') IS NULL OR c.inc_fecha >= fecha1)
+       AND (NULLIF(fecha2, '') IS NULL OR c.inc_fecha <= fecha2)
+     ORDER BY c.inc_periodo DESC, c.inc_registro;
+END //
+
 -- ---------------------------------------------------------------------------------------------
 -- Credit and debit note kinds of a sales document (the SUNAT kinds of notes: tsbc_tipo_sunat is
 -- the note's document kind, 07 credit, 08 debit); rows in seed_ventas.sql.
@@ -4143,6 +4158,12 @@ BEGIN
      LIMIT 1;
 END //
 
+-- The default series of a kind of sales document (the remission guide screen's).
+CREATE OR REPLACE PROCEDURE USP_RVENTAS_SERIE_DOCUMENTO(IN lpempresa CHAR(2), IN lptipdocu VARCHAR(3))
+BEGIN
+    CALL USP_RVENTAS_SERIE_DOCUMENTO_N(lpempresa, lptipdocu);
+END //
+
 -- The register (month and number) of the first (TOP), previous (PREV), next (NEXT) or last (BOTT)
 -- sale of a kind of document and series (LP_FILTRO_TIPO_DOCU, LP_SERIE) by document number, from
 -- LP_NUMERO_DOCU; nothing when there is none that way.
@@ -4894,6 +4915,157 @@ BEGIN
       FROM (SELECT 1) x
       LEFT JOIN TRVENTAS_COMISIONES_DISTRIBUIDORAS d ON d.trvd_empresa = trvd_empresa AND d.trvd_periodo = trvd_periodo
                 AND d.trvd_tipo = trvd_tipo AND d.trvd_registro = trvd_registro;
+END //
+
+DELIMITER ;
+
+-- ---------------------------------------------------------------------------------------------
+-- The shipments register (Presentacion.Envios.frmRegistroEnvios): its kinds (ttipo_envio) and the
+-- service vouchers (trenvios_cab) a remission guide makes: the sales document that bills the
+-- service, its customer, currency and rate, and the document it refers to (the guide). The record
+-- (tce_registro) is the month and a 6-digit number within company, period and kind. A voucher's
+-- amounts come from its lines, which no screen writes: they list as 0.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE TABLE IF NOT EXISTS ttipo_envio (
+    ten_idtipo_envio INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ten_empresa      CHAR(2) NOT NULL,
+    ten_codigo       VARCHAR(3) NOT NULL,
+    ten_descripcion  VARCHAR(100) NOT NULL DEFAULT '',
+    ten_sigla        VARCHAR(10) NOT NULL DEFAULT '',
+    ten_activo       INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS trenvios_cab (
+    tce_empresa         CHAR(2) NOT NULL,
+    tce_periodo         CHAR(4) NOT NULL,
+    tce_idtipo          INT NOT NULL,
+    tce_registro        CHAR(8) NOT NULL,
+    tce_tdoc            VARCHAR(3) NULL,
+    tce_sdoc            VARCHAR(20) NULL,
+    tce_ndoc            VARCHAR(20) NULL,
+    tce_fecha           DATETIME NULL,
+    tce_femision        DATETIME NULL,
+    tce_fvencimiento    DATETIME NULL,
+    tce_idformapago     INT NULL,
+    tce_moneda          VARCHAR(2) NULL,
+    tce_clase_cambio    VARCHAR(1) NULL,
+    tce_tcambio         DECIMAL(18,6) NULL,
+    tce_entidad         INT NULL,
+    tce_alto            DECIMAL(18,4) NULL,
+    tce_ancho           DECIMAL(18,4) NULL,
+    tce_fondo           DECIMAL(18,4) NULL,
+    tce_metro3          DECIMAL(18,4) NULL,
+    tce_idvendedor      INT NULL,
+    tce_tdoc_referencia VARCHAR(3) NULL,
+    tce_sdoc_referencia VARCHAR(20) NULL,
+    tce_ndoc_referencia VARCHAR(20) NULL,
+    tce_afecto_inafecto INT NOT NULL DEFAULT 1,
+    tce_porcentajeigv   DECIMAL(8,2) NULL,
+    PRIMARY KEY (tce_empresa, tce_periodo, tce_idtipo, tce_registro)
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_ttipo_envio(IN pten_idtipo_envio INT, IN pten_codigo VARCHAR(3))
+BEGIN
+    SELECT t.ten_idtipo_envio, t.ten_empresa, t.ten_codigo, t.ten_descripcion, t.ten_sigla, t.ten_activo
+      FROM ttipo_envio t
+     WHERE (pten_idtipo_envio IS NULL OR t.ten_idtipo_envio = pten_idtipo_envio)
+       AND (NULLIF(pten_codigo, '') IS NULL OR t.ten_codigo = pten_codigo)
+     ORDER BY t.ten_empresa, t.ten_codigo;
+END //
+
+-- The next record number (6 digits) of a kind of shipment in a month.
+CREATE OR REPLACE FUNCTION UFC_RENVIO_MAXIMO_REGISTRO(empresa VARCHAR(2), periodo VARCHAR(4), tipo INT, mes VARCHAR(2))
+RETURNS VARCHAR(6)
+BEGIN
+    RETURN LPAD(IFNULL((SELECT MAX(CAST(SUBSTRING(c.tce_registro, 3) AS UNSIGNED)) FROM trenvios_cab c
+                         WHERE c.tce_empresa = empresa AND c.tce_periodo = periodo AND c.tce_idtipo = tipo
+                           AND LEFT(c.tce_registro, 2) = mes), 0) + 1, 6, '0');
+END //
+
+-- The vouchers with the names of what they keep by code or id; ptce_correlativo is the 6-digit
+-- number (or the whole record), the reference filters find the vouchers of a guide.
+CREATE OR REPLACE PROCEDURE SPU_LISTAR_trenvios_cab(
+    IN ptce_empresa CHAR(2), IN ptce_periodo VARCHAR(4), IN ptce_idtipo INT, IN ptce_mes VARCHAR(2), IN ptce_correlativo VARCHAR(8),
+    IN ptce_entidad INT, IN ptce_tdoc VARCHAR(3), IN ptce_sdoc VARCHAR(20), IN ptce_ndoc VARCHAR(20),
+    IN ptce_tdoc_referencia VARCHAR(3), IN ptce_sdoc_referencia VARCHAR(20), IN ptce_ndoc_referencia VARCHAR(20))
+BEGIN
+    SELECT c.tce_empresa, IFNULL(e.emp_razonsocial, '') AS emp_razonsocial, c.tce_periodo, c.tce_idtipo,
+           IFNULL(t.ten_codigo, '') AS ten_codigo, IFNULL(t.ten_descripcion, '') AS ten_descripcion, c.tce_registro,
+           c.tce_tdoc, IFNULL(d.tdoc_descripcion, '') AS tdoc_descripcion, c.tce_sdoc, c.tce_ndoc, c.tce_fecha, c.tce_femision,
+           c.tce_fvencimiento, c.tce_idformapago, IFNULL(f.c_forma_pago, '') AS c_forma_pago, IFNULL(f.t_forma_pago, '') AS t_forma_pago,
+           c.tce_moneda, IFNULL(m.mnd_des, '') AS mnd_des, IFNULL(m.mnd_sigla, '') AS mnd_sigla, c.tce_clase_cambio,
+           IFNULL(cc.cc_descripcion, '') AS cc_descripcion, c.tce_tcambio, c.tce_entidad, IFNULL(k.c_ctacte, '') AS c_ctacte,
+           IFNULL(k.t_razon_social, '') AS t_razon_social, c.tce_alto, c.tce_ancho, c.tce_fondo, c.tce_metro3, c.tce_idvendedor,
+           IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, c.tce_tdoc_referencia,
+           IFNULL(dr.tdoc_descripcion, '') AS tdoc_descripcion_referencia, c.tce_sdoc_referencia, c.tce_ndoc_referencia,
+           c.tce_afecto_inafecto, c.tce_porcentajeigv, 0 AS tce_valorventa, 0 AS tce_valorigv, 0 AS tce_valortotal,
+           LEFT(c.tce_registro, 2) AS tce_mes, SUBSTRING(c.tce_registro, 3) AS tce_correlativo
+      FROM trenvios_cab c
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = c.tce_empresa
+      LEFT JOIN ttipo_envio t ON t.ten_idtipo_envio = c.tce_idtipo
+      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.tce_empresa AND d.tdoc_codigo = c.tce_tdoc
+      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.tce_empresa AND dr.tdoc_codigo = c.tce_tdoc_referencia
+      LEFT JOIN TFORMA_PAGO f ON f.id_forma_pago = c.tce_idformapago
+      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.tce_moneda
+      LEFT JOIN TCLASE_CAMBIO cc ON cc.cc_codigo = c.tce_clase_cambio
+      LEFT JOIN TCTACTE k ON k.id_ctacte = c.tce_entidad
+      LEFT JOIN TVENDEDOR v ON v.id_vendedor = c.tce_idvendedor
+     WHERE (NULLIF(ptce_empresa, '') IS NULL OR c.tce_empresa = ptce_empresa)
+       AND (NULLIF(ptce_periodo, '') IS NULL OR c.tce_periodo = ptce_periodo)
+       AND (ptce_idtipo IS NULL OR c.tce_idtipo = ptce_idtipo)
+       AND (NULLIF(ptce_mes, '') IS NULL OR LEFT(c.tce_registro, 2) = ptce_mes)
+       AND (NULLIF(ptce_correlativo, '') IS NULL OR c.tce_registro = ptce_correlativo OR SUBSTRING(c.tce_registro, 3) = ptce_correlativo)
+       AND (ptce_entidad IS NULL OR c.tce_entidad = ptce_entidad)
+       AND (NULLIF(ptce_tdoc, '') IS NULL OR c.tce_tdoc = ptce_tdoc)
+       AND (NULLIF(ptce_sdoc, '') IS NULL OR c.tce_sdoc = ptce_sdoc)
+       AND (NULLIF(ptce_ndoc, '') IS NULL OR c.tce_ndoc = ptce_ndoc)
+       AND (NULLIF(ptce_tdoc_referencia, '') IS NULL OR c.tce_tdoc_referencia = ptce_tdoc_referencia)
+       AND (NULLIF(ptce_sdoc_referencia, '') IS NULL OR c.tce_sdoc_referencia = ptce_sdoc_referencia)
+       AND (NULLIF(ptce_ndoc_referencia, '') IS NULL OR c.tce_ndoc_referencia = ptce_ndoc_referencia)
+     ORDER BY c.tce_periodo, c.tce_idtipo, c.tce_registro;
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trenvios_cab(
+    IN ptce_empresa CHAR(2), IN ptce_periodo CHAR(4), IN ptce_idtipo INT, IN ptce_registro CHAR(8), IN ptce_tdoc VARCHAR(3),
+    IN ptce_sdoc VARCHAR(20), IN ptce_ndoc VARCHAR(20), IN ptce_fecha DATETIME, IN ptce_femision DATETIME,
+    IN ptce_fvencimiento DATETIME, IN ptce_idformapago INT, IN ptce_moneda VARCHAR(2), IN ptce_clase_cambio VARCHAR(1),
+    IN ptce_tcambio DECIMAL(18,6), IN ptce_entidad INT, IN ptce_alto DECIMAL(18,4), IN ptce_ancho DECIMAL(18,4),
+    IN ptce_fondo DECIMAL(18,4), IN ptce_metro3 DECIMAL(18,4), IN ptce_idvendedor INT, IN ptce_tdoc_referencia VARCHAR(3),
+    IN ptce_sdoc_referencia VARCHAR(20), IN ptce_ndoc_referencia VARCHAR(20), IN ptce_afecto_inafecto INT,
+    IN ptce_porcentajeigv DECIMAL(8,2))
+BEGIN
+    INSERT INTO trenvios_cab (tce_empresa, tce_periodo, tce_idtipo, tce_registro, tce_tdoc, tce_sdoc, tce_ndoc, tce_fecha,
+        tce_femision, tce_fvencimiento, tce_idformapago, tce_moneda, tce_clase_cambio, tce_tcambio, tce_entidad, tce_alto,
+        tce_ancho, tce_fondo, tce_metro3, tce_idvendedor, tce_tdoc_referencia, tce_sdoc_referencia, tce_ndoc_referencia,
+        tce_afecto_inafecto, tce_porcentajeigv)
+    VALUES (ptce_empresa, ptce_periodo, ptce_idtipo, ptce_registro, ptce_tdoc, ptce_sdoc, ptce_ndoc, ptce_fecha, ptce_femision,
+        ptce_fvencimiento, NULLIF(ptce_idformapago, 0), ptce_moneda, ptce_clase_cambio, ptce_tcambio, NULLIF(ptce_entidad, 0),
+        ptce_alto, ptce_ancho, ptce_fondo, ptce_metro3, NULLIF(ptce_idvendedor, 0), ptce_tdoc_referencia, ptce_sdoc_referencia,
+        ptce_ndoc_referencia, IFNULL(ptce_afecto_inafecto, 1), ptce_porcentajeigv);
+END //
+
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_trenvios_cab(
+    IN ptce_empresa CHAR(2), IN ptce_periodo CHAR(4), IN ptce_idtipo INT, IN ptce_registro CHAR(8), IN ptce_tdoc VARCHAR(3),
+    IN ptce_sdoc VARCHAR(20), IN ptce_ndoc VARCHAR(20), IN ptce_fecha DATETIME, IN ptce_femision DATETIME,
+    IN ptce_fvencimiento DATETIME, IN ptce_idformapago INT, IN ptce_moneda VARCHAR(2), IN ptce_clase_cambio VARCHAR(1),
+    IN ptce_tcambio DECIMAL(18,6), IN ptce_entidad INT, IN ptce_alto DECIMAL(18,4), IN ptce_ancho DECIMAL(18,4),
+    IN ptce_fondo DECIMAL(18,4), IN ptce_metro3 DECIMAL(18,4), IN ptce_idvendedor INT, IN ptce_tdoc_referencia VARCHAR(3),
+    IN ptce_sdoc_referencia VARCHAR(20), IN ptce_ndoc_referencia VARCHAR(20), IN ptce_afecto_inafecto INT,
+    IN ptce_porcentajeigv DECIMAL(8,2))
+BEGIN
+    UPDATE trenvios_cab c
+       SET c.tce_tdoc = ptce_tdoc, c.tce_sdoc = ptce_sdoc, c.tce_ndoc = ptce_ndoc, c.tce_fecha = ptce_fecha,
+           c.tce_femision = ptce_femision, c.tce_fvencimiento = ptce_fvencimiento, c.tce_idformapago = NULLIF(ptce_idformapago, 0),
+           c.tce_moneda = ptce_moneda, c.tce_clase_cambio = ptce_clase_cambio, c.tce_tcambio = ptce_tcambio,
+           c.tce_entidad = NULLIF(ptce_entidad, 0), c.tce_alto = ptce_alto, c.tce_ancho = ptce_ancho, c.tce_fondo = ptce_fondo,
+           c.tce_metro3 = ptce_metro3, c.tce_idvendedor = NULLIF(ptce_idvendedor, 0), c.tce_tdoc_referencia = ptce_tdoc_referencia,
+           c.tce_sdoc_referencia = ptce_sdoc_referencia, c.tce_ndoc_referencia = ptce_ndoc_referencia,
+           c.tce_afecto_inafecto = IFNULL(ptce_afecto_inafecto, 1), c.tce_porcentajeigv = ptce_porcentajeigv
+     WHERE c.tce_empresa = ptce_empresa AND c.tce_periodo = ptce_periodo AND c.tce_idtipo = ptce_idtipo
+       AND c.tce_registro = ptce_registro;
 END //
 
 DELIMITER ;

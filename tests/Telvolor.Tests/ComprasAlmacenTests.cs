@@ -13,7 +13,8 @@ namespace Telvolor.Tests
     /// receipts, the purchase load from a sheet and the warehouse entries made from the register,
     /// articles, sub-families and the article help, warehouse locations, picking lists, transfers,
     /// the stock check of an exit, the inventory load from a sheet, an entry's lines with the
-    /// article's configuration and the consignor's register, against the database test.sh starts
+    /// article's configuration, the consignor's register and the remission guide of the guide
+    /// screen (frmgrm) with its warehouse exit, against the database test.sh starts
     /// (DB_PORT, else 3306). Each test works in a period or with codes of its own, so the rows it
     /// writes meet no others.
     /// </summary>
@@ -476,6 +477,42 @@ namespace Telvolor.Tests
             Assert.Equal("20100070970", filas.Rows[0]["documento_identidad_consignatario"].ToString());
             BaseDatos.Sql("DELETE FROM trguia_det WHERE ind_empresa = '01' AND ind_periodo = '2094'");
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
+        }
+
+        [Fact]
+        public void Guia_de_remision_se_graba_con_su_linea_y_su_salida_y_se_lee_de_nuevo()
+        {
+            var ocapa = new BOCLogica();
+            ocapa.lanvinex_deleted("01", "G095", "00000001");
+            DataTable cabecera = ocapa.cabgrm_consulta("XX", "XX", "XX", "XX", "XX");
+            DataRow guia = Rutinas.Insertintotable(cabecera);
+            guia["grc_ccia"] = "01"; guia["grc_serie"] = "G095"; guia["grc_numero"] = "00000001";
+            guia["grc_codcli"] = 1; guia["grc_codprov"] = 2; guia["grc_almreg"] = 1; guia["grc_motguia"] = "02"; guia["grc_traslado"] = "1";
+            guia["grc_femi"] = new DateTime(2095, 3, 4); guia["grc_ftraslado"] = new DateTime(2095, 3, 5);
+            guia["grc_flag"] = 1; guia["grc_gensa"] = 1; guia["grc_moneda"] = "01";
+            cabecera.Rows.Add(guia);
+            DataTable detalle = ocapa.detgrm_consulta("01", "G095", "00000001", "", "");
+            DataRow linea = Rutinas.Insertintotable(detalle);
+            linea["grd_ccia"] = "01"; linea["grd_serie"] = "G095"; linea["grd_numero"] = "00000001"; linea["grd_nroitm"] = 1;
+            linea["grd_codartic"] = 1; linea["grd_cantalm"] = 5; linea["grd_precio"] = 25; linea["grd_peso"] = 10; linea["grd_precio_servicio"] = 2.5m;
+            detalle.Rows.Add(linea);
+
+            Assert.True(ocapa.guiasremision_updated(cabecera, detalle), ocapa.SqlError);
+            Assert.True(ocapa.GeneraSalidaDesdeGUIA("01", "2095", "G095", "00000001"), ocapa.SqlError);
+
+            DataRow leida = Assert.Single(ocapa.cabgrm_consulta("01", "G095", "00000001", "", "").Rows.Cast<DataRow>());
+            Assert.Equal("20100070970", leida["cod_cliente"]);
+            Assert.Equal("01", leida["c_almacen"]);
+            Assert.Equal("1", leida["c_motivo_traslado"]);
+            Assert.Equal("2095-02-03000001", leida["d_voucher"]);
+            DataRow leidaLinea = Assert.Single(ocapa.detgrm_consulta("01", "G095", "00000001", "", "").Rows.Cast<DataRow>());
+            Assert.Equal("ART001", leidaLinea["c_articulo"]);
+            Assert.Equal(125m, Convert.ToDecimal(leidaLinea["grd_total"]));
+            Assert.Equal(25m, Convert.ToDecimal(leidaLinea["grd_total_servicio"]));
+            Assert.Equal("00000002", ocapa.ufc_ultmonumerogrm("01", "G095"));
+
+            Assert.True(ocapa.lanvinex_deleted("01", "G095", "00000001"), ocapa.SqlError);
+            Assert.Empty(ocapa.cabgrm_consulta("01", "G095", "00000001", "", "").Rows);
         }
     }
 }

@@ -18,14 +18,15 @@ namespace Telvolor.Tests
     /// its numbering by series and its search, consumption, quotes, orders and the sales made of
     /// them and of dispatch guides, the orders' load from a sheet, the distributors' commissions,
     /// settlements and rebates, salesmen, customers' business lines and income headings, the
-    /// withholdings customers make and the perceptions, the sales reports, the PLE and SIRE sales
-    /// ledgers, the daily summary of boletas, and electronic invoicing (Presentacion.Sunat2: the UBL
+    /// withholdings customers make and the perceptions, the service vouchers of the shipments
+    /// register, the sales reports, the PLE and SIRE sales ledgers, the daily summary of boletas,
+    /// and electronic invoicing (Presentacion.Sunat2: the UBL
     /// invoice the program builds, and its signing, zipping and sending to SUNAT's services, here the
     /// stand-in stubs/sunat that test.sh starts on 127.0.0.1:5081 and that the endpoint rows of
     /// database/seed_facturacion.sql point at), against the database test.sh starts. Each test works
     /// in a period or company of its own (Empresa, 63, for the salesmen, business lines, income
     /// headings, quotes, withholdings and perceptions; 74 and 75 for the series' numbering, the daily
-    /// summary, dispatch guides and distributors), so the rows it writes meet no others.
+    /// summary, dispatch guides, service vouchers and distributors), so the rows it writes meet no others.
     /// </summary>
     public class VentasSunatTests
     {
@@ -569,6 +570,34 @@ namespace Telvolor.Tests
 
             Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, new List<Trventas_det>()), ocapa.SqlError);
             Assert.True(LN_tralmacen_cab.setEliminartralmacen(new List<ENT_tralmacen_cab> { guia }, out int _));
+        }
+
+        [Fact]
+        public void Comprobante_de_servicio_se_graba_en_el_siguiente_registro_y_toma_la_guia_como_referencia()
+        {
+            BaseDatos.Sql("DELETE FROM trenvios_cab WHERE tce_empresa = '74' AND tce_periodo = '2074'");
+            string numero = LN_trenvios_cab.getListarRegistroMaximo("74", "2074", 1, "05");
+            var comprobante = new ENT_trenvios_cab
+            {
+                tce_empresa = "74", tce_periodo = "2074", tce_idtipo = 1, tce_registro = "05" + numero, tce_tdoc = "01", tce_sdoc = "F074",
+                tce_ndoc = "00000074", tce_fecha = new DateTime(2074, 5, 6), tce_femision = new DateTime(2074, 5, 6),
+                tce_fvencimiento = new DateTime(2074, 5, 6), tce_moneda = "01", tce_clase_cambio = "V", tce_tcambio = 3.5m, tce_entidad = 1,
+                tce_afecto_inafecto = 1, tce_porcentajeigv = 18
+            };
+            Assert.True(LN_trenvios_cab.setInsertartrenvios_cab(comprobante, out _));
+
+            ENT_trenvios_cab grabado = Assert.Single(LN_trenvios_cab.getListartrenvios_cab("74", "2074", 1, "05", numero, null, null, null, null, null, null, null));
+            grabado.tce_tdoc_referencia = "09";
+            grabado.tce_sdoc_referencia = "T074";
+            grabado.tce_ndoc_referencia = "00000008";
+            Assert.True(LN_trenvios_cab.setActualizartrenvios_cab(grabado, out _));
+
+            ENT_trenvios_cab deLaGuia = Assert.Single(LN_trenvios_cab.getListartrenvios_cab("74", null, null, null, null, null, null, null, null, "09", "T074", "00000008"));
+            Assert.Equal("000001", numero);
+            Assert.Equal("05000001", deLaGuia.tce_registro);
+            Assert.Equal("00000074", deLaGuia.tce_ndoc);
+            Assert.Equal("COMERCIAL LOS ANDES S.A.C.", deLaGuia.t_razon_social);
+            Assert.Equal("000002", LN_trenvios_cab.getListarRegistroMaximo("74", "2074", 1, "05"));
         }
 
         // ---------------------------------------------------------------------------------------

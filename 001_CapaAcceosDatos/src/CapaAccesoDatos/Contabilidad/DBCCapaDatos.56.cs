@@ -228,27 +228,31 @@ namespace CapaAccesoDatos.Contabilidad
             return retVal == 1;
         }
         /// <summary>
-        /// Deletes a dispatch guide by company, series and number on a connection the caller must
-        /// already have open. A guide that is not found still returns true.
+        /// Deletes a dispatch guide by company, series and number in a transaction of its own. A
+        /// guide that is not found still returns true.
         /// </summary>
         public bool lanvinex_deleted(string ccia, string serie, string numero)
         {
-            int retVal = 1;
+            int retVal = 0;
 
-            AddStore("lanvinex_deleted");
-            AddParametro("@grc_ccia", System.Data.SqlDbType.Char, ccia);
-            AddParametro("@grc_serie", System.Data.SqlDbType.Char, serie);
-            AddParametro("@grc_numero", System.Data.SqlDbType.Char, numero);
+            if (SqlConexion(true))
+            {
+                AddStore("lanvinex_deleted");
+                AddParametro("@grc_ccia", System.Data.SqlDbType.Char, ccia);
+                AddParametro("@grc_serie", System.Data.SqlDbType.Char, serie);
+                AddParametro("@grc_numero", System.Data.SqlDbType.Char, numero);
 
-            try
-            {
-                retVal = ComandoSql.ExecuteNonQuery();
-                retVal = 1;
-            }
-            catch (System.Exception ex)
-            {
-                SqlError = ex.ToString() + " ERROR ELIMINACION TABLA GUIA DE REMISION";
-                retVal = 0;
+                try
+                {
+                    retVal = ComandoSql.ExecuteNonQuery();
+                    retVal = 1;
+                }
+                catch (System.Exception ex)
+                {
+                    SqlError = ex.ToString() + " ERROR ELIMINACION TABLA GUIA DE REMISION";
+                    retVal = 0;
+                }
+                SqlDesconexion();
             }
             ComandoSql.Parameters.Clear();
 

@@ -264,10 +264,10 @@ namespace Presentacion.Almacen.LANVINEX
             if (sw_load) return;
 
             int li_motivo = 0;
-            // SelectedValue is cast straight to int, so the combo has to be bound with integer
-            // values; with no source or no selection, reason 0 is queried.
+            // The combo's values are the reasons' numbers, set and compared as text ("1", "13")
+            // elsewhere; with no source or no selection, reason 0 is queried.
             if (cmbtraslado.DataSource != null && cmbtraslado.SelectedValue != null)
-                li_motivo = (int)cmbtraslado.SelectedValue;
+                li_motivo = Convert.ToInt32(cmbtraslado.SelectedValue);
 
             // The free-text "other reason" is wiped only in edit modes, when the user changes the
             // reason.
