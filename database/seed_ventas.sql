@@ -99,3 +99,8 @@ INSERT IGNORE INTO TSUNAT_SERVICIOWEB (ser_id, ser_codigo, ser_nombre, ser_url, 
 INSERT IGNORE INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES
 ('01', YEAR(CURDATE()), '01', 'D01', '20100070970', 'COMERCIAL LOS ANDES S.A.C.', 1180.00),
 ('01', YEAR(CURDATE()), '01', 'D01', '20131312955', 'DISTRIBUIDORA DEL PACIFICO S.A.', 590.00);
+-- Company 01's access to SUNAT's SIRE services (SunatSireCompras, SunatSireVentas): its API client
+-- and SOL user, as the SIRE stand-in (stubs/sunat/sire_clientes.csv) knows them.
+UPDATE TEMPRESAS SET sire_cliente_id = '7c1e9b52-4d3a-4f0e-9a61-2a5d8e3b0c19', sire_cliente_clave = 'Zq8T3pLm0vXa',
+                     sol_usuario = 'MODDATOS', sol_clave = 'moddatos'
+ WHERE emp_codigo = '01';

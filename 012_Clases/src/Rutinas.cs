@@ -253,6 +253,16 @@ namespace Clases
         }
 
         /// <summary>
+        /// The documents folder shared by the machine's users; where the platform names none (Mono
+        /// gives an empty path), the user's own documents folder.
+        /// </summary>
+        public static string u_CarpetaDocumentosComunes()
+        {
+            string carpeta = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+            return carpeta.Length > 0 ? carpeta : Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        }
+
+        /// <summary>
         /// The first cantidad words of the text.
         /// </summary>
         public static string Palabras(string cadena, int cantidad)

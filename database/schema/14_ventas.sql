@@ -319,6 +319,93 @@ CREATE TABLE IF NOT EXISTS TSUNAT_CONTROLENVIO_SIRE (
     PRIMARY KEY (sir_id)
 );
 
+-- The SIRE proposals that SUNAT gave (Presentacion.Clases.SunatSireCompras and SunatSireVentas, and
+-- frmCargaArchivoSIREzip for a proposal file at hand): one row per voucher of a company's period
+-- (yyyyMM), keyed by SUNAT's CAR; each table's columns are named as its saving procedure's parameters.
+CREATE TABLE IF NOT EXISTS TSUNAT_SIRE_REGISTROCOMPRAS (
+    emp_codigo                                      CHAR(2) NOT NULL,
+    periodo                                         VARCHAR(6) NOT NULL,
+    car_sunat                                       VARCHAR(60) NOT NULL,
+    doc_fecha_emision                               DATETIME NULL,
+    doc_fecha_vencimiento                           DATETIME NULL,
+    doc_tipo                                        VARCHAR(2) NULL,
+    doc_serie                                       VARCHAR(20) NULL,
+    doc_anno                                        VARCHAR(4) NULL,
+    doc_numero                                      VARCHAR(20) NULL,
+    doc_numero_final                                VARCHAR(20) NULL,
+    cli_tipo_documento_identidad                    VARCHAR(2) NULL,
+    cli_numero_documento_indentidad                 VARCHAR(20) NULL,
+    cli_razon_social                                VARCHAR(250) NULL,
+    base_imponible_destino_ventas_gravado           DECIMAL(18,2) NULL,
+    igv_destino_ventas_gravado                      DECIMAL(18,2) NULL,
+    base_imponible_destino_ventas_gravadas_y_nogravadas DECIMAL(18,2) NULL,
+    igv_gravadas_destino_ventas_y_nogravadas        DECIMAL(18,2) NULL,
+    base_imponible_destino_ventas_nogravadas        DECIMAL(18,2) NULL,
+    igv_destino_ventas_nogravadas                   DECIMAL(18,2) NULL,
+    compras_nogravadas                              DECIMAL(18,2) NULL,
+    isc                                             DECIMAL(18,2) NULL,
+    icbper                                          DECIMAL(18,2) NULL,
+    otros_conceptos_tributos                        DECIMAL(18,2) NULL,
+    importe_total                                   DECIMAL(18,2) NULL,
+    moneda                                          VARCHAR(3) NULL,
+    tipo_cambio                                     DECIMAL(18,3) NULL,
+    doc_modificado_fecha                            DATETIME NULL,
+    doc_modificado_tipo                             VARCHAR(2) NULL,
+    doc_modificado_serie                            VARCHAR(20) NULL,
+    doc_modificado_dua                              VARCHAR(20) NULL,
+    doc_modificado_numero                           VARCHAR(20) NULL,
+    clasificacion_bienes_servicios                  VARCHAR(10) NULL,
+    id_contrato_sociedades                          VARCHAR(30) NULL,
+    porcentaje_participacion_contrato_sociedades    DECIMAL(18,2) NULL,
+    impuesto_materia_beneficio                      DECIMAL(18,2) NULL,
+    car_cp_modificado                               VARCHAR(60) NULL,
+    detraccion                                      VARCHAR(20) NULL,
+    tipo_nota                                       VARCHAR(2) NULL,
+    estado                                          INT NULL,
+    incal                                           VARCHAR(250) NULL,
+    PRIMARY KEY (emp_codigo, periodo, car_sunat)
+);
+
+CREATE TABLE IF NOT EXISTS TSUNAT_SIRE_REGISTROVENTAS (
+    empresa                                         CHAR(2) NOT NULL,
+    periodo                                         VARCHAR(6) NOT NULL,
+    car_sunat                                       VARCHAR(60) NOT NULL,
+    numero                                          INT NULL,
+    empresa_ruc                                     VARCHAR(11) NULL,
+    empresa_razonsocial                             VARCHAR(250) NULL,
+    doc_fecha_emision                               DATE NULL,
+    doc_fecha_pago                                  DATE NULL,
+    doc_tipo                                        VARCHAR(2) NULL,
+    doc_serie                                       VARCHAR(20) NULL,
+    doc_numero                                      VARCHAR(20) NULL,
+    doc_numero_final                                VARCHAR(20) NULL,
+    cli_tipo_documento                              VARCHAR(2) NULL,
+    cli_numero_documento                            VARCHAR(20) NULL,
+    cli_razon_social                                VARCHAR(250) NULL,
+    exportacion                                     DECIMAL(18,2) NULL,
+    base_imponible_gravada                          DECIMAL(18,2) NULL,
+    descuento_base_imponible_grabada                DECIMAL(18,2) NULL,
+    igv_18_10                                       DECIMAL(18,2) NULL,
+    descuento_igv_18_10                             DECIMAL(18,2) NULL,
+    exonerado                                       DECIMAL(18,2) NULL,
+    inafecto                                        DECIMAL(18,2) NULL,
+    isc                                             DECIMAL(18,2) NULL,
+    base_imponible_ivap_arroz_pillado               DECIMAL(18,2) NULL,
+    ivap_arroz_pillado                              DECIMAL(18,2) NULL,
+    icbper_bolsas                                   DECIMAL(18,2) NULL,
+    otro_conceptos_tributos                         DECIMAL(18,2) NULL,
+    importe_total                                   DECIMAL(18,2) NULL,
+    moneda                                          VARCHAR(3) NULL,
+    tipo_cambio                                     DECIMAL(18,3) NULL,
+    doc_modificado_fecha                            DATE NULL,
+    doc_tipo_modificado                             VARCHAR(2) NULL,
+    doc_serie_modificado                            VARCHAR(20) NULL,
+    doc_numero_modificado                           VARCHAR(20) NULL,
+    identificacion_proyecto                         VARCHAR(30) NULL,
+    clu_campo_libre                                 VARCHAR(250) NULL,
+    PRIMARY KEY (empresa, periodo, car_sunat)
+);
+
 -- Perception vouchers (Presentacion.Percepciones.frmPercepcionesRegistro): a header per voucher, its
 -- key trp_registro is the year's last two digits and the number (4 digits), and the documents it covers.
 CREATE TABLE IF NOT EXISTS TPERCEPCIONES_CAB (
@@ -993,58 +1080,124 @@ END //
 -- The purchase register checked against SUNAT's SIRE (Presentacion.Sunat_Sire.frmValidaRegistroComprasVsSunat):
 -- one company, and the year and month when given; LP_TIPOCONSULTA '01_02' keeps the domiciled
 -- suppliers' vouchers and '03' the non-domiciled ones (SUNAT kinds 91, 97, 98), empty keeps both.
+-- Each register line is matched with the voucher of the downloaded proposal of its month
+-- (TSUNAT_SIRE_REGISTROCOMPRAS: same SUNAT kind, series, number and supplier) and obs tells whether
+-- they agree; the proposal's vouchers missing from the register follow, with no tipo nor registro.
+-- A month with no proposal downloaded keeps the register's gloss in obs.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_RCOMPRAS_VS_SUNAT(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_TIPOCONSULTA VARCHAR(10))
 BEGIN
-    SELECT c.trc_periodo AS periodo, c.trc_tipo AS tipo, c.trc_registro AS registro,
-           c.trc_femision AS doc_fecha_emision, c.trc_fvencimiento AS doc_fecha_vencimiento,
-           IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
-           IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trc_sdoc AS doc_serie, c.trc_ndoc AS doc_numero,
-           IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda,
-           IFNULL(c.trc_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trc_igv1, 0) AS igv_destino_ventas_gravado,
-           0 AS base_imponible_destino_ventas_gravadas_y_nogravadas, 0 AS igv_gravadas_destino_ventas_y_nogravadas,
-           0 AS base_imponible_destino_ventas_nogravadas, 0 AS igv_destino_ventas_nogravadas,
-           0 AS compras_nogravadas, c.trc_tcambio AS tipo_cambio,
-           c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
-           IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
-           c.trc_glosa AS obs
-      FROM TRCOMPRAS_CAB c
-      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
-      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
-      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
-      LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
-     WHERE c.trc_empresa = LP_EMPRESA
-       AND (NULLIF(LP_PERIODO, '') IS NULL OR c.trc_periodo = LP_PERIODO)
-       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
-       AND (NULLIF(LP_TIPOCONSULTA, '') IS NULL
-            OR (LP_TIPOCONSULTA = '03') = (IFNULL(d.tdoc_sunat, '') IN ('91', '97', '98')))
-     ORDER BY c.trc_periodo, c.trc_registro;
+    SELECT * FROM (
+        SELECT c.trc_periodo AS periodo, c.trc_tipo AS tipo, c.trc_registro AS registro,
+               c.trc_femision AS doc_fecha_emision, c.trc_fvencimiento AS doc_fecha_vencimiento,
+               IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
+               IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trc_sdoc AS doc_serie, c.trc_ndoc AS doc_numero,
+               IFNULL(c.trc_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda,
+               IFNULL(c.trc_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trc_igv1, 0) AS igv_destino_ventas_gravado,
+               0 AS base_imponible_destino_ventas_gravadas_y_nogravadas, 0 AS igv_gravadas_destino_ventas_y_nogravadas,
+               0 AS base_imponible_destino_ventas_nogravadas, 0 AS igv_destino_ventas_nogravadas,
+               0 AS compras_nogravadas, c.trc_tcambio AS tipo_cambio,
+               c.trc_fechar AS doc_modificado_fecha, IFNULL(dr.tdoc_sunat, '') AS doc_modificado_tipo,
+               IFNULL(c.trc_sdocr, '') AS doc_modificado_serie, IFNULL(c.trc_ndocr, '') AS doc_modificado_numero,
+               CASE WHEN s.car_sunat IS NOT NULL THEN
+                         IF(ABS(IFNULL(c.trc_total1, 0)) = ABS(IFNULL(s.importe_total, 0)), 'Conforme con la propuesta SUNAT',
+                            CONCAT('Total en la propuesta SUNAT: ', FORMAT(s.importe_total, 2)))
+                    WHEN EXISTS (SELECT 1 FROM TSUNAT_SIRE_REGISTROCOMPRAS p
+                                  WHERE p.emp_codigo = c.trc_empresa AND p.periodo = CONCAT(c.trc_periodo, LEFT(c.trc_registro, 2)))
+                         THEN 'No figura en la propuesta SUNAT'
+                    ELSE c.trc_glosa END AS obs
+          FROM TRCOMPRAS_CAB c
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trc_moneda
+          LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+          LEFT JOIN TDOCUMENTOS dr ON dr.tdoc_empresa = c.trc_empresa AND dr.tdoc_codigo = c.trc_tdocr
+          LEFT JOIN TSUNAT_SIRE_REGISTROCOMPRAS s ON s.emp_codigo = c.trc_empresa
+                AND s.periodo = CONCAT(c.trc_periodo, LEFT(c.trc_registro, 2)) AND s.doc_tipo = d.tdoc_sunat
+                AND s.doc_serie = c.trc_sdoc AND TRIM(LEADING '0' FROM s.doc_numero) = TRIM(LEADING '0' FROM c.trc_ndoc)
+                AND s.cli_numero_documento_indentidad = ct.c_numero_documento
+         WHERE c.trc_empresa = LP_EMPRESA
+           AND (NULLIF(LP_PERIODO, '') IS NULL OR c.trc_periodo = LP_PERIODO)
+           AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trc_registro, 2) = LP_MES)
+           AND (NULLIF(LP_TIPOCONSULTA, '') IS NULL
+                OR (LP_TIPOCONSULTA = '03') = (IFNULL(d.tdoc_sunat, '') IN ('91', '97', '98')))
+        UNION ALL
+        SELECT LEFT(s.periodo, 4), NULL, NULL, s.doc_fecha_emision, s.doc_fecha_vencimiento, s.cli_numero_documento_indentidad,
+               s.cli_razon_social, s.doc_tipo, s.doc_serie, s.doc_numero, IFNULL(s.importe_total, 0), s.moneda,
+               IFNULL(s.base_imponible_destino_ventas_gravado, 0), IFNULL(s.igv_destino_ventas_gravado, 0),
+               IFNULL(s.base_imponible_destino_ventas_gravadas_y_nogravadas, 0), IFNULL(s.igv_gravadas_destino_ventas_y_nogravadas, 0),
+               IFNULL(s.base_imponible_destino_ventas_nogravadas, 0), IFNULL(s.igv_destino_ventas_nogravadas, 0),
+               IFNULL(s.compras_nogravadas, 0), s.tipo_cambio, s.doc_modificado_fecha, s.doc_modificado_tipo,
+               s.doc_modificado_serie, s.doc_modificado_numero, 'No registrado: figura en la propuesta SUNAT'
+          FROM TSUNAT_SIRE_REGISTROCOMPRAS s
+         WHERE s.emp_codigo = LP_EMPRESA
+           AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(s.periodo, 4) = LP_PERIODO)
+           AND (NULLIF(LP_MES, '') IS NULL OR RIGHT(s.periodo, 2) = LP_MES)
+           AND (NULLIF(LP_TIPOCONSULTA, '') IS NULL
+                OR (LP_TIPOCONSULTA = '03') = (IFNULL(s.doc_tipo, '') IN ('91', '97', '98')))
+           AND NOT EXISTS (SELECT 1 FROM TRCOMPRAS_CAB c
+                             JOIN TCTACTE ct ON ct.id_ctacte = c.trc_entidad
+                             JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trc_empresa AND d.tdoc_codigo = c.trc_tdoc
+                            WHERE c.trc_empresa = s.emp_codigo AND CONCAT(c.trc_periodo, LEFT(c.trc_registro, 2)) = s.periodo
+                              AND d.tdoc_sunat = s.doc_tipo AND c.trc_sdoc = s.doc_serie
+                              AND TRIM(LEADING '0' FROM c.trc_ndoc) = TRIM(LEADING '0' FROM s.doc_numero)
+                              AND ct.c_numero_documento = s.cli_numero_documento_indentidad)
+    ) x
+     ORDER BY x.periodo, x.registro IS NULL, x.registro, x.doc_fecha_emision;
 END //
 
 -- The sales register checked against SUNAT's SIRE (Presentacion.Sunat_Sire.frmValidaRegistroVentasVsSunat):
--- one company, and the year and month when given.
+-- one company, and the year and month when given; matched with the downloaded proposal of each month
+-- (TSUNAT_SIRE_REGISTROVENTAS: same SUNAT kind, series and number) as the purchases above.
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_RVENTAS_VS_SUNAT(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2))
 BEGIN
-    SELECT c.trv_periodo AS periodo, c.trv_tipo AS tipo, c.trv_registro AS registro,
-           c.trv_femision AS doc_fecha_emision, c.trv_fvencimiento AS doc_fecha_vencimiento,
-           IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
-           IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trv_sdoc AS doc_serie, c.trv_ndoc AS doc_numero,
-           IFNULL(c.trv_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda,
-           IFNULL(c.trv_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trv_igv1, 0) AS igv_destino_ventas_gravado,
-           c.trv_glosa AS obs, 0 AS valor_facturado_exportacion,
-           IFNULL(c.trv_dctototal1, 0) AS descuento_base_imponible, 0 AS descuento_igv,
-           IFNULL(c.trv_valor_exonerado_mn, 0) AS importe_total_operacion_exonerada, 0 AS isc,
-           0 AS base_imponible_arroz_pilado, 0 AS igv_arroz_pilado,
-           IFNULL(c.trv_icbper_mn, 0) AS icbper, 0 AS otros_importes
-      FROM TRVENTAS_CAB c
-      LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
-      LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
-      LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
-     WHERE c.trv_empresa = LP_EMPRESA
-       AND (NULLIF(LP_PERIODO, '') IS NULL OR c.trv_periodo = LP_PERIODO)
-       AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trv_registro, 2) = LP_MES)
-     ORDER BY c.trv_periodo, c.trv_registro;
+    SELECT * FROM (
+        SELECT c.trv_periodo AS periodo, c.trv_tipo AS tipo, c.trv_registro AS registro,
+               c.trv_femision AS doc_fecha_emision, c.trv_fvencimiento AS doc_fecha_vencimiento,
+               IFNULL(ct.c_numero_documento, '') AS cli_numero_documento_indentidad, IFNULL(ct.t_razon_social, '') AS cli_razon_social,
+               IFNULL(d.tdoc_sunat, '') AS doc_tipo, c.trv_sdoc AS doc_serie, c.trv_ndoc AS doc_numero,
+               IFNULL(c.trv_total1, 0) AS importe_total, IFNULL(m.c_moneda_sunat, '') AS moneda,
+               IFNULL(c.trv_vventa1, 0) AS base_imponible_destino_ventas_gravado, IFNULL(c.trv_igv1, 0) AS igv_destino_ventas_gravado,
+               CASE WHEN s.car_sunat IS NOT NULL THEN
+                         IF(ABS(IFNULL(c.trv_total1, 0)) = ABS(IFNULL(s.importe_total, 0)), 'Conforme con la propuesta SUNAT',
+                            CONCAT('Total en la propuesta SUNAT: ', FORMAT(s.importe_total, 2)))
+                    WHEN EXISTS (SELECT 1 FROM TSUNAT_SIRE_REGISTROVENTAS p
+                                  WHERE p.empresa = c.trv_empresa AND p.periodo = CONCAT(c.trv_periodo, LEFT(c.trv_registro, 2)))
+                         THEN 'No figura en la propuesta SUNAT'
+                    ELSE c.trv_glosa END AS obs,
+               0 AS valor_facturado_exportacion,
+               IFNULL(c.trv_dctototal1, 0) AS descuento_base_imponible, 0 AS descuento_igv,
+               IFNULL(c.trv_valor_exonerado_mn, 0) AS importe_total_operacion_exonerada, 0 AS isc,
+               0 AS base_imponible_arroz_pilado, 0 AS igv_arroz_pilado,
+               IFNULL(c.trv_icbper_mn, 0) AS icbper, 0 AS otros_importes
+          FROM TRVENTAS_CAB c
+          LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.trv_entidad
+          LEFT JOIN TMONEDAS m ON m.mnd_cod = c.trv_moneda
+          LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+          LEFT JOIN TSUNAT_SIRE_REGISTROVENTAS s ON s.empresa = c.trv_empresa
+                AND s.periodo = CONCAT(c.trv_periodo, LEFT(c.trv_registro, 2)) AND s.doc_tipo = d.tdoc_sunat
+                AND s.doc_serie = c.trv_sdoc AND TRIM(LEADING '0' FROM s.doc_numero) = TRIM(LEADING '0' FROM c.trv_ndoc)
+         WHERE c.trv_empresa = LP_EMPRESA
+           AND (NULLIF(LP_PERIODO, '') IS NULL OR c.trv_periodo = LP_PERIODO)
+           AND (NULLIF(LP_MES, '') IS NULL OR LEFT(c.trv_registro, 2) = LP_MES)
+        UNION ALL
+        SELECT LEFT(s.periodo, 4), NULL, NULL, s.doc_fecha_emision, s.doc_fecha_pago, s.cli_numero_documento, s.cli_razon_social,
+               s.doc_tipo, s.doc_serie, s.doc_numero, IFNULL(s.importe_total, 0), s.moneda, IFNULL(s.base_imponible_gravada, 0),
+               IFNULL(s.igv_18_10, 0), 'No registrado: figura en la propuesta SUNAT', IFNULL(s.exportacion, 0),
+               IFNULL(s.descuento_base_imponible_grabada, 0), IFNULL(s.descuento_igv_18_10, 0), IFNULL(s.exonerado, 0),
+               IFNULL(s.isc, 0), IFNULL(s.base_imponible_ivap_arroz_pillado, 0), IFNULL(s.ivap_arroz_pillado, 0),
+               IFNULL(s.icbper_bolsas, 0), IFNULL(s.otro_conceptos_tributos, 0)
+          FROM TSUNAT_SIRE_REGISTROVENTAS s
+         WHERE s.empresa = LP_EMPRESA
+           AND (NULLIF(LP_PERIODO, '') IS NULL OR LEFT(s.periodo, 4) = LP_PERIODO)
+           AND (NULLIF(LP_MES, '') IS NULL OR RIGHT(s.periodo, 2) = LP_MES)
+           AND NOT EXISTS (SELECT 1 FROM TRVENTAS_CAB c
+                             JOIN TDOCUMENTOS d ON d.tdoc_empresa = c.trv_empresa AND d.tdoc_codigo = c.trv_tdoc
+                            WHERE c.trv_empresa = s.empresa AND CONCAT(c.trv_periodo, LEFT(c.trv_registro, 2)) = s.periodo
+                              AND d.tdoc_sunat = s.doc_tipo AND c.trv_sdoc = s.doc_serie
+                              AND TRIM(LEADING '0' FROM c.trv_ndoc) = TRIM(LEADING '0' FROM s.doc_numero))
+    ) x
+     ORDER BY x.periodo, x.registro IS NULL, x.registro, x.doc_fecha_emision;
 END //
 
 -- The invoice a warehouse line was billed in (cfmaflag 'A' when the invoice is void); a sale line
@@ -1569,21 +1722,96 @@ BEGIN
      ORDER BY s.sir_id DESC;
 END //
 
+-- A new download request (no id: its id comes back in pidreturn), or the outcome of the request
+-- psir_id (its token, ticket, file, state and dates), as frmControlEnviosSire and the SIRE classes save them.
 CREATE OR REPLACE PROCEDURE SPU_INSERTAR_TSUNAT_CONTROLENVIO_SIRE(
     IN psir_id INT, IN psir_empresa VARCHAR(2), IN psir_tocken VARCHAR(4000), IN psir_ticket VARCHAR(100), IN psir_archivo VARCHAR(500),
     IN psir_estado_carga VARCHAR(100), IN psir_fecha_solicitud DATETIME, IN psir_fecha_descarga DATETIME, IN psir_estado TINYINT(1),
     IN psir_fla_libro TINYINT, IN psir_periodo VARCHAR(6), OUT pidreturn INT)
 BEGIN
-    INSERT INTO TSUNAT_CONTROLENVIO_SIRE (sir_empresa, sir_tocken, sir_ticket, sir_archivo, sir_estado_carga, sir_fecha_solicitud,
-                                          sir_fecha_descarga, sir_estado, sir_fla_libro, sir_periodo)
-    VALUES (psir_empresa, psir_tocken, psir_ticket, psir_archivo, psir_estado_carga, psir_fecha_solicitud, psir_fecha_descarga,
-            psir_estado, psir_fla_libro, psir_periodo);
-    SET pidreturn = LAST_INSERT_ID();
+    IF IFNULL(psir_id, 0) = 0 THEN
+        INSERT INTO TSUNAT_CONTROLENVIO_SIRE (sir_empresa, sir_tocken, sir_ticket, sir_archivo, sir_estado_carga, sir_fecha_solicitud,
+                                              sir_fecha_descarga, sir_estado, sir_fla_libro, sir_periodo)
+        VALUES (psir_empresa, psir_tocken, psir_ticket, psir_archivo, psir_estado_carga, psir_fecha_solicitud, psir_fecha_descarga,
+                psir_estado, psir_fla_libro, psir_periodo);
+        SET pidreturn = LAST_INSERT_ID();
+    ELSE
+        UPDATE TSUNAT_CONTROLENVIO_SIRE
+           SET sir_tocken = psir_tocken, sir_ticket = psir_ticket, sir_archivo = psir_archivo, sir_estado_carga = psir_estado_carga,
+               sir_fecha_solicitud = psir_fecha_solicitud, sir_fecha_descarga = psir_fecha_descarga, sir_estado = psir_estado,
+               sir_fla_libro = IFNULL(psir_fla_libro, sir_fla_libro), sir_periodo = IFNULL(psir_periodo, sir_periodo)
+         WHERE sir_id = psir_id;
+        SET pidreturn = psir_id;
+    END IF;
 END //
 
 CREATE OR REPLACE PROCEDURE SPU_ELIMINAR_TSUNAT_CONTROLENVIO_SIRE(IN psir_id INT)
 BEGIN
     DELETE FROM TSUNAT_CONTROLENVIO_SIRE WHERE sir_id = psir_id;
+END //
+
+-- Saves a voucher of a SIRE purchases proposal (RCE); the voucher already saved for the company,
+-- period and CAR is replaced. Without a CAR the voucher is keyed by its issuer, kind, series and number.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TSUNAT_SIRE_REGISTROCOMPRAS(
+    IN pemp_codigo VARCHAR(2), IN pperiodo VARCHAR(6), IN pcar_sunat VARCHAR(60), IN pdoc_fecha_emision DATETIME,
+    IN pdoc_fecha_vencimiento DATETIME, IN pdoc_tipo VARCHAR(2), IN pdoc_serie VARCHAR(20), IN pdoc_anno VARCHAR(4),
+    IN pdoc_numero VARCHAR(20), IN pdoc_numero_final VARCHAR(20), IN pcli_tipo_documento_identidad VARCHAR(2),
+    IN pcli_numero_documento_indentidad VARCHAR(20), IN pcli_razon_social VARCHAR(250),
+    IN pbase_imponible_destino_ventas_gravado DECIMAL(18,2), IN pigv_destino_ventas_gravado DECIMAL(18,2),
+    IN pbase_imponible_destino_ventas_gravadas_y_nogravadas DECIMAL(18,2), IN pigv_gravadas_destino_ventas_y_nogravadas DECIMAL(18,2),
+    IN pbase_imponible_destino_ventas_nogravadas DECIMAL(18,2), IN pigv_destino_ventas_nogravadas DECIMAL(18,2),
+    IN pcompras_nogravadas DECIMAL(18,2), IN pisc DECIMAL(18,2), IN picbper DECIMAL(18,2), IN potros_conceptos_tributos DECIMAL(18,2),
+    IN pimporte_total DECIMAL(18,2), IN pmoneda VARCHAR(3), IN ptipo_cambio DECIMAL(18,3), IN pdoc_modificado_fecha DATETIME,
+    IN pdoc_modificado_tipo VARCHAR(2), IN pdoc_modificado_serie VARCHAR(20), IN pdoc_modificado_dua VARCHAR(20),
+    IN pdoc_modificado_numero VARCHAR(20), IN pclasificacion_bienes_servicios VARCHAR(10), IN pid_contrato_sociedades VARCHAR(30),
+    IN pporcentaje_participacion_contrato_sociedades DECIMAL(18,2), IN pimpuesto_materia_beneficio DECIMAL(18,2),
+    IN pcar_cp_modificado VARCHAR(60), IN pdetraccion VARCHAR(20), IN ptipo_nota VARCHAR(2), IN pestado INT, IN pincal VARCHAR(250))
+BEGIN
+    REPLACE INTO TSUNAT_SIRE_REGISTROCOMPRAS (emp_codigo, periodo, car_sunat, doc_fecha_emision, doc_fecha_vencimiento, doc_tipo, doc_serie,
+        doc_anno, doc_numero, doc_numero_final, cli_tipo_documento_identidad, cli_numero_documento_indentidad, cli_razon_social,
+        base_imponible_destino_ventas_gravado, igv_destino_ventas_gravado, base_imponible_destino_ventas_gravadas_y_nogravadas,
+        igv_gravadas_destino_ventas_y_nogravadas, base_imponible_destino_ventas_nogravadas, igv_destino_ventas_nogravadas,
+        compras_nogravadas, isc, icbper, otros_conceptos_tributos, importe_total, moneda, tipo_cambio, doc_modificado_fecha,
+        doc_modificado_tipo, doc_modificado_serie, doc_modificado_dua, doc_modificado_numero, clasificacion_bienes_servicios,
+        id_contrato_sociedades, porcentaje_participacion_contrato_sociedades, impuesto_materia_beneficio, car_cp_modificado,
+        detraccion, tipo_nota, estado, incal)
+    VALUES (pemp_codigo, pperiodo, IFNULL(pcar_sunat, CONCAT_WS('-', pcli_numero_documento_indentidad, pdoc_tipo, pdoc_serie, pdoc_numero)),
+        pdoc_fecha_emision, pdoc_fecha_vencimiento, pdoc_tipo, pdoc_serie, pdoc_anno, pdoc_numero, pdoc_numero_final,
+        pcli_tipo_documento_identidad, pcli_numero_documento_indentidad, pcli_razon_social, pbase_imponible_destino_ventas_gravado,
+        pigv_destino_ventas_gravado, pbase_imponible_destino_ventas_gravadas_y_nogravadas, pigv_gravadas_destino_ventas_y_nogravadas,
+        pbase_imponible_destino_ventas_nogravadas, pigv_destino_ventas_nogravadas, pcompras_nogravadas, pisc, picbper,
+        potros_conceptos_tributos, pimporte_total, pmoneda, ptipo_cambio, pdoc_modificado_fecha, pdoc_modificado_tipo,
+        pdoc_modificado_serie, pdoc_modificado_dua, pdoc_modificado_numero, pclasificacion_bienes_servicios, pid_contrato_sociedades,
+        pporcentaje_participacion_contrato_sociedades, pimpuesto_materia_beneficio, pcar_cp_modificado, pdetraccion, ptipo_nota,
+        pestado, pincal);
+END //
+
+-- Saves a voucher of a SIRE sales proposal (RVIE), as the purchases one.
+CREATE OR REPLACE PROCEDURE SPU_ACTUALIZAR_TSUNAT_SIRE_REGISTROVENTAS(
+    IN pempresa VARCHAR(2), IN pperiodo VARCHAR(6), IN pnumero INT, IN pempresa_ruc VARCHAR(11), IN pempresa_razonsocial VARCHAR(250),
+    IN pcar_sunat VARCHAR(60), IN pdoc_fecha_emision DATE, IN pdoc_fecha_pago DATE, IN pdoc_tipo VARCHAR(2), IN pdoc_serie VARCHAR(20),
+    IN pdoc_numero VARCHAR(20), IN pdoc_numero_final VARCHAR(20), IN pcli_tipo_documento VARCHAR(2), IN pcli_numero_documento VARCHAR(20),
+    IN pcli_razon_social VARCHAR(250), IN pexportacion DECIMAL(18,2), IN pbase_imponible_gravada DECIMAL(18,2),
+    IN pdescuento_base_imponible_grabada DECIMAL(18,2), IN pigv_18_10 DECIMAL(18,2), IN pdescuento_igv_18_10 DECIMAL(18,2),
+    IN pexonerado DECIMAL(18,2), IN pinafecto DECIMAL(18,2), IN pisc DECIMAL(18,2), IN pbase_imponible_ivap_arroz_pillado DECIMAL(18,2),
+    IN pivap_arroz_pillado DECIMAL(18,2), IN picbper_bolsas DECIMAL(18,2), IN potro_conceptos_tributos DECIMAL(18,2),
+    IN pimporte_total DECIMAL(18,2), IN pmoneda VARCHAR(3), IN ptipo_cambio DECIMAL(18,3), IN pdoc_modificado_fecha DATE,
+    IN pdoc_tipo_modificado VARCHAR(2), IN pdoc_serie_modificado VARCHAR(20), IN pdoc_numero_modificado VARCHAR(20),
+    IN pidentificacion_proyecto VARCHAR(30), IN pclu_campo_libre VARCHAR(250))
+BEGIN
+    REPLACE INTO TSUNAT_SIRE_REGISTROVENTAS (empresa, periodo, car_sunat, numero, empresa_ruc, empresa_razonsocial, doc_fecha_emision,
+        doc_fecha_pago, doc_tipo, doc_serie, doc_numero, doc_numero_final, cli_tipo_documento, cli_numero_documento, cli_razon_social,
+        exportacion, base_imponible_gravada, descuento_base_imponible_grabada, igv_18_10, descuento_igv_18_10, exonerado, inafecto, isc,
+        base_imponible_ivap_arroz_pillado, ivap_arroz_pillado, icbper_bolsas, otro_conceptos_tributos, importe_total, moneda,
+        tipo_cambio, doc_modificado_fecha, doc_tipo_modificado, doc_serie_modificado, doc_numero_modificado, identificacion_proyecto,
+        clu_campo_libre)
+    VALUES (pempresa, pperiodo, IFNULL(pcar_sunat, CONCAT_WS('-', pempresa_ruc, pdoc_tipo, pdoc_serie, pdoc_numero)), pnumero,
+        pempresa_ruc, pempresa_razonsocial, pdoc_fecha_emision, pdoc_fecha_pago, pdoc_tipo, pdoc_serie, pdoc_numero, pdoc_numero_final,
+        pcli_tipo_documento, pcli_numero_documento, pcli_razon_social, pexportacion, pbase_imponible_gravada,
+        pdescuento_base_imponible_grabada, pigv_18_10, pdescuento_igv_18_10, pexonerado, pinafecto, pisc,
+        pbase_imponible_ivap_arroz_pillado, pivap_arroz_pillado, picbper_bolsas, potro_conceptos_tributos, pimporte_total, pmoneda,
+        ptipo_cambio, pdoc_modificado_fecha, pdoc_tipo_modificado, pdoc_serie_modificado, pdoc_numero_modificado,
+        pidentificacion_proyecto, pclu_campo_libre);
 END //
 
 -- The SUNAT sending and voiding state of the sales documents (held on TRVENTAS_CAB).

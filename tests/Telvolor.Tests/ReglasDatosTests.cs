@@ -1,11 +1,12 @@
 using System.Data;
 using System.Globalization;
 using System.Net;
-using CapaAcceosDatos.AccesoDatos.NoTransaccional;
+using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
 using Datos;
 using DorteDex.Excel;
+using Entidades.Sunat;
 using NPOI.SS.UserModel;
 
 // The data layer builds its connections from the static connection globals, which other tests set
@@ -19,7 +20,8 @@ namespace Telvolor.Tests
     /// digit), the data layer's connections and stored procedure calls (DA_CONEXION, DBCConexion),
     /// the Excel stand-in as the program uses it, claseFtp against the local FTP server
     /// (stubs/ftp/start-ftp.sh: 127.0.0.1:2121, user pruebas, with the MS-DOS listing of IIS; each
-    /// FTP test works in its own new folder on the server), the reading of SUNAT's RUC page and the
+    /// FTP test works in its own new folder on the server), the lookups of a RUC on SUNAT's query page and
+    /// of a DNI (the stand-ins stubs/sunat/servidor_consultas.py and stubs/reniec that test.sh starts) and the
     /// resources of CapaPresentaciones.
     /// </summary>
     public class ReglasDatosTests
@@ -228,21 +230,31 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Los_datos_de_un_RUC_se_leen_de_los_rotulos_de_la_pagina_de_consulta()
+        public async Task El_RUC_consultado_en_SUNAT_trae_su_razon_social_estado_y_domicilio()
         {
-            string pagina = "<div><h4>Número de RUC:</h4></div><div><h4>20100000009 - EMPRESA DEMO S.A.C.</h4></div>"
-                          + "<div><h4>Tipo Contribuyente:</h4></div><div><p>SOCIEDAD ANONIMA CERRADA</p></div>"
-                          + "<div><h4>Estado del Contribuyente:</h4></div><div><p>ACTIVO</p></div>"
-                          + "<div><h4>Condición del Contribuyente:</h4></div><div><p>HABIDO</p></div>"
-                          + "<div><h4>Domicilio Fiscal:</h4></div><div><p>AV. PRINCIPAL   100 LIMA</p></div>";
+            ENT_SUNAT datos = (await LN_SUNAT.getDatosSunat("20601234565")).Single();
 
-            var datos = new ADNT_SUNAT().TraerDatosSunat(pagina);
-
-            Assert.Equal("20100000009 - EMPRESA DEMO S.A.C.", datos.RazonSocial);
-            Assert.Equal("SOCIEDAD ANONIMA CERRADA", datos.TipoContribuyente);
+            Assert.Equal("20601234565 - FERRETERIA INDUSTRIAL SAN MARTIN S.A.C.", datos.RazonSocial);
             Assert.Equal("ACTIVO", datos.EstadoContribuyente);
             Assert.Equal("HABIDO", datos.CondicionContribuyente);
-            Assert.Equal("AV. PRINCIPAL 100 LIMA", datos.DomicilioFiscal);
+            Assert.Equal("AV. SAN MARTIN 845 URB. SANTA ROSA LIMA - LIMA - ATE", datos.DomicilioFiscal);
+        }
+
+        [Fact]
+        public async Task El_DNI_consultado_trae_los_apellidos_y_nombres_de_la_persona()
+        {
+            ENT_RENIEC persona = (await LN_RENIEC.getDatosDNI("41234567")).Single();
+
+            Assert.Equal("QUISPE", persona.ApellidoPaterno);
+            Assert.Equal("MAMANI", persona.ApellidoMaterno);
+            Assert.Equal("JUAN CARLOS", persona.Nombres);
+        }
+
+        [Fact]
+        public async Task Un_DNI_o_un_RUC_que_nadie_tiene_no_trae_datos()
+        {
+            Assert.Empty(await LN_RENIEC.getDatosDNI("41234568"));
+            Assert.Empty(await LN_SUNAT.getDatosSunat("20999999990"));
         }
 
         // ---------------------------------------------------------------------------------------

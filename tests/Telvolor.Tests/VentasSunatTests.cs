@@ -1,12 +1,15 @@
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
+using System.Reflection;
 using System.Xml;
 using CapaAccesoDatos.Contabilidad;
 using CapaEntidades;
 using CapaLogicaNegocio;
 using Clases;
 using Entidades;
+using Presentacion.Clases;
 using Presentacion.Sunat2.Core;
 using Presentacion.Sunat2.Emisor;
 using ReglaNegocio;
@@ -22,7 +25,9 @@ namespace Telvolor.Tests
     /// ledgers, the daily summary of boletas, and electronic invoicing (Presentacion.Sunat2: the UBL
     /// invoice the program builds, and its signing, zipping and sending to SUNAT's services, here the
     /// stand-in stubs/sunat that test.sh starts on 127.0.0.1:5081 and that the endpoint rows of
-    /// database/seed_facturacion.sql point at), against the database test.sh starts. Each test works
+    /// database/seed_facturacion.sql point at), SUNAT's exchange rates and the SIRE proposals of the demo
+    /// company's December 2026 checked against its registers (the stand-ins stubs/sunat/servidor_consultas.py
+    /// and servidor_sire.py), against the database test.sh starts. Each test works
     /// in a period or company of its own (Empresa, 63, for the salesmen, business lines, income
     /// headings, quotes, withholdings and perceptions; 74 and 75 for the series' numbering, the daily
     /// summary, dispatch guides and distributors), so the rows it writes meet no others.
@@ -1118,6 +1123,62 @@ namespace Telvolor.Tests
             BE_venta_resumen_sunat leido = LN_venta_resumen_sunat.getListar("74", "2074", "A", dia, dia).Single(r => r.vrs_correlativo == correlativo);
             Assert.Equal("T-74", leido.vrs_ticket);
             Assert.Equal((int.Parse(correlativo) + 1).ToString("000"), LN_venta_resumen_sunat.getSiguienteCorrelativo("74", "2074", dia));
+        }
+
+        [Fact]
+        public async Task Los_tipos_de_cambio_de_SUNAT_se_leen_del_dia_y_del_mes()
+        {
+            var dia = (await LN_SUNAT.getListarTipoCambio("15", "03", "2026")).Single();
+            var mes = await LN_SUNAT.getListarTipoCambio2("", "02", "2026");
+
+            Assert.Equal(new DateTime(2026, 3, 15), dia.TipoCambioFecha);
+            Assert.Equal(3.499m, dia.TipoCambioCompra);
+            Assert.Equal(3.504m, dia.TipoCambioVenta);
+            Assert.Equal(Enumerable.Range(1, 28), mes.Select(t => t.TipoCambioFecha.Day).OrderBy(d => d));
+            Assert.Empty(await LN_SUNAT.getListarTipoCambio("31", "12", "2024"));
+        }
+
+        // A private step of the SIRE classes: their entry points run them and then show a message.
+        static object Paso(object objeto, string metodo, int? registro)
+        {
+            return objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objeto, new object[] { registro });
+        }
+
+        [Fact]
+        public void Las_propuestas_SIRE_de_compras_y_ventas_se_descargan_de_SUNAT_y_se_cotejan_con_los_registros()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("es-PE");
+            try
+            {
+                foreach (object descarga in new object[] { new SunatSireCompras(), new SunatSireVentas() })
+                {
+                    var solicitud = new ENT_TSUNAT_CONTROLENVIO_SIRE { sir_empresa = "01", sir_periodo = "202612", sir_fla_libro = descarga is SunatSireCompras ? 1 : 2 };
+                    Assert.True(LN_TSUNAT_CONTROLENVIO_SIRE.setInsertarTSUNAT_CONTROLENVIO_SIRE(solicitud, out int id));
+
+                    Assert.True(((Task<bool>)Paso(descarga, "SetDatos", id)).GetAwaiter().GetResult());
+                    Paso(descarga, "GrabarControl", id);
+
+                    var control = LN_TSUNAT_CONTROLENVIO_SIRE.getListarTSUNAT_CONTROLENVIO_SIRE(id, "01", null, null, null, null, null, null, null, null).Single();
+                    Assert.Equal("06", control.sir_estado_carga);
+                    Assert.StartsWith("LE20100000009202612", control.sir_archivo);
+                }
+
+                var compras = LN_TSUNAT_SIRE_REGISTROCOMPRAS.getListarRegistroComprasVsSunat("01", "2026", "12", "01_02");
+                Assert.Equal("Conforme con la propuesta SUNAT", compras.Single(r => r.doc_serie == "F002" && r.doc_numero == "00004620").obs);
+                Assert.Equal("No figura en la propuesta SUNAT", compras.Single(r => r.doc_serie == "E001").obs);
+                var soloSunat = compras.Single(r => r.registro == null);
+                Assert.Equal("F001-233 20601234565 590", $"{soloSunat.doc_serie}-{soloSunat.doc_numero} {soloSunat.cli_numero_documento_indentidad} {soloSunat.importe_total:0}");
+
+                var ventas = LN_TSUNAT_SIRE_REGISTROVENTAS.getListarRegistroVentasVsSunat("01", "2026", "12");
+                Assert.All(ventas.Where(r => r.registro != null), r => Assert.Equal("Conforme con la propuesta SUNAT", r.obs));
+                Assert.Equal("03 B001-10 118", ventas.Where(r => r.registro == null).Select(r => $"{r.doc_tipo} {r.doc_serie}-{r.doc_numero} {r.importe_total:0}").Single());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
         }
     }
 }

@@ -128,6 +128,15 @@ namespace CapaLicenciamiento.Core
             return string.Empty;
         }
 
+        /// <summary>
+        /// El valor de una clave del telvolor.ini, o el predeterminado cuando la clave falta o está vacía.
+        /// </summary>
+        public static string ObtenerParametroIni(string clave, string predeterminado)
+        {
+            string valor = ObtenerParametroIni(clave);
+            return valor.Length > 0 ? valor : predeterminado;
+        }
+
         public static string ObtenerUrlApi()
         {
             string urlIni = ObtenerParametroIni("URL_API_LICENCIA");

@@ -49,7 +49,7 @@ namespace Presentacion.Clases
 
             List<ENT_Sunat_LibroElectronicoSire> lLisSiresCompras = new List<ENT_Sunat_LibroElectronicoSire>();
             List<Tempresas> lLisEmpresas = new List<Tempresas>();
-            String lstrPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+            String lstrPath = global::Clases.Rutinas.u_CarpetaDocumentosComunes();
             List<String> lLisDatos = new List<String>();
             lLisEmpresas = ocapa.USP_TEMPRESAS_CONSULTA(GlobalesVariables.company, String.Empty, String.Empty, String.Empty, 0, 0, String.Empty, GlobalesVariables._estadoempresaactivo);
 
@@ -250,7 +250,7 @@ namespace Presentacion.Clases
         /// </summary>
         private async Task<String> GeneraTocken()
         {
-            string lStrURL = "https://api-seguridad.sunat.gob.pe/v1/clientessol/" + vStrCliID + "/oauth2/token/";
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SEGURIDAD", "https://api-seguridad.sunat.gob.pe") + "/v1/clientessol/" + vStrCliID + "/oauth2/token/";
             Dictionary<string, string> lDicParam = new Dictionary<string, string>();
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
             lDicParam.Add("grant_type", "password");
@@ -284,7 +284,7 @@ namespace Presentacion.Clases
             DateTime lDatFechaFin = lDatFechaIni.AddMonths(1).AddDays(-1);
             string lStrfecEmisionIni = lDatFechaIni.ToString("yyyy-MM-dd"); /*fecha desde*/
             string lStrfecEmisionFin = lDatFechaFin.ToString("yyyy-MM-dd"); /*fecha hasta */
-            string lStrURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rce/propuesta/web/propuesta/" + lStrperTributario + "/" +
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rce/propuesta/web/propuesta/" + lStrperTributario + "/" +
                         "exportacioncomprobantepropuesta?codTipoArchivo=" + lStrcodTipoArchivo + "&codOrigenEnvio=" + lStrcodOrigenEnvio + "&fecEmisionIni=" + lStrfecEmisionIni + "&fecEmisionFin=" + lStrfecEmisionFin;
 
             string lStrResult = "";
@@ -314,7 +314,7 @@ namespace Presentacion.Clases
         {
             String lStrReturn = "";
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
-            string lURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets?perIni=" + vStrPeriodo + "&perFin=" + vStrPeriodo + "&page=1&perPage=2&numTicket=" + vStrTicket;
+            string lURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets?perIni=" + vStrPeriodo + "&perFin=" + vStrPeriodo + "&page=1&perPage=2&numTicket=" + vStrTicket;
             string result = "";
             try
             {
@@ -353,7 +353,7 @@ namespace Presentacion.Clases
         {
             String lStrReturn = "";
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
-            string lURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets?perIni=" + vStrPeriodo + "&perFin=" + vStrPeriodo + "&page=1&perPage=2&numTicket=" + vStrTicket;
+            string lURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets?perIni=" + vStrPeriodo + "&perFin=" + vStrPeriodo + "&page=1&perPage=2&numTicket=" + vStrTicket;
             string lStrResult = "";
             string result = "";
 
@@ -390,7 +390,7 @@ namespace Presentacion.Clases
             String lStrReturn = "";
             string nomArchivoReporte = vStrNomZip;
             string codTipoArchivoReporte = "01";  /* 01 descargar, 02 vista*/
-            string url = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/archivoreporte?nomArchivoReporte=" + nomArchivoReporte + "&codTipoArchivoReporte='00'&codLibro=140000&perTributario=" + vStrPeriodo + "&codProceso=10&numTicket=" + vStrTicket;
+            string url = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/archivoreporte?nomArchivoReporte=" + nomArchivoReporte + "&codTipoArchivoReporte='00'&codLibro=140000&perTributario=" + vStrPeriodo + "&codProceso=10&numTicket=" + vStrTicket;
 
             using (HttpClient http = new HttpClient())
             {
@@ -400,7 +400,7 @@ namespace Presentacion.Clases
 
                 // The name comes from the service, so it goes through RutaEnCarpeta to keep the
                 // file inside the target folder.
-                string lStrDirectorio = RutaEnCarpeta(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), nomArchivoReporte);
+                string lStrDirectorio = RutaEnCarpeta(global::Clases.Rutinas.u_CarpetaDocumentosComunes(), nomArchivoReporte);
                 using (var fileStream = File.Create(lStrDirectorio))
                 {
                     var contentStream = await resp.Content.ReadAsStreamAsync();

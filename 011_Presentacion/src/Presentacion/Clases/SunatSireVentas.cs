@@ -136,7 +136,7 @@ namespace Presentacion.Clases
         private async Task<string> GeneraTocken()
         {
             string lStrReturn = "";
-            string lStrURL = "https://api-seguridad.sunat.gob.pe/v1/clientessol/" + vStrCliID + "/oauth2/token/";
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SEGURIDAD", "https://api-seguridad.sunat.gob.pe") + "/v1/clientessol/" + vStrCliID + "/oauth2/token/";
             Dictionary<string, string> lDicParam = new Dictionary<string, string>();
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
             lDicParam.Add("grant_type", "password");
@@ -178,7 +178,7 @@ namespace Presentacion.Clases
             string lStrfecEmisionIni = lDatFechaIni.ToString("dd/MM/yyyy");
             string lStrfecEmisionFin = lDatFechaFin.ToString("dd/MM/yyyy");
 
-            string lStrURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvie/propuesta/web/propuesta/"
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvie/propuesta/web/propuesta/"
                             + lStrperTributario
                             + "/exportapropuesta"
                             + "?fecDocumentoDesde=" + lStrfecEmisionIni
@@ -212,7 +212,7 @@ namespace Presentacion.Clases
             string lStrReturn = "";
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
             // Formar el URL
-            string lStrURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets"
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets"
                             + "?perIni=" + vStrPeriodo
                             + "&perFin=" + vStrPeriodo
                             + "&page=1&perPage=2"
@@ -260,7 +260,7 @@ namespace Presentacion.Clases
             string lStrReturn = "";
             Dictionary<string, string> lDicResult = new Dictionary<string, string>();
             // Formar el URL
-            string lStrURL = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets"
+            string lStrURL = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/consultaestadotickets"
                             + "?perIni=" + vStrPeriodo
                             + "&perFin=" + vStrPeriodo
                             + "&page=1&perPage=20"
@@ -298,14 +298,14 @@ namespace Presentacion.Clases
             string lStrReturn = "";
             string nomArchivoReporte = vStrNomZip;
             string codTipoArchivoReporte = "01";
-            string url = "https://api-sire.sunat.gob.pe/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/archivoreporte?nomArchivoReporte="+nomArchivoReporte+"&codTipoArchivoReporte='00'&codLibro=140000&perTributario=" +vStrPeriodo+ "&codProceso=10&numTicket="+vStrTicket+"";
+            string url = CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_API_SUNAT_SIRE", "https://api-sire.sunat.gob.pe") + "/v1/contribuyente/migeigv/libros/rvierce/gestionprocesosmasivos/web/masivo/archivoreporte?nomArchivoReporte="+nomArchivoReporte+"&codTipoArchivoReporte='00'&codLibro=140000&perTributario=" +vStrPeriodo+ "&codProceso=10&numTicket="+vStrTicket+"";
             using (HttpClient http = new HttpClient())
             {
                 http.DefaultRequestHeaders.Add("Authorization", "Bearer " + vStrTocken);
                 http.DefaultRequestHeaders.Add("Accept", "application/json");
                 HttpResponseMessage resp = await http.GetAsync(url).ConfigureAwait(false);
 
-                String lStrDirectorio = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) + @"\" + nomArchivoReporte;
+                String lStrDirectorio = global::Clases.Rutinas.u_CarpetaDocumentosComunes() + @"\" + nomArchivoReporte;
                 using (var file = File.Create(lStrDirectorio))
                 {
                     var contentStream = await resp.Content.ReadAsStreamAsync();
@@ -328,7 +328,7 @@ namespace Presentacion.Clases
 
             // Variables temporales
             List<Tempresas> lTParametro = new List<Tempresas>();
-            string directory = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+            string directory = global::Clases.Rutinas.u_CarpetaDocumentosComunes();
             List<string> lLisFileNames = new List<string>();
             // Active companies. The header fields below come from the one matching
             // GlobalesVariables.company.

@@ -64,7 +64,7 @@ namespace Presentacion.Sunat_Sire
             BindingSource lBdsData = new System.Windows.Forms.BindingSource();
             List<ENT_Sunat_LibroElectronicoSire> lLisSire = new List<ENT_Sunat_LibroElectronicoSire>();
             List<Tempresas> lLisEmpresas = new List<Tempresas>();
-            string lStrDirectorio = Environment.GetFolderPath(System.Environment.SpecialFolder.CommonDocuments);
+            string lStrDirectorio = global::Clases.Rutinas.u_CarpetaDocumentosComunes();
             List<string> lxStrNombreFile = new List<string>();
 
             // Only companies in the active state are loaded. Records whose RUC is not among them
@@ -184,7 +184,7 @@ namespace Presentacion.Sunat_Sire
             List<ENT_Sunat_LibroElectronicoSire> lLisSire = new List<ENT_Sunat_LibroElectronicoSire>();
             ENT_Sunat_LibroElectronicoSire lEntSire;
             List<Tempresas> lLisEmpresas = new List<Tempresas>();
-            string lStrDirectorio = Environment.GetFolderPath(System.Environment.SpecialFolder.CommonDocuments);
+            string lStrDirectorio = global::Clases.Rutinas.u_CarpetaDocumentosComunes();
             List<string> lxStrNombreFile = new List<string>();           
             int contador = 0;
 

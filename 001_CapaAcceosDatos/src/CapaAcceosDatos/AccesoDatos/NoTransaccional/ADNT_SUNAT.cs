@@ -14,7 +14,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     /// Queries of the tax authority's public web pages: the taxpayer's data for a RUC (its query
     /// page, read from the labelled fields of the HTML) and the exchange rates it publishes as
     /// text, one "dd/MM/yyyy|buying|selling|" line a day, filtered to the day or month asked.
-    /// A failed query gives no rows.
+    /// Their addresses are URL_SUNAT_CONSULTA_RUC (the RUC is appended) and URL_SUNAT_TIPO_CAMBIO
+    /// of the settings file, else SUNAT's own. A failed query gives no rows.
     /// </summary>
     public class ADNT_SUNAT : IADNT_SUNAT<ENT_SUNAT>
     {
@@ -47,7 +48,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             List<ENT_SUNAT> lista = new List<ENT_SUNAT>();
             try
             {
-                ENT_SUNAT datos = TraerDatosSunat(await Cliente.GetStringAsync(UrlConsultaRuc + Uri.EscapeDataString((pStrRuc ?? string.Empty).Trim())));
+                ENT_SUNAT datos = TraerDatosSunat(await Cliente.GetStringAsync(CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_SUNAT_CONSULTA_RUC", UrlConsultaRuc) + Uri.EscapeDataString((pStrRuc ?? string.Empty).Trim())));
                 if (datos.RazonSocial.Length > 0) lista.Add(datos);
             }
             catch (Exception) { }
@@ -60,7 +61,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             if (pStranioMaximoEsActual && int.TryParse(pStrAnio, out int anio) && anio > DateTime.Today.Year) pStrAnio = DateTime.Today.Year.ToString();
             try
             {
-                return Cliente.GetStringAsync(UrlTipoCambio).Result;
+                return Cliente.GetStringAsync(CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_SUNAT_TIPO_CAMBIO", UrlTipoCambio)).Result;
             }
             catch (Exception)
             {
