@@ -103,3 +103,9 @@ INSERT IGNORE INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuid
 -- The kind of shipment of the service vouchers a remission guide makes (frmRegistroEnvios).
 INSERT IGNORE INTO ttipo_envio (ten_idtipo_envio, ten_empresa, ten_codigo, ten_descripcion, ten_sigla, ten_activo) VALUES
 (1, '01', '001', 'SERVICIO DE TRANSPORTE', 'ST', 1);
+
+-- Company 01's access to SUNAT's SIRE services (SunatSireCompras, SunatSireVentas): its API client
+-- and SOL user, as the SIRE stand-in (stubs/sunat/sire_clientes.csv) knows them.
+UPDATE TEMPRESAS SET sire_cliente_id = '7c1e9b52-4d3a-4f0e-9a61-2a5d8e3b0c19', sire_cliente_clave = 'Zq8T3pLm0vXa',
+                     sol_usuario = 'MODDATOS', sol_clave = 'moddatos'
+ WHERE emp_codigo = '01';
