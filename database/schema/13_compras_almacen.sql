@@ -6006,6 +6006,53 @@ BEGIN
     END IF;
 END //
 
+-- The rows the guide's format (FormatoLANVINEX_1) prints, one a line, of the guides from serieini +
+-- numeroini to seriefin + numerofin, issued from fechaini to fechafin (yyyymmdd) and of the
+-- warehouse codalmacen (a NULL limit takes all): the sender is the guide's supplier (the company
+-- when it has none), the addressee its customer, with the premises, form of delivery and country it
+-- names; a line's cost is its price and its total quantity by price.
+CREATE OR REPLACE PROCEDURE spu_formatogrm(IN ccia CHAR(2), IN serieini VARCHAR(4), IN numeroini VARCHAR(8),
+                                           IN seriefin VARCHAR(4), IN numerofin VARCHAR(8), IN fechaini VARCHAR(10),
+                                           IN fechafin VARCHAR(10), IN codalmacen VARCHAR(10))
+BEGIN
+    SELECT CONCAT(g.grc_serie, '-', g.grc_numero) AS nro_guia, CONCAT(g.grc_serie, '-', g.grc_numero) AS dnumguia,
+           DATE_FORMAT(g.grc_femi, '%d') AS f_emision_dia, DATE_FORMAT(g.grc_femi, '%m') AS f_emision_mes,
+           DATE_FORMAT(g.grc_femi, '%Y') AS f_emision_periodo, LPAD(g.grc_traslado, 2, '0') AS grc_traslado, g.grc_otromotivo,
+           IFNULL(prv.t_razon_social, e.emp_razonsocial) AS remitente_nombre,
+           IF(prv.id_ctacte IS NULL, 'RUC', IFNULL(td.t_abreviatura, '')) AS remitente_tipo_documento,
+           IFNULL(prv.c_numero_documento, e.emp_ruc) AS remitente_documento,
+           IFNULL(prv.t_telefono1, e.emp_telefonos) AS remitente_telefono, IFNULL(prv.t_email, '') AS remitente_correo,
+           IFNULL(p.t_pais, '') AS remitente_pais,
+           IFNULL(NULLIF(g.grc_nomcli, ''), IFNULL(cli.t_razon_social, '')) AS destinatario,
+           IFNULL(NULLIF(g.grc_ruccli, ''), IFNULL(cli.c_numero_documento, '')) AS ruc_destinatario,
+           IFNULL(cli.t_telefono1, '') AS telefono_destinatario, IFNULL(l.LDescri, '') AS local_destinatario,
+           IFNULL(l.LDireccion, '') AS local_destinatario_direccion, IFNULL(f.nombre_entrega, '') AS entrega_en,
+           g.grc_puntopartida AS punto_partida, g.grc_puntollegada AS punto_llegada,
+           IFNULL(g.grc_alto, 0) AS volumen_alto, IFNULL(g.grc_ancho, 0) AS volumen_ancho,
+           IFNULL(g.grc_fondo, 0) AS volumen_fondo, IFNULL(g.grc_metro, 0) AS volumen_metro,
+           d.grd_nroitm AS item, IFNULL(a.c_articulo, '') AS codarticulo, IFNULL(a.t_articulo, '') AS desarticulo,
+           d.grd_descrip, d.grd_obser1 AS obs_detalle, IFNULL(d.grd_cantalm, 0) AS cantidad, IFNULL(d.grd_precio, 0) AS costo,
+           IFNULL(d.grd_cantalm, 0) * IFNULL(d.grd_precio, 0) AS total
+      FROM CABGRM g
+      JOIN DETGRM d ON d.grd_ccia = g.grc_ccia AND d.grd_serie = g.grc_serie AND d.grd_numero = g.grc_numero
+      JOIN TEMPRESAS e ON e.emp_codigo = g.grc_ccia
+      LEFT JOIN TARTICULO a ON a.id_articulo = d.grd_codartic
+      LEFT JOIN TCTACTE cli ON CAST(cli.id_ctacte AS CHAR) = g.grc_codcli
+      LEFT JOIN TCTACTE prv ON CAST(prv.id_ctacte AS CHAR) = g.grc_codprov
+      LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = prv.id_ctacte_tipo_documento
+      LEFT JOIN TPAIS p ON p.id_pais = g.grc_id_pais
+      LEFT JOIN TLOCAL l ON l.Local_Id = g.grc_id_local
+      LEFT JOIN TFORMA_ENTREGA f ON f.id_entrega = g.grc_id_forma_entrega
+      LEFT JOIN TALMACEN w ON CAST(w.id_almacen AS CHAR) = g.grc_almreg
+     WHERE g.grc_ccia = ccia
+       AND (NULLIF(serieini, '') IS NULL OR CONCAT(g.grc_serie, g.grc_numero) >= CONCAT(serieini, IFNULL(numeroini, '')))
+       AND (NULLIF(seriefin, '') IS NULL OR CONCAT(g.grc_serie, g.grc_numero) <= CONCAT(seriefin, IFNULL(numerofin, '99999999')))
+       AND (NULLIF(fechaini, '') IS NULL OR g.grc_femi >= fechaini)
+       AND (NULLIF(fechafin, '') IS NULL OR DATE(g.grc_femi) <= fechafin)
+       AND (NULLIF(codalmacen, '') IS NULL OR w.c_almacen = codalmacen)
+     ORDER BY g.grc_serie, g.grc_numero, d.grd_nroitm;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

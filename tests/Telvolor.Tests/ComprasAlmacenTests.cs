@@ -479,8 +479,8 @@ namespace Telvolor.Tests
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
         }
 
-        [Fact]
-        public void Guia_de_remision_se_graba_con_su_linea_y_su_salida_y_se_lee_de_nuevo()
+        // Guide G095-00000001 with one line of five ART001 at 25, saved through the guide's logic.
+        static BOCLogica GrabarGuia()
         {
             var ocapa = new BOCLogica();
             ocapa.lanvinex_deleted("01", "G095", "00000001");
@@ -498,6 +498,13 @@ namespace Telvolor.Tests
             detalle.Rows.Add(linea);
 
             Assert.True(ocapa.guiasremision_updated(cabecera, detalle), ocapa.SqlError);
+            return ocapa;
+        }
+
+        [Fact]
+        public void Guia_de_remision_se_graba_con_su_linea_y_su_salida_y_se_lee_de_nuevo()
+        {
+            var ocapa = GrabarGuia();
             Assert.True(ocapa.GeneraSalidaDesdeGUIA("01", "2095", "G095", "00000001"), ocapa.SqlError);
 
             DataRow leida = Assert.Single(ocapa.cabgrm_consulta("01", "G095", "00000001", "", "").Rows.Cast<DataRow>());
@@ -513,6 +520,18 @@ namespace Telvolor.Tests
 
             Assert.True(ocapa.lanvinex_deleted("01", "G095", "00000001"), ocapa.SqlError);
             Assert.Empty(ocapa.cabgrm_consulta("01", "G095", "00000001", "", "").Rows);
+        }
+
+        [Fact]
+        public void Guia_de_remision_grabada_da_para_imprimir_su_linea()
+        {
+            var ocapa = GrabarGuia();
+            DataRow fila = Assert.Single(ocapa.spu_formatogrm("01", "G095", "00000001", "G095", "00000001", null, null, null).Rows.Cast<DataRow>());
+            ocapa.lanvinex_deleted("01", "G095", "00000001");
+            Assert.Equal("G095-00000001", fila["dnumguia"]);
+            Assert.Equal("ART001", fila["codarticulo"]);
+            Assert.Equal(5m, Convert.ToDecimal(fila["cantidad"]));
+            Assert.Equal(125m, Convert.ToDecimal(fila["total"]));
         }
     }
 }

@@ -557,8 +557,21 @@ namespace Presentacion.Almacen.LANVINEX
                     refrescacontroles();
                     break;
 
-                // The print action does nothing here, although Grabar calls it and logs a print.
+                // Prints the guide just saved (Grabar passes its series and number) or the one shown:
+                // its rows from spu_formatogrm, that series and number as both ends of the range, in
+                // the guide's format.
                 case 6://impresion
+                    if (xnumero == "") { xmes = txtserie.Text; xnumero = Rutinas.Padl(TXTNUMERO.Text.Trim(), 8, "0"); }
+                    dt = ocapa.spu_formatogrm(GlobalesVariables.company, xmes, xnumero, xmes, xnumero, null, null, null);
+                    if (dt.Rows.Count > 0)
+                    {
+                        DevExpress.XtraReports.UI.XtraReport reporte = new CapaPresentaciones.Reportes.FormatoLANVINEX_1();
+                        reporte.RequestParameters = false;
+                        reporte.DataSource = dt;
+                        reporte.DataMember = dt.TableName;
+                        new DevExpress.XtraReports.UI.ReportPrintTool(reporte).ShowPreviewDialog();
+                    }
+                    else UT_Alertas.Show("No hay datos para mostrar" + GlobalesVariables._saltolinea + ocapa.SqlError);
                     break;
 
             }//end switch
