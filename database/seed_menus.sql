@@ -800,3 +800,21 @@ INSERT INTO TAUTORIZACION_GENERAL (autorizacion_codigo, autorizacion_origen, aut
 ('USUMOD', '001', '11', 1),
 ('CIAMOD', '01', '12', 1),
 ('USUMOD', '001', '12', 1);
+
+-- Menu options of the accounting menu window's screens that are opened here too: the month's
+-- exchange-difference entry, the sales entries' sub-journals, the vouchers from Excel (warehouse and
+-- payroll), the enciphering of a settings password and the test form (Contabilidad, 00210-00215),
+-- and the classes of fixed asset (Activo Fijo, 00025), with access for domain 01 in company 01.
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
+(1, '00210', 'Asiento Diferencia de Cambio - Cierre de Mes', '00002', 'frmAsientoDiferenciaCambio', 'Presentacion.Contabilidad', '', 77, 1),
+(1, '00211', 'Configurar Asientos Ventas', '00002', 'frmDefineAsientosRVentas', 'Presentacion.Contabilidad', '', 78, 1),
+(1, '00212', 'Asientos de Almacén - Plantilla Excel', '00002', 'frmGenerarAsientoAlmacenesdeExcel', 'Presentacion.Contabilidad', '', 79, 1),
+(1, '00213', 'Asientos de Planillas - Plantilla Excel', '00002', 'frmGenerarPlanilladeExcel', 'Presentacion.Contabilidad', '', 80, 1),
+(1, '00214', 'Encriptar Cadena', '00002', 'frmencriptar', 'Presentacion.Generales', '', 81, 1),
+(1, '00215', 'Formulario Prueba', '00002', 'frmFormularioPrueba', 'Presentacion.Generales', '', 82, 1),
+(2, '00025', 'Clases de Activo Fijo', '00002', 'frmActivoFijoClasesActivo', 'Presentacion.ActivoFijo', '', 7, 1);
+
+INSERT INTO TOPCIONES_DOMINIO (gusr_empresa, gusr_dominio, id_tabla_menu, c_opcion, flag_acceso)
+SELECT '01', '01', o.id_tabla_menu, o.c_opcion, 1
+  FROM TOPCIONES_MENUS o
+ WHERE (o.id_tabla_menu = 1 AND o.c_opcion BETWEEN '00210' AND '00215') OR (o.id_tabla_menu = 2 AND o.c_opcion = '00025');

@@ -3,8 +3,7 @@
 -- process screen keeps them: approval of treasury cheques by treasury, accounting and
 -- management, and removing every approval), and the
 -- options of module 11 (Tablas Configuraciones) that open the other main windows by name
--- (the ribbon main window, the security window and the about box; the accounting menu
--- frmMenuContabilidad stays out of the build, see README), with
+-- (the accounting menu window, the ribbon main window, the security window and the about box), with
 -- access for domain 01 in company 01 as the other options have.
 
 INSERT INTO TSEGURIDAD_PROCESOS (seg_c_proceso, seg_t_proceso) VALUES
@@ -15,6 +14,7 @@ INSERT INTO TSEGURIDAD_PROCESOS (seg_c_proceso, seg_t_proceso) VALUES
 
 INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
 (11, '00040', 'Ventanas Principales', '00001', '', '', '', 3, 1),
+(11, '00041', 'Menú Contabilidad', '00040', 'frmMenuContabilidad', 'Presentacion.Menus', '', 1, 1),
 (11, '00042', 'Menú Principal', '00040', 'MdiMenuPrincipal', 'Presentacion.Menus', '', 2, 1),
 (11, '00043', 'Menú Seguridad', '00040', 'MDISeguridad', 'Presentacion.Menus', '', 3, 1),
 (11, '00044', 'Acerca de', '00040', 'FrmAcercaDe', 'Presentacion.Menus', '', 4, 1);

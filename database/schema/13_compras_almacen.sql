@@ -2368,6 +2368,58 @@ BEGIN
     SELECT LP_EMPRESA AS mcc_empresa, LP_PERIODO AS mcc_periodo, CAST(LP_ID_ASIENTO AS SIGNED) AS mcc_idsubdiario, vreg AS mcc_registro;
 END //
 
+-- The classes of asset's upkeep (frmActivoFijoClasesActivo): id 0 adds a class, else it is changed.
+CREATE OR REPLACE PROCEDURE USP_TCLASE_ACTIVO_FIJO_UPDATE(
+    IN id_clase_activo_fijo INT, IN c_clase_activo_fijo VARCHAR(5), IN t_clase_activo_fijo VARCHAR(100),
+    IN t_clase_activo_fijo_abrev VARCHAR(20), IN user_crea_clase_activo_fijo VARCHAR(20), IN fecha_crea_clase_activo_fijo DATETIME,
+    IN user_mod_clase_activo_fijo VARCHAR(20), IN fecha_mod_clase_activo_fijo DATETIME, IN activo_clase_activo_fijo INT,
+    IN tasa_activo_fijo DECIMAL(8,2), IN incorporacion_cuenta_debe VARCHAR(10), IN incorporacion_cuenta_haber VARCHAR(10),
+    IN depreciacion_cuenta_debe VARCHAR(10), IN depreciacion_cuenta_haber VARCHAR(10), IN baja_cuenta_debe VARCHAR(10),
+    IN baja_cuenta_haber VARCHAR(10), IN baja_depreciacion_cuenta_debe VARCHAR(10), IN baja_depreciacion_cuenta_haber VARCHAR(10))
+BEGIN
+    IF IFNULL(id_clase_activo_fijo, 0) = 0 THEN
+        INSERT INTO TCLASE_ACTIVO_FIJO (c_clase_activo_fijo, t_clase_activo_fijo, t_clase_activo_fijo_abrev,
+               user_crea_clase_activo_fijo, fecha_crea_clase_activo_fijo, activo_clase_activo_fijo, t_tasa,
+               incorporacion_cuenta_debe, incorporacion_cuenta_haber, depreciacion_cuenta_debe, depreciacion_cuenta_haber,
+               baja_cuenta_debe, baja_cuenta_haber, baja_depreciacion_cuenta_debe, baja_depreciacion_cuenta_haber)
+        VALUES (c_clase_activo_fijo, IFNULL(t_clase_activo_fijo, ''), IFNULL(t_clase_activo_fijo_abrev, ''),
+                IFNULL(user_crea_clase_activo_fijo, ''), IFNULL(fecha_crea_clase_activo_fijo, NOW()), IFNULL(activo_clase_activo_fijo, 1),
+                IFNULL(tasa_activo_fijo, 0), IFNULL(incorporacion_cuenta_debe, ''), IFNULL(incorporacion_cuenta_haber, ''),
+                IFNULL(depreciacion_cuenta_debe, ''), IFNULL(depreciacion_cuenta_haber, ''), IFNULL(baja_cuenta_debe, ''),
+                IFNULL(baja_cuenta_haber, ''), IFNULL(baja_depreciacion_cuenta_debe, ''), IFNULL(baja_depreciacion_cuenta_haber, ''));
+    ELSE
+        UPDATE TCLASE_ACTIVO_FIJO c
+           SET c.c_clase_activo_fijo = c_clase_activo_fijo, c.t_clase_activo_fijo = IFNULL(t_clase_activo_fijo, ''),
+               c.t_clase_activo_fijo_abrev = IFNULL(t_clase_activo_fijo_abrev, ''),
+               c.user_mod_clase_activo_fijo = IFNULL(user_mod_clase_activo_fijo, ''),
+               c.fecha_mod_clase_activo_fijo = IFNULL(fecha_mod_clase_activo_fijo, NOW()),
+               c.activo_clase_activo_fijo = IFNULL(activo_clase_activo_fijo, 1), c.t_tasa = IFNULL(tasa_activo_fijo, 0),
+               c.incorporacion_cuenta_debe = IFNULL(incorporacion_cuenta_debe, ''),
+               c.incorporacion_cuenta_haber = IFNULL(incorporacion_cuenta_haber, ''),
+               c.depreciacion_cuenta_debe = IFNULL(depreciacion_cuenta_debe, ''),
+               c.depreciacion_cuenta_haber = IFNULL(depreciacion_cuenta_haber, ''),
+               c.baja_cuenta_debe = IFNULL(baja_cuenta_debe, ''), c.baja_cuenta_haber = IFNULL(baja_cuenta_haber, ''),
+               c.baja_depreciacion_cuenta_debe = IFNULL(baja_depreciacion_cuenta_debe, ''),
+               c.baja_depreciacion_cuenta_haber = IFNULL(baja_depreciacion_cuenta_haber, '')
+         WHERE c.id_clase_activo_fijo = id_clase_activo_fijo;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TCLASE_ACTIVO_FIJO_DELETE(IN id_clase_activo_fijo INT)
+BEGIN
+    DELETE c FROM TCLASE_ACTIVO_FIJO c WHERE c.id_clase_activo_fijo = id_clase_activo_fijo;
+END //
+
+-- What keeps a class of asset from being deleted: the assets (of any company) of that class.
+CREATE OR REPLACE PROCEDURE USP_IR_TCLASE_ACTIVO_FIJO(IN LP_ID_CODIGO VARCHAR(10))
+BEGIN
+    SELECT f.c_ficha_activo_fijo AS Codigo, f.t_ficha_activo_fijo AS Descripcion,
+           CONCAT('FICHA ACTIVO FIJO ', f.c_empresa, ' ', f.c_ficha_activo_fijo) AS Relacion
+      FROM TFICHA_ACTIVO_FIJO f
+     WHERE f.id_clase_activo_fijo = LP_ID_CODIGO
+     ORDER BY f.c_empresa, f.c_ficha_activo_fijo;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------

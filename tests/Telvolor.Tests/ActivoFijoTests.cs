@@ -88,6 +88,40 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Clase_de_activo_se_crea_se_modifica_y_no_se_elimina_mientras_una_ficha_la_usa()
+        {
+            var ocapa = new BOCLogica();
+            string codigo = "C" + DateTime.Now.Ticks % 10000;
+            var clase = new TclaseActivoFijo { c_clase_activo_fijo = codigo, t_clase_activo_fijo = "VEHICULOS", t_clase_activo_fijo_abrev = "VEH",
+                                               activo_clase_activo_fijo = 1, t_tasa = 20, depreciacion_cuenta_debe = "681401", depreciacion_cuenta_haber = "391301" };
+            Assert.True(ocapa.USP_TCLASE_ACTIVO_FIJO_UPDATE(new BindingList<TclaseActivoFijo> { clase }), ocapa.SqlError);
+            TclaseActivoFijo grabada = Assert.Single(ocapa.USP_TCLASE_ACTIVO_FIJO_CONSULTA("", codigo, "", 0, 0));
+            var ficha = new TfichaActivoFijo { id_ficha_activo_fijo = 0, c_empresa = "01", c_ficha_activo_fijo = "F" + codigo, t_ficha_activo_fijo = "CAMIONETA",
+                                               id_clase_activo_fijo = grabada.id_clase_activo_fijo, fecha_adquisicion = new DateTime(2091, 1, 5), flag_activo = true,
+                                               tasa_depreciacion_anual = 20, mnd_adquisicion = "01", valor_adquisicion_mn = 50000 };
+            try
+            {
+                Assert.Equal("681401", grabada.depreciacion_cuenta_debe);
+                Assert.Equal("391301", grabada.depreciacion_cuenta_haber);
+                grabada.t_tasa = 25;
+                grabada.user_mod_clase_activo_fijo = "TEST";
+                Assert.True(ocapa.USP_TCLASE_ACTIVO_FIJO_UPDATE(new BindingList<TclaseActivoFijo> { grabada }), ocapa.SqlError);
+                Assert.Equal(25m, Assert.Single(ocapa.USP_TCLASE_ACTIVO_FIJO_CONSULTA("", codigo, "", 0, 0)).t_tasa);
+
+                // The screen deletes a class only when nothing relates to it: an asset of the class does.
+                Assert.Empty(ocapa.USP_IR_TCLASE_ACTIVO_FIJO(grabada.id_clase_activo_fijo.ToString()));
+                Assert.True(ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(new List<TfichaActivoFijo> { ficha }), ocapa.SqlError);
+                Assert.Equal("CAMIONETA", Assert.Single(ocapa.USP_IR_TCLASE_ACTIVO_FIJO(grabada.id_clase_activo_fijo.ToString())).Descripcion);
+            }
+            finally
+            {
+                ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", "01", "F" + codigo, "", "", ""));
+                Assert.True(ocapa.USP_TCLASE_ACTIVO_FIJO_DELETE(new BindingList<TclaseActivoFijo> { grabada }), ocapa.SqlError);
+            }
+            Assert.Empty(ocapa.USP_TCLASE_ACTIVO_FIJO_CONSULTA("", codigo, "", 0, 0));
+        }
+
+        [Fact]
         public void Item_ficha_activo_sigue_al_mayor_con_dos_digitos()
         {
             var fichas = new BindingList<TfichaActivoFijo>

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Data;
 using Clases;
 using Entidades;
@@ -248,6 +249,71 @@ namespace Telvolor.Tests
             {
                 Borrar(ocapa, "08000001", "09000001");
             }
+        }
+
+        [Fact]
+        public void Asientos_de_una_hoja_Excel_se_graban_uno_por_numero_en_el_sub_diario_elegido()
+        {
+            var ocapa = new BOCLogica();
+            var hoja = new DataTable();
+            foreach (string columna in new[] { "ITEM", "FECHA", "NUMERO", "GLOSA", "CUENTA", "CENTRO COSTO", "D/H", "MONEDA", "IMPORTE",
+                                               "TIPO CAMBIO", "CTA CTE", "TIPO DOC", "NUMERO DOC", "ANALISIS", "FECHA REFERENCIA", "FECHA VENCIMIENTO" })
+                hoja.Columns.Add(columna, columna == "FECHA" ? typeof(DateTime) : columna == "IMPORTE" || columna == "TIPO CAMBIO" ? typeof(decimal) : typeof(string));
+            hoja.Rows.Add("1", new DateTime(2099, 6, 10), "1", "FLETE DE ALMACEN", "631101", "'0101", "D", "01", 118m, 3.8m, "", "", "", "", "", "");
+            hoja.Rows.Add("2", new DateTime(2099, 6, 10), "1", "", "421201", "", "H", "01", 118m, 3.8m, "20131312955", "'01", "E001-000077", "", "", "");
+            hoja.Rows.Add("3", new DateTime(2099, 6, 20), "2", "VENTA EN DOLARES", "121202", "", "D", "02", 100m, 3.8m, "20100070970", "'01", "F001-000099", "", "", "");
+            hoja.Rows.Add("4", new DateTime(2099, 6, 20), "2", "", "701101", "", "H", "02", 100m, 3.8m, "", "", "", "", "", "");
+            // Codes with leading zeros are typed as text ('), as in the template's text columns.
+            string archivo = Path.Combine(Path.GetTempPath(), "asientos" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Rutinas.CopyallToExcelNombre(hoja, "Asientos", archivo);
+            var cabeceras = new List<TMOVCONTABLES_CAB>();
+            try
+            {
+                // The workbook as the screen reads it: cells as text, dates as Excel's day numbers.
+                var lineas = new List<TMOVCONTABLES_DET>();
+                Assert.Equal("", Presentacion.Contabilidad.frmGenerarAsientoAlmacenesdeExcel.u_ArmaAsientos(ocapa, Rutinas.u_LeerExceldeSelect(archivo),
+                    Periodo, SubDiarioDiario, cabeceras, lineas));
+                Assert.True(ocapa.USP_TMOVCONTABLES_CAB_UPDATE_GEN_ASI(cabeceras, lineas, 0, null, null, null, null, 0, null), ocapa.SqlError);
+
+                Assert.Equal(2, cabeceras.Count);
+                Assert.Equal(Convert.ToInt32(cabeceras[0].mcc_registro) + 1, Convert.ToInt32(cabeceras[1].mcc_registro));
+                List<TMOVCONTABLES_DET> flete = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "", "", cabeceras[0].mcc_registro);
+                Assert.Contains(flete, l => l.mcd_cuenta == "631101" && l.mcd_codh == "D" && l.mcd_importe1 == 118m && l.mcd_importe2 == 31.05m && l.mcd_idcosto == 1);
+                Assert.Contains(flete, l => l.mcd_cuenta == "421201" && l.mcd_codh == "H" && l.mcd_idctacte == 2 && l.mcd_nrodoc == "E001-000077");
+                List<TMOVCONTABLES_DET> venta = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "", "", cabeceras[1].mcc_registro);
+                Assert.Contains(venta, l => l.mcd_cuenta == "121202" && l.mcd_importe2 == 100m && l.mcd_importe1 == 380m && l.mcd_idctacte == 1);
+                Assert.Equal("VENTA EN DOLARES", ocapa.USP_TMOVCONTABLES_CAB_CONSULTA("01", Periodo, SubDiarioDiario.ToString(), "06",
+                    cabeceras[1].mcc_registro.Substring(2), "", "", "").Single().mcc_glosa);
+            }
+            finally
+            {
+                File.Delete(archivo);
+                Borrar(ocapa, cabeceras.Select(c => c.mcc_registro).ToArray());
+            }
+        }
+
+        [Fact]
+        public void El_sub_diario_de_cada_tipo_de_registro_de_ventas_se_graba_y_se_quita()
+        {
+            var ocapa = new BOCLogica();
+            var guardadas = new BindingList<Trelaciones_Subdiario_Rventas>(ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA("01", "", ""));
+            // As the screen saves: the stored relations go and the grid's rows are written.
+            var grilla = new BindingList<Trelaciones_Subdiario_Rventas>(guardadas.ToList());
+            grilla.Add(new Trelaciones_Subdiario_Rventas { trrc_empresa = "01", trrc_tmovimiento = "002", trrc_idasiento = SubDiarioDiario });
+            Assert.True(ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_UPDATE(grilla, guardadas), ocapa.SqlError);
+            try
+            {
+                Trelaciones_Subdiario_Rventas exportacion = Assert.Single(ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA("01", "", "002"));
+                Assert.Equal("005", exportacion.trrc_codasiento);
+                Assert.Equal("EXPORTACIONES", exportacion.trrc_dtmovimiento);
+                Assert.Equal("DIARIO", exportacion.trrc_nomasiento);
+            }
+            finally
+            {
+                Assert.True(ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_UPDATE(guardadas, grilla), ocapa.SqlError);
+            }
+            Assert.Empty(ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA("01", "", "002"));
+            Assert.Equal(guardadas.Count, ocapa.USP_TRELACIONES_SUBDIARIO_RVENTAS_CONSULTA("01", "", "").Count);
         }
 
         // ---------------------------------------------------------------------------------------
