@@ -168,11 +168,11 @@ namespace Presentacion.ActivoFijo
             // btnSalir
             // 
             this.btnSalir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.btnSalir.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.btnSalir.Image = global::CapaPresentaciones.Properties.Resources.Salir;
+            this.btnSalir.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.btnSalir.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnSalir.Name = "btnSalir";
-            this.btnSalir.Size = new System.Drawing.Size(26, 28);
+            this.btnSalir.Size = new System.Drawing.Size(49, 28);
             this.btnSalir.Text = "Salir";
             this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
             // 
@@ -429,7 +429,7 @@ namespace Presentacion.ActivoFijo
             this.txtDescripcion.Location = new System.Drawing.Point(130, 46);
             this.txtDescripcion.MaxLength = 100;
             this.txtDescripcion.Name = "txtDescripcion";
-            this.txtDescripcion.Size = new System.Drawing.Size(400, 20);
+            this.txtDescripcion.Size = new System.Drawing.Size(380, 20);
             this.txtDescripcion.TabIndex = 1;
             // 
             // txtAbreviatura
@@ -454,9 +454,9 @@ namespace Presentacion.ActivoFijo
             // 
             this.gbEstado.Controls.Add(this.rbActivo);
             this.gbEstado.Controls.Add(this.rbAnulado);
-            this.gbEstado.Location = new System.Drawing.Point(540, 12);
+            this.gbEstado.Location = new System.Drawing.Point(520, 12);
             this.gbEstado.Name = "gbEstado";
-            this.gbEstado.Size = new System.Drawing.Size(160, 46);
+            this.gbEstado.Size = new System.Drawing.Size(188, 46);
             this.gbEstado.TabIndex = 4;
             this.gbEstado.TabStop = false;
             this.gbEstado.Text = " Estado ";
@@ -472,7 +472,7 @@ namespace Presentacion.ActivoFijo
             // rbAnulado
             // 
             this.rbAnulado.AutoSize = true;
-            this.rbAnulado.Location = new System.Drawing.Point(80, 19);
+            this.rbAnulado.Location = new System.Drawing.Point(102, 19);
             this.rbAnulado.Name = "rbAnulado";
             this.rbAnulado.Text = "Anulado";
             this.rbAnulado.UseVisualStyleBackColor = true;

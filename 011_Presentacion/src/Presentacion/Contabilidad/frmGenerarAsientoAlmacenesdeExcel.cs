@@ -146,6 +146,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         public static string u_ArmaAsientos(BOCLogica ocapa, DataTable dtFilas, string periodo, int idSubDiario, List<TMOVCONTABLES_CAB> lstCabecera, List<TMOVCONTABLES_DET> lstDetalle)
         {
+            if (dtFilas.Columns.Count < 16) return "El Archivo no tiene las 16 columnas del Formato Excel";
             List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, string.Empty, 1);
             if (ocapa.SqlError.Length > 0) return ocapa.SqlError;
             List<TCENTRO_COSTO> lstCentros = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, string.Empty, string.Empty, 0, string.Empty);
