@@ -256,3 +256,9 @@ INSERT IGNORE INTO TPLANCONTABLE (plc_empresa, plc_cuenta, plc_descripcion, plc_
 ('01', '123101', 'LETRAS POR COBRAR MN', '01', '01', 1, 1, 0, 0, 0, 0, '', '', '', '');
 INSERT IGNORE INTO TCONCEPTOS_CONTABLES (tcc_empresa, tcc_codigo, tcc_descripcion, tcc_tarea, tcc_activo, tcc_moneda, tcc_cuenta) VALUES
 ('01', '30', 'LETRAS POR COBRAR EN SOLES', 'L', 1, '01', '123101');
+
+-- Two productive processes (frmEtapasProceso), the columns the production cost of SUNAT format 10.3
+-- (frmCostoProduccionValorizadoAnual) is entered and printed by.
+INSERT IGNORE INTO TPROCESOS_PRODUCTIVOS (id_proceso_prod, c_proceso_prod, t_proceso_prod, t_proceso_prod_abrev, activo_proceso_prod, n_orden) VALUES
+(1, '001', 'PREPARACION', 'PREPARACION', 1, 1),
+(2, '002', 'ENVASADO', 'ENVASADO', 1, 2);

@@ -638,6 +638,17 @@ INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent,
 INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
 (1, '00190', 'Conciliacion Bancos', '00002', 'FrmConciliacionBancos', 'Presentacion.Contabilidad', '', 16, 1);
 
+-- The menu options of the reports and the format 10.3 that the accounting menu window
+-- (frmMenuContabilidad) opens, beside their siblings in Registros y Procesos and Reportes.
+INSERT INTO TOPCIONES_MENUS (id_tabla_menu, c_opcion, t_opcion, c_opcion_parent, t_formulario, t_clase, t_comando, orden, activo) VALUES
+(1, '00200', 'Formato 10.3: "Registro De Costos -  Estado De Costo De Producción Valorizado Anual"', '00002', 'frmCostoProduccionValorizadoAnual', 'Presentacion.Contabilidad', '', 29, 1),
+(1, '00201', 'Mayor General', '00091', 'frmReporteMayorGeneral', 'Presentacion.Contabilidad', '', 23, 1),
+(1, '00202', 'Registro de Inventario Permanente Valorizado - SUNAT', '00091', 'frmReporteSunatInvPermVal', 'Presentacion.Contabilidad', '', 24, 1),
+(1, '00203', 'Sunat - Tasas Detracción', '00091', 'frmReporteTasasDetraccionSunat', 'Presentacion.Contabilidad', '', 39, 1),
+(1, '00204', 'Compras x Item', '00091', 'frmReporteComprasItem', 'Presentacion.Compras', '', 40, 1),
+(1, '00205', 'Ventas Directas x Vendedor', '00091', 'frmReporteVentasDirectasxVendedor', 'Presentacion.Facturacion', '', 41, 1),
+(1, '00206', 'Lista Precios Digemid', '00091', 'frmReportePreciosDigemid', 'Presentacion.Facturacion', '', 42, 1);
+
 -- Menu options of the accounting screens that open only with constructor arguments: the
 -- approval of treasury movements (cheques issued), once per approval step, as the accounting
 -- menu window opens it (process code of the step, kind of information 1..3). The parameters

@@ -99,3 +99,7 @@ INSERT IGNORE INTO TSUNAT_SERVICIOWEB (ser_id, ser_codigo, ser_nombre, ser_url, 
 INSERT IGNORE INTO TSGVENTAS_DISTRIBUIDORAS (empresa, periodo, mes, c_distribuidor, c_ruc, t_razon_social, monto_mn) VALUES
 ('01', YEAR(CURDATE()), '01', 'D01', '20100070970', 'COMERCIAL LOS ANDES S.A.C.', 1180.00),
 ('01', YEAR(CURDATE()), '01', 'D01', '20131312955', 'DISTRIBUIDORA DEL PACIFICO S.A.', 590.00);
+
+-- The DIGEMID code of the demo article sold in the demo period (seed_reportes.sql), for the DIGEMID
+-- price list (frmReportePreciosDigemid).
+UPDATE TARTICULO SET c_digemid = '12345' WHERE empresa = '01' AND c_articulo = 'ART-0001';

@@ -3290,6 +3290,41 @@ BEGIN
      ORDER BY d.mcd_cuenta, c.mcc_fecha, c.mcc_registro, d.mcd_nroitem;
 END //
 
+-- The general ledger (frmReporteMayorGeneral): each ledger account (an account's first two digits,
+-- LP_CTAMAYOR_INICIAL to _FINAL) with its balance before the range, then the debit and credit that
+-- each sub-journal carried to it in the range, and the balance after each line. The range is the
+-- dates (yyyymmdd) when given, else the vouchers' month LP_MES, else the whole period; LP_MONEDA 02
+-- foreign currency, else local.
+CREATE OR REPLACE PROCEDURE USP_REPORTELIBROMAYORGENERAL(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INICIAL VARCHAR(8), IN LP_FECHA_FINAL VARCHAR(8),
+    IN LP_MES VARCHAR(2), IN LP_CTAMAYOR_INICIAL VARCHAR(10), IN LP_CTAMAYOR_FINAL VARCHAR(10), IN LP_MONEDA VARCHAR(2),
+    IN LP_FECHA_IMPRESION VARCHAR(8))
+BEGIN
+    DECLARE vFechas INT DEFAULT LP_FECHA_INICIAL IS NOT NULL OR LP_FECHA_FINAL IS NOT NULL;
+    SELECT x.cuenta_mayor, IFNULL(p.plc_descripcion, '') AS descripcion, IF(x.orden = 0, '', IFNULL(a.tas_codigo, '')) AS sub_diario,
+           IF(x.orden = 0, 'SALDO ANTERIOR', IFNULL(a.tas_descripcion, '')) AS detalle, x.debe, x.haber,
+           SUM(x.debe - x.haber) OVER (PARTITION BY x.cuenta_mayor ORDER BY x.orden, a.tas_codigo ROWS UNBOUNDED PRECEDING) AS saldo
+      FROM (SELECT m.cuenta_mayor, m.orden, m.id_subdiario, SUM(IF(m.mcd_codh = 'D', m.importe, 0)) AS debe,
+                   SUM(IF(m.mcd_codh = 'H', m.importe, 0)) AS haber
+              FROM (SELECT LEFT(d.mcd_cuenta, 2) AS cuenta_mayor, d.mcd_codh,
+                           IF(LP_MONEDA = '02', d.mcd_importe2, d.mcd_importe1) AS importe,
+                           IF(CASE WHEN vFechas THEN c.mcc_fecha < IFNULL(STR_TO_DATE(LP_FECHA_INICIAL, '%Y%m%d'), '1900-01-01')
+                                   WHEN LP_MES IS NOT NULL THEN LEFT(c.mcc_registro, 2) < LP_MES ELSE 0 END, 0, 1) AS orden,
+                           d.mcd_idsubdiario AS id_subdiario
+                      FROM TMOVCONTABLES_DET d
+                      JOIN TMOVCONTABLES_CAB c ON c.mcc_empresa = d.mcd_empresa AND c.mcc_periodo = d.mcd_periodo
+                                              AND c.mcc_idsubdiario = d.mcd_idsubdiario AND c.mcc_registro = d.mcd_registro
+                     WHERE d.mcd_empresa = LP_EMPRESA AND d.mcd_periodo = LP_PERIODO AND c.mcc_flag = 1
+                       AND (LP_CTAMAYOR_INICIAL IS NULL OR LEFT(d.mcd_cuenta, 2) >= LEFT(LP_CTAMAYOR_INICIAL, 2))
+                       AND (LP_CTAMAYOR_FINAL IS NULL OR LEFT(d.mcd_cuenta, 2) <= LEFT(LP_CTAMAYOR_FINAL, 2))
+                       AND CASE WHEN vFechas THEN LP_FECHA_FINAL IS NULL OR c.mcc_fecha < STR_TO_DATE(LP_FECHA_FINAL, '%Y%m%d') + INTERVAL 1 DAY
+                                WHEN LP_MES IS NOT NULL THEN LEFT(c.mcc_registro, 2) <= LP_MES ELSE 1 END) m
+             GROUP BY m.cuenta_mayor, m.orden, IF(m.orden = 0, 0, m.id_subdiario)) x
+      LEFT JOIN TASIENTOS a ON a.tas_id = x.id_subdiario
+      LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA AND p.plc_cuenta = x.cuenta_mayor
+     ORDER BY x.cuenta_mayor, x.orden, a.tas_codigo;
+END //
+
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
@@ -6773,6 +6808,108 @@ BEGIN
       FROM TSUNAT_COSTO_MENSUAL c JOIN TEMPRESAS e ON e.emp_codigo = c.empresa LEFT JOIN TMESES m ON m.mes_cod = c.mes
      WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
      ORDER BY c.mes;
+END //
+
+DELIMITER ;
+
+-- SUNAT format 10.3 (frmCostoProduccionValorizadoAnual): the cost elements of a period's production
+-- by productive process (TPROCESOS_PRODUCTIVOS), one row a company, period and process.
+CREATE TABLE IF NOT EXISTS TSUNAT_COSTO_ANUAL_PROCESOS (
+    id_reg_costo_anual        INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    empresa                   CHAR(2) NOT NULL,
+    periodo                   CHAR(4) NOT NULL,
+    id_proceso_prod           INT NOT NULL,
+    costo_mat_sum_dir_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_man_obra_dir_sol    DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_otros_dir_sol       DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_gast_prod_indir_sol DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_mat_sum_indir_sol   DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_man_obra_indir_sol  DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_otros_indir_sol     DECIMAL(18,2) NOT NULL DEFAULT 0,
+    costo_total_cons_prod_sol DECIMAL(18,2) NOT NULL DEFAULT 0
+);
+
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_PROCESOS_CONSULTA(
+    IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_ID_PROCESO VARCHAR(10), IN LP_ID_REGISTRO VARCHAR(10))
+BEGIN
+    SELECT c.*, IFNULL(p.c_proceso_prod, '') AS c_proceso_prod, IFNULL(p.t_proceso_prod, '') AS t_proceso_prod
+      FROM TSUNAT_COSTO_ANUAL_PROCESOS c LEFT JOIN TPROCESOS_PRODUCTIVOS p ON p.id_proceso_prod = c.id_proceso_prod
+     WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)
+       AND (LP_ID_PROCESO IS NULL OR c.id_proceso_prod = LP_ID_PROCESO)
+       AND (LP_ID_REGISTRO IS NULL OR c.id_reg_costo_anual = LP_ID_REGISTRO)
+     ORDER BY c.periodo, IFNULL(p.n_orden, 0), p.c_proceso_prod;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_PROCESOS_UPDATE(
+    IN id_reg_costo_anual INT, IN empresa CHAR(2), IN periodo CHAR(4), IN id_proceso_prod INT, IN costo_mat_sum_dir_sol DECIMAL(18,2),
+    IN costo_man_obra_dir_sol DECIMAL(18,2), IN costo_otros_dir_sol DECIMAL(18,2), IN costo_gast_prod_indir_sol DECIMAL(18,2),
+    IN costo_mat_sum_indir_sol DECIMAL(18,2), IN costo_man_obra_indir_sol DECIMAL(18,2), IN costo_otros_indir_sol DECIMAL(18,2),
+    IN costo_total_cons_prod_sol DECIMAL(18,2))
+BEGIN
+    IF IFNULL(id_reg_costo_anual, 0) = 0 THEN
+        INSERT INTO TSUNAT_COSTO_ANUAL_PROCESOS (empresa, periodo, id_proceso_prod, costo_mat_sum_dir_sol, costo_man_obra_dir_sol,
+               costo_otros_dir_sol, costo_gast_prod_indir_sol, costo_mat_sum_indir_sol, costo_man_obra_indir_sol, costo_otros_indir_sol,
+               costo_total_cons_prod_sol)
+        VALUES (empresa, periodo, id_proceso_prod, IFNULL(costo_mat_sum_dir_sol, 0), IFNULL(costo_man_obra_dir_sol, 0),
+                IFNULL(costo_otros_dir_sol, 0), IFNULL(costo_gast_prod_indir_sol, 0), IFNULL(costo_mat_sum_indir_sol, 0),
+                IFNULL(costo_man_obra_indir_sol, 0), IFNULL(costo_otros_indir_sol, 0), IFNULL(costo_total_cons_prod_sol, 0));
+    ELSE
+        UPDATE TSUNAT_COSTO_ANUAL_PROCESOS c
+           SET c.empresa = empresa, c.periodo = periodo, c.id_proceso_prod = id_proceso_prod,
+               c.costo_mat_sum_dir_sol = IFNULL(costo_mat_sum_dir_sol, 0), c.costo_man_obra_dir_sol = IFNULL(costo_man_obra_dir_sol, 0),
+               c.costo_otros_dir_sol = IFNULL(costo_otros_dir_sol, 0), c.costo_gast_prod_indir_sol = IFNULL(costo_gast_prod_indir_sol, 0),
+               c.costo_mat_sum_indir_sol = IFNULL(costo_mat_sum_indir_sol, 0),
+               c.costo_man_obra_indir_sol = IFNULL(costo_man_obra_indir_sol, 0),
+               c.costo_otros_indir_sol = IFNULL(costo_otros_indir_sol, 0),
+               c.costo_total_cons_prod_sol = IFNULL(costo_total_cons_prod_sol, 0)
+         WHERE c.id_reg_costo_anual = id_reg_costo_anual;
+    END IF;
+END //
+
+CREATE OR REPLACE PROCEDURE USP_TSUNAT_COSTO_ANUAL_PROCESOS_DELETE(IN id_reg_costo_anual INT)
+BEGIN
+    DELETE c FROM TSUNAT_COSTO_ANUAL_PROCESOS c WHERE c.id_reg_costo_anual = id_reg_costo_anual;
+END //
+
+-- Format 10.3 as crdSunatCostoProduccionValorizadoAnual prints it: one row a cost element (the total
+-- last, flag_totales 1), one column a process of the period in the processes' order (costo_01 ..
+-- costo_12, named in t_proceso01 .. 12), and the sum of the processes.
+CREATE OR REPLACE PROCEDURE USP_FORMATO_TSUNAT_ELEMENTOS_COSTO_ANUAL(IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4))
+BEGIN
+    SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS empresa_ruc,
+           'FORMATO 10.3: "REGISTRO DE COSTOS - ESTADO DE COSTO DE PRODUCCION VALORIZADO ANUAL"' AS titulo, LP_PERIODO AS periodo,
+           x.concepto, IF(x.orden = 8, 1, 0) AS flag_totales,
+           SUM(IF(x.n = 1, x.importe, 0)) AS costo_01, SUM(IF(x.n = 2, x.importe, 0)) AS costo_02,
+           SUM(IF(x.n = 3, x.importe, 0)) AS costo_03, SUM(IF(x.n = 4, x.importe, 0)) AS costo_04,
+           SUM(IF(x.n = 5, x.importe, 0)) AS costo_05, SUM(IF(x.n = 6, x.importe, 0)) AS costo_06,
+           SUM(IF(x.n = 7, x.importe, 0)) AS costo_07, SUM(IF(x.n = 8, x.importe, 0)) AS costo_08,
+           SUM(IF(x.n = 9, x.importe, 0)) AS costo_09, SUM(IF(x.n = 10, x.importe, 0)) AS costo_10,
+           SUM(IF(x.n = 11, x.importe, 0)) AS costo_11, SUM(IF(x.n = 12, x.importe, 0)) AS costo_12,
+           SUM(x.importe) AS costo_total,
+           MAX(IF(x.n = 1, x.t_proceso, '')) AS t_proceso01, MAX(IF(x.n = 2, x.t_proceso, '')) AS t_proceso02,
+           MAX(IF(x.n = 3, x.t_proceso, '')) AS t_proceso03, MAX(IF(x.n = 4, x.t_proceso, '')) AS t_proceso04,
+           MAX(IF(x.n = 5, x.t_proceso, '')) AS t_proceso05, MAX(IF(x.n = 6, x.t_proceso, '')) AS t_proceso06,
+           MAX(IF(x.n = 7, x.t_proceso, '')) AS t_proceso07, MAX(IF(x.n = 8, x.t_proceso, '')) AS t_proceso08,
+           MAX(IF(x.n = 9, x.t_proceso, '')) AS t_proceso09, MAX(IF(x.n = 10, x.t_proceso, '')) AS t_proceso10,
+           MAX(IF(x.n = 11, x.t_proceso, '')) AS t_proceso11, MAX(IF(x.n = 12, x.t_proceso, '')) AS t_proceso12
+      FROM (SELECT k.orden, k.concepto, y.n, y.t_proceso,
+                   CASE k.orden WHEN 1 THEN y.costo_mat_sum_dir_sol WHEN 2 THEN y.costo_man_obra_dir_sol WHEN 3 THEN y.costo_otros_dir_sol
+                        WHEN 4 THEN y.costo_gast_prod_indir_sol WHEN 5 THEN y.costo_mat_sum_indir_sol
+                        WHEN 6 THEN y.costo_man_obra_indir_sol WHEN 7 THEN y.costo_otros_indir_sol
+                        ELSE y.costo_total_cons_prod_sol END AS importe
+              FROM (SELECT 1 AS orden, 'MATERIALES Y SUMINISTROS DIRECTOS' AS concepto UNION ALL SELECT 2, 'MANO DE OBRA DIRECTA'
+                    UNION ALL SELECT 3, 'OTROS COSTOS DIRECTOS' UNION ALL SELECT 4, 'GASTOS DE PRODUCCION INDIRECTOS'
+                    UNION ALL SELECT 5, '   MATERIALES Y SUMINISTROS INDIRECTOS' UNION ALL SELECT 6, '   MANO DE OBRA INDIRECTA'
+                    UNION ALL SELECT 7, '   OTROS GASTOS DE PRODUCCION INDIRECTOS' UNION ALL SELECT 8, 'COSTO DE PRODUCCION') k
+             CROSS JOIN (SELECT ROW_NUMBER() OVER (ORDER BY IFNULL(p.n_orden, 0), p.c_proceso_prod, c.id_reg_costo_anual) AS n,
+                                IFNULL(NULLIF(p.t_proceso_prod_abrev, ''), IFNULL(p.t_proceso_prod, '')) AS t_proceso, c.*
+                           FROM TSUNAT_COSTO_ANUAL_PROCESOS c LEFT JOIN TPROCESOS_PRODUCTIVOS p ON p.id_proceso_prod = c.id_proceso_prod
+                          WHERE c.empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR c.periodo = LP_PERIODO)) y) x
+      JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+     GROUP BY x.orden, x.concepto, e.emp_razonsocial, e.emp_ruc
+     ORDER BY x.orden;
 END //
 
 DELIMITER ;

@@ -3353,10 +3353,11 @@ BEGIN
      ORDER BY QUIEBRE, c.inc_fecha, c.inc_registro, d.ind_item;
 END //
 
--- Permanent inventory record in units, SUNAT format 12.1 (frmReporteSunatInvPermUnid,
--- crdSunatInvFisico): each article's warehouse movements between two dates (yyyymmdd, or the
--- period and month) with the running balance in units and the stock at the start (tipreg 1 are
--- the movement rows the report prints); LP_INCLUIRSINMOV 1 also lists articles with no movement.
+-- Permanent inventory record, SUNAT format 12.1 in units (LP_FORMATO_SUNAT 2: frmReporteSunatInvPermUnid,
+-- crdSunatInvFisico) or 13.1 valued (else: frmReporteSunatInvPermVal, crdSunatInvValorizado): each
+-- article's warehouse movements between two dates (yyyymmdd, or the period and month) with the running
+-- balance in units and at cost, and the stock at the start (tipreg 1 are the movement rows the reports
+-- print); LP_INCLUIRSINMOV 1 also lists articles with no movement.
 CREATE OR REPLACE PROCEDURE USP_REPORTEKARDEXITEMVALORIZADO(
     IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ARTICULOINI VARCHAR(30),
     IN LP_ARTICULOFIN VARCHAR(30), IN LP_INCLUIRSINMOV INT, IN LP_MONEDA INT, IN LP_PERIODO_AÑO VARCHAR(4),
@@ -3368,13 +3369,18 @@ BEGIN
     CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA, vIni, vFin, LP_ARTICULOINI, LP_ARTICULOFIN, NULL, NULL,
                                       IF(LP_MONEDA = 2, '02', '01'), 0, NULL);
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS ruc_empresa, IFNULL(e.emp_direccion, '') AS direccion_establecimiento,
-           'FORMATO 12.1: REGISTRO DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS - DETALLE DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS' AS titulo01,
+           IF(LP_FORMATO_SUNAT = 2, 'FORMATO 12.1: REGISTRO DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS - DETALLE DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS',
+              'FORMATO 13.1: REGISTRO DE INVENTARIO PERMANENTE VALORIZADO - DETALLE DEL INVENTARIO VALORIZADO') AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(vIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(vFin, '%d/%m/%Y')) AS titulo03,
            DATE_FORMAT(vFin, '%Y%m') AS periodo, LP_FECHA_IMPRESION AS Fecha_Impresion, LP_HORA_IMPRESION AS Hora_Impresion,
            k.c_articulo AS grupo, k.c_articulo AS item, k.t_articulo AS ditem, IFNULL(ta.c_tipo_articulo, '') AS tipo_existencia,
            k.unidad AS unidad_medida, k.almacen, '1' AS tipreg, k.fecha, IFNULL(d.tdoc_sunat, IFNULL(c.inc_tdoc, '')) AS coddocusunat,
            IFNULL(c.inc_sdoc, '') AS serie_docu, IFNULL(c.inc_ndoc, '') AS num_docu, IFNULL(m.mal_c_sunat, '') AS codmovsunat,
-           k.movimiento, k.ingreso, k.salida, k.saldo, k.stockini
+           k.movimiento, k.ingreso, k.salida, k.saldo, k.stockini,
+           IF(k.ingreso <> 0, k.unitario, 0) AS unitarioingreso, IF(k.ingreso <> 0, k.total, 0) AS totalingreso,
+           IF(k.salida <> 0, k.unitario, 0) AS unitariosalida, IF(k.salida <> 0, k.total, 0) AS totalsalida,
+           IFNULL(k.saldototal / NULLIF(k.saldo, 0), 0) AS saldo_unitario, k.saldototal AS saldo_total,
+           IFNULL(k.totalini / NULLIF(k.stockini, 0), 0) AS unitario_ini, k.totalini AS total_ini
       FROM tmp_kardex_mov k
       JOIN TARTICULO a ON a.id_articulo = k.id_articulo
       LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo

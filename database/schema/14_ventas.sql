@@ -3192,6 +3192,99 @@ BEGIN
      ORDER BY c.trr_cperiodo, c.trr_ncom, d.trrd_nroitm;
 END //
 
+-- The caption (ENE-2026) of the pN-th month of a range of months that starts on pIni's month; blank
+-- for a month after pFin.
+CREATE OR REPLACE FUNCTION UFC_VENTA_DIRECTA_COLUMNA(pIni DATE, pFin DATE, pN INT) RETURNS VARCHAR(8) DETERMINISTIC
+BEGIN
+    DECLARE vMes DATE DEFAULT pIni - INTERVAL (DAY(pIni) - 1) DAY + INTERVAL (pN - 1) MONTH;
+    RETURN IF(vMes > pFin, '', CONCAT(ELT(MONTH(vMes), 'ENE', 'FEB', 'MAR', 'ABR', 'MAY', 'JUN', 'JUL', 'AGO', 'SET', 'OCT', 'NOV', 'DIC'),
+                                     '-', YEAR(vMes)));
+END //
+
+-- Direct sales by salesman (frmReporteVentasDirectasxVendedor, crd_venta_directa_x_vendedor): the
+-- company's own sales register (the distributors' sell-out is apart) between two dates (yyyymmdd), one
+-- row a salesman and customer, with the value of sale in local currency (credit notes negative) of
+-- each month from the first date's month on (monto_01 .. monto_13, captioned periodo_nombre01 .. 13),
+-- its total and the customer's credit limit. lp_idvendedor one salesman's id, lp_lista_id_vendedor a
+-- comma-separated list of ids; lp_norden 2 orders each salesman's customers by name, else by code.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTA_DIRECTA_X_VENDEDOR(
+    IN lp_empresa CHAR(2), IN lp_fecha_inicial VARCHAR(10), IN lp_fecha_final VARCHAR(10), IN lp_idvendedor VARCHAR(10),
+    IN lp_lista_id_vendedor VARCHAR(4000), IN lp_norden INT)
+BEGIN
+    DECLARE vIni DATE DEFAULT STR_TO_DATE(lp_fecha_inicial, '%Y%m%d');
+    DECLARE vFin DATE DEFAULT STR_TO_DATE(lp_fecha_final, '%Y%m%d');
+    SELECT IFNULL(MAX(e.emp_razonsocial), '') AS empresa, IFNULL(MAX(e.emp_ruc), '') AS empresa_ruc,
+           'VENTAS DIRECTAS POR VENDEDOR' AS titulo01,
+           CONCAT('DEL ', DATE_FORMAT(vIni, '%d/%m/%Y'), ' AL ', DATE_FORMAT(vFin, '%d/%m/%Y')) AS titulo02,
+           'EXPRESADO EN SOLES - VALOR DE VENTA' AS titulo04,
+           x.c_vendedor AS cod_vendedor, MAX(x.t_vendedor) AS nom_vendedor, x.c_cliente AS cod_cliente, MAX(x.t_cliente) AS nom_cliente,
+           IFNULL(MAX(ct.n_limite_credito), 0) AS linea_credito,
+           SUM(IF(x.columna = 1, x.monto, 0)) AS monto_01,
+           SUM(IF(x.columna = 2, x.monto, 0)) AS monto_02,
+           SUM(IF(x.columna = 3, x.monto, 0)) AS monto_03,
+           SUM(IF(x.columna = 4, x.monto, 0)) AS monto_04,
+           SUM(IF(x.columna = 5, x.monto, 0)) AS monto_05,
+           SUM(IF(x.columna = 6, x.monto, 0)) AS monto_06,
+           SUM(IF(x.columna = 7, x.monto, 0)) AS monto_07,
+           SUM(IF(x.columna = 8, x.monto, 0)) AS monto_08,
+           SUM(IF(x.columna = 9, x.monto, 0)) AS monto_09,
+           SUM(IF(x.columna = 10, x.monto, 0)) AS monto_10,
+           SUM(IF(x.columna = 11, x.monto, 0)) AS monto_11,
+           SUM(IF(x.columna = 12, x.monto, 0)) AS monto_12,
+           SUM(IF(x.columna = 13, x.monto, 0)) AS monto_13,
+           SUM(x.monto) AS monto_total,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 1) AS periodo_nombre01,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 2) AS periodo_nombre02,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 3) AS periodo_nombre03,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 4) AS periodo_nombre04,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 5) AS periodo_nombre05,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 6) AS periodo_nombre06,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 7) AS periodo_nombre07,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 8) AS periodo_nombre08,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 9) AS periodo_nombre09,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 10) AS periodo_nombre10,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 11) AS periodo_nombre11,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 12) AS periodo_nombre12,
+           UFC_VENTA_DIRECTA_COLUMNA(vIni, vFin, 13) AS periodo_nombre13
+      FROM (SELECT v.*, v.signo * v.valor1 AS monto,
+                   PERIOD_DIFF(DATE_FORMAT(v.fecha, '%Y%m'), DATE_FORMAT(vIni, '%Y%m')) + 1 AS columna
+              FROM VW_TRVENTAS_LINEAS_VENDEDOR v
+             WHERE v.empresa = lp_empresa
+               AND v.fecha >= vIni AND v.fecha < vFin + INTERVAL 1 DAY
+               AND (lp_idvendedor IS NULL OR v.id_vendedor = lp_idvendedor)
+               AND (lp_lista_id_vendedor IS NULL OR FIND_IN_SET(v.id_vendedor, REPLACE(lp_lista_id_vendedor, ' ', '')) > 0)) x
+      LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_entidad
+     WHERE x.columna BETWEEN 1 AND 13
+     GROUP BY x.id_vendedor, x.c_vendedor, x.id_entidad, x.c_cliente
+     ORDER BY MAX(x.t_vendedor), CASE WHEN lp_norden = 2 THEN MAX(x.t_cliente) ELSE x.c_cliente END;
+END //
+
+-- The DIGEMID price list (frmReportePreciosDigemid): each article with a DIGEMID code sold between two
+-- dates (yyyymmdd), with its lowest, highest and last unit price of sale in the currency lp_moneda (02
+-- foreign, else local); LP_N_TIPO_DATO 2 the price with tax (the line's total by its quantity), else
+-- the value of sale. Credit and debit notes are left out; lp_norden 2 orders by description, else by code.
+CREATE OR REPLACE PROCEDURE USP_REPORTE_LISTA_PRECIOS_DIGEMID(
+    IN lp_empresa CHAR(2), IN lp_fecha_inicial VARCHAR(10), IN lp_fecha_final VARCHAR(10), IN lp_moneda VARCHAR(2),
+    IN lp_norden INT, IN LP_N_TIPO_DATO INT)
+BEGIN
+    SELECT x.c_digemid AS codigo_digemid, x.c_articulo AS codigo, x.t_articulo AS descripcion, x.umd AS unidad,
+           IF(lp_moneda = '02', 'US$', 'S/') AS moneda, MIN(x.precio) AS precio_minimo, MAX(x.precio) AS precio_maximo,
+           MAX(x.ultimo) AS precio_ultimo, MAX(x.fecha) AS fecha_ultima_venta
+      FROM (SELECT p.*, FIRST_VALUE(p.precio) OVER (PARTITION BY p.id_articulo ORDER BY p.fecha DESC, p.registro DESC) AS ultimo
+              FROM (SELECT v.id_articulo, a.c_digemid, v.c_articulo, v.t_articulo, v.umd, DATE(v.fecha) AS fecha, v.registro,
+                           ROUND(IF(LP_N_TIPO_DATO = 2, IF(lp_moneda = '02', v.total2, v.total1),
+                                    IF(lp_moneda = '02', v.valor2, v.valor1)) / v.cantidad, 4) AS precio
+                      FROM VW_TRVENTAS_LINEAS v
+                      JOIN TARTICULO a ON a.id_articulo = v.id_articulo
+                     WHERE v.empresa = lp_empresa AND IFNULL(a.c_digemid, '') <> '' AND v.cantidad <> 0
+                       AND v.tdoc_sunat NOT IN ('07', '08')
+                       AND (lp_fecha_inicial IS NULL OR v.fecha >= STR_TO_DATE(lp_fecha_inicial, '%Y%m%d'))
+                       AND (lp_fecha_final IS NULL OR v.fecha < STR_TO_DATE(lp_fecha_final, '%Y%m%d') + INTERVAL 1 DAY)) p) x
+     GROUP BY x.c_digemid, x.c_articulo, x.t_articulo, x.umd
+     ORDER BY CASE WHEN lp_norden = 2 THEN x.t_articulo ELSE x.c_articulo END;
+END //
+
 -- ---------------------------------------------------------------------------------------------
 -- The orders a dispatch order (pec_) gathers, and the kit lines (articles and options) of an
 -- order's line.

@@ -477,5 +477,18 @@ namespace Telvolor.Tests
             BaseDatos.Sql("DELETE FROM trguia_det WHERE ind_empresa = '01' AND ind_periodo = '2094'");
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
         }
+
+        [Fact]
+        public void Compras_por_item_agrupan_las_lineas_compradas_de_un_articulo()
+        {
+            // As frmReporteComprasItem asks: the demo period's purchases of ART-0001 grouped by article (2).
+            DataTable compras = new BOCLogica().USP_REPORTECOMPRASANALITICO("01", "20261101", "20261231", string.Empty, string.Empty, string.Empty, "ART-0001", "01", 2, 1);
+
+            DataRow fila = Assert.Single(compras.Rows.Cast<DataRow>());
+            Assert.Equal("ART-0001", fila["cquiebre"].ToString());
+            Assert.Equal("ARTICULO DEMO UNO", fila["dquiebre"].ToString());
+            Assert.Equal(40m, Convert.ToDecimal(fila["cantidad"]));
+            Assert.Equal(2000m, Convert.ToDecimal(fila["valor_compra"]));
+        }
     }
 }

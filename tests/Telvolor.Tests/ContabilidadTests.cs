@@ -766,5 +766,21 @@ namespace Telvolor.Tests
                 ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
             }
         }
+
+        [Fact]
+        public void Mayor_general_da_el_saldo_anterior_y_lo_de_cada_subdiario_por_cuenta_mayor()
+        {
+            // As frmReporteMayorGeneral asks for December of the demo period, ledger account 70 (sales),
+            // in local currency: November's sale before the month, then December's sale.
+            DataTable mayor = new BOCLogica().USP_REPORTELIBROMAYORGENERAL("01", "2026", string.Empty, string.Empty, "12", "70", "70", "01", "20261231");
+
+            DataRow[] filas = mayor.Rows.Cast<DataRow>().ToArray();
+            Assert.All(filas, f => Assert.Equal("70", f["cuenta_mayor"].ToString()));
+            Assert.Equal("SALDO ANTERIOR", filas[0]["detalle"].ToString());
+            Assert.Equal(1000m, Convert.ToDecimal(filas[0]["haber"]));
+            DataRow ventas = Assert.Single(filas, f => f["sub_diario"].ToString() == "002");
+            Assert.Equal(2500m, Convert.ToDecimal(ventas["haber"]));
+            Assert.Equal(filas.Sum(f => Convert.ToDecimal(f["debe"]) - Convert.ToDecimal(f["haber"])), Convert.ToDecimal(filas.Last()["saldo"]));
+        }
     }
 }

@@ -203,5 +203,48 @@ namespace Telvolor.Tests
             Assert.Equal("000002", LN_trimportacion_cab.getListarRegistroMaximo("01", "2096", "01", "05"));
             Assert.True(LN_trimportacion_cab.setEliminartrimportacion_cab(cab, out _));
         }
+
+        [Fact]
+        public void Inventario_permanente_valorizado_lleva_el_costo_de_la_salida_y_del_saldo()
+        {
+            // SUNAT format 13.1 (1), as frmReporteSunatInvPermVal asks, of the demo article in December:
+            // 30 units worth 1500 at the start, then the sale's exit of 15 at 50.
+            DataTable kardex = new BOCLogica().USP_REPORTEKARDEXITEMVALORIZADO("01", string.Empty, string.Empty, "ART-0001", "ART-0001", 0, 1, "2026", "12", 1, 0, "31/12/2026", "10:00");
+
+            DataRow fila = Assert.Single(kardex.Rows.Cast<DataRow>());
+            Assert.StartsWith("FORMATO 13.1", fila["titulo01"].ToString());
+            Assert.Equal(new[] { 30m, 1500m, 50m }, new[] { "stockini", "total_ini", "unitario_ini" }.Select(c => Convert.ToDecimal(fila[c])).ToArray());
+            Assert.Equal(new[] { 15m, 50m, 750m }, new[] { "salida", "unitariosalida", "totalsalida" }.Select(c => Convert.ToDecimal(fila[c])).ToArray());
+            Assert.Equal(new[] { 15m, 750m }, new[] { "saldo", "saldo_total" }.Select(c => Convert.ToDecimal(fila[c])).ToArray());
+        }
+
+        [Fact]
+        public void Costo_de_produccion_anual_por_proceso_se_graba_y_se_imprime_por_elemento()
+        {
+            var ocapa = new BOCLogica();
+            foreach (var anterior in ocapa.USP_TSUNAT_COSTO_ANUAL_PROCESOS_CONSULTA("01", "2091", string.Empty, string.Empty))
+                Assert.True(ocapa.USP_TSUNAT_COSTO_ANUAL_PROCESOS_DELETE(new BindingList<TsunatCostoAnualProcesos> { anterior }));
+            // As frmCostoProduccionValorizadoAnual saves them: the seeded processes 001 and 002.
+            var filas = new BindingList<TsunatCostoAnualProcesos>
+            {
+                new TsunatCostoAnualProcesos { empresa = "01", periodo = "2091", id_proceso_prod = 2, costo_mat_sum_dir_sol = 300, costo_mat_sum_indir_sol = 20, costo_gast_prod_indir_sol = 20, costo_total_cons_prod_sol = 320 },
+                new TsunatCostoAnualProcesos { empresa = "01", periodo = "2091", id_proceso_prod = 1, costo_mat_sum_dir_sol = 1000, costo_man_obra_dir_sol = 500, costo_total_cons_prod_sol = 1500 },
+            };
+            Assert.True(ocapa.USP_TSUNAT_COSTO_ANUAL_PROCESOS_UPDATE(filas));
+
+            var leidas = ocapa.USP_TSUNAT_COSTO_ANUAL_PROCESOS_CONSULTA("01", "2091", string.Empty, string.Empty);
+            Assert.Equal(new[] { "PREPARACION", "ENVASADO" }, leidas.Select(l => l.t_proceso_prod).ToArray());
+
+            // Format 10.3: a row a cost element, a column a process in the processes' order.
+            DataTable formato = ocapa.USP_FORMATO_TSUNAT_ELEMENTOS_COSTO_ANUAL("01", "2091");
+            Assert.Equal(8, formato.Rows.Count);
+            DataRow materiales = formato.Rows[0], total = formato.Rows[7];
+            Assert.Equal("PREPARACION", materiales["t_proceso01"].ToString());
+            Assert.Equal("ENVASADO", materiales["t_proceso02"].ToString());
+            Assert.Equal(new[] { 1000m, 300m, 1300m }, new[] { "costo_01", "costo_02", "costo_total" }.Select(c => Convert.ToDecimal(materiales[c])).ToArray());
+            Assert.Equal(new[] { 1500m, 320m, 1820m }, new[] { "costo_01", "costo_02", "costo_total" }.Select(c => Convert.ToDecimal(total[c])).ToArray());
+
+            Assert.True(ocapa.USP_TSUNAT_COSTO_ANUAL_PROCESOS_DELETE(leidas));
+        }
     }
 }

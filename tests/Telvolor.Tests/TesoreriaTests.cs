@@ -708,5 +708,17 @@ namespace Telvolor.Tests
                 File.Delete(archivo);
             }
         }
+
+        [Fact]
+        public void Reporte_de_tasas_de_detraccion_lista_las_vigentes_por_descripcion()
+        {
+            // As frmReporteTasasDetraccionSunat asks: the rates in force, ordered by description (2).
+            var tasas = new BOCLogica().USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(string.Empty, string.Empty, 2, 0, 1, string.Empty);
+
+            Assert.NotEmpty(tasas);
+            Assert.All(tasas, t => Assert.True(t.tstd_vigencia));
+            Assert.Equal(new[] { "016", "003", "009" }, tasas.Take(3).Select(t => t.tstd_codigo).ToArray()); // ACEITE, ALCOHOL, ARENA
+            Assert.Equal(10m, tasas.Single(t => t.tstd_codigo == "001").tstd_porcentaje);
+        }
     }
 }

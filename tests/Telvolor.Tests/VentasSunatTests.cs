@@ -1119,5 +1119,35 @@ namespace Telvolor.Tests
             Assert.Equal("T-74", leido.vrs_ticket);
             Assert.Equal((int.Parse(correlativo) + 1).ToString("000"), LN_venta_resumen_sunat.getSiguienteCorrelativo("74", "2074", dia));
         }
+
+        [Fact]
+        public void Ventas_directas_por_vendedor_dan_el_valor_de_venta_de_cada_mes_por_cliente()
+        {
+            // As frmReporteVentasDirectasxVendedor asks for salesman V01 (id 1) in the demo months: the
+            // invoices of November and December less December's credit note.
+            DataTable ventas = new BOCLogica().USP_REPORTE_VENTA_DIRECTA_X_VENDEDOR("01", "20261101", "20261231", "1", string.Empty, 1);
+
+            DataRow fila = Assert.Single(ventas.Rows.Cast<DataRow>());
+            Assert.Equal("VENDEDOR LIMA", fila["nom_vendedor"].ToString());
+            Assert.Equal("COMERCIAL LOS ANDES S.A.C.", fila["nom_cliente"].ToString());
+            Assert.Equal(new[] { 1000m, 2450m, 0m }, new[] { "monto_01", "monto_02", "monto_03" }.Select(c => Convert.ToDecimal(fila[c])).ToArray());
+            Assert.Equal(3450m, Convert.ToDecimal(fila["monto_total"]));
+            Assert.Equal(new[] { "NOV-2026", "DIC-2026", "" }, new[] { "periodo_nombre01", "periodo_nombre02", "periodo_nombre03" }.Select(c => fila[c].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void Lista_de_precios_Digemid_da_el_precio_vendido_de_cada_articulo_con_codigo_Digemid()
+        {
+            var ocapa = new BOCLogica();
+            // Value of sale (1) and price with tax (2) of the demo article ART-0001, sold at 100 + IGV.
+            DataTable valor = ocapa.USP_REPORTE_LISTA_PRECIOS_DIGEMID("01", "20261101", "20261231", "01", 1, 1);
+            DataTable precio = ocapa.USP_REPORTE_LISTA_PRECIOS_DIGEMID("01", "20261101", "20261231", "01", 1, 2);
+
+            DataRow fila = Assert.Single(valor.Rows.Cast<DataRow>());
+            Assert.Equal("12345", fila["codigo_digemid"].ToString());
+            Assert.Equal("ART-0001", fila["codigo"].ToString());
+            Assert.Equal(100m, Convert.ToDecimal(fila["precio_ultimo"]));
+            Assert.Equal(118m, Convert.ToDecimal(Assert.Single(precio.Rows.Cast<DataRow>())["precio_ultimo"]));
+        }
     }
 }

@@ -257,6 +257,15 @@ namespace CapaPresentaciones.Reportes
     // frmFichaTrabajador, frmFichaTrabajadorEventual, frmReporteTrabajadores
     public partial class fichaDatos { private void InitializeComponent() { ReportePlano.Armar(this); } }
 
+    // The screens of the accounting menu (frmMenuContabilidad) whose report shipped under no name print
+    // their listing in the same plain layout.
+    // frmReporteMayorGeneral
+    public partial class crd_LibroMayorGeneral : XtraReport { public crd_LibroMayorGeneral() { ReportePlano.Armar(this); } }
+    // frmReportePreciosDigemid
+    public partial class crd_ListaPreciosDigemid : XtraReport { public crd_ListaPreciosDigemid() { ReportePlano.Armar(this); } }
+    // frmReporteTasasDetraccionSunat
+    public partial class crd_TasasDetraccionSunat : XtraReport { public crd_TasasDetraccionSunat() { ReportePlano.Armar(this); } }
+
     // The same reports under other names. frmReporteEstadoCuentaCorriente and
     // frmConsultaEstadoCuentaCorriente print the summary of USP_CONSULTA_ESTADO_CTA_CTE with
     // crdEstadoCuentaCteResumen, as frmReporteEstadoCuentaCorriente's other print button does with

@@ -1,0 +1,307 @@
+namespace Presentacion.Facturacion
+{
+    partial class frmReporteVentasDirectasxVendedor
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmReporteVentasDirectasxVendedor));
+            this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.Mnu_Salir = new System.Windows.Forms.ToolStripMenuItem();
+            this.Mnu_Confirmar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.ttMensajes = new System.Windows.Forms.ToolTip(this.components);
+            this.GroupBox2 = new System.Windows.Forms.GroupBox();
+            this.Label1 = new System.Windows.Forms.Label();
+            this.dtpFechaIni = new System.Windows.Forms.DateTimePicker();
+            this.dtpFechaFinal = new System.Windows.Forms.DateTimePicker();
+            this.chkVendedor = new System.Windows.Forms.CheckBox();
+            this.txtCodVendedor = new System.Windows.Forms.TextBox();
+            this.txtNomVendedor = new System.Windows.Forms.TextBox();
+            this.txtIdVendedor = new System.Windows.Forms.TextBox();
+            this.gbOrden = new System.Windows.Forms.GroupBox();
+            this.rbOrdenar1 = new System.Windows.Forms.RadioButton();
+            this.rbOrdenar2 = new System.Windows.Forms.RadioButton();
+            this.GroupBox4 = new System.Windows.Forms.GroupBox();
+            this.btnImprimir = new System.Windows.Forms.Button();
+            this.btnexcel = new System.Windows.Forms.Button();
+            this.btnSalir = new System.Windows.Forms.Button();
+            this.MenuStrip1.SuspendLayout();
+            this.GroupBox2.SuspendLayout();
+            this.gbOrden.SuspendLayout();
+            this.GroupBox4.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // MenuStrip1
+            // 
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Mnu_Salir,
+            this.Mnu_Confirmar,
+            this.toolStripMenuItem1});
+            this.MenuStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.MenuStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.MenuStrip1.Name = "MenuStrip1";
+            this.MenuStrip1.TabIndex = 140;
+            // 
+            // Mnu_Salir
+            // 
+            this.Mnu_Salir.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Salir.Image = (System.Drawing.Image)resources.GetObject("Mnu_Salir.Image");
+            this.Mnu_Salir.Name = "Mnu_Salir";
+            this.Mnu_Salir.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F4;
+            this.Mnu_Salir.Size = new System.Drawing.Size(57, 20);
+            this.Mnu_Salir.Text = "Salir";
+            this.Mnu_Salir.Click += new System.EventHandler(this.Mnu_Salir_Click);
+            // 
+            // Mnu_Confirmar
+            // 
+            this.Mnu_Confirmar.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Mnu_Confirmar.Image = CapaPresentaciones.Properties.Resources.export_excel;
+            this.Mnu_Confirmar.Name = "Mnu_Confirmar";
+            this.Mnu_Confirmar.Size = new System.Drawing.Size(105, 20);
+            this.Mnu_Confirmar.Text = "Enviar a Excel";
+            this.Mnu_Confirmar.Click += new System.EventHandler(this.Mnu_Confirmar_Click);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripMenuItem1.Image = CapaPresentaciones.Properties.Resources.zoom_selection;
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(117, 20);
+            this.toolStripMenuItem1.Text = "Vista Preliminar";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            // 
+            // GroupBox2
+            // 
+            this.GroupBox2.Controls.Add(this.Label1);
+            this.GroupBox2.Controls.Add(this.dtpFechaIni);
+            this.GroupBox2.Controls.Add(this.dtpFechaFinal);
+            this.GroupBox2.Controls.Add(this.chkVendedor);
+            this.GroupBox2.Controls.Add(this.txtCodVendedor);
+            this.GroupBox2.Controls.Add(this.txtNomVendedor);
+            this.GroupBox2.Controls.Add(this.txtIdVendedor);
+            this.GroupBox2.Controls.Add(this.GroupBox4);
+            this.GroupBox2.Location = new System.Drawing.Point(9, 31);
+            this.GroupBox2.Name = "GroupBox2";
+            this.GroupBox2.Size = new System.Drawing.Size(560, 110);
+            this.GroupBox2.TabIndex = 0;
+            this.GroupBox2.TabStop = false;
+            this.GroupBox2.Text = "SELECCION:";
+            // 
+            // Label1
+            // 
+            this.Label1.AutoSize = true;
+            this.Label1.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.Label1.Location = new System.Drawing.Point(61, 22);
+            this.Label1.Name = "Label1";
+            this.Label1.Size = new System.Drawing.Size(42, 13);
+            this.Label1.TabIndex = 0;
+            this.Label1.Text = "Fechas";
+            // 
+            // dtpFechaIni
+            // 
+            this.dtpFechaIni.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpFechaIni.Location = new System.Drawing.Point(113, 19);
+            this.dtpFechaIni.Name = "dtpFechaIni";
+            this.dtpFechaIni.Size = new System.Drawing.Size(88, 20);
+            this.dtpFechaIni.TabIndex = 1;
+            // 
+            // dtpFechaFinal
+            // 
+            this.dtpFechaFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpFechaFinal.Location = new System.Drawing.Point(209, 19);
+            this.dtpFechaFinal.Name = "dtpFechaFinal";
+            this.dtpFechaFinal.Size = new System.Drawing.Size(88, 20);
+            this.dtpFechaFinal.TabIndex = 2;
+            // 
+            // chkVendedor
+            // 
+            this.chkVendedor.AutoSize = true;
+            this.chkVendedor.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.chkVendedor.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.chkVendedor.Location = new System.Drawing.Point(31, 48);
+            this.chkVendedor.Name = "chkVendedor";
+            this.chkVendedor.Size = new System.Drawing.Size(72, 17);
+            this.chkVendedor.TabIndex = 3;
+            this.chkVendedor.Text = "Vendedor";
+            this.chkVendedor.UseVisualStyleBackColor = true;
+            this.chkVendedor.CheckedChanged += new System.EventHandler(this.chkVendedor_CheckedChanged);
+            // 
+            // txtCodVendedor
+            // 
+            this.txtCodVendedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtCodVendedor.Enabled = false;
+            this.txtCodVendedor.Location = new System.Drawing.Point(113, 46);
+            this.txtCodVendedor.Name = "txtCodVendedor";
+            this.txtCodVendedor.Size = new System.Drawing.Size(61, 20);
+            this.txtCodVendedor.TabIndex = 4;
+            this.txtCodVendedor.TextChanged += new System.EventHandler(this.txtCodVendedor_TextChanged);
+            this.txtCodVendedor.Enter += new System.EventHandler(this.txtCodVendedor_Enter);
+            this.txtCodVendedor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCodVendedor_KeyDown);
+            this.txtCodVendedor.Leave += new System.EventHandler(this.txtCodVendedor_Leave);
+            // 
+            // txtNomVendedor
+            // 
+            this.txtNomVendedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtNomVendedor.Enabled = false;
+            this.txtNomVendedor.Location = new System.Drawing.Point(180, 46);
+            this.txtNomVendedor.Name = "txtNomVendedor";
+            this.txtNomVendedor.Size = new System.Drawing.Size(254, 20);
+            this.txtNomVendedor.TabIndex = 5;
+            // 
+            // txtIdVendedor
+            // 
+            this.txtIdVendedor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtIdVendedor.Enabled = false;
+            this.txtIdVendedor.Location = new System.Drawing.Point(440, 46);
+            this.txtIdVendedor.Name = "txtIdVendedor";
+            this.txtIdVendedor.Size = new System.Drawing.Size(38, 20);
+            this.txtIdVendedor.TabIndex = 6;
+            this.txtIdVendedor.Visible = false;
+            // 
+            // gbOrden
+            // 
+            this.gbOrden.Controls.Add(this.rbOrdenar1);
+            this.gbOrden.Controls.Add(this.rbOrdenar2);
+            this.gbOrden.Location = new System.Drawing.Point(9, 147);
+            this.gbOrden.Name = "gbOrden";
+            this.gbOrden.Size = new System.Drawing.Size(260, 36);
+            this.gbOrden.TabIndex = 1;
+            this.gbOrden.TabStop = false;
+            this.gbOrden.Text = " Ordenar Clientes Por ";
+            // 
+            // rbOrdenar1
+            // 
+            this.rbOrdenar1.Checked = true;
+            this.rbOrdenar1.TabStop = true;
+            this.rbOrdenar1.AutoSize = true;
+            this.rbOrdenar1.Location = new System.Drawing.Point(19, 13);
+            this.rbOrdenar1.Name = "rbOrdenar1";
+            this.rbOrdenar1.Size = new System.Drawing.Size(58, 17);
+            this.rbOrdenar1.TabIndex = 0;
+            this.rbOrdenar1.Text = "Código";
+            this.rbOrdenar1.UseVisualStyleBackColor = true;
+            // 
+            // rbOrdenar2
+            // 
+            this.rbOrdenar2.AutoSize = true;
+            this.rbOrdenar2.Location = new System.Drawing.Point(120, 13);
+            this.rbOrdenar2.Name = "rbOrdenar2";
+            this.rbOrdenar2.Size = new System.Drawing.Size(88, 17);
+            this.rbOrdenar2.TabIndex = 1;
+            this.rbOrdenar2.Text = "Razón Social";
+            this.rbOrdenar2.UseVisualStyleBackColor = true;
+            // 
+            // GroupBox4
+            // 
+            this.GroupBox4.Controls.Add(this.btnImprimir);
+            this.GroupBox4.Controls.Add(this.btnexcel);
+            this.GroupBox4.Controls.Add(this.btnSalir);
+            this.GroupBox4.Location = new System.Drawing.Point(285, 60);
+            this.GroupBox4.Name = "GroupBox4";
+            this.GroupBox4.Size = new System.Drawing.Size(270, 40);
+            this.GroupBox4.TabIndex = 20;
+            this.GroupBox4.TabStop = false;
+            this.GroupBox4.Visible = false;
+            // 
+            // btnImprimir
+            // 
+            this.btnImprimir.Image = (System.Drawing.Image)resources.GetObject("btnImprimir.Image");
+            this.btnImprimir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnImprimir.Location = new System.Drawing.Point(11, 11);
+            this.btnImprimir.Name = "btnImprimir";
+            this.btnImprimir.Size = new System.Drawing.Size(102, 23);
+            this.btnImprimir.TabIndex = 0;
+            this.btnImprimir.Text = "Vista Preliminar";
+            this.btnImprimir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.ttMensajes.SetToolTip(this.btnImprimir, "Vista Preliminar del Informe según Los parámetros ingresados");
+            this.btnImprimir.UseVisualStyleBackColor = true;
+            this.btnImprimir.Click += new System.EventHandler(this.btnImprimir_Click);
+            // 
+            // btnexcel
+            // 
+            this.btnexcel.Image = (System.Drawing.Image)resources.GetObject("btnexcel.Image");
+            this.btnexcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnexcel.Location = new System.Drawing.Point(120, 11);
+            this.btnexcel.Name = "btnexcel";
+            this.btnexcel.Size = new System.Drawing.Size(64, 23);
+            this.btnexcel.TabIndex = 1;
+            this.btnexcel.Text = "Copiar";
+            this.btnexcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnexcel.UseVisualStyleBackColor = true;
+            this.btnexcel.Click += new System.EventHandler(this.btnexcel_Click);
+            // 
+            // btnSalir
+            // 
+            this.btnSalir.Image = CapaPresentaciones.Properties.Resources.Salir;
+            this.btnSalir.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSalir.Location = new System.Drawing.Point(190, 11);
+            this.btnSalir.Name = "btnSalir";
+            this.btnSalir.Size = new System.Drawing.Size(72, 23);
+            this.btnSalir.TabIndex = 2;
+            this.btnSalir.Text = "&Salir";
+            this.btnSalir.UseVisualStyleBackColor = true;
+            this.btnSalir.Click += new System.EventHandler(this.btnSalir_Click);
+            // 
+            // frmReporteVentasDirectasxVendedor
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(581, 195);
+            this.Controls.Add(this.MenuStrip1);
+            this.Controls.Add(this.GroupBox2);
+            this.Controls.Add(this.gbOrden);
+            this.KeyPreview = true;
+            this.Name = "frmReporteVentasDirectasxVendedor";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "VENTAS - Directas x Vendedor";
+            this.Activated += new System.EventHandler(this.frmReporteVentasDirectasxVendedor_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasDirectasxVendedor_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.MenuStrip1.ResumeLayout(false);
+            this.MenuStrip1.PerformLayout();
+            this.GroupBox2.ResumeLayout(false);
+            this.GroupBox2.PerformLayout();
+            this.gbOrden.ResumeLayout(false);
+            this.gbOrden.PerformLayout();
+            this.GroupBox4.ResumeLayout(false);
+            this.GroupBox4.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        internal System.Windows.Forms.MenuStrip MenuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Salir;
+        internal System.Windows.Forms.ToolStripMenuItem Mnu_Confirmar;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolTip ttMensajes;
+        internal System.Windows.Forms.GroupBox GroupBox2;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.DateTimePicker dtpFechaIni;
+        internal System.Windows.Forms.DateTimePicker dtpFechaFinal;
+        internal System.Windows.Forms.CheckBox chkVendedor;
+        internal System.Windows.Forms.TextBox txtCodVendedor;
+        internal System.Windows.Forms.TextBox txtNomVendedor;
+        internal System.Windows.Forms.TextBox txtIdVendedor;
+        internal System.Windows.Forms.GroupBox gbOrden;
+        internal System.Windows.Forms.RadioButton rbOrdenar1;
+        internal System.Windows.Forms.RadioButton rbOrdenar2;
+        internal System.Windows.Forms.GroupBox GroupBox4;
+        internal System.Windows.Forms.Button btnImprimir;
+        internal System.Windows.Forms.Button btnexcel;
+        internal System.Windows.Forms.Button btnSalir;
+    }
+}
+
