@@ -3192,13 +3192,13 @@ BEGIN
      ORDER BY c.trr_cperiodo, c.trr_ncom, d.trrd_nroitm;
 END //
 
--- The caption (ENE-2026) of the pN-th month of a range of months that starts on pIni's month; blank
+-- The caption (ENE-26) of the pN-th month of a range of months that starts on pIni's month; blank
 -- for a month after pFin.
-CREATE OR REPLACE FUNCTION UFC_VENTA_DIRECTA_COLUMNA(pIni DATE, pFin DATE, pN INT) RETURNS VARCHAR(8) DETERMINISTIC
+CREATE OR REPLACE FUNCTION UFC_VENTA_DIRECTA_COLUMNA(pIni DATE, pFin DATE, pN INT) RETURNS VARCHAR(6) DETERMINISTIC
 BEGIN
     DECLARE vMes DATE DEFAULT pIni - INTERVAL (DAY(pIni) - 1) DAY + INTERVAL (pN - 1) MONTH;
     RETURN IF(vMes > pFin, '', CONCAT(ELT(MONTH(vMes), 'ENE', 'FEB', 'MAR', 'ABR', 'MAY', 'JUN', 'JUL', 'AGO', 'SET', 'OCT', 'NOV', 'DIC'),
-                                     '-', YEAR(vMes)));
+                                     '-', RIGHT(YEAR(vMes), 2)));
 END //
 
 -- Direct sales by salesman (frmReporteVentasDirectasxVendedor, crd_venta_directa_x_vendedor): the

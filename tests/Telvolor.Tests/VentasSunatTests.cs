@@ -1132,7 +1132,7 @@ namespace Telvolor.Tests
             Assert.Equal("COMERCIAL LOS ANDES S.A.C.", fila["nom_cliente"].ToString());
             Assert.Equal(new[] { 1000m, 2450m, 0m }, new[] { "monto_01", "monto_02", "monto_03" }.Select(c => Convert.ToDecimal(fila[c])).ToArray());
             Assert.Equal(3450m, Convert.ToDecimal(fila["monto_total"]));
-            Assert.Equal(new[] { "NOV-2026", "DIC-2026", "" }, new[] { "periodo_nombre01", "periodo_nombre02", "periodo_nombre03" }.Select(c => fila[c].ToString()).ToArray());
+            Assert.Equal(new[] { "NOV-26", "DIC-26", "" }, new[] { "periodo_nombre01", "periodo_nombre02", "periodo_nombre03" }.Select(c => fila[c].ToString()).ToArray());
         }
 
         [Fact]

@@ -45,10 +45,6 @@ namespace Presentacion.Compras
         {
             InitializeComponent();
         }
-        private void GroupBox6_Enter(object sender, EventArgs e)
-        {
-
-        }
         private void GroupBox3_Enter(object sender, EventArgs e)
         {
 
@@ -102,18 +98,6 @@ namespace Presentacion.Compras
             if (!IsCargaFormulario) u_RefrescaControles();
         }
         private void chkTipDocu_CheckedChanged(object sender, EventArgs e)
-        {
-            if (!IsCargaFormulario) u_RefrescaControles();
-        }
-        private void rbfecha1_CheckedChanged(object sender, EventArgs e)
-        {
-
-        }
-        private void rbfecha1_Click(object sender, EventArgs e)
-        {
-            if (!IsCargaFormulario) u_RefrescaControles();
-        }
-        private void rbfecha2_Click(object sender, EventArgs e)
         {
             if (!IsCargaFormulario) u_RefrescaControles();
         }
@@ -202,7 +186,7 @@ namespace Presentacion.Compras
         {
             if (u_ObTenDatos()) global::Clases.Rutinas.CopyToExcel(dtreporteDatos, this.Text);
         }
-        private void frm_reporte_registro_compras_Activated(object sender, EventArgs e)
+        private void frmReporteComprasItem_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. The IsCargaFormulario guard makes
             // this setup run only once.
@@ -400,7 +384,7 @@ namespace Presentacion.Compras
         /// This form handler receives keys before the focused control because KeyPreview is set in
         /// the designer.
         /// </summary>
-        private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteComprasItem_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

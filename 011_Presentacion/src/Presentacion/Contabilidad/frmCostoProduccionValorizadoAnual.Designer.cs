@@ -368,9 +368,9 @@ namespace Presentacion.Contabilidad
             // 
             this.cbProceso.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbProceso.FormattingEnabled = true;
-            this.cbProceso.Location = new System.Drawing.Point(58, 19);
+            this.cbProceso.Location = new System.Drawing.Point(76, 19);
             this.cbProceso.Name = "cbProceso";
-            this.cbProceso.Size = new System.Drawing.Size(152, 21);
+            this.cbProceso.Size = new System.Drawing.Size(220, 21);
             this.cbProceso.TabIndex = 1;
             // 
             // label7
@@ -379,7 +379,7 @@ namespace Presentacion.Contabilidad
             this.label7.ForeColor = System.Drawing.Color.RoyalBlue;
             this.label7.Location = new System.Drawing.Point(25, 24);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(27, 13);
+            this.label7.Size = new System.Drawing.Size(46, 13);
             this.label7.TabIndex = 0;
             this.label7.Text = "Proceso";
             // 

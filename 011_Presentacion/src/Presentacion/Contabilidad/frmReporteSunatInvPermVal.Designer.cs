@@ -355,8 +355,8 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmReporteSunatInvPermVal";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Registro de Inventario Permanente Valorizado - SUNAT";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmReporteSunatInvPermVal_Activated);
+			this.Load += new System.EventHandler(this.frmReporteSunatInvPermVal_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

@@ -187,7 +187,7 @@ namespace Presentacion.Contabilidad
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+		private void frmReporteSunatInvPermVal_Load(object sender, System.EventArgs e)
 		{
 			ttMensajes.SetToolTip(btnImprimir, (GlobalesVariables._teclaImpresion).ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 			
@@ -200,10 +200,6 @@ namespace Presentacion.Contabilidad
 		}
 		
 		
-		private void chkCuenta_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
 		
 		void u_RefrescaControles()
@@ -229,27 +225,11 @@ namespace Presentacion.Contabilidad
 			
 		}
 		
-		private void chkDetalle_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
-		private void rbTipoSubDiario_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
-		private void rbNumeroVoucher_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
-		private void rbTodos_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
-		private void frmReporteDocumentosIngresados_Activated(Object sender, EventArgs e)
+		private void frmReporteSunatInvPermVal_Activated(Object sender, EventArgs e)
 		{
 			
 			if (IsCargaFormulario)
@@ -273,10 +253,6 @@ namespace Presentacion.Contabilidad
 			
 		}
 		
-		private void chkTipDoc_CheckedChanged(object sender, System.EventArgs e)
-		{
-			u_RefrescaControles();
-		}
 		
 		
 		
@@ -362,12 +338,6 @@ namespace Presentacion.Contabilidad
 
 		}
 		
-		private void chkLinea_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			if (!IsCargaFormulario)
-				u_RefrescaControles();
-			
-		}
 		
 		private void txtArticuloFin_Enter(System.Object sender, System.EventArgs e)
 		{
@@ -449,11 +419,6 @@ namespace Presentacion.Contabilidad
 				u_RefrescaControles();
 		}
 		
-		private void chkTransac_CheckedChanged(System.Object sender, System.EventArgs e)
-		{
-			if (!IsCargaFormulario)
-				u_RefrescaControles();
-		}
 		
 		private void Mnu_Confirmar_Click(System.Object sender, System.EventArgs e)
 		{

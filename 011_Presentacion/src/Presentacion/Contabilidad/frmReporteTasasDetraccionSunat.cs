@@ -63,8 +63,13 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length == 0)
             {
                 dtReporte = Rutinas.ListToDataTable(lista);
-                // The combined caption the rate combos show repeats the other columns.
+                // The combined caption the rate combos show repeats the other columns; the others
+                // head the listing and the sheet by what they hold.
                 dtReporte.Columns.Remove("tstd_descripcionporcentajes");
+                dtReporte.Columns["tstd_codigo"].ColumnName = "codigo";
+                dtReporte.Columns["tstd_descripcion"].ColumnName = "descripcion";
+                dtReporte.Columns["tstd_porcentaje"].ColumnName = "porcentaje";
+                dtReporte.Columns["tstd_vigencia"].ColumnName = "vigente";
                 if (dtReporte.Rows.Count > 0)
                     rest = true;
                 else

@@ -266,7 +266,7 @@ namespace Presentacion.Facturacion
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(450, 165);
+            this.ClientSize = new System.Drawing.Size(450, 185);
             this.Controls.Add(this.MenuStrip1);
             this.Controls.Add(this.GroupBox2);
             this.Controls.Add(this.gbTipoDato);
