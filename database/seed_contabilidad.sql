@@ -265,3 +265,9 @@ INSERT IGNORE INTO TRELACIONES_CUENTAS_AUTOMATICAS_ORIGEN (c_empresa, cuenta_ori
 INSERT IGNORE INTO TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO (c_empresa, cuenta_origen, cuenta_auto, user_update) VALUES
 ('01', '632101', '941101', 'ADMIN'), ('01', '632101', '791101', 'ADMIN'),
 ('01', '681401', '941101', 'ADMIN'), ('01', '681401', '791101', 'ADMIN');
+
+-- Two productive processes (frmEtapasProceso), the columns the production cost of SUNAT format 10.3
+-- (frmCostoProduccionValorizadoAnual) is entered and printed by.
+INSERT IGNORE INTO TPROCESOS_PRODUCTIVOS (id_proceso_prod, c_proceso_prod, t_proceso_prod, t_proceso_prod_abrev, activo_proceso_prod, n_orden) VALUES
+(1, '001', 'PREPARACION', 'PREPARACION', 1, 1),
+(2, '002', 'ENVASADO', 'ENVASADO', 1, 2);

@@ -109,3 +109,7 @@ INSERT IGNORE INTO ttipo_envio (ten_idtipo_envio, ten_empresa, ten_codigo, ten_d
 UPDATE TEMPRESAS SET sire_cliente_id = '7c1e9b52-4d3a-4f0e-9a61-2a5d8e3b0c19', sire_cliente_clave = 'Zq8T3pLm0vXa',
                      sol_usuario = 'MODDATOS', sol_clave = 'moddatos'
  WHERE emp_codigo = '01';
+
+-- The DIGEMID code of the demo article sold in the demo period (seed_reportes.sql), for the DIGEMID
+-- price list (frmReportePreciosDigemid).
+UPDATE TARTICULO SET c_digemid = '12345' WHERE empresa = '01' AND c_articulo = 'ART-0001';
