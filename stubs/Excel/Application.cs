@@ -19,8 +19,9 @@ namespace Microsoft.Office.Interop.Excel
 
     /// <summary>
     /// Excel without a window. Showing it (Visible = true) hands each open workbook's file to the
-    /// desktop's default program for spreadsheets; a workbook never saved is first written to the
-    /// temporary folder, as Excel would show it unsaved.
+    /// desktop's default program for spreadsheets (where there is none, the file's path is written to
+    /// the console); a workbook never saved is first written to the temporary folder, as Excel would
+    /// show it unsaved.
     /// </summary>
     public class Application : _Application
     {
@@ -46,7 +47,15 @@ namespace Microsoft.Office.Interop.Excel
                     {
                         if (workbook.FullName == null)
                             workbook.SaveAs(Path.Combine(Path.GetTempPath(), "Libro-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".xlsx"));
-                        Process.Start(new ProcessStartInfo(workbook.FullName) { UseShellExecute = true });
+                        try
+                        {
+                            Process.Start(new ProcessStartInfo(workbook.FullName) { UseShellExecute = true });
+                        }
+                        catch (System.ComponentModel.Win32Exception)
+                        {
+                            // No desktop program opens spreadsheets here: the workbook stays in its file.
+                            Console.Error.WriteLine("Excel: " + workbook.FullName);
+                        }
                     }
                 visible = value;
             }
