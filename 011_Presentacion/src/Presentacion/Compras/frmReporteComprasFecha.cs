@@ -16,8 +16,8 @@ namespace Presentacion.Compras
     {
 
         #region "Definición de variables"
-        private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
-        private bool IsCargaFormulario = true;
+        protected ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
+        protected bool IsCargaFormulario = true;
         private DataTable dtreporteDatos = new DataTable();
 
         private string jtxtDeCtaCte;
@@ -61,7 +61,7 @@ namespace Presentacion.Compras
         /// The filter boxes follow their checkboxes. The description fields and the name field
         /// always stay read-only.
         /// </summary>
-        private void u_RefrescaControles()
+        protected virtual void u_RefrescaControles()
         {
             txtDeCtaCte.Enabled = chkdetCtaCte.Checked;
             txtNomCtaCte.Enabled = false;
@@ -136,7 +136,7 @@ namespace Presentacion.Compras
             string lpFechaDesde = string.Empty;
             string lpFechaHasta = string.Empty;
             string lpTipoCompra = string.Empty;
-            string lpUsuario = string.Empty;
+            string lpUsuario = u_FiltroUsuario();
             string lpTipoDoc = string.Empty;
             // SelectedValue is read without a null check, so this relies on the Activated handler
             // having bound the currency list and chosen a value first.
@@ -155,14 +155,14 @@ namespace Presentacion.Compras
             // The supplier filter sends the hidden id from txtidCtaCte, not the visible code, so
             // that id must be kept in step with txtDeCtaCte whenever a supplier is accepted.
             if (txtDeCtaCte.Enabled && txtDeCtaCte.Text.Trim().Length > 0) lpCodigoProv = txtidCtaCte.Text;
-            lpFechaDocumento = 4;
+            lpFechaDocumento = u_Quiebre();
             lpCampoOrden = 1;
             if (rbOrden2.Checked) lpCampoOrden = 2;
             if (rbOrden3.Checked) lpCampoOrden = 3;
             if (rbOrden4.Checked) lpCampoOrden = 4;
             if (rbOrden5.Checked) lpCampoOrden = 5;
 
-            // lpFechaDocumento is always 4 here and lpUsuario is always empty; lpCampoOrden runs
+            // lpFechaDocumento is the break and lpUsuario the user slot (u_Quiebre, u_FiltroUsuario); lpCampoOrden runs
             // from 1 to 5, following rbOrden1..rbOrden5, and rbOrden1 is the designer default.
             dtreporteDatos = ocapa.USP_REPORTECOMPRASANALITICO(GlobalesVariables.company, lpFechaDesde, lpFechaHasta,
                 lpTipoCompra, lpCodigoProv, lpTipoDoc, lpUsuario, lpmoneda, lpFechaDocumento, lpCampoOrden);
@@ -182,6 +182,13 @@ namespace Presentacion.Compras
             return IsCorrecto;
 
         }
+
+        /// <summary>
+        /// The break USP_REPORTECOMPRASANALITICO groups the purchased lines by, and the value sent in
+        /// its user slot: 4 and none here; the purchases by item (frmReporteComprasItem) gives its own.
+        /// </summary>
+        protected virtual int u_Quiebre() { return 4; }
+        protected virtual string u_FiltroUsuario() { return string.Empty; }
 
         #endregion
         private void btnExcel_Click(object sender, EventArgs e)

@@ -23,7 +23,7 @@ namespace Presentacion.Contabilidad
 		
 		
 		private DataTable dtReporte = new DataTable();
-		private int nFormatoSunat = 2;
+		protected int nFormatoSunat = 2;
 		
 		private bool IsCargaFormulario = true;
 		ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
@@ -154,7 +154,7 @@ namespace Presentacion.Contabilidad
 			
 			if (u_obtendata())
 			{
-				var reporte = new CapaPresentaciones.Reportes.crdSunatInvFisico();
+				var reporte = u_CreaReporte();
 				
 				reporte.DataSource = dtReporte;
 				reporte.DataMember = dtReporte.TableName;
@@ -166,6 +166,15 @@ namespace Presentacion.Contabilidad
 				
 				imprime.ShowRibbonPreview();
 			}
+		}
+		
+		/// <summary>
+		/// The report the record prints: format 12.1 in units here; the valued record
+		/// (frmReporteSunatInvPermVal) prints its own.
+		/// </summary>
+		protected virtual DevExpress.XtraReports.UI.XtraReport u_CreaReporte()
+		{
+			return new CapaPresentaciones.Reportes.crdSunatInvFisico();
 		}
 		
 		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
