@@ -3409,7 +3409,8 @@ END //
 -- crdSunatInvFisico) or 13.1 valued (else: frmReporteSunatInvPermVal, crdSunatInvValorizado): each
 -- article's warehouse movements between two dates (yyyymmdd, or the period and month) with the running
 -- balance in units and at cost, and the stock at the start (tipreg 1 are the movement rows the reports
--- print); LP_INCLUIRSINMOV 1 also lists articles with no movement.
+-- print; zultimo marks each article's last row, whose balance the reports' total sums); LP_INCLUIRSINMOV 1
+-- also lists articles with no movement.
 CREATE OR REPLACE PROCEDURE USP_REPORTEKARDEXITEMVALORIZADO(
     IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ARTICULOINI VARCHAR(30),
     IN LP_ARTICULOFIN VARCHAR(30), IN LP_INCLUIRSINMOV INT, IN LP_MONEDA INT, IN LP_PERIODO_AÑO VARCHAR(4),
@@ -3432,7 +3433,9 @@ BEGIN
            IF(k.ingreso <> 0, k.unitario, 0) AS unitarioingreso, IF(k.ingreso <> 0, k.total, 0) AS totalingreso,
            IF(k.salida <> 0, k.unitario, 0) AS unitariosalida, IF(k.salida <> 0, k.total, 0) AS totalsalida,
            IFNULL(k.saldototal / NULLIF(k.saldo, 0), 0) AS saldo_unitario, k.saldototal AS saldo_total,
-           IFNULL(k.totalini / NULLIF(k.stockini, 0), 0) AS unitario_ini, k.totalini AS total_ini
+           IFNULL(k.totalini / NULLIF(k.stockini, 0), 0) AS unitario_ini, k.totalini AS total_ini,
+           ROW_NUMBER() OVER (PARTITION BY k.id_articulo ORDER BY k.fecha DESC, IF(k.tipo_mov = 'S', 1, 0) DESC, k.periodo DESC,
+                              k.tipo DESC, k.registro DESC, k.item DESC) = 1 AS zultimo
       FROM tmp_kardex_mov k
       JOIN TARTICULO a ON a.id_articulo = k.id_articulo
       LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo

@@ -154,7 +154,9 @@ namespace DevExpress.XtraBars
             view.Text = ShownCaption;
             view.Image = image;
             view.Enabled = enabled;
-            view.Available = Shown;
+            // Mono's strip leaves an item that was hidden when first laid out off the strip once it is shown
+            // (a screen's Cerrar beside its Consultar): the strip is laid out again when an item shows or hides.
+            if (view.Available != Shown) { view.Available = Shown; view.Owner?.PerformLayout(); }
             view.ToolTipText = string.IsNullOrEmpty(Hint) ? ShownCaption : Hint;
             if (where != BarView.DropDown) view.Alignment = alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
             bool imageOnly = image != null && where == BarView.Tool && paintStyle != BarItemPaintStyle.CaptionGlyph;

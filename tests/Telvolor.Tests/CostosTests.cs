@@ -219,6 +219,37 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Inventario_permanente_valorizado_marca_el_ultimo_movimiento_de_cada_articulo_para_el_total()
+        {
+            BaseDatos.Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TARTICULO WHERE c_articulo IN ('ZK-2094A', 'ZK-2094B')");
+            BaseDatos.Sql("INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, id_tipo_articulo, id_unidad_medida, f_estado, f_kardex) VALUES "
+                + "('01', 'ZK-2094A', 'ARTICULO A 2094', 1, 1, 1, 1), ('01', 'ZK-2094B', 'ARTICULO B 2094', 1, 1, 1, 1)");
+            BaseDatos.Sql("INSERT INTO TRALMACEN_CAB (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_fecha, inc_idalmacen, inc_estado) VALUES "
+                + "('01', '2094', 'E', '07000001', 'E', 1, '2094-06-20', 1, 1), ('01', '2094', 'E', '07000002', 'E', 1, '2094-07-02', 1, 1), "
+                + "('01', '2094', 'S', '07000001', 'S', 2, '2094-07-09', 1, 1), ('01', '2094', 'E', '07000003', 'E', 1, '2094-07-03', 1, 1)");
+            BaseDatos.Sql("INSERT INTO TRALMACEN_DET (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad, ind_alpumn, ind_altotitmmn) "
+                + "SELECT '01', '2094', x.tipo, x.registro, '001', a.id_articulo, x.cantidad, x.unitario, x.cantidad * x.unitario FROM TARTICULO a "
+                + "JOIN (SELECT 'ZK-2094A' AS articulo, 'E' AS tipo, '07000001' AS registro, 10 AS cantidad, 5 AS unitario UNION ALL SELECT 'ZK-2094A', 'E', '07000002', 5, 5 "
+                + "UNION ALL SELECT 'ZK-2094A', 'S', '07000001', 8, 5 UNION ALL SELECT 'ZK-2094B', 'E', '07000003', 4, 10) x ON x.articulo = a.c_articulo");
+
+            // Format 13.1 of July for both articles: A opens with 10 (50.00), then +5 and -8; B only takes in 4 at 10.
+            DataTable kardex = new BOCLogica().USP_REPORTEKARDEXITEMVALORIZADO("01", string.Empty, string.Empty, "ZK-2094A", "ZK-2094B", 0, 1, "2094", "07", 1, 0, "31/07/2094", "10:00");
+
+            var filas = kardex.Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { false, true, true }, filas.Select(r => Convert.ToBoolean(r["zultimo"])).ToArray());
+            Assert.Equal(new[] { 10m, 50m, 5m }, new[] { "stockini", "total_ini", "unitario_ini" }.Select(c => Convert.ToDecimal(filas[0][c])).ToArray());
+            // The layout's Tot: the final balances of both articles, 7 (35.00) and 4 (40.00).
+            var ultimas = filas.Where(r => Convert.ToBoolean(r["zultimo"])).ToList();
+            Assert.Equal(11m, ultimas.Sum(r => Convert.ToDecimal(r["saldo"])));
+            Assert.Equal(75m, ultimas.Sum(r => Convert.ToDecimal(r["saldo_total"])));
+            BaseDatos.Sql("DELETE FROM TRALMACEN_DET WHERE ind_empresa = '01' AND ind_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TRALMACEN_CAB WHERE inc_empresa = '01' AND inc_periodo = '2094'");
+            BaseDatos.Sql("DELETE FROM TARTICULO WHERE c_articulo IN ('ZK-2094A', 'ZK-2094B')");
+        }
+
+        [Fact]
         public void Costo_de_produccion_anual_por_proceso_se_graba_y_se_imprime_por_elemento()
         {
             var ocapa = new BOCLogica();

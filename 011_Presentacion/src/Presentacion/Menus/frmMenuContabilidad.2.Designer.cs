@@ -209,6 +209,7 @@ public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPa
     private ToolStripMenuItem validadorCentrosCostoMovimientosToolStripMenuItem;
     private ToolStripMenuItem toolStripMenuItem65;
     private ToolStripMenuItem validadorMontosAsientosMesFechaContableToolStripMenuItem;
+    private ToolStripMenuItem encriptarCadenaToolStripMenuItem;
     private ToolStripMenuItem mnsVentana;
     private ToolStripMenuItem CascadeToolStripMenuItem;
     private ToolStripMenuItem TileVerticalToolStripMenuItem;
@@ -435,6 +436,7 @@ public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPa
         this.validadorCentrosCostoMovimientosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.toolStripMenuItem65 = new System.Windows.Forms.ToolStripMenuItem();
         this.validadorMontosAsientosMesFechaContableToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.encriptarCadenaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.mnsVentana = new System.Windows.Forms.ToolStripMenuItem();
         this.CascadeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.TileVerticalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1464,7 +1466,8 @@ public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPa
         this.validarDocumentosGeneraciónAsientosToolStripMenuItem,
         this.validadorCentrosCostoMovimientosToolStripMenuItem,
         this.toolStripMenuItem65,
-        this.validadorMontosAsientosMesFechaContableToolStripMenuItem});
+        this.validadorMontosAsientosMesFechaContableToolStripMenuItem,
+        this.encriptarCadenaToolStripMenuItem});
         this.toolStripMenuItem52.Name = "toolStripMenuItem52";
         this.toolStripMenuItem52.Size = new System.Drawing.Size(69, 20);
         this.toolStripMenuItem52.Text = "&Utilitarios";
@@ -1496,6 +1499,10 @@ public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPa
         this.validadorMontosAsientosMesFechaContableToolStripMenuItem.Size = new System.Drawing.Size(333, 22);
         this.validadorMontosAsientosMesFechaContableToolStripMenuItem.Text = "Validador Montos Asientos Mes / Fecha Contable";
         this.validadorMontosAsientosMesFechaContableToolStripMenuItem.Click += new System.EventHandler(this.validadorMontosAsientosMesFechaContableToolStripMenuItem_Click);
+        this.encriptarCadenaToolStripMenuItem.Name = "encriptarCadenaToolStripMenuItem";
+        this.encriptarCadenaToolStripMenuItem.Size = new System.Drawing.Size(333, 22);
+        this.encriptarCadenaToolStripMenuItem.Text = "Encriptar Cadena";
+        this.encriptarCadenaToolStripMenuItem.Click += new System.EventHandler(this.encriptarCadenaToolStripMenuItem_Click);
         this.mnsVentana.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
         this.CascadeToolStripMenuItem,
         this.TileVerticalToolStripMenuItem,

@@ -424,6 +424,28 @@ namespace Presentacion.Sunat_Sire
 
         private void getDatosDetalles()
         {
+            // With no focused row the sheet is cleared instead of filled.
+            if (AcxControl_.GetFocusedDataSourceRowIndex() < 0) { setDatosInicializa(); return; }
+            iBolCambiaEstatus = false;
+            // Re-reads the chosen request from storage by its id.
+            iLisENT_TSUNAT_CONTROLENVIO_SIRE = LN_TSUNAT_CONTROLENVIO_SIRE.getListarTSUNAT_CONTROLENVIO_SIRE(Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sir_id])),
+                                                                                                              GlobalesVariables.company, null, null, null, null, null, null, null, vIntLibro);
+            if (iLisENT_TSUNAT_CONTROLENVIO_SIRE != null)
+            {
+                foreach (ENT_TSUNAT_CONTROLENVIO_SIRE rows in iLisENT_TSUNAT_CONTROLENVIO_SIRE)
+                {
+                    Txtsir_id.Text = Convert.ToString(rows.sir_id);
+                    Txtsir_tocken.Text = rows.sir_tocken ?? "";
+                    Txtsir_ticket.Text = rows.sir_ticket ?? "";
+                    Txtsir_archivo.Text = rows.sir_archivo ?? "";
+                    Txtsir_estado_carga.Text = rows.sir_estado_carga ?? "";
+                    // Null dates become empty text; otherwise they are shown as dd/MM/yyyy HH:mm:ss.
+                    Txtsir_fecha_solicitud.Text = rows.sir_fecha_solicitud == null ? "" : Convert.ToDateTime(rows.sir_fecha_solicitud).ToString("dd/MM/yyyy HH:mm:ss");
+                    Txtsir_fecha_descarga.Text = rows.sir_fecha_descarga == null ? "" : Convert.ToDateTime(rows.sir_fecha_descarga).ToString("dd/MM/yyyy HH:mm:ss");
+                    Txtsir_estado.Checked = rows.sir_estado == true;
+                }
+            }
+            iBolCambiaEstatus = true;
         }
         public void setMostrarFiltro(bool pBlMOstrar)
         {
