@@ -3010,9 +3010,9 @@ BEGIN
 END //
 
 -- The movements of the kardex, valued, into the temporary table tmp_kardex_mov: every active line
--- up to pFechaFin of the articles asked for, each with the balance (quantity and value) after it
--- and the balance before pFechaIni of its article (and warehouse when pConAlmacen = 1). Used by
--- the three kardex procedures below.
+-- up to pFechaFin of the articles asked for, each with the balance (quantity and value) after it,
+-- its place in that running order (orden) and the balance before pFechaIni of its article (and
+-- warehouse when pConAlmacen = 1). Used by the three kardex procedures below.
 CREATE OR REPLACE PROCEDURE USP_KARDEX_CARGA_MOVIMIENTOS(
     IN pEmpresa VARCHAR(3), IN pFechaIni DATE, IN pFechaFin DATE, IN pArticuloIni VARCHAR(30),
     IN pArticuloFin VARCHAR(30), IN pRubros VARCHAR(4000), IN pAlmacen VARCHAR(10), IN pMoneda VARCHAR(2),
@@ -3039,7 +3039,8 @@ BEGIN
                     THEN CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END * IFNULL(d.ind_cantidad, 0) ELSE 0 END) OVER p AS stockini,
            SUM(CASE WHEN c.inc_fecha < pFechaIni
                     THEN CASE WHEN c.inc_tipo_movimiento = 'S' THEN -1 ELSE 1 END
-                         * IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_altotitmme ELSE d.ind_altotitmmn END, 0) ELSE 0 END) OVER p AS totalini
+                         * IFNULL(CASE WHEN pMoneda = '02' THEN d.ind_altotitmme ELSE d.ind_altotitmmn END, 0) ELSE 0 END) OVER p AS totalini,
+           COUNT(*) OVER w AS orden
       FROM tralmacen_det d
       JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo
                           AND c.inc_tipo = d.ind_tipo AND c.inc_registro = d.ind_registro
@@ -3434,8 +3435,7 @@ BEGIN
            IF(k.salida <> 0, k.unitario, 0) AS unitariosalida, IF(k.salida <> 0, k.total, 0) AS totalsalida,
            IFNULL(k.saldototal / NULLIF(k.saldo, 0), 0) AS saldo_unitario, k.saldototal AS saldo_total,
            IFNULL(k.totalini / NULLIF(k.stockini, 0), 0) AS unitario_ini, k.totalini AS total_ini,
-           ROW_NUMBER() OVER (PARTITION BY k.id_articulo ORDER BY k.fecha DESC, IF(k.tipo_mov = 'S', 1, 0) DESC, k.periodo DESC,
-                              k.tipo DESC, k.registro DESC, k.item DESC) = 1 AS zultimo
+           k.orden = MAX(k.orden) OVER (PARTITION BY k.id_articulo, k.id_almacen) AS zultimo
       FROM tmp_kardex_mov k
       JOIN TARTICULO a ON a.id_articulo = k.id_articulo
       LEFT JOIN TTIPO_ARTICULO ta ON ta.id_tipo_articulo = a.id_tipo_articulo

@@ -145,6 +145,13 @@ namespace DevExpress.XtraBars
             }
         }
 
+        // Mono's strip leaves an item that was hidden when first laid out off the strip once it is shown
+        // (a screen's Cerrar beside its Consultar): the strip is laid out again when an item shows or hides.
+        internal void ApplyShown(ToolStripItem view)
+        {
+            if (view.Available != Shown) { view.Available = Shown; view.Owner?.PerformLayout(); }
+        }
+
         internal void UpdateViews() { foreach (ToolStripItem view in views.ToArray()) Apply(view, (BarView)view.Tag); }
 
         internal virtual void Apply(ToolStripItem view, BarView where)
@@ -154,9 +161,7 @@ namespace DevExpress.XtraBars
             view.Text = ShownCaption;
             view.Image = image;
             view.Enabled = enabled;
-            // Mono's strip leaves an item that was hidden when first laid out off the strip once it is shown
-            // (a screen's Cerrar beside its Consultar): the strip is laid out again when an item shows or hides.
-            if (view.Available != Shown) { view.Available = Shown; view.Owner?.PerformLayout(); }
+            ApplyShown(view);
             view.ToolTipText = string.IsNullOrEmpty(Hint) ? ShownCaption : Hint;
             if (where != BarView.DropDown) view.Alignment = alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
             bool imageOnly = image != null && where == BarView.Tool && paintStyle != BarItemPaintStyle.CaptionGlyph;
@@ -244,7 +249,7 @@ namespace DevExpress.XtraBars
         internal override void Apply(ToolStripItem view, BarView where)
         {
             view.Enabled = Enabled;
-            view.Available = Shown;
+            ApplyShown(view);
             view.ToolTipText = Caption;
         }
     }
