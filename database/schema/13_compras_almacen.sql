@@ -3411,7 +3411,8 @@ END //
 -- article's warehouse movements between two dates (yyyymmdd, or the period and month) with the running
 -- balance in units and at cost, and the stock at the start (tipreg 1 are the movement rows the reports
 -- print; zultimo marks each article's last row, whose balance the reports' total sums); LP_INCLUIRSINMOV 1
--- also lists articles with no movement.
+-- also gives each article with a balance and no movement in the range one row with no date, holding
+-- its opening stock and value as its balance (the reports print its header and stock alone).
 CREATE OR REPLACE PROCEDURE USP_REPORTEKARDEXITEMVALORIZADO(
     IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ARTICULOINI VARCHAR(30),
     IN LP_ARTICULOFIN VARCHAR(30), IN LP_INCLUIRSINMOV INT, IN LP_MONEDA INT, IN LP_PERIODO_AÑO VARCHAR(4),
@@ -3422,6 +3423,13 @@ BEGIN
     DECLARE vFin DATE DEFAULT UFC_KARDEX_FECHA(LP_FECHAFIN, LP_PERIODO_AÑO, LP_PERIODO_MES, 1);
     CALL USP_KARDEX_CARGA_MOVIMIENTOS(LP_EMPRESA, vIni, vFin, LP_ARTICULOINI, LP_ARTICULOFIN, NULL, NULL,
                                       IF(LP_MONEDA = 2, '02', '01'), 0, NULL);
+    INSERT INTO tmp_kardex_mov (id_articulo, c_articulo, t_articulo, unidad, id_almacen, almacen, documento, proveedor, motivo,
+                                ingreso, salida, unitario, total, saldo, saldototal, stockini, totalini, orden)
+    SELECT id_articulo, c_articulo, t_articulo, unidad, id_almacen, almacen, '', '', '', 0, 0, 0, 0,
+           MAX(stockini), MAX(totalini), MAX(stockini), MAX(totalini), 1
+      FROM tmp_kardex_mov
+     GROUP BY id_articulo, c_articulo, t_articulo, unidad, id_almacen, almacen
+    HAVING LP_INCLUIRSINMOV = 1 AND MAX(fecha) < vIni AND MAX(stockini) <> 0;
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS ruc_empresa, IFNULL(e.emp_direccion, '') AS direccion_establecimiento,
            IF(LP_FORMATO_SUNAT = 2, 'FORMATO 12.1: REGISTRO DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS - DETALLE DEL INVENTARIO PERMANENTE EN UNIDADES FISICAS',
               'FORMATO 13.1: REGISTRO DE INVENTARIO PERMANENTE VALORIZADO - DETALLE DEL INVENTARIO VALORIZADO') AS titulo01,
@@ -3443,7 +3451,7 @@ BEGIN
       LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = LP_EMPRESA AND d.tdoc_codigo = c.inc_tdoc
       LEFT JOIN tmotivos_almacen m ON m.mal_id = k.id_concepto
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
-     WHERE k.fecha >= vIni
+     WHERE k.fecha >= vIni OR k.fecha IS NULL
      ORDER BY k.c_articulo, k.fecha, k.tipo_mov, k.registro, k.item;
     DROP TEMPORARY TABLE IF EXISTS tmp_kardex_mov;
 END //

@@ -250,6 +250,26 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Inventario_permanente_valorizado_con_sin_movimiento_lleva_el_saldo_de_los_articulos_sin_movimiento_del_mes()
+        {
+            // December of the demo articles with "Incluir Sin Movimiento" (1): ART001 holds 100 units (5,000.00)
+            // since 2000 and moves not in the month; ART-0001 ends it with 15 (750.00).
+            var ocapa = new BOCLogica();
+            DataTable con = ocapa.USP_REPORTEKARDEXITEMVALORIZADO("01", string.Empty, string.Empty, "ART-0001", "ART001", 1, 1, "2026", "12", 1, 0, "31/12/2026", "10:00");
+
+            DataRow quieto = Assert.Single(con.Rows.Cast<DataRow>(), r => r["item"].ToString() == "ART001");
+            Assert.Equal(DBNull.Value, quieto["fecha"]);
+            Assert.True(Convert.ToBoolean(quieto["zultimo"]));
+            Assert.Equal(new[] { 100m, 5000m, 100m, 5000m }, new[] { "stockini", "total_ini", "saldo", "saldo_total" }.Select(c => Convert.ToDecimal(quieto[c])).ToArray());
+            var ultimas = con.Rows.Cast<DataRow>().Where(r => Convert.ToBoolean(r["zultimo"])).ToList();
+            Assert.Equal(new[] { 115m, 5750m }, new[] { "saldo", "saldo_total" }.Select(c => ultimas.Sum(r => Convert.ToDecimal(r[c]))).ToArray());
+
+            // Without it only the month's movement prints.
+            DataTable sin = ocapa.USP_REPORTEKARDEXITEMVALORIZADO("01", string.Empty, string.Empty, "ART-0001", "ART001", 0, 1, "2026", "12", 1, 0, "31/12/2026", "10:00");
+            Assert.Equal("ART-0001", Assert.Single(sin.Rows.Cast<DataRow>())["item"].ToString());
+        }
+
+        [Fact]
         public void Costo_de_produccion_anual_por_proceso_se_graba_y_se_imprime_por_elemento()
         {
             var ocapa = new BOCLogica();
