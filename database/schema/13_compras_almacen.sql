@@ -7049,12 +7049,14 @@ DELIMITER //
 -- its value split by the kind of acquisition (taxed for taxed operations, for mixed, for untaxed,
 -- untaxed acquisitions), the tax, the total, the reference document and the detraction. nquiebre
 -- 2 groups by kind of document, 3 by kind and series; norden 1 number, 2 registration date,
--- 3 issue date, 4 document, 5 supplier's document.
+-- 3 issue date, 4 document, 5 supplier's document; ver_resumen 1 adds each group's totals
+-- (tipo_registro 2, the group's caption as nombre_documento) at the end, as the sales register does.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTROCOMPRAS(
     IN ccia CHAR(2), IN FECHAREG_INI VARCHAR(10), IN FECHAREG_FIN VARCHAR(10), IN FEMISION_INI VARCHAR(10), IN FEMISION_FIN VARCHAR(10),
     IN ID_CTACTE VARCHAR(15), IN TIPO_COMPRA VARCHAR(3), IN TIP_DOCU VARCHAR(3), IN MONEDA VARCHAR(2), IN ver_resumen INT,
     IN NORDEN INT, IN NQUIEBRE INT, IN F_IMPRESION DATETIME)
 BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_rc AS
     SELECT x.*, CASE WHEN NQUIEBRE = 3 THEN CONCAT(x.nombre_documento, ' - SERIE ', x.serie_documento)
                      WHEN NQUIEBRE = 2 THEN x.nombre_documento ELSE '' END AS grupo,
            CASE WHEN NQUIEBRE IN (2, 3) THEN 'SUB TOTAL' ELSE '' END AS DSUBTOTAL, '1' AS tipo_registro
@@ -7105,6 +7107,16 @@ BEGIN
      ORDER BY grupo, CASE NORDEN WHEN 2 THEN DATE_FORMAT(x.f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(x.f_emision, '%Y%m%d')
                                  WHEN 4 THEN CONCAT(x.tipo_documento, x.serie_documento, x.numero_documento)
                                  WHEN 5 THEN x.numero_documento_identidad ELSE x.registo END, x.registo;
+    SELECT * FROM tmp_rc
+    UNION ALL
+    SELECT MAX(empresa), MAX(empresa_ruc), MAX(titulo_fechas), MAX(f_impresion), '', '', NULL, NULL, NULL, '', grupo, '', '', '', '', '',
+           SUM(gravada_base_imponible), SUM(gravada_igv), SUM(mixto_base_imponible), SUM(mixto_igv), SUM(nogravada_base_imponible),
+           SUM(nogravada_igv), SUM(adquisicione_no_gravadas), SUM(isc), SUM(otros_tributos), SUM(importe_total), 0, NULL, '', '', '', '',
+           NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 'RESUMEN', '2'
+      FROM tmp_rc
+     WHERE IFNULL(ver_resumen, 0) = 1 AND NQUIEBRE IN (2, 3)
+     GROUP BY grupo;
+    DROP TEMPORARY TABLE tmp_rc;
 END //
 
 -- The purchased lines of a range (by article), grouped by supplier (QUIEBRE 1), article (2),

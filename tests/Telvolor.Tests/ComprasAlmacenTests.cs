@@ -535,6 +535,25 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Registro_de_compras_con_ver_resumen_suma_cada_tipo_de_documento_al_final()
+        {
+            // As frm_reporte_registro_compras asks by default: December's register broken by kind of document (2),
+            // "Ver Resumen" (1): a factura of 1,180.00 and a fee receipt of 1,000.00, then one summary line each.
+            var ocapa = new BOCLogica();
+            DataTable con = ocapa.USP_REPORTE_REGISTROCOMPRAS("01", "20261201", "20261231", "", "", "", "", "", "01", 1, 1, 2, new DateTime(2026, 12, 31));
+
+            var filas = con.Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new[] { "1", "1", "2", "2" }, filas.Select(r => r["tipo_registro"].ToString()).ToArray());
+            var resumen = filas.Skip(2).ToList();
+            Assert.Equal(new[] { "FACTURA", "RECIBO POR HONORARIOS" }, resumen.Select(r => r["nombre_documento"].ToString()).ToArray());
+            Assert.Equal(new[] { 1180m, 1000m }, resumen.Select(r => Convert.ToDecimal(r["importe_total"])).ToArray());
+            Assert.Equal(180m, Convert.ToDecimal(resumen[0]["gravada_igv"]));
+
+            DataTable sin = ocapa.USP_REPORTE_REGISTROCOMPRAS("01", "20261201", "20261231", "", "", "", "", "", "01", 0, 1, 2, new DateTime(2026, 12, 31));
+            Assert.All(sin.Rows.Cast<DataRow>(), r => Assert.Equal("1", r["tipo_registro"].ToString()));
+        }
+
+        [Fact]
         public void Compras_por_item_agrupan_las_lineas_compradas_de_un_articulo()
         {
             // As frmReporteComprasItem asks: the demo period's purchases of ART-0001 grouped by article (2).
