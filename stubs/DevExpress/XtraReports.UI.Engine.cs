@@ -113,12 +113,13 @@ namespace DevExpress.XtraReports.UI
         // Groups from the outermost (highest level) to the innermost; rows sorted by the group and sort fields.
         void PrepareGroups()
         {
-            var headers = report.Bands.OfType<GroupHeaderBand>().Select((b, i) => (b, i)).OrderByDescending(x => x.b.Level).ThenBy(x => x.i).Select(x => x.b).ToList();
-            var footers = report.Bands.OfType<GroupFooterBand>().ToList();
+            var headers = Outermost(report.Bands.OfType<GroupHeaderBand>());
+            var footers = Outermost(report.Bands.OfType<GroupFooterBand>());
+            var footerLevels = footers.ToDictionary(x => x, x => LevelOf(footers, x));
             var list = new List<Group>();
             foreach (var h in headers)
             {
-                var f = footers.FirstOrDefault(x => x.Level == h.Level);
+                var f = footers.FirstOrDefault(x => footerLevels[x] == LevelOf(headers, h));
                 footers.Remove(f);
                 list.Add(new Group { Header = h, Footer = f, Fields = h.GroupFields.ToList() });
             }
@@ -166,6 +167,14 @@ namespace DevExpress.XtraReports.UI
         }
 
         // The outermost group that starts at row i (groups.Length when none does).
+        // Group bands from the outermost; bands of one level (the designer left it unset) by their order in Bands.
+        static List<T> Outermost<T>(IEnumerable<T> bands) where T : GroupBand
+            => bands.Select((b, i) => (b, i)).OrderByDescending(x => x.b.Level).ThenBy(x => x.i).Select(x => x.b).ToList();
+
+        // A band's level; where levels repeat, its place counted from the innermost, as the report designer numbers them.
+        static int LevelOf<T>(List<T> outermost, T band) where T : GroupBand
+            => outermost.Select(b => b.Level).Distinct().Count() == outermost.Count ? band.Level : outermost.Count - 1 - outermost.IndexOf(band);
+
         int ChangeLevel(int i)
         {
             if (i == 0) return 0;
