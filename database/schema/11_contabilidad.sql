@@ -5265,21 +5265,25 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
 END //
 
--- Statement of a holder's account: the documents with a balance, its days overdue in bands
--- (D01_07 ... D91_MA) and the holder's address, phone and credit line.
+-- Statement of the holders' accounts: the documents (LP_MODO_ANALISIS 1) with their days overdue
+-- in bands (D01_07 ... D91_MA) and the holder's address, phone and credit line; 6 one row per
+-- holder with the bands summed; 2 the movement lines of the documents. LP_SALDOS 1 keeps every
+-- document, 2 the cancelled ones, 3 those with a balance. LP_C_DETALLE_RELACION lists the holders'
+-- codes, each followed by '_'; LP_NUMDOCU is the number or the document as the statement shows it.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADO_CTA_CTE(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_HASTAMES VARCHAR(2), IN LP_ID_DETALLE VARCHAR(20),
     IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT, IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20),
     IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30), IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10),
     IN LP_FVENINI VARCHAR(8), IN LP_FVENFIN VARCHAR(8), IN LP_FASIENTO_INI VARCHAR(8), IN LP_FASIENTO_FIN VARCHAR(8),
     IN LP_ID_GRUPO_CUENTAS VARCHAR(10), IN LP_C_DETALLE_CTACTE_DESDE VARCHAR(15), IN LP_C_DETALLE_CTACTE_HASTA VARCHAR(15),
-    IN LP_C_DETALLE_RELACION VARCHAR(15), IN LP_NO_VER_CUENTA_TRANSITORIA INT, IN LP_ID_TIPOCTACTE VARCHAR(10),
+    IN LP_C_DETALLE_RELACION VARCHAR(4000), IN LP_NO_VER_CUENTA_TRANSITORIA INT, IN LP_ID_TIPOCTACTE VARCHAR(10),
     IN LP_FEMIINI VARCHAR(8), IN LP_FEMIFIN VARCHAR(8))
 BEGIN
     DECLARE vhoy DATE DEFAULT IFNULL(STR_TO_DATE(LP_FECHAIMPRESION, '%Y%m%d'), CURDATE());
     CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, LP_HASTAMES, LP_ID_DETALLE, LP_CUENTA_INI, LP_CUENTA_FIN,
-         LP_ID_GRUPO_CUENTAS, LP_CODDOCU, LP_NUMDOCU, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, LP_FEMIINI, LP_FEMIFIN);
+         LP_ID_GRUPO_CUENTAS, LP_CODDOCU, NULL, LP_NUM_DOCU_LIKE, LP_FASIENTO_INI, LP_FASIENTO_FIN, LP_FEMIINI, LP_FEMIFIN);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    CREATE OR REPLACE TEMPORARY TABLE tmp_ctacte_estado AS
     SELECT k.*, IFNULL(fp.t_forma_pago, '') AS forma_pago, IFNULL(ct.t_direccion_ctacte, '') AS ctacte_direccion,
            IFNULL(ct.c_numero_documento, '') AS ctacte_documento, IFNULL(ct.t_lugar_entrega, '') AS ctacte_ptollegada,
            IFNULL(ct.t_telefono1, '') AS ctacte_telefono, IFNULL(ct.n_limite_credito, 0) AS linea_credito_sol,
@@ -5295,29 +5299,52 @@ BEGIN
            (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa,
            (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = LP_EMPRESA) AS empresa_ruc, LP_FECHAIMPRESION AS f_impresion,
            'ESTADO DE CUENTA CORRIENTE' AS titulo_00, CONCAT('PERIODO ', LP_PERIODO, ' HASTA EL MES ', IFNULL(LP_HASTAMES, '12')) AS titulo_periodo,
-           IF(IFNULL(LP_SALDOS, 1) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo
+           CASE IFNULL(LP_SALDOS, 1) WHEN 3 THEN 'DOCUMENTOS CON SALDO' WHEN 2 THEN 'DOCUMENTOS CANCELADOS' ELSE 'TODOS LOS DOCUMENTOS' END AS titulo_saldo
       FROM tmp_ctacte_docs k
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = k.id_detalle
       LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = ct.id_forma_pago
-     WHERE (IFNULL(LP_SALDOS, 1) <> 1 OR k.saldo_sol <> 0 OR k.saldo_dol <> 0)
+     WHERE (IFNULL(LP_SALDOS, 1) = 1 OR (LP_SALDOS = 3) = (k.saldo_sol <> 0 OR k.saldo_dol <> 0))
+       AND (LP_NUMDOCU IS NULL OR LP_NUMDOCU IN (k.numero_documento, k.documento))
+       AND (LP_C_DETALLE_RELACION IS NULL OR FIND_IN_SET(k.detalle, REPLACE(TRIM(TRAILING '_' FROM LP_C_DETALLE_RELACION), '_', ',')) > 0)
        AND (LP_FVENINI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_FVENINI, '%Y%m%d'))
        AND (LP_FVENFIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_FVENFIN, '%Y%m%d'))
        AND (LP_C_DETALLE_CTACTE_DESDE IS NULL OR k.detalle >= LP_C_DETALLE_CTACTE_DESDE)
        AND (LP_C_DETALLE_CTACTE_HASTA IS NULL OR k.detalle <= LP_C_DETALLE_CTACTE_HASTA)
-       AND (LP_ID_TIPOCTACTE IS NULL OR CAST(ct.id_ctacte_tipo AS CHAR) = LP_ID_TIPOCTACTE)
-     ORDER BY k.detalle, k.cuenta, k.f_vencimiento, k.numero_documento;
+       AND (LP_ID_TIPOCTACTE IS NULL OR CAST(ct.id_ctacte_tipo AS CHAR) = LP_ID_TIPOCTACTE);
+    IF LP_MODO_ANALISIS = 6 THEN
+        SELECT e.id_detalle, e.detalle, e.nomdetalle, e.ctacte_documento, SUM(e.D00_00) AS D00_00, SUM(e.D01_07) AS D01_07,
+               SUM(e.D08_15) AS D08_15, SUM(e.D16_30) AS D16_30, SUM(e.D31_90) AS D31_90, SUM(e.D91_MA) AS D91_MA,
+               SUM(e.saldo_sol) AS saldo_sol, SUM(e.saldo_dol) AS saldo_dol,
+               e.empresa, e.empresa_ruc, e.f_impresion, e.titulo_00, e.titulo_periodo, e.titulo_saldo
+          FROM tmp_ctacte_estado e GROUP BY e.id_detalle ORDER BY e.detalle;
+    ELSEIF LP_MODO_ANALISIS = 2 THEN
+        SELECT t.*, t.documento AS sigla_nro_documento, t.debe_dol - t.haber_dol AS monto_dol,
+               IF(t.debe_dol + t.haber_dol <> 0, ROUND((t.debe_sol + t.haber_sol) / (t.debe_dol + t.haber_dol), 3), 0) AS tcambio,
+               e.forma_pago, e.ctacte_direccion, e.ctacte_documento, e.ctacte_ptollegada, e.ctacte_telefono, e.linea_credito_sol,
+               e.linea_credito_sol_disponible, e.empresa, e.empresa_ruc, e.f_impresion, e.titulo_00, e.titulo_periodo, e.titulo_saldo
+          FROM tmp_ctacte t
+          JOIN tmp_ctacte_estado e ON e.cuenta = t.cuenta AND e.id_detalle = t.id_detalle AND e.cod_documento = t.cod_documento
+                                  AND e.numero_documento = t.numero_documento
+         ORDER BY t.detalle, t.cuenta, t.numero_documento, t.f_voucher, t.voucher;
+    ELSE
+        SELECT * FROM tmp_ctacte_estado ORDER BY detalle, cuenta, f_vencimiento, numero_documento;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_estado;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
 END //
 
--- Every document of the current accounts (all periods of the company) with what was charged and
--- paid and its balance.
+-- What was charged and paid in the current accounts (all periods of the company) and its balance:
+-- LP_MODO_ANALISIS 3 per holder, 2 per account and holder, any other value per document. LP_SALDOS
+-- 1 keeps every document, 2 the cancelled ones, 3 those with a balance. LP_C_DETALLE_RELACION lists
+-- the holders' codes, each followed by '_'.
 CREATE OR REPLACE PROCEDURE USP_AUDITORIA_ESTADO_CTA_CTE(
     IN LP_EMPRESA CHAR(2), IN LP_ID_DETALLE VARCHAR(20), IN LP_NUM_DOCU_LIKE VARCHAR(30), IN LP_SALDOS INT,
     IN LP_MODO_ANALISIS INT, IN LP_FECHAIMPRESION VARCHAR(20), IN LP_CODDOCU VARCHAR(3), IN LP_NUMDOCU VARCHAR(30),
     IN LP_CUENTA_INI VARCHAR(10), IN LP_CUENTA_FIN VARCHAR(10), IN LP_C_DETALLE_CTACTE_DESDE VARCHAR(15),
-    IN LP_C_DETALLE_CTACTE_HASTA VARCHAR(15), IN LP_C_DETALLE_RELACION VARCHAR(15), IN LP_ID_GRUPO_CUENTAS VARCHAR(10))
+    IN LP_C_DETALLE_CTACTE_HASTA VARCHAR(15), IN LP_C_DETALLE_RELACION VARCHAR(4000), IN LP_ID_GRUPO_CUENTAS VARCHAR(10))
 BEGIN
+    CREATE OR REPLACE TEMPORARY TABLE tmp_auditoria_ctacte AS
     SELECT d.mcd_cuenta AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nomcuenta, d.mcd_idctacte AS id_detalle,
            MAX(IFNULL(ct.c_ctacte, '')) AS detalle, MAX(IFNULL(ct.t_ctacte, '')) AS nomdetalle, d.mcd_tdoc AS cod_documento,
            MAX(TRIM(CONCAT(IFNULL(td.tdoc_sigla, d.mcd_tdoc), ' ', d.mcd_nrodoc))) AS documento,
@@ -5340,13 +5367,26 @@ BEGIN
        AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
        AND (LP_C_DETALLE_CTACTE_DESDE IS NULL OR ct.c_ctacte >= LP_C_DETALLE_CTACTE_DESDE)
        AND (LP_C_DETALLE_CTACTE_HASTA IS NULL OR ct.c_ctacte <= LP_C_DETALLE_CTACTE_HASTA)
+       AND (LP_C_DETALLE_RELACION IS NULL OR FIND_IN_SET(ct.c_ctacte, REPLACE(TRIM(TRAILING '_' FROM LP_C_DETALLE_RELACION), '_', ',')) > 0)
        AND (LP_ID_GRUPO_CUENTAS IS NULL OR EXISTS (
                SELECT 1 FROM TGRUPOS_CUENTAS_DET gd JOIN TGRUPOS_CUENTAS_CAB g ON g.tgcta_id_registro = gd.tgcta_id_registro
                 WHERE g.tgcta_empresa = LP_EMPRESA AND CAST(g.tgcta_id_registro AS CHAR) = LP_ID_GRUPO_CUENTAS
                   AND d.mcd_cuenta LIKE CONCAT(gd.tgcta_cuenta, '%')))
      GROUP BY d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc
-    HAVING IFNULL(LP_SALDOS, 0) <> 1 OR saldo_sol <> 0 OR saldo_dol <> 0
-     ORDER BY detalle, cuenta, d_femision, documento;
+    HAVING IFNULL(LP_SALDOS, 1) = 1 OR (LP_SALDOS = 3) = (saldo_sol <> 0 OR saldo_dol <> 0);
+    IF LP_MODO_ANALISIS = 3 THEN
+        SELECT id_detalle, MAX(detalle) AS detalle, MAX(nomdetalle) AS nomdetalle, SUM(debe_sol) AS debe_sol, SUM(haber_sol) AS haber_sol,
+               SUM(debe_dol) AS debe_dol, SUM(haber_dol) AS haber_dol, SUM(saldo_sol) AS saldo_sol, SUM(saldo_dol) AS saldo_dol
+          FROM tmp_auditoria_ctacte GROUP BY id_detalle ORDER BY detalle;
+    ELSEIF LP_MODO_ANALISIS = 2 THEN
+        SELECT cuenta, MAX(nomcuenta) AS nomcuenta, id_detalle, MAX(detalle) AS detalle, MAX(nomdetalle) AS nomdetalle,
+               SUM(debe_sol) AS debe_sol, SUM(haber_sol) AS haber_sol, SUM(debe_dol) AS debe_dol, SUM(haber_dol) AS haber_dol,
+               SUM(saldo_sol) AS saldo_sol, SUM(saldo_dol) AS saldo_dol
+          FROM tmp_auditoria_ctacte GROUP BY cuenta, id_detalle ORDER BY detalle, cuenta;
+    ELSE
+        SELECT * FROM tmp_auditoria_ctacte ORDER BY detalle, cuenta, d_femision, documento;
+    END IF;
+    DROP TEMPORARY TABLE tmp_auditoria_ctacte;
 END //
 
 -- Documents with a balance due between two dates (payment schedule).

@@ -833,6 +833,89 @@ namespace Telvolor.Tests
             }
         }
 
+        [Fact]
+        public void Consulta_de_estado_de_cuenta_corriente_da_los_titulares_elegidos_por_documento_titular_o_movimiento_y_saldo()
+        {
+            // As frmConsultaEstadoCuentaCorriente asks: saldo 1 Todos, 2 Cancelados, 3 Pendientes; mode 1
+            // the documents, 6 Resumido, 2 Ver Movimientos of the document shown in the grid.
+            periodo = "2086";
+            var ocapa = new BOCLogica();
+            Func<int, int, string, string, string, DataRow[]> consulta = (saldos, modo, coddocu, numdocu, relacion) =>
+                ocapa.USP_CONSULTA_ESTADO_CTA_CTE("01", periodo, "12", string.Empty, string.Empty, saldos, modo, "20861231", coddocu, numdocu,
+                    "121201", "121201", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, relacion, 0)
+                .Rows.Cast<DataRow>().ToArray();
+            try
+            {
+                Grabar(ocapa, Cabecera("12000001", new DateTime(2086, 12, 1)),
+                       Linea("12000001", "001", "121201", "D", 236m, 1, "F001-000031"), Linea("12000001", "002", "121201", "D", 50m, 1, "F001-000032"),
+                       Linea("12000001", "003", "121201", "D", 80m, 2, "F001-000033"), Linea("12000001", "004", "701101", "H", 366m));
+                Grabar(ocapa, Cabecera("12000002", new DateTime(2086, 12, 10)), Linea("12000002", "001", "104101", "D", 150m),
+                       Linea("12000002", "002", "121201", "H", 100m, 1, "F001-000031"), Linea("12000002", "003", "121201", "H", 50m, 1, "F001-000032"));
+
+                Assert.Equal(3, consulta(1, 1, "", "", "").Length);
+                DataRow[] elegidos = consulta(1, 1, "", "", "20100070970_");
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Equal(new[] { "F001-000031", "F001-000032" }, elegidos.Select(r => r["numero_documento"].ToString()));
+                Assert.Equal("F001-000031", Assert.Single(consulta(3, 1, "", "", "20100070970_"))["numero_documento"]);
+                Assert.Equal("F001-000032", Assert.Single(consulta(2, 1, "", "", "20100070970_"))["numero_documento"]);
+
+                DataRow[] titulares = consulta(1, 6, "", "", "");
+                Assert.Equal(new[] { 136m, 80m }, titulares.Select(r => Convert.ToDecimal(r["saldo_sol"])));
+                DataRow[] movimientos = consulta(1, 2, "01", elegidos[0]["documento"].ToString(), "");
+                Assert.Equal(new[] { 236m, 0m }, movimientos.Select(r => Convert.ToDecimal(r["debe_sol"])));
+                Assert.Equal(new[] { 0m, 100m }, movimientos.Select(r => Convert.ToDecimal(r["haber_sol"])));
+            }
+            finally
+            {
+                Borrar(ocapa, "12000001", "12000002");
+            }
+        }
+
+        [Fact]
+        public void Historial_de_saldos_de_cuenta_corriente_totaliza_por_titular_cuenta_o_documento_de_los_titulares_elegidos()
+        {
+            // As frmConsultaSaldosTotalesCuentaCorriente asks: mode 3 per holder (with the holders picked),
+            // 2 per account of the holder chosen, 1 per document of the account chosen; saldo 1 Todos,
+            // 2 Cancelados, 3 Pendientes. The company's periods all count, so the holders are of the test's own.
+            periodo = "2086";
+            var ocapa = new BOCLogica();
+            BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte IN ('AUD-PRUEBA1', 'AUD-PRUEBA2')");
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, t_ctacte) VALUES ('AUD-PRUEBA1', 'TITULAR UNO'), ('AUD-PRUEBA2', 'TITULAR DOS')");
+            Func<string, int> id = codigo => (int)ocapa.USP_TCTACTE_CONSULTA(string.Empty, codigo, string.Empty, string.Empty, string.Empty,
+                string.Empty, 0, string.Empty, string.Empty, string.Empty)[0].id_ctacte;
+            int uno = id("AUD-PRUEBA1"), dos = id("AUD-PRUEBA2");
+            Func<string, int, int, string, string, DataRow[]> historial = (titular, saldos, modo, cuenta, relacion) =>
+                ocapa.USP_AUDITORIA_ESTADO_CTA_CTE("01", titular, string.Empty, saldos, modo, "20861231", string.Empty, string.Empty,
+                    cuenta, cuenta, string.Empty, string.Empty, relacion, string.Empty).Rows.Cast<DataRow>().ToArray();
+            try
+            {
+                Grabar(ocapa, Cabecera("12000001", new DateTime(2086, 12, 1)),
+                       Linea("12000001", "001", "121201", "D", 100m, uno, "F001-000041"), Linea("12000001", "002", "121201", "D", 60m, uno, "F001-000042"),
+                       Linea("12000001", "003", "121202", "D", 40m, uno, "F001-000043"), Linea("12000001", "004", "121201", "D", 70m, dos, "F001-000044"),
+                       Linea("12000001", "005", "701101", "H", 270m));
+                Grabar(ocapa, Cabecera("12000002", new DateTime(2086, 12, 10)), Linea("12000002", "001", "104101", "D", 60m),
+                       Linea("12000002", "002", "121201", "H", 60m, uno, "F001-000042"));
+
+                DataRow titular = Assert.Single(historial("", 1, 3, "", "AUD-PRUEBA1_"));
+                Assert.Equal(string.Empty, ocapa.SqlError);
+                Assert.Equal(200m, Convert.ToDecimal(titular["debe_sol"]));
+                Assert.Equal(140m, Convert.ToDecimal(titular["saldo_sol"]));
+                Assert.Contains(historial("", 1, 3, "", ""), r => r["detalle"].ToString() == "AUD-PRUEBA2");
+
+                DataRow[] cuentas = historial(uno.ToString(), 1, 2, "", "");
+                Assert.Equal(new[] { "121201", "121202" }, cuentas.Select(r => r["cuenta"].ToString()));
+                Assert.Equal(100m, Convert.ToDecimal(cuentas[0]["saldo_sol"]));
+                Assert.Equal(2, historial(uno.ToString(), 1, 1, "121201", "").Length);
+                Assert.EndsWith("F001-000041", Assert.Single(historial(uno.ToString(), 3, 1, "121201", ""))["documento"].ToString());
+                Assert.EndsWith("F001-000042", Assert.Single(historial(uno.ToString(), 2, 1, "121201", ""))["documento"].ToString());
+            }
+            finally
+            {
+                Borrar(ocapa, "12000001", "12000002");
+                BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte IN ('AUD-PRUEBA1', 'AUD-PRUEBA2')");
+            }
+        }
+
         // ---------------------------------------------------------------------------------------
         // Reports and voucher checks of the accounting menu, on the demo period (2026)
         // ---------------------------------------------------------------------------------------
