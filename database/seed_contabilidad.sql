@@ -271,3 +271,11 @@ INSERT IGNORE INTO TRELACIONES_CUENTAS_AUTOMATICAS_DESTINO (c_empresa, cuenta_or
 INSERT IGNORE INTO TPROCESOS_PRODUCTIVOS (id_proceso_prod, c_proceso_prod, t_proceso_prod, t_proceso_prod_abrev, activo_proceso_prod, n_orden) VALUES
 (1, '001', 'PREPARACION', 'PREPARACION', 1, 1),
 (2, '002', 'ENVASADO', 'ENVASADO', 1, 2);
+
+-- A fee receipt of December whose voucher is not generated yet (there is no fee sub-journal, kind
+-- 06): the provision check (frmValidarGeneracionAsientos, Honorarios) lists it without voucher.
+INSERT IGNORE INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_sdocu, rhp_numdocu, rhp_fecha, rhp_fecha_emision,
+                                rhp_tconcepto, rhp_id_ctacte, rhp_nombre, rhp_moneda, rhp_tcambio, rhp_valor1, rhp_pretencion,
+                                rhp_monto_ret1, rhp_total1, rhp_valor2, rhp_monto_ret2, rhp_total2, rhp_glosa, rhp_flag, rhp_usuario) VALUES
+('01', '2026', '12000001', '02', 'E001', '00000015', '2026-12-09', '2026-12-09', '10', 901, 'QUISPE MAMANI JUAN CARLOS', '01', 3.760000,
+ 1000.00, 8.00, 80.00, 920.00, 265.96, 21.28, 244.68, 'ASESORIA CONTABLE', 1, 'ADMIN');

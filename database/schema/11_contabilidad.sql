@@ -3214,7 +3214,8 @@ BEGIN
      ORDER BY a.tas_codigo, c.mcc_registro, d.mcd_nroitem;
 END //
 
--- SUNAT's ledger, format 6.1: each account's lines of the months with its opening balance.
+-- SUNAT's ledger, format 6.1: each account's lines of the months with its opening balance, in dollars
+-- for LP_MONEDA 02 (the screen sends 2).
 CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBRO_MAYOR_6_1(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
     IN LP_CUENTA_MAYOR_INI VARCHAR(10), IN LP_CUENTA_MAYOR_FIN VARCHAR(10), IN LP_CUENTA_INICIAL VARCHAR(10),
@@ -3223,6 +3224,7 @@ CREATE OR REPLACE PROCEDURE USP_SUNAT_LIBRO_MAYOR_6_1(
 BEGIN
     DECLARE vini VARCHAR(2) DEFAULT IFNULL(LP_MES_INI, '00');
     DECLARE vfin VARCHAR(2) DEFAULT IFNULL(LP_MES_FIN, '13');
+    SET LP_MONEDA = LPAD(LP_MONEDA, 2, '0');
     SELECT e.emp_razonsocial AS empresa, e.emp_ruc AS ruc, 'FORMATO 6.1: LIBRO MAYOR' AS titulo,
            CONCAT(LP_PERIODO, ' ', vini, ' - ', vfin) AS periodo, d.mcd_cuenta AS cuenta, IFNULL(p.plc_descripcion, '') AS denominacion,
            (SELECT IFNULL(SUM(IF(x.mcd_codh = 'D', 1, -1) * IF(LP_MONEDA = '02', x.mcd_importe2, x.mcd_importe1)), 0)
@@ -3990,8 +3992,9 @@ BEGIN
      ORDER BY x.cuen_3a, x.FECHA, x.correlativo;
 END //
 
--- Bank reconciliation of a month: book balance of each bank account, the movements not yet on
--- the statement (FLAG_CONCILIADOS 1 lists the reconciled ones too) and the statement balance.
+-- Bank reconciliation of a month: book balance of each bank account, its movements (FLAG_CONCILIADOS
+-- 1 reconciled and pending, 2 reconciled, 3 or none pending, those not yet on the statement) and the
+-- statement balance.
 CREATE OR REPLACE PROCEDURE USP_REPORTECONCILIACIONBANCARIA(
     IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT, IN LP_ESTADO INT,
@@ -4027,7 +4030,7 @@ BEGIN
        AND LEFT(c.mcc_registro, 2) <= vmes
        AND (LP_CUENTA_INI IS NULL OR d.mcd_cuenta >= LP_CUENTA_INI)
        AND (LP_CUENTA_FIN IS NULL OR d.mcd_cuenta <= LP_CUENTA_FIN)
-       AND (IFNULL(FLAG_CONCILIADOS, 0) = 1 OR IFNULL(k.flag_conciliado, 0) = 0)
+       AND (IFNULL(FLAG_CONCILIADOS, 0) = 1 OR IFNULL(k.flag_conciliado, 0) = IF(FLAG_CONCILIADOS = 2, 1, 0))
      ORDER BY d.mcd_cuenta, IF(LP_ORDEN = 2, c.mcc_registro, DATE_FORMAT(c.mcc_fecha, '%Y%m%d')), c.mcc_registro;
 END //
 
@@ -7763,9 +7766,31 @@ BEGIN
     CALL USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA(empresa, periodo, Moneda);
 END //
 
+-- Tipo 1: the sales (value of sale, exonerated and unaffected, credit notes less) of each operating
+-- unit (the sale's branch, TLOCALIDAD) by month, a row a unit and period; else the income statement.
 CREATE OR REPLACE PROCEDURE USP_EEFF_EGP_RESUMEN_TOTAL_CONSULTA_COMPARA(
     IN empresa CHAR(2), IN periodo CHAR(4), IN periodo_2 CHAR(4), IN Moneda VARCHAR(2), IN Tipo INT)
 BEGIN
+    IF Tipo = 1 THEN
+        CREATE OR REPLACE TEMPORARY TABLE tmp_ventas_unidad AS
+        SELECT v.trv_periodo AS periodo, LEFT(v.trv_registro, 2) AS mes, IFNULL(v.LOCALIDAD, '') AS unidad,
+               IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) * IF(Moneda = '02',
+                  IFNULL(v.trv_vventa2, 0) + IFNULL(v.trv_valor_exonerado_me, 0) + IFNULL(v.trv_valor_inafecto_me, 0),
+                  IFNULL(v.trv_vventa1, 0) + IFNULL(v.trv_valor_exonerado_mn, 0) + IFNULL(v.trv_valor_inafecto_mn, 0)) AS v
+          FROM TRVENTAS_CAB v LEFT JOIN TDOCUMENTOS d ON d.tdoc_empresa = v.trv_empresa AND d.tdoc_codigo = v.trv_tdoc
+         WHERE v.trv_empresa = empresa AND v.trv_periodo IN (periodo, IFNULL(periodo_2, periodo)) AND IFNULL(v.trv_flag, 1) = 1;
+        SELECT 1 AS ITEM, l.unidad AS SUB_ITEM, 'V' AS TIPO, l.unidad AS COD_OBJETO, IFNULL(u.NOM_LOCALIDAD, '') AS NOM_OBJETO,
+               SUM(IF(l.mes = '01', l.v, 0)) AS ENERO, SUM(IF(l.mes = '02', l.v, 0)) AS FEBRERO, SUM(IF(l.mes = '03', l.v, 0)) AS MARZO,
+               SUM(IF(l.mes = '04', l.v, 0)) AS ABRIL, SUM(IF(l.mes = '05', l.v, 0)) AS MAYO, SUM(IF(l.mes = '06', l.v, 0)) AS JUNIO,
+               SUM(IF(l.mes = '07', l.v, 0)) AS JULIO, SUM(IF(l.mes = '08', l.v, 0)) AS AGOSTO, SUM(IF(l.mes = '09', l.v, 0)) AS SEPTIEMBRE,
+               SUM(IF(l.mes = '10', l.v, 0)) AS OCTUBRE, SUM(IF(l.mes = '11', l.v, 0)) AS NOVIEMBRE, SUM(IF(l.mes = '12', l.v, 0)) AS DICIEMBRE,
+               SUM(l.v) AS TOTAL, e.emp_ruc, e.emp_razonsocial, 'VENTAS COMPARATIVAS POR UNIDAD OPERATIVA' AS TITULO1,
+               IF(Moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS TITULO2, l.periodo AS PERIODO
+          FROM tmp_ventas_unidad l JOIN TEMPRESAS e ON e.emp_codigo = empresa
+          LEFT JOIN TLOCALIDAD u ON u.CIA = empresa AND u.COD_LOCALIDAD = l.unidad
+         GROUP BY l.unidad, l.periodo ORDER BY l.unidad, l.periodo;
+        DROP TEMPORARY TABLE tmp_ventas_unidad;
+    ELSE
     CALL USP_CONTA_EEFF_MENSUAL(empresa, IFNULL(periodo_2, periodo), Moneda, '02');
     CREATE OR REPLACE TEMPORARY TABLE tmp_eeff_meses_b AS SELECT * FROM tmp_eeff_meses;
     CALL USP_CONTA_EEFF_MENSUAL(empresa, periodo, Moneda, '02');
@@ -7776,6 +7801,7 @@ BEGIN
      ORDER BY x.ITEM, x.SUB_ITEM, x.PERIODO;
     DROP TEMPORARY TABLE tmp_eeff_meses_b;
     DROP TEMPORARY TABLE tmp_eeff_meses;
+    END IF;
 END //
 
 -- The lines of a range of periods with their month and signed amount (credit positive), for the
@@ -9750,29 +9776,42 @@ BEGIN
      ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro, v.n;
 END //
 
--- Purchases whose provision voucher is missing or differs from the register (LP_VAL_RCOMPRA 1).
--- Sales and fee receipts are checked by the modules that keep them.
+-- Purchases (LP_VAL_RCOMPRA 1), sales (LP_VAL_RVENT 1, the voucher USP_PROVISIONA_RVENTAS makes) and fee
+-- receipts (LP_VAL_RHP 1, USP_GENERA_ASIENTO_RHP's) whose provision voucher is missing or differs from
+-- the register.
 CREATE OR REPLACE PROCEDURE USP_VALIDA_PROVISION_CONTABLE(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8), IN LP_VAL_RCOMPRA INT, IN LP_VAL_RVENT INT, IN LP_VAL_RHP INT)
 BEGIN
-    SELECT 'REGISTRO DE COMPRAS' AS t_origen, c.trc_empresa AS empresa, c.trc_periodo AS periodo, c.trc_idsubdiario AS id_asiento,
+    SELECT c.t_origen, c.trc_empresa AS empresa, c.trc_periodo AS periodo, c.trc_idsubdiario AS id_asiento,
            IFNULL(a.tas_codigo, '') AS cod_asiento, IFNULL(a.tas_descripcion, '') AS t_asiento, CONCAT(c.trc_tipo, '-', c.trc_registro) AS registro,
            c.trc_fecha AS fecha, c.trc_total1 AS importe_sol_registro, c.trc_total2 AS importe_dol_registro,
            IFNULL(m.mcc_totdebe1, 0) AS importe_sol_asiento, IFNULL(m.mcc_totdebe2, 0) AS importe_dol_asiento,
            IF(m.mcc_registro IS NULL, 'REGISTRO SIN ASIENTO CONTABLE',
               IF(m.mcc_totdebe1 <> m.mcc_tothaber1, 'ASIENTO DESCUADRADO', 'IMPORTE DEL ASIENTO DIFIERE DEL REGISTRO')) AS observacion_validacion
-      FROM TRCOMPRAS_CAB c
+      FROM (SELECT 'REGISTRO DE COMPRAS' AS t_origen, trc_empresa, trc_periodo, trc_idsubdiario, trc_tipo, trc_registro, trc_fecha,
+                   trc_total1, trc_total2, trc_registro_contable, trc_flag
+              FROM TRCOMPRAS_CAB WHERE IFNULL(LP_VAL_RCOMPRA, 1) = 1
+            UNION ALL
+            SELECT 'REGISTRO DE VENTAS', v.trv_empresa, v.trv_periodo,
+                   IFNULL((SELECT MIN(r.trrc_idasiento) FROM TRELACIONES_SUBDIARIO_RVENTAS r
+                            WHERE r.trrc_empresa = v.trv_empresa AND r.trrc_tmovimiento = v.trv_tipo), 0),
+                   v.trv_tipo, v.trv_registro, v.trv_fecha, v.trv_total1, v.trv_total2, v.trv_registro, IFNULL(v.trv_flag, 1)
+              FROM TRVENTAS_CAB v WHERE LP_VAL_RVENT = 1
+            UNION ALL
+            SELECT 'RECIBOS POR HONORARIOS', rhp_empresa, rhp_periodo, rhp_idsubdiario, rhp_tdocu, rhp_registro, rhp_fecha,
+                   rhp_total1, rhp_total2, rhp_registro, rhp_flag
+              FROM THONORARIOS WHERE LP_VAL_RHP = 1) c
       LEFT JOIN TMOVCONTABLES_CAB m ON m.mcc_empresa = c.trc_empresa AND m.mcc_periodo = c.trc_periodo
                                    AND m.mcc_idsubdiario = c.trc_idsubdiario AND m.mcc_registro = c.trc_registro_contable
       LEFT JOIN TASIENTOS a ON a.tas_id = c.trc_idsubdiario
-     WHERE IFNULL(LP_VAL_RCOMPRA, 1) = 1 AND c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
+     WHERE c.trc_empresa = LP_EMPRESA AND c.trc_flag = 1
        AND (LP_FECHA_INI IS NULL OR c.trc_fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
        AND (LP_FECHA_FIN IS NULL OR c.trc_fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
        AND (m.mcc_registro IS NULL OR m.mcc_totdebe1 <> m.mcc_tothaber1
             OR NOT EXISTS (SELECT 1 FROM TMOVCONTABLES_DET d
                             WHERE d.mcd_empresa = m.mcc_empresa AND d.mcd_periodo = m.mcc_periodo AND d.mcd_idsubdiario = m.mcc_idsubdiario
                               AND d.mcd_registro = m.mcc_registro AND d.mcd_importe1 = ABS(c.trc_total1)))
-     ORDER BY c.trc_periodo, c.trc_tipo, c.trc_registro;
+     ORDER BY c.t_origen, c.trc_periodo, c.trc_tipo, c.trc_registro;
 END //
 
 -- The detraction of one purchase: a voucher in the sub-journal LP_ASIENTO_C_DIARIO (code) that

@@ -944,5 +944,148 @@ namespace Telvolor.Tests
             Assert.Equal(2500m, Convert.ToDecimal(ventas["haber"]));
             Assert.Equal(filas.Sum(f => Convert.ToDecimal(f["debe"]) - Convert.ToDecimal(f["haber"])), Convert.ToDecimal(filas.Last()["saldo"]));
         }
+
+        // ---------------------------------------------------------------------------------------
+        // The choices of the accounting report screens
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Resumen_comparativo_da_las_ventas_por_unidad_operativa_o_el_estado_de_resultados()
+        {
+            // frmEEFFResumenComparativo: 1 "Resumen de Ventas Comparativas x Unidades Operativas", 2 "Utilidades y Perdidas
+            // Comparativas". The sales of branch 01 (LIMA) in both periods, less a credit note, and of a branch 02.
+            const string limpiar = "DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo IN ('2064', '2065')";
+            BaseDatos.Sql(limpiar);
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_tdoc, trv_fecha, trv_moneda, "
+                + "trv_vventa1, trv_vventa2, trv_flag, LOCALIDAD) VALUES "
+                + "('01', '2064', '001', '03000001', '01', '2064-03-10', '01', 400, 100, 1, '01'), "
+                + "('01', '2065', '001', '03000001', '01', '2065-03-10', '01', 300, 75, 1, '01'), "
+                + "('01', '2065', '001', '03000002', '07', '2065-03-20', '01', 50, 12.5, 1, '01'), "
+                + "('01', '2065', '001', '04000001', '01', '2065-04-02', '01', 200, 50, 1, '02')");
+            try
+            {
+                List<CapaEntidades.ENT_EEFFResumen> ventas = CapaLogicaNegocio.LN_EEFFResumen.getListarEEFFResumenTotalComparativo("01", "2065", "2064", "01", 1);
+                Assert.Equal(new[] { "01 2064 LIMA 400", "01 2065 LIMA 250", "02 2065  200" },
+                             ventas.Select(v => $"{v.COD_OBJETO} {v.PERIODO} {v.NOM_OBJETO} {v.TOTAL:0}").ToArray());
+                Assert.Equal(250m, ventas[1].MARZO);
+
+                List<CapaEntidades.ENT_EEFFResumen> resultados = CapaLogicaNegocio.LN_EEFFResumen.getListarEEFFResumenTotalComparativo("01", "2065", "2064", "01", 2);
+                Assert.NotEmpty(resultados);
+                Assert.All(resultados, r => Assert.Equal("ESTADO DE RESULTADOS COMPARATIVO", r.TITULO1));
+            }
+            finally
+            {
+                BaseDatos.Sql(limpiar);
+            }
+        }
+
+        [Fact]
+        public void Validar_asientos_revisa_las_ventas_y_los_honorarios_marcados()
+        {
+            // frmValidarGeneracionAsientos sends 1 for each register ticked (R.Compras, R.Ventas, Honorarios). Sale
+            // 03000001 has its voucher in the sales sub-journal (002); sale 03000002 and the fee receipt have none.
+            string[] limpiar = { "DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2066'",
+                                 "DELETE FROM THONORARIOS WHERE rhp_empresa = '01' AND rhp_periodo = '2066'",
+                                 "DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2066'",
+                                 "DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2066'" };
+            foreach (string sql in limpiar) BaseDatos.Sql(sql);
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_tdoc, trv_fecha, trv_moneda, "
+                + "trv_vventa1, trv_igv1, trv_total1, trv_total2, trv_flag) VALUES "
+                + "('01', '2066', '001', '03000001', '01', '2066-03-05', '01', 100, 18, 118, 31.47, 1), "
+                + "('01', '2066', '001', '03000002', '01', '2066-03-06', '01', 200, 36, 236, 62.93, 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, "
+                + "mcc_glosa, mcc_totdebe1, mcc_tothaber1, mcc_flag) VALUES ('01', '2066', 2, '03000001', '01', '2066-03-05', 3.75, 'VENTA', 118, 118, 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
+                + "mcd_importe1, mcd_importe2) VALUES ('01', '2066', 2, '03000001', '001', '121201', 'D', 118, 31.47), "
+                + "('01', '2066', 2, '03000001', '002', '701101', 'H', 100, 26.67), ('01', '2066', 2, '03000001', '003', '401111', 'H', 18, 4.8)");
+            BaseDatos.Sql("INSERT INTO THONORARIOS (rhp_empresa, rhp_periodo, rhp_registro, rhp_tdocu, rhp_fecha, rhp_valor1, rhp_monto_ret1, "
+                + "rhp_total1, rhp_flag) VALUES ('01', '2066', '03000001', '02', '2066-03-09', 500, 40, 460, 1)");
+            try
+            {
+                var ocapa = new BOCLogica();
+                Func<int, int, int, string[]> errores = (compras, ventas, honorarios) => ocapa.USP_VALIDA_PROVISION_CONTABLE("01", "20660301", "20660331",
+                    compras, ventas, honorarios).Select(e => e.t_origen + " " + e.registro + " " + e.observacion_validacion).ToArray();
+
+                Assert.Equal(new[] { "REGISTRO DE VENTAS 001-03000002 REGISTRO SIN ASIENTO CONTABLE" }, errores(0, 1, 0));
+                Assert.Equal(new[] { "RECIBOS POR HONORARIOS 02-03000001 REGISTRO SIN ASIENTO CONTABLE" }, errores(0, 0, 1));
+                Assert.Empty(errores(1, 0, 0));
+            }
+            finally
+            {
+                foreach (string sql in limpiar) BaseDatos.Sql(sql);
+            }
+        }
+
+        [Fact]
+        public void Libro_mayor_sunat_sale_en_dolares_con_la_moneda_2_que_envia_la_pantalla()
+        {
+            // frmReporteInvBalSunat_Mayor sends the currency combo's value as a number: "2" for dollars.
+            BorrarVoucher(new BOCLogica(), "2067", SubDiarioDiario, "03000001");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, "
+                + "mcc_glosa, mcc_flag) VALUES ('01', '2067', 5, '03000001', '01', '2067-03-10', 3.75, 'DEPOSITO', 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
+                + "mcd_importe1, mcd_importe2) VALUES ('01', '2067', 5, '03000001', '001', '104101', 'D', 375, 100), "
+                + "('01', '2067', 5, '03000001', '002', '701101', 'H', 375, 100)");
+            try
+            {
+                var parametros = new DTOInventariosyBalances();
+                parametros.BlanquearCampo();
+                parametros.LP_EMPRESA = "01"; parametros.LP_PERIODO = "2067"; parametros.LP_MES_INI = parametros.LP_MES_FIN = "03";
+                parametros.LP_CUENTA_INICIAL = parametros.LP_CUENTA_FINAL = "104101"; parametros.LP_ORDEN = 1;
+                Func<string, decimal> deudor = moneda =>
+                {
+                    parametros.LP_MONEDA = moneda;
+                    return Convert.ToDecimal(Assert.Single(new BOCSunatLibros().USP_SUNAT_LIBRO_MAYOR_6_1(parametros).Rows.Cast<DataRow>())["deudor"]);
+                };
+
+                Assert.Equal(100m, deudor("2"));
+                Assert.Equal(375m, deudor("1"));
+            }
+            finally
+            {
+                BorrarVoucher(new BOCLogica(), "2067", SubDiarioDiario, "03000001");
+            }
+        }
+
+        [Fact]
+        public void Conciliacion_bancaria_da_los_conciliados_los_pendientes_o_ambos()
+        {
+            // frmReporteConciliacionBancos: 1 "Conciliados y Pendientes", 2 "Conciliados", 3 "Pendientes". Of two bank
+            // movements, the deposit is on the statement.
+            string[] limpiar = { "DELETE FROM TDETCONCILIACIONBCO WHERE ccia_3a = '01' AND cperiodo_3a = '2068'",
+                                 "DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2068'",
+                                 "DELETE FROM TMOVCONTABLES_CAB WHERE mcc_empresa = '01' AND mcc_periodo = '2068'" };
+            foreach (string sql in limpiar) BaseDatos.Sql(sql);
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, "
+                + "mcc_glosa, mcc_flag) VALUES ('01', '2068', 3, '03000001', '01', '2068-03-02', 3.75, 'DEPOSITO', 1), "
+                + "('01', '2068', 3, '03000002', '01', '2068-03-20', 3.75, 'PAGO', 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
+                + "mcd_importe1, mcd_importe2) VALUES ('01', '2068', 3, '03000001', '001', '104101', 'D', 500, 133.33), "
+                + "('01', '2068', 3, '03000001', '002', '121201', 'H', 500, 133.33), ('01', '2068', 3, '03000002', '001', '421201', 'D', 200, 53.33), "
+                + "('01', '2068', 3, '03000002', '002', '104101', 'H', 200, 53.33)");
+            BaseDatos.Sql("INSERT INTO TDETCONCILIACIONBCO (ccia_3a, cperiodo_3a, cmes, idsubdiario_3a, ncom_3a, cuen_3a, mcd_nroitem, flag_conciliado) "
+                + "VALUES ('01', '2068', '03', 3, '03000001', '104101', '001', 1)");
+            try
+            {
+                var filtro = new DTOConciliacionBancaria("01")
+                {
+                    LP_PERIODO = "2068", LP_MES = "03", LP_CUENTA_INI = "104101", LP_CUENTA_FIN = "104101", LP_MONEDA = "01", LP_ORDEN = 1, LP_ESTADO = 1
+                };
+                Func<int, string[]> movimientos = tipo =>
+                {
+                    filtro.FLAG_CONCILIADOS = tipo;
+                    return new BOCConciliacionBancaria("01").USP_REPORTECONCILIACIONBANCARIA(filtro).Rows.Cast<DataRow>()
+                        .Select(r => r["voucher"] + " " + r["estado"]).ToArray();
+                };
+
+                Assert.Equal(new[] { "003-03000001 CONCILIADO", "003-03000002 PENDIENTE" }, movimientos(1));
+                Assert.Equal(new[] { "003-03000001 CONCILIADO" }, movimientos(2));
+                Assert.Equal(new[] { "003-03000002 PENDIENTE" }, movimientos(3));
+            }
+            finally
+            {
+                foreach (string sql in limpiar) BaseDatos.Sql(sql);
+            }
+        }
     }
 }
