@@ -5403,7 +5403,8 @@ BEGIN
 END //
 
 -- Overdue documents of the customers of a range of salesmen, with the balance overdue up to 15
--- days and beyond (at LP_FECHA_LIMITE_VENC or today).
+-- days and beyond (at LP_FECHA_LIMITE_VENC or today). LP_SALDO 1 the pending documents, 2 the
+-- cancelled ones, else all; LP_MODO_ANALISIS 1 one row per salesman with the sums.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_DOCUMENTOS_VENCIDOS_VENDEDOR(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_C_VENDEDOR_INI VARCHAR(10), IN LP_C_VENDEDOR_FIN VARCHAR(10),
     IN LP_F_VENC_INI VARCHAR(8), IN LP_F_VENC_FIN VARCHAR(8), IN LP_FECHA_LIMITE_VENC VARCHAR(8),
@@ -5414,6 +5415,7 @@ BEGIN
     CALL USP_CONTA_CTACTE_LINEAS(LP_EMPRESA, LP_PERIODO, NULL, NULL, NULL, NULL, LP_ID_GRUPO_CUENTAS, LP_TIP_DOCU,
          LP_NUM_DOCU, NULL, NULL, NULL, NULL, NULL);
     CALL USP_CONTA_CTACTE_DOCUMENTOS();
+    CREATE OR REPLACE TEMPORARY TABLE tmp_vencidos AS
     SELECT IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, k.cuenta, k.detalle,
            k.nomdetalle, k.cod_documento, k.sigla_docu, k.numero_documento, k.documento AS sigla_nro_documento,
            k.f_documento AS f_emision, k.f_documento, k.f_vencimiento, k.f_voucher, k.voucher, k.id_asiento, k.cod_asiento,
@@ -5427,12 +5429,22 @@ BEGIN
            CONCAT('DOCUMENTOS VENCIDOS POR VENDEDOR AL ', DATE_FORMAT(vcorte, '%d/%m/%Y')) AS titulo
       FROM tmp_ctacte_docs k
       LEFT JOIN TVENDEDOR v ON v.id_vendedor = k.id_vendedor
-     WHERE (k.saldo_sol <> 0 OR k.saldo_dol <> 0) AND k.f_vencimiento <= vcorte
+     WHERE CASE LP_SALDO WHEN 1 THEN k.saldo_sol <> 0 OR k.saldo_dol <> 0 WHEN 2 THEN k.saldo_sol = 0 AND k.saldo_dol = 0 ELSE 1 END
+       AND k.f_vencimiento <= vcorte
        AND (LP_C_VENDEDOR_INI IS NULL OR v.c_vendedor >= LP_C_VENDEDOR_INI)
        AND (LP_C_VENDEDOR_FIN IS NULL OR v.c_vendedor <= LP_C_VENDEDOR_FIN)
        AND (LP_F_VENC_INI IS NULL OR k.f_vencimiento >= STR_TO_DATE(LP_F_VENC_INI, '%Y%m%d'))
-       AND (LP_F_VENC_FIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_F_VENC_FIN, '%Y%m%d'))
-     ORDER BY c_vendedor, k.detalle, k.f_vencimiento;
+       AND (LP_F_VENC_FIN IS NULL OR k.f_vencimiento <= STR_TO_DATE(LP_F_VENC_FIN, '%Y%m%d'));
+    IF LP_MODO_ANALISIS = 1 THEN
+        SELECT c_vendedor, MAX(t_vendedor) AS t_vendedor, SUM(saldo_sol) AS saldo_sol, SUM(saldo_dol) AS saldo_dol,
+               SUM(saldo_sol_de015_dias_venc) AS saldo_sol_de015_dias_venc, SUM(saldo_dol_de015_dias_venc) AS saldo_dol_de015_dias_venc,
+               SUM(saldo_sol_mayor15_dias_venc) AS saldo_sol_mayor15_dias_venc, SUM(saldo_dol_mayor15_dias_venc) AS saldo_dol_mayor15_dias_venc,
+               MAX(empresa) AS empresa, MAX(empresa_ruc) AS empresa_ruc, MAX(fecha_impresion) AS fecha_impresion, MAX(titulo) AS titulo
+          FROM tmp_vencidos GROUP BY c_vendedor ORDER BY c_vendedor;
+    ELSE
+        SELECT * FROM tmp_vencidos ORDER BY c_vendedor, detalle, f_vencimiento;
+    END IF;
+    DROP TEMPORARY TABLE tmp_vencidos;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
 END //
@@ -5460,9 +5472,9 @@ BEGIN
 END //
 
 -- Current-account ledger report: each document's lines with the balance, by account and holder.
--- NMODALIDADANALISIS 2 lists each line, otherwise one row per document; SALDOS 1 only documents
--- with a balance (LP_SALDO_MONEDA 2 the soles balance, 3 the dollar one, else either); LP_FILTRO_CTA_CTE 2
--- keeps only the lines that carry a current account.
+-- veranalisisdocu 1 (analytic) lists each line, otherwise one row per document; SALDOS 1 all the
+-- documents, 2 those cancelled, 3 those with a balance (LP_SALDO_MONEDA 2 the soles balance, 3 the
+-- dollar one, else either); LP_FILTRO_CTA_CTE 2 keeps only the lines that carry a current account.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_CTACTE_CONTABLE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN HASTAMESCONTABLE VARCHAR(2), IN CUENTAMAYOR VARCHAR(10),
     IN CUENTAMAYORFIN VARCHAR(10), IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(20),
@@ -5494,17 +5506,17 @@ BEGIN
       FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
                    x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
                    x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
-              FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
+              FROM tmp_ctacte x WHERE veranalisisdocu = 1
             UNION ALL
             SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
                    k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
                    k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
-              FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
+              FROM tmp_ctacte_docs k WHERE IFNULL(veranalisisdocu, 0) <> 1) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
       JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
                             AND s.numero_documento = t.numero_documento
-     WHERE IFNULL(SALDOS, 0) <> 1
-        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
+     WHERE IFNULL(SALDOS, 1) = 1
+        OR (CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END) = (SALDOS = 3)
      ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;
@@ -5758,7 +5770,9 @@ BEGIN
     DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
--- Balance by cost centre at a month: each cost centre's accounts with debit, credit and balance.
+-- Balance by cost centre at a month: each cost centre's accounts with debit, credit and balance, at
+-- LP_CANTDIGITOS digits (LP_SOLOHASTACANTDIGITOS 0: also every shorter level of the chart), and with
+-- LP_CONSIDERAR_DET_CTACTE 1 a sub-line per holder (c_ctacte) under each account of that many digits.
 CREATE OR REPLACE PROCEDURE USP_BALANCE_CENTRO_COSTO(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_MES VARCHAR(2), IN LP_MONEDA VARCHAR(2), IN LP_CUENTA_INI VARCHAR(10),
     IN LP_CUENTA_FIN VARCHAR(10), IN LP_CCOSTO_INI VARCHAR(10), IN LP_CCOSTO_FIN VARCHAR(10), IN LP_CANTDIGITOS INT,
@@ -5767,28 +5781,32 @@ BEGIN
     CALL USP_CONTA_MOVIMIENTOS(LP_EMPRESA, LP_PERIODO, '00', IFNULL(LP_MES, '12'), LP_MONEDA, LP_CUENTA_INI, LP_CUENTA_FIN);
     SELECT e.emp_razonsocial AS empresa, 'BALANCE POR CENTRO DE COSTO' AS titulo, CONCAT(IFNULL(LP_MES, '12'), '/', LP_PERIODO) AS periodo,
            IFNULL(cc.c_centro_costo, '') AS centro_costo, IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO') AS descripcion_centro_costo,
-           IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS codigo,
+           IF(l.n > 0, LEFT(m.cuenta, l.n), m.cuenta) AS codigo,
            MAX(IFNULL(p.plc_descripcion, '')) AS descripcion, SUM(m.debe) AS debe, SUM(m.haber) AS haber,
            SUM(m.debe - m.haber) AS saldo,
-           IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta) AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
-           IFNULL(cc.c_centro_costo, '') AS c_costo, '' AS c_ctacte, '' AS nom_ctacte,
+           IF(l.n > 0, LEFT(m.cuenta, l.n), m.cuenta) AS cuenta, MAX(IFNULL(p.plc_descripcion, '')) AS nom_cuenta,
+           IFNULL(cc.c_centro_costo, '') AS c_costo, IFNULL(ct.c_ctacte, '') AS c_ctacte, IFNULL(ct.t_ctacte, '') AS nom_ctacte,
            SUM(IF(m.mes < IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_anterior,
            SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe, 0)) AS debe_mes, SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.haber, 0)) AS haber_mes,
            SUM(IF(m.mes = IFNULL(LP_MES, '12'), m.debe - m.haber, 0)) AS saldo_mes, SUM(m.debe - m.haber) AS saldo_actual,
            MAX(e.emp_ruc) AS empresa_ruc, 'BALANCE POR CENTRO DE COSTO' AS titulo_00, CONCAT('MES ', IFNULL(LP_MES, '12'), ' DEL ', LP_PERIODO) AS titulo_01,
            CONCAT(IFNULL(cc.c_centro_costo, ''), ' ', IFNULL(cc.t_centro_costo, 'SIN CENTRO DE COSTO')) AS titulo_centro_costo,
            IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda, LP_FECHAIMPRESION AS f_impresion,
-           CHAR_LENGTH(IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta)) AS len_cuenta
+           CHAR_LENGTH(IF(l.n > 0, LEFT(m.cuenta, l.n), m.cuenta)) AS len_cuenta
       FROM tmp_conta_mov m
+      JOIN (SELECT IFNULL(LP_CANTDIGITOS, 0) AS n UNION SELECT CHAR_LENGTH(x.plc_cuenta) FROM TPLANCONTABLE x WHERE x.plc_empresa = LP_EMPRESA) l
+        ON l.n = IFNULL(LP_CANTDIGITOS, 0) OR (LP_SOLOHASTACANTDIGITOS = 0 AND l.n > 0 AND l.n < LEAST(LP_CANTDIGITOS, CHAR_LENGTH(m.cuenta)))
+      JOIN (SELECT 0 AS det UNION SELECT 1) k ON k.det = 0 OR (LP_CONSIDERAR_DET_CTACTE = 1 AND l.n = IFNULL(LP_CANTDIGITOS, 0) AND m.id_ctacte > 0)
+      LEFT JOIN TCTACTE ct ON ct.id_ctacte = m.id_ctacte AND k.det = 1
       JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = m.id_costo
       LEFT JOIN TPLANCONTABLE p ON p.plc_empresa = LP_EMPRESA
-                               AND p.plc_cuenta = IF(IFNULL(LP_CANTDIGITOS, 0) > 0, LEFT(m.cuenta, LP_CANTDIGITOS), m.cuenta)
+                               AND p.plc_cuenta = IF(l.n > 0, LEFT(m.cuenta, l.n), m.cuenta)
      WHERE (LP_CCOSTO_INI IS NULL OR cc.c_centro_costo >= LP_CCOSTO_INI)
        AND (LP_CCOSTO_FIN IS NULL OR cc.c_centro_costo <= LP_CCOSTO_FIN)
        AND (m.id_costo > 0 OR (LP_CCOSTO_INI IS NULL AND LP_CCOSTO_FIN IS NULL))
-     GROUP BY centro_costo, descripcion_centro_costo, codigo
-     ORDER BY centro_costo, codigo;
+     GROUP BY centro_costo, descripcion_centro_costo, codigo, ct.id_ctacte
+     ORDER BY centro_costo, codigo, c_ctacte;
     DROP TEMPORARY TABLE tmp_conta_mov;
 END //
 
@@ -6244,7 +6262,7 @@ BEGIN
            t.saldo_sol, t.debe_dol, t.haber_dol, t.saldo_dol,
            e.emp_ruc AS empresa_docu, 'INVENTARIOS Y BALANCES - ANALISIS' AS titulo_01,
            CONCAT('PERIODO ', CPERIODO, ' AL MES ', IFNULL(HASTAMESCONTABLE, '12')) AS titulo_02,
-           IF(IFNULL(SALDOS, 0) = 1, 'DOCUMENTOS CON SALDO', 'TODOS LOS DOCUMENTOS') AS titulo_saldo, t.glosa AS concepto,
+           CASE SALDOS WHEN 2 THEN 'DOCUMENTOS CANCELADOS' WHEN 3 THEN 'DOCUMENTOS CON SALDO' ELSE 'TODOS LOS DOCUMENTOS' END AS titulo_saldo, t.glosa AS concepto,
            DATE_FORMAT(t.f_documento, '%d/%m/%Y') AS d_femision, DATE_FORMAT(t.f_vencimiento, '%d/%m/%Y') AS d_fvencimiento,
            DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS f_asiento, DATE_FORMAT(t.f_voucher, '%d/%m/%Y') AS dprovision,
            t.debe_sol AS debe_soles, t.haber_sol AS haber_soles, t.debe_dol AS debe_dolares, t.haber_dol AS haber_dolares,
@@ -6254,17 +6272,17 @@ BEGIN
       FROM (SELECT x.cuenta, x.nomcuenta, x.detalle, x.nomdetalle, x.documento, x.f_documento, x.f_vencimiento, x.voucher,
                    x.glosa, x.debe_sol, x.haber_sol, x.saldo_sol, x.debe_dol, x.haber_dol, x.saldo_dol, x.id_detalle,
                    x.cod_documento, x.numero_documento, x.f_voucher, x.moneda
-              FROM tmp_ctacte x WHERE NMODALIDADANALISIS = 2
+              FROM tmp_ctacte x WHERE veranalisisdocu = 1
             UNION ALL
             SELECT k.cuenta, k.nomcuenta, k.detalle, k.nomdetalle, k.documento, k.f_documento, k.f_vencimiento, k.voucher,
                    k.glosa, k.debe_sol, k.haber_sol, k.saldo_sol, k.debe_dol, k.haber_dol, k.saldo_dol, k.id_detalle,
                    k.cod_documento, k.numero_documento, k.f_voucher, k.moneda
-              FROM tmp_ctacte_docs k WHERE IFNULL(NMODALIDADANALISIS, 1) <> 2) t
+              FROM tmp_ctacte_docs k WHERE IFNULL(veranalisisdocu, 0) <> 1) t
       JOIN TEMPRESAS e ON e.emp_codigo = CCIA
       JOIN tmp_ctacte_docs s ON s.cuenta = t.cuenta AND s.id_detalle = t.id_detalle AND s.cod_documento = t.cod_documento
                             AND s.numero_documento = t.numero_documento
-     WHERE IFNULL(SALDOS, 0) <> 1
-        OR CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END
+     WHERE IFNULL(SALDOS, 1) = 1
+        OR (CASE LP_SALDO_MONEDA WHEN 2 THEN s.saldo_sol <> 0 WHEN 3 THEN s.saldo_dol <> 0 ELSE s.saldo_sol <> 0 OR s.saldo_dol <> 0 END) = (SALDOS = 3)
      ORDER BY t.cuenta, t.detalle, t.cod_documento, t.numero_documento, t.f_voucher;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte_docs;
     DROP TEMPORARY TABLE IF EXISTS tmp_ctacte;

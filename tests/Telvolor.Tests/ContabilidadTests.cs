@@ -595,6 +595,35 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Balance_por_centro_de_costo_da_solo_o_hasta_el_nivel_y_las_sublineas_de_cada_titular()
+        {
+            periodo = "2081";
+            var ocapa = new BOCLogica();
+            var conTitular = Linea("06000001", "001", "632101", "D", 100m, 2);
+            var sinTitular = Linea("06000001", "002", "632101", "D", 50m);
+            conTitular.mcd_idcosto = sinTitular.mcd_idcosto = 1; // cost centre 0101 of the seed rows
+            // As frmReporteBalanceCentrodeCosto asks at 6 digits: Considerar Detalle Cta.Cte. SI 1 / NO 0;
+            // 1 "Solo esa cantidad de dígitos", 0 "Hasta Cantidad de Dígitos".
+            Func<int, int, DataRow[]> balance = (ctacte, solo) => ocapa.USP_BALANCE_CENTRO_COSTO("01", periodo, "06", "01", string.Empty, string.Empty,
+                "0101", "0101", "6", "20810630", ctacte, solo).Rows.Cast<DataRow>().ToArray();
+            try
+            {
+                Grabar(ocapa, Cabecera("06000001", new DateTime(2081, 6, 5)), conTitular, sinTitular, Linea("06000001", "003", "421201", "H", 150m));
+
+                DataRow cuenta = Assert.Single(balance(0, 1));
+                Assert.Equal(150m, Convert.ToDecimal(cuenta["saldo_actual"]));
+                Assert.Equal(new[] { "63", "632", "632101" }, balance(0, 0).Select(r => r["cuenta"].ToString()).ToArray());
+                DataRow[] conDetalle = balance(1, 1);
+                Assert.Equal(new[] { "", "20131312955" }, conDetalle.Select(r => r["c_ctacte"].ToString()).ToArray());
+                Assert.Equal(100m, Convert.ToDecimal(conDetalle[1]["saldo_actual"]));
+            }
+            finally
+            {
+                Borrar(ocapa, "06000001");
+            }
+        }
+
+        [Fact]
         public void Mayor_auxiliar_da_el_saldo_acreedor_como_tipo_2_y_los_totales_de_todas_las_cuentas()
         {
             BaseDatos.Sql("DELETE FROM TMOVCONTABLES_DET WHERE mcd_empresa = '01' AND mcd_periodo = '2088'");
@@ -830,6 +859,101 @@ namespace Telvolor.Tests
             finally
             {
                 ocapa.USP_TMOVCONTABLES_CAB_DELETE(cabeceras);
+            }
+        }
+
+        // Two invoices of the holder on account 121201 in the period of the voucher helpers, both due
+        // on 5 April: F777-00000001 of 500 still owed and F777-00000002 of 300 paid by a second voucher.
+        void DosFacturas(BOCLogica ocapa, int idctacte)
+        {
+            int anio = int.Parse(periodo);
+            var lineas = new[] { Linea("04000001", "001", "121201", "D", 500m, idctacte, "F777-00000001"),
+                                 Linea("04000001", "002", "121201", "D", 300m, idctacte, "F777-00000002"),
+                                 Linea("04000001", "003", "701101", "H", 800m) };
+            foreach (var linea in lineas) linea.mcd_fvenc = new DateTime(anio, 4, 5);
+            Grabar(ocapa, Cabecera("04000001", new DateTime(anio, 4, 1)), lineas);
+            Grabar(ocapa, Cabecera("04000002", new DateTime(anio, 4, 20)),
+                   Linea("04000002", "001", "104101", "D", 300m), Linea("04000002", "002", "121201", "H", 300m, idctacte, "F777-00000002"));
+        }
+
+        static string[] Documentos(DataTable dt, string columna = "numero_documento") =>
+            dt.Rows.Cast<DataRow>().Select(r => r[columna].ToString()).ToArray();
+
+        [Fact]
+        public void Documentos_vencidos_por_vendedor_filtran_pendientes_o_cancelados_y_resumen_da_una_fila_por_vendedor()
+        {
+            periodo = "2076";
+            var ocapa = new BOCLogica();
+            BaseDatos.Sql("INSERT INTO TVENDEDOR (ccia, c_vendedor, t_vendedor) VALUES ('01', 'VXA', 'VENDEDOR XA')");
+            BaseDatos.Sql("INSERT INTO TCTACTE (c_ctacte, c_numero_documento, t_razon_social, t_ctacte, id_vendedor) "
+                + "SELECT 'CLI-VENC', '20777777771', 'CLIENTE VENCIDO', 'CLIENTE VENCIDO', id_vendedor FROM TVENDEDOR WHERE c_vendedor = 'VXA'");
+            try
+            {
+                DosFacturas(ocapa, (int)ocapa.USP_TCTACTE_CONSULTA(string.Empty, "CLI-VENC", string.Empty, string.Empty, string.Empty, string.Empty, 0,
+                                                             string.Empty, string.Empty, string.Empty)[0].id_ctacte);
+                // As frmConsultaDocumentosVencidosVendedor asks: mode 1 the sellers' summary, 2 the documents;
+                // state 1 Pendientes, 2 Cancelados, 3 Todos.
+                Func<int, int, DataTable> vencidos = (modo, estado) => ocapa.USP_REPORTE_DOCUMENTOS_VENCIDOS_VENDEDOR("01", periodo, "VXA", "VXA",
+                    string.Empty, string.Empty, "20761231", string.Empty, modo, estado, "20761231", string.Empty, string.Empty);
+
+                Assert.Equal(new[] { "F777-00000001", "F777-00000002" }, Documentos(vencidos(2, 3)));
+                Assert.Equal(new[] { "F777-00000001" }, Documentos(vencidos(2, 1)));
+                Assert.Equal(new[] { "F777-00000002" }, Documentos(vencidos(2, 2)));
+                DataRow vendedor = Assert.Single(vencidos(1, 3).Rows.Cast<DataRow>());
+                Assert.Equal("VXA", vendedor["c_vendedor"]);
+                Assert.Equal(500m, Convert.ToDecimal(vendedor["saldo_sol"]));
+                Assert.Equal(500m, Convert.ToDecimal(vendedor["saldo_sol_mayor15_dias_venc"]));
+            }
+            finally
+            {
+                Borrar(ocapa, "04000001", "04000002");
+                BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'CLI-VENC'");
+                BaseDatos.Sql("DELETE FROM TVENDEDOR WHERE c_vendedor = 'VXA'");
+            }
+        }
+
+        [Fact]
+        public void Analisis_de_cuenta_corriente_analitico_da_las_lineas_y_filtra_todos_cancelados_o_pendientes()
+        {
+            periodo = "2077";
+            var ocapa = new BOCLogica();
+            // As frmReporteCtaCte asks: Saldos 1 Todos, 2 Cancelados, 3 Pendientes; 1 Analítico, 0 Resumen.
+            Func<int, int, DataTable> analisis = (saldos, analitico) => ocapa.USP_REPORTE_CTACTE_CONTABLE("01", periodo, string.Empty, string.Empty,
+                string.Empty, "121201", "121201", string.Empty, string.Empty, string.Empty, saldos, analitico, string.Empty, 1, 1, 0);
+            try
+            {
+                DosFacturas(ocapa, 1);
+                Assert.Equal(new[] { "FAC F777-00000001", "FAC F777-00000002", "FAC F777-00000002" }, Documentos(analisis(1, 1), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000001", "FAC F777-00000002" }, Documentos(analisis(1, 0), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000002" }, Documentos(analisis(2, 0), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000001" }, Documentos(analisis(3, 0), "documento"));
+            }
+            finally
+            {
+                Borrar(ocapa, "04000001", "04000002");
+            }
+        }
+
+        [Fact]
+        public void Inventario_y_balance_analitico_da_las_lineas_y_filtra_todos_cancelados_o_pendientes()
+        {
+            periodo = "2078";
+            var ocapa = new BOCLogica();
+            // As frmReporteCtaCteInvBal asks for ledger account 12: Saldos 1 Todos, 2 Cancelados, 3 Pendientes;
+            // 1 Detallado, 0 Resumen.
+            Func<int, int, DataTable> analisis = (saldos, analitico) => ocapa.USP_REPORTE_INVENTARIOBALANCE_ANALISIS("01", periodo, string.Empty, "12", "12",
+                string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, saldos, analitico, string.Empty, 1, 1, 0, "1,");
+            try
+            {
+                DosFacturas(ocapa, 1);
+                Assert.Equal(new[] { "FAC F777-00000001", "FAC F777-00000002", "FAC F777-00000002" }, Documentos(analisis(1, 1), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000001", "FAC F777-00000002" }, Documentos(analisis(1, 0), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000002" }, Documentos(analisis(2, 0), "documento"));
+                Assert.Equal(new[] { "FAC F777-00000001" }, Documentos(analisis(3, 0), "documento"));
+            }
+            finally
+            {
+                Borrar(ocapa, "04000001", "04000002");
             }
         }
 
