@@ -2895,7 +2895,7 @@ END //
 
 -- The sold lines of the active sales documents between two dates (yyyymmdd), in the currency
 -- asked for (02 foreign, else local), credit notes (SUNAT kind 07) with their sign turned; the
--- report procedures below read it. A view keeps them to one join.
+-- report procedures below read it (flag_bonif 1 a bonus line). A view keeps them to one join.
 CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS AS
 SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS registro, v.trv_femision AS fecha,
        v.trv_tdoc AS tdoc, IFNULL(d.tdoc_sunat, '') AS tdoc_sunat, v.trv_sdoc AS sdoc, v.trv_ndoc AS ndoc,
@@ -2904,6 +2904,7 @@ SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS reg
        IFNULL(ct.id_ctacte_giro, 0) AS id_giro, IFNULL(ct.id_ctacte_zona, 0) AS id_zona, IFNULL(ct.id_ctacte_ruta, 0) AS id_ruta,
        IFNULL(v.trv_idvendedor, 0) AS id_vendedor, l.trvd_idarticulo AS id_articulo, IFNULL(a.c_articulo, '') AS c_articulo,
        IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(a.id_linea, 0) AS id_linea, IFNULL(u.c_unidad_medida, '') AS umd,
+       IFNULL(l.trvd_flag_bonif, 0) AS flag_bonif,
        IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo, IFNULL(l.trvd_cant, 0) AS cantidad,
        IFNULL(l.trvd_preun1, 0) AS precio1, IFNULL(l.trvd_preun2, 0) AS precio2, IFNULL(l.trvd_vvta1, 0) AS valor1,
        IFNULL(l.trvd_vvta2, 0) AS valor2, IFNULL(l.trvd_tot1, 0) AS total1, IFNULL(l.trvd_tot2, 0) AS total2
@@ -2916,12 +2917,16 @@ SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS reg
   LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
  WHERE IFNULL(v.trv_flag, 1) = 1 //
 
--- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates.
+-- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates; LP_MODALIDAD 2
+-- sums them by customer and article, 3 by customer. LP_FILTRO_BONIFICACION 2 leaves out the bonus
+-- lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTASXCLIENTE(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
     IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
     IN LP_MODALIDAD INT, IN LP_NO_CONSIDERAR_VENDEDORES_COMODIN INT, IN LP_FILTRO_BONIFICACION INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_cliente;
+    CREATE TEMPORARY TABLE tmp_ventas_cliente AS
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR CLIENTE' AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
                   DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
@@ -2938,18 +2943,36 @@ BEGIN
        AND (LP_C_CLIENTE_INI IS NULL OR x.c_cliente >= LP_C_CLIENTE_INI)
        AND (LP_C_CLIENTE_FIN IS NULL OR x.c_cliente <= LP_C_CLIENTE_FIN)
        AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
-     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento, x.c_articulo;
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR x.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0));
+
+    IF LP_MODALIDAD = 2 THEN
+        SELECT codigo_cliente, MAX(t_cliente) AS t_cliente, c_articulo, MAX(descripcion_articulo) AS descripcion_articulo,
+               MAX(unidad_medida) AS unidad_medida, SUM(cantidad) AS cantidad, SUM(valor_venta) AS valor_venta
+          FROM tmp_ventas_cliente GROUP BY codigo_cliente, c_articulo
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE MAX(t_cliente) END, c_articulo;
+    ELSEIF LP_MODALIDAD = 3 THEN
+        SELECT codigo_cliente, MAX(t_cliente) AS t_cliente, SUM(valor_venta) AS valor_venta
+          FROM tmp_ventas_cliente GROUP BY codigo_cliente
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE MAX(t_cliente) END;
+    ELSE
+        SELECT * FROM tmp_ventas_cliente
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento, c_articulo;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_cliente;
 END //
 
 -- The lines sold of each article (codes LP_C_ARTICULO_INI to _FIN, lines LP_RELACION_C_LINEAS
 -- "id,id,...") between the dates; credit notes count positive with LP_NOTA_CRED_POSITIVO 1, debit
--- notes (08) only with LP_INCLUIR_NOTA_DEBITO 1.
+-- notes (08) only with LP_INCLUIR_NOTA_DEBITO 1. LP_MODALIDAD 2 sums them by article and customer,
+-- 3 by article; LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_ARTICULO(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_ARTICULO_INI VARCHAR(30),
     IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
     IN LP_MODALIDAD INT, IN LP_NOTA_CRED_POSITIVO INT, IN LP_INCLUIR_NOTA_DEBITO INT, IN LP_INCLUIR_COMODINES_VENTAS INT,
     IN LP_RELACION_C_LINEAS VARCHAR(4000), IN LP_FILTRO_BONIFICACION INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_articulo;
+    CREATE TEMPORARY TABLE tmp_ventas_articulo AS
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR ARTICULO' AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
                   DATE_FORMAT(STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
@@ -2974,7 +2997,26 @@ BEGIN
        AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
        AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_NOTA_DEBITO, 0) = 1)
        AND (LP_RELACION_C_LINEAS IS NULL OR FIND_IN_SET(x.id_linea, REPLACE(LP_RELACION_C_LINEAS, ' ', '')) > 0)
-     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha, x.documento;
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR x.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0));
+
+    IF LP_MODALIDAD = 2 THEN
+        SELECT MAX(empresa) AS empresa, MAX(empresa_ruc) AS empresa_ruc, MAX(titulo01) AS titulo01, MAX(titulo02) AS titulo02,
+               MAX(TITULO03) AS TITULO03, MAX(t_linea) AS t_linea, c_articulo, MAX(descripcion_articulo) AS descripcion_articulo,
+               MAX(unidad_medida) AS unidad_medida, codigo_cliente, MAX(t_cliente) AS t_cliente, SUM(cantidad) AS cantidad,
+               SUM(valor_neto) AS valor_neto, ROUND(SUM(valor_neto) / NULLIF(SUM(cantidad), 0), 6) AS precio_promedio_ponderado
+          FROM tmp_ventas_articulo GROUP BY c_articulo, codigo_cliente
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(descripcion_articulo) ELSE c_articulo END, codigo_cliente;
+    ELSEIF LP_MODALIDAD = 3 THEN
+        SELECT c_articulo, MAX(descripcion_articulo) AS descripcion_articulo, MAX(unidad_medida) AS unidad_medida,
+               SUM(cantidad) AS cantidad, SUM(valor_venta) AS valor_venta,
+               ROUND(SUM(valor_venta) / NULLIF(SUM(cantidad), 0), 6) AS precio_promedio_ponderado
+          FROM tmp_ventas_articulo GROUP BY c_articulo
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(descripcion_articulo) ELSE c_articulo END;
+    ELSE
+        SELECT * FROM tmp_ventas_articulo
+         ORDER BY CASE WHEN LP_ORDEN = 2 THEN descripcion_articulo ELSE c_articulo END, fecha, documento;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_articulo;
 END //
 
 -- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone,
@@ -3099,6 +3141,7 @@ BEGIN
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
                AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
                AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
@@ -3148,6 +3191,7 @@ BEGIN
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
                AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
                AND (lp_id_entidad IS NULL OR l.id_entidad = lp_id_entidad)
@@ -3196,6 +3240,7 @@ BEGIN
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = lp_empresa
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (lp_periodomes_ini IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') >= lp_periodomes_ini)
                AND (lp_periodomes_fin IS NULL OR DATE_FORMAT(l.fecha, '%Y%m') <= lp_periodomes_fin)
                AND (lp_idlinea IS NULL OR l.id_linea = lp_idlinea)) x
@@ -3205,12 +3250,16 @@ END //
 
 -- Sold lines of the articles (codes _INI to _FIN) to the customers (codes _INI to _FIN) between the
 -- dates (yyyymmdd), in both currencies; credit notes count positive with LP_NOTA_CRED_POSITIVO 1.
+-- LP_MODALIDAD 1 sums them by article, 2 by article and customer, else line by line;
+-- LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_CTA_CTE_INI VARCHAR(20),
     IN LP_CTA_CTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_MODALIDAD INT,
     IN LP_NOTA_CRED_POSITIVO INT, IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
     IN LP_INCLUIR_COMODINES_VENTAS INT, IN LP_FILTRO_BONIFICACION INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_estadistica_articulos;
+    CREATE TEMPORARY TABLE tmp_estadistica_articulos AS
     SELECT x.c_articulo, x.t_articulo, x.umd AS c_unimed, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha,
            x.tdoc AS c_transaccion, x.documento AS sigla_numero_documento, IFNULL(m.mnd_sigla, '') AS sigla_moneda,
            IF(IFNULL(LP_NOTA_CRED_POSITIVO, 0) = 1, 1, x.signo) * x.cantidad AS cantidad,
@@ -3233,7 +3282,20 @@ BEGIN
        AND (LP_TIPO_DOCUMENTO IS NULL OR x.tdoc = LP_TIPO_DOCUMENTO)
        AND (LP_C_ARTICULO_INI IS NULL OR x.c_articulo >= LP_C_ARTICULO_INI)
        AND (LP_C_ARTICULO_FIN IS NULL OR x.c_articulo <= LP_C_ARTICULO_FIN)
-     ORDER BY x.c_articulo, x.fecha, x.documento;
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR x.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0));
+
+    IF LP_MODALIDAD = 1 THEN
+        SELECT c_articulo, MAX(t_articulo) AS t_articulo, SUM(cantidad) AS cantidad, MAX(c_unimed) AS c_unimed,
+               SUM(total_item_mn) AS total_venta_mn, SUM(total_item_me) AS total_venta_me
+          FROM tmp_estadistica_articulos GROUP BY c_articulo ORDER BY c_articulo;
+    ELSEIF LP_MODALIDAD = 2 THEN
+        SELECT c_articulo, MAX(t_articulo) AS t_articulo, MAX(c_unimed) AS c_unimed, codigo_cliente, MAX(t_cliente) AS t_cliente,
+               SUM(cantidad) AS cantidad, SUM(monto_venta_mn) AS monto_venta_mn, SUM(monto_venta_me) AS monto_venta_me
+          FROM tmp_estadistica_articulos GROUP BY c_articulo, codigo_cliente ORDER BY c_articulo, codigo_cliente;
+    ELSE
+        SELECT * FROM tmp_estadistica_articulos ORDER BY c_articulo, fecha, sigla_numero_documento;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_estadistica_articulos;
 END //
 
 -- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12.
@@ -3253,6 +3315,7 @@ BEGIN
            SUM(x.q) AS cant_total
       FROM (SELECT l.*, l.signo * l.cantidad AS q FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
                AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
                AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
@@ -3294,6 +3357,7 @@ BEGIN
            IF(LP_ORDEN = 2, 'ORDENADO POR NOMBRE', 'ORDENADO POR CODIGO') AS titulo_orden
       FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (LP_MES_INI IS NULL OR MONTH(l.fecha) >= LP_MES_INI)
                AND (LP_MES_FIN IS NULL OR MONTH(l.fecha) <= LP_MES_FIN)
                AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
@@ -3828,13 +3892,16 @@ SELECT x.*, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, 'SIN 
 -- The salesmen's sales (salesman codes _INI to _FIN, route and zone ids) between the dates
 -- (yyyymmdd), by salesman, zone, route and article, with the report's group captions (the warehouse
 -- reasons LP_C_TRANSAC_ are recorded on no sales line: not used); debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
--- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*).
+-- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*); lp_modalidad 2
+-- sums the lines by salesman, zone and route.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
     IN LP_C_TRANSAC_INI VARCHAR(20), IN LP_C_TRANSAC_FIN VARCHAR(20), IN LP_C_VENDEDOR_INI VARCHAR(10),
     IN LP_C_VENDEDOR_FIN VARCHAR(10), IN LP_ID_RUTA VARCHAR(10), IN LP_ID_ZONA VARCHAR(10), IN lp_modalidad INT, IN LP_NORDEN INT,
     IN LP_INCLUIR_DEBiTO INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_vendedor;
+    CREATE TEMPORARY TABLE tmp_ventas_vendedor AS
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(LP_FECHAINI, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
                   DATE_FORMAT(STR_TO_DATE(LP_FECHAFIN, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
@@ -3860,8 +3927,22 @@ BEGIN
        AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
        AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
        AND (LP_ID_ZONA IS NULL OR x.id_zona = LP_ID_ZONA)
-       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_DEBiTO, 0) = 1)
-     ORDER BY x.t_vendedor, x.zona, x.ruta, CASE WHEN LP_NORDEN = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+       AND (x.tdoc_sunat <> '08' OR IFNULL(LP_INCLUIR_DEBiTO, 0) = 1);
+
+    IF lp_modalidad = 2 THEN
+        SELECT MAX(empresa) AS empresa, MAX(empresa_ruc) AS empresa_ruc, MAX(titulo01) AS titulo01, MAX(titulo02) AS titulo02,
+               MAX(titulo_moneda) AS titulo_moneda, cod_vendedor, MAX(nom_vendededor) AS nom_vendededor, zona, ruta,
+               MAX(VM_GLOSA_VENDEDOR) AS VM_GLOSA_VENDEDOR, MAX(VM_GLOSA_ZONA) AS VM_GLOSA_ZONA, MAX(VM_GLOSA_RUTA) AS VM_GLOSA_RUTA,
+               MAX(VM_GLOSA_TOT_VENDEDOR) AS VM_GLOSA_TOT_VENDEDOR, MAX(VM_GLOSA_TOTALES_ZONA) AS VM_GLOSA_TOTALES_ZONA,
+               MAX(VM_GLOSA_TOTALES_RUTA) AS VM_GLOSA_TOTALES_RUTA, MAX(VM_TOTAL_GENERAL) AS VM_TOTAL_GENERAL, MAX(umd) AS umd,
+               SUM(cantidad) AS cantidad, SUM(valor) AS valor, SUM(monto_mn) AS monto_mn, SUM(monto_me) AS monto_me,
+               SUM(total_sol) AS total_sol, SUM(tot_documentos) AS tot_documentos
+          FROM tmp_ventas_vendedor GROUP BY cod_vendedor, zona, ruta ORDER BY nom_vendededor, zona, ruta;
+    ELSE
+        SELECT * FROM tmp_ventas_vendedor
+         ORDER BY nom_vendededor, zona, ruta, CASE WHEN LP_NORDEN = 2 THEN nom_articulo ELSE cod_articulo END, fecha;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_vendedor;
 END //
 
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_RUTA_ZONA(
@@ -3922,12 +4003,16 @@ BEGIN
 END //
 
 -- The sales by payment form (LP_ID_FORMA_PAGO one of them, LP_ID_DETALLE one customer, articles
--- C_ARTICULOINI to _FIN) between the dates.
+-- C_ARTICULOINI to _FIN) between the dates: LP_MODALIDAD 1 summed by payment form, 2 by payment
+-- form and article, else line by line; LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps
+-- only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CONDICION_PAGO(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
     IN LP_ID_FORMA_PAGO VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT,
     IN LP_NORDEN INT, IN LP_FILTRO_BONIFICACION INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_forma_pago;
+    CREATE TEMPORARY TABLE tmp_ventas_forma_pago AS
     SELECT x.t_forma_pago, x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
@@ -3946,7 +4031,21 @@ BEGIN
        AND (LP_ID_FORMA_PAGO IS NULL OR x.id_forma_pago = LP_ID_FORMA_PAGO)
        AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
        AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
-     ORDER BY x.t_forma_pago, CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR x.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0));
+
+    IF LP_MODALIDAD = 1 THEN
+        SELECT forma_pago, MAX(nom_forma_pago) AS nom_forma_pago, SUM(monto_sol) AS monto_sol, SUM(monto_dol) AS monto_dol,
+               MAX(empresa) AS empresa, MAX(empresa_ruc) AS empresa_ruc, MAX(titulo01) AS titulo01, MAX(titulo02) AS titulo02
+          FROM tmp_ventas_forma_pago GROUP BY forma_pago ORDER BY nom_forma_pago;
+    ELSEIF LP_MODALIDAD = 2 THEN
+        SELECT forma_pago, MAX(nom_forma_pago) AS nom_forma_pago, c_articulo, MAX(t_articulo) AS t_articulo,
+               MAX(unidad_medida) AS unidad_medida, SUM(cantidad) AS cantidad, SUM(monto_sol) AS monto_sol, SUM(monto_dol) AS monto_dol
+          FROM tmp_ventas_forma_pago GROUP BY forma_pago, c_articulo ORDER BY nom_forma_pago, c_articulo;
+    ELSE
+        SELECT * FROM tmp_ventas_forma_pago
+         ORDER BY t_forma_pago, CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_forma_pago;
 END //
 
 -- The customers of a salesman (LP_C_VENDEDOR his code) by zone and route: LP_ID_TIPO_CTACTE one
@@ -4009,6 +4108,7 @@ BEGIN
            SUM(x.monto) AS total
       FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
                AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)) x
      GROUP BY x.c_cliente
@@ -4079,6 +4179,7 @@ BEGIN
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
       LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
      WHERE v.trv_empresa = LP_CCIA AND IFNULL(v.trv_flag, 1) = 1
+       AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR IFNULL(l.trvd_flag_bonif, 0) = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
        AND (LP_FECHAINI IS NULL OR v.trv_femision >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR v.trv_femision < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
        AND (LP_C_CLIENTE_INI IS NULL OR ct.c_ctacte >= LP_C_CLIENTE_INI)
@@ -4120,6 +4221,7 @@ BEGIN
            SUM(x.monto) AS total
       FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA
+               AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
                AND (LP_FECHA_INI IS NULL OR l.fecha >= STR_TO_DATE(LP_FECHA_INI, '%Y%m%d'))
                AND (LP_FECHA_FIN IS NULL OR l.fecha < STR_TO_DATE(LP_FECHA_FIN, '%Y%m%d') + INTERVAL 1 DAY)
                AND (LP_C_CLIENTE_INI IS NULL OR l.c_cliente >= LP_C_CLIENTE_INI)
@@ -4132,11 +4234,13 @@ BEGIN
 END //
 
 -- The sales to a customer (LP_ID_DETALLE, e.g. a clinic) of the articles (codes _INI to _FIN)
--- between the dates, line by line.
+-- between the dates: LP_MODALIDAD 1 summed by customer, 2 by customer and article, else line by line.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLINICAS(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
     IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
 BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_clinicas;
+    CREATE TEMPORARY TABLE tmp_ventas_clinicas AS
     SELECT x.c_cliente AS codigo_cliente, x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo,
            x.umd AS unidad_medida, x.signo * x.cantidad AS cantidad, x.precio1 AS precio_unitario,
            x.signo * x.valor1 AS valor_venta_mn, x.signo * x.valor2 AS valor_venta_me, x.signo * x.total1 AS total_mn,
@@ -4158,8 +4262,23 @@ BEGIN
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
        AND (LP_ID_DETALLE IS NULL OR x.id_entidad = LP_ID_DETALLE)
        AND (C_ARTICULOINI IS NULL OR x.c_articulo >= C_ARTICULOINI)
-       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN)
-     ORDER BY CASE WHEN LP_NORDEN = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+       AND (C_ARTICULOFIN IS NULL OR x.c_articulo <= C_ARTICULOFIN);
+
+    IF LP_MODALIDAD = 1 THEN
+        SELECT MAX(ruc_cliente) AS ruc_cliente, MAX(nom_cliente) AS nom_cliente, SUM(neto) AS neto, SUM(total_sol) AS total_sol,
+               SUM(total_dol) AS total_dol
+          FROM tmp_ventas_clinicas GROUP BY codigo_cliente
+         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE MAX(nom_cliente) END;
+    ELSEIF LP_MODALIDAD = 2 THEN
+        SELECT MAX(ruc_cliente) AS ruc_cliente, MAX(nom_cliente) AS nom_cliente, cod_articulo, MAX(nom_articulo) AS nom_articulo,
+               MAX(unidad) AS unidad, SUM(cantidad) AS cantidad, SUM(neto) AS neto, SUM(total_sol) AS total_sol, SUM(total_dol) AS total_dol
+          FROM tmp_ventas_clinicas GROUP BY codigo_cliente, cod_articulo
+         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE MAX(nom_cliente) END, cod_articulo;
+    ELSE
+        SELECT * FROM tmp_ventas_clinicas
+         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ventas_clinicas;
 END //
 
 

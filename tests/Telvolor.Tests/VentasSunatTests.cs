@@ -1239,5 +1239,90 @@ namespace Telvolor.Tests
             Assert.Equal(100m, Convert.ToDecimal(fila["precio_ultimo"]));
             Assert.Equal(118m, Convert.ToDecimal(Assert.Single(precio.Rows.Cast<DataRow>())["precio_ultimo"]));
         }
+
+        [Fact]
+        public void Reportes_de_ventas_consideran_la_bonificacion_incluida_excluida_o_sola()
+        {
+            // An exonerated invoice of May 2084 at price 1: a sold line of 10 and a bonus line of 2 of one
+            // lot, so each report's quantities, values and totals read 12, 10 or 2.
+            BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = '01' AND trvd_periodo = '2084'");
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2084'");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, trv_moneda, trv_flag, trv_idforpag) VALUES "
+                + "('01', '2084', '001', '05000001', 1, '01', 'F084', '00000001', '2084-05-10', '2084-05-10', '01', 1, 2)");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idarticulo, trvd_cant, trvd_vvta1, trvd_tot1, trvd_lote, trvd_flag_bonif) VALUES "
+                + "('01', '2084', '001', '05000001', 1, 1, 10, 10, 10, 'L84', 0), ('01', '2084', '001', '05000001', 2, 1, 2, 2, 2, 'L84', 1)");
+            var ocapa = new BOCLogica();
+            // Each screen's call, with its " Considerar " choice b: 1 Incluído, 2 No Incluir, 3 Solo Bonificación.
+            var reportes = new (string pantalla, string columna, Func<int, DataTable> consulta)[]
+            {
+                ("frmReporteVentasCliente", "cantidad", b => ocapa.USP_REPORTE_RVENTASXCLIENTE("01", "20840501", "20840531", "", "", "", "01", 1, 1, 0, b)),
+                ("frmReporteVentasArticulo", "cantidad", b => ocapa.USP_REPORTE_RVENTAS_ARTICULO("01", "20840501", "20840531", "", "", "", "01", 1, 1, 0, 0, 0, "", b)),
+                ("frmReporteVentaAnualCliente", "cantidad_total", b => ocapa.USP_VENTA_ANUAL_CLIENTE("01", "208405", "208405", "", "", "01", 1, b)),
+                ("frmReporteVentaAnualArticulo", "cantidad_total", b => ocapa.USP_VENTA_ANUAL_ARTICULO("01", "208405", "208405", "", "01", 1, 1, b)),
+                ("frmReporteVentaAnualClienteArticulo", "cantidad_total", b => ocapa.USP_VENTA_ANUAL_CLIENTE_ARTICULO("01", "208405", "208405", "", "", "", "01", 1, 1, b)),
+                ("frmConsultaEstadisticaVtaxArticulo", "cantidad", b => ocapa.USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS("01", "20840501", "20840531", "", "", "", "", 1, 0, "", "", 0, b)),
+                ("frmConsultaEstadisticaVtaAnualxArticulos", "cant_total", b => ocapa.USP_CONSULTA_VENTA_ANUAL_ARTICULOS("01", "2084", "01", "12", "", "", "", "", "", 1, 1, "", 0, b)),
+                ("frmConsultaEstadisticaVtaAnualxClientes", "valor_total", b => ocapa.USP_CONSULTA_VENTA_ANUAL_CLIENTES("01", "2084", "01", "12", "", "", "", "", "", 1, 1, "", 0, b)),
+                ("frmReporteVentasCondicionPago", "monto_sol", b => ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("01", "20840501", "20840531", "", "", "", "", 1, 1, b)),
+                ("frmReporteRegistroVentaAnual", "total", b => ocapa.USP_REPORTE_REGISTRO_VENTAS_ANUAL("01", "208405", "208405", "", "", "01", b)),
+                ("frmReporteVentasLoteArticulo", "cantidad", b => ocapa.USP_REPORTE_LOTE_ARTICULO("01", "20840501", "20840531", "", "", "", "", "L84", "", "", 1, b)),
+                ("frmReporteVentasClienteArticuloAnual", "cantidad", b => ocapa.USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL("01", "20840501", "20840531", "", "", "", "", "", "", "", "01", 1, b))
+            };
+            try
+            {
+                foreach (var (pantalla, columna, consulta) in reportes)
+                    Assert.Equal(pantalla + " 12 10 2", pantalla + " " + string.Join(" ", new[] { 1, 2, 3 }.Select(b =>
+                        consulta(b).Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[columna])).ToString("0.##", CultureInfo.InvariantCulture))));
+            }
+            finally
+            {
+                BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = '01' AND trvd_periodo = '2084'");
+                BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2084'");
+            }
+        }
+
+        [Fact]
+        public void Reportes_de_ventas_suman_por_cliente_articulo_forma_de_pago_o_ruta_segun_la_modalidad()
+        {
+            // Sales of May 2085 at price 1 and no IGV (quantity = value = total): to customer 1 on credit
+            // (2) three lines of ART001 (1 and 2, then 8 on a second invoice) and one of ART-0002 (4); to
+            // customer 2 in cash (1) one line of ART001 (16). All by salesman 1, customers with no route.
+            BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = '01' AND trvd_periodo = '2085'");
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2085'");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision, trv_moneda, trv_flag, trv_idvendedor, trv_idforpag) VALUES "
+                + "('01', '2085', '001', '05000001', 1, '01', 'F085', '00000001', '2085-05-10', '2085-05-10', '01', 1, 1, 2), "
+                + "('01', '2085', '001', '05000002', 1, '01', 'F085', '00000002', '2085-05-11', '2085-05-11', '01', 1, 1, 2), "
+                + "('01', '2085', '001', '05000003', 2, '01', 'F085', '00000003', '2085-05-12', '2085-05-12', '01', 1, 1, 1)");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idarticulo, trvd_cant, trvd_vvta1, trvd_tot1) VALUES "
+                + "('01', '2085', '001', '05000001', 1, 1, 1, 1, 1), ('01', '2085', '001', '05000001', 2, 1, 2, 2, 2), ('01', '2085', '001', '05000001', 3, 902, 4, 4, 4), "
+                + "('01', '2085', '001', '05000002', 1, 1, 8, 8, 8), ('01', '2085', '001', '05000003', 1, 1, 16, 16, 16)");
+            var ocapa = new BOCLogica();
+            decimal[] Columna(DataTable tabla, string columna) => tabla.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[columna])).ToArray();
+            try
+            {
+                // frmReporteVentasCliente: Consolidado (2) by customer and article, Resumen (3) by customer.
+                Assert.Equal(new[] { 4m, 11m, 16m }, Columna(ocapa.USP_REPORTE_RVENTASXCLIENTE("01", "20850501", "20850531", "", "", "", "01", 1, 2, 0, 1), "cantidad"));
+                Assert.Equal(new[] { 15m, 16m }, Columna(ocapa.USP_REPORTE_RVENTASXCLIENTE("01", "20850501", "20850531", "", "", "", "01", 1, 3, 0, 1), "valor_venta"));
+                // frmReporteVentasArticulo: Consolidado (2) by article and customer, Resumen (3) by article.
+                Assert.Equal(new[] { 4m, 11m, 16m }, Columna(ocapa.USP_REPORTE_RVENTAS_ARTICULO("01", "20850501", "20850531", "", "", "", "01", 1, 2, 0, 0, 0, "", 1), "cantidad"));
+                Assert.Equal(new[] { 4m, 27m }, Columna(ocapa.USP_REPORTE_RVENTAS_ARTICULO("01", "20850501", "20850531", "", "", "", "01", 1, 3, 0, 0, 0, "", 1), "cantidad"));
+                // frmReporteVentasCondicionPago: Resumen Forma de Pago (1), Resumen Forma de Pago / Producto (2).
+                Assert.Equal(new[] { 16m, 15m }, Columna(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("01", "20850501", "20850531", "", "", "", "", 1, 1, 1), "monto_sol"));
+                Assert.Equal(new[] { 16m, 4m, 11m }, Columna(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("01", "20850501", "20850531", "", "", "", "", 2, 1, 1), "cantidad"));
+                // frmReporteVentasClinicas: Resumen Cliente (1), Resumen Clínica / Producto (2).
+                Assert.Equal(new[] { 15m, 16m }, Columna(ocapa.USP_REPORTE_VENTAS_CLINICAS("01", "20850501", "20850531", "", "", "", 1, 1), "total_sol"));
+                Assert.Equal(new[] { 4m, 11m, 16m }, Columna(ocapa.USP_REPORTE_VENTAS_CLINICAS("01", "20850501", "20850531", "", "", "", 2, 1), "cantidad"));
+                // frmReporteVentasVendedoresZonaGeografica: Resumen (2) by salesman, zone and route.
+                Assert.Equal(new[] { 31m }, Columna(ocapa.USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA("01", "20850501", "20850531", "01", "", "", "", "", "", "", 2, 1, 0), "valor"));
+                // frmConsultaEstadisticaVtaxArticulo: Generar (1) by article, Ver Análisis (2) by article and customer.
+                Assert.Equal(new[] { 4m, 27m }, Columna(ocapa.USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS("01", "20850501", "20850531", "", "", "", "", 1, 0, "", "", 0, 1), "total_venta_mn"));
+                Assert.Equal(new[] { 4m, 11m, 16m }, Columna(ocapa.USP_CONSULTA_ESTADISTICA_VENTAS_ARTICULOS("01", "20850501", "20850531", "", "", "", "", 2, 0, "", "", 0, 1), "cantidad"));
+            }
+            finally
+            {
+                BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = '01' AND trvd_periodo = '2085'");
+                BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = '01' AND trv_periodo = '2085'");
+            }
+        }
     }
 }
