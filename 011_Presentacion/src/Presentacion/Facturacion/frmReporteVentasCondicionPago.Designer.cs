@@ -200,7 +200,7 @@ namespace Presentacion.Facturacion
             // 
             this.gbOrdenarModalidad2.Controls.Add(this.rbModalidad2Orden2);
             this.gbOrdenarModalidad2.Controls.Add(this.rbModalidad2Orden1);
-            this.gbOrdenarModalidad2.Location = new System.Drawing.Point(12, 1);
+            this.gbOrdenarModalidad2.Location = new System.Drawing.Point(6, 235);
             this.gbOrdenarModalidad2.Name = "gbOrdenarModalidad2";
             this.gbOrdenarModalidad2.Size = new System.Drawing.Size(711, 46);
             this.gbOrdenarModalidad2.TabIndex = 3;
@@ -443,7 +443,6 @@ namespace Presentacion.Facturacion
             // 
             // gbOrdenarModalidad3
             // 
-            this.gbOrdenarModalidad3.Controls.Add(this.gbOrdenarModalidad2);
             this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden2);
             this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden1);
             this.gbOrdenarModalidad3.Location = new System.Drawing.Point(9, 45);
@@ -568,6 +567,7 @@ namespace Presentacion.Facturacion
             this.Controls.Add(this.gbBonificacion);
             this.Controls.Add(this.gbModalidad);
             this.Controls.Add(this.gbOrdenarModalidad1);
+            this.Controls.Add(this.gbOrdenarModalidad2);
             this.Controls.Add(this.GroupBox2);
             this.KeyPreview = true;
             this.Name = "frmReporteVentasCondicionPago";
