@@ -5111,15 +5111,16 @@ BEGIN
     CLOSE cur;
 END //
 
--- An asset sent to the kardex: the article it is (made from the asset's code, name, brand,
--- model and serie, as a fixed asset) and tied to it. One row: the asset and its article.
+-- An asset sent to the kardex: the article it is (made, as a fixed asset, from the asset's name, brand,
+-- model and serie, with the asset's code as its code, or with LP_SI_DIGEMID the asset's manufacturing
+-- registration) and tied to it. One row: the asset and its article.
 CREATE OR REPLACE PROCEDURE SPU_ACTIVOFIJO_ENVIAR_KARDEX(IN LP_EMPRESA CHAR(2), IN LP_ID_ACTIVO INT, IN LP_SI_DIGEMID TINYINT(1))
 BEGIN
     DECLARE vArt INT DEFAULT (SELECT f.id_articulo FROM TFICHA_ACTIVO_FIJO f WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO);
     IF IFNULL(vArt, 0) = 0 OR NOT EXISTS (SELECT 1 FROM TARTICULO a WHERE a.id_articulo = vArt) THEN
         INSERT INTO TARTICULO (empresa, c_articulo, t_articulo, t_marca, t_modelo, t_serie, flag_activofijo, f_kardex,
                                id_tipo_articulo, u_crea, d_crea, h_crea)
-        SELECT f.c_empresa, f.c_ficha_activo_fijo, f.t_ficha_activo_fijo, f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo,
+        SELECT f.c_empresa, IF(LP_SI_DIGEMID, f.registro_fabricacion, f.c_ficha_activo_fijo), f.t_ficha_activo_fijo, f.t_marca_activo, f.t_modelo_activo, f.t_serie_activo,
                1, 1, IFNULL((SELECT MIN(t.id_tipo_articulo) FROM TTIPO_ARTICULO t WHERE t.t_tipo_articulo LIKE '%ACTIVO%'), 0),
                'ACTIVOFIJO', NOW(), DATE_FORMAT(NOW(), '%H:%i:%s')
           FROM TFICHA_ACTIVO_FIJO f WHERE f.id_ficha_activo_fijo = LP_ID_ACTIVO;

@@ -8,8 +8,8 @@ namespace Telvolor.Tests
 {
     /// <summary>
     /// The fixed-asset jobs through BOCLogica and the validation rules: the asset file's
-    /// straight-line depreciation, the month's depreciation voucher and the numbering of a file's
-    /// items, against the database test.sh starts (DB_PORT, else 3306). Each test works in a period
+    /// straight-line depreciation, the month's depreciation voucher, the numbering of a file's
+    /// items and the asset sent to the kardex as an article, against the database test.sh starts (DB_PORT, else 3306). Each test works in a period
     /// of its own (2082, 2093), so the rows it writes meet no others.
     /// </summary>
     public class ActivoFijoTests
@@ -119,6 +119,34 @@ namespace Telvolor.Tests
                 Assert.True(ocapa.USP_TCLASE_ACTIVO_FIJO_DELETE(new BindingList<TclaseActivoFijo> { grabada }), ocapa.SqlError);
             }
             Assert.Empty(ocapa.USP_TCLASE_ACTIVO_FIJO_CONSULTA("", codigo, "", 0, 0));
+        }
+
+        [Fact]
+        public void Activo_enviado_al_kardex_toma_el_registro_de_fabricacion_como_codigo_si_el_usuario_lo_pide()
+        {
+            var ocapa = new BOCLogica();
+            string codigo = "AK" + DateTime.Now.Ticks % 100000000;
+            // The screens ask whether the DIGEMID / MINCETUR registration is the product's code:
+            // Yes makes the article with the registration as its code, No with the asset's code.
+            foreach (var (activo, digemid, esperado) in new[] { (codigo + "S", true, "RF" + codigo), (codigo + "N", false, codigo + "N") })
+            {
+                var ficha = new TfichaActivoFijo { id_ficha_activo_fijo = 0, c_empresa = "01", c_ficha_activo_fijo = activo, t_ficha_activo_fijo = "BALANZA",
+                                                   id_clase_activo_fijo = 1, fecha_adquisicion = new DateTime(2094, 1, 10), flag_activo = true,
+                                                   mnd_adquisicion = "01", valor_adquisicion_mn = 900, registro_fabricacion = "RF" + codigo };
+                Assert.True(ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(new List<TfichaActivoFijo> { ficha }), ocapa.SqlError);
+                var grabada = Assert.Single(ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", "01", activo, "", "", ""));
+                try
+                {
+                    var enviado = Assert.Single(ocapa.SPU_ACTIVOFIJO_ENVIAR_KARDEX("01", grabada.id_ficha_activo_fijo, digemid));
+                    var articulo = Assert.Single(ocapa.USP_TARTICULO_CONSULTA(enviado.Relacion, "", "", "", "", 0, "01"));
+                    Assert.Equal(esperado, articulo.c_articulo);
+                    Assert.True(CapaLogicaNegocio.LN_TARTICULO.setEliminarTARTICULO(articulo, out _));
+                }
+                finally
+                {
+                    ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(new List<TfichaActivoFijo> { grabada });
+                }
+            }
         }
 
         [Fact]
