@@ -4630,12 +4630,79 @@ DELIMITER ;
 
 DELIMITER //
 
--- The advance pay slip (frmReporteBoletaAdelantoSueldo): one row a worker and concept of the advances
--- of the company's year and month (or payroll), with the amount advanced, the worker's total and the
--- advance's percentage; LP_EMISION is the date printed. The slip's net is the running sum of each
--- line's totalizar_valor_importe_concepto_planilla, the line's own amount.
+-- The advance pay slip (frmReporteBoletaAdelantoSueldo) of the advances of the company's year and month
+-- (or payroll); LP_EMISION is the date printed. "1 Columna" (LP_DISTRIBUCION 1): one row a worker and
+-- concept, with the amount advanced, the worker's total and the advance's percentage; the slip's net is
+-- the running sum of each line's totalizar_valor_importe_concepto_planilla, the line's own amount.
+-- "3 Columnas" (LP_DISTRIBUCION 2): a worker's n-th income, deduction (class 02) and employer's
+-- contribution (class 03) concepts side by side in the row n, as _01, _02 and _03. "Resumido" (LP_TIPO
+-- 2): one row a worker and payroll in the columns of the general payroll sheet, grouped by business
+-- unit: the concepts of the contract's fixed pay are the basic pay, the other income the other income.
 CREATE OR REPLACE PROCEDURE USP_FORMATO_BOLETA_ADELANTOPAGO(IN LP_EMPRESA VARCHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES VARCHAR(2), IN LP_ID_PLANILLA INT, IN LP_ID_TRABAJADOR INT, IN LP_EMISION VARCHAR(50), IN LP_NORDEN INT, IN LP_DISTRIBUCION INT, IN LP_TIPO VARCHAR(10))
 BEGIN
+    IF LP_TIPO = '2' OR LP_DISTRIBUCION = 2 THEN
+        CREATE OR REPLACE TEMPORARY TABLE tmp_adelanto AS
+        SELECT d.id_planilla, d.id_trabajador, CASE cl.c_clase_concepto_planilla WHEN '02' THEN 2 WHEN '03' THEN 3 ELSE 1 END AS col,
+               ROW_NUMBER() OVER (PARTITION BY d.id_planilla, d.id_trabajador, CASE cl.c_clase_concepto_planilla WHEN '02' THEN 2 WHEN '03' THEN 3 ELSE 1 END
+                                  ORDER BY k.c_tipo_concepto_planilla) AS n,
+               IFNULL(k.t_tipo_concepto_planilla, '') AS t, d.monto_calculado_concepto_planilla AS m, d.dias_adelantado,
+               EXISTS (SELECT 1 FROM TTRABAJADORES_REMUNERACION r
+                        WHERE r.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = d.id_trabajador)
+                          AND r.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla) AS fijo
+          FROM TPLANILLAS_ADELANTOS_DET d
+          JOIN TPLANILLAS p ON p.id_planilla = d.id_planilla
+          LEFT JOIN TTIPO_CONCEPTO_PLANILLA k ON k.id_tipo_concepto_planilla = d.id_tipo_concepto_planilla
+          LEFT JOIN TCLASE_CONCEPTO_PLANILLA cl ON cl.id_clase_concepto_planilla = k.id_clase_concepto_planilla
+         WHERE p.c_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR p.cperiodo = LP_PERIODO) AND (LP_MES IS NULL OR p.mes = LP_MES)
+           AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR d.id_planilla = LP_ID_PLANILLA)
+           AND (IFNULL(LP_ID_TRABAJADOR, 0) = 0 OR d.id_trabajador = LP_ID_TRABAJADOR);
+    END IF;
+    IF LP_TIPO = '2' THEN
+        SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion, p.c_planilla, p.t_planilla,
+               COALESCE(u.t_unidad_operativa, NULLIF(w.t_unidad_operativa, ''), '') AS c_grupo_01, w.c_trabajador, w.t_trabajador,
+               MAX(a.dias_adelantado) AS dias_total, 0.00 AS dias_no_total, 0.00 AS total_h_extras,
+               (SELECT IFNULL(SUM(r.monto), 0) FROM TTRABAJADORES_REMUNERACION r
+                 WHERE r.id_contrato = (SELECT MAX(c.id_contrato) FROM TTRABAJADORES_CONTRATOS c WHERE c.id_trabajador = w.id_trabajador)) AS gana_sueldobasico,
+               0.00 AS gana_asignacionfam, 0.00 AS gana_condiciontrabajo, SUM(IF(a.col = 1 AND a.fijo, a.m, 0)) AS ingreso_sueldobasico,
+               0.00 AS ingreso_asignacionfam, 0.00 AS ingreso_condiciontrabajo, 0.00 AS ingreso_horasextras, 0.00 AS ingreso_vacaciones,
+               SUM(IF(a.col = 1 AND NOT a.fijo, a.m, 0)) AS ingreso_otros, SUM(IF(a.col = 1, a.m, 0)) AS valor_importe_concepto_planilla_01,
+               0.00 AS descuento_afpaporteobligatorio, 0.00 AS descuento_afpcomision, 0.00 AS descuento_afpseguro, 0.00 AS descuento_onp,
+               0.00 AS descuento_retencion5ta, 0.00 AS descuento_retencionjudicial, 0.00 AS descuento_adelantosueldo,
+               SUM(IF(a.col = 2, a.m, 0)) AS descuento_otros, SUM(IF(a.col = 2, a.m, 0)) AS valor_importe_concepto_planilla_02,
+               0.00 AS aporte_essalud, 0.00 AS aporte_essaludvida, 0.00 AS aporte_sctr, SUM(IF(a.col = 3, a.m, 0)) AS valor_importe_concepto_planilla_03,
+               SUM(CASE a.col WHEN 1 THEN a.m WHEN 2 THEN -a.m ELSE 0 END) AS total_planilla
+          FROM tmp_adelanto a
+          JOIN TPLANILLAS p ON p.id_planilla = a.id_planilla
+          JOIN TTRABAJADORES w ON w.id_trabajador = a.id_trabajador
+          LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = w.id_unidad_operativa
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+         GROUP BY a.id_planilla, a.id_trabajador
+         ORDER BY p.c_planilla, c_grupo_01, CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END;
+    ELSEIF LP_DISTRIBUCION = 2 THEN
+        SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion,
+               CONCAT('BOLETA DE ADELANTO ', p.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
+               IFNULL(LP_EMISION, '') AS titulo_fecha, IFNULL(LP_EMISION, '') AS t_fecha_emision, w.c_trabajador, w.t_trabajador,
+               w.c_documento AS nro_documento, IFNULL(w.c_id_ctacte_tipo_documento, '') AS t_ctacte_documento,
+               TRIM(CONCAT(IFNULL(td.t_abreviatura, ''), ' ', w.c_documento)) AS sigla_nro_documento, w.f_ingreso, IFNULL(g.c_cargo, w.c_cargo) AS c_cargo,
+               COALESCE(g.t_cargo, w.t_cargo, '') AS t_cargo, IFNULL(w.c_centro_costo, '') AS c_costo, IFNULL(w.t_centro_costo, '') AS t_costo,
+               IFNULL(w.t_unidad_operativa, '') AS t_unidad_negocio, IFNULL(f.t_tipo_afp, '') AS t_afp, IFNULL(w.c_ctacte_afiliacion, '') AS c_ctacte_afiliacion,
+               IFNULL(tp.t_tipo_planilla, '') AS t_categoria_planilla,
+               MAX(IF(a.col = 1, a.t, '')) AS t_tipo_concepto_planilla_01, MAX(IF(a.col = 1, a.m, NULL)) AS valor_importe_concepto_planilla_01,
+               MAX(IF(a.col = 2, a.t, '')) AS t_tipo_concepto_planilla_02, MAX(IF(a.col = 2, a.m, NULL)) AS valor_importe_concepto_planilla_02,
+               MAX(IF(a.col = 3, a.t, '')) AS t_tipo_concepto_planilla_03, MAX(IF(a.col = 3, a.m, NULL)) AS valor_importe_concepto_planilla_03,
+               CONCAT(p.c_planilla, ' ', w.c_trabajador, ' ', w.t_trabajador) AS c_grupo_01
+          FROM tmp_adelanto a
+          JOIN TPLANILLAS p ON p.id_planilla = a.id_planilla
+          JOIN TTRABAJADORES w ON w.id_trabajador = a.id_trabajador
+          LEFT JOIN TCTACTE_TIPO_DOCUMENTO td ON td.id_ctacte_tipo_documento = w.id_ctacte_tipo_documento
+          LEFT JOIN TTIPO_PLANILLA tp ON tp.id_tipo_planilla = p.id_tipo_planilla
+          LEFT JOIN TCARGOS g ON g.id_cargo = w.id_cargo
+          LEFT JOIN TTIPO_AFP f ON f.id_tipo_afp = w.id_tipo_afp
+          LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
+          LEFT JOIN TMESES ms ON ms.mes_cod = p.mes
+         GROUP BY a.id_planilla, a.id_trabajador, a.n
+         ORDER BY CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END, a.n;
+    ELSE
     SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion, e.emp_logo, e.emp_firma,
            '' AS firma_documento, CONCAT('BOLETA DE ADELANTO ', p.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
            IFNULL(LP_EMISION, '') AS titulo_fecha, p.c_planilla, w.id_trabajador, w.c_trabajador, w.t_trabajador, w.c_documento AS nro_documento,
@@ -4661,6 +4728,7 @@ BEGIN
        AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR d.id_planilla = LP_ID_PLANILLA)
        AND (IFNULL(LP_ID_TRABAJADOR, 0) = 0 OR d.id_trabajador = LP_ID_TRABAJADOR)
      ORDER BY CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END, k.c_tipo_concepto_planilla;
+    END IF;
 END //
 
 DELIMITER ;

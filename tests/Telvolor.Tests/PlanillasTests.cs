@@ -657,6 +657,38 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Boleta_de_adelanto_en_3_columnas_y_resumida_lleva_los_conceptos_del_trabajador()
+        {
+            EmpresaPropia('K');
+            var blg = new BL_GDH();
+            var p = Planilla(blg);
+            var cabecera = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB> { new BE_GRABAR_TPLANILLAS_ADELANTOS_CAB { id_planilla = p.planilla, c_empresa = empresa, cperiodo = "2026", c_planilla = "P" + empresa, t_usuario_proceso = "ADMIN", porcentaje_adelanto = 40m } };
+            var detalle = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_DET>
+            {
+                new BE_GRABAR_TPLANILLAS_ADELANTOS_DET { id_planilla = p.planilla, c_empresa = empresa, id_trabajador = p.trabajador, id_tipo_concepto_planilla = p.ingreso, monto_calculado_concepto_planilla = 1240m, valor_importe_concepto_planilla = 3100m, dias_adelantado = 15m },
+                new BE_GRABAR_TPLANILLAS_ADELANTOS_DET { id_planilla = p.planilla, c_empresa = empresa, id_trabajador = p.trabajador, id_tipo_concepto_planilla = p.descuento, monto_calculado_concepto_planilla = 100m, valor_importe_concepto_planilla = 100m, dias_adelantado = 15m }
+            };
+            Assert.True(blg.USP_ADELANTOS_PLANILLAS_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(cabecera), Rutinas.BindingListToDataTable(detalle)), blg.SqlError);
+            DataTable Boleta(int distribucion, string tipo) => blg.USP_FORMATO_BOLETA_ADELANTOPAGO(new BE_PARAMETROS { LP_EMPRESA = empresa, LP_PERIODO = "2026", LP_MES = "01", LP_ID_PLANILLA = p.planilla, LP_DISTRIBUCION = distribucion, LP_TIPO = tipo });
+
+            // 1 Columna: a line a concept.
+            Assert.Equal(2, Boleta(1, "1").Rows.Count);
+            // 3 Columnas: the income and the deduction side by side in one row.
+            var fila = Assert.Single(Boleta(2, "1").Rows.Cast<DataRow>());
+            Assert.Equal("REMUNERACION BASICA", fila["t_tipo_concepto_planilla_01"]);
+            Assert.Equal(1240m, Convert.ToDecimal(fila["valor_importe_concepto_planilla_01"]));
+            Assert.Equal("PRESTAMO", fila["t_tipo_concepto_planilla_02"]);
+            Assert.Equal(100m, Convert.ToDecimal(fila["valor_importe_concepto_planilla_02"]));
+            // Resumido: the worker's row of the payroll sheet, the contract's pay as basic pay.
+            var resumen = Assert.Single(Boleta(2, "2").Rows.Cast<DataRow>());
+            Assert.Equal(1240m, Convert.ToDecimal(resumen["ingreso_sueldobasico"]));
+            Assert.Equal(1240m, Convert.ToDecimal(resumen["valor_importe_concepto_planilla_01"]));
+            Assert.Equal(100m, Convert.ToDecimal(resumen["descuento_otros"]));
+            Assert.Equal(1140m, Convert.ToDecimal(resumen["total_planilla"]));
+            Assert.True(blg.USP_ADELANTOS_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(cabecera)), blg.SqlError);
+        }
+
+        [Fact]
         public void Boleta_de_adelanto_suma_cada_linea_una_vez()
         {
             var blg = new BL_GDH();
