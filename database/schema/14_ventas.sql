@@ -2978,11 +2978,28 @@ BEGIN
 END //
 
 -- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone,
--- route and article.
+-- route and article; " Totalizar " Vendedor (lp_quiebre 2) or Vendedor / Cliente (3) sums it by
+-- salesman, or by salesman and customer.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_VENDEDOR(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_vendedor VARCHAR(10),
     IN lp_id_entidad VARCHAR(15), IN lp_tipodocumento VARCHAR(3), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
-BEGIN
+proc: BEGIN
+    IF lp_quiebre IN (2, 3) THEN
+        SELECT IFNULL(MAX(vd.c_vendedor), '') AS cod_vendedor, IFNULL(MAX(vd.t_vendedor), 'SIN VENDEDOR') AS nom_vendededor,
+               IF(lp_quiebre = 3, x.c_cliente, '') AS codigo_cliente, IF(lp_quiebre = 3, MAX(x.t_cliente), '') AS t_cliente,
+               SUM(x.signo * IF(lp_moneda = '02', x.valor2, x.valor1)) AS valor
+          FROM VW_TRVENTAS_LINEAS x
+          LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
+         WHERE x.empresa = lp_empresa
+           AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+           AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
+           AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+           AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+         GROUP BY x.id_vendedor, IF(lp_quiebre = 3, x.c_cliente, '')
+         ORDER BY nom_vendededor, t_cliente;
+        LEAVE proc;
+    END IF;
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
                   DATE_FORMAT(STR_TO_DATE(lp_fecha_fin, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
@@ -3013,11 +3030,28 @@ BEGIN
      ORDER BY nom_vendededor, zona, ruta, CASE WHEN lp_orden = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
 END //
 
--- What was sold to the customers of each business line (lp_id_giro one of them).
+-- What was sold to the customers of each business line (lp_id_giro one of them); " Totalizar "
+-- Giro (lp_quiebre 2) sums it by business line.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_GIRO(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_entidad VARCHAR(15),
     IN lp_tipodocumento VARCHAR(3), IN lp_id_giro VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
-BEGIN
+proc: BEGIN
+    IF lp_quiebre = 2 THEN
+        SELECT IFNULL(MAX(g.c_ctacte_giro), '') AS c_giro, IFNULL(MAX(g.t_ctacte_giro), 'SIN GIRO') AS t_giro,
+               SUM(x.signo * IF(lp_moneda = '02', x.valor2, x.valor1)) AS valor_venta,
+               SUM(x.signo * IF(lp_moneda = '02', x.total2, x.total1)) AS total
+          FROM VW_TRVENTAS_LINEAS x
+          LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
+         WHERE x.empresa = lp_empresa
+           AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+           AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+           AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+           AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
+           AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
+         GROUP BY x.id_giro
+         ORDER BY t_giro;
+        LEAVE proc;
+    END IF;
     SELECT IFNULL(g.c_ctacte_giro, '') AS c_giro, IFNULL(g.t_ctacte_giro, 'SIN GIRO') AS t_giro, x.c_cliente AS codigo_cliente,
            x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida,
            x.signo * x.cantidad AS cantidad, IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
@@ -3034,8 +3068,8 @@ BEGIN
      ORDER BY t_giro, CASE WHEN lp_orden = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
 END //
 
--- The customers ranked by what they bought between the dates. The warehouse reasons
--- (LP_C_TRANSACCION_) are recorded on no sales line: not used.
+-- The customers ranked by what they bought between the dates, of the documents whose transaction
+-- (TRVENTAS_CAB.trv_idtransac, a warehouse reason) has its code from LP_C_TRANSACCION_INI to _FIN.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RANKING_CLIENTES(
     IN LP_EMPRESA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_C_TRANSACCION_INI VARCHAR(20),
     IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2))
@@ -3048,6 +3082,9 @@ BEGIN
      WHERE x.empresa = LP_EMPRESA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
+            WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro AND v.trv_tdoc = x.tdoc
+              AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, t.mal_codigo)))
      GROUP BY x.c_cliente
      ORDER BY total DESC, codigo_cliente;
 END //
@@ -3055,6 +3092,7 @@ END //
 -- Yearly sales by month (periods-months yyyymm from _ini to _fin): one row per customer, per article
 -- or per customer and article, the months in mes_01..mes_12 and the sum in total; lp_modototales 2
 -- counts quantities, else values.
+-- grupo, the line the layouts total by, is the article's line only with " Totalizar " Línea (lp_quiebre 2).
 CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE_ARTICULO(
     IN lp_empresa CHAR(2), IN lp_periodomes_ini VARCHAR(6), IN lp_periodomes_fin VARCHAR(6), IN lp_id_entidad VARCHAR(15),
     IN lp_id_articulo VARCHAR(15), IN lp_idlinea VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_modototales INT,
@@ -3088,8 +3126,8 @@ BEGIN
            CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
            IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
            IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
-           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
-           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '') AS grupo,
+           CONCAT('TOTAL ', IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '')) AS vm_glosa_totales_grupo,
            CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
            x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo, x.c_cliente AS cliente, MAX(x.t_cliente) AS cliente_nombre,
            x.c_cliente AS GRUPO_CLIENTE, CONCAT('TOTAL ', MAX(x.t_cliente)) AS vm_glosa_totales_cliente,
@@ -3187,8 +3225,8 @@ BEGIN
            CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
            IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
            IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
-           MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
-           CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
+           IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '') AS grupo,
+           CONCAT('TOTAL ', IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '')) AS vm_glosa_totales_grupo,
            CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
            x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo
       FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
@@ -3236,7 +3274,8 @@ BEGIN
      ORDER BY x.c_articulo, x.fecha, x.documento;
 END //
 
--- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12.
+-- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12;
+-- with a month LP_MES_MAYOR_VENTA, the articles that sold most in it first.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_ARTICULOS(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
     IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
@@ -3260,11 +3299,13 @@ BEGIN
                AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
                AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
      GROUP BY x.c_articulo
-     ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
+     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.q, 0)) DESC,
+              CASE WHEN LP_ORDEN = 2 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
 END //
 
 -- Sales value of each customer by month of a year (months LP_MES_INI to _FIN), valor_01..12; with
--- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals).
+-- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals); with a month
+-- LP_MES_MAYOR_VENTA, the rows of highest value in it first.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_CLIENTES(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
     IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
@@ -3304,7 +3345,8 @@ BEGIN
                          AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_entidad
      GROUP BY x.c_cliente, IF(LP_MODALIDAD = 2, CONCAT(x.periodo, x.registro), '')
-     ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
+     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.monto, 0)) DESC,
+              CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
 END //
 
 -- The perception lines recorded (by the covered document's issue date, yyyymmdd, kind, series and
@@ -3368,7 +3410,9 @@ END //
 
 -- The sales withholdings (by voucher period, month and number, customer, issue dates yyyymmdd of the
 -- withheld documents, voucher number part): modalidad 2 sums them by customer (the summary
--- report's columns), else one row per withheld document. Annulled vouchers are left out.
+-- report's columns), else one row per withheld document. Annulled vouchers are left out. Ordered
+-- (norden) by voucher date (1), voucher number (2), issue date (3) or number (4) of the withheld
+-- document, or customer (5); by customer first when nquiebre 2 totals by customer.
 CREATE OR REPLACE PROCEDURE USP_LISTADO_RETENCIONES_VENTAS(
     IN ccia VARCHAR(2), IN periodo VARCHAR(4), IN mes VARCHAR(2), IN numero VARCHAR(8), IN detalle VARCHAR(15),
     IN fechaemisionini VARCHAR(10), IN fechaemisionfin VARCHAR(10), IN numdoculike VARCHAR(20), IN modalidad INT,
@@ -3400,7 +3444,8 @@ BEGIN
        AND (fechaemisionfin IS NULL OR d.trrd_fecemi < STR_TO_DATE(fechaemisionfin, '%Y%m%d') + INTERVAL 1 DAY)
        AND (numdoculike IS NULL OR d.trrd_nrodoc LIKE CONCAT('%', numdoculike, '%'))
      GROUP BY c.trr_idcta, IF(modalidad = 2, '', CONCAT(d.trrd_cperiodo, d.trrd_ncom, d.trrd_nroitm))
-     ORDER BY ruc_nombre, registro, numero_documento;
+     ORDER BY grupo, CASE norden WHEN 2 THEN MAX(c.trr_ncom) WHEN 3 THEN MAX(d.trrd_fecemi) WHEN 4 THEN MAX(d.trrd_nrodoc)
+                                 WHEN 5 THEN IFNULL(ct.t_razon_social, '') ELSE MAX(c.trr_fcom) END, registro, numero_documento;
 END //
 
 -- One withholding voucher (by month and number, or a range of issue dates) as it is printed: the
@@ -3826,8 +3871,8 @@ SELECT x.*, IFNULL(vd.c_vendedor, '') AS c_vendedor, IFNULL(vd.t_vendedor, 'SIN 
   LEFT JOIN TFORMA_PAGO fp ON fp.id_forma_pago = v.trv_idforpag //
 
 -- The salesmen's sales (salesman codes _INI to _FIN, route and zone ids) between the dates
--- (yyyymmdd), by salesman, zone, route and article, with the report's group captions (the warehouse
--- reasons LP_C_TRANSAC_ are recorded on no sales line: not used); debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
+-- (yyyymmdd), by salesman, zone, route and article, with the report's group captions, of the documents
+-- whose transaction (trv_idtransac) has its code from LP_C_TRANSAC_INI to _FIN; debit notes (08) only with LP_INCLUIR_DEBiTO 1; LP_MONEDA 02 foreign.
 -- The three reports of the salesmen's sales read it (USP_REPORTE_VENTAS_VENDEDOR*).
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_MONEDA VARCHAR(2),
@@ -3856,6 +3901,9 @@ BEGIN
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (COALESCE(LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
+            WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro AND v.trv_tdoc = x.tdoc
+              AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSAC_INI, '') AND IFNULL(LP_C_TRANSAC_FIN, t.mal_codigo)))
        AND (LP_C_VENDEDOR_INI IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
        AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
        AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
@@ -3993,8 +4041,8 @@ BEGIN
 END //
 
 -- The sales of each customer by month between two periods-months (yyyymm, or years yyyy), in the
--- currency asked for. The warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not
--- used.
+-- currency asked for, of the documents whose transaction (TRVENTAS_CAB.trv_idtransac) has its code
+-- from LP_C_TRANSACCION_INI to _FIN.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_REGISTRO_VENTAS_ANUAL(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO_INI VARCHAR(6), IN LP_PERIODO_FIN VARCHAR(6), IN LP_C_TRANSACCION_INI VARCHAR(20),
     IN LP_C_TRANSACCION_FIN VARCHAR(20), IN LP_C_MONEDA VARCHAR(2), IN LP_FILTRO_BONIFICACION INT)
@@ -4009,6 +4057,9 @@ BEGIN
            SUM(x.monto) AS total
       FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA
+               AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
+                    WHERE v.trv_empresa = l.empresa AND v.trv_periodo = l.periodo AND v.trv_registro = l.registro AND v.trv_tdoc = l.tdoc
+                      AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, t.mal_codigo)))
                AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
                AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)) x
      GROUP BY x.c_cliente
@@ -4729,7 +4780,9 @@ END //
 -- invoiced, for the sales register to invoice (frm_seleccionagrmafacturar): by warehouse code, guide
 -- dates (yyyymmdd), customer id, guide series and number. A guide line is invoiced once a sales line
 -- names its guide (trvd_ctipdoc/cserdoc/cnumdoc). The price is the article's latest list price in the
--- currency asked for (LP_MONEDA; 0 when it has none); the selection box starts unticked.
+-- currency asked for (LP_MONEDA; 0 when it has none); the selection box starts unticked. The order of a
+-- guide line is the order register its DETGRM line names (grd_pedido), an order of kind 002 as the guide
+-- screen looks orders up: serie_pedido that kind, numero_pedido the register (LP_SERIE_/LP_NUMERO_PEDIDO).
 CREATE OR REPLACE PROCEDURE USP_FACTURAGUIA(
     IN lpempresa CHAR(2), IN lpalmacen VARCHAR(10), IN lpfechaguiaini VARCHAR(10), IN lpfechaguiafin VARCHAR(10),
     IN lp_iddetalle VARCHAR(15), IN lpnumeroguia VARCHAR(20), IN lpserieguia VARCHAR(10), IN LP_MONEDA VARCHAR(2),
@@ -4739,7 +4792,8 @@ BEGIN
       FROM (
         SELECT 0 AS selecciona, DATE_FORMAT(c.inc_fecha, '%d/%m/%Y') AS d_femisiondoc,
                CONCAT(IFNULL(ct.c_ctacte, ''), ' ', IFNULL(ct.t_ctacte, '')) AS detalle, '' AS lanvinex_3a,
-               '' AS serie_numero_pedido, '' AS serie_pedido, '' AS numero_pedido,
+               IF(IFNULL(g.grd_pedido, '') = '', '', CONCAT('002-', g.grd_pedido)) AS serie_numero_pedido,
+               IF(IFNULL(g.grd_pedido, '') = '', '', '002') AS serie_pedido, IFNULL(g.grd_pedido, '') AS numero_pedido,
                IFNULL(v.c_vendedor, '') AS c_vendedor, IFNULL(v.t_vendedor, '') AS t_vendedor, IFNULL(v.id_vendedor, 0) AS id_vendedor,
                a.c_articulo AS cod_articulo, a.t_articulo AS des_articulo, a.t_articulo AS trvd_t_articulo,
                IFNULL(u.c_unidad_medida, '') AS cod_unidad_medida, a.id_unidad_medida AS idumd, d.ind_idarticulo AS idarticulo,
@@ -4762,6 +4816,7 @@ BEGIN
           JOIN tralmacen_cab c ON c.inc_empresa = d.ind_empresa AND c.inc_periodo = d.ind_periodo AND c.inc_tipo = d.ind_tipo
                               AND c.inc_registro = d.ind_registro
           JOIN TARTICULO a ON a.id_articulo = d.ind_idarticulo
+          LEFT JOIN DETGRM g ON g.grd_ccia = c.inc_empresa AND g.grd_serie = c.inc_sdoc AND g.grd_numero = c.inc_ndoc AND g.grd_nroitm = d.ind_item
           LEFT JOIN TDOCUMENTOS dg ON dg.tdoc_empresa = c.inc_empresa AND dg.tdoc_codigo = c.inc_tdoc
           LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
           LEFT JOIN TVENDEDOR v ON v.id_vendedor = ct.id_vendedor
@@ -4782,6 +4837,7 @@ BEGIN
                             WHERE vd.trvd_empresa = c.inc_empresa AND vd.trvd_ctipdoc = c.inc_tdoc
                               AND vd.trvd_cserdoc = c.inc_sdoc AND vd.trvd_cnumdoc = c.inc_ndoc)
       ) x
+     WHERE (LP_SERIE_PEDIDO IS NULL OR x.serie_pedido = LP_SERIE_PEDIDO) AND (LP_NUMERO_PEDIDO IS NULL OR x.numero_pedido = LP_NUMERO_PEDIDO)
      ORDER BY x.trvd_cserdoc, x.trvd_cnumdoc, x.cod_articulo;
 END //
 

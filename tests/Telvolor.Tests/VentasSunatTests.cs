@@ -31,7 +31,8 @@ namespace Telvolor.Tests
     /// and servidor_sire.py), against the database test.sh starts. Each test works
     /// in a period or company of its own (Empresa, 63, for the salesmen, business lines, income
     /// headings, quotes, withholdings and perceptions; 74 and 75 for the series' numbering, the daily
-    /// summary, dispatch guides, service vouchers and distributors), so the rows it writes meet no others.
+    /// summary, dispatch guides, service vouchers and distributors; B3 for the choices of the sales
+    /// reports and statistics), so the rows it writes meet no others.
     /// </summary>
     public class VentasSunatTests
     {
@@ -1238,6 +1239,186 @@ namespace Telvolor.Tests
             Assert.Equal("ART-0001", fila["codigo"].ToString());
             Assert.Equal(100m, Convert.ToDecimal(fila["precio_ultimo"]));
             Assert.Equal(118m, Convert.ToDecimal(Assert.Single(precio.Rows.Cast<DataRow>())["precio_ultimo"]));
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // The choices of the sales reports and statistics (their rows in company B3)
+        // ---------------------------------------------------------------------------------------
+
+        // A sale of company B3 (invoice, date yyyy-mm-dd) to a customer by a salesman, with its
+        // transaction (a warehouse reason's id, or null) and its lines: article id, quantity, value.
+        static void VentaB3(string periodo, string registro, string fecha, int cliente, int vendedor, int? transaccion,
+                            params (int articulo, decimal cantidad, decimal valor)[] lineas)
+        {
+            BaseDatos.Sql("INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, "
+                + "trv_fecha, trv_femision, trv_moneda, trv_flag, trv_idvendedor, trv_idtransac) VALUES ('B3', '" + periodo + "', '001', '" + registro
+                + "', " + cliente + ", '01', 'FB3', '" + registro + "', '" + fecha + "', '" + fecha + "', '01', 1, " + vendedor + ", "
+                + (transaccion?.ToString() ?? "NULL") + ")");
+            BaseDatos.Sql("INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idarticulo, trvd_cant, "
+                + "trvd_idumd, trvd_vvta1, trvd_tot1) VALUES " + string.Join(", ", lineas.Select((l, i) => string.Format(CultureInfo.InvariantCulture,
+                "('B3', '{0}', '001', '{1}', {2}, {3}, {4}, 1, {5}, {5})", periodo, registro, i + 1, l.articulo, l.cantidad, l.valor))));
+        }
+
+        static void BorrarVentasB3()
+        {
+            BaseDatos.Sql("DELETE FROM TRVENTAS_DET WHERE trvd_empresa = 'B3'");
+            BaseDatos.Sql("DELETE FROM TRVENTAS_CAB WHERE trv_empresa = 'B3'");
+        }
+
+        static string[] Columna(DataTable tabla, string columna) => tabla.Rows.Cast<DataRow>().Select(r => r[columna].ToString()).ToArray();
+
+        static decimal[] Importes(DataTable tabla, string columna) => tabla.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[columna])).ToArray();
+
+        [Fact]
+        public void Totalizar_suma_por_vendedor_cliente_o_giro_y_agrupa_por_linea_solo_cuando_se_pide()
+        {
+            BorrarVentasB3();
+            // Salesman V01 sells two lines to the first customer and one to the second, V02 one to the first.
+            VentaB3("2081", "03000001", "2081-03-10", 1, 1, null, (901, 2, 200), (902, 1, 50));
+            VentaB3("2081", "03000002", "2081-03-11", 2, 1, null, (1, 1, 30));
+            VentaB3("2081", "03000003", "2081-03-12", 1, 2, null, (902, 1, 20));
+            var ocapa = new BOCLogica();
+            try
+            {
+                // frmReporteVentasVendedores: Sin Totalizar 1, Vendedor 2, Vendedor / Cliente 3.
+                Assert.Equal(4, ocapa.USP_REPORTE_RVENTAS_X_VENDEDOR("B3", "20810301", "20810331", "", "", "", "01", 1, 1).Rows.Count);
+                DataTable vendedor = ocapa.USP_REPORTE_RVENTAS_X_VENDEDOR("B3", "20810301", "20810331", "", "", "", "01", 2, 1);
+                Assert.Equal(new[] { "VENDEDOR LIMA", "VENDEDOR PROVINCIAS" }, Columna(vendedor, "nom_vendededor"));
+                Assert.Equal(new[] { 280m, 20m }, Importes(vendedor, "valor"));
+                DataTable cliente = ocapa.USP_REPORTE_RVENTAS_X_VENDEDOR("B3", "20810301", "20810331", "", "", "", "01", 3, 1);
+                Assert.Equal(new[] { "COMERCIAL LOS ANDES S.A.C.", "DISTRIBUIDORA DEL PACIFICO S.A.", "COMERCIAL LOS ANDES S.A.C." }, Columna(cliente, "t_cliente"));
+                Assert.Equal(new[] { 250m, 30m, 20m }, Importes(cliente, "valor"));
+
+                // frmReporteVentasGirosCliente: Sin Totalizar 1, Giro 2 (both customers trade: COMERCIO).
+                Assert.Equal(4, ocapa.USP_REPORTE_RVENTAS_X_GIRO("B3", "20810301", "20810331", "", "", "", "01", 1, 1).Rows.Count);
+                DataRow giro = Assert.Single(ocapa.USP_REPORTE_RVENTAS_X_GIRO("B3", "20810301", "20810331", "", "", "", "01", 2, 1).Rows.Cast<DataRow>());
+                Assert.Equal("COMERCIO", giro["t_giro"]);
+                Assert.Equal(300m, Convert.ToDecimal(giro["valor_venta"]));
+
+                // frmReporteVentaAnualArticulo and ...ClienteArticulo: Sin Totalizar 1, Línea 2 (ART001 has no line).
+                Assert.All(Columna(ocapa.USP_VENTA_ANUAL_ARTICULO("B3", "208103", "208103", "", "01", 1, 2, 1), "grupo"), g => Assert.Equal("", g));
+                Assert.Equal(new[] { "LINEA GENERAL", "LINEA GENERAL", "" }, Columna(ocapa.USP_VENTA_ANUAL_ARTICULO("B3", "208103", "208103", "", "01", 2, 2, 1), "grupo"));
+                Assert.All(Columna(ocapa.USP_VENTA_ANUAL_CLIENTE_ARTICULO("B3", "208103", "208103", "", "", "", "01", 1, 2, 1), "grupo"), g => Assert.Equal("", g));
+                Assert.Contains("LINEA GENERAL", Columna(ocapa.USP_VENTA_ANUAL_CLIENTE_ARTICULO("B3", "208103", "208103", "", "", "", "01", 2, 2, 1), "grupo"));
+            }
+            finally
+            {
+                BorrarVentasB3();
+            }
+        }
+
+        [Fact]
+        public void Rango_de_transaccion_deja_las_ventas_registradas_con_esas_transacciones()
+        {
+            BorrarVentasB3();
+            // Sales of transactions 02 (VENTA, id 2) and 05 (CONSUMO INTERNO, id 5), and one without.
+            VentaB3("2082", "04000001", "2082-04-10", 1, 1, 2, (901, 1, 100));
+            VentaB3("2082", "04000002", "2082-04-11", 2, 1, 5, (901, 1, 40));
+            VentaB3("2082", "04000003", "2082-04-12", 1, 1, null, (901, 1, 7));
+            var ocapa = new BOCLogica();
+            try
+            {
+                // frmReporteRankingClientes (chkTransac with the codes typed), frmReporteRegistroVentaAnual and
+                // frmReporteVentasVendedoresZonaGeografica.
+                Assert.Equal(new[] { 100m }, Importes(ocapa.USP_REPORTE_RANKING_CLIENTES("B3", "20820401", "20820430", "02", "02", "01"), "valor_venta"));
+                Assert.Equal(new[] { 100m, 40m }, Importes(ocapa.USP_REPORTE_RANKING_CLIENTES("B3", "20820401", "20820430", "01", "06", "01"), "valor_venta"));
+                Assert.Equal(new[] { 107m, 40m }, Importes(ocapa.USP_REPORTE_RANKING_CLIENTES("B3", "20820401", "20820430", "", "", "01"), "valor_venta"));
+                Assert.Equal(new[] { 40m }, Importes(ocapa.USP_REPORTE_REGISTRO_VENTAS_ANUAL("B3", "2082", "2082", "05", "05", "01", 1), "total"));
+                Assert.Equal(new[] { 100m }, Importes(ocapa.USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA("B3", "20820401", "20820430", "01", "01", "02", "", "", "", "", 1, 1, 0), "valor"));
+            }
+            finally
+            {
+                BorrarVentasB3();
+            }
+        }
+
+        [Fact]
+        public void Orden_por_el_mes_elegido_pone_primero_lo_mas_vendido_ese_mes()
+        {
+            BorrarVentasB3();
+            // ART-0001 and the first customer sell most in January, ART-0002 and the second in February.
+            VentaB3("2083", "01000001", "2083-01-10", 1, 1, null, (901, 10, 100), (902, 1, 10));
+            VentaB3("2083", "02000001", "2083-02-10", 2, 1, null, (901, 1, 10), (902, 5, 100));
+            var ocapa = new BOCLogica();
+            try
+            {
+                // cbOrden "Mayor Cantidad/Valor Venta Mes a Seleccionar" is sent as 4 with the month of cbMesOrden.
+                Assert.Equal(new[] { "ART-0001", "ART-0002" }, Columna(ocapa.USP_CONSULTA_VENTA_ANUAL_ARTICULOS("B3", "2083", "01", "12", "", "", "", "", "", 1, 1, "", 0, 1), "c_articulo"));
+                Assert.Equal(new[] { "ART-0002", "ART-0001" }, Columna(ocapa.USP_CONSULTA_VENTA_ANUAL_ARTICULOS("B3", "2083", "01", "12", "", "", "", "", "", 1, 4, "02", 0, 1), "c_articulo"));
+                Assert.Equal(new[] { "20100070970", "20131312955" }, Columna(ocapa.USP_CONSULTA_VENTA_ANUAL_CLIENTES("B3", "2083", "01", "12", "", "", "", "", "", 1, 1, "", 0, 1), "codigo_cliente"));
+                Assert.Equal(new[] { "20131312955", "20100070970" }, Columna(ocapa.USP_CONSULTA_VENTA_ANUAL_CLIENTES("B3", "2083", "01", "12", "", "", "", "", "", 1, 4, "02", 0, 1), "codigo_cliente"));
+            }
+            finally
+            {
+                BorrarVentasB3();
+            }
+        }
+
+        [Fact]
+        public void Listado_de_retenciones_de_ventas_sigue_el_orden_elegido()
+        {
+            BaseDatos.Sql("DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = 'B3'");
+            BaseDatos.Sql("DELETE FROM TRETENCIONES_VENTAS_CAB WHERE trr_ccia = 'B3'");
+            // Vouchers 01, 02 and 03 of December 2084: their dates, the document each withholds (number and
+            // issue date) and its customer make each of the five orders a different one.
+            BaseDatos.Sql("INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom, trr_flag) VALUES "
+                + "('B3', '2084', '12000001', 1, '20', 'E001', '00000001', '2084-12-14', 1), ('B3', '2084', '12000002', 2, '20', 'E001', '00000002', '2084-12-10', 1), "
+                + "('B3', '2084', '12000003', 1, '20', 'E001', '00000003', '2084-12-02', 1)");
+            BaseDatos.Sql("INSERT INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_impret1) VALUES "
+                + "('B3', '2084', '12000001', '001', '01', 'F001-00000102', '2084-12-03', 3), ('B3', '2084', '12000002', '001', '01', 'F002-00000045', '2084-10-20', 3), "
+                + "('B3', '2084', '12000003', '001', '01', 'F001-00000101', '2084-11-05', 3)");
+            var retenciones = new BOCTretencionesVentas();
+            try
+            {
+                // " Ordenado Por ": Fecha Registro 1, Registro 2, Fecha Emisión 3, Documento 4, Razón Social 5.
+                var esperado = new Dictionary<int, string[]>
+                {
+                    [1] = new[] { "12000003", "12000002", "12000001" }, [2] = new[] { "12000001", "12000002", "12000003" },
+                    [3] = new[] { "12000002", "12000003", "12000001" }, [4] = new[] { "12000003", "12000001", "12000002" },
+                    [5] = new[] { "12000001", "12000003", "12000002" }
+                };
+                foreach (var orden in esperado)
+                    Assert.Equal(orden.Value, Columna(retenciones.USP_LISTADO_RETENCIONES_VENTAS(new DtoTparametrosTretencionesVentas
+                    {
+                        ccia = "B3", fechaemisionini = "20840101", fechaemisionfin = "20841231", modalidad = 1, nquiebre = 1, norden = orden.Key
+                    }), "registro"));
+            }
+            finally
+            {
+                BaseDatos.Sql("DELETE FROM TRETENCIONES_VENTAS_DET WHERE trrd_ccia = 'B3'");
+                BaseDatos.Sql("DELETE FROM TRETENCIONES_VENTAS_CAB WHERE trr_ccia = 'B3'");
+            }
+        }
+
+        [Fact]
+        public void Guias_a_facturar_se_filtran_por_el_pedido_de_sus_lineas()
+        {
+            string[] borrar = { "DELETE FROM tralmacen_det WHERE ind_empresa = 'B3'", "DELETE FROM tralmacen_cab WHERE inc_empresa = 'B3'",
+                                "DELETE FROM DETGRM WHERE grd_ccia = 'B3'" };
+            foreach (var sql in borrar) BaseDatos.Sql(sql);
+            // Guide T085-1 went out with three lines: of order 04000011, of order 04000012 and of none.
+            BaseDatos.Sql("INSERT INTO tralmacen_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_tipo_movimiento, inc_idconcepto, inc_tdoc, inc_sdoc, "
+                + "inc_ndoc, inc_fecha, inc_identidad, inc_idalmacen, inc_estado) VALUES ('B3', '2085', '02', '04000001', 'S', 2, '09', 'T085', '00000001', '2085-04-03', 1, 1, 1)");
+            BaseDatos.Sql("INSERT INTO tralmacen_det (ind_empresa, ind_periodo, ind_tipo, ind_registro, ind_item, ind_idarticulo, ind_cantidad) VALUES "
+                + "('B3', '2085', '02', '04000001', 1, 1, 1), ('B3', '2085', '02', '04000001', 2, 1, 2), ('B3', '2085', '02', '04000001', 3, 1, 3)");
+            BaseDatos.Sql("INSERT INTO DETGRM (grd_ccia, grd_serie, grd_numero, grd_nroitm, grd_codartic, grd_cantalm, grd_pedido) VALUES "
+                + "('B3', 'T085', '00000001', 1, 1, 1, '04000011'), ('B3', 'T085', '00000001', 2, 1, 2, '04000012'), ('B3', 'T085', '00000001', 3, 1, 3, NULL)");
+            var ocapa = new BOCLogica();
+            try
+            {
+                // frm_seleccionagrmafacturar's "Serie Pedido" (padded to three digits) and "Número Pedido".
+                Assert.Equal(3, ocapa.USP_FACTURAGUIA("B3", "", "", "", "", "", "", "01", 3.5m, "", "").Rows.Count);
+                Assert.Equal(new[] { 1m, 2m }, Importes(ocapa.USP_FACTURAGUIA("B3", "", "", "", "", "", "", "01", 3.5m, "002", ""), "trvd_cant").OrderBy(c => c));
+                Assert.Empty(ocapa.USP_FACTURAGUIA("B3", "", "", "", "", "", "", "01", 3.5m, "001", "").Rows);
+                DataRow linea = Assert.Single(ocapa.USP_FACTURAGUIA("B3", "", "", "", "", "", "", "01", 3.5m, "002", "04000012").Rows.Cast<DataRow>());
+                Assert.Equal(2m, Convert.ToDecimal(linea["trvd_cant"]));
+                Assert.Equal("002", linea["serie_pedido"]);
+                Assert.Equal("04000012", linea["numero_pedido"]);
+            }
+            finally
+            {
+                foreach (var sql in borrar) BaseDatos.Sql(sql);
+            }
         }
     }
 }
