@@ -113,3 +113,41 @@ UPDATE TEMPRESAS SET sire_cliente_id = '7c1e9b52-4d3a-4f0e-9a61-2a5d8e3b0c19', s
 -- The DIGEMID code of the demo article sold in the demo period (seed_reportes.sql), for the DIGEMID
 -- price list (frmReportePreciosDigemid).
 UPDATE TARTICULO SET c_digemid = '12345' WHERE empresa = '01' AND c_articulo = 'ART-0001';
+
+-- Rows for trying the sales reports' choices, with documents of their own. A sale of December 2025,
+-- before the demo period (so the 2026 totals stay as they are), by salesman V01 to the second customer
+-- under transaction 02 (VENTA): the salesmen's report then totals V01 over two customers, and the
+-- transaction range of the ranking and of the salesmen by zone keeps only it.
+INSERT INTO TRVENTAS_CAB (trv_empresa, trv_periodo, trv_tipo, trv_registro, trv_entidad, trv_tdoc, trv_sdoc, trv_ndoc, trv_fecha, trv_femision,
+    trv_fvencimiento, trv_moneda, trv_tcambio, trv_vventa1, trv_igv1, trv_total1, trv_vventa2, trv_igv2, trv_total2, trv_glosa, trv_flag,
+    trv_pigv, trv_usercrea, trv_fechacrea, trv_idvendedor, trv_idforpag, trv_idtransac) VALUES
+('01', '2025', '001', '12000001', 2, '01', 'F001', '00000095', '2025-12-15', '2025-12-15', '2026-01-15', '01', 3.700000, 200.00, 36.00, 236.00,
+    54.05, 9.73, 63.78, 'VENTA MERCADERIAS', 1, 18.00, 'ADMIN', '2025-12-15', 1, 2, 2);
+INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd,
+    trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2) VALUES
+('01', '2025', '001', '12000001', '001', 2, 902, 4, 1, 50.00, 200.00, 36.00, 236.00, 13.513514, 54.05, 9.73, 63.78, 2, 200.00, 54.05);
+
+-- Two more withholding vouchers the customers gave in December 2026, for invoices F001-95 and F001-101,
+-- so the sales withholdings listing's orders (voucher date, number, the document's date or number,
+-- customer) each print their own sequence.
+INSERT INTO TRETENCIONES_VENTAS_CAB (trr_ventas_id_registro, trr_ccia, trr_cperiodo, trr_ncom, trr_idcta, trr_tidoc, trr_sfactu, trr_nfactu, trr_fcom,
+    trr_fcome, trr_moneda, trr_tcam, trr_mpago1, trr_impret1, trr_mpago2, trr_impret2, trr_flag, trr_porcretencion) VALUES
+(902, '01', '2026', '12000002', 2, '20', 'E001', '00000045', '2026-12-10', '2026-12-10', '01', 3.760000, 228.92, 7.08, 60.88, 1.88, 1, 3.00),
+(903, '01', '2026', '12000003', 1, '20', 'E001', '00000457', '2026-12-02', '2026-12-02', '01', 3.760000, 1144.60, 35.40, 304.41, 9.41, 1, 3.00);
+INSERT INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_nroitm, trrd_tipdoc, trrd_nrodoc, trrd_fecemi, trrd_mpago1, trrd_mpago2,
+    trrd_impret1, trrd_impret2, trrd_mnddoc, trr_ventas_id_registro, trrd_montotot_original_1, trrd_montotot_original_2, trrd_idcta) VALUES
+('01', '2026', '12000002', '001', '01', 'F001-00000095', '2025-12-15', 228.92, 60.88, 7.08, 1.88, '01', 902, 236.00, 63.78, 2),
+('01', '2026', '12000003', '001', '01', 'F001-00000101', '2026-11-05', 1144.60, 304.41, 35.40, 9.41, '01', 903, 1180.00, 314.67, 1);
+
+-- Remission guide T090-1 (frmgrm) of 11 December 2026 to the first customer, with its warehouse exit: two
+-- lines of order registers 12000001 and 12000002 and one of no order, for the guides to invoice
+-- (frm_seleccionagrmafacturar) by order.
+INSERT INTO CABGRM (grc_ccia, grc_serie, grc_numero, grc_codcli, grc_nomcli, grc_ruccli, grc_femi, grc_ftraslado, grc_traslado, grc_motguia,
+    grc_flag, grc_almreg, grc_gensa, grc_moneda, grc_tcambio, grc_puntopartida, grc_puntollegada) VALUES
+('01', 'T090', '00000001', '1', 'COMERCIAL LOS ANDES S.A.C.', '20100070970', '2026-12-11', '2026-12-11', '1', '02', 1, '1', 1, '01', 3.760000,
+    'AV. PRINCIPAL 100, LIMA', 'AV. LOS ANDES 250, LIMA');
+INSERT INTO DETGRM (grd_ccia, grd_serie, grd_numero, grd_nroitm, grd_codartic, grd_cantalm, grd_precio, grd_pedido, grd_descrip) VALUES
+('01', 'T090', '00000001', 1, 902, 2, 50.00, '12000001', 'ARTICULO DEMO DOS'),
+('01', 'T090', '00000001', 2, 902, 3, 50.00, '12000002', 'ARTICULO DEMO DOS'),
+('01', 'T090', '00000001', 3, 902, 1, 50.00, NULL, 'ARTICULO DEMO DOS');
+CALL GeneraSalidaDesdeGUIA('01', '2026', 'T090', '00000001');
