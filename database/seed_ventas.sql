@@ -139,15 +139,15 @@ INSERT INTO TRETENCIONES_VENTAS_DET (trrd_ccia, trrd_cperiodo, trrd_ncom, trrd_n
 ('01', '2026', '12000002', '001', '01', 'F001-00000095', '2025-12-15', 228.92, 60.88, 7.08, 1.88, '01', 902, 236.00, 63.78, 2),
 ('01', '2026', '12000003', '001', '01', 'F001-00000101', '2026-11-05', 1144.60, 304.41, 35.40, 9.41, '01', 903, 1180.00, 314.67, 1);
 
--- Remission guide T090-1 (frmgrm) of 11 December 2026 to the first customer, with its warehouse exit: two
--- lines of order registers 12000001 and 12000002 and one of no order, for the guides to invoice
--- (frm_seleccionagrmafacturar) by order.
+-- Remission guide T090-1 (frmgrm) of 11 January 2027, after the demo period (so the 2026 stock records stay
+-- as they are), to the first customer, with its warehouse exit: two lines of order registers 12000001 and
+-- 12000002 and one of no order, for the guides to invoice (frm_seleccionagrmafacturar) by order.
 INSERT INTO CABGRM (grc_ccia, grc_serie, grc_numero, grc_codcli, grc_nomcli, grc_ruccli, grc_femi, grc_ftraslado, grc_traslado, grc_motguia,
     grc_flag, grc_almreg, grc_gensa, grc_moneda, grc_tcambio, grc_puntopartida, grc_puntollegada) VALUES
-('01', 'T090', '00000001', '1', 'COMERCIAL LOS ANDES S.A.C.', '20100070970', '2026-12-11', '2026-12-11', '1', '02', 1, '1', 1, '01', 3.760000,
+('01', 'T090', '00000001', '1', 'COMERCIAL LOS ANDES S.A.C.', '20100070970', '2027-01-11', '2027-01-11', '1', '02', 1, '1', 1, '01', 3.760000,
     'AV. PRINCIPAL 100, LIMA', 'AV. LOS ANDES 250, LIMA');
 INSERT INTO DETGRM (grd_ccia, grd_serie, grd_numero, grd_nroitm, grd_codartic, grd_cantalm, grd_precio, grd_pedido, grd_descrip) VALUES
 ('01', 'T090', '00000001', 1, 902, 2, 50.00, '12000001', 'ARTICULO DEMO DOS'),
 ('01', 'T090', '00000001', 2, 902, 3, 50.00, '12000002', 'ARTICULO DEMO DOS'),
 ('01', 'T090', '00000001', 3, 902, 1, 50.00, NULL, 'ARTICULO DEMO DOS');
-CALL GeneraSalidaDesdeGUIA('01', '2026', 'T090', '00000001');
+CALL GeneraSalidaDesdeGUIA('01', '2027', 'T090', '00000001');
