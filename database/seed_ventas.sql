@@ -127,6 +127,12 @@ INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, 
     trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2) VALUES
 ('01', '2025', '001', '12000001', '001', 2, 902, 4, 1, 50.00, 200.00, 36.00, 236.00, 13.513514, 54.05, 9.73, 63.78, 2, 200.00, 54.05);
 
+-- A bonus line of invoice F001-102 (December 2026): two units of ART-0002 given free, so the sales reports'
+-- " Considerar " choices (with, without or only the bonus) each print their own lines and quantities.
+INSERT INTO TRVENTAS_DET (trvd_empresa, trvd_periodo, trvd_tipo, trvd_registro, trvd_nroitm, trvd_idccosto, trvd_idarticulo, trvd_cant, trvd_idumd,
+    trvd_preun1, trvd_vvta1, trvd_igv1, trvd_tot1, trvd_preun2, trvd_vvta2, trvd_igv2, trvd_tot2, trvd_idctacte, trvd_valor1, trvd_valor2, trvd_flag_bonif) VALUES
+('01', '2026', '001', '12000001', '003', 2, 902, 2, 1, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 1);
+
 -- Two more withholding vouchers the customers gave in December 2026, for invoices F001-95 and F001-101,
 -- so the sales withholdings listing's orders (voucher date, number, the document's date or number,
 -- customer) each print their own sequence.
