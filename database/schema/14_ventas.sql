@@ -2918,8 +2918,9 @@ SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS reg
  WHERE IFNULL(v.trv_flag, 1) = 1 //
 
 -- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates; LP_MODALIDAD 2
--- sums them by customer and article, 3 by customer. LP_FILTRO_BONIFICACION 2 leaves out the bonus
--- lines, 3 keeps only them.
+-- sums them by customer and article, 3 by customer. LP_ORDEN 1 and 2 by customer code, 3 and 4 by
+-- name, then 1 and 3 by article code, 2 and 4 by description. LP_FILTRO_BONIFICACION 2 leaves out the
+-- bonus lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTASXCLIENTE(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
     IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
@@ -2949,14 +2950,14 @@ BEGIN
         SELECT codigo_cliente, MAX(t_cliente) AS t_cliente, c_articulo, MAX(descripcion_articulo) AS descripcion_articulo,
                MAX(unidad_medida) AS unidad_medida, SUM(cantidad) AS cantidad, SUM(valor_venta) AS valor_venta
           FROM tmp_ventas_cliente GROUP BY codigo_cliente, c_articulo
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE MAX(t_cliente) END, c_articulo;
+         ORDER BY IF(LP_ORDEN IN (3, 4), MAX(t_cliente), codigo_cliente), IF(LP_ORDEN IN (2, 4), MAX(descripcion_articulo), c_articulo);
     ELSEIF LP_MODALIDAD = 3 THEN
         SELECT codigo_cliente, MAX(t_cliente) AS t_cliente, SUM(valor_venta) AS valor_venta
           FROM tmp_ventas_cliente GROUP BY codigo_cliente
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE MAX(t_cliente) END;
+         ORDER BY IF(LP_ORDEN IN (3, 4), MAX(t_cliente), codigo_cliente);
     ELSE
         SELECT * FROM tmp_ventas_cliente
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento, c_articulo;
+         ORDER BY IF(LP_ORDEN IN (3, 4), t_cliente, codigo_cliente), IF(LP_ORDEN IN (2, 4), descripcion_articulo, c_articulo), fecha, documento;
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_ventas_cliente;
 END //
@@ -2964,7 +2965,9 @@ END //
 -- The lines sold of each article (codes LP_C_ARTICULO_INI to _FIN, lines LP_RELACION_C_LINEAS
 -- "id,id,...") between the dates; credit notes count positive with LP_NOTA_CRED_POSITIVO 1, debit
 -- notes (08) only with LP_INCLUIR_NOTA_DEBITO 1. LP_MODALIDAD 2 sums them by article and customer,
--- 3 by article; LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps only them.
+-- 3 by article; LP_ORDEN 1 and 2 by article code, 3 and 4 by description, then 1 and 3 by customer
+-- code, 2 and 4 by name (the lines: 5 by date, 6 by document); LP_FILTRO_BONIFICACION 2 leaves out
+-- the bonus lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_ARTICULO(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_ARTICULO_INI VARCHAR(30),
     IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_TIPO_DOCUMENTO VARCHAR(3), IN LP_MONEDA VARCHAR(2), IN LP_ORDEN INT,
@@ -3005,23 +3008,25 @@ BEGIN
                MAX(unidad_medida) AS unidad_medida, codigo_cliente, MAX(t_cliente) AS t_cliente, SUM(cantidad) AS cantidad,
                SUM(valor_neto) AS valor_neto, ROUND(SUM(valor_neto) / NULLIF(SUM(cantidad), 0), 6) AS precio_promedio_ponderado
           FROM tmp_ventas_articulo GROUP BY c_articulo, codigo_cliente
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(descripcion_articulo) ELSE c_articulo END, codigo_cliente;
+         ORDER BY IF(LP_ORDEN IN (3, 4), MAX(descripcion_articulo), c_articulo), IF(LP_ORDEN IN (2, 4), MAX(t_cliente), codigo_cliente);
     ELSEIF LP_MODALIDAD = 3 THEN
         SELECT c_articulo, MAX(descripcion_articulo) AS descripcion_articulo, MAX(unidad_medida) AS unidad_medida,
                SUM(cantidad) AS cantidad, SUM(valor_venta) AS valor_venta,
                ROUND(SUM(valor_venta) / NULLIF(SUM(cantidad), 0), 6) AS precio_promedio_ponderado
           FROM tmp_ventas_articulo GROUP BY c_articulo
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN MAX(descripcion_articulo) ELSE c_articulo END;
+         ORDER BY IF(LP_ORDEN IN (3, 4), MAX(descripcion_articulo), c_articulo);
     ELSE
         SELECT * FROM tmp_ventas_articulo
-         ORDER BY CASE WHEN LP_ORDEN = 2 THEN descripcion_articulo ELSE c_articulo END, fecha, documento;
+         ORDER BY CASE WHEN LP_ORDEN = 5 THEN CONCAT(DATE_FORMAT(fecha, '%Y%m%d'), documento) WHEN LP_ORDEN = 6 THEN documento
+                       WHEN LP_ORDEN IN (3, 4) THEN descripcion_articulo ELSE c_articulo END,
+                  IF(LP_ORDEN IN (2, 4), t_cliente, codigo_cliente), fecha, documento, c_articulo;
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_ventas_articulo;
 END //
 
--- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone,
--- route and article; " Totalizar " Vendedor (lp_quiebre 2) or Vendedor / Cliente (3) sums it by
--- salesman, or by salesman and customer.
+-- What each salesman sold (lp_id_vendedor one of them, lp_id_entidad one customer) by zone and
+-- route, in the order of lp_orden (1 document, 2 issue date, 3 register); " Totalizar " Vendedor
+-- (lp_quiebre 2) or Vendedor / Cliente (3) sums it by salesman, or by salesman and customer.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_VENDEDOR(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_vendedor VARCHAR(10),
     IN lp_id_entidad VARCHAR(15), IN lp_tipodocumento VARCHAR(3), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
@@ -3069,11 +3074,13 @@ proc: BEGIN
        AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
        AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
        AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
-     ORDER BY nom_vendededor, zona, ruta, CASE WHEN lp_orden = 2 THEN x.t_articulo ELSE x.c_articulo END, x.fecha;
+     ORDER BY nom_vendededor, zona, ruta, CASE lp_orden WHEN 2 THEN DATE_FORMAT(x.fecha, '%Y%m%d') WHEN 3 THEN CONCAT(x.periodo, x.registro)
+                                          ELSE CONCAT(x.tdoc, x.sdoc, x.ndoc) END, x.periodo, x.registro;
 END //
 
--- What was sold to the customers of each business line (lp_id_giro one of them); " Totalizar "
--- Giro (lp_quiebre 2) sums it by business line.
+-- What was sold to the customers of each business line (lp_id_giro one of them), in the order of
+-- lp_orden (1 document, 2 issue date, 3 register); " Totalizar " Giro (lp_quiebre 2) sums it by
+-- business line.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_GIRO(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_entidad VARCHAR(15),
     IN lp_tipodocumento VARCHAR(3), IN lp_id_giro VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
@@ -3107,7 +3114,8 @@ proc: BEGIN
        AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
        AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
        AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
-     ORDER BY t_giro, CASE WHEN lp_orden = 2 THEN x.c_cliente ELSE x.t_cliente END, x.fecha, x.documento;
+     ORDER BY t_giro, CASE lp_orden WHEN 2 THEN DATE_FORMAT(x.fecha, '%Y%m%d') WHEN 3 THEN CONCAT(x.periodo, x.registro)
+                                ELSE CONCAT(x.tdoc, x.sdoc, x.ndoc) END, x.periodo, x.registro;
 END //
 
 -- The customers ranked by what they bought between the dates, of the documents whose transaction
@@ -3132,7 +3140,7 @@ BEGIN
 END //
 
 -- Yearly sales by month (periods-months yyyymm from _ini to _fin): one row per customer, per article
--- or per customer and article, the months in mes_01..mes_12 and the sum in total; lp_modototales 2
+-- or per customer and article, the months in mes_01..mes_12 and the sum in total; lp_modototales 1
 -- counts quantities, else values.
 -- grupo, the line the layouts total by, is the article's line only with " Totalizar " Línea (lp_quiebre 2).
 CREATE OR REPLACE PROCEDURE USP_VENTA_ANUAL_CLIENTE_ARTICULO(
@@ -3166,7 +3174,7 @@ BEGIN
            (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
            (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE Y ARTICULO' AS titulo01,
            CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
-           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_modototales = 1, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
            IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
            IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '') AS grupo,
            CONCAT('TOTAL ', IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '')) AS vm_glosa_totales_grupo,
@@ -3174,7 +3182,7 @@ BEGIN
            x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo, x.c_cliente AS cliente, MAX(x.t_cliente) AS cliente_nombre,
            x.c_cliente AS GRUPO_CLIENTE, CONCAT('TOTAL ', MAX(x.t_cliente)) AS vm_glosa_totales_cliente,
            CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTAL_X_UMD
-      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 1 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
                                        ELSE l.valor1 END AS monto,
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
@@ -3218,13 +3226,13 @@ BEGIN
            (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
            (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR CLIENTE' AS titulo01,
            CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
-           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_modototales = 1, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
            IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
            MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')) AS grupo,
            CONCAT('TOTAL ', MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), ''))) AS vm_glosa_totales_grupo,
            CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
            x.c_cliente AS entidad, MAX(x.t_cliente) AS nom_entidad, MAX(x.umd) AS unidad_medida
-      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 1 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
                                        ELSE l.valor1 END AS monto,
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
@@ -3267,13 +3275,13 @@ BEGIN
            (SELECT emp_razonsocial FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa,
            (SELECT emp_ruc FROM TEMPRESAS WHERE emp_codigo = lp_empresa) AS empresa_ruc, 'VENTA ANUAL POR ARTICULO' AS titulo01,
            CONCAT('DE ', IFNULL(lp_periodomes_ini, ''), ' A ', IFNULL(lp_periodomes_fin, '')) AS titulo_fechas,
-           IF(lp_modototales = 2, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
+           IF(lp_modototales = 1, 'EN CANTIDADES', 'EN VALOR DE VENTA') AS titulo_modo_totales,
            IF(lp_moneda = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
            IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '') AS grupo,
            CONCAT('TOTAL ', IF(lp_quiebre = 2, MAX(IFNULL((SELECT lt.t_linea FROM TLINEA lt WHERE lt.id_linea = x.id_linea LIMIT 1), '')), '')) AS vm_glosa_totales_grupo,
            CONCAT('TOTAL ', MAX(x.umd)) AS vm_glosa_totales_umd, CONCAT('TOTAL ', MAX(x.umd)) AS GLOSA_TOTALES_UMD,
            x.c_articulo AS articulo, MAX(x.t_articulo) AS nomarticulo
-      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 2 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
+      FROM (SELECT l.*, l.signo * CASE WHEN lp_modototales = 1 THEN l.cantidad WHEN lp_moneda = '02' THEN l.valor2
                                        ELSE l.valor1 END AS monto,
                    l.signo * IF(lp_moneda = '02', l.valor2, l.valor1) AS valor_m, l.signo * l.cantidad AS cant_m
               FROM VW_TRVENTAS_LINEAS l
@@ -3337,7 +3345,8 @@ BEGIN
 END //
 
 -- Quantities sold of each article by month of a year (months LP_MES_INI to _FIN), cant_01..12;
--- with a month LP_MES_MAYOR_VENTA, the articles that sold most in it first.
+-- LP_ORDEN 1 by code, 2 the most sold first, 3 by description; with a month LP_MES_MAYOR_VENTA, the
+-- articles that sold most in it first.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_ARTICULOS(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
     IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
@@ -3362,13 +3371,14 @@ BEGIN
                AND (LP_CTA_CTE_INI IS NULL OR l.c_cliente >= LP_CTA_CTE_INI)
                AND (LP_CTA_CTE_FIN IS NULL OR l.c_cliente <= LP_CTA_CTE_FIN)) x
      GROUP BY x.c_articulo
-     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.q, 0)) DESC,
-              CASE WHEN LP_ORDEN = 2 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
+     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.q, 0)) DESC, IF(LP_ORDEN = 2, SUM(x.q), 0) DESC,
+              CASE WHEN LP_ORDEN = 3 THEN MAX(x.t_articulo) ELSE x.c_articulo END;
 END //
 
 -- Sales value of each customer by month of a year (months LP_MES_INI to _FIN), valor_01..12; with
--- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals); with a month
--- LP_MES_MAYOR_VENTA, the rows of highest value in it first.
+-- LP_MODALIDAD 2 one row per document (its date, number, exchange rate and totals); LP_ORDEN 1 by
+-- code, 2 the highest value first, 3 by name; with a month LP_MES_MAYOR_VENTA, the rows of highest
+-- value in it first.
 CREATE OR REPLACE PROCEDURE USP_CONSULTA_VENTA_ANUAL_CLIENTES(
     IN LP_EMPRESA CHAR(2), IN LP_PERIODO VARCHAR(4), IN LP_MES_INI VARCHAR(2), IN LP_MES_FIN VARCHAR(2),
     IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30), IN LP_CTA_CTE_INI VARCHAR(20),
@@ -3395,7 +3405,9 @@ BEGIN
            IF(LP_C_ARTICULO_INI IS NULL AND LP_C_ARTICULO_FIN IS NULL, 'TODOS LOS ARTICULOS',
               CONCAT('ARTICULOS DEL ', IFNULL(LP_C_ARTICULO_INI, ''), ' AL ', IFNULL(LP_C_ARTICULO_FIN, ''))) AS titulo_articulos,
            IF(LP_MONEDA = '02', 'EXPRESADO EN DOLARES', 'EXPRESADO EN SOLES') AS titulo_moneda,
-           IF(LP_ORDEN = 2, 'ORDENADO POR NOMBRE', 'ORDENADO POR CODIGO') AS titulo_orden
+           CASE LP_ORDEN WHEN 2 THEN 'ORDENADO POR MAYOR VALOR VENTA' WHEN 3 THEN 'ORDENADO POR NOMBRE'
+                WHEN 4 THEN CONCAT('ORDENADO POR MAYOR VALOR VENTA DEL MES ', IFNULL(LP_MES_MAYOR_VENTA, ''))
+                ELSE 'ORDENADO POR CODIGO' END AS titulo_orden
       FROM (SELECT l.*, l.signo * IF(LP_MONEDA = '02', l.valor2, l.valor1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA AND YEAR(l.fecha) = LP_PERIODO
                AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
@@ -3409,8 +3421,8 @@ BEGIN
                          AND v.trv_tdoc = x.tdoc AND v.trv_ndoc = x.ndoc
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = x.id_entidad
      GROUP BY x.c_cliente, IF(LP_MODALIDAD = 2, CONCAT(x.periodo, x.registro), '')
-     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.monto, 0)) DESC,
-              CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, f_documento;
+     ORDER BY SUM(IF(MONTH(x.fecha) = LP_MES_MAYOR_VENTA, x.monto, 0)) DESC, IF(LP_ORDEN = 2, SUM(x.monto), 0) DESC,
+              CASE WHEN LP_ORDEN = 3 THEN MAX(x.t_cliente) ELSE x.c_cliente END, f_documento;
 END //
 
 -- The perception lines recorded (by the covered document's issue date, yyyymmdd, kind, series and
@@ -4052,8 +4064,9 @@ END //
 
 -- The sales by payment form (LP_ID_FORMA_PAGO one of them, LP_ID_DETALLE one customer, articles
 -- C_ARTICULOINI to _FIN) between the dates: LP_MODALIDAD 1 summed by payment form, 2 by payment
--- form and article, else line by line; LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps
--- only them.
+-- form and article, ordered by the form's code (LP_NORDEN 1), its description (2) or the highest
+-- total in soles, with the articles the highest quantity, first (3); else line by line, by document
+-- (LP_NORDEN 1) or date (2). LP_FILTRO_BONIFICACION 2 leaves out the bonus lines, 3 keeps only them.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CONDICION_PAGO(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
     IN LP_ID_FORMA_PAGO VARCHAR(10), IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT,
@@ -4084,14 +4097,16 @@ BEGIN
     IF LP_MODALIDAD = 1 THEN
         SELECT forma_pago, MAX(nom_forma_pago) AS nom_forma_pago, SUM(monto_sol) AS monto_sol, SUM(monto_dol) AS monto_dol,
                MAX(empresa) AS empresa, MAX(empresa_ruc) AS empresa_ruc, MAX(titulo01) AS titulo01, MAX(titulo02) AS titulo02
-          FROM tmp_ventas_forma_pago GROUP BY forma_pago ORDER BY nom_forma_pago;
+          FROM tmp_ventas_forma_pago GROUP BY forma_pago
+         ORDER BY IF(LP_NORDEN = 3, SUM(monto_sol), 0) DESC, IF(LP_NORDEN = 2, MAX(nom_forma_pago), ''), forma_pago;
     ELSEIF LP_MODALIDAD = 2 THEN
         SELECT forma_pago, MAX(nom_forma_pago) AS nom_forma_pago, c_articulo, MAX(t_articulo) AS t_articulo,
                MAX(unidad_medida) AS unidad_medida, SUM(cantidad) AS cantidad, SUM(monto_sol) AS monto_sol, SUM(monto_dol) AS monto_dol
-          FROM tmp_ventas_forma_pago GROUP BY forma_pago, c_articulo ORDER BY nom_forma_pago, c_articulo;
+          FROM tmp_ventas_forma_pago GROUP BY forma_pago, c_articulo
+         ORDER BY IF(LP_NORDEN = 3, SUM(cantidad), 0) DESC, IF(LP_NORDEN = 2, MAX(nom_forma_pago), ''), forma_pago, c_articulo;
     ELSE
         SELECT * FROM tmp_ventas_forma_pago
-         ORDER BY t_forma_pago, CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento;
+         ORDER BY t_forma_pago, IF(LP_NORDEN = 2, DATE_FORMAT(fecha, '%Y%m%d'), ''), documento;
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_ventas_forma_pago;
 END //

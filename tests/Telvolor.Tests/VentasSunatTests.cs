@@ -1505,5 +1505,87 @@ namespace Telvolor.Tests
                 foreach (var sql in borrar) BaseDatos.Sql(sql);
             }
         }
+
+        [Fact]
+        public void Venta_anual_suma_cantidades_o_valor_de_venta_segun_lo_que_se_visualiza()
+        {
+            BorrarVentasB3();
+            // The first customer buys ten of ART-0001 for 100, the second one of ART-0002 for 50.
+            VentaB3("2086", "01000001", "2086-01-10", 1, 1, null, (901, 10, 100));
+            VentaB3("2086", "01000002", "2086-01-11", 2, 1, null, (902, 1, 50));
+            var ocapa = new BOCLogica();
+            // frmReporteVentaAnualCliente, ...Articulo and ...ClienteArticulo with " Visualizar " m: Cantidades 1, Valor Venta 2.
+            var reportes = new Func<int, DataTable>[]
+            {
+                m => ocapa.USP_VENTA_ANUAL_CLIENTE("B3", "208601", "208601", "", "", "01", m, 1),
+                m => ocapa.USP_VENTA_ANUAL_ARTICULO("B3", "208601", "208601", "", "01", 1, m, 1),
+                m => ocapa.USP_VENTA_ANUAL_CLIENTE_ARTICULO("B3", "208601", "208601", "", "", "", "01", 1, m, 1)
+            };
+            try
+            {
+                // The first row's share: 10 of 11 units, or 100 of 150 soles.
+                foreach (var consulta in reportes)
+                    Assert.Equal(new[] { "EN CANTIDADES 90.91", "EN VALOR DE VENTA 66.67" }, new[] { 1, 2 }.Select(m => consulta(m).Rows[0]).Select(f =>
+                        f["titulo_modo_totales"] + " " + Convert.ToDecimal(f["porcentaje"]).ToString("0.##", CultureInfo.InvariantCulture)));
+            }
+            finally
+            {
+                BorrarVentasB3();
+            }
+        }
+
+        [Fact]
+        public void Reportes_de_ventas_siguen_el_orden_elegido()
+        {
+            BorrarVentasB3();
+            BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'B3ORDEN'");
+            // A customer of the business line of the other two whose name goes first and whose code goes last.
+            BaseDatos.Sql("INSERT INTO TCTACTE (id_ctacte, c_ctacte, t_razon_social, id_ctacte_giro) VALUES (9303, 'B3ORDEN', 'AAA CLIENTE B3', 1)");
+            // Four invoices of May 2087 whose documents (the first of series FB4), dates and registers go each in
+            // another order, paid by CHEQUE (4), CREDITO (2), CONTADO (1) and CHEQUE.
+            VentaB3("2087", "05000001", "2087-05-12", 1, 1, null, (901, 1, 40), (902, 2, 10));
+            VentaB3("2087", "05000002", "2087-05-08", 2, 1, null, (1, 9, 90));
+            VentaB3("2087", "05000003", "2087-05-10", 9303, 1, null, (902, 5, 20));
+            VentaB3("2087", "05000004", "2087-05-14", 1, 1, null, (902, 1, 5));
+            BaseDatos.Sql("UPDATE TRVENTAS_CAB SET trv_idforpag = ELT(RIGHT(trv_registro, 1), 4, 2, 1, 4), "
+                + "trv_sdoc = IF(trv_registro = '05000001', 'FB4', trv_sdoc) WHERE trv_empresa = 'B3'");
+            var ocapa = new BOCLogica();
+            string Filas(DataTable t, string c) => string.Join(" ", t.Rows.Cast<DataRow>().Select(r => r[c] is decimal d ? d.ToString("0.##", CultureInfo.InvariantCulture) : r[c].ToString()));
+            // The last digit of each register, in the order its document first comes.
+            string Registros(DataTable t) => string.Concat(Columna(t, "documento").Select(d => d.Last()).Distinct());
+            // Each screen's call with the order o its options send (1, 2, 3 ...), and what each gives.
+            var reportes = new (string pantalla, Func<int, string> consulta, string[] esperado)[]
+            {
+                ("frmConsultaEstadisticaVtaAnualxArticulos", o => Filas(ocapa.USP_CONSULTA_VENTA_ANUAL_ARTICULOS("B3", "2087", "01", "12", "", "", "", "", "", 1, o, "", 0, 1), "c_articulo"),
+                    new[] { "ART-0001 ART-0002 ART001", "ART001 ART-0002 ART-0001", "ART-0002 ART-0001 ART001" }),
+                ("frmConsultaEstadisticaVtaAnualxClientes", o => { DataTable t = ocapa.USP_CONSULTA_VENTA_ANUAL_CLIENTES("B3", "2087", "01", "12", "", "", "", "", "", 1, o, "", 0, 1);
+                    return t.Rows[0]["titulo_orden"] + ": " + Filas(t, "codigo_cliente"); },
+                    new[] { "ORDENADO POR CODIGO: 20100070970 20131312955 B3ORDEN", "ORDENADO POR MAYOR VALOR VENTA: 20131312955 20100070970 B3ORDEN",
+                            "ORDENADO POR NOMBRE: B3ORDEN 20100070970 20131312955" }),
+                ("frmReporteVentasVendedores", o => Registros(ocapa.USP_REPORTE_RVENTAS_X_VENDEDOR("B3", "20870501", "20870531", "", "", "", "01", 1, o)), new[] { "2341", "2314", "1234" }),
+                ("frmReporteVentasGirosCliente", o => Registros(ocapa.USP_REPORTE_RVENTAS_X_GIRO("B3", "20870501", "20870531", "", "", "", "01", 1, o)), new[] { "2341", "2314", "1234" }),
+                ("frmReporteVentasCliente Consolidado", o => Filas(ocapa.USP_REPORTE_RVENTASXCLIENTE("B3", "20870501", "20870531", "", "", "", "01", o, 2, 0, 1), "cantidad"),
+                    new[] { "1 3 9 5", "3 1 9 5", "5 1 3 9", "5 3 1 9" }),
+                ("frmReporteVentasArticulo Consolidado", o => Filas(ocapa.USP_REPORTE_RVENTAS_ARTICULO("B3", "20870501", "20870531", "", "", "", "01", o, 2, 0, 0, 0, "", 1), "cantidad"),
+                    new[] { "1 3 5 9", "1 5 3 9", "3 5 1 9", "5 3 1 9" }),
+                ("frmReporteVentasArticulo Detallado, fecha 5 y documento 6", o => Registros(ocapa.USP_REPORTE_RVENTAS_ARTICULO("B3", "20870501", "20870531", "", "", "", "01", o + 4, 1, 0, 0, 0, "", 1)),
+                    new[] { "2314", "2341" }),
+                ("frmReporteVentasCondicionPago Resumen Forma de Pago", o => Filas(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 1, o, 1), "monto_sol"),
+                    new[] { "20 90 55", "55 20 90", "90 55 20" }),
+                ("frmReporteVentasCondicionPago Resumen Forma de Pago / Producto", o => Filas(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 2, o, 1), "cantidad"),
+                    new[] { "5 9 1 3", "1 3 5 9", "9 5 3 1" }),
+                ("frmReporteVentasCondicionPago Detallado", o => Registros(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 3, o, 1)), new[] { "4132", "1432" })
+            };
+            try
+            {
+                foreach (var (pantalla, consulta, esperado) in reportes)
+                    Assert.Equal(pantalla + ": " + string.Join(" | ", esperado), pantalla + ": " + string.Join(" | ", esperado.Select((_, i) => consulta(i + 1))));
+            }
+            finally
+            {
+                BorrarVentasB3();
+                BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'B3ORDEN'");
+            }
+        }
     }
 }

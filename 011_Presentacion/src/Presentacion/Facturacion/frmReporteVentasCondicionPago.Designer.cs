@@ -154,7 +154,7 @@ namespace Presentacion.Facturacion
             // 
             this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden2);
             this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden1);
-            this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad2Orden3);
+            this.gbOrdenarModalidad2.Controls.Add(this.rbModalidad2Orden3);
             this.gbOrdenarModalidad1.Controls.Add(this.rbModalidad1Orden3);
             this.gbOrdenarModalidad1.Location = new System.Drawing.Point(6, 235);
             this.gbOrdenarModalidad1.Name = "gbOrdenarModalidad1";
