@@ -283,7 +283,6 @@ namespace Presentacion.Facturacion
             this.GroupBox2.Controls.Add(this.txtIdCtaCte);
             this.GroupBox2.Controls.Add(this.GroupBox4);
             this.GroupBox2.Controls.Add(this.cbFormaPago);
-            this.GroupBox2.Controls.Add(this.gbOrdenarModalidad3);
             this.GroupBox2.Controls.Add(this.txtDetCtaCte);
             this.GroupBox2.Controls.Add(this.chkDetalle);
             this.GroupBox2.Controls.Add(this.txtNomCtaCte);
@@ -445,9 +444,9 @@ namespace Presentacion.Facturacion
             // 
             this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden2);
             this.gbOrdenarModalidad3.Controls.Add(this.rbModalidad3Orden1);
-            this.gbOrdenarModalidad3.Location = new System.Drawing.Point(9, 45);
+            this.gbOrdenarModalidad3.Location = new System.Drawing.Point(6, 235);
             this.gbOrdenarModalidad3.Name = "gbOrdenarModalidad3";
-            this.gbOrdenarModalidad3.Size = new System.Drawing.Size(43, 46);
+            this.gbOrdenarModalidad3.Size = new System.Drawing.Size(711, 46);
             this.gbOrdenarModalidad3.TabIndex = 2;
             this.gbOrdenarModalidad3.TabStop = false;
             this.gbOrdenarModalidad3.Text = " Ordenar Por ";
@@ -568,6 +567,7 @@ namespace Presentacion.Facturacion
             this.Controls.Add(this.gbModalidad);
             this.Controls.Add(this.gbOrdenarModalidad1);
             this.Controls.Add(this.gbOrdenarModalidad2);
+            this.Controls.Add(this.gbOrdenarModalidad3);
             this.Controls.Add(this.GroupBox2);
             this.KeyPreview = true;
             this.Name = "frmReporteVentasCondicionPago";
