@@ -4631,7 +4631,8 @@ DELIMITER ;
 DELIMITER //
 
 -- The advance pay slip (frmReporteBoletaAdelantoSueldo) of the advances of the company's year and month
--- (or payroll); LP_EMISION is the date printed. "1 Columna" (LP_DISTRIBUCION 1): one row a worker and
+-- (or payroll), the workers by code (LP_NORDEN 1) or by surname and name (2); LP_EMISION is the date
+-- printed. "1 Columna" (LP_DISTRIBUCION 1): one row a worker and
 -- concept, with the amount advanced, the worker's total and the advance's percentage; the slip's net is
 -- the running sum of each line's totalizar_valor_importe_concepto_planilla, the line's own amount.
 -- "3 Columnas" (LP_DISTRIBUCION 2): a worker's n-th income, deduction (class 02) and employer's
@@ -4677,7 +4678,7 @@ BEGIN
           LEFT JOIN TUNIDAD_OPERATIVA u ON u.id_unidad_operativa = w.id_unidad_operativa
           LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
          GROUP BY a.id_planilla, a.id_trabajador
-         ORDER BY p.c_planilla, c_grupo_01, CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END;
+         ORDER BY p.c_planilla, c_grupo_01, CASE WHEN LP_NORDEN = 2 THEN w.t_trabajador ELSE w.c_trabajador END;
     ELSEIF LP_DISTRIBUCION = 2 THEN
         SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion,
                CONCAT('BOLETA DE ADELANTO ', p.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
@@ -4701,7 +4702,7 @@ BEGIN
           LEFT JOIN TEMPRESAS e ON e.emp_codigo = LP_EMPRESA
           LEFT JOIN TMESES ms ON ms.mes_cod = p.mes
          GROUP BY a.id_planilla, a.id_trabajador, a.n
-         ORDER BY CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END, a.n;
+         ORDER BY CASE WHEN LP_NORDEN = 2 THEN w.t_trabajador ELSE w.c_trabajador END, a.n;
     ELSE
     SELECT e.emp_razonsocial AS razon_empresa, e.emp_ruc AS ruc_empresa, e.emp_direccion AS empresa_direccion, e.emp_logo, e.emp_firma,
            '' AS firma_documento, CONCAT('BOLETA DE ADELANTO ', p.t_planilla) AS titulo_01, CONCAT(UPPER(IFNULL(ms.mes_descripcion, p.mes)), ' ', p.cperiodo) AS titulo_02,
@@ -4727,7 +4728,7 @@ BEGIN
      WHERE p.c_empresa = LP_EMPRESA AND (LP_PERIODO IS NULL OR p.cperiodo = LP_PERIODO) AND (LP_MES IS NULL OR p.mes = LP_MES)
        AND (IFNULL(LP_ID_PLANILLA, 0) = 0 OR d.id_planilla = LP_ID_PLANILLA)
        AND (IFNULL(LP_ID_TRABAJADOR, 0) = 0 OR d.id_trabajador = LP_ID_TRABAJADOR)
-     ORDER BY CASE WHEN LP_NORDEN = 1 THEN w.t_trabajador ELSE w.c_trabajador END, k.c_tipo_concepto_planilla;
+     ORDER BY CASE WHEN LP_NORDEN = 2 THEN w.t_trabajador ELSE w.c_trabajador END, k.c_tipo_concepto_planilla;
     END IF;
 END //
 
