@@ -2895,7 +2895,8 @@ END //
 
 -- The sold lines of the active sales documents between two dates (yyyymmdd), in the currency
 -- asked for (02 foreign, else local), credit notes (SUNAT kind 07) with their sign turned; the
--- report procedures below read it (flag_bonif 1 a bonus line). A view keeps them to one join.
+-- report procedures below read it (flag_bonif 1 a bonus line; c_transaccion the code of the document's
+-- transaction, trv_idtransac, NULL without one). A view keeps them to one join.
 CREATE OR REPLACE VIEW VW_TRVENTAS_LINEAS AS
 SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS registro, v.trv_femision AS fecha,
        v.trv_tdoc AS tdoc, IFNULL(d.tdoc_sunat, '') AS tdoc_sunat, v.trv_sdoc AS sdoc, v.trv_ndoc AS ndoc,
@@ -2904,7 +2905,7 @@ SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS reg
        IFNULL(ct.id_ctacte_giro, 0) AS id_giro, IFNULL(ct.id_ctacte_zona, 0) AS id_zona, IFNULL(ct.id_ctacte_ruta, 0) AS id_ruta,
        IFNULL(v.trv_idvendedor, 0) AS id_vendedor, l.trvd_idarticulo AS id_articulo, IFNULL(a.c_articulo, '') AS c_articulo,
        IFNULL(a.t_articulo, '') AS t_articulo, IFNULL(a.id_linea, 0) AS id_linea, IFNULL(u.c_unidad_medida, '') AS umd,
-       IFNULL(l.trvd_flag_bonif, 0) AS flag_bonif,
+       IFNULL(l.trvd_flag_bonif, 0) AS flag_bonif, tr.mal_codigo AS c_transaccion,
        IF(IFNULL(d.tdoc_sunat, '') = '07', -1, 1) AS signo, IFNULL(l.trvd_cant, 0) AS cantidad,
        IFNULL(l.trvd_preun1, 0) AS precio1, IFNULL(l.trvd_preun2, 0) AS precio2, IFNULL(l.trvd_vvta1, 0) AS valor1,
        IFNULL(l.trvd_vvta2, 0) AS valor2, IFNULL(l.trvd_tot1, 0) AS total1, IFNULL(l.trvd_tot2, 0) AS total2
@@ -2915,6 +2916,7 @@ SELECT v.trv_empresa AS empresa, v.trv_periodo AS periodo, v.trv_registro AS reg
   LEFT JOIN TCTACTE ct ON ct.id_ctacte = v.trv_entidad
   LEFT JOIN TARTICULO a ON a.id_articulo = l.trvd_idarticulo
   LEFT JOIN TUNIDAD_MEDIDA u ON u.id_unidad_medida = l.trvd_idumd
+  LEFT JOIN tmotivos_almacen tr ON tr.mal_id = v.trv_idtransac
  WHERE IFNULL(v.trv_flag, 1) = 1 //
 
 -- The lines sold to each customer (codes LP_C_CLIENTE_INI to _FIN) between the dates; LP_MODALIDAD 2
@@ -3132,9 +3134,7 @@ BEGIN
      WHERE x.empresa = LP_EMPRESA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
-       AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
-            WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro AND v.trv_tdoc = x.tdoc
-              AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, t.mal_codigo)))
+       AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR x.c_transaccion BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, x.c_transaccion))
      GROUP BY x.c_cliente
      ORDER BY total DESC, codigo_cliente;
 END //
@@ -3980,9 +3980,7 @@ BEGIN
      WHERE x.empresa = LP_CCIA
        AND (LP_FECHAINI IS NULL OR x.fecha >= STR_TO_DATE(LP_FECHAINI, '%Y%m%d'))
        AND (LP_FECHAFIN IS NULL OR x.fecha < STR_TO_DATE(LP_FECHAFIN, '%Y%m%d') + INTERVAL 1 DAY)
-       AND (COALESCE(LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
-            WHERE v.trv_empresa = x.empresa AND v.trv_periodo = x.periodo AND v.trv_registro = x.registro AND v.trv_tdoc = x.tdoc
-              AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSAC_INI, '') AND IFNULL(LP_C_TRANSAC_FIN, t.mal_codigo)))
+       AND (COALESCE(LP_C_TRANSAC_INI, LP_C_TRANSAC_FIN) IS NULL OR x.c_transaccion BETWEEN IFNULL(LP_C_TRANSAC_INI, '') AND IFNULL(LP_C_TRANSAC_FIN, x.c_transaccion))
        AND (LP_C_VENDEDOR_INI IS NULL OR x.c_vendedor >= LP_C_VENDEDOR_INI)
        AND (LP_C_VENDEDOR_FIN IS NULL OR x.c_vendedor <= LP_C_VENDEDOR_FIN)
        AND (LP_ID_RUTA IS NULL OR x.id_ruta = LP_ID_RUTA)
@@ -4172,9 +4170,7 @@ BEGIN
       FROM (SELECT l.*, l.signo * IF(LP_C_MONEDA = '02', l.total2, l.total1) AS monto FROM VW_TRVENTAS_LINEAS l
              WHERE l.empresa = LP_EMPRESA
                AND (IFNULL(LP_FILTRO_BONIFICACION, 0) NOT IN (2, 3) OR l.flag_bonif = IF(LP_FILTRO_BONIFICACION = 3, 1, 0))
-               AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR EXISTS (SELECT 1 FROM TRVENTAS_CAB v JOIN tmotivos_almacen t ON t.mal_id = v.trv_idtransac
-                    WHERE v.trv_empresa = l.empresa AND v.trv_periodo = l.periodo AND v.trv_registro = l.registro AND v.trv_tdoc = l.tdoc
-                      AND t.mal_codigo BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, t.mal_codigo)))
+               AND (COALESCE(LP_C_TRANSACCION_INI, LP_C_TRANSACCION_FIN) IS NULL OR l.c_transaccion BETWEEN IFNULL(LP_C_TRANSACCION_INI, '') AND IFNULL(LP_C_TRANSACCION_FIN, l.c_transaccion))
                AND (LP_PERIODO_INI IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_INI) = 4, '%Y', '%Y%m')) >= LP_PERIODO_INI)
                AND (LP_PERIODO_FIN IS NULL OR DATE_FORMAT(l.fecha, IF(LENGTH(LP_PERIODO_FIN) = 4, '%Y', '%Y%m')) <= LP_PERIODO_FIN)) x
      GROUP BY x.c_cliente
