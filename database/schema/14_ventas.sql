@@ -4297,6 +4297,8 @@ END //
 
 -- The sales to a customer (LP_ID_DETALLE, e.g. a clinic) of the articles (codes _INI to _FIN)
 -- between the dates: LP_MODALIDAD 1 summed by customer, 2 by customer and article, else line by line.
+-- LP_NORDEN as frmReporteVentasClinicas' sort group of that mode sends it: by customer 1 RUC,
+-- 2 name, 3 most sold; by article 1 code, 2 name, 3 most units; line by line 1 document, 2 date.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLINICAS(
     IN LP_CCIA CHAR(2), IN LP_FECHAINI VARCHAR(10), IN LP_FECHAFIN VARCHAR(10), IN LP_ID_DETALLE VARCHAR(15),
     IN C_ARTICULOINI VARCHAR(30), IN C_ARTICULOFIN VARCHAR(30), IN LP_MODALIDAD INT, IN LP_NORDEN INT)
@@ -4330,15 +4332,15 @@ BEGIN
         SELECT MAX(ruc_cliente) AS ruc_cliente, MAX(nom_cliente) AS nom_cliente, SUM(neto) AS neto, SUM(total_sol) AS total_sol,
                SUM(total_dol) AS total_dol
           FROM tmp_ventas_clinicas GROUP BY codigo_cliente
-         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE MAX(nom_cliente) END;
+         ORDER BY IF(LP_NORDEN = 3, SUM(total_sol), 0) DESC, IF(LP_NORDEN = 2, MAX(nom_cliente), ''), MAX(ruc_cliente), codigo_cliente;
     ELSEIF LP_MODALIDAD = 2 THEN
         SELECT MAX(ruc_cliente) AS ruc_cliente, MAX(nom_cliente) AS nom_cliente, cod_articulo, MAX(nom_articulo) AS nom_articulo,
                MAX(unidad) AS unidad, SUM(cantidad) AS cantidad, SUM(neto) AS neto, SUM(total_sol) AS total_sol, SUM(total_dol) AS total_dol
           FROM tmp_ventas_clinicas GROUP BY codigo_cliente, cod_articulo
-         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE MAX(nom_cliente) END, cod_articulo;
+         ORDER BY MAX(nom_cliente), codigo_cliente, IF(LP_NORDEN = 3, SUM(cantidad), 0) DESC, IF(LP_NORDEN = 2, MAX(nom_articulo), ''), cod_articulo;
     ELSE
         SELECT * FROM tmp_ventas_clinicas
-         ORDER BY CASE WHEN LP_NORDEN = 2 THEN codigo_cliente ELSE t_cliente END, fecha, documento;
+         ORDER BY t_cliente, codigo_cliente, IF(LP_NORDEN = 2, DATE_FORMAT(fecha, '%Y%m%d'), ''), documento;
     END IF;
     DROP TEMPORARY TABLE IF EXISTS tmp_ventas_clinicas;
 END //

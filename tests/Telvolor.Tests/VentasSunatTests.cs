@@ -1539,8 +1539,8 @@ namespace Telvolor.Tests
         {
             BorrarVentasB3();
             BaseDatos.Sql("DELETE FROM TCTACTE WHERE c_ctacte = 'B3ORDEN'");
-            // A customer of the business line of the other two whose name goes first and whose code goes last.
-            BaseDatos.Sql("INSERT INTO TCTACTE (id_ctacte, c_ctacte, t_razon_social, id_ctacte_giro) VALUES (9303, 'B3ORDEN', 'AAA CLIENTE B3', 1)");
+            // A customer of the business line of the other two whose name goes first and whose code and RUC go last.
+            BaseDatos.Sql("INSERT INTO TCTACTE (id_ctacte, c_ctacte, t_razon_social, id_ctacte_giro, c_numero_documento) VALUES (9303, 'B3ORDEN', 'AAA CLIENTE B3', 1, '20999999999')");
             // Four invoices of May 2087 whose documents (the first of series FB4), dates and registers go each in
             // another order, paid by CHEQUE (4), CREDITO (2), CONTADO (1) and CHEQUE.
             VentaB3("2087", "05000001", "2087-05-12", 1, 1, null, (901, 1, 40), (902, 2, 10));
@@ -1574,7 +1574,12 @@ namespace Telvolor.Tests
                     new[] { "20 90 55", "55 20 90", "90 55 20" }),
                 ("frmReporteVentasCondicionPago Resumen Forma de Pago / Producto", o => Filas(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 2, o, 1), "cantidad"),
                     new[] { "5 9 1 3", "1 3 5 9", "9 5 3 1" }),
-                ("frmReporteVentasCondicionPago Detallado", o => Registros(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 3, o, 1)), new[] { "4132", "1432" })
+                ("frmReporteVentasCondicionPago Detallado", o => Registros(ocapa.USP_REPORTE_VENTAS_CONDICION_PAGO("B3", "20870501", "20870531", "", "", "", "", 3, o, 1)), new[] { "4132", "1432" }),
+                ("frmReporteVentasClinicas Resumen Cliente", o => Filas(ocapa.USP_REPORTE_VENTAS_CLINICAS("B3", "20870501", "20870531", "", "", "", 1, o), "total_sol"),
+                    new[] { "55 90 20", "20 55 90", "90 55 20" }),
+                ("frmReporteVentasClinicas Resumen Clínica / Producto", o => Filas(ocapa.USP_REPORTE_VENTAS_CLINICAS("B3", "20870501", "20870531", "", "", "", 2, o), "cantidad"),
+                    new[] { "5 1 3 9", "5 3 1 9", "5 3 1 9" }),
+                ("frmReporteVentasClinicas Detallado", o => Registros(ocapa.USP_REPORTE_VENTAS_CLINICAS("B3", "20870501", "20870531", "", "", "", 3, o)), new[] { "3412", "3142" })
             };
             try
             {
