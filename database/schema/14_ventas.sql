@@ -3032,23 +3032,26 @@ END //
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_VENDEDOR(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_vendedor VARCHAR(10),
     IN lp_id_entidad VARCHAR(15), IN lp_tipodocumento VARCHAR(3), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
-proc: BEGIN
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_lineas_vendedor;
+    CREATE TEMPORARY TABLE tmp_lineas_vendedor AS
+    SELECT x.* FROM VW_TRVENTAS_LINEAS x
+     WHERE x.empresa = lp_empresa
+       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
+       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
+       AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
+       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
+       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento);
+
     IF lp_quiebre IN (2, 3) THEN
         SELECT IFNULL(MAX(vd.c_vendedor), '') AS cod_vendedor, IFNULL(MAX(vd.t_vendedor), 'SIN VENDEDOR') AS nom_vendededor,
                IF(lp_quiebre = 3, x.c_cliente, '') AS codigo_cliente, IF(lp_quiebre = 3, MAX(x.t_cliente), '') AS t_cliente,
                SUM(x.signo * IF(lp_moneda = '02', x.valor2, x.valor1)) AS valor
-          FROM VW_TRVENTAS_LINEAS x
+          FROM tmp_lineas_vendedor x
           LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
-         WHERE x.empresa = lp_empresa
-           AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
-           AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
-           AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
-           AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
-           AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
          GROUP BY x.id_vendedor, IF(lp_quiebre = 3, x.c_cliente, '')
          ORDER BY nom_vendededor, t_cliente;
-        LEAVE proc;
-    END IF;
+    ELSE
     SELECT IFNULL(e.emp_razonsocial, '') AS empresa, IFNULL(e.emp_ruc, '') AS empresa_ruc, 'VENTAS POR VENDEDOR' AS titulo01,
            CONCAT('DEL ', DATE_FORMAT(STR_TO_DATE(lp_fecha_ini, '%Y%m%d'), '%d/%m/%Y'), ' AL ',
                   DATE_FORMAT(STR_TO_DATE(lp_fecha_fin, '%Y%m%d'), '%d/%m/%Y')) AS titulo02,
@@ -3064,20 +3067,16 @@ proc: BEGIN
            x.t_articulo AS nom_articulo, x.umd, x.signo * x.cantidad AS cantidad,
            IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
            x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor
-      FROM VW_TRVENTAS_LINEAS x
+      FROM tmp_lineas_vendedor x
       LEFT JOIN TEMPRESAS e ON e.emp_codigo = x.empresa
       LEFT JOIN TMONEDAS m ON m.mnd_cod = IF(lp_moneda = '02', '02', '01')
       LEFT JOIN TVENDEDOR vd ON vd.id_vendedor = x.id_vendedor
       LEFT JOIN TCTACTE_ZONA z ON z.id_ctacte_zona = x.id_zona
       LEFT JOIN TCTACTE_RUTA r ON r.id_ctacte_ruta = x.id_ruta
-     WHERE x.empresa = lp_empresa
-       AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
-       AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
-       AND (lp_id_vendedor IS NULL OR x.id_vendedor = lp_id_vendedor)
-       AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
-       AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
      ORDER BY nom_vendededor, zona, ruta, CASE lp_orden WHEN 2 THEN DATE_FORMAT(x.fecha, '%Y%m%d') WHEN 3 THEN CONCAT(x.periodo, x.registro)
                                           ELSE CONCAT(x.tdoc, x.sdoc, x.ndoc) END, x.periodo, x.registro;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_lineas_vendedor;
 END //
 
 -- What was sold to the customers of each business line (lp_id_giro one of them), in the order of
@@ -3086,38 +3085,37 @@ END //
 CREATE OR REPLACE PROCEDURE USP_REPORTE_RVENTAS_X_GIRO(
     IN lp_empresa CHAR(2), IN lp_fecha_ini VARCHAR(10), IN lp_fecha_fin VARCHAR(10), IN lp_id_entidad VARCHAR(15),
     IN lp_tipodocumento VARCHAR(3), IN lp_id_giro VARCHAR(10), IN lp_moneda VARCHAR(2), IN lp_quiebre INT, IN lp_orden INT)
-proc: BEGIN
-    IF lp_quiebre = 2 THEN
-        SELECT IFNULL(MAX(g.c_ctacte_giro), '') AS c_giro, IFNULL(MAX(g.t_ctacte_giro), 'SIN GIRO') AS t_giro,
-               SUM(x.signo * IF(lp_moneda = '02', x.valor2, x.valor1)) AS valor_venta,
-               SUM(x.signo * IF(lp_moneda = '02', x.total2, x.total1)) AS total
-          FROM VW_TRVENTAS_LINEAS x
-          LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
-         WHERE x.empresa = lp_empresa
-           AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
-           AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
-           AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
-           AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
-           AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
-         GROUP BY x.id_giro
-         ORDER BY t_giro;
-        LEAVE proc;
-    END IF;
-    SELECT IFNULL(g.c_ctacte_giro, '') AS c_giro, IFNULL(g.t_ctacte_giro, 'SIN GIRO') AS t_giro, x.c_cliente AS codigo_cliente,
-           x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida,
-           x.signo * x.cantidad AS cantidad, IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
-           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor_venta,
-           x.signo * IF(lp_moneda = '02', x.total2, x.total1) AS total
-      FROM VW_TRVENTAS_LINEAS x
-      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_lineas_giro;
+    CREATE TEMPORARY TABLE tmp_lineas_giro AS
+    SELECT x.* FROM VW_TRVENTAS_LINEAS x
      WHERE x.empresa = lp_empresa
        AND (lp_fecha_ini IS NULL OR x.fecha >= STR_TO_DATE(lp_fecha_ini, '%Y%m%d'))
        AND (lp_fecha_fin IS NULL OR x.fecha < STR_TO_DATE(lp_fecha_fin, '%Y%m%d') + INTERVAL 1 DAY)
        AND (lp_id_entidad IS NULL OR x.id_entidad = lp_id_entidad)
        AND (lp_tipodocumento IS NULL OR x.tdoc = lp_tipodocumento)
-       AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro)
+       AND (lp_id_giro IS NULL OR x.id_giro = lp_id_giro);
+
+    IF lp_quiebre = 2 THEN
+        SELECT IFNULL(MAX(g.c_ctacte_giro), '') AS c_giro, IFNULL(MAX(g.t_ctacte_giro), 'SIN GIRO') AS t_giro,
+               SUM(x.signo * IF(lp_moneda = '02', x.valor2, x.valor1)) AS valor_venta,
+               SUM(x.signo * IF(lp_moneda = '02', x.total2, x.total1)) AS total
+          FROM tmp_lineas_giro x
+          LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
+         GROUP BY x.id_giro
+         ORDER BY t_giro;
+    ELSE
+    SELECT IFNULL(g.c_ctacte_giro, '') AS c_giro, IFNULL(g.t_ctacte_giro, 'SIN GIRO') AS t_giro, x.c_cliente AS codigo_cliente,
+           x.t_cliente, x.fecha, x.documento, x.c_articulo, x.t_articulo AS descripcion_articulo, x.umd AS unidad_medida,
+           x.signo * x.cantidad AS cantidad, IF(lp_moneda = '02', x.precio2, x.precio1) AS precio_unitario,
+           x.signo * IF(lp_moneda = '02', x.valor2, x.valor1) AS valor_venta,
+           x.signo * IF(lp_moneda = '02', x.total2, x.total1) AS total
+      FROM tmp_lineas_giro x
+      LEFT JOIN TCTACTE_GIRO g ON g.id_ctacte_giro = x.id_giro
      ORDER BY t_giro, CASE lp_orden WHEN 2 THEN DATE_FORMAT(x.fecha, '%Y%m%d') WHEN 3 THEN CONCAT(x.periodo, x.registro)
                                 ELSE CONCAT(x.tdoc, x.sdoc, x.ndoc) END, x.periodo, x.registro;
+    END IF;
+    DROP TEMPORARY TABLE IF EXISTS tmp_lineas_giro;
 END //
 
 -- The customers ranked by what they bought between the dates, of the documents whose transaction
