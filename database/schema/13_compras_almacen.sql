@@ -7104,10 +7104,7 @@ BEGIN
            AND (NULLIF(FEMISION_FIN, '') IS NULL OR c.trc_femision < STR_TO_DATE(FEMISION_FIN, '%Y%m%d') + INTERVAL 1 DAY)
            AND (NULLIF(ID_CTACTE, '') IS NULL OR c.trc_entidad = ID_CTACTE)
            AND (NULLIF(TIPO_COMPRA, '') IS NULL OR c.trc_tipo = TIPO_COMPRA)
-           AND (NULLIF(TIP_DOCU, '') IS NULL OR c.trc_tdoc = TIP_DOCU)) x
-     ORDER BY grupo, CASE NORDEN WHEN 2 THEN DATE_FORMAT(x.f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(x.f_emision, '%Y%m%d')
-                                 WHEN 4 THEN CONCAT(x.tipo_documento, x.serie_documento, x.numero_documento)
-                                 WHEN 5 THEN x.numero_documento_identidad ELSE x.registo END, x.registo;
+           AND (NULLIF(TIP_DOCU, '') IS NULL OR c.trc_tdoc = TIP_DOCU)) x;
     SELECT * FROM tmp_rc
     UNION ALL
     SELECT MAX(empresa), MAX(empresa_ruc), MAX(titulo_fechas), MAX(f_impresion), '', '', NULL, NULL, NULL, '', grupo, '', '', '', '', '',
@@ -7116,7 +7113,10 @@ BEGIN
            NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', 'RESUMEN', '2'
       FROM tmp_rc
      WHERE IFNULL(ver_resumen, 0) = 1 AND NQUIEBRE IN (2, 3)
-     GROUP BY grupo;
+     GROUP BY grupo
+     ORDER BY tipo_registro, grupo, CASE NORDEN WHEN 2 THEN DATE_FORMAT(f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(f_emision, '%Y%m%d')
+                                 WHEN 4 THEN CONCAT(tipo_documento, serie_documento, numero_documento)
+                                 WHEN 5 THEN numero_documento_identidad ELSE registo END, registo;
     DROP TEMPORARY TABLE tmp_rc;
 END //
 
