@@ -166,7 +166,6 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        // The outermost group that starts at row i (groups.Length when none does).
         // Group bands from the outermost; bands of one level (the designer left it unset) by their order in Bands.
         static List<T> Outermost<T>(IEnumerable<T> bands) where T : GroupBand
             => bands.Select((b, i) => (b, i)).OrderByDescending(x => x.b.Level).ThenBy(x => x.i).Select(x => x.b).ToList();
@@ -175,6 +174,7 @@ namespace DevExpress.XtraReports.UI
         static int LevelOf<T>(List<T> outermost, T band) where T : GroupBand
             => outermost.Select(b => b.Level).Distinct().Count() == outermost.Count ? band.Level : outermost.Count - 1 - outermost.IndexOf(band);
 
+        // The outermost group that starts at row i (groups.Length when none does).
         int ChangeLevel(int i)
         {
             if (i == 0) return 0;
