@@ -89,8 +89,11 @@ namespace Datos
                 }
                 SqlDesconexion();
             }
-            // Returns true also when the connection could not be opened; SqlError tells the cases
-            // apart.
+            else
+            {
+                ret = 1;
+            }
+            // Returns false when the connection could not be opened or the insert failed.
             return (ret == 0) ? true : false;
         }
 
