@@ -11,6 +11,7 @@ namespace Clases
     public class ClsVbNet
     {
         private Assembly oEnsamblado;
+        private Assembly oEnsambladoComando;
         
         /// <summary>
         /// Compiles a VB class whose Eval returns a new instance of NameForm; NameForm must be a
@@ -103,8 +104,8 @@ namespace Clases
                                                          CompileAssemblyFromSource(objCompilerParameters,
                                                          Codigo.ToString());
 
-            // Both compile methods share oEnsamblado, so a successful compile here replaces the
-            // form assembly and Evaluar then finds no EvalClase.
+            // The command assembly is kept in oEnsambladoComando, apart from the form assembly
+            // used by Evaluar.
             if (cr.Errors.Count > 0)
             {
                 foreach (System.CodeDom.Compiler.CompilerError err in cr.Errors)
@@ -114,8 +115,8 @@ namespace Clases
             }
             else
             {
-                // Get an instance of the assembly in oEnsamblado
-                oEnsamblado = cr.CompiledAssembly;
+                // Get an instance of the assembly in oEnsambladoComando
+                oEnsambladoComando = cr.CompiledAssembly;
                 return true;
             }
  
@@ -128,7 +129,7 @@ namespace Clases
         public object EjecutaComandoSimple(params object[] Parametros)
         {
             // Get the type of class EvaluaComando
-            System.Type EvalClass = oEnsamblado.GetType("EvaluaComando");
+            System.Type EvalClass = oEnsambladoComando.GetType("EvaluaComando");
 
             // Evaluate method and return result from it
             return EvalClass.GetMethod("EjecutaComando").Invoke(null, Parametros);
