@@ -264,10 +264,6 @@ namespace ReglaNegocio
             string x = string.Empty;
             x = dbx.UFC_TLETRAS_DET_MAXIMA_LETRA(LP_EMPRESA, LP_SERIE);
             SqlError = dbx.SqlError;
-            // After this line SqlError is always empty when the method returns, whatever the data
-            // layer reported. So the check on the next line never clears x, and callers cannot use
-            // SqlError to see whether this call failed.
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) x = "";
             return x;
         }
