@@ -89,7 +89,7 @@ namespace Presentacion.Contabilidad
 			}
 			// This cuts off the 4-character trailing " OR ". When the query fails, the criterion
 			// is not rebuilt and keeps its previous value.
-			if (vStrCriterio.ToString().Trim().Length > 0)
+			if (ocapa.SqlError.Length == 0 && vStrCriterio.ToString().Trim().Length > 0)
 				vStrCriterio = vStrCriterio.ToString().Substring(0, vStrCriterio.ToString().Length - 4);
 
 			return true;
