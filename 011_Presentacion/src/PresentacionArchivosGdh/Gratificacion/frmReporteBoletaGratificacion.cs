@@ -318,7 +318,7 @@ namespace PresentacionArchivosGdh.Gratificacion
                 this.dtoParametros.LP_C_CODIGO = txtCodCcosto.Text;
                 lstRetorno = new BindingList<Entidades.TCENTRO_COSTO>(oCapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCodCcosto.Text));
 
-                if (oCapaGdh.SqlError.Length == 0)
+                if (oCapa.SqlError.Length == 0)
                 {
                     if (lstRetorno.Count > 0)
                     {
@@ -335,7 +335,7 @@ namespace PresentacionArchivosGdh.Gratificacion
                 else
                 {
                     this.txtCodCcosto.Text = this.j_txtCodCcosto;
-                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapa.SqlError, this, this.Text);
 
                 }
 
