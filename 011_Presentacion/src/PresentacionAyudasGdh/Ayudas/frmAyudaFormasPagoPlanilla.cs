@@ -29,6 +29,11 @@ namespace PresentacionAyudasGdh.Ayudas
         /// </summary>
         private bool IsHayError = false;
         /// <summary>
+        /// Set once a row has been passed to the caller, so a second event from the same
+        /// double-click does not pass it again.
+        /// </summary>
+        private bool IsRegistroPasado = false;
+        /// <summary>
         /// Row index captured before a reload, so the cursor returns to the same position
         /// afterwards; -1 when there was no current row.
         /// </summary>
@@ -244,6 +249,8 @@ namespace PresentacionAyudasGdh.Ayudas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
 
             bool IsExisteRegistro = false;
             BindingList<BE_TFORMA_PAGO_PLANILLA> LstDatosPasados = new BindingList<BE_TFORMA_PAGO_PLANILLA>();
@@ -264,6 +271,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 }
                 if (IsExisteRegistro)
                 {
+                    IsRegistroPasado = true;
                     ParametroDelegado(LstDatosPasados, true);
                     u_CerrarFormulario();
                 }
