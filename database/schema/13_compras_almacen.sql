@@ -7114,7 +7114,8 @@ BEGIN
       FROM tmp_rc
      WHERE IFNULL(ver_resumen, 0) = 1 AND NQUIEBRE IN (2, 3)
      GROUP BY grupo
-     ORDER BY tipo_registro, grupo, CASE NORDEN WHEN 2 THEN DATE_FORMAT(f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(f_emision, '%Y%m%d')
+     ORDER BY tipo_registro, grupo, CASE tipo_registro WHEN '2' THEN nombre_documento END,
+              CASE NORDEN WHEN 2 THEN DATE_FORMAT(f_registro, '%Y%m%d') WHEN 3 THEN DATE_FORMAT(f_emision, '%Y%m%d')
                                  WHEN 4 THEN CONCAT(tipo_documento, serie_documento, numero_documento)
                                  WHEN 5 THEN numero_documento_identidad ELSE registo END, registo;
     DROP TEMPORARY TABLE tmp_rc;
