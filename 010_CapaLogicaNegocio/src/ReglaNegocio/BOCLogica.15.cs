@@ -339,7 +339,6 @@ namespace ReglaNegocio
         string dt = string.Empty;
         dt = dbcapa.UFC_TCAJAS_MAXIMO_CODIGO(LP_EMPRESA);
         SqlError = dbcapa.SqlError;
-        SqlError = "";
         if (!string.IsNullOrEmpty(SqlError))
             dt = "";
         return dt;

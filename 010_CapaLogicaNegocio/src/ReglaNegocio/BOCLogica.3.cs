@@ -216,8 +216,8 @@ namespace ReglaNegocio
             return indic;
         }
         /// <summary>
-        /// Returns the value produced by the data layer. SqlError ends up as an empty string when
-        /// this method returns.
+        /// Returns the value produced by the data layer, or an empty string when it failed (see
+        /// SqlError).
         /// </summary>
         public string USP_TCONCEPTOS_CONTABLES_MAXIMO_CODIGO(string empresa)
         {
@@ -226,9 +226,6 @@ namespace ReglaNegocio
 
             Numero = objDAL.USP_TCONCEPTOS_CONTABLES_MAXIMO_CODIGO(empresa);
             SqlError = objDAL.SqlError;
-            // Because SqlError is cleared just above, the check that follows never blanks Numero.
-            // The data layer's value is always returned.
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) Numero = "";
             return Numero;
         }
@@ -327,8 +324,8 @@ namespace ReglaNegocio
             return indic;
         }
         /// <summary>
-        /// As with the other maximum-code methods, SqlError is cleared before it is checked. The
-        /// data layer's result is returned unchanged.
+        /// As with the other maximum-code methods, the data layer's result is returned, or an empty
+        /// string when it failed (see SqlError).
         /// </summary>
         public String UFC_TCTACTE_GIRO_MAXIMO_CODIGO()
         {
@@ -337,9 +334,6 @@ namespace ReglaNegocio
 
             Numero = objDAL.UFC_TCTACTE_GIRO_MAXIMO_CODIGO();
             SqlError = objDAL.SqlError;
-            // This assignment overwrites the error copied on the line above, so callers see an
-            // empty SqlError after this method.
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) Numero = "";
             return Numero;
         }
@@ -451,7 +445,7 @@ namespace ReglaNegocio
             return lstUsuario;
         }
         /// <summary>
-        /// The code comes from the data layer, and SqlError is empty when this method returns.
+        /// The code comes from the data layer; it is empty when that failed (see SqlError).
         /// </summary>
         public String USP_MAXIMO_CODIGO_TSEGURIDAD_USUARIOS()
         {
@@ -460,9 +454,6 @@ namespace ReglaNegocio
 
             Numero = objDAL.USP_MAXIMO_CODIGO_TSEGURIDAD_USUARIOS();
             SqlError = objDAL.SqlError;
-            // This clears the error copied just above, so the following IsNullOrEmpty test is
-            // always false.
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) Numero = "";
             return Numero;
         }
@@ -533,8 +524,6 @@ namespace ReglaNegocio
 
             Numero = objDAL.USP_MAXIMO_CODIGO_TSEGURIDAD_DOMINIOS();
             SqlError = objDAL.SqlError;
-            // SqlError is reset here, so the check on the next line never replaces Numero.
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) Numero = "";
             return Numero;
         }

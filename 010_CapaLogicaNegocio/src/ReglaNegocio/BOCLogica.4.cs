@@ -178,17 +178,12 @@ namespace ReglaNegocio
             this.SqlError = op.SqlError;
             return flg;
         }
-        /// <summary>
-        /// Unlike the other next-code lookups, this one copies the data layer's error before the
-        /// following lines run.
-        /// </summary>
         public String UFC_TASIENTOS_MAXIMO_CODIGO(string empresa)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
             string flg = String.Empty;
             flg = op.UFC_TASIENTOS_MAXIMO_CODIGO(empresa);
             this.SqlError = op.SqlError;
-            this.SqlError = "";
             if (!String.IsNullOrEmpty(this.SqlError)) flg = "";
             return flg;
         }

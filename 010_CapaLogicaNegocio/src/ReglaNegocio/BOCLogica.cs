@@ -92,7 +92,6 @@ namespace ReglaNegocio
             string maximo = string.Empty;
             maximo = objEntidad.USP_MAXIMO_CODIGO_TEMPRESAS();
             SqlError = objEntidad.SqlError;
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) maximo = "";
             return maximo;
         }
@@ -490,7 +489,6 @@ namespace ReglaNegocio
             string maximo = string.Empty;
             maximo = objEntidad.USP_MAXIMO_CODIGO_TVENTASRUBROSINGRESO(empresa);
             SqlError = objEntidad.SqlError;
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) maximo = "";
             return maximo;
         }
@@ -504,7 +502,6 @@ namespace ReglaNegocio
             string maximo = string.Empty;
             maximo = objEntidad.USP_MAXIMO_CODIGO_TRUBRO_COMPRAS(empresa);
             SqlError = objEntidad.SqlError;
-            SqlError = "";
             if (!string.IsNullOrEmpty(SqlError)) maximo = "";
             return maximo;
         }
