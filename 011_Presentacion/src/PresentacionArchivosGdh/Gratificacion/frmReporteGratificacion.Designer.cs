@@ -340,7 +340,7 @@ namespace PresentacionArchivosGdh.Gratificacion
                 dtoParametros.LP_C_CODIGO = txtCodCcosto.Text;
                 lstCcosto = new System.ComponentModel.BindingList<Entidades.TCENTRO_COSTO>(oCapaNegocio.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCodCcosto.Text, string.Empty, 0,string.Empty ));
 
-                if (oCapaGdh.SqlError.Length == 0)
+                if (oCapaNegocio.SqlError.Length == 0)
                 {
                     if (lstCcosto.Count > 0)
                     {
@@ -357,7 +357,7 @@ namespace PresentacionArchivosGdh.Gratificacion
                 else
                 {
                     txtCodCcosto.Text = j_txtCodCcosto;
-                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaNegocio.SqlError, this, this.Text);
                 }
             }
         }

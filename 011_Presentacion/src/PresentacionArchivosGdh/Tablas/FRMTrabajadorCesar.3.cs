@@ -596,7 +596,7 @@ namespace PresentacionArchivosGdh.Tablas
                 dtoParametros.LP_C_CODIGO = txtCodCcosto.Text;
                 lstLista = new BindingList<TCENTRO_COSTO>(oCapaLogica.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, dtoParametros.LP_C_CODIGO));
 
-                if (oCapaGdh.SqlError.Length == 0)
+                if (oCapaLogica.SqlError.Length == 0)
                 {
                     if (lstLista.Count > 0)
                     {
@@ -615,7 +615,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     txtCodCcosto.Text = j_txtCodCcosto;
-                    VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaLogica.SqlError, this, this.Text);
                 }
             }
         }

@@ -390,9 +390,7 @@ namespace PresentacionArchivosGdh.Tablas
                 lst = new BindingList<TCENTRO_COSTO>(oCapa.USP_TCENTROCOSTO_CONSULTA
                                                    (GlobalesVariables.company, null, dtoParametros.LP_C_CODIGO,null,0));
 
-                // This checks oCapaGdh.SqlError, while the query above was run on a new local
-                // BOCLogica, so an error from that query is not seen on this line.
-                if (oCapaGdh.SqlError.Length == 0)
+                if (oCapa.SqlError.Length == 0)
                 {
                     if (lst.Count > 0)
                     {
@@ -409,7 +407,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     txtCodCcosto.Text = j_txtCodCcosto;
-                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapa.SqlError, this, this.Text);
                 }
             }
         }

@@ -430,9 +430,7 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros.LP_C_CODIGO = txtCodCcosto.Text;
 
             lstTabla = new BindingList<TCENTRO_COSTO>(oCapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, dtoParametros.LP_C_CODIGO));
-            // The lookup goes through BOCLogica, but the error shown here is still read from
-            // oCapaGdh.SqlError.
-            if (oCapaGdh.SqlError.Length == 0)
+            if (oCapa.SqlError.Length == 0)
             {
                 if (lstTabla.Count > 0)
                 {
@@ -453,7 +451,7 @@ namespace PresentacionArchivosGdh.Tablas
             else
             {
                 txtCodCcosto.Text = j_txtCodCcosto;
-                Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapa.SqlError, this, this.Text);
             }
 
         }

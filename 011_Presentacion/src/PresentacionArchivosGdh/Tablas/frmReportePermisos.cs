@@ -445,7 +445,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 lstCentroCosto = new BindingList<TCENTRO_COSTO>(oDatoT02.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, dtoParametros.LP_C_CODIGO));
 
-                if (oCapaGdh.SqlError.Length == 0)
+                if (oDatoT02.SqlError.Length == 0)
                 {
                     if (lstCentroCosto.Count > 0)
                     {
@@ -463,7 +463,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     txtCodCcosto.Text = j_txtCodCcosto;
-                    VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oDatoT02.SqlError, this, this.Text);
                 }
 
             }

@@ -309,9 +309,7 @@ namespace PresentacionArchivosGdh.Tablas
                 BOCLogica oCapaLogica = new BOCLogica();
                 dtoParametros.LP_C_CODIGO = txtCodCcosto.Text;
                 dtoLista = new BindingList<TCENTRO_COSTO>(oCapaLogica.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, dtoParametros.LP_C_CODIGO, null, 0, null));
-                // The lookup goes through BOCLogica, but the error checked is oCapaGdh.SqlError,
-                // so a failure in that call is not reported here.
-                if ( oCapaGdh.SqlError.Length == 0 )
+                if ( oCapaLogica.SqlError.Length == 0 )
                 {
                     if ( dtoLista.Count > 0 )
                     {
@@ -328,7 +326,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     txtCodCcosto.Text = j_txtCodCcosto;
-                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                    Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaLogica.SqlError, this, this.Text);
                 }
             }
         }
