@@ -86,11 +86,13 @@ namespace Datos
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    // A failed connection leaves ret at 0, so this method returns true even when
-                    // nothing was written; check SqlError as well.
                     ret = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                ret = 1;
             }
             return (ret == 0) ? true : false;
         }
@@ -101,7 +103,6 @@ namespace Datos
         public bool USP_empresa_sunat_cpe_UPDATE(BE_empresa_sunat_cpe entidad)
         {
             int ret = 0;
-            // Same behaviour as the insert: a connection failure still returns true.
             if (SqlConexion(true) == true)
             {
                 try
@@ -133,6 +134,10 @@ namespace Datos
                     ret = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                ret = 1;
             }
             return (ret == 0) ? true : false;
         }

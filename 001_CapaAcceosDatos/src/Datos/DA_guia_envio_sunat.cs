@@ -129,6 +129,10 @@ namespace Datos
                 }
                 SqlDesconexion();
             }
+            else
+            {
+                ret = 1;
+            }
             return (ret == 0) ? true : false;
         }
 
@@ -168,6 +172,10 @@ namespace Datos
                     ret = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                ret = 1;
             }
             return (ret == 0) ? true : false;
         }

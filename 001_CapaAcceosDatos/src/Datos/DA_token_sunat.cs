@@ -71,7 +71,10 @@ namespace Datos
                 }
                 SqlDesconexion();
             }
-            // True also when the connection never opened; check SqlError.
+            else
+            {
+                ret = 1;
+            }
             return (ret == 0) ? true : false;
         }
     }

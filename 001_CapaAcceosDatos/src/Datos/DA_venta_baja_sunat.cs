@@ -121,8 +121,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
-            // True only when no exception was caught; a failed connection also returns true
-            // because fila stays 0, so true does not prove the row was written.
+            else fila = 1;
             return fila == 0;
         }
 
@@ -163,6 +162,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 
@@ -195,6 +195,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 
@@ -231,6 +232,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 

@@ -101,8 +101,7 @@ namespace Datos
                 }
                 SqlDesconexion();
             }
-            // True also when the connection could not be opened, because fila only changes inside
-            // the catch.
+            else fila = 1;
             return fila == 0;
         }
 
@@ -135,6 +134,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 
@@ -172,6 +172,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 
@@ -214,6 +215,7 @@ namespace Datos
                 catch (Exception ex) { SqlError = ex.Message; fila = 1; }
                 SqlDesconexion();
             }
+            else fila = 1;
             return fila == 0;
         }
 

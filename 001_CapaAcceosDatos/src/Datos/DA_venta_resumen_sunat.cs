@@ -94,8 +94,6 @@ namespace Datos
         // Inserta la cabecera de un resumen generado.
         public bool USP_venta_resumen_sunat_INSERT(BE_venta_resumen_sunat vResumen)
         {
-            // deny stays 0 when SqlConexion(true) returns false, so a failed connection still
-            // reports true.
             int deny = 0;
             if (SqlConexion(true))
             {
@@ -135,6 +133,7 @@ namespace Datos
 
                 SqlDesconexion();
             }
+            else deny = 1;
             return deny == 0;
         }
 
@@ -171,14 +170,13 @@ namespace Datos
 
                 SqlDesconexion();
             }
+            else deny = 1;
             return deny == 0;
         }
 
         // Actualiza el ticket recibido en el envío del resumen.
         public bool USP_venta_resumen_sunat_UPDATE_TICKET(string empresa, string periodo, DateTime fechaEmision, string correlativo, string ticket, DateTime fechaEnvio)
         {
-            // On a failed connection this returns true just like the other writes, because deny is
-            // only set in the catch.
             int deny = 0;
             if (SqlConexion(true))
             {
@@ -207,6 +205,7 @@ namespace Datos
 
                 SqlDesconexion();
             }
+            else deny = 1;
             return deny == 0;
         }
 
@@ -246,6 +245,7 @@ namespace Datos
 
                 SqlDesconexion();
             }
+            else deny = 1;
             return deny == 0;
         }
 
