@@ -169,7 +169,7 @@ namespace Telvolor.Tests
         [Fact]
         public void A_connection_that_fails_to_open_returns_false_with_the_message_in_SqlError()
         {
-            string servidor = GlobalesVariables._bd_servidor;
+            string servidor = GlobalesVariables._bd_servidor, cadena = CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString;
             try
             {
                 GlobalesVariables._bd_servidor = "127.0.0.1,1"; // nothing listens on port 1
@@ -177,10 +177,23 @@ namespace Telvolor.Tests
 
                 Assert.False(datos.SqlConexion());
                 Assert.NotEqual("", datos.SqlError);
+
+                // A SUNAT submission record or the company's SUNAT settings are not reported saved.
+                var envio = new DA_guia_envio_sunat();
+                Assert.False(envio.USP_guia_envio_sunat_INSERT(new Entidades.BE_guia_envio_sunat()));
+                Assert.NotEqual("", envio.SqlError);
+                Assert.False(LN_empresa_sunat_cpe.setInsertar(new Entidades.BE_empresa_sunat_cpe(), out string error));
+                Assert.NotEqual("", error);
+
+                // A next-number lookup gives no number and says why.
+                var ocapa = new ReglaNegocio.BOCLogica();
+                Assert.Equal("", ocapa.UFC_TLETRAS_DET_MAXIMA_LETRA("01", "L001"));
+                Assert.NotEqual("", ocapa.SqlError);
             }
             finally
             {
                 GlobalesVariables._bd_servidor = servidor;
+                CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString = cadena;
             }
         }
 
