@@ -2487,7 +2487,9 @@ END //
 -- (the callers send it "to bring empty"), as a document list it is no list (and, inside a list,
 -- a blank series). A blank entry in a document list (a holder picked with no document) doesn't
 -- narrow by that part. SALDOS = 1 leaves out settled documents; LP_FILTRO_CTACTE = 1 only
--- accounts kept by current account. debe_haber is the side that settles the balance.
+-- accounts kept by current account. debe_haber is the side that settles the balance. Like pagosoles and
+-- pagodolares, the amounts paid by each means (EFECTIVO ... CECREDITO, the collections listing's columns)
+-- start at 0.
 CREATE OR REPLACE PROCEDURE USP_CARGA_CTA_CTE(
     IN CCIA CHAR(2), IN CPERIODO CHAR(4), IN CUENTAMAYOR VARCHAR(10), IN CUENTAMAYORFIN VARCHAR(10),
     IN CUENTAINI VARCHAR(10), IN CUENTAFIN VARCHAR(10), IN DETALLE VARCHAR(2000), IN FEMISIONINI VARCHAR(8),
@@ -2524,7 +2526,10 @@ BEGIN
            MAX(x.provision) AS voucher, MAX(x.tcambio_doc) AS tcambio, MAX(x.concepto) AS concepto,
            x.mcd_idctacte AS id_detalle, IFNULL(MAX(ct.t_ctacte), '') AS nomdetalle,
            MAX(x.mcd_id_ordenp) AS mcd_id_ordenp, MAX(x.mcd_c_ordenp) AS mcd_c_ordenp, '' AS mcd_t_ordenp,
-           MAX(x.mcd_c_articulo) AS mcd_c_articulo, '' AS mcd_t_articulo
+           MAX(x.mcd_c_articulo) AS mcd_c_articulo, '' AS mcd_t_articulo,
+           CAST(0 AS DECIMAL(18,2)) AS EFECTIVO, CAST(0 AS DECIMAL(18,2)) AS VISANET, CAST(0 AS DECIMAL(18,2)) AS MASTERCARD,
+           CAST(0 AS DECIMAL(18,2)) AS IZIPAY, CAST(0 AS DECIMAL(18,2)) AS TCCULKI, CAST(0 AS DECIMAL(18,2)) AS TDCULKI,
+           CAST(0 AS DECIMAL(18,2)) AS CEEFECTIVO, CAST(0 AS DECIMAL(18,2)) AS CECREDITO
       FROM (SELECT d.mcd_cuenta, d.mcd_idctacte, d.mcd_tdoc, d.mcd_nrodoc, d.mcd_id_ordenp, d.mcd_c_ordenp, d.mcd_c_articulo,
                    IF(d.mcd_codh = 'D', d.mcd_importe1, -d.mcd_importe1) AS saldo1,
                    IF(d.mcd_codh = 'D', d.mcd_importe2, -d.mcd_importe2) AS saldo2,

@@ -484,6 +484,19 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void La_busqueda_del_listado_de_cobranzas_filtra_por_cada_columna_de_su_grilla()
+        {
+            var ocapa = new BOCLogica();
+            // frmCancelacionesCobranzasListado reads a holder's pending documents and filters them, as the user types,
+            // on every column of its grid by name, the amounts by means of payment among them.
+            DataTable pendientes = ocapa.USP_CARGA_CTA_CTE("01", "2026", "", "", "", "", "1_", "", "", GlobalesVariables._SaldoCtaContablePendiente,
+                "", "", "", GlobalesVariables._FiltroCtaCteSoloCtaCte, "", "", "", "", 0, "", "", "");
+            string[] columnas = { "nro_documento", "EFECTIVO", "VISANET", "MASTERCARD", "IZIPAY", "TCCULKI", "TDCULKI", "CEEFECTIVO", "CECREDITO" };
+            var vista = new DataView(pendientes) { RowFilter = string.Join(" OR ", columnas.Select(c => "Convert([" + c + "], System.String) LIKE '%0%'")) };
+            Assert.NotEmpty(vista.Cast<DataRowView>());
+        }
+
+        [Fact]
         public void Carga_de_pagos_desde_excel_hace_el_voucher_del_banco_que_cancela_la_compra()
         {
             string numero = (DateTime.Now.Ticks % 100000000).ToString();
