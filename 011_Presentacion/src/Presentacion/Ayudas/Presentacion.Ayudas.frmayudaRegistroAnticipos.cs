@@ -20,6 +20,8 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 	private List<TRANTICIPOS_CAB> lstTablaAyuda = [];
 
 	private bool IsCargaFormulario = true;
+	// Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+	private bool IsRegistroPasado = false;
 
 	private bool Ismovimientosperiodo = true;
 
@@ -296,6 +298,8 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 
 	private void u_SeleccionaRegistro()
 	{
+		if (IsRegistroPasado)
+			return;
 		string xtipo_compra = string.Empty;
 		string xperiodo = string.Empty;
 		string xmes_registro = string.Empty;
@@ -316,6 +320,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 				xmes_registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(0, 2);
 				xnumero_registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(2, 6);
 				xtipo_asiento = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tipo_asiento"].Value);
+				IsRegistroPasado = true;
 				ParametroDelegado(xperiodo, xtipo_compra, xmes_registro, xnumero_registro, true, xtipo_asiento);
 				u_CerrarFormulario();
 			}

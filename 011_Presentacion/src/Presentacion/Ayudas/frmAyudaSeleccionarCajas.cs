@@ -12,6 +12,8 @@ namespace Presentacion.Ayudas
         private Entidades.TFONDOS_A_RENDIR TablaAyuda = new Entidades.TFONDOS_A_RENDIR();
         private List<Entidades.TFONDOS_A_RENDIR> lstTablaAyuda = new List<Entidades.TFONDOS_A_RENDIR>();
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private bool Ismovimientosperiodo = true;
 
         public _PasaCuentaDelegado ParametroDelegado;
@@ -257,6 +259,8 @@ namespace Presentacion.Ayudas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             int vs_fr_id_registro = 0;
             string vs_fr_registro = string.Empty;
             int vs_tcj_id_caja = 0;
@@ -277,6 +281,7 @@ namespace Presentacion.Ayudas
                     vs_fecha = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["fr_fecha"].Value);
                     vs_nrodoc = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["fr_nrodoc"].Value);
                     
+                    IsRegistroPasado = true;
                     // The date is sent as the cell's string form, not as a DateTime, so its format
                     // depends on the bound value and the current culture.
                     ParametroDelegado(vs_fr_id_registro, vs_fr_registro, vs_tcj_id_caja, vs_tcj_codigo, vs_tcj_descripcion, true, vs_fecha, vs_nrodoc);

@@ -11,6 +11,8 @@ namespace Presentacion.Ayudas
 		private Entidades.TRCOBRANZAPAGO_CAB TablaAyuda = new Entidades.TRCOBRANZAPAGO_CAB();
 		private List<Entidades.TRCOBRANZAPAGO_CAB> lstTablaAyuda = new List<Entidades.TRCOBRANZAPAGO_CAB>();
 		private bool IsCargaFormulario = true;
+		// Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+		private bool IsRegistroPasado = false;
 		private bool Ismovimientosperiodo = true;
 		private int nGuardaFila = 0;
 		private string jtxtDeCtaCte;
@@ -242,6 +244,8 @@ namespace Presentacion.Ayudas
 
 		private void u_SeleccionaRegistro()
 		{
+			if (IsRegistroPasado)
+				return;
 			string text = string.Empty;
 			string text2 = string.Empty;
 			string text3 = string.Empty;
@@ -256,6 +260,7 @@ namespace Presentacion.Ayudas
 					text3 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(0, 2);
 					text4 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(2, 6);
 					text5 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["chkcuenta"].Value);
+					IsRegistroPasado = true;
 					this.ParametroDelegado(text2, text, text3, text4, true, text5);
 					this.u_CerrarFormulario();
 					return;

@@ -17,6 +17,8 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
     private Entidades.TRCOBRANZAPAGO_CAB TablaAyuda = new Entidades.TRCOBRANZAPAGO_CAB();
     private List<Entidades.TRCOBRANZAPAGO_CAB> lstTablaAyuda = new List<Entidades.TRCOBRANZAPAGO_CAB>();
     private bool IsCargaFormulario = true;
+    // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+    private bool IsRegistroPasado = false;
     private bool Ismovimientosperiodo = true;
     private int nGuardaFila = 0;
 
@@ -353,6 +355,8 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
     /// </summary>
     private void u_SeleccionaRegistro()
     {
+        if (IsRegistroPasado)
+            return;
         string ls_tipo = string.Empty;
         string ls_periodo = string.Empty;
         string ls_mes = string.Empty;
@@ -373,6 +377,7 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
                 ls_numero = System.Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(2, 6);
                 ls_chekcaCuenta = System.Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["chkcuenta"].Value);
 
+                IsRegistroPasado = true;
                 this.ParametroDelegado(ls_periodo, ls_tipo, ls_mes, ls_numero, true, ls_chekcaCuenta);
                 this.u_CerrarFormulario();
             }

@@ -24,6 +24,8 @@ namespace Presentacion.Ayudas
 		Entidades.Trcompras_Cab TablaAyuda = new Entidades.Trcompras_Cab();
 		List<Entidades.Trcompras_Cab> lstTablaAyuda = new List<Entidades.Trcompras_Cab>();
 		bool IsCargaFormulario = true;
+		// Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+		bool IsRegistroPasado = false;
 		bool Ismovimientosperiodo = true;
 		int nGuardaFila = 0;
 		string jtxtDeCtaCte;
@@ -357,6 +359,8 @@ namespace Presentacion.Ayudas
 
 		private void u_SeleccionaRegistro()
 		{
+			if (IsRegistroPasado)
+				return;
 			string lp_origen = string.Empty;
 			string lp_periodo = string.Empty;
 			string lp_tipodoc = string.Empty;
@@ -380,6 +384,7 @@ namespace Presentacion.Ayudas
 					lp_numdoc = Convert.ToString(this.dgvRegistros.Rows[nFila].Cells["trc_registro"].Value).Substring(2, 6);
 					lp_tipoasignacion = Convert.ToString(this.dgvRegistros.Rows[nFila].Cells["tipo_asiento"].Value);
 
+					IsRegistroPasado = true;
 					ParametroDelegado(lp_periodo, lp_origen, lp_tipodoc, lp_numdoc, true, lp_tipoasignacion);
 					u_CerrarFormulario();
 				}

@@ -21,6 +21,8 @@ namespace Presentacion.Ayudas
         private Entidades.Tretenciones_Cab TablaAyuda = new Entidades.Tretenciones_Cab();
         private List<Entidades.Thonorarios> lstTablaAyuda = new List<Entidades.Thonorarios>();
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private int nGuardaFila = 0;
 
         private string jtxtFiltroNombre = string.Empty;
@@ -315,6 +317,8 @@ namespace Presentacion.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
 
             string speriodo = string.Empty;
             string smes_registro = string.Empty;
@@ -333,6 +337,7 @@ namespace Presentacion.Ayudas
                     smes_registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_registro"].Value).Substring(0, 2);
                     snumero_registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_registro"].Value).Substring(2, 6);
 
+                    IsRegistroPasado = true;
                     // The caller gets the period, month and number with true, and only then is the
                     // form closed.
                     ParametroDelegado(speriodo, smes_registro, snumero_registro, true);

@@ -24,6 +24,8 @@ namespace Presentacion.Ayudas
 
 
         bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        bool IsRegistroPasado = false;
         int nGuardaFila = 0;
         string jtxtFiltroNombre = string.Empty;
         OrdenamientoTretenciones_cab ListaOrdenar = new Entidades.OrdenamientoTretenciones_cab();
@@ -411,6 +413,8 @@ namespace Presentacion.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             string mperiodo = string.Empty;
             string umes_registro = string.Empty;
             string unumero_registro = string.Empty;
@@ -429,6 +433,7 @@ namespace Presentacion.Ayudas
                     umes_registro = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trr_ncom"].Value).Substring(0, 2);
                     unumero_registro = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trr_ncom"].Value).Substring(2, 6);
 
+                    IsRegistroPasado = true;
                     ParametroDelegado(mperiodo, umes_registro, unumero_registro, true);
                     u_CerrarFormulario();
 

@@ -16,6 +16,8 @@ namespace Presentacion.Ayudas
         List<Trventas_cab> lstTablaAyuda = new List<Trventas_cab>();
 
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private int nGuardaFila = 0;
         private string jtxtFiltroNombre = string.Empty;
         OrdenamientoTrventas_Cab ListaOrdenar = new OrdenamientoTrventas_Cab();
@@ -291,6 +293,8 @@ namespace Presentacion.Ayudas
 
         void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             string pTipo = string.Empty;
             string pPeriodo = string.Empty;
             string pMes_Registro = string.Empty;
@@ -310,6 +314,7 @@ namespace Presentacion.Ayudas
                     // and anything after position 8 is dropped.
                     pMes_Registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trv_registro"].Value).Substring(0, 2);
                     pNumero_Registro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trv_registro"].Value).Substring(2, 6);
+                    IsRegistroPasado = true;
                     // IsSelecciona true tells the caller a record was chosen. Cancel sends four
                     // empty strings with false instead.
                     ParametroDelegado.Invoke(pPeriodo, pTipo, pMes_Registro, pNumero_Registro, true);

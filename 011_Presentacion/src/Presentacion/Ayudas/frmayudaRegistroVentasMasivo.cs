@@ -18,6 +18,8 @@ namespace Presentacion.Ayudas
         Entidades.Trventas_cab TablaAyuda = new Entidades.Trventas_cab();
         List<Entidades.Trventas_cab> lstTablaAyuda = new List<Trventas_cab>();
         bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        bool IsRegistroPasado = false;
         int nGuardaFila = 0;
         string jtxtFiltroNombre = String.Empty;
         Entidades.OrdenamientoTrventas_Cab ListaOrdenar = new OrdenamientoTrventas_Cab();
@@ -313,6 +315,8 @@ namespace Presentacion.Ayudas
 
         void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             string nombreEmpresa;
             string codigoTipo;
             string r_codigoEmpleado;
@@ -335,6 +339,7 @@ namespace Presentacion.Ayudas
                         codigoTipo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trv_registro"].Value).Substring(2, 6);
 
 
+                       IsRegistroPasado = true;
                        // The argument order here is periodo, tipo, month, number, with true
                        // meaning a row was chosen. The names of the local variables do not
                        // describe what they hold, so go by the cells they read.

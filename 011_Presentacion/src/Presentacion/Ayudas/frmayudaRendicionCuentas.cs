@@ -22,6 +22,8 @@ namespace Presentacion.Ayudas
         private bool IstxtNroLiquidacion;
         private string j_txtNroLiquidacion;
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private int nGuardaFila = 0;
         private Ordenamiento_TRENDCTAS_CAB ListaOrdenar = new Ordenamiento_TRENDCTAS_CAB();
         private BOCLogica ocapa = new BOCLogica();
@@ -247,6 +249,8 @@ namespace Presentacion.Ayudas
         //------------------------------------------------------------------------------
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             // With no delegate set, nothing is returned and the form stays open behind the
             // warning.
             if (ParametroDelegado != null)
@@ -267,6 +271,7 @@ namespace Presentacion.Ayudas
                     string spRegistroliqui = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["fr_registro"].Value);
                     string spDescripCaja = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcj_descripcion"].Value);
 
+                    IsRegistroPasado = true;
                     // The argument order must match _PasaCuentaDelegado exactly.
                     ParametroDelegado(lpIdRegrendcta, lpIdRendcaja, lpIdCaja, lpRegistroLiqui, spRegistroCaja, spRegistroliqui, spDescripCaja, true);
                     u_CerrarFormulario();

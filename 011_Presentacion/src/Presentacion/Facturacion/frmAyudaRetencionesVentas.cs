@@ -25,6 +25,8 @@ namespace Presentacion.Facturacion
         BindingList<DtoTretencionesVentasCab> lstTablaAyuda = new BindingList<DtoTretencionesVentasCab>();
 
         bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        bool IsRegistroPasado = false;
 
         int nGuardaFila = 0;
         string jtxtFiltroNombre = string.Empty;
@@ -234,6 +236,8 @@ namespace Presentacion.Facturacion
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             string LsPeriodo = string.Empty;
             string Lsmesregistro = string.Empty;
             string LsNumeroRegistro = string.Empty;
@@ -250,6 +254,7 @@ namespace Presentacion.Facturacion
                     // 6-character number.
                     Lsmesregistro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trr_ncom"].Value).Substring(0, 2);
                     LsNumeroRegistro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trr_ncom"].Value).Substring(2, 6);
+                    IsRegistroPasado = true;
                     ParametroDelegado(LsPeriodo, Lsmesregistro, LsNumeroRegistro, true);
                     u_CerrarFormulario();
                 }

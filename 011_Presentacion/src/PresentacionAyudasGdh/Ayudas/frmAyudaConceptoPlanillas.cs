@@ -17,6 +17,8 @@ namespace PresentacionAyudasGdh.Ayudas
         private string vmTituloForm = string.Empty;
         private System.Windows.Forms.SortOrder sorted;
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
         private string xColumnaSorted = string.Empty;
@@ -219,6 +221,8 @@ namespace PresentacionAyudasGdh.Ayudas
         }
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool lpSeleccionaFila = false;
             BindingList<BE_TTIPO_CONCEPTO_PLANILLA> LstSeleccion = new BindingList<BE_TTIPO_CONCEPTO_PLANILLA>();
 
@@ -244,6 +248,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 // If no item matches, the callback is not invoked and the form stays open.
                 if (lpSeleccionaFila)
                 {
+                    IsRegistroPasado = true;
                     ParametroDelegado(LstSeleccion, true);
                     u_CerrarFormulario();
                 }

@@ -33,6 +33,11 @@ namespace PresentacionAyudasGdh.Ayudas
         /// reloading while the form is still being set up.
         /// </summary>
         private bool IsCargaFormulario = true;
+        /// <summary>
+        /// Set once a row has been passed to the caller, so a second event from the same
+        /// double-click does not pass it again.
+        /// </summary>
+        private bool IsRegistroPasado = false;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
         private string xColumnaSorted = string.Empty;
@@ -233,6 +238,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool isEstado = false;
             BindingList<BE_TTIPO_ESTABLECIMIENTO> oLstcuentas = new BindingList<BE_TTIPO_ESTABLECIMIENTO>();
 
@@ -260,6 +267,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 // If no id matches, nothing is sent and the form stays open.
                 if (isEstado)
                 {
+                    IsRegistroPasado = true;
                     // The callback always gets a list with exactly one record.
                     this.ParametroDelegado.Invoke(oLstcuentas, true);
                     u_CerrarFormulario();

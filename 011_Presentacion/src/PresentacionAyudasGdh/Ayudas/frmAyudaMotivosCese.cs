@@ -33,6 +33,11 @@ namespace PresentacionAyudasGdh.Ayudas {
 		/// handlers do not query before then; a failed query also clears it.
 		/// </summary>
 		private bool IsCargaFormulario = true;
+		/// <summary>
+		/// Set once a row has been passed to the caller, so a second event from the same
+		/// double-click does not pass it again.
+		/// </summary>
+		private bool IsRegistroPasado = false;
 		int nGuardaFila = 0;
 		bool IstxtFiltroNombre=false;
 		string jtxtFiltroNombre=string.Empty;
@@ -187,6 +192,8 @@ namespace PresentacionAyudasGdh.Ayudas {
 		/// the grid shows a DataTable copy and sorting changes row order.
 		/// </summary>
 		private void u_SeleccionaRegistro() {
+			if (IsRegistroPasado)
+				return;
 			Boolean lp_existe = false;
 			int i = 0;
 
@@ -206,6 +213,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 				// If no entity matches the id, the dialog stays open and the caller is not
 				// notified.
 				if (lp_existe == true) {
+					IsRegistroPasado = true;
 					ParametroDelegado(lstRetorno, true);
 					u_CerrarFormulario();
 				}

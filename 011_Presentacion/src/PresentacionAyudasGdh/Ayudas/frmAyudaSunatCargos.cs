@@ -8,6 +8,8 @@ namespace PresentacionAyudasGdh.Ayudas
         private string j_txtFiltroCodigo;
 
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
         private string xColumnaSorted = string.Empty;
@@ -230,6 +232,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool IsActivoEncontrado = false;
             var dto = new System.ComponentModel.BindingList<Entidades.BE_TSUNAT_CARGOS>();
 
@@ -252,6 +256,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 // LstTabla. Otherwise the dialog stays open and the caller is not notified.
                 if (IsActivoEncontrado)
                 {
+                    IsRegistroPasado = true;
                     // The caller receives a one-item list holding the chosen position, with true
                     // meaning a selection was made.
                     ParametroDelegado(dto, true);

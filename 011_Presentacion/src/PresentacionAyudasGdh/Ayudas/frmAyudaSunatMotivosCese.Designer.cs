@@ -11,6 +11,8 @@ namespace PresentacionAyudasGdh.Ayudas
 	public class frmAyudaSunatMotivosCese : Form
 	{
 		private bool IsCargaFormulario = true;
+		// Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+		private bool IsRegistroPasado = false;
 
 		private bool IsHayError = false;
 		private int nGuardaFila = 0;
@@ -202,6 +204,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
 		private void u_SeleccionaRegistro()
 		{
+			if (IsRegistroPasado)
+				return;
 
 			bool IsSelecciona = false;
 
@@ -222,6 +226,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
 				if (IsSelecciona)
 				{
+					IsRegistroPasado = true;
 					ParametroDelegado.Invoke(LstSeleccion, true);
 					u_CerrarFormulario();
 				}

@@ -19,6 +19,11 @@ namespace PresentacionAyudasGdh.Ayudas
         /// deferred to IsHayError instead of being shown.
         /// </summary>
         private bool IsCargaFormulario = true;
+        /// <summary>
+        /// Set once a row has been passed to the caller, so a second event from the same
+        /// double-click does not pass it again.
+        /// </summary>
+        private bool IsRegistroPasado = false;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
         private string xColumnaSorted = string.Empty;
@@ -201,6 +206,8 @@ namespace PresentacionAyudasGdh.Ayudas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool xsw = false;
 
             var xlstTabla = new BindingList<BE_TSUNAT_NIVEL_EDUCATIVO>();
@@ -220,6 +227,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 }
                 if (xsw)
                 {
+                    IsRegistroPasado = true;
                     ParametroDelegado.Invoke(xlstTabla, true);
                     u_CerrarFormulario();
                 }

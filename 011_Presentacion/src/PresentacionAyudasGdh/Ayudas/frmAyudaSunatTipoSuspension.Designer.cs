@@ -269,6 +269,8 @@ namespace PresentacionAyudasGdh.Ayudas
         private SortOrder sorted;
         private string xColumnaSorted = string.Empty;
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
         private BindingList<BE_TSUNAT_TIPO_SUSPENSION> LstTabla = new BindingList<BE_TSUNAT_TIPO_SUSPENSION>();

@@ -169,6 +169,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool IsExisteElemento = false;
             BindingList<BE_TSUNAT_TIPO_SUSPENSION> LstRegistros = new BindingList<BE_TSUNAT_TIPO_SUSPENSION>();
 
@@ -190,6 +192,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 }
                 if (IsExisteElemento)
                 {
+                    IsRegistroPasado = true;
                     // The caller always receives a list with exactly one element and true. The
                     // cancel path instead sends null and false.
                     ParametroDelegado(LstRegistros, true);

@@ -15,6 +15,8 @@ namespace PresentacionAyudasGdh.Ayudas
     {
         #region "Propiedades y Atributos"
         bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        bool IsRegistroPasado = false;
         bool IsHayError = false;
         int nGuardaFila = 0;
         string xColumnaSorted = string.Empty;
@@ -202,6 +204,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
         void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool IsExiste = false;
             BindingList<BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> LstTablaBusca = new BindingList<BE_TSUNAT_TIPO_CONCEPTO_PLANILLA>();
 
@@ -224,6 +228,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 // When no list entry matches, nothing is passed back and the form stays open.
                 if (IsExiste)
                 {
+                    IsRegistroPasado = true;
                     // The caller always receives a list of exactly one entry with IsSelecciona
                     // true; cancel passes null with false.
                     ParametroDelegado(LstTablaBusca, true);

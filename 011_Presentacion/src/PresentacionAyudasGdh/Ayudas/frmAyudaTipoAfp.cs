@@ -20,6 +20,8 @@ namespace PresentacionAyudasGdh.Ayudas
         private string j_txtFiltroCodigo;
 
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
         private bool IstxtFiltroCodigo;
         private bool IsHayError = false;
         private int nGuardaFila = 0;
@@ -184,6 +186,8 @@ namespace PresentacionAyudasGdh.Ayudas
 
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool IsExiste = false;
             BindingList<BE_TTIPO_AFP> LstTablaRpt = new BindingList<BE_TTIPO_AFP>();
 
@@ -206,6 +210,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 }
                 if (IsExiste)
                 {
+                    IsRegistroPasado = true;
                     this.ParametroDelegado(LstTablaRpt, true);
                     this.u_CerrarFormulario();
                 }

@@ -20,6 +20,8 @@ namespace PresentacionAyudasGdh.Ayudas
         private SortOrder sorted;
         private string xColumnaSorted = string.Empty;
         private bool IsCargaFormulario = true;
+        // Set once the row is passed to the caller, so the second event of the same double-click passes nothing.
+        private bool IsRegistroPasado = false;
 
         private BE_PARAMETROS dtoParametros;
         private BindingList<BE_TTIPO_CONTRATO> lstTabla = new BindingList<BE_TTIPO_CONTRATO>();
@@ -187,6 +189,8 @@ namespace PresentacionAyudasGdh.Ayudas
         }
         private void u_SeleccionaRegistro()
         {
+            if (IsRegistroPasado)
+                return;
             bool bSelecciono = false;
             BindingList<BE_TTIPO_CONTRATO> lstRetorno = new BindingList<BE_TTIPO_CONTRATO>();
             // Without a subscriber there is nowhere to return the choice, so only a warning is
@@ -207,6 +211,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 }
                 if(bSelecciono)
                 {
+                    IsRegistroPasado = true;
                     // Hands back a single-element list with IsSelecciona true; cancelling instead
                     // passes null and false, so callers must check the flag before reading the
                     // list.
