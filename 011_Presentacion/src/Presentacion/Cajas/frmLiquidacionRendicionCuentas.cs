@@ -25,6 +25,8 @@ namespace Presentacion.Cajas
         private TRENDCTAS_CAB TablaAyuda = new TRENDCTAS_CAB();
         private List<TRENDCTAS_CAB> lstTablaAyuda = new List<TRENDCTAS_CAB>();
         private bool IsCargaFormulario = true;
+        // Set once the entry is generated, so the second event of the same double-click does not generate it again.
+        private bool IsProcesoGenerado = false;
         private int nGuardaFila = 0;
         private Ordenamiento_TRENDCTAS_CAB ListaOrdenar = new Ordenamiento_TRENDCTAS_CAB();
         private BOCLogica ocapa = new BOCLogica();
@@ -279,6 +281,8 @@ namespace Presentacion.Cajas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
+            if (IsProcesoGenerado)
+                return;
             if (ParametroDelegado != null)
             {
                 if (u_ValidaParametros())
@@ -286,6 +290,7 @@ namespace Presentacion.Cajas
                     if (ocapa.USP_GENERA_ASIENTO_CANCELACION_FONDOS_A_RENDIR(lstTablaAyuda, GlobalesVariables.company, dtpFliquidacion.Value, Rutinas.ValorComboBox(cbClaseCambio),
                             Rutinas.StringtoDecimal(txtTipoCambio.Text), GlobalesVariables._LoginUsuario))
                     {
+                        IsProcesoGenerado = true;
                         TalriMex.UT_Alertas.Show("Proceso Generado Satisfactoriamente", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         u_CerrarFormulario();
                     }

@@ -11,6 +11,8 @@ namespace Presentacion.Cajas
         private TRENDCTAS_CAB TablaAyuda = new TRENDCTAS_CAB();
         List<TFONDOS_A_RENDIR_LIQ> lstTablaAyuda = new List<TFONDOS_A_RENDIR_LIQ>();
         bool IsCargaFormulario = true;
+        // Set once the settlement is deleted, so the second event of the same double-click does not ask or delete again.
+        bool IsLiquidacionEliminada = false;
         string j_txtTipoCaja;
         bool IstxtTipoCaja;
         bool IstxtNroLiquidacion;
@@ -189,6 +191,8 @@ namespace Presentacion.Cajas
         }     
         private void u_SeleccionaRegistro()
         {
+            if (IsLiquidacionEliminada)
+                return;
             if (u_ValidaParametros())
             {
 
@@ -203,6 +207,7 @@ namespace Presentacion.Cajas
                     // settlement shown for this advance is removed together.
                     if (ocapa.USP_TFONDOS_A_RENDIR_LIQ_DELETE(lstTablaAyuda))
                     {
+                        IsLiquidacionEliminada = true;
                         TalriMex.UT_Alertas.Show("Se Eliminó Liquidación Seleccionada", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         // On success the form closes instead of reloading, so the grid never shows
                         // the deleted rows.
