@@ -23,6 +23,9 @@ namespace Presentacion.Contabilidad
         string vmCodigoMesFin;
         string vmCodigoMesIni;
         string vmCodMoneda;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsResumenVisto = false;
 
         /// <summary>
         /// Holds the cost centre / counterparty summary for the selected account; it feeds that
@@ -474,6 +477,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerResumenCtaCteCcosto()
         {
+            if (IsResumenVisto)
+                return;
             if (u_obtendataResumenCtaCte())
             {
                 txtResumenCtaCteCuentaContable.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cuenta"].Value.ToString();
@@ -496,6 +501,8 @@ namespace Presentacion.Contabilidad
                 tbpVoucher.Parent = null;
                 tbpResumenCuenta.Parent = null;
                 u_SumatoriaResumenCtaCte();
+                IsResumenVisto = true;
+                BeginInvoke(new Action(() => IsResumenVisto = false));
             }
         }
         private void btnRegresarMovimientos_Click(object sender, EventArgs e)
@@ -728,6 +735,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
 
@@ -739,6 +748,8 @@ namespace Presentacion.Contabilidad
                 f._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 f._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 f.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this,"Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);

@@ -18,6 +18,9 @@ namespace Presentacion.Contabilidad
     {
 
         bool IstxtCuentaIni = false;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
         string j_txtCcostoIni = string.Empty;
         string j_txtCcostoFin = string.Empty;
         string j_txtCuentaIni = string.Empty;
@@ -425,6 +428,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerMovimientos(bool IsVerTodosLosPeriodos)
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos(IsVerTodosLosPeriodos))
             {
                 txtConsultaDetCodigoCuenta.Text = dgvRegistrosCuenta.Rows[dgvRegistrosCuenta.CurrentRow.Index].Cells["resumen_cuenta"].Value.ToString();
@@ -449,6 +454,8 @@ namespace Presentacion.Contabilidad
                 // Totals are recomputed from dtMovimientos, which has just been replaced by the
                 // query.
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
         private void btnRegresarMovimientos_Click(object sender, EventArgs e)
@@ -731,6 +738,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
                 frmMovimientosContables _Ayuda = new frmMovimientosContables();
@@ -741,6 +750,8 @@ namespace Presentacion.Contabilidad
                 _Ayuda._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 _Ayuda._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 _Ayuda.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }

@@ -23,6 +23,8 @@ namespace Presentacion.Contabilidad
 
         bool IstxtCodVendedorFin;
         string j_txtCodVendedorFin;
+        // Set once the voucher is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
         bool IstxtCodVendedorIni;
         string j_txtCodVendedorIni;
         private int nSaldoCtaCte = 3;
@@ -348,6 +350,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow!=null)
             {  
                 frmMovimientosContables frm = new frmMovimientosContables();
@@ -357,6 +361,8 @@ namespace Presentacion.Contabilidad
                 frm._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 frm._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 frm.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 UT_Alertas.Show(this, "Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -12,6 +12,9 @@ namespace Presentacion.Contabilidad
         string j_txtCuentaFin;
         bool IstxtCuentaIni;
         bool IstxtCuentaFin;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
         string j_txtDetCtacteHasta;
         bool IstxtDetCtacteHasta;
         bool IstxtDetalle;
@@ -497,6 +500,8 @@ namespace Presentacion.Contabilidad
 
         void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 txtConsultaDetCuenta.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cuenta"].Value.ToString();
@@ -526,6 +531,8 @@ namespace Presentacion.Contabilidad
                 tbpFiltros.Parent = null;
                 tbpDocumentos.Parent = null;
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
 
@@ -735,6 +742,8 @@ namespace Presentacion.Contabilidad
 
         void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
                frmMovimientosContables ox = new frmMovimientosContables();
@@ -743,6 +752,8 @@ namespace Presentacion.Contabilidad
                ox._lpIdSubDiario = System.Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                ox._lpRegistro = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                ox.ShowDialog();
+               IsVoucherVisto = true;
+               BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);

@@ -8,6 +8,9 @@ namespace Presentacion.Contabilidad
     public partial class frmConsultaListadoxFechaVenc : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private string VmGrupoCuenta, vmTitulo;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        private bool IsVoucherVisto = false;
+        private bool IsMovimientosVistos = false;
         #region Form
 
         public frmConsultaListadoxFechaVenc()
@@ -365,6 +368,8 @@ namespace Presentacion.Contabilidad
         }
         private void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 // Header fields are filled from the same current row that u_obtendataDocumentos
@@ -391,6 +396,8 @@ namespace Presentacion.Contabilidad
                 tbpDocumentos.Parent = null;
                 // Totals are computed after binding and cover every row of dtMovimientos.
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
 
@@ -715,6 +722,8 @@ namespace Presentacion.Contabilidad
         }
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             // The voucher is opened read-only. It is located by the hidden cod_asiento, id_asiento
             // and registro_asiento columns of the selected movement.
             if (dgvMovimientos.CurrentRow != null)
@@ -726,6 +735,8 @@ namespace Presentacion.Contabilidad
                 frmLibroDiario._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 frmLibroDiario._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 frmLibroDiario.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

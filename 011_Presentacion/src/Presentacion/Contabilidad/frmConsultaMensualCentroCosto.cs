@@ -19,6 +19,9 @@ namespace Presentacion.Contabilidad
         /// stays fixed until Generar runs again.
         /// </summary>
         string vmMoneda;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
         /// <summary>
         /// Each Is* flag is set by TextChanged and cleared on Enter. Leave uses it with the j_
         /// snapshot to decide whether the code must be looked up again.
@@ -459,6 +462,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerMovimientos(bool IsVerTodosLosPeriodos, bool IsTodasLasCuentas)
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos(IsVerTodosLosPeriodos, IsTodasLasCuentas))
             {
 
@@ -506,6 +511,8 @@ namespace Presentacion.Contabilidad
                 tbpFiltros.Parent = null;
                 tbpResumenCuenta.Parent = null;
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
 
@@ -834,6 +841,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
 
@@ -845,6 +854,8 @@ namespace Presentacion.Contabilidad
                 frm._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 frm._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 frm.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);

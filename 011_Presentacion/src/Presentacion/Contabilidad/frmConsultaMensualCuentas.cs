@@ -10,6 +10,9 @@ namespace Presentacion.Contabilidad
         #region "Codigo Usuario"
 
         string vmMoneda = string.Empty;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
 
         bool IstxtCuentaIni = false;
         string j_txtCuentaIni = string.Empty;
@@ -392,6 +395,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (!u_obtendataDocumentos())
                 return;
 
@@ -414,6 +419,8 @@ namespace Presentacion.Contabilidad
             tbpResumenCuenta.Parent = null;
 
             u_SumatoriaVouchers();
+            IsMovimientosVistos = true;
+            BeginInvoke(new Action(() => IsMovimientosVistos = false));
         }
 
         private void btnRegresarMovimientos_Click(object sender, EventArgs e)
@@ -705,6 +712,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {                
                 frmMovimientosContables f = new frmMovimientosContables();
@@ -716,6 +725,8 @@ namespace Presentacion.Contabilidad
                 f._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 f._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 f.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", Text, MessageBoxButtons.OK,

@@ -23,6 +23,9 @@ namespace Presentacion.Contabilidad
         string j_txtDetCtaCte;
         string j_txtCuentaFin = string.Empty;
         string vmTitulo;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
 
         bool IstxtDetCtaCte = false;
 
@@ -418,6 +421,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 txtConsultaDetCodigoCtaCte.Text = dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["detalle"].Value.ToString();
@@ -447,6 +452,8 @@ namespace Presentacion.Contabilidad
                 // The totals are computed after binding, from dtMovimientos, which the new grid
                 // now shows.
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
 
             }
         }
@@ -656,6 +663,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (this.dgvMovimientos.CurrentRow == null)
             {
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -672,6 +681,8 @@ namespace Presentacion.Contabilidad
                 vouform._lpRegistro = Convert.ToString(dgvMovimientos.Rows[this.dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
 
                 vouform.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
 
             }
         }

@@ -12,6 +12,9 @@ namespace Presentacion.Contabilidad
     {
         string vmCodigoMes;
         string vmTitulo;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
         public frmConsultaSaldoCuentaCorriente()
         {
             InitializeComponent();
@@ -373,6 +376,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 // The header boxes are filled from the summary row that was current when the query
@@ -401,6 +406,8 @@ namespace Presentacion.Contabilidad
                 tbpDocumentos.Parent = null;
 
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
 
             }
         }
@@ -767,6 +774,8 @@ namespace Presentacion.Contabilidad
         }
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             // A movement row must be current. The voucher keys come from the hidden id_asiento,
             // cod_asiento and registro_asiento columns of that row.
             if (dgvMovimientos.CurrentRow != null)
@@ -780,6 +789,8 @@ namespace Presentacion.Contabilidad
                 frm._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 frm._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 frm.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -28,6 +28,9 @@ namespace Presentacion.Contabilidad
         /// filters.
         /// </summary>
         private string vmCodigoMes;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        private bool IsVoucherVisto = false;
+        private bool IsMovimientosVistos = false;
 
         /// <summary>
         /// Set by TextChanged and cleared on Enter, so it means the starting account text was
@@ -440,6 +443,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 txtConsultaDetCodigoCtaCte.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["detalle"].Value.ToString();
@@ -467,6 +472,8 @@ namespace Presentacion.Contabilidad
 
 
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
 
@@ -837,6 +844,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
 
@@ -848,6 +857,8 @@ namespace Presentacion.Contabilidad
                 o._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 o._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 o.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else
             {

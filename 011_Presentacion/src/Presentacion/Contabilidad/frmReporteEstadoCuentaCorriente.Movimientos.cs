@@ -79,6 +79,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (u_obtendataDocumentos())
             {
                 // The account code and name come from the documents grid row, not from the query
@@ -111,6 +113,8 @@ namespace Presentacion.Contabilidad
                 // Totals are recomputed after the grid is rebound, so they always match the rows
                 // just loaded.
                 u_SumatoriaVouchers();
+                IsMovimientosVistos = true;
+                BeginInvoke(new Action(() => IsMovimientosVistos = false));
             }
         }
 
@@ -324,6 +328,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         void u_VerVoucher()
         {
+            if (IsVoucherVisto)
+                return;
             if (dgvMovimientos.CurrentRow != null)
             {
                 frmMovimientosContables ventana = new frmMovimientosContables();
@@ -332,6 +338,8 @@ namespace Presentacion.Contabilidad
                 ventana._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
                 ventana._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
                 ventana.ShowDialog();
+                IsVoucherVisto = true;
+                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
             else TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 

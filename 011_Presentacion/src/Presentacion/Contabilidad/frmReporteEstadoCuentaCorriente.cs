@@ -23,6 +23,9 @@ namespace Presentacion.Contabilidad
         ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
         DataTable dtMovimientos = new DataTable();
         bool IsCargaFormulario = true;
+        // Each is set once its view is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsVoucherVisto = false;
+        bool IsMovimientosVistos = false;
         string j_txtDetalle, j_txtCuentaIni, j_txtCuentaFin;
         bool IstxtCuentaIni, IstxtCuentaFin;
         string j_txtDetCtacteHasta;

@@ -31,6 +31,8 @@ namespace Presentacion.Facturacion
         /// loading and handlers that check it skip their refresh until then.
         /// </summary>
         bool IsCargaFormulario = true;
+        // Set once the movements are shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        bool IsMovimientosVistos = false;
 
         /// <summary>
         /// Captured from the summary tab's designer caption on Load, so the caption can be restored
@@ -361,6 +363,8 @@ namespace Presentacion.Facturacion
         /// </summary>
         void u_VerMovimientos()
         {
+            if (IsMovimientosVistos)
+                return;
             if (!u_obtendataDocumentos()) return;
 
             // CurrentRow must not be null here. The double-click handlers check for this; the Ver
@@ -381,6 +385,8 @@ namespace Presentacion.Facturacion
             tbpDocumentos.Parent = null;
 
             u_SumatoriaVouchers();
+            IsMovimientosVistos = true;
+            BeginInvoke(new Action(() => IsMovimientosVistos = false));
         }
 
         private void btnRegresarMovimientos_Click(object sender, EventArgs e)

@@ -13,6 +13,8 @@ namespace Presentacion.Facturacion
     public partial class frmConsultaEstadisticaVtaxArticulo : frmPadreRadForm
     {
         private string xFechaIni = string.Empty;
+        // Set once the analysis is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        private bool IsAnalisisVisto = false;
         private int vmFiltroBonificacion = 0;
         private int vmComodineVentas = 0;
         private string xFechaFin = string.Empty;
@@ -366,6 +368,8 @@ namespace Presentacion.Facturacion
         /// </summary>
         private void u_VerAnalisisArticuloCliente()
         {
+            if (IsAnalisisVisto)
+                return;
             if (u_ObtenDataResumenArticuloCliente())
             {
                 txtResArtCliArticulo.Text = string.Empty;
@@ -388,6 +392,8 @@ namespace Presentacion.Facturacion
                 u_AnularPestañas(this.tbpVtasArticuloCliente);
 
                 u_SumatoriaArticulosCliente();
+                IsAnalisisVisto = true;
+                BeginInvoke(new Action(() => IsAnalisisVisto = false));
                 
             }
 

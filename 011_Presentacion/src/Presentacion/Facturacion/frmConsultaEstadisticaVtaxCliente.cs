@@ -17,6 +17,8 @@ namespace Presentacion.Facturacion
         private string j_txtDetCtacteHasta;
         private bool IstxtDetCtacteHasta, IstxtDetalle;
         private string vmTitulo;
+        // Set once the analysis is shown and cleared when this mouse message ends, so the second event of the same double-click does not show it again.
+        private bool IsAnalisisVisto = false;
         private int vmIncNotaCredPos = 0;
         private string xArticuloIni = string.Empty, xArticuloFin = string.Empty;
         private int vmFiltroBonificacion = 0;
@@ -568,9 +570,13 @@ namespace Presentacion.Facturacion
         }
         private void u_VerAnalisisInformacion()
         {
+            if (IsAnalisisVisto)
+                return;
             // The two options are radio buttons in one group, so at most one analysis runs.
             if (rbAnalizarArticulo.Checked) u_VerAnalisisArticulo();
             if (rbAnalizarDocumento.Checked) u_VerAnalisisDocumento();
+            IsAnalisisVisto = true;
+            BeginInvoke(new Action(() => IsAnalisisVisto = false));
         }
     }
 }
