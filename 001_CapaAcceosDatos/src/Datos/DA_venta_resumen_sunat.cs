@@ -45,11 +45,11 @@ namespace Datos
                     }
                     Tabla.Close();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
                     // Errors are swallowed here and the method still returns whatever rows were
                     // read before the failure.
-                    this.SqlError = e13.Message;
+                    this.SqlError = ex.Message;
                 }
 
                 SqlDesconexion();
@@ -81,9 +81,9 @@ namespace Datos
                         correlativo = Convert.ToString(Tabla["correlativo"]);
                     Tabla.Close();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
+                    this.SqlError = ex.Message;
                 }
 
                 SqlDesconexion();
@@ -94,7 +94,7 @@ namespace Datos
         // Inserta la cabecera de un resumen generado.
         public bool USP_venta_resumen_sunat_INSERT(BE_venta_resumen_sunat vResumen)
         {
-            int deny = 0;
+            int fila = 0;
             if (SqlConexion(true))
             {
                 try
@@ -125,23 +125,23 @@ namespace Datos
                     // left on the command.
                     this.ComandoSql.Parameters.Clear();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
-                    deny = 1;
+                    this.SqlError = ex.Message;
+                    fila = 1;
                 }
 
                 SqlDesconexion();
             }
-            else deny = 1;
-            return deny == 0;
+            else fila = 1;
+            return fila == 0;
         }
 
         // Inserta un detalle (referencia a una venta) en un resumen.
         public bool USP_venta_resumen_sunat_INSERT_DET(string empresa, string periodo, DateTime fechaEmision, string correlativo,
             string trvEmpresa, string trvPeriodo, string trvTipo, string trvRegistro)
         {
-            int deny = 0;
+            int fila = 0;
             if (SqlConexion(true))
             {
                 try
@@ -162,22 +162,22 @@ namespace Datos
                     this.ComandoSql.ExecuteNonQuery();
                     this.ComandoSql.Parameters.Clear();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
-                    deny = 1;
+                    this.SqlError = ex.Message;
+                    fila = 1;
                 }
 
                 SqlDesconexion();
             }
-            else deny = 1;
-            return deny == 0;
+            else fila = 1;
+            return fila == 0;
         }
 
         // Actualiza el ticket recibido en el envío del resumen.
         public bool USP_venta_resumen_sunat_UPDATE_TICKET(string empresa, string periodo, DateTime fechaEmision, string correlativo, string ticket, DateTime fechaEnvio)
         {
-            int deny = 0;
+            int fila = 0;
             if (SqlConexion(true))
             {
                 try
@@ -197,23 +197,23 @@ namespace Datos
                     this.ComandoSql.ExecuteNonQuery();
                     this.ComandoSql.Parameters.Clear();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
-                    deny = 1;
+                    this.SqlError = ex.Message;
+                    fila = 1;
                 }
 
                 SqlDesconexion();
             }
-            else deny = 1;
-            return deny == 0;
+            else fila = 1;
+            return fila == 0;
         }
 
         // Actualiza el resultado que devolvió SUNAT al consultar el ticket.
         public bool USP_venta_resumen_sunat_UPDATE_RESPUESTA(string empresa, string periodo, DateTime fechaEmision, string correlativo,
             string estado, string codigoResp, string descripcionResp, string cdrRuta, DateTime? fechaRespuesta)
         {
-            int deny = 0;
+            int fila = 0;
             if (SqlConexion(true))
             {
                 try
@@ -237,16 +237,16 @@ namespace Datos
                     this.ComandoSql.ExecuteNonQuery();
                     this.ComandoSql.Parameters.Clear();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
-                    deny = 1;
+                    this.SqlError = ex.Message;
+                    fila = 1;
                 }
 
                 SqlDesconexion();
             }
-            else deny = 1;
-            return deny == 0;
+            else fila = 1;
+            return fila == 0;
         }
 
         // Devuelve las boletas del día para incluir en el resumen.
@@ -306,9 +306,9 @@ namespace Datos
                     }
                     Tabla.Close();
                 }
-                catch (Exception e13)
+                catch (Exception ex)
                 {
-                    this.SqlError = e13.Message;
+                    this.SqlError = ex.Message;
                 }
 
                 SqlDesconexion();
