@@ -2,11 +2,9 @@ using Entidades;
 using Entidades.EEFF;
 using Entidades.EEFFCajaBancos;
 using Microsoft.Data.SqlClient;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Runtime.CompilerServices;
 using dtoParametros = Entidades.EEFF.dtoParametros;
 
 namespace conexion.EEFFCajaBancos
@@ -28,9 +26,9 @@ namespace conexion.EEFFCajaBancos
                 // An empty or null filter is sent as DBNull rather than as an empty string, so the
                 // procedure sees it as not given. The same rule holds for every text filter in
                 // this class.
-                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_EMPRESA);
-                AddParametro("@LP_PERIODO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_PERIODO);
-                AddParametro("@LP_MES", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_MES) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_MES);
+                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(null) : dtoParametros.LP_EMPRESA);
+                AddParametro("@LP_PERIODO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? ToDBNull(null) : dtoParametros.LP_PERIODO);
+                AddParametro("@LP_MES", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_MES) ? ToDBNull(null) : dtoParametros.LP_MES);
 
                 try
                 {
@@ -41,7 +39,7 @@ namespace conexion.EEFFCajaBancos
                     {
                         while (sqlDataReader.Read())
                         {
-                            item = new DtoUspEeffReporteBancos((IDataReader)sqlDataReader);
+                            item = new DtoUspEeffReporteBancos(sqlDataReader);
                             bindingList.Add(item);
                         }
                     }
@@ -73,10 +71,10 @@ namespace conexion.EEFFCajaBancos
             if (SqlConexion())
             {
                 AddStore("USP_TGRUPO_CUENTAS_BANCOS_EEFF_CONSULTA");
-                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_EMPRESA);
-                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_ID_REGISTRO);
-                AddParametro("@LP_CODIGO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_CODIGO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_CODIGO);
-                AddParametro("@LP_NOMBRE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_NOMBRE) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_NOMBRE);
+                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(null) : dtoParametros.LP_EMPRESA);
+                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                AddParametro("@LP_CODIGO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_CODIGO) ? ToDBNull(null) : dtoParametros.LP_CODIGO);
+                AddParametro("@LP_NOMBRE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_NOMBRE) ? ToDBNull(null) : dtoParametros.LP_NOMBRE);
                 // Integer arguments are passed as they are, with no empty-to-null mapping, so a
                 // default of 0 reaches the procedure as 0 and not as NULL.
                 AddParametro("@LP_NORDEN", SqlDbType.Int, dtoParametros.LP_NORDEN);
@@ -89,7 +87,7 @@ namespace conexion.EEFFCajaBancos
                     {
                         while (sqlDataReader.Read())
                         {
-                            item = new DtoUspTgrupoCuentasBancosEeffConsulta((IDataReader)sqlDataReader);
+                            item = new DtoUspTgrupoCuentasBancosEeffConsulta(sqlDataReader);
                             bindingList.Add(item);
                         }
                     }
@@ -157,7 +155,7 @@ namespace conexion.EEFFCajaBancos
             if (SqlConexion())
             {
                 AddStore("USP_TGRUPO_CUENTAS_BANCOS_EEFF_MAXIMO_CODIGO");
-                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_EMPRESA);
+                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(null) : dtoParametros.LP_EMPRESA);
                 try
                 {
                     SqlDataReader sqlDataReader = ComandoSql.ExecuteReader();
@@ -165,7 +163,7 @@ namespace conexion.EEFFCajaBancos
                     {
                         while (sqlDataReader.Read())
                         {
-                            item = new dtoMaximoCodigo((IDataReader)sqlDataReader);
+                            item = new dtoMaximoCodigo(sqlDataReader);
                             bindingList.Add(item);
                         }
                     }
@@ -194,7 +192,7 @@ namespace conexion.EEFFCajaBancos
             if (SqlConexion())
             {
                 AddStore("USP_IR_TGRUPO_CUENTAS_BANCOS_EEFF");
-                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_ID_REGISTRO);
+                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 try
                 {
                     SqlDataReader sqlDataReader = ComandoSql.ExecuteReader();
@@ -205,9 +203,9 @@ namespace conexion.EEFFCajaBancos
                             item = new dtoIrRegistros();
                             // ToString on a DBNull column yields an empty string, so a null column
                             // never leaves a null property here.
-                            item.Codigo = RuntimeHelpers.GetObjectValue(sqlDataReader["codigo"]).ToString();
-                            item.Descripcion = RuntimeHelpers.GetObjectValue(sqlDataReader["Descripcion"]).ToString();
-                            item.Relacion = RuntimeHelpers.GetObjectValue(sqlDataReader["Relacion"]).ToString();
+                            item.Codigo = sqlDataReader["codigo"].ToString();
+                            item.Descripcion = sqlDataReader["Descripcion"].ToString();
+                            item.Relacion = sqlDataReader["Relacion"].ToString();
                             bindingList.Add(item);
                         }
                     }
@@ -277,11 +275,11 @@ namespace conexion.EEFFCajaBancos
             if (SqlConexion())
             {
                 AddStore("USP_TDETALLE_CUENTAS_BANCOS_EEFF_CONSULTA");
-                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_EMPRESA);
-                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_ID_REGISTRO);
-                AddParametro("@LP_ID_GRUPO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_GRUPO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_ID_GRUPO);
-                AddParametro("@LP_CUENTA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_CUENTA) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_CUENTA);
-                AddParametro("@LP_NOMBRE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_NOMBRE) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_NOMBRE);
+                AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull(null) : dtoParametros.LP_EMPRESA);
+                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                AddParametro("@LP_ID_GRUPO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_GRUPO) ? ToDBNull(null) : dtoParametros.LP_ID_GRUPO);
+                AddParametro("@LP_CUENTA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_CUENTA) ? ToDBNull(null) : dtoParametros.LP_CUENTA);
+                AddParametro("@LP_NOMBRE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_NOMBRE) ? ToDBNull(null) : dtoParametros.LP_NOMBRE);
                 try
                 {
                     SqlDataReader sqlDataReader = ComandoSql.ExecuteReader();
@@ -289,7 +287,7 @@ namespace conexion.EEFFCajaBancos
                     {
                         while (sqlDataReader.Read())
                         {
-                            item = new DtoUspTdetalleCuentasBancosEeffConsulta((IDataReader)sqlDataReader);
+                            item = new DtoUspTdetalleCuentasBancosEeffConsulta(sqlDataReader);
                             bindingList.Add(item);
                         }
                     }
@@ -390,7 +388,7 @@ namespace conexion.EEFFCajaBancos
             if (SqlConexion())
             {
                 AddStore("USP_TDETALLE_CUENTAS_BANCOS_EEFF");
-                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(RuntimeHelpers.GetObjectValue(null)) : dtoParametros.LP_ID_REGISTRO);
+                AddParametro("@LP_ID_REGISTRO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_ID_REGISTRO) ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 try
                 {
                     SqlDataReader sqlDataReader = ComandoSql.ExecuteReader();
@@ -399,9 +397,9 @@ namespace conexion.EEFFCajaBancos
                         while (sqlDataReader.Read())
                         {
                             item = new dtoIrRegistros();
-                            item.Codigo = RuntimeHelpers.GetObjectValue(sqlDataReader["codigo"]).ToString();
-                            item.Descripcion = RuntimeHelpers.GetObjectValue(sqlDataReader["Descripcion"]).ToString();
-                            item.Relacion = RuntimeHelpers.GetObjectValue(sqlDataReader["Relacion"]).ToString();
+                            item.Codigo = sqlDataReader["codigo"].ToString();
+                            item.Descripcion = sqlDataReader["Descripcion"].ToString();
+                            item.Relacion = sqlDataReader["Relacion"].ToString();
                             bindingList.Add(item);
                         }
                     }
