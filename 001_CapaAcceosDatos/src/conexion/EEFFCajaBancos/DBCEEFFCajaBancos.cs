@@ -113,15 +113,14 @@ namespace conexion.EEFFCajaBancos
         /// </summary>
         public bool USP_TGRUPO_CUENTAS_BANCOS_EEFF_DELETE(BindingList<DtoUspTgrupoCuentasBancosEeffConsulta> lstDetalle)
         {
-            int num = 0;
+            int pcError = 0;
             // This overload of SqlConexion is used only by the methods that change data.
             if (SqlConexion(true))
             {
                 try
                 {
                     AddStore("USP_TGRUPO_CUENTAS_BANCOS_EEFF_DELETE");
-                    int num2 = lstDetalle.Count - 1;
-                    for (int i = 0; i <= num2; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddParametro("@id_grupo_ctas_bco", SqlDbType.Int, lstDetalle[i].id_grupo_ctas_bco);
                         ComandoSql.ExecuteNonQuery();
@@ -135,13 +134,13 @@ namespace conexion.EEFFCajaBancos
                 {
                     SqlError = ex.Message;
                     // Any nonzero value marks failure, and the return value is computed from it.
-                    num = 1;
+                    pcError = 1;
                 }
 
                 SqlDesconexion();
             }
 
-            return num == 0;
+            return pcError == 0;
         }
 
         /// <summary>
@@ -231,14 +230,13 @@ namespace conexion.EEFFCajaBancos
         /// </summary>
         public bool USP_TGRUPO_CUENTAS_BANCOS_UPDATE(BindingList<DtoUspTgrupoCuentasBancosEeffConsulta> lstDetalle)
         {
-            int num = 0;
+            int pcError = 0;
             if (SqlConexion(true))
             {
                 try
                 {
                     AddStore("USP_TGRUPO_CUENTAS_BANCOS_UPDATE");
-                    int num2 = lstDetalle.Count - 1;
-                    for (int i = 0; i <= num2; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddParametro("@id_grupo_ctas_bco", SqlDbType.Int, lstDetalle[i].id_grupo_ctas_bco);
                         AddParametro("@c_empresa", SqlDbType.VarChar, lstDetalle[i].c_empresa);
@@ -256,12 +254,12 @@ namespace conexion.EEFFCajaBancos
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    num = 1;
+                    pcError = 1;
                 }
                 SqlDesconexion();
             }
 
-            return num == 0;
+            return pcError == 0;
         }
 
         /// <summary>
@@ -312,15 +310,14 @@ namespace conexion.EEFFCajaBancos
         /// </summary>
         public bool USP_TDETALLE_CUENTAS_BANCOS_EEFF_UPDATE(BindingList<DtoUspTdetalleCuentasBancosEeffConsulta> lstDetalle)
         {
-            int num = 0;
+            int pcError = 0;
 
             if (SqlConexion(true))
             {
                 try
                 {
                     AddStore("USP_TDETALLE_CUENTAS_BANCOS_EEFF_UPDATE");
-                    int num2 = lstDetalle.Count - 1;
-                    for (int i = 0; i <= num2; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddParametro("@id_det_ctas_bco", SqlDbType.Int, lstDetalle[i].id_det_ctas_bco);
                         AddParametro("@id_grupo_ctas_bco", SqlDbType.Int, lstDetalle[i].id_grupo_ctas_bco);
@@ -334,13 +331,13 @@ namespace conexion.EEFFCajaBancos
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    num = 1;
+                    pcError = 1;
                 }
 
                 SqlDesconexion();
             }
 
-            return num == 0;
+            return pcError == 0;
         }
 
         /// <summary>
@@ -349,14 +346,13 @@ namespace conexion.EEFFCajaBancos
         /// </summary>
         public bool USP_TDETALLE_CUENTAS_BANCOS_EEFF_DELETE(BindingList<DtoUspTdetalleCuentasBancosEeffConsulta> lstDetalle)
         {
-            int num = 0;
+            int pcError = 0;
             if (SqlConexion(true))
             {
                 try
                 {
                     AddStore("USP_TDETALLE_CUENTAS_BANCOS_EEFF_DELETE");
-                    int num2 = lstDetalle.Count - 1;
-                    for (int i = 0; i <= num2; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddParametro("@id_det_ctas_bco", SqlDbType.Int, lstDetalle[i].id_det_ctas_bco);
                         ComandoSql.ExecuteNonQuery();
@@ -368,13 +364,13 @@ namespace conexion.EEFFCajaBancos
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    num = 1;
+                    pcError = 1;
                 }
 
                 SqlDesconexion();
             }
 
-            return num == 0;
+            return pcError == 0;
         }
 
         /// <summary>
