@@ -336,7 +336,7 @@ namespace ReglaNegocio
             var obj = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tsunat_Documentos>();
             ListaObj = obj.USP_TSUNAT_DOCUMENTOS_CONSULTA(codigo, nomlike, norden, ver_blanco);
-            var aaa = new List<Tsunat_Documentos>();
+            var TablaSalida = new List<Tsunat_Documentos>();
             Tsunat_Documentos item = new Tsunat_Documentos();
             // The copy runs only when the data layer reported no error. On a failed query the
             // caller gets an empty list, never null, and must check SqlError to tell a failure
@@ -355,13 +355,13 @@ namespace ReglaNegocio
                     item.tstdc_codigo = ListaObj[i].tstdc_codigo;
                     item.tstdc_descripcion = ListaObj[i].tstdc_descripcion;
                     item.tstdc_sigla = ListaObj[i].tstdc_sigla;
-                    aaa.Add(item);
+                    TablaSalida.Add(item);
                 }
             }
             // SqlError is copied after the loop on both paths, so the caller always sees the
             // outcome of this query.
             SqlError = obj.SqlError;
-            return aaa;
+            return TablaSalida;
         }
 
         public bool USP_TSUNAT_DOCUMENTOS_UPDATE(List<Tsunat_Documentos> tabla)
