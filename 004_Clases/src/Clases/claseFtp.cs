@@ -259,16 +259,16 @@ namespace Clases
                 string[] parts = Lxresultado.Split(' ');
 
 
-                string thirdword = "";
+                string digitos = "";
                 if (parts.Length > 0)
                 {
                     for (int i = 0; i < parts[0].Length; i++)
                     {
                         if (parts[0].ToString().Substring(i, 1).IndexOf("0") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("1") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("2") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("3") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("4") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("5") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("6") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("7") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("8") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("9") >= 0)
-                            thirdword = thirdword + parts[0].ToString().Substring(i, 1);
+                            digitos = digitos + parts[0].ToString().Substring(i, 1);
                     }
-                    if (thirdword.Length > 0)
-                        Nmaxrre = Convert.ToInt32(thirdword);
+                    if (digitos.Length > 0)
+                        Nmaxrre = Convert.ToInt32(digitos);
                 }
 
             }
