@@ -83,10 +83,10 @@ namespace Presentacion.Sunat2.Core
             invoiceTypeCode.SetAttribute("listSchemeURI", "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo51");
 
             // Nota 1000 (MONTO EN SOLES)
-            var note2003 = AddCbc(doc, root, "Note", "MONTO EN SOLES");
+            var note = AddCbc(doc, root, "Note", "MONTO EN SOLES");
             // Legend code 1000 is written with the fixed text shown, whatever the document
             // currency.
-            note2003.SetAttribute("languageLocaleID", "1000");
+            note.SetAttribute("languageLocaleID", "1000");
 
             // Detraction is applied only when every one of these holds: the flag is set, a
             // detraction code exists, the percentage is positive, and the company has a detraction
