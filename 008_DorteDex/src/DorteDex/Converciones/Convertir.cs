@@ -451,7 +451,7 @@ namespace DorteDex.Converciones
         {
             string vStrRetorno;
 
-            string num2 = "";
+            string vStrDecimal = "";
             long vlngParteEntera;
             int vintDecimal;
             double valor;
@@ -470,9 +470,9 @@ namespace DorteDex.Converciones
             vintDecimal = Convert.ToInt32(Math.Round((valor - vlngParteEntera) * 100, 2));
             if (vintDecimal > 0)
             {
-                num2 = " CON " + vintDecimal.ToString() + "/100";
+                vStrDecimal = " CON " + vintDecimal.ToString() + "/100";
             }
-            vStrRetorno = aLetras(Convert.ToDouble(vlngParteEntera)) + num2;
+            vStrRetorno = aLetras(Convert.ToDouble(vlngParteEntera)) + vStrDecimal;
             return vStrRetorno;
         }
         /// <summary>
