@@ -721,14 +721,14 @@ namespace AppFTP
                         i = i + 1;
                         sdato = srArchivoIni.ReadLine();
 
-                        if (sdato == null || Operators.CompareString(sdato.Trim(), "", false) == 0)
+                        if (sdato == null || sdato.Trim() == "")
                         {
                             break;
                         }
 
                         if (i == 1) GlobalesVariables._nombrearchivoini = sdato.Trim();
                     }
-                    while (Operators.CompareString(sdato.ToString(), "", false) != 0);
+                    while (sdato.ToString() != "");
                 }
             }
             else
@@ -758,21 +758,21 @@ namespace AppFTP
             dtgServidor = listarFTP(TxtHost.Text, TxtUsuario.Text, TxtPassword.Text);
             DtgServidor.DataSource = dtgServidor;
 
-            if (Operators.CompareString(Convert.ToString(AppFTP.My.MySettingsProperty.Settings.descarga).Trim(), "", false) == 0)
+            if (Convert.ToString(AppFTP.My.MySettingsProperty.Settings.descarga).Trim() == "")
                 TxtRutaDescarga.Text = CarpetaDescargaSistema();
             else
             {
                 TxtRutaDescarga.Text = AppFTP.My.MySettingsProperty.Settings.descarga;
             }
 
-            if (Operators.CompareString(Convert.ToString(AppFTP.My.MySettingsProperty.Settings.sistema).Trim(), "", false) == 0)
+            if (Convert.ToString(AppFTP.My.MySettingsProperty.Settings.sistema).Trim() == "")
                 TxtRutaLocal.Text = RutaSistema();
             else
             {
                 TxtRutaLocal.Text = AppFTP.My.MySettingsProperty.Settings.sistema;
             }
 
-            if (Operators.CompareString(Convert.ToString(AppFTP.My.MySettingsProperty.Settings.ultimo).Trim(), "", false) == 0)
+            if (Convert.ToString(AppFTP.My.MySettingsProperty.Settings.ultimo).Trim() == "")
                 TxtRutaDescomprimida.Text = CarpetaArchviosAReemplazarSistema();
             else
             {
@@ -780,7 +780,7 @@ namespace AppFTP
             }
             
             LlenarArchivosLocal();
-            if (Operators.CompareString(gChStrPC, "Programador", false) == 0)
+            if (gChStrPC == "Programador")
             {
                 TxtRutaDescarga.ReadOnly = false;
                 TxtRutaLocal.ReadOnly = false;
@@ -801,7 +801,7 @@ namespace AppFTP
             TxtRutaDescomprimida.Text = CarpetaArchviosAReemplazarSistema();
 
             LlenarArchivosLocal();
-            if (Operators.CompareString(gChStrPC, "Programador", false) == 0)
+            if (gChStrPC == "Programador")
             {
                 TxtRutaDescarga.ReadOnly = false;
                 TxtRutaLocal.ReadOnly = false;
@@ -1192,9 +1192,9 @@ namespace AppFTP
             var loopTo = dt.Rows.Count - 1;
             for (i = 0; i <= loopTo; i++)
             {
-                if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Directory", false) == 0)
+                if (dt.Rows[i]["Attributes1"].ToString() == "Directory")
                     My.MyProject.Computer.FileSystem.DeleteDirectory(dt.Rows[i]["PathFile1"].ToString(), FileIO.DeleteDirectoryOption.DeleteAllContents);
-                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0 || Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Normal", false) == 0)
+                else if (dt.Rows[i]["Attributes1"].ToString() == "Archive" || dt.Rows[i]["Attributes1"].ToString() == "Normal")
                     My.MyProject.Computer.FileSystem.DeleteFile(dt.Rows[i]["PathFile1"].ToString(), FileIO.UIOption.OnlyErrorDialogs, FileIO.RecycleOption.SendToRecycleBin, FileIO.UICancelOption.DoNothing);
                 Application.DoEvents();
             }
@@ -1202,7 +1202,7 @@ namespace AppFTP
 
         public bool VersionGALMEZO39Distinta()
         {
-            if (Operators.CompareString(txtFechaActualizacion.Text, DtgServidor.Rows[0].Cells["LastWriteTime1"].Value.ToString().Trim(), false) == 0)
+            if (txtFechaActualizacion.Text == DtgServidor.Rows[0].Cells["LastWriteTime1"].Value.ToString().Trim())
                 return true;
             else
             {
@@ -1295,9 +1295,9 @@ namespace AppFTP
             for (i = 0; i <= loopTo; i++)
             {
                 c++;
-                if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Directory", false) == 0)
+                if (dt.Rows[i]["Attributes1"].ToString() == "Directory")
                     My.MyProject.Computer.FileSystem.MoveDirectory(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
-                else if (Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Archive", false) == 0 || Operators.CompareString(dt.Rows[i]["Attributes1"].ToString(), "Normal", false) == 0)
+                else if (dt.Rows[i]["Attributes1"].ToString() == "Archive" || dt.Rows[i]["Attributes1"].ToString() == "Normal")
                     My.MyProject.Computer.FileSystem.MoveFile(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
                 Edt_Progreso.Value = Convert.ToInt32(c * 100 / (double)rv);
                 Application.DoEvents();
