@@ -835,13 +835,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, Conversions.ToString(0) + " Bytes", (object)dif.CreationTime, (object)dif.Extension, (object)dif.Attributes, (object)dif.LastAccessTime, (object)dif.LastWriteTime);
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime);
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add((object)fif.Name, (object)(fif.Length + " Bytes"), (object)fif.CreationTime, (object)fif.Extension, (object)fif.Attributes, (object)fif.LastAccessTime, (object)fif.LastWriteTime);
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime);
             }
             DtgLocal.DataSource = dt;
         }
@@ -871,13 +871,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, Conversions.ToString(0) + " Bytes", (object)dif.CreationTime, (object)dif.Extension, (object)dif.Attributes, (object)dif.LastAccessTime, (object)dif.LastWriteTime);
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime);
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add((object)fif.Name, (object)(fif.Length + " Bytes"), (object)fif.CreationTime, (object)fif.Extension, (object)fif.Attributes, (object)fif.LastAccessTime, (object)fif.LastWriteTime);
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime);
             }
             DtgLocal.DataSource = dt;
         }
@@ -922,8 +922,7 @@ namespace AppFTP
                     }
                 }
 
-                var source = dt;
-                functionReturnValue = source;
+                functionReturnValue = dt;
             }
             catch (Exception ex)
             {
@@ -1179,13 +1178,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, Conversions.ToString(0) + " Bytes", (object)dif.CreationTime, (object)dif.Extension, (object)dif.Attributes, (object)dif.LastAccessTime, (object)dif.LastWriteTime, dir.ToString().Trim());
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.ToString().Trim());
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add((object)fif.Name, (object)(fif.Length + " Bytes"), (object)fif.CreationTime, (object)fif.Extension, (object)fif.Attributes, (object)fif.LastAccessTime, (object)fif.LastWriteTime, fic.ToString().Trim());
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.ToString().Trim());
             }
 
 
@@ -1281,13 +1280,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, Conversions.ToString(0) + " Bytes", (object)dif.CreationTime, (object)dif.Extension, (object)dif.Attributes, (object)dif.LastAccessTime, (object)dif.LastWriteTime, dir.ToString().Trim());
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.ToString().Trim());
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add((object)fif.Name, (object)(fif.Length + " Bytes"), (object)fif.CreationTime, (object)fif.Extension, (object)fif.Attributes, (object)fif.LastAccessTime, (object)fif.LastWriteTime, fic.ToString().Trim());
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.ToString().Trim());
             }
             Edt_Progreso.Value = 0;
             rv = dt.Rows.Count;
