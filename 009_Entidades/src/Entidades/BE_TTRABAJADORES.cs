@@ -660,11 +660,9 @@ namespace Entidades
 			c_id_nivel_educativo = String.Empty;
 			tipo_comision_afp = 0;
 			calculo_cts = 0;
-			decimal adecimal;
-			adecimal = 0m;
 			// segurovida is nullable but resets to 0, not null, so a blank record reads as a zero
 			// amount.
-			segurovida = adecimal;
+			segurovida = 0m;
 			// This parses to 0. id_tipo_trabajador therefore resets to 0 rather than null, unlike
 			// id_regimen_laboral two lines below.
 			id_tipo_trabajador = Int32.Parse ("0");

@@ -725,9 +725,7 @@ namespace Entidades
 
             // new decimal() is zero, so inc_retencionporcentaje ends up holding 0, not null. Code
             // that treats null as "no retention" will not see that state after this reset.
-            decimal ObjAux = new decimal();
-
-            inc_retencionporcentaje = ObjAux;
+            inc_retencionporcentaje = new decimal();
             c_ctacte_tipo_documento = string.Empty;
         }
         #endregion
