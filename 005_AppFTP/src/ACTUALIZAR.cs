@@ -903,7 +903,7 @@ namespace AppFTP
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 var sr = new StreamReader(request.GetResponse().GetResponseStream());
-                string input2 = sr.ReadToEnd().ToString().Replace("\r", "|");
+                string input2 = sr.ReadToEnd().Replace("\r", "|");
 
                 string[] row2 = input2.Split('|');
                 string[] item;
@@ -1130,7 +1130,7 @@ namespace AppFTP
                 extractPath = ".";  // extraer en directorio actual
             System.IO.Compression.ZipFile.ExtractToDirectory(zipPath, extractPath);
             if (renombrar) 
-                System.IO.File.Copy(zipPath, zipPath +Convert.ToString(".descomprimido"));
+                System.IO.File.Copy(zipPath, zipPath + ".descomprimido");
             if (eliminar)
                 System.IO.File.Delete(zipPath);
         }

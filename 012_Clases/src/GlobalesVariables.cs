@@ -20,7 +20,7 @@ namespace Clases
         private static string LoginUsuarioCodigo = "999";
         private static string LoginUsuarioDominio = string.Empty;
 
-        private static string nombrearchivoini = System.Configuration.ConfigurationManager.ConnectionStrings["FILEINI"].ConnectionString.Trim().ToString();
+        private static string nombrearchivoini = System.Configuration.ConfigurationManager.ConnectionStrings["FILEINI"].ConnectionString.Trim();
 
         public static string _bd_servidor
         {

@@ -20,7 +20,7 @@ namespace Clases
         public bool PrecompilarAssembly(string NameForm)
         {
             string sPath = "";
-            sPath = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + System.Convert.ToString("\\");        
+            sPath = System.IO.Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\";        
              
             StringBuilder EvalCode = new StringBuilder();
             EvalCode.Append("imports system.windows.forms\r");
