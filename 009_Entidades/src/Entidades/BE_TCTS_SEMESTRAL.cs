@@ -94,7 +94,7 @@ namespace Entidades
             sexto_gratificacion = 0;
             monto_computable = 0;
             importe_cts = 0;
-            intereses_cts = Convert.ToDecimal(0);
+            intereses_cts = 0;
             monto_pagar_cts = 0;
             id_banco = 0;
             c_cuenta_banco = string.Empty;

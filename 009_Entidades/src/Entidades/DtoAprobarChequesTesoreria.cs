@@ -70,7 +70,7 @@ namespace Entidades
             tipo_comprobante = string.Empty;
             // Zero exchange rate after a reset; code that multiplies or divides by tcambio must
             // set it first.
-            tcambio = Convert.ToDecimal(0);
+            tcambio = 0;
             girado = string.Empty;
             moneda = string.Empty;
             mcc_empresa = string.Empty;

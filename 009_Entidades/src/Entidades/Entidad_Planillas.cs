@@ -199,11 +199,11 @@ namespace Entidades
         /// </summary>
         public void BlanquearCampo()
         {
-            this.id_unidad_operativa = (int)0;
+            this.id_unidad_operativa = 0;
             this.c_unidad_operativa = String.Empty;
             this.t_unidad_operativa = String.Empty;
             this.c_id_unidad_operativa = String.Empty;
-            this.flag_predeterminado = Convert.ToBoolean(false);
+            this.flag_predeterminado = false;
             this.t_flag_predeterminado = String.Empty;
             this.c_empresa = string.Empty;
         }
