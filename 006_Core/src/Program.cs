@@ -339,8 +339,8 @@ static void ConfigurarIniDeConexion(string installDir, string connStr)
             if (raw.StartsWith("np:", StringComparison.OrdinalIgnoreCase) ||
                 raw.Contains("pipe\\", StringComparison.OrdinalIgnoreCase))
             {
-                servidor = raw.Contains("GALMEZO39DEMO", StringComparison.OrdinalIgnoreCase)
-                    ? @"(localdb)\.\GALMEZO39DEMO"
+                servidor = raw.Contains(SqlInstaller.NOMBRE_INSTANCIA, StringComparison.OrdinalIgnoreCase)
+                    ? $@"(localdb)\.\{SqlInstaller.NOMBRE_INSTANCIA}"
                     : @"(localdb)\MSSQLLocalDB";
             }
             else
