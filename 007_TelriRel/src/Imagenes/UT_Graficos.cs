@@ -73,7 +73,7 @@ namespace TelriRel.Imagenes
 
 
             string[] arr = s.Split(',');
-            var b = new byte[arr.Length - 1 + 1];
+            var b = new byte[arr.Length];
             for (int i = 0; i <= arr.Length - 1; i++)
                 b[i] = byte.Parse(arr[i], pstyle);
             return b;
