@@ -909,8 +909,7 @@ namespace AppFTP
                 string[] item;
                 string strFecha = "";
                 string strHora = "";
-                var loopTo = Information.UBound(row2, 1);
-                for (i = 0; i <= loopTo; i = i + 1)
+                for (i = 0; i < row2.Length; i = i + 1)
                 {
                     item = row2[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (Information.UBound(item, 1) > 1)
@@ -1035,8 +1034,7 @@ namespace AppFTP
             string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
-            var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
-            for (i = 0; i <= loopTo; i = i + 1)
+            for (i = 0; i < rutaAplicacion.Length - 1; i = i + 1)
                 rutaArchivo = rutaArchivo + rutaAplicacion[i] + @"\";
 
             if (rutaArchivo == null)
@@ -1059,8 +1057,7 @@ namespace AppFTP
             string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
-            var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
-            for (i = 0; i <= loopTo; i = i + 1)
+            for (i = 0; i < rutaAplicacion.Length - 1; i = i + 1)
                 rutaArchivo = rutaArchivo + rutaAplicacion[i] + @"\";
 
             rutaArchivo = rutaArchivo + @"Backup\Descargas\";
@@ -1082,8 +1079,7 @@ namespace AppFTP
             string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
-            var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
-            for (i = 0; i <= loopTo; i = i + 1)
+            for (i = 0; i < rutaAplicacion.Length - 1; i = i + 1)
                 rutaArchivo = rutaArchivo + rutaAplicacion[i] + @"\";
 
             rutaArchivo = rutaArchivo + @"Backup\Ultimos Archivos\";
@@ -1105,8 +1101,7 @@ namespace AppFTP
             string[] rutaAplicacion = Application.StartupPath.Split(Path.DirectorySeparatorChar);
             string rutaArchivo = "";
 
-            var loopTo = Information.UBound(rutaAplicacion, 1) - 1;
-            for (i = 0; i <= loopTo; i = i + 1)
+            for (i = 0; i < rutaAplicacion.Length - 1; i = i + 1)
                 rutaArchivo = rutaArchivo + rutaAplicacion[i] + @"\";
 
             rutaArchivo = rutaArchivo + @"Backup";
@@ -1188,8 +1183,7 @@ namespace AppFTP
             }
 
 
-            var loopTo = dt.Rows.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 if (dt.Rows[i]["Attributes1"].ToString() == "Directory")
                     My.MyProject.Computer.FileSystem.DeleteDirectory(dt.Rows[i]["PathFile1"].ToString(), FileIO.DeleteDirectoryOption.DeleteAllContents);
@@ -1290,8 +1284,7 @@ namespace AppFTP
             }
             Edt_Progreso.Value = 0;
             rv = dt.Rows.Count;
-            var loopTo = dt.Rows.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i < dt.Rows.Count; i++)
             {
                 c++;
                 if (dt.Rows[i]["Attributes1"].ToString() == "Directory")
