@@ -46,7 +46,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     SqlDr.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -74,7 +74,7 @@ namespace CapaAccesoDatos.Contabilidad
                     ComandoSql.ExecuteNonQuery();
                     ComandoSql.Parameters.Clear();
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -107,7 +107,7 @@ namespace CapaAccesoDatos.Contabilidad
                     // cell, such as when merging values into a contract document.
                     for (int item = 0; item < _Dt.Columns.Count; item++) _Dt.Columns[item].ReadOnly = false;
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -148,7 +148,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     rs.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -189,7 +189,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     rs.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -227,7 +227,7 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -263,7 +263,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     SqlDr.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -296,7 +296,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     SqlDr.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -325,7 +325,7 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -365,7 +365,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     rs.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -395,7 +395,7 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -426,7 +426,7 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -458,7 +458,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     SqlDr.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -492,7 +492,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     SqlDr.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -541,7 +541,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
                     rs.Close();
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
@@ -593,7 +593,7 @@ namespace CapaAccesoDatos.Contabilidad
 
 
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -620,7 +620,7 @@ namespace CapaAccesoDatos.Contabilidad
                     ComandoSql.Parameters.Clear();
 
                 }
-                catch (Exception b) { this.SqlError = b.Message; iResult = 1; }
+                catch (Exception ex) { this.SqlError = ex.Message; iResult = 1; }
 
                 SqlDesconexion();
             }
@@ -663,7 +663,7 @@ namespace CapaAccesoDatos.Contabilidad
                         rs.Close();
                     }
                 }
-                catch (Exception b) { this.SqlError = b.Message; }
+                catch (Exception ex) { this.SqlError = ex.Message; }
 
                 SqlDesconexion();
             }

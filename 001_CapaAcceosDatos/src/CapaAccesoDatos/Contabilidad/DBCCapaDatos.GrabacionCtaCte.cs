@@ -224,11 +224,11 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }                
-                catch (Exception to)
+                catch (Exception ex)
                 {
                     // The exception message is the only detail the caller gets. The method itself
                     // just reports false.
-                    SqlError = to.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -261,9 +261,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception go)
+                catch (Exception ex)
                 {
-                    SqlError = go.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -293,9 +293,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception go)
+                catch (Exception ex)
                 {
-                    SqlError = go.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -339,9 +339,9 @@ namespace CapaAccesoDatos.Contabilidad
                         tabla.Columns[j].ReadOnly = false;
                     }
                 }
-                catch (Exception hw)
+                catch (Exception ex)
                 {
-                    SqlError = hw.Message;
+                    SqlError = ex.Message;
                 }
                 SqlDesconexion();
             }
@@ -395,9 +395,9 @@ namespace CapaAccesoDatos.Contabilidad
                    // disconnect below runs with the reader still open.
                    sqlReader.Close();
                 }
-                catch (Exception yi)
+                catch (Exception ex)
                 {
-                   SqlError = yi.Message;
+                   SqlError = ex.Message;
                 }
                 SqlDesconexion();
             }
@@ -429,9 +429,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception fu)
+                catch (Exception ex)
                 {
-                    SqlError = fu.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -459,9 +459,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception fa)
+                catch (Exception ex)
                 {
-                    SqlError = fa.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -509,9 +509,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception fu)
+                catch (Exception ex)
                 {
-                    SqlError = fu.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
@@ -539,9 +539,9 @@ namespace CapaAccesoDatos.Contabilidad
                         ComandoSql.Parameters.Clear();
                     }
                 }
-                catch (Exception fa)
+                catch (Exception ex)
                 {
-                    SqlError = fa.Message;
+                    SqlError = ex.Message;
                     xError = 1;
                 }
                 SqlDesconexion();
