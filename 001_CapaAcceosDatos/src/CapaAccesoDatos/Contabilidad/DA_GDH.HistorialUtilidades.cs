@@ -18,7 +18,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public Boolean USP_THISTORIAL_UTILIDAD_INSERT(Entidades.BE_THISTORIAL_UTILIDAD entidad)
         {
-            int exito = 0;
+            int error = 0;
             if (SqlConexion(true))
             {
                 try
@@ -40,11 +40,11 @@ namespace CapaAccesoDatos.Contabilidad
                     this.SqlError = ex.Message;
                     // A nonzero value marks failure, and SqlError now holds text, so
                     // SqlDesconexion rolls the transaction back.
-                    exito = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
-            return exito == 0;
+            return error == 0;
         }
 
         public DataTable USP_UTILIDADES_REPORTE(Entidades.BE_PARAMETROS dtoParametros)

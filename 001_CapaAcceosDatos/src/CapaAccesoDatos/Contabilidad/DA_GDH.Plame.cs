@@ -254,7 +254,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public Boolean USP_TDIVISION_PLANILLA_UPDATE(BindingList<BE_TDIVISION_PLANILLA> tabla)
         {
-            int fu_Existe = 0;
+            int error = 0;
             if (SqlConexion(true))
             {
                 try
@@ -280,13 +280,13 @@ namespace CapaAccesoDatos.Contabilidad
                     SqlError = ex.Message;
                     // Any exception makes the method return false, and the text is kept in
                     // SqlError; an empty list runs no command and returns true.
-                    fu_Existe = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
             // False is returned only when an exception was caught. When SqlConexion(true) fails
             // the loop is skipped and the method still returns true.
-            return fu_Existe == 0;
+            return error == 0;
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public Boolean USP_TDIVISION_PLANILLA_DELETE(BindingList<BE_TDIVISION_PLANILLA> tabla)
         {
-            int fu_Existe = 0;
+            int error = 0;
             if (SqlConexion(true))
             {
                 try
@@ -350,11 +350,11 @@ namespace CapaAccesoDatos.Contabilidad
                     SqlError = ex.Message;
                     // An empty list deletes nothing and reports success, the same as when the
                     // connection could not be opened.
-                    fu_Existe = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
-            return fu_Existe == 0;
+            return error == 0;
         }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public Boolean USP_TPLAME_MANUAL_REMUNERACIONES_UPDATE(BindingList<BE_TPLAME_MANUAL_REMUNERACIONES> tabla)
         {
-            int fu_Existe = 0;
+            int error = 0;
             if (SqlConexion(true))
             {
                 try
@@ -476,11 +476,11 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    fu_Existe = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
-            return fu_Existe == 0;
+            return error == 0;
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public Boolean USP_TPLAME_MANUAL_REMUNERACIONES_DELETE(BindingList<BE_TPLAME_MANUAL_REMUNERACIONES> tabla)
         {
-            int fu_Existe = 0;
+            int error = 0;
             if (SqlConexion(true))
             {
                 try
@@ -508,11 +508,11 @@ namespace CapaAccesoDatos.Contabilidad
                     SqlError = ex.Message;
                     // The result is true for an empty list and for a connection that never opened,
                     // so true does not prove that any row was written.
-                    fu_Existe = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
-            return fu_Existe == 0;
+            return error == 0;
         }
 
         /// <summary>

@@ -369,7 +369,7 @@ namespace CapaAccesoDatos.Contabilidad
             // This method uses the opposite flag convention to its siblings: 1 means success and 0
             // means failure. The return value is still true on success. If SqlConexion fails,
             // nothing runs and true is returned.
-            int sqlError = 1;
+            int exito = 1;
             if (SqlConexion(true))
             {
                 // The header loop runs inside one try, so the first failing call skips every later
@@ -491,11 +491,11 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    sqlError = 0;
+                    exito = 0;
                 }
                 SqlDesconexion();
             }
-            return sqlError == 1;
+            return exito == 1;
         }
 
         /// <summary>

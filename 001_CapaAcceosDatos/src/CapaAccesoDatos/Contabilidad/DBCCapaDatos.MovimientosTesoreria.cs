@@ -294,7 +294,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TMOVTESORERIA_CAB_UPDATE(List<TmovtesoreriaCab> LstCabecera, List<TmovtesoreriaDet>? LstDetalle)
         {
-            int ValidaCosto = 0;
+            int error = 0;
             if (SqlConexion(true) == true)
             {
                 try
@@ -414,12 +414,12 @@ namespace CapaAccesoDatos.Contabilidad
                 {
                     SqlError = Ex.Message;
                     // Any failure in any phase makes the method return false.
-                    ValidaCosto = 1;
+                    error = 1;
                 }
                 SqlDesconexion();
             }
 
-            return ValidaCosto == 0;
+            return error == 0;
         }
     }
 }

@@ -109,7 +109,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TPERCEPCIONES_CAB_UPDATE(BindingList<DtoTpercepcionesCab> lstCabecera, BindingList<DtoTpercepcionesDet> lstDetalle)
         {
-            int ok = 0;
+            int error = 0;
 
             if (this.SqlConexion(true))
             {
@@ -203,7 +203,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    ok = 1;
+                    error = 1;
                 }
                 // The disconnection runs on both success and failure, because the catch block does
                 // not rethrow.
@@ -211,7 +211,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return ok == 0;
+            return error == 0;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TPERCEPCIONES_CAB_DELETE(BindingList<DtoTpercepcionesCab> lstCabecera)
         {
-            int ok = 0;
+            int error = 0;
 
             if (this.SqlConexion(true))
             {
@@ -291,13 +291,13 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    ok = 1;
+                    error = 1;
                 }
                 this.SqlDesconexion();
             }
 
 
-            return ok == 0;
+            return error == 0;
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_GENERA_PREDATA_PERCEPCION(DtoTparametrosPercepciones dtoParametros)
         {
-            int ok = 0;
+            int error = 0;
 
             if (this.SqlConexion(true))
             {
@@ -422,13 +422,13 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    ok = 1;
+                    error = 1;
                 }
                 this.SqlDesconexion();
             }
 
 
-            return ok == 0;
+            return error == 0;
         }
 
         /// <summary>
