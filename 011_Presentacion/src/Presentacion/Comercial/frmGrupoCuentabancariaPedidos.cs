@@ -517,8 +517,8 @@ namespace Presentacion.Comercial
                 Mnu_Criterios_Mostrar.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 Mnu_Criterios_Ocultar.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 this.PanelFiltros.Visible = pBlMOstrar;
-                this.PanelFiltros.Left = (int)100;
-                this.PanelFiltros.Top = (int)27;
+                this.PanelFiltros.Left = 100;
+                this.PanelFiltros.Top = 27;
             }
             else
             {

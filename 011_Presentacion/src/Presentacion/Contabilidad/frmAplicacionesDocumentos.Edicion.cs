@@ -25,7 +25,7 @@ namespace Presentacion.Contabilidad
             // Nothing happens when the search window closes without a selection.
             if (IsSelecciona)
             {
-                List<Tasientos> tlibro = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, tipo_compra, string.Empty, string.Empty, string.Empty, (int)0, (int)0, string.Empty);
+                List<Tasientos> tlibro = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, tipo_compra, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
                 // If the ledger lookup fails, both sub-journal boxes fall back to the value held
                 // in j_txtCodSubDiario.
                 if (ocapa.SqlError.Length > 0)
@@ -327,7 +327,7 @@ namespace Presentacion.Contabilidad
                 string lp_FiltroNombre;
                 if (Rutinas.IsNumeric(lp_cod_ctacte))
                 {
-                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, (int)0, string.Empty, lp_cod_ctacte, string.Empty);
+                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, lp_cod_ctacte, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
                         if (tlibro.Count > 1)
@@ -343,7 +343,7 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, lp_cod_ctacte, string.Empty, string.Empty, (int)0, string.Empty, string.Empty, string.Empty);
+                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, lp_cod_ctacte, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
                         if (tlibro.Count > 1)
@@ -357,7 +357,7 @@ namespace Presentacion.Contabilidad
                 }
 
                 // An exact lookup by code; only its first row is used.
-                tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, lp_cod_ctacte, string.Empty, string.Empty, string.Empty, string.Empty, (int)0, string.Empty, string.Empty, string.Empty);
+                tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, lp_cod_ctacte, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -429,7 +429,7 @@ namespace Presentacion.Contabilidad
                 string lp_FiltroNombre;
                 if (Rutinas.IsNumeric(lp_codigo))
                 {
-                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, (int)0, lp_codigo, (int)0, string.Empty, (int)1);
+                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                     if (ocapa.SqlError.Length == 0)
                     {
                         if (tlibro.Count > 1)
@@ -443,7 +443,7 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, (int)0, lp_codigo, (int)0, string.Empty, (int)1);
+                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                     if (ocapa.SqlError.Length == 0)
                     {
                         if (tlibro.Count > 1)
@@ -455,7 +455,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                 }
-                tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, (int)0, lp_codigo, (int)0, string.Empty, (int)1);
+                tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");

@@ -36,11 +36,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.CommandText = "SPU_INSERTAR_TALMACEN";
                 // An id of 0 is sent as NULL, which leaves the procedure to decide the key on
                 // insert.
-                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == (int)0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pc_almacen", SqlDbType.VarChar)).Value = ((pEntidad.c_almacen == null || pEntidad.c_almacen == (string)"") ? System.DBNull.Value : (object)pEntidad.c_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pt_almacen", SqlDbType.VarChar)).Value = ((pEntidad.t_almacen == null || pEntidad.t_almacen == (string)"") ? System.DBNull.Value : (object)pEntidad.t_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pt_direccion", SqlDbType.VarChar)).Value = ((pEntidad.t_direccion == null || pEntidad.t_direccion == (string)"") ? System.DBNull.Value : (object)pEntidad.t_direccion);
-                cmd.Parameters.Add(new SqlParameter("@pcia", SqlDbType.VarChar)).Value = ((pEntidad.cia == null || pEntidad.cia == (string)"") ? System.DBNull.Value : (object)pEntidad.cia);
+                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == 0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pc_almacen", SqlDbType.VarChar)).Value = ((pEntidad.c_almacen == null || pEntidad.c_almacen == "") ? System.DBNull.Value : (object)pEntidad.c_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pt_almacen", SqlDbType.VarChar)).Value = ((pEntidad.t_almacen == null || pEntidad.t_almacen == "") ? System.DBNull.Value : (object)pEntidad.t_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pt_direccion", SqlDbType.VarChar)).Value = ((pEntidad.t_direccion == null || pEntidad.t_direccion == "") ? System.DBNull.Value : (object)pEntidad.t_direccion);
+                cmd.Parameters.Add(new SqlParameter("@pcia", SqlDbType.VarChar)).Value = ((pEntidad.cia == null || pEntidad.cia == "") ? System.DBNull.Value : (object)pEntidad.cia);
                 // The state flag is always sent as given, with no NULL mapping, so false is stored
                 // as a real value.
                 cmd.Parameters.Add(new SqlParameter("@pestado", SqlDbType.Bit)).Value = (object)pEntidad.estado;
@@ -111,11 +111,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.CommandText = "SPU_ACTUALIZAR_TALMACEN";
                 // An id of 0 goes to the procedure as NULL, so an entity without an id matches no
                 // row unless the procedure handles NULL itself.
-                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == (int)0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pc_almacen", SqlDbType.VarChar)).Value = ((pEntidad.c_almacen == null || pEntidad.c_almacen == (string)"") ? System.DBNull.Value : (object)pEntidad.c_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pt_almacen", SqlDbType.VarChar)).Value = ((pEntidad.t_almacen == null || pEntidad.t_almacen == (string)"") ? System.DBNull.Value : (object)pEntidad.t_almacen);
-                cmd.Parameters.Add(new SqlParameter("@pt_direccion", SqlDbType.VarChar)).Value = ((pEntidad.t_direccion == null || pEntidad.t_direccion == (string)"") ? System.DBNull.Value : (object)pEntidad.t_direccion);
-                cmd.Parameters.Add(new SqlParameter("@pcia", SqlDbType.VarChar)).Value = ((pEntidad.cia == null || pEntidad.cia == (string)"") ? System.DBNull.Value : (object)pEntidad.cia);
+                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == 0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pc_almacen", SqlDbType.VarChar)).Value = ((pEntidad.c_almacen == null || pEntidad.c_almacen == "") ? System.DBNull.Value : (object)pEntidad.c_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pt_almacen", SqlDbType.VarChar)).Value = ((pEntidad.t_almacen == null || pEntidad.t_almacen == "") ? System.DBNull.Value : (object)pEntidad.t_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pt_direccion", SqlDbType.VarChar)).Value = ((pEntidad.t_direccion == null || pEntidad.t_direccion == "") ? System.DBNull.Value : (object)pEntidad.t_direccion);
+                cmd.Parameters.Add(new SqlParameter("@pcia", SqlDbType.VarChar)).Value = ((pEntidad.cia == null || pEntidad.cia == "") ? System.DBNull.Value : (object)pEntidad.cia);
                 cmd.Parameters.Add(new SqlParameter("@pestado", SqlDbType.Bit)).Value = (object)pEntidad.estado;
                 try
                 {
@@ -175,7 +175,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Transaction = oTrans;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_ELIMINAR_TALMACEN";
-                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == (int)0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
+                cmd.Parameters.Add(new SqlParameter("@pid_almacen", SqlDbType.Int)).Value = ((pEntidad.id_almacen == null || pEntidad.id_almacen == 0) ? System.DBNull.Value : (object)pEntidad.id_almacen);
                 try
                 {
                     intRowsAfectadas = cmd.ExecuteNonQuery();

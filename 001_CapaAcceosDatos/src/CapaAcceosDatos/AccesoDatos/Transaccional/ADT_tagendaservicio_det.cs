@@ -43,18 +43,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.CommandText = "SPU_INSERTAR_tagendaservicio_det";
                 // Null and empty strings both go to the procedure as NULL, so the database cannot
                 // tell an empty text from a missing one.
-                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
-                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_registro);
+                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == "") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
+                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == "") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == "") ? System.DBNull.Value : (object)pEntidad.asd_registro);
                 // An item of 0 is sent as NULL, so 0 cannot be stored as a real item number
                 // through this path.
-                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == (int)0) ? System.DBNull.Value : (object)pEntidad.asd_item);
+                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == 0) ? System.DBNull.Value : (object)pEntidad.asd_item);
                 // DateTime's default value, 01/01/0001, is sent as NULL; it would also fall
                 // outside the range of the SQL DateTime type.
                 cmd.Parameters.Add(new SqlParameter("@pasd_fecha", SqlDbType.DateTime)).Value = ((pEntidad.asd_fecha == null || pEntidad.asd_fecha == default(DateTime)) ? System.DBNull.Value : (object)pEntidad.asd_fecha);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_periodo == null || pEntidad.asd_ordenservcio_periodo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_periodo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_tipo == null || pEntidad.asd_ordenservcio_tipo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_tipo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_registro == null || pEntidad.asd_ordenservcio_registro == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_registro);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_periodo == null || pEntidad.asd_ordenservcio_periodo == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_periodo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_tipo == null || pEntidad.asd_ordenservcio_tipo == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_tipo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_registro == null || pEntidad.asd_ordenservcio_registro == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_registro);
                 try
                 {
                     intRowsAfectadas = cmd.ExecuteNonQuery();
@@ -127,16 +127,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Transaction = oTrans;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_ACTUALIZAR_tagendaservicio_det";
-                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
-                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_registro);
+                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == "") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
+                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == "") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == "") ? System.DBNull.Value : (object)pEntidad.asd_registro);
                 // The same zero-to-NULL rule applies to the key here, so an item of 0 reaches the
                 // procedure as NULL and cannot match a stored 0.
-                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == (int)0) ? System.DBNull.Value : (object)pEntidad.asd_item);
+                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == 0) ? System.DBNull.Value : (object)pEntidad.asd_item);
                 cmd.Parameters.Add(new SqlParameter("@pasd_fecha", SqlDbType.DateTime)).Value = ((pEntidad.asd_fecha == null || pEntidad.asd_fecha == default(DateTime)) ? System.DBNull.Value : (object)pEntidad.asd_fecha);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_periodo == null || pEntidad.asd_ordenservcio_periodo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_periodo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_tipo == null || pEntidad.asd_ordenservcio_tipo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_tipo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_registro == null || pEntidad.asd_ordenservcio_registro == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_registro);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_periodo == null || pEntidad.asd_ordenservcio_periodo == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_periodo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_tipo == null || pEntidad.asd_ordenservcio_tipo == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_tipo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_ordenservcio_registro == null || pEntidad.asd_ordenservcio_registro == "") ? System.DBNull.Value : (object)pEntidad.asd_ordenservcio_registro);
                 try
                 {
                     intRowsAfectadas = cmd.ExecuteNonQuery();
@@ -195,12 +195,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Transaction = oTrans;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_ELIMINAR_tagendaservicio_det";
-                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
-                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
-                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == (string)"") ? System.DBNull.Value : (object)pEntidad.asd_registro);
+                cmd.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = ((pEntidad.asd_empresa == null || pEntidad.asd_empresa == "") ? System.DBNull.Value : (object)pEntidad.asd_empresa);
+                cmd.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = ((pEntidad.asd_periodo == null || pEntidad.asd_periodo == "") ? System.DBNull.Value : (object)pEntidad.asd_periodo);
+                cmd.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = ((pEntidad.asd_registro == null || pEntidad.asd_registro == "") ? System.DBNull.Value : (object)pEntidad.asd_registro);
                 // A key part that is empty or 0 is sent as NULL, and whether NULL matches anything
                 // is decided by the procedure.
-                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == (int)0) ? System.DBNull.Value : (object)pEntidad.asd_item);
+                cmd.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((pEntidad.asd_item == null || pEntidad.asd_item == 0) ? System.DBNull.Value : (object)pEntidad.asd_item);
                 try
                 {
                     intRowsAfectadas = cmd.ExecuteNonQuery();

@@ -446,7 +446,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             // stay as they are.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
-                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), (string)"I", iConvertir.aString("Modificar"));
+                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
             }
             else
             {
