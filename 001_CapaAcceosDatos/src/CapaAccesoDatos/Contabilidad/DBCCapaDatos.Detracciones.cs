@@ -312,8 +312,8 @@ namespace CapaAccesoDatos.Contabilidad
                         v_tabla = "TDETRACCIONES_CAB";
                         AddStore("USP_TDETRACCIONES_CAB_UPDATE");
                         AddParametro("@cab_lot_det_id_registro", SqlDbType.Int, Convert.ToInt32(dtCabecera.Rows[ic1]["cab_lot_det_id_registro"].ToString()));
-                        AddParametro("@empresa", SqlDbType.VarChar, Convert.ToString(dtCabecera.Rows[ic1]["empresa"].ToString()));
-                        AddParametro("@lote_det", SqlDbType.VarChar, Convert.ToString(dtCabecera.Rows[ic1]["lote_det"].ToString()));
+                        AddParametro("@empresa", SqlDbType.VarChar, dtCabecera.Rows[ic1]["empresa"].ToString());
+                        AddParametro("@lote_det", SqlDbType.VarChar, dtCabecera.Rows[ic1]["lote_det"].ToString());
                         AddParametro("@fecha_det", SqlDbType.DateTime, Convert.ToDateTime(dtCabecera.Rows[ic1]["fecha_det"]));
                         AddParametro("@importe_mn", SqlDbType.Decimal, Convert.ToDecimal(dtCabecera.Rows[ic1]["importe_mn"]));
                         AddParametro("@usuario", SqlDbType.VarChar, Convert.ToString(dtCabecera.Rows[ic1]["usuario"]));

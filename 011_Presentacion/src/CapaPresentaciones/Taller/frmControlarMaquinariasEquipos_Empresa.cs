@@ -884,7 +884,7 @@ namespace CapaPresentaciones.Taller
         {
             // Validation takes the first article whose code matches and rewrites the box with the
             // stored code and description. No match empties the filter.
-            var vmTARTICULO = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, Txtc_activo_Filtro.EditValue.ToString().ToString(), null, null, null, null, null, null).Select(LE => LE).ToList();
+            var vmTARTICULO = CapaLogicaNegocio.LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, null, Txtc_activo_Filtro.EditValue.ToString(), null, null, null, null, null, null).Select(LE => LE).ToList();
             if (vmTARTICULO.ToList().Count() > 0)
             {
                 Btnc_activo_Filtro.Tag = vmTARTICULO.ToList()[0].c_articulo.ToString();
@@ -973,7 +973,7 @@ namespace CapaPresentaciones.Taller
         {
             // The first document type matching the code under the session company wins; otherwise
             // the filter is cleared.
-            var vmTDOCUMENTOS = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttdocu_compra_Filtro.EditValue.ToString().ToString(), "", "", 0, 0, 0, "").Select(LE => LE).ToList();
+            var vmTDOCUMENTOS = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttdocu_compra_Filtro.EditValue.ToString(), "", "", 0, 0, 0, "").Select(LE => LE).ToList();
             if (vmTDOCUMENTOS.ToList().Count() > 0)
             {
                 Btntdocu_compra_Filtro.Tag = vmTDOCUMENTOS.ToList()[0].tdoc_codigo.ToString();

@@ -218,7 +218,7 @@ namespace Presentacion.Comercial
                     Item = i;
                     detalle_bd = new ENT_trpedido_det();
                     detalle_bd.ind_empresa = GlobalesVariables.company;
-                    detalle_bd.ind_periodo = Convert.ToString(Txtinc_periodo.Value.ToString());
+                    detalle_bd.ind_periodo = Txtinc_periodo.Value.ToString();
                     detalle_bd.ind_tipo = Convert.ToString(Txtinc_tipo.Text);
                     detalle_bd.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text);
                     // Items are numbered from 1 in grid order, so grid row 0 is saved as item 1.

@@ -814,7 +814,7 @@ namespace Presentacion.Sunat_Sire
             // Period and month come from the editors even when their filter checkboxes are
             // unchecked. A null month becomes an empty string.
             frmFormSIREV10.vStrPeriodo = Dtp_Periodo.Value.ToString();
-            frmFormSIREV10.vStrMes = Convert.ToString(Dtp_Mes.EditValue == null ? "" : Dtp_Mes.EditValue.ToString());
+            frmFormSIREV10.vStrMes = Dtp_Mes.EditValue == null ? "" : Dtp_Mes.EditValue.ToString();
             frmFormSIREV10.vStrTipo = vStrTipo;
             frmFormSIREV10.vStrRegistro = vStrRegistro;
 

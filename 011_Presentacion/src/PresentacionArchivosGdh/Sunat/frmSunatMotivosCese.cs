@@ -274,7 +274,7 @@ namespace PresentacionArchivosGdh.Sunat
                 // When editing, the code and id come from the current grid row, not from the text
                 // box, because the code box is disabled outside add mode. The grid's current row
                 // must therefore still be the record being edited.
-                oEntidad.c_sunat_motivo_cese = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_sunat_motivo_cese"].Value.ToString());
+                oEntidad.c_sunat_motivo_cese = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_sunat_motivo_cese"].Value.ToString();
                 oEntidad.id_sunat_motivo_cese = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_sunat_motivo_cese"].Value.ToString());
             }
             else

@@ -580,7 +580,7 @@ namespace PresentacionArchivosGdh.Tablas
             // Details are requested with the key rebuilt from the header editors, so this must run
             // after the header loop has filled them. When iBolTodos is true the header is left as
             // it is and the flag is passed on to the detail query.
-            iLisENT_tutilidadparticipacion_det = LN_tutilidadparticipacion_det.getListartutilidadparticipacion_det(GlobalesVariables.company, System.Convert.ToString(Txtutc_periodo.EditValue.ToString()), System.Convert.ToString((Convert.ToDecimal(Txtutc_mes.Value)).ToString("0#")) + System.Convert.ToString(Txtutc_registro.EditValue), null, iBolTodos);
+            iLisENT_tutilidadparticipacion_det = LN_tutilidadparticipacion_det.getListartutilidadparticipacion_det(GlobalesVariables.company, Txtutc_periodo.EditValue.ToString(), (Convert.ToDecimal(Txtutc_mes.Value)).ToString("0#") + System.Convert.ToString(Txtutc_registro.EditValue), null, iBolTodos);
             // An empty result leaves the previous grid contents in place rather than clearing
             // them.
             if (iLisENT_tutilidadparticipacion_det.ToList().Count() > 0)

@@ -332,7 +332,7 @@ namespace PresentacionArchivosGdh.Tablas
 			// Proceso de Edición
 			if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
 			{
-				regModificar.c_tipo_concepto_planilla = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_concepto_planilla"].Value.ToString());
+				regModificar.c_tipo_concepto_planilla = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_concepto_planilla"].Value.ToString();
 				regModificar.id_tipo_concepto_planilla = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_concepto_planilla"].Value.ToString());
 			}
 			else

@@ -208,7 +208,7 @@ namespace PresentacionArchivosGdh.Tablas
             dtoRegistro.BlanquearCampo();
             if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
-                dtoRegistro.c_division_planilla = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_division_planilla"].Value.ToString());
+                dtoRegistro.c_division_planilla = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_division_planilla"].Value.ToString();
                 dtoRegistro.id_division_planilla = System.Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_division_planilla"].Value.ToString());
             }
             else

@@ -261,7 +261,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // In edit mode the code and the id come from the current grid row, not from the
                 // text boxes. txtCodigo is disabled while editing, so the grid row is what
                 // identifies the record to update.
-                RN_objetolinea.c_tipo_establecimiento = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_c_tipo_establecimiento"].Value.ToString());
+                RN_objetolinea.c_tipo_establecimiento = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_c_tipo_establecimiento"].Value.ToString();
                 RN_objetolinea.id_tipo_establecimiento = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tipo_establecimiento"].Value.ToString());
             }
             else

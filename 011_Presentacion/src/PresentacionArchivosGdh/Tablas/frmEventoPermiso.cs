@@ -207,7 +207,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 // When editing, the code and id come from the grid row and not from the text
                 // boxes, so the record that gets updated is the one that was selected.
-                oRegistro.c_evento_permiso = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_evento_permiso"].Value.ToString());                
+                oRegistro.c_evento_permiso = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_evento_permiso"].Value.ToString();                
                 oRegistro.id_evento_permiso = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_evento_permiso"].Value.ToString());
             }
             else {

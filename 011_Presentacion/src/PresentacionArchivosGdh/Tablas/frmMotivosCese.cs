@@ -208,7 +208,7 @@ namespace PresentacionArchivosGdh.Tablas {
             // When editing, the code and id come from the current grid row, not the text boxes, so
             // the update targets the row that was opened for editing.
             if(u_n_opsel == GlobalesVariables._mantenimientoedicion) {
-                TempEntidad.c_motivo_cese = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_motivo_cese"].Value.ToString());
+                TempEntidad.c_motivo_cese = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_motivo_cese"].Value.ToString();
                 TempEntidad.id_motivo_cese = Convert.ToInt32(
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_motivo_cese"].Value.ToString());
             } else {

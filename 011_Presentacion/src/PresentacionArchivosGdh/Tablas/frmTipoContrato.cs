@@ -229,7 +229,7 @@ namespace PresentacionArchivosGdh.Tablas
             // for editing.
             if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
-                oRegistro.c_tipo_contrato = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_contrato"].Value.ToString());
+                oRegistro.c_tipo_contrato = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_contrato"].Value.ToString();
                 oRegistro.id_tipo_contrato = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_contrato"].Value.ToString());
             }
             else

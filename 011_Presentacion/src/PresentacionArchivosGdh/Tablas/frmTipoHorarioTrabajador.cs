@@ -243,7 +243,7 @@ namespace PresentacionArchivosGdh.Tablas
             Tregistro.BlanquearCampo();
             if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
-                Tregistro.c_tipo_horario_trabajador = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_horario_trabajador"].Value.ToString());
+                Tregistro.c_tipo_horario_trabajador = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_horario_trabajador"].Value.ToString();
                 Tregistro.id_tipo_horario_trabajador = System.Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_horario_trabajador"].Value.ToString());
             }
             else

@@ -314,7 +314,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		// id_tipo_afp keeps whatever BlanquearCampo set.
 		if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
 		{
-			bE_TTIPO_AFP.c_tipo_afp = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_afp"].Value.ToString());
+			bE_TTIPO_AFP.c_tipo_afp = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_afp"].Value.ToString();
 			bE_TTIPO_AFP.id_tipo_afp = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_afp"].Value.ToString());
 		}
 		else

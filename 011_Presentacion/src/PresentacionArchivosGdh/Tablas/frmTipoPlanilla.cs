@@ -225,7 +225,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		bE_TTIPO_PLANILLA.BlanquearCampo();
 		if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
 		{
-			bE_TTIPO_PLANILLA.c_tipo_planilla = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_planilla"].Value.ToString());
+			bE_TTIPO_PLANILLA.c_tipo_planilla = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_planilla"].Value.ToString();
 			bE_TTIPO_PLANILLA.id_tipo_planilla = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value.ToString());
 		}
 		else

@@ -204,7 +204,7 @@ namespace PresentacionArchivosGdh.Tablas
              {
                  // When editing, the code and id come from the selected grid row, not the text
                  // boxes. The update therefore targets the row that was chosen when editing began.
-                 TabaltT.c_unidad_operativa= Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_operativa"].Value.ToString());
+                 TabaltT.c_unidad_operativa= dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_operativa"].Value.ToString();
                  TabaltT.id_unidad_operativa = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_operativa"].Value.ToString());
             }else
             {

@@ -273,7 +273,7 @@ namespace PresentacionArchivosGdh.Tablas
             // code box is disabled while editing, so the stored code cannot change.
             if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
-                RegistroTemp.c_cargo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cargo"].Value.ToString());
+                RegistroTemp.c_cargo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cargo"].Value.ToString();
                 RegistroTemp.id_cargo = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value.ToString());
             }
             else

@@ -251,7 +251,7 @@ namespace PresentacionArchivosRennevex.Tablas
 			// and the id is left at its default.
 			if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
 			{
-				myRegistro.c_ctacte_tipo_documento = System.Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte_tipo_documento"].Value.ToString());
+				myRegistro.c_ctacte_tipo_documento = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte_tipo_documento"].Value.ToString();
 				myRegistro.id_ctacte_tipo_documento = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_ctacte_tipo_documento"].Value.ToString());
 			}
 			else
