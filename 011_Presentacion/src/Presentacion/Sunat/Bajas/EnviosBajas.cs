@@ -292,9 +292,8 @@ namespace Presentacion.Sunat.Bajas
                 // Callers test for this prefix.
                 strRetorno = "Error : " + faultException.Message + " -  ";
             }
-            catch (System.AggregateException exception2)
+            catch (System.AggregateException exception)
             {
-                Exception exception = exception2;
                 // The inner exception holds the real transport or service error when the Task
                 // wraps it.
                 strRetorno = "Error : " + ((exception.InnerException == null) ? exception.Message : exception.InnerException.Message);
@@ -342,9 +341,8 @@ namespace Presentacion.Sunat.Bajas
                 // the fault code name.
                 throw new Exception(faultException.Code?.Name);
             }
-            catch (System.AggregateException exception2)
+            catch (System.AggregateException exception)
             {
-                Exception exception = exception2;
                 throw new Exception(exception.InnerException?.Message ?? exception.Message);
             }
         }
