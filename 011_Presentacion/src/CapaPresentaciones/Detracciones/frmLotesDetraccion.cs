@@ -430,8 +430,7 @@ namespace CapaPresentaciones.Detracciones
         {
             get
             {
-                KeyEventHandler handler = new KeyEventHandler(LecturaTecla);
-                return handler;
+                return new KeyEventHandler(LecturaTecla);
             }
         }
         /// <summary>

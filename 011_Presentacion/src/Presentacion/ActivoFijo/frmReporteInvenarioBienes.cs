@@ -202,8 +202,7 @@ namespace Presentacion.ActivoFijo
         }
         private bool u_ValidarCampos()
         {
-            bool vpRetorno = true;
-            return vpRetorno;
+            return true;
         }
 
         private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -453,8 +453,7 @@ namespace Presentacion.Almacen
         {
             string xStrUbicacion = null;
             int? xIntIdAlmacen = null;
-            List<CapaEntidades.ENT_TARTICULO_LOTES> xLista = CapaLogicaNegocio.LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, pDecIdArticulo, xStrUbicacion, null, xIntIdAlmacen, null, true).Select(LE => LE).ToList();
-            return xLista;
+            return CapaLogicaNegocio.LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, pDecIdArticulo, xStrUbicacion, null, xIntIdAlmacen, null, true).Select(LE => LE).ToList();
         }
         /// <summary>
         /// Locations are queried by company and warehouse only.

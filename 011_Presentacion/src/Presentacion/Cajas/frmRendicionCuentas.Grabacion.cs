@@ -372,8 +372,7 @@ namespace Presentacion.Cajas
         }
         private string u_ValorDestinoItem()
         {
-            string jValor = string.Empty;
-            return jValor;
+            return string.Empty;
         }
         private void txtPorcentajeIgv_Enter(object sender, EventArgs e)
         {

@@ -329,8 +329,7 @@ namespace Presentacion.Compras
         
         private string u_ValorDestinoItem()
         {
-            string result = string.Empty;
-            return result;
+            return string.Empty;
         }
         
         private void txtPorcentajeIgv_Enter(object sender, System.EventArgs e)

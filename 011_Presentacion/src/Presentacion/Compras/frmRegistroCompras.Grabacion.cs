@@ -547,8 +547,7 @@ namespace Presentacion.Compras
 
         private string u_ValorDestinoItem()
         {
-            string strretorno = string.Empty;
-            return strretorno;
+            return string.Empty;
         }
 
         private void txtPorcentajeIgv_Enter(object sender, EventArgs e)

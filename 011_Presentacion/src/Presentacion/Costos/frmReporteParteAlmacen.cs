@@ -627,8 +627,7 @@ namespace Presentacion.Costos
 
 		private bool u_ValidarParametros()
 		{
-			bool _retorno = true;
-			return _retorno;
+			return true;
 		}
 
 		private void chkTransacDocus_CheckedChanged(System.Object sender, EventArgs e)

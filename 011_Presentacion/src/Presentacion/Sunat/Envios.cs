@@ -78,8 +78,7 @@ namespace Presentacion.Sunat
         {
             ZipFile zip = new ZipFile(); zip.AddFile(nombrearchivo, "");
             zip.Save(rutadestino);
-            string estado = "Listo";
-            return estado;
+            return "Listo";
         }
 
         /// <summary>

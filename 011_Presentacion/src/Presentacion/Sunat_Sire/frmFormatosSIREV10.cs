@@ -479,8 +479,7 @@ namespace Presentacion.Sunat_Sire
             // An empty directory path puts the entry at the zip root, under its own file name.
             zip.AddFile(nombrearchivo, "");
             zip.Save(rutadestino);
-            string nmensaje = "Listo";
-            return nmensaje;
+            return "Listo";
         }
 
         private void cbMes_SelectedIndexChanged(object sender, EventArgs e)

@@ -15,8 +15,7 @@ namespace Presentacion.Clases.Utilitarios.Cadena
         public static string Right(string param, int length)
         {
             // Right("20240315", 2) gives "15".
-            string result = param.Substring(param.Length - length, length);
-            return result;
+            return param.Substring(param.Length - length, length);
         }
          
 
@@ -28,8 +27,7 @@ namespace Presentacion.Clases.Utilitarios.Cadena
         /// <returns></returns>
         public static string Left(string param, int length)
         {
-            string result = param.Substring(0, length);
-            return result;
+            return param.Substring(0, length);
         }
 
         /// <summary>
@@ -42,8 +40,7 @@ namespace Presentacion.Clases.Utilitarios.Cadena
         public static string Mid(string param, int startIndex, int length)
         {
             // Mid("202403", 4, 2) gives "03".
-            string result = param.Substring(startIndex, length);
-            return result;
+            return param.Substring(startIndex, length);
         }
 
         /// <summary>
@@ -54,8 +51,7 @@ namespace Presentacion.Clases.Utilitarios.Cadena
         /// <returns></returns>
         public static string Mid(string param, int startIndex)
         {
-            string result = param.Substring(startIndex);
-            return result;
+            return param.Substring(startIndex);
         }
         /// <summary>
         /// A negative count throws ArgumentOutOfRangeException, and zero gives an empty string.
