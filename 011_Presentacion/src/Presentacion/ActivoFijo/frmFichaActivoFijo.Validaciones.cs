@@ -410,7 +410,7 @@ namespace Presentacion.ActivoFijo
                         // class on an existing record never rewrites its code; the proposal
                         // depends on the class code just normalized above, so it must run after
                         // the lookup result is copied in.
-                        if (u_n_opsel == 1)
+                        if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
                         {
                             txtCodigo.Text = ocapa.USP_CODIGO_PROPUESTO_ACTIVO_FIJO(GlobalesVariables.company, txtCodClasificacionActivo.Text);
                         }

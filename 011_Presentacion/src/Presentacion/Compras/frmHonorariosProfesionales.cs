@@ -262,7 +262,7 @@ namespace Presentacion.Compras
             if (!IsCargaFormulario)
             {
                 // Typing a register number loads it only in browse mode.
-                if ((IstxtRegistro || jTxtRegistro != txtRegistro.Text) && u_n_opsel == 0)
+                if ((IstxtRegistro || jTxtRegistro != txtRegistro.Text) && u_n_opsel == GlobalesVariables._numerocero)
                 {
                     u_ProcesaNumero(false);
                 }

@@ -35,7 +35,7 @@ namespace Presentacion.Contabilidad
             }
 
             //SE ENCARGA DE GENERAR EL SIGUENTE NUMERO A GRABAR
-            if (u_n_opsel != 2)
+            if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                 txtCorrelativoTipo.Text = ocapa.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(GlobalesVariables.company, GlobalesVariables.Periodo, mid_subdiario, txtMes.Text, cbTipoIngresoEgreso.Text);
 
             //PROCESAR INFORMACION

@@ -532,7 +532,7 @@ namespace Presentacion.Contabilidad
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Enter)
-                if ((txtfiltronombre.Focused || txtFiltroCuentaMayor.Focused ) && u_n_opsel == 0 )
+                if ((txtfiltronombre.Focused || txtFiltroCuentaMayor.Focused ) && u_n_opsel == GlobalesVariables._numerocero )
                 {
                     SendKeys.Send("{tab}");
                     return true;

@@ -775,7 +775,7 @@ namespace Presentacion.Contabilidad
             if (keyData == Keys.Enter)
             {
 
-                if ((txtfiltronombre.Focused || txtfiltronombre.Focused) && u_n_opsel == 0)
+                if ((txtfiltronombre.Focused || txtfiltronombre.Focused) && u_n_opsel == GlobalesVariables._numerocero)
                 {
                     SendKeys.Send("{tab}");
                     return true;

@@ -60,8 +60,8 @@ namespace Presentacion.Contabilidad
                 }
             }
             dgvRegistros.Columns["numero_actual"].ReadOnly = true;
-            tsbAddFila.Enabled = (!(u_n_opsel == 0));
-            tsbDelFila.Enabled = (!(u_n_opsel == 0));
+            tsbAddFila.Enabled = (!(u_n_opsel == GlobalesVariables._numerocero));
+            tsbDelFila.Enabled = (!(u_n_opsel == GlobalesVariables._numerocero));
             btnModificar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
             btnGrabar.Enabled = u_n_opsel > GlobalesVariables._numerocero;
             btnCancelar.Enabled = u_n_opsel > GlobalesVariables._numerocero;

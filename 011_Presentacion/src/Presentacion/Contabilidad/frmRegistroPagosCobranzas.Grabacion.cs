@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
             // subdiary, month and income/expense type is fetched again at save time rather than
             // kept from when the form was opened. When it is 2, the number already loaded on
             // screen is kept.
-            if (u_n_opsel != 2)
+            if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                 txtCorrelativoTipo.Text = ocapa.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(GlobalesVariables.company, GlobalesVariables.Periodo, xIdSubDiario, txtMes.Text, cbTipoIngresoEgreso.Text);
 
             // The correlative is left-padded with zeros to the textbox MaxLength. For example, "7"

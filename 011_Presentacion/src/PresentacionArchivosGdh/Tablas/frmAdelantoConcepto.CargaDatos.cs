@@ -89,7 +89,7 @@ namespace PresentacionArchivosGdh.Tablas
             BtnPorcentaje.Enabled                                        = u_n_opsel != GlobalesVariables._numerocero;
             
             txtNomPlanila.Enabled                                       = false;
-            dgvRegistros.ReadOnly                                       = u_n_opsel == 0;
+            dgvRegistros.ReadOnly                                       = u_n_opsel == GlobalesVariables._numerocero;
             // Income and deduction amount columns are named with a two-digit suffix taken from the
             // column position plus one. A column is coloured only when a column with that
             // generated name exists and the column at that position is visible. Example: the

@@ -47,7 +47,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             // The grid accepts input only while editing. The fixed columns below stay read-only in
             // both modes.
-            dgvRegistros.ReadOnly = ((u_n_opsel == 0) ? true : false);
+            dgvRegistros.ReadOnly = ((u_n_opsel == GlobalesVariables._numerocero) ? true : false);
             if (Chk_UnidadOperativa.Checked)
                 cbUnidadOperativa.Enabled = true;
             else

@@ -704,7 +704,7 @@ namespace PresentacionArchivosGdh.Tablas
                 txtTea.Focus();
                 return false;
             }
-            else if (u_n_opsel == 1 || dtFecha != dtpFecha.Value)
+            else if (u_n_opsel == GlobalesVariables._mantenimientoadicion || dtFecha != dtpFecha.Value)
             {
                 dtoParametros = new Entidades.BE_PARAMETROS();
                 // The lookup is by date only, so any existing entry on that date blocks the save,
