@@ -208,7 +208,7 @@ namespace CapaPresentaciones.Planillas
             }
         }
 
-        // ENH-ASIST-33: Validación de duplicidad de horarios en la pantalla y contra base de datos
+        // Validación de duplicidad de horarios en la pantalla y contra base de datos
         public bool ValidarDuplicidadHorarios(out string pStrMensajeError)
         {
             pStrMensajeError = "";
