@@ -86,11 +86,11 @@ namespace Presentacion.Contabilidad
 				{
 					vStrCriterio += ("Convert([" + this.dgvRegistros.Columns[i].Name.ToString() + "], System.String) LIKE '%{0}%' OR ");
 				}
+				// This cuts off the 4-character trailing " OR ". When the query fails, the criterion
+				// is not rebuilt and keeps its previous value.
+				if (vStrCriterio.ToString().Trim().Length > 0)
+					vStrCriterio = vStrCriterio.ToString().Substring(0, vStrCriterio.ToString().Length - 4);
 			}
-			// This cuts off the 4-character trailing " OR ". When the query fails, the criterion
-			// is not rebuilt and keeps its previous value.
-			if (ocapa.SqlError.Length == 0 && vStrCriterio.ToString().Trim().Length > 0)
-				vStrCriterio = vStrCriterio.ToString().Substring(0, vStrCriterio.ToString().Length - 4);
 
 			return true;
 		}
