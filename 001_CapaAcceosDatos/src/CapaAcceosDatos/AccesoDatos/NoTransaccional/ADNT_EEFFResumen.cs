@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_EEFFResumen> getListarEEFFResumen(string pStrEmpresa, string pStrPeriodo, string pStrMoneda)
         {
-            SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             // The connection is opened before the command is built, because ExecuteReader requires
             // an open connection.
             objConexion.Open();
@@ -140,7 +140,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_EEFFResumen> getListarEEFFResumenTotal(string pStrEmpresa, string pStrPeriodo, string pStrMoneda, string pStrLocalidad)
         {
-            SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             objConexion.Open();
             var objComando = new SqlCommand();
 
@@ -229,7 +229,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_EEFFResumen> getListarEEFFResumenTotalComparativo(string pStrEmpresa, string pStrPeriodo, string pStrPeriodo2, string pStrMoneda, int? pIntTipo)
         {
-            SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             objConexion.Open();
             var objComando = new SqlCommand();
 
@@ -330,7 +330,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// <returns></returns>
         public List<ENT_EEFFResumen> getListarEEFFVentasComparativas(string pStrEmpresa, string pStrPeriodo, string pStrPeriodo2, string pStrMoneda)
         {
-            SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             objConexion.Open();
             var objComando = new SqlCommand();
 
@@ -422,7 +422,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_EEFFResumen> getListarEEFFEbitda(string pStrEmpresa, string pStrPeriodo, string pStrMoneda)
         {
-            SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             objConexion.Open();
             var objComando = new SqlCommand();
 
