@@ -15,9 +15,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_PEDIDO_EXCEL_CAB> getListarPEDIDO_EXCEL_CAB(int? pIntID)
         {
-            var sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using var sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
-            var sqlCommand = new SqlCommand();
+            using var sqlCommand = new SqlCommand();
 
             List<ENT_PEDIDO_EXCEL_CAB> lista = null;
             sqlCommand.Connection = sqlConnection;
