@@ -24,7 +24,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                int? pIntIdPlanilla,
                int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             // The connection must be open before ExecuteReader, which throws on a closed
             // connection.
             cn.Open();
@@ -101,6 +102,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Null when RecordsAffected was 0, otherwise a list in the order the procedure
             // returned its rows.
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -113,7 +115,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
               int? pIntIdPlanilla,
               int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -161,6 +164,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -173,7 +177,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -225,6 +230,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -237,7 +243,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -287,6 +294,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -299,7 +307,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -349,6 +358,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -361,7 +371,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -413,6 +424,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -425,7 +437,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -480,6 +493,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
 
         /// <summary>
@@ -492,7 +506,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
               int? pIntIdPlanilla,
               int? pIntIdTrabajador)
         {
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -552,6 +567,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
+            }
         }
     }
 }
