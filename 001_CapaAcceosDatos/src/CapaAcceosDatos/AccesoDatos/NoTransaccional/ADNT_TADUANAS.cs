@@ -15,10 +15,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_TADUANAS> getListarTADUANAS(int? pInttadu_id_cod, String pStrtadu_cod)
         {
-            SqlConnection con = null;
-            con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
-            SqlCommand Cmd = new SqlCommand();
+            using SqlCommand Cmd = new SqlCommand();
             //Operaciones
             List<ENT_TADUANAS> returnRetrnList = null;
 
