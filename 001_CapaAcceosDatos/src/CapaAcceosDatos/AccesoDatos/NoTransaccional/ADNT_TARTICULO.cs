@@ -19,7 +19,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<Tarticulo> getListarTARTICULO(String idcodigo, String codigo, String nombre, String idlinea, String idtipo, int norden, String LP_EMPRESA, bool? LP_KIT = null)
         {
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand cmd = new SqlCommand();
             List<Tarticulo> o = null;
