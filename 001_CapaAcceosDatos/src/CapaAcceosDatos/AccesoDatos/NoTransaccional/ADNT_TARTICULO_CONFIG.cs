@@ -23,9 +23,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<Tarticulo>? getListarTARTICULO_CONFIG(string pStrempresa, decimal? pDecid_articulo, string pStrc_articulo_generado, int? pIntid_tipo_articulo,
             int? pIntid_familia, int? pIntid_subfamilia, int? pIntid_linea, int? pIntid_unidad_medida, int? pIntid_unidadespresentacion)
         {
-            SqlConnection oCnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection oCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             oCnn.Open();
-            SqlCommand oCmd = new SqlCommand();
+            using SqlCommand oCmd = new SqlCommand();
             List<Tarticulo>? oListaTarticulo = null;
 
             oCmd.Connection = oCnn;
@@ -242,7 +242,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarCodigoNuevo(string pStrEmpresa, int? pIntid_tipo_articulo, int? pIntid_familia, int? pIntid_subfamilia)
         {
-            SqlConnection oCnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection oCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             oCnn.Open();
             SqlCommand oCmd = new SqlCommand();
             string codigonuevo = "";
@@ -252,10 +252,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Plain text command with parameters. The four arguments map by name to the function's
             // positional arguments in this order.
             oCmd.CommandText = "SELECT dbo.FNC_TARTICULO_CONFIG_CODIGONUEVO(@pempresa, @pid_tipo_articulo, @pid_familia, @pid_subfamilia)";
-            oCmd.Parameters.Add(new SqlParameter("@pempresa", SqlDbType.VarChar)).Value = (pStrEmpresa == null ? null : pStrEmpresa.ToString());
-            oCmd.Parameters.Add(new SqlParameter("@pid_tipo_articulo", SqlDbType.Int)).Value = (pIntid_tipo_articulo != null ? pIntid_tipo_articulo : null);
-            oCmd.Parameters.Add(new SqlParameter("@pid_familia", SqlDbType.Int)).Value = (pIntid_familia != null ? pIntid_familia : null);
-            oCmd.Parameters.Add(new SqlParameter("@pid_subfamilia", SqlDbType.Int)).Value = (pIntid_subfamilia != null ? pIntid_subfamilia : null);
+            oCmd.Parameters.Add(new SqlParameter("@pempresa", SqlDbType.VarChar)).Value = (pStrEmpresa == null ? DBNull.Value : pStrEmpresa.ToString());
+            oCmd.Parameters.Add(new SqlParameter("@pid_tipo_articulo", SqlDbType.Int)).Value = (pIntid_tipo_articulo != null ? pIntid_tipo_articulo : DBNull.Value);
+            oCmd.Parameters.Add(new SqlParameter("@pid_familia", SqlDbType.Int)).Value = (pIntid_familia != null ? pIntid_familia : DBNull.Value);
+            oCmd.Parameters.Add(new SqlParameter("@pid_subfamilia", SqlDbType.Int)).Value = (pIntid_subfamilia != null ? pIntid_subfamilia : DBNull.Value);
 
             // ExecuteScalar returns the first column of the first row, or null when there is no
             // row, which yields a null code. The cast to string assumes the function returns a
