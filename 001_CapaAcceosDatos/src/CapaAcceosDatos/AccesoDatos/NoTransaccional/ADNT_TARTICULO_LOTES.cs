@@ -26,9 +26,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // The connection string comes from DBCCapaDatos.pStrConString. The connection is
             // opened before the command is built, so a connection failure throws before any
             // parameter is set.
-            SqlConnection SQLCONN = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection SQLCONN = new SqlConnection(DBCCapaDatos.pStrConString);
             SQLCONN.Open();
-            SqlCommand cmd = new SqlCommand();
+            using SqlCommand cmd = new SqlCommand();
             cmd.Connection = SQLCONN;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "SPU_LISTAR_TARTICULO_LOTES";
