@@ -19,9 +19,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TCARGA_COMPRAS_EXCEL> getListarTCARGA_COMPRAS_EXCEL(string pStrCia, int? pIntid)
         {
-            SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (SqlCommand objSqlLector = new SqlCommand())
+            {
             objSqlConnection.Open();
-            SqlCommand objSqlLector = new SqlCommand();
             List<ENT_TCARGA_COMPRAS_EXCEL> lista = null;
 
             objSqlLector.Connection = objSqlConnection;
@@ -104,6 +105,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
+            }
         }
         #endregion
     }
