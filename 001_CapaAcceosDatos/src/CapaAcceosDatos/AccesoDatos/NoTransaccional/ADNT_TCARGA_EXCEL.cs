@@ -17,7 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TCARGA_EXCEL> getListarTCARGA_EXCEL(int? pIntid)
         {
-            SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_TCARGA_EXCEL> lista = null;
@@ -100,6 +101,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
+            }
         }
         #endregion
     }
