@@ -18,9 +18,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TCARGA_EXCEL_PAGOSCOBRANZAS> getListarTCARGA_EXCEL_PAGOSCOBRANZAS(Nullable<int> pIntid)
         {
-            SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
-            // The connection is opened here and is not placed in a using block, so it stays open
-            // after the method returns.
+            using SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The connection is opened here and is disposed by the using declaration when the
+            // method returns.
             vDataCon.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TCARGA_EXCEL_PAGOSCOBRANZAS> vLstENT_TCARGA_EXCEL_PAGOSCOBRANZAS = null;
