@@ -22,7 +22,7 @@ public class ADNT_TOPCIONES_MENUS_GRUPOS : IADNT_TOPCIONES_MENUS_GRUPOS <ENT_TOP
 		/// <returns>Retorna una lista de objetos <see cref="ENT_TOPCIONES_MENUS_GRUPOS"/></returns>
 		public List<ENT_TOPCIONES_MENUS_GRUPOS> getListarTOPCIONES_MENUS_GRUPOS(int? pIntid_grupo, int? pIntid_menu)
 		{
-			SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
 			List<ENT_TOPCIONES_MENUS_GRUPOS> loENT_TOPCIONES_MENUS_GRUPOSs = null;
