@@ -23,7 +23,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             DateTime? pDatinc_fechaini, DateTime? pDatinc_fechafin, string pStrinc_tipo_movimiento, int? pIntinc_idconcepto, string pStrinc_tdoc, string pStrinc_sdoc,
             string pStrinc_ndoc, int? pIntinc_identidad, int? pIntinc_idalmacen)
         {
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
 
             SqlCommand cmt = new SqlCommand();
@@ -191,7 +191,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
            DateTime? pDatinc_fechaini, DateTime? pDatinc_fechafin, string pStrinc_tipo_movimiento, int? pIntinc_idconcepto, string pStrinc_tdoc, string pStrinc_sdoc,
            string pStrinc_ndoc, int? pIntinc_identidad, int? pIntinc_idalmacen)
         {
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
 
             SqlCommand cmt = new SqlCommand();
@@ -356,7 +356,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
 
             SqlCommand cmt = new SqlCommand();
