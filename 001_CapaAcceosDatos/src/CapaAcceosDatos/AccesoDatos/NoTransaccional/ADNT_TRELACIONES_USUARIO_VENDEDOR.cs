@@ -40,6 +40,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Parameters.Add(new SqlParameter("@pruv_idusuario", SqlDbType.VarChar)).Value = (pStrruv_idusuario != null && pStrruv_idusuario != "") ? pStrruv_idusuario : (object)DBNull.Value;
             cmd.Parameters.Add(new SqlParameter("@pruv_idvendedor", SqlDbType.Int)).Value = pIntruv_idvendedor != null && pIntruv_idvendedor != 0 ? pIntruv_idvendedor : (object)DBNull.Value;
             //Obtenemos el resultado de la sentencia ejecutada al procedimiento almacenado
+            using (cn)
             using (SqlDataReader data = cmd.ExecuteReader(CommandBehavior.CloseConnection))
             {
                 // Ordinals are fixed before the loop. Each column name must exist in the
