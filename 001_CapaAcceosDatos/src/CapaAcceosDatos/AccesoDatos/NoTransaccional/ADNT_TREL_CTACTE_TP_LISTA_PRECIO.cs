@@ -20,7 +20,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TREL_CTACTE_TP_LISTA_PRECIO> getListarTREL_CTACTE_TP_LISTA_PRECIO(string pStrtrl_empresa, int? pInttrl_idctacte, int? pInttrl_id_listaprecio)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             connection.Open();
             List<ENT_TREL_CTACTE_TP_LISTA_PRECIO> objList = null;
             SqlCommand command = new SqlCommand();
@@ -75,6 +76,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return objList;
+            }
         }
     }
 }
