@@ -24,7 +24,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_TRVENTAS_CAB_SUNAT> getListarTRVENTAS_CAB_SUNAT(string pStrtrv_empresa, string pStrtrv_periodo, string pStrtrv_tipo, string pStrtrv_mes, string pStrtrv_numero)
         {
 
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             connection.Open();
 
             SqlCommand cmd = new SqlCommand();
@@ -77,10 +78,10 @@ int trv_ticketIndex = rdr.GetOrdinal("trv_ticket");
 entRecord.trv_periodo = Convert.IsDBNull(values[trv_periodoIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_periodoIndex]);
 entRecord.trv_tipo = Convert.IsDBNull(values[trv_tipoIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_tipoIndex]);
 entRecord.trv_registro = Convert.IsDBNull(values[trv_registroIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_registroIndex]);
-entRecord.trv_fecha_envio = (DateTime?)(Convert.IsDBNull(values[trv_fecha_envioIndex]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(values[trv_fecha_envioIndex]));
-entRecord.trv_fecha_aprobacion = (DateTime?)(Convert.IsDBNull(values[trv_fecha_aprobacionIndex]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(values[trv_fecha_aprobacionIndex]));
-entRecord.trv_fecha_envio_baja = (DateTime?)(Convert.IsDBNull(values[trv_fecha_envio_bajaIndex]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(values[trv_fecha_envio_bajaIndex]));
-entRecord.trv_fecha_aprobacion_baja = (DateTime?)(Convert.IsDBNull(values[trv_fecha_aprobacion_bajaIndex]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(values[trv_fecha_aprobacion_bajaIndex]));
+entRecord.trv_fecha_envio = Convert.IsDBNull(values[trv_fecha_envioIndex]) ? (DateTime?)null : Convert.ToDateTime(values[trv_fecha_envioIndex]);
+entRecord.trv_fecha_aprobacion = Convert.IsDBNull(values[trv_fecha_aprobacionIndex]) ? (DateTime?)null : Convert.ToDateTime(values[trv_fecha_aprobacionIndex]);
+entRecord.trv_fecha_envio_baja = Convert.IsDBNull(values[trv_fecha_envio_bajaIndex]) ? (DateTime?)null : Convert.ToDateTime(values[trv_fecha_envio_bajaIndex]);
+entRecord.trv_fecha_aprobacion_baja = Convert.IsDBNull(values[trv_fecha_aprobacion_bajaIndex]) ? (DateTime?)null : Convert.ToDateTime(values[trv_fecha_aprobacion_bajaIndex]);
 entRecord.trv_codigo_error = Convert.IsDBNull(values[trv_codigo_errorIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_codigo_errorIndex]);
 entRecord.trv_descripcion_error = Convert.IsDBNull(values[trv_descripcion_errorIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_descripcion_errorIndex]);
 entRecord.trv_estado_baja = Convert.IsDBNull(values[trv_estado_bajaIndex]) ? Convert.ToString((string)null) : Convert.ToString(values[trv_estado_bajaIndex]);
@@ -92,6 +93,7 @@ entRecord.trv_ticket = Convert.IsDBNull(values[trv_ticketIndex]) ? Convert.ToStr
 
             }
             return entRecordList;
+            }
         }
 
     }
