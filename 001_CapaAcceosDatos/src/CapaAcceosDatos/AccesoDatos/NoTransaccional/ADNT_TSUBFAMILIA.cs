@@ -27,10 +27,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                   int? pIntid_familia,
                                                   string pStrCod_Empresa)
         {
-            // Only the reader is disposed. The connection and command outlive the call.
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The reader, command and connection are disposed when the call returns.
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
-            SqlCommand cmd = new SqlCommand();
+            using SqlCommand cmd = new SqlCommand();
             List<ENT_TSUBFAMILIA> lstCapaEntidades = null;
             cmd.Connection = con;
             cmd.CommandType = CommandType.StoredProcedure;
@@ -119,7 +119,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                   int? pIntid_tipo_articulo,
                                                   int? pIntid_familia)
         {
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand cmd = new SqlCommand();
             // Starts as an empty string. That is the result when no row is read, while a database
