@@ -30,9 +30,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                   bool? pBolsir_estado,
                                                   int? pIntsir_fla_libro)
         {
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (SqlCommand cmd = new SqlCommand())
+            {
             con.Open();
-            SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_CONTROLENVIO_SIRE> lstCapaEntidades = null;
             cmd.Connection = con;
             cmd.CommandType = CommandType.StoredProcedure;
@@ -101,6 +102,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     }
                 }
                 return lstCapaEntidades;
+            }
             }
         }
 
