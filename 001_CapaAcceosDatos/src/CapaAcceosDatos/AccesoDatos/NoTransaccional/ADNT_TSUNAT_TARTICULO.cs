@@ -21,9 +21,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TARTICULO> getListarTSUNAT_TARTICULO(int? pIntid_articulo, string pStrcodigo_segmento, string pStrnombre_segmento, string pStrcodigo_familia, string pStrnombre_familia, string pStrcodigo_nombre, string pStrclases_nombre, string pStrcodigo_producto, string pStrnombre_producto)
         {
-            // The connection is opened here and not disposed in this method; only the reader is
-            // wrapped in a using block.
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The connection is opened here and disposed when the method exits; the reader is
+            // also wrapped in a using block.
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_TARTICULO> list = null;
