@@ -20,9 +20,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TFACTOR_COMB> getListarTSUNAT_TFACTOR_COMB(DateTime? pDatDMONE, string pStrCMONE)
         {
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
+            using (SqlCommand cmd = new SqlCommand())
+            {
             cnn.Open();
-            SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_TFACTOR_COMB> list = null;
 
             cmd.Connection = cnn;
@@ -69,6 +70,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return list;
+            }
         }
 
     }
