@@ -21,7 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX> getListarTSUNAT_TUNIDADES_MEDIDA_KARDEX(int? pIntid_umd_sunat_kardex, string pStrc_umd_sunat_kardex)
         {
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX> list = null;
