@@ -30,7 +30,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Unlike the string filters in the tven lists, this sends an explicit DBNull, so the
             // procedure gets NULL rather than its default. An empty code is treated the same as a
             // missing one.
-            cmd.Parameters.Add(new SqlParameter("@tma_codigo", SqlDbType.Int)).Value = tma_codigo == null || tma_codigo == "" ? (object)DBNull.Value : tma_codigo;
+            cmd.Parameters.Add(new SqlParameter("@tma_codigo", SqlDbType.NVarChar)).Value = tma_codigo == null || tma_codigo == "" ? (object)DBNull.Value : tma_codigo;
 
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
