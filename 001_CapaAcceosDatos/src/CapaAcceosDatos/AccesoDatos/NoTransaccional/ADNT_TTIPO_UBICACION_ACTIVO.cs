@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_TTIPO_UBICACION_ACTIVO> getListarTTIPO_UBICACION_ACTIVO(int? pInttua_id, string pStrtua_codigo)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
