@@ -16,9 +16,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_TUBIGEO> getListarTUBIGEO()
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
-            SqlCommand cmd = new SqlCommand
+            using SqlCommand cmd = new SqlCommand
             {
                 Connection = connection,
                 CommandType = CommandType.StoredProcedure,
