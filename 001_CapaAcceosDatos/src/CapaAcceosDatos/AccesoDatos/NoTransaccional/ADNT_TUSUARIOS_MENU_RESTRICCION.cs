@@ -21,10 +21,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_TUSUARIOS_MENU_RESTRICCION> getListarTUSUARIOS_MENU_RESTRICCION(string pStrres_id_user, int? pIntres_id_tabla, string pStrres_id_menu)
         {
             //Instanciar la cadena de conexión                
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);            
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);            
             con.Open();
             //Instanciar la conexión
-            SqlCommand Cmd = new SqlCommand();
+            using SqlCommand Cmd = new SqlCommand();
 
             List<ENT_TUSUARIOS_MENU_RESTRICCION> listatablas = null;
 
