@@ -26,6 +26,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.CommandText = "SPU_LISTAR_modalidad_traslado_sunat";
             // A null or zero type is sent as DBNull, so the procedure sees no type filter.
             sqlCommand.Parameters.Add(new SqlParameter("@pid_tipo_traslado", SqlDbType.Int)).Value = (pIntid_tipo_traslado == null || pIntid_tipo_traslado == 0) ? (object)DBNull.Value : pIntid_tipo_traslado;
+            using (sqlConnection)
+            using (sqlCommand)
             using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
             {
                 // GetOrdinal throws IndexOutOfRangeException if the procedure stops returning this
