@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_motivo_traslado_sunat> getListarmotivo_traslado_sunat()
         {
-            SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             SqlCommand sqlCommand = new SqlCommand();
 
@@ -50,8 +50,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     }
                 }
             }
-            // May return null instead of an empty list; the connection is left open for the pool
-            // to reclaim.
+            // May return null instead of an empty list; the connection is disposed when the
+            // method exits.
             return lista;
         }
     }
