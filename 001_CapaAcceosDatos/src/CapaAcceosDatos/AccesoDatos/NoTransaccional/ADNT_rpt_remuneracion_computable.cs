@@ -18,7 +18,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntid_trabajador,
             DateTime? pDatfecha_corte)
         {
-            SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             conexion.Open();
 
             SqlCommand objSqlCommand = new SqlCommand();
