@@ -14,7 +14,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_rpt_tasas_pensiones> getListarTasasPensiones(string pStrc_empresa, string pStrperiodo)
         {
-            SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             conexion.Open();
 
             SqlCommand objSqlCommand = new SqlCommand();
@@ -72,8 +72,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
 
-            // Reached only when no exception occurred; a failure leaves the connection open until
-            // collected.
+            // Reached only when no exception occurred; on a failure the using declaration disposes
+            // the connection.
             conexion.Close();
             conexion.Dispose();
             return lista;
