@@ -20,8 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tactividad> getListartactividad(int? pInttav_id, String pStrtav_empresa, String pStrtav_codigo, String pStrtav_nombre, String pStrtav_tipoactividad, int? pInttav_identidad, int? pInttav_idestablecimiento, int? pInttav_idarea, int? pInttav_idubicación)
         {
-            SqlConnection con = null;
-            con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand Cmd = new SqlCommand();
             //Operaciones
