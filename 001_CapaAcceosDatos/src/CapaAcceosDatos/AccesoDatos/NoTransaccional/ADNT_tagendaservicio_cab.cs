@@ -26,7 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection string comes from the shared static setting, so every method in this
             // layer targets the same database.
-            SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             pConnection.Open();
             SqlCommand pCommand = new SqlCommand();
             List<ENT_tagendaservicio_cab> pListado = null;
@@ -135,9 +135,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_mes)
         {
-            SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             pConnection.Open();
-            SqlCommand pCommand = new SqlCommand();
+            using SqlCommand pCommand = new SqlCommand();
             string pListado = "";
 
             pCommand.Connection = pConnection;
