@@ -22,9 +22,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                                             int? pIntasd_item, DateTime? pDatasd_fecha, DateTime? pDatasd_fecha_menores_a,
                                                                             string pStrasd_hora, bool? pBolServicioCompletado)
         {
-            SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             pConnection.Open();
-            SqlCommand pCommand = new SqlCommand();
+            using SqlCommand pCommand = new SqlCommand();
             List<ENT_tagendaservicio_det> pListado = null;
 
             pCommand.Connection = pConnection;
