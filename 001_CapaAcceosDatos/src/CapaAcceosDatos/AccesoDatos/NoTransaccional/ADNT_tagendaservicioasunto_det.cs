@@ -22,6 +22,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             SqlConnection con = null;
             con = new SqlConnection(DBCCapaDatos.pStrConString);
+            try
+            {
             con.Open();
             SqlCommand Cmd = new SqlCommand();
             //Operaciones
@@ -76,6 +78,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return returnRetrnList;
+            }
+            finally
+            {
+                con.Dispose();
+            }
         }
     }
 }
