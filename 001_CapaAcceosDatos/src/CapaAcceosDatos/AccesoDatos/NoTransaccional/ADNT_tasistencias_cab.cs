@@ -144,16 +144,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Text command calling a scalar function with four positional arguments. Their order
             // must match the function's signature: empresa, periodo, tipo, mes.
             sqlCommand.CommandText = "SELECT dbo.UFC_RASISTENCIA_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            // A null argument is passed as a null parameter value, not as DBNull.
-            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa?.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo?.ToString();
+            // A null argument is passed as DBNull.
+            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa?.ToString() ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo?.ToString() ?? DBNull.Value;
             // This is declared as Char rather than VarChar, so the server pads the value to the
             // parameter's fixed length.
-            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo?.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes?.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo?.ToString() ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes?.ToString() ?? DBNull.Value;
             // The scalar is cast straight to string, so the function must return a character type.
             // If no value comes back, the caller gets null instead of the empty string set above.
-            result = (string)sqlCommand.ExecuteScalar();
+            object value = sqlCommand.ExecuteScalar();
+            result = Convert.IsDBNull(value) ? null : (string)value;
             return result;
         }
 
