@@ -21,7 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tasistencias_det> getListartasistencias_det(int? pInttad_id, int? pInttad_item)
         {
-            SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_tasistencias_det> lista = null;
