@@ -18,7 +18,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tautorizacion_general> getListartautorizacion_general(string pStrautorizacion_codigo, string pStrautorizacion_origen, string pStrautorizacion_destino)
         {
-            SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_tautorizacion_general> lista = null;
