@@ -19,7 +19,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tautorizacion_procesotareo> getListartautorizacion_procesotareo(string pStrtsp_empresa, string pStrtsp_idunidadoperativa, string pStrtsp_idusuario)
         {
-            SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_tautorizacion_procesotareo> lista = null;
@@ -74,6 +75,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
+            }
         }
         #endregion
     }
