@@ -12,7 +12,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 	{
 		public List<ENT_tcarga_inventario_cab_excel> getListartcarga_inventario_cab_excel(Nullable<int> pIntxls_id)
 		{
-			SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
 			vDataCon.Open();
 			SqlCommand cmd = new SqlCommand();
 			List<ENT_tcarga_inventario_cab_excel> vLstENT_tcarga_inventario_cab_excel = null;
