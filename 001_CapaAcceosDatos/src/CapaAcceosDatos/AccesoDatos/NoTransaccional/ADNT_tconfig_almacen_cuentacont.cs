@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 		/// </summary>
 		public List<ENT_tconfig_almacen_cuentacont> getListartconfig_almacen_cuentacont(string pStrcac_empresa, Nullable<int> pIntcac_idconcepto, string pStrcac_idtipomov, Nullable<int> pIntcac_idlinea_arti)
 		{
-			SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
 			vDataCon.Open();
 			SqlCommand cmd = new SqlCommand();
 			List<ENT_tconfig_almacen_cuentacont> vLstENT_tconfig_almacen_cuentacont = null;
