@@ -12,7 +12,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 	{
 		public List<ENT_TCONFIG_SISTEMA> getListarTCONFIG_SISTEMA(Nullable<int> pIntcon_id)
 		{
-			SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
 			vDataCon.Open();
 			SqlCommand cmd = new SqlCommand();
 			List<ENT_TCONFIG_SISTEMA> vLstENT_TCONFIG_SISTEMA = null;
