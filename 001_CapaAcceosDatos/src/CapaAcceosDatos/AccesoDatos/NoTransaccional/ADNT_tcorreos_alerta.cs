@@ -13,7 +13,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 	{
 		public List<ENT_tcorreos_alerta> getListartcorreos_alerta(string pStrtac_empresa, string pStrtac_registro, Nullable<int> pInttac_item, string pStrtac_motivo, Nullable<DateTime> pDattac_fecha, Nullable<DateTime> pDattac_fecha2)
 		{
-			SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection vDataCon = new SqlConnection(DBCCapaDatos.pStrConString);
 			vDataCon.Open();
 			SqlCommand cmd = new SqlCommand();
 			List<ENT_tcorreos_alerta> vLstENT_tcorreos_alerta = null;
