@@ -16,7 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tformaenvio_compra> getListartformaenvio_compra(int? pIntmen_id, string pStrmen_codigo)
         {
             #region getListartformaenvio_compra
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             cn.Open();
             SqlCommand objSqlCommand = new SqlCommand();
 			List<ENT_tformaenvio_compra >  objENTTformaenvioCompra = null;
@@ -53,6 +54,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return objENTTformaenvioCompra;
+            }
             #endregion
         }
     }
