@@ -22,7 +22,7 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 		/// <returns>Retorna una lista de objetos <see cref="ENT_tordencompra_cab"/></returns>
 		public List<ENT_tordencompra_cab> getListartordencompra_cab(string pStrtoc_empresa, string pStrtoc_periodo, string pStrtoc_tipo, string pStrtoc_mes, string pStrtoc_registro, string pStrtoc_sdoc, string pStrtoc_ndoc, DateTime? pDattoc_fecha, int? pInttoc_idctacte, int? pInttoc_idcentro_costo, string pStrtoc_moneda)
 		{
-			SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
 			List<ENT_tordencompra_cab> loENT_tordencompra_cabs = null;
@@ -147,7 +147,7 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 		/// </summary>
 		public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
 		{
-			SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
 			string ret = "";
@@ -175,7 +175,7 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 		/// </summary>
 		public string getListarSerieNumeroMaximo(string pStrtce_empresa, string pStrtce_periodo)
 		{
-			SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
 			string ret = "";
