@@ -22,7 +22,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         string pStrind_tipo, string pStrind_registro, decimal? pDecind_item, string pStrc_articulo)
         {
             // Declare the connection  
-            SqlConnection sqlConnection1 = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlConnection1 = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection1.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_tralmacen_det> oListartralmacen_det = null;
@@ -142,7 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         DateTime? pStrinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo)
         {
             // Declare the connection  
-            SqlConnection sqlConnection1 = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlConnection1 = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection1.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_tralmacen_det> oListarStockart = null;
