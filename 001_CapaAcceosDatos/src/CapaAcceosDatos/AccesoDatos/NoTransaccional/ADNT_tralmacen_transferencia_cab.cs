@@ -22,9 +22,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tralmacen_transferencia_cab> getListartralmacen_transferencia_cab(string pStrtrc_empresa, string pStrtrc_periodo, string pStrtrc_tipo, string pStrtrc_mes, string pStrtrc_registro, DateTime? pDattrc_fechaini, DateTime? pDattrc_fechafin, int? pInttrc_idconcepto, string pStrtrc_tdoc, string pStrtrc_sdoc, int? pInttrc_identidad, int? pInttrc_idalmacen_origen)
         {
-            SqlConnection objCon = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objCon = new SqlConnection(DBCCapaDatos.pStrConString);
             objCon.Open();
-            SqlCommand objCommand = new SqlCommand();
+            using SqlCommand objCommand = new SqlCommand();
             List<ENT_tralmacen_transferencia_cab> objListartralmacen_transferencia_cab = null;
 
             objCommand.Connection = objCon;
@@ -181,9 +181,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(String pStrtce_empresa, String pStrtce_periodo, String pStrtce_idtipo, String pStrtce_mes)
         {
-            SqlConnection objCon = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection objCon = new SqlConnection(DBCCapaDatos.pStrConString);
             objCon.Open();
-            SqlCommand objCommand = new SqlCommand();
+            using SqlCommand objCommand = new SqlCommand();
             // Starts as an empty string, but the ExecuteScalar result always replaces it before
             // the return.
             string pStraliquidacion_cd01 = "";
