@@ -37,9 +37,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection string comes from the shared DBCCapaDatos setting, so all three
             // methods use the same database.
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
-            SqlCommand command = new SqlCommand();
+            using SqlCommand command = new SqlCommand();
             List<ENT_trconsumo_cab> lstConsulta = null;
 
             command.Connection = connection;
@@ -238,9 +238,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             string pStrtce_idtipo,
             string pStrtce_mes)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
-            SqlCommand command = new SqlCommand();
+            using SqlCommand command = new SqlCommand();
             string valor = "";
 
             command.Connection = connection;
@@ -269,9 +269,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarDocumentoMaximo(string pStrtce_empresa)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
-            SqlCommand command = new SqlCommand();
+            using SqlCommand command = new SqlCommand();
             string valor = "";
 
             command.Connection = connection;
