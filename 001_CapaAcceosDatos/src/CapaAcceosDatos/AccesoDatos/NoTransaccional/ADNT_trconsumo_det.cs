@@ -23,8 +23,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_trconsumo_det> getListartrconsumo_det(string pStrind_empresa, string pStrind_periodo, string pStrind_tipo, string pStrind_registro, decimal? pDecind_item)
         {
 
-            // The connection is opened here and handed to the command. The reader below is the
-            // only object this method disposes.
+            // The connection is opened here and handed to the command. The connection and the
+            // reader below are the objects this method disposes.
             SqlConnection varsqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             varsqlCnn.Open();
 
@@ -50,6 +50,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Every ordinal is resolved once, before the first Read, instead of once per row.
             // GetOrdinal throws if a name is absent, so the procedure must return all these
             // columns even when it returns no rows.
+            using (varsqlCnn)
             using (SqlDataReader varsqlDatRdr = varsqlCmd.ExecuteReader())
             {                
                 var ind_empresaindex = varsqlDatRdr.GetOrdinal("ind_empresa");
@@ -195,6 +196,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // This procedure returns a different column set from SPU_LISTAR_trconsumo_det. Prices,
             // discounts and totals are not read here, so those fields keep their defaults on the
             // returned objects.
+            using (varsqlCnn)
             using (SqlDataReader varsqlDatRdr = varsqlCmd.ExecuteReader())
             {
                 var ind_empresaindex = varsqlDatRdr.GetOrdinal("ind_empresa");
@@ -247,7 +249,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         varENT_trconsumo_det.ind_tipo = (System.Convert.IsDBNull(values[ind_tipoindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[ind_tipoindex]);
                         varENT_trconsumo_det.ind_registro = (System.Convert.IsDBNull(values[ind_registroindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[ind_registroindex]);
                         varENT_trconsumo_det.inc_tdoc = (System.Convert.IsDBNull(values[inc_tdocindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[inc_tdocindex]);
-                        varENT_trconsumo_det.inc_tdoc = (System.Convert.IsDBNull(values[inc_sdocindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[inc_sdocindex]);
+                        varENT_trconsumo_det.inc_sdoc = (System.Convert.IsDBNull(values[inc_sdocindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[inc_sdocindex]);
                         varENT_trconsumo_det.inc_ndoc = (System.Convert.IsDBNull(values[inc_ndocindex]) == true) ? System.Convert.ToString(null) : System.Convert.ToString(values[inc_ndocindex]);
                         varENT_trconsumo_det.inc_fecha = (System.Convert.IsDBNull(values[inc_fechaindex]) == true) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(values[inc_fechaindex]);
                         // The identity ids are read as Int32. A DBNull becomes 0, so 0 also stands
