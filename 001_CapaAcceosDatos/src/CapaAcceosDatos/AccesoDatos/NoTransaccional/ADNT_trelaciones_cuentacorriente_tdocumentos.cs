@@ -39,7 +39,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Parameters.Add(new SqlParameter("@prca_tdoc", SqlDbType.VarChar)).Value = (pStrrca_tdoc != null && pStrrca_tdoc != "") ? pStrrca_tdoc : (object)DBNull.Value;
             cmd.Parameters.Add(new SqlParameter("@prca_sdoc", SqlDbType.VarChar)).Value = (pStrrca_sdoc != null && pStrrca_sdoc != "") ? pStrrca_sdoc : (object)DBNull.Value;
             //Obtenemos el resultado de la sentencia ejecutada al procedimiento almacenado
-            using (SqlDataReader data = cmd.ExecuteReader(CommandBehavior.CloseConnection))
+            SqlDataReader reader;
+            try
+            {
+                reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                cn.Dispose();
+                throw;
+            }
+            using (SqlDataReader data = reader)
             {
                 // Every ordinal is looked up before reading. A renamed or dropped column throws
                 // here.
