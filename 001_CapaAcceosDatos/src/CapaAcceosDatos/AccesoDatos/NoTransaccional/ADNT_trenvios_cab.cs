@@ -20,7 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trenvios_cab> getListartrenvios_cab(string pStrtce_empresa, string pStrtce_periodo, int? pInttce_idtipo, string pStrtce_mes, string pStrtce_correlativo, int? pInttce_entidad, string pStrtce_tdoc, string pStrtce_sdoc, string pStrtce_ndoc, string pStrtce_tdoc_referencia, string pStrtce_sdoc_referencia, string pStrtce_ndoc_referencia)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             List<ENT_trenvios_cab> objList = null;
             SqlCommand command = new SqlCommand();
@@ -175,7 +175,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, int? pInttce_idtipo, string pStrtce_mes)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             string valReturn = "";
             SqlCommand command = new SqlCommand();
@@ -185,12 +185,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // concatenation.
             command.CommandType = System.Data.CommandType.Text;
             command.CommandText = "SELECT dbo.UFC_RENVIO_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            command.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? null : pStrtce_empresa.ToString());
-            command.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? null : pStrtce_periodo.ToString());
+            command.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
+            command.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
             // The type id is sent as text and converted to int by SqlClient, as in the listing
             // method.
-            command.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Int)).Value = (pInttce_idtipo == null ? null : pInttce_idtipo.ToString());
-            command.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? null : pStrtce_mes.ToString());
+            command.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Int)).Value = (pInttce_idtipo == null ? (object)DBNull.Value : pInttce_idtipo.ToString());
+            command.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
 
             // The direct cast requires the function to return a character type. A numeric return
             // type would make this cast throw InvalidCastException.
