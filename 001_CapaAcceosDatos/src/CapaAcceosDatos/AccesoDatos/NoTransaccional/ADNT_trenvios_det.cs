@@ -19,10 +19,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trenvios_det> getListartrenvios_det(string pStrtced_empresa, string pStrtced_periodo, int? pInttced_idtipo, string pStrtced_registro)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             List<ENT_trenvios_det> objList = null;
-            SqlCommand command = new SqlCommand();
+            using SqlCommand command = new SqlCommand();
             command.Connection = connection;
             command.CommandType = System.Data.CommandType.StoredProcedure;
             command.CommandText = "SPU_LISTAR_trenvios_det";
