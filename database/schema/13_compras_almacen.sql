@@ -5405,7 +5405,7 @@ END //
 -- The guides with their names; voucher_ingreso is the warehouse record made from the guide
 -- (kind/period-number); pconsumos 1 only guides of internal consumption (no customer).
 CREATE OR REPLACE PROCEDURE SPU_LISTAR_trguia_cab(
-    IN pinc_empresa CHAR(2), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2), IN pinc_registro VARCHAR(8),
+    IN pinc_empresa CHAR(2), IN pinc_periodo VARCHAR(4), IN pinc_tipo VARCHAR(3), IN pinc_mes VARCHAR(2), IN pinc_registro VARCHAR(8),
     IN pinc_tipo_movimiento VARCHAR(2), IN pinc_idconcepto INT, IN pinc_tdoc VARCHAR(3), IN pinc_sdoc VARCHAR(20),
     IN pinc_ndoc VARCHAR(20), IN pinc_fechaini DATE, IN pinc_fechafin DATE, IN pinc_identidad INT, IN pinc_idalmacen INT,
     IN pconsumos TINYINT(1), IN pid_local INT)
@@ -5447,6 +5447,7 @@ BEGIN
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
       LEFT JOIN TUBIGEO u ON u.id_ubigeo = c.inc_idubigeo
      WHERE (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
+       AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
        AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
        AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
        AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro)

@@ -47,6 +47,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Null and "" are both sent as DBNull, so an empty string never reaches the procedure
             // as a filter value. DBNull is taken here to mean no filter.
             Comando.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = pStrinc_empresa != null && pStrinc_empresa != "" ? pStrinc_empresa : (Object)DBNull.Value;
+            Comando.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = pStrinc_periodo != null && pStrinc_periodo != "" ? pStrinc_periodo : (Object)DBNull.Value;
             Comando.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = pStrinc_tipo != null && pStrinc_tipo != "" ? pStrinc_tipo : (Object)DBNull.Value;
             Comando.Parameters.Add(new SqlParameter("@pinc_mes", SqlDbType.VarChar)).Value = pStrinc_mes != null && pStrinc_mes != "" ? pStrinc_mes : (Object)DBNull.Value;
             Comando.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = pStrinc_registro != null && pStrinc_registro != "" ? pStrinc_registro : (Object)DBNull.Value;
