@@ -29,8 +29,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             decimal? pDecind_item)
         {
 
-            // The connection is not in a using block. It is closed only through
-            // CommandBehavior.CloseConnection when the reader below is disposed.
+            // The connection is not in a using block. It is closed through
+            // CommandBehavior.CloseConnection when the reader below is disposed, or disposed
+            // directly if ExecuteReader throws.
             SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             SqlCommand sqlCommand = new SqlCommand();
@@ -52,7 +53,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // CloseConnection ties the connection's lifetime to the reader, so disposing the
             // reader at the end of this block releases the connection.
-            using (SqlDataReader oRead = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
+            SqlDataReader oReadTmp;
+            try { oReadTmp = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection); }
+            catch { sqlConnection.Dispose(); throw; }
+            using (SqlDataReader oRead = oReadTmp)
             {
                 // Ordinals are resolved once, before reading rows. Any column renamed or dropped
                 // in SPU_LISTAR_trguia_det throws IndexOutOfRangeException here, even when the
@@ -301,7 +305,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.Parameters.Add(new SqlParameter("@pguia_tdoc", SqlDbType.Char)).Value = (pStrGuiaTipo==null || pStrGuiaTipo=="") ? (object)null : (object)pStrGuiaTipo.ToString();
             sqlCommand.Parameters.Add(new SqlParameter("@pguia_sdoc", SqlDbType.VarChar)).Value = (pStrGuiaSerie == null || pStrGuiaSerie == "") ? (object)null : (object)pStrGuiaSerie.ToString();
 
-            using (SqlDataReader oRead = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
+            SqlDataReader oReadTmp;
+            try { oReadTmp = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection); }
+            catch { sqlConnection.Dispose(); throw; }
+            using (SqlDataReader oRead = oReadTmp)
             {
                 // As above, every column listed here must be present in the procedure's result, or
                 // GetOrdinal throws before any row is read.
