@@ -27,11 +27,13 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection is opened before the command is built, so a bad connection string or
             // an unreachable server fails here, before any parameter is set.
-            SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            List<ENT_trimportacion_det> objLista = null;
+            using (SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             sqlConnection.Open();
 
-            SqlCommand sqlCommand = new SqlCommand();
-            List<ENT_trimportacion_det> objLista = null;
+            using (SqlCommand sqlCommand = new SqlCommand())
+            {
 
             sqlCommand.Connection = sqlConnection;
             sqlCommand.CommandType = System.Data.CommandType.StoredProcedure;
@@ -123,6 +125,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         objLista.Add(obj);
                     }
                 }
+            }
+            }
             }
 
             // The result is null when RecordsAffected was 0. Otherwise it is the list, possibly
