@@ -20,10 +20,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// <returns>Devuelve una lista con los tipos de importación.</returns>
         public List<ENT_trimportacion_tipo> getListartrimportacion_tipo(string pStrtti_empresa, string pStrtti_codigo)
         {
-            SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
 
-            SqlCommand sqlCommand = new SqlCommand();
+            using SqlCommand sqlCommand = new SqlCommand();
             List<ENT_trimportacion_tipo> objLista = null;
 
             sqlCommand.Connection = sqlConnection;
