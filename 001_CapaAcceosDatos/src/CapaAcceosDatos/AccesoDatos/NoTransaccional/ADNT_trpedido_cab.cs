@@ -25,10 +25,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection is opened before the command is built, so a bad connection string or
             // an unreachable server fails here, before any parameter work.
-            SqlConnection _Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection _Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             _Conexion.Open();
 
-            SqlCommand _Comando = new SqlCommand();
+            using SqlCommand _Comando = new SqlCommand();
             // Stays null unless the reader branch below runs. Callers must therefore treat null as
             // "no list" and not assume an empty collection.
             List<ENT_trpedido_cab> objListEntidad = null;
@@ -319,10 +319,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                         string pStrtce_idtipo, string pStrtce_mes)
         {
 
-            SqlConnection _Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection _Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             _Conexion.Open();
 
-            SqlCommand _Comando = new SqlCommand();
+            using SqlCommand _Comando = new SqlCommand();
             string objEntidad = "";
 
             _Comando.Connection = _Conexion;
