@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<CapaEntidades.ENT_trtaller_cab> getListartrtaller_cab(string pStrrec_empresa, string pStrrec_periodo, string pStrrec_periodo2, string pStrrec_mes, string pStrrec_mes2, int? pIntIdLocal, string pStrrec_tipo, string pStrrec_registro, string pStrrec_registro2, DateTime? pDatrec_fregistro, DateTime? pDatrec_fregistro2, DateTime? pDatrec_fentrega, DateTime? pDatrec_fentrega2, string pStrrec_tipo_osot, int? pIntrec_idtecnico, int? pIntrec_idctacte, int? pInttct_idtipocotizacion, string pStrtct_moneda, int? pInttct_idformapago, int? pInttct_idvendedor, string pStrrec_tdoc, string pStrrec_sdoc, string pStrrec_ndoc, bool? pBolRetornado)
         {
-            SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             _oSqlConexion.Open();
             SqlCommand _oSqlCommand = new SqlCommand();
             List<CapaEntidades.ENT_trtaller_cab> _lENT_trtaller_cab = null;
@@ -285,9 +285,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
-            SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             _oSqlConexion.Open();
-            SqlCommand _oSqlCommand = new SqlCommand();
+            using SqlCommand _oSqlCommand = new SqlCommand();
             string planCuentas = "";
 
             _oSqlCommand.Connection = _oSqlConexion;
@@ -317,7 +317,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public DataTable getReporteMovimientoTaller(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_registro)
         {
-            SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection _oSqlConexion = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             _oSqlConexion.Open();
             SqlCommand _oSqlCommand = new SqlCommand();
             DataTable dtTable = new DataTable();
