@@ -23,7 +23,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trtaller_det_notas> getListartrtaller_det_notas(string pStrrtn_empresa, string pStrrtn_periodo, string pStrrtn_tipo, string pStrrtn_registro, int? pIntrtn_item)
         {
-            SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             List<ENT_trtaller_det_notas> aFlds = null;
             SqlCommand xComando = new SqlCommand();
