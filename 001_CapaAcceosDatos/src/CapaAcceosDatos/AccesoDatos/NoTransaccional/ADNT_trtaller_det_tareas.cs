@@ -24,9 +24,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trtaller_det_tareas> getListartrtaller_det_tareas(string pStrtrt_empresa, string pStrtrt_periodo, string pStrtrt_tipo, string pStrtrt_registro, int? pInttrt_item)
         {
-            SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
-            conn.Open();
             List<ENT_trtaller_det_tareas> aFlds = null;
+            using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
+            conn.Open();
             SqlCommand xComando = new SqlCommand();
             xComando.Connection = conn;
             xComando.CommandType = CommandType.StoredProcedure;
@@ -87,6 +88,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         aFlds.Add(aFld);
                     }
                 }
+            }
             }
 
             return aFlds;
