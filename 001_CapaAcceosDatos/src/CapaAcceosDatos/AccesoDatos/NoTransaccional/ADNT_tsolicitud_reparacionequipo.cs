@@ -26,10 +26,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tsolicitud_reparacionequipo> getListartsolicitud_reparacionequipo(string pStrsre_empresa, string pStrsre_periodo, string pStrsre_periodo2, string pStrsre_mes, string pStrsre_mes2, string pStrsre_tipo, string pStrsre_registro, string pStrsre_registro2, DateTime? pDatsre_fecharegistro, DateTime? pDatsre_fecharegistro2, DateTime? pDatsre_fechasolicitud, DateTime? pDatsre_fechasolicitud2, bool? pBolAtendido, int? pIntEstado, int? pIntIDLocal)
         {
 
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
 
-            SqlCommand cmd = new SqlCommand();
+            using SqlCommand cmd = new SqlCommand();
             List<ENT_tsolicitud_reparacionequipo> entRecordList = null;
             cmd.Connection = connection;
             cmd.CommandType = CommandType.StoredProcedure;
@@ -158,10 +158,10 @@ entRecord.sre_tipotraslado = (int?)(Convert.IsDBNull(values[sre_tipotrasladoInde
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
-            SqlConnection connection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             connection.Open();
 
-            SqlCommand cmd = new SqlCommand();
+            using SqlCommand cmd = new SqlCommand();
             string entRegistro = "";
             cmd.Connection = connection;
             cmd.CommandType = CommandType.Text;
