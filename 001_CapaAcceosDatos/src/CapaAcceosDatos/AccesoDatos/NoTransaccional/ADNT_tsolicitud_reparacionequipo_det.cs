@@ -26,11 +26,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                              string pStrsrd_registro,
                                              int? pIntsrd_item)
         {
-            // The connection and command are never disposed here. Only the reader is inside a
-            // using block, so the connection stays open when the method returns or throws.
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The connection, command and reader are disposed when the method returns or throws.
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
-            SqlCommand cmd = new SqlCommand();
+            using SqlCommand cmd = new SqlCommand();
             List<ENT_tsolicitud_reparacionequipo_det> lstCapaEntidades = null;
             cmd.Connection = con;
             cmd.CommandType = CommandType.StoredProcedure;
