@@ -17,8 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_ttarea_diagnostico> getListarttarea_diagnostico(string pStrttd_empresa, string pStrttd_codigo, string pStrttd_descripcion, int? pIntttd_idtipotarea)
         {
-            // The connection is not disposed here; only the reader is wrapped in a using block.
-            SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The connection is disposed when the method exits, including when the query throws.
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_ttarea_diagnostico> list = null;
