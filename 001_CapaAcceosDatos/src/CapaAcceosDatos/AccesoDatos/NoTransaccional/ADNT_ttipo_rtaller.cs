@@ -20,7 +20,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_ttipo_rtaller> getListarttipo_rtaller(string pStrtrt_empresa, string pStrtrt_codigo, string pStrtrt_c_movimiento)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
@@ -70,6 +71,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return items;
+            }
         }
     }
 }
