@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_ttipo_transf_bancos> getListarttipo_transf_bancos(string pStrttrb_empresa, string pStrttrb_codigo)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
