@@ -17,6 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_ttipo_transferencia_almacen> getListarttipo_transferencia_almacen(string pStrtven_empresa, string pStrtven_codigo)
         {
             SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
+            try
+            {
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
@@ -62,6 +64,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return items;
+            }
+            finally
+            {
+                connection.Dispose();
+            }
         }
     }
 }
