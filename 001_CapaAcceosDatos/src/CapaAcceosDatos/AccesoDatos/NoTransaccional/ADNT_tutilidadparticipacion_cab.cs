@@ -21,10 +21,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tutilidadparticipacion_cab> getListartutilidadparticipacion_cab(string pStrutc_empresa, string pStrutc_periodo, string pStrutc_registro, string pStrutc_mes)
         {
             //Instanciar la cadena de conexión                
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);            
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);            
             con.Open();
             //Instanciar la conexión
-            SqlCommand Cmd = new SqlCommand();
+            using SqlCommand Cmd = new SqlCommand();
 
             List<ENT_tutilidadparticipacion_cab> listatablas = null;
 
@@ -103,11 +103,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_mes)
         {
             //Instanciar la cadena de conexión                
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
 
             //Instanciar la conexión
-            SqlCommand Cmd = new SqlCommand();
+            using SqlCommand Cmd = new SqlCommand();
             string? pStrCodigo = "";
 
             Cmd.Connection = con;
