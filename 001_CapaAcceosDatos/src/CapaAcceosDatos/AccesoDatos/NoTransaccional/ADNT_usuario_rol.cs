@@ -24,9 +24,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection string comes from DBCCapaDatos.pStrConString, and the connection is
             // opened before the command is built.
-            SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
+            {
             objConnection.Open();
-            SqlCommand objCommand = new SqlCommand();
+            using (SqlCommand objCommand = new SqlCommand())
+            {
             List<ENT_usuario_rol> listaResult = null;
             objCommand.Connection = objConnection;
             objCommand.CommandType = CommandType.StoredProcedure;
@@ -81,6 +83,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // This may be null, so callers must check for null before iterating.
             return listaResult;
+            }
+            }
         }
     }
 }
