@@ -98,6 +98,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -196,6 +197,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -262,6 +264,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -465,6 +468,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
                     return true;
                 }
