@@ -84,9 +84,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    // True means only that no exception was raised. It is also returned after the
-                    // rollback above, when nothing was kept.
-                    return true;
+                    // True means the work was committed. False is returned after the rollback above,
+                    // when nothing was kept.
+                    return filasAfectadas == 1;
                 }
                 catch (Exception ex)
                 {
@@ -117,8 +117,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizarEXCEL_PAGOSCOBRANZAS_CAB(ENT_EXCEL_PAGOSCOBRANZAS_CAB pEntidad, out int pIntRowsAfect)
         {
-            // The same rules as the insert apply: a zero or empty field becomes NULL, and true is
-            // returned whenever no exception occurs, even after a rollback.
+            // The same rules as the insert apply: a zero or empty field becomes NULL, and false is
+            // returned after a rollback.
             SqlConnection miConexion = new SqlConnection(DBCCapaDatos.pStrConString);
             miConexion.Open();
             int rowAffect;
@@ -154,7 +154,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                    command.Parameters.Add(new SqlParameter("@pglosa", SqlDbType.VarChar)).Value = pEntidad.glosa != null && pEntidad.glosa != "" ? pEntidad.glosa : (object)DBNull.Value;
                 try
                 {
-                    // A row count of 0 or -1 rolls the update back but still returns true.
+                    // A row count of 0 or -1 rolls the update back and returns false.
                     rowAffect = command.ExecuteNonQuery();
                     if (rowAffect > 0)
                     {
@@ -168,7 +168,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    return true;
+                    return filasAfectadas == 1;
                 }
                 catch (Exception ex)
                 {
@@ -296,7 +296,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    return true;
+                    return filasAfectadas == 1;
                 }
                 catch (Exception ex)
                 {
@@ -343,7 +343,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // The same commit rule applies: only a positive row count keeps the entries.
-                    // Otherwise they are rolled back while true is still returned.
+                    // Otherwise they are rolled back and false is returned.
                     rowAffect = command.ExecuteNonQuery();
                     if (rowAffect > 0)
                     {
@@ -357,7 +357,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    return true;
+                    return filasAfectadas == 1;
                 }
                 catch (Exception ex)
                 {
