@@ -100,7 +100,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return true;
+                        return COuntado == 1;
                     }
                     catch (Exception ex)
                     {
@@ -185,7 +185,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return true;
+                        return COuntado == 1;
                     }
                     catch (Exception ex)
                     {
@@ -253,7 +253,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return true;
+                        return COuntado == 1;
                     }
                     catch (Exception ex)
                     {
