@@ -84,9 +84,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    // Returns true whether the transaction above was committed or rolled back.
-                    // Only an exception produces false, so true does not prove anything was saved.
-                    return true;
+                    // Returns true only when the transaction above was committed. A rollback or an
+                    // exception produces false.
+                    return contador_filas == 1;
                 }
                 catch (Exception err)
                 {
@@ -226,7 +226,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    return true;
+                    return contador_filas == 1;
                 }
                 catch (Exception err)
                 {
@@ -294,7 +294,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    return true;
+                    return contador_filas == 1;
                 }
                 catch (Exception err)
                 {
