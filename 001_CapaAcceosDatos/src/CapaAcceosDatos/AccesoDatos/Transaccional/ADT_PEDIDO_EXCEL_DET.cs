@@ -24,17 +24,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         public bool setInsertarPEDIDO_EXCEL_DET(ENT_PEDIDO_EXCEL_DET pEntidad, out int pIntRowsAfect)
         {
             SqlConnection SqlConn = new SqlConnection(DBCCapaDatos.pStrConString);
-            SqlConn.Open();
             int intIndice;
             int intIndiceActualizado = 0;
             pIntRowsAfect = 0;
             SqlCommand SqlComando = new SqlCommand();
-            // The transaction is started on the already open connection. Every command below must
-            // be given both the connection and this transaction, otherwise SqlClient refuses to
-            // execute it.
-            SqlTransaction SqlTrans = SqlConn.BeginTransaction();
+            SqlTransaction SqlTrans = null;
             try
             {
+                SqlConn.Open();
+                // The transaction is started on the already open connection. Every command below must
+                // be given both the connection and this transaction, otherwise SqlClient refuses to
+                // execute it.
+                SqlTrans = SqlConn.BeginTransaction();
                 SqlComando.Connection = SqlConn;
                 SqlComando.Transaction = SqlTrans;
                 SqlComando.CommandType = System.Data.CommandType.StoredProcedure;
@@ -104,8 +105,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
             catch (Exception ex)
             {
-                // This outer handler covers failures while building the command and parameters,
-                // before anything is executed. It leaves the transaction to be discarded when the
+                // This outer handler covers failures while opening the connection, starting the
+                // transaction or building the command and parameters, before anything is
+                // executed. It leaves the transaction to be discarded when the
                 // connection is disposed.
                 TalriMex.UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN PEDIDO_EXCEL_DET", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
