@@ -66,7 +66,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         oTrans.Rollback();
                     }
-                    return true;
+                    return intContRows == 1;
                 }
                 catch (Exception ex)
                 {
@@ -132,7 +132,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         oTrans.Rollback();
                     }
-                    return true;
+                    return intContRows == 1;
                 }
                 catch (Exception ex)
                 {
