@@ -81,6 +81,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         con.Open();
                         SqlTransaction Tran = con.BeginTransaction();
+                        CMD.Connection = con; CMD.Transaction = Tran;
                         try
                         {
                             Cantidad = CMD.ExecuteNonQuery();
@@ -192,6 +193,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         con.Open();
                         SqlTransaction Tran = con.BeginTransaction();
+                        CMD.Connection = con; CMD.Transaction = Tran;
                         try
                         {
                             Cantidad = CMD.ExecuteNonQuery();
@@ -261,6 +263,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         con.Open();
                         SqlTransaction Tran = con.BeginTransaction();
+                        CMD.Connection = con; CMD.Transaction = Tran;
                         try
                         {
                             Cantidad = CMD.ExecuteNonQuery();
