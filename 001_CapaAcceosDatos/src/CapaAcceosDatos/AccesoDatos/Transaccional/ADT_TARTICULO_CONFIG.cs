@@ -135,9 +135,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         TDA.Rollback();
                     }
 
-                    // This line is reached after both the commit branch and the rollback branch,
-                    // so true means the procedure ran without throwing, not that a row was stored.
-                    return true;
+                    // True is returned only when the transaction was committed, so a rollback
+                    // reports false.
+                    return vIntComit == 1;
 
                 }
                 catch (Exception ex)
@@ -257,8 +257,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         TDA.Rollback();
                     }
 
-                    // True is returned after a rollback as well, as in the insert.
-                    return true;
+                    // True is returned only after a commit, as in the insert.
+                    return vIntComit == 1;
 
                 }
                 catch (Exception ex)
@@ -314,8 +314,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     int r = cmd.ExecuteNonQuery();
-                    // If no row was removed, the transaction is rolled back and the method still
-                    // returns true.
+                    // If no row was removed, the transaction is rolled back and the method
+                    // returns false.
                     if (r > 0)
                     {
                         vIntComit = vIntComit + 1;
@@ -329,7 +329,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         TDA.Rollback();
                     }
 
-                    return true;
+                    return vIntComit == 1;
 
                 }
                 catch (Exception ex)
