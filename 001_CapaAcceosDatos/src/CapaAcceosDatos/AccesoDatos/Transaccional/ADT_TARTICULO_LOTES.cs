@@ -48,9 +48,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@plot_c_lote", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_c_lote) ? (object)DBNull.Value : pEntidad.lot_c_lote;
                 cmd.Parameters.Add(new SqlParameter("@plot_secuencia", SqlDbType.Int)).Value = pEntidad.lot_secuencia.HasValue && pEntidad.lot_secuencia != 0 ? (object)pEntidad.lot_secuencia : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_descripcion", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_descripcion) ? (object)DBNull.Value : pEntidad.lot_descripcion;
-                // A false flag is sent as NULL, not 0, so the column can only receive true or
-                // whatever the procedure substitutes for NULL.
-                cmd.Parameters.Add(new SqlParameter("@plot_estado", SqlDbType.Bit)).Value = pEntidad.lot_estado ? (object)pEntidad.lot_estado : (object)DBNull.Value;
+                // The flag is sent as given, so both true and false reach the column.
+                cmd.Parameters.Add(new SqlParameter("@plot_estado", SqlDbType.Bit)).Value = (object)pEntidad.lot_estado;
                 // default(DateTime) is 01/01/0001, below the SQL datetime minimum of 1753, so
                 // treating it as missing avoids an out-of-range error; the other date fields
                 // follow the same rule.
@@ -62,8 +61,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@plot_usuario_modif", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_usuario_modif) ? (object)DBNull.Value : pEntidad.lot_usuario_modif;
                 cmd.Parameters.Add(new SqlParameter("@plot_terminal_modif", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_terminal_modif) ? (object)DBNull.Value : pEntidad.lot_terminal_modif;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_modif", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_modif.HasValue && pEntidad.lot_fecha_modif != default(DateTime) ? (object)pEntidad.lot_fecha_modif : (object)DBNull.Value;
-                // Same rule as lot_estado: false reaches the procedure as NULL.
-                cmd.Parameters.Add(new SqlParameter("@plot_esteril", SqlDbType.Bit)).Value = pEntidad.lot_esteril ? (object)pEntidad.lot_esteril : (object)DBNull.Value;
+                // Same rule as lot_estado: the flag is sent as given.
+                cmd.Parameters.Add(new SqlParameter("@plot_esteril", SqlDbType.Bit)).Value = (object)pEntidad.lot_esteril;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_fabricacion", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_fabricacion.HasValue && pEntidad.lot_fecha_fabricacion != default(DateTime) ? (object)pEntidad.lot_fecha_fabricacion : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_caducidad", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_caducidad.HasValue && pEntidad.lot_fecha_caducidad != default(DateTime) ? (object)pEntidad.lot_fecha_caducidad : (object)DBNull.Value;
 
@@ -155,7 +154,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@plot_c_lote", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_c_lote) ? (object)DBNull.Value : pEntidad.lot_c_lote;
                 cmd.Parameters.Add(new SqlParameter("@plot_secuencia", SqlDbType.Int)).Value = pEntidad.lot_secuencia.HasValue && pEntidad.lot_secuencia != 0 ? (object)pEntidad.lot_secuencia : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_descripcion", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_descripcion) ? (object)DBNull.Value : pEntidad.lot_descripcion;
-                cmd.Parameters.Add(new SqlParameter("@plot_estado", SqlDbType.Bit)).Value = pEntidad.lot_estado ? (object)pEntidad.lot_estado : (object)DBNull.Value;
+                cmd.Parameters.Add(new SqlParameter("@plot_estado", SqlDbType.Bit)).Value = (object)pEntidad.lot_estado;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_vig_inicial", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_vig_inicial.HasValue && pEntidad.lot_fecha_vig_inicial != default(DateTime) ? (object)pEntidad.lot_fecha_vig_inicial : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_vig_final", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_vig_final.HasValue && pEntidad.lot_fecha_vig_final != default(DateTime) ? (object)pEntidad.lot_fecha_vig_final : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_identidad", SqlDbType.Int)).Value = pEntidad.lot_identidad.HasValue && pEntidad.lot_identidad != 0 ? (object)pEntidad.lot_identidad : (object)DBNull.Value;
@@ -164,7 +163,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@plot_usuario_modif", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_usuario_modif) ? (object)DBNull.Value : pEntidad.lot_usuario_modif;
                 cmd.Parameters.Add(new SqlParameter("@plot_terminal_modif", SqlDbType.VarChar)).Value = string.IsNullOrEmpty(pEntidad.lot_terminal_modif) ? (object)DBNull.Value : pEntidad.lot_terminal_modif;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_modif", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_modif.HasValue && pEntidad.lot_fecha_modif != default(DateTime) ? (object)pEntidad.lot_fecha_modif : (object)DBNull.Value;
-                cmd.Parameters.Add(new SqlParameter("@plot_esteril", SqlDbType.Bit)).Value = pEntidad.lot_esteril ? (object)pEntidad.lot_esteril : (object)DBNull.Value;
+                cmd.Parameters.Add(new SqlParameter("@plot_esteril", SqlDbType.Bit)).Value = (object)pEntidad.lot_esteril;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_fabricacion", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_fabricacion.HasValue && pEntidad.lot_fecha_fabricacion != default(DateTime) ? (object)pEntidad.lot_fecha_fabricacion : (object)DBNull.Value;
                 cmd.Parameters.Add(new SqlParameter("@plot_fecha_caducidad", SqlDbType.DateTime)).Value = pEntidad.lot_fecha_caducidad.HasValue && pEntidad.lot_fecha_caducidad != default(DateTime) ? (object)pEntidad.lot_fecha_caducidad : (object)DBNull.Value;
 
@@ -186,6 +185,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -235,7 +235,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.CommandText = "SPU_ELIMINAR_TARTICULO_LOTES"; // Explicit SP name
 
                 // A missing or zero id is sent as NULL, which normally matches no row, so the
-                // transaction is rolled back yet the method returns true.
+                // transaction is rolled back and the method returns false.
                 cmd.Parameters.Add(new SqlParameter("@plot_id", SqlDbType.Int)).Value = pEntidad.lot_id.HasValue && pEntidad.lot_id != 0 ? (object)pEntidad.lot_id : (object)DBNull.Value;
 
                 try
@@ -247,8 +247,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         lIntRowsAfect++;
                     }
 
-                    // Commits only when the procedure reports affected rows; the return value does
-                    // not reflect whether anything was deleted.
+                    // Commits only when the procedure reports affected rows; otherwise it rolls
+                    // back and returns false.
                     if (lIntRowsAfect == 1)
                     {
                         tran.Commit();
@@ -256,6 +256,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
