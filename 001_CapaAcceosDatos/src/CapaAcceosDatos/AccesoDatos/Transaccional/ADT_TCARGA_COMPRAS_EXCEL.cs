@@ -73,7 +73,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else {
                         transaction.Rollback();
                     }
-                    return true;
+                    return transac == 1;
                 }
                 catch (Exception ex) {
                     // Rollback runs before the alert, so the open transaction does not stay held
@@ -142,7 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else {
                         transaction.Rollback();
                     }
-                    return true;
+                    return transac == 1;
                 }
                 catch (Exception ex) {
                     transaction.Rollback();
@@ -194,7 +194,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else {
                         transaction.Rollback();
                     }
-                    return true;
+                    return transac == 1;
                 }
                 catch (Exception ex) {
                     transaction.Rollback();
@@ -248,7 +248,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else {
                         transaction.Rollback();
                     }
-                    return true;
+                    return transac == 1;
                 }
                 catch (Exception ex) {
                     transaction.Rollback();
