@@ -101,10 +101,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
 
-                    // True means no exception was raised. It is returned after the rollback branch
-                    // as well, so callers cannot tell from it whether anything was committed.
+                    // True means the transaction was committed. The rollback branch returns false,
+                    // so callers can tell from it whether anything was committed.
                     return true;
                 }
                 catch (Exception ex)
@@ -209,6 +210,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -284,6 +286,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -362,6 +365,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         trans.Rollback();
+                        return false;
                     }
 
                     return true;
