@@ -79,10 +79,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         objTransaction.Rollback();
                     }
 
-                    // Returns true whenever the procedure runs without throwing, even when it
-                    // reported zero rows and the transaction was rolled back. Callers cannot tell
-                    // a commit from a rollback by this value.
-                    return true;
+                    // Returns true only when the transaction was committed; a rollback returns
+                    // false.
+                    return intRowsAfectTodo == 1;
                 }
                 catch (Exception ex)
                 {
@@ -147,7 +146,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // At least one affected row commits; a call that matches no record is rolled
-                    // back but still returns true.
+                    // back and returns false.
                     if (intRowsAfectTodo == 1)
                     {
                         objTransaction.Commit();
@@ -156,7 +155,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         objTransaction.Rollback();
                     }
-                    return true;
+                    return intRowsAfectTodo == 1;
                 }
                 catch (Exception ex)
                 {
