@@ -65,9 +65,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         trvoucher.Rollback();
                     }
-                    // True is returned after a rollback too, so a caller cannot tell a rejected
+                    // False is returned after a rollback, so a caller can tell a rejected
                     // insert from a saved one.
-                    return true;
+                    return Resultado == 1;
                 }
                 catch (Exception e)
                 {
@@ -140,8 +140,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         trvoucher.Rollback();
                     }
-                    // Also reached when no row matched and the update was rolled back.
-                    return true;
+                    // False when no row matched and the update was rolled back.
+                    return Resultado == 1;
                 }
                 catch (Exception e)
                 {
@@ -190,7 +190,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 Sentencia.CommandType = CommandType.StoredProcedure;
                 Sentencia.CommandText = "SPU_ELIMINAR_TCONFIG_SISTEMA";
                 // Zero or null id is sent as NULL; with a NULL id the delete usually matches
-                // nothing, and the rollback path still returns true.
+                // nothing, and the rollback path returns false.
                 Sentencia.Parameters.Add(new SqlParameter("@pcon_id", SqlDbType.Int)).Value = pEntidad.con_id != null && pEntidad.con_id != 0 ? pEntidad.con_id : DBNull.Value;
                 try
                 {
@@ -212,7 +212,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         trvoucher.Rollback();
                     }
-                    return true;
+                    return Resultado == 1;
                 }
                 catch (Exception e)
                 {
