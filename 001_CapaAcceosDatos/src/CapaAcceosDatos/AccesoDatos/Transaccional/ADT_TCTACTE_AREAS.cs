@@ -134,9 +134,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         Trans.Rollback();
                     }
 
-                    // Also reached after a rollback when no row matched, so true does not mean the
-                    // area was changed.
-                    return true;
+                    // Also reached after a rollback when no row matched, in which case false is
+                    // returned.
+                    return pIntCont == 1;
 
                 }
                 catch (System.Exception exec)
