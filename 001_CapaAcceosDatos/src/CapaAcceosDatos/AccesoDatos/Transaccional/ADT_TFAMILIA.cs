@@ -63,6 +63,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conexion.Open();
                     var miTransaccion = conexion.BeginTransaction();
+                    cmm.Connection = conexion;
+                    cmm.Transaction = miTransaccion;
                     try
                     {
                         resultado = cmm.ExecuteNonQuery();
@@ -156,6 +158,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conexion.Open();
                     var miTransaccion = conexion.BeginTransaction();
+                    cmm.Connection = conexion;
+                    cmm.Transaction = miTransaccion;
                     try
                     {
                         resultado = cmm.ExecuteNonQuery();
@@ -225,6 +229,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conexion.Open();
                     var miTransaccion = conexion.BeginTransaction();
+                    cmm.Connection = conexion;
+                    cmm.Transaction = miTransaccion;
                     try
                     {
                         resultado = cmm.ExecuteNonQuery();
