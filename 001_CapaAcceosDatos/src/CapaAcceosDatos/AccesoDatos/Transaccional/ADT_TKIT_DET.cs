@@ -71,29 +71,28 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                                 cmdInsert.Parameters.Add(new SqlParameter("@pkit_flg_kit", SqlDbType.Bit)).Value = item.kit_flg_kit == false ? (object)DBNull.Value : item.kit_flg_kit;
                                 cmdInsert.Parameters.Add(new SqlParameter("@pkit_imprimir_cotizacion", SqlDbType.Bit)).Value = item.kit_imprimir_cotizacion == false ? (object)DBNull.Value : item.kit_imprimir_cotizacion;
                                 
-                                // Each loop pass replaces iRowsAfect, so after the loop it holds
-                                // the count of the last insert only.
+                                // Each insert that reports a row is counted.
                                 iRowsAfect = cmdInsert.ExecuteNonQuery();
+                                if (iRowsAfect > 0)
+                                {
+                                    iRowsAfectCab = iRowsAfectCab + 1;
+                                }
                             }
                         }
-                        // Commit depends on the last statement executed. For example, if the last
-                        // insert reports 1 row, the whole replace commits. If it reports 0, or -1
-                        // because the procedure suppresses row counts, everything is rolled back,
-                        // including the delete.
-                        if (iRowsAfect > 0)
-                        {
-                            iRowsAfectCab = iRowsAfectCab + 1;
-                        }
-                        if (iRowsAfectCab == 1)
+                        // Commit depends on every insert. The whole replace commits only if each
+                        // insert reports at least one row. If any reports 0, or -1 because the
+                        // procedure suppresses row counts, everything is rolled back, including
+                        // the delete.
+                        if (iRowsAfectCab == pEntidad.Count)
                         {
                             transaction.Commit();
                         }
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
-                        // True here means no exception occurred. It is returned after a rollback
-                        // as well as after a commit.
+                        // True here means the replace was committed.
                         return true;
                     }
                     catch (Exception ex)
