@@ -137,8 +137,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             conexion.Open();
             int Introws_afectdas;
             int InttransaccionExitosa = 0;
-            // Nothing in this method assigns pIntRowsAfect after this point, so callers always
-            // receive 0 from update.
+            // pIntRowsAfect is set below only when rows were affected, so callers receive 0 when
+            // the update is rolled back.
             pIntRowsAfect = 0;
             SqlCommand comando = new SqlCommand();
             SqlTransaction transaccion;
@@ -176,6 +176,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (Introws_afectdas > 0)
                     {
                         InttransaccionExitosa++;
+                        pIntRowsAfect = Introws_afectdas;
                     }
 
                     // A commit needs a positive row count, so an update that matches no row is
