@@ -110,9 +110,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     SqlTransac.Rollback();
                 }
 
-                // True is returned after a rollback as well, so a true result does not prove the
-                // rows were saved.
-                return true;
+                // True is returned only when the transaction was committed.
+                return lIntContaTransac == 1;
             }
             catch (Exception ex)
             {
@@ -129,8 +128,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Same delete-then-reinsert sequence as the insert method, but different values are sent
-        /// for missing fields. Empty strings and an order of 0 become SQL NULL, and no image number
-        /// or colour parameters are passed.
+        /// for missing fields. Empty strings and an order of 0 become SQL NULL. The image number
+        /// and colour parameters are sent as in the insert method.
         /// </summary>
         public bool setActualizarTOPCIONES_MENUS(List<ENT_TOPCIONES_MENUS> pEntidad, out int pIntRowsAfect)
         {
@@ -185,6 +184,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vCommandSQL.Parameters.Add(new SqlParameter("@pt_parametro_03", System.Data.SqlDbType.VarChar)).Value = item.t_parametro_03 != null && item.t_parametro_03 != "" ? (object)item.t_parametro_03 : DBNull.Value;
                     vCommandSQL.Parameters.Add(new SqlParameter("@ptecla_1", System.Data.SqlDbType.VarChar)).Value = item.tecla_1 != null && item.tecla_1 != "" ? (object)item.tecla_1 : DBNull.Value;
                     vCommandSQL.Parameters.Add(new SqlParameter("@ptecla_2", System.Data.SqlDbType.VarChar)).Value = item.tecla_2 != null && item.tecla_2 != "" ? (object)item.tecla_2 : DBNull.Value;
+                    vCommandSQL.Parameters.Add(new SqlParameter("@pt_imagen_numero", System.Data.SqlDbType.VarChar)).Value = (item.t_imagen_numero == null ? 0 : item.t_imagen_numero);
+                    vCommandSQL.Parameters.Add(new SqlParameter("@pc_colorfondo", System.Data.SqlDbType.VarChar)).Value = (item.c_colorfondo == null || item.c_colorfondo == "" ? "" : item.c_colorfondo);
+                    vCommandSQL.Parameters.Add(new SqlParameter("@pc_colorletra", System.Data.SqlDbType.VarChar)).Value = (item.c_colorletra == null || item.c_colorletra == "" ? "" : item.c_colorletra);
 
                     lIntRowsAfec = vCommandSQL.ExecuteNonQuery();
                 }
@@ -205,8 +207,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     SqlTransac.Rollback();
                 }
 
-                // Returns true whether the transaction was committed or rolled back.
-                return true;
+                // Returns true only when the transaction was committed.
+                return lIntContaTransac == 1;
             }
             catch (Exception ex)
             {
