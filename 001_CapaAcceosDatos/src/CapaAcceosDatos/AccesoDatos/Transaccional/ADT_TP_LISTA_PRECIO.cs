@@ -52,6 +52,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     try
                     {
+                        cmd.Connection = connection;
+                        cmd.Transaction = tran;
                         intResult = cmd.ExecuteNonQuery();
 
                         if (intResult > 0)
@@ -136,6 +138,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     try
                     {
+                        cmd.Connection = connection;
+                        cmd.Transaction = tran;
                         intResult = cmd.ExecuteNonQuery();
 
                         if (intResult > 0)
@@ -207,6 +211,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     try
                     {
+                        cmd.Connection = connection;
+                        cmd.Transaction = tran;
                         intResult = cmd.ExecuteNonQuery();
 
                         if (intResult > 0)
