@@ -98,10 +98,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 else
                 {
                     tran.Rollback();
+                    pIntRowsAfect = 0;
+                    return false;
                 }
                 #endregion
-                // True is returned whether the transaction was committed or rolled back above;
-                // only an exception gives false.
+                // True is returned only when the transaction was committed above.
                 return true;
             }
             catch (Exception ex)
@@ -204,10 +205,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 else
                 {
                     tran.Rollback();
+                    pIntRowsAfect = 0;
+                    return false;
                 }
                 #endregion CONFIRMAR TRANSACCION O NO 
-                // True is returned even when the transaction was rolled back; only an exception
-                // gives false.
+                // True is returned only when the transaction was committed.
                 return true;
             }
             catch (Exception ex)
