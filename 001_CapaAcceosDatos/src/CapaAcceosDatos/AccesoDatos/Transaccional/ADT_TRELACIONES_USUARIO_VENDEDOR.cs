@@ -84,7 +84,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             count2++;
                         }
                         // count2 can only be 0 or 1 here. A result of 0 rows rolls back the delete
-                        // and all inserts, yet the method still returns true.
+                        // and all inserts, and the method then returns false.
                         if (count2 == 1)
                         {
                             tra.Commit();
@@ -93,7 +93,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             tra.Rollback();
                         }
-                        return true;
+                        return count2 == 1;
                     }
                 }
                 catch (Exception ex2)
