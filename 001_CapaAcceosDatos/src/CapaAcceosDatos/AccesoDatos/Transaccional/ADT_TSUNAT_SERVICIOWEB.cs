@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 	public class ADT_TSUNAT_SERVICIOWEB : IADT_TSUNAT_SERVICIOWEB<ENT_TSUNAT_SERVICIOWEB>
 	{
 		/// <summary>
-		/// Returns true even when the transaction was rolled back because no row was reported;
+		/// Returns false when the transaction was rolled back because no row was reported;
 		/// pIntRowsAfect stays 0 in every case.
 		/// </summary>
 		public bool setInsertarTSUNAT_SERVICIOWEB(ENT_TSUNAT_SERVICIOWEB pEntidad, out int pIntRowsAfect)
@@ -51,14 +51,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					try
 					{
 						rowAffec = command.ExecuteNonQuery();
-						// A count of -1 or 0 from the procedure leads to a rollback while still
-						// returning true.
+						// A count of -1 or 0 from the procedure leads to a rollback and a false
+						// result.
 						if (rowAffec > 0)
 						{ n += 1; } 
 						if (n == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return true;
+						return n == 1;
 					}
 					catch (Exception ex1)
 					{
@@ -114,7 +114,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 						if (n == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return true;
+						return n == 1;
 					}
 					catch (Exception ex1)
 					{
@@ -166,7 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 						if (n == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return true;
+						return n == 1;
 					}
 					catch (Exception ex1)
 					{
