@@ -18,7 +18,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TFAMILIA> getListarTFAMILIA(int? pIntid_familia, string pStrc_familia, int? pIntid_tipo_articulo, string pStrEmpresa)
         {
-            SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TFAMILIA> lstCapaEntidades = null;
