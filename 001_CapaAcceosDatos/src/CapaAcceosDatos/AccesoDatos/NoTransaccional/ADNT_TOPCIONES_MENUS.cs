@@ -19,7 +19,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TOPCIONES_MENUS> getListarTOPCIONES_MENUS(int? pIntid_tabla_menu, string pStrc_opcion, string pStrUsuario)
         {
-            SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             oSqlCnn.Open();
             SqlCommand oSqlCmd = new SqlCommand();
             List<ENT_TOPCIONES_MENUS> oLstENT_TOPCIONES_MENUS = null;
@@ -147,9 +147,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
         )
         {
-            // The connection opens before the command is built. It is closed only through the
-            // reader's CloseConnection when the using block ends.
-            SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            // The connection opens before the command is built. The reader's CloseConnection closes
+            // it when the using block ends, and the using declaration disposes it on any exit.
+            using SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             oSqlCnn.Open();
             SqlCommand oSqlCmd = new SqlCommand();
             List<ENT_TOPCIONES_MENUS> oLstENT_TOPCIONES_MENUS = null;

@@ -22,7 +22,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TOPCIONES_MENUS_COMANDOS> getListarTOPCIONES_MENUS_COMANDOS(int? pIntid_comando, int? pIntid_menu, int? pIntid_grupo)
         {
-            SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection oSqlCnn = new SqlConnection(DBCCapaDatos.pStrConString);
             oSqlCnn.Open();
             SqlCommand oSqlCmd = new SqlCommand();
             List<ENT_TOPCIONES_MENUS_COMANDOS> oLstENT_TOPCIONES_MENUS_COMANDOS = null;
