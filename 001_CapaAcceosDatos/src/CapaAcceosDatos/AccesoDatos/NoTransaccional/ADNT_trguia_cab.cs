@@ -35,9 +35,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                                      Int32? pIntinc_idalmacen,
                                                                      Boolean? pBolConsumo)
         {
-            SqlConnection Conexion;
             SqlCommand Comando;
-            Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             Conexion.Open();
             Comando = new SqlCommand();
             List<ENT_trguia_cab> Lista = null;
