@@ -15,7 +15,7 @@ namespace CapaAccesoDatos.RecursosHumanos
                                                                                 string pStrnombre)
         {
             // The connection is opened before the command is built.
-            SqlConnection cnn = new SqlConnection(Contabilidad.DBCCapaDatos.pStrConString);
+            using SqlConnection cnn = new SqlConnection(Contabilidad.DBCCapaDatos.pStrConString);
             cnn.Open();
 
             SqlCommand cmd = new SqlCommand();
