@@ -18,7 +18,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS> USP_RELACION_TRABAJADORES_ADELANTOS(BE_PARAMETROS dtoParametros)
         {
-            SqlConnection sqlCon = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlCon = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlCon.Open();
             SqlCommand sqlCom = new SqlCommand();
             BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS> LBE = null;
