@@ -21,7 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_PEDIDO_EXCEL_DET> getListarPEDIDO_EXCEL_DET(Nullable<int> pIntID)
         {
-            var cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using var cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
 
             var cmd = new SqlCommand();
@@ -109,8 +109,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
 
-            // Close and Dispose run only on the normal path; the reader is already closed by its
-            // using block at this point.
+            // Close and Dispose run on the normal path, and the using declaration disposes the
+            // connection on an exception; the reader is already closed by its using block here.
             cn.Close();
             cn.Dispose();
 

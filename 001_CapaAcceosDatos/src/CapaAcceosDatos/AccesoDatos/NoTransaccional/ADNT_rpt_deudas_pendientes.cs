@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_rpt_deudas_pendientes> getListarDeudasPendientes(string pStrc_empresa,Nullable<int> pIntid_trabajador)
         {
-            var cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using var cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
 
             var cmd = new SqlCommand();

@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_rpt_fechas_corte_truncas> getListarFechasCorteTruncas(string pStrc_empresa, int pIntid_trabajador)
         {
-            var cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using var cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
 
             var cmd = new SqlCommand();
@@ -88,7 +88,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
 
-            // The connection is closed only when no exception was thrown above.
+            // On an exception above, the using declaration disposes the connection instead.
             cn.Close();
             cn.Dispose();
 

@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_rpt_kardex_vacacional> getListarKardexVacacional(string pStrc_empresa, int? pInt_id_trabajador)
         {
-            SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             conexion.Open();
 
             SqlCommand objSqlCommand = new SqlCommand();
@@ -78,8 +78,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
 
-            // Close and Dispose run only on success; an exception above leaves the connection and
-            // command undisposed.
+            // Close and Dispose run on success; on an exception above the using declaration
+            // disposes the connection.
             conexion.Close();
             conexion.Dispose();
             return lista;
