@@ -66,7 +66,8 @@ namespace CapaAccesoDatos.Contabilidad
                         cmd.Parameters.Add(pParametros[i]);
                 }
                 m_SqlConnection.Open();
-                r_SqlDataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                try { r_SqlDataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection); }
+                catch { m_SqlConnection.Dispose(); throw; }
             }
             return r_SqlDataReader;
         }
@@ -91,7 +92,8 @@ namespace CapaAccesoDatos.Contabilidad
                         cmd.Parameters.Add(pParametros[i]);
                 }
                 m_SqlConnection.Open();
-                r_SqlDataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
+                try { r_SqlDataReader = cmd.ExecuteReader(CommandBehavior.CloseConnection); }
+                catch { m_SqlConnection.Dispose(); throw; }
                 // Output and return-value parameters get their values only after the reader is
                 // closed. Read straight after ExecuteReader, as here, they may still be empty.
                 if (pParametros != null)
