@@ -87,9 +87,7 @@ namespace CapaAccesoDatos.Contabilidad
                 {
                     SqlError = ex.ToString() + " ERROR AL RECUPERAR TABLA DE CIERRE DE ALMACENES";
                 }
-                // Parameters are cleared but no SqlDesconexion follows in this method, so the
-                // connection opened above stays open when it returns.
-                ComandoSql.Parameters.Clear();
+                SqlDesconexion();
 
                 if (dt.Rows.Count > 0)
                 {
