@@ -90,6 +90,7 @@ namespace Datos
             catch (Exception ex)
             {
                 SqlError = ex.Message;
+                Conexion.Close();
                 ret = false;
             }
             return ret;

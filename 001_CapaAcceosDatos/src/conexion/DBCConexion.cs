@@ -71,6 +71,7 @@ namespace conexion
             catch (Exception ex)
             {
                 SqlError = ex.Message;
+                Conexion.Close();
                 bolExito = false;
             }
 

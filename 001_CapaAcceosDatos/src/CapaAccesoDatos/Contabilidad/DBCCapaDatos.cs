@@ -112,6 +112,7 @@ namespace CapaAccesoDatos.Contabilidad
             catch(Exception ex)
             {
                 SqlError = ex.Message;
+                Conexion.Close();
                 retorno = false;
             }
 
