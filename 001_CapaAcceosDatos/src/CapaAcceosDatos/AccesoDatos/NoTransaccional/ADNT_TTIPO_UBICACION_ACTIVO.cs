@@ -25,9 +25,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             };
             // Both null and 0 send SQL NULL, so id 0 can never be used as a filter value.
             cmd.Parameters.Add(new SqlParameter("@ptua_id", SqlDbType.Int)).Value = (!pInttua_id.HasValue || (pInttua_id == 0)) ? DBNull.Value : (object)pInttua_id;
-            // The code arrives as a string but the parameter is declared Int, so the text is
-            // converted to an integer when the command runs and must hold digits.
-            cmd.Parameters.Add(new SqlParameter("@ptua_codigo", SqlDbType.Int)).Value = (pStrtua_codigo == null) || (pStrtua_codigo == "") ? DBNull.Value : (object)pStrtua_codigo;
+            cmd.Parameters.Add(new SqlParameter("@ptua_codigo", SqlDbType.VarChar)).Value = (pStrtua_codigo == null) || (pStrtua_codigo == "") ? DBNull.Value : (object)pStrtua_codigo;
 
             List<ENT_TTIPO_UBICACION_ACTIVO> items = null;
             using (SqlDataReader reader = cmd.ExecuteReader())
