@@ -145,11 +145,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // scalar function called inside a SELECT.
             pCommand.CommandType = CommandType.Text;
             pCommand.CommandText = @"SELECT dbo.UFC_TPROGRAMACIOSERV_MAXIMO_REGISTRO(@empresa, @periodo, @mes)";
-            // A null argument is assigned as a CLR null, not DBNull.Value. This differs from the
-            // listing methods, which always send DBNull for missing values.
-            pCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? null : pStrtce_empresa.ToString());
-            pCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? null : pStrtce_periodo.ToString());
-            pCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? null : pStrtce_mes.ToString());
+            // A null argument is sent as DBNull.Value, as the listing methods send missing values.
+            pCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
+            pCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            pCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
 
             // The direct cast only succeeds when the function returns a string. A SQL NULL comes
             // back as DBNull and makes this cast throw InvalidCastException.
