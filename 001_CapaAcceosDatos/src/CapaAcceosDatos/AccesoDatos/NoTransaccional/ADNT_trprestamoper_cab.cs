@@ -141,15 +141,14 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.Connection = sqlConnection;
             sqlCommand.CommandType = System.Data.CommandType.Text;
             sqlCommand.CommandText = "SELECT dbo.UFC_TRPRESTAMOPER_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            // Here null is passed as a C# null, not DBNull, and empty strings are sent as they
-            // are. With SqlClient, a parameter whose Value is null is not sent. The function call
-            // then fails for a missing argument instead of receiving NULL.
-            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? null : (object)pStrtce_empresa.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? null : (object)pStrtce_periodo.ToString();
+            // Here null is sent as DBNull, so the function receives NULL, and empty strings are
+            // sent as they are.
+            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : (object)pStrtce_empresa.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : (object)pStrtce_periodo.ToString();
             // @tipo is typed Char, not VarChar like the other three parameters. The tipo value is
             // therefore sent as fixed-length text.
-            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? null : (object)pStrtce_idtipo.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? null : (object)pStrtce_mes.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : (object)pStrtce_idtipo.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : (object)pStrtce_mes.ToString();
             string stnumerador = "";
             // The direct cast assumes the function returns a character type. A numeric return type
             // would make the cast throw InvalidCastException. A SQL NULL comes back as
