@@ -47,15 +47,17 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 Sentencia.Parameters.Add(new SqlParameter("@pcac_cuentadebe", SqlDbType.VarChar)).Value = pEntidad.cac_cuentadebe != null && pEntidad.cac_cuentadebe != "" ? (object)pEntidad.cac_cuentadebe : DBNull.Value;
                 Sentencia.Parameters.Add(new SqlParameter("@pcac_cuentahaber", SqlDbType.VarChar)).Value = pEntidad.cac_cuentahaber != null && pEntidad.cac_cuentahaber != "" ? (object)pEntidad.cac_cuentahaber : DBNull.Value;
 
-                // A second connection with its own transaction is opened here, but the command
-                // stays bound to Var_Con and is not enlisted in trvoucher, so the commit or
-                // rollback below does not cover the procedure's work.
+                // A second connection with its own transaction is opened here, and the command runs
+                // on it inside trvoucher, so the commit or rollback below covers the procedure's
+                // work.
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
 
                     // Inicia la transacción aquí
                     SqlTransaction trvoucher = conn.BeginTransaction();
+                    Sentencia.Connection = conn;
+                    Sentencia.Transaction = trvoucher;
                     try
                     {
                         // ExecuteNonQuery counts rows across the whole procedure; if the procedure
@@ -145,14 +147,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 Sentencia.Parameters.Add(new SqlParameter("@pcac_cuentadebe", SqlDbType.VarChar)).Value = pEntidad.cac_cuentadebe != null && pEntidad.cac_cuentadebe != "" ? (object)pEntidad.cac_cuentadebe : DBNull.Value;
                 Sentencia.Parameters.Add(new SqlParameter("@pcac_cuentahaber", SqlDbType.VarChar)).Value = pEntidad.cac_cuentahaber != null && pEntidad.cac_cuentahaber != "" ? (object)pEntidad.cac_cuentahaber : DBNull.Value;
 
-                // As in the insert, this transaction is on a separate connection from the command
-                // and does not govern the update.
+                // As in the insert, the command runs on this connection inside its transaction.
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
 
                     // Inicia la transacción aquí
                     SqlTransaction trvoucher = conn.BeginTransaction();
+                    Sentencia.Connection = conn;
+                    Sentencia.Transaction = trvoucher;
                     try
                     {
                         Numero = Sentencia.ExecuteNonQuery();
@@ -235,6 +238,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     // Inicia la transacción aquí
                     SqlTransaction trvoucher = conn.BeginTransaction();
+                    Sentencia.Connection = conn;
+                    Sentencia.Transaction = trvoucher;
                     try
                     {
                         // The count returned covers every statement in the procedure, so cascaded
