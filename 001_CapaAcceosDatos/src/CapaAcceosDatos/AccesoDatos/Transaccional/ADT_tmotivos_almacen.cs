@@ -10,7 +10,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 {
     /// <summary>
     /// Data access for warehouse movement reasons; same pattern as the menu class, but the command
-    /// runs on one connection while the transaction is begun on a second one.
+    /// runs on a second connection, inside the transaction begun on it.
     /// </summary>
     public class ADT_tmotivos_almacen: IADT_tmotivos_almacen<ENT_tmotivos_almacen>
     {
@@ -40,12 +40,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // Output parameter holding the new record number, read only when the execute
                 // reports affected rows.
                 cmd.Parameters.Add("@pITEM", SqlDbType.Int,20).Direction = ParameterDirection.Output;
-                // Second connection: the transaction opened on it is not attached to cmd, so
-                // commit or rollback here does not govern what the command did on con.
+                // Second connection: cmd runs on it inside the transaction opened on it, so
+                // commit or rollback here governs what the command did.
                 using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     cnn.Open();
                     SqlTransaction transaccion = cnn.BeginTransaction();
+                    cmd.Connection = cnn;
+                    cmd.Transaction = transaccion;
                     try
                     {
                         rowsAffected = cmd.ExecuteNonQuery();
@@ -118,11 +120,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@pmal_id", SqlDbType.Int)).Value = pEntidad.mal_id;
                 cmd.Parameters.Add(new SqlParameter("@pmal_codigo", SqlDbType.VarChar)).Value = pEntidad.mal_codigo;
                 cmd.Parameters.Add(new SqlParameter("@pmal_nombre", SqlDbType.VarChar)).Value = pEntidad.mal_nombre;
-                // The command still runs on con; this connection only carries the transaction.
+                // The command runs on this connection inside its transaction.
                 using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     cnn.Open();
                     SqlTransaction transaccion = cnn.BeginTransaction();
+                    cmd.Connection = cnn;
+                    cmd.Transaction = transaccion;
                     try
                     {
                         rowsAffected = cmd.ExecuteNonQuery();
@@ -182,12 +186,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_ELIMINAR_tmotivos_almacen";
                 cmd.Parameters.Add(new SqlParameter("@pmal_id", SqlDbType.Int)).Value = pEntidad.mal_id;
-                // As in the other methods, the transaction lives on this separate connection, not
-                // on the one used by cmd.
+                // As in the other methods, cmd runs on this separate connection inside its
+                // transaction.
                 using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     cnn.Open();
                     SqlTransaction transaccion = cnn.BeginTransaction();
+                    cmd.Connection = cnn;
+                    cmd.Transaction = transaccion;
                     try
                     {
                         rowsAffected = cmd.ExecuteNonQuery();
