@@ -76,6 +76,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     sqlcon.Open();
                     SqlTransaction transaction = sqlcon.BeginTransaction();
+                    objCommand.Connection = sqlcon;
+                    objCommand.Transaction = transaction;
                     try
                     {
                         intRowsAfect = objCommand.ExecuteNonQuery();
@@ -175,6 +177,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     sqlcon.Open();
                     SqlTransaction transaction = sqlcon.BeginTransaction();
+                    objCommand.Connection = sqlcon;
+                    objCommand.Transaction = transaction;
                     try
                     {
                         intRowsAfect = objCommand.ExecuteNonQuery();
@@ -242,6 +246,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     sqlcon.Open();
                     SqlTransaction transaction = sqlcon.BeginTransaction();
+                    objCommand.Connection = sqlcon;
+                    objCommand.Transaction = transaction;
                     try
                     {
                         intRowsAfect = objCommand.ExecuteNonQuery();
