@@ -31,8 +31,6 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlCommand sqlComate = new SqlCommand();
             try
             {
-                // The command runs on conEstado, not on the connection that owns the transaction
-                // below.
                 sqlComate.Connection = conEstado;
                 sqlComate.CommandType = CommandType.StoredProcedure;
                 sqlComate.CommandText = "SPU_INSERTAR_trenvios_det";
@@ -46,11 +44,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 sqlComate.Parameters.Add(new SqlParameter("@ptced_idarticulo", SqlDbType.Decimal)).Value = pEntidad.tced_idarticulo;
                 sqlComate.Parameters.Add(new SqlParameter("@ptced_cantidad", SqlDbType.Decimal)).Value = pEntidad.tced_cantidad;
                 sqlComate.Parameters.Add(new SqlParameter("@ptced_precio", SqlDbType.Decimal)).Value = pEntidad.tced_precio;
-                // A second connection is opened here, and the transaction is started on it.
+                // A second connection is opened here, the transaction is started on it and the
+                // command runs on it.
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
+                    sqlComate.Connection = conn;
+                    sqlComate.Transaction = tran;
                     try
                     {
                         rows = sqlComate.ExecuteNonQuery();
@@ -123,6 +124,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
+                    sqlComate.Connection = conn;
+                    sqlComate.Transaction = tran;
                     try
                     {
                         // The error title below says ACTUALIZAR so the user can tell which
@@ -185,6 +188,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
+                    sqlComate.Connection = conn;
+                    sqlComate.Transaction = tran;
                     try
                     {
                         // A true result does not guarantee a row was removed. Zero affected rows
