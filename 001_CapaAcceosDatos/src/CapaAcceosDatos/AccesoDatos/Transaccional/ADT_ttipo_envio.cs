@@ -19,8 +19,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // The out parameter is set to zero on entry, and nothing in this method assigns it
             // again, so callers always receive zero.
             pIntRowsAfect = 0;
-            // The command runs on cn; the transaction opened later belongs to cn1, a separate
-            // connection.
+            // The command is set up on cn and runs on cn1, the connection whose transaction is
+            // opened later.
             Microsoft.Data.SqlClient.SqlCommand cmd = new Microsoft.Data.SqlClient.SqlCommand();
             try
             {
@@ -42,13 +42,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
 
-                // A second connection, opened only to host the transaction object.
+                // A second connection that hosts the transaction and runs the command.
                 Microsoft.Data.SqlClient.SqlConnection cn1 = new Microsoft.Data.SqlClient.SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
                 try
                 {
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
@@ -147,6 +149,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
@@ -228,6 +232,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
