@@ -30,13 +30,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
 
-                // A separate connection used only to hold the transaction.
+                // A separate connection that holds the transaction and runs the command.
                 Microsoft.Data.SqlClient.SqlConnection cn1 = new Microsoft.Data.SqlClient.SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
                 try
                 {
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
@@ -119,6 +121,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
@@ -197,6 +201,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cn1.Open();
                     Microsoft.Data.SqlClient.SqlTransaction transaction;
                     transaction = cn1.BeginTransaction();
+                    cmd.Connection = cn1;
+                    cmd.Transaction = transaction;
                     try
                     {
                         result = cmd.ExecuteNonQuery();
