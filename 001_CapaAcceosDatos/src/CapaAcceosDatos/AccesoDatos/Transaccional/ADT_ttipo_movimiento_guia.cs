@@ -48,11 +48,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd.Parameters.Add(new SqlParameter("@pc_codigo_tipomovalmacen", SqlDbType.VarChar)).Value = pEntidad.c_codigo_tipomovalmacen;
 
                 // A second connection is opened here and a transaction is started on it. The
-                // command itself is bound to conn.
+                // command runs on it inside that transaction.
                 using (SqlConnection conn2 = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn2.Open();
                     SqlTransaction tran = conn2.BeginTransaction();
+                    cmd.Connection = conn2;
+                    cmd.Transaction = tran;
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
@@ -112,6 +114,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conn2.Open();
                     SqlTransaction tran = conn2.BeginTransaction();
+                    cmd.Connection = conn2;
+                    cmd.Transaction = tran;
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
@@ -162,6 +166,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     conn2.Open();
                     SqlTransaction tran = conn2.BeginTransaction();
+                    cmd.Connection = conn2;
+                    cmd.Transaction = tran;
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
