@@ -46,14 +46,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // Active flag is sent as Int; the entity value is passed unchanged, with no range
                 // check here.
                 objSqlCommand.Parameters.Add(new SqlParameter("@ptven_activo", System.Data.SqlDbType.Int)).Value = pEntidad.tven_activo;                SqlConnection connec;
-                // A second connection, separate from the command's own connection, that carries
-                // the transaction.
+                // A second connection that carries the transaction and runs the command.
                 connec = new SqlConnection(DBCCapaDatos.pStrConString);
 
                 connec.Open();
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -134,6 +135,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -199,6 +202,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
