@@ -46,6 +46,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -116,6 +118,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -181,6 +185,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
