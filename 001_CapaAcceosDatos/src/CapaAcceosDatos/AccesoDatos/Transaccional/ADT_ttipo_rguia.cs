@@ -46,6 +46,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -117,6 +119,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
@@ -180,6 +184,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 SqlTransaction tran;
                 tran = connec.BeginTransaction();
+                objSqlCommand.Connection = connec;
+                objSqlCommand.Transaction = tran;
 
                  
                 try
