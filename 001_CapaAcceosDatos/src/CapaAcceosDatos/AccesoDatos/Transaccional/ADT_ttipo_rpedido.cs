@@ -40,14 +40,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 vSqlComando.Parameters.Add(new SqlParameter("@ptven_descripcion", SqlDbType.VarChar)).Value = pEntidad.tven_descripcion;
                 vSqlComando.Parameters.Add(new SqlParameter("@ptven_activo", SqlDbType.Int)).Value = pEntidad.tven_activo;
 
-                // A second connection is opened only to own vSqlTran. The command is still bound
-                // to sqlConecta and is never assigned this transaction.
+                // A second connection is opened to own vSqlTran, and the command runs on it inside
+                // this transaction.
                 using (SqlConnection vSqlCon = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     vSqlCon.Open();
 
                     using (SqlTransaction vSqlTran = vSqlCon.BeginTransaction())
                     {
+                        vSqlComando.Connection = vSqlCon;
+                        vSqlComando.Transaction = vSqlTran;
                         try
                         {
                             vIntResult = vSqlComando.ExecuteNonQuery();
@@ -121,6 +123,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     using (SqlTransaction vSqlTran = vSqlCon.BeginTransaction())
                     {
+                        vSqlComando.Connection = vSqlCon;
+                        vSqlComando.Transaction = vSqlTran;
                         try
                         {
                             // The commit or rollback decision depends only on whether this single
@@ -186,6 +190,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     using (SqlTransaction vSqlTran = vSqlCon.BeginTransaction())
                     {
+                        vSqlComando.Connection = vSqlCon;
+                        vSqlComando.Transaction = vSqlTran;
                         try
                         {
                             vIntResult = vSqlComando.ExecuteNonQuery();
