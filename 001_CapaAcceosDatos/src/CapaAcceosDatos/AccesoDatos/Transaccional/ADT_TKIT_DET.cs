@@ -65,11 +65,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                                 cmdInsert.Parameters.Add(new SqlParameter("@pkit_idarticulo", SqlDbType.Decimal)).Value = (item.kit_idarticulo == null || item.kit_idarticulo == 0) ? (object)DBNull.Value : item.kit_idarticulo;
                                 cmdInsert.Parameters.Add(new SqlParameter("@pkit_idlote", SqlDbType.Int)).Value = (item.kit_idlote == null || item.kit_idlote == 0) ? (object)DBNull.Value : item.kit_idlote;
                                 cmdInsert.Parameters.Add(new SqlParameter("@pkit_cantidad", SqlDbType.Decimal)).Value = (item.kit_cantidad == null || item.kit_cantidad == 0) ? (object)DBNull.Value : item.kit_cantidad;
-                                // A false flag is sent as NULL, not as 0, so the procedure only
-                                // ever receives 1 or NULL for these bit parameters.
-                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_imprimir_horizontal", SqlDbType.Bit)).Value = item.kit_imprimir_horizontal == false ? (object)DBNull.Value : item.kit_imprimir_horizontal;
-                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_flg_kit", SqlDbType.Bit)).Value = item.kit_flg_kit == false ? (object)DBNull.Value : item.kit_flg_kit;
-                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_imprimir_cotizacion", SqlDbType.Bit)).Value = item.kit_imprimir_cotizacion == false ? (object)DBNull.Value : item.kit_imprimir_cotizacion;
+                                // The flags are sent as given, so false reaches the procedure as 0.
+                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_imprimir_horizontal", SqlDbType.Bit)).Value = item.kit_imprimir_horizontal;
+                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_flg_kit", SqlDbType.Bit)).Value = item.kit_flg_kit;
+                                cmdInsert.Parameters.Add(new SqlParameter("@pkit_imprimir_cotizacion", SqlDbType.Bit)).Value = item.kit_imprimir_cotizacion;
                                 
                                 // Each insert that reports a row is counted.
                                 iRowsAfect = cmdInsert.ExecuteNonQuery();
@@ -128,8 +127,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Transaction = transaction;
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.CommandText = "SPU_ACTUALIZAR_TKIT_DET";
-                    // As in the insert, null, empty or zero values become NULL and false flags
-                    // become NULL.
+                    // As in the insert, null, empty or zero values become NULL and the flags are
+                    // sent as given.
                     cmd.Parameters.Add(new SqlParameter("@pkit_empresa", SqlDbType.VarChar)).Value = (pEntidad.kit_empresa == null || pEntidad.kit_empresa == "") ? (object)DBNull.Value : pEntidad.kit_empresa;
                     cmd.Parameters.Add(new SqlParameter("@pkit_registro", SqlDbType.Int)).Value = (pEntidad.kit_registro == null || pEntidad.kit_registro == 0) ? (object)DBNull.Value : pEntidad.kit_registro;
                     cmd.Parameters.Add(new SqlParameter("@pkit_opcion", SqlDbType.VarChar)).Value = (pEntidad.kit_opcion == null || pEntidad.kit_opcion == "") ? (object)DBNull.Value : pEntidad.kit_opcion;
@@ -137,9 +136,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pkit_idarticulo", SqlDbType.Decimal)).Value = (pEntidad.kit_idarticulo == null || pEntidad.kit_idarticulo == 0) ? (object)DBNull.Value : pEntidad.kit_idarticulo;
                     cmd.Parameters.Add(new SqlParameter("@pkit_idlote", SqlDbType.Int)).Value = (pEntidad.kit_idlote == null || pEntidad.kit_idlote == 0) ? (object)DBNull.Value : pEntidad.kit_idlote;
                     cmd.Parameters.Add(new SqlParameter("@pkit_cantidad", SqlDbType.Decimal)).Value = (pEntidad.kit_cantidad == null || pEntidad.kit_cantidad == 0) ? (object)DBNull.Value : pEntidad.kit_cantidad;
-                    cmd.Parameters.Add(new SqlParameter("@pkit_imprimir_horizontal", SqlDbType.Bit)).Value = pEntidad.kit_imprimir_horizontal == false ? (object)DBNull.Value : pEntidad.kit_imprimir_horizontal;
-                    cmd.Parameters.Add(new SqlParameter("@pkit_flg_kit", SqlDbType.Bit)).Value = pEntidad.kit_flg_kit == false ? (object)DBNull.Value : pEntidad.kit_flg_kit;
-                    cmd.Parameters.Add(new SqlParameter("@pkit_imprimir_cotizacion", SqlDbType.Bit)).Value = pEntidad.kit_imprimir_cotizacion == false ? (object)DBNull.Value : pEntidad.kit_imprimir_cotizacion;
+                    cmd.Parameters.Add(new SqlParameter("@pkit_imprimir_horizontal", SqlDbType.Bit)).Value = pEntidad.kit_imprimir_horizontal;
+                    cmd.Parameters.Add(new SqlParameter("@pkit_flg_kit", SqlDbType.Bit)).Value = pEntidad.kit_flg_kit;
+                    cmd.Parameters.Add(new SqlParameter("@pkit_imprimir_cotizacion", SqlDbType.Bit)).Value = pEntidad.kit_imprimir_cotizacion;
                     
 
                     // The inner catch rolls back and alerts for execution errors. The outer catch
