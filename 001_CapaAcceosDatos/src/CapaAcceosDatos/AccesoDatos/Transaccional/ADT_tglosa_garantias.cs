@@ -50,9 +50,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 vSCmd.Parameters.Add(new SqlParameter("@pggl_descripcion", SqlDbType.VarChar)).Value = (pEntidad.ggl_descripcion == null || pEntidad.ggl_descripcion == "") ? (object)DBNull.Value : pEntidad.ggl_descripcion;
 
-                // false is sent as NULL and true is sent as 1, so the procedure never receives 0
-                // for this column.
-                vSCmd.Parameters.Add(new SqlParameter("@pggl_activo", SqlDbType.Bit)).Value = pEntidad.ggl_activo == false ? (object)DBNull.Value : pEntidad.ggl_activo;
+                // The flag is sent as given, so false reaches the procedure as 0.
+                vSCmd.Parameters.Add(new SqlParameter("@pggl_activo", SqlDbType.Bit)).Value = pEntidad.ggl_activo;
 
                 try
                 {
@@ -127,8 +126,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 vSCmd.Parameters.Add(new SqlParameter("@pggl_descripcion", SqlDbType.VarChar)).Value = (pEntidad.ggl_descripcion == null || pEntidad.ggl_descripcion == "") ? (object)DBNull.Value : pEntidad.ggl_descripcion;
 
-                // false becomes NULL here as well, exactly as on insert.
-                vSCmd.Parameters.Add(new SqlParameter("@pggl_activo", SqlDbType.Bit)).Value = pEntidad.ggl_activo == false ? (object)DBNull.Value : pEntidad.ggl_activo;
+                // The flag is sent as given here as well, exactly as on insert.
+                vSCmd.Parameters.Add(new SqlParameter("@pggl_activo", SqlDbType.Bit)).Value = pEntidad.ggl_activo;
 
                 try
                 {
