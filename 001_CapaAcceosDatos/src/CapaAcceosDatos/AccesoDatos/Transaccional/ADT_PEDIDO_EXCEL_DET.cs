@@ -128,14 +128,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         public bool setActualizarPEDIDO_EXCEL_DET(ENT_PEDIDO_EXCEL_DET pEntidad, out int pIntRowsAfect)
         {
             SqlConnection SqlConn = new SqlConnection(DBCCapaDatos.pStrConString);
-            SqlConn.Open();
             int intIndice;
             int intIndiceActualizado = 0;
             pIntRowsAfect = 0;
             SqlCommand SqlComando = new SqlCommand();
-            SqlTransaction SqlTrans = SqlConn.BeginTransaction();
+            SqlTransaction SqlTrans = null;
             try
             {
+                SqlConn.Open();
+                SqlTrans = SqlConn.BeginTransaction();
                 SqlComando.Connection = SqlConn;
                 SqlComando.Transaction = SqlTrans;
                 SqlComando.CommandType = System.Data.CommandType.StoredProcedure;
@@ -208,14 +209,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         public bool setEliminarPEDIDO_EXCEL_DET(ENT_PEDIDO_EXCEL_DET pEntidad, out int pIntRowsAfect)
         {
             SqlConnection SqlConn = new SqlConnection(DBCCapaDatos.pStrConString);
-            SqlConn.Open();
             int intIndice;
             int intIndiceActualizado = 0;
             pIntRowsAfect = 0;
             SqlCommand SqlComando = new SqlCommand();
-            SqlTransaction SqlTrans = SqlConn.BeginTransaction();
+            SqlTransaction SqlTrans = null;
             try
             {
+                SqlConn.Open();
+                SqlTrans = SqlConn.BeginTransaction();
                 SqlComando.Connection = SqlConn;
                 SqlComando.Transaction = SqlTrans;
                 SqlComando.CommandType = System.Data.CommandType.StoredProcedure;
