@@ -105,9 +105,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 Tran.Rollback();
+                                return false;
                             }
-                            // Both the commit and the rollback paths return true. Callers must
-                            // check pIntRowsAfect to tell whether the insert took effect.
                             return true;
                         }
                         catch (Exception ex)
@@ -209,10 +208,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 Tran.Rollback();
+                                return false;
                             }
-                            // Returns true after a rollback as well. When the call does not throw,
-                            // only the bool is available, and it cannot tell a rolled-back update
-                            // from a committed one.
                             return true;
                         }
                         catch (Exception ex)
@@ -267,8 +264,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         try
                         {
                             Cantidad = CMD.ExecuteNonQuery();
-                            // If no row matches the id, the method rolls back and still returns
-                            // true.
+                            // If no row matches the id, the method rolls back and returns false.
                             if (Cantidad > 0)
                             {
                                 n++;
@@ -281,6 +277,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 Tran.Rollback();
+                                return false;
                             }
                             return true;
                         }
