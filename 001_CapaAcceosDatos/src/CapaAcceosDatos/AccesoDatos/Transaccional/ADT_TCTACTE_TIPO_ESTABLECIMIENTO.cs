@@ -79,9 +79,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
-                    // This returns true whether the work was committed or rolled back. Only an
-                    // exception yields false, so callers must check the id to tell the two apart.
                     return true;
                 }
                 catch (Exception ex)
@@ -145,7 +144,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // Commit happens only if the procedure reports affected rows. An id that
-                    // matches no record is rolled back silently and still returns true.
+                    // matches no record is rolled back and returns false.
                     retorno = cmd.ExecuteNonQuery();
                     if (retorno > 0)
                     {
@@ -158,6 +157,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -211,7 +211,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // With no matching record, or with SET NOCOUNT ON, the count is not positive.
-                    // The transaction is then rolled back, yet the method returns true.
+                    // The transaction is then rolled back and the method returns false.
                     retorno = cmd.ExecuteNonQuery();
                     if (retorno > 0)
                     {
@@ -224,6 +224,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
