@@ -156,6 +156,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
