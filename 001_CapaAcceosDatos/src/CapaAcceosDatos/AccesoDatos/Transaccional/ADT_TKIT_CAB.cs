@@ -70,9 +70,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
 
-                        // The header is committed only when the procedure reports affected rows. A
-                        // return of true does not mean it was committed.
-                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); }
+                        // The header is committed only when the procedure reports affected rows;
+                        // otherwise it is rolled back and false is returned.
+                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); return false; }
 
 
                         return true;
@@ -137,7 +137,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                     // Uses the same commit rule as the insert: a count of 0 or -1 rolls back and
-                    // still returns true.
+                    // returns false.
                     try
                     {
                         IntRowsAffected = SqlCmd.ExecuteNonQuery();
@@ -148,7 +148,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
 
-                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); }
+                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); return false; }
 
 
                         return true;
@@ -233,7 +233,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                         // A rollback here also restores the kit lines deleted just above.
-                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); }
+                        if (RowsAfect_Transaccion == 1) { SqlTran.Commit(); } else { SqlTran.Rollback(); return false; }
 
 
                         return true;
