@@ -16,9 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
        
              /// <summary>
-             /// Returns true even when the procedure affected no rows and the transaction was
-             /// rolled back; pIntRowsAfect then stays 0, so callers must check that value to know
-             /// whether a record was added.
+             /// Returns false when the procedure affected no rows and the transaction was rolled
+             /// back; pIntRowsAfect then stays 0.
              /// </summary>
              public bool setInsertarTMENUS(ENT_TMENUS pEntidad, out int pIntRowsAfect)
         {
@@ -66,6 +65,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -98,8 +98,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Same flow as the insert but with no output value: pIntRowsAfect always stays 0, and the
-        /// return value does not show whether any row changed.
+        /// Same flow as the insert but with no output value: pIntRowsAfect always stays 0.
         /// </summary>
         public bool setActualizarTMENUS(ENT_TMENUS pEntidad, out int pIntRowsAfect)
         {
@@ -141,6 +140,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -203,6 +203,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
