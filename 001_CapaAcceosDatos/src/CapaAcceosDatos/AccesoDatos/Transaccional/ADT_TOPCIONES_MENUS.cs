@@ -253,7 +253,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     lIntRowsAfec = vCommandSQL.ExecuteNonQuery();
 
                     // A delete that matches no rows counts as zero, so the transaction is rolled
-                    // back even though nothing was changed. True is still returned.
+                    // back and false is returned.
                     if (lIntRowsAfec > 0)
                     {
                         lIntContaTransac += 1;
@@ -266,6 +266,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTransac.Rollback();
+                        return false;
                     }
 
                     return true;
