@@ -153,8 +153,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         num++;
                     }
                     // The change is committed only when the procedure reports at least one
-                    // affected row. With 0 rows it rolls back and still returns true, so callers
-                    // cannot tell those two cases apart from the return value.
+                    // affected row. With 0 rows it rolls back and returns false.
                     if (num == 1)
                     {
                         sqlTransaction.Commit();
@@ -162,6 +161,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -221,8 +221,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         num++;
                     }
-                    // If no row matches the key, the transaction is rolled back, but true is
-                    // returned all the same.
+                    // If no row matches the key, the transaction is rolled back and false is
+                    // returned.
                     if (num == 1)
                     {
                         sqlTransaction.Commit();
@@ -230,6 +230,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
