@@ -16,7 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
         /// <summary>
         /// Inserts one subfamily and puts its new id in pIntRowsAfect (0 when nothing was inserted
-        /// or on error). Returns false only when an exception was raised.
+        /// or on error). Returns false when nothing was inserted or an exception was raised.
         /// </summary>
         public bool setInsertarTSUBFAMILIA(ENT_TSUBFAMILIA pEntidad, out int pIntRowsAfect)
         {
@@ -79,8 +79,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         pIntRowsAfect = Convert.IsDBNull(vObjCom.Parameters["@pid_subfamilia"].Value) ? 0 : Convert.ToInt32(vObjCom.Parameters["@pid_subfamilia"].Value);
                     }
                     // Commit only when rows were affected; otherwise the transaction is rolled
-                    // back, yet the method still returns true, so true means "no exception", not
-                    // "saved".
+                    // back and false is returned.
                     if (vInEmpresaCorrelative == 1)
                     {
                         vObjTran.Commit();
@@ -88,6 +87,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         vObjTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -115,7 +115,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
         /// <summary>
         /// Updates the subfamily identified by id_subfamilia; pIntRowsAfect is always 0 here.
-        /// Returns true even when no row matched, because that case only rolls back.
+        /// Returns false when no row matched, because that case rolls back.
         /// </summary>
         public bool setActualizarTSUBFAMILIA(ENT_TSUBFAMILIA pEntidad, out int pIntRowsAfect)
         {
@@ -171,6 +171,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         vObjTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -228,7 +229,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         vInEmpresaCorrelative = vInEmpresaCorrelative + 1;
                     }
-                    // A delete that matched no row is rolled back but still reported as true.
+                    // A delete that matched no row is rolled back and reported as false.
                     if (vInEmpresaCorrelative == 1)
                     {
                         vObjTran.Commit();
@@ -236,6 +237,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         vObjTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
