@@ -115,10 +115,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
-                    // True is returned after a rollback as well as after a commit. Callers cannot
-                    // tell from the result whether anything was saved, and pIntRowsAfect stays 0
-                    // on every path.
+                    // True is returned only after a commit; pIntRowsAfect stays 0 on every path.
                     return true;
                 }
                 catch (Exception ex)
@@ -166,7 +165,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         // The delete is committed only when the procedure reports at least one
                         // affected row. Deleting a period with no stored lines therefore rolls
-                        // back, yet still returns true.
+                        // back and returns false.
                         iFilasCaBol = comando.ExecuteNonQuery();
                         if (iFilasCaBol > 0)
                         {
@@ -179,6 +178,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaccion.Rollback();
+                            return false;
                         }
                         return true;
                     }
