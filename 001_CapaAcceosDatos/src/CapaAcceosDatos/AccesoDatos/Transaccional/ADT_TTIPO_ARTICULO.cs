@@ -13,7 +13,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional;
 public class ADT_TTIPO_ARTICULO : IADT_TTIPO_ARTICULO<ENT_TTIPO_ARTICULO>
 {
     /// <summary>
-    /// Returns true even when nothing was inserted and the transaction was rolled back;
+    /// Returns false when nothing was inserted and the transaction was rolled back;
     /// pIntRowsAfect then stays 0. On success pIntRowsAfect holds the new id, not a row count.
     /// </summary>
     public bool setInsertarTTIPO_ARTICULO(ENT_TTIPO_ARTICULO pEntidad, out int pIntRowsAfect)
@@ -66,8 +66,6 @@ cmd.Parameters.Add("@pITEM", SqlDbType.Int, 20);
                     pIntRowsAfect = (Convert.IsDBNull(cmd.Parameters["@pITEM"].Value)) ? 0 : Convert.ToInt32(cmd.Parameters["@pITEM"].Value);
                 }
 
-                // The rolled-back branch still falls through to return true. Callers must check
-                // for an id of 0 to detect it.
                 if (intTotalRowsAfect == 1)
                 {
                     trx.Commit();
@@ -75,6 +73,7 @@ cmd.Parameters.Add("@pITEM", SqlDbType.Int, 20);
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
@@ -105,8 +104,7 @@ cmd.Parameters.Add("@pITEM", SqlDbType.Int, 20);
     }
 
     /// <summary>
-    /// Same flow as insert, but there is no output parameter, so pIntRowsAfect is always 0. Success
-    /// and rollback both return true.
+    /// Same flow as insert, but there is no output parameter, so pIntRowsAfect is always 0.
     /// </summary>
     public bool setActualizarTTIPO_ARTICULO(ENT_TTIPO_ARTICULO pEntidad, out int pIntRowsAfect)
     {
@@ -155,6 +153,7 @@ try
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
@@ -208,7 +207,7 @@ try
 
             try
             {
-                // A delete that matches no row rolls back and still returns true.
+                // A delete that matches no row rolls back and returns false.
                 intRowsAfect = cmd.ExecuteNonQuery();
 
                 if (intRowsAfect > 0)
@@ -223,6 +222,7 @@ try
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
