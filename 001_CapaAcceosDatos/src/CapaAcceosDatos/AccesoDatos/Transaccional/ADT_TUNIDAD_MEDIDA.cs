@@ -45,10 +45,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // affected. DBNull is turned into 0, so the caller cannot tell "no value" from
                     // 0.
                     if (mIntAfect > 0) { mIntActual++; pIntRowsAfect = Convert.IsDBNull(cmd.Parameters["@pITEM"].Value) ? 0 : Convert.ToInt32(cmd.Parameters["@pITEM"].Value); }
-                    // The commit needs mIntActual to be exactly 1. A rolled-back insert still
-                    // returns true, but with pIntRowsAfect left at 0.
+                    // The commit needs mIntActual to be exactly 1. A rolled-back insert returns
+                    // false, with pIntRowsAfect left at 0.
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -86,11 +86,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     mIntAfect = cmd.ExecuteNonQuery();
-                    // An update that matches no row is rolled back rather than committed, but
-                    // still reports true.
+                    // An update that matches no row is rolled back rather than committed, and
+                    // reports false.
                     if (mIntAfect > 0) { mIntActual++; }
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -125,7 +125,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     mIntAfect = cmd.ExecuteNonQuery();
                     if (mIntAfect > 0) { mIntActual++; }
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
