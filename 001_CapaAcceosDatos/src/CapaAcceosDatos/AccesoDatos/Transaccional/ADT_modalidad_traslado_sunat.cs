@@ -17,8 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Returns true once the procedure has run, whether the transaction was committed or rolled
-        /// back. Returns false only after an exception has been caught and shown in the error
+        /// Returns true once the procedure has run and the transaction was committed. Returns
+        /// false after a rollback or after an exception has been caught and shown in the error
         /// dialog. pIntRowsAfect is always 0 on return.
         /// </summary>
         public bool setInsertarmodalidad_traslado_sunat(ENT_modalidad_traslado_sunat pEntidad, out int pIntRowsAfect)
@@ -87,11 +87,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
-                    // Reached after either a commit or a rollback, so true does not mean the row
-                    // was saved.
                     return true;
                 }
                 catch (Exception ex)
@@ -175,7 +173,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intNumTran++;
                     }
                     // Commits only if the update touched at least one row. Otherwise it rolls
-                    // back, yet the method still returns true.
+                    // back and the method returns false.
                     if (intNumTran == 1)
                     {
                         objTransaction.Commit();
@@ -184,7 +182,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
                     return true;
@@ -256,7 +254,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intNumTran++;
                     }
                     // Deleting a row that does not exist gives 0 rows, which leads to a rollback
-                    // and a return value of true.
+                    // and a return value of false.
                     if (intNumTran == 1)
                     {
                         objTransaction.Commit();
@@ -265,7 +263,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
                     return true;
