@@ -84,8 +84,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     }
                     // Commits only when the procedure reported at least one affected row; zero
-                    // rows rolls back, yet the method still returns true, so a caller cannot tell
-                    // a rolled-back insert from a committed one by the return value alone.
+                    // rows rolls back and the method returns false.
                     if (LintContRegAfect == 1)
                     {
                         CapturaConsulta.Commit();
@@ -93,6 +92,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         CapturaConsulta.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -177,7 +177,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     }
                     // Same rule as the insert: only a positive row count commits, and the method
-                    // returns true either way.
+                    // returns false otherwise.
                     if (LintContRegAfect == 1)
                     {
                         CapturaConsulta.Commit();
@@ -185,6 +185,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         CapturaConsulta.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -245,7 +246,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     }
                     // Commits only when at least one row was affected; a delete that matched
-                    // nothing rolls back but still returns true.
+                    // nothing rolls back and returns false.
                     if (LintContRegAfect == 1)
                     {
                         CapturaConsulta.Commit();
@@ -253,6 +254,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         CapturaConsulta.Rollback();
+                        return false;
                     }
 
                     return true;
