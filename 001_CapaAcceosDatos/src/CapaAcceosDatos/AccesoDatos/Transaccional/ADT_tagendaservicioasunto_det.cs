@@ -17,8 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
         /// <summary>
         /// Inserts one line. The transaction commits only if the procedure reports at least one
-        /// affected row; otherwise it rolls back. The method still returns true in both cases, so
-        /// true means only that no exception was raised. pIntRowsAfect is always 0.
+        /// affected row; otherwise it rolls back and the method returns false. pIntRowsAfect is
+        /// always 0.
         /// </summary>
         public bool setInsertartagendaservicioasunto_det(ENT_tagendaservicioasunto_det pEntidad, out int pIntRowsAfect)
         {
@@ -70,6 +70,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -96,7 +97,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
         /// <summary>
         /// Updates one line with the same seven parameters as the insert. The same commit rule and
-        /// the same true-on-rollback result apply.
+        /// the same false-on-rollback result apply.
         /// </summary>
         public bool setActualizartagendaservicioasunto_det(ENT_tagendaservicioasunto_det pEntidad, out int pIntRowsAfect)
         {
@@ -138,6 +139,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -193,8 +195,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         totalRetorno = totalRetorno + 1;
                     }
-                    // A delete that matches no row rolls back and still returns true, so callers
-                    // cannot detect a missing line from the result.
+                    // A delete that matches no row rolls back and returns false.
                     if (totalRetorno == 1)
                     {
                         transaccion.Commit();
@@ -202,6 +203,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
