@@ -86,10 +86,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
 
-                    // True is returned after a rollback as well, so the result tells only that no
-                    // exception occurred, not that data changed.
                     return true;
                 }
                 catch (System.Exception exec)
@@ -136,8 +135,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmdDel.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = (pEntidad.tac_item != null && !(pEntidad.tac_item == 0)) ? (object)pEntidad.tac_item : DBNull.Value;
                 try
                 {
-                    // A zero-row result means nothing matched; the transaction is rolled back but
-                    // the method still returns true.
+                    // A zero-row result means nothing matched; the transaction is rolled back and
+                    // the method returns false.
                     pIntResul = cmdDel.ExecuteNonQuery();
 
                     if (pIntResul > 0)
@@ -152,6 +151,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
 
                    
