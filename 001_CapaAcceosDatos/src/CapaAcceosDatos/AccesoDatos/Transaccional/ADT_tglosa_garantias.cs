@@ -70,6 +70,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -145,6 +146,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -199,8 +201,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    // If nothing is deleted, the transaction is rolled back silently, with no
-                    // alert.
+                    // If nothing is deleted, the transaction is rolled back and false is returned,
+                    // with no alert.
                     vSCon = vSCmd.ExecuteNonQuery();
                     if (vSCon > 0)
                     {
@@ -214,6 +216,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
