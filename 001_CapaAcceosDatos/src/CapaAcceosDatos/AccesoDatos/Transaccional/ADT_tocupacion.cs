@@ -15,7 +15,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_tocupacion : Interface.Transaccional.IADT_tocupacion<CapaEntidades.ENT_tocupacion>
     {
         /// <summary>
-        /// Returns true whenever the procedure ran without an exception, even when nothing was
+        /// Returns true when the procedure's work was committed, false when nothing was
         /// committed; pIntRowsAfect carries the new id, and 0 means no row was inserted or the id
         /// came back null.
         /// </summary>
@@ -60,8 +60,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         pIntRowsAfect = Convert.IsDBNull(sqlCmd.Parameters["@ptoc_id"].Value) ? 0 : Convert.ToInt32(sqlCmd.Parameters["@ptoc_id"].Value);
                     }
 
-                    // Commit requires exactly one success mark; zero affected rows rolls back but
-                    // still returns true below.
+                    // Commit requires exactly one success mark; zero affected rows rolls back and
+                    // returns false.
                     if (intExito == 1)
                     {
                         sqlTra.Commit();
@@ -69,6 +69,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTra.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -129,7 +130,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     intRowsAffect = sqlCmd.ExecuteNonQuery();
                     // When no row matches the id, the update is rolled back with no dialog and the
-                    // method still returns true.
+                    // method returns false.
                     if (intRowsAffect > 0)
                     {
                         intExito++;
@@ -141,6 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTra.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -189,7 +191,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     intRowsAffect = sqlCmd.ExecuteNonQuery();
-                    // A missing row leads to a rollback and a true result, the same as in the
+                    // A missing row leads to a rollback and a false result, the same as in the
                     // update.
                     if (intRowsAffect > 0)
                     {
@@ -202,6 +204,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTra.Rollback();
+                        return false;
                     }
                     return true;
                 }
