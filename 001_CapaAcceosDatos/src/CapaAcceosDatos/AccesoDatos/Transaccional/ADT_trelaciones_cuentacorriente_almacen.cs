@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_trelaciones_cuentacorriente_almacen : IADT_trelaciones_cuentacorriente_almacen<ENT_trelaciones_cuentacorriente_almacen>
     {
         /// <summary>
-        /// Returns true whenever the procedure runs without throwing, even if it touched no rows
-        /// and the transaction was rolled back; false only after an exception, once an alert has
+        /// Returns true when the procedure touched rows and the transaction was committed; false
+        /// when it touched none and was rolled back, or after an exception, once an alert has
         /// been shown.
         /// </summary>
         public bool setInsertartrelaciones_cuentacorriente_almacen(ENT_trelaciones_cuentacorriente_almacen pEntidad, out int pIntRowsAfect)
@@ -74,9 +74,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
-                    // Reached after a rollback too, so a true result does not mean the row was
-                    // written.
                     return true;
                 }
                 catch (Exception e)
@@ -152,6 +151,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -217,7 +217,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         rowafects += 1;
                     }
 
-                    // A delete that matches no rows rolls back and still returns true.
+                    // A delete that matches no rows rolls back and returns false.
                     if (rowafects == 1)
                     {
                         pSqlTransaccion.Commit();
@@ -225,6 +225,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
