@@ -18,8 +18,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
 
         /// <summary>
-        /// Returns true whenever the procedure runs without throwing, even when it affects no rows.
-        /// The out value pIntRowsAfect is set to zero at the start and is never changed afterwards.
+        /// Returns true when the procedure affects rows and its work is committed, false when it
+        /// affects none or throws. The out value pIntRowsAfect is set to zero at the start and is
+        /// never changed afterwards.
         /// </summary>
         public bool setInsertartrenvios_cab(ENT_trenvios_cab pEntidad, out int pIntRowsAfect)
         {
@@ -94,9 +95,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
-                        // The result does not depend on the commit-or-rollback branch. Both
-                        // branches return true.
                         return true;
                     }
                     catch (Exception ex)
@@ -128,7 +128,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// This method follows the same rules as the insert: true on any run that doesn't throw,
+        /// This method follows the same rules as the insert: true only when committed,
         /// pIntRowsAfect always zero, and errors shown as an alert.
         /// </summary>
         public bool setActualizartrenvios_cab(ENT_trenvios_cab pEntidad, out int pIntRowsAfect)
@@ -193,6 +193,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -262,9 +263,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
-                        // This also returns true when no row matched the key, so a true result
-                        // does not confirm that anything was deleted.
                         return true;
                     }
                     catch (Exception ex)
