@@ -16,7 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_trenvios_det : IADT_trenvios_det<ENT_trenvios_det>
     {
         /// <summary>
-        /// Returns true whenever no exception occurs, even if the procedure affects zero rows.
+        /// Returns false when the procedure affects zero rows or an exception occurs.
         /// pIntRowsAfect is always left at 0, so callers cannot use it to count rows.
         /// </summary>
         public bool setInsertartrenvios_det(ENT_trenvios_det pEntidad, out int pIntRowsAfect)
@@ -56,8 +56,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         rows = sqlComate.ExecuteNonQuery();
                         // swith reaches 1 only when at least one row is reported as affected. With
-                        // zero rows the transaction is rolled back, but the method still returns
-                        // true.
+                        // zero rows the transaction is rolled back and the method returns false.
                         if (rows > 0)
                         {
                             swith = swith + 1;
@@ -65,7 +64,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (swith == 1)
                         { tran.Commit(); }
                         else
-                        { tran.Rollback(); }
+                        { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
@@ -95,8 +94,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// Sends the same eight fields as the insert. Like the insert, it returns true without an
-        /// exception even when nothing is updated.
+        /// Sends the same eight fields as the insert. Like the insert, it returns false when
+        /// nothing is updated.
         /// </summary>
         public bool setActualizartrenvios_det(ENT_trenvios_det pEntidad, out int pIntRowsAfect)
         {
@@ -138,7 +137,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (swith == 1)
                         { tran.Commit(); }
                         else
-                        { tran.Rollback(); }
+                        { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
@@ -192,8 +191,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     sqlComate.Transaction = tran;
                     try
                     {
-                        // A true result does not guarantee a row was removed. Zero affected rows
-                        // still returns true after a rollback.
+                        // Zero affected rows returns false after a rollback.
                         rows = sqlComate.ExecuteNonQuery();
                         if (rows > 0)
                         {
@@ -202,7 +200,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (swith == 1)
                         { tran.Commit(); }
                         else
-                        { tran.Rollback(); }
+                        { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
