@@ -20,8 +20,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_trpedidokit_det : IADT_trpedidokit_det<ENT_trpedidokit_det>
     {
         /// <summary>
-        /// Inserts one kit detail line. Returns true whenever the call does not throw, also when
-        /// the transaction was rolled back. pIntRowsAfect is set to 0 and stays 0.
+        /// Inserts one kit detail line. Returns false when the call throws or the transaction was
+        /// rolled back. pIntRowsAfect is set to 0 and stays 0.
         /// </summary>
         public bool setInsertartrpedidokit_det(ENT_trpedidokit_det pEntidad, out int pIntRowsAfect)
         {
@@ -77,6 +77,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transac.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -107,8 +108,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// <summary>
         /// Replaces all detail lines of one order. The order key comes from the first element only,
         /// and the key fields of the other elements are ignored. An empty list makes the indexing
-        /// below throw before any database work starts. Returns true whenever no exception occurs,
-        /// also when the transaction was rolled back.
+        /// below throw before any database work starts. Returns false when an exception occurs or
+        /// the transaction was rolled back.
         /// </summary>
         public bool setActualizartrpedidokit_det(List<ENT_trpedidokit_det> pEntidad, out int pIntRowsAfect)
         {
@@ -190,7 +191,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (cont == 1)
                         transac.Commit();
                     else
+                    {
                         transac.Rollback();
+                        return false;
+                    }
                     return true;
                 }
                 catch (Exception ex)
@@ -216,7 +220,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Deletes detail lines matched by order key and item through one procedure call. Returns
-        /// true whenever the call does not throw, also on rollback. pIntRowsAfect stays 0.
+        /// false when the call throws or on rollback. pIntRowsAfect stays 0.
         /// </summary>
         public bool setEliminartrpedidokit_det(ENT_trpedidokit_det pEntidad, out int pIntRowsAfect)
         {
@@ -251,7 +255,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         cont = cont + 1;
                     }
                     // Commits only if the procedure reported affected rows. A delete that matches
-                    // nothing is rolled back and still returns true.
+                    // nothing is rolled back and returns false.
                     if (cont == 1)
                     {
                         transac.Commit();
@@ -259,6 +263,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transac.Rollback();
+                        return false;
                     }
                     return true;
                 }
