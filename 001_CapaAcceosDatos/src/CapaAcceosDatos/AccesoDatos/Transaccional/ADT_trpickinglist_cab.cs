@@ -198,6 +198,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             pTrans.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -354,6 +355,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             pTrans.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -440,6 +442,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             pTrans.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -509,6 +512,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             pTrans.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -578,6 +582,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             pTrans.Rollback();
+                            return false;
                         }
                         return true;
                     }
