@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 	public class ADT_trtaller_det_notas: IADT_trtaller_det_notas<ENT_trtaller_det_notas>
 	{
 	/// <summary>
-	/// Returns true even when the procedure touched no row and the transaction was rolled back;
-	/// only an exception gives false. pIntRowsAfect is always returned as 0.
+	/// Returns false when the procedure touched no row and the transaction was rolled back, or on
+	/// an exception. pIntRowsAfect is always returned as 0.
 	/// </summary>
 	public bool setInsertartrtaller_det_notas(ENT_trtaller_det_notas pEntidad, out int pIntRowsAfect)
 		{
@@ -68,6 +68,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						//HAY UN PROBLEMA
 						dbtransaccionSISCONT.Rollback();
+						return false;
 					}
 					return true;
 				}
@@ -132,7 +133,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						intRowsAfect++;
 					}
-					// When no row matches the keys, the transaction rolls back yet true is still
+					// When no row matches the keys, the transaction rolls back and false is
 					// returned.
 					if (intRowsAfect == 1)
 					{
@@ -142,6 +143,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						//HAY UN PROBLEMA
 						dbtransaccionSISCONT.Rollback();
+						return false;
 					}
 					return true;
 				}
@@ -201,8 +203,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						intRowsAfect++;
 					}
-					// A delete that finds no row rolls back but still returns true, so callers
-					// cannot detect a missing row from the result.
+					// A delete that finds no row rolls back and returns false.
 					if (intRowsAfect == 1)
 					{
 						dbtransaccionSISCONT.Commit();
@@ -211,6 +212,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						//HAY UN PROBLEMA
 						dbtransaccionSISCONT.Rollback();
+						return false;
 					}
 					return true;
 				}
