@@ -73,9 +73,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // Commits only when the procedure reports at least one affected row; otherwise
                     // the work is rolled back. ExecuteNonQuery returns -1 when the procedure runs
                     // with SET NOCOUNT ON, and that also leads to a rollback here.
-                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback();}
-                    // The method returns true whenever no exception was thrown, whether the
-                    // transaction was committed or rolled back.
+                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback(); return false;}
                     return true;
                 }
                 catch (Exception ex)
@@ -152,9 +150,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     intResult= comando.ExecuteNonQuery();
                     if (intResult > 0){intComprueba++;}
                     // The update is committed only when at least one row matched the key and
-                    // changed. If nothing matched, it is rolled back and the method still returns
-                    // true.
-                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback();}
+                    // changed. If nothing matched, it is rolled back and the method returns
+                    // false.
+                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback(); return false;}
                     return true;
                 }
                 catch (Exception ex)
@@ -222,8 +220,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     intResult= comando.ExecuteNonQuery();
                     if (intResult > 0){intComprueba++;}
-                    // A delete that matched no row is rolled back and still returns true.
-                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback();}
+                    // A delete that matched no row is rolled back and returns false.
+                    if (intComprueba == 1) {Transaction.Commit();} else {Transaction.Rollback(); return false;}
                     return true;
                 }
                 catch (Exception ex)
