@@ -52,9 +52,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         liCont++;
                     }
-                    // The true result does not confirm a write: zero reported rows means rollback
-                    // but still returns true.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    // Zero reported rows means rollback and a false result.
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -117,9 +116,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         liCont++;
                     }
-                    // Zero reported rows, such as an unknown code, lead to a rollback while the
-                    // method still returns true.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    // Zero reported rows, such as an unknown code, lead to a rollback and the
+                    // method returns false.
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -175,7 +174,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         liCont++;
                     }
                     // Commits only when the procedure reports at least one affected row.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
