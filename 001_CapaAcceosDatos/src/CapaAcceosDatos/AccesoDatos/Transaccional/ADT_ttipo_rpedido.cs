@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttipo_rpedido : IADT_ttipo_rpedido<ENT_ttipo_rpedido>
     {
         /// <summary>
-        /// Returns true after the procedure runs, whether it was committed or rolled back. Returns
-        /// false only when an exception was caught and shown. pIntRowsAfect is always 0 here.
+        /// Returns true after the procedure runs and is committed. Returns false when it was
+        /// rolled back or an exception was caught and shown. pIntRowsAfect is always 0 here.
         /// </summary>
         public bool setInsertarttipo_rpedido(ENT_ttipo_rpedido pEntidad, out int pIntRowsAfect)
         {
@@ -66,9 +66,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 vSqlTran.Rollback();
+                                return false;
                             }
-                            // Reached after both commit and rollback, so true does not mean a row
-                            // was written.
                             return true;
 
                         }
@@ -96,8 +95,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Same flow as the insert: true after the procedure runs whatever the row count, false
-        /// after a shown exception. pIntRowsAfect stays 0.
+        /// Same flow as the insert: true after the procedure runs and is committed, false after a
+        /// rollback or a shown exception. pIntRowsAfect stays 0.
         /// </summary>
         public bool setActualizarttipo_rpedido(ENT_ttipo_rpedido pEntidad, out int pIntRowsAfect)
         {
@@ -141,6 +140,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 vSqlTran.Rollback();
+                                return false;
                             }
                             return true;
 
@@ -206,6 +206,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             else
                             {
                                 vSqlTran.Rollback();
+                                return false;
                             }
                             return true;
 
