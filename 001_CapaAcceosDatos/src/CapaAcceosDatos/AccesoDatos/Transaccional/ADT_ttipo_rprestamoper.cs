@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttipo_rprestamoper : IADT_ttipo_rprestamoper<ENT_ttipo_rprestamoper>
     {
         /// <summary>
-        /// Returns true after the procedure runs, whether committed or rolled back. Returns false
-        /// when an exception was caught and shown. pIntRowsAfect is always 0.
+        /// Returns true after the procedure runs and is committed. Returns false when it was
+        /// rolled back or an exception was caught and shown. pIntRowsAfect is always 0.
         /// </summary>
         public bool setInsertarttipo_rprestamoper(ENT_ttipo_rprestamoper pEntidad, out int pIntRowsAfect)
         {
@@ -53,8 +53,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         vIntReg++;
                     }
                     // Commits only when ExecuteNonQuery reported at least one affected row. With
-                    // 0, or -1 under NOCOUNT, the work is rolled back but the method still returns
-                    // true.
+                    // 0, or -1 under NOCOUNT, the work is rolled back and the method returns
+                    // false.
                     if (vIntReg == 1)
                     {
                         Trans.Commit();
@@ -62,6 +62,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
                     return true;
 
@@ -90,8 +91,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Same contract as the insert: true after execution whatever the row count, false after a
-        /// shown exception. pIntRowsAfect stays 0.
+        /// Same contract as the insert: true after a committed execution, false after a rollback
+        /// or a shown exception. pIntRowsAfect stays 0.
         /// </summary>
         public bool setActualizarttipo_rprestamoper(ENT_ttipo_rprestamoper pEntidad, out int pIntRowsAfect)
         {
@@ -126,6 +127,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
                     return true;
 
@@ -178,8 +180,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         vIntReg++;
                     }
-                    // A delete that matches no row leads to a rollback, yet the method still
-                    // returns true.
+                    // A delete that matches no row leads to a rollback, and the method returns
+                    // false.
                     if (vIntReg == 1)
                     {
                         Trans.Commit();
@@ -187,6 +189,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
                     return true;
 
