@@ -82,10 +82,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSqlTra.Rollback();
+                        return false;
                     }
-                    // True means the call ran without an exception, including the case where
-                    // nothing was affected and the transaction was rolled back. Callers must look
-                    // at pIntRowsAfect or re-read the row to know whether anything was saved.
                     return true;
                 }
                 catch (Exception ex)
@@ -155,8 +153,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     lVntEstado = lSqlCmd.ExecuteNonQuery();
-                    // An update that matches no row leaves the counter at 0 and rolls back, but
-                    // the method still returns true.
+                    // An update that matches no row leaves the counter at 0 and rolls back, and
+                    // the method returns false.
                     if (lVntEstado > 0)
                     {
                         lintExitosos += 1;
@@ -168,6 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSqlTra.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -223,7 +222,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         lintExitosos += 1;
                     }
                     // Deleting a row that does not exist leaves the counter at 0 and rolls back;
-                    // the return value is still true.
+                    // the return value is false.
                     if (lintExitosos == 1)
                     {
                         lSqlTra.Commit();
@@ -231,6 +230,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSqlTra.Rollback();
+                        return false;
                     }
                     return true;
                 }
