@@ -54,6 +54,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -83,8 +84,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Updates a user-role link, keyed by whatever the procedure does with the user and role
-        /// ids. Ids of 0 or null are sent as NULL. The result is true whenever no exception occurs,
-        /// whether or not a row changed.
+        /// ids. Ids of 0 or null are sent as NULL. The result is true only when a row changed and
+        /// the transaction was committed.
         /// </summary>
         public bool setActualizarusuario_rol(ENT_usuario_rol pEntidad, out int pIntRowsAfect)
         {
@@ -120,6 +121,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -146,8 +148,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
         /// <summary>
         /// Deletes a user-role link. User or role ids of 0 or null are sent as NULL, so the
-        /// procedure's handling of NULL decides what gets removed. Returns true even when nothing
-        /// was deleted; the alert title says "insert" for this path as well.
+        /// procedure's handling of NULL decides what gets removed. Returns false when nothing was
+        /// deleted; the alert title says "insert" for this path as well.
         /// </summary>
         public bool setEliminarusuario_rol(ENT_usuario_rol pEntidad, out int pIntRowsAfect)
         {
@@ -183,6 +185,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
