@@ -262,10 +262,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 else
                 {
                     tran.Rollback();
+                    return false;
                 }
                 #endregion
-                // True is returned even when no row was deleted and the transaction was rolled
-                // back.
+                // True is returned only when the transaction was committed.
                 return true;
             }
             catch (Exception ex)
