@@ -332,6 +332,8 @@ namespace Telvolor.Tests
             Assert.Equal("PASILLO A RACK 1", leida.tub_descripcion);
             Assert.True(leida.tub_espicking);
             Assert.True(LN_tubicaciones_almacen.setEliminartubicaciones_almacen(leida, out _));
+            // Already deleted: nothing is removed, and the delete says so.
+            Assert.False(LN_tubicaciones_almacen.setEliminartubicaciones_almacen(leida, out _));
         }
 
         [Fact]
@@ -477,6 +479,19 @@ namespace Telvolor.Tests
             Assert.Equal("20100070970", filas.Rows[0]["documento_identidad_consignatario"].ToString());
             BaseDatos.Sql("DELETE FROM trguia_det WHERE ind_empresa = '01' AND ind_periodo = '2094'");
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo = '2094'");
+        }
+
+        [Fact]
+        public void El_listado_de_guias_trae_solo_la_guia_del_periodo_pedido()
+        {
+            BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");
+            BaseDatos.Sql("INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha) VALUES "
+                + "('01', '2091', '001', '03000777', '2091-03-01'), ('01', '2092', '001', '03000777', '2092-03-01')");
+
+            var guias = LN_trguia_cab.getListartrguia_cab("01", "2091", "001", "03", "03000777", null, null, null, null, null, null, null, null, null, null);
+
+            Assert.Equal("2091", Assert.Single(guias).inc_periodo);
+            BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");
         }
 
         // Guide G095-00000001 with one line of five ART001 at 25, saved through the guide's logic.

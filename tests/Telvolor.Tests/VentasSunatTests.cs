@@ -200,6 +200,10 @@ namespace Telvolor.Tests
             List<Trventas_det> detalle = ocapa.USP_TRVENTAS_DET_CONSULTA("01", "2091", "001", "03", "000001", string.Empty, string.Empty);
             Assert.Equal(new[] { 60m, 40m }, detalle.Select(d => d.trvd_vvta).ToArray());
             Assert.Equal("000002", ocapa.UFC_RVENTA_MAXIMO_REGISTRO("01", "2091", "001", "03"));
+            // Not yet sent: the SUNAT voids screen lists it with no send or approval date.
+            var sinEnviar = Assert.Single(LN_TRVENTAS_CAB_SUNAT.getListarTRVENTAS_CAB_SUNAT("01", "2091", "001", "03", "000001"));
+            Assert.Null(sinEnviar.trv_fecha_envio);
+            Assert.Null(sinEnviar.trv_fecha_aprobacion);
 
             Assert.True(ocapa.USP_TRVENTAS_CAB_DELETE(new List<Trventas_cab> { venta }, lineas), ocapa.SqlError);
             Assert.Empty(ocapa.USP_TRVENTAS_DET_CONSULTA("01", "2091", "001", "03", "000001", string.Empty, string.Empty));
