@@ -88,10 +88,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTrans.Rollback();
+                        return false;
                     }
-                    // True here only means no exception was thrown. The caller still gets true
-                    // after a rollback when zero rows were affected, so it cannot tell a saved
-                    // line from a discarded one.
+                    // True here means the line was committed.
                     return true;
                 }
                 catch (Exception ex)
@@ -171,7 +170,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intIndiceActualizado++;
                     }
                     // The same one-execution rule as the insert applies. An update whose ID
-                    // matches no row returns 0, is rolled back and still yields true.
+                    // matches no row returns 0, is rolled back and yields false.
                     if (intIndiceActualizado == 1)
                     {
                         SqlTrans.Commit();
@@ -179,6 +178,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -231,7 +231,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intIndiceActualizado++;
                     }
                     // A delete of an ID that no longer exists affects 0 rows. It is rolled back,
-                    // which changes nothing, and still reports true.
+                    // which changes nothing, and reports false.
                     if (intIndiceActualizado == 1)
                     {
                         SqlTrans.Commit();
@@ -239,6 +239,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
