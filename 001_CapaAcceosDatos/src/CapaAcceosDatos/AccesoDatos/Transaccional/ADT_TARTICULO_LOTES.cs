@@ -83,9 +83,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // The transaction is committed only when the procedure reported affected rows;
-                    // otherwise it is rolled back, yet the method still returns true, so callers
-                    // must use pIntRowsAfect, not the return value, to tell whether a row was
-                    // written.
+                    // otherwise it is rolled back and the method returns false.
                     if (lIntRowsAfect == 1)
                     {
                         tran.Commit();
@@ -93,6 +91,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
