@@ -152,7 +152,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             iRowsAfectCab = iRowsAfectCab + 1;
                         }
 
-                        // A count of 0 or -1 rolls back, but the method still returns true.
+                        // A count of 0 or -1 rolls back and returns false.
                         if (iRowsAfectCab == 1)
                         {
                             transaction.Commit();
@@ -160,6 +160,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -220,7 +221,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         }
 
                         // Deleting a kit that has no rows gives a count of 0, so this rolls back
-                        // and still returns true.
+                        // and returns false.
                         if (iRowsAfectCab == 1)
                         {
                             transaction.Commit();
@@ -228,6 +229,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaction.Rollback();
+                            return false;
                         }
                         return true;
                     }
