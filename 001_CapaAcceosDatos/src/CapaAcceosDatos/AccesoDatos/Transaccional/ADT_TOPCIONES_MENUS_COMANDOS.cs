@@ -13,8 +13,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
 
     /// <summary>
-    /// Inserts one menu command entry inside its own transaction. Returns false only when an
-    /// exception was shown to the user; pIntRowsAfect receives the new id_comando or 0.
+    /// Inserts one menu command entry inside its own transaction. Returns false when an
+    /// exception was shown to the user or nothing was inserted; pIntRowsAfect receives the new
+    /// id_comando or 0.
     /// </summary>
     public Boolean setInsertarTOPCIONES_MENUS_COMANDOS(CapaEntidades.ENT_TOPCIONES_MENUS_COMANDOS pEntidad, out int pIntRowsAfect)
     {
@@ -95,10 +96,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             else
             {
                 objTransaccion.Rollback();
+                return false;
             }
-            // Returns true even when no row was affected and the transaction was rolled back;
-            // callers must check pIntRowsAfect or the row count, not the return value, to know
-            // whether anything was saved.
             return true;
 
         }
@@ -196,9 +195,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             else
             {
                 objTransaccion.Rollback();
+                return false;
             }
-            // As with insert, true also covers the rolled-back case where the procedure reported
-            // no affected rows.
             return true;
 
         }
@@ -262,7 +260,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             nroFilaPrinc = objComando.ExecuteNonQuery();
 
             // Commit happens only when the procedure reports at least one affected row; otherwise
-            // the delete is rolled back and the method still returns true.
+            // the delete is rolled back and the method returns false.
             if (nroFilaPrinc > 0)
             {
                 blnTransaccion = true;
@@ -275,6 +273,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             else
             {
                 objTransaccion.Rollback();
+                return false;
             }
             return true;
 
