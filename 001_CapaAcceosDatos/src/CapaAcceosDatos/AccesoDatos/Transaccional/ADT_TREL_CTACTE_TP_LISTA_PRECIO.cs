@@ -50,7 +50,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     // Commits when the procedure reports at least one row. If it reports 0, which
                     // can also happen when the procedure suppresses row counts, the insert is
-                    // rolled back while true is returned.
+                    // rolled back and false is returned.
                     if (num == 1)
                     {
                         sqlTransaction.Commit();
@@ -58,6 +58,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -117,8 +118,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         num++;
                     }
-                    // Zero affected rows lead to a rollback with a return value of true, so a
-                    // missing account does not show as a failure.
+                    // Zero affected rows lead to a rollback with a return value of false, so a
+                    // missing account shows as a failure.
                     if (num == 1)
                     {
                         sqlTransaction.Commit();
@@ -126,6 +127,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -188,6 +190,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
