@@ -99,11 +99,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 else
                 {
                     // An empty list never runs the loop, so irows stays 0 and this rollback path
-                    // is taken. The method still returns true.
+                    // is taken. The method then returns false.
                     sqlTransaction.Rollback();
+                    return false;
                 }
-                // True means no exception was thrown, not that anything was saved. pIntRowsAfect
-                // is always 0 on return.
+                // True means the entries were committed. pIntRowsAfect is always 0 on return.
                 return true;
             }
             catch (Exception ex)
@@ -148,9 +148,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     irows = cmd.ExecuteNonQuery();
-                    // If the procedure reports no affected rows, the transaction is rolled back.
-                    // The method still returns true, so a caller cannot tell "nothing deleted"
-                    // from "deleted".
+                    // If the procedure reports no affected rows, the transaction is rolled back
+                    // and the method returns false.
                     if (irows > 0)
                     {
                         i = i + 1;
@@ -162,6 +161,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
