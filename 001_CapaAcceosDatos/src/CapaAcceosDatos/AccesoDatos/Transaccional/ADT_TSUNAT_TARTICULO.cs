@@ -71,6 +71,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // A statement that affected no rows is rolled back quietly, and no message
                         // is shown to the user.
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -144,6 +145,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -205,6 +207,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
