@@ -15,9 +15,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TSUNAT_TUNIDADES_MEDIDA_KARDEX : IADT_TSUNAT_TUNIDADES_MEDIDA_KARDEX<ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX>
     {
         /// <summary>
-        /// Returns true whenever the procedure runs without throwing, even if nothing was inserted
-        /// and the transaction was rolled back. pIntRowsAfect is always 0 on return; the row count
-        /// is not copied into it.
+        /// Returns true when the insert was committed, and false when nothing was inserted and the
+        /// transaction was rolled back. pIntRowsAfect is always 0 on return; the row count is not
+        /// copied into it.
         /// </summary>
         public bool setInsertarTSUNAT_TUNIDADES_MEDIDA_KARDEX(ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX pEntidad, out int pIntRowsAfect)
         {
@@ -65,8 +65,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
-                    // True is returned after either branch, including the rollback.
                     return true;
                 }
                 catch (Exception err)
@@ -98,8 +98,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// Same flow as insert: true on any run without an exception, and 0 affected rows means
-        /// rollback, not failure. The error caption reads as an insert for this method too.
+        /// Same flow as insert: 0 affected rows means rollback and false. The error caption reads
+        /// as an insert for this method too.
         /// </summary>
         public bool setActualizarTSUNAT_TUNIDADES_MEDIDA_KARDEX(ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX pEntidad, out int pIntRowsAfect)
         {
@@ -138,6 +138,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -166,7 +167,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// Only the id is sent. True is returned even when no row matched and nothing was deleted.
+        /// Only the id is sent. False is returned when no row matched and nothing was deleted.
         /// </summary>
         public bool setEliminarTSUNAT_TUNIDADES_MEDIDA_KARDEX(ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX pEntidad, out int pIntRowsAfect)
         {
@@ -202,6 +203,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
                     return true;
                 }
