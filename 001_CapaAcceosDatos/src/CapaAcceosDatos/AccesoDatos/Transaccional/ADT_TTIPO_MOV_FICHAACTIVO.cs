@@ -65,9 +65,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // Commit happens only when the procedure reports at least one row. Otherwise
-                    // the work is rolled back, but the method still returns true.
+                    // the work is rolled back and the method returns false.
                     if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                    else { tran.Rollback(); }
+                    else { tran.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -120,7 +120,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
 
                     if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                    else { tran.Rollback(); }
+                    else { tran.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -166,7 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
 
                     if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                    else { tran.Rollback(); }
+                    else { tran.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
