@@ -60,8 +60,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         nRowAfec++;
                         pIntRowsAfect = Convert.IsDBNull(sqlComand.Parameters["@pITEM"].Value) ? 0 : Convert.ToInt32(sqlComand.Parameters["@pITEM"].Value);
                     }
-                    // Zero affected rows rolls back, yet the method still returns true, so callers
-                    // cannot tell "nothing changed" from success by the return value alone.
+                    // Zero affected rows rolls back and the method returns false.
                     if (nRowAfec == 1)
                     {
                         sqlTransaction.Commit();
@@ -69,6 +68,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -137,6 +137,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -195,7 +196,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         nRowAfec++;
                     }
-                    // A delete that affected no rows is rolled back but still reported as true.
+                    // A delete that affected no rows is rolled back and reported as false.
                     if (nRowAfec == 1)
                     {
                         sqlTransaction.Commit();
@@ -203,6 +204,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
