@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Returns true after commit or rollback alike, and false only when an exception was caught
+        /// Returns true after a commit, and false after a rollback or when an exception was caught
         /// and shown to the user. pIntRowsAfect is left at 0.
         /// </summary>
         public bool setInsertarmotivo_traslado_sunat(ENT_motivo_traslado_sunat pEntidad, out int pIntRowsAfect)
@@ -84,10 +84,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
-                    // True here covers both the commit path and the rollback path.
                     return true;
                 }
                 catch (Exception ex)
@@ -169,7 +168,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intNumTran++;
                     }
                     // Commits only when the update reported affected rows. Zero rows leads to a
-                    // rollback with a return value of true.
+                    // rollback with a return value of false.
                     if (intNumTran == 1)
                     {
                         objTransaction.Commit();
@@ -178,7 +177,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
                     return true;
@@ -248,8 +247,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         intNumTran++;
                     }
-                    // A missing key gives 0 rows and a rollback, but the method still returns
-                    // true.
+                    // A missing key gives 0 rows, a rollback and a return value of false.
                     if (intNumTran == 1)
                     {
                         objTransaction.Commit();
@@ -258,7 +256,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
-
+                        return false;
                     }
 
                     return true;
