@@ -182,6 +182,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTrans.Rollback();
+                        return false;
                     }
 
 
@@ -345,6 +346,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTrans.Rollback();
+                        return false;
                     }
 
 
@@ -446,6 +448,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTrans.Rollback();
+                        return false;
                     }
 
 
