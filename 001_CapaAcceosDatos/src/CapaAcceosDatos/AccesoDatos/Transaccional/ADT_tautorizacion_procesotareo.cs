@@ -78,6 +78,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -154,6 +155,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -222,6 +224,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
