@@ -76,8 +76,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                     // The change is committed only when the single statement reported affected
-                    // rows; otherwise it is rolled back. In both cases the method returns true, so
-                    // true means "no exception" and does not mean "committed".
+                    // rows; otherwise it is rolled back and the method returns false.
                     if (RowsAfect_Transaccion == 1)
                     {
                         SqlTran.Commit();
@@ -85,6 +84,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
 
@@ -169,6 +169,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
 
@@ -230,7 +231,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                 // If no row matches, the count is 0, so the work is rolled back and the method
-                // still returns true.
+                // returns false.
                 try
                 {
                     IntRowsAffected = SqlCmd.ExecuteNonQuery();
@@ -248,6 +249,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
 
