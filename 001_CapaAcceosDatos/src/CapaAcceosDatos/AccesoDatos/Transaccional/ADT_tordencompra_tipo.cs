@@ -169,6 +169,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mySqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
 
@@ -306,6 +307,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mySqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
 
@@ -407,6 +409,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mySqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
 
