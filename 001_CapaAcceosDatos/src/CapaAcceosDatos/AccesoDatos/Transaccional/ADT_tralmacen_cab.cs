@@ -194,8 +194,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     }
 
-                    // If this check fails, the work is rolled back, but the method still returns
-                    // true below.
+                    // If this check fails, the work is rolled back and the method returns false.
                     if (intRes == 1)
                     {
 
@@ -207,10 +206,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // Rolling back here undoes the deletes as well, so the earlier version of
                         // the document remains.
                         sqlTran.Rollback();
-
+                        return false;
                     }
 
-                    // true means no exception was raised, not that the transaction was committed.
+                    // true means the transaction was committed.
                     return true;
 
                 }
@@ -302,7 +301,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     intError = cmdSql.ExecuteNonQuery();
                     intError = cmdSql1.ExecuteNonQuery();
                     // Only the header delete's row count decides the commit; if it deleted no
-                    // rows, the transaction is rolled back and true is still returned.
+                    // rows, the transaction is rolled back and false is returned.
                     if (intError > 0)
                     {
                         intRes += 1;
@@ -318,7 +317,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTran.Rollback();
-
+                        return false;
                     }
 
                     return true;
