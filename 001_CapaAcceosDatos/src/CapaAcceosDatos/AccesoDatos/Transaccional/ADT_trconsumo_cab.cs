@@ -157,6 +157,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -303,6 +304,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -363,7 +365,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // The commit happens only when the procedure reports at least one affected
-                    // row. Otherwise the transaction is rolled back, yet true is still returned.
+                    // row. Otherwise the transaction is rolled back and false is returned.
                     if (valor == 1)
                     {
                         tran.Commit();
@@ -371,6 +373,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -427,9 +430,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         valor = valor + 1;
                     }
 
-                    // When no header matches the key, the count is 0 and the change is rolled
-                    // back. The method still returns true, so callers cannot tell a missing record
-                    // from a successful update.
+                    // When no header matches the key, the count is 0, the change is rolled back
+                    // and the method returns false.
                     if (valor == 1)
                     {
                         tran.Commit();
@@ -437,6 +439,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
