@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_trelaciones_cuentacorriente_tdocumentos : IADT_trelaciones_cuentacorriente_tdocumentos<ENT_trelaciones_cuentacorriente_tdocumentos>
     {
         /// <summary>
-        /// Returns true whenever no exception is thrown, even when nothing was inserted and the
-        /// work was rolled back.
+        /// Returns true when the row was inserted and committed, and false when nothing was
+        /// inserted and the work was rolled back.
         /// </summary>
         public bool setInsertartrelaciones_cuentacorriente_tdocumentos(ENT_trelaciones_cuentacorriente_tdocumentos pEntidad, out int pIntRowsAfect)
         {
@@ -66,9 +66,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
-                    // Also returned after a rollback, so callers cannot tell a written row from a
-                    // skipped one by this value.
                     return true;
                 }
                 catch (Exception e)
@@ -143,6 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -206,7 +206,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         rowafects += 1;
                     }
 
-                    // A delete that matches no rows rolls back and still returns true.
+                    // A delete that matches no rows rolls back and returns false.
                     if (rowafects == 1)
                     {
                         pSqlTransaccion.Commit();
@@ -214,6 +214,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pSqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
