@@ -145,6 +145,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -269,6 +270,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -343,6 +345,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
