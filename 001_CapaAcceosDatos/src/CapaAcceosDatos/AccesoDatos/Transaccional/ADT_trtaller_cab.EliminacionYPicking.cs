@@ -78,11 +78,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lokSqlTransaction.Rollback();
+                        return false;
                     }
 
-                    // True is returned whether the transaction was committed or rolled back. A
-                    // true result therefore means only that no exception was raised, not that the
-                    // order was deleted.
+                    // True means the transaction was committed.
                     return true;
                 }
                 catch (Exception Ex)
@@ -106,7 +105,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Turns one repair order into a picking list inside a local transaction. False means an
-        /// exception occurred and the user was already alerted.
+        /// exception occurred and the user was already alerted, or the procedure reported no
+        /// affected rows and the picking list was rolled back.
         /// </summary>
         public bool setGeneraPiking(string pStrEmpresa, string pStrPeriodo, string pStrTipo, string pStrRegistro, string pStrMotivo)
         {
@@ -138,7 +138,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // The row count is whatever the procedure reports. A count of zero or below
-                    // rolls back the picking list but still returns true.
+                    // rolls back the picking list and returns false.
                     iRowsReturn = lokSqlCommand.ExecuteNonQuery();
                     if (iRowsReturn > 0)
                     {
@@ -152,6 +152,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lokSqlTransaction.Rollback();
+                        return false;
                     }
 
                     return true;
