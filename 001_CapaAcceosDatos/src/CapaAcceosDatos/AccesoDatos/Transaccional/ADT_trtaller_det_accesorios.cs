@@ -22,7 +22,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         #region "SPU_INSERTAR_trtaller_det_accesorios"
         /// <summary>
         /// Inserts one accessory line through SPU_INSERTAR_trtaller_det_accesorios inside its own
-        /// transaction; returns false and shows an alert if the call throws.
+        /// transaction; returns false and shows an alert if the call throws, and returns false when
+        /// nothing was inserted.
         /// </summary>
         public bool setInsertartrtaller_det_accesorios(ENT_trtaller_det_accesorios pEntidad, out Int32 pIntRowsAfect)
         {
@@ -82,10 +83,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
-                    // True is returned after either a commit or a rollback, so a caller cannot
-                    // tell from the result whether anything was stored; pIntRowsAfect always stays
-                    // 0.
+                    // True means the line was committed; pIntRowsAfect always stays 0.
                     return true;
                 }
                 catch (Exception ex)
@@ -166,6 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -230,7 +231,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         cont = cont + 1;
                     }
-                    // No matching row means a count of 0, a rollback and still a true result.
+                    // No matching row means a count of 0, a rollback and a false result.
                     if (cont == 1)
                     {
                         tran.Commit();
@@ -238,6 +239,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
