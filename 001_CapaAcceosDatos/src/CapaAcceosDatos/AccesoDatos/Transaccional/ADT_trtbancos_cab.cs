@@ -216,9 +216,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
-                    // Control reaches here after either a commit or a rollback.
+                    // Control reaches here only after a commit.
                     return true;
                 }
                 catch (Exception ex)
@@ -374,6 +375,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -461,6 +463,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
 
                     return true;
