@@ -133,10 +133,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mitransaccion.Rollback();
+                        return false;
                     }
 
-                    // True is returned after a commit and after a rollback alike. Callers can tell
-                    // failure only when an exception was caught, which returns false.
+                    // True means the transaction was committed.
                     return true;
                 }
                 catch (Exception ex)
@@ -255,6 +255,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mitransaccion.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -285,7 +286,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// <summary>
         /// Calls only the header delete procedure. No detail delete is run from this method. The
         /// transaction commits only if the procedure reports at least one affected row, so a
-        /// missing key or -1 from NOCOUNT gives a rollback, but the method still returns true.
+        /// missing key or -1 from NOCOUNT gives a rollback and a false result.
         /// </summary>
         public bool setEliminartsolicitud_reparacionequipo(ENT_tsolicitud_reparacionequipo pEntidad, out int pIntRowsAfect)
         {
@@ -325,6 +326,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mitransaccion.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -354,8 +356,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// <summary>
         /// Runs the picking procedure for one request inside its own transaction. The commit
         /// depends on the procedure reporting at least one affected row. A count of zero or less
-        /// causes a rollback, yet the method still returns true. Only an exception returns false,
-        /// after an error message is shown.
+        /// causes a rollback and a false result. An exception also returns false, after an error
+        /// message is shown.
         /// </summary>
         public bool setGeneraPiking(string pStrEmpresa, string pStrPeriodo, string pStrTipo, string pStrRegistro)
         {
@@ -397,6 +399,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         mitransaccion.Rollback();
+                        return false;
                     }
 
                     return true;
