@@ -14,8 +14,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttarea_diagnostico : IADT_ttarea_diagnostico<ENT_ttarea_diagnostico>
     {
         /// <summary>
-        /// Returns true on any run without an exception, including a rolled-back call that affected
-        /// no rows; pIntRowsAfect always stays 0.
+        /// Returns true when the call affected rows and was committed, and false when it affected
+        /// no rows and was rolled back; pIntRowsAfect always stays 0.
         /// </summary>
         public bool setInsertarttarea_diagnostico(ENT_ttarea_diagnostico pEntidad, out int pIntRowsAfect)
         {
@@ -61,7 +61,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // Commits only when the single call affected rows; otherwise the transaction
-                    // is rolled back and the method still returns true.
+                    // is rolled back and the method returns false.
                     if (intTransRecibos == 1)
                     {
                         myCMD.Commit();
@@ -69,6 +69,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -145,6 +146,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -173,7 +175,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// Delete matches on company and code only. True is returned even when no row matched. The
+        /// Delete matches on company and code only. False is returned when no row matched. The
         /// dialog caption reuses the insert wording.
         /// </summary>
         public bool setEliminarttarea_diagnostico(ENT_ttarea_diagnostico pEntidad, out int pIntRowsAfect)
@@ -214,6 +216,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myCMD.Rollback();
+                        return false;
                     }
                     return true;
                 }
