@@ -14,7 +14,7 @@ public class ADT_ttipo_cotizacion : IADT_ttipo_cotizacion<ENT_ttipo_cotizacion>
 {
     /// <summary>
     /// On success pIntRowsAfect holds the new ttc_id from the output parameter. It stays 0 if the
-    /// count is not positive or the output is NULL, and true is still returned.
+    /// count is not positive or the output is NULL; a count that is not positive returns false.
     /// </summary>
     public bool setInsertarttipo_cotizacion(ENT_ttipo_cotizacion pEntidad, out int pIntRowsAfect)
     {
@@ -60,7 +60,7 @@ cmd.Parameters.Add("@pttc_id", SqlDbType.Int, 20);
                 }
 
                 // Commits only when the statement reported affected rows. Otherwise it rolls back
-                // and falls through to return true.
+                // and returns false.
                 if (intTotalRowsAfect == 1)
                 {
                     trx.Commit();
@@ -68,6 +68,7 @@ cmd.Parameters.Add("@pttc_id", SqlDbType.Int, 20);
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
@@ -142,6 +143,7 @@ try
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
@@ -168,8 +170,7 @@ try
     }
 
     /// <summary>
-    /// Deletes by ttc_id only. Callers only learn of a missed row by its effect, since true is
-    /// returned either way.
+    /// Deletes by ttc_id only. False is returned when no row was deleted.
     /// </summary>
     public bool setEliminarttipo_cotizacion(ENT_ttipo_cotizacion pEntidad, out int pIntRowsAfect)
     {
@@ -211,6 +212,7 @@ try
                 else
                 {
                     trx.Rollback();
+                    return false;
                 }
 
                 return true;
