@@ -17,9 +17,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
        #region ttipo_rtaller
 
        /// <summary>
-       /// Inserts one record through SPU_INSERTAR_ttipo_rtaller. A result of true only means no
-       /// exception was caught. The transaction may still have been rolled back when the procedure
-       /// reported no affected rows. pIntRowsAfect is always 0 on return.
+       /// Inserts one record through SPU_INSERTAR_ttipo_rtaller. It returns false when an
+       /// exception was caught or when the procedure reported no affected rows and the transaction
+       /// was rolled back. pIntRowsAfect is always 0 on return.
        /// </summary>
        public bool setInsertarttipo_rtaller(ENT_ttipo_rtaller pEntidad, out int pIntRowsAfect)
         {
@@ -88,9 +88,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
-                       // Reached after either a commit or a rollback, so the caller cannot tell
-                       // from true alone whether the row changed.
                        return true;
                    }
                    catch (Exception ex)
@@ -121,8 +120,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Updates one record through SPU_ACTUALIZAR_ttipo_rtaller, using the same parameter
-        /// mapping as insert. Empty text and a 0 active flag become NULL. The method returns true
-        /// whether the transaction committed or rolled back, and pIntRowsAfect is always 0.
+        /// mapping as insert. Empty text and a 0 active flag become NULL. The method returns false
+        /// when the transaction rolled back, and pIntRowsAfect is always 0.
         /// </summary>
         public bool setActualizarttipo_rtaller(ENT_ttipo_rtaller pEntidad, out int pIntRowsAfect)
         {
@@ -178,6 +177,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
                        return true;
                    }
@@ -205,8 +205,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Deletes one record through SPU_ELIMINAR_ttipo_rtaller. Only company and code are sent,
-        /// so the other entity fields are ignored. The method returns true whether a row was
-        /// deleted or the transaction was rolled back.
+        /// so the other entity fields are ignored. The method returns false when no row was
+        /// deleted and the transaction was rolled back.
         /// </summary>
         public bool setEliminarttipo_rtaller(ENT_ttipo_rtaller pEntidad, out int pIntRowsAfect)
         {
@@ -242,7 +242,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                    {
                        rowsRta = oCmdx.ExecuteNonQuery();
                        // Zero deleted rows rolls back, so deleting a record that does not exist
-                       // still returns true without changing anything.
+                       // returns false without changing anything.
                        if (rowsRta > 0)
                        {
                            verifyTransaction = verifyTransaction + 1;
@@ -254,6 +254,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
                        return true;
                    }
