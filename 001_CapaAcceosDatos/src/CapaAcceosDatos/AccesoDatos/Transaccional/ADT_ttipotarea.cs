@@ -13,9 +13,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
         #region INSERTAR
         /// <summary>
-        /// Inserts one task type through SPU_INSERTAR_ttipotarea. A true return only means no
-        /// exception was thrown; the procedure may still report zero rows, in which case the work
-        /// is rolled back and pIntRowsAfect stays 0.
+        /// Inserts one task type through SPU_INSERTAR_ttipotarea. If the procedure reports zero
+        /// rows, the work is rolled back, pIntRowsAfect stays 0 and false is returned.
         /// </summary>
         public bool setInsertarttipotarea(ENT_ttipotarea pEntidad, out int pIntRowsAfect)
         {
@@ -64,8 +63,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         pIntRowsAfect = Convert.IsDBNull(ocomando.Parameters["@pttt_id"].Value) ? 0 : Convert.ToInt32(ocomando.Parameters["@pttt_id"].Value);
                     }
                     // Commit only when the procedure reported at least one affected row; otherwise
-                    // roll back and still return true.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    // roll back and return false.
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -94,8 +93,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         #region ACTUALIZAR
         /// <summary>
-        /// Updates the task type identified by ttt_id. Like insert, this returns true even when
-        /// nothing changed and the transaction was rolled back. pIntRowsAfect is always 0.
+        /// Updates the task type identified by ttt_id. Like insert, this returns false when the
+        /// procedure reports no rows and the transaction was rolled back. pIntRowsAfect is always 0.
         /// </summary>
         public bool setActualizarttipotarea(ENT_ttipotarea pEntidad, out int pIntRowsAfect)
         {
@@ -136,7 +135,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     // A reported row count of 0 leads to a rollback, such as when no row matches
                     // the id.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -192,9 +191,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         liCont++;
                     }
-                    // Commit or roll back depending on the reported rows; the result is true in
-                    // both cases.
-                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); }
+                    // Commit or roll back depending on the reported rows; a rollback returns
+                    // false.
+                    if (liCont == 1) { oTransaccion.Commit(); } else { oTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
