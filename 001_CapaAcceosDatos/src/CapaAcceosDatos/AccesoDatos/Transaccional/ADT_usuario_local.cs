@@ -94,9 +94,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         /// <summary>
-        /// Updates one user-location link. Returns true whenever the procedure runs without error,
-        /// even if it touched no rows and the transaction was rolled back. pIntRowsAfect always
-        /// stays 0.
+        /// Updates one user-location link. Returns false when the procedure touched no rows and the
+        /// transaction was rolled back. pIntRowsAfect always stays 0.
         /// </summary>
         public bool setActualizarusuario_local(ENT_usuario_local pEntidad, out int pIntRowsAfect)
         {
@@ -139,6 +138,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -170,7 +170,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// Deletes one user-location link. Company, user or location values that are empty or 0 are
         /// sent as NULL, and how the procedure handles NULL decides how many rows go. The batch
         /// insert above passes NULL for location in order to clear every location of a user in a
-        /// company. Returns true on any run without error, even when nothing was deleted.
+        /// company. Returns false when nothing was deleted.
         /// </summary>
         public bool setEliminarusuario_local(ENT_usuario_local pEntidad, out int pIntRowsAfect)
         {
@@ -201,7 +201,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intContarOk++;
                     }
                     // The transaction is committed only if at least one row was affected.
-                    // Otherwise it is rolled back, and the method still returns true.
+                    // Otherwise it is rolled back, and the method returns false.
                     if (intContarOk == 1)
                     {
                         sqlTransaction.Commit();
@@ -209,6 +209,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
