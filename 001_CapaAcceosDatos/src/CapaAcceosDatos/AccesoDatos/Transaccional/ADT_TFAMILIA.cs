@@ -84,10 +84,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             miTransaccion.Commit();
                         else
                             miTransaccion.Rollback();
-                        // The result is true whenever ExecuteNonQuery does not throw, including
-                        // the rollback branch where no row was reported. Callers that need to know
-                        // whether a row was inserted must check pIntRowsAfect.
-                        return true;
+                        // The result is false in the rollback branch where no row was reported.
+                        return realizadas == 1;
                     }
                     catch (Exception ex)
                     {
@@ -171,9 +169,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             miTransaccion.Commit();
                         else
                             miTransaccion.Rollback();
-                        // The result is true whenever execution does not throw, even when no row
-                        // matched the id and the rollback branch ran.
-                        return true;
+                        // The result is false when no row matched the id and the rollback branch
+                        // ran.
+                        return realizadas == 1;
                     }
                     catch (Exception ex)
                     {
@@ -242,9 +240,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             miTransaccion.Commit();
                         else
                             miTransaccion.Rollback();
-                        // A missing id still yields true, because the result does not depend on
-                        // the row count.
-                        return true;
+                        // A missing id yields false, because no row was reported.
+                        return realizadas == 1;
                     }
                     catch (Exception ex)
                     {
