@@ -214,8 +214,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command.Parameters.Add(new SqlParameter("@pid", SqlDbType.Int)).Value = (pEntidad.id == null || pEntidad.id == 0) ? (object)DBNull.Value : pEntidad.id;
                 try
                 {
-                    // Deleting a row that no longer exists returns 0 rows and rolls back, yet the
-                    // method still returns true.
+                    // Deleting a row that no longer exists returns 0 rows, rolls back and returns
+                    // false.
                     rowAffect = command.ExecuteNonQuery();
                     if (rowAffect > 0)
                     {
@@ -228,6 +228,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
