@@ -155,7 +155,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Deletes a warehouse by id alone. An id of 0 becomes NULL, and the call returns true even
+        /// Deletes a warehouse by id alone. An id of 0 becomes NULL, and the call returns false
         /// when nothing is deleted and the change is rolled back.
         /// </summary>
         public bool setEliminarTALMACEN(ENT_TALMACEN pEntidad, out int pIntRowsAfect)
@@ -190,6 +190,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         oTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
