@@ -211,7 +211,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intRowsAfectTodo = intRowsAfectTodo + 1;
                     }
 
-                    // A delete that removes nothing is rolled back and still returns true.
+                    // A delete that removes nothing is rolled back and returns false.
                     if (intRowsAfectTodo == 1)
                     {
                         objTransaction.Commit();
@@ -219,6 +219,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -287,6 +288,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
