@@ -63,10 +63,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
 
-                    // True is returned even after a rollback, so callers should check
-                    // pIntRowsAfect for a non-zero id to confirm the insert.
                     return true;
 
                 }
@@ -181,8 +180,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmdDelete.Parameters.Add(new SqlParameter("@ptar_idarea", SqlDbType.Int)).Value = (pEntidad.tar_idarea != null && !(pEntidad.tar_idarea == 0)) ? (object)pEntidad.tar_idarea : DBNull.Value;
                 try
                 {
-                    // Zero affected rows, for example a missing id, leads to a rollback while the
-                    // method still returns true.
+                    // Zero affected rows, for example a missing id, leads to a rollback and a false
+                    // result.
                     pIntResul = cmdDelete.ExecuteNonQuery();
 
                     if (pIntResul > 0)
@@ -197,6 +196,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         Trans.Rollback();
+                        return false;
                     }
 
                     return true;
