@@ -68,8 +68,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         pIntRowsAfect = Convert.IsDBNull(cmd.Parameters["@ptac_idubicacion"].Value) ? 0 : Convert.ToInt32(cmd.Parameters["@ptac_idubicacion"].Value);
                     }
                     // The transaction commits only when the single call changed at least one row.
-                    // Otherwise it rolls back, yet the method still returns true, so true alone
-                    // does not mean a row was written.
+                    // Otherwise it rolls back and the method returns false.
                     if (contador_tabla == 1)
                     {
                         tran_sql.Commit();
@@ -77,6 +76,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran_sql.Rollback();
+                        return false;
                     }
                     return true;
                 }
