@@ -20,8 +20,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TKIT_CAB_GUIA : IADT_TKIT_CAB_GUIA<ENT_TKIT_CAB_GUIA>
     {
         /// <summary>
-        /// Inserts one header row. Returns false only when an exception was caught and shown to the
-        /// user.
+        /// Inserts one header row. Returns false when an exception was caught and shown to the user
+        /// or when no row was changed.
         /// </summary>
         public bool setInsertarTKIT_CAB_GUIA(ENT_TKIT_CAB_GUIA pEntCab, out int pIntRowsAfect)
         {
@@ -71,8 +71,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                     // A stored procedure that runs but matches no row returns zero here. The
-                    // transaction is then rolled back, yet the method still returns true, so
-                    // callers cannot tell "no row changed" from success by the return value alone.
+                    // transaction is then rolled back and the method returns false.
                     if (llngRowsAfect > 0)
                     {
                         llngTranOK = llngTranOK + 1;
@@ -89,6 +88,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -171,6 +171,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -242,7 +243,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
                     // If the delete matched no row, the transaction is rolled back and the method
-                    // still returns true.
+                    // returns false.
                     if (llngTranOK == 1)
                     {
                         SqlTran.Commit();
@@ -250,6 +251,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         SqlTran.Rollback();
+                        return false;
                     }
 
                     return true;
