@@ -94,10 +94,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
-                    // True is returned after either a commit or a rollback, so true means only
-                    // that no exception was raised, not that a row was saved. Callers must check
-                    // pIntRowsAfect, which stays 0 when the transaction was rolled back.
                     return true;
                 }
                 catch (Exception ex)
@@ -180,7 +178,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
 
                     // A commit needs a positive row count, so an update that matches no row is
-                    // rolled back and still returns true.
+                    // rolled back and returns false.
                     if (InttransaccionExitosa == 1)
                     {
                         transaccion.Commit();
@@ -188,6 +186,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -241,7 +240,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         InttransaccionExitosa++;
                     }
 
-                    // A delete that removes no row is rolled back and still returns true, with
+                    // A delete that removes no row is rolled back and returns false, with
                     // pIntRowsAfect left at 0.
                     if (InttransaccionExitosa == 1)
                     {
@@ -250,6 +249,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
