@@ -79,10 +79,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSQLTransaccion.Rollback();
+                        return false;
                     }
-                    // true only means the procedure ran without throwing. It is also returned
-                    // after the rollback above, so callers must check the out value to know
-                    // whether a row was written.
                     return true;
                 }
                 catch (Exception ex)
@@ -158,9 +156,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSQLTransaccion.Rollback();
+                        return false;
                     }
-                    // Like insert, this returns true whether the change was committed or rolled
-                    // back.
                     return true;
                 }
                 catch (Exception ex)
@@ -216,7 +213,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     lIntRowsAffected = lSQLComando.ExecuteNonQuery();
 
-                    // A delete that matches no rows rolls back, yet the method still returns true.
+                    // A delete that matches no rows rolls back and returns false.
                     if (lIntRowsAffected > 0)
                     {
                         lntTransacciones += 1;
@@ -229,6 +226,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         lSQLTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
