@@ -85,6 +85,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -167,6 +168,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -240,6 +242,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
