@@ -59,6 +59,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -129,6 +130,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -194,6 +196,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         miTransaccion.Rollback();
+                        return false;
                     }
                     return true;
                 }
