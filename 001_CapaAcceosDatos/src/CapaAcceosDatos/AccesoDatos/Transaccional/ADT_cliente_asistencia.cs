@@ -53,9 +53,8 @@ public class ADT_cliente_asistencia : IADT_cliente_asistencia<ENT_cliente_asiste
                 else
                 {
                     sqlTran.Rollback();
+                    return false;
                 }
-                // Returns true even when the transaction was rolled back because no rows were
-                // affected, so the return value only reports that no exception occurred.
                 return true;
 
             }
@@ -121,6 +120,7 @@ public class ADT_cliente_asistencia : IADT_cliente_asistencia<ENT_cliente_asiste
                 else
                 {
                     sqlTran.Rollback();
+                    return false;
                 }
                 return true;
 
@@ -181,6 +181,7 @@ public class ADT_cliente_asistencia : IADT_cliente_asistencia<ENT_cliente_asiste
                 else
                 {
                     sqlTran.Rollback();
+                    return false;
                 }
                 return true;
 
