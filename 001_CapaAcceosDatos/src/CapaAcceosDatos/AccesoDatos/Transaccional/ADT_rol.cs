@@ -53,7 +53,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         nRowAfec++;
                     }
                     // Commit only when ExecuteNonQuery reported at least one row; otherwise the
-                    // work is rolled back while true is still returned.
+                    // work is rolled back and false is returned.
                     if (nRowAfec == 1)
                     {
                         sqlTransaction.Commit();
@@ -61,6 +61,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -124,6 +125,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -181,7 +183,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         nRowAfec++;
                     }
-                    // Zero rows deleted means rollback and a true return, not false.
+                    // Zero rows deleted means rollback and a false return.
                     if (nRowAfec == 1)
                     {
                         sqlTransaction.Commit();
@@ -189,6 +191,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
