@@ -12,9 +12,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 {
     /// <summary>
     /// Each method opens its own connection and transaction, runs one stored procedure and returns
-    /// true when the call completes without throwing, including when it is rolled back because no
-    /// row changed. The caller sees no difference between a committed change and a rolled-back one
-    /// through the return value.
+    /// true when the change is committed, false when it throws or is rolled back because no row
+    /// changed.
     /// </summary>
     public class ADT_tagendaservicio_det : IADT_tagendaservicio_det<ENT_tagendaservicio_det>
     {
@@ -66,8 +65,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         intContRows = intContRows + 1;
                     }
                     // With a single command the counter can only be 0 or 1. A count of 0, such as
-                    // a procedure running with NOCOUNT on or matching no row, rolls back but still
-                    // returns true.
+                    // a procedure running with NOCOUNT on or matching no row, rolls back and
+                    // returns false.
                     if (intContRows == 1)
                     {
                         oTrans.Commit();
@@ -75,6 +74,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         oTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -151,6 +151,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         oTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -176,7 +177,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
         /// <summary>
         /// Deletes a detail line using only the four key values. If no row matches, the transaction
-        /// is rolled back and the method still returns true.
+        /// is rolled back and the method returns false.
         /// </summary>
         public bool setEliminartagendaservicio_det(ENT_tagendaservicio_det pEntidad, out int pIntRowsAfect)
         {
@@ -215,6 +216,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         oTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
