@@ -149,8 +149,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             Execute += 1;
                         }
                         // The delete is committed only when at least one row was affected.
-                        // Otherwise it is rolled back, but the method still returns true, so true
-                        // does not mean a row was removed.
+                        // Otherwise it is rolled back and the method returns false.
                         if (Execute == 1)
                         {
                             SqlTra.Commit();
@@ -158,6 +157,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             SqlTra.Rollback();
+                            return false;
                         }
                         return true;
                     }
