@@ -97,9 +97,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             SqlTra.Rollback();
+                            return false;
                         }
-                        // True is returned after a rollback as well, so a caller cannot tell a
-                        // commit from a rollback by this result.
                         return true;
                     }
                     catch (Exception ex)
@@ -179,6 +178,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             SqlTra.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -252,6 +252,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             SqlTra.Rollback();
+                            return false;
                         }
                         return true;
                     }
