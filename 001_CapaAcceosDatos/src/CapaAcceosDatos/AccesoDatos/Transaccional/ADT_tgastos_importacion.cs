@@ -78,6 +78,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -156,6 +157,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -227,6 +229,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         pGuardar.Rollback();
+                        return false;
                     }
 
                     return true;
