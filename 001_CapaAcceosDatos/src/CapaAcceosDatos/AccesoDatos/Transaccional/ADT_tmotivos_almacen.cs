@@ -16,7 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
        
              /// <summary>
-             /// Returns true even when nothing was inserted; the new record number arrives in
+             /// Returns false when nothing was inserted; the new record number arrives in
              /// pIntRowsAfect, which stays 0 otherwise.
              /// </summary>
              public bool setInsertartmotivos_almacen(ENT_tmotivos_almacen pEntidad, out int pIntRowsAfect)
@@ -66,6 +66,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaccion.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -99,8 +100,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Update by mal_id; pIntRowsAfect is never assigned a result, and true is returned even
-        /// when no row matched.
+        /// Update by mal_id; pIntRowsAfect is never assigned a result, and false is returned when
+        /// no row matched.
         /// </summary>
         public bool setActualizartmotivos_almacen(ENT_tmotivos_almacen pEntidad, out int pIntRowsAfect)
         {
@@ -141,6 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaccion.Rollback();
+                            return false;
                         }
                         return true;
                     }
@@ -168,8 +170,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Delete by mal_id only; returns true whether or not a row was removed, and pIntRowsAfect
-        /// stays 0.
+        /// Delete by mal_id only; returns false when no row was removed, and pIntRowsAfect stays
+        /// 0.
         /// </summary>
         public bool setEliminartmotivos_almacen(ENT_tmotivos_almacen pEntidad, out int pIntRowsAfect)
         {
@@ -208,6 +210,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                         {
                             transaccion.Rollback();
+                            return false;
                         }
                         return true;
                     }
