@@ -351,6 +351,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -433,6 +434,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -516,6 +518,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         sqlTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
