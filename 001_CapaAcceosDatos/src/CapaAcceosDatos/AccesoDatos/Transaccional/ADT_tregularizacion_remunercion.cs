@@ -83,10 +83,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (_intCorrecto == 1)
                     { _oSqlTra.Commit(); }
                     else
-                    { _oSqlTra.Rollback(); }
+                    { _oSqlTra.Rollback(); return false; }
 
-                    // Returns true whenever no exception occurs, even when the branch above rolled
-                    // the transaction back. pIntRowsAfect is always left at 0.
+                    // Returns true only when the work was committed. pIntRowsAfect is always left
+                    // at 0.
                     return true;
 
                 }
@@ -136,14 +136,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // The delete's own row count decides the outcome. If it removes no rows, the
-                    // transaction is rolled back, but the method still returns true.
+                    // transaction is rolled back and the method returns false.
                     _intRowsAfeCab = oSqlCab.ExecuteNonQuery();
 
                     if (_intRowsAfeCab > 0) { _intCorrecto++; }
                     if (_intCorrecto == 1)
                     { _oSqlTra.Commit(); }
                     else
-                    { _oSqlTra.Rollback(); }
+                    { _oSqlTra.Rollback(); return false; }
 
                     return true;
 
