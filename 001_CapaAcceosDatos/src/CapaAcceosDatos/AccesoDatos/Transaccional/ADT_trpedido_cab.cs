@@ -192,9 +192,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
-                    // Returns true after either the commit or the rollback above. Only an
-                    // exception yields false.
                     return true;
                 }
                 catch (Exception e)
@@ -356,6 +355,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -414,9 +414,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
-                    // Returns true whether it committed or rolled back, for example when no header
-                    // matched the key.
                     return true;
                 }
                 catch (Exception e)
@@ -461,7 +460,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // A single statement, so the commit happens only if the procedure reports at
-                    // least one row. A key that matches nothing rolls back and still returns true.
+                    // least one row. A key that matches nothing rolls back and returns false.
                     fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
@@ -474,6 +473,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -517,7 +517,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // Commits only on a positive row count. With NOCOUNT on, or when no row
-                    // matches, the work is rolled back and true is still returned.
+                    // matches, the work is rolled back and false is returned.
                     fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
@@ -530,6 +530,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -596,6 +597,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -639,7 +641,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // If the procedure reports no affected rows, for example when there is no kit
-                    // to load, everything it did is rolled back and the method still returns true.
+                    // to load, everything it did is rolled back and the method returns false.
                     fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
@@ -652,6 +654,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         objTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
