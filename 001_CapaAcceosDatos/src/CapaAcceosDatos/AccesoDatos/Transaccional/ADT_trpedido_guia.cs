@@ -52,8 +52,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         rows = rows + 1;
                     }
                     // Commits only when the procedure touched at least one row; zero rows rolls
-                    // back, and the method still returns true, so a true result does not prove a
-                    // row changed.
+                    // back and the method returns false.
                     if (rows == 1)
                     {
                         tran.Commit();
@@ -61,6 +60,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     // pIntRowsAfect stays 0 on every path, so callers cannot read the affected row
                     // count from it.
@@ -131,6 +131,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -159,7 +160,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Removes a link through SPU_ELIMINAR_trpedido_guia; when no row matches, nothing is
-        /// committed and the method still returns true.
+        /// committed and the method returns false.
         /// </summary>
         public bool setEliminartrpedido_guia(CapaEntidades.ENT_trpedido_guia pEntidad, out int pIntRowsAfect)
         {
@@ -199,6 +200,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tran.Rollback();
+                        return false;
                     }
                     return true;
                 }
