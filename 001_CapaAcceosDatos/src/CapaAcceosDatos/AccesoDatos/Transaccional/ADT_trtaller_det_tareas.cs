@@ -76,8 +76,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     // Commit happens only when the procedure reports at least one affected row;
                     // with zero rows (or SET NOCOUNT ON in the procedure, which makes
-                    // ExecuteNonQuery return -1) the work is rolled back, yet the method still
-                    // returns true below.
+                    // ExecuteNonQuery return -1) the work is rolled back and false is returned.
                     if (lIntExito == 1)
                     {
                         myTransaction.Commit();
@@ -85,10 +84,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTransaction.Rollback();
+                        return false;
                     }
-                    // True here means the call did not throw, not that a row was written;
-                    // pIntRowsAfect always stays 0, so callers cannot tell a rollback from a
-                    // commit.
                     return true;
                 }
                 catch (Exception e)
@@ -166,6 +163,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -240,6 +238,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTransaction.Rollback();
+                        return false;
                     }
                     return true;
                 }
