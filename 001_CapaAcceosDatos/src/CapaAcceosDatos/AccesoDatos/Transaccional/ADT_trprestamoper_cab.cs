@@ -156,6 +156,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -272,6 +273,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
@@ -349,6 +351,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
                     return true;
