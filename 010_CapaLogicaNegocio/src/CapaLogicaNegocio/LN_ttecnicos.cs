@@ -23,8 +23,7 @@ namespace CapaLogicaNegocio
 
 
 		/// <summary>
-		/// Returns the data layer's success flag; pIntRowsAfect reports how many rows were touched,
-		/// so a true result with zero rows is possible.
+		/// Returns the data layer's success flag, false when no row was updated.
 		/// </summary>
 		public static bool setActualizarttecnicos(  ENT_ttecnicos pEntidad , out int pIntRowsAfect )
 		{

@@ -135,6 +135,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -267,6 +268,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -332,6 +334,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         myTran.Rollback();
+                        return false;
                     }
                     return true;
                 }
