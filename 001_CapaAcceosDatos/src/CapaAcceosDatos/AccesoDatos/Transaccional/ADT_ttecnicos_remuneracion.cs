@@ -85,11 +85,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tr.Rollback();
+                        return false;
                     }
 
 
-                    // Reached after either a commit or a rollback, so true means the procedure ran
-                    // without an exception, not that a row was saved.
                     return true;
                 }
                 catch (Exception ex01)
@@ -184,6 +183,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tr.Rollback();
+                        return false;
                     }
 
 
@@ -248,7 +248,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // If the procedure affects no rows, for example an unknown id, the transaction
-                    // is rolled back and the method still returns true.
+                    // is rolled back and the method returns false.
                     lineasAfect = cmd.ExecuteNonQuery();
                     if (lineasAfect > 0)
                     {
@@ -263,6 +263,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         tr.Rollback();
+                        return false;
                     }
 
 
