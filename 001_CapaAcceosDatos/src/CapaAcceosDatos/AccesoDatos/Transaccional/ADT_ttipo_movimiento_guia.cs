@@ -18,8 +18,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
         #region GUARDAR
         /// <summary>
-        /// Inserts one movement type. The return value is true whenever the procedure runs without
-        /// throwing, even if it affects no rows. pIntRowsAfect is always 0 here.
+        /// Inserts one movement type. The return value is false when the procedure throws or affects
+        /// no rows. pIntRowsAfect is always 0 here.
         /// </summary>
         public bool setInsertarttipo_movimiento_guia(CapaEntidades.ENT_ttipo_movimiento_guia pEntidad, out int pIntRowsAfect)
         {
@@ -64,7 +64,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
 
                         if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                        else { tran.Rollback(); }
+                        else { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
@@ -122,7 +122,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
 
                         if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                        else { tran.Rollback(); }
+                        else { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
@@ -174,7 +174,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
 
                         if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
-                        else { tran.Rollback(); }
+                        else { tran.Rollback(); return false; }
                         return true;
                     }
                     catch (Exception ex)
