@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TUBIGEO : IADT_TUBIGEO<ENT_TUBIGEO>
     {
         /// <summary>
-        /// Returns true whenever the procedure runs without an exception, even if it affected no
-        /// rows and was rolled back. pIntRowsAfect is always 0 here.
+        /// Returns true when the procedure runs without an exception and affects rows; false when
+        /// it throws or affected no rows and was rolled back. pIntRowsAfect is always 0 here.
         /// </summary>
         public bool setInsertarTUBIGEO(ENT_TUBIGEO pEntidad, out int pIntRowsAfect)
         {
@@ -45,9 +45,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     mIntAfect = cmd.ExecuteNonQuery();
                     if (mIntAfect > 0) { mIntActual++; }
                     // The procedure's work is committed only if it affected at least one row. With
-                    // 0 or -1 rows it is rolled back, but the method still returns true.
+                    // 0 or -1 rows it is rolled back and the method returns false.
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -90,7 +90,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     mIntAfect = cmd.ExecuteNonQuery();
                     if (mIntAfect > 0) { mIntActual++; }
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
@@ -120,10 +120,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     mIntAfect = cmd.ExecuteNonQuery();
                     if (mIntAfect > 0) { mIntActual++; }
-                    // A delete that removes no rows is rolled back, and the method still returns
-                    // true.
+                    // A delete that removes no rows is rolled back, and the method returns false.
                     if (mIntActual == 1) { mTransaccion.Commit(); }
-                    else { mTransaccion.Rollback(); }
+                    else { mTransaccion.Rollback(); return false; }
                     return true;
                 }
                 catch (Exception ex)
