@@ -16,9 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
        #region ttipo_transf_bancos
 
        /// <summary>
-       /// Inserts one record through SPU_INSERTAR_ttipo_transf_bancos. A result of true only means
-       /// no exception was caught, since a zero row count rolls back and still returns true.
-       /// pIntRowsAfect is always 0.
+       /// Inserts one record through SPU_INSERTAR_ttipo_transf_bancos. A zero row count rolls back
+       /// and returns false. pIntRowsAfect is always 0.
        /// </summary>
        public bool setInsertarttipo_transf_bancos(ENT_ttipo_transf_bancos pEntidad, out int pIntRowsAfect)
         {
@@ -82,8 +81,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
-                       // Returned after either commit or rollback.
                        return true;
                    }
                    catch (Exception ex)
@@ -114,8 +113,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Updates one record through SPU_ACTUALIZAR_ttipo_transf_bancos with the same NULL mapping
-        /// as insert. A 0 active flag is sent as NULL. The method returns true even when no row
-        /// matched and the transaction rolled back.
+        /// as insert. A 0 active flag is sent as NULL. The method returns false when no row matched
+        /// and the transaction rolled back.
         /// </summary>
         public bool setActualizarttipo_transf_bancos(ENT_ttipo_transf_bancos pEntidad, out int pIntRowsAfect)
         {
@@ -169,6 +168,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
                        return true;
                    }
@@ -196,7 +196,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Deletes one record through SPU_ELIMINAR_ttipo_transf_bancos, keyed only by company and
-        /// code. Returns true whether or not a row was removed.
+        /// code. Returns false when no row was removed.
         /// </summary>
         public bool setEliminarttipo_transf_bancos(ENT_ttipo_transf_bancos pEntidad, out int pIntRowsAfect)
         {
@@ -231,8 +231,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                    try
                    {
                        rowsRta = oCmdx.ExecuteNonQuery();
-                       // Deleting a record that does not exist gives 0 rows and a rollback, but no
-                       // alert and no false result.
+                       // Deleting a record that does not exist gives 0 rows, a rollback and a false
+                       // result, with no alert.
                        if (rowsRta > 0)
                        {
                            verifyTransaction = verifyTransaction + 1;
@@ -244,6 +244,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                        else
                        {
                            oTran.Rollback();
+                           return false;
                        } 
                        return true;
                    }
