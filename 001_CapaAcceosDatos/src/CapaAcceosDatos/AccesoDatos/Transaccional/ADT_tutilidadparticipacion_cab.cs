@@ -127,6 +127,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         ObjTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -241,6 +242,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         ObjTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
@@ -314,6 +316,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         ObjTrans.Rollback();
+                        return false;
                     }
                     return true;
                 }
