@@ -66,10 +66,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                             tran.Rollback();
 
-                        // True is returned whenever the procedure runs without throwing, even when
-                        // no row changed and the transaction was rolled back, so callers cannot
-                        // use it to tell whether a row was saved.
-                        return true;
+                        // False is returned when no row changed and the transaction was rolled
+                        // back.
+                        return intReturn == 1;
                     }
                     catch (Exception ex)
                     {
@@ -150,9 +149,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                             tran.Rollback();
 
-                        // True only means no exception was raised; a call that changed no rows
-                        // also returns true.
-                        return true;
+                        // A call that changed no rows returns false.
+                        return intReturn == 1;
                     }
                     catch (Exception ex)
                     {
@@ -223,9 +221,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         else
                             tran.Rollback();
 
-                        // True is also returned when nothing matched the period and type, so an
-                        // empty delete looks like success.
-                        return true;
+                        // False is returned when nothing matched the period and type.
+                        return intReturn == 1;
                     }
                     catch (Exception ex)
                     {
