@@ -5450,7 +5450,7 @@ BEGIN
        AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
        AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)
        AND (NULLIF(pinc_mes, '') IS NULL OR LEFT(c.inc_registro, 2) = pinc_mes)
-       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro)
+       AND (NULLIF(pinc_registro, '') IS NULL OR c.inc_registro = pinc_registro OR SUBSTRING(c.inc_registro, 3) = pinc_registro)
        AND (NULLIF(pinc_tipo_movimiento, '') IS NULL OR c.inc_tipo_movimiento = pinc_tipo_movimiento)
        AND (pinc_idconcepto IS NULL OR c.inc_idconcepto = pinc_idconcepto)
        AND (NULLIF(pinc_tdoc, '') IS NULL OR c.inc_tdoc = pinc_tdoc)

@@ -482,7 +482,7 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void El_listado_de_guias_trae_solo_la_guia_del_periodo_pedido()
+        public void El_listado_de_guias_halla_la_guia_por_su_periodo_y_su_numero()
         {
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");
             BaseDatos.Sql("INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha) VALUES "
@@ -491,6 +491,8 @@ namespace Telvolor.Tests
             var guias = LN_trguia_cab.getListartrguia_cab("01", "2091", "001", "03", "03000777", null, null, null, null, null, null, null, null, null, null);
 
             Assert.Equal("2091", Assert.Single(guias).inc_periodo);
+            // The guide screen opens a row by its six-digit number, the month apart.
+            Assert.Single(LN_trguia_cab.getListartrguia_cab("01", "2091", "001", "03", "000777", null, null, null, null, null, null, null, null, null, null));
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");
         }
 
