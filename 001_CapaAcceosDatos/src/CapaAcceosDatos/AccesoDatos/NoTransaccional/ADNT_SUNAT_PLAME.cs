@@ -24,8 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                int? pIntIdPlanilla,
                int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             // The connection must be open before ExecuteReader, which throws on a closed
             // connection.
             cn.Open();
@@ -102,7 +101,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Null when RecordsAffected was 0, otherwise a list in the order the procedure
             // returned its rows.
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
               int? pIntIdPlanilla,
               int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -164,7 +161,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -177,8 +173,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -230,7 +225,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -243,8 +237,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -294,7 +287,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -307,8 +299,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -358,7 +349,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -371,8 +361,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -424,7 +413,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -437,8 +425,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             int? pIntIdPlanilla,
             int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -493,7 +480,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
 
         /// <summary>
@@ -506,8 +492,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
               int? pIntIdPlanilla,
               int? pIntIdTrabajador)
         {
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_SUNAT_PLAME> _listSUNATPLAME = null;
@@ -567,7 +552,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return _listSUNATPLAME;
-            }
         }
     }
 }

@@ -19,8 +19,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TALMACEN> getListarTALMACEN(string pStrcia, int? pIntid_almacen, string pStrc_almacen, string pStrt_almacen)
         {
-            using (SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             pConnection.Open();
             SqlCommand pCommand = new SqlCommand();
             List<ENT_TALMACEN> pListado = null;
@@ -69,7 +68,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return pListado;
-            }
         }
     }
 }

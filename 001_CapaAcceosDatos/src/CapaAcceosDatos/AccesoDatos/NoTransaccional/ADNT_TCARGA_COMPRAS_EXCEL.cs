@@ -19,9 +19,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TCARGA_COMPRAS_EXCEL> getListarTCARGA_COMPRAS_EXCEL(string pStrCia, int? pIntid)
         {
-            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (SqlCommand objSqlLector = new SqlCommand())
-            {
+            using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlCommand objSqlLector = new SqlCommand();
             objSqlConnection.Open();
             List<ENT_TCARGA_COMPRAS_EXCEL> lista = null;
 
@@ -105,7 +104,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
-            }
         }
         #endregion
     }

@@ -17,8 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TCARGA_EXCEL> getListarTCARGA_EXCEL(int? pIntid)
         {
-            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_TCARGA_EXCEL> lista = null;
@@ -101,7 +100,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
-            }
         }
         #endregion
     }

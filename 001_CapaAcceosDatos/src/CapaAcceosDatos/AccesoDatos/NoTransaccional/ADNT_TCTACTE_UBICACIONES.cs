@@ -21,8 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_TCTACTE_UBICACIONES> getListarTCTACTE_UBICACIONES(int? pInttac_idubicacion, string pStrtac_codigo, string pStrtac_nombre, string pStrtac_dirección, int? pInttac_idctacte, int? pInttac_idestablecimiento, int? pInttac_idarea)
         {
             #region getListarTCTACTE_UBICACIONES
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand objSqlCommand = new SqlCommand();
 			List<ENT_TCTACTE_UBICACIONES >  objENTTCTACTE_UBICACIONES = null;
@@ -97,7 +96,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return objENTTCTACTE_UBICACIONES;
-            }
             #endregion
         }
     }

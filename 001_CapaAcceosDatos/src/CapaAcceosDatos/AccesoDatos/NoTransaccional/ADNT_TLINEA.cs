@@ -26,8 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<Entidades.ENT_TLINEA> getListarTLINEA(string idcodigo, string codigo, string nombre, int norden, int ver_blanco, int LP_VER_SOLO_CODIGOS_ALFANUMERICOS, string LP_CCIA)
         {
-            using (SqlConnection xConectar = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection xConectar = new SqlConnection(DBCCapaDatos.pStrConString);
             xConectar.Open();
             SqlCommand xComando = new SqlCommand();
             List<Entidades.ENT_TLINEA> getListarTLINEA = null;
@@ -132,7 +131,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
 
             return getListarTLINEA;
-            }
         }
     }
 }

@@ -20,8 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TREL_CTACTE_TP_LISTA_PRECIO> getListarTREL_CTACTE_TP_LISTA_PRECIO(string pStrtrl_empresa, int? pInttrl_idctacte, int? pInttrl_id_listaprecio)
         {
-            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             List<ENT_TREL_CTACTE_TP_LISTA_PRECIO> objList = null;
             SqlCommand command = new SqlCommand();
@@ -76,7 +75,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return objList;
-            }
         }
     }
 }

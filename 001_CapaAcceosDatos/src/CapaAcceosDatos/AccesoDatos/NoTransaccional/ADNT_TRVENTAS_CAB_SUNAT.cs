@@ -24,8 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_TRVENTAS_CAB_SUNAT> getListarTRVENTAS_CAB_SUNAT(string pStrtrv_empresa, string pStrtrv_periodo, string pStrtrv_tipo, string pStrtrv_mes, string pStrtrv_numero)
         {
 
-            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
 
             SqlCommand cmd = new SqlCommand();
@@ -93,7 +92,6 @@ entRecord.trv_ticket = Convert.IsDBNull(values[trv_ticketIndex]) ? Convert.ToStr
 
             }
             return entRecordList;
-            }
         }
 
     }

@@ -30,9 +30,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                                   bool? pBolsir_estado,
                                                   int? pIntsir_fla_libro)
         {
-            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (SqlCommand cmd = new SqlCommand())
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlCommand cmd = new SqlCommand();
             con.Open();
             List<ENT_TSUNAT_CONTROLENVIO_SIRE> lstCapaEntidades = null;
             cmd.Connection = con;
@@ -102,7 +101,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     }
                 }
                 return lstCapaEntidades;
-            }
             }
         }
 

@@ -20,9 +20,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TFACTOR_COMB> getListarTSUNAT_TFACTOR_COMB(DateTime? pDatDMONE, string pStrCMONE)
         {
-            using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (SqlCommand cmd = new SqlCommand())
-            {
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlCommand cmd = new SqlCommand();
             cnn.Open();
             List<ENT_TSUNAT_TFACTOR_COMB> list = null;
 
@@ -70,7 +69,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return list;
-            }
         }
 
     }

@@ -20,8 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TIPOEXISTENCIA> getListarTSUNAT_TIPOEXISTENCIA(int? pIntid_existencia, string pStrc_existencia)
         {
-            using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_TIPOEXISTENCIA> list = null;
@@ -62,7 +61,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return list;
-            }
         }
 
     }

@@ -21,8 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_TSUNAT_TUNIDADES_MEDIDA> getListarTSUNAT_TUNIDADES_MEDIDA(int? pIntid_umd_sunat, string pStrc_umd_sunat)
         {
-            using (SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
             cnn.Open();
             SqlCommand cmd = new SqlCommand();
             List<ENT_TSUNAT_TUNIDADES_MEDIDA> list = null;
@@ -63,7 +62,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return list;
-            }
         }
 
     }

@@ -20,10 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tagendaservicioasunto_det> getListartagendaservicioasunto_det(String pStrasd_empresa, String pStrasd_periodo, String pStrasd_registro, int? pIntasd_item)
         {
-            SqlConnection con = null;
-            con = new SqlConnection(DBCCapaDatos.pStrConString);
-            try
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand Cmd = new SqlCommand();
             //Operaciones
@@ -78,11 +75,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return returnRetrnList;
-            }
-            finally
-            {
-                con.Dispose();
-            }
         }
     }
 }

@@ -19,8 +19,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_tautorizacion_procesotareo> getListartautorizacion_procesotareo(string pStrtsp_empresa, string pStrtsp_idunidadoperativa, string pStrtsp_idusuario)
         {
-            using (SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
             SqlCommand objSqlLector = new SqlCommand();
             List<ENT_tautorizacion_procesotareo> lista = null;
@@ -75,7 +74,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lista;
-            }
         }
         #endregion
     }

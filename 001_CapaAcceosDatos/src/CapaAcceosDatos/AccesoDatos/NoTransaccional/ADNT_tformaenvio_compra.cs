@@ -16,8 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tformaenvio_compra> getListartformaenvio_compra(int? pIntmen_id, string pStrmen_codigo)
         {
             #region getListartformaenvio_compra
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand objSqlCommand = new SqlCommand();
 			List<ENT_tformaenvio_compra >  objENTTformaenvioCompra = null;
@@ -54,7 +53,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return objENTTformaenvioCompra;
-            }
             #endregion
         }
     }

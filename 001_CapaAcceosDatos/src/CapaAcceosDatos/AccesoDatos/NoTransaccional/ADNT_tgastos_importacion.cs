@@ -21,8 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tgastos_importacion> getListartgastos_importacion(string pStrtgi_empresa, string pStrtgi_codigo, string pStrtgi_descripcion, string pStrtgi_rubrocompras)
         {
             #region getListartgastos_importacion
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand objSqlCommand = new SqlCommand();
 			List<ENT_tgastos_importacion >  objENTTgastosImportacion = null;
@@ -76,7 +75,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return objENTTgastosImportacion;
-            }
             #endregion
         }
     }

@@ -20,8 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tglosa_garantias> getListartglosa_garantias(int? pIntggl_id)
         {
             #region getListartglosa_garantias
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand objSqlCommand = new SqlCommand();
 			List<ENT_tglosa_garantias >  objENTTglosaGarantias = null;
@@ -60,7 +59,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return objENTTglosaGarantias;
-            }
             #endregion
         }
     }

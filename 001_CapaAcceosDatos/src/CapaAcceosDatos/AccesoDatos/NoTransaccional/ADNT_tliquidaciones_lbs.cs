@@ -26,8 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             
             // The connection is opened before the command is built, so a bad connection string or
             // an unreachable server throws here, before any parameter is added.
-            using (SqlConnection oSqlCon = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection oSqlCon = new SqlConnection(DBCCapaDatos.pStrConString);
             oSqlCon.Open();
             SqlCommand oSqlCommand = new SqlCommand();
             // Stays null unless the reader branch below creates it. Callers must handle a null
@@ -316,7 +315,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return listarDatos;
-            }
         }
 
         /// <summary>
@@ -328,8 +326,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tliquidaciones_lbs> getGenerarLiquidacion(string pStrc_empresa, int? pIntid_trabajador, int? pIntid_contrato)
         {
             // As in the list method, the connection is opened before the command is prepared.
-            using (SqlConnection oSqlCon = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection oSqlCon = new SqlConnection(DBCCapaDatos.pStrConString);
             oSqlCon.Open();
             SqlCommand oSqlCommand = new SqlCommand();
             List<ENT_tliquidaciones_lbs> listarDatos = null;
@@ -510,7 +507,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
             // Returns null, an empty list, or one entity per row in the procedure's order.
             return listarDatos;
-            }
         }
     }
 }

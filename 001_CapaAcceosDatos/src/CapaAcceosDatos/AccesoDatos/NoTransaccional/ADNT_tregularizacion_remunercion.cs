@@ -24,8 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection opened here is closed when the reader is disposed, through
             // CommandBehavior.CloseConnection.
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             // Stays null when the reader reports zero affected records. Otherwise it holds one
@@ -106,7 +105,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lstEntidad;
-            }
         }
     }
 }

@@ -22,9 +22,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_trelaciones_cuentacorriente_almacen> getListartrelaciones_cuentacorriente_almacen(string pStrrca_empresa,Nullable<int> pIntrca_idctacte,Nullable<int> pIntrca_idalmacen,string pStrcodigo_ctacte,string pStrcodigo_almacen,Nullable<int> pIntrca_idlocal = default(int?))
         {
             // The connection is closed by the reader through CommandBehavior.CloseConnection,
-            // and the using block releases it when the call does not complete.
-            using (SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            // and the using declaration releases it when the call does not complete.
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             // Null when the reader reports zero affected records, otherwise a list that may be
@@ -90,7 +89,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return lstEntidad;
-            }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_trelaciones_cuentacorriente_tdocumentos> getListartrelaciones_cuentacorriente_tdocumentos(string pStrrca_empresa,Nullable<int> pIntrca_idctacte,string pStrrca_tdoc,string pStrrca_sdoc)
         {
             // The connection's lifetime is tied to the reader via CommandBehavior.CloseConnection.
-            SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection cn = new SqlConnection(DBCCapaDatos.pStrConString);
             cn.Open();
             SqlCommand cmd = new SqlCommand();
             // Null when the reader reports zero affected records, otherwise a possibly empty list.
@@ -39,17 +39,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Parameters.Add(new SqlParameter("@prca_tdoc", SqlDbType.VarChar)).Value = (pStrrca_tdoc != null && pStrrca_tdoc != "") ? pStrrca_tdoc : (object)DBNull.Value;
             cmd.Parameters.Add(new SqlParameter("@prca_sdoc", SqlDbType.VarChar)).Value = (pStrrca_sdoc != null && pStrrca_sdoc != "") ? pStrrca_sdoc : (object)DBNull.Value;
             //Obtenemos el resultado de la sentencia ejecutada al procedimiento almacenado
-            SqlDataReader reader;
-            try
-            {
-                reader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            }
-            catch
-            {
-                cn.Dispose();
-                throw;
-            }
-            using (SqlDataReader data = reader)
+            using (SqlDataReader data = cmd.ExecuteReader(CommandBehavior.CloseConnection))
             {
                 // Every ordinal is looked up before reading. A renamed or dropped column throws
                 // here.

@@ -29,10 +29,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             decimal? pDecind_item)
         {
 
-            // The connection is not in a using block. It is closed through
-            // CommandBehavior.CloseConnection when the reader below is disposed, or disposed
-            // directly if ExecuteReader throws.
-            SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            // CommandBehavior.CloseConnection closes the connection when the reader below is
+            // disposed, and the using declaration disposes it if ExecuteReader throws.
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             SqlCommand sqlCommand = new SqlCommand();
             List<ENT_trguia_det> lstRetorno = null;
@@ -53,10 +52,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // CloseConnection ties the connection's lifetime to the reader, so disposing the
             // reader at the end of this block releases the connection.
-            SqlDataReader oReadTmp;
-            try { oReadTmp = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection); }
-            catch { sqlConnection.Dispose(); throw; }
-            using (SqlDataReader oRead = oReadTmp)
+            using (SqlDataReader oRead = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
             {
                 // Ordinals are resolved once, before reading rows. Any column renamed or dropped
                 // in SPU_LISTAR_trguia_det throws IndexOutOfRangeException here, even when the
@@ -281,7 +277,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             string pStrGuiaSerie)
         {
 
-            SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             SqlCommand sqlCommand = new SqlCommand();
             List<ENT_trguia_det> lstRetorno = null;
@@ -305,10 +301,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.Parameters.Add(new SqlParameter("@pguia_tdoc", SqlDbType.Char)).Value = (pStrGuiaTipo==null || pStrGuiaTipo=="") ? (object)null : (object)pStrGuiaTipo.ToString();
             sqlCommand.Parameters.Add(new SqlParameter("@pguia_sdoc", SqlDbType.VarChar)).Value = (pStrGuiaSerie == null || pStrGuiaSerie == "") ? (object)null : (object)pStrGuiaSerie.ToString();
 
-            SqlDataReader oReadTmp;
-            try { oReadTmp = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection); }
-            catch { sqlConnection.Dispose(); throw; }
-            using (SqlDataReader oRead = oReadTmp)
+            using (SqlDataReader oRead = sqlCommand.ExecuteReader(CommandBehavior.CloseConnection))
             {
                 // As above, every column listed here must be present in the procedure's result, or
                 // GetOrdinal throws before any row is read.

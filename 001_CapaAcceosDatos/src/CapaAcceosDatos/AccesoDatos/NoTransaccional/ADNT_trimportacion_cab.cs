@@ -26,9 +26,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection string comes from DBCCapaDatos.pStrConString, so every method in this
             // class targets the same database.
-            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (SqlCommand com = new SqlCommand())
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
+            using SqlCommand com = new SqlCommand();
             con.Open();
             List<ENT_trimportacion_cab> listado = null;
             com.Connection = con;
@@ -194,7 +193,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // The result is null only when the reader reported zero records affected. Otherwise it
             // is a list, possibly empty.
             return listado;
-            }
         }
         /// <summary>
         /// Returns the string produced by dbo.UFC_TRIMPORTACION_MAXIMO_REGISTRO for a company,
@@ -203,8 +201,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
-            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand com = new SqlCommand();
             string id = "";
@@ -223,7 +220,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // numeric return type would throw an InvalidCastException here.
             id = (string)com.ExecuteScalar();
             return id;
-            }
         }
         /// <summary>
         /// Returns the string produced by dbo.UFC_TRIMPORTACION_MAXIMO_PLANILLA for a company,
@@ -231,8 +227,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public string getListarPlanillaMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_mes)
         {
-            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand com = new SqlCommand();
             string id = "";
@@ -247,7 +242,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // As above, the function must return a character type for this cast to succeed.
             id = (string)com.ExecuteScalar();
             return id;
-            }
         }
     }
 }

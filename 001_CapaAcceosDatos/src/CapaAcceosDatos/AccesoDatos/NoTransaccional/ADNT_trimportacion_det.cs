@@ -27,13 +27,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection is opened before the command is built, so a bad connection string or
             // an unreachable server fails here, before any parameter is set.
-            List<ENT_trimportacion_det> objLista = null;
-            using (SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
 
-            using (SqlCommand sqlCommand = new SqlCommand())
-            {
+            using SqlCommand sqlCommand = new SqlCommand();
+            List<ENT_trimportacion_det> objLista = null;
 
             sqlCommand.Connection = sqlConnection;
             sqlCommand.CommandType = System.Data.CommandType.StoredProcedure;
@@ -125,8 +123,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         objLista.Add(obj);
                     }
                 }
-            }
-            }
             }
 
             // The result is null when RecordsAffected was 0. Otherwise it is the list, possibly

@@ -24,8 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection is opened before the parameters are set, so connection failures
             // surface first.
-            using (SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             SqlCommand sqlCommand = new SqlCommand();
             List<ENT_trpedidokit_det> objLista = null;
@@ -110,7 +109,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // The caller must handle a null result as well as an empty list.
             return objLista;
-            }
         }
     }
 }

@@ -19,11 +19,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_trprestamoper_det> getListartrprestamoper_det(string pStrppd_empresa, string pStrppd_periodo, string pStrppd_tipo, string pStrppd_registro, decimal? pDecppd_item)
         {
 
-            List<ENT_trprestamoper_det> listaret = null;
-            using (SqlConnection fCN = new SqlConnection(DBCCapaDatos.pStrConString))
-            using (SqlCommand fCMD = new SqlCommand())
-            {
+            using SqlConnection fCN = new SqlConnection(DBCCapaDatos.pStrConString);
             fCN.Open();
+
+            using SqlCommand fCMD = new SqlCommand();
+            List<ENT_trprestamoper_det> listaret = null;
 
             fCMD.Connection = fCN;
             fCMD.CommandType = CommandType.StoredProcedure;
@@ -94,7 +94,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
 
-            }
             return listaret;
         }
 

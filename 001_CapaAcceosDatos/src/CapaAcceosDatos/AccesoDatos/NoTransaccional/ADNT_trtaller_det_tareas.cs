@@ -24,10 +24,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trtaller_det_tareas> getListartrtaller_det_tareas(string pStrtrt_empresa, string pStrtrt_periodo, string pStrtrt_tipo, string pStrtrt_registro, int? pInttrt_item)
         {
-            List<ENT_trtaller_det_tareas> aFlds = null;
-            using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
+            List<ENT_trtaller_det_tareas> aFlds = null;
             SqlCommand xComando = new SqlCommand();
             xComando.Connection = conn;
             xComando.CommandType = CommandType.StoredProcedure;
@@ -88,7 +87,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         aFlds.Add(aFld);
                     }
                 }
-            }
             }
 
             return aFlds;

@@ -24,8 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_trtaller_det_tecnicoot> getListartrtaller_det_tecnicoot(string pStrtao_empresa, string pStrtao_periodo, string pStrtao_tipo, string pStrtao_registro, int? pInttao_item)
         {
-            using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             List<ENT_trtaller_det_tecnicoot> aFlds = null;
             SqlCommand xComando = new SqlCommand();
@@ -91,7 +90,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
 
             return aFlds;
-            }
         }
 
     }

@@ -20,8 +20,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         /// </summary>
         public List<ENT_ttipo_rtaller> getListarttipo_rtaller(string pStrtrt_empresa, string pStrtrt_codigo, string pStrtrt_c_movimiento)
         {
-            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
@@ -71,7 +70,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return items;
-            }
         }
     }
 }

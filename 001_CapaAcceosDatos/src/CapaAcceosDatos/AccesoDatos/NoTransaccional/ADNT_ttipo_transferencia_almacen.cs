@@ -16,9 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_ttipo_transferencia_almacen> getListarttipo_transferencia_almacen(string pStrtven_empresa, string pStrtven_codigo)
         {
-            SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
-            try
-            {
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
@@ -64,11 +62,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return items;
-            }
-            finally
-            {
-                connection.Dispose();
-            }
         }
     }
 }

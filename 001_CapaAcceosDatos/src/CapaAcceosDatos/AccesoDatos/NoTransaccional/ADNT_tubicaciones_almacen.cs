@@ -16,8 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
     {
         public List<ENT_tubicaciones_almacen> getListartubicaciones_almacen(string pStrEmpresa, int? pInttub_idubicacion, string pStrtub_codigoubicacion, string pStrtub_descripcion, int? pInttub_idalmacen, string pStrtub_pasillo, string pStrtub_rack, string pStrtub_nivel, string pStrtub_posicion)
         {
-            using (SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             SqlCommand cmd = new SqlCommand
             {
@@ -102,7 +101,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 }
             }
             return items;
-            }
         }
     }
 }

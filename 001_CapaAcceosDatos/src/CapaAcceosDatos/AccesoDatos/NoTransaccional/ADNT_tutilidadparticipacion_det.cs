@@ -22,12 +22,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tutilidadparticipacion_det> getListartutilidadparticipacion_det(string pStrutd_empresa, string pStrutd_periodo, string pStrutd_registro, int? pIntutd_item, bool pBolTodos)
         {
             //Instanciar la cadena de conexión                
-            using (SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);            
             con.Open();
             //Instanciar la conexión
-            using (SqlCommand Cmd = new SqlCommand())
-            {
+            using SqlCommand Cmd = new SqlCommand();
 
             List<ENT_tutilidadparticipacion_det> listatablas = null;
 
@@ -98,8 +96,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             }
             
             return listatablas;
-            }
-            }
         }
 
 

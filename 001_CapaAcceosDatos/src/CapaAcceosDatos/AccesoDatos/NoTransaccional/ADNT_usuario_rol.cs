@@ -24,11 +24,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             // The connection string comes from DBCCapaDatos.pStrConString, and the connection is
             // opened before the command is built.
-            using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
-            {
+            using SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objConnection.Open();
-            using (SqlCommand objCommand = new SqlCommand())
-            {
+            using SqlCommand objCommand = new SqlCommand();
             List<ENT_usuario_rol> listaResult = null;
             objCommand.Connection = objConnection;
             objCommand.CommandType = CommandType.StoredProcedure;
@@ -83,8 +81,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // This may be null, so callers must check for null before iterating.
             return listaResult;
-            }
-            }
         }
     }
 }
