@@ -16,8 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TSUNAT_TUNIDADES_MEDIDA : IADT_TSUNAT_TUNIDADES_MEDIDA<ENT_TSUNAT_TUNIDADES_MEDIDA>
     {
         /// <summary>
-        /// Returns true whenever execution does not throw, including a zero-row result that was
-        /// rolled back. pIntRowsAfect is always zero.
+        /// Returns false when the procedure reports no rows and the insert is rolled back.
+        /// pIntRowsAfect is always zero.
         /// </summary>
         public bool setInsertarTSUNAT_TUNIDADES_MEDIDA(ENT_TSUNAT_TUNIDADES_MEDIDA pEntidad, out int pIntRowsAfect)
         {
@@ -57,7 +57,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
@@ -80,8 +80,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// True means the update ran without error, not that a row was changed. A missing or zero
-        /// id sends NULL and normally matches nothing, which is rolled back without a message.
+        /// True means a row was changed and committed. A missing or zero id sends NULL and normally
+        /// matches nothing, which is rolled back without a message and returns false.
         /// </summary>
         public bool setActualizarTSUNAT_TUNIDADES_MEDIDA(ENT_TSUNAT_TUNIDADES_MEDIDA pEntidad, out int pIntRowsAfect)
         {
@@ -112,7 +112,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
@@ -137,8 +137,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Delete sends only the id. Null or 0 becomes NULL, and the resulting zero-row rollback is
-        /// still reported as success.
+        /// Delete sends only the id. Null or 0 becomes NULL, and the resulting zero-row rollback
+        /// returns false.
         /// </summary>
         public bool setEliminarTSUNAT_TUNIDADES_MEDIDA(ENT_TSUNAT_TUNIDADES_MEDIDA pEntidad, out int pIntRowsAfect)
         {
@@ -166,7 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
