@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {
         // Inserta encabezado (pica_*) y su detalle (tabla hija) usando transacción.
         // 1) DELETE detalle si existía (idempotente), 2) DELETE cabecera si existía, 3) INSERT cabecera, 4) INSERT detalle por item.
-        // Retorno: true si no hubo excepción.
+        // Retorno: true si se confirmó la transacción.
         public bool setInsertartrimportacion_cab(ENT_trimportacion_cab pEntCab, List<ENT_trimportacion_det> pLisDet, out int pIntRowsAfect)
         {
             // Only the count from the last statement executed ends up here, so it alone decides
@@ -155,9 +155,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran1.Commit();
                     else
                         tran1.Rollback();
-                    // true is returned after a rollback as well. It means only that no exception
-                    // occurred, not that data was saved.
-                    return true;
+                    // false is returned after a rollback, so true means the data was saved.
+                    return rowsAfectBL == 1;
                 }
                 catch (Exception ex)
                 {
@@ -179,7 +178,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
 
         // Actualiza encabezado y reemplaza el detalle con el contenido enviado.
-        // Retorno: true si no hubo excepción.
+        // Retorno: true si se confirmó la transacción.
         public bool setActualizartrimportacion_cab(ENT_trimportacion_cab pEntCab, List<ENT_trimportacion_det> pLisDet, out int pIntRowsAfect)
         {
             // As in the insert, only the last executed statement's count decides commit.
@@ -288,8 +287,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran1.Commit();
                     else
                         tran1.Rollback();
-                    // Also true when the transaction was rolled back above.
-                    return true;
+                    // False when the transaction was rolled back above.
+                    return rowsAfectBL == 1;
                 }
                 catch (Exception ex)
                 {
@@ -353,9 +352,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran1.Commit();
                     else
                         tran1.Rollback();
-                    // true even when the rollback branch ran, so it does not confirm that anything
-                    // was deleted.
-                    return true;
+                    // false when the rollback branch ran, so true confirms the delete.
+                    return rowsAfectBL == 1;
                 }
                 catch (Exception ex)
                 {
