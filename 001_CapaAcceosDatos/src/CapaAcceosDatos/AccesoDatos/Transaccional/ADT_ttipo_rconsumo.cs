@@ -15,8 +15,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttipo_rconsumo : IADT_ttipo_rconsumo<ENT_ttipo_rconsumo>
     {
         /// <summary>
-        /// Adds a consumption type. Returns false only after an error dialog has been shown.
-        /// pIntRowsAfect stays 0.
+        /// Adds a consumption type. Returns false after an error dialog has been shown, or when the
+        /// procedure reports no rows and the insert is rolled back. pIntRowsAfect stays 0.
         /// </summary>
         public bool setInsertarttipo_rconsumo(ENT_ttipo_rconsumo pEntidad, out int pIntRowsAfect)
         {
@@ -62,8 +62,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    // Returned after commit and after rollback alike.
-                    return true;
+                    // True only after commit.
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -135,7 +135,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -194,14 +194,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     resultado = objSqlCommand.ExecuteNonQuery();
 
-                    // A missing record gives 0 rows, which rolls back and still returns true.
+                    // A missing record gives 0 rows, which rolls back and returns false.
                     if (resultado > 0) intControl = intControl + 1;
 
                     if (intControl == 1)
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
