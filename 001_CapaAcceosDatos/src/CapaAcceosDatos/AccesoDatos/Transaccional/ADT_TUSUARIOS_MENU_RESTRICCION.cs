@@ -87,7 +87,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     else
                         pTransaction.Rollback();
-                    return true;
+                    return pIntRowsExpected == 1;
                 }
                 catch (Exception ex)
                 {
@@ -165,7 +165,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     else
                         pTransaction.Rollback();
-                    return true;
+                    return pIntRowsExpected == 1;
                 }
                 catch (Exception ex)
                 {
@@ -210,8 +210,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     pIntCommand = pCommand.ExecuteNonQuery();
                     // The commit happens only when the delete reports rows affected. If the user
-                    // had no rows for that table, the transaction is rolled back, yet the method
-                    // still returns true.
+                    // had no rows for that table, the transaction is rolled back and the method
+                    // returns false.
                     if (pIntCommand > 0)
                     {
                         pIntRowsExpected++;
@@ -224,7 +224,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         pTransaction.Rollback();
 
 
-                    return true;
+                    return pIntRowsExpected == 1;
 
                 }
                 catch (Exception ex)
