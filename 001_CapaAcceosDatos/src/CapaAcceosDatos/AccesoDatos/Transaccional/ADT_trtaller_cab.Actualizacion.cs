@@ -16,9 +16,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// Saves a whole service order in one transaction. It deletes the order's accessories,
         /// photos, notes, tasks, technicians and quotation lines, updates the header, writes a log
         /// row, re-inserts every detail list, then links scheduled appointments and repair requests
-        /// to the order. It returns false only when a statement throws; the error is then shown to
-        /// the user and everything is rolled back. Every call must carry the full current detail
-        /// lists, because any line left out of a list stays deleted.
+        /// to the order. It returns false when a statement throws, after the error is shown to the
+        /// user, and when the last counted statement reports no rows; either way everything is
+        /// rolled back. Every call must carry the full current detail lists, because any line left
+        /// out of a list stays deleted.
         /// </summary>
         public bool setActualizartrtaller_cab(ENT_trtaller_cab pEntCab, out int pIntRowsAfect)
         {
@@ -487,9 +488,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaccionsql.Rollback();
+                        return false;
                     }
-                    // Both the commit branch and the rollback branch return true, so the return
-                    // value only tells whether an exception occurred.
+                    // True means the transaction was committed.
                     return true;
                 }
                 catch (Exception ex)
