@@ -18,9 +18,10 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
 {
     /// <summary>
     /// Saves the header, advances the sales numbering, logs the action and inserts every child
-    /// collection, then links scheduled visits and repair requests to the order. Returns false only
-    /// when an exception occurs, after rolling back and showing an alert. Every detail collection
-    /// on pEntCab must be non-null, or the foreach throws and the whole save rolls back.
+    /// collection, then links scheduled visits and repair requests to the order. Returns false when
+    /// an exception occurs, after rolling back and showing an alert, and when the last counted
+    /// command reports no rows and the save is rolled back. Every detail collection on pEntCab
+    /// must be non-null, or the foreach throws and the whole save rolls back.
     /// </summary>
     public bool setInsertartrtaller_cab(ENT_trtaller_cab pEntCab, out int pIntRowsAfect)
     {
@@ -903,9 +904,9 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                     else
                     {
                         // This path rolls back every write, including the header and the numbering
-                        // update, yet the method still returns true. Callers cannot tell this
-                        // outcome from a successful save by the return value.
+                        // update, and returns false.
                         tran.Rollback();
+                        return false;
                     }
 
                     // pIntRowsAfect is set to 0 at the start and never changes, so callers get 0
