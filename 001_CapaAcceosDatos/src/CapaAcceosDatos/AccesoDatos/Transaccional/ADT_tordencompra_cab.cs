@@ -235,9 +235,8 @@ public class ADT_tordencompra_cab : IADT_tordencompra_cab<ENT_tordencompra_cab> 
                 else
                     transaction.Rollback();
 
-                // This returns true after a rollback as well as after a commit. Only an exception
-                // makes it return false.
-                return true;
+                // This returns false after a rollback as well as after an exception.
+                return nRowAfectTransaccion == 1;
             } catch (Exception ex) {
                 transaction.Rollback();
                 // The caption reads "insert" in all three methods, including update and delete.
@@ -428,8 +427,8 @@ public class ADT_tordencompra_cab : IADT_tordencompra_cab<ENT_tordencompra_cab> 
 
                 #endregion
 
-                // This returns true even when the branch above rolled back.
-                return true;
+                // This returns false when the branch above rolled back.
+                return nRowAfectTransaccion == 1;
             } catch (Exception ex) {
                 // Rolls back the line delete, the header update and any lines already inserted.
                 transaction.Rollback();
@@ -518,8 +517,8 @@ public class ADT_tordencompra_cab : IADT_tordencompra_cab<ENT_tordencompra_cab> 
                 else
                     transaction.Rollback();
 
-                // This returns true after either a commit or a rollback.
-                return true;
+                // This returns true only after a commit.
+                return nRowAfectTransaccion == 1;
             } catch (Exception ex) {
                 // On an exception, neither the lines nor the header are removed.
                 transaction.Rollback();
