@@ -17,8 +17,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_tconfig_almacen_cuentacont : IADT_tconfig_almacen_cuentacont<ENT_tconfig_almacen_cuentacont>
     {
         /// <summary>
-        /// Returns true once the procedure has run, even when it touched no rows and the
-        /// transaction was rolled back; false only when an exception was caught. pIntRowsAfect is
+        /// Returns true once the procedure has run and touched rows; false when it touched no rows
+        /// and the transaction was rolled back, or when an exception was caught. pIntRowsAfect is
         /// always left at 0.
         /// </summary>
         public bool setInsertartconfig_almacen_cuentacont(ENT_tconfig_almacen_cuentacont pEntidad, out int pIntRowsAfect)
@@ -80,9 +80,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             trvoucher.Rollback();
                         }
-                        // Reached after either commit or rollback, so the caller cannot tell
-                        // whether any row was written.
-                        return true;
+                        // Reached after either commit or rollback; false means no row was written.
+                        return Resultado == 1;
                     }
                     catch (Exception e)
                     {
@@ -121,7 +120,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Same pattern as the insert: the seven fields are passed to the update procedure, and
-        /// true means it ran, not that a row changed.
+        /// true means it ran and a row matched.
         /// </summary>
         public bool setActualizartconfig_almacen_cuentacont(ENT_tconfig_almacen_cuentacont pEntidad, out int pIntRowsAfect)
         {
@@ -174,8 +173,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             trvoucher.Rollback();
                         }
-                        // True is returned even when zero rows matched and the rollback ran.
-                        return true;
+                        // False is returned when zero rows matched and the rollback ran.
+                        return Resultado == 1;
                     }
                     catch (Exception e)
                     {
@@ -260,8 +259,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             trvoucher.Rollback();
                         }
-                        // A delete that removed nothing still returns true.
-                        return true;
+                        // A delete that removed nothing returns false.
+                        return Resultado == 1;
                     }
                     catch (Exception e)
                     {
