@@ -386,9 +386,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    // This branch returns true whether the transaction was committed or rolled
-                    // back.
-                    return true;
+                    // This branch returns true only when the transaction was committed.
+                    return intfilasafec == 1;
                 }
                 catch (Exception ex)
                 {
@@ -467,9 +466,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // lines are never removed without their header.
                         transaction.Rollback();
                     }
-                    // Returns true after either a commit or a rollback; only an exception yields
-                    // false.
-                    return true;
+                    // Returns true after a commit; a rollback or an exception yields false.
+                    return intfilasafec == 1;
                 }
                 catch (Exception ex)
                 {
@@ -529,8 +527,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaction.Rollback();
                     }
-                    // true is returned after a rollback as well; only an exception produces false.
-                    return true;
+                    // false is returned after a rollback as well as after an exception.
+                    return intfilasafec == 1;
                 }
                 catch (Exception ex)
                 {
@@ -545,9 +543,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Generates guides from a kit registration through SPU_GENERARGUIAS_KITS. Unlike the other
-        /// methods, the return value reflects whether the transaction was committed, and
-        /// pIntRowsAfect receives the procedure's affected-row count.
+        /// Generates guides from a kit registration through SPU_GENERARGUIAS_KITS. The return value
+        /// reflects whether the transaction was committed, and pIntRowsAfect receives the
+        /// procedure's affected-row count.
         /// </summary>
         public bool setGenerarGuias(ENT_trguia_cab ptrguia_cab, out Int32 pIntRowsAfect)
         {
