@@ -16,9 +16,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_trtaller_det_fotos : CapaAcceosDatos.Interface.Transaccional.IADT_trtaller_det_fotos<ENT_trtaller_det_fotos>
 	{
 		/// <summary>
-		/// Returns true even when the procedure affects no rows and the transaction is rolled back;
-		/// pIntRowsAfect is always left at 0, so neither value tells a caller whether a row was
-		/// written.
+		/// Returns false when the procedure affects no rows and the transaction is rolled back;
+		/// pIntRowsAfect is always left at 0.
 		/// </summary>
 		public bool setInsertartrtaller_det_fotos(ENT_trtaller_det_fotos pEntidad, out int pIntRowsAfect)
 		{
@@ -76,7 +75,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
-					return true;
+					return vIntRowsAfect == 1;
 
 				}
 				catch (Exception ex)
@@ -153,7 +152,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
-					return true;
+					return vIntRowsAfect == 1;
 
 				}
 				catch (Exception ex)
@@ -179,8 +178,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
 		/// <summary>
-		/// Sends only the key fields. The same rollback-on-zero-rows rule applies, and true is
-		/// returned even when nothing was deleted.
+		/// Sends only the key fields. The same rollback-on-zero-rows rule applies, and false is
+		/// returned when nothing was deleted.
 		/// </summary>
 		public bool setEliminartrtaller_det_fotos(ENT_trtaller_det_fotos pEntidad, out int pIntRowsAfect)
 		{
@@ -221,7 +220,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
-					return true;
+					return vIntRowsAfect == 1;
 
 				}
 				catch (Exception ex)
