@@ -15,8 +15,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttipo_rguia : IADT_ttipo_rguia<ENT_ttipo_rguia>
     {
         /// <summary>
-        /// Adds a shipping-document type. False means an error was caught and already shown.
-        /// pIntRowsAfect is always 0.
+        /// Adds a shipping-document type. False means no row was reported and the transaction was
+        /// rolled back, or an error was caught and already shown. pIntRowsAfect is always 0.
         /// </summary>
         public bool setInsertarttipo_rguia(ENT_ttipo_rguia pEntidad, out int pIntRowsAfect)
         {
@@ -63,8 +63,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    // True after either branch; only exceptions produce false.
-                    return true;
+                    // True only after the commit; a rollback or an exception produces false.
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -135,7 +135,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -194,14 +194,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     resultado = objSqlCommand.ExecuteNonQuery();
 
                     // Deleting a record that is already gone reports 0 rows, which is rolled back
-                    // without a message.
+                    // without a message and returns false.
                     if (resultado > 0) intControl = intControl + 1;
 
                     if (intControl == 1)
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
