@@ -81,10 +81,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaccion.Rollback();
                     }
-                    // Returns true whenever the procedure ran without throwing, even when no row
-                    // was affected and the insert was rolled back. In that case pIntRowsAfect
-                    // stays 0, so callers must check it.
-                    return true;
+                    // Returns false when no row was affected and the insert was rolled back; in
+                    // that case pIntRowsAfect stays 0.
+                    return pintResutl == 1;
                 }
                 catch (Exception es)
                 {
@@ -165,10 +164,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaccion.Rollback();
                     }
-                    // Returns true even after a rollback. pIntRowsAfect is never set in this
-                    // method and always stays 0, so callers cannot use it to tell a saved update
-                    // from an empty one.
-                    return true;
+                    // Returns false after a rollback. pIntRowsAfect is never set in this method and
+                    // always stays 0.
+                    return pintResutl == 1;
                 }
                 catch (Exception es)
                 {
@@ -228,9 +226,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         transaccion.Rollback();
                     }
-                    // As in the update, true only means the procedure ran without throwing,
-                    // whether the delete was committed or rolled back.
-                    return true;
+                    // As in the update, true means the delete was committed.
+                    return pintResutl == 1;
                 }
                 catch (Exception es)
                 {
