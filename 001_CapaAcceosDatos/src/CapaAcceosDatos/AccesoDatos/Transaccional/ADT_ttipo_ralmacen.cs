@@ -15,9 +15,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_ttipo_ralmacen : IADT_ttipo_ralmacen<ENT_ttipo_ralmacen>
     {
         /// <summary>
-        /// Adds a storage-location type. Returns false only when an exception was caught and
-        /// already shown to the user, so callers should not show a second message. pIntRowsAfect is
-        /// always set to 0.
+        /// Adds a storage-location type. Returns false when an exception was caught and already
+        /// shown to the user, or when the procedure reported no affected row and the transaction
+        /// was rolled back. pIntRowsAfect is always set to 0.
         /// </summary>
         public bool setInsertarttipo_ralmacen(ENT_ttipo_ralmacen pEntidad, out int pIntRowsAfect)
         {
@@ -72,9 +72,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    // Reached after either commit or rollback, so true means "no exception", not
-                    // "a row was written".
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -147,12 +145,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (resultado > 0) intControl = intControl + 1;
 
                     // Zero affected rows, for example when the code does not exist for the
-                    // company, leads to rollback, yet the method still returns true.
+                    // company, leads to rollback and a result of false.
                     if (intControl == 1)
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
@@ -219,7 +217,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         tran.Commit();
                     else
                         tran.Rollback();
-                    return true;
+                    return intControl == 1;
                 }
                 catch (Exception ex)
                 {
