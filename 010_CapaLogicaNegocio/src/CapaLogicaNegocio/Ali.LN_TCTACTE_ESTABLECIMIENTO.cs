@@ -22,8 +22,8 @@ namespace CapaLogicaNegocio
         #endregion
         #region Transaccional
         /// <summary>
-        /// The result and affected-row count pass straight through, so callers must read the count
-        /// to tell a no-op apart from a real change.
+        /// The result and affected-row count pass straight through; a call that changes no row
+        /// returns false.
         /// </summary>
         public static bool setActualizarTCTACTE_ESTABLECIMIENTO(ENT_TCTACTE_ESTABLECIMIENTO pEntidad, out int pIntRowsAfect)
         {

@@ -14,7 +14,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// <summary>
         /// Inserts one establishment inside its own transaction and reports the generated id
         /// through pIntRowsAfect; errors are shown to the user and turned into a false result
-        /// rather than rethrown.
+        /// rather than rethrown, and zero affected rows roll back and return false.
         /// </summary>
         public bool setInsertarTCTACTE_ESTABLECIMIENTO(ENT_TCTACTE_ESTABLECIMIENTO pEntidad, out int pIntRowsAfect)
         {
@@ -85,11 +85,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
-                    // Returns true even when the transaction was rolled back for zero affected
-                    // rows, so true means "no exception", not "row inserted"; callers must check
-                    // pIntRowsAfect for the new id.
                     return true;
                 }
                 catch (Exception ex)
@@ -172,10 +170,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
-                    // True also when zero rows were updated and the transaction was rolled back,
-                    // so it does not confirm that the record changed.
                     return true;
                 }
                 catch (Exception ex)
@@ -234,9 +231,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     else
                     {
                         transaction.Rollback();
+                        return false;
                     }
 
-                    // True also when no row matched the id and nothing was deleted.
                     return true;
                 }
                 catch (Exception ex)
