@@ -15,8 +15,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TSUNAT_CONTROLENVIO_SIRE : IADT_TSUNAT_CONTROLENVIO_SIRE<ENT_TSUNAT_CONTROLENVIO_SIRE>
     {
         /// <summary>
-        /// Returns true even when the procedure touched no rows and the transaction was rolled
-        /// back, so callers must check pIntRowsAfect to tell a saved row from a discarded one.
+        /// Returns false when the procedure touched no rows and the transaction was rolled back;
+        /// on success pIntRowsAfect carries the id the procedure returned.
         /// </summary>
         public bool setInsertarTSUNAT_CONTROLENVIO_SIRE(ENT_TSUNAT_CONTROLENVIO_SIRE pEntidad, out int pIntRowsAfect)
         {
@@ -78,7 +78,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (n == 1)
                             transaction.Commit();
                         else transaction.Rollback();
-                        return true;
+                        return n == 1;
                     }
                     catch (Exception ex1)
                     {
@@ -131,7 +131,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         if (n == 1)
                             transaction.Commit();
                         else transaction.Rollback();
-                        return true;
+                        return n == 1;
                     }
                     catch (Exception ex1)
                     {
