@@ -17,9 +17,9 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
 {
     #region inserta tcarga_inventario_cab_excel
     /// <summary>
-    /// Inserts one header row of an upload batch. The return value is true whenever the procedure
-    /// ran without an exception, whether the transaction was then committed or rolled back, so true
-    /// does not prove that a row was written. pIntRowsAfect stays 0 on every path.
+    /// Inserts one header row of an upload batch. The return value is true only when the procedure
+    /// reported an affected row and the transaction was committed; after an exception or a
+    /// rollback it is false. pIntRowsAfect stays 0 on every path.
     /// </summary>
     public bool setInsertartcarga_inventario_cab_excel(ENT_tcarga_inventario_cab_excel pEntidad, out int pIntRowsAfect)
     {
@@ -84,7 +84,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -140,7 +140,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
             cmd.CommandText = "SPU_ACTUALIZAR_tcarga_inventario_cab_excel";
             // An xls_id of 0 or null is sent as NULL, so the procedure receives no key. Whether it
             // touches any rows then depends on the procedure; with zero rows affected the
-            // transaction is rolled back and the method still returns true.
+            // transaction is rolled back and the method returns false.
             cmd.Parameters.Add(new SqlParameter("@pxls_id", SqlDbType.Int)).Value = (pEntidad.xls_id == null || pEntidad.xls_id == 0 ? DBNull.Value : (object)pEntidad.xls_id);
             cmd.Parameters.Add(new SqlParameter("@pxls_empresa", SqlDbType.VarChar)).Value = (pEntidad.xls_empresa == null || pEntidad.xls_empresa == "" ? DBNull.Value : (object)pEntidad.xls_empresa);
             cmd.Parameters.Add(new SqlParameter("@pxls_fecha", SqlDbType.Date)).Value = (pEntidad.xls_fecha == null || pEntidad.xls_fecha == default(DateTime) ? DBNull.Value : (object)pEntidad.xls_fecha);
@@ -171,7 +171,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -219,7 +219,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "SPU_ELIMINAR_tcarga_inventario_cab_excel";
             // With a null or zero id the key is NULL. If the procedure deletes nothing, the zero
-            // count leads to a rollback and the method still returns true.
+            // count leads to a rollback and the method returns false.
             cmd.Parameters.Add(new SqlParameter("@pxls_id", SqlDbType.Int)).Value = (pEntidad.xls_id == null || pEntidad.xls_id == 0 ? DBNull.Value : (object)pEntidad.xls_id);
 
             try
@@ -237,7 +237,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -323,7 +323,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -407,7 +407,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -471,7 +471,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
@@ -497,7 +497,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
     /// <summary>
     /// Runs the bulk load procedure for one batch inside a single transaction. The whole load
     /// commits only if the procedure reports at least one affected row; otherwise all of its work
-    /// is undone and the method still returns true. The alert titles name a different table from
+    /// is undone and the method returns false. The alert titles name a different table from
     /// the one this class uses.
     /// </summary>
     public bool setProcesaCargaMasiva(int? pIntID)
@@ -543,7 +543,7 @@ public class ADT_tcarga_inventario_excel : IADT_tcarga_inventario_excel<ENT_tcar
                 else
                     objTran.Rollback();
 
-                return true;
+                return RowAffect == 1;
             }
             catch (Exception EXCEPTION)
             {
