@@ -17,9 +17,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     public class ADT_TSUNAT_TIPOEXISTENCIA : IADT_TSUNAT_TIPOEXISTENCIA<ENT_TSUNAT_TIPOEXISTENCIA>
     {
         /// <summary>
-        /// Returns true whenever the procedure runs without throwing, even when zero rows were
-        /// affected and the transaction was rolled back. The out parameter is always left at zero,
-        /// so callers cannot learn the row count from it.
+        /// Returns false when the procedure throws, or when zero rows were affected and the
+        /// transaction was rolled back. The out parameter is always left at zero, so callers cannot
+        /// learn the row count from it.
         /// </summary>
         public bool setInsertarTSUNAT_TIPOEXISTENCIA(ENT_TSUNAT_TIPOEXISTENCIA pEntidad, out int pIntRowsAfect)
         {
@@ -49,8 +49,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         // With SET NOCOUNT ON inside the procedure this returns -1, which fails
-                        // the check below and rolls back every call while the method still returns
-                        // true.
+                        // the check below, rolls back every call and returns false.
                         num = cmd.ExecuteNonQuery();
                         if (num > 0)
                             flag++;
@@ -59,7 +58,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
@@ -87,8 +86,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             }
         }
         /// <summary>
-        /// Same flow as the insert: true means no exception, not that a row changed. A zero-row
-        /// result from a missing id is rolled back silently.
+        /// Same flow as the insert. A zero-row result from a missing id is rolled back silently
+        /// and returns false.
         /// </summary>
         public bool setActualizarTSUNAT_TIPOEXISTENCIA(ENT_TSUNAT_TIPOEXISTENCIA pEntidad, out int pIntRowsAfect)
         {
@@ -120,7 +119,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
@@ -144,7 +143,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         }
         /// <summary>
         /// Only the id is sent. An id of null or 0 becomes NULL, so normally no row matches, the
-        /// transaction rolls back, and the method still returns true.
+        /// transaction rolls back, and the method returns false.
         /// </summary>
         public bool setEliminarTSUNAT_TIPOEXISTENCIA(ENT_TSUNAT_TIPOEXISTENCIA pEntidad, out int pIntRowsAfect)
         {
@@ -172,7 +171,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             transaction.Commit();
                         else
                             transaction.Rollback();
-                        return true;
+                        return flag == 1;
                     }
                     catch (Exception ex)
                     {
