@@ -83,11 +83,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pdoc_numero_modificado", SqlDbType.VarChar)).Value = ((item.doc_modificado_numero != null) && (item.doc_modificado_numero != "")) ? item.doc_modificado_numero : DBNull.Value;
                     cmd.Parameters.Add(new SqlParameter("@pidentificacion_proyecto", SqlDbType.VarChar)).Value = ((item.identificacion_proyecto != null) && (item.identificacion_proyecto != "")) ? item.identificacion_proyecto : DBNull.Value;
                     cmd.Parameters.Add(new SqlParameter("@pclu_campo_libre", SqlDbType.VarChar)).Value = ((item.incal != null) && (item.incal != "")) ? item.incal : DBNull.Value;
-                    irows = cmd.ExecuteNonQuery();
+                    irows += cmd.ExecuteNonQuery();
                 }
-                // Commit is decided only by the row count of the last stored procedure call,
-                // because irows is overwritten on each pass. If that last call reports zero rows,
-                // every entry sent in the loop is rolled back together.
+                // Commit is decided by the row count of all stored procedure calls, because
+                // irows is summed on each pass. If no call reports any rows, every entry sent
+                // in the loop is rolled back together.
                 if (irows > 0)
                 {
                     i = i + 1;
