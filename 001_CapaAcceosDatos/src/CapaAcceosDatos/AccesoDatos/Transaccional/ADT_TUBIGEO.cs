@@ -105,7 +105,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             finally { cnn.Dispose(); cnn.Close(); cnn.Dispose(); }
         }
         /// <summary>
-        /// Calls SPU_ELIMINAR_TUBIGEO. pEntidad is not read, so no parameters are sent to the
+        /// Calls SPU_ELIMINAR_TUBIGEO. Only the id of pEntidad is read and sent to the
         /// procedure.
         /// </summary>
         public bool setEliminarTUBIGEO(ENT_TUBIGEO pEntidad, out int pIntRowsAfect)
@@ -116,6 +116,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             try
             {
                 cmd.Connection = cnn; cmd.Transaction = mTransaccion; cmd.CommandType = CommandType.StoredProcedure; cmd.CommandText = "SPU_ELIMINAR_TUBIGEO";
+                SqlParameter pParametros = cmd.Parameters.Add(new SqlParameter("@pid_ubigeo", SqlDbType.Int)); pParametros.Value = (pEntidad.id_ubigeo == null || pEntidad.id_ubigeo == 0) ? (Object)DBNull.Value : pEntidad.id_ubigeo;
                 try
                 {
                     mIntAfect = cmd.ExecuteNonQuery();
