@@ -144,6 +144,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         affectRow = SqlCmd.ExecuteNonQuery();
+                        pIntRowsAfect = affectRow;
                         if (affectRow > 0)
                         {
                             Execute += 1;
