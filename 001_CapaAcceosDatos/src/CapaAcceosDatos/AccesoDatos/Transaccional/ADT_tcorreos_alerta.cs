@@ -41,8 +41,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmdDel.Parameters.Add(new SqlParameter("@ptac_empresa", SqlDbType.VarChar)).Value = (pListEntidad[0].tac_empresa != null && !(pListEntidad[0].tac_empresa == "")) ? (object)pListEntidad[0].tac_empresa : DBNull.Value;
                 cmdDel.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = (pListEntidad[0].tac_registro != null && !(pListEntidad[0].tac_registro == "")) ? (object)pListEntidad[0].tac_registro : DBNull.Value;
                 // The delete takes its keys from element zero only, so every entry is expected to
-                // share the same company and record values.
-                cmdDel.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = (pListEntidad[0].tac_item != null && !(pListEntidad[0].tac_item == 0)) ? (object)pListEntidad[0].tac_item : DBNull.Value;
+                // share the same company and record values. The item is sent as NULL, so every item
+                // of the record is removed before the list is inserted again.
+                cmdDel.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = DBNull.Value;
 
                 
                 try
