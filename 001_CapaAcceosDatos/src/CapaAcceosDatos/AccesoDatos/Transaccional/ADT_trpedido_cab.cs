@@ -386,23 +386,26 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 objConnection.Open();
                 SqlTransaction objTransaction = objConnection.BeginTransaction();
-                foreach (ENT_trpedido_cab item in pListrpedido_cab)
-                {
-                    objMaestroCommand.Connection = objConnection;
-                    objMaestroCommand.Transaction = objTransaction;
-                    objMaestroCommand.CommandType = CommandType.StoredProcedure;
-                    objMaestroCommand.CommandText = "SPU_ELIMINAR_trpedido_cab";
-                    objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = (item.inc_empresa != null && item.inc_empresa != "" ? item.inc_empresa : (object)DBNull.Value);
-                    objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = (item.inc_periodo != null && item.inc_periodo != "" ? item.inc_periodo : (object)DBNull.Value);
-                    objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (item.inc_tipo != null && item.inc_tipo != "" ? item.inc_tipo : (object)DBNull.Value);
-                    objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (item.inc_registro != null && item.inc_registro != "" ? item.inc_registro : (object)DBNull.Value);
-                }
 
                 try
                 {
-                    // The command is executed once, after the loop, and commits only when it
-                    // reports affected rows.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = 0;
+                    foreach (ENT_trpedido_cab item in pListrpedido_cab)
+                    {
+                        objMaestroCommand.Parameters.Clear();
+                        objMaestroCommand.Connection = objConnection;
+                        objMaestroCommand.Transaction = objTransaction;
+                        objMaestroCommand.CommandType = CommandType.StoredProcedure;
+                        objMaestroCommand.CommandText = "SPU_ELIMINAR_trpedido_cab";
+                        objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = (item.inc_empresa != null && item.inc_empresa != "" ? item.inc_empresa : (object)DBNull.Value);
+                        objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = (item.inc_periodo != null && item.inc_periodo != "" ? item.inc_periodo : (object)DBNull.Value);
+                        objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (item.inc_tipo != null && item.inc_tipo != "" ? item.inc_tipo : (object)DBNull.Value);
+                        objMaestroCommand.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (item.inc_registro != null && item.inc_registro != "" ? item.inc_registro : (object)DBNull.Value);
+
+                        // The command is executed once per header, and the work commits only when
+                        // the last one reports affected rows.
+                        fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    }
                     if (fieCommit > 0)
                     {
                         fieCount++;
