@@ -94,20 +94,20 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // NOCOUNT ON inside the procedure it returns -1, which would make the
                         // check below roll back every time.
                         iFilasCaBol = Comando.ExecuteNonQuery();
+                        if (iFilasCaBol <= 0) break;
                     }
 
-                    // Only the count from the last executed line reaches this check, because each
-                    // pass of the loop overwrites iFilasCaBol. Earlier lines that affected no rows
-                    // do not stop the commit. An empty list leaves the count at 0, so the
-                    // transaction is rolled back.
+                    // The loop stops at the first line that affects no rows, so this check sees
+                    // that line's count, or the last line's when every line affected rows. An
+                    // empty list leaves the count at 0, so the transaction is rolled back.
                     if (iFilasCaBol > 0)
                     {
                         iTransacCompleta = iTransacCompleta + 1;
                     }
 
-                    // iTransacCompleta can only be 0 or 1 here. Commit therefore depends on the
-                    // last line alone: if its procedure call reported one or more affected rows,
-                    // every line is committed together; otherwise every line is rolled back.
+                    // iTransacCompleta can only be 0 or 1 here. If every procedure call reported
+                    // one or more affected rows, every line is committed together; otherwise
+                    // every line is rolled back.
                     if (iTransacCompleta == 1)
                     {
                         transaccion.Commit();
