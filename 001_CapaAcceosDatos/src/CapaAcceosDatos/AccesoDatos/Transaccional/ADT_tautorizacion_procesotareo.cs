@@ -195,9 +195,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 det.Transaction = tran;
                 det.CommandType = CommandType.StoredProcedure;
                 det.CommandText = "SPU_ELIMINAR_tautorizacion_procesotareo_copy1";
-                det.Parameters.Add(new SqlParameter("@p", System.Data.SqlDbType.VarChar)).Value = (pEntCab.tsp_empresa == null || pEntCab.tsp_empresa == "") ? DBNull.Value : pEntCab.tsp_empresa;
-                det.Parameters.Add(new SqlParameter("@p", System.Data.SqlDbType.Int)).Value = (pEntCab.tsp_idunidadoperativa == null || pEntCab.tsp_idunidadoperativa == 0) ? DBNull.Value : pEntCab.tsp_idunidadoperativa;
-                det.Parameters.Add(new SqlParameter("@p", System.Data.SqlDbType.VarChar)).Value = (pEntCab.tsp_idusuario == null || pEntCab.tsp_idusuario == "") ? DBNull.Value : pEntCab.tsp_idusuario;
+                det.Parameters.Add(new SqlParameter("@ptsp_empresa", System.Data.SqlDbType.VarChar)).Value = (pEntCab.tsp_empresa == null || pEntCab.tsp_empresa == "") ? DBNull.Value : pEntCab.tsp_empresa;
+                det.Parameters.Add(new SqlParameter("@ptsp_idunidadoperativa", System.Data.SqlDbType.Int)).Value = (pEntCab.tsp_idunidadoperativa == null || pEntCab.tsp_idunidadoperativa == 0) ? DBNull.Value : pEntCab.tsp_idunidadoperativa;
+                det.Parameters.Add(new SqlParameter("@ptsp_idusuario", System.Data.SqlDbType.VarChar)).Value = (pEntCab.tsp_idusuario == null || pEntCab.tsp_idusuario == "") ? DBNull.Value : pEntCab.tsp_idusuario;
                 detDet.Connection = cn;
                 detDet.Transaction = tran;
                 detDet.CommandType = CommandType.StoredProcedure;
