@@ -64,13 +64,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 mySqlCmdOrdenCompraDet = new SqlCommand();
                 mySqlCmdOrdenCompraDet.Connection = mySqlConn;
                 mySqlCmdOrdenCompraDet.Transaction = mySqlTransaction;
-                mySqlCmdOrdenCompraDet.CommandType = CommandType.StoredProcedure;
+                mySqlCmdOrdenCompraDet.CommandType = CommandType.Text;
                 // Runs first. The header's lines are cleared before the header itself is deleted
                 // and inserted again.
-                mySqlCmdOrdenCompraDet.CommandText = "SPU_ELIMINAR_tordencompra_det";
+                mySqlCmdOrdenCompraDet.CommandText = "EXEC SPU_ELIMINAR_tordencompra_det @p1, @p2";
                 //agregamos los parametros dependiendo de la llave
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p1", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p2", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
 
                 //creamos los comandos
                 mySqlCmdOrdenCompraCab = new SqlCommand();
@@ -224,13 +224,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 mySqlCmdOrdenCompraDet = new SqlCommand();
                 mySqlCmdOrdenCompraDet.Connection = mySqlConn;
                 mySqlCmdOrdenCompraDet.Transaction = mySqlTransaction;
-                mySqlCmdOrdenCompraDet.CommandType = CommandType.StoredProcedure;
+                mySqlCmdOrdenCompraDet.CommandType = CommandType.Text;
                 // Lines are cleared before the header update, so the new list fully replaces the
                 // old one.
-                mySqlCmdOrdenCompraDet.CommandText = "SPU_ELIMINAR_tordencompra_det";
+                mySqlCmdOrdenCompraDet.CommandText = "EXEC SPU_ELIMINAR_tordencompra_det @p1, @p2";
                 //agregamos los parametros dependiendo de la llave
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p1", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p2", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
 
                 //creamos los comandos
                 mySqlCmdOrdenCompraCab = new SqlCommand();
@@ -362,13 +362,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 mySqlCmdOrdenCompraDet = new SqlCommand();
                 mySqlCmdOrdenCompraDet.Connection = mySqlConn;
                 mySqlCmdOrdenCompraDet.Transaction = mySqlTransaction;
-                mySqlCmdOrdenCompraDet.CommandType = CommandType.StoredProcedure;
+                mySqlCmdOrdenCompraDet.CommandType = CommandType.Text;
                 // Lines go first, so the header is never removed while its lines still remain
                 // inside this transaction.
-                mySqlCmdOrdenCompraDet.CommandText = "SPU_ELIMINAR_tordencompra_det";
+                mySqlCmdOrdenCompraDet.CommandText = "EXEC SPU_ELIMINAR_tordencompra_det @p1, @p2";
                 //agregamos los parametros dependiendo de la llave
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
-                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p1", SqlDbType.VarChar)).Value = ((pEntCab.tto_empresa != null && pEntCab.tto_empresa != "") ? pEntCab.tto_empresa : (Object)DBNull.Value);
+                mySqlCmdOrdenCompraDet.Parameters.Add(new SqlParameter("@p2", SqlDbType.VarChar)).Value = ((pEntCab.tto_codigo != null && pEntCab.tto_codigo != "") ? pEntCab.tto_codigo : (Object)DBNull.Value);
 
                 //creamos los comandos
                 mySqlCmdOrdenCompraCab = new SqlCommand();
