@@ -409,7 +409,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setEliminartralmacen(List<ENT_trguia_cab> pListrguia_cab, out Int32 pIntRowsAfect)
         {
-            Int32 intfilasafectadas, intfilasafec = 0;
+            Int32 intfilasafectadas = 0, intfilasafec = 0;
             pIntRowsAfect = 0;
             SqlCommand comando_Eliminar_Det = new SqlCommand();
             SqlCommand comando_Eliminar_Cab = new SqlCommand();
@@ -419,10 +419,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
            
                 SqlTransaction transaction;
                 transaction = connection.BeginTransaction();
-                // The loops only set parameters on one command each. Each command is executed once
-                // below, after the loops.
+                try
+                {
+                // Each loop resets the parameters of one command and executes it once per guide.
                 foreach (var item1 in pListrguia_cab)
                 {
+                    comando_Eliminar_Det.Parameters.Clear();
                     comando_Eliminar_Det.Connection = connection;
                     comando_Eliminar_Det.Transaction = transaction;
                     comando_Eliminar_Det.CommandType = CommandType.StoredProcedure;
@@ -431,9 +433,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (item1.inc_periodo == null || item1.inc_periodo == "") ? DBNull.Value : (object)item1.inc_periodo;
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (item1.inc_tipo == null || item1.inc_tipo == "") ? DBNull.Value : (object)item1.inc_tipo;
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (item1.inc_registro == null || item1.inc_registro == "") ? DBNull.Value : (object)item1.inc_registro;
+                    intfilasafectadas = comando_Eliminar_Det.ExecuteNonQuery();
                 }
                 foreach (var item2 in pListrguia_cab)
                 {
+                    comando_Eliminar_Cab.Parameters.Clear();
                     comando_Eliminar_Cab.Connection = connection;
                     comando_Eliminar_Cab.Transaction = transaction;
                     comando_Eliminar_Cab.CommandType = CommandType.StoredProcedure;
@@ -442,15 +446,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = (item2.inc_periodo == null || item2.inc_periodo == "") ? DBNull.Value : (object)item2.inc_periodo;
                     comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (item2.inc_tipo == null || item2.inc_tipo == "") ? DBNull.Value : (object)item2.inc_tipo;
                     comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (item2.inc_registro == null || item2.inc_registro == "") ? DBNull.Value : (object)item2.inc_registro;
+                    intfilasafectadas = comando_Eliminar_Cab.ExecuteNonQuery();
                 }
 
-
-                try
-                {
-                    // The header delete runs after the line delete. Its count alone decides the
-                    // commit, and it must be greater than 0.
-                    intfilasafectadas = comando_Eliminar_Det.ExecuteNonQuery();
-                    intfilasafectadas = comando_Eliminar_Cab.ExecuteNonQuery();
+                    // The header deletes run after the line deletes. The last header delete's count
+                    // alone decides the commit, and it must be greater than 0.
                     if (intfilasafectadas > 0)
                     {
 
