@@ -255,6 +255,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intRes;
             intRes = 0;
             pIntRowsAfect = 0;
+            intError = 0;
             SqlCommand cmdSql = new SqlCommand();
             SqlCommand cmdSql1 = new SqlCommand();
             SqlConnection cnn = new SqlConnection(DBCCapaDatos.pStrConString);
@@ -263,10 +264,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cnn.Open();
                 SqlTransaction sqlTran = cnn.BeginTransaction();
 
-                // Each pass adds another set of key parameters to the same command, and the
-                // command runs once after the loop.
+                // Each pass replaces the key parameters of the same command and runs it once for
+                // that document.
+                try
+                {
                 foreach (ENT_tralmacen_cab item in pListralmacen_cab)
                 {
+                    cmdSql.Parameters.Clear();
                     cmdSql.Connection = cnn;
                     cmdSql.Transaction = sqlTran;
                     cmdSql.CommandType = CommandType.StoredProcedure;
@@ -276,12 +280,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmdSql.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (item.inc_tipo != null && item.inc_tipo != "") ? item.inc_tipo : Convert.DBNull;
                     cmdSql.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (item.inc_registro != null && item.inc_registro != "") ? item.inc_registro : Convert.DBNull;
 
+                    cmdSql.ExecuteNonQuery();
                 }
 
                 // The header delete is prepared the same way as the line delete, in a separate
                 // loop after it.
                 foreach (ENT_tralmacen_cab item in pListralmacen_cab)
                 {
+                    cmdSql1.Parameters.Clear();
                     cmdSql1.Connection = cnn;
                     cmdSql1.Transaction = sqlTran;
                     cmdSql1.CommandType = CommandType.StoredProcedure;
@@ -291,17 +297,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmdSql1.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (item.inc_tipo != null && item.inc_tipo != "") ? item.inc_tipo : Convert.DBNull;
                     cmdSql1.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (item.inc_registro != null && item.inc_registro != "") ? item.inc_registro : Convert.DBNull;
 
+                    intError += cmdSql1.ExecuteNonQuery();
                 }
 
-
-                try
-                {
                     // The lines are deleted before the header, matching the order used when
-                    // saving.
-                    intError = cmdSql.ExecuteNonQuery();
-                    intError = cmdSql1.ExecuteNonQuery();
-                    // Only the header delete's row count decides the commit; if it deleted no
-                    // rows, the transaction is rolled back and false is returned.
+                    // saving. Only the header deletes' row counts, added together, decide the
+                    // commit; if they deleted no rows, the transaction is rolled back and false
+                    // is returned.
                     if (intError > 0)
                     {
                         intRes += 1;
