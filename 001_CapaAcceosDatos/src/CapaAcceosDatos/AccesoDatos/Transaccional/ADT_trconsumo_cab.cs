@@ -325,7 +325,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
         /// <summary>
         /// Deletes consumption headers inside one transaction. The parameters are built from the
-        /// items in pListrconsumo_cab, and the procedure runs a single time, after the loop.
+        /// items in pListrconsumo_cab, and the procedure runs once for each item.
         /// </summary>
         public bool setEliminartrconsumo(List<ENT_trconsumo_cab> pListrconsumo_cab, out int pIntRowsAfect)
         {
@@ -339,34 +339,32 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 SqlTransaction tran = cnn.BeginTransaction();
-                foreach (var item in pListrconsumo_cab)
-                {
-                    // The same cmd object is reused for every item. The command settings are
-                    // reassigned on each pass, and the parameters are appended to its collection.
-                    cmd.Connection = cnn;
-                    cmd.Transaction = tran;
-                    cmd.CommandType = CommandType.StoredProcedure;
-                    cmd.CommandText = "SPU_ELIMINAR_trconsumo_cab";
-                    cmd.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = item.inc_empresa != null && item.inc_empresa != "" ? item.inc_empresa : (object)DBNull.Value;
-                    cmd.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = item.inc_periodo != null && item.inc_periodo != "" ? item.inc_periodo : (object)DBNull.Value;
-                    cmd.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = item.inc_tipo != null && item.inc_tipo != "" ? item.inc_tipo : (object)DBNull.Value;
-                    cmd.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = item.inc_registro != null && item.inc_registro != "" ? item.inc_registro : (object)DBNull.Value;
-                }
-
                 try
                 {
-                    // With an empty list, cmd has no connection. ExecuteNonQuery then throws
-                    // InvalidOperationException, which the catch turns into an alert and a false
-                    // result.
-                    rowsAfec = cmd.ExecuteNonQuery();
-                    if (rowsAfec > 0)
+                    foreach (var item in pListrconsumo_cab)
                     {
-                        valor = valor + 1;
+                        // The same cmd object is reused for every item. The command settings are
+                        // reassigned on each pass, and its parameters are replaced for each item.
+                        cmd.Connection = cnn;
+                        cmd.Transaction = tran;
+                        cmd.CommandType = CommandType.StoredProcedure;
+                        cmd.CommandText = "SPU_ELIMINAR_trconsumo_cab";
+                        cmd.Parameters.Clear();
+                        cmd.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = item.inc_empresa != null && item.inc_empresa != "" ? item.inc_empresa : (object)DBNull.Value;
+                        cmd.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = item.inc_periodo != null && item.inc_periodo != "" ? item.inc_periodo : (object)DBNull.Value;
+                        cmd.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = item.inc_tipo != null && item.inc_tipo != "" ? item.inc_tipo : (object)DBNull.Value;
+                        cmd.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = item.inc_registro != null && item.inc_registro != "" ? item.inc_registro : (object)DBNull.Value;
+                        rowsAfec = cmd.ExecuteNonQuery();
+                        if (rowsAfec > 0)
+                        {
+                            valor = valor + 1;
+                        }
                     }
 
                     // The commit happens only when the procedure reports at least one affected
-                    // row. Otherwise the transaction is rolled back and false is returned.
-                    if (valor == 1)
+                    // row for every item. Otherwise the transaction is rolled back and false is
+                    // returned.
+                    if (valor == pListrconsumo_cab.Count)
                     {
                         tran.Commit();
                     }
