@@ -17,7 +17,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 	{
 		/// <summary>
 		/// Returns false when the procedure affects no rows and the transaction is rolled back;
-		/// pIntRowsAfect is always left at 0.
+		/// pIntRowsAfect is set to 1 when a row was written and left at 0 otherwise.
 		/// </summary>
 		public bool setInsertartrtaller_det_fotos(ENT_trtaller_det_fotos pEntidad, out int pIntRowsAfect)
 		{
@@ -75,6 +75,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
+					pIntRowsAfect = vIntRowsAfect;
 					return vIntRowsAfect == 1;
 
 				}
@@ -152,6 +153,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
+					pIntRowsAfect = vIntRowsAfect;
 					return vIntRowsAfect == 1;
 
 				}
@@ -220,6 +222,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					else
 						vSqlTra.Rollback();
 
+					pIntRowsAfect = vIntRowsAfect;
 					return vIntRowsAfect == 1;
 
 				}
