@@ -18,8 +18,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         #region INSERTAR POTENTE
 
         /// <summary>
-        /// pEntidad must be non-null; the return value reports whether an exception happened, and
-        /// the out count is never filled in.
+        /// pEntidad must be non-null; the return value reports whether the work was committed, and
+        /// the out count carries the rows the procedure reported.
         /// </summary>
         public Boolean setInsertartrtaller_det_tareas(ENT_trtaller_det_tareas pEntidad, out Int32 pIntRowsAfect)
         {
@@ -86,6 +86,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         myTransaction.Rollback();
                         return false;
                     }
+                    pIntRowsAfect = lIntContador;
                     return true;
                 }
                 catch (Exception e)
@@ -165,6 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         myTransaction.Rollback();
                         return false;
                     }
+                    pIntRowsAfect = lIntContador;
                     return true;
                 }
                 catch (Exception e)
@@ -240,6 +242,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         myTransaction.Rollback();
                         return false;
                     }
+                    pIntRowsAfect = lIntContador;
                     return true;
                 }
                 catch (Exception e)
