@@ -16,8 +16,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             cn.Open();
             int result;
             int NroReg = 0;
-            // The out parameter is set to zero on entry, and nothing in this method assigns it
-            // again, so callers always receive zero.
+            // The out parameter is set to zero on entry and later receives the execution result.
             pIntRowsAfect = 0;
             // The command is set up on cn and runs on cn1, the connection whose transaction is
             // opened later.
@@ -54,6 +53,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         result = cmd.ExecuteNonQuery();
+                        pIntRowsAfect = result;
 
                         // ExecuteNonQuery returns the rows affected, or -1 when the procedure
                         // suppresses row counts. Any positive count, for example 3, makes NroReg
@@ -154,6 +154,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         result = cmd.ExecuteNonQuery();
+                        pIntRowsAfect = result;
 
                         if (result > 0)
                         {
@@ -237,6 +238,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         result = cmd.ExecuteNonQuery();
+                        pIntRowsAfect = result;
 
                         if (result > 0)
                         {
