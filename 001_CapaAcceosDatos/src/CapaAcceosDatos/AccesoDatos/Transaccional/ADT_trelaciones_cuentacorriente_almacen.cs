@@ -108,7 +108,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Same flow as the insert; success means no exception, not that a row was changed.
+        /// Same flow and result as the insert.
         /// </summary>
         public bool setActualizartrelaciones_cuentacorriente_almacen(ENT_trelaciones_cuentacorriente_almacen pEntidad, out int pIntRowsAfect)
         {

@@ -12,7 +12,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
     {       
         /// <summary>
         /// Inserts one order-guide link through SPU_INSERTAR_trpedido_guia in its own connection
-        /// and transaction; returns false only when an exception was caught and shown to the user.
+        /// and transaction; returns false when an exception was caught and shown to the user or
+        /// when the work was rolled back.
         /// </summary>
         public bool setInsertartrpedido_guia(CapaEntidades.ENT_trpedido_guia pEntidad, out int pIntRowsAfect)
         {
