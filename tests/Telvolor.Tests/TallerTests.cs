@@ -10,9 +10,9 @@ namespace Telvolor.Tests
     /// <summary>
     /// The workshop's jobs through its logic and data code: repair requests and orders, the picking
     /// lists and remission guides they make, the orders' list and print, the technicians, the kinds
-    /// of equipment, the staff's occupations and the equipment with its kit at its site, against the
-    /// database test.sh starts (DB_PORT, else 3306). Each test uses a company of its own (71-89) so
-    /// that runs do not see each other's rows.
+    /// of equipment, the staff's occupations, the equipment with its kit at its site and the alert
+    /// e-mail lists, against the database test.sh starts (DB_PORT, else 3306). Each test uses a
+    /// company of its own (71-89) so that runs do not see each other's rows.
     /// </summary>
     public class TallerTests
     {
@@ -358,6 +358,28 @@ namespace Telvolor.Tests
             var traza = LN_maquinas_equipos.getListarTrazabilidadMaquinas("89", 0, equipo, true, null, null, "202400207000001").Rows.Cast<DataRow>().ToList();
             Assert.Equal("REGISTRADO", Assert.Single(traza)["estado_solicitud"]);
             LN_tsolicitud_reparacionequipo.setEliminartsolicitud_reparacionequipo(solicitud, out _);
+        }
+
+        // ---------------------------------------------------------------------------------------
+        // Alert e-mails
+        // ---------------------------------------------------------------------------------------
+
+        [Fact]
+        public void Correos_de_alerta_con_dos_direcciones_se_vuelven_a_grabar()
+        {
+            // The alert screen saves every address of the entry, numbered from 1, on each save.
+            List<ENT_tcorreos_alerta> Correos(params string[] direcciones) => direcciones.Select((d, i) => new ENT_tcorreos_alerta
+            {
+                tac_empresa = "76", tac_registro = "0000000001", tac_item = i + 1, tac_motivo = "CALIBRACION",
+                tac_fecha = new DateTime(2024, 5, 2), tac_finicio = new DateTime(2024, 5, 2), tac_ffinal = new DateTime(2024, 6, 2), tac_correo = d
+            }).ToList();
+            BaseDatos.Sql("DELETE FROM TCORREOS_ALERTA WHERE tac_empresa = '76';");
+
+            Assert.True(LN_tcorreos_alerta.setActualizartcorreos_alerta(Correos("a@taller.pe", "b@taller.pe"), out _));
+            Assert.True(LN_tcorreos_alerta.setActualizartcorreos_alerta(Correos("a@taller.pe", "c@taller.pe"), out _));
+
+            var grabados = LN_tcorreos_alerta.getListartcorreos_alerta("76", "0000000001", null, null, null, null);
+            Assert.Equal(new[] { "a@taller.pe", "c@taller.pe" }, grabados.OrderBy(c => c.tac_item).Select(c => c.tac_correo));
         }
     }
 }
