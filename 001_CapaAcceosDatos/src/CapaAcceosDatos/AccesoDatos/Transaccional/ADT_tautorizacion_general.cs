@@ -218,9 +218,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // the one named below. Only the second procedure's count decides whether both are
                 // committed.
                 SqlCmd.CommandText = "SPU_ELIMINAR_tautorizacion_general_copy1";
-                SqlCmd.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_codigo != null && pEntCab.autorizacion_codigo != "" ? pEntCab.autorizacion_codigo : DBNull.Value;
-                SqlCmd.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_origen != null && pEntCab.autorizacion_origen != "" ? pEntCab.autorizacion_origen : DBNull.Value;
-                SqlCmd.Parameters.Add(new SqlParameter("@p", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_destino != null && pEntCab.autorizacion_destino != "" ? pEntCab.autorizacion_destino : DBNull.Value;
+                SqlCmd.Parameters.Add(new SqlParameter("@pautorizacion_codigo", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_codigo != null && pEntCab.autorizacion_codigo != "" ? pEntCab.autorizacion_codigo : DBNull.Value;
+                SqlCmd.Parameters.Add(new SqlParameter("@pautorizacion_origen", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_origen != null && pEntCab.autorizacion_origen != "" ? pEntCab.autorizacion_origen : DBNull.Value;
+                SqlCmd.Parameters.Add(new SqlParameter("@pautorizacion_destino", SqlDbType.VarChar)).Value = (object)pEntCab.autorizacion_destino != null && pEntCab.autorizacion_destino != "" ? pEntCab.autorizacion_destino : DBNull.Value;
                 #endregion
                 #region PROCEDURE DETALLE
                 SqlCmdDetail.Connection = SqlCon;
