@@ -374,22 +374,25 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
         /// <summary>
-        /// Deletes a transfer header by its four key values, all inside one transaction. A single
-        /// ExecuteNonQuery runs after the parameter loop below.
+        /// Deletes transfer headers by their four key values, all inside one transaction. The
+        /// delete runs once for each listed header, with that header's keys.
         /// </summary>
         public bool setEliminartralmacen_transferencia(List<ENT_tralmacen_transferencia_cab> pListralmacen_transferencia_cab, out int pIntRowsAfect)
         {
-            int lintRowsAfect;
+            int lintRowsAfect = 0;
             int ContadorTransaccion = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             using (SqlConnection Conexion = new SqlConnection(DBCCapaDatos.pStrConString))
             {
                 Conexion.Open();
-                // The transaction is opened before the loop so the statement below runs inside it.
+                // The transaction is opened before the loop so the statements below run inside it.
                 SqlTransaction sqlTran = Conexion.BeginTransaction();
+                try
+                {
                 foreach (ENT_tralmacen_transferencia_cab eNT_tralmacen_transferencia_cab in pListralmacen_transferencia_cab)
                 {
+                    sqlCommand.Parameters.Clear();
                     sqlCommand.Connection = Conexion;
                     sqlCommand.Transaction = sqlTran;
                     sqlCommand.CommandType = CommandType.StoredProcedure; //Procedimiento almacenado
@@ -416,13 +419,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         ? DBNull.Value
                         : eNT_tralmacen_transferencia_cab.trc_registro;
 
+                    lintRowsAfect = sqlCommand.ExecuteNonQuery();
                 }
 
-                try
-                {
-                    // The statement commits only when it reports at least one affected row.
-                    // Otherwise the transaction is rolled back with nothing changed.
-                    lintRowsAfect = sqlCommand.ExecuteNonQuery();
+                    // The work commits only when the last header's delete reports at least one
+                    // affected row. Otherwise the transaction is rolled back with nothing changed.
                     if (lintRowsAfect > 0)
                     {
                         ContadorTransaccion = ContadorTransaccion + 1;
@@ -460,7 +461,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizartralmacen_transferencia_guia(List<ENT_tralmacen_transferencia_cab> pListralmacen_transferencia_cab, out int pIntRowsAfect)
         {
-            int lintRowsAfect;
+            int lintRowsAfect = 0;
             int ContadorTransaccion = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
@@ -468,8 +469,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 Conexion.Open();
                 SqlTransaction sqlTran = Conexion.BeginTransaction();
+                try
+                {
                 foreach (ENT_tralmacen_transferencia_cab eNT_tralmacen_transferencia_cab in pListralmacen_transferencia_cab)
                 {
+                    sqlCommand.Parameters.Clear();
                     sqlCommand.Connection = Conexion;
                     sqlCommand.Transaction = sqlTran;
                     sqlCommand.CommandType = CommandType.StoredProcedure; //Procedimiento almacenado
@@ -501,12 +505,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     claveparametrotrc_registroguia.Value = eNT_tralmacen_transferencia_cab.trc_registroguia == null || eNT_tralmacen_transferencia_cab.trc_registroguia == ""
                         ? DBNull.Value
                         : eNT_tralmacen_transferencia_cab.trc_registroguia;
-                }
-                try
-                {
-                    // The update commits only when at least one row reports as affected. If the
-                    // key matches no header, the transaction is rolled back.
+
                     lintRowsAfect = sqlCommand.ExecuteNonQuery();
+                }
+                    // The update commits only when the last header's update reports an affected
+                    // row. If its key matches no header, the transaction is rolled back.
                     if (lintRowsAfect > 0)
                     {
                         ContadorTransaccion = ContadorTransaccion + 1;
