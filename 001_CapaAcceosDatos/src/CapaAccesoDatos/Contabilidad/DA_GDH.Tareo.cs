@@ -79,7 +79,7 @@ public partial class DA_GDH : DA_CONEXION
             // A blank or whitespace-only id is sent as DB null; any other text is bound as Int and
             // converted only when the command runs, so a non-numeric value fails there and ends up
             // in SqlError.
-            if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+            if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
             else
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int,
@@ -132,8 +132,8 @@ public partial class DA_GDH : DA_CONEXION
 
     /// <summary>
     /// Sends a header table and a detail table in one procedure call, so the procedure can apply
-    /// both sets of rows together. Returns false only if the call throws; the message is then left
-    /// in SqlError.
+    /// both sets of rows together. Returns false if the connection cannot be opened or the call
+    /// throws; the message is then left in SqlError.
     /// </summary>
     public bool USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
     {
@@ -162,6 +162,7 @@ public partial class DA_GDH : DA_CONEXION
 
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
@@ -183,7 +184,7 @@ public partial class DA_GDH : DA_CONEXION
         if (SqlConexion(false))
         {
             AddStore("USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA");
-            if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+            if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
             else
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int,
@@ -241,6 +242,7 @@ public partial class DA_GDH : DA_CONEXION
 
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
@@ -353,7 +355,7 @@ public partial class DA_GDH : DA_CONEXION
         if (SqlConexion(false))
         {
             AddStore("USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA");
-            if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+            if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
             else
                 AddParametro("@LP_ID_REGISTRO", SqlDbType.Int,
@@ -409,6 +411,7 @@ public partial class DA_GDH : DA_CONEXION
 
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
@@ -528,6 +531,7 @@ public partial class DA_GDH : DA_CONEXION
             }
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
@@ -595,6 +599,7 @@ public partial class DA_GDH : DA_CONEXION
 
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
@@ -603,9 +608,9 @@ public partial class DA_GDH : DA_CONEXION
 
     #region CALCULO PLANILLA GDH
     /// <summary>
-    /// Runs the payroll calculation on the server and returns no rows. Success means only that no
-    /// exception was raised; the outcome of the calculation has to be read back through other
-    /// queries.
+    /// Runs the payroll calculation on the server and returns no rows. Success means only that the
+    /// connection opened and no exception was raised; the outcome of the calculation has to be
+    /// read back through other queries.
     /// </summary>
     public bool USP_CALCULO_PLANILLA_GDH(BE_PARAMETROS dtoParametros)
     {
@@ -641,6 +646,7 @@ public partial class DA_GDH : DA_CONEXION
 
             SqlDesconexion();
         }
+        else _flagerror = 1;
 
         return _flagerror == 0;
     }
