@@ -21,10 +21,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
 
                 AddStore("USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA");
-                // Trim() is called on LP_ID_REGISTRO before any null test, so a null value throws
-                // here, outside the try block. The later null check in the else branch therefore
-                // never sees null. Only a blank or whitespace-only string is sent as DBNull.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null, blank or whitespace-only LP_ID_REGISTRO is sent as DBNull.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (dtoParametros.LP_ID_REGISTRO == null) ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -75,9 +73,10 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex) { SqlError = ex.Message; NoFila = 1; }
                 SqlDesconexion();
             }
-            // Returns false only when the procedure call throws, and the message is kept in
-            // SqlError. If the connection cannot be opened, NoFila stays 0, so the method still
-            // returns true.
+            else NoFila = 1;
+            // Returns false when the procedure call throws, and the message is kept in
+            // SqlError. If the connection cannot be opened, NoFila is set to 1, so the method
+            // returns false.
             return NoFila == 0 ? true : false;
         }
         public DataTable USP_ROLEO_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR(BE_PARAMETROS dtoParametros)
@@ -119,9 +118,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
 
                 AddStore("USP_TNACIONALIDADES_CONSULTA");
-                // Same rule as the other queries: a null LP_ID_REGISTRO throws on Trim, and blank
-                // text becomes DBNull.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // Same rule as the other queries: a null or blank LP_ID_REGISTRO becomes DBNull.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (dtoParametros.LP_ID_REGISTRO == null) ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -153,9 +151,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
 
                 AddStore("USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA");
-                // A null LP_ID_REGISTRO throws on Trim outside the try block, and blank text
-                // becomes DBNull.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO becomes DBNull.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (dtoParametros.LP_ID_REGISTRO == null) ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -176,8 +173,8 @@ namespace CapaAccesoDatos.Contabilidad
             return FEnlaces;
         }
         /// <summary>
-        /// Same contract as the employer-contribution bulk update: true unless the procedure call
-        /// throws.
+        /// Same contract as the employer-contribution bulk update: true unless the connection
+        /// cannot be opened or the procedure call throws.
         /// </summary>
         public bool USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
@@ -196,6 +193,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex) { SqlError = ex.Message; NoFila = 1; }
                 SqlDesconexion();
             }
+            else NoFila = 1;
             return NoFila == 0 ? true : false;
         }
         public DataTable SPU_FORMATO_PLANILLAGENERAL(BE_PARAMETROS dtoParametros)
@@ -237,7 +235,7 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// Saves advances in one call, with the header and detail as table-valued parameters.
-        /// Returns false only if the execute throws.
+        /// Returns false if the connection cannot be opened or the execute throws.
         /// </summary>
         public Boolean USP_ADELANTOS_PLANILLAS_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
@@ -256,6 +254,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex) { SqlError = ex.Message; NoFila = 1; }
                 SqlDesconexion();
             }
+            else NoFila = 1;
             return NoFila == 0 ? true : false;
         }
 
