@@ -112,7 +112,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // A blank or whitespace-only id is sent as DBNull so the lookup is not limited to
                 // one record. Otherwise the text is passed to an Int parameter, so it must hold a
                 // number.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -165,7 +165,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTRABAJADOR_CONSULTA");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -221,7 +221,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("planillas.usp_ttrabajador_eventual_consulta");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -279,8 +279,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Deletes the rows listed in dtDetalle in one call through a table-valued parameter. The
         /// DataTable's layout must match the procedure's table type. It returns true unless the
-        /// call throws. If the connection cannot be opened, it also returns true, because the error
-        /// flag is never set.
+        /// call throws or the connection cannot be opened.
         /// </summary>
         public bool USP_TTRABAJADORES_DELETE_BLOQUE(DataTable dtDetalle)
         {
@@ -307,6 +306,8 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+                LN_Error = 1;
             return LN_Error == 0;
         }
 
@@ -336,6 +337,8 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+                LN_Error = 1;
             return LN_Error == 0;
         }
 
@@ -545,6 +548,8 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+                LN_Error = 1;
             return LN_Error == 0;
         }
 
@@ -575,6 +580,8 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+                LN_Error = 1;
             return LN_Error == 0;
         }
 
@@ -670,7 +677,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion())
             {
                 AddStore("USP_TCARGOS_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -745,6 +752,8 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+                LN_Error = 1;
             return LN_Error == 0;
         }
 
