@@ -22,9 +22,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCARGOS_UPDATE(BindingList<BE_TCARGOS> tabla)
         {
-            int hayError = 0;
+            int hayError = 1;
             if (SqlConexion(true))
             {
+                hayError = 0;
                 try
                 {
                     // The first failing row ends the loop. Rows before it have already been sent,
@@ -53,8 +54,8 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
-            // Only an exception inside the loop sets hayError. The message for the caller is in
-            // SqlError.
+            // A failed connection or an exception inside the loop sets hayError. The message for
+            // the caller is in SqlError.
             return hayError == 0 ? true : false;
         }//end method
 
@@ -146,10 +147,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTIPO_SEXO_CONSULTA");
 
-                // LP_ID_REGISTRO must not be null, because Trim runs before the try block and a
-                // null would throw out of this method. A blank or whitespace-only id is sent as
-                // NULL.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null, blank or whitespace-only LP_ID_REGISTRO is sent as NULL.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : (object)dtoParametros.LP_ID_REGISTRO);
@@ -198,9 +197,9 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TESTADO_CIVIL_CONSULTA");
 
-                // LP_ID_REGISTRO must be non-null. Blank becomes NULL, and any other text is
-                // converted to Int when the command runs.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO becomes NULL, and any other text is converted to
+                // Int when the command runs.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : (object)dtoParametros.LP_ID_REGISTRO);
@@ -246,9 +245,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTIPO_GRUPO_SANGUINEO_CONSULTA");
 
-                // LP_ID_REGISTRO must be non-null, since Trim runs outside the try block. Blank
-                // becomes NULL.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO becomes NULL.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : (object)dtoParametros.LP_ID_REGISTRO);
@@ -288,9 +286,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTIPO_GRUPO_SANGUINEO_UPDATE(BindingList<BE_TTIPO_GRUPO_SANGUINEO> tabla)
         {
-            int hayError = 0;
+            int hayError = 1;
             if (SqlConexion(true))
             {
+                hayError = 0;
                 try
                 {
                     for (int i = 0; i < tabla.Count; i++)
@@ -322,9 +321,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTIPO_GRUPO_SANGUINEO_DELETE(BindingList<BE_TTIPO_GRUPO_SANGUINEO> tabla)
         {
-            int hayError = 0;
+            int hayError = 1;
             if (SqlConexion(true))
             {
+                hayError = 0;
                 try
                 {
                     for (int i = 0; i < tabla.Count; i++)
@@ -427,9 +427,8 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTIPO_ESTABLECIMIENTO_CONSULTA");
 
-                // LP_ID_REGISTRO must be non-null, because Trim is called before the try block.
-                // Blank becomes NULL.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO becomes NULL.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : (object)dtoParametros.LP_ID_REGISTRO);
@@ -473,9 +472,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTIPO_ESTABLECIMIENTO_DELETE(BindingList<BE_TTIPO_ESTABLECIMIENTO> tabla)
         {
-            int hayError = 0;
+            int hayError = 1;
             if (SqlConexion(true))
             {
+                hayError = 0;
                 try
                 {
                     for (int i = 0; i < tabla.Count; i++)
@@ -503,9 +503,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTIPO_ESTABLECIMIENTO_UPDATE(BindingList<BE_TTIPO_ESTABLECIMIENTO> tabla)
         {
-            int hayError = 0;
+            int hayError = 1;
             if (SqlConexion(true))
             {
+                hayError = 0;
                 try
                 {
                     for (int i = 0; i < tabla.Count; i++)
@@ -620,9 +621,9 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTRABAJADORES_CONTRATOS_CONSULTA");
 
-                // LP_ID_REGISTRO must be non-null, because Trim runs before the try block. Blank
-                // is sent as NULL, and other text is converted to Int at execution.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO is sent as NULL, and other text is converted to
+                // Int at execution.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : (object)dtoParametros.LP_ID_REGISTRO);
