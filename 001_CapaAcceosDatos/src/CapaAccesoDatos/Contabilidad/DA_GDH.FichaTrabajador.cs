@@ -80,11 +80,12 @@ namespace CapaAccesoDatos.Contabilidad
                 {
                     SqlError = e.Message;
                     // Failure is reported only through the return value and SqlError. The method
-                    // returns false only when the call throws.
+                    // returns false when the call throws.
                     indicador = 1;
                 }
                 SqlDesconexion();
             }
+            else indicador = 1;
             return (indicador == 0);
         }
 
@@ -151,7 +152,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // A blank or whitespace-only LP_ID_REGISTRO is sent as NULL, so the procedure gets
                 // no id filter. Any other text goes out as an Int parameter, so it must parse as
                 // an integer when the command runs.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -194,7 +195,7 @@ namespace CapaAccesoDatos.Contabilidad
                 AddStore("USP_TUNIDAD_OPERATIVA_CONSULTA");
                 // A blank or whitespace-only LP_ID_REGISTRO is sent as NULL. Anything else is
                 // passed as Int and has to be numeric text by the time the procedure executes.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -326,6 +327,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else indicador = 1;
             return (indicador == 0);
         }
         /// <summary>
@@ -363,6 +365,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else indicador = 1;
             return (indicador == 0);
         }
         /// <summary>
@@ -567,6 +570,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else indicador = 1;
             return (indicador == 0);
         }
 
@@ -609,6 +613,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else indicador = 1;
             return (indicador == 0);
         }
 
