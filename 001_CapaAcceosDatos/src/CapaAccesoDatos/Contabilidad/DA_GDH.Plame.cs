@@ -206,10 +206,9 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TDIVISION_PLANILLA_CONSULTA");
-                // LP_ID_REGISTRO is trimmed before the null test in the else branch, so a null
-                // value throws here, before the procedure runs; a blank or whitespace-only id is
-                // sent as NULL instead of being parsed as an Int parameter.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null, blank or whitespace-only LP_ID_REGISTRO is sent as NULL instead of
+                // being parsed as an Int parameter.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -249,8 +248,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Saves each division in the list and returns true unless an exception was caught while
-        /// saving.
+        /// Saves each division in the list and returns true unless the connection could not be
+        /// opened or an exception was caught while saving.
         /// </summary>
         public Boolean USP_TDIVISION_PLANILLA_UPDATE(BindingList<BE_TDIVISION_PLANILLA> tabla)
         {
@@ -284,8 +283,8 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
-            // False is returned only when an exception was caught. When SqlConexion(true) fails
-            // the loop is skipped and the method still returns true.
+            else error = 1;
+            // False is returned when SqlConexion(true) fails or an exception was caught.
             return error == 0;
         }
 
@@ -348,12 +347,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    // An empty list deletes nothing and reports success, the same as when the
-                    // connection could not be opened.
+                    // An empty list deletes nothing and reports success.
                     error = 1;
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -408,7 +407,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // A blank or whitespace-only LP_ID_REGISTRO is sent as NULL; any other string is
                 // passed as the value of an Int parameter, so the conversion is left to the
                 // provider at execution time.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
@@ -480,6 +479,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -512,6 +512,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -657,7 +658,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // The blank-id rule is the same as in the division query: whitespace-only ids go
                 // as NULL, and the null check in the else branch is only reached for non-blank
                 // strings.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
