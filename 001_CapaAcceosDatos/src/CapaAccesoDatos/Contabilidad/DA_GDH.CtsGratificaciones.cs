@@ -26,7 +26,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // A blank or whitespace-only LP_ID_REGISTRO is sent as database NULL. Any other
                 // text goes as the Int parameter value, so it must convert to an integer when the
                 // command runs.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 // Null and empty strings are both sent as database NULL rather than as an empty
                 // string. The same mapping is used for every optional text filter in this class.
                 AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_EMPRESA);
@@ -67,12 +67,13 @@ namespace CapaAccesoDatos.Contabilidad
         }
         /// <summary>
         /// Sends the header and detail rows in a single call as two table-valued parameters.
-        /// Returns false only when the call throws, and the reason is then in SqlError.
+        /// Returns false when the connection does not open or the call throws, and a thrown
+        /// error's message is then in SqlError.
         /// </summary>
         public bool USP_TCTS_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -103,8 +104,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCTS_SEMESTRAL_DELETE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -197,7 +198,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTIPO_TASAS_LEGALES_CONSULTA");
                 // Same blank-to-NULL rule for LP_ID_REGISTRO as in the CTS query.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION_LIKE);
                 AddParametro("@LP_NORDEN", SqlDbType.Int, dtoParametros.LP_NORDEN);
@@ -235,7 +236,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TTASAS_LEGALES_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 AddParametro("@LP_PERIODO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_PERIODO);
                 AddParametro("@LP_ID_TIPO", SqlDbType.Int, !dtoParametros.LP_ID_TIPO.HasValue ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_TIPO);
                 // LP_FECHA is sent as text, so its date format must be one the procedure can read.
@@ -301,8 +302,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTASAS_LEGALES_DELETE(BindingList<BE_TTASAS_LEGALES> tabla)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -335,8 +336,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTASAS_LEGALES_UPDATE(BindingList<BE_TTASAS_LEGALES> tabla)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -383,7 +384,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TCIERRE_CTS_SEMESTRAL_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_EMPRESA);
                 AddParametro("@LP_PERIODO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_PERIODO);
                 // LP_ID_TIPO_CTS is sent as VarChar here, while USP_TCTS_SEMESTRAL_CONSULTA sends
@@ -416,8 +417,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCIERRE_CTS_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -445,7 +446,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TGRATIFICACION_TIPO_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION_LIKE);
                 // Both LP_DESCRIPCION_LIKE and the exact LP_DESCRIPCION are sent. Which one
@@ -485,7 +486,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TGRATIFICACION_SEMESTRAL_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
                 AddParametro("@LP_EMPRESA", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_EMPRESA);
                 AddParametro("@LP_PERIODO", SqlDbType.VarChar, string.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_PERIODO);
                 AddParametro("@LP_ID_TIPO_GRATIFICACION", SqlDbType.Int, !dtoParametros.LP_ID_TIPO_GRATIFICACION.HasValue ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_TIPO_GRATIFICACION);
@@ -545,8 +546,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TGRATIFICACION_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
@@ -571,8 +572,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TGRATIFICACION_SEMESTRAL_DELETE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = 0;
-            if (SqlConexion(true))
+            int xError = SqlConexion(true) ? 0 : 1;
+            if (xError == 0)
             {
                 try
                 {
