@@ -23,9 +23,8 @@ namespace CapaAccesoDatos.Contabilidad
                 AddStore("USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA");
 
                 // An empty LP_ID_REGISTRO sends NULL so the procedure does not filter by id.
-                // Trim() runs before the null test, so a null LP_ID_REGISTRO throws here, outside
-                // the try, and the null branch on the right can never be reached.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
+                // A null LP_ID_REGISTRO is treated the same way.
+                if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
                 AddParametro("@LP_EMPRESA", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_EMPRESA);
                 AddParametro("@LP_PERIODO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_PERIODO);
                 AddParametro("@LP_ID_TIPO_GRATIFICACION", SqlDbType.VarChar, dtoParametros.LP_ID_TIPO_GRATIFICACION==null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_TIPO_GRATIFICACION);
@@ -56,9 +55,8 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// Sends the whole header table as one table-valued parameter, so dtCabecera's column
-        /// layout must match the table type the procedure declares. Returns false only if an
-        /// exception was caught. It also returns true when the connection could not be opened,
-        /// because iResult stays 0.
+        /// layout must match the table type the procedure declares. Returns false if the
+        /// connection could not be opened or an exception was caught.
         /// </summary>
         public bool USP_TCIERRE_GRATIFICACION_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera)
         {
@@ -78,6 +76,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
         // CONTRATOS
@@ -125,7 +124,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTITULO_PERSONA_CONSULTA");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
+                if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION_LIKE);
                 AddParametro("@LP_DESCRIPCION", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION);
@@ -168,7 +167,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
+                if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION_LIKE);
                 AddParametro("@LP_DESCRIPCION", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION);
@@ -231,6 +230,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
@@ -329,6 +329,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
@@ -344,7 +345,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TMOTIVOS_CESE_CONSULTA");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
+                if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION_LIKE);
                 AddParametro("@LP_DESCRIPCION", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_DESCRIPCION);
@@ -399,6 +400,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
@@ -430,6 +432,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
@@ -515,7 +518,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TCESADOS_CONSULTA");
 
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
+                if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, DA_CONEXION.ToDBNull(null)); } else { AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_ID_REGISTRO); }
                 AddParametro("@LP_EMPRESA", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_EMPRESA);
                 AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO);
                 AddParametro("@LP_C_CODIGO_LIKE", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO_LIKE) ? DA_CONEXION.ToDBNull(null) : dtoParametros.LP_C_CODIGO_LIKE);
@@ -597,6 +600,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
@@ -624,6 +628,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else iResult = 1;
             return iResult == 0;
         }
 
