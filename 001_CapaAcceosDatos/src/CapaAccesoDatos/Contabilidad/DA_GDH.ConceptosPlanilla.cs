@@ -23,10 +23,10 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA");
-                // LP_ID_REGISTRO must not be null, since Trim is called on it before any null
-                // check. A blank or whitespace-only value sends NULL to the procedure. Example: "
-                // " goes as NULL, while "15" goes as the string "15" in an Int parameter.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null, blank or whitespace-only LP_ID_REGISTRO sends NULL to the procedure.
+                // Example: " " goes as NULL, while "15" goes as the string "15" in an Int
+                // parameter.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -112,6 +112,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else iResultParcial = 1;
             return (iResultParcial == 0);
         }
 
@@ -167,6 +168,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else iResultParcial = 1;
             return (iResultParcial == 0);
         }
         
@@ -255,9 +257,8 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA");
-                // Same rule as the other queries: LP_ID_REGISTRO must be non-null, and blank sends
-                // NULL.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // Same rule as the other queries: a null or blank LP_ID_REGISTRO sends NULL.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -300,9 +301,8 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TTRABAJADORES_REMUNERACION_CONSULTA");
-                // A blank LP_ID_REGISTRO sends NULL. A null one throws before the command runs,
-                // and that exception is not caught here.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                // A null or blank LP_ID_REGISTRO sends NULL.
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -345,7 +345,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TESTADO_CONTRATO_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -388,7 +388,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TESTADO_TRABAJADOR_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -431,7 +431,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -474,7 +474,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TTIPO_DEPOSITO_PLANILLA_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 
@@ -517,7 +517,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TSUNAT_REGIMEN_SALUD_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, (object)ToDBNull((object)null)); 
                 else 
                     this.AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ((object)dtoParametros.LP_ID_REGISTRO == null ? ToDBNull((object)null) : dtoParametros.LP_ID_REGISTRO)); 

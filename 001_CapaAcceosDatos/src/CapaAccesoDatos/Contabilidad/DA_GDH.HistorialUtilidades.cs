@@ -44,6 +44,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 

@@ -46,9 +46,8 @@ namespace CapaAccesoDatos.Contabilidad
                 if (SqlConexion())
                 {
                     AddStore("USP_TEVENTO_PERMISO_CONSULTA");
-                    // A blank or whitespace-only id is sent as NULL. Trim is called before any
-                    // null check, so this line expects the string to be set.
-                    if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
+                    // A null, blank or whitespace-only id is sent as NULL.
+                    if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                     else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
                     // Null and empty strings are both sent as NULL, so the procedure receives the
                     // same value for either.
@@ -108,7 +107,7 @@ namespace CapaAccesoDatos.Contabilidad
                     AddStore("USP_TTIPO_EVENTO_PERMISO_CONSULTA");
                     // Blank or whitespace-only ids become NULL here, in the same way as the other
                     // consulta methods.
-                    if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
+                    if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                     else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
                     AddParametro("@LP_C_CODIGO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_C_CODIGO) ? ToDBNull() : dtoParametros.LP_C_CODIGO);
                     AddParametro("@LP_DESCRIPCION_LIKE", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_DESCRIPCION_LIKE) ? ToDBNull() : dtoParametros.LP_DESCRIPCION_LIKE);
@@ -155,6 +154,7 @@ namespace CapaAccesoDatos.Contabilidad
                     catch (Exception e) { SqlError = e.Message; nError = 1; }
                     SqlDesconexion();
                 }
+                else nError = 1;
                 return nError == 0;
             }
         /// <summary>
@@ -196,6 +196,7 @@ namespace CapaAccesoDatos.Contabilidad
                     catch (Exception e) { SqlError = e.Message; nError = 1; }
                     SqlDesconexion();
                 }
+                else nError = 1;
                 return nError == 0;
             }
         /// <summary>
@@ -212,7 +213,7 @@ namespace CapaAccesoDatos.Contabilidad
                     // A blank or whitespace-only id becomes NULL. The worker and event-type
                     // filters below depend on HasValue, so an unset nullable sends NULL instead of
                     // zero.
-                    if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
+                    if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                     else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
                     AddParametro("@LP_EMPRESA", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull() : dtoParametros.LP_EMPRESA);
                     AddParametro("@LP_ID_TRABAJADOR", SqlDbType.Int, !dtoParametros.LP_ID_TRABAJADOR.HasValue ? ToDBNull() : dtoParametros.LP_ID_TRABAJADOR);
@@ -358,7 +359,7 @@ namespace CapaAccesoDatos.Contabilidad
                     AddStore("USP_TPLANILLAS_CONSULTA");
                     // A blank or whitespace-only id is sent as NULL. Period and month are strings,
                     // so an empty value also becomes NULL rather than an empty string.
-                    if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
+                    if (String.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO)) AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull());
                     else AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull() : dtoParametros.LP_ID_REGISTRO);
                     AddParametro("@LP_EMPRESA", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_EMPRESA) ? ToDBNull() : dtoParametros.LP_EMPRESA);
                     AddParametro("@LP_PERIODO", SqlDbType.VarChar, String.IsNullOrEmpty(dtoParametros.LP_PERIODO) ? ToDBNull() : dtoParametros.LP_PERIODO);
@@ -415,6 +416,7 @@ namespace CapaAccesoDatos.Contabilidad
                     catch (Exception e) { SqlError = e.Message; nError = 1; }
                     SqlDesconexion();
                 }
+                else nError = 1;
                 return nError == 0;
             }
         public bool USP_TPLANILLAS_DELETE(BindingList<BE_TPLANILLAS> tabla)
@@ -435,6 +437,7 @@ namespace CapaAccesoDatos.Contabilidad
                     catch (Exception e) { SqlError = e.Message; nError = 1; }
                     SqlDesconexion();
                 }
+                else nError = 1;
                 return nError == 0;
             }
         /// <summary>

@@ -44,6 +44,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
         }
         public DataTable USP_FORMATO_BOLETA_ADELANTOPAGO(BE_PARAMETROS dtoParametros)
@@ -112,6 +113,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
         }
 
@@ -203,6 +205,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
 
         }
@@ -333,6 +336,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
         }
         public BindingList<BE_TPARAMETRO_UTILIDAD> USP_TPARAMETRO_UTILIDAD_CONSULTA(BE_PARAMETROS dtoParametros)
@@ -410,6 +414,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
 
         }
@@ -524,6 +529,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
         }
 
@@ -550,6 +556,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vCodigo = 1;
             return (vCodigo == 0);
         }
 

@@ -27,7 +27,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // A blank or whitespace-only LP_ID_REGISTRO is sent as NULL. Any other text is
                 // passed to an Int parameter unchanged and is only converted when the command
                 // runs, so non-numeric text fails there and ends up in SqlError.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -109,7 +109,9 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
-            // true only when no row raised an exception; the failing message is in SqlError.
+            else error = 1;
+            // true only when the connection opened and no row raised an exception; the failing
+            // message is in SqlError.
             return (error == 0);
         }
 
@@ -157,6 +159,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return (error == 0);
         }
 
@@ -238,7 +241,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 AddStore("USP_TSUNAT_TIPOS_CONTRATO_CONSULTA");
                 // Same blank-to-NULL rule for the record id as in the contract-type query.
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -281,7 +284,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TTIPO_PLANILLA_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -332,7 +335,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TSUNAT_TIPOS_PLANILLA_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -397,6 +400,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return (error == 0);
         }
 
@@ -442,6 +446,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return (error == 0);
         }
 
@@ -521,7 +526,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TFORMA_PAGO_PLANILLA_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -588,6 +593,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return (error == 0);
         }
 
@@ -602,7 +608,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false))
             {
                 AddStore("USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA");
-                if (dtoParametros.LP_ID_REGISTRO.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(dtoParametros.LP_ID_REGISTRO))
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, ToDBNull(null));
                 else
                     AddParametro("@LP_ID_REGISTRO", SqlDbType.Int, dtoParametros.LP_ID_REGISTRO == null ? ToDBNull(null) : dtoParametros.LP_ID_REGISTRO);
@@ -680,6 +686,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return (error == 0);
         }
 
