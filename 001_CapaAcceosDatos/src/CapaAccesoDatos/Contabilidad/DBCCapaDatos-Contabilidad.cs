@@ -13,8 +13,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Posts the sales-register provision. Empty optional strings are sent as null. Returns
         /// true only when the connection opens and the procedure runs without an exception. If the
-        /// connection cannot open, the method returns true without running anything, because i
-        /// stays 0.
+        /// connection cannot open, the method returns false without running anything.
         /// </summary>
         public bool USP_PROVISIONA_RVENTAS(string LP_EMPRESA, string LP_PERIODO, string LP_TIPO, string LP_REG_MES, string LP_REG_NRO, string LP_USUARIO, string LP_FECHAINI, string LP_FECHAFIN,int LP_VER_ERROR)
         {
@@ -51,6 +50,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // exception.
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
 
@@ -208,6 +208,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
 
@@ -240,6 +241,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
 
@@ -328,6 +330,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
 
@@ -506,6 +509,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
 
@@ -537,6 +541,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else i = 1;
             return (i == 0);
         }
     }
