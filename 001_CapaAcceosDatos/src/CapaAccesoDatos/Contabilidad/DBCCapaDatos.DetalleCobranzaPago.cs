@@ -482,11 +482,15 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (System.Exception ex)
                 {
                     SqlError = ex.Message;
-                    // aux is 1 when an exception was caught. Because it starts at 0, a failed
-                    // connection still makes the method return true.
+                    // aux is 1 when an exception was caught. A failed connection also sets it to 1
+                    // below, so the method returns false.
                     aux = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                aux = 1;
             }
             return (aux == 0);
         }
