@@ -14,12 +14,13 @@ namespace CapaAccesoDatos.Contabilidad
 
         public Boolean USP_TCONCEPTOS_CONTABLES_DELETE(List<Entidades.Tconceptos_Contables> tabla)
         {
-            // estado stays 0 unless an exception is caught. If SqlConexion fails, nothing runs and
-            // the method still returns true, and so does an empty list.
-            int estado = 0;
+            // estado is 0 only after SqlConexion succeeds and no exception is caught. If SqlConexion
+            // fails, nothing runs and the method returns false. An empty list returns true.
+            int estado = 1;
 
             if (SqlConexion(true))
             {
+                estado = 0;
                 try
                 {
                     // Rows are deleted one call at a time, in list order. A failure on row j stops
@@ -50,14 +51,16 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// This follows the same pattern as the delete, but runs USP_TCONCEPTOS_CONTABLES_ANULA for
-        /// each company and code pair. It returns false only when an exception was caught.
+        /// each company and code pair. It returns false when the connection cannot be opened or
+        /// an exception was caught.
         /// </summary>
         public Boolean USP_TCONCEPTOS_CONTABLES_ANULA(List<Entidades.Tconceptos_Contables> tabla)
         {
-            int estado = 0;
+            int estado = 1;
 
             if (SqlConexion(true))
             {
+                estado = 0;
                 try
                 {
                     // A failure on one row leaves the earlier rows voided and the later rows
@@ -257,11 +260,12 @@ namespace CapaAccesoDatos.Contabilidad
         {
             // Any exception ends the whole save at once. Deletes and updates already sent stay
             // sent, later headers and all detail lines are skipped, the message goes to SqlError
-            // and the method returns false.
-            int estado = 0;
+            // and the method returns false. It also returns false when the connection cannot be opened.
+            int estado = 1;
 
             if (SqlConexion(true))
             {
+                estado = 0;
                 try
                 {
                     // Borrar cabecera
