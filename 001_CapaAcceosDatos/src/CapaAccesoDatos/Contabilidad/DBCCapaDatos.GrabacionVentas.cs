@@ -419,13 +419,17 @@ namespace CapaAccesoDatos.Contabilidad
                     if (LstDetalle != null)
                     {
                         AddStore("USP_TMOVALMDET_GRABAR_FACTURA");
-                        // Every detail line is linked against every header. With 1 header and 3
-                        // lines this makes 3 calls. With 2 headers and 3 lines it makes 6 calls,
-                        // where each id_movalmdet is sent once per header, in header order.
+                        // Each detail line is linked only against the header whose company,
+                        // period, type and record keys match its own, in header order.
                         for (int i = 0; i < LstCabecera.Count; ++i)
                         {
                             for (int j = 0; j < LstDetalle.Count; ++j)
                             {
+                                if (LstDetalle[j].trvd_empresa != LstCabecera[i].trv_empresa
+                                    || LstDetalle[j].trvd_periodo != LstCabecera[i].trv_periodo
+                                    || LstDetalle[j].trvd_tipo != LstCabecera[i].trv_tipo
+                                    || LstDetalle[j].trvd_registro != LstCabecera[i].trv_registro)
+                                    continue;
                                 AddParametro("@id_movalmdet", SqlDbType.Int, (object)LstDetalle[j].trvd_id_movalmdet);
                                 // The level is always sent as the constant "1".
                                 AddParametro("@cfmanivel", SqlDbType.VarChar, (object)"1");
