@@ -51,6 +51,10 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else
+            {
+                error = 1;
+            }
             return error == 0;
         }
 
