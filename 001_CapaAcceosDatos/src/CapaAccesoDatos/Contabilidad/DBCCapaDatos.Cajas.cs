@@ -380,7 +380,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Sends every cash box in the list to the update procedure, one call per item. An empty
         /// list makes no calls and returns true. It returns false if the connection does not
-        /// open... no: if the connection fails, error stays 0 and true is returned.
+        /// open.
         /// </summary>
         public bool USP_TCAJAS_UPDATE(List<Tcajas> tabla)
         {
@@ -423,6 +423,10 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else
+            {
+                error = 1;
+            }
 
             return (error == 0) ? true : false;
         }
@@ -454,6 +458,10 @@ namespace CapaAccesoDatos.Contabilidad
                     error = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                error = 1;
             }
 
             return (error == 0) ? true : false;
