@@ -130,9 +130,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TDOCUMENTOS_UPDATE(List<Tdocumentos> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -165,8 +166,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            // error only changes inside the catch, so this also returns true when the connection
-            // is not opened and nothing was sent.
+            // error stays 1 when the connection is not opened, so nothing sent returns false.
             return error == 0 ? true : false;
         }
 
@@ -176,9 +176,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TDOCUMENTOS_DELETE(List<Tdocumentos> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -290,9 +291,10 @@ namespace CapaAccesoDatos.Contabilidad
         // TABLAS DE BANCOS SUNAT
         public bool USP_TSUNAT_BANCOS_UPDATE(List<TSUNAT_BANCOS> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -325,9 +327,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TSUNAT_BANCOS_DELETE(List<TSUNAT_BANCOS> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -466,9 +469,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TDOCUMENTOS_SERIES_UPDATE(BindingList<Tdocumentos_series> tabla, BindingList<Tdocumentos_series> tablaaBorrar)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
                     // Only the delete list is checked for null.
@@ -518,9 +522,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TDOCUMENTOS_SERIES_DELETE(List<Tdocumentos_series> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -598,9 +603,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TSUNAT_DOCUMENTOSIDENTIDAD_UPDATE(List<Tsunat_documentosidentidad> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
@@ -631,9 +637,10 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TSUNAT_DOCUMENTOSIDENTIDAD_DELETE(List<Tsunat_documentosidentidad> tabla)
         {
-            int error = 0;
+            int error = 1;
             if (this.SqlConexion(true))
             {
+                error = 0;
                 try
                 {
 
