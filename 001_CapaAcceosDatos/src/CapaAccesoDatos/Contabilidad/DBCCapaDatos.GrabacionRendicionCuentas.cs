@@ -37,8 +37,8 @@ namespace CapaAccesoDatos.Contabilidad
                         this.ComandoSql.Parameters.Clear();
                     }
 
-                    // The procedure name is set once and the same command is reused for every
-                    // header; clearing the parameters after each run keeps one header's values
+                    // The procedure name is set before the loop and set again after each identity
+                    // read; clearing the parameters after each run keeps one header's values
                     // from joining the next call.
                     this.AddStore("USP_TRENDCTAS_CAB_UPDATE");
 
@@ -94,6 +94,16 @@ namespace CapaAccesoDatos.Contabilidad
                         
                         this.ComandoSql.ExecuteNonQuery();
                         this.ComandoSql.Parameters.Clear();
+                        if (LstCabecera[i].trc_id_regrendcta == 0)
+                        {
+                            DataTable TblId = new DataTable();
+                            this.AddStore("USP_LAST_IDENTITY");
+                            this.AddParametro("@LP_VM_TABLA", SqlDbType.VarChar, "TRENDCTAS_CAB");
+                            TblId.Load(this.ComandoSql.ExecuteReader());
+                            this.ComandoSql.Parameters.Clear();
+                            LstCabecera[i].trc_id_regrendcta = Convert.ToInt32(TblId.Rows[0]["identidad"]);
+                            this.AddStore("USP_TRENDCTAS_CAB_UPDATE");
+                        }
                     }
                     //*****DETALLE******
                     this.AddStore("USP_TRENDCTAS_DET_UPDATE");
@@ -152,9 +162,8 @@ namespace CapaAccesoDatos.Contabilidad
                     this.AddStore("USP_GENERA_REGCOMPRAS_LIQ_RENDCTAS");
                     for (int i = 0; i < LstCabecera.Count; i++)
                     {
-                        // Every header still holding id 0 receives the same value, the single
-                        // identity read just before, so new headers get the last identity issued
-                        // for TRENDCTAS_CAB and not one each.
+                        // New headers already received their own identity right after being
+                        // saved; a header still holding id 0 takes the identity read just before.
                         if (LstCabecera[i].trc_id_regrendcta == 0) LstCabecera[i].trc_id_regrendcta = Convert.ToInt32(TblDatos.Rows[0]["identidad"]);
                         this.AddParametro("@LP_ID_REG_REND_CTA", SqlDbType.Int, LstCabecera[i].trc_id_regrendcta);
                         this.AddParametro("@LP_ID_REND_CAJA", SqlDbType.Int, LstCabecera[i].trc_id_rendcaja);
