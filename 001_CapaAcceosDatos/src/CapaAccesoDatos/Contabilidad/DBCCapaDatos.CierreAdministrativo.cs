@@ -335,8 +335,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// <returns>bool </returns>
         public bool USP_T_CIERRE_ADMIN_UPDATE(List<DTOTcierreAdmin> tabla, List<Entidades.T_Cierre_Mes_Contable> tblMesCierre)
         {
-            // Stays 0 unless an exception is thrown. The return value is therefore true only when
-            // every row of both lists executed without throwing.
+            // Stays 0 unless the connection fails or an exception is thrown. The return value is
+            // therefore true only when every row of both lists executed without throwing.
             int Error = 0;
             // The connection here is opened with true, while every read method in this class
             // passes false.
@@ -416,7 +416,9 @@ namespace CapaAccesoDatos.Contabilidad
                 // released in either case.
                 SqlDesconexion();
             }
-            // A failed connection also returns true, because Error is still 0 when
+            else
+                Error = 1;
+            // A failed connection returns false, because Error is set to 1 when
             // SqlConexion(true) returns false.
             return (Error == 0);
         }
