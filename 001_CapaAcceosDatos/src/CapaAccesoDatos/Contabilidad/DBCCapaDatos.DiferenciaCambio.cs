@@ -438,8 +438,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
         /// <summary>
         /// Returns true when the procedure ran without an exception and false otherwise, with the
-        /// message in SqlError. If SqlConexion(true) fails, nothing runs and the method still
-        /// returns true, because Respuesta stays 0.
+        /// message in SqlError. If SqlConexion(true) fails, nothing runs and the method returns
+        /// false.
         /// </summary>
         public bool USP_GENERA_ASIENTO_EMISION_CHEQUES(string LP_ID_REGISTRO,
                                                                     string LP_EMPRESA,
@@ -483,6 +483,10 @@ namespace CapaAccesoDatos.Contabilidad
                     Respuesta = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                Respuesta = 1;
             }
             return Respuesta == 0 ? true : false;
         }
