@@ -427,7 +427,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// Deletes the rows in tablaaBorrar first, then saves every row in tabla. Both run on the
         /// same connection, opened with SqlConexion(true). The result is true only when no
         /// exception was caught. If the helpers do not open a connection, nothing runs and the
-        /// method still returns true, because contador stays 0.
+        /// method returns false, because contador is set to 1.
         /// </summary>
         public bool USP_TRELACIONES_CONCEPTOS_VENDEDOR_UPDATE(BindingList<DTOTrelaciones_Vendedores_Conceptos> tabla, BindingList<DTOTrelaciones_Vendedores_Conceptos> tablaaBorrar)
         {
@@ -484,6 +484,8 @@ namespace CapaAccesoDatos.Contabilidad
                 // failure.
                 SqlDesconexion();
             }
+            else
+                contador = 1;
             if (contador == 0)
                 return true;
             return false;
