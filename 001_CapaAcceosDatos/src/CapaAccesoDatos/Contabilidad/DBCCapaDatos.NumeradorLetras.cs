@@ -410,9 +410,8 @@ namespace CapaAccesoDatos.Contabilidad
         #region Serie del Numerador de Letras
         /// <summary>
         /// Applies the numbering-series edits in two passes: every series marked for removal is
-        /// deleted first, then every remaining series is updated. Returns false only if a call
-        /// threw. If the connection cannot be opened, the result stays true even though nothing
-        /// ran.
+        /// deleted first, then every remaining series is updated. Returns false if a call threw
+        /// or if the connection cannot be opened.
         /// </summary>
         public Boolean USP_TNUMERADOR_LETRAS_UPDATE(BindingList<TnumeradorLetras> tabla, BindingList<TnumeradorLetras> tablaaBorrar)
         {
@@ -465,6 +464,10 @@ namespace CapaAccesoDatos.Contabilidad
                     pResult = 1;
                 }
                 SqlDesconexion();
+            }
+            else
+            {
+                pResult = 1;
             }
             return pResult == 0 ? true : false;
         }
