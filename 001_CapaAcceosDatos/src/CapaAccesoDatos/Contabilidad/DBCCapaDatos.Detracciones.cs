@@ -196,7 +196,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Runs the outbound-valuation procedure for one company, period and month. It returns true
         /// when no exception occurs, and false with SqlError set when one does. A missing
-        /// connection also gives true, because verror stays 0.
+        /// connection also gives false, because no procedure runs.
         /// </summary>
         public bool USP_VALORIZAR_SALIDAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES, string LP_C_ARTICULO_INI, string LP_C_ARTICULO_FIN)
         {
@@ -221,6 +221,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception Err) { this.SqlError = Err.Message; verror = 1; ; }
                 SqlDesconexion();
             }
+            else verror = 1;
             return verror == 0;
         }
         public DataTable USP_TDETRACCIONES_CAB_CONSULTA(string LP_ID_REGISTRO, string LP_EMPRESA, string LP_LOTE)
@@ -372,6 +373,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception Err) { this.SqlError = v_tabla + "-" + Err.Message; verror = 1; ; }
                 SqlDesconexion();
             }
+            else verror = 1;
             return verror == 0;
         }
         /// <summary>
@@ -397,6 +399,7 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception Err) { this.SqlError = Err.Message; verror = 1; ; }
                 SqlDesconexion();
             }
+            else verror = 1;
             return verror == 0;
         }
         /// <summary>
