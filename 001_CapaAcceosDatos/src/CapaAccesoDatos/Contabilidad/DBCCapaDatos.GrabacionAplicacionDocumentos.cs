@@ -126,10 +126,9 @@ namespace CapaAccesoDatos.Contabilidad
                         AddStore("USP_TRAPLICADOCUMENTO_CAB_DELETE");
                         AddParametro("@trc_empresa", SqlDbType.Char, LstCabecera[i].trc_empresa);
                         AddParametro("@trc_periodo", SqlDbType.Char, LstCabecera[i].trc_periodo);
-                        // The delete procedure receives trc_tipo under the name @IdSubDiario here,
-                        // whereas USP_TRAPLICADOCUMENTO_CAB_DELETE further down passes
-                        // IdSubDiario. Keep the value each caller expects.
-                        AddParametro("@IdSubDiario", SqlDbType.Char, LstCabecera[i].trc_tipo);
+                        // The delete procedure receives IdSubDiario under the name @IdSubDiario,
+                        // as USP_TRAPLICADOCUMENTO_CAB_DELETE further down also passes it.
+                        AddParametro("@IdSubDiario", SqlDbType.Char, LstCabecera[i].IdSubDiario);
                         AddParametro("@trc_TipoIngresoEgreso", SqlDbType.VarChar, LstCabecera[i].trc_TipoIngresoEgreso);
                         AddParametro("@trc_registro", SqlDbType.Char, LstCabecera[i].trc_registro);
                         ComandoSql.ExecuteNonQuery();
