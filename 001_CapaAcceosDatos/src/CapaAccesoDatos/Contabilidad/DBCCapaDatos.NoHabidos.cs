@@ -38,6 +38,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else error = -1;
             if (error == 0) return true; return false;
         }
     }
