@@ -387,6 +387,12 @@ namespace Telvolor.Tests
 
             Assert.True(ocapa.USP_TVENDEDOR_DELETE(new List<Tvendedor> { vendedor, supervisor }), ocapa.SqlError);
             Assert.Empty(ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "6302", string.Empty, 0, 0, string.Empty, string.Empty, Empresa));
+
+            // Codes need not be numeric, as the seeded V01 shows.
+            var sur = new Tvendedor { ccia = Empresa, c_vendedor = "N63", t_vendedor = "VENDEDOR SUR", f_activo = 1 };
+            Assert.True(ocapa.USP_TVENDEDOR_UPDATE(new List<Tvendedor> { sur }), ocapa.SqlError);
+            Assert.True(ocapa.USP_TVENDEDOR_DELETE(new List<Tvendedor> { sur }), ocapa.SqlError);
+            Assert.Empty(ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, "N63", string.Empty, 0, 0, string.Empty, string.Empty, Empresa));
         }
 
         [Fact]

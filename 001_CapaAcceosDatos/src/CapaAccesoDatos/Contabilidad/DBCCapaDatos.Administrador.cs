@@ -20,8 +20,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             int vError = 0;
 
-            // If the connection cannot be opened, nothing runs and the method still returns true,
-            // because vError is still 0.
+            // If the connection cannot be opened, nothing runs and the method returns false.
             if (SqlConexion(true))
             {
                 try
@@ -46,6 +45,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -81,6 +81,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -181,6 +182,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -211,6 +213,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -264,6 +267,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -280,9 +284,8 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         AddStore("USP_TVENDEDOR_DELETE");
 
-                        // The code is sent with SqlDbType.Int while c_vendedor is passed as a
-                        // VarChar in the update.
-                        AddParametro("@c_vendedor", SqlDbType.Int, tabla[i].c_vendedor);
+                        // The code is sent as a VarChar, as c_vendedor is in the update.
+                        AddParametro("@c_vendedor", SqlDbType.VarChar, tabla[i].c_vendedor);
 
                         ComandoSql.ExecuteNonQuery();
                         ComandoSql.Parameters.Clear();
@@ -296,6 +299,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -329,6 +333,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -603,6 +608,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
 
@@ -633,6 +639,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
 
             return vError == 0;
         }
@@ -770,6 +777,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else vError = 1;
             return vError == 0;
         }
     }
