@@ -273,10 +273,9 @@ namespace CapaAccesoDatos.Contabilidad
                     #endregion Modificacion Cabecera
 
                     #region Modificacion Detalle
-                    // Unlike the delete pass, this loop has no null check on lstDetalle, so a null
-                    // detail list throws here, is caught, and the method returns false after the
-                    // headers were already updated.
-                    for (int i = 0; i < lstDetalle.Count; i++)
+                    // Like the delete pass, this loop is skipped when lstDetalle is null, so a save
+                    // with headers only updates the headers and leaves their lines as they were.
+                    for (int i = 0; lstDetalle != null && i < lstDetalle.Count; i++)
                     {
                         AddStore("USP_TFICHA_CONSUMO_TEORICO_DET_UPDATE");
 
