@@ -252,7 +252,7 @@ namespace CapaAccesoDatos.Contabilidad
                     }
 
                     this.AddStore("USP_TORDEN_FABRICACION_DET_UPDATE");
-                    for (int i = 0; i < lstDetalle.Count; i++)
+                    for (int i = 0; lstDetalle != null && i < lstDetalle.Count; i++)
                     {
                         this.AddParametro("@ofab_c_ccia", System.Data.SqlDbType.Char, lstDetalle[i].ofab_c_ccia);
                         this.AddParametro("@ofab_periodo", System.Data.SqlDbType.VarChar, lstDetalle[i].ofab_periodo);
@@ -618,7 +618,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                     // Material lines are written after all headers. Each line carries the header
                     // keys: company, period, register code and id.
-                    for (int i = 0; i < lstDetalle.Count; i++)
+                    for (int i = 0; lstDetalle != null && i < lstDetalle.Count; i++)
                     {
                         this.AddStore("USP_TORDEN_ACONDICIONAMIENTO_DET_UPDATE");
                         this.AddParametro("@oaco_c_ccia", System.Data.SqlDbType.Char, lstDetalle[i].oaco_c_ccia);
