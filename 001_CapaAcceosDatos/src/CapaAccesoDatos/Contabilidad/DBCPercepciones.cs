@@ -173,7 +173,7 @@ namespace CapaAccesoDatos.Contabilidad
                     // Each detail carries its own idregistro_percep and its own company and
                     // register keys. A detail therefore attaches to whichever header those values
                     // name, not to the header at the same position in lstCabecera.
-                    for (int i = 0; i < lstDetalle.Count; i++)
+                    for (int i = 0; lstDetalle != null && i < lstDetalle.Count; i++)
                     {
                         this.AddStore("USP_TPERCEPCIONES_DET_UPDATE");
                         this.AddParametro("@trp_empresa", SqlDbType.VarChar, lstDetalle[i].trp_empresa);
