@@ -113,6 +113,10 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else
+            {
+                lnError = 1;
+            }
 
             return lnError == 0;
         }
