@@ -285,6 +285,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
 
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -398,6 +399,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -664,6 +666,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -695,6 +698,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -817,6 +821,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -847,6 +852,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -1305,6 +1311,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -1340,6 +1347,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -1523,6 +1531,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
@@ -1558,6 +1567,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 
