@@ -8,8 +8,8 @@ public class DBCTrucsMasivosSunat : conexion.DBCConexion
 {
     /// <summary>
     /// Sends each record in the list to USP_TRUCS_MASIVOS_SUNAT_UPDATE, one call per record.
-    /// Returns false only if a call throws; the message is then left in SqlError. An empty list
-    /// runs no call and returns true.
+    /// Returns false if the connection cannot be opened or a call throws; the message is then
+    /// left in SqlError. An empty list runs no call and returns true.
     /// </summary>
     public bool USP_TRUCS_MASIVOS_SUNAT_UPDATE(BindingList<DtoTrucsMasivosSunat> LstDetalle)
     {
@@ -74,13 +74,14 @@ public class DBCTrucsMasivosSunat : conexion.DBCConexion
 
             SqlDesconexion();
         }
+        else error = 1;
 
         return error == 0;
     }
     /// <summary>
     /// Runs the procedure that applies the bulk-loaded tax IDs to the master data of the company
-    /// given in LP_EMPRESA. It returns false only when the call throws, with the message in
-    /// SqlError.
+    /// given in LP_EMPRESA. It returns false when the connection cannot be opened or the call
+    /// throws, with the message in SqlError.
     /// </summary>
     public bool USP_ACTUALIZA_MAESTROS_DE_RUCS_MASIVOS(string LP_EMPRESA)
     {
@@ -102,6 +103,7 @@ public class DBCTrucsMasivosSunat : conexion.DBCConexion
 
             SqlDesconexion();
         }
+        else error = 1;
 
         return error == 0;
     }
