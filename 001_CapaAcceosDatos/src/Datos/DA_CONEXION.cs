@@ -145,9 +145,9 @@ namespace Datos
             {
                 if ((Convert.ToString(dtschema.Rows[i]["ColumnName"]).ToUpper()) == (NomCampo.ToUpper()))
                 {
-                    // Convert.ToInt16 throws for column sizes above 32767, such as max-length
-                    // columns.
-                    retlength = Convert.ToInt16(dtschema.Rows[i]["columnsize"]);
+                    // Column sizes are read as Int32, since some, such as max-length columns,
+                    // exceed 32767.
+                    retlength = Convert.ToInt32(dtschema.Rows[i]["columnsize"]);
                     break;
                 }
             }

@@ -548,8 +548,8 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// Looks up a column's size in a reader schema table by name, ignoring case. It returns -1
-        /// when the name is not found. The size goes through Convert.ToInt16, so a width above
-        /// 32767 throws OverflowException, which the caller's catch turns into SqlError.
+        /// when the name is not found. The size is read as Int32, so widths above 32767, such as
+        /// max-length columns, are returned too.
         /// </summary>
         int RowFieldLength(DataTable dtschema, string NomCampo)
         {
@@ -559,7 +559,7 @@ namespace CapaAccesoDatos.Contabilidad
             {
                 if (Convert.ToString(dtschema.Rows[i]["ColumnName"]).ToUpper() == NomCampo.ToUpper())
                 {
-                    retorno = Convert.ToInt16(dtschema.Rows[i]["columnsize"]);
+                    retorno = Convert.ToInt32(dtschema.Rows[i]["columnsize"]);
                     break;
                 }
             }
