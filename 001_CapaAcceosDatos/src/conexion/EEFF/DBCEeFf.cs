@@ -117,14 +117,15 @@ namespace conexion.EEFF
 
         /// <summary>
         /// Deletes each account assignment by its id, one procedure call per item. The result is
-        /// true unless an exception was caught. With an empty list nothing runs and the result is
-        /// true.
+        /// true unless the connection cannot be opened or an exception was caught. With an empty
+        /// list nothing runs and the result is true.
         /// </summary>
         public bool USP_TCUENTAS_PLANTILLA_EEFF_DELETE(BindingList<DtoTcuentasPlantillaEeff> lstCabecera)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     // The procedure name is set once before the loop, and only the parameters
@@ -159,9 +160,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TCUENTAS_PLANTILLA_EEFF_UPDATE(BindingList<DtoTcuentasPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TCUENTAS_PLANTILLA_EEFF_UPDATE");
@@ -449,9 +451,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TGRUPOS_PLANTILLA_EEFF_UPDATE(BindingList<DtoTgruposPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TGRUPOS_PLANTILLA_EEFF_UPDATE");
@@ -481,9 +484,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TGRUPOS_PLANTILLA_EEFF_DELETE(BindingList<DtoTgruposPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TGRUPOS_PLANTILLA_EEFF_DELETE");
@@ -590,9 +594,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TRUBROS_PLANTILLA_EEFF_UPDATE(BindingList<DtoUspTrubrosPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TRUBROS_PLANTILLA_EEFF_UPDATE");
@@ -664,9 +669,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TRUBROS_PLANTILLA_EEFF_DELETE(BindingList<DtoUspTrubrosPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TRUBROS_PLANTILLA_EEFF_DELETE");
@@ -771,9 +777,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TTIPO_PLANTILLA_EEFF_DELETE(BindingList<DtoTtipoPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TTIPO_PLANTILLA_EEFF_DELETE");           
@@ -800,9 +807,10 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TTIPO_PLANTILLA_EEFF_UPDATE(BindingList<DtoTtipoPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 0;
+            Int32 pcError = 1;
             if (SqlConexion(true))
             {
+                pcError = 0;
                 try
                 {
                     AddStore("USP_TTIPO_PLANTILLA_EEFF_UPDATE");
