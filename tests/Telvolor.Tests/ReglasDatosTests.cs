@@ -369,14 +369,17 @@ namespace Telvolor.Tests
             CrearCarpetaFtp();
             Subir("DNI00041.jpg", "x");
             Subir("DNI00009.jpg", "x");
-            // The extension is taken from the first dot of the local path: a name in the current folder.
+            // The extension is taken from the local file name.
             string local = Guid.NewGuid().ToString("N") + ".jpg";
             File.WriteAllText(local, "foto nueva");
+            string larga = Guid.NewGuid().ToString("N") + ".jpeg";
+            File.WriteAllText(larga, "foto larga");
             var dt = new DataTable();
             dt.Columns.Add("ruta");
             dt.Columns.Add("nombre");
             dt.Columns.Add("nuevo_nombre_en_ftp");
             dt.Rows.Add(local, local, "");
+            dt.Rows.Add(larga, larga, "");
             var cultura = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("es-PE");
             try
@@ -385,12 +388,14 @@ namespace Telvolor.Tests
                 ftp.u_SubirArchivosModeRead(dt, _carpeta, "DNI");
                 Assert.Equal(string.Empty, ftp.msgError);
                 Assert.Equal("DNI00042.jpg", dt.Rows[0]["nuevo_nombre_en_ftp"]);
+                Assert.Equal("DNI00043.jpeg", dt.Rows[1]["nuevo_nombre_en_ftp"]);
                 Assert.Equal("foto nueva", System.Text.Encoding.UTF8.GetString(ftp.u_FtpToBytes("DNI00042.jpg")));
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = cultura;
                 File.Delete(local);
+                File.Delete(larga);
             }
         }
 

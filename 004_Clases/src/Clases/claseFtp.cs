@@ -127,7 +127,7 @@ namespace Clases
                         request.Credentials = new NetworkCredential(user, pass);
                         // Files are always read from carpeta_imagenes under host; SoloNombreFile
                         // must be a bare name relative to that folder.
-                        using (MemoryStream fileData = new MemoryStream(request.DownloadData(host + carpeta_imagenes + SoloNombreFile)))
+                        MemoryStream fileData = new MemoryStream(request.DownloadData(host + carpeta_imagenes + SoloNombreFile));
                         {
                             return System.Drawing.Image.FromStream(fileData);                        
                         }                       
@@ -255,7 +255,7 @@ namespace Clases
                 string Lxstr = dtResult.Rows[dtResult.Rows.Count - 1]["nombre"].ToString();
                 // Takes digits only from the first space-separated word after the prefix is
                 // removed.
-                string Lxresultado = Lxstr.Replace(lpComodin, "");
+                string Lxresultado = string.IsNullOrEmpty(lpComodin) ? Lxstr : Lxstr.Replace(lpComodin, "");
                 string[] parts = Lxresultado.Split(' ');
 
 
@@ -285,6 +285,8 @@ namespace Clases
             {
                 GlobalesVariables._ftpMensaje = string.Empty;
                 DataTable dtdirectorio = u_ListR(ftpFolder);
+                if (!string.IsNullOrEmpty(GlobalesVariables._ftpMensaje))
+                    throw new Exception(GlobalesVariables._ftpMensaje);
                 // The next number continues after the highest already on the server, so existing
                 // files are never overwritten by this numbering.
                 Nmaxrre = u_MaximCorrelativoNombre(dtdirectorio, lpComodin);
@@ -297,10 +299,8 @@ namespace Clases
                         // With Nmaxrre 41 this gives "00042"; beyond 99999 the number simply grows
                         // longer.
                         lcCorrelativo = Rutinas.Padl((Nmaxrre + 1).ToString(), 5, "0");
-                        // Takes four characters from the first dot, such as ".pdf"; a path with no
-                        // dot, or with fewer than four characters from the first dot, throws and
-                        // stops the remaining uploads.
-                        F1 = lpComodin + lcCorrelativo + dtFiles.Rows[i][0].ToString().Substring (dtFiles.Rows[i][0].ToString().IndexOf ("."),4);
+                        // Takes the extension of the file name, such as ".pdf".
+                        F1 = lpComodin + lcCorrelativo + Path.GetExtension(dtFiles.Rows[i][0].ToString());
                         Nmaxrre++;
                         FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Convert.ToString(host) + Convert.ToString(carpeta_imagenes) + Convert.ToString(F1));
                         request.Credentials = new NetworkCredential(user, pass);
@@ -389,7 +389,7 @@ namespace Clases
                         {
                             BytesReads = BytesReads + bytesRead;
                             if (_lpPasaDelegadoSize != null)
-                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]));
+                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + (dtFiles.Columns.Contains("size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos"));
 
                             vlStreamFile.Write(buffer, 0, bytesRead);
                             bytesRead = vlReaderStream.Read(buffer, 0, nTopeRead);                            
@@ -446,7 +446,7 @@ namespace Clases
                         {
                             BytesReads = BytesReads + bytesRead;
                             if (_lpPasaDelegadoSize != null)
-                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]));
+                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + (dtFiles.Columns.Contains("size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos"));
 
                             vlStreamFile.Write(buffer, 0, bytesRead);
                             bytesRead = vlReaderStream.Read(buffer, 0, buffer.Length);
