@@ -144,6 +144,7 @@ namespace TalriMex
             RepositoryItemComboBox drop;
 
             BandedGridColumn Bc;
+            int colPrevias = ExRadControl.Columns.Count;
 
             // Each case builds its own editor and column and then appends the column. Header text
             // is always centred, and cell alignment starts at Near before the alignment switch.
@@ -631,7 +632,7 @@ namespace TalriMex
             }
 
             // With a null name the new column keeps no name and no field binding.
-            if (pStrNombre != null)
+            if (pStrNombre != null && ExRadControl.Columns.Count > colPrevias)
             {
                 // Name and FieldName are set on whichever column is last in the collection, so the
                 // column added by the switch must be appended at the end. The field name binds the

@@ -69,8 +69,8 @@ namespace TalriMex
         /// <summary>
         /// Adds one typed column and returns its index, which is always Columns.Count - 1, the
         /// column just added. TipodeCampo is matched without regard to case. An unknown type adds
-        /// no column, yet pStrNombre is still applied to the last existing column and that column's
-        /// index is returned. If the view has no columns, this then indexes at -1.
+        /// no column and names none; the last existing column's index is returned, -1 if the view
+        /// has no columns.
         /// AlineaciondelCampo is matched with case, so only the exact upper-case words or letters
         /// apply. Any other value keeps the default alignment. TamañodeCampo = 0 makes the column
         /// read-only in almost every type, and AnchodeColumna &lt;= 0 adds the column hidden with
@@ -79,6 +79,7 @@ namespace TalriMex
         public Int32 getAñadeColumna(GridView ExRadControl, String pStrNombre, String NombredeColumna, Int32 AnchodeColumna, Boolean MostrarFiltro, Boolean PermiteMoverColumnas, String TipodeCampo, Int32 TamañodeCampo, Int32 NumerodeDecimales = 0, String AlineaciondelCampo = "IZQUIERDA", String ToolTip = "", String ListaDrop = "", Boolean SoloMayusculas = false, Boolean SinControles = false)
         {
             Int32 pIndex = 0;
+            Int32 colPrevias = ExRadControl.Columns.Count;
             String pStrmascara = "n2";
 
 
@@ -819,7 +820,7 @@ namespace TalriMex
 
             // The name and field name are set after the switch on whichever column is last. A null
             // pStrNombre leaves the column unbound.
-            if (pStrNombre != null)
+            if (pStrNombre != null && ExRadControl.Columns.Count > colPrevias)
             {
                 ExRadControl.Columns[ExRadControl.Columns.Count - 1].Name = pStrNombre;
                 ExRadControl.Columns[ExRadControl.Columns.Count - 1].FieldName = pStrNombre;
