@@ -101,17 +101,17 @@ namespace TalriMex
             }
             else if (TipodeCampo.ToString().ToUpper() == "PORCENTAJE")
             {
-                if (NumerodeDecimales == 0) pStrmascara = "{0} %";
-                if (NumerodeDecimales == 1) pStrmascara = "{0.0} %";
-                if (NumerodeDecimales == 2) pStrmascara = "{0.00} %";
-                if (NumerodeDecimales == 3) pStrmascara = "{0.000} %";
-                if (NumerodeDecimales == 4) pStrmascara = "{0.0000} %";
-                if (NumerodeDecimales == 5) pStrmascara = "{0.00000} %";
-                if (NumerodeDecimales == 6) pStrmascara = "{0.000000} %";
-                if (NumerodeDecimales == 7) pStrmascara = "{0.0000000} %";
-                if (NumerodeDecimales == 8) pStrmascara = "{0.00000000} %";
-                if (NumerodeDecimales == 9) pStrmascara = "{0.000000000} %";
-                if (NumerodeDecimales == 10) pStrmascara = "{0.0000000000} %";
+                if (NumerodeDecimales == 0) pStrmascara = "0 \\%";
+                if (NumerodeDecimales == 1) pStrmascara = "0.0 \\%";
+                if (NumerodeDecimales == 2) pStrmascara = "0.00 \\%";
+                if (NumerodeDecimales == 3) pStrmascara = "0.000 \\%";
+                if (NumerodeDecimales == 4) pStrmascara = "0.0000 \\%";
+                if (NumerodeDecimales == 5) pStrmascara = "0.00000 \\%";
+                if (NumerodeDecimales == 6) pStrmascara = "0.000000 \\%";
+                if (NumerodeDecimales == 7) pStrmascara = "0.0000000 \\%";
+                if (NumerodeDecimales == 8) pStrmascara = "0.00000000 \\%";
+                if (NumerodeDecimales == 9) pStrmascara = "0.000000000 \\%";
+                if (NumerodeDecimales == 10) pStrmascara = "0.0000000000 \\%";
             }
             else if (TipodeCampo.ToString().ToUpper() == "DOLARES")
             {
