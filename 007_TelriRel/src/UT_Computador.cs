@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Net.Sockets;
 
 namespace TelriRel
 {
@@ -31,9 +32,19 @@ namespace TelriRel
         {
             string vString = "";
             IPHostEntry Host = Dns.GetHostEntry(Dns.GetHostName());
-            // Takes the second address in the host's list, so it throws when the host resolves to
-            // fewer than two addresses; the order of the list decides which address is returned.
-            vString = Host.AddressList[1].ToString();
+            // Takes the first IPv4 address in the host's list, or the first address when there is no IPv4 one.
+            foreach (IPAddress vIp in Host.AddressList)
+            {
+                if (vIp.AddressFamily == AddressFamily.InterNetwork)
+                {
+                    vString = vIp.ToString();
+                    break;
+                }
+            }
+            if (vString == "" && Host.AddressList.Length > 0)
+            {
+                vString = Host.AddressList[0].ToString();
+            }
             return vString;
         }
     }

@@ -31,9 +31,9 @@ namespace Presentacion.Clases.Utilitarios.Computador
         {
             string PdirIp="";
             IPHostEntry ips = Dns.GetHostEntry(Dns.GetHostName());
-            // Takes the second resolved address, in the resolver's order. Throws when the host
-            // resolves to fewer than two addresses.
-            PdirIp= ips.AddressList[1].ToString();
+            // Takes the first IPv4 address in the host's list, or the first address when there is no IPv4 one.
+            IPAddress vIp = Array.Find(ips.AddressList, a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+            PdirIp = vIp != null ? vIp.ToString() : ips.AddressList.Length > 0 ? ips.AddressList[0].ToString() : "";
             return PdirIp;
         }
     }
