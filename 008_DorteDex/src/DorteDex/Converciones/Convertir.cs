@@ -307,6 +307,10 @@ namespace DorteDex.Converciones
                     vClsXml.ExportaXml(vDtbTabla, objSaveFileDialog.FileName);
                 }
             }
+            else
+            {
+                vClsXml.ExportaXml(vDtbTabla, pStrRuta);
+            }
             return true;
         }
         /// <summary>
@@ -335,6 +339,10 @@ namespace DorteDex.Converciones
                     vClsXml.ExportaXmlDTS(vDtbTabla, objSaveFileDialog.FileName);
                 }
             }
+            else
+            {
+                vClsXml.ExportaXmlDTS(vDtbTabla, pStrRuta);
+            }
             return true;
         }
         /// <summary>
@@ -361,6 +369,10 @@ namespace DorteDex.Converciones
                 {
                     vClsXml.ExportaXmlDTS(vDtbTabla, objSaveFileDialog.FileName);
                 }
+            }
+            else
+            {
+                vClsXml.ExportaXmlDTS(vDtbTabla, pStrRuta);
             }
             return true;
         }
@@ -501,6 +513,7 @@ namespace DorteDex.Converciones
             else if (value == 13) tmp = "TRECE";
             else if (value == 14) tmp = "CATORCE";
             else if (value == 15) tmp = "QUINCE";
+            else if (value < 0) tmp = "MENOS " + aLetras(-value);
             else if (value < 20) tmp = "DIECI" + aLetras(value - 10);
             else if (value == 20) tmp = "VEINTE";
             else if (value < 30) tmp = "VEINTI" + aLetras(value - 20);

@@ -50,7 +50,7 @@ namespace Presentacion.Clases
         }
 
         /// <summary>
-        /// Only the dialog path writes a file. A non-empty pStrRuta writes nothing. It always
+        /// Writes to pStrRuta, or to the file picked in a dialog when pStrRuta is empty. It always
         /// returns true.
         /// </summary>
         public bool aXMLDesdeListaDTS<T>(IList<T> data, string pStrRuta = "")
@@ -69,6 +69,10 @@ namespace Presentacion.Clases
                 {
                     ExportaXmlDTS(dtDatos, dlg.FileName);
                 }
+            }
+            else
+            {
+                ExportaXmlDTS(dtDatos, pStrRuta);
             }
 
             return true;
@@ -111,6 +115,10 @@ namespace Presentacion.Clases
                 {
                     ExportaXmlDTS(dtDatos, dlg.FileName);
                 }
+            }
+            else
+            {
+                ExportaXmlDTS(dtDatos, pStrRuta);
             }
 
             return true;
