@@ -8,7 +8,7 @@ namespace CapaEntidades
     /// Line of a warehouse movement; its first four keys repeat the header key, and ind_item sets
     /// its position.
     /// </summary>
-    [Table("tmotivos_almacen", Schema = "dbo")]
+    [Table("tralmacen_det", Schema = "dbo")]
     public class ENT_tralmacen_det
     {
         [Key]
