@@ -780,12 +780,10 @@ namespace Entidades
 				c_id_nivel_educativo = Convert.ToString(pDataReader["c_id_nivel_educativo"]);
 				tipo_comision_afp = Convert.ToInt32(pDataReader["tipo_comision_afp"]);
 				calculo_cts = Convert.ToInt32(pDataReader["calculo_cts"]);
-				// segurovida is nullable, but this line throws on DBNull instead of leaving it
-				// null. The column must hold a number.
-				segurovida = Convert.ToDecimal(pDataReader["segurovida"]);
-				// id_tipo_trabajador is nullable, but the read goes through Convert.ToInt32, so
-				// DBNull throws here too.
-				id_tipo_trabajador = Convert.ToInt32(pDataReader["id_tipo_trabajador"]);
+				// segurovida is nullable; a DBNull column leaves it null.
+				if (pDataReader["segurovida"] != DBNull.Value) segurovida = Convert.ToDecimal(pDataReader["segurovida"]);
+				// id_tipo_trabajador is nullable; a DBNull column leaves it null.
+				if (pDataReader["id_tipo_trabajador"] != DBNull.Value) id_tipo_trabajador = Convert.ToInt32(pDataReader["id_tipo_trabajador"]);
 				// Algunos SELECT * y queries pueden no incluir estos campos.
 				if (ExisteColumna(pDataReader, "id_regimen_laboral") && pDataReader["id_regimen_laboral"] != DBNull.Value)
 					id_regimen_laboral = Convert.ToInt32(pDataReader["id_regimen_laboral"]);
