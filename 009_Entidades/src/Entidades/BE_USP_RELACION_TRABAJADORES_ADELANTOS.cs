@@ -47,8 +47,8 @@ namespace Entidades
         /// </summary>
         public Int32 factor_dias { get; set; }
         /// <summary>
-        /// Declared Decimal, but the reader constructor fills it through Convert.ToInt32, so values
-        /// from the database arrive as whole numbers.
+        /// Declared Decimal, and the reader constructor fills it through Convert.ToDecimal, so
+        /// fractional values from the database are kept.
         /// </summary>
         public Decimal ndias_labor { get; set; }
         public Int32 ndias_dm { get; set; }
@@ -597,9 +597,9 @@ namespace Entidades
                 id_contrato=Convert.ToInt32(pDataReader["id_contrato"]);
                 c_contrato=Convert.ToString(pDataReader["c_contrato"]);
                 factor_dias=Convert.ToInt32(pDataReader["factor_dias"]);
-                // The column is read through Convert.ToInt32 even though the property is Decimal,
-                // so any fractional day count is rounded to a whole number before it is stored.
-                ndias_labor=Convert.ToInt32(pDataReader["ndias_labor"]);
+                // The column is read through Convert.ToDecimal to match the Decimal property,
+                // so a fractional day count is stored as is.
+                ndias_labor=Convert.ToDecimal(pDataReader["ndias_labor"]);
                 ndias_dm=Convert.ToInt32(pDataReader["ndias_dm"]);
                 ndias_feriado=Convert.ToInt32(pDataReader["ndias_feriado"]);
                 ndias_vacaciones=Convert.ToInt32(pDataReader["ndias_vacaciones"]);
