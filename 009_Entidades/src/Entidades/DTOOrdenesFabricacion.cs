@@ -162,8 +162,8 @@ namespace Entidades
             this.LP_ORDEN = GlobalesVariables._numerocero;
             this.LP_C_RELACION_TIPO_ARTICULO = string.Empty;
             this.LP_C_OP = string.Empty;
-            // LP_VER_BLANCO, LP_ID_CODIGO, LP_C_CODIGO, LP_SOLO_MOSTRAR's neighbours and similar
-            // fields that are not listed here keep their previous values across a reset.
+            // Fields that are not listed in this method keep their previous values across a
+            // reset.
             this.LP_GENERA_GRABACION = GlobalesVariables._numerocero;
             this.LP_MODALIDAD = GlobalesVariables._numerocero;
             this.LP_C_ORDEN_INI = string.Empty;
@@ -175,6 +175,9 @@ namespace Entidades
             // LP_MODALIDAD is assigned a second time here with the same value, so the result is
             // unchanged.
             this.LP_MODALIDAD = GlobalesVariables._numerocero;
+            this.LP_ID_CODIGO = string.Empty;
+            this.LP_C_CODIGO = string.Empty;
+            this.LP_VER_BLANCO = GlobalesVariables._numerocero;
             this.LP_OP_LIKE = string.Empty;
             this.LP_ID_TRANSAC = string.Empty;
             this.LP_COD_TRANSAC = string.Empty;
