@@ -154,9 +154,8 @@ namespace Entidades.GRABAR
                 id_tareo_planilla_dias_horas = Convert.ToInt32(pDataReader["id_tareo_planilla_dias_horas"]);
                 id_planilla =  Convert.ToInt32(pDataReader["id_planilla"]);
                 id_trabajador = Convert.ToInt32(pDataReader["id_trabajador"]);
-                // Although dias_labor is decimal, it goes through Convert.ToInt32, which rounds
-                // half to even, so 2.5 days becomes 2 and 3.5 becomes 4.
-                dias_labor =  Convert.ToInt32(pDataReader["dias_labor"]);
+                // dias_labor is decimal and is read with Convert.ToDecimal, so fractional days are kept.
+                dias_labor =  Convert.ToDecimal(pDataReader["dias_labor"]);
                 dias_dm =  Convert.ToInt32(pDataReader["dias_dm"]);
                 dias_subsidio = Convert.ToInt32(pDataReader["dias_subsidio"]);
                 dias_maternidad = Convert.ToInt32(pDataReader["dias_maternidad"]);
@@ -168,9 +167,8 @@ namespace Entidades.GRABAR
                 dias_feriado = Convert.ToInt32(pDataReader["dias_feriado"]);
                 dias_vacac = Convert.ToInt32(pDataReader["dias_vacac"]);
                 dias_vacac_compradas = Convert.ToInt32(pDataReader["dias_vacac_compradas"]);
-                // dias_total is also rounded to a whole number by Convert.ToInt32 before being
-                // stored as decimal.
-                dias_total = Convert.ToInt32(pDataReader["dias_total"]);
+                // dias_total is also read with Convert.ToDecimal, keeping its fractional part.
+                dias_total = Convert.ToDecimal(pDataReader["dias_total"]);
                 he_25 = Convert.ToDecimal(pDataReader["he_25"]);
                 valor_hora_25 = Convert.ToDecimal(pDataReader["valor_hora_25"]);
                 flag_delete = Convert.ToBoolean(pDataReader["flag_delete"]);

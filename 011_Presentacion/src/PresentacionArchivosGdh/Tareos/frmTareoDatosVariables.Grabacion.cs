@@ -72,9 +72,9 @@ namespace PresentacionArchivosGdh.Tareos
                     lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].id_trabajador = Convert.ToInt32(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_id_trabajador]));
 
                     // Convert.ToInt32 rounds fractional values to the nearest even whole number
-                    // (2.5 becomes 2), so these day counts only hold whole days. dias_total and
-                    // dias_descanso keep decimals.
-                    lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].dias_labor = Convert.ToInt32(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_labor]));
+                    // (2.5 becomes 2), so these day counts only hold whole days. dias_labor,
+                    // dias_total and dias_descanso keep decimals.
+                    lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].dias_labor = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_labor]));
                     lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].dias_dm = Convert.ToInt32(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_dm]));
                     lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].dias_subsidio = Convert.ToInt32(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_subsidio]));
                     lLisDetDiasHoras[lLisDetDiasHoras.Count - 1].dias_maternidad = Convert.ToInt32(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_maternidad]));
