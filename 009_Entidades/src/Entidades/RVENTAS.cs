@@ -495,8 +495,8 @@ namespace Entidades
         public string ndoc_formato_sunat { get; set; }
 
         /// <summary>
-        /// Dates of the electronic filing steps. Null is meant to mark a step not yet reached, but
-        /// BlanquearCampo sets MinValue instead.
+        /// Dates of the electronic filing steps. Null marks a step not yet reached, and
+        /// BlanquearCampo restores null.
         /// </summary>
         public DateTime? trv_fecha_envio_sunat { get; set; }
         public DateTime? trv_fecha_aprobacion_sunat { get; set; }
@@ -709,13 +709,12 @@ namespace Entidades
             // hit a NullReferenceException.
             Detalles = null;
 
-            // Convert.ToDateTime on a null string returns DateTime.MinValue rather than null, so
-            // after a reset these four nullable dates hold MinValue and a HasValue check on them
-            // is true. The same applies to the next three lines.
-            trv_fecha_envio_sunat = Convert.ToDateTime((string)null);
-            trv_fecha_aprobacion_sunat = Convert.ToDateTime((string)null);
-            trv_fecha_envio_baja_sunat = Convert.ToDateTime((string)null);
-            trv_fecha_aprobacion_baja_sunat = Convert.ToDateTime((string)null);
+            // After a reset these four nullable dates hold null, so a HasValue check on them
+            // is false.
+            trv_fecha_envio_sunat = null;
+            trv_fecha_aprobacion_sunat = null;
+            trv_fecha_envio_baja_sunat = null;
+            trv_fecha_aprobacion_baja_sunat = null;
             trv_codigo_error_sunat = string.Empty;
             trv_descripcion_error_sunat = string.Empty;
             trv_estado_baja_sunat = string.Empty;
