@@ -8,8 +8,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Entidades
 {
     /// <summary>
-    /// Maps to dbo.TCENTRO_COSTO. Only c_empresa carries [Key]; id_centro_costo is not marked as a
-    /// key.
+    /// Maps to dbo.TCENTRO_COSTO. c_empresa and id_centro_costo together form the key.
     /// </summary>
     [Table("TCENTRO_COSTO", Schema = "dbo")]
     public class TCENTRO_COSTO
@@ -19,8 +18,9 @@ namespace Entidades
         /// </summary>
         public virtual ICollection<ENT_tralmacen_cab> ENT_tralmacen_cabs { get; set; }
 
-        [Key]
+        [Key, Column(Order = 0)]
         public string c_empresa { get; set; }
+        [Key, Column(Order = 1)]
         public long id_centro_costo { get; set; }
         public string c_centro_costo { get; set; }
         public string t_centro_costo { get; set; }
