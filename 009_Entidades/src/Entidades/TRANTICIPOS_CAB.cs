@@ -195,6 +195,8 @@ namespace Entidades
             tadu_id_cod = GlobalesVariables._numerocero;
             trc_adu_periodo = string.Empty;
             trc_adu_correlativo = string.Empty;
+            trc_adu_fembarque = null;
+            trc_adu_fregularizacion = null;
             // decimal.Zero is used here instead of the shared zero; both leave the value at zero.
             trc_adu_valor_fob = decimal.Zero;
             orig_rc_cod = string.Empty;
