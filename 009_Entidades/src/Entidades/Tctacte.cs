@@ -9,7 +9,7 @@ namespace Entidades
     /// Customer/supplier account. It holds the stored columns plus the description fields that are
     /// filled from lookups for display.
     /// </summary>
-    [Table("TCLASE_CAMBIO", Schema = "dbo")]
+    [Table("TCTACTE", Schema = "dbo")]
     public class Tctacte
     {
         /// <summary>
