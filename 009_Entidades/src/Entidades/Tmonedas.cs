@@ -6,9 +6,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Entidades;
 
 /// <summary>
-/// Entity Framework maps this class to the table named here, not to a table named after the class.
+/// Entity Framework maps this class to the table named here.
 /// </summary>
-[Table("tmotivos_almacen", Schema = "dbo")]
+[Table("tmonedas", Schema = "dbo")]
 public class Tmonedas
 {
     /// <summary>
