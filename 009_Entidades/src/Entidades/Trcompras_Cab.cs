@@ -210,6 +210,8 @@ public class Trcompras_Cab
         tadu_id_cod = GlobalesVariables._numerocero;
         trc_adu_periodo = string.Empty;
         trc_adu_correlativo = string.Empty;
+        trc_adu_fembarque = null;
+        trc_adu_fregularizacion = null;
         // Assigned a literal 0 rather than GlobalesVariables._numerocero; either way the decimal
         // ends up holding that value.
         trc_adu_valor_fob = 0;
