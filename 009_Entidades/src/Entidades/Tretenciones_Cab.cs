@@ -57,8 +57,8 @@ namespace Entidades
 
         /// <summary>
         /// Resets the voucher for a new entry. Dates take DateTime.Now, numbers take
-        /// GlobalesVariables._numerocero, and text takes string.Empty. trr_impret2 is not in this
-        /// list and keeps its value.
+        /// GlobalesVariables._numerocero, and text takes string.Empty. trr_impret2 is also reset
+        /// to GlobalesVariables._numerocero.
         /// </summary>
         public void BlanquearCampo()
         {
@@ -76,6 +76,7 @@ namespace Entidades
             trr_mpago1 = GlobalesVariables._numerocero;
             trr_impret1 = GlobalesVariables._numerocero;
             trr_mpago2 = GlobalesVariables._numerocero;
+            trr_impret2 = GlobalesVariables._numerocero;
             trr_idglosa = GlobalesVariables._numerocero;
             trr_flag = GlobalesVariables._numerocero;
             trr_porcretencion = GlobalesVariables._numerocero;
