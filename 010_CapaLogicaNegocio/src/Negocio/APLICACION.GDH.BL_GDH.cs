@@ -820,11 +820,12 @@ namespace Negocio
             // The list returned to the caller is the one produced by the data layer. The list
             // created above is only a placeholder.
             Resultado = objDatos.USP_TSUNAT_REGIMEN_LABORAL_CONSULTA(dtoParametros);
-            // This is the one method that copies the error only when the data layer reports one.
-            // After a successful lookup here, SqlError still holds whatever an earlier call left
-            // behind, so an empty string here does not mean the previous call succeeded.
+            // The error is copied when the data layer reports one and cleared otherwise, so
+            // SqlError holds the outcome of this lookup, as in every other method.
             if (objDatos.SqlError.Length > 0)
                 SqlError = objDatos.SqlError;
+            else
+                SqlError = string.Empty;
 
             return Resultado;
         }
