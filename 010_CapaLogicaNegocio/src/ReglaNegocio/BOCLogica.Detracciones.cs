@@ -634,10 +634,11 @@ namespace ReglaNegocio
             DBCCapaDatos ObjDBCCapaDatos = new DBCCapaDatos(sql_setea());
             string Temporal;
 
-            // Unlike the other methods, this one never copies the data-layer SqlError. A failure
-            // here is not reflected in this.SqlError, which still holds whatever the previous call
-            // left.
+            // Like most other methods, this one copies the data-layer SqlError after the call. A
+            // failure here is reflected in this.SqlError.
             Temporal = ObjDBCCapaDatos.USP_GENERA_CORRELATIVO_LOTE_DETRACCION(LP_EMPRESA, LP_PERIODO);
+
+            this.SqlError = ObjDBCCapaDatos.SqlError;
 
             return (Temporal);
         }
