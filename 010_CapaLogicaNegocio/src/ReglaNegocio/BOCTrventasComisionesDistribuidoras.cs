@@ -13,7 +13,7 @@ namespace ReglaNegocio
     {
 
         /// <summary>
-        /// Starts as null, and no shown code assigns it.
+        /// Starts as null, and the seven-argument constructor assigns it.
         /// </summary>
         private TrventasComisionesDistribuidoras pToEntidad = null;
         public string sqlError = string.Empty;
@@ -24,7 +24,7 @@ namespace ReglaNegocio
         }
 
         /// <summary>
-        /// The first statement dereferences pToEntidad, which is still null at that point.
+        /// The first statement creates pToEntidad before its parameters are set.
         /// </summary>
         public BOCTrventasComisionesDistribuidoras(string LP_EMPRESA, 
                                            string LP_PERIODO,
@@ -34,6 +34,7 @@ namespace ReglaNegocio
                                            string LP_FECHAINI,
                                            string LP_FECHAFIN)
         {
+            this.pToEntidad = new TrventasComisionesDistribuidoras();
             this.pToEntidad.BlanquearParametros();
             this.pToEntidad.LP_EMPRESA = LP_EMPRESA;
             this.pToEntidad.LP_PERIODO = LP_PERIODO;
