@@ -1484,6 +1484,8 @@ namespace ReglaNegocio
 
                 if (tablaCabecera[0].trr_idcta > 0)
                     xxValor = Convert.ToString(tablaCabecera[0].trr_idcta);
+                else
+                    xxValor = "-1";
 
                 // The current-account lookup uses whatever xxValor holds at this point.
                 LstTCtaCte = BOCLocal.USP_TCTACTE_CONSULTA(xxValor, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, string.Empty, string.Empty, String.Empty);
