@@ -127,7 +127,7 @@ namespace CapaPresentaciones.Detracciones
             if (e.KeyCode == Keys.F6) { btnprint_Click(sender, e); }
             if (e.Control && e.KeyCode == Keys.B)
             {
-                u_AyudaLotes();
+                if (tsbBusqueda.Enabled == true) { u_AyudaLotes(); }
             }
         }
         private void frmordencompra_Load(object sender, EventArgs e)
@@ -341,6 +341,7 @@ namespace CapaPresentaciones.Detracciones
                     j_c_operacion_det_sujeta = iConvertir.aString(dgvRegistros.CurrentCell.Value);
                 }
                 if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "porc_servicio".ToUpper()) { j_porc_servicio = Rutinas.StringtoDecimal(Rutinas.u_ValorCeldaString(dgvRegistros.CurrentCell)); }
+                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "cuenta_docu".ToUpper()) { j_mcd_cuenta = iConvertir.aString(dgvRegistros.CurrentCell.Value); }
             }
         }
         private void Examinar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -414,9 +415,9 @@ namespace CapaPresentaciones.Detracciones
                 txtCArti.MaxLength = DetFacturacion.Columns[dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name].MaxLength;
                 txtCArti.CharacterCasing = CharacterCasing.Upper;
                 txtCArti.Text.Trim();
-                // A fresh delegate is added every time an editor is shown, and the editing control
-                // is reused. Repeated edits can therefore stack several F1 handlers on the same
-                // TextBox.
+                // The editing control is reused, so any F1 handler added by an earlier edit is
+                // removed before one is added.
+                e.Control.KeyDown -= CapturarTeclaGRID;
                 e.Control.KeyDown += CapturarTeclaGRID;
             }
 
@@ -596,7 +597,7 @@ namespace CapaPresentaciones.Detracciones
             // key already has a header. Only then is a fresh header row added.
             if (u_n_opsel == 1)
             {
-                if (CabFacturacionNew.Rows.Count > 0) UltimoNumeroRegistro();
+                if (CabFacturacionNew.Rows.Count > 0) { UltimoNumeroRegistro(); CabFacturacionNew.Clear(); }
                 CabFacturacionNew.Rows.Add(Rutinas.Insertintotable(CabFacturacionNew));
             }
             CabFacturacionNew.Rows[0]["empresa"] = GlobalesVariables.company;
@@ -1379,19 +1380,19 @@ namespace CapaPresentaciones.Detracciones
         private void u_ValidaMontoDocumento()
         {
             string moneda = Rutinas.u_ValorCeldaString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mon_doc"]);
-            // This runs before the currency and service checks. Without a positive rate, the typed
-            // amount is reverted to the value captured in Examinar_CellBeginEdit.
+            // This runs before the currency and service checks. Without a positive rate, an amount
+            // just typed is reverted to the value captured in Examinar_CellBeginEdit.
             if(Rutinas.StringtoDecimal(txtTipoCambio.Text)<=0)
             {
                 iUT_Telerik.setRadMensaje("Especifique TIpo de Cambio", "A", this.Text, this);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 return;
             }
 
 
             if (moneda.Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 iUT_Telerik.setRadMensaje("Especifique Moneda del Documento", "A", this.Text, this);
                 dgvRegistros.CurrentCell = dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["mon_doc"];
                 dgvRegistros.BeginEdit(true);
@@ -1404,7 +1405,7 @@ namespace CapaPresentaciones.Detracciones
             // is reverted and focus moves to the service column.
             if (_codeservi.Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 iUT_Telerik.setRadMensaje("Especifique Código del Servicio", "A", this.Text, this);
                 dgvRegistros.CurrentCell = dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["codigo_servicio"];
                 dgvRegistros.BeginEdit(true);
@@ -1454,9 +1455,8 @@ namespace CapaPresentaciones.Detracciones
         }
         /// <summary>
         /// Reapplies the current header rate to every dollar row after the rate or rate class
-        /// changes. Soles rows do not depend on the rate and are skipped. Unlike
-        /// u_ValidaMontoDocumento, there is no try/catch here, so an empty percentage or amount
-        /// cell on a dollar row throws.
+        /// changes. Soles rows do not depend on the rate and are skipped. An empty percentage or
+        /// amount cell on a dollar row counts as zero.
         /// </summary>
         private void u_RecalculaDocusDolares()
         {
@@ -1466,9 +1466,9 @@ namespace CapaPresentaciones.Detracciones
             {
                 if (System.Convert.ToString(dgvRegistros.Rows[lc_cont1].Cells["mon_doc"].Value) == GlobalesVariables._monedadolares)
                 {
-                    decimal _montodoc = Math.Round(System.Convert.ToDecimal(dgvRegistros.Rows[lc_cont1].Cells["importe_doc"].Value) * _tcambio,2);
+                    decimal _montodoc = Math.Round(iConvertir.aDecimal(dgvRegistros.Rows[lc_cont1].Cells["importe_doc"].Value, 0) * _tcambio,2);
                     dgvRegistros.Rows[lc_cont1].Cells["importe_doc_mn"].Value = _montodoc;
-                    decimal _porc_servicio = System.Convert.ToDecimal(dgvRegistros.Rows[lc_cont1].Cells["porc_servicio"].Value);
+                    decimal _porc_servicio = iConvertir.aDecimal(dgvRegistros.Rows[lc_cont1].Cells["porc_servicio"].Value, 0);
                     dgvRegistros.Rows[lc_cont1].Cells["monto_detraccion_mn"].Value = Math.Round(_montodoc * (_porc_servicio / 100), 0);
                 }
                 lc_cont1 += 1;
@@ -1722,6 +1722,7 @@ namespace CapaPresentaciones.Detracciones
                 txtPeriodo.Text = periodo_lote;
                 txtNumero.Text = correlativo_lote;
                  CargaDatos();
+                refrescacontroles();
             }
         }
 
@@ -1755,7 +1756,7 @@ namespace CapaPresentaciones.Detracciones
                 i = 0;
                 while (i < DetFacturacion.Rows.Count)
                 {
-                    _montodoc = System.Convert.ToDecimal(DetFacturacion.Rows[i]["importe_doc"]);
+                    _montodoc = iConvertir.aDecimal(DetFacturacion.Rows[i]["importe_doc"], 0);
                     if (System.Convert.ToString(DetFacturacion.Rows[i]["mon_doc"]) == GlobalesVariables._monedasoles)
                     {
                         decimal _porc_servicio = System.Convert.ToDecimal(DetFacturacion.Rows[i]["porc_servicio"]);
