@@ -256,6 +256,7 @@ namespace CapaPresentaciones.Detracciones
             }
             else
             {
+                this.procesanumero();
                 bool flag2 = Rutinas.EofTable(this.CabFacturacion);
                 if (flag2)
                 {
