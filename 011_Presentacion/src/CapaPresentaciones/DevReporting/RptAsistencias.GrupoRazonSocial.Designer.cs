@@ -407,9 +407,10 @@ namespace CapaPresentaciones.DevReporting {
             this.tableCell541.Summary = xrSummary77;
             this.tableCell541.Weight = 1.2102303867400552;
             this.tableCell542.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[costo_horas]")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_horas])")});
             this.tableCell542.Multiline = true;
             this.tableCell542.Name = "tableCell542";
+            this.tableCell542.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Group };
             this.tableCell542.Weight = 1.2102303867400552;
             this.tableCell543.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
                         new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_extras])")});
@@ -572,7 +573,7 @@ namespace CapaPresentaciones.DevReporting {
             this.tableRow16.Name = "tableRow16";
             this.tableRow16.Weight = 1D;
             this.tableCell549.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Sum([d01])")});
+                        new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([d01])")});
             this.tableCell549.Multiline = true;
             this.tableCell549.Name = "tableCell549";
             xrSummary81.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
