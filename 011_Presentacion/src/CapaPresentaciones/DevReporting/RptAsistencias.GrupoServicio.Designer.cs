@@ -468,9 +468,10 @@ namespace CapaPresentaciones.DevReporting
             this.tableCell612.Summary = xrSummary53;
             this.tableCell612.Weight = 1.2102303867400551D;
             this.tableCell613.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[costo_horas]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_horas])")});
             this.tableCell613.Multiline = true;
             this.tableCell613.Name = "tableCell613";
+            this.tableCell613.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Group };
             this.tableCell613.Weight = 1.2102303867400551D;
             this.tableCell614.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_extras])")});
@@ -615,7 +616,7 @@ namespace CapaPresentaciones.DevReporting
             this.tableRow20.Name = "tableRow20";
             this.tableRow20.Weight = 1D;
             this.tableCell621.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Sum([d01])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([d01])")});
             this.tableCell621.Multiline = true;
             this.tableCell621.Name = "tableCell621";
             xrSummary57.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
