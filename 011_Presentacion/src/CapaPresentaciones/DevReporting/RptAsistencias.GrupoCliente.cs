@@ -487,7 +487,7 @@ namespace CapaPresentaciones.DevReporting {
             // tableCell245
             // 
             this.tableCell245.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Sum([d01])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([d01])")});
             this.tableCell245.Multiline = true;
             this.tableCell245.Name = "tableCell245";
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
