@@ -272,9 +272,10 @@ namespace CapaPresentaciones.DevReporting {
             this.tableCell324.Summary = xrSummary27;
             this.tableCell324.Weight = 1.2102303867400552D;
             this.tableCell326.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[costo_horas]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_horas])")});
             this.tableCell326.Multiline = true;
             this.tableCell326.Name = "tableCell326";
+            this.tableCell326.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Group };
             this.tableCell326.Weight = 1.2102303867400552D;
             this.tableCell327.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_extras])")});
@@ -451,7 +452,7 @@ namespace CapaPresentaciones.DevReporting {
             this.tableRow10.Name = "tableRow10";
             this.tableRow10.Weight = 1D;
             this.tableCell334.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Sum([d01])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([d01])")});
             this.tableCell334.Multiline = true;
             this.tableCell334.Name = "tableCell334";
             xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
