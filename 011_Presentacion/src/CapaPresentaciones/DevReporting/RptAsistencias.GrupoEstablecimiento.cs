@@ -383,10 +383,11 @@ public partial class RptAsistencias : XtraReport {
     this.tableCell470.Summary = gcx;
     this.tableCell470.Weight = 1.2102303867400552;
     ((Expressions.ExpressionBindingCollectionBase<ExpressionBinding>)tableCell471.ExpressionBindings).AddRange(new ExpressionBinding[1] {
-      new ExpressionBinding("BeforePrint", "Text", "[costo_horas]")
+      new ExpressionBinding("BeforePrint", "Text", "sumSum([costo_horas])")
     });
     this.tableCell471.Multiline = true;
     (this.tableCell471).Name = "tableCell471";
+    this.tableCell471.Summary = new XRSummary() { Running = SummaryRunning.Group };
     this.tableCell471.Weight = 1.2102303867400552;
     ((Expressions.ExpressionBindingCollectionBase<ExpressionBinding>)tableCell472.ExpressionBindings).AddRange(new ExpressionBinding[1] {
       new ExpressionBinding("BeforePrint", "Text", "sumSum([costo_extras])")
@@ -562,7 +563,7 @@ public partial class RptAsistencias : XtraReport {
     (this.tableRow13).Name = "tableRow13";
     this.tableRow13.Weight = 1.0;
     ((Expressions.ExpressionBindingCollectionBase<ExpressionBinding>)tableCell478.ExpressionBindings).AddRange(new ExpressionBinding[1] {
-      new ExpressionBinding("BeforePrint", "Text", "Sum([d01])")
+      new ExpressionBinding("BeforePrint", "Text", "sumSum([d01])")
     });
     this.tableCell478.Multiline = true;
     (this.tableCell478).Name = "tableCell478";
