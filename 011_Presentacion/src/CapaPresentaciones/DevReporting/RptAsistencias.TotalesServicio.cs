@@ -5,7 +5,7 @@ using DevExpress.XtraReports.UI;
 namespace CapaPresentaciones.DevReporting;
 public partial class RptAsistencias : DevExpress.XtraReports.UI.XtraReport {
     /// <summary>
-    /// Day sums reset at each group; costo_horas alone is not summed.
+    /// Day sums reset at each group.
     /// </summary>
     private void InitializeComponentPart8()
     {
@@ -71,6 +71,7 @@ public partial class RptAsistencias : DevExpress.XtraReports.UI.XtraReport {
         DevExpress.XtraReports.UI.XRSummary summary229 = new DevExpress.XtraReports.UI.XRSummary();
         DevExpress.XtraReports.UI.XRSummary summary230 = new DevExpress.XtraReports.UI.XRSummary();
         DevExpress.XtraReports.UI.XRSummary summary231 = new DevExpress.XtraReports.UI.XRSummary();
+        DevExpress.XtraReports.UI.XRSummary summary232 = new DevExpress.XtraReports.UI.XRSummary();
         tableCell626.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
                     new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([x03])")});
         tableCell626.Multiline = true;
@@ -521,9 +522,11 @@ public partial class RptAsistencias : DevExpress.XtraReports.UI.XtraReport {
         tableCell684.Summary = summary228;
         tableCell684.Weight = 1.2102303867400552D;
         tableCell685.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-                    new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[costo_horas]")});
+                    new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_horas])")});
         tableCell685.Multiline = true;
         tableCell685.Name = "tableCell685";
+        summary232.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+        tableCell685.Summary = summary232;
         tableCell685.Weight = 1.2102303867400552D;
         tableCell686.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
                     new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([costo_extras])")});
