@@ -147,17 +147,17 @@ namespace CapaPresentaciones.DevReporting
             // Summary Panels
             this.PnlSolicitado = new XRPanel { BackColor = colorLightBg, BorderColor = colorBorder, Borders = DevExpress.XtraPrinting.BorderSide.All, BorderWidth = 1f, LocationFloat = new DevExpress.Utils.PointFloat(10, 105), Name = "PnlSolicitado", SizeF = new System.Drawing.Size(230, 80) };
             this.LblSolTitle = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 8F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorPrimary, LocationFloat = new DevExpress.Utils.PointFloat(10, 10), Name = "LblSolTitle", SizeF = new System.Drawing.Size(210, 18), Text = "TOTAL SOLICITADO", TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter };
-            this.LblSolValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorPrimary, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblSolValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado])") }, TextFormatString = "S/ {0:N2}" };
+            this.LblSolValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorPrimary, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblSolValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado])") }, TextFormatString = "S/ {0:N2}" };
             this.PnlSolicitado.Controls.AddRange(new XRControl[] { LblSolTitle, LblSolValue });
 
             this.PnlAprobado = new XRPanel { BackColor = colorLightBg, BorderColor = colorBorder, Borders = DevExpress.XtraPrinting.BorderSide.All, BorderWidth = 1f, LocationFloat = new DevExpress.Utils.PointFloat(270, 105), Name = "PnlAprobado", SizeF = new System.Drawing.Size(230, 80) };
             this.LblAproTitle = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 8F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorPrimary, LocationFloat = new DevExpress.Utils.PointFloat(10, 10), Name = "LblAproTitle", SizeF = new System.Drawing.Size(210, 18), Text = "TOTAL APROBADO", TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter };
-            this.LblAproValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = System.Drawing.Color.Green, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblAproValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_aprobado])") }, TextFormatString = "S/ {0:N2}" };
+            this.LblAproValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = System.Drawing.Color.Green, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblAproValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_aprobado])") }, TextFormatString = "S/ {0:N2}" };
             this.PnlAprobado.Controls.AddRange(new XRControl[] { LblAproTitle, LblAproValue });
 
             this.PnlPendiente = new XRPanel { BackColor = colorLightBg, BorderColor = colorBorder, Borders = DevExpress.XtraPrinting.BorderSide.All, BorderWidth = 1f, LocationFloat = new DevExpress.Utils.PointFloat(530, 105), Name = "PnlPendiente", SizeF = new System.Drawing.Size(230, 80) };
             this.LblPendTitle = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 8F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorDanger, LocationFloat = new DevExpress.Utils.PointFloat(10, 10), Name = "LblPendTitle", SizeF = new System.Drawing.Size(210, 18), Text = "TOTAL PENDIENTE", TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter };
-            this.LblPendValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorDanger, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblPendValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado]) - sumSum([monto_aprobado])") }, TextFormatString = "S/ {0:N2}" };
+            this.LblPendValue = new XRLabel { Borders = DevExpress.XtraPrinting.BorderSide.None, Font = new DevExpress.Drawing.DXFont("Segoe UI", 14F, DevExpress.Drawing.DXFontStyle.Bold), ForeColor = colorDanger, LocationFloat = new DevExpress.Utils.PointFloat(10, 35), Name = "LblPendValue", SizeF = new System.Drawing.Size(210, 35), TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter, Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report }, ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado]) - sumSum([monto_aprobado])") }, TextFormatString = "S/ {0:N2}" };
             this.PnlPendiente.Controls.AddRange(new XRControl[] { LblPendTitle, LblPendValue });
 
             this.ReportHeader.Controls.AddRange(new XRControl[] { this.LblTitle, this.LblRucLabel, this.LblRucVal, this.LblEmpLabel, this.LblEmpVal, this.LblFechaLabel, this.LblFechaVal, this.LineHeader, this.PnlSolicitado, this.PnlAprobado, this.PnlPendiente });
@@ -245,7 +245,7 @@ namespace CapaPresentaciones.DevReporting
                 Name = "LblTotalSolicitado",
                 SizeF = new System.Drawing.Size(85, 20),
                 TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight,
-                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page },
+                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report },
                 ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado])") },
                 TextFormatString = "{0:N2}"
             };
@@ -258,7 +258,7 @@ namespace CapaPresentaciones.DevReporting
                 Name = "LblTotalAprobado",
                 SizeF = new System.Drawing.Size(85, 20),
                 TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight,
-                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page },
+                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report },
                 ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_aprobado])") },
                 TextFormatString = "{0:N2}"
             };
@@ -271,7 +271,7 @@ namespace CapaPresentaciones.DevReporting
                 Name = "LblTotalPendiente",
                 SizeF = new System.Drawing.Size(120, 20),
                 TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter,
-                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Page },
+                Summary = new DevExpress.XtraReports.UI.XRSummary { Running = DevExpress.XtraReports.UI.SummaryRunning.Report },
                 ExpressionBindings = { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([monto_solicitado]) - sumSum([monto_aprobado])") },
                 TextFormatString = "Pend: S/ {0:N2}"
             };
