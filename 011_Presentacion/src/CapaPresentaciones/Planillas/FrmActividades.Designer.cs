@@ -73,19 +73,19 @@ namespace CapaPresentaciones.Planillas
             }
             if (Chktav_identidad_Filtro.Checked)
             {
-                iIntTav_identidad_Filtro=Convert.ToInt32(Txttav_identidad_Filtro.EditValue);
+                iIntTav_identidad_Filtro=Convert.ToInt32(Btntav_identidad_Filtro.Tag);
             }
             if (Chktav_idestablecimiento_Filtro.Checked)
             {
-                iIntTav_idestablecimiento_Filtro=Convert.ToInt32(Txttav_idestablecimiento_Filtro.EditValue);
+                iIntTav_idestablecimiento_Filtro=Convert.ToInt32(Btntav_idestablecimiento_Filtro.Tag);
             }
             if (Chktav_idarea_Filtro.Checked)
             {
-                iIntTav_idarea_Filtro=Convert.ToInt32(Txttav_idarea_Filtro.EditValue);
+                iIntTav_idarea_Filtro=Convert.ToInt32(Btntav_idarea_Filtro.Tag);
             }
             if (Chktav_idubicación_Filtro.Checked)
             {
-                iIntTav_idubicación_Filtro=Convert.ToInt32(Txttav_idubicación_Filtro.EditValue);
+                iIntTav_idubicación_Filtro=Convert.ToInt32(Btntav_idubicación_Filtro.Tag);
             }
             LisTabla = CapaLogicaNegocio.LN_tactividad.getListartactividad(Convert.ToInt32(iIntTav_id_Filtro), GlobalesVariables.company, Convert.ToString(iStrTav_codigo_Filtro), Convert.ToString(iStrTav_nombre_Filtro), Convert.ToString(iStrTav_tipoactividad_Filtro), Convert.ToInt32(iIntTav_identidad_Filtro), Convert.ToInt32(iIntTav_idestablecimiento_Filtro), Convert.ToInt32(iIntTav_idarea_Filtro), Convert.ToInt32(iIntTav_idubicación_Filtro));
 

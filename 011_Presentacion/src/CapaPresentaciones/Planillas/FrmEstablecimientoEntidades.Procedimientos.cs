@@ -516,11 +516,11 @@ namespace CapaPresentaciones.Planillas
             }
             if (Chkid_ctacte_Filtro.Checked == true)
             {
-                iIntid_ctacte_Param = Convert.ToInt32(Txtid_ctacte_Filtro.EditValue);
+                iIntid_ctacte_Param = Convert.ToInt32(Btnid_ctacte_Filtro.Tag);
             }
             if (Chkid_tipo_establecimiento_Filtro.Checked == true)
             {
-                iIntid_tipo_establecimiento_Param = Convert.ToInt32(Txtid_tipo_establecimiento_Filtro.EditValue);
+                iIntid_tipo_establecimiento_Param = Convert.ToInt32(Btnid_tipo_establecimiento_Filtro.Tag);
             }
             if (Chkc_ctacte_establecimiento_Filtro.Checked == true)
             {
