@@ -374,7 +374,8 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Salir_Click(System.Object sender, System.EventArgs e)
         {
             Close();
-            base.Dispose();
+            if (!iBolModoEdicion)
+                base.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(System.Object sender, System.EventArgs e)
