@@ -268,7 +268,7 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -1431,9 +1431,8 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltar_idctacte.Text, "I", "", null);
                 Btntar_idctacte.Tag = null;
-                // The failure path sets 0 instead of an empty string. The field then holds a
-                // value, so EsVacio does not flag it on save.
-                Txttar_idctacte.EditValue = 0;
+                // The failure path clears the field, so EsVacio flags it on save.
+                Txttar_idctacte.EditValue = "";
                 Txttar_idctacte_Des.Text = "";
             }
         }
@@ -1456,11 +1455,11 @@ namespace CapaPresentaciones.Planillas
             }
             else
             {
-                // On a failed lookup, the Tag is cleared and the code field is set to 0, so saving
+                // On a failed lookup, the Tag and the code field are cleared, so saving
                 // cannot use a stale id.
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltar_idestablecimiento.Text, "I", "", null);
                 Btntar_idestablecimiento.Tag = null;
-                Txttar_idestablecimiento.EditValue = 0;
+                Txttar_idestablecimiento.EditValue = "";
                 Txttar_idestablecimiento_Des.Text = "";
             }
         }
