@@ -177,7 +177,7 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Salir_Click(object sender, System.EventArgs e)
         {
             this.Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
 
         #endregion
@@ -765,11 +765,10 @@ namespace CapaPresentaciones.Planillas
                     return;
                 Cursor = Cursors.WaitCursor;
             }
-            // The filter box holds the account code, not the id, yet it is converted to int here;
-            // a code with non-digit characters, or an empty box with the checkbox ticked, makes
-            // Convert.ToInt32 throw.
+            // The filter box holds the account code, not the id, so the numeric id is read from
+            // Btnid_ctacte_Filtro.Tag, which the account lookup fills.
             if (Chkid_ctacte_Filtro.Checked)
-                id_ctacte_Filtro = Convert.ToInt32(Txtid_ctacte_Filtro.EditValue);
+                id_ctacte_Filtro = Convert.ToInt32(Btnid_ctacte_Filtro.Tag);
 
             iLisENT_cliente_asistencia = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, id_ctacte_Filtro, null);
             Mnu_Detener.Visible = true;
@@ -1080,7 +1079,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lblid_ctacte.Text, "I");
                 Btnid_ctacte.Tag = null;
-                Txtid_ctacte.EditValue = 0;
+                Txtid_ctacte.EditValue = "";
                 Txtid_ctacte_Des.Text = "";
                 Txtc_numero_documento.Text = "";
                 Txtt_direccion_ctacte.Text = "";
