@@ -124,9 +124,9 @@ namespace CapaPresentaciones.Planillas
                 }
                 if (iStrMensajeError == "")
                 {
-                    // This check reads the client code box. The value that gets saved is the id in
-                    // Btnid_ctacte.Tag.
-                    if (iValidar.EsVacio(Txtid_ctacte.EditValue) == true)
+                    // This check reads the client code box and the id in Btnid_ctacte.Tag, which
+                    // is the value that gets saved.
+                    if (iValidar.EsVacio(Txtid_ctacte.EditValue) == true || Btnid_ctacte.Tag == null)
                     {
                         iStrMensajeError = "Debe especificar [ " + Lblid_ctacte.Text.ToString() + " ]";
                         Txtid_ctacte.Focus();
@@ -134,7 +134,7 @@ namespace CapaPresentaciones.Planillas
                 }
                 if (iStrMensajeError == "")
                 {
-                    if (iValidar.EsVacio(Txtid_tipo_establecimiento.EditValue) == true)
+                    if (iValidar.EsVacio(Txtid_tipo_establecimiento.EditValue) == true || Btnid_tipo_establecimiento.Tag == null)
                     {
                         iStrMensajeError = "Debe especificar [ " + Lblid_tipo_establecimiento.Text.ToString() + " ]";
                         Txtid_tipo_establecimiento.Focus();
