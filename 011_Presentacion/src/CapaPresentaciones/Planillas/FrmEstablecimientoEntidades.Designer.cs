@@ -441,7 +441,7 @@ namespace CapaPresentaciones.Planillas
             // 
             Txtt_ctacte_direccion_entrega.Location = new Point(128, 175);
             Txtt_ctacte_direccion_entrega.Name = "Txtt_ctacte_direccion_entrega";
-            Txtt_ctacte_direccion_entrega.Properties.MaxLength = 20;
+            Txtt_ctacte_direccion_entrega.Properties.MaxLength = 220;
             Txtt_ctacte_direccion_entrega.Size = new Size(671, 20);
             Txtt_ctacte_direccion_entrega.TabIndex = 7;
             // 
