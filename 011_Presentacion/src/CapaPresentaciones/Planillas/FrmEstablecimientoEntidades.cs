@@ -312,7 +312,8 @@ namespace CapaPresentaciones.Planillas
         {
             // Close goes through FormClosing, which cancels it while a record is being edited.
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion)
+                this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
