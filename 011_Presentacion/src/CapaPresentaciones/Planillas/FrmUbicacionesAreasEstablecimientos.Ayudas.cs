@@ -397,9 +397,8 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltac_idctacte.Text);
                 Btntac_idctacte.Tag = null;
-                // As in the filter, a client that is not found leaves 0 in the code box. That text
-                // is not empty, so the branch and area lookups read the cleared Tag as 0.
-                Txttac_idctacte.EditValue = 0;
+                // A client that is not found empties the code box, so the save check asks for one.
+                Txttac_idctacte.EditValue = "";
                 Txttac_idctacte_Des.Text = "";
             }
         }

@@ -31,7 +31,7 @@ namespace CapaPresentaciones.Planillas
 			{
 				iUT_Telerik.setRadMensaje("No existe: " + (base.Controls.Find("Lbltac_idestablecimiento", searchAllChildren: true)[0] as LabelControl).Text, "I", "", null);
 				(base.Controls.Find("Btntac_idestablecimiento", searchAllChildren: true)[0] as SimpleButton).Tag = null;
-				(base.Controls.Find("Txttac_idestablecimiento", searchAllChildren: true)[0] as TextEdit).EditValue = 0;
+				(base.Controls.Find("Txttac_idestablecimiento", searchAllChildren: true)[0] as TextEdit).EditValue = "";
 				(base.Controls.Find("Txttac_idestablecimiento_Des", searchAllChildren: true)[0] as TextEdit).Text = "";
 			}
 		}

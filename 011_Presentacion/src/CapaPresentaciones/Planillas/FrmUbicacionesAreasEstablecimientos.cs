@@ -333,7 +333,8 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Salir_Click(System.Object sender, System.EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (iBolModoEdicion == false)
+                this.Dispose();
         }
 
         /// <summary>
