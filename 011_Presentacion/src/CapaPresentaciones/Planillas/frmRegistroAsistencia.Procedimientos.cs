@@ -411,7 +411,7 @@ namespace CapaPresentaciones.Planillas
 
             if (Chktac_tipo_Filtro.Checked)
             {
-                int_tac_tipo_Filtro = Convert.ToInt32(Txttac_tipo_Filtro.EditValue);
+                int_tac_tipo_Filtro = Convert.ToInt32(Btntac_tipo_Filtro.Tag);
             }
 
             if (Chktac_periodo_Filtro.Checked)
@@ -445,22 +445,22 @@ namespace CapaPresentaciones.Planillas
 
             if (Chktac_identidad_Filtro.Checked)
             {
-                int_tac_identidad_Filtro = Convert.ToInt32(Txttac_identidad_Filtro.EditValue);
+                int_tac_identidad_Filtro = Convert.ToInt32(Btntac_identidad_Filtro.Tag);
             }
 
             if (Chktac_idestablecimiento_Filtro.Checked)
             {
-                int_tac_idestablecimiento_Filtro = Convert.ToInt32(Txttac_idestablecimiento_Filtro.EditValue);
+                int_tac_idestablecimiento_Filtro = Convert.ToInt32(Btntac_idestablecimiento_Filtro.Tag);
             }
 
             if (Chktac_idarea_Filtro.Checked)
             {
-                int_tac_idarea_Filtro = Convert.ToInt32(Txttac_idarea_Filtro.EditValue);
+                int_tac_idarea_Filtro = Convert.ToInt32(Btntac_idarea_Filtro.Tag);
             }
 
             if (Chktac_idubicacion_Filtro.Checked)
             {
-                int_tac_idubicacion_Filtro = Convert.ToInt32(Txttac_idubicacion_Filtro.EditValue);
+                int_tac_idubicacion_Filtro = Convert.ToInt32(Btntac_idubicacion_Filtro.Tag);
             }
 
             // Filters left unchecked are still null here. Convert turns them into 0 for the ints,
@@ -536,7 +536,7 @@ namespace CapaPresentaciones.Planillas
                     iLisRegDuplicado = CapaLogicaNegocio.LN_tasistencias_cab.getListartasistencias_cab(
                         default, Convert.ToInt32(Btntac_tipo.Tag),
                         Convert.ToString(Txttac_periodo.EditValue), Convert.ToString(Txttac_periodo.EditValue),
-                        Convert.ToString(Txttac_mes.EditValue), Convert.ToString(Txttac_mes.EditValue),
+                        Convert.ToInt32(Txttac_mes.EditValue).ToString("0#"), Convert.ToInt32(Txttac_mes.EditValue).ToString("0#"),
                         Convert.ToString(Txttac_registro.EditValue), Convert.ToString(Txttac_registro.EditValue),
                         default, default, default, default, default, default);
 
