@@ -60,7 +60,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltac_identidad.Text, "I", "", null);
                 Btntac_identidad.Tag = null;
-                Txttac_identidad.EditValue = 0;
+                Txttac_identidad.EditValue = "";
                 Txttac_identidad_Des.Text = "";
             }
         }
@@ -85,7 +85,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltac_idestablecimiento.Text, "I", "", null);
                 Btntac_idestablecimiento.Tag = null;
-                Txttac_idestablecimiento.EditValue = 0;
+                Txttac_idestablecimiento.EditValue = "";
                 Txttac_idestablecimiento_Des.Text = "";
             }
         }
@@ -116,7 +116,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltac_idarea.Text, "I", "", null);
                 Btntac_idarea.Tag = null;
-                Txttac_idarea.EditValue = 0;
+                Txttac_idarea.EditValue = "";
                 Txttac_idarea_Des.Text = "";
             }
         }
@@ -141,7 +141,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lbltac_idubicacion.Text, "I", "", null);
                 Btntac_idubicacion.Tag = null;
-                Txttac_idubicacion.EditValue = 0;
+                Txttac_idubicacion.EditValue = "";
                 Txttac_idubicacion_Des.Text = "";
             }
         }

@@ -361,7 +361,7 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Salir_Click(object sender, System.EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, System.EventArgs e)
         {
