@@ -165,10 +165,9 @@ namespace CapaPresentaciones.Planillas
 
         private void Txttac_tipo_Filtro_LostFocus(object sender, EventArgs e)
         {
-            // EditValue is an object, so this != "" compares references, not text. For a cleared
-            // TextEdit, EditValue may be null or an empty string, and then this check does not
-            // clear the Tag.
-            if (Txttac_tipo_Filtro.EditValue != "")
+            // EditValue is an object, so it is converted to text before the check. For a cleared
+            // TextEdit, EditValue may be null or an empty string, and both clear the Tag.
+            if (Convert.ToString(Txttac_tipo_Filtro.EditValue) != "")
             {
                 // Validation runs only if the text changed since the box got focus. The GotFocus
                 // handler keeps the earlier value in the box's Tag. Leaving the box with no change
@@ -190,7 +189,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Txttac_identidad_Filtro_LostFocus(object sender, EventArgs e)
         {
-            if (Txttac_identidad_Filtro.EditValue != "")
+            if (Convert.ToString(Txttac_identidad_Filtro.EditValue) != "")
             {
                 if (iConvertir.aString(Txttac_identidad_Filtro.EditValue) != iConvertir.aString(Txttac_identidad_Filtro.Tag))
                 {
@@ -207,7 +206,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Txttac_idestablecimiento_Filtro_LostFocus(object sender, EventArgs e)
         {
-            if (Txttac_idestablecimiento_Filtro.EditValue != "")
+            if (Convert.ToString(Txttac_idestablecimiento_Filtro.EditValue) != "")
             {
                 if (iConvertir.aString(Txttac_idestablecimiento_Filtro.EditValue) != iConvertir.aString(Txttac_idestablecimiento_Filtro.Tag))
                 {
@@ -224,7 +223,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Txttac_idarea_Filtro_LostFocus(object sender, EventArgs e)
         {
-            if (Txttac_idarea_Filtro.EditValue != "")
+            if (Convert.ToString(Txttac_idarea_Filtro.EditValue) != "")
             {
                 if (iConvertir.aString(Txttac_idarea_Filtro.EditValue) != iConvertir.aString(Txttac_idarea_Filtro.Tag))
                 {
@@ -241,7 +240,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Txttac_idubicacion_Filtro_LostFocus(object sender, EventArgs e)
         {
-            if (Txttac_idubicacion_Filtro.EditValue != "")
+            if (Convert.ToString(Txttac_idubicacion_Filtro.EditValue) != "")
             {
                 if (iConvertir.aString(Txttac_idubicacion_Filtro.EditValue) != iConvertir.aString(Txttac_idubicacion_Filtro.Tag))
                 {
@@ -479,11 +478,10 @@ namespace CapaPresentaciones.Planillas
             //VISUALIZAR CURSOR DE ESPERA
             if (base.Visible == true)
                 this.Cursor = Cursors.WaitCursor;
-            // The service filter sends the typed code converted to int, not the id in the Tag. A
-            // code that is not numeric makes Convert.ToInt32 throw.
+            // The service filter sends the id held in the button's Tag, not the typed code.
             if (Chktac_tipo_Filtro.Checked == true)
             {
-                Intac_id_Filtro = Convert.ToInt32(Txttac_tipo_Filtro.EditValue);
+                Intac_id_Filtro = Convert.ToInt32(Btntac_tipo_Filtro.Tag);
             }
 
             if (Chktac_periodo_Filtro.Checked == true)
@@ -516,20 +514,20 @@ namespace CapaPresentaciones.Planillas
             }
             if (Chktac_identidad_Filtro.Checked == true)
             {
-                Inttac_identidad_Filtro = Convert.ToInt32(Txttac_identidad_Filtro.EditValue);
+                Inttac_identidad_Filtro = Convert.ToInt32(Btntac_identidad_Filtro.Tag);
             }
             if (Chktac_idestablecimiento_Filtro.Checked == true)
             {
-                Inttac_idestablecimiento_Filtro = Convert.ToInt32(Txttac_idestablecimiento_Filtro.EditValue);
+                Inttac_idestablecimiento_Filtro = Convert.ToInt32(Btntac_idestablecimiento_Filtro.Tag);
             }
             if (Chktac_idarea_Filtro.Checked == true)
             {
-                Inttac_idarea_Filtro = Convert.ToInt32(Txttac_idarea_Filtro.EditValue);
+                Inttac_idarea_Filtro = Convert.ToInt32(Btntac_idarea_Filtro.Tag);
 
             }
             if (Chktac_idubicacion_Filtro.Checked == true)
             {
-                Inttac_idubicacion_Filtro = Convert.ToInt32(Txttac_idubicacion_Filtro.EditValue);
+                Inttac_idubicacion_Filtro = Convert.ToInt32(Btntac_idubicacion_Filtro.Tag);
             }
 
             // Every nullable filter is passed through Convert, so an unchecked filter reaches the
