@@ -331,8 +331,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
         /// <summary>
         /// This handler is also wired to the hidden TxtC_DOCUMENTO_Filtro box, but it always reads
-        /// and validates TxtLP_DOCUMENTO_Filtro. An emptied box clears only the code and its
-        /// description.
+        /// and validates TxtLP_DOCUMENTO_Filtro. An emptied box clears the code, its description
+        /// and the hidden document number.
         /// </summary>
         private void TxtLP_DOCUMENTO_Filtro_LostFocus(object sender, System.EventArgs e)
         {
@@ -347,6 +347,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             {
                 TxtLP_DOCUMENTO_Filtro.Text = "";
                 TxtLP_DOCUMENTO_Filtro_Des.Text = "";
+                TxtC_DOCUMENTO_Filtro.Text = "";
             }
         }
 
