@@ -77,9 +77,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
         private void frmReporteApfNet_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is cancelled here, including the window's close box. Mnu_Salir
+            // No close request is cancelled here, including the window's close box. Mnu_Salir
             // follows Close with Dispose.
-            e.Cancel = true;
+            e.Cancel = false;
         }
 
         private void frmReporteApfNet_KeyDown(object sender, KeyEventArgs e)
