@@ -86,9 +86,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
         private void frmReporteResumenVacaciones_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is always cancelled here, so the window's own close box never closes the
-            // form. Mnu_Salir follows Close with Dispose, which tears the form down anyway.
-            e.Cancel = true;
+            // Closing is not cancelled here, so the window's own close box closes the form.
+            // Mnu_Salir follows Close with Dispose, which tears the form down anyway.
+            e.Cancel = false;
         }
 
 
