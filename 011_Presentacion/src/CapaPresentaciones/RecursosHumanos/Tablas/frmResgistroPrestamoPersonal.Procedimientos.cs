@@ -93,9 +93,10 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 //Consulta el detalle del Prestamo Personal Cabecera
                 iLisENT_trprestamoper_det = LN_trprestamoper_det.getListartrprestamoper_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ppc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ppc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ppc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_ppc_numerador])), null);
                 // The detail query above takes mes and numerador joined into one string, e.g. mes
-                // "03" and numerador "15" give "0315". When it returns no rows the grid is not
-                // cleared and keeps the schedule it showed before.
-                if (iLisENT_trprestamoper_det.ToList().Count() > 0)
+                // "03" and numerador "15" give "0315". When it returns no rows the grid shows an
+                // empty schedule.
+                AcxDetalles.DataSource = new BindingList<ENT_trprestamoper_det>(new List<ENT_trprestamoper_det>());
+                if (iLisENT_trprestamoper_det != null && iLisENT_trprestamoper_det.ToList().Count() > 0)
                 {
                     AcxDetalles.DataSource = null;
                     AcxDetalles.DataSource = new BindingList<ENT_trprestamoper_det>(iLisENT_trprestamoper_det);
@@ -414,12 +415,12 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             }
             if (Chkppc_identidad_Filtro.Checked)
             {
-                _ppc_identidad = Convert.ToInt32(Txtppc_identidad_Filtro.EditValue);
+                _ppc_identidad = Convert.ToInt32(Btnppc_identidad_Filtro.Tag);
             }
             if (Chkppc_idformapago_Filtro.Checked)
             {
-                _ppc_idformapago = Convert.ToInt32(Txtppc_idformapago_Filtro.EditValue);
-                _ppc_idformapago2 = Convert.ToInt32(Txtppc_idformapago2_Filtro.EditValue);
+                _ppc_idformapago = Convert.ToInt32(Btnppc_idformapago_Filtro.Tag);
+                _ppc_idformapago2 = Convert.ToInt32(Btnppc_idformapago2_Filtro.Tag);
             }
             //Consulta a la Vista
             //========================
