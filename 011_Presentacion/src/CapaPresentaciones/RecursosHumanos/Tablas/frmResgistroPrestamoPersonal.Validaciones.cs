@@ -78,7 +78,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 }
                 else
                 {
-                iDouFilaGrilla = AcxControl_.GetFocusedDataSourceRowIndex();
+                iDouFilaGrilla = AcxControl_.FocusedRowHandle;
                 }
                 iEntCampo = Col_ppc_periodo;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_periodo.EditValue));
