@@ -107,9 +107,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             int ajuste = 0;
             decimal mtoInteres = 0;
 
-            // The interest rate is converted to a whole percentage before use. Example: amount
+            // The interest rate is used as a percentage, fractions included. Example: amount
             // 1000 at 5 gives 50 interest and a total of 1050.
-            mtoInteres = Convert.ToDecimal(Nudppc_monto.Value) * Convert.ToInt32(Nudppc_interes.Value) / 100;
+            mtoInteres = Convert.ToDecimal(Nudppc_monto.Value) * Convert.ToDecimal(Nudppc_interes.Value) / 100;
             decimal mtoTotal = Convert.ToDecimal(Nudppc_monto.Value) + mtoInteres;
             int cantidadCuotas = Convert.ToInt32(Nudppc_cuotas.Value);
 
