@@ -341,7 +341,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion)
+                this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -501,7 +502,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
             // The source row is captured before AddNewRow, because adding a row moves focus to the
             // new row and the original position would be lost.
-            intRowOld = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            intRowOld = AcxDetalles_.FocusedRowHandle;
             // A negative data source index means no data row is focused, for example when the grid
             // is empty.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() < 0)
@@ -511,7 +512,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             else
             {
                 AcxDetalles_.AddNewRow();
-                intRow = AcxDetalles_.RowCount - 1;
+                intRow = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = intRow;
 
                 // Copies the focused instalment into the new row one column at a time, so every
