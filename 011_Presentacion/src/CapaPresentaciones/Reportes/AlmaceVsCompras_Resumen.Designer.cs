@@ -930,7 +930,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCANTALM1.Name = "TOTCANTALM1";
             this.TOTCANTALM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCANTALM1.SizeF = new System.Drawing.SizeF(71.875F, 15.625F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCANTALM1.Summary = xrSummary1;
             this.TOTCANTALM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCANTALM1.TextFormatString = "{0:#,##0.00}";
@@ -950,7 +950,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCOSDALM1.Name = "TOTCOSDALM1";
             this.TOTCOSDALM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCOSDALM1.SizeF = new System.Drawing.SizeF(92.70834F, 15.625F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCOSDALM1.Summary = xrSummary2;
             this.TOTCOSDALM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCOSDALM1.TextFormatString = "{0:#,##0.00}";
@@ -970,7 +970,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCOSNALM1.Name = "TOTCOSNALM1";
             this.TOTCOSNALM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCOSNALM1.SizeF = new System.Drawing.SizeF(83.33334F, 15.625F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCOSNALM1.Summary = xrSummary3;
             this.TOTCOSNALM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCOSNALM1.TextFormatString = "{0:#,##0.00}";
@@ -990,7 +990,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCANTCOM1.Name = "TOTCANTCOM1";
             this.TOTCANTCOM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCANTCOM1.SizeF = new System.Drawing.SizeF(73.95834F, 15.625F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCANTCOM1.Summary = xrSummary4;
             this.TOTCANTCOM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCANTCOM1.TextFormatString = "{0:#,##0.00}";
@@ -1010,7 +1010,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCOSNCOM1.Name = "TOTCOSNCOM1";
             this.TOTCOSNCOM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCOSNCOM1.SizeF = new System.Drawing.SizeF(83.33334F, 15.625F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCOSNCOM1.Summary = xrSummary5;
             this.TOTCOSNCOM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCOSNCOM1.TextFormatString = "{0:#,##0.00}";
@@ -1030,7 +1030,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCOSDCOM1.Name = "TOTCOSDCOM1";
             this.TOTCOSDCOM1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCOSDCOM1.SizeF = new System.Drawing.SizeF(93.75F, 15.625F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCOSDCOM1.Summary = xrSummary6;
             this.TOTCOSDCOM1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTCOSDCOM1.TextFormatString = "{0:#,##0.00}";
@@ -1092,7 +1092,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTREGCANT1.Name = "TOTREGCANT1";
             this.TOTREGCANT1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGCANT1.SizeF = new System.Drawing.SizeF(72.91666F, 15.625F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGCANT1.Summary = xrSummary7;
             this.TOTREGCANT1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTREGCANT1.TextFormatString = "{0:#,##0.00}";
@@ -1112,7 +1112,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTREGCOSN1.Name = "TOTREGCOSN1";
             this.TOTREGCOSN1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGCOSN1.SizeF = new System.Drawing.SizeF(91.66666F, 15.625F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGCOSN1.Summary = xrSummary8;
             this.TOTREGCOSN1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTREGCOSN1.TextFormatString = "{0:#,##0.00}";
@@ -1132,7 +1132,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTREGCOSD1.Name = "TOTREGCOSD1";
             this.TOTREGCOSD1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGCOSD1.SizeF = new System.Drawing.SizeF(100F, 15.625F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGCOSD1.Summary = xrSummary9;
             this.TOTREGCOSD1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TOTREGCOSD1.TextFormatString = "{0:#,##0.00}";
@@ -1152,7 +1152,7 @@ namespace CapaPresentaciones.Reportes
             this.SumadeDIFCANTIDAD1.Name = "SumadeDIFCANTIDAD1";
             this.SumadeDIFCANTIDAD1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SumadeDIFCANTIDAD1.SizeF = new System.Drawing.SizeF(72.91666F, 16.66667F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SumadeDIFCANTIDAD1.Summary = xrSummary10;
             this.SumadeDIFCANTIDAD1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.SumadeDIFCANTIDAD1.TextFormatString = "{0:#,##0.00}";
@@ -1172,7 +1172,7 @@ namespace CapaPresentaciones.Reportes
             this.SumadeDIFPRECION1.Name = "SumadeDIFPRECION1";
             this.SumadeDIFPRECION1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SumadeDIFPRECION1.SizeF = new System.Drawing.SizeF(85.41666F, 16.66667F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SumadeDIFPRECION1.Summary = xrSummary11;
             this.SumadeDIFPRECION1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.SumadeDIFPRECION1.TextFormatString = "{0:#,##0.00}";
@@ -1192,7 +1192,7 @@ namespace CapaPresentaciones.Reportes
             this.SumadeDIFPRECIOD1.Name = "SumadeDIFPRECIOD1";
             this.SumadeDIFPRECIOD1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SumadeDIFPRECIOD1.SizeF = new System.Drawing.SizeF(88.54166F, 16.66667F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.SumadeDIFPRECIOD1.Summary = xrSummary12;
             this.SumadeDIFPRECIOD1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.SumadeDIFPRECIOD1.TextFormatString = "{0:#,##0.00}";
