@@ -1273,7 +1273,7 @@ namespace CapaPresentaciones.Reportes
 			CalculatedFields.AddRange(new DevExpress.XtraReports.UI.CalculatedField[] { VM_GLOSA_TOTAL_CCOSTO, VM_GLOSA_TOTAL_CLASE, VM_GLOSA_TOTAL_CUENTA });
 			ComponentStorage.AddRange(new System.ComponentModel.IComponent[] { sqlDataSource1 });
 			CrossBandControls.AddRange(new DevExpress.XtraReports.UI.XRCrossBandControl[] { Box1 });
-			DataMember = "";
+			DataMember = "sqlresult";
 			DataSource = sqlDataSource1;
 			Margins = new DevExpress.Drawing.DXMargins(12F, 14F, 16F, 16F);
 			PageHeight = 1099;
