@@ -1625,7 +1625,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTsaldomn15dias1.Name = "TOTsaldomn15dias1";
             this.TOTsaldomn15dias1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTsaldomn15dias1.SizeF = new System.Drawing.SizeF(83.33334F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTsaldomn15dias1.Summary = xrSummary7;
             this.TOTsaldomn15dias1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1644,7 +1644,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTsaldonormalmn1.Name = "TOTsaldonormalmn1";
             this.TOTsaldonormalmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTsaldonormalmn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTsaldonormalmn1.Summary = xrSummary8;
             this.TOTsaldonormalmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1663,7 +1663,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTsaldomntotal1.Name = "TOTsaldomntotal1";
             this.TOTsaldomntotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTsaldomntotal1.SizeF = new System.Drawing.SizeF(83.33334F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTsaldomntotal1.Summary = xrSummary9;
             this.TOTsaldomntotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1682,7 +1682,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTmontoventamn1.Name = "TOTmontoventamn1";
             this.TOTmontoventamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTmontoventamn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTmontoventamn1.Summary = xrSummary10;
             this.TOTmontoventamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1701,7 +1701,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTpromedioventasmn1.Name = "TOTpromedioventasmn1";
             this.TOTpromedioventasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTpromedioventasmn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTpromedioventasmn1.Summary = xrSummary11;
             this.TOTpromedioventasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1765,7 +1765,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTcuotaventavendedor1.Name = "TOTcuotaventavendedor1";
             this.TOTcuotaventavendedor1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTcuotaventavendedor1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTcuotaventavendedor1.Summary = xrSummary12;
             this.TOTcuotaventavendedor1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
