@@ -40,8 +40,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea1;
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
         /// <summary>
-        /// Every subtotal and total label sums with SummaryRunning.Page, so each figure covers only
-        /// the rows printed on the current page.
+        /// Subtotal labels sum with SummaryRunning.Group and total labels with SummaryRunning.Report,
+        /// so each figure covers the whole supervisor group or the whole report.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel SUBTOTsaldomn15dias1;
         private DevExpress.XtraReports.UI.XRLabel SUBTOTsaldonormalmn1;
@@ -527,7 +527,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTsaldomn15dias1.Name = "SUBTOTsaldomn15dias1";
             SUBTOTsaldomn15dias1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTsaldomn15dias1.SizeF = new System.Drawing.SizeF(107.6389F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTsaldomn15dias1.Summary = xrSummary1;
             SUBTOTsaldomn15dias1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             SUBTOTsaldonormalmn1.BackColor = System.Drawing.Color.Transparent;
@@ -542,7 +542,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTsaldonormalmn1.Name = "SUBTOTsaldonormalmn1";
             SUBTOTsaldonormalmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTsaldonormalmn1.SizeF = new System.Drawing.SizeF(108.3333F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTsaldonormalmn1.Summary = xrSummary2;
             SUBTOTsaldonormalmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             Line15.BackColor = System.Drawing.Color.Transparent;
@@ -567,7 +567,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTsaldomntotal1.Name = "SUBTOTsaldomntotal1";
             SUBTOTsaldomntotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTsaldomntotal1.SizeF = new System.Drawing.SizeF(108.3333F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTsaldomntotal1.Summary = xrSummary3;
             SUBTOTsaldomntotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             SUBTOTmontoventamn1.BackColor = System.Drawing.Color.Transparent;
@@ -582,7 +582,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTmontoventamn1.Name = "SUBTOTmontoventamn1";
             SUBTOTmontoventamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTmontoventamn1.SizeF = new System.Drawing.SizeF(108.3333F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTmontoventamn1.Summary = xrSummary4;
             SUBTOTmontoventamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             SUBTOTpromedioventasmn1.BackColor = System.Drawing.Color.Transparent;
@@ -597,7 +597,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTpromedioventasmn1.Name = "SUBTOTpromedioventasmn1";
             SUBTOTpromedioventasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTpromedioventasmn1.SizeF = new System.Drawing.SizeF(108.3333F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTpromedioventasmn1.Summary = xrSummary5;
             SUBTOTpromedioventasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             SUBTOTcuotaventavendedor1.BackColor = System.Drawing.Color.Transparent;
@@ -612,7 +612,7 @@ namespace CapaPresentaciones.Reportes
             SUBTOTcuotaventavendedor1.Name = "SUBTOTcuotaventavendedor1";
             SUBTOTcuotaventavendedor1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTcuotaventavendedor1.SizeF = new System.Drawing.SizeF(108.3333F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             SUBTOTcuotaventavendedor1.Summary = xrSummary6;
             SUBTOTcuotaventavendedor1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             VM_SUBTOT_FACTORCUOTA_1.BackColor = System.Drawing.Color.Transparent;
@@ -1298,7 +1298,7 @@ namespace CapaPresentaciones.Reportes
             TOTsaldomn15dias1.Name = "TOTsaldomn15dias1";
             TOTsaldomn15dias1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTsaldomn15dias1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTsaldomn15dias1.Summary = xrSummary7;
             TOTsaldomn15dias1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             TOTsaldonormalmn1.BackColor = System.Drawing.Color.Transparent;
@@ -1313,7 +1313,7 @@ namespace CapaPresentaciones.Reportes
             TOTsaldonormalmn1.Name = "TOTsaldonormalmn1";
             TOTsaldonormalmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTsaldonormalmn1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTsaldonormalmn1.Summary = xrSummary8;
             TOTsaldonormalmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             TOTsaldomntotal1.BackColor = System.Drawing.Color.Transparent;
@@ -1328,7 +1328,7 @@ namespace CapaPresentaciones.Reportes
             TOTsaldomntotal1.Name = "TOTsaldomntotal1";
             TOTsaldomntotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTsaldomntotal1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTsaldomntotal1.Summary = xrSummary9;
             TOTsaldomntotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             TOTmontoventamn1.BackColor = System.Drawing.Color.Transparent;
@@ -1343,7 +1343,7 @@ namespace CapaPresentaciones.Reportes
             TOTmontoventamn1.Name = "TOTmontoventamn1";
             TOTmontoventamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTmontoventamn1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTmontoventamn1.Summary = xrSummary10;
             TOTmontoventamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             TOTpromedioventasmn1.BackColor = System.Drawing.Color.Transparent;
@@ -1358,7 +1358,7 @@ namespace CapaPresentaciones.Reportes
             TOTpromedioventasmn1.Name = "TOTpromedioventasmn1";
             TOTpromedioventasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTpromedioventasmn1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTpromedioventasmn1.Summary = xrSummary11;
             TOTpromedioventasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             Line28.BackColor = System.Drawing.Color.Transparent;
@@ -1408,7 +1408,7 @@ namespace CapaPresentaciones.Reportes
             TOTcuotaventavendedor1.Name = "TOTcuotaventavendedor1";
             TOTcuotaventavendedor1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTcuotaventavendedor1.SizeF = new System.Drawing.SizeF(115.9722F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTcuotaventavendedor1.Summary = xrSummary12;
             TOTcuotaventavendedor1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             Text11.BackColor = System.Drawing.Color.Transparent;
