@@ -370,70 +370,70 @@ namespace CapaPresentaciones.Reportes {
             // 
             this.vienen_gravada_base_imponible.DataMember = "RegistroDeCompra";
             this.vienen_gravada_base_imponible.Expression = "[#totgen_gravada_base_imponible] - [gravada_base_imponible]";
-            this.vienen_gravada_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_gravada_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_gravada_base_imponible.Name = "vienen_gravada_base_imponible";
             // 
             // vienen_gravada_igv
             // 
             this.vienen_gravada_igv.DataMember = "RegistroDeCompra";
             this.vienen_gravada_igv.Expression = "[#totgen_gravada_igv] - [gravada_igv]";
-            this.vienen_gravada_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_gravada_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_gravada_igv.Name = "vienen_gravada_igv";
             // 
             // viene_mixto_base_imponible
             // 
             this.viene_mixto_base_imponible.DataMember = "RegistroDeCompra";
             this.viene_mixto_base_imponible.Expression = "[#totgen_mixto_base_imponible] - [mixto_base_imponible]";
-            this.viene_mixto_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_mixto_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_mixto_base_imponible.Name = "viene_mixto_base_imponible";
             // 
             // vienen_mixto_igv
             // 
             this.vienen_mixto_igv.DataMember = "RegistroDeCompra";
             this.vienen_mixto_igv.Expression = "[#totgen_mixto_igv] - [mixto_igv]";
-            this.vienen_mixto_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_mixto_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_mixto_igv.Name = "vienen_mixto_igv";
             // 
             // viene_nogravada_base_imponible
             // 
             this.viene_nogravada_base_imponible.DataMember = "RegistroDeCompra";
             this.viene_nogravada_base_imponible.Expression = "[#totgen_nogravada_base_imponible] - [nogravada_base_imponible]";
-            this.viene_nogravada_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_nogravada_base_imponible.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_nogravada_base_imponible.Name = "viene_nogravada_base_imponible";
             // 
             // vienen_nogravada_igv
             // 
             this.vienen_nogravada_igv.DataMember = "RegistroDeCompra";
             this.vienen_nogravada_igv.Expression = "[#totgen_nogravada_igv] - [nogravada_igv]";
-            this.vienen_nogravada_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_nogravada_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_nogravada_igv.Name = "vienen_nogravada_igv";
             // 
             // viene_adquisicione_no_gravadas
             // 
             this.viene_adquisicione_no_gravadas.DataMember = "RegistroDeCompra";
             this.viene_adquisicione_no_gravadas.Expression = "[#totgen_adquisicione_no_gravadas] - [adquisicione_no_gravadas]";
-            this.viene_adquisicione_no_gravadas.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_adquisicione_no_gravadas.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_adquisicione_no_gravadas.Name = "viene_adquisicione_no_gravadas";
             // 
             // viene_isc
             // 
             this.viene_isc.DataMember = "RegistroDeCompra";
             this.viene_isc.Expression = "[#totgen_isc] - [isc]";
-            this.viene_isc.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_isc.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_isc.Name = "viene_isc";
             // 
             // viene_importe_total
             // 
             this.viene_importe_total.DataMember = "RegistroDeCompra";
             this.viene_importe_total.Expression = "[#totgen_importe_total] - [importe_total]";
-            this.viene_importe_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_importe_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_importe_total.Name = "viene_importe_total";
             // 
             // viene_otros_tributos
             // 
             this.viene_otros_tributos.DataMember = "RegistroDeCompra";
             this.viene_otros_tributos.Expression = "[#totgen_otros_tributos] - [otros_tributos]";
-            this.viene_otros_tributos.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.viene_otros_tributos.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.viene_otros_tributos.Name = "viene_otros_tributos";
             // 
             // Crpt_RegistroCompras

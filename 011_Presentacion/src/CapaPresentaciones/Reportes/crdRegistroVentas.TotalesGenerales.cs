@@ -433,42 +433,42 @@ namespace CapaPresentaciones.Reportes {
             // 
             this.VIENEN_valor_exportacion.DataMember = "crdRegistroVentas";
             this.VIENEN_valor_exportacion.Expression = "[#TOT_valor_exportacion] - [valor_exportacion]";
-            this.VIENEN_valor_exportacion.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.VIENEN_valor_exportacion.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.VIENEN_valor_exportacion.Name = "VIENEN_valor_exportacion";
             // 
             // VIENEN_afecto
             // 
             this.VIENEN_afecto.DataMember = "crdRegistroVentas";
             this.VIENEN_afecto.Expression = "[#tot_afecto] - [Afecto]";
-            this.VIENEN_afecto.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.VIENEN_afecto.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.VIENEN_afecto.Name = "VIENEN_afecto";
             // 
             // vienen_inafecto
             // 
             this.vienen_inafecto.DataMember = "crdRegistroVentas";
             this.vienen_inafecto.Expression = "[#tot_inafecto] - [inafecto]";
-            this.vienen_inafecto.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_inafecto.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_inafecto.Name = "vienen_inafecto";
             // 
             // vienen_igv
             // 
             this.vienen_igv.DataMember = "crdRegistroVentas";
             this.vienen_igv.Expression = "[#tot_igv] - [IGV]";
-            this.vienen_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_igv.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_igv.Name = "vienen_igv";
             // 
             // vienen_total
             // 
             this.vienen_total.DataMember = "crdRegistroVentas";
             this.vienen_total.Expression = "[#tot_total] - [total]";
-            this.vienen_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_total.Name = "vienen_total";
             // 
             // vienen_otra_moneda
             // 
             this.vienen_otra_moneda.DataMember = "crdRegistroVentas";
             this.vienen_otra_moneda.Expression = "[#tot_otra_moneda] - [otra_moneda]";
-            this.vienen_otra_moneda.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.vienen_otra_moneda.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.vienen_otra_moneda.Name = "vienen_otra_moneda";
             // 
             // crdRegistroVentas
