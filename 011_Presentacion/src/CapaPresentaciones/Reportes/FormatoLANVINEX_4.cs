@@ -24,7 +24,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel desarticulo1;
         private DevExpress.XtraReports.UI.XRLabel marca1;
         /// <summary>
-        /// Shows total_1, which is cantidad times precio held as Int32. For example, 3 units at a
+        /// Shows total_1, which is cantidad times precio held as Decimal. For example, 3 units at a
         /// price of 12 give 36.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel total;
@@ -48,8 +48,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel Text4;
         private DevExpress.XtraReports.UI.XRLabel Text8;
         /// <summary>
-        /// Running sum of total_dolares, reset per page rather than per guide, so a guide spread
-        /// over two pages shows only that page's share.
+        /// Running sum of total_dolares, reset per guide, so the header shows that guide's
+        /// declared total.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel grmtotaldolares1;
         private DevExpress.XtraReports.UI.XRLabel Text28;
@@ -744,7 +744,7 @@ namespace CapaPresentaciones.Reportes
             this.grmtotaldolares1.Name = "grmtotaldolares1";
             this.grmtotaldolares1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.grmtotaldolares1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.grmtotaldolares1.Summary = xrSummary1;
             this.grmtotaldolares1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1261,14 +1261,14 @@ namespace CapaPresentaciones.Reportes
             // 
             this.total_dolares.DataMember = "LANVINEX_FORMATO";
             this.total_dolares.Expression = "Iif([tipo_cambio] > 0, [total] / [tipo_cambio], 0)";
-            this.total_dolares.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.total_dolares.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.total_dolares.Name = "total_dolares";
             // 
             // costo_dolares
             // 
             this.costo_dolares.DataMember = "LANVINEX_FORMATO";
             this.costo_dolares.Expression = "Iif([tipo_cambio] > 0, [costo] / [tipo_cambio], 0)";
-            this.costo_dolares.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.costo_dolares.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.costo_dolares.Name = "costo_dolares";
             // 
             // fecha_emision_formateado
@@ -1282,7 +1282,7 @@ namespace CapaPresentaciones.Reportes
             // 
             this.total_1.DataMember = "LANVINEX_FORMATO";
             this.total_1.Expression = "[cantidad] * [precio]";
-            this.total_1.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.total_1.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.total_1.Name = "total_1";
             // 
             // FormatoLANVINEX_4
