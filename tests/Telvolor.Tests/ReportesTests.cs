@@ -117,6 +117,21 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Analisis_de_inventario_imprime_el_total_general_una_vez_al_final()
+        {
+            // As USP_REPORTE_INVENTARIOBALANCE_ANALISIS returns it: one company, by account and counterparty.
+            var datos = Tabla("empresa,cuenta,detalle,documento,debe_soles:d,haber_soles:d,debe_dolares:d,haber_dolares:d",
+                new object[] { "EMPRESA DEMO SAC", "1212", "C1 CLIENTE UNO", "F001-1", 100m, 0m, 0m, 0m },
+                new object[] { "EMPRESA DEMO SAC", "1212", "C2 CLIENTE DOS", "F001-2", 50m, 0m, 0m, 0m },
+                new object[] { "EMPRESA DEMO SAC", "4212", "C1 CLIENTE UNO", "F002-1", 0m, 30m, 0m, 0m });
+
+            string texto = Imprimir(new CapaPresentaciones.Reportes.Inventario_Balance_Analisis(), datos);
+
+            Assert.Single(texto.Split('\n'), linea => linea.Contains("TOTAL GENERAL"));
+            Assert.True(texto.LastIndexOf("TOTAL GENERAL") > texto.LastIndexOf("4212"));
+        }
+
+        [Fact]
         public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
         {
             var filas = new List<ENT_AFPNET>

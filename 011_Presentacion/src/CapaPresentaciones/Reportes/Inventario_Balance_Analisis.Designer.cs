@@ -188,6 +188,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("empresa", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea4.HeightF = 15F;
             this.GroupHeaderArea4.KeepTogether = true;
+            this.GroupHeaderArea4.Level = 2;
             this.GroupHeaderArea4.Name = "GroupHeaderArea4";
             this.GroupHeaderArea4.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -200,7 +201,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("detalle", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea1.HeightF = 23F;
             this.GroupHeaderArea1.KeepTogether = true;
-            this.GroupHeaderArea1.Level = 1;
+            this.GroupHeaderArea1.Level = 0;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -213,7 +214,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("cuenta", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 2;
+            this.GroupHeaderArea2.Level = 1;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -229,6 +230,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTCUESOLHAB1});
             this.GroupFooterArea2.HeightF = 23F;
             this.GroupFooterArea2.KeepTogether = true;
+            this.GroupFooterArea2.Level = 1;
             this.GroupFooterArea2.Name = "GroupFooterArea2";
             this.GroupFooterArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -244,7 +246,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTDETDOLHAB1});
             this.GroupFooterArea1.HeightF = 32F;
             this.GroupFooterArea1.KeepTogether = true;
-            this.GroupFooterArea1.Level = 1;
+            this.GroupFooterArea1.Level = 0;
             this.GroupFooterArea1.Name = "GroupFooterArea1";
             this.GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
