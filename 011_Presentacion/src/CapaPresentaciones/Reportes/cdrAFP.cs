@@ -20,7 +20,7 @@ namespace CapaPresentaciones.Reportes
     public partial class cdrAFP : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Every summary here totals per page only; footer row and summary block bind the same
+        /// Every summary here totals the whole report; footer row and summary block bind the same
         /// fields, so change both.
         /// </summary>
         private void InitializeComponentPart3()
@@ -52,7 +52,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumaderemuneracionasegurable1.Name = "Sumaderemuneracionasegurable1";
             this.Sumaderemuneracionasegurable1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumaderemuneracionasegurable1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumaderemuneracionasegurable1.Summary = xrSummary1;
             this.Sumaderemuneracionasegurable1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -71,7 +71,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteobligtorio1.Name = "Sumadeaporteobligtorio1";
             this.Sumadeaporteobligtorio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteobligtorio1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteobligtorio1.Summary = xrSummary2;
             this.Sumadeaporteobligtorio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -90,7 +90,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportecomplementariotrabajador1.Name = "Sumadeaportecomplementariotrabajador1";
             this.Sumadeaportecomplementariotrabajador1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportecomplementariotrabajador1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportecomplementariotrabajador1.Summary = xrSummary3;
             this.Sumadeaportecomplementariotrabajador1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -109,7 +109,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportecomplementarioempleador1.Name = "Sumadeaportecomplementarioempleador1";
             this.Sumadeaportecomplementarioempleador1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportecomplementarioempleador1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportecomplementarioempleador1.Summary = xrSummary4;
             this.Sumadeaportecomplementarioempleador1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -128,7 +128,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteconprevisional1.Name = "Sumadeaporteconprevisional1";
             this.Sumadeaporteconprevisional1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteconprevisional1.SizeF = new System.Drawing.SizeF(66.66666F, 19.72222F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteconprevisional1.Summary = xrSummary5;
             this.Sumadeaporteconprevisional1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -147,7 +147,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportesinprevisional1.Name = "Sumadeaportesinprevisional1";
             this.Sumadeaportesinprevisional1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesinprevisional1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportesinprevisional1.Summary = xrSummary6;
             this.Sumadeaportesinprevisional1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -166,7 +166,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportevoluntario1.Name = "Sumadeaportevoluntario1";
             this.Sumadeaportevoluntario1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportevoluntario1.SizeF = new System.Drawing.SizeF(58.33333F, 19.72222F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportevoluntario1.Summary = xrSummary7;
             this.Sumadeaportevoluntario1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -185,7 +185,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeprimaseguro1.Name = "Sumadeprimaseguro1";
             this.Sumadeprimaseguro1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeprimaseguro1.SizeF = new System.Drawing.SizeF(66.66666F, 19.72222F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeprimaseguro1.Summary = xrSummary8;
             this.Sumadeprimaseguro1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -204,7 +204,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadecomisionafp1.Name = "Sumadecomisionafp1";
             this.Sumadecomisionafp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadecomisionafp1.SizeF = new System.Drawing.SizeF(66.66666F, 19.72222F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadecomisionafp1.Summary = xrSummary9;
             this.Sumadecomisionafp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -311,7 +311,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteobligtorio2.Name = "Sumadeaporteobligtorio2";
             this.Sumadeaporteobligtorio2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteobligtorio2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteobligtorio2.Summary = xrSummary10;
             this.Sumadeaporteobligtorio2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -346,7 +346,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportecomplementariotrabajador2.Name = "Sumadeaportecomplementariotrabajador2";
             this.Sumadeaportecomplementariotrabajador2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportecomplementariotrabajador2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportecomplementariotrabajador2.Summary = xrSummary11;
             this.Sumadeaportecomplementariotrabajador2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -365,7 +365,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportecomplementarioempleador2.Name = "Sumadeaportecomplementarioempleador2";
             this.Sumadeaportecomplementarioempleador2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportecomplementarioempleador2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportecomplementarioempleador2.Summary = xrSummary12;
             this.Sumadeaportecomplementarioempleador2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -416,7 +416,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteconprevisional2.Name = "Sumadeaporteconprevisional2";
             this.Sumadeaporteconprevisional2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteconprevisional2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteconprevisional2.Summary = xrSummary13;
             this.Sumadeaporteconprevisional2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -451,7 +451,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportesinprevisional2.Name = "Sumadeaportesinprevisional2";
             this.Sumadeaportesinprevisional2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesinprevisional2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportesinprevisional2.Summary = xrSummary14;
             this.Sumadeaportesinprevisional2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -470,7 +470,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportevoluntario2.Name = "Sumadeaportevoluntario2";
             this.Sumadeaportevoluntario2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportevoluntario2.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportevoluntario2.Summary = xrSummary15;
             this.Sumadeaportevoluntario2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -521,7 +521,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeinteresesmoratorias1.Name = "Sumadeinteresesmoratorias1";
             this.Sumadeinteresesmoratorias1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeinteresesmoratorias1.SizeF = new System.Drawing.SizeF(83.33334F, 16.38889F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeinteresesmoratorias1.Summary = xrSummary16;
             this.Sumadeinteresesmoratorias1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
