@@ -11,7 +11,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdActivoFijo_F2_RevaluacionDetalleActivosFijos_Depreciacion : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Rows group by account descending, and every subtotal and total sums per page.
+        /// Rows group by account descending; subtotals sum per account group and totals over the whole report.
         /// </summary>
         private void InitializeComponent()
         {
@@ -750,7 +750,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTnvalorhistoricofinmes1.Name = "SUBTOTnvalorhistoricofinmes1";
             this.SUBTOTnvalorhistoricofinmes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTnvalorhistoricofinmes1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTnvalorhistoricofinmes1.Summary = xrSummary1;
             this.SUBTOTnvalorhistoricofinmes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -769,7 +769,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTndepreciacionejercicio1.Name = "SUBTOTndepreciacionejercicio1";
             this.SUBTOTndepreciacionejercicio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTndepreciacionejercicio1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTndepreciacionejercicio1.Summary = xrSummary2;
             this.SUBTOTndepreciacionejercicio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -788,7 +788,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTndepreciacionejercicioretiros1.Name = "SUBTOTndepreciacionejercicioretiros1";
             this.SUBTOTndepreciacionejercicioretiros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTndepreciacionejercicioretiros1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTndepreciacionejercicioretiros1.Summary = xrSummary3;
             this.SUBTOTndepreciacionejercicioretiros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -807,7 +807,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTndepreciacionejerciciootrosajustes1.Name = "SUBTOTndepreciacionejerciciootrosajustes1";
             this.SUBTOTndepreciacionejerciciootrosajustes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTndepreciacionejerciciootrosajustes1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTndepreciacionejerciciootrosajustes1.Summary = xrSummary4;
             this.SUBTOTndepreciacionejerciciootrosajustes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -826,7 +826,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTndepreciacionacumhistorica1.Name = "SUBTOTndepreciacionacumhistorica1";
             this.SUBTOTndepreciacionacumhistorica1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTndepreciacionacumhistorica1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTndepreciacionacumhistorica1.Summary = xrSummary5;
             this.SUBTOTndepreciacionacumhistorica1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -845,7 +845,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTnajusteinflaciondepreciacion1.Name = "SUBTOTnajusteinflaciondepreciacion1";
             this.SUBTOTnajusteinflaciondepreciacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTnajusteinflaciondepreciacion1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTnajusteinflaciondepreciacion1.Summary = xrSummary6;
             this.SUBTOTnajusteinflaciondepreciacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -864,7 +864,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTndepreciacionacumajusteinflacion1.Name = "SUBTOTndepreciacionacumajusteinflacion1";
             this.SUBTOTndepreciacionacumajusteinflacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTndepreciacionacumajusteinflacion1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTndepreciacionacumajusteinflacion1.Summary = xrSummary7;
             this.SUBTOTndepreciacionacumajusteinflacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1717,7 +1717,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTnadiciones1.Name = "TOTnadiciones1";
             this.TOTnadiciones1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTnadiciones1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTnadiciones1.Summary = xrSummary8;
             this.TOTnadiciones1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1736,7 +1736,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTndepreciacionejercicio1.Name = "TOTndepreciacionejercicio1";
             this.TOTndepreciacionejercicio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTndepreciacionejercicio1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTndepreciacionejercicio1.Summary = xrSummary9;
             this.TOTndepreciacionejercicio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1755,7 +1755,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTndepreciacionejercicioretiros1.Name = "TOTndepreciacionejercicioretiros1";
             this.TOTndepreciacionejercicioretiros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTndepreciacionejercicioretiros1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTndepreciacionejercicioretiros1.Summary = xrSummary10;
             this.TOTndepreciacionejercicioretiros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1774,7 +1774,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTndepreciacionejerciciootrosajustes1.Name = "TOTndepreciacionejerciciootrosajustes1";
             this.TOTndepreciacionejerciciootrosajustes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTndepreciacionejerciciootrosajustes1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTndepreciacionejerciciootrosajustes1.Summary = xrSummary11;
             this.TOTndepreciacionejerciciootrosajustes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1793,7 +1793,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTndepreciacionacumhistorica1.Name = "TOTndepreciacionacumhistorica1";
             this.TOTndepreciacionacumhistorica1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTndepreciacionacumhistorica1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTndepreciacionacumhistorica1.Summary = xrSummary12;
             this.TOTndepreciacionacumhistorica1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1812,7 +1812,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTnajusteinflaciondepreciacion1.Name = "TOTnajusteinflaciondepreciacion1";
             this.TOTnajusteinflaciondepreciacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTnajusteinflaciondepreciacion1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTnajusteinflaciondepreciacion1.Summary = xrSummary13;
             this.TOTnajusteinflaciondepreciacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1831,7 +1831,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTndepreciacionacumajusteinflacion1.Name = "TOTndepreciacionacumajusteinflacion1";
             this.TOTndepreciacionacumajusteinflacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTndepreciacionacumajusteinflacion1.SizeF = new System.Drawing.SizeF(70.83334F, 15.83333F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTndepreciacionacumajusteinflacion1.Summary = xrSummary14;
             this.TOTndepreciacionacumajusteinflacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
