@@ -226,6 +226,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("VM_GRUPO_CUENTA", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 23F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -239,7 +240,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("VM_GRUPO_CTACTE", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -518,7 +519,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTCTACTEsaldosol1.Name = "VMTOTCTACTEsaldosol1";
             this.VMTOTCTACTEsaldosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCTACTEsaldosol1.SizeF = new System.Drawing.SizeF(79.86111F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCTACTEsaldosol1.Summary = xrSummary1;
             this.VMTOTCTACTEsaldosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -537,7 +538,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTCTACTEsaldodol1.Name = "VMTOTCTACTEsaldodol1";
             this.VMTOTCTACTEsaldodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCTACTEsaldodol1.SizeF = new System.Drawing.SizeF(79.86111F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCTACTEsaldodol1.Summary = xrSummary2;
             this.VMTOTCTACTEsaldodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -584,7 +585,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTCUENTAsaldosol1.Name = "VMTOTCUENTAsaldosol1";
             this.VMTOTCUENTAsaldosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCUENTAsaldosol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCUENTAsaldosol1.Summary = xrSummary3;
             this.VMTOTCUENTAsaldosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -603,7 +604,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTCUENTAsaldodol1.Name = "VMTOTCUENTAsaldodol1";
             this.VMTOTCUENTAsaldodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCUENTAsaldodol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCUENTAsaldodol1.Summary = xrSummary4;
             this.VMTOTCUENTAsaldodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 

@@ -213,11 +213,12 @@ namespace CapaPresentaciones.Reportes {
 
             GroupHeaderArea1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { GroupNameVMGRUPOCUENTA1 });
             GroupHeaderArea1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("VM_GRUPO_CUENTA", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending) });
+            GroupHeaderArea1.Level = 1;
             ConfigureBand(GroupHeaderArea1, "GroupHeaderArea1", 24.18056f, true);
 
             GroupHeaderArea2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { GroupNameVMGRUPOCTACTECCOSTO1, saldoinicial1, debeinicial1, haberinicial1, Text5 });
             GroupHeaderArea2.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("VM_GRUPO_CTACTE_CCOSTO", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending) });
-            GroupHeaderArea2.Level = 1;
+            GroupHeaderArea2.Level = 0;
             ConfigureBand(GroupHeaderArea2, "GroupHeaderArea2", 24.18056f, true);
 
             GroupFooterArea2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { VMSUBTOTMOVHABER1, VMSUBTOTMOVDEBE1, Line4, Line6, TOTMOVsaldo1, VM_SALDOMES_1, VM_GLOSA_CTACTE_CCOSTO_1, VMTOTSALDO_DEBE_CUENTA_CTACTE_CCOSTO_1, VMTOTSALDO_HABER_CUENTA_CTACTE_CCOSTO_1, VMTOTSALDO_SALDO_CUENTA_CTACTE_CCOSTO_1 });
