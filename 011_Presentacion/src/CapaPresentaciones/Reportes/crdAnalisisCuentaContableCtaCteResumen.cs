@@ -892,7 +892,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTsaldoinicial1.Name = "VMTOTsaldoinicial1";
             this.VMTOTsaldoinicial1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTsaldoinicial1.SizeF = new System.Drawing.SizeF(68.75F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTsaldoinicial1.Summary = xrSummary5;
             this.VMTOTsaldoinicial1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -911,7 +911,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTdebe1.Name = "VMTOTdebe1";
             this.VMTOTdebe1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTdebe1.SizeF = new System.Drawing.SizeF(68.75F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTdebe1.Summary = xrSummary6;
             this.VMTOTdebe1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -930,7 +930,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTHABER1.Name = "VMTOTHABER1";
             this.VMTOTHABER1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTHABER1.SizeF = new System.Drawing.SizeF(68.75F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTHABER1.Summary = xrSummary7;
             this.VMTOTHABER1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -949,7 +949,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTSALDO1.Name = "VMTOTSALDO1";
             this.VMTOTSALDO1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTSALDO1.SizeF = new System.Drawing.SizeF(68.75F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTSALDO1.Summary = xrSummary8;
             this.VMTOTSALDO1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
