@@ -254,15 +254,15 @@ namespace CapaPresentaciones.Reportes {
             Text5.Text = "INICIAL";
 
             ConfigureLabel(VMSUBTOTMOVHABER1, "VMSUBTOTMOVHABER1", "sumRunningSum([haber])", new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9f), 634.0278f, 5.555555f, 65.97222f, 15.34722f, DevExpress.XtraPrinting.TextAlignment.TopLeft);
-            haberSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            haberSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             VMSUBTOTMOVHABER1.Summary = haberSummary;
             ConfigureLabel(VMSUBTOTMOVDEBE1, "VMSUBTOTMOVDEBE1", "sumRunningSum([debe])", new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9f), 554.8611f, 5.555555f, 65.97222f, 15.34722f, DevExpress.XtraPrinting.TextAlignment.TopLeft);
-            debeSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            debeSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             VMSUBTOTMOVDEBE1.Summary = debeSummary;
             ConfigureLine(Line4, "Line4", 508.3333f, 4.166667f, 285.4167f);
             ConfigureLine(Line6, "Line6", 506.25f, 45.83333f, 294.7917f);
             ConfigureLabel(TOTMOVsaldo1, "TOTMOVsaldo1", "sumRunningSum([saldo])", new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9f), 707.2917f, 5.555555f, 65.97222f, 15.34722f, DevExpress.XtraPrinting.TextAlignment.TopLeft);
-            saldoSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            saldoSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             TOTMOVsaldo1.Summary = saldoSummary;
             ConfigureLabel(VM_SALDOMES_1, "VM_SALDOMES_1", "[VM_SALDOMES]", new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9f), 131.25f, 5.555555f, 366.6667f, 15.34722f, DevExpress.XtraPrinting.TextAlignment.TopRight);
             ConfigureLabel(VM_GLOSA_CTACTE_CCOSTO_1, "VM_GLOSA_CTACTE_CCOSTO_1", "[VM_GLOSA_CTACTE_CCOSTO]", new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9f), 131.25f, 27.08333f, 366.6667f, 15.34722f, DevExpress.XtraPrinting.TextAlignment.TopRight);
@@ -334,7 +334,7 @@ namespace CapaPresentaciones.Reportes {
             Box1.WidthF = 805.2083f;
 
             ConfigureCalculatedField(VM_GRUPO_CUENTA, "VM_GRUPO_CUENTA", "[cuenta] + ' ' + [dcuenta]", DevExpress.XtraReports.UI.FieldType.String);
-            ConfigureCalculatedField(VM_GRUPO_CTACTE_CCOSTO, "VM_GRUPO_CTACTE_CCOSTO", "[c_ctacte] + ' ' + Substring([nom_ctacte], 1, 40) + Iif(Len([c_costo]) > 0, ' C.COSTO ' + [c_costo] + ' ' + [d_costo], '')", DevExpress.XtraReports.UI.FieldType.String);
+            ConfigureCalculatedField(VM_GRUPO_CTACTE_CCOSTO, "VM_GRUPO_CTACTE_CCOSTO", "[c_ctacte] + ' ' + Substring([nom_ctacte], 0, Min(Len([nom_ctacte]), 40)) + Iif(Len([c_costo]) > 0, ' C.COSTO ' + [c_costo] + ' ' + [d_costo], '')", DevExpress.XtraReports.UI.FieldType.String);
             ConfigureCalculatedField(VM_SALDOMES, "VM_SALDOMES", "'SALDOS DEL MES '", DevExpress.XtraReports.UI.FieldType.String);
             ConfigureCalculatedField(VM_GLOSA_CTACTE_CCOSTO, "VM_GLOSA_CTACTE_CCOSTO", "'SALDOS ACTUALES'", DevExpress.XtraReports.UI.FieldType.String);
             ConfigureCalculatedField(VMTOTSALDO_DEBE_CUENTA_CTACTE_CCOSTO, "VMTOTSALDO_DEBE_CUENTA_CTACTE_CCOSTO", "[debe_inicial] + [#VMSUBTOTMOV_DEBE]", DevExpress.XtraReports.UI.FieldType.Double);
