@@ -681,7 +681,7 @@ namespace CapaPresentaciones.Reportes
             this.tottipantsaldomes1.Name = "tottipantsaldomes1";
             this.tottipantsaldomes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.tottipantsaldomes1.SizeF = new System.Drawing.SizeF(80.13889F, 14.375F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.tottipantsaldomes1.Summary = xrSummary1;
             this.tottipantsaldomes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -700,7 +700,7 @@ namespace CapaPresentaciones.Reportes
             this.tottipantsaldoact1.Name = "tottipantsaldoact1";
             this.tottipantsaldoact1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.tottipantsaldoact1.SizeF = new System.Drawing.SizeF(83.33334F, 14.375F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.tottipantsaldoact1.Summary = xrSummary2;
             this.tottipantsaldoact1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -719,7 +719,7 @@ namespace CapaPresentaciones.Reportes
             this.tottipsaldomes1.Name = "tottipsaldomes1";
             this.tottipsaldomes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.tottipsaldomes1.SizeF = new System.Drawing.SizeF(66.66666F, 14.375F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.tottipsaldomes1.Summary = xrSummary3;
             this.tottipsaldomes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -738,7 +738,7 @@ namespace CapaPresentaciones.Reportes
             this.tottipsaldoactual1.Name = "tottipsaldoactual1";
             this.tottipsaldoactual1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.tottipsaldoactual1.SizeF = new System.Drawing.SizeF(75F, 14.375F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.tottipsaldoactual1.Summary = xrSummary4;
             this.tottipsaldoactual1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1082,7 +1082,7 @@ namespace CapaPresentaciones.Reportes
             this.DocAntSaldoActual1.Name = "DocAntSaldoActual1";
             this.DocAntSaldoActual1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.DocAntSaldoActual1.SizeF = new System.Drawing.SizeF(82.15278F, 15.69444F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.DocAntSaldoActual1.Summary = xrSummary5;
             this.DocAntSaldoActual1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1101,7 +1101,7 @@ namespace CapaPresentaciones.Reportes
             this.DocAntSaldoMes1.Name = "DocAntSaldoMes1";
             this.DocAntSaldoMes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.DocAntSaldoMes1.SizeF = new System.Drawing.SizeF(82.15278F, 15.69444F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.DocAntSaldoMes1.Summary = xrSummary6;
             this.DocAntSaldoMes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1120,7 +1120,7 @@ namespace CapaPresentaciones.Reportes
             this.DocSaldoMes1.Name = "DocSaldoMes1";
             this.DocSaldoMes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.DocSaldoMes1.SizeF = new System.Drawing.SizeF(91.66666F, 15.69444F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.DocSaldoMes1.Summary = xrSummary7;
             this.DocSaldoMes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1139,7 +1139,7 @@ namespace CapaPresentaciones.Reportes
             this.DocSaldoActual1.Name = "DocSaldoActual1";
             this.DocSaldoActual1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.DocSaldoActual1.SizeF = new System.Drawing.SizeF(91.66666F, 15.69444F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.DocSaldoActual1.Summary = xrSummary8;
             this.DocSaldoActual1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
