@@ -6,7 +6,7 @@ namespace CapaPresentaciones.Reportes {
     /// </summary>
     public partial class crdBoletaPagoAdelantoConCopia : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Summaries run per page, so subtotals and net restart on every sheet.
+        /// Subtotals run per page; net to pay runs per group.
         /// </summary>
         private void InitializeComponentPart4() {
             DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
@@ -105,7 +105,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTPAGAR1.Name = "VMTOTPAGAR1";
             this.VMTOTPAGAR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTPAGAR1.SizeF = new System.Drawing.SizeF(132.0139F, 14.02778F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTPAGAR1.Summary = xrSummary4;
             this.VMTOTPAGAR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -139,7 +139,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTPAGAR2.Name = "VMTOTPAGAR2";
             this.VMTOTPAGAR2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTPAGAR2.SizeF = new System.Drawing.SizeF(132.0139F, 14.02778F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTPAGAR2.Summary = xrSummary5;
             this.VMTOTPAGAR2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
