@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace CapaPresentaciones.Reportes {
     public partial class crdBoletaPagoAdelantoResumen {
         /// <summary>
-        /// Summary totals set here run per page, so each page restarts its sums.
+        /// Summary totals set here run over the whole report, so sums carry across pages.
         /// </summary>
         private void InitializeComponentPart5() {
             DevExpress.XtraReports.UI.XRSummary xrSummary10 = new DevExpress.XtraReports.UI.XRSummary();
@@ -483,7 +483,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadediastotal3.Name = "Sumadediastotal3";
             this.Sumadediastotal3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediastotal3.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadediastotal3.Summary = xrSummary10;
             this.Sumadediastotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -502,7 +502,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadediasnototal1.Name = "Sumadediasnototal1";
             this.Sumadediasnototal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediasnototal1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadediasnototal1.Summary = xrSummary11;
             this.Sumadediasnototal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -521,7 +521,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadetotalhextras1.Name = "Sumadetotalhextras1";
             this.Sumadetotalhextras1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalhextras1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadetotalhextras1.Summary = xrSummary12;
             this.Sumadetotalhextras1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -540,7 +540,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganasueldobasico1.Name = "Sumadeganasueldobasico1";
             this.Sumadeganasueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico1.SizeF = new System.Drawing.SizeF(58.33333F, 14.58333F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganasueldobasico1.Summary = xrSummary13;
             this.Sumadeganasueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -559,7 +559,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganaasignacionfam1.Name = "Sumadeganaasignacionfam1";
             this.Sumadeganaasignacionfam1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganaasignacionfam1.SizeF = new System.Drawing.SizeF(50F, 14.58333F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganaasignacionfam1.Summary = xrSummary14;
             this.Sumadeganaasignacionfam1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -578,7 +578,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganacondiciontrabajo1.Name = "Sumadeganacondiciontrabajo1";
             this.Sumadeganacondiciontrabajo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganacondiciontrabajo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganacondiciontrabajo1.Summary = xrSummary15;
             this.Sumadeganacondiciontrabajo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -597,7 +597,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresosueldobasico1.Name = "Sumadeingresosueldobasico1";
             this.Sumadeingresosueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresosueldobasico1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresosueldobasico1.Summary = xrSummary16;
             this.Sumadeingresosueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -616,7 +616,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresoasignacionfam1.Name = "Sumadeingresoasignacionfam1";
             this.Sumadeingresoasignacionfam1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresoasignacionfam1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresoasignacionfam1.Summary = xrSummary17;
             this.Sumadeingresoasignacionfam1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 

@@ -10,7 +10,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdBoletaPagoAdelantoResumen : XtraReport
     {
         /// <summary>
-        /// Footer column totals restart on every page; ruled lines span page header to report
+        /// Footer column totals run over the whole report; ruled lines span page header to report
         /// footer.
         /// </summary>
         private void InitializeComponentPart6()
@@ -47,7 +47,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresocondiciontrabajo1.Name = "Sumadeingresocondiciontrabajo1";
             this.Sumadeingresocondiciontrabajo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresocondiciontrabajo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary37.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary37.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresocondiciontrabajo1.Summary = xrSummary37;
             this.Sumadeingresocondiciontrabajo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresohorasextras1.BackColor = System.Drawing.Color.Transparent;
@@ -63,7 +63,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresohorasextras1.Name = "Sumadeingresohorasextras1";
             this.Sumadeingresohorasextras1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresohorasextras1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresohorasextras1.Summary = xrSummary38;
             this.Sumadeingresohorasextras1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadevalorimporteconceptoplanilla011.BackColor = System.Drawing.Color.Transparent;
@@ -79,7 +79,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla011.Name = "Sumadevalorimporteconceptoplanilla011";
             this.Sumadevalorimporteconceptoplanilla011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla011.SizeF = new System.Drawing.SizeF(91.66666F, 16.66667F);
-            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadevalorimporteconceptoplanilla011.Summary = xrSummary39;
             this.Sumadevalorimporteconceptoplanilla011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresootros1.BackColor = System.Drawing.Color.Transparent;
@@ -95,7 +95,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresootros1.Name = "Sumadeingresootros1";
             this.Sumadeingresootros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresootros1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresootros1.Summary = xrSummary40;
             this.Sumadeingresootros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafpaporteobligatorio1.BackColor = System.Drawing.Color.Transparent;
@@ -111,7 +111,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpaporteobligatorio1.Name = "Sumadedescuentoafpaporteobligatorio1";
             this.Sumadedescuentoafpaporteobligatorio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpaporteobligatorio1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoafpaporteobligatorio1.Summary = xrSummary41;
             this.Sumadedescuentoafpaporteobligatorio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafpcomision1.BackColor = System.Drawing.Color.Transparent;
@@ -127,7 +127,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpcomision1.Name = "Sumadedescuentoafpcomision1";
             this.Sumadedescuentoafpcomision1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpcomision1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoafpcomision1.Summary = xrSummary42;
             this.Sumadedescuentoafpcomision1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafpseguro1.BackColor = System.Drawing.Color.Transparent;
@@ -143,7 +143,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpseguro1.Name = "Sumadedescuentoafpseguro1";
             this.Sumadedescuentoafpseguro1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpseguro1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoafpseguro1.Summary = xrSummary43;
             this.Sumadedescuentoafpseguro1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoonp1.BackColor = System.Drawing.Color.Transparent;
@@ -159,7 +159,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoonp1.Name = "Sumadedescuentoonp1";
             this.Sumadedescuentoonp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoonp1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoonp1.Summary = xrSummary44;
             this.Sumadedescuentoonp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoretencion5ta1.BackColor = System.Drawing.Color.Transparent;
@@ -175,7 +175,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoretencion5ta1.Name = "Sumadedescuentoretencion5ta1";
             this.Sumadedescuentoretencion5ta1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencion5ta1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoretencion5ta1.Summary = xrSummary45;
             this.Sumadedescuentoretencion5ta1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoretencionjudicial1.BackColor = System.Drawing.Color.Transparent;
@@ -191,7 +191,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoretencionjudicial1.Name = "Sumadedescuentoretencionjudicial1";
             this.Sumadedescuentoretencionjudicial1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencionjudicial1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoretencionjudicial1.Summary = xrSummary46;
             this.Sumadedescuentoretencionjudicial1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoadelantosueldo1.BackColor = System.Drawing.Color.Transparent;
@@ -207,7 +207,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoadelantosueldo1.Name = "Sumadedescuentoadelantosueldo1";
             this.Sumadedescuentoadelantosueldo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoadelantosueldo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoadelantosueldo1.Summary = xrSummary47;
             this.Sumadedescuentoadelantosueldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentootros1.BackColor = System.Drawing.Color.Transparent;
@@ -223,7 +223,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentootros1.Name = "Sumadedescuentootros1";
             this.Sumadedescuentootros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentootros1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentootros1.Summary = xrSummary48;
             this.Sumadedescuentootros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadevalorimporteconceptoplanilla021.BackColor = System.Drawing.Color.Transparent;
@@ -239,7 +239,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla021.Name = "Sumadevalorimporteconceptoplanilla021";
             this.Sumadevalorimporteconceptoplanilla021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla021.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadevalorimporteconceptoplanilla021.Summary = xrSummary49;
             this.Sumadevalorimporteconceptoplanilla021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaporteessalud1.BackColor = System.Drawing.Color.Transparent;
@@ -255,7 +255,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteessalud1.Name = "Sumadeaporteessalud1";
             this.Sumadeaporteessalud1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessalud1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteessalud1.Summary = xrSummary50;
             this.Sumadeaporteessalud1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaporteessaludvida1.BackColor = System.Drawing.Color.Transparent;
@@ -271,7 +271,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteessaludvida1.Name = "Sumadeaporteessaludvida1";
             this.Sumadeaporteessaludvida1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessaludvida1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaporteessaludvida1.Summary = xrSummary51;
             this.Sumadeaporteessaludvida1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaportesctr1.BackColor = System.Drawing.Color.Transparent;
@@ -287,7 +287,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportesctr1.Name = "Sumadeaportesctr1";
             this.Sumadeaportesctr1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesctr1.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
-            xrSummary52.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary52.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeaportesctr1.Summary = xrSummary52;
             this.Sumadeaportesctr1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadevalorimporteconceptoplanilla031.BackColor = System.Drawing.Color.Transparent;
@@ -303,7 +303,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla031.Name = "Sumadevalorimporteconceptoplanilla031";
             this.Sumadevalorimporteconceptoplanilla031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla031.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary53.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary53.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadevalorimporteconceptoplanilla031.Summary = xrSummary53;
             this.Sumadevalorimporteconceptoplanilla031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadetotalplanilla1.BackColor = System.Drawing.Color.Transparent;
@@ -319,7 +319,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadetotalplanilla1.Name = "Sumadetotalplanilla1";
             this.Sumadetotalplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalplanilla1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary54.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary54.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadetotalplanilla1.Summary = xrSummary54;
             this.Sumadetotalplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Line17.BackColor = System.Drawing.Color.Transparent;
@@ -346,7 +346,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresovacaciones1.Name = "Sumadeingresovacaciones1";
             this.Sumadeingresovacaciones1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresovacaciones1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary55.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary55.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresovacaciones1.Summary = xrSummary55;
             this.Sumadeingresovacaciones1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeplanillatotal3.BackColor = System.Drawing.Color.Transparent;
@@ -362,7 +362,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeplanillatotal3.Name = "Sumadeplanillatotal3";
             this.Sumadeplanillatotal3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeplanillatotal3.SizeF = new System.Drawing.SizeF(83.33334F, 16.66667F);
-            xrSummary56.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary56.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeplanillatotal3.Summary = xrSummary56;
             this.Sumadeplanillatotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 

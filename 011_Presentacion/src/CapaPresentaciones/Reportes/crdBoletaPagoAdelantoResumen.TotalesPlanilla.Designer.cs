@@ -25,7 +25,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresootros2.Name = "Sumadeingresootros2";
             this.Sumadeingresootros2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresootros2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresootros2.Summary = xrSummary1;
             this.Sumadeingresootros2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -44,7 +44,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla012.Name = "Sumadevalorimporteconceptoplanilla012";
             this.Sumadevalorimporteconceptoplanilla012.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla012.SizeF = new System.Drawing.SizeF(91.66666F, 16.66667F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla012.Summary = xrSummary2;
             this.Sumadevalorimporteconceptoplanilla012.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -63,7 +63,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpaporteobligatorio2.Name = "Sumadedescuentoafpaporteobligatorio2";
             this.Sumadedescuentoafpaporteobligatorio2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpaporteobligatorio2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpaporteobligatorio2.Summary = xrSummary3;
             this.Sumadedescuentoafpaporteobligatorio2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -82,7 +82,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpcomision2.Name = "Sumadedescuentoafpcomision2";
             this.Sumadedescuentoafpcomision2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpcomision2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpcomision2.Summary = xrSummary4;
             this.Sumadedescuentoafpcomision2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -101,7 +101,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafpseguro2.Name = "Sumadedescuentoafpseguro2";
             this.Sumadedescuentoafpseguro2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpseguro2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpseguro2.Summary = xrSummary5;
             this.Sumadedescuentoafpseguro2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -120,7 +120,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoonp2.Name = "Sumadedescuentoonp2";
             this.Sumadedescuentoonp2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoonp2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoonp2.Summary = xrSummary6;
             this.Sumadedescuentoonp2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -139,7 +139,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoretencion5ta2.Name = "Sumadedescuentoretencion5ta2";
             this.Sumadedescuentoretencion5ta2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencion5ta2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencion5ta2.Summary = xrSummary7;
             this.Sumadedescuentoretencion5ta2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -158,7 +158,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoretencionjudicial2.Name = "Sumadedescuentoretencionjudicial2";
             this.Sumadedescuentoretencionjudicial2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencionjudicial2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencionjudicial2.Summary = xrSummary8;
             this.Sumadedescuentoretencionjudicial2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -177,7 +177,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoadelantosueldo2.Name = "Sumadedescuentoadelantosueldo2";
             this.Sumadedescuentoadelantosueldo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoadelantosueldo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoadelantosueldo2.Summary = xrSummary9;
             this.Sumadedescuentoadelantosueldo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -196,7 +196,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentootros2.Name = "Sumadedescuentootros2";
             this.Sumadedescuentootros2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentootros2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentootros2.Summary = xrSummary10;
             this.Sumadedescuentootros2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -215,7 +215,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla022.Name = "Sumadevalorimporteconceptoplanilla022";
             this.Sumadevalorimporteconceptoplanilla022.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla022.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla022.Summary = xrSummary11;
             this.Sumadevalorimporteconceptoplanilla022.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -234,7 +234,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteessalud2.Name = "Sumadeaporteessalud2";
             this.Sumadeaporteessalud2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessalud2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessalud2.Summary = xrSummary12;
             this.Sumadeaporteessalud2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -253,7 +253,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaporteessaludvida2.Name = "Sumadeaporteessaludvida2";
             this.Sumadeaporteessaludvida2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessaludvida2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessaludvida2.Summary = xrSummary13;
             this.Sumadeaporteessaludvida2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -272,7 +272,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeaportesctr2.Name = "Sumadeaportesctr2";
             this.Sumadeaportesctr2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesctr2.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaportesctr2.Summary = xrSummary14;
             this.Sumadeaportesctr2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -291,7 +291,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadevalorimporteconceptoplanilla032.Name = "Sumadevalorimporteconceptoplanilla032";
             this.Sumadevalorimporteconceptoplanilla032.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla032.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla032.Summary = xrSummary15;
             this.Sumadevalorimporteconceptoplanilla032.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -310,7 +310,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadetotalplanilla2.Name = "Sumadetotalplanilla2";
             this.Sumadetotalplanilla2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalplanilla2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadetotalplanilla2.Summary = xrSummary16;
             this.Sumadetotalplanilla2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -342,7 +342,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresovacaciones2.Name = "Sumadeingresovacaciones2";
             this.Sumadeingresovacaciones2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresovacaciones2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresovacaciones2.Summary = xrSummary17;
             this.Sumadeingresovacaciones2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -361,7 +361,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeplanillatotal2.Name = "Sumadeplanillatotal2";
             this.Sumadeplanillatotal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeplanillatotal2.SizeF = new System.Drawing.SizeF(83.33334F, 16.66667F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeplanillatotal2.Summary = xrSummary18;
             this.Sumadeplanillatotal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
