@@ -462,14 +462,14 @@ namespace CapaPresentaciones.Reportes
             // 
             this.aportes_total.DataMember = "Comando";
             this.aportes_total.Expression = "[aporte_essalud] + [aporte_essaludvida] + [aporte_sctr]";
-            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.aportes_total.Name = "aportes_total";
             // 
             // planilla_total
             // 
             this.planilla_total.DataMember = "Comando";
             this.planilla_total.Expression = "[aportes_total] + [total_planilla]";
-            this.planilla_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.planilla_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.planilla_total.Name = "planilla_total";
             // 
             // crdBoletaPagoAdelantoResumen
