@@ -243,6 +243,7 @@
 									new DevExpress.XtraReports.UI.GroupField("c_planilla", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 				this.GroupHeaderArea1.HeightF = 31.33333F;
 				this.GroupHeaderArea1.KeepTogether = true;
+				this.GroupHeaderArea1.Level = 1;
 				this.GroupHeaderArea1.Name = "GroupHeaderArea1";
 				this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
 				this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -255,7 +256,7 @@
 									new DevExpress.XtraReports.UI.GroupField("c_grupo_01", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 				this.GroupHeaderArea2.HeightF = 23F;
 				this.GroupHeaderArea2.KeepTogether = true;
-				this.GroupHeaderArea2.Level = 1;
+				this.GroupHeaderArea2.Level = 0;
 				this.GroupHeaderArea2.Name = "GroupHeaderArea2";
 				this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
 				this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
