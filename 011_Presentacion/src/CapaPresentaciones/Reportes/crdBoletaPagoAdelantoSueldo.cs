@@ -85,8 +85,8 @@ namespace CapaPresentaciones.Reportes
         /// </summary>
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
         /// <summary>
-        /// Running sum of totalizar_valor_importe_concepto_planilla with Running set to Page, so
-        /// the sum restarts on every page.
+        /// Running sum of totalizar_valor_importe_concepto_planilla with Running set to Group, so
+        /// the sum restarts for every group of its footer band.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMTOTPAGAR1;
         private DevExpress.XtraReports.UI.XRLabel Text18;
@@ -1194,7 +1194,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTPAGAR1.Name = "VMTOTPAGAR1";
             this.VMTOTPAGAR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTPAGAR1.SizeF = new System.Drawing.SizeF(132.0139F, 14.02778F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTPAGAR1.Summary = xrSummary1;
             this.VMTOTPAGAR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
