@@ -87,13 +87,12 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.XRLabel VM_NETO_BOLETA_1;
         private DevExpress.XtraReports.UI.XRLabel Text30;
         /// <summary>
-        /// The summary runs per page, not per group. The total matches one employee only while the
-        /// whole group stays on a single page, which the KeepTogether bands try to ensure.
+        /// The summary runs per group, so the total covers one employee's rows only.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel SUBTOTDESCUENTOSvalorimporteconceptoplanilla1;
         private DevExpress.XtraReports.UI.XRLabel Text31;
         /// <summary>
-        /// This is the same page-running sum as the deduction total, but over the _01 earnings
+        /// This is the same group-running sum as the deduction total, but over the _01 earnings
         /// column.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel SUBTOTINGRESOSvalorimporteconceptoplanilla1;
@@ -106,7 +105,7 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.XRCrossBandBox Box2;
         /// <summary>
         /// Net pay is the earnings total minus the deductions total, for example 1500 - 320 = 1180.
-        /// The field is typed Int32.
+        /// The field is typed Decimal.
         /// </summary>
         private DevExpress.XtraReports.UI.CalculatedField VM_NETO_BOLETA;
         /// <summary>
@@ -1128,7 +1127,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text22.BorderWidth = 1F;
             this.Text22.CanGrow = false;
             this.Text22.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text22.ForeColor = System.Drawing.Color.White;
+            this.Text22.ForeColor = System.Drawing.Color.Black;
             this.Text22.LocationFloat = new DevExpress.Utils.PointFloat(8.333333F, 283.3333F);
             this.Text22.Name = "Text22";
             this.Text22.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1144,7 +1143,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text24.BorderWidth = 1F;
             this.Text24.CanGrow = false;
             this.Text24.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text24.ForeColor = System.Drawing.Color.White;
+            this.Text24.ForeColor = System.Drawing.Color.Black;
             this.Text24.LocationFloat = new DevExpress.Utils.PointFloat(316.6667F, 283.3333F);
             this.Text24.Name = "Text24";
             this.Text24.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1160,7 +1159,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text28.BorderWidth = 1F;
             this.Text28.CanGrow = false;
             this.Text28.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text28.ForeColor = System.Drawing.Color.White;
+            this.Text28.ForeColor = System.Drawing.Color.Black;
             this.Text28.LocationFloat = new DevExpress.Utils.PointFloat(558.3333F, 283.3333F);
             this.Text28.Name = "Text28";
             this.Text28.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1219,7 +1218,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text18.BorderWidth = 1F;
             this.Text18.CanGrow = false;
             this.Text18.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text18.ForeColor = System.Drawing.Color.White;
+            this.Text18.ForeColor = System.Drawing.Color.Black;
             this.Text18.LocationFloat = new DevExpress.Utils.PointFloat(558.3333F, 8.333333F);
             this.Text18.Name = "Text18";
             this.Text18.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1343,7 +1342,7 @@ namespace CapaPresentaciones.Reportes {
             this.VM_NETO_BOLETA_1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[VM_NETO_BOLETA]")});
             this.VM_NETO_BOLETA_1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
-            this.VM_NETO_BOLETA_1.ForeColor = System.Drawing.Color.White;
+            this.VM_NETO_BOLETA_1.ForeColor = System.Drawing.Color.Black;
             this.VM_NETO_BOLETA_1.LocationFloat = new DevExpress.Utils.PointFloat(658.3333F, 8.333333F);
             this.VM_NETO_BOLETA_1.Name = "VM_NETO_BOLETA_1";
             this.VM_NETO_BOLETA_1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1358,7 +1357,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text30.BorderWidth = 1F;
             this.Text30.CanGrow = false;
             this.Text30.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text30.ForeColor = System.Drawing.Color.White;
+            this.Text30.ForeColor = System.Drawing.Color.Black;
             this.Text30.LocationFloat = new DevExpress.Utils.PointFloat(316.6667F, 8.333333F);
             this.Text30.Name = "Text30";
             this.Text30.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1375,12 +1374,12 @@ namespace CapaPresentaciones.Reportes {
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([valor_importe_concepto_planilla_02])")});
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
-            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.White;
+            this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.Black;
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(466.5972F, 8.333333F);
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Name = "SUBTOTDESCUENTOSvalorimporteconceptoplanilla1";
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.SizeF = new System.Drawing.SizeF(83.33334F, 15.55556F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.Summary = xrSummary1;
             this.SUBTOTDESCUENTOSvalorimporteconceptoplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1392,7 +1391,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text31.BorderWidth = 1F;
             this.Text31.CanGrow = false;
             this.Text31.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.Text31.ForeColor = System.Drawing.Color.White;
+            this.Text31.ForeColor = System.Drawing.Color.Black;
             this.Text31.LocationFloat = new DevExpress.Utils.PointFloat(16.66667F, 8.333333F);
             this.Text31.Name = "Text31";
             this.Text31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1409,12 +1408,12 @@ namespace CapaPresentaciones.Reportes {
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([valor_importe_concepto_planilla_01])")});
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
-            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.White;
+            this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.ForeColor = System.Drawing.Color.Black;
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.LocationFloat = new DevExpress.Utils.PointFloat(216.6667F, 8.333333F);
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Name = "SUBTOTINGRESOSvalorimporteconceptoplanilla1";
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.SizeF = new System.Drawing.SizeF(75F, 15.55556F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.Summary = xrSummary2;
             this.SUBTOTINGRESOSvalorimporteconceptoplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1532,7 +1531,7 @@ namespace CapaPresentaciones.Reportes {
             // 
             this.VM_NETO_BOLETA.DataMember = "xx";
             this.VM_NETO_BOLETA.Expression = "[#SUBTOT_INGRESOS_valor_importe_concepto_planilla] - [#SUBTOT_DESCUENTOS_valor_importe_concepto_planilla]";
-            this.VM_NETO_BOLETA.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.VM_NETO_BOLETA.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.VM_NETO_BOLETA.Name = "VM_NETO_BOLETA";
             // 
             // crdBoletaPagoAdelantoTabulada
