@@ -12,7 +12,7 @@ namespace CapaPresentaciones.Reportes
 	public partial class crdBoletaPagoResumen : XtraReport
 	{
 		/// <summary>
-		/// Unit footer sums reset per c_grupo_01 group; Level 1 nests c_planilla groups inside it.
+		/// Unit footer sums reset per c_grupo_01 group, nested inside the c_planilla group (Level 1).
 		/// </summary>
 		private void InitializeComponentPart2()
 		{
@@ -140,6 +140,7 @@ namespace CapaPresentaciones.Reportes
 			});
 			((XRControl)GroupHeaderArea1).HeightF = 32f;
 			((XRControl)GroupHeaderArea1).KeepTogether = true;
+			((GroupBand)GroupHeaderArea1).Level = 1;
 			((XRControl)GroupHeaderArea1).Name = "GroupHeaderArea1";
 			((XRControl)GroupHeaderArea1).Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100f);
 			((XRControl)GroupHeaderArea1).TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -182,7 +183,6 @@ namespace CapaPresentaciones.Reportes
 			});
 			((XRControl)GroupHeaderArea2).HeightF = 23f;
 			((XRControl)GroupHeaderArea2).KeepTogether = true;
-			((GroupBand)GroupHeaderArea2).Level = 1;
 			((XRControl)GroupHeaderArea2).Name = "GroupHeaderArea2";
 			((XRControl)GroupHeaderArea2).Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100f);
 			((XRControl)GroupHeaderArea2).TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
