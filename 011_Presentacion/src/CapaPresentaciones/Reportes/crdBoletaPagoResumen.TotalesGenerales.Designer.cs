@@ -405,11 +405,11 @@ namespace CapaPresentaciones.Reportes {
             ((DevExpress.XtraReports.UI.XRControl)(this.Line2)).WidthF = 1.388889F;
             ((DevExpress.XtraReports.UI.DataContainerComponent)(this.aportes_total)).DataMember = "Comando";
             this.aportes_total.Expression = "[aporte_essalud] + [aporte_essaludvida] + [aporte_sctr]";
-            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.aportes_total.Name = "aportes_total";
             ((DevExpress.XtraReports.UI.DataContainerComponent)(this.planilla_total)).DataMember = "Comando";
             this.planilla_total.Expression = "[aportes_total] + [total_planilla]";
-            this.planilla_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.planilla_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.planilla_total.Name = "planilla_total";
             ((DevExpress.XtraReports.UI.XRControl)(this.topMarginBand1)).HeightF = 25F;
             ((DevExpress.XtraReports.UI.XRControl)(this.topMarginBand1)).Name = "topMarginBand1";
