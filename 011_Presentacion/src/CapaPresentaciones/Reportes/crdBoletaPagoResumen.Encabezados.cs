@@ -6,7 +6,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdBoletaPagoResumen : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Footer sums use page-running summaries, so each total restarts per page.
+        /// Footer sums use report-running summaries, so each total covers the whole document.
         /// </summary>
         private void InitializeComponentPart5()
         {
@@ -419,7 +419,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadediastotal3.Name = "Sumadediastotal3";
             this.Sumadediastotal3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediastotal3.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadediastotal3.Summary = xrSummary3;
             this.Sumadediastotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadediasnototal1.BackColor = System.Drawing.Color.Transparent;
@@ -434,7 +434,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadediasnototal1.Name = "Sumadediasnototal1";
             this.Sumadediasnototal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediasnototal1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadediasnototal1.Summary = xrSummary1;
             this.Sumadediasnototal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadetotalhextras1.BackColor = System.Drawing.Color.Transparent;
@@ -449,7 +449,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadetotalhextras1.Name = "Sumadetotalhextras1";
             this.Sumadetotalhextras1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalhextras1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadetotalhextras1.Summary = xrSummary2;
             this.Sumadetotalhextras1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganasueldobasico1.BackColor = System.Drawing.Color.Transparent;
@@ -464,7 +464,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganasueldobasico1.Name = "Sumadeganasueldobasico1";
             this.Sumadeganasueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico1.SizeF = new System.Drawing.SizeF(58.33333F, 14.58333F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganasueldobasico1.Summary = xrSummary4;
             this.Sumadeganasueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganaasignacionfam1.BackColor = System.Drawing.Color.Transparent;
@@ -479,7 +479,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganaasignacionfam1.Name = "Sumadeganaasignacionfam1";
             this.Sumadeganaasignacionfam1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganaasignacionfam1.SizeF = new System.Drawing.SizeF(50F, 14.58333F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganaasignacionfam1.Summary = xrSummary5;
             this.Sumadeganaasignacionfam1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganacondiciontrabajo1.BackColor = System.Drawing.Color.Transparent;
@@ -494,7 +494,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganacondiciontrabajo1.Name = "Sumadeganacondiciontrabajo1";
             this.Sumadeganacondiciontrabajo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganacondiciontrabajo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganacondiciontrabajo1.Summary = xrSummary6;
             this.Sumadeganacondiciontrabajo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresosueldobasico1.BackColor = System.Drawing.Color.Transparent;
@@ -509,7 +509,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresosueldobasico1.Name = "Sumadeingresosueldobasico1";
             this.Sumadeingresosueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresosueldobasico1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresosueldobasico1.Summary = xrSummary7;
             this.Sumadeingresosueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresoasignacionfam1.BackColor = System.Drawing.Color.Transparent;
@@ -524,7 +524,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresoasignacionfam1.Name = "Sumadeingresoasignacionfam1";
             this.Sumadeingresoasignacionfam1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresoasignacionfam1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresoasignacionfam1.Summary = xrSummary8;
             this.Sumadeingresoasignacionfam1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresocondiciontrabajo1.BackColor = System.Drawing.Color.Transparent;
