@@ -49,7 +49,7 @@ namespace CapaPresentaciones.Reportes
 		private DevExpress.XtraReports.UI.XRLabel Text12;
 		private DevExpress.XtraReports.UI.ReportFooterBand Area4;
 		/// <summary>
-		/// This summary also runs by page, so it counts the current page's rows.
+		/// This summary runs over the whole report, so it counts all rows.
 		/// </summary>
 		private DevExpress.XtraReports.UI.XRLabel vmtotregistros1;
 		private DevExpress.XtraReports.UI.XRLabel Text9;
@@ -830,7 +830,7 @@ namespace CapaPresentaciones.Reportes
 			this.vmtotregistros1.Name = "vmtotregistros1";
 			this.vmtotregistros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.vmtotregistros1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.vmtotregistros1.Summary = xrSummary2;
 			this.vmtotregistros1.StylePriority.UseBackColor = false;
 			this.vmtotregistros1.StylePriority.UseBorderColor = false;
