@@ -1406,7 +1406,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMSUBTOTALcantidadentregada1.Name = "VMSUBTOTALcantidadentregada1";
             this.VMSUBTOTALcantidadentregada1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTALcantidadentregada1.SizeF = new System.Drawing.SizeF(67.36111F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTALcantidadentregada1.Summary = xrSummary1;
             this.VMSUBTOTALcantidadentregada1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.VMSUBTOTALcantidaddevuelta1.BackColor = System.Drawing.Color.Transparent;
@@ -1422,7 +1422,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMSUBTOTALcantidaddevuelta1.Name = "VMSUBTOTALcantidaddevuelta1";
             this.VMSUBTOTALcantidaddevuelta1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTALcantidaddevuelta1.SizeF = new System.Drawing.SizeF(67.36111F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTALcantidaddevuelta1.Summary = xrSummary2;
             this.VMSUBTOTALcantidaddevuelta1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.VMSUBTOTALcantidadvendida1.BackColor = System.Drawing.Color.Transparent;
@@ -1438,7 +1438,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMSUBTOTALcantidadvendida1.Name = "VMSUBTOTALcantidadvendida1";
             this.VMSUBTOTALcantidadvendida1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTALcantidadvendida1.SizeF = new System.Drawing.SizeF(67.36111F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTALcantidadvendida1.Summary = xrSummary3;
             this.VMSUBTOTALcantidadvendida1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.VM_TOTAL_SALDO_1.BackColor = System.Drawing.Color.Transparent;
@@ -1468,7 +1468,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMREGISTROS1.Name = "VMREGISTROS1";
             this.VMREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMREGISTROS1.Summary = xrSummary4;
             this.VMREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Text6.BackColor = System.Drawing.Color.Transparent;
@@ -1902,21 +1902,21 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.XRLine Line2;
         private DevExpress.XtraReports.UI.XRLabel Text28;
         /// <summary>
-        /// Shows a running sum of cantidad_recibida. Running is set to Page, so it restarts on each
-        /// page, not at each group.
+        /// Shows a running sum of cantidad_recibida. Running is set to Group, so it restarts at each
+        /// group.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMSUBTOTALcantidadentregada1;
         /// <summary>
-        /// Running sum of cantidad_devuelta, restarting on each page like the other footer totals.
+        /// Running sum of cantidad_devuelta, restarting at each group like the other footer totals.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMSUBTOTALcantidaddevuelta1;
         /// <summary>
-        /// Running sum of cantidad_vendida, restarting on each page.
+        /// Running sum of cantidad_vendida, restarting at each group.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMSUBTOTALcantidadvendida1;
         private DevExpress.XtraReports.UI.XRLabel VM_TOTAL_SALDO_1;
         /// <summary>
-        /// Counts the rows with a "grupo" value, restarting on each page, not each group.
+        /// Counts the rows with a "grupo" value, restarting at each group.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMREGISTROS1;
         private DevExpress.XtraReports.UI.XRLabel Text6;
