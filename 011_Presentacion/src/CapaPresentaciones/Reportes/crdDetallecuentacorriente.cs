@@ -413,7 +413,7 @@ namespace CapaPresentaciones.Reportes
       this.VMSUBTOTAL1.Name = "VMSUBTOTAL1";
       this.VMSUBTOTAL1.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
       this.VMSUBTOTAL1.SizeF = new SizeF(65.97222f, 15.34722f);
-      xrSummary1.Running = SummaryRunning.Page;
+      xrSummary1.Running = SummaryRunning.Group;
       this.VMSUBTOTAL1.Summary = xrSummary1;
       this.VMSUBTOTAL1.TextAlignment = TextAlignment.TopLeft;
       this.Text9.BackColor = Color.Transparent;
@@ -661,7 +661,7 @@ namespace CapaPresentaciones.Reportes
       this.VMRECUENTO1.Name = "VMRECUENTO1";
       this.VMRECUENTO1.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
       this.VMRECUENTO1.SizeF = new SizeF(65.97222f, 15.34722f);
-      xrSummary2.Running = SummaryRunning.Page;
+      xrSummary2.Running = SummaryRunning.Report;
       this.VMRECUENTO1.Summary = xrSummary2;
       this.VMRECUENTO1.TextAlignment = TextAlignment.TopLeft;
       this.Text7.BackColor = Color.Transparent;
