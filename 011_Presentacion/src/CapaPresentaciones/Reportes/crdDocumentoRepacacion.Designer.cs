@@ -1883,27 +1883,27 @@ namespace CapaPresentaciones.Reportes
             // ══════════════════════════════════════════════════════════
             this._cabsubtotal.DataMember = "sqlresult";
             this._cabsubtotal.Expression = "[_cabvalorventa] + [_cabdescuento]";
-            this._cabsubtotal.FieldType  = DevExpress.XtraReports.UI.FieldType.Int32;
+            this._cabsubtotal.FieldType  = DevExpress.XtraReports.UI.FieldType.Decimal;
             this._cabsubtotal.Name       = "_cabsubtotal";
 
             this._cabdescuento.DataMember = "sqlresult";
             this._cabdescuento.Expression = "Sum([dsctoitem])";
-            this._cabdescuento.FieldType  = DevExpress.XtraReports.UI.FieldType.Int32;
+            this._cabdescuento.FieldType  = DevExpress.XtraReports.UI.FieldType.Decimal;
             this._cabdescuento.Name       = "_cabdescuento";
 
             this._cabvalorventa.DataMember = "sqlresult";
             this._cabvalorventa.Expression = "Sum([importe])";
-            this._cabvalorventa.FieldType  = DevExpress.XtraReports.UI.FieldType.Int32;
+            this._cabvalorventa.FieldType  = DevExpress.XtraReports.UI.FieldType.Decimal;
             this._cabvalorventa.Name       = "_cabvalorventa";
 
             this._igv.DataMember = "sqlresult";
             this._igv.Expression = "[_cabvalorventa] * ([igvporcentaje] / 100)";
-            this._igv.FieldType  = DevExpress.XtraReports.UI.FieldType.Int32;
+            this._igv.FieldType  = DevExpress.XtraReports.UI.FieldType.Decimal;
             this._igv.Name       = "_igv";
 
             this._total.DataMember = "sqlresult";
             this._total.Expression = "[_cabvalorventa] + [_igv]";
-            this._total.FieldType  = DevExpress.XtraReports.UI.FieldType.Int32;
+            this._total.FieldType  = DevExpress.XtraReports.UI.FieldType.Decimal;
             this._total.Name       = "_total";
 
             this._TotalEnLetras.DataMember = "sqlresult";
