@@ -2,7 +2,7 @@ namespace CapaPresentaciones.Reportes {
     
     public partial class crdDocumentosVencimiento : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Running sums reset on each page; fixed-height labels clip long text.
+        /// Running sums reset on each group or over the whole report; fixed-height labels clip long text.
         /// </summary>
         private void InitializeComponentPart3() {
             DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
@@ -12,7 +12,7 @@ namespace CapaPresentaciones.Reportes {
             DevExpress.XtraReports.UI.XRSummary xrSummary5 = new DevExpress.XtraReports.UI.XRSummary();
             this.VMGRUPOCUENTAdeudavencidamasme1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencidamasme1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencidamasme1.Summary = xrSummary2;
             this.VMGRUPOCUENTAdeudavencidamasme1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Text15.BackColor = System.Drawing.Color.Transparent;
@@ -41,7 +41,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMGRUPOCUENTAtotaldeudamn1.Name = "VMGRUPOCUENTAtotaldeudamn1";
             this.VMGRUPOCUENTAtotaldeudamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAtotaldeudamn1.SizeF = new System.Drawing.SizeF(85.76389F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAtotaldeudamn1.Summary = xrSummary1;
             this.VMGRUPOCUENTAtotaldeudamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.VMGRUPOCUENTAtotaldeudame1.BackColor = System.Drawing.Color.Transparent;
@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMGRUPOCUENTAtotaldeudame1.Name = "VMGRUPOCUENTAtotaldeudame1";
             this.VMGRUPOCUENTAtotaldeudame1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAtotaldeudame1.SizeF = new System.Drawing.SizeF(85.76389F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAtotaldeudame1.Summary = xrSummary3;
             this.VMGRUPOCUENTAtotaldeudame1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Text1.BackColor = System.Drawing.Color.Transparent;
@@ -462,7 +462,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudanovencidamn1.Name = "VMTOTGENdeudanovencidamn1";
             this.VMTOTGENdeudanovencidamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudanovencidamn1.SizeF = new System.Drawing.SizeF(97.91666F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudanovencidamn1.Summary = xrSummary4;
             this.VMTOTGENdeudanovencidamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Text16.BackColor = System.Drawing.Color.Transparent;
@@ -491,7 +491,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida30mn1.Name = "VMTOTGENdeudavencida30mn1";
             this.VMTOTGENdeudavencida30mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida30mn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida30mn1.Summary = xrSummary5;
             this.VMTOTGENdeudavencida30mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.VMTOTGENdeudavencida60mn1.BackColor = System.Drawing.Color.Transparent;

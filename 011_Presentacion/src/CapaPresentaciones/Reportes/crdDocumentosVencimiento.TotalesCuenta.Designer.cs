@@ -34,7 +34,7 @@ namespace CapaPresentaciones.Reportes
             // 
             this.VMCUENTAdeudavencida60mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida60mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida60mn1.Summary = xrSummary1;
             this.VMCUENTAdeudavencida60mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -53,7 +53,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida90mn1.Name = "VMCUENTAdeudavencida90mn1";
             this.VMCUENTAdeudavencida90mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida90mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida90mn1.Summary = xrSummary2;
             this.VMCUENTAdeudavencida90mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -72,7 +72,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida120mn1.Name = "VMCUENTAdeudavencida120mn1";
             this.VMCUENTAdeudavencida120mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida120mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida120mn1.Summary = xrSummary3;
             this.VMCUENTAdeudavencida120mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -91,7 +91,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencidamasmn1.Name = "VMCUENTAdeudavencidamasmn1";
             this.VMCUENTAdeudavencidamasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencidamasmn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencidamasmn1.Summary = xrSummary4;
             this.VMCUENTAdeudavencidamasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -110,7 +110,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudanovencidame1.Name = "VMCUENTAdeudanovencidame1";
             this.VMCUENTAdeudanovencidame1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudanovencidame1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudanovencidame1.Summary = xrSummary5;
             this.VMCUENTAdeudanovencidame1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -129,7 +129,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida30me1.Name = "VMCUENTAdeudavencida30me1";
             this.VMCUENTAdeudavencida30me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida30me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida30me1.Summary = xrSummary6;
             this.VMCUENTAdeudavencida30me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -148,7 +148,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida60me1.Name = "VMCUENTAdeudavencida60me1";
             this.VMCUENTAdeudavencida60me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida60me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida60me1.Summary = xrSummary7;
             this.VMCUENTAdeudavencida60me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -167,7 +167,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida90me1.Name = "VMCUENTAdeudavencida90me1";
             this.VMCUENTAdeudavencida90me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida90me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida90me1.Summary = xrSummary8;
             this.VMCUENTAdeudavencida90me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -186,7 +186,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencida120me1.Name = "VMCUENTAdeudavencida120me1";
             this.VMCUENTAdeudavencida120me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencida120me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencida120me1.Summary = xrSummary9;
             this.VMCUENTAdeudavencida120me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -205,7 +205,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAdeudavencidamasme1.Name = "VMCUENTAdeudavencidamasme1";
             this.VMCUENTAdeudavencidamasme1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAdeudavencidamasme1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAdeudavencidamasme1.Summary = xrSummary10;
             this.VMCUENTAdeudavencidamasme1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -237,7 +237,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAtotaldeudame1.Name = "VMCUENTAtotaldeudame1";
             this.VMCUENTAtotaldeudame1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAtotaldeudame1.SizeF = new System.Drawing.SizeF(85.76389F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAtotaldeudame1.Summary = xrSummary11;
             this.VMCUENTAtotaldeudame1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -256,7 +256,7 @@ namespace CapaPresentaciones.Reportes
             this.VMCUENTAtotaldeudamn1.Name = "VMCUENTAtotaldeudamn1";
             this.VMCUENTAtotaldeudamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMCUENTAtotaldeudamn1.SizeF = new System.Drawing.SizeF(85.76389F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMCUENTAtotaldeudamn1.Summary = xrSummary12;
             this.VMCUENTAtotaldeudamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -323,7 +323,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudanovencidamn1.Name = "VMGRUPOCUENTAdeudanovencidamn1";
             this.VMGRUPOCUENTAdeudanovencidamn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudanovencidamn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudanovencidamn1.Summary = xrSummary13;
             this.VMGRUPOCUENTAdeudanovencidamn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -342,7 +342,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida30mn1.Name = "VMGRUPOCUENTAdeudavencida30mn1";
             this.VMGRUPOCUENTAdeudavencida30mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida30mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida30mn1.Summary = xrSummary14;
             this.VMGRUPOCUENTAdeudavencida30mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -361,7 +361,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida60mn1.Name = "VMGRUPOCUENTAdeudavencida60mn1";
             this.VMGRUPOCUENTAdeudavencida60mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida60mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida60mn1.Summary = xrSummary15;
             this.VMGRUPOCUENTAdeudavencida60mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -380,7 +380,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida90mn1.Name = "VMGRUPOCUENTAdeudavencida90mn1";
             this.VMGRUPOCUENTAdeudavencida90mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida90mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida90mn1.Summary = xrSummary16;
             this.VMGRUPOCUENTAdeudavencida90mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -399,7 +399,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida120mn1.Name = "VMGRUPOCUENTAdeudavencida120mn1";
             this.VMGRUPOCUENTAdeudavencida120mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida120mn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida120mn1.Summary = xrSummary17;
             this.VMGRUPOCUENTAdeudavencida120mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -418,7 +418,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencidamasmn1.Name = "VMGRUPOCUENTAdeudavencidamasmn1";
             this.VMGRUPOCUENTAdeudavencidamasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencidamasmn1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencidamasmn1.Summary = xrSummary18;
             this.VMGRUPOCUENTAdeudavencidamasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -437,7 +437,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudanovencidame1.Name = "VMGRUPOCUENTAdeudanovencidame1";
             this.VMGRUPOCUENTAdeudanovencidame1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudanovencidame1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudanovencidame1.Summary = xrSummary19;
             this.VMGRUPOCUENTAdeudanovencidame1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -456,7 +456,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida30me1.Name = "VMGRUPOCUENTAdeudavencida30me1";
             this.VMGRUPOCUENTAdeudavencida30me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida30me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida30me1.Summary = xrSummary20;
             this.VMGRUPOCUENTAdeudavencida30me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -475,7 +475,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida60me1.Name = "VMGRUPOCUENTAdeudavencida60me1";
             this.VMGRUPOCUENTAdeudavencida60me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida60me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida60me1.Summary = xrSummary21;
             this.VMGRUPOCUENTAdeudavencida60me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -494,7 +494,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida90me1.Name = "VMGRUPOCUENTAdeudavencida90me1";
             this.VMGRUPOCUENTAdeudavencida90me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida90me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida90me1.Summary = xrSummary22;
             this.VMGRUPOCUENTAdeudavencida90me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -513,7 +513,7 @@ namespace CapaPresentaciones.Reportes
             this.VMGRUPOCUENTAdeudavencida120me1.Name = "VMGRUPOCUENTAdeudavencida120me1";
             this.VMGRUPOCUENTAdeudavencida120me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMGRUPOCUENTAdeudavencida120me1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMGRUPOCUENTAdeudavencida120me1.Summary = xrSummary23;
             this.VMGRUPOCUENTAdeudavencida120me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 

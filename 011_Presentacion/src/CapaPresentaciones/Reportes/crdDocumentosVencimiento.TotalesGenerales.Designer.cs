@@ -21,7 +21,7 @@ namespace CapaPresentaciones.Reportes {
             VMTOTGENdeudavencida60mn1.Name = "VMTOTGENdeudavencida60mn1";
             VMTOTGENdeudavencida60mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             VMTOTGENdeudavencida60mn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             VMTOTGENdeudavencida60mn1.Summary = xrSummary1;
             VMTOTGENdeudavencida60mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -39,7 +39,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida90mn1.Name = "VMTOTGENdeudavencida90mn1";
             this.VMTOTGENdeudavencida90mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida90mn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida90mn1.Summary = xrSummary2;
             this.VMTOTGENdeudavencida90mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida120mn1.Name = "VMTOTGENdeudavencida120mn1";
             this.VMTOTGENdeudavencida120mn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida120mn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida120mn1.Summary = xrSummary3;
             this.VMTOTGENdeudavencida120mn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -75,7 +75,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencidamasmn1.Name = "VMTOTGENdeudavencidamasmn1";
             this.VMTOTGENdeudavencidamasmn1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencidamasmn1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencidamasmn1.Summary = xrSummary4;
             this.VMTOTGENdeudavencidamasmn1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -93,7 +93,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudanovencidame1.Name = "VMTOTGENdeudanovencidame1";
             this.VMTOTGENdeudanovencidame1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudanovencidame1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudanovencidame1.Summary = xrSummary5;
             this.VMTOTGENdeudanovencidame1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -111,7 +111,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida30me1.Name = "VMTOTGENdeudavencida30me1";
             this.VMTOTGENdeudavencida30me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida30me1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida30me1.Summary = xrSummary6;
             this.VMTOTGENdeudavencida30me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -129,7 +129,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida60me1.Name = "VMTOTGENdeudavencida60me1";
             this.VMTOTGENdeudavencida60me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida60me1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida60me1.Summary = xrSummary7;
             this.VMTOTGENdeudavencida60me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -147,7 +147,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida90me1.Name = "VMTOTGENdeudavencida90me1";
             this.VMTOTGENdeudavencida90me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida90me1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida90me1.Summary = xrSummary8;
             this.VMTOTGENdeudavencida90me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -165,7 +165,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencida120me1.Name = "VMTOTGENdeudavencida120me1";
             this.VMTOTGENdeudavencida120me1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencida120me1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencida120me1.Summary = xrSummary9;
             this.VMTOTGENdeudavencida120me1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -183,7 +183,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENdeudavencidamasme1.Name = "VMTOTGENdeudavencidamasme1";
             this.VMTOTGENdeudavencidamasme1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENdeudavencidamasme1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENdeudavencidamasme1.Summary = xrSummary10;
             this.VMTOTGENdeudavencidamasme1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
