@@ -165,6 +165,7 @@ namespace CapaPresentaciones.Reportes
       });
       this.GroupHeaderArea2.HeightF = 0.0f;
       this.GroupHeaderArea2.KeepTogether = true;
+      this.GroupHeaderArea2.Level = 2;
       this.GroupHeaderArea2.Name = "GroupHeaderArea2";
       this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100f);
       this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
