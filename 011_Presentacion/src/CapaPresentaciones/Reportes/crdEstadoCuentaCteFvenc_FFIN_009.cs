@@ -59,8 +59,8 @@ namespace CapaPresentaciones.Reportes
 		private DevExpress.XtraReports.UI.XRLine Line17;
 		private DevExpress.XtraReports.UI.XRLine Line18;
 		/// <summary>
-		/// The summary runs per page, not per group. The figure is therefore the running sum of
-		/// saldo_sol on the current page.
+		/// The summary runs per group, not per page. The figure is therefore the running sum of
+		/// saldo_sol in the current account group.
 		/// </summary>
 		private DevExpress.XtraReports.UI.XRLabel VMTOTALESsaldosol2;
 		private DevExpress.XtraReports.UI.XRLine Line1;
@@ -952,7 +952,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTALESsaldosol2.Name = "VMTOTALESsaldosol2";
             this.VMTOTALESsaldosol2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALESsaldosol2.SizeF = new System.Drawing.SizeF(83.33334F, 15.97222F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALESsaldosol2.Summary = xrSummary6;
             this.VMTOTALESsaldosol2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
