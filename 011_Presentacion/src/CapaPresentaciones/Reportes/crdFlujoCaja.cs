@@ -1273,7 +1273,7 @@ namespace CapaPresentaciones.Reportes
 			// DTOTALES_GENERALES
 			// 
 			this.DTOTALES_GENERALES.DataMember = "sqlresult";
-			this.DTOTALES_GENERALES.Expression = "'TOTALES x FECHA ' + Substring(ToStr([f_asiento]), 1, 10) + '-' + [nombre_dia]";
+			this.DTOTALES_GENERALES.Expression = "'TOTALES x FECHA ' + Substring(ToStr([f_asiento]), 0, 10) + '-' + [nombre_dia]";
 			this.DTOTALES_GENERALES.FieldType = FieldType.String;
 			this.DTOTALES_GENERALES.Name = "DTOTALES_GENERALES";
 			// 
