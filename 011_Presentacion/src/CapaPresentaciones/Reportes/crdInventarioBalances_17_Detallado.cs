@@ -98,7 +98,7 @@ namespace CapaPresentaciones.Reportes
         /// <summary>
         /// Designer-generated layout. The header band is hidden with zero height, so the page
         /// header carries the titles and column captions. The total is a running sum of saldo_s
-        /// whose Running mode is Page, so it is reset on each page. The column saldo_d is selected
+        /// whose Running mode is Report, so it covers the whole report. The column saldo_d is selected
         /// but bound to no label.
         /// </summary>
         private void InitializeComponent()
@@ -950,7 +950,7 @@ namespace CapaPresentaciones.Reportes
             TotalS1.Name = "TotalS1";
             TotalS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TotalS1.SizeF = new System.Drawing.SizeF(63.33333F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalS1.Summary = xrSummary1;
             TotalS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
