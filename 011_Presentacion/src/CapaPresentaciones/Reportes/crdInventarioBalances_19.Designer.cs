@@ -876,7 +876,7 @@ namespace CapaPresentaciones.Reportes
             SUMTOTsaldo1.Name = "SUMTOTsaldo1";
             SUMTOTsaldo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUMTOTsaldo1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             SUMTOTsaldo1.Summary = xrSummary1;
             SUMTOTsaldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
