@@ -807,7 +807,7 @@ namespace CapaPresentaciones.Reportes
             TOTGENSALDO1.Name = "TOTGENSALDO1";
             TOTGENSALDO1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTGENSALDO1.SizeF = new System.Drawing.SizeF(75F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTGENSALDO1.Summary = xrSummary3;
             TOTGENSALDO1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             TOTGENSALDO1.TextFormatString = "{0:#,##0.00}";
@@ -827,7 +827,7 @@ namespace CapaPresentaciones.Reportes
             TOTGENVALOR1.Name = "TOTGENVALOR1";
             TOTGENVALOR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTGENVALOR1.SizeF = new System.Drawing.SizeF(105F, 16.52778F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TOTGENVALOR1.Summary = xrSummary4;
             TOTGENVALOR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             TOTGENVALOR1.TextFormatString = "{0:#,##0.00}";
