@@ -728,6 +728,8 @@ namespace CapaPresentaciones.Reportes
             Text1.Name = "Text1";
             Text1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Text1.SizeF = new SizeF(733.3333F, 25F);
+            Text1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+                new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[titulo]")});
             Text1.Text = "{crdPapeletaPermiso.titulo}";
             Text1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
