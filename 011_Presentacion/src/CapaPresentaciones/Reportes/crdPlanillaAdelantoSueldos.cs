@@ -35,8 +35,8 @@ namespace CapaPresentaciones.Reportes
         private GroupFooterBand GroupFooterArea1;
         private XRLabel Text9;
         /// <summary>
-        /// Its summary runs per page, so this figure is reset on each new page rather than covering
-        /// the whole group.
+        /// Its summary runs per group, so this figure covers the whole group even across page
+        /// breaks.
         /// </summary>
         private XRLabel Sumadeganasueldobasico2;
         private XRLine Line1;
@@ -64,14 +64,14 @@ namespace CapaPresentaciones.Reportes
         private ReportFooterBand ReportFooterArea1;
         private XRLabel Text10;
         /// <summary>
-        /// Also runs per page, so it sums only the rows on the last page, not the whole document.
+        /// Runs over the whole report, so it sums the rows of every page in the document.
         /// </summary>
         private XRLabel Sumadeganasueldobasico1;
         private XRLine Line2;
         private PageFooterBand PageFooterArea1;
         private DevExpress.DataAccess.Sql.SqlDataSource GALMEZO39SOLRETOR;
         /// <summary>
-        /// Spans from the c_planilla header to the level 1 footer at x 483.33, the edge between the
+        /// Spans from the c_planilla header to the level 0 footer at x 483.33, the edge between the
         /// hire date column (433.33 + 50) and the flag columns.
         /// </summary>
         private XRCrossBandLine Line9;
@@ -209,6 +209,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganasueldobasico4});
             this.GroupFooterArea3.HeightF = 23F;
             this.GroupFooterArea3.KeepTogether = true;
+            this.GroupFooterArea3.Level = 1;
             this.GroupFooterArea3.Name = "GroupFooterArea3";
             this.GroupFooterArea3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -221,7 +222,7 @@ namespace CapaPresentaciones.Reportes
             this.Line1});
             this.GroupFooterArea1.HeightF = 39.45834F;
             this.GroupFooterArea1.KeepTogether = true;
-            this.GroupFooterArea1.Level = 1;
+            this.GroupFooterArea1.Level = 0;
             this.GroupFooterArea1.Name = "GroupFooterArea1";
             this.GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -542,14 +543,14 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganasueldobasico4.BorderWidth = 1F;
             this.Sumadeganasueldobasico4.CanGrow = false;
             this.Sumadeganasueldobasico4.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumMax([gana_sueldobasico])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([gana_sueldobasico])")});
             this.Sumadeganasueldobasico4.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8F);
             this.Sumadeganasueldobasico4.ForeColor = System.Drawing.Color.Navy;
             this.Sumadeganasueldobasico4.LocationFloat = new DevExpress.Utils.PointFloat(666.6667F, 0F);
             this.Sumadeganasueldobasico4.Name = "Sumadeganasueldobasico4";
             this.Sumadeganasueldobasico4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico4.SizeF = new System.Drawing.SizeF(108.3333F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganasueldobasico4.Summary = xrSummary1;
             this.Sumadeganasueldobasico4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -584,7 +585,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganasueldobasico2.Name = "Sumadeganasueldobasico2";
             this.Sumadeganasueldobasico2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico2.SizeF = new System.Drawing.SizeF(108.3333F, 16.66667F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganasueldobasico2.Summary = xrSummary2;
             this.Sumadeganasueldobasico2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -935,7 +936,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeganasueldobasico1.Name = "Sumadeganasueldobasico1";
             this.Sumadeganasueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico1.SizeF = new System.Drawing.SizeF(108.3333F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeganasueldobasico1.Summary = xrSummary3;
             this.Sumadeganasueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
