@@ -404,6 +404,7 @@ namespace CapaPresentaciones.Reportes {
                 Sumadeplanillatotal4});
             GroupFooterArea3.HeightF = 23F;
             GroupFooterArea3.KeepTogether = true;
+            GroupFooterArea3.Level = 1;
             GroupFooterArea3.Name = "GroupFooterArea3";
             GroupFooterArea3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             GroupFooterArea3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -453,7 +454,7 @@ namespace CapaPresentaciones.Reportes {
                 Line1});
             GroupFooterArea1.HeightF = 42.75004F;
             GroupFooterArea1.KeepTogether = true;
-            GroupFooterArea1.Level = 1;
+            GroupFooterArea1.Level = 0;
             GroupFooterArea1.Name = "GroupFooterArea1";
             GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;

@@ -59,8 +59,8 @@ namespace CapaPresentaciones.Reportes {
         
         
         /// <summary>
-        /// Outer group, the payroll. Its header must stay outside GroupHeaderArea3 so that the
-        /// secondary-break subtotals restart inside each payroll.
+        /// Inner group, the payroll. It is nested within the secondary break, so the payroll
+        /// subtotals restart inside each break.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea1;
         private DevExpress.XtraReports.UI.XRLabel GroupNamecplanilla1;
@@ -68,8 +68,8 @@ namespace CapaPresentaciones.Reportes {
         
         
         /// <summary>
-        /// Inner group, the secondary break. It is nested within the payroll group, so its footer
-        /// closes before the payroll footer does.
+        /// Outer group, the secondary break. The payroll groups nest within it, so their footers
+        /// close before the break footer does.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea3;
         private DevExpress.XtraReports.UI.XRLabel GroupNamequiebre011;
@@ -130,8 +130,8 @@ namespace CapaPresentaciones.Reportes {
         
         
         /// <summary>
-        /// Subtotal footer for the payroll group, printed after the last break footer of that
-        /// payroll. Its sums use the suffix 2.
+        /// Subtotal footer for the payroll group, printed before the footer of the break that
+        /// holds it. Its sums use the suffix 2.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
         private DevExpress.XtraReports.UI.XRLabel Text9;
@@ -262,7 +262,7 @@ namespace CapaPresentaciones.Reportes {
         
         
         /// <summary>
-        /// Grand totals for the whole data set, printed once after the last payroll footer. These
+        /// Grand totals for the whole data set, printed once after the last break footer. These
         /// sums must run over the report, not over a group.
         /// </summary>
         private DevExpress.XtraReports.UI.ReportFooterBand ReportFooterArea1;
