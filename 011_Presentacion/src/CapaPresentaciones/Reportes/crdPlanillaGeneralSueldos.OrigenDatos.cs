@@ -259,7 +259,7 @@ namespace CapaPresentaciones.Reportes
             //
             this.aportes_total.DataMember = "Comando";
             this.aportes_total.Expression = "[aporte_essalud] + [aporte_essaludvida] + [aporte_sctr]";
-            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.aportes_total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.aportes_total.Name = "aportes_total";
             //
             // planilla_total
