@@ -8,8 +8,8 @@ namespace CapaAccesoDatos.Contabilidad
     public partial class DBCCapaDatos
     {
         /// <summary>
-        /// No AddStore call appears here, so the command keeps whatever stored procedure text was
-        /// set last. Every filter except ccia is sent as NULL when empty, so an empty argument
+        /// The stored procedure is set with AddStore before the parameters are added.
+        /// Every filter except ccia is sent as NULL when empty, so an empty argument
         /// widens the search instead of matching blank values.
         /// </summary>
         public DataTable detalmacenes_consulta(string ccia, string periodo, string almacen, string tipo, string mes, string numero, string fechaini, string fechafin)
@@ -20,6 +20,7 @@ namespace CapaAccesoDatos.Contabilidad
             // meaning is not shown, so keep it as it is when copying this method.
             if (SqlConexion(true))
             {
+                AddStore("detalmacenes_consulta");
                 AddParametro("@ccia", System.Data.SqlDbType.Char, ccia);
                 AddParametro("@periodo", System.Data.SqlDbType.Char, string.IsNullOrEmpty(periodo) ? ToDBNull(null) : periodo);
                 AddParametro("@almacen", System.Data.SqlDbType.Char, string.IsNullOrEmpty(almacen) ? ToDBNull(null) : almacen);
