@@ -77,8 +77,8 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_TSUNAT_MOTIVOS_CESE_UPDATE(BindingList<BE_TSUNAT_MOTIVOS_CESE> LstCabecera)
         {
             int Respuesta = 0;
-            // SqlConexion(true) is what the write methods pass; a false return from it also yields
-            // true here, since Respuesta stays 0.
+            // SqlConexion(true) is what the write methods pass; a false return from it yields
+            // false here, since Respuesta is then set to 1.
             if (this.SqlConexion(true))
             {
                 try
@@ -106,6 +106,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Respuesta = 1;
             return (Respuesta == 0);
         }
 
@@ -137,6 +138,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Respuesta = 1;
             return (Respuesta == 0);
         }
 

@@ -106,6 +106,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -141,6 +142,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -209,6 +211,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -242,6 +245,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -310,6 +314,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -341,6 +346,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -411,6 +417,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
 
@@ -446,6 +453,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else nErrAccion = 1;
             return nErrAccion == 0;
         }
         #endregion Tab SUNAT

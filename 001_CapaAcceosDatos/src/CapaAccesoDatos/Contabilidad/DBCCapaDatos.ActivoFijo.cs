@@ -253,6 +253,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Flag = 1;
 
             // True only when no exception was caught during the loop.
             return (Flag == 0 ? true : false);
@@ -408,6 +409,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Flag = 1;
 
             return (Flag == 0 ? true : false);
         }

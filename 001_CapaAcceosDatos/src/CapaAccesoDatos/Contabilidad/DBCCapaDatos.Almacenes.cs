@@ -185,6 +185,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else retVal = 0;
             return retVal == 1;
         }
 
@@ -693,6 +694,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else retVal = 1;
             return (retVal == 0);
         }
     }

@@ -104,7 +104,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Returns false only when an exception was caught. The message is left in SqlError.
+        /// Returns false only when the connection does not open or an exception was caught. The
+        /// message is left in SqlError.
         /// </summary>
         public bool USP_TSEGURIDAD_PROCESOS_USUARIOS_UPDATE(BindingList<Tseguridad_Procesos_Usuarios> tabla, BindingList<Tseguridad_Procesos_Usuarios> tablaaBorrar)
         {
@@ -145,6 +146,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else iHayError = 1;
             return iHayError == 0;
         }
 
@@ -290,6 +292,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else iHayError = 1;
             return iHayError == 0;
         }
 
@@ -379,7 +382,7 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// Saves a cheque number for the bank account through the same procedure. Returns false
-        /// only when an exception was caught.
+        /// only when the connection does not open or an exception was caught.
         /// </summary>
         public bool UFC_CORRELATIVO_CHEQUE_BANCO_UPDATE(string LP_ID_CUENTA_BANCO, int LP_IS_GRABAR, string LP_NUMERO_GRABAR)
         {
@@ -402,6 +405,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else iHayError = 1;
             return iHayError == 0;
         }
 

@@ -213,8 +213,9 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else val = 1;
 
-            // val changes only in the catch. An empty list, or a connection that does not open,
+            // val is set to 1 in the catch or when the connection does not open. An empty list
             // therefore returns true. A null list throws inside the try and returns false.
             return val == 0;
         }
@@ -290,6 +291,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else val = 1;
 
             return val == 0;
         }
@@ -728,6 +730,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else val = 1;
 
             return val == 0;
         }

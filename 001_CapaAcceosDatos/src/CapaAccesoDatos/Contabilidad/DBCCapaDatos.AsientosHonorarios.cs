@@ -121,6 +121,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Error = 1;
             // This is true only when no exception occurred in the batch.
             return Error == 0;
         }
@@ -166,6 +167,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Error = 1;
             return Error == 0;
         }
 
@@ -215,6 +217,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Error = 1;
             // This is true only when both procedures ran without an exception.
             return Error == 0;
         }
@@ -415,6 +418,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Error = 1;
             return Error == 0;
         }
 
@@ -452,6 +456,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else Error = 1;
             return Error == 0;
         }
 

@@ -150,6 +150,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             // True only when no exception was caught. SqlError holds the message of the first
             // failing row.
             return retorno == 0 ? true : false;
@@ -183,6 +184,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
         #endregion
@@ -314,6 +316,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -344,6 +347,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -537,6 +541,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -567,6 +572,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -662,6 +668,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -694,6 +701,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 
@@ -730,6 +738,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
         /// <summary>
@@ -766,6 +775,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else retorno = 1;
             return retorno == 0 ? true : false;
         }
 

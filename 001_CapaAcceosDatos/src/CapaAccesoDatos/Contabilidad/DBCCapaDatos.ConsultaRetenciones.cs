@@ -111,8 +111,9 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
-            // num is set to 1 only in the catch block, so false means the command threw and
-            // SqlError holds the message.
+            else num = 1;
+            // num is set to 1 in the catch block or when the connection does not open; in both
+            // cases the result is false and SqlError holds the message.
             return num == 0;
         }
 

@@ -425,6 +425,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Numerrores = 1;
             return Numerrores == 0;
         }
 
@@ -460,6 +461,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Numerrores = 1;
             return Numerrores == 0;
         }
 

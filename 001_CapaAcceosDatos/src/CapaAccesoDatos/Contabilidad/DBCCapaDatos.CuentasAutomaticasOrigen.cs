@@ -83,6 +83,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // Disconnects whether or not a statement failed.
                 this.SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 

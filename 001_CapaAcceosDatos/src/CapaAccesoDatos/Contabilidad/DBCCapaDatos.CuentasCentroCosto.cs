@@ -213,6 +213,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else intResultado = 1;
             return intResultado == 0;
         }
 
@@ -377,6 +378,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else intResultado = 1;
             return intResultado == 0;
         }
         /// <summary>
@@ -535,6 +537,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else intResultado = 1;
             return intResultado == 0;
         }
         /// <summary>

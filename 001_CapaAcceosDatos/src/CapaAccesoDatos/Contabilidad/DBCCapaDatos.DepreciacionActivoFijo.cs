@@ -100,6 +100,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Resultado = 1;
 
             // True only when no exception was caught. On false, the reason is in SqlError.
             return Resultado == 0;
@@ -198,6 +199,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Resultado = 1;
 
             // A failure in either loop returns false, with the message in SqlError.
             return Resultado == 0;
@@ -548,6 +550,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Resultado = -1;
 
             return Resultado == 0;
         }

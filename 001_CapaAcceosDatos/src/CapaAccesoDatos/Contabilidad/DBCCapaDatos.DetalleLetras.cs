@@ -257,6 +257,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else Retorno = 1;
             return Retorno == 0 ? true : false;
         }
         /// <summary>

@@ -354,6 +354,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else ien_error = 1;
             if (ien_error == 0) //si no hubo error retorna verdadero
                 return true;
             else
@@ -450,6 +451,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else ien_error = 1;
             if (ien_error == 0) //si no hubo error retorna verdadero
                 return true;
             else

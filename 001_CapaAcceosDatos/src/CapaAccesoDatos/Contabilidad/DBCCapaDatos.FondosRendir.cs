@@ -190,6 +190,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else IErrorTran = 1;
             return (IErrorTran == 0);
         }
 
@@ -221,6 +222,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else IErrorTran = 1;
             return (IErrorTran == 0);
         }
         

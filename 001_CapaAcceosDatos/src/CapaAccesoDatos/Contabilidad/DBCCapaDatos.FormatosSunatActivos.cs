@@ -222,6 +222,7 @@ public partial class DBCCapaDatos
 
             SqlDesconexion();
         }
+        else flagRetorno = 1;
 
         return flagRetorno == 0;
     }
@@ -254,6 +255,7 @@ public partial class DBCCapaDatos
 
             SqlDesconexion();
         }
+        else flagRetorno = 1;
 
         return flagRetorno == 0;
     }

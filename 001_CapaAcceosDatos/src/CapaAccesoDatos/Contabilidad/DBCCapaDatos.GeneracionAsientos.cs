@@ -472,6 +472,7 @@ namespace CapaAccesoDatos.Contabilidad
 
 
             }//fin SqlConexion(true)
+            else VL_RETORNO = 1;
             return VL_RETORNO == 0 ? true : false;
         }
 

@@ -286,6 +286,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0 ? true : false;
         }
 
@@ -317,6 +318,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0 ? true : false;
         }
 
@@ -393,6 +395,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0 ? true : false;
         }
 

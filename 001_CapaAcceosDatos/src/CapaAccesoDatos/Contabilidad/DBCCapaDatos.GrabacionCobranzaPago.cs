@@ -18,7 +18,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRCOBRANZAPAGO_CAB_UPDATE(List<TRCOBRANZAPAGO_CAB> LstCabecera, List<TRCOBRANZAPAGO_DET> LstDetalle, List<TRCOBRANZAPAGO_GASTO_DET> LstGastoDetalle)
         {
-            // Stays 0 unless an exception is caught. 0 means success for the caller.
+            // Stays 0 unless the connection does not open or an exception is caught. 0 means
+            // success for the caller.
             int pintRpta = 0;
             if (this.SqlConexion(true))
             {
@@ -212,6 +213,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // the catch does not leave the method.
                 this.SqlDesconexion();
             }
+            else pintRpta = 1;
 
             return pintRpta == 0;
         }
@@ -222,7 +224,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRCOBRANZAPAGO_CAB_UPDATE_VOUCHER(TRCOBRANZAPAGO_CAB LstCabecera)
         {
-            // 0 means success and 1 means the call threw.
+            // 0 means success and 1 means the connection did not open or the call threw.
             int pintRpta = 0;
             if (this.SqlConexion(true))
             {
@@ -253,6 +255,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // Runs after both success and a caught error.
                 this.SqlDesconexion();
             }
+            else pintRpta = 1;
 
             return pintRpta == 0;
         }
@@ -289,6 +292,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else pintRpta = 1;
 
             return pintRpta == 0;
         }
@@ -431,6 +435,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // The connection is closed whether or not an exception was caught.
                 this.SqlDesconexion();
             }
+            else pintRpta = 1;
 
             return pintRpta == 0;
         }
@@ -481,6 +486,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else pintRpta = 1;
             return pintRpta == 0;
         }
 

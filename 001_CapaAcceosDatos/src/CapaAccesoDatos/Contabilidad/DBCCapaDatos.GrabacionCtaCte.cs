@@ -233,6 +233,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
         #endregion
@@ -268,6 +269,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
         #endregion
@@ -300,6 +302,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
         #endregion
@@ -436,6 +439,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError==0);
         }
         #endregion
@@ -466,6 +470,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError==0);
         }
         #endregion
@@ -516,6 +521,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError==0);
         }
         #endregion
@@ -546,6 +552,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError==0);
         }
         #endregion

@@ -402,6 +402,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // when opening it succeeded.
                 SqlDesconexion();
             }
+            else error = 1;
 
             // True only when no step threw.
             return (error == 0 ? true : false);

@@ -185,6 +185,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else isop = 1;
             return isop == 0;
         }
 
@@ -258,6 +259,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else isop = 1;
             return isop == 0;
         }
 
@@ -343,6 +345,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else isop = 1;
             return isop == 0;
         }
 
@@ -490,6 +493,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else isop = 1;
             return isop == 0;
         }
 
@@ -520,6 +524,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else isop = 1;
             return isop == 0;
         }
     }

@@ -12,7 +12,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// be null even when it is empty. Returns false on the first failing call and puts its
         /// message in SqlError. Calls that already ran stay applied unless SqlConexion(true) opened
         /// a transaction that SqlDesconexion rolls back. If the connection cannot be opened,
-        /// nothing runs and the method still returns true.
+        /// nothing runs and the method returns false.
         /// </summary>
         public bool USP_TRETENCIONES_CAB_UPDATE(List<Tretenciones_Cab> LstCabecera, List<Tretenciones_Det> LstDetalle, string LP_USUARIO)
         {
@@ -134,6 +134,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else vResultado = 1;
             return vResultado == 0;
         }
 
@@ -200,6 +201,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else vResultado = 1;
             return vResultado == 0;
         }
         /// <summary>
@@ -231,6 +233,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else vResultado = 1;
             return vResultado == 0;
         }
         /// <summary>
@@ -264,6 +267,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else vResultado = 1;
             return vResultado == 0;
         }
         /// <summary>
@@ -294,6 +298,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else vResultado = 1;
             return vResultado == 0;
         }
         /// <summary>

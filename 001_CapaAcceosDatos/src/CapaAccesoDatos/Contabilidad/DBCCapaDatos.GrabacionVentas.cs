@@ -126,6 +126,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else num = 1;
             return num == 0;
         }
 
@@ -455,6 +456,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else num = 1;
             return num == 0;
         }
     }

@@ -390,8 +390,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// <returns></returns>
         public Boolean USP_TGRUPOS_CUENTAS_CAB_UPDATE(List<Tgrupos_Cuentas_Cab> LstCabecera, BindingList<Tgrupos_Cuentas_Det> lstDetalle)
         {
-            // resultado stays 0 unless an exception is caught. An empty header list runs no
-            // procedure and returns true.
+            // resultado stays 0 unless the connection does not open or an exception is caught. An
+            // empty header list runs no procedure and returns true.
             Int32 resultado = 0;
             if (SqlConexion(true))
             {
@@ -463,6 +463,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             } //if()
+            else resultado = 1;
 
             // True means no exception was caught, not that any row was changed.
             return (resultado == 0)? true : false;
@@ -514,6 +515,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
+            else resultado = 1;
             return (resultado == 0) ? true : false;
         }
         #endregion

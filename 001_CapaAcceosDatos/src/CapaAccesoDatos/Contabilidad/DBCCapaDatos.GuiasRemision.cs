@@ -162,8 +162,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Returns true when the procedure ran without an exception. It also returns true when
-        /// SqlConexion fails, because nothing ran and the flag stays 0. Details of an error are in
+        /// Returns true when the procedure ran without an exception. It returns false when
+        /// SqlConexion fails, because nothing ran. Details of an error are in
         /// SqlError.
         /// </summary>
         public bool SPU_GeneraMovimientoEnAlmacenDesdeRegVentas(string empresa, string periodo, string tipo, string registro)
@@ -190,6 +190,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else sqlError = 1;
             return sqlError == 0;
         }
 
@@ -368,7 +369,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             // This method uses the opposite flag convention to its siblings: 1 means success and 0
             // means failure. The return value is still true on success. If SqlConexion fails,
-            // nothing runs and true is returned.
+            // nothing runs and false is returned.
             int exito = 1;
             if (SqlConexion(true))
             {
@@ -495,12 +496,13 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else exito = 0;
             return exito == 1;
         }
 
         /// <summary>
-        /// Runs GeneraSalidaDesdeGUIA for one delivery note. It returns false only when the call
-        /// throws, and the message stays in SqlError.
+        /// Runs GeneraSalidaDesdeGUIA for one delivery note. It returns false only when the
+        /// connection does not open or the call throws, and the message stays in SqlError.
         /// </summary>
         public bool GeneraSalidaDesdeGUIA(string ccia, string periodo, string SERIE_GUIA, string NRO_GUIA)
         {
@@ -525,6 +527,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else sqlError = 1;
             return sqlError == 0;
         }
 

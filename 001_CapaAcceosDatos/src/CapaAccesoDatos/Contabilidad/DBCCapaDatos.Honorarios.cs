@@ -314,6 +314,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // committed or rolled back depends on SqlDesconexion.
                 SqlDesconexion();
             }
+            else Verificacion = 1;
             return Verificacion == 0;
         }
         /// <summary>
@@ -389,6 +390,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else Verificacion = 1;
             return Verificacion == 0;
         }
 

@@ -331,7 +331,8 @@ namespace CapaAccesoDatos.Contabilidad {
 
         /// <summary>
         /// Writes a branch's purchase numbering value for one period and month. Returns false only
-        /// when the procedure call throws, and SqlError then holds the message.
+        /// when the connection does not open or the procedure call throws, and SqlError then
+        /// holds the message.
         /// </summary>
         public bool SPU_ACTUALIZAR_CORRELATIVO_LOCALIDAD_corr(string empresa, string localidad, int correlativo, string Periodo, string Mes)
         {
@@ -354,6 +355,7 @@ namespace CapaAccesoDatos.Contabilidad {
                 }
                 SqlDesconexion();
             }
+            else Resultado = 1;
             return Resultado == 0 ? true : false;
         }
 
@@ -381,6 +383,7 @@ namespace CapaAccesoDatos.Contabilidad {
                 }
                 SqlDesconexion();
             }
+            else Resultado = 1;
             return Resultado == 0 ? true : false;
         }
 

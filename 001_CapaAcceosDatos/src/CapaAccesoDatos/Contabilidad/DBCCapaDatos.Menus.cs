@@ -411,6 +411,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // Runs on both success and failure, because the catch above does not rethrow.
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 

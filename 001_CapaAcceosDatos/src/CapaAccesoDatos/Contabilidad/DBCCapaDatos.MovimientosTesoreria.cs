@@ -418,6 +418,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
 
             return error == 0;
         }

@@ -223,6 +223,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = -1;
             return result == 0;
         }
 
@@ -258,6 +259,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = -1;
             return result == 0;
         }
         /// <summary>
@@ -292,6 +294,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = -1;
             return result == 0;
         }
         /// <summary>
@@ -326,6 +329,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
 
             }
+            else result = 1;
             return result == 0;
         }
         /// <summary>
@@ -358,6 +362,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
 
             }
+            else result = 1;
             return result == 0;
         }
         /// <summary>
@@ -497,6 +502,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
 
             }
+            else result = 1;
             return result == 0;
         }
         public bool USP_TSUNAT_TASAS_DETRACCIONES_DELETE(List<TsunatTasasDetracciones> tabla)
@@ -522,6 +528,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
             return result == 0;
         }
         /// <summary>

@@ -265,7 +265,8 @@ namespace CapaAccesoDatos.Contabilidad
 
         /// <summary>
         /// Runs the delete procedure once for each entry, passing only empresa and rubro, and
-        /// returns false only if a call threw. An empty list makes no calls and returns true.
+        /// returns false only if the connection does not open or a call threw. An empty list
+        /// makes no calls and returns true.
         /// </summary>
         public bool USP_TRELACIONES_RCOMPRAS_DELETE(List<Trelaciones_Rcompras> tabla)
         {
@@ -306,6 +307,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -348,6 +350,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -446,6 +449,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -487,6 +491,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -526,6 +531,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -565,6 +571,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -698,6 +705,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;
@@ -737,6 +745,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else suceso = 1;
 
             if (suceso == 0) return true;
             else return false;

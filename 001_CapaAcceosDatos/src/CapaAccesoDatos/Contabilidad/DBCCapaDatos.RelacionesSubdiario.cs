@@ -94,8 +94,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Sends series and number as Char. Returns false only when the call throws, and SqlError
-        /// then holds the message.
+        /// Sends series and number as Char. Returns false only when the connection does not open
+        /// or the call throws, and SqlError then holds the message.
         /// </summary>
         public bool USP_UPDATE_NUMERADORES_RVENTAS(string lpempresa, string lptipdocu, string lpserie, string lpnumero)
         {
@@ -124,6 +124,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 
@@ -424,6 +425,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 
@@ -472,6 +474,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 
@@ -568,6 +571,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 
@@ -610,7 +614,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Generates the cost-allocation entries. Only the company, the period and the integer
         /// operation type are always sent as values; the remaining text filters become NULL when
-        /// empty. Returns false only if the call throws.
+        /// empty. Returns false only if the connection does not open or the call throws.
         /// </summary>
         public bool USP_GENERA_ASIENTO_DESTINO(string LP_EMPRESA, string LP_PERIODO, string LP_MES, string LP_ID_SUBDIARIO, string LP_NUMERO_COMPROBANTE, int LP_TIPOOPERACION, string LP_FECHAREGINI, string LP_FECHAREGFIN)
         {
@@ -644,6 +648,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 
@@ -651,8 +656,8 @@ namespace CapaAccesoDatos.Contabilidad
 
 
         /// <summary>
-        /// Posts purchase provisions. Returns false only when the call throws, and SqlError then
-        /// holds the message.
+        /// Posts purchase provisions. Returns false only when the connection does not open or the
+        /// call throws, and SqlError then holds the message.
         /// </summary>
         public bool USP_PROVISIONA_RCOMPRAS(string LP_EMPRESA, string LP_PERIODO, string LP_TIPO_COMPRA, string LP_REG_MES, string LP_REG_NRO, string LP_USUARIO, string LP_FECHAREGINI, string LP_FECHAREGFIN, int LP_DEVUELVE_ERROR)
         {
@@ -689,6 +694,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else result = 1;
 
             return result == 0;
 

@@ -193,6 +193,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else error = 1;
             return error == 0;
         }
 

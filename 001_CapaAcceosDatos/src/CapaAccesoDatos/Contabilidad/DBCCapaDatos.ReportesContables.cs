@@ -19,8 +19,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TMOVCONTABLES_CAB_DELETE(List<TMOVCONTABLES_CAB> LstCabecera)
         {
-            // 0 means success and 1 means a step threw. The return value is derived only from this
-            // flag.
+            // 0 means success and 1 means the connection did not open or a step threw. The return
+            // value is derived only from this flag.
             int nresultado = 0;
 
             // The true argument differs from the false passed by every read method below. What it
@@ -66,6 +66,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // succeeded or failed.
                 SqlDesconexion();
             }
+            else nresultado = 1;
             return (nresultado == 0);
         }
         #endregion

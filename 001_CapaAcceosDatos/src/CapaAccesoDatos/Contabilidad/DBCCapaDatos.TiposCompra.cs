@@ -85,6 +85,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else result = 1;
             // True means no exception occurred, including when the list is empty and nothing was
             // sent; on false the message is left in SqlError.
             return (result == 0);
@@ -315,6 +316,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else result = 1;
             return (result == 0);
         }
         /// <summary>
@@ -353,6 +355,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else result = 1;
             return (result == 0);
         }
         /// <summary>
@@ -384,6 +387,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else result = 1;
             return (result == 0);
         }
         /// <summary>
@@ -414,6 +418,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else result = 1;
             return (result == 0);
         }
         /// <summary>

@@ -123,6 +123,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else iFlag = 1;
             return iFlag == 0 ? true : false;
         }
 
@@ -216,8 +217,8 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Runs a single procedure for one asset card. It returns false only when the call throws,
-        /// and the error text is then in SqlError.
+        /// Runs a single procedure for one asset card. It returns false only when the connection
+        /// does not open or the call throws, and the error text is then in SqlError.
         /// </summary>
         public bool USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(int id_ficha_activo_fijo)
         {
@@ -238,6 +239,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else iFlag = 1;
             return iFlag == 0 ? true : false;
         }
 
@@ -396,12 +398,13 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else iFlag = 1;
             return iFlag == 0 ? true : false;
         }
 
         /// <summary>
         /// Passes company, period and month straight to the procedure with no empty-to-NULL
-        /// mapping. It returns false only when the call throws.
+        /// mapping. It returns false only when the connection does not open or the call throws.
         /// </summary>
         public bool USP_GENERA_INGRESO_ALMACEN_RCOMPRAS(string pStrEmpresa, string pStrPeriodo, string pStrMes)
         {
@@ -424,6 +427,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else iFlag = 1;
             return iFlag == 0 ? true : false;
         }
 

@@ -402,6 +402,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
 
@@ -442,6 +443,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
         }
@@ -477,6 +479,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
         }
@@ -509,6 +512,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
         }
@@ -541,6 +545,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
         }
@@ -702,6 +707,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
 
@@ -739,6 +745,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else nErrores = 1;
 
             return (nErrores == 0 ? true : false);
 

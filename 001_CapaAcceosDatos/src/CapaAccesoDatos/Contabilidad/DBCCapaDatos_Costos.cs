@@ -65,6 +65,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // as on success.
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -115,6 +116,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -241,6 +243,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -275,6 +278,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -397,6 +401,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -429,6 +434,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }
@@ -707,6 +713,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else xError = 1;
 
             return (xError == 0);
         }

@@ -305,6 +305,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
 
             return error == 0;
         }        
@@ -340,6 +341,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else error = 1;
 
             return error == 0;
         }        

@@ -301,6 +301,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             // True means no exception was caught while running the procedures.
             return v_respuesta == 0;
         }
@@ -337,6 +338,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
 
@@ -732,6 +734,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         #endregion
@@ -764,6 +767,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         #endregion
@@ -881,6 +885,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         /// <summary>
@@ -908,6 +913,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
 
@@ -1126,6 +1132,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         /// <summary>
@@ -1155,6 +1162,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         #endregion
@@ -1185,6 +1193,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         #endregion
@@ -1330,6 +1339,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         #endregion
@@ -1477,6 +1487,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
         /// <summary>
@@ -1505,6 +1516,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
+            else v_respuesta = 1;
             return v_respuesta == 0;
         }
 

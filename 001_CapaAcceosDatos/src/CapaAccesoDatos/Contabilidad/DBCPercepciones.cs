@@ -209,6 +209,7 @@ namespace CapaAccesoDatos.Contabilidad
                 // not rethrow.
                 this.SqlDesconexion();
             }
+            else error = 1;
 
 
             return error == 0;
@@ -295,6 +296,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else error = 1;
 
 
             return error == 0;
@@ -426,6 +428,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
+            else error = 1;
 
 
             return error == 0;

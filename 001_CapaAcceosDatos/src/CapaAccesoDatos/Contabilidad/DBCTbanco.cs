@@ -100,6 +100,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else lnError = 1;
 
             return lnError == 0;
         }
@@ -132,6 +133,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 SqlDesconexion();
             }
+            else lnError = 1;
 
             return lnError == 0;
         }

@@ -229,6 +229,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else estado = 1;
             return (estado == 0);
         }
         /// <summary>
@@ -395,6 +396,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else estado = 1;
             return (estado == 0);
         }
 
@@ -485,6 +487,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else estado = 1;
             return (estado == 0);
         }
         /// <summary>

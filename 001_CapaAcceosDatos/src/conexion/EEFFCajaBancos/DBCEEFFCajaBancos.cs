@@ -139,6 +139,7 @@ namespace conexion.EEFFCajaBancos
 
                 SqlDesconexion();
             }
+            else pcError = 1;
 
             return pcError == 0;
         }
@@ -258,6 +259,7 @@ namespace conexion.EEFFCajaBancos
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
 
             return pcError == 0;
         }
@@ -336,6 +338,7 @@ namespace conexion.EEFFCajaBancos
 
                 SqlDesconexion();
             }
+            else pcError = 1;
 
             return pcError == 0;
         }
@@ -369,6 +372,7 @@ namespace conexion.EEFFCajaBancos
 
                 SqlDesconexion();
             }
+            else pcError = 1;
 
             return pcError == 0;
         }
