@@ -942,7 +942,7 @@ namespace CapaPresentaciones.Taller
 
             if (Chkrca_idctacte_Filtro.Checked == true)
             {
-                iIntrca_idctacte = Convert.ToInt32(Txtrca_idctacte_Filtro.EditValue);
+                iIntrca_idctacte = Convert.ToInt32(Btnrca_idctacte_Filtro.Tag);
             }
 
             if (Chkrca_tdoc_Filtro.Checked == true)
