@@ -37,7 +37,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoafpcomision3.Name = "Sumadedescuentoafpcomision3";
 			this.Sumadedescuentoafpcomision3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoafpcomision3.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoafpcomision3.Summary = xrSummary1;
 			this.Sumadedescuentoafpcomision3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -56,7 +56,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoafpseguro3.Name = "Sumadedescuentoafpseguro3";
 			this.Sumadedescuentoafpseguro3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoafpseguro3.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoafpseguro3.Summary = xrSummary2;
 			this.Sumadedescuentoafpseguro3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -75,7 +75,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoonp3.Name = "Sumadedescuentoonp3";
 			this.Sumadedescuentoonp3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoonp3.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoonp3.Summary = xrSummary3;
 			this.Sumadedescuentoonp3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -94,7 +94,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoretencion5ta3.Name = "Sumadedescuentoretencion5ta3";
 			this.Sumadedescuentoretencion5ta3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoretencion5ta3.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoretencion5ta3.Summary = xrSummary4;
 			this.Sumadedescuentoretencion5ta3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -113,7 +113,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoretencionjudicial3.Name = "Sumadedescuentoretencionjudicial3";
 			this.Sumadedescuentoretencionjudicial3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoretencionjudicial3.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoretencionjudicial3.Summary = xrSummary5;
 			this.Sumadedescuentoretencionjudicial3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -132,7 +132,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentoadelantosueldo3.Name = "Sumadedescuentoadelantosueldo3";
 			this.Sumadedescuentoadelantosueldo3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentoadelantosueldo3.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentoadelantosueldo3.Summary = xrSummary6;
 			this.Sumadedescuentoadelantosueldo3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -151,7 +151,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadedescuentootros3.Name = "Sumadedescuentootros3";
 			this.Sumadedescuentootros3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadedescuentootros3.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadedescuentootros3.Summary = xrSummary7;
 			this.Sumadedescuentootros3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -170,7 +170,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadevalorimporteconceptoplanilla023.Name = "Sumadevalorimporteconceptoplanilla023";
 			this.Sumadevalorimporteconceptoplanilla023.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadevalorimporteconceptoplanilla023.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadevalorimporteconceptoplanilla023.Summary = xrSummary8;
 			this.Sumadevalorimporteconceptoplanilla023.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -189,7 +189,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeaporteessalud3.Name = "Sumadeaporteessalud3";
 			this.Sumadeaporteessalud3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeaporteessalud3.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeaporteessalud3.Summary = xrSummary9;
 			this.Sumadeaporteessalud3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -208,7 +208,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeaporteessaludvida3.Name = "Sumadeaporteessaludvida3";
 			this.Sumadeaporteessaludvida3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeaporteessaludvida3.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeaporteessaludvida3.Summary = xrSummary10;
 			this.Sumadeaporteessaludvida3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -227,7 +227,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeaportesctr3.Name = "Sumadeaportesctr3";
 			this.Sumadeaportesctr3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeaportesctr3.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
-			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeaportesctr3.Summary = xrSummary11;
 			this.Sumadeaportesctr3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -246,7 +246,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadevalorimporteconceptoplanilla033.Name = "Sumadevalorimporteconceptoplanilla033";
 			this.Sumadevalorimporteconceptoplanilla033.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadevalorimporteconceptoplanilla033.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadevalorimporteconceptoplanilla033.Summary = xrSummary12;
 			this.Sumadevalorimporteconceptoplanilla033.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -265,7 +265,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadetotalplanilla3.Name = "Sumadetotalplanilla3";
 			this.Sumadetotalplanilla3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadetotalplanilla3.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-			xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadetotalplanilla3.Summary = xrSummary13;
 			this.Sumadetotalplanilla3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -297,7 +297,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeingresovacaciones3.Name = "Sumadeingresovacaciones3";
 			this.Sumadeingresovacaciones3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeingresovacaciones3.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-			xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeingresovacaciones3.Summary = xrSummary14;
 			this.Sumadeingresovacaciones3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -316,7 +316,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeplanillatotal1.Name = "Sumadeplanillatotal1";
 			this.Sumadeplanillatotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeplanillatotal1.SizeF = new System.Drawing.SizeF(83.33334F, 16.66667F);
-			xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeplanillatotal1.Summary = xrSummary15;
 			this.Sumadeplanillatotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -351,7 +351,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadediastotal1.Name = "Sumadediastotal1";
 			this.Sumadediastotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadediastotal1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-			xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadediastotal1.Summary = xrSummary16;
 			this.Sumadediastotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -370,7 +370,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadediasnototal2.Name = "Sumadediasnototal2";
 			this.Sumadediasnototal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadediasnototal2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-			xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadediasnototal2.Summary = xrSummary17;
 			this.Sumadediasnototal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -389,7 +389,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadetotalhextras2.Name = "Sumadetotalhextras2";
 			this.Sumadetotalhextras2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadetotalhextras2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-			xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadetotalhextras2.Summary = xrSummary18;
 			this.Sumadetotalhextras2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -408,7 +408,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeganasueldobasico2.Name = "Sumadeganasueldobasico2";
 			this.Sumadeganasueldobasico2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeganasueldobasico2.SizeF = new System.Drawing.SizeF(58.33333F, 14.58333F);
-			xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeganasueldobasico2.Summary = xrSummary19;
 			this.Sumadeganasueldobasico2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -427,7 +427,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeganaasignacionfam2.Name = "Sumadeganaasignacionfam2";
 			this.Sumadeganaasignacionfam2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeganaasignacionfam2.SizeF = new System.Drawing.SizeF(50F, 14.58333F);
-			xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeganaasignacionfam2.Summary = xrSummary20;
 			this.Sumadeganaasignacionfam2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -446,7 +446,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeganacondiciontrabajo2.Name = "Sumadeganacondiciontrabajo2";
 			this.Sumadeganacondiciontrabajo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeganacondiciontrabajo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeganacondiciontrabajo2.Summary = xrSummary21;
 			this.Sumadeganacondiciontrabajo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -465,7 +465,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeingresosueldobasico2.Name = "Sumadeingresosueldobasico2";
 			this.Sumadeingresosueldobasico2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeingresosueldobasico2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-			xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeingresosueldobasico2.Summary = xrSummary22;
 			this.Sumadeingresosueldobasico2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -484,7 +484,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeingresoasignacionfam2.Name = "Sumadeingresoasignacionfam2";
 			this.Sumadeingresoasignacionfam2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeingresoasignacionfam2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeingresoasignacionfam2.Summary = xrSummary23;
 			this.Sumadeingresoasignacionfam2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -503,7 +503,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeingresocondiciontrabajo2.Name = "Sumadeingresocondiciontrabajo2";
 			this.Sumadeingresocondiciontrabajo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeingresocondiciontrabajo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-			xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeingresocondiciontrabajo2.Summary = xrSummary24;
 			this.Sumadeingresocondiciontrabajo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -522,7 +522,7 @@ namespace CapaPresentaciones.Reportes
 			this.Sumadeingresohorasextras2.Name = "Sumadeingresohorasextras2";
 			this.Sumadeingresohorasextras2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0F, 0F, 100F);
 			this.Sumadeingresohorasextras2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-			xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.Sumadeingresohorasextras2.Summary = xrSummary25;
 			this.Sumadeingresohorasextras2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
