@@ -198,9 +198,9 @@ namespace Presentacion.Almacen
             if (ChkMes_Filtro.Checked == true) { inc_mes = iConvertir.aString(TxtMes_Filtro.Value.ToString("0#")); }
             if (Chkinc_registro_Filtro.Checked == true) { inc_registro = Convert.ToString(Txtinc_registro_Filtro.EditValue); }
             if (Chkinc_tipo_movimiento_Filtro.Checked == true) { inc_tipo_movimiento = Convert.ToString(Txtinc_tipo_movimiento_Filtro.EditValue); }
-            // A ticked filter with an empty box filters on 0, because Convert.ToInt32(null)
-            // returns 0.
-            if (Chkinc_idconcepto_Filtro.Checked == true) { inc_idconcepto = Convert.ToInt32(Txtinc_idconcepto_Filtro.EditValue);  }
+            // A ticked filter sends the id kept in its button's Tag; with no id there it filters
+            // on 0, because Convert.ToInt32(null) returns 0.
+            if (Chkinc_idconcepto_Filtro.Checked == true) { inc_idconcepto = Convert.ToInt32(Btninc_idconcepto_Filtro.Tag);  }
             if (Chkinc_tdoc_Filtro.Checked == true) { inc_tdoc = Convert.ToString(Txtinc_tdoc_Filtro.EditValue); }
             if (Chkinc_sdoc_Filtro.Checked == true) { inc_sdoc = Convert.ToString(Txtinc_sdoc_Filtro.EditValue); }
             if (Chkinc_ndoc_Filtro.Checked == true) { inc_ndoc = Convert.ToString(Txtinc_ndoc_Filtro.EditValue); }
@@ -209,8 +209,8 @@ namespace Presentacion.Almacen
             if (Chkinc_fecha_Filtro.Checked == true) { inc_fecha = Convert.ToDateTime(Dtpinc_fecha_Filtro.EditValue);
                                                       inc_fecha2 = Convert.ToDateTime(Dtpinc_fecha2_Filtro.EditValue);
                                                      }
-            if (Chkinc_identidad_Filtro.Checked == true) { inc_identidad = Convert.ToInt32(Txtinc_identidad_Filtro.EditValue); }
-            if (Chkinc_idalmacen_Filtro.Checked == true) { inc_idalmacen = Convert.ToInt32(Txtinc_idalmacen_Filtro.EditValue); }
+            if (Chkinc_identidad_Filtro.Checked == true) { inc_identidad = Convert.ToInt32(Btninc_identidad_Filtro.Tag); }
+            if (Chkinc_idalmacen_Filtro.Checked == true) { inc_idalmacen = Convert.ToInt32(Btninc_idalmacen_Filtro.Tag); }
 
             oLista = LN_tralmacen_cab.getListartralmacen_cab(
                                                                  GlobalesVariables.company,

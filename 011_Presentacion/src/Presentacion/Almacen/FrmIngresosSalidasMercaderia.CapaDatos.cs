@@ -76,7 +76,7 @@ namespace Presentacion.Almacen
             }
             if (Chkinc_idconcepto_Filtro.Checked)
             {
-                Inc_idconcepto_Filtro = Convert.ToInt32(Txtinc_idconcepto_Filtro.EditValue);
+                Inc_idconcepto_Filtro = Convert.ToInt32(Btninc_idconcepto_Filtro.Tag);
             }
 
             if (Chkinc_tdoc_Filtro.Checked)
@@ -103,11 +103,11 @@ namespace Presentacion.Almacen
 
             if (Chkinc_identidad_Filtro.Checked)
             {
-                Inc_identidad_Filtro = Convert.ToInt32(Txtinc_identidad_Filtro.EditValue);
+                Inc_identidad_Filtro = Convert.ToInt32(Btninc_identidad_Filtro.Tag);
             }
             if (Chkinc_idalmacen_Filtro.Checked)
             {
-                Inc_idalmacen_Filtro = Convert.ToInt32(Txtinc_idalmacen_Filtro.EditValue);
+                Inc_idalmacen_Filtro = Convert.ToInt32(Btninc_idalmacen_Filtro.Tag);
             }
 
             #endregion

@@ -2129,7 +2129,7 @@ namespace Presentacion.Almacen
             }
             if (Chktub_idalmacen_Filtro.Checked == true)
             {
-                iPrm_tub_idalmacen = Convert.ToInt32(Txttub_idalmacen_Filtro.EditValue);
+                iPrm_tub_idalmacen = Convert.ToInt32(Btntub_idalmacen_Filtro.Tag);
             }
             if (Chktub_pasillo_Filtro.Checked == true)
             {

@@ -2260,7 +2260,7 @@ namespace Presentacion.Comercial
             }
             if (ChkLId_pais_Filtro.Checked == true)
             {
-                lIpais = Convert.ToInt32(TxtLId_pais_Filtro.EditValue);
+                lIpais = Convert.ToInt32(BtnLId_pais_Filtro.Tag);
             }
             // Filters that are off are still sent through Convert.ToInt32, which turns a null id
             // or country into 0, so the query receives 0 rather than null. Likewise
@@ -2523,7 +2523,7 @@ namespace Presentacion.Comercial
                 iUT_Telerik.setRadMensaje("No existe: " + ChkLId_pais_Filtro.Text, "I", "", null);
                 BtnLId_pais_Filtro.Tag = null;
                 // When no match is found, the filter box is reset to 0 rather than to empty. The
-                // Int32 conversion in getDatosPrincipales then reads it as 0.
+                // Int32 conversion in getDatosPrincipales reads the null Tag as 0.
                 TxtLId_pais_Filtro.EditValue = 0;
                 TxtLId_pais_Filtro_Des.Text = string.Empty;
             }

@@ -842,12 +842,11 @@ namespace PresentacionArchivosGdh.Tablas
                 if (!iBolCambiaEstatus) return;
             }
             if (this.Visible) this.Cursor = Cursors.WaitCursor;
-            // The worker filter sends the value typed in the text box as an int. After a
-            // successful lookup this is the code written back by
-            // ValidaTTRABAJADORES_id_trabajador_Filtro.
+            // The worker filter sends the id that ValidaTTRABAJADORES_id_trabajador_Filtro keeps
+            // in the button's Tag.
             if (Chkid_trabajador_Filtro.Checked)
             {
-                in_id_trabajador = Convert.ToInt32(Txtid_trabajador_Filtro.EditValue);
+                in_id_trabajador = Convert.ToInt32(Btnid_trabajador_Filtro.Tag);
                
             }
 
@@ -969,9 +968,9 @@ namespace PresentacionArchivosGdh.Tablas
             // ignored.
             if (lstResulta.ToList().Count() > 0)
             {
-                Btnid_trabajador_Filtro.Tag = lstResulta.ToList()[0].c_trabajador.ToString();//Codigo
-                // After validation the box holds c_trabajador, not whatever the user typed. That
-                // value is what getDatosPrincipales then converts to an int.
+                Btnid_trabajador_Filtro.Tag = lstResulta.ToList()[0].id_trabajador.ToString();//Id
+                // After validation the box holds c_trabajador, not whatever the user typed; the
+                // button's Tag holds the id that getDatosPrincipales sends.
                 Txtid_trabajador_Filtro.EditValue = lstResulta.ToList()[0].c_trabajador.ToString();//Codigo
                 Txtid_trabajador_Filtro_Des.Text = lstResulta.ToList()[0].t_trabajador.ToString();//Nombre
             }

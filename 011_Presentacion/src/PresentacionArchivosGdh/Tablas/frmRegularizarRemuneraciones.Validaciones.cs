@@ -49,16 +49,16 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (Chkrrs_idtrabajador_Filtro.Checked == true)
             {
-                // A filter applies only when its checkbox is ticked. An empty EditValue converts
-                // to 0, and text that isn't a number throws here, since this method has no catch.
-                itrabajador = Convert.ToInt32(Txtrrs_idtrabajador_Filtro.EditValue);
+                // A filter applies only when its checkbox is ticked, and sends the id in the button's
+                // Tag. An unset Tag converts to 0, and a "" Tag throws here, since this method has no catch.
+                itrabajador = Convert.ToInt32(Btnrrs_idtrabajador_Filtro.Tag);
             }
 
 
 
             if (Chkrrs_idcontrato_Filtro.Checked == true)
             {
-                icontrato = Convert.ToInt32(Txtrrs_idcontrato_Filtro.EditValue);
+                icontrato = Convert.ToInt32(Btnrrs_idcontrato_Filtro.Tag);
             }
 
 

@@ -228,9 +228,9 @@ namespace Presentacion.Almacen.LANVINEX
             }
             if (Chkinc_idconcepto_Filtro.Checked)
             {
-                // Convert.ToInt32 turns a null EditValue into 0, so a ticked but empty id filter
-                // searches for id 0.
-                idconcepto = Convert.ToInt32(Txtinc_idconcepto_Filtro.EditValue);
+                // Convert.ToInt32 turns a null Tag into 0, so a ticked filter with no concept id
+                // in its button's Tag searches for id 0.
+                idconcepto = Convert.ToInt32(Btninc_idconcepto_Filtro.Tag);
             }
             if (Chkinc_tdoc_Filtro.Checked)
             {
@@ -251,11 +251,11 @@ namespace Presentacion.Almacen.LANVINEX
             }
             if (Chkinc_identidad_Filtro.Checked)
             {
-                cidentidad = Convert.ToInt32(Txtinc_identidad_Filtro.EditValue);
+                cidentidad = Convert.ToInt32(Btninc_identidad_Filtro.Tag);
             }
             if (Chkinc_idalmacen_Filtro.Checked)
             {
-                cidalmacen = Convert.ToInt32(Txtinc_idalmacen_Filtro.EditValue);
+                cidalmacen = Convert.ToInt32(Btninc_idalmacen_Filtro.Tag);
             }
             if (Chkinc_mes_Filtro.Checked)
             {

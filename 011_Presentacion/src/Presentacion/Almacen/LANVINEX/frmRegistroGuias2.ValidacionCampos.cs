@@ -76,6 +76,7 @@ namespace Presentacion.Almacen.LANVINEX
                         // In the filter box the Tag is replaced by the account id, and that is the
                         // value later restored on error or no match.
                         Txtinc_identidad_Filtro.Tag = Convert.ToInt32(t[0].id_ctacte);
+                        Btninc_identidad_Filtro.Tag = t[0].id_ctacte.ToString();
                         Txtinc_identidad_Filtro.Text = t[0].c_ctacte;
                         Txtinc_identidad_Filtro_Des.Text = t[0].t_ctacte;
                     }
