@@ -148,23 +148,11 @@ namespace CapaAccesoDatos.Contabilidad
 
 
                     //******CABECERA CONTABILIDAD: Rendiciones de cuenta******
-                    DataTable TblDatos = new DataTable();
-                    // The identity is read after both header and line saves, so the value returned
-                    // is the one the header procedure last produced for TRENDCTAS_CAB in this
-                    // session's sequence of calls.
-                    this.AddStore("USP_LAST_IDENTITY");
-                    this.AddParametro("@LP_VM_TABLA", SqlDbType.VarChar, "TRENDCTAS_CAB");
-                    TblDatos.Load(this.ComandoSql.ExecuteReader());
-                    this.ComandoSql.Parameters.Clear();
-
                     // Purchase records are generated per header only after headers and lines are
                     // saved, since they are built from the stored rows.
                     this.AddStore("USP_GENERA_REGCOMPRAS_LIQ_RENDCTAS");
                     for (int i = 0; i < LstCabecera.Count; i++)
                     {
-                        // New headers already received their own identity right after being
-                        // saved; a header still holding id 0 takes the identity read just before.
-                        if (LstCabecera[i].trc_id_regrendcta == 0) LstCabecera[i].trc_id_regrendcta = Convert.ToInt32(TblDatos.Rows[0]["identidad"]);
                         this.AddParametro("@LP_ID_REG_REND_CTA", SqlDbType.Int, LstCabecera[i].trc_id_regrendcta);
                         this.AddParametro("@LP_ID_REND_CAJA", SqlDbType.Int, LstCabecera[i].trc_id_rendcaja);
                         // Box code and box register are sent as nulls; the header is identified by
