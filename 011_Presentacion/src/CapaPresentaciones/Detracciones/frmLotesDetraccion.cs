@@ -1380,19 +1380,20 @@ namespace CapaPresentaciones.Detracciones
         private void u_ValidaMontoDocumento()
         {
             string moneda = Rutinas.u_ValorCeldaString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mon_doc"]);
+            bool editaImporte = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper();
             // This runs before the currency and service checks. Without a positive rate, an amount
             // just typed is reverted to the value captured in Examinar_CellBeginEdit.
             if(Rutinas.StringtoDecimal(txtTipoCambio.Text)<=0)
             {
                 iUT_Telerik.setRadMensaje("Especifique TIpo de Cambio", "A", this.Text, this);
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (editaImporte) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 return;
             }
 
 
             if (moneda.Trim().Length == 0)
             {
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (editaImporte) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 iUT_Telerik.setRadMensaje("Especifique Moneda del Documento", "A", this.Text, this);
                 dgvRegistros.CurrentCell = dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["mon_doc"];
                 dgvRegistros.BeginEdit(true);
@@ -1405,7 +1406,7 @@ namespace CapaPresentaciones.Detracciones
             // is reverted and focus moves to the service column.
             if (_codeservi.Trim().Length == 0)
             {
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "importe_doc".ToUpper()) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
+                if (editaImporte) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["importe_doc"].Value = j_importe_doc;
                 iUT_Telerik.setRadMensaje("Especifique Código del Servicio", "A", this.Text, this);
                 dgvRegistros.CurrentCell = dgvRegistros.Rows[dgvRegistros.CurrentCell.RowIndex].Cells["codigo_servicio"];
                 dgvRegistros.BeginEdit(true);
