@@ -29,12 +29,8 @@ namespace Presentacion.Clases.Utilitarios.Computador
 
         public string getIpComputador()
         {
-            string PdirIp="";
-            IPHostEntry ips = Dns.GetHostEntry(Dns.GetHostName());
-            // Takes the first IPv4 address in the host's list, or the first address when there is no IPv4 one.
-            IPAddress vIp = Array.Find(ips.AddressList, a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
-            PdirIp = vIp != null ? vIp.ToString() : ips.AddressList.Length > 0 ? ips.AddressList[0].ToString() : "";
-            return PdirIp;
+            // Same rule as TelriRel.UT_Computador: the first IPv4 address, else the first one.
+            return new TelriRel.UT_Computador().getIpComputador();
         }
     }
 }
