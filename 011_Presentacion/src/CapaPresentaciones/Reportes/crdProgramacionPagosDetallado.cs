@@ -31,8 +31,8 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea4;
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea4;
         /// <summary>
-        /// Footer summary labels use SummaryRunning.Page, so each subtotal covers only the rows on
-        /// the current page. It restarts on every new page rather than covering the whole group.
+        /// Footer summary labels use SummaryRunning.Group, so each subtotal covers all rows of its
+        /// group, even when the group spans several pages.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMDETALLEsaldosol1;
         private DevExpress.XtraReports.UI.XRLabel VMDETALLEsaldodol1;
@@ -114,8 +114,8 @@ namespace CapaPresentaciones.Reportes {
         #region Designer generated code
 
         /// <summary>
-        /// Band Level numbers set nesting. Headers 1 to 4 use levels 0 to 3, outer to inner.
-        /// Footers run the other way: GroupFooterArea4 has level 0, so it closes each document, and
+        /// Band Level numbers set nesting. Headers 1 to 4 use levels 3 to 0, outer to inner.
+        /// Footers match them: GroupFooterArea4 has level 0, so it closes each document, and
         /// GroupFooterArea1 has level 3, so it closes each grupo. Changing one Level without its
         /// pair moves a total to another group. The page header is 150 tall and Box1 spans its
         /// column-title strip. The page is A4 portrait, 827 by 1169, with a 1-unit left margin.
@@ -297,6 +297,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("grupo", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 0F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 3;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -310,7 +311,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("grupo_cuenta", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 25.08333F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 2;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -324,7 +325,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("grupo_detalle", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea3.HeightF = 26.125F;
             this.GroupHeaderArea3.KeepTogether = true;
-            this.GroupHeaderArea3.Level = 2;
+            this.GroupHeaderArea3.Level = 1;
             this.GroupHeaderArea3.Name = "GroupHeaderArea3";
             this.GroupHeaderArea3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -335,7 +336,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("grupo_documento", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea4.HeightF = 0F;
             this.GroupHeaderArea4.KeepTogether = true;
-            this.GroupHeaderArea4.Level = 3;
+            this.GroupHeaderArea4.Level = 0;
             this.GroupHeaderArea4.Name = "GroupHeaderArea4";
             this.GroupHeaderArea4.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -665,7 +666,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMDETALLEsaldosol1.Name = "VMDETALLEsaldosol1";
             this.VMDETALLEsaldosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMDETALLEsaldosol1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMDETALLEsaldosol1.Summary = xrSummary1;
             this.VMDETALLEsaldosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -684,7 +685,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMDETALLEsaldodol1.Name = "VMDETALLEsaldodol1";
             this.VMDETALLEsaldodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMDETALLEsaldodol1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMDETALLEsaldodol1.Summary = xrSummary2;
             this.VMDETALLEsaldodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -703,7 +704,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTDOCUMENTOSALDOSOL1.Name = "VMTOTDOCUMENTOSALDOSOL1";
             this.VMTOTDOCUMENTOSALDOSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTDOCUMENTOSALDOSOL1.SizeF = new System.Drawing.SizeF(74.51389F, 15.97222F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTDOCUMENTOSALDOSOL1.Summary = xrSummary3;
             this.VMTOTDOCUMENTOSALDOSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -753,7 +754,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTDETALLEDEBESOL1.Name = "VMTOTDETALLEDEBESOL1";
             this.VMTOTDETALLEDEBESOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTDETALLEDEBESOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTDETALLEDEBESOL1.Summary = xrSummary4;
             this.VMTOTDETALLEDEBESOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -772,7 +773,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTDETALLEHABERSOL1.Name = "VMTOTDETALLEHABERSOL1";
             this.VMTOTDETALLEHABERSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTDETALLEHABERSOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTDETALLEHABERSOL1.Summary = xrSummary5;
             this.VMTOTDETALLEHABERSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -791,7 +792,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTDETALLESALDOSOL1.Name = "VMTOTDETALLESALDOSOL1";
             this.VMTOTDETALLESALDOSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTDETALLESALDOSOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTDETALLESALDOSOL1.Summary = xrSummary6;
             this.VMTOTDETALLESALDOSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -841,7 +842,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTCUENTADEBESOL1.Name = "VMTOTCUENTADEBESOL1";
             this.VMTOTCUENTADEBESOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCUENTADEBESOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCUENTADEBESOL1.Summary = xrSummary7;
             this.VMTOTCUENTADEBESOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -860,7 +861,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTCUENTAHABERSOL1.Name = "VMTOTCUENTAHABERSOL1";
             this.VMTOTCUENTAHABERSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCUENTAHABERSOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCUENTAHABERSOL1.Summary = xrSummary8;
             this.VMTOTCUENTAHABERSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -879,7 +880,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTCUENTASALDOSOL1.Name = "VMTOTCUENTASALDOSOL1";
             this.VMTOTCUENTASALDOSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTCUENTASALDOSOL1.SizeF = new System.Drawing.SizeF(76.38889F, 15.97222F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTCUENTASALDOSOL1.Summary = xrSummary9;
             this.VMTOTCUENTASALDOSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -929,7 +930,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENERALHABERSOL1.Name = "VMTOTGENERALHABERSOL1";
             this.VMTOTGENERALHABERSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENERALHABERSOL1.SizeF = new System.Drawing.SizeF(84.72222F, 15.97222F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTGENERALHABERSOL1.Summary = xrSummary10;
             this.VMTOTGENERALHABERSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -948,7 +949,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENERALSALDOSOL1.Name = "VMTOTGENERALSALDOSOL1";
             this.VMTOTGENERALSALDOSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENERALSALDOSOL1.SizeF = new System.Drawing.SizeF(84.72222F, 15.97222F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTGENERALSALDOSOL1.Summary = xrSummary11;
             this.VMTOTGENERALSALDOSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -967,7 +968,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTGENERALDEBESOL1.Name = "VMTOTGENERALDEBESOL1";
             this.VMTOTGENERALDEBESOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENERALDEBESOL1.SizeF = new System.Drawing.SizeF(84.72222F, 15.97222F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTGENERALDEBESOL1.Summary = xrSummary12;
             this.VMTOTGENERALDEBESOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
