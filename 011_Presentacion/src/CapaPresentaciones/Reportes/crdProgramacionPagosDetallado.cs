@@ -1439,17 +1439,14 @@ namespace CapaPresentaciones.Reportes {
             // dtotal_detalle
             // 
             this.dtotal_detalle.DataMember = "sqlresult";
-            this.dtotal_detalle.Expression = "\'TOTALES x \' + Iif(True, \'#NOT_SUPPORTED#\', \'RTrIM([crdProgramacionPagosDetallado" +
-    ".detalle])\') + \' \' + Iif(True, \'#NOT_SUPPORTED#\', \'rtrim([crdProgramacionPagosDeta" +
-    "llado.nomdetalle])\')";
+            this.dtotal_detalle.Expression = "\'TOTALES x \' + Trim([detalle]) + \' \' + Trim([nomdetalle])";
             this.dtotal_detalle.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this.dtotal_detalle.Name = "dtotal_detalle";
             // 
             // dtotal_cuenta
             // 
             this.dtotal_cuenta.DataMember = "sqlresult";
-            this.dtotal_cuenta.Expression = "\'TOTALES x \' + Iif(True, \'#NOT_SUPPORTED#\', \'RTRIM([crdProgramacionPagosDetallado" +
-    ".cuenta])\') + \' \' + [nomcuenta]";
+            this.dtotal_cuenta.Expression = "\'TOTALES x \' + Trim([cuenta]) + \' \' + [nomcuenta]";
             this.dtotal_cuenta.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this.dtotal_cuenta.Name = "dtotal_cuenta";
             // 

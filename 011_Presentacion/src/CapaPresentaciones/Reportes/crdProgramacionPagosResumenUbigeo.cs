@@ -36,21 +36,19 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
         
         /// <summary>
-        /// Shows the dtotal_detalle calculated field. Each Iif(True, ...) in that expression always
-        /// takes its first branch, so the label prints "TOTAL" followed by literal placeholder
-        /// text, never the trimmed detalle or nomdetalle values.
+        /// Shows the dtotal_detalle calculated field: "TOTAL" followed by the trimmed detalle and
+        /// nomdetalle values.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel dtotal_detalle_1;
         
         /// <summary>
-        /// Bound with sumRunningSum over [saldo_dol], but its XRSummary runs per Page. The printed
-        /// figure resets at each page break, not at each group break, so a group that spans pages
-        /// shows a partial sum.
+        /// Bound with sumRunningSum over [saldo_dol]; its XRSummary runs per Group, so the printed
+        /// figure resets at each group break.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMDETALLEsaldodol1;
         
         /// <summary>
-        /// Same per-page running sum as the dollar total, here over [saldo_sol].
+        /// Same per-group running sum as the dollar total, here over [saldo_sol].
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMDETALLEsaldosol1;
         
@@ -493,7 +491,7 @@ namespace CapaPresentaciones.Reportes {
             VMDETALLEsaldodol1.Name = "VMDETALLEsaldodol1";
             VMDETALLEsaldodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             VMDETALLEsaldodol1.SizeF = new System.Drawing.SizeF(72.22222F, 15.97222F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             VMDETALLEsaldodol1.Summary = xrSummary1;
             VMDETALLEsaldodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -512,7 +510,7 @@ namespace CapaPresentaciones.Reportes {
             VMDETALLEsaldosol1.Name = "VMDETALLEsaldosol1";
             VMDETALLEsaldosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             VMDETALLEsaldosol1.SizeF = new System.Drawing.SizeF(72.22222F, 15.97222F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             VMDETALLEsaldosol1.Summary = xrSummary2;
             VMDETALLEsaldosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -934,9 +932,7 @@ namespace CapaPresentaciones.Reportes {
             // dtotal_detalle
             // 
             dtotal_detalle.DataMember = "sqlresult";
-            dtotal_detalle.Expression = "\'TOTAL \' + Iif(True, \'#NOT_SUPPORTED#\', \'RTrIM([crdProgramacionPagosResumen.detalle])" +
-    "\') + \' \' + Iif(True, \'#NOT_SUPPORTED#\', \'rtrim([crdProgramacionPagosResumen.nomdeta" +
-    "lle])\')";
+            dtotal_detalle.Expression = "\'TOTAL \' + Trim([detalle]) + \' \' + Trim([nomdetalle])";
             dtotal_detalle.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             dtotal_detalle.Name = "dtotal_detalle";
             // 
