@@ -507,6 +507,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("VM_GRUPO_CUENTA", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 23F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -554,7 +555,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("ccosto", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 24.04167F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -648,7 +649,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo011.Name = "TotalCcostosaldo011";
             this.TotalCcostosaldo011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo011.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo011.Summary = xrSummary1;
             this.TotalCcostosaldo011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -667,7 +668,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo021.Name = "TotalCcostosaldo021";
             this.TotalCcostosaldo021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo021.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo021.Summary = xrSummary2;
             this.TotalCcostosaldo021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -686,7 +687,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo031.Name = "TotalCcostosaldo031";
             this.TotalCcostosaldo031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo031.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo031.Summary = xrSummary3;
             this.TotalCcostosaldo031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -705,7 +706,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo041.Name = "TotalCcostosaldo041";
             this.TotalCcostosaldo041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo041.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo041.Summary = xrSummary4;
             this.TotalCcostosaldo041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -724,7 +725,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo051.Name = "TotalCcostosaldo051";
             this.TotalCcostosaldo051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo051.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo051.Summary = xrSummary5;
             this.TotalCcostosaldo051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -743,7 +744,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo061.Name = "TotalCcostosaldo061";
             this.TotalCcostosaldo061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo061.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo061.Summary = xrSummary6;
             this.TotalCcostosaldo061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -762,7 +763,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo071.Name = "TotalCcostosaldo071";
             this.TotalCcostosaldo071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo071.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo071.Summary = xrSummary7;
             this.TotalCcostosaldo071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -781,7 +782,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo081.Name = "TotalCcostosaldo081";
             this.TotalCcostosaldo081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo081.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo081.Summary = xrSummary8;
             this.TotalCcostosaldo081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -800,7 +801,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo091.Name = "TotalCcostosaldo091";
             this.TotalCcostosaldo091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo091.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo091.Summary = xrSummary9;
             this.TotalCcostosaldo091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -819,7 +820,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo101.Name = "TotalCcostosaldo101";
             this.TotalCcostosaldo101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo101.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo101.Summary = xrSummary10;
             this.TotalCcostosaldo101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -838,7 +839,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo111.Name = "TotalCcostosaldo111";
             this.TotalCcostosaldo111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo111.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo111.Summary = xrSummary11;
             this.TotalCcostosaldo111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -857,7 +858,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldo121.Name = "TotalCcostosaldo121";
             this.TotalCcostosaldo121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldo121.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldo121.Summary = xrSummary12;
             this.TotalCcostosaldo121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -876,7 +877,7 @@ namespace CapaPresentaciones.Reportes {
             this.TotalCcostosaldototal1.Name = "TotalCcostosaldototal1";
             this.TotalCcostosaldototal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TotalCcostosaldototal1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalCcostosaldototal1.Summary = xrSummary13;
             this.TotalCcostosaldototal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -951,7 +952,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo011.Name = "SubTotalCuentasaldo011";
             this.SubTotalCuentasaldo011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo011.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo011.Summary = xrSummary14;
             this.SubTotalCuentasaldo011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -970,7 +971,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo021.Name = "SubTotalCuentasaldo021";
             this.SubTotalCuentasaldo021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo021.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo021.Summary = xrSummary15;
             this.SubTotalCuentasaldo021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -989,7 +990,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo031.Name = "SubTotalCuentasaldo031";
             this.SubTotalCuentasaldo031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo031.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo031.Summary = xrSummary16;
             this.SubTotalCuentasaldo031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1008,7 +1009,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo041.Name = "SubTotalCuentasaldo041";
             this.SubTotalCuentasaldo041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo041.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo041.Summary = xrSummary17;
             this.SubTotalCuentasaldo041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1027,7 +1028,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo051.Name = "SubTotalCuentasaldo051";
             this.SubTotalCuentasaldo051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo051.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo051.Summary = xrSummary18;
             this.SubTotalCuentasaldo051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1046,7 +1047,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo061.Name = "SubTotalCuentasaldo061";
             this.SubTotalCuentasaldo061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo061.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo061.Summary = xrSummary19;
             this.SubTotalCuentasaldo061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1065,7 +1066,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo071.Name = "SubTotalCuentasaldo071";
             this.SubTotalCuentasaldo071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo071.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo071.Summary = xrSummary20;
             this.SubTotalCuentasaldo071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1084,7 +1085,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo081.Name = "SubTotalCuentasaldo081";
             this.SubTotalCuentasaldo081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo081.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo081.Summary = xrSummary21;
             this.SubTotalCuentasaldo081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1103,7 +1104,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo091.Name = "SubTotalCuentasaldo091";
             this.SubTotalCuentasaldo091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo091.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo091.Summary = xrSummary22;
             this.SubTotalCuentasaldo091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1122,7 +1123,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo101.Name = "SubTotalCuentasaldo101";
             this.SubTotalCuentasaldo101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo101.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo101.Summary = xrSummary23;
             this.SubTotalCuentasaldo101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1141,7 +1142,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo111.Name = "SubTotalCuentasaldo111";
             this.SubTotalCuentasaldo111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo111.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo111.Summary = xrSummary24;
             this.SubTotalCuentasaldo111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1160,7 +1161,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldo121.Name = "SubTotalCuentasaldo121";
             this.SubTotalCuentasaldo121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldo121.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldo121.Summary = xrSummary25;
             this.SubTotalCuentasaldo121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1179,7 +1180,7 @@ namespace CapaPresentaciones.Reportes {
             this.SubTotalCuentasaldototal1.Name = "SubTotalCuentasaldototal1";
             this.SubTotalCuentasaldototal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SubTotalCuentasaldototal1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SubTotalCuentasaldototal1.Summary = xrSummary26;
             this.SubTotalCuentasaldototal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
