@@ -680,7 +680,7 @@ namespace CapaPresentaciones.Reportes
             totalgeneralmontopagosol1.Name = "totalgeneralmontopagosol1";
             totalgeneralmontopagosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalgeneralmontopagosol1.SizeF = new System.Drawing.SizeF(83.33334F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalgeneralmontopagosol1.Summary = xrSummary1;
             totalgeneralmontopagosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -728,7 +728,7 @@ namespace CapaPresentaciones.Reportes
             totalgeneralmontopagodol1.Name = "totalgeneralmontopagodol1";
             totalgeneralmontopagodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalgeneralmontopagodol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalgeneralmontopagodol1.Summary = xrSummary2;
             totalgeneralmontopagodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -747,7 +747,7 @@ namespace CapaPresentaciones.Reportes
             totalgeneralmontoretenciondol1.Name = "totalgeneralmontoretenciondol1";
             totalgeneralmontoretenciondol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalgeneralmontoretenciondol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalgeneralmontoretenciondol1.Summary = xrSummary3;
             totalgeneralmontoretenciondol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -766,7 +766,7 @@ namespace CapaPresentaciones.Reportes
             totalgeneralmontoretencionsol1.Name = "totalgeneralmontoretencionsol1";
             totalgeneralmontoretencionsol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalgeneralmontoretencionsol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalgeneralmontoretencionsol1.Summary = xrSummary4;
             totalgeneralmontoretencionsol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
