@@ -34,8 +34,8 @@ namespace CapaPresentaciones.Reportes {
 		private DevExpress.XtraReports.UI.XRLine Line12;
 		private DevExpress.XtraReports.UI.XRLabel GLOSA_SUB_TOTAL_1;
 		/// <summary>
-		/// Counts non-null registro values, with the summary's running scope set to the page rather
-		/// than the group.
+		/// Counts non-null registro values, with the summary's running scope set to the entry
+		/// group.
 		/// </summary>
 		private DevExpress.XtraReports.UI.XRLabel SUBTOTREGISTROS1;
 		private DevExpress.XtraReports.UI.ReportHeaderBand Area1;
@@ -68,7 +68,7 @@ namespace CapaPresentaciones.Reportes {
 		private DevExpress.XtraReports.UI.XRLine Line6;
 		private DevExpress.XtraReports.UI.XRLine Line7;
 		/// <summary>
-		/// Same count and page scope as the group sub-total, placed in the report footer.
+		/// Same count as the group sub-total, over the whole report, placed in the report footer.
 		/// </summary>
 		private DevExpress.XtraReports.UI.XRLabel TOTREGISTROS1;
 		private DevExpress.XtraReports.UI.PageFooterBand Area5;
@@ -517,7 +517,7 @@ namespace CapaPresentaciones.Reportes {
             this.SUBTOTREGISTROS1.Name = "SUBTOTREGISTROS1";
             this.SUBTOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTREGISTROS1.Summary = xrSummary1;
             this.SUBTOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -935,7 +935,7 @@ namespace CapaPresentaciones.Reportes {
             this.TOTREGISTROS1.Name = "TOTREGISTROS1";
             this.TOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGISTROS1.Summary = xrSummary2;
             this.TOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
