@@ -441,7 +441,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTREGISTROS1.Name = "SUBTOTREGISTROS1";
             this.SUBTOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            resources.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            resources.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTREGISTROS1.Summary = resources;
             this.SUBTOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -862,7 +862,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTREGISTROS1.Name = "TOTREGISTROS1";
             this.TOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGISTROS1.Summary = xrSummary1;
             this.TOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
