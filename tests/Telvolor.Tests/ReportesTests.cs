@@ -87,6 +87,20 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Igv_validator_subtotals_each_document_kind_and_totals_the_report()
+        {
+            var datos = Tabla("cod_documento,nom_documento,registro,monto_sol_registro:d,monto_dol_registro:d,monto_asiento_sol:d,monto_asiento_dol:d",
+                new object[] { "01", "FACTURA", "05-1", 18m, 5m, 18m, 5m },
+                new object[] { "01", "FACTURA", "05-2", 36m, 10m, 36m, 10m },
+                new object[] { "07", "NOTA DE CREDITO", "05-3", 9m, 2m, 9m, 2m });
+
+            string texto = Imprimir(new crdValidadorIgv(), datos).Replace("\"", "");
+
+            Assert.Contains(",2,,,,54,,,15,", Assert.Single(texto.Split('\n'), l => l.StartsWith("SUB-TOTAL 01 FACTURA")));
+            Assert.Contains(",3,,,,63,,,17,", Assert.Single(texto.Split('\n'), l => l.Contains("TOTAL GENERAL")));
+        }
+
+        [Fact]
         public void Mayor_prints_the_movements_of_each_account_and_their_sums()
         {
             var datos = Tabla("cta_mayor,cuenta,dcuenta,tipo_saldo:i,saldoinicial:d,fecha,voucher,glosa_nombre,debe:d,haber:d",

@@ -32,7 +32,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel VM_GRUPO_DOCUMENTO_1;
         /// <summary>
         /// Holds the per-group row count and the four amount sums. Their summaries run with
-        /// SummaryRunning.Page, so the page sets their scope, not the group.
+        /// SummaryRunning.Group, so the group sets their scope, not the page.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea2;
         private DevExpress.XtraReports.UI.XRLine Line12;
@@ -72,8 +72,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLine Line8;
         private DevExpress.XtraReports.UI.XRLine Line9;
         /// <summary>
-        /// Grand totals use the same expressions and the same Page running scope as the group
-        /// footer.
+        /// Grand totals use the same expressions as the group footer, with a Report running
+        /// scope.
         /// </summary>
         private DevExpress.XtraReports.UI.ReportFooterBand Area4;
         private DevExpress.XtraReports.UI.XRLabel Text32;
@@ -506,7 +506,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTigvsol1.Name = "SUBTOTigvsol1";
             this.SUBTOTigvsol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTigvsol1.SizeF = new System.Drawing.SizeF(65.97223F, 15.34723F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTigvsol1.Summary = xrSummary1;
             this.SUBTOTigvsol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -524,7 +524,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTigvdol1.Name = "SUBTOTigvdol1";
             this.SUBTOTigvdol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTigvdol1.SizeF = new System.Drawing.SizeF(65.97223F, 15.34723F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTigvdol1.Summary = xrSummary2;
             this.SUBTOTigvdol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -542,7 +542,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTigvasientodol1.Name = "SUBTOTigvasientodol1";
             this.SUBTOTigvasientodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTigvasientodol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34723F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTigvasientodol1.Summary = xrSummary3;
             this.SUBTOTigvasientodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -560,7 +560,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTigvasientosol1.Name = "SUBTOTigvasientosol1";
             this.SUBTOTigvasientosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTigvasientosol1.SizeF = new System.Drawing.SizeF(65.97223F, 15.34723F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTigvasientosol1.Summary = xrSummary4;
             this.SUBTOTigvasientosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -594,7 +594,7 @@ namespace CapaPresentaciones.Reportes
             this.SUBTOTREGISTROS1.Name = "SUBTOTREGISTROS1";
             this.SUBTOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.SUBTOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97223F, 15.34723F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.SUBTOTREGISTROS1.Summary = xrSummary5;
             this.SUBTOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1103,7 +1103,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTigvsol1.Name = "TOTigvsol1";
             this.TOTigvsol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTigvsol1.SizeF = new System.Drawing.SizeF(66F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTigvsol1.Summary = xrSummary6;
             this.TOTigvsol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1121,7 +1121,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTigvdol1.Name = "TOTigvdol1";
             this.TOTigvdol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTigvdol1.SizeF = new System.Drawing.SizeF(66F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTigvdol1.Summary = xrSummary7;
             this.TOTigvdol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1139,7 +1139,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTigvasientosol1.Name = "TOTigvasientosol1";
             this.TOTigvasientosol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTigvasientosol1.SizeF = new System.Drawing.SizeF(65.97229F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTigvasientosol1.Summary = xrSummary8;
             this.TOTigvasientosol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1157,7 +1157,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTigvasientodol1.Name = "TOTigvasientodol1";
             this.TOTigvasientodol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTigvasientodol1.SizeF = new System.Drawing.SizeF(65.97229F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTigvasientodol1.Summary = xrSummary9;
             this.TOTigvasientodol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1175,7 +1175,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTREGISTROS1.Name = "TOTREGISTROS1";
             this.TOTREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTREGISTROS1.SizeF = new System.Drawing.SizeF(65.97229F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTREGISTROS1.Summary = xrSummary10;
             this.TOTREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
