@@ -101,6 +101,21 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Sales_by_item_total_each_item_each_line_once_and_the_report()
+        {
+            var datos = Tabla("t_linea,c_articulo,descripcion_articulo,DOCUMENTO,CANTIDAD:d,valor_bruto:d,valor_neto:d",
+                new object[] { "LINEA A", "ART001", "TORNILLO", "F001-1", 2m, 20m, 20m },
+                new object[] { "LINEA A", "ART001", "TORNILLO", "F001-2", 3m, 30m, 30m },
+                new object[] { "LINEA A", "ART002", "TUERCA", "F001-3", 5m, 5m, 5m },
+                new object[] { "LINEA B", "ART003", "ARANDELA", "F001-4", 7m, 7m, 7m });
+
+            var lineas = Imprimir(new crdVentasxArticulo(), datos).Replace("\"", "").Split('\n');
+
+            Assert.Contains(",55,", Assert.Single(lineas, l => l.Contains("TOTAL LINEA") && l.Contains("LINEA A")));
+            Assert.Contains(",62,", Assert.Single(lineas, l => l.StartsWith("TOTAL GENERAL")));
+        }
+
+        [Fact]
         public void Mayor_prints_the_movements_of_each_account_and_their_sums()
         {
             var datos = Tabla("cta_mayor,cuenta,dcuenta,tipo_saldo:i,saldoinicial:d,fecha,voucher,glosa_nombre,debe:d,haber:d",

@@ -1221,7 +1221,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTcantidad1.Name = "TOTcantidad1";
             this.TOTcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTcantidad1.SizeF = new System.Drawing.SizeF(133.3333F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTcantidad1.Summary = xrSummary8;
             this.TOTcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1240,7 +1240,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTvalorbruto1.Name = "TOTvalorbruto1";
             this.TOTvalorbruto1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTvalorbruto1.SizeF = new System.Drawing.SizeF(158.3333F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTvalorbruto1.Summary = xrSummary9;
             this.TOTvalorbruto1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1259,7 +1259,7 @@ namespace CapaPresentaciones.Reportes
             this.VMSUBTOTvalorneto1.Name = "VMSUBTOTvalorneto1";
             this.VMSUBTOTvalorneto1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTvalorneto1.SizeF = new System.Drawing.SizeF(158.3333F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMSUBTOTvalorneto1.Summary = xrSummary10;
             this.VMSUBTOTvalorneto1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1324,7 +1324,7 @@ namespace CapaPresentaciones.Reportes
             this.TOTCONTEOREGISTROS1.Name = "TOTCONTEOREGISTROS1";
             this.TOTCONTEOREGISTROS1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TOTCONTEOREGISTROS1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.TOTCONTEOREGISTROS1.Summary = xrSummary11;
             this.TOTCONTEOREGISTROS1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 

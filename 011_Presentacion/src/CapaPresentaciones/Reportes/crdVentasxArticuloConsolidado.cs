@@ -204,6 +204,7 @@ namespace CapaPresentaciones.Reportes
 			new DevExpress.XtraReports.UI.GroupField("t_linea", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			this.GroupHeaderArea1.HeightF = 46.95834F;
 			this.GroupHeaderArea1.KeepTogether = true;
+			this.GroupHeaderArea1.Level = 1;
 			this.GroupHeaderArea1.Name = "GroupHeaderArea1";
 			this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
 			this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -217,7 +218,7 @@ namespace CapaPresentaciones.Reportes
 			new DevExpress.XtraReports.UI.GroupField("c_articulo", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
 			this.GroupHeaderArea2.HeightF = 23F;
 			this.GroupHeaderArea2.KeepTogether = true;
-			this.GroupHeaderArea2.Level = 1;
+			this.GroupHeaderArea2.Level = 0;
 			this.GroupHeaderArea2.Name = "GroupHeaderArea2";
 			this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
 			this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -501,7 +502,7 @@ namespace CapaPresentaciones.Reportes
 			this.VMSUBTOTvalorventa1.Name = "VMSUBTOTvalorventa1";
 			this.VMSUBTOTvalorventa1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.VMSUBTOTvalorventa1.SizeF = new System.Drawing.SizeF(158.3333F, 15.34722F);
-			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.VMSUBTOTvalorventa1.Summary = xrSummary1;
 			this.VMSUBTOTvalorventa1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -520,7 +521,7 @@ namespace CapaPresentaciones.Reportes
 			this.VMSUBTOTcantidad1.Name = "VMSUBTOTcantidad1";
 			this.VMSUBTOTcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.VMSUBTOTcantidad1.SizeF = new System.Drawing.SizeF(133.3333F, 15.34722F);
-			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.VMSUBTOTcantidad1.Summary = xrSummary2;
 			this.VMSUBTOTcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -586,7 +587,7 @@ namespace CapaPresentaciones.Reportes
 			this.LINTOTCANT1.Name = "LINTOTCANT1";
 			this.LINTOTCANT1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.LINTOTCANT1.SizeF = new System.Drawing.SizeF(131.25F, 15.625F);
-			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.LINTOTCANT1.Summary = xrSummary3;
 			this.LINTOTCANT1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -605,7 +606,7 @@ namespace CapaPresentaciones.Reportes
 			this.LINTOTVALORNETO1.Name = "LINTOTVALORNETO1";
 			this.LINTOTVALORNETO1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.LINTOTVALORNETO1.SizeF = new System.Drawing.SizeF(153.125F, 15.625F);
-			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.LINTOTVALORNETO1.Summary = xrSummary4;
 			this.LINTOTVALORNETO1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -992,7 +993,7 @@ namespace CapaPresentaciones.Reportes
 			this.TOTcantidad1.Name = "TOTcantidad1";
 			this.TOTcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.TOTcantidad1.SizeF = new System.Drawing.SizeF(133.3333F, 15.34722F);
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.TOTcantidad1.Summary = xrSummary5;
 			this.TOTcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
@@ -1011,7 +1012,7 @@ namespace CapaPresentaciones.Reportes
 			this.VMSUBTOTvalorneto1.Name = "VMSUBTOTvalorneto1";
 			this.VMSUBTOTvalorneto1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.VMSUBTOTvalorneto1.SizeF = new System.Drawing.SizeF(158.3333F, 15.34722F);
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.VMSUBTOTvalorneto1.Summary = xrSummary6;
 			this.VMSUBTOTvalorneto1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
