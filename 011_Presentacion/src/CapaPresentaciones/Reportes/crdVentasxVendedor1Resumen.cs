@@ -258,9 +258,10 @@ namespace CapaPresentaciones.Reportes
             Fechadeimpresión1.LocationFloat = new DevExpress.Utils.PointFloat(665.625f, 18.75f);
             Fechadeimpresión1.Name = "Fechadeimpresión1";
             Fechadeimpresión1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
-            Fechadeimpresión1.PageInfo = DevExpress.XtraPrinting.PageInfo.Date;
+            Fechadeimpresión1.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
             Fechadeimpresión1.SizeF = new System.Drawing.SizeF(69.02774f, 15.34722f);
             Fechadeimpresión1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            Fechadeimpresión1.TextFormatString = "{0:d}";
             // 
             // Horadeimpresión1
             // 
@@ -273,7 +274,7 @@ namespace CapaPresentaciones.Reportes
             Horadeimpresión1.LocationFloat = new DevExpress.Utils.PointFloat(661.4583f, 32.29167f);
             Horadeimpresión1.Name = "Horadeimpresión1";
             Horadeimpresión1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100f);
-            Horadeimpresión1.PageInfo = DevExpress.XtraPrinting.PageInfo.Time;
+            Horadeimpresión1.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
             Horadeimpresión1.SizeF = new System.Drawing.SizeF(73.19443f, 15.34722f);
             Horadeimpresión1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             Horadeimpresión1.TextFormatString = "{0:t}";
