@@ -33,8 +33,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel CentroCostoNombre_1;
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea2;
         /// <summary>
-        /// The cost-center subtotals use sumRunningSum with summaries whose Running is set to Page.
-        /// Their scope follows that setting, not the group.
+        /// The cost-center subtotals use sumRunningSum with summaries whose Running is set to Group.
+        /// Their scope follows that setting, so each total covers its whole group.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel Tsaldoinidebe1;
         private DevExpress.XtraReports.UI.XRLabel Text10;
@@ -538,7 +538,7 @@ namespace CapaPresentaciones.Reportes
             this.Tsaldoinidebe1.Name = "Tsaldoinidebe1";
             this.Tsaldoinidebe1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Tsaldoinidebe1.SizeF = new System.Drawing.SizeF(72.91666F, 15.625F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Tsaldoinidebe1.Summary = xrSummary1;
             this.Tsaldoinidebe1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.Tsaldoinidebe1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -569,7 +569,7 @@ namespace CapaPresentaciones.Reportes
             this.Tsaldoinihaber1.Name = "Tsaldoinihaber1";
             this.Tsaldoinihaber1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Tsaldoinihaber1.SizeF = new System.Drawing.SizeF(65.625F, 15.625F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Tsaldoinihaber1.Summary = xrSummary2;
             this.Tsaldoinihaber1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.Tsaldoinihaber1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -586,7 +586,7 @@ namespace CapaPresentaciones.Reportes
             this.Tdebemes1.Name = "Tdebemes1";
             this.Tdebemes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Tdebemes1.SizeF = new System.Drawing.SizeF(77.08334F, 15.625F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Tdebemes1.Summary = xrSummary3;
             this.Tdebemes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.Tdebemes1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -603,7 +603,7 @@ namespace CapaPresentaciones.Reportes
             this.Thabermes1.Name = "Thabermes1";
             this.Thabermes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Thabermes1.SizeF = new System.Drawing.SizeF(77.08334F, 15.625F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Thabermes1.Summary = xrSummary4;
             this.Thabermes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.Thabermes1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -620,7 +620,7 @@ namespace CapaPresentaciones.Reportes
             this.Tsaldo1.Name = "Tsaldo1";
             this.Tsaldo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Tsaldo1.SizeF = new System.Drawing.SizeF(84.375F, 15.625F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Tsaldo1.Summary = xrSummary5;
             this.Tsaldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.Tsaldo1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -689,7 +689,7 @@ namespace CapaPresentaciones.Reportes
             this.TGsaldoinidebe1.Name = "TGsaldoinidebe1";
             this.TGsaldoinidebe1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TGsaldoinidebe1.SizeF = new System.Drawing.SizeF(80.20834F, 14.58333F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TGsaldoinidebe1.Summary = xrSummary6;
             this.TGsaldoinidebe1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TGsaldoinidebe1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -706,7 +706,7 @@ namespace CapaPresentaciones.Reportes
             this.TGsaldoinihaber1.Name = "TGsaldoinihaber1";
             this.TGsaldoinihaber1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TGsaldoinihaber1.SizeF = new System.Drawing.SizeF(65.625F, 14.58333F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TGsaldoinihaber1.Summary = xrSummary7;
             this.TGsaldoinihaber1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TGsaldoinihaber1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -723,7 +723,7 @@ namespace CapaPresentaciones.Reportes
             this.TGdebemes1.Name = "TGdebemes1";
             this.TGdebemes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TGdebemes1.SizeF = new System.Drawing.SizeF(78.125F, 14.58333F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TGdebemes1.Summary = xrSummary8;
             this.TGdebemes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TGdebemes1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -740,7 +740,7 @@ namespace CapaPresentaciones.Reportes
             this.TGhabermes1.Name = "TGhabermes1";
             this.TGhabermes1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TGhabermes1.SizeF = new System.Drawing.SizeF(79.16666F, 14.58333F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TGhabermes1.Summary = xrSummary9;
             this.TGhabermes1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TGhabermes1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -757,7 +757,7 @@ namespace CapaPresentaciones.Reportes
             this.TGsaldo1.Name = "TGsaldo1";
             this.TGsaldo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.TGsaldo1.SizeF = new System.Drawing.SizeF(80.20834F, 14.58333F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TGsaldo1.Summary = xrSummary10;
             this.TGsaldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.TGsaldo1.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
