@@ -627,7 +627,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[cta03]")});
             this.CTA031.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 9F);
             this.CTA031.ForeColor = System.Drawing.Color.Black;
-            this.CTA031.LocationFloat = new DevExpress.Utils.PointFloat(58.33333F, 0F);
+            this.CTA031.LocationFloat = new DevExpress.Utils.PointFloat(83.33333F, 0F);
             this.CTA031.Name = "CTA031";
             this.CTA031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.CTA031.SizeF = new System.Drawing.SizeF(50F, 15.55556F);
