@@ -790,7 +790,7 @@ namespace CapaPresentaciones.Reportes {
             Text29.Name = "Text29";
             Text29.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Text29.SizeF = new System.Drawing.SizeF(60.41667F, 30.20833F);
-            Text29.Text = "FECHA\nRETENCION";
+            Text29.Text = "FECHA\nEMISION";
             Text29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             // 
             // Text30
@@ -806,7 +806,7 @@ namespace CapaPresentaciones.Reportes {
             Text30.Name = "Text30";
             Text30.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Text30.SizeF = new System.Drawing.SizeF(60.41667F, 30.20833F);
-            Text30.Text = "FECHA\nEMISION";
+            Text30.Text = "FECHA\nRETENCION";
             Text30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             // 
             // Text31
@@ -1001,7 +1001,7 @@ namespace CapaPresentaciones.Reportes {
             RTotal31.Name = "RTotal31";
             RTotal31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             RTotal31.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             RTotal31.Summary = xrSummary6;
             RTotal31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1020,7 +1020,7 @@ namespace CapaPresentaciones.Reportes {
             RTotal51.Name = "RTotal51";
             RTotal51.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             RTotal51.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             RTotal51.Summary = xrSummary7;
             RTotal51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1055,7 +1055,7 @@ namespace CapaPresentaciones.Reportes {
             totalaporteonp1.Name = "totalaporteonp1";
             totalaporteonp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalaporteonp1.SizeF = new System.Drawing.SizeF(80.55556F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalaporteonp1.Summary = xrSummary8;
             totalaporteonp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1074,7 +1074,7 @@ namespace CapaPresentaciones.Reportes {
             totalaporteafp1.Name = "totalaporteafp1";
             totalaporteafp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totalaporteafp1.SizeF = new System.Drawing.SizeF(80.55556F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             totalaporteafp1.Summary = xrSummary9;
             totalaporteafp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1106,7 +1106,7 @@ namespace CapaPresentaciones.Reportes {
             RTotal41.Name = "RTotal41";
             RTotal41.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             RTotal41.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             RTotal41.Summary = xrSummary10;
             RTotal41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
