@@ -366,112 +366,112 @@ namespace CapaPresentaciones.Reportes
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual1).DataMember = "sqlresult";
             this.AcuActual1.Expression = "[#RTotal0] + [acum_debe_ant]";
-            this.AcuActual1.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual1.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual1.Name = "AcuActual1";
             // 
             // AcuActual2
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual2).DataMember = "sqlresult";
             this.AcuActual2.Expression = "[#RTotal1] + [acum_haber_ant]";
-            this.AcuActual2.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual2.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual2.Name = "AcuActual2";
             // 
             // AcuActual3
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual3).DataMember = "sqlresult";
             this.AcuActual3.Expression = "[#RTotal2] + [acum_debe_antdolares]";
-            this.AcuActual3.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual3.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual3.Name = "AcuActual3";
             // 
             // AcuActual4
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual4).DataMember = "sqlresult";
             this.AcuActual4.Expression = "[#RTotal3] + [acum_haber_antdolares]";
-            this.AcuActual4.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual4.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual4.Name = "AcuActual4";
             // 
             // Saldo1
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo1).DataMember = "sqlresult";
             this.Saldo1.Expression = "Iif([tipo_saldo] = 1, [AcuActual1] - [AcuActual2], 0)";
-            this.Saldo1.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo1.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo1.Name = "Saldo1";
             // 
             // Saldo2
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo2).DataMember = "sqlresult";
             this.Saldo2.Expression = "Iif([tipo_saldo] = 2, [AcuActual2] - [AcuActual1], 0)";
-            this.Saldo2.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo2.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo2.Name = "Saldo2";
             // 
             // Saldo3
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo3).DataMember = "sqlresult";
             this.Saldo3.Expression = "Iif([tipo_saldo] = 1, [AcuActual3] - [AcuActual4], 0)";
-            this.Saldo3.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo3.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo3.Name = "Saldo3";
             // 
             // Saldo4
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo4).DataMember = "sqlresult";
             this.Saldo4.Expression = "Iif([tipo_saldo] = 2, [AcuActual4] - [AcuActual3], 0)";
-            this.Saldo4.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo4.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo4.Name = "Saldo4";
             // 
             // AcuActual5
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual5).DataMember = "sqlresult";
             this.AcuActual5.Expression = "[#RTotal4] + [#RTotal8]";
-            this.AcuActual5.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual5.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual5.Name = "AcuActual5";
             // 
             // AcuActual6
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual6).DataMember = "sqlresult";
             this.AcuActual6.Expression = "[#RTotal5] + [#RTotal9]";
-            this.AcuActual6.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual6.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual6.Name = "AcuActual6";
             // 
             // AcuActual7
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual7).DataMember = "sqlresult";
             this.AcuActual7.Expression = "[#RTotal6] + [#RTotal10]";
-            this.AcuActual7.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual7.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual7.Name = "AcuActual7";
             // 
             // AcuActual8
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.AcuActual8).DataMember = "sqlresult";
             this.AcuActual8.Expression = "[#RTotal7] + [#RTotal11]";
-            this.AcuActual8.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.AcuActual8.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.AcuActual8.Name = "AcuActual8";
             // 
             // Saldo5
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo5).DataMember = "sqlresult";
             this.Saldo5.Expression = "Iif([AcuActual5] > [AcuActual6], [AcuActual5] - [AcuActual6], 0)";
-            this.Saldo5.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo5.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo5.Name = "Saldo5";
             // 
             // Saldo6
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo6).DataMember = "sqlresult";
             this.Saldo6.Expression = "Iif([AcuActual6] > [AcuActual5], [AcuActual6] - [AcuActual5], 0)";
-            this.Saldo6.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo6.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo6.Name = "Saldo6";
             // 
             // Saldo7
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo7).DataMember = "sqlresult";
             this.Saldo7.Expression = "Iif([AcuActual7] > [AcuActual8], [AcuActual7] - [AcuActual8], 0)";
-            this.Saldo7.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo7.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo7.Name = "Saldo7";
             // 
             // Saldo8
             // 
             ((DevExpress.XtraReports.UI.DataContainerComponent)this.Saldo8).DataMember = "sqlresult";
             this.Saldo8.Expression = "Iif([AcuActual8] > [AcuActual7], [AcuActual8] - [AcuActual7], 0)";
-            this.Saldo8.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.Saldo8.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.Saldo8.Name = "Saldo8";
             // 
             // crd_MayorAuxiliarAmbasMoneda

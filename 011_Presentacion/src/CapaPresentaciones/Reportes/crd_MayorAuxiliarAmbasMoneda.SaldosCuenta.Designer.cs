@@ -24,7 +24,7 @@ namespace CapaPresentaciones.Reportes {
             this.RTotal01.Name = "RTotal01";
             this.RTotal01.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal01.SizeF = new System.Drawing.SizeF(70.48611F, 14.375F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal01.Summary = xrSummary1;
             this.RTotal01.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.RTotal01.Visible = false;
@@ -44,7 +44,7 @@ namespace CapaPresentaciones.Reportes {
             this.RTotal11.Name = "RTotal11";
             this.RTotal11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal11.SizeF = new System.Drawing.SizeF(70.48611F, 14.375F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal11.Summary = xrSummary2;
             this.RTotal11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.RTotal11.Visible = false;
@@ -64,7 +64,7 @@ namespace CapaPresentaciones.Reportes {
             this.RTotal21.Name = "RTotal21";
             this.RTotal21.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal21.SizeF = new System.Drawing.SizeF(70.48611F, 14.375F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal21.Summary = xrSummary3;
             this.RTotal21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.RTotal21.Visible = false;
@@ -84,7 +84,7 @@ namespace CapaPresentaciones.Reportes {
             this.RTotal31.Name = "RTotal31";
             this.RTotal31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal31.SizeF = new System.Drawing.SizeF(70.48611F, 14.375F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal31.Summary = xrSummary4;
             this.RTotal31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.RTotal31.Visible = false;
