@@ -70,6 +70,19 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Credit_note_and_boleta_print_the_amount_in_words()
+        {
+            var datos = Tabla("serie_numero_documento,monto_letras", new object[] { "FC01-00000007", "CIENTO DIECIOCHO CON 00/100 SOLES" });
+
+            foreach (var reporte in new XtraReport[] { new crd_NotaCreditoElectronica(), new crd_BoletaElectronica() })
+            {
+                string texto = Imprimir(reporte, datos);
+                Assert.Contains("SON: CIENTO DIECIOCHO CON 00/100 SOLES", texto);
+                Assert.DoesNotContain("#NOT_SUPPORTED#", texto);
+            }
+        }
+
+        [Fact]
         public void Voucher_prints_each_line_and_the_debit_and_credit_sums_of_the_voucher()
         {
             var datos = Tabla("cquiebre,empresa,comprobante,glosa,cuenta,glosa_detalle,debe_sol:d,habe_sol:d",

@@ -250,16 +250,14 @@ namespace CapaPresentaciones.Reportes {
             // _TotalLetras
             // 
             this._TotalLetras.DataMember = "sqlresult";
-            this._TotalLetras.Expression = "Iif(True, \'#NOT_SUPPORTED#\', \'formula = \"SON: \" + {sqlresult.monto_letras}\')";
+            this._TotalLetras.Expression = "\'SON: \' + [monto_letras]";
             this._TotalLetras.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this._TotalLetras.Name = "_TotalLetras";
             // 
             // _EsDetRet
             // 
             this._EsDetRet.DataMember = "sqlresult";
-            this._EsDetRet.Expression = "Iif(True, \'#NOT_SUPPORTED#\', \'//if {sqlresult.tipodetret}=\"D\"  then\r\n//\"% Detrac" +
-    "ción:\"\r\n//else if {sqlresult.tipodetret}=\"R\"  then\r\n//\"% Retención:\"\r\n//else\r\n//" +
-    "\"\"\')";
+            this._EsDetRet.Expression = "\'\'";
             this._EsDetRet.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this._EsDetRet.Name = "_EsDetRet";
             // 
