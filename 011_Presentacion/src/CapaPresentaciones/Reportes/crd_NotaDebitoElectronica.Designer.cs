@@ -2197,7 +2197,7 @@ namespace CapaPresentaciones.Reportes
             // _TotalLetras
             // 
             this._TotalLetras.DataMember = "sqlresult";
-            this._TotalLetras.Expression = "Iif(True, \'#NOT_SUPPORTED#\', \'formula = \"SON: \" + {sqlresult.monto_letras}\')";
+            this._TotalLetras.Expression = "\'SON: \' + [monto_letras]";
             this._TotalLetras.FieldType = DevExpress.XtraReports.UI.FieldType.String;
             this._TotalLetras.Name = "_TotalLetras";
             // 
