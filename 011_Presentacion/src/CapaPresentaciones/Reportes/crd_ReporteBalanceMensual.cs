@@ -374,7 +374,7 @@ namespace CapaPresentaciones.Reportes
             TOTALsumacumdebe1.Name = "TOTALsumacumdebe1";
             TOTALsumacumdebe1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTALsumacumdebe1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             TOTALsumacumdebe1.Summary = xrSummary1;
             TOTALsumacumdebe1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             totsumacumhaber1.BackColor = System.Drawing.Color.Transparent;
@@ -390,7 +390,7 @@ namespace CapaPresentaciones.Reportes
             totsumacumhaber1.Name = "totsumacumhaber1";
             totsumacumhaber1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             totsumacumhaber1.SizeF = new System.Drawing.SizeF(116.6667F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             totsumacumhaber1.Summary = xrSummary2;
             totsumacumhaber1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             subtotdebe1.BackColor = System.Drawing.Color.Transparent;
@@ -406,7 +406,7 @@ namespace CapaPresentaciones.Reportes
             subtotdebe1.Name = "subtotdebe1";
             subtotdebe1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             subtotdebe1.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             subtotdebe1.Summary = xrSummary3;
             subtotdebe1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             subtothaber1.BackColor = System.Drawing.Color.Transparent;
@@ -422,7 +422,7 @@ namespace CapaPresentaciones.Reportes
             subtothaber1.Name = "subtothaber1";
             subtothaber1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             subtothaber1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             subtothaber1.Summary = xrSummary4;
             subtothaber1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             subtotsaldoacreedor1.BackColor = System.Drawing.Color.Transparent;
@@ -438,7 +438,7 @@ namespace CapaPresentaciones.Reportes
             subtotsaldoacreedor1.Name = "subtotsaldoacreedor1";
             subtotsaldoacreedor1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             subtotsaldoacreedor1.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             subtotsaldoacreedor1.Summary = xrSummary5;
             subtotsaldoacreedor1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             subtotsaldodeudor1.BackColor = System.Drawing.Color.Transparent;
@@ -454,7 +454,7 @@ namespace CapaPresentaciones.Reportes
             subtotsaldodeudor1.Name = "subtotsaldodeudor1";
             subtotsaldodeudor1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             subtotsaldodeudor1.SizeF = new System.Drawing.SizeF(100F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             subtotsaldodeudor1.Summary = xrSummary6;
             subtotsaldodeudor1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             Line11.BackColor = System.Drawing.Color.Transparent;
