@@ -189,6 +189,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("cquiebre1", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea1.HeightF = 33.06944F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 2;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -215,7 +216,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("cquiebre3", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea3.HeightF = 23F;
             this.GroupHeaderArea3.KeepTogether = true;
-            this.GroupHeaderArea3.Level = 2;
+            this.GroupHeaderArea3.Level = 0;
             this.GroupHeaderArea3.Name = "GroupHeaderArea3";
             this.GroupHeaderArea3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
