@@ -129,6 +129,22 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Daot_by_document_subtotals_each_ruc_and_each_kind_of_operation()
+        {
+            var datos = Tabla("cquiebre1,dquiebre1,ruc,druc,cod_docu,valor_venta:d,igv:d,precio_venta:d,tot_docus:i",
+                new object[] { "1", "COMPRAS", "20100000001", "PROVEEDOR UNO", "01 FT", 100m, 18m, 118m, 2 },
+                new object[] { "1", "COMPRAS", "20100000001", "PROVEEDOR UNO", "07 NC", -10m, -1.8m, -11.8m, 1 },
+                new object[] { "1", "COMPRAS", "20200000002", "PROVEEDOR DOS", "01 FT", 50m, 9m, 59m, 1 },
+                new object[] { "2", "VENTAS", "20300000003", "CLIENTE TRES", "01 FT", 200m, 36m, 236m, 3 });
+
+            var lineas = Imprimir(new crd_ReporteDaotDocumento(), datos).Replace("\"", "").Split('\n');
+
+            Assert.Contains(N2(90m), Assert.Single(lineas, l => l.Contains("TOTAL 20100000001 :")));
+            Assert.Contains(N2(140m), Assert.Single(lineas, l => l.Contains("Total COMPRAS :")));
+            Assert.All(lineas.Where(l => l.Contains("TOTAL GENERAL :")), l => Assert.Contains(N2(340m), l));
+        }
+
+        [Fact]
         public void Mayor_prints_the_movements_of_each_account_and_their_sums()
         {
             var datos = Tabla("cta_mayor,cuenta,dcuenta,tipo_saldo:i,saldoinicial:d,fecha,voucher,glosa_nombre,debe:d,haber:d",

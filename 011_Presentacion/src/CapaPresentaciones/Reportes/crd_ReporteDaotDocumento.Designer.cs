@@ -289,6 +289,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("cquiebre1", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea1.HeightF = 24F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -336,7 +337,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("ruc", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -411,7 +412,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal131.Name = "RTotal131";
             this.RTotal131.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal131.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal131.Summary = xrSummary2;
             this.RTotal131.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal131.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -431,7 +432,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal141.Name = "RTotal141";
             this.RTotal141.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal141.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal141.Summary = xrSummary3;
             this.RTotal141.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal141.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -451,7 +452,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal151.Name = "RTotal151";
             this.RTotal151.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal151.SizeF = new System.Drawing.SizeF(81.59722F, 14.375F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal151.Summary = xrSummary4;
             this.RTotal151.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal151.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -471,7 +472,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal161.Name = "RTotal161";
             this.RTotal161.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal161.SizeF = new System.Drawing.SizeF(48.26389F, 14.375F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal161.Summary = xrSummary5;
             this.RTotal161.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.RTotal161.TextFormatString = "{0:#,##0}";
@@ -560,7 +561,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal41.Name = "RTotal41";
             this.RTotal41.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal41.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal41.Summary = xrSummary6;
             this.RTotal41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal41.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -580,7 +581,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal51.Name = "RTotal51";
             this.RTotal51.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal51.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal51.Summary = xrSummary7;
             this.RTotal51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal51.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -600,7 +601,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal61.Name = "RTotal61";
             this.RTotal61.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal61.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal61.Summary = xrSummary8;
             this.RTotal61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal61.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -620,7 +621,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal71.Name = "RTotal71";
             this.RTotal71.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal71.SizeF = new System.Drawing.SizeF(50.34722F, 14.375F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.RTotal71.Summary = xrSummary9;
             this.RTotal71.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.RTotal71.TextFormatString = "{0:#,##0}";
@@ -686,7 +687,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal01.Name = "RTotal01";
             this.RTotal01.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal01.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.RTotal01.Summary = xrSummary10;
             this.RTotal01.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal01.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -706,7 +707,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal11.Name = "RTotal11";
             this.RTotal11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal11.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.RTotal11.Summary = xrSummary11;
             this.RTotal11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal11.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -726,7 +727,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal21.Name = "RTotal21";
             this.RTotal21.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal21.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.RTotal21.Summary = xrSummary12;
             this.RTotal21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.RTotal21.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -746,7 +747,7 @@ namespace CapaPresentaciones.Reportes
             this.RTotal31.Name = "RTotal31";
             this.RTotal31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.RTotal31.SizeF = new System.Drawing.SizeF(50.34722F, 14.375F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.RTotal31.Summary = xrSummary13;
             this.RTotal31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             this.RTotal31.TextFormatString = "{0:#,##0}";
