@@ -10,7 +10,8 @@ namespace Telvolor.Tests
     /// <summary>
     /// The program's printed reports (CapaPresentaciones.Reportes) with the data their screens hand
     /// them, read back from the texts of their CSV export: the invoice, the voucher, the ledger, the
-    /// advance slip, the valued kardex, a plain report and the AFP contributions.
+    /// DAOT by RUC, the yearly sales by article, the sales by salesperson and zone, the advance slip,
+    /// the valued kardex, a plain report and the AFP contributions.
     /// </summary>
     public class ReportesTests
     {
@@ -159,6 +160,19 @@ namespace Telvolor.Tests
             Assert.Contains("PAGO PROVEEDOR", texto);
             Assert.Contains(N2(450m), texto);
             Assert.Contains(N2(120m), texto);
+        }
+
+        [Fact]
+        public void Daot_por_ruc_totaliza_cada_grupo_y_el_total_general()
+        {
+            var datos = Tabla("cquiebre1,dquiebre1,ruc,druc,valor_venta:d,igv:d,precio_venta:d,tot_docus:d",
+                new object[] { "C", "COMPRAS", "20100000001", "PROVEEDOR UNO", 300m, 54m, 354m, 2m },
+                new object[] { "V", "VENTAS", "20555555551", "CLIENTE UNO SRL", 1000m, 180m, 1180m, 3m });
+
+            var lineas = Imprimir(new crd_ReporteDaotRuc(), datos).Replace("\"", "").Split('\n');
+
+            Assert.Contains(N2(1000m), lineas.Single(l => l.Contains("TOTAL VENTAS")));
+            Assert.Contains(N2(1300m), lineas.Last(l => l.Contains("TOTAL GENERAL")));
         }
 
         [Fact]

@@ -35,8 +35,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.SubBand GroupFooterSection1;
         private DevExpress.XtraReports.UI.XRLabel GroupNameCQUIEBRE12;
         /// <summary>
-        /// These four footer sums run over the whole report and do not reset when the group
-        /// changes.
+        /// These four footer sums reset at each group, so they cover only the rows of the current
+        /// break value.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel RTotal71;
         private DevExpress.XtraReports.UI.XRLabel RTotal41;
@@ -46,8 +46,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLine Line1;
         private DevExpress.XtraReports.UI.SubBand GroupFooterSection2;
         /// <summary>
-        /// These four footer sums reset at each group, so they cover only the rows of the current
-        /// break value.
+        /// These four general totals never reset, so they cover every row of the report.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel RTotal31;
         private DevExpress.XtraReports.UI.XRLabel RTotal01;
@@ -512,7 +511,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal71.Name = "RTotal71";
 			this.RTotal71.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal71.SizeF = new System.Drawing.SizeF(50.34722F, 14.375F);
-			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.RTotal71.Summary = xrSummary2;
 			this.RTotal71.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
 			this.RTotal71.TextFormatString = "{0:#,##0}";
@@ -532,7 +531,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal41.Name = "RTotal41";
 			this.RTotal41.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal41.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.RTotal41.Summary = xrSummary3;
 			this.RTotal41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal41.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -552,7 +551,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal51.Name = "RTotal51";
 			this.RTotal51.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal51.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.RTotal51.Summary = xrSummary4;
 			this.RTotal51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal51.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -572,7 +571,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal61.Name = "RTotal61";
 			this.RTotal61.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal61.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.RTotal61.Summary = xrSummary5;
 			this.RTotal61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal61.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -622,7 +621,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal31.Name = "RTotal31";
 			this.RTotal31.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal31.SizeF = new System.Drawing.SizeF(50.34722F, 14.375F);
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.RTotal31.Summary = xrSummary6;
 			this.RTotal31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
 			this.RTotal31.TextFormatString = "{0:#,##0}";
@@ -642,7 +641,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal01.Name = "RTotal01";
 			this.RTotal01.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal01.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.RTotal01.Summary = xrSummary7;
 			this.RTotal01.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal01.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -662,7 +661,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal11.Name = "RTotal11";
 			this.RTotal11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal11.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.RTotal11.Summary = xrSummary8;
 			this.RTotal11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal11.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
@@ -682,7 +681,7 @@ namespace CapaPresentaciones.Reportes
 			this.RTotal21.Name = "RTotal21";
 			this.RTotal21.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.RTotal21.SizeF = new System.Drawing.SizeF(80.55556F, 14.375F);
-			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.RTotal21.Summary = xrSummary9;
 			this.RTotal21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
 			this.RTotal21.TextFormatString = "{0:#,##0.00;(#,##0.00);0.00}";
