@@ -176,6 +176,18 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Venta_anual_por_articulo_totaliza_cada_unidad_de_medida()
+        {
+            var datos = Tabla("unidad_medida,grupo,articulo,nomarticulo,vventa_01:d,venta_total:d",
+                new object[] { "UND", "", "A001", "TORNILLO HEXAGONAL", 5m, 5m },
+                new object[] { "KG", "", "A002", "CLAVO DE ACERO", 8m, 8m });
+
+            var lineas = Imprimir(new crd_VentaAnualArticulos(), datos).Split('\n');
+
+            Assert.Contains(",8,", lineas.Single(l => l.Contains("TOTALES GENERALES x KG")));
+        }
+
+        [Fact]
         public void Boleta_de_adelanto_prints_the_worker_and_the_amount_to_pay()
         {
             var datos = Tabla("c_grupo_01,c_grupo_02,razon_empresa,c_trabajador,t_trabajador,nro_documento,t_tipo_concepto_planilla,valor_importe_concepto_planilla:d,totalizar_valor_importe_concepto_planilla:d",

@@ -254,6 +254,7 @@ namespace CapaPresentaciones.Reportes {
             this.GroupHeaderArea1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("unidad_medida", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 25.08333F;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.KeepTogether = true;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
@@ -268,7 +269,7 @@ namespace CapaPresentaciones.Reportes {
             new DevExpress.XtraReports.UI.GroupField("grupo", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -715,7 +716,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa011.Name = "vmgrupovventa011";
             this.vmgrupovventa011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa011.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa011.Summary = xrSummary1;
             this.vmgrupovventa011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -734,7 +735,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa021.Name = "vmgrupovventa021";
             this.vmgrupovventa021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa021.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa021.Summary = xrSummary2;
             this.vmgrupovventa021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -753,7 +754,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa031.Name = "vmgrupovventa031";
             this.vmgrupovventa031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa031.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa031.Summary = xrSummary3;
             this.vmgrupovventa031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -772,7 +773,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa041.Name = "vmgrupovventa041";
             this.vmgrupovventa041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa041.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa041.Summary = xrSummary4;
             this.vmgrupovventa041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -791,7 +792,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa051.Name = "vmgrupovventa051";
             this.vmgrupovventa051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa051.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa051.Summary = xrSummary5;
             this.vmgrupovventa051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -810,7 +811,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa061.Name = "vmgrupovventa061";
             this.vmgrupovventa061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa061.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa061.Summary = xrSummary6;
             this.vmgrupovventa061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -829,7 +830,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa071.Name = "vmgrupovventa071";
             this.vmgrupovventa071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa071.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa071.Summary = xrSummary7;
             this.vmgrupovventa071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -848,7 +849,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa081.Name = "vmgrupovventa081";
             this.vmgrupovventa081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa081.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa081.Summary = xrSummary8;
             this.vmgrupovventa081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -867,7 +868,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa091.Name = "vmgrupovventa091";
             this.vmgrupovventa091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa091.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa091.Summary = xrSummary9;
             this.vmgrupovventa091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -886,7 +887,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa101.Name = "vmgrupovventa101";
             this.vmgrupovventa101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa101.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa101.Summary = xrSummary10;
             this.vmgrupovventa101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -905,7 +906,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa111.Name = "vmgrupovventa111";
             this.vmgrupovventa111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa111.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa111.Summary = xrSummary11;
             this.vmgrupovventa111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -924,7 +925,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupovventa121.Name = "vmgrupovventa121";
             this.vmgrupovventa121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa121.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa121.Summary = xrSummary12;
             this.vmgrupovventa121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -943,7 +944,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmgrupoventatotal1.Name = "vmgrupoventatotal1";
             this.vmgrupoventatotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupoventatotal1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupoventatotal1.Summary = xrSummary13;
             this.vmgrupoventatotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -978,7 +979,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA011.Name = "VMTOTALUMDVVENTA011";
             this.VMTOTALUMDVVENTA011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA011.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA011.Summary = xrSummary14;
             this.VMTOTALUMDVVENTA011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -997,7 +998,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA021.Name = "VMTOTALUMDVVENTA021";
             this.VMTOTALUMDVVENTA021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA021.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA021.Summary = xrSummary15;
             this.VMTOTALUMDVVENTA021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1016,7 +1017,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA031.Name = "VMTOTALUMDVVENTA031";
             this.VMTOTALUMDVVENTA031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA031.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA031.Summary = xrSummary16;
             this.VMTOTALUMDVVENTA031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1035,7 +1036,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA041.Name = "VMTOTALUMDVVENTA041";
             this.VMTOTALUMDVVENTA041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA041.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA041.Summary = xrSummary17;
             this.VMTOTALUMDVVENTA041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1054,7 +1055,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA051.Name = "VMTOTALUMDVVENTA051";
             this.VMTOTALUMDVVENTA051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA051.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA051.Summary = xrSummary18;
             this.VMTOTALUMDVVENTA051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1073,7 +1074,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA061.Name = "VMTOTALUMDVVENTA061";
             this.VMTOTALUMDVVENTA061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA061.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA061.Summary = xrSummary19;
             this.VMTOTALUMDVVENTA061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1092,7 +1093,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA071.Name = "VMTOTALUMDVVENTA071";
             this.VMTOTALUMDVVENTA071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA071.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA071.Summary = xrSummary20;
             this.VMTOTALUMDVVENTA071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1111,7 +1112,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA081.Name = "VMTOTALUMDVVENTA081";
             this.VMTOTALUMDVVENTA081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA081.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA081.Summary = xrSummary21;
             this.VMTOTALUMDVVENTA081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1130,7 +1131,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA091.Name = "VMTOTALUMDVVENTA091";
             this.VMTOTALUMDVVENTA091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA091.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA091.Summary = xrSummary22;
             this.VMTOTALUMDVVENTA091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1149,7 +1150,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA101.Name = "VMTOTALUMDVVENTA101";
             this.VMTOTALUMDVVENTA101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA101.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA101.Summary = xrSummary23;
             this.VMTOTALUMDVVENTA101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1168,7 +1169,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA111.Name = "VMTOTALUMDVVENTA111";
             this.VMTOTALUMDVVENTA111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA111.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA111.Summary = xrSummary24;
             this.VMTOTALUMDVVENTA111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1187,7 +1188,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVVENTA121.Name = "VMTOTALUMDVVENTA121";
             this.VMTOTALUMDVVENTA121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVVENTA121.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVVENTA121.Summary = xrSummary25;
             this.VMTOTALUMDVVENTA121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1206,7 +1207,7 @@ namespace CapaPresentaciones.Reportes {
             this.VMTOTALUMDVENTATOTAL1.Name = "VMTOTALUMDVENTATOTAL1";
             this.VMTOTALUMDVENTATOTAL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTALUMDVENTATOTAL1.SizeF = new System.Drawing.SizeF(91.66666F, 15.34722F);
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTALUMDVENTATOTAL1.Summary = xrSummary26;
             this.VMTOTALUMDVENTATOTAL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
