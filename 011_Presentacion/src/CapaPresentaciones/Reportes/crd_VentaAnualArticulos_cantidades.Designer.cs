@@ -261,6 +261,7 @@ using DevExpress.XtraReports.UI;
             new DevExpress.XtraReports.UI.GroupField("unidad_medida", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 26.125F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -274,7 +275,7 @@ using DevExpress.XtraReports.UI;
             new DevExpress.XtraReports.UI.GroupField("grupo", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -707,7 +708,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa011.Name = "vmgrupovventa011";
             this.vmgrupovventa011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa011.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa011.Summary = xrSummary1;
             this.vmgrupovventa011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -726,7 +727,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa021.Name = "vmgrupovventa021";
             this.vmgrupovventa021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa021.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa021.Summary = xrSummary2;
             this.vmgrupovventa021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -745,7 +746,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa031.Name = "vmgrupovventa031";
             this.vmgrupovventa031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa031.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa031.Summary = xrSummary3;
             this.vmgrupovventa031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -764,7 +765,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa041.Name = "vmgrupovventa041";
             this.vmgrupovventa041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa041.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa041.Summary = xrSummary4;
             this.vmgrupovventa041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -783,7 +784,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa051.Name = "vmgrupovventa051";
             this.vmgrupovventa051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa051.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa051.Summary = xrSummary5;
             this.vmgrupovventa051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -802,7 +803,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa061.Name = "vmgrupovventa061";
             this.vmgrupovventa061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa061.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa061.Summary = xrSummary6;
             this.vmgrupovventa061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -821,7 +822,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa071.Name = "vmgrupovventa071";
             this.vmgrupovventa071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa071.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa071.Summary = xrSummary7;
             this.vmgrupovventa071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -840,7 +841,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa081.Name = "vmgrupovventa081";
             this.vmgrupovventa081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa081.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa081.Summary = xrSummary8;
             this.vmgrupovventa081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -859,7 +860,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa091.Name = "vmgrupovventa091";
             this.vmgrupovventa091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa091.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa091.Summary = xrSummary9;
             this.vmgrupovventa091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -878,7 +879,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa101.Name = "vmgrupovventa101";
             this.vmgrupovventa101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa101.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa101.Summary = xrSummary10;
             this.vmgrupovventa101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -897,7 +898,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa111.Name = "vmgrupovventa111";
             this.vmgrupovventa111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa111.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa111.Summary = xrSummary11;
             this.vmgrupovventa111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -916,7 +917,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupovventa121.Name = "vmgrupovventa121";
             this.vmgrupovventa121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupovventa121.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupovventa121.Summary = xrSummary12;
             this.vmgrupovventa121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -935,7 +936,7 @@ using DevExpress.XtraReports.UI;
             this.vmgrupoventatotal1.Name = "vmgrupoventatotal1";
             this.vmgrupoventatotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmgrupoventatotal1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.vmgrupoventatotal1.Summary = xrSummary13;
             this.vmgrupoventatotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1000,7 +1001,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad011.Name = "VMunidadmedidacantidad011";
             this.VMunidadmedidacantidad011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad011.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad011.Summary = xrSummary14;
             this.VMunidadmedidacantidad011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1019,7 +1020,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad021.Name = "VMunidadmedidacantidad021";
             this.VMunidadmedidacantidad021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad021.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad021.Summary = xrSummary15;
             this.VMunidadmedidacantidad021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1038,7 +1039,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad031.Name = "VMunidadmedidacantidad031";
             this.VMunidadmedidacantidad031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad031.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad031.Summary = xrSummary16;
             this.VMunidadmedidacantidad031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1057,7 +1058,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad041.Name = "VMunidadmedidacantidad041";
             this.VMunidadmedidacantidad041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad041.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad041.Summary = xrSummary17;
             this.VMunidadmedidacantidad041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1076,7 +1077,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad051.Name = "VMunidadmedidacantidad051";
             this.VMunidadmedidacantidad051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad051.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad051.Summary = xrSummary18;
             this.VMunidadmedidacantidad051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1095,7 +1096,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad061.Name = "VMunidadmedidacantidad061";
             this.VMunidadmedidacantidad061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad061.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad061.Summary = xrSummary19;
             this.VMunidadmedidacantidad061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1114,7 +1115,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad071.Name = "VMunidadmedidacantidad071";
             this.VMunidadmedidacantidad071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad071.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad071.Summary = xrSummary20;
             this.VMunidadmedidacantidad071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1133,7 +1134,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad081.Name = "VMunidadmedidacantidad081";
             this.VMunidadmedidacantidad081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad081.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad081.Summary = xrSummary21;
             this.VMunidadmedidacantidad081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1152,7 +1153,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad091.Name = "VMunidadmedidacantidad091";
             this.VMunidadmedidacantidad091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad091.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad091.Summary = xrSummary22;
             this.VMunidadmedidacantidad091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1171,7 +1172,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad101.Name = "VMunidadmedidacantidad101";
             this.VMunidadmedidacantidad101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad101.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad101.Summary = xrSummary23;
             this.VMunidadmedidacantidad101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1190,7 +1191,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad111.Name = "VMunidadmedidacantidad111";
             this.VMunidadmedidacantidad111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad111.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad111.Summary = xrSummary24;
             this.VMunidadmedidacantidad111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1209,7 +1210,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidad121.Name = "VMunidadmedidacantidad121";
             this.VMunidadmedidacantidad121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidad121.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidad121.Summary = xrSummary25;
             this.VMunidadmedidacantidad121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1228,7 +1229,7 @@ using DevExpress.XtraReports.UI;
             this.VMunidadmedidacantidadtotal1.Name = "VMunidadmedidacantidadtotal1";
             this.VMunidadmedidacantidadtotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMunidadmedidacantidadtotal1.SizeF = new System.Drawing.SizeF(107.2917F, 15.34722F);
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMunidadmedidacantidadtotal1.Summary = xrSummary26;
             this.VMunidadmedidacantidadtotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
