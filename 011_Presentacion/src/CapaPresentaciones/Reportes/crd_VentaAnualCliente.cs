@@ -31,8 +31,8 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea1;
         private DevExpress.XtraReports.UI.XRLabel unidadmedida1;
         /// <summary>
-        /// Footer sums use SummaryRunning.Page, so each total resets on every page rather than per
-        /// group; a group split across pages shows separate partial sums.
+        /// Footer sums use SummaryRunning.Group, so each total resets per group; a group split
+        /// across pages still shows one total for the whole group.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupFooterBand GroupFooterArea1;
         private DevExpress.XtraReports.UI.XRLabel vmgrupoventatotal1;
@@ -642,7 +642,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupoventatotal1.Name = "vmgrupoventatotal1";
             vmgrupoventatotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupoventatotal1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVentaTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVentaTotal.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupoventatotal1.Summary = summaryVentaTotal;
             vmgrupoventatotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -674,7 +674,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa011.Name = "vmgrupovventa011";
             vmgrupovventa011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa011.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta01.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta01.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa011.Summary = summaryVenta01;
             vmgrupovventa011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -692,7 +692,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa021.Name = "vmgrupovventa021";
             vmgrupovventa021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa021.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta02.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta02.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa021.Summary = summaryVenta02;
             vmgrupovventa021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -710,7 +710,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa031.Name = "vmgrupovventa031";
             vmgrupovventa031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa031.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta03.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta03.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa031.Summary = summaryVenta03;
             vmgrupovventa031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -728,7 +728,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa041.Name = "vmgrupovventa041";
             vmgrupovventa041.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa041.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta04.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta04.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa041.Summary = summaryVenta04;
             vmgrupovventa041.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -746,7 +746,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa051.Name = "vmgrupovventa051";
             vmgrupovventa051.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa051.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta05.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta05.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa051.Summary = summaryVenta05;
             vmgrupovventa051.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -764,7 +764,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa061.Name = "vmgrupovventa061";
             vmgrupovventa061.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa061.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta06.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta06.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa061.Summary = summaryVenta06;
             vmgrupovventa061.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -782,7 +782,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa071.Name = "vmgrupovventa071";
             vmgrupovventa071.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa071.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta07.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta07.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa071.Summary = summaryVenta07;
             vmgrupovventa071.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -800,7 +800,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa081.Name = "vmgrupovventa081";
             vmgrupovventa081.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa081.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta08.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta08.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa081.Summary = summaryVenta08;
             vmgrupovventa081.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -818,7 +818,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa091.Name = "vmgrupovventa091";
             vmgrupovventa091.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa091.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta09.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta09.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa091.Summary = summaryVenta09;
             vmgrupovventa091.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -836,7 +836,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa101.Name = "vmgrupovventa101";
             vmgrupovventa101.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa101.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa101.Summary = summaryVenta10;
             vmgrupovventa101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -854,7 +854,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa111.Name = "vmgrupovventa111";
             vmgrupovventa111.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa111.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa111.Summary = summaryVenta11;
             vmgrupovventa111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -872,7 +872,7 @@ namespace CapaPresentaciones.Reportes {
             vmgrupovventa121.Name = "vmgrupovventa121";
             vmgrupovventa121.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             vmgrupovventa121.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            summaryVenta12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summaryVenta12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             vmgrupovventa121.Summary = summaryVenta12;
             vmgrupovventa121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
