@@ -343,6 +343,7 @@ namespace CapaPresentaciones.Reportes {
             this.vm_glosa_totales_cliente_1});
             this.GroupFooterArea2.HeightF = 38.625F;
             this.GroupFooterArea2.KeepTogether = true;
+            this.GroupFooterArea2.Level = 2;
             this.GroupFooterArea2.Name = "GroupFooterArea2";
             this.GroupFooterArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -393,7 +394,7 @@ namespace CapaPresentaciones.Reportes {
             this.Text1});
             this.GroupFooterArea1.HeightF = 39.66666F;
             this.GroupFooterArea1.KeepTogether = true;
-            this.GroupFooterArea1.Level = 2;
+            this.GroupFooterArea1.Level = 0;
             this.GroupFooterArea1.Name = "GroupFooterArea1";
             this.GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
