@@ -188,6 +188,19 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Ventas_por_vendedor_y_zona_totaliza_cada_vendedor_tras_sus_zonas()
+        {
+            var datos = Tabla("nom_vendededor,zona,ruta,umd,cantidad:d,valor:d",
+                new object[] { "ANA", "NORTE", "R1", "UND", 1m, 10m },
+                new object[] { "ANA", "SUR", "R2", "UND", 2m, 20m },
+                new object[] { "LUIS", "NORTE", "R1", "UND", 4m, 40m });
+
+            var lineas = Imprimir(new crd_Ventas_Vendedor_ZonaGeografica_res(), datos).Split('\n');
+
+            Assert.Contains(",30,", lineas.Single(l => l.Contains("TOTALES x VENDEDOR : ANA")));
+        }
+
+        [Fact]
         public void Boleta_de_adelanto_prints_the_worker_and_the_amount_to_pay()
         {
             var datos = Tabla("c_grupo_01,c_grupo_02,razon_empresa,c_trabajador,t_trabajador,nro_documento,t_tipo_concepto_planilla,valor_importe_concepto_planilla:d,totalizar_valor_importe_concepto_planilla:d",

@@ -7,8 +7,8 @@ using DevExpress.XtraReports.UI;
 namespace CapaPresentaciones.Reportes
 {
     /// <summary>
-    /// Zone groups sit outside salesperson groups, because the zona header has Level 1 and the
-    /// nom_vendededor header has Level 0. Both sort descending.
+    /// Salesperson groups sit outside zone groups, because the nom_vendededor header has Level 1
+    /// and the zona header has Level 0. Both sort descending.
     /// </summary>
     public class crd_Ventas_Vendedor_ZonaGeografica_res : XtraReport
     {
@@ -34,7 +34,7 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel VM_GLOSA_TOTALES_RUTA_1;
         /// <summary>
         /// The subtotal and total labels all use sumRunningSum over cantidad or valor, with the
-        /// summary Running set to Page.
+        /// summary Running set to Group for subtotals and Report for the grand totals.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMTOTZONAcantidad1;
         private DevExpress.XtraReports.UI.XRLabel VMTOTZONAVALOR1;
@@ -224,6 +224,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("nom_vendededor", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 23F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -236,7 +237,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("zona", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea3.HeightF = 23F;
             this.GroupHeaderArea3.KeepTogether = true;
-            this.GroupHeaderArea3.Level = 1;
+            this.GroupHeaderArea3.Level = 0;
             this.GroupHeaderArea3.Name = "GroupHeaderArea3";
             this.GroupHeaderArea3.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -452,7 +453,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTZONAcantidad1.Name = "VMTOTZONAcantidad1";
             this.VMTOTZONAcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTZONAcantidad1.SizeF = new System.Drawing.SizeF(93.75F, 15.34722F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTZONAcantidad1.Summary = xrSummary1;
             this.VMTOTZONAcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -471,7 +472,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTZONAVALOR1.Name = "VMTOTZONAVALOR1";
             this.VMTOTZONAVALOR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTZONAVALOR1.SizeF = new System.Drawing.SizeF(84.02778F, 15.34722F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTZONAVALOR1.Summary = xrSummary2;
             this.VMTOTZONAVALOR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -518,7 +519,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTVENDVALOR1.Name = "VMTOTVENDVALOR1";
             this.VMTOTVENDVALOR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTVENDVALOR1.SizeF = new System.Drawing.SizeF(84.02778F, 15.34722F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTVENDVALOR1.Summary = xrSummary3;
             this.VMTOTVENDVALOR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -537,7 +538,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTVENDCANTIDAD1.Name = "VMTOTVENDCANTIDAD1";
             this.VMTOTVENDCANTIDAD1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTVENDCANTIDAD1.SizeF = new System.Drawing.SizeF(87.5F, 15.34722F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMTOTVENDCANTIDAD1.Summary = xrSummary4;
             this.VMTOTVENDCANTIDAD1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -830,7 +831,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTGENcantidad1.Name = "VMTOTGENcantidad1";
             this.VMTOTGENcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENcantidad1.SizeF = new System.Drawing.SizeF(82.29166F, 15.34722F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENcantidad1.Summary = xrSummary5;
             this.VMTOTGENcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -849,7 +850,7 @@ namespace CapaPresentaciones.Reportes
             this.VMTOTGENVALOR1.Name = "VMTOTGENVALOR1";
             this.VMTOTGENVALOR1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMTOTGENVALOR1.SizeF = new System.Drawing.SizeF(84.02778F, 15.34722F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.VMTOTGENVALOR1.Summary = xrSummary6;
             this.VMTOTGENVALOR1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
