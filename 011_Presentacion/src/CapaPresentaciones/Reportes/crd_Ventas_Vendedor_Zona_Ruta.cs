@@ -831,7 +831,7 @@ namespace CapaPresentaciones.Reportes
             this.Text6.Name = "Text6";
             this.Text6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Text6.SizeF = new System.Drawing.SizeF(67.36111F, 13.19444F);
-            this.Text6.Text = "TOTAL S/.";
+            this.Text6.Text = "CLIENTE";
             this.Text6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // Text7
@@ -847,7 +847,7 @@ namespace CapaPresentaciones.Reportes
             this.Text7.Name = "Text7";
             this.Text7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Text7.SizeF = new System.Drawing.SizeF(100F, 16.66667F);
-            this.Text7.Text = "TOTAL US$.";
+            this.Text7.Text = "TOTAL S/.";
             this.Text7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // empresaruc1
@@ -914,7 +914,7 @@ namespace CapaPresentaciones.Reportes
             this.Text10.Name = "Text10";
             this.Text10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Text10.SizeF = new System.Drawing.SizeF(95F, 16.66667F);
-            this.Text10.Text = "CLIENTE";
+            this.Text10.Text = "TOTAL US$.";
             this.Text10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // ReportFooterArea1
