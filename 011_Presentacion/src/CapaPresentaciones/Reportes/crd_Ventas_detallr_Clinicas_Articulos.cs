@@ -41,8 +41,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel nomcliente2;
         
         /// <summary>
-        /// A group footer closes the header of the same Level; Level 1 puts this item group outside
-        /// the level-0 customer group.
+        /// A group footer closes the header of the same Level; Level 0 puts this item group inside
+        /// the level-1 customer group.
         /// </summary>
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeaderArea2;
         
@@ -57,8 +57,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLine Line3;
         
         /// <summary>
-        /// Running is Report, so this sum never resets at a group break and shows the total from
-        /// the first row onward.
+        /// Running is Group, so this sum resets at each item group break and shows that group's
+        /// total.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMSUBTOTtotalsol1;
         
@@ -73,8 +73,8 @@ namespace CapaPresentaciones.Reportes
         private DevExpress.XtraReports.UI.XRLabel VM_GLOSA_TOTGEN_1;
         
         /// <summary>
-        /// Same report-wide running sum as the subtotal labels, so it repeats their figure at this
-        /// break.
+        /// Group running sum that resets at each customer break, so it shows that customer's
+        /// total.
         /// </summary>
         private DevExpress.XtraReports.UI.XRLabel VMSUBTOTCLITOTALSOL1;
         
@@ -288,6 +288,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("ruc_cliente", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea1.HeightF = 23F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -301,7 +302,7 @@ namespace CapaPresentaciones.Reportes
             new DevExpress.XtraReports.UI.GroupField("cod_articulo", DevExpress.XtraReports.UI.XRColumnSortOrder.Descending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
@@ -633,7 +634,7 @@ namespace CapaPresentaciones.Reportes
             this.VMSUBTOTtotalsol1.Name = "VMSUBTOTtotalsol1";
             this.VMSUBTOTtotalsol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTtotalsol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            XRSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            XRSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTtotalsol1.Summary = XRSummary1;
             this.VMSUBTOTtotalsol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -652,7 +653,7 @@ namespace CapaPresentaciones.Reportes
             this.VMSUBTOTtotaldol1.Name = "VMSUBTOTtotaldol1";
             this.VMSUBTOTtotaldol1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTtotaldol1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            XRSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            XRSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTtotaldol1.Summary = XRSummary2;
             this.VMSUBTOTtotaldol1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -720,7 +721,7 @@ namespace CapaPresentaciones.Reportes
             this.VMSUBTOTCLITOTALSOL1.Name = "VMSUBTOTCLITOTALSOL1";
             this.VMSUBTOTCLITOTALSOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTCLITOTALSOL1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            XRSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            XRSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTCLITOTALSOL1.Summary = XRSummary3;
             this.VMSUBTOTCLITOTALSOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -739,7 +740,7 @@ namespace CapaPresentaciones.Reportes
             this.VMSUBTOTCLITOTALDOL1.Name = "VMSUBTOTCLITOTALDOL1";
             this.VMSUBTOTCLITOTALDOL1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.VMSUBTOTCLITOTALDOL1.SizeF = new System.Drawing.SizeF(65.97222F, 15.34722F);
-            XRSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            XRSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.VMSUBTOTCLITOTALDOL1.Summary = XRSummary4;
             this.VMSUBTOTCLITOTALDOL1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
