@@ -146,6 +146,21 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Voucher_prints_each_voucher_with_its_sums_on_one_page()
+        {
+            var datos = Tabla("cquiebre,empresa,comprobante,glosa,cuenta,glosa_detalle,debe_sol:d,habe_sol:d",
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "601101", "MERCADERIA", 1000m, 0m },
+                new object[] { "V1", "EMPRESA DEMO SAC", "05-000012", "COMPRA DE MERCADERIA", "421201", "PROVEEDOR", 0m, 1000m },
+                new object[] { "V2", "EMPRESA DEMO SAC", "05-000013", "VENTA DE MERCADERIA", "121201", "CLIENTE", 50m, 0m },
+                new object[] { "V2", "EMPRESA DEMO SAC", "05-000013", "VENTA DE MERCADERIA", "701101", "VENTAS", 0m, 50m });
+            var reporte = new crd_VoucherContable_TORTAZO { DataSource = datos, DataMember = datos.TableName, RequestParameters = false };
+
+            reporte.CreateDocument();
+
+            Assert.Equal(2, reporte.Pages.Count);
+        }
+
+        [Fact]
         public void Mayor_prints_the_movements_of_each_account_and_their_sums()
         {
             var datos = Tabla("cta_mayor,cuenta,dcuenta,tipo_saldo:i,saldoinicial:d,fecha,voucher,glosa_nombre,debe:d,haber:d",

@@ -315,7 +315,7 @@ namespace CapaPresentaciones.Reportes {
             GroupFooterArea1.HeightF = 40F;
             GroupFooterArea1.KeepTogether = true;
             GroupFooterArea1.Name = "GroupFooterArea1";
-            GroupFooterArea1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBand;
+            GroupFooterArea1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             GroupFooterArea1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             GroupFooterArea1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             // 
