@@ -486,7 +486,7 @@ namespace CapaPresentaciones.Reportes {
             SUBTOTcantidad1.Name = "SUBTOTcantidad1";
             SUBTOTcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             SUBTOTcantidad1.SizeF = new SizeF(65.97222F, 15.34722F);
-            summary1.Running = SummaryRunning.Page;
+            summary1.Running = SummaryRunning.Group;
             SUBTOTcantidad1.Summary = summary1;
             SUBTOTcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -505,7 +505,7 @@ namespace CapaPresentaciones.Reportes {
             subtotnetosoles1.Name = "subtotnetosoles1";
             subtotnetosoles1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             subtotnetosoles1.SizeF = new SizeF(65.97222F, 15.34722F);
-            summary2.Running = SummaryRunning.Page;
+            summary2.Running = SummaryRunning.Group;
             subtotnetosoles1.Summary = summary2;
             subtotnetosoles1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -861,7 +861,7 @@ namespace CapaPresentaciones.Reportes {
             TOTGENcantidad1.Name = "TOTGENcantidad1";
             TOTGENcantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTGENcantidad1.SizeF = new SizeF(65.97222F, 15.34722F);
-            summary3.Running = SummaryRunning.Page;
+            summary3.Running = SummaryRunning.Report;
             TOTGENcantidad1.Summary = summary3;
             TOTGENcantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -880,7 +880,7 @@ namespace CapaPresentaciones.Reportes {
             TOTGENnetosoles1.Name = "TOTGENnetosoles1";
             TOTGENnetosoles1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             TOTGENnetosoles1.SizeF = new SizeF(65.97222F, 15.34722F);
-            summary4.Running = SummaryRunning.Page;
+            summary4.Running = SummaryRunning.Report;
             TOTGENnetosoles1.Summary = summary4;
             TOTGENnetosoles1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
