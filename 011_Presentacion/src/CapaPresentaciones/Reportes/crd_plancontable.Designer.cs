@@ -1377,7 +1377,7 @@ namespace CapaPresentaciones.Reportes {
             this.vmtotregistros1.Name = "vmtotregistros1";
             this.vmtotregistros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.vmtotregistros1.SizeF = new System.Drawing.SizeF(63.54167F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.vmtotregistros1.Summary = xrSummary1;
             this.vmtotregistros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
