@@ -30,8 +30,8 @@ namespace CapaPresentaciones.Reportes {
         private GroupFooterBand GroupFooterArea1;
         private XRLabel Text12;
         /// <summary>
-        /// This group-footer count runs per page rather than per group, so a group that spans pages
-        /// shows only that page's rows.
+        /// This group-footer count runs per group, so a group that spans pages
+        /// shows the whole group's rows.
         /// </summary>
         private XRLabel VMRECUENTOXGRUPO1;
         private ReportHeaderBand Area1;
@@ -386,7 +386,7 @@ namespace CapaPresentaciones.Reportes {
             VMRECUENTOXGRUPO1.Name = "VMRECUENTOXGRUPO1";
             VMRECUENTOXGRUPO1.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
             VMRECUENTOXGRUPO1.SizeF = new SizeF(59.72222f, 15.34722f);
-            xrSummary1.Running = SummaryRunning.Page;
+            xrSummary1.Running = SummaryRunning.Group;
             VMRECUENTOXGRUPO1.Summary = xrSummary1;
             VMRECUENTOXGRUPO1.TextAlignment = TextAlignment.TopLeft;
             // 
