@@ -1321,7 +1321,7 @@ namespace CapaPresentaciones.Reportes
             this.totalprecio1.Name = "totalprecio1";
             this.totalprecio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.totalprecio1.SizeF = new System.Drawing.SizeF(54.79167F, 14.375F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.totalprecio1.Summary = xrSummary1;
             this.totalprecio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -1902,14 +1902,14 @@ namespace CapaPresentaciones.Reportes
             // 
             this.precio_unitario.DataMember = "Comando";
             this.precio_unitario.Expression = "Iif(Trim([kic_t_articulo]) = \'\', [ind_precio], 0)";
-            this.precio_unitario.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.precio_unitario.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.precio_unitario.Name = "precio_unitario";
             // 
             // total
             // 
             this.total.DataMember = "Comando";
             this.total.Expression = "Iif(Trim([kic_t_articulo]) = \'\', [ind_vtotal], 0)";
-            this.total.FieldType = DevExpress.XtraReports.UI.FieldType.Int32;
+            this.total.FieldType = DevExpress.XtraReports.UI.FieldType.Decimal;
             this.total.Name = "total";
             // 
             // rptCotizacion
