@@ -123,8 +123,8 @@ namespace CapaPresentaciones.Reportes
         #region Designer generated code
 
         /// <summary>
-        /// Each summary label uses SummaryRunning.Group, so the group footer shows the quantity sum
-        /// of one article group, while the report footer label sums every row of the report.
+        /// The group footer summary uses SummaryRunning.Group, so it shows the quantity sum
+        /// of one article group, while the report footer label uses SummaryRunning.Report and sums every row of the report.
         /// </summary>
         private void InitializeComponent()
         {
@@ -965,7 +965,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeindcantidad2.Name = "Sumadeindcantidad2";
             this.Sumadeindcantidad2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeindcantidad2.SizeF = new System.Drawing.SizeF(109.6528F, 15.69444F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeindcantidad2.Summary = xrSummary2;
             this.Sumadeindcantidad2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
