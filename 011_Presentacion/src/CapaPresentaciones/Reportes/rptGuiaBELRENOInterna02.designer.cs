@@ -788,7 +788,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadecantidad1.Name = "Sumadecantidad1";
             this.Sumadecantidad1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadecantidad1.SizeF = new System.Drawing.SizeF(111.8056F, 15.97222F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadecantidad1.Summary = xrSummary1;
             this.Sumadecantidad1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
