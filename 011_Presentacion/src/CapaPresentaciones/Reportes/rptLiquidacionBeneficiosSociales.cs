@@ -757,7 +757,7 @@ namespace CapaPresentaciones.Reportes
                 byte[]? logoBytes = GetProp("emp_logo") as byte[];
                 if (logoBytes != null && logoBytes.Length > 0)
                 {
-                    using var ms = new MemoryStream(logoBytes);
+                    var ms = new MemoryStream(logoBytes);
                     picLogo.Image = new Bitmap(ms);
                 }
             }
@@ -778,7 +778,7 @@ namespace CapaPresentaciones.Reportes
                     byte[]? logoBytes = row["emp_logo"] as byte[];
                     if (logoBytes != null && logoBytes.Length > 0)
                     {
-                        using var ms = new MemoryStream(logoBytes);
+                        var ms = new MemoryStream(logoBytes);
                         picLogo.Image = new Bitmap(ms);
                     }
                 }
