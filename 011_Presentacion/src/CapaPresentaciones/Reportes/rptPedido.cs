@@ -315,6 +315,7 @@ namespace CapaPresentaciones.Reportes {
             new GroupField("grupo01", XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea1.HeightF = 482F;
             this.GroupHeaderArea1.KeepTogether = true;
+            this.GroupHeaderArea1.Level = 1;
             this.GroupHeaderArea1.Name = "GroupHeaderArea1";
             this.GroupHeaderArea1.Padding = new PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea1.TextAlignment = TextAlignment.TopLeft;
@@ -327,7 +328,7 @@ namespace CapaPresentaciones.Reportes {
             new GroupField("kic_t_articulo", XRColumnSortOrder.Ascending)});
             this.GroupHeaderArea2.HeightF = 23F;
             this.GroupHeaderArea2.KeepTogether = true;
-            this.GroupHeaderArea2.Level = 1;
+            this.GroupHeaderArea2.Level = 0;
             this.GroupHeaderArea2.Name = "GroupHeaderArea2";
             this.GroupHeaderArea2.Padding = new PaddingInfo(0, 0, 0, 0, 100F);
             this.GroupHeaderArea2.TextAlignment = TextAlignment.TopLeft;
