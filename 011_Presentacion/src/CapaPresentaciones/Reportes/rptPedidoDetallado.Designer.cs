@@ -1559,7 +1559,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeindcantidad2.Name = "Sumadeindcantidad2";
             this.Sumadeindcantidad2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeindcantidad2.SizeF = new System.Drawing.SizeF(109.6528F, 15.69444F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeindcantidad2.Summary = xrSummary13;
             this.Sumadeindcantidad2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
