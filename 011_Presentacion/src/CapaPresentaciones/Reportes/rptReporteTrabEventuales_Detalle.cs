@@ -132,7 +132,9 @@ namespace CapaPresentaciones.Reportes
                         if (tempEnum.MoveNext() && tempEnum.Current != null)
                         {
                             Type itemType = tempEnum.Current.GetType();
-                            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(itemType);
+                            PropertyDescriptorCollection properties = tempEnum.Current is DataRow dataRow
+                                ? ((ITypedList)dataRow.Table.DefaultView).GetItemProperties(null)
+                                : TypeDescriptor.GetProperties(tempEnum.Current);
                             _columnsToRender.Clear();
                             foreach (PropertyDescriptor prop in properties)
                             {
