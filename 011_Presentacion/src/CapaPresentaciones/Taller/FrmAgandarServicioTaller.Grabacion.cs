@@ -203,7 +203,7 @@ namespace CapaPresentaciones.Taller
 
                     var varListaCab = LN_tagendaservicio_cab.getListartagendaservicio_cab(GlobalesVariables.company
                      , Convert.ToString(this.Txtasc_periodo.EditValue)
-                     , Convert.ToString(this.Txtasc_registro.EditValue)
+                     , this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.EditValue)
                      , null, null, null, null, null, null, null, null, null
                     );
 
