@@ -412,8 +412,9 @@ namespace CapaPresentaciones.Taller
 
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
-            // The form is disposed right after Close, so it cannot be shown again.
-            this.Close(); this.Dispose();
+            // The form is disposed right after Close unless closing was refused for an open edit.
+            this.Close();
+            if (!iBolModoEdicion) this.Dispose();
         }
         /// <summary>
         /// Showing and hiding the criteria both go through setMostrarFiltro.
@@ -575,13 +576,13 @@ namespace CapaPresentaciones.Taller
             if (!getValidacionFicha()) return;
             // Duplication needs a focused data-source row, meaning an index of 0 or more. Every
             // column value of that row is copied into the new line.
-            iIntFilaActual = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            iIntFilaActual = AcxDetalles_.FocusedRowHandle;
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // The new line is taken to be the last row handle, and the focus moves there
-                // before the values are copied.
-                iIntNewFocusedRowHandle = AcxDetalles_.RowCount - 1;
+                // The new line is the row focused by AddNewRow, and the focus stays there
+                // while the values are copied.
+                iIntNewFocusedRowHandle = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = iIntNewFocusedRowHandle;
                 for (int i = 0, loopTo = AcxDetalles_.Columns.Count - 1; i <= loopTo; i++)
                     AcxDetalles_.SetRowCellValue(iIntNewFocusedRowHandle, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(iIntFilaActual, AcxDetalles_.Columns[i]));
@@ -607,7 +608,8 @@ namespace CapaPresentaciones.Taller
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 // The quantity goes back into the new-item row as text formatted with

@@ -443,7 +443,7 @@ namespace CapaPresentaciones.Taller
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                i = AcxDetalles_.RowCount - 1;
+                i = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = i;
 
                 for (int iColumn = 0; iColumn < AcxDetalles_.Columns.Count; iColumn++)
@@ -472,7 +472,8 @@ namespace CapaPresentaciones.Taller
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 AcxDetalles_.SetRowCellValue(-2147483647, clmnTX.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));

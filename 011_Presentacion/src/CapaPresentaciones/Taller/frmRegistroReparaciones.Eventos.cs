@@ -411,7 +411,7 @@ namespace CapaPresentaciones.Taller
             if (!(AcxDetalles_.GetFocusedDataSourceRowIndex() < 0))
             {
                 AcxDetalles_.AddNewRow();
-                iIntRowNueva = AcxDetalles_.RowCount - 1;
+                iIntRowNueva = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = iIntRowNueva;
 
                 for (int iIntColumna = 0; iIntColumna <= AcxDetalles_.Columns.Count - 1; iIntColumna++)

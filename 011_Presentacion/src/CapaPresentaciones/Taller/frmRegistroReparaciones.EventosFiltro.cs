@@ -476,9 +476,8 @@ namespace CapaPresentaciones.Taller
             if (AcxTareas_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxTareas_.AddNewRow();
-                // The new row is taken to be the last one, so its handle is the row count minus
-                // one; with three rows before the add, the new row is handle 3.
-                _Fila = AcxTareas_.RowCount - 1;
+                // AddNewRow focuses the new row, so its handle is the focused one.
+                _Fila = AcxTareas_.FocusedRowHandle;
                 AcxTareas_.FocusedRowHandle = _Fila;
 
                 // Every column is copied, hidden ones included, so the duplicate carries the same
@@ -532,7 +531,7 @@ namespace CapaPresentaciones.Taller
             if (AcxAccesorios_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxAccesorios_.AddNewRow();
-                _Fila = AcxAccesorios_.RowCount - 1;
+                _Fila = AcxAccesorios_.FocusedRowHandle;
                 AcxAccesorios_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxAccesorios_.Columns.Count; i++)
@@ -579,7 +578,7 @@ namespace CapaPresentaciones.Taller
             if (AcxNotas_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxNotas_.AddNewRow();
-                _Fila = AcxNotas_.RowCount - 1;
+                _Fila = AcxNotas_.FocusedRowHandle;
                 AcxNotas_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxNotas_.Columns.Count; i++)
@@ -629,7 +628,7 @@ namespace CapaPresentaciones.Taller
             if (AcxValorizar_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxValorizar_.AddNewRow();
-                _Fila = AcxValorizar_.RowCount - 1;
+                _Fila = AcxValorizar_.FocusedRowHandle;
                 AcxValorizar_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxValorizar_.Columns.Count; i++)

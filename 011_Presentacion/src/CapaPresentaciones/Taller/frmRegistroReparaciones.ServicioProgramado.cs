@@ -69,9 +69,9 @@ namespace CapaPresentaciones.Taller
             {
                 AcxFotos_.AddNewRow();
 
-                // The new row is taken to be the last row. Every column of the focused source row
+                // The new row is the one AddNewRow focuses. Every column of the focused source row
                 // is copied into it, including the image cell.
-                Fil = AcxFotos_.RowCount - 1;
+                Fil = AcxFotos_.FocusedRowHandle;
                 AcxFotos_.FocusedRowHandle = Fil;
                 for (int i = 0; i < AcxFotos_.Columns.Count; i++)
                 {

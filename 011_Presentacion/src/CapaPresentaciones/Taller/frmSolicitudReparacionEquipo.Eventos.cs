@@ -374,9 +374,9 @@ namespace CapaPresentaciones.Taller
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // The new row is assumed to sit last in the view. Every column, key columns
+                // The new row is the one AddNewRow focuses. Every column, key columns
                 // included, is then copied from the source row.
-                i = AcxDetalles_.RowCount - 1;
+                i = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = i;
 
                 for (int k = 0, loopTo = AcxDetalles_.Columns.Count - 1; k <= loopTo; k++)
