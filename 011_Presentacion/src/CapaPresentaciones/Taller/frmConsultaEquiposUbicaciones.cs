@@ -45,9 +45,9 @@ namespace CapaPresentaciones.Taller
 
         private void frmConsultaEquiposUbicaciones_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is cancelled here, so a plain Close does nothing by itself;
-            // Mnu_Salir follows Close with Dispose to take the form down.
-            e.Cancel = true;
+            // Close requests are allowed here; Mnu_Salir follows Close with Dispose to take the
+            // form down.
+            e.Cancel = false;
         }
 
         private void frmConsultaEquiposUbicaciones_KeyDown(object sender, KeyEventArgs e)
@@ -469,9 +469,9 @@ namespace CapaPresentaciones.Taller
             // The Tag of each button holds the id written by the Valida methods as a string, or 0
             // when the code was not found.
             if (Chkid_ubicacion_Filtro.Checked)
-                idUbicacion = Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
+                idUbicacion = Convert.ToString(Btnid_ubicacion_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
             if (Chkid_equipo_Filtro.Checked)
-                idEquipo = Convert.ToInt32(Btnid_equipo_Filtro.Tag);
+                idEquipo = Convert.ToString(Btnid_equipo_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnid_equipo_Filtro.Tag);
 
             // An unchecked filter leaves its id null, and Convert.ToInt32 of a null int? gives 0,
             // so the query receives 0 for "no filter". For example, with only the location filter

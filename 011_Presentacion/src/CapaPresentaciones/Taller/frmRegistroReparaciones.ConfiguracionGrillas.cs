@@ -388,19 +388,19 @@ namespace CapaPresentaciones.Taller
 
             if (Chkrec_idtecnico_Filtro.Checked)
             {
-                idtecnico = Convert.ToInt32(Btnrec_idtecnico_Filtro.Tag);
+                idtecnico = Convert.ToString(Btnrec_idtecnico_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrec_idtecnico_Filtro.Tag);
 
             }
 
             if (Chkrec_idctacte_Filtro.Checked)
             {
-                idctacte = Convert.ToInt32(Btnrec_idctacte_Filtro.Tag);
+                idctacte = Convert.ToString(Btnrec_idctacte_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrec_idctacte_Filtro.Tag);
 
             }
 
             if (Chktct_idtipocotizacion_Filtro.Checked)
             {
-                idtipocotizacion = Convert.ToInt32(Btntct_idtipocotizacion_Filtro.Tag);
+                idtipocotizacion = Convert.ToString(Btntct_idtipocotizacion_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idtipocotizacion_Filtro.Tag);
 
             }
 
@@ -412,13 +412,13 @@ namespace CapaPresentaciones.Taller
 
             if (Chktct_idformapago_Filtro.Checked)
             {
-                idformapago = Convert.ToInt32(Btntct_idformapago_Filtro.Tag);
+                idformapago = Convert.ToString(Btntct_idformapago_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idformapago_Filtro.Tag);
 
             }
 
             if (Chktct_idvendedor_Filtro.Checked)
             {
-                idvendedor = Convert.ToInt32(Btntct_idvendedor_Filtro.Tag);
+                idvendedor = Convert.ToString(Btntct_idvendedor_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idvendedor_Filtro.Tag);
 
             }
 

@@ -996,15 +996,15 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         if (Chkrca_idctacte_Filtro.Checked)
         {
-            iIntIdClacte = Convert.ToInt32(Btnrca_idctacte_Filtro.Tag);
+            iIntIdClacte = Convert.ToString(Btnrca_idctacte_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrca_idctacte_Filtro.Tag);
         }
         if (Chkrca_idalmacen_Filtro.Checked)
         {
-            iIntIdAlmacen = Convert.ToInt32(Btnrca_idalmacen_Filtro.Tag);
+            iIntIdAlmacen = Convert.ToString(Btnrca_idalmacen_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrca_idalmacen_Filtro.Tag);
         }
         // A filter left unchecked goes through as a null int?, and Convert.ToInt32 turns it into
         // 0. So 0 means "no filter" for the list call. A checked box whose code was cleared leaves
-        // "" in the button's Tag and throws here instead.
+        // "" in the button's Tag, which goes through as 0 too.
         lisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(Convert.ToString(GlobalesVariables.company), Convert.ToInt32(iIntIdClacte), Convert.ToInt32(iIntIdAlmacen), null, null);
         Mnu_Detener.Visible = true;
         AcxControl.DataSource = null;

@@ -44,9 +44,9 @@ namespace CapaPresentaciones.Taller
         #region "Eventos."
         private void frmReporteEquipos_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling every close request means the window cannot be closed from its caption;
-            // the Salir menu item closes and disposes it directly instead.
-            e.Cancel = true;
+            // Close requests are allowed, so the window closes from its caption too; the Salir
+            // menu item closes and disposes it.
+            e.Cancel = false;
         }
 
         private void frmReporteEquipos_KeyDown(object sender, KeyEventArgs e)
