@@ -99,10 +99,9 @@ namespace CapaPresentaciones.Taller
         //----------------------------------------------------
         private void frmConsultaMaquinariasEquipos_FormClosing(object sender, FormClosingEventArgs e)
         {
-			// Every close request is cancelled, whatever its source, so the window title-bar close
-			// does nothing. The form is only torn down by the Dispose call in Mnu_Salir_Click,
-			// which follows a Close that this handler cancels.
-			e.Cancel = true;
+			// Close requests are allowed from every source, including the window title-bar close,
+			// application exit and system shutdown.
+			e.Cancel = false;
 		}
 		//----------------------------------------------------
 		private void frmConsultaMaquinariasEquipos_KeyDown(object sender, KeyEventArgs e)
@@ -189,8 +188,8 @@ namespace CapaPresentaciones.Taller
         //----------------------------------------------------
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
-            // Close alone would be cancelled by the FormClosing handler. The Dispose that follows
-            // is what actually removes the form.
+            // Close is allowed by the FormClosing handler. The Dispose that follows also releases
+            // the form when it was shown modally.
             base.Close();
             ((Component)this).Dispose();
         }
