@@ -723,6 +723,8 @@ namespace CapaPresentaciones.Taller
                 System.Convert.ToString(iStrBuscar_tserie_docu_compra),
                 System.Convert.ToString(iStrBuscar_tnum_docu_compra),
                 1);
+            if (vLogi.SqlError.Length > 0)
+                Presentacion.Clases.VerError.MostrarError(vLogi.SqlError, this, this.Text);
             Mnu_Detener.Visible = true;
             // The grid is unbound first, so a null result leaves it empty rather than showing the
             // previous rows.

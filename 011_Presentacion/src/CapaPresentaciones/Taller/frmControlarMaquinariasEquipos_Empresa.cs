@@ -89,9 +89,9 @@ namespace CapaPresentaciones.Taller
         #region Eventos de Controles
         private void frmControlarMaquinariasEquipos_Empresa_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling every close request means the window's close box never closes this form.
-            // The Salir menu closes it only because it calls Dispose right after Close.
-            e.Cancel = true;
+            // Close requests are allowed, so the window's close box closes this form.
+            // The Salir menu also calls Dispose right after Close.
+            e.Cancel = false;
         }
 
         private void frmControlarMaquinariasEquipos_Empresa_KeyDown(object sender, KeyEventArgs e)
@@ -180,8 +180,7 @@ namespace CapaPresentaciones.Taller
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            // Close alone is always cancelled by the FormClosing handler, so Dispose is what
-            // actually tears the form down.
+            // Dispose right after Close releases the form's resources at once.
             this.Dispose();
         }
 
@@ -561,9 +560,9 @@ namespace CapaPresentaciones.Taller
                 }
                 if (iStrc_activo.Trim().Length > 0)
                 {
-                    // The asset is looked up again under the session company, not the lookup
-                    // company, to get its current state and its id.
-                    List<TfichaActivoFijo> iLis = vLogi.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", GlobalesVariables.company, iStrc_activo, string.Empty, string.Empty, string.Empty, null, null, null, null);
+                    // The asset is looked up again under the lookup company that lists it, to get
+                    // its current state and its id.
+                    List<TfichaActivoFijo> iLis = vLogi.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", vStrCompany, iStrc_activo, string.Empty, string.Empty, string.Empty, null, null, null, null);
                     // Every business call reports failure through SqlError rather than an
                     // exception, so the text must be checked after each call.
                     if (vLogi.SqlError.Length > 0)
@@ -816,6 +815,8 @@ namespace CapaPresentaciones.Taller
             // unchecked date pair reaches the query as DateTime.MinValue, because
             // Convert.ToDateTime turns a null into that value.
             iLis = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(iChcompany, Convert.ToString(iStrc_activo_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Fin_Filtro), Convert.ToString(iStrt_marca_activo_Filtro), Convert.ToString(iStrt_modelo_activo_Filtro), Convert.ToString(iStrt_serie_activo_Filtro), Convert.ToString(iStrc_ctacte_Ini_Filtro), Convert.ToString(iStrtdocu_compra_Ini_Filtro), Convert.ToString(iStrtserie_docu_compra_Ini_Filtro), Convert.ToString(iStrttnum_docu_compra_Ini_Filtro), 0);
+            if (vLogi.SqlError.Length > 0)
+                Presentacion.Clases.VerError.MostrarError(vLogi.SqlError, this, this.Text);
 
             Mnu_Detener.Visible = true;
             // The grid is unbound before the new list is attached, so a null result leaves it
