@@ -677,9 +677,9 @@ namespace CapaPresentaciones.Taller
 
                 // The header fields come from the first returned row. The detail grid shows every
                 // returned row, one per address.
-                iLisENT_tcorreos_alerta = LN_tcorreos_alerta.getListartcorreos_alerta(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_registro])), Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_item])), null, null, null);
+                iLisENT_tcorreos_alerta = LN_tcorreos_alerta.getListartcorreos_alerta(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tac_registro])), null, null, null, null);
 
-                if (iLisENT_tcorreos_alerta != null)
+                if (iLisENT_tcorreos_alerta != null && iLisENT_tcorreos_alerta.Count > 0)
                 {
                     Txttac_registro.EditValue = Convert.ToString(iLisENT_tcorreos_alerta[0].tac_registro);
                     Txttac_motivo.EditValue = Convert.ToString(iLisENT_tcorreos_alerta[0].tac_motivo);
@@ -693,11 +693,11 @@ namespace CapaPresentaciones.Taller
                 
 
 
-                if (iLisENT_tcorreos_alerta.ToList().Count() > 0)
+                // The grid is first bound to an empty list and then to the loaded rows. When
+                // no rows come back, it stays empty.
+                AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(new List<ENT_tcorreos_alerta>());
+                if (iLisENT_tcorreos_alerta != null && iLisENT_tcorreos_alerta.Count > 0)
                 {
-                    // The grid is first bound to an empty list and then to the loaded rows. When
-                    // no rows come back, the previous contents stay bound.
-                    AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(new List<ENT_tcorreos_alerta>());
                     AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(iLisENT_tcorreos_alerta);
                 }
 
@@ -958,7 +958,7 @@ namespace CapaPresentaciones.Taller
                 }
                 if (Chktac_fecha_Filtro.Checked == true)
                 {
-                    tac_fecha = Convert.ToDateTime(Dtptac_fecha_Filtro.EditValue); tac_fecha = Convert.ToDateTime(Dtptac_fecha2_Filtro.EditValue);
+                    tac_fecha = Convert.ToDateTime(Dtptac_fecha_Filtro.EditValue); tac_ffinal = Convert.ToDateTime(Dtptac_fecha2_Filtro.EditValue);
                 }
 
                 iLisENT_alertas_correos = LN_tcorreos_alerta.getListartcorreos_alerta(Convert.ToString(GlobalesVariables.company), Convert.ToString(tac_registro), Convert.ToInt32(tac_item), tac_motivo, Convert.ToDateTime(tac_fecha), Convert.ToDateTime(tac_ffinal));
