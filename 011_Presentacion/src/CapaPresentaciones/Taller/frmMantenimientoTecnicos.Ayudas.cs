@@ -104,7 +104,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idtipotrabajador_Filtro.EditValue = Convert.ToInt32(aRetorno[1]);
+                Txtttc_idtipotrabajador_Filtro.EditValue = Convert.ToString(aRetorno[1]);
                 ValidaTCARGOS_ttc_idtipotrabajador_Filtro();
             }
         }
@@ -126,7 +126,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idocupacion_Filtro.EditValue = Convert.ToInt32(aRetorno[1]);
+                Txtttc_idocupacion_Filtro.EditValue = Convert.ToString(aRetorno[1]);
                 Validatocupacion_ttc_idocupacion_Filtro();
             }
         }
