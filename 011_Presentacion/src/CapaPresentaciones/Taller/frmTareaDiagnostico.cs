@@ -185,7 +185,7 @@ namespace CapaPresentaciones.Taller
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)

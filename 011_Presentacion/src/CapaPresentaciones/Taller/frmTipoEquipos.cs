@@ -142,7 +142,7 @@ namespace CapaPresentaciones.Taller
 		private void Mnu_Salir_Click(object sender, System.EventArgs e)
 		{
 			this.Close();
-			this.Dispose();
+			if (!this.iBolModoEdicion) this.Dispose();
 		}
 
 

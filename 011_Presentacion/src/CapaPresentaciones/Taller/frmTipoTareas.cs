@@ -263,7 +263,7 @@ namespace CapaPresentaciones.Taller
         private void Mnu_Salir_Click(System.Object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(System.Object sender, EventArgs e)
