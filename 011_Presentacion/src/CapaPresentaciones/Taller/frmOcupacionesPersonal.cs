@@ -829,7 +829,7 @@ namespace CapaPresentaciones.Taller
                 }
                 else
                 {
-                    iInt_index = AcxControl_.GetFocusedDataSourceRowIndex();
+                    iInt_index = AcxControl_.FocusedRowHandle;
                 }
 
                 // The ID written to the grid is the one set by setGrabarDatos, which after an
