@@ -354,13 +354,20 @@ namespace CapaPresentaciones.Taller
 
                     vLisRegistros.Add(vStrRegistro);
 
-                    // Period and type are taken only from the first selected row and sent for the
-                    // whole batch, so rows selected from another period or type are still sent
-                    // under the first row's values.
+                    // Period and type are taken from the first selected row and sent for the
+                    // whole batch, so every other selected row must share them.
+                    var vStrPeriodoFila = Convert.ToString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns[Col_rec_periodo])).Trim();
+                    var vStrTipoFila = Convert.ToString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns[Col_rec_tipo])).Trim();
                     if (string.IsNullOrEmpty(vStrPeriodo))
                     {
-                        vStrPeriodo = Convert.ToString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns[Col_rec_periodo])).Trim();
-                        vStrTipo = Convert.ToString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns[Col_rec_tipo])).Trim();
+                        vStrPeriodo = vStrPeriodoFila;
+                        vStrTipo = vStrTipoFila;
+                    }
+                    else if (vStrPeriodo != vStrPeriodoFila || vStrTipo != vStrTipoFila)
+                    {
+                        iUT_Telerik.setRadMensaje("Los registros seleccionados deben pertenecer al mismo periodo y tipo.",
+                                                              "A", "Generar Guía de Remisión", null);
+                        return false;
                     }
                 }
             }
