@@ -407,7 +407,7 @@ namespace CapaPresentaciones.Taller
                 return;
             if (!getValidacionEquipo())
                 return;
-            iIntRow = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            iIntRow = AcxDetalles_.FocusedRowHandle;
             if (!(AcxDetalles_.GetFocusedDataSourceRowIndex() < 0))
             {
                 AcxDetalles_.AddNewRow();
