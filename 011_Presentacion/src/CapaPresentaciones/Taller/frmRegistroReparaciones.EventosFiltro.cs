@@ -471,7 +471,7 @@ namespace CapaPresentaciones.Taller
 
             // The source position is read before the new row is added, because adding a row moves
             // the focus and the copy must come from the row the user had selected.
-            _FilaAntiguo = AcxTareas_.GetFocusedDataSourceRowIndex();
+            _FilaAntiguo = AcxTareas_.FocusedRowHandle;
 
             if (AcxTareas_.GetFocusedDataSourceRowIndex() >= 0)
             {
@@ -526,7 +526,7 @@ namespace CapaPresentaciones.Taller
             if (!getValidacionDatos()) return;
             if (!getValidacionEquipo()) return;
 
-            _FilaAntiguo = AcxAccesorios_.GetFocusedDataSourceRowIndex();
+            _FilaAntiguo = AcxAccesorios_.FocusedRowHandle;
 
             if (AcxAccesorios_.GetFocusedDataSourceRowIndex() >= 0)
             {
@@ -573,7 +573,7 @@ namespace CapaPresentaciones.Taller
             if (!getValidacionDatos()) return;
             if (!getValidacionEquipo()) return;
 
-            _FilaAntiguo = AcxNotas_.GetFocusedDataSourceRowIndex();
+            _FilaAntiguo = AcxNotas_.FocusedRowHandle;
 
             if (AcxNotas_.GetFocusedDataSourceRowIndex() >= 0)
             {
@@ -623,7 +623,7 @@ namespace CapaPresentaciones.Taller
             if (!getValidacionDatos()) return;
             if (!getValidacionEquipo()) return;
 
-            _FilaAntiguo = AcxValorizar_.GetFocusedDataSourceRowIndex();
+            _FilaAntiguo = AcxValorizar_.FocusedRowHandle;
 
             if (AcxValorizar_.GetFocusedDataSourceRowIndex() >= 0)
             {
