@@ -62,8 +62,8 @@ namespace CapaPresentaciones.Taller
             if (!getValidacionDatos()) return;
             if (!getValidacionEquipo()) return;
 
-            // The source index is captured before AddNewRow, because adding a row moves the focus.
-            FilCopia = AcxFotos_.GetFocusedDataSourceRowIndex();
+            // The source row handle is captured before AddNewRow, because adding a row moves the focus.
+            FilCopia = AcxFotos_.FocusedRowHandle;
 
             if (AcxFotos_.GetFocusedDataSourceRowIndex() >= 0)
             {
@@ -114,7 +114,7 @@ namespace CapaPresentaciones.Taller
                 {
                     using (var ms = new MemoryStream(imageBytes))
                     {
-                        imgActual = Image.FromStream(ms);
+                        using (var tmp = Image.FromStream(ms)) imgActual = new Bitmap(tmp);
                     }
                 }
                 else if (value is Image img)
@@ -172,7 +172,7 @@ namespace CapaPresentaciones.Taller
                 {
                     using (var ms = new MemoryStream(imageBytes))
                     {
-                        imgActual = Image.FromStream(ms);
+                        using (var tmp = Image.FromStream(ms)) imgActual = new Bitmap(tmp);
                     }
                 }
                 else if (value is Image img)
@@ -218,7 +218,7 @@ namespace CapaPresentaciones.Taller
             // printed format.
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                int iInt = AcxControl_.GetFocusedDataSourceRowIndex();
+                int iInt = AcxControl_.FocusedRowHandle;
                 String sPeriodo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rec_periodo]));
                 String sTipo = Convert.ToString(AcxControl_.GetRowCellValue(iInt, AcxControl_.Columns[Col_rec_tipo]));
                 String sMes = Convert.ToString(AcxControl_.GetRowCellValue(iInt, AcxControl_.Columns[Col_rec_mes]));
