@@ -415,8 +415,9 @@ namespace CapaPresentaciones.Taller
 
             }
 
-            // The grids change only when the visit has subject lines. Otherwise the current
-            // accessories and quotation lines stay as they are.
+            // The accessories grid is emptied first, so a visit with no subject lines shows no
+            // accessories. The quotation lines change only when the visit has subject lines.
+            AcxAccesorios.DataSource = new BindingList<CapaEntidades.ENT_trtaller_det_accesorios>(new List<CapaEntidades.ENT_trtaller_det_accesorios>());
             if (lstagendaservicioasunto_det.ToList().Count > 0)
             {
                 foreach (var itm in lstagendaservicioasunto_det)

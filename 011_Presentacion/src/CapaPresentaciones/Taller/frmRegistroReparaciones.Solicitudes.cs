@@ -80,8 +80,9 @@ namespace CapaPresentaciones.Taller
                                                                                                           vLisSolicitudServicio.ToList()[0].sre_tipo,
                                                                                                           vLisSolicitudServicio.ToList()[0].sre_mes + vLisSolicitudServicio.ToList()[0].sre_registro, null);
 
-            // When the request has no detail lines, the accessories grid keeps its current data
-            // source instead of being emptied.
+            // The accessories grid is emptied first, so a request with no detail lines shows no
+            // accessories.
+            AcxAccesorios.DataSource = new BindingList<ENT_trtaller_det_accesorios>(new List<ENT_trtaller_det_accesorios>());
             if (vLisDetalle.ToList().Count > 0)
             {
                 foreach (ENT_tsolicitud_reparacionequipo_det _item in vLisDetalle)
