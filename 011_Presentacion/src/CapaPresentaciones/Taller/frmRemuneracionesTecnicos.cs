@@ -311,7 +311,7 @@ namespace CapaPresentaciones.Taller
 		private void Mnu_Salir_Click(object sender, EventArgs e)
 		{
 			Close();
-			Dispose();
+			if (!iBolModoEdicion) Dispose();
 		}
 
 		private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
