@@ -123,7 +123,7 @@ namespace CapaPresentaciones.Taller
             }
             else
             {
-                this.Btnid_ubicacion_Filtro.Tag = "";
+                this.Btnid_ubicacion_Filtro.Tag = 0;
                 this.Txtid_ubicacion_Filtro.EditValue = "";
                 this.Txtid_ubicacion_Filtro_Des.Text = "";
             }
@@ -139,7 +139,7 @@ namespace CapaPresentaciones.Taller
             }
             else
             {
-                this.Btnid_equipo_Filtro.Tag = "";
+                this.Btnid_equipo_Filtro.Tag = 0;
                 this.Txtid_equipo_Filtro.EditValue = "";
                 this.Txtid_equipo_Filtro_Des.Text = "";
             }
