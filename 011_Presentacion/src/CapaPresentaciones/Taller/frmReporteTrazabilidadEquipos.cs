@@ -41,9 +41,8 @@ namespace CapaPresentaciones.Taller
 
         private void frmReporteEquipos_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is cancelled, including the one from Close() in Mnu_Salir_Click.
-            // The form goes away only through the Dispose() call that follows it there.
-            e.Cancel = true;
+            // Close requests are allowed, whether from the title bar, a shutdown or Mnu_Salir_Click.
+            e.Cancel = false;
         }
 
         private void frmReporteEquipos_KeyDown(object sender, KeyEventArgs e)
@@ -77,8 +76,7 @@ namespace CapaPresentaciones.Taller
 
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
-            // Close() alone does nothing, because FormClosing always cancels it. Dispose() is what
-            // actually tears the form down.
+            // Close() closes the form, and Dispose() releases it.
             Close();
             Dispose();
         }
@@ -290,8 +288,8 @@ namespace CapaPresentaciones.Taller
             Cursor = Cursors.WaitCursor;
             // The button Tags hold the resolved id from the Valida methods, not the code typed in
             // the textbox. The query uses these ids.
-            if (Chkid_ubicacion_Filtro.Checked) vIntId_ubicacion = Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
-            if (Chkid_equipo_Filtro.Checked) vInt_Equipo = Convert.ToInt32(Btnid_equipo_Filtro.Tag);
+            if (Chkid_ubicacion_Filtro.Checked && Convert.ToString(Btnid_ubicacion_Filtro.Tag) != "") vIntId_ubicacion = Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
+            if (Chkid_equipo_Filtro.Checked && Convert.ToString(Btnid_equipo_Filtro.Tag) != "") vInt_Equipo = Convert.ToInt32(Btnid_equipo_Filtro.Tag);
             // The request filter uses the textbox text directly, not the Tag that ValidaSolicitud
             // fills.
             if (Chknum_solicitud_Filtro.Checked) vStrSolicitud = Convert.ToString(Txtnum_solicitud_Filtro.Text);
