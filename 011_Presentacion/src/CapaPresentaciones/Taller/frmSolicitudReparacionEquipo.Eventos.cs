@@ -138,9 +138,9 @@ namespace CapaPresentaciones.Taller
             OpenFileDialog filDialog = new OpenFileDialog();
             string cFileNombre = string.Empty;
             filDialog.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp| GIF | *.gif | All Files|*.*";
-            // The dialog result is not checked. On cancel, FileName stays empty, the existence
-            // check fails, and the current photo is cleared.
-            filDialog.ShowDialog();
+            // On cancel the dialog result is not OK, so the current photo is kept.
+            if (filDialog.ShowDialog() != DialogResult.OK)
+                return;
             cFileNombre = filDialog.FileName;
             if (System.IO.File.Exists(cFileNombre))
                 Picsre_foto.Image = Rutinas.ImagendeArchivo(cFileNombre);
