@@ -266,8 +266,8 @@ namespace CapaPresentaciones.Taller
 
 			if (lstTarticulos.ToList().Count != 0)
 			{
-				// If no article matches, id_Articulo stays null and the stock query below runs
-				// without an article filter.
+				// If no article matches, id_Articulo stays null and the stock result below is
+				// treated as empty.
 				id_Articulo = Convert.ToDecimal(lstTarticulos.ToList()[0].id_articulo);
 			}
 
@@ -291,7 +291,7 @@ namespace CapaPresentaciones.Taller
 						 true
 						 );
 
-			var lstStockUnidad = lstarticuloCantidad ?? new List<CapaEntidades.ENT_tralmacen_det>();
+			var lstStockUnidad = (id_Articulo == null ? null : lstarticuloCantidad) ?? new List<CapaEntidades.ENT_tralmacen_det>();
 
 			if (lstStockUnidad.ToList().Count() > 0)
 			{
