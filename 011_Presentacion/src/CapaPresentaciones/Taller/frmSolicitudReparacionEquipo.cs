@@ -380,7 +380,8 @@ namespace CapaPresentaciones.Taller
 		private void Mnu_Salir_Click(object sender, EventArgs e)
 		{
 			this.Close();
-			this.Dispose();
+			if (iBolModoEdicion == false)
+				this.Dispose();
 		}//Fin de Metodo
 		#endregion;
 
