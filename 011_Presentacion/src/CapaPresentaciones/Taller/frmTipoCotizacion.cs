@@ -58,8 +58,8 @@ namespace CapaPresentaciones.Taller
             if (iBolModoEdicion)
             {
                 TalriMex.UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // Cancelling here keeps the form open. Mnu_Salir calls Dispose right after Close,
-                // so closing can still be blocked at this point.
+                // Cancelling here keeps the form open. Mnu_Salir calls Dispose only when edit
+                // mode is no longer active, so closing can still be blocked at this point.
                 e.Cancel = true;
             }
         }
@@ -613,7 +613,7 @@ namespace CapaPresentaciones.Taller
                 }
                 else
                 {
-                    fila = this.AcxControl_.GetFocusedDataSourceRowIndex();
+                    fila = this.AcxControl_.FocusedRowHandle;
                 }
                 // Nudttc_id already holds the id returned by the insert, because setGrabarDatos
                 // wrote it back. The new grid row therefore gets the real key, not 0.
@@ -772,7 +772,8 @@ namespace CapaPresentaciones.Taller
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.iBolModoEdicion)
+                this.Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {
