@@ -382,7 +382,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Adicionar.Caption = "Añadir";
             this.Mnu_Adicionar.Id = 8;
             this.Mnu_Adicionar.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Adicionar;
-            this.Mnu_Adicionar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.A));
+            this.Mnu_Adicionar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.A));
             this.Mnu_Adicionar.Name = "Mnu_Adicionar";
             this.Mnu_Adicionar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Adicionar_Click);
             // 
@@ -391,7 +391,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Modificar.Caption = "Modificar";
             this.Mnu_Modificar.Id = 9;
             this.Mnu_Modificar.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Editar;
-            this.Mnu_Modificar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.M));
+            this.Mnu_Modificar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M));
             this.Mnu_Modificar.Name = "Mnu_Modificar";
             this.Mnu_Modificar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Modificar_Click);
             // 
@@ -400,7 +400,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Guardar.Caption = "Guardar";
             this.Mnu_Guardar.Id = 10;
             this.Mnu_Guardar.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Grabar;
-            this.Mnu_Guardar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.S));
+            this.Mnu_Guardar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S));
             this.Mnu_Guardar.Name = "Mnu_Guardar";
             this.Mnu_Guardar.Size = new System.Drawing.Size(180, 22);
             this.Mnu_Guardar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Guardar_Click);
@@ -410,7 +410,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Deshacer.Caption = "Deshacer";
             this.Mnu_Deshacer.Id = 11;
             this.Mnu_Deshacer.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Deshacer;
-            this.Mnu_Deshacer.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.U));
+            this.Mnu_Deshacer.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.U));
             this.Mnu_Deshacer.Name = "Mnu_Deshacer";
             this.Mnu_Deshacer.Size = new System.Drawing.Size(180, 22);
             this.Mnu_Deshacer.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Deshacer_Click);
@@ -420,7 +420,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Eliminar.Caption = "Eliminar";
             this.Mnu_Eliminar.Id = 12;
             this.Mnu_Eliminar.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Eliminar;
-            this.Mnu_Eliminar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D));
+            this.Mnu_Eliminar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D));
             this.Mnu_Eliminar.Name = "Mnu_Eliminar";
             this.Mnu_Eliminar.Size = new System.Drawing.Size(180, 22);
             this.Mnu_Eliminar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Eliminar_Click);
@@ -430,7 +430,7 @@ namespace CapaPresentaciones.Taller
             this.Mnu_Duplicar.Caption = "Duplicar";
             this.Mnu_Duplicar.Id = 13;
             this.Mnu_Duplicar.ImageOptions.Image = global::CapaPresentaciones.Properties.Resources.Copiar;
-            this.Mnu_Duplicar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.F));
+            this.Mnu_Duplicar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F));
             this.Mnu_Duplicar.Name = "Mnu_Duplicar";
             this.Mnu_Duplicar.Size = new System.Drawing.Size(180, 22);
             this.Mnu_Duplicar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Mnu_Duplicar_Click);
