@@ -254,7 +254,7 @@ namespace CapaPresentaciones.Taller
 			if (e.KeyCode == Keys.Enter && e.Alt == true)
 			{
 				
-				System.Windows.Forms.SendKeys.Send("{ TAB}");
+				System.Windows.Forms.SendKeys.Send("{TAB}");
 
 			}
 		}
@@ -788,9 +788,9 @@ namespace CapaPresentaciones.Taller
 				}
 				else
 				{
-					// This is a data source index used below as a row handle, so the two must
-					// agree, which holds while the grid is unsorted and ungrouped.
-					i = AcxControl_.GetFocusedDataSourceRowIndex();
+					// The focused row handle is used below, so the values go to the row being
+					// edited whatever the grid's sorting or filtering.
+					i = AcxControl_.FocusedRowHandle;
 				}
 
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_tte_codigo], Convert.ToString(Txttte_codigo.EditValue));
