@@ -876,7 +876,7 @@ namespace CapaPresentaciones.Taller
                 }
                 else
                 {
-                    v_idx = this.AcxControl_.GetFocusedDataSourceRowIndex();
+                    v_idx = this.AcxControl_.FocusedRowHandle;
                 }
 
                 // After an insert, Nudttt_id already holds the id returned by the backend, so the
