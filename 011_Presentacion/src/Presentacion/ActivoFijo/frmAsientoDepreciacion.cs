@@ -292,7 +292,8 @@ namespace Presentacion.ActivoFijo
 
         /// <summary>
         /// Bound to the hidden "Generar Asiento" button. The validation order is month, exchange
-        /// class, then a non-zero rate, and the first failure shows a warning and returns.
+        /// class, a non-zero rate, then a sub-ledger, and the first failure shows a warning and
+        /// returns.
         /// </summary>
         private void btnCalcularDepreciacion_Click(object sender, EventArgs e)
         {
@@ -308,6 +309,9 @@ namespace Presentacion.ActivoFijo
                     txtTipoCambio.Focus();
                 else
                     cbClaseCambio.Focus();
+            } else if(txtIdSubDiario.Text.Trim().Length == 0){
+                TalriMex.UT_Alertas.Show(this,"Seleccione SubDiario",this.Text,MessageBoxButtons.OK,MessageBoxIcon.Warning);
+                txtCodSubDiario.Focus();
             } else {
                 // Builds the date that the closing checks test for the chosen period and month.
                 // The general accounting close is checked first, then the month close. Either one
@@ -333,9 +337,8 @@ namespace Presentacion.ActivoFijo
                             TalriMex.UT_Alertas.Show(this,"No Hay Información Para Generar Asiento" + GlobalesVariables._saltolinea + "Verificar Proceso Cálculo Depreciación.",this.Text,MessageBoxButtons.OK,MessageBoxIcon.Warning);
                         } else {
                             // Checks whether an entry already exists for this book, period and
-                            // month. The query uses the hidden id, so the sub-ledger must have
-                            // been resolved by the lookup first. An empty id is passed through as
-                            // is.
+                            // month. The query uses the hidden id, which the check above has
+                            // required.
                             List<Entidades.TMOVCONTABLES_CAB> oMovCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA(GlobalesVariables.company, txtPeriodo.Text, txtIdSubDiario.Text, Rutinas.ValorComboBox(cbMes), "000001", string.Empty, string.Empty, string.Empty);
                             if(ocapa.SqlError.Length > 0){
                                 VerError.MostrarError("Error al Valdiar Existencia de Movimiento Asiento " + txtCodSubDiario.Text + "-" + txtNomSubDiario.Text + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
@@ -372,8 +375,6 @@ namespace Presentacion.ActivoFijo
                                         Contabilidad.frmMovimientosContables ofrm = new Contabilidad.frmMovimientosContables();
                                         ofrm.Owner = this;
                                         ofrm._lpCodSubDiario = txtCodSubDiario.Text;
-                                        // Throws if the hidden id is not numeric. This can happen
-                                        // when no sub-ledger was resolved.
                                         ofrm._lpIdSubDiario = System.Convert.ToInt32(txtIdSubDiario.Text);
                                         // Only the first returned row identifies the entry to open
                                         // for review.
@@ -466,6 +467,11 @@ namespace Presentacion.ActivoFijo
                     txtTipoCambio.Focus();
                 else
                     cbClaseCambio.Focus();
+            }
+            else if (txtIdSubDiario.Text.Trim().Length == 0)
+            {
+                TalriMex.UT_Alertas.Show(this, "Seleccione SubDiario", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtCodSubDiario.Focus();
             }
             else
             {
