@@ -805,7 +805,6 @@ namespace Presentacion.ActivoFijo
         private void txtCtaCteActivo_TextChanged(object sender, EventArgs e)
         {
             IstxtCtaCteActivo = true;
-            j_txtCtaCteActivo = txtCtaCteActivo.Text;
         }
 
         private void txtCtaCteActivo_KeyDown(object sender, KeyEventArgs e)
