@@ -56,18 +56,23 @@ namespace Presentacion.ActivoFijo
             }
             // Class and counterparty filters differ from the text filters: with the box checked
             // but the code empty, they stay null and behave as if unchecked. The Tag holds the id
-            // chosen by lookup or validation; a blank Tag becomes "0".
+            // chosen by lookup or validation; a blank Tag becomes "0". A code typed since the box
+            // was entered is validated here first, since the search menu raises no Leave.
             if (ChkFiltroClase.Checked)
             {
+                if (!IsCargaFormulario && (IsTxtc_clase_activo_fijo_Filtro || Txtc_clase_activo_fijo_Filtro.Text != j_Txtc_clase_activo_fijo_Filtro))
+                    u_ValidaClaseActivo_Filtro();
                 if (Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "")
                 {
-                    // Tag must be non-null here, because ToString() is called on it directly;
-                    // validation and the lookup callback always leave a string in it.
-                    xSeleccionClase = Txtc_clase_activo_fijo_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_clase_activo_fijo_Filtro.Tag.ToString();
+                    // A null Tag is read as blank; validation and the lookup callback normally
+                    // leave a string in it.
+                    xSeleccionClase = Convert.ToString(Txtc_clase_activo_fijo_Filtro.Tag).Trim() == "" ? "0" : Convert.ToString(Txtc_clase_activo_fijo_Filtro.Tag);
                 }
             }
             if (ChkFiltroCtacte.Checked)
             {
+                if (!IsCargaFormulario && (IsTxtc_ctacte_Filtro || Txtc_ctacte_Filtro.Text != j_Txtc_ctacte_Filtro))
+                    u_ValidaDetCtaCte_Filtro();
                 if (Txtc_ctacte_Filtro.Text.ToString().Trim() != "")
                 {
                     xSeleccionCtaCte = Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_ctacte_Filtro.Tag.ToString();

@@ -38,6 +38,10 @@ namespace Presentacion.ActivoFijo
 				cfechah = this.Dtpfecha_adquisicion_Filtro2.Value; 
 			}
 			if (this.ChkFiltroClase.Checked == true) {
+				// A code typed since the box was entered is validated first: the search menu
+				// raises no Leave.
+				if (this.IsCargaFormulario == false && (this.IsTxtc_clase_activo_fijo_Filtro || this.Txtc_clase_activo_fijo_Filtro.Text != this.j_Txtc_clase_activo_fijo_Filtro))
+					u_ValidaClaseActivo_Filtro();
 				if (this.Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "") {
 					// The class id comes from Tag, not from the typed text. Tag is filled only by
 					// validation or by the lookup window. A blank Tag sends "0", and a blank text
@@ -46,6 +50,8 @@ namespace Presentacion.ActivoFijo
 				}
 			}
 			if (this.ChkFiltroCtacte.Checked == true) {
+				if (this.IsCargaFormulario == false && (this.IsTxtc_ctacte_Filtro || this.j_Txtc_ctacte_Filtro != this.Txtc_ctacte_Filtro.Text))
+					u_ValidaDetCtaCte_Filtro();
 				if (this.Txtc_ctacte_Filtro.Text.ToString().Trim() != "") {
 					// This follows the same rule as the class filter: the counterparty id is read
 					// from Tag, a blank Tag becomes "0", and empty text leaves the filter null.

@@ -35,10 +35,13 @@ namespace Presentacion.ActivoFijo
             // of the two pickers is passed through unchanged.
             if (ChkFiltroFecha.Checked) { fecha1 = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.Value); fecha2 = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro2.Value); }
             // The class filter sends the id held in Tag, not the typed code. Blank text leaves it
-            // null even when ticked. A blank Tag with text present sends "0".
+            // null even when ticked. A blank Tag with text present sends "0". A code typed since
+            // the box was entered is validated first, since the search menu raises no Leave.
+            if (ChkFiltroClase.Checked && !IsCargaFormulario && (IsTxtc_clase_activo_fijo_Filtro || Txtc_clase_activo_fijo_Filtro.Text != j_Txtc_clase_activo_fijo_Filtro)) u_ValidaClaseActivo_Filtro();
             if (ChkFiltroClase.Checked) { if (Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "") { clase = Txtc_clase_activo_fijo_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_clase_activo_fijo_Filtro.Tag.ToString(); } }
             // Works like the class filter: the id comes from Tag and falls back to "0" when Tag is
             // blank.
+            if (ChkFiltroCtacte.Checked && !IsCargaFormulario && (IsTxtc_ctacte_Filtro || j_Txtc_ctacte_Filtro != Txtc_ctacte_Filtro.Text)) u_ValidaDetCtaCte_Filtro();
             if (ChkFiltroCtacte.Checked) { if (Txtc_ctacte_Filtro.Text.ToString().Trim() != "") { ctacte = Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_ctacte_Filtro.Tag.ToString(); } }
             
             // The argument order must match the query's parameter list. Code goes before class,
