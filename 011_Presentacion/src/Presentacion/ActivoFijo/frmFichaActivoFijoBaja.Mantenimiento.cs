@@ -288,9 +288,9 @@ namespace Presentacion.ActivoFijo
                 if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
                 {
                     Tplancontable.valor_adquisicion_mn = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
-                    // A zero or empty exchange rate makes this division throw, because decimal
-                    // division by zero is not allowed.
-                    Tplancontable.valor_adquisicion_me = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text),2);
+                    // A zero or empty exchange rate leaves the foreign value at zero, because
+                    // decimal division by zero is not allowed.
+                    Tplancontable.valor_adquisicion_me = Rutinas.StringtoDecimal(txtTipoCambio.Text) == 0 ? 0 : Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text),2);
                 }
                 else
                 {
@@ -304,9 +304,10 @@ namespace Presentacion.ActivoFijo
                 Tplancontable.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
                 Tplancontable.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
 
-                // The record is appended to the list loaded by U_CargaDatos, so the list holds the
-                // loaded row as well as this one; the log below reads element 0, the loaded row,
+                // The list loaded by U_CargaDatos is emptied before this record is added, so the
+                // list holds only this one; the log below reads element 0, this record,
                 // for its company, code and retirement date.
+                lstTplancontable.Clear();
                 lstTplancontable.Add(Tplancontable);
                 if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE_BAJA(lstTplancontable))
                 {
