@@ -415,8 +415,8 @@ namespace Presentacion.ActivoFijo
                                         string lSwitch = "¿ Desea Anular Activo Fijo ";
                                         string lLog = string.Empty;
                                         // The active flag is toggled on the form-level list before
-                                        // the user confirms. If the user answers No, the flipped
-                                        // flag stays in memory until the list is reloaded.
+                                        // the user confirms. If the user answers No or the update
+                                        // fails, it is flipped back.
                                         if (lstTplancontable[0].flag_activo == false)
                                         {
                                             lstTplancontable[0].flag_activo = true;
@@ -449,8 +449,13 @@ namespace Presentacion.ActivoFijo
                                                     u_Blanquear(false);
                                             }
                                             else
+                                            {
+                                                lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
                                                 VerError.MostrarError("Error al Grabar " + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
+                                            }
                                         }
+                                        else
+                                            lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
                                     }
                                 }
                             }

@@ -118,7 +118,7 @@ namespace Presentacion.ActivoFijo
                         return;
                     }
 
-                    lstRelaciones = ocapa.USP_IR_TFICHA_ACTIVO_FIJO("-9999");
+                    lstRelaciones = ocapa.USP_IR_TFICHA_ACTIVO_FIJO(txtIdCodigo.Text);
                     if (ocapa.SqlError.Length > 0)
                     {
                         Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -263,9 +263,14 @@ namespace Presentacion.ActivoFijo
                                         u_Blanquear(false);
                                 }
                                 else
+                                {
+                                    lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
                                     Clases.VerError.MostrarError("Error al Grabar " + GlobalesVariables._saltolinea
                                         + ocapa.SqlError, this, Text);
+                                }
                         }
+                        else
+                            lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
                     }
                 }
                 else
