@@ -83,6 +83,8 @@ namespace Presentacion.ActivoFijo
         {
             if (e.Control is TextBox)
             {
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(Emula_KeyDown);
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "t_ubicacion".ToUpper() || dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "t_responsable".ToUpper())
                 {
                     nombreColumna = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
