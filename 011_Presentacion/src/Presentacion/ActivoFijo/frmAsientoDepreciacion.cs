@@ -450,6 +450,9 @@ namespace Presentacion.ActivoFijo
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
+            // A menu click moves no focus, so a sub-ledger code typed without leaving its box is
+            // looked up here.
+            if (IstxtCodSubDiario || j_txtCodSubDiario != txtCodSubDiario.Text) u_ValidaSubDiario();
             if (Rutinas.ValorComboBox(cbMes).Trim().Length == 0)
             {
                 TalriMex.UT_Alertas.Show(this, "Seleccione Mes", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -99,10 +99,13 @@ namespace Presentacion.ActivoFijo
             string strfechafin = Rutinas.Dtos(dtpFechaBajaFin.Value);
 
             // The hidden id box, not the visible code, is what the report filters on. It is filled
-            // only by a dialog pick or a successful code lookup, so a code that never resolved
-            // sends the id left from earlier or an empty one.
+            // only by a dialog pick or a successful code lookup, so a code typed since the box was
+            // entered is looked up here first: the menu commands do not move focus or raise Leave.
             if (txtCodClasificacionActivo.Enabled && (txtCodClasificacionActivo.Text.Trim().Length > 0))
+            {
+                if (IstxtCodClasificacionActivo || (txtCodClasificacionActivo.Text != j_txtCodClasificacionActivo)) u_ValidaClaseActivo();
                 id_clasificacion_activo = txtIdClasificacionActivo.Text;
+            }
             // An unchecked reason box sends an empty id; the checkbox handler also clears the
             // selection when it is disabled.
             if (cbMotivoBaja.Enabled)
@@ -110,7 +113,10 @@ namespace Presentacion.ActivoFijo
             // A blank code sends an empty id, which the report call receives as no cost-centre
             // filter.
             if (txtCodCentroCosto.Enabled && (txtCodCentroCosto.Text.Trim().Length > 0))
+            {
+                if (IstxtCodCentroCosto || (txtCodCentroCosto.Text != j_txtCodCentroCosto)) u_ValidaCentroCosto();
                 id_centro_costo = txtIdCentroCosto.Text;
+            }
 
             // The two buttons stay disabled while the query runs and are enabled again afterwards,
             // whatever the outcome.

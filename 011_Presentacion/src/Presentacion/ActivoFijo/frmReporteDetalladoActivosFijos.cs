@@ -110,6 +110,11 @@ namespace Presentacion.ActivoFijo
             int lp_Orden = 1;
 
             //Consultar Data
+            // The hidden ids are filled by a lookup or on Leave; menu commands raise no Leave, so a
+            // code typed since its box was entered is validated here first.
+            if (txtCodClasificacionActivo.Enabled && (IstxtCodClasificacionActivo || (txtCodClasificacionActivo.Text != j_txtCodClasificacionActivo))) u_ValidaClaseActivo();
+            if (txtCodCentroCosto.Enabled && (IstxtCodCentroCosto || (txtCodCentroCosto.Text != j_txtCodCentroCosto))) u_ValidaCentroCosto();
+            if (txtDetCtaCte.Enabled && (IstxtDetCtaCte || (j_txtDetCtaCte != txtDetCtaCte.Text))) u_ValidaDetCtaCte();
             if (txtCodClasificacionActivo.Enabled &&txtCodClasificacionActivo.Text.Trim().Length > 0)lp_Id_Clase_Activo = txtIdClasificacionActivo.Text;
             if (txtCodCentroCosto.Enabled && txtCodCentroCosto.Text.Trim().Length > 0) lp_Id_Centro_costo = txtIdCentroCosto.Text;
             if (txtDetCtaCte.Enabled && txtDetCtaCte.Text.Trim().Length > 0) lp_Codigo_Proveedor = txtIdCtaCte.Text;

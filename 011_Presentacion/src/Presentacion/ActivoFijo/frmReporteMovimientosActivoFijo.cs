@@ -93,7 +93,9 @@ namespace Presentacion.ActivoFijo
 				j_Clase = txtCodClasificacionActivo.Text;
 
 			// The cost centre filter sends the hidden id, while the class filter sends the visible
-			// code. The id is only filled by a lookup or by a successful validation.
+			// code. The id is only filled by a lookup or by a successful validation, so a code
+			// typed since the box was entered is validated here first: menu commands raise no Leave.
+			if (txtCodCentroCosto.Enabled && (IstxtCodCentroCosto || (txtCodCentroCosto.Text != j_txtCodCentroCosto))) u_ValidaCentroCosto();
 			if (txtCodCentroCosto.Enabled)
 				j_centro_de_costo = txtIdCentroCosto.Text;
 
