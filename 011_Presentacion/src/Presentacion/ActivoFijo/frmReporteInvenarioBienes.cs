@@ -120,6 +120,7 @@ namespace Presentacion.ActivoFijo
             // The cost center filter sends the hidden id box, while the class filter above sends
             // the visible code. The id is filled only by the lookup window or by
             // u_ValidaCentroCosto.
+            if ((txtCodCentroCosto.Enabled == true) && ((IstxtCodCentroCosto == true) || (txtCodCentroCosto.Text != j_txtCodCentroCosto))) u_ValidaCentroCosto();
             if (txtCodCentroCosto.Enabled == true) lpCcosto = this.txtIdCentroCosto.Text;
             string lpcta_ini = string.Empty; string lpcta_fin = string.Empty;
             if (this.chkCuenta.Checked == true)
