@@ -85,7 +85,14 @@ namespace Presentacion.ActivoFijo
 
             // The class filter applies only while its checkbox is checked and a code is typed. It
             // sends txtIdClasificacionActivo, which is filled only by the lookup dialog or by
-            // u_ValidaClaseActivo. If neither has run, the id sent is empty.
+            // u_ValidaClaseActivo. A pending edit is validated here first, since menu commands
+            // do not move focus and so do not raise Leave.
+            if (txtCodClasificacionActivo.Enabled == true && (IstxtCodClasificacionActivo || (txtCodClasificacionActivo.Text != j_txtCodClasificacionActivo)))
+            {
+                u_ValidaClaseActivo();
+                IstxtCodClasificacionActivo = false;
+                j_txtCodClasificacionActivo = txtCodClasificacionActivo.Text;
+            }
             if (txtCodClasificacionActivo.Enabled == true && txtCodClasificacionActivo.Text.Trim().Length > 0) pCodigoClase = txtIdClasificacionActivo.Text;
 
             // The range is gated by the start code alone. When the start code is present, the end
