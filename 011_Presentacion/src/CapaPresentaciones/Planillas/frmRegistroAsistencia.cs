@@ -478,8 +478,8 @@ namespace CapaPresentaciones.Planillas
             // Detail rows can be added only when the sheet header passes getValidacionFicha.
             if (!getValidacionFicha()) return;
             AcxDetalles_.AddNewRow();
-            int intNro = AcxDetalles_.RowCount - 1;
-            AcxDetalles_.FocusedRowHandle = intFocusedRowHandle;
+            int intNro = AcxDetalles_.FocusedRowHandle;
+            AcxDetalles_.FocusedRowHandle = intNro;
             // Break hours are looked up by column name here, while the other defaults use the
             // Col_Det_ index fields.
             AcxDetalles_.SetRowCellValue(intNro, AcxDetalles_.Columns["tad_hora_descanso"], iDecCantHoraDescando);
@@ -510,7 +510,7 @@ namespace CapaPresentaciones.Planillas
             }
 
             AcxDetalles_.AddNewRow();
-            intFocusedRowHandle = AcxDetalles_.RowCount - 1;
+            intFocusedRowHandle = AcxDetalles_.FocusedRowHandle;
             AcxDetalles_.FocusedRowHandle = intFocusedRowHandle;
             // Copies every column from the selected row into the new row by position. This
             // includes the status, overtime and times.

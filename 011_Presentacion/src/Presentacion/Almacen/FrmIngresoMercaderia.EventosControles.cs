@@ -51,9 +51,9 @@ namespace Presentacion.Almacen
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 (AcxDetalles_ as ColumnView).AddNewRow();
-                // The new row is taken to be the last row of the view. The copy below writes to
-                // that handle, so it must match the row AddNewRow created.
-                ifila = AcxDetalles_.RowCount - 1;
+                // The new row is the one AddNewRow focused. The copy below writes to that handle,
+                // so it must match the row AddNewRow created.
+                ifila = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = ifila;
                 // Every column in the view is copied by position, hidden ones included, so the
                 // duplicate carries all of the source row's values and not just the visible ones.

@@ -357,7 +357,7 @@ namespace Presentacion.Ayudas
         }
 
         /// <summary>
-        /// Copies every column of the focused selection row into a newly added last row. The source
+        /// Copies every column of the focused selection row into a newly added row. The source
         /// index is read before AddNewRow moves focus.
         /// </summary>
         private void Tlb_D_Duplica_Click(object sender, System.EventArgs e)
@@ -371,7 +371,7 @@ namespace Presentacion.Ayudas
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                indexfila = AcxDetalles_.RowCount - 1;
+                indexfila = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = indexfila;
                 for (int aIntColumna = 0; aIntColumna < AcxDetalles_.Columns.Count; aIntColumna++)
                 {
@@ -526,7 +526,7 @@ namespace Presentacion.Ayudas
 
         /// <summary>
         /// Moves the focused result row into the selection grid. The values are copied into a new
-        /// last row of the selection grid, and then the source row is deleted from the results
+        /// row of the selection grid, and then the source row is deleted from the results
         /// grid.
         /// </summary>
         private void ReporsitoyGridColumnAdd_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -540,7 +540,7 @@ namespace Presentacion.Ayudas
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 AcxDetalles_.AddNewRow();
-                var indexfila = AcxDetalles_.RowCount - 1;
+                var indexfila = AcxDetalles_.FocusedRowHandle;
                 // The source row handle is captured before focus moves to the new detail row.
                 // Later reads must use this handle, not the focused one.
                 var indexfilaFormulario = AcxControl_.FocusedRowHandle;

@@ -146,9 +146,8 @@ namespace Presentacion.Comercial
                             return;
                         }
                         AcxDetalles_.AddNewRow();
-                        // This takes the new row to be the last one, so its handle is RowCount -
-                        // 1.
-                        rowHandle = AcxDetalles_.RowCount - 1;
+                        // The new row is the one AddNewRow focused.
+                        rowHandle = AcxDetalles_.FocusedRowHandle;
                         // Every cell is cleared first so the new row holds no values from another
                         // row. Only the item number and the zeroed amounts are set after that.
                         for (int i = 0; i < AcxDetalles_.Columns.Count; i++)

@@ -543,7 +543,7 @@ namespace Presentacion.Comercial
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                Rw = AcxDetalles_.RowCount - 1;
+                Rw = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = Rw;
                 // Focus moves to the article code column, so the user can change the article of
                 // the copy first.

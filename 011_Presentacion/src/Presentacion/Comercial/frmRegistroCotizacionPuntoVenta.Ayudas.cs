@@ -440,9 +440,8 @@ namespace Presentacion.Comercial
                             return;
                         }
                         AcxDetalles_.AddNewRow();
-                        // The new row's handle is taken as RowCount - 1, so this relies on
-                        // AddNewRow placing the row last.
-                        nRowHandle = AcxDetalles_.RowCount - 1;
+                        // The new row's handle is the one AddNewRow focused.
+                        nRowHandle = AcxDetalles_.FocusedRowHandle;
 
                         // Every cell is cleared first so that nothing from another row carries
                         // into the new one.

@@ -37,9 +37,9 @@ namespace Presentacion.Comercial
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // The row just added is the last visible row, so its handle is RowCount - 1. Focus
-                // is moved there before copying so the grid edits the new row.
-                iRowHandle = ((ColumnView)AcxDetalles_).RowCount - 1;
+                // The row just added is the one AddNewRow focused. Focus stays there while
+                // copying so the grid edits the new row.
+                iRowHandle = ((ColumnView)AcxDetalles_).FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = iRowHandle;
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns[Col_Det_c_articulo];
                 // Every column is copied from the source row, including price, discounts and

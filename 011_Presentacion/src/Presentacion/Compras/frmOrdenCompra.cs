@@ -610,9 +610,9 @@ namespace Presentacion.Compras
             if (!(AcxDetalles_.GetFocusedDataSourceRowIndex() < 0))
             {
                 AcxDetalles_.AddNewRow();
-                // The new row is taken to be the last one, and it is focused before its values are
-                // filled in.
-                iIntIndex = AcxDetalles_.RowCount - 1;
+                // The new row is the one AddNewRow focused, and it keeps the focus while its values
+                // are filled in.
+                iIntIndex = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = iIntIndex;
                 // Focus goes to the article code column so the user can change the article on the
                 // copy straight away.

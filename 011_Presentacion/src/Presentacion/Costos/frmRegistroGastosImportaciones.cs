@@ -576,7 +576,7 @@ namespace Presentacion.Costos
         /// <summary>
         /// Copies the focused detail line into a new row, one column at a time, so every grid
         /// column is copied, hidden ones included. The source index is read before AddNewRow
-        /// because adding a row moves the focus. The new row is taken to be the last row handle.
+        /// because adding a row moves the focus. The new row is the one AddNewRow focused.
         /// </summary>
         private void Tlb_D_Dupligc_Click(object sender, EventArgs e)
         {
@@ -590,7 +590,7 @@ namespace Presentacion.Costos
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                lowhdl = AcxDetalles_.RowCount - 1;
+                lowhdl = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = lowhdl;
 
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)

@@ -43,7 +43,7 @@ namespace Presentacion.Costos
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                a = this.AcxDetalles_.RowCount - 1;
+                a = this.AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = a;
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns["icd_idarticulo"];
                 for (var i = 0; i <= AcxDetalles_.Columns.Count - 1; i++)

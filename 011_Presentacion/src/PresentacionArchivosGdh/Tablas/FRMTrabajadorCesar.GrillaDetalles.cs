@@ -162,16 +162,15 @@ namespace PresentacionArchivosGdh.Tablas
         }
         private void Tlb_D_Duplica_Click(object sender, EventArgs e)
         {
-            // Duplicating copies every column of the focused data row into a new row at the last
-            // row handle, which then takes the focus. If no row is focused, only a message is
-            // shown.
+            // Duplicating copies every column of the focused data row into the new row that
+            // AddNewRow focused. If no row is focused, only a message is shown.
             int n = 0;
             int actual = 0;
             actual = AcxDetalles_.GetFocusedDataSourceRowIndex();
 
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                AcxDetalles_.AddNewRow(); n = AcxDetalles_.RowCount - 1; AcxDetalles_.FocusedRowHandle = n;
+                AcxDetalles_.AddNewRow(); n = AcxDetalles_.FocusedRowHandle; AcxDetalles_.FocusedRowHandle = n;
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
                     AcxDetalles_.SetRowCellValue(n, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(actual, AcxDetalles_.Columns[i]));

@@ -300,9 +300,9 @@ namespace PresentacionArchivosGdh.Tablas
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // Assumes the new row is the last visible one; values are copied column by column
+                // The new row is the one AddNewRow focused; values are copied column by column
                 // from the captured source row.
-                vIntItem = AcxDetalles_.RowCount - 1;
+                vIntItem = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = vIntItem;
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {

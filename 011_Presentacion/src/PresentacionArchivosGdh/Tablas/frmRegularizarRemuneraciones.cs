@@ -477,9 +477,9 @@ namespace PresentacionArchivosGdh.Tablas
             AcxDetalles_.RefreshRow(0);
             AcxDetalles_.RefreshEditor(true);
 
-            // The new row is taken to be the last one, RowCount minus 1, and gets focus before its
-            // dates are set.
-            iIntr = AcxDetalles_.RowCount - 1;
+            // The new row is the one AddNewRow focused, and keeps the focus while its dates are
+            // set.
+            iIntr = AcxDetalles_.FocusedRowHandle;
             AcxDetalles_.FocusedRowHandle = iIntr;
 
             // A new line defaults to the whole month of the header period, from its first to its
@@ -504,7 +504,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                Iintr = AcxDetalles_.RowCount - 1;
+                Iintr = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = Iintr;
 
                 for (IIntCols = 0; IIntCols < AcxDetalles_.Columns.Count; IIntCols++)
