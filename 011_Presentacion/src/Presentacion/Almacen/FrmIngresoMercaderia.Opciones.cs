@@ -198,13 +198,11 @@ namespace Presentacion.Almacen
             // The line lookup takes month and registro joined into one key, while the header
             // lookup above passes them as separate arguments. Both must name the same entry.
             iLisENT_tralmacen_det = LN_tralmacen_det.getListartralmacen_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_tipo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_mes])) + Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_inc_registro])), null, null);
-            // The grid is rebound only when the entry has lines.
-            if (iLisENT_tralmacen_det.ToList().Count() > 0)
-            {
-                // Cleared first so the new list is bound afresh.
-                AcxDetalles.DataSource = null;
-                AcxDetalles.DataSource = new System.ComponentModel.BindingList<CapaEntidades.ENT_tralmacen_det>(iLisENT_tralmacen_det);
-            }
+            // The grid is always rebound; an entry without lines shows an empty list.
+            if (iLisENT_tralmacen_det == null) iLisENT_tralmacen_det = new List<CapaEntidades.ENT_tralmacen_det>();
+            // Cleared first so the new list is bound afresh.
+            AcxDetalles.DataSource = null;
+            AcxDetalles.DataSource = new System.ComponentModel.BindingList<CapaEntidades.ENT_tralmacen_det>(iLisENT_tralmacen_det);
             // Runs while the status flag is still false, before the load is marked finished.
             getStockActualizaGrilla();
             iBolCambiaEstatus = true;
