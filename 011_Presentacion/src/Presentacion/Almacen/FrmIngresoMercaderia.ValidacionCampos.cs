@@ -281,10 +281,10 @@ namespace Presentacion.Almacen
                     {
                         // If the header fails validation, the remaining articles are dropped. Rows
                         // already filled stay as they are.
-                        if (getValidacionFicha()==false) return;
+                        if (getValidacionFicha()==false) break;
                         AcxDetalles_.AddNewRow();
-                        // The new row is assumed to be the last one in the view.
-                        vRowHandle = AcxDetalles_.RowCount - 1;
+                        // AddNewRow focuses the new row, so its handle is taken from the focus.
+                        vRowHandle = AcxDetalles_.FocusedRowHandle;
                         var loopTo1 = AcxDetalles_.Columns.Count;
                         for (int x = 0; x < loopTo1; x++)
                         {
