@@ -506,7 +506,8 @@ namespace Presentacion.Almacen
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion)
+                Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
