@@ -318,6 +318,11 @@ namespace Presentacion.Almacen
                 AcxDetalles.DataSource = null;
                 AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(iLisENT_tralmacen_det);
             }
+            else
+            {
+                AcxDetalles.DataSource = null;
+                AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(new List<ENT_tralmacen_det>() { });
+            }
             getStockActualizaGrilla();
 
             iBolCambiaEstatus = true;
