@@ -137,10 +137,10 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
                 AcxDetalles_.FocusedRowHandle = indice;
                 if (IND_CONTADOR > 0)
                 {
-                    if (getValidacionFicha() == false) { return; }
+                    if (getValidacionFicha() == false) { AcxDetalles_.EndUpdate(); return; }
                     AcxDetalles_.AddNewRow();
-                    // A row just added is the last one, so its index is RowCount - 1.
-                    indice = AcxDetalles_.RowCount - 1;
+                    // A row just added gets the focus, so its handle is the focused row handle.
+                    indice = AcxDetalles_.FocusedRowHandle;
                     for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                     {
                         AcxDetalles_.SetRowCellValue(indice, AcxDetalles_.Columns[i], null);
@@ -183,13 +183,13 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         DevExpress.XtraGrid.Columns.GridColumn vColumnac_articulo = AcxDetalles_.Columns[Col_Det_c_articulo];
         DevExpress.XtraGrid.Columns.GridColumn vColumnat_articulo = AcxDetalles_.Columns[Col_Det_t_articulo];
 
-        string vParametro2 = AcxDetalles_.GetRowCellValue(AcxDetalles_.FocusedRowHandle, vColumnac_articulo).ToString();
+        string vParametro2 = Convert.ToString(AcxDetalles_.GetRowCellValue(AcxDetalles_.FocusedRowHandle, vColumnac_articulo));
         DateTime? vFecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
 
 
         if (AcxDetalles_.GetRowCellValue(AcxDetalles_.FocusedRowHandle, vColumnac_articulo) == null) AcxDetalles_.SetFocusedRowCellValue(vColumnac_articulo, null);
 
-        if (AcxDetalles_.GetRowCellValue(AcxDetalles_.FocusedRowHandle, vColumnac_articulo).ToString().Trim().Length == 0)
+        if (vParametro2.Trim().Length == 0)
         {
             AcxDetalles_.SetFocusedRowCellValue(vColumnaId, null);
             AcxDetalles_.SetFocusedRowCellValue(vColumnac_articulo, null);
