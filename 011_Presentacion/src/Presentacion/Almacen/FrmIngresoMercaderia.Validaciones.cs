@@ -375,7 +375,7 @@ namespace Presentacion.Almacen
                     // on it.
                     if (intRow != 0)
                     {
-                        AcxControl_.FocusedRowHandle = intRow;
+                        AcxDetalles_.FocusedRowHandle = intRow;
                     }
                     AcxDetalles.Focus();
                     AcxDetalles_.RefreshData();

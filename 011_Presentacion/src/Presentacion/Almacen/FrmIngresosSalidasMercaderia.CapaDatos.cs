@@ -616,7 +616,7 @@ namespace Presentacion.Almacen
                     iUT_Telerik.setRadMensaje(iMensaje, "I", "");
                     if (iInt != 0)
                     {
-                        AcxControl_.FocusedRowHandle = iInt;
+                        AcxDetalles_.FocusedRowHandle = iInt;
                     }
                     AcxDetalles.Focus();
                     AcxDetalles_.RefreshData();

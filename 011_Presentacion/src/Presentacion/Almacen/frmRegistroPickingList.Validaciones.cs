@@ -236,7 +236,7 @@ namespace Presentacion.Almacen
                     if (Fila != 0)
                     {
 
-                        AcxControl_.FocusedRowHandle = Fila;
+                        AcxDetalles_.FocusedRowHandle = Fila;
                     }
 
                     AcxDetalles.Focus();
