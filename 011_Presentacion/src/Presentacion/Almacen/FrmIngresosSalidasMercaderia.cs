@@ -638,8 +638,8 @@ namespace Presentacion.Almacen
 
         private void Mnu_Salir_Click(object sender, System.EventArgs e)
         {
-            // The form is disposed right after closing, so it cannot be shown again after exit.
-            this.Close(); this.Dispose();
+            // The form is disposed once the close goes through, so it cannot be shown again after exit.
+            this.Close(); if (!this.iBolModoEdicion) this.Dispose();
         }
         
         private void Mnu_Criterios_Mostrar_Click(object sender, System.EventArgs e)
@@ -816,7 +816,7 @@ namespace Presentacion.Almacen
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                I_Contador = AcxDetalles_.RowCount - 1;
+                I_Contador = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = I_Contador;
                 // Every column is copied, including the article, lot, stock and quantity, so the
                 // duplicated line starts identical to its source and only differs after it is
