@@ -373,6 +373,7 @@ namespace Presentacion.Almacen.LANVINEX
             Txtid_familia_Des.Text = "";
             Txtid_linea.Text = "";
             Txtid_linea_Des.Text = "";
+            Btnid_tipo_articulo.Tag = Btnid_familia.Tag = Btnid_linea.Tag = null;
             Txtc_articulo.Text = "";
             Txtt_articulo.Text = "";
             Txtt_articulo_tecnico.Text = "";
