@@ -431,7 +431,8 @@ namespace Presentacion.Almacen.LANVINEX
         private void Mnu_Salir_Click(object sender, System.EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion)
+                this.Dispose();
         }
 
         #endregion
