@@ -104,22 +104,22 @@ public void getDatosPrincipales()
 	}
 	if (Visible)
 		Cursor = System.Windows.Forms.Cursors.WaitCursor;
-	// A checked filter must hold text that parses as a number. Otherwise Convert throws, and
-	// nothing in this method catches it.
+	// A checked filter sends the id its lookup kept in the button's Tag (the box shows the code).
+	// An empty Tag sends 0, which the query takes as no filter.
 	if (Chkid_articulo_Filtro.Checked)
-		Llx_Id_Articulo = Convert.ToDecimal(Txtid_articulo_Filtro.Text);
+		Llx_Id_Articulo = iConvertir.aDecimal(Btnid_articulo_Filtro.Tag);
 	if (Chkid_tipo_articulo_Filtro.Checked)
-		Llx_Id_Tipo_Articulo = Convert.ToInt32(Txtid_tipo_articulo_Filtro.Text);
+		Llx_Id_Tipo_Articulo = iConvertir.aEntero(Btnid_tipo_articulo_Filtro.Tag);
 	if (Chkid_familia_Filtro.Checked)
-		Llx_Id_Familia = Convert.ToInt32(Txtid_familia_Filtro.Text);
+		Llx_Id_Familia = iConvertir.aEntero(Btnid_familia_Filtro.Tag);
 	if (Chkid_subfamilia_Filtro.Checked)
-		Llx_Id_SubFamilia = Convert.ToInt32(Txtid_subfamilia_Filtro.Text);
+		Llx_Id_SubFamilia = iConvertir.aEntero(Btnid_subfamilia_Filtro.Tag);
 	if (Chkid_linea_Filtro.Checked)
-		Llx_Id_Linea = Convert.ToInt32(Txtid_linea_Filtro.Text);
+		Llx_Id_Linea = iConvertir.aEntero(Btnid_linea_Filtro.Tag);
 	if (Chkid_unidad_medida_Filtro.Checked)
-		Llx_Id_Unidad_Medida = Convert.ToInt32(Txtid_unidad_medida_Filtro.Text);
+		Llx_Id_Unidad_Medida = iConvertir.aEntero(Btnid_unidad_medida_Filtro.Tag);
 	if (Chkid_unidadespresentacion_Filtro.Checked)
-		Llx_Id_UnidadesPresentacion = Convert.ToInt32(Txtid_unidadespresentacion_Filtro.Text);
+		Llx_Id_UnidadesPresentacion = iConvertir.aEntero(Btnid_unidadespresentacion_Filtro.Tag);
 	if (Chkc_articulo_generado_Filtro.Checked)
 		Llx_C_Articulo_Generado = Convert.ToString(Txtc_articulo_generado_Filtro.Text);
 	// Convert.ToDecimal and Convert.ToInt32 turn a null nullable into 0, so every filter whose box
