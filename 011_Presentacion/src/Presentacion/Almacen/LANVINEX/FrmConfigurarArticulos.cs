@@ -439,7 +439,8 @@ namespace Presentacion.Almacen.LANVINEX
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion)
+                this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
