@@ -309,7 +309,7 @@ namespace Presentacion.Almacen.LANVINEX
 					AcxControl_.AddNewRow();
 					iFoco = this.AcxControl_.FocusedRowHandle;
 				} else {
-					iFoco = AcxControl_.GetFocusedDataSourceRowIndex();
+					iFoco = AcxControl_.FocusedRowHandle;
 				}
 
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_articulo], System.Convert.ToDecimal(Txtid_articulo.Text));

@@ -1072,12 +1072,12 @@ namespace Presentacion.Almacen.LANVINEX
                 c_subfamilia = Convert.ToString(Txtc_subfamilia_Filtro.Text);
             if (Chkt_subfamilia_Filtro.Checked)
                 t_subfamilia = Convert.ToString(Txtt_subfamilia_Filtro.Text);
-            // The type and family filters are converted to Int32 from the text box.
-            // Convert.ToInt32 throws on non-numeric text.
+            // The type and family filters take the id kept in the filter button's Tag. An empty
+            // Tag gives 0, which the lookup takes as no filter.
             if (Chkid_tipo_articulo_Filtro.Checked)
-                id_tipo_articulo = Convert.ToInt32(Txtid_tipo_articulo_Filtro.Text);
+                id_tipo_articulo = iConvertir.aEntero(Btnid_tipo_articulo_Filtro.Tag);
             if (Chkid_familia_Filtro.Checked)
-                id_familia = Convert.ToInt32(Txtid_familia_Filtro.Text);
+                id_familia = iConvertir.aEntero(Btnid_familia_Filtro.Tag);
 
 
             xLisENT_TSUBFAMILIA = LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, c_subfamilia, t_subfamilia, id_tipo_articulo, id_familia, GlobalesVariables.company);
@@ -1173,7 +1173,7 @@ namespace Presentacion.Almacen.LANVINEX
                 }
                 else
                 {
-                    xIntRow = AcxControl_.GetFocusedDataSourceRowIndex();
+                    xIntRow = AcxControl_.FocusedRowHandle;
                 }
 
                 // Txtid_subfamilia already holds the id returned by the insert at this point, so
@@ -1410,7 +1410,7 @@ namespace Presentacion.Almacen.LANVINEX
             Helper.vClsColumnsGrilla = pLisColumnas;
             // Families offered are limited to the selected article type through its id in
             // Btnid_tipo_articulo.Tag.
-            Helper.vLisEntidades = LN_TFAMILIA.getListarTFAMILIA(null, null, Convert.ToInt32(Btnid_tipo_articulo.Tag), GlobalesVariables.company).Cast<Object>().ToList();
+            Helper.vLisEntidades = LN_TFAMILIA.getListarTFAMILIA(null, null, Convert.ToString(Btnid_tipo_articulo.Tag).Length > 0 ? Convert.ToInt32(Btnid_tipo_articulo.Tag) : (Int32?)null, GlobalesVariables.company).Cast<Object>().ToList();
             Helper.ShowDialog();
 
             if (Helper.pChRetorno.Trim() != "")
@@ -1507,7 +1507,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             // The family must belong to the selected type. A family code under another type is
             // reported as missing.
-            List<ENT_TFAMILIA> ListFiltro = LN_TFAMILIA.getListarTFAMILIA(null, Txtid_familia.Text, Convert.ToInt32(Btnid_tipo_articulo.Tag), GlobalesVariables.company).Select(LE => LE).ToList();
+            List<ENT_TFAMILIA> ListFiltro = LN_TFAMILIA.getListarTFAMILIA(null, Txtid_familia.Text, Convert.ToString(Btnid_tipo_articulo.Tag).Length > 0 ? Convert.ToInt32(Btnid_tipo_articulo.Tag) : (Int32?)null, GlobalesVariables.company).Select(LE => LE).ToList();
 
             if (ListFiltro.ToList().Count() > 0)
             {
