@@ -456,7 +456,7 @@ namespace Presentacion.Almacen.LANVINEX
                     // one. The text is first put back from the button Tag.
                     if (t.Count > 1)
                     {
-                        Txtinc_idccosto.Text = Btninc_idccosto.Tag.ToString();
+                        Txtinc_idccosto.Text = Txtinc_idccosto.Tag.ToString();
                         u_AyudaCentroCosto(lpFiltroCuenta);
                         return;
                     }
