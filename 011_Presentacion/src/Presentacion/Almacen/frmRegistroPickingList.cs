@@ -543,8 +543,8 @@ namespace Presentacion.Almacen
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // The copy is taken to be the last row, and it gets the focus so the user sees it.
-                iIntIndexDetalle = AcxDetalles_.RowCount - 1;
+                // The copy is the row just added, and it keeps the focus so the user sees it.
+                iIntIndexDetalle = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = iIntIndexDetalle;
                 //Recorro todos las Columnas                 
                 for (int iIntRecorre = 0; iIntRecorre < AcxDetalles_.Columns.Count; iIntRecorre++)

@@ -101,7 +101,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (AcxDetalles_.GetFocusedDataSourceRowIndex()>=0)
             {
                 AcxDetalles_.AddNewRow();
-                vFila = AcxDetalles_.RowCount - 1;
+                vFila = AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedRowHandle = vFila;
 				
                 for (int col = 0; col < AcxDetalles_.Columns.Count; col++)
@@ -135,7 +135,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -151,7 +152,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -167,7 +169,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -183,7 +186,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -199,7 +203,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -215,7 +220,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -231,7 +237,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -247,7 +254,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
@@ -263,7 +271,8 @@ if (AcxDetalles_.FocusedColumn.Name.ToUpper() == "c_lote".ToUpper()) ValidaTARTI
 				if (iValidar.EsNumero(e.Value)==false) 
 				{
 					iUT_Telerik.setRadMensaje("Solo se permite números","E","");
-					e.Valid=true;		
+					e.Valid=false;
+					return;
 
 				}
 				AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle ,c.Name,string.Format(GlobalesVariables._formatonumerosmillares2decimales ,e.Value));
