@@ -305,7 +305,7 @@ namespace Presentacion.Almacen.LANVINEX
                             return;
                         }
                         this.AcxDetalles_.AddNewRow();
-                        r = (AcxDetalles_.RowCount - 1);
+                        r = this.AcxDetalles_.FocusedRowHandle;
                         for (int cc = 0; (cc
                                     <= (AcxDetalles_.Columns.Count - 1)); cc++)
                         {
