@@ -138,10 +138,9 @@ namespace Presentacion.Almacen.LANVINEX
 
 
                 // Printing is only offered after a successful save. The key passed to getImprimir
-                // joins the Text of Txtinc_mes and Txtinc_registro, not the "0#" formatted month
-                // used for saving, so a one-digit month text gives a different key.
+                // joins the "0#" formatted month and Txtinc_registro, as the saved key does.
                 if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
-                    getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), Convert.ToString(Txtinc_mes.Text) + Convert.ToString(Txtinc_registro.Text));
+                    getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), Convert.ToString(Txtinc_mes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text));
 
                 return true;
             }
