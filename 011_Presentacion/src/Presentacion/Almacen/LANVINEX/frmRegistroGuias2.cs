@@ -308,7 +308,10 @@ namespace Presentacion.Almacen.LANVINEX
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (iBolModoEdicion == false)
+            {
+                this.Dispose();
+            }
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
