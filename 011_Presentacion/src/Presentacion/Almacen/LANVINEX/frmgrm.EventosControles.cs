@@ -743,9 +743,9 @@ namespace Presentacion.Almacen.LANVINEX
             //--
             if (Detgrm != null)
             {
-                // Rows are marked deleted in place rather than removed, so the loop index stays
-                // valid; AcceptChanges below then drops them for good.
-                for (int i = 0; i <= Detgrm.Rows.Count - 1; ++i)
+                // The loop runs from the last row, because added rows are removed at once while
+                // the others are marked deleted; AcceptChanges below then drops them for good.
+                for (int i = Detgrm.Rows.Count - 1; i >= 0; --i)
                     Detgrm.Rows[i].Delete();
 
                 // Without AcceptChanges the deleted rows would stay in the table as pending
