@@ -653,9 +653,9 @@ namespace Presentacion.Almacen.LANVINEX
         {
             try
             {
-                // A number that is not numeric or is outside the Int16 range throws and is
+                // A number that is not numeric or is outside the Int32 range throws and is
                 // replaced by the next free number. Zero or a negative value is left unpadded.
-                if (Convert.ToInt16(TXTNUMERO.Text.Trim()) > 0)
+                if (Convert.ToInt32(TXTNUMERO.Text.Trim()) > 0)
                     TXTNUMERO.Text = Rutinas.Padl(TXTNUMERO.Text, TXTNUMERO.MaxLength, "0");
             }
             catch (Exception)
