@@ -108,6 +108,8 @@ namespace Presentacion.Almacen.LANVINEX {
                         u_AyudaProveedor(String.Empty, lZ);
                         return;
                     }
+                    if (odtotalctacte.Count == 1)
+                        this.txtcodprov.Text = odtotalctacte[0].c_ctacte;
                 }
             }
             // Reached when the search found zero or one match, or when the search reported an
@@ -400,6 +402,8 @@ namespace Presentacion.Almacen.LANVINEX {
                         u_AyudaCliente(String.Empty, lZ);
                         return;
                     }
+                    if (odtotalctacte.Count == 1)
+                        this.txtcodcliente.Text = odtotalctacte[0].c_ctacte;
                 }
             }
             odtotalctacte = ocapa.USP_TCTACTE_CONSULTA(String.Empty, this.txtcodcliente.Text, String.Empty, String.Empty, String.Empty, String.Empty, 0, String.Empty, string.Empty, string.Empty);
