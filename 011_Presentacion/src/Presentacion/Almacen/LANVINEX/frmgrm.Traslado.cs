@@ -180,6 +180,7 @@ namespace Presentacion.Almacen.LANVINEX
                 }
             }
             Examinar.Refresh();
+            Sw_ValueChanged = true;
         }
 
         private void AyudaUNDPRES()
@@ -236,7 +237,7 @@ namespace Presentacion.Almacen.LANVINEX
             else
             {
                 txtcodtransportista.Text = tmtabla.Rows[0]["tra_cod"].ToString();
-                cmbtransportista.SelectedValue = tmtabla.Rows[0]["tra_cod"].ToString();
+                cmbtransportista.SelectedValue = tmtabla.Rows[0]["tra_id"];
             }
         }
 
@@ -597,7 +598,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (txtPuntoEntrega.Text.Trim().Length > 0)
                 CodAlmacen = txtPuntoEntrega.Text.Trim();
             else
-                CodAlmacen = "";
+                return;
             lLocales = ocapa.SPU_TLOCAL_CONSULTA(null, string.Empty, CodAlmacen, pIntId_Pais, null, null);
 
             // When no location matches, the text goes back to the value saved in j_String when the
