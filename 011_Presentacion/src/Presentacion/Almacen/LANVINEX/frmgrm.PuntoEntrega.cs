@@ -50,12 +50,12 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 int iCodigo = iConvertir.aEntero(cbPaises.SelectedValue);
                 string u_local_id_destino = string.Empty;
-                try { u_local_id_destino = txtPuntoEntregaUbicacion.SelectedValue.ToString(); } catch { }
+                try { u_local_id_destino = cbSucursal.SelectedValue.ToString(); } catch { }
                 // Branches are filtered by country, city and the selected location together.
                 this.cbSucursal.DataSource = ocapa.SPU_TLOCAL_CONSULTA(null, string.Empty, string.Empty, iCodigo, iConvertir.aString(txtPuntoEntregaCapital.SelectedValue), iConvertir.aString(txtPuntoEntregaUbicacion.SelectedValue));
                 this.cbSucursal.ValueMember = "local_id";
                 this.cbSucursal.DisplayMember = "ldescri";
-                if (u_local_id_destino.Trim().Length > 0) this.cbSucursal.SelectedValue = u_local_id_destino;
+                if (u_local_id_destino.Trim().Length > 0) this.cbSucursal.SelectedValue = iConvertir.aEntero(u_local_id_destino);
             }
         }
 
