@@ -269,7 +269,7 @@ namespace Presentacion.Almacen
             // Revalidation runs only when the text differs from the value kept in Tag, so leaving
             // the field unchanged does not repeat the lookup. Clearing it resets code, Tag and
             // description together.
-            if (this.Txttpc_tdoc_Filtro.EditValue != "")
+            if (!string.IsNullOrEmpty(iConvertir.aString(this.Txttpc_tdoc_Filtro.EditValue)))
             {
                 if (iConvertir.aString(this.Txttpc_tdoc_Filtro.EditValue) != iConvertir.aString(this.Txttpc_tdoc_Filtro.Tag))
                 {
