@@ -103,16 +103,12 @@ namespace Presentacion.Almacen
 
                 // TRAEMOS EL DETALLE
                 iLisENT_trpickinglist_det = LN_trpickinglist_det.getListartrpickinglist_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tpc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tpc_registro])), null);
-                // Only a non-empty result rebinds the grid. When the query returns no lines, the
-                // grid keeps showing the lines of the record loaded before.
-                if (iLisENT_trpickinglist_det.ToList().Count() > 0)
-                {
-                    // Clearing the data source first makes the grid drop its old binding. The
-                    // BindingList wraps iLisENT_trpickinglist_det, so grid edits change that same
-                    // list.
-                    AcxDetalles.DataSource = null;
-                    AcxDetalles.DataSource = new BindingList<ENT_trpickinglist_det>(iLisENT_trpickinglist_det);
-                }
+                // The grid is always rebound, also to an empty list, so no lines of the record
+                // loaded before remain. Clearing the data source first makes the grid drop its old
+                // binding. The BindingList wraps iLisENT_trpickinglist_det, so grid edits change
+                // that same list.
+                AcxDetalles.DataSource = null;
+                AcxDetalles.DataSource = new BindingList<ENT_trpickinglist_det>(iLisENT_trpickinglist_det);
 
                 getStockActualizaGrilla();
                 iBolCambiaEstatus = true;
