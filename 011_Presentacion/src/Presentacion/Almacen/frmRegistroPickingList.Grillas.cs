@@ -101,7 +101,7 @@ namespace Presentacion.Almacen
             RepositoryItemGridLookUpEdit Col1_tpd_idubicacion = new RepositoryItemGridLookUpEdit();
             Col1_tpd_idubicacion.DataSource = iBsctpd_idubicacion_tubicaciones_almacen_Det_Ayu;
             Col1_tpd_idubicacion.DisplayMember = "tub_descripcion";
-            Col1_tpd_idubicacion.ValueMember = "tub_estransito";
+            Col1_tpd_idubicacion.ValueMember = "tub_idubicacion";
             Col1_tpd_idubicacion.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
             Col1_tpd_idubicacion.AcceptEditorTextAsNewValue = DevExpress.Utils.DefaultBoolean.True;
 
