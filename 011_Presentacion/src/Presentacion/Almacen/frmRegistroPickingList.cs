@@ -374,7 +374,7 @@ namespace Presentacion.Almacen
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -535,9 +535,9 @@ namespace Presentacion.Almacen
             //Validacion de la ficha
             if (getValidacionFicha() == false) return;
 
-            // The source index is read before AddNewRow, because adding a row moves the focus to
+            // The source row handle is read before AddNewRow, because adding a row moves the focus to
             // the new row.
-            iIndice = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            iIndice = AcxDetalles_.FocusedRowHandle;
 
             // A negative value means no data row has focus, so there is nothing to copy.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
@@ -574,7 +574,8 @@ namespace Presentacion.Almacen
                 if (!this.iValidar.EsNumero(e.Value))
                 {
                     this.iUT_Telerik.setRadMensaje("Solo se permite números", "E", "");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 // The quantity is written back using the thousands and two-decimal number format
                 // from GlobalesVariables, and the view is refreshed to show it.
@@ -587,7 +588,8 @@ namespace Presentacion.Almacen
                 if (!this.iValidar.EsNumero(e.Value))
                 {
                     this.iUT_Telerik.setRadMensaje("Solo se permite números", "E", "");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 // Picked quantity gets the same number format as requested quantity.
                 AcxDetalles_.SetRowCellValue(GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
