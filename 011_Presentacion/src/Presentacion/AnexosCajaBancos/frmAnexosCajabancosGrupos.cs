@@ -557,6 +557,7 @@ namespace Presentacion.AnexosCajaBancos
 
 
             txtCodigo.Text = Tregistro.c_codigo;
+            txtIdGrupo.Text = Tregistro.id_grupo_ctas_bco.ToString();
 
             txtDescripcion.Text = Tregistro.t_codigo;
             txtNroCta.Text = Tregistro.t_nrocta;
