@@ -81,12 +81,15 @@ namespace Presentacion.Ayudas
             // only by a successful line validation or the line lookup. Its Enabled state follows
             // chkLinea, as set just above.
             if (txtFiltroCodLinea.Enabled)
-                FiltroTipo = txtFiltroIdLinea.Text;
+                cFiltroLinea = txtFiltroIdLinea.Text;
+
+            if (chkTipo.Checked && cbTipo.SelectedValue != null)
+                FiltroTipo = Convert.ToString(cbTipo.SelectedValue);
 
             
             // This is the single point where the product list is fetched. On failure
             // ocapa.SqlError is non-empty, and the grid is unbound further down.
-            lstTablaAyuda = ocapa.USP_TARTICULO_CONSULTA(string.Empty, xFiltroCodigo, cFiltroDescripcion, FiltroTipo,  c_codigo, 1, _lpEmpresa,vBolKit);
+            lstTablaAyuda = ocapa.USP_TARTICULO_CONSULTA(string.Empty, xFiltroCodigo, cFiltroDescripcion, cFiltroLinea,  FiltroTipo, 1, _lpEmpresa,vBolKit);
 
 			if (ocapa.SqlError.Length > 0)
 			{
