@@ -123,10 +123,9 @@ namespace Presentacion.Ayudas
             // Sorteo por Columna, es después del DataSource
             if (ListaOrdenar.NameColumnSort.Trim().Length > 0)
             {
-                // Passing true flips the sort direction inside u_OrdenarGrid, and the load handler
-                // flips it once before the first query as well. Each reload therefore reverses the
-                // current order instead of keeping it. The list is rebound afterwards because
-                // sorting replaces lstTconceptos_Contables with ListaOrdenar.ListaTabla.
+                // Passing true flips the sort direction once before the OrdenarPor method flips it
+                // back, so each reload keeps the current order. The list is rebound afterwards
+                // because sorting replaces lstTconceptos_Contables with ListaOrdenar.ListaTabla.
                 u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
                 dgvRegistros.DataSource = null;
                 dgvRegistros.DataSource = lstTconceptos_Contables;
@@ -196,8 +195,8 @@ namespace Presentacion.Ayudas
             MinimizeBox = false;
             this.dgvRegistros.AllowUserToResizeRows = false;
 
-            // Starts sorted by code. The direction is flipped here once, and u_EnlazarGrid flips
-            // it again on every load.
+            // Starts sorted by code. The direction is flipped here once, and u_EnlazarGrid keeps
+            // it on every load.
             ListaOrdenar.NameColumnSort = "tcc_codigo";
             ListaOrdenar.SeteaModoOrden();
             // A numeric salesperson id takes precedence, and the code and name are reloaded from
