@@ -196,7 +196,7 @@ namespace Presentacion.Ayudas
 
                 if (dgvRegistros.CurrentRow != null)
                 {
-                    jid = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_banco"].Value);
+                    jid = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cuenta_bancos"].Value);
                     jCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cuenta_bancos"].Value);
                     jDescri = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_num_cuenta"].Value);
                     ParametroDelegado.Invoke(jid, jCodigo, jDescri, true);
@@ -218,13 +218,13 @@ namespace Presentacion.Ayudas
                 string codBanco = string.Empty;
 
                 cbBanco.DataSource = ocapa.USP_TBANCO_CONSULTA(string.Empty, string.Empty, string.Empty,0,0);
+                cbBanco.ValueMember = "id_banco_cod";
+                cbBanco.DisplayMember = "t_banco";
      
                 if (_lpidBanco > 0)
                 {
                     codBanco = _lpidBanco.ToString();
                     chkBanco.Checked = true;
-                    cbBanco.ValueMember = "id_banco_cod";
-                    cbBanco.DisplayMember = "t_banco";
                     cbBanco.SelectedValue = codBanco;
                 }
 
