@@ -441,7 +441,7 @@ namespace Presentacion.Ayudas
         }
 
         /// <summary>
-        /// Header clicks pass false, so the current order mode is kept. The grid is rebound only
+        /// Header clicks pass false, so the sort direction is reversed. The grid is rebound only
         /// when the column was sortable.
         /// </summary>
         private void dgvEmpresas_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
