@@ -62,6 +62,7 @@ namespace Presentacion.Ayudas
             if (cbTipoOperacion.Enabled) xTipoOperacion = Rutinas.ValorComboBox(cbTipoOperacion);
 
             dtRegistros = ocapa.USP_AYUDAMOVIMIENTOSCONTABLES(GlobalesVariables.company, GlobalesVariables.Periodo, xSubDiario, string.Empty, string.Empty, xFechaRegistroIni, xFechaRegistroFin, xTipoOperacion);
+            IsHayError = ocapa.SqlError.Length > 0 && IsCargaFormulario;
             // Errors from the first load are not shown here; later refreshes report them at once.
             if (ocapa.SqlError.Length > 0 && !IsCargaFormulario)
             {
