@@ -95,6 +95,7 @@ namespace Presentacion.Ayudas
             if (cbTipoOperacion.Enabled) StrTipoOperacion = Rutinas.ValorComboBox(cbTipoOperacion);
 
             dtRegistros = ocapa.USP_AYUDAMOVIMIENTOS_TESORERIA(GlobalesVariables.company, GlobalesVariables.Periodo, StrSubDiario, string.Empty, string.Empty, StrFechaIni, StrFechaFin, StrTipoOperacion);
+            IsHayError = ocapa.SqlError.Length > 0;
             // While the form is still loading, SQL errors are not shown here. The Activated
             // handler reports them once loading has finished.
             if (ocapa.SqlError.Length > 0 && !IsCargaFormulario)

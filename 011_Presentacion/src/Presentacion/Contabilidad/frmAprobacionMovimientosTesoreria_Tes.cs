@@ -94,6 +94,7 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             if (rbAprobados.Checked) in_estado = 3;
             
             dtRegistros = _with1.USP_APROBAR_CHEQUES_TESORERIA(GlobalesVariables.company, GlobalesVariables.Periodo, sstsubdiario, string.Empty, string.Empty,  sfecha_inicio, sfecha_final, sstTipoOperacion, _nTipoInformacionAprobacion, in_estado);
+            IsHayError = _with1.SqlError.Length > 0;
 
             // During the first load, SQL errors are not shown here.
             if ((_with1.SqlError.Length > 0) & !IsCargaFormulario)
