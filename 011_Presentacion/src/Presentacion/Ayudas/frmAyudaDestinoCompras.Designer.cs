@@ -213,6 +213,7 @@ public partial class frmAyudaDestinoCompras : global::Clases.FormulariosPadres.f
         Activated += new EventHandler(frmAyudaPlanContable_Activated);
         Load += new EventHandler(frmAyudaPlanContable_Load);
         KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+        KeyDown += new KeyEventHandler(frmempresas_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox1.ResumeLayout(false);
         GroupBox1.PerformLayout();

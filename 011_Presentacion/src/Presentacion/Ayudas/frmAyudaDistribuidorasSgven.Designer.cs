@@ -207,6 +207,7 @@ namespace Presentacion.Ayudas
             Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
             Load += new System.EventHandler(frmAyudaPlanContable_Load);
             KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

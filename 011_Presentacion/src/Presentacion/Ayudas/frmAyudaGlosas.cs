@@ -328,6 +328,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 			Activated += new EventHandler(frmAyudaPlanContable_Activated);
 			Load += new EventHandler(frmAyudaPlanContable_Load);
 			KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+			KeyDown += new KeyEventHandler(frmempresas_KeyDown);
 			GroupBox4.ResumeLayout(false);
 			MenuStrip1.ResumeLayout(false);
 			MenuStrip1.PerformLayout();

@@ -265,6 +265,7 @@ namespace Presentacion.Ayudas
             Activated += frmAyudaPlanContable_Activated;
             Load += frmAyudaPlanContable_Load;
             KeyPress += frmAyudaPlanContable_KeyPress;
+            KeyDown += frmempresas_KeyDown;
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

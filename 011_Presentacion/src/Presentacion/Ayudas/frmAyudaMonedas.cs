@@ -451,6 +451,7 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
         Text = "Monedas";
         Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
         Load += new System.EventHandler(frmAyudaPlanContable_Load);
+        KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox4.ResumeLayout(false);
         ResumeLayout(false);

@@ -173,6 +173,7 @@ namespace Presentacion.Ayudas
             Text = "Motivos de Almacén";
             Load += new EventHandler(frmAyudaMotAlmacenes_Load);
             KeyDown += new KeyEventHandler(frmAyudaMotAlmacenes_KeyDown);
+            KeyDown += new KeyEventHandler(frmAyudaMotAlmacenes_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             ResumeLayout(false);
             PerformLayout();

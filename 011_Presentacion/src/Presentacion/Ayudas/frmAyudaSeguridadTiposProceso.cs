@@ -532,6 +532,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		base.Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
 		base.Load += new System.EventHandler(frmAyudaPlanContable_Load);
 		base.KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 		((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 		this.GroupBox1.ResumeLayout(false);
 		this.GroupBox1.PerformLayout();

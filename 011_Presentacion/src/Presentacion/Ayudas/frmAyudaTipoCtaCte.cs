@@ -718,6 +718,7 @@ namespace Presentacion.Ayudas
             Activated += new EventHandler(frmAyudaPlanContable_Activated);
             Load += new EventHandler(frmAyudaPlanContable_Load);
             KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            KeyDown += new KeyEventHandler(frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

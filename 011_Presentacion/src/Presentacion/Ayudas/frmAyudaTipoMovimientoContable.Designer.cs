@@ -172,6 +172,7 @@ namespace Presentacion.Ayudas
             this.Text = "Tipo Operación Contable";
             this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -668,6 +668,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
             this.KeyPress += new KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -447,6 +447,7 @@ namespace Presentacion.Ayudas
             this.Text = "Tipo Operación Contable";
             this.Activated += new EventHandler(this.frmAyudaPlanContable_Activated);
             this.Load += new EventHandler(this.frmAyudaPlanContable_Load);
+            this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.ResumeLayout(false);

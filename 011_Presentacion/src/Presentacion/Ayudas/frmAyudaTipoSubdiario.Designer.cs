@@ -545,6 +545,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -252,6 +252,7 @@ namespace Presentacion.Ayudas
             this.Text = "Observaciones Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
             this.Load += new System.EventHandler(this.frmRventasObsCabecera_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbDatos.ResumeLayout(false);
             this.gbDatos.PerformLayout();
