@@ -295,6 +295,7 @@ namespace Presentacion.Ayudas
                     // reload, because the CheckedChanged handlers skip while that flag is set. The
                     // flag is cleared only after this step.
                     chkNumeroDocu.Checked = true;
+                    u_RefrescaControles();
                     txtNumeroDocu.Focus();
                 }
                 // From here on, the checkbox, text-leave and combo handlers reload data. Before
