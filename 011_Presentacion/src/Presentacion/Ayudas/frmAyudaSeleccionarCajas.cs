@@ -163,9 +163,8 @@ namespace Presentacion.Ayudas
             dgvRegistros.DataSource = lstTablaAyuda;
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
-                // Passing true flips the sort mode before sorting. Combined with the header click,
-                // which passes false, the repeated call here can change the direction after a
-                // reload.
+                // Passing true flips the sort mode before the sort flips it back, so a reload keeps
+                // the direction the header click chose.
                 u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
                 dgvRegistros.DataSource = null;
                 dgvRegistros.DataSource = lstTablaAyuda;
@@ -392,9 +391,9 @@ namespace Presentacion.Ayudas
         }
 
         /// <summary>
-        /// Passing false keeps the current sort mode, so the direction is flipped only in
-        /// u_EnlazarGrid. Sorting reorders the same list, and the rebind makes the grid show the
-        /// new order.
+        /// Passing false lets the sort flip the direction, so each click reverses the order and
+        /// u_EnlazarGrid keeps it. Sorting reorders the same list, and the rebind makes the grid
+        /// show the new order.
         /// </summary>
         private void dgvEmpresas_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
