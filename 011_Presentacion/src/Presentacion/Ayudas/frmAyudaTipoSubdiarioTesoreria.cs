@@ -368,8 +368,8 @@ namespace Presentacion.Ayudas
         private void dgvEmpresas_ColumnHeaderMouseClick(System.Object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
 
-            // false keeps the current mode, so the column is sorted without first running
-            // SeteaModoOrden.
+            // false sorts without first running SeteaModoOrden, so the sort's own flip reverses
+            // the direction.
             u_OrdenarGrid(dgvRegistros.Columns[e.ColumnIndex].Name, false);
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
