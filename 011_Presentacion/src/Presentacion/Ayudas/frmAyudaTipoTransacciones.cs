@@ -135,14 +135,14 @@ namespace Presentacion.Ayudas
 				context.LP_NOMBRE = txtFiltroNombre.Text;
 			}
 			lstTplancontable = oCapaKardex.USP_TCOAL_CONSULTA(context);
-			if (ocapa.sqlError.Length > 0)
+			if (oCapaKardex.sqlError.Length > 0)
 			{
-				TalriMex.UT_Alertas.Show(ocapa.sqlError, "Error", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand, global::System.Windows.Forms.MessageBoxDefaultButton.Button1);
+				TalriMex.UT_Alertas.Show(oCapaKardex.sqlError, "Error", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand, global::System.Windows.Forms.MessageBoxDefaultButton.Button1);
 				IsCargaFormulario = false;
 			}
 			dgvRegistros.AutoGenerateColumns = false;
 			lbltotalregistros.Text = "Sin Información";
-			if (ocapa.sqlError.Length == 0)
+			if (oCapaKardex.sqlError.Length == 0)
 			{
 				u_EnlazarGrid();
 				lbltotalregistros.Text = lstTplancontable.Count.ToString();
