@@ -260,10 +260,14 @@ namespace Presentacion.Ayudas
                         vcodigo = "";
                         vnombre = "";
 
-                        for (int i = 0; i <= dgvRegistros.SelectedRows.Count - 1; i++)
+                        List<int> vFilas = new List<int>();
+                        foreach (DataGridViewCell vCelda in dgvRegistros.SelectedCells)
+                            if (!vFilas.Contains(vCelda.RowIndex)) vFilas.Add(vCelda.RowIndex);
+
+                        for (int i = 0; i <= vFilas.Count - 1; i++)
                         {
-                            vcodigo = Convert.ToString(dgvRegistros.Rows[i].Cells["user_id"].Value);
-                            vnombre = Convert.ToString(dgvRegistros.Rows[i].Cells["user_nom"].Value);
+                            vcodigo = Convert.ToString(dgvRegistros.Rows[vFilas[i]].Cells["user_id"].Value);
+                            vnombre = Convert.ToString(dgvRegistros.Rows[vFilas[i]].Cells["user_nom"].Value);
 
                             Tdocumentos = new Tseguridad_Usuarios();
                             Tdocumentos.user_id = vcodigo;
