@@ -525,6 +525,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 	{
 		if (txtDeCtaCte.Text.Trim().Length == 0)
 		{
+			txtidCtaCte.Text = string.Empty;
 			txtDeCtaCte.Text = string.Empty;
 			txtNomCtaCte.Text = string.Empty;
 		}

@@ -582,9 +582,10 @@ namespace Presentacion.Ayudas
 
 		private void u_ValidaDetCtaCte()
 		{
-			// Blank input clears both the code and the name, but the hidden id is kept.
+			// Blank input clears the code, the name and the hidden id.
 			if (txtDeCtaCte.Text.Trim().Length == 0)
 			{
+				txtidCtaCte.Text = string.Empty;
 				txtDeCtaCte.Text = string.Empty;
 				txtNomCtaCte.Text = string.Empty;
 			}

@@ -541,9 +541,10 @@ namespace Presentacion.Ayudas
         private void u_ValidaDetCtaCte()
         {
 
-            // Blank input clears both the code and the name, but the hidden id is left as it was.
+            // Blank input clears the code, the name and the hidden id.
             if (txtDeCtaCte.Text.Trim().Length == 0)
             {
+                txtidCtaCte.Text = string.Empty;
                 txtDeCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
             }

@@ -654,10 +654,10 @@ namespace Presentacion.Ayudas
 
         private void u_ValidaDetCtaCte()
         {
-            // Blank text clears the code and name, but txtidCtaCte keeps its old value, so the
-            // filter at load time can still be active.
+            // Blank text clears the code, the name and txtidCtaCte, so the filter is off.
             if (this.txtDeCtaCte.Text.Trim().Length == 0)
             {
+                this.txtidCtaCte.Text = string.Empty;
                 this.txtDeCtaCte.Text = string.Empty;
                 this.txtNomCtaCte.Text = string.Empty;
             }

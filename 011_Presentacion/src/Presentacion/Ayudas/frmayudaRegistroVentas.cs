@@ -522,6 +522,7 @@ namespace Presentacion.Ayudas
 
             if (txtDeCtaCte.Text.Trim().Length == 0)
             {
+                txtidCtaCte.Text = string.Empty;
                 txtDeCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
             }

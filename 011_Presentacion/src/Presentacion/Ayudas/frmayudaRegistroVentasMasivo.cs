@@ -546,10 +546,11 @@ namespace Presentacion.Ayudas
 
         void u_ValidaDetCtaCte()
         {
-            // Blank input clears the code and the name. txtidCtaCte is not cleared here, so a
-            // previously resolved id can still filter the next load.
+            // Blank input clears the code, the name and txtidCtaCte, so the next load is not
+            // filtered by account.
             if (txtDeCtaCte.Text.Trim().Length == 0)
             {
+                txtidCtaCte.Text = String.Empty;
                 txtDeCtaCte.Text = String.Empty;
                 txtNomCtaCte.Text = String.Empty;
             }
