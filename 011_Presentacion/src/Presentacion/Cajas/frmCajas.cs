@@ -541,7 +541,7 @@ namespace Presentacion.Cajas
                 var xCaja = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, txtTipoCaja.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (xCaja[0].tcj_codigo_caja.Trim().Length > 0)
+                    if (xCaja.Count > 0 && xCaja[0].tcj_codigo_caja.Trim().Length > 0)
                     {
                         txtCodSubDiario.Text = xCaja[0].tcj_c_asiento;
                         txtNomSubDiario.Text = xCaja[0].tcj_t_asiento;
@@ -612,6 +612,12 @@ namespace Presentacion.Cajas
                 // record.
                 if (xTabla.Count > 0)
                     txtRegistro.Text = ocapa.UFC_TFONDOS_A_RENDIR_MAXIMO_REGISTRO_CAJA(GlobalesVariables.company, txtIdTipoCaja.Text, 1);
+            }
+            if (TablaCabecera.Count == 0)
+            {
+                Entidades.TFONDOS_A_RENDIR oBanco = new Entidades.TFONDOS_A_RENDIR();
+                oBanco.BlanquearCampo();
+                TablaCabecera.Add(oBanco);
             }
             // Every field below goes into the first element. The list must hold at least one entry
             // by this point.
@@ -876,6 +882,7 @@ namespace Presentacion.Cajas
             if (registro.Trim().Length > 0)
             {
                 txtTipoCaja.Text = registro.Substring(0, 2);
+                u_ValidaTipoCaja();
                 txtRegistro.Focus();
                 txtRegistro.Text = registro.Substring(2, 6);
                 u_CargaDatos();
