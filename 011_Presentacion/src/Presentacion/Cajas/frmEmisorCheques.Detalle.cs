@@ -306,6 +306,8 @@ namespace Presentacion.Cajas
                     // return at once. It must be reset at the end, or no further edits would be
                     // processed.
                     isCambiaValoresColumna = true;
+                    try
+                    {
 
                     if (this.dgvRegistros.Columns[this.dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
                         u_ValidaCuentaContable();
@@ -336,7 +338,7 @@ namespace Presentacion.Cajas
                     }
                     if (this.dgvRegistros.Columns[this.dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value) < 0)
                         {
                             UT_Alertas.Show("No Pueden Haber Importes Negativos", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -396,7 +398,11 @@ namespace Presentacion.Cajas
                         u_calculaTipoCambioDetalle();
                     }
 
-                    isCambiaValoresColumna = false;
+                    }
+                    finally
+                    {
+                        isCambiaValoresColumna = false;
+                    }
                 }
             }
         }

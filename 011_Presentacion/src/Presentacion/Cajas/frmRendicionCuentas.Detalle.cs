@@ -61,6 +61,8 @@ namespace Presentacion.Cajas
                     // same grid and would raise this event again. While the flag is set, nested
                     // changes skip all the recalculation.
                     isCambiaValoresColumna = true;
+                    try
+                    {
 
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_tot".ToUpper())
                         u_CalculaValorCompraDetalle();
@@ -151,9 +153,13 @@ namespace Presentacion.Cajas
                         u_ValidaDetCtaCteDetalle();
                     }
 
-                    // Only the call that set the flag clears it, so the cells written above raise
-                    // no recalculation of their own.
-                    isCambiaValoresColumna = false;
+                    }
+                    finally
+                    {
+                        // Only the call that set the flag clears it, so the cells written above
+                        // raise no recalculation of their own.
+                        isCambiaValoresColumna = false;
+                    }
                 }
             }
         }
