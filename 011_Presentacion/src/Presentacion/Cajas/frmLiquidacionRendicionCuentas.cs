@@ -20,12 +20,12 @@ namespace Presentacion.Cajas
         private string j_txtNroLiquidacion;
         private int nFila;
         public _PasaCuentaDelegado ParametroDelegado;
-        public string _lpIdRendicionCaja;
+        public string _lpIdRendicionCaja = string.Empty;
 
         private TRENDCTAS_CAB TablaAyuda = new TRENDCTAS_CAB();
         private List<TRENDCTAS_CAB> lstTablaAyuda = new List<TRENDCTAS_CAB>();
         private bool IsCargaFormulario = true;
-        // Set once the entry is generated, so the second event of the same double-click does not generate it again.
+        // Set once the entry is generated, so a further double-click or Enter does not generate it again.
         private bool IsProcesoGenerado = false;
         private int nGuardaFila = 0;
         private Ordenamiento_TRENDCTAS_CAB ListaOrdenar = new Ordenamiento_TRENDCTAS_CAB();
@@ -216,12 +216,12 @@ namespace Presentacion.Cajas
             MinimizeBox = false;
             dgvRegistros.AllowUserToResizeRows = false;
             u_RefrescaControles();
+            u_CargaTipoCambio();
 
             // When the caller passes an advance id, the cash box and advance fields are filled
             // from that record and the grid loads at once, skipping manual entry.
             if (_lpIdRendicionCaja.Trim().Length > 0)
             {
-                u_CargaTipoCambio();
                 List<TFONDOS_A_RENDIR> listaTabla;
                 listaTabla = ocapa.USP_TFONDOS_A_RENDIR_CONSULTA(GlobalesVariables.company, _lpIdRendicionCaja, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length == 0)
@@ -551,12 +551,15 @@ namespace Presentacion.Cajas
                             txtFecha.Text = xlstTFONDOS_A_RENENDIR[0].fr_fecha.ToString().Substring(0, 10);
                             txtNomDocu.Text = xlstTFONDOS_A_RENENDIR[0].dfr_tipdoc;
                             txtNumDocu.Text = xlstTFONDOS_A_RENENDIR[0].fr_nrodoc;
-                            // The grid is reloaded only when an advance is found. On error or no
-                            // match it keeps its previous contents.
+                            // The grid is reloaded only when an advance is found. On error it
+                            // keeps its previous contents; with no match it is cleared.
                             U_CargaDatos();
                         }
                         else
+                        {
+                            u_BlanqueAr();
                             txtIdRendicionCaja.Text = "-1";
+                        }
                     }
                 }
             }
@@ -897,7 +900,6 @@ namespace Presentacion.Cajas
             dgvRegistros.SelectionMode = DataGridViewSelectionMode.CellSelect;
             dgvRegistros.Size = new Size(1002, 324);
             dgvRegistros.TabIndex = 1;
-            dgvRegistros.CellContentDoubleClick += new DataGridViewCellEventHandler(dgvRegistros_CellContentDoubleClick);
             dgvRegistros.CellDoubleClick += new DataGridViewCellEventHandler(dgvRegistros_CellDoubleClick);
             dgvRegistros.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvEmpresas_ColumnHeaderMouseClick);
             dgvRegistros.Paint += new PaintEventHandler(dgvRegistros_Paint);

@@ -11,7 +11,7 @@ namespace Presentacion.Cajas
         private TRENDCTAS_CAB TablaAyuda = new TRENDCTAS_CAB();
         List<TFONDOS_A_RENDIR_LIQ> lstTablaAyuda = new List<TFONDOS_A_RENDIR_LIQ>();
         bool IsCargaFormulario = true;
-        // Set once the settlement is deleted, so the second event of the same double-click does not ask or delete again.
+        // Set once the settlement is deleted, so a further double-click or Enter does not ask or delete again.
         bool IsLiquidacionEliminada = false;
         string j_txtTipoCaja;
         bool IstxtTipoCaja;
@@ -433,8 +433,8 @@ namespace Presentacion.Cajas
                                                                                  string.Empty, string.Empty,
                                                                                  string.Empty, string.Empty,
                                                                                  string.Empty, string.Empty);
-                    // "-1" marks "no advance found". U_CargaDatos then queries with "-1", but the
-                    // grid is not reloaded here.
+                    // "-1" marks "no advance found". On a query error the grid is not reloaded
+                    // here; with no match it is cleared.
                     if (ocapa.SqlError.Length > 0) txtIdRendicionCaja.Text = "-1";
                     else if (odata.Count > 0)
                     {
@@ -444,7 +444,7 @@ namespace Presentacion.Cajas
                         txtNumDocu.Text = odata[0].fr_nrodoc;
                         U_CargaDatos();
                     }
-                    else txtIdRendicionCaja.Text = "-1";
+                    else { u_BlanqueAr(); txtIdRendicionCaja.Text = "-1"; }
                 
                 }
 
