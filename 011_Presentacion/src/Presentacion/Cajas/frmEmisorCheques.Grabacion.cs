@@ -26,9 +26,9 @@ namespace Presentacion.Cajas
             List<Tdocumentos> lTabla;
             // The code is normalised to three digits with leading zeros before the lookup, so
             // typing "5" matches "005".
-            string cxCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
+            string cxCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_tdoc"].Value);
 
-            // A blank code clears both code and description and skips the lookup.
+            // A blank or null code clears both code and description and skips the lookup.
             if (cxCodigo.Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_tdoc"].Value = string.Empty;

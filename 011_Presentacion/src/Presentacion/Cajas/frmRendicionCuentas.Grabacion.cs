@@ -16,10 +16,12 @@ namespace Presentacion.Cajas
     {
         private void u_ValidaTipoDocumento()
         {
-            // A null document type clears only the description; the Trim check that follows then
-            // calls ToString on the null value.
+            // A null document type clears the description and nothing further is checked.
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_ctipdoc"].Value == null)
+            {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_dctipdoc"].Value = string.Empty;
+                return;
+            }
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_ctipdoc"].Value.ToString().Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_ctipdoc"].Value = string.Empty;
