@@ -95,7 +95,7 @@ namespace Presentacion.Cajas
                 {
                     if (Total >= Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value))
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + (Total - Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value)));
-                    else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value) - Total));
+                    else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) - (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value) - Total));
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value = (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value));
                 }
             }
