@@ -450,6 +450,26 @@ namespace Presentacion.Cajas
 
         private void dgvRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                TextBox txtEdicion = (TextBox)e.Control;
+                txtEdicion.Leave -= new EventHandler(mcd_moneda_Leave);
+                txtEdicion.TextChanged -= new EventHandler(mcd_moneda_TextChanged);
+                txtEdicion.Enter -= new EventHandler(mcd_moneda_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                txtEdicion.Leave -= new EventHandler(mcd_ccosto_Leave);
+                txtEdicion.TextChanged -= new EventHandler(mcd_ccosto_TextChanged);
+                txtEdicion.Enter -= new EventHandler(mcd_ccosto_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                txtEdicion.Leave -= new EventHandler(mcd_c_ctacte_Leave);
+                txtEdicion.TextChanged -= new EventHandler(mcd_c_ctacte_TextChanged);
+                txtEdicion.Enter -= new EventHandler(mcd_c_ctacte_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(mcd_c_ctacte_KeyDown);
+                txtEdicion.Leave -= new EventHandler(mcd_tdoc_Leave);
+                txtEdicion.TextChanged -= new EventHandler(mcd_tdoc_TextChanged);
+                txtEdicion.Enter -= new EventHandler(mcd_tdoc_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && this.dgvRegistros.Columns[this.dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_codh".ToUpper()
                 || this.dgvRegistros.Columns[this.dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
@@ -476,7 +496,7 @@ namespace Presentacion.Cajas
                 xTexBox.MaxLength = 2;
 
                 // These handlers are attached on the editing control each time editing starts in
-                // the column.
+                // the column; the ones attached before are removed above.
                 xTexBox.Leave += new EventHandler(mcd_moneda_Leave);
                 xTexBox.TextChanged += new EventHandler(mcd_moneda_TextChanged);
                 xTexBox.Enter += new EventHandler(mcd_moneda_Enter);

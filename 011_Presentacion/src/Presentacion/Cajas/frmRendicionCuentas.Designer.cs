@@ -172,6 +172,30 @@ namespace Presentacion.Cajas
         }
         private void dgvRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                TextBox txtEdicion = (TextBox)e.Control;
+                txtEdicion.KeyDown -= new KeyEventHandler(trrc_cuenta_KeyDown);
+                txtEdicion.Leave -= new EventHandler(trcd_rubro_Leave);
+                txtEdicion.Enter -= new EventHandler(trcd_rubro_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(trcd_rubro_KeyDown);
+                txtEdicion.Leave -= new EventHandler(cod_articulo_Leave);
+                txtEdicion.Enter -= new EventHandler(cod_articulo_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(cod_articulo_KeyDown);
+                txtEdicion.KeyUp -= new KeyEventHandler(cod_articulo_KeyUp);
+                txtEdicion.Leave -= new EventHandler(sigla_unidad_medida_compra_Leave);
+                txtEdicion.Enter -= new EventHandler(sigla_unidad_medida_compra_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(sigla_unidad_medida_compra_KeyDown);
+                txtEdicion.Leave -= new EventHandler(trcd_destino_Leave);
+                txtEdicion.Enter -= new EventHandler(trcd_destino_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(trcd_destino_KeyDown);
+                txtEdicion.Leave -= new EventHandler(cod_centro_costo_Leave);
+                txtEdicion.Enter -= new EventHandler(cod_centro_costo_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(cod_centro_costo_KeyDown);
+                txtEdicion.Leave -= new EventHandler(trcd_ctipdoc_Leave);
+                txtEdicion.Enter -= new EventHandler(trcd_ctipdoc_Enter);
+                txtEdicion.KeyDown -= new KeyEventHandler(trcd_ctipdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == GlobalesVariables._trrc_cuenta.ToUpper())
             {
                 nombreColumna = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
