@@ -455,6 +455,7 @@ namespace Presentacion.Cajas
             cbMoneda.DisplayMember = "mnd_abrev";
             if (s_moneda.Trim().Length > 0)
                 cbMoneda.SelectedValue = s_moneda;
+            cbMoneda.EndUpdate();
 
             //tipos de documento
             s_moneda = string.Empty; try { s_moneda = cbTipDoc.SelectedValue.ToString(); } catch { s_moneda = string.Empty; }
