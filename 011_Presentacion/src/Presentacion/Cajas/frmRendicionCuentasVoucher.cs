@@ -94,6 +94,7 @@ namespace Presentacion.Cajas
             txtCodAsientoCompra.Text = string.Empty;
             txtIdAsientoCompra.Text = string.Empty;
             txtNomAsientoCompra.Text = string.Empty;
+            txtRegistroIni.Text = txtRegistroFin.Text = string.Empty;
 
             if (ocapa.SqlError.Length == 0)
             {
@@ -122,8 +123,8 @@ namespace Presentacion.Cajas
                                     txtRegistroFin.Text = ldMat[n].registro_contable_compras;
                                 }
                                 // Widens the range downward to the smallest entry code. The range
-                                // fields are never cleared here, so a previous settlement's bounds
-                                // can persist unless a caller empties them first.
+                                // fields are cleared above, so only this settlement's rows set
+                                // the bounds.
                                 if (string.Compare(ldMat[n].registro_contable_compras, txtRegistroIni.Text) < 0 || txtRegistroIni.Text.Trim().Length == 0)
                                 {
                                     txtRegistroIni.Text = ldMat[n].registro_contable_compras;
