@@ -434,9 +434,8 @@ namespace Presentacion.Cajas
 								lstTempTabla.Add(Tregistro);
 								if (ocapa.USP_TCAJAS_DELETE(lstTempTabla))
 								{
-									// The log uses txtCodigo and txtDescripcion, so it records
-									// whatever record is painted on the data tab at this moment.
-									ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), GlobalesVariables.company + txtCodigo.Text, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
+									// The log uses the code and description of the record that was deleted.
+									ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), GlobalesVariables.company + Tregistro.tcj_codigo_caja, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, Tregistro.tcj_descripcion, GlobalesVariables._LoginUsuarioCodigo);
 									// The list is reloaded before repainting so the deleted row no
 									// longer appears and the current row is restored or reset.
 									U_CargaDatos();
@@ -1012,8 +1011,9 @@ namespace Presentacion.Cajas
 					}
 				}
 
-				// Only these fields are sent. All others are whatever BlanquearCampo leaves, and
-				// the whole list goes through the same update call as the single-record save.
+				// These fields come from the grid, and the subledger, counterparty and account
+				// fields are kept from the fetched records. The whole list goes through the same
+				// update call as the single-record save.
 				lstTempTabla = new List<Entidades.Tcajas>();
 				for (nFila = 0; nFila <= LstDetalle.Count - 1; nFila++)
 				{
@@ -1026,6 +1026,14 @@ namespace Presentacion.Cajas
 					tp.tcj_moneda = LstDetalle[nFila].tcj_moneda;
 					tp.tcj_activo = LstDetalle[nFila].tcj_activo;
 					tp.tcj_id_caja = LstDetalle[nFila].tcj_id_caja;
+					Entidades.Tcajas orig = lstTablaOrdenar.Find(x => x.tcj_id_caja == tp.tcj_id_caja);
+					if (orig != null)
+					{
+						tp.tcj_id_asiento = orig.tcj_id_asiento;
+						tp.tcj_id_ctacte = orig.tcj_id_ctacte;
+						tp.tcj_id_asiento_compra = orig.tcj_id_asiento_compra;
+						tp.tcj_cuenta = orig.tcj_cuenta;
+					}
 					lstTempTabla.Add(tp);
 				}
 
