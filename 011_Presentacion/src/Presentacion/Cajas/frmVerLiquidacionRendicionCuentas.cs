@@ -18,7 +18,7 @@ namespace Presentacion.Cajas
         bool IstxtNroLiquidacion;
         string j_txtNroLiquidacion;
         int nGuardaFila = 0;
-        public string _lpIdRendicionCaja;
+        public string _lpIdRendicionCaja = string.Empty;
         ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
         Entidades.Ordenamiento_Tondos_A_Rendir_Liq ListaOrdenar = new Entidades.Ordenamiento_Tondos_A_Rendir_Liq();
         public frmVerLiquidacionRendicionCuentas()
@@ -252,8 +252,8 @@ namespace Presentacion.Cajas
 
         private void u_RefrescaControles()
         {
-            txtTipoCaja.Enabled = false;
-            txtNroLiquidacion.Enabled = false;
+            txtTipoCaja.Enabled = _lpIdRendicionCaja.Trim().Length == 0;
+            txtNroLiquidacion.Enabled = _lpIdRendicionCaja.Trim().Length == 0;
             txtNomDocu.Enabled = false; 
             txtNomTipoCaja.Enabled = false;             
             txtFecha.Enabled = false;
