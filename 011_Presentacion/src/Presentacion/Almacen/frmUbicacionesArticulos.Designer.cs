@@ -1507,7 +1507,8 @@ namespace Presentacion.Almacen
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion)
+                Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {
@@ -1633,7 +1634,7 @@ namespace Presentacion.Almacen
         }
         private void Txttub_idalmacen_LostFocus(object sender, EventArgs e)
         {
-            if (Txttub_idalmacen.Text != null)
+            if (!string.IsNullOrEmpty(Txttub_idalmacen.Text))
             {
                 if (iConvertir.aString(Txttub_idalmacen.EditValue) != iConvertir.aString(Txttub_idalmacen.Tag))
                 {
