@@ -372,7 +372,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txtrca_idctacte_LostFocus(object sender, System.EventArgs e)
         {
-            if (Txtrca_idctacte.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrca_idctacte.Text))
             {
                 if (iConvertir.aString(Txtrca_idctacte.EditValue) != iConvertir.aString(Txtrca_idctacte.Tag))
                 {
@@ -393,7 +393,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txtrca_tdoc_LostFocus(object sender, System.EventArgs e)
         {
-            if (Txtrca_tdoc.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrca_tdoc.Text))
             {
                 if (iConvertir.aString(Txtrca_tdoc.EditValue) != iConvertir.aString(Txtrca_tdoc.Tag))
                 {
@@ -414,7 +414,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txtrca_sdoc_LostFocus(object sender, System.EventArgs e)
         {
-            if (Txtrca_sdoc.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrca_sdoc.Text))
             {
                 if (iConvertir.aString(Txtrca_sdoc.EditValue) != iConvertir.aString(Txtrca_sdoc.Tag))
                 {

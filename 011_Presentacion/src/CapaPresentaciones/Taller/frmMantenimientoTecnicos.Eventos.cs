@@ -282,7 +282,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Txttrt_idtecnico_LostFocus(object sender, EventArgs e)
         {
-            if (Txttrt_idtecnico.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttrt_idtecnico.Text))
             {
                 // Both sides are compared as strings, so validation runs only when the text
                 // differs from the value captured on GotFocus.

@@ -595,7 +595,7 @@ namespace CapaPresentaciones.Taller
 
         private void Txtttc_sexo_LostFocus(object sender, EventArgs e)
         {
-            if (Txtttc_sexo.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtttc_sexo.Text))
             {
                 // Validation runs only when the value differs from the one saved in Tag on entry,
                 // so tabbing through an unchanged field does not repeat the lookup. Both sides go
@@ -616,7 +616,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Txtttc_idtipotrabajador_LostFocus(object sender, EventArgs e)
         {
-            if (Txtttc_idtipotrabajador.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtttc_idtipotrabajador.Text))
             {
                 if (iConvertir.aString(Txtttc_idtipotrabajador.EditValue, false) != iConvertir.aString(Txtttc_idtipotrabajador.Tag, false))
                 {
@@ -633,7 +633,7 @@ namespace CapaPresentaciones.Taller
 
         private void Txtttc_idocupacion_LostFocus(object sender, EventArgs e)
         {
-            if (Txtttc_idocupacion.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtttc_idocupacion.Text))
             {
                 if (iConvertir.aString(Txtttc_idocupacion.EditValue, false) != iConvertir.aString(Txtttc_idocupacion.Tag, false))
                 {
@@ -649,7 +649,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Txtttc_idnacionalidad_LostFocus(object sender, EventArgs e)
         {
-            if (Txtttc_idnacionalidad.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtttc_idnacionalidad.Text))
             {
                 if (iConvertir.aString(Txtttc_idnacionalidad.EditValue, false) != iConvertir.aString(Txtttc_idnacionalidad.Tag, false))
                 {

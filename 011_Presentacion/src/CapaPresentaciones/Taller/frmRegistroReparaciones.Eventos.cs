@@ -635,7 +635,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txtrec_tipo_LostFocus(object sender, EventArgs e)
         {
-            if (Txtrec_tipo.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrec_tipo.Text))
             {
                 if (iConvertir.aString(Txtrec_tipo.EditValue) != iConvertir.aString(Txtrec_tipo.Tag))
                 { Validattipo_rtaller_rec_tipo(); }
@@ -650,7 +650,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Txtrec_idtecnico_LostFocus(object sender, EventArgs e)
         {
-            if (Txtrec_idtecnico.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrec_idtecnico.Text))
             {
                 if (iConvertir.aString(Txtrec_idtecnico.EditValue) != iConvertir.aString(Txtrec_idtecnico.Tag))
                 { Validattecnicos_rec_idtecnico(); }
@@ -665,7 +665,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Txtrec_idctacte_LostFocus(object sender, EventArgs e)
         {
-            if (Txtrec_idctacte.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrec_idctacte.Text))
             {
                 if (iConvertir.aString(Txtrec_idctacte.EditValue) != iConvertir.aString(Txtrec_idctacte.Tag))
                 { ValidaTCTACTE_rec_idctacte(); }
@@ -684,7 +684,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txttct_idtipocotizacion_LostFocus(object sender, EventArgs e)
         {
-            if (Txttct_idtipocotizacion.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttct_idtipocotizacion.Text))
             {
                 if (iConvertir.aString(Txttct_idtipocotizacion.EditValue) != iConvertir.aString(Txttct_idtipocotizacion.Tag))
                 { Validattipo_cotizacion_tct_idtipocotizacion(); }
@@ -703,7 +703,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txttct_moneda_LostFocus(object sender, EventArgs e)
         {
-            if (Txttct_moneda.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttct_moneda.Text))
             {
                 if (iConvertir.aString(Txttct_moneda.EditValue) != iConvertir.aString(Txttct_moneda.Tag))
                 { ValidaTMONEDAS_tct_moneda(); }
@@ -721,7 +721,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txttct_clasecambio_LostFocus(object sender, EventArgs e)
         {
-            if (Txttct_clasecambio.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttct_clasecambio.Text))
             {
                 if (iConvertir.aString(Txttct_clasecambio.EditValue) != iConvertir.aString(Txttct_clasecambio.Tag))
                 { ValidaTCLASE_CAMBIO_tct_clasecambio(); }
@@ -740,7 +740,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txttct_idformapago_LostFocus(object sender, EventArgs e)
         {
-            if (Txttct_idformapago.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttct_idformapago.Text))
             {
                 if (iConvertir.aString(Txttct_idformapago.EditValue) != iConvertir.aString(Txttct_idformapago.Tag))
                 { ValidaTFORMA_PAGO_tct_idformapago(); }
@@ -759,7 +759,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txttct_idvendedor_LostFocus(object sender, EventArgs e)
         {
-            if (Txttct_idvendedor.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txttct_idvendedor.Text))
             {
                 if (iConvertir.aString(Txttct_idvendedor.EditValue) != iConvertir.aString(Txttct_idvendedor.Tag))
                 { ValidaTVENDEDOR_tct_idvendedor(); }
@@ -778,7 +778,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Txtrec_tipoequipo_LostFocus(object sender, EventArgs e)
         {
-            if (Txtrec_tipoequipo.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrec_tipoequipo.Text))
             {
                 if (iConvertir.aString(Txtrec_tipoequipo.EditValue) != iConvertir.aString(Txtrec_tipoequipo.Tag))
                 { Validattipo_equipos_rec_tipoequipo(); }

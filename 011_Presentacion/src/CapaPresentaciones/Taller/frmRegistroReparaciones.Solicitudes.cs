@@ -178,7 +178,7 @@ namespace CapaPresentaciones.Taller
 
         private void Txtrec_tdoc_LostFocus(object sender, EventArgs e)
         {
-            if (Txtrec_tdoc.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtrec_tdoc.Text))
             {
                 // Validation runs only when the value differs from the one saved in GotFocus.
                 if (iConvertir.aString(Txtrec_tdoc.EditValue, false) != iConvertir.aString(Txtrec_tdoc.Tag, false))

@@ -284,7 +284,10 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     private void Mnu_Salir_Click(object sender, EventArgs e)
     {
         Close();
-        Dispose();
+        if (!iBolModoEdicion)
+        {
+            Dispose();
+        }
     }
 
     private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -430,10 +433,9 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private void Txtrca_idlocal_LostFocus(object sender, EventArgs e)
     {
-        // Text is never null for these editors in practice, so the else branch rarely runs. A
-        // changed value is checked against the value saved in Tag on GotFocus, and the lookup runs
-        // again only when it differs.
-        if (Txtrca_idlocal.Text != null)
+        // An empty code runs the else branch. A changed value is checked against the value saved
+        // in Tag on GotFocus, and the lookup runs again only when it differs.
+        if (!string.IsNullOrWhiteSpace(Txtrca_idlocal.Text))
         {
             if (iConvertir.aString(Txtrca_idlocal.EditValue) != iConvertir.aString(Txtrca_idlocal.Tag))
             {
@@ -495,7 +497,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private void Txtrca_idctacte_LostFocus(object sender, EventArgs e)
     {
-        if (Txtrca_idctacte.Text != null)
+        if (!string.IsNullOrWhiteSpace(Txtrca_idctacte.Text))
         {
             if (iConvertir.aString(Txtrca_idctacte.EditValue) != iConvertir.aString(Txtrca_idctacte.Tag))
             {
@@ -513,7 +515,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     private void Txtrca_idalmacen_LostFocus(object sender, EventArgs e)
     {
         // The lookup runs again only when the code differs from the one saved at focus time.
-        if (Txtrca_idalmacen.Text != null)
+        if (!string.IsNullOrWhiteSpace(Txtrca_idalmacen.Text))
         {
             if (iConvertir.aString(Txtrca_idalmacen.EditValue) != iConvertir.aString(Txtrca_idalmacen.Tag))
             {

@@ -469,7 +469,7 @@ namespace CapaPresentaciones.Taller
 
 		private void Txttrt_idtecnico_LostFocus(object sender, EventArgs e)
 		{
-			if (Txttrt_idtecnico.Text != null)
+			if (!string.IsNullOrWhiteSpace(Txttrt_idtecnico.Text))
 			{
 				// The technician lookup only runs again when the code changed while the field had
 				// focus.

@@ -600,7 +600,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Txtsre_tipo_LostFocus(object sender, EventArgs e)
 		{
-			if (Txtsre_tipo.Text != null)
+			if (!string.IsNullOrWhiteSpace(Txtsre_tipo.Text))
 			{
 				if (iConvertir.aString(Txtsre_tipo.EditValue) != iConvertir.aString(Txtsre_tipo.Tag))//Si el Valor ha Cambiado consulto si existe
 				{
@@ -622,7 +622,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Txtsre_idusuario_LostFocus(object sender, EventArgs e)
 		{
-			if (Txtsre_idusuario.Text != null)
+			if (!string.IsNullOrWhiteSpace(Txtsre_idusuario.Text))
 			{
 				if (iConvertir.aString(Txtsre_idusuario.EditValue) != iConvertir.aString(Txtsre_idusuario.Tag))//Si el Valor ha Cambiado consulto si existe
 				{
@@ -642,7 +642,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Txtsre_idctacte_LostFocus(object sender, EventArgs e)
         {
-            if (Txtsre_idctacte.Text != null)
+            if (!string.IsNullOrWhiteSpace(Txtsre_idctacte.Text))
             {
                 if (iConvertir.aString(Txtsre_idctacte.EditValue) != iConvertir.aString(Txtsre_idctacte.Tag))//Si el Valor ha Cambiado consulto si existe
                 {
@@ -661,7 +661,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Txtsre_idarticulo_LostFocus(object sender, EventArgs e)
 		{
-			if (Txtsre_idarticulo.Text != null)
+			if (!string.IsNullOrWhiteSpace(Txtsre_idarticulo.Text))
 			{
 				if (iConvertir.aString(Txtsre_idarticulo.EditValue) != iConvertir.aString(Txtsre_idarticulo.Tag))//Si el Valor ha Cambiado consulto si existe
 				{
@@ -681,7 +681,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Nudsre_idubicacion_LostFocus(object sender, EventArgs e)
 		{
-			if (Nudsre_idubicacion.Text != null)
+			if (!string.IsNullOrWhiteSpace(Nudsre_idubicacion.Text))
 			{
 				if (iConvertir.aString(Nudsre_idubicacion.EditValue) != iConvertir.aString(Nudsre_idubicacion.Tag))//Si el Valor ha Cambiado consulto si existe
 				{
