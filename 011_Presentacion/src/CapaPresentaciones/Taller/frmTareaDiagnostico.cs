@@ -343,7 +343,7 @@ namespace CapaPresentaciones.Taller
 
         private void Txtttd_idtipotarea_LostFocus(object sender, EventArgs e)
         {
-            if (Txtttd_idtipotarea.Text != null)
+            if (!string.IsNullOrEmpty(Txtttd_idtipotarea.Text))
             {
                 if (iConvertir.aString(Txtttd_idtipotarea.EditValue, false) != iConvertir.aString(Txtttd_idtipotarea.Tag, false))
                 {
@@ -918,7 +918,7 @@ namespace CapaPresentaciones.Taller
                 }
                 else
                 {
-                    iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
+                    iIntFila = AcxControl_.FocusedRowHandle;
                 }
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttd_codigo], Convert.ToString(Txtttd_codigo.EditValue));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttd_descripcion], Convert.ToString(Txtttd_descripcion.EditValue));
@@ -1135,11 +1135,11 @@ namespace CapaPresentaciones.Taller
             }
             else
             {
-                // When the code is not found, the id and the code become 0, which the save would
-                // then store as the type.
+                // When the code is not found, the id and the code are cleared, so the required
+                // check blocks the save.
                 iUT_Telerik.setRadMensaje("No existe: " + Lblttd_idtipotarea.Text, "I", "", null);
-                Btnttd_idtipotarea.Tag = 0;
-                Txtttd_idtipotarea.EditValue = 0;
+                Btnttd_idtipotarea.Tag = "";
+                Txtttd_idtipotarea.EditValue = "";
                 Txtttd_idtipotarea_Des.Text = "";
             }
         }
