@@ -1357,7 +1357,7 @@ namespace CapaPresentaciones.Taller
         /// <summary>
         /// On a match, the resolved account key goes into Btnrca_idctacte.Tag, which setGrabarDatos
         /// saves. On no match the Tag is cleared, so getValidacionFicha depends on the editor
-        /// value, and the editor is reset to 0.
+        /// value, and the editor is cleared.
         /// </summary>
         private void ValidaTCTACTE_rca_idctacte()
         {
@@ -1379,7 +1379,7 @@ namespace CapaPresentaciones.Taller
             {
                 iUT_Telerik.setRadMensaje("No existe: " + Lblrca_idctacte.Text, "I", "");
                 Btnrca_idctacte.Tag = null;
-                Txtrca_idctacte.EditValue = 0;
+                Txtrca_idctacte.EditValue = "";
                 Txtrca_idctacte_Des.Text = "";
 
             }
