@@ -89,31 +89,16 @@ namespace CapaPresentaciones.Taller
                 getDatosComponentes();
 
                 this.iLisENT_tagendaservicioasunto_det = LN_tagendaservicioasunto_det.getListartagendaservicioasunto_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_asc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_asc_registro])), null);
-                // The grid is rebound with the returned rows. An empty result binds an empty list,
-                // so no rows of the previously loaded schedule remain visible.
-                if (this.iLisENT_tagendaservicioasunto_det.ToList().Count() > 0)
-                {
-                    // The grid is detached from the previous list before the new BindingList is
-                    // attached.
-                    AcxDetalles.DataSource = null;
-                    AcxDetalles.DataSource = new BindingList<ENT_tagendaservicioasunto_det>(this.iLisENT_tagendaservicioasunto_det);
-                }
-                else
-                {
-                    AcxDetalles.DataSource = new BindingList<ENT_tagendaservicioasunto_det>(new List<ENT_tagendaservicioasunto_det>());
-                }
+                // The grid is always rebound with the returned rows, also when there are none, so
+                // no rows of the previously loaded schedule remain visible. The grid is detached
+                // from the previous list before the new BindingList is attached.
+                AcxDetalles.DataSource = null;
+                AcxDetalles.DataSource = new BindingList<ENT_tagendaservicioasunto_det>(this.iLisENT_tagendaservicioasunto_det);
                 this.iLisENT_tagendaservicio_det = LN_tagendaservicio_det.getListartagendaservicio_det(GlobalesVariables.company, Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_asc_periodo])), Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_asc_registro])), null, null, null, null, null);
-                // The same rule applies here: with no dates returned, the agenda grid is given an
+                // The same rule applies here: with no dates returned, the agenda grid is given the
                 // empty list.
-                if (this.iLisENT_tagendaservicio_det.ToList().Count() > 0)
-                {
-                    AcxAgenda.DataSource = null;
-                    AcxAgenda.DataSource = new BindingList<ENT_tagendaservicio_det>(this.iLisENT_tagendaservicio_det);
-                }
-                else
-                {
-                    AcxAgenda.DataSource = new BindingList<ENT_tagendaservicio_det>(new List<ENT_tagendaservicio_det>());
-                }
+                AcxAgenda.DataSource = null;
+                AcxAgenda.DataSource = new BindingList<ENT_tagendaservicio_det>(this.iLisENT_tagendaservicio_det);
 
                 iBolCambiaEstatus = true;
                 this.Cursor = System.Windows.Forms.Cursors.Default;
