@@ -64,7 +64,7 @@ namespace CapaPresentaciones.Taller
 
             if (Chkasc_idctacte_Filtro.Checked == true)
             {
-                asc_idctacte_Filtro = Convert.ToString(Btnasc_idctacte_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnasc_idctacte_Filtro.Tag);
+                asc_idctacte_Filtro = iConvertir.aEntero(Btnasc_idctacte_Filtro.Tag);
             }
 
             if (Chkasc_fecha_Filtro.Checked == true)
@@ -80,7 +80,7 @@ namespace CapaPresentaciones.Taller
 
             if (Chkasc_idequipo_Filtro.Checked == true)
             {
-                asc_idequipo_Filtro = Convert.ToString(Btnasc_idequipo_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnasc_idequipo_Filtro.Tag);
+                asc_idequipo_Filtro = iConvertir.aEntero(Btnasc_idequipo_Filtro.Tag);
             }
 
             if (Chkasc_equipomarca_Filtro.Checked == true)

@@ -469,9 +469,9 @@ namespace CapaPresentaciones.Taller
             // The Tag of each button holds the id written by the Valida methods as a string, or 0
             // when the code was not found.
             if (Chkid_ubicacion_Filtro.Checked)
-                idUbicacion = Convert.ToString(Btnid_ubicacion_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
+                idUbicacion = iConvertir.aEntero(Btnid_ubicacion_Filtro.Tag);
             if (Chkid_equipo_Filtro.Checked)
-                idEquipo = Convert.ToString(Btnid_equipo_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnid_equipo_Filtro.Tag);
+                idEquipo = iConvertir.aEntero(Btnid_equipo_Filtro.Tag);
 
             // An unchecked filter leaves its id null, and Convert.ToInt32 of a null int? gives 0,
             // so the query receives 0 for "no filter". For example, with only the location filter

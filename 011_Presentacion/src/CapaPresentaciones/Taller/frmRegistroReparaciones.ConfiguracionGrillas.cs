@@ -388,19 +388,19 @@ namespace CapaPresentaciones.Taller
 
             if (Chkrec_idtecnico_Filtro.Checked)
             {
-                idtecnico = Convert.ToString(Btnrec_idtecnico_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrec_idtecnico_Filtro.Tag);
+                idtecnico = iConvertir.aEntero(Btnrec_idtecnico_Filtro.Tag);
 
             }
 
             if (Chkrec_idctacte_Filtro.Checked)
             {
-                idctacte = Convert.ToString(Btnrec_idctacte_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrec_idctacte_Filtro.Tag);
+                idctacte = iConvertir.aEntero(Btnrec_idctacte_Filtro.Tag);
 
             }
 
             if (Chktct_idtipocotizacion_Filtro.Checked)
             {
-                idtipocotizacion = Convert.ToString(Btntct_idtipocotizacion_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idtipocotizacion_Filtro.Tag);
+                idtipocotizacion = iConvertir.aEntero(Btntct_idtipocotizacion_Filtro.Tag);
 
             }
 
@@ -412,13 +412,13 @@ namespace CapaPresentaciones.Taller
 
             if (Chktct_idformapago_Filtro.Checked)
             {
-                idformapago = Convert.ToString(Btntct_idformapago_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idformapago_Filtro.Tag);
+                idformapago = iConvertir.aEntero(Btntct_idformapago_Filtro.Tag);
 
             }
 
             if (Chktct_idvendedor_Filtro.Checked)
             {
-                idvendedor = Convert.ToString(Btntct_idvendedor_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntct_idvendedor_Filtro.Tag);
+                idvendedor = iConvertir.aEntero(Btntct_idvendedor_Filtro.Tag);
 
             }
 

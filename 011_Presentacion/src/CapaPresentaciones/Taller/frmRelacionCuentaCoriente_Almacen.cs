@@ -998,11 +998,11 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         if (Chkrca_idctacte_Filtro.Checked)
         {
-            iIntIdClacte = Convert.ToString(Btnrca_idctacte_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrca_idctacte_Filtro.Tag);
+            iIntIdClacte = iConvertir.aEntero(Btnrca_idctacte_Filtro.Tag);
         }
         if (Chkrca_idalmacen_Filtro.Checked)
         {
-            iIntIdAlmacen = Convert.ToString(Btnrca_idalmacen_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnrca_idalmacen_Filtro.Tag);
+            iIntIdAlmacen = iConvertir.aEntero(Btnrca_idalmacen_Filtro.Tag);
         }
         // A filter left unchecked goes through as a null int?, and Convert.ToInt32 turns it into
         // 0. So 0 means "no filter" for the list call. A checked box whose code was cleared leaves

@@ -962,7 +962,7 @@ namespace CapaPresentaciones.Taller
 
 			if (Chktrt_idtecnico_Filtro.Checked)
 			{
-				trt_idtecnico = Convert.ToString(Btntrt_idtecnico_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btntrt_idtecnico_Filtro.Tag);
+				trt_idtecnico = iConvertir.aEntero(Btntrt_idtecnico_Filtro.Tag);
 			}
 
 			if (Chktrt_fvigenciaini_Filtro.Checked)

@@ -841,7 +841,7 @@ namespace CapaPresentaciones.Taller
             }
             if (Chkttd_idtipotarea_Filtro.Checked == true)
             {
-                iIntttd_idtipotarea = Convert.ToString(Btnttd_idtipotarea_Filtro.Tag) == "" ? 0 : Convert.ToInt32(Btnttd_idtipotarea_Filtro.Tag);
+                iIntttd_idtipotarea = iConvertir.aEntero(Btnttd_idtipotarea_Filtro.Tag);
             }
             // Convert.ToInt32 turns a null type filter into 0, so the list call always receives an
             // integer for that argument.

@@ -2801,7 +2801,7 @@ namespace Presentacion.Seguridad
 			iTem.Btemp_logo = Rutinas.ConvirtePictureaByte(pbLogo.Image);
 			iTem.Btemp_firma = Rutinas.ConvirtePictureaByte(pbFirma.Image);
 
-			iTem.emp_idubigeo = Convert.ToString(Btnemp_idubigeo.Tag) == "" ? 0 : Convert.ToInt32(Btnemp_idubigeo.Tag);
+			iTem.emp_idubigeo = iConvertir.aEntero(Btnemp_idubigeo.Tag);
 			iTem.fe_version_ubl = Txtfe_version_ubl.Text;
 			iTem.fe_version_estr = Txtfe_version_estr.Text;
 			iTem.carpeta_certificado = bytesCertifi;
