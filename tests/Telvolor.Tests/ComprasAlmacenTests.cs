@@ -221,6 +221,33 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Cada_comprobante_de_retencion_impreso_suma_solo_sus_documentos()
+        {
+            // Two certificates in one print, as USP_FORMATO_REGISTRORETENCION returns them: 1,000 paid
+            // and 30 withheld on the first, 500 and 15 on the second.
+            var tabla = new DataTable();
+            foreach (string columna in new[] { "registro", "tipo_documento", "serie_documento", "numero_documento", "femision_documento",
+                "importe_retenido_letras", "f_emision_cadena", "ruc_nombre", "ruc" })
+                tabla.Columns.Add(columna);
+            tabla.Columns.Add("monto_pago", typeof(decimal));
+            tabla.Columns.Add("monto_retencion", typeof(decimal));
+            tabla.Rows.Add("05000001", "01", "F001", "101", "02/05/2095", "TREINTA", "20/05/2095", "PROVEEDOR", "20100000001", 1000m, 30m);
+            tabla.Rows.Add("05000002", "01", "F001", "102", "03/05/2095", "QUINCE", "21/05/2095", "PROVEEDOR", "20100000001", 500m, 15m);
+
+            var tipo = typeof(BOCLogica).Assembly.GetType("Presentacion.Clases.Print_Comprobante_Retencion");
+            object impresion = Activator.CreateInstance(tipo);
+            tipo.GetField("_dtTabla").SetValue(impresion, tabla);
+            // The text is written and closed before its viewer opens, which needs a display.
+            try { tipo.GetMethod("printDocumento").Invoke(impresion, null); } catch (System.Reflection.TargetInvocationException) { }
+            string archivo = (string)tipo.GetField("tmpnomfile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(impresion);
+
+            var totales = File.ReadAllLines(archivo, System.Text.Encoding.Default).Where(l => l.StartsWith(new string(' ', 110))).Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
+            Func<decimal, decimal, string> linea = (pago, retenido) => string.Format(GlobalesVariables._formatonumerosmillares2decimales, pago)
+                + new string(' ', 17) + string.Format(GlobalesVariables._formatonumerosmillares2decimales, retenido);
+            Assert.Equal(new[] { linea(1000m, 30m), linea(500m, 15m) }, totales);
+        }
+
+        [Fact]
         public void Recibo_por_honorarios_carga_el_gasto_y_abona_la_renta_retenida_y_el_neto_por_pagar()
         {
             var ocapa = new BOCLogica();

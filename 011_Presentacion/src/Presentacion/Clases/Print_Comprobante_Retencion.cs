@@ -48,8 +48,8 @@ namespace Presentacion.Clases
         {
             string actual = string.Empty;
             int contador = 0;
-            // These totals are declared once, outside the group loop, so each group's totals
-            // include all earlier groups.
+            // These totals are declared once, outside the group loop, and reset at the start
+            // of each group.
             Decimal vTotalRet = 0;
             Decimal vTotalPago = 0;
 
@@ -64,6 +64,8 @@ namespace Presentacion.Clases
                     Print_Cabecera();
                     actual = _dtTabla.Rows[currentrow]["registro"].ToString();
                     contador = 0;
+                    vTotalRet = 0;
+                    vTotalPago = 0;
                     // Rows must be sorted by "registro"; a group ends at the first differing key.
                     while (currentrow < _dtTabla.Rows.Count && actual == _dtTabla.Rows[currentrow]["registro"].ToString())
                     {
