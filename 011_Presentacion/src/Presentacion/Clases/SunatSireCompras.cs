@@ -77,7 +77,8 @@ namespace Presentacion.Clases
 
             for (int i = 0; i <= lLisDatos.Count() - 1; i++)
             {
-                var oReader = new StreamReader(RutaEnCarpeta(lstrPath, lLisDatos[i].ToString()));
+                using (var oReader = new StreamReader(RutaEnCarpeta(lstrPath, lLisDatos[i].ToString())))
+                {
                 char delimiter = '|';
                 // The first line of each file is a header and is skipped.
                 oReader.ReadLine();
@@ -143,6 +144,7 @@ namespace Presentacion.Clases
                         lEntSiresC.incal = Convert.ToString((fila[40] == "") ? null : fila[40]);
                         lLisSiresCompras.Add(lEntSiresC);
                     }
+                }
                 }
             }
 
@@ -218,15 +220,18 @@ namespace Presentacion.Clases
                 if (vBolEstadoEnvio == true)
                 {
                     vStrNomZip = await NombreZip();
-                    lStrRutaZip = await DescargaZip();
-                    await GrabarDatosCompras(lStrRutaZip);
+                    if (vStrNomZip != "")
+                    {
+                        lStrRutaZip = await DescargaZip();
+                        await GrabarDatosCompras(lStrRutaZip);
+                    }
                 }
                 else
                 {
                     if (TalriMex.UT_Alertas.Show("No se ha completado la descarga ¿Deseas intentar nuevamente?",
                         "Mensaje de Aplicación", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        SetDatos(pIntIdRegistro);
+                        return await SetDatos(pIntIdRegistro);
                     }
                 }
 

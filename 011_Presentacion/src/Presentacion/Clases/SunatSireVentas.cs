@@ -106,9 +106,12 @@ namespace Presentacion.Clases
                 if (vBolEstadoEnvio)
                 {
                     vStrNomZip = await NombreZip();
-                    lStrRutaZip = await DescargaZip();
-                    await GrabarDatosVentas(lStrRutaZip); // Grabar el Detalle del Libro
-                    vBolEstado = true;
+                    if (vStrNomZip != "")
+                    {
+                        lStrRutaZip = await DescargaZip();
+                        await GrabarDatosVentas(lStrRutaZip); // Grabar el Detalle del Libro
+                        vBolEstado = true;
+                    }
                 }
                 else
                 {
@@ -118,7 +121,7 @@ namespace Presentacion.Clases
                         , "Mensaje de Aplicación", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                     {
                         vBolEstado = false;
-                        SetDatos(pIntIdRegistro);
+                        return await SetDatos(pIntIdRegistro);
                     }
                 }
                 // The load date is set even when the status was not "06", so the control record
@@ -355,7 +358,8 @@ namespace Presentacion.Clases
             // ahora leemos cada archivo con un bucle for
             for (int i = 0; i <= lLisFileNames.Count() - 1; i++)
             {
-                StreamReader reader = new StreamReader((directory + "\\" + lLisFileNames[i]));
+                using (StreamReader reader = new StreamReader((directory + "\\" + lLisFileNames[i])))
+                {
                 char pipe = '|';
                 reader.ReadLine();
                 string line;
@@ -423,6 +427,7 @@ namespace Presentacion.Clases
                         oLibroSire.incal = null;
                         lLisLibroSire.Add(oLibroSire);
                     }
+                }
                 }
             }
             LN_TSUNAT_SIRE_REGISTROVENTAS.setActualizarTSUNAT_SIRE_REGISTROVENTAS(lLisLibroSire, out _result);
