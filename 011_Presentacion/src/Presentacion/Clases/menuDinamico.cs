@@ -115,10 +115,9 @@ namespace Presentacion.Clases
                         if (dtTabla.Rows[i]["tecla_1"].ToString().Trim().Length > 0)
                         {
                             // A non-empty tecla_2 must be a valid Keys name. If tecla_2 is empty,
-                            // ConvertFromString gets an empty string, and that is assumed to
-                            // convert to Keys.None.
+                            // Keys.None is used in its place.
                             mnsMenuItem.ShortcutKeys = (Keys)mtcConvierte.ConvertFromString(dtTabla.Rows[i]["tecla_1"].ToString())
-                                                          | (Keys)mtcConvierte.ConvertFromString(dtTabla.Rows[i]["tecla_2"].ToString());
+                                                          | (dtTabla.Rows[i]["tecla_2"].ToString().Trim().Length == 0 ? Keys.None : (Keys)mtcConvierte.ConvertFromString(dtTabla.Rows[i]["tecla_2"].ToString()));
                             laCadena = (dtTabla.Rows[i]["tecla_1"].ToString().Trim().Length == 0 ? string.Empty : dtTabla.Rows[i]["tecla_1"].ToString().Trim());
                             mnsMenuItem.ShortcutKeyDisplayString = laCadena;
                             laCadena = (dtTabla.Rows[i]["tecla_2"].ToString().Trim().Length == 0 ? string.Empty : " + " + dtTabla.Rows[i]["tecla_2"].ToString().Trim());
