@@ -818,7 +818,7 @@ namespace Presentacion.Comercial
                 }, nodePeriodical5);
                                             else
                                                 nodePeriodical6 = LisMenu.AppendNode(new object[] {
-                     lLisKit07.t_tarticulo,lLisKit06.kit_idarticulo , lLisKit07.c_tarticulo, lLisKit07.t_marca, lLisKit07.t_modelo, lLisKit07.t_serie, lLisKit07.kit_idlote, lLisKit07.c_lote, lLisKit07.kit_cantidad, lLisKit07.kit_flg_kit, lLisKit07.kit_imprimir_horizontal, lLisKit07.kit_imprimir_cotizacion
+                     lLisKit07.t_tarticulo,lLisKit07.kit_idarticulo , lLisKit07.c_tarticulo, lLisKit07.t_marca, lLisKit07.t_modelo, lLisKit07.t_serie, lLisKit07.kit_idlote, lLisKit07.c_lote, lLisKit07.kit_cantidad, lLisKit07.kit_flg_kit, lLisKit07.kit_imprimir_horizontal, lLisKit07.kit_imprimir_cotizacion
                 }, nodePeriodical5);
 
                                             LisMenu.ExpandAll();
@@ -866,7 +866,7 @@ namespace Presentacion.Comercial
                 }, nodePeriodical6);
                                                 else
                                                     nodePeriodical7 = LisMenu.AppendNode(new object[] {
-                     lLisKit08.t_tarticulo, lLisKit08.kit_idarticulo ,lLisKit08.c_tarticulo, lLisKit00.t_marca, lLisKit00.t_modelo, lLisKit00.t_serie, lLisKit08.kit_idlote, lLisKit08.c_lote, lLisKit08.kit_cantidad, lLisKit08.kit_flg_kit, lLisKit08.kit_imprimir_horizontal, lLisKit08.kit_imprimir_cotizacion
+                     lLisKit08.t_tarticulo, lLisKit08.kit_idarticulo ,lLisKit08.c_tarticulo, lLisKit08.t_marca, lLisKit08.t_modelo, lLisKit08.t_serie, lLisKit08.kit_idlote, lLisKit08.c_lote, lLisKit08.kit_cantidad, lLisKit08.kit_flg_kit, lLisKit08.kit_imprimir_horizontal, lLisKit08.kit_imprimir_cotizacion
                 },nodePeriodical6);
 
                                                 LisMenu.ExpandAll();
