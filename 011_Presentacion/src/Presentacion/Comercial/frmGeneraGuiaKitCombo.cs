@@ -305,6 +305,7 @@ namespace Presentacion.Comercial
             else
             {
                 Txttrc_identidad.Text = "";
+                Btntrc_identidad.Tag = null;
                 Txttrc_identidad_Des.Text = "";
             }
         }
@@ -353,6 +354,7 @@ namespace Presentacion.Comercial
             else
             {
                 Txttrc_idccosto.Text = "";
+                Btntrc_idccosto.Tag = null;
                 Txttrc_idccosto_Des.Text = "";
             }
         }
@@ -785,8 +787,8 @@ namespace Presentacion.Comercial
                         {
                             var vStrBusca = Txttrc_identidad.Text;
                             // Txttrc_identidad.Tag is null until the field has had focus, so
-                            // ToString throws on this path.
-                            Txttrc_identidad.Text = Txttrc_identidad.Tag.ToString();
+                            // it is read through aString on this path.
+                            Txttrc_identidad.Text = iConvertir.aString(Txttrc_identidad.Tag);
                             getAyudaTctacte(vStrBusca, string.Empty);
                             return;
                         }
@@ -799,7 +801,7 @@ namespace Presentacion.Comercial
                         if (vLisCtacte.Count > 1)
                         {
                             var vStrBusca = Txttrc_identidad.Text;
-                            Txttrc_identidad.Text = Txttrc_identidad.Tag.ToString();
+                            Txttrc_identidad.Text = iConvertir.aString(Txttrc_identidad.Tag);
                             getAyudaTctacte(string.Empty, vStrBusca);
                             return;
                         }
@@ -809,7 +811,7 @@ namespace Presentacion.Comercial
                 vLisCtacte = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttrc_identidad.Text, string.Empty, string.Empty,
                     string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (vLogi.SqlError.Length > 0)
-                    Txttrc_identidad.Text = Txttrc_identidad.Tag.ToString();
+                    Txttrc_identidad.Text = iConvertir.aString(Txttrc_identidad.Tag);
                 else
                     if (vLisCtacte.Count > 0)
                     {
@@ -832,11 +834,11 @@ namespace Presentacion.Comercial
                             // The old text is restored before the create dialog opens. A
                             // successful creation calls back into getRecibeTctacte, which sets the
                             // new code.
-                            Txttrc_identidad.Text = Txttrc_identidad.Tag.ToString();
+                            Txttrc_identidad.Text = iConvertir.aString(Txttrc_identidad.Tag);
                             vFrmCc.ShowDialog();
                         }
                         else
-                            Txttrc_identidad.Text = Txttrc_identidad.Tag.ToString();
+                            Txttrc_identidad.Text = iConvertir.aString(Txttrc_identidad.Tag);
                     }
             }
         }
@@ -1022,7 +1024,7 @@ namespace Presentacion.Comercial
                 if (vLogi.SqlError.Length == 0)
                     if (vLisCentroCostos.Count > 1)
                     {
-                        Txttrc_idccosto.Text = Btntrc_idccosto.Tag.ToString();
+                        Txttrc_idccosto.Text = iConvertir.aString(Txttrc_idccosto.Tag);
                         u_AyudaCentroCosto(vStrBusca);
                         return;
                     }
@@ -1480,6 +1482,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
                         if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
 
                     }
+                    else return false;
                 }
                 else
                 {
@@ -1488,6 +1491,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
 
                         if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
                     }
+                    else return false;
                 }
                 // The string rebuilt here is the same format parsed at the top of the loop:
                 // segments joined by ':' in the order of vArrTipoMov.
