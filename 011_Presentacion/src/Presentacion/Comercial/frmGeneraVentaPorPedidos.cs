@@ -709,11 +709,11 @@ namespace Presentacion.Comercial
                             vTabla.Owner = this;
 
                             vTabla.ParametroDelegado += new Contabilidad.frmDetalleCuentaCorriente._PasaDetalleDelegado(getRecibeTctacte);
-                            Txtinc_identidad.Text = Txtinc_identidad.Tag.ToString();
+                            Txtinc_identidad.Text = iConvertir.aString(Txtinc_identidad.Tag);
                             vTabla.ShowDialog();
                         }
                         else
-                            Txtinc_identidad.Text = Txtinc_identidad.Tag.ToString();
+                            Txtinc_identidad.Text = iConvertir.aString(Txtinc_identidad.Tag);
                     }
                 }
             }
@@ -798,8 +798,8 @@ namespace Presentacion.Comercial
         }
 
         /// <summary>
-        /// Resolves the cost centre code. If there is more than one match, the box takes the stored
-        /// id from the button's Tag and the search opens with the typed text.
+        /// Resolves the cost centre code. If there is more than one match, the box goes back to its
+        /// previous value and the search opens with the typed text.
         /// </summary>
         private void u_ValidaCentroCosto()
         {
@@ -818,7 +818,7 @@ namespace Presentacion.Comercial
                 {
                     if (vRetorno.Count > 1)
                     {
-                        Txtinc_idccosto.Text = Btninc_idccosto.Tag.ToString();
+                        Txtinc_idccosto.Text = iConvertir.aString(Txtinc_idccosto.Tag);
                         u_AyudaCentroCosto(sVal);
                         return;
                     }
@@ -1115,7 +1115,7 @@ namespace Presentacion.Comercial
                     }
                     else
                     {
-                        Txtinc_idvendedor.Text = Txtinc_idvendedor.Tag.ToString();
+                        Txtinc_idvendedor.Text = iConvertir.aString(Txtinc_idvendedor.Tag);
                     }
                 }
             }
@@ -1164,7 +1164,7 @@ namespace Presentacion.Comercial
             //** Validamos contra la tabla
             if (Txtinc_idvendedor.Text.Trim().Length == 0)
             {
-                txtConcepto.Text = BtnConcepto.Tag.ToString();
+                txtConcepto.Text = iConvertir.aString(BtnConcepto.Tag);
                 TalriMex.UT_Alertas.Show("Especifique Vendedor ", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
@@ -1177,18 +1177,19 @@ namespace Presentacion.Comercial
                 {
                     BindingList<DTOTrelaciones_Vendedores_Conceptos> vRetorno = vLogi.USP_TRELACIONES_CONCEPTOS_VENDEDOR_CONSULTA(GlobalesVariables.company, Btninc_idvendedor.Tag.ToString(), string.Empty, txtConcepto.Text);
                     if (vLogi.SqlError.Length > 0)
-                        txtConcepto.Text = BtnConcepto.Tag.ToString();
+                        txtConcepto.Text = iConvertir.aString(BtnConcepto.Tag);
                     else
                     {
                         if (vRetorno.Count > 0)
                         {
+                            BtnConcepto.Tag = vRetorno[0].trcc_concepto;
                             txtConcepto.Text = vRetorno[0].trcc_concepto;
                             txtDconcepto.Text = vRetorno[0].t_concepto_contable;
                             cbMoneda.SelectedValue = vRetorno[0].c_moneda;
                         }
                         else
                         {
-                            txtConcepto.Text = BtnConcepto.Tag.ToString();
+                            txtConcepto.Text = iConvertir.aString(BtnConcepto.Tag);
                         }
                     }
                 }
