@@ -949,9 +949,9 @@ namespace Presentacion.Comercial
         {
             int iTemRegistro;
             List<CapaEntidades.ENT_tgrupo_cuentabancaria> iLisENT_tgrupo_cuentabancaria = null;
-            // The lookup filters by whatever Txttcb_codigo holds at this moment. For a new record
-            // the box has just been cleared; for a duplicate it still holds the copied code.
-            iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, Convert.ToString(Txttcb_codigo.Text), null, null);
+            // The lookup reads every code of the company, whatever Txttcb_codigo holds at this
+            // moment.
+            iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, null, null, null);
             if (iLisENT_tgrupo_cuentabancaria.ToList().Count() > 0)
             {
                 // Every returned tcb_codigo must parse as an integer, or Convert.ToInt32 throws
