@@ -188,14 +188,11 @@ namespace Presentacion.Comercial
                 x.ind_glosa,
                 x.ind_cantidad_stock,
             }).ToList();
-            // When there are no lines, the grid keeps whatever data source it already had.
-            if ((iLisENT_trconsumo_det.ToList().Count()) > 0)
-            {
-                // Clearing the data source first makes the grid drop its old binding before the
-                // new list is attached.
-                AcxDetalles.DataSource = null;
-                AcxDetalles.DataSource = new BindingList<ENT_trconsumo_det>(iLisENT_trconsumo_det);
-            }
+            // When there are no lines, the grid gets an empty list, so lines can still be added.
+            // Clearing the data source first makes the grid drop its old binding before the
+            // new list is attached.
+            AcxDetalles.DataSource = null;
+            AcxDetalles.DataSource = new BindingList<ENT_trconsumo_det>(iLisENT_trconsumo_det);
             setTotales();
 
             iBolCambiaEstatus = true;
@@ -306,7 +303,7 @@ namespace Presentacion.Comercial
                 }
                 else
                 {
-                    intx = AcxControl_.GetFocusedDataSourceRowIndex();
+                    intx = AcxControl_.FocusedRowHandle;
                     iIntFlgOcultar = 0;
                     GuardarAncho();
 
