@@ -47,7 +47,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
             {
 
                 //Obtiene el número de fila seleccionada
-                Nro_Fila = ((DevExpress.XtraGrid.Views.Base.ColumnView)AcxControl_).GetFocusedDataSourceRowIndex();
+                Nro_Fila = ((DevExpress.XtraGrid.Views.Base.ColumnView)AcxControl_).FocusedRowHandle;
                 //Obtiene el numero de fila seleccionada para eliminar
                 iRowReturn = ((DevExpress.XtraGrid.Views.Base.ColumnView)AcxControl_).GetFocusedDataSourceRowIndex();
 
