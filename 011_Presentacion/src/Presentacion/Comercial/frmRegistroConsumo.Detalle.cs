@@ -188,6 +188,7 @@ namespace Presentacion.Comercial
             var pStrinc_Id = "";
             var pStrTipoMda = "002";
             var pStrRegistroMda= "";
+            var pStrPeriodoOrigen = pStrPeriodo;
 
             var datosBD = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, pStrPeriodo, pStrTipo, pStrMes, pStrRegistro, null, null, null, null, null, null);
             // Details are keyed by month and register joined into one string, unlike the header
@@ -196,9 +197,6 @@ namespace Presentacion.Comercial
             try
             {
                 var vProvRegRef = ((datosBD == null || datosBD.ToList().Count == 0) ? "" : datosBD.ToList()[0].inc_registro_ref);
-                // The maximum register is looked up with type "002", before any reference can
-                // change pStrTipoMda.
-                pStrinc_Id = LN_trconsumo_cab.getListarRegistroMaximo(GlobalesVariables.company, pStrPeriodo, pStrTipoMda, pStrMes);
 
                 // When the source already holds a reference, it must split into at least two parts
                 // on '/', and the second part on '-'. Otherwise the method returns false before
@@ -216,9 +214,14 @@ namespace Presentacion.Comercial
                     }
                     else return false;
                 }
-                // The new register is the month followed by the value returned above. With month
-                // "03" and "00045", it becomes "0300045".
-                pStrRegistroMda = string.Concat(pStrMes, pStrinc_Id);
+                // Without a register from a reference, the maximum register is looked up for the
+                // current period and type, and the new register is the month followed by the value
+                // returned. With month "03" and "00045", it becomes "0300045".
+                if (pStrRegistroMda.Length == 0)
+                {
+                    pStrinc_Id = LN_trconsumo_cab.getListarRegistroMaximo(GlobalesVariables.company, pStrPeriodo, pStrTipoMda, pStrMes);
+                    pStrRegistroMda = string.Concat(pStrMes, pStrinc_Id);
+                }
                 if (datosBD.ToList().Count > 0)
                 {
                     foreach (var dt in datosBD)
@@ -294,7 +297,7 @@ namespace Presentacion.Comercial
                 {
                     E = new CapaEntidades.ENT_trconsumo_cab();
                     E.inc_empresa = GlobalesVariables.company;
-                    E.inc_periodo = pStrPeriodo;
+                    E.inc_periodo = pStrPeriodoOrigen;
                     E.inc_tipo = pStrTipo;
                     E.inc_registro = string.Concat(pStrMes, pStrRegistro);
                     // The back-reference written on the source is period + "/" + type + "-" + new
