@@ -383,7 +383,7 @@ namespace Presentacion.Comercial
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {
