@@ -224,10 +224,15 @@ namespace Presentacion.Comercial
                 if (iLisENT_trpedido_det.ToList().Count() > 0 )
                  {
                     // Clearing DataSource first makes the grid rebind to the new list. When the
-                    // order has no lines, the grid is left as it is.
+                    // order has no lines, the grid is bound to the empty list.
                     AcxDetalles.DataSource = null;
                     AcxDetalles.DataSource = new BindingList<ENT_trpedido_det>(iLisENT_trpedido_det);
                  } 
+                 else
+                 {
+                    AcxDetalles.DataSource = null;
+                    AcxDetalles.DataSource = new BindingList<ENT_trpedido_det>(iLisENT_trpedido_det);
+                 }
                  
                 setTotales();
                 iBolCambiaEstatus = true;
@@ -334,7 +339,7 @@ namespace Presentacion.Comercial
             // Editing needs a focused row. Otherwise, the user is told to select one.
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                FocusedNo = AcxControl_.GetFocusedDataSourceRowIndex();
+                FocusedNo = AcxControl_.FocusedRowHandle;
 
 
                 iIntFlgOcultar = 0;
