@@ -100,13 +100,13 @@ namespace Presentacion.Comercial
 			GridColumn AcxCampo_0 = ((ColumnView)AcxDetalles_).Columns[Col_Det_ind_idarticulo];
 			GridColumn AcxCampo_ = ((ColumnView)AcxDetalles_).Columns[Col_Det_c_articulo];
 			GridColumn AcxCampo_2 = ((ColumnView)AcxDetalles_).Columns[Col_Det_t_articulo];
-			string _c_articulo = ((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, AcxCampo_)).ToString();
+			string _c_articulo = System.Convert.ToString((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, AcxCampo_));
 			System.DateTime? _fechaTraslado = System.Convert.ToDateTime(Dtpinc_fecha.EditValue);
 			if (((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, AcxCampo_) == null)
 			{
 				((ColumnView)AcxDetalles_).SetFocusedRowCellValue(AcxCampo_, null);
 			}
-			if (((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, AcxCampo_)).ToString().Trim().Length == 0)
+			if (System.Convert.ToString((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, AcxCampo_)).Trim().Length == 0)
 			{
 				((ColumnView)AcxDetalles_).SetFocusedRowCellValue(AcxCampo_0, null);
 				((ColumnView)AcxDetalles_).SetFocusedRowCellValue(AcxCampo_, null);
@@ -237,8 +237,9 @@ namespace Presentacion.Comercial
 			GridColumn AcxCampo_ = ((ColumnView)AcxDetalles_).Columns[pIntColAbsoluta];
 			GridColumn AcxCampo_2 = ((ColumnView)AcxDetalles_).Columns[pIntColAbsoluta + 1];
 			int _id_articulo = System.Convert.ToInt32(((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, ((ColumnView)AcxDetalles_).Columns[Col_Det_ind_idarticulo]));
-			string _c_lote = ((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, ((ColumnView)AcxDetalles_).FocusedColumn)).ToString();
+			string _c_lote = System.Convert.ToString((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, ((ColumnView)AcxDetalles_).FocusedColumn));
 			var query = from LE in LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, _id_articulo, _c_lote, null, _id_zona, null, true)
+						where _c_lote.Trim().Length > 0
 						select LE;
 			// The first matching lot is taken. With no match, both the lot id and the lot code are
 			// cleared.
