@@ -204,12 +204,12 @@ namespace Presentacion.Comercial
                 if (iConvertir.aString(vProvRegRef, false).Trim().Length > 0)
                 {
                     var pStrinc_Ref = iConvertir.aString(vProvRegRef, false).Trim().ToString().Split('/');
-                    if (pStrinc_Ref.Count() > 1) pStrTipoMda = pStrinc_Ref[0];
+                    if (pStrinc_Ref.Count() > 1) pStrPeriodo = pStrinc_Ref[0];
                     else return false;
                     var pStrinc_ReferenciaMes = pStrinc_Ref[1].ToString().Split('-');
                     if (pStrinc_ReferenciaMes.Count() > 1)
                     {
-                        pStrPeriodo = pStrinc_ReferenciaMes[0];
+                        pStrTipoMda = pStrinc_ReferenciaMes[0];
                         pStrRegistroMda = pStrinc_ReferenciaMes[1];
                     }
                     else return false;

@@ -253,6 +253,7 @@ string pStrCodigoDetraccion)
             string lStrReg = "";
             string lStrTipo = "002";
             string lStrMes = "";
+            string lStrPeriodoOrigen = pStrPeriodo;
 
             List<ENT_trpedido_cab> vlstcabOrigen =
                 LN_trpedido_cab.getListartrpedido_cab(
@@ -283,21 +284,13 @@ string pStrCodigoDetraccion)
                         ? vlstcabOrigen.ToList()[0].inc_registro_ref
                         : "";
 
-                // The next number is fetched for the order type "002" before any existing
-                // reference is read.
-                lStrReg = LN_trpedido_cab.getListarRegistroMaximo(
-                    GlobalesVariables.company,
-                    pStrPeriodo,
-                    lStrTipo,
-                    pStrMes);
-
                 if (iConvertir.aString(lStrCodigoRegistro, false).Trim().Length > 0)
                 {
                     string[] larrDocu = iConvertir.aString(lStrCodigoRegistro, false)
                                             .Trim().ToString().Split('/');
 
                     if (larrDocu.Count() > 1)
-                        lStrTipo = larrDocu[0];
+                        pStrPeriodo = larrDocu[0];
                     else
                         return false;
 
@@ -305,15 +298,23 @@ string pStrCodigoDetraccion)
 
                     if (larrCorre.Count() > 1)
                     {
-                        pStrPeriodo = larrCorre[0];
+                        lStrTipo = larrCorre[0];
                         lStrMes = larrCorre[1];
                     }
                     else
                         return false;
                 }
-                // The new register is always the source month followed by the next number fetched
-                // above, whatever the existing reference held.
-                lStrMes = pStrMes + lStrReg;
+                // Without a register from a reference, the new register is the source month
+                // followed by the next number for the order's period and type.
+                if (lStrMes.Length == 0)
+                {
+                    lStrReg = LN_trpedido_cab.getListarRegistroMaximo(
+                        GlobalesVariables.company,
+                        pStrPeriodo,
+                        lStrTipo,
+                        pStrMes);
+                    lStrMes = pStrMes + lStrReg;
+                }
                 // With no source header nothing is added to vlstcab, but the details are still
                 // copied and the insert is still attempted.
                 if (vlstcabOrigen.ToList().Count > 0)
@@ -395,7 +396,7 @@ string pStrCodigoDetraccion)
 
                     vobjcab = new ENT_trpedido_cab();
                     vobjcab.inc_empresa = GlobalesVariables.company;
-                    vobjcab.inc_periodo = pStrPeriodo;
+                    vobjcab.inc_periodo = lStrPeriodoOrigen;
                     vobjcab.inc_tipo = pStrTipo;
                     vobjcab.inc_registro = pStrMes + pStrRegistro;
                     // Writes the reference that setGrabarVentas later splits: period, '/', type,
@@ -485,12 +486,13 @@ string pStrCodigoDetraccion)
                     varCodigoSerie = tempLstSer.ToList()[0].tipo_serie;
                 }
             }
-            // With no document filter, the first returned document type becomes the filter, so the
-            // query must return at least one row. The combo then gets the default series code,
+            // With no document filter, the first returned document type becomes the filter when
+            // the query returns rows. The combo then gets the default series code,
             // which stays empty unless the combo had no value.
             if (_lpFiltroDocumento.Trim().Length == 0)
             {
-                _lpFiltroDocumento = lstdocumentos.ToList()[0].tstdc_TipoSerie;
+                if (lstdocumentos != null && lstdocumentos.Count > 0)
+                    _lpFiltroDocumento = lstdocumentos.ToList()[0].tstdc_TipoSerie;
                 Cbo_tipo_documento.EditValue = varCodigoSerie;
             }
             else
