@@ -386,7 +386,7 @@ namespace Presentacion.Cajas
         }
         private void dgvRegistros_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F1 && tsbGrabar.Enabled && !dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly)
+            if (e.KeyCode == Keys.F1 && tsbGrabar.Enabled && dgvRegistros.CurrentCell != null && !dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == GlobalesVariables._trcd_rubro.ToUpper())
                     u_AyudaRubroCompras();

@@ -155,7 +155,7 @@ namespace Presentacion.Compras
         /// </summary>
         private void dgvRegistros_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F1 && tsbGrabar.Enabled && !dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly)
+            if (e.KeyCode == Keys.F1 && tsbGrabar.Enabled && dgvRegistros.CurrentCell != null && !dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_rubro".ToUpper())
                     u_AyudaRubroCompras();
