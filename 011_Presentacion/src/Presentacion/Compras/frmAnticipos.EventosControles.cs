@@ -658,7 +658,7 @@ namespace Presentacion.Compras
 
         private void txtigv_Enter(object sender, EventArgs e)
         {
-            Istxtigv = true;
+            Istxtigv = false;
             jTxtigv = txtIgv.Text;
         }
         private void txtigv_Leave(object sender, EventArgs e)
