@@ -30,6 +30,7 @@ namespace Presentacion.Compras
         List<TRANTICIPOS_CAB> anticipos2 = this.ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, this.TablaCabecera[0].trc_entidad.ToString(), this.cbTipDoc.SelectedValue.ToString(), this.txtSerie.Text, this.txtNumero.Text, string.Empty, string.Empty);
         if (this.ocapa.SqlError.Length > 0)
         {
+            VerError.MostrarError(this.ocapa.SqlError, this, "GRabación " + this.Text);
         }
         else
         {
