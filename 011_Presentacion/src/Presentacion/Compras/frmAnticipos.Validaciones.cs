@@ -362,7 +362,7 @@ namespace Presentacion.Compras
 
         private void tsbGenAsientoDetraccion_Click(System.Object sender, System.EventArgs e)
         {
-            if (TablaCabecera[0].trc_registro.Trim().Length == 0)
+            if (TablaCabecera == null || TablaCabecera.Count == 0 || TablaCabecera[0].trc_registro.Trim().Length == 0)
             {
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, this.tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 return;
@@ -379,6 +379,11 @@ namespace Presentacion.Compras
             string nro_cuenta = "999999";
             List<Entidades.Trelaciones_Tconceptos> listacentidad;
             string nrodocu;
+            if (TablaCabecera == null || TablaCabecera.Count == 0)
+            {
+                UT_Alertas.Show(GlobalesVariables._nohayregistros, this.tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                return;
+            }
             string tipoentidad = TablaCabecera[0].trc_entidad.ToString();
 
             txtConcepto.Text = Rutinas.Padl(txtConcepto.Text.Trim(), txtConcepto.MaxLength, "0");

@@ -320,8 +320,8 @@ public partial class frmRegistroCompras : frmPadreRadForm
 
 	private void tsbGenAsientoDetraccion_Click(object sender, EventArgs e)
 	{
-		// The header at index 0 must exist. An empty register number means nothing is loaded.
-		if (TablaCabecera[0].trc_registro.Trim().Length == 0)
+		// No header, or an empty register number, means nothing is loaded.
+		if (TablaCabecera == null || TablaCabecera.Count == 0 || TablaCabecera[0].trc_registro.Trim().Length == 0)
 		{
 			UT_Alertas.Show(GlobalesVariables._nohayregistros, tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 		}
@@ -343,6 +343,11 @@ public partial class frmRegistroCompras : frmPadreRadForm
 		// Placeholder account, replaced by the concept's price account before the report query
 		// runs.
 		string text = "999999";
+		if (TablaCabecera == null || TablaCabecera.Count == 0)
+		{
+			UT_Alertas.Show(GlobalesVariables._nohayregistros, tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			return;
+		}
 		string text2 = TablaCabecera[0].trc_entidad.ToString();
 		// The concept is left-padded with zeros to its maximum length so it matches stored codes.
 		txtConcepto.Text = Rutinas.Padl(txtConcepto.Text.Trim(), txtConcepto.MaxLength, "0");
