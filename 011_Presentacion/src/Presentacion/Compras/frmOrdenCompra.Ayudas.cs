@@ -338,10 +338,10 @@ namespace Presentacion.Compras
                     }
                 }
 
-                // Whatever branch ran above, the final match is by code only. A name that matched
-                // exactly one row still lands here with the typed text as the code.
-                myTctacte = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0,
-                    string.Empty, string.Empty, string.Empty);
+                // Numeric input gets a final match by code. A name lookup keeps its own result.
+                if (global::Clases.Rutinas.IsNumeric(Txttoc_idctacte.Text))
+                    myTctacte = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0,
+                        string.Empty, string.Empty, string.Empty);
 
                 // On a query error the previous text comes back and no message is shown.
                 if (vLogi.SqlError.Length > 0)

@@ -282,9 +282,11 @@ namespace Presentacion.Compras
                         }
                 }
 
-                // The final lookup is an exact search by the typed text. Its first match sets the
-                // id in the button Tag and the code and description in the text boxes.
-                Lista = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte_Filtro.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty,string.Empty,string.Empty);
+                // Numeric input gets a final exact search by code; a name lookup keeps its own
+                // result. The first match sets the id in the button Tag and the code and
+                // description in the text boxes.
+                if (global::Clases.Rutinas.IsNumeric(Txttoc_idctacte_Filtro.Text) == true)
+                    Lista = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte_Filtro.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty,string.Empty,string.Empty);
 
                 if (vLogi.SqlError.Length > 0)
                 {
