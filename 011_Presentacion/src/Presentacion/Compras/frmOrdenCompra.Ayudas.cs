@@ -432,10 +432,10 @@ namespace Presentacion.Compras
             if (vLogi.SqlError.Length == 0)
             {
                 // Several matching cost centres open the lookup dialog. The text box is first
-                // restored from the button Tag.
+                // restored from its own Tag.
                 if (myCentroCosto.Count > 1)
                 {
-                    Txttoc_idcentro_costo.Text = Btntoc_idcentro_costo.Tag.ToString();
+                    Txttoc_idcentro_costo.Text = Txttoc_idcentro_costo.Tag.ToString();
                     u_AyudaCentroCosto(codigoTemp);
                     return;
                 }

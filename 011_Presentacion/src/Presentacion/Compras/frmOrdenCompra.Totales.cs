@@ -81,7 +81,7 @@ namespace Presentacion.Compras
             // The result is read as "series|number": the first part goes to the series box and the
             // second to the number box.
             MatrizSerieNumero = SerieNumero.Split('|');
-            if (MatrizSerieNumero.Count() > 0)
+            if (MatrizSerieNumero.Count() > 1)
             {
                 Txttoc_sdoc.Text = MatrizSerieNumero[0].ToString();
                 Txttoc_ndoc.Text = MatrizSerieNumero[1].ToString();
@@ -265,7 +265,7 @@ namespace Presentacion.Compras
                             // before the lookup opens, seeded with what was typed.
                             lsRetorno = Txttoc_idctacte_Filtro.Text;
                             Txttoc_idctacte_Filtro.Text = Txttoc_idctacte_Filtro.Tag.ToString();
-                            getAyudaTctacte(lsRetorno, string.Empty);
+                            getAyudaTctacte_Filtro(lsRetorno, string.Empty);
                             return;
                         }
                 }
@@ -277,7 +277,7 @@ namespace Presentacion.Compras
                         {
                             lsRetorno = Txttoc_idctacte_Filtro.Text;
                             Txttoc_idctacte_Filtro.Text = Txttoc_idctacte_Filtro.Tag.ToString();
-                            getAyudaTctacte(string.Empty, lsRetorno);
+                            getAyudaTctacte_Filtro(string.Empty, lsRetorno);
                             return;
                         }
                 }
@@ -362,8 +362,8 @@ namespace Presentacion.Compras
             if (vLogi.SqlError.Length == 0)
                 if (Lista.Count > 1)
                 {
-                    Txttoc_idcentro_costo_Filtro.Text = Btntoc_idcentro_costo_Filtro.Tag.ToString();
-                    u_AyudaCentroCosto(lsRetorno);
+                    Txttoc_idcentro_costo_Filtro.Text = Txttoc_idcentro_costo_Filtro.Tag.ToString();
+                    u_AyudaCentroCosto_Filtro(lsRetorno);
                     return;
                 }
             if (vLogi.SqlError.Length > 0)
