@@ -140,10 +140,9 @@ namespace Presentacion.Compras
                 }
                 else
                 {
-                    // Every pass writes the current row only, so other lines keep their own
-                    // destination.
-                    this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trcd_destino"].Value = this.txtCodigoDestino.Text;
-                    this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["ddestino"].Value = this.txtDescripcionDestino.Text;
+                    // Every pass writes one line, so all lines take the header destination.
+                    this.dgvRegistros.Rows[nContador].Cells["trcd_destino"].Value = this.txtCodigoDestino.Text;
+                    this.dgvRegistros.Rows[nContador].Cells["ddestino"].Value = this.txtDescripcionDestino.Text;
                 }
 
 
@@ -521,9 +520,8 @@ namespace Presentacion.Compras
         }
         private void txtigv_Enter(object sender, EventArgs e)
         {
-            // Entering sets the flag, so leaving always recalculates even when the text is
-            // unchanged.
-            Istxtigv = true;
+            // Entering clears the flag, so leaving recalculates only when the text was edited.
+            Istxtigv = false;
             jTxtigv = this.txtIgv.Text;
         }
 
