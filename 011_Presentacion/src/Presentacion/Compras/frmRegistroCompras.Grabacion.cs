@@ -599,8 +599,8 @@ namespace Presentacion.Compras
               ); // SI ES CONSULTA POR LA INTERFACE DE COMPRAS //
             cbTipoCompra.ValueMember = "tcomp_codigo";
             cbTipoCompra.DisplayMember = "tcomp_descripcion";
-            // Setting SelectedValue to empty leaves no item selected after the reload.
-            cbTipoCompra.SelectedValue = string.Empty;
+            // The selection held before the reload is restored afterwards.
+            cbTipoCompra.SelectedValue = strSeleccion;
         }
         private void u_CargaComboLOCALIDAD()
         {
@@ -611,9 +611,9 @@ namespace Presentacion.Compras
               string.Empty);
             cbLocalidad.ValueMember = "COD_LOCALIDAD";
             cbLocalidad.DisplayMember = "NOM_LOCALIDAD";
-            // Setting SelectedValue to empty leaves no branch selected after the reload. The save
-            // is then refused until one is chosen.
-            cbLocalidad.SelectedValue = string.Empty;
+            // The branch selected before the reload is restored afterwards. If none was selected,
+            // the save is refused until one is chosen.
+            cbLocalidad.SelectedValue = strSeleccion;
         }
 
 
