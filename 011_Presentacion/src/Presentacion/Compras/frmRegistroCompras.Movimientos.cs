@@ -61,7 +61,7 @@ namespace Presentacion.Compras
                 TablaDetalle = ocapa.USP_TRCOMPRAS_DET_CONSULTA(
                     GlobalesVariables.company,
                     GlobalesVariables.Periodo,
-                    cbTipoCompra.SelectedValue.ToString(),
+                    jvalor,
                     txtMes.Text,
                     txtRegistro.Text,
                     string.Empty,
