@@ -110,10 +110,11 @@ namespace Presentacion.Compras
                     LstDetalle.Add(TregistroDetalle);
                 }
 
-                // The payment term is read from the first order line only, which assumes at least
-                // one row was passed in. The term is then validated so that the due date gets
+                // The payment term is read from the first order line only, when at least one row
+                // was passed in. The term is then validated so that the due date gets
                 // recalculated.
-                txtCodFormaPago.Text = Convert.ToString(DataClonada.Rows[0]["formapago"]);
+                if (DataClonada.Rows.Count > 0)
+                    txtCodFormaPago.Text = Convert.ToString(DataClonada.Rows[0]["formapago"]);
                 u_ValidaFormaPago();
             }
 
