@@ -50,7 +50,7 @@ namespace Presentacion.Cajas
         /// <summary>
         /// Works on the current grid row only. The entered amount in trcd_tot is split into net
         /// (trcd_vvta) and tax (trcd_igv) using the tax rate field, read as a percentage. If
-        /// "Afecto" is off, tax is 0 and the net cell keeps whatever it already holds.
+        /// "Afecto" is off, tax is 0 and the net takes the whole amount entered.
         /// </summary>
         void u_CalculaValorCompraDetalle()
         {
@@ -76,7 +76,11 @@ namespace Presentacion.Cajas
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = Math.Round(Total * (xValorIgv / 100), 2);
                 }
             }
-            else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = 0;
+            else
+            {
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Total;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = 0;
+            }
 
             // Every expense line counts as one unit, so the unit price set below equals the net
             // amount.

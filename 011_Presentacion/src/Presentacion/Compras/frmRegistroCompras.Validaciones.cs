@@ -82,7 +82,7 @@ namespace Presentacion.Compras
             decimal totaldetalle = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value);
             decimal por = Rutinas.StringtoDecimal(txtPorcentajeIgv.Text);
             // Only lines marked as taxable get sales tax. Otherwise the tax is set to zero and
-            // trcd_vvta keeps whatever value it already had.
+            // trcd_vvta takes the whole amount entered.
             if (chkAfecto.Checked)
             {
                 if (chkIncluyeIgv.Checked)
@@ -104,7 +104,10 @@ namespace Presentacion.Compras
                 }
             }
             else
+            {
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = totaldetalle;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = 0;
+            }
 
             // Each line counts as a single unit, so quantity is 1 and the unit price below equals
             // the net amount.
@@ -122,7 +125,7 @@ namespace Presentacion.Compras
                     if (totaldetalle >= Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value))
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + (totaldetalle - Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value));
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value) - totaldetalle);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) - (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value) - totaldetalle);
                     // The total is rebuilt from the adjusted net plus the unchanged tax.
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_tot"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value) + Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value);
                 }
@@ -177,7 +180,7 @@ namespace Presentacion.Compras
                     // The flag is reset for each row and set back to true only when the first
                     // category returned matches both the row's category and the row's account.
                     isValido = false;
-                    if (_St[0].trbc_rubro.Trim() == dgvRegistros.Rows[i].Cells["trcd_rubro"].Value.ToString().Trim() && _St[0].trbc_cuenta.Trim() == dgvRegistros.Rows[i].Cells["trrc_cuenta"].Value.ToString().Trim())
+                    if (dgvRegistros.Rows[i].Cells["trrc_cuenta"].Value is null || (_St[0].trbc_rubro.Trim() == dgvRegistros.Rows[i].Cells["trcd_rubro"].Value.ToString().Trim() && _St[0].trbc_cuenta.Trim() == dgvRegistros.Rows[i].Cells["trrc_cuenta"].Value.ToString().Trim()))
                         isValido = true;
                     else
                     {
@@ -196,9 +199,8 @@ namespace Presentacion.Compras
                     dgvRegistros.BeginEdit(true);
                     return false;
                 }
-                // The account is checked for null here, even though the category check above
-                // already read it. This is the point where an empty account produces its own
-                // "enter account" message.
+                // The category check above lets a null account through, so this is the point
+                // where an empty account produces its own "enter account" message.
                 if (dgvRegistros.Rows[i].Cells["trrc_cuenta"].Value is null)
                 {
                     UT_Alertas.Show(this, "Ingrese Cuenta Contable", "Validación");
