@@ -78,7 +78,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
 			// account or flagged account stops the save and moves the cursor to that cell.
 			for (int i = 0; i < dgvRegistros.RowCount; i++)
 			{
-				if (Rutinas.StringtoDecimal(dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value.ToString()) > 0m)
+				if (dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value != null && Rutinas.StringtoDecimal(dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value.ToString()) > 0m)
 				{
 					List<Tctacte> list = ocapa.USP_TCTACTE_CONSULTA(dgvRegistros.Rows[i].Cells["trcd_id_ctacte"].Value.ToString(), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 					if (ocapa.SqlError.Length > 0)
