@@ -141,7 +141,7 @@ namespace Presentacion.Compras
                     if (Rutinas.ValidarFecha(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_dfvenc"].Value.ToString()))
                     {
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_fvenc"].Value = Convert.ToDateTime(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_dfvenc"].Value);
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_dfvenc"].Value = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_dfvenc"].Value.ToString().Substring(0, 10);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_dfvenc"].Value = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_fvenc"].Value.ToString().Substring(0, 10);
                     }
                     else
                     {
