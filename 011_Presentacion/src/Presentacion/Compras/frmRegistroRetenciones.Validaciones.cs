@@ -92,10 +92,10 @@ namespace Presentacion.Compras
             {
                 // The cell value is saved before editing so that validation can restore it. Column
                 // names are compared case-insensitively through ToUpper.
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_concepto".ToUpper()) j_trrd_concepto = dgvRegistros.CurrentCell.Value.ToString();
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "dmnddoc_3a".ToUpper()) j_dmnddoc_3a = dgvRegistros.CurrentCell.Value.ToString();
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_montotot_original_1".ToUpper()) n_trrd_montotot_original_1 = StringtoDecimal(dgvRegistros.CurrentCell.Value.ToString());
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_montotot_original_2".ToUpper()) n_trrd_montotot_original_2 = StringtoDecimal(dgvRegistros.CurrentCell.Value.ToString());
+                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_concepto".ToUpper()) j_trrd_concepto = Convert.ToString(dgvRegistros.CurrentCell.Value);
+                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "dmnddoc_3a".ToUpper()) j_dmnddoc_3a = Convert.ToString(dgvRegistros.CurrentCell.Value);
+                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_montotot_original_1".ToUpper()) n_trrd_montotot_original_1 = StringtoDecimal(Convert.ToString(dgvRegistros.CurrentCell.Value));
+                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "trrd_montotot_original_2".ToUpper()) n_trrd_montotot_original_2 = StringtoDecimal(Convert.ToString(dgvRegistros.CurrentCell.Value));
             }
         }
         private void u_ValidaTipoConcepto()
