@@ -62,7 +62,7 @@ namespace Presentacion.Compras
         private void u_RefrescaControles()
         {
             this.txtDeCtaCte.Enabled = chkdetCtaCte.Checked; this.txtNomCtaCte.Enabled = false;
-            this.txtNumDocu.Enabled = chkTipDocu.Checked; this.txtNumDocu.Enabled = false;
+            this.txtNumDocu.Enabled = chkTipDocu.Checked;
         }
         private void btnSalir_Click(object sender, EventArgs e)
         {
