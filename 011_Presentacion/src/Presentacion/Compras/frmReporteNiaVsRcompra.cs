@@ -299,6 +299,7 @@ namespace Presentacion.Compras
             {
                 txtDeCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
+                txtidCtaCte.Text = string.Empty;
             }
             else
             {
