@@ -270,6 +270,9 @@ namespace Presentacion.Compras
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "t_unidad_medida".ToUpper())
             {
                 (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (e.Control as TextBox).Leave -= new EventHandler(this.tdocs_dcodigo_Leave);
+                (e.Control as TextBox).Enter -= new EventHandler(this.tdocs_dcodigo_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(this.tdocs_dcodigo_KeyDown);
                 (e.Control as TextBox).Leave += new EventHandler(this.tdocs_dcodigo_Leave);
                 (e.Control as TextBox).Enter += new EventHandler(this.tdocs_dcodigo_Enter);
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(this.tdocs_dcodigo_KeyDown);
@@ -279,6 +282,9 @@ namespace Presentacion.Compras
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "t_unidad_medida_equivalencia".ToUpper())
             {
                 (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (e.Control as TextBox).Leave -= new EventHandler(this.t_unidad_medida_equivalencia_Leave);
+                (e.Control as TextBox).Enter -= new EventHandler(this.t_unidad_medida_equivalencia_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(this.t_unidad_medida_equivalencia_KeyDown);
                 (e.Control as TextBox).Leave += new EventHandler(this.t_unidad_medida_equivalencia_Leave);
                 (e.Control as TextBox).Enter += new EventHandler(this.t_unidad_medida_equivalencia_Enter);
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(this.t_unidad_medida_equivalencia_KeyDown);
@@ -580,12 +586,15 @@ namespace Presentacion.Compras
         }
 
         /// <summary>
-        /// Unlike the unit column, this handler does not call CommitEdit before validating.
+        /// Like the unit column, this handler calls CommitEdit before validating.
         /// </summary>
         private void t_unidad_medida_equivalencia_Leave(System.Object sender, System.EventArgs e)
         {
             if (xNombreColumna == "t_unidad_medida_equivalencia".ToUpper())
             {
+                if (dgvRegistros.IsCurrentCellInEditMode)
+                    dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
+
                 if (!IsCargaFormulario)
                     if (Ist_unidad_medida_equivalencia || (sender as TextBox).Text != jt_unidad_medida_equivalencia)
                     {
