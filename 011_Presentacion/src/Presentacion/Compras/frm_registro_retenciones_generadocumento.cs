@@ -85,9 +85,9 @@ namespace Presentacion.Compras
 
 			txtnumdoclike.Enabled = rbDocumento.Checked;
 
-			// The supplier check box can be used only when _isDesactivaProveedor is true. The
+			// The supplier check box can be used only when _isDesactivaProveedor is false. The
 			// supplier code box is enabled only when it is false and the box is checked.
-			chkDetalle.Enabled = _isDesactivaProveedor;
+			chkDetalle.Enabled = !_isDesactivaProveedor;
 			txtDetalle.Enabled = (!_isDesactivaProveedor && chkDetalle.Checked);
 			txtNomDetalle.Enabled = false;
 

@@ -80,9 +80,9 @@ namespace Presentacion.Facturacion
 
             txtnumdoclike.Enabled = rbDocumento.Checked;
 
-            // The customer checkbox is editable only when _isDesactivaProveedor is true, and then
-            // the text box is always disabled; when false, the text box follows the checkbox.
-            chkDetalle.Enabled = _isDesactivaProveedor;
+            // The customer checkbox is editable only when _isDesactivaProveedor is false, and then
+            // the text box follows the checkbox; when true, both stay disabled.
+            chkDetalle.Enabled = !_isDesactivaProveedor;
             txtDetalle.Enabled = (_isDesactivaProveedor == false ? chkDetalle.Checked : false);
 
             txtNomDetalle.Enabled = false;
