@@ -292,8 +292,8 @@ namespace Presentacion.Contabilidad
             TablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lpTipo, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text);
             if (TablaDetalleGasto.Count > 0)
             {
-                // Previous additional expenses are cleared only when the new entry has expense
-                // rows. With none, LstGastosAdic keeps the earlier entry's rows.
+                // Previous additional expenses are cleared before the new entry's rows are added.
+                // With none, LstGastosAdic is cleared as well.
                 if (LstGastosAdic != null) LstGastosAdic.Clear();
 
                 LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
@@ -368,10 +368,10 @@ namespace Presentacion.Contabilidad
                 }
 
             }
-            else LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
+            else { LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>(); if (LstGastosAdic != null) LstGastosAdic.Clear(); }
             // Header values are always read from index 0, which the additions above guarantee
             // exists.
-            chkcuenta.Text = TablaCabecera[0].chkcuenta.ToString();
+            chkcuenta.Checked = Rutinas.aBoolean(TablaCabecera[0].chkcuenta);
             txtCuenta.Text = TablaCabecera[0].Cuenta;
             txtIdDetalle.Text = TablaCabecera[0].IdDetalle.ToString();
             dtpFemision.Value = TablaCabecera[0].Femision ?? DateTime.Now; // the date itself (none: today, as an empty Text gives): Mono's picker reads Text only in its display format

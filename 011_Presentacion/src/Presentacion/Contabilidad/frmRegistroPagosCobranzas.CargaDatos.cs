@@ -255,7 +255,7 @@ namespace Presentacion.Contabilidad
                 #region Cabecera
 
                 // Index 0 always exists at this point because of the fallback added above.
-                chkcuenta.Text = TablaCabecera[0].chkcuenta.ToString();
+                chkcuenta.Checked = Rutinas.aBoolean(TablaCabecera[0].chkcuenta);
                 txtCuenta.Text = TablaCabecera[0].Cuenta;
                 txtIdDetalle.Text = TablaCabecera[0].IdDetalle.ToString();
                 dtpFemision.Value = TablaCabecera[0].Femision ?? DateTime.Now; // the date itself (none: today, as an empty Text gives): Mono's picker reads Text only in its display format
