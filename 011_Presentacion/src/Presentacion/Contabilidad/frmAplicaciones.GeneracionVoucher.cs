@@ -132,10 +132,9 @@ namespace Presentacion.Contabilidad
                             }
                         }
 
-                        // This sets the id on the last record added. When the current row is the
-                        // target row, that is the record of an earlier selected row, or nothing
-                        // when none exists yet.
-                        if (lstDocusAplicacion.Count > 0)
+                        // This sets the id on the record just added for the current row. The
+                        // target row has no record of its own, so it is skipped here.
+                        if (lstDocusAplicacion.Count > 0 && nContador != vmFilaActualAplicar)
                             lstDocusAplicacion[lstDocusAplicacion.Count - 1].tapl_id_ctacte = Convert.ToInt32(dgvRegistros.Rows[nContador].Cells["id_detalle"].Value.ToString());
 
 
