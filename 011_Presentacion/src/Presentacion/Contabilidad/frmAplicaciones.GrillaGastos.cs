@@ -43,6 +43,7 @@ namespace Presentacion.Contabilidad {
             if (!IsCambiaCelda) {
                 decimal _tipocambio = Rutinas.StringtoDecimal(txtTcambio.Text);
                 IsCambiaCelda = true;
+                try {
                 if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper()) { u_ValidaCuentaGastos(); }
                 if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_codh".ToUpper()) {
                     if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value = j_mcd_codh;
@@ -100,8 +101,15 @@ namespace Presentacion.Contabilidad {
                     }
                     else {
                         if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0) {
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                            DateTime _fref;
+                            if (DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out _fref)) {
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = _fref;
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                            }
+                            else {
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = DBNull.Value;
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = string.Empty;
+                            }
                         }
                     }
                 }
@@ -109,9 +117,11 @@ namespace Presentacion.Contabilidad {
                     if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = string.Empty;
                     u_ValidaDetalleDetCtaCte();
                 }
-                // Cleared last so the next user edit is handled; an exception in a validator above
-                // would leave it set and later edits would be skipped.
-                IsCambiaCelda = false;
+                // Cleared last, also when a validator above throws, so the next user edit is handled.
+                }
+                finally {
+                    IsCambiaCelda = false;
+                }
             }
         }
         /// <summary>
@@ -182,9 +192,14 @@ namespace Presentacion.Contabilidad {
             }
         }
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) {
-            // Every time an editor is shown a new KeyDown handler is attached to the same reused
-            // TextBox, so handlers accumulate across edits and the help-key action can run more
-            // than once.
+            // The grid reuses one TextBox, so any KeyDown handler attached by an earlier edit is
+            // detached first and at most one handler is active for the current column.
+            if (e.Control is TextBox) {
+                ((TextBox)(e.Control)).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                ((TextBox)(e.Control)).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                ((TextBox)(e.Control)).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                ((TextBox)(e.Control)).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper()) {
                 nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
                 ((TextBox)(e.Control)).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
