@@ -345,12 +345,13 @@ namespace Presentacion.Contabilidad
                     string _XNroRegistro;
                     int XNroVueltas = 0;
                     // In mode 2 (u_n_opsel == 2) the existing voucher number is reused, taken from
-                    // characters 2–7 of the shown voucher text. Any other mode asks for the next
-                    // free number in the subdiary and month.
+                    // the last 6 characters of the shown voucher text, which holds either the
+                    // stored month+number or the subdiary/month/number form. Any other mode asks
+                    // for the next free number in the subdiary and month.
                     if (u_n_opsel != 2)
                         _XNroRegistro = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tTMovContablesCab.mcc_empresa, tTMovContablesCab.mcc_periodo, tTMovContablesCab.mcc_idsubdiario.ToString(), tTMovContablesCab.mcc_mes);
                     else
-                        _XNroRegistro = txtVoucherGenerado.Text.ToString().Substring(2, 6);
+                        _XNroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);
                     if (ocapa.SqlError.Length > 0)
                     {
                         Clases.VerError.MostrarError("Error al generar número de Registro" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
