@@ -63,6 +63,8 @@ namespace Presentacion.Contabilidad
                     // Set before any cell is written so that the writes below do not re-enter this
                     // handler.
                     IsCambiaCelda = true;
+                    try
+                    {
 
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
                     {
@@ -139,12 +141,21 @@ namespace Presentacion.Contabilidad
                             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
                             {
                                 // The text is parsed with the current culture. Input that cannot
-                                // be parsed throws here.
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
-                                // The display is rewritten from the parsed date, keeping its first
-                                // 10 characters, which is the date part of the culture's short
-                                // date/time string.
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                // be parsed clears both cells, as an empty display does.
+                                DateTime vdFreferencia;
+                                if (DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out vdFreferencia))
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = vdFreferencia;
+                                    // The display is rewritten from the parsed date, keeping its first
+                                    // 10 characters, which is the date part of the culture's short
+                                    // date/time string.
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                }
+                                else
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = System.DBNull.Value;
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = string.Empty;
+                                }
                             }
                         }
                     }
@@ -162,7 +173,11 @@ namespace Presentacion.Contabilidad
 
 
                     // Released only at the end, after every dependent cell has been written.
-                    IsCambiaCelda = false;
+                    }
+                    finally
+                    {
+                        IsCambiaCelda = false;
+                    }
                 }
             }
         }
@@ -172,6 +187,13 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && this.dgvGastos.Columns[this.dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
                 // Records which column is being edited for later use by the form.
