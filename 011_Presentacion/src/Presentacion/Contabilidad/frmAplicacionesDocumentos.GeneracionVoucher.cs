@@ -444,13 +444,13 @@ namespace Presentacion.Contabilidad
                     //Maximo Registro
                     int vlIntento = 0;
 
-                    // In mode 2 the existing voucher number is reused. It is read from characters
-                    // 2 to 7 of the generated-voucher text box, which must hold at least 8
+                    // In mode 2 the existing voucher number is reused. It is read from the last
+                    // 6 characters of the generated-voucher text box, which must hold at least 6
                     // characters or Substring throws. Otherwise the next number comes from the
                     // data layer.
                     if (u_n_opsel == 2)
                     {
-                        vlNumeroRegistro = txtVoucherGenerado.Text.ToString().Substring(2, 6);
+                        vlNumeroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);
                     }
                     else
                     {
@@ -515,7 +515,7 @@ namespace Presentacion.Contabilidad
 
                         u_obtendata();
                         // Shown as subdiary code/month/number. Mode 2 later reads the number back
-                        // from characters 2 to 7 of this text.
+                        // from the last 6 characters of this text.
                         txtVoucherGenerado.Text = txtCodSubDiario.Text + "/" + vmNroRegistroContableGenerado.Substring(0, 2) + "/" + vmNroRegistroContableGenerado.Substring(2, 6);
                         tDatos = new TRCOBRANZAPAGO_CAB();
                         tDatos.trc_empresa = GlobalesVariables.company;
