@@ -564,8 +564,8 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
         }
 
         /// <summary>
-        /// Desaprobar goes through the same toggle as Aprobar, so on a row not yet approved at this
-        /// stage it would approve it instead.
+        /// Desaprobar goes through the same toggle as Aprobar, so it acts only on a row that holds
+        /// this stage's approval.
         /// </summary>
         private void btnDesaprobar_Click(object sender, EventArgs e)
         {
@@ -579,23 +579,31 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             }
             else
             {
-                // Withdrawal is blocked while the other stage checked here still holds its
-                // approval: contabilidad for management, tesorería for accounting. The user is
-                // told which area must withdraw first.
+                // Withdrawal is blocked while the row does not hold this stage's approval. The
+                // user is told which area has not approved it.
+                if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesTes)
+                {
+                    if (!Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_tes"].Value))
+                    {
+                        TalriMex.UT_Alertas.Show(this, "Voucher " + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dcomprobante"].Value.ToString() + GlobalesVariables._saltolinea + "No Está Aprobado Por Tesorería", GlobalesVariables._titulomensajeadvertencia, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                        return;
+                    }
+                }
+
                 if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesGer)
                 {
-                    if (Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_cnt"].Value))
+                    if (!Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_ger"].Value))
                     {
-                        TalriMex.UT_Alertas.Show(this, "Voucher " + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dcomprobante"].Value.ToString() + GlobalesVariables._saltolinea + "Debe Ser DesaAprobado Previamente Por Contabilidad", GlobalesVariables._titulomensajeadvertencia, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                        TalriMex.UT_Alertas.Show(this, "Voucher " + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dcomprobante"].Value.ToString() + GlobalesVariables._saltolinea + "No Está Aprobado Por Gerencia", GlobalesVariables._titulomensajeadvertencia, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         return;
                     }
                 }
 
                 if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesCon)
                 {
-                    if (Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_tes"].Value))
+                    if (!Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_cnt"].Value))
                     {
-                        TalriMex.UT_Alertas.Show(this, "Voucher " + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dcomprobante"].Value.ToString() + GlobalesVariables._saltolinea + "Debe Ser Desaprobado Previamente Por Tesorería", GlobalesVariables._titulomensajeadvertencia, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                        TalriMex.UT_Alertas.Show(this, "Voucher " + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dcomprobante"].Value.ToString() + GlobalesVariables._saltolinea + "No Está Aprobado Por Contabilidad", GlobalesVariables._titulomensajeadvertencia, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         return;
                     }
                 }
