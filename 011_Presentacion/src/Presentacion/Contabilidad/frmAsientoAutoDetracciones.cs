@@ -105,7 +105,7 @@ namespace Presentacion.Contabilidad
                 }
             }
             // Only the first row is used from here on. Any extra rows returned are ignored.
-            if (lstRcomprasCab.Count == 0)
+            if (lstRcomprasCab == null || lstRcomprasCab.Count == 0)
             {
                 TalriMex.UT_Alertas.Show(this, "Registro de Compras no Existe.. Verifique", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtRegistro.Focus();
@@ -199,7 +199,7 @@ namespace Presentacion.Contabilidad
                 // A record list handed in by the caller fills the selection fields.
                 // u_refrescaControles then locks those fields, so the user cannot switch to
                 // another record.
-                if (_lpLstRcomprasCab != null)
+                if (_lpLstRcomprasCab != null && _lpLstRcomprasCab.Count > 0)
                 {
                     txtCodAsientoCompras.Text = _lpLstRcomprasCab[0].tipo_asiento;
                     txtNomAsientoCompras.Text = _lpLstRcomprasCab[0].trc_c_asiento;
