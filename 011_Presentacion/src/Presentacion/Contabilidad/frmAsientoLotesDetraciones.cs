@@ -858,9 +858,8 @@ namespace Presentacion.Contabilidad
             lstParametros.LP_ID_ASIENTO_PAGO      = txtIdSubDiario.Text;
             lstParametros.LP_CUENTA_PAGO          = txtCuenta10.Text;
             lstParametros.LP_ID_FORMA_PAGO        = txtIdFormaPagoSunat.Text;
-            // This parameter is filled from the document description box, not from the typed
-            // document number.
-            lstParametros.LP_NRO_DOCU_REF_CANCELACION = txtNomDocu.Text;
+            // This parameter is filled from the typed document number.
+            lstParametros.LP_NRO_DOCU_REF_CANCELACION = txtNumDocuDetrac.Text;
             lstParametros.LP_FECHA_ASIENTO        = Rutinas.Dtos(dtpFemision.Value);
             // SelectedValue is the cc_codigo value bound at load, so the combo must have a
             // selection before this runs.
@@ -882,7 +881,7 @@ namespace Presentacion.Contabilidad
             }
 
             // Genera el Asiento Destino
-            if (!ocapa.USP_GENERA_ASIENTO_DESTINO(GlobalesVariables.company, lstAsientoGeneradoDetraccion[0].mcc_periodo,
+            if (lstAsientoGeneradoDetraccion.Count > 0 && !ocapa.USP_GENERA_ASIENTO_DESTINO(GlobalesVariables.company, lstAsientoGeneradoDetraccion[0].mcc_periodo,
                                                                       string.Empty, lstAsientoGeneradoDetraccion[0].mcc_idsubdiario.ToString(), 
                                                                      lstAsientoGeneradoDetraccion[0].mcc_registro, 0, string.Empty, string.Empty))
                 Presentacion.Clases.VerError.MostrarError("Error al generar Asientos Destino " + this.Text + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
@@ -1002,7 +1001,7 @@ namespace Presentacion.Contabilidad
         private void txtNumDocuDetrac_Leave(object sender, EventArgs e)
         {
             if (IsCargaFormulario == true) return;
-            // Only trims the number; it is not sent in the entry parameters.
+            // Only trims the number; it is sent later in the entry parameters.
             txtNumDocuDetrac.Text = txtNumDocuDetrac.Text.Trim();
         }
 
