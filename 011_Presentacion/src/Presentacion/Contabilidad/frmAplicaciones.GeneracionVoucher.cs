@@ -234,6 +234,11 @@ namespace Presentacion.Contabilidad
                     return;
 
 
+                if ((decHaberDol != decDebedol || decHaberSol != decDebesol) && ltCuentasDiferenciaCambio.Count == 0)
+                {
+                    VerError.MostrarError("No existe configuración de Cuentas Diferencia Cambio", this, Text);
+                    return;
+                }
                 // If the dollar debits and credits differ, one dollar-only line closes the gap.
                 // The excess side picks the account: more debit gives the gain account, more
                 // credit gives the loss account. The line goes on the opposite side, e.g. debit

@@ -219,6 +219,11 @@ namespace Presentacion.Contabilidad
                 // through to return true.
                 if (_intNroItem > 0)
                 {
+                    if ((_totHaber2 != _totDebe2 || _totHaber1 != _totDebe1) && _intGLOS.Count == 0)
+                    {
+                        Clases.VerError.MostrarError("No existe configuración de Cuentas Diferencia Cambio", this, this.Text);
+                        return false;
+                    }
                     // A dollar-column imbalance gets one balancing line in dollars only (importe1
                     // = 0) on the smaller side, so after it _totDebe2 equals _totHaber2. Example:
                     // haber 150.00, debe 120.00 gives a debit line of 30.00.

@@ -24,7 +24,7 @@ namespace Presentacion.Contabilidad
                 var obsdetalles = new List<Entidades.TMOVCONTABLES_DET>();
                 var glosacontable = new List<Entidades.Tglosas_Contables>();
                 // Only the first returned row is read further down, and only when a difference
-                // line is needed; an empty list would then fail at index 0.
+                // line is needed; an empty list is then reported and nothing is saved.
                 var cuentasdiferencia = ocapa.USP_CUENTAS_DIFERENCIA_CAMBIO(GlobalesVariables.company);
                 if (ocapa.SqlError.Length > 0)
                 {
@@ -254,6 +254,12 @@ namespace Presentacion.Contabilidad
                     #endregion
 
                     #region  AGREGANDO CUENTAS DE DIFERENCIA DE CAMBIO
+
+                    if ((haberdol != debedol || habersol != debesol) && cuentasdiferencia.Count == 0)
+                    {
+                        TalriMex.UT_Alertas.Show(this, "No existe Configuración Cuentas Diferencia Cambio", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
 
                     //Obteniendo cuenta diferencia cambio dolares
                     if (haberdol != debedol)
