@@ -363,11 +363,20 @@ namespace Presentacion.Contabilidad
                         {
                             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
                             {
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
-                                // Keeps the first ten characters of the parsed date's text as the
-                                // displayed reference date, so the display depends on the current
-                                // culture's short date format.
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                DateTime fechaReferencia;
+                                if (DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out fechaReferencia))
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = fechaReferencia;
+                                    // Keeps the first ten characters of the parsed date's text as the
+                                    // displayed reference date, so the display depends on the current
+                                    // culture's short date format.
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                }
+                                else
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = DBNull.Value;
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = string.Empty;
+                                }
 
                             }
                         }
