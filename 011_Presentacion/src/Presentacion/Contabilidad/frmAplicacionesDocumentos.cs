@@ -408,7 +408,7 @@ namespace Presentacion.Contabilidad
         private void btnGenerarPendientes_Click(System.Object sender, System.EventArgs e)
         {
 
-            u_obtendata();
+            if (!u_obtendata()) return;
             // A null table means nothing was loaded, and no warning is shown. Only an empty table
             // shows the warning and falls back to u_CargaDatos.
             if (!(dtRegistros == null))

@@ -612,7 +612,7 @@ namespace Presentacion.Contabilidad
 
         private void btnGenerarPendientes_Click(object sender, EventArgs e)
         {
-            u_obtendata();
+            if (!u_obtendata()) return;
             // The "no records" warning is shown only for a successful empty load. An SQL error
             // leaves dtRegistros as whatever the failed call returned.
             if (dtRegistros != null)

@@ -606,7 +606,7 @@ namespace Presentacion.Contabilidad
 
         private void btnGenerarPendientes_Click(object sender, EventArgs e)
         {
-            u_obtendata();
+            if (!u_obtendata()) return;
             if (dtRegistros != null)
                 if (dtRegistros.Rows.Count == 0)
                 {
