@@ -448,8 +448,7 @@ namespace Presentacion.Contabilidad
 
         /// <summary>
         /// Recomputes the other currency column of the current row after the user edits one payment
-        /// cell. The currency chosen in cbMoneda decides which column is the source and which one
-        /// is derived.
+        /// cell. The edited column is the source and the other one is derived.
         /// </summary>
         private void u_MontoPago()
         {
@@ -457,14 +456,14 @@ namespace Presentacion.Contabilidad
             // rate.
             decimal tc = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal vlryfcpago = 0;
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper())
             {
                 vlryfcpago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 // A zero rate sets the derived amount to 0 instead of throwing a division by zero.
                 if (tc == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = 0;
                 else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round((vlryfcpago / tc), 2);
             }
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper())
             {
                 vlryfcpago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (tc == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = 0;

@@ -626,8 +626,7 @@ namespace Presentacion.Contabilidad
         }
 
         /// <summary>
-        /// Fills the other currency's payment from the one typed in the selected currency, using
-        /// the current row's rate.
+        /// Fills the other currency's payment from the one typed, using the current row's rate.
         /// </summary>
         private void u_MontoPago()
         {
@@ -636,7 +635,9 @@ namespace Presentacion.Contabilidad
             decimal nTC = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal valor = 0;
 
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            // The edited payment column is the source; a rate change converts from the payment
+            // currency chosen in cbMoneda.
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper() || (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tcambio".ToUpper() && cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles))
             {
                 valor = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 // A zero exchange rate yields 0 instead of dividing by zero.
@@ -644,7 +645,7 @@ namespace Presentacion.Contabilidad
                 else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round(valor / nTC, 7);
             }
 
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper() || (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tcambio".ToUpper() && cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares))
             {
                 valor = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (nTC == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = 0;

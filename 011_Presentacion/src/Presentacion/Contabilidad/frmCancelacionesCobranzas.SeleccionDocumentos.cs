@@ -331,8 +331,8 @@ namespace Presentacion.Contabilidad
         {
             decimal tcambio = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal montototal = 0;
-            // Both blocks read cbMoneda.SelectedValue, which throws if no currency is selected.
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            // The edited payment column is the source; the other one is derived.
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper())
             {
                 montototal = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 // A zero rate writes 0 instead of dividing by zero; a negative rate is not checked
@@ -340,7 +340,7 @@ namespace Presentacion.Contabilidad
                 if (tcambio == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = 0;
                 else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round(montototal / tcambio, 2);
             }
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper())
             {
                 montototal = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (tcambio == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = 0;

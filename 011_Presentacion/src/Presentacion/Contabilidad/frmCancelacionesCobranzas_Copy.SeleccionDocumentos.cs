@@ -426,13 +426,13 @@ namespace Presentacion.Contabilidad
         /// using that row's exchange rate. Example: 370.00 soles at rate 3.70 gives 100.00 dollars,
         /// and 100.00 dollars at rate 3.70 gives 370.00 soles. Both results are rounded to 2
         /// decimals. A rate of 0 writes 0 instead of dividing. The method needs a non-null
-        /// CurrentRow and a selected currency in cbMoneda.
+        /// CurrentRow and a current cell in one of the payment columns.
         /// </summary>
         private void u_MontoPago()
         {
             decimal dtcambio = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal dmonto = 0;
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper())
             {
                 dmonto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 if (dtcambio == 0)
@@ -441,7 +441,7 @@ namespace Presentacion.Contabilidad
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round(dmonto / dtcambio, 2);
             }
 
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper())
             {
                 dmonto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (dtcambio == 0)

@@ -635,9 +635,8 @@ namespace Presentacion.Contabilidad
         {
             decimal tc = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal mnto = 0;
-            // Only the currency chosen in cbMoneda drives the conversion. A value that matches
-            // neither constant leaves both cells as typed.
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            // The edited payment column drives the conversion into the other one.
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper())
             {
                 mnto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 if (tc == 0)
@@ -645,7 +644,7 @@ namespace Presentacion.Contabilidad
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round((mnto / tc),2);
             }
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper())
             {
                 mnto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (tc == 0)

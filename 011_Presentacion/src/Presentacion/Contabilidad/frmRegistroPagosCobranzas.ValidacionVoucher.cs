@@ -98,7 +98,9 @@ namespace Presentacion.Contabilidad
             // when this runs.
             decimal tc = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
             decimal monto = 0;
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
+            // The edited payment column is the source; a rate change converts from the payment
+            // currency chosen in cbMoneda.
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper() || (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tcambio".ToUpper() && cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles))
             {
                 monto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 // A zero rate sets the converted amount to 0 rather than dividing by zero.
@@ -107,8 +109,9 @@ namespace Presentacion.Contabilidad
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round((monto / tc), 7);
             }
-            // If the currency is neither soles nor dollars, neither payment cell is recalculated.
-            if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares)
+            // On a rate change with a currency that is neither soles nor dollars, neither payment
+            // cell is recalculated.
+            if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper() || (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tcambio".ToUpper() && cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedadolares))
             {
                 monto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (tc == 0)
