@@ -520,9 +520,7 @@ namespace Presentacion.Contabilidad
                 tcbSubDiario = "...";
                 if (txtFormaPago.Text.Trim().Length > 0) tcbSubDiario = txtFormaPago.Text;
 
-                // The lookup uses the raw payment-method text; the placeholder put in tcbSubDiario
-                // just above does not reach this call.
-                var listMediosPago = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA( txtFormaPago.Text,  string.Empty, 0, 0);
+                var listMediosPago = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA( tcbSubDiario,  string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0) Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
                 else if (listMediosPago.Count == 0)
                 {

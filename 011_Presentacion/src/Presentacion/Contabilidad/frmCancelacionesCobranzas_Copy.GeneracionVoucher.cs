@@ -531,7 +531,7 @@ namespace Presentacion.Contabilidad
             {
                 cod_sudiario = "...";
                 if (txtFormaPago.Text.Trim().Length > 0) cod_sudiario = txtFormaPago.Text;
-                List<TSUNAT_MEDIOSPAGO> data = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
+                List<TSUNAT_MEDIOSPAGO> data = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(cod_sudiario, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0)
                     VerError.MostrarError(ocapa.SqlError, this, this.Text);
                 else
