@@ -114,9 +114,8 @@ namespace Presentacion.Contabilidad
                     }
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        // Only the source amount is defaulted here. The converted value the user
-                        // typed is kept as entered and feeds straight into the totals.
-                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        // An empty converted amount is reset to zero; the source amount is kept.
+                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
                         u_CalculaTotalesGastos();
                     }
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_ccosto".ToUpper())

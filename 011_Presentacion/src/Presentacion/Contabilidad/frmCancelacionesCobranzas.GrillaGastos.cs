@@ -334,9 +334,8 @@ namespace Presentacion.Contabilidad
 
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        // An empty converted amount resets the base amount, not the converted one,
-                        // to zero.
-                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        // An empty converted amount is reset to zero.
+                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
                         u_CalculaTotalesGastos();
                     }
 
@@ -465,13 +464,19 @@ namespace Presentacion.Contabilidad
 
 		private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
-			// The KeyDown handler is removed before it is added because the grid can reuse the
-			// same editing TextBox, and each attachment would otherwise add another call to the
-			// handler.
+			// The KeyDown handlers are removed before one is added because the grid can reuse the
+			// same editing TextBox, and each attachment would otherwise add another call to a
+			// handler, also in columns that have no lookup.
+			if (e.Control is TextBox)
+			{
+				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_cuenta_KeyDown);
+				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_moneda_KeyDown);
+				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_ccosto_KeyDown);
+				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_tdoc_KeyDown);
+			}
 			if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
 			{
 				nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
-				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_cuenta_KeyDown);
 				(e.Control as System.Windows.Forms.TextBox).KeyDown += new KeyEventHandler(this.mcd_cuenta_KeyDown);
 				(e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
 			}
@@ -484,7 +489,6 @@ namespace Presentacion.Contabilidad
 			if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_moneda".ToUpper())
 			{
 				nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
-				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_moneda_KeyDown);
 				(e.Control as System.Windows.Forms.TextBox).KeyDown += new KeyEventHandler(this.mcd_moneda_KeyDown);
 				(e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
 			}
@@ -492,7 +496,6 @@ namespace Presentacion.Contabilidad
 			if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_ccosto".ToUpper())
 			{
 				nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
-				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_ccosto_KeyDown);
 				(e.Control as System.Windows.Forms.TextBox).KeyDown += new KeyEventHandler(this.mcd_ccosto_KeyDown);
 				(e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
 			}
@@ -500,7 +503,6 @@ namespace Presentacion.Contabilidad
 			if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_tdoc".ToUpper())
 			{
 				nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
-				(e.Control as System.Windows.Forms.TextBox).KeyDown -= new KeyEventHandler(this.mcd_tdoc_KeyDown);
 				(e.Control as System.Windows.Forms.TextBox).KeyDown += new KeyEventHandler(this.mcd_tdoc_KeyDown);
 				(e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
 			}

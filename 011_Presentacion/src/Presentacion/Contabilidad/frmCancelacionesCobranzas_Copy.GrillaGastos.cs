@@ -197,8 +197,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Runs after any cell edit; IsCambiaCelda blocks re-entry, because the writes below change
         /// cells and would raise this event again. It is set before the column checks and cleared
-        /// at the end, so any exception in between leaves it true and stops all later
-        /// recalculation.
+        /// at the end, also when an exception is thrown in between.
         /// </summary>
         private void dgvGastos_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -210,6 +209,8 @@ namespace Presentacion.Contabilidad
 
                     _Tcambio = Rutinas.StringtoDecimal(txtTcambio.Text);
                     IsCambiaCelda = true;
+                    try
+                    {
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
                     {
                         u_ValidaCuentaGastos();
@@ -257,9 +258,8 @@ namespace Presentacion.Contabilidad
 
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        // When the converted amount is cleared, the line's original amount is
-                        // reset to zero, not the converted one.
-                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        // When the converted amount is cleared, it is reset to zero.
+                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
                         u_CalculaTotalesGastos();
                     }
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_ccosto".ToUpper())
@@ -284,15 +284,28 @@ namespace Presentacion.Contabilidad
                         {
                             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
                             {
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
-                                // The display column keeps the first ten characters of the parsed
-                                // date's text, which assumes a ten-character date in the current
-                                // culture format.
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                DateTime dReferencia;
+                                if (DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out dReferencia))
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = dReferencia;
+                                    // The display column keeps the first ten characters of the parsed
+                                    // date's text, which assumes a ten-character date in the current
+                                    // culture format.
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                }
+                                else
+                                {
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = DBNull.Value;
+                                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = string.Empty;
+                                }
                             }
                         }
                     }
-                    IsCambiaCelda = false;
+                    }
+                    finally
+                    {
+                        IsCambiaCelda = false;
+                    }
                 }
             }
         }
@@ -369,10 +382,17 @@ namespace Presentacion.Contabilidad
 
         /// <summary>
         /// A new KeyDown handler is attached each time an editor is shown. The grid reuses its
-        /// TextBox, so handlers can pile up across edits.
+        /// TextBox, so handlers from earlier edits are removed first.
         /// </summary>
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
                 nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
