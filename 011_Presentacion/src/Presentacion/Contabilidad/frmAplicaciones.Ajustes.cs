@@ -15,9 +15,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         void u_ValidaTdocuGastos()
         {
-            // A null cell keeps this initial text, which is not blank, so it goes on to the
-            // catalogue lookup instead of being cleared.
-            String vmTdoc = "...";
+            // A null cell keeps this initial blank text, so it is cleared like an emptied one.
+            String vmTdoc = String.Empty;
 
             // Valida tdoc
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)

@@ -359,7 +359,7 @@ namespace Presentacion.Contabilidad {
         /// id cell.
         /// </summary>
         private void u_ValidaCcostoGastos() {
-            string _ccosto = "...";
+            string _ccosto = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null) _ccosto = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
             if (_ccosto.Trim().Length == 0) {
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = 0;

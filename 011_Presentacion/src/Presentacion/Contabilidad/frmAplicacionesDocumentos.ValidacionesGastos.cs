@@ -517,7 +517,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaCcostoGastos()
         {
-            string m_mcd_dcosto = "...";
+            string m_mcd_dcosto = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null)
                 m_mcd_dcosto = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
             if (m_mcd_dcosto.Trim().Length == 0)
@@ -572,7 +572,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaTdocuGastos()
         {
-            string m_mcd_dcosto = "...";
+            string m_mcd_dcosto = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)
                 m_mcd_dcosto = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
             if (m_mcd_dcosto.Trim().Length == 0)

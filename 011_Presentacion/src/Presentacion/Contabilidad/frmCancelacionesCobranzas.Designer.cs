@@ -82,7 +82,7 @@ namespace Presentacion.Contabilidad
 
         private void u_ValidaCcostoGastos()
         {
-            string Cod = "...";
+            string Cod = string.Empty;
             if (this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null)
                 Cod = this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
 
@@ -134,7 +134,7 @@ namespace Presentacion.Contabilidad
 
         private void u_ValidaTdocuGastos()
         {
-            string Cod = "...";
+            string Cod = string.Empty;
             if (this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)
                 Cod = this.dgvGastos.Rows[this.dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
 

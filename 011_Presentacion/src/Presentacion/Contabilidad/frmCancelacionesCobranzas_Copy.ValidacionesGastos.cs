@@ -86,7 +86,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaCcostoGastos()
         {
-            var num = "...";
+            var num = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null)
                 num = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
             if (num.Trim().Length == 0)
@@ -140,7 +140,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaTdocuGastos()
         {
-            var num = "...";
+            var num = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)
                 num = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
             if (num.Trim().Length == 0)

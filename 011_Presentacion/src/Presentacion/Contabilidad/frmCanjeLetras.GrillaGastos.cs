@@ -320,7 +320,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaCcostoGastos()
         {
-            string lcCodigoEnCelda = "...";
+            string lcCodigoEnCelda = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null)
                 lcCodigoEnCelda = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
             if (lcCodigoEnCelda.Trim().Length == 0)
@@ -378,7 +378,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaTdocuGastos()
         {
-            string lcCodigoEnCelda = "...";
+            string lcCodigoEnCelda = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)
                 lcCodigoEnCelda = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
             if (lcCodigoEnCelda.Trim().Length == 0)

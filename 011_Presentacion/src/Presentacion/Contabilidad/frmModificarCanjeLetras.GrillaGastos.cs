@@ -439,7 +439,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaCcostoGastos()
         {
-            string vpCodigoCosto = "...";
+            string vpCodigoCosto = string.Empty;
 
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null) vpCodigoCosto = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
 
@@ -492,7 +492,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaTdocuGastos()
         {
-            string vpTipoDocu = "...";
+            string vpTipoDocu = string.Empty;
 
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null) vpTipoDocu = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
             if (vpTipoDocu.Trim().Length == 0)

@@ -118,10 +118,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaCcostoGastos()
         {
-            // When the cell is null, the placeholder stays in lpTCcodigo and is sent to the lookup
-            // as a code rather than being treated as empty.
+            // When the cell is null, lpTCcodigo stays empty and the cost centre is cleared.
             string lpTCcodigo = string.Empty;
-            lpTCcodigo = "...";
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value != null)
                 lpTCcodigo = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString();
 
@@ -179,7 +177,7 @@ namespace Presentacion.Contabilidad
         private void u_ValidaTdocuGastos()
         {
             string lpTCcodigo;
-            lpTCcodigo = "...";
+            lpTCcodigo = string.Empty;
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value != null)
                 lpTCcodigo = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value.ToString();
             if (lpTCcodigo.Trim().Length == 0)
