@@ -587,7 +587,7 @@ namespace Presentacion.Contabilidad
             //se usa para forzar un solo click al seleccionar el CheckBox
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
+                if (e.RowIndex >= 0 && dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
                 {
                     // A null or false cell counts as unchecked, so the first click on a fresh row
                     // sets it to true.

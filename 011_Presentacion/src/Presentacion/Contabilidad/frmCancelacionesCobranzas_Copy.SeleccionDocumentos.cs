@@ -273,7 +273,7 @@ namespace Presentacion.Contabilidad
         {
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
+                if (e.RowIndex >= 0 && dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
                 {
                     if (Convert.ToBoolean(dgvRegistros.Rows[e.RowIndex].Cells["selecciona"].Value))
                         dgvRegistros.Rows[e.RowIndex].Cells["selecciona"].Value = false;

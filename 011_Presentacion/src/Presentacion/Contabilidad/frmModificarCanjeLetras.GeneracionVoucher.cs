@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
         {
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
+                if (e.RowIndex >= 0 && dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
                 {
                     // The check value is flipped here on every click of the selecciona column.
                     // Totals and payment marks are then recalculated whatever column was clicked.

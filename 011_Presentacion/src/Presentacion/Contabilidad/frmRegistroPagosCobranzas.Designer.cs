@@ -668,7 +668,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
     {
         if (!(dgvRegistros.CurrentRow is null))
         {
-            if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
+            if (e.RowIndex >= 0 && dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "selecciona".ToUpper())
             {
                 if (Convert.ToBoolean(dgvRegistros.Rows[e.RowIndex].Cells["selecciona"].Value) == true)
                     dgvRegistros.Rows[e.RowIndex].Cells["selecciona"].Value = false;
