@@ -330,6 +330,11 @@ namespace Presentacion.Contabilidad
                         regContableDet.mcd_periodo = GlobalesVariables.Periodo;
                         regContableDet.mcd_idsubdiario = Convert.ToInt32(txtIdSubDiario.Text);
                         regContableDet.mcd_nroitem = Rutinas.Padl((item + 1).ToString(), 7, "0");
+                        if(lstcuentdif == null || lstcuentdif.Count == 0)
+                        {
+                            Clases.VerError.MostrarError("No existe configuración de Cuentas Diferencia Cambio", this, this.Text);
+                            return;
+                        }
                         // The account depends on the operation type: for an outflow, a credit
                         // excess uses the loss account; otherwise a debit excess uses the gain
                         // account. Needs at least one row in lstcuentdif.

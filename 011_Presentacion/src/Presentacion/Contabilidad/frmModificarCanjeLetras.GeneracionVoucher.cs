@@ -558,6 +558,11 @@ namespace Presentacion.Contabilidad
                             regdetalle.mcd_periodo = GlobalesVariables.Periodo;
                             regdetalle.mcd_idsubdiario = Convert.ToInt32(txtIdSubDiario.Text);
                             regdetalle.mcd_nroitem = Rutinas.Padl((i + 1).ToString(), 7, "0");
+                            if (lstConfiguracion == null || lstConfiguracion.Count == 0)
+                            {
+                                VerError.MostrarError("No existe configuración de Cuentas Diferencia Cambio", this, Text);
+                                return;
+                            }
                             // The account depends on the operation type and on which side is
                             // larger. For an expense (egreso) voucher, excess credit in dollars
                             // goes to the loss account. For other operations, excess debit goes to
