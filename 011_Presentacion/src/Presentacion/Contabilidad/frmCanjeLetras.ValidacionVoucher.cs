@@ -598,12 +598,14 @@ namespace Presentacion.Contabilidad
             if (dgvGastos.CurrentRow != null)
             {
                 // IsCambiaCelda prevents re-entry. The handler writes to other cells, which would
-                // otherwise fire this event again recursively. It is reset at the end, so an
-                // exception thrown partway through would leave it set and stop any later handling.
+                // otherwise fire this event again recursively. It is reset at the end, even when
+                // an exception is thrown partway through.
                 if (!IsCambiaCelda)
                 {
                     decimal ldTipoCambio = Rutinas.StringtoDecimal(txtTcambio.Text);
                     IsCambiaCelda = true;
+                    try
+                    {
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
                     {
                         u_ValidaCuentaGastos();
@@ -661,9 +663,9 @@ namespace Presentacion.Contabilidad
 
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        // When the converted amount is cleared, the base amount is the one set to
-                        // zero, not the converted one.
-                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        // When the converted amount is cleared, the converted amount is set to
+                        // zero and the base amount is kept.
+                        if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
                         u_CalculaTotalesGastos();
                     }
 
@@ -686,19 +688,26 @@ namespace Presentacion.Contabilidad
                         }
                         else
                         {
-                            if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
+                            // Text that is not a valid date leaves both cells as they are.
+                            DateTime ldFechaReferencia;
+                            if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0 &&
+                                DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out ldFechaReferencia))
 
                             {
                                 // The typed text is parsed with the current culture into the real
                                 // date field. The display field is then rewritten as the first 10
                                 // characters of that date's string, which assumes the date part of
                                 // the format is exactly 10 characters long.
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = ldFechaReferencia;
                                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
                             }
                         }
                     }
-                    IsCambiaCelda = false;
+                    }
+                    finally
+                    {
+                        IsCambiaCelda = false;
+                    }
                 }
             }
         }

@@ -101,12 +101,12 @@ namespace Presentacion.Contabilidad
 
 
                     // Editing the converted amount by hand does not recompute the original amount.
-                    // When this cell is cleared, it is the original amount that gets set to zero,
+                    // When this cell is cleared, it is set to zero, the original amount is kept,
                     // and the totals are then refreshed.
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
                         if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null)
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
 
                         u_CalculaTotalesGastos();
                     }
