@@ -114,10 +114,17 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
-                // These KeyDown handlers are added each time an editor is shown. If a TextBox
-                // editing control is reused, the same handler can be attached more than once.
+                // These KeyDown handlers are added each time an editor is shown. Handlers from an
+                // earlier edit are removed first, since the TextBox editing control can be reused.
                 nombreColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper();
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
                 (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
