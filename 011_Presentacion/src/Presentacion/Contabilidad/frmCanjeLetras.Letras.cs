@@ -253,7 +253,7 @@ namespace Presentacion.Contabilidad
                     // The count is capped at 99. A larger value brings back the previous text, and
                     // zero or negative clears the field.
                     if (Rutinas.StringtoDecimal(txtLetTotLetras.Text) <= 99)
-                        txtLetTotLetras.Text = Convert.ToInt32(txtLetTotLetras.Text).ToString();
+                        txtLetTotLetras.Text = Convert.ToInt32(Rutinas.StringtoDecimal(txtLetTotLetras.Text)).ToString();
                     else
                     {
                         UT_Alertas.Show(this, "Solo puede Canjear por un máximo de 99 Letras", string.Empty, MessageBoxButtons.OK);
@@ -305,7 +305,7 @@ namespace Presentacion.Contabilidad
                 // A non-positive number of days restores the previous value. In both cases the due
                 // dates are regenerated.
                 if (Rutinas.StringtoDecimal(txtLetDiasCanjeLetra.Text) > 0)
-                    txtLetDiasCanjeLetra.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, Convert.ToInt32(txtLetDiasCanjeLetra.Text));
+                    txtLetDiasCanjeLetra.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, Convert.ToInt32(Rutinas.StringtoDecimal(txtLetDiasCanjeLetra.Text)));
                 else
                     txtLetDiasCanjeLetra.Text = j_txtLetDiasCanjeLetra;
 
@@ -378,7 +378,7 @@ namespace Presentacion.Contabilidad
                     if (dgvLetras.Columns[dgvLetras.CurrentCell.ColumnIndex].Name.ToUpper() == "let_dfvencimiento".ToUpper())
                         u_ValidaFvencLetra();
                     if (dgvLetras.Columns[dgvLetras.CurrentCell.ColumnIndex].Name.ToUpper() == "let_analisis".ToUpper())
-                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value = dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value.ToString().ToUpper();
+                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value = dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value?.ToString()?.ToUpper();
                     // Editing the day count recomputes the due date from the issue date of that
                     // row and its 10-character display text.
                     if (dgvLetras.Columns[dgvLetras.CurrentCell.ColumnIndex].Name.ToUpper() == "let_n_dias".ToUpper())

@@ -376,7 +376,7 @@ namespace Presentacion.Contabilidad
                     }
                     if (dgvLetras.Columns[dgvLetras.CurrentCell.ColumnIndex].Name.ToUpper() == "let_analisis".ToUpper())
                     {
-                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value = dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value.ToString().ToUpper();
+                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value = dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_analisis"].Value?.ToString()?.ToUpper();
                     }
                     // Editing the days sets the due date to issue date plus those days, then
                     // refreshes the displayed due date.
