@@ -280,7 +280,7 @@ namespace Presentacion.Contabilidad
             }
 
 			// The button stays disabled while the query runs and is enabled again afterwards, even
-			// on failure, but not when the account check returns early, which leaves it disabled.
+			// on failure or when the account check returns early.
 			btnGenerarPendientes.Enabled = false;
 
 			if (txtCuenta.Text.Trim().Length > 0 & txtCuenta.Enabled) {
@@ -288,6 +288,7 @@ namespace Presentacion.Contabilidad
 				listaCuenta = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
 				if (ocapa.SqlError.Length > 0) {
 					Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+					btnGenerarPendientes.Enabled = true;
 					return false;
 				}
 
@@ -449,6 +450,7 @@ namespace Presentacion.Contabilidad
 				listaCuenta = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
 				if (ocapa.SqlError.Length > 0) {
 					Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+					btnGenerarPendientes.Enabled = true;
 					return false;
 				}
 

@@ -118,6 +118,7 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+                    btnGenerarPendientes.Enabled = true;
                     return false;
                 }
 

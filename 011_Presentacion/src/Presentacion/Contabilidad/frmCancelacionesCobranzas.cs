@@ -255,8 +255,8 @@ namespace Presentacion.Contabilidad
                     return false;
                 }
             }
-            // The button is disabled for the duration of the load and re-enabled afterwards. An
-            // early return on a plan-account lookup error leaves it disabled.
+            // The button is disabled for the duration of the load and re-enabled afterwards, also
+            // on an early return on a plan-account lookup error.
             _with1.btnGenerarPendientes.Enabled = false;         
             if (_with1.txtCuenta.Text.Trim().Length > 0 && _with1.txtCuenta.Enabled)
             {
@@ -264,6 +264,7 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+                    _with1.btnGenerarPendientes.Enabled = true;
                     return false;
                 }
                 if (_Lista.Count > 0)

@@ -186,8 +186,8 @@ namespace Presentacion.Contabilidad
 
 
             // The button is disabled while the query runs, so a second Enter or click cannot start
-            // an overlapping load. An early return above this point leaves it enabled, but the SQL
-            // error return below leaves it disabled.
+            // an overlapping load. An early return above this point leaves it enabled, and the SQL
+            // error return below enables it again.
             btnGenerarPendientes.Enabled = false;
 
             if (txtCuenta.Text.Trim().Length > 0 && txtCuenta.Enabled)
@@ -199,6 +199,7 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+                    btnGenerarPendientes.Enabled = true;
                     return false;
                 }
 

@@ -390,6 +390,7 @@ namespace Presentacion.Contabilidad
                     // A failed account lookup stops the reload before the pending query runs, so
                     // the grid keeps its previous rows.
                     VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+                    btnGenerarPendientes.Enabled = true;
                     return false;
                 }
                 if (lstpcta.Count > 0)

@@ -155,7 +155,7 @@ namespace Presentacion.Contabilidad
             string LpCriterioFiltroTodoLasHijas = string.Empty;
             string LpCriterioFiltroSoloHijaCodigo = string.Empty;
             // The button stays disabled while the lookup and load run, and is re-enabled after the
-            // load call; an early return on an account-lookup error leaves it disabled.
+            // load call or on an early return on an account-lookup error.
             btnGenerarPendientes.Enabled = false;
             // When the typed account is not imputable (not last level), it moves into the two
             // parent-account arguments and the exact-account filter is cleared, so the query
@@ -166,6 +166,7 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0)
                 {
                     VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
+                    btnGenerarPendientes.Enabled = true;
                     return false;
                 }
                 if (LETT.Count > 0)
