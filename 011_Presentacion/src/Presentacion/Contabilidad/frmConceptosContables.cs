@@ -239,10 +239,10 @@ namespace Presentacion.Contabilidad
 
             if (u_n_opsel != GlobalesVariables._mantenimientoadicion)
             {
-                // When editing, the type is taken from the grid row rather than from cbTipo, so a
-                // type chosen in the combo during an edit is not saved; only additions keep the
-                // combo's value.
-                entidTconceptos_Contables.tcc_tarea = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcc_tarea"].Value);
+                // When editing, the type chosen in cbTipo is kept; the grid row's type is only
+                // used when the combo has no value.
+                if (string.IsNullOrEmpty(entidTconceptos_Contables.tcc_tarea))
+                    entidTconceptos_Contables.tcc_tarea = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcc_tarea"].Value);
                 // The active flag is carried over from the grid row so that saving an edit does
                 // not restore a voided concept or void an active one.
                 entidTconceptos_Contables.tcc_activo = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcc_activo"].Value);
