@@ -452,11 +452,11 @@ namespace Presentacion.Contabilidad
 			}
 			if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaadditemsgrid && u_n_opsel > GlobalesVariables._numerocero && tsbAddFila.Enabled)
 			{
-				U_AddItem();
+				tsbAddFila_Click(sender, e);
 			}
 			if (Convert.ToInt32(e.KeyData) == GlobalesVariables._tecladelitemsgrid && u_n_opsel > GlobalesVariables._numerocero && tsbDelFila.Enabled)
 			{
-				U_EliminarItem();
+				tsbDelFila_Click(sender, e);
 			}
 		}
 
