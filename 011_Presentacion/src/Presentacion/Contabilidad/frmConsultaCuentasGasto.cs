@@ -93,8 +93,8 @@ namespace Presentacion.Contabilidad
             vmCodigoMesIni = ValorComboBox(cbMesIni);
             vmCodigoMesFin = ValorComboBox(cbMesFin);
             // The prior period is read only while its combo is enabled. In "current period only"
-            // mode the field keeps whatever value it held before.
-            if (cbPeriodoAnterior.Enabled) vmPeriodoAnterior = ValorComboBox(cbPeriodoAnterior);
+            // mode the field is cleared.
+            vmPeriodoAnterior = cbPeriodoAnterior.Enabled ? ValorComboBox(cbPeriodoAnterior) : string.Empty;
             vmMoneda = ValorComboBox(cbMoneda);
 
             string cuentaini = string.Empty;
