@@ -1035,8 +1035,12 @@ namespace Presentacion.Contabilidad
         {
             if (u_obtendataMovimientos())
             {
-                lblMovimientosCodVendedor.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value.ToString();
-                lblMovimientosNomVendedor.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_vendedor"].Value.ToString();
+                string vcCodVendedor = dgvResumenDocumentos.Rows[dgvResumenDocumentos.CurrentRow.Index].Cells["dgvResumenDocumentos_c_vendedor"].Value.ToString();
+                lblMovimientosCodVendedor.Text = vcCodVendedor;
+                lblMovimientosNomVendedor.Text = string.Empty;
+                foreach (DataGridViewRow fila in dgvRegistros.Rows)
+                    if (Convert.ToString(fila.Cells["c_vendedor"].Value) == vcCodVendedor)
+                        lblMovimientosNomVendedor.Text = Convert.ToString(fila.Cells["t_vendedor"].Value);
 
                 dgvMovimientos.DataSource = dtMovimientos;
                 dgvMovimientos.AutoGenerateColumns = false;
