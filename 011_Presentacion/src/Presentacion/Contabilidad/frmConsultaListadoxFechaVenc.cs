@@ -846,8 +846,8 @@ namespace Presentacion.Contabilidad
                     oReporte = new CapaPresentaciones.Reportes.crdEstadoCuentaCteFvencResumenListado();
 
                 oReporte.RequestParameters = false;
-                oReporte.DataSource = dtReporte;
-                oReporte.DataMember = dtReporte.TableName;
+                oReporte.DataSource = dtListadoFechaVenc;
+                oReporte.DataMember = dtListadoFechaVenc.TableName;
 
                 DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(oReporte, false);
                 printTool.ShowRibbonPreview();
