@@ -218,7 +218,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_mat_sum_dir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_mat_sum_dir_sol.Location = new System.Drawing.Point(201, 45);
-            this.txtCosto_mat_sum_dir_sol.MaxLength = 3;
+            this.txtCosto_mat_sum_dir_sol.MaxLength = 32767;
             this.txtCosto_mat_sum_dir_sol.Name = "txtCosto_mat_sum_dir_sol";
             this.txtCosto_mat_sum_dir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_mat_sum_dir_sol.TabIndex = 3;
@@ -258,7 +258,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_total_cons_prod_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_total_cons_prod_sol.Location = new System.Drawing.Point(259, 141);
-            this.txtCosto_total_cons_prod_sol.MaxLength = 3;
+            this.txtCosto_total_cons_prod_sol.MaxLength = 32767;
             this.txtCosto_total_cons_prod_sol.Name = "txtCosto_total_cons_prod_sol";
             this.txtCosto_total_cons_prod_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_total_cons_prod_sol.TabIndex = 17;
@@ -279,7 +279,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_otros_indir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_otros_indir_sol.Location = new System.Drawing.Point(593, 117);
-            this.txtCosto_otros_indir_sol.MaxLength = 3;
+            this.txtCosto_otros_indir_sol.MaxLength = 32767;
             this.txtCosto_otros_indir_sol.Name = "txtCosto_otros_indir_sol";
             this.txtCosto_otros_indir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_otros_indir_sol.TabIndex = 15;
@@ -302,7 +302,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_man_obra_indir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_man_obra_indir_sol.Location = new System.Drawing.Point(593, 91);
-            this.txtCosto_man_obra_indir_sol.MaxLength = 3;
+            this.txtCosto_man_obra_indir_sol.MaxLength = 32767;
             this.txtCosto_man_obra_indir_sol.Name = "txtCosto_man_obra_indir_sol";
             this.txtCosto_man_obra_indir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_man_obra_indir_sol.TabIndex = 13;
@@ -325,7 +325,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_gast_prod_indir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_gast_prod_indir_sol.Location = new System.Drawing.Point(532, 42);
-            this.txtCosto_gast_prod_indir_sol.MaxLength = 3;
+            this.txtCosto_gast_prod_indir_sol.MaxLength = 32767;
             this.txtCosto_gast_prod_indir_sol.Name = "txtCosto_gast_prod_indir_sol";
             this.txtCosto_gast_prod_indir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_gast_prod_indir_sol.TabIndex = 9;
@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_otros_dir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_otros_dir_sol.Location = new System.Drawing.Point(201, 91);
-            this.txtCosto_otros_dir_sol.MaxLength = 3;
+            this.txtCosto_otros_dir_sol.MaxLength = 32767;
             this.txtCosto_otros_dir_sol.Name = "txtCosto_otros_dir_sol";
             this.txtCosto_otros_dir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_otros_dir_sol.TabIndex = 7;
@@ -387,7 +387,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_mat_sum_indir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_mat_sum_indir_sol.Location = new System.Drawing.Point(593, 66);
-            this.txtCosto_mat_sum_indir_sol.MaxLength = 3;
+            this.txtCosto_mat_sum_indir_sol.MaxLength = 32767;
             this.txtCosto_mat_sum_indir_sol.Name = "txtCosto_mat_sum_indir_sol";
             this.txtCosto_mat_sum_indir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_mat_sum_indir_sol.TabIndex = 11;
@@ -410,7 +410,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_man_obra_dir_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_man_obra_dir_sol.Location = new System.Drawing.Point(201, 66);
-            this.txtCosto_man_obra_dir_sol.MaxLength = 3;
+            this.txtCosto_man_obra_dir_sol.MaxLength = 32767;
             this.txtCosto_man_obra_dir_sol.Name = "txtCosto_man_obra_dir_sol";
             this.txtCosto_man_obra_dir_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_man_obra_dir_sol.TabIndex = 5;
