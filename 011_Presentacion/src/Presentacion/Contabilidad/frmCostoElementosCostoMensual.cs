@@ -259,13 +259,12 @@ namespace Presentacion.Contabilidad
                 else
                     u_CerrarFormulario();
             }
-            // The refresh key goes through u_ProcesaNumero(false), which enters add mode without
-            // clearing the fields first.
+            // The refresh key reloads the grid, as the refresh button does.
             if (e.KeyCode == GlobalesVariables._teclaNuevo && u_n_opsel == GlobalesVariables._numerocero) u_ProcesaNumero(true);
             if (e.KeyCode == GlobalesVariables._teclaEditar && u_n_opsel == GlobalesVariables._numerocero) u_Editar();
 
 
-            if (e.KeyCode == GlobalesVariables._teclaRefrescar && u_n_opsel == GlobalesVariables._numerocero) u_ProcesaNumero(false);
+            if (e.KeyCode == GlobalesVariables._teclaRefrescar && u_n_opsel == GlobalesVariables._numerocero) u_CargaDatos();
 
             // Save is matched on the full KeyData, so a modifier combination can serve as the save
             // key.
