@@ -205,7 +205,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_ini_pt_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_ini_pt_sol.Location = new System.Drawing.Point(387, 17);
-            this.txtCosto_ini_pt_sol.MaxLength = 3;
+            this.txtCosto_ini_pt_sol.MaxLength = 32767;
             this.txtCosto_ini_pt_sol.Name = "txtCosto_ini_pt_sol";
             this.txtCosto_ini_pt_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_ini_pt_sol.TabIndex = 1;
@@ -239,7 +239,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_ventas_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_ventas_sol.Location = new System.Drawing.Point(387, 117);
-            this.txtCosto_ventas_sol.MaxLength = 3;
+            this.txtCosto_ventas_sol.MaxLength = 32767;
             this.txtCosto_ventas_sol.Name = "txtCosto_ventas_sol";
             this.txtCosto_ventas_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_ventas_sol.TabIndex = 11;
@@ -260,7 +260,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_ajustes_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_ajustes_sol.Location = new System.Drawing.Point(387, 98);
-            this.txtCosto_ajustes_sol.MaxLength = 3;
+            this.txtCosto_ajustes_sol.MaxLength = 32767;
             this.txtCosto_ajustes_sol.Name = "txtCosto_ajustes_sol";
             this.txtCosto_ajustes_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_ajustes_sol.TabIndex = 9;
@@ -283,7 +283,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_fin_pt_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_fin_pt_sol.Location = new System.Drawing.Point(387, 80);
-            this.txtCosto_fin_pt_sol.MaxLength = 3;
+            this.txtCosto_fin_pt_sol.MaxLength = 32767;
             this.txtCosto_fin_pt_sol.Name = "txtCosto_fin_pt_sol";
             this.txtCosto_fin_pt_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_fin_pt_sol.TabIndex = 7;
@@ -306,7 +306,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_prod_pt_vta_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_prod_pt_vta_sol.Location = new System.Drawing.Point(387, 60);
-            this.txtCosto_prod_pt_vta_sol.MaxLength = 3;
+            this.txtCosto_prod_pt_vta_sol.MaxLength = 32767;
             this.txtCosto_prod_pt_vta_sol.Name = "txtCosto_prod_pt_vta_sol";
             this.txtCosto_prod_pt_vta_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_prod_pt_vta_sol.TabIndex = 5;
@@ -329,7 +329,7 @@ namespace Presentacion.Contabilidad
             // 
             this.txtCosto_prod_pt_sol.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCosto_prod_pt_sol.Location = new System.Drawing.Point(387, 41);
-            this.txtCosto_prod_pt_sol.MaxLength = 3;
+            this.txtCosto_prod_pt_sol.MaxLength = 32767;
             this.txtCosto_prod_pt_sol.Name = "txtCosto_prod_pt_sol";
             this.txtCosto_prod_pt_sol.Size = new System.Drawing.Size(137, 20);
             this.txtCosto_prod_pt_sol.TabIndex = 3;
