@@ -344,7 +344,11 @@ namespace Presentacion.Contabilidad
                     u_CancelarEdicion(true);
                 }
                 else
+                {
+                    if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
+                        TablaCabecera.Remove(TregistroCabecera);
                     UT_Alertas.Show(ocapa.SqlError, "Error al Grabar", MessageBoxButtons.OK);
+                }
             }
         }
 
@@ -489,8 +493,8 @@ namespace Presentacion.Contabilidad
         }
 
         /// <summary>
-        /// The total adds all five inputs, the final inventory included. For example, 1,000.00 +
-        /// 500.00 + 1,500.00 + 200.00 + 50.00 gives 3,250.00. A zero total leaves the box empty
+        /// The total adds the other four inputs and subtracts the final inventory. For example,
+        /// 1,000.00 + 500.00 + 1,500.00 - 200.00 + 50.00 gives 2,850.00. A zero total leaves the box empty
         /// instead of showing 0.00.
         /// </summary>
         private void u_Calcular()
@@ -500,7 +504,7 @@ namespace Presentacion.Contabilidad
             d_total += Rutinas.StringtoDecimal(txtCosto_ini_pt_sol.Text);
             d_total += Rutinas.StringtoDecimal(txtCosto_prod_pt_sol.Text);
             d_total += Rutinas.StringtoDecimal(txtCosto_prod_pt_vta_sol.Text);
-            d_total += Rutinas.StringtoDecimal(txtCosto_fin_pt_sol.Text);
+            d_total -= Rutinas.StringtoDecimal(txtCosto_fin_pt_sol.Text);
             d_total += Rutinas.StringtoDecimal(txtCosto_ajustes_sol.Text);
 
             if (d_total == 0)
