@@ -240,13 +240,16 @@ namespace Presentacion.Contabilidad
 
 		private void dgvRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            // A new editing TextBox is not guaranteed here, and each time this event fires the
-            // handlers are added again. The Enter, Leave and KeyDown handlers filter on
+            // A new editing TextBox is not guaranteed here, so each handler is removed before it
+            // is added again. The Enter, Leave and KeyDown handlers filter on
             // xNombreColumna, so a handler from the other column does nothing on a cell it does
             // not belong to.
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrc_tmovimiento".ToUpper())
             {
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                ((TextBox)e.Control).Leave -= new System.EventHandler(trrc_tmovimiento_Leave);
+                ((TextBox)e.Control).Enter -= new System.EventHandler(trrc_tmovimiento_Enter);
+                ((TextBox)e.Control).KeyDown -= new System.Windows.Forms.KeyEventHandler(trrc_tmovimiento_KeyDown);
                 ((TextBox)e.Control).Leave += new System.EventHandler(trrc_tmovimiento_Leave);
                 ((TextBox)e.Control).Enter += new System.EventHandler(trrc_tmovimiento_Enter);
                 ((TextBox)e.Control).KeyDown += new System.Windows.Forms.KeyEventHandler(trrc_tmovimiento_KeyDown);
@@ -257,6 +260,9 @@ namespace Presentacion.Contabilidad
 			if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrc_codasiento".ToUpper())
 			{
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                ((TextBox)e.Control).Leave -= new System.EventHandler(trrc_codasiento_Leave);
+				((TextBox)e.Control).Enter -= new System.EventHandler(trrc_codasiento_Enter);
+				((TextBox)e.Control).KeyDown -= new System.Windows.Forms.KeyEventHandler(trrc_codasiento_KeyDown);
                 ((TextBox)e.Control).Leave += new System.EventHandler(trrc_codasiento_Leave);
 				((TextBox)e.Control).Enter += new System.EventHandler(trrc_codasiento_Enter);
 				((TextBox)e.Control).KeyDown += new System.Windows.Forms.KeyEventHandler(trrc_codasiento_KeyDown);
@@ -401,6 +407,7 @@ namespace Presentacion.Contabilidad
 			// to open for the column that was being edited.
 			if (IsPulsaF1CeldaGrid)
 			{
+				IsPulsaF1CeldaGrid = false;
 				if (xNombreColumna.ToUpper() == "trrc_tmovimiento".ToUpper()) u_AyudaTipoMovimiento();
 				if (xNombreColumna.ToUpper() == "trrc_codasiento".ToUpper()) u_AyudaTipoSubDiario();
 			}
@@ -499,6 +506,7 @@ namespace Presentacion.Contabilidad
 		{
 			if (xNombreColumna.ToUpper() == "trrc_codasiento".ToUpper())
 			{
+				if (dgvRegistros.IsCurrentCellInEditMode) dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
 				if (!IsCargaFormulario && (Istrrc_codasiento || ((TextBox)sender).Text != j_trrc_codasiento))
 				{
 					u_ValidaSubDiario();

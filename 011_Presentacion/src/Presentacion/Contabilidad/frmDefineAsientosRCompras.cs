@@ -250,6 +250,9 @@ namespace Presentacion.Contabilidad
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrc_tmovimiento".ToUpper())
             {
                 (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (e.Control as TextBox).Leave -= new EventHandler(trrc_tmovimiento_Leave);
+                (e.Control as TextBox).Enter -= new EventHandler(trrc_tmovimiento_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(trrc_tmovimiento_KeyDown);
                 (e.Control as TextBox).Leave += new EventHandler(trrc_tmovimiento_Leave);
                 (e.Control as TextBox).Enter += new EventHandler(trrc_tmovimiento_Enter);
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(trrc_tmovimiento_KeyDown);
@@ -261,6 +264,9 @@ namespace Presentacion.Contabilidad
             if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrc_codasiento".ToUpper())
             {
                 (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (e.Control as TextBox).Leave -= new EventHandler(trrc_codasiento_Leave);
+                (e.Control as TextBox).Enter -= new EventHandler(trrc_codasiento_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(trrc_codasiento_KeyDown);
                 (e.Control as TextBox).Leave += new EventHandler(trrc_codasiento_Leave);
                 (e.Control as TextBox).Enter += new EventHandler(trrc_codasiento_Enter);
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(trrc_codasiento_KeyDown);
@@ -415,6 +421,7 @@ namespace Presentacion.Contabilidad
         {
             if (IsPulsaF1CeldaGrid)
             {
+                IsPulsaF1CeldaGrid = false;
                 if (xNombreColumna.ToUpper() == "trrc_tmovimiento".ToUpper()) u_AyudaTipoMovimiento();
 
                 if (xNombreColumna.ToUpper() == "trrc_codasiento".ToUpper()) u_AyudaTipoSubDiario();
@@ -539,6 +546,7 @@ namespace Presentacion.Contabilidad
         {
             if (xNombreColumna.ToUpper() == "trrc_codasiento".ToUpper())
             {
+                if (dgvRegistros.IsCurrentCellInEditMode) dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 // Same rule as the purchase-type column: validate only after load and only when
                 // the text changed or Istrrc_codasiento is set.
                 if ((!IsCargaFormulario) && (Istrrc_codasiento || ((TextBox)sender).Text != j_trrc_codasiento))
