@@ -694,9 +694,10 @@ namespace Presentacion.Contabilidad
                 lstTempTplancontable = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, s_filtrocodigo, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    // Multiple matches open the lookup dialog filtered by the typed text and
-                    // return before the single-match branch.
-                    if (lstTempTplancontable.Count > 1) {  u_AyudaCuentaAbono(s_filtrocodigo); return; }
+                    // Multiple matches reset the credit box to its entry value before the lookup
+                    // dialog opens filtered by the typed text, then return before the
+                    // single-match branch.
+                    if (lstTempTplancontable.Count > 1) { txtCuentaAbono.Text = jtxtCuentaAbono; u_AyudaCuentaAbono(s_filtrocodigo); return; }
                 }
 
                 // On a query error the credit box returns to its value on entry.
