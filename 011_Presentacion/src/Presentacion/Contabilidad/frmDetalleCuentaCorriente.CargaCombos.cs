@@ -443,10 +443,9 @@ namespace Presentacion.Contabilidad
                     // fields. A name that contains its own hyphen is split again, and only the
                     // piece before that second hyphen is kept at index 1.
                     lStrIdentidad = lLisDatos.RazonSocial.ToString().Split('-');
-                    // Split always returns at least one element, so this check never stops the
-                    // loop; a value with no hyphen at all has no index 1, and reading
-                    // lStrIdentidad[1] below throws.
-                    if (lStrIdentidad.Length == 0) return;
+                    // A value with no hyphen at all has no name part at index 1, so the lookup
+                    // stops here instead of reading lStrIdentidad[1] below.
+                    if (lStrIdentidad.Length < 2) return;
                     // Person type starts as natural and the document type as RUC; the type
                     // switches to juridical only when TipoContribuyente is exactly "PERSONA
                     // JURIDICA".
