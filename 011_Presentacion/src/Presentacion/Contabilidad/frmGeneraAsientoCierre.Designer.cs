@@ -203,7 +203,10 @@ namespace Presentacion.Contabilidad
                     
                     
                     if (ocapa.SqlError.Length > 0)
+                    {
                         lcError = lcError + GlobalesVariables._saltolinea + ocapa.SqlError;
+                        Presentacion.Clases.VerError.MostrarError(lcError, this, Text);
+                    }
                     else
                     { if (lcError.Trim().Length == 0)
                         {
@@ -589,7 +592,10 @@ namespace Presentacion.Contabilidad
         private void cbClaseCambio_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(!IsCargaFormulario)
+            {
                 u_RefrescaCampos();
+                u_CargaTipoCambio();
+            }
             
         }
         #endregion
