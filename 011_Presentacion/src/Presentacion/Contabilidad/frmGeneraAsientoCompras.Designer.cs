@@ -105,7 +105,7 @@ namespace Presentacion.Contabilidad
             // txtPeriodo
             // 
             this.txtPeriodo.Location = new System.Drawing.Point(203, 20);
-            this.txtPeriodo.MaxLength = 3;
+            this.txtPeriodo.MaxLength = 4;
             this.txtPeriodo.Name = "txtPeriodo";
             this.txtPeriodo.Size = new System.Drawing.Size(60, 20);
             this.txtPeriodo.TabIndex = 1;
