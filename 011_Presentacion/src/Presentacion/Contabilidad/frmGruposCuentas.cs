@@ -230,7 +230,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter && txtCodigo.Focused)
+            if (keyData == Keys.Enter && txtCodigo.Focused && u_n_opsel == GlobalesVariables._numerocero)
             {
                 u_ProcesaNumero(false);
             }
@@ -436,6 +436,7 @@ namespace Presentacion.Contabilidad
                 // TablaCabecera.Count is 0), so the new row added here becomes index 0, which
                 // every following line writes to.
                 TregistroCabecera = new Tgrupos_Cuentas_Cab();
+                TablaCabecera.Clear();
                 TablaCabecera.Add(TregistroCabecera);
 
             }
