@@ -303,9 +303,9 @@ namespace Presentacion.Contabilidad
                         TregistroDetalle.mcd_importe1 = Convert.ToDecimal(dtReporte.Rows[vmFila][8]);
                         TregistroDetalle.mcd_importe = TregistroDetalle.mcd_importe1;
 
-                        // Convert.ToDecimal throws on a non-numeric rate cell, so column 9 has to
-                        // hold a number on every row that has an account.
-                        if (Convert.ToDecimal(dtReporte.Rows[vmFila][9]) > 0)
+                        // An empty rate cell counts as zero; any other non-numeric value in
+                        // column 9 still throws on a row that has an account.
+                        if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
                         {
                             // Example: 370.00 local at a rate of 3.70 in column 9 gives 370.00 /
                             // 3.70 = 100.00 foreign, rounded to two decimals.
@@ -328,7 +328,7 @@ namespace Presentacion.Contabilidad
                     {
                         TregistroDetalle.mcd_importe2 = Convert.ToDecimal(dtReporte.Rows[vmFila][8]);
                         TregistroDetalle.mcd_importe = TregistroDetalle.mcd_importe2;
-                        if (Convert.ToDecimal(dtReporte.Rows[vmFila][9]) > 0)
+                        if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
                         {
                             // Example: 100.00 foreign at a rate of 3.70 gives 100.00 * 3.70 =
                             // 370.00 local, rounded to two decimals.
@@ -355,7 +355,7 @@ namespace Presentacion.Contabilidad
                     }
                     // The stored rate follows the same rule as the conversion above: the row's own
                     // rate when it is above zero, otherwise the rate the caller set in _lpTCambio.
-                    if (Convert.ToDecimal(dtReporte.Rows[vmFila][9]) > 0)
+                    if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
                         TregistroDetalle.mcd_tcambio = Convert.ToDecimal(dtReporte.Rows[vmFila][9]);
                     else
                         TregistroDetalle.mcd_tcambio = _lpTCambio;
@@ -461,6 +461,13 @@ namespace Presentacion.Contabilidad
 
 
             return true;
+        }
+
+        private decimal u_TipoCambioFila(object valor)
+        {
+            if (valor == null || valor == DBNull.Value || valor.ToString().Trim().Length == 0)
+                return 0;
+            return Convert.ToDecimal(valor);
         }
 
         private void Btn_Formato_Excel_Click(object sender, EventArgs e)
