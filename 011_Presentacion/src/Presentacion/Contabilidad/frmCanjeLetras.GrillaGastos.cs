@@ -33,7 +33,10 @@ namespace Presentacion.Contabilidad
                 {
                     string lcCtaTemporal = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value.ToString();
                     dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = j_mcd_cuenta;
+                    bool lbGuardaAnterior = IsCambiaCelda;
+                    IsCambiaCelda = false;
                     u_AyudaCuentaGastos(lcCtaTemporal);
+                    IsCambiaCelda = lbGuardaAnterior;
                     // With more than one match, the cell goes back to j_mcd_cuenta and the help
                     // dialog opens filtered by the typed text. The return skips the second block
                     // below; without it, lsCuenta[0] would be written over the dialog's choice.

@@ -130,11 +130,13 @@ namespace Presentacion.Contabilidad
                         }
                         else
                         {
-                            // Blank text leaves both cells as they are. Convert.ToDateTime throws
-                            // on text it cannot parse, and that would leave the guard set.
-                            if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
+                            // Blank text, or text that is not a valid date, leaves both cells as
+                            // they are.
+                            DateTime ldFechaReferencia;
+                            if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0 &&
+                                DateTime.TryParse(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString(), out ldFechaReferencia))
                             {
-                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
+                                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_freferencia"].Value = ldFechaReferencia;
                                 // The display cell is rewritten as the first ten characters of the
                                 // stored date's string form. This assumes a date format whose date
                                 // part takes ten characters under the current culture.
@@ -173,7 +175,10 @@ namespace Presentacion.Contabilidad
                     // lose the text used as the dialog's filter.
                     string vpCodigoCuentaNoEncontrada = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value.ToString();
                     dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = j_mcd_cuenta;
+                    bool lbGuardaAnterior = IsCambiaCelda;
+                    IsCambiaCelda = false;
                     u_AyudaCuentaGastos(vpCodigoCuentaNoEncontrada);
+                    IsCambiaCelda = lbGuardaAnterior;
                     return;
                 }
             }
@@ -244,6 +249,13 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
                 // Hooks the help key on the editor itself, because the grid's own KeyDown does not
@@ -313,7 +325,7 @@ namespace Presentacion.Contabilidad
         }
         /// <summary>
         /// Opens the lookup chosen earlier by the help key. Which lookup it opens depends on
-        /// _nombreColumnaAyuda, which only dgvGastos_KeyDown sets.
+        /// _nombreColumnaAyuda, which dgvGastos_CellBeginEdit and dgvGastos_KeyDown set.
         /// </summary>
         private void dgvGastos_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
