@@ -251,7 +251,7 @@ namespace Presentacion.Contabilidad
                 {
                     // Counts above 99 are refused and the previous value restored, keeping
                     // correlatives within the two-digit format used for let_correlativo.
-                    if (Rutinas.StringtoDecimal(txtLetTotLetras.Text) <= 99) txtLetTotLetras.Text = Convert.ToInt32(txtLetTotLetras.Text).ToString();
+                    if (Rutinas.StringtoDecimal(txtLetTotLetras.Text) <= 99) txtLetTotLetras.Text = Convert.ToInt32(Rutinas.StringtoDecimal(txtLetTotLetras.Text)).ToString();
                     else
                     {
                         UT_Alertas.Show(this, "Solo puede Canjear por un máximo de 99 Letras", string.Empty, MessageBoxButtons.OK);
@@ -302,7 +302,7 @@ namespace Presentacion.Contabilidad
             {
                 // Days per bill must be positive; otherwise the earlier value is restored, and due
                 // dates are recomputed in both cases.
-                if (Rutinas.StringtoDecimal(txtLetDiasCanjeLetra.Text) > 0) txtLetDiasCanjeLetra.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, Convert.ToInt32(txtLetDiasCanjeLetra.Text));
+                if (Rutinas.StringtoDecimal(txtLetDiasCanjeLetra.Text) > 0) txtLetDiasCanjeLetra.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, Convert.ToInt32(Rutinas.StringtoDecimal(txtLetDiasCanjeLetra.Text)));
                 else txtLetDiasCanjeLetra.Text = j_txtLetDiasCanjeLetra;
 
                 u_RegeneraFechaVencimiento(true);
