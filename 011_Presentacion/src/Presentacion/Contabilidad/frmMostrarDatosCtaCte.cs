@@ -151,10 +151,10 @@ public partial class frmMostrarDatosCtaCte
 	}
 	private void btnRefrescar_Click(object sender, EventArgs e)
 	{
-		// Painting with an empty code looks up the placeholder code, so the fields show a blank
-		// record unless a record carries that code.
+		// The record is repainted with the code passed to the window, so the same account is
+		// shown again after the reload.
 		U_CargaDatos();
-		u_PintaRegistros(string.Empty);
+		u_PintaRegistros(_lpCodigoaCrear);
 	}
 	private void txtCodigo_Leave(object sender, EventArgs e)
 	{
