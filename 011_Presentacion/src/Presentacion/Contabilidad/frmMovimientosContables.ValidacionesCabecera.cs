@@ -63,11 +63,29 @@ namespace Presentacion.Contabilidad
 
         /// <summary>
         /// Runs every time a grid cell opens an editor. The grid may reuse the same TextBox for
-        /// several columns, so handlers added here can pile up across edits. This is why each
-        /// handler checks nombreColumna before acting.
+        /// several columns, so the handlers of an earlier editor are removed first and each one
+        /// runs once; the handlers still check nombreColumna before acting.
         /// </summary>
         private void dgvRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is TextBox)
+            {
+                (e.Control as TextBox).Leave -= new EventHandler(mcd_cuenta_Leave);
+                (e.Control as TextBox).TextChanged -= new EventHandler(mcd_cuenta_TextChanged);
+                (e.Control as TextBox).Enter -= new EventHandler(mcd_cuenta_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                (e.Control as TextBox).Leave -= new EventHandler(mcd_tdoc_Leave);
+                (e.Control as TextBox).TextChanged -= new EventHandler(mcd_tdoc_TextChanged);
+                (e.Control as TextBox).Enter -= new EventHandler(mcd_tdoc_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+                (e.Control as TextBox).Leave -= new EventHandler(mcd_c_banco_Leave);
+                (e.Control as TextBox).TextChanged -= new EventHandler(mcd_c_banco_TextChanged);
+                (e.Control as TextBox).Enter -= new EventHandler(mcd_c_banco_Enter);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_c_banco_KeyDown);
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(u_captura_KeyDown);
+            }
 
             // nombreColumna records which column the editor is open on. The shared TextBox
             // handlers, such as mcd_cuenta_Leave, compare against it to ignore events raised while
