@@ -334,6 +334,8 @@ public partial class frmMovimientosContables : frmPadreRadForm
 
                         return;
                     }
+                    else if (query.Count == 1)
+                        k_ctacte_codigo = query[0].c_ctacte;
             }
 
 
