@@ -495,14 +495,14 @@ namespace Presentacion.Contabilidad
                     if (Convert.ToString(dtSeleccion.Rows[i]["moneda"]) == GlobalesVariables._monedasoles)    
                     {
                         //Moneda del Voucher Contable...
-                        TregistroDetalle.mcd_importe = Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_sol"]);
-                        TregistroDetalle.mcd_importe_cambio = Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_dol"]);
+                        TregistroDetalle.mcd_importe = Math.Abs(Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_sol"]));
+                        TregistroDetalle.mcd_importe_cambio = Math.Abs(Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_dol"]));
                     }
                     else
                     {
                         //Moneda del Voucher Contable...
-                        TregistroDetalle.mcd_importe = Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_dol"]);
-                        TregistroDetalle.mcd_importe_cambio = Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_sol"]);
+                        TregistroDetalle.mcd_importe = Math.Abs(Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_dol"]));
+                        TregistroDetalle.mcd_importe_cambio = Math.Abs(Convert.ToDecimal(dtSeleccion.Rows[i]["saldo_sol"]));
                     }
 
                     TregistroDetalle.mcd_c_ctacte = Convert.ToString(dtSeleccion.Rows[i]["cod_ctacte"]);
