@@ -500,7 +500,7 @@ namespace Presentacion.Contabilidad
             String lpCodigo = string.Empty;
             // A DBNull cell counts as an empty code.
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_articulo"].Value != DBNull.Value)
-                lpCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_articulo"].Value.ToString().Trim();
+                lpCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_articulo"].Value).Trim();
 
             // With neither a cell code nor a direct code, the article is cleared and its id is set
             // to zero.

@@ -56,7 +56,7 @@ namespace Presentacion.Contabilidad
                     j_mcd_c_ordenp = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ordenp"].Value.ToString();
 
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_c_articulo".ToUpper())
-                    j_mcd_c_articulo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_articulo"].Value.ToString();
+                    j_mcd_c_articulo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_articulo"].Value);
             }
 
         }
