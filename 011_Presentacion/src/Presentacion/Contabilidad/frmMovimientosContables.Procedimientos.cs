@@ -439,11 +439,19 @@ namespace Presentacion.Contabilidad
                             //CONVIERTE A FECHA VALIDA
                             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString().Trim().Length > 0)
                             {
+                                if (!Rutinas.ValidarFecha(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString()))
+                                {
+                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_freferencia"].Value = System.DBNull.Value;
+                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = string.Empty;
+                                }
+                                else
+                                {
                                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_freferencia"].Value = Convert.ToDateTime(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfreferencia"].Value.ToString());
                                 // The text column is rewritten from the parsed date, keeping the
                                 // first 10 characters of its string form, so the shown text
                                 // follows the current culture's date pattern.
                                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfreferencia"].Value = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_freferencia"].Value).Substring(0, 10);
+                                }
                             }
                         }
 
@@ -460,8 +468,8 @@ namespace Presentacion.Contabilidad
                             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfvenc"].Value.ToString().Trim().Length > 0)
                             {
                                 // An invalid due date restores the previous text in j_mcd_dfvenc
-                                // instead of throwing, unlike the reference date above, which is
-                                // converted without validation.
+                                // instead of throwing, while an invalid reference date above is
+                                // cleared.
                                 if (Rutinas.ValidarFecha(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfvenc"].Value.ToString()))
                                 {
                                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_fvenc"].Value = Convert.ToDateTime(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dfvenc"].Value.ToString());
