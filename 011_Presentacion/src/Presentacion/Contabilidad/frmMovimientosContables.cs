@@ -292,9 +292,14 @@ namespace Presentacion.Contabilidad
                     // matches the stored key and the confirmation message shows the full number.
                     this.txtRegistro.Text = Rutinas.Padl(this.txtRegistro.Text.Trim(), this.txtRegistro.MaxLength, "0");
                     // The header and detail are reloaded here so the flag and message reflect the
-                    // current record. TablaCabecera[0] is read again after this call without a new
-                    // count check, so the reload has to leave at least one header.
+                    // current record. If the reload leaves no header, the action stops here before
+                    // TablaCabecera[0] is read again.
                     U_CargaDatos();
+                    if (TablaCabecera == null || TablaCabecera.Count == 0)
+                    {
+                        TalriMex.UT_Alertas.Show("Seleccione Voucher Contable " , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     string sMsjConfir = "¿ Desea Anular Voucher " + GlobalesVariables._saltolinea + this.txtNomSubDiario.Text + GlobalesVariables._saltolinea + this.txtMes.Text + "-" + this.txtRegistro.Text + " ...?";
 
                     // mcc_flag 0 marks a voided voucher, so the prompt asks to reactivate instead
