@@ -477,7 +477,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter && dgvRegistros.Focused && !dgvRegistros.ReadOnly)
+            if (keyData == Keys.Enter && dgvRegistros.Focused && !dgvRegistros.ReadOnly && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nombanco".ToUpper())   U_AddItem();
                 else                                                                                                            { SendKeys.Send("{tab}"); return true; }

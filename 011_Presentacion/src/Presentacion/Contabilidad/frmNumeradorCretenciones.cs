@@ -397,7 +397,7 @@ namespace Presentacion.Contabilidad
         {
             // Enter in the grid is turned into Tab, moving to the next cell instead of the next
             // row. Returning true consumes the key.
-            if ((keyData == Keys.Enter) && dgvRegistros.Focused && !dgvRegistros.ReadOnly)
+            if ((keyData == Keys.Enter) && dgvRegistros.Focused && !dgvRegistros.ReadOnly && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nombanco".ToUpper())
                     U_AddItem();

@@ -366,7 +366,7 @@ namespace Presentacion.Contabilidad
         {
             // In the grid, Enter is replaced by Tab so it moves to the next cell. Returning true
             // stops the grid from also handling Enter.
-            if (keyData == Keys.Enter && dgvRegistros.Focused == true && dgvRegistros.ReadOnly == false)
+            if (keyData == Keys.Enter && dgvRegistros.Focused == true && dgvRegistros.ReadOnly == false && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nombanco".ToUpper()) U_AddItem(); else
                 {

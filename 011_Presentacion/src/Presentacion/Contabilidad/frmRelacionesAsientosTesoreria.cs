@@ -484,7 +484,7 @@ namespace Presentacion.Contabilidad
             // In edit mode, Enter on the bank name column adds a new row, then falls through to
             // the base handling. Everywhere else Enter is turned into Tab so the cursor moves
             // across instead of down. CurrentCell must not be null here.
-            if (keyData == Keys.Enter && dgvRegistros.Focused && !dgvRegistros.ReadOnly)
+            if (keyData == Keys.Enter && dgvRegistros.Focused && !dgvRegistros.ReadOnly && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nombanco".ToUpper())
                     U_AddItem();

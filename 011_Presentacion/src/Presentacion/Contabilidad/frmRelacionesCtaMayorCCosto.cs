@@ -375,7 +375,7 @@ namespace Presentacion.Contabilidad
         {
             // In an editable grid, Enter moves to the next cell by sending Tab and is consumed,
             // except in a column with the name checked here, where it adds a row instead.
-            if (keyData == (Keys.Enter) && dgvRegistros.Focused && !dgvRegistros.ReadOnly)
+            if (keyData == (Keys.Enter) && dgvRegistros.Focused && !dgvRegistros.ReadOnly && dgvRegistros.CurrentCell != null)
             {
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrv_nombanco".ToUpper()) U_AddItem();
                 else { SendKeys.Send("{tab}"); return true; }
