@@ -402,6 +402,12 @@ namespace Presentacion.Contabilidad
                     // document rates can leave the other currency unbalanced, and that gap is
                     // booked here to the gain or loss account in that currency only. Example:
                     // dollars debit 266.67 against credit 266.65 gives a 0.02 credit line.
+                    if ((sHaberDolares != sDebeDolares || sHaberSoles != sDebeSoles) && (oLCCuentasDifrencia == null || oLCCuentasDifrencia.Count == 0))
+                    {
+                        Clases.VerError.MostrarError("Error al Extrar Configuración Cuentas Diferencia Cambio", this, Text);
+                        return false;
+                    }
+
                     if (sHaberDolares != sDebeDolares)
                     {
                         tmpDett = new TMOVCONTABLES_DET();
@@ -544,7 +550,8 @@ namespace Presentacion.Contabilidad
                             dir = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tmpCab.mcc_empresa, tmpCab.mcc_periodo, tmpCab.mcc_idsubdiario.ToString(), tmpCab.mcc_mes);
                         else
                         {
-                            dir = txtVoucherGenerado.Text.ToString().Substring(2, 6);
+                            string voucherTexto = txtVoucherGenerado.Text.ToString().Trim();
+                            dir = voucherTexto.Contains("/") ? voucherTexto.Substring(voucherTexto.LastIndexOf('/') + 1) : voucherTexto.Substring(2, 6);
                         }
                     }
                     if (ocapa.SqlError.Length > 0)
