@@ -28,6 +28,8 @@ namespace Presentacion.Contabilidad
                     // Setting cells below raises this event again; the flag makes those nested
                     // calls return at once, so each edit is handled a single time.
                     IsCambiaCelda = true;
+                    try
+                    {
                     // Only the column of the current cell is handled, so programmatic changes to
                     // other columns of the row do not trigger their checks.
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
@@ -146,14 +148,25 @@ namespace Presentacion.Contabilidad
                     }
                     // The flag must be cleared on every path, or later user edits would be ignored
                     // until the form resets it.
-                    IsCambiaCelda = false;
+                    }
+                    finally
+                    {
+                        IsCambiaCelda = false;
+                    }
                 }
             }
         }
         private void dgvGastos_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            // A new KeyDown handler is added each time an editor is shown; the grid may reuse the
-            // same TextBox, so a help key press can reach the handler more than once.
+            // Handlers left from an earlier editor are removed first; the grid may reuse the
+            // same TextBox, so otherwise a help key press could reach a handler more than once.
+            if (e.Control is TextBox)
+            {
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_moneda_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_ccosto_KeyDown);
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_tdoc_KeyDown);
+            }
             if (e.Control is TextBox && dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper())
             {
                 // The column name is kept so the help lookup knows which column asked for it.
