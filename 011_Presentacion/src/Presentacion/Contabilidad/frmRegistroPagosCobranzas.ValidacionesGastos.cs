@@ -64,9 +64,9 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaMonedaGastos()
         {
-            // This reads Value.ToString() before any null check, so the null guard further down
+            // A null value counts as empty here, so the null guard further down
             // applies only once this test has passed.
-            if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value.ToString().Trim().Length == 0)
+            if (Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value).Trim().Length == 0)
             {
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dmoneda"].Value = string.Empty;
