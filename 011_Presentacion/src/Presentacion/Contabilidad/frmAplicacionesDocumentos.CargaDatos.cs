@@ -289,7 +289,11 @@ namespace Presentacion.Contabilidad
             // The expense query uses lpTipo, which falls back to "..." in the same way as the
             // subdiary type above.
             TRCOBRANZAPAGO_GASTO_DET TregistroDetalleGasto = new TRCOBRANZAPAGO_GASTO_DET();
-            TablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lpTipo, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text);
+            if (TmpLstDetalleGasto != null)
+                TablaDetalleGasto = TmpLstDetalleGasto;
+            else
+                TablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lpTipo, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text);
+            TmpLstDetalleGasto = null;
             if (TablaDetalleGasto.Count > 0)
             {
                 // Previous additional expenses are cleared before the new entry's rows are added.
@@ -518,6 +522,7 @@ namespace Presentacion.Contabilidad
                     // next 6 the correlative. A shorter string throws ArgumentOutOfRangeException.
                     TmpTablaCabecera = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     TmpTablaDetalle = ocapa.USP_TRCOBRANZAPAGO_DET_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6), string.Empty, string.Empty);
+                    TmpLstDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6));
                     u_CargaDatos();
                 }
                 else Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);

@@ -28,6 +28,7 @@ namespace Presentacion.Contabilidad
         private List<TRCOBRANZAPAGO_CAB> TmpTablaCabecera;
         //Tablas Detalle
         private List<TRCOBRANZAPAGO_DET> TmpTablaDetalle;
+        private List<TRCOBRANZAPAGO_GASTO_DET> TmpLstDetalleGasto;
         private List<TRCOBRANZAPAGO_DET> TablaDetalle;
         private System.ComponentModel.BindingList<TRCOBRANZAPAGO_DET> LstDetalle;
         //Tablas Detalle Gastos

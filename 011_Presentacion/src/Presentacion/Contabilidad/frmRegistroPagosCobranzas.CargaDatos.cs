@@ -21,6 +21,8 @@ namespace Presentacion.Contabilidad
     {
         #region "Procedimientos Privados"
 
+        private List<TRCOBRANZAPAGO_GASTO_DET> TmpLstDetalleGasto = null;
+
         /// <summary>
         /// Loads a stored payment or collection into the form: the header, the selected document
         /// lines and the extra expense lines, then rebinds the grids and the void label. The header
@@ -147,13 +149,16 @@ namespace Presentacion.Contabilidad
 
                 Entidades.TRCOBRANZAPAGO_GASTO_DET TregistroDetalleGasto = new Entidades.TRCOBRANZAPAGO_GASTO_DET();
 
-                LstTablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, slpid_subdiario, this.cbTipoIngresoEgreso.Text, this.txtMes.Text, this.txtCorrelativoTipo.Text);
+                if (TmpLstDetalleGasto != null)
+                    LstTablaDetalleGasto = TmpLstDetalleGasto;
+                else
+                    LstTablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, slpid_subdiario, this.cbTipoIngresoEgreso.Text, this.txtMes.Text, this.txtCorrelativoTipo.Text);
+                TmpLstDetalleGasto = null;
 
                 if (LstTablaDetalleGasto.Count > 0)
                 {
-                    // The extra voucher lines are cleared only when the new record has expense
-                    // rows. When it has none, LstGastosAdic keeps whatever the previous load left
-                    // in it.
+                    // The extra voucher lines of the previous load are cleared before the new
+                    // ones are added.
                     if (LstGastosAdic != null)
                         LstGastosAdic.Clear();
 
@@ -248,7 +253,11 @@ namespace Presentacion.Contabilidad
                     }
                 }
                 else
+                {
+                    if (LstGastosAdic != null)
+                        LstGastosAdic.Clear();
                     LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
+                }
 
                 #endregion
 
@@ -448,6 +457,7 @@ namespace Presentacion.Contabilidad
                 {
                     TmpTablaCabecera = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     TmpTablaDetalle = ocapa.USP_TRCOBRANZAPAGO_DET_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6), string.Empty, string.Empty);
+                    TmpLstDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, periodo, tipo, cbTipoIngresoEgreso.Text, registro.Substring(0, 2), registro.Substring(2, 6));
                     u_CargaDatos();
                 }
                 else
