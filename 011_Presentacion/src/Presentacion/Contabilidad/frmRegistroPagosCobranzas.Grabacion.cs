@@ -464,7 +464,7 @@ namespace Presentacion.Contabilidad
                 // as not located. The first failing row gets focus and stops the save.
                 for (int i = 0; i < dgvRegistros.RowCount; i++)
                 {
-                    if (Rutinas.StringtoDecimal(dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value.ToString()) > 0)
+                    if (dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value != null && Rutinas.StringtoDecimal(dgvRegistros.Rows[i].Cells["trcd_c_ctacte"].Value.ToString()) > 0)
                     {
                         LstCtaCte = ocapa.USP_TCTACTE_CONSULTA(dgvRegistros.Rows[i].Cells["trcd_id_ctacte"].Value.ToString(), string.Empty, string.Empty,
                             string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
