@@ -436,7 +436,7 @@ namespace Presentacion.Contabilidad
                         {
                             lp_FiltroNombre = lp_codigo;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
-                            u_ValidaTipoCobranzaPagoGasto();
+                            u_AyudaTipoCobranzaPagoGasto(lp_FiltroNombre, string.Empty);
                             return;
                         }
                     }
@@ -450,7 +450,7 @@ namespace Presentacion.Contabilidad
                         {
                             lp_FiltroNombre = lp_codigo;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
-                            u_ValidaTipoCobranzaPagoGasto();
+                            u_AyudaTipoCobranzaPagoGasto(string.Empty, lp_FiltroNombre);
                             return;
                         }
                     }

@@ -327,7 +327,7 @@ namespace Presentacion.Contabilidad
                         if(oethgastos.Count > 1) {
                             dato = ingreso;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
-                            u_ValidaTipoCobranzaPagoGasto();
+                            u_AyudaTipoCobranzaPagoGasto(dato, string.Empty);
                             return;
                         }
                     }
@@ -337,7 +337,7 @@ namespace Presentacion.Contabilidad
                         if(oethgastos.Count > 1) {
                             dato = ingreso;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
-                            u_ValidaTipoCobranzaPagoGasto();
+                            u_AyudaTipoCobranzaPagoGasto(string.Empty, dato);
                             return;
                         }
                     }
