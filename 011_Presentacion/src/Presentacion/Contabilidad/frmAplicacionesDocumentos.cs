@@ -335,13 +335,13 @@ namespace Presentacion.Contabilidad
 
         private void txtDetalle_Enter(System.Object sender, System.EventArgs e)
         {
-            IstxtDetalle = true;
+            IstxtDetalle = false;
             j_txtDetalle = txtDetalle.Text;
         }
 
         /// <summary>
-        /// Enter always sets IstxtDetalle, so leaving the box always revalidates and regenerates
-        /// the pending list, even when the text is unchanged.
+        /// Leaving the box revalidates and regenerates the pending list only when the text
+        /// changed since Enter.
         /// </summary>
         private void txtDetalle_Leave(System.Object sender, System.EventArgs e)
         {

@@ -419,7 +419,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
 
     private void txtDetalle_Enter(object sender, EventArgs e)
     {
-        IstxtDetalle = true;
+        IstxtDetalle = false;
         j_txtDetalle = txtDetalle.Text;
     }
 
