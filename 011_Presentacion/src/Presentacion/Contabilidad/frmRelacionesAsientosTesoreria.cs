@@ -431,13 +431,12 @@ namespace Presentacion.Contabilidad
                 List<Tasientos> tmpdatos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim()).Padl(3, "0"), string.Empty, string.Empty, 0, 0, string.Empty);
 
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrc_codasiento);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrv_codasiento);
                 else
                 {
                     // One match fills code, name and id. Several matches open the lookup so the
-                    // user can pick. No match or a query error puts back j_trrc_codasiento, the
-                    // last code this method accepted, rather than the value saved in
-                    // CellBeginEdit.
+                    // user can pick. No match or a query error puts back j_trrv_codasiento, the
+                    // value saved in CellBeginEdit.
                     if (tmpdatos.Count > 0)
                     {
                         if (tmpdatos.Count == 1)
@@ -458,7 +457,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrc_codasiento);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrv_codasiento);
                 }
             }
 
