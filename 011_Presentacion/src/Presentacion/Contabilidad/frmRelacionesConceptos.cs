@@ -1998,7 +1998,7 @@ namespace Presentacion.Contabilidad
             // 
             this.label7.AutoSize = true;
             this.label7.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.label7.Location = new System.Drawing.Point(7, 103);
+            this.label7.Location = new System.Drawing.Point(7, 155);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(126, 13);
             this.label7.TabIndex = 9;
@@ -2071,7 +2071,7 @@ namespace Presentacion.Contabilidad
             // 
             this.label3.AutoSize = true;
             this.label3.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.label3.Location = new System.Drawing.Point(19, 155);
+            this.label3.Location = new System.Drawing.Point(19, 103);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(114, 13);
             this.label3.TabIndex = 15;
