@@ -276,7 +276,7 @@ namespace Presentacion.Contabilidad
                     if (UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro,"OK",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         // Borra el Registro seleccionado
-                        tRegistro = lstTabla.Find(buscarcoleccion => buscarcoleccion.trrv_rubro.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_rubro"].Value));
+                        tRegistro = lstTabla.Find(buscarcoleccion => buscarcoleccion.trrv_rubro.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_rubro"].Value) && buscarcoleccion.trrv_articulo.Equals(Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_articulo"].Value)));
                         if (tRegistro != null)
                         {
                             lstTempTdestino_Directo_Gasto = new List<TRELACIONES_RVENTAS_ARTICULO>();
