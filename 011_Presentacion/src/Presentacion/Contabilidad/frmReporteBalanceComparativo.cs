@@ -543,7 +543,7 @@ namespace Presentacion.Contabilidad
                         txtCcostoIni.Text = loLista[0].c_centro_costo;
                         txtNomCcostoIni.Text = loLista[0].t_centro_costo;
                     }
-                    else txtCuentaIni.Text = j_txtCuentaIni;
+                    else txtCcostoIni.Text = j_txtCcostoIni;
                 }
             }
         }
@@ -626,7 +626,7 @@ namespace Presentacion.Contabilidad
                         txtCcostoFin.Text = loLista[0].c_centro_costo;
                         txtNomCcostoFin.Text = loLista[0].t_centro_costo;
                     }
-                    else txtCuentaFin.Text = j_txtCuentaFin;
+                    else txtCcostoFin.Text = j_txtCcostoFin;
                 }
             }
         }
