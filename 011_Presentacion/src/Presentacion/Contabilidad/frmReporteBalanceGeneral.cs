@@ -455,7 +455,7 @@ namespace Presentacion.Contabilidad
 
             if (u_obtendata())
             {
-                Rutinas.CopyToExcel(dtExcel, this.Text);
+                Rutinas.CopyToExcel(this.dtReporte, this.Text);
             }
         }
 
