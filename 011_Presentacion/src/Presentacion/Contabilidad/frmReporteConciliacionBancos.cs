@@ -148,9 +148,9 @@ namespace Presentacion.Contabilidad
             btnexcel.Enabled = true;
           
 
-            // The error check reads ocapa.SqlError, while the query itself ran on
-            // oConcilicionBancaria.
-            if (ocapa.SqlError.Length == 0)
+            // The error check reads oConcilicionBancaria.sqlError, the object the query ran
+            // on.
+            if (oConcilicionBancaria.sqlError.Length == 0)
             {
                 if (dtReporte.Rows.Count > 0)
                     retorno = true;
@@ -158,7 +158,7 @@ namespace Presentacion.Contabilidad
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte");
             }
             else
-                Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
+                Presentacion.Clases.VerError.MostrarError(oConcilicionBancaria.sqlError, this, this.Text);
             
            return retorno;
         }
