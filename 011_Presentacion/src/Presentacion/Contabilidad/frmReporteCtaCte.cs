@@ -159,7 +159,7 @@ namespace Presentacion.Contabilidad
         {
             if (u_obtendata())
             {
-                DevExpress.XtraReports.UI.XtraReport lp1 = new CapaPresentaciones.Reportes.listado_agentes_sunat();
+                DevExpress.XtraReports.UI.XtraReport lp1 = rbanalitico.Checked ? (DevExpress.XtraReports.UI.XtraReport)new CapaPresentaciones.Reportes.Cuenta_Corriente_Analitico() : new CapaPresentaciones.Reportes.Cuenta_Corriente_Resumen();
                 lp1.RequestParameters = false;
                 lp1.DisplayName = this.Text;
                 
