@@ -196,7 +196,7 @@ namespace Presentacion.Contabilidad
         {
             if (u_obtendata())
             {
-                DevExpress.XtraReports.UI.XtraReport objreporte = new CapaPresentaciones.Reportes.listado_agentes_sunat();
+                DevExpress.XtraReports.UI.XtraReport objreporte = new CapaPresentaciones.Reportes.Inventario_Balance_Analisis();
                 // Parameter prompting is turned off so the preview opens straight from the bound
                 // table.
                 objreporte.RequestParameters = false;
