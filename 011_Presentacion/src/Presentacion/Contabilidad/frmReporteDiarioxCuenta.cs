@@ -113,7 +113,7 @@ namespace Presentacion.Contabilidad
 
             if (cbTipoOperacion.Enabled)
             {
-                wCodtipooperacion = cbTipoOperacion.SelectedValue.ToString();
+                wCodtipooperacion = Convert.ToString(cbTipoOperacion.SelectedValue);
             }
 
             if (txtCuentaIni.Enabled) wCuentaIni = txtCuentaIni.Text;

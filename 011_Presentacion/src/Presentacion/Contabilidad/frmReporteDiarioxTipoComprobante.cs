@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
             }
             if (cbTipoOperacion.Enabled)
             {
-                cod_tipo_operacion = cbTipoOperacion.SelectedValue.ToString();
+                cod_tipo_operacion = Convert.ToString(cbTipoOperacion.SelectedValue);
             }
             if (txtCuentaIni.Enabled)
                 lnCuentaDesde = txtCuentaIni.Text;
