@@ -62,11 +62,11 @@ namespace Presentacion.Contabilidad
         }
 
         /// <summary>
-        /// Unlike the preview, this path does not validate the rate first.
+        /// Like the preview, this path validates the rate first.
         /// </summary>
         private void btnexcel_Click(System.Object sender, System.EventArgs e)
         {
-            if (u_obtendata())
+            if (u_ValidaParametros() && u_obtendata())
                 Rutinas.CopyToExcel(dtReporte, "Diferencia Cambio", null, null, string.Empty);
 
 
@@ -286,6 +286,7 @@ namespace Presentacion.Contabilidad
             {
                 txtDetCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
+                txtIdCtaCte.Text = string.Empty;
             }
             else
             {
@@ -826,7 +827,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void Mnu_Confirmar_Click(object sender, EventArgs e)
         {
-            if (u_obtendata())
+            if (u_ValidaParametros() && u_obtendata())
                 Rutinas.CopyToExcel(dtReporte, "Diferencia Cambio", null, null, string.Empty);
         }
 
