@@ -267,8 +267,6 @@ namespace Presentacion.Contabilidad
             rpt.DataMember = dtMovimientos.TableName;
             rpt.RequestParameters = false;
             rpt.DisplayName = Text;
-            rpt.DataSource = dtReporte;
-            rpt.DataMember = dtReporte.TableName;
             ReportPrintTool PrintTool = new ReportPrintTool(rpt, false);
             PrintTool.ShowRibbonPreview();
         }
