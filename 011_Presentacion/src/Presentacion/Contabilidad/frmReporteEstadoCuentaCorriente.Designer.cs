@@ -1588,6 +1588,7 @@ namespace Presentacion.Contabilidad
             dataGridViewCellStyle13.WrapMode = DataGridViewTriState.True;
             dgvMovimientos.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle13;
             dgvMovimientos.ColumnHeadersHeight = 35;
+            dgvMovimientos.Columns.AddRange(new DataGridViewColumn[] { dtmovis_voucher, cod_asiento, id_asiento, registro_asiento, dtmovis_f_voucher, dtmovis_f_documento, dtmovis_f_vencimiento, dtmovis_glosa, dtmovis_debe_sol, dtmovis_haber_sol, dtmovis_debe_dol, dtmovis_haber_dol });
             dataGridViewCellStyle15.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle15.BackColor = SystemColors.Window;
             dataGridViewCellStyle15.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
