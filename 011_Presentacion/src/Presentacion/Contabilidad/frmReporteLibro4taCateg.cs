@@ -191,6 +191,7 @@ namespace Presentacion.Contabilidad
                 // it.
                 txtDetCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
+                txtIdCtaCte.Text = string.Empty;
             }
             else
             {
