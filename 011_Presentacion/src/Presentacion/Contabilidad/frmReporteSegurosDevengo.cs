@@ -140,7 +140,7 @@ namespace Presentacion.Contabilidad
             // Nothing is shown when u_obtendata fails, because it has already informed the user.
             if (u_obtendata())
             {
-                XtraReport reporte = new CapaPresentaciones.Reportes.listado_agentes_sunat();
+                XtraReport reporte = new CapaPresentaciones.Reportes.crdReporteSegurosDevengo();
                 reporte.DataSource = dtReporte;
                 // Binding to the table's name lets the report find its data member inside the
                 // assigned DataTable.
