@@ -255,6 +255,7 @@ namespace Presentacion.Contabilidad
                 {
                     nombreColumna = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                     ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                    ((TextBox)e.Control).KeyDown -= new KeyEventHandler(c_ctacte_KeyDown);
                     ((TextBox)e.Control).KeyDown += new KeyEventHandler(c_ctacte_KeyDown);
                 }
             }
@@ -285,7 +286,7 @@ namespace Presentacion.Contabilidad
         {
             if (e.KeyCode == GlobalesVariables._teclaayuda)
             {
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly==false)
+                if (dgvRegistros.CurrentCell != null && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].ReadOnly==false)
                 {
                     nombreColumna = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "c_transaccion".ToUpper()) u_AyudaLineas(string.Empty, string.Empty);

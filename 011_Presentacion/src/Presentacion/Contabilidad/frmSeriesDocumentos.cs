@@ -404,7 +404,7 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
 
     private void dgvRegistros_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyCode == Keys.F1 &&
+        if (e.KeyCode == Keys.F1 && dgvRegistros.CurrentCell != null &&
             dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tdocs_dcodigo".ToUpper())
             u_AyudaDocumentos();
     }
