@@ -289,6 +289,9 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
         if (e.Control is TextBox && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "tdocs_dcodigo".ToUpper())
         {
             ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+            ((TextBox)e.Control).Leave -= tdocs_dcodigo_Leave;
+            ((TextBox)e.Control).Enter -= tdocs_dcodigo_Enter;
+            ((TextBox)e.Control).KeyDown -= tdocs_dcodigo_KeyDown;
             ((TextBox)e.Control).Leave += tdocs_dcodigo_Leave;
             ((TextBox)e.Control).Enter += tdocs_dcodigo_Enter;
             ((TextBox)e.Control).KeyDown += tdocs_dcodigo_KeyDown;
@@ -456,9 +459,13 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
 
     private void dgvRegistros_CellEndEdit(object sender, DataGridViewCellEventArgs e)
     {
-        // If the help dialog is closed without a selection the flag stays set, so every later cell
-        // edit reopens it.
-        if (IsPulsaF1CeldaGrid) u_AyudaDocumentos();
+        // The flag is cleared before the help dialog opens, so it opens once per F1 press even
+        // when closed without a selection.
+        if (IsPulsaF1CeldaGrid)
+        {
+            IsPulsaF1CeldaGrid = false;
+            u_AyudaDocumentos();
+        }
     }
 
     private void formulario_KeyDown(object sender, KeyEventArgs e)
@@ -616,15 +623,12 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
             var xCounterAux = GlobalesVariables._numerocero;
             for (var xCounterIN = xCounter; xCounterIN < lstTabla.Count; xCounterIN++)
             {
-                // Rows are grouped by document code concatenated with series; codes "A"+"12" and
-                // "A1"+"2" would land in the same group.
-                if (lstTabla[xCounterIN].tdocs_codigo + lstTabla[xCounterIN].tdocs_serie ==
-                    lstTabla[xCounter].tdocs_codigo + lstTabla[xCounter].tdocs_serie)
+                // Rows are grouped by document code, since each document may have only one
+                // default series.
+                if (lstTabla[xCounterIN].tdocs_codigo == lstTabla[xCounter].tdocs_codigo)
                 {
-                    // The default flag is tested on the outer row only, so the count equals the
-                    // number of matching rows from xCounter onward whenever that row is marked
-                    // default, whether or not the later rows are marked.
-                    if (lstTabla[xCounter].tdocs_serie_predeterminada == true)
+                    // Only the rows marked default are counted.
+                    if (lstTabla[xCounterIN].tdocs_serie_predeterminada == true)
                     {
                         xCounterAux = xCounterAux + 1;
                     }
@@ -633,8 +637,8 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
 
              
 
-            // More than one hit means the outer row is marked default and at least one later row
-            // shares its code and series; the first such row stops the save.
+            // More than one hit means two or more rows of the same document are marked default;
+            // the first such document stops the save.
             if (xCounterAux > 1)
             {
                 UT_Alertas.Show(this, "Solo Puede haber una serie Predeterminada Para Documento " + lstTabla[xCounter].tdocs_dcodigo, string.Empty,
