@@ -393,7 +393,7 @@ namespace Presentacion.Contabilidad
                             lstTempTabla.Add(Tregistro);
                             if (ocapa.USP_TASIENTOS_DELETE(lstTempTabla) == true)
                             {
-                                ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), GlobalesVariables.company + txtCodigo.Text, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
+                                ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), GlobalesVariables.company + Tregistro.tas_codigo, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, Tregistro.tas_descripcion, GlobalesVariables._LoginUsuarioCodigo);
                                 // Reload first so that the grid no longer holds the deleted row,
                                 // then clear the fields.
                                 U_CargaDatos();
