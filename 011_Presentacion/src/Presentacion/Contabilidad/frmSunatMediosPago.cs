@@ -472,7 +472,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void dgvRegistros_SelectionChanged(System.Object sender, System.EventArgs e)
         {
-            u_PintaRegistros(string.Empty);
+            if (u_n_opsel == GlobalesVariables._numerocero)
+                u_PintaRegistros(string.Empty);
         }
         /// <summary>
         /// The sort icon is drawn again on every paint from the remembered column and mode.
