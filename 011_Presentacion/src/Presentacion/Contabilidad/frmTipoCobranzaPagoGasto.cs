@@ -141,9 +141,9 @@ namespace Presentacion.Contabilidad
 
 
 
-            // The id in txtidcpg goes into the query, which is why callers reset it to "0" before
-            // reloading.
-            LsTcursor = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, Rutinas.aEntero(txtidcpg.Text), string.Empty, 0, xfiltronombre, 1);
+            // The id passed to the query is 0, so the whole list is loaded whatever txtidcpg
+            // holds.
+            LsTcursor = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, string.Empty, 0, xfiltronombre, 1);
 
             dgvRegistros.AutoGenerateColumns = false;
             lbltotalregistros.Text = GlobalesVariables._mensajessinregistros;
@@ -234,7 +234,7 @@ namespace Presentacion.Contabilidad
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcgrid;
-                // Reset before U_CargaDatos, which passes this box's id to the query.
+                // Reset before U_CargaDatos, so no record id is kept in this box.
                 txtidcpg.Text = "0";
                 U_CargaDatos();
                 txtfiltronombre.Focus();
@@ -338,7 +338,8 @@ namespace Presentacion.Contabilidad
             {
                 if (dgvRegistros.CurrentRow != null)
                 {
-                        DataTable dt = ocapa.USP_IR_TTIPO_COBRANZAPAGO_GASTO(GlobalesVariables.company, Rutinas.aEntero(txtidcpg.Text), LsTcursor[0].c_cobranzapago_gasto);
+                    Tcursor = LsTcursor.Find(buscarcoleccion => buscarcoleccion.c_cobranzapago_gasto.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value));
+                        DataTable dt = ocapa.USP_IR_TTIPO_COBRANZAPAGO_GASTO(GlobalesVariables.company, Tcursor?.idcpg ?? 0, Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value));
                     
                     if (ocapa.SqlError.Length > 0)
                     {
@@ -392,7 +393,7 @@ namespace Presentacion.Contabilidad
                 Tcursor = LsTcursor.Find(buscarcoleccion => buscarcoleccion.c_cobranzapago_gasto.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value));
                 if (Tcursor != null)
                 {
-                    DataTable dt = ocapa.USP_IR_TTIPO_COBRANZAPAGO_GASTO(GlobalesVariables.company, Rutinas.aEntero(txtidcpg.Text), LsTcursor[0].c_cobranzapago_gasto);
+                    DataTable dt = ocapa.USP_IR_TTIPO_COBRANZAPAGO_GASTO(GlobalesVariables.company, Tcursor.idcpg, Tcursor.c_cobranzapago_gasto);
 
                     if (ocapa.SqlError.Length == 0)
                     {
