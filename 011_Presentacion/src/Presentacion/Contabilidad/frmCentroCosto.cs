@@ -384,6 +384,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
+            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
+            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled)

@@ -386,7 +386,7 @@ namespace Presentacion.Contabilidad
                         // The record to delete is looked up by the tas_did of the selected row in
                         // the loaded list. If it is no longer there, nothing is deleted and no
                         // message is shown.
-                        Tregistro = lstTabla.Find(buscarcoleccion => buscarcoleccion.tas_did.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tas_did"].Value));
+                        Tregistro = dgvRegistros.CurrentRow == null ? null : lstTabla.Find(buscarcoleccion => buscarcoleccion.tas_did.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tas_did"].Value));
                         if (Tregistro != null)
                         {
                             lstTempTabla = new List<Entidades.Tasientos>();

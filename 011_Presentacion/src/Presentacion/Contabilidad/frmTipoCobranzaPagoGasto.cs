@@ -390,7 +390,7 @@ namespace Presentacion.Contabilidad
             {
                 // Equals(object) on a string matches only when the cell value is a string with the
                 // same text; if none matches, the "no records to delete" message is shown.
-                Tcursor = LsTcursor.Find(buscarcoleccion => buscarcoleccion.c_cobranzapago_gasto.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value));
+                Tcursor = dgvRegistros.CurrentRow == null ? null : LsTcursor.Find(buscarcoleccion => buscarcoleccion.c_cobranzapago_gasto.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value));
                 if (Tcursor != null)
                 {
                     DataTable dt = ocapa.USP_IR_TTIPO_COBRANZAPAGO_GASTO(GlobalesVariables.company, Tcursor.idcpg, Tcursor.c_cobranzapago_gasto);
@@ -493,6 +493,8 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
+            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
+            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario();

@@ -332,7 +332,7 @@ namespace Presentacion.Contabilidad
             }
             if (nproceso == GlobalesVariables._mantenimientoEliminar)
             {
-                Tcursor = LsTcursor.Find(buscarcoleccion => buscarcoleccion.tcomp_codigo.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value));
+                Tcursor = dgvRegistros.CurrentRow == null ? null : LsTcursor.Find(buscarcoleccion => buscarcoleccion.tcomp_codigo.Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value));
 
                 if (Tcursor != null)
                 {
@@ -433,6 +433,8 @@ namespace Presentacion.Contabilidad
         }
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
+            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
+            if (KeyPreview && sender == txtfiltronombre) return;
 
             if (e.KeyCode == Keys.Escape)
             {
