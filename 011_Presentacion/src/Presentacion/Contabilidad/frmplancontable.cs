@@ -178,8 +178,8 @@ namespace Presentacion.Contabilidad
             else
             {
                 // The automatic debit and credit accounts can only be typed while adding an
-                // account whose code starts with "6". When these boxes are disabled, u_Grabar
-                // saves both as empty.
+                // account whose code starts with "6". When these boxes are disabled while adding,
+                // u_Grabar saves both as empty; while editing, it keeps the values shown.
                 txtCargoAuto.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion && txtCodigo.Text.Substring(0,1) == "6";
                 txtAbonoAuto.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion && txtCodigo.Text.Substring(0,1) == "6";
             }
@@ -475,7 +475,7 @@ namespace Presentacion.Contabilidad
             Tplancontable2.plc_analisis  = chkAnalisis.Checked;
             Tplancontable2.plc_ccosto    = chkCcosto.Checked;
 
-            if (txtCargoAuto.Enabled)
+            if (txtCargoAuto.Enabled || u_n_opsel == GlobalesVariables._mantenimientoedicion)
             {
                 Tplancontable2.tdg_cuenta_car = txtCargoAuto.Text;
                 Tplancontable2.tdg_cuenta_abo = txtAbonoAuto.Text;
@@ -499,9 +499,10 @@ namespace Presentacion.Contabilidad
             lstvalidacion = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCodigo.Text, string.Empty, 0, string.Empty, string.Empty, 0);
 
             // The automatic-account check runs only when IsValidaTplancontable returns true.
-            if (ReglaNegocio.ValidacionesDatos.IsValidaTplancontable(lstTempTplancontable, lstvalidacion, u_n_opsel))
-                if (!u_ValidaCuentasAuto())
-                    return;
+            if (!ReglaNegocio.ValidacionesDatos.IsValidaTplancontable(lstTempTplancontable, lstvalidacion, u_n_opsel))
+                return;
+            if (!u_ValidaCuentasAuto())
+                return;
 
             if (ocapa.USP_TPLANCONTABLE_UPDATE(lstTempTplancontable))
             {
