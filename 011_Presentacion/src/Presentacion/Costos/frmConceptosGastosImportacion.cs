@@ -593,11 +593,11 @@ namespace Presentacion.Costos
                 }
                 else
                 {
-                    // In edit mode the row position comes from GetFocusedDataSourceRowIndex, but
-                    // the new-row branch uses a row handle. Both values are passed to
+                    // In edit mode the row position is the focused row handle, as in the new-row
+                    // branch. Both values are passed to
                     // SetRowCellValue below, so the two branches depend on the focused row still
                     // being the one that was opened for editing.
-                    _Fila = AcxControl_.GetFocusedDataSourceRowIndex();
+                    _Fila = AcxControl_.FocusedRowHandle;
                 }
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_codigo], Convert.ToString(Txttgi_codigo.Text));
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_descripcion], Convert.ToString(Txttgi_descripcion.Text));
