@@ -280,12 +280,14 @@ namespace Presentacion.Costos
                     lVerdad = true;
                 }
                 else
+                {
+                    lVerdad = false;
                     VerError.MostrarError(ocapa.sqlError, this, this.Text);
+                }
             }
 
             // Leaving edit mode without asking reloads the grid from the database, so the grid
-            // shows what was really stored. This happens only when the delete or the update
-            // reported success.
+            // shows what was really stored. This happens only when the save reported success.
             if (lVerdad) u_CancelarEdicion(true);
         }
         private void dgvRegistros_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -578,6 +580,7 @@ namespace Presentacion.Costos
                         u_AyudaTransaccionIni(string.Empty, xparam);
                         return;
                     }
+                    if (tlist.Count == 1) lpCodigo = tlist[0].C_CODIGO.ToString();
                 }
             }
 
