@@ -236,6 +236,8 @@ namespace Presentacion.Costos
                 // This throws if no sub-journal id is set. The hidden id box is filled only by
                 // choosing or validating a sub-journal.
                 lstTempTplancontable[0].ID_SUBDIARIO = Convert.ToInt32(txtIdSubDiario.Text.Trim());
+                if (txtCodArticulo.Enabled && (IstxtCodArticulo || j_txtCodArticulo != txtCodArticulo.Text))
+                    u_ValidaArticulo();
                 lstTempTplancontable[0].ID_ARTICULO = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdArticulo.Text));
                 lstTempTplancontable[0].CUENTA_ART = txtCuenta.Text;
                 lstTempTplancontable[0].TIPO_MOV = txtCmovimiento.Text;
@@ -310,12 +312,12 @@ namespace Presentacion.Costos
                             lstParametros.LP_EMPRESA = GlobalesVariables.company;
                             lstParametros.LP_ID_SUBDIARIO = txtIdSubDiario.Text;
                             lstParametros.LP_ID_ARTICULO = txtIdArticulo.Text;
-                            lstParametros.LP_TIPO_MOV = txtTmovimiento.Text;
+                            lstParametros.LP_TIPO_MOV = txtCmovimiento.Text;
                             lstParametros.LP_CCONC = txtCodTransaccion.Text;
                             lstTdestino_Directo_Gasto = oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(lstParametros);
                             if (oCapaKardex.sqlError.Length == 0)
                             {
-                                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_DELETE(lstTempTplancontable))
+                                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_DELETE(lstTdestino_Directo_Gasto))
                                 {
                                     U_CargaDatos();
                                     u_PintaRegistros(string.Empty);
