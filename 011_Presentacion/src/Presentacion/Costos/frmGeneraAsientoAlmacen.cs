@@ -128,7 +128,7 @@ namespace Presentacion.Costos
                 {
                     // Enter inside the grid is always consumed. It opens the voucher only when the
                     // current cell is in the voucher column.
-                    if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "ocolVerVoucher".ToUpper()) u_VerVoucher("ocolVerVoucher");
+                    if (dgvRegistros.CurrentCell != null && dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "ocolVerVoucher".ToUpper()) u_VerVoucher("ocolVerVoucher");
                     return true;
                 }
                 else if (!btnexcel.Focused && !btnGenerar.Focused && !btnSalir.Focused)
