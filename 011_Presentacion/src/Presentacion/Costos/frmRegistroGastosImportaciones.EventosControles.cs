@@ -568,7 +568,7 @@ namespace Presentacion.Costos
 				Txtigc_periodo.Value = Txtigc_periodo_Filtro.Value;
 			else
 				Txtigc_periodo.Value = System.Convert.ToInt32(GlobalesVariables.Periodo);
-			if (Chkigc_mes_Filtro.Text.Length > 0)
+			if (Txtigc_mes_Filtro.Text.Length > 0)
 				Txtigc_mes.Value = Txtigc_mes_Filtro.Value;
 			else
 				Txtigc_mes.Value = System.Convert.ToInt32(GlobalesVariables._MesTrabajo);
