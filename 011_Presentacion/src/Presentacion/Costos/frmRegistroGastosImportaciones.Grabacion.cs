@@ -147,7 +147,7 @@ namespace Presentacion.Costos
                 }
                 else
                 {
-                    fila = AcxControl_.GetFocusedDataSourceRowIndex();
+                    fila = AcxControl_.FocusedRowHandle;
                 }
 
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_periodo], Convert.ToString(Txtigc_periodo.Text));
