@@ -299,7 +299,7 @@ namespace Presentacion.Costos
             if (Frm.pChRetorno.Trim() != "")
             {
                 string[] lp_Datos = Frm.pChRetorno.Split('|');
-                Txtigc_tipo_Filtro.Text = lp_Datos[0].Trim();
+                Txtigc_tipo_Filtro.Text = lp_Datos[1].Trim();
                 Validatrgastosimportacion_tipo_igc_tipo_Filtro();
             }
         }
