@@ -572,8 +572,8 @@ namespace Presentacion.Costos
 				Txtigc_mes.Value = Txtigc_mes_Filtro.Value;
 			else
 				Txtigc_mes.Value = System.Convert.ToInt32(GlobalesVariables._MesTrabajo);
-			// With a type filter set, the new record inherits it; otherwise the filter fields are
-			// cleared.
+			// With a type filter set, the new record inherits it; otherwise the record's type
+			// fields are cleared.
 			if (Txtigc_tipo_Filtro.Text.Length > 0)
 			{
 				Btnigc_tipo.Tag = Btnigc_tipo_Filtro.Tag;
@@ -582,9 +582,9 @@ namespace Presentacion.Costos
 			}
 			else
 			{
-				Btnigc_tipo_Filtro.Tag = "";
-				Txtigc_tipo_Filtro.Text = "";
-				Txtigc_tipo_Filtro_Des.Text = "";
+				Btnigc_tipo.Tag = "";
+				Txtigc_tipo.Text = "";
+				Txtigc_tipo_Des.Text = "";
 			}
 			// Called only after period and month are set above, because both maxima are recomputed
 			// from them.

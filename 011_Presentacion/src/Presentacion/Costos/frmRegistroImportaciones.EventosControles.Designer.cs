@@ -311,7 +311,7 @@ namespace Presentacion.Costos
 				Txtica_periodo.Value = Txtica_periodo_Filtro.Value;
 			else
 				Txtica_periodo.Value = Convert.ToInt32(GlobalesVariables.Periodo);
-			if (Chkica_mes_Filtro.Text.Length > 0)
+			if (Txtica_mes_Filtro.Text.Length > 0)
 				Txtica_mes.Value = Txtica_mes_Filtro.Value;
 			else
 				Txtica_mes.Value = Convert.ToInt32(GlobalesVariables._MesTrabajo);
@@ -320,9 +320,9 @@ namespace Presentacion.Costos
 				Txtica_tipo.Text = Txtica_tipo_Filtro.Text;
 				Txtica_tipo_Des.Text = Txtica_tipo_Filtro_Des.Text;
 			} else {
-				Btnica_tipo_Filtro.Tag = "";
-				Txtica_tipo_Filtro.Text = "";
-				Txtica_tipo_Filtro_Des.Text = "";
+				Btnica_tipo.Tag = "";
+				Txtica_tipo.Text = "";
+				Txtica_tipo_Des.Text = "";
 			}
 			getRegistroMaximo();
 			getPlanillaMaximo();
