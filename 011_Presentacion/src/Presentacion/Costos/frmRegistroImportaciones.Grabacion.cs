@@ -107,7 +107,7 @@ namespace Presentacion.Costos
                 }
                 else
                 {
-                    i = AcxControl_.GetFocusedDataSourceRowIndex();
+                    i = AcxControl_.FocusedRowHandle;
                 }
 
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_periodo], System.Convert.ToString(Txtica_periodo.Text));
