@@ -110,6 +110,8 @@ namespace Presentacion.Costos
                             getAyudaTctacte(string.Empty, ls_Nombre);
                             return;
                         }
+                        if (lisTCtacte.Count == 1)
+                            Txtigc_idctacte.Text = lisTCtacte[0].c_ctacte;
                     }
                 }
 
@@ -386,6 +388,8 @@ namespace Presentacion.Costos
                             getAyudaTctacte_Filtro(string.Empty, ls_Nombre);
                             return;
                         }
+                        if (lisTCtacte.Count == 1)
+                            Txtigc_idctacte_Filtro.Text = lisTCtacte[0].c_ctacte;
                     }
                 }
 

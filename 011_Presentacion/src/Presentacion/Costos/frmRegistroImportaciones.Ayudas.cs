@@ -196,7 +196,8 @@ namespace Presentacion.Costos
                             getAyudaTctacte(string.Empty, xValue);
                             return;
                         }
-
+                        if (LE.Count == 1)
+                            Txtica_idctacte_Filtro.Text = LE[0].c_ctacte;
                     }
                     #endregion
                 }

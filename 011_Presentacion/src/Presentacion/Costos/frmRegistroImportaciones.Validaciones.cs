@@ -499,6 +499,8 @@ namespace Presentacion.Costos
                             getAyudaTctacte("", Descripcion);
                             return;
                         }
+                        if (lista.Count == 1)
+                            Txtica_idctacte.Text = lista[0].c_ctacte;
                     }
                 }
                 // The search by code runs when the earlier query failed, found nothing or found
