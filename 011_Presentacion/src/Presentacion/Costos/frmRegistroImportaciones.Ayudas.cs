@@ -91,7 +91,7 @@ namespace Presentacion.Costos
             if (Frm.pChRetorno.Trim() != "")
             {
                 lwMatriz = Frm.pChRetorno.Split('|');
-                Txtica_tipo_Filtro.Text = lwMatriz[0].Trim();
+                Txtica_tipo_Filtro.Text = lwMatriz[1].Trim();
 
                 Validatrimportacion_tipo_ica_tipo_Filtro();
             }
