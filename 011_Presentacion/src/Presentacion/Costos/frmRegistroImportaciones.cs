@@ -492,7 +492,8 @@ namespace Presentacion.Costos
         private void Mnu_Salir_Click(System.Object sender, System.EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.Visible)
+                this.Dispose();
         }
 
       
