@@ -674,6 +674,8 @@ namespace Presentacion.Costos
                 {
                     lp_periodo = i.ToString().Substring(0, 4);
                     lp_mes = i.ToString().Substring(4, 2);
+                    if (Convert.ToInt32(lp_mes) < 1 || Convert.ToInt32(lp_mes) > 12)
+                        continue;
                     Boolean IsInserta = false;
                     // Linear duplicate check, so each year/month pair is added once even though
                     // many integers map to it.

@@ -727,14 +727,16 @@ namespace Presentacion.Costos
                 dtos.Columns.Add("mes", typeof(string));
                 // Walks every integer between the two date keys, so if Rutinas.Dtos yields
                 // yyyyMMdd, a range of 20240115 to 20240203 passes through values like 20240199
-                // that are not real dates; only the first six digits are read, so each still falls
-                // in a month between the two ends.
+                // that are not real dates; only the first six digits are read, and a month outside
+                // 01-12 (a range across a year end passes 202413 to 202499) is skipped.
                 for (int lfin = Convert.ToInt32(lp_fechaini); lfin <= Convert.ToInt32(lp_fechafin); lfin++)
                 {
                     // Characters 0-3 are taken as the year and 4-5 as the month; this needs the
                     // key to be at least six digits, or Substring throws.
                     string p = lfin.ToString().Substring(0, 4);
                     string m = lfin.ToString().Substring(4, 2);
+                    if (Convert.ToInt32(m) < 1 || Convert.ToInt32(m) > 12)
+                        continue;
                     bool esta = false;
                     // Linear search for an existing year/month pair; the rows are added in
                     // ascending order, so each pair is added once and months are later valorized

@@ -746,6 +746,8 @@ namespace Presentacion.Costos
                 {
                     string periodo = pp.ToString().Substring(0, 4);
                     string mes = pp.ToString().Substring(4, 2);
+                    if (Convert.ToInt32(mes) < 1 || Convert.ToInt32(mes) > 12)
+                        continue;
                     bool eencontro = false;
                     // Linear search keeps each period/month pair unique, so each month is valued
                     // once even though the loop visits it many times.
