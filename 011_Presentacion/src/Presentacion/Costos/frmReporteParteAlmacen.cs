@@ -914,7 +914,7 @@ namespace Presentacion.Costos
 				// first six digits gives each period/month. Invalid day numbers only repeat a
 				// month and are dropped as duplicates. Example: 20240115..20240210 gives rows
 				// 2024/01 and 2024/02.
-				for (int i = Convert.ToInt32(inicio); i <= Convert.ToInt32(fin); i++)
+				for (int i = Convert.ToInt32(inicio); i <= Convert.ToInt32(fin); i = i % 100 < 31 ? i + 1 : (i / 100 % 100 < 12 ? i / 100 * 100 + 101 : (i / 10000 + 1) * 10000 + 101))
 				{
 					System.String mper = i.ToString().Substring(0, 4);
 					System.String mmes = i.ToString().Substring(4, 2);
