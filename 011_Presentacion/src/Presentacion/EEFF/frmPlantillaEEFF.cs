@@ -335,6 +335,7 @@ namespace Presentacion.EEFF
                  }
 
                  u_CargaComboFiltroGrupo();
+                 u_CargaComboFiltroRubro();
 
 
                   // The initial sort column, applied again by U_CargaDatos after every load.
@@ -474,9 +475,9 @@ namespace Presentacion.EEFF
                         // The new record starts from the current filters. The order matters: each
                         // combo's list depends on its parent, so grupo is reloaded after plantilla
                         // is set, and rubro after grupo.
-                        cbPlantillaEEFF.SelectedValue = cbFiltroPlantilla.SelectedValue.ToString();
+                        cbPlantillaEEFF.SelectedValue = cbFiltroPlantilla.ValorComboBox();
                         u_CargaComboGrupo();
-                        cbGrupo.SelectedValue = cbFiltroGrupo.SelectedValue.ToString();
+                        cbGrupo.SelectedValue = cbFiltroGrupo.ValorComboBox();
                         u_CargaComboRubro();
 
                         // The rubro is copied only when the rubro filter is active and has a
@@ -1302,7 +1303,7 @@ namespace Presentacion.EEFF
                  lp_Parametros.LP_EMPRESA_COD_3 = GlobalesVariables.company_de_3;
                  lp_Parametros.LP_VER_BLANCO = 0;
                     if (cbFiltroPlantilla.ValorComboBox().Trim().Length > 0)
-                        lp_Parametros.LP_ID_GRUPO = cbFiltroPlantilla.ValorComboBox();
+                        lp_Parametros.LP_ID_PLANTILLA = cbFiltroPlantilla.ValorComboBox();
 
                         cbFiltroGrupo.DataSource = oCapa.USP_TGRUPOS_PLANTILLA_EEFF_CONSULTA(lp_Parametros);
                         cbFiltroGrupo.ValueMember = "c_id_grupo_plantilla_eff";
