@@ -350,10 +350,10 @@ namespace Presentacion.EEFF
                     lstRegistros[lstRegistros.Count - 1].nombreHoja = "Balance General Continuo";
 
                 }
-                // The plain two-column layout is used here even when comparison is checked.
+                // The two-column comparison layout is used when comparison is checked, otherwise the plain two-column layout.
                 if (GrpTipoReporte.SelectedIndex == 1)
                 {
-                    var iObjCrpt = new CapaPresentaciones.Reportes.crdEEFFBalanceGeneral2Columnas();
+                    XtraReport iObjCrpt = ChkComparar.Checked ? (XtraReport)new CapaPresentaciones.Reportes.crdEEFFBalanceGeneral2ColumnasCompara() : new CapaPresentaciones.Reportes.crdEEFFBalanceGeneral2Columnas();
                     iObjCrpt.DataSource = Rutinas.BindingListToDataTable(lstReporte2Columnas);
                     iObjCrpt.RequestParameters = false;
                     iObjCrpt.ExportToXlsx(cFileName);
