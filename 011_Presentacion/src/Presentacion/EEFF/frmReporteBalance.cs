@@ -333,9 +333,9 @@ namespace Presentacion.EEFF
             {
                 BindingList<Entidades.Archivos.dtoRelacionArchivos> lstRegistros = new BindingList<Entidades.Archivos.dtoRelacionArchivos>();
                 string cFilePath = System.IO.Path.GetTempPath();
-                // The random name's own extension is dropped and ".xls" is appended, while
-                // ExportToXlsx writes the content.
-                string cFileName = cFilePath + System.IO.Path.GetFileNameWithoutExtension(cFilePath + System.IO.Path.GetRandomFileName()) + ".xls";
+                // The random name's own extension is dropped and ".xlsx" is appended, matching
+                // the content ExportToXlsx writes.
+                string cFileName = cFilePath + System.IO.Path.GetFileNameWithoutExtension(cFilePath + System.IO.Path.GetRandomFileName()) + ".xlsx";
                
                 if (GrpTipoReporte.SelectedIndex == 0)
                 {

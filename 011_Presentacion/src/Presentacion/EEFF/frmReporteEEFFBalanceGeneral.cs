@@ -53,9 +53,9 @@ namespace Presentacion.EEFF
         }
         private void btnexcel_Click(object sender, EventArgs e)
         {
-            // Copies lstReporte, the continuous list, whichever layout is selected. With "A 2
-            // Columnas" checked it copies whatever lstReporte last held.
-            if (u_obtendata()) Rutinas.CopyToExcel(Rutinas.BindingListToDataTable(lstReporte), Text);
+            // Copies the list for the selected layout: lstReporte2Columnas with "A 2 Columnas"
+            // checked, otherwise lstReporte.
+            if (u_obtendata()) Rutinas.CopyToExcel(rb2Columnas.Checked ? Rutinas.BindingListToDataTable(lstReporte2Columnas) : Rutinas.BindingListToDataTable(lstReporte), Text);
         }
         private bool u_obtendata()
         {
@@ -248,9 +248,9 @@ namespace Presentacion.EEFF
 
                 string strRutaTemporal = Path.GetTempPath();
                 // Builds a random file name in the temp folder with the extension forced to
-                // ".xls". For example, "abc12def.tmp" becomes "%TEMP%\abc12def.xls". The content
+                // ".xlsx". For example, "abc12def.tmp" becomes "%TEMP%\abc12def.xlsx". The content
                 // is written by ExportToXlsx.
-                string strRutaCompletaExcel = strRutaTemporal + Path.GetFileNameWithoutExtension(strRutaTemporal + Path.GetRandomFileName()) + ".xls";
+                string strRutaCompletaExcel = strRutaTemporal + Path.GetFileNameWithoutExtension(strRutaTemporal + Path.GetRandomFileName()) + ".xlsx";
                 if (rbContinuo.Checked)
                 {
                     XtraReport report = new CapaPresentaciones.Reportes.crdEEFFBalanceGeneral();

@@ -339,9 +339,9 @@ namespace Presentacion.EEFF
             {
                 BindingList<dtoRelacionArchivos> lstArchivos = new BindingList<dtoRelacionArchivos>();
                 string sPath = Path.GetTempPath();
-                // The name is random, in the temp folder, with an ".xls" extension even though the
-                // export writes XLSX content.
-                string filePath = sPath + Path.GetFileNameWithoutExtension(sPath + Path.GetRandomFileName()) + ".xls";
+                // The name is random, in the temp folder, with the ".xlsx" extension of the XLSX
+                // content the export writes.
+                string filePath = sPath + Path.GetFileNameWithoutExtension(sPath + Path.GetRandomFileName()) + ".xlsx";
 
                 // The export always uses the single-year layout, even when comparison is on and
                 // lstReporte holds comparative rows.
