@@ -327,7 +327,7 @@ namespace Presentacion.EEFF
         }
 
         /// <summary>
-        /// Builds the single-year report from the result and opens it in the program the shell
+        /// Builds the single-year or comparative report from the result and opens it in the program the shell
         /// links to the file.
         /// </summary>
         private void Mnu_ExportarExcel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -343,9 +343,11 @@ namespace Presentacion.EEFF
                 // content the export writes.
                 string filePath = sPath + Path.GetFileNameWithoutExtension(sPath + Path.GetRandomFileName()) + ".xlsx";
 
-                // The export always uses the single-year layout, even when comparison is on and
-                // lstReporte holds comparative rows.
-                CapaPresentaciones.Reportes.crdEEFFEstGanPer xtraReport2 = new CapaPresentaciones.Reportes.crdEEFFEstGanPer();
+                // The export uses the comparative layout when comparison is on, matching the rows
+                // that u_obtendata left in lstReporte.
+                XtraReport xtraReport2 = ChkComparar.Checked
+                    ? (XtraReport)new CapaPresentaciones.Reportes.crdEEFFEstGanPer_Comparativa()
+                    : new CapaPresentaciones.Reportes.crdEEFFEstGanPer();
                 xtraReport2.DataSource = lstReporte.BindingListToDataTable();
                 xtraReport2.RequestParameters = false;
                 xtraReport2.ExportToXlsx(filePath);
