@@ -132,7 +132,7 @@ namespace Presentacion.EEFF
             dtoParametros.Limpiar();
             dtoParametros.LP_EMPRESA_COD_3 = GlobalesVariables.company_de_3;
             cbPlantilla.DataSource = this.oCapa.USP_TTIPO_PLANTILLA_EEFF_CONSULTA(dtoParametros); ;
-            cbPlantilla.ValueMember = "c_tipo_plantilla_eff";
+            cbPlantilla.ValueMember = "c_id_tipo_plantilla_eff";
             cbPlantilla.DisplayMember = "t_tipo_plantilla_eff";
         }
 
