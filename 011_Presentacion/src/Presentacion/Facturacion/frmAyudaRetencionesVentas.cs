@@ -109,9 +109,11 @@ namespace Presentacion.Facturacion
             if (txtSerie.Enabled) LsSerieDocu = txtSerie.Text;
             lstParametros.Limpiar();
             lstParametros.ccia = GlobalesVariables.company;
-            // LcFechaInicial, LcFechaFinal and LnNumdocu are never assigned after their
-            // declaration, so the date range, the exact number and fecha_vigente never reach the
-            // query; only the LIKE number in numerodoclike filters by number.
+            // LnNumdocu is never assigned after its declaration, so the exact number and
+            // fecha_vigente never reach the query; only the LIKE number in numerodoclike filters
+            // by number.
+            LcFechaInicial = dtpfregistroIni.Value.ToString("yyyyMMdd");
+            LcFechaFinal = dtpfregistroFin.Value.ToString("yyyyMMdd");
             lstParametros.fechaini = LcFechaInicial;
             lstParametros.fechafin = LcFechaFinal;
             lstParametros.detalle = LcDetCtaCte;
