@@ -282,8 +282,13 @@ namespace Presentacion.Facturacion
                 cbOrden.SelectedIndex = 1;
 
                 IsCargaFormulario = false;
-                // vmSave* values are still unset here, so restoring them into the combos may clear
-                // the defaults set just above. Any exception is swallowed inside the method.
+                vmSavePeriodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
+                vmSaveMesIni = global::Clases.Rutinas.ValorComboBox(cbMesIni);
+                vmSaveMesFin = global::Clases.Rutinas.ValorComboBox(cbMesFin);
+                vmSaveOrden = cbOrden.SelectedIndex;
+                vmSaveMesOrden = global::Clases.Rutinas.ValorComboBox(cbMesOrden);
+                // vmSave* values now hold the defaults set just above, so restoring them into the
+                // combos keeps those defaults. Any exception is swallowed inside the method.
                 u_AnularPestañas(tbpFiltros);
             }
         }

@@ -253,6 +253,11 @@ namespace Presentacion.Facturacion
 
                 
                 IsCargaFormulario = false;
+                vmSavePeriodo = Rutinas.ValorComboBox(this.cbPeriodo);
+                vmSaveMesIni = Rutinas.ValorComboBox(this.cbMesIni);
+                vmSaveMesFin = Rutinas.ValorComboBox(this.cbMesFin);
+                vmSaveOrden = cbOrden.SelectedIndex;
+                vmSaveMesOrden = Rutinas.ValorComboBox(this.cbMesOrden);
                 u_AnularPestañas(this.tbpFiltros);
             }
         }
