@@ -736,7 +736,7 @@ namespace Presentacion.Facturacion
             dgvResumenClientesTotales.AllowUserToResizeRows = false;
             dgvResumenClientesTotales.ColumnHeadersHeight = 35;
             dgvResumenClientesTotales.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { dgvResumenClientesTotales_codigo_cliente, dgvResumenClientesTotales_t_cliente, dgvResumenClientesTotales_valor_01, dgvResumenClientesTotales_valor_02, dgvResumenClientesTotales_valor_03, dgvResumenClientesTotales_valor_04, dgvResumenClientesTotales_valor_05, dgvResumenClientesTotales_valor_06, dgvResumenClientesTotales_valor_07, dgvResumenClientesTotales_valor_08, dgvResumenClientesTotales_valor_09, dgvResumenClientesTotales_valor_10, dgvResumenClientesTotales_valor_11, dgvResumenClientesTotales_valor_12, dgvResumenClientesTotales_valor_total });
-            dgvResumenClientesTotales.Location = new System.Drawing.Point(9, 229);
+            dgvResumenClientesTotales.Location = new System.Drawing.Point(9, 252);
             dgvResumenClientesTotales.MultiSelect = false;
             dgvResumenClientesTotales.Name = "dgvResumenClientesTotales";
             dgvResumenClientesTotales.ReadOnly = true;
