@@ -490,6 +490,7 @@ namespace Presentacion.Facturacion
         private void chkDistribuidora_CheckedChanged(object sender, System.EventArgs e)
         {
             u_RefrescaControles();
+            if (!this.chkDistribuidora.Checked) this.txtCDistribuidora.Text = string.Empty;
         }
 
         private void txtCDistribuidora_TextChanged(object sender, System.EventArgs e)
