@@ -233,12 +233,12 @@ namespace Presentacion.Facturacion
             xTabla.t_ctacte_giro = txtDescripcion.Text;
             lstTempTctacte_Giro.Clear();
 
-            if (u_n_opsel != GlobalesVariables._mantenimientoadicion)
+            if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
             {
             xTabla.u_crea = GlobalesVariables._LoginUsuario;
             }
 
-                if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
+                if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
                 {
             xTabla.u_edita = GlobalesVariables._LoginUsuario;
             }
