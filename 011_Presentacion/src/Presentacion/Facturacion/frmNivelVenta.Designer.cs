@@ -402,6 +402,8 @@ namespace Presentacion.Facturacion
 
         private void formulario_KeyDown(System.Object sender, KeyEventArgs e)
         {
+            if (KeyPreview && sender == txtfiltronombre)
+                return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled)

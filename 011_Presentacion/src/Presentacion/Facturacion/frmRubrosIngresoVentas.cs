@@ -355,6 +355,8 @@ namespace Presentacion.Facturacion
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
+            if (KeyPreview && sender == txtfiltronombre)
+                return;
             // Escape leaves edit mode when Cancel is enabled, which is only while adding or
             // editing; otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)
