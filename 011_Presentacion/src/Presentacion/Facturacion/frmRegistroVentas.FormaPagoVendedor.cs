@@ -415,13 +415,12 @@ namespace Presentacion.Facturacion
 			List<Tforma_Pago> tblFormaPago = ocapa.USP_TFORMA_PAGO_CONSULTA(string.Empty, txtCodFormaPago.Text, string.Empty, 0, 0, string.Empty);
 			if (ocapa.SqlError.Length > 0)
 				Clases.VerError.MostrarError("Error al Obtener Días Para Validar Transacción S37" + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
-            else
+            else if (tblFormaPago.Count > 0)
 			{
 				DateTime d1 = dtpFemision.Value;
 
-				// Only the first row of the payment-term lookup is read, and it is read without
-				// checking the count, so an unknown code in txtCodFormaPago reaches this index
-				// with an empty list.
+				// Only the first row of the payment-term lookup is read. When no term matches
+				// txtCodFormaPago, the due date is left as it was.
 				if (tblFormaPago[0].n_dias == 0)
 				{
 					dtpFvencimiento.Checked = false;
