@@ -406,12 +406,15 @@ namespace Presentacion.Facturacion
                     Presentacion.Clases.VerError.MostrarError("Error al Extraer Datos Contables " + GlobalesVariables._saltolinea + ocapa.SqlError,
                         this, this.Text);
                 }
+                else if (LstConcepto.Count == 0)
+                {
+                    TalriMex.UT_Alertas.Show("Concepto Contable No Existe",
+                        this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
                 else
                 {
                     Contabilidad.frmAplicaciones f = new Contabilidad.frmAplicaciones();
 
-                    // This assumes the concept lookup returns at least one row when there is no
-                    // SQL error.
                     f._lpCuenta = LstConcepto[0].tcc_cuenta;
                     f._lpDetCtacte = txtDeCtaCte.Text;
                     f._lpIdDetCtacte = TablaCabecera[0].trv_entidad.ToString();
