@@ -98,9 +98,8 @@ namespace Presentacion.Facturacion
         private bool u_VerificaVencimientoAriculos(DateTime lpdtFechaVec)
         {
             bool lsRetorno = false;
-            // The guard skips any date whose day, month or year equals 1, so DateTime.MinValue is
-            // treated as no expiry, but so is any real date on the first of a month or in January.
-            if (lpdtFechaVec.Day != 1 && lpdtFechaVec.Month != 1 && lpdtFechaVec.Year != 1)
+            // The guard skips DateTime.MinValue, which is treated as no expiry.
+            if (lpdtFechaVec != DateTime.MinValue)
             {
                 lblVencimientoMenor12Meses.Visible = false;
                 if (lpdtFechaVec.ToString().Trim().Length > 0)
