@@ -538,7 +538,7 @@ namespace Presentacion.Comercial
             if (!getValidacionFicha()) return;
             // The source index is read before AddNewRow, because adding a row changes which row
             // has focus.
-            rwAnt = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            rwAnt = AcxDetalles_.FocusedRowHandle;
             // A negative index means no data row has focus, so nothing is copied.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {

@@ -31,7 +31,7 @@ namespace Presentacion.Comercial
             Int32 iRowHandle = 0;
             Int32 iRowDuplicar = 0;
             if (!getValidacionFicha()) return;
-            iRowDuplicar = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            iRowDuplicar = AcxDetalles_.FocusedRowHandle;
             // Duplication needs a focused row. With no row focused, nothing is added and the user
             // gets a message instead.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
