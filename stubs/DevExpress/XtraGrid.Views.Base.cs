@@ -237,6 +237,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsDataRow(int rowHandle) => ListIndex(rowHandle) >= 0;
         public bool IsValidRowHandle(int rowHandle) => ListIndex(rowHandle) >= 0;
         public int GetDataSourceRowIndex(int rowHandle) => ListIndex(rowHandle);
+        public int GetRowHandle(int listSourceRowIndex) { int h = Rows.IndexOf(listSourceRowIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
         public int GetFocusedDataSourceRowIndex() => ListIndex(FocusedRowHandle);
         public object GetRow(int rowHandle) { int i = ListIndex(rowHandle); return i < 0 ? null : List[i]; }
         public object GetFocusedRow() => GetRow(FocusedRowHandle);

@@ -451,7 +451,8 @@ namespace Presentacion.Compras
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!Visible)
+                Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -598,7 +599,7 @@ namespace Presentacion.Compras
         private void Tlb_D_Duplica_Click(object sender, EventArgs e)
         {
             // This routine uses two kinds of index: iIntDuplica is a data source row index, and
-            // iIntIndex is the position of the new row.
+            // iIntIndex is the row handle of the new row.
             Int32 iIntIndex = 0;
             int iIntDuplica = 0;
             if (!getValidacionFicha())
@@ -621,7 +622,7 @@ namespace Presentacion.Compras
                 // with the same totals as its source.
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
-                    AcxDetalles_.SetRowCellValue(iIntIndex, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(iIntDuplica, AcxDetalles_.Columns[i]));
+                    AcxDetalles_.SetRowCellValue(iIntIndex, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(AcxDetalles_.GetRowHandle(iIntDuplica), AcxDetalles_.Columns[i]));
                 }
             }
             else
