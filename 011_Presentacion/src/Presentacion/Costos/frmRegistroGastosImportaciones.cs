@@ -429,7 +429,8 @@ namespace Presentacion.Costos
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion)
+                this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -575,7 +576,7 @@ namespace Presentacion.Costos
 
         /// <summary>
         /// Copies the focused detail line into a new row, one column at a time, so every grid
-        /// column is copied, hidden ones included. The source index is read before AddNewRow
+        /// column is copied, hidden ones included. The focused row handle is read before AddNewRow
         /// because adding a row moves the focus. The new row is the one AddNewRow focused.
         /// </summary>
         private void Tlb_D_Dupligc_Click(object sender, EventArgs e)
@@ -583,7 +584,7 @@ namespace Presentacion.Costos
             int lowhdl = 0;
             int lowhdl_Original = 0;
             if (!getValidacionFicha()) return;
-            lowhdl_Original = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            lowhdl_Original = AcxDetalles_.FocusedRowHandle;
 
             // A negative index means no line has focus, so nothing is copied and the user is told
             // to select one.
