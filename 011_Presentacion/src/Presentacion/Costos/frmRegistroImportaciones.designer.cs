@@ -39,7 +39,7 @@ namespace Presentacion.Costos
             if (!getValidacionFicha())
                 return;
 
-            b = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            b = AcxDetalles_.FocusedRowHandle;
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
