@@ -173,7 +173,6 @@ namespace Presentacion.Ayudas
             Text = "Motivos de Almacén";
             Load += new EventHandler(frmAyudaMotAlmacenes_Load);
             KeyDown += new KeyEventHandler(frmAyudaMotAlmacenes_KeyDown);
-            KeyDown += new KeyEventHandler(frmAyudaMotAlmacenes_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             ResumeLayout(false);
             PerformLayout();

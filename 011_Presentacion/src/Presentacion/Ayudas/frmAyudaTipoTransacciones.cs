@@ -710,7 +710,6 @@ namespace Presentacion.Ayudas
 			base.Activated += new global::System.EventHandler(frmAyudaPlanContable_Activated);
 			base.Load += new global::System.EventHandler(frmAyudaPlanContable_Load);
 			base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
-			base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 			((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

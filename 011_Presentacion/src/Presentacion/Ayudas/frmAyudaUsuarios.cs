@@ -648,7 +648,6 @@ namespace Presentacion.Ayudas
             Activated += new EventHandler(frmAyudaPlanContable_Activated);
             Load += new EventHandler(frmAyudaPlanContable_Load);
             KeyDown += new KeyEventHandler(frmAyudaTiposDocumentos_KeyDown);
-            KeyDown += new KeyEventHandler(frmAyudaTiposDocumentos_KeyDown);
             ((ISupportInitialize)dgvRegistros).EndInit();
             gbFiltros.ResumeLayout(false);
             gbFiltros.PerformLayout();
