@@ -312,17 +312,8 @@ namespace Presentacion.Almacen
             // Btninc_almon.Tag. ind_alpumo takes ind_alpumn when the header currency equals
             // _monedasoles, otherwise ind_alpume.
             iLisENT_tralmacen_det = iLisENT_tralmacen_det.Select(LE => { LE.ind_alpumo = iConvertir.aString(Btninc_almon.Tag, false) == GlobalesVariables._monedasoles ? LE.ind_alpumn : LE.ind_alpume; return LE; }).ToList();
-            int vIntCuenta = iLisENT_tralmacen_det.ToList().Count();
-            if (vIntCuenta > 0)
-            {
-                AcxDetalles.DataSource = null;
-                AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(iLisENT_tralmacen_det);
-            }
-            else
-            {
-                AcxDetalles.DataSource = null;
-                AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(new List<ENT_tralmacen_det>() { });
-            }
+            AcxDetalles.DataSource = null;
+            AcxDetalles.DataSource = new BindingList<ENT_tralmacen_det>(iLisENT_tralmacen_det);
             getStockActualizaGrilla();
 
             iBolCambiaEstatus = true;
