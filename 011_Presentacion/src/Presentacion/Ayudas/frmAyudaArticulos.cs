@@ -46,7 +46,6 @@ namespace Presentacion.Ayudas
 		{
 			string cFiltroDescripcion= string.Empty;
 			string cc_cuenta= string.Empty;
-            string c_codigo = string.Empty;
             string cFiltroLinea = string.Empty;
             string FiltroTipo = string.Empty;
             			
@@ -83,8 +82,8 @@ namespace Presentacion.Ayudas
             if (txtFiltroCodLinea.Enabled)
                 cFiltroLinea = txtFiltroIdLinea.Text;
 
-            if (chkTipo.Checked && cbTipo.SelectedValue != null)
-                FiltroTipo = Convert.ToString(cbTipo.SelectedValue);
+            if (chkTipo.Checked)
+                FiltroTipo = global::Clases.Rutinas.ValorComboBox(cbTipo);
 
             
             // This is the single point where the product list is fetched. On failure
