@@ -345,14 +345,6 @@ namespace Presentacion.Cajas
             txtSumaMontoDol.Enabled = false;
         }
 
-        /// <summary>
-        /// Double-click and Enter on the grid start generation exactly as the Liquidar button does.
-        /// </summary>
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            u_SeleccionaRegistro();
-        }
-
         private void dgvRegistros_KeyPress(object sender, KeyPressEventArgs e)
         {
         }

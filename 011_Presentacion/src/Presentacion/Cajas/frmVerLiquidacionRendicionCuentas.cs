@@ -263,10 +263,6 @@ namespace Presentacion.Cajas
             
         }
 
-        private void dgvRegistros_CellContentDoubleClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
-        {
-            u_SeleccionaRegistro();
-        }
         private void dgvRegistros_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             
