@@ -54,7 +54,6 @@ namespace Presentacion.Almacen
                 // The new row is the one AddNewRow focused. The copy below writes to that handle,
                 // so it must match the row AddNewRow created.
                 ifila = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = ifila;
                 // Every column in the view is copied by position, hidden ones included, so the
                 // duplicate carries all of the source row's values and not just the visible ones.
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)

@@ -817,7 +817,6 @@ namespace Presentacion.Almacen
             {
                 AcxDetalles_.AddNewRow();
                 I_Contador = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = I_Contador;
                 // Every column is copied, including the article, lot, stock and quantity, so the
                 // duplicated line starts identical to its source and only differs after it is
                 // edited.

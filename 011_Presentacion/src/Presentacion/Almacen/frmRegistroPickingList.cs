@@ -545,7 +545,6 @@ namespace Presentacion.Almacen
                 AcxDetalles_.AddNewRow();
                 // The copy is the row just added, and it keeps the focus so the user sees it.
                 iIntIndexDetalle = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = iIntIndexDetalle;
                 //Recorro todos las Columnas                 
                 for (int iIntRecorre = 0; iIntRecorre < AcxDetalles_.Columns.Count; iIntRecorre++)
                 {

@@ -372,7 +372,6 @@ namespace Presentacion.Ayudas
             {
                 AcxDetalles_.AddNewRow();
                 indexfila = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = indexfila;
                 for (int aIntColumna = 0; aIntColumna < AcxDetalles_.Columns.Count; aIntColumna++)
                 {
                     AcxDetalles_.SetRowCellValue(indexfila, AcxDetalles_.Columns[aIntColumna], AcxDetalles_.GetRowCellValue(indexfilaAnterior, AcxDetalles_.Columns[aIntColumna]));

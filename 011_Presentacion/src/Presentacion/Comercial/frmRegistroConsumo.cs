@@ -544,7 +544,6 @@ namespace Presentacion.Comercial
             {
                 AcxDetalles_.AddNewRow();
                 Rw = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = Rw;
                 // Focus moves to the article code column, so the user can change the article of
                 // the copy first.
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns[Col_Det_c_articulo];

@@ -23,7 +23,7 @@ namespace Presentacion.Comercial
         }
 
         /// <summary>
-        /// The source row's index is taken before AddNewRow, because adding a row moves the focus
+        /// The source row's handle is taken before AddNewRow, because adding a row moves the focus
         /// to the new row.
         /// </summary>
         private void Tlb_D_Duplica_Click(object sender, EventArgs e)
@@ -40,7 +40,6 @@ namespace Presentacion.Comercial
                 // The row just added is the one AddNewRow focused. Focus stays there while
                 // copying so the grid edits the new row.
                 iRowHandle = ((ColumnView)AcxDetalles_).FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = iRowHandle;
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns[Col_Det_c_articulo];
                 // Every column is copied from the source row, including price, discounts and
                 // totals, so the duplicate starts with the same values as the original.

@@ -614,7 +614,6 @@ namespace Presentacion.Compras
                 // The new row is the one AddNewRow focused, and it keeps the focus while its values
                 // are filled in.
                 iIntIndex = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = iIntIndex;
                 // Focus goes to the article code column so the user can change the article on the
                 // copy straight away.
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns[Col_Det_c_articulo];

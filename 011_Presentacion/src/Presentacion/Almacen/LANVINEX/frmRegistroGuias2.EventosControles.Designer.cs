@@ -102,7 +102,6 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 AcxDetalles_.AddNewRow();
                 vFila = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = vFila;
 				
                 for (int col = 0; col < AcxDetalles_.Columns.Count; col++)
                 {
