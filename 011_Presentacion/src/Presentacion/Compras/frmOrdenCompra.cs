@@ -617,11 +617,12 @@ namespace Presentacion.Compras
                 // Focus goes to the article code column so the user can change the article on the
                 // copy straight away.
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns[Col_Det_c_articulo];
+                int iIntFilaDuplica = AcxDetalles_.GetRowHandle(iIntDuplica);
                 // Every column is copied as it stands, computed values included. The copy starts
                 // with the same totals as its source.
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
-                    AcxDetalles_.SetRowCellValue(iIntIndex, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(AcxDetalles_.GetRowHandle(iIntDuplica), AcxDetalles_.Columns[i]));
+                    AcxDetalles_.SetRowCellValue(iIntIndex, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(iIntFilaDuplica, AcxDetalles_.Columns[i]));
                 }
             }
             else
