@@ -305,12 +305,8 @@ namespace Presentacion.Almacen.LANVINEX
 				
 				// New and duplicate append a grid row and take its handle. Edit writes over the
 				// focused row instead.
-				if (iIntModo != 2) {
-					AcxControl_.AddNewRow();
-					iFoco = this.AcxControl_.FocusedRowHandle;
-				} else {
-					iFoco = AcxControl_.FocusedRowHandle;
-				}
+				if (iIntModo != 2) AcxControl_.AddNewRow();
+				iFoco = AcxControl_.FocusedRowHandle;
 
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_articulo], System.Convert.ToDecimal(Txtid_articulo.Text));
                 // A null button Tag becomes 0 in these cells.

@@ -1166,15 +1166,8 @@ namespace Presentacion.Almacen.LANVINEX
 
 
                 // Inserts add a grid row. Edits overwrite the focused row.
-                if (iIntModo != 2)
-                {
-                    AcxControl_.AddNewRow();
-                    xIntRow = AcxControl_.FocusedRowHandle;
-                }
-                else
-                {
-                    xIntRow = AcxControl_.FocusedRowHandle;
-                }
+                if (iIntModo != 2) AcxControl_.AddNewRow();
+                xIntRow = AcxControl_.FocusedRowHandle;
 
                 // Txtid_subfamilia already holds the id returned by the insert at this point, so
                 // the new grid row gets the real id.
