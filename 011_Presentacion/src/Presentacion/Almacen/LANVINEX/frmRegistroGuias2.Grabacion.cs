@@ -278,9 +278,10 @@ namespace Presentacion.Almacen.LANVINEX
                 }
 
                 // Printing is offered only after a successful insert. It uses the displayed text
-                // of the controls and the same month-plus-registro key as the saved header.
+                // of the period and type controls and the month-plus-registro key of the saved
+                // header.
                 if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", ""))
-                    getImprimir(1, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), Convert.ToString(Txtinc_mes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text));
+                    getImprimir(1, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), ImpCab.inc_registro);
 
                 return true;
             }

@@ -138,9 +138,9 @@ namespace Presentacion.Almacen.LANVINEX
 
 
                 // Printing is only offered after a successful save. The key passed to getImprimir
-                // joins the "0#" formatted month and Txtinc_registro, as the saved key does.
+                // is the saved header's inc_registro.
                 if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
-                    getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), Convert.ToString(Txtinc_mes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text));
+                    getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), _EntityRef.inc_registro);
 
                 return true;
             }
