@@ -238,9 +238,7 @@ namespace Presentacion.Comercial
 			GridColumn AcxCampo_2 = ((ColumnView)AcxDetalles_).Columns[pIntColAbsoluta + 1];
 			int _id_articulo = System.Convert.ToInt32(((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, ((ColumnView)AcxDetalles_).Columns[Col_Det_ind_idarticulo]));
 			string _c_lote = System.Convert.ToString((object)((ColumnView)AcxDetalles_).GetRowCellValue(((ColumnView)AcxDetalles_).FocusedRowHandle, ((ColumnView)AcxDetalles_).FocusedColumn));
-			var query = from LE in LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, _id_articulo, _c_lote, null, _id_zona, null, true)
-						where _c_lote.Trim().Length > 0
-						select LE;
+			var query = _c_lote.Trim().Length == 0 ? new List<ENT_TARTICULO_LOTES>() : LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, _id_articulo, _c_lote, null, _id_zona, null, true).ToList();
 			// The first matching lot is taken. With no match, both the lot id and the lot code are
 			// cleared.
 			if (query.ToList().Count() > 0)
