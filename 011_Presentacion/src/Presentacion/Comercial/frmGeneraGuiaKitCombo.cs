@@ -1472,27 +1472,18 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
                     {
                         VerError.MostrarError("Error al Actualizar Tabla Numeradores" + GlobalesVariables._saltolinea + vLogi.SqlError, this, this.Text);
                     }
-                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, out Vint_retorno))
-                    {
-
-                        // Each guide is followed right away by its stock movement. A failed
-                        // movement returns false at once, so the transfer's trc_registroguia is
-                        // never updated, even though guides from this or earlier passes may
-                        // already be saved.
-                        if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
-
-                    }
-                    else return false;
                 }
-                else
+                if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, out Vint_retorno))
                 {
-                    if (LN_trguia_cab.setInsertartralmacen(iLisENT_trguia_cab, iLisENT_trguia_det, out Vint_retorno))
-                    {
 
-                        if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
-                    }
-                    else return false;
+                    // Each guide is followed right away by its stock movement. A failed
+                    // movement returns false at once, so the transfer's trc_registroguia is
+                    // never updated, even though guides from this or earlier passes may
+                    // already be saved.
+                    if (!(setGrabarIngresoSalida(Vstr_periodo, Vstr_serie, Vstr_NroDoc, Vstr_registroguia))) return false;
+
                 }
+                else return false;
                 // The string rebuilt here is the same format parsed at the top of the loop:
                 // segments joined by ':' in the order of vArrTipoMov.
                 if (ix == 0)
