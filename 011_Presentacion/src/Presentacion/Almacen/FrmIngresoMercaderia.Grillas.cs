@@ -198,8 +198,9 @@ namespace Presentacion.Almacen
             if (ChkMes_Filtro.Checked == true) { inc_mes = iConvertir.aString(TxtMes_Filtro.Value.ToString("0#")); }
             if (Chkinc_registro_Filtro.Checked == true) { inc_registro = Convert.ToString(Txtinc_registro_Filtro.EditValue); }
             if (Chkinc_tipo_movimiento_Filtro.Checked == true) { inc_tipo_movimiento = Convert.ToString(Txtinc_tipo_movimiento_Filtro.EditValue); }
-            // A ticked filter sends the id kept in its button's Tag; with no id there it filters
-            // on 0, because Convert.ToInt32(null) returns 0.
+            // A ticked filter sends the id kept in its button's Tag. A null Tag filters on 0,
+            // because Convert.ToInt32(null) returns 0; a Tag cleared to "" makes Convert.ToInt32
+            // throw a FormatException.
             if (Chkinc_idconcepto_Filtro.Checked == true) { inc_idconcepto = Convert.ToInt32(Btninc_idconcepto_Filtro.Tag);  }
             if (Chkinc_tdoc_Filtro.Checked == true) { inc_tdoc = Convert.ToString(Txtinc_tdoc_Filtro.EditValue); }
             if (Chkinc_sdoc_Filtro.Checked == true) { inc_sdoc = Convert.ToString(Txtinc_sdoc_Filtro.EditValue); }

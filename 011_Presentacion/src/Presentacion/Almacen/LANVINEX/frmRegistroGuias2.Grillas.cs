@@ -228,8 +228,9 @@ namespace Presentacion.Almacen.LANVINEX
             }
             if (Chkinc_idconcepto_Filtro.Checked)
             {
-                // Convert.ToInt32 turns a null Tag into 0, so a ticked filter with no concept id
-                // in its button's Tag searches for id 0.
+                // Convert.ToInt32 turns a null Tag into 0, so a ticked filter with a null Tag
+                // searches for id 0. A Tag cleared to "" makes Convert.ToInt32 throw a
+                // FormatException.
                 idconcepto = Convert.ToInt32(Btninc_idconcepto_Filtro.Tag);
             }
             if (Chkinc_tdoc_Filtro.Checked)
