@@ -350,9 +350,9 @@ namespace Presentacion.Almacen.LANVINEX
 				// by the catch below.
 				eTARTICULO.id_articulo =  System.Convert.ToInt32(Txtid_articulo.Text.Length==0 ? "0" : Txtid_articulo.Text);
 				eTARTICULO.empresa = GlobalesVariables.company;
-				eTARTICULO.id_tipo_articulo = Btnid_tipo_articulo.Tag == null ? (System.Nullable<int>)null : System.Convert.ToInt32(Btnid_tipo_articulo.Tag);
-				eTARTICULO.id_familia = Btnid_familia.Tag == null ? (System.Nullable<int>)null : System.Convert.ToInt32(Btnid_familia.Tag);
-				eTARTICULO.id_linea = Btnid_linea.Tag == null ? (System.Nullable<int>)null : System.Convert.ToInt32(Btnid_linea.Tag);
+				eTARTICULO.id_tipo_articulo = System.Convert.ToString(Btnid_tipo_articulo.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_tipo_articulo.Tag) : (System.Nullable<int>)null;
+				eTARTICULO.id_familia = System.Convert.ToString(Btnid_familia.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_familia.Tag) : (System.Nullable<int>)null;
+				eTARTICULO.id_linea = System.Convert.ToString(Btnid_linea.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_linea.Tag) : (System.Nullable<int>)null;
                 eTARTICULO.c_articulo = System.Convert.ToString(Txtc_articulo.Text);
 				eTARTICULO.t_articulo =  System.Convert.ToString(Txtt_articulo.Text);
 				eTARTICULO.t_articulo_tecnico =  System.Convert.ToString(Txtt_articulo_tecnico.Text);
