@@ -221,18 +221,10 @@ namespace Presentacion.Comercial
                         ind_stock = MyGroup.Sum(x => (x.subStock == null) ? 0 : x.subStock.ind_cantidad),
                     }).ToList();
                 
-                if (iLisENT_trpedido_det.ToList().Count() > 0 )
-                 {
-                    // Clearing DataSource first makes the grid rebind to the new list. When the
-                    // order has no lines, the grid is bound to the empty list.
-                    AcxDetalles.DataSource = null;
-                    AcxDetalles.DataSource = new BindingList<ENT_trpedido_det>(iLisENT_trpedido_det);
-                 } 
-                 else
-                 {
-                    AcxDetalles.DataSource = null;
-                    AcxDetalles.DataSource = new BindingList<ENT_trpedido_det>(iLisENT_trpedido_det);
-                 }
+                // Clearing DataSource first makes the grid rebind to the new list. When the
+                // order has no lines, the grid is bound to the empty list.
+                AcxDetalles.DataSource = null;
+                AcxDetalles.DataSource = new BindingList<ENT_trpedido_det>(iLisENT_trpedido_det);
                  
                 setTotales();
                 iBolCambiaEstatus = true;
