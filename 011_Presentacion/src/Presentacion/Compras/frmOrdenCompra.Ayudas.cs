@@ -320,6 +320,10 @@ namespace Presentacion.Compras
                             return;
                         }
                     }
+
+                    // Numeric input gets a final match by code. A name lookup keeps its own result.
+                    myTctacte = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0,
+                        string.Empty, string.Empty, string.Empty);
                 }
                 else
                 {
@@ -337,11 +341,6 @@ namespace Presentacion.Compras
                         }
                     }
                 }
-
-                // Numeric input gets a final match by code. A name lookup keeps its own result.
-                if (global::Clases.Rutinas.IsNumeric(Txttoc_idctacte.Text))
-                    myTctacte = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0,
-                        string.Empty, string.Empty, string.Empty);
 
                 // On a query error the previous text comes back and no message is shown.
                 if (vLogi.SqlError.Length > 0)

@@ -268,6 +268,10 @@ namespace Presentacion.Compras
                             getAyudaTctacte_Filtro(lsRetorno, string.Empty);
                             return;
                         }
+
+                    // Numeric input gets a final exact search by code; a name lookup keeps its own
+                    // result.
+                    Lista = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte_Filtro.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty,string.Empty,string.Empty);
                 }
                 else
                 {
@@ -282,17 +286,13 @@ namespace Presentacion.Compras
                         }
                 }
 
-                // Numeric input gets a final exact search by code; a name lookup keeps its own
-                // result. The first match sets the id in the button Tag and the code and
-                // description in the text boxes.
-                if (global::Clases.Rutinas.IsNumeric(Txttoc_idctacte_Filtro.Text) == true)
-                    Lista = vLogi.USP_TCTACTE_CONSULTA(string.Empty, Txttoc_idctacte_Filtro.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty,string.Empty,string.Empty);
-
                 if (vLogi.SqlError.Length > 0)
                 {
                     Txttoc_idctacte_Filtro.Text = Txttoc_idctacte_Filtro.Tag.ToString();
                     return;
                 }
+                // The first match sets the id in the button Tag and the code and description in
+                // the text boxes.
                 if (Lista.Count > 0)
                 {
                     Btntoc_idctacte_Filtro.Tag = Convert.ToInt32(Lista[0].id_ctacte);
