@@ -130,12 +130,9 @@ namespace Presentacion.Contabilidad
                                     lstDocusAplicacion[lstDocusAplicacion.Count - 1].tapl_num_docu = dgvRegistros.Rows[nContador].Cells["nro_documento"].Value.ToString().Substring(cnt + 1, dgvRegistros.Rows[nContador].Cells["nro_documento"].Value.ToString().Length - cnt - 1);
                                 }
                             }
-                        }
 
-                        // This sets the id on the record just added for the current row. The
-                        // target row has no record of its own, so it is skipped here.
-                        if (lstDocusAplicacion.Count > 0 && nContador != vmFilaActualAplicar)
                             lstDocusAplicacion[lstDocusAplicacion.Count - 1].tapl_id_ctacte = Convert.ToInt32(dgvRegistros.Rows[nContador].Cells["id_detalle"].Value.ToString());
+                        }
 
 
 
