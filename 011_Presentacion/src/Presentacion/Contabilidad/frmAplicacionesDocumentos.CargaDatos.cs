@@ -294,12 +294,11 @@ namespace Presentacion.Contabilidad
             else
                 TablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lpTipo, cbTipoIngresoEgreso.Text, txtMes.Text, txtCorrelativoTipo.Text);
             TmpLstDetalleGasto = null;
+            // Previous additional expenses are cleared, whether or not the new entry has
+            // expense rows to add.
+            if (LstGastosAdic != null) LstGastosAdic.Clear();
             if (TablaDetalleGasto.Count > 0)
             {
-                // Previous additional expenses are cleared before the new entry's rows are added.
-                // With none, LstGastosAdic is cleared as well.
-                if (LstGastosAdic != null) LstGastosAdic.Clear();
-
                 LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
                 for (nContador = 0; nContador < TablaDetalleGasto.Count; nContador++)
                 {
@@ -372,7 +371,7 @@ namespace Presentacion.Contabilidad
                 }
 
             }
-            else { LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>(); if (LstGastosAdic != null) LstGastosAdic.Clear(); }
+            else LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
             // Header values are always read from index 0, which the additions above guarantee
             // exists.
             chkcuenta.Checked = Rutinas.aBoolean(TablaCabecera[0].chkcuenta);

@@ -155,108 +155,98 @@ namespace Presentacion.Contabilidad
                     LstTablaDetalleGasto = ocapa.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, slpid_subdiario, this.cbTipoIngresoEgreso.Text, this.txtMes.Text, this.txtCorrelativoTipo.Text);
                 TmpLstDetalleGasto = null;
 
-                if (LstTablaDetalleGasto.Count > 0)
+                // The extra voucher lines of the previous load are cleared and the expense grid
+                // gets a new list, also when the new record has no expense rows.
+                if (LstGastosAdic != null)
+                    LstGastosAdic.Clear();
+
+                LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
+
+                for (nContador = 0; nContador < LstTablaDetalleGasto.Count; nContador++)
                 {
-                    // The extra voucher lines of the previous load are cleared before the new
-                    // ones are added.
-                    if (LstGastosAdic != null)
-                        LstGastosAdic.Clear();
+                    TregistroDetalleGasto = new Entidades.TRCOBRANZAPAGO_GASTO_DET();
 
-                    // The expense grid always gets a new list, whichever branch runs.
-                    LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
+                    TregistroDetalleGasto.trcd_empresa = LstTablaDetalleGasto[nContador].trcd_empresa;
+                    TregistroDetalleGasto.trcd_periodo = LstTablaDetalleGasto[nContador].trcd_periodo;
+                    TregistroDetalleGasto.trcd_tipo = LstTablaDetalleGasto[nContador].trcd_tipo;
+                    TregistroDetalleGasto.trcd_registro = LstTablaDetalleGasto[nContador].trcd_registro;
+                    TregistroDetalleGasto.trcd_nroitm = LstTablaDetalleGasto[nContador].trcd_nroitm;
 
-                    for (nContador = 0; nContador < LstTablaDetalleGasto.Count; nContador++)
+                    TregistroDetalleGasto.mcd_dcosto = LstTablaDetalleGasto[nContador].mcd_dcosto;
+                    TregistroDetalleGasto.mcd_dtdoc = LstTablaDetalleGasto[nContador].mcd_dtdoc;
+                    TregistroDetalleGasto.gasto_mcd_dcosto = LstTablaDetalleGasto[nContador].gasto_mcd_dcosto;
+                    TregistroDetalleGasto.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
+                    TregistroDetalleGasto.mcd_nroitem = LstTablaDetalleGasto[nContador].mcd_nroitem;
+                    TregistroDetalleGasto.mcd_cuenta = LstTablaDetalleGasto[nContador].mcd_cuenta;
+                    TregistroDetalleGasto.mcd_dcuenta = LstTablaDetalleGasto[nContador].mcd_dcuenta;
+                    TregistroDetalleGasto.mcd_codh = LstTablaDetalleGasto[nContador].mcd_codh;
+                    TregistroDetalleGasto.mcd_moneda = LstTablaDetalleGasto[nContador].mcd_moneda;
+                    TregistroDetalleGasto.mcd_importe = LstTablaDetalleGasto[nContador].mcd_importe;
+                    TregistroDetalleGasto.mcd_importe_cambio = LstTablaDetalleGasto[nContador].mcd_importe_cambio;
+                    TregistroDetalleGasto.mcd_ccosto = LstTablaDetalleGasto[nContador].mcd_ccosto;
+                    TregistroDetalleGasto.mcd_tdoc = LstTablaDetalleGasto[nContador].mcd_tdoc;
+                    TregistroDetalleGasto.mcd_nrodoc = LstTablaDetalleGasto[nContador].mcd_nrodoc;
+                    TregistroDetalleGasto.mcd_freferencia = LstTablaDetalleGasto[nContador].mcd_freferencia;
+                    TregistroDetalleGasto.mcd_dfreferencia = LstTablaDetalleGasto[nContador].mcd_dfreferencia;
+                    TregistroDetalleGasto.mcd_dmoneda = LstTablaDetalleGasto[nContador].mcd_dmoneda;
+                    TregistroDetalleGasto.mcd_IdDetalle = LstTablaDetalleGasto[nContador].mcd_IdDetalle;
+                    TregistroDetalleGasto.c_ctacte = LstTablaDetalleGasto[nContador].c_ctacte;
+                    TregistroDetalleGasto.t_razon_social = LstTablaDetalleGasto[nContador].t_razon_social;
+                    TregistroDetalleGasto.mcd_idcpg = LstTablaDetalleGasto[nContador].mcd_idcpg;
+                    TregistroDetalleGasto.c_cobranzapago_gasto = LstTablaDetalleGasto[nContador].c_cobranzapago_gasto;
+                    TregistroDetalleGasto.t_cobranzapago_gasto = LstTablaDetalleGasto[nContador].t_cobranzapago_gasto;
+                    TregistroDetalleGasto.t_flg_anticipo = LstTablaDetalleGasto[nContador].t_flg_anticipo;
+
+                    LstDetalleGasto.Add(TregistroDetalleGasto);
+
+                    #region Genera Gastos Adicionales
+
+                    // The list is created lazily the first time an expense row needs it, and
+                    // is then reused across loads.
+                    if (LstGastosAdic == null)
                     {
-                        TregistroDetalleGasto = new Entidades.TRCOBRANZAPAGO_GASTO_DET();
-
-                        TregistroDetalleGasto.trcd_empresa = LstTablaDetalleGasto[nContador].trcd_empresa;
-                        TregistroDetalleGasto.trcd_periodo = LstTablaDetalleGasto[nContador].trcd_periodo;
-                        TregistroDetalleGasto.trcd_tipo = LstTablaDetalleGasto[nContador].trcd_tipo;
-                        TregistroDetalleGasto.trcd_registro = LstTablaDetalleGasto[nContador].trcd_registro;
-                        TregistroDetalleGasto.trcd_nroitm = LstTablaDetalleGasto[nContador].trcd_nroitm;
-
-                        TregistroDetalleGasto.mcd_dcosto = LstTablaDetalleGasto[nContador].mcd_dcosto;
-                        TregistroDetalleGasto.mcd_dtdoc = LstTablaDetalleGasto[nContador].mcd_dtdoc;
-                        TregistroDetalleGasto.gasto_mcd_dcosto = LstTablaDetalleGasto[nContador].gasto_mcd_dcosto;
-                        TregistroDetalleGasto.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
-                        TregistroDetalleGasto.mcd_nroitem = LstTablaDetalleGasto[nContador].mcd_nroitem;
-                        TregistroDetalleGasto.mcd_cuenta = LstTablaDetalleGasto[nContador].mcd_cuenta;
-                        TregistroDetalleGasto.mcd_dcuenta = LstTablaDetalleGasto[nContador].mcd_dcuenta;
-                        TregistroDetalleGasto.mcd_codh = LstTablaDetalleGasto[nContador].mcd_codh;
-                        TregistroDetalleGasto.mcd_moneda = LstTablaDetalleGasto[nContador].mcd_moneda;
-                        TregistroDetalleGasto.mcd_importe = LstTablaDetalleGasto[nContador].mcd_importe;
-                        TregistroDetalleGasto.mcd_importe_cambio = LstTablaDetalleGasto[nContador].mcd_importe_cambio;
-                        TregistroDetalleGasto.mcd_ccosto = LstTablaDetalleGasto[nContador].mcd_ccosto;
-                        TregistroDetalleGasto.mcd_tdoc = LstTablaDetalleGasto[nContador].mcd_tdoc;
-                        TregistroDetalleGasto.mcd_nrodoc = LstTablaDetalleGasto[nContador].mcd_nrodoc;
-                        TregistroDetalleGasto.mcd_freferencia = LstTablaDetalleGasto[nContador].mcd_freferencia;
-                        TregistroDetalleGasto.mcd_dfreferencia = LstTablaDetalleGasto[nContador].mcd_dfreferencia;
-                        TregistroDetalleGasto.mcd_dmoneda = LstTablaDetalleGasto[nContador].mcd_dmoneda;
-                        TregistroDetalleGasto.mcd_IdDetalle = LstTablaDetalleGasto[nContador].mcd_IdDetalle;
-                        TregistroDetalleGasto.c_ctacte = LstTablaDetalleGasto[nContador].c_ctacte;
-                        TregistroDetalleGasto.t_razon_social = LstTablaDetalleGasto[nContador].t_razon_social;
-                        TregistroDetalleGasto.mcd_idcpg = LstTablaDetalleGasto[nContador].mcd_idcpg;
-                        TregistroDetalleGasto.c_cobranzapago_gasto = LstTablaDetalleGasto[nContador].c_cobranzapago_gasto;
-                        TregistroDetalleGasto.t_cobranzapago_gasto = LstTablaDetalleGasto[nContador].t_cobranzapago_gasto;
-                        TregistroDetalleGasto.t_flg_anticipo = LstTablaDetalleGasto[nContador].t_flg_anticipo;
-
-                        LstDetalleGasto.Add(TregistroDetalleGasto);
-
-                        #region Genera Gastos Adicionales
-
-                        // The list is created lazily the first time an expense row needs it, and
-                        // is then reused across loads.
-                        if (LstGastosAdic == null)
-                        {
-                            LstGastosAdic = new BindingList<TMOVCONTABLES_DET>();
-                        }
-
-                        tRegistroGastosAdic = new Entidades.TMOVCONTABLES_DET();
-                        // Every field is blanked before the copy, so fields not set below keep
-                        // blank values instead of defaults left over from an earlier line.
-                        tRegistroGastosAdic.BlanquearCampo();
-
-                        tRegistroGastosAdic.mcd_empresa = LstTablaDetalleGasto[nContador].trcd_empresa;
-                        tRegistroGastosAdic.mcd_periodo = LstTablaDetalleGasto[nContador].trcd_periodo;
-                        // The accounting line stores the subdiario as an integer, while the
-                        // expense row keeps trcd_tipo in its own form.
-                        tRegistroGastosAdic.mcd_idsubdiario = Rutinas.aEntero(LstTablaDetalleGasto[nContador].trcd_tipo);
-                        tRegistroGastosAdic.mcd_registro = LstTablaDetalleGasto[nContador].trcd_registro;
-                        // The accounting item number is one past the expense row's item number,
-                        // padded with zeros to 7 digits. For example, "0000004" becomes "0000005".
-                        // Convert.ToInt32 throws if trcd_nroitm is not numeric.
-                        tRegistroGastosAdic.mcd_nroitem = Rutinas.Padl((Convert.ToInt32(LstTablaDetalleGasto[nContador].trcd_nroitm) + 1).ToString(), 7, "0");
-
-                        tRegistroGastosAdic.mcd_dcosto = LstTablaDetalleGasto[nContador].mcd_dcosto;
-                        tRegistroGastosAdic.mcd_dtdoc = LstTablaDetalleGasto[nContador].mcd_dtdoc;
-                        tRegistroGastosAdic.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
-                        tRegistroGastosAdic.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
-                        tRegistroGastosAdic.mcd_cuenta = LstTablaDetalleGasto[nContador].mcd_cuenta;
-                        tRegistroGastosAdic.mcd_dcuenta = LstTablaDetalleGasto[nContador].mcd_dcuenta;
-                        tRegistroGastosAdic.mcd_codh = LstTablaDetalleGasto[nContador].mcd_codh;
-                        tRegistroGastosAdic.mcd_moneda = LstTablaDetalleGasto[nContador].mcd_moneda;
-                        tRegistroGastosAdic.mcd_importe = LstTablaDetalleGasto[nContador].mcd_importe;
-                        tRegistroGastosAdic.mcd_importe_cambio = LstTablaDetalleGasto[nContador].mcd_importe_cambio;
-                        tRegistroGastosAdic.mcd_ccosto = LstTablaDetalleGasto[nContador].mcd_ccosto;
-                        tRegistroGastosAdic.mcd_tdoc = LstTablaDetalleGasto[nContador].mcd_tdoc;
-                        tRegistroGastosAdic.mcd_nrodoc = LstTablaDetalleGasto[nContador].mcd_nrodoc;
-                        tRegistroGastosAdic.mcd_freferencia = LstTablaDetalleGasto[nContador].mcd_freferencia;
-                        // The reference description is passed through Rutinas.aString, which
-                        // differs from the direct copy used for the same field on the expense row.
-                        tRegistroGastosAdic.mcd_dfreferencia = Rutinas.aString(LstTablaDetalleGasto[nContador].mcd_dfreferencia);
-                        tRegistroGastosAdic.mcd_dmoneda = LstTablaDetalleGasto[nContador].mcd_dmoneda;
-
-
-                        LstGastosAdic.Add(tRegistroGastosAdic);
-
-                        #endregion
+                        LstGastosAdic = new BindingList<TMOVCONTABLES_DET>();
                     }
-                }
-                else
-                {
-                    if (LstGastosAdic != null)
-                        LstGastosAdic.Clear();
-                    LstDetalleGasto = new BindingList<TRCOBRANZAPAGO_GASTO_DET>();
+
+                    tRegistroGastosAdic = new Entidades.TMOVCONTABLES_DET();
+                    // Every field is blanked before the copy, so fields not set below keep
+                    // blank values instead of defaults left over from an earlier line.
+                    tRegistroGastosAdic.BlanquearCampo();
+
+                    tRegistroGastosAdic.mcd_empresa = LstTablaDetalleGasto[nContador].trcd_empresa;
+                    tRegistroGastosAdic.mcd_periodo = LstTablaDetalleGasto[nContador].trcd_periodo;
+                    // The accounting line stores the subdiario as an integer, while the
+                    // expense row keeps trcd_tipo in its own form.
+                    tRegistroGastosAdic.mcd_idsubdiario = Rutinas.aEntero(LstTablaDetalleGasto[nContador].trcd_tipo);
+                    tRegistroGastosAdic.mcd_registro = LstTablaDetalleGasto[nContador].trcd_registro;
+                    // The accounting item number is one past the expense row's item number,
+                    // padded with zeros to 7 digits. For example, "0000004" becomes "0000005".
+                    // Convert.ToInt32 throws if trcd_nroitm is not numeric.
+                    tRegistroGastosAdic.mcd_nroitem = Rutinas.Padl((Convert.ToInt32(LstTablaDetalleGasto[nContador].trcd_nroitm) + 1).ToString(), 7, "0");
+
+                    tRegistroGastosAdic.mcd_dcosto = LstTablaDetalleGasto[nContador].mcd_dcosto;
+                    tRegistroGastosAdic.mcd_dtdoc = LstTablaDetalleGasto[nContador].mcd_dtdoc;
+                    tRegistroGastosAdic.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
+                    tRegistroGastosAdic.mcd_idcosto = LstTablaDetalleGasto[nContador].mcd_idcosto;
+                    tRegistroGastosAdic.mcd_cuenta = LstTablaDetalleGasto[nContador].mcd_cuenta;
+                    tRegistroGastosAdic.mcd_dcuenta = LstTablaDetalleGasto[nContador].mcd_dcuenta;
+                    tRegistroGastosAdic.mcd_codh = LstTablaDetalleGasto[nContador].mcd_codh;
+                    tRegistroGastosAdic.mcd_moneda = LstTablaDetalleGasto[nContador].mcd_moneda;
+                    tRegistroGastosAdic.mcd_importe = LstTablaDetalleGasto[nContador].mcd_importe;
+                    tRegistroGastosAdic.mcd_importe_cambio = LstTablaDetalleGasto[nContador].mcd_importe_cambio;
+                    tRegistroGastosAdic.mcd_ccosto = LstTablaDetalleGasto[nContador].mcd_ccosto;
+                    tRegistroGastosAdic.mcd_tdoc = LstTablaDetalleGasto[nContador].mcd_tdoc;
+                    tRegistroGastosAdic.mcd_nrodoc = LstTablaDetalleGasto[nContador].mcd_nrodoc;
+                    tRegistroGastosAdic.mcd_freferencia = LstTablaDetalleGasto[nContador].mcd_freferencia;
+                    // The reference description is passed through Rutinas.aString, which
+                    // differs from the direct copy used for the same field on the expense row.
+                    tRegistroGastosAdic.mcd_dfreferencia = Rutinas.aString(LstTablaDetalleGasto[nContador].mcd_dfreferencia);
+                    tRegistroGastosAdic.mcd_dmoneda = LstTablaDetalleGasto[nContador].mcd_dmoneda;
+
+
+                    LstGastosAdic.Add(tRegistroGastosAdic);
+
+                    #endregion
                 }
 
                 #endregion
