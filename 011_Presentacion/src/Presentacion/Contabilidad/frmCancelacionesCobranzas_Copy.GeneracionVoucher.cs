@@ -284,13 +284,13 @@ namespace Presentacion.Contabilidad
                     // This line takes up that difference in dollars only, with importe1 = 0. For
                     // example, dollar debits of 160.00 against credits of 159.99 give a 0.01
                     // credit line.
-                    if (tHaber2 != tdebe2 && listaconfiguraccion.Count == 0)
-                    {
-                        UT_Alertas.Show(this, "No existe Configuración Cuentas Diferencia Cambio", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
-                    }
                     if (tHaber2 != tdebe2)
                     {
+                        if (listaconfiguraccion.Count == 0)
+                        {
+                            UT_Alertas.Show(this, "No existe Configuración Cuentas Diferencia Cambio", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
 
                         vdata = new TMOVCONTABLES_DET();
                         vdata.BlanquearCampo();
