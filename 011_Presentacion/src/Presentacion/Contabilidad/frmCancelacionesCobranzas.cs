@@ -614,8 +614,7 @@ namespace Presentacion.Contabilidad
         private void btnGenerarPendientes_Click(object sender, EventArgs e)
         {
             if (!u_obtendata()) return;
-            // The "no records" warning is shown only for a successful empty load. An SQL error
-            // leaves dtRegistros as whatever the failed call returned.
+            // The "no records" warning is shown only for a successful empty load.
             if (dtRegistros != null)
             {
                 if (dtRegistros.Rows.Count == 0)

@@ -432,9 +432,9 @@ namespace Presentacion.Contabilidad
                 if (TregistroGeneraCodigo.Count > 0)
                     txtCodigo.Text = ocapa.UFC_TGRUPOS_CUENTAS_MAXIMO_CODIGO(GlobalesVariables.company);
 
-                // In add mode the header list is empty (u_Accion only enters add mode when
-                // TablaCabecera.Count is 0), so the new row added here becomes index 0, which
-                // every following line writes to.
+                // The header list is emptied first, since a failed earlier save in add mode may
+                // have left a row in it, so the new row added here becomes index 0, which every
+                // following line writes to.
                 TregistroCabecera = new Tgrupos_Cuentas_Cab();
                 TablaCabecera.Clear();
                 TablaCabecera.Add(TregistroCabecera);
