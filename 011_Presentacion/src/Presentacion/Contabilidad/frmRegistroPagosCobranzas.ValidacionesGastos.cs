@@ -64,8 +64,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaMonedaGastos()
         {
-            // A null value counts as empty here, so the null guard further down
-            // applies only once this test has passed.
+            // A null value counts as empty here.
             if (Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value).Trim().Length == 0)
             {
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value = string.Empty;
@@ -73,9 +72,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                string lsnumero = "...";
-                if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value != null)
-                    lsnumero = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value.ToString();
+                string lsnumero = Convert.ToString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value);
 
                 List<Tmonedas> Lstmonedas = ocapa.USP_TMONEDAS_CONSULTA(lsnumero, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length == 0)
