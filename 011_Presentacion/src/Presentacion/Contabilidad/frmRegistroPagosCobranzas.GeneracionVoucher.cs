@@ -382,8 +382,8 @@ namespace Presentacion.Contabilidad
                         Int32 _lc_nu = 0;
                         // u_n_opsel == 2 reuses the number already shown on screen instead of
                         // taking a new one. The displayed text has the form "xx/MM/NNNNNN" only
-                        // after line 382 builds it, and the part after the last slash is read
-                        // as the number.
+                        // after the voucher is generated, and the part after the last slash is
+                        // read as the number.
                         if (u_n_opsel != 2)
                             Regi = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(RegMcontableCab.mcc_empresa, RegMcontableCab.mcc_periodo, RegMcontableCab.mcc_idsubdiario.ToString(), RegMcontableCab.mcc_mes);
                         else
