@@ -294,6 +294,9 @@ namespace Presentacion.Contabilidad
                     TregistroDetalle.mcd_tdoc = dtReporte.Rows[vmFila][11].ToString();
                     TregistroDetalle.mcd_nrodoc = dtReporte.Rows[vmFila][12].ToString();
                     TregistroDetalle.mcd_analisis = dtReporte.Rows[vmFila][13].ToString().Trim();
+                    // The rate in column 9 is read once, in the branch below, after the amount
+                    // in column 8.
+                    decimal vmTipoCambioFila;
                     // Column 7 picks the direction of conversion. When it equals the
                     // local-currency code, column 8 is the local amount and the foreign amount is
                     // derived by division; otherwise column 8 is the foreign amount and the local
@@ -305,11 +308,12 @@ namespace Presentacion.Contabilidad
 
                         // An empty rate cell counts as zero; any other non-numeric value in
                         // column 9 still throws on a row that has an account.
-                        if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
+                        vmTipoCambioFila = u_TipoCambioFila(dtReporte.Rows[vmFila][9]);
+                        if (vmTipoCambioFila > 0)
                         {
                             // Example: 370.00 local at a rate of 3.70 in column 9 gives 370.00 /
                             // 3.70 = 100.00 foreign, rounded to two decimals.
-                            TregistroDetalle.mcd_importe2 = Math.Round(TregistroDetalle.mcd_importe1 / Convert.ToDecimal(dtReporte.Rows[vmFila][9]), 2);
+                            TregistroDetalle.mcd_importe2 = Math.Round(TregistroDetalle.mcd_importe1 / vmTipoCambioFila, 2);
                             TregistroDetalle.mcd_importe_cambio = TregistroDetalle.mcd_importe2;
                         }
                         else
@@ -328,11 +332,12 @@ namespace Presentacion.Contabilidad
                     {
                         TregistroDetalle.mcd_importe2 = Convert.ToDecimal(dtReporte.Rows[vmFila][8]);
                         TregistroDetalle.mcd_importe = TregistroDetalle.mcd_importe2;
-                        if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
+                        vmTipoCambioFila = u_TipoCambioFila(dtReporte.Rows[vmFila][9]);
+                        if (vmTipoCambioFila > 0)
                         {
                             // Example: 100.00 foreign at a rate of 3.70 gives 100.00 * 3.70 =
                             // 370.00 local, rounded to two decimals.
-                            TregistroDetalle.mcd_importe1 = Math.Round(TregistroDetalle.mcd_importe2 * Convert.ToDecimal(dtReporte.Rows[vmFila][9]), 2);
+                            TregistroDetalle.mcd_importe1 = Math.Round(TregistroDetalle.mcd_importe2 * vmTipoCambioFila, 2);
                             TregistroDetalle.mcd_importe_cambio = TregistroDetalle.mcd_importe1;
                         }
                         else
@@ -355,8 +360,8 @@ namespace Presentacion.Contabilidad
                     }
                     // The stored rate follows the same rule as the conversion above: the row's own
                     // rate when it is above zero, otherwise the rate the caller set in _lpTCambio.
-                    if (u_TipoCambioFila(dtReporte.Rows[vmFila][9]) > 0)
-                        TregistroDetalle.mcd_tcambio = Convert.ToDecimal(dtReporte.Rows[vmFila][9]);
+                    if (vmTipoCambioFila > 0)
+                        TregistroDetalle.mcd_tcambio = vmTipoCambioFila;
                     else
                         TregistroDetalle.mcd_tcambio = _lpTCambio;
                     if (dtReporte.Rows[vmFila][15].ToString().Trim().Length > 0)
