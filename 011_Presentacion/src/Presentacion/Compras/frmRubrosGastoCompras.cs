@@ -432,8 +432,6 @@ namespace Presentacion.Compras
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyPreview && sender == txtfiltronombre)
-                return;
             if (e.KeyCode == Keys.Escape)
             {
                 // Esc cancels the edit when Cancel is enabled; otherwise it closes the form.

@@ -435,7 +435,6 @@ namespace Presentacion.Contabilidad
             this.txtfiltronombre.TabIndex = 1;
             this.txtfiltronombre.TextChanged += new System.EventHandler(this.txtfiltronombre_TextChanged);
             this.txtfiltronombre.Enter += new System.EventHandler(this.txtfiltronombre_Enter);
-            this.txtfiltronombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.txtfiltronombre.Leave += new System.EventHandler(this.txtfiltronombre_leave);
             // 
             // btnFiltros

@@ -378,14 +378,11 @@ namespace Presentacion.Contabilidad
             }
         }
         /// <summary>
-        /// This handler is attached to both the form (KeyPreview is on) and the filter box, so one
-        /// key press can reach it twice. The mode checks stop a second New or Edit from repeating,
-        /// because the first call has already left browse mode.
+        /// This handler is attached to the form only. KeyPreview is on, so it sees each key press
+        /// once, whichever control has focus.
         /// </summary>
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled)

@@ -690,7 +690,6 @@ namespace Presentacion.Contabilidad
             this.ToolTip1.SetToolTip(this.txtfiltronombre, "Digite Parte de Nombre / Razón Social Para Filtro de Información");
             this.txtfiltronombre.TextChanged += new System.EventHandler(this.txtfiltronombre_TextChanged);
             this.txtfiltronombre.Enter += new System.EventHandler(this.txtfiltronombre_Enter);
-            this.txtfiltronombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.txtfiltronombre.Leave += new System.EventHandler(this.txtfiltronombre_leave);
             // 
             // btnNuevo

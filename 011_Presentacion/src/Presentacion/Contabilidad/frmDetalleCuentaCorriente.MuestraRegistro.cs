@@ -322,8 +322,6 @@ public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadre
     #region Eventos_Formulario
     private void formulario_KeyDown(object sender, KeyEventArgs e)
     {
-        if (KeyPreview && sender == txtfiltronombre)
-            return;
         // Escape cancels editing when Cancel is enabled and closes the form otherwise. Closing
         // while editing is also blocked in FormClosing.
         if (e.KeyCode == Keys.Escape)

@@ -568,8 +568,6 @@ namespace Presentacion.Contabilidad
 
         private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 // Escape cancels an edit in progress, and otherwise closes the form.

@@ -461,8 +461,6 @@ namespace Presentacion.Contabilidad
         }
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             // Escape discards an open edit (after confirmation) when cancel is enabled, and closes
             // the form otherwise.
             if (e.KeyCode == Keys.Escape)

@@ -472,7 +472,6 @@ namespace Presentacion.Contabilidad
             txtfiltronombre.TabIndex = 1;
             txtfiltronombre.TextChanged += txtfiltronombre_TextChanged;
             txtfiltronombre.Enter += txtfiltronombre_Enter;
-            txtfiltronombre.KeyDown += formulario_KeyDown;
             txtfiltronombre.Leave += txtfiltronombre_leave;
             // 
             // btnFiltros

@@ -493,8 +493,6 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario();

@@ -433,9 +433,6 @@ namespace Presentacion.Contabilidad
         }
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
-
             if (e.KeyCode == Keys.Escape)
             {
                 // Cancel is enabled only while editing, so Escape cancels an edit and otherwise
@@ -1047,7 +1044,6 @@ namespace Presentacion.Contabilidad
             this.txtfiltronombre.TabIndex = 1;
             this.txtfiltronombre.TextChanged += new System.EventHandler(this.txtfiltronombre_TextChanged);
             this.txtfiltronombre.Enter += new System.EventHandler(this.txtfiltronombre_Enter);
-            this.txtfiltronombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.txtfiltronombre.Leave += new System.EventHandler(this.txtfiltronombre_leave);
             // 
             // btnFiltros

@@ -461,8 +461,6 @@ namespace Presentacion.Contabilidad
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             if (e.KeyCode == Keys.Escape)
             {
                 // Escape cancels an active edit after confirmation, and closes the form otherwise.

@@ -723,8 +723,6 @@ namespace Presentacion.Contabilidad
         //sortcuts del formulario
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            // The form previews keys, so the filter box's own KeyDown would repeat the handling.
-            if (KeyPreview && sender == txtfiltronombre) return;
             // Escape cancels an edit when one is open. Otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)
             {

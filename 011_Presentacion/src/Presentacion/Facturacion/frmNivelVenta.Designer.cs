@@ -402,8 +402,6 @@ namespace Presentacion.Facturacion
 
         private void formulario_KeyDown(System.Object sender, KeyEventArgs e)
         {
-            if (KeyPreview && sender == txtfiltronombre)
-                return;
             if (e.KeyCode == Keys.Escape)
             {
                 if (btnCancelar.Enabled)
@@ -1016,7 +1014,6 @@ namespace Presentacion.Facturacion
             this.txtfiltronombre.TabIndex = 1;
             this.txtfiltronombre.TextChanged += new System.EventHandler(this.txtfiltronombre_TextChanged);
             this.txtfiltronombre.Enter += new System.EventHandler(this.txtfiltronombre_Enter);
-            this.txtfiltronombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.txtfiltronombre.Leave += new System.EventHandler(this.txtfiltronombre_leave);
             // 
             // btnFiltros

@@ -355,8 +355,6 @@ namespace Presentacion.Facturacion
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyPreview && sender == txtfiltronombre)
-                return;
             // Escape leaves edit mode when Cancel is enabled, which is only while adding or
             // editing; otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)
@@ -937,7 +935,6 @@ namespace Presentacion.Facturacion
             this.txtfiltronombre.TabIndex = 1;
             this.txtfiltronombre.TextChanged += new System.EventHandler(this.txtfiltronombre_TextChanged);
             this.txtfiltronombre.Enter += new System.EventHandler(this.txtfiltronombre_Enter);
-            this.txtfiltronombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.txtfiltronombre.Leave += new System.EventHandler(this.txtfiltronombre_leave);
             // 
             // btnFiltros

@@ -689,8 +689,6 @@ namespace Presentacion.Facturacion
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
-            if (KeyPreview && sender == txtfiltronombre)
-                return;
             // Escape cancels editing when the cancel button is enabled, and closes the form
             // otherwise.
             if (e.KeyCode == Keys.Escape)
