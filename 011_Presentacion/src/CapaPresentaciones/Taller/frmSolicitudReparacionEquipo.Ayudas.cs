@@ -266,15 +266,15 @@ namespace CapaPresentaciones.Taller
 
 			if (lstTarticulos.ToList().Count != 0)
 			{
-				// If no article matches, id_Articulo stays null and the stock result below is
-				// treated as empty.
+				// If no article matches, id_Articulo stays null, the stock query below is skipped
+				// and the stock result is treated as empty.
 				id_Articulo = Convert.ToDecimal(lstTarticulos.ToList()[0].id_articulo);
 			}
 
 
 			DateTime lDtmFecha = Convert.ToDateTime(Dtpsre_fechasolicitud.EditValue);
 
-			var lstarticuloCantidad = CapaLogicaNegocio.LN_tralmacen_det.SPU_LISTAR_STOCK(
+			var lstarticuloCantidad = id_Articulo == null ? null : CapaLogicaNegocio.LN_tralmacen_det.SPU_LISTAR_STOCK(
 						 GlobalesVariables.company,
 						 null,
 						 null,
@@ -291,7 +291,7 @@ namespace CapaPresentaciones.Taller
 						 true
 						 );
 
-			var lstStockUnidad = (id_Articulo == null ? null : lstarticuloCantidad) ?? new List<CapaEntidades.ENT_tralmacen_det>();
+			var lstStockUnidad = lstarticuloCantidad ?? new List<CapaEntidades.ENT_tralmacen_det>();
 
 			if (lstStockUnidad.ToList().Count() > 0)
 			{
