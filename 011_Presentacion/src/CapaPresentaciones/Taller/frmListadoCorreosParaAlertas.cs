@@ -693,13 +693,9 @@ namespace CapaPresentaciones.Taller
                 
 
 
-                // The grid is first bound to an empty list and then to the loaded rows. When
-                // no rows come back, it stays empty.
-                AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(new List<ENT_tcorreos_alerta>());
-                if (iLisENT_tcorreos_alerta != null && iLisENT_tcorreos_alerta.Count > 0)
-                {
-                    AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(iLisENT_tcorreos_alerta);
-                }
+                // The grid is bound to the loaded rows. When no list comes back, it is bound to
+                // an empty one.
+                AcxDetalles.DataSource = new BindingList<ENT_tcorreos_alerta>(iLisENT_tcorreos_alerta ?? new List<ENT_tcorreos_alerta>());
 
                 iBolCambiaEstatus = true;
 

@@ -97,7 +97,6 @@ namespace CapaPresentaciones.Taller
 
                     _lis_accesorios.Add(vEntAccesorios);
                 }
-                AcxAccesorios.DataSource = new BindingList<ENT_trtaller_det_accesorios>(new List<ENT_trtaller_det_accesorios>());
                 AcxAccesorios.DataSource = new BindingList<ENT_trtaller_det_accesorios>(_lis_accesorios);
             }
         }
