@@ -580,10 +580,8 @@ namespace CapaPresentaciones.Taller
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                // The new line is the row focused by AddNewRow, and the focus stays there
-                // while the values are copied.
+                // The new line is the row focused by AddNewRow.
                 iIntNewFocusedRowHandle = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = iIntNewFocusedRowHandle;
                 for (int i = 0, loopTo = AcxDetalles_.Columns.Count - 1; i <= loopTo; i++)
                     AcxDetalles_.SetRowCellValue(iIntNewFocusedRowHandle, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(iIntFilaActual, AcxDetalles_.Columns[i]));
             }

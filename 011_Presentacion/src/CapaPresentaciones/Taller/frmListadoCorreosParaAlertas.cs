@@ -444,7 +444,6 @@ namespace CapaPresentaciones.Taller
             {
                 AcxDetalles_.AddNewRow();
                 i = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = i;
 
                 for (int iColumn = 0; iColumn < AcxDetalles_.Columns.Count; iColumn++)
                 {

@@ -412,7 +412,6 @@ namespace CapaPresentaciones.Taller
             {
                 AcxDetalles_.AddNewRow();
                 iIntRowNueva = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = iIntRowNueva;
 
                 for (int iIntColumna = 0; iIntColumna <= AcxDetalles_.Columns.Count - 1; iIntColumna++)
                 {

@@ -478,7 +478,6 @@ namespace CapaPresentaciones.Taller
                 AcxTareas_.AddNewRow();
                 // AddNewRow focuses the new row, so its handle is the focused one.
                 _Fila = AcxTareas_.FocusedRowHandle;
-                AcxTareas_.FocusedRowHandle = _Fila;
 
                 // Every column is copied, hidden ones included, so the duplicate carries the same
                 // values as the source row in each field.
@@ -532,7 +531,6 @@ namespace CapaPresentaciones.Taller
             {
                 AcxAccesorios_.AddNewRow();
                 _Fila = AcxAccesorios_.FocusedRowHandle;
-                AcxAccesorios_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxAccesorios_.Columns.Count; i++)
                 {
@@ -579,7 +577,6 @@ namespace CapaPresentaciones.Taller
             {
                 AcxNotas_.AddNewRow();
                 _Fila = AcxNotas_.FocusedRowHandle;
-                AcxNotas_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxNotas_.Columns.Count; i++)
                 {
@@ -629,7 +626,6 @@ namespace CapaPresentaciones.Taller
             {
                 AcxValorizar_.AddNewRow();
                 _Fila = AcxValorizar_.FocusedRowHandle;
-                AcxValorizar_.FocusedRowHandle = _Fila;
 
                 for (int i = 0; i < AcxValorizar_.Columns.Count; i++)
                 {

@@ -72,7 +72,6 @@ namespace CapaPresentaciones.Taller
                 // The new row is the one AddNewRow focuses. Every column of the focused source row
                 // is copied into it, including the image cell.
                 Fil = AcxFotos_.FocusedRowHandle;
-                AcxFotos_.FocusedRowHandle = Fil;
                 for (int i = 0; i < AcxFotos_.Columns.Count; i++)
                 {
                     AcxFotos_.SetRowCellValue(Fil, AcxFotos_.Columns[i], AcxFotos_.GetRowCellValue(FilCopia, AcxFotos_.Columns[i]));

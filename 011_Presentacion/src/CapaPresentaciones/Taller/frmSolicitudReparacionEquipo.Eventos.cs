@@ -377,7 +377,6 @@ namespace CapaPresentaciones.Taller
                 // The new row is the one AddNewRow focuses. Every column, key columns
                 // included, is then copied from the source row.
                 i = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = i;
 
                 for (int k = 0, loopTo = AcxDetalles_.Columns.Count - 1; k <= loopTo; k++)
                     AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[k], AcxDetalles_.GetRowCellValue(j, AcxDetalles_.Columns[k]));
