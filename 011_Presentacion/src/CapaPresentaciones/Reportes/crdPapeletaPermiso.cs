@@ -730,7 +730,6 @@ namespace CapaPresentaciones.Reportes
             Text1.SizeF = new SizeF(733.3333F, 25F);
             Text1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
                 new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[titulo]")});
-            Text1.Text = "{crdPapeletaPermiso.titulo}";
             Text1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
             // Fechadeimpresión1

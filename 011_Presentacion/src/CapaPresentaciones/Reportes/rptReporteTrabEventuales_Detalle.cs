@@ -131,7 +131,6 @@ namespace CapaPresentaciones.Reportes
                         System.Collections.IEnumerator tempEnum = enumerable.GetEnumerator();
                         if (tempEnum.MoveNext() && tempEnum.Current != null)
                         {
-                            Type itemType = tempEnum.Current.GetType();
                             PropertyDescriptorCollection properties = tempEnum.Current is DataRow dataRow
                                 ? ((ITypedList)dataRow.Table.DefaultView).GetItemProperties(null)
                                 : TypeDescriptor.GetProperties(tempEnum.Current);

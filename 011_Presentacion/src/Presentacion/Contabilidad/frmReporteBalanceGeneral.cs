@@ -450,9 +450,6 @@ namespace Presentacion.Contabilidad
 
         private void tlbVistaExcel_Click(object sender, EventArgs e)
         {
-            DataTable dtExcel = new DataTable();
-            dtExcel = iConvertir.aDataTableDesdeLista(this.lstReporte);
-
             if (u_obtendata())
             {
                 Rutinas.CopyToExcel(this.dtReporte, this.Text);
