@@ -288,8 +288,8 @@ namespace CapaPresentaciones.Taller
             Cursor = Cursors.WaitCursor;
             // The button Tags hold the resolved id from the Valida methods, not the code typed in
             // the textbox. The query uses these ids.
-            if (Chkid_ubicacion_Filtro.Checked && Convert.ToString(Btnid_ubicacion_Filtro.Tag) != "") vIntId_ubicacion = Convert.ToInt32(Btnid_ubicacion_Filtro.Tag);
-            if (Chkid_equipo_Filtro.Checked && Convert.ToString(Btnid_equipo_Filtro.Tag) != "") vInt_Equipo = Convert.ToInt32(Btnid_equipo_Filtro.Tag);
+            if (Chkid_ubicacion_Filtro.Checked) vIntId_ubicacion = iConvertir.aEntero(Btnid_ubicacion_Filtro.Tag);
+            if (Chkid_equipo_Filtro.Checked) vInt_Equipo = iConvertir.aEntero(Btnid_equipo_Filtro.Tag);
             // The request filter uses the textbox text directly, not the Tag that ValidaSolicitud
             // fills.
             if (Chknum_solicitud_Filtro.Checked) vStrSolicitud = Convert.ToString(Txtnum_solicitud_Filtro.Text);
