@@ -2,7 +2,8 @@ namespace CapaPresentaciones.Reportes {
     
     public partial class crdDocumentosVencimiento : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Running sums reset on each group or over the whole report; fixed-height labels clip long text.
+        /// Account-group footer sums restart per group and the general totals run over the whole
+        /// report; fixed-height labels clip long text.
         /// </summary>
         private void InitializeComponentPart3() {
             DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
