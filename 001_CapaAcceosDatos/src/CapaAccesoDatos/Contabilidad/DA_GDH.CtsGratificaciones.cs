@@ -72,8 +72,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCTS_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -96,6 +96,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
         /// <summary>
@@ -104,8 +105,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCTS_SEMESTRAL_DELETE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -121,6 +122,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
 
@@ -302,8 +304,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTASAS_LEGALES_DELETE(BindingList<BE_TTASAS_LEGALES> tabla)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -327,6 +329,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
 
@@ -336,8 +339,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TTASAS_LEGALES_UPDATE(BindingList<BE_TTASAS_LEGALES> tabla)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -369,6 +372,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
 
@@ -417,8 +421,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCIERRE_CTS_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -434,6 +438,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
         #endregion
@@ -546,8 +551,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TGRATIFICACION_SEMESTRAL_UPDATE_BLOQUE(DataTable dtCabecera, DataTable dtDetalle)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -564,6 +569,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
 
@@ -572,8 +578,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TGRATIFICACION_SEMESTRAL_DELETE_BLOQUE(DataTable dtCabecera)
         {
-            int xError = SqlConexion(true) ? 0 : 1;
-            if (xError == 0)
+            int xError = 0;
+            if (SqlConexion(true))
             {
                 try
                 {
@@ -589,6 +595,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
+            else xError = 1;
             return (xError == 0);
         }
 
