@@ -433,7 +433,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (item1.inc_periodo == null || item1.inc_periodo == "") ? DBNull.Value : (object)item1.inc_periodo;
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (item1.inc_tipo == null || item1.inc_tipo == "") ? DBNull.Value : (object)item1.inc_tipo;
                     comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (item1.inc_registro == null || item1.inc_registro == "") ? DBNull.Value : (object)item1.inc_registro;
-                    intfilasafectadas = comando_Eliminar_Det.ExecuteNonQuery();
+                    comando_Eliminar_Det.ExecuteNonQuery();
                 }
                 foreach (var item2 in pListrguia_cab)
                 {
