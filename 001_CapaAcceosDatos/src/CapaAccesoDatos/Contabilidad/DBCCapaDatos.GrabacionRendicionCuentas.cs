@@ -37,14 +37,13 @@ namespace CapaAccesoDatos.Contabilidad
                         this.ComandoSql.Parameters.Clear();
                     }
 
-                    // The procedure name is set before the loop and set again after each identity
-                    // read; clearing the parameters after each run keeps one header's values
-                    // from joining the next call.
-                    this.AddStore("USP_TRENDCTAS_CAB_UPDATE");
-
                     //*****CABECERA******
                     for (int i = 0; i < LstCabecera.Count; i++)
                     {
+                        // The procedure name is set on every pass, because the identity read below
+                        // switches the command to another procedure; clearing the parameters after
+                        // each run keeps one header's values from joining the next call.
+                        this.AddStore("USP_TRENDCTAS_CAB_UPDATE");
                         this.AddParametro("@trc_id_regrendcta", SqlDbType.Int, LstCabecera[i].trc_id_regrendcta);
                         this.AddParametro("@trc_id_caja", SqlDbType.Int, LstCabecera[i].trc_id_caja);
                         this.AddParametro("@trc_id_rendcaja", SqlDbType.Int, LstCabecera[i].trc_id_rendcaja);
@@ -102,7 +101,6 @@ namespace CapaAccesoDatos.Contabilidad
                             TblId.Load(this.ComandoSql.ExecuteReader());
                             this.ComandoSql.Parameters.Clear();
                             LstCabecera[i].trc_id_regrendcta = Convert.ToInt32(TblId.Rows[0]["identidad"]);
-                            this.AddStore("USP_TRENDCTAS_CAB_UPDATE");
                         }
                     }
                     //*****DETALLE******
