@@ -175,8 +175,6 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         InsertacomandoSQL.Parameters.Add(new SqlParameter("@pkig_idlote", SqlDbType.Int)).Value = item.kig_idlote != null && item.kig_idlote != 0 ? item.kig_idlote : (object)DBNull.Value;
                         InsertacomandoSQL.Parameters.Add(new SqlParameter("@pkig_cantidad", SqlDbType.Decimal)).Value = item.kig_cantidad != null && item.kig_cantidad != 0 ? item.kig_cantidad : (object)DBNull.Value;
                         InsertacomandoSQL.Parameters.Add(new SqlParameter("@pkig_imprimir_horizontal", SqlDbType.Bit)).Value = item.kig_imprimir_horizontal != null ? item.kig_imprimir_horizontal : (object)DBNull.Value;
-                        // kig_estaenkit is sent here as well, as the single-line insert sends
-                        // it.
                         InsertacomandoSQL.Parameters.Add(new SqlParameter("@pkig_flg_kit", SqlDbType.Bit)).Value = item.kig_flg_kit != null ? item.kig_flg_kit : (object)DBNull.Value;
                         InsertacomandoSQL.Parameters.Add(new SqlParameter("@pkig_estaenkit", SqlDbType.Bit)).Value = item.kig_estaenkit != null ? item.kig_estaenkit : (object)DBNull.Value;
 
