@@ -336,6 +336,7 @@ namespace CapaAccesoDatos.Contabilidad
                 {
                     // Rows are deleted one call at a time by id; a failure part way through stops
                     // the loop, and the rows already sent are not undone in this method.
+                    // An empty list deletes nothing and reports success.
                     for (int i = 0; i < tabla.Count; i++)
                     {
                         AddStore("USP_TDIVISION_PLANILLA_DELETE");
@@ -347,7 +348,6 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    // An empty list deletes nothing and reports success.
                     error = 1;
                 }
                 SqlDesconexion();
