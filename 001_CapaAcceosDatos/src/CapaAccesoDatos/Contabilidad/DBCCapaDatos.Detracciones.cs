@@ -196,7 +196,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Runs the outbound-valuation procedure for one company, period and month. It returns true
         /// when no exception occurs, and false with SqlError set when one does. A missing
-        /// connection also gives false, because no procedure runs.
+        /// connection also gives false.
         /// </summary>
         public bool USP_VALORIZAR_SALIDAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES, string LP_C_ARTICULO_INI, string LP_C_ARTICULO_FIN)
         {
