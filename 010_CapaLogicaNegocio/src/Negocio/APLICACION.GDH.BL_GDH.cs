@@ -820,12 +820,9 @@ namespace Negocio
             // The list returned to the caller is the one produced by the data layer. The list
             // created above is only a placeholder.
             Resultado = objDatos.USP_TSUNAT_REGIMEN_LABORAL_CONSULTA(dtoParametros);
-            // The error is copied when the data layer reports one and cleared otherwise, so
+            // The data layer's error is copied as it is, empty after a successful lookup, so
             // SqlError holds the outcome of this lookup, as in every other method.
-            if (objDatos.SqlError.Length > 0)
-                SqlError = objDatos.SqlError;
-            else
-                SqlError = string.Empty;
+            SqlError = objDatos.SqlError;
 
             return Resultado;
         }
