@@ -474,12 +474,10 @@ namespace CapaPresentaciones.Planillas
         }
         private void Tlb_D_Nuevo_Click(object sender, System.EventArgs e)
         {
-            int intFocusedRowHandle = 0;
             // Detail rows can be added only when the sheet header passes getValidacionFicha.
             if (!getValidacionFicha()) return;
             AcxDetalles_.AddNewRow();
             int intNro = AcxDetalles_.FocusedRowHandle;
-            AcxDetalles_.FocusedRowHandle = intNro;
             // Break hours are looked up by column name here, while the other defaults use the
             // Col_Det_ index fields.
             AcxDetalles_.SetRowCellValue(intNro, AcxDetalles_.Columns["tad_hora_descanso"], iDecCantHoraDescando);
@@ -511,7 +509,6 @@ namespace CapaPresentaciones.Planillas
 
             AcxDetalles_.AddNewRow();
             intFocusedRowHandle = AcxDetalles_.FocusedRowHandle;
-            AcxDetalles_.FocusedRowHandle = intFocusedRowHandle;
             // Copies every column from the selected row into the new row by position. This
             // includes the status, overtime and times.
             for (int i = 0; i < AcxDetalles_.Columns.Count; i++)

@@ -513,7 +513,6 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             {
                 AcxDetalles_.AddNewRow();
                 intRow = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = intRow;
 
                 // Copies the focused instalment into the new row one column at a time, so every
                 // column, hidden ones included, carries the same values.
