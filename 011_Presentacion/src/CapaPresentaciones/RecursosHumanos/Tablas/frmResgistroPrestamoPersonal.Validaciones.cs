@@ -71,15 +71,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                     return false;
                 }
                 // A new loan gets a new grid row. An update writes into the row that is focused.
-                if (iIntModo != 2)
-                {
-                    AcxControl_.AddNewRow();
-                    iDouFilaGrilla = AcxControl_.FocusedRowHandle;
-                }
-                else
-                {
+                if (iIntModo != 2) AcxControl_.AddNewRow();
                 iDouFilaGrilla = AcxControl_.FocusedRowHandle;
-                }
                 iEntCampo = Col_ppc_periodo;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_periodo.EditValue));
                 iEntCampo = Col_ppc_tipo;
