@@ -95,12 +95,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 // The detail query above takes mes and numerador joined into one string, e.g. mes
                 // "03" and numerador "15" give "0315". When it returns no rows the grid shows an
                 // empty schedule.
-                AcxDetalles.DataSource = new BindingList<ENT_trprestamoper_det>(new List<ENT_trprestamoper_det>());
-                if (iLisENT_trprestamoper_det != null && iLisENT_trprestamoper_det.ToList().Count() > 0)
-                {
-                    AcxDetalles.DataSource = null;
-                    AcxDetalles.DataSource = new BindingList<ENT_trprestamoper_det>(iLisENT_trprestamoper_det);
-                } //cierre del if
+                AcxDetalles.DataSource = new BindingList<ENT_trprestamoper_det>(iLisENT_trprestamoper_det ?? new List<ENT_trprestamoper_det>());
 
                 //=======================================================
                 iBolCambiaEstatus = true;
