@@ -128,9 +128,9 @@ namespace Clases
                         // Files are always read from carpeta_imagenes under host; SoloNombreFile
                         // must be a bare name relative to that folder.
                         MemoryStream fileData = new MemoryStream(request.DownloadData(host + carpeta_imagenes + SoloNombreFile));
-                        {
-                            return System.Drawing.Image.FromStream(fileData);                        
-                        }                       
+                        // fileData is not disposed, because the Image needs its stream for as long as
+                        // the Image is used.
+                        return System.Drawing.Image.FromStream(fileData);
                     }
                 }
                 catch (Exception ex)
