@@ -1487,7 +1487,7 @@ namespace ReglaNegocio
                 else
                     xxValor = "-1";
 
-                // The current-account lookup uses whatever xxValor holds at this point.
+                // A missing account id is looked up as -1, so the account is reported as missing.
                 LstTCtaCte = BOCLocal.USP_TCTACTE_CONSULTA(xxValor, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, string.Empty, string.Empty, String.Empty);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
