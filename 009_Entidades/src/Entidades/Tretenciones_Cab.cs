@@ -57,8 +57,7 @@ namespace Entidades
 
         /// <summary>
         /// Resets the voucher for a new entry. Dates take DateTime.Now, numbers take
-        /// GlobalesVariables._numerocero, and text takes string.Empty. trr_impret2 is also reset
-        /// to GlobalesVariables._numerocero.
+        /// GlobalesVariables._numerocero, and text takes string.Empty.
         /// </summary>
         public void BlanquearCampo()
         {

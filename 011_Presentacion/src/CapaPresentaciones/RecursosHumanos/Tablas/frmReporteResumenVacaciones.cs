@@ -87,7 +87,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private void frmReporteResumenVacaciones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is not cancelled here, so the window's own close box closes the form.
-            // Mnu_Salir follows Close with Dispose, which tears the form down anyway.
+            // Mnu_Salir follows Close with Dispose.
             e.Cancel = false;
         }
 
