@@ -170,7 +170,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                AcxDetalles_.AddNewRow(); n = AcxDetalles_.FocusedRowHandle; AcxDetalles_.FocusedRowHandle = n;
+                AcxDetalles_.AddNewRow(); n = AcxDetalles_.FocusedRowHandle;
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
                     AcxDetalles_.SetRowCellValue(n, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(actual, AcxDetalles_.Columns[i]));

@@ -303,7 +303,6 @@ namespace PresentacionArchivosGdh.Tablas
                 // The new row is the one AddNewRow focused; values are copied column by column
                 // from the captured source row.
                 vIntItem = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = vIntItem;
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
                     // Every column is copied, the worker included, so the duplicate starts as an

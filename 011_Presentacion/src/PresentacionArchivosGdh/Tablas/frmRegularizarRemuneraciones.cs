@@ -480,7 +480,6 @@ namespace PresentacionArchivosGdh.Tablas
             // The new row is the one AddNewRow focused, and keeps the focus while its dates are
             // set.
             iIntr = AcxDetalles_.FocusedRowHandle;
-            AcxDetalles_.FocusedRowHandle = iIntr;
 
             // A new line defaults to the whole month of the header period, from its first to its
             // last day.
@@ -505,7 +504,6 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 AcxDetalles_.AddNewRow();
                 Iintr = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = Iintr;
 
                 for (IIntCols = 0; IIntCols < AcxDetalles_.Columns.Count; IIntCols++)
                 {
