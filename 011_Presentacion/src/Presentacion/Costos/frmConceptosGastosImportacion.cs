@@ -586,19 +586,8 @@ namespace Presentacion.Costos
                 // The grid row is written only after setGrabarDatos has succeeded, so a failed
                 // insert or update leaves the grid untouched. New and duplicated records get a new
                 // grid row; edits overwrite the focused row in place.
-                if (iIntModo != 2)
-                {
-                    AcxControl_.AddNewRow();
-                    _Fila = AcxControl_.FocusedRowHandle;
-                }
-                else
-                {
-                    // In edit mode the row position is the focused row handle, as in the new-row
-                    // branch. Both values are passed to
-                    // SetRowCellValue below, so the two branches depend on the focused row still
-                    // being the one that was opened for editing.
-                    _Fila = AcxControl_.FocusedRowHandle;
-                }
+                if (iIntModo != 2) AcxControl_.AddNewRow();
+                _Fila = AcxControl_.FocusedRowHandle;
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_codigo], Convert.ToString(Txttgi_codigo.Text));
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_descripcion], Convert.ToString(Txttgi_descripcion.Text));
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_rubrocompras], Convert.ToString(Txttgi_rubrocompras.Text));

@@ -140,15 +140,8 @@ namespace Presentacion.Costos
 
                 // Mode 2 writes into the focused row. Every other mode appends a new grid row for
                 // the record just inserted.
-                if (iIntModo != 2)
-                {
-                    AcxControl_.AddNewRow();
-                    fila = AcxControl_.FocusedRowHandle;
-                }
-                else
-                {
-                    fila = AcxControl_.FocusedRowHandle;
-                }
+                if (iIntModo != 2) AcxControl_.AddNewRow();
+                fila = AcxControl_.FocusedRowHandle;
 
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_periodo], Convert.ToString(Txtigc_periodo.Text));
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tipo], Convert.ToString(Txtigc_tipo.Text));

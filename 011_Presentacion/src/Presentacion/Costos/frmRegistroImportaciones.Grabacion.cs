@@ -97,18 +97,10 @@ namespace Presentacion.Costos
                 }
 
 
-                if (iIntModo != 2)
-                {
-                    // New records get a fresh grid row and its handle. Updates overwrite the
-                    // focused row in place.
-                    AcxControl_.AddNewRow();
-                    i = AcxControl_.FocusedRowHandle;
-
-                }
-                else
-                {
-                    i = AcxControl_.FocusedRowHandle;
-                }
+                // New records get a fresh grid row and its handle. Updates overwrite the
+                // focused row in place.
+                if (iIntModo != 2) AcxControl_.AddNewRow();
+                i = AcxControl_.FocusedRowHandle;
 
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_periodo], System.Convert.ToString(Txtica_periodo.Text));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tipo], System.Convert.ToString(Txtica_tipo.Text));
