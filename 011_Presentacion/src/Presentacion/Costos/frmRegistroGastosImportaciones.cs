@@ -592,7 +592,6 @@ namespace Presentacion.Costos
             {
                 AcxDetalles_.AddNewRow();
                 lowhdl = AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = lowhdl;
 
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {

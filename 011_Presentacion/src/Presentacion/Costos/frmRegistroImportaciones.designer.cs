@@ -44,7 +44,6 @@ namespace Presentacion.Costos
             {
                 AcxDetalles_.AddNewRow();
                 a = this.AcxDetalles_.FocusedRowHandle;
-                AcxDetalles_.FocusedRowHandle = a;
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns["icd_idarticulo"];
                 for (var i = 0; i <= AcxDetalles_.Columns.Count - 1; i++)
                     AcxDetalles_.SetRowCellValue(a, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(b, AcxDetalles_.Columns[i]));
