@@ -59,8 +59,6 @@ namespace Presentacion.Facturacion
             string LcNumDocu = string.Empty;
             string LsCodMoneda = string.Empty;
             string fecha_vigente = string.Empty;
-            string LcFechaInicial = string.Empty;
-            string LcFechaFinal = string.Empty;
             string LcTipoDocu = string.Empty;
             string LsSerieDocu = string.Empty;
             string LnNumdocu = string.Empty;
@@ -112,10 +110,8 @@ namespace Presentacion.Facturacion
             // LnNumdocu is never assigned after its declaration, so the exact number and
             // fecha_vigente never reach the query; only the LIKE number in numerodoclike filters
             // by number.
-            LcFechaInicial = dtpfregistroIni.Value.ToString("yyyyMMdd");
-            LcFechaFinal = dtpfregistroFin.Value.ToString("yyyyMMdd");
-            lstParametros.fechaini = LcFechaInicial;
-            lstParametros.fechafin = LcFechaFinal;
+            lstParametros.fechaini = global::Clases.Rutinas.Dtos(dtpfregistroIni.Value);
+            lstParametros.fechafin = global::Clases.Rutinas.Dtos(dtpfregistroFin.Value);
             lstParametros.detalle = LcDetCtaCte;
             lstParametros.tipodocu = LcTipoDocu;
             lstParametros.serdocu = LsSerieDocu;
