@@ -282,11 +282,7 @@ namespace Presentacion.Facturacion
                 cbOrden.SelectedIndex = 1;
 
                 IsCargaFormulario = false;
-                vmSavePeriodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
-                vmSaveMesIni = global::Clases.Rutinas.ValorComboBox(cbMesIni);
-                vmSaveMesFin = global::Clases.Rutinas.ValorComboBox(cbMesFin);
-                vmSaveOrden = cbOrden.SelectedIndex;
-                vmSaveMesOrden = global::Clases.Rutinas.ValorComboBox(cbMesOrden);
+                u_GuardaFiltros();
                 // vmSave* values now hold the defaults set just above, so restoring them into the
                 // combos keeps those defaults. Any exception is swallowed inside the method.
                 u_AnularPestañas(tbpFiltros);
@@ -408,12 +404,20 @@ namespace Presentacion.Facturacion
 
             // The filter values are stored only after every check passes. u_AnularPestañas puts
             // them back into the combos when the user returns to the filters tab.
+            u_GuardaFiltros();
+            return true;
+        }
+
+        /// <summary>
+        /// Stores the current period, month range, order and order month in the vmSave* fields.
+        /// </summary>
+        private void u_GuardaFiltros()
+        {
             vmSavePeriodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
             vmSaveMesIni = global::Clases.Rutinas.ValorComboBox(cbMesIni);
             vmSaveMesFin = global::Clases.Rutinas.ValorComboBox(cbMesFin);
             vmSaveOrden = cbOrden.SelectedIndex;
             vmSaveMesOrden = global::Clases.Rutinas.ValorComboBox(cbMesOrden);
-            return true;
         }
 
         #endregion

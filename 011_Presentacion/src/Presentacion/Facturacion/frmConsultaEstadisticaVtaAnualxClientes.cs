@@ -253,11 +253,7 @@ namespace Presentacion.Facturacion
 
                 
                 IsCargaFormulario = false;
-                vmSavePeriodo = Rutinas.ValorComboBox(this.cbPeriodo);
-                vmSaveMesIni = Rutinas.ValorComboBox(this.cbMesIni);
-                vmSaveMesFin = Rutinas.ValorComboBox(this.cbMesFin);
-                vmSaveOrden = cbOrden.SelectedIndex;
-                vmSaveMesOrden = Rutinas.ValorComboBox(this.cbMesOrden);
+                u_GuardaFiltros();
                 u_AnularPestañas(this.tbpFiltros);
             }
         }
@@ -367,13 +363,21 @@ namespace Presentacion.Facturacion
             // These values are kept so that returning to the Filtros tab restores the last
             // selection used, and so that the drill-down runs with the same parameters as the
             // summary.
+            u_GuardaFiltros();
+
+            return true;
+        }
+
+        /// <summary>
+        /// Stores the current period, month range, order and order month in the vmSave* fields.
+        /// </summary>
+        private void u_GuardaFiltros()
+        {
             vmSavePeriodo = Rutinas.ValorComboBox(this.cbPeriodo);
             vmSaveMesIni = Rutinas.ValorComboBox(this.cbMesIni);
             vmSaveMesFin = Rutinas.ValorComboBox(this.cbMesFin);
             vmSaveOrden = cbOrden.SelectedIndex;
             vmSaveMesOrden = Rutinas.ValorComboBox(this.cbMesOrden);
-
-            return true;
         }
 
         private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
