@@ -62,16 +62,15 @@ namespace Presentacion.Facturacion
                 else
                 {
                     var i = 0;
-                    // The loop only ends once the grid has no rows left. Rows leave the grid only
-                    // through u_EnlazaGrid, and that is called after the loop, so the condition is
-                    // tested against the grid as it stood before the loop.
+                    // The grid is bound to LstDetalle_credito, so each removal from the list also
+                    // drops its row from the grid; row 0 is read until the grid is empty.
                     while (dtgCredito.Rows.Count > 0)
                     {
                         if (i < dtgCredito.Rows.Count)
                         {
-                            // This reads the column "trvd_nroitm", while the single-row branch
-                            // reads "trvc_nroitm".
-                            xCode = Convert.ToString(dtgCredito.Rows[i].Cells["trvd_nroitm"].Value);
+                            // This reads the column "trvc_nroitm", as the single-row branch
+                            // does.
+                            xCode = Convert.ToString(dtgCredito.Rows[i].Cells["trvc_nroitm"].Value);
                             TregistroDetalle_credito = LstDetalle_credito.SingleOrDefault(buscarcoleccion => buscarcoleccion.trvc_nroitm.Equals(xCode));
                             if (TregistroDetalle_credito != null) LstDetalle_credito.Remove(TregistroDetalle_credito);
                         }
