@@ -164,10 +164,6 @@ namespace Presentacion.Facturacion
             {
                 txtDeCtaCte.Text = codigo;
                 u_ValidaDetCtaCte(codigo);
-
-                // When this callback came through u_ValidaDetCtaCte, the removal prompt can appear
-                // a second time.
-                if (u_ConfirmaEliminaItemsDocumento()) U_EliminarItem(true);
             }
 
         }

@@ -62,8 +62,6 @@ namespace Presentacion.Almacen.LANVINEX {
                 this.txtcodprov.Text = codigo;
                 txtcodprov.Tag = codigo_identidad;
                 u_ValidaProveedor();
-                if (u_ConfirmaEliminaItemsDocumento())
-                    U_EliminarItem(false);
             }
         }
         void u_ValidaProveedor() {
@@ -360,8 +358,6 @@ namespace Presentacion.Almacen.LANVINEX {
                 this.txtcodcliente.Text = codigo;
                 txtcodcliente.Tag = codigo_identidad;
                 u_ValidaCliente();
-                if (u_ConfirmaEliminaItemsDocumento())
-                    U_EliminarItem(false);
             }
         }
         void u_ValidaCliente() {
