@@ -97,6 +97,8 @@ namespace Presentacion.Facturacion
                 // The flag must be cleared at the end of the block. If it were left set, every
                 // later edit would be ignored.
                 isCambiaValoresColumna = true;
+                try
+                {
 
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trvd_c_ubicacion".ToUpper())
                 {
@@ -259,7 +261,11 @@ namespace Presentacion.Facturacion
                     u_ValidaCuentaContable();
                 }
            
-                isCambiaValoresColumna = false;
+                }
+                finally
+                {
+                    isCambiaValoresColumna = false;
+                }
             }
         }
 
