@@ -110,9 +110,7 @@ namespace Presentacion.Cajas
         }
         private void txtigv_Enter(object sender, EventArgs e)
         {
-            // Unlike the other fields this flag is set to true on entry, so leaving txtigv always
-            // recalculates while editing.
-            Istxtigv = true;
+            Istxtigv = false;
             jTxtigv = this.txtigv.Text;
         }
         private void txtigv_Leave(object sender, EventArgs e)

@@ -341,13 +341,13 @@ namespace Presentacion.Facturacion
         }
         /// <summary>
         /// The IGV is taken as typed and not recalculated from the percentage. Only the sale price
-        /// becomes value plus IGV, for example 100.00 + 17.50 = 117.50.
+        /// becomes value plus IGV plus the exempt amounts, for example 100.00 + 17.50 = 117.50.
         /// </summary>
         private void u_CalculaPrecioCompraCabeceraAjustado()
         {
             decimal valorafecto = Rutinas.StringtoDecimal(txtValorVenta.Text);
             decimal igv = Rutinas.StringtoDecimal(txtIgv.Text);
-            decimal totaldisplay = Math.Round(valorafecto + igv, 2);
+            decimal totaldisplay = Math.Round(valorafecto + igv + Rutinas.StringtoDecimal(txtValorExonerado.Text) + Rutinas.StringtoDecimal(txtValorInafecto.Text), 2);
             txtValorVenta.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, valorafecto);
             txtIgv.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, igv);
             txtPrecioVenta.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, totaldisplay);
@@ -362,7 +362,7 @@ namespace Presentacion.Facturacion
 
         private void txtigv_Enter(object sender, EventArgs e)
         {
-            Istxtigv = true;
+            Istxtigv = false;
             jTxtigv = txtIgv.Text;
         }
 
