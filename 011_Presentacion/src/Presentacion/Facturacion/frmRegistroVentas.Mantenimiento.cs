@@ -284,7 +284,7 @@ namespace Presentacion.Facturacion
                 }
 
 
-                TablaDetalle = ocapa.USP_TRVENTAS_DET_CONSULTA(GlobalesVariables.company, _lpPeriodo, cbNivel.SelectedValue.ToString(), txtMes.Text, txtRegistro.Text, string.Empty, string.Empty);
+                TablaDetalle = ocapa.USP_TRVENTAS_DET_CONSULTA(GlobalesVariables.company, _lpPeriodo, xValorDestino, txtMes.Text, txtRegistro.Text, string.Empty, string.Empty);
 
 
                 if (ocapa.SqlError.Length > 0)
