@@ -183,9 +183,9 @@ namespace Presentacion.Facturacion
                 TablaCabecera[0].trv_total2 = Rutinas.StringtoDecimal(txtPrecioVenta.Text);
                 TablaCabecera[0].trv_vbruto2 = Rutinas.StringtoDecimal(txtTotal.Text);
                 TablaCabecera[0].trv_dctositem2 = Rutinas.StringtoDecimal(txtDctosItem.Text);
-                // vsubtotal2 is taken from txtTotal here, while the local-currency branch reads
+                // vsubtotal2 is taken from txtSubTotal here, as the local-currency branch reads
                 // txtSubTotal.
-                TablaCabecera[0].trv_vsubtotal2 = Rutinas.StringtoDecimal(txtTotal.Text);
+                TablaCabecera[0].trv_vsubtotal2 = Rutinas.StringtoDecimal(txtSubTotal.Text);
                 TablaCabecera[0].trv_dctoa2 = Rutinas.StringtoDecimal(txtMontoDcto1.Text);
                 TablaCabecera[0].trv_dctob2 = Rutinas.StringtoDecimal(txtMontoDcto2.Text);
                 TablaCabecera[0].trv_dctototal2 = Rutinas.StringtoDecimal(txtTotalDctos.Text);
