@@ -273,6 +273,7 @@ namespace Presentacion.Facturacion
         {
             if (txtDetCtaCte.Text.Trim().Length == 0)
             {
+                txtIdCtaCte.Text = string.Empty;
                 txtDetCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
             }
