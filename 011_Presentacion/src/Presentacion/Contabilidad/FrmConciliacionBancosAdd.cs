@@ -770,6 +770,7 @@ namespace Presentacion.Contabilidad
             {
                 txtDetCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
+                txtIdCtaCte.Text = string.Empty;
             }
             else
             {
