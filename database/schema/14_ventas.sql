@@ -4262,8 +4262,8 @@ BEGIN
 END //
 
 -- The lines sold to the customers (codes LP_C_CLIENTE_INI to _FIN) of the articles (codes _INI to
--- _FIN) between the dates, summed by customer and article with the months in mes_01..mes_12. The
--- warehouse reasons (LP_C_TRANSACCION_) are recorded on no sales line: not used.
+-- _FIN) between the dates, of the documents whose transaction (TRVENTAS_CAB.trv_idtransac) has its
+-- code from LP_C_TRANSACCION_INI to _FIN, summed by customer and article with the months in mes_01..mes_12.
 CREATE OR REPLACE PROCEDURE USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL(
     IN LP_EMPRESA CHAR(2), IN LP_FECHA_INI VARCHAR(10), IN LP_FECHA_FIN VARCHAR(10), IN LP_C_CLIENTE_INI VARCHAR(20),
     IN LP_C_CLIENTE_FIN VARCHAR(20), IN LP_C_ARTICULO_INI VARCHAR(30), IN LP_C_ARTICULO_FIN VARCHAR(30),
@@ -4288,6 +4288,8 @@ BEGIN
                AND (LP_C_CLIENTE_FIN IS NULL OR l.c_cliente <= LP_C_CLIENTE_FIN)
                AND (LP_C_ARTICULO_INI IS NULL OR l.c_articulo >= LP_C_ARTICULO_INI)
                AND (LP_C_ARTICULO_FIN IS NULL OR l.c_articulo <= LP_C_ARTICULO_FIN)
+               AND (LP_C_TRANSACCION_INI IS NULL OR l.c_transaccion >= LP_C_TRANSACCION_INI)
+               AND (LP_C_TRANSACCION_FIN IS NULL OR l.c_transaccion <= LP_C_TRANSACCION_FIN)
                AND (LP_TIPO_DOCUMENTO IS NULL OR l.tdoc = LP_TIPO_DOCUMENTO)) x
      GROUP BY x.c_cliente, x.c_articulo
      ORDER BY CASE WHEN LP_ORDEN = 2 THEN x.c_cliente ELSE MAX(x.t_cliente) END, x.c_articulo;

@@ -199,11 +199,17 @@ namespace Presentacion.Facturacion
 			}
 			string cTransFin = string.Empty;
 			string cTransIni = string.Empty;
+			if (txtCodTransaccion.Enabled)
+			{
+				cTransaccion = txtCodTransaccion.Text;
+				fTransaccion = txtCodTransaccionFin.Text;
+			}
 			// This must run before the query so vmFiltroBonificacion matches the radio button
 			// checked now.
 			u_MarcaValorBonificacion();
 			// Arguments are positional and must keep the stored procedure's order: company, dates,
-			// customer range, transaction values, document type, currency, sort, bonus filter.
+			// customer range, article range (empty, this screen has no article filter), transaction
+			// range, document type, currency, sort, bonus filter.
 			dtReporte = ocapa.USP_REPORTE_VENTAS_CLIENTE_ARTICULO_ANUAL(GlobalesVariables.company, dInicio, dFinal, cCliente, cClienteFin, cTransIni, cTransFin, cTransaccion, fTransaccion, tido, global::Clases.Rutinas.ValorComboBox(cbMoneda), iOrdenado, vmFiltroBonificacion);
 			btnImprimir.Enabled = true;
 			btnexcel.Enabled = true;
