@@ -476,6 +476,7 @@ namespace Presentacion.Facturacion
             {
                 txtDetCtaCte.Text = string.Empty;
                 txtNomCtaCte.Text = string.Empty;
+                txtIdCtaCte.Text = string.Empty;
             }
             else
             {
