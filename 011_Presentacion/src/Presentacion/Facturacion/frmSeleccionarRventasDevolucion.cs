@@ -293,9 +293,10 @@ namespace Presentacion.Facturacion
         }
         private void u_ValidaDetCtaCte()
         {
-            // A blank code clears code and name but leaves txtIdCtaCte as it was.
+            // A blank code clears code, name and txtIdCtaCte.
             if (this.txtDetCtaCte.Text.Trim().Length == 0)
             {
+                this.txtIdCtaCte.Text = String.Empty;
                 this.txtDetCtaCte.Text = String.Empty;
                 this.txtNomCtaCte.Text = String.Empty;
                 return;
