@@ -306,6 +306,7 @@ namespace Presentacion.Facturacion
             {
                 this.txtDetCtaCte.Text = string.Empty;
                 this.txtNomCtaCte.Text = string.Empty;
+                this.txtIdCtaCte.Text = string.Empty;
             }
             else
             {
