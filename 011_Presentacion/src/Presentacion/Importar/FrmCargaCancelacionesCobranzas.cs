@@ -687,13 +687,13 @@ namespace Presentacion.Importar
                 if (this.AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
                 {
                     
-                    iIntCtaSel = this.AcxControl_.GetFocusedDataSourceRowIndex();
+                    iIntCtaSel = this.AcxControl_.FocusedRowHandle;
 
                     if ((iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"))) == true)
                     {
                         iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS = new ENT_TCARGA_EXCEL_PAGOSCOBRANZAS();
 
-                        // The id is read from the focused data source index and only the id is
+                        // The id is read from the focused row handle and only the id is
                         // filled on the entity sent to the data layer.
                         iEntENT_TCARGA_EXCEL_PAGOSCOBRANZAS.id = Convert.ToInt32(this.AcxControl_.GetRowCellValue(iIntCtaSel, this.AcxControl_.Columns["id"]));
 
@@ -796,7 +796,8 @@ namespace Presentacion.Importar
             }
             if (Visible) this.Cursor = Cursors.WaitCursor;
 
-            if (Chkfecha_Filtro.Checked == true) iDatDesde = Convert.ToDateTime(Txtfecha_Filtro.Text);
+            DateTime iDatTmp;
+            if (Chkfecha_Filtro.Checked == true && DateTime.TryParse(Txtfecha_Filtro.Text, out iDatTmp)) iDatDesde = iDatTmp;
             if (Chkarchivo_Filtro.Checked == true) iStrRuc = Convert.ToString(Txtarchivo_Filtro.Text);
             
             iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(null);

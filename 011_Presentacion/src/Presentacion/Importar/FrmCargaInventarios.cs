@@ -833,9 +833,10 @@ namespace Presentacion.Importar
 			if(Visible)
 				this.Cursor = Cursors.WaitCursor;
 
-			if(Chkfecha_Filtro.Checked)
+			DateTime fechaTmp;
+			if(Chkfecha_Filtro.Checked && DateTime.TryParse(Txtfecha_Filtro.Text, out fechaTmp))
 			{
-			     fecha_Filtro  = Convert.ToDateTime(Txtfecha_Filtro.Text);
+			     fecha_Filtro  = fechaTmp;
 			}
 			if(Chkarchivo_Filtro.Checked)
 			{

@@ -708,10 +708,11 @@ namespace Presentacion.Importar
             if (this.Visible)
                 this.Cursor = Cursors.WaitCursor;
 
-            // An unchecked filter leaves its value null; Convert.ToDateTime throws when the date
-            // box text cannot be read as a date.
-            if (Chkfecha_Filtro.Checked)
-                iDatFecha = Convert.ToDateTime(Txtfecha_Filtro.Text);
+            // An unchecked filter, or a date box text that cannot be read as a date, leaves its
+            // value null.
+            DateTime iDatTmp;
+            if (Chkfecha_Filtro.Checked && DateTime.TryParse(Txtfecha_Filtro.Text, out iDatTmp))
+                iDatFecha = iDatTmp;
  
             if (Chkarchivo_Filtro.Checked)
                 iStrArchivo = Convert.ToString(Txtarchivo_Filtro.Text);

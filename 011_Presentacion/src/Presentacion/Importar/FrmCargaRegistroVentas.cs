@@ -784,10 +784,10 @@ namespace Presentacion.Importar
             }
             if (this.Visible == true) this.Cursor = Cursors.WaitCursor;
 
-            // The date filter text goes through Convert.ToDateTime, which throws if the text
-            // cannot be read as a date.
-            if (Chkfecha_Filtro.Checked == true)
-                pFecha_Filtro = Convert.ToDateTime(Txtfecha_Filtro.Text);
+            // A date filter text that cannot be read as a date leaves the date filter unset.
+            DateTime pFechaTmp;
+            if (Chkfecha_Filtro.Checked == true && DateTime.TryParse(Txtfecha_Filtro.Text, out pFechaTmp))
+                pFecha_Filtro = pFechaTmp;
             if (Chkarchivo_Filtro.Checked == true)
                 pArchivo_Filtro = Convert.ToString(Txtarchivo_Filtro.Text);
 
