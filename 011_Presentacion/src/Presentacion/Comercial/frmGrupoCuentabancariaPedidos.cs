@@ -169,7 +169,7 @@ namespace Presentacion.Comercial
         private void Mnu_Salir_Click(System.Object sender, System.EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(System.Object sender, System.EventArgs e)

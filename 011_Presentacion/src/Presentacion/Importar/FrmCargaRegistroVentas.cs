@@ -184,7 +184,8 @@ namespace Presentacion.Importar
         private void Mnu_Salir_Click(Object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.iBolModoEdicion)
+                this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(Object sender, EventArgs e)
