@@ -802,6 +802,11 @@ namespace Presentacion.Importar
             if (Chkarchivo_Filtro.Checked == true) iStrRuc = Convert.ToString(Txtarchivo_Filtro.Text);
             
             iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(null);
+            // The date and file filters built above are applied to the returned list.
+            if (iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS != null)
+                iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS.Where(x =>
+                    (!iDatDesde.HasValue || (x.fecha.HasValue && x.fecha.Value.Date == iDatDesde.Value.Date)) &&
+                    (iStrRuc == null || (x.archivo != null && x.archivo.IndexOf(iStrRuc, StringComparison.OrdinalIgnoreCase) >= 0))).ToList();
 
             Mnu_Detener.Visible = true;
 

@@ -844,8 +844,13 @@ namespace Presentacion.Importar
 			     archivo_Filtro  = Convert.ToString(Txtarchivo_Filtro.Text);
 			}
 
-			// The whole list is requested (null id).
+			// The whole list is requested (null id); the date and file filters built above are
+			// then applied to the returned list.
 			iLisItems = LN_tcarga_inventario_excel.getListartcarga_inventario_cab_excel(null);
+			if(iLisItems != null)
+				iLisItems = iLisItems.Where(x =>
+					(!fecha_Filtro.HasValue || (x.xls_fecha.HasValue && x.xls_fecha.Value.Date == fecha_Filtro.Value.Date)) &&
+					(archivo_Filtro == null || (x.xls_archivo != null && x.xls_archivo.IndexOf(archivo_Filtro, StringComparison.OrdinalIgnoreCase) >= 0))).ToList();
 
 			Mnu_Detener.Visible = true;
 			// The grid is unbound before rebinding. If the result is null it stays empty instead

@@ -615,7 +615,7 @@ namespace Presentacion.Importar
                     iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Anular"), null);
                     return;
                 }
-                lIntRow = AcxControl_.GetFocusedDataSourceRowIndex();
+                lIntRow = AcxControl_.FocusedRowHandle;
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null) == true)
                 {
 
@@ -719,8 +719,12 @@ namespace Presentacion.Importar
                 iStrArchivo = Convert.ToString(Txtarchivo_Filtro.Text);
 
             // The list is always fetched for the company with no id; the date and file filters
-            // built above are not passed to the query.
+            // built above are then applied to the returned list.
             List<ENT_TCARGA_COMPRAS_EXCEL> iLisENT_TCARGA_COMPRAS_EXCEL = CapaLogicaNegocio.LN_TCARGA_COMPRAS_EXCEL.getListarTCARGA_COMPRAS_EXCEL(GlobalesVariables.company, null);
+            if (iLisENT_TCARGA_COMPRAS_EXCEL != null)
+                iLisENT_TCARGA_COMPRAS_EXCEL = iLisENT_TCARGA_COMPRAS_EXCEL.Where(x =>
+                    (!iDatFecha.HasValue || (x.fecha.HasValue && x.fecha.Value.Date == iDatFecha.Value.Date)) &&
+                    (iStrArchivo == null || (x.archivo != null && x.archivo.IndexOf(iStrArchivo, StringComparison.OrdinalIgnoreCase) >= 0))).ToList();
 
             Mnu_Detener.Visible = true;
 

@@ -793,6 +793,11 @@ namespace Presentacion.Importar
                 pArchivo_Filtro = Convert.ToString(Txtarchivo_Filtro.Text);
 
             iListar = CapaLogicaNegocio.LN_TCARGA_EXCEL.getListarTCARGA_EXCEL(null);
+            // The date and file filters built above are applied to the returned list.
+            if (iListar != null)
+                iListar = iListar.Where(x =>
+                    (!pFecha_Filtro.HasValue || (x.fecha.HasValue && x.fecha.Value.Date == pFecha_Filtro.Value.Date)) &&
+                    (pArchivo_Filtro == null || (x.archivo != null && x.archivo.IndexOf(pArchivo_Filtro, StringComparison.OrdinalIgnoreCase) >= 0))).ToList();
 
             Mnu_Detener.Visible = true;
 
