@@ -237,7 +237,18 @@ namespace Presentacion.Importar
                         // Cambiamos el estado de la valicación
                         vIntProceso = 1;
                         // Inicializar Progreso
-                        Procesar();
+                        // A failure inside Procesar clears the mark so the load can be retried.
+                        try
+                        {
+                            Procesar();
+                        }
+                        catch (Exception vError)
+                        {
+                            vIntProceso = 0;
+                            Cursor = Cursors.Default;
+                            iUT_Telerik.setRadMensaje(vError.Message, "E", "Error al guardar datos", null);
+                            return;
+                        }
                         Edt_Progreso.Position = 100;
                         iUT_Telerik.setRadMensaje("Proceso Finalizado Satisfactoriamente", "I", "", null);
                         Cursor = Cursors.Default;

@@ -182,10 +182,20 @@ namespace Presentacion.Importar
                     }
                     else
                     {
-                        // Marked as processed before Procesar runs, so a failure inside Procesar
-                        // still blocks a retry until the form is reopened.
+                        // Marked as processed before Procesar runs, so a second confirm during the
+                        // save is refused. A failure inside Procesar clears the mark so it can be retried.
                         vIntProceso = 1;
-                        Procesar();
+                        try
+                        {
+                            Procesar();
+                        }
+                        catch (Exception vError)
+                        {
+                            vIntProceso = 0;
+                            this.Cursor = Cursors.Default;
+                            iUT_Telerik.setRadMensaje(vError.Message, "E", "Error al guardar datos");
+                            return;
+                        }
                         Edt_Progreso.Position = 100;
                         iUT_Telerik.setRadMensaje("Proceso Finalizado Satisfactoriamente", "I", "");
                         this.Cursor = Cursors.Default;
