@@ -687,7 +687,7 @@ namespace Presentacion.Importar
                     return;
                 }
 
-                vInt = AcxControl_.GetFocusedDataSourceRowIndex();
+                vInt = AcxControl_.FocusedRowHandle;
 
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null) == true)
                 {
