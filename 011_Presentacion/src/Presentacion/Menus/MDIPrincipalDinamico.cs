@@ -684,7 +684,7 @@ namespace Presentacion.Menus
                 // a separate if, so a code matching more than one constant would run each matching
                 // action.
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)
-                    Presentacion.Clases.SeleccionaPeriodoEmpresa.u_SeleccionaEmpresa(this);
+                    SeleccionarCompania();
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
                     this.LayoutMdi(MdiLayout.Cascade);
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
@@ -841,7 +841,7 @@ namespace Presentacion.Menus
                 {
                     // When no module is in use yet, the first authorised module becomes the
                     // current one. Once set, the module in use is kept across company changes.
-                    GlobalesVariables._CodigoModuloEnUso = (GlobalesVariables._CodigoModuloEnUso == "") ? queryMenu.ToList()[0].c_tabla_menu : GlobalesVariables._CodigoModuloEnUso;
+                    GlobalesVariables._CodigoModuloEnUso = (GlobalesVariables._CodigoModuloEnUso == "" && queryMenu.Any()) ? queryMenu.ToList()[0].c_tabla_menu : GlobalesVariables._CodigoModuloEnUso;
                     foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages)
                     {
                         if (GlobalesVariables._CodigoModuloEnUso.ToString().Trim() == (rb.Tag ?? "").ToString().Trim())
