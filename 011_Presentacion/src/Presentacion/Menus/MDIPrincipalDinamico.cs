@@ -688,10 +688,15 @@ namespace Presentacion.Menus
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
                     this.LayoutMdi(MdiLayout.Cascade);
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
-                    while (this.MdiChildren.Length != 0)
+                {
+                    // The children are closed from last to first over a copy of MdiChildren. A
+                    // child that cancels its close stays open and is not tried again.
+                    Form[] hijos = this.MdiChildren;
+                    for (int i = hijos.Length - 1; i >= 0; i--)
                     {
-                        this.MdiChildren[this.MdiChildren.Length - 1].Close();
+                        hijos[i].Close();
                     }
+                }
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
                     this.LayoutMdi(MdiLayout.TileHorizontal);
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)

@@ -200,7 +200,7 @@ namespace Presentacion.Menus
                 pStrPeriodo = string.Empty;
 
                 bool blnContinuar = true;
-                if (pStrOpcion != "COMANDO")
+                if (!EsComando(pStrOpcion))
                 {
                     try
                     {
@@ -273,12 +273,13 @@ namespace Presentacion.Menus
                     if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)this.LayoutMdi(MdiLayout.Cascade);
                     if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // The loop always closes the last child and re-reads MdiChildren each
-                        // time, because closing a form changes the array. A child that cancels its
-                        // close stays open, and the loop would then repeat on it.
-                        while (this.MdiChildren.Length != 0)
+                        // The loop closes the children from last to first over a copy of
+                        // MdiChildren, because closing a form changes the array. A child that
+                        // cancels its close stays open and is not tried again.
+                        Form[] hijos = this.MdiChildren;
+                        for (int i = hijos.Length - 1; i >= 0; i--)
                         {
-                            this.MdiChildren[this.MdiChildren.Length - 1].Close();
+                            hijos[i].Close();
                         }
                     }
                     if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)this.LayoutMdi(MdiLayout.TileHorizontal);
@@ -312,6 +313,22 @@ namespace Presentacion.Menus
                 }
             }
 
+        }
+
+        private static bool EsComando(string pStrOpcion)
+        {
+            string s = pStrOpcion.ToUpper();
+            return s == GlobalesVariables._comandoMenuSelectEmpresa
+                || s == GlobalesVariables._comandoMenuVentanaCascada
+                || s == GlobalesVariables._comandoMenuVentanaCerrarTodo
+                || s == GlobalesVariables._comandoMenuVentanaHorizontal
+                || s == GlobalesVariables._comandoMenuVentanaOrganizar
+                || s == GlobalesVariables._comandoMenuVentanaVertical
+                || s == GlobalesVariables._comandoMenuCerrarMenu
+                || s == GlobalesVariables._comandoMenuCambiarUsuario
+                || s == "DET-FORM"
+                || s == "DET-TXT"
+                || s == "REP-TXT";
         }
 
         public void SeleccionarCompania()
