@@ -34,6 +34,7 @@ namespace Presentacion.Menus {
             GlobalesVariables._RestriccionEliminar = false;
             GlobalesVariables._RestriccionSoloVista = false;
             try {
+                if (hitInfo.Node == null) return;
                 // Only nodes with a form name open anything. A node whose form column is empty or
                 // blank is ignored on double-click.
                 if (vUT_Funciones.aString(hitInfo.Node.GetValue(ColTreeListFormulario)).ToString().Trim() != "") {
