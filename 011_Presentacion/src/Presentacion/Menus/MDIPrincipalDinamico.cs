@@ -799,16 +799,17 @@ namespace Presentacion.Menus
                     }
                 }
             }
-            // PermisosUsuariosModulos hides every page again before showing the user's pages. So
-            // the visibility left after this call is the one set by the user authorisations.
+            // PermisosUsuariosModulos hides every page again before showing the user's pages that
+            // the company is also authorised for. So the visibility left after this call is the
+            // one set by both authorisations.
             PermisosUsuariosModulos(GlobalesVariables._LoginUsuarioCodigo);
 
             this.Cursor = Cursors.Default;
 
         }
         /// <summary>
-        /// Shows the ribbon pages authorised for the user (type "USUMOD"), selects the module in
-        /// use and builds its side tree.
+        /// Shows the ribbon pages authorised for the user (type "USUMOD") and for the company
+        /// (type "CIAMOD"), selects the module in use and builds its side tree.
         /// </summary>
         private void PermisosUsuariosModulos(string pStrUsuario)
         {
@@ -820,9 +821,11 @@ namespace Presentacion.Menus
 
             foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages) rb.Visible = false;
             lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrUsuario, null);
+            List<CapaEntidades.ENT_tautorizacion_general> lLisautorizacion_empresa = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general("CIAMOD", GlobalesVariables.company, null);
             lLisMenu = CapaLogicaNegocio.LN_TMENUS.getListarTMENUS(null, null, null);
             var queryMenu = from COS in lLisMenu
                             join P in lLisautorizacion_general on COS.id_tabla_menu.ToString() equals P.autorizacion_destino
+                            where lLisautorizacion_empresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
                             select new
                             {
                                 Id_tabla_menu = COS.id_tabla_menu,

@@ -117,11 +117,12 @@ namespace Presentacion.Menus
 
                     if (myComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // Each pass closes the last child, which shrinks MdiChildren. The loop
-                        // ends when no child windows are left.
-                        while (MdiChildren.Length != 0)
+                        // Each child is asked to close, last first. A child that cancels its
+                        // closing stays open.
+                        Form[] lArrHijos = MdiChildren;
+                        for (int i = lArrHijos.Length - 1; i >= 0; i--)
                         {
-                            MdiChildren[MdiChildren.Length - 1].Close();
+                            lArrHijos[i].Close();
                         }
                     }
 
@@ -351,8 +352,9 @@ namespace Presentacion.Menus
 
 
         /// <summary>
-        /// Same steps as the company pass, but for the user's authorizations, followed by choosing
-        /// the active module and building its vertical menu.
+        /// Same steps as the company pass, but for the user's authorizations limited to the modules
+        /// the company is authorized for, followed by choosing the active module and building its
+        /// vertical menu.
         /// </summary>
         private void PermisosUsuariosModulos(string pStrUsuario)
         {
@@ -375,11 +377,13 @@ namespace Presentacion.Menus
             RpgTablasConfiguraciones.Visible = false;
 
             lLisAutorizaciones = LN_tautorizacion_general.getListartautorizacion_general(_tipoModulo, pStrUsuario, null);
+            List<ENT_tautorizacion_general> lLisAutorizacionesEmpresa = LN_tautorizacion_general.getListartautorizacion_general("CIAMOD", GlobalesVariables.company, null);
             lLisModulos = LN_TMENUS.getListarTMENUS(null, null, null);
             var ListaTemp = (from COS in lLisModulos
                              join
                              P in lLisAutorizaciones
                              on new { id_tabla_menu = COS.id_tabla_menu.ToString() } equals new { id_tabla_menu = P.autorizacion_destino }
+                             where lLisAutorizacionesEmpresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
                              select new { COS.id_tabla_menu, c_menu = COS.c_tabla_menu, COS.t_tabla_menu }).ToList();
 
             if (ListaTemp != null)
