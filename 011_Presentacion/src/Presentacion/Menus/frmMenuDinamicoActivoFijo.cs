@@ -143,12 +143,12 @@ namespace Presentacion.Menus
 					}
 					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
 					{
-						// Closing from the end keeps the index valid as the array shrinks. A child
-						// that cancels its own close stays open, and the loop keeps asking it to
-						// close.
-						while (base.MdiChildren.Length != 0)
+						// Children are closed from the end of a list taken before the loop. A child
+						// that cancels its own close stays open, and it is asked only once.
+						Form[] hijosAbiertos = base.MdiChildren;
+						for (int k = hijosAbiertos.Length - 1; k >= 0; k--)
 						{
-							base.MdiChildren[base.MdiChildren.Length - 1].Close();
+							hijosAbiertos[k].Close();
 						}
 					}
 					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
