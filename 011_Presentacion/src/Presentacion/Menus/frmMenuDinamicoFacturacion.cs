@@ -172,12 +172,12 @@ namespace Presentacion.Menus
 
                     if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // Closes the last child each time and re-reads MdiChildren, because
-                        // closing a child removes it from the array. A child that cancels its own
-                        // close stays open, and the loop keeps trying it.
-                        while (MdiChildren.Length != 0)
+                        // Closes each child once, from last to first, using a copy of MdiChildren
+                        // taken before the loop. A child that cancels its own close stays open.
+                        var hijos = MdiChildren;
+                        for (var i = hijos.Length - 1; i >= 0; i--)
                         {
-                            MdiChildren[MdiChildren.Length - 1].Close();
+                            hijos[i].Close();
                         }
                     }
 
