@@ -329,7 +329,7 @@ namespace Presentacion.Percepciones
 
             this.txtGlosa.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtGlosa.Location = new System.Drawing.Point(64, 39);
-            this.txtGlosa.MaxLength = 4;
+            this.txtGlosa.MaxLength = 250;
             this.txtGlosa.Name = "txtGlosa";
             this.txtGlosa.Size = new System.Drawing.Size(524, 20);
             this.txtGlosa.TabIndex = 5;
