@@ -195,7 +195,7 @@ namespace Presentacion.Percepciones
         
             lp_Parametros.Limpiar();
             lp_Parametros.LP_EMPRESA = GlobalesVariables.company;
-
+            lp_Parametros.LP_PERIODO = GlobalesVariables.Periodo;
 
             lp_Parametros.LP_REGISTRO = txtRegistro.Text;
             TablaDetalle = oCapaDatos.USP_TPERCEPCIONES_DET_CONSULTA(lp_Parametros);
