@@ -117,7 +117,7 @@ namespace Presentacion.Percepciones
             }
 
             //Calcula Percepcion
-            if (IsCargaFormulario)
+            if (ocapa.sqlError.Length == 0)
                 u_CalculaPercepcion();
             //Not auto generate
             dgvRegistros.AutoGenerateColumns = false;
