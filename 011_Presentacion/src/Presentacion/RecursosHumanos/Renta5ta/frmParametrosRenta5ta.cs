@@ -503,10 +503,16 @@ namespace Presentacion.RecursosHumanos.Renta5ta
                 {
                     setControlMenu(true);
                     // Rows from Add or Duplicate exist only in the binding source until saved.
-                    // Undo drops them there. In modify mode the row is kept, because it already
-                    // came from the stored list.
+                    // Undo drops them there. In modify mode the open cell is discarded and the
+                    // list is reloaded from the stored data, so the edited values are dropped.
                     if (iIntModo != 2)
                         iBscTCTACTE_TIPO_ESTABLECIMIENTO_Cab.RemoveCurrent();
+                    else
+                    {
+                        AcxControl_.HideEditor();
+                        getDatosPrincipales();
+                        AcxControl_.FocusedRowHandle = intFila;
+                    }
                 }
             }
         }
