@@ -120,11 +120,11 @@ namespace Presentacion.RecursosHumanos.Renta5ta
             // The x position is ML + 280 = 340 inside the band. Band coordinates are already
             // inside the page margin, so ML here acts only as a fixed offset and does not
             // compensate for the margin.
-            CampoInfo(band, "Nro. Documento:", c.AuxDocumentoTrabajador ?? "—", ML + 280, y, 115, 185);
+            CampoInfo(band, "Nro. Documento:", c.AuxDocumentoTrabajador ?? "—", ML + 280, y, 115, 100);
 
             // Impreso — celda alineada a la derecha
             Label(band, $"Impreso: {DateTime.Now:dd/MM/yyyy HH:mm}",
-                  0f, y, W, ROW_H,
+                  557f, y, W - 557f, ROW_H,
                   new Font("Tahoma", 7f), GrisTexto, Color.White, DevExpress.XtraPrinting.TextAlignment.MiddleRight);
 
             y += 22f;
