@@ -267,6 +267,8 @@ namespace Presentacion.Seguridad
         /// </summary>
         private async void ActualizaTipoCambio()
         {
+            try
+            {
             String lStrDia = "";
             String lStrMes = "";
             String lStrAnio = "";
@@ -308,6 +310,11 @@ namespace Presentacion.Seguridad
                         { }
                     }
                 }
+            }
+            }
+            catch (Exception)
+            {
+                // The exchange rate update is optional; the company selection goes on without it.
             }
         }
 

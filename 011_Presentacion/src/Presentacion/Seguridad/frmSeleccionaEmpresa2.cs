@@ -391,6 +391,8 @@ namespace Presentacion.Seguridad
         /// </summary>
         private async void ActualizaTipoCambio()
         {
+            try
+            {
             string lStrDia = dtpFecha.DateTime.ToString("dd");
             string lStrMes = dtpFecha.DateTime.ToString("MM");
             string lStrAnio = dtpFecha.DateTime.ToString("yyyy");
@@ -432,6 +434,11 @@ namespace Presentacion.Seguridad
 
                         }
                 }
+            }
+            }
+            catch (Exception)
+            {
+                // The exchange rate update is optional; the company selection goes on without it.
             }
         }
         #endregion
