@@ -268,9 +268,9 @@ namespace Presentacion.Seguridad
 
                 if (xCode != null)
                 {
-                    // SingleOrDefault throws if two rows share the same user code. Two rows that
-                    // are both still empty from Add also match each other.
-                    tregistro = lstTabla.SingleOrDefault(buscarcoleccion => buscarcoleccion.gusr_usuario.Equals(xCode));
+                    // FirstOrDefault takes the first row when two rows share the same user code. Two
+                    // rows that are both still empty from Add also match each other.
+                    tregistro = lstTabla.FirstOrDefault(buscarcoleccion => buscarcoleccion.gusr_usuario.Equals(xCode));
 
                     if (tregistro != null)
                     {
@@ -475,7 +475,10 @@ namespace Presentacion.Seguridad
         private void dgvRegistros_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (IsPulsaF1CeldaGrid)
+            {
                 u_AyudaUsuarios();
+                IsPulsaF1CeldaGrid = false;
+            }
         }
 
         private void formulario_KeyDown(object sender, KeyEventArgs e)
