@@ -123,11 +123,11 @@ namespace Presentacion.Seguridad
             int li_ActRow = 0;
             if (!getValidacionFicha()) return;
 
-            // CurrentRow is read before the index check, so duplicating needs a current row to
-            // exist.
-            li_ActRow = AcxDetalles.CurrentRow.Index;
+            // CurrentRow is checked before its index is read, so duplicating needs a current row
+            // to exist.
+            li_ActRow = AcxDetalles.CurrentRow != null ? AcxDetalles.CurrentRow.Index : -1;
 
-            if (AcxDetalles.CurrentRow.Index >= 0)
+            if (li_ActRow >= 0)
             {
                 li_NewRow = AcxDetalles.Rows.Add(0, "", "");
                 for (int lintI = 0; lintI < AcxDetalles.Columns.Count; lintI++)
@@ -880,7 +880,7 @@ namespace Presentacion.Seguridad
                 Btnautorizacion_origen.Tag = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_origen].Value);
                 Txtautorizacion_origen_Des.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_origen + 1].Value);
                 Txtautorizacion_destino.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Value);
-                Btnautorizacion_destino.Tag = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Value);
+                Btnautorizacion_destino.Tag = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Tag);
                 Txtautorizacion_destino_Des.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino + 1].Value);
 
                 GlobalesVariables._IsPulsaF1CeldaGrid = false;
