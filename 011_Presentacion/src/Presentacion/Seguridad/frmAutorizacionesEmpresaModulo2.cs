@@ -33,6 +33,7 @@ namespace Presentacion.Seguridad
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         bool iBolEsModificado = false;
+        bool iBolCierreCancelado = false;
         int iIntItem = 0;
         Point iPanloc = new Point(0, 0);
         Point iCurloc = new Point(0, 0);
@@ -159,6 +160,7 @@ namespace Presentacion.Seguridad
         {
             if(iBolEsModificado)
             e.Cancel = iUT_Telerik.setRadMensajePregunta("Hay modificaciones por guardar. ¿Deseas seguir?");
+            iBolCierreCancelado = e.Cancel;
         }
 
         /// <summary>
@@ -169,7 +171,8 @@ namespace Presentacion.Seguridad
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
                 this.Close();
-                this.Dispose();
+                if (!iBolCierreCancelado)
+                    this.Dispose();
             }
         }
 
@@ -191,13 +194,15 @@ namespace Presentacion.Seguridad
         private void Mnu_Exit_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolCierreCancelado)
+                this.Dispose();
         }
 
         private void Mnu_Salir_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolCierreCancelado)
+                this.Dispose();
         }
 
         private void Mnu_Imprimir_Click(object sender,EventArgs e)
