@@ -152,9 +152,9 @@ namespace Presentacion.Seguridad
 			{
 				return;
 			}
-			// CurrentRow is read before it is checked, so this assumes a current row exists.
-			int index = AcxDetalles.CurrentRow.Index;
-			if (AcxDetalles.CurrentRow.Index >= 0)
+			// With no current row, index stays -1 and the 'select a record' message is shown.
+			int index = (AcxDetalles.CurrentRow != null) ? AcxDetalles.CurrentRow.Index : -1;
+			if (index >= 0)
 			{
 				int num = AcxDetalles.Rows.Add(0, "", "");
 				for (int i = 0; i < AcxDetalles.Columns.Count; i++)
