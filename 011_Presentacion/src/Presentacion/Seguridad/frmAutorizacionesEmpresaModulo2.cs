@@ -232,15 +232,18 @@ namespace Presentacion.Seguridad
         #endregion
         /// <summary>
         /// Runs when something is dropped on the company tree. Dragging assignment rows back from
-        /// the module tree removes the selected ones; company nodes have no parent, so moving
-        /// within the company tree deletes nothing.
+        /// the module tree removes the selected assignment rows; selected module roots are kept.
+        /// Company nodes have no parent, so moving within the company tree deletes nothing.
         /// </summary>
         private void dragDropEvents1_DragDrop(object sender, DevExpress.Utils.DragDrop.DragDropEventArgs e)
         {
             iBolEsModificado = true;
             var src = e.Source as DevExpress.XtraTreeList.TreeList;
             if (src?.FocusedNode?.ParentNode != null)
-                LisEmpresaUsuario.DeleteSelectedNodes();
+            {
+                foreach (var n in LisEmpresaUsuario.Selection.ToList())
+                    if (n.ParentNode != null) LisEmpresaUsuario.DeleteNode(n);
+            }
 
             // Handled stops the default drop from moving nodes between the trees.
             e.Handled = true;

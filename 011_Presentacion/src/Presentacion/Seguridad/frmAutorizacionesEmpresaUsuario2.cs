@@ -156,7 +156,7 @@ namespace Presentacion.Seguridad
             {
                 case Keys.Escape:
                     this.Close();
-                    this.Dispose();
+                    if (!this.Visible) this.Dispose();
                     break;
 
             }
@@ -181,12 +181,12 @@ namespace Presentacion.Seguridad
         private void Mnu_Exit_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.Visible) this.Dispose();
         }
         private void Mnu_Salir_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!this.Visible) this.Dispose();
 
         }
         private void Mnu_Imprimir_Click(object sender, EventArgs e)
@@ -221,7 +221,10 @@ namespace Presentacion.Seguridad
             /* Al soltar sobre la lista de empresas un nodo hijo
                se quita de la lista del usuario */
             if (srcTree?.FocusedNode?.ParentNode != null)   // nodo de empresa de un usuario
-                LisEmpresaUsuario.DeleteSelectedNodes();  // limpiar al arrastrar
+            {
+                foreach (TreeListNode n in LisEmpresaUsuario.Selection.ToList())
+                    if (n.ParentNode != null) LisEmpresaUsuario.DeleteNode(n);  // limpiar al arrastrar
+            }
 
             e.Handled = true;   // cancelar el drop por defecto
         }

@@ -151,14 +151,16 @@ namespace Presentacion.Seguridad
         private void dragDropEvents1_DragDrop(object sender, DevExpress.Utils.DragDrop.DragDropEventArgs e)
         {
             // This is a drop onto the unit list, coming from the user tree. Only the focused node
-            // is checked. If it has a parent, it is a unit under a user, and every selected row in
-            // the user tree is removed. Dragging a user root removes nothing.
+            // is checked. If it has a parent, it is a unit under a user, and every selected unit
+            // row in the user tree is removed; selected user roots are kept. Dragging a user root
+            // removes nothing.
             TreeList tlSource = ((DevExpress.Utils.DragDrop.DXDragEventArgs)e).Source as TreeList;
             TreeListNode tlNode = new TreeListNode();
             tlNode = tlSource.FocusedNode;
             if (tlNode.ParentNode != null)
             {
-                LisEmpresaUsuario.DeleteSelectedNodes();
+                foreach (TreeListNode n in LisEmpresaUsuario.Selection.ToList())
+                    if (n.ParentNode != null) LisEmpresaUsuario.DeleteNode(n);
                 // The drop is always marked handled, so the default move never copies nodes into
                 // the unit list.
                 e.Handled = true;
