@@ -194,7 +194,7 @@ namespace Presentacion.Seguridad
             tlDestino = hit.Node;
             // A drop on a column header falls through to the default handling instead of inserting
             // units.
-            if (hit.HitInfoType != DevExpress.XtraTreeList.HitInfoType.Column)
+            if (hit.HitInfoType != DevExpress.XtraTreeList.HitInfoType.Column && tlDestino != null)
             {
                 foreach (TreeListNode pNode in t.GetNodeList())
                 {
@@ -223,6 +223,8 @@ namespace Presentacion.Seguridad
                     }
                 }
             }
+            else if (hit.HitInfoType != DevExpress.XtraTreeList.HitInfoType.Column)
+                e.Handled = true;
             else
                 e.Default();
             LisEmpresaUsuario.EndUpdate();
