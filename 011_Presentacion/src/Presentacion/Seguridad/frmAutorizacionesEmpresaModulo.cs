@@ -336,11 +336,10 @@ namespace Presentacion.Seguridad
 
             iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null,null);
 
-            // The grid is cleared only when the query returns rows. An empty result leaves the
-            // current rows on screen.
+            // The grid is cleared before loading, so a reload with no stored rows leaves it empty.
+            AcxDetalles.Rows.Clear();
             if (iLisENT_tautorizacion_general.ToList().Count() > 0)
             {
-                AcxDetalles.Rows.Clear();
                 foreach (CapaEntidades.ENT_tautorizacion_general ENT in iLisENT_tautorizacion_general)
                 {
                     li_NewRow = AcxDetalles.Rows.Add(0, "", "");

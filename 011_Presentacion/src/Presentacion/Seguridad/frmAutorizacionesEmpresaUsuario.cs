@@ -341,8 +341,8 @@ namespace Presentacion.Seguridad
 		}
 
 		/// <summary>
-		/// Rebuilds the grid from the stored grants for the code in Txtautorizacion_codigo. When
-		/// the query returns no rows the grid is left as it was rather than cleared.
+		/// Rebuilds the grid from the stored grants for the code in Txtautorizacion_codigo. The
+		/// grid is cleared first, so a query with no rows leaves it empty.
 		/// </summary>
 		private void getDatosDetalles()
 		{
@@ -354,9 +354,9 @@ namespace Presentacion.Seguridad
 				base.Cursor = Cursors.WaitCursor;
 			}
 			iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null, null);
+			AcxDetalles.Rows.Clear();
 			if (iLisENT_tautorizacion_general.ToList().Count() > 0)
 			{
-				AcxDetalles.Rows.Clear();
 				foreach (CapaEntidades.ENT_tautorizacion_general item in iLisENT_tautorizacion_general)
 				{
 					num = AcxDetalles.Rows.Add(0, "", "");

@@ -142,8 +142,8 @@ namespace Presentacion.Seguridad
             if (!getValidacionFicha())
                 return;
 
-            iiFila = AcxDetalles.CurrentRow.Index;
-            if (AcxDetalles.CurrentRow.Index >= 0)
+            iiFila = AcxDetalles.CurrentRow != null ? AcxDetalles.CurrentRow.Index : -1;
+            if (iiFila >= 0)
             {
                 ii = AcxDetalles.Rows.Add(0, "", "");
                 for (int i = 0; i < AcxDetalles.Columns.Count; i++)
@@ -345,11 +345,10 @@ namespace Presentacion.Seguridad
 
             iLisENT_tautorizacion_general = LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null, null);
 
-            // When the query returns no rows the grid is not cleared, so reloading after all
-            // authorizations are gone leaves the old rows on screen.
+            // The grid is cleared before loading, so a reload with no stored rows leaves it empty.
+            AcxDetalles.Rows.Clear();
             if (iLisENT_tautorizacion_general.ToList().Count() > 0)
             {
-                AcxDetalles.Rows.Clear();
                 foreach (ENT_tautorizacion_general LE in iLisENT_tautorizacion_general)
                 {
                     ii = AcxDetalles.Rows.Add(0, "", "");
@@ -875,10 +874,9 @@ namespace Presentacion.Seguridad
                 Txtautorizacion_origen_Des.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_origen + 1].Value, false);
 
                 Txtautorizacion_destino.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Value, false);
-                // This sets the button Tag to the module code from the cell Value, not the menu id
-                // held in the cell Tag. BtnConfirmar_Click copies this button Tag into new rows as
-                // the saved id.
-                Btnautorizacion_destino.Tag = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Value, false);
+                // This sets the button Tag to the menu id held in the cell Tag. BtnConfirmar_Click
+                // copies this button Tag into new rows as the saved id.
+                Btnautorizacion_destino.Tag = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino].Tag, false);
                 Txtautorizacion_destino_Des.Text = iConvertir.aString(AcxDetalles.Rows[iIntItem].Cells[Col_Det_autorizacion_destino + 1].Value, false);
 
                 GlobalesVariables._IsPulsaF1CeldaGrid = false;
