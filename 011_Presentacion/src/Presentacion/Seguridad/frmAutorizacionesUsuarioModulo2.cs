@@ -157,7 +157,8 @@ namespace Presentacion.Seguridad
             if (e.KeyCode == Keys.Escape)
             {
                 this.Close();
-                this.Dispose();
+                if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+                    this.Dispose();
             }
         }
         private void frmRegistroAlmacen_Load(object sender, EventArgs e)
@@ -180,13 +181,15 @@ namespace Presentacion.Seguridad
         private void Mnu_Exit_Click(object sender, ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+                this.Dispose();
         }
  
         private void Mnu_Salir_Click(object sender, ItemClickEventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+                this.Dispose();
         }
         private void Mnu_Imprimir_Click(object sender, EventArgs e)
         {
@@ -226,8 +229,8 @@ namespace Presentacion.Seguridad
 
         /// <summary>
         /// Handles drops from the right tree onto the left one: selected child nodes are deleted,
-        /// so dragging a module back removes it. Root user nodes are kept, since deletion only
-        /// happens when the focused node has a parent.
+        /// so dragging a module back removes it. Root user nodes are kept, even when selected, and
+        /// nothing is deleted unless the focused node has a parent.
         /// </summary>
         private void dragDropEvents1_DragDrop(object sender, DragDropEventArgs e)
         {
@@ -235,7 +238,10 @@ namespace Presentacion.Seguridad
 
             var source = e.Source as TreeList;
             if (source?.FocusedNode?.ParentNode != null)
-                LisEmpresaUsuario.DeleteSelectedNodes();
+            {
+                foreach (var n in LisEmpresaUsuario.Selection.ToList())
+                    if (n.ParentNode != null) LisEmpresaUsuario.DeleteNode(n);
+            }
 
             e.Handled = true;
             
