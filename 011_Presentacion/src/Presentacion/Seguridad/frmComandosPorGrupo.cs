@@ -862,6 +862,7 @@ namespace Presentacion.Seguridad
             iIntModo = 3;
             setControlMenu(false);
             getDatosDetalles();
+            Txtid_comando.Text = "";
 
         }
 
