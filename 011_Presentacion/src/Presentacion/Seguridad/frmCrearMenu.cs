@@ -187,12 +187,12 @@ public class frmCrearMenu : Form
         foreach (var lLisMenu00 in tOpciones00)
         {
             TreeListNode node00 = new TreeListNode();
-            // A t_opcion of \- marks a separator; it is loaded as a node with empty text so its
+            // A t_opcion of \- marks a separator; it is loaded as a node showing that marker, so its
             // other fields are dropped.
             if (lLisMenu00.t_opcion.ToString() == @"\-")
-                node00 = LisMenu.Nodes.Add("", "");
+                node00 = LisMenu.Nodes.Add(@"\-", "");
             else
-               node00 = LisMenu.Nodes.Add(lLisMenu00.t_opcion.ToString(), "", "", "", lLisMenu00.t_observaciones, lLisMenu00.t_formulario, lLisMenu00.t_clase, lLisMenu00.siempre_vibile, lLisMenu00.activo, lLisMenu00.t_imagen, lLisMenu00.t_comando, lLisMenu00.flag_parametro, lLisMenu00.t_parametro_01, lLisMenu00.t_parametro_02, lLisMenu00.t_parametro_03, lLisMenu00.tecla_1, lLisMenu00.tecla_2);
+               node00 = LisMenu.Nodes.Add(lLisMenu00.t_opcion.ToString(), lLisMenu00.c_colorfondo, "", "", lLisMenu00.t_observaciones, lLisMenu00.t_formulario, lLisMenu00.t_clase, lLisMenu00.siempre_vibile, lLisMenu00.activo, lLisMenu00.t_imagen, lLisMenu00.t_comando, lLisMenu00.flag_parametro, lLisMenu00.t_parametro_01, lLisMenu00.t_parametro_02, lLisMenu00.t_parametro_03, lLisMenu00.tecla_1, lLisMenu00.tecla_2, lLisMenu00.c_colorletra);
 
             // t_imagen_numero indexes ImgListaIconos; Convert.ToInt32 throws on text that is not a
             // number, which aborts the whole load.
@@ -207,9 +207,9 @@ public class frmCrearMenu : Form
             {
                 TreeListNode node01 = new TreeListNode();
                 if (lLisMenu01.t_opcion.ToString() == @"\-")
-                    node01 = LisMenu.AppendNode(new object[] { "" ,""}, node00);
+                    node01 = LisMenu.AppendNode(new object[] { @"\-" ,""}, node00);
                 else
-                    node01 = LisMenu.AppendNode(new object[] { lLisMenu01.t_opcion, "", "", "", lLisMenu01.t_observaciones, lLisMenu01.t_formulario, lLisMenu01.t_clase, lLisMenu01.siempre_vibile, lLisMenu01.activo, lLisMenu01.t_imagen, lLisMenu01.t_comando, lLisMenu01.flag_parametro, lLisMenu01.t_parametro_01, lLisMenu01.t_parametro_02, lLisMenu01.t_parametro_03, lLisMenu01.tecla_1, lLisMenu01.tecla_2 }, node00);
+                    node01 = LisMenu.AppendNode(new object[] { lLisMenu01.t_opcion, lLisMenu01.c_colorfondo, "", "", lLisMenu01.t_observaciones, lLisMenu01.t_formulario, lLisMenu01.t_clase, lLisMenu01.siempre_vibile, lLisMenu01.activo, lLisMenu01.t_imagen, lLisMenu01.t_comando, lLisMenu01.flag_parametro, lLisMenu01.t_parametro_01, lLisMenu01.t_parametro_02, lLisMenu01.t_parametro_03, lLisMenu01.tecla_1, lLisMenu01.tecla_2, lLisMenu01.c_colorletra }, node00);
                 
                 node01.ImageIndex = Convert.ToInt32(lLisMenu01.t_imagen_numero);
                 node01.StateImageIndex = Convert.ToInt32(lLisMenu01.t_imagen_numero);
@@ -225,9 +225,9 @@ public class frmCrearMenu : Form
                 {
                     TreeListNode node02 = new TreeListNode();
                     if (lLisMenu02.t_opcion.ToString() == @"\-")
-                        node02 = LisMenu.AppendNode(new object[] { "","" }, node01);
+                        node02 = LisMenu.AppendNode(new object[] { @"\-","" }, node01);
                     else
-                        node02 = LisMenu.AppendNode(new object[] { lLisMenu02.t_opcion, "", "", "", lLisMenu02.t_observaciones, lLisMenu02.t_formulario, lLisMenu02.t_clase, lLisMenu02.siempre_vibile, lLisMenu02.activo, lLisMenu02.t_imagen, lLisMenu02.t_comando, lLisMenu02.flag_parametro, lLisMenu02.t_parametro_01, lLisMenu02.t_parametro_02, lLisMenu02.t_parametro_03, lLisMenu02.tecla_1, lLisMenu02.tecla_2 }, node01);
+                        node02 = LisMenu.AppendNode(new object[] { lLisMenu02.t_opcion, lLisMenu02.c_colorfondo, "", "", lLisMenu02.t_observaciones, lLisMenu02.t_formulario, lLisMenu02.t_clase, lLisMenu02.siempre_vibile, lLisMenu02.activo, lLisMenu02.t_imagen, lLisMenu02.t_comando, lLisMenu02.flag_parametro, lLisMenu02.t_parametro_01, lLisMenu02.t_parametro_02, lLisMenu02.t_parametro_03, lLisMenu02.tecla_1, lLisMenu02.tecla_2, lLisMenu02.c_colorletra }, node01);
 
                     node02.ImageIndex = Convert.ToInt32(lLisMenu02.t_imagen_numero);
                     node02.StateImageIndex = Convert.ToInt32(lLisMenu02.t_imagen_numero);
@@ -241,9 +241,9 @@ public class frmCrearMenu : Form
                     {
                         TreeListNode node03 = new TreeListNode();
                         if (lLisMenu03.t_opcion.ToString() == @"\-")
-                            node03 = LisMenu.AppendNode(new object[] { "","" }, node02);
+                            node03 = LisMenu.AppendNode(new object[] { @"\-","" }, node02);
                         else
-                            node03 = LisMenu.AppendNode(new object[] { lLisMenu03.t_opcion, "", "", "", lLisMenu03.t_observaciones, lLisMenu03.t_formulario, lLisMenu03.t_clase, lLisMenu03.siempre_vibile, lLisMenu03.activo, lLisMenu03.t_imagen, lLisMenu03.t_comando, lLisMenu03.flag_parametro, lLisMenu03.t_parametro_01, lLisMenu03.t_parametro_02, lLisMenu03.t_parametro_03, lLisMenu03.tecla_1, lLisMenu03.tecla_2 }, node02);
+                            node03 = LisMenu.AppendNode(new object[] { lLisMenu03.t_opcion, lLisMenu03.c_colorfondo, "", "", lLisMenu03.t_observaciones, lLisMenu03.t_formulario, lLisMenu03.t_clase, lLisMenu03.siempre_vibile, lLisMenu03.activo, lLisMenu03.t_imagen, lLisMenu03.t_comando, lLisMenu03.flag_parametro, lLisMenu03.t_parametro_01, lLisMenu03.t_parametro_02, lLisMenu03.t_parametro_03, lLisMenu03.tecla_1, lLisMenu03.tecla_2, lLisMenu03.c_colorletra }, node02);
 
                         node03.ImageIndex = Convert.ToInt32(lLisMenu03.t_imagen_numero);
                         node03.StateImageIndex = Convert.ToInt32(lLisMenu03.t_imagen_numero);
@@ -257,9 +257,9 @@ public class frmCrearMenu : Form
                         {
                             TreeListNode node04 = new TreeListNode();
                             if (lLisMenu04.t_opcion.ToString() == @"\-")
-                                node04 = LisMenu.AppendNode(new object[] { "","" }, node03);
+                                node04 = LisMenu.AppendNode(new object[] { @"\-","" }, node03);
                             else
-                                node04 = LisMenu.AppendNode(new object[] { lLisMenu04.t_opcion, "", "", "", lLisMenu04.t_observaciones, lLisMenu04.t_formulario, lLisMenu04.t_clase, lLisMenu04.siempre_vibile, lLisMenu04.activo, lLisMenu04.t_imagen, lLisMenu04.t_comando, lLisMenu04.flag_parametro, lLisMenu04.t_parametro_01, lLisMenu04.t_parametro_02, lLisMenu04.t_parametro_03, lLisMenu04.tecla_1, lLisMenu04.tecla_2 }, node03);
+                                node04 = LisMenu.AppendNode(new object[] { lLisMenu04.t_opcion, lLisMenu04.c_colorfondo, "", "", lLisMenu04.t_observaciones, lLisMenu04.t_formulario, lLisMenu04.t_clase, lLisMenu04.siempre_vibile, lLisMenu04.activo, lLisMenu04.t_imagen, lLisMenu04.t_comando, lLisMenu04.flag_parametro, lLisMenu04.t_parametro_01, lLisMenu04.t_parametro_02, lLisMenu04.t_parametro_03, lLisMenu04.tecla_1, lLisMenu04.tecla_2, lLisMenu04.c_colorletra }, node03);
 
                             node04.ImageIndex = Convert.ToInt32(lLisMenu04.t_imagen_numero);
                             node04.StateImageIndex = Convert.ToInt32(lLisMenu04.t_imagen_numero);
@@ -273,9 +273,9 @@ public class frmCrearMenu : Form
                             {
                                 TreeListNode node05 = new TreeListNode();
                                 if (lLisMenu05.t_opcion.ToString() == @"\-")
-                                    node05 = LisMenu.AppendNode(new object[] { "","" }, node04);
+                                    node05 = LisMenu.AppendNode(new object[] { @"\-","" }, node04);
                                 else
-                                    node05 = LisMenu.AppendNode(new object[] { lLisMenu05.t_opcion, "", "", "", lLisMenu05.t_observaciones, lLisMenu05.t_formulario, lLisMenu05.t_clase, lLisMenu05.siempre_vibile, lLisMenu05.activo, lLisMenu05.t_imagen, lLisMenu05.t_comando, lLisMenu05.flag_parametro, lLisMenu05.t_parametro_01, lLisMenu05.t_parametro_02, lLisMenu05.t_parametro_03, lLisMenu05.tecla_1, lLisMenu05.tecla_2 }, node04);
+                                    node05 = LisMenu.AppendNode(new object[] { lLisMenu05.t_opcion, lLisMenu05.c_colorfondo, "", "", lLisMenu05.t_observaciones, lLisMenu05.t_formulario, lLisMenu05.t_clase, lLisMenu05.siempre_vibile, lLisMenu05.activo, lLisMenu05.t_imagen, lLisMenu05.t_comando, lLisMenu05.flag_parametro, lLisMenu05.t_parametro_01, lLisMenu05.t_parametro_02, lLisMenu05.t_parametro_03, lLisMenu05.tecla_1, lLisMenu05.tecla_2, lLisMenu05.c_colorletra }, node04);
 
                                 node05.ImageIndex = Convert.ToInt32(lLisMenu05.t_imagen_numero);
                                 node05.StateImageIndex = Convert.ToInt32(lLisMenu05.t_imagen_numero);
@@ -474,9 +474,9 @@ public class frmCrearMenu : Form
 
                 inLv_03 = inLv_03 + 1;
 
-                // Unlike the other levels, this one records the code of a depth-5 node, so it
-                // never holds a depth-4 parent.
-                if (iConvertir.aString(item.tree_nivel_05) != "")
+                // Like the other levels, this one records the code of a depth-4 node, the parent
+                // of the depth-5 nodes that follow it.
+                if (iConvertir.aString(item.tree_nivel_04) != "" & iConvertir.aString(item.tree_nivel_05) == "")
                     nLv_04 = item.c_opcion;
                 inLv_04 = inLv_04 + 1;
 
