@@ -206,12 +206,11 @@ namespace Presentacion.Seguridad
             if (dgvRegistros.CurrentCell != null)
             {
                 string xCode = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seg_cod_user"].Value);
-                if (xCode.Trim().Length > 0)
+                if (dgvRegistros.CurrentRow.DataBoundItem != null)
                 {
-                    // SingleOrDefault throws if two rows share the same user code, so duplicate
-                    // codes in the list make row deletion fail. A row with an empty code is never
-                    // removed here.
-                    tregistro = lstTabla.SingleOrDefault(buscarcoleccion => buscarcoleccion.seg_cod_user.Equals(xCode));
+                    // The row object bound to the selected grid row is removed, whatever its user
+                    // code holds, so empty or repeated codes are removed as well.
+                    tregistro = dgvRegistros.CurrentRow.DataBoundItem as Tseguridad_Procesos_Usuarios;
                     if (tregistro != null)
                     {
                         lstTabla.Remove(tregistro);
@@ -541,9 +540,9 @@ namespace Presentacion.Seguridad
 
         private void u_ValidaUsuario()
         {            
-            // ToString on a non-null value never returns null, so this branch does not run, and a
-            // null cell value throws before the comparison is made.
-            if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seg_cod_user"].Value.ToString() == null)
+            // A cleared cell holds null, so it is replaced with an empty string before the length
+            // check below.
+            if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seg_cod_user"].Value == null)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seg_cod_user"].Value = string.Empty;
 
