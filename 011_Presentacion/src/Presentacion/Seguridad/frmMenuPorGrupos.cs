@@ -705,6 +705,7 @@ namespace Presentacion.Seguridad
                 setControlMenu(false);
 
                 getDatosDetalles();
+                Txtid_grupo.Text = "";
                 
             }
             else
