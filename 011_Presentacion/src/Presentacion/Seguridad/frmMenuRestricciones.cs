@@ -488,7 +488,7 @@ namespace Presentacion.Seguridad
                 TreeListNode lista_nodo = LE;
                 
 
-                if (lista_nodo != null)
+                if (lista_nodo != null && iConvertir.aEntero(lista_nodo.GetDisplayText(id_tabla_menu)) > 0)
                 {
 
                     pENT_MenuRestriccion = new CapaEntidades.ENT_TUSUARIOS_MENU_RESTRICCION();
