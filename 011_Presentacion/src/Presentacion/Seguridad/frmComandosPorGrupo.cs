@@ -451,8 +451,8 @@ namespace Presentacion.Seguridad
             if (e.KeyCode == GlobalesVariables._teclaayuda) AyudaTOPCIONES_MENUS_GRUPOS_id_grupo();
         }
         /// <summary>
-        /// If the dialog is cancelled, FileName is empty and File.Exists fails, so the picture is
-        /// cleared rather than kept.
+        /// If the dialog is cancelled, the picture is kept. If the chosen file does not exist, the
+        /// picture is cleared.
         /// </summary>
         private void btnAgregarLogo_Click(object sender, EventArgs e)
         {
@@ -460,7 +460,7 @@ namespace Presentacion.Seguridad
             string m_ArchivoActualizar = string.Empty;
 
             searchDialog.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp|PNG |*.png| GIF | *.gif | All Files|*.*";
-            searchDialog.ShowDialog();
+            if (searchDialog.ShowDialog() != DialogResult.OK) return;
             m_ArchivoActualizar = searchDialog.FileName;
 
             if (File.Exists(m_ArchivoActualizar))

@@ -2205,15 +2205,15 @@ namespace Presentacion.Seguridad
 		}
 
 		/// <summary>
-		/// Loads the logo from the chosen file. Cancelling the dialog or choosing a missing path
-		/// clears the current logo.
+		/// Loads the logo from the chosen file. Cancelling the dialog keeps the current logo;
+		/// choosing a missing path clears it.
 		/// </summary>
 		private void btnaddfirma_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog1 = new OpenFileDialog();
 			string vStrRutaArchivo = string.Empty;
 			openFileDialog1.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp| GIF | *.gif | All Files|*.*";
-			openFileDialog1.ShowDialog();
+			if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
 			vStrRutaArchivo = openFileDialog1.FileName;
 			if (File.Exists(vStrRutaArchivo))
 				pbLogo.Image = global::Clases.Rutinas.ImagendeArchivo(vStrRutaArchivo);
@@ -3097,14 +3097,14 @@ namespace Presentacion.Seguridad
 		#endregion
 
 		/// <summary>
-		/// Same as the logo picker but for the signature. Cancelling clears the current signature.
+		/// Same as the logo picker but for the signature. Cancelling keeps the current signature.
 		/// </summary>
 		private void btnAgregarFirma_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog1 = new OpenFileDialog();
 			string vStrRutaArchivo = string.Empty;
 			openFileDialog1.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp| GIF | *.gif | All Files|*.*";
-			openFileDialog1.ShowDialog();
+			if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
 			vStrRutaArchivo = openFileDialog1.FileName;
 			if (File.Exists(vStrRutaArchivo))
 				pbFirma.Image = global::Clases.Rutinas.ImagendeArchivo(vStrRutaArchivo);

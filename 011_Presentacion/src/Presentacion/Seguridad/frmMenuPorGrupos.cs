@@ -345,10 +345,10 @@ namespace Presentacion.Seguridad
             OpenFileDialog x = new OpenFileDialog();
             string sNombre = string.Empty;
 
-            // If the dialog is cancelled, FileName stays empty and File.Exists is false, so the
-            // current image is cleared.
+            // If the dialog is cancelled, the current image is kept. If the chosen file does not
+            // exist, the current image is cleared.
             x.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp|PNG |*.png| GIF | *.gif | All Files|*.*";
-            x.ShowDialog();
+            if (x.ShowDialog() != DialogResult.OK) return;
             sNombre = x.FileName;
             if ((System.IO.File.Exists(sNombre)))
                 Txtimagen.Image = Rutinas.ImagendeArchivo(sNombre);

@@ -441,11 +441,11 @@ namespace Presentacion.Seguridad
             OpenFileDialog ofdPregunta = new OpenFileDialog();
             String FileName = string.Empty;
             ofdPregunta.Filter = "JPG | *.jpg;*.JPG*.jpeg |Bitmap |*.bmp|PNG |*.png| GIF | *.gif | All Files|*.*";
-            ofdPregunta.ShowDialog();
+            if (ofdPregunta.ShowDialog() != DialogResult.OK) return;
             FileName = ofdPregunta.FileName;
 
-            // If the dialog is cancelled, FileName is empty and File.Exists returns false. The
-            // current image is then cleared, not kept.
+            // If the dialog is cancelled, the current image is kept. If the chosen file does not
+            // exist, the current image is cleared.
             if (File.Exists(FileName)) Txtimagen.Image = Rutinas.ImagendeArchivo(FileName);
             else
             {
@@ -815,6 +815,7 @@ namespace Presentacion.Seguridad
                 this.iIntModo = 3;
                 setControlMenu(false);
                 getDatosDetalles();
+                Txtid_tabla_menu.Text = "";
             }
         }
 

@@ -357,7 +357,7 @@ namespace Presentacion.Seguridad
             OpenFileDialog ldg_file = new OpenFileDialog();
             String myFile = String.Empty;
             ldg_file.Filter = "JPG | *.jpg;*.JPG;*.jpeg |Bitmap |*.bmp| GIF | *.gif | All Files|*.*";
-            ldg_file.ShowDialog();
+            if (ldg_file.ShowDialog() != DialogResult.OK) return;
             myFile = ldg_file.FileName;
             if (File.Exists(myFile)) this.pbFirma.Image = Rutinas.ImagendeArchivo(myFile);
             else this.pbFirma.Image = null;
