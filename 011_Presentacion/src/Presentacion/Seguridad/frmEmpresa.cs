@@ -1976,13 +1976,13 @@ namespace Presentacion.Seguridad
 		private void Mnu_Exit_Click(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			Close();
-			Dispose();
+			if (!iBolModoEdicion) Dispose();
 		}
 
 		private void Mnu_Salir_Click(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			Close();
-			Dispose();
+			if (!iBolModoEdicion) Dispose();
 		}
 
 		private void Mnu_Criterios_Mostrar_Click(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)

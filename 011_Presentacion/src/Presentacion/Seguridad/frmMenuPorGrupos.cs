@@ -210,7 +210,7 @@ namespace Presentacion.Seguridad
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {

@@ -132,7 +132,7 @@ namespace Presentacion.Seguridad
             {
                 // Escape closes the form, which runs the unsaved-changes prompt.
                 this.Close();
-                this.Dispose();
+                if (!iBolEsModificado) this.Dispose();
             }
         }
         private void frmRegistroAlmacen_Load(object sender, EventArgs e)
@@ -176,9 +176,9 @@ namespace Presentacion.Seguridad
         private void dragDropEvents1_DragDrop(object sender, DragDropEventArgs e)
         {
             iBolEsModificado = true;
-            // A drop on the user list removes the selected rows from the salesperson tree, but
-            // only when the source's focused node is a child, so groups are not deleted this way.
-            if ((e as DXDragEventArgs).Source is TreeList source && source.FocusedNode?.ParentNode != null) LisEmpresaUsuario.DeleteSelectedNodes();
+            // A drop on the user list removes the selected user rows from the salesperson tree
+            // when the source's focused node is a child; groups are never deleted this way.
+            if ((e as DXDragEventArgs).Source is TreeList source && source.FocusedNode?.ParentNode != null) OnQuitarDeUsuario(sender, EventArgs.Empty);
             e.Handled = true;
         }
 
