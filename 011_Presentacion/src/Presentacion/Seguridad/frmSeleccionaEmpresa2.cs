@@ -92,8 +92,8 @@ namespace Presentacion.Seguridad
 
             IsCargaFormulario = true;
             // The form is still loading, so setFecha is skipped here. This line alone builds the
-            // start date from today's day in the stored year and month.
-            dtpFecha.EditValue = new DateTime(Convert.ToInt32(spnPeriodo.Value), Convert.ToInt32(cbMes.EditValue), DateTime.Now.Day, 0, 0, 0, 0);
+            // start date from today's day in the stored year and month, capped at that month's last day.
+            dtpFecha.EditValue = new DateTime(Convert.ToInt32(spnPeriodo.Value), Convert.ToInt32(cbMes.EditValue), Math.Min(DateTime.Now.Day, DateTime.DaysInMonth(Convert.ToInt32(spnPeriodo.Value), Convert.ToInt32(cbMes.EditValue))), 0, 0, 0, 0);
 
             iTttImagen = new DevExpress.Utils.ToolTipController();
             GctEmpresas.ToolTipController = iTttImagen;
