@@ -86,9 +86,10 @@ namespace Presentacion.Sunat.Bajas
                 Baja.CustomizationID = new CustomizationIDType();
                 Baja.CustomizationID.Value = "1.0";
                 Baja.ID = new IDType();
-                // The "-001" suffix and today's date match the file name built with correlativo 1
-                // on line 163.
-                Baja.ID.Value = "RA-" + DateTime.Now.ToString("yyyyMMdd") + "-001";
+                // The numeric suffix and today's date match the file name built with the same
+                // correlativo.
+                int lIntCorrelativo = SiguienteCorrelativoBaja();
+                Baja.ID.Value = "RA-" + DateTime.Now.ToString("yyyyMMdd") + "-" + lIntCorrelativo.ToString().PadLeft(3, '0');
                 ReferenceDateType rdate = new ReferenceDateType();
                 // ReferenceDate is the issue date of the voided invoice, while IssueDate below is
                 // the day the notice is generated.
@@ -174,7 +175,7 @@ namespace Presentacion.Sunat.Bajas
 
 
 
-                string xmlPath = GenerarComunicacionBaja(Baja, iEntTrventas_cab.trv_femision, "RA",1, iEntTempresas.Emp_ruc, lStrCarpetaXml);
+                string xmlPath = GenerarComunicacionBaja(Baja, iEntTrventas_cab.trv_femision, "RA",lIntCorrelativo, iEntTempresas.Emp_ruc, lStrCarpetaXml);
                 // The file must be signed on disk after serialization and before
                 // EnviarResumenDiario, because the zip is built by reading this same file back.
                 Presentacion.Sunat2.Core.FirmadorXml.Firmar(xmlPath, File.ReadAllBytes(iStrRutaCompletaFirma), iEntTempresas.pass_certificado, "RA");
@@ -218,6 +219,22 @@ namespace Presentacion.Sunat.Bajas
                 Serializer.Serialize(writer, Baja);
                 return file;
             }
+        }
+
+        /// <summary>
+        /// Returns the next correlativo for today's notices, after the highest one already saved.
+        /// </summary>
+        private int SiguienteCorrelativoBaja()
+        {
+            string prefijo = iEntTempresas.Emp_ruc + "-RA-" + DateTime.Now.ToString("yyyyMMdd") + "-";
+            int maximo = 0;
+            foreach (string f in Directory.GetFiles(lStrCarpetaXml, prefijo + "*.xml"))
+            {
+                int n;
+                if (int.TryParse(Path.GetFileNameWithoutExtension(f).Substring(prefijo.Length), out n) && n > maximo)
+                    maximo = n;
+            }
+            return maximo + 1;
         }
         /// <summary>
         /// Zips the signed XML next to it and sends it with sendSummary. Returns the ticket or an
