@@ -381,9 +381,8 @@ namespace Presentacion.Sunat
             List<PartyLegalEntityType> PartyLegalEntities = new List<PartyLegalEntityType>();
             PartyLegalEntityType PartyLegalEntity = new PartyLegalEntityType();
             RegistrationNameType RegistrationName = new RegistrationNameType();
-            // RegistrationName holds the RUC here, not the company name, while PartyName at line
-            // 272 holds Emp_razonsocial.
-            RegistrationName.Value = pEntTempresas.Emp_ruc;
+            // RegistrationName holds the company name, as PartyName at line 272 does.
+            RegistrationName.Value = pEntTempresas.Emp_razonsocial;
             PartyLegalEntity.RegistrationName = RegistrationName;
             AddressType RegistrationAddress = new AddressType();
             IDType ID3 = new IDType();
@@ -752,11 +751,9 @@ namespace Presentacion.Sunat
 
                     TaxAmountType TaxAmountInvoiceLineICBPER = new TaxAmountType();
                     TaxAmountInvoiceLineICBPER.currencyID = parametros.c_moneda_sunat;
-                    // The amount is the document-level ICBPER total, not a per-item figure. Each
-                    // bag line repeats the same value.
-                    TaxAmountInvoiceLineICBPER.Value = Math.Round((parametros.trv_moneda == GlobalesVariables._monedasoles
-                                                                    ? parametros.trv_icbper_mn
-                                                                    : parametros.trv_icbper_me), 2);
+                    // The amount is the item-level ICBPER of this line, the same figure added to
+                    // the line tax total.
+                    TaxAmountInvoiceLineICBPER.Value = Math.Round(icbper_valor, 2);
                     TaxSubtotalInvoiceLineICBPER.TaxAmount = TaxAmountInvoiceLineICBPER;
 
                     BaseUnitMeasureType BaseUnitMeasure = new BaseUnitMeasureType();
@@ -1424,7 +1421,7 @@ namespace Presentacion.Sunat
             ID8.schemeURI = "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06";
             ID8.schemeName = "Documento de Identidad";
             ID8.schemeAgencyName = "PE:SUNAT";
-            ID8.schemeID = "6";
+            ID8.schemeID = parametros.c_ctacte_tipo_documento;
             ID8.Value = parametros.detctacta_codigo;
             PartyIdentification3.ID = ID8;
             lstPartyIdentification.Add(PartyIdentification3);
@@ -1598,9 +1595,8 @@ namespace Presentacion.Sunat
                 CreditedQuantity.unitCodeListAgencyName = "United Nations Economic Commission for Europe";
                 CreditedQuantity.unitCodeListID = "UN/ECE rec 20";
                 CreditedQuantity.unitCode = Disitem.c_unidad_medida_kardex_sunat;
-                // Convert.ToInt32 rounds half to even, so a quantity of 2.5 is credited as 2. The
-                // line amount still uses the exact quantity.
-                CreditedQuantity.Value = Convert.ToInt32(Disitem.trvd_cant);
+                // The exact quantity is credited, the same one the line amount uses.
+                CreditedQuantity.Value = Disitem.trvd_cant;
                 CreditNoteLine.CreditedQuantity = CreditedQuantity;
                 LineExtensionAmountType LineExtensionAmount2 = new LineExtensionAmountType();
                 LineExtensionAmount2.currencyID = parametros.c_moneda_sunat;
@@ -1711,9 +1707,8 @@ namespace Presentacion.Sunat
                 Contador++;
             }
             NotaCredito.CreditNoteLine = CreditNoteLines.ToArray();
-            // The file stem uses trv_ndoc, while the document ID at line 1074 uses
-            // ndoc_formato_sunat.
-            var xml = CrearArchivoxmlNotaCredito(NotaCredito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.trv_ndoc);
+            // The file stem uses ndoc_formato_sunat, matching the document ID at line 1074.
+            var xml = CrearArchivoxmlNotaCredito(NotaCredito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.ndoc_formato_sunat);
 
             // The signer receives tipo_documento_sunat, but the file name hardcodes "07".
             Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, parametros.tipo_documento_sunat);
@@ -1929,7 +1924,7 @@ namespace Presentacion.Sunat
             ID8.schemeURI = "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo06";
             ID8.schemeName = "Documento de Identidad";
             ID8.schemeAgencyName = "PE:SUNAT";
-            ID8.schemeID = "6";
+            ID8.schemeID = parametros.c_ctacte_tipo_documento;
             ID8.Value = parametros.detctacta_codigo;
             PartyIdentification3.ID = ID8;
             lstPartyIdentification.Add(PartyIdentification3);
@@ -2073,8 +2068,8 @@ namespace Presentacion.Sunat
                 DebitedQuantity.unitCodeListAgencyName = "United Nations Economic Commission for Europe";
                 DebitedQuantity.unitCodeListID = "UN/ECE rec 20";
                 DebitedQuantity.unitCode = Disitem.c_unidad_medida_kardex_sunat;
-                // Quantity is rounded to an integer half to even, as in the credit note.
-                DebitedQuantity.Value = Convert.ToInt32(Disitem.trvd_cant);
+                // The exact quantity is sent, as in the credit note.
+                DebitedQuantity.Value = Disitem.trvd_cant;
                 DebitNoteLine.DebitedQuantity = DebitedQuantity;
                 LineExtensionAmountType LineExtensionAmount2 = new LineExtensionAmountType();
                 LineExtensionAmount2.currencyID = parametros.c_moneda_sunat;
