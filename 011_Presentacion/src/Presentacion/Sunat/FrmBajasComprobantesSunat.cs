@@ -285,13 +285,12 @@ namespace Presentacion.Sunat
                 // before the lookups are checked for results.
                 Presentacion.Sunat.Bajas.EnviosBajas Bja= new Bajas.EnviosBajas(_lp_trv_periodo, _lp_trv_tipo, _lp_trv_registro);
 
-                // When either lookup finds nothing, the request stops here with no message to the
-                // user, and nothing is saved.
+                // When the document lookup finds nothing, the request stops here with no message to
+                // the user, and nothing is saved. With no status row, a new one is inserted below.
                 if (_lisCab == null) return;
                 if (_lisCab.ToList().Count() == 0) return;
 
-                if (ilis == null) return;
-                if (ilis.ToList().Count() == 0) return;
+                if (ilis == null) ilis = new List<ENT_TRVENTAS_CAB_SUNAT>();
 
                 string documento = "";
 
@@ -315,9 +314,9 @@ namespace Presentacion.Sunat
                 foreach (CapaEntidades.ENT_TRVENTAS_CAB_SUNAT oRow in ilis) result = oRow;
                 {
                     result.trv_empresa = GlobalesVariables.company;
-                    result.trv_periodo = result.trv_periodo;
-                    result.trv_tipo = result.trv_tipo;
-                    result.trv_registro = result.trv_registro;
+                    result.trv_periodo = _lisCab.ToList()[0].trv_periodo;
+                    result.trv_tipo = _lisCab.ToList()[0].trv_tipo;
+                    result.trv_registro = _lisCab.ToList()[0].trv_registro;
                     if (documento.ToString().Trim() == "")
                     {
                         // default(DateTime) is DateTime.MinValue, so an empty result stores the
