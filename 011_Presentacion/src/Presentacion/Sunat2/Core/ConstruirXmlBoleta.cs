@@ -327,10 +327,9 @@ namespace Presentacion.Sunat2.Core
             decimal igvLinea   = Math.Round(valor * (pigv / 100m), 2);
             decimal icbperLinea = det.trvd_icbper_1;
             decimal precioConIGV = det.trvd_preciolista;
-            // The line extension is the quantity multiplied by trvd_preciolista, rounded to 2
-            // decimals. For example, 3 × 10.005 gives 30.02, using banker's rounding on the exact
-            // product of 30.015.
-            decimal lineExt    = Math.Round(det.trvd_cant * precioConIGV, 2);
+            // The line extension is the rounded line value without IGV, the same base on which
+            // igvLinea is computed.
+            decimal lineExt    = valor;
 
             var line = doc.CreateElement("cac", "InvoiceLine", NS_CAC);
             AddCbc(doc, line, "ID", idItem.ToString(CultureInfo.InvariantCulture));
@@ -343,8 +342,8 @@ namespace Presentacion.Sunat2.Core
 
             var pricingRef = doc.CreateElement("cac", "PricingReference", NS_CAC);
             var altPrice = doc.CreateElement("cac", "AlternativeConditionPrice", NS_CAC);
-            // The reference price applies the rate to trvd_preciolista once more. For example,
-            // 10.00 at 18 gives 11.80.
+            // The reference price adds IGV to trvd_preciolista, which is stored without it. For
+            // example, 10.00 at 18 gives 11.80.
             AddAmount(doc, altPrice, "PriceAmount", Math.Round(precioConIGV * (1m + pigv / 100m), 2), moneda);
             var priceType = AddCbc(doc, altPrice, "PriceTypeCode", "01");
             priceType.SetAttribute("listName", "Tipo de Precio");
