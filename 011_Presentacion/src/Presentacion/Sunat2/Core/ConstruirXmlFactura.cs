@@ -73,8 +73,8 @@ namespace Presentacion.Sunat2.Core
 
             // InvoiceTypeCode con atributos listID=0101 listSchemeURI=catalogo51
             var invoiceTypeCode = AddCbc(doc, root, "InvoiceTypeCode", venta.tipo_documento_sunat);
-            // The operation type 0101 is fixed here, so every invoice built by this class is
-            // declared under that operation type.
+            // The operation type 0101 is set here; it is replaced with 1001 further down when the
+            // sale is subject to detraction.
             invoiceTypeCode.SetAttribute("listID", "0101");
             invoiceTypeCode.SetAttribute("listAgencyName", "PE:SUNAT");
             invoiceTypeCode.SetAttribute("listName", "Tipo de Documento");
@@ -101,6 +101,7 @@ namespace Presentacion.Sunat2.Core
             if (condDetraccion)
             {
                 var noteDet = AddCbc(doc, root, "Note", "Operacion sujeta a detraccion");
+                invoiceTypeCode.SetAttribute("listID", "1001");
                 // Legend 2006 is emitted only together with the detraction payment blocks built
                 // later.
                 noteDet.SetAttribute("languageLocaleID", "2006");
