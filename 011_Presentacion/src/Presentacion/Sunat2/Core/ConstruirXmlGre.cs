@@ -290,19 +290,20 @@ namespace Presentacion.Sunat2.Core
             if (!string.IsNullOrEmpty(guia.inc_num_contenedor))
                 AddCbc(doc, sh, "ConsignmentID", guia.inc_num_contenedor);
 
-            // The calls append in document order: consignment, stage, arrival, origin, reason,
-            // then items. Changing the call order changes the XML order.
+            // The calls append in document order: consignment, stage, arrival, items, origin,
+            // then reason. Changing the call order changes the XML order.
             AgregarConsignment(doc, sh, guia, esPublico);
             AgregarShipmentStage(doc, sh, guia, fTraslado, modalidad, esPublico);
             AgregarPuntoLlegada(doc, sh, guia);
-            AgregarPuntoPartida(doc, sh, guia, emp);
-            AgregarMotivoTraslado(doc, sh, guia, motivo);
 
             // Items are numbered from 1 in list order, and the same number fills every ID, TraceID
             // and LineID of that item.
             int nItem = 1;
             foreach (var det in detalles)
                 AgregarTransportHandlingUnit(doc, sh, det, nItem++);
+
+            AgregarPuntoPartida(doc, sh, guia, emp);
+            AgregarMotivoTraslado(doc, sh, guia, motivo);
 
             root.AppendChild(sh);
         }
@@ -391,16 +392,21 @@ namespace Presentacion.Sunat2.Core
             }
 
             // TransportMeans / RoadTransport (placa secundaria)
+            XmlElement ss2 = null;
             if (!string.IsNullOrEmpty(guia.inc_placa_secundaria))
             {
+                ss2 = doc.CreateElement("cac", "ShipmentStage", NS_CAC);
+                AddCbc(doc, ss2, "ID", "2");
                 XmlElement tmeans2 = doc.CreateElement("cac", "TransportMeans", NS_CAC);
                 XmlElement road2   = doc.CreateElement("cac", "RoadTransport", NS_CAC);
                 AddCbc(doc, road2, "LicensePlateID", guia.inc_placa_secundaria.ToUpper());
                 tmeans2.AppendChild(road2);
-                ss.AppendChild(tmeans2);
+                ss2.AppendChild(tmeans2);
             }
 
             sh.AppendChild(ss);
+            if (ss2 != null)
+                sh.AppendChild(ss2);
         }
 
         // ── DriverPerson ──────────────────────────────────────────────────

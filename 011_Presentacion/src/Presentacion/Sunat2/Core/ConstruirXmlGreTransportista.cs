@@ -242,13 +242,14 @@ namespace Presentacion.Sunat2.Core
             AgregarConsignment(doc, sh, emp, guia);
             AgregarShipmentStage(doc, sh, guia, fTraslado, modalidad);
             AgregarPuntoLlegada(doc, sh, guia);
-            AgregarPuntoPartida(doc, sh, guia, emp);
-            AgregarMotivoTraslado(doc, sh, guia, motivo);
 
             // REFERENCIA GRE REMITENTE — ID de la GRE a transportar
             int n = 1;
             foreach (ENT_trguia_det det in detalles)
                 AgregarReferenciaGreRemitente(doc, sh, det, n++);
+
+            AgregarPuntoPartida(doc, sh, guia, emp);
+            AgregarMotivoTraslado(doc, sh, guia, motivo);
 
             root.AppendChild(sh);
         }
@@ -308,22 +309,28 @@ namespace Presentacion.Sunat2.Core
                 XmlElement tms = doc.CreateElement("cac", "TransportMeans", NS_CAC);
                 XmlElement rt = doc.CreateElement("cac", "RoadTransport", NS_CAC);
                 // Plates are uppercased with the current culture. Each plate gets its own
-                // TransportMeans element, the main plate first and the secondary plate second.
+                // TransportMeans element, the main plate in this stage and the secondary plate in
+                // a second stage, since a stage holds only one.
                 AddCbc(doc, rt, "LicensePlateID", guia.inc_placatransportista.ToUpper());
                 tms.AppendChild(rt);
                 ss.AppendChild(tms);
             }
             // Placa secundaria (carreta en TIR)
+            XmlElement ss2 = null;
             if (!string.IsNullOrEmpty(guia.inc_placa_secundaria))
             {
+                ss2 = doc.CreateElement("cac", "ShipmentStage", NS_CAC);
+                AddCbc(doc, ss2, "ID", "2");
                 XmlElement tms2 = doc.CreateElement("cac", "TransportMeans", NS_CAC);
                 XmlElement rt2 = doc.CreateElement("cac", "RoadTransport", NS_CAC);
                 AddCbc(doc, rt2, "LicensePlateID", guia.inc_placa_secundaria.ToUpper());
                 tms2.AppendChild(rt2);
-                ss.AppendChild(tms2);
+                ss2.AppendChild(tms2);
             }
 
             sh.AppendChild(ss);
+            if (ss2 != null)
+                sh.AppendChild(ss2);
         }
 
         // ── Conductor (dentro de ShipmentStage en GRE Transportista) ─────────────

@@ -455,7 +455,7 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
 
         private static void ConstruirShipmentStage(XmlDocument doc, XmlElement sh, ENT_trguia_cab guia, string fTraslado, string modalidad, bool esPublico) {
             XmlElement stage = doc.CreateElement("cac", "ShipmentStage", NS_CAC);
-            // The stage ID is fixed at "1", so only one stage is written.
+            // The main stage has ID "1". A secondary plate adds a second stage with ID "2".
             AddCbc(doc, stage, "ID", "1");
 
             XmlElement transportModeCode = AddCbc(doc, stage, "TransportModeCode", modalidad);
@@ -470,6 +470,7 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
             AddCbc(doc, transitPeriod, "StartDate", fTraslado);
             stage.AppendChild(transitPeriod);
 
+            XmlElement stage2 = null;
             // In public transport the carrier party and loading date are written and the vehicle
             // plates are not. In private transport the plates and driver are written and the
             // carrier party is not.
@@ -517,15 +518,17 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
                     stage.AppendChild(transportMeans);
                 }
 
-                // The secondary plate gets its own TransportMeans after the main one, so the main
-                // plate always comes first when both exist.
+                // A stage holds one TransportMeans, so the secondary plate goes in its own stage
+                // after the main one, and the main plate always comes first when both exist.
                 string placaSecundaria = SanitizarPlaca(guia.inc_placa_secundaria);
                 if (!string.IsNullOrEmpty(placaSecundaria)) {
+                    stage2 = doc.CreateElement("cac", "ShipmentStage", NS_CAC);
+                    AddCbc(doc, stage2, "ID", "2");
                     XmlElement transportMeansSecundario = doc.CreateElement("cac", "TransportMeans", NS_CAC);
                     XmlElement roadSecundario = doc.CreateElement("cac", "RoadTransport", NS_CAC);
                     AddCbc(doc, roadSecundario, "LicensePlateID", placaSecundaria);
                     transportMeansSecundario.AppendChild(roadSecundario);
-                    stage.AppendChild(transportMeansSecundario);
+                    stage2.AppendChild(transportMeansSecundario);
                 }
 
                 string conductorRuc = (guia.inc_ructransportista ?? string.Empty).Trim();
@@ -565,6 +568,8 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
             }
 
             sh.AppendChild(stage);
+            if (stage2 != null)
+                sh.AppendChild(stage2);
         }
 
         private static void ConstruirPuntoLlegada(XmlDocument doc, XmlElement sh, ENT_trguia_cab guia, Tempresas empresa, string motivo) {
