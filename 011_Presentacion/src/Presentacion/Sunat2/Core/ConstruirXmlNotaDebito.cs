@@ -326,11 +326,9 @@ namespace Presentacion.Sunat2.Core
             decimal igv = Math.Round(neto * (pigv / 100), 2);
             decimal icbper = det.trvd_icbper_1;
             decimal precioLista = det.trvd_preciolista;
-            // The line extension is quantity times list price, rounded to 2 decimals. For example,
-            // 3 × 10.555 = 31.665, which rounds to 31.66 because Math.Round uses banker's rounding
-            // by default. The same value is reused as the IGV TaxableAmount, so it is independent
-            // of neto.
-            decimal lineExtension = Math.Round(cantidad * precioLista, 2);
+            // The line extension is neto, the rounded line value without IGV. The IGV
+            // TaxableAmount uses neto too, the same base the line IGV is computed from.
+            decimal lineExtension = neto;
 
             XmlElement line = doc.CreateElement("cac", "DebitNoteLine", NS_CAC);
             AddCbc(doc, line, "ID", idItem.ToString(CultureInfo.InvariantCulture));
@@ -358,7 +356,7 @@ namespace Presentacion.Sunat2.Core
             // that case no bag subtotal is written to account for the difference.
             AddAmount(doc, taxTotal, "TaxAmount", igv + icbper, moneda);
             XmlElement taxSubtotal = doc.CreateElement("cac", "TaxSubtotal", NS_CAC);
-            AddAmount(doc, taxSubtotal, "TaxableAmount", lineExtension, moneda);
+            AddAmount(doc, taxSubtotal, "TaxableAmount", neto, moneda);
             AddAmount(doc, taxSubtotal, "TaxAmount", igv, moneda);
             XmlElement taxCategory = doc.CreateElement("cac", "TaxCategory", NS_CAC);
             AddCbc(doc, taxCategory, "Percent", pigv.ToString("F2", CultureInfo.InvariantCulture));
@@ -414,8 +412,7 @@ namespace Presentacion.Sunat2.Core
             line.AppendChild(item);
 
             XmlElement price = doc.CreateElement("cac", "Price", NS_CAC);
-            // The unit Price is the unrounded list price, formatted to 2 decimals. It can differ
-            // slightly from the figure used to compute lineExtension.
+            // The unit Price is the unrounded list price, formatted to 2 decimals.
             AddAmount(doc, price, "PriceAmount", precioLista, moneda);
             line.AppendChild(price);
 
