@@ -89,7 +89,7 @@ namespace Presentacion.Sunat2.Core
                     // exists; the signature is computed again afterward.
                     if (node.LocalName == "Signature")
                     {
-                        XmlAttribute attrId = xmlDoc.CreateAttribute("Id");
+                        XmlAttribute attrId = node.OwnerDocument.CreateAttribute("Id");
                         attrId.Value = "SignSUNAT";
                         node.Attributes.Append(attrId);
                     }
@@ -165,8 +165,8 @@ namespace Presentacion.Sunat2.Core
                     throw new InvalidOperationException(
                         "No se encontro el nodo ExtensionContent (" + extContentXPath + ").");
 
-                // The signature is built on xmlDoc but imported anyway so the node surely belongs
-                // to the target document.
+                // The signature element belongs to its own document, so it is imported into xmlDoc
+                // before it is inserted.
                 extContentNode.AppendChild(xmlDoc.ImportNode(keyInfoNode, true));
 
                 // ── Verificar que hay exactamente 1 nodo Signature ───────────────
