@@ -97,9 +97,9 @@ namespace Presentacion.Sunat2.Reportes
 
         private static ReportHeaderBand BuildReportHeader(ENT_trguia_cab cab, Tempresas emp)
         {
-            // Fixed height of 200 fits up to 11 data rows starting at y=64: 64 + 11*13 = 207
-            // before the final line at y+2. The last rows can therefore reach past this height.
-            var band = new ReportHeaderBand { HeightF = 200f };
+            // Fixed height of 211 fits 11 data rows starting at y=64: 64 + 11*13 = 207,
+            // plus the final line at y+2 with its 2-unit height.
+            var band = new ReportHeaderBand { HeightF = 211f };
 
             // Sección emisor
             Lbl(band, emp.Emp_razonsocial ?? "", 0, 0,  435, 16, true,  9.5f, TextAlignment.MiddleLeft);
