@@ -68,9 +68,10 @@ namespace Presentacion.Sunat2.Reportes
             y += 20f;
 
             band.HeightF       = y;
-            // Sizes the page to the content plus 20 units, so one receipt prints as a single page
-            // of exactly its own length.
+            // Sizes the page to the content plus 20 units. Roll paper lets the page grow when labels
+            // wrap, so one receipt prints as a single page of its own length.
             rpt.PageHeight     = (int)(y + 20f);
+            rpt.RollPaper      = true;
             return rpt;
         }
 
