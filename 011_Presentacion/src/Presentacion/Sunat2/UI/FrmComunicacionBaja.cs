@@ -552,7 +552,7 @@ namespace Presentacion.Sunat2.UI
                     foreach (var b in bajas)
                         mapaBajas[ClaveCpe(b.TrvEmpresa, b.TrvPeriodo, b.TrvTipo, b.TrvRegistro)] = b;
                 }
-                catch { }
+                catch { throw; }
 
                 // 4. Filtrar ventas aceptadas en SUNAT que son candidatas a RA
                 foreach (var row in listaVentas)
