@@ -49,7 +49,14 @@ namespace Presentacion.Sunat_Sire
                 if (File.Exists(file.FileName))
                 {
                     TxtRuta.Text = file.FileName;
-                    LlenarDatos(file.FileName);
+                    try
+                    {
+                        LlenarDatos(file.FileName).GetAwaiter().GetResult();
+                    }
+                    catch (Exception ex)
+                    {
+                        UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    }
                 }
             }
         }
@@ -90,7 +97,7 @@ namespace Presentacion.Sunat_Sire
             ZipFile.ExtractToDirectory(pStrRuta, lStrDirectorio);
             for (int lIntItem = 0; lIntItem <= lxStrNombreFile.Count() -1 ; lIntItem++)
             {
-                StreamReader archivo = new StreamReader(lStrDirectorio + "\\" + lxStrNombreFile[lIntItem]);
+                using StreamReader archivo = new StreamReader(lStrDirectorio + "\\" + lxStrNombreFile[lIntItem]);
                 char separador = '|';
                 string linea;
                
@@ -204,7 +211,7 @@ namespace Presentacion.Sunat_Sire
             ZipFile.ExtractToDirectory(pStrRuta, lStrDirectorio);
             for (int lIntItem = 0; lIntItem <= lxStrNombreFile.Count() - 1; lIntItem++)
             {
-                StreamReader archivo = new StreamReader(lStrDirectorio + "\\" + lxStrNombreFile[lIntItem]);
+                using StreamReader archivo = new StreamReader(lStrDirectorio + "\\" + lxStrNombreFile[lIntItem]);
                 char separador = '|';
                 string linea;
 
@@ -287,7 +294,14 @@ namespace Presentacion.Sunat_Sire
             // was chosen.
             if (File.Exists(TxtRuta.Text))
             {
-                LlenarDatos(TxtRuta.Text); 
+                try
+                {
+                    LlenarDatos(TxtRuta.Text).GetAwaiter().GetResult();
+                }
+                catch (Exception ex)
+                {
+                    UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                }
             }
             else
             {
@@ -323,7 +337,14 @@ namespace Presentacion.Sunat_Sire
         {           
             if (File.Exists(TxtRuta.Text))
             {
-                LeerArchivoZipAsync(TxtRuta.Text);
+                try
+                {
+                    LeerArchivoZipAsync(TxtRuta.Text).GetAwaiter().GetResult();
+                }
+                catch (Exception ex)
+                {
+                    UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                }
             }
             else
             {
