@@ -539,11 +539,11 @@ namespace Presentacion.Sunat_Sire
                     if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, 4, null))
                     {
                         CapaEntidades.ENT_TSUNAT_CONTROLENVIO_SIRE pEntidad1 = new CapaEntidades.ENT_TSUNAT_CONTROLENVIO_SIRE();
-                        // The id is read from the focused data-source row through the column index
-                        // saved in ConfigGridPrincipal. The grid row is removed only when the
+                        // The id is read from the focused row through the column index saved in
+                        // ConfigGridPrincipal. The grid row is removed only when the
                         // business layer reports success, so a failed annulment leaves the list
                         // unchanged.
-                        pEntidad1.sir_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.GetFocusedDataSourceRowIndex(), AcxControl_.Columns[Col_sir_id]));
+                        pEntidad1.sir_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_sir_id]));
                         if (CapaLogicaNegocio.LN_TSUNAT_CONTROLENVIO_SIRE.setEliminarTSUNAT_CONTROLENVIO_SIRE(pEntidad1, out pIntItem))
                             AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);                            
                     }
@@ -666,13 +666,13 @@ namespace Presentacion.Sunat_Sire
                 if (!setGrabarDatos()) { this.Cursor = Cursors.Default; return false; }
 
                 // Any mode other than 2 appends a new grid row. Mode 2 overwrites the focused
-                // data-source row.
+                // row.
                 if (iIntModo != 2)
                 {
                     AcxControl_.AddNewRow();
                     pIntFilaGrid = AcxControl_.FocusedRowHandle;
                 }
-                else { pIntFilaGrid = AcxControl_.GetFocusedDataSourceRowIndex(); }
+                else { pIntFilaGrid = AcxControl_.FocusedRowHandle; }
                 //       //*****SE CARGA DATOS EN LA GRILLA DEL COMPROBANTE ****///
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_id], Convert.ToInt32(Txtsir_id.Text));
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_tocken], Convert.ToString(Txtsir_tocken.Text));
@@ -681,7 +681,7 @@ namespace Presentacion.Sunat_Sire
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado_carga], Convert.ToString(Txtsir_estado_carga.Text));
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_fecha_solicitud], Convert.ToDateTime(Txtsir_fecha_solicitud.Text));
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_fecha_descarga], Convert.ToDateTime(Txtsir_fecha_descarga.Text));
-                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado], Convert.ToBoolean(Txtsir_estado.Text));
+                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado], Txtsir_estado.Checked);
                 AcxControl_.FocusedRowHandle = pIntFilaGrid;
                 iBolCambiaEstatus = false;
                 this.Cursor = Cursors.Default;
@@ -731,7 +731,7 @@ namespace Presentacion.Sunat_Sire
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado_carga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado_carga.Text.ToString() + " ]"; Txtsir_estado_carga.Focus(); } }
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_solicitud.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_solicitud.Text.ToString() + " ]"; Txtsir_fecha_solicitud.Focus(); } }
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_descarga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_descarga.Text.ToString() + " ]"; Txtsir_fecha_descarga.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado.Text.ToString() + " ]"; Txtsir_estado.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado.Checked)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado.Text.ToString() + " ]"; Txtsir_estado.Focus(); } }
                 ////**********************************************************//
                 if (iConvertir.aString(pStrMensaje, false).Trim() != "")
                 {
@@ -778,7 +778,7 @@ namespace Presentacion.Sunat_Sire
             // SelectedRowsCount only guards the call. The row actually used is the focused one.
             if (AcxControl_.SelectedRowsCount > 0)
             {
-                pIntItem = AcxControl_.GetFocusedDataSourceRowIndex();
+                pIntItem = AcxControl_.FocusedRowHandle;
                 _vIntNumero = Convert.ToInt32(AcxControl_.GetRowCellValue(pIntItem, AcxControl_.Columns[Col_sir_id]));
                 // Importing requires a period even though the request id comes from the grid. With
                 // no period, nothing is called and only a notice is shown.
