@@ -137,7 +137,7 @@ namespace Presentacion.Sunat_Sire
         }
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
-             this.Close(); this.Dispose();
+             this.Close(); if (!iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)

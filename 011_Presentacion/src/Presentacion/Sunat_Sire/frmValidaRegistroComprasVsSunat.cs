@@ -88,9 +88,9 @@ namespace Presentacion.Sunat_Sire
         {
             if (e.KeyCode == Keys.Escape)
             {
-                // Escape closes the form, and the form is disposed right after closing.
+                // Escape closes the form, and the form is disposed right after closing unless edit mode kept it open.
                 this.Close();
-                this.Dispose();
+                if (iBolModoEdicion == false) this.Dispose();
             }
         }
 
