@@ -81,7 +81,8 @@ namespace Presentacion.Sunat_Sire
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
                 this.Close();
-                this.Dispose();
+                if (!iBolModoEdicion)
+                    this.Dispose();
             }
         }
 
