@@ -481,6 +481,12 @@ namespace PresentacionArchivosGdh.Config
             ltstabla = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
             ltstemp = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros2);
 
+            if (ltstabla.Count == 0)
+            {
+                UT_Alertas.Show(this, "No existen registros para duplicar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                return;
+            }
+
             // If the target month already has rows, the user must confirm before the bulk update
             // writes the copied rows over it.
             if (ltstemp.ToList().Count > 0)
@@ -1443,6 +1449,7 @@ namespace PresentacionArchivosGdh.Config
                 // the help key can be caught inside the cell.
                 _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
                 ((TextBox)e.Control).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
             }
         }

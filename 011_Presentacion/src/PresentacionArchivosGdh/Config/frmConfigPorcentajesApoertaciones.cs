@@ -789,6 +789,7 @@ namespace PresentacionArchivosGdh.Config
             {
                 _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
                 (e.Control as TextBox).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
             }
         }
