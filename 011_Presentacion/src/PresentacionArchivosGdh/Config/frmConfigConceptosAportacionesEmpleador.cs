@@ -357,10 +357,9 @@ namespace PresentacionArchivosGdh.Config
                     pasadelete[pasadelete.Count - 1].c_empresa = GlobalesVariables.company;
                     pasadelete[pasadelete.Count - 1].periodo = Clases.Rutinas.ValorComboBox(cbPeriodo);
                     pasadelete[pasadelete.Count - 1].mes = txtCodMes.Text;
-                    // The delete key takes the payroll type of the first source row. This line
-                    // reads index 0 with no count check, so it relies on the source month having
-                    // at least one row.
-                    pasadelete[pasadelete.Count - 1].id_tipo_planilla = lstTablaAux.ToList()[0].id_tipo_planilla;
+                    // The delete key takes the payroll type of the first source row, or the
+                    // selected payroll type when the source month has no rows.
+                    pasadelete[pasadelete.Count - 1].id_tipo_planilla = lstTablaAux.Count > 0 ? lstTablaAux.ToList()[0].id_tipo_planilla : Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoPlanilla.Text));
 
                 // Both saves send one delete-key row and the full row set as two tables in a
                 // single call. The business layer receives the replace as one block, and on
@@ -460,7 +459,7 @@ namespace PresentacionArchivosGdh.Config
             }
                 private void u_CerrarFormulario()
                 {
-                    if (!IsHandleCreated)
+                    if (IsHandleCreated)
                         Close();
                 }
                 private void btnRefrescar_Click(object sender, EventArgs e)
@@ -1168,12 +1167,13 @@ namespace PresentacionArchivosGdh.Config
             }
             private void dgvRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
             {
-                // A new KeyDown handler is attached every time an editing control is shown for
-                // these columns. The grid reuses the same TextBox, so handlers can accumulate.
+                // The KeyDown handler is attached every time an editing control is shown for
+                // these columns. The grid reuses the same TextBox, so it is detached first.
                 if (e.Control is TextBox && (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == (dgvRegistros.Name + "_t_requisito_atencion").ToUpper() || dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == (dgvRegistros.Name + "_c_tipo_concepto_planilla").ToUpper()))
                 {
                     _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                     (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
+                    (e.Control as TextBox).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
                     (e.Control as TextBox).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
                 }
             }
