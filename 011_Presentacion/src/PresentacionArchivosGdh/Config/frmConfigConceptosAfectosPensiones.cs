@@ -205,13 +205,16 @@ namespace PresentacionArchivosGdh.Config
                 dtoParametros.LP_COD_CLASE = "-9";
 
             // The loaded list replaces the grid's data. Unsaved edits are dropped on every reload.
-            lstTabla = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
+            // On a query error the list and the grid are left as they were.
+            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> lstConsulta = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
 
             if (oCapaRebate.SqlError.Length > 0)
             {
                 VerError.MostrarError(oCapaRebate.SqlError, this, this.Text);
+                return;
             }
-            else if (lstTabla.Count > 0)
+            lstTabla = lstConsulta;
+            if (lstTabla.Count > 0)
             {
                 u_EnlazaGridItems();
             }

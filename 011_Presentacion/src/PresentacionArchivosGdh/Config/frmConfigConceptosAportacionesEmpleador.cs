@@ -126,14 +126,15 @@ namespace PresentacionArchivosGdh.Config
                     // BE_PARAMETROS giving it a non-null default, otherwise Trim would throw.
                     if (dtoParametros.LP_COD_CLASE.Trim().Length == 0)
                         dtoParametros.LP_COD_CLASE = "-9";
-                    lstTabla = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametros);
-                    // SqlError is the only error signal. On failure the previous lstTabla is
-                    // replaced but not rebound, so the grid keeps showing the earlier rows.
+                    BindingList<Entidades.BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> lstConsulta = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametros);
+                    // SqlError is the only error signal. On failure lstTabla and the grid keep
+                    // the earlier rows.
                     if (oCapaRebate.SqlError.Length > 0)
                     {
                         Presentacion.Clases.VerError.MostrarError(oCapaRebate.SqlError,this, Text);
                         return;
                         }
+                    lstTabla = lstConsulta;
                     // An empty result unbinds the grid completely instead of binding an empty
                     // list. The add-row path later rebinds lstTabla itself.
                     if (lstTabla.Count > 0)

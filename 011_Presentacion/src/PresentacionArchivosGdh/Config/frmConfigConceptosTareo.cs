@@ -155,7 +155,7 @@ namespace PresentacionArchivosGdh.Config
             if (dtoParametros.LP_COD_CLASE.Trim().Length == 0)
                 dtoParametros.LP_COD_CLASE = "-9";
                         
-           lstTabla = oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros);
+           BindingList<Entidades.BE_TCONFIG_CONCEPTOS_TAREO> lstConsulta = oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros);
             // On a query error the grid keeps whatever it showed before, because the binding is
             // not touched.
             if(oCapaRebate.SqlError.Length > 0)
@@ -163,6 +163,7 @@ namespace PresentacionArchivosGdh.Config
                 Presentacion.Clases.VerError.MostrarError(oCapaRebate.SqlError, this, this.Text);
                 return;
             }
+            lstTabla = lstConsulta;
 
             if (lstTabla.Count > 0)
             {
@@ -367,6 +368,11 @@ namespace PresentacionArchivosGdh.Config
             // Two queries: lstBD holds the rows to copy, and lstDestino is read only to see
             // whether the target month already has data.
             lstBD = oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros);
+            if (lstBD.Count == 0)
+            {
+                TalriMex.UT_Alertas.Show("No existen registros para duplicar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             lstDestino = oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros1);
             // If the target month already has rows, the user must confirm before the block update
             // writes over them.
@@ -523,7 +529,7 @@ namespace PresentacionArchivosGdh.Config
 
         private void u_CerrarFormulario()
         {
-            if (!this.IsHandleCreated)
+            if (this.IsHandleCreated)
                 this.Close();
         }
 
@@ -1124,6 +1130,7 @@ namespace PresentacionArchivosGdh.Config
             {
                 _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
                 ((TextBox)e.Control).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
             }
         }

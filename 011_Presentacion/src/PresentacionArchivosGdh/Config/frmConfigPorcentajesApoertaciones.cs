@@ -133,14 +133,16 @@ namespace PresentacionArchivosGdh.Config
             if (dtoParametros.LP_MES.Trim().Length == 0) dtoParametros.LP_MES = "-9";            
             if (dtoParametros.LP_ID_TIPO_PLANILLA <= 0) dtoParametros.LP_ID_TIPO_PLANILLA = -9;
             if (dtoParametros.LP_COD_CLASE.Trim().Length == 0) dtoParametros.LP_COD_CLASE = "-9";
-            lstTabla = oCapaRebate.USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA(dtoParametros);
-            // A nonempty SqlError means the query failed. On failure the grid is left bound as it
-            // was, and an empty result clears the grid instead.
+            BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES> lstConsulta = oCapaRebate.USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA(dtoParametros);
+            // A nonempty SqlError means the query failed. On failure lstTabla and the grid are
+            // left as they were, and an empty result clears the grid instead.
             if (oCapaRebate.SqlError.Length > 0)
             {
                 Presentacion.Clases.VerError.MostrarError(oCapaRebate.SqlError, this, this.Text);
+                return;
             }
-            else if (lstTabla.Count > 0)
+            lstTabla = lstConsulta;
+            if (lstTabla.Count > 0)
             {
                 
                 u_EnlazaGridItems();

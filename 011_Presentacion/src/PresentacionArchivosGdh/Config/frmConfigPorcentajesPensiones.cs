@@ -139,7 +139,7 @@ namespace PresentacionArchivosGdh.Config
          if(dtoParametros.LP_ID_TIPO_PLANILLA <= 0) dtoParametros.LP_ID_TIPO_PLANILLA = -9;
             if (dtoParametros.LP_COD_CLASE.Trim().Length == 0) dtoParametros.LP_COD_CLASE = "-9";         
             
-            lstTabla = oCapaRebate.USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES> lstConsulta = oCapaRebate.USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA(dtoParametros);
 
 
             if (oCapaRebate.SqlError.Length > 0)
@@ -148,6 +148,7 @@ namespace PresentacionArchivosGdh.Config
             }
             else
             {
+                lstTabla = lstConsulta;
                 if (lstTabla.Count > 0)
                 {
                     u_EnlazaGridItems();
