@@ -149,12 +149,24 @@ namespace PresentacionArchivosGdh.Subsidios {
         }
 
         private void Grabar() {
+            BE_TipoAusencia previo = new BE_TipoAusencia {
+                c_tipo_ausencia             = this._registro.c_tipo_ausencia,
+                t_tipo_ausencia             = this._registro.t_tipo_ausencia,
+                c_codigo_suspension_plame   = this._registro.c_codigo_suspension_plame,
+                id_tipo_subsidio            = this._registro.id_tipo_subsidio,
+                flag_estado                 = this._registro.flag_estado
+            };
             this.LeerCampos();
             int newId;
             string resultado = this._bl.GrabarTipoAusencia(this._registro, out newId);
             // A non-empty result is an error message. The form stays in edit mode with the typed
             // values so the user can correct them and save again.
             if (!string.IsNullOrEmpty(resultado)) {
+                this._registro.c_tipo_ausencia           = previo.c_tipo_ausencia;
+                this._registro.t_tipo_ausencia           = previo.t_tipo_ausencia;
+                this._registro.c_codigo_suspension_plame = previo.c_codigo_suspension_plame;
+                this._registro.id_tipo_subsidio          = previo.id_tipo_subsidio;
+                this._registro.flag_estado               = previo.flag_estado;
                 VerError.MostrarError(resultado, this, this.Text);
                 return;
             }
