@@ -102,7 +102,8 @@ namespace PresentacionArchivosGdh.Subsidios
  private void Grabar()
  {
  // Overwrites every editable field of _registro from the controls. Only the id carries over from
- // the record being edited.
+ // the record being edited, into a detached copy so the bound grid row keeps its stored values.
+ _registro = new BE_TipoSubsidio { id_tipo_subsidio = _registro.id_tipo_subsidio };
  LeerCampos();
  int newId;
  string error = _bl.GrabarTipoSubsidio(_registro, out newId);
