@@ -540,6 +540,7 @@ namespace PresentacionArchivosGdh.Sunat
 
             txtCodigo.Text = Tregistro.c_sunat_motivo_cese;
             txtDescripcion.Text = Tregistro.t_sunat_motivo_cese;
+            txtIdArticulo.Text = Convert.ToString(Tregistro.id_sunat_motivo_cese);
         }
 
         /// <summary>

@@ -387,6 +387,7 @@ namespace PresentacionArchivosGdh.Tablas {
             txtIdSunatMotivoCese.Text = Tregistro.id_sunat_motivo_cese.ToString();
             txtNomSunatMotivoCese.Text = Tregistro.t_sunat_motivo_cese;
             chkActivo.Checked = Tregistro.flag;
+            txtIdArticulo.Text = Tregistro.id_motivo_cese.ToString();
         }
 
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e) {

@@ -486,6 +486,7 @@ namespace PresentacionArchivosRennevex.Tablas
 			txtCodigo.Text = Tregistro.c_ctacte_tipo_documento;
 			txtDescripcion.Text = Tregistro.t_ctacte_tipo_documento;
 			txtAbreviatura.Text = Tregistro.t_abreviatura;
+			txtIdArticulo.Text = Tregistro.id_ctacte_tipo_documento.ToString();
 
 		}
 
