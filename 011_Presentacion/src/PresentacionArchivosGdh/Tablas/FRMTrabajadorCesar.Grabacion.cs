@@ -295,6 +295,7 @@ namespace PresentacionArchivosGdh.Tablas
                 }
 
                 dtoParametros = new BE_PARAMETROS();
+                dtoParametros.LP_ID_CODIGO = txtIdTrabajador.Text;
                 lstRelaciones = oCapaGdh.USP_IR_TTRABAJADOR(dtoParametros);
                 // A non-empty SqlError after the lookup aborts the edit, even if rows came back.
                 if (oCapaGdh.SqlError.Length > 0)
