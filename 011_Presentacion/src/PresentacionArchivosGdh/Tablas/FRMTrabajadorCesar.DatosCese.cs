@@ -24,7 +24,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void toolStripTextBox1_Enter(object sender, EventArgs e)
         {
-            IststBuscarFicha = true;
+            IststBuscarFicha = false;
             j_tstBuscarFicha = tstBuscarFicha.Text;
         }
 

@@ -569,9 +569,9 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void toolStripTextBox1_Enter(object sender, EventArgs e)
         {
-            // Here the flag is set to true on Enter, so leaving the box always reloads the record,
-            // even when the text has not changed.
-            IststBuscarFicha = true;
+            // Clearing this on Enter lets the Leave handler reload the record only when the text
+            // changes.
+            IststBuscarFicha = false;
             this.j_tstBuscarFicha = this.tstBuscarFicha.Text;
         }
 
