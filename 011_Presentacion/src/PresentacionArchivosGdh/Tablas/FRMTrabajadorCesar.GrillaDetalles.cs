@@ -166,7 +166,7 @@ namespace PresentacionArchivosGdh.Tablas
             // AddNewRow focused. If no row is focused, only a message is shown.
             int n = 0;
             int actual = 0;
-            actual = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            actual = AcxDetalles_.FocusedRowHandle;
 
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
@@ -436,9 +436,14 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void btnAuditoriaLiquidaciones_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 throws if the worker id box is empty or holds text that is not a
-            // number.
-            int id = System.Convert.ToInt32(txtIdTrabajador.Text);
+            // If the worker id box is empty or holds text that is not a number, a message is
+            // shown and the report is not opened.
+            int id;
+            if (!int.TryParse(txtIdTrabajador.Text, out id))
+            {
+                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un trabajador"), UT_Alertas.radAlertIcon.Info);
+                return;
+            }
             // The settlement report opens modally for the worker id.
             CapaPresentaciones.RecursosHumanos.LiquidacionesLBS.frmReportesLiquidacion frmDet = new CapaPresentaciones.RecursosHumanos.LiquidacionesLBS.frmReportesLiquidacion(id);
             frmDet.ShowDialog();
