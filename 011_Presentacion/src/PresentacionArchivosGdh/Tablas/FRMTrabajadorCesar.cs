@@ -253,6 +253,8 @@ namespace PresentacionArchivosGdh.Tablas
                     Txttruncas_vacaciones_dias_total.Value = Convert.ToDecimal(det.vacaciones_dias_total);
                     Txttruncas_gratificacion_meses_total.Value = Convert.ToDecimal(det.truncas_gratificacion_meses_total);
                     Txttruncas_gratificacion_meses_total_bono.Value = Convert.ToDecimal(det.truncas_gratificacion_meses_bono);
+                    Txttruncas_gratificacion_dias_total.Value = Convert.ToDecimal(det.truncas_gratificacion_dias_total);
+                    Txttruncas_gratificacion_dias_total_bono.Value = Convert.ToDecimal(det.truncas_gratificacion_dias_bono);
                     Txttotal_afp.Value = Convert.ToDecimal(det.total_afp);
                     txtvacacion_nogozada_anos.Value = Convert.ToDecimal(det.vacacion_nogozada_anos);
                     txtvacacion_nogozada_diasganados.Value = Convert.ToDecimal(det.vacacion_nogozada_diasganados);
@@ -387,6 +389,16 @@ namespace PresentacionArchivosGdh.Tablas
 
 
             Txttruncas_gratificacion_meses_total_bono.Value = 0;
+            Txttruncas_gratificacion_dias_total_bono.Value = 0;
+            txtvacacion_nogozada_anos.Value = 0;
+            txtvacacion_nogozada_diasganados.Value = 0;
+            txtvacacion_nogozada_diasgozados.Value = 0;
+            txtvacacion_nogozada_diaspendiente.Value = 0;
+            txtvacacion_nogozada_importe.Value = 0;
+            txtfaltas_periodo_vac.Value = 0;
+            txtfaltas_semestre_cts.Value = 0;
+            txtfaltas_semestre_grati.Value = 0;
+            TxtTotalRemuneracion.Value = 0;
             Txttotal_liquidacion.Value = 0;
             TxtTotalOtros.Value = 0;
             Txttotal_netopago.Value = 0;
