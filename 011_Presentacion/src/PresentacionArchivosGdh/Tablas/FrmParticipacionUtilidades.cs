@@ -411,6 +411,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 iBolTodos = true;
                 getDatosDetalles();
+                iBolTodos = false;
             }
                
         }
