@@ -421,10 +421,9 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         /// <summary>
-        /// Applies TxtPorcentaje to every row's labour days. The day factor is read from the
-        /// current row only and reused for all rows, so a row with a different factor gets the
-        /// current row's result. Throws if no row is current. Example: 40 percent with factor 30
-        /// gives 0.4 * 30 = 12 days on every row.
+        /// Applies TxtPorcentaje to every row's labour days. The day factor is read from each
+        /// row, so every row gets the result for its own factor. Throws if no row is current.
+        /// Example: 40 percent with factor 30 gives 0.4 * 30 = 12 days on that row.
         /// </summary>
         private void BtnPorcentaje_Click(object sender, EventArgs e)
         {
@@ -437,6 +436,8 @@ namespace PresentacionArchivosGdh.Tablas
             lbolProcesso = true;
             for (int j = 0; j <= dgvRegistros.Rows.Count - 1; j++)
             {
+                dec_DiasLabora = Convert.ToDecimal(dgvRegistros.Rows[j].Cells[dgvRegistros.Name + "_factor_dias"].Value);
+                vlrDiasCalcu = (TxtPorcentaje.Value / 100) * dec_DiasLabora;
                 dgvRegistros.Rows[j].Cells[colNroDiasLabor].Value = vlrDiasCalcu;
                 // Moving CurrentCell to each row matters because u_SumaToriaDias and
                 // u_CalculaValorMontoIngresos are also called from CellValueChanged, where they
