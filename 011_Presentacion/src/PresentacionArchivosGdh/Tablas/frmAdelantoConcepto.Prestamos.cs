@@ -196,9 +196,9 @@ public partial class frmAdelantoConcepto
             oCapaRebate.USP_ADELANTOS_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB>(lstCabPlanillasB));
             if (oCapaRebate.SqlError.Length == 0)
             {
-                // The log key joins company, period and payroll code from the first row into a
+                // The log key joins company, period and payroll code from the form into a
                 // single string.
-                u_ActualizaLog(lstCabPlanillasB[0].c_empresa + lstCabPlanillasB[0].cperiodo.ToString() + lstCabPlanillasB[0].c_planilla, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
+                u_ActualizaLog(Convert.ToString(GlobalesVariables.company) + Convert.ToString(GlobalesVariables.Periodo) + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
                 // After a successful delete the data is reloaded. On failure the database error
                 // text is shown and nothing is reloaded.
                 U_CargaDatos();
@@ -263,7 +263,7 @@ public partial class frmAdelantoConcepto
             int DCalendario = lstCabPlanillas[0].dias_calendario;
             decimal xvalorimporte = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaIngresos].Value);
 
-            if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaTipoCalculo].Value.ToString() == GlobalesVariables._tipoCalculoDiasDescanso)
+            if (Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaTipoCalculo].Value) == GlobalesVariables._tipoCalculoDiasDescanso)
             {
                 if (xDiasDescanso > 0)
                 {

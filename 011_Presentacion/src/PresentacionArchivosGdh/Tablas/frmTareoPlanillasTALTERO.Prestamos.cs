@@ -274,7 +274,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // Only columns of the rest-day calculation type are overwritten; all other income
                 // columns keep their values.
-                if (this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[desRefencia].Value.ToString() == _tipoCalculoDiasDescanso)
+                if (Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[desRefencia].Value) == _tipoCalculoDiasDescanso)
                 {
                         if (diasDescanso > 0)
                         {
