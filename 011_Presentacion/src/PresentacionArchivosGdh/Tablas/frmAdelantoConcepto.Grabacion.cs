@@ -507,6 +507,7 @@ namespace PresentacionArchivosGdh.Tablas
                         // the user typed, including the code itself.
                         txtCodPlanilla.Text = ixListaTabla[0].c_planilla;
                         txtPeriodoPlanilla.Text = ixListaTabla[0].cperiodo;
+                        txtMesPlanilla.Text = ixListaTabla[0].mes;
                         txtNomPlanila.Text = ixListaTabla[0].t_planilla;
                         txtIdPlanilla.Text = ixListaTabla[0].id_planilla.ToString();
 

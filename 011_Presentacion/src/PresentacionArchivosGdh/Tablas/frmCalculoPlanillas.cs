@@ -942,6 +942,7 @@ namespace PresentacionArchivosGdh.Tablas
                     {
                         txtCodPlanilla.Text = lstPlanillas[0].c_planilla;
                         txtPeriodoPlanilla.Text = lstPlanillas[0].cperiodo;
+                        txtMesPlanilla.Text = lstPlanillas[0].mes;
                         txtNomPlanila.Text = lstPlanillas[0].t_planilla;
                         txtIdPlanilla.Text = lstPlanillas[0].id_planilla.ToString();
                         U_CargaDatos();
@@ -1059,8 +1060,8 @@ namespace PresentacionArchivosGdh.Tablas
                 if (oCapaRebate.SqlError.Length == 0)
                 {
                     // Actualizar log
-                    u_ActualizaLog(lstParaEliminar[0].c_empresa + lstParaEliminar[0].cperiodo.ToString()
-                        + lstParaEliminar[0].c_planilla, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
+                    u_ActualizaLog(GlobalesVariables.company + txtPeriodoPlanilla.Text
+                        + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
 
                     U_CargaDatos();
 
@@ -1257,9 +1258,8 @@ namespace PresentacionArchivosGdh.Tablas
                     Microsoft.Office.Interop.Excel._Workbook workbook = excel.Workbooks.Add(Type.Missing);
                     Microsoft.Office.Interop.Excel._Worksheet worksheet = null;
                     // This first assignment is overwritten on the next line by the active sheet.
-                    // The index lookup still throws if the new workbook has no sheet named
-                    // "Hoja1".
-                    worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets["Hoja1"];                    
+                    // The lookup takes the first sheet by position, whatever its name.
+                    worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets[1];                    
                     worksheet = workbook.ActiveSheet;
 
                     worksheet.Cells[1, 1] = GlobalesVariables.empresarazonsocial;

@@ -121,10 +121,9 @@ namespace PresentacionArchivosGdh.Tablas
                     // this, the null branch at the save below only runs when the name is null.
                     t_unidad_neg = datosunidad.ToList()[0].t_unidad_negocio == "" ? "SN" : datosunidad.ToList()[0].t_unidad_negocio;
                     workbook = excel.Workbooks.Add();
-                    // Indexing by the sheet name "Hoja1" depends on the Excel UI language. If the
-                    // sheet is missing, the exception goes to the catch block before ActiveSheet
-                    // is read.
-                    worksheet = (Excel._Worksheet)workbook.Sheets["Hoja1"];
+                    // The first sheet is taken by position, whatever its name in the Excel UI
+                    // language.
+                    worksheet = (Excel._Worksheet)workbook.Sheets[1];
 
                     // Get the active worksheet 
                     worksheet = (Excel._Worksheet)workbook.ActiveSheet;
