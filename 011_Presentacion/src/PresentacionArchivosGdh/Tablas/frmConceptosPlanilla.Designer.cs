@@ -516,7 +516,7 @@ namespace PresentacionArchivosGdh.Tablas
 					{
 						if (TalriMex.UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 						{
-							Tregistro = lstTabla.ToList().Find(buscarcoleccion => buscarcoleccion.id_tipo_concepto_planilla.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_concepto_planilla"].Value.ToString().Trim()));
+							Tregistro = dgvRegistros.CurrentRow == null ? null : lstTabla.ToList().Find(buscarcoleccion => buscarcoleccion.id_tipo_concepto_planilla.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_concepto_planilla"].Value.ToString().Trim()));
 							if (Tregistro != null)
 							{
 								lstTempTabla = new BindingList<Entidades.BE_TTIPO_CONCEPTO_PLANILLA>();
@@ -598,6 +598,7 @@ namespace PresentacionArchivosGdh.Tablas
 			Chkpara_utilidad.Checked = Tregistro.para_utilidades;
 			Chkpara_subsidios.Checked = Tregistro.para_subsidios;
 			chkActivo.Checked = Tregistro.flag;
+			txtIdArticulo.Text = Tregistro.id_tipo_concepto_planilla.ToString();
 		}
 
 		private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
