@@ -361,6 +361,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             if (nMantenimiento == GlobalesVariables._mantenimientoadicion)
             {
+                if (!u_DejaEliminar("[ NUEVO ]")) return;
                 u_GuardarTemporalLista();
 
                 u_n_opsel = GlobalesVariables._mantenimientoadicion;
@@ -770,6 +771,7 @@ namespace PresentacionArchivosGdh.Tablas
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cuenta_banco"].Value = lstCabRetorno[0].c_cta_banco_cts;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = lstCabRetorno[0].id_tipo_planilla;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = lstCabRetorno[0].id_cargo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = lstCabRetorno[0].id_ccosto;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = lstCabRetorno[0].id_unidad_operativa;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_negocio"].Value = lstCabRetorno[0].c_unidad_operativa;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_unidad_negocio"].Value = lstCabRetorno[0].t_unidad_operativa;
