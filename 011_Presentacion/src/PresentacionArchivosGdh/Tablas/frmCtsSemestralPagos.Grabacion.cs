@@ -684,6 +684,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = lstArticuloDirecto[0].id_tipo_planilla;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = lstArticuloDirecto[0].id_cargo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = lstArticuloDirecto[0].id_ccosto;
                 // The business-unit cells are filled from the worker's operating-unit fields.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = lstArticuloDirecto[0].id_unidad_operativa;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_negocio"].Value = lstArticuloDirecto[0].c_unidad_operativa;
