@@ -921,9 +921,9 @@ namespace PresentacionArchivosGdh.Tablas
                 _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                 // Remembers the value from before the edit, so a failed or unmatched lookup can
                 // put the previous code or bank back into the cell.
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_c_trabajador".ToUpper()) j_dgvRegistros_c_trabajador = dgvRegistros.CurrentCell.Value.ToString();
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_remuneracion_afecta".ToUpper()) j_dgvRegistros_remuneracion_afecta = Convert.ToDecimal(Clases.Rutinas.StringtoDecimal(dgvRegistros.CurrentCell.Value.ToString()));
-                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_t_banco".ToUpper()) j_dgvRegistros_t_banco = dgvRegistros.CurrentCell.Value.ToString();
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_c_trabajador".ToUpper()) j_dgvRegistros_c_trabajador = Convert.ToString(dgvRegistros.CurrentCell.Value);
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_remuneracion_afecta".ToUpper()) j_dgvRegistros_remuneracion_afecta = Convert.ToDecimal(Clases.Rutinas.StringtoDecimal(Convert.ToString(dgvRegistros.CurrentCell.Value)));
+                if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_t_banco".ToUpper()) j_dgvRegistros_t_banco = Convert.ToString(dgvRegistros.CurrentCell.Value);
 
             }
 
@@ -999,9 +999,10 @@ namespace PresentacionArchivosGdh.Tablas
                                          (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "partida".ToUpper()))) //Capturo F1
             {
                 // A KeyDown handler is attached each time an editing control is shown. Because the
-                // grid reuses its TextBox, handlers can pile up across edits.
+                // grid reuses its TextBox, it is detached first.
                 _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
                 ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+                ((TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
                 ((TextBox)e.Control).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
             }
         }

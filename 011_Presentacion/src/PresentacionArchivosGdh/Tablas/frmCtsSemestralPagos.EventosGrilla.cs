@@ -158,20 +158,20 @@ namespace PresentacionArchivosGdh.Tablas
         // when the new input is rejected.
         if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_c_trabajador".ToUpper())
         {
-          // CurrentCell.Value must be non-null here; an empty cell makes ToString throw.
-          j_dgvRegistros_c_trabajador = dgvRegistros.CurrentCell.Value.ToString();
+          // An empty cell is saved as an empty string.
+          j_dgvRegistros_c_trabajador = Convert.ToString(dgvRegistros.CurrentCell.Value);
         }
         if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_remuneracion_afecta".ToUpper())
         {
-          j_dgvRegistros_remuneracion_afecta = Convert.ToDecimal(Rutinas.StringtoDecimal(dgvRegistros.CurrentCell.Value.ToString()));
+          j_dgvRegistros_remuneracion_afecta = Convert.ToDecimal(Rutinas.StringtoDecimal(Convert.ToString(dgvRegistros.CurrentCell.Value)));
         }
         if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_t_banco".ToUpper())
         {
-          j_dgvRegistros_t_banco = dgvRegistros.CurrentCell.Value.ToString();
+          j_dgvRegistros_t_banco = Convert.ToString(dgvRegistros.CurrentCell.Value);
         }
         if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvRegistros_d_fpago".ToUpper())
         {
-          j_dgvRegistros_d_fpago = dgvRegistros.CurrentCell.Value.ToString();
+          j_dgvRegistros_d_fpago = Convert.ToString(dgvRegistros.CurrentCell.Value);
         }
       }
     }
@@ -265,6 +265,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
           _nombreColumnaAyuda = dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
           ((System.Windows.Forms.TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
+          ((System.Windows.Forms.TextBox)e.Control).KeyDown -= new KeyEventHandler(mcd_cuenta_KeyDown);
           ((System.Windows.Forms.TextBox)e.Control).KeyDown += new KeyEventHandler(mcd_cuenta_KeyDown);
         }
       }
