@@ -411,6 +411,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             txtCodigo.Text = Tregistro.c_division_planilla;
             txtDescripcion.Text = Tregistro.t_division_planilla;
+            txtIdArticulo.Text = Tregistro.id_division_planilla.ToString();
 
         }
 

@@ -558,6 +558,7 @@ namespace PresentacionArchivosGdh.Tablas
             txtNomTipoHorario.Text = Tregistro.t_tipo_horario;
             txtIdTipoHorario.Text = Tregistro.id_tipo_horario.ToString();
             chkActivo.Checked = Tregistro.flag;
+            txtIdArticulo.Text = Tregistro.id_tipo_establecimiento.ToString();
 
             #endregion
 

@@ -392,6 +392,7 @@ namespace PresentacionArchivosGdh.Tablas
             // u_CargaCombos.
             cbTipo.SelectedValue = Tregistro.c_id_tipo_evento_permiso;
             chkActivo.Checked = Tregistro.flag;
+            txtIdArticulo.Text = Tregistro.id_evento_permiso.ToString();
 
 
 		}

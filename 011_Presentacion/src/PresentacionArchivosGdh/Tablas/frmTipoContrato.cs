@@ -535,6 +535,7 @@ namespace PresentacionArchivosGdh.Tablas
             cbCodSunat.SelectedValue = Tregistro.c_id_sunat_tipo_contrato;
             txtCodSunat.Text = Tregistro.c_sunat_tipo_contrato;
             chkActivo.Checked = Tregistro.flag;
+            txtIdArticulo.Text = Tregistro.id_tipo_contrato.ToString();
         }
         //  E v e n t o s 
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)

@@ -428,6 +428,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             txtCodigo.Text = Tregistro.c_grupo_sanguineo ;
             txtDescripcion.Text = Tregistro.t_grupo_sanguineo;
+            txtIdArticulo.Text = Tregistro.id_grupo_sanguineo.ToString();
 
         }
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)

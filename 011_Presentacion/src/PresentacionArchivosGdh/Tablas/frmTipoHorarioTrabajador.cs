@@ -501,6 +501,7 @@ namespace PresentacionArchivosGdh.Tablas
             txtCodigo.Text = Tregistro.c_tipo_horario_trabajador;
             txtDescripcion.Text = Tregistro.t_tipo_horario_trabajador;
             txtHorasSemanales.Text = Tregistro.t_horas_semanales;
+            txtIdArticulo.Text = Tregistro.id_tipo_horario_trabajador.ToString();
         }
 
         /// <summary>

@@ -488,6 +488,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		txtCodSunat.Text = Tregistro.c_sunat_tipo_planilla;
 		txtDescripcionBoleta.Text = Tregistro.t_descripcion_boleta;
 		chkActivo.Checked = Tregistro.flag;
+		txtIdArticulo.Text = Tregistro.id_tipo_planilla.ToString();
 	}
 
 	/// <summary>
