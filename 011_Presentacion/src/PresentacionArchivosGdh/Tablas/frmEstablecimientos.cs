@@ -345,11 +345,11 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // On the data tab the key is taken from the hidden txtIdArticulo box; on the grid
                 // tab it comes from the current row's id column.
+                dtoParametros = new Entidades.BE_PARAMETROS();
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
-                    xcodigoregistro = txtIdArticulo.Text;
+                    dtoParametros.LP_ID_CODIGO = txtIdArticulo.Text;
                 else
                 {
-                    dtoParametros = new Entidades.BE_PARAMETROS();
                     if (dgvRegistros.CurrentRow != null)
                         dtoParametros.LP_ID_CODIGO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_establecimiento"].Value.ToString();
                     else
