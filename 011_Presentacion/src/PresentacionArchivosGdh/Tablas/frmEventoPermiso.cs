@@ -263,7 +263,11 @@ namespace PresentacionArchivosGdh.Tablas
 			if (nproceso == GlobalesVariables._mantenimientoedicion) {
 				// On the data tab the id is taken from txtIdArticulo; otherwise it comes from the
 				// current grid row, or from the "-999" placeholder when the grid is empty.
-				if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())	ParametroCodigo = txtIdArticulo.Text;
+				if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) {
+					ParametroCodigo = txtIdArticulo.Text;
+					dtoParametros = new BE_PARAMETROS();
+					dtoParametros.LP_ID_CODIGO = ParametroCodigo;
+				}
 				else {
 					dtoParametros  = new BE_PARAMETROS();
 					if (dgvRegistros.CurrentRow != null) dtoParametros.LP_ID_CODIGO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_evento_permiso"].Value.ToString();
