@@ -154,11 +154,13 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                     dtpFnacimiento.Value = Clases.Rutinas.dtFechaIni(1990, 1, 1);
                 if (lstTabla[0].f_ingreso.ToString().Trim().Length > 0)
-                    dtpFingreso.Value = Convert.ToDateTime(lstTabla[0].f_ingreso);
+                {
+                    dtpFingreso.Value = Convert.ToDateTime(lstTabla[0].f_ingreso); dtpFingreso.Checked = true;
+                }
                 else
                 {
-                    // Here only the missing branch unchecks the picker. When an entry date is
-                    // present, Checked is not set, so it keeps whatever state it had before.
+                    // Here the missing branch unchecks the picker. When an entry date is
+                    // present, the picker is checked.
                     dtpFingreso.Value = Clases.Rutinas.dtFechaIni(1990, 1, 1); dtpFingreso.Checked = false;
                 }
                 cbEstadoTrabajador.SelectedValue = lstTabla[0].c_id_estado_trabajador;
