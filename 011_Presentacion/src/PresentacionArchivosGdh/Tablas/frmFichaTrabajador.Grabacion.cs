@@ -284,6 +284,7 @@ namespace PresentacionArchivosGdh.Tablas
                     return;
                 };
                 dtoParametros = new Entidades.BE_PARAMETROS();
+                dtoParametros.LP_ID_CODIGO = txtIdTrabajador.Text;
                 lstRelaciones = oCapaGdh.USP_IR_TTRABAJADOR(dtoParametros);
                 if (oCapaGdh.SqlError.Length > 0)
                 {
