@@ -167,25 +167,25 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 //t_f_inicio
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "t_f_inicio").ToUpper())
-                    j_t_f_inicio = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_t_f_inicio = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_t_f_termino
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "t_f_termino").ToUpper())
-                    j_dgvContratos_t_f_termino = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_t_f_termino = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_c_tipo_contrato
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "c_tipo_contrato").ToUpper())
-                    j_dgvContratos_c_tipo_contrato = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_c_tipo_contrato = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_c_tipo_planilla
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "c_tipo_planilla").ToUpper())
-                    j_dgvContratos_c_tipo_planilla = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_c_tipo_planilla = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_t_flag_sctr
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "t_flag_sctr").ToUpper())
-                    j_dgvContratos_t_flag_sctr = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_t_flag_sctr = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_c_estado_contrato
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "c_estado_contrato").ToUpper())
-                    j_dgvContratos_c_estado_contrato = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_c_estado_contrato = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
                 //dgvContratos_c_tipo_horario_trabajador
                 if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (dgvContratos.Name + "_" + "c_tipo_horario_trabajador").ToUpper())
-                    j_dgvContratos_c_tipo_horario_trabajador = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                    j_dgvContratos_c_tipo_horario_trabajador = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
             }
         }
 
