@@ -83,7 +83,7 @@ namespace PresentacionArchivosGdh.Tablas
             // Mono raises SelectionChanged with no current row while the grid's list is being replaced.
             if (dgvContratos.CurrentRow == null) return;
             //Load Lista Trabajador Remuneracion.  
-            u_FiltraRemuneraciones(this.txtCodigo.Text.Trim(), this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value.ToString());
+            u_FiltraRemuneraciones(this.txtCodigo.Text.Trim(), Convert.ToString(this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value));
         }
 
 
@@ -202,13 +202,14 @@ namespace PresentacionArchivosGdh.Tablas
                 if (dgvRemuneracion.CurrentRow != null)
                 {
                     // Deletion is by fila_correlativo, not by row index, because the grid shows a
-                    // filtered subset of the master list; only the first match in each list is
-                    // removed.
+                    // filtered subset of the master list; in the master list the contract must match
+                    // too. Only the first match in each list is removed.
                     int lpCorrelativo = Convert.ToInt32(dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_fila_correlativo"].Value);
+                    string lpContrato = Convert.ToString(((Entidades.BE_TTRABAJADORES_REMUNERACION)dgvRemuneracion.CurrentRow.DataBoundItem).c_contrato).Trim();
 
                     for (int i = 0; i < this.lstRemuneraciones.Count; i++)
                     {
-                        if (this.lstRemuneraciones[i].fila_correlativo == lpCorrelativo)
+                        if (this.lstRemuneraciones[i].fila_correlativo == lpCorrelativo && Convert.ToString(this.lstRemuneraciones[i].c_contrato).Trim() == lpContrato)
                         {
                             this.lstRemuneraciones.RemoveAt(i);
                             break;
@@ -311,13 +312,13 @@ namespace PresentacionArchivosGdh.Tablas
 
 
             // New objects are created, so after this call the master list and the grid list no
-            // longer share instances for this contract; fila_correlativo is not among the copied
-            // fields.
+            // longer share instances for this contract; fila_correlativo is copied as well.
             for (int j = 0; j < this.lstRemuneracionesMantenimiento.Count; j++)
             {
                 this.lstRemuneraciones.Add(new Entidades.BE_TTRABAJADORES_REMUNERACION());
 
                 lstRemuneraciones[lstRemuneraciones.Count - 1].id_remuneracion = lstRemuneracionesMantenimiento[j].id_remuneracion;
+                lstRemuneraciones[lstRemuneraciones.Count - 1].fila_correlativo = lstRemuneracionesMantenimiento[j].fila_correlativo;
                 lstRemuneraciones[lstRemuneraciones.Count - 1].id_contrato = lstRemuneracionesMantenimiento[j].id_contrato;
                 lstRemuneraciones[lstRemuneraciones.Count - 1].id_tipo_concepto_planilla = lstRemuneracionesMantenimiento[j].id_tipo_concepto_planilla;
 
@@ -363,13 +364,13 @@ namespace PresentacionArchivosGdh.Tablas
 
         /// <summary>
         /// Saves the concept code before editing so it can be restored when validation rejects the
-        /// new value; this assumes the cell value is not null.
+        /// new value; a null value is saved as an empty string.
         /// </summary>
         private void dgvRemuneracion_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (this.dgvRemuneracion.CurrentRow != null)
             {
-                if (this.dgvRemuneracion.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvRemuneracion.Name + "_c_tipo_concepto_planilla").ToUpper()) j_dgvRemuneracion_c_tipo_concepto_planilla = this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells[this.dgvRemuneracion.Columns[e.ColumnIndex].Name].Value.ToString();
+                if (this.dgvRemuneracion.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvRemuneracion.Name + "_c_tipo_concepto_planilla").ToUpper()) j_dgvRemuneracion_c_tipo_concepto_planilla = Convert.ToString(this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells[this.dgvRemuneracion.Columns[e.ColumnIndex].Name].Value);
             }
         }
 

@@ -13,8 +13,9 @@ namespace PresentacionArchivosGdh.Tablas
         #region mantenimiento_remuneraciones
         /// <summary>
         /// Items are matched by fila_correlativo, not by grid index, and deleted from both the full
-        /// list and the edit list so the two stay in step. Only the first match in each list is
-        /// removed, so the row number is expected to be unique within each list.
+        /// list and the edit list so the two stay in step; in the full list the contract must match
+        /// too. Only the first match in each list is removed, so the row number is expected to be
+        /// unique within each contract.
         /// </summary>
         private void btnDelRemuneracion_Click(System.Object? sender, EventArgs e)
         {
@@ -35,9 +36,10 @@ namespace PresentacionArchivosGdh.Tablas
                 // is 0.
                 int idborrar = Convert.ToInt32(
                     this.dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_fila_correlativo"].Value);
+                string contratoborrar = Convert.ToString(this.dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_c_contrato"].Value).Trim();
                 for (int i = 0; i < this.lstRemuneraciones.Count; i++)
                 {
-                    if (this.lstRemuneraciones[i].fila_correlativo == idborrar)
+                    if (this.lstRemuneraciones[i].fila_correlativo == idborrar && Convert.ToString(this.lstRemuneraciones[i].c_contrato).Trim() == contratoborrar)
                     {
                         this.lstRemuneraciones.RemoveAt(i);
                         break;
