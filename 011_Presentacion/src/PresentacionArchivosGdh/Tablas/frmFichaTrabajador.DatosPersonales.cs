@@ -92,9 +92,9 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void toolStripTextBox1_Enter(object sender, EventArgs e)
         {
-            // Setting this on Enter makes the Leave handler reload the record even if the text is
-            // unchanged.
-            IststBuscarFicha = true;
+            // Clearing this on Enter lets the Leave handler reload the record only when the text
+            // changes.
+            IststBuscarFicha = false;
             // This keeps the text from before editing, so Leave can tell whether it changed.
             j_tstBuscarFicha = tstBuscarFicha.Text;
         }
