@@ -263,8 +263,9 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 				return;
 			}
 			dtoParametros = new BE_PARAMETROS();
-			// The parameter object is new and no company or worker code is set on it before this
-			// lookup of related records.
+			// The worker id is set on the new parameter object before this lookup of related
+			// records.
+			dtoParametros.LP_ID_CODIGO = ((Control)txtIdTrabajador).Text;
 			lstRelaciones = oCapaGdh.USP_IR_TTRABAJADORES_EVENTUAL(dtoParametros);
 			if (((BL_NEGOCIO)oCapaGdh).SqlError.Length > 0)
 			{
