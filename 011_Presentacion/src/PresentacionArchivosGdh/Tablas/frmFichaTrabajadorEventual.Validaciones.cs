@@ -69,10 +69,9 @@ namespace PresentacionArchivosGdh.Tablas
                     txtDireccion.Focus();
                     return false;
                 }
-                // The outer condition is true whenever the department or the province is empty.
-                // When both are filled, the district is never checked here, so a record with
-                // department and province but no district passes this block.
-                if (!(txtUbigeoCodDpto.Text.Trim().Length != 0 && txtUbigeoCodProv.Text.Trim().Length != 0) || txtUbigeoCodDpto.Text.Trim().Length == 0)
+                // The outer condition is true whenever the department, the province or the district is empty.
+                // When all three are filled, this block is skipped.
+                if (txtUbigeoCodDpto.Text.Trim().Length == 0 || txtUbigeoCodProv.Text.Trim().Length == 0 || txtUbigeoCodDist.Text.Trim().Length == 0)
                 {
                     if (txtUbigeoCodDpto.Text.Trim().Length == 0)
                     {
@@ -263,8 +262,8 @@ namespace PresentacionArchivosGdh.Tablas
                 }
 
                 // The duplicate-document lookup runs on an add, or on an edit where the number
-                // differs from wtxtNumDocuIdentidad. Only a query error stops the save here; the
-                // rows in bli are not examined. Before this line, cbTipDocuIdentidad has already
+                // differs from wtxtNumDocuIdentidad. A query error or any row returned in bli
+                // stops the save here. Before this line, cbTipDocuIdentidad has already
                 // been checked as non-empty, which the EditValue.ToString() call needs.
                 if (txtNumDocuIdentidad.Text.Trim().Length > 0 && (u_n_opsel == GlobalesVariables._mantenimientoadicion || wtxtNumDocuIdentidad != txtNumDocuIdentidad.Text))
                 {
@@ -277,6 +276,13 @@ namespace PresentacionArchivosGdh.Tablas
                     if (oCapaGdh.SqlError.Length > 0)
                     {
                         Presentacion.Clases.VerError.MostrarError("Error al validar dupolicidad de documento de identidad " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
+                        return false;
+                    }
+                    if (bli.Count > 0)
+                    {
+                        UT_Alertas.Show(this, "Documento de identidad " + txtNumDocuIdentidad.Text + " ya existe", string.Empty);
+                        tbctabcontrol.SelectedTab = tbpDatosPersonales;
+                        txtNumDocuIdentidad.Focus();
                         return false;
                     }
                 }
