@@ -16,17 +16,16 @@ namespace PresentacionArchivosGdh.Tablas
             if (dgvContratos.CurrentRow is not null)
             {
 
-                // Value.ToString() here expects the cell to hold a value; a null cell at the start
-                // of an edit would throw at this point.
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_f_inicio").ToUpper()) j_t_f_inicio = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_f_termino").ToUpper()) j_dgvContratos_t_f_termino = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_contrato").ToUpper()) j_dgvContratos_c_tipo_contrato = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_planilla").ToUpper()) j_dgvContratos_c_tipo_planilla = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                // Convert.ToString turns a null cell at the start of an edit into an empty string.
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_f_inicio").ToUpper()) j_t_f_inicio = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_f_termino").ToUpper()) j_dgvContratos_t_f_termino = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_contrato").ToUpper()) j_dgvContratos_c_tipo_contrato = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_planilla").ToUpper()) j_dgvContratos_c_tipo_planilla = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
 
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_flag_sctr").ToUpper()) j_dgvContratos_t_flag_sctr = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_estado_contrato").ToUpper()) j_dgvContratos_c_estado_contrato = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_t_flag_sctr").ToUpper()) j_dgvContratos_t_flag_sctr = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_estado_contrato").ToUpper()) j_dgvContratos_c_estado_contrato = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
 
-                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_horario_trabajador").ToUpper()) j_dgvContratos_c_tipo_horario_trabajador = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value.ToString();
+                if (dgvContratos.Columns[e.ColumnIndex].Name.ToUpper() == (this.dgvContratos.Name + "_c_tipo_horario_trabajador").ToUpper()) j_dgvContratos_c_tipo_horario_trabajador = Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells[dgvContratos.Columns[e.ColumnIndex].Name].Value);
             }
 
         }
@@ -365,7 +364,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             // Mono raises SelectionChanged with no current row while the grid's list is being replaced.
             if (dgvContratos.CurrentRow == null) return;
-            u_FiltraRemuneraciones(txtCodigo.Text, dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value.ToString());
+            u_FiltraRemuneraciones(txtCodigo.Text, Convert.ToString(dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_contrato"].Value));
         }
 
         private void dgvContratos_CellContentClick(object sender, DataGridViewCellEventArgs e)
