@@ -532,7 +532,7 @@ namespace PresentacionArchivosGdh.Tablas
                             // The key joins the company code with the worker code, for example
                             // company "01" and worker "000123" give "01000123".
                             this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].clave_cadena = GlobalesVariables.company + this.txtCodigo.Text;
-                            this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = NuevoNombreArchivo;
+                            this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = "t_foto";
                         }
                     }
                 }

@@ -333,7 +333,7 @@ namespace PresentacionArchivosGdh.Tablas
                             lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].msgregistro = "Error al Subir Archivo Imagen " + _archivo;
 
                             lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].clave_cadena = GlobalesVariables.company + this.txtCodigo.Text;
-                            lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = _archivo;
+                            lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = "t_foto";
 
                         }
                     }
