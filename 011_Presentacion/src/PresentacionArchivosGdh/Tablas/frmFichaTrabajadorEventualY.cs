@@ -82,7 +82,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // On a match, the code, description and id are copied from the first row found. On
                 // no match or a query error, the code cell goes back to the value saved in
                 // CellBeginEdit.
-                if (this.oCapaGdh.SqlError.Length == 0)
+                if (oCapa.SqlError.Length == 0)
                 {
                     if (lst.Count > 0)
                     {
@@ -105,7 +105,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
 					this.dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value = this.j_dgvRemuneracion_c_tipo_concepto_planilla;
-					Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + this.oCapaGdh.SqlError, this, this.Text);
+					Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapa.SqlError, this, this.Text);
                 }
             }
         }
@@ -148,6 +148,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 				this.lstRemuneraciones.Add(new BE_TTRABAJADORES_REMUNERACION());
 				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_remuneracion = this.lstRemuneracionesMantenimiento[x].id_remuneracion;
+				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].fila_correlativo = this.lstRemuneracionesMantenimiento[x].fila_correlativo;
 				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_contrato = this.lstRemuneracionesMantenimiento[x].id_contrato;
 				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_tipo_concepto_planilla = this.lstRemuneracionesMantenimiento[x].id_tipo_concepto_planilla;
 				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].monto = this.lstRemuneracionesMantenimiento[x].monto;
@@ -203,7 +204,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (this.dgvRemuneracion.CurrentRow is not null)
             {
                 if ((this.dgvRemuneracion.Columns[e.ColumnIndex].Name.ToUpper() == (dgvRemuneracion.Name + "_c_tipo_concepto_planilla").ToUpper()))
-                    this.j_dgvRemuneracion_c_tipo_concepto_planilla = this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells[this.dgvRemuneracion.Columns[e.ColumnIndex].Name].Value.ToString();
+                    this.j_dgvRemuneracion_c_tipo_concepto_planilla = Convert.ToString(this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells[this.dgvRemuneracion.Columns[e.ColumnIndex].Name].Value);
             }
         }
         /// <summary>
@@ -551,7 +552,7 @@ namespace PresentacionArchivosGdh.Tablas
 						for (int x = (this.dgvContratos.Rows.Count - 1); x >= 0; x--)
 						{
 							// Status "01" is the value this search stops on.
-							if (this.dgvContratos.Rows[x - 1].Cells["dgvContratos_c_estado_contrato"].Value.ToString().Trim() == "01")
+							if (this.dgvContratos.Rows[x].Cells["dgvContratos_c_estado_contrato"].Value.ToString().Trim() == "01")
 							{
 								break;
 							}
