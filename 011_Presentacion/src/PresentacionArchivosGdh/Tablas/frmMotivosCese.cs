@@ -262,8 +262,11 @@ namespace PresentacionArchivosGdh.Tablas {
             if(nproceso == GlobalesVariables._mantenimientoedicion) {
                 // From the data tab the key is read from the hidden txtIdArticulo box; from the
                 // grid tab it is the current row's id. With no row, "-999" is sent as the id.
-                if(tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) u_sqlWherecodigo = txtIdArticulo.Text;
-                else {
+                if(tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) {
+                    u_sqlWherecodigo = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = u_sqlWherecodigo;
+                } else {
                     dtoParametros = new BE_PARAMETROS();
                     if(dgvRegistros.CurrentRow != null) dtoParametros.LP_ID_CODIGO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_motivo_cese"].Value.ToString(); else dtoParametros.LP_ID_CODIGO = u_sqlWherecodigo;
                 }
