@@ -315,7 +315,12 @@ namespace PresentacionArchivosGdh.Tablas
             //********    Edición
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
-                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) vmCodigo = txtIdPlanilla.Text;
+                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
+                    vmCodigo = txtIdPlanilla.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = vmCodigo;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();
