@@ -384,7 +384,7 @@ namespace PresentacionArchivosGdh.Tablas
                     else
                     {
                         int vIntFocusedRowHandle = 0;
-                        rowHandle = AcxControl_.GetFocusedDataSourceRowIndex();
+                        rowHandle = AcxControl_.FocusedRowHandle;
                         vIntFocusedRowHandle = AcxControl_.GetFocusedDataSourceRowIndex();
 
                         int vIntRes = 0;
