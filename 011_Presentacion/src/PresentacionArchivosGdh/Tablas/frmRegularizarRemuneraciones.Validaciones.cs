@@ -156,16 +156,21 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     List<ENT_tregularizacion_remunercion> lis = null;
 
-                    // Any row returned for the header's period, month, worker and contract counts
-                    // as an existing key. This check runs only when the mode is not 2.
-                    lis = LN_tregularizacion_remunercion.getListartregularizacion_remunercion(GlobalesVariables.company, 
-                                                                                               Convert.ToString(Nudrrs_periodo.EditValue.ToString().Trim()),
-                                                                                               Convert.ToString(Nudrrs_mes.EditValue.ToString().Trim()),
-                                                                                               Convert.ToInt32(Btnrrs_idtrabajador.Tag),
-                                                                                               Convert.ToInt32(Btnrrs_idcontrato.Tag), null);
-                    if (lis.ToList().Count() > 0)
+                    // Any row returned for a detail row's start-date period and month, with the
+                    // header's worker and contract, counts as an existing key. This check runs only
+                    // when the mode is not 2.
+                    for (int iN = 0; iN < AcxDetalles_.RowCount && vLpMsg == ""; iN++)
                     {
-                        vLpMsg = iConvertir.aString("Clave de Registro especificada ya existe");
+                        DateTime VF_inicio = Convert.ToDateTime(AcxDetalles_.GetRowCellValue(iN, AcxDetalles_.Columns[Col_Det_f_inicio]));
+                        lis = LN_tregularizacion_remunercion.getListartregularizacion_remunercion(GlobalesVariables.company, 
+                                                                                                   VF_inicio.Year.ToString(),
+                                                                                                   VF_inicio.Month.ToString("0#"),
+                                                                                                   Convert.ToInt32(Btnrrs_idtrabajador.Tag),
+                                                                                                   Convert.ToInt32(Btnrrs_idcontrato.Tag), null);
+                        if (lis.ToList().Count() > 0)
+                        {
+                            vLpMsg = iConvertir.aString("Clave de Registro especificada ya existe");
+                        }
                     }
                 }
 
@@ -666,9 +671,9 @@ namespace PresentacionArchivosGdh.Tablas
 
 
             iParametro.LP_EMPRESA = GlobalesVariables.company;
-            // The contract list for the filter is narrowed by the worker code in the header
+            // The contract list for the filter is narrowed by the worker code in the filter
             // editor.
-            iParametro.LP_C_TRABAJADOR = Txtrrs_idtrabajador.Text;
+            iParametro.LP_C_TRABAJADOR = Txtrrs_idtrabajador_Filtro.Text;
 
             iLis = vGdh.USP_TTRABAJADORES_CONTRATOS_CONSULTA(iParametro);
             if (vGdh.SqlError.Length > 0)
