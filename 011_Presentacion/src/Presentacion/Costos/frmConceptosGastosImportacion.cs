@@ -110,7 +110,7 @@ namespace Presentacion.Costos
         private void Tlb_Eliminar_Click(object sender, EventArgs e) { OpcionEliminar(); }
         private void Tlb_Duplicar_Click(object sender, EventArgs e) { OpcionDuplicar(); }
 
-        private void Mnu_Salir_Click(object sender, EventArgs e) { Close(); Dispose(); }
+        private void Mnu_Salir_Click(object sender, EventArgs e) { Close(); if (!iBolModoEdicion) Dispose(); }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e) { setMostrarFiltro(true); }
         private void Mnu_Criterios_Ocultar_Click(object sender, EventArgs e) { setMostrarFiltro(false); }
 

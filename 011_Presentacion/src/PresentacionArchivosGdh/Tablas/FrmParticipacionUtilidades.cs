@@ -180,7 +180,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {

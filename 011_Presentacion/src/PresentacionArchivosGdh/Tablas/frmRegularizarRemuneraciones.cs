@@ -315,7 +315,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
 
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
@@ -496,7 +496,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             // The source row is read before AddNewRow, because adding a row moves the focus to the
             // new row and the focused index would then point at the copy itself.
-            Iintr2 = AcxDetalles_.GetFocusedDataSourceRowIndex();
+            Iintr2 = AcxDetalles_.FocusedRowHandle;
 
             // When no data row is focused (index below zero), nothing is added and the user is
             // told to pick a record.

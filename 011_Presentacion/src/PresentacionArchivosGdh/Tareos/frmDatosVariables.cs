@@ -187,7 +187,7 @@ namespace PresentacionArchivosGdh.Tareos
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
 
         #endregion "Eventos del Menu"

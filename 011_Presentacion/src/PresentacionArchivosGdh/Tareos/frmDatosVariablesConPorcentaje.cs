@@ -168,7 +168,7 @@ namespace PresentacionArchivosGdh.Tareos
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
 
         private void Mnu_Imprimir_Click(object sender, EventArgs e)

@@ -299,7 +299,7 @@ namespace PresentacionArchivosGdh.Tareos
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             Close();
-            Dispose();
+            if (!iBolModoEdicion) Dispose();
         }
 
         private void Mnu_Imprimir_Click(object sender, EventArgs e)
