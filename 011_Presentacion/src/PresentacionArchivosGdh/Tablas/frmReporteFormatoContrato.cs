@@ -698,10 +698,10 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-            // The file name is fixed, so each export overwrites the previous temporary file.
+            // Each export gets its own file name, so a document still open from an earlier export is left alone.
             string rutaTemporal = System.IO.Path.Combine(
                 System.IO.Path.GetTempPath(),
-                "ReporteTemp.docx");
+                "ReporteTemp_" + Guid.NewGuid().ToString("N") + ".docx");
 
             oReporteWord.ExportToDocx(rutaTemporal);
             // UseShellExecute must be true on .NET for a document path to open in its associated
