@@ -143,6 +143,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
+                Btnunidad_negocio_Filtro.Tag = "";
                 Txtunidad_negocio_Filtro.Text = "";
                 Txtunidad_negocio_Filtro_Des.Text = "";
             }
