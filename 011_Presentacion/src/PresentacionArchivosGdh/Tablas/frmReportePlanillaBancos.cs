@@ -155,6 +155,7 @@ namespace PresentacionArchivosGdh.Tablas
             Txttoc_mes_Filtro.Text = GlobalesVariables._MesTrabajo;
             
             getEntidadesUser();
+            IsCargaFormulario = false;
             
             this.Cursor = Cursors.Default;
         }
@@ -340,8 +341,8 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void txtCodTrabajador_Leave(object sender, EventArgs e)
         {
-            // IsCargaFormulario starts true and is never set to false in this class, so this check
-            // stops the worker lookup from running on Leave.
+            // IsCargaFormulario starts true and is set to false at the end of Load, so this check
+            // stops the worker lookup from running while the form is loading.
             if (!IsCargaFormulario)
             {
                 // A lookup runs when the code text differs from its value on Enter.
