@@ -277,8 +277,8 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
-                // Clearing the code also clears the description. The button Tag keeps the last
-                // resolved id.
+                // Clearing the code also clears the description and the unit id kept in the button Tag.
+                Btnunidad_negocio_Filtro.Tag = "";
                 Txtunidad_negocio_Filtro.Text = "";
                 Txtunidad_negocio_Filtro_Des.Text = "";
             }
@@ -300,7 +300,8 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
-                // The description is cleared here, but Btnc_banco_Filtro.Tag is left untouched.
+                // The bank id in Btnc_banco_Filtro.Tag is cleared along with the description.
+                Btnc_banco_Filtro.Tag = "";
                 Txtc_banco_Filtro.Text = "";
                 Txtc_banco_Filtro_Des.Text = "";
             }

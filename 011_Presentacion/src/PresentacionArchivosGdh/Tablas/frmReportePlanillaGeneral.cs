@@ -101,6 +101,8 @@ namespace PresentacionArchivosGdh.Tablas
             // Entidades del Usuario
             getEntidadesUser();
 
+            IsCargaFormulario = false;
+
             Cursor = Cursors.Default;
         }
 
@@ -215,6 +217,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
+                Btnunidad_negocio_Filtro.Tag = "";
                 Txtunidad_negocio_Filtro.Text = "";
                 Txtunidad_negocio_Filtro_Des.Text = "";
             }
@@ -233,6 +236,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
+                Btnc_banco_Filtro.Tag = "";
                 Txtc_banco_Filtro.Text = "";
                 Txtc_banco_Filtro_Des.Text = "";
             }
@@ -251,6 +255,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else
             {
+                Btnc_afp_Filtro.Tag = "";
                 Txtc_afp_Filtro.Text = "";
                 Txtc_afp_Filtro_Des.Text = "";
             }
