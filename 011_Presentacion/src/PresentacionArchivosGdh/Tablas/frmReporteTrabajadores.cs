@@ -741,7 +741,6 @@ namespace PresentacionArchivosGdh.Tablas
                                 // the file until the image is disposed, and the image here is
                                 // never disposed.
                                 dtFicha.Rows[z]["objeto_imagen"] = Rutinas.ImageToByte(Image.FromFile(dtFicha.Rows[z]["ruta_foto"].ToString()), false);
-                                break;
                             }
                         }
                     }
