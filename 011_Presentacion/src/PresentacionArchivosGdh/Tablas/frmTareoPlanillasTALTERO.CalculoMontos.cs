@@ -109,7 +109,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                     // An empty bought-vacation concept code turns this feature off completely.
                     if (iStrRubroVacacionCompra.Length > 0)
                     {
-                        if (iDecNroDiasVacacionesCompradas > 0)
+                        if (iDecNroDiasVacacionesCompradas > 0 && iDecFactorDias != 0)
                         {
                             if (iStrImporteRubroIngreso == iStrRubroVacacionCompra)
                             {
@@ -172,9 +172,9 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                 iDecValorAfecto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value);
                 decimal iDecImporteTemporal = 0;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
-                // With an affected value of zero the hourly rate stays 0, so the whole overtime
-                // amount is 0.
-                if (iDecValorAfecto != 0)
+                // With an affected value or a day factor of zero the hourly rate stays 0, so the
+                // whole overtime amount is 0.
+                if (iDecValorAfecto != 0 && iDecFactorDias != 0)
                     iDecImporteTemporal = iDecValorAfecto / iDecFactorDias / 8;
                 iDecImporteTemporal = iDecImporteTemporal * (decimal)1.25;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Math.Round((iDecImporteTemporal * iIntNroHorasExtras25), 2);
