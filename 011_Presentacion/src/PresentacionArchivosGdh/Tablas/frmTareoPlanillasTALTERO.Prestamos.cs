@@ -184,9 +184,9 @@ namespace PresentacionArchivosGdh.Tablas
             {
               
 
-                // The log key is built from c_empresa, cperiodo and c_planilla of the first entry,
-                // which are not set in the loop above.
-                u_ActualizaLog(lstGrabarPlanillasTareo[0].c_empresa + lstGrabarPlanillasTareo[0].cperiodo.ToString() + lstGrabarPlanillasTareo[0].c_planilla, this.txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
+                // The log key is built from the current company, period and the payroll code on
+                // the screen.
+                u_ActualizaLog(GlobalesVariables.company + GlobalesVariables.Periodo.ToString() + this.txtCodPlanilla.Text, this.txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
                 U_CargaDatos();
                 return;
             }
