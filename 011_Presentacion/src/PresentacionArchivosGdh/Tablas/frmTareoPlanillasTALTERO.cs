@@ -542,10 +542,11 @@ namespace PresentacionArchivosGdh.Tablas
                 return objResult;
             });
 
+            progress = new DevExpress.Utils.WaitDialogForm("Cargando", "Bases de  Datos...");
             // This continuation runs on the UI context after the filter task finishes.
             taskFiltro.ContinueWith((task) =>
             {
-                progress = new DevExpress.Utils.WaitDialogForm("Cargando", "Bases de  Datos...");
+                progress.Close();
 
             }, TaskScheduler.FromCurrentSynchronizationContext());
 
@@ -556,7 +557,7 @@ namespace PresentacionArchivosGdh.Tablas
             taskFiltro.Wait();
 
 
-            taskconsultaManual.ContinueWith((task) => { progress.Close(); });
+            taskconsultaManual.ContinueWith((task) => { progress.Close(); }, TaskScheduler.FromCurrentSynchronizationContext());
 
             object[] arrayTrabajadors = taskFiltro.Result.restTemp.OfType<object>().ToArray();
             Cursor.Current = Cursors.Default;
@@ -724,13 +725,13 @@ namespace PresentacionArchivosGdh.Tablas
             };
 
             Cursor.Current = Cursors.WaitCursor;
-            // The grid must be bound through a BindingSource whose list holds
+            // The worker code is read when the grid is bound through a BindingSource whose list holds
             // BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT items. SingleOrDefault then
-            // requires exactly one match on c_trabajador.
-            var list = (BindingSource)this.dgvRegistros.DataSource;
-            var values = list.DataSource as IEnumerable<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>;
+            // allows at most one match on c_trabajador; otherwise the code is left empty.
+            var list = this.dgvRegistros.DataSource as BindingSource;
+            var values = list?.DataSource as IEnumerable<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>;
 
-            this.txtGlosaCodigoTrabajador.Text = (from p in values where p.c_trabajador == Convert.ToInt32(this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_c_trabajador.Name].Value) select p).SingleOrDefault().c_codigo_trabajador.ToString();
+            this.txtGlosaCodigoTrabajador.Text = (from p in values ?? Enumerable.Empty<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>() where p.c_trabajador == Convert.ToInt32(this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_c_trabajador.Name].Value) select p).SingleOrDefault()?.c_codigo_trabajador.ToString();
             this.txtGlosaNombreTrabajador.Text = this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_t_trabajador.Name].Value.ToString().ToUpper();
             this.txtGlosaNroDocumentoTrabajador.Text = this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_nro_documento.Name].Value.ToString().ToUpper();
             Cursor.Current = Cursors.Default;
@@ -1043,6 +1044,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             Boolean v_primera = true;
             String v_valores = "";
+            String v_resultado = "";
             for (Int32 i = 0; i < dt.Rows.Count; ++i)
             {
                 bool v_primeraCadena = true;
@@ -1175,10 +1177,11 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     v_valores = v_valores.Replace(caracter.Key.ToUpper(), caracter.Value.ToUpper());
                 }
+                v_resultado += v_valores;
             }
-            // v_valores is reassigned at the start of each row, so only the last row's line is
+            // Each row's line is appended to v_resultado, so every row's line is
             // returned.
-            return v_valores;
+            return v_resultado;
         }
 
         #endregion
@@ -1302,7 +1305,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     else
                                     {
                                         MessageBox.Show("No existe registro", Program._TITULO_MENSAJE_SISTEMA, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + validacion[1];
+                                        this.btnFiltros.Text = "SeachBox Filtros";
 
                                     }
 
@@ -1394,7 +1397,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     else
                                     {
                                         MessageBox.Show("No existe registro", Program._TITULO_MENSAJE_SISTEMA, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        this.btnFiltros.Text = "SeachBox Filtros" + "  | " + master_match.Count();
+                                        this.btnFiltros.Text = "SeachBox Filtros";
                                     }
 
                                 }
@@ -1482,7 +1485,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     else
                                     {
                                         MessageBox.Show("No existe registro", Program._TITULO_MENSAJE_SISTEMA, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + validacion[1];
+                                        this.btnFiltros.Text = "SeachBox Filtros";
                                     }
                                 }
                                 else
@@ -1564,7 +1567,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     else
                                     {
                                         MessageBox.Show("No existe registro", Program._TITULO_MENSAJE_SISTEMA, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        this.btnFiltros.Text = "SeachBox Filtros" + "  | " + master_match.Count();
+                                        this.btnFiltros.Text = "SeachBox Filtros";
 
                                     }
                                 }
