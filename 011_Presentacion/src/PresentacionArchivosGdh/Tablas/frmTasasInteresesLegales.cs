@@ -661,12 +661,16 @@ namespace PresentacionArchivosGdh.Tablas
         {
             string CodigoActual = "...";
 
-            // On the data tab the key is built from the rate type and the picker's date text. On
-            // the grid tab it uses the row's id and date text.
+            // On the data tab the key is built from the rate type and the picker's date through
+            // Dtos. On the grid tab it uses the row record's rate type and date through Dtos.
             if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
-                CodigoActual = Clases.Rutinas.ValorComboBox(cbTasaInteres) + dtpFecha.Value.ToString();
+                CodigoActual = Clases.Rutinas.ValorComboBox(cbTasaInteres) + Clases.Rutinas.Dtos(dtpFecha.Value);
             else if (!ReferenceEquals(dgvRegistros.CurrentRow, null))
-                CodigoActual = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tasa_legal"].Value.ToString().Trim() + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tefecha_tl"].Value.ToString().Trim();
+            {
+                var j_RegistroLog = lstTabla.ToList().Find((Entidades.BE_TTASAS_LEGALES x) => x.id_tasa_legal.ToString().Trim() == dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tasa_legal"].Value.ToString().Trim());
+                if (!ReferenceEquals(j_RegistroLog, null))
+                    CodigoActual = j_RegistroLog.id_tipo_tasa_legal.ToString() + Clases.Rutinas.Dtos(Convert.ToDateTime(j_RegistroLog.tefecha_tl));
+            }
 
             if (CodigoActual.Trim().Length > 0)
             {
