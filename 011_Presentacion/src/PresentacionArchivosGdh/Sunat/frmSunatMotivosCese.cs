@@ -345,7 +345,11 @@ namespace PresentacionArchivosGdh.Sunat
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
                     j_codigo = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = j_codigo;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();

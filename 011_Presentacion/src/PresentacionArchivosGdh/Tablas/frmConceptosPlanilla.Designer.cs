@@ -421,7 +421,11 @@ namespace PresentacionArchivosGdh.Tablas
 			if (nproceso == GlobalesVariables._mantenimientoedicion)
 			{
 				if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+				{
 					codigoprincipal = txtIdArticulo.Text;
+					dtoParametros = new Entidades.BE_PARAMETROS();
+					dtoParametros.LP_ID_CODIGO = codigoprincipal;
+				}
 				else
 				{
 					dtoParametros = new Entidades.BE_PARAMETROS();

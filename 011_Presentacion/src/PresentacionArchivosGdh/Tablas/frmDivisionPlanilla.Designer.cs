@@ -261,7 +261,11 @@ namespace PresentacionArchivosGdh.Tablas
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
                     vgParametro = txtIdArticulo.Text;
+                    dtoParametros = new Entidades.BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = vgParametro;
+                }
                 else
                 {
                     dtoParametros = new Entidades.BE_PARAMETROS();

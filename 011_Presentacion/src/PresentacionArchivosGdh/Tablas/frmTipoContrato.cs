@@ -311,6 +311,8 @@ namespace PresentacionArchivosGdh.Tablas
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
                 {
                     nRegistro = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = nRegistro;
                 }
                 else
                 {
@@ -767,7 +769,12 @@ namespace PresentacionArchivosGdh.Tablas
         {
             if (!IsCargaFormulario)
             {
+                object vValorActual = cbCodSunat.SelectedValue;
                 u_CargaCombos();
+                if (vValorActual != null)
+                {
+                    cbCodSunat.SelectedValue = vValorActual;
+                }
             }
         }
         private void btnNuevoCodigo_Click(object sender, EventArgs e)

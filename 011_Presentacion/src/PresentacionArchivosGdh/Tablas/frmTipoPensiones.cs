@@ -390,6 +390,8 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 			if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 			{
 				defaultParameterValue = txtIdArticulo.Text;
+				dtoParametros = new Entidades.BE_PARAMETROS();
+				dtoParametros.LP_ID_CODIGO = defaultParameterValue;
 			}
 			else
 			{

@@ -272,7 +272,12 @@ namespace PresentacionArchivosGdh.Tablas
             }
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
-                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) filaCodigo = txtIdRegistro.Text;
+                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
+                    filaCodigo = txtIdRegistro.Text;
+                    dtoParametros = new Entidades.BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = filaCodigo;
+                }
                 else
                 {
                     dtoParametros = new Entidades.BE_PARAMETROS();
@@ -416,6 +421,7 @@ namespace PresentacionArchivosGdh.Tablas
             txtNomConceptoPlanilla.Text = Tregistro.t_tipo_concepto_planilla;
             txtIdConceptoPlanilla.Text = Tregistro.id_tipo_concepto_planilla.ToString();
             txtImporte.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Tregistro.importe_mn);
+            txtIdRegistro.Text = Tregistro.id_plame_manual_galmezo.ToString();
 
         }
 
