@@ -268,7 +268,11 @@ namespace PresentacionArchivosGdh.Tablas
                 // From the data tab, the id is taken from the hidden txtIdArticulo text box; from
                 // the grid tab, it comes from the current row, or "-999" when there is none.
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
                     CriterioFiltro = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = CriterioFiltro;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();
