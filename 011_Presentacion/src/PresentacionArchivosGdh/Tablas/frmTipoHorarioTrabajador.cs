@@ -314,10 +314,13 @@ namespace PresentacionArchivosGdh.Tablas
             // none or the user confirms.
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
-                // On the data tab the id is read from the hidden txtIdArticulo box, and
-                // dtoParametros keeps whatever it last held.
+                // On the data tab the id is read from the hidden txtIdArticulo box.
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
                     ppconstante = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = ppconstante;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();
