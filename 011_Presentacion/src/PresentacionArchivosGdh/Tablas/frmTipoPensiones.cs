@@ -589,6 +589,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		cbCodSunat.SelectedValue = Tregistro.c_id_sunat_tipo_pension;
 		txtCodSunat.Text = Tregistro.c_sunat_tipo_pension;
 		chkActivo.Checked = Tregistro.flag;
+		txtIdArticulo.Text = Tregistro.id_tipo_afp.ToString();
 	}
 
 	/// <summary>
