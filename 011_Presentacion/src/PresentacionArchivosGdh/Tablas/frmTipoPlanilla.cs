@@ -304,6 +304,8 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 			if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 			{
 				text = txtIdArticulo.Text;
+				dtoParametros = new BE_PARAMETROS();
+				dtoParametros.LP_ID_CODIGO = text;
 			}
 			else
 			{
