@@ -754,7 +754,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.dgvRegistros_importe_mn.HeaderText = "Importe";
             this.dgvRegistros_importe_mn.Name = "dgvRegistros_importe_mn";
             this.dgvRegistros_importe_mn.ReadOnly = true;
-            this.dgvRegistros_importe_mn.Width = 10;
+            this.dgvRegistros_importe_mn.Width = 100;
             // 
             // GroupBox2
             // 
