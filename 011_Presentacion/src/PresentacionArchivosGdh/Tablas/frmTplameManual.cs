@@ -97,6 +97,10 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros.LP_PERIODO = cbFiltroPeriodo.ValorComboBox();
             dtoParametros.LP_MES = cbFiltroMes.ValorComboBox();
             lstTabla = oCapaRebate.USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(dtoParametros);
+            // The query takes no worker-name filter, so the rows it returns are kept only when the
+            // worker name contains the filter text.
+            if (oCapaRebate.SqlError.Length == 0 && txtFiltroNombre.Text.Trim().Length > 0)
+                lstTabla = new BindingList<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES>(lstTabla.Where(x => (x.t_trabajador ?? string.Empty).ToUpper().Contains(txtFiltroNombre.Text.Trim().ToUpper())).ToList());
 
             if (oCapaRebate.SqlError.Length == 0)
             {
@@ -328,7 +332,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 dtoParametros = new Entidades.BE_PARAMETROS();
                 dtoParametros.LP_ID_CODIGO = filaCodigo;
-                lstRelaciones = oCapaRebate.USP_IR_TTIPO_PLANILLA(dtoParametros);
+                lstRelaciones = oCapaRebate.USP_IR_TPLAME_MANUAL_REMUNERACIONES(dtoParametros);
                 if (oCapaRebate.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(oCapaRebate.SqlError, this, this.Text);
@@ -1041,6 +1045,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                     u_CancelarEdicion(true);
                 }
+                else Presentacion.Clases.VerError.MostrarError(oCapaRebate.SqlError, this, this.Text);
             }
         }
 
