@@ -268,7 +268,11 @@ namespace PresentacionArchivosGdh.Tablas
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
                 if (this.tbctabcontrol.SelectedTab.Name.ToUpper() == this.tabcpaginadatos.Name.ToUpper())
+                {
                     XKey = this.txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = XKey;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();
@@ -449,6 +453,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.txtCodigo.Text = Tregistro.c_unidad_operativa;
             this.txtDescripcion.Text = Tregistro.t_unidad_operativa;
             chkPredeterminado.Checked = Tregistro.flag_predeterminado;
+            this.txtIdArticulo.Text = Tregistro.id_unidad_operativa.ToString();
 
         }
         #endregion
