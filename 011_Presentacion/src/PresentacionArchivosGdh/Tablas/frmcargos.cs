@@ -344,10 +344,14 @@ namespace PresentacionArchivosGdh.Tablas
             }
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
-                // On the data tab, the id is taken from the hidden txtIdArticulo. In that case
-                // dtoParametros is not rebuilt, so it still holds whatever the last call left in
-                // it.
-                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) sIdCodigo = txtIdArticulo.Text;
+                // On the data tab, the id is taken from the hidden txtIdArticulo, which
+                // u_PintaRegistros fills with the shown record's id.
+                if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+                {
+                    sIdCodigo = txtIdArticulo.Text;
+                    dtoParametros = new BE_PARAMETROS();
+                    dtoParametros.LP_ID_CODIGO = sIdCodigo;
+                }
                 else
                 {
                     dtoParametros = new BE_PARAMETROS();
@@ -521,6 +525,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.txtCodSunatCargo.Text = Tregistro.c_sunat_cargo;
             this.txtNomSunatCargo.Text = Tregistro.t_sunat_cargo;
             this.txtIdSunatCargo.Text = Tregistro.id_sunat_cargo.ToString();
+            this.txtIdArticulo.Text = Tregistro.id_cargo.ToString();
 
             this.chkActivo.Checked = Tregistro.flag;
 
