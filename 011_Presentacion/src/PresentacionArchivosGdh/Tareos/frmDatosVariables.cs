@@ -658,12 +658,13 @@ namespace PresentacionArchivosGdh.Tareos
                     cant = newGroup.Count()
                 }).ToList();
 
+                // The grid is rebound to a new empty list before the rows are added, so each
+                // load replaces the previous rows rather than appending to them.
+                iLisDetalle.DataSource = lstDet;
+                AcxDetalles.DataSource = iLisDetalle;
+
                 if (pl2.Count() > 0)
                 {
-                    // The grid is rebound to a new empty list before the rows are added, so each
-                    // load replaces the previous rows rather than appending to them.
-                    iLisDetalle.DataSource = lstDet;
-                    AcxDetalles.DataSource = iLisDetalle;
 
                     // Batching the updates avoids a redraw and a summary recount for every cell
                     // set in the loop. EndDataUpdate must follow, otherwise the view stays frozen.
@@ -712,6 +713,14 @@ namespace PresentacionArchivosGdh.Tareos
                     // AddNewRow moves focus away from them.
                     AcxDetalles_.UpdateCurrentRow();
                 }
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+            }
+            else
+            {
+                iLisDetalle.DataSource = lstDet;
+                AcxDetalles.DataSource = iLisDetalle;
+                Presentacion.Clases.VerError.MostrarError("Error al Extraer Información CABECERA PLANILLAS" + GlobalesVariables._saltolinea
+                                                           + oCapaRebate.SqlError, this, this.Text);
                 this.Cursor = System.Windows.Forms.Cursors.Default;
             }
             #endregion "Trabajadores"
@@ -817,9 +826,9 @@ namespace PresentacionArchivosGdh.Tareos
 
                 if (oCapaRebate.SqlError.Length == 0)
                 {
-                    // The log key is built from the first entry's company, period and payroll
-                    // code. Only id_planilla is assigned to these entries above.
-                    u_ActualizaLog(lstBorrarCAB_DETALLE[0].c_empresa + lstBorrarCAB_DETALLE[0].cperiodo.ToString() + lstBorrarCAB_DETALLE[0].c_planilla
+                    // The log key is built from the company, the period and the payroll code
+                    // shown in the header.
+                    u_ActualizaLog(GlobalesVariables.company + Convert.ToString(Txtcperiodo.EditValue) + Txtc_planilla.Text
                                  , this.Txtc_planilla.Text,
                                  GlobalesVariables._LogAccionBorrado);
                     // After a successful delete the grid is reloaded without the pending-workers
