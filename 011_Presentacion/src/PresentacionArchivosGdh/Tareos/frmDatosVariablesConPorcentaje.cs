@@ -448,6 +448,11 @@ namespace PresentacionArchivosGdh.Tareos
                 }
                 else
                 {
+                    // A fresh empty list is bound before rows are added, so a reload never
+                    // keeps the previous payroll's rows.
+                    iLisDetalle.DataSource = new BindingList<Entidades.BE_USP_RELACION_TRABAJADORES_TAREO>();
+                    AcxDetalles.DataSource = iLisDetalle;
+
                     if (ABindingListDetDatosVariables == null)
                     {
                         this.Cursor = Cursors.Default;
@@ -472,11 +477,6 @@ namespace PresentacionArchivosGdh.Tareos
                                                   select new { newGroup.Key.id_trabajador, newGroup.Key.c_trabajador, newGroup.Key.t_trabajador, newGroup.Key.nro_documento, newGroup.Key.t_unidad_negocio, newGroup.Key.xt_cargo, newGroup.Key.id_contrato, Count = newGroup.Count() };
                     if (vDatosDetDatosVariables.ToList().Count() > 0)
                     {
-
-                        // A fresh empty list is bound before rows are added, so a reload never
-                        // keeps the previous payroll's rows.
-                        iLisDetalle.DataSource = new BindingList<Entidades.BE_USP_RELACION_TRABAJADORES_TAREO>();
-                        AcxDetalles.DataSource = iLisDetalle;
 
                         // BeginDataUpdate/EndDataUpdate keep the grid from re-sorting and
                         // repainting after every cell set. The focused-row handle is read after
@@ -523,6 +523,13 @@ namespace PresentacionArchivosGdh.Tareos
                     }
                 }
                 this.Cursor = Cursors.Default;
+            }
+            else
+            {
+                iLisDetalle.DataSource = new BindingList<Entidades.BE_USP_RELACION_TRABAJADORES_TAREO>();
+                AcxDetalles.DataSource = iLisDetalle;
+                this.Cursor = Cursors.Default;
+                Presentacion.Clases.VerError.MostrarError("Error al Extraer Información CABECERA PLANILLAS" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
             }
         }
 
@@ -590,11 +597,14 @@ namespace PresentacionArchivosGdh.Tareos
                 {
                     iLisCabeceraBorrar.Add(new Entidades.GRABAR.BE_GRABAR_TPLANILLAS_TAREO_CAB());
                     iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].id_planilla = Convert.ToInt32(Btnid_planilla.Tag);
+                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].c_empresa = GlobalesVariables.company;
+                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].cperiodo = Convert.ToString(Txtcperiodo.EditValue);
+                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].c_planilla = Convert.ToString(Txtc_planilla.EditValue);
                 }
                 oCapaRebate.USP_TAREO_OTROSDATOS_DELETE_BLOQUE(Clases.Rutinas.BindingListToDataTable(iLisCabeceraBorrar));
                 if (oCapaRebate.SqlError.Length == 0)
                 {
-                    u_ActualizaLog(iLisCabeceraBorrar[0].c_empresa + iLisCabeceraBorrar[0].cperiodo + iLisCabeceraBorrar[0].c_planilla, Txtc_planilla.Text, GlobalesVariables._LogAccionBorrado);
+                    u_ActualizaLog(GlobalesVariables.company + Convert.ToString(Txtcperiodo.EditValue) + Convert.ToString(Txtc_planilla.EditValue), Txtc_planilla.Text, GlobalesVariables._LogAccionBorrado);
                     iBolTodos = false;
                     getDatosDetalles2();
                 }
@@ -761,7 +771,7 @@ namespace PresentacionArchivosGdh.Tareos
                     {
                         // A cell that cannot be converted to decimal throws. The catch below
                         // reports the error and returns false.
-                        if (Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntRow, (AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[i]["columna_monto_calculado_concepto_planilla"])]))) > 0)
+                        if (Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntRow, (AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[i]["columna_monto_calculado_concepto_planilla"])]))) > 0 || Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntRow, (AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[i]["columna_valor_importe_concepto_planilla"])]))) > 0)
                         {
 
                             iLisDetalle.Add(new Entidades.GRABAR.BE_GRABAR_TPLANILLAS_TAREO_DET());
@@ -770,7 +780,7 @@ namespace PresentacionArchivosGdh.Tareos
                             iLisDetalle[iLisDetalle.Count - 1].id_trabajador = Convert.ToInt32(AcxDetalles_.GetRowCellValue(lIntRow, AcxDetalles_.Columns[Col_Det_id_trabajador]));
                             iLisDetalle[iLisDetalle.Count - 1].id_tipo_concepto_planilla = Convert.ToInt32(iDatConcetos.Rows[i]["id_concepto"]);
                             iLisDetalle[iLisDetalle.Count - 1].monto_calculado_concepto_planilla = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntRow, (AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[i]["columna_monto_calculado_concepto_planilla"])])));
-                            iLisDetalle[iLisDetalle.Count - 1].valor_importe_concepto_planilla = 0;
+                            iLisDetalle[iLisDetalle.Count - 1].valor_importe_concepto_planilla = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntRow, (AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[i]["columna_valor_importe_concepto_planilla"])])));
                             iLisDetalle[iLisDetalle.Count - 1].valor_calculo_he_25 = 0;
 
                             iLisDetalle[iLisDetalle.Count - 1].c_empresa = iLisCabecera[0].c_empresa;
