@@ -373,6 +373,13 @@ namespace PresentacionArchivosGdh.Tareos
                 this.Cursor = Cursors.Default;
                 return;
             }
+            else
+            {
+                AcxDetalles.DataSource = null;
+                iBdsDetalle.DataSource = null;
+                VerError.MostrarError("Error al Extraer Cabecera" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
+                this.Cursor = Cursors.Default;
+            }
         }
 
         #region <<<< Opciones -->
