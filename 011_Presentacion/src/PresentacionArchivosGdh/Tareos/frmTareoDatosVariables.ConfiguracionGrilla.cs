@@ -56,8 +56,8 @@ namespace PresentacionArchivosGdh.Tareos
                     // keeps its rows and the SQL error is shown.
                     if (oCapaRebate.SqlError.Length == 0)
                     {
-                        u_ActualizaLog(iLisTareoCabasDel[0].c_empresa + iLisTareoCabasDel[0].cperiodo.ToString() +
-                            iLisTareoCabasDel[0].c_planilla, Txtc_planilla.Text, GlobalesVariables._LogAccionBorrado);
+                        u_ActualizaLog(GlobalesVariables.company + Convert.ToString(Txtcperiodo.EditValue) +
+                            Txtc_planilla.Text, Txtc_planilla.Text, GlobalesVariables._LogAccionBorrado);
                         iBolTodos = false;
                         getDatosDetalles();
                     }
