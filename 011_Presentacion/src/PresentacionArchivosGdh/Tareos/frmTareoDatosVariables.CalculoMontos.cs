@@ -26,16 +26,16 @@ namespace PresentacionArchivosGdh.Tareos
             // negative amount is raised to 0, so -15.50 is stored as 0. The deduction total is
             // always recomputed afterwards.
             int rowhandle1 = AcxDetalles_.FocusedRowHandle;
-            if (AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.Columns[AcxDetalles_.FocusedColumn.VisibleIndex]) != null)
+            if (AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn) != null)
             {
-                if ((Convert.ToDecimal(AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.Columns[AcxDetalles_.FocusedColumn.VisibleIndex])) < 0))
+                if ((Convert.ToDecimal(AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn)) < 0))
                 {
-                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.Columns[AcxDetalles_.FocusedColumn.VisibleIndex], Convert.ToDecimal(0));
+                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, Convert.ToDecimal(0));
                 }
             }
             else
             {
-                AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.Columns[AcxDetalles_.FocusedColumn.VisibleIndex], Convert.ToDecimal(0));
+                AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, Convert.ToDecimal(0));
             }
             u_SumaColumnaImporteDescuentos();
         }
