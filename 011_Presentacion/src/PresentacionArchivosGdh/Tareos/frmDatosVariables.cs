@@ -260,9 +260,9 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    // e.Valid is set to true even after the error message, so the editor still
-                    // accepts the value.
-                    e.Valid = true;
+                    // A value that is not a number is refused and the editor stays open.
+                    e.Valid = false;
+                    return;
                 }
                 // -2147483647 is the XtraGrid handle of the new item row. The formatted text is
                 // written there, not to the row being edited.
@@ -275,7 +275,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(-2147483647, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value)); // Se le asigna el numero segun el content
                 AcxDetalles_.RefreshData();
@@ -286,7 +287,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(-2147483647, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value)); // Se le asigna el numero segun el content
                 AcxDetalles_.RefreshData();
@@ -297,7 +299,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(-2147483647, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value)); // Se le asigna el numero segun el content
                 AcxDetalles_.RefreshData();

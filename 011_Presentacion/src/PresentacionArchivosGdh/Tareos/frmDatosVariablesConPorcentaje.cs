@@ -1126,7 +1126,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (iValidar.EsNumero(e.Value) == false)
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
                 AcxDetalles_.RefreshData();
@@ -1136,7 +1137,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (iValidar.EsNumero(e.Value) == false)
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
                 AcxDetalles_.RefreshData();
@@ -1147,7 +1149,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (iValidar.EsNumero(e.Value) == false)
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
                 AcxDetalles_.RefreshData();
@@ -1158,7 +1161,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (iValidar.EsNumero(e.Value) == false)
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E", "", null);
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
                 AcxDetalles_.RefreshData();

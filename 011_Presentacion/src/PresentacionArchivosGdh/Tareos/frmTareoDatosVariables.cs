@@ -399,7 +399,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
@@ -413,7 +414,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
@@ -428,7 +430,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
@@ -443,7 +446,8 @@ namespace PresentacionArchivosGdh.Tareos
                 if (!iValidar.EsNumero(e.Value))
                 {
                     iUT_Telerik.setRadMensaje("Solo se permite números", "E");
-                    e.Valid = true;
+                    e.Valid = false;
+                    return;
                 }
 
                 AcxDetalles_.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, column.Name, string.Format(GlobalesVariables._formatonumerosmillares2decimales, e.Value));
