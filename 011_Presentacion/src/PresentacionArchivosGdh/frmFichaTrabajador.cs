@@ -291,6 +291,13 @@ namespace PresentacionArchivosGdh
                         VerError.MostrarError("Error al validar dupolicidad de documento de identidad " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, Text);
                         return false;
                     }
+                    if (dt.Count > 0)
+                    {
+                        UT_Alertas.Show(this, "Documento de identidad " + txtNumDocuIdentidad.Text + " ya existe", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        tbctabcontrol.SelectedTab = tbpDatosPersonales;
+                        txtNumDocuIdentidad.Focus();
+                        return false;
+                    }
                     
                 }
 
@@ -347,7 +354,7 @@ namespace PresentacionArchivosGdh
                 dtoParametros.LP_ACCION = lpOperacion;
                 dtoParametros.LP_DESCRIPCION = lpDescripcion;
                 dtoParametros.LP_USUARIO_CODIGO = GlobalesVariables._LoginUsuarioCodigo;
-                oLog.USP_TLOG_UPDATE(Name.ToUpper(), lpClave, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, lpDescripcion, GlobalesVariables._LoginUsuarioCodigo);
+                oLog.USP_TLOG_UPDATE(Name.ToUpper(), lpClave, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), lpOperacion, lpDescripcion, GlobalesVariables._LoginUsuarioCodigo);
             }
 
             /// <summary>
