@@ -311,7 +311,11 @@ namespace PresentacionArchivosRennevex.Tablas
 				// Edit takes the id the same way as delete, with "-999" used when the grid has no
 				// selected row.
 				if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
+				{
 					parametroTexto = txtIdArticulo.Text;
+					dtoParametros = new BE_PARAMETROS();
+					dtoParametros.LP_ID_CODIGO = parametroTexto;
+				}
 				else
 				{
 					dtoParametros = new BE_PARAMETROS();
