@@ -63,8 +63,8 @@ namespace PresentacionAyudasGdh.Ayudas
                 dtoParametros.LP_NESTADO = 1;
 
             // Whitespace-only text is not sent as a description filter.
-            if ((txtFiltroNombre.Text.Trim().Length > 0))
-                dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
+            if ((lcFiltroNombre.Trim().Length > 0))
+                dtoParametros.LP_DESCRIPCION_LIKE = lcFiltroNombre;
 
             lstTabla = ocapa.USP_TDIVISION_PLANILLA_CONSULTA(dtoParametros);
             // A non-empty SqlError means the query failed. The grid is then unbound and the count
