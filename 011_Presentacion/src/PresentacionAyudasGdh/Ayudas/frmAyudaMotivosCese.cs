@@ -87,10 +87,9 @@ namespace PresentacionAyudasGdh.Ayudas {
 			if (rbVerActivos.Checked==true)
 				dtoParametros.LP_NESTADO = 1;
 
-			// The description filter is sent whenever the box has non-blank text, even if the
-			// checkbox has disabled the box; lc_filtronombre is not what reaches the query.
-			if (txtFiltroNombre.Text.Trim().Length>0)
-				dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
+			// The description filter is sent only when the box is enabled and has non-blank text.
+			if (lc_filtronombre.Trim().Length>0)
+				dtoParametros.LP_DESCRIPCION_LIKE = lc_filtronombre;
 
 			//va por logica
 			lstTabla = ocapa.USP_TMOTIVOS_CESE_CONSULTA(dtoParametros);
