@@ -66,9 +66,9 @@ namespace PresentacionAyudasGdh.Ayudas
             dtoParametros = new BE_PARAMETROS( );
             dtoParametros.LP_EMPRESA = GlobalesVariables.company;
             if(rbVerActivos.Checked)  dtoParametros.LP_NESTADO = 1;
-            // The description filter is sent whenever the box has text, even if the checkbox has
-            // disabled it, unlike xFiltraNombre just above.
-            if (txtFiltroNombre.Text.Trim().Length > 0) dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
+            // The description filter is sent only when the box has text and the checkbox has
+            // enabled it, like xFiltraNombre just above.
+            if (txtFiltroNombre.Enabled && txtFiltroNombre.Text.Trim().Length > 0) dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
 
             lstTabla = ocapa.USP_TTIPO_CONTRATO_CONSULTA(dtoParametros);
 
