@@ -95,10 +95,10 @@ namespace PresentacionAyudasGdh.Ayudas
             };
 
             if (rbVerActivos.Checked) dtoParametros.LP_NESTADO = 1;
-            // The description filter is sent only when the box holds non-space characters. Blank
+            // The description filter is sent only when the box is enabled and holds non-space characters. Blank
             // or whitespace-only text means no description filter.
-            if (txtFiltroNombre.Text.Trim().Length > 0)
-                dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
+            if (lp_t_planilla.Trim().Length > 0)
+                dtoParametros.LP_DESCRIPCION_LIKE = lp_t_planilla;
 
             lstTabla = ocapa.USP_TTIPO_PLANILLA_CONSULTA(dtoParametros);   
 
