@@ -439,7 +439,8 @@ namespace PresentacionAyudasGdh.Ayudas
             if (this.IsCargaFormulario == false)
             {
                 U_RefrescaControles();
-                // This handler does not reload directly. Clearing SelectedValue can raise
+                if (cbUnidadNegocio.Enabled) U_CargaDatos();
+                // When the filter is turned off, this handler does not reload directly. Clearing SelectedValue can raise
                 // SelectedIndexChanged, whose handler performs the reload.
                 if (!cbUnidadNegocio.Enabled) cbUnidadNegocio.SelectedValue = string.Empty;                
             }
