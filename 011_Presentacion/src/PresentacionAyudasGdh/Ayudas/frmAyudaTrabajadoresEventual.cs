@@ -440,7 +440,9 @@ namespace PresentacionAyudasGdh.Ayudas
                 U_RefrescaControles();
                 // Clearing the selected value when the box is disabled leaves no unit selected.
                 // Setting it can raise SelectedIndexChanged, which reloads the grid.
+                // Enabling the box reloads here, filtered by the unit it shows.
                 if (cbUnidadNegocio.Enabled == false) cbUnidadNegocio.SelectedValue = string.Empty;
+                else U_CargaDatos();
             }
         }
 
