@@ -130,6 +130,10 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
                 }
             }
 
+            if (!esPublico && string.IsNullOrWhiteSpace(guia.inc_placatransportista)) {
+                throw new InvalidOperationException("En Transporte Privado (Modalidad 02), es obligatorio ingresar el número de placa del vehículo principal.");
+            }
+
             // The reason code is read again here, outside the public-transport block, so
             // private-transport guides get the same "01" default.
             string motivo = (guia.codigo_tipo_traslado ?? "01").Trim();
