@@ -1002,9 +1002,9 @@ namespace PresentacionArchivosGdh.Tablas
             int? in_conceptosliquidacion_id = null;
             this.Cursor = Cursors.WaitCursor;
 
-            // This is a data-source row index, not a visible row handle. The cell reads below use
-            // it as it stands.
-            int rowIndex = AcxControl_.GetFocusedDataSourceRowIndex();
+            // This is the row handle of the focused row, which is what the cell reads below
+            // expect, whatever the grid's sorting, filtering or grouping.
+            int rowIndex = AcxControl_.FocusedRowHandle;
 
 
 
