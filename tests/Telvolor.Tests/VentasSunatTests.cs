@@ -1095,6 +1095,32 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void La_factura_sujeta_a_detraccion_se_declara_con_el_tipo_de_operacion_1001()
+        {
+            var venta = Venta("00000124", Linea(1m, 1000m));
+            venta.trv_detraccion = true; venta.c_detraccion_sunat = "037"; venta.porcentaje_detraccion = 12m;
+            var emp = EmpresaEmisora();
+            emp.emp_cuentadetraccion = "00-000-123456";
+            var doc = ConstruirXmlFactura.Generar(venta, emp, new BE_empresa_sunat_cpe());
+
+            Assert.Equal("1001", ((XmlElement)doc.GetElementsByTagName("InvoiceTypeCode", Cbc)[0]).GetAttribute("listID"));
+        }
+
+        [Fact]
+        public void La_boleta_UBL_declara_cada_linea_por_su_valor_sin_IGV_aunque_lleve_descuento()
+        {
+            // 2 x 50.00 with a 10.00 discount: the line is worth 90.00 and its IGV is 16.20
+            var linea = Linea(2m, 50m);
+            linea.trvd_valor = 90m;
+            var venta = Venta("00000125", linea);
+            venta.tipo_documento_sunat = "03"; venta.trv_sdoc = "B001";
+            var doc = ConstruirXmlBoleta.Generar(venta, EmpresaEmisora(), new BE_empresa_sunat_cpe());
+
+            Assert.Equal("90.00", Valor(doc, "/inv:Invoice/cac:InvoiceLine[1]/cbc:LineExtensionAmount"));
+            Assert.Equal("16.20", Valor(doc, "/inv:Invoice/cac:InvoiceLine[1]/cac:TaxTotal/cbc:TaxAmount"));
+        }
+
+        [Fact]
         public void Una_factura_firmada_se_envia_a_SUNAT_y_su_CDR_aceptado_queda_registrado()
         {
             ConfigurarCpe();
