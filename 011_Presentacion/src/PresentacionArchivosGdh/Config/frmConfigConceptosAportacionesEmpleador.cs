@@ -324,6 +324,11 @@ namespace PresentacionArchivosGdh.Config
 
 
                 lstTablaAux  =oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametros);
+                if (lstTablaAux.Count == 0)
+                {
+                    TalriMex.UT_Alertas.Show(this, "No existen registros para duplicar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    return;
+                }
                 // This reads the target month first, only to warn before its rows are replaced. It
                 // is not merged with the copied rows.
                 lstClonar = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametrosDestino);
@@ -358,9 +363,9 @@ namespace PresentacionArchivosGdh.Config
                     pasadelete[pasadelete.Count - 1].c_empresa = GlobalesVariables.company;
                     pasadelete[pasadelete.Count - 1].periodo = Clases.Rutinas.ValorComboBox(cbPeriodo);
                     pasadelete[pasadelete.Count - 1].mes = txtCodMes.Text;
-                    // The delete key takes the payroll type of the first source row, or the
-                    // selected payroll type when the source month has no rows.
-                    pasadelete[pasadelete.Count - 1].id_tipo_planilla = lstTablaAux.Count > 0 ? lstTablaAux.ToList()[0].id_tipo_planilla : Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoPlanilla.Text));
+                    // The delete key takes the payroll type of the first source row; an empty
+                    // source month stops the copy above.
+                    pasadelete[pasadelete.Count - 1].id_tipo_planilla = lstTablaAux.ToList()[0].id_tipo_planilla;
 
                 // Both saves send one delete-key row and the full row set as two tables in a
                 // single call. The business layer receives the replace as one block, and on
