@@ -706,11 +706,11 @@ namespace Presentacion.Importar
 					return;
 				}
 
-				rowNo = AcxControl_.GetFocusedDataSourceRowIndex();
+				rowNo = AcxControl_.FocusedRowHandle;
 				if(this.iUT_Telerik.setRadMensajePregunta(this.iConvertir.aString("¿Seguro que desea anular el registro actual ? "), this.iConvertir.aString("Anular"), 6, 4, null))
 				{
 					iEnt_CargaInventario = new ENT_tcarga_inventario_cab_excel();
-					iEnt_CargaInventario.xls_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns["xls_id"]));
+					iEnt_CargaInventario.xls_id = Convert.ToInt32(AcxControl_.GetRowCellValue(rowNo, AcxControl_.Columns["xls_id"]));
 					// The grid row is removed only when the delete succeeds; otherwise the grid is
 					// left as it is.
 					if(LN_tcarga_inventario_excel.setEliminartcarga_inventario_cab_excel(iEnt_CargaInventario, out index) == true)
