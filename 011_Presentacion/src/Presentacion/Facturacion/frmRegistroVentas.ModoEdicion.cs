@@ -61,19 +61,14 @@ namespace Presentacion.Facturacion
                 }
                 else
                 {
-                    var i = 0;
                     // The grid is bound to LstDetalle_credito, so each removal from the list also
                     // drops its row from the grid; row 0 is read until the grid is empty.
                     while (dtgCredito.Rows.Count > 0)
                     {
-                        if (i < dtgCredito.Rows.Count)
-                        {
-                            // This reads the column "trvc_nroitm", as the single-row branch
-                            // does.
-                            xCode = Convert.ToString(dtgCredito.Rows[i].Cells["trvc_nroitm"].Value);
-                            TregistroDetalle_credito = LstDetalle_credito.SingleOrDefault(buscarcoleccion => buscarcoleccion.trvc_nroitm.Equals(xCode));
-                            if (TregistroDetalle_credito != null) LstDetalle_credito.Remove(TregistroDetalle_credito);
-                        }
+                        // This reads the column "trvc_nroitm", as the single-row branch does.
+                        xCode = Convert.ToString(dtgCredito.Rows[0].Cells["trvc_nroitm"].Value);
+                        TregistroDetalle_credito = LstDetalle_credito.SingleOrDefault(buscarcoleccion => buscarcoleccion.trvc_nroitm.Equals(xCode));
+                        if (TregistroDetalle_credito != null) LstDetalle_credito.Remove(TregistroDetalle_credito);
                     }
                     u_EnlazaGrid();
                 }
