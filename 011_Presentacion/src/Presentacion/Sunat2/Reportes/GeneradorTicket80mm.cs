@@ -43,7 +43,7 @@ namespace Presentacion.Sunat2.Reportes
             var rpt = new XtraReports.UI.XtraReport();
             rpt.PaperKind   = DXPaperKind.Custom;
             rpt.PageWidth   = 315;
-            // Provisional height only. It is replaced at the end with the measured content height.
+            // Has no effect once RollPaper is set below: a roll page ends where its content does.
             rpt.PageHeight  = 2000;
             rpt.Margins     = new Margins(8, 8, 8, 8);
             rpt.Font        = new Font("Courier New", 7f);
@@ -68,9 +68,8 @@ namespace Presentacion.Sunat2.Reportes
             y += 20f;
 
             band.HeightF       = y;
-            // Sizes the page to the content plus 20 units. Roll paper lets the page grow when labels
-            // wrap, so one receipt prints as a single page of its own length.
-            rpt.PageHeight     = (int)(y + 20f);
+            // Roll paper sizes the page to its content, including labels that grew when they
+            // wrapped, so one receipt prints as a single page of its own length.
             rpt.RollPaper      = true;
             return rpt;
         }
