@@ -544,15 +544,11 @@ namespace Presentacion.Sunat2.UI
 
                 // 3. Obtener estados actuales de bajas
                 var mapaBajas = new Dictionary<string, BE_venta_baja_estado>();
-                try
-                {
-                    // Void records are keyed with the same ClaveCpe as sales and sends, so the
-                    // three sources match only when all four parts agree after trimming.
-                    var bajas = CapaLogicaNegocio.LN_venta_baja_sunat.getEstadosBaja(empresa, pPeriodo);
-                    foreach (var b in bajas)
-                        mapaBajas[ClaveCpe(b.TrvEmpresa, b.TrvPeriodo, b.TrvTipo, b.TrvRegistro)] = b;
-                }
-                catch { throw; }
+                // Void records are keyed with the same ClaveCpe as sales and sends, so the
+                // three sources match only when all four parts agree after trimming.
+                var bajas = CapaLogicaNegocio.LN_venta_baja_sunat.getEstadosBaja(empresa, pPeriodo);
+                foreach (var b in bajas)
+                    mapaBajas[ClaveCpe(b.TrvEmpresa, b.TrvPeriodo, b.TrvTipo, b.TrvRegistro)] = b;
 
                 // 4. Filtrar ventas aceptadas en SUNAT que son candidatas a RA
                 foreach (var row in listaVentas)
