@@ -731,7 +731,6 @@ namespace Presentacion.Sunat_Sire
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado_carga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado_carga.Text.ToString() + " ]"; Txtsir_estado_carga.Focus(); } }
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_solicitud.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_solicitud.Text.ToString() + " ]"; Txtsir_fecha_solicitud.Focus(); } }
                 if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_descarga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_descarga.Text.ToString() + " ]"; Txtsir_fecha_descarga.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado.Checked)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado.Text.ToString() + " ]"; Txtsir_estado.Focus(); } }
                 ////**********************************************************//
                 if (iConvertir.aString(pStrMensaje, false).Trim() != "")
                 {
