@@ -104,13 +104,6 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
                     } else if (transRuc == empresaRuc) {
                         throw new InvalidOperationException("En Transporte Público (Modalidad 01), el RUC del transportista (" + transRuc + ") no puede ser igual al RUC de la empresa emisora (" + empresaRuc + "). Debe ingresar el RUC de un transportista tercero o seleccionar Transporte Privado (Modalidad 02).");
                     }
-                } else {
-                    // Modalidad 02: Transporte Privado
-                    // No aplica validación de RUC de transportista
-                    // Validar placa porque es obligatorio
-                    if (string.IsNullOrWhiteSpace(guia.inc_placatransportista)) {
-                        throw new InvalidOperationException("En Transporte Privado (Modalidad 02), es obligatorio ingresar el número de placa del vehículo principal.");
-                    }
                 }
 
                 if (motivoSunat == "04") {
@@ -130,7 +123,9 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
                 }
             }
 
-            if (!esPublico && string.IsNullOrWhiteSpace(guia.inc_placatransportista)) {
+            // The main plate is tested as it will be written: a value that SanitizarPlaca empties,
+            // such as "-", counts as missing.
+            if (!esPublico && string.IsNullOrEmpty(SanitizarPlaca(guia.inc_placatransportista))) {
                 throw new InvalidOperationException("En Transporte Privado (Modalidad 02), es obligatorio ingresar el número de placa del vehículo principal.");
             }
 
