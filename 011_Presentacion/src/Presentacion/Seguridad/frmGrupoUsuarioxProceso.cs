@@ -205,7 +205,6 @@ namespace Presentacion.Seguridad
         {
             if (dgvRegistros.CurrentCell != null)
             {
-                string xCode = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seg_cod_user"].Value);
                 if (dgvRegistros.CurrentRow.DataBoundItem != null)
                 {
                     // The row object bound to the selected grid row is removed, whatever its user
