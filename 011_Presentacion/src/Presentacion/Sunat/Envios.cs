@@ -381,7 +381,7 @@ namespace Presentacion.Sunat
             List<PartyLegalEntityType> PartyLegalEntities = new List<PartyLegalEntityType>();
             PartyLegalEntityType PartyLegalEntity = new PartyLegalEntityType();
             RegistrationNameType RegistrationName = new RegistrationNameType();
-            // RegistrationName holds the company name, as PartyName at line 272 does.
+            // RegistrationName holds the company name, as PartyName2 above does.
             RegistrationName.Value = pEntTempresas.Emp_razonsocial;
             PartyLegalEntity.RegistrationName = RegistrationName;
             AddressType RegistrationAddress = new AddressType();
@@ -1707,7 +1707,7 @@ namespace Presentacion.Sunat
                 Contador++;
             }
             NotaCredito.CreditNoteLine = CreditNoteLines.ToArray();
-            // The file stem uses ndoc_formato_sunat, matching the document ID at line 1074.
+            // The file stem uses ndoc_formato_sunat, matching NotaCredito.ID.
             var xml = CrearArchivoxmlNotaCredito(NotaCredito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.ndoc_formato_sunat);
 
             // The signer receives tipo_documento_sunat, but the file name hardcodes "07".
