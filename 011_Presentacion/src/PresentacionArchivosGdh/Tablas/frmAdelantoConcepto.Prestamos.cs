@@ -196,9 +196,9 @@ public partial class frmAdelantoConcepto
             oCapaRebate.USP_ADELANTOS_PLANILLAS_DELETE_BLOQUE(Rutinas.BindingListToDataTable<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB>(lstCabPlanillasB));
             if (oCapaRebate.SqlError.Length == 0)
             {
-                // The log key joins company, period and payroll code from the form into a
-                // single string.
-                u_ActualizaLog(Convert.ToString(GlobalesVariables.company) + Convert.ToString(GlobalesVariables.Periodo) + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
+                // The log key joins the session company with the payroll period and code from
+                // the form into a single string.
+                u_ActualizaLog(Convert.ToString(GlobalesVariables.company) + txtPeriodoPlanilla.Text + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
                 // After a successful delete the data is reloaded. On failure the database error
                 // text is shown and nothing is reloaded.
                 U_CargaDatos();
