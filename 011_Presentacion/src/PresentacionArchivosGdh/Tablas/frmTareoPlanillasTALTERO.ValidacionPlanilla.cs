@@ -264,8 +264,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void u_RecibePlanilla(BindingList<BE_TPLANILLAS> lstRetorno, bool IsSelecciona)
         {
             // When IsSelecciona is true, lstRetorno must hold at least one element, since index 0
-            // is read without a check. This path also fills txtMesPlanilla, which the typed-code
-            // path does not.
+            // is read without a check.
             if (IsSelecciona)
             {
                 txtCodPlanilla.Text = lstRetorno[0].c_planilla;
