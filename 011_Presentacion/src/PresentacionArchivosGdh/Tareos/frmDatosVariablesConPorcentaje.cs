@@ -597,9 +597,6 @@ namespace PresentacionArchivosGdh.Tareos
                 {
                     iLisCabeceraBorrar.Add(new Entidades.GRABAR.BE_GRABAR_TPLANILLAS_TAREO_CAB());
                     iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].id_planilla = Convert.ToInt32(Btnid_planilla.Tag);
-                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].c_empresa = GlobalesVariables.company;
-                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].cperiodo = Convert.ToString(Txtcperiodo.EditValue);
-                    iLisCabeceraBorrar[iLisCabeceraBorrar.Count - 1].c_planilla = Convert.ToString(Txtc_planilla.EditValue);
                 }
                 oCapaRebate.USP_TAREO_OTROSDATOS_DELETE_BLOQUE(Clases.Rutinas.BindingListToDataTable(iLisCabeceraBorrar));
                 if (oCapaRebate.SqlError.Length == 0)
