@@ -66,9 +66,9 @@ namespace PresentacionAyudasGdh.Ayudas
             dtoParametros = new BE_PARAMETROS( );
             dtoParametros.LP_EMPRESA = GlobalesVariables.company;
             if(rbVerActivos.Checked)  dtoParametros.LP_NESTADO = 1;
-            // The description filter is sent only when the box has text and the checkbox has
-            // enabled it, like xFiltraNombre just above.
-            if (txtFiltroNombre.Enabled && txtFiltroNombre.Text.Trim().Length > 0) dtoParametros.LP_DESCRIPCION_LIKE = txtFiltroNombre.Text;
+            // xFiltraNombre holds the box text only while the checkbox has enabled the box, so the
+            // description filter is sent only then, and only for non-blank text.
+            if (xFiltraNombre.Trim().Length > 0) dtoParametros.LP_DESCRIPCION_LIKE = xFiltraNombre;
 
             lstTabla = ocapa.USP_TTIPO_CONTRATO_CONSULTA(dtoParametros);
 
