@@ -556,9 +556,6 @@ namespace PresentacionArchivosGdh.Tablas
             // finishes.
             taskFiltro.Wait();
 
-
-            taskconsultaManual.ContinueWith((task) => { progress.Close(); }, TaskScheduler.FromCurrentSynchronizationContext());
-
             object[] arrayTrabajadors = taskFiltro.Result.restTemp.OfType<object>().ToArray();
             Cursor.Current = Cursors.Default;
 
