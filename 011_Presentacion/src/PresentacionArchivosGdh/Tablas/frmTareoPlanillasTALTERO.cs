@@ -722,13 +722,15 @@ namespace PresentacionArchivosGdh.Tablas
             };
 
             Cursor.Current = Cursors.WaitCursor;
-            // The worker code is read when the grid is bound through a BindingSource whose list holds
-            // BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT items. SingleOrDefault then
-            // allows at most one match on c_trabajador; otherwise the code is left empty.
+            // The worker code is replaced only when the grid is bound through a BindingSource whose
+            // list holds BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT items and one of them
+            // matches c_trabajador (SingleOrDefault throws on more than one). Otherwise the box
+            // keeps the code u_GlosasGrid read from the row.
             var list = this.dgvRegistros.DataSource as BindingSource;
             var values = list?.DataSource as IEnumerable<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>;
 
-            this.txtGlosaCodigoTrabajador.Text = (from p in values ?? Enumerable.Empty<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>() where p.c_trabajador == Convert.ToInt32(this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_c_trabajador.Name].Value) select p).SingleOrDefault()?.c_codigo_trabajador.ToString();
+            var trabajador = (from p in values ?? Enumerable.Empty<DorteDex.EnvioGdh.BE_USP_RELACION_TRABAJADORES_POST_PLANILLA_COMPUT>() where p.c_trabajador == Convert.ToInt32(this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_c_trabajador.Name].Value) select p).SingleOrDefault();
+            if (trabajador != null) this.txtGlosaCodigoTrabajador.Text = trabajador.c_codigo_trabajador.ToString();
             this.txtGlosaNombreTrabajador.Text = this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_t_trabajador.Name].Value.ToString().ToUpper();
             this.txtGlosaNroDocumentoTrabajador.Text = this.dgvRegistros.Rows[e.RowIndex].Cells[dgvRegistros_nro_documento.Name].Value.ToString().ToUpper();
             Cursor.Current = Cursors.Default;
