@@ -1230,8 +1230,8 @@ namespace PresentacionArchivosGdh.Tablas
                                                 contador = contador + 1;
                                             }
                                             // This stops at the n-th row whose document contains
-                                            // the text. When fewer than n rows match, the stored
-                                            // count falls back to 0.
+                                            // the text. When fewer than n rows match, the reset
+                                            // text is stored, so the next Enter searches afresh.
                                             if (contador == Convert.ToInt32(validacion[1].Trim()))
                                             {
                                                 RowCambio = j;
@@ -1240,11 +1240,14 @@ namespace PresentacionArchivosGdh.Tablas
                                             }
                                         }
 
-                                        if (!IsvaroRecorrio)
+                                        if (IsvaroRecorrio)
                                         {
-                                            contador = 0;
+                                            this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
                                         }
-                                        this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
+                                        else
+                                        {
+                                            this.btnFiltros.Text = "SeachBox Filtros";
+                                        }
                                         int cc;
                                         for (int i = 0; i < this.dgvRegistros.RowCount; i++)
                                         {
@@ -1430,11 +1433,14 @@ namespace PresentacionArchivosGdh.Tablas
                                             }
                                         }
 
-                                        if (!IsvaroRecorrio)
+                                        if (IsvaroRecorrio)
                                         {
-                                            contador = 0;
+                                            this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
                                         }
-                                        this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
+                                        else
+                                        {
+                                            this.btnFiltros.Text = "SeachBox Filtros";
+                                        }
                                         int cc;
                                         for (int i = 0; i < this.dgvRegistros.RowCount; i++)
                                         {
