@@ -33,7 +33,6 @@ namespace Presentacion.Seguridad
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         bool iBolEsModificado = false;
-        bool iBolCierreCancelado = false;
         int iIntItem = 0;
         Point iPanloc = new Point(0, 0);
         Point iCurloc = new Point(0, 0);
@@ -160,7 +159,6 @@ namespace Presentacion.Seguridad
         {
             if(iBolEsModificado)
             e.Cancel = iUT_Telerik.setRadMensajePregunta("Hay modificaciones por guardar. ¿Deseas seguir?");
-            iBolCierreCancelado = e.Cancel;
         }
 
         /// <summary>
@@ -171,7 +169,7 @@ namespace Presentacion.Seguridad
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
                 this.Close();
-                if (!iBolCierreCancelado)
+                if (!this.Visible)
                     this.Dispose();
             }
         }
@@ -194,14 +192,14 @@ namespace Presentacion.Seguridad
         private void Mnu_Exit_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            if (!iBolCierreCancelado)
+            if (!this.Visible)
                 this.Dispose();
         }
 
         private void Mnu_Salir_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Close();
-            if (!iBolCierreCancelado)
+            if (!this.Visible)
                 this.Dispose();
         }
 

@@ -157,7 +157,7 @@ namespace Presentacion.Seguridad
             if (e.KeyCode == Keys.Escape)
             {
                 this.Close();
-                if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+                if (!this.Visible)
                     this.Dispose();
             }
         }
@@ -181,14 +181,14 @@ namespace Presentacion.Seguridad
         private void Mnu_Exit_Click(object sender, ItemClickEventArgs e)
         {
             this.Close();
-            if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+            if (!this.Visible)
                 this.Dispose();
         }
  
         private void Mnu_Salir_Click(object sender, ItemClickEventArgs e)
         {
             this.Close();
-            if (this.IsDisposed || (this.Modal && this.DialogResult != DialogResult.None))
+            if (!this.Visible)
                 this.Dispose();
         }
         private void Mnu_Imprimir_Click(object sender, EventArgs e)

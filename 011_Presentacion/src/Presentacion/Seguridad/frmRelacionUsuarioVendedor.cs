@@ -132,7 +132,7 @@ namespace Presentacion.Seguridad
             {
                 // Escape closes the form, which runs the unsaved-changes prompt.
                 this.Close();
-                if (!iBolEsModificado) this.Dispose();
+                if (!this.Visible) this.Dispose();
             }
         }
         private void frmRegistroAlmacen_Load(object sender, EventArgs e)
