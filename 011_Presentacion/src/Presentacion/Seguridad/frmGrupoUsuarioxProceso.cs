@@ -205,15 +205,12 @@ namespace Presentacion.Seguridad
         {
             if (dgvRegistros.CurrentCell != null)
             {
-                if (dgvRegistros.CurrentRow.DataBoundItem != null)
+                // The row object bound to the selected grid row is removed, whatever its user
+                // code holds, so empty or repeated codes are removed as well.
+                tregistro = dgvRegistros.CurrentRow.DataBoundItem as Tseguridad_Procesos_Usuarios;
+                if (tregistro != null)
                 {
-                    // The row object bound to the selected grid row is removed, whatever its user
-                    // code holds, so empty or repeated codes are removed as well.
-                    tregistro = dgvRegistros.CurrentRow.DataBoundItem as Tseguridad_Procesos_Usuarios;
-                    if (tregistro != null)
-                    {
-                        lstTabla.Remove(tregistro);
-                    }
+                    lstTabla.Remove(tregistro);
                 }
             }
         }
