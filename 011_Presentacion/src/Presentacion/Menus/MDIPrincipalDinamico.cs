@@ -802,16 +802,17 @@ namespace Presentacion.Menus
             // PermisosUsuariosModulos hides every page again before showing the user's pages that
             // the company is also authorised for. So the visibility left after this call is the
             // one set by both authorisations.
-            PermisosUsuariosModulos(GlobalesVariables._LoginUsuarioCodigo);
+            PermisosUsuariosModulos(GlobalesVariables._LoginUsuarioCodigo, lLisautorizacion_general);
 
             this.Cursor = Cursors.Default;
 
         }
         /// <summary>
         /// Shows the ribbon pages authorised for the user (type "USUMOD") and for the company
-        /// (type "CIAMOD"), selects the module in use and builds its side tree.
+        /// (the "CIAMOD" list pLisautorizacion_empresa), selects the module in use and builds its
+        /// side tree.
         /// </summary>
-        private void PermisosUsuariosModulos(string pStrUsuario)
+        private void PermisosUsuariosModulos(string pStrUsuario, List<CapaEntidades.ENT_tautorizacion_general> pLisautorizacion_empresa)
         {
             List<CapaEntidades.ENT_tautorizacion_general> lLisautorizacion_general = null;
             List<CapaEntidades.ENT_TMENUS> lLisMenu = null;
@@ -821,20 +822,19 @@ namespace Presentacion.Menus
 
             foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages) rb.Visible = false;
             lLisautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(autorizaciontipo, pStrUsuario, null);
-            List<CapaEntidades.ENT_tautorizacion_general> lLisautorizacion_empresa = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general("CIAMOD", GlobalesVariables.company, null);
             lLisMenu = CapaLogicaNegocio.LN_TMENUS.getListarTMENUS(null, null, null);
-            var queryMenu = from COS in lLisMenu
-                            join P in lLisautorizacion_general on COS.id_tabla_menu.ToString() equals P.autorizacion_destino
-                            where lLisautorizacion_empresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
-                            select new
-                            {
-                                Id_tabla_menu = COS.id_tabla_menu,
-                                c_tabla_menu = COS.c_tabla_menu,
-                                t_tabla_menu = COS.t_tabla_menu
-                            };
+            var queryMenu = (from COS in lLisMenu
+                             join P in lLisautorizacion_general on COS.id_tabla_menu.ToString() equals P.autorizacion_destino
+                             where pLisautorizacion_empresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
+                             select new
+                             {
+                                 Id_tabla_menu = COS.id_tabla_menu,
+                                 c_tabla_menu = COS.c_tabla_menu,
+                                 t_tabla_menu = COS.t_tabla_menu
+                             }).ToList();
             if (queryMenu != null)
             {
-                foreach (var lQuery in queryMenu.ToList())
+                foreach (var lQuery in queryMenu)
                 {
                     foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages)
                     {
@@ -849,7 +849,7 @@ namespace Presentacion.Menus
                 {
                     // When no module is in use yet, the first authorised module becomes the
                     // current one. Once set, the module in use is kept across company changes.
-                    GlobalesVariables._CodigoModuloEnUso = (GlobalesVariables._CodigoModuloEnUso == "" && queryMenu.Any()) ? queryMenu.ToList()[0].c_tabla_menu : GlobalesVariables._CodigoModuloEnUso;
+                    GlobalesVariables._CodigoModuloEnUso = (GlobalesVariables._CodigoModuloEnUso == "" && queryMenu.Any()) ? queryMenu[0].c_tabla_menu : GlobalesVariables._CodigoModuloEnUso;
                     foreach (DevExpress.XtraBars.Ribbon.RibbonPage rb in ribbon.Pages)
                     {
                         if (GlobalesVariables._CodigoModuloEnUso.ToString().Trim() == (rb.Tag ?? "").ToString().Trim())

@@ -346,17 +346,17 @@ namespace Presentacion.Menus
 
             // This must run after the company pass, because it resets the page visibility that
             // pass set.
-            PermisosUsuariosModulos(GlobalesVariables._LoginUsuarioCodigo);
+            PermisosUsuariosModulos(GlobalesVariables._LoginUsuarioCodigo, lLisAutorizaciones);
             Cursor = Cursors.Default;
         }
 
 
         /// <summary>
         /// Same steps as the company pass, but for the user's authorizations limited to the modules
-        /// the company is authorized for, followed by choosing the active module and building its
-        /// vertical menu.
+        /// the company is authorized for (pLisAutorizacionesEmpresa, the company pass's list),
+        /// followed by choosing the active module and building its vertical menu.
         /// </summary>
-        private void PermisosUsuariosModulos(string pStrUsuario)
+        private void PermisosUsuariosModulos(string pStrUsuario, List<ENT_tautorizacion_general> pLisAutorizacionesEmpresa)
         {
             List<ENT_tautorizacion_general> lLisAutorizaciones = null;
             List<ENT_TMENUS> lLisModulos = null;
@@ -377,13 +377,12 @@ namespace Presentacion.Menus
             RpgTablasConfiguraciones.Visible = false;
 
             lLisAutorizaciones = LN_tautorizacion_general.getListartautorizacion_general(_tipoModulo, pStrUsuario, null);
-            List<ENT_tautorizacion_general> lLisAutorizacionesEmpresa = LN_tautorizacion_general.getListartautorizacion_general("CIAMOD", GlobalesVariables.company, null);
             lLisModulos = LN_TMENUS.getListarTMENUS(null, null, null);
             var ListaTemp = (from COS in lLisModulos
                              join
                              P in lLisAutorizaciones
                              on new { id_tabla_menu = COS.id_tabla_menu.ToString() } equals new { id_tabla_menu = P.autorizacion_destino }
-                             where lLisAutorizacionesEmpresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
+                             where pLisAutorizacionesEmpresa.Any(E => E.autorizacion_destino == P.autorizacion_destino)
                              select new { COS.id_tabla_menu, c_menu = COS.c_tabla_menu, COS.t_tabla_menu }).ToList();
 
             if (ListaTemp != null)
