@@ -200,7 +200,8 @@ namespace Presentacion.Menus
                 pStrPeriodo = string.Empty;
 
                 bool blnContinuar = true;
-                if (!EsComando(pStrOpcion))
+                // A command runs here; any other option names the form to open.
+                if (!EjecutarComando(pStrOpcion))
                 {
                     try
                     {
@@ -264,71 +265,61 @@ namespace Presentacion.Menus
                     }
 
                 }
-                else
-                {
-                    string sPlaceHolder = pStrOpcion.ToString();
-                    // Command names are compared in upper case, so the configured command
-                    // constants must be upper case to match.
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)SeleccionaPeriodoEmpresa.u_SeleccionaEmpresa(this);
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)this.LayoutMdi(MdiLayout.Cascade);
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
-                    {
-                        // The loop closes the children from last to first over a copy of
-                        // MdiChildren, because closing a form changes the array. A child that
-                        // cancels its close stays open and is not tried again.
-                        Form[] hijos = this.MdiChildren;
-                        for (int i = hijos.Length - 1; i >= 0; i--)
-                        {
-                            hijos[i].Close();
-                        }
-                    }
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)this.LayoutMdi(MdiLayout.TileHorizontal);
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)this.LayoutMdi(MdiLayout.ArrangeIcons);
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)this.LayoutMdi(MdiLayout.TileVertical);
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
-                    {
-                        // The flag is set before closing so that whatever runs after this window
-                        // closes can tell a full exit from a user switch.
-                        GlobalesVariables._saliraplicacionseguridad = true;
-                        SalirAplicacion();
-                    }
-                    if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
-                    {
-                        GlobalesVariables._saliraplicacionseguridad = false;
-                        SalirAplicacion();
-                    }
-                    if (sPlaceHolder.ToUpper() == "DET-FORM")
-                    {
-                        global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmLotesDetraccion(), false);
-                    }
-                    if (sPlaceHolder.ToUpper() == "DET-TXT")
-                    {
-                        global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmLotesDetraccionGenerarTXT(), false);
-                    }
-                    if (sPlaceHolder.ToUpper() == "REP-TXT")
-                    {
-                        global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmReporteLotesDetraccion(), false);
-                    }
-
-                }
             }
 
         }
 
-        private static bool EsComando(string pStrOpcion)
+        /// <summary>
+        /// Runs the menu command pStrOpcion names and returns true, or returns false when it
+        /// names no command.
+        /// </summary>
+        private bool EjecutarComando(string pStrOpcion)
         {
-            string s = pStrOpcion.ToUpper();
-            return s == GlobalesVariables._comandoMenuSelectEmpresa
-                || s == GlobalesVariables._comandoMenuVentanaCascada
-                || s == GlobalesVariables._comandoMenuVentanaCerrarTodo
-                || s == GlobalesVariables._comandoMenuVentanaHorizontal
-                || s == GlobalesVariables._comandoMenuVentanaOrganizar
-                || s == GlobalesVariables._comandoMenuVentanaVertical
-                || s == GlobalesVariables._comandoMenuCerrarMenu
-                || s == GlobalesVariables._comandoMenuCambiarUsuario
-                || s == "DET-FORM"
-                || s == "DET-TXT"
-                || s == "REP-TXT";
+            string sPlaceHolder = pStrOpcion.ToString();
+            // Command names are compared in upper case, so the configured command
+            // constants must be upper case to match.
+            if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)SeleccionaPeriodoEmpresa.u_SeleccionaEmpresa(this);
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)this.LayoutMdi(MdiLayout.Cascade);
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
+            {
+                // The loop closes the children from last to first over a copy of
+                // MdiChildren, because closing a form changes the array. A child that
+                // cancels its close stays open and is not tried again.
+                Form[] hijos = this.MdiChildren;
+                for (int i = hijos.Length - 1; i >= 0; i--)
+                {
+                    hijos[i].Close();
+                }
+            }
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)this.LayoutMdi(MdiLayout.TileHorizontal);
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)this.LayoutMdi(MdiLayout.ArrangeIcons);
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)this.LayoutMdi(MdiLayout.TileVertical);
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
+            {
+                // The flag is set before closing so that whatever runs after this window
+                // closes can tell a full exit from a user switch.
+                GlobalesVariables._saliraplicacionseguridad = true;
+                SalirAplicacion();
+            }
+            else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
+            {
+                GlobalesVariables._saliraplicacionseguridad = false;
+                SalirAplicacion();
+            }
+            else if (sPlaceHolder.ToUpper() == "DET-FORM")
+            {
+                global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmLotesDetraccion(), false);
+            }
+            else if (sPlaceHolder.ToUpper() == "DET-TXT")
+            {
+                global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmLotesDetraccionGenerarTXT(), false);
+            }
+            else if (sPlaceHolder.ToUpper() == "REP-TXT")
+            {
+                global::Clases.Rutinas.ExisteForm(this, new CapaPresentaciones.Detracciones.frmReporteLotesDetraccion(), false);
+            }
+            else return false;
+            return true;
         }
 
         public void SeleccionarCompania()
