@@ -116,9 +116,6 @@ namespace Presentacion.Percepciones
                 }
             }
 
-            //Calcula Percepcion
-            if (ocapa.sqlError.Length == 0)
-                u_CalculaPercepcion();
             //Not auto generate
             dgvRegistros.AutoGenerateColumns = false;
             //Mensajes
@@ -126,6 +123,8 @@ namespace Presentacion.Percepciones
             //Información
             if (ocapa.sqlError.Length == 0)
             {
+                //Calcula Percepcion
+                u_CalculaPercepcion();
                 //Carga Grid 
                 u_EnlazarGrid();
                 //Mensaje de total registros
