@@ -377,7 +377,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
 
                 // UNIÓN CORRECTA: por ID, manteniendo ediciones del usuario
                 var joinResult = from id in listaCodigos
-                                 join dato in (lstTrabajadores ?? new List<BE_CalculoRentaVista>()).Where(d => d != null && Convert.ToString(d.Periodo) == periodo)
+                                 join dato in lstTrabajadores.Where(d => d != null && d.Periodo == periodo)
                                      on id equals dato.IdTrabajador.ToString()
                                      into grupoDatos
                                  from datoEncontrado in grupoDatos.DefaultIfEmpty()
