@@ -71,11 +71,20 @@ namespace Presentacion.Sunat2.Core
             AddCbc(doc, root, "IssueTime", horaEmision);
             if (tieneVenc) AddCbc(doc, root, "DueDate", venta.trv_fvencimiento.Value.ToString("yyyy-MM-dd"));
 
-            // InvoiceTypeCode con atributos listID=0101 listSchemeURI=catalogo51
+            // Detraction is applied only when every one of these holds: the flag is set, a
+            // detraction code exists, the percentage is positive, and the company has a detraction
+            // account. If any one is missing, the invoice falls back to the cash payment block,
+            // and no detraction note is written.
+            bool condDetraccion = venta.trv_detraccion
+                && !string.IsNullOrEmpty(venta.c_detraccion_sunat)
+                && venta.porcentaje_detraccion.HasValue
+                && venta.porcentaje_detraccion.Value > 0
+                && !string.IsNullOrEmpty(emp.emp_cuentadetraccion);
+
+            // InvoiceTypeCode con atributos listID=0101/1001 listSchemeURI=catalogo51
             var invoiceTypeCode = AddCbc(doc, root, "InvoiceTypeCode", venta.tipo_documento_sunat);
-            // The operation type 0101 is set here; it is replaced with 1001 further down when the
-            // sale is subject to detraction.
-            invoiceTypeCode.SetAttribute("listID", "0101");
+            // The operation type is 1001 when the sale is subject to detraction, else 0101.
+            invoiceTypeCode.SetAttribute("listID", condDetraccion ? "1001" : "0101");
             invoiceTypeCode.SetAttribute("listAgencyName", "PE:SUNAT");
             invoiceTypeCode.SetAttribute("listName", "Tipo de Documento");
             invoiceTypeCode.SetAttribute("listURI", "urn:pe:gob:sunat:cpe:see:gem:catalogos:catalogo01");
@@ -88,20 +97,9 @@ namespace Presentacion.Sunat2.Core
             // currency.
             note.SetAttribute("languageLocaleID", "1000");
 
-            // Detraction is applied only when every one of these holds: the flag is set, a
-            // detraction code exists, the percentage is positive, and the company has a detraction
-            // account. If any one is missing, the invoice falls back to the cash payment block,
-            // and no detraction note is written.
-            bool condDetraccion = venta.trv_detraccion
-                && !string.IsNullOrEmpty(venta.c_detraccion_sunat)
-                && venta.porcentaje_detraccion.HasValue
-                && venta.porcentaje_detraccion.Value > 0
-                && !string.IsNullOrEmpty(emp.emp_cuentadetraccion);
-
             if (condDetraccion)
             {
                 var noteDet = AddCbc(doc, root, "Note", "Operacion sujeta a detraccion");
-                invoiceTypeCode.SetAttribute("listID", "1001");
                 // Legend 2006 is emitted only together with the detraction payment blocks built
                 // later.
                 noteDet.SetAttribute("languageLocaleID", "2006");
