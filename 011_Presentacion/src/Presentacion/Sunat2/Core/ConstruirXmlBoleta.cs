@@ -327,9 +327,6 @@ namespace Presentacion.Sunat2.Core
             decimal igvLinea   = Math.Round(valor * (pigv / 100m), 2);
             decimal icbperLinea = det.trvd_icbper_1;
             decimal precioConIGV = det.trvd_preciolista;
-            // The line extension is the rounded line value without IGV, the same base on which
-            // igvLinea is computed.
-            decimal lineExt    = valor;
 
             var line = doc.CreateElement("cac", "InvoiceLine", NS_CAC);
             AddCbc(doc, line, "ID", idItem.ToString(CultureInfo.InvariantCulture));
@@ -338,7 +335,9 @@ namespace Presentacion.Sunat2.Core
             qty.SetAttribute("unitCodeListID", "UN/ECE rec 20");
             qty.SetAttribute("unitCodeListAgencyName", "United Nations Economic Commission for Europe");
 
-            AddAmount(doc, line, "LineExtensionAmount", lineExt, moneda);
+            // The line extension is valor, the rounded line value without IGV, the same base on
+            // which igvLinea is computed.
+            AddAmount(doc, line, "LineExtensionAmount", valor, moneda);
 
             var pricingRef = doc.CreateElement("cac", "PricingReference", NS_CAC);
             var altPrice = doc.CreateElement("cac", "AlternativeConditionPrice", NS_CAC);
@@ -357,7 +356,7 @@ namespace Presentacion.Sunat2.Core
             // When the flag is off, that addition is not itemised in any subtotal.
             AddAmount(doc, taxTotal, "TaxAmount", igvLinea + icbperLinea, moneda);
             var tsIGV = doc.CreateElement("cac", "TaxSubtotal", NS_CAC);
-            AddAmount(doc, tsIGV, "TaxableAmount", lineExt, moneda);
+            AddAmount(doc, tsIGV, "TaxableAmount", valor, moneda);
             AddAmount(doc, tsIGV, "TaxAmount", igvLinea, moneda);
             var taxCatLine = doc.CreateElement("cac", "TaxCategory", NS_CAC);
             // The percent is written from the header rate, so every line uses the same IGV rate.

@@ -326,9 +326,6 @@ namespace Presentacion.Sunat2.Core
             decimal igv = Math.Round(neto * (pigv / 100), 2);
             decimal icbper = det.trvd_icbper_1;
             decimal precioLista = det.trvd_preciolista;
-            // The line extension is neto, the rounded line value without IGV. The IGV
-            // TaxableAmount uses neto too, the same base the line IGV is computed from.
-            decimal lineExtension = neto;
 
             XmlElement line = doc.CreateElement("cac", "DebitNoteLine", NS_CAC);
             AddCbc(doc, line, "ID", idItem.ToString(CultureInfo.InvariantCulture));
@@ -336,12 +333,14 @@ namespace Presentacion.Sunat2.Core
             debitedQuantity.SetAttribute("unitCode", det.c_unidad_medida_kardex_sunat);
             debitedQuantity.SetAttribute("unitCodeListID", "UN/ECE rec 20");
             debitedQuantity.SetAttribute("unitCodeListAgencyName", "United Nations Economic Commission for Europe");
-            AddAmount(doc, line, "LineExtensionAmount", lineExtension, moneda);
+            // The line extension is neto, the rounded line value without IGV. The IGV
+            // TaxableAmount uses neto too, the same base the line IGV is computed from.
+            AddAmount(doc, line, "LineExtensionAmount", neto, moneda);
 
             XmlElement pricingRef = doc.CreateElement("cac", "PricingReference", NS_CAC);
             XmlElement altPrice = doc.CreateElement("cac", "AlternativeConditionPrice", NS_CAC);
             // This is the unit price including IGV, so 10.00 at 18 percent gives 11.80. It is
-            // rounded on its own, separately from lineExtension.
+            // rounded on its own, separately from neto.
             var priceWithIgv = Math.Round(precioLista * (1 + pigv / 100), 2);
             AddAmount(doc, altPrice, "PriceAmount", priceWithIgv, moneda);
             var priceType = AddCbc(doc, altPrice, "PriceTypeCode", "01");
