@@ -289,6 +289,7 @@ namespace Presentacion.Sunat
                 // the user, and nothing is saved. With no status row, a new one is inserted below.
                 if (_lisCab == null) return;
                 if (_lisCab.ToList().Count() == 0) return;
+                Entidades.Trventas_cab oCab = _lisCab[0];
 
                 if (ilis == null) ilis = new List<ENT_TRVENTAS_CAB_SUNAT>();
 
@@ -296,12 +297,12 @@ namespace Presentacion.Sunat
 
                 // Only SUNAT document types "01" and "03" produce a communication. Any other type
                 // leaves documento empty, which clears the send and approval dates below.
-                if (_lisCab.ToList()[0].tipo_documento_sunat.ToString().Trim().ToUpper() == "01")
+                if (oCab.tipo_documento_sunat.ToString().Trim().ToUpper() == "01")
                 {
                     //Factura
                     documento = Bja.GenerarComunicacionBaja();
                 }
-                if (_lisCab.ToList()[0].tipo_documento_sunat.ToString().Trim().ToUpper()  == "03")
+                if (oCab.tipo_documento_sunat.ToString().Trim().ToUpper()  == "03")
                 {
                     //Boleta
                     documento = Bja.GenerarComunicacionBaja();
@@ -314,9 +315,9 @@ namespace Presentacion.Sunat
                 foreach (CapaEntidades.ENT_TRVENTAS_CAB_SUNAT oRow in ilis) result = oRow;
                 {
                     result.trv_empresa = GlobalesVariables.company;
-                    result.trv_periodo = _lisCab.ToList()[0].trv_periodo;
-                    result.trv_tipo = _lisCab.ToList()[0].trv_tipo;
-                    result.trv_registro = _lisCab.ToList()[0].trv_registro;
+                    result.trv_periodo = oCab.trv_periodo;
+                    result.trv_tipo = oCab.trv_tipo;
+                    result.trv_registro = oCab.trv_registro;
                     if (documento.ToString().Trim() == "")
                     {
                         // default(DateTime) is DateTime.MinValue, so an empty result stores the
@@ -335,7 +336,7 @@ namespace Presentacion.Sunat
                           
                 }
 
-                if (ilis == null || ilis.ToList().Count() == 0)
+                if (ilis.ToList().Count() == 0)
                     LN_TRVENTAS_CAB_SUNAT.setInsertarTRVENTAS_CAB_SUNAT(result, out iIntSQL);
                 else
                     LN_TRVENTAS_CAB_SUNAT.setActualizarTRVENTAS_CAB_SUNAT(result, out iIntSQL);
