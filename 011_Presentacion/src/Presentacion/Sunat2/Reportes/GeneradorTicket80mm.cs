@@ -43,8 +43,6 @@ namespace Presentacion.Sunat2.Reportes
             var rpt = new XtraReports.UI.XtraReport();
             rpt.PaperKind   = DXPaperKind.Custom;
             rpt.PageWidth   = 315;
-            // Has no effect once RollPaper is set below: a roll page ends where its content does.
-            rpt.PageHeight  = 2000;
             rpt.Margins     = new Margins(8, 8, 8, 8);
             rpt.Font        = new Font("Courier New", 7f);
             rpt.ReportUnit  = XtraReports.UI.ReportUnit.HundredthsOfAnInch;
