@@ -61,15 +61,8 @@ namespace Presentacion.Facturacion
                 }
                 else
                 {
-                    // The grid is bound to LstDetalle_credito, so each removal from the list also
-                    // drops its row from the grid; row 0 is read until the grid is empty.
-                    while (dtgCredito.Rows.Count > 0)
-                    {
-                        // This reads the column "trvc_nroitm", as the single-row branch does.
-                        xCode = Convert.ToString(dtgCredito.Rows[0].Cells["trvc_nroitm"].Value);
-                        TregistroDetalle_credito = LstDetalle_credito.SingleOrDefault(buscarcoleccion => buscarcoleccion.trvc_nroitm.Equals(xCode));
-                        if (TregistroDetalle_credito != null) LstDetalle_credito.Remove(TregistroDetalle_credito);
-                    }
+                    // Empties the installment list and rebinds the grid, which is bound to it.
+                    LstDetalle_credito.Clear();
                     u_EnlazaGrid();
                 }
             }
