@@ -113,7 +113,7 @@ namespace Presentacion.Contabilidad
 
             if (cbTipoOperacion.Enabled)
             {
-                wCodtipooperacion = Convert.ToString(cbTipoOperacion.SelectedValue);
+                wCodtipooperacion = Rutinas.ValorComboBox(cbTipoOperacion);
             }
 
             if (txtCuentaIni.Enabled) wCuentaIni = txtCuentaIni.Text;

@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
             }
             if (cbTipoOperacion.Enabled)
             {
-                cod_tipo_operacion = Convert.ToString(cbTipoOperacion.SelectedValue);
+                cod_tipo_operacion = Rutinas.ValorComboBox(cbTipoOperacion);
             }
             if (txtCuentaIni.Enabled)
                 lnCuentaDesde = txtCuentaIni.Text;

@@ -79,8 +79,8 @@ namespace Presentacion.Facturacion
             // When the salesperson filter is off, the range is sent as empty strings.
             if (cbVendedorIni.Enabled)
             {
-                cvenini = Convert.ToString(cbVendedorIni.SelectedValue);
-                cvenfin = Convert.ToString(cbVendedorFin.SelectedValue);
+                cvenini = Rutinas.ValorComboBox(cbVendedorIni);
+                cvenfin = Rutinas.ValorComboBox(cbVendedorFin);
             }
             dtReporte = ocapa.USP_REPORTE_VENTAS_X_VENDEDOR(GlobalesVariables.company, finiString, ffinString, cvenini, cvenfin, cvenmatricula, cvennombres, ielregi, iordenar);
             btnImprimir.Enabled = true;
