@@ -104,9 +104,7 @@ namespace PresentacionArchivosGdh.Tablas
                     //Creamos un libro nuevo
                     Excel.Workbook workbook = application.Workbooks.Add(Type.Missing);
                     Excel.Worksheet worksheet = null;
-                    worksheet = (Excel.Worksheet)workbook.Sheets[1];
-                    // The active sheet of the new workbook is the one that gets written. The
-                    // lookup just above takes the first sheet by position, whatever its name.
+                    // The active sheet of the new workbook is the one that gets written.
                     worksheet = (Excel.Worksheet)workbook.ActiveSheet;
                     #region "Primera linea excel"
                     worksheet.Cells[1, 1] = GlobalesVariables.empresarazonsocial;

@@ -1257,9 +1257,6 @@ namespace PresentacionArchivosGdh.Tablas
                     // Excel Work book and Work sheet
                     Microsoft.Office.Interop.Excel._Workbook workbook = excel.Workbooks.Add(Type.Missing);
                     Microsoft.Office.Interop.Excel._Worksheet worksheet = null;
-                    // This first assignment is overwritten on the next line by the active sheet.
-                    // The lookup takes the first sheet by position, whatever its name.
-                    worksheet = (Microsoft.Office.Interop.Excel._Worksheet)workbook.Sheets[1];                    
                     worksheet = workbook.ActiveSheet;
 
                     worksheet.Cells[1, 1] = GlobalesVariables.empresarazonsocial;

@@ -121,10 +121,6 @@ namespace PresentacionArchivosGdh.Tablas
                     // this, the null branch at the save below only runs when the name is null.
                     t_unidad_neg = datosunidad.ToList()[0].t_unidad_negocio == "" ? "SN" : datosunidad.ToList()[0].t_unidad_negocio;
                     workbook = excel.Workbooks.Add();
-                    // This first assignment is overwritten just below by the active sheet. The
-                    // lookup takes the first sheet by position, whatever its name.
-                    worksheet = (Excel._Worksheet)workbook.Sheets[1];
-
                     // Get the active worksheet 
                     worksheet = (Excel._Worksheet)workbook.ActiveSheet;
 

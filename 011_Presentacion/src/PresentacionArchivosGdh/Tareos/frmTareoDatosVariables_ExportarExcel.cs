@@ -110,7 +110,6 @@ namespace PresentacionArchivosGdh.Tareos
                     // sheet receives all writes.
                     Excel._Workbook workbook = excel.Workbooks.Add(Type.Missing);
                     Excel._Worksheet worksheet = null;
-                    worksheet = (Excel._Worksheet)workbook.Sheets[1];
                     worksheet = (Excel._Worksheet)workbook.ActiveSheet;
                     //EXCEL CABECERA
                     worksheet.Cells[1, 1] = GlobalesVariables.empresarazonsocial;
