@@ -97,13 +97,13 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros.LP_PERIODO = cbFiltroPeriodo.ValorComboBox();
             dtoParametros.LP_MES = cbFiltroMes.ValorComboBox();
             lstTabla = oCapaRebate.USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(dtoParametros);
-            // The query takes no worker-name filter, so the rows it returns are kept only when the
-            // worker name contains the filter text.
-            if (oCapaRebate.SqlError.Length == 0 && txtFiltroNombre.Text.Trim().Length > 0)
-                lstTabla = new BindingList<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES>(lstTabla.Where(x => (x.t_trabajador ?? string.Empty).ToUpper().Contains(txtFiltroNombre.Text.Trim().ToUpper())).ToList());
 
             if (oCapaRebate.SqlError.Length == 0)
             {
+                // The query takes no worker-name filter, so the rows it returns are kept only when the
+                // worker name contains the filter text.
+                if (txtFiltroNombre.Text.Trim().Length > 0)
+                    lstTabla = new BindingList<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES>(lstTabla.Where(x => (x.t_trabajador ?? string.Empty).ToUpper().Contains(txtFiltroNombre.Text.Trim().ToUpper())).ToList());
                 u_EnlazarGrid();
             }
             else
