@@ -221,15 +221,9 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 if (lstPlanillas.Count > 0)
                 {
-                    // Only the first match is used, and its fields overwrite the typed code.
-                    // Loading data starts only after txtIdPlanilla is set, since the load depends
-                    // on the id.
-                    txtCodPlanilla.Text = lstPlanillas[0].c_planilla;
-                    txtPeriodoPlanilla.Text = lstPlanillas[0].cperiodo;
-                    txtMesPlanilla.Text = lstPlanillas[0].mes;
-                    txtNomPlanila.Text =  lstPlanillas[0].t_planilla;
-                    txtIdPlanilla.Text = lstPlanillas[0].id_planilla.ToString();
-                    U_CargaDatos();
+                    // Only the first match is used: as a help selection does, its fields overwrite
+                    // the typed code and the other plan fields, then the data is loaded.
+                    u_RecibePlanilla(lstPlanillas, true);
                 }
                 else
                 {
