@@ -403,7 +403,6 @@ namespace PresentacionArchivosGdh.Tablas
             int? v_unidad_operativa = null;
             int? v_quiebre_data = null;
             int? v_c_afpId = null;
-            int v_IdLeido;
 
             List<ENT_AFPNET> lstDatos = null;
 
@@ -417,15 +416,15 @@ namespace PresentacionArchivosGdh.Tablas
             if (Chktoc_mes_Filtro.Checked) v_lpMes = Convert.ToString(Txttoc_mes_Filtro.Value).PadLeft(2, '0');
             // The worker filter uses the hidden id box, not the typed code; that box is filled
             // only by a successful lookup or pick.
-            if (chkTrabajador.Checked) v_id_trabajador = int.TryParse(this.txtIdTrabajador.Text, out v_IdLeido) ? v_IdLeido : 0;
+            if (chkTrabajador.Checked) v_id_trabajador = iConvertir.aEntero(this.txtIdTrabajador.Text);
             // The business unit id is read from the help button's Tag, which
             // Valida_unidad_negocio_Filtro sets on a match and clears to "" when nothing matches.
-            if (Chkunidad_negocio_Filtro.Checked) v_unidad_operativa = int.TryParse(Convert.ToString(Btnunidad_negocio_Filtro.Tag), out v_IdLeido) ? v_IdLeido : 0;
+            if (Chkunidad_negocio_Filtro.Checked) v_unidad_operativa = iConvertir.aEntero(Btnunidad_negocio_Filtro.Tag);
             // The payroll run id comes from the hidden TxtPlanilla_Filtro_ID box that
             // u_ValidaPlanillas fills.
-            if (ChkPlanilla_Filtro.Checked) v_c_planilla = int.TryParse(TxtPlanilla_Filtro_ID.Text, out v_IdLeido) ? v_IdLeido : 0;
+            if (ChkPlanilla_Filtro.Checked) v_c_planilla = iConvertir.aEntero(TxtPlanilla_Filtro_ID.Text);
             // The fund id is read from the fund help button's Tag, set by Valida_c_afp_Filtro.
-            if (Chkc_afp_Filtro.Checked) v_c_afpId = int.TryParse(Convert.ToString(Btnc_afp_Filtro.Tag), out v_IdLeido) ? v_IdLeido : 0;
+            if (Chkc_afp_Filtro.Checked) v_c_afpId = iConvertir.aEntero(Btnc_afp_Filtro.Tag);
 
             // The grouping code follows the radio position, not the item values in the designer:
             // first item gives null, second gives 1, any other gives 2.
