@@ -312,26 +312,13 @@ namespace PresentacionArchivosGdh.Tablas
 
 
             // New objects are created, so after this call the master list and the grid list no
-            // longer share instances for this contract; fila_correlativo is copied as well.
+            // longer share instances for this contract; u_CopiarRegistro copies every field,
+            // fila_correlativo included.
             for (int j = 0; j < this.lstRemuneracionesMantenimiento.Count; j++)
             {
                 this.lstRemuneraciones.Add(new Entidades.BE_TTRABAJADORES_REMUNERACION());
 
-                lstRemuneraciones[lstRemuneraciones.Count - 1].id_remuneracion = lstRemuneracionesMantenimiento[j].id_remuneracion;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].fila_correlativo = lstRemuneracionesMantenimiento[j].fila_correlativo;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].id_contrato = lstRemuneracionesMantenimiento[j].id_contrato;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].id_tipo_concepto_planilla = lstRemuneracionesMantenimiento[j].id_tipo_concepto_planilla;
-
-                lstRemuneraciones[lstRemuneraciones.Count - 1].monto = lstRemuneracionesMantenimiento[j].monto;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].c_contrato = lstRemuneracionesMantenimiento[j].c_contrato;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].c_tipo_concepto_planilla = lstRemuneracionesMantenimiento[j].c_tipo_concepto_planilla;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].t_tipo_concepto_planilla = lstRemuneracionesMantenimiento[j].t_tipo_concepto_planilla;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].c_empresa = lstRemuneracionesMantenimiento[j].c_empresa;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].c_trabajador = lstRemuneracionesMantenimiento[j].c_trabajador;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].flag_afecto_contrato = lstRemuneracionesMantenimiento[j].flag_afecto_contrato;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].flag_afecto_liquidacion = lstRemuneracionesMantenimiento[j].flag_afecto_liquidacion;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].t_flag_afecto_contrato = lstRemuneracionesMantenimiento[j].t_flag_afecto_contrato;
-                lstRemuneraciones[lstRemuneraciones.Count - 1].t_flag_afecto_liquidacion = lstRemuneracionesMantenimiento[j].t_flag_afecto_liquidacion;
+                lstRemuneraciones[lstRemuneraciones.Count - 1].u_CopiarRegistro(lstRemuneracionesMantenimiento[j]);
             }
         }
 

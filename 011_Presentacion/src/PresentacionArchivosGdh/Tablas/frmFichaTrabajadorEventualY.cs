@@ -141,26 +141,12 @@ namespace PresentacionArchivosGdh.Tablas
 			}
 			// Fields are copied into new objects, so later grid edits to the edit list do not
 			// reach the full list until this method runs again. Each change handler therefore
-			// calls it after validating. A field added to the entity has to be added here too, or
-			// it is lost on every resync.
+			// calls it after validating. u_CopiarRegistro copies every field of the entity.
 			for (int x = 0; x < this.lstRemuneracionesMantenimiento.Count; x++)
 			{
 
 				this.lstRemuneraciones.Add(new BE_TTRABAJADORES_REMUNERACION());
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_remuneracion = this.lstRemuneracionesMantenimiento[x].id_remuneracion;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].fila_correlativo = this.lstRemuneracionesMantenimiento[x].fila_correlativo;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_contrato = this.lstRemuneracionesMantenimiento[x].id_contrato;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].id_tipo_concepto_planilla = this.lstRemuneracionesMantenimiento[x].id_tipo_concepto_planilla;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].monto = this.lstRemuneracionesMantenimiento[x].monto;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].c_contrato = this.lstRemuneracionesMantenimiento[x].c_contrato;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].c_tipo_concepto_planilla = this.lstRemuneracionesMantenimiento[x].c_tipo_concepto_planilla;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].t_tipo_concepto_planilla = this.lstRemuneracionesMantenimiento[x].t_tipo_concepto_planilla;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].c_empresa = this.lstRemuneracionesMantenimiento[x].c_empresa;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].c_trabajador = this.lstRemuneracionesMantenimiento[x].c_trabajador;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].flag_afecto_contrato = this.lstRemuneracionesMantenimiento[x].flag_afecto_contrato;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].flag_afecto_liquidacion = this.lstRemuneracionesMantenimiento[x].flag_afecto_liquidacion;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].t_flag_afecto_contrato = this.lstRemuneracionesMantenimiento[x].t_flag_afecto_contrato;
-				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].t_flag_afecto_liquidacion = this.lstRemuneracionesMantenimiento[x].t_flag_afecto_liquidacion;
+				this.lstRemuneraciones[this.lstRemuneraciones.Count - 1].u_CopiarRegistro(this.lstRemuneracionesMantenimiento[x]);
 			}
 
 		}
