@@ -727,6 +727,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     for ( int q = 0; q < dtSubirBajar.Rows.Count; q++ )
                     {
+                        byte[] bytesFoto = null;
                         for ( int z = 0; z < dtFicha.Rows.Count; z++ )
                         {
                             // Rows are matched on id_trabajador because each worker gets only one
@@ -737,10 +738,12 @@ namespace PresentacionArchivosGdh.Tablas
                             {
                                 dtFicha.Rows[z]["ruta_foto"] = GlobalesVariables._CarpetaTemporalEquipoUsuario + dtSubirBajar.Rows[q]["nombre"].ToString();
                                 // The image bytes are stored in the row so the record-sheet report
-                                // can draw the photo from the data. Image.FromFile keeps a lock on
-                                // the file until the image is disposed, and the image here is
-                                // never disposed.
-                                dtFicha.Rows[z]["objeto_imagen"] = Rutinas.ImageToByte(Image.FromFile(dtFicha.Rows[z]["ruta_foto"].ToString()), false);
+                                // can draw the photo from the data. The photo file is read on the
+                                // worker's first matching row and its bytes are reused for the
+                                // others. Image.FromFile keeps a lock on the file until the image
+                                // is disposed, and the image here is never disposed.
+                                if ( bytesFoto == null ) bytesFoto = Rutinas.ImageToByte(Image.FromFile(dtFicha.Rows[z]["ruta_foto"].ToString()), false);
+                                dtFicha.Rows[z]["objeto_imagen"] = bytesFoto;
                             }
                         }
                     }
