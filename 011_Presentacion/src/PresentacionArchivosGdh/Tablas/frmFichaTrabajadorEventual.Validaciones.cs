@@ -69,31 +69,26 @@ namespace PresentacionArchivosGdh.Tablas
                     txtDireccion.Focus();
                     return false;
                 }
-                // The outer condition is true whenever the department, the province or the district is empty.
-                // When all three are filled, this block is skipped.
-                if (txtUbigeoCodDpto.Text.Trim().Length == 0 || txtUbigeoCodProv.Text.Trim().Length == 0 || txtUbigeoCodDist.Text.Trim().Length == 0)
+                if (txtUbigeoCodDpto.Text.Trim().Length == 0)
                 {
-                    if (txtUbigeoCodDpto.Text.Trim().Length == 0)
-                    {
-                        UT_Alertas.Show(this, "Ingrese departamento", string.Empty);
-                        tbctabcontrol.SelectedTab = tbpDatosPersonales;
-                        txtUbigeoCodDpto.Focus();
-                        return false;
-                    }
-                    if (txtUbigeoCodProv.Text.Trim().Length == 0)
-                    {
-                        UT_Alertas.Show(this, "Ingrese provincia", string.Empty);
-                        tbctabcontrol.SelectedTab = tbpDatosPersonales;
-                        txtUbigeoCodProv.Focus();
-                        return false;
-                    }
-                    if (txtUbigeoCodDist.Text.Trim().Length == 0)
-                    {
-                        UT_Alertas.Show(this, "Ingrese distrito", string.Empty);
-                        tbctabcontrol.SelectedTab = tbpDatosPersonales;
-                        txtUbigeoCodDist.Focus();
-                        return false;
-                    }
+                    UT_Alertas.Show(this, "Ingrese departamento", string.Empty);
+                    tbctabcontrol.SelectedTab = tbpDatosPersonales;
+                    txtUbigeoCodDpto.Focus();
+                    return false;
+                }
+                if (txtUbigeoCodProv.Text.Trim().Length == 0)
+                {
+                    UT_Alertas.Show(this, "Ingrese provincia", string.Empty);
+                    tbctabcontrol.SelectedTab = tbpDatosPersonales;
+                    txtUbigeoCodProv.Focus();
+                    return false;
+                }
+                if (txtUbigeoCodDist.Text.Trim().Length == 0)
+                {
+                    UT_Alertas.Show(this, "Ingrese distrito", string.Empty);
+                    tbctabcontrol.SelectedTab = tbpDatosPersonales;
+                    txtUbigeoCodDist.Focus();
+                    return false;
                 }
 
                 if (Clases.Rutinas.ValorComboBoxX(cbEstadoCivil).Trim().Length == 0)
