@@ -482,13 +482,14 @@ namespace PresentacionArchivosGdh.Config
             // The source rows are read again from storage, not from the grid. Edits made on screen
             // during duplicate mode are not part of the copy.
             ltstabla = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
-            ltstemp = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros2);
 
             if (ltstabla.Count == 0)
             {
                 UT_Alertas.Show(this, "No existen registros para duplicar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 return;
             }
+
+            ltstemp = oCapaRebate.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros2);
 
             // If the target month already has rows, the user must confirm before the bulk update
             // writes the copied rows over it.
