@@ -149,12 +149,13 @@ namespace PresentacionArchivosGdh.Subsidios {
         }
 
         private void Grabar() {
-            BE_TipoAusencia previo = new BE_TipoAusencia {
-                c_tipo_ausencia             = this._registro.c_tipo_ausencia,
-                t_tipo_ausencia             = this._registro.t_tipo_ausencia,
-                c_codigo_suspension_plame   = this._registro.c_codigo_suspension_plame,
-                id_tipo_subsidio            = this._registro.id_tipo_subsidio,
-                flag_estado                 = this._registro.flag_estado
+            // LeerCampos writes the typed values into a detached copy, so the bound grid row keeps
+            // its stored values. The copy carries over the fields LeerCampos does not write.
+            this._registro = new BE_TipoAusencia {
+                id_tipo_ausencia            = this._registro.id_tipo_ausencia,
+                c_empresa                   = this._registro.c_empresa,
+                c_tipo_subsidio             = this._registro.c_tipo_subsidio,
+                t_tipo_subsidio             = this._registro.t_tipo_subsidio
             };
             this.LeerCampos();
             int newId;
@@ -162,11 +163,6 @@ namespace PresentacionArchivosGdh.Subsidios {
             // A non-empty result is an error message. The form stays in edit mode with the typed
             // values so the user can correct them and save again.
             if (!string.IsNullOrEmpty(resultado)) {
-                this._registro.c_tipo_ausencia           = previo.c_tipo_ausencia;
-                this._registro.t_tipo_ausencia           = previo.t_tipo_ausencia;
-                this._registro.c_codigo_suspension_plame = previo.c_codigo_suspension_plame;
-                this._registro.id_tipo_subsidio          = previo.id_tipo_subsidio;
-                this._registro.flag_estado               = previo.flag_estado;
                 VerError.MostrarError(resultado, this, this.Text);
                 return;
             }
@@ -348,8 +344,8 @@ namespace PresentacionArchivosGdh.Subsidios {
             // fields as they are.
             if (this._opcionSeleccionada != GlobalesVariables._numerocero) return;
             if (this.GrvTipoAusencia.FocusedRowHandle >= 0) {
-                // From here on, _registro is the bound row object itself, so LeerCampos writes
-                // straight into the list item shown in the grid.
+                // From here on, _registro is the bound row object itself; Grabar replaces it with
+                // a detached copy before LeerCampos writes the typed values.
                 this._registro = (BE_TipoAusencia)this.GrvTipoAusencia.GetRow(this.GrvTipoAusencia.FocusedRowHandle);
                 this.TxtCodigo.Text       = this._registro.c_tipo_ausencia;
                 this.TxtDescripcion.Text  = this._registro.t_tipo_ausencia;
