@@ -40,8 +40,7 @@ namespace Entidades
             {
                 // OrderByDescending is stable. Equal trc_registro values keep their previous
                 // relative order.
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_registro);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_registro).ToList();
             }
         }
         public void OrdenarPorFecha()
@@ -51,13 +50,11 @@ namespace Entidades
             // unsorted.
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.trc_fecha);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trc_fecha).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_fecha);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_fecha).ToList();
             }
         }
         public void OrdenarPorDocumento()
@@ -65,13 +62,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.trc_dnumerodocumento);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trc_dnumerodocumento).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_dnumerodocumento);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_dnumerodocumento).ToList();
             }
         }
         public void OrdenarPorDetalleCtaCte()
@@ -79,13 +74,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.detctacta_nombre);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.detctacta_nombre).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.detctacta_nombre);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.detctacta_nombre).ToList();
             }
         }
         public void OrdenarPorValorMovimiento()
@@ -95,13 +88,11 @@ namespace Entidades
             {
                 // Numeric key, so values order by magnitude, not as text. For example, 9 comes
                 // before 10.
-                var by = ListaTabla.OrderBy(emp => emp.trc_total);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trc_total).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_total);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_total).ToList();
             }
         }
         public void OrdenarPorNumeroDetraccion()
@@ -109,13 +100,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.trc_numdet);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trc_numdet).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_numdet);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_numdet).ToList();
             }
         }
         public void OrdenarPorGlosa()
@@ -123,13 +112,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.trc_glosa_detallada);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trc_glosa_detallada).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_glosa_detallada);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_glosa_detallada).ToList();
             }
         }
         public void OrdenarPorDescripcionOrigen()
@@ -137,13 +124,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.orig_rc_nom);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.orig_rc_nom).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.orig_rc_nom);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.orig_rc_nom).ToList();
             }
         }
     }

@@ -32,8 +32,7 @@ namespace Entidades
             else
             {
                 // Stable ordering. Ties on trc_registro keep the order from the previous sort.
-                var by = ListaTabla.OrderByDescending(emp => emp.trc_registro);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trc_registro).ToList();
             }
         }
         public void OrdenarPorFecha()
@@ -45,13 +44,11 @@ namespace Entidades
             {
                 // OrderBy tolerates null keys and places them first when ascending. ToList assigns
                 // a fresh list.
-                var by = ListaTabla.OrderBy(emp => emp.Femision);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Femision).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Femision);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Femision).ToList();
             }
         }
         public void OrdenarPorDocumento()
@@ -60,13 +57,11 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // This method sorts by the same key as OrdenarPorDetalleCtaCte.
-                var by = ListaTabla.OrderBy(emp => emp.Cuenta);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Cuenta).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Cuenta);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Cuenta).ToList();
             }
         }
         public void OrdenarPorDetalleCtaCte()
@@ -74,13 +69,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.Cuenta);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Cuenta).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Cuenta);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Cuenta).ToList();
             }
         }
         public void OrdenarPorValorMovimiento()
@@ -88,13 +81,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.TotalSol);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.TotalSol).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.TotalSol);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.TotalSol).ToList();
             }
         }
         public void OrdenarPorNumeroDetraccion()
@@ -103,13 +94,11 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // The key is Moneda, so records group by currency.
-                var by = ListaTabla.OrderBy(emp => emp.Moneda);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Moneda).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Moneda);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Moneda).ToList();
             }
         }
         public void OrdenarPorGlosa()
@@ -117,13 +106,11 @@ namespace Entidades
             SeteaModoOrden();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var by = ListaTabla.OrderBy(emp => emp.Glosa);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Glosa).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Glosa);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Glosa).ToList();
             }
         }
         public void OrdenarPorDescripcionOrigen()
@@ -132,13 +119,11 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // This method sorts by the same key as OrdenarPorGlosa.
-                var by = ListaTabla.OrderBy(emp => emp.Glosa);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.Glosa).ToList();
             }
             else
             {
-                var by = ListaTabla.OrderByDescending(emp => emp.Glosa);
-                ListaTabla = by.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.Glosa).ToList();
             }
         }
     }

@@ -42,8 +42,7 @@ namespace Entidades
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.c_tabla);
-                ListaTabla = new BindingList<DTOTrelacionTablasSif>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DTOTrelacionTablasSif>(Lista.OrderByDescending(emp => emp.c_tabla).ToList());
             }
         }
         public void OrdenarPorDescripcion()
@@ -57,8 +56,7 @@ namespace Entidades
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.t_descripcion);
-                ListaTabla = new BindingList<DTOTrelacionTablasSif>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DTOTrelacionTablasSif>(Lista.OrderByDescending(emp => emp.t_descripcion).ToList());
             }
         }
     }

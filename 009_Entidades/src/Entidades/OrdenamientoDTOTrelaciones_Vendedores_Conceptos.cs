@@ -41,8 +41,7 @@ namespace Entidades
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.trcc_concepto);
-                ListaTabla = new BindingList<DTOTrelaciones_Vendedores_Conceptos>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DTOTrelaciones_Vendedores_Conceptos>(Lista.OrderByDescending(emp => emp.trcc_concepto).ToList());
             }
         }
         public void OrdenarPorCodigoVendedor()
@@ -56,8 +55,7 @@ namespace Entidades
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.c_vendedor);
-                ListaTabla = new BindingList<DTOTrelaciones_Vendedores_Conceptos>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DTOTrelaciones_Vendedores_Conceptos>(Lista.OrderByDescending(emp => emp.c_vendedor).ToList());
             }
         }
     }

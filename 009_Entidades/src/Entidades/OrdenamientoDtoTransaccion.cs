@@ -43,13 +43,11 @@ namespace Entidades
             var MiListaOrdenada = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = MiListaOrdenada.OrderBy(emp => emp.c_transaccion);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderBy(emp => emp.c_transaccion).ToList());
             }
             else
             {
-                var ListaOrdenada = MiListaOrdenada.OrderByDescending(emp => emp.c_transaccion);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderByDescending(emp => emp.c_transaccion).ToList());
             }
         }
         public void OrdenarPorDescripcuuon()
@@ -57,13 +55,11 @@ namespace Entidades
             var MiListaOrdenada = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = MiListaOrdenada.OrderBy(emp => emp.t_transaccion);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderBy(emp => emp.t_transaccion).ToList());
             }
             else
             {
-                var ListaOrdenada = MiListaOrdenada.OrderByDescending(emp => emp.t_transaccion);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderByDescending(emp => emp.t_transaccion).ToList());
             }
         }
         public void OrdenarPorTipoArticulo()
@@ -71,13 +67,11 @@ namespace Entidades
             var MiListaOrdenada = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = MiListaOrdenada.OrderBy(emp => emp.t_tipo_articulo);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderBy(emp => emp.t_tipo_articulo).ToList());
             }
             else
             {
-                var ListaOrdenada = MiListaOrdenada.OrderByDescending(emp => emp.t_tipo_articulo);
-                ListaTabla = new BindingList<DtoTtransaccion>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTtransaccion>(MiListaOrdenada.OrderByDescending(emp => emp.t_tipo_articulo).ToList());
             }
         }
     }

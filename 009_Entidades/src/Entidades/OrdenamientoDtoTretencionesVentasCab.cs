@@ -34,13 +34,11 @@ namespace Entidades
             var MiListaOrdenada = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = MiListaOrdenada.OrderBy(emp => emp.trr_fcom);
-                ListaTabla = new BindingList<DtoTretencionesVentasCab>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTretencionesVentasCab>(MiListaOrdenada.OrderBy(emp => emp.trr_fcom).ToList());
             }
             else
             {
-                var ListaOrdenada = MiListaOrdenada.OrderByDescending(emp => emp.trr_fcom);
-                ListaTabla = new BindingList<DtoTretencionesVentasCab>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoTretencionesVentasCab>(MiListaOrdenada.OrderByDescending(emp => emp.trr_fcom).ToList());
             }
         }
     }

@@ -37,13 +37,11 @@ namespace Entidades
                 // OrderBy is stable: rows with equal document numbers stay in their current order,
                 // so sorting by date first and then by document keeps dates ordered within each
                 // number.
-                var ListaOrdenada = Lista.OrderBy(emp => emp.nro_documento);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderBy(emp => emp.nro_documento).ToList());
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.nro_documento);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderByDescending(emp => emp.nro_documento).ToList());
             }
         }
         public void OrdenarPorFechaDocumento()
@@ -51,13 +49,11 @@ namespace Entidades
             var Lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = Lista.OrderBy(emp => emp.femision_docu);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderBy(emp => emp.femision_docu).ToList());
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.femision_docu);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderByDescending(emp => emp.femision_docu).ToList());
             }
         }
         public void OrdenarPorRegistroAsiento()
@@ -65,13 +61,11 @@ namespace Entidades
             var Lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var ListaOrdenada = Lista.OrderBy(emp => emp.tcpasi_t_asiento);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderBy(emp => emp.tcpasi_t_asiento).ToList());
             }
             else
             {
-                var ListaOrdenada = Lista.OrderByDescending(emp => emp.tcpasi_t_asiento);
-                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(ListaOrdenada.ToList());
+                ListaTabla = new BindingList<DtoUspAyudaRegistroPercepcioned>(Lista.OrderByDescending(emp => emp.tcpasi_t_asiento).ToList());
             }
         }
     }

@@ -48,8 +48,7 @@ namespace Entidades
             {
                 // Descending uses the default string comparer while ascending uses string.Compare,
                 // both culture-sensitive, so the two directions are mirror images.
-                var list1 = lista.OrderByDescending(emp => emp.tdoc_ndoc).ToList();
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderByDescending(emp => emp.tdoc_ndoc).ToList());
             }
         }
 
@@ -66,8 +65,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.tdoc_f_emision).ToList();
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderByDescending(emp => emp.tdoc_f_emision).ToList());
             }
         }
         //nombre cuenta corriente
@@ -81,8 +79,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.tdoc_t_ctacte).ToList();
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderByDescending(emp => emp.tdoc_t_ctacte).ToList());
             }
         }
         //cod-cta-cte
@@ -96,8 +93,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.tdoc_c_ctacte).ToList();
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderByDescending(emp => emp.tdoc_c_ctacte).ToList());
             }
         }
         //IMPORTE
@@ -111,8 +107,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.tdoc_importe).ToList();
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderByDescending(emp => emp.tdoc_importe).ToList());
             }
         }
 

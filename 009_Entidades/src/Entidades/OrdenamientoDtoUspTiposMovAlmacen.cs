@@ -38,8 +38,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.codigo).ToList();
-                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(lista.OrderByDescending(emp => emp.codigo).ToList());
             }
         }
 
@@ -54,8 +53,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.descripcion).ToList();
-                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(lista.OrderByDescending(emp => emp.descripcion).ToList());
             }
         }
 

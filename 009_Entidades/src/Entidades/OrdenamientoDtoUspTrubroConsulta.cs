@@ -40,8 +40,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.rcrbro).ToList();
-                ListaTabla = new BindingList<DtoUspTrubroConsulta>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspTrubroConsulta>(lista.OrderByDescending(emp => emp.rcrbro).ToList());
             }
         }
 
@@ -56,8 +55,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.rtl).ToList();
-                ListaTabla = new BindingList<DtoUspTrubroConsulta>(list1.ToList());
+                ListaTabla = new BindingList<DtoUspTrubroConsulta>(lista.OrderByDescending(emp => emp.rtl).ToList());
             }
         }
 

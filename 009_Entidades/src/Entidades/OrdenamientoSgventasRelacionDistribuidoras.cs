@@ -39,8 +39,7 @@ namespace Entidades
             }
             else
             {
-                var list1 = lista.OrderByDescending(emp => emp.c_distribuidora).ToList();
-                ListaTabla = new BindingList<UspDataRventasListaDistribuidoras>(list1.ToList());
+                ListaTabla = new BindingList<UspDataRventasListaDistribuidoras>(lista.OrderByDescending(emp => emp.c_distribuidora).ToList());
             }
         }
 

@@ -37,8 +37,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.fr_registro, e2.fr_registro));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(Tabla => Tabla.fr_registro);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(Tabla => Tabla.fr_registro).ToList();
             }
         }
 
@@ -50,13 +49,11 @@ namespace Entidades
             {
                 // Date ordering uses the default comparer for fr_fecha's type and keeps rows with
                 // equal dates in their previous order.
-                var SortTabla = ListaTabla.OrderBy(sortTabla => sortTabla.fr_fecha);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(sortTabla => sortTabla.fr_fecha).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(sortTabla => sortTabla.fr_fecha);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(sortTabla => sortTabla.fr_fecha).ToList();
             }
         }
 
@@ -68,13 +65,11 @@ namespace Entidades
             {
                 // OrderBy is used in both directions, so rows with equal document numbers keep
                 // their previous relative order.
-                var SortTabla = ListaTabla.OrderBy(emp => emp.fr_nrodoc);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.fr_nrodoc).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.fr_nrodoc);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.fr_nrodoc).ToList();
             }
         }
 
@@ -84,13 +79,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var SortTabla = ListaTabla.OrderBy(emp => emp.tcj_codigo_caja);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tcj_codigo_caja).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tcj_codigo_caja);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcj_codigo_caja).ToList();
             }
         }
     }

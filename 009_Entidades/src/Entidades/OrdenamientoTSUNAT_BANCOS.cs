@@ -30,8 +30,7 @@ namespace Entidades
             else
             {
                 // Replaces ListaTabla; references held to the previous list keep the old order.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tsbc_descripcion);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tsbc_descripcion).ToList();
             }
         }
 
@@ -42,8 +41,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((TSUNAT_BANCOS e1, TSUNAT_BANCOS e2) => string.Compare(e1.tsbc_codigo, e2.tsbc_codigo));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tsbc_codigo);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tsbc_codigo).ToList();
             }
         }
     }

@@ -35,8 +35,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_almacen, e2.t_almacen));
             else
             {
-                var list1 = ListaTabla.OrderByDescending(emp => emp.t_almacen);
-                ListaTabla = list1.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_almacen).ToList();
             }
         }
 
@@ -48,8 +47,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_almacen, e2.c_almacen));
             else
             {
-                var list1 = ListaTabla.OrderByDescending(emp => emp.c_almacen);
-                ListaTabla = list1.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_almacen).ToList();
             }
         }
 
@@ -61,8 +59,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_direccion, e2.t_direccion));
             else
             {
-                var list1 = ListaTabla.OrderByDescending(emp => emp.t_direccion);
-                ListaTabla = list1.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_direccion).ToList();
             }
         }
     }

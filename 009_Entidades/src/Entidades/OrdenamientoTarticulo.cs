@@ -44,10 +44,8 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_articulo, e2.c_articulo));
             else
             {
-                // OrderByDescending is lazy, so the list is only materialized by ToList on the
-                // next line.
-                var us = ListaTabla.OrderByDescending(emp => emp.c_articulo);
-                ListaTabla = us.ToList();
+                // OrderByDescending is lazy, so the list is only materialized by ToList.
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_articulo).ToList();
             }
         }
 
@@ -58,8 +56,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_articulo, e2.t_articulo));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_articulo);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_articulo).ToList();
             }
         }
         /// <summary>
@@ -72,8 +69,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dlinea, e2.dlinea));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.dlinea);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.dlinea).ToList();
             }
         }
         public void OrdenarPorTipo()
@@ -83,8 +79,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dtipoarticulo, e2.dtipoarticulo));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.dtipoarticulo);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.dtipoarticulo).ToList();
             }
         }
 
@@ -95,8 +90,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dunimed, e2.dunimed));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.dunimed);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.dunimed).ToList();
             }
         }
         /// <summary>
@@ -109,8 +103,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_rubro_gasto, e2.d_rubro_gasto));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_rubro_gasto);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_rubro_gasto).ToList();
             }
         }
         public void OrdenarPoRubroIngreso()
@@ -120,8 +113,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_rubro_ingreso, e2.d_rubro_ingreso));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_rubro_ingreso);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_rubro_ingreso).ToList();
             }
         }
         public void OrdenarPoCodigoLinea()
@@ -131,8 +123,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_linea, e2.c_linea));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.c_linea);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_linea).ToList();
             }
         }
     }

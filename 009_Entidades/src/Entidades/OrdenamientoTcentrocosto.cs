@@ -41,8 +41,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_centro_costo, e2.t_centro_costo));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_centro_costo);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_centro_costo).ToList();
             }
         }
 
@@ -53,8 +52,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_centro_costo, e2.c_centro_costo));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.c_centro_costo);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_centro_costo).ToList();
             }
         }
 
@@ -65,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_centro_costo_abr, e2.t_centro_costo_abr));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_centro_costo_abr);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_centro_costo_abr).ToList();
             }
         }
 
@@ -80,8 +77,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_cuentamayor, e2.tcc_cuentamayor));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.tcc_cuentamayor);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_cuentamayor).ToList();
             }
         }
     }

@@ -49,8 +49,7 @@ namespace Entidades
             }
             else
             {
-                var us = lstVal.OrderByDescending(emp => emp.c_clase_activo_fijo);
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(lstVal.OrderByDescending(emp => emp.c_clase_activo_fijo).ToList());
             }
         }
 
@@ -59,13 +58,11 @@ namespace Entidades
             List<TclaseActivoFijo> lstVal = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var us = lstVal.OrderBy(emp => emp.t_clase_activo_fijo);
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(lstVal.OrderBy(emp => emp.t_clase_activo_fijo).ToList());
             }
             else
             {
-                var us = lstVal.OrderByDescending(emp => emp.t_clase_activo_fijo);
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(lstVal.OrderByDescending(emp => emp.t_clase_activo_fijo).ToList());
             }
         }
 
@@ -77,13 +74,11 @@ namespace Entidades
             List<TclaseActivoFijo> lstVal = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var us = lstVal.OrderBy(emp => emp.t_clase_activo_fijo_abrev);
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(lstVal.OrderBy(emp => emp.t_clase_activo_fijo_abrev).ToList());
             }
             else
             {
-                var us = lstVal.OrderByDescending(emp => emp.t_clase_activo_fijo_abrev);
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(lstVal.OrderByDescending(emp => emp.t_clase_activo_fijo_abrev).ToList());
             }
         }
     }

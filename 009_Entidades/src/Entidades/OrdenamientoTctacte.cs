@@ -46,8 +46,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_ctacte, e2.c_ctacte));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.c_ctacte);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ctacte).ToList();
             }
         }
 
@@ -58,8 +57,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_razon_social, e2.t_razon_social));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_razon_social);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_razon_social).ToList();
             }
         }
 
@@ -70,8 +68,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_tipo_documento, e2.d_tipo_documento));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_tipo_documento);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_tipo_documento).ToList();
             }
         }
 
@@ -82,8 +79,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_tipoctacte, e2.d_tipoctacte));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_tipoctacte);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_tipoctacte).ToList();
             }
         }
 
@@ -97,8 +93,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_numero_documento, e2.c_numero_documento));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.c_numero_documento);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_numero_documento).ToList();
             }
         }
 
@@ -115,13 +110,11 @@ namespace Entidades
             {
                 // Stable ordering, so rows with equal flags keep the order left by the previous
                 // sort, which allows a secondary sort by clicking columns in turn.
-                var us = ListaTabla.OrderBy(emp => emp.f_buen_contribuyente);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.f_buen_contribuyente).ToList();
             }
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.f_buen_contribuyente);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.f_buen_contribuyente).ToList();
             }
         }
 
@@ -132,8 +125,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_giro, e2.d_giro));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_giro);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_giro).ToList();
             }
         }
 
@@ -144,8 +136,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.d_tipopersona, e2.d_tipopersona));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.d_tipopersona);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.d_tipopersona).ToList();
             }
         }
 
@@ -160,8 +151,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_no_hallado, e2.t_no_hallado));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_no_hallado);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_no_hallado).ToList();
             }
         }
 
@@ -172,8 +162,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_no_habido, e2.t_no_habido));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_no_habido);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_no_habido).ToList();
             }
         }
 
@@ -184,8 +173,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_tdet_gentepercep, e2.t_tdet_gentepercep));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_tdet_gentepercep);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_tdet_gentepercep).ToList();
             }
         }
 
@@ -196,8 +184,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_f_agente_retenedor, e2.t_f_agente_retenedor));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_f_agente_retenedor);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_f_agente_retenedor).ToList();
             }
         }
 
@@ -212,8 +199,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_f_buen_contribuyente, e2.t_f_buen_contribuyente));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_f_buen_contribuyente);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_f_buen_contribuyente).ToList();
             }
         }
 
@@ -224,8 +210,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_tctacte_afectorus, e2.t_tctacte_afectorus));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_tctacte_afectorus);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_tctacte_afectorus).ToList();
             }
         }
         /// <summary>
@@ -239,8 +224,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_ctacte_relacionada, e2.c_ctacte_relacionada));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.c_ctacte_relacionada);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ctacte_relacionada).ToList();
             }
         }
         public void OrdenarPorT_ctacte_relacionada()
@@ -250,8 +234,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_ctacte_relacionada, e2.t_ctacte_relacionada));
             else
             {
-                var us = ListaTabla.OrderByDescending(emp => emp.t_ctacte_relacionada);
-                ListaTabla = us.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_ctacte_relacionada).ToList();
             }
         }
 

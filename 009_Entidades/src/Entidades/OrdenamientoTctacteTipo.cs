@@ -40,8 +40,7 @@ namespace Entidades
             {
                 // The descending branch replaces ListaTabla with a new list, so a reference taken
                 // earlier still holds the old order.
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.t_ctacte_tipo);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_ctacte_tipo).ToList();
             }
         }
 
@@ -53,8 +52,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_ctacte_tipo, e2.c_ctacte_tipo));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.c_ctacte_tipo);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ctacte_tipo).ToList();
             }
         }
     }

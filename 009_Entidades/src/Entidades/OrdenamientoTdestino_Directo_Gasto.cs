@@ -43,8 +43,7 @@ namespace Entidades
             {
                 // A new list is assigned here, but the ascending branch sorts the existing list in
                 // place.
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdg_dcuenta);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdg_dcuenta).ToList();
             }
         }
 
@@ -56,8 +55,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdg_cuenta, e2.tdg_cuenta));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta).ToList();
             }
         }
 
@@ -73,8 +71,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdg_dcuenta, e2.tdg_dcuenta));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdg_dcuenta);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdg_dcuenta).ToList();
             }
         }
 
@@ -86,8 +83,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdg_cuenta_car, e2.tdg_cuenta_car));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta_car);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta_car).ToList();
             }
         }
 
@@ -99,8 +95,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdg_cuenta_abo, e2.tdg_cuenta_abo));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta_abo);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdg_cuenta_abo).ToList();
             }
         }
     }

@@ -37,8 +37,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdoc_descripcion, e2.tdoc_descripcion));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_descripcion);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_descripcion).ToList();
             }
         }
 
@@ -50,8 +49,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdoc_codigo, e2.tdoc_codigo));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_codigo);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_codigo).ToList();
             }
         }
 
@@ -63,13 +61,11 @@ namespace Entidades
             {
                 // OrderBy uses the default comparer for the key type and, unlike List.Sort, keeps
                 // rows with equal keys in their previous order.
-                var SortTabla = ListaTabla.OrderBy(emp => emp.tdoc_sigla);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tdoc_sigla).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_sigla);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_sigla).ToList();
             }
         }
 
@@ -79,13 +75,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var SortTabla = ListaTabla.OrderBy(emp => emp.tdoc_escontable);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tdoc_escontable).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_escontable);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_escontable).ToList();
             }
         }
 
@@ -95,13 +89,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var SortTabla = ListaTabla.OrderBy(emp => emp.tdoc_escompra);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tdoc_escompra).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_escompra);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_escompra).ToList();
             }
         }
 
@@ -114,13 +106,11 @@ namespace Entidades
             // the others.
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_esventas);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_esventas).ToList();
             }
             else
             {
-                var SortTabla = ListaTabla.OrderBy(emp => emp.tdoc_esventas);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tdoc_esventas).ToList();
             }
         }
 
@@ -135,8 +125,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.tdoc_mensaje_sunat, e2.tdoc_mensaje_sunat));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_mensaje_sunat);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdoc_mensaje_sunat).ToList();
             }
         }
     }

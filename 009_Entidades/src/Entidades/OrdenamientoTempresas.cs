@@ -43,8 +43,7 @@ namespace Entidades
                 ListaEmpresas.Sort((e1, e2) => string.Compare(e1.Emp_razonsocial, e2.Emp_razonsocial));
             else
             {
-                var SortEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_razonsocial);
-                ListaEmpresas = SortEmpresas.ToList();
+                ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_razonsocial).ToList();
             }
         }
 
@@ -56,8 +55,7 @@ namespace Entidades
                 ListaEmpresas.Sort((e1, e2) => string.Compare(e1.Emp_codigo, e2.Emp_codigo));
             else
             {
-                var SortEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_codigo);
-                ListaEmpresas = SortEmpresas.ToList();
+                ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_codigo).ToList();
             }
         }
 
@@ -69,8 +67,7 @@ namespace Entidades
                 ListaEmpresas.Sort((e1, e2) => string.Compare(e1.Emp_direccion, e2.Emp_direccion));
             else
             {
-                var SortEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_direccion);
-                ListaEmpresas = SortEmpresas.ToList();
+                ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_direccion).ToList();
             }
         }
 
@@ -85,8 +82,7 @@ namespace Entidades
                 ListaEmpresas.Sort((e1, e2) => string.Compare(e1.Emp_ruc, e2.Emp_ruc));
             else
             {
-                var SortEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_ruc);
-                ListaEmpresas = SortEmpresas.ToList();
+                ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.Emp_ruc).ToList();
             }
         }
     }

@@ -38,8 +38,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.t_ficha_activo_fijo, e2.t_ficha_activo_fijo));
             else
             {
-                var SortEmpresas = ListaTabla.OrderByDescending(emp => emp.t_ficha_activo_fijo);
-                ListaTabla = SortEmpresas.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_ficha_activo_fijo).ToList();
             }
         }
 
@@ -51,8 +50,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.c_ficha_activo_fijo, e2.c_ficha_activo_fijo));
             else
             {
-                var SortEmpresas = ListaTabla.OrderByDescending(emp => emp.c_ficha_activo_fijo);
-                ListaTabla = SortEmpresas.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ficha_activo_fijo).ToList();
             }
         }
     }

@@ -38,10 +38,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.gls_glosa, Tabla2.gls_glosa));
             else
             {
-                // The lambda parameter reuses the name SortTabla; this compiles only because the
-                // local is not yet in scope inside its own initializer.
-                var SortTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.gls_glosa);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.gls_glosa).ToList();
             }
         }
 
@@ -53,8 +50,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_tglosa_cont, Tabla2.t_tglosa_cont));
             else
             {
-                var SortTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_tglosa_cont);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_tglosa_cont).ToList();
             }
         }
     }

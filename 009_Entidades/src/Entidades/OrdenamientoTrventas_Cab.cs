@@ -44,8 +44,7 @@ namespace Entidades
             {
                 // Descending builds a new list, so any reference to the old ListaTabla keeps the
                 // previous order.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.trv_registro);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trv_registro).ToList();
             }
         }
 
@@ -58,13 +57,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.trv_fecha);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trv_fecha).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.trv_fecha);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trv_fecha).ToList();
             }
         }
 
@@ -77,13 +74,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.trv_dnumerodocumento);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trv_dnumerodocumento).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.trv_dnumerodocumento);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trv_dnumerodocumento).ToList();
             }
         }
 
@@ -93,13 +88,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.detctacta_nombre);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.detctacta_nombre).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.detctacta_nombre);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.detctacta_nombre).ToList();
             }
         }
 
@@ -112,13 +105,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.trv_total);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trv_total).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.trv_total);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trv_total).ToList();
             }
         }
 
@@ -128,13 +119,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.trv_numdet);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.trv_numdet).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.trv_numdet);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.trv_numdet).ToList();
             }
         }
     }

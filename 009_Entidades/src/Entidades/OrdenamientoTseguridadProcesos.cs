@@ -32,13 +32,11 @@ namespace Entidades
             {
                 // OrderBy then ToList always replaces ListaTabla with a new list, so outside
                 // references to the old one don't see the new order.
-                var orderResult = ListaTabla.OrderBy(emp => emp.seg_c_proceso);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.seg_c_proceso).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.seg_c_proceso);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.seg_c_proceso).ToList();
             }
         }
 
@@ -48,13 +46,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(SortTabla => SortTabla.seg_t_proceso);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(SortTabla => SortTabla.seg_t_proceso).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(SortTabla => SortTabla.seg_t_proceso);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.seg_t_proceso).ToList();
             }
         }
     }

@@ -55,8 +55,7 @@ public class OrdenamientoTseguridad_usuarios
             ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_id, e2.user_id));
         else
         {
-            var EmpresasOrdenadas = ListaEmpresas.OrderByDescending(emp => emp.user_id);
-            ListaEmpresas = EmpresasOrdenadas.ToList();
+            ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.user_id).ToList();
         }
     }
 
@@ -68,8 +67,7 @@ public class OrdenamientoTseguridad_usuarios
             ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_login, e2.user_login));
         else
         {
-            var EmpresasOrdenadas = ListaEmpresas.OrderByDescending(emp => emp.user_login);
-            ListaEmpresas = EmpresasOrdenadas.ToList();
+            ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.user_login).ToList();
         }
     }
 }

@@ -30,8 +30,7 @@ namespace Entidades
             {
                 // Descending returns a new list with stable order and the default string comparer,
                 // so ties may order differently from the ascending path.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstd_descripcion);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstd_descripcion).ToList();
             }
         }
 
@@ -42,8 +41,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((TsunatTasasDetracciones e1, TsunatTasasDetracciones e2) => string.Compare(e1.tstd_codigo, e2.tstd_codigo));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstd_codigo);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstd_codigo).ToList();
             }
         }
     }

@@ -29,8 +29,7 @@ namespace Entidades
             else
             {
                 // Descending builds a new stable-ordered list and assigns it to ListaTabla.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstdc_descripcion);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstdc_descripcion).ToList();
             }
         }
 
@@ -41,8 +40,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tsunat_Documentos e1, Tsunat_Documentos e2) => string.Compare(e1.tstdc_codigo, e2.tstdc_codigo));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstdc_codigo);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstdc_codigo).ToList();
             }
         }
     }

@@ -29,8 +29,7 @@ namespace Entidades
             {
                 // Descending replaces the list instead of reordering it, unlike the ascending path
                 // above.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstdi_descripcion);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstdi_descripcion).ToList();
             }
         }
 
@@ -41,8 +40,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tsunat_documentosidentidad e1, Tsunat_documentosidentidad e2) => string.Compare(e1.tstdi_codigo, e2.tstdi_codigo));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tstdi_codigo);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tstdi_codigo).ToList();
             }
         }
     }

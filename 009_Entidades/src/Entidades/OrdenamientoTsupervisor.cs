@@ -34,8 +34,7 @@ namespace Entidades
             {
                 // Descending is stable and assigns a new list, so the two directions are not exact
                 // mirrors when keys tie.
-                var orderResult = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_supervisor);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_supervisor).ToList();
             }
         }
 
@@ -47,8 +46,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tsupervisor Tabla1, Tsupervisor Tabla2) => string.Compare(Tabla1.t_supervisor_abrev, Tabla2.t_supervisor_abrev));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_supervisor_abrev);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_supervisor_abrev).ToList();
             }
         }
 
@@ -59,8 +57,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tsupervisor Tabla1, Tsupervisor Tabla2) => string.Compare(Tabla1.c_supervisor, Tabla2.c_supervisor));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.c_supervisor);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_supervisor).ToList();
             }
         }
     }

@@ -43,14 +43,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.c_tipo_doc_garbeto);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.c_tipo_doc_garbeto).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.c_tipo_doc_garbeto);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.c_tipo_doc_garbeto).ToList());
             }
         }
 
@@ -66,14 +64,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.t_tipo_doc_garbeto);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_doc_garbeto).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.t_tipo_doc_garbeto);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_doc_garbeto).ToList());
             }
         }
 
@@ -88,14 +84,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.t_tipo_articulo);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_articulo).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.t_tipo_articulo);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_articulo).ToList());
             }
         }
         /// <summary>
@@ -110,14 +104,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.c_tipo_transaccion);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.c_tipo_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.c_tipo_transaccion);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.c_tipo_transaccion).ToList());
             }
         }
         /// <summary>
@@ -131,14 +123,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.t_tipo_transaccion);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.t_tipo_transaccion);
-                ListaTabla = new BindingList<TtipoDocGarbeto>(resultado.ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_transaccion).ToList());
             }
         }
 

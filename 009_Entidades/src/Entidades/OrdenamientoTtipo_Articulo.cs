@@ -37,8 +37,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.t_tipo_articulo, e2.t_tipo_articulo));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.t_tipo_articulo);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_tipo_articulo).ToList();
             }
         }
 
@@ -53,8 +52,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.c_tipo_articulo, e2.c_tipo_articulo));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.c_tipo_articulo);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_tipo_articulo).ToList();
             }
         }
     }

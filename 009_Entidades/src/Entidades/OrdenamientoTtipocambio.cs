@@ -28,13 +28,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderResult = ListaTabla.OrderBy(emp => emp.tcam_fecha);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.tcam_fecha).ToList();
             }
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tcam_fecha);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcam_fecha).ToList();
             }
         }
     }

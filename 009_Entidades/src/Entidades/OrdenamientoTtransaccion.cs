@@ -38,14 +38,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.c_transaccion);
-                ListaTabla = new BindingList<DtoTtransacciones>(resultado.ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderBy(emp => emp.c_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.c_transaccion);
-                ListaTabla = new BindingList<DtoTtransacciones>(resultado.ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderByDescending(emp => emp.c_transaccion).ToList());
             }
         }
 
@@ -60,14 +58,12 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                var resultado = lstEmpAux.OrderBy(emp => emp.t_transaccion);
-                ListaTabla = new BindingList<DtoTtransacciones>(resultado.ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderBy(emp => emp.t_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                var resultado = lstEmpAux.OrderByDescending(emp => emp.t_transaccion);
-                ListaTabla = new BindingList<DtoTtransacciones>(resultado.ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderByDescending(emp => emp.t_transaccion).ToList());
             }
         }
     }

@@ -34,8 +34,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.t_ubicacion, e2.t_ubicacion));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.t_ubicacion);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_ubicacion).ToList();
             }
         }
 
@@ -50,8 +49,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.c_ubicacion, e2.c_ubicacion));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.c_ubicacion);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ubicacion).ToList();
             }
         }
     }

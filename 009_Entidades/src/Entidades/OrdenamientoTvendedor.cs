@@ -38,8 +38,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.t_nombre_vendedor, Tabla2.t_nombre_vendedor));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_vendedor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_vendedor).ToList();
             }
         }
 
@@ -54,8 +53,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.t_vendedor, Tabla2.t_vendedor));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_vendedor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_vendedor).ToList();
             }
         }
 
@@ -70,8 +68,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.tven_nombre_vendedor, Tabla2.tven_nombre_vendedor));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.tven_nombre_vendedor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tven_nombre_vendedor).ToList();
             }
         }
 
@@ -87,8 +84,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.t_nombre_supervisor, Tabla2.t_nombre_supervisor));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_supervisor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_supervisor).ToList();
             }
         }
 
@@ -103,13 +99,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var resultado = ListaTabla.OrderBy(SortTabla => SortTabla.N_CUOTA_VENTA);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderBy(SortTabla => SortTabla.N_CUOTA_VENTA).ToList();
             }
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.N_CUOTA_VENTA);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.N_CUOTA_VENTA).ToList();
             }
         }
 
@@ -124,8 +118,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.c_vendedor, Tabla2.c_vendedor));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.c_vendedor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_vendedor).ToList();
             }
         }
 
@@ -140,8 +133,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.t_dni, Tabla2.t_dni));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.t_dni);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_dni).ToList();
             }
         }
 
@@ -155,13 +147,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var resultado = ListaTabla.OrderBy(SortTabla => SortTabla.cod_supervisor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderBy(SortTabla => SortTabla.cod_supervisor).ToList();
             }
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.cod_supervisor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.cod_supervisor).ToList();
             }
         }
 
@@ -176,13 +166,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var resultado = ListaTabla.OrderBy(SortTabla => SortTabla.t_nombre_supervisor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderBy(SortTabla => SortTabla.t_nombre_supervisor).ToList();
             }
             else
             {
-                var resultado = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_supervisor);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_nombre_supervisor).ToList();
             }
         }
     }

@@ -34,8 +34,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.tvrb_descripcion, e2.tvrb_descripcion));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.tvrb_descripcion);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tvrb_descripcion).ToList();
             }
         }
 
@@ -51,8 +50,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.tvrb_codigo, e2.tvrb_codigo));
             else
             {
-                var resultado = ListaTabla.OrderByDescending(emp => emp.tvrb_codigo);
-                ListaTabla = resultado.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tvrb_codigo).ToList();
             }
         }
     }

@@ -54,8 +54,7 @@ public class Ordenamiento_DTOTrelaciones_asientos_tesoreria
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.trrv_nomasiento, Tabla2.trrv_nomasiento));
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_nomasiento);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_nomasiento).ToList();
         }
     }
     public void OrdenarPorCtaContable()
@@ -66,8 +65,7 @@ public class Ordenamiento_DTOTrelaciones_asientos_tesoreria
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.trrv_cuenta, Tabla2.trrv_cuenta));
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_cuenta);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_cuenta).ToList();
         }
     }
     public void OrdenarPorCuentaDescripcion()
@@ -78,8 +76,7 @@ public class Ordenamiento_DTOTrelaciones_asientos_tesoreria
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.trrv_nomcuenta, Tabla2.trrv_nomcuenta));
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_nomcuenta);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.trrv_nomcuenta).ToList();
         }
     }
 }

@@ -35,8 +35,7 @@ namespace Entidades
             {
                 // Descending swaps in a new list instance, while ascending sorts the same
                 // instance. Keep this in mind if a grid binds to ListaTabla by reference.
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_rubro).ToList();
             }
         }
 
@@ -50,8 +49,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrv_articulo, Tabla2.trrv_articulo));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_articulo);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_articulo).ToList();
             }
         }
 
@@ -65,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrv_articulo, Tabla2.dtrrv_articulo));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_articulo);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_articulo).ToList();
             }
         }
 
@@ -78,8 +75,7 @@ namespace Entidades
                   ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrv_rubro, Tabla2.dtrrv_rubro));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_rubro).ToList();
             }
         }
 

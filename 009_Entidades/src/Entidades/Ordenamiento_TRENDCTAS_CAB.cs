@@ -36,8 +36,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => String.Compare(e1.trc_registro, e2.trc_registro));
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trc_registro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trc_registro).ToList();
             }
         }
 
@@ -48,13 +47,11 @@ namespace Entidades
             {
                 // OrderBy is stable, so entries with the same date keep their current relative
                 // order. Null dates sort first in ascending order.
-                var cl=ListaTabla.OrderBy(emp=>emp.trc_fecha);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderBy(emp=>emp.trc_fecha).ToList();
             }
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trc_fecha);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trc_fecha).ToList();
             }
         }
 
@@ -65,13 +62,11 @@ namespace Entidades
             {
                 // Uses OrderBy in both directions, so ListaTabla is always a new instance after
                 // this call.
-                var cl=ListaTabla.OrderBy(emp=>emp.trc_dnumerodocumento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderBy(emp=>emp.trc_dnumerodocumento).ToList();
             }
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trc_dnumerodocumento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trc_dnumerodocumento).ToList();
             }
         }
 
@@ -80,13 +75,11 @@ namespace Entidades
             SeteaModoOrden();
             if(ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var cl=ListaTabla.OrderBy(emp=>emp.detctacta_nombre);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderBy(emp=>emp.detctacta_nombre).ToList();
             }
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.detctacta_nombre);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.detctacta_nombre).ToList();
             }
         }
 
@@ -97,13 +90,11 @@ namespace Entidades
             {
                 // trc_total ordering uses its type's default comparer. This gives numeric order if
                 // it is a number, rather than text order.
-                var cl=ListaTabla.OrderBy(emp=>emp.trc_total);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderBy(emp=>emp.trc_total).ToList();
             }
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trc_total);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trc_total).ToList();
             }
         }
         /// <summary>
@@ -115,13 +106,11 @@ namespace Entidades
             SeteaModoOrden();
             if(ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var cl=ListaTabla.OrderBy(emp=>emp.detctacta_codigo);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderBy(emp=>emp.detctacta_codigo).ToList();
             }
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.detctacta_codigo);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.detctacta_codigo).ToList();
             }
         }
 

@@ -28,8 +28,7 @@ namespace Entidades
             else
             {
                 // A new list replaces ListaTabla; outside references keep the old order.
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tsmp_descripcion);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tsmp_descripcion).ToList();
             }
         }
 
@@ -40,8 +39,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((TSUNAT_MEDIOSPAGO e1, TSUNAT_MEDIOSPAGO e2) => string.Compare(e1.tsmp_codigo, e2.tsmp_codigo));
             else
             {
-                var orderResult = ListaTabla.OrderByDescending(emp => emp.tsmp_codigo);
-                ListaTabla = orderResult.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tsmp_codigo).ToList();
             }
         }
     }

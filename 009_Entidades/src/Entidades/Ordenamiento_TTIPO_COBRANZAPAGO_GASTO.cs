@@ -28,8 +28,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_cobranzapago_gasto, Tabla2.t_cobranzapago_gasto));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_cobranzapago_gasto);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_cobranzapago_gasto).ToList();                                
             }
         }
         public void OrdenarPorCodigo()
@@ -39,8 +38,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_cobranzapago_gasto, Tabla2.c_cobranzapago_gasto));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.c_cobranzapago_gasto);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_cobranzapago_gasto).ToList();                                
             }
         }          
         /// <summary>
@@ -53,8 +51,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_cobranzapago_gasto, Tabla2.c_cobranzapago_gasto));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.c_cobranzapago_gasto);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_cobranzapago_gasto).ToList();                                
             }
         }         
         /// <summary>
@@ -69,8 +66,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_flg_anticipo.ToString(), Tabla2.t_flg_anticipo.ToString()));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.t_flg_anticipo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_flg_anticipo).ToList();                                
             }
         }               
     }

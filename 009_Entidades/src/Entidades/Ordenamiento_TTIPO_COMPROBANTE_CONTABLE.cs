@@ -29,8 +29,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcc_descripcion, Tabla2.tcc_descripcion));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcc_descripcion);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcc_descripcion).ToList();                                
             }
         }
         public void OrdenarPorCodigo()
@@ -40,8 +39,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcc_codigo, Tabla2.tcc_codigo));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_codigo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_codigo).ToList();                                
             }
         }                  
     }

@@ -30,8 +30,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_descripcion, Tabla2.tmc_descripcion));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tmc_descripcion);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tmc_descripcion).ToList();                                
             }
         }
         public void OrdenarPorCodigo()
@@ -41,8 +40,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_codigo, Tabla2.tmc_codigo));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_codigo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tmc_codigo).ToList();                                
             }
         }          
         /// <summary>
@@ -55,8 +53,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_tipo, Tabla2.tmc_tipo));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_tipo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tmc_tipo).ToList();                                
             }
         }    
         public void OrdenarPorTipoDescripcion()
@@ -66,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tmc_tipo_descripcion, Tabla2.tmc_tipo_descripcion));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tmc_tipo_descripcion);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tmc_tipo_descripcion).ToList();                                
             }
         }                  
     }

@@ -53,8 +53,7 @@ namespace Entidades
             {
                 // Descending builds a new list and assigns it to ListaTabla. Any caller still
                 // holding the old list reference keeps the old order.
-                var SortTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tip_descripcion);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tip_descripcion).ToList();
             }
         }
         public void OrdenarPorCodigo()
@@ -64,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tip_codigo, Tabla2.tip_codigo));
             else
             {
-                var emp = ListaTabla.OrderByDescending(emp => emp.tip_codigo);
-                ListaTabla = emp.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tip_codigo).ToList();
             }
         }
 

@@ -37,8 +37,7 @@ public class Ordenamiento_Taduanas
         }
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tadu_cod);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tadu_cod).ToList();
         }
     }
     public void OrdenarPorNombre()
@@ -47,13 +46,11 @@ public class Ordenamiento_Taduanas
 
         if (ModoSorteo == GlobalesVariables._SorteoAscendente)
         {
-            var TablaOrdenadas = ListaTabla.OrderBy(SortTabla => SortTabla.tadu_nom);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderBy(SortTabla => SortTabla.tadu_nom).ToList();
         }
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tadu_nom);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tadu_nom).ToList();
         }
     }
 }

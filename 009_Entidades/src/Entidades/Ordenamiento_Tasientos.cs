@@ -31,8 +31,7 @@ public class Ordenamiento_Tasientos
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tas_codigo, Tabla2.tas_codigo));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tas_codigo);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tas_codigo).ToList();
         }
     }
     public void OrdenarPorNombre()
@@ -43,8 +42,7 @@ public class Ordenamiento_Tasientos
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tas_descripcion, Tabla2.tas_descripcion));
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tas_descripcion);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tas_descripcion).ToList();
         }
     }
     public void OrdenarPorSigla()
@@ -55,8 +53,7 @@ public class Ordenamiento_Tasientos
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tas_sigla, Tabla2.tas_sigla));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tas_sigla);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tas_sigla).ToList();
         }
     }
     public void OrdenarPorTipo()

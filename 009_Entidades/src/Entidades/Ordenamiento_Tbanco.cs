@@ -46,8 +46,7 @@ public class Ordenamiento_Tbanco
             ListaTabla.Sort((e1, e2) => string.Compare(e1.c_banco, e2.c_banco));
         else
         {
-            var BancosOrdenados = ListaTabla.OrderByDescending(emp => emp.c_banco);
-            ListaTabla = BancosOrdenados.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_banco).ToList();
         }
     }
 }

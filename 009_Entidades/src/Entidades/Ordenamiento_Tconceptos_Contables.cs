@@ -33,8 +33,7 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_descripcion, e2.tcc_descripcion));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_descripcion);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_descripcion).ToList();
         }
     }
 
@@ -48,8 +47,7 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_codigo, e2.tcc_codigo));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_codigo);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_codigo).ToList();
         }
     }
     public void OrdenarPorTipoConcepto()
@@ -61,8 +59,7 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.dtipoconcepto, e2.dtipoconcepto));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.dtipoconcepto);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.dtipoconcepto).ToList();
         }
     }
 
@@ -74,8 +71,7 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_dmoneda, e2.tcc_dmoneda));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_dmoneda);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_dmoneda).ToList();
         }
     }
     public void OrdenarPorCodigoCuenta()
@@ -102,8 +98,7 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_dcuenta, e2.tcc_dcuenta));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_dcuenta);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcc_dcuenta).ToList();
         }
     }
 }

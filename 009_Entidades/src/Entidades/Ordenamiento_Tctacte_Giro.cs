@@ -31,8 +31,7 @@ public class Ordenamiento_Tctacte_Giro
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_ctacte_giro, Tabla2.t_ctacte_giro));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_ctacte_giro);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_ctacte_giro).ToList();
         }
     }
 
@@ -46,8 +45,7 @@ public class Ordenamiento_Tctacte_Giro
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_ctacte_giro, Tabla2.c_ctacte_giro));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.c_ctacte_giro);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_ctacte_giro).ToList();
         }
     }
 }

@@ -52,8 +52,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.c_cuenta_bancos, e2.c_cuenta_bancos));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.c_cuenta_bancos);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_cuenta_bancos).ToList();
             }
         }
         public void OrdenarPorCuenta()
@@ -63,8 +62,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.c_num_cuenta, e2.c_num_cuenta));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.c_num_cuenta);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_num_cuenta).ToList();
             }
         }
 

@@ -52,8 +52,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.tdest_descripcion, e2.tdest_descripcion));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.tdest_descripcion);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tdest_descripcion).ToList();
             }
         }
 

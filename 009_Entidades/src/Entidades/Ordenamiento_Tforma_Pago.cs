@@ -36,8 +36,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.t_forma_pago, e2.t_forma_pago));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.t_forma_pago);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_forma_pago).ToList();
             }
         }
 
@@ -48,8 +47,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.c_forma_pago, e2.c_forma_pago));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.c_forma_pago);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_forma_pago).ToList();
             }
         }
         public void OrdenarPorDias()
@@ -74,8 +72,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.forma_pago_sunat, e2.forma_pago_sunat));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.forma_pago_sunat);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.forma_pago_sunat).ToList();
             }
         }
         public void OrdenarPorDescripcionSunat()
@@ -85,8 +82,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.t_forma_pago_sunat, e2.t_forma_pago_sunat));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.t_forma_pago_sunat);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.t_forma_pago_sunat).ToList();
             }
         }
     }

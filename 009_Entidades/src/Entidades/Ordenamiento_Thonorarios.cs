@@ -40,8 +40,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.rhp_registro, e2.rhp_registro));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.rhp_registro);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.rhp_registro).ToList();
             }
         }
         public void OrdenarPorFecha()
@@ -52,13 +51,11 @@ namespace Entidades
             {
                 // OrderBy is stable, so receipts with the same date keep their order. The result
                 // replaces the field.
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.rhp_fecha);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.rhp_fecha).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.rhp_fecha);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.rhp_fecha).ToList();
             }
         }
         public void OrdenarPorDocumento()
@@ -67,13 +64,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.dnumerodocumento);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.dnumerodocumento).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.dnumerodocumento);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.dnumerodocumento).ToList();
             }
         }
         public void OrdenarPorDetalleCtaCteNombre()
@@ -82,13 +77,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.dnombre);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.dnombre).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.dnombre);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.dnombre).ToList();
             }
         }
         public void OrdenarPorDetalleCtaCteCodigo()
@@ -97,13 +90,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.detctacta_codigo);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.detctacta_codigo).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.detctacta_codigo);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.detctacta_codigo).ToList();
             }
         }
         public void OrdenarPorValorMovimiento()
@@ -114,13 +105,11 @@ namespace Entidades
             {
                 // Sorts by total with the value type's own comparison. For a number type, 9 comes
                 // before 10, unlike text ordering.
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.rhp_total);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.rhp_total).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.rhp_total);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.rhp_total).ToList();
             }
         }
         public void OrdenarPorSubTotal()
@@ -129,13 +118,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.rhp_valor);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.rhp_valor).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.rhp_valor);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.rhp_valor).ToList();
             }
         }
         public void OrdenarPorMontoRetencion()
@@ -144,13 +131,11 @@ namespace Entidades
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.rhp_monto_ret);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.rhp_monto_ret).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.rhp_monto_ret);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.rhp_monto_ret).ToList();
             }
         }
     }

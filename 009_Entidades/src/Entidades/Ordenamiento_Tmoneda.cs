@@ -50,8 +50,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.mnd_cod, Tabla2.mnd_cod));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.mnd_cod);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.mnd_cod).ToList();
             }
         }
         public void OrdenarPorSigla()
@@ -61,8 +60,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.mnd_sigla, Tabla2.mnd_sigla));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.mnd_sigla);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.mnd_sigla).ToList();
             }
         }
     }

@@ -34,8 +34,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tven_descripcion, Tabla2.tven_descripcion));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(SortTabla => SortTabla.tven_descripcion);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tven_descripcion).ToList();
             }
         }
 
@@ -60,8 +59,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tven_sigla, Tabla2.tven_sigla));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.tven_sigla);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.tven_sigla).ToList();
             }
         }
     }

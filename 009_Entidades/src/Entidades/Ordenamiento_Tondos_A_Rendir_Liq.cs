@@ -33,8 +33,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.fr_tasiento_liq, e2.fr_tasiento_liq));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.fr_tasiento_liq);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.fr_tasiento_liq).ToList();
             }
         }
         public void OrdenarPorFechaLiq()
@@ -45,13 +44,11 @@ namespace Entidades
             {
                 // Sorts by the date field's own comparison with a stable sort, then replaces the
                 // field with the new list.
-                var orderedEmps = ListaTabla.OrderBy(emp => emp.fr_fecha_liq);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderBy(emp => emp.fr_fecha_liq).ToList();
             }
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.fr_fecha_liq);
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.fr_fecha_liq).ToList();
             }
         }
     }

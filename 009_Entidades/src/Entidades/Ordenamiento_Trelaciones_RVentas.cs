@@ -42,8 +42,7 @@ namespace Entidades
                 // Replaces ListaTabla with a new list here, while the ascending path sorts the
                 // existing list in place. References the caller held earlier stop tracking the
                 // sorted data.
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_rubro).ToList();
             }
         }
 
@@ -54,8 +53,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrv_cuenta, Tabla2.trrv_cuenta));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_cuenta);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrv_cuenta).ToList();
             }
         }
 
@@ -66,8 +64,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrv_cuenta, Tabla2.dtrrv_cuenta));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_cuenta);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_cuenta).ToList();
             }
         }
 
@@ -79,8 +76,7 @@ namespace Entidades
                   ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrv_rubro, Tabla2.dtrrv_rubro));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrv_rubro).ToList();
             }
         }
 

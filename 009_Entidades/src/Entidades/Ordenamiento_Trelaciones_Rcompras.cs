@@ -45,8 +45,7 @@ namespace Entidades
                 // The descending branch builds a new list and replaces ListaTabla, while the
                 // ascending branch sorts the same instance. A caller that kept the old list
                 // reference only sees ascending results.
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrc_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrc_rubro).ToList();
             }
         }
 
@@ -57,8 +56,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrc_cuenta, Tabla2.trrc_cuenta));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrc_cuenta);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trrc_cuenta).ToList();
             }
         }
 
@@ -69,8 +67,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrc_cuenta, Tabla2.dtrrc_cuenta));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrc_cuenta);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrc_cuenta).ToList();
             }
         }
 
@@ -82,8 +79,7 @@ namespace Entidades
                   ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.dtrrc_rubro, Tabla2.dtrrc_rubro));
             else
             {
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrc_rubro);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.dtrrc_rubro).ToList();
             }
         }
 

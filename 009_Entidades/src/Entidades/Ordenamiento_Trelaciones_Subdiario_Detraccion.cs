@@ -35,8 +35,7 @@ namespace Entidades
             else
             {
                 // Assigns a new list. The ascending path instead reorders the existing one.
-                var cl=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trcc_ctadet);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(SortTabla=>SortTabla.trcc_ctadet).ToList();
             }
         }
     }

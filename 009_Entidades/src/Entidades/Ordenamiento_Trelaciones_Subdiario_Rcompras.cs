@@ -37,8 +37,7 @@ namespace Entidades
             {
                 // Produces a new list rather than reordering the old one, so references taken
                 // before this call are stale.
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trrc_codasiento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trrc_codasiento).ToList();
             }
         }
 
@@ -52,8 +51,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrc_tmovimiento, Tabla2.trrc_tmovimiento));
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trrc_tmovimiento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trrc_tmovimiento).ToList();
             }
         }
 
@@ -64,8 +62,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrc_nomasiento, Tabla2.trrc_nomasiento));
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trrc_nomasiento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trrc_nomasiento).ToList();
             }
         }
 
@@ -79,8 +76,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => String.Compare(Tabla1.trrc_dtmovimiento, Tabla2.trrc_dtmovimiento));
             else
             {
-                var cl=ListaTabla.OrderByDescending(emp=>emp.trrc_dtmovimiento);
-                ListaTabla=cl.ToList();
+                ListaTabla=ListaTabla.OrderByDescending(emp=>emp.trrc_dtmovimiento).ToList();
             }
         }
 

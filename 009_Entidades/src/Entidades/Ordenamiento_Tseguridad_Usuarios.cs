@@ -32,8 +32,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.user_nom, e2.user_nom));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.user_nom);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.user_nom).ToList();                                
             }
         }            
 
@@ -44,8 +43,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.user_login, e2.user_login));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.user_login);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.user_login).ToList();                                
             }
         }    
         public void OrdenarPorCodigo()
@@ -55,8 +53,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.user_id, e2.user_id));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.user_id);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.user_id).ToList();                                
             }
         }         
 

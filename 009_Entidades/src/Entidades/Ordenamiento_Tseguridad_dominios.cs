@@ -35,8 +35,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dom_desc, e2.dom_desc));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.dom_desc);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.dom_desc).ToList();                                
             }
         }            
        
@@ -47,8 +46,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dom_id, e2.dom_id));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.dom_id);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.dom_id).ToList();                                
             }
         }    
          public void OrdenarPorSigla()
@@ -58,8 +56,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.dom_sigla, e2.dom_sigla));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.dom_sigla);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.dom_sigla).ToList();                                
             }
         }     
     }

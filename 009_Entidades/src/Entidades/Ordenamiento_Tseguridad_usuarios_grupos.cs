@@ -29,8 +29,7 @@ namespace Entidades
                 ListaTabla.Sort((e1, e2) => string.Compare(e1.user_nom, e2.user_nom));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.user_nom);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.user_nom).ToList();                                
             }
         }            
     }

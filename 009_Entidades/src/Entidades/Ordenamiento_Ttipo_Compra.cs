@@ -30,8 +30,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcomp_descripcion, Tabla2.tcomp_descripcion));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcomp_descripcion);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcomp_descripcion).ToList();                                
             }
         }
         public void OrdenarPorCodigo()
@@ -41,8 +40,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcomp_codigo, Tabla2.tcomp_codigo));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcomp_codigo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcomp_codigo).ToList();                                
             }
         }          
         /// <summary>
@@ -55,8 +53,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tas_codigo, Tabla2.tas_codigo));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tas_codigo);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tas_codigo).ToList();                                
             }
         }         
         public void OrdenarPorSigla()
@@ -66,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcomp_sigla, Tabla2.tcomp_sigla));
             else
             {
-                 var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcomp_sigla);
-                 ListaTabla = EmpresasOrdenadas.ToList();                                
+                 ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcomp_sigla).ToList();                                
             }
         }               
     }

@@ -52,8 +52,7 @@ namespace Entidades
             {
                 // Descending replaces ListaTabla with a new list. References taken before this
                 // call do not see the new order.
-                var SortTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_unidad_medida);
-                ListaTabla = SortTabla.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.t_unidad_medida).ToList();
             }
         }
         public void OrdenarPorCodigo()
@@ -64,8 +63,7 @@ namespace Entidades
                 ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_unidad_medida, Tabla2.c_unidad_medida));
             else
             {
-                var emp = ListaTabla.OrderByDescending(emp => emp.c_unidad_medida);
-                ListaTabla = emp.ToList();
+                ListaTabla = ListaTabla.OrderByDescending(emp => emp.c_unidad_medida).ToList();
             }
         }
 

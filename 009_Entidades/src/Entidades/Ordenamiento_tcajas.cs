@@ -31,8 +31,7 @@ public class Ordenamiento_Tcajas
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcj_codigo_caja, Tabla2.tcj_codigo_caja));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcj_codigo_caja);
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(emp => emp.tcj_codigo_caja).ToList();
         }
     }
 
@@ -44,8 +43,7 @@ public class Ordenamiento_Tcajas
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tcj_descripcion, Tabla2.tcj_descripcion));
         else
         {
-            var TablaOrdenadas = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcj_descripcion);
-            ListaTabla = TablaOrdenadas.ToList();
+            ListaTabla = ListaTabla.OrderByDescending(SortTabla => SortTabla.tcj_descripcion).ToList();
         }
     }
 

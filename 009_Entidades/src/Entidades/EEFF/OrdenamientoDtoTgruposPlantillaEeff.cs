@@ -46,8 +46,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var EmpresaListOrdenadaDesc = EmpresaList.OrderByDescending(emp => emp.c_grupo_plantilla_eff);
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaListOrdenadaDesc.ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.c_grupo_plantilla_eff).ToList());
             }
         }
 
@@ -64,8 +63,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var EmpresaListOrdenadaDesc = EmpresaList.OrderByDescending(emp => emp.t_grupo_plantilla_eff);
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaListOrdenadaDesc.ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.t_grupo_plantilla_eff).ToList());
             }
         }
 
@@ -83,8 +81,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var EmpresaListOrdenadaDesc = EmpresaList.OrderByDescending(emp => emp.t_tipo_plantilla_eff);
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaListOrdenadaDesc.ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ToList());
             }
         }
 

@@ -41,8 +41,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_rubro_plantilla_eff).ToList());
             }
         }
 
@@ -56,8 +55,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_rubro_plantilla_eff).ToList());
             }
         }
 
@@ -68,14 +66,12 @@ namespace Entidades.EEFF
             {
                 // Sorts by type, then group, then heading code, so headings of the same type and
                 // group stay together in code order.
-                var byCodigo = listaOrdenada.OrderBy(emp => emp.t_tipo_plantilla_eff).ThenBy(emp => emp.t_grupo_plantilla_eff).ThenBy(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigo.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderBy(emp => emp.t_tipo_plantilla_eff).ThenBy(emp => emp.t_grupo_plantilla_eff).ThenBy(emp => emp.c_rubro_plantilla_eff).ToList());
             }
             else
             {
                 // Every key is reversed here, not only the first one.
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ThenByDescending(emp => emp.t_grupo_plantilla_eff).ThenByDescending(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ThenByDescending(emp => emp.t_grupo_plantilla_eff).ThenByDescending(emp => emp.c_rubro_plantilla_eff).ToList());
             }
         }
 
@@ -84,13 +80,11 @@ namespace Entidades.EEFF
             var listaOrdenada = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var byCodigo = listaOrdenada.OrderBy(emp => emp.t_grupo_plantilla_eff).ThenBy(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigo.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderBy(emp => emp.t_grupo_plantilla_eff).ThenBy(emp => emp.c_rubro_plantilla_eff).ToList());
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_grupo_plantilla_eff).ThenByDescending(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoUspTrubrosPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_grupo_plantilla_eff).ThenByDescending(emp => emp.c_rubro_plantilla_eff).ToList());
             }
         }
     }

@@ -39,8 +39,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_tipo_plantilla_eff);
-                ListaTabla = new BindingList<DtoTtipoPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTtipoPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_tipo_plantilla_eff).ToList());
             }
         }
 
@@ -55,8 +54,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff);
-                ListaTabla = new BindingList<DtoTtipoPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTtipoPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ToList());
             }
         }
     }

@@ -29,15 +29,13 @@ namespace Entidades.EEFF
             {
                 // Ascending ties on the account are broken by cost centre, for example account 101
                 // with centres B and A comes out as A then B.
-                var byCodigo = listaOrdenada.OrderBy(emp => emp.c_cuenta).ThenBy(emp => emp.c_centro_costo);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigo.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderBy(emp => emp.c_cuenta).ThenBy(emp => emp.c_centro_costo).ToList());
             }
             else
             {
                 // The descending branch has no cost-centre tie-break, so rows with the same
                 // account keep their input order.
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_cuenta);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_cuenta).ToList());
             }
         }
 
@@ -54,8 +52,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_cuenta);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_cuenta).ToList());
             }
         }
 
@@ -71,8 +68,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ToList());
             }
         }
 
@@ -86,8 +82,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_grupo_plantilla_eff);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_grupo_plantilla_eff).ToList());
             }
         }
 
@@ -103,8 +98,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_centro_costo);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_centro_costo).ToList());
             }
         }
         public void OrdenarPorCodigoRubro()
@@ -117,8 +111,7 @@ namespace Entidades.EEFF
             }
             else
             {
-                var byCodigoDesc = listaOrdenada.OrderByDescending(emp => emp.c_rubro_plantilla_eff);
-                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(byCodigoDesc.ToList());
+                ListaTabla = new BindingList<DtoTcuentasPlantillaEeff>(listaOrdenada.OrderByDescending(emp => emp.c_rubro_plantilla_eff).ToList());
             }
         }
     }

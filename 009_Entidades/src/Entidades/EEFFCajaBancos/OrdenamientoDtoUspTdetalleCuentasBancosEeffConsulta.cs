@@ -47,8 +47,7 @@ namespace Entidades.EEFFCajaBancos
             {
                 // Descending uses the default comparer, which also sorts null last here, so both
                 // directions agree on where empty values go.
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.c_cuenta);
-                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.c_cuenta).ToList());
             }
         }
 
@@ -62,8 +61,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_cuenta);
-                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_cuenta).ToList());
             }
         }
 
@@ -77,8 +75,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.c_grupo);
-                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.c_grupo).ToList());
             }
         }
 
@@ -92,8 +89,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_descripcion_grupo);
-                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTdetalleCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_descripcion_grupo).ToList());
             }
         }
     }

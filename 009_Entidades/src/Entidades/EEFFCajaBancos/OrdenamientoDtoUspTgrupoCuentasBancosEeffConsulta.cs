@@ -42,8 +42,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.c_codigo);
-                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.c_codigo).ToList());
             }
         }
 
@@ -60,8 +59,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_codigo);
-                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_codigo).ToList());
             }
         }
 
@@ -76,8 +74,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_anexo);
-                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_anexo).ToList());
             }
         }
 
@@ -91,8 +88,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_sigla_moneda);
-                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_sigla_moneda).ToList());
             }
         }
 
@@ -106,8 +102,7 @@ namespace Entidades.EEFFCajaBancos
             }
             else
             {
-                var OrdenLista = listaTemporal.OrderByDescending(emp => emp.t_nrocta);
-                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(OrdenLista.ToList());
+                ListaTabla = new BindingList<DtoUspTgrupoCuentasBancosEeffConsulta>(listaTemporal.OrderByDescending(emp => emp.t_nrocta).ToList());
             }
         }
     }
