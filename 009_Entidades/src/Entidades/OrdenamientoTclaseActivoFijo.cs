@@ -42,10 +42,10 @@ namespace Entidades
             {
                 // OrderBy is stable, so rows with equal codes keep their previous relative order,
                 // unlike List.Sort.
-                var us = lstVal.OrderBy(emp => emp.c_clase_activo_fijo);
+                var ListaOrdenada = lstVal.OrderBy(emp => emp.c_clase_activo_fijo);
                 // Always a new BindingList. Grids bound to the old instance must be rebound to see
                 // the new order.
-                ListaTabla = new BindingList<TclaseActivoFijo>(us.ToList());
+                ListaTabla = new BindingList<TclaseActivoFijo>(ListaOrdenada.ToList());
             }
             else
             {

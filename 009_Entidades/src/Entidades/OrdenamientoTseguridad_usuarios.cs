@@ -39,11 +39,11 @@ public class OrdenamientoTseguridad_usuarios
             ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_nom, e2.user_nom));
         else
         {
-            var EmpresasOrdenadas = ListaEmpresas.OrderByDescending(emp => emp.user_nom);
+            var ListaOrdenada = ListaEmpresas.OrderByDescending(emp => emp.user_nom);
             // The descending branch assigns a new list, while the ascending branch sorts in place,
             // so a reference to ListaEmpresas taken earlier only keeps seeing updates from
             // ascending sorts.
-            ListaEmpresas = EmpresasOrdenadas.ToList();
+            ListaEmpresas = ListaOrdenada.ToList();
         }
     }
 

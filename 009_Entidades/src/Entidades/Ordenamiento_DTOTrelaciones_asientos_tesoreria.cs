@@ -40,10 +40,10 @@ public class Ordenamiento_DTOTrelaciones_asientos_tesoreria
         {
             // OrderByDescending is a stable sort, so rows with equal codes keep their prior
             // relative order; List.Sort in the ascending branch is not stable.
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.trrv_codasiento);
+            var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.trrv_codasiento);
             // A new list replaces ListaTabla here, so callers must read the field again after
             // sorting rather than hold the old reference.
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaOrdenada.ToList();
         }
     }
     public void OrdenarPorNombre()

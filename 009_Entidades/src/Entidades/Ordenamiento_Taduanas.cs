@@ -30,10 +30,10 @@ public class Ordenamiento_Taduanas
 
         if (ModoSorteo == GlobalesVariables._SorteoAscendente)
         {
-            var EmpresasOrdenadas = ListaTabla.OrderBy(emp => emp.tadu_cod);
+            var ListaOrdenada = ListaTabla.OrderBy(emp => emp.tadu_cod);
             // Even the ascending sort creates a new list; any reference to the old list still
             // holds the unsorted items.
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaOrdenada.ToList();
         }
         else
         {

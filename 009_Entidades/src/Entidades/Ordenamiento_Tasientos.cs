@@ -66,10 +66,10 @@ public class Ordenamiento_Tasientos
             ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tta_descripcion, Tabla2.tta_descripcion));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tta_descripcion);
+            var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.tta_descripcion);
             // The descending result is a new list and is stable, unlike the in-place ascending
             // sort.
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaOrdenada.ToList();
         }
     }
 }

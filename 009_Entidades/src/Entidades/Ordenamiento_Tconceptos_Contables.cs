@@ -84,10 +84,10 @@ public class Ordenamiento_Tconceptos_Contables
             ListaTabla.Sort((e1, e2) => string.Compare(e1.tcc_cuenta, e2.tcc_cuenta));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcc_cuenta);
+            var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.tcc_cuenta);
             // The descending branch replaces the list, while the ascending branch reorders the
             // existing list in place.
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaOrdenada.ToList();
         }
     }
     public void OrdenarPorNombreCuenta()

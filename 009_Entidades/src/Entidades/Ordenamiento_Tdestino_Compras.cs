@@ -37,10 +37,10 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.tdest_codigo, e2.tdest_codigo));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.tdest_codigo);
+                var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.tdest_codigo);
                 // Assigns a new list. The descending path keeps ties in their input order, and
                 // outside references to the old list stay unchanged.
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaOrdenada.ToList();
             }
         }
 

@@ -59,10 +59,10 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => e1.n_dias.CompareTo(e2.n_dias));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.n_dias);
+                var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.n_dias);
                 // Replaces the field with a new list. Only the ascending path keeps the same list
                 // object.
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaOrdenada.ToList();
             }
         }
         public void OrdenarPorCodigoSunat()

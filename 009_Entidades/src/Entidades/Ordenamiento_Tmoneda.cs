@@ -36,10 +36,10 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.mnd_des, Tabla2.mnd_des));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(SortTabla => SortTabla.mnd_des);
+                var ListaOrdenada = ListaTabla.OrderByDescending(SortTabla => SortTabla.mnd_des);
                 // Replaces the list instance. Callers that cached ListaTabla must read it again
                 // after a descending sort.
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaOrdenada.ToList();
             }
         }
 

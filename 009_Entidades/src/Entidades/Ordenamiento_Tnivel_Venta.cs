@@ -46,10 +46,10 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.tven_codigo, Tabla2.tven_codigo));
             else
             {
-                var orderedEmps = ListaTabla.OrderByDescending(emp => emp.tven_codigo);
+                var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.tven_codigo);
                 // Builds and assigns a new list. The ascending path instead reorders the existing
                 // one.
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaOrdenada.ToList();
             }
         }
         public void OrdenarPorSigla()

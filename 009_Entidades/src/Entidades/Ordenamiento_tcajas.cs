@@ -57,10 +57,10 @@ public class Ordenamiento_Tcajas
             ListaTabla.Sort((Tabla1, Tabla2) => Tabla1.tcj_numero_caja.CompareTo(Tabla2.tcj_numero_caja));
         else
         {
-            var EmpresasOrdenadas = ListaTabla.OrderByDescending(emp => emp.tcj_numero_caja);
+            var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.tcj_numero_caja);
             // OrderByDescending uses the same default comparer for the number, so the two
             // directions are exact mirrors apart from tie order.
-            ListaTabla = EmpresasOrdenadas.ToList();
+            ListaTabla = ListaOrdenada.ToList();
         }
     }
 }
