@@ -9,7 +9,7 @@ namespace Entidades;
 /// </summary>
 public class OrdenamientoTseguridad_usuarios
 {
-    public List<Tseguridad_Usuarios> ListaEmpresas = new List<Tseguridad_Usuarios>();
+    public List<Tseguridad_Usuarios> ListaUsuarios = new List<Tseguridad_Usuarios>();
     /// <summary>
     /// Starting from the unsorted mode, the first SeteaModoOrden call lands on ascending, because
     /// any value other than ascending flips to ascending.
@@ -36,14 +36,14 @@ public class OrdenamientoTseguridad_usuarios
         SeteaModoOrden();
 
         if (ModoSorteo == GlobalesVariables._SorteoAscendente)
-            ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_nom, e2.user_nom));
+            ListaUsuarios.Sort((e1, e2) => string.Compare(e1.user_nom, e2.user_nom));
         else
         {
-            var ListaOrdenada = ListaEmpresas.OrderByDescending(emp => emp.user_nom);
+            var ListaOrdenada = ListaUsuarios.OrderByDescending(emp => emp.user_nom);
             // The descending branch assigns a new list, while the ascending branch sorts in place,
-            // so a reference to ListaEmpresas taken earlier only keeps seeing updates from
+            // so a reference to ListaUsuarios taken earlier only keeps seeing updates from
             // ascending sorts.
-            ListaEmpresas = ListaOrdenada.ToList();
+            ListaUsuarios = ListaOrdenada.ToList();
         }
     }
 
@@ -52,10 +52,10 @@ public class OrdenamientoTseguridad_usuarios
         SeteaModoOrden();
 
         if (ModoSorteo == GlobalesVariables._SorteoAscendente)
-            ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_id, e2.user_id));
+            ListaUsuarios.Sort((e1, e2) => string.Compare(e1.user_id, e2.user_id));
         else
         {
-            ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.user_id).ToList();
+            ListaUsuarios = ListaUsuarios.OrderByDescending(emp => emp.user_id).ToList();
         }
     }
 
@@ -64,10 +64,10 @@ public class OrdenamientoTseguridad_usuarios
         SeteaModoOrden();
 
         if (ModoSorteo == GlobalesVariables._SorteoAscendente)
-            ListaEmpresas.Sort((e1, e2) => string.Compare(e1.user_login, e2.user_login));
+            ListaUsuarios.Sort((e1, e2) => string.Compare(e1.user_login, e2.user_login));
         else
         {
-            ListaEmpresas = ListaEmpresas.OrderByDescending(emp => emp.user_login).ToList();
+            ListaUsuarios = ListaUsuarios.OrderByDescending(emp => emp.user_login).ToList();
         }
     }
 }

@@ -475,27 +475,27 @@ namespace Presentacion.Seguridad
 
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_id".ToUpper())
             {
-                ListaOrdenar.ListaEmpresas = lstRegistros;
+                ListaOrdenar.ListaUsuarios = lstRegistros;
                 ListaOrdenar.OrdenarPorCodigo();
-                lstRegistros = ListaOrdenar.ListaEmpresas;
+                lstRegistros = ListaOrdenar.ListaUsuarios;
                 ListaOrdenar.NameColumnSort = xNameColumna;
               
             }
 
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_nom".ToUpper())
             {
-                ListaOrdenar.ListaEmpresas = lstRegistros;
+                ListaOrdenar.ListaUsuarios = lstRegistros;
                 ListaOrdenar.OrdenarPorNombre();
-                lstRegistros = ListaOrdenar.ListaEmpresas;
+                lstRegistros = ListaOrdenar.ListaUsuarios;
                 ListaOrdenar.NameColumnSort = xNameColumna;
                
             }
 
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_login".ToUpper())
             {
-                ListaOrdenar.ListaEmpresas = lstRegistros;
+                ListaOrdenar.ListaUsuarios = lstRegistros;
                 ListaOrdenar.OrdenarPorLogin();
-                lstRegistros = ListaOrdenar.ListaEmpresas;
+                lstRegistros = ListaOrdenar.ListaUsuarios;
                 ListaOrdenar.NameColumnSort = xNameColumna;
                
             }
