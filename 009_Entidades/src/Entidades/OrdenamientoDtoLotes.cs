@@ -29,19 +29,19 @@ namespace Entidades
         public void OrdenarPorLote()
         {
             SeteaModoOrden();
-            List<dtoLotes> nlBindingList;
-            nlBindingList = ListaTabla.ToList();
+            List<dtoLotes> lista;
+            lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Null lot codes sort first here.
-                nlBindingList.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_lote, Tabla2.c_lote));
-                ListaTabla = new BindingList<dtoLotes>(nlBindingList.ToList());
+                lista.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_lote, Tabla2.c_lote));
+                ListaTabla = new BindingList<dtoLotes>(lista.ToList());
             }
             else
             {
                 // Stable descending sort on c_lote.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.c_lote descending
                                 select emp;
                 ListaTabla = new BindingList<dtoLotes>(respuesta.ToList());

@@ -31,19 +31,19 @@ namespace Entidades
         {
             // Copying to a List first means the new BindingList never shares its rows list with
             // the old one.
-            List<DtoSeleccionarDetCtaCte> nlBindingList = ListaTabla.ToList();
+            List<DtoSeleccionarDetCtaCte> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Stable orderby on ctacte_codigo. The result replaces ListaTabla with a new
                 // instance.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ctacte_codigo
                                 select emp;
                 ListaTabla = new BindingList<DtoSeleccionarDetCtaCte>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ctacte_codigo descending
                                 select emp;
                 ListaTabla = new BindingList<DtoSeleccionarDetCtaCte>(respuesta.ToList());
@@ -55,17 +55,17 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorNombre()
         {
-            List<DtoSeleccionarDetCtaCte> nlBindingList = ListaTabla.ToList();
+            List<DtoSeleccionarDetCtaCte> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ctacte_nombre
                                 select emp;
                 ListaTabla = new BindingList<DtoSeleccionarDetCtaCte>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ctacte_nombre descending
                                 select emp;
                 ListaTabla = new BindingList<DtoSeleccionarDetCtaCte>(respuesta.ToList());

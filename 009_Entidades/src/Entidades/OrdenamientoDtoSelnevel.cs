@@ -29,20 +29,20 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorCodigo()
         {
-            List<DtoSelnevel> nlBindingList = ListaTabla.ToList();
+            List<DtoSelnevel> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Sorts on ALCODI with a stable orderby. A new BindingList replaces the old one,
                 // so bindings must be refreshed.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ALCODI
                                 select emp;
                 ListaTabla = new BindingList<DtoSelnevel>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ALCODI descending
                                 select emp;
                 ListaTabla = new BindingList<DtoSelnevel>(respuesta.ToList());
@@ -54,17 +54,17 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorNombre()
         {
-            List<DtoSelnevel> nlBindingList = ListaTabla.ToList();
+            List<DtoSelnevel> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ALNOMB
                                 select emp;
                 ListaTabla = new BindingList<DtoSelnevel>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.ALNOMB descending
                                 select emp;
                 ListaTabla = new BindingList<DtoSelnevel>(respuesta.ToList());

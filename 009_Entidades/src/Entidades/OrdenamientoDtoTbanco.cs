@@ -29,19 +29,19 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorCodigo()
         {
-            List<DtoTbanco> nlBindingList = ListaTabla.ToList();
+            List<DtoTbanco> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Stable orderby on c_banco. ListaTabla is replaced by a new instance.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.c_banco
                                 select emp;
                 ListaTabla = new BindingList<DtoTbanco>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.c_banco descending
                                 select emp;
                 ListaTabla = new BindingList<DtoTbanco>(respuesta.ToList());
@@ -53,17 +53,17 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorDescripcion()
         {
-            List<DtoTbanco> nlBindingList = ListaTabla.ToList();
+            List<DtoTbanco> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.t_banco
                                 select emp;
                 ListaTabla = new BindingList<DtoTbanco>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.t_banco descending
                                 select emp;
                 ListaTabla = new BindingList<DtoTbanco>(respuesta.ToList());

@@ -29,20 +29,20 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorCodigo()
         {
-            List<DtoTcoal> nlBindingList = ListaTabla.ToList();
+            List<DtoTcoal> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Stable orderby on C_CODIGO. ListaTabla is replaced by a new BindingList, so
                 // bindings must be refreshed.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.C_CODIGO
                                 select emp;
                 ListaTabla = new BindingList<DtoTcoal>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.C_CODIGO descending
                                 select emp;
                 ListaTabla = new BindingList<DtoTcoal>(respuesta.ToList());
@@ -54,17 +54,17 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorNombre()
         {
-            List<DtoTcoal> nlBindingList = ListaTabla.ToList();
+            List<DtoTcoal> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.DESCC
                                 select emp;
                 ListaTabla = new BindingList<DtoTcoal>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.DESCC descending
                                 select emp;
                 ListaTabla = new BindingList<DtoTcoal>(respuesta.ToList());

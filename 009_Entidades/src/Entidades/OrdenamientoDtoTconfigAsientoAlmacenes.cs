@@ -29,20 +29,20 @@ namespace Entidades
         /// </summary>
         public void OrdenarPorSubDiario()
         {
-            List<DtoTconfigAsientoAlmacenes> nlBindingList = ListaTabla.ToList();
+            List<DtoTconfigAsientoAlmacenes> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // Stable orderby on C_SUBDIARIO. The result replaces ListaTabla with a new
                 // BindingList.
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.C_SUBDIARIO
                                 select emp;
                 ListaTabla = new BindingList<DtoTconfigAsientoAlmacenes>(respuesta.ToList());
             }
             else
             {
-                var respuesta = from emp in nlBindingList
+                var respuesta = from emp in lista
                                 orderby emp.C_SUBDIARIO descending
                                 select emp;
                 ListaTabla = new BindingList<DtoTconfigAsientoAlmacenes>(respuesta.ToList());

@@ -38,17 +38,17 @@ namespace Entidades
         {
             // Sorts from a snapshot and then builds a new BindingList; the previous list instance
             // is left unchanged.
-            List<TtipoDocGarbeto> lstEmpAux = ListaTabla.ToList();
+            List<TtipoDocGarbeto> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.c_tipo_doc_garbeto).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderBy(emp => emp.c_tipo_doc_garbeto).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.c_tipo_doc_garbeto).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderByDescending(emp => emp.c_tipo_doc_garbeto).ToList());
             }
         }
 
@@ -59,17 +59,17 @@ namespace Entidades
         {
             // Same pattern as the code sort; records with equal descriptions keep their current
             // relative order, because OrderBy is stable.
-            List<TtipoDocGarbeto> lstEmpAux = ListaTabla.ToList();
+            List<TtipoDocGarbeto> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_doc_garbeto).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderBy(emp => emp.t_tipo_doc_garbeto).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_doc_garbeto).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderByDescending(emp => emp.t_tipo_doc_garbeto).ToList());
             }
         }
 
@@ -79,17 +79,17 @@ namespace Entidades
         public void OrdenarPorTipoArticulo()
         {
             // Sorts by the article-type text carried on each document-type record.
-            List<TtipoDocGarbeto> lstEmpAux = ListaTabla.ToList();
+            List<TtipoDocGarbeto> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_articulo).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderBy(emp => emp.t_tipo_articulo).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_articulo).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderByDescending(emp => emp.t_tipo_articulo).ToList());
             }
         }
         /// <summary>
@@ -99,17 +99,17 @@ namespace Entidades
         {
             // Uses the direction already set; calling this twice without a toggle gives the same
             // order.
-            List<TtipoDocGarbeto> lstEmpAux = ListaTabla.ToList();
+            List<TtipoDocGarbeto> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.c_tipo_transaccion).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderBy(emp => emp.c_tipo_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.c_tipo_transaccion).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderByDescending(emp => emp.c_tipo_transaccion).ToList());
             }
         }
         /// <summary>
@@ -118,17 +118,17 @@ namespace Entidades
         public void OrdenarPorDescripcionTransaccion()
         {
             // Sorts on the transaction description, not the transaction code.
-            List<TtipoDocGarbeto> lstEmpAux = ListaTabla.ToList();
+            List<TtipoDocGarbeto> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderBy(emp => emp.t_tipo_transaccion).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderBy(emp => emp.t_tipo_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<TtipoDocGarbeto>(lstEmpAux.OrderByDescending(emp => emp.t_tipo_transaccion).ToList());
+                ListaTabla = new BindingList<TtipoDocGarbeto>(lista.OrderByDescending(emp => emp.t_tipo_transaccion).ToList());
             }
         }
 

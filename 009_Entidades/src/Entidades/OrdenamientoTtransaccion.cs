@@ -33,17 +33,17 @@ namespace Entidades
         {
             // The copy is sorted with stable LINQ, so records with equal codes keep their current
             // relative order.
-            List<DtoTtransacciones> lstEmpAux = ListaTabla.ToList();
+            List<DtoTtransacciones> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderBy(emp => emp.c_transaccion).ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lista.OrderBy(emp => emp.c_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderByDescending(emp => emp.c_transaccion).ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lista.OrderByDescending(emp => emp.c_transaccion).ToList());
             }
         }
 
@@ -53,17 +53,17 @@ namespace Entidades
         public void OrdenarPorDescripcuuon()
         {
             // Same direction rules as the code sort, applied to the description column.
-            List<DtoTtransacciones> lstEmpAux = ListaTabla.ToList();
+            List<DtoTtransacciones> lista = ListaTabla.ToList();
 
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 //Ordena Ascendente
-                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderBy(emp => emp.t_transaccion).ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lista.OrderBy(emp => emp.t_transaccion).ToList());
             }
             else
             {
                 //Ordena Descendente
-                ListaTabla = new BindingList<DtoTtransacciones>(lstEmpAux.OrderByDescending(emp => emp.t_transaccion).ToList());
+                ListaTabla = new BindingList<DtoTtransacciones>(lista.OrderByDescending(emp => emp.t_transaccion).ToList());
             }
         }
     }

@@ -38,10 +38,10 @@ namespace Entidades
             // description sorts before any text, and ties may change order.
             if (ModoSorteo == GlobalesVariables._SorteoAscendente) ListaTabla.Sort((e1, e2) => string.Compare(e1.descripcion_cuenta, e2.descripcion_cuenta));
             else
-            {   var orderedEmps = ListaTabla.OrderByDescending(emp => emp.descripcion_cuenta);
+            {   var ListaOrdenada = ListaTabla.OrderByDescending(emp => emp.descripcion_cuenta);
                 // Replaces the field with a new list, so code still holding the old list does not
                 // see the descending order.
-                ListaTabla = orderedEmps.ToList();
+                ListaTabla = ListaOrdenada.ToList();
             }
         }
 

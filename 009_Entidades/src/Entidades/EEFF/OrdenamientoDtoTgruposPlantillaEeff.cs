@@ -36,17 +36,17 @@ namespace Entidades.EEFF
         /// </summary>
         public void OrdenarPorCodigo()
         {
-            var EmpresaList = this.ListaTabla.ToList();
+            var lista = this.ListaTabla.ToList();
             if (this.ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // string.Compare is culture-sensitive and puts null before any string, so null
                 // codes come first in ascending order.
-                EmpresaList.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_grupo_plantilla_eff, Tabla2.c_grupo_plantilla_eff));
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.ToList());
+                lista.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.c_grupo_plantilla_eff, Tabla2.c_grupo_plantilla_eff));
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.ToList());
             }
             else
             {
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.c_grupo_plantilla_eff).ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.OrderByDescending(emp => emp.c_grupo_plantilla_eff).ToList());
             }
         }
 
@@ -55,15 +55,15 @@ namespace Entidades.EEFF
         /// </summary>
         public void OrdenarPorDescripcion()
         {
-            var EmpresaList = this.ListaTabla.ToList();
+            var lista = this.ListaTabla.ToList();
             if (this.ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                EmpresaList.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_grupo_plantilla_eff, Tabla2.t_grupo_plantilla_eff));
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.ToList());
+                lista.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_grupo_plantilla_eff, Tabla2.t_grupo_plantilla_eff));
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.ToList());
             }
             else
             {
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.t_grupo_plantilla_eff).ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.OrderByDescending(emp => emp.t_grupo_plantilla_eff).ToList());
             }
         }
 
@@ -73,15 +73,15 @@ namespace Entidades.EEFF
         /// </summary>
         public void OrdenarPorDescripcionPlantilla()
         {
-            var EmpresaList = this.ListaTabla.ToList();
+            var lista = this.ListaTabla.ToList();
             if (this.ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                EmpresaList.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_tipo_plantilla_eff, Tabla2.t_tipo_plantilla_eff));
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.ToList());
+                lista.Sort((Tabla1, Tabla2) => string.Compare(Tabla1.t_tipo_plantilla_eff, Tabla2.t_tipo_plantilla_eff));
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.ToList());
             }
             else
             {
-                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(EmpresaList.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ToList());
+                this.ListaTabla = new BindingList<DtoTgruposPlantillaEeff>(lista.OrderByDescending(emp => emp.t_tipo_plantilla_eff).ToList());
             }
         }
 
