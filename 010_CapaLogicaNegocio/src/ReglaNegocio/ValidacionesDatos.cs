@@ -1094,7 +1094,7 @@ namespace ReglaNegocio
         {
             System.Text.StringBuilder Mensaje = new System.Text.StringBuilder();
             Mensaje.Append(string.Empty);
-            string xxValor;
+            string vCodigoBuscar;
             BOCLogica BOCLocal = new BOCLogica();
             if (tablaCabecera == null)
             {
@@ -1105,11 +1105,11 @@ namespace ReglaNegocio
                 List<Tdocumentos> LstTDoc = new List<Tdocumentos>();
                 // A placeholder code replaces an empty document type, so the lookup never runs
                 // with an empty code and an empty type is reported as "Documento no Existe".
-                xxValor = "xx9d9c9";
+                vCodigoBuscar = "xx9d9c9";
                 // Only the first header row is validated. The list must hold at least one row, and
                 // trc_tdoc must not be null, since Trim is called on it.
-                if (tablaCabecera[0].trc_tdoc.Trim().Length > 0) xxValor = (tablaCabecera[0].trc_tdoc);
-                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                if (tablaCabecera[0].trc_tdoc.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trc_tdoc);
+                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 // A database error is reported instead of the "does not exist" message, so a
                 // failed query is not mistaken for a missing document.
                 if (BOCLocal.SqlError.Length > 0)
@@ -1135,12 +1135,12 @@ namespace ReglaNegocio
                 // and only when a reference type was typed.
                 if (tablaCabecera[0].trc_tdoc == GlobalesVariables._codigodocumentonotacredito)
                 {
-                    xxValor = "xx9d9c9";
+                    vCodigoBuscar = "xx9d9c9";
 
                     if (tablaCabecera[0].trc_tdocr.Trim().Length > 0)
                     {
-                        xxValor = (tablaCabecera[0].trc_tdocr);
-                        LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                        vCodigoBuscar = (tablaCabecera[0].trc_tdocr);
+                        LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                         if (BOCLocal.SqlError.Length > 0)
                             Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                         else if (LstTDoc.Count == 0)
@@ -1158,10 +1158,10 @@ namespace ReglaNegocio
                 if (tablaCabecera[0].trc_detraccion == true)
                 {
                     List<Tconceptos_Contables> LstTcc = new List<Tconceptos_Contables>();
-                    xxValor = "xx9d9c9";
-                    if (tablaCabecera[0].trc_tipoconcepto.Trim().Length > 0) xxValor = (tablaCabecera[0].trc_tipoconcepto);
+                    vCodigoBuscar = "xx9d9c9";
+                    if (tablaCabecera[0].trc_tipoconcepto.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trc_tipoconcepto);
 
-                    LstTcc = BOCLocal.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, 0);
+                    LstTcc = BOCLocal.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, 0);
                     if (BOCLocal.SqlError.Length > 0)
                         Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                     else if (LstTcc.Count == 0)
@@ -1459,7 +1459,7 @@ namespace ReglaNegocio
         {
             System.Text.StringBuilder Mensaje = new System.Text.StringBuilder();
             Mensaje.Append(String.Empty);
-            string xxValor;
+            string vCodigoBuscar;
             BOCLogica BOCLocal = new BOCLogica();
             if (tablaCabecera == null)
             {
@@ -1474,21 +1474,21 @@ namespace ReglaNegocio
 
                 // A placeholder code replaces an empty document type so the lookup reports the
                 // document as missing.
-                xxValor = "xx9d9c9";
-                if (tablaCabecera[0].trr_tidoc.Trim().Length > 0) xxValor = (tablaCabecera[0].trr_tidoc);
-                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                vCodigoBuscar = "xx9d9c9";
+                if (tablaCabecera[0].trr_tidoc.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trr_tidoc);
+                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                 else if (LstTDoc.Count == 0)
                     Mensaje.Append("Documento no Existe" + GlobalesVariables._saltolinea);
 
                 if (tablaCabecera[0].trr_idcta > 0)
-                    xxValor = Convert.ToString(tablaCabecera[0].trr_idcta);
+                    vCodigoBuscar = Convert.ToString(tablaCabecera[0].trr_idcta);
                 else
-                    xxValor = "-1";
+                    vCodigoBuscar = "-1";
 
                 // A missing account id is looked up as -1, so the account is reported as missing.
-                LstTCtaCte = BOCLocal.USP_TCTACTE_CONSULTA(xxValor, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, string.Empty, string.Empty, String.Empty);
+                LstTCtaCte = BOCLocal.USP_TCTACTE_CONSULTA(vCodigoBuscar, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, string.Empty, string.Empty, String.Empty);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                 else if (LstTCtaCte.Count == 0)
@@ -1527,9 +1527,9 @@ namespace ReglaNegocio
                             // The detail document type and currency are each looked up in the
                             // database once per row. An empty value is replaced by a placeholder
                             // so the lookup finds nothing.
-                            xxValor = string.Empty;
-                            if (tablaDetalle[Contador - 1].trrd_tipdoc.Trim().Length > 0) xxValor = (tablaDetalle[Contador - 1].trrd_tipdoc); else xxValor = "..x.x.x";
-                            LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                            vCodigoBuscar = string.Empty;
+                            if (tablaDetalle[Contador - 1].trrd_tipdoc.Trim().Length > 0) vCodigoBuscar = (tablaDetalle[Contador - 1].trrd_tipdoc); else vCodigoBuscar = "..x.x.x";
+                            LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                             if (BOCLocal.SqlError.Length > 0)
                                 Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                             else if (LstTDoc.Count == 0)
@@ -1550,9 +1550,9 @@ namespace ReglaNegocio
                             if (tablaDetalle[Contador - 1].trrd_impret2 <= 0)
                                 Mensaje.Append("Ingrese Monto de la Retención en Dólares del Documento del Detalle del Registro" + GlobalesVariables._saltolinea);
 
-                            xxValor = string.Empty;
-                            if (tablaDetalle[Contador - 1].trrd_mnddoc.Trim().Length > 0) xxValor = (tablaDetalle[Contador - 1].trrd_mnddoc); else xxValor = "..x.x.x";
-                            LstTMonedas = BOCLocal.USP_TMONEDAS_CONSULTA(xxValor, 0, 0, string.Empty);
+                            vCodigoBuscar = string.Empty;
+                            if (tablaDetalle[Contador - 1].trrd_mnddoc.Trim().Length > 0) vCodigoBuscar = (tablaDetalle[Contador - 1].trrd_mnddoc); else vCodigoBuscar = "..x.x.x";
+                            LstTMonedas = BOCLocal.USP_TMONEDAS_CONSULTA(vCodigoBuscar, 0, 0, string.Empty);
                             if (BOCLocal.SqlError.Length > 0)
                                 Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                             else if (LstTMonedas.Count == 0)
@@ -1822,7 +1822,7 @@ namespace ReglaNegocio
         {
             System.Text.StringBuilder Mensaje = new System.Text.StringBuilder();
             Mensaje.Append(string.Empty);
-            string xxValor;
+            string vCodigoBuscar;
             BOCLogica BOCLocal = new BOCLogica();
             if (tablaCabecera == null)
             {
@@ -1833,9 +1833,9 @@ namespace ReglaNegocio
                 List<Tdocumentos> LstTDoc = new List<Tdocumentos>();
 
                 //  NULOS EN CABECERA
-                xxValor = "xx9d9c9";
-                if (tablaCabecera[0].trv_tdoc.Trim().Length > 0) xxValor = (tablaCabecera[0].trv_tdoc);
-                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                vCodigoBuscar = "xx9d9c9";
+                if (tablaCabecera[0].trv_tdoc.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trv_tdoc);
+                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                 else if (LstTDoc.Count == 0)
@@ -1860,9 +1860,9 @@ namespace ReglaNegocio
                 // no reference type was typed. The placeholder code then makes that lookup fail.
                 if (tablaCabecera[0].trv_tdoc == GlobalesVariables._codigodocumentonotacredito)
                 {
-                    xxValor = "xx9d9c9";
-                    if (tablaCabecera[0].trv_tdocr.Trim().Length > 0) xxValor = (tablaCabecera[0].trv_tdocr);
-                    LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                    vCodigoBuscar = "xx9d9c9";
+                    if (tablaCabecera[0].trv_tdocr.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trv_tdocr);
+                    LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                     if (BOCLocal.SqlError.Length > 0)
                         Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                     else if (LstTDoc.Count == 0)
@@ -2658,7 +2658,7 @@ namespace ReglaNegocio
         {
             System.Text.StringBuilder Mensaje = new System.Text.StringBuilder();
             Mensaje.Append(string.Empty);
-            string xxValor;
+            string vCodigoBuscar;
             BOCLogica BOCLocal = new BOCLogica();
             if (tablaCabecera == null)
             {
@@ -2667,9 +2667,9 @@ namespace ReglaNegocio
             else
             {
                 List<Tdocumentos> LstTDoc = new List<Tdocumentos>();
-                xxValor = "xx9d9c9";
-                if (tablaCabecera[0].trc_tdoc.Trim().Length > 0) xxValor = (tablaCabecera[0].trc_tdoc);
-                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                vCodigoBuscar = "xx9d9c9";
+                if (tablaCabecera[0].trc_tdoc.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trc_tdoc);
+                LstTDoc = BOCLocal.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                 else if (LstTDoc.Count == 0)
@@ -2693,15 +2693,15 @@ namespace ReglaNegocio
 
                 if (tablaCabecera[0].trc_tdoc == GlobalesVariables._codigodocumentonotacredito)
                 {
-                    xxValor = "xx9d9c9";
+                    vCodigoBuscar = "xx9d9c9";
                 }
 
                 // Unlike purchases, the concept lookup here does not depend on a detraction flag.
                 List<Tconceptos_Contables> LstTcc = new List<Tconceptos_Contables>();
-                xxValor = "xx9d9c9";
-                if (tablaCabecera[0].trc_tipoconcepto.Trim().Length > 0) xxValor = (tablaCabecera[0].trc_tipoconcepto);
+                vCodigoBuscar = "xx9d9c9";
+                if (tablaCabecera[0].trc_tipoconcepto.Trim().Length > 0) vCodigoBuscar = (tablaCabecera[0].trc_tipoconcepto);
 
-                LstTcc = BOCLocal.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, xxValor, string.Empty, string.Empty, 0, 0);
+                LstTcc = BOCLocal.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, vCodigoBuscar, string.Empty, string.Empty, 0, 0);
                 if (BOCLocal.SqlError.Length > 0)
                     Mensaje.Append(BOCLocal.SqlError + GlobalesVariables._saltolinea);
                 else if (LstTcc.Count == 0)
