@@ -40,16 +40,16 @@ namespace Entidades
         /// </summary>
         public void BlanquearCampo()
         {
-            id_remuneracion = (int)GlobalesVariables._numerocero;
-            id_contrato = (int)GlobalesVariables._numerocero;
-            id_tipo_concepto_planilla = (int)GlobalesVariables._numerocero;
+            id_remuneracion = GlobalesVariables._numerocero;
+            id_contrato = GlobalesVariables._numerocero;
+            id_tipo_concepto_planilla = GlobalesVariables._numerocero;
             monto = (decimal)GlobalesVariables._numerocero;
             c_contrato = string.Empty;            
             c_tipo_concepto_planilla = string.Empty;
             t_tipo_concepto_planilla= string.Empty;
             c_empresa = string.Empty;
             c_trabajador = string.Empty;
-            fila_correlativo = (int)GlobalesVariables._numerocero;
+            fila_correlativo = GlobalesVariables._numerocero;
             flag_afecto_liquidacion = false;
             flag_afecto_contrato= false;
             t_flag_afecto_liquidacion= string.Empty;
@@ -137,15 +137,15 @@ namespace Entidades
 
         public void BlanquearCampo()
         {
-            id_unidad_medida = (int)GlobalesVariables._numerocero;            
+            id_unidad_medida = GlobalesVariables._numerocero;            
             t_unidad_medida = string.Empty;            
-            id_unidad_medida_equivalencia = (int)GlobalesVariables._numerocero;            
+            id_unidad_medida_equivalencia = GlobalesVariables._numerocero;            
             t_unidad_medida_equivalencia = string.Empty;        
             // After a reset the factor is 0, so any conversion multiplying by it yields 0 until a
             // real factor is loaded.
             n_factor = (decimal)GlobalesVariables._numerocero;
-            correlativo = (int)GlobalesVariables._numerocero;
-            factor_uno = (int)GlobalesVariables._numerocero;
+            correlativo = GlobalesVariables._numerocero;
+            factor_uno = GlobalesVariables._numerocero;
 
         }
 
