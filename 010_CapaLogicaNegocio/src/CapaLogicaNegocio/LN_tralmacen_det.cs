@@ -37,7 +37,7 @@ namespace CapaLogicaNegocio
             pStrMensajeError = "";
 
             // Si el Control de Stock está activo y es una Salida (S)
-            bool esSalidaFisica = System.Convert.ToString(pEntCab.inc_tipo_movimiento ?? "").Trim().ToUpper() == "S";
+            bool esSalidaFisica = (pEntCab.inc_tipo_movimiento ?? "").Trim().ToUpper() == "S";
 
             // Both stock control and an "S" movement are required; otherwise no check runs.
             if (GlobalesVariables._ControlaStockKardex && esSalidaFisica)
@@ -123,7 +123,7 @@ namespace CapaLogicaNegocio
 
             if (!GlobalesVariables._ControlaStockKardex) return false;
 
-            var cTipoMov = System.Convert.ToString(pEntCab.inc_tipo_movimiento ?? "").Trim().ToUpper();
+            var cTipoMov = (pEntCab.inc_tipo_movimiento ?? "").Trim().ToUpper();
             // Only edits of entry documents ("E") are checked, because reducing an entry removes
             // stock.
             if (cTipoMov != "E" || !pEntCab.es_modificado) return false;
