@@ -130,9 +130,8 @@ namespace CapaLogicaNegocio.Renta5ta
                 throw new Exception($"No se encontró la configuración de la UIT para el año fiscal {anioFiscal}.");
 
             decimal valorUIT = parametroUIT.ValorUIT;
-            // Despite its name, this holds the fixed taxable monthly concepts. They are used as
-            // the monthly base for the projection.
-            decimal ingreso_adicional = trabajador.ConceptosMensuales != null 
+            // The fixed taxable monthly concepts, used as the monthly base for the projection.
+            decimal ingresoFijoMensual = trabajador.ConceptosMensuales != null 
                 ? trabajador.ConceptosMensuales.Where(c => c.EsAfectoRenta5ta && !c.EsVariable).Sum(c => c.Monto) 
                 : 0;
             decimal ingresoVariableActual = trabajador.ConceptosMensuales != null
@@ -156,9 +155,9 @@ namespace CapaLogicaNegocio.Renta5ta
             // From January to June both bonuses are still ahead (×2), from July to November one
             // (×1), and in December none.
             if (mesActual <= 6) // Proyecta la de Julio (solo si aún no llega a julio)
-                gratificacionesProyectadas = ingreso_adicional * 2;
+                gratificacionesProyectadas = ingresoFijoMensual * 2;
             else if (mesActual <= 11) // Proyecta la de Diciembre (solo si aún no llega a diciembre)
-                gratificacionesProyectadas = ingreso_adicional * 1;
+                gratificacionesProyectadas = ingresoFijoMensual * 1;
 
             // 3. Bonificación extraordinaria EsSalud (9%) o con eps (6.75%) sobre las gratificaciones
             decimal tasaEsSalud = trabajador.tiene_eps ? 0.0675m : 0.09m;
@@ -167,7 +166,7 @@ namespace CapaLogicaNegocio.Renta5ta
    
 
             // 4. Renta Bruta Proyectada Anual
-            decimal rentaBrutaProyectada = ingresosPasados + (ingreso_adicional * mesesRestantes) + gratificacionesProyectadas + esSaluProyectada;
+            decimal rentaBrutaProyectada = ingresosPasados + (ingresoFijoMensual * mesesRestantes) + gratificacionesProyectadas + esSaluProyectada;
 
             // 5. Deducción de 7 UIT
             decimal deduccion7UIT = 7 * valorUIT;
