@@ -34,9 +34,7 @@ namespace CapaLogicaNegocio
         public static string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
             ADNT_tralmacen_transferencia_cab objAccesoDatos = new ADNT_tralmacen_transferencia_cab();
-            string lsTabla;
-            lsTabla = objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
-            return lsTabla;
+            return objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
         }
         /// <summary>
         /// Header and detail lists are passed together in one call so the transactional data class
@@ -57,9 +55,7 @@ namespace CapaLogicaNegocio
         public static bool setEliminartralmacen_transferencia(List<ENT_tralmacen_transferencia_cab> pListralmacen_transferencia_cab, out int pIntRowsAfect)
         {
             ADT_tralmacen_transferencia_cab objAccesoDatos = new ADT_tralmacen_transferencia_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartralmacen_transferencia(pListralmacen_transferencia_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartralmacen_transferencia(pListralmacen_transferencia_cab, out pIntRowsAfect);
         }
 
         /// <summary>
@@ -69,9 +65,7 @@ namespace CapaLogicaNegocio
         public static bool setActualizartralmacen_transferencia_guia(List<ENT_tralmacen_transferencia_cab> pListralmacen_transferencia_cab, out int pIntRowsAfect)
         {
             ADT_tralmacen_transferencia_cab objAccesoDatos = new ADT_tralmacen_transferencia_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartralmacen_transferencia_guia(pListralmacen_transferencia_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartralmacen_transferencia_guia(pListralmacen_transferencia_cab, out pIntRowsAfect);
         }
     }
 }

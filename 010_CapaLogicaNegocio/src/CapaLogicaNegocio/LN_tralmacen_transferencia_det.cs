@@ -17,9 +17,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_tralmacen_transferencia_det> getListartralmacen_transferencia_det(string pStrind_empresa, string pStrind_periodo, string pStrind_tipo, string pStrind_registro, Decimal? pDecind_item)
         {
             ADNT_tralmacen_transferencia_det objAccesoDatos = new ADNT_tralmacen_transferencia_det();
-            List<ENT_tralmacen_transferencia_det> lsTabla = new List<ENT_tralmacen_transferencia_det>();
-            lsTabla = objAccesoDatos.getListartralmacen_transferencia_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
-            return lsTabla;
+            return objAccesoDatos.getListartralmacen_transferencia_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
         }
     }
 }

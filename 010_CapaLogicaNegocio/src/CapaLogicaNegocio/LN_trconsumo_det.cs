@@ -14,9 +14,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trconsumo_det> getListartrconsumo_det(string pStrind_empresa, string pStrind_periodo, string pStrind_tipo, string pStrind_registro, Decimal? pDecind_item)
         {
             ADNT_trconsumo_det objAccesoDatos = new ADNT_trconsumo_det();
-            List<ENT_trconsumo_det> lsTabla = new List<ENT_trconsumo_det>();
-            lsTabla = objAccesoDatos.getListartrconsumo_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
-            return lsTabla;
+            return objAccesoDatos.getListartrconsumo_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
         }
         /// <summary>
         /// Looks up consumption lines by the document type, series and number of a dispatch note
@@ -25,9 +23,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trconsumo_det> getListarConsumoGuias(string pStrind_empresa, string pStrtdoc, string pStrsdoc, string pStrndoc)
         {
             ADNT_trconsumo_det objAccesoDatos = new ADNT_trconsumo_det();
-            List<ENT_trconsumo_det> lsTabla = new List<ENT_trconsumo_det>();
-            lsTabla = objAccesoDatos.getListarConsumoGuias(pStrind_empresa, pStrtdoc, pStrsdoc, pStrndoc);
-            return lsTabla;
+            return objAccesoDatos.getListarConsumoGuias(pStrind_empresa, pStrtdoc, pStrsdoc, pStrndoc);
         }
     }
 }

@@ -17,9 +17,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trenvios_cab> getListartrenvios_cab(string pStrtce_empresa, string pStrtce_periodo, int? pInttce_idtipo, string pStrtce_mes, string pStrtce_correlativo, int? pInttce_entidad, string pStrtce_tdoc, string pStrtce_sdoc, string pStrtce_ndoc, string pStrtce_tdoc_referencia, string pStrtce_sdoc_referencia, string pStrtce_ndoc_referencia)
         {
             ADNT_trenvios_cab objAccesoDatos = new ADNT_trenvios_cab();
-            List<ENT_trenvios_cab> lsTabla = new List<ENT_trenvios_cab>();
-            lsTabla = objAccesoDatos.getListartrenvios_cab(pStrtce_empresa, pStrtce_periodo, pInttce_idtipo, pStrtce_mes, pStrtce_correlativo, pInttce_entidad, pStrtce_tdoc, pStrtce_sdoc, pStrtce_ndoc, pStrtce_tdoc_referencia, pStrtce_sdoc_referencia, pStrtce_ndoc_referencia);
-            return lsTabla;
+            return objAccesoDatos.getListartrenvios_cab(pStrtce_empresa, pStrtce_periodo, pInttce_idtipo, pStrtce_mes, pStrtce_correlativo, pInttce_entidad, pStrtce_tdoc, pStrtce_sdoc, pStrtce_ndoc, pStrtce_tdoc_referencia, pStrtce_sdoc_referencia, pStrtce_ndoc_referencia);
         }
         /// <summary>
         /// Next free record number; the type must be passed as int? to match this data class.
@@ -27,9 +25,7 @@ namespace CapaLogicaNegocio
         public static string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, int? pInttce_idtipo, string pStrtce_mes)
         {
             ADNT_trenvios_cab objAccesoDatos = new ADNT_trenvios_cab();
-            string lsTabla;
-            lsTabla = objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pInttce_idtipo, pStrtce_mes);
-            return lsTabla;
+            return objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pInttce_idtipo, pStrtce_mes);
         }
         /// <summary>
         /// Inserts, updates and deletes take a single entity; header and detail are saved in
@@ -38,23 +34,17 @@ namespace CapaLogicaNegocio
         public static bool setInsertartrenvios_cab(ENT_trenvios_cab pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_cab objAccesoDatos = new ADT_trenvios_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setInsertartrenvios_cab(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartrenvios_cab(pEntidad, out pIntRowsAfect);
         }
         public static bool setActualizartrenvios_cab(ENT_trenvios_cab pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_cab objAccesoDatos = new ADT_trenvios_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrenvios_cab(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrenvios_cab(pEntidad, out pIntRowsAfect);
         }
         public static bool setEliminartrenvios_cab(ENT_trenvios_cab pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_cab objAccesoDatos = new ADT_trenvios_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartrenvios_cab(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartrenvios_cab(pEntidad, out pIntRowsAfect);
         }
     }
 }

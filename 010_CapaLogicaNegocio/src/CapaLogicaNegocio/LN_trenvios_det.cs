@@ -17,9 +17,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trenvios_det> getListartrenvios_det(string pStrtced_empresa, string pStrtced_periodo, int? pInttced_idtipo, string pStrtced_registro)
         {
             ADNT_trenvios_det objAccesoDatos = new ADNT_trenvios_det();
-            List<ENT_trenvios_det> lsTabla = new List<ENT_trenvios_det>();
-            lsTabla = objAccesoDatos.getListartrenvios_det(pStrtced_empresa, pStrtced_periodo, pInttced_idtipo, pStrtced_registro);
-            return lsTabla;
+            return objAccesoDatos.getListartrenvios_det(pStrtced_empresa, pStrtced_periodo, pInttced_idtipo, pStrtced_registro);
         }
         /// <summary>
         /// Each line is saved in its own call, so a failure partway through a batch of lines leaves
@@ -28,23 +26,17 @@ namespace CapaLogicaNegocio
         public static bool setInsertartrenvios_det(ENT_trenvios_det pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_det objAccesoDatos = new ADT_trenvios_det();
-            bool resultado;
-            resultado = objAccesoDatos.setInsertartrenvios_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartrenvios_det(pEntidad, out pIntRowsAfect);
         }
         public static bool setActualizartrenvios_det(ENT_trenvios_det pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_det objAccesoDatos = new ADT_trenvios_det();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrenvios_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrenvios_det(pEntidad, out pIntRowsAfect);
         }
         public static bool setEliminartrenvios_det(ENT_trenvios_det pEntidad, out int pIntRowsAfect)
         {
             ADT_trenvios_det objAccesoDatos = new ADT_trenvios_det();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartrenvios_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartrenvios_det(pEntidad, out pIntRowsAfect);
         }
     }
 }

@@ -13,9 +13,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trgastosimportacion_det> getListartrgastosimportacion_det(string pStrigd_empresa, string pStrigd_periodo, string pStrigd_tipo, string pStridc_registro, int? pIntigd_item)
         {
             ADNT_trgastosimportacion_det objAccesoDatos = new ADNT_trgastosimportacion_det();
-            List<ENT_trgastosimportacion_det> lsTabla = new List<ENT_trgastosimportacion_det>();
-            lsTabla = objAccesoDatos.getListartrgastosimportacion_det(pStrigd_empresa, pStrigd_periodo, pStrigd_tipo, pStridc_registro, pIntigd_item);
-            return lsTabla;
+            return objAccesoDatos.getListartrgastosimportacion_det(pStrigd_empresa, pStrigd_periodo, pStrigd_tipo, pStridc_registro, pIntigd_item);
         }
     }
 }

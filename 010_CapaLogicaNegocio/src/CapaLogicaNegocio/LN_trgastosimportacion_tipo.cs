@@ -13,9 +13,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trgastosimportacion_tipo> getListartrgastosimportacion_tipo(string pStrtgi_empresa, string pStrtgi_codigo)
         {
             ADNT_trgastosimportacion_tipo objAccesoDatos = new ADNT_trgastosimportacion_tipo();
-            List<ENT_trgastosimportacion_tipo> lsTabla = new List<ENT_trgastosimportacion_tipo>();
-            lsTabla = objAccesoDatos.getListartrgastosimportacion_tipo(pStrtgi_empresa, pStrtgi_codigo);
-            return lsTabla;
+            return objAccesoDatos.getListartrgastosimportacion_tipo(pStrtgi_empresa, pStrtgi_codigo);
         }
     }
 }

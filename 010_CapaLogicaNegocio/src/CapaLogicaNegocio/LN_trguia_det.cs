@@ -14,9 +14,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trguia_det> getListartrguia_det(string pStrind_empresa, string pStrind_periodo, string pStrind_tipo, string pStrind_registro, Decimal? pDecind_item)
         {
             ADNT_trguia_det objAccesoDatos = new ADNT_trguia_det();
-            List<ENT_trguia_det> lsTabla = new List<ENT_trguia_det>();
-            lsTabla = objAccesoDatos.getListartrguia_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
-            return lsTabla;
+            return objAccesoDatos.getListartrguia_det(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item);
         }
         /// <summary>
         /// The int query type selects the data layer's query variant; the note type and series are
@@ -25,9 +23,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trguia_det> getListarpPreGuia(string pStrind_empresa, string pStrind_periodo, string pStrind_tipo, string pStrind_registro, Decimal? pDecind_item, int pIntTipoConsulta, string pStrGuiaTipo, string pStrGuiaSerie)
         {
             ADNT_trguia_det objAccesoDatos = new ADNT_trguia_det();
-            List<ENT_trguia_det> lsTabla = new List<ENT_trguia_det>();
-            lsTabla = objAccesoDatos.getListarpPreGuia(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item, pIntTipoConsulta, pStrGuiaTipo, pStrGuiaSerie);
-            return lsTabla;
+            return objAccesoDatos.getListarpPreGuia(pStrind_empresa, pStrind_periodo, pStrind_tipo, pStrind_registro, pDecind_item, pIntTipoConsulta, pStrGuiaTipo, pStrGuiaSerie);
         }
     }
 }

@@ -18,9 +18,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trimportacion_cab> getListartrimportacion_cab(string pStrica_empresa, string pStrica_periodo, string pStrica_tipo, string pStrica_mes, string pStrica_num_registro, string pStrica_nplanilla, DateTime? pDatica_fechaplanilla, DateTime? pDatica_fechallegada, int? pIntica_idctacte, int? pIntica_idformaenvio, int? pIntica_idformapago, int? pIntica_idpaisprocedencia, string pStrica_tdoc, string pStrica_sdoc, string pStrica_ndoc, DateTime? pDatica_fechadoc, string pStrica_moneda, string pStrica_numerodua, DateTime? pDatica_fechadua, int? pIntica_id_agenciaaduana, string pStrica_factura_agenciaaduana, DateTime? pDatica_fechafactura_agenciaaduana)
         {
             ADNT_trimportacion_cab objAccesoDatos = new ADNT_trimportacion_cab();
-            List<ENT_trimportacion_cab> lsTabla = new List<ENT_trimportacion_cab>();
-            lsTabla = objAccesoDatos.getListartrimportacion_cab(pStrica_empresa, pStrica_periodo, pStrica_tipo, pStrica_mes, pStrica_num_registro, pStrica_nplanilla, pDatica_fechaplanilla, pDatica_fechallegada, pIntica_idctacte, pIntica_idformaenvio, pIntica_idformapago, pIntica_idpaisprocedencia, pStrica_tdoc, pStrica_sdoc, pStrica_ndoc, pDatica_fechadoc, pStrica_moneda, pStrica_numerodua, pDatica_fechadua, pIntica_id_agenciaaduana, pStrica_factura_agenciaaduana, pDatica_fechafactura_agenciaaduana);
-            return lsTabla;
+            return objAccesoDatos.getListartrimportacion_cab(pStrica_empresa, pStrica_periodo, pStrica_tipo, pStrica_mes, pStrica_num_registro, pStrica_nplanilla, pDatica_fechaplanilla, pDatica_fechallegada, pIntica_idctacte, pIntica_idformaenvio, pIntica_idformapago, pIntica_idpaisprocedencia, pStrica_tdoc, pStrica_sdoc, pStrica_ndoc, pDatica_fechadoc, pStrica_moneda, pStrica_numerodua, pDatica_fechadua, pIntica_id_agenciaaduana, pStrica_factura_agenciaaduana, pDatica_fechafactura_agenciaaduana);
         }
         /// <summary>
         /// Next free record number per company, period, type and month.
@@ -28,9 +26,7 @@ namespace CapaLogicaNegocio
         public static string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
             ADNT_trimportacion_cab objAccesoDatos = new ADNT_trimportacion_cab();
-            string lsTabla;
-            lsTabla = objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
-            return lsTabla;
+            return objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
         }
         /// <summary>
         /// Next schedule number is keyed by company, period and month only, with no type.
@@ -38,9 +34,7 @@ namespace CapaLogicaNegocio
         public static string getListarPlanillaMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_mes)
         {
             ADNT_trimportacion_cab objAccesoDatos = new ADNT_trimportacion_cab();
-            string lsTabla;
-            lsTabla = objAccesoDatos.getListarPlanillaMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_mes);
-            return lsTabla;
+            return objAccesoDatos.getListarPlanillaMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_mes);
         }
         /// <summary>
         /// The header and its detail list go in one transactional call.
@@ -48,9 +42,7 @@ namespace CapaLogicaNegocio
         public static bool setInsertartrimportacion_cab(ENT_trimportacion_cab pEntCab, List<ENT_trimportacion_det> pLisDet, out int pIntRowsAfect)
         {
             ADT_trimportacion_cab objAccesoDatos = new ADT_trimportacion_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setInsertartrimportacion_cab(pEntCab, pLisDet, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartrimportacion_cab(pEntCab, pLisDet, out pIntRowsAfect);
         }
         /// <summary>
         /// Update resends the header and the whole detail list.
@@ -58,9 +50,7 @@ namespace CapaLogicaNegocio
         public static bool setActualizartrimportacion_cab(ENT_trimportacion_cab pEntCab, List<ENT_trimportacion_det> pLisDet, out int pIntRowsAfect)
         {
             ADT_trimportacion_cab objAccesoDatos = new ADT_trimportacion_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrimportacion_cab(pEntCab, pLisDet, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrimportacion_cab(pEntCab, pLisDet, out pIntRowsAfect);
         }
         /// <summary>
         /// Delete takes only the header.
@@ -68,9 +58,7 @@ namespace CapaLogicaNegocio
         public static bool setEliminartrimportacion_cab(ENT_trimportacion_cab pEntCab, out int pIntRowsAfect)
         {
             ADT_trimportacion_cab objAccesoDatos = new ADT_trimportacion_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartrimportacion_cab(pEntCab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartrimportacion_cab(pEntCab, out pIntRowsAfect);
         }
     }
 }

@@ -13,9 +13,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trimportacion_det> getListartrimportacion_det(string pStricd_empresa, string pStricd_periodo, string pStricd_tipo, string pStridc_registro, int? pInticd_item)
         {
             ADNT_trimportacion_det objAccesoDatos = new ADNT_trimportacion_det();
-            List<ENT_trimportacion_det> lsTabla = new List<ENT_trimportacion_det>();
-            lsTabla = objAccesoDatos.getListartrimportacion_det(pStricd_empresa, pStricd_periodo, pStricd_tipo, pStridc_registro, pInticd_item);
-            return lsTabla;
+            return objAccesoDatos.getListartrimportacion_det(pStricd_empresa, pStricd_periodo, pStricd_tipo, pStridc_registro, pInticd_item);
         }
     }
 }

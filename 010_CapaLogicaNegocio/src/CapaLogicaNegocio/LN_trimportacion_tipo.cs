@@ -13,9 +13,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trimportacion_tipo> getListartrimportacion_tipo(string pStrtti_empresa, string pStrtti_codigo)
         {
             ADNT_trimportacion_tipo objAccesoDatos = new ADNT_trimportacion_tipo();
-            List<ENT_trimportacion_tipo> lsTabla = new List<ENT_trimportacion_tipo>();
-            lsTabla = objAccesoDatos.getListartrimportacion_tipo(pStrtti_empresa, pStrtti_codigo);
-            return lsTabla;
+            return objAccesoDatos.getListartrimportacion_tipo(pStrtti_empresa, pStrtti_codigo);
         }
     }
 }

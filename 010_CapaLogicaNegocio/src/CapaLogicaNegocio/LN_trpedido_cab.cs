@@ -18,9 +18,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trpedido_cab> getListartrpedido_cab(string pStrinc_empresa, string pStrinc_periodo, string pStrinc_tipo, string pStrinc_mes, string pStrinc_registro, DateTime? pDatinc_fechaini, DateTime? pDatinc_fechafin, int? pIntinc_identidad, int? pIntinc_idformapago, int? pIntinc_idccosto, int? pIntinc_idvendedor)
         {
             ADNT_trpedido_cab objAccesoDatos = new ADNT_trpedido_cab();
-            List<ENT_trpedido_cab> lsTabla = new List<ENT_trpedido_cab>();
-            lsTabla = objAccesoDatos.getListartrpedido_cab(pStrinc_empresa, pStrinc_periodo, pStrinc_tipo, pStrinc_mes, pStrinc_registro, pDatinc_fechaini, pDatinc_fechafin, pIntinc_identidad, pIntinc_idformapago, pIntinc_idccosto, pIntinc_idvendedor);
-            return lsTabla;
+            return objAccesoDatos.getListartrpedido_cab(pStrinc_empresa, pStrinc_periodo, pStrinc_tipo, pStrinc_mes, pStrinc_registro, pDatinc_fechaini, pDatinc_fechafin, pIntinc_identidad, pIntinc_idformapago, pIntinc_idccosto, pIntinc_idvendedor);
         }
         /// <summary>
         /// Next free record number, read without a transaction.
@@ -28,9 +26,7 @@ namespace CapaLogicaNegocio
         public static string getListarRegistroMaximo(string pStrtce_empresa, string pStrtce_periodo, string pStrtce_idtipo, string pStrtce_mes)
         {
             ADNT_trpedido_cab objAccesoDatos = new ADNT_trpedido_cab();
-            string lsTabla;
-            lsTabla = objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
-            return lsTabla;
+            return objAccesoDatos.getListarRegistroMaximo(pStrtce_empresa, pStrtce_periodo, pStrtce_idtipo, pStrtce_mes);
         }
         /// <summary>
         /// Headers and details are passed together so the transactional data class can write them
@@ -39,9 +35,7 @@ namespace CapaLogicaNegocio
         public static bool setInsertartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, List<ENT_trpedido_det> pListrpedido_det, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setInsertartrpedido(pListrpedido_cab, pListrpedido_det, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartrpedido(pListrpedido_cab, pListrpedido_det, out pIntRowsAfect);
         }
         /// <summary>
         /// Update sends the full detail list with the headers.
@@ -49,9 +43,7 @@ namespace CapaLogicaNegocio
         public static bool setActualizartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, List<ENT_trpedido_det> pListrpedido_det, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrpedido(pListrpedido_cab, pListrpedido_det, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrpedido(pListrpedido_cab, pListrpedido_det, out pIntRowsAfect);
         }
         /// <summary>
         /// Delete needs only the headers.
@@ -59,9 +51,7 @@ namespace CapaLogicaNegocio
         public static bool setEliminartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartrpedido(pListrpedido_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartrpedido(pListrpedido_cab, out pIntRowsAfect);
         }
         /// <summary>
         /// Single-header updates of reference and dispatch-note fields.
@@ -69,16 +59,12 @@ namespace CapaLogicaNegocio
         public static bool setActualizartrpedido_Referencia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrpedido_Referencia(pListrpedido_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrpedido_Referencia(pListrpedido_cab, out pIntRowsAfect);
         }
         public static bool setActualizartrpedido_Guia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrpedido_Guia(pListrpedido_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrpedido_Guia(pListrpedido_cab, out pIntRowsAfect);
         }
 
         /// <summary>
@@ -87,9 +73,7 @@ namespace CapaLogicaNegocio
         public static bool setGeneraVentas(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setGeneraVentas(pListrpedido_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setGeneraVentas(pListrpedido_cab, out pIntRowsAfect);
         }
 
         /// <summary>
@@ -99,9 +83,7 @@ namespace CapaLogicaNegocio
         public static bool setGeneraPreGuia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
             ADT_trpedido_cab objAccesoDatos = new ADT_trpedido_cab();
-            bool resultado;
-            resultado = objAccesoDatos.setGeneraPreGuia(pListrpedido_cab, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setGeneraPreGuia(pListrpedido_cab, out pIntRowsAfect);
         }
     }
 }

@@ -13,9 +13,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_trpedidokit_det> getListartrpedidokit_det(string pStrkig_empresa, string pStrkig_periodo, string pStrkig_tipo, string pStrkig_registro, decimal? pDeckig_item)
         {
             ADNT_trpedidokit_det objAccesoDatos = new ADNT_trpedidokit_det();
-            List<ENT_trpedidokit_det> lsTabla = new List<ENT_trpedidokit_det>();
-            lsTabla = objAccesoDatos.getListartrpedidokit_det(pStrkig_empresa, pStrkig_periodo, pStrkig_tipo, pStrkig_registro, pDeckig_item);
-            return lsTabla;
+            return objAccesoDatos.getListartrpedidokit_det(pStrkig_empresa, pStrkig_periodo, pStrkig_tipo, pStrkig_registro, pDeckig_item);
         }
         /// <summary>
         /// The whole list is handed over in one transactional call.
@@ -23,9 +21,7 @@ namespace CapaLogicaNegocio
         public static bool setActualizartrpedidokit_det(List<ENT_trpedidokit_det> pEntidad, out int pIntRowsAfect)
         {
             ADT_trpedidokit_det objAccesoDatos = new ADT_trpedidokit_det();
-            bool resultado;
-            resultado = objAccesoDatos.setActualizartrpedidokit_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setActualizartrpedidokit_det(pEntidad, out pIntRowsAfect);
         }
         /// <summary>
         /// Single-line insert; a batch of lines needs repeated calls, each committed on its own.
@@ -33,16 +29,12 @@ namespace CapaLogicaNegocio
         public static bool setInsertartrpedidokit_det(ENT_trpedidokit_det pEntidad, out int pIntRowsAfect)
         {
             ADT_trpedidokit_det objAccesoDatos = new ADT_trpedidokit_det();
-            bool resultado;
-            resultado = objAccesoDatos.setInsertartrpedidokit_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartrpedidokit_det(pEntidad, out pIntRowsAfect);
         }
         public static bool setEliminartrpedidokit_det(ENT_trpedidokit_det pEntidad, out int pIntRowsAfect)
         {
             ADT_trpedidokit_det objAccesoDatos = new ADT_trpedidokit_det();
-            bool resultado;
-            resultado = objAccesoDatos.setEliminartrpedidokit_det(pEntidad, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setEliminartrpedidokit_det(pEntidad, out pIntRowsAfect);
         }
     }
 }

@@ -212,8 +212,7 @@ namespace LogicaNegocio
             if (!ok) return (_da as DA_CONEXION)?.SqlError;
 
             // Generar registros de pago por mes
-            string errorPeriodos = GenerarSubsidioPeriodo(idCitt, citt, tipoSubsidio, fInicio, fFin, usuario);
-            return errorPeriodos;
+            return GenerarSubsidioPeriodo(idCitt, citt, tipoSubsidio, fInicio, fFin, usuario);
         }
 
         public string ModificarCITT(BE_CITT citt, BE_TipoSubsidio tipoSubsidio, string usuario)
@@ -251,8 +250,7 @@ namespace LogicaNegocio
             if (!string.IsNullOrEmpty((_da as DA_CONEXION)?.SqlError))
                 return "Error al limpiar periodos anteriores: " + (_da as DA_CONEXION)?.SqlError;
 
-            string errorPeriodos = GenerarSubsidioPeriodo(citt.id_citt, citt, tipoSubsidio, fInicio, fFin, usuario);
-            return errorPeriodos;
+            return GenerarSubsidioPeriodo(citt.id_citt, citt, tipoSubsidio, fInicio, fFin, usuario);
         }
 
         /// <summary>

@@ -54,11 +54,7 @@ namespace ReglaNegocio
             // DBCCapaDatos calls, and SqlError is not updated, so a failure here leaves whatever
             // error the previous call stored.
             ADNT_TLOCAL objthis = new ADNT_TLOCAL();
-            // Starts as null, not an empty list, so a caller sees exactly what getListarTLOCAL
-            // returns, including null.
-            List<Entidades.ENT_TLOCAL> lstTabla = null;
-            lstTabla = objthis.getListarTLOCAL(local_id, lccia, lcodigo, pIntId_Pais, pStrlreferencia2, pStrlreferencia3);
-            return lstTabla;
+            return objthis.getListarTLOCAL(local_id, lccia, lcodigo, pIntId_Pais, pStrlreferencia2, pStrlreferencia3);
         }
         public List<Entidades.Tforma_entrega> SPU_TFORMA_ENTREGA_CONSULTA(int? id_entrega, string codigo_entrega, string nombre_entrega)
         {
@@ -95,9 +91,7 @@ namespace ReglaNegocio
             DBCCapaDatos ADNT_Object = new DBCCapaDatos(sql_setea());
             // SqlError is not copied after this call, so a failure here leaves the error of an
             // earlier call visible to the caller.
-            string codigo = "";
-            codigo = ADNT_Object.USP_TARTICULO_R_NUEVO(pIntid_tipo_articulo, pIntid_familia, pIntid_subfamilia);
-            return codigo;
+            return ADNT_Object.USP_TARTICULO_R_NUEVO(pIntid_tipo_articulo, pIntid_familia, pIntid_subfamilia);
         }
 
         /// <summary>

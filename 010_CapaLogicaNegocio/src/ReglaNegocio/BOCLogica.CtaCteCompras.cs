@@ -409,8 +409,7 @@ namespace ReglaNegocio
         public string UFC_TFORMA_PAGO_MAXIMO_CODIGO()
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TFORMA_PAGO_MAXIMO_CODIGO();
-            return id;
+            return obj.UFC_TFORMA_PAGO_MAXIMO_CODIGO();
         }
 
         /// <summary>
@@ -509,8 +508,7 @@ namespace ReglaNegocio
         public string UFC_TTIPO_COMPRA_MAXIMO_CODIGO()
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TTIPO_COMPRA_MAXIMO_CODIGO();
-            return id;
+            return obj.UFC_TTIPO_COMPRA_MAXIMO_CODIGO();
         }
 
 
@@ -535,8 +533,7 @@ namespace ReglaNegocio
         public string UFC_RCOMPRA_MAXIMO_REGISTRO(string empresa, string periodo, string tipo, string mes)
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_RCOMPRA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
-            return id;
+            return obj.UFC_RCOMPRA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
 
@@ -547,8 +544,7 @@ namespace ReglaNegocio
         public string UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(string empresa, string periodo, string tipo,  string mes)
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
-            return id;
+            return obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
         /// <summary>
@@ -559,8 +555,7 @@ namespace ReglaNegocio
         public string UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(string empresa, string periodo, string tipo,string mes,string tipoIngresoEgreso)
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo,mes, tipoIngresoEgreso);
-            return id;
+            return obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo,mes, tipoIngresoEgreso);
         }
 
         /// <summary>
@@ -570,8 +565,7 @@ namespace ReglaNegocio
         public string UFC_TRANTICIPOS_MAXIMO_REGISTRO(string empresa, string periodo, string tipo,  string mes)
         {
             var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TRANTICIPOS_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
-            return id;
+            return obj.UFC_TRANTICIPOS_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
 

@@ -361,8 +361,7 @@ namespace ReglaNegocio
         string LP_ID_TIPO, int LP_IS_GRABA)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        string dt = dbcapa.UFC_TFONDOS_A_RENDIR_MAXIMO_REGISTRO_CAJA(LP_EMPRESA, LP_ID_TIPO, LP_IS_GRABA);
-        return dt;
+        return dbcapa.UFC_TFONDOS_A_RENDIR_MAXIMO_REGISTRO_CAJA(LP_EMPRESA, LP_ID_TIPO, LP_IS_GRABA);
     }
 
     public List<Entidades.TFONDOS_A_RENDIR> USP_TFONDOS_A_RENDIR_CONSULTA(string LP_EMPRESA,
@@ -433,8 +432,7 @@ namespace ReglaNegocio
     string LP_ID_REGREN_CTA)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        string datos = dbcapa.UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(LP_EMPRESA, LP_ID_CAJA, LP_ID_REGREN_CTA);
-        return datos;
+        return dbcapa.UFC_RENDCUENTAS_MOV_MAXIMO_REGISTRO(LP_EMPRESA, LP_ID_CAJA, LP_ID_REGREN_CTA);
     }
 
     public List<Entidades.TRENDCTAS_CAB> USP_TRENDCTAS_CAB_CONSULTA(string LP_ID_REGISTRO,

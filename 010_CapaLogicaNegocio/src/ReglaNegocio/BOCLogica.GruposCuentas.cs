@@ -201,8 +201,7 @@ namespace ReglaNegocio
             DBCCapaDatos Objeto_m = new DBCCapaDatos(sql_setea());
             // The code comes back as a string, not a number, so any padding or format the data
             // layer applies reaches the caller unchanged.
-            var id_documento = Objeto_m.UFC_TGRUPOS_CUENTAS_MAXIMO_CODIGO(LP_EMPRESA);
-            return id_documento;
+            return Objeto_m.UFC_TGRUPOS_CUENTAS_MAXIMO_CODIGO(LP_EMPRESA);
         }
 
         /// <summary>
@@ -402,9 +401,7 @@ namespace ReglaNegocio
         public string UFC_CORRELATIVO_CHEQUE_BANCO_CONSULTA(string LP_ID_CUENTA_BANCO, int LP_IS_GRABAR)
         {
             DBCCapaDatos Objeto_m = new DBCCapaDatos(sql_setea());
-            string datos_m;
-            datos_m = Objeto_m.UFC_CORRELATIVO_CHEQUE_BANCO_CONSULTA(LP_ID_CUENTA_BANCO, LP_IS_GRABAR);
-            return datos_m;
+            return Objeto_m.UFC_CORRELATIVO_CHEQUE_BANCO_CONSULTA(LP_ID_CUENTA_BANCO, LP_IS_GRABAR);
         }
 
 

@@ -218,8 +218,7 @@ namespace ReglaNegocio
         public string UFC_NumeradorLocalidad(string empresa, string CODIGO, string periodo, string tipo, string mes)
         {
             DBCCapaDatos SqlDatos = new DBCCapaDatos(sql_setea());
-            string ErrorSql = SqlDatos.UFC_NumeradorLocalidad(empresa, CODIGO, periodo, tipo, mes);
-            return ErrorSql;
+            return SqlDatos.UFC_NumeradorLocalidad(empresa, CODIGO, periodo, tipo, mes);
         }
 
         /// <summary>
@@ -228,8 +227,7 @@ namespace ReglaNegocio
         public string UFC_NumeradorLocalidad_VENT(string empresa, string CODIGO, string periodo, string tipo, string mes)
         {
             DBCCapaDatos SqlDatos = new DBCCapaDatos(sql_setea());
-            string ErrorSql = SqlDatos.UFC_NumeradorLocalidad_VENT(empresa, CODIGO, periodo, tipo, mes);
-            return ErrorSql;
+            return SqlDatos.UFC_NumeradorLocalidad_VENT(empresa, CODIGO, periodo, tipo, mes);
         }
 
 
@@ -356,8 +354,7 @@ namespace ReglaNegocio
                                      string mes)
         {
             DBCCapaDatos SqlDatos = new DBCCapaDatos(sql_setea());
-            string ErrorSql = SqlDatos.UFC_TRAPLICADOCUMENTO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
-            return ErrorSql;
+            return SqlDatos.UFC_TRAPLICADOCUMENTO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
         /// <summary>
@@ -370,8 +367,7 @@ namespace ReglaNegocio
                                      string mes, string tipoIngresoEgreso)
         {
             DBCCapaDatos SqlDatos = new DBCCapaDatos(sql_setea());
-            string ErrorSql = SqlDatos.UFC_TRAPLICADOCUMENTO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo, mes, tipoIngresoEgreso);
-            return ErrorSql;
+            return SqlDatos.UFC_TRAPLICADOCUMENTO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo, mes, tipoIngresoEgreso);
         }
 
 

@@ -108,8 +108,7 @@ namespace ReglaNegocio
         public string UFC_TDOCUMENTOS_MAXIMO_CODIGO(string empresa)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.UFC_TDOCUMENTOS_MAXIMO_CODIGO(empresa);
-            return flg;
+            return op.UFC_TDOCUMENTOS_MAXIMO_CODIGO(empresa);
         }
         /// <summary>
         /// SqlError is left untouched here too. The caller only gets the returned code.
@@ -117,8 +116,7 @@ namespace ReglaNegocio
         public string UFC_TVENDEDOR_MAXIMO_CODIGO()
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.UFC_TVENDEDOR_MAXIMO_CODIGO();
-            return flg;
+            return op.UFC_TVENDEDOR_MAXIMO_CODIGO();
         }
         public DataTable USP_FORMATO_REGISTRORETENCION(string ccia, string periodo, string mes, string numero, string fechaini, string fechafin, string tipdocu, string serdocu, string numdocu, int tipoanalisis)
         {
@@ -385,8 +383,7 @@ namespace ReglaNegocio
         public string UFC_RVENTA_MAXIMO_REGISTRO(string empresa, string periodo, string tipo, string mes)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.UFC_RVENTA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
-            return flg;
+            return op.UFC_RVENTA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
         public DataTable USP_IR_TRVENTAS_CAB(string empresa, string periodo, string tipo, string registro)
         {
@@ -487,8 +484,7 @@ namespace ReglaNegocio
         public string UFC_TNIVEL_VENTA_MAXIMO_CODIGO()
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.UFC_TNIVEL_VENTA_MAXIMO_CODIGO();
-            return flg;
+            return op.UFC_TNIVEL_VENTA_MAXIMO_CODIGO();
         }
 
         /// <summary>
@@ -546,8 +542,7 @@ namespace ReglaNegocio
         public string UFC_MCONTABLE_MAXIMO_REGISTRO(string lpempresa, string lpperiodo, string lptasiento, string lpmes)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.UFC_MCONTABLE_MAXIMO_REGISTRO(lpempresa, lpperiodo, lptasiento, lpmes);
-            return flg;
+            return op.UFC_MCONTABLE_MAXIMO_REGISTRO(lpempresa, lpperiodo, lptasiento, lpmes);
         }
 
         /// <summary>

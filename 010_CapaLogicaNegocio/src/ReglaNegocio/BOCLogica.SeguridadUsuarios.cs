@@ -675,8 +675,7 @@ namespace ReglaNegocio
         public string UFC_RETENCION_MAXIMO_REGISTRO(string empresa, string periodo, string mes)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos objDAL = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string maximo = objDAL.UFC_RETENCION_MAXIMO_REGISTRO(empresa, periodo, mes);
-            return maximo;
+            return objDAL.UFC_RETENCION_MAXIMO_REGISTRO(empresa, periodo, mes);
         }
     }
 }

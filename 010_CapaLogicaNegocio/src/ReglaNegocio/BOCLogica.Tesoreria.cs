@@ -472,9 +472,7 @@ namespace ReglaNegocio
             // layer, so after it returns SqlError still holds the message left by whichever
             // operation ran before it on this instance.
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            string NUM_FINAL;
-            NUM_FINAL = spDBCCapaDatos.UFC_MTESORERIA_MAXIMO_REGISTRO(LP_EMPRESA, LP_PERIODO, LP_ID_ASIENTO, LP_MES);
-            return NUM_FINAL;
+            return spDBCCapaDatos.UFC_MTESORERIA_MAXIMO_REGISTRO(LP_EMPRESA, LP_PERIODO, LP_ID_ASIENTO, LP_MES);
         }
 
         /// <summary>

@@ -73,8 +73,7 @@ namespace ReglaNegocio
         public String USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(DtoTparametrosPercepciones dtoParametros)
         {
             DBCPercepciones llDBMedidas = new DBCPercepciones();
-            String llResultado = llDBMedidas.USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(dtoParametros);
-            return llResultado;
+            return llDBMedidas.USP_TPERCEPCIONES_CAB_MAXIMO_REGISTRO(dtoParametros);
         }
 
         /// <summary>
@@ -99,8 +98,7 @@ namespace ReglaNegocio
         public String USP_ROLEO_TPERCEPCIONES_CAB(DtoTparametrosPercepciones dtoParametros)
         {
             DBCPercepciones llDBMedidas = new DBCPercepciones();
-            String llResultado = llDBMedidas.USP_ROLEO_TPERCEPCIONES_CAB(dtoParametros);
-            return llResultado;
+            return llDBMedidas.USP_ROLEO_TPERCEPCIONES_CAB(dtoParametros);
         }
 
         public BindingList<DtoUspAyudaRegistroPercepcioned> USP_AYUDA_REGISTRO_PERCEPCIONED(DtoTparametrosPercepciones dtoParametros)

@@ -18,11 +18,7 @@ namespace CapaLogicaNegocio.Renta5ta
         /// </summary>
         public static BE_CalculoQuinta ProcesarCalculoMensual(string empresa, BE_TrabajadorRenta trabajador, int anioFiscal, string periodo)
         {
-            BE_CalculoQuinta resultado = null;
-            
-            resultado = ProcesarCalculoMensual_Gemini(empresa, trabajador, anioFiscal, periodo);
-
-            return resultado;
+            return ProcesarCalculoMensual_Gemini(empresa, trabajador, anioFiscal, periodo);
         }
 
         private static BE_CalculoQuinta ProcesarCalculoMensual_Claude(string empresa, BE_TrabajadorRenta trabajador, int anioFiscal, string periodo)
