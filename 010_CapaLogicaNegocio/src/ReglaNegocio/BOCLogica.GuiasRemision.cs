@@ -457,9 +457,9 @@ namespace ReglaNegocio
         public string USP_ROLEOTRAPLICADOCUMENTO(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO, string TipoIngresoSalida)
         {
             DBCCapaDatos SqlDatos = new DBCCapaDatos(sql_setea());
-            string ErrorSql = SqlDatos.USP_ROLEOTRAPLICADOCUMENTO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, TipoIngresoSalida);
+            string MaximoNumero = SqlDatos.USP_ROLEOTRAPLICADOCUMENTO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, TipoIngresoSalida);
             this.SqlError = SqlDatos.SqlError;
-            return ErrorSql;
+            return MaximoNumero;
         }
 
         /// <summary>
