@@ -270,10 +270,10 @@ namespace ReglaNegocio
       string LP_NOMBRE, int LP_NORDEN, int LP_VER_BLANCO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.Tdistribuidor> dt = new List<Entidades.Tdistribuidor>();
-        dt = dbcapa.USP_TDISTRIBUIDOR_CONSULTA(LP_ID_CODIGO, LP_CODIGO, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO);
+        List<Entidades.Tdistribuidor> Resultado = new List<Entidades.Tdistribuidor>();
+        Resultado = dbcapa.USP_TDISTRIBUIDOR_CONSULTA(LP_ID_CODIGO, LP_CODIGO, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public DataTable USP_REPORTE_FACTURACION_LIQUIDACION_DISTRIB(string LP_CCIA, string LP_FECHAINI,
@@ -294,10 +294,10 @@ namespace ReglaNegocio
     public List<Entidades.TCLASE_CAMBIO> USP_TCLASE_CAMBIO_CONSULTA(string LP_CODIGO, int LP_ORDEN)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TCLASE_CAMBIO> dt = new List<Entidades.TCLASE_CAMBIO>();
-        dt = dbcapa.USP_TCLASE_CAMBIO_CONSULTA(LP_CODIGO, LP_ORDEN);
+        List<Entidades.TCLASE_CAMBIO> Resultado = new List<Entidades.TCLASE_CAMBIO>();
+        Resultado = dbcapa.USP_TCLASE_CAMBIO_CONSULTA(LP_CODIGO, LP_ORDEN);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     /// <summary>
@@ -308,40 +308,40 @@ namespace ReglaNegocio
         string LP_CODIGO, string LP_NOMBRE, int LP_ORDEN, int LP_VER_BLANCO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.Tcajas> dt = new List<Entidades.Tcajas>();
-        dt = dbcapa.USP_TCAJAS_CONSULTA(LP_EMPRESA,
+        List<Entidades.Tcajas> Resultado = new List<Entidades.Tcajas>();
+        Resultado = dbcapa.USP_TCAJAS_CONSULTA(LP_EMPRESA,
             LP_ID_CODIGO, LP_CODIGO, LP_NOMBRE, LP_ORDEN, LP_VER_BLANCO);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public bool USP_TCAJAS_UPDATE(List<Entidades.Tcajas> tabla)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TCAJAS_UPDATE(tabla);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TCAJAS_UPDATE(tabla);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public bool USP_TCAJAS_DELETE(List<Entidades.Tcajas> tabla)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TCAJAS_DELETE(tabla);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TCAJAS_DELETE(tabla);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public String UFC_TCAJAS_MAXIMO_CODIGO(string LP_EMPRESA)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        string dt = string.Empty;
-        dt = dbcapa.UFC_TCAJAS_MAXIMO_CODIGO(LP_EMPRESA);
+        string Resultado = string.Empty;
+        Resultado = dbcapa.UFC_TCAJAS_MAXIMO_CODIGO(LP_EMPRESA);
         SqlError = dbcapa.SqlError;
         if (!string.IsNullOrEmpty(SqlError))
-            dt = "";
-        return dt;
+            Resultado = "";
+        return Resultado;
     }
 
     public DataTable USP_IR_TCAJAS(string LP_ID_CODIGO)
@@ -385,30 +385,30 @@ namespace ReglaNegocio
     public bool USP_TFONDOS_A_RENDIR_UPDATE(List<Entidades.TFONDOS_A_RENDIR> LstCabecera)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TFONDOS_A_RENDIR_UPDATE(LstCabecera);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TFONDOS_A_RENDIR_UPDATE(LstCabecera);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public bool USP_TFONDOS_A_RENDIR_DELETE(List<Entidades.TFONDOS_A_RENDIR> LstCabecera)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TFONDOS_A_RENDIR_DELETE(LstCabecera);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TFONDOS_A_RENDIR_DELETE(LstCabecera);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public List<Entidades.TCUENTA_BANCOS> USP_TCUENTA_BANCOS_CONSULTA(string LP_ID_CODIGO, string LP_ID_BANCO,
  int LP_NORDEN, int LP_VER_BLANCO, string LP_NUM_CTA, string LP_COD_CTA)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TCUENTA_BANCOS> dt = new List<Entidades.TCUENTA_BANCOS>();
-        dt = dbcapa.USP_TCUENTA_BANCOS_CONSULTA(LP_ID_CODIGO, LP_ID_BANCO,
+        List<Entidades.TCUENTA_BANCOS> Resultado = new List<Entidades.TCUENTA_BANCOS>();
+        Resultado = dbcapa.USP_TCUENTA_BANCOS_CONSULTA(LP_ID_CODIGO, LP_ID_BANCO,
  LP_NORDEN, LP_VER_BLANCO, LP_NUM_CTA, LP_COD_CTA);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public String USP_ROLEO_TFONDOS_A_RENDIR(string LP_EMPRESA,
@@ -439,22 +439,22 @@ namespace ReglaNegocio
         string LP_EMPRESA, string LPD_ID_CAJA, string LP_TRC_ID_RENDCAJA, string LP_NUMERO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TRENDCTAS_CAB> dt = new List<Entidades.TRENDCTAS_CAB>();
-        dt = dbcapa.USP_TRENDCTAS_CAB_CONSULTA(LP_ID_REGISTRO,
+        List<Entidades.TRENDCTAS_CAB> Resultado = new List<Entidades.TRENDCTAS_CAB>();
+        Resultado = dbcapa.USP_TRENDCTAS_CAB_CONSULTA(LP_ID_REGISTRO,
              LP_EMPRESA, LPD_ID_CAJA, LP_TRC_ID_RENDCAJA, LP_NUMERO);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public List<Entidades.TRENDCTAS_DET> USP_TRENDCTAS_DET_CONSULTA(string LP_EMPRESA, string LP_TRCD_ID_REGRENDCTA,
       string LP_TRC_ID_CAJA, string LP_TRC_ID_RENDCAJA, string LP_REGISTRO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TRENDCTAS_DET> dt = new List<Entidades.TRENDCTAS_DET>();
-        dt = dbcapa.USP_TRENDCTAS_DET_CONSULTA(LP_EMPRESA, LP_TRCD_ID_REGRENDCTA,
+        List<Entidades.TRENDCTAS_DET> Resultado = new List<Entidades.TRENDCTAS_DET>();
+        Resultado = dbcapa.USP_TRENDCTAS_DET_CONSULTA(LP_EMPRESA, LP_TRCD_ID_REGRENDCTA,
             LP_TRC_ID_CAJA, LP_TRC_ID_RENDCAJA, LP_REGISTRO);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     /// <summary>
@@ -489,10 +489,10 @@ namespace ReglaNegocio
     public bool USP_TASIENTOS_UPDATE_SOLO_CODIGO(List<Entidades.Tasientos> tabla)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TASIENTOS_UPDATE_SOLO_CODIGO(tabla);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TASIENTOS_UPDATE_SOLO_CODIGO(tabla);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public DataTable USP_IR_TFONDOS_A_RENDIR(string fr_id_registro)
@@ -534,29 +534,29 @@ namespace ReglaNegocio
         string LP_EMPRESA, string LPD_ID_CAJA, string LP_TRC_ID_RENDCAJA, string LP_NUMERO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TRENDCTAS_CAB> dt = new List<Entidades.TRENDCTAS_CAB>();
-        dt = dbcapa.USP_TRENDCTAS_CAB_PEND_LIQUIDACION(LP_ID_REGISTRO,
+        List<Entidades.TRENDCTAS_CAB> Resultado = new List<Entidades.TRENDCTAS_CAB>();
+        Resultado = dbcapa.USP_TRENDCTAS_CAB_PEND_LIQUIDACION(LP_ID_REGISTRO,
              LP_EMPRESA, LPD_ID_CAJA, LP_TRC_ID_RENDCAJA, LP_NUMERO);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public bool USP_TRENDCTAS_CAB_DELETE(List<Entidades.TRENDCTAS_CAB> LstCabecera)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TRENDCTAS_CAB_DELETE(LstCabecera);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TRENDCTAS_CAB_DELETE(LstCabecera);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public bool USP_TFONDOS_A_RENDIR_LIQ_DELETE(List<Entidades.TFONDOS_A_RENDIR_LIQ> LstCabecera)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        bool dt = false;
-        dt = dbcapa.USP_TFONDOS_A_RENDIR_LIQ_DELETE(LstCabecera);
+        bool Resultado = false;
+        Resultado = dbcapa.USP_TFONDOS_A_RENDIR_LIQ_DELETE(LstCabecera);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public List<Entidades.TFONDOS_A_RENDIR_LIQ> USP_TFONDOS_A_RENDIR_LIQ_CONSULTA(string LP_EMPRESA,
@@ -598,30 +598,30 @@ namespace ReglaNegocio
     public List<Entidades.DTOPle_registrocompras> USP_PLE_REGISTROCOMPRAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_registrocompras> dt = new List<Entidades.DTOPle_registrocompras>();
-        dt = dbcapa.USP_PLE_REGISTROCOMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_registrocompras> Resultado = new List<Entidades.DTOPle_registrocompras>();
+        Resultado = dbcapa.USP_PLE_REGISTROCOMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public List<Entidades.DTOPle_registroventas> USP_PLE_REGISTROVENTAS(string LP_EMPRESA,
         string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_registroventas> dt = new List<Entidades.DTOPle_registroventas>();
-        dt = dbcapa.USP_PLE_REGISTROVENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_registroventas> Resultado = new List<Entidades.DTOPle_registroventas>();
+        Resultado = dbcapa.USP_PLE_REGISTROVENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 
     public List<Entidades.DTOPle_LibroDiario> USP_PLE_LIBRODIARIO(string LP_EMPRESA,
         string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_LibroDiario> dt = new List<Entidades.DTOPle_LibroDiario>();
-        dt = dbcapa.USP_PLE_LIBRODIARIO(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_LibroDiario> Resultado = new List<Entidades.DTOPle_LibroDiario>();
+        Resultado = dbcapa.USP_PLE_LIBRODIARIO(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
-        return dt;
+        return Resultado;
     }
 }
 }

@@ -59,30 +59,30 @@ namespace ReglaNegocio
         public string USP_ROLEOREGRETENCIONES(string CCIA, string PERIODO, string REG_MES, string REG_NUM, string TIPO)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.USP_ROLEOREGRETENCIONES(CCIA, PERIODO, REG_MES, REG_NUM, TIPO);
+            string Resultado = op.USP_ROLEOREGRETENCIONES(CCIA, PERIODO, REG_MES, REG_NUM, TIPO);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public string USP_ROLEOREGCOMPRA(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.USP_ROLEOREGCOMPRA(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO);
+            string Resultado = op.USP_ROLEOREGCOMPRA(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public string USP_ROLEOTRCOBRANZAPAGO(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO, string TipoIngresoSalida)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.USP_ROLEOTRCOBRANZAPAGO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, TipoIngresoSalida);
+            string Resultado = op.USP_ROLEOTRCOBRANZAPAGO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, TipoIngresoSalida);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public string USP_ROLEOREGANTICIPO(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.USP_ROLEOREGANTICIPO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO);
+            string Resultado = op.USP_ROLEOREGANTICIPO(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         /// <summary>
         /// Errors are copied here only when the data layer reports one, so an error left by an
@@ -94,12 +94,12 @@ namespace ReglaNegocio
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
             // This empty table is replaced by the data layer's return value. If the data layer
             // returns null, the caller receives null.
-            DataTable flg = new DataTable();
-            flg = op.USP_GENERARRETENCIONESCOMPRAS(ccia, iddetalle, fechaini, fechafin, porcentaje_retencion, numdoclike, tipo_cambio, periodo_descartar, registro_descartar, periodo_contable);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_GENERARRETENCIONESCOMPRAS(ccia, iddetalle, fechaini, fechafin, porcentaje_retencion, numdoclike, tipo_cambio, periodo_descartar, registro_descartar, periodo_contable);
             // Reading Length assumes the data layer's SqlError is never null. A null value would
             // throw here instead of returning the table.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         /// <summary>
         /// SqlError is never set by this method, so after it runs SqlError still holds the value
@@ -121,41 +121,41 @@ namespace ReglaNegocio
         public DataTable USP_FORMATO_REGISTRORETENCION(string ccia, string periodo, string mes, string numero, string fechaini, string fechafin, string tipdocu, string serdocu, string numdocu, int tipoanalisis)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_FORMATO_REGISTRORETENCION(ccia, periodo, mes, numero, fechaini, fechafin, tipdocu, serdocu, numdocu, tipoanalisis);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_FORMATO_REGISTRORETENCION(ccia, periodo, mes, numero, fechaini, fechafin, tipdocu, serdocu, numdocu, tipoanalisis);
             // Conditional copy: an earlier error on this object is kept when this report succeeds.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_REPORTE_REGISTROCOMPRAS(string CCIA, string FECHAREG_INI, string FECHAREG_FIN, string FEMISION_INI,
         string FEMISION_FIN, string ID_CTACTE, string TIPO_COMPRA, string TIP_DOCU, string MONEDA, int ver_resumen, int NORDEN, int NQUIEBRE,
                  DateTime F_IMPRESION)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_REPORTE_REGISTROCOMPRAS(CCIA, FECHAREG_INI, FECHAREG_FIN, FEMISION_INI, FEMISION_FIN, ID_CTACTE, TIPO_COMPRA, TIP_DOCU, MONEDA, ver_resumen, NORDEN, NQUIEBRE, F_IMPRESION);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_REPORTE_REGISTROCOMPRAS(CCIA, FECHAREG_INI, FECHAREG_FIN, FEMISION_INI, FEMISION_FIN, ID_CTACTE, TIPO_COMPRA, TIP_DOCU, MONEDA, ver_resumen, NORDEN, NQUIEBRE, F_IMPRESION);
             // Conditional copy, as in the other report methods. The table comes back whatever the
             // error state is.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_REPORTECOMPRASANALITICO(string ccia, string fecha_ini, string fecha_FIN, string tipo_compra, string PROVEEDOR, string TIPODOCUMENTO, string ARTICULO, string MONEDA, int QUIEBRE, int ORDEN)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_REPORTECOMPRASANALITICO(ccia, fecha_ini, fecha_FIN, tipo_compra, PROVEEDOR, TIPODOCUMENTO, ARTICULO, MONEDA, QUIEBRE, ORDEN);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_REPORTECOMPRASANALITICO(ccia, fecha_ini, fecha_FIN, tipo_compra, PROVEEDOR, TIPODOCUMENTO, ARTICULO, MONEDA, QUIEBRE, ORDEN);
             // Only a non-empty error replaces SqlError here.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_REPORTECOMPRASANALITICOCOMPROBANTE(string ccia, string tipo, string fecha_ini, string fecha_fin, string entidad, string tipodocumento, string moneda, int ntiporango, decimal nrangoini, decimal nrangofin, int orden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_REPORTECOMPRASANALITICOCOMPROBANTE(ccia, tipo, fecha_ini, fecha_fin, entidad, tipodocumento, moneda, ntiporango, nrangoini, nrangofin, orden);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_REPORTECOMPRASANALITICOCOMPROBANTE(ccia, tipo, fecha_ini, fecha_fin, entidad, tipodocumento, moneda, ntiporango, nrangoini, nrangofin, orden);
             // Only a non-empty error replaces SqlError here.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public List<Entidades.Tasientos> USP_TASIENTOS_CONSULTA(string empresa, string id_codigo, string codigo, string sigla,
                     string nomlike, int norden, int ver_blanco, string tipo_asiento)
@@ -179,11 +179,11 @@ namespace ReglaNegocio
         public String UFC_TASIENTOS_MAXIMO_CODIGO(string empresa)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = String.Empty;
-            flg = op.UFC_TASIENTOS_MAXIMO_CODIGO(empresa);
+            string Resultado = String.Empty;
+            Resultado = op.UFC_TASIENTOS_MAXIMO_CODIGO(empresa);
             this.SqlError = op.SqlError;
-            if (!String.IsNullOrEmpty(this.SqlError)) flg = "";
-            return flg;
+            if (!String.IsNullOrEmpty(this.SqlError)) Resultado = "";
+            return Resultado;
         }
         public bool USP_TASIENTOS_DELETE(List<Entidades.Tasientos> tabla)
         {
@@ -227,46 +227,46 @@ namespace ReglaNegocio
         public DataTable USP_IR_TRCOMPRAS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TRCOMPRAS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TRCOMPRAS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_IR_TRCOBRANZAPAGO_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TRCOBRANZAPAGO_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TRCOBRANZAPAGO_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_IR_TRANTICIPOS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TRANTICIPOS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TRANTICIPOS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_LISTADORETENCIONES(string ccia, string periodo, string mes, string numero, string detalle,
             string fechaemisionini, string fechaemisionfin, string numdoculike, int modalidad, int nquiebre, int norden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_LISTADORETENCIONES(ccia, periodo, mes, numero, detalle, fechaemisionini, fechaemisionfin, numdoculike, modalidad, nquiebre, norden);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_LISTADORETENCIONES(ccia, periodo, mes, numero, detalle, fechaemisionini, fechaemisionfin, numdoculike, modalidad, nquiebre, norden);
             // This is conditional, so SqlError is not cleared on success.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_IR_TSEGURIDAD_USUARIOS(string usuario)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TSEGURIDAD_USUARIOS(usuario);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TSEGURIDAD_USUARIOS(usuario);
             // This is conditional, so a stale error from an earlier call stays in place after a
             // successful lookup.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public List<Entidades.Tunidad_medida> USP_TUNIDAD_MEDIDA_CONSULTA(string lpidentidad, string lpcodigo, string lpnombre, int lpnorden, int lpver_blanco)
         {
@@ -350,17 +350,17 @@ namespace ReglaNegocio
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
             // The data layer's table is returned directly, with no default empty table in case it
             // returns null.
-            DataTable flg = op.USP_AYUDA_TCTACTE_DataTable(LP_IDENTIDAD, LP_DOCUMENTO, LP_NOMBRE_LIKE, LP_ID_TIPOCTACTE, LP_ID_GIRO, LP_ORDEN, LP_CODIGO_LIKE);
+            DataTable Resultado = op.USP_AYUDA_TCTACTE_DataTable(LP_IDENTIDAD, LP_DOCUMENTO, LP_NOMBRE_LIKE, LP_ID_TIPOCTACTE, LP_ID_GIRO, LP_ORDEN, LP_CODIGO_LIKE);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public DataTable USP_REPORTETIPOCAMBIO(string periodo, string mes)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_REPORTETIPOCAMBIO(periodo, mes);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_REPORTETIPOCAMBIO(periodo, mes);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         /// <summary>
         /// The data-layer list is returned directly, and the error is copied unconditionally.
@@ -388,10 +388,10 @@ namespace ReglaNegocio
         public DataTable USP_IR_TRVENTAS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TRVENTAS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TRVENTAS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public bool USP_TRVENTAS_CAB_DELETE(List<Entidades.Trventas_cab> LstCabecera, List<Entidades.Trventas_det> LstDetalle)
         {
@@ -434,9 +434,9 @@ namespace ReglaNegocio
         public string USP_ROLEOREGVENTA(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO, string LP_FILTRO_TIPO_DOCU)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string flg = op.USP_ROLEOREGVENTA(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, LP_FILTRO_TIPO_DOCU);
+            string Resultado = op.USP_ROLEOREGVENTA(CCIA, PERIODO, tipocompra, REG_MES, REG_NUM, TIPO, LP_FILTRO_TIPO_DOCU);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
 
         /// <summary>
@@ -493,10 +493,10 @@ namespace ReglaNegocio
         public DataTable USP_IR_TNIVEL_VENTA(string empresa, string codigo)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_IR_TNIVEL_VENTA(empresa, codigo);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_IR_TNIVEL_VENTA(empresa, codigo);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
 
         /// <summary>
@@ -517,11 +517,11 @@ namespace ReglaNegocio
                   string lp_ocompranumero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_GENPENDIENTENIATORCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_GENPENDIENTENIATORCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
             // Only failures are recorded here, and success leaves SqlError as it was.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
 
         public DataTable USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(string lp_ccia, string lp_almacen, string lp_femisionini,
@@ -529,11 +529,11 @@ namespace ReglaNegocio
                  string lp_ocompranumero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable flg = new DataTable();
-            flg = op.USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
+            DataTable Resultado = new DataTable();
+            Resultado = op.USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
             // This follows the same conditional rule as the pending-purchases query above.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
 
         /// <summary>
