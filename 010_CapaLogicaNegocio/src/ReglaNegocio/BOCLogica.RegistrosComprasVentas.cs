@@ -161,12 +161,12 @@ namespace ReglaNegocio
                     string nomlike, int norden, int ver_blanco, string tipo_asiento)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Tasientos> flg = new List<Entidades.Tasientos>();
-            flg = op.USP_TASIENTOS_CONSULTA(empresa, id_codigo, codigo, sigla, nomlike, norden, ver_blanco, tipo_asiento);
+            List<Entidades.Tasientos> Resultado = new List<Entidades.Tasientos>();
+            Resultado = op.USP_TASIENTOS_CONSULTA(empresa, id_codigo, codigo, sigla, nomlike, norden, ver_blanco, tipo_asiento);
             // The list is returned as the data layer built it, with no copying. Callers share
             // those instances.
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public bool USP_TASIENTOS_UPDATE(List<Entidades.Tasientos> tabla)
         {
@@ -370,12 +370,12 @@ namespace ReglaNegocio
             string idglosa, string numerodoclike, string LP_SERIE_LIKE)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_cab> flg = new List<Entidades.Trventas_cab>();
-            flg = op.USP_TRVENTAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, tipodocu, serdocu, numdocu, idglosa, numerodoclike, LP_SERIE_LIKE);
+            List<Entidades.Trventas_cab> Resultado = new List<Entidades.Trventas_cab>();
+            Resultado = op.USP_TRVENTAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, tipodocu, serdocu, numdocu, idglosa, numerodoclike, LP_SERIE_LIKE);
 
 
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         /// <summary>
         /// SqlError is not updated here, so a prior error message remains visible to the caller.
@@ -417,19 +417,19 @@ namespace ReglaNegocio
             string numero, string fechaini, string fechafin)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_det> flg = new List<Entidades.Trventas_det>();
-            flg = op.USP_TRVENTAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
+            List<Entidades.Trventas_det> Resultado = new List<Entidades.Trventas_det>();
+            Resultado = op.USP_TRVENTAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public List<Entidades.Trventas_det_credito> USP_TRVENTAS_DET_CREDITO_CONSULTA(string empresa, string periodo, string tipo, string mes,
             string numero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_det_credito> flg = new List<Entidades.Trventas_det_credito>();
-            flg = op.USP_TRVENTAS_DET_CREDITO_CONSULTA(empresa, periodo, tipo, mes, numero);
+            List<Entidades.Trventas_det_credito> Resultado = new List<Entidades.Trventas_det_credito>();
+            Resultado = op.USP_TRVENTAS_DET_CREDITO_CONSULTA(empresa, periodo, tipo, mes, numero);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
         public string USP_ROLEOREGVENTA(string CCIA, string PERIODO, string tipocompra, string REG_MES, string REG_NUM, string TIPO, string LP_FILTRO_TIPO_DOCU)
         {
@@ -551,10 +551,10 @@ namespace ReglaNegocio
         public List<Entidades.TTIPO_OPERACION_CONTABLE> USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string codigo, int norden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.TTIPO_OPERACION_CONTABLE> flg = new List<Entidades.TTIPO_OPERACION_CONTABLE>();
-            flg = op.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(codigo, norden);
+            List<Entidades.TTIPO_OPERACION_CONTABLE> Resultado = new List<Entidades.TTIPO_OPERACION_CONTABLE>();
+            Resultado = op.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(codigo, norden);
             this.SqlError = op.SqlError;
-            return flg;
+            return Resultado;
         }
     }
 }
