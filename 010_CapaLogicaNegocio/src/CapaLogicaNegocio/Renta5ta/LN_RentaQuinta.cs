@@ -30,7 +30,7 @@ namespace CapaLogicaNegocio.Renta5ta
                 throw new Exception($"No se encontró la configuración de la UIT para el año fiscal {anioFiscal}.");
 
             decimal valorUIT = parametroUIT.ValorUIT;
-            decimal ingreso_adicional = Convert.ToDecimal(trabajador.ingreso_adicional);
+            decimal ingreso_adicional = trabajador.ingreso_adicional;
 
             // 1. Bruto Mensual
             decimal basePromedio = 0;
@@ -135,7 +135,7 @@ namespace CapaLogicaNegocio.Renta5ta
                 : 0;
             // This month's one-off income, made of trabajador.ingreso_adicional plus the variable
             // concepts. It is taxed separately as a marginal amount.
-            decimal gratificacionesDelMes = Convert.ToDecimal(trabajador.ingreso_adicional) + ingresoVariableActual;
+            decimal gratificacionesDelMes = trabajador.ingreso_adicional + ingresoVariableActual;
 
             // 2. Determinar mes actual y meses restantes de proyección
             int mesActual = int.Parse(periodo.Substring(4, 2));
