@@ -16,11 +16,11 @@ namespace ReglaNegocio
         /// </summary>
         public List<Tctacte_Tipo> USP_TCTACTE_TIPO_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Tipo>();
 
-            ListaObj = obj.USP_TCTACTE_TIPO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_TIPO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -30,29 +30,29 @@ namespace ReglaNegocio
         /// </summary>
         public bool USP_MASIVO_BUENCONTRIBUYENTE_UPDATE(DataTable detalle)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_MASIVO_BUENCONTRIBUYENTE_UPDATE(detalle);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_MASIVO_BUENCONTRIBUYENTE_UPDATE(detalle);
+            SqlError = objDAL.SqlError;
             return value;
         }
         public bool USP_AGENTESRETENCION_UPDATE(DataTable detalle)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_AGENTESRETENCION_UPDATE(detalle);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_AGENTESRETENCION_UPDATE(detalle);
+            SqlError = objDAL.SqlError;
             return value;
         }
         public bool USP_AGENTESPERCEPCION_UPDATE(DataTable detalle)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_AGENTESPERCEPCION_UPDATE(detalle);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_AGENTESPERCEPCION_UPDATE(detalle);
+            SqlError = objDAL.SqlError;
             return value;
         }
         /// <summary>
@@ -61,11 +61,11 @@ namespace ReglaNegocio
         /// </summary>
         public bool USP_TDESTINO_DIRECTO_GASTO_DELETE(List<Tdestino_Directo_Gasto> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TDESTINO_DIRECTO_GASTO_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TDESTINO_DIRECTO_GASTO_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
         /// <summary>
@@ -75,11 +75,11 @@ namespace ReglaNegocio
         public bool USP_TDESTINO_DIRECTO_GASTO_UPDATE(
             List<Tdestino_Directo_Gasto> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TDESTINO_DIRECTO_GASTO_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TDESTINO_DIRECTO_GASTO_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
@@ -89,10 +89,10 @@ namespace ReglaNegocio
             , string LP_CUENTA_LIKE
             )
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tdestino_Directo_Gasto>();
-            ListaObj = obj.USP_TDESTINO_DIRECTO_GASTO_CONSULTA(empresa, cuenta, LP_CUENTA_LIKE);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TDESTINO_DIRECTO_GASTO_CONSULTA(empresa, cuenta, LP_CUENTA_LIKE);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -102,57 +102,57 @@ namespace ReglaNegocio
         /// </summary>
         public DataTable USP_LISTADOAGENTES(string empresa, int nOrden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var dbTable = new DataTable();
 
-            dbTable = obj.USP_LISTADOAGENTES(empresa, nOrden);
-            SqlError = obj.SqlError;
+            dbTable = objDAL.USP_LISTADOAGENTES(empresa, nOrden);
+            SqlError = objDAL.SqlError;
             return dbTable;
         }
         public DataTable USP_REPORTE_PLANCONTABLE(string LP_EMPRESA, string LP_CTA_MAYOR, string LP_CUENTALIKE)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var dbTable = new DataTable();
 
-            dbTable = obj.USP_REPORTE_PLANCONTABLE(LP_EMPRESA, LP_CTA_MAYOR, LP_CUENTALIKE);
-            SqlError = obj.SqlError;
+            dbTable = objDAL.USP_REPORTE_PLANCONTABLE(LP_EMPRESA, LP_CTA_MAYOR, LP_CUENTALIKE);
+            SqlError = objDAL.SqlError;
             return dbTable;
         }
         public bool USP_TSUNAT_TASAS_DETRACCIONES_UPDATE(List<TsunatTasasDetracciones> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TSUNAT_TASAS_DETRACCIONES_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TSUNAT_TASAS_DETRACCIONES_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
         public bool USP_TSUNAT_TASAS_DETRACCIONES_DELETE(List<TsunatTasasDetracciones> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TSUNAT_TASAS_DETRACCIONES_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TSUNAT_TASAS_DETRACCIONES_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
         public List<TsunatTasasDetracciones> USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(string codigo,
             string descripcion, int norden, int ver_blanco, int ver_estado, string ver_este_codigo)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TsunatTasasDetracciones>();
-            ListaObj = obj.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(codigo, descripcion, norden, ver_blanco, ver_estado, ver_este_codigo);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(codigo, descripcion, norden, ver_blanco, ver_estado, ver_este_codigo);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public DataTable USP_TSUNAT_TASAS_DETRACCIONES_REPORTE(string empresa, int nOrden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var dbTable = new DataTable();
 
-            dbTable = obj.USP_TSUNAT_TASAS_DETRACCIONES_REPORTE(empresa, nOrden);
-            SqlError = obj.SqlError;
+            dbTable = objDAL.USP_TSUNAT_TASAS_DETRACCIONES_REPORTE(empresa, nOrden);
+            SqlError = objDAL.SqlError;
             return dbTable;
         }
 
@@ -173,81 +173,81 @@ namespace ReglaNegocio
             , string LP_ID_TIPO_DOCUMENTO
             )
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte>();
-            ListaObj = obj.USP_TCTACTE_CONSULTA(LP_IDENTIDAD, LP_CODIGO, LP_DOCUMENTO, LP_NOMBRE, LP_ID_TIPOCTACTE, LP_ID_GIRO,
+            ListaObj = objDAL.USP_TCTACTE_CONSULTA(LP_IDENTIDAD, LP_CODIGO, LP_DOCUMENTO, LP_NOMBRE, LP_ID_TIPOCTACTE, LP_ID_GIRO,
                                             LP_ORDEN, LP_LETRA, LP_CODIGO_LIKE, LP_ID_TIPO_DOCUMENTO);
-            SqlError = obj.SqlError;
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Tipo_Persona> USP_TCTACTE_TIPO_PERSONA_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Tipo_Persona>();
 
-            ListaObj = obj.USP_TCTACTE_TIPO_PERSONA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_TIPO_PERSONA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Tipo_Documento> USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Tipo_Documento>();
 
-            ListaObj = obj.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Giro> USP_TCTACTE_GIRO_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Giro>();
 
-            ListaObj = obj.USP_TCTACTE_GIRO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_GIRO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tforma_Pago> USP_TFORMA_PAGO_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco, string LP_COD_SUNAT)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tforma_Pago>();
 
-            ListaObj = obj.USP_TFORMA_PAGO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco, LP_COD_SUNAT);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TFORMA_PAGO_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco, LP_COD_SUNAT);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Categoria> USP_TCTACTE_CATEGORIA_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Categoria>();
 
-            ListaObj = obj.USP_TCTACTE_CATEGORIA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_CATEGORIA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Ruta> USP_TCTACTE_RUTA_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Ruta>();
 
-            ListaObj = obj.USP_TCTACTE_RUTA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_RUTA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Tctacte_Zona> USP_TCTACTE_ZONA_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tctacte_Zona>();
 
-            ListaObj = obj.USP_TCTACTE_ZONA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TCTACTE_ZONA_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -257,11 +257,11 @@ namespace ReglaNegocio
         /// </summary>
         public List<Tvendedor> USP_TVENDEDOR_CONSULTA(string idcodigo, string idsupervisor, string c_codigo, string nomlike, int norden, int ver_blanco, string letra, string nrodocumento, string pStrEmpresa = "")
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tvendedor>();
 
-            ListaObj = obj.USP_TVENDEDOR_CONSULTA(idcodigo, idsupervisor, c_codigo, nomlike, norden, ver_blanco, letra, nrodocumento, pStrEmpresa);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TVENDEDOR_CONSULTA(idcodigo, idsupervisor, c_codigo, nomlike, norden, ver_blanco, letra, nrodocumento, pStrEmpresa);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -271,21 +271,21 @@ namespace ReglaNegocio
         /// </summary>
         public bool USP_TCTACTE_UPDATE(List<Tctacte> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TCTACTE_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TCTACTE_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
         public bool USP_TCTACTE_DELETE(List<Tctacte> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TCTACTE_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TCTACTE_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
@@ -295,11 +295,11 @@ namespace ReglaNegocio
         /// </summary>
         public bool USP_TCTACTE_ANULAR(List<Tctacte> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TCTACTE_ANULAR(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TCTACTE_ANULAR(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
@@ -316,11 +316,11 @@ namespace ReglaNegocio
             , int nquiebre
             , int norden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var dbTable = new DataTable();
 
-            dbTable = obj.USP_TCTACTE_REPORTE(codigo, nombre, tipoctacte, giro, tipopersona, tipoZona, nquiebre, norden);
-            SqlError = obj.SqlError;
+            dbTable = objDAL.USP_TCTACTE_REPORTE(codigo, nombre, tipoctacte, giro, tipopersona, tipoZona, nquiebre, norden);
+            SqlError = objDAL.SqlError;
             return dbTable;
         }
 
@@ -333,16 +333,16 @@ namespace ReglaNegocio
         public List<Tsunat_Documentos> USP_TSUNAT_DOCUMENTOS_CONSULTA(string codigo,
             string nomlike, int norden, int ver_blanco)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Tsunat_Documentos>();
-            ListaObj = obj.USP_TSUNAT_DOCUMENTOS_CONSULTA(codigo, nomlike, norden, ver_blanco);
+            ListaObj = objDAL.USP_TSUNAT_DOCUMENTOS_CONSULTA(codigo, nomlike, norden, ver_blanco);
             var TablaSalida = new List<Tsunat_Documentos>();
             Tsunat_Documentos item = new Tsunat_Documentos();
             // The copy runs only when the data layer reported no error. On a failed query the
             // caller gets an empty list, never null, and must check SqlError to tell a failure
             // apart from a query that found no rows. The Length check assumes the data layer
             // leaves SqlError as a non-null string.
-            if (obj.SqlError.Length == 0)
+            if (objDAL.SqlError.Length == 0)
             {
                 // The copy keeps the order the data layer returned, so any sort asked for through
                 // norden is kept.
@@ -360,44 +360,44 @@ namespace ReglaNegocio
             }
             // SqlError is copied after the loop on both paths, so the caller always sees the
             // outcome of this query.
-            SqlError = obj.SqlError;
+            SqlError = objDAL.SqlError;
             return TablaSalida;
         }
 
         public bool USP_TSUNAT_DOCUMENTOS_UPDATE(List<Tsunat_Documentos> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TSUNAT_DOCUMENTOS_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TSUNAT_DOCUMENTOS_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
         public bool USP_TSUNAT_DOCUMENTOS_DELETE(List<Tsunat_Documentos> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
 
-            value = obj.USP_TSUNAT_DOCUMENTOS_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TSUNAT_DOCUMENTOS_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
         public bool USP_TFORMA_PAGO_UPDATE(List<Tforma_Pago> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TFORMA_PAGO_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TFORMA_PAGO_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
         public bool USP_TFORMA_PAGO_DELETE(List<Tforma_Pago> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TFORMA_PAGO_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TFORMA_PAGO_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
@@ -408,8 +408,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TFORMA_PAGO_MAXIMO_CODIGO()
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_TFORMA_PAGO_MAXIMO_CODIGO();
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_TFORMA_PAGO_MAXIMO_CODIGO();
         }
 
         /// <summary>
@@ -418,20 +418,20 @@ namespace ReglaNegocio
         /// </summary>
         public bool USP_TFORMA_PAGO_ANULAR(List<Tforma_Pago> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TFORMA_PAGO_ANULAR(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TFORMA_PAGO_ANULAR(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
         public List<Ttipo_Compra> USP_TTIPO_COMPRA_CONSULTA(string empresa, string codigo, string sigla, string descripcion, int norden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Ttipo_Compra>();
 
-            ListaObj = obj.USP_TTIPO_COMPRA_CONSULTA(empresa, codigo, sigla, descripcion, norden);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TTIPO_COMPRA_CONSULTA(empresa, codigo, sigla, descripcion, norden);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -441,60 +441,60 @@ namespace ReglaNegocio
         /// </summary>
         public List<TTIPO_COBRANZAPAGO_GASTO> USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(string ccia, int id,string codigo,  int anticipo,string descripcion, int norden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TTIPO_COBRANZAPAGO_GASTO>();
 
-            ListaObj = obj.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(ccia,id, codigo, anticipo,descripcion, norden);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(ccia,id, codigo, anticipo,descripcion, norden);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public List<Ttipo_Anticipo_Compra> USP_TTIPO_ANTICIPO_COMPRA_CONSULTA(string empresa, string codigo, string sigla, string descripcion, int norden)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Ttipo_Anticipo_Compra>();
 
-            ListaObj = obj.USP_TTIPO_ANTICIPO_COMPRA_CONSULTA(empresa, codigo, sigla, descripcion, norden);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TTIPO_ANTICIPO_COMPRA_CONSULTA(empresa, codigo, sigla, descripcion, norden);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
         public bool USP_TTIPO_COMPRA_UPDATE(List<Ttipo_Compra> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TTIPO_COMPRA_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TTIPO_COMPRA_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
 
         public bool USP_TTIPO_COBRANZAPAGO_GASTO_UPDATE(List<TTIPO_COBRANZAPAGO_GASTO> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TTIPO_COBRANZAPAGO_GASTO_UPDATE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TTIPO_COBRANZAPAGO_GASTO_UPDATE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
 
         public bool USP_TTIPO_COMPRA_DELETE(List<Ttipo_Compra> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TTIPO_COMPRA_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TTIPO_COMPRA_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
 
         public bool USP_TTIPO_COBRANZAPAGO_GASTO_DELETE(List<TTIPO_COBRANZAPAGO_GASTO> tabla)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             bool value = false;
-            value = obj.USP_TTIPO_COBRANZAPAGO_GASTO_DELETE(tabla);
-            SqlError = obj.SqlError;
+            value = objDAL.USP_TTIPO_COBRANZAPAGO_GASTO_DELETE(tabla);
+            SqlError = objDAL.SqlError;
             return value;
         }
 
@@ -507,8 +507,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TTIPO_COMPRA_MAXIMO_CODIGO()
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_TTIPO_COMPRA_MAXIMO_CODIGO();
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_TTIPO_COMPRA_MAXIMO_CODIGO();
         }
 
 
@@ -518,8 +518,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO()
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            string id = obj.UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO();
+            var objDAL = new DBCCapaDatos(sql_setea());
+            string id = objDAL.UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO();
 
             return id;
         }
@@ -532,8 +532,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_RCOMPRA_MAXIMO_REGISTRO(string empresa, string periodo, string tipo, string mes)
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_RCOMPRA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_RCOMPRA_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
 
@@ -543,8 +543,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(string empresa, string periodo, string tipo,  string mes)
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
         /// <summary>
@@ -554,8 +554,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(string empresa, string periodo, string tipo,string mes,string tipoIngresoEgreso)
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo,mes, tipoIngresoEgreso);
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_TRCOBRANZAPAGO_MAXIMO_REGISTRO_CAB(empresa, periodo, tipo,mes, tipoIngresoEgreso);
         }
 
         /// <summary>
@@ -564,8 +564,8 @@ namespace ReglaNegocio
         /// </summary>
         public string UFC_TRANTICIPOS_MAXIMO_REGISTRO(string empresa, string periodo, string tipo,  string mes)
         {
-            var obj = new DBCCapaDatos(sql_setea());
-            return obj.UFC_TRANTICIPOS_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
+            var objDAL = new DBCCapaDatos(sql_setea());
+            return objDAL.UFC_TRANTICIPOS_MAXIMO_REGISTRO(empresa, periodo, tipo, mes);
         }
 
 
@@ -577,12 +577,12 @@ namespace ReglaNegocio
             string fechaini, string fechafin, string entidad, string tipodocu, 
             string serdocu, string numdocu, string idglosa, string numerodoclike)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Trcompras_Cab>();
 
-            ListaObj = obj.USP_TRCOMPRAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, 
+            ListaObj = objDAL.USP_TRCOMPRAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, 
                 tipodocu, serdocu, numdocu, idglosa, numerodoclike);
-            SqlError = obj.SqlError;
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -607,10 +607,10 @@ namespace ReglaNegocio
             , string idglosa
             , string numerodoclike)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TRCOBRANZAPAGO_CAB>();
     
-            ListaObj = obj.USP_TRCOBRANZAPAGO_CAB_CONSULTA( empresa
+            ListaObj = objDAL.USP_TRCOBRANZAPAGO_CAB_CONSULTA( empresa
              , periodo 
              , tipo
             ,TipoIngresoEgreso
@@ -624,7 +624,7 @@ namespace ReglaNegocio
              , numdocu
              , idglosa
              , numerodoclike);
-            SqlError = obj.SqlError;
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -632,12 +632,12 @@ namespace ReglaNegocio
         string fechaini, string fechafin, string entidad, string tipodocu,
         string serdocu, string numdocu, string idglosa, string numerodoclike)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TRANTICIPOS_CAB>();
 
-            ListaObj = obj.USP_TRANTICIPOS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad,
+            ListaObj = objDAL.USP_TRANTICIPOS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad,
                 tipodocu, serdocu, numdocu, idglosa, numerodoclike);
-            SqlError = obj.SqlError;
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -648,11 +648,11 @@ namespace ReglaNegocio
         /// </summary>
         public List<Trcompras_Det> USP_TRCOMPRAS_DET_CONSULTA(string empresa, string periodo, string tipo, string mes, string numero, string fechaini, string fechafin)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<Trcompras_Det>();
 
-            ListaObj = obj.USP_TRCOMPRAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TRCOMPRAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -663,11 +663,11 @@ namespace ReglaNegocio
         /// </summary>
         public List<TRCOBRANZAPAGO_DET> USP_TRCOBRANZAPAGO_DET_CONSULTA(string empresa, string periodo, string tipo, string TipoIngresoEgreso,string mes, string numero, string fechaini, string fechafin)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TRCOBRANZAPAGO_DET>();
 
-            ListaObj = obj.USP_TRCOBRANZAPAGO_DET_CONSULTA(empresa, periodo, tipo, TipoIngresoEgreso, mes, numero, fechaini, fechafin);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TRCOBRANZAPAGO_DET_CONSULTA(empresa, periodo, tipo, TipoIngresoEgreso, mes, numero, fechaini, fechafin);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 
@@ -677,11 +677,11 @@ namespace ReglaNegocio
         /// </summary>
         public List<TRCOBRANZAPAGO_GASTO_DET> USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(string empresa, string periodo, string tipo, string TipoIngresoEgreso,string mes, string numero)
         {
-            var obj = new DBCCapaDatos(sql_setea());
+            var objDAL = new DBCCapaDatos(sql_setea());
             var ListaObj = new List<TRCOBRANZAPAGO_GASTO_DET>();
 
-            ListaObj = obj.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(empresa, periodo, tipo, TipoIngresoEgreso, mes, numero);
-            SqlError = obj.SqlError;
+            ListaObj = objDAL.USP_TRCOBRANZAPAGO_GASTO_DET_CONSULTA(empresa, periodo, tipo, TipoIngresoEgreso, mes, numero);
+            SqlError = objDAL.SqlError;
             return ListaObj;
         }
 

@@ -16,8 +16,8 @@ namespace CapaLogicaNegocio.RecursosHumanos
         /// </summary>
         public static DataTable getListarTrabEventualesReporte(string pStrc_empresa, string pStrNombreApellido, string pStrc_documento, int? pIntid_estado_trabajador, string pStrc_empresa_destino, int? pIntid_unidad_operativa, int? pIntid_trabajador, bool pBolDetalle)
         {
-            ADNT_trabajadores_eventuales obj = new ADNT_trabajadores_eventuales();
-            return obj.getListarTrabEventualesReporte(pStrc_empresa, pStrNombreApellido, pStrc_documento, pIntid_estado_trabajador, pStrc_empresa_destino, pIntid_unidad_operativa, pIntid_trabajador, pBolDetalle);
+            ADNT_trabajadores_eventuales objAccesoDatos = new ADNT_trabajadores_eventuales();
+            return objAccesoDatos.getListarTrabEventualesReporte(pStrc_empresa, pStrNombreApellido, pStrc_documento, pIntid_estado_trabajador, pStrc_empresa_destino, pIntid_unidad_operativa, pIntid_trabajador, pBolDetalle);
         }
     }
 }
