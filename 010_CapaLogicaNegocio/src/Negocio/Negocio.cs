@@ -71,12 +71,12 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_MEDIOSPAGO> USP_TSUNAT_MEDIOSPAGO_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO> item = new BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO>();
-			item = da.USP_TSUNAT_MEDIOSPAGO_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO> Resultado = new BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO>();
+			Resultado = da.USP_TSUNAT_MEDIOSPAGO_CONSULTA(dtoParametros);
 			// This copy must come after the call. Read before it, SqlError would hold the state of
 			// the new, unused DA_SUNAT instead of the result of this query.
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		/// <summary>
@@ -108,10 +108,10 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_BANCOS> USP_TSUNAT_BANCOS_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_BANCOS> item = new BindingList<Entidades.BE_TSUNAT_BANCOS>();
-			item = da.USP_TSUNAT_BANCOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_BANCOS> Resultado = new BindingList<Entidades.BE_TSUNAT_BANCOS>();
+			Resultado = da.USP_TSUNAT_BANCOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public bool USP_TSUNAT_BANCOS_UPDATE(BindingList<BE_TSUNAT_BANCOS> tabla)
@@ -135,10 +135,10 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_DOCUMENTOSIDENTIDAD> USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD> item = new BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD>();
-			item = da.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD> Resultado = new BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD>();
+			Resultado = da.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		/// <summary>
@@ -167,10 +167,10 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_TASAS_DETRACCIONES> USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES> item = new BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES>();
-			item = da.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES> Resultado = new BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES>();
+			Resultado = da.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public bool USP_TSUNAT_TASAS_DETRACCIONES_DELETE(BindingList<BE_TSUNAT_TASAS_DETRACCIONES> tabla)
@@ -198,50 +198,50 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> IR_TSUNAT_TASAS_DETRACCIONES(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> item = new BindingList<Entidades.BE_IR_REGISTROS>();
-			item = da.IR_TSUNAT_TASAS_DETRACCIONES(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
+			Resultado = da.IR_TSUNAT_TASAS_DETRACCIONES(dtoParametros);
 
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public BindingList<BE_TSUNAT_CARGOS> USP_TSUNAT_CARGOS_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_CARGOS> item = new BindingList<Entidades.BE_TSUNAT_CARGOS>();
-			item = da.USP_TSUNAT_CARGOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_CARGOS> Resultado = new BindingList<Entidades.BE_TSUNAT_CARGOS>();
+			Resultado = da.USP_TSUNAT_CARGOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 		public BindingList<BE_TSUNAT_TIPO_ESTABLECIMIENTO> USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO> item = new BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO>();
-			item = da.USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO>();
+			Resultado = da.USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public BindingList<BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> item = new BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA>();
-			item = da.USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA>();
+			Resultado = da.USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public BindingList<BE_TSUNAT_TIPO_SUSPENSION> USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION> item = new BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION>();
-			item = da.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION>();
+			Resultado = da.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 		
 		public BindingList<BE_TSUNAT_CLASIFICACION_GASTOS> USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS> item = new BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS>();
-			item = da.USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS> Resultado = new BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS>();
+			Resultado = da.USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		/// <summary>
@@ -266,10 +266,10 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(BE_PARAMETROS dtoParametros)
 		{
 			var da = new DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> item = new BindingList<Entidades.BE_IR_REGISTROS>();
-			item = da.USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
+			Resultado = da.USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		// ----------------------------------------------------
@@ -281,10 +281,10 @@ namespace Negocio
 			// The report methods return a DataTable instead of a typed list, so column names and
 			// types come entirely from DA_SUNAT. Callers must use those column names.
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA10(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA10(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 		/// <summary>
 		/// This method sits between the CUENTA10 and CUENTA12 balance reports, but it serves a
@@ -293,55 +293,55 @@ namespace Negocio
 		public DataTable USP_PLEVS_5201_VENTAS_CONTINGENCIAS(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_PLEVS_5201_VENTAS_CONTINGENCIAS(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_PLEVS_5201_VENTAS_CONTINGENCIAS(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		/// <summary>
@@ -351,46 +351,46 @@ namespace Negocio
 		public DataTable USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable item = new DataTable();
-			item = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(dtoParametros);
+			DataTable Resultado = new DataTable();
+			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 
 		/// <summary>
@@ -400,10 +400,10 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> USP_IR_TSUNAT_BANCOS(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> item = new BindingList<Entidades.BE_IR_REGISTROS>();
-			item = da.USP_IR_TSUNAT_BANCOS(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
+			Resultado = da.USP_IR_TSUNAT_BANCOS(dtoParametros);
 			SqlError = da.SqlError;
-			return item;
+			return Resultado;
 		}
 	}
 }
