@@ -32,9 +32,9 @@ namespace CapaLogicaNegocio
             // The error text is read from the same instance after the call, so the call and the
             // read must use one object.
             var da = new DA_empresa_sunat_cpe();
-            bool r = da.USP_empresa_sunat_cpe_INSERT(entidad);
+            bool resultado = da.USP_empresa_sunat_cpe_INSERT(entidad);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizar(BE_empresa_sunat_cpe entidad, out string error)
@@ -42,9 +42,9 @@ namespace CapaLogicaNegocio
             // The update follows the same pattern: run the call, then copy SqlError into the out
             // parameter.
             var da = new DA_empresa_sunat_cpe();
-            bool r = da.USP_empresa_sunat_cpe_UPDATE(entidad);
+            bool resultado = da.USP_empresa_sunat_cpe_UPDATE(entidad);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
     }
 }

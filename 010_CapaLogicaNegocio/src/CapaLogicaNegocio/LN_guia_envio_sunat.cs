@@ -25,9 +25,9 @@ namespace CapaLogicaNegocio
         {
             var da = new DA_guia_envio_sunat();
             // SqlError is read only after the insert call has run on this same instance.
-            bool r = da.USP_guia_envio_sunat_INSERT(entidad);
+            bool resultado = da.USP_guia_envio_sunat_INSERT(entidad);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizarEnvio(string empresa, string periodo, string tipo, string registro, string ticket, DateTime fechaEnvio, string estado, out string error)
@@ -35,18 +35,18 @@ namespace CapaLogicaNegocio
             var da = new DA_guia_envio_sunat();
             // Records the ticket, the send time and the new status in one call, all identified by
             // the four-part key.
-            bool r = da.USP_guia_envio_sunat_UPDATE_ENVIO(empresa, periodo, tipo, registro, ticket, fechaEnvio, estado);
+            bool resultado = da.USP_guia_envio_sunat_UPDATE_ENVIO(empresa, periodo, tipo, registro, ticket, fechaEnvio, estado);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizarRespuesta(string empresa, string periodo, string tipo, string registro, string estado, string codigoRespuesta, string descripcionResp, string observacionesResp, string cdrRuta, DateTime? fechaRespuesta, out string error)
         {
             var da = new DA_guia_envio_sunat();
             // The response date can be null, for cases where no response time was received.
-            bool r = da.USP_guia_envio_sunat_UPDATE_RESPUESTA(empresa, periodo, tipo, registro, estado, codigoRespuesta, descripcionResp, observacionesResp, cdrRuta, fechaRespuesta);
+            bool resultado = da.USP_guia_envio_sunat_UPDATE_RESPUESTA(empresa, periodo, tipo, registro, estado, codigoRespuesta, descripcionResp, observacionesResp, cdrRuta, fechaRespuesta);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
     }
 }

@@ -20,9 +20,9 @@ namespace CapaLogicaNegocio
             var da = new DA_token_sunat();
             // SqlError is read from this same instance after saving, so the error text matches
             // this call.
-            bool r = da.USP_token_sunat_GUARDAR(entidad);
+            bool resultado = da.USP_token_sunat_GUARDAR(entidad);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
     }
 }

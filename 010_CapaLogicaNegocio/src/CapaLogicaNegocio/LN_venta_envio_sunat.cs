@@ -26,9 +26,9 @@ namespace CapaLogicaNegocio
         {
             var da = new DA_venta_envio_sunat();
             // The error is taken from the same instance right after the insert.
-            bool r = da.USP_venta_envio_sunat_INSERT(entidad);
+            bool resultado = da.USP_venta_envio_sunat_INSERT(entidad);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizarEnvio(string empresa, string periodo, string tipo, string registro, string ticket, DateTime fechaEnvio, string estado, out string error)
@@ -36,9 +36,9 @@ namespace CapaLogicaNegocio
             var da = new DA_venta_envio_sunat();
             // Stores the ticket, the send time and the status together, for the record identified
             // by the four-part key.
-            bool r = da.USP_venta_envio_sunat_UPDATE_ENVIO(empresa, periodo, tipo, registro, ticket, fechaEnvio, estado);
+            bool resultado = da.USP_venta_envio_sunat_UPDATE_ENVIO(empresa, periodo, tipo, registro, ticket, fechaEnvio, estado);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizarRespuesta(string empresa, string periodo, string tipo, string registro, string estado, string codigoRespuesta, string descripcionResp, string observacionesResp, string cdrRuta, DateTime? fechaRespuesta, out string error)
@@ -46,9 +46,9 @@ namespace CapaLogicaNegocio
             var da = new DA_venta_envio_sunat();
             // The response is stored only by key. Whether a send record exists first is left to
             // the procedure.
-            bool r = da.USP_venta_envio_sunat_UPDATE_RESPUESTA(empresa, periodo, tipo, registro, estado, codigoRespuesta, descripcionResp, observacionesResp, cdrRuta, fechaRespuesta);
+            bool resultado = da.USP_venta_envio_sunat_UPDATE_RESPUESTA(empresa, periodo, tipo, registro, estado, codigoRespuesta, descripcionResp, observacionesResp, cdrRuta, fechaRespuesta);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
 
         public static bool setActualizarBaja(string empresa, string periodo, string tipo, string registro, string ticketBaja, DateTime? fechaEnvioBaja, DateTime? fechaRespBaja, string motivoBaja, string estado, out string error)
@@ -56,9 +56,9 @@ namespace CapaLogicaNegocio
             var da = new DA_venta_envio_sunat();
             // The voiding data goes on the document's own send record, apart from the voiding
             // tables. Both dates can be null.
-            bool r = da.USP_venta_envio_sunat_UPDATE_BAJA(empresa, periodo, tipo, registro, ticketBaja, fechaEnvioBaja, fechaRespBaja, motivoBaja, estado);
+            bool resultado = da.USP_venta_envio_sunat_UPDATE_BAJA(empresa, periodo, tipo, registro, ticketBaja, fechaEnvioBaja, fechaRespBaja, motivoBaja, estado);
             error = da.SqlError;
-            return r;
+            return resultado;
         }
     }
 }
