@@ -60,8 +60,7 @@ namespace Entidades
             List<DtoUspCargarDocumentosGenerarPercepcion> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.tdoc_f_emision).ToList(); ;
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderBy(emp => emp.tdoc_f_emision).ToList());
             }
             else
             {
@@ -74,8 +73,7 @@ namespace Entidades
             List<DtoUspCargarDocumentosGenerarPercepcion> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.tdoc_t_ctacte).ToList(); ;
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderBy(emp => emp.tdoc_t_ctacte).ToList());
             }
             else
             {
@@ -88,8 +86,7 @@ namespace Entidades
             List<DtoUspCargarDocumentosGenerarPercepcion> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.tdoc_c_ctacte).ToList(); ;
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderBy(emp => emp.tdoc_c_ctacte).ToList());
             }
             else
             {
@@ -102,8 +99,7 @@ namespace Entidades
             List<DtoUspCargarDocumentosGenerarPercepcion> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.tdoc_importe).ToList(); ;
-                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspCargarDocumentosGenerarPercepcion>(lista.OrderBy(emp => emp.tdoc_importe).ToList());
             }
             else
             {

@@ -33,8 +33,7 @@ namespace Entidades
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
                 // OrderBy is stable, so rows with equal codes keep their earlier relative order.
-                var List1 = lista.OrderBy(emp => emp.codigo).ToList(); ;
-                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(lista.OrderBy(emp => emp.codigo).ToList());
             }
             else
             {
@@ -48,8 +47,7 @@ namespace Entidades
             List<DtoUspTiposMovAlmacen> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.descripcion).ToList(); ;
-                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(List1.ToList());
+                ListaTabla = new BindingList<DtoUspTiposMovAlmacen>(lista.OrderBy(emp => emp.descripcion).ToList());
             }
             else
             {

@@ -34,8 +34,7 @@ namespace Entidades
             List<UspDataRventasListaDistribuidoras> lista = ListaTabla.ToList();
             if (ModoSorteo == GlobalesVariables._SorteoAscendente)
             {
-                var List1 = lista.OrderBy(emp => emp.c_distribuidora).ToList(); ;
-                ListaTabla = new BindingList<UspDataRventasListaDistribuidoras>(List1.ToList());
+                ListaTabla = new BindingList<UspDataRventasListaDistribuidoras>(lista.OrderBy(emp => emp.c_distribuidora).ToList());
             }
             else
             {
