@@ -30,21 +30,21 @@ namespace Negocio
         public bool USP_TSUNAT_MOTIVOS_CESE_UPDATE(BindingList<BE_TSUNAT_MOTIVOS_CESE> LstCabecera)
         {
             DA_CONTABLE objDA = new DA_CONTABLE();
-            bool lstoResultado = false;
+            bool Resultado = false;
             // The whole list is sent at once, and the result is whatever the data layer reports
             // for it.
-            lstoResultado = objDA.USP_TSUNAT_MOTIVOS_CESE_UPDATE(LstCabecera);
+            Resultado = objDA.USP_TSUNAT_MOTIVOS_CESE_UPDATE(LstCabecera);
             SqlError = objDA.SqlError;
-            return lstoResultado;
+            return Resultado;
         }
         public bool USP_TSUNAT_MOTIVOS_CESE_DELETE(BindingList<BE_TSUNAT_MOTIVOS_CESE> LstCabecera)
         {
             DA_CONTABLE objDA = new DA_CONTABLE();
-            bool lstoResultado = false;
+            bool Resultado = false;
             // The whole list is passed to the delete in one call.
-            lstoResultado = objDA.USP_TSUNAT_MOTIVOS_CESE_DELETE(LstCabecera);
+            Resultado = objDA.USP_TSUNAT_MOTIVOS_CESE_DELETE(LstCabecera);
             SqlError = objDA.SqlError;
-            return lstoResultado;
+            return Resultado;
         }
         public BindingList<BE_IR_REGISTROS> IR_TSUNAT_MOTIVOS_CESE(BE_PARAMETROS dtoParametros)
         {

@@ -172,10 +172,10 @@ namespace ReglaNegocio
         public string UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(Entidades.BE_PARAMETROS dtoParametros)
         {
             DBCCapaDatos ADNT_Object = new DBCCapaDatos(sql_setea());
-            string lstrListaObjetos = string.Empty;
-            lstrListaObjetos = ADNT_Object.UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(dtoParametros);
+            string lstrMaximoCodigo = string.Empty;
+            lstrMaximoCodigo = ADNT_Object.UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(dtoParametros);
             SqlError = ADNT_Object.SqlError;
-            return lstrListaObjetos;
+            return lstrMaximoCodigo;
         }
         public BindingList<BE_IR_REGISTROS> USP_IR_TCTACTE_TIPO_DOCUMENTO(BE_PARAMETROS dtoParametros)
         {
