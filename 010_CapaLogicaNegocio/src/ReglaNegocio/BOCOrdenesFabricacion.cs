@@ -553,10 +553,10 @@ namespace ReglaNegocio
             // This overload is chosen by its DtodtRelacionArticulos argument. LP_FECHA is passed
             // through as a string, so its format is whatever the data layer expects.
             CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion pDatos = new CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion();
-            BindingList<DtodtRelacionArticulos> lblPagina = new BindingList<DtodtRelacionArticulos>();
-            lblPagina = pDatos.USP_IR_TARTICULOS_FABRICAR(lpEstructura, LP_FECHA);
+            BindingList<DtodtRelacionArticulos> Resultado = new BindingList<DtodtRelacionArticulos>();
+            Resultado = pDatos.USP_IR_TARTICULOS_FABRICAR(lpEstructura, LP_FECHA);
             this.sqlError = pDatos.SqlError;
-            return lblPagina;
+            return Resultado;
         }
 
         /// <summary>
@@ -570,12 +570,12 @@ namespace ReglaNegocio
             CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion pDatos = new CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion();
             // This empty DataTable is replaced by the data-layer result and is not returned on its
             // own.
-            DataTable lblPagina = new DataTable();
+            DataTable Resultado = new DataTable();
             // lpEstructura carries the rows to be costed and lpParametros the filters. Both go to
             // the data layer together in one call.
-            lblPagina = pDatos.USP_OBTEN_COSTO_STANDARD(lpEstructura, lpParametros);
+            Resultado = pDatos.USP_OBTEN_COSTO_STANDARD(lpEstructura, lpParametros);
             this.sqlError = pDatos.SqlError;
-            return lblPagina;
+            return Resultado;
         }
 
 
