@@ -137,15 +137,15 @@ namespace LogicaNegocio
         /// Returns the first failing rule only. A one-day absence with equal start and end dates is
         /// valid.
         /// </summary>
-        private string ValidarAusencia(BE_Ausencia e)
+        private string ValidarAusencia(BE_Ausencia ausencia)
         {
-            if (string.IsNullOrWhiteSpace(e.c_empresa)) return "Falta la empresa.";
-            if (!(e.id_trabajador > 0)) return "Debe seleccionar un trabajador.";
-            if (!(e.id_tipo_ausencia > 0)) return "Debe seleccionar un tipo de ausencia.";
-            if (!e.f_inicio.HasValue || !e.f_fin.HasValue)
+            if (string.IsNullOrWhiteSpace(ausencia.c_empresa)) return "Falta la empresa.";
+            if (!(ausencia.id_trabajador > 0)) return "Debe seleccionar un trabajador.";
+            if (!(ausencia.id_tipo_ausencia > 0)) return "Debe seleccionar un tipo de ausencia.";
+            if (!ausencia.f_inicio.HasValue || !ausencia.f_fin.HasValue)
                 return "Las fechas de inicio y fin son obligatorias.";
-            var inicio = Convert.ToDateTime(e.f_inicio);
-            var fin = Convert.ToDateTime(e.f_fin);
+            var inicio = Convert.ToDateTime(ausencia.f_inicio);
+            var fin = Convert.ToDateTime(ausencia.f_fin);
             if (fin < inicio) return "La fecha de fin no puede ser anterior a la fecha de inicio.";
             return string.Empty;
         }
