@@ -32,7 +32,7 @@ namespace Negocio
                     vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(vNroItem) + 1).ToString(), 7, "0");
             }
             if (vNroItem.Trim().Length == 0)
-                vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 7, "0");
+                vNroItem = Clases.Rutinas.Padl((0 + 1).ToString(), 7, "0");
             return vNroItem;
         }
 		
@@ -183,7 +183,7 @@ namespace Negocio
                     vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(vNroItem) + 1).ToString(), 3, "0");
             }
             if (vNroItem.Trim().Length == 0)
-                vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 3, "0");
+                vNroItem = Clases.Rutinas.Padl((0 + 1).ToString(), 3, "0");
             return vNroItem;
         }
 
@@ -259,7 +259,7 @@ namespace Negocio
                     vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(vNroItem) + 1).ToString(), 3, "0");
             }
             if (vNroItem.Trim().Length == 0)
-                vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 3, "0");
+                vNroItem = Clases.Rutinas.Padl((0 + 1).ToString(), 3, "0");
             return vNroItem;
         }
 
@@ -293,7 +293,7 @@ namespace Negocio
                     vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(vNroItem) + 1).ToString(), 3, "0");
             }
             if (vNroItem.Trim().Length == 0)
-                vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 3, "0");
+                vNroItem = Clases.Rutinas.Padl((0 + 1).ToString(), 3, "0");
             return vNroItem;
         } // u_GeneraCorrelativo_BE_TGRUPOS_CUENTAS_DET
 
@@ -353,7 +353,7 @@ namespace Negocio
                     vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(vNroItem) + 1).ToString(), 2, "0");
             }
             if (vNroItem.Trim().Length == 0)
-                vNroItem = Clases.Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 2, "0");
+                vNroItem = Clases.Rutinas.Padl((0 + 1).ToString(), 2, "0");
             return vNroItem;
         }
 

@@ -2878,7 +2878,7 @@ namespace ReglaNegocio
             }
 
             if (Retorno.Trim().Length == 0)
-                Retorno = Rutinas.Padl((Convert.ToInt32(0) + 1).ToString(), 7, "0");
+                Retorno = Rutinas.Padl((0 + 1).ToString(), 7, "0");
 
             return Retorno;
         }
