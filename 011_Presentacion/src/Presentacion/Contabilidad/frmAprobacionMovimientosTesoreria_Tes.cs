@@ -61,7 +61,6 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
         {
             string sfecha_inicio = string.Empty;
             string sfecha_final = string.Empty;
-            var _with1 = ocapa;
             try
             {
                 // Remembers the selected row so the same position can be reselected after the
@@ -93,18 +92,18 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             if (rbPendientes.Checked) in_estado = 2;
             if (rbAprobados.Checked) in_estado = 3;
             
-            dtRegistros = _with1.USP_APROBAR_CHEQUES_TESORERIA(GlobalesVariables.company, GlobalesVariables.Periodo, sstsubdiario, string.Empty, string.Empty,  sfecha_inicio, sfecha_final, sstTipoOperacion, _nTipoInformacionAprobacion, in_estado);
-            IsHayError = _with1.SqlError.Length > 0;
+            dtRegistros = ocapa.USP_APROBAR_CHEQUES_TESORERIA(GlobalesVariables.company, GlobalesVariables.Periodo, sstsubdiario, string.Empty, string.Empty,  sfecha_inicio, sfecha_final, sstTipoOperacion, _nTipoInformacionAprobacion, in_estado);
+            IsHayError = ocapa.SqlError.Length > 0;
 
             // During the first load, SQL errors are not shown here.
-            if ((_with1.SqlError.Length > 0) & !IsCargaFormulario)
+            if ((ocapa.SqlError.Length > 0) & !IsCargaFormulario)
             {
-                Presentacion.Clases.VerError.MostrarError(_with1.SqlError, this, Text);
+                Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
             }
 
             dgvRegistros.AutoGenerateColumns = false;
             lblTotalRegistros.Text = "Sin Información";
-            if (_with1.SqlError.Length == 0)
+            if (ocapa.SqlError.Length == 0)
             {
                 u_EnlazarGrid();
                 lblTotalRegistros.Text = dtRegistros.Count.ToString();
@@ -203,12 +202,11 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             // handlers from reloading while the combos are being bound.
             if (IsCargaFormulario)
             {
-                var _with2 = ocapa;
-                cbSubDiario.DataSource = _with2.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, string.Empty, 2, 0, GlobalesVariables._TipoAsientoBancos);
+                cbSubDiario.DataSource = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, string.Empty, 2, 0, GlobalesVariables._TipoAsientoBancos);
                 cbSubDiario.ValueMember = "tas_did";
                 cbSubDiario.DisplayMember = "tas_descripcion";
                 
-                cbTipoOperacion.DataSource = _with2.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string.Empty, 2);
+                cbTipoOperacion.DataSource = ocapa.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string.Empty, 2);
                 cbTipoOperacion.ValueMember = "tip_codigo";
                 cbTipoOperacion.DisplayMember = "tip_descripcion";
                  

@@ -217,28 +217,27 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_obtendata()
         {
-            var _with1 = this;
             bool _RetVal = false;
             string _Codigo = string.Empty;
             // The account filter only applies while the account check box has enabled the field.
             // Otherwise the text is ignored even if not empty.
-            if (_with1.txtCuenta.Enabled) _Codigo = _with1.txtCuenta.Text;
+            if (this.txtCuenta.Enabled) _Codigo = this.txtCuenta.Text;
             string _NroRegistro = string.Empty;
-            if (_with1.rbDetalle.Checked)
+            if (this.rbDetalle.Checked)
             {
-                if (_with1.txtDetalle.Enabled && _with1.txtDetalle.Text.Trim().Length == 0)
+                if (this.txtDetalle.Enabled && this.txtDetalle.Text.Trim().Length == 0)
                 {
                     TalriMex.UT_Alertas.Show(this, "Seleccione Cta.Cte.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    _with1.txtDetalle.Focus();
+                    this.txtDetalle.Focus();
                     return false;
                 }
                 // A single holder is filtered by its internal id, not by the code typed in
                 // txtDetalle, so the id field must stay in step with the code.
-                if (_with1.txtDetalle.Enabled && _with1.txtDetalle.Text.Trim().Length > 0) _NroRegistro = _with1.txtIdDetalle.Text;
+                if (this.txtDetalle.Enabled && this.txtDetalle.Text.Trim().Length > 0) _NroRegistro = this.txtIdDetalle.Text;
             }
             string _hasta = String.Empty;
             string _hastaplanc = String.Empty;
-            if (_with1.rbMultiplesDetalles.Checked)
+            if (this.rbMultiplesDetalles.Checked)
             {
                 // In multi-holder mode any id picked in single mode is discarded, so only the list
                 // chosen in the selection dialog is used.
@@ -251,20 +250,20 @@ namespace Presentacion.Contabilidad
                 if (_NroRegistro.Trim().Length == 0)
                 {
                     TalriMex.UT_Alertas.Show(this, "Seleccione al menos 1 Cta.Cte.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    _with1.btnSeleccionarMultiplesDetalles.Focus();
+                    this.btnSeleccionarMultiplesDetalles.Focus();
                     return false;
                 }
             }
             // The button is disabled for the duration of the load and re-enabled afterwards, also
             // on an early return on a plan-account lookup error.
-            _with1.btnGenerarPendientes.Enabled = false;         
-            if (_with1.txtCuenta.Text.Trim().Length > 0 && _with1.txtCuenta.Enabled)
+            this.btnGenerarPendientes.Enabled = false;         
+            if (this.txtCuenta.Text.Trim().Length > 0 && this.txtCuenta.Enabled)
             {
-                List<Entidades.Tplancontable> _Lista = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, _with1.txtCuenta.Text, 1);
+                List<Entidades.Tplancontable> _Lista = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, this.txtCuenta.Text, 1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
-                    _with1.btnGenerarPendientes.Enabled = true;
+                    this.btnGenerarPendientes.Enabled = true;
                     return false;
                 }
                 if (_Lista.Count > 0)
@@ -274,8 +273,8 @@ namespace Presentacion.Contabilidad
                     // instead of matching only that one code.
                     if (_Lista[0].plc_imputable == false)
                     {
-                        _hasta = _with1.txtCuenta.Text;
-                        _hastaplanc = _with1.txtCuenta.Text;
+                        _hasta = this.txtCuenta.Text;
+                        _hastaplanc = this.txtCuenta.Text;
                         _Codigo = string.Empty;
                         _Codigo = string.Empty;
                     }
@@ -287,14 +286,14 @@ namespace Presentacion.Contabilidad
             dtRegistros = ocapa.USP_CARGA_CTA_CTE(GlobalesVariables.company,GlobalesVariables.Periodo, _hasta, _hastaplanc, _Codigo, _Codigo, _NroRegistro,
             string.Empty, string.Empty, GlobalesVariables._SaldoCtaContablePendiente, string.Empty, string.Empty, string.Empty,GlobalesVariables._FiltroCtaCteSoloCtaCte,
             string.Empty, string.Empty, string.Empty,string.Empty,0,"","","");
-            _with1.btnGenerarPendientes.Enabled = true;
+            this.btnGenerarPendientes.Enabled = true;
             // On an SQL error the grid keeps its old data source, the payment amount is not
             // cleared and false is returned, but the totals are still recalculated below.
             if (ocapa.SqlError.Length == 0)
             {
-                _with1.txtMontoPago.Text = string.Empty;
-                _with1.dgvRegistros.AutoGenerateColumns = false;
-                _with1.dgvRegistros.DataSource = dtRegistros;
+                this.txtMontoPago.Text = string.Empty;
+                this.dgvRegistros.AutoGenerateColumns = false;
+                this.dgvRegistros.DataSource = dtRegistros;
                 this.TabCancelaciones.SelectedTab = TabPage1;
                 _RetVal = true;
             }
@@ -323,33 +322,32 @@ namespace Presentacion.Contabilidad
         }
         private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
         {
-            var _with2 = this;
             // Defaults the issue date to the last day of the working month in the working period.
-            _with2.dtpFemision.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo),
+            this.dtpFemision.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo),
             Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)),
             global::Clases.Rutinas.UltimoDiaMes(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(global::Clases.Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo))));
-            ToolTip1.SetToolTip(_with2.btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);
+            ToolTip1.SetToolTip(this.btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);
             
-            _with2.cbTipoOperacion.DataSource = ocapa.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string.Empty,2);
-            _with2.cbTipoOperacion.ValueMember = "tip_codigo";
-            _with2.cbTipoOperacion.DisplayMember = "tip_descripcion";
+            this.cbTipoOperacion.DataSource = ocapa.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string.Empty,2);
+            this.cbTipoOperacion.ValueMember = "tip_codigo";
+            this.cbTipoOperacion.DisplayMember = "tip_descripcion";
             // Selects the operation type before loading movement types, which presumably depend on
             // it.
-            _with2.cbTipoOperacion.SelectedValue = "1";
+            this.cbTipoOperacion.SelectedValue = "1";
             u_CargaTipoMovimiento();
             //------Carga Moneda
-            _with2.cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 0, 0, string.Empty);
-            _with2.cbMoneda.ValueMember = "mnd_cod";
-            _with2.cbMoneda.DisplayMember = "mnd_sigla";
-            _with2.cbMoneda.SelectedValue = GlobalesVariables._monedasoles;
+            this.cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 0, 0, string.Empty);
+            this.cbMoneda.ValueMember = "mnd_cod";
+            this.cbMoneda.DisplayMember = "mnd_sigla";
+            this.cbMoneda.SelectedValue = GlobalesVariables._monedasoles;
             u_refrescaControles();
             // The operation date starts equal to the issue date. Later changes to the issue date
             // do not move it.
-            _with2.dtpOperacion.Value = dtpFemision.Value;
+            this.dtpOperacion.Value = dtpFemision.Value;
             // Runs after the issue date is set. The ValueChanged handler on the picker also
             // reloads the rate whenever the user changes the date.
             u_CargaTipoCambio();
-            _with2.txtGlosa.Text = "ASIENTO DE PAGOS - TESORERIA";
+            this.txtGlosa.Text = "ASIENTO DE PAGOS - TESORERIA";
             // The fixed arguments appear meant to return no rows, which gives an empty typed list
             // to seed the extra-charges grid with its columns.
             TablaGastosAdic = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("99", "9999", "099", "xx", "xx", "xx");
@@ -357,25 +355,24 @@ namespace Presentacion.Contabilidad
         }
         private void u_refrescaControles()
         {
-            var _with3 = this;
-            _with3.txtnomdetalle.Enabled = false;
-            _with3.txtGastosGlosa.Enabled = false;
-            _with3.cbMoneda.Enabled = false;
-            _with3.txtSayGlosa.Enabled = false;
-            _with3.txtIdBanco.Visible = false;
-            _with3.txtDetalle.Enabled = _with3.rbDetalle.Checked;
-            _with3.txtnomdetalle.Enabled = false;
-            _with3.txtCuenta.Enabled = _with3.chkcuenta.Checked;
-            _with3.btnSeleccionarMultiplesDetalles.Enabled = _with3.rbMultiplesDetalles.Checked;
-            _with3.txtIdFormaPago.Visible = false;
-            _with3.txtNomFormaPago.Enabled = false;
+            this.txtnomdetalle.Enabled = false;
+            this.txtGastosGlosa.Enabled = false;
+            this.cbMoneda.Enabled = false;
+            this.txtSayGlosa.Enabled = false;
+            this.txtIdBanco.Visible = false;
+            this.txtDetalle.Enabled = this.rbDetalle.Checked;
+            this.txtnomdetalle.Enabled = false;
+            this.txtCuenta.Enabled = this.chkcuenta.Checked;
+            this.btnSeleccionarMultiplesDetalles.Enabled = this.rbMultiplesDetalles.Checked;
+            this.txtIdFormaPago.Visible = false;
+            this.txtNomFormaPago.Enabled = false;
             // Clearing the code, name and id together keeps a stale id from being sent as the
             // holder filter after switching to multi-holder mode.
-            if (!_with3.txtDetalle.Enabled)
+            if (!this.txtDetalle.Enabled)
             {
-                _with3.txtDetalle.Text = string.Empty;
-                _with3.txtnomdetalle.Text = string.Empty;
-                _with3.txtIdDetalle.Text = string.Empty;
+                this.txtDetalle.Text = string.Empty;
+                this.txtnomdetalle.Text = string.Empty;
+                this.txtIdDetalle.Text = string.Empty;
             }
         }
         private void rbfechaemisiontodos_CheckedChanged(object sender, EventArgs e)

@@ -391,8 +391,7 @@ namespace Presentacion.Costos
             }
             else
             {
-                var _with32 = ocapa;
-                System.Collections.Generic.List<Tarticulo> LstArticulo = _with32.USP_TARTICULO_CONSULTA(string.Empty, txtArticulo.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
+                System.Collections.Generic.List<Tarticulo> LstArticulo = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticulo.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
                 if (ocapa.SqlError.Length > 0)
                 {
                     txtArticulo.Text = j_txtArticulo;
@@ -476,8 +475,7 @@ namespace Presentacion.Costos
             }
             else
             {
-                var _with33 = ocapa;
-                System.Collections.Generic.List<Tarticulo> LstArticulo = _with33.USP_TARTICULO_CONSULTA(string.Empty, txtArticuloFin.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
+                System.Collections.Generic.List<Tarticulo> LstArticulo = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticuloFin.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
                 if (ocapa.SqlError.Length > 0)
                 {
                     txtArticuloFin.Text = j_txtArticuloFin;
