@@ -141,7 +141,7 @@ namespace Presentacion.Contabilidad
         {
             if (u_ValidaParametros())
             {
-                int xxData = u_obtendata();
+                u_obtendata();
                 MessageBox.Show(this, "Proceso Culminado Satisfactoriamente", this.Text,
                                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -426,10 +426,10 @@ namespace Presentacion.Contabilidad
                     }
                     else
                     {
-                        string faux = Rutinas.Dtos(Convert.ToDateTime(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfvencimiento"].Value.ToString()));
+                        string lStrFecVencimiento = Rutinas.Dtos(Convert.ToDateTime(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfvencimiento"].Value.ToString()));
                         // Dates are compared as Dtos strings, which relies on that format sorting
                         // like the dates themselves.
-                        if (faux.CompareTo(Rutinas.Dtos(dtLetFecEmision.Value)) < 0)
+                        if (lStrFecVencimiento.CompareTo(Rutinas.Dtos(dtLetFecEmision.Value)) < 0)
                         {
                             dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfvencimiento"].Value = j_let_dfvencimiento;
                             UT_Alertas.Show(this, "Fecha Venc. de la Letra debe ser mayor o igual a la Fecha de Emisión", "Validación", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);

@@ -158,7 +158,7 @@ namespace Presentacion.Contabilidad
             else
             {
                 List<Tctacte> olist;
-                string ss;
+                string lStrDetalleDigitado;
                 if (Rutinas.IsNumeric(txtDetalle.Text))
                 {
                     olist = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
@@ -166,9 +166,9 @@ namespace Presentacion.Contabilidad
                     {
                         if (olist.Count > 1)
                         {
-                            ss = txtDetalle.Text;
+                            lStrDetalleDigitado = txtDetalle.Text;
                             txtDetalle.Text = j_txtDetalle;
-                            u_AyudaCtaCte(ss, string.Empty);
+                            u_AyudaCtaCte(lStrDetalleDigitado, string.Empty);
                             return;
                         }
                     }
@@ -180,9 +180,9 @@ namespace Presentacion.Contabilidad
                     {
                         if (olist.Count > 1)
                         {
-                            ss = txtDetalle.Text;
+                            lStrDetalleDigitado = txtDetalle.Text;
                             txtDetalle.Text = j_txtDetalle;
-                            u_AyudaCtaCte(string.Empty, ss);
+                            u_AyudaCtaCte(string.Empty, lStrDetalleDigitado);
                             return;
                         }
                     }
@@ -241,9 +241,9 @@ namespace Presentacion.Contabilidad
                 {
                     if (olist.Count > 1)
                     {
-                        string pp = txtCuenta.Text;
+                        string lStrCuentaDigitada = txtCuenta.Text;
                         txtCuenta.Text = j_txtCuenta;
-                        u_AyudaCuentaAnalitica(pp);
+                        u_AyudaCuentaAnalitica(lStrCuentaDigitada);
                         return;
                     }
                 }

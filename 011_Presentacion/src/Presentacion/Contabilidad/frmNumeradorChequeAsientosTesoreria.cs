@@ -551,12 +551,12 @@ namespace Presentacion.Contabilidad
                 {
                     if (iRetorno.Count > 1)
                     {
-                        string xxx = xcuenta;
+                        string lStrCuentaDigitada = xcuenta;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_cuenta"].Value = j_trrv_cuenta;
                         // Guard lowered so that the account picked in the help window passes
                         // through validation again.
                         IsModificaCelda = false;
-                        u_AyudaCuentaBancos(xxx);
+                        u_AyudaCuentaBancos(lStrCuentaDigitada);
                         return;
                     }
                 }

@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
 
         private bool u_obtendata()
         {
-            var fg = false;
+            var IsHayRegistros = false;
             // The buttons stay disabled while the query runs so a second click cannot start
             // another one.
             this.btnImprimir.Enabled = false;
@@ -125,7 +125,7 @@ namespace Presentacion.Contabilidad
                 // or copy anything.
                 if (this.dtReporte.Rows.Count > 0)
                 {
-                    fg = true;
+                    IsHayRegistros = true;
                 }
                 else
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
@@ -133,7 +133,7 @@ namespace Presentacion.Contabilidad
             else
                 Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
 
-            return fg;
+            return IsHayRegistros;
         }
 
         private void btnImprimir_Click(object sender, EventArgs e)

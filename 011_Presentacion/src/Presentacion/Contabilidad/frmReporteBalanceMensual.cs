@@ -51,7 +51,7 @@ namespace Presentacion.Contabilidad
 
         private bool u_obtendata()
         {
-            bool lsw = false;
+            bool IsHayRegistros = false;
 
             // Both buttons stay disabled during the query so a second click cannot start another
             // run; they are enabled again whatever the outcome, before the error and row checks.
@@ -108,14 +108,14 @@ namespace Presentacion.Contabilidad
             if (string.IsNullOrEmpty(ocapa.SqlError))
             {
                 if (dtReporte.Rows.Count > 0)
-                    lsw = true;
+                    IsHayRegistros = true;
                 else
                     TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte");
             }
             else
                 Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
 
-            return lsw;
+            return IsHayRegistros;
         }
 
         private void btnImprimir_Click(System.Object sender, System.EventArgs e)

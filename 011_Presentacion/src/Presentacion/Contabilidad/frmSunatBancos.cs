@@ -86,7 +86,7 @@ namespace Presentacion.Contabilidad
 
         public void U_CargaDatos()
         {
-            string xxNombre = string.Empty;
+            string lStrNombre = string.Empty;
             string xxRazonSocia = string.Empty;
             string xxNumeroDoc = string.Empty;
 
@@ -97,9 +97,9 @@ namespace Presentacion.Contabilidad
             IsHayError = false;
 
             // The filter text counts only while the box is enabled, which follows chkFiltroNombre.
-            if (txtFiltroNombre.Enabled) xxNombre = txtFiltroNombre.Text;
+            if (txtFiltroNombre.Enabled) lStrNombre = txtFiltroNombre.Text;
 
-            lstTSUNAT_BANCOS = ocapa.USP_TSUNAT_BANCOS_CONSULTA(string.Empty, xxNombre, 0, 0);
+            lstTSUNAT_BANCOS = ocapa.USP_TSUNAT_BANCOS_CONSULTA(string.Empty, lStrNombre, 0, 0);
 
             dgvRegistros.AutoGenerateColumns = false;
 

@@ -142,7 +142,7 @@ namespace Presentacion.Costos
         /// </summary>
         bool u_obtendata()
         {
-            bool xx = false;
+            bool IsHayRegistros = false;
 
             // Both output buttons are disabled while the query runs and are enabled again
             // afterwards whatever the outcome.
@@ -210,13 +210,13 @@ namespace Presentacion.Costos
             if (ocapaReporte.sqlError.Length == 0)
             {
                 if (dtReporte.Rows.Count > 0)
-                    xx = true;
+                    IsHayRegistros = true;
                 else
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
             else
                 VerError.MostrarError(ocapaReporte.sqlError, this, this.Text);
-            return xx;
+            return IsHayRegistros;
         }
         private void btnImprimir_Click(System.Object sender, System.EventArgs e)
         {
