@@ -70,25 +70,25 @@ namespace Presentacion.Contabilidad
 
                 // Optional combos overwrite the field only when a value is selected. Otherwise the
                 // reloaded or blanked value stays.
-                string nProceso0 = Rutinas.ValorComboBox(cbFormaPago);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_forma_pago = Convert.ToInt32(nProceso0);
+                string lStrValorCombo = Rutinas.ValorComboBox(cbFormaPago);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_forma_pago = Convert.ToInt32(lStrValorCombo);
 
-                nProceso0 = Rutinas.ValorComboBox(cbCategoria);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_ctacte_categoria = Convert.ToInt32(nProceso0);
+                lStrValorCombo = Rutinas.ValorComboBox(cbCategoria);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_ctacte_categoria = Convert.ToInt32(lStrValorCombo);
 
-                nProceso0 = Rutinas.ValorComboBox(cbRuta);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_ctacte_ruta = Convert.ToInt32(nProceso0);
+                lStrValorCombo = Rutinas.ValorComboBox(cbRuta);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_ctacte_ruta = Convert.ToInt32(lStrValorCombo);
 
-                nProceso0 = Rutinas.ValorComboBox(USP_FICHA_CLIENTE);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_vendedor = Convert.ToInt32(nProceso0);
+                lStrValorCombo = Rutinas.ValorComboBox(USP_FICHA_CLIENTE);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_vendedor = Convert.ToInt32(lStrValorCombo);
 
-                nProceso0 = Rutinas.ValorComboBox(cbSubVendedor);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_subvendedor = Convert.ToInt32(nProceso0);
+                lStrValorCombo = Rutinas.ValorComboBox(cbSubVendedor);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_subvendedor = Convert.ToInt32(lStrValorCombo);
 
                 // When a value is selected, this assignment replaces the giro set above from the
                 // same combo.
-                nProceso0 = Rutinas.ValorComboBox(cbGiro);
-                if (nProceso0.Trim().Length > 0) lstTempRegistros[0].id_ctacte_giro = Convert.ToInt32(nProceso0);
+                lStrValorCombo = Rutinas.ValorComboBox(cbGiro);
+                if (lStrValorCombo.Trim().Length > 0) lstTempRegistros[0].id_ctacte_giro = Convert.ToInt32(lStrValorCombo);
 
                 lstTempRegistros[0].c_numero_documento = txtNumeroDocumento.Text;
                 lstTempRegistros[0].t_dni = txtDni.Text;

@@ -710,7 +710,7 @@ namespace Presentacion.Contabilidad
 
             if (lstTemp != null)
             {
-                var lstemp2 = lstTemp.GroupBy(LE => new { LE.detalle
+                var lstDocumentosAgrupados = lstTemp.GroupBy(LE => new { LE.detalle
                                                         , LE.id_detalle
                                                         , LE.nomdetalle
                                                         , LE.cod_documento
@@ -720,16 +720,16 @@ namespace Presentacion.Contabilidad
                                                                                                      , newGroup.Key.cod_documento
                                                                                                      , newGroup.Key.nro_documento }
                                                                                                      ).ToList();
-                if (lstemp2 != null)
+                if (lstDocumentosAgrupados != null)
                 {
-                    foreach (var temp2 in lstemp2)
+                    foreach (var docAgrupado in lstDocumentosAgrupados)
                     {
                         tCtacte = new Tctacte();
-                        tCtacte.c_ctacte = temp2.detalle;
-                        tCtacte.id_ctacte = temp2.id_detalle;
-                        tCtacte.t_ctacte = temp2.nomdetalle;
-                        tCtacte.TipoDocumentoCompraVenta = temp2.cod_documento;
-                        string[] partes = Rutinas.aString(temp2.nro_documento).Split('-');
+                        tCtacte.c_ctacte = docAgrupado.detalle;
+                        tCtacte.id_ctacte = docAgrupado.id_detalle;
+                        tCtacte.t_ctacte = docAgrupado.nomdetalle;
+                        tCtacte.TipoDocumentoCompraVenta = docAgrupado.cod_documento;
+                        string[] partes = Rutinas.aString(docAgrupado.nro_documento).Split('-');
                         // "F001-123" becomes series "F001" and number "123". Anything after a
                         // second "-" is dropped, and a value with no "-" goes entirely into the
                         // number with an empty series.

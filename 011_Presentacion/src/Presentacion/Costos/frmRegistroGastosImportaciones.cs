@@ -344,12 +344,12 @@ namespace Presentacion.Costos
             // Looks up the default type "001" to show its stored code and description. If no type
             // matches, the text stays "001", the description stays empty and the button Tag is not
             // set.
-            var list1 = LN_trgastosimportacion_tipo.getListartrgastosimportacion_tipo(GlobalesVariables.company, Txtigc_tipo_Filtro.Text).Select(LE => LE).ToList();
-            if (list1.ToList().Count() > 0)
+            var lstTipoGasto = LN_trgastosimportacion_tipo.getListartrgastosimportacion_tipo(GlobalesVariables.company, Txtigc_tipo_Filtro.Text).Select(LE => LE).ToList();
+            if (lstTipoGasto.ToList().Count() > 0)
             {
-                Btnigc_tipo_Filtro.Tag = list1.ToList()[0].tgi_codigo.ToString();
-                Txtigc_tipo_Filtro.Text = list1.ToList()[0].tgi_codigo.ToString();
-                Txtigc_tipo_Filtro_Des.Text = list1.ToList()[0].tgi_descripcion.ToString();
+                Btnigc_tipo_Filtro.Tag = lstTipoGasto.ToList()[0].tgi_codigo.ToString();
+                Txtigc_tipo_Filtro.Text = lstTipoGasto.ToList()[0].tgi_codigo.ToString();
+                Txtigc_tipo_Filtro_Des.Text = lstTipoGasto.ToList()[0].tgi_descripcion.ToString();
             }
             #endregion;
 

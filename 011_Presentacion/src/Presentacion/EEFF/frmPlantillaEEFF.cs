@@ -564,8 +564,7 @@ namespace Presentacion.EEFF
                     if (lstRelaciones.Count > 0)
                     {
                         string MensajeRelacion = string.Empty;
-                        var loopTo2 = lstRelaciones.Count - 1;
-                        for (int i = 0, loopTo3 = loopTo2; i <= loopTo3; i++)
+                        for (int i = 0, loopTo3 = lstRelaciones.Count - 1; i <= loopTo3; i++)
                         {
                             MensajeRelacion = MensajeRelacion + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                             if (i > 10)
