@@ -139,7 +139,7 @@ namespace Presentacion.ActivoFijo
             // An empty code is swapped for "-9999" so the query still runs with a code argument;
             // the empty-list branch then leaves the screen blank.
             if (lpCodigo.Trim().Length == 0) lpCodigo = "-9999";
-            lstTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company,  lpCodigo, string.Empty, string.Empty, string.Empty, null, null, null, null);
+            lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company,  lpCodigo, string.Empty, string.Empty, string.Empty, null, null, null, null);
             // The error flag is reset on every load, before the SQL result is checked.
             IsHayError = false;
             // The screen is cleared only after the query returns, so any field the record leaves
@@ -151,32 +151,32 @@ namespace Presentacion.ActivoFijo
                 
                 // Only the first row is shown; when nothing matches, the controls keep the blank
                 // state set above.
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
-                    txtCodigo.Text = lstTplancontable[0].c_ficha_activo_fijo;
-                    txtIdCodigo.Text = lstTplancontable[0].id_ficha_activo_fijo.ToString();
-                    txtDescripcion.Text = lstTplancontable[0].t_ficha_activo_fijo;
-                    rbActivo.Checked = lstTplancontable[0].flag_activo;
-                    rbAnulado.Checked = !lstTplancontable[0].flag_activo;
-                    txtCodClasificacionActivo.Text = lstTplancontable[0].c_clase_activo_fijo;
-                    txtNomClasificacionActivo.Text = lstTplancontable[0].t_clase_activo_fijo;
-                    txtIdClasificacionActivo.Text = lstTplancontable[0].id_clase_activo_fijo.ToString();
+                    txtCodigo.Text = lstTfichaActivoFijo[0].c_ficha_activo_fijo;
+                    txtIdCodigo.Text = lstTfichaActivoFijo[0].id_ficha_activo_fijo.ToString();
+                    txtDescripcion.Text = lstTfichaActivoFijo[0].t_ficha_activo_fijo;
+                    rbActivo.Checked = lstTfichaActivoFijo[0].flag_activo;
+                    rbAnulado.Checked = !lstTfichaActivoFijo[0].flag_activo;
+                    txtCodClasificacionActivo.Text = lstTfichaActivoFijo[0].c_clase_activo_fijo;
+                    txtNomClasificacionActivo.Text = lstTfichaActivoFijo[0].t_clase_activo_fijo;
+                    txtIdClasificacionActivo.Text = lstTfichaActivoFijo[0].id_clase_activo_fijo.ToString();
                     // When there is no purchase date the picker is unchecked but keeps the value
                     // the clearing step gave it.
-                    if (lstTplancontable[0].fecha_adquisicion != null) dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTplancontable[0].fecha_adquisicion);
+                    if (lstTfichaActivoFijo[0].fecha_adquisicion != null) dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_adquisicion);
                     else dtpFechaAdquisicion.Checked = false;
-                    if (lstTplancontable[0].fecha_inicio_uso!=null)
+                    if (lstTfichaActivoFijo[0].fecha_inicio_uso!=null)
                     {
                         // Checked is set before Value so the picker holds the stored date with its
                         // check box on.
                         dtpFechaInicioUso.Checked = true;
-                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTplancontable[0].fecha_inicio_uso);
+                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_inicio_uso);
                     }
                     else
                     {
                         dtpFechaInicioUso.Checked = false;
                     }
-                    if (lstTplancontable[0].fecha_baja != null)
+                    if (lstTfichaActivoFijo[0].fecha_baja != null)
                     {
                         // Only the presence of a write-off date matters here; the date itself goes
                         // to txtFechaBaja further down.
@@ -188,37 +188,37 @@ namespace Presentacion.ActivoFijo
                     }
                     // The write-off banner is visible exactly when the text above was filled.
                     txtdBaja.Visible = txtdBaja.Text.Trim().Length > 0;
-                    txtModelo.Text = lstTplancontable[0].t_modelo_activo;
-                    txtMarca.Text = lstTplancontable[0].t_marca_activo;
-                    txtSerie.Text = lstTplancontable[0].t_serie_activo;
-                    txtCtaCteActivo.Text = lstTplancontable[0].c_ctacte_activo;
-                    txtNomCtaCteActivo.Text = lstTplancontable[0].t_ctacte_activo;
-                    txtIdCtaCteActivo.Text = lstTplancontable[0].id_ctacte_activo.ToString();
-                    txtModelo.Text = lstTplancontable[0].t_modelo_activo;
-                    txtSerie.Text = lstTplancontable[0].t_serie_activo;
-                    txtUbicacion.Text = lstTplancontable[0].t_ubicacion;
+                    txtModelo.Text = lstTfichaActivoFijo[0].t_modelo_activo;
+                    txtMarca.Text = lstTfichaActivoFijo[0].t_marca_activo;
+                    txtSerie.Text = lstTfichaActivoFijo[0].t_serie_activo;
+                    txtCtaCteActivo.Text = lstTfichaActivoFijo[0].c_ctacte_activo;
+                    txtNomCtaCteActivo.Text = lstTfichaActivoFijo[0].t_ctacte_activo;
+                    txtIdCtaCteActivo.Text = lstTfichaActivoFijo[0].id_ctacte_activo.ToString();
+                    txtModelo.Text = lstTfichaActivoFijo[0].t_modelo_activo;
+                    txtSerie.Text = lstTfichaActivoFijo[0].t_serie_activo;
+                    txtUbicacion.Text = lstTfichaActivoFijo[0].t_ubicacion;
                     // fecha_baja is printed through ToString and cut to its first 10 characters; a
                     // null date gives an empty string and the field keeps its blank value. The cut
                     // assumes the date text is at least 10 characters long.
-                    if (lstTplancontable[0].fecha_baja.ToString().Trim().Length > 0) txtFechaBaja.Text= lstTplancontable[0].fecha_baja.ToString().Substring(0, 10);
-                    chkRevaluacion.Checked = lstTplancontable[0].flag_revaluacion;
-                    chkManejaDepre.Checked = lstTplancontable[0].flag_manejadepreciacion;
-                    rbArrendamientoSi.Checked = lstTplancontable[0].flag_arrendamiento;
-                    rbArrendamientoNo.Checked = !lstTplancontable[0].flag_arrendamiento;
-                    if (lstTplancontable[0].fcontrato != null)
+                    if (lstTfichaActivoFijo[0].fecha_baja.ToString().Trim().Length > 0) txtFechaBaja.Text= lstTfichaActivoFijo[0].fecha_baja.ToString().Substring(0, 10);
+                    chkRevaluacion.Checked = lstTfichaActivoFijo[0].flag_revaluacion;
+                    chkManejaDepre.Checked = lstTfichaActivoFijo[0].flag_manejadepreciacion;
+                    rbArrendamientoSi.Checked = lstTfichaActivoFijo[0].flag_arrendamiento;
+                    rbArrendamientoNo.Checked = !lstTfichaActivoFijo[0].flag_arrendamiento;
+                    if (lstTfichaActivoFijo[0].fcontrato != null)
                     {
                         dtpFechaContrato.Checked = true;
-                        dtpFechaContrato.Value = Convert.ToDateTime(lstTplancontable[0].fcontrato);
+                        dtpFechaContrato.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fcontrato);
                     }
                     else
                     {
                         dtpFechaContrato.Checked = false;
                     }
-                    txtNroContrato.Text = lstTplancontable[0].nro_contrato;
-                    if (lstTplancontable[0].finicio_contrato!=null)
+                    txtNroContrato.Text = lstTfichaActivoFijo[0].nro_contrato;
+                    if (lstTfichaActivoFijo[0].finicio_contrato!=null)
                     {
                         dtpFechaInicioContrato.Checked = true;
-                        dtpFechaInicioContrato.Value = Convert.ToDateTime(lstTplancontable[0].finicio_contrato);
+                        dtpFechaInicioContrato.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].finicio_contrato);
                     }
                     else
                     {
@@ -226,50 +226,50 @@ namespace Presentacion.ActivoFijo
                     }
                     // Counts use the zero-decimal thousands format and amounts the two-decimal
                     // one, both taken from GlobalesVariables.
-                    txtNroCuotasContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTplancontable[0].cuotas_contrato);
-                    txtMontoTotalContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].monto_contrato_sol);
-                    txtCuentaActivoFijo.Text = lstTplancontable[0].c_cuenta_activo;
-                    txtCuentaActivoFijo_Haber.Text = lstTplancontable[0].c_cuenta_activo_haber;
-                    txtCuentaDepreciacion.Text = lstTplancontable[0].c_cuenta_depre_acum;
-                    txtCuentaGasto.Text = lstTplancontable[0].c_cuenta_gasto_depre;
-                    txtNomCuentaActivoFijo.Text=lstTplancontable[0].nom_c_cuenta_activo;
-                    txtCuentaActivoFijo_Haber_des.Text=lstTplancontable[0].c_cuenta_activo_haber_nom;
-                    txtNomCuentaDepreciacion.Text=lstTplancontable[0].nom_c_cuenta_depre_acum;
-                    txtNomCuentaGasto.Text=lstTplancontable[0].nom_c_cuenta_gasto_depre;
-                    txtCcosto.Text=lstTplancontable[0].c_centro_costo;
-                    txtNomCosto.Text = lstTplancontable[0].t_centro_costo;
-                    txtIdCosto.Text = lstTplancontable[0].id_ccosto.ToString();
-                    txtObservaciones.Text = lstTplancontable[0].observ;
-                    txtTipoCambio.Text = string.Format(GlobalesVariables._formatotipocambio,lstTplancontable[0].tcambio_adquisicion);
-                    txtVidaUtil.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTplancontable[0].vida_util);
-                    txtMeses.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTplancontable[0].meses_depreciar);
-                    txtTasaAnual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].tasa_depreciacion_anual);
-                    txtTasaMensual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].tasa_depreciacion_mensual);
-                    txtMarca.Text = lstTplancontable[0].t_marca_activo;
-                    cbClaseCambio.SelectedValue = lstTplancontable[0].clase_cambio;
-                    cbMoneda.SelectedValue = lstTplancontable[0].mnd_adquisicion;
-                    cbMetodo.SelectedValue = lstTplancontable[0].cad_id_metodo_depreciacion;
-                    Cbo_TipoMovimiento.SelectedValue = lstTplancontable[0].id_tipo_movimiento;
-                    Cbo_Ubicacion.SelectedValue = lstTplancontable[0].id_tipo_ubicacion;
-                    Txt_DepreciacionInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].depreciacion_inicial);
-                    txtDetCtaCte.Text = lstTplancontable[0].c_ctacte;
-                    txtNomCtaCte.Text = lstTplancontable[0].t_ctacte;
-                    txtIdCtaCte.Text = lstTplancontable[0].id_ctacte.ToString();
-                    txtObservaciones.Text = lstTplancontable[0].observ;
-                    txtTipDoc.Text = lstTplancontable[0].tdocu_compra;
-                    txtNomDocu.Text = lstTplancontable[0].tnomdocu_compra;
-                    txtSerieDocu.Text = lstTplancontable[0].tserie_docu_compra;
-                    txtNumDocu.Text = lstTplancontable[0].tnum_docu_compra;
-                    txtValorAdquisicion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].valor_adquisicion);
-                    txtValorDepreciado.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].valor_depreciado);
-                    txtValorADepreciar.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTplancontable[0].valor_a_depreciar);
-                    txtValorADepreciar_Progre.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTplancontable[0].progreso_depre);
+                    txtNroCuotasContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTfichaActivoFijo[0].cuotas_contrato);
+                    txtMontoTotalContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].monto_contrato_sol);
+                    txtCuentaActivoFijo.Text = lstTfichaActivoFijo[0].c_cuenta_activo;
+                    txtCuentaActivoFijo_Haber.Text = lstTfichaActivoFijo[0].c_cuenta_activo_haber;
+                    txtCuentaDepreciacion.Text = lstTfichaActivoFijo[0].c_cuenta_depre_acum;
+                    txtCuentaGasto.Text = lstTfichaActivoFijo[0].c_cuenta_gasto_depre;
+                    txtNomCuentaActivoFijo.Text=lstTfichaActivoFijo[0].nom_c_cuenta_activo;
+                    txtCuentaActivoFijo_Haber_des.Text=lstTfichaActivoFijo[0].c_cuenta_activo_haber_nom;
+                    txtNomCuentaDepreciacion.Text=lstTfichaActivoFijo[0].nom_c_cuenta_depre_acum;
+                    txtNomCuentaGasto.Text=lstTfichaActivoFijo[0].nom_c_cuenta_gasto_depre;
+                    txtCcosto.Text=lstTfichaActivoFijo[0].c_centro_costo;
+                    txtNomCosto.Text = lstTfichaActivoFijo[0].t_centro_costo;
+                    txtIdCosto.Text = lstTfichaActivoFijo[0].id_ccosto.ToString();
+                    txtObservaciones.Text = lstTfichaActivoFijo[0].observ;
+                    txtTipoCambio.Text = string.Format(GlobalesVariables._formatotipocambio,lstTfichaActivoFijo[0].tcambio_adquisicion);
+                    txtVidaUtil.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTfichaActivoFijo[0].vida_util);
+                    txtMeses.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales,lstTfichaActivoFijo[0].meses_depreciar);
+                    txtTasaAnual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].tasa_depreciacion_anual);
+                    txtTasaMensual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].tasa_depreciacion_mensual);
+                    txtMarca.Text = lstTfichaActivoFijo[0].t_marca_activo;
+                    cbClaseCambio.SelectedValue = lstTfichaActivoFijo[0].clase_cambio;
+                    cbMoneda.SelectedValue = lstTfichaActivoFijo[0].mnd_adquisicion;
+                    cbMetodo.SelectedValue = lstTfichaActivoFijo[0].cad_id_metodo_depreciacion;
+                    Cbo_TipoMovimiento.SelectedValue = lstTfichaActivoFijo[0].id_tipo_movimiento;
+                    Cbo_Ubicacion.SelectedValue = lstTfichaActivoFijo[0].id_tipo_ubicacion;
+                    Txt_DepreciacionInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].depreciacion_inicial);
+                    txtDetCtaCte.Text = lstTfichaActivoFijo[0].c_ctacte;
+                    txtNomCtaCte.Text = lstTfichaActivoFijo[0].t_ctacte;
+                    txtIdCtaCte.Text = lstTfichaActivoFijo[0].id_ctacte.ToString();
+                    txtObservaciones.Text = lstTfichaActivoFijo[0].observ;
+                    txtTipDoc.Text = lstTfichaActivoFijo[0].tdocu_compra;
+                    txtNomDocu.Text = lstTfichaActivoFijo[0].tnomdocu_compra;
+                    txtSerieDocu.Text = lstTfichaActivoFijo[0].tserie_docu_compra;
+                    txtNumDocu.Text = lstTfichaActivoFijo[0].tnum_docu_compra;
+                    txtValorAdquisicion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].valor_adquisicion);
+                    txtValorDepreciado.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].valor_depreciado);
+                    txtValorADepreciar.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales,lstTfichaActivoFijo[0].valor_a_depreciar);
+                    txtValorADepreciar_Progre.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTfichaActivoFijo[0].progreso_depre);
                     // The progress total is rebuilt from the two formatted text boxes, not from
                     // the entity, so it depends on iConvertir.aDecimal reading back the
                     // thousands-separated text. Example: 1,200.00 depreciated plus 300.00 progress
                     // shows 1,500.00.
                     txtValorDepreciado_progre.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, iConvertir.aDecimal(txtValorDepreciado.Text) + iConvertir.aDecimal(txtValorADepreciar_Progre.Text));
-                    if (lstTplancontable[0].fecha_inicio_saldo_depre == null)
+                    if (lstTfichaActivoFijo[0].fecha_inicio_saldo_depre == null)
                     {
 
                         // With no stored starting balance date the picker shows the current
@@ -278,15 +278,15 @@ namespace Presentacion.ActivoFijo
                     }
                     else
                     {
-                        DtpFechaInicioSaldo.Value = Convert.ToDateTime(lstTplancontable[0].fecha_inicio_saldo_depre);
+                        DtpFechaInicioSaldo.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_inicio_saldo_depre);
                     }
-                    if (lstTplancontable[0].registro_fabricacion== null)
+                    if (lstTfichaActivoFijo[0].registro_fabricacion== null)
                     {
                         txtRegistroFabricacion.Text = "";
                     }
                     else
                     {
-                       txtRegistroFabricacion.Text = iConvertir.aString(lstTplancontable[0].registro_fabricacion);
+                       txtRegistroFabricacion.Text = iConvertir.aString(lstTfichaActivoFijo[0].registro_fabricacion);
 
                     }
                 }

@@ -647,12 +647,12 @@ namespace Presentacion.ActivoFijo
         {
             // The log opens only when a record is loaded. Its key is the company code followed
             // directly by the asset record code, and the module is the form name in upper case.
-            if (lstTplancontable != null)
+            if (lstTfichaActivoFijo != null)
             {
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
                     Seguridad.frmLogSeguridad ofrmLog = new Seguridad.frmLogSeguridad();
-                    ofrmLog.lpClave = lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo;
+                    ofrmLog.lpClave = lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo;
                     ofrmLog.lpModulo = this.Name.ToUpper();
                     ofrmLog.Owner = this;
                     ofrmLog.Show();

@@ -29,140 +29,140 @@ namespace Presentacion.ActivoFijo
             {
                 // The shared entity is reset first so that no field from a previously loaded asset
                 // carries over into this save.
-                Tplancontable.BlanquearCampo();
+                tFichaActivoFijo.BlanquearCampo();
 
-                Tplancontable.id_ficha_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCodigo.Text));
-                Tplancontable.c_ficha_activo_fijo = txtCodigo.Text;
-                Tplancontable.t_ficha_activo_fijo = txtDescripcion.Text;
+                tFichaActivoFijo.id_ficha_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCodigo.Text));
+                tFichaActivoFijo.c_ficha_activo_fijo = txtCodigo.Text;
+                tFichaActivoFijo.t_ficha_activo_fijo = txtDescripcion.Text;
                 if (rbActivo.Checked)
-                    Tplancontable.flag_activo = true;
+                    tFichaActivoFijo.flag_activo = true;
                 else
-                    Tplancontable.flag_activo = false;
-                Tplancontable.id_clase_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
-                Tplancontable.fecha_adquisicion = dtpFechaAdquisicion.Value;
+                    tFichaActivoFijo.flag_activo = false;
+                tFichaActivoFijo.id_clase_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
+                tFichaActivoFijo.fecha_adquisicion = dtpFechaAdquisicion.Value;
 
                 // An unchecked date picker means "no date". The field is stored as null instead of
                 // the picker's default value.
                 if (dtpFechaInicioUso.Checked)
-                    Tplancontable.fecha_inicio_uso = dtpFechaInicioUso.Value;
+                    tFichaActivoFijo.fecha_inicio_uso = dtpFechaInicioUso.Value;
                 else
-                    Tplancontable.fecha_inicio_uso = null;
+                    tFichaActivoFijo.fecha_inicio_uso = null;
 
-                Tplancontable.t_marca_activo = txtMarca.Text;
-                Tplancontable.t_serie_activo = txtSerie.Text;
-                Tplancontable.t_modelo_activo = txtModelo.Text;
-                Tplancontable.t_modelo_activo = txtModelo.Text;
-                Tplancontable.t_serie_activo = txtSerie.Text;
-                Tplancontable.t_ubicacion = txtUbicacion.Text;
-                Tplancontable.flag_revaluacion = chkRevaluacion.Checked;
-                Tplancontable.flag_manejadepreciacion = chkManejaDepre.Checked;
-                Tplancontable.id_ctacte_activo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCteActivo.Text));
+                tFichaActivoFijo.t_marca_activo = txtMarca.Text;
+                tFichaActivoFijo.t_serie_activo = txtSerie.Text;
+                tFichaActivoFijo.t_modelo_activo = txtModelo.Text;
+                tFichaActivoFijo.t_modelo_activo = txtModelo.Text;
+                tFichaActivoFijo.t_serie_activo = txtSerie.Text;
+                tFichaActivoFijo.t_ubicacion = txtUbicacion.Text;
+                tFichaActivoFijo.flag_revaluacion = chkRevaluacion.Checked;
+                tFichaActivoFijo.flag_manejadepreciacion = chkManejaDepre.Checked;
+                tFichaActivoFijo.id_ctacte_activo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCteActivo.Text));
 
                 if (rbArrendamientoSi.Checked)
-                    Tplancontable.flag_arrendamiento = true;
+                    tFichaActivoFijo.flag_arrendamiento = true;
                 else
-                    Tplancontable.flag_arrendamiento = false;
+                    tFichaActivoFijo.flag_arrendamiento = false;
 
                 if (dtpFechaContrato.Checked)
-                    Tplancontable.fcontrato = dtpFechaContrato.Value;
+                    tFichaActivoFijo.fcontrato = dtpFechaContrato.Value;
                 else
-                    Tplancontable.fcontrato = null;
+                    tFichaActivoFijo.fcontrato = null;
 
-                Tplancontable.nro_contrato = txtNroContrato.Text;
+                tFichaActivoFijo.nro_contrato = txtNroContrato.Text;
 
                 if (dtpFechaInicioContrato.Checked)
-                    Tplancontable.finicio_contrato = dtpFechaInicioContrato.Value;
+                    tFichaActivoFijo.finicio_contrato = dtpFechaInicioContrato.Value;
                 else
-                    Tplancontable.finicio_contrato = null;
+                    tFichaActivoFijo.finicio_contrato = null;
 
-                Tplancontable.cuotas_contrato = Convert.ToInt32(Rutinas.StringtoDecimal(txtNroCuotasContrato.Text));
-                Tplancontable.monto_contrato_sol = Rutinas.StringtoDecimal(txtMontoTotalContrato.Text);
-                Tplancontable.observ = txtObservaciones.Text;
+                tFichaActivoFijo.cuotas_contrato = Convert.ToInt32(Rutinas.StringtoDecimal(txtNroCuotasContrato.Text));
+                tFichaActivoFijo.monto_contrato_sol = Rutinas.StringtoDecimal(txtMontoTotalContrato.Text);
+                tFichaActivoFijo.observ = txtObservaciones.Text;
 
-                Tplancontable.t_marca_activo = txtMarca.Text;
+                tFichaActivoFijo.t_marca_activo = txtMarca.Text;
 
-                Tplancontable.c_cuenta_activo = txtCuentaActivoFijo.Text;
-                Tplancontable.c_cuenta_activo_haber = txtCuentaActivoFijo_Haber.Text;
-                Tplancontable.id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCosto.Text));
-                Tplancontable.c_cuenta_depre_acum = txtCuentaDepreciacion.Text;
-                Tplancontable.c_cuenta_gasto_depre = txtCuentaGasto.Text;
+                tFichaActivoFijo.c_cuenta_activo = txtCuentaActivoFijo.Text;
+                tFichaActivoFijo.c_cuenta_activo_haber = txtCuentaActivoFijo_Haber.Text;
+                tFichaActivoFijo.id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCosto.Text));
+                tFichaActivoFijo.c_cuenta_depre_acum = txtCuentaDepreciacion.Text;
+                tFichaActivoFijo.c_cuenta_gasto_depre = txtCuentaGasto.Text;
                 // This assumes both combos have a selection. A null SelectedValue would throw
                 // here.
-                Tplancontable.clase_cambio = cbClaseCambio.SelectedValue.ToString();
-                Tplancontable.mnd_adquisicion = cbMoneda.SelectedValue.ToString();
-                Tplancontable.id_metodo_depreciacion = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(cbMetodo)));
-                Tplancontable.id_tipo_movimiento = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(Cbo_TipoMovimiento)));
-                Tplancontable.id_tipo_ubicacion = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(Cbo_Ubicacion)));
-                Tplancontable.depreciacion_inicial = Rutinas.StringtoDecimal(Txt_DepreciacionInicial.Text);
-                Tplancontable.observ = txtObservaciones.Text;
+                tFichaActivoFijo.clase_cambio = cbClaseCambio.SelectedValue.ToString();
+                tFichaActivoFijo.mnd_adquisicion = cbMoneda.SelectedValue.ToString();
+                tFichaActivoFijo.id_metodo_depreciacion = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(cbMetodo)));
+                tFichaActivoFijo.id_tipo_movimiento = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(Cbo_TipoMovimiento)));
+                tFichaActivoFijo.id_tipo_ubicacion = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(Cbo_Ubicacion)));
+                tFichaActivoFijo.depreciacion_inicial = Rutinas.StringtoDecimal(Txt_DepreciacionInicial.Text);
+                tFichaActivoFijo.observ = txtObservaciones.Text;
 
 
-                Tplancontable.c_empresa = GlobalesVariables.company;
+                tFichaActivoFijo.c_empresa = GlobalesVariables.company;
 
                
 
-                Tplancontable.id_ctacte = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCte.Text));
+                tFichaActivoFijo.id_ctacte = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCte.Text));
 
-                Tplancontable.tdocu_compra = txtTipDoc.Text;
-                Tplancontable.tserie_docu_compra = txtSerieDocu.Text;
-                Tplancontable.tnum_docu_compra = txtNumDocu.Text;
+                tFichaActivoFijo.tdocu_compra = txtTipDoc.Text;
+                tFichaActivoFijo.tserie_docu_compra = txtSerieDocu.Text;
+                tFichaActivoFijo.tnum_docu_compra = txtNumDocu.Text;
 
-                Tplancontable.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
-                Tplancontable.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                Tplancontable.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                Tplancontable.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
+                tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
+                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
 
                 // The comparison uses the raw selected value, so it must match the soles code
                 // exactly.
                 if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
                 {
-                    Tplancontable.valor_adquisicion_mn = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
+                    tFichaActivoFijo.valor_adquisicion_mn = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
                     // When the acquisition currency is soles, the typed amount is stored as the
                     // national-currency value and the foreign value is derived from it. The rate
                     // is the divisor here, so it must be non-zero before this line runs. For
                     // example, 3,750.00 at 3.75 gives 1,000.00.
-                    Tplancontable.valor_adquisicion_me = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
+                    tFichaActivoFijo.valor_adquisicion_me = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
                 }
                 else
                 {
-                    Tplancontable.valor_adquisicion_me = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
+                    tFichaActivoFijo.valor_adquisicion_me = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
                     // When the currency is not soles, the typed amount is stored as the foreign
                     // value and the national value is the amount times the rate, rounded to 2
                     // places. For example, 1,000.00 at 3.75 gives 3,750.00.
-                    Tplancontable.valor_adquisicion_mn = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) * Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
+                    tFichaActivoFijo.valor_adquisicion_mn = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) * Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
                 }
 
-                Tplancontable.valor_depreciado = Rutinas.StringtoDecimal(txtValorDepreciado.Text);
-                Tplancontable.valor_a_depreciar = Rutinas.StringtoDecimal(txtValorADepreciar.Text);
-                Tplancontable.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
-                Tplancontable.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
-                Tplancontable.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                Tplancontable.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                Tplancontable.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.valor_depreciado = Rutinas.StringtoDecimal(txtValorDepreciado.Text);
+                tFichaActivoFijo.valor_a_depreciar = Rutinas.StringtoDecimal(txtValorADepreciar.Text);
+                tFichaActivoFijo.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
+                tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
+                tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
+                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
 
 
                 // This overwrites the credit account code set further up. The text goes through
                 // StringtoDecimal and back to a string, so the stored code is the numeric form of
                 // the typed value rather than the raw text.
-                Tplancontable.c_cuenta_activo_haber = Convert.ToString(Rutinas.StringtoDecimal(txtCuentaActivoFijo_Haber.Text));
+                tFichaActivoFijo.c_cuenta_activo_haber = Convert.ToString(Rutinas.StringtoDecimal(txtCuentaActivoFijo_Haber.Text));
 
-                Tplancontable.registro_fabricacion = Convert.ToString(Rutinas.aString(txtRegistroFabricacion.Text));
+                tFichaActivoFijo.registro_fabricacion = Convert.ToString(Rutinas.aString(txtRegistroFabricacion.Text));
 
                 // The starting date for the depreciation balance is saved only while its picker is
                 // enabled. Otherwise it is stored as null.
                 if (DtpFechaInicioSaldo.Enabled)
-                    Tplancontable.fecha_inicio_saldo_depre = DtpFechaInicioSaldo.Value;
+                    tFichaActivoFijo.fecha_inicio_saldo_depre = DtpFechaInicioSaldo.Value;
                 else
-                    Tplancontable.fecha_inicio_saldo_depre = null;
+                    tFichaActivoFijo.fecha_inicio_saldo_depre = null;
 
 
-                lstTplancontable.Add(Tplancontable);
+                lstTfichaActivoFijo.Add(tFichaActivoFijo);
                 // The list is sent as a whole to the update procedure. The audit log is written
                 // only when the update reports success, and its key is the company code joined
                 // with the asset code.
-                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTplancontable) == true)
+                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTfichaActivoFijo) == true)
                 {
-                    ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario,
+                    ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario,
                         Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
 
                     // The code is remembered before editing is cancelled, because cancelling may
@@ -175,14 +175,14 @@ namespace Presentacion.ActivoFijo
                     string xBusca = txtCodigo.Text;
                     // The record is reloaded by code so that the freshly saved id can be used when
                     // generating locations automatically.
-                    lstTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, xBusca, string.Empty, string.Empty, string.Empty);
+                    lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, xBusca, string.Empty, string.Empty, string.Empty);
                     // The automatic location step is skipped silently when the reload fails or
                     // returns no rows. The save itself has already succeeded at this point.
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (lstTplancontable.Count > 0)
+                        if (lstTfichaActivoFijo.Count > 0)
                         {
-                            var listgd = lstTplancontable.ToList();
+                            var listgd = lstTfichaActivoFijo.ToList();
                             ocapa.USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(listgd[0].id_ficha_activo_fijo);
                         }
 
@@ -232,7 +232,7 @@ namespace Presentacion.ActivoFijo
                 {
                     // The existence check is keyed by the hidden id field, not by the visible
                     // code.
-                    List<TfichaActivoFijo> lstTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(txtIdCodigo.Text,
+                    List<TfichaActivoFijo> lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(txtIdCodigo.Text,
                                                                                                     GlobalesVariables.company, string.Empty, string.Empty, 
                                                                                                     string.Empty, string.Empty);
 
@@ -240,7 +240,7 @@ namespace Presentacion.ActivoFijo
                         VerError.MostrarError("Error el Validar Datos del Activo ==>" + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
                     else
                     {
-                        if (lstTplancontable.Count == 0)
+                        if (lstTfichaActivoFijo.Count == 0)
                         {
                            TalriMex.UT_Alertas.Show("Código de Activo No Existe", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -248,7 +248,7 @@ namespace Presentacion.ActivoFijo
                         {
                             // A retired asset, meaning one with a retirement date, cannot be
                             // edited, deleted or toggled.
-                            if (lstTplancontable[0].fecha_baja != null)
+                            if (lstTfichaActivoFijo[0].fecha_baja != null)
                             {
                                 TalriMex.UT_Alertas.Show("Activo En Baja" + GlobalesVariables._saltolinea + "Imposible Modificar Datos", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -350,17 +350,17 @@ namespace Presentacion.ActivoFijo
                                         if (TalriMex.UT_Alertas.Show("¿ Deara Eliminar Activo Fijo " + GlobalesVariables._saltolinea + txtCodigo.Text + GlobalesVariables._saltolinea + txtDescripcion.Text + GlobalesVariables._saltolinea + " ?",
                                                 Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                                         {
-                                            // The delete passes the form-level lstTplancontable,
+                                            // The delete passes the form-level lstTfichaActivoFijo,
                                             // not lstConsulta. The record removed and logged is
                                             // whatever that list holds at this moment.
-                                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(lstTplancontable) == true)
+                                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(lstTfichaActivoFijo) == true)
                                             {
-                                                ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
+                                                ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
                                                 // After a delete the form moves to the next record.
                                                 // If no records remain, the fields are cleared.
                                                 u_roleo(GlobalesVariables._nextrecord);
 
-                                                if (lstTplancontable.Count == 0)
+                                                if (lstTfichaActivoFijo.Count == 0)
                                                     u_Blanquear(false);
                                             }
                                             else
@@ -417,15 +417,15 @@ namespace Presentacion.ActivoFijo
                                         // The active flag is toggled on the form-level list before
                                         // the user confirms. If the user answers No or the update
                                         // fails, it is flipped back.
-                                        if (lstTplancontable[0].flag_activo == false)
+                                        if (lstTfichaActivoFijo[0].flag_activo == false)
                                         {
-                                            lstTplancontable[0].flag_activo = true;
+                                            lstTfichaActivoFijo[0].flag_activo = true;
                                             lSwitch = "¿ Desea Activar Ficha Activo Fijo ";
                                             lLog = "Activar Ficha Activo Fijo ";
                                         }
                                         else
                                         {
-                                            lstTplancontable[0].flag_activo = false;
+                                            lstTfichaActivoFijo[0].flag_activo = false;
                                             lLog = "Anulación";
                                         }
 
@@ -437,25 +437,25 @@ namespace Presentacion.ActivoFijo
                                             // The toggled flag is persisted through the same
                                             // update procedure used for saving. The log text
                                             // records which direction the toggle went.
-                                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTplancontable) == true)
+                                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTfichaActivoFijo) == true)
                                             {
-                                                ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, lLog, GlobalesVariables._LoginUsuarioCodigo);
+                                                ocapa.USP_TLOG_UPDATE(Name.ToUpper(), lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, lLog, GlobalesVariables._LoginUsuarioCodigo);
 
                                                 // The record is reloaded by code so the form shows
                                                 // the flag as stored.
                                                 U_CargaDatos(txtCodigo.Text);
 
-                                                if (lstTplancontable.Count == 0)
+                                                if (lstTfichaActivoFijo.Count == 0)
                                                     u_Blanquear(false);
                                             }
                                             else
                                             {
-                                                lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
+                                                lstTfichaActivoFijo[0].flag_activo = !lstTfichaActivoFijo[0].flag_activo;
                                                 VerError.MostrarError("Error al Grabar " + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
                                             }
                                         }
                                         else
-                                            lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
+                                            lstTfichaActivoFijo[0].flag_activo = !lstTfichaActivoFijo[0].flag_activo;
                                     }
                                 }
                             }

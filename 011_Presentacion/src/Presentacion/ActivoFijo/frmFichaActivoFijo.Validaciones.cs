@@ -35,7 +35,7 @@ namespace Presentacion.ActivoFijo
                 //Valido Codigo del Activo
                 if (txtCodigo.Enabled)
                 {
-                    lstTempTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, txtCodigo.Text, string.Empty, string.Empty, string.Empty);
+                    lstTempTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, txtCodigo.Text, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length > 0)
                     {
                         Clases.VerError.MostrarError("Error el Validar Código de Activo ==>" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
@@ -44,9 +44,9 @@ namespace Presentacion.ActivoFijo
 
                     // Any match means the code is taken; the message names the description of the
                     // first existing asset.
-                    if (lstTempTplancontable.Count > 0)
+                    if (lstTempTfichaActivoFijo.Count > 0)
                     {
-                        TalriMex.UT_Alertas.Show("Código de Activo Fijo " + txtCodigo.Text + GlobalesVariables._saltolinea + "Ya Existente Para " + lstTempTplancontable[0].t_ficha_activo_fijo, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        TalriMex.UT_Alertas.Show("Código de Activo Fijo " + txtCodigo.Text + GlobalesVariables._saltolinea + "Ya Existente Para " + lstTempTfichaActivoFijo[0].t_ficha_activo_fijo, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         txtCodigo.Focus();
                         return false;
                     }

@@ -55,13 +55,13 @@ namespace Presentacion.ActivoFijo
         private string j_txtVidaUtil;
         private bool IstxtVidaUtil = false;
         /// <summary>
-        /// Tplancontable holds the record on screen. The lists hold fetched records, a temporary
+        /// tFichaActivoFijo holds the record on screen. The lists hold fetched records, a temporary
         /// copy, and the related records.
         /// </summary>
-        private Entidades.TfichaActivoFijo Tplancontable = new Entidades.TfichaActivoFijo();
-        private System.Collections.Generic.List<Entidades.TfichaActivoFijo> lstTplancontable = new System.Collections.Generic.List<Entidades.TfichaActivoFijo>();
+        private Entidades.TfichaActivoFijo tFichaActivoFijo = new Entidades.TfichaActivoFijo();
+        private System.Collections.Generic.List<Entidades.TfichaActivoFijo> lstTfichaActivoFijo = new System.Collections.Generic.List<Entidades.TfichaActivoFijo>();
         private System.Collections.Generic.List<Entidades.dtoIrRegistros> lstRelaciones = new System.Collections.Generic.List<Entidades.dtoIrRegistros>();
-        private System.Collections.Generic.List<Entidades.TfichaActivoFijo> lstTempTplancontable = new System.Collections.Generic.List<Entidades.TfichaActivoFijo>();
+        private System.Collections.Generic.List<Entidades.TfichaActivoFijo> lstTempTfichaActivoFijo = new System.Collections.Generic.List<Entidades.TfichaActivoFijo>();
         private string j_txtfiltronombre = string.Empty;
         private bool IstxtTipDoc = false;
 

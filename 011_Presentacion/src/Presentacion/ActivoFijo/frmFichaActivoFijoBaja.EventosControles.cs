@@ -27,14 +27,14 @@ namespace Presentacion.ActivoFijo
 
             // The audit log is opened only when at least one record is loaded. Its key is built
             // from the first record alone.
-            if (lstTplancontable != null)
+            if (lstTfichaActivoFijo != null)
             {
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
                     Seguridad.frmLogSeguridad f = new Seguridad.frmLogSeguridad();
                     // The key is the company code followed directly by the asset code, with no
                     // separator between them.
-                    f.lpClave = lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo;
+                    f.lpClave = lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo;
                     // The module name is the form's Name in upper case, so the log is filtered by
                     // this screen.
                     f.lpModulo = this.Name.ToUpper();

@@ -23,7 +23,7 @@ namespace Presentacion.ActivoFijo
 
             // Only the first row of the result is used; when nothing comes back the fields stay as
             // cleared by u_Blanquear and no message is shown.
-            lstTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", GlobalesVariables.company, lpCodigo, "", "", "", null, null, null, null);
+            lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA("", GlobalesVariables.company, lpCodigo, "", "", "", null, null, null, null);
             IsHayError = false;
             // The form is cleared before any field is filled, so values from the previously shown
             // asset never survive when the new one lacks them.
@@ -33,36 +33,36 @@ namespace Presentacion.ActivoFijo
             // shows the error and leaves the form cleared.
             if (ocapa.SqlError.Length == 0)
             {
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
-                    txtBajaCodClasificacionActivo.Text = lstTplancontable[0].c_clase_activo_fijo;
-                    txtBajaCodigoActivo.Text = lstTplancontable[0].c_ficha_activo_fijo;
-                    txtBajaDescripcionActivo.Text = lstTplancontable[0].t_ficha_activo_fijo;
-                    txtBajaNomClasificacionActivo.Text = lstTplancontable[0].t_clase_activo_fijo;
-                    txtBajaUbicacionActivo.Text = lstTplancontable[0].t_ubicacion;
+                    txtBajaCodClasificacionActivo.Text = lstTfichaActivoFijo[0].c_clase_activo_fijo;
+                    txtBajaCodigoActivo.Text = lstTfichaActivoFijo[0].c_ficha_activo_fijo;
+                    txtBajaDescripcionActivo.Text = lstTfichaActivoFijo[0].t_ficha_activo_fijo;
+                    txtBajaNomClasificacionActivo.Text = lstTfichaActivoFijo[0].t_clase_activo_fijo;
+                    txtBajaUbicacionActivo.Text = lstTfichaActivoFijo[0].t_ubicacion;
 
-                    txtCodigo.Text = lstTplancontable[0].c_ficha_activo_fijo;
-                    txtIdCodigo.Text = lstTplancontable[0].id_ficha_activo_fijo.ToString();
-                    txtDescripcion.Text = lstTplancontable[0].t_ficha_activo_fijo;
-                    rbActivo.Checked = lstTplancontable[0].flag_activo;
-                    rbAnulado.Checked = !lstTplancontable[0].flag_activo;
-                    txtCodClasificacionActivo.Text = lstTplancontable[0].c_clase_activo_fijo;
-                    txtNomClasificacionActivo.Text = lstTplancontable[0].t_clase_activo_fijo;
-                    txtIdClasificacionActivo.Text = lstTplancontable[0].id_clase_activo_fijo.ToString();
+                    txtCodigo.Text = lstTfichaActivoFijo[0].c_ficha_activo_fijo;
+                    txtIdCodigo.Text = lstTfichaActivoFijo[0].id_ficha_activo_fijo.ToString();
+                    txtDescripcion.Text = lstTfichaActivoFijo[0].t_ficha_activo_fijo;
+                    rbActivo.Checked = lstTfichaActivoFijo[0].flag_activo;
+                    rbAnulado.Checked = !lstTfichaActivoFijo[0].flag_activo;
+                    txtCodClasificacionActivo.Text = lstTfichaActivoFijo[0].c_clase_activo_fijo;
+                    txtNomClasificacionActivo.Text = lstTfichaActivoFijo[0].t_clase_activo_fijo;
+                    txtIdClasificacionActivo.Text = lstTfichaActivoFijo[0].id_clase_activo_fijo.ToString();
                     // The date pickers' Checked state carries the null: a null date unchecks the
                     // picker and its Value is left as it was, so Value alone never tells whether a
                     // date exists.
-                    if (lstTplancontable[0].fecha_adquisicion != null)
+                    if (lstTfichaActivoFijo[0].fecha_adquisicion != null)
                     {
                         dtpFechaAdquisicion.Checked = true;
-                        dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTplancontable[0].fecha_adquisicion);
+                        dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_adquisicion);
                     }
                     else
                         dtpFechaAdquisicion.Checked = false;
-                    if (lstTplancontable[0].fecha_inicio_uso != null)
+                    if (lstTfichaActivoFijo[0].fecha_inicio_uso != null)
                     {
                         dtpFechaInicioUso.Checked = true;
-                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTplancontable[0].fecha_inicio_uso);
+                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_inicio_uso);
 
                     }
                     else
@@ -71,11 +71,11 @@ namespace Presentacion.ActivoFijo
                     }
                     // The "EN BAJA" label depends only on a retirement date being present, not on
                     // the reason or the active flag.
-                    if (lstTplancontable[0].fecha_baja != null)
+                    if (lstTfichaActivoFijo[0].fecha_baja != null)
                     {
                         txtdBaja.Text = "EN BAJA";
                         dtpFechaBaja.Checked = true;
-                        dtpFechaBaja.Value = Convert.ToDateTime(lstTplancontable[0].fecha_baja);
+                        dtpFechaBaja.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_baja);
 
                     }
                     else
@@ -88,37 +88,37 @@ namespace Presentacion.ActivoFijo
                     txtdBaja.Visible = txtdBaja.Text.Trim().Length > 0;
                     // The reason combo is matched by the id as a string; an id with no matching
                     // item leaves no reason selected.
-                    cbMotivoBaja.SelectedValue = lstTplancontable[0].id_motivo_baja_activo.ToString();
-                    txtMotivoBaja.Text = lstTplancontable[0].t_motivo_baja;
-                    txtFlagDigitable.Text = lstTplancontable[0].flag_digitable.ToString();
+                    cbMotivoBaja.SelectedValue = lstTfichaActivoFijo[0].id_motivo_baja_activo.ToString();
+                    txtMotivoBaja.Text = lstTfichaActivoFijo[0].t_motivo_baja;
+                    txtFlagDigitable.Text = lstTfichaActivoFijo[0].flag_digitable.ToString();
 
 
 
-                    txtModelo.Text = lstTplancontable[0].t_modelo_activo;
-                    txtMarca.Text = lstTplancontable[0].t_marca_activo;
-                    txtSerie.Text = lstTplancontable[0].t_serie_activo;
-                    txtModelo.Text = lstTplancontable[0].t_modelo_activo;
-                    txtSerie.Text = lstTplancontable[0].t_serie_activo;
-                    txtUbicacion.Text = lstTplancontable[0].t_ubicacion;
+                    txtModelo.Text = lstTfichaActivoFijo[0].t_modelo_activo;
+                    txtMarca.Text = lstTfichaActivoFijo[0].t_marca_activo;
+                    txtSerie.Text = lstTfichaActivoFijo[0].t_serie_activo;
+                    txtModelo.Text = lstTfichaActivoFijo[0].t_modelo_activo;
+                    txtSerie.Text = lstTfichaActivoFijo[0].t_serie_activo;
+                    txtUbicacion.Text = lstTfichaActivoFijo[0].t_ubicacion;
 
-                    rbArrendamientoSi.Checked = lstTplancontable[0].flag_arrendamiento;
-                    rbArrendamientoNo.Checked = !lstTplancontable[0].flag_arrendamiento;
+                    rbArrendamientoSi.Checked = lstTfichaActivoFijo[0].flag_arrendamiento;
+                    rbArrendamientoNo.Checked = !lstTfichaActivoFijo[0].flag_arrendamiento;
 
-                    if (lstTplancontable[0].fcontrato != null)
+                    if (lstTfichaActivoFijo[0].fcontrato != null)
                     {
                         dtpFechaContrato.Checked = true;
-                        dtpFechaContrato.Value = Convert.ToDateTime(lstTplancontable[0].fcontrato);
+                        dtpFechaContrato.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fcontrato);
 
                     }
                     else
                     {
                         dtpFechaContrato.Checked = false;
                     }
-                    txtNroContrato.Text = lstTplancontable[0].nro_contrato;
-                    if (lstTplancontable[0].finicio_contrato != null)
+                    txtNroContrato.Text = lstTfichaActivoFijo[0].nro_contrato;
+                    if (lstTfichaActivoFijo[0].finicio_contrato != null)
                     {
                         dtpFechaInicioContrato.Checked = true;
-                        dtpFechaInicioContrato.Value = Convert.ToDateTime(lstTplancontable[0].finicio_contrato);
+                        dtpFechaInicioContrato.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].finicio_contrato);
 
                     }
                     else
@@ -126,36 +126,36 @@ namespace Presentacion.ActivoFijo
                         dtpFechaInicioContrato.Checked = false;
                     }
 
-                    txtNroCuotasContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTplancontable[0].cuotas_contrato);
-                    txtMontoTotalContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTplancontable[0].monto_contrato_sol);
-                    txtCuentaActivoFijo.Text = lstTplancontable[0].c_cuenta_activo;
-                    txtCuentaDepreciacion.Text = lstTplancontable[0].c_cuenta_depre_acum;
-                    txtCuentaGasto.Text = lstTplancontable[0].c_cuenta_gasto_depre;
-                    txtNomCuentaActivoFijo.Text = lstTplancontable[0].nom_c_cuenta_activo;
-                    txtNomCuentaDepreciacion.Text = lstTplancontable[0].nom_c_cuenta_depre_acum;
-                    txtNomCuentaGasto.Text = lstTplancontable[0].nom_c_cuenta_gasto_depre;
-                    txtCcosto.Text = lstTplancontable[0].c_centro_costo;
-                    txtNomCosto.Text = lstTplancontable[0].t_centro_costo;
-                    txtIdCosto.Text = lstTplancontable[0].id_ccosto.ToString();
-                    txtObservaciones.Text = lstTplancontable[0].observ;
-                    txtTipoCambio.Text = String.Format(GlobalesVariables._formatotipocambio, lstTplancontable[0].tcambio_adquisicion);
-                    txtVidaUtil.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTplancontable[0].vida_util);
-                    txtMeses.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTplancontable[0].meses_depreciar);
-                    txtTasaAnual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTplancontable[0].tasa_depreciacion_anual);
-                    txtTasaMensual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTplancontable[0].tasa_depreciacion_mensual);
-                    txtMarca.Text = lstTplancontable[0].t_marca_activo;
-                    cbClaseCambio.SelectedValue = lstTplancontable[0].clase_cambio;
-                    cbMoneda.SelectedValue = lstTplancontable[0].mnd_adquisicion;
-                    txtDetCtaCte.Text = lstTplancontable[0].c_ctacte;
-                    txtNomCtaCte.Text = lstTplancontable[0].t_ctacte;
-                    txtIdCtaCte.Text = lstTplancontable[0].id_ctacte.ToString();
-                    txtObservaciones.Text = lstTplancontable[0].observ;
-                    txtTipDoc.Text = lstTplancontable[0].tdocu_compra;
-                    txtNomDocu.Text = lstTplancontable[0].tnomdocu_compra;
-                    txtSerieDocu.Text = lstTplancontable[0].tserie_docu_compra;
-                    txtNumDocu.Text = lstTplancontable[0].tnum_docu_compra;
+                    txtNroCuotasContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTfichaActivoFijo[0].cuotas_contrato);
+                    txtMontoTotalContrato.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTfichaActivoFijo[0].monto_contrato_sol);
+                    txtCuentaActivoFijo.Text = lstTfichaActivoFijo[0].c_cuenta_activo;
+                    txtCuentaDepreciacion.Text = lstTfichaActivoFijo[0].c_cuenta_depre_acum;
+                    txtCuentaGasto.Text = lstTfichaActivoFijo[0].c_cuenta_gasto_depre;
+                    txtNomCuentaActivoFijo.Text = lstTfichaActivoFijo[0].nom_c_cuenta_activo;
+                    txtNomCuentaDepreciacion.Text = lstTfichaActivoFijo[0].nom_c_cuenta_depre_acum;
+                    txtNomCuentaGasto.Text = lstTfichaActivoFijo[0].nom_c_cuenta_gasto_depre;
+                    txtCcosto.Text = lstTfichaActivoFijo[0].c_centro_costo;
+                    txtNomCosto.Text = lstTfichaActivoFijo[0].t_centro_costo;
+                    txtIdCosto.Text = lstTfichaActivoFijo[0].id_ccosto.ToString();
+                    txtObservaciones.Text = lstTfichaActivoFijo[0].observ;
+                    txtTipoCambio.Text = String.Format(GlobalesVariables._formatotipocambio, lstTfichaActivoFijo[0].tcambio_adquisicion);
+                    txtVidaUtil.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTfichaActivoFijo[0].vida_util);
+                    txtMeses.Text = string.Format(GlobalesVariables._formatonumerosmillares0decimales, lstTfichaActivoFijo[0].meses_depreciar);
+                    txtTasaAnual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTfichaActivoFijo[0].tasa_depreciacion_anual);
+                    txtTasaMensual.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTfichaActivoFijo[0].tasa_depreciacion_mensual);
+                    txtMarca.Text = lstTfichaActivoFijo[0].t_marca_activo;
+                    cbClaseCambio.SelectedValue = lstTfichaActivoFijo[0].clase_cambio;
+                    cbMoneda.SelectedValue = lstTfichaActivoFijo[0].mnd_adquisicion;
+                    txtDetCtaCte.Text = lstTfichaActivoFijo[0].c_ctacte;
+                    txtNomCtaCte.Text = lstTfichaActivoFijo[0].t_ctacte;
+                    txtIdCtaCte.Text = lstTfichaActivoFijo[0].id_ctacte.ToString();
+                    txtObservaciones.Text = lstTfichaActivoFijo[0].observ;
+                    txtTipDoc.Text = lstTfichaActivoFijo[0].tdocu_compra;
+                    txtNomDocu.Text = lstTfichaActivoFijo[0].tnomdocu_compra;
+                    txtSerieDocu.Text = lstTfichaActivoFijo[0].tserie_docu_compra;
+                    txtNumDocu.Text = lstTfichaActivoFijo[0].tnum_docu_compra;
 
-                    txtValorAdquisicion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTplancontable[0].valor_adquisicion);
+                    txtValorAdquisicion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, lstTfichaActivoFijo[0].valor_adquisicion);
                 }
             }
             else
@@ -220,65 +220,65 @@ namespace Presentacion.ActivoFijo
             tsBarraPrincipal.Focus();
             if (u_ValidarCanmpos())
             {
-                Tplancontable.BlanquearCampo();
-                Tplancontable.id_ficha_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCodigo.Text));
-                Tplancontable.c_ficha_activo_fijo = txtCodigo.Text;
-                Tplancontable.t_ficha_activo_fijo = txtDescripcion.Text;
-                if (rbActivo.Checked) Tplancontable.flag_activo = true; else Tplancontable.flag_activo = false;
-                Tplancontable.id_clase_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
+                tFichaActivoFijo.BlanquearCampo();
+                tFichaActivoFijo.id_ficha_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCodigo.Text));
+                tFichaActivoFijo.c_ficha_activo_fijo = txtCodigo.Text;
+                tFichaActivoFijo.t_ficha_activo_fijo = txtDescripcion.Text;
+                if (rbActivo.Checked) tFichaActivoFijo.flag_activo = true; else tFichaActivoFijo.flag_activo = false;
+                tFichaActivoFijo.id_clase_activo_fijo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
 
                 // The acquisition date is taken even when its picker is unchecked; the validation
                 // only stops a retirement when that date is missing, so an unretired asset with no
                 // acquisition date saves whatever the picker holds.
-                Tplancontable.fecha_adquisicion = dtpFechaAdquisicion.Value;
-                if (dtpFechaInicioUso.Checked) Tplancontable.fecha_inicio_uso = dtpFechaInicioUso.Value; else Tplancontable.fecha_inicio_uso = null;
+                tFichaActivoFijo.fecha_adquisicion = dtpFechaAdquisicion.Value;
+                if (dtpFechaInicioUso.Checked) tFichaActivoFijo.fecha_inicio_uso = dtpFechaInicioUso.Value; else tFichaActivoFijo.fecha_inicio_uso = null;
                 // The reason id and text are saved only with a retirement date; clearing the date
                 // also resets the reason to zero and empty text, so an active asset never keeps a
                 // stale reason.
                 if (dtpFechaBaja.Checked)
                 {
-                    Tplancontable.fecha_baja = dtpFechaBaja.Value;
-                    Tplancontable.id_motivo_baja_activo = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(cbMotivoBaja)));
-                    Tplancontable.t_motivo_baja = txtMotivoBaja.Text;
+                    tFichaActivoFijo.fecha_baja = dtpFechaBaja.Value;
+                    tFichaActivoFijo.id_motivo_baja_activo = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(cbMotivoBaja)));
+                    tFichaActivoFijo.t_motivo_baja = txtMotivoBaja.Text;
                 }
                 else
                 {
-                    Tplancontable.fecha_baja = null;
-                    Tplancontable.id_motivo_baja_activo = GlobalesVariables._numerocero;
-                    Tplancontable.t_motivo_baja = string.Empty;
+                    tFichaActivoFijo.fecha_baja = null;
+                    tFichaActivoFijo.id_motivo_baja_activo = GlobalesVariables._numerocero;
+                    tFichaActivoFijo.t_motivo_baja = string.Empty;
 
                 }
-                Tplancontable.t_marca_activo = txtMarca.Text;
-                Tplancontable.t_serie_activo = txtSerie.Text;
-                Tplancontable.t_modelo_activo = txtModelo.Text;
-                Tplancontable.t_modelo_activo = txtModelo.Text;
-                Tplancontable.t_serie_activo = txtSerie.Text;
-                Tplancontable.t_ubicacion = txtUbicacion.Text;
-                if (rbArrendamientoSi.Checked) Tplancontable.flag_arrendamiento = true; else Tplancontable.flag_arrendamiento = false;
-                if (dtpFechaContrato.Checked) Tplancontable.fcontrato = dtpFechaContrato.Value; else Tplancontable.fcontrato = null;
-                Tplancontable.nro_contrato = txtNroContrato.Text;
-                if (dtpFechaInicioContrato.Checked) Tplancontable.finicio_contrato = dtpFechaInicioContrato.Value; else Tplancontable.finicio_contrato = null;
-                Tplancontable.cuotas_contrato = Convert.ToInt32(Rutinas.StringtoDecimal(txtNroCuotasContrato.Text));
-                Tplancontable.monto_contrato_sol = Rutinas.StringtoDecimal(txtMontoTotalContrato.Text);
-                Tplancontable.observ = txtObservaciones.Text;
-                Tplancontable.t_marca_activo = txtMarca.Text;
-                Tplancontable.c_cuenta_activo = txtCuentaActivoFijo.Text;
-                Tplancontable.id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCosto.Text));
-                Tplancontable.c_cuenta_depre_acum = txtCuentaDepreciacion.Text;
-                Tplancontable.c_cuenta_gasto_depre = txtCuentaGasto.Text;
-                Tplancontable.clase_cambio = cbClaseCambio.SelectedValue.ToString();
-                Tplancontable.mnd_adquisicion = cbMoneda.SelectedValue.ToString();
+                tFichaActivoFijo.t_marca_activo = txtMarca.Text;
+                tFichaActivoFijo.t_serie_activo = txtSerie.Text;
+                tFichaActivoFijo.t_modelo_activo = txtModelo.Text;
+                tFichaActivoFijo.t_modelo_activo = txtModelo.Text;
+                tFichaActivoFijo.t_serie_activo = txtSerie.Text;
+                tFichaActivoFijo.t_ubicacion = txtUbicacion.Text;
+                if (rbArrendamientoSi.Checked) tFichaActivoFijo.flag_arrendamiento = true; else tFichaActivoFijo.flag_arrendamiento = false;
+                if (dtpFechaContrato.Checked) tFichaActivoFijo.fcontrato = dtpFechaContrato.Value; else tFichaActivoFijo.fcontrato = null;
+                tFichaActivoFijo.nro_contrato = txtNroContrato.Text;
+                if (dtpFechaInicioContrato.Checked) tFichaActivoFijo.finicio_contrato = dtpFechaInicioContrato.Value; else tFichaActivoFijo.finicio_contrato = null;
+                tFichaActivoFijo.cuotas_contrato = Convert.ToInt32(Rutinas.StringtoDecimal(txtNroCuotasContrato.Text));
+                tFichaActivoFijo.monto_contrato_sol = Rutinas.StringtoDecimal(txtMontoTotalContrato.Text);
+                tFichaActivoFijo.observ = txtObservaciones.Text;
+                tFichaActivoFijo.t_marca_activo = txtMarca.Text;
+                tFichaActivoFijo.c_cuenta_activo = txtCuentaActivoFijo.Text;
+                tFichaActivoFijo.id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCosto.Text));
+                tFichaActivoFijo.c_cuenta_depre_acum = txtCuentaDepreciacion.Text;
+                tFichaActivoFijo.c_cuenta_gasto_depre = txtCuentaGasto.Text;
+                tFichaActivoFijo.clase_cambio = cbClaseCambio.SelectedValue.ToString();
+                tFichaActivoFijo.mnd_adquisicion = cbMoneda.SelectedValue.ToString();
 
-                Tplancontable.observ = txtObservaciones.Text;
-                Tplancontable.c_empresa = GlobalesVariables.company;
-                Tplancontable.id_ctacte = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCte.Text));
-                Tplancontable.tdocu_compra = txtTipDoc.Text;
-                Tplancontable.tserie_docu_compra = txtSerieDocu.Text;
-                Tplancontable.tnum_docu_compra = txtNumDocu.Text;
-                Tplancontable.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
-                Tplancontable.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                Tplancontable.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                Tplancontable.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.observ = txtObservaciones.Text;
+                tFichaActivoFijo.c_empresa = GlobalesVariables.company;
+                tFichaActivoFijo.id_ctacte = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCte.Text));
+                tFichaActivoFijo.tdocu_compra = txtTipDoc.Text;
+                tFichaActivoFijo.tserie_docu_compra = txtSerieDocu.Text;
+                tFichaActivoFijo.tnum_docu_compra = txtNumDocu.Text;
+                tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
+                tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
+                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
 
 
                 // The entered value is in the chosen currency and the other one is derived from
@@ -287,29 +287,29 @@ namespace Presentacion.ActivoFijo
                 // gives 3750.00 in soles.
                 if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
                 {
-                    Tplancontable.valor_adquisicion_mn = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
+                    tFichaActivoFijo.valor_adquisicion_mn = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
                     // A zero or empty exchange rate leaves the foreign value at zero, because
                     // decimal division by zero is not allowed.
-                    Tplancontable.valor_adquisicion_me = Rutinas.StringtoDecimal(txtTipoCambio.Text) == 0 ? 0 : Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text),2);
+                    tFichaActivoFijo.valor_adquisicion_me = Rutinas.StringtoDecimal(txtTipoCambio.Text) == 0 ? 0 : Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) / Rutinas.StringtoDecimal(txtTipoCambio.Text),2);
                 }
                 else
                 {
-                    Tplancontable.valor_adquisicion_me = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
-                    Tplancontable.valor_adquisicion_mn = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) * Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
+                    tFichaActivoFijo.valor_adquisicion_me = Rutinas.StringtoDecimal(txtValorAdquisicion.Text);
+                    tFichaActivoFijo.valor_adquisicion_mn = Math.Round(Rutinas.StringtoDecimal(txtValorAdquisicion.Text) * Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
                 }
 
-                Tplancontable.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
-                Tplancontable.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
-                Tplancontable.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                Tplancontable.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                Tplancontable.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
+                tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
+                tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
+                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
 
                 // The list loaded by U_CargaDatos is emptied before this record is added, so the
                 // list holds only this one; the log below reads element 0, this record,
                 // for its company, code and retirement date.
-                lstTplancontable.Clear();
-                lstTplancontable.Add(Tplancontable);
-                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE_BAJA(lstTplancontable))
+                lstTfichaActivoFijo.Clear();
+                lstTfichaActivoFijo.Add(tFichaActivoFijo);
+                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE_BAJA(lstTfichaActivoFijo))
                 {
                     // After a successful save the current grid row is marked "SI" or blanked to
                     // match the retirement date, without reloading the grid.
@@ -322,9 +322,9 @@ namespace Presentacion.ActivoFijo
                     // A null retirement date on the record is logged as reactivation, any other
                     // value as retirement; the log key is the company code followed by the asset
                     // code.
-                    if (lstTplancontable[0].fecha_baja==null)
+                    if (lstTfichaActivoFijo[0].fecha_baja==null)
                         lgDetalleLog = "Se Activo Ficha ";
-                    ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), lstTplancontable[0].c_empresa+lstTplancontable[0].c_ficha_activo_fijo,
+                    ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), lstTfichaActivoFijo[0].c_empresa+lstTfichaActivoFijo[0].c_ficha_activo_fijo,
                                         GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(),
                                         GlobalesVariables._LogAccionMantenimiento,
                                         lgDetalleLog + " " + txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);

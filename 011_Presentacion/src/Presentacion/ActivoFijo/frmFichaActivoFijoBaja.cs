@@ -51,10 +51,10 @@ namespace Presentacion.ActivoFijo
 
         #region Declaración de Variables Propiedades Y Colecciones
 
-        private TfichaActivoFijo Tplancontable = new TfichaActivoFijo();
-        private List<TfichaActivoFijo> lstTplancontable = new List<TfichaActivoFijo>();
+        private TfichaActivoFijo tFichaActivoFijo = new TfichaActivoFijo();
+        private List<TfichaActivoFijo> lstTfichaActivoFijo = new List<TfichaActivoFijo>();
         private List<dtoIrRegistros> lstRelaciones = new List<dtoIrRegistros>();
-        private List<TfichaActivoFijo> lstTempTplancontable = new List<TfichaActivoFijo>();
+        private List<TfichaActivoFijo> lstTempTfichaActivoFijo = new List<TfichaActivoFijo>();
         #endregion
         #region otras declaraciones
         private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();

@@ -150,17 +150,17 @@ namespace Presentacion.ActivoFijo
                             + txtCodigo.Text + GlobalesVariables._saltolinea + txtDescripcion.Text + GlobalesVariables._saltolinea + " ?"
                             , this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
-                            // The delete works on lstTplancontable, the loaded ficha, not on what
+                            // The delete works on lstTfichaActivoFijo, the loaded ficha, not on what
                             // is typed in the text boxes, so it must still hold the ficha being
                             // shown.
-                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(lstTplancontable))
+                            if (ocapa.USP_TFICHA_ACTIVO_FIJO_DELETE(lstTfichaActivoFijo))
                             {
                                 // The log key is the company code joined to the ficha code, the
                                 // same key tsbLogSeguridad_Click uses to open the audit history
                                 // for this ficha.
                                 ocapa.USP_TLOG_UPDATE(Name.ToUpper(),
-                                    lstTplancontable[0].c_empresa
-                                   + lstTplancontable[0].c_ficha_activo_fijo ,
+                                    lstTfichaActivoFijo[0].c_empresa
+                                   + lstTfichaActivoFijo[0].c_ficha_activo_fijo ,
                                     GlobalesVariables._LoginUsuario,
                                       global::Clases.Rutinas.InformacionPC(),
                                       GlobalesVariables._LogAccionBorrado,
@@ -170,7 +170,7 @@ namespace Presentacion.ActivoFijo
                                 // After a delete, u_roleo moves to the next ficha, or the last one
                                 // when none follows; an empty list then means no fichas remain, so
                                 // the form is cleared.
-                                if (lstTplancontable.Count == 0)
+                                if (lstTfichaActivoFijo.Count == 0)
                                     u_Blanquear(false);
                             }
                             else
@@ -228,15 +228,15 @@ namespace Presentacion.ActivoFijo
                         // Anular is a toggle: an inactive ficha is reactivated and an active one
                         // is voided. The flag is flipped on the loaded entity before the
                         // confirmation, so the question and the log text match the new state.
-                        if (lstTplancontable[0].flag_activo is false)
+                        if (lstTfichaActivoFijo[0].flag_activo is false)
                         {
-                            lstTplancontable[0].flag_activo = true;
+                            lstTfichaActivoFijo[0].flag_activo = true;
                             xmsgpregunta = "¿ Desea Activar Ficha Activo Fijo ";
                             xcad = "Activar Ficha Activo Fijo ";
                         }
                         else
                         {
-                            lstTplancontable[0].flag_activo = false;
+                            lstTfichaActivoFijo[0].flag_activo = false;
                             xcad = "Anulación"; 
                         }
 
@@ -246,11 +246,11 @@ namespace Presentacion.ActivoFijo
                         {
                               
                                 xcad = xcad + " "  + txtDescripcion.Text;
-                                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTplancontable))
+                                if (ocapa.USP_TFICHA_ACTIVO_FIJO_UPDATE(lstTfichaActivoFijo))
                                 {
                                     ocapa.USP_TLOG_UPDATE(Name.ToUpper(),
-                                        lstTplancontable[0].c_empresa
-                                       + lstTplancontable[0].c_ficha_activo_fijo,
+                                        lstTfichaActivoFijo[0].c_empresa
+                                       + lstTfichaActivoFijo[0].c_ficha_activo_fijo,
                                         GlobalesVariables._LoginUsuario,
                                           global::Clases.Rutinas.InformacionPC(),
                                           GlobalesVariables._LogAccionMantenimiento,
@@ -259,18 +259,18 @@ namespace Presentacion.ActivoFijo
                                     // The ficha is reloaded after the update so the screen shows
                                     // the stored flag, not just the flag changed in memory.
                                     U_CargaDatos(txtCodigo.Text);
-                                    if (lstTplancontable.Count == 0)
+                                    if (lstTfichaActivoFijo.Count == 0)
                                         u_Blanquear(false);
                                 }
                                 else
                                 {
-                                    lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
+                                    lstTfichaActivoFijo[0].flag_activo = !lstTfichaActivoFijo[0].flag_activo;
                                     Clases.VerError.MostrarError("Error al Grabar " + GlobalesVariables._saltolinea
                                         + ocapa.SqlError, this, Text);
                                 }
                         }
                         else
-                            lstTplancontable[0].flag_activo = !lstTplancontable[0].flag_activo;
+                            lstTfichaActivoFijo[0].flag_activo = !lstTfichaActivoFijo[0].flag_activo;
                     }
                 }
                 else
@@ -610,13 +610,13 @@ namespace Presentacion.ActivoFijo
         {
             // The audit log opens only when a ficha is loaded, since its key is built from the
             // first loaded row.
-            if (lstTplancontable != null)
+            if (lstTfichaActivoFijo != null)
             {
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
                     var f = new Presentacion.Seguridad.frmLogSeguridad();
-                    f.lpClave = lstTplancontable[0].c_empresa
-                             + lstTplancontable[0].c_ficha_activo_fijo;
+                    f.lpClave = lstTfichaActivoFijo[0].c_empresa
+                             + lstTfichaActivoFijo[0].c_ficha_activo_fijo;
                     f.lpModulo = Name.ToUpper();
                     f.Owner = this;
                     f.Show();

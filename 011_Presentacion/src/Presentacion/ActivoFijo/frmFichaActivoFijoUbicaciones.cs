@@ -40,10 +40,10 @@ namespace Presentacion.ActivoFijo
         private string j_txtCodigo = string.Empty;
 
         private TubicacionesActivoFijo TregistroDetalle = new TubicacionesActivoFijo();
-        private TfichaActivoFijo Tplancontable = new TfichaActivoFijo();
-        private List<TfichaActivoFijo> lstTplancontable = new List<TfichaActivoFijo>();
+        private TfichaActivoFijo tFichaActivoFijo = new TfichaActivoFijo();
+        private List<TfichaActivoFijo> lstTfichaActivoFijo = new List<TfichaActivoFijo>();
         private List<dtoIrRegistros> lstRelaciones = new List<dtoIrRegistros>();
-        private List<TfichaActivoFijo> lstTempTplancontable = new List<TfichaActivoFijo>();
+        private List<TfichaActivoFijo> lstTempTfichaActivoFijo = new List<TfichaActivoFijo>();
         private string j_txtfiltronombre = string.Empty;
         private BOCLogica ocapa = new BOCLogica();
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
@@ -340,7 +340,7 @@ namespace Presentacion.ActivoFijo
             // An empty code is replaced by a value that is expected to match no asset, so the
             // query returns an empty list instead of a broader result.
             if (lpCodigo.Trim().Length == 0) lpCodigo = "-9999";
-            lstTplancontable = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, lpCodigo, string.Empty, string.Empty, string.Empty, (string)null, (DateTime?)null, (DateTime?)null, (string)null);
+            lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, lpCodigo, string.Empty, string.Empty, string.Empty, (string)null, (DateTime?)null, (DateTime?)null, (string)null);
             // The location rows are only queried when the header query had no error. If it failed,
             // LstDetalle keeps its previous value.
             if (ocapa.SqlError.Length == 0)
@@ -357,34 +357,34 @@ namespace Presentacion.ActivoFijo
                 // The grid is bound before the header fields are filled, so it shows the freshly
                 // loaded rows even when no asset matches.
                 u_EnlazaGrid();
-                if (lstTplancontable.Count > 0)
+                if (lstTfichaActivoFijo.Count > 0)
                 {
 
                     // datos principales
-                    txtCodigo.Text = lstTplancontable[0].c_ficha_activo_fijo;
-                    txtIdCodigo.Text = lstTplancontable[0].id_ficha_activo_fijo.ToString();
-                    txtDescripcion.Text = lstTplancontable[0].t_ficha_activo_fijo;
-                    rbActivo.Checked = lstTplancontable[0].flag_activo; rbAnulado.Checked = !lstTplancontable[0].flag_activo;
-                    txtCodClasificacionActivo.Text = lstTplancontable[0].c_clase_activo_fijo;
-                    txtNomClasificacionActivo.Text = lstTplancontable[0].t_clase_activo_fijo;
-                    txtIdClasificacionActivo.Text = lstTplancontable[0].id_clase_activo_fijo.ToString();
+                    txtCodigo.Text = lstTfichaActivoFijo[0].c_ficha_activo_fijo;
+                    txtIdCodigo.Text = lstTfichaActivoFijo[0].id_ficha_activo_fijo.ToString();
+                    txtDescripcion.Text = lstTfichaActivoFijo[0].t_ficha_activo_fijo;
+                    rbActivo.Checked = lstTfichaActivoFijo[0].flag_activo; rbAnulado.Checked = !lstTfichaActivoFijo[0].flag_activo;
+                    txtCodClasificacionActivo.Text = lstTfichaActivoFijo[0].c_clase_activo_fijo;
+                    txtNomClasificacionActivo.Text = lstTfichaActivoFijo[0].t_clase_activo_fijo;
+                    txtIdClasificacionActivo.Text = lstTfichaActivoFijo[0].id_clase_activo_fijo.ToString();
                     // A null acquisition date only unchecks the picker; its value stays at today
                     // from u_Blanquear.
-                    if (lstTplancontable[0].fecha_adquisicion != null)
-                        dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTplancontable[0].fecha_adquisicion);
+                    if (lstTfichaActivoFijo[0].fecha_adquisicion != null)
+                        dtpFechaAdquisicion.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_adquisicion);
                     else
                         dtpFechaAdquisicion.Checked = false;
-                    if (lstTplancontable[0].fecha_inicio_uso != null)
+                    if (lstTfichaActivoFijo[0].fecha_inicio_uso != null)
                     {
                         dtpFechaInicioUso.Checked = true;
-                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTplancontable[0].fecha_inicio_uso);
+                        dtpFechaInicioUso.Value = Convert.ToDateTime(lstTfichaActivoFijo[0].fecha_inicio_uso);
                     }
                     else
                     {
                         dtpFechaInicioUso.Checked = false;
                     }
 
-                    if (lstTplancontable[0].fecha_baja != null)
+                    if (lstTfichaActivoFijo[0].fecha_baja != null)
                     {
                         txtdBaja.Text = "EN BAJA";
                     }
@@ -395,9 +395,9 @@ namespace Presentacion.ActivoFijo
                     // The status box is shown only when the asset has a retirement date.
                     txtdBaja.Visible = txtdBaja.Text.Trim().Length > 0;
 
-                    txtUbicacion.Text = lstTplancontable[0].t_ubicacion;
-                    txtDetCtaCte.Text = lstTplancontable[0].c_ctacte; txtNomCtaCte.Text = lstTplancontable[0].t_ctacte; txtIdCtaCte.Text = lstTplancontable[0].id_ctacte.ToString();
-                    txtTipDoc.Text = lstTplancontable[0].tdocu_compra; txtNomDocu.Text = lstTplancontable[0].tnomdocu_compra; txtSerieDocu.Text = lstTplancontable[0].tserie_docu_compra; txtNumDocu.Text = lstTplancontable[0].tnum_docu_compra;
+                    txtUbicacion.Text = lstTfichaActivoFijo[0].t_ubicacion;
+                    txtDetCtaCte.Text = lstTfichaActivoFijo[0].c_ctacte; txtNomCtaCte.Text = lstTfichaActivoFijo[0].t_ctacte; txtIdCtaCte.Text = lstTfichaActivoFijo[0].id_ctacte.ToString();
+                    txtTipDoc.Text = lstTfichaActivoFijo[0].tdocu_compra; txtNomDocu.Text = lstTfichaActivoFijo[0].tnomdocu_compra; txtSerieDocu.Text = lstTfichaActivoFijo[0].tserie_docu_compra; txtNumDocu.Text = lstTfichaActivoFijo[0].tnum_docu_compra;
                 }
             }
             else
@@ -462,33 +462,33 @@ namespace Presentacion.ActivoFijo
                 dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
             if (u_ValidarCanmpos())
             {
-                // The same Tplancontable instance is reused on every save, so it is cleared before
+                // The same tFichaActivoFijo instance is reused on every save, so it is cleared before
                 // its fields are set again.
-                Tplancontable.BlanquearCampo();
-                Tplancontable.id_ficha_activo_fijo = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdCodigo.Text));
-                Tplancontable.c_ficha_activo_fijo = txtCodigo.Text;
-                Tplancontable.t_ficha_activo_fijo = txtDescripcion.Text;
-                if (rbActivo.Checked) Tplancontable.flag_activo = true; else Tplancontable.flag_activo = false;
-                Tplancontable.id_clase_activo_fijo = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
+                tFichaActivoFijo.BlanquearCampo();
+                tFichaActivoFijo.id_ficha_activo_fijo = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdCodigo.Text));
+                tFichaActivoFijo.c_ficha_activo_fijo = txtCodigo.Text;
+                tFichaActivoFijo.t_ficha_activo_fijo = txtDescripcion.Text;
+                if (rbActivo.Checked) tFichaActivoFijo.flag_activo = true; else tFichaActivoFijo.flag_activo = false;
+                tFichaActivoFijo.id_clase_activo_fijo = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdClasificacionActivo.Text));
                 // The acquisition date is always saved from the picker value. Unlike the
                 // start-of-use date, its Checked state is not read here, so a picker left
                 // unchecked when loading still saves a date.
-                Tplancontable.fecha_adquisicion = dtpFechaAdquisicion.Value;
+                tFichaActivoFijo.fecha_adquisicion = dtpFechaAdquisicion.Value;
                 // An unchecked start-of-use picker is saved as null, matching how U_CargaDatos
                 // unchecks it when the stored value is null.
                 if (dtpFechaInicioUso.Checked)
-                    Tplancontable.fecha_inicio_uso = dtpFechaInicioUso.Value;
+                    tFichaActivoFijo.fecha_inicio_uso = dtpFechaInicioUso.Value;
                 else
-                    Tplancontable.fecha_inicio_uso = null;
-                Tplancontable.t_ubicacion = txtUbicacion.Text;
-                Tplancontable.c_empresa = GlobalesVariables.company;
+                    tFichaActivoFijo.fecha_inicio_uso = null;
+                tFichaActivoFijo.t_ubicacion = txtUbicacion.Text;
+                tFichaActivoFijo.c_empresa = GlobalesVariables.company;
 
                 // An empty account id gives StringtoDecimal's result for an empty string converted
                 // to int; the same applies to the asset and class ids above.
-                Tplancontable.id_ctacte = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdCtaCte.Text));
-                Tplancontable.tdocu_compra = txtTipDoc.Text;
-                Tplancontable.tserie_docu_compra = txtSerieDocu.Text;
-                Tplancontable.tnum_docu_compra = txtNumDocu.Text;
+                tFichaActivoFijo.id_ctacte = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdCtaCte.Text));
+                tFichaActivoFijo.tdocu_compra = txtTipDoc.Text;
+                tFichaActivoFijo.tserie_docu_compra = txtSerieDocu.Text;
+                tFichaActivoFijo.tnum_docu_compra = txtNumDocu.Text;
 
                 // Every detail row is stamped with the asset id before saving, including rows
                 // added in the grid that have no id yet. Convert.ToInt32 throws on an empty or
@@ -496,11 +496,11 @@ namespace Presentacion.ActivoFijo
                 for (nContador = 0; nContador < LstDetalle.Count; nContador++)
                     LstDetalle[nContador].id_ficha_activo_fijo = Convert.ToInt32(txtIdCodigo.Text);
 
-                // Tplancontable is added to the end of lstTplancontable, but the log call below
+                // tFichaActivoFijo is added to the end of lstTfichaActivoFijo, but the log call below
                 // reads index 0, which is the record U_CargaDatos loaded. This only matches the
                 // record being saved when the load returned it; if the load returned nothing,
                 // index 0 is this new entry.
-                lstTplancontable.Add(Tplancontable);
+                lstTfichaActivoFijo.Add(tFichaActivoFijo);
 
                 BindingList<TubicacionesActivoFijo> lstEliminados = new BindingList<TubicacionesActivoFijo>();
                 TubicacionesActivoFijo itemEliminado = new TubicacionesActivoFijo();
@@ -515,7 +515,7 @@ namespace Presentacion.ActivoFijo
                 {
                     // The log key is the company code followed by the asset code, with no
                     // separator, for example company "01" and asset "A100" give "01A100".
-                    ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), lstTplancontable[0].c_empresa + lstTplancontable[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
+                    ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), lstTfichaActivoFijo[0].c_empresa + lstTfichaActivoFijo[0].c_ficha_activo_fijo, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, txtDescripcion.Text, GlobalesVariables._LoginUsuarioCodigo);
                     // The code is kept before cancelling edit mode because u_CancelarEdicion
                     // reloads from vmSalvaCodigo, so the screen shows the record just saved as
                     // read back from the store.
