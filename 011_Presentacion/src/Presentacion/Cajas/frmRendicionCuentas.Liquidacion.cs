@@ -27,7 +27,7 @@ namespace Presentacion.Cajas
             // entirely.
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(GlobalesVariables._numerocero);
             }
             else
@@ -470,7 +470,7 @@ namespace Presentacion.Cajas
         {
             Ayudas.frmAyudaSeleccionarCajas f = new Ayudas.frmAyudaSeleccionarCajas();
             if (txtTipoCaja.Text.Trim().Length > 0)
-                f._lpIdTipoCaja = System.Convert.ToString(txtIdTipoCaja.Text);
+                f._lpIdTipoCaja = txtIdTipoCaja.Text;
             f.Owner = this;
             f.ParametroDelegado += new Ayudas.frmAyudaSeleccionarCajas._PasaCuentaDelegado(RecibeRegistroRendicionCaja);
             f.ShowDialog();

@@ -384,8 +384,8 @@ namespace Presentacion.Contabilidad
             {
                 // A blank code clears the name and sets the id to zero, so no stale lookup stays
                 // on the row.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(String.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = Convert.ToString(String.Empty);                
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = String.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = String.Empty;                
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
             }
             else
@@ -397,7 +397,7 @@ namespace Presentacion.Contabilidad
                 // On a query error or no match, the cell goes back to the value it had on Enter.
                 // One match fills code, name and id. More than one match opens the picker.
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
                 else
                 {
                     if (tl.Count > 0)
@@ -416,7 +416,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
                 }
             }
         }

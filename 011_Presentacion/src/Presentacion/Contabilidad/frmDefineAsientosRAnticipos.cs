@@ -316,8 +316,8 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = string.Empty;
 			if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dtmovimiento"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dtmovimiento"].Value = string.Empty;
             }
             else
             {
@@ -328,7 +328,7 @@ namespace Presentacion.Contabilidad
                 lst = ocapa.USP_TTIPO_COMPRA_CONSULTA(GlobalesVariables.company, Param1, string.Empty, string.Empty, 0);
                 // If the query fails, the cell goes back to its value on entry instead of keeping
                 // an unchecked code.
-                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = Convert.ToString(j_trrc_tmovimiento);
+                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = j_trrc_tmovimiento;
 				else
 				{
 					if (lst.Count > 0)
@@ -519,8 +519,8 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = string.Empty;
 			if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = string.Empty;
                 // Clearing the code also resets the hidden id to zero, so an emptied row does not
                 // keep the old sub-ledger id.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
@@ -530,7 +530,7 @@ namespace Presentacion.Contabilidad
                 List<Entidades.Tasientos> lst = new List<Entidades.Tasientos>();
 				String Param1 = Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim(), 3, "0");
                 lst = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, Param1, string.Empty, string.Empty, 0, 0, string.Empty);
-                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
 				else
 				{
 					if (lst.Count > 0)
@@ -549,7 +549,7 @@ namespace Presentacion.Contabilidad
 							u_AyudaTipoSubDiario();
 						}
 					}
-					else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+					else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
             	}
             }
         }

@@ -319,8 +319,8 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dtmovimiento"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dtmovimiento"].Value = string.Empty;
             }
             else
             {
@@ -334,7 +334,7 @@ namespace Presentacion.Contabilidad
                 {
                     // If the query fails, the value held on entering the cell is put back, so no
                     // unchecked code stays in the row.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = Convert.ToString(j_trrc_tmovimiento);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = j_trrc_tmovimiento;
                 }
                 else
                 {
@@ -561,8 +561,8 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = string.Empty;
                 // An empty sub-journal code also resets the hidden id to zero, so the row keeps no
                 // id without a code.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
@@ -580,7 +580,7 @@ namespace Presentacion.Contabilidad
                                                                   string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
                 }
                 else
                 {
@@ -607,7 +607,7 @@ namespace Presentacion.Contabilidad
                     else
                     {
                         /******* se restaura el original *******/
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
                     }
                 }
             }

@@ -423,14 +423,14 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
             }
             else
             {
                 List<Entidades.Tasientos> iRetorno = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, global::Clases.Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim(), 3, "0"), string.Empty, string.Empty, 0, 0, string.Empty);
-                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = j_trrc_codasiento;
                 else
                 {
                     if (iRetorno.Count > 0)
@@ -451,7 +451,7 @@ namespace Presentacion.Contabilidad
                             u_AyudaTipoSubDiario();
                         }
                     }
-                    else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = Convert.ToString(j_trrc_codasiento);
+                    else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = j_trrc_codasiento;
                 }
             }
         }

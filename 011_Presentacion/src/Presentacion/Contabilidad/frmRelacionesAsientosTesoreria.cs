@@ -420,8 +420,8 @@ namespace Presentacion.Contabilidad
 
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = System.Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = System.Convert.ToInt32(GlobalesVariables._numerocero);
             }
 
@@ -431,7 +431,7 @@ namespace Presentacion.Contabilidad
                 List<Tasientos> tmpdatos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim()).Padl(3, "0"), string.Empty, string.Empty, 0, 0, string.Empty);
 
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrv_codasiento);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = j_trrv_codasiento;
                 else
                 {
                     // One match fills code, name and id. Several matches open the lookup so the
@@ -457,7 +457,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = System.Convert.ToString(j_trrv_codasiento);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = j_trrv_codasiento;
                 }
             }
 

@@ -526,9 +526,9 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_concepto_contable"].Value = Convert.ToString(string.Empty);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_moneda"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_concepto_contable"].Value = string.Empty;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_moneda"].Value = string.Empty;
 
             }
             else
@@ -539,7 +539,7 @@ namespace Presentacion.Contabilidad
                 List<Tconceptos_Contables> lst = ocapa.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value.ToString(), string.Empty, string.Empty, 0, 0 );
 
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = Convert.ToString(j_trcc_concepto);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = j_trcc_concepto;
                 else
                 {
                     if (lst.Count > 0)
@@ -564,7 +564,7 @@ namespace Presentacion.Contabilidad
 
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = Convert.ToString(j_trcc_concepto);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_concepto"].Value = j_trcc_concepto;
 
                 }
 
@@ -724,11 +724,11 @@ namespace Presentacion.Contabilidad
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = string.Empty;
                 // Clearing the code also resets the hidden salesperson id to 0, so no old id stays
                 // with an empty code.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcc_id_vendedor"].Value = Int32.Parse("0");
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_vendedor"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_vendedor"].Value = string.Empty;
             }
             else
             {
@@ -743,7 +743,7 @@ namespace Presentacion.Contabilidad
                 List<Tvendedor> lst = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value.ToString(), string.Empty, 0, 0, string.Empty, string.Empty, "");
 
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = Convert.ToString(j_c_vendedor);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = j_c_vendedor;
                 else
                 {
                     if (lst.Count > 0)
@@ -765,7 +765,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = Convert.ToString(j_c_vendedor);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_vendedor"].Value = j_c_vendedor;
 
                 }
 

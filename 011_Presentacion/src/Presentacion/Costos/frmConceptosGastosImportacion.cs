@@ -525,9 +525,9 @@ namespace Presentacion.Costos
             if (Visible == true) Cursor = Cursors.WaitCursor;
             // Each filter applies only when its checkbox is ticked. An unticked filter passes
             // null, which the data layer treats as no restriction on that field.
-            if (Chktgi_codigo_Filtro.Checked == true) tgi_codigo = Convert.ToString(Txttgi_codigo_Filtro.Text);
-            if (Chktgi_descripcion_Filtro.Checked == true) tgi_descripcion = Convert.ToString(Txttgi_descripcion_Filtro.Text);
-            if (Chktgi_rubrocompras_Filtro.Checked == true) tgi_rubrocompras = Convert.ToString(Txttgi_rubrocompras_Filtro.Text);
+            if (Chktgi_codigo_Filtro.Checked == true) tgi_codigo = Txttgi_codigo_Filtro.Text;
+            if (Chktgi_descripcion_Filtro.Checked == true) tgi_descripcion = Txttgi_descripcion_Filtro.Text;
+            if (Chktgi_rubrocompras_Filtro.Checked == true) tgi_rubrocompras = Txttgi_rubrocompras_Filtro.Text;
             NET = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, Convert.ToString(tgi_codigo), Convert.ToString(tgi_descripcion), Convert.ToString(tgi_rubrocompras));
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding. If the query returns null, the grid is left
@@ -565,7 +565,7 @@ namespace Presentacion.Costos
                     // GlobalesVariables.company_de_3 while the insert and delete use
                     // GlobalesVariables.company. Any non-empty result blocks the save. Edits
                     // (iIntModo 2) skip this because the code is not meant to change.
-                    _Lista = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company_de_3, Convert.ToString(Txttgi_codigo.Text), null, null);
+                    _Lista = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company_de_3, Txttgi_codigo.Text, null, null);
                     if (_Lista.ToList().Count() > 0)
                     {
                         _Mensaje = iConvertir.aString("Clave de Registro especificada ya existe");
@@ -588,13 +588,13 @@ namespace Presentacion.Costos
                 // grid row; edits overwrite the focused row in place.
                 if (iIntModo != 2) AcxControl_.AddNewRow();
                 _Fila = AcxControl_.FocusedRowHandle;
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_codigo], Convert.ToString(Txttgi_codigo.Text));
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_descripcion], Convert.ToString(Txttgi_descripcion.Text));
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_rubrocompras], Convert.ToString(Txttgi_rubrocompras.Text));
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubrocompras], Convert.ToString(Txttgi_rubrocompras_Des.Text));
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_codigo], Txttgi_codigo.Text);
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_descripcion], Txttgi_descripcion.Text);
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_rubrocompras], Txttgi_rubrocompras.Text);
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubrocompras], Txttgi_rubrocompras_Des.Text);
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_flag_costeo], Convert.ToBoolean(Txttgi_flag_costeo.Checked));
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_c_rubro_cuentas], Convert.ToString(Txtc_cuentas.Text));
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubro_cuentas], Convert.ToString(Txtt_cuentas.Text));
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_c_rubro_cuentas], Txtc_cuentas.Text);
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubro_cuentas], Txtt_cuentas.Text);
 
                 // Focus moves to the saved row so that a later Modificar, Duplicar or Eliminar
                 // acts on it.
@@ -623,9 +623,9 @@ namespace Presentacion.Costos
                 // Only code, description, rubro and flag are sent. The account fields shown on the
                 // form come from the rubro lookup and are not stored with the concept.
                 NET.tgi_empresa = GlobalesVariables.company;
-                NET.tgi_codigo = Convert.ToString(Txttgi_codigo.Text);
-                NET.tgi_descripcion = Convert.ToString(Txttgi_descripcion.Text);
-                NET.tgi_rubrocompras = Convert.ToString(Txttgi_rubrocompras.Text);
+                NET.tgi_codigo = Txttgi_codigo.Text;
+                NET.tgi_descripcion = Txttgi_descripcion.Text;
+                NET.tgi_rubrocompras = Txttgi_rubrocompras.Text;
                 NET.tgi_flag_costeo = Convert.ToBoolean(Txttgi_flag_costeo.Checked);
                 // Modes 1 (new) and 3 (duplicate) both insert; only mode 2 updates. A duplicate
                 // therefore needs a code that is not already in use, and the check in

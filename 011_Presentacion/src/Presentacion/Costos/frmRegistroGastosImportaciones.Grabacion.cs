@@ -43,19 +43,19 @@ namespace Presentacion.Costos
 
 
             if (Chkigc_periodo_Filtro.Checked == true) lpigc_periodo = Convert.ToString(Txtigc_periodo_Filtro.Value);
-            if (Chkigc_tipo_Filtro.Checked == true) lpigc_tipo = Convert.ToString(Txtigc_tipo_Filtro.Text);
+            if (Chkigc_tipo_Filtro.Checked == true) lpigc_tipo = Txtigc_tipo_Filtro.Text;
             if (Chkigc_mes_Filtro.Checked == true) lpigc_mes = Convert.ToString(Txtigc_mes_Filtro.Value);
-            if (Chkigc_registro_Filtro.Checked == true) lpigc_registro = Convert.ToString(Txtigc_registro_Filtro.Text);
-            if (Chkigc_nplanilla_Filtro.Checked == true) lpigc_nplanilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
+            if (Chkigc_registro_Filtro.Checked == true) lpigc_registro = Txtigc_registro_Filtro.Text;
+            if (Chkigc_nplanilla_Filtro.Checked == true) lpigc_nplanilla = Txtigc_nplanilla_Filtro.Text;
             if (Chkigc_fecharegistro_Filtro.Checked == true) lpigc_fecharegistro = Convert.ToDateTime(Txtigc_fecharegistro_Filtro.EditValue);
             // The account filter uses the numeric value kept in the button Tag, not the text
             // shown.
             if (Chkigc_idctacte_Filtro.Checked == true) lpigc_idctacte = Convert.ToInt32(Btnigc_idctacte_Filtro.Tag);
-            if (Chkigc_tdoc_Filtro.Checked == true) lpigc_tdoc = Convert.ToString(Txtigc_tdoc_Filtro.Text);
-            if (Chkigc_sdoc_Filtro.Checked == true) lpigc_sdoc = Convert.ToString(Txtigc_sdoc_Filtro.Text);
-            if (Chkigc_ndoc_Filtro.Checked == true) lpigc_ndoc = Convert.ToString(Txtigc_ndoc_Filtro.Text);
+            if (Chkigc_tdoc_Filtro.Checked == true) lpigc_tdoc = Txtigc_tdoc_Filtro.Text;
+            if (Chkigc_sdoc_Filtro.Checked == true) lpigc_sdoc = Txtigc_sdoc_Filtro.Text;
+            if (Chkigc_ndoc_Filtro.Checked == true) lpigc_ndoc = Txtigc_ndoc_Filtro.Text;
             if (Chkigc_fechadoc_Filtro.Checked == true) lpigc_fechadoc = Convert.ToDateTime(Txtigc_fechadoc_Filtro.EditValue);
-            if (Chkigc_moneda_Filtro.Checked == true) lpigc_moneda = Convert.ToString(Txtigc_moneda_Filtro.Text);
+            if (Chkigc_moneda_Filtro.Checked == true) lpigc_moneda = Txtigc_moneda_Filtro.Text;
 
             // Unchecked filters reach this call as defaults: text filters as null, both dates as
             // DateTime.MinValue and the account as 0. The listing method must read those values as
@@ -143,19 +143,19 @@ namespace Presentacion.Costos
                 if (iIntModo != 2) AcxControl_.AddNewRow();
                 fila = AcxControl_.FocusedRowHandle;
 
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_periodo], Convert.ToString(Txtigc_periodo.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tipo], Convert.ToString(Txtigc_tipo.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_mes], Convert.ToString(Txtigc_mes.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_num_registro], Convert.ToString(Txtigc_registro.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_nplanilla], Convert.ToString(Txtigc_nplanilla.Text));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_periodo], Txtigc_periodo.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tipo], Txtigc_tipo.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_mes], Txtigc_mes.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_num_registro], Txtigc_registro.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_nplanilla], Txtigc_nplanilla.Text);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_fecharegistro], Convert.ToDateTime(Txtigc_fecharegistro.EditValue));
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_idctacte], Convert.ToInt32(Btnigc_idctacte.Tag));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tdoc], Convert.ToString(Txtigc_tdoc.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_sdoc], Convert.ToString(Txtigc_sdoc.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_ndoc], Convert.ToString(Txtigc_ndoc.Text));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tdoc], Txtigc_tdoc.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_sdoc], Txtigc_sdoc.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_ndoc], Txtigc_ndoc.Text);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_fechadoc], Convert.ToDateTime(Txtigc_fechadoc.EditValue));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_moneda], Convert.ToString(Txtigc_moneda.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_clasecambio], Convert.ToString(Txtigc_clasecambio.Text));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_moneda], Txtigc_moneda.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_clasecambio], Txtigc_clasecambio.Text);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tcambio], Convert.ToDecimal(Txtigc_tcambio.Text));
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_afecto], Convert.ToBoolean(Txtigc_afecto.Checked));
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_factorconversion], Convert.ToDecimal(Txtigc_factorconversion.Value));
@@ -167,11 +167,11 @@ namespace Presentacion.Costos
 
                 // Description columns are filled from the lookup text boxes so the row shows names
                 // without another query.
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_tipo], Convert.ToString(Txtigc_tipo_Des.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_c_ctacte], Convert.ToString(Txtigc_idctacte.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_ctacte], Convert.ToString(Txtigc_idctacte_Des.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_tipodocumento], Convert.ToString(Txtigc_tdoc_Des.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_moneda], Convert.ToString(Txtigc_moneda_Des.Text));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_tipo], Txtigc_tipo_Des.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_c_ctacte], Txtigc_idctacte.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_ctacte], Txtigc_idctacte_Des.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_tipodocumento], Txtigc_tdoc_Des.Text);
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_t_moneda], Txtigc_moneda_Des.Text);
 
                 AcxControl_.FocusedRowHandle = fila;
                 iBolCambiaEstatus = false;
@@ -207,21 +207,21 @@ namespace Presentacion.Costos
             {
                 regfila = new CapaEntidades.ENT_trgastosimportacion_cab();
                 regfila.igc_empresa = GlobalesVariables.company;
-                regfila.igc_periodo = Convert.ToString(Txtigc_periodo.Text);
-                regfila.igc_tipo = Convert.ToString(Txtigc_tipo.Text);
+                regfila.igc_periodo = Txtigc_periodo.Text;
+                regfila.igc_tipo = Txtigc_tipo.Text;
                 // The stored register key is the month text followed by the register text, so
                 // month 03 and register 0001 are saved as 030001. The detail lines below build the
                 // same value and must stay in step with it.
-                regfila.igc_registro = Convert.ToString(Txtigc_mes.Text) + Convert.ToString(Txtigc_registro.Text);
-                regfila.igc_nplanilla = Convert.ToString(Txtigc_nplanilla.Text);
+                regfila.igc_registro = Txtigc_mes.Text + Txtigc_registro.Text;
+                regfila.igc_nplanilla = Txtigc_nplanilla.Text;
                 regfila.igc_fecharegistro = Convert.ToDateTime(Txtigc_fecharegistro.EditValue);
                 regfila.igc_idctacte = Convert.ToInt32(Btnigc_idctacte.Tag);
-                regfila.igc_tdoc = Convert.ToString(Txtigc_tdoc.Text);
-                regfila.igc_sdoc = Convert.ToString(Txtigc_sdoc.Text);
-                regfila.igc_ndoc = Convert.ToString(Txtigc_ndoc.Text);
+                regfila.igc_tdoc = Txtigc_tdoc.Text;
+                regfila.igc_sdoc = Txtigc_sdoc.Text;
+                regfila.igc_ndoc = Txtigc_ndoc.Text;
                 regfila.igc_fechadoc = Convert.ToDateTime(Txtigc_fechadoc.EditValue);
-                regfila.igc_moneda = Convert.ToString(Txtigc_moneda.Text);
-                regfila.igc_clasecambio = Convert.ToString(Txtigc_clasecambio.Text);
+                regfila.igc_moneda = Txtigc_moneda.Text;
+                regfila.igc_clasecambio = Txtigc_clasecambio.Text;
                 regfila.igc_tcambio = Convert.ToDecimal(Txtigc_tcambio.Value);
                 regfila.igc_afecto = Convert.ToBoolean(Txtigc_afecto.Checked);
                 regfila.igc_factorconversion = Convert.ToDecimal(Txtigc_factorconversion.Value);
@@ -235,9 +235,9 @@ namespace Presentacion.Costos
 
                     regfila_det = new CapaEntidades.ENT_trgastosimportacion_det();
                     regfila_det.igd_empresa = GlobalesVariables.company;
-                    regfila_det.igd_periodo = Convert.ToString(Txtigc_periodo.Text);
-                    regfila_det.igd_tipo = Convert.ToString(Txtigc_tipo.Text);
-                    regfila_det.igd_registro = Convert.ToString(Txtigc_mes.Text) + Convert.ToString(Txtigc_registro.Text);
+                    regfila_det.igd_periodo = Txtigc_periodo.Text;
+                    regfila_det.igd_tipo = Txtigc_tipo.Text;
+                    regfila_det.igd_registro = Txtigc_mes.Text + Txtigc_registro.Text;
                     // Items are numbered from 1 in grid row order, and every save sends the full
                     // set of lines.
                     regfila_det.igd_item = i + 1;

@@ -182,7 +182,7 @@ namespace Presentacion.Costos
                 // planilla filter. The check then only requires that some import declaration
                 // exists for the company.
                 if(Chkigc_nplanilla_Filtro.Checked)
-                    planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
+                    planilla = Txtigc_nplanilla_Filtro.Text;
 
                 List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
@@ -220,7 +220,7 @@ namespace Presentacion.Costos
                 // The planilla check comes before the selection check, so with no row selected the
                 // user can still get the planilla message first.
                 if (Chkigc_nplanilla_Filtro.Checked)
-                    planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
+                    planilla = Txtigc_nplanilla_Filtro.Text;
 
                 List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
@@ -327,7 +327,7 @@ namespace Presentacion.Costos
             {
 
                 if (Chkigc_nplanilla_Filtro.Checked)
-                    planilla = Convert.ToString(Txtigc_nplanilla_Filtro.Text);
+                    planilla = Txtigc_nplanilla_Filtro.Text;
 
                 List<ENT_trimportacion_cab> planillas_importacion = LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, null, null, null, null, planilla, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 

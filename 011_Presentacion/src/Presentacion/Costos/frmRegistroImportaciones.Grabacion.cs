@@ -102,13 +102,13 @@ namespace Presentacion.Costos
                 if (iIntModo != 2) AcxControl_.AddNewRow();
                 i = AcxControl_.FocusedRowHandle;
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_periodo], System.Convert.ToString(Txtica_periodo.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tipo], System.Convert.ToString(Txtica_tipo.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_periodo], Txtica_periodo.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tipo], Txtica_tipo.Text);
                 // The grid keeps month and registration in separate columns, unlike the joined key
                 // saved in the entity.
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_mes], System.Convert.ToString(Txtica_mes.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_num_registro], System.Convert.ToString(Txtica_registro.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_nplanilla], System.Convert.ToString(Txtica_nplanilla.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_mes], Txtica_mes.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_num_registro], Txtica_registro.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_nplanilla], Txtica_nplanilla.Text);
                 // Convert.ToDateTime returns DateTime.MinValue for a null EditValue, so an empty
                 // date editor does not throw here.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechaplanilla], Convert.ToDateTime(Txtica_fechaplanilla.EditValue));
@@ -119,17 +119,17 @@ namespace Presentacion.Costos
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_idformaenvio], Convert.ToInt32(Btnica_idformaenvio.Tag));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_idformapago], Convert.ToInt32(Btnica_idformapago.Tag));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_idpaisprocedencia], Convert.ToInt32(Btnica_idpaisprocedencia.Tag));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tdoc], Convert.ToString(Txtica_tdoc.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_sdoc], Convert.ToString(Txtica_sdoc.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_ndoc], Convert.ToString(Txtica_ndoc.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tdoc], Txtica_tdoc.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_sdoc], Txtica_sdoc.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_ndoc], Txtica_ndoc.Text);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechadoc], Convert.ToDateTime(Txtica_fechadoc.EditValue));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_moneda], Convert.ToString(Txtica_moneda.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_clasecambio], Convert.ToString(Txtica_clasecambio.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_moneda], Txtica_moneda.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_clasecambio], Txtica_clasecambio.Text);
                 // The grid value is parsed from the text, while the entity reads Value. Text that
                 // cannot be parsed throws, and the exception is shown by the catch below.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tcambio], Convert.ToDecimal(Txtica_tcambio.Text));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_afecto], Convert.ToBoolean(Txtica_afecto.Checked));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_numerodua], Convert.ToString(Txtica_numerodua.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_numerodua], Txtica_numerodua.Text);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechadua], Convert.ToDateTime(Txtica_fechadua.EditValue));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_factorconversion], Convert.ToDecimal(Txtica_factorconversion.Value));
                 // The combo index is shifted by one, so the first entry is stored as 1 and no
@@ -141,32 +141,32 @@ namespace Presentacion.Costos
                 // can differ slightly.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechamodificacion], Convert.ToDateTime(System.DateTime.Now));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_id_agenciaaduana], Convert.ToInt32(Btnica_id_agenciaaduana.Tag));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_factura_agenciaaduana], Convert.ToString(Txtica_factura_agenciaaduana.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_factura_agenciaaduana], Txtica_factura_agenciaaduana.Text);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechafactura_agenciaaduana], Convert.ToDateTime(Txtica_fechafactura_agenciaaduana.EditValue));
 
                 // The code and description columns are copied from the lookup text boxes, so the
                 // grid shows them without reloading the list.
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_tipo], Convert.ToString(Txtica_tipo_Des.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_tipo], Txtica_tipo_Des.Text);
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_ctacte], Convert.ToString(Txtica_idctacte.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_ctacte], Convert.ToString(Txtica_idctacte_Des.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_ctacte], Txtica_idctacte.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_ctacte], Txtica_idctacte_Des.Text);
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_formaenvio], Convert.ToString(Txtica_idformaenvio.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_formaenvio], Convert.ToString(Txtica_idformaenvio_Des.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_formaenvio], Txtica_idformaenvio.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_formaenvio], Txtica_idformaenvio_Des.Text);
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_forma_pago], Convert.ToString(Txtica_idformapago.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_forma_pago], Convert.ToString(Txtica_idformapago_Des.Text));
-
-
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_paisprocedencia], Convert.ToString(Txtica_idpaisprocedencia.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_paisprocedencia], Convert.ToString(Txtica_idpaisprocedencia_Des.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_forma_pago], Txtica_idformapago.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_forma_pago], Txtica_idformapago_Des.Text);
 
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_tipodocumento], Convert.ToString(Txtica_tdoc_Des.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_moneda], Convert.ToString(Txtica_moneda_Des.Text));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_paisprocedencia], Txtica_idpaisprocedencia.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_paisprocedencia], Txtica_idpaisprocedencia_Des.Text);
 
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_aduanas], Convert.ToString(Txtica_id_agenciaaduana.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_aduanas], Convert.ToString(Txtica_id_agenciaaduana_Des.Text));
+
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_tipodocumento], Txtica_tdoc_Des.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_moneda], Txtica_moneda_Des.Text);
+
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_c_aduanas], Txtica_id_agenciaaduana.Text);
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_t_aduanas], Txtica_id_agenciaaduana_Des.Text);
                 // Refocus the written row so the grid selection follows the saved record.
                 AcxControl_.FocusedRowHandle = i;
 
@@ -209,13 +209,13 @@ namespace Presentacion.Costos
             {
                 ENT_trimportacion_cab = new ENT_trimportacion_cab();
                 ENT_trimportacion_cab.ica_empresa = GlobalesVariables.company;
-                ENT_trimportacion_cab.ica_periodo = Convert.ToString(Txtica_periodo.Text);
-                ENT_trimportacion_cab.ica_tipo = Convert.ToString(Txtica_tipo.Text);
+                ENT_trimportacion_cab.ica_periodo = Txtica_periodo.Text;
+                ENT_trimportacion_cab.ica_tipo = Txtica_tipo.Text;
                 // The stored registration key is the month text followed by the registration
                 // number, so month "03" and number "0015" are saved as "030015". The detail lines
                 // below build the same key to link to this header.
-                ENT_trimportacion_cab.ica_registro = Convert.ToString(Txtica_mes.Text) + Convert.ToString(Txtica_registro.Text);
-                ENT_trimportacion_cab.ica_nplanilla = Convert.ToString(Txtica_nplanilla.Text);
+                ENT_trimportacion_cab.ica_registro = Txtica_mes.Text + Txtica_registro.Text;
+                ENT_trimportacion_cab.ica_nplanilla = Txtica_nplanilla.Text;
                 ENT_trimportacion_cab.ica_fechaplanilla = Convert.ToDateTime(Txtica_fechaplanilla.EditValue);
                 ENT_trimportacion_cab.ica_fechallegada = Convert.ToDateTime(Txtica_fechallegada.EditValue);
                 ENT_trimportacion_cab.ica_idctacte = Convert.ToInt32(Btnica_idctacte.Tag);
@@ -224,15 +224,15 @@ namespace Presentacion.Costos
                 // This form always saves an empty import type.
                 ENT_trimportacion_cab.ica_tipoimportacion = "";
                 ENT_trimportacion_cab.ica_idpaisprocedencia = Convert.ToInt32(Btnica_idpaisprocedencia.Tag);
-                ENT_trimportacion_cab.ica_tdoc = Convert.ToString(Txtica_tdoc.Text);
-                ENT_trimportacion_cab.ica_sdoc = Convert.ToString(Txtica_sdoc.Text);
-                ENT_trimportacion_cab.ica_ndoc = Convert.ToString(Txtica_ndoc.Text);
+                ENT_trimportacion_cab.ica_tdoc = Txtica_tdoc.Text;
+                ENT_trimportacion_cab.ica_sdoc = Txtica_sdoc.Text;
+                ENT_trimportacion_cab.ica_ndoc = Txtica_ndoc.Text;
                 ENT_trimportacion_cab.ica_fechadoc = Convert.ToDateTime(Txtica_fechadoc.EditValue);
-                ENT_trimportacion_cab.ica_moneda = Convert.ToString(Txtica_moneda.Text);
-                ENT_trimportacion_cab.ica_clasecambio = Convert.ToString(Txtica_clasecambio.Text);
+                ENT_trimportacion_cab.ica_moneda = Txtica_moneda.Text;
+                ENT_trimportacion_cab.ica_clasecambio = Txtica_clasecambio.Text;
                 ENT_trimportacion_cab.ica_tcambio = Convert.ToDecimal(Txtica_tcambio.Value);
                 ENT_trimportacion_cab.ica_afecto = (Txtica_afecto.Checked==true? true:false);
-                ENT_trimportacion_cab.ica_numerodua = Convert.ToString(Txtica_numerodua.Text);
+                ENT_trimportacion_cab.ica_numerodua = Txtica_numerodua.Text;
                 ENT_trimportacion_cab.ica_fechadua = Convert.ToDateTime(Txtica_fechadua.EditValue);
                 ENT_trimportacion_cab.ica_factorconversion = Convert.ToDecimal(Txtica_factorconversion.Value);
                 ENT_trimportacion_cab.ica_metodocalculo = Convert.ToInt32(Txtica_metodocalculo.SelectedIndex+1);
@@ -240,7 +240,7 @@ namespace Presentacion.Costos
                 ENT_trimportacion_cab.ica_usuario = GlobalesVariables._LoginUsuario;
                 ENT_trimportacion_cab.ica_fechamodificacion = Convert.ToDateTime(System.DateTime.Now);
                 ENT_trimportacion_cab.ica_id_agenciaaduana = Convert.ToInt32(Btnica_id_agenciaaduana.Tag);
-                ENT_trimportacion_cab.ica_factura_agenciaaduana = Convert.ToString(Txtica_factura_agenciaaduana.Text);
+                ENT_trimportacion_cab.ica_factura_agenciaaduana = Txtica_factura_agenciaaduana.Text;
                 ENT_trimportacion_cab.ica_fechafactura_agenciaaduana = Convert.ToDateTime(Txtica_fechafactura_agenciaaduana.EditValue);
 
         
@@ -253,9 +253,9 @@ namespace Presentacion.Costos
 
                     ENT_trimportacion_det = new ENT_trimportacion_det();
                     ENT_trimportacion_det.icd_empresa = GlobalesVariables.company;
-                    ENT_trimportacion_det.icd_periodo = Convert.ToString(Txtica_periodo.Text);
-                    ENT_trimportacion_det.icd_tipo = Convert.ToString(Txtica_tipo.Text);
-                    ENT_trimportacion_det.icd_registro = Convert.ToString(Txtica_mes.Text) + Convert.ToString(Txtica_registro.Text);
+                    ENT_trimportacion_det.icd_periodo = Txtica_periodo.Text;
+                    ENT_trimportacion_det.icd_tipo = Txtica_tipo.Text;
+                    ENT_trimportacion_det.icd_registro = Txtica_mes.Text + Txtica_registro.Text;
                     // Item numbers are 1-based and follow row order, so three rows become items 1,
                     // 2 and 3. Reordering the grid renumbers them on the next save.
                     ENT_trimportacion_det.icd_item = (k + 1);

@@ -132,25 +132,25 @@ namespace Presentacion.Costos
 
             if (this.Visible) { this.Cursor = Cursors.WaitCursor; };
             if (Chkica_periodo_Filtro.Checked == true) { iIca_periodo = Convert.ToString(Txtica_periodo_Filtro.Value); } else { iIca_periodo = null; };
-            if (Chkica_tipo_Filtro.Checked == true) { iIca_tipo = Convert.ToString(Txtica_tipo_Filtro.Text); } else { iIca_tipo = null; };
+            if (Chkica_tipo_Filtro.Checked == true) { iIca_tipo = Txtica_tipo_Filtro.Text; } else { iIca_tipo = null; };
             if (Chkica_mes_Filtro.Checked == true) { iIca_mes = Convert.ToString(Txtica_mes_Filtro.Value); } else { iIca_mes = null; };
-            if (Chkica_registro_Filtro.Checked == true) { iIca_registro = Convert.ToString(Txtica_registro_Filtro.Text); } else { iIca_registro = null; };
-            if (Chkica_nplanilla_Filtro.Checked == true) { iIca_nplanilla = Convert.ToString(Txtica_nplanilla_Filtro.Text); } else { iIca_nplanilla = null; };
+            if (Chkica_registro_Filtro.Checked == true) { iIca_registro = Txtica_registro_Filtro.Text; } else { iIca_registro = null; };
+            if (Chkica_nplanilla_Filtro.Checked == true) { iIca_nplanilla = Txtica_nplanilla_Filtro.Text; } else { iIca_nplanilla = null; };
             if (Chkica_fechaplanilla_Filtro.Checked == true) { iIca_fechaplanilla = Convert.ToDateTime(Txtica_fechaplanilla_Filtro.EditValue); } else { iIca_fechaplanilla = null; };
             if (Chkica_fechallegada_Filtro.Checked == true) { iIca_fechallegada = Convert.ToDateTime(Txtica_fechallegada_Filtro.EditValue); } else { iIca_fechallegada = null; };
             if (Chkica_idctacte_Filtro.Checked == true) { iIca_idctacte = Convert.ToInt32(Btnica_idctacte_Filtro.Tag); } else { iIca_idctacte = null; };
             if (Chkica_idformaenvio_Filtro.Checked == true) { iIca_idformaenvio = Convert.ToInt32(Btnica_idformaenvio_Filtro.Tag); } else { iIca_idformaenvio = null; };
             if (Chkica_idformapago_Filtro.Checked == true) { iIca_idformapago = Convert.ToInt32(Btnica_idformapago_Filtro.Tag); } else { iIca_idformapago = null; };
             if (Chkica_idpaisprocedencia_Filtro.Checked == true) { iIca_idpaisprocedencia = Convert.ToInt32(Btnica_idpaisprocedencia_Filtro.Tag); } else { iIca_idpaisprocedencia = null; };
-            if (Chkica_tdoc_Filtro.Checked == true) { iIca_tdoc = Convert.ToString(Txtica_tdoc_Filtro.Text); } else { iIca_tdoc = null; };
-            if (Chkica_sdoc_Filtro.Checked == true) { iIca_sdoc = Convert.ToString(Txtica_sdoc_Filtro.Text); } else { iIca_sdoc = null; };
-            if (Chkica_ndoc_Filtro.Checked == true) { iIca_ndoc = Convert.ToString(Txtica_ndoc_Filtro.Text); } else { iIca_ndoc = null; };
+            if (Chkica_tdoc_Filtro.Checked == true) { iIca_tdoc = Txtica_tdoc_Filtro.Text; } else { iIca_tdoc = null; };
+            if (Chkica_sdoc_Filtro.Checked == true) { iIca_sdoc = Txtica_sdoc_Filtro.Text; } else { iIca_sdoc = null; };
+            if (Chkica_ndoc_Filtro.Checked == true) { iIca_ndoc = Txtica_ndoc_Filtro.Text; } else { iIca_ndoc = null; };
             if (Chkica_fechadoc_Filtro.Checked == true) { iIca_fechadoc = Convert.ToDateTime(Txtica_fechadoc_Filtro.EditValue); } else { iIca_fechadoc = null; };
-            if (Chkica_moneda_Filtro.Checked == true) { iIca_moneda = Convert.ToString(Txtica_moneda_Filtro.Text); } else { iIca_moneda = null; };
-            if (Chkica_numerodua_Filtro.Checked == true) { iIca_numerodua = Convert.ToString(Txtica_numerodua_Filtro.Text); } else { iIca_numerodua = null; };
+            if (Chkica_moneda_Filtro.Checked == true) { iIca_moneda = Txtica_moneda_Filtro.Text; } else { iIca_moneda = null; };
+            if (Chkica_numerodua_Filtro.Checked == true) { iIca_numerodua = Txtica_numerodua_Filtro.Text; } else { iIca_numerodua = null; };
             if (Chkica_fechadua_Filtro.Checked == true) { iIca_fechadua = Convert.ToDateTime(Txtica_fechadua_Filtro.EditValue); } else { iIca_fechadua = null; };
             if (Chkica_id_agenciaaduana_Filtro.Checked == true) { iIca_id_agenciaaduana = Convert.ToInt32(Btnica_id_agenciaaduana_Filtro.Tag); } else { iIca_id_agenciaaduana = null; };
-            if (Chkica_factura_agenciaaduana_Filtro.Checked == true) { iIca_factura_agenciaaduana = Convert.ToString(Txtica_factura_agenciaaduana_Filtro.Text); } else { iIca_factura_agenciaaduana = null; };
+            if (Chkica_factura_agenciaaduana_Filtro.Checked == true) { iIca_factura_agenciaaduana = Txtica_factura_agenciaaduana_Filtro.Text; } else { iIca_factura_agenciaaduana = null; };
             if (Chkica_fechafactura_agenciaaduana_Filtro.Checked == true) { iIca_fechafactura_agenciaaduana = Convert.ToDateTime(Txtica_fechafactura_agenciaaduana_Filtro.EditValue); } else { iIca_fechafactura_agenciaaduana = null; };
 
             iEnListrtrimportacion_cab = CapaLogicaNegocio.LN_trimportacion_cab.getListartrimportacion_cab(GlobalesVariables.company, Convert.ToString(iIca_periodo), Convert.ToString(iIca_tipo), Convert.ToString(iIca_mes), Convert.ToString(iIca_registro), Convert.ToString(iIca_nplanilla), Convert.ToDateTime(iIca_fechaplanilla), Convert.ToDateTime(iIca_fechallegada), Convert.ToInt32(iIca_idctacte), Convert.ToInt32(iIca_idformaenvio), Convert.ToInt32(iIca_idformapago), Convert.ToInt32(iIca_idpaisprocedencia), Convert.ToString(iIca_tdoc), Convert.ToString(iIca_sdoc), Convert.ToString(iIca_ndoc), Convert.ToDateTime(iIca_fechadoc), Convert.ToString(iIca_moneda), Convert.ToString(iIca_numerodua), Convert.ToDateTime(iIca_fechadua), Convert.ToInt32(iIca_id_agenciaaduana), Convert.ToString(iIca_factura_agenciaaduana), Convert.ToDateTime(iIca_fechafactura_agenciaaduana));

@@ -176,8 +176,8 @@ namespace Presentacion.EEFF
                 if (Visible == true) { Cursor = Cursors.WaitCursor; if (!iBolCambiaEstatus) return; }
                 if (Visible == true) Cursor = Cursors.WaitCursor;
 
-                strPeriodo1 = Convert.ToString(Txttoc_periodo_Filtro.Text);
-                strPeriodo2 = Convert.ToString(Txttoc_periodo2_Filtro.Text);
+                strPeriodo1 = Txttoc_periodo_Filtro.Text;
+                strPeriodo2 = Txttoc_periodo2_Filtro.Text;
 
                 strEntidad = "";
                 // The branch filter only counts when ChkLocalidad is checked. That checkbox is
@@ -185,7 +185,7 @@ namespace Presentacion.EEFF
                 // either query.
                 if (ChkLocalidad.Checked == true) strEntidad = TxtLocalidad.EditValue == null ? "" : TxtLocalidad.EditValue.ToString();
 
-                strMoneda = Convert.ToString(Txttoc_moneda_Filtro.Text);
+                strMoneda = Txttoc_moneda_Filtro.Text;
 
                 // Index 0 is "Resumen de Ventas Comparativas", which gets both years. Any other
                 // index gets the EBITDA summary, which receives only the start year, so the end

@@ -194,11 +194,11 @@ namespace Presentacion.EEFF
                     return;
             }
             if (this.Visible) this.Cursor = Cursors.WaitCursor;
-            iStrPeriodo = Convert.ToString(Txttoc_periodo_Filtro.Text);
+            iStrPeriodo = Txttoc_periodo_Filtro.Text;
              // The location is read only when the box is checked. With no selection it becomes "",
              // so the total call gets an empty code rather than null.
              if (ChkLocalidad.Checked)  iStrLocalidad = TxtLocalidad.EditValue == null ? "" : TxtLocalidad.EditValue.ToString();
-            iStrMoneda = Convert.ToString(Txttoc_moneda_Filtro.Text);
+            iStrMoneda = Txttoc_moneda_Filtro.Text;
             // The same checkbox picks both the data call and the report layout below. The
             // per-location call pairs with cdrEEFFResumenTotal, and the company-wide call pairs
             // with cdrEEFFResumen. Change both together.

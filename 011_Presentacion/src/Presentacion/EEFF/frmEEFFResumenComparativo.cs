@@ -255,8 +255,8 @@ namespace Presentacion.EEFF
 
                 if (this.Visible) this.Cursor = Cursors.WaitCursor;
 
-                vStrPeriodo1 = Convert.ToString(Txttoc_periodo_Filtro.Text);
-                vStrPeriodo2 = Convert.ToString(Txttoc_periodo2_Filtro.Text);
+                vStrPeriodo1 = Txttoc_periodo_Filtro.Text;
+                vStrPeriodo2 = Txttoc_periodo2_Filtro.Text;
 
 
                 // The locality code is read only when its check box is ticked. Otherwise it stays
@@ -265,7 +265,7 @@ namespace Presentacion.EEFF
                     vStrCodigo = (TxtLocalidad.EditValue == null ? "" : TxtLocalidad.EditValue.ToString());
 
 
-                vStrMoneda = Convert.ToString(Txttoc_moneda_Filtro.Text);
+                vStrMoneda = Txttoc_moneda_Filtro.Text;
 
                 // Radio index 0 asks for mode 1 (sales by operating unit). Any other index,
                 // including -1 when nothing is selected, asks for mode 2.
