@@ -427,7 +427,7 @@ namespace Presentacion.Contabilidad
         {
             if (!global::Clases.Rutinas.EofTable(dtReporte))
             {
-                u_n_Opsel = 2;
+                u_n_Opsel = GlobalesVariables._mantenimientoedicion;
                 u_RefrescaControles();
                 u_RefrescaCampos();
             }

@@ -448,7 +448,7 @@ namespace Presentacion.Contabilidad
                     // 6 characters of the generated-voucher text box, which must hold at least 6
                     // characters or Substring throws. Otherwise the next number comes from the
                     // data layer.
-                    if (u_n_opsel == 2)
+                    if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
                     {
                         vlNumeroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);
                     }

@@ -349,11 +349,11 @@ namespace Presentacion.Contabilidad
 
                     string _XNroRegistro;
                     int XNroVueltas = 0;
-                    // In mode 2 (u_n_opsel == 2) the existing voucher number is reused, taken from
+                    // In edit mode (u_n_opsel == _mantenimientoedicion) the existing voucher number is reused, taken from
                     // the last 6 characters of the shown voucher text, which holds either the
                     // stored month+number or the subdiary/month/number form. Any other mode asks
                     // for the next free number in the subdiary and month.
-                    if (u_n_opsel != 2)
+                    if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                         _XNroRegistro = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tTMovContablesCab.mcc_empresa, tTMovContablesCab.mcc_periodo, tTMovContablesCab.mcc_idsubdiario.ToString(), tTMovContablesCab.mcc_mes);
                     else
                         _XNroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);

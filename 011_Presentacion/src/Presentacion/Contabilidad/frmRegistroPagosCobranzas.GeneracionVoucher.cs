@@ -380,11 +380,11 @@ namespace Presentacion.Contabilidad
                         LstMcontableCab.Add(RegMcontableCab);
                         string Regi;
                         Int32 _lc_nu = 0;
-                        // u_n_opsel == 2 reuses the number already shown on screen instead of
+                        // Edit mode (_mantenimientoedicion) reuses the number already shown on screen instead of
                         // taking a new one. The displayed text has the form "xx/MM/NNNNNN" only
                         // after the voucher is generated, and the part after the last slash is
                         // read as the number.
-                        if (u_n_opsel != 2)
+                        if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                             Regi = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(RegMcontableCab.mcc_empresa, RegMcontableCab.mcc_periodo, RegMcontableCab.mcc_idsubdiario.ToString(), RegMcontableCab.mcc_mes);
                         else
                             Regi = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.ToString().LastIndexOf('/') + 1);

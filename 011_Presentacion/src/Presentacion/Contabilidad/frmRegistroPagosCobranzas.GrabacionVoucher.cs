@@ -542,7 +542,7 @@ namespace Presentacion.Contabilidad
                     // are reused, so editing overwrites the same voucher.
                     string dir;
                     int intentos = 0;
-                    if (u_n_opsel != 2)
+                    if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                         dir = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tmpCab.mcc_empresa, tmpCab.mcc_periodo, tmpCab.mcc_idsubdiario.ToString(), tmpCab.mcc_mes);
                     else
                     {
