@@ -340,7 +340,7 @@ namespace Presentacion.ActivoFijo
             // An empty code is replaced by a value that is expected to match no asset, so the
             // query returns an empty list instead of a broader result.
             if (lpCodigo.Trim().Length == 0) lpCodigo = "-9999";
-            lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, lpCodigo, string.Empty, string.Empty, string.Empty, (string)null, (DateTime?)null, (DateTime?)null, (string)null);
+            lstTfichaActivoFijo = ocapa.USP_TFICHA_ACTIVO_FIJO_CONSULTA(string.Empty, GlobalesVariables.company, lpCodigo, string.Empty, string.Empty, string.Empty, null, null, null, null);
             // The location rows are only queried when the header query had no error. If it failed,
             // LstDetalle keeps its previous value.
             if (ocapa.SqlError.Length == 0)

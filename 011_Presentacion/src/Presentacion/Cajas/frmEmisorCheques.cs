@@ -436,7 +436,7 @@ namespace Presentacion.Cajas
 
                         // The mode is set only after every check has passed, so a blocked edit
                         // leaves the form in browse mode.
-                        u_n_opsel = (int)GlobalesVariables._mantenimientoedicion;
+                        u_n_opsel = GlobalesVariables._mantenimientoedicion;
                         u_RefrescaControles();
                         txtTipoOperacionContable.Focus();
                     }
@@ -484,7 +484,7 @@ namespace Presentacion.Cajas
                     if (TablaCabecera[0].mcc_cod_subdiario.Trim().Length > 0)
                         u_GeneraMaximoRegistro();
 
-                    u_n_opsel = (int)GlobalesVariables._mantenimientoadicion;
+                    u_n_opsel = GlobalesVariables._mantenimientoadicion;
 
                     // Controls are refreshed before fields are blanked and the new row is added,
                     // so the empty grid row appears under the editing state.

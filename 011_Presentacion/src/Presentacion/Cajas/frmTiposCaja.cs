@@ -130,7 +130,7 @@ namespace Presentacion.Cajas
 
 			// The arguments 1 and 0 are the same ones used to load the ordering tab. Save
 			// validation passes 0, 0 instead.
-			lstTabla = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, cfiltronombre, 1, (Int32)0);
+			lstTabla = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, cfiltronombre, 1, 0);
 
 			dgvRegistros.AutoGenerateColumns = false;
 			lblTotalRegistros.Text = GlobalesVariables._mensajessinregistros;
@@ -282,7 +282,7 @@ namespace Presentacion.Cajas
 			List<Entidades.Tcajas> lsttemporaltabla = new List<Tcajas>();
 			// The full list is fetched with no description filter, so validation sees every record
 			// for the company, not just the rows shown in the grid.
-			lsttemporaltabla = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, (Int32)0, (Int32)0);
+			lsttemporaltabla = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 0, 0);
 
 			// Both conditions must hold before the log is written and edit mode ends. The else
 			// belongs to the inner if, so an error is shown only when the update fails; a
@@ -796,7 +796,7 @@ namespace Presentacion.Cajas
 			// The current selection is captured before the currency list is rebound and restored
 			// afterwards, if one existed.
 			string valorcombo = Rutinas.ValorComboBox(cbMoneda);
-			cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA( string.Empty, (Int32)0, (Int32)0, string.Empty);
+			cbMoneda.DataSource = ocapa.USP_TMONEDAS_CONSULTA( string.Empty, 0, 0, string.Empty);
 			cbMoneda.ValueMember = "mnd_cod";
 			cbMoneda.DisplayMember = "mnd_des";
 			if (valorcombo.Trim().Length >0)
@@ -888,7 +888,7 @@ namespace Presentacion.Cajas
 
 		private void u_CargaRegistrosOrdenar()
 		{
-			lstTablaOrdenar = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 1, (Int32)0);
+			lstTablaOrdenar = ocapa.USP_TCAJAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 1, 0);
 
 			// Only the code column of the ordering grid is editable. Every other column is greyed
 			// out with lblColumnDisabled's colours and made read-only.
@@ -1080,7 +1080,7 @@ namespace Presentacion.Cajas
 			string cvalor = Rutinas.Padl(txtCodSubDiario.Text.Trim(), txtCodSubDiario.MaxLength, "0");
 
 			List<Entidades.Tasientos> lstTabla = new List<Entidades.Tasientos>();
-			lstTabla = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company,string.Empty, cvalor, string.Empty,string.Empty, (Int32)0, (Int32)0, string.Empty);
+			lstTabla = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company,string.Empty, cvalor, string.Empty,string.Empty, 0, 0, string.Empty);
 			if (ocapa.SqlError.Length > 0)
 			{
 				// Any failed or empty lookup restores the code typed on entry, while the name and
@@ -1157,7 +1157,7 @@ namespace Presentacion.Cajas
 			List<Entidades.Tplancontable> lstTabla = new List<Entidades.Tplancontable>();
 			if (cvalor.Trim().Length >0)
 			{
-				lstTabla = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 9, string.Empty, cvalor, (Int32)0);
+				lstTabla = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 9, string.Empty, cvalor, 0);
 
 				if (ocapa.SqlError.Length == 0)
 				{
@@ -1250,7 +1250,7 @@ namespace Presentacion.Cajas
 			string cvalor = Rutinas.Padl(txtAsientoCompra.Text.Trim(), txtCodSubDiario.MaxLength, "0");
 
 			List<Entidades.Tasientos> lstTabla = new List<Tasientos>();
-			lstTabla = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty,cvalor, string.Empty,string.Empty, (Int32)0, (Int32)0, string.Empty);
+			lstTabla = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty,cvalor, string.Empty,string.Empty, 0, 0, string.Empty);
 			if (ocapa.SqlError.Length > 0)
 			{
                 txtAsientoCompra.Text = j_txtAsientoCompra;
@@ -1332,7 +1332,7 @@ namespace Presentacion.Cajas
 				// text as the matching filter.
 				if (Rutinas.IsNumeric(txtDetCtaCte.Text))
 				{
-					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty,string.Empty,string.Empty,string.Empty, string.Empty, string.Empty,(Int32)0, string.Empty, txtDetCtaCte.Text,string.Empty);
+					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty,string.Empty,string.Empty,string.Empty, string.Empty, string.Empty,0, string.Empty, txtDetCtaCte.Text,string.Empty);
 					if (ocapa.SqlError.Length == 0)
 					{
 						if (lstTabla.Count > 1)
@@ -1350,7 +1350,7 @@ namespace Presentacion.Cajas
 				}
 				else
 				{
-					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty,string.Empty,string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty,(Int32)0, string.Empty, string.Empty,string.Empty);
+					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty,string.Empty,string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty,0, string.Empty, string.Empty,string.Empty);
 					if (ocapa.SqlError.Length == 0)
 					{
 						if (lstTabla.Count >1)
@@ -1370,7 +1370,7 @@ namespace Presentacion.Cajas
 				// When neither search gives exactly one match, a third query by a different
 				// parameter is tried, and its first result is taken.
 				if (!nvalida)
-					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty,(Int32)0, string.Empty, string.Empty,string.Empty);
+					lstTabla = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty,0, string.Empty, string.Empty,string.Empty);
 
 				if (ocapa.SqlError.Length > 0)
 					txtDetCtaCte.Text = j_txtDetCtaCte;

@@ -836,7 +836,7 @@ namespace Presentacion.Contabilidad
             string sRubro = string.Empty;
 
             if (txtRubro.Enabled)
-                if (txtRubro.Text.Trim().Length > 0) sRubro = Rutinas.Padl(txtRubro.Text.Trim(), (int)txtRubro.MaxLength, "0");
+                if (txtRubro.Text.Trim().Length > 0) sRubro = Rutinas.Padl(txtRubro.Text.Trim(), txtRubro.MaxLength, "0");
 
             // An empty category shows a warning and clears both fields. This fires whenever the
             // enabled box is left empty.
