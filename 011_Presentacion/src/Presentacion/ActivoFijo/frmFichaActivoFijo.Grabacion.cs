@@ -182,8 +182,7 @@ namespace Presentacion.ActivoFijo
                     {
                         if (lstTfichaActivoFijo.Count > 0)
                         {
-                            var listgd = lstTfichaActivoFijo.ToList();
-                            ocapa.USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(listgd[0].id_ficha_activo_fijo);
+                            ocapa.USP_TUBICACIONES_ACTIVO_FIJO_AUTOMATIC(lstTfichaActivoFijo[0].id_ficha_activo_fijo);
                         }
 
                     }

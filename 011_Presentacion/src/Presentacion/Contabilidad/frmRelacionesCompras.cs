@@ -992,8 +992,8 @@ namespace Presentacion.Contabilidad
             // than any unsaved edits on screen.
             U_CargaDatos();
 
-            DataTable amigo = convertir.aDataTableDesdeLista(lstTabla.ToList());
-            Rutinas.CopyToExcel(amigo, this.Text, null, null, string.Empty);
+            DataTable dtExportar = convertir.aDataTableDesdeLista(lstTabla.ToList());
+            Rutinas.CopyToExcel(dtExportar, this.Text, null, null, string.Empty);
         }
     }
 }
