@@ -291,7 +291,7 @@ namespace Presentacion.Cajas
         {
             string xcodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_cuenta"].Value.ToString().Trim();
             List<Tplancontable> lst = new List<Tplancontable>();
-            List<Trelaciones_Rcompras> lst1 = new List<Trelaciones_Rcompras>();
+            List<Trelaciones_Rcompras> lstRelacionesRcompras = new List<Trelaciones_Rcompras>();
             // The plan lookup only warns about an account that is not set up as an expense
             // account. The relation lookup below still runs for every code, including an empty
             // one.
@@ -306,20 +306,20 @@ namespace Presentacion.Cajas
                 }
                 if (lst.Count == 1)
                 {
-                    lst1 = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, xcodigo, string.Empty);
+                    lstRelacionesRcompras = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, xcodigo, string.Empty);
                     if (ocapa.SqlError.Length > 0)
                     {
                         VerError.MostrarError(ocapa.SqlError, this, "Validación");
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_cuenta"].Value = j_trrc_cuenta;
                         return;
                     }
-                    if (lst1.Count == 0)
+                    if (lstRelacionesRcompras.Count == 0)
                     {
                         UT_Alertas.Show(this, "Cuenta " + xcodigo + " No Configurada como Cuenta de Gasto", "Plan Contable", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     }
                 }
             }
-            lst1 = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, xcodigo, string.Empty);
+            lstRelacionesRcompras = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, xcodigo, string.Empty);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -327,18 +327,18 @@ namespace Presentacion.Cajas
             }
             else
             {
-                if (lst1.Count > 0)
+                if (lstRelacionesRcompras.Count > 0)
                 {
                     // A single relation fills the account, rubro and read-item cells at once.
                     // Several matches restore the old value and open the help dialog filtered by
                     // the code that was typed.
-                    if (lst1.Count == 1)
+                    if (lstRelacionesRcompras.Count == 1)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_cuenta"].Value = lst1[0].trrc_cuenta;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dcuenta"].Value = lst1[0].dtrrc_cuenta;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_rubro"].Value = lst1[0].trrc_rubro;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["drubro"].Value = lst1[0].dtrrc_rubro;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["lee_item"].Value = lst1[0].trbc_leearticulo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_cuenta"].Value = lstRelacionesRcompras[0].trrc_cuenta;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_dcuenta"].Value = lstRelacionesRcompras[0].dtrrc_cuenta;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_rubro"].Value = lstRelacionesRcompras[0].trrc_rubro;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["drubro"].Value = lstRelacionesRcompras[0].dtrrc_rubro;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["lee_item"].Value = lstRelacionesRcompras[0].trbc_leearticulo;
                     }
                     else
                     {

@@ -364,7 +364,7 @@ namespace Presentacion.Cajas
             else
             {
                 string xcodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value.ToString();
-                List<Tctacte> xs = ocapa.USP_TCTACTE_CONSULTA(string.Empty, xcodigo, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                List<Tctacte> lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, xcodigo, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
                 if (ocapa.SqlError.Length > 0)
                 {
@@ -373,15 +373,15 @@ namespace Presentacion.Cajas
                 }
                 else
                 {
-                    if (xs.Count == 1)
+                    if (lstCtacte.Count == 1)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = xs[0].c_ctacte;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = xs[0].t_ctacte;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = xs[0].id_ctacte;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = lstCtacte[0].c_ctacte;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = lstCtacte[0].t_ctacte;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = lstCtacte[0].id_ctacte;
                     }
                     else
                     {
-                        xs = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, xcodigo, string.Empty);
+                        lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, xcodigo, string.Empty);
                         if (ocapa.SqlError.Length > 0)
                         {
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
@@ -389,22 +389,22 @@ namespace Presentacion.Cajas
                         }
                         else
                         {
-                            if (xs.Count == 1)
+                            if (lstCtacte.Count == 1)
                             {
-                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = xs[0].c_ctacte;
-                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = xs[0].t_ctacte;
-                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = xs[0].id_ctacte;
+                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = lstCtacte[0].c_ctacte;
+                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = lstCtacte[0].t_ctacte;
+                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = lstCtacte[0].id_ctacte;
                             }
                             else
                             {
-                                if (xs.Count > 0)
+                                if (lstCtacte.Count > 0)
                                 {
                                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
                                     u_AyudaEntidadDetalle(xcodigo, string.Empty);
                                 }
                                 else
                                 {
-                                    xs = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, xcodigo, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                                    lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, xcodigo, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                                     if (ocapa.SqlError.Length > 0)
                                     {
                                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
@@ -412,18 +412,18 @@ namespace Presentacion.Cajas
                                     }
                                     else
                                     {
-                                        if (xs.Count == 1)
+                                        if (lstCtacte.Count == 1)
                                         {
-                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = xs[0].c_ctacte;
-                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = xs[0].t_ctacte;
-                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = xs[0].id_ctacte;
+                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = lstCtacte[0].c_ctacte;
+                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["d_ctacte"].Value = lstCtacte[0].t_ctacte;
+                                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idctacte"].Value = lstCtacte[0].id_ctacte;
                                         }
                                         else
                                         {
                                             // When the last lookup finds nothing, the help form
                                             // opens with no filter instead of filtering by a text
                                             // that matches nothing.
-                                            if (xs.Count == 0) xcodigo = string.Empty;
+                                            if (lstCtacte.Count == 0) xcodigo = string.Empty;
                                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
                                             u_AyudaEntidadDetalle(string.Empty, xcodigo);
                                         }

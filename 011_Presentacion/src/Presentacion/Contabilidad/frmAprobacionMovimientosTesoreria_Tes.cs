@@ -483,10 +483,10 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
 
                 // Sends a single row built from scratch. Only mtes_id_registro and the fields of
                 // the current stage are filled beyond what BlanquearCampo sets.
-                BindingList<Entidades.DtoAprobarChequesTesoreria> dtlXX = new  BindingList<Entidades.DtoAprobarChequesTesoreria>();
-                Entidades.DtoAprobarChequesTesoreria orowXX = new  Entidades.DtoAprobarChequesTesoreria();
-                orowXX.BlanquearCampo();
-                orowXX.mtes_id_registro = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_id_registro"].Value);
+                BindingList<Entidades.DtoAprobarChequesTesoreria> lstChequesAprobar = new  BindingList<Entidades.DtoAprobarChequesTesoreria>();
+                Entidades.DtoAprobarChequesTesoreria oChequeAprobar = new  Entidades.DtoAprobarChequesTesoreria();
+                oChequeAprobar.BlanquearCampo();
+                oChequeAprobar.mtes_id_registro = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_id_registro"].Value);
                 
                 // The new flag is the opposite of what the grid shows for this stage. That is why
                 // the same callback serves both Aprobar and Desaprobar. Because of this, a stale
@@ -494,67 +494,67 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
                 if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesTes)
                 {
                     if (Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_tes"].Value))
-                        orowXX.mtes_aprob_tes = false;
+                        oChequeAprobar.mtes_aprob_tes = false;
                     else
-                        orowXX.mtes_aprob_tes = true;
+                        oChequeAprobar.mtes_aprob_tes = true;
 
                     // Approving stamps the login of the user who passed the dialog and the current
                     // time. Withdrawing clears both, leaving the date null.
-                    if (orowXX.mtes_aprob_tes)
+                    if (oChequeAprobar.mtes_aprob_tes)
                     {
-                        orowXX.mtes_user_aprob_tes = lpUsuarioLogin;
-                        orowXX.mtes_fecha_aprob_tes =Convert.ToDateTime(DateTime.Now);
+                        oChequeAprobar.mtes_user_aprob_tes = lpUsuarioLogin;
+                        oChequeAprobar.mtes_fecha_aprob_tes =Convert.ToDateTime(DateTime.Now);
                     }
                     else
                     {
-                        orowXX.mtes_user_aprob_tes = string.Empty;
-                        orowXX.mtes_fecha_aprob_tes = null;
+                        oChequeAprobar.mtes_user_aprob_tes = string.Empty;
+                        oChequeAprobar.mtes_fecha_aprob_tes = null;
                     }
                 }
 
                 if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesCon)
                 {
                     if (Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_cnt"].Value))
-                        orowXX.mtes_aprob_cnt = false;
+                        oChequeAprobar.mtes_aprob_cnt = false;
                     else
-                        orowXX.mtes_aprob_cnt = true;
+                        oChequeAprobar.mtes_aprob_cnt = true;
 
-                    if (orowXX.mtes_aprob_cnt)
+                    if (oChequeAprobar.mtes_aprob_cnt)
                     {
-                        orowXX.mtes_user_aprob_cnt = lpUsuarioLogin;
-                        orowXX.mtes_fecha_aprob_cnt = Convert.ToDateTime(DateTime.Now);
+                        oChequeAprobar.mtes_user_aprob_cnt = lpUsuarioLogin;
+                        oChequeAprobar.mtes_fecha_aprob_cnt = Convert.ToDateTime(DateTime.Now);
                     }
                     else
                     {
-                        orowXX.mtes_user_aprob_cnt = string.Empty;
-                        orowXX.mtes_fecha_aprob_cnt = null;
+                        oChequeAprobar.mtes_user_aprob_cnt = string.Empty;
+                        oChequeAprobar.mtes_fecha_aprob_cnt = null;
                     }
                 }
 
                 if (_lpCodProcesoAprobacion == GlobalesVariables._seguridadCodProcesoAprobacionChequesGer)
                 {
                     if (Convert.ToBoolean(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_aprob_ger"].Value))
-                        orowXX.mtes_aprob_ger = false;
+                        oChequeAprobar.mtes_aprob_ger = false;
                     else
-                        orowXX.mtes_aprob_ger = true;
+                        oChequeAprobar.mtes_aprob_ger = true;
 
-                    if (orowXX.mtes_aprob_ger)
+                    if (oChequeAprobar.mtes_aprob_ger)
                     {
-                        orowXX.mtes_user_aprob_ger = lpUsuarioLogin;
-                        orowXX.mtes_fecha_aprob_ger = Convert.ToDateTime(DateTime.Now);
+                        oChequeAprobar.mtes_user_aprob_ger = lpUsuarioLogin;
+                        oChequeAprobar.mtes_fecha_aprob_ger = Convert.ToDateTime(DateTime.Now);
                     }
                     else
                     {
-                        orowXX.mtes_user_aprob_ger = string.Empty;
-                        orowXX.mtes_fecha_aprob_ger = null;
+                        oChequeAprobar.mtes_user_aprob_ger = string.Empty;
+                        oChequeAprobar.mtes_fecha_aprob_ger = null;
                     }
                 }
 
-                dtlXX.Add(orowXX);
+                lstChequesAprobar.Add(oChequeAprobar);
 
                 // On success the grid reloads and keeps the selected row position. On failure the
                 // SQL error is shown and the grid is left as it was.
-                if (ocapa.USP_APROBAR_CHEQUES_UPDATE( _nTipoInformacionAprobacion, dtlXX))
+                if (ocapa.USP_APROBAR_CHEQUES_UPDATE( _nTipoInformacionAprobacion, lstChequesAprobar))
                     U_CargaDatos();
                 else
                     Presentacion.Clases.VerError.MostrarError("Error Al Ejecutar Proceso de " + Text + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
@@ -688,25 +688,25 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             if (IsAccede)
             {
 
-                BindingList<DtoAprobarChequesTesoreria> dtlXX = new  BindingList<DtoAprobarChequesTesoreria>();
-                Entidades.DtoAprobarChequesTesoreria orowXX = new  Entidades.DtoAprobarChequesTesoreria();
-                orowXX.BlanquearCampo();
+                BindingList<DtoAprobarChequesTesoreria> lstChequesAprobar = new  BindingList<DtoAprobarChequesTesoreria>();
+                Entidades.DtoAprobarChequesTesoreria oChequeAprobar = new  Entidades.DtoAprobarChequesTesoreria();
+                oChequeAprobar.BlanquearCampo();
                 
                 // Acts on the currently selected row only. All three stages' users are blanked and
                 // their dates set to null.
-                orowXX.mtes_id_registro = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_id_registro"].Value);
-                orowXX.mtes_user_aprob_tes = string.Empty;
-                orowXX.mtes_fecha_aprob_tes = null;
-                orowXX.mtes_user_aprob_cnt = string.Empty;
-                orowXX.mtes_fecha_aprob_cnt = null;
-                orowXX.mtes_user_aprob_ger = string.Empty;
-                orowXX.mtes_fecha_aprob_ger = null;
+                oChequeAprobar.mtes_id_registro = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mtes_id_registro"].Value);
+                oChequeAprobar.mtes_user_aprob_tes = string.Empty;
+                oChequeAprobar.mtes_fecha_aprob_tes = null;
+                oChequeAprobar.mtes_user_aprob_cnt = string.Empty;
+                oChequeAprobar.mtes_fecha_aprob_cnt = null;
+                oChequeAprobar.mtes_user_aprob_ger = string.Empty;
+                oChequeAprobar.mtes_fecha_aprob_ger = null;
                     
-                dtlXX.Add(orowXX);
+                lstChequesAprobar.Add(oChequeAprobar);
 
                 // Type 0 is passed instead of _nTipoInformacionAprobacion. On success the grid
                 // reloads, keeping the selected position.
-                if (ocapa.USP_APROBAR_CHEQUES_UPDATE(0, dtlXX))
+                if (ocapa.USP_APROBAR_CHEQUES_UPDATE(0, lstChequesAprobar))
                     U_CargaDatos();
                 else
                     Presentacion.Clases.VerError.MostrarError("Error Al Quitar Todas las Aprobaciones" + Text + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);

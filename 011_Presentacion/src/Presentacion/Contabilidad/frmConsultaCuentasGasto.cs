@@ -601,13 +601,13 @@ namespace Presentacion.Contabilidad
                 txtNomCuentaIni.Text = string.Empty;
                 return;
             }
-            List<Entidades.Tplancontable> objeto = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
+            List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
 
             if (ocapa.SqlError.Length == 0)
             {
                 // The typed text is saved before it is reverted, so the help dialog can use it as
                 // the filter.
-                if (objeto.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     string lc_cuenta = txtCuentaIni.Text;
                     txtCuentaIni.Text = j_txtCuentaIni;
@@ -618,10 +618,10 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length > 0) txtCuentaIni.Text = j_txtCuentaIni;
             else
             {
-                if (objeto.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
-                    txtCuentaIni.Text = objeto[0].plc_cuenta;
-                    txtNomCuentaIni.Text = objeto[0].plc_descripcion;
+                    txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                    txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                 }
                 else txtCuentaIni.Text = j_txtCuentaIni;
             }
@@ -678,11 +678,11 @@ namespace Presentacion.Contabilidad
                 txtNomCuentaFin.Text = string.Empty;
                 return;
             }
-            List<Entidades.Tplancontable> objeto = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
+            List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
 
             if (ocapa.SqlError.Length == 0)
             {
-                if (objeto.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     string lc_cuenta = txtCuentaFin.Text;
                     txtCuentaFin.Text = j_txtCuentaFin;
@@ -693,10 +693,10 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length > 0) txtCuentaFin.Text = j_txtCuentaFin;
             else
             {
-                if (objeto.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
-                    txtCuentaFin.Text = objeto[0].plc_cuenta;
-                    txtNomCuentaFin.Text = objeto[0].plc_descripcion;
+                    txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                    txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                 }
                 else txtCuentaFin.Text = j_txtCuentaFin;
             }
@@ -818,14 +818,14 @@ namespace Presentacion.Contabilidad
                 txtNomCcostoIni.Text = string.Empty;
                 return;
             }
-            List<Entidades.TCENTRO_COSTO> objeto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoIni.Text, string.Empty, 0, string.Empty);
+            List<Entidades.TCENTRO_COSTO> lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoIni.Text, string.Empty, 0, string.Empty);
             if (ocapa.SqlError.Length > 0) txtCcostoIni.Text = j_txtCcostoIni;
             else
             {
-                if (objeto.Count > 0)
+                if (lstCentrosCosto.Count > 0)
                 {
-                    txtCcostoIni.Text = objeto[0].c_centro_costo;
-                    txtNomCcostoIni.Text = objeto[0].t_centro_costo;
+                    txtCcostoIni.Text = lstCentrosCosto[0].c_centro_costo;
+                    txtNomCcostoIni.Text = lstCentrosCosto[0].t_centro_costo;
                 }
                 else txtCcostoIni.Text = j_txtCcostoIni;
             }
@@ -881,14 +881,14 @@ namespace Presentacion.Contabilidad
                 txtNomCcostoFin.Text = string.Empty;
                 return;
             }
-            List<Entidades.TCENTRO_COSTO> objeto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoFin.Text, string.Empty, 0, string.Empty);
+            List<Entidades.TCENTRO_COSTO> lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoFin.Text, string.Empty, 0, string.Empty);
             if (ocapa.SqlError.Length > 0) txtCcostoFin.Text = j_txtCcostoFin;
             else
             {
-                if (objeto.Count > 0)
+                if (lstCentrosCosto.Count > 0)
                 {
-                    txtCcostoFin.Text = objeto[0].c_centro_costo;
-                    txtNomCcostoFin.Text = objeto[0].t_centro_costo;
+                    txtCcostoFin.Text = lstCentrosCosto[0].c_centro_costo;
+                    txtNomCcostoFin.Text = lstCentrosCosto[0].t_centro_costo;
                 }
                 else txtCcostoFin.Text = j_txtCcostoFin;
             }

@@ -144,11 +144,11 @@ namespace Presentacion.Contabilidad
             }
 
 
-            string _X = string.Empty;
+            string lStrGrupoCuentas = string.Empty;
             // The group value is sent only when the group combo box is enabled and has a non-blank
             // selection; otherwise an empty string goes to the query.
             if (cbGrupoCuentas.Enabled && Rutinas.ValorComboBox(cbGrupoCuentas).Trim().Length > 0)
-                _X = cbGrupoCuentas.SelectedValue.ToString();
+                lStrGrupoCuentas = cbGrupoCuentas.SelectedValue.ToString();
 
             dtReporte = ocapa.USP_ESTADO_CTA_RENDIR(GlobalesVariables.company,
                                                  GlobalesVariables.Periodo,
@@ -166,7 +166,7 @@ namespace Presentacion.Contabilidad
                                                  string.Empty,
                                                  string.Empty,
                                                  string.Empty,
-                                                 _X,
+                                                 lStrGrupoCuentas,
                                                  Rutinas.Dtos(dtpFechaImpresion.Value));
 
 

@@ -424,11 +424,11 @@ namespace Presentacion.Contabilidad
 
         private void btnlog_Click(object sender, EventArgs e)
         {
-            Seguridad.frmLogSeguridad mfrm4 = new Seguridad.frmLogSeguridad();
-            mfrm4.lpClave = GlobalesVariables.company + GlobalesVariables.Periodo;
-            mfrm4.lpModulo = Name.ToUpper();
-            mfrm4.Owner = this;
-            mfrm4.Show();
+            Seguridad.frmLogSeguridad ofrmLog = new Seguridad.frmLogSeguridad();
+            ofrmLog.lpClave = GlobalesVariables.company + GlobalesVariables.Periodo;
+            ofrmLog.lpModulo = Name.ToUpper();
+            ofrmLog.Owner = this;
+            ofrmLog.Show();
         }
 
         void u_BarraFoco()

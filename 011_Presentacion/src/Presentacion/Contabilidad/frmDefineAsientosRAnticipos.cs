@@ -324,8 +324,8 @@ namespace Presentacion.Contabilidad
                 List<Entidades.Ttipo_Compra> lst = new List<Entidades.Ttipo_Compra>();
 				// The code is left-padded with zeros to three characters before the lookup. For
 				// example, "7" becomes "007".
-				String Param1 = Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value.ToString().Trim(), 3, "0");
-                lst = ocapa.USP_TTIPO_COMPRA_CONSULTA(GlobalesVariables.company, Param1, string.Empty, string.Empty, 0);
+				String lStrTipoMovimiento = Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value.ToString().Trim(), 3, "0");
+                lst = ocapa.USP_TTIPO_COMPRA_CONSULTA(GlobalesVariables.company, lStrTipoMovimiento, string.Empty, string.Empty, 0);
                 // If the query fails, the cell goes back to its value on entry instead of keeping
                 // an unchecked code.
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_tmovimiento"].Value = j_trrc_tmovimiento;
@@ -528,8 +528,8 @@ namespace Presentacion.Contabilidad
             else
             {
                 List<Entidades.Tasientos> lst = new List<Entidades.Tasientos>();
-				String Param1 = Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim(), 3, "0");
-                lst = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, Param1, string.Empty, string.Empty, 0, 0, string.Empty);
+				String lStrCodAsiento = Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim(), 3, "0");
+                lst = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, lStrCodAsiento, string.Empty, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
 				else
 				{

@@ -140,11 +140,11 @@ namespace Presentacion.Contabilidad
         }
         private void u_CancelarEdicion(Boolean IsNoPideConfirmacion)
         {
-            Boolean ba;
+            Boolean IsSiCancela;
             // Passing true skips the question. Otherwise the prompt defaults to No, so pressing
             // Enter keeps the edit.
-            if (IsNoPideConfirmacion == true) ba = true; else ba = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-            if (ba == true)
+            if (IsNoPideConfirmacion == true) IsSiCancela = true; else IsSiCancela = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+            if (IsSiCancela == true)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 this.U_RefrescaControles();

@@ -231,8 +231,8 @@ namespace Presentacion.Contabilidad
             lstTempTdestino_Directo_Gasto.Clear();
             lstTempTdestino_Directo_Gasto.Add(obsevaexcluir);
 
-            List<Entidades.Trelaciones_Rcompras> ltxxxxx = new List<Entidades.Trelaciones_Rcompras>();
-            ltxxxxx = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company
+            List<Entidades.Trelaciones_Rcompras> lstRelacionesRcompras = new List<Entidades.Trelaciones_Rcompras>();
+            lstRelacionesRcompras = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company
                                                                            , string.Empty
                                                                            , string.Empty
                                                                            , string.Empty
@@ -240,7 +240,7 @@ namespace Presentacion.Contabilidad
             // The duplicate-account prompt in u_ValidaDatos runs only when this business-rule
             // check returns true. When it returns false, the record is saved with no account check
             // at all.
-            if (ReglaNegocio.ValidacionesDatos.IsValidaOrdenamientoTrelaciones_Rcompras(lstTempTdestino_Directo_Gasto, ltxxxxx, u_n_opsel))
+            if (ReglaNegocio.ValidacionesDatos.IsValidaOrdenamientoTrelaciones_Rcompras(lstTempTdestino_Directo_Gasto, lstRelacionesRcompras, u_n_opsel))
             {
                 if (!u_ValidaDatos())
                     return;

@@ -279,11 +279,11 @@ namespace Presentacion.Contabilidad
                 {
                     // An empty code matches no row, so u_PintaRegistros clears every box once the
                     // mode is no longer browse.
-                    string xR = string.Empty;
+                    string lStrCodigo = string.Empty;
                     // The mode must change before u_PintaRegistros runs. In browse mode that
                     // method ignores its argument and reloads the selected row.
                     u_n_opsel = GlobalesVariables._mantenimientoadicion;
-                    u_PintaRegistros(xR);
+                    u_PintaRegistros(lStrCodigo);
                     U_RefrescaControles();
                 }
                 txtCuentaPrecio.Text = string.Empty;

@@ -87,8 +87,6 @@ namespace Presentacion.Contabilidad
         public void U_CargaDatos()
         {
             string lStrNombre = string.Empty;
-            string xxRazonSocia = string.Empty;
-            string xxNumeroDoc = string.Empty;
 
             // The row index is remembered before the reload so the selection can be restored after
             // rebinding.

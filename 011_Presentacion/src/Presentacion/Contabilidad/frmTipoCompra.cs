@@ -647,13 +647,13 @@ namespace Presentacion.Contabilidad
         {
             if (dgvRegistros.CurrentRow != null)
             {
-                Presentacion.Seguridad.frmLogSeguridad Tf = new Presentacion.Seguridad.frmLogSeguridad();
+                Presentacion.Seguridad.frmLogSeguridad ofrmLog = new Presentacion.Seguridad.frmLogSeguridad();
                 // The log window is filtered by this code and by the form name, matching what
                 // USP_TLOG_UPDATE records.
-                Tf.lpClave = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value.ToString();
-                Tf.lpModulo = Name.ToUpper();
-                Tf.Owner = this;
-                Tf.Show();
+                ofrmLog.lpClave = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value.ToString();
+                ofrmLog.lpModulo = Name.ToUpper();
+                ofrmLog.Owner = this;
+                ofrmLog.Show();
 
             }
         }
