@@ -60,7 +60,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_obtendata()
         {
-            bool rest = false;
+            bool IsHayRegistros = false;
             int i = 1;
 
             if (rbordenado2.Checked)
@@ -84,13 +84,13 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length == 0)
             {
                 if (dtReporte.Rows.Count > 0)
-                    rest = true;
+                    IsHayRegistros = true;
                 else
                     TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1);
             }
             else
                 TalriMex.UT_Alertas.Show(ocapa.SqlError, "Error ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxDefaultButton.Button1);
-            return rest;
+            return IsHayRegistros;
         }
 
         private void btnImprimir_Click(System.Object sender, System.EventArgs e)

@@ -59,7 +59,7 @@ public partial class frmReporteDetalleCtaCte
 	/// </summary>
 	private bool u_obtendata()
 	{
-		bool flag = default;
+		bool IsHayRegistros = default;
 
 		string cod_ori_ant = "";
 		string cod_doc_ant = "";
@@ -118,14 +118,14 @@ public partial class frmReporteDetalleCtaCte
 		if (ocapa.SqlError.Length == 0)
 		{
 			if (dtReporte.Rows.Count > 0)
-				flag = true;
+				IsHayRegistros = true;
 			else
 				TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 		else
 			TalriMex.UT_Alertas.Show(ocapa.SqlError, "Error ", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-		return flag;
+		return IsHayRegistros;
 	}
 
 	private void btnImprimir_Click(object sender, EventArgs e)

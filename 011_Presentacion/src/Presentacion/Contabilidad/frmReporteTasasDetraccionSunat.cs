@@ -50,7 +50,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_obtendata()
         {
-            bool rest = false;
+            bool IsHayRegistros = false;
             int nOrden = rbordenado2.Checked ? 2 : 1;
             int nEstado = chkVigentes.Checked ? 1 : 0;
 
@@ -71,13 +71,13 @@ namespace Presentacion.Contabilidad
                 dtReporte.Columns["tstd_porcentaje"].ColumnName = "porcentaje";
                 dtReporte.Columns["tstd_vigencia"].ColumnName = "vigente";
                 if (dtReporte.Rows.Count > 0)
-                    rest = true;
+                    IsHayRegistros = true;
                 else
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
             else
                 UT_Alertas.Show(ocapa.SqlError, "Error ", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-            return rest;
+            return IsHayRegistros;
         }
 
         private void btnImprimir_Click(object sender, EventArgs e)

@@ -209,19 +209,19 @@ namespace Presentacion.Contabilidad
         {
             if (u_Validar() == false) return;
 
-            DtoTbanco objDecimales = new DtoTbanco(null);
+            DtoTbanco oBanco = new DtoTbanco(null);
             // The shared temp list is cleared so the update call receives exactly one record.
             lstTempRegistros.Clear();
-            objDecimales.BlanquearCampo();
+            oBanco.BlanquearCampo();
             // An empty hidden id gives 0. Together with the code, this is what the update call
             // receives to tell an insert from an update.
-            objDecimales.id_banco = Convert.ToInt32((Txtid_banco.Text != null && Txtid_banco.Text != "") ? Txtid_banco.Text : "0");
-            objDecimales.c_banco = txtCodigo.Text.Trim();
-            objDecimales.t_banco = txtDescripcion.Text;
-            objDecimales.t_abreviatura = TxtAbreviatura.Text;
+            oBanco.id_banco = Convert.ToInt32((Txtid_banco.Text != null && Txtid_banco.Text != "") ? Txtid_banco.Text : "0");
+            oBanco.c_banco = txtCodigo.Text.Trim();
+            oBanco.t_banco = txtDescripcion.Text;
+            oBanco.t_abreviatura = TxtAbreviatura.Text;
             // When no bank is selected in the combo, the link is sent as 0.
-            objDecimales.id_sunat_banco = Convert.ToInt32((cmbBanco.SelectedValue == null) ? 0 : cmbBanco.SelectedValue);
-            lstTempRegistros.Add(objDecimales);
+            oBanco.id_sunat_banco = Convert.ToInt32((cmbBanco.SelectedValue == null) ? 0 : cmbBanco.SelectedValue);
+            lstTempRegistros.Add(oBanco);
             if (ocapa.USP_TBANCO_UPDATE(lstTempRegistros))
             {
                 // The log entry is written only after the save succeeds. Cancelling with no
