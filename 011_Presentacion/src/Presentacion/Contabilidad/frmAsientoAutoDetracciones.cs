@@ -131,18 +131,18 @@ namespace Presentacion.Contabilidad
             if (lstRcomprasCab[0].trc_moneda == GlobalesVariables._monedadolares)
                 txtAsientoMontoDetraccion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Math.Round(lstRcomprasCab[0].trc_total2 * lstRcomprasCab[0].trc_tcambio * (lstRcomprasCab[0].trc_pdetraccion / 100), 0));
             //Cuenta de Provision Detraccion
-            List<Entidades.Trelaciones_Tconceptos> ltlstRcomprasCab = new List<Entidades.Trelaciones_Tconceptos>();
-            ltlstRcomprasCab = ocapa.USP_TRELACIONES_TCONCEPTOS_CONSULTA(GlobalesVariables.company, lstRcomprasCab[0].trc_tipoconcepto, string.Empty, string.Empty, string.Empty);
+            List<Entidades.Trelaciones_Tconceptos> lstRelacionesConceptos = new List<Entidades.Trelaciones_Tconceptos>();
+            lstRelacionesConceptos = ocapa.USP_TRELACIONES_TCONCEPTOS_CONSULTA(GlobalesVariables.company, lstRcomprasCab[0].trc_tipoconcepto, string.Empty, string.Empty, string.Empty);
             if (ocapa.SqlError.Length > 0)
             {
                 TalriMex.UT_Alertas.Show(this, "Error al recupear cuenta de provision Detracción.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             // If no provision account is configured for the concept, the current detraction
             // account text is left unchanged.
-            if (ltlstRcomprasCab.Count > 0)
+            if (lstRelacionesConceptos.Count > 0)
             {
-                txtCuentaDetraccion.Text = ltlstRcomprasCab[0].trcc_cuentaprovdet;
-                txtNomCuentaDetraccion.Text = ltlstRcomprasCab[0].trcc_t_cuentaprovdet;
+                txtCuentaDetraccion.Text = lstRelacionesConceptos[0].trcc_cuentaprovdet;
+                txtNomCuentaDetraccion.Text = lstRelacionesConceptos[0].trcc_t_cuentaprovdet;
             }
             return true;
         }

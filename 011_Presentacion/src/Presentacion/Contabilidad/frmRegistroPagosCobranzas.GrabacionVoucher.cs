@@ -601,11 +601,11 @@ namespace Presentacion.Contabilidad
 
                     if (ocapa.USP_TMOVCONTABLES_CAB_UPDATE(listcabecera, ldettmp, 1, null, null, null, null, 1, null))
                     {
-                        // lstccc[0] is read below without a count check, so the payment record
+                        // lstCobranzaPagoCab[0] is read below without a count check, so the payment record
                         // must be found again with these same form keys. This lookup uses
                         // cbTipoIngresoEgreso.Text, while the voucher uses the subdiary id as
                         // text.
-                        List<TRCOBRANZAPAGO_CAB> lstccc = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company,
+                        List<TRCOBRANZAPAGO_CAB> lstCobranzaPagoCab = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company,
                                                                                                                 GlobalesVariables.Periodo,
                                                                                                                 sub_diario,
                                                                                                                 cbTipoIngresoEgreso.Text,
@@ -632,19 +632,19 @@ namespace Presentacion.Contabilidad
 
                         TRCOBRANZAPAGO_CAB tRCOBRANZAPAGO_CAB = new TRCOBRANZAPAGO_CAB();
                         tRCOBRANZAPAGO_CAB.trc_empresa = GlobalesVariables.company;
-                        tRCOBRANZAPAGO_CAB.trc_periodo = lstccc[0].trc_periodo;
-                        tRCOBRANZAPAGO_CAB.trc_tipo = lstccc[0].IdSubDiario.ToString();
-                        tRCOBRANZAPAGO_CAB.trc_registro = lstccc[0].trc_registro;
+                        tRCOBRANZAPAGO_CAB.trc_periodo = lstCobranzaPagoCab[0].trc_periodo;
+                        tRCOBRANZAPAGO_CAB.trc_tipo = lstCobranzaPagoCab[0].IdSubDiario.ToString();
+                        tRCOBRANZAPAGO_CAB.trc_registro = lstCobranzaPagoCab[0].trc_registro;
                         tRCOBRANZAPAGO_CAB.VoucherGenerado = vmNroRegistroContableGenerado;
-                        tRCOBRANZAPAGO_CAB.trc_TipoIngresoEgreso = lstccc[0].trc_TipoIngresoEgreso;
+                        tRCOBRANZAPAGO_CAB.trc_TipoIngresoEgreso = lstCobranzaPagoCab[0].trc_TipoIngresoEgreso;
 
                         // The results of these two calls are not checked. If either fails, the
                         // voucher stays saved and the method still returns true.
                         ocapa.USP_TRCOBRANZAPAGO_CAB_UPDATE_VOUCHER(tRCOBRANZAPAGO_CAB);
                 
                         ocapa.SPU_REPROCESA_DIFERENCIA_CAMBIO(GlobalesVariables.company
-                                                                                    , lstccc[0].trc_periodo
-                                                                                    , lstccc[0].trc_tipo
+                                                                                    , lstCobranzaPagoCab[0].trc_periodo
+                                                                                    , lstCobranzaPagoCab[0].trc_tipo
                                                                                     , vmNroRegistroContableGenerado);
 
                         return true;

@@ -948,7 +948,7 @@ namespace Presentacion.Contabilidad
 
             // The full list is fetched again, so links saved from elsewhere are also checked.
             // u_Grabar has already fetched this same list.
-            List<Entidades.Trelaciones_Rcompras> lstwtemoral = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company
+            List<Entidades.Trelaciones_Rcompras> lstRelacionesRcompras = ocapa.USP_TRELACIONES_RCOMPRAS_CONSULTA(GlobalesVariables.company
                                                                                                         , string.Empty
                                                                                                         , string.Empty
                                                                                                         , string.Empty
@@ -966,17 +966,17 @@ namespace Presentacion.Contabilidad
             else
             {
                 nFila = 0;
-                for (nFila = 0; nFila < lstwtemoral.Count; nFila++)
+                for (nFila = 0; nFila < lstRelacionesRcompras.Count; nFila++)
                 {
                     // The stored values are trimmed but the text box values are not, so spaces
                     // typed around the codes defeat the match.
-                    if (lstwtemoral[nFila].trrc_cuenta.Trim() == txtCuenta.Text)
+                    if (lstRelacionesRcompras[nFila].trrc_cuenta.Trim() == txtCuenta.Text)
                     {
-                        if (lstwtemoral[nFila].trrc_rubro.Trim() != txtRubro.Text)
+                        if (lstRelacionesRcompras[nFila].trrc_rubro.Trim() != txtRubro.Text)
                         {
                             // The user can keep the duplicate link by answering Yes. Answering No
                             // returns false and focus goes back to the account box.
-                            if (UT_Alertas.Show(this, "Cuenta Contable Ya Enlazada a Rubro de Compras " + lstwtemoral[nFila].trrc_rubro.Trim() + "-" + lstwtemoral[nFila].dtrrc_rubro + "¿Deseas guardar de todas formas?", "Validación", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes) { } else { txtCuenta.Focus(); return false; }
+                            if (UT_Alertas.Show(this, "Cuenta Contable Ya Enlazada a Rubro de Compras " + lstRelacionesRcompras[nFila].trrc_rubro.Trim() + "-" + lstRelacionesRcompras[nFila].dtrrc_rubro + "¿Deseas guardar de todas formas?", "Validación", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes) { } else { txtCuenta.Focus(); return false; }
                         }
                     }
                 }
