@@ -109,8 +109,8 @@ namespace Presentacion.ActivoFijo
 
                 tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
                 tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Rutinas.StringtoDecimal(txtTasaAnual.Text);
+                tFichaActivoFijo.tasa_depreciacion_mensual = Rutinas.StringtoDecimal(txtTasaMensual.Text);
 
                 // The comparison uses the raw selected value, so it must match the soles code
                 // exactly.
@@ -137,8 +137,8 @@ namespace Presentacion.ActivoFijo
                 tFichaActivoFijo.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
                 tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
                 tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Rutinas.StringtoDecimal(txtTasaAnual.Text);
+                tFichaActivoFijo.tasa_depreciacion_mensual = Rutinas.StringtoDecimal(txtTasaMensual.Text);
 
 
                 // This overwrites the credit account code set further up. The text goes through
@@ -146,7 +146,7 @@ namespace Presentacion.ActivoFijo
                 // the typed value rather than the raw text.
                 tFichaActivoFijo.c_cuenta_activo_haber = Convert.ToString(Rutinas.StringtoDecimal(txtCuentaActivoFijo_Haber.Text));
 
-                tFichaActivoFijo.registro_fabricacion = Convert.ToString(Rutinas.aString(txtRegistroFabricacion.Text));
+                tFichaActivoFijo.registro_fabricacion = Rutinas.aString(txtRegistroFabricacion.Text);
 
                 // The starting date for the depreciation balance is saved only while its picker is
                 // enabled. Otherwise it is stored as null.

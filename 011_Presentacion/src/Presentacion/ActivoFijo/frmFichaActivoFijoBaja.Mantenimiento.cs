@@ -277,8 +277,8 @@ namespace Presentacion.ActivoFijo
                 tFichaActivoFijo.tnum_docu_compra = txtNumDocu.Text;
                 tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
                 tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Rutinas.StringtoDecimal(txtTasaAnual.Text);
+                tFichaActivoFijo.tasa_depreciacion_mensual = Rutinas.StringtoDecimal(txtTasaMensual.Text);
 
 
                 // The entered value is in the chosen currency and the other one is derived from
@@ -301,8 +301,8 @@ namespace Presentacion.ActivoFijo
                 tFichaActivoFijo.tcambio_adquisicion = Rutinas.StringtoDecimal(txtTipoCambio.Text);
                 tFichaActivoFijo.vida_util = Convert.ToInt32(Rutinas.StringtoDecimal(txtVidaUtil.Text));
                 tFichaActivoFijo.meses_depreciar = Convert.ToInt32(Rutinas.StringtoDecimal(txtMeses.Text));
-                tFichaActivoFijo.tasa_depreciacion_anual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaAnual.Text));
-                tFichaActivoFijo.tasa_depreciacion_mensual = Convert.ToDecimal(Rutinas.StringtoDecimal(txtTasaMensual.Text));
+                tFichaActivoFijo.tasa_depreciacion_anual = Rutinas.StringtoDecimal(txtTasaAnual.Text);
+                tFichaActivoFijo.tasa_depreciacion_mensual = Rutinas.StringtoDecimal(txtTasaMensual.Text);
 
                 // The list loaded by U_CargaDatos is emptied before this record is added, so the
                 // list holds only this one; the log below reads element 0, this record,

@@ -129,14 +129,14 @@ namespace Presentacion.Cajas
             if (_xmoneda == GlobalesVariables._monedasoles)
             {
                 if (_xtipocambio == 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Math.Round(Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value) / _xtipocambio, 2);
             }
             if (_xmoneda == GlobalesVariables._monedadolares)
             {
                 if (_xtipocambio == 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Math.Round(Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value) * _xtipocambio, 2);
             }

@@ -510,7 +510,7 @@ namespace Presentacion.Cajas
             string lpDato = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value.ToString();
             if (lpDato.Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idctacte"].Value = Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idctacte"].Value = 0;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_ctacte"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_analisis"].Value = string.Empty;

@@ -315,7 +315,7 @@ namespace Presentacion.Cajas
                     {
                         // An emptied amount is treated as zero so that the conversions below do
                         // not fail.
-                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value = 0m;
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value) < 0)
                         {
                             UT_Alertas.Show("No Pueden Haber Importes Negativos", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -325,7 +325,7 @@ namespace Presentacion.Cajas
                         }
                         // Cleared first, so that with a zero rate the converted amount stays 0
                         // instead of keeping a stale value.
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
                         if (xValConversion != 0)
                         {
                             // Soles divide by the rate and dollars multiply by it, rounded to two
@@ -338,7 +338,7 @@ namespace Presentacion.Cajas
                     }
                     if (this.dgvRegistros.Columns[this.dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value) < 0)
                         {
                             UT_Alertas.Show("No Pueden Haber Importes Negativos", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -70,7 +70,7 @@ namespace Presentacion.Cajas
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_cant".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value = 0m;
 
 
                         // When the purchase unit equals the stock unit, the warehouse quantity is
@@ -92,7 +92,7 @@ namespace Presentacion.Cajas
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_preun".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value = 0m;
 
                         u_CalculoTotalesDetalle(false);
                     }
@@ -100,7 +100,7 @@ namespace Presentacion.Cajas
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_vvta".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = 0m;
 
                         u_CalculaTotalesDetalleAjustado();
                     }
@@ -109,7 +109,7 @@ namespace Presentacion.Cajas
                     {
                         // When the document is not taxed, a typed tax is always forced to zero.
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value == null || !chkAfecto.Checked)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = 0m;
 
                         // The typed tax is checked first, and only then is the total rebuilt from
                         // net plus that tax.
@@ -206,7 +206,7 @@ namespace Presentacion.Cajas
                         // tax even when the document is taxed, but their net is still split off an
                         // included price.
                         if (LstDetalle[nContador].trcd_destino == GlobalesVariables._codigodestinocomprasdestinonogravado)
-                            LstDetalle[nContador].trcd_igv = Convert.ToDecimal(0);
+                            LstDetalle[nContador].trcd_igv = 0m;
                         else
                             LstDetalle[nContador].trcd_igv = Math.Round((LstDetalle[nContador].trcd_vvta * (porigv / 100)), 2);
                     }

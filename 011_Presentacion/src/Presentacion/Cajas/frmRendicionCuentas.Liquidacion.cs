@@ -28,7 +28,7 @@ namespace Presentacion.Cajas
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value.ToString().Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -193,7 +193,7 @@ namespace Presentacion.Cajas
                             // destinations keep the IGV value they already have.
                             if (LstDetalle[i].trcd_destino == GlobalesVariables._codigodestinocomprasdestinonogravado)
                             {
-                                LstDetalle[i].trcd_igv = System.Convert.ToDecimal(0);
+                                LstDetalle[i].trcd_igv = 0m;
                                 break;
                             }
                         }

@@ -285,7 +285,7 @@ namespace Presentacion.Contabilidad
             String vmCodigoName = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value.ToString().Trim();
             if (vmCodigoName.Trim().Length == 0)
             {
-                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = Convert.ToInt32(0);
+                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = 0;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = String.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = String.Empty;
             }

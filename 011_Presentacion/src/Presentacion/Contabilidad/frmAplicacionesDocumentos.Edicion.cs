@@ -317,7 +317,7 @@ namespace Presentacion.Contabilidad
             // blanked.
             if (lp_cod_ctacte.Trim().Length == 0)
             {
-                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = Convert.ToInt32(0);
+                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = 0;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = string.Empty;
             }
@@ -419,7 +419,7 @@ namespace Presentacion.Contabilidad
             // An empty code clears the expense type, setting its id to 0.
             if (lp_codigo.Trim().Length == 0)
             {
-                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = Convert.ToInt32(0);
+                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = 0;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = string.Empty;
             }

@@ -386,7 +386,7 @@ namespace Presentacion.Contabilidad
                 // on the row.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = String.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = String.Empty;                
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = GlobalesVariables._numerocero;
             }
             else
             {

@@ -866,7 +866,7 @@ namespace Presentacion.Contabilidad
                 if (dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "seleccion".ToUpper())
                 {
                     if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seleccion"].Value.ToString() == "1")
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seleccion"].Value = Convert.ToInt32(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seleccion"].Value = 0;
                     else
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["seleccion"].Value = Convert.ToInt32(1);
                 }
@@ -899,7 +899,7 @@ namespace Presentacion.Contabilidad
             for (int i = 0; i < dgvRegistros.Rows.Count; i++)
             {
                 if (dgvRegistros.Rows[i].Cells["seleccion"].Value.ToString() == "1")
-                    dgvRegistros.Rows[i].Cells["seleccion"].Value = Convert.ToInt32(0);
+                    dgvRegistros.Rows[i].Cells["seleccion"].Value = 0;
                 else
                     dgvRegistros.Rows[i].Cells["seleccion"].Value = Convert.ToInt32(1);
             }

@@ -523,7 +523,7 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = string.Empty;
                 // Clearing the code also resets the hidden id to zero, so an emptied row does not
                 // keep the old sub-ledger id.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = GlobalesVariables._numerocero;
 			}
             else
             {

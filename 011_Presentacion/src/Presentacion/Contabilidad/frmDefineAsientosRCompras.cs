@@ -565,7 +565,7 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = string.Empty;
                 // An empty sub-journal code also resets the hidden id to zero, so the row keeps no
                 // id without a code.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = GlobalesVariables._numerocero;
             }
             else
             {

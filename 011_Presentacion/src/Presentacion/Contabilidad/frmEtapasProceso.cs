@@ -132,7 +132,7 @@ namespace Presentacion.Contabilidad
             {
                 // With no current row, CurrentRow is null and the exception leaves -1. That later
                 // makes Rows[-1] throw, which falls through to the first-row fallback.
-                nGuardaFila = Convert.ToInt32(dgvRegistros.CurrentRow.Index);
+                nGuardaFila = dgvRegistros.CurrentRow.Index;
             }
             catch
             {

@@ -69,12 +69,12 @@ namespace Presentacion.Contabilidad
                         // A cleared amount is stored as a decimal zero. The conversion below and
                         // the totals then never see null.
                         if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value == null)
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe"].Value = 0m;
 
                         // The converted amount is reset first. If the rate is zero, or the
                         // currency is neither soles nor dollars, the line keeps zero rather than a
                         // stale figure.
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
 
                         if (ln_tc != 0)
                         {
@@ -106,7 +106,7 @@ namespace Presentacion.Contabilidad
                     if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
                         if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null)
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
 
                         u_CalculaTotalesGastos();
                     }

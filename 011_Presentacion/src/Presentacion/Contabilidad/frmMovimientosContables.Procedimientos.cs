@@ -380,7 +380,7 @@ namespace Presentacion.Contabilidad
                     isCambiaValoresColumna = true;
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe".ToUpper())
                     {
-                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value = Convert.ToDecimal(0);
+                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe"].Value = 0m;
 
                         // Negative amounts are not allowed; the user is warned and the sign is
                         // dropped, so -50 becomes 50.
@@ -391,7 +391,7 @@ namespace Presentacion.Contabilidad
                         }
                         // The converted amount is reset before recalculation so a zero rate never
                         // leaves a stale value from an earlier amount.
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
                         if (nTipoCambio != 0)
                         {
                             // Local currency is divided by the rate: 350.00 at a rate of 3.50
@@ -408,7 +408,7 @@ namespace Presentacion.Contabilidad
 
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_importe_cambio".ToUpper())
                     {
-                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = Convert.ToDecimal(0);
+                        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_importe_cambio"].Value = 0m;
 
                         // The converted amount can be typed directly; it gets the same
                         // non-negative rule but is not converted back into mcd_importe.

@@ -286,7 +286,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
         if (k_ctacte_codigo.Trim().Length == 0)
         {
             // An empty code clears the id, code, description and analysis cells together.
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idctacte"].Value = Convert.ToInt32(0);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idctacte"].Value = 0;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value = string.Empty;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_ctacte"].Value = string.Empty;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_analisis"].Value = string.Empty;
@@ -543,7 +543,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
         {
             // An empty bank code clears the id, code and name together.
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idbanco"].Value =
-                Convert.ToInt32(GlobalesVariables._numerocero);
+                GlobalesVariables._numerocero;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_banco"].Value = string.Empty;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_banco"].Value = string.Empty;
         }

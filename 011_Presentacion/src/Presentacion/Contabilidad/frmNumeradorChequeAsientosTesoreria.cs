@@ -425,7 +425,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -614,7 +614,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = 0;
             }
             else
             {
@@ -692,7 +692,7 @@ namespace Presentacion.Contabilidad
             Presentacion.Ayudas.frmAyudaCtasBancos ofrmHijo = new Presentacion.Ayudas.frmAyudaCtasBancos();
             ofrmHijo.Owner = this;
             ofrmHijo.ParametroDelegado += new Presentacion.Ayudas.frmAyudaCtasBancos._PasaCuentaDelegado(RecibeCtaBanco);
-            if (dgvRegistros.CurrentRow != null) { if (global::Clases.Rutinas.StringtoDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value.ToString()) > Convert.ToDecimal(0)) ofrmHijo._lpidBanco = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value); }
+            if (dgvRegistros.CurrentRow != null) { if (global::Clases.Rutinas.StringtoDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value.ToString()) > 0m) ofrmHijo._lpidBanco = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value); }
             ofrmHijo.ShowDialog();
         }
         private void RecibeCtaBanco(int id_cuenta_bancos, string c_cuenta_bancos, string c_num_cuenta, bool IsSelecciona)
@@ -716,7 +716,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nom_cta_banco"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value = Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value = 0;
             }
             else
             {

@@ -652,13 +652,13 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
         if (!(dgvRegistros.CurrentRow is null))
         {
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "detalle".ToUpper())
-                txtSayGlosa.Text = dgvRegistros.Rows[Convert.ToInt32(dgvRegistros.CurrentRow.Index)].Cells["nomdetalle"].Value.ToString();
+                txtSayGlosa.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nomdetalle"].Value.ToString();
 
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "cuenta".ToUpper())
-                txtSayGlosa.Text = dgvRegistros.Rows[Convert.ToInt32(dgvRegistros.CurrentRow.Index)].Cells["nomcuenta"].Value.ToString();
+                txtSayGlosa.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nomcuenta"].Value.ToString();
 
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "sigla_documento".ToUpper())
-                txtSayGlosa.Text = dgvRegistros.Rows[Convert.ToInt32(dgvRegistros.CurrentRow.Index)].Cells["descripcion_documento"].Value.ToString();
+                txtSayGlosa.Text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["descripcion_documento"].Value.ToString();
         }
 
         u_RefrescaCampos();

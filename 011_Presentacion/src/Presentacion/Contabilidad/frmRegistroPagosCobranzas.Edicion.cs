@@ -236,7 +236,7 @@ namespace Presentacion.Contabilidad
             if(ingreso.Trim().Length == 0) {
                 // Clearing the code also resets the id to 0 and clears the name, so no stale
                 // counterparty stays attached to the row.
-                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = Convert.ToInt32(0);
+                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = 0;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = string.Empty;
             } else {
@@ -312,7 +312,7 @@ namespace Presentacion.Contabilidad
             string ingreso = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value).ToString().Trim();
             if(ingreso.Trim().Length == 0) {
                 // Clearing the code also resets the expense-type id and description.
-                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = Convert.ToInt32(0);
+                dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = 0;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = string.Empty;
             } else {

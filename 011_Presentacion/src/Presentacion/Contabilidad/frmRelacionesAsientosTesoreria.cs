@@ -422,7 +422,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = System.Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = GlobalesVariables._numerocero;
             }
 
             else
@@ -637,7 +637,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = System.Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = 0;
             }
             else
             {
@@ -752,7 +752,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nom_cta_banco"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value = System.Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value = 0;
             }
             else
             {

@@ -178,7 +178,7 @@ namespace Presentacion.Contabilidad
             // behind a cleared code.
             if (lpLinea.Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_transaccion"].Value = Convert.ToInt32(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_transaccion"].Value = 0;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_transaccion"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_transaccion"].Value = string.Empty;
             }
