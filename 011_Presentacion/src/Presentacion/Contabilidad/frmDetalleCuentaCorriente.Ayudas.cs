@@ -351,7 +351,7 @@ namespace Presentacion.Contabilidad
                     else
                     {
                         // Only the first returned row decides whether the RUC check applies.
-                        if (lista[0].c_ctacte_tipo_documento.Trim().ToString().Trim() == GlobalesVariables._tipodocumentoruc)
+                        if (lista[0].c_ctacte_tipo_documento.Trim().Trim() == GlobalesVariables._tipodocumentoruc)
                         {
                             // An empty number passes; only a number that was entered has to be a
                             // valid RUC.

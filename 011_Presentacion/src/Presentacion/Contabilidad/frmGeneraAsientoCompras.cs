@@ -132,7 +132,7 @@ namespace Presentacion.Contabilidad
                 if (UT_Alertas.Show(this, "¿ Desea Generar Asiento ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     //Obtengo rango de fechas
-                    string Desde_FDocumento = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01".ToString();
+                    string Desde_FDocumento = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01";
                     Int32 Dia = global::Clases.Rutinas.UltimoDiaMes(Convert.ToInt32(txtPeriodo.Text), Convert.ToInt32(cbMes.SelectedValue.ToString()));
                     string Hasta_FDocumento = txtPeriodo.Text + cbMes.SelectedValue.ToString() + global::Clases.Rutinas.Padl(Dia.ToString(), 2, "0");
 
@@ -180,7 +180,7 @@ namespace Presentacion.Contabilidad
 
             // Builds a date key as period + month code + day, e.g. "2024" + "02" + "01" =
             // "20240201".
-            string Desde_FDocumento = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01".ToString();
+            string Desde_FDocumento = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01";
             string Fperiodo = global::Clases.Rutinas.ValorComboBox(cbMes);
             Int32 Dia = global::Clases.Rutinas.MaximoDiames(Convert.ToInt32(txtPeriodo.Text), Convert.ToInt32(Fperiodo));
             // The day is left-padded to two digits, so day 9 becomes "09" and the end key stays
