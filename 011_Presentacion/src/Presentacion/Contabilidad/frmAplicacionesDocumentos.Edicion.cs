@@ -25,7 +25,7 @@ namespace Presentacion.Contabilidad
             // Nothing happens when the search window closes without a selection.
             if (IsSelecciona)
             {
-                List<Tasientos> tlibro = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, tipo_compra, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
+                List<Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, tipo_compra, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
                 // If the ledger lookup fails, both sub-journal boxes fall back to the value held
                 // in j_txtCodSubDiario.
                 if (ocapa.SqlError.Length > 0)
@@ -35,17 +35,17 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (tlibro.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
                         // The sub-journal fields are filled only when the first ledger row is of
                         // the bank entry type. Any other type leaves the boxes as they were.
-                        if (tlibro[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
+                        if (lstAsientos[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
                         {
-                            txtCodSubDiario.Text = tlibro[0].tas_codigo;
-                            txtCodSubDiario_2.Text = tlibro[0].tas_codigo;
-                            txtNomSubDiario.Text = tlibro[0].tas_descripcion;
-                            txtIdSubDiario.Text = tlibro[0].tas_did;
-                            cbTipoCompra.SelectedValue = tlibro[0].tas_codigo;
+                            txtCodSubDiario.Text = lstAsientos[0].tas_codigo;
+                            txtCodSubDiario_2.Text = lstAsientos[0].tas_codigo;
+                            txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                            txtIdSubDiario.Text = lstAsientos[0].tas_did;
+                            cbTipoCompra.SelectedValue = lstAsientos[0].tas_codigo;
                         }
                     }
                 }
@@ -323,14 +323,14 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tctacte> tlibro = new List<Tctacte>();
+                List<Tctacte> lstCtacte = new List<Tctacte>();
                 string lp_FiltroNombre;
                 if (Rutinas.IsNumeric(lp_cod_ctacte))
                 {
-                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, lp_cod_ctacte, string.Empty);
+                    lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, lp_cod_ctacte, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (tlibro.Count > 1)
+                        if (lstCtacte.Count > 1)
                         {
                             lp_FiltroNombre = lp_cod_ctacte;
                             // The previous value in j_c_ctacte is restored first, so the cell
@@ -343,10 +343,10 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, lp_cod_ctacte, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                    lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, lp_cod_ctacte, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (tlibro.Count > 1)
+                        if (lstCtacte.Count > 1)
                         {
                             lp_FiltroNombre = lp_cod_ctacte;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
@@ -357,7 +357,7 @@ namespace Presentacion.Contabilidad
                 }
 
                 // An exact lookup by code; only its first row is used.
-                tlibro = ocapa.USP_TCTACTE_CONSULTA(string.Empty, lp_cod_ctacte, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                lstCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, lp_cod_ctacte, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -365,11 +365,11 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (tlibro.Count > 0)
+                    if (lstCtacte.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = tlibro[0].id_ctacte;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = tlibro[0].c_ctacte;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = tlibro[0].t_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = lstCtacte[0].id_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = lstCtacte[0].c_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = lstCtacte[0].t_ctacte;
                     }
                     else
                     {
@@ -425,14 +425,14 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<TTIPO_COBRANZAPAGO_GASTO> tlibro = new List<TTIPO_COBRANZAPAGO_GASTO>();
+                List<TTIPO_COBRANZAPAGO_GASTO> lstTiposGasto = new List<TTIPO_COBRANZAPAGO_GASTO>();
                 string lp_FiltroNombre;
                 if (Rutinas.IsNumeric(lp_codigo))
                 {
-                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
+                    lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (tlibro.Count > 1)
+                        if (lstTiposGasto.Count > 1)
                         {
                             lp_FiltroNombre = lp_codigo;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
@@ -443,10 +443,10 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
+                    lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (tlibro.Count > 1)
+                        if (lstTiposGasto.Count > 1)
                         {
                             lp_FiltroNombre = lp_codigo;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
@@ -455,7 +455,7 @@ namespace Presentacion.Contabilidad
                         }
                     }
                 }
-                tlibro = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
+                lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, lp_codigo, 0, string.Empty, 1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -463,21 +463,21 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (tlibro.Count > 0)
+                    if (lstTiposGasto.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = tlibro[0].idcpg;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = tlibro[0].c_cobranzapago_gasto;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = tlibro[0].t_cobranzapago_gasto;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = lstTiposGasto[0].idcpg;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = lstTiposGasto[0].c_cobranzapago_gasto;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = lstTiposGasto[0].t_cobranzapago_gasto;
                         // Currency "01" takes c_cuenta_n and "02" takes c_cuenta_e. Any other
                         // value leaves the account unchanged and shows an error, but the
                         // debit/credit type is still set.
-                        if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == "01")
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = tlibro[0].c_cuenta_n;
-                        else if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == "02")
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = tlibro[0].c_cuenta_e;
+                        if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == GlobalesVariables._monedasoles)
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstTiposGasto[0].c_cuenta_n;
+                        else if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == GlobalesVariables._monedadolares)
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstTiposGasto[0].c_cuenta_e;
                         else
                             Presentacion.Clases.VerError.MostrarError("No se ha seleccionado moneda", this, "Validación de cuenta");
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value = tlibro[0].c_tipo_dh;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value = lstTiposGasto[0].c_tipo_dh;
                     }
                     else
                     {

@@ -316,15 +316,15 @@ namespace Presentacion.Contabilidad
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = string.Empty;
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = string.Empty;
             } else {
-                List<TTIPO_COBRANZAPAGO_GASTO> oethgastos = new List<TTIPO_COBRANZAPAGO_GASTO>();
+                List<TTIPO_COBRANZAPAGO_GASTO> lstTiposGasto = new List<TTIPO_COBRANZAPAGO_GASTO>();
                 string dato;
 
                 // Both branches send the input in the same filter position with the same
                 // arguments.
                 if (Rutinas.IsNumeric(ingreso)) {
-                    oethgastos = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty, 1);
+                    lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty, 1);
                     if(ocapa.SqlError.Length == 0) {
-                        if(oethgastos.Count > 1) {
+                        if(lstTiposGasto.Count > 1) {
                             dato = ingreso;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
                             u_AyudaTipoCobranzaPagoGasto(dato, string.Empty);
@@ -332,9 +332,9 @@ namespace Presentacion.Contabilidad
                         }
                     }
                 } else {
-                    oethgastos = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty, 1);
+                    lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty, 1);
                     if(ocapa.SqlError.Length == 0) {
-                        if(oethgastos.Count > 1) {
+                        if(lstTiposGasto.Count > 1) {
                             dato = ingreso;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
                             u_AyudaTipoCobranzaPagoGasto(string.Empty, dato);
@@ -344,27 +344,27 @@ namespace Presentacion.Contabilidad
                 }
                 // The first returned expense type supplies the id, code, description, ledger
                 // account and debit/credit code for the row.
-                oethgastos = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty,1);
+                lstTiposGasto = ocapa.USP_TTIPO_COBRANZAPAGO_GASTO_CONSULTA(GlobalesVariables.company, 0, ingreso, 0, string.Empty,1);
                 if (ocapa.SqlError.Length > 0) {
                     VerError.MostrarError(ocapa.SqlError, this, "Validación");
                     dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
                 } else {
-                    if(oethgastos.Count > 0) {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = oethgastos[0].idcpg;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = oethgastos[0].c_cobranzapago_gasto;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = oethgastos[0].t_cobranzapago_gasto;
+                    if(lstTiposGasto.Count > 0) {
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = lstTiposGasto[0].idcpg;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = lstTiposGasto[0].c_cobranzapago_gasto;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_cobranzapago_gasto"].Value = lstTiposGasto[0].t_cobranzapago_gasto;
                         // Currency code "01" takes the account from c_cuenta_n and "02" from
                         // c_cuenta_e. Any other value, including an empty currency cell, leaves
                         // mcd_cuenta unchanged and only shows an error. The debit/credit code
                         // below is still copied in that case.
-                        if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == "01")
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = oethgastos[0].c_cuenta_n;
-                        else if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == "02")
-                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = oethgastos[0].c_cuenta_e;
+                        if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == GlobalesVariables._monedasoles)
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstTiposGasto[0].c_cuenta_n;
+                        else if (Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value) == GlobalesVariables._monedadolares)
+                            dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstTiposGasto[0].c_cuenta_e;
                         else
                             VerError.MostrarError("No se ha seleccionado moneda", this, "Validación de cuenta");
 
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value = oethgastos[0].c_tipo_dh;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_codh"].Value = lstTiposGasto[0].c_tipo_dh;
                     } else {
                         // An unknown code restores the previous value in j_c_cobranzapago_gasto.
                         dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value = j_c_cobranzapago_gasto;
