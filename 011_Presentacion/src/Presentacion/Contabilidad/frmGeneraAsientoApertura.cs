@@ -391,16 +391,16 @@ namespace Presentacion.Contabilidad
                 return false;
             }
             //Verificamos que exista Tipo de Cambio en la fecha dada
-            List<Ttipocambio> ltasientosC = new List<Ttipocambio>();
+            List<Ttipocambio> lstTipoCambio = new List<Ttipocambio>();
             // The entry date must have an exchange rate row. A query error and a missing rate are
             // reported separately.
-            ltasientosC = ocapa.USP_TTIPOCAMBIO_CONSULTA(String.Empty, String.Empty, Rutinas.Dtos(dtpFechaAsiento.Value));
+            lstTipoCambio = ocapa.USP_TTIPOCAMBIO_CONSULTA(String.Empty, String.Empty, Rutinas.Dtos(dtpFechaAsiento.Value));
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError("Error al Extraer Tipo de Cambio" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
                 return false;
             }
-            if (ltasientosC.Count == 0)
+            if (lstTipoCambio.Count == 0)
             {
                 UT_Alertas.Show(this, "Tipo de Cambio no Existe en la Fecha Especificada " + dtpFechaAsiento.Value.ToShortDateString().Substring(0, 10));
                 dtpFechaAsiento.Focus();

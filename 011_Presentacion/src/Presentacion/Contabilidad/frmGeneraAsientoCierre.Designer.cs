@@ -24,7 +24,7 @@ namespace Presentacion.Contabilidad
         private string j_txtCodSubDiario;
         private bool IstxtCodSubDiario;
         #endregion
-        private List<Entidades.DtoAsientoCierre> lstAsientosApertura = new List<Entidades.DtoAsientoCierre>();
+        private List<Entidades.DtoAsientoCierre> lstAsientosCierre = new List<Entidades.DtoAsientoCierre>();
         private bool IsCargaFormulario = true;
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace Presentacion.Contabilidad
                     string lcError = string.Empty;
                     Text = " °°°° GENERANDO ";
                     btnGenerar.Enabled = false;
-                    lstAsientosApertura = ocapa.USP_ASIENTO_CIERRE(GlobalesVariables.company, txtPeriodo.Text, txtIdSubDiario.Text, lcFecachaAsiento, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.ValorComboBox(cbClaseCambio)
+                    lstAsientosCierre = ocapa.USP_ASIENTO_CIERRE(GlobalesVariables.company, txtPeriodo.Text, txtIdSubDiario.Text, lcFecachaAsiento, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.ValorComboBox(cbClaseCambio)
                          , global::Clases.Rutinas.StringtoDecimal(txtTipoCambio.Text), txtCuentaGanancia.Text,txtCuentaPerdida.Text);
                     btnGenerar.Enabled = true;
                     Text = c_titulo;
@@ -212,7 +212,7 @@ namespace Presentacion.Contabilidad
                         {
                             TalriMex.UT_Alertas.Show(this, "Proceso Culminado Satisfactoriamente", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             dgvRegistros.AutoGenerateColumns = false;
-                            dgvRegistros.DataSource = lstAsientosApertura;
+                            dgvRegistros.DataSource = lstAsientosCierre;
                         }
                         else
                             Presentacion.Clases.VerError.MostrarError(lcError, this, Text);

@@ -320,10 +320,10 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tplancontable> userCtacte = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text.Trim(), 0);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text.Trim(), 0);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (userCtacte.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         //Abre ayuda
                         string pFiltro = txtCuenta.Text;
@@ -337,10 +337,10 @@ namespace Presentacion.Contabilidad
                     txtCuenta.Text = j_txtCuenta;
                 else
                 {
-                    if (userCtacte.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuenta.Text = userCtacte[0].plc_cuenta;
-                        txtdcuenta.Text = userCtacte[0].plc_descripcion;
+                        txtCuenta.Text = lstCuentas[0].plc_cuenta;
+                        txtdcuenta.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuenta.Text = j_txtCuenta;
@@ -423,16 +423,16 @@ namespace Presentacion.Contabilidad
                 // searched as "008".
                 txtFormaPago.Text = Rutinas.Padl(txtFormaPago.Text.Trim(), 3, "0");
                 //primero busca si existe registro con el codigo parametrizado
-                List<Entidades.TSUNAT_MEDIOSPAGO> userCtacte = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
+                List<Entidades.TSUNAT_MEDIOSPAGO> lstFormasPago = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0)
                     txtFormaPago.Text = j_txtFormaPago;
                 else
                 {
-                    if (userCtacte.Count > 0)
+                    if (lstFormasPago.Count > 0)
                     {
-                        txtFormaPago.Text = userCtacte[0].tsmp_codigo;
-                        txtNomFormaPago.Text = userCtacte[0].tsmp_descripcion;
-                        txtIdFormaPago.Text = userCtacte[0].tsmp_id_forma_pago_sunat.ToString();
+                        txtFormaPago.Text = lstFormasPago[0].tsmp_codigo;
+                        txtNomFormaPago.Text = lstFormasPago[0].tsmp_descripcion;
+                        txtIdFormaPago.Text = lstFormasPago[0].tsmp_id_forma_pago_sunat.ToString();
                     }
                     else
                         txtFormaPago.Text = j_txtFormaPago;

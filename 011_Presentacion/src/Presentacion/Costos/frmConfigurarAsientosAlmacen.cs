@@ -27,7 +27,7 @@ namespace Presentacion.Costos
         private int nGuardaFila = 0;
         private string j_txtCodigo = string.Empty;
 
-        BindingList<DtoTconfigAsientoAlmacenes> lstTempTplancontable = new BindingList<DtoTconfigAsientoAlmacenes>();
+        BindingList<DtoTconfigAsientoAlmacenes> lstTempConfigAsientos = new BindingList<DtoTconfigAsientoAlmacenes>();
         DtoTconfigAsientoAlmacenes Tdestino_Directo_Gasto = new DtoTconfigAsientoAlmacenes((IDataReader)null);
         BindingList<DtoTconfigAsientoAlmacenes> lstTdestino_Directo_Gasto = new BindingList<DtoTconfigAsientoAlmacenes>();
 
@@ -228,22 +228,22 @@ namespace Presentacion.Costos
         {
             if (u_Validar())
             {
-                lstTempTplancontable.Clear();
+                lstTempConfigAsientos.Clear();
                 // A single new DTO carries the edited values. The update call receives a list
                 // holding this one record.
-                lstTempTplancontable.Add(new DtoTconfigAsientoAlmacenes((IDataReader)null));
-                lstTempTplancontable[0].CCIA = GlobalesVariables.company;
+                lstTempConfigAsientos.Add(new DtoTconfigAsientoAlmacenes((IDataReader)null));
+                lstTempConfigAsientos[0].CCIA = GlobalesVariables.company;
                 // This throws if no sub-journal id is set. The hidden id box is filled only by
                 // choosing or validating a sub-journal.
-                lstTempTplancontable[0].ID_SUBDIARIO = Convert.ToInt32(txtIdSubDiario.Text.Trim());
+                lstTempConfigAsientos[0].ID_SUBDIARIO = Convert.ToInt32(txtIdSubDiario.Text.Trim());
                 if (txtCodArticulo.Enabled && (IstxtCodArticulo || j_txtCodArticulo != txtCodArticulo.Text))
                     u_ValidaArticulo();
-                lstTempTplancontable[0].ID_ARTICULO = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdArticulo.Text));
-                lstTempTplancontable[0].CUENTA_ART = txtCuenta.Text;
-                lstTempTplancontable[0].TIPO_MOV = txtCmovimiento.Text;
-                lstTempTplancontable[0].CCONC = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtCodTransaccion.Text.Trim()));
-                lstTempTplancontable[0].CUENTA_CCONC = txtCuentaCargo.Text;
-                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_UPDATE(lstTempTplancontable))
+                lstTempConfigAsientos[0].ID_ARTICULO = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtIdArticulo.Text));
+                lstTempConfigAsientos[0].CUENTA_ART = txtCuenta.Text;
+                lstTempConfigAsientos[0].TIPO_MOV = txtCmovimiento.Text;
+                lstTempConfigAsientos[0].CCONC = Convert.ToInt32(global::Clases.Rutinas.StringtoDecimal(txtCodTransaccion.Text.Trim()));
+                lstTempConfigAsientos[0].CUENTA_CCONC = txtCuentaCargo.Text;
+                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_UPDATE(lstTempConfigAsientos))
                 {
                     // The log key joins company, sub-journal id, product id, movement code and
                     // transaction code with no separator. It must match the key the log viewer

@@ -24,7 +24,7 @@ namespace Presentacion.Costos
     public class frmGeneraAsientoAlmacen : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         private DTOOrdenesFabricacion lstParametros = new DTOOrdenesFabricacion();
-        private BindingList<DtoUspGeneraAsientoAlmacen> lstExtornoAsientos = new BindingList<DtoUspGeneraAsientoAlmacen>();
+        private BindingList<DtoUspGeneraAsientoAlmacen> lstAsientosAlmacen = new BindingList<DtoUspGeneraAsientoAlmacen>();
         private DataTable dtReporte = new DataTable();
         private bool IsCargaFormulario = true;
         private BOCLogica ocapa = new BOCLogica();
@@ -90,12 +90,12 @@ namespace Presentacion.Costos
 
         private void btnexcel_Click(System.Object sender, System.EventArgs e)
         {
-            if (lstExtornoAsientos == null)
+            if (lstAsientosAlmacen == null)
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, "Copiar a Excel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (lstExtornoAsientos.Count == 0)
+            else if (lstAsientosAlmacen.Count == 0)
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, "Copiar a Excel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else
-                Rutinas.CopyToExcel(Rutinas.ListToDataTable(lstExtornoAsientos.ToList()), this.Text);
+                Rutinas.CopyToExcel(Rutinas.ListToDataTable(lstAsientosAlmacen.ToList()), this.Text);
         }
 
         private bool u_obtendata()
@@ -342,20 +342,20 @@ namespace Presentacion.Costos
 
                 // This replaces the list that the grid, the Copiar button and the Excel menu all
                 // read.
-                lstExtornoAsientos = oCapaKardex.USP_GENERA_ASIENTO_ALMACEN(lstParametros);
+                lstAsientosAlmacen = oCapaKardex.USP_GENERA_ASIENTO_ALMACEN(lstParametros);
                 if ((oCapaKardex.sqlError.Length > 0))
                 {
                     VerError.MostrarError("Error en Proceso " + GlobalesVariables._saltolinea + oCapaKardex.sqlError, this, this.Text);
                 }
                 else
                 {
-                    if (lstExtornoAsientos.Count == 0) UT_Alertas.Show(GlobalesVariables._nohayregistros, "Proceso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    if (lstAsientosAlmacen.Count == 0) UT_Alertas.Show(GlobalesVariables._nohayregistros, "Proceso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dgvRegistros.AutoGenerateColumns = false;
-                    dgvRegistros.DataSource = lstExtornoAsientos;
+                    dgvRegistros.DataSource = lstAsientosAlmacen;
                     lstRelacion.Text = string.Empty;
-                    if ((lstExtornoAsientos.Count > 0))
+                    if ((lstAsientosAlmacen.Count > 0))
                     {
-                        lstRelacion.Text = lstExtornoAsientos.Count.ToString() + " Registro(s)...";
+                        lstRelacion.Text = lstAsientosAlmacen.Count.ToString() + " Registro(s)...";
                         // This message appears only when entries came back. An empty result shows
                         // the no-records alert instead.
                         UT_Alertas.Show("Proceso culminado", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -572,12 +572,12 @@ namespace Presentacion.Costos
         /// </summary>
         private void Mnu_Confirmar_Click(object sender, EventArgs e)
         {
-            if (lstExtornoAsientos == null)
+            if (lstAsientosAlmacen == null)
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, "Copiar a Excel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (lstExtornoAsientos.Count == 0)
+            else if (lstAsientosAlmacen.Count == 0)
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, "Copiar a Excel", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             else
-                Rutinas.CopyToExcel(Rutinas.ListToDataTable(lstExtornoAsientos.ToList()), this.Text);
+                Rutinas.CopyToExcel(Rutinas.ListToDataTable(lstAsientosAlmacen.ToList()), this.Text);
         }
 
         /// <summary>
@@ -605,20 +605,20 @@ namespace Presentacion.Costos
                 lstParametros.LP_CLASE_CAMBIO = Rutinas.ValorComboBox(cbClaseCambio);
                 lstParametros.LP_VALOR_CAMBIO = Rutinas.StringtoDecimal(txtTipoCambio.Text);
 
-                lstExtornoAsientos = oCapaKardex.USP_GENERA_ASIENTO_ALMACEN(lstParametros);
+                lstAsientosAlmacen = oCapaKardex.USP_GENERA_ASIENTO_ALMACEN(lstParametros);
                 if ((oCapaKardex.sqlError.Length > 0))
                 {
                     VerError.MostrarError("Error en Proceso " + GlobalesVariables._saltolinea + oCapaKardex.sqlError, this, this.Text);
                 }
                 else
                 {
-                    if (lstExtornoAsientos.Count == 0) UT_Alertas.Show(GlobalesVariables._nohayregistros, "Proceso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    if (lstAsientosAlmacen.Count == 0) UT_Alertas.Show(GlobalesVariables._nohayregistros, "Proceso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dgvRegistros.AutoGenerateColumns = false;
-                    dgvRegistros.DataSource = lstExtornoAsientos;
+                    dgvRegistros.DataSource = lstAsientosAlmacen;
                     lstRelacion.Text = string.Empty;
-                    if ((lstExtornoAsientos.Count > 0))
+                    if ((lstAsientosAlmacen.Count > 0))
                     {
-                        lstRelacion.Text = lstExtornoAsientos.Count.ToString() + " Registro(s)...";
+                        lstRelacion.Text = lstAsientosAlmacen.Count.ToString() + " Registro(s)...";
                         UT_Alertas.Show("Proceso culminado", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
