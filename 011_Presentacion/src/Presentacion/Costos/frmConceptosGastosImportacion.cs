@@ -447,12 +447,12 @@ namespace Presentacion.Costos
                     {
                         if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null) == true)
                         {
-                            ENT_tgastos_importacion NET = new ENT_tgastos_importacion();
-                            NET.tgi_empresa = GlobalesVariables.company;
-                            NET.tgi_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tgi_codigo]));
+                            ENT_tgastos_importacion oGastoImportacion = new ENT_tgastos_importacion();
+                            oGastoImportacion.tgi_empresa = GlobalesVariables.company;
+                            oGastoImportacion.tgi_codigo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tgi_codigo]));
                             // The grid row is removed only after the delete succeeds, so a failure
                             // keeps the list matching the stored data.
-                            if (CapaLogicaNegocio.LN_tgastos_importacion.setEliminartgastos_importacion(NET, out _Fila)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
+                            if (CapaLogicaNegocio.LN_tgastos_importacion.setEliminartgastos_importacion(oGastoImportacion, out _Fila)) AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
                         }
                     }
                     else
@@ -513,7 +513,7 @@ namespace Presentacion.Costos
             String tgi_codigo = null;
             String tgi_descripcion = null;
             String tgi_rubrocompras = null;
-            List<ENT_tgastos_importacion> NET = null;
+            List<ENT_tgastos_importacion> lstGastosImportacion = null;
             if (Visible == true)
             {
                 Cursor = Cursors.WaitCursor;
@@ -528,15 +528,15 @@ namespace Presentacion.Costos
             if (Chktgi_codigo_Filtro.Checked == true) tgi_codigo = Txttgi_codigo_Filtro.Text;
             if (Chktgi_descripcion_Filtro.Checked == true) tgi_descripcion = Txttgi_descripcion_Filtro.Text;
             if (Chktgi_rubrocompras_Filtro.Checked == true) tgi_rubrocompras = Txttgi_rubrocompras_Filtro.Text;
-            NET = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, Convert.ToString(tgi_codigo), Convert.ToString(tgi_descripcion), Convert.ToString(tgi_rubrocompras));
+            lstGastosImportacion = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, Convert.ToString(tgi_codigo), Convert.ToString(tgi_descripcion), Convert.ToString(tgi_rubrocompras));
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding. If the query returns null, the grid is left
             // empty instead of showing stale rows.
             AcxControl.DataSource = null;
             iBolCambiaEstatus = false;
-            if (NET != null)
+            if (lstGastosImportacion != null)
             {
-                iBsctgastos_importacion_Cab.DataSource = NET;
+                iBsctgastos_importacion_Cab.DataSource = lstGastosImportacion;
                 AcxControl.DataSource = iBsctgastos_importacion_Cab;
             }
             AcxControl.Visible = true;
@@ -616,26 +616,26 @@ namespace Presentacion.Costos
         {
             int _Fila = 0;
             int _Salida = 0;
-            ENT_tgastos_importacion NET = null;
+            ENT_tgastos_importacion oGastoImportacion = null;
             try
             {
-                NET = new ENT_tgastos_importacion();
+                oGastoImportacion = new ENT_tgastos_importacion();
                 // Only code, description, rubro and flag are sent. The account fields shown on the
                 // form come from the rubro lookup and are not stored with the concept.
-                NET.tgi_empresa = GlobalesVariables.company;
-                NET.tgi_codigo = Txttgi_codigo.Text;
-                NET.tgi_descripcion = Txttgi_descripcion.Text;
-                NET.tgi_rubrocompras = Txttgi_rubrocompras.Text;
-                NET.tgi_flag_costeo = Convert.ToBoolean(Txttgi_flag_costeo.Checked);
+                oGastoImportacion.tgi_empresa = GlobalesVariables.company;
+                oGastoImportacion.tgi_codigo = Txttgi_codigo.Text;
+                oGastoImportacion.tgi_descripcion = Txttgi_descripcion.Text;
+                oGastoImportacion.tgi_rubrocompras = Txttgi_rubrocompras.Text;
+                oGastoImportacion.tgi_flag_costeo = Convert.ToBoolean(Txttgi_flag_costeo.Checked);
                 // Modes 1 (new) and 3 (duplicate) both insert; only mode 2 updates. A duplicate
                 // therefore needs a code that is not already in use, and the check in
                 // getValidacion enforces that.
                 if (iIntModo != 2)
                 {
-                    if (CapaLogicaNegocio.LN_tgastos_importacion.setInsertartgastos_importacion(NET, out _Salida) == true) return true;
+                    if (CapaLogicaNegocio.LN_tgastos_importacion.setInsertartgastos_importacion(oGastoImportacion, out _Salida) == true) return true;
                     return false;
                 }
-                if (CapaLogicaNegocio.LN_tgastos_importacion.setActualizartgastos_importacion(NET, out _Salida) == true) return true;
+                if (CapaLogicaNegocio.LN_tgastos_importacion.setActualizartgastos_importacion(oGastoImportacion, out _Salida) == true) return true;
                 return false;
             }
             catch (Exception ex)

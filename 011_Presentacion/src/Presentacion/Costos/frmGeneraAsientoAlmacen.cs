@@ -100,7 +100,7 @@ namespace Presentacion.Costos
 
         private bool u_obtendata()
         {
-            bool a = false;
+            bool IsHayRegistros = false;
             btnGenerar.Enabled = false;
             btnexcel.Enabled = false;
             btnGenerar.Enabled = true;
@@ -108,7 +108,7 @@ namespace Presentacion.Costos
             if (ocapa.SqlError.Length == 0)
             {
                 if ((dtReporte.Rows.Count > 0))
-                    a = true;
+                    IsHayRegistros = true;
                 else
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -117,7 +117,7 @@ namespace Presentacion.Costos
                 VerError.MostrarError(ocapa.SqlError, this, this.Text);
             }
 
-            return a;
+            return IsHayRegistros;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, System.Windows.Forms.Keys keyData)

@@ -453,14 +453,14 @@ namespace Presentacion.Costos
             Col_Det_igd_totalmo = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "igd_totalmo", "Total", 80, true, true, "DECIMAL", 0, 0, "DERECHA", "", "");
 
             AcxDetalles_.OptionsView.ShowFooter = true;
-            GridColumnSummaryItem item0 = new GridColumnSummaryItem(SummaryItemType.Count, "igd_codigogastos", "Cantidad Registros: {0}");                       
-            GridColumnSummaryItem item4 = new GridColumnSummaryItem(SummaryItemType.Sum, "igd_totalmo", "{0:n2}");
+            GridColumnSummaryItem itemCantidad = new GridColumnSummaryItem(SummaryItemType.Count, "igd_codigogastos", "Cantidad Registros: {0}");                       
+            GridColumnSummaryItem itemTotal = new GridColumnSummaryItem(SummaryItemType.Sum, "igd_totalmo", "{0:n2}");
 
             // AbsoluteIndex is valid only after the column has been added to the view. The record
             // count is shown under the concept column, and the sum of igd_totalmo is shown with
             // two decimals.
-            AcxDetalles_.Columns[col_tgi_descripcion.AbsoluteIndex].Summary.Add(item0);            
-            AcxDetalles_.Columns[Col_Det_igd_totalmo].Summary.Add(item4);            
+            AcxDetalles_.Columns[col_tgi_descripcion.AbsoluteIndex].Summary.Add(itemCantidad);            
+            AcxDetalles_.Columns[Col_Det_igd_totalmo].Summary.Add(itemTotal);            
 
             AcxDetalles_.OptionsBehavior.Editable = false;
             AcxDetalles_.OptionsView.ColumnAutoWidth = false;

@@ -40,12 +40,12 @@ namespace Presentacion.Costos
                 if (iIntModo != 2)
                 {
 
-                    List<ENT_trimportacion_cab> q = null;
+                    List<ENT_trimportacion_cab> lstImportacionCab = null;
 
                     // The duplicate lookup gets month and registration as separate arguments,
                     // while the save joins them into one key. Any change to how the key is built
                     // has to be matched in both places.
-                    q = LN_trimportacion_cab.getListartrimportacion_cab(
+                    lstImportacionCab = LN_trimportacion_cab.getListartrimportacion_cab(
                         GlobalesVariables.company,
                         Convert.ToString(Txtica_periodo.Text.ToString().Trim()),
                         Convert.ToString(Txtica_tipo.Text.ToString().Trim()),
@@ -70,7 +70,7 @@ namespace Presentacion.Costos
                         null);
 
                
-                    if (q.ToList().Count() > 0)
+                    if (lstImportacionCab.ToList().Count() > 0)
                         mensaje = iConvertir.aString("Clave de Registro especificada ya existe",false);
 
                 }
