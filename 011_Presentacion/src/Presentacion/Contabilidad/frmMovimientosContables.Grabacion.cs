@@ -309,7 +309,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         bool u_ValidarDatos()
         {
-            bool lp = false;
+            bool IsDatosValidos = false;
             string mens = string.Empty;
             if (txtTipoOperacionContable.Text.Trim().Length == 0 ||
                 txtNomOperacionContable.Text.Trim().Length == 0)
@@ -584,13 +584,13 @@ namespace Presentacion.Contabilidad
 
                 }
                 if (mens.Length == 0)
-                    lp = true;
+                    IsDatosValidos = true;
                 else
                 {
                     UT_Alertas.Show(mens,
                         "Validación de Datos", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-                return lp;
+                return IsDatosValidos;
             }
         }
 

@@ -56,7 +56,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_obtendata()
         {
-            bool r = false;
+            bool IsHayRegistros = false;
             string LpCriterioFiltro = string.Empty;
             if (txtCuenta.Enabled)
                 LpCriterioFiltro = txtCuenta.Text;
@@ -191,7 +191,7 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.AutoGenerateColumns = false;
                 dgvRegistros.DataSource = dtRegistros;
                 TabCancelaciones.SelectedTab = TabPage1;
-                r = true;
+                IsHayRegistros = true;
             }
 
             // An empty result clears the grid and returns false even after a successful query, so
@@ -203,11 +203,11 @@ namespace Presentacion.Contabilidad
                 dgvRegistros.AutoGenerateColumns = false;
                 dgvRegistros.DataSource = null;
                 TabCancelaciones.SelectedTab = TabPage1;
-                r = false;
+                IsHayRegistros = false;
             }
             // Totals are recalculated on every exit path after the load, including an empty grid.
             u_sumatoria();
-            return r;
+            return IsHayRegistros;
         }
         /// <summary>
         /// Sets control states from the radio buttons and the account check box; turning off

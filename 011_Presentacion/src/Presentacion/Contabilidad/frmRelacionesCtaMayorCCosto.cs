@@ -148,9 +148,9 @@ namespace Presentacion.Contabilidad
 
         private void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            bool a;
-            if (IsNoPideConfirmacion) a = true; else a = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-            if (a)
+            bool IsSiCancela;
+            if (IsNoPideConfirmacion) IsSiCancela = true; else IsSiCancela = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+            if (IsSiCancela)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();

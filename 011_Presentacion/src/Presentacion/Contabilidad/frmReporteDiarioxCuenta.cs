@@ -69,7 +69,7 @@ namespace Presentacion.Contabilidad
         {
             // Returns true only when the query succeeded and returned at least one row; callers
             // build the report or copy to Excel only on true.
-            bool sw = false;
+            bool IsHayRegistros = false;
             // Both output buttons are disabled while the query runs so a second click cannot start
             // another one before dtReporte is replaced.
             btnImprimir.Enabled = false;
@@ -135,11 +135,11 @@ namespace Presentacion.Contabilidad
             // the Excel copy opens for zero rows.
             if (ocapa.SqlError.Length == 0)
             {
-                if (dtReporte.Rows.Count > 0) sw = true; else UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                if (dtReporte.Rows.Count > 0) IsHayRegistros = true; else UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
             }
             else VerError.MostrarError(ocapa.SqlError, this, Text);
 
-            return sw;
+            return IsHayRegistros;
         }
 
         private void btnImprimir_Click(System.Object sender, System.EventArgs e)
