@@ -199,18 +199,18 @@ namespace Presentacion.Cajas
         /// </summary>
         private void tsbGenRcompra_Click(object sender, EventArgs e)
         {
-            bool xtable = true;
+            bool IsSinCabecera = true;
             try
             {
                 // With no document number on screen, the form moves to a record first so that
                 // TablaCabecera can hold data. Any exception here is treated the same as having no
                 // records.
                 if (txtNumero.Text.Trim().Length == 0) u_Roleo(GlobalesVariables._bottrecord);
-                if (TablaCabecera.Count > 0) xtable = false;
+                if (TablaCabecera.Count > 0) IsSinCabecera = false;
             }
-            catch { xtable = true; }
+            catch { IsSinCabecera = true; }
 
-            if (!xtable)
+            if (!IsSinCabecera)
             {
 
                 if (UT_Alertas.Show(this, "Desea Volver a Generar Registro de Compra / Asientos de Provisión ==> de Todos los Movimientos de " + GlobalesVariables._saltolinea + " Liquidación N° " + txtTipoCaja.Text + " ( " + txtNomTipoCaja.Text + " ) N° " + txtNroLiquidacion.Text + " ...?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)

@@ -790,7 +790,7 @@ namespace Presentacion.Contabilidad
 
 
             int vmreportetipo = 2;
-            bool webok= false;
+            bool IsHayRegistros= false;
             string codmesini, codmesfin;
             codmesini = vmCodigoMesIni;
             codmesfin = vmCodigoMesFin;
@@ -824,13 +824,13 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length == 0)
             {
                 if (dtResumenCtaCte.Rows.Count > 0)
-                    webok = true;
+                    IsHayRegistros = true;
                 else
                     TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Consulta", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             }
             else
                 Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
-            return webok;
+            return IsHayRegistros;
         }
         /// <summary>
         /// Same rule as u_Sumatoria: a total of zero is shown as an empty box.
@@ -967,7 +967,7 @@ namespace Presentacion.Contabilidad
 
 
             int vmreportetipo = 3;
-            bool webok = false;
+            bool IsHayRegistros = false;
             string codmesini, codmesfin;
             codmesini = vmCodigoMesIni;
             codmesfin = vmCodigoMesFin;
@@ -1006,13 +1006,13 @@ namespace Presentacion.Contabilidad
             {
                 u_SumatoriaMovimientosCtaCte();
                 if (dtMovimientos.Rows.Count > 0)
-                    webok = true;
+                    IsHayRegistros = true;
                 else
                     TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Consulta", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             }
             else
                 Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
-            return webok;
+            return IsHayRegistros;
         }
         /// <summary>
         /// Opening balances (saldo, debe and haber inicial) are read from the first movement row

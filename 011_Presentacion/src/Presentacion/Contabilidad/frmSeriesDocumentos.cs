@@ -189,15 +189,15 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
 
     private void u_CancelarEdicion(bool IsNoPideConfirmacion)
     {
-        bool x;
+        bool IsSiCancela;
         if (IsNoPideConfirmacion)
-            x = true;
+            IsSiCancela = true;
         else
-            x = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo,
+            IsSiCancela = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) ==
                 DialogResult.Yes;
 
-        if (x)
+        if (IsSiCancela)
         {
             u_n_opsel = GlobalesVariables._numerocero;
             U_RefrescaControles();

@@ -151,11 +151,11 @@ namespace Presentacion.Costos
 
         private void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            bool lVerdad;
+            bool IsSiCancela;
             // Passing true skips the confirmation. u_Grabar does this after a successful save.
-            if (IsNoPideConfirmacion) lVerdad = true;
-            else lVerdad = (UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
-            if (lVerdad)
+            if (IsNoPideConfirmacion) IsSiCancela = true;
+            else IsSiCancela = (UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
+            if (IsSiCancela)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
@@ -249,7 +249,7 @@ namespace Presentacion.Costos
         private void u_Grabar()
         {
 
-            bool lVerdad = false;
+            bool IsGrabado = false;
 
             //--Forzar a salir de la edición de celdas
             if (dgvRegistros.IsCurrentCellInEditMode) dgvRegistros.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -258,7 +258,7 @@ namespace Presentacion.Costos
             // so every row still in the grid is saved again, not only the edited ones. If the
             // delete fails, the error is shown and the write is still attempted.
             if (ocapa.USP_TTRANSACCIONES_A_VALORIZAR_ELIMINAR(GlobalesVariables.company))
-                lVerdad = true;
+                IsGrabado = true;
             else
                 VerError.MostrarError(ocapa.sqlError, this, this.Text);
 
@@ -277,18 +277,18 @@ namespace Presentacion.Costos
                 // ones. Both lists go to the update call.
                 if (ocapa.USP_TTRANSACCIONES_A_VALORIZAR_UPDATE(tmpTabla, lstTabla))
                 {
-                    lVerdad = true;
+                    IsGrabado = true;
                 }
                 else
                 {
-                    lVerdad = false;
+                    IsGrabado = false;
                     VerError.MostrarError(ocapa.sqlError, this, this.Text);
                 }
             }
 
             // Leaving edit mode without asking reloads the grid from the database, so the grid
             // shows what was really stored. This happens only when the save reported success.
-            if (lVerdad) u_CancelarEdicion(true);
+            if (IsGrabado) u_CancelarEdicion(true);
         }
         private void dgvRegistros_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {

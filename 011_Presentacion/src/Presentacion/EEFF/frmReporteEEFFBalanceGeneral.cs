@@ -61,7 +61,7 @@ namespace Presentacion.EEFF
         {
             // Returns true only when the stored procedure reports no error and the list for the
             // selected layout has at least one row; every caller skips its work on false.
-            bool lpCete = false;
+            bool IsHayRegistros = false;
             // Print and Copy are disabled while the query runs and re-enabled afterwards whatever
             // the outcome. txtPeriodo is left disabled.
             btnImprimir.Enabled = false;
@@ -97,14 +97,14 @@ namespace Presentacion.EEFF
             if (oCapa.sqlError.Length == 0)
             {
                 if (rbContinuo.Checked)
-                    if (lstReporte.Count > 0) lpCete = true;
+                    if (lstReporte.Count > 0) IsHayRegistros = true;
                     else UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte");
                 if (rb2Columnas.Checked)
-                    if (lstReporte2Columnas.Count > 0) lpCete = true;
+                    if (lstReporte2Columnas.Count > 0) IsHayRegistros = true;
                     else UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte");
             }
             else Clases.VerError.MostrarError(oCapa.sqlError, this, this.Text);
-            return lpCete;
+            return IsHayRegistros;
         }
         private void btnImprimir_Click(object sender, EventArgs e)
         {
