@@ -945,7 +945,7 @@ namespace AppFTP
                 }
 
                 if (!ChkConfiarVersion.Checked)
-                    if (VersionGALMEZO39Distinta())
+                    if (VersionGALMEZO39Igual())
                     {
                         this.Close();
                         this.Dispose();
@@ -1193,7 +1193,7 @@ namespace AppFTP
             }
         }
 
-        public bool VersionGALMEZO39Distinta()
+        public bool VersionGALMEZO39Igual()
         {
             if (txtFechaActualizacion.Text == DtgServidor.Rows[0].Cells["LastWriteTime1"].Value.ToString().Trim())
                 return true;
