@@ -293,8 +293,8 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 	private void u_CancelarEdicion(bool IsNoPideConfirmacion = false)
 	{
 		tsMenu.Focus();
-		bool flag = ((!IsNoPideConfirmacion) ? (TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) : true);
-		if (flag)
+		bool IsCancela = ((!IsNoPideConfirmacion) ? (TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) : true);
+		if (IsCancela)
 		{
 			u_n_opsel = GlobalesVariables._numerocero;
 			U_RefrescaControles();
@@ -351,8 +351,8 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 
 	private void u_accion(int nproceso)
 	{
-		bool flag = false;
-		string defaultParameterValue = "-999";
+		bool IsProsigue = false;
+		string lStrIdCodigo = "-999";
 		if (nproceso == GlobalesVariables._mantenimientoadicion)
 		{
 			string paramCodigo = string.Empty;
@@ -389,9 +389,9 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		{
 			if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 			{
-				defaultParameterValue = txtIdArticulo.Text;
+				lStrIdCodigo = txtIdArticulo.Text;
 				dtoParametros = new Entidades.BE_PARAMETROS();
-				dtoParametros.LP_ID_CODIGO = defaultParameterValue;
+				dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 			}
 			else
 			{
@@ -402,7 +402,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 				}
 				else
 				{
-					dtoParametros.LP_ID_CODIGO = defaultParameterValue;
+					dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 				}
 			}
 			lstRelaciones = oCapaRebate.USP_IR_TTIPO_AFP(dtoParametros);
@@ -415,12 +415,12 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 				// With no relations, editing goes ahead without a prompt.
 				if (lstRelaciones.Count > 0)
 				{
-					string text = string.Empty;
+					string lStrRelaciones = string.Empty;
 					for (int i = 0; i < lstRelaciones.Count; i++)
 					{
 						// The loop breaks after index 11, so at most 12 related records are listed
 						// in the message. For example, 30 relations still give a 12-line list.
-						text = text + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+						lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
 						if (i > 10)
 						{
 							break;
@@ -428,13 +428,13 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 					}
 					// Editing a record in use is allowed but needs confirmation. No is the default
 					// button.
-					flag = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + text + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+					IsProsigue = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 				}
 				else
 				{
-					flag = true;
+					IsProsigue = true;
 				}
-				if (flag)
+				if (IsProsigue)
 				{
 					if (dgvRegistros.CurrentRow != null)
 					{
@@ -461,40 +461,40 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		}
 		if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 		{
-			defaultParameterValue = txtIdArticulo.Text;
+			lStrIdCodigo = txtIdArticulo.Text;
 		}
 		else if (dgvRegistros.CurrentRow != null)
 		{
-			defaultParameterValue = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tipo_afp"].Value.ToString();
+			lStrIdCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tipo_afp"].Value.ToString();
 		}
 		dtoParametros = new Entidades.BE_PARAMETROS();
-		dtoParametros.LP_ID_CODIGO = defaultParameterValue;
+		dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 		lstRelaciones = oCapaRebate.USP_IR_TTIPO_AFP(dtoParametros);
 		if (oCapaRebate.SqlError.Length > 0)
 		{
 			VerError.MostrarError(oCapaRebate.SqlError, this, Text);
 			return;
 		}
-		// Deleting is refused when any related record exists. flag stays false, so the method
+		// Deleting is refused when any related record exists. IsProsigue stays false, so the method
 		// returns before the delete question.
 		if (lstRelaciones.Count > 0)
 		{
-			string text2 = string.Empty;
+			string lStrRelaciones = string.Empty;
 			for (int j = 0; j < lstRelaciones.Count; j++)
 			{
-				text2 = text2 + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
+				lStrRelaciones = lStrRelaciones + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
 				if (j > 10)
 				{
 					break;
 				}
 			}
-			TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + text2 + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
+			TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
 		}
 		else
 		{
-			flag = true;
+			IsProsigue = true;
 		}
-		if (!flag)
+		if (!IsProsigue)
 		{
 			return;
 		}
@@ -563,10 +563,10 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		{
 			try
 			{
-				int num = lstTabla.ToList().FindIndex((Entidades.BE_TTIPO_AFP x) => x.id_tipo_afp.ToString().Trim() == parametroCodigo.Trim());
-				if (num > -1)
+				int lIntIndice = lstTabla.ToList().FindIndex((Entidades.BE_TTIPO_AFP x) => x.id_tipo_afp.ToString().Trim() == parametroCodigo.Trim());
+				if (lIntIndice > -1)
 				{
-					Tregistro = lstTabla[num];
+					Tregistro = lstTabla[lIntIndice];
 				}
 			}
 			catch
@@ -857,17 +857,17 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 
 	private void btnLogSeguridad_Click(object sender, EventArgs e)
 	{
-		string text = "...";
-		text = ((tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) ? (GlobalesVariables.company + txtCodigo.Text.Trim()) : ((dgvRegistros.CurrentRow == null) ? "..." : (GlobalesVariables.company + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_afp"].Value.ToString().Trim())));
-		if (text.Trim().Length > 0)
+		string lStrClave = "...";
+		lStrClave = ((tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper()) ? (GlobalesVariables.company + txtCodigo.Text.Trim()) : ((dgvRegistros.CurrentRow == null) ? "..." : (GlobalesVariables.company + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_afp"].Value.ToString().Trim())));
+		if (lStrClave.Trim().Length > 0)
 		{
-			Presentacion.Seguridad.frmLogSeguridad obj = new Presentacion.Seguridad.frmLogSeguridad
+			Presentacion.Seguridad.frmLogSeguridad frmLog = new Presentacion.Seguridad.frmLogSeguridad
 			{
-				lpClave = text,
+				lpClave = lStrClave,
 				lpModulo = Name.ToUpper()
 			};
-			obj.Owner = this;
-			obj.Show();
+			frmLog.Owner = this;
+			frmLog.Show();
 		}
 		else
 		{

@@ -261,13 +261,13 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 	}
 
 	/// <summary>
-	/// Handles add, edit and delete. text starts as "-999", an id that is used when no grid row is
+	/// Handles add, edit and delete. lStrIdCodigo starts as "-999", an id that is used when no grid row is
 	/// current.
 	/// </summary>
 	private void u_accion(int nproceso)
 	{
-		bool flag = false;
-		string text = "-999";
+		bool IsProsigue = false;
+		string lStrIdCodigo = "-999";
 		if (nproceso == GlobalesVariables._mantenimientoadicion)
 		{
 			string descripcion = string.Empty;
@@ -303,9 +303,9 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		{
 			if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 			{
-				text = txtIdArticulo.Text;
+				lStrIdCodigo = txtIdArticulo.Text;
 				dtoParametros = new BE_PARAMETROS();
-				dtoParametros.LP_ID_CODIGO = text;
+				dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 			}
 			else
 			{
@@ -316,7 +316,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 				}
 				else
 				{
-					dtoParametros.LP_ID_CODIGO = text;
+					dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 				}
 			}
 			lstRelaciones = oCapaRebate.USP_IR_TTIPO_PLANILLA(dtoParametros);
@@ -327,24 +327,24 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 			}
 			if (lstRelaciones.Count > 0)
 			{
-				string text2 = string.Empty;
+				string lStrRelaciones = string.Empty;
 				// The break comes after the line is added, so at most twelve relations are listed
 				// (indices 0 to 11).
 				for (int i = 0; i < lstRelaciones.Count; i++)
 				{
-					text2 = text2 + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+					lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
 					if (i > 10)
 					{
 						break;
 					}
 				}
-				flag = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + text2 + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+				IsProsigue = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 			}
 			else
 			{
-				flag = true;
+				IsProsigue = true;
 			}
-			if (flag)
+			if (IsProsigue)
 			{
 				if (dgvRegistros.CurrentRow != null)
 				{
@@ -362,20 +362,20 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 				}
 			}
 		}
-		// For delete, related records block the action. flag stays false, so the confirmation and
+		// For delete, related records block the action. IsProsigue stays false, so the confirmation and
 		// the delete are skipped.
 		if (nproceso == GlobalesVariables._mantenimientoEliminar)
 		{
 			if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 			{
-				text = txtIdArticulo.Text;
+				lStrIdCodigo = txtIdArticulo.Text;
 			}
 			else if (dgvRegistros.CurrentRow != null)
 			{
-				text = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tipo_planilla"].Value.ToString();
+				lStrIdCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_tipo_planilla"].Value.ToString();
 			}
 			dtoParametros = new BE_PARAMETROS();
-			dtoParametros.LP_ID_CODIGO = text;
+			dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
 			lstRelaciones = oCapaRebate.USP_IR_TTIPO_PLANILLA(dtoParametros);
 			if (oCapaRebate.SqlError.Length > 0)
 			{
@@ -384,22 +384,22 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 			}
 			if (lstRelaciones.Count > 0)
 			{
-				string text2 = string.Empty;
+				string lStrRelaciones = string.Empty;
 				for (int j = 0; j < lstRelaciones.Count; j++)
 				{
-					text2 = text2 + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
+					lStrRelaciones = lStrRelaciones + lstRelaciones[j].Relacion + GlobalesVariables._saltolinea;
 					if (j > 10)
 					{
 						break;
 					}
 				}
-				UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + text2 + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+				UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button2);
 			}
 			else
 			{
-				flag = true;
+				IsProsigue = true;
 			}
-			if (flag && UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+			if (IsProsigue && UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
 				// The record is found by the id of the current grid row in the loaded list. If the
 				// list was reloaded without that row, Tregistro is null and the "no records"
@@ -463,11 +463,11 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		{
 			try
 			{
-				int num = System.Linq.Enumerable.ToList(lstTabla).FindIndex((BE_TTIPO_PLANILLA x) => x.id_tipo_planilla.ToString().Trim() == parametroCodigo.Trim());
+				int lIntIndice = System.Linq.Enumerable.ToList(lstTabla).FindIndex((BE_TTIPO_PLANILLA x) => x.id_tipo_planilla.ToString().Trim() == parametroCodigo.Trim());
 				// If no id matches, Tregistro keeps whatever record it held before.
-				if (num > -1)
+				if (lIntIndice > -1)
 				{
-					Tregistro = lstTabla[num];
+					Tregistro = lstTabla[lIntIndice];
 				}
 			}
 			catch
@@ -775,24 +775,24 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 	/// </summary>
 	private void btnLogSeguridad_Click(object sender, System.EventArgs e)
 	{
-		string text = "...";
+		string lStrClave = "...";
 		if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
 		{
-			text = GlobalesVariables.company + txtCodigo.Text.Trim();
+			lStrClave = GlobalesVariables.company + txtCodigo.Text.Trim();
 		}
 		else if (dgvRegistros.CurrentRow != null)
 		{
-			text = GlobalesVariables.company + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_planilla"].Value.ToString().Trim();
+			lStrClave = GlobalesVariables.company + dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_tipo_planilla"].Value.ToString().Trim();
 		}
-		if (text.Trim().Length > 0)
+		if (lStrClave.Trim().Length > 0)
 		{
-			Presentacion.Seguridad.frmLogSeguridad obj = new Presentacion.Seguridad.frmLogSeguridad
+			Presentacion.Seguridad.frmLogSeguridad frmLog = new Presentacion.Seguridad.frmLogSeguridad
 			{
-				lpClave = text,
+				lpClave = lStrClave,
 				lpModulo = base.Name.ToUpper()
 			};
-			obj.Owner = this;
-			obj.Show();
+			frmLog.Owner = this;
+			frmLog.Show();
 		}
 		else
 		{
