@@ -404,8 +404,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 				// The record is found by the id of the current grid row in the loaded list. If the
 				// list was reloaded without that row, Tregistro is null and the "no records"
 				// message is shown.
-				System.Collections.Generic.List<BE_TTIPO_PLANILLA> obj = System.Linq.Enumerable.ToList(lstTabla);
-				Tregistro = obj.Find((BE_TTIPO_PLANILLA buscarcoleccion) => buscarcoleccion.id_tipo_planilla.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value.ToString().Trim()));
+				Tregistro = System.Linq.Enumerable.ToList(lstTabla).Find((BE_TTIPO_PLANILLA buscarcoleccion) => buscarcoleccion.id_tipo_planilla.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value.ToString().Trim()));
 				if (Tregistro != null)
 				{
 					lstTempTabla = new System.ComponentModel.BindingList<BE_TTIPO_PLANILLA>();
