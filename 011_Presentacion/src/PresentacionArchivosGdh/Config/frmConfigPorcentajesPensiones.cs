@@ -343,10 +343,10 @@ namespace PresentacionArchivosGdh.Config
 
                     if (lstRelaciones.Count > 0)
                     {
-                        string IsMensajeInfo = string.Empty;
+                        string lStrRelaciones = string.Empty;
                         for (int i = 0; i < lstRelaciones.Count; i++)
                         {
-                            IsMensajeInfo = IsMensajeInfo + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                            lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                             // At most twelve related entries are listed in the message.
                             if (i > 10)
                             {
@@ -354,7 +354,7 @@ namespace PresentacionArchivosGdh.Config
                             }
                         }
 
-                        IsProsigue = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + IsMensajeInfo + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes ? true : false;
+                        IsProsigue = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes ? true : false;
                     }
                     else IsProsigue = true;
                   
@@ -478,9 +478,9 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         private void u_CargaCombos()
         {
-            bool xx = IsCargaFormulario;
+            bool IsCargaFormularioAnterior = IsCargaFormulario;
             IsCargaFormulario = true;
-            string tpbxproveedor = Clases.Rutinas.ValorComboBox(cbPeriodo);
+            string lStrPeriodoAnterior = Clases.Rutinas.ValorComboBox(cbPeriodo);
            
             dtoParametros = new Entidades.BE_PARAMETROS();
             lstPeriodos = new BindingList<Entidades.Tperiodos>(oCapaGen.USP_PERIODOS_CONSULTA(string.Empty));
@@ -490,21 +490,21 @@ namespace PresentacionArchivosGdh.Config
 
             // Rebinding loses the selection, so the period chosen before is selected again when it
             // still exists.
-            if (tpbxproveedor.Trim().Length > 0) cbPeriodo.SelectedValue = tpbxproveedor;
+            if (lStrPeriodoAnterior.Trim().Length > 0) cbPeriodo.SelectedValue = lStrPeriodoAnterior;
 
-            IsCargaFormulario = xx;
+            IsCargaFormulario = IsCargaFormularioAnterior;
         }
         /// <summary>
         /// The log key joins company, period and month, the same key written when saving.
         /// </summary>
         private void btnLogSeguridad_Click(object sender, EventArgs e)
         {
-            string IsLogKey = GlobalesVariables.company +
+            string lStrClave = GlobalesVariables.company +
             Clases.Rutinas.ValorComboBox(cbPeriodo) + txtCodMes.Text ;
-            if (IsLogKey.Trim().Length > 0)
+            if (lStrClave.Trim().Length > 0)
             {
                 frmLogSeguridad frm = new frmLogSeguridad();
-                frm.lpClave = IsLogKey;
+                frm.lpClave = lStrClave;
                 frm.lpModulo = this.Name.ToUpper();
                 frm.Owner = this;
                 frm.Show();

@@ -306,10 +306,10 @@ namespace PresentacionArchivosGdh.Tablas
                 lstRelaciones = new BindingList<BE_IR_REGISTROS>();
                 if (lstRelaciones.Count > 0)
                 {
-                    string ix1 = string.Empty;
+                    string lStrRelaciones = string.Empty;
                     for (int i = 0; i < lstRelaciones.Count; i++)
                     {
-                        ix1 = ix1 + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                        lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                         // The loop breaks after i exceeds 10, so at most twelve related records
                         // are listed in the prompt.
                         if (i > 10)
@@ -318,7 +318,7 @@ namespace PresentacionArchivosGdh.Tablas
                         }
                     }
                     // The default button is No, so pressing Enter on the prompt cancels the edit.
-                    IsProsigue = (UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + ix1 + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
+                    IsProsigue = (UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes);
                 }
                 else
                 {

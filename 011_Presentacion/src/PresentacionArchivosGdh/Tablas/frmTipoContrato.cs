@@ -272,7 +272,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void u_accion(int nproceso)
         {
-            bool a = false;
+            bool IsProsigue = false;
             string nRegistro = "-999";
             if (nproceso == GlobalesVariables._mantenimientoadicion)
             {
@@ -336,27 +336,27 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else if (lstRelaciones.Count > 0)
                 {
-                    string lpkm = string.Empty;
+                    string lStrRelaciones = string.Empty;
                     // At most 12 relations are listed, indexes 0 to 11, because the break runs
                     // after the twelfth line is appended. This keeps the message box a readable
                     // size.
                     for (int i = 0; i < lstRelaciones.Count; i++)
                     {
-                        lpkm = lpkm + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                        lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                         if (i > 10)
                         {
                             break;
                         }
                     }
-                    a = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lpkm + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", String.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                    IsProsigue = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", String.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
                 }
                 else
                 {
-                    a = true;
+                    IsProsigue = true;
                 }
                 // Editing needs a selected grid row, because the record is painted from that row's
                 // id.
-                if (a)
+                if (IsProsigue)
                 {
                     if (dgvRegistros.CurrentRow != null)
                     {
@@ -395,27 +395,27 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else
                 {
-                    // Deletion is refused when any related record exists: a stays false, so the
+                    // Deletion is refused when any related record exists: IsProsigue stays false, so the
                     // confirm prompt is never reached. Only a record with no relations can be
                     // deleted, and then only after a Yes.
                     if (lstRelaciones.Count > 0)
                     {
-                        string lpkm = string.Empty;
+                        string lStrRelaciones = string.Empty;
                         for (int i = 0; i < lstRelaciones.Count; i++)
                         {
-                            lpkm = lpkm + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                            lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                             if (i > 10)
                             {
                                 break;
                             }
                         }
-                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lpkm + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
+                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                     }
                     else
                     {
-                        a = true;
+                        IsProsigue = true;
                     }
-                    if (a)
+                    if (IsProsigue)
                     {
                         if (UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {

@@ -292,16 +292,16 @@ namespace PresentacionArchivosGdh.Tablas
                 // enters edit mode.
                 if (lstRelaciones.Count > 0)
                 {
-                    string vmCteliminacion = string.Empty;
+                    string lStrRelaciones = string.Empty;
                     for (int i = 0; i < lstRelaciones.Count; i++)
                     {
-                        vmCteliminacion = vmCteliminacion + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                        lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                         // At most twelve relation lines are listed: the check runs after
                         // appending, so indexes 0 through 11 are added before the loop breaks.
                         if (i > 10)
                             break;
                     }
-                    IsEjecutaProceso = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + vmCteliminacion + GlobalesVariables._saltolinea + "" + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                    IsEjecutaProceso = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + "" + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
                 }
                 else
                     IsEjecutaProceso = true;
@@ -343,14 +343,14 @@ namespace PresentacionArchivosGdh.Tablas
                 // informational and the delete is never offered.
                 if (lstRelaciones.Count > 0)
                 {
-                    string vmCteliminacion = string.Empty;
+                    string lStrRelaciones = string.Empty;
                     for (int i = 0; i < lstRelaciones.Count; i++)
                     {
-                        vmCteliminacion = vmCteliminacion + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                        lStrRelaciones = lStrRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                         if (i > 10)
                             break;
                     }
-                    UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + vmCteliminacion + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
+                    UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                 }
                 else
                     IsEjecutaProceso = true;
