@@ -51,7 +51,7 @@ namespace Clases
         //Funcion para validar si un directorio en ftp existe
         public bool DoesFtpDirectoryExist(string dirPath)
          {
-                 bool flag = false;
+                 bool IsExiste = false;
                  try
                    {
                      // host is concatenated directly with the path, so host must end where dirPath
@@ -62,7 +62,7 @@ namespace Clases
                      request.KeepAlive = false;
 
                      using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
-                         flag = true;
+                         IsExiste = true;
                  }
                  catch (WebException ex  )
                  {
@@ -79,7 +79,7 @@ namespace Clases
                      msgError = ex.Message.ToString();
                      GlobalesVariables._ftpMensaje = ex.Message.ToString();
                    }
-                   return flag;
+                   return IsExiste;
  
          }
         //función para verificar si el archivo existe en el servidor

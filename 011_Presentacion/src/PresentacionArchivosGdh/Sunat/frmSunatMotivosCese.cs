@@ -234,19 +234,19 @@ namespace PresentacionArchivosGdh.Sunat
         {
             tsMenu.Focus();
 
-            bool b;
+            bool IsCancela;
             if (IsNoPideConfirmacion)
-                b = true;
+                IsCancela = true;
             else
             {
-            b = UT_Alertas.Show("¿ " + "Desea cancelar ingreso de datos ?",
+            IsCancela = UT_Alertas.Show("¿ " + "Desea cancelar ingreso de datos ?",
                                string.Empty, MessageBoxButtons.YesNo,
                              MessageBoxIcon.Question,
                              MessageBoxDefaultButton.Button2) ==
                            DialogResult.Yes;
             }
 
-            if (b)
+            if (IsCancela)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();

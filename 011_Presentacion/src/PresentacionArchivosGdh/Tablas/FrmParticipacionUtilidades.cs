@@ -740,10 +740,10 @@ namespace PresentacionArchivosGdh.Tablas
                 iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
                 return;
             }
-            var x = 0;
+            var iIntFila = 0;
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                x = AcxControl_.GetFocusedDataSourceRowIndex();
+                iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
                 // Duplicate loads the focused record into mode 3, so saving inserts it as a new
                 // record and the uniqueness check applies.
                 iIntFlgOcultar = 1;

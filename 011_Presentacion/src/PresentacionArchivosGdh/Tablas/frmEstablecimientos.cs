@@ -525,8 +525,8 @@ namespace PresentacionArchivosGdh.Tablas
                     var lstreporte = lstTabla.ToList();
                     // When no id matches, Tregistro keeps whatever record it held before; only an
                     // empty argument clears it.
-                    var x = lstreporte.FindIndex(x => x.id_tipo_establecimiento.ToString().Trim() == parametroCodigo.Trim());
-                    if (x > -1) Tregistro = lstTabla[x];
+                    var lIntIndice = lstreporte.FindIndex(x => x.id_tipo_establecimiento.ToString().Trim() == parametroCodigo.Trim());
+                    if (lIntIndice > -1) Tregistro = lstTabla[lIntIndice];
                 }
                 catch { }
             }

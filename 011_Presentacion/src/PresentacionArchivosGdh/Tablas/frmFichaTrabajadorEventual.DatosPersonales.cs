@@ -391,7 +391,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 	{
 		BindingList<Tbanco> bindingList = new BindingList<Tbanco>();
 		dtoParametros = new BE_PARAMETROS();
-		bool flag = false;
+		bool IsEncontrado = false;
 		if (xCampoBuscar.Trim().Length > 0)
 		{
 			dtoParametros.LP_C_CODIGO_LIKE = xCampoBuscar;
@@ -421,10 +421,10 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 					txtIdBancoCtaPropia.Text = bindingList[i].id_banco.ToString();
 					txtCodBancoCtaPropia.Text = bindingList[i].c_banco;
 					txtNomBancoCtaPropia.Text = bindingList[i].t_banco;
-					flag = true;
+					IsEncontrado = true;
 				}
 			}
-			if (!flag)
+			if (!IsEncontrado)
 			{
 				txtCodBancoCtaPropia.Text = j_txtCodBancoCtaPropia;
 				if (bindingList.Count == 0)
@@ -604,7 +604,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 	{
 		BindingList<BE_TNACIONALIDADES> bindingList = new BindingList<BE_TNACIONALIDADES>();
 		dtoParametros = new BE_PARAMETROS();
-		bool flag = false;
+		bool IsEncontrado = false;
 		if (xCampoBuscar.Trim().Length > 0)
 		{
 			dtoParametros.LP_C_CODIGO_LIKE = xCampoBuscar;
@@ -632,10 +632,10 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 					txtIdNacionalidad.Text = bindingList[i].id_nacionalidad.ToString();
 					txtCodNacionalidad.Text = bindingList[i].c_nacionalidad;
 					txtNomNacionalidad.Text = bindingList[i].t_nacionalidad;
-					flag = true;
+					IsEncontrado = true;
 				}
 			}
-			if (!flag)
+			if (!IsEncontrado)
 			{
 				txtCodNacionalidad.Text = j_txtCodNacionalidad;
 				if (bindingList.Count == 0)

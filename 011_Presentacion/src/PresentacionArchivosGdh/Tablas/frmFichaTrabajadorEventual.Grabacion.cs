@@ -272,21 +272,21 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 				Presentacion.Clases.VerError.MostrarError(((BL_NEGOCIO)oCapaGdh).SqlError, (Form)(object)this, ((Form)this).Text);
 				return;
 			}
-			string text = string.Empty;
+			string lStrRelaciones = string.Empty;
 			if (lstRelaciones.Count > 0)
 			{
 				// The loop stops once m passes 10, so the message lists at most twelve related
 				// records.
 				for (int m = 0; m < lstRelaciones.Count; m++)
 				{
-					text = text + lstRelaciones[m].Relacion + GlobalesVariables._saltolinea;
+					lStrRelaciones = lStrRelaciones + lstRelaciones[m].Relacion + GlobalesVariables._saltolinea;
 					if (m > 10)
 					{
 						break;
 					}
 				}
 				// The default button is No, so pressing Enter does not start the edit.
-				IsProsigue = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + text + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+				IsProsigue = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 			}
 			else
 			{
@@ -380,13 +380,13 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		dtoParametros.LP_EMPRESA = GlobalesVariables.company;
 		dtoParametros.LP_C_CODIGO = ((Control)txtCodigo).Text;
 		dtoParametros.LP_TIPO_PROCESO = xtipo;
-		string text = oCapaGdh.USP_ROLEO_TTRABAJADORES_EVENTUAL(dtoParametros);
+		string lStrCodigo = oCapaGdh.USP_ROLEO_TTRABAJADORES_EVENTUAL(dtoParametros);
 		// An empty result means there is no record in that direction. For first and last that
 		// means the table is empty, so the form is cleared; for previous and next the current
 		// record stays shown.
-		if (text.Trim().Length > 0)
+		if (lStrCodigo.Trim().Length > 0)
 		{
-			((Control)txtCodigo).Text = text;
+			((Control)txtCodigo).Text = lStrCodigo;
 			U_CargaDatos();
 		}
 		else if (xtipo == GlobalesVariables._toprecord || xtipo == GlobalesVariables._bottrecord)

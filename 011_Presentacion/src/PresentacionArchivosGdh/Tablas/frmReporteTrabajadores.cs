@@ -671,7 +671,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void u_DescaergaImagenes()
         {
             lstSubirBajarArchivos = new BindingList<ftpArchivos>();
-            bool flag;
+            bool IsYaListado;
             // This builds one download entry per worker that has a non-empty t_foto. The inner
             // loop skips a worker who is already listed, so a worker appearing on three rows
             // yields a single entry.
@@ -679,16 +679,16 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 if ( dtFicha.Rows[q]["t_foto"].ToString().Trim().Length > 0 )
                 {
-                    flag = false;
+                    IsYaListado = false;
                     for ( int z = 0; z < lstSubirBajarArchivos.Count; z++ )
                     {
                         if ( lstSubirBajarArchivos[z].clave_cadena.ToString().Trim() == dtFicha.Rows[q]["id_trabajador"].ToString().Trim() )
                         {
-                            flag = true;
+                            IsYaListado = true;
                             break;
                         }
                     }
-                    if ( ! flag )
+                    if ( ! IsYaListado )
                     {
                         lstSubirBajarArchivos.Add(new ftpArchivos());
                         lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].nombre = dtFicha.Rows[q]["t_foto"].ToString();
