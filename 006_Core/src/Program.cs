@@ -98,10 +98,10 @@ async Task<int> RunAsync(string[] args)
         string selfPath = Environment.ProcessPath ?? Path.Combine(installDir, "DemoSetup.exe");
         // Trailing separators are trimmed because a path ending in "\" would escape the closing
         // quote when the command line is parsed.
-        string d = installDir.TrimEnd('\\', '/');
-        string b = rutaBackup.TrimEnd('\\', '/');
-        string s = rutaSqlExpr.TrimEnd('\\', '/');
-        string argumentosUsuario = $"--user-mode /installdir=\"{d}\" /backupfile=\"{b}\" /sqlexpr=\"{s}\"";
+        string installDirLimpio = installDir.TrimEnd('\\', '/');
+        string rutaBackupLimpia = rutaBackup.TrimEnd('\\', '/');
+        string rutaSqlExprLimpia = rutaSqlExpr.TrimEnd('\\', '/');
+        string argumentosUsuario = $"--user-mode /installdir=\"{installDirLimpio}\" /backupfile=\"{rutaBackupLimpia}\" /sqlexpr=\"{rutaSqlExprLimpia}\"";
 
         Logger.Info("Argumentos para sesión de usuario: " + argumentosUsuario);
 
@@ -222,10 +222,10 @@ void RegistrarEjecucionInteractiva(string installDir, string rutaBackup, string 
         // el programa se ejecute en su sesión interactiva con permisos normales (sin UAC)
         // para registrar sqllocaldb y correr sqlcmd de forma segura.
         string selfPath = Environment.ProcessPath ?? Path.Combine(installDir, "DemoSetup.exe");
-        string d = installDir.TrimEnd('\\', '/');
-        string b = rutaBackup.TrimEnd('\\', '/');
-        string s = rutaSqlExpr.TrimEnd('\\', '/');
-        string regArgs = $"--user-mode /installdir=\"{d}\" /backupfile=\"{b}\" /sqlexpr=\"{s}\"";
+        string installDirLimpio = installDir.TrimEnd('\\', '/');
+        string rutaBackupLimpia = rutaBackup.TrimEnd('\\', '/');
+        string rutaSqlExprLimpia = rutaSqlExpr.TrimEnd('\\', '/');
+        string regArgs = $"--user-mode /installdir=\"{installDirLimpio}\" /backupfile=\"{rutaBackupLimpia}\" /sqlexpr=\"{rutaSqlExprLimpia}\"";
         
         using var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\RunOnce", true);
         // If the key cannot be opened, nothing is written and "registered" is still logged.
