@@ -245,18 +245,18 @@ namespace Clases
         // Obtener el mayor correlativo de los nombres que empiezan con el comodin
         public int u_MaximCorrelativoNombre( DataTable dtFiles, string lpComodin)
         {
-            int Nmaxrre = 0;
+            int nMaxCorrelativo = 0;
             // Quotes are doubled to keep the filter valid; rows are sorted by numero so the last
             // row holds the highest sequence number.
             DataView dv = new DataView(dtFiles, "nombre like '" + (lpComodin ?? string.Empty).Replace("'", "''") + "%'", "numero  ASC", DataViewRowState.OriginalRows);
             DataTable dtResult = dv.ToTable();
             if (dtResult.Rows.Count > 0)
             {
-                string Lxstr = dtResult.Rows[dtResult.Rows.Count - 1]["nombre"].ToString();
+                string lStrUltimoNombre = dtResult.Rows[dtResult.Rows.Count - 1]["nombre"].ToString();
                 // Takes digits only from the first space-separated word after the prefix is
                 // removed.
-                string Lxresultado = string.IsNullOrEmpty(lpComodin) ? Lxstr : Lxstr.Replace(lpComodin, "");
-                string[] parts = Lxresultado.Split(' ');
+                string lStrSinComodin = string.IsNullOrEmpty(lpComodin) ? lStrUltimoNombre : lStrUltimoNombre.Replace(lpComodin, "");
+                string[] parts = lStrSinComodin.Split(' ');
 
 
                 string digitos = "";
@@ -268,18 +268,18 @@ namespace Clases
                             digitos = digitos + parts[0].ToString().Substring(i, 1);
                     }
                     if (digitos.Length > 0)
-                        Nmaxrre = Convert.ToInt32(digitos);
+                        nMaxCorrelativo = Convert.ToInt32(digitos);
                 }
 
             }
-            return Nmaxrre;
+            return nMaxCorrelativo;
         }
         // Subir todo lo que se envie en el datatable
         public void u_SubirArchivosModeRead(DataTable dtFiles, string ftpFolder, string lpComodin)
         {            
-            string F1 = null;
+            string lStrNuevoNombre = null;
             string lcCorrelativo;
-            int Nmaxrre = 0;
+            int nMaxCorrelativo = 0;
  
             try
             {
@@ -289,20 +289,20 @@ namespace Clases
                     throw new Exception(GlobalesVariables._ftpMensaje);
                 // The next number continues after the highest already on the server, so existing
                 // files are never overwritten by this numbering.
-                Nmaxrre = u_MaximCorrelativoNombre(dtdirectorio, lpComodin);
+                nMaxCorrelativo = u_MaximCorrelativoNombre(dtdirectorio, lpComodin);
 
                 for (int i = 0; i < dtFiles.Rows.Count; i++)
                 {
                     // Rows with a blank path are skipped and do not consume a sequence number.
                     if (dtFiles.Rows[i][0].ToString().Trim().Length > 0)
                     {
-                        // With Nmaxrre 41 this gives "00042"; beyond 99999 the number simply grows
+                        // With nMaxCorrelativo 41 this gives "00042"; beyond 99999 the number simply grows
                         // longer.
-                        lcCorrelativo = Rutinas.Padl((Nmaxrre + 1).ToString(), 5, "0");
+                        lcCorrelativo = Rutinas.Padl((nMaxCorrelativo + 1).ToString(), 5, "0");
                         // Takes the extension of the file name, such as ".pdf".
-                        F1 = lpComodin + lcCorrelativo + Path.GetExtension(dtFiles.Rows[i][0].ToString());
-                        Nmaxrre++;
-                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Convert.ToString(host) + Convert.ToString(carpeta_imagenes) + Convert.ToString(F1));
+                        lStrNuevoNombre = lpComodin + lcCorrelativo + Path.GetExtension(dtFiles.Rows[i][0].ToString());
+                        nMaxCorrelativo++;
+                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Convert.ToString(host) + Convert.ToString(carpeta_imagenes) + Convert.ToString(lStrNuevoNombre));
                         request.Credentials = new NetworkCredential(user, pass);
                         request.Method = WebRequestMethods.Ftp.UploadFile;
 
@@ -326,7 +326,7 @@ namespace Clases
                         }
                         // Records the assigned server name so the caller can match each local file
                         // to its upload.
-                        dtFiles.Rows[i]["nuevo_nombre_en_ftp"] = F1;
+                        dtFiles.Rows[i]["nuevo_nombre_en_ftp"] = lStrNuevoNombre;
                     }   
                 }
             }
