@@ -302,7 +302,7 @@ namespace Clases
                         // Takes the extension of the file name, such as ".pdf".
                         lStrNuevoNombre = lpComodin + lcCorrelativo + Path.GetExtension(dtFiles.Rows[i][0].ToString());
                         nMaxCorrelativo++;
-                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(Convert.ToString(host) + Convert.ToString(carpeta_imagenes) + Convert.ToString(lStrNuevoNombre));
+                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(host + carpeta_imagenes + lStrNuevoNombre);
                         request.Credentials = new NetworkCredential(user, pass);
                         request.Method = WebRequestMethods.Ftp.UploadFile;
 
