@@ -615,9 +615,9 @@ namespace PresentacionArchivosGdh.Config
                 lstTabla.Add(TregistroDetalle);
                 // The list is rebuilt sorted by posicion so the new row shows in its slot instead
                 // of at the end. Rebinding is needed because lstTabla is now a new instance.
-                var gg = lstTabla.ToList();
-                var ff = from emp in gg orderby emp.posicion select emp;
-                lstTabla = new BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES>(ff.ToList());
+                var lstTablaCopia = lstTabla.ToList();
+                var lstOrdenada = from emp in lstTablaCopia orderby emp.posicion select emp;
+                lstTabla = new BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES>(lstOrdenada.ToList());
                 u_EnlazaGridItems();
                 // The cursor is put on the new row's code cell so the user can type an
                 // administrator code at once.

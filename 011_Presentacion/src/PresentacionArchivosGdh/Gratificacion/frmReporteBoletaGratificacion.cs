@@ -557,7 +557,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         {
             BindingList<Entidades.BE_TTRABAJADORES> lstRetorno = new BindingList<Entidades.BE_TTRABAJADORES>();
             this.dtoParametros = new Entidades.BE_PARAMETROS();
-            bool ist = false;
+            bool IsEncontrado = false;
             if (xCampoBuscar.Trim().Length > 0)
                 this.dtoParametros.LP_C_CODIGO_LIKE = xCampoBuscar;
             else
@@ -579,13 +579,13 @@ namespace PresentacionArchivosGdh.Gratificacion
                         this.txtIdTrabajador.Text = lstRetorno[ix].id_trabajador.ToString();
                         this.txtCodTrabajador.Text = lstRetorno[ix].c_trabajador;
                         this.txtNomTrabajador.Text = lstRetorno[ix].t_trabajador;
-                        ist = true;
+                        IsEncontrado = true;
                     }
                 }
                 // When there is no exact match, the previous code is restored. With zero results
                 // it falls back to a name search, and with several near matches it opens the help
                 // dialog pre-filtered by code.
-                if (!ist)
+                if (!IsEncontrado)
                 {
                     this.txtCodTrabajador.Text = this.j_txtCodTrabajador;
                     if (lstRetorno.Count == 0)

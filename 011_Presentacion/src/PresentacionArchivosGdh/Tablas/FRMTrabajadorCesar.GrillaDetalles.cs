@@ -211,7 +211,7 @@ namespace PresentacionArchivosGdh.Tablas
         public bool getValidacionDetalle()
         {
             int i = 0;
-            int radpc = 0;
+            int iIntColumna = 0;
             string msg = "";
             try
             {
@@ -229,50 +229,50 @@ namespace PresentacionArchivosGdh.Tablas
                         AcxDetalles_.FocusedRowHandle = i;
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_periodo;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_periodo;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_mes;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_mes;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_idconcepto;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_idconcepto;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_monto;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_monto;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_fechainicial;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_fechainicial;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                         if (msg == "")
                         {
-                            radpc = Col_Det_rrs_fechafinal;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[radpc])))
+                            iIntColumna = Col_Det_rrs_fechafinal;
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[iIntColumna])))
                             {
-                                msg = "Debe especificar: " + AcxDetalles_.Columns[radpc].Caption; break;
+                                msg = "Debe especificar: " + AcxDetalles_.Columns[iIntColumna].Caption; break;
                             }
                         }
                     }

@@ -1164,7 +1164,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // Declare variables
                 int fNumber = 0;
                 int cpp = 0;
-                int Contraotnulo = 0;
+                int nContratosSinNombre = 0;
 
                 int sRow = 8;
 
@@ -1366,12 +1366,12 @@ namespace PresentacionArchivosGdh.Tablas
                     // two units with the same code write to the same file.
                     if (codigoContrato == null)
                     {
-                        Contraotnulo += 1;
+                        nContratosSinNombre += 1;
                         TalriMex.UT_Alertas.Show("Hay contratos vacios, favor de verificar" +
-                            "\nSe reemplazará por nombre de: Contrato" + Contraotnulo, "Contratos en blanco", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            "\nSe reemplazará por nombre de: Contrato" + nContratosSinNombre, "Contratos en blanco", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.Cursor = Cursors.Default;
 
-                        workbook.SaveAs(carpetatarjeo + "Contrato" + Contraotnulo + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        workbook.SaveAs(carpetatarjeo + "Contrato" + nContratosSinNombre + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     }
                     else
                         workbook.SaveAs(carpetatarjeo + codigoContrato + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);

@@ -699,17 +699,17 @@ namespace PresentacionArchivosGdh.Tablas
                 this.dtoParametros.LP_CODIGO_FIN = "-999";
             }
 
-            DataTable canjegen = this.oCapaGdh.USP_FICHA_TRABAJADOR(this.dtoParametros);
+            DataTable dtFicha = this.oCapaGdh.USP_FICHA_TRABAJADOR(this.dtoParametros);
             if (this.oCapaGdh.SqlError.Length == 0)
             {
-                if (canjegen.Rows.Count > 0)
+                if (dtFicha.Rows.Count > 0)
                 {
                     //GENERAR imagen de foto con data rows 
-                    if (canjegen.Rows[0]["t_foto"].ToString().Trim().Length > 0)
+                    if (dtFicha.Rows[0]["t_foto"].ToString().Trim().Length > 0)
                     {
                         this.lstSubirBajarArchivos = new BindingList<ftpArchivos>();
                         this.lstSubirBajarArchivos.Add(new ftpArchivos());
-                        this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].nombre = canjegen.Rows[0]["t_foto"].ToString();
+                        this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].nombre = dtFicha.Rows[0]["t_foto"].ToString();
                         this.lstSubirBajarArchivos[this.lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = "ruta_foto";
 
                         this.oFormDownLoad = new PresentacionArchivosComunes.Generales.frmStatusLoadDownLoad();
@@ -730,13 +730,13 @@ namespace PresentacionArchivosGdh.Tablas
                         }
                         // The report reads the photo from ruta_foto, pointing to the local copy
                         // just downloaded.
-                        canjegen.Rows[0]["ruta_foto"] = GlobalesVariables._CarpetaTemporalEquipoUsuario + (this.lstSubirBajarArchivos[0].nombre);
+                        dtFicha.Rows[0]["ruta_foto"] = GlobalesVariables._CarpetaTemporalEquipoUsuario + (this.lstSubirBajarArchivos[0].nombre);
                         try
                         {
                             // The photo is also embedded as bytes in objeto_imagen. A missing or
                             // unreadable file leaves that column unchanged and the report still
                             // prints.
-                            canjegen.Rows[0]["objeto_imagen"] = Rutinas.ImageToByte(Image.FromFile(canjegen.Rows[0]["ruta_foto"].ToString().Trim()));
+                            dtFicha.Rows[0]["objeto_imagen"] = Rutinas.ImageToByte(Image.FromFile(dtFicha.Rows[0]["ruta_foto"].ToString().Trim()));
                         }
                         catch { }
                     }
@@ -745,8 +745,8 @@ namespace PresentacionArchivosGdh.Tablas
                     // name. RequestParameters is off, so the preview opens without asking for
                     // parameters.
                     CapaPresentaciones.Reportes.fichaDatos ofichaDatosx = new CapaPresentaciones.Reportes.fichaDatos();
-                    ofichaDatosx.DataSource = canjegen;
-                    ofichaDatosx.DataMember = canjegen.TableName;
+                    ofichaDatosx.DataSource = dtFicha;
+                    ofichaDatosx.DataMember = dtFicha.TableName;
                     ofichaDatosx.RequestParameters = false;
                     ofichaDatosx.DisplayName = this.Text;
                     DevExpress.XtraReports.UI.ReportPrintTool xtraReportPrintTool2 = new DevExpress.XtraReports.UI.ReportPrintTool(ofichaDatosx);

@@ -1222,7 +1222,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     {
                                         int contador = 0;
                                         int RowCambio = this.dgvRegistros.CurrentCell.RowIndex;
-                                        bool IsvaroRecorrio = false;
+                                        bool IsEncontrado = false;
                                         for (int j = 0; j < this.dgvRegistros.RowCount; j++)
                                         {
                                             if (this.dgvRegistros.Rows[j].Cells[this.dgvRegistros_nro_documento.Name].Value.ToString().Contains(this.txtGlosaNroDocumentoTrabajador.Text.Trim()))
@@ -1235,12 +1235,12 @@ namespace PresentacionArchivosGdh.Tablas
                                             if (contador == Convert.ToInt32(validacion[1].Trim()))
                                             {
                                                 RowCambio = j;
-                                                IsvaroRecorrio = true;
+                                                IsEncontrado = true;
                                                 break;
                                             }
                                         }
 
-                                        if (IsvaroRecorrio)
+                                        if (IsEncontrado)
                                         {
                                             this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
                                         }
@@ -1418,7 +1418,7 @@ namespace PresentacionArchivosGdh.Tablas
                                     {
                                         int contador = 0;
                                         int RowCambio = this.dgvRegistros.CurrentCell.RowIndex;
-                                        bool IsvaroRecorrio = false;
+                                        bool IsEncontrado = false;
                                         for (int j = 0; j < this.dgvRegistros.RowCount; j++)
                                         {
                                             if (this.dgvRegistros.Rows[j].Cells[this.dgvRegistros_c_trabajador.Name].Value.ToString().Contains(this.txtGlosaNroDocumentoTrabajador.Text.Trim()))
@@ -1428,12 +1428,12 @@ namespace PresentacionArchivosGdh.Tablas
                                             if (contador == Convert.ToInt32(validacion[1].Trim()))
                                             {
                                                 RowCambio = j;
-                                                IsvaroRecorrio = true;
+                                                IsEncontrado = true;
                                                 break;
                                             }
                                         }
 
-                                        if (IsvaroRecorrio)
+                                        if (IsEncontrado)
                                         {
                                             this.btnFiltros.Text = "Busqueda NroDocumento: '" + this.txtGlosaNroDocumentoTrabajador.Text.Trim() + "' |" + contador.ToString();
                                         }

@@ -482,7 +482,7 @@ namespace PresentacionArchivosGdh.Tareos
 
                 // Groups by worker, concept and amount. The same concept with two different
                 // amounts yields two groups, and the later one overwrites the cell.
-                var pl = lstGridDetalle.GroupBy(LE => new { LE.id_trabajador, LE.id_concepto, LE.monto_calculado_concepto_planilla }).Select(newGroup => new
+                var lstMontosConcepto = lstGridDetalle.GroupBy(LE => new { LE.id_trabajador, LE.id_concepto, LE.monto_calculado_concepto_planilla }).Select(newGroup => new
                 {
                     id_trabajador = newGroup.Key.id_trabajador,
                     id_concepto = newGroup.Key.id_concepto,
@@ -490,7 +490,7 @@ namespace PresentacionArchivosGdh.Tareos
                     cant = newGroup.Count(),
                 }).ToList();
 
-                var pl2 = lstGridDetalle.GroupBy(LE => new {LE.id_trabajador, LE.c_trabajador, LE.t_trabajador, LE.nro_documento, LE.t_unidad_negocio, LE.xt_cargo, LE.id_contrato }).Select(newGroup => new {
+                var lstTrabajadores = lstGridDetalle.GroupBy(LE => new {LE.id_trabajador, LE.c_trabajador, LE.t_trabajador, LE.nro_documento, LE.t_unidad_negocio, LE.xt_cargo, LE.id_contrato }).Select(newGroup => new {
                     id_trabajador = newGroup.Key.id_trabajador,
                     c_trabajador = newGroup.Key.c_trabajador,
                     t_trabajador = newGroup.Key.t_trabajador,
@@ -502,12 +502,12 @@ namespace PresentacionArchivosGdh.Tareos
                 }).ToList();
 
 
-                if (pl2.Count() > 0)
+                if (lstTrabajadores.Count() > 0)
                 {
                     iLisDetalle.DataSource = lstDet;
                     AcxDetalles.DataSource = iLisDetalle;
 
-                    foreach (var Lista in pl2)
+                    foreach (var Lista in lstTrabajadores)
                     {
                         AcxDetalles_.AddNewRow();
                         int rowHandle = AcxDetalles_.FocusedRowHandle;
@@ -521,10 +521,10 @@ namespace PresentacionArchivosGdh.Tareos
 
                         for (int lIntRow = 0; lIntRow < iDatConcetos.Rows.Count; lIntRow++)
                         {
-                            var sINN = pl.Where(LE => LE.id_trabajador == Lista.id_trabajador && LE.id_concepto == Convert.ToInt32(iDatConcetos.Rows[lIntRow]["id_concepto"])).ToList();
-                            if (sINN.Count() > 0)
+                            var lstMontosTrabajador = lstMontosConcepto.Where(LE => LE.id_trabajador == Lista.id_trabajador && LE.id_concepto == Convert.ToInt32(iDatConcetos.Rows[lIntRow]["id_concepto"])).ToList();
+                            if (lstMontosTrabajador.Count() > 0)
                             {
-                                foreach (var concepto in sINN)
+                                foreach (var concepto in lstMontosTrabajador)
                                 {
                                     iDatConcetos.Rows[lIntRow]["id_concepto_relacion"] = concepto.id_concepto;
                                     AcxDetalles_.SetRowCellValue(rowHandle, AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[lIntRow]["columna"])], concepto.monto_calculado_concepto_planilla);
@@ -649,7 +649,7 @@ namespace PresentacionArchivosGdh.Tareos
                 // One grid row per distinct set of worker, code, name, document, unit, position
                 // and contract. A worker with two contracts gets two rows, and because the lookup
                 // is keyed only by worker and concept, both rows receive the same amounts.
-                var pl2 = lstGridDetalle
+                var lstTrabajadores = lstGridDetalle
                     .GroupBy(LE => new { LE.id_trabajador, LE.c_trabajador, LE.t_trabajador, LE.nro_documento, LE.t_unidad_negocio, LE.xt_cargo, LE.id_contrato }).Select(newGroup => new {
                     id_trabajador = newGroup.Key.id_trabajador,
                     c_trabajador = newGroup.Key.c_trabajador,
@@ -666,13 +666,13 @@ namespace PresentacionArchivosGdh.Tareos
                 iLisDetalle.DataSource = lstDet;
                 AcxDetalles.DataSource = iLisDetalle;
 
-                if (pl2.Count() > 0)
+                if (lstTrabajadores.Count() > 0)
                 {
 
                     // Batching the updates avoids a redraw and a summary recount for every cell
                     // set in the loop. EndDataUpdate must follow, otherwise the view stays frozen.
                     AcxDetalles_.BeginDataUpdate();
-                    foreach (var Lista in pl2)
+                    foreach (var Lista in lstTrabajadores)
                     {
                         // AddNewRow focuses the new row, so FocusedRowHandle is read right after
                         // it to get that row's handle.

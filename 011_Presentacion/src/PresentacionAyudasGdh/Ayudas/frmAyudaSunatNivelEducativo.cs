@@ -208,7 +208,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
             if (IsRegistroPasado)
                 return;
-            bool xsw = false;
+            bool IsEncontrado = false;
 
             var xlstTabla = new BindingList<BE_TSUNAT_NIVEL_EDUCATIVO>();
             if (ParametroDelegado != null)
@@ -221,11 +221,11 @@ namespace PresentacionAyudasGdh.Ayudas
                     if (LstTabla[i].id_nivel_educativo == Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_nivel_educativo"].Value))
                     {
                         xlstTabla.Add(LstTabla[i]);
-                        xsw = true;
+                        IsEncontrado = true;
                         break;
                     }
                 }
-                if (xsw)
+                if (IsEncontrado)
                 {
                     IsRegistroPasado = true;
                     ParametroDelegado.Invoke(xlstTabla, true);
