@@ -384,8 +384,8 @@ namespace PresentacionArchivosGdh.Tablas
     }
     private void u_CalculaMontoComputable()
     {
-      decimal reAfAntigu;
-      reAfAntigu = 0;
+      decimal remuneracionAfecta;
+      remuneracionAfecta = 0;
       decimal sextoGrati;
       sextoGrati = 0;
       decimal sextoHorasE;
@@ -393,16 +393,16 @@ namespace PresentacionArchivosGdh.Tablas
       // Each of the three inputs is read only when its cell is non-null, so an empty
       // sexto_gratificacion or sexto_he cell counts as zero rather than throwing; a non-numeric
       // string would still throw from Convert.ToDecimal.
-      if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value != null) reAfAntigu = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value);
+      if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value != null) remuneracionAfecta = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value);
       if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value != null) sextoGrati = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value);
       if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_he"].Value != null) sextoHorasE = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_he"].Value);
       // The computable amount is stored unrounded; only importe_cts is rounded, so the two cells
       // can disagree in the third decimal if a sixth ever carries more than two places.
-      dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_computable"].Value = reAfAntigu + sextoGrati + sextoHorasE;
+      dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_computable"].Value = remuneracionAfecta + sextoGrati + sextoHorasE;
       // The deposit is half the computable amount, rounded to two decimals. Example: pay 3000.00
       // with a sixth of bonus 500.00 and no overtime gives a computable 3500.00 and importe_cts
       // 1750.00.
-      dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_cts"].Value = Math.Round((reAfAntigu + sextoGrati + sextoHorasE) / 2,2);
+      dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_cts"].Value = Math.Round((remuneracionAfecta + sextoGrati + sextoHorasE) / 2,2);
       // The amount to pay is recalculated last, after importe_cts is written, so it always sees
       // the fresh half-amount.
       u_CalculaMontoApagarCts();

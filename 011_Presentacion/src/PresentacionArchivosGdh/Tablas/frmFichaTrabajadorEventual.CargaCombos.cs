@@ -442,19 +442,19 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void btnLogSeguridad_Click(object sender, EventArgs e)
         {
-            string occ_clave = string.Empty;
+            string lStrClave = string.Empty;
             // The id text goes through Rutinas.StringtoDecimal rather than a plain parse, and the
             // key is built only when the result is positive.
             if (Rutinas.StringtoDecimal(txtIdTrabajador.Text) > 0)
-                occ_clave = txtCodigo.Text;
+                lStrClave = txtCodigo.Text;
             // A saved record whose code is blank or only spaces is treated the same as having no
             // record.
-            if (occ_clave.Trim().Length > 0)
+            if (lStrClave.Trim().Length > 0)
             {
                 Presentacion.Seguridad.frmLogSeguridad frm = new Presentacion.Seguridad.frmLogSeguridad();
                 // The log key is the company code followed directly by the record code, with no
                 // separator, so it is unique only when read together with the company prefix.
-                frm.lpClave = GlobalesVariables.company + occ_clave;
+                frm.lpClave = GlobalesVariables.company + lStrClave;
                 // The module is identified by this form's Name in upper case. Renaming the form
                 // would separate it from the log entries already written under the old name.
                 frm.lpModulo = this.Name.ToUpper();

@@ -465,8 +465,8 @@ namespace PresentacionArchivosGdh.Tablas
             // The date text is built day first as 01/MM/yyyy and parsed with the current culture.
             // The month is padded to two digits by "0#", so 3 becomes "03". Only the year and
             // month of the result are used afterwards.
-            DateTime IeIntfecha = Convert.ToDateTime("01/" + Nudrrs_mes.Value.ToString("0#") + "/" + Nudrrs_periodo.Value.ToString());
-            DateTime firstDayOfMonth = new DateTime(IeIntfecha.Year, IeIntfecha.Month, 1);
+            DateTime fechaPeriodo = Convert.ToDateTime("01/" + Nudrrs_mes.Value.ToString("0#") + "/" + Nudrrs_periodo.Value.ToString());
+            DateTime firstDayOfMonth = new DateTime(fechaPeriodo.Year, fechaPeriodo.Month, 1);
             // The last day is the first of the next month minus one day, so month length and leap
             // years come out right. Month 2 of 2024 gives 29 Feb 2024, month 2 of 2023 gives 28
             // Feb 2023, and month 12 rolls forward to 1 Jan of the next year and then back to 31
@@ -489,27 +489,27 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void Tlb_D_Duplica_Click(object sender, EventArgs e)
         {
-            int Iintr = 0;
-            int Iintr2 = 0;
+            int iIntFilaNueva = 0;
+            int iIntFilaOrigen = 0;
             int IIntCols = 0;
             if (!getValidacionFicha()) return;
 
             // The source row is read before AddNewRow, because adding a row moves the focus to the
             // new row and the focused index would then point at the copy itself.
-            Iintr2 = AcxDetalles_.FocusedRowHandle;
+            iIntFilaOrigen = AcxDetalles_.FocusedRowHandle;
 
             // When no data row is focused (index below zero), nothing is added and the user is
             // told to pick a record.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                Iintr = AcxDetalles_.FocusedRowHandle;
+                iIntFilaNueva = AcxDetalles_.FocusedRowHandle;
 
                 for (IIntCols = 0; IIntCols < AcxDetalles_.Columns.Count; IIntCols++)
                 {
                     // Every column in the view's Columns collection is copied, hidden ones
                     // included, so the copy matches the source line in every field the view holds.
-                    AcxDetalles_.SetRowCellValue(Iintr, AcxDetalles_.Columns[IIntCols], AcxDetalles_.GetRowCellValue(Iintr2, AcxDetalles_.Columns[IIntCols]));
+                    AcxDetalles_.SetRowCellValue(iIntFilaNueva, AcxDetalles_.Columns[IIntCols], AcxDetalles_.GetRowCellValue(iIntFilaOrigen, AcxDetalles_.Columns[IIntCols]));
                 }
             }
             else

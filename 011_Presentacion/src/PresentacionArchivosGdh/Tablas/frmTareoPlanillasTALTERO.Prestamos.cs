@@ -80,8 +80,8 @@ namespace PresentacionArchivosGdh.Tablas
                                 }                                
                                 else
                                 {
-                                    var sdefmontodeimporten = dgvRegistros.Name + "_monto_descuento_importe_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
-                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[sdefmontodeimporten].Value = Convert.ToDecimal(0);
+                                    var sdefmontodeimporte = dgvRegistros.Name + "_monto_descuento_importe_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
+                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[sdefmontodeimporte].Value = Convert.ToDecimal(0);
                                 }
                             }
                         }
@@ -224,7 +224,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void u_CalculaValorMontoDiasDescanso()
         {
             string sDefval, sDefImporte;
-            string desRefencia = string.Empty;
+            string sDefTipoCalculo = string.Empty;
 
 
             var dxDiasDescanso = this.dgvRegistros.Name + "_dias_descanso";
@@ -240,10 +240,10 @@ namespace PresentacionArchivosGdh.Tablas
                 try
                 {
                     var sdefval = dgvRegistros.Name + "_valor_importe_ingreso_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
-                    var desRencia = dgvRegistros.Name + "_c_tipo_calculo_concepto_planilla_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
+                    var sdefTipoCalculo = dgvRegistros.Name + "_c_tipo_calculo_concepto_planilla_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
 
 
-                    if (this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[desRencia].Value.ToString().Trim() == GlobalesVariables._tipoCalculoProporcional)
+                    if (this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sdefTipoCalculo].Value.ToString().Trim() == GlobalesVariables._tipoCalculoProporcional)
                         TotalImportePagar += Convert.ToDecimal(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sdefval].Value);
                 }
                 catch
@@ -264,7 +264,7 @@ namespace PresentacionArchivosGdh.Tablas
                
                 sDefval = dgvRegistros.Name + "_valor_importe_ingreso_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
                 sDefImporte = dgvRegistros.Name + "_monto_ingreso_importe_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
-                desRefencia = dgvRegistros.Name + "_c_tipo_calculo_concepto_planilla_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
+                sDefTipoCalculo = dgvRegistros.Name + "_c_tipo_calculo_concepto_planilla_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
 
                 // Calendar days come from the first loaded payroll header, so lstCabPlanillas
                 // needs at least one element.
@@ -274,7 +274,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // Only columns of the rest-day calculation type are overwritten; all other income
                 // columns keep their values.
-                if (Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[desRefencia].Value) == _tipoCalculoDiasDescanso)
+                if (Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sDefTipoCalculo].Value) == _tipoCalculoDiasDescanso)
                 {
                         if (diasDescanso > 0)
                         {

@@ -281,7 +281,7 @@ namespace PresentacionArchivosGdh.Tablas
             bool resp = false;
             // "-999" is used as an id when no row is selected, so the relation lookup finds
             // nothing for it.
-            string ppconstante = "-999";
+            string lStrIdCodigo = "-999";
 
             if (nproceso == GlobalesVariables._mantenimientoadicion)
             {
@@ -317,9 +317,9 @@ namespace PresentacionArchivosGdh.Tablas
                 // On the data tab the id is read from the hidden txtIdArticulo box.
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
                 {
-                    ppconstante = txtIdArticulo.Text;
+                    lStrIdCodigo = txtIdArticulo.Text;
                     dtoParametros = new BE_PARAMETROS();
-                    dtoParametros.LP_ID_CODIGO = ppconstante;
+                    dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
                 }
                 else
                 {
@@ -327,7 +327,7 @@ namespace PresentacionArchivosGdh.Tablas
                     if (dgvRegistros.CurrentRow != null)
                         dtoParametros.LP_ID_CODIGO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_horario_trabajador"].Value.ToString();
                     else
-                        dtoParametros.LP_ID_CODIGO = ppconstante;
+                        dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
                 }
                 lstRelaciones = oCapaRebate.USP_IR_TTIPO_HORARIO_TRABAJADOR(dtoParametros);
                 if (oCapaRebate.SqlError.Length > 0)
@@ -379,15 +379,15 @@ namespace PresentacionArchivosGdh.Tablas
             if (nproceso == GlobalesVariables._mantenimientoEliminar)
             {
                 if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabcpaginadatos.Name.ToUpper())
-                    ppconstante = txtIdArticulo.Text;
+                    lStrIdCodigo = txtIdArticulo.Text;
                 else
                 {
                     if (dgvRegistros.CurrentRow != null)
-                        ppconstante = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name+ "_id_tipo_horario_trabajador"].Value.ToString();
+                        lStrIdCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name+ "_id_tipo_horario_trabajador"].Value.ToString();
                 }
 
                 dtoParametros = new BE_PARAMETROS();
-                dtoParametros.LP_ID_CODIGO = ppconstante;
+                dtoParametros.LP_ID_CODIGO = lStrIdCodigo;
                 lstRelaciones = oCapaRebate.USP_IR_TTIPO_HORARIO_TRABAJADOR(dtoParametros);
 
                 if (oCapaRebate.SqlError.Length > 0)
