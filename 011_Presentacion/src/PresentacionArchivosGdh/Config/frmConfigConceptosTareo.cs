@@ -1513,7 +1513,7 @@ namespace PresentacionArchivosGdh.Config
             
             ///// EJECUTA
             DataTable MyTable = oCapaRebate.USP_ROLEO_TCONFIG_CONCEPTOS_TAREO(dtoParametros);
-            bool IsOk = false;
+            bool IsEncontrado = false;
             if (oCapaRebate.SqlError.Length == 0)
             {
                 if (MyTable.Rows.Count > 0)
@@ -1531,10 +1531,10 @@ namespace PresentacionArchivosGdh.Config
                     txtIdTipoConcepto.Text     = MyTable.Rows[0]["id_clase_concepto_planilla"].ToString();
 
                     U_CargaDatos();
-                    IsOk = true;
+                    IsEncontrado = true;
                 }
             }
-            if (!IsOk)
+            if (!IsEncontrado)
             {
                 if (xtipo == GlobalesVariables._toprecord  || xtipo == GlobalesVariables._bottrecord)
                     u_BlanQuear();

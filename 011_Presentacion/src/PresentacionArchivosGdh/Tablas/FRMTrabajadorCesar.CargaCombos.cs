@@ -706,11 +706,11 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else
                 {
-                    var lstIqLocalInventario = lstTabla.ToList();
+                    var lstMovCesados = lstTabla.ToList();
                     // The row to delete is matched by comparing id_mov_cesado as text with
                     // txtIdRegistro. An empty or mismatched id finds nothing and ends in the error
                     // message below.
-                    Tregistro = lstIqLocalInventario.Find(buscarcoleccion => buscarcoleccion.id_mov_cesado.ToString().Trim().Equals(txtIdRegistro.Text.Trim()));
+                    Tregistro = lstMovCesados.Find(buscarcoleccion => buscarcoleccion.id_mov_cesado.ToString().Trim().Equals(txtIdRegistro.Text.Trim()));
 
                     if (Tregistro != null)
                     {

@@ -462,12 +462,12 @@ namespace PresentacionArchivosGdh.Tablas
             // validated before the form resets.
             tsMenu.Focus();
 
-            bool Ok;
-            if (IsNoPideConfirmacion) Ok = true;
+            bool IsCancela;
+            if (IsNoPideConfirmacion) IsCancela = true;
             else
-                Ok = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                IsCancela = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 
-            if (Ok)
+            if (IsCancela)
             {
                 // The add mode has to be captured before u_n_opsel is cleared on the next line,
                 // because after that the original mode can no longer be told apart.

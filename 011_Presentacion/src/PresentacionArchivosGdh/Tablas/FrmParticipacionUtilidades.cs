@@ -540,8 +540,8 @@ namespace PresentacionArchivosGdh.Tablas
         }
         private void getDatosDetalles()
         {
-            var vN = 0;
-            vN = AcxControl_.FocusedRowHandle;
+            var iIntFilaEnfocada = 0;
+            iIntFilaEnfocada = AcxControl_.FocusedRowHandle;
 
             this.Cursor = Cursors.WaitCursor;
             iBolCambiaEstatus = false;
@@ -590,7 +590,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             iBolCambiaEstatus = true;
             this.Cursor = Cursors.Default;
-            vN = 0;
+            iIntFilaEnfocada = 0;
             if (Visible) this.Cursor = Cursors.Default;
         }
         public void setMostrarFiltro(bool pBlMOstrar)

@@ -1112,7 +1112,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         public string RutaTra()
         {
-            string bathTemplate;
+            string carpetaSeleccionada;
             FolderBrowserDialog fld = new FolderBrowserDialog();
             fld.Reset();
             fld.Description = "Seleccionar espacio para generar tareos";
@@ -1120,13 +1120,13 @@ namespace PresentacionArchivosGdh.Tablas
             fld.ShowNewFolderButton = true;
             if (fld.ShowDialog() == DialogResult.OK)
             {
-                bathTemplate = fld.SelectedPath + "\\";
+                carpetaSeleccionada = fld.SelectedPath + "\\";
             }
             else
             {
-                bathTemplate = "";
+                carpetaSeleccionada = "";
             }
-            return bathTemplate;
+            return carpetaSeleccionada;
         }
 
         // Creating a helper method to get the alphabet equivalent using the

@@ -96,8 +96,8 @@ namespace PresentacionArchivosGdh.Tablas
             // Whole days between the two pickers, with the time of day ignored through
             // TimeSpan.Days. For example, 1 Nov to 15 May gives 195. If the payment date comes
             // before the start date, the count is negative and so is the accumulated factor.
-            int _od = (dtpFechaPago.Value - dtpFechaInicio.Value).Days;
-            txtTotalDias.Text = _od.ToString();
+            int _dias = (dtpFechaPago.Value - dtpFechaInicio.Value).Days;
+            txtTotalDias.Text = _dias.ToString();
             dtoParametros = new BE_PARAMETROS();
             // A rate type that is not positive is sent as -9999 instead of zero or blank.
             if (Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbTasaInteres)) > 0) dtoParametros.LP_ID_TIPO = Convert.ToInt32(Clases.Rutinas.StringtoDecimal(Clases.Rutinas.ValorComboBox(cbTasaInteres))); else dtoParametros.LP_ID_TIPO = -9999;
@@ -115,7 +115,7 @@ namespace PresentacionArchivosGdh.Tablas
                     txtFactorDiario.Text = _bl_tasa_legal[0].tadiari_tl.ToString();
                     // Simple, uncompounded accumulation: the daily rate times the days. For
                     // example, 0.0001 × 195 = 0.0195, shown with ten decimals.
-                    decimal _factor_acumulado = _bl_tasa_legal[0].tadiari_tl * _od;
+                    decimal _factor_acumulado = _bl_tasa_legal[0].tadiari_tl * _dias;
                     txtFactorAcumulado.Text= string.Format(GlobalesVariables._formatonumerosmillares10decimales, _factor_acumulado);
                 }
                 // Interest is recalculated only after a successful rate query. On an error, the

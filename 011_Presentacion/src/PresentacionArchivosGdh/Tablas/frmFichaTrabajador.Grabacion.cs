@@ -397,10 +397,10 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros.LP_TIPO_PROCESO = xtipo;
             // An empty result means there is no record in that direction; the form is cleared only
             // when asking for the first or last record, and stays unchanged for previous or next.
-            string wxcodigo = oCapaGdh.USP_ROLEO_TTRABAJADORES(dtoParametros);
-            if (wxcodigo.Trim().Length > 0)
+            string lStrCodigo = oCapaGdh.USP_ROLEO_TTRABAJADORES(dtoParametros);
+            if (lStrCodigo.Trim().Length > 0)
             {
-                this.txtCodigo.Text = wxcodigo;
+                this.txtCodigo.Text = lStrCodigo;
                 U_CargaDatos();
             }
             else

@@ -360,9 +360,9 @@ namespace PresentacionArchivosGdh.Tablas
                         // The row to delete is found in lstTabla by the id in the grid's current
                         // row, compared as trimmed text, because the grid is bound to a DataTable
                         // copy of lstTabla and not to the list itself.
-                        var mtodo1 = lstTabla.Where(buscarcoleccion => buscarcoleccion.id_plame_manual_galmezo.ToString().Trim().Equals(dgvRegistros.Rows[(dgvRegistros.CurrentRow).Index].Cells[this.dgvRegistros.Name + "_id_plame_manual_galmezo"].Value.ToString().Trim()));
-                        List<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES> mtodo2 = mtodo1.ToList();
-                        Tregistro = mtodo2.Find(buscarcoleccion => buscarcoleccion.id_plame_manual_galmezo.ToString().Trim().Equals(dgvRegistros.Rows[(dgvRegistros.CurrentRow).Index].Cells[this.dgvRegistros.Name + "_id_plame_manual_galmezo"].Value.ToString().Trim()));
+                        var lstCoincidencias = lstTabla.Where(buscarcoleccion => buscarcoleccion.id_plame_manual_galmezo.ToString().Trim().Equals(dgvRegistros.Rows[(dgvRegistros.CurrentRow).Index].Cells[this.dgvRegistros.Name + "_id_plame_manual_galmezo"].Value.ToString().Trim()));
+                        List<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES> lstCoincidenciasCopia = lstCoincidencias.ToList();
+                        Tregistro = lstCoincidenciasCopia.Find(buscarcoleccion => buscarcoleccion.id_plame_manual_galmezo.ToString().Trim().Equals(dgvRegistros.Rows[(dgvRegistros.CurrentRow).Index].Cells[this.dgvRegistros.Name + "_id_plame_manual_galmezo"].Value.ToString().Trim()));
                         if (Tregistro != null)
                         {
                             lstTempTabla = new BindingList<Entidades.BE_TPLAME_MANUAL_REMUNERACIONES>();

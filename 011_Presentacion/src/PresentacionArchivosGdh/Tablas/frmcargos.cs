@@ -500,11 +500,11 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 try
                 {
-                    var lstXpame = lstTabla.ToList<BE_TCARGOS>();
+                    var lstCargos = lstTabla.ToList<BE_TCARGOS>();
                     // The match is on id_cargo as trimmed text. If nothing matches, Tregistro
                     // keeps the record it already held, so the fields keep showing the previous
                     // record.
-                    int nPosicionCode = lstXpame.FindIndex(x => x.id_cargo.ToString().Trim() == parametroCodigo.Trim());
+                    int nPosicionCode = lstCargos.FindIndex(x => x.id_cargo.ToString().Trim() == parametroCodigo.Trim());
                     if (nPosicionCode > -1) Tregistro = lstTabla[nPosicionCode];
                 }
                 catch

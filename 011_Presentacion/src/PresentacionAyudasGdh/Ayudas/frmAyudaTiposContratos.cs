@@ -47,7 +47,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
             string xFiltraNombre = string.Empty;
             string pLike = string.Empty;
-            string pHumedad = string.Empty;
+            string pCodigoFila = string.Empty;
             // CurrentRow is null when the grid is empty or unbound, so reading its Index throws;
             // -1 then marks "no row to restore".
             try
@@ -60,7 +60,7 @@ namespace PresentacionAyudasGdh.Ayudas
             }
             // Captures the code of the highlighted row, but nothing below reads it; the row is
             // restored by position through nGuardaFila instead.
-            if (dgvRegistros.CurrentRow != null) pHumedad = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_tipo_contrato"].Value);
+            if (dgvRegistros.CurrentRow != null) pCodigoFila = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_tipo_contrato"].Value);
             if (!string.IsNullOrEmpty(txtFiltroNombre.Text) && txtFiltroNombre.Enabled)
                 xFiltraNombre = txtFiltroNombre.Text;
             dtoParametros = new BE_PARAMETROS( );
