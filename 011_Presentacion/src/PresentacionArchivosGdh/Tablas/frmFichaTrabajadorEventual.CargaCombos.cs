@@ -419,10 +419,10 @@ namespace PresentacionArchivosGdh.Tablas
             // The SQL error is checked only after every list has been built and bound. When the
             // query failed, the editors end up bound to whatever lists were built, and the caller
             // is expected to check IsError and vmMensajeError.
-            if (((BL_NEGOCIO)oCapaGdh).SqlError.Length > 0)
+            if (oCapaGdh.SqlError.Length > 0)
             {
                 IsError = true;
-                vmMensajeError = ((BL_NEGOCIO)oCapaGdh).SqlError;
+                vmMensajeError = oCapaGdh.SqlError;
             }
             else
             {

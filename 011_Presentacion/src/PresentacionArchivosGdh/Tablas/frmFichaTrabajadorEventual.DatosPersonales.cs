@@ -94,7 +94,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		bindingList = blGdh.USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(dtoParametros);
 		// The error text is read from oCapaGdh, while the query above runs on its own BL_GDH
 		// instance.
-		if (((BL_NEGOCIO)(object)oCapaGdh).SqlError.Length == 0)
+		if (oCapaGdh.SqlError.Length == 0)
 		{
 			if (bindingList.Count > 0)
 			{
@@ -111,7 +111,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		else
 		{
 			txtCodNivelEducativo.Text = j_txtCodNivelEducativo;
-			VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)(object)oCapaGdh).SqlError, this, base.Text);
+			VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, base.Text);
 		}
 	}
 
@@ -247,7 +247,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			dtoParametros = new BE_PARAMETROS();
 			dtoParametros.LP_C_CODIGO = dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value.ToString();
 			BindingList<BE_TTIPO_HORARIO_TRABAJADOR> bindingList = oCapaGdh.USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(dtoParametros);
-			if (((BL_NEGOCIO)(object)oCapaGdh).SqlError.Length == 0)
+			if (oCapaGdh.SqlError.Length == 0)
 			{
 				if (bindingList.Count > 0)
 				{
@@ -265,7 +265,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			}
 			else
 			{
-				VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)(object)oCapaGdh).SqlError, this, base.Text);
+				VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, base.Text);
 				dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = j_dgvContratos_c_tipo_horario_trabajador;
 			}
 		}
@@ -584,9 +584,9 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		dtoParametros.LP_EMPRESA = GlobalesVariables.company;
 		BL_CONTABLE blContable = new BL_CONTABLE();
 		bindingList = oCapaGdh.USP_TNACIONALIDADES_CONSULTA(dtoParametros);
-		if (((BL_NEGOCIO)(object)oCapaGdh).SqlError.Length > 0)
+		if (oCapaGdh.SqlError.Length > 0)
 		{
-			UT_Alertas.Show(this, "Error al Validar Código Nacionalidad " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)(object)oCapaGdh).SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			UT_Alertas.Show(this, "Error al Validar Código Nacionalidad " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 		}
 		else if (bindingList.Count > 0)
 		{
@@ -617,9 +617,9 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		BL_CONTABLE blContable = new BL_CONTABLE();
 		dtoParametros.LP_EMPRESA = GlobalesVariables.company;
 		bindingList = oCapaGdh.USP_TNACIONALIDADES_CONSULTA(dtoParametros);
-		if (((BL_NEGOCIO)(object)oCapaGdh).SqlError.Length > 0)
+		if (oCapaGdh.SqlError.Length > 0)
 		{
-			UT_Alertas.Show(this, "Error al Validar Código Nacionalidad " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)(object)oCapaGdh).SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			UT_Alertas.Show(this, "Error al Validar Código Nacionalidad " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 			txtCodNacionalidad.Text = j_txtCodNacionalidad;
 		}
 		else
@@ -671,9 +671,9 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		BL_CONTABLE blContable = new BL_CONTABLE();
 		dtoParametros.LP_EMPRESA = GlobalesVariables.company;
 		bindingList = oCapaGdh.USP_TNACIONALIDADES_CONSULTA(dtoParametros);
-		if (((BL_NEGOCIO)(object)oCapaGdh).SqlError.Length > 0)
+		if (oCapaGdh.SqlError.Length > 0)
 		{
-			UT_Alertas.Show(this, "Error al Validar Cód. Nacionalidad " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)(object)oCapaGdh).SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			UT_Alertas.Show(this, "Error al Validar Cód. Nacionalidad " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 			txtCodNacionalidad.Text = j_txtCodNacionalidad;
 			return;
 		}

@@ -52,27 +52,27 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			// list and converted below.
 			BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL> val = new BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL>();
 			val.Add(new BE_GRABAR_TTRABAJADORES_EVENTUAL());
-			val[val.Count - 1].id_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdTrabajador).Text));
+			val[val.Count - 1].id_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdTrabajador.Text));
 			val[val.Count - 1].c_empresa = GlobalesVariables.company;
-			val[val.Count - 1].c_trabajador = ((Control)txtCodigo).Text;
-			val[val.Count - 1].t_trabajador = ((Control)txtDescripcion).Text;
-			val[val.Count - 1].t_apepat = ((Control)txtApePat).Text;
-			val[val.Count - 1].t_apemat = ((Control)txtApeMat).Text;
-			val[val.Count - 1].t_nombres = ((Control)txtNombres).Text;
+			val[val.Count - 1].c_trabajador = txtCodigo.Text;
+			val[val.Count - 1].t_trabajador = txtDescripcion.Text;
+			val[val.Count - 1].t_apepat = txtApePat.Text;
+			val[val.Count - 1].t_apemat = txtApeMat.Text;
+			val[val.Count - 1].t_nombres = txtNombres.Text;
 			val[val.Count - 1].id_ctacte_tipo_documento = Convert.ToInt32(Rutinas.ValorComboBoxX(cbTipDocuIdentidad));
-			val[val.Count - 1].c_documento = ((Control)txtNumDocuIdentidad).Text;
-			val[val.Count - 1].t_direccion = ((Control)txtDireccion).Text;
-			val[val.Count - 1].t_foto = ((Control)txtFoto).Text;
-			val[val.Count - 1].c_ubideo_dep = ((Control)txtUbigeoCodDpto).Text;
-			val[val.Count - 1].c_ubideo_prov = ((Control)txtUbigeoCodProv).Text;
-			val[val.Count - 1].c_ubideo_dist = ((Control)txtUbigeoCodDist).Text;
-			val[val.Count - 1].t_ubideo_dep = ((Control)txtUbigeoNomDpto).Text;
-			val[val.Count - 1].t_ubideo_prov = ((Control)txtUbigeoNomProv).Text;
-			val[val.Count - 1].t_ubideo_dist = ((Control)txtUbigeoNomDist).Text;
+			val[val.Count - 1].c_documento = txtNumDocuIdentidad.Text;
+			val[val.Count - 1].t_direccion = txtDireccion.Text;
+			val[val.Count - 1].t_foto = txtFoto.Text;
+			val[val.Count - 1].c_ubideo_dep = txtUbigeoCodDpto.Text;
+			val[val.Count - 1].c_ubideo_prov = txtUbigeoCodProv.Text;
+			val[val.Count - 1].c_ubideo_dist = txtUbigeoCodDist.Text;
+			val[val.Count - 1].t_ubideo_dep = txtUbigeoNomDpto.Text;
+			val[val.Count - 1].t_ubideo_prov = txtUbigeoNomProv.Text;
+			val[val.Count - 1].t_ubideo_dist = txtUbigeoNomDist.Text;
 			val[val.Count - 1].id_estado_civil = Convert.ToInt32(Rutinas.ValorComboBoxX(cbEstadoCivil));
 			val[val.Count - 1].id_sexo = Convert.ToInt32(Rutinas.ValorComboBoxX(cbSexo));
-			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdNivelEducativo).Text));
-			val[val.Count - 1].id_nacionalidad = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdNacionalidad).Text));
+			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
+			val[val.Count - 1].id_nacionalidad = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNacionalidad.Text));
 			val[val.Count - 1].id_titulo_persona = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTitulo)));
 			if (dtpFnacimiento.EditValue != null)
 			{
@@ -80,11 +80,11 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			}
 			val[val.Count - 1].f_ingreso = Convert.ToDateTime(dtpFingreso.EditValue);
 			val[val.Count - 1].id_estado_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbEstadoTrabajador)));
-			val[val.Count - 1].id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdCcosto).Text));
-			val[val.Count - 1].id_cargo = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdCargo).Text));
+			val[val.Count - 1].id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCcosto.Text));
+			val[val.Count - 1].id_cargo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCargo.Text));
 			// Pension type, paying bank and CTS bank are only set while their combo is enabled; a
 			// disabled combo leaves the field at whatever the new record object holds by default.
-			if (((Control)cbPension).Enabled)
+			if (cbPension.Enabled)
 			{
 				val[val.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
 			}
@@ -92,43 +92,43 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			{
 				val[val.Count - 1].f_afiliacion = Convert.ToDateTime(dtpFechaAfiliacion.EditValue);
 			}
-			val[val.Count - 1].c_ctacte_afiliacion = ((Control)txtCuentaAfiliacion).Text;
-			val[val.Count - 1].c_salud = ((Control)txtCarnetAsegurado).Text;
+			val[val.Count - 1].c_ctacte_afiliacion = txtCuentaAfiliacion.Text;
+			val[val.Count - 1].c_salud = txtCarnetAsegurado.Text;
 			if (dtpFAfiliacionSalud.EditValue != null)
 			{
 				val[val.Count - 1].f_afiliacion_salud = Convert.ToDateTime(dtpFAfiliacionSalud.EditValue);
 			}
-			val[val.Count - 1].id_nivel_educacion = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdNivelEducativo).Text));
+			val[val.Count - 1].id_nivel_educacion = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
 			val[val.Count - 1].flag_discapacidad = rbDiscapacitadoSi.Checked;
-			val[val.Count - 1].id_establecimiento = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdEstablecimiento).Text));
-			val[val.Count - 1].t_observaciones = ((Control)txtObservaciones).Text;
-			if (((Control)cbPension).Enabled)
+			val[val.Count - 1].id_establecimiento = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdEstablecimiento.Text));
+			val[val.Count - 1].t_observaciones = txtObservaciones.Text;
+			if (cbPension.Enabled)
 			{
 				val[val.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
 			}
-			val[val.Count - 1].t_email = ((Control)txtEmail).Text;
-			val[val.Count - 1].t_telefonos = ((Control)txtTelefonos).Text;
-			if (((Control)cbBancoHaberes).Enabled)
+			val[val.Count - 1].t_email = txtEmail.Text;
+			val[val.Count - 1].t_telefonos = txtTelefonos.Text;
+			if (cbBancoHaberes.Enabled)
 			{
 				val[val.Count - 1].id_sunat_banco_pago = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoHaberes)));
 			}
-			if (((Control)cbBancoCts).Enabled)
+			if (cbBancoCts.Enabled)
 			{
 				val[val.Count - 1].id_sunat_banco_cts = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoCts)));
 			}
-			val[val.Count - 1].c_cta_banco_pago = ((Control)txtCtaHaberes).Text;
-			val[val.Count - 1].c_cta_banco_cts = ((Control)txtCtaCts).Text;
-			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdNivelEducativo).Text));
+			val[val.Count - 1].c_cta_banco_pago = txtCtaHaberes.Text;
+			val[val.Count - 1].c_cta_banco_cts = txtCtaCts.Text;
+			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
 			val[val.Count - 1].id_grupo_sanguineo = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbGrupoSanguineo)));
 			val[val.Count - 1].id_tipo_deposito_planilla = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTipoDeposito)));
 			val[val.Count - 1].id_unidad_operativa = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbUnidadOperativa)));
 			val[val.Count - 1].id_regimen_salud = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbRegimenSalud)));
-			val[val.Count - 1].t_foto_original = ((Control)txtFoto).Text;
-			val[val.Count - 1].id_banco_cta_propia = Convert.ToInt32(Rutinas.StringtoDecimal(((Control)txtIdBancoCtaPropia).Text));
-			val[val.Count - 1].t_cuenta_propia = ((Control)txtNroCuentaBancoPropia).Text.Trim();
-			val[val.Count - 1].dni_banco_tercero = ((Control)Txtdni_banco_tercero).Text.Trim();
-			val[val.Count - 1].nombre_banco_tercero = ((Control)Txtnombre_banco_tercero).Text.Trim();
-			val[val.Count - 1].t_cuenta_propia_cci = ((Control)txtNroCuentaCciBancoPropia).Text.Trim();
+			val[val.Count - 1].t_foto_original = txtFoto.Text;
+			val[val.Count - 1].id_banco_cta_propia = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdBancoCtaPropia.Text));
+			val[val.Count - 1].t_cuenta_propia = txtNroCuentaBancoPropia.Text.Trim();
+			val[val.Count - 1].dni_banco_tercero = Txtdni_banco_tercero.Text.Trim();
+			val[val.Count - 1].nombre_banco_tercero = Txtnombre_banco_tercero.Text.Trim();
+			val[val.Count - 1].t_cuenta_propia_cci = txtNroCuentaCciBancoPropia.Text.Trim();
 			// The payroll type is taken from the last contract in the list; with no contracts it
 			// is not set.
 			if (lstContratos.Count > 0)
@@ -137,7 +137,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			}
 			// A disabled commission group always stores 0, whatever radio button is still checked
 			// inside it.
-			if (!((Control)GrpComisionAfp).Enabled)
+			if (!GrpComisionAfp.Enabled)
 			{
 				val[val.Count - 1].tipo_comision_afp = 0;
 			}
@@ -176,12 +176,12 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			// edit, so the form stays in edit mode with the user's input intact.
 			if (!oCapaGdh.USP_TTRABAJADORES_EVENTUAL_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(val)))
 			{
-				Presentacion.Clases.VerError.MostrarError("Error al grabar " + GlobalesVariables._saltolinea + ((BL_NEGOCIO)oCapaGdh).SqlError, (Form)(object)this, ((Form)this).Text);
+				Presentacion.Clases.VerError.MostrarError("Error al grabar " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, Text);
 				return;
 			}
 			// Attachments are uploaded and the log is written only after the record is saved.
 			u_SubirAdjuntos();
-			u_ActualizaLog(GlobalesVariables.company + ((Control)txtCodigo).Text, ((Control)txtDescripcion).Text, GlobalesVariables._LogAccionMantenimiento);
+			u_ActualizaLog(GlobalesVariables.company + txtCodigo.Text, txtDescripcion.Text, GlobalesVariables._LogAccionMantenimiento);
 			u_CancelarEdicion(IsNoPideConfirmacion: true);
 		}
 	}
@@ -201,7 +201,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			u_BlanQuear();
 			dtoParametros = new BE_PARAMETROS();
 			dtoParametros.LP_EMPRESA = GlobalesVariables.company;
-			((Control)txtCodigo).Text = oCapaGdh.UFC_TTRABAJADORES_EVENTUAL_MAXIMO_CODIGO(dtoParametros);
+			txtCodigo.Text = oCapaGdh.UFC_TTRABAJADORES_EVENTUAL_MAXIMO_CODIGO(dtoParametros);
 			u_AsignaGridContratos();
 			u_AsignaGridRemuneraciones();
 			U_RefrescaControles();
@@ -232,12 +232,12 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 					break;
 				}
 			}
-			((Control)txtUbigeoCodDpto).Text = "15";
-			((Control)txtUbigeoCodProv).Text = "01";
-			((Control)txtUbigeoCodDist).Text = "01";
-			((Control)txtUbigeoNomDpto).Text = "LIMA";
-			((Control)txtUbigeoNomProv).Text = "LIMA";
-			((Control)txtUbigeoNomDist).Text = "LIMA";
+			txtUbigeoCodDpto.Text = "15";
+			txtUbigeoCodProv.Text = "01";
+			txtUbigeoCodDist.Text = "01";
+			txtUbigeoNomDpto.Text = "LIMA";
+			txtUbigeoNomProv.Text = "LIMA";
+			txtUbigeoNomDist.Text = "LIMA";
 			// The location description is built from the code and name boxes filled just above, so
 			// it must run after them.
 			u_ArmaDescripcionUbigeo();
@@ -257,7 +257,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		if (nproceso == GlobalesVariables._mantenimientoedicion)
 		{
 			// Editing needs a loaded worker; an id of zero or less means nothing is selected.
-			if (Clases.Rutinas.StringtoDecimal(((Control)txtIdTrabajador).Text) <= 0m)
+			if (Clases.Rutinas.StringtoDecimal(txtIdTrabajador.Text) <= 0m)
 			{
 				UT_Alertas.Show("Seleccione registro a editar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 				return;
@@ -265,11 +265,11 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			dtoParametros = new BE_PARAMETROS();
 			// The worker id is set on the new parameter object before this lookup of related
 			// records.
-			dtoParametros.LP_ID_CODIGO = ((Control)txtIdTrabajador).Text;
+			dtoParametros.LP_ID_CODIGO = txtIdTrabajador.Text;
 			lstRelaciones = oCapaGdh.USP_IR_TTRABAJADORES_EVENTUAL(dtoParametros);
-			if (((BL_NEGOCIO)oCapaGdh).SqlError.Length > 0)
+			if (oCapaGdh.SqlError.Length > 0)
 			{
-				Presentacion.Clases.VerError.MostrarError(((BL_NEGOCIO)oCapaGdh).SqlError, (Form)(object)this, ((Form)this).Text);
+				Presentacion.Clases.VerError.MostrarError(oCapaGdh.SqlError, this, Text);
 				return;
 			}
 			string lStrRelaciones = string.Empty;
@@ -294,13 +294,13 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			}
 			if (IsProsigue)
 			{
-				if (((Control)txtCodigo).Text.Trim().Length > 0)
+				if (txtCodigo.Text.Trim().Length > 0)
 				{
 					u_n_opsel = GlobalesVariables._mantenimientoedicion;
 					U_RefrescaControles();
 					// The document number at the start of the edit is kept in
 					// wtxtNumDocuIdentidad.
-					wtxtNumDocuIdentidad = ((Control)txtNumDocuIdentidad).Text;
+					wtxtNumDocuIdentidad = txtNumDocuIdentidad.Text;
 					((Control)txtApePat).Focus();
 				}
 				else
@@ -317,12 +317,12 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 
 	private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
 	{
-		((Control)txtGLosaNomTrabajador).Text = string.Empty;
-		((Control)txtGLosaCodTrabajador).Text = string.Empty;
-		if (((Control)tbctabcontrol.SelectedTab).Name == ((Control)tbpDatosContrato).Name)
+		txtGLosaNomTrabajador.Text = string.Empty;
+		txtGLosaCodTrabajador.Text = string.Empty;
+		if (((Control)tbctabcontrol.SelectedTab).Name == tbpDatosContrato.Name)
 		{
-			((Control)txtGLosaCodTrabajador).Text = ((Control)txtCodigo).Text;
-			((Control)txtGLosaNomTrabajador).Text = ((Control)txtDescripcion).Text;
+			txtGLosaCodTrabajador.Text = txtCodigo.Text;
+			txtGLosaNomTrabajador.Text = txtDescripcion.Text;
 		}
 	}
 
@@ -330,7 +330,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
-			if (((ToolStripItem)btnCancelar).Enabled)
+			if (btnCancelar.Enabled)
 			{
 				u_CancelarEdicion(IsNoPideConfirmacion: false);
 			}
@@ -375,10 +375,10 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 
 	private void u_Roleo(string xtipo)
 	{
-		((Control)tsMenu).Enabled = false;
+		tsMenu.Enabled = false;
 		dtoParametros = new BE_PARAMETROS();
 		dtoParametros.LP_EMPRESA = GlobalesVariables.company;
-		dtoParametros.LP_C_CODIGO = ((Control)txtCodigo).Text;
+		dtoParametros.LP_C_CODIGO = txtCodigo.Text;
 		dtoParametros.LP_TIPO_PROCESO = xtipo;
 		string lStrCodigo = oCapaGdh.USP_ROLEO_TTRABAJADORES_EVENTUAL(dtoParametros);
 		// An empty result means there is no record in that direction. For first and last that
@@ -386,7 +386,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		// record stays shown.
 		if (lStrCodigo.Trim().Length > 0)
 		{
-			((Control)txtCodigo).Text = lStrCodigo;
+			txtCodigo.Text = lStrCodigo;
 			U_CargaDatos();
 		}
 		else if (xtipo == GlobalesVariables._toprecord || xtipo == GlobalesVariables._bottrecord)
@@ -394,7 +394,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			u_BlanQuear();
 		}
 		U_RefrescaControles();
-		((Control)tsMenu).Enabled = true;
+		tsMenu.Enabled = true;
 	}
 
 	private void btnAnteriorRegistro_Click(object sender, EventArgs e)
@@ -436,7 +436,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			return true;
 		}
 		// Outside edit mode, Enter in the cost-center code box still moves to the next field.
-		if (keyData == Keys.Return && (((Control)txtCodCcosto).Focused || ((Control)txtCodCcosto).Focused))
+		if (keyData == Keys.Return && (txtCodCcosto.Focused || txtCodCcosto.Focused))
 		{
 			SendKeys.Send("{tab}");
 			return true;

@@ -215,22 +215,22 @@ namespace PresentacionArchivosGdh.Tareos
         /// </summary>
         private void Txtc_planilla_GotFocus(object sender, EventArgs e)
         {
-            ((Control)Txtc_planilla).Tag = Txtc_planilla.EditValue;
+            Txtc_planilla.Tag = Txtc_planilla.EditValue;
         }
         private void Txtc_planilla_LostFocus(object sender, EventArgs e)
         {
             if (Txtc_planilla.Text != null)
             {
-                if (iConvertir.aString(Txtc_planilla.EditValue) != iConvertir.aString(((Control)Txtc_planilla).Tag))
+                if (iConvertir.aString(Txtc_planilla.EditValue) != iConvertir.aString(Txtc_planilla.Tag))
                 {
                     ValidaTPLANILLAS_TAREO_CAB_id_planilla();
                 }
             }
             else
             {
-                ((Control)Btnid_planilla).Tag = "";
-                ((Control)Txtc_planilla).Text = "";
-                ((Control)Txtid_planilla_Des).Text = "";
+                Btnid_planilla.Tag = "";
+                Txtc_planilla.Text = "";
+                Txtid_planilla_Des.Text = "";
             }
         }
         private void Txtc_planilla_KeyDown(object sender, KeyEventArgs e)
@@ -992,7 +992,7 @@ namespace PresentacionArchivosGdh.Tareos
         {
             if (IsSelecciona == true)
             {
-                ((Control)Txtc_planilla).Text = lstRetorno[0].c_planilla;
+                Txtc_planilla.Text = lstRetorno[0].c_planilla;
                 ValidaTPLANILLAS_TAREO_CAB_id_planilla();
             }
 
@@ -1005,26 +1005,26 @@ namespace PresentacionArchivosGdh.Tareos
         /// </summary>
         private void ValidaTPLANILLAS_TAREO_CAB_id_planilla()
         {
-            if (((Control)Txtc_planilla).Text.Trim().Length == 0)
+            if (Txtc_planilla.Text.Trim().Length == 0)
             {
-                ((Control)Txtc_planilla).Text = string.Empty;
-                ((Control)Txtid_planilla_Des).Text = string.Empty;
-                ((Control)Btnid_planilla).Tag = string.Empty;
+                Txtc_planilla.Text = string.Empty;
+                Txtid_planilla_Des.Text = string.Empty;
+                Btnid_planilla.Tag = string.Empty;
 
-                ((Control)Txtcperiodo).Text = string.Empty;
-                ((Control)Txtmes).Text = string.Empty;
-                ((Control)Dtpid_planilla).Text = string.Empty;
-                ((Control)TxtTipoPlanilla).Text = string.Empty;
+                Txtcperiodo.Text = string.Empty;
+                Txtmes.Text = string.Empty;
+                Dtpid_planilla.Text = string.Empty;
+                TxtTipoPlanilla.Text = string.Empty;
             }
             else
             {
-                ((Control)Txtc_planilla).Text = ((Control)Txtc_planilla).Text.Trim();
+                Txtc_planilla.Text = Txtc_planilla.Text.Trim();
                 BindingList<Entidades.BE_TPLANILLAS> lLisTPLANILLAS = new BindingList<Entidades.BE_TPLANILLAS>();
                 dtoParametros = new Entidades.BE_PARAMETROS();
 
                 Negocio.BL_GDH lcapa = new Negocio.BL_GDH();
 
-                dtoParametros.LP_C_CODIGO = ((Control)Txtc_planilla).Text;
+                dtoParametros.LP_C_CODIGO = Txtc_planilla.Text;
                 dtoParametros.LP_EMPRESA = GlobalesVariables.company;
                 dtoParametros.LP_PERIODO = GlobalesVariables.Periodo;
 
@@ -1035,13 +1035,13 @@ namespace PresentacionArchivosGdh.Tareos
                     //---- se encontraron registros de coincidencia del código especificado
                     if (lLisTPLANILLAS.Count > 0)
                     {
-                        ((Control)Txtc_planilla).Text = lLisTPLANILLAS[0].c_planilla;
-                        ((Control)Txtcperiodo).Text = lLisTPLANILLAS[0].cperiodo;
-                        ((Control)Txtmes).Text = lLisTPLANILLAS[0].mes;
-                        ((Control)Txtid_planilla_Des).Text = lLisTPLANILLAS[0].t_planilla;
-                        ((Control)Btnid_planilla).Tag = lLisTPLANILLAS[0].id_planilla.ToString();
-                        ((Control)Dtpid_planilla).Text = lLisTPLANILLAS[0].id_planilla.ToString();
-                        ((Control)TxtTipoPlanilla).Text = lLisTPLANILLAS[0].c_tipo_planilla.ToString();
+                        Txtc_planilla.Text = lLisTPLANILLAS[0].c_planilla;
+                        Txtcperiodo.Text = lLisTPLANILLAS[0].cperiodo;
+                        Txtmes.Text = lLisTPLANILLAS[0].mes;
+                        Txtid_planilla_Des.Text = lLisTPLANILLAS[0].t_planilla;
+                        Btnid_planilla.Tag = lLisTPLANILLAS[0].id_planilla.ToString();
+                        Dtpid_planilla.Text = lLisTPLANILLAS[0].id_planilla.ToString();
+                        TxtTipoPlanilla.Text = lLisTPLANILLAS[0].c_tipo_planilla.ToString();
 
                         iBolTodos = false;
                         ConfigGridDetalles();
@@ -1049,13 +1049,13 @@ namespace PresentacionArchivosGdh.Tareos
                     }
                     else//---- no se encontraron registros de coincd del código especificado
                     {
-                        TalriMex.UT_Alertas.Show("Código no existe " + ((Control)Txtc_planilla).Text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
-                        ((Control)Txtc_planilla).Text = Convert.ToString(((Control)Txtc_planilla).Tag);
+                        TalriMex.UT_Alertas.Show("Código no existe " + Txtc_planilla.Text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                        Txtc_planilla.Text = Convert.ToString(Txtc_planilla.Tag);
                     }
                 }
                 else
                 {
-                    ((Control)Txtc_planilla).Text = Convert.ToString(((Control)Txtc_planilla).Tag);
+                    Txtc_planilla.Text = Convert.ToString(Txtc_planilla.Tag);
                     Presentacion.Clases.VerError.MostrarError("Error al validar código " + GlobalesVariables._saltolinea + lcapa.SqlError, this, this.Text);
                 }
 
