@@ -67,8 +67,8 @@ namespace Telvolor
             }
             else
             {
-                MDIPrincipalDinamico _mdiprinicpalc = new MDIPrincipalDinamico();
-                _mdiprinicpalc.ShowDialog();
+                MDIPrincipalDinamico _mdiPrincipal = new MDIPrincipalDinamico();
+                _mdiPrincipal.ShowDialog();
             }
         }
         private static void u_ArchivoInicial()
@@ -78,9 +78,9 @@ namespace Telvolor
             string _linea = "";
             int _i = 0;
 
-            bool _existfolfer = Directory.Exists(_pathapl);
+            bool _existeCarpeta = Directory.Exists(_pathapl);
 
-            if (_existfolfer == true)
+            if (_existeCarpeta == true)
             {
                 // The file is seeded with the current default name, so the first read returns that
                 // same value.
