@@ -110,7 +110,7 @@ namespace Telvolor
                             GlobalesVariables._nombrearchivoini = _linea.Trim();
                         }
                     }
-                    while (_linea.ToString() != "");
+                    while (_linea != "");
                 }
             }
             else

@@ -728,7 +728,7 @@ namespace AppFTP
 
                         if (i == 1) GlobalesVariables._nombrearchivoini = sdato.Trim();
                     }
-                    while (sdato.ToString() != "");
+                    while (sdato != "");
                 }
             }
             else
@@ -914,10 +914,10 @@ namespace AppFTP
                     item = row2[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (Information.UBound(item, 1) > 1)
                     {
-                        strFecha = Strings.Mid(item[0].ToString().Trim(), 4, 2) + "/" + Strings.Left(item[0].ToString().Trim(), 2) + "/" + Strings.Right(item[0].ToString().Trim(), 2);
-                        strHora = item[1].ToString().Trim();
+                        strFecha = Strings.Mid(item[0].Trim(), 4, 2) + "/" + Strings.Left(item[0].Trim(), 2) + "/" + Strings.Right(item[0].Trim(), 2);
+                        strHora = item[1].Trim();
                         strFecha = strFecha + " " + strHora;
-                        dt.Rows.Add("TELVOLOR.zip", item[2] + " Bytes", Conversions.ToDate(strFecha), Strings.Right(item[3].ToString(), 4), "", Conversions.ToDate(strFecha), Conversions.ToDate(strFecha));
+                        dt.Rows.Add("TELVOLOR.zip", item[2] + " Bytes", Conversions.ToDate(strFecha), Strings.Right(item[3], 4), "", Conversions.ToDate(strFecha), Conversions.ToDate(strFecha));
                     }
                 }
 
@@ -1173,13 +1173,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.ToString().Trim());
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.Trim());
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.ToString().Trim());
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.Trim());
             }
 
 
@@ -1274,13 +1274,13 @@ namespace AppFTP
             {
                 dir = dir2;
                 dif = new DirectoryInfo(dir);
-                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.ToString().Trim());
+                dt.Rows.Add(dif.Name, "0 Bytes", dif.CreationTime, dif.Extension, dif.Attributes, dif.LastAccessTime, dif.LastWriteTime, dir.Trim());
             }
             foreach (string fic2 in files)
             {
                 fic = fic2;
                 fif = new FileInfo(fic);
-                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.ToString().Trim());
+                dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.Trim());
             }
             Edt_Progreso.Value = 0;
             rv = dt.Rows.Count;
