@@ -459,17 +459,17 @@ namespace AppFTP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = BtnActualizar_Click;
+                EventHandler manejador = BtnActualizar_Click;
                 var btnActualizar = _BtnActualizar;
                 if (btnActualizar != null)
                 {
-                    btnActualizar.Click -= value2;
+                    btnActualizar.Click -= manejador;
                 }
                 _BtnActualizar = value;
                 btnActualizar = _BtnActualizar;
                 if (btnActualizar != null)
                 {
-                    btnActualizar.Click += value2;
+                    btnActualizar.Click += manejador;
                 }
             }
         }
@@ -576,17 +576,17 @@ namespace AppFTP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = BtnRefrescar_Click;
+                EventHandler manejador = BtnRefrescar_Click;
                 var btnRefrescar = _BtnRefrescar;
                 if (btnRefrescar != null)
                 {
-                    btnRefrescar.Click -= value2;
+                    btnRefrescar.Click -= manejador;
                 }
                 _BtnRefrescar = value;
                 btnRefrescar = _BtnRefrescar;
                 if (btnRefrescar != null)
                 {
-                    btnRefrescar.Click += value2;
+                    btnRefrescar.Click += manejador;
                 }
             }
         }
@@ -606,17 +606,17 @@ namespace AppFTP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = SimpleButton3_Click;
+                EventHandler manejador = SimpleButton3_Click;
                 var simpleButton = _SimpleButton3;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click -= value2;
+                    simpleButton.Click -= manejador;
                 }
                 _SimpleButton3 = value;
                 simpleButton = _SimpleButton3;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click += value2;
+                    simpleButton.Click += manejador;
                 }
             }
         }
@@ -633,17 +633,17 @@ namespace AppFTP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = SimpleButton2_Click;
+                EventHandler manejador = SimpleButton2_Click;
                 var simpleButton = _SimpleButton2;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click -= value2;
+                    simpleButton.Click -= manejador;
                 }
                 _SimpleButton2 = value;
                 simpleButton = _SimpleButton2;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click += value2;
+                    simpleButton.Click += manejador;
                 }
             }
         }
@@ -660,17 +660,17 @@ namespace AppFTP
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = SimpleButton1_Click;
+                EventHandler manejador = SimpleButton1_Click;
                 var simpleButton = _SimpleButton1;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click -= value2;
+                    simpleButton.Click -= manejador;
                 }
                 _SimpleButton1 = value;
                 simpleButton = _SimpleButton1;
                 if (simpleButton != null)
                 {
-                    simpleButton.Click += value2;
+                    simpleButton.Click += manejador;
                 }
             }
         }
@@ -1247,8 +1247,8 @@ namespace AppFTP
         public void CopiarArchivos()
         {
             var i = 0;
-            var c = 0;
-            var rv = 0;
+            var filasMovidas = 0;
+            var totalFilas = 0;
             string[] dirs;
             string[] files;
             string fic;
@@ -1283,15 +1283,15 @@ namespace AppFTP
                 dt.Rows.Add(fif.Name, fif.Length + " Bytes", fif.CreationTime, fif.Extension, fif.Attributes, fif.LastAccessTime, fif.LastWriteTime, fic.Trim());
             }
             Edt_Progreso.Value = 0;
-            rv = dt.Rows.Count;
+            totalFilas = dt.Rows.Count;
             for (i = 0; i < dt.Rows.Count; i++)
             {
-                c++;
+                filasMovidas++;
                 if (dt.Rows[i]["Attributes1"].ToString() == "Directory")
                     My.MyProject.Computer.FileSystem.MoveDirectory(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
                 else if (dt.Rows[i]["Attributes1"].ToString() == "Archive" || dt.Rows[i]["Attributes1"].ToString() == "Normal")
                     My.MyProject.Computer.FileSystem.MoveFile(dt.Rows[i]["PathFile1"].ToString(), TxtRutaLocal.Text + @"\" + dt.Rows[i]["Name1"].ToString(), true);
-                Edt_Progreso.Value = Convert.ToInt32(c * 100 / (double)rv);
+                Edt_Progreso.Value = Convert.ToInt32(filasMovidas * 100 / (double)totalFilas);
                 Application.DoEvents();
             }
             Edt_Progreso.Value = 100;
