@@ -494,69 +494,69 @@ namespace DorteDex.Converciones
         /// <returns></returns>
         private string aLetras(double value)
         {
-            string tmp = "";
+            string enLetras = "";
             value = Math.Truncate(value);
 
-            if (value == 0) tmp = "CERO";
-            else if (value == 1) tmp = "UNO";
-            else if (value == 2) tmp = "DOS";
-            else if (value == 3) tmp = "TRES";
-            else if (value == 4) tmp = "CUATRO";
-            else if (value == 5) tmp = "CINCO";
-            else if (value == 6) tmp = "SEIS";
-            else if (value == 7) tmp = "SIETE";
-            else if (value == 8) tmp = "OCHO";
-            else if (value == 9) tmp = "NUEVE";
-            else if (value == 10) tmp = "DIEZ";
-            else if (value == 11) tmp = "ONCE";
-            else if (value == 12) tmp = "DOCE";
-            else if (value == 13) tmp = "TRECE";
-            else if (value == 14) tmp = "CATORCE";
-            else if (value == 15) tmp = "QUINCE";
-            else if (value < 0) tmp = "MENOS " + aLetras(-value);
-            else if (value < 20) tmp = "DIECI" + aLetras(value - 10);
-            else if (value == 20) tmp = "VEINTE";
-            else if (value < 30) tmp = "VEINTI" + aLetras(value - 20);
-            else if (value == 30) tmp = "TREINTA";
-            else if (value == 40) tmp = "CUARENTA";
-            else if (value == 50) tmp = "CINCUENTA";
-            else if (value == 60) tmp = "SESENTA";
-            else if (value == 70) tmp = "SETENTA";
-            else if (value == 80) tmp = "OCHENTA";
-            else if (value == 90) tmp = "NOVENTA";
-            else if (value < 100) tmp = aLetras(Math.Truncate(value / 10) * 10) + " Y " + aLetras(value % 10);
-            else if (value == 100) tmp = "CIEN";
-            else if (value < 200) tmp = "CIENTO " + aLetras(value - 100);
-            else if ((value == 200) || (value == 300) || (value == 400) || (value == 600) || (value == 800)) tmp = aLetras(Math.Truncate(value / 100)) + "CIENTOS";
-            else if (value == 500) tmp = "QUINIENTOS";
-            else if (value == 700) tmp = "SETECIENTOS";
-            else if (value == 900) tmp = "NOVECIENTOS";
-            else if (value < 1000) tmp = aLetras(Math.Truncate(value / 100) * 100) + " " + aLetras(value % 100);
-            else if (value == 1000) tmp = "MIL";
-            else if (value < 2000) tmp = "MIL " + aLetras(value % 1000);
+            if (value == 0) enLetras = "CERO";
+            else if (value == 1) enLetras = "UNO";
+            else if (value == 2) enLetras = "DOS";
+            else if (value == 3) enLetras = "TRES";
+            else if (value == 4) enLetras = "CUATRO";
+            else if (value == 5) enLetras = "CINCO";
+            else if (value == 6) enLetras = "SEIS";
+            else if (value == 7) enLetras = "SIETE";
+            else if (value == 8) enLetras = "OCHO";
+            else if (value == 9) enLetras = "NUEVE";
+            else if (value == 10) enLetras = "DIEZ";
+            else if (value == 11) enLetras = "ONCE";
+            else if (value == 12) enLetras = "DOCE";
+            else if (value == 13) enLetras = "TRECE";
+            else if (value == 14) enLetras = "CATORCE";
+            else if (value == 15) enLetras = "QUINCE";
+            else if (value < 0) enLetras = "MENOS " + aLetras(-value);
+            else if (value < 20) enLetras = "DIECI" + aLetras(value - 10);
+            else if (value == 20) enLetras = "VEINTE";
+            else if (value < 30) enLetras = "VEINTI" + aLetras(value - 20);
+            else if (value == 30) enLetras = "TREINTA";
+            else if (value == 40) enLetras = "CUARENTA";
+            else if (value == 50) enLetras = "CINCUENTA";
+            else if (value == 60) enLetras = "SESENTA";
+            else if (value == 70) enLetras = "SETENTA";
+            else if (value == 80) enLetras = "OCHENTA";
+            else if (value == 90) enLetras = "NOVENTA";
+            else if (value < 100) enLetras = aLetras(Math.Truncate(value / 10) * 10) + " Y " + aLetras(value % 10);
+            else if (value == 100) enLetras = "CIEN";
+            else if (value < 200) enLetras = "CIENTO " + aLetras(value - 100);
+            else if ((value == 200) || (value == 300) || (value == 400) || (value == 600) || (value == 800)) enLetras = aLetras(Math.Truncate(value / 100)) + "CIENTOS";
+            else if (value == 500) enLetras = "QUINIENTOS";
+            else if (value == 700) enLetras = "SETECIENTOS";
+            else if (value == 900) enLetras = "NOVECIENTOS";
+            else if (value < 1000) enLetras = aLetras(Math.Truncate(value / 100) * 100) + " " + aLetras(value % 100);
+            else if (value == 1000) enLetras = "MIL";
+            else if (value < 2000) enLetras = "MIL " + aLetras(value % 1000);
             else if (value < 1000000)
             {
-                tmp = aLetras(Math.Truncate(value / 1000)) + " MIL";
-                if ((value % 1000) > 0) tmp = tmp + " " + aLetras(value % 1000);
+                enLetras = aLetras(Math.Truncate(value / 1000)) + " MIL";
+                if ((value % 1000) > 0) enLetras = enLetras + " " + aLetras(value % 1000);
             }
 
-            else if (value == 1000000) tmp = "UN MILLON";
-            else if (value < 2000000) tmp = "UN MILLON " + aLetras(value % 1000000);
+            else if (value == 1000000) enLetras = "UN MILLON";
+            else if (value < 2000000) enLetras = "UN MILLON " + aLetras(value % 1000000);
             else if (value < 1000000000000)
             {
-                tmp = aLetras(Math.Truncate(value / 1000000)) + " MILLONES ";
-                if ((value - Math.Truncate(value / 1000000) * 1000000) > 0) tmp = tmp + " " + aLetras(value - Math.Truncate(value / 1000000) * 1000000);
+                enLetras = aLetras(Math.Truncate(value / 1000000)) + " MILLONES ";
+                if ((value - Math.Truncate(value / 1000000) * 1000000) > 0) enLetras = enLetras + " " + aLetras(value - Math.Truncate(value / 1000000) * 1000000);
             }
 
-            else if (value == 1000000000000) tmp = "UN BILLON";
-            else if (value < 2000000000000) tmp = "UN BILLON " + aLetras(value - Math.Truncate(value / 1000000000000) * 1000000000000);
+            else if (value == 1000000000000) enLetras = "UN BILLON";
+            else if (value < 2000000000000) enLetras = "UN BILLON " + aLetras(value - Math.Truncate(value / 1000000000000) * 1000000000000);
 
             else
             {
-                tmp = aLetras(Math.Truncate(value / 1000000000000)) + " BILLONES";
-                if ((value - Math.Truncate(value / 1000000000000) * 1000000000000) > 0) tmp = tmp + " " + aLetras(value - Math.Truncate(value / 1000000000000) * 1000000000000);
+                enLetras = aLetras(Math.Truncate(value / 1000000000000)) + " BILLONES";
+                if ((value - Math.Truncate(value / 1000000000000) * 1000000000000) > 0) enLetras = enLetras + " " + aLetras(value - Math.Truncate(value / 1000000000000) * 1000000000000);
             }
-            return tmp;
+            return enLetras;
         }
         public byte[] aByte(System.Drawing.Image pImgFoto)
         {
