@@ -485,7 +485,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // contract differ from the values saved in the j_ fields. Both pairs are compared
                 // as one concatenated string; for example, code "A1" with contract "2" compares as
                 // "A12".
-                if (u_n_opsel == 1 || txtCodTrabajador.Text.Trim() + txtIdNroContrato.Text.Trim()  != j_txtCodTrabajador.Trim() + j_txtIdContrato.Trim())
+                if (u_n_opsel == GlobalesVariables._mantenimientoadicion || txtCodTrabajador.Text.Trim() + txtIdNroContrato.Text.Trim()  != j_txtCodTrabajador.Trim() + j_txtIdContrato.Trim())
                 {
                     dtoParametros = new BE_PARAMETROS();
                     dtoParametros.LP_EMPRESA = GlobalesVariables.company;

@@ -340,7 +340,7 @@ namespace PresentacionArchivosGdh.Tablas
             txtCodCcosto.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
             txtNomCcosto.Enabled = false;
             txtObservaciones.Enabled = u_n_opsel > 0;
-            txtCodTrabajador.Enabled = u_n_opsel == 1;
+            txtCodTrabajador.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
             txtDescripcion.Enabled = false;
             txtCodCcosto.Enabled = false;
             txtNomCcosto.Enabled = false;
@@ -348,10 +348,10 @@ namespace PresentacionArchivosGdh.Tablas
             txtCodCargo.Enabled = false;
             txtNomCargo.Enabled = false;
             txtIdCargo.Visible = false;
-            gbPension.Enabled = u_n_opsel != 0;
-            txtObservaciones.Enabled = u_n_opsel != 0;
+            gbPension.Enabled = u_n_opsel != GlobalesVariables._numerocero;
+            txtObservaciones.Enabled = u_n_opsel != GlobalesVariables._numerocero;
             dtpFechaCese.Enabled = false;
-            dtpFechaCese.Enabled = u_n_opsel != 0;
+            dtpFechaCese.Enabled = u_n_opsel != GlobalesVariables._numerocero;
             groupBox3.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
             groupBox4.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
             groupBox5.Enabled = !(u_n_opsel == GlobalesVariables._numerocero);
