@@ -8,13 +8,13 @@ namespace PresentacionArchivosComunes.Generales
     /// <summary>
     /// Shows the image _DirectorioImagen + _NombreArchivo. While the caller is adding or editing
     /// (u_n_Opsel other than 0) another image file can be chosen; "Aceptar" hands its path back
-    /// through _RetornaImagenXXX with true, closing otherwise hands back the old path with false.
+    /// through _RetornaImagenDelegado with true, closing otherwise hands back the old path with false.
     /// </summary>
     public class frmverimagen : Form
     {
-        public delegate void RetornaImagen(string rutaname, bool zmodificaImagen);
+        public delegate void RetornaImagen(string rutaname, bool IsModificaImagen);
 
-        public RetornaImagen _RetornaImagenXXX;
+        public RetornaImagen _RetornaImagenDelegado;
         public string _NombreArchivo = string.Empty;
         public string _DirectorioImagen = string.Empty;
         public string _Titulo = string.Empty;
@@ -43,7 +43,7 @@ namespace PresentacionArchivosComunes.Generales
             Controls.Add(btnBuscar);
             Controls.Add(btnAceptar);
             Load += frmverimagen_Load;
-            FormClosed += (s, e) => _RetornaImagenXXX?.Invoke(vmRuta, IsModifica);
+            FormClosed += (s, e) => _RetornaImagenDelegado?.Invoke(vmRuta, IsModifica);
         }
 
         private void frmverimagen_Load(object sender, EventArgs e)

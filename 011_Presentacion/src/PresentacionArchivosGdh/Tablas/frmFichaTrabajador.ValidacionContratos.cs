@@ -463,15 +463,15 @@ namespace PresentacionArchivosGdh.Tablas
             ofrmverimagen._Titulo = "Documento Scaneado";
             ofrmverimagen.Owner = this;
             ofrmverimagen.u_n_Opsel = this.u_n_opsel;
-            ofrmverimagen._RetornaImagenXXX = new PresentacionArchivosComunes.Generales.frmverimagen.RetornaImagen(u_RecibeRutaNameImagen);
+            ofrmverimagen._RetornaImagenDelegado = new PresentacionArchivosComunes.Generales.frmverimagen.RetornaImagen(u_RecibeRutaNameImagen);
             ofrmverimagen.ShowDialog();
         }
 
-        public void u_RecibeRutaNameImagen(String rutaname, bool zmodificaImagen)
+        public void u_RecibeRutaNameImagen(String rutaname, bool IsModificaImagen)
         {
             // The path and the picture are replaced only when the viewer reports a change, so
             // cancelling keeps the current photo.
-            if (zmodificaImagen)
+            if (IsModificaImagen)
             {
                 this.txtFoto.Text = rutaname;
                 this.pbFoto.Image = Clases.Rutinas.ImagendeArchivo(rutaname);

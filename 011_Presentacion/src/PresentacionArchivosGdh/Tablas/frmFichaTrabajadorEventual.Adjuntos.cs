@@ -272,16 +272,16 @@ namespace PresentacionArchivosGdh.Tablas
             _formFoto._Titulo = "Documento Scaneado";
             _formFoto.Owner = this;
             _formFoto.u_n_Opsel = u_n_opsel;
-            _formFoto._RetornaImagenXXX = new PresentacionArchivosComunes.Generales.frmverimagen.RetornaImagen(u_RecibeRutaNameImagen);
+            _formFoto._RetornaImagenDelegado = new PresentacionArchivosComunes.Generales.frmverimagen.RetornaImagen(u_RecibeRutaNameImagen);
             _formFoto.ShowDialog();
         }
 
         /// <summary>
         /// Nothing changes unless the viewer reports that the image was modified.
         /// </summary>
-        public void u_RecibeRutaNameImagen(string rutaname, bool zmodificaImagen)
+        public void u_RecibeRutaNameImagen(string rutaname, bool IsModificaImagen)
         {
-            if (zmodificaImagen)
+            if (IsModificaImagen)
             {
                 this.txtFoto.Text = rutaname;
                 this.pbFoto.Image = Clases.Rutinas.ImagendeArchivo(rutaname);
