@@ -380,7 +380,7 @@ namespace DorteDex.Converciones
         /// <param name="tableName"></param>
         /// <param name="FileName"></param>
         /// <returns></returns>
-        public Boolean CrearXmlXXX(DataTable table, string tableName, string FileName)
+        public Boolean CrearXml(DataTable table, string tableName, string FileName)
         {
             // FileName is used as a folder prefix. The file written is that prefix plus tableName
             // plus ".xml", so a non-empty FileName needs its own trailing backslash.
