@@ -968,7 +968,7 @@ namespace AppFTP
 
                 for (i = 0; i <= DtgServidor.Rows.Count - 1; i++)
                 {
-                    Descomprimir2(TxtRutaDescomprimida.Text, TxtRutaDescarga.Text.Trim() + @"\" + DtgServidor.Rows[i].Cells["Name1"].Value.ToString().Trim(), false, false);
+                    Descomprimir(TxtRutaDescomprimida.Text, TxtRutaDescarga.Text.Trim() + @"\" + DtgServidor.Rows[i].Cells["Name1"].Value.ToString().Trim(), false, false);
                 }
                 LlenarArchivosLocalDescomprimidos();
                 CopiarArchivos();
@@ -1117,7 +1117,7 @@ namespace AppFTP
             }
         }
 
-        public void Descomprimir2(string directorio, string zipFic, bool eliminar, bool renombrar)
+        public void Descomprimir(string directorio, string zipFic, bool eliminar, bool renombrar)
         {
             string zipPath = zipFic;
             string extractPath = directorio;
@@ -1130,7 +1130,7 @@ namespace AppFTP
                 System.IO.File.Delete(zipPath);
         }
 
-        public async Task Descomprimir2Async(string directorio, string zipFic, bool eliminar, bool renombrar)
+        public async Task DescomprimirAsync(string directorio, string zipFic, bool eliminar, bool renombrar)
         {
             string zipPath = zipFic;
             string extractPath = directorio;
