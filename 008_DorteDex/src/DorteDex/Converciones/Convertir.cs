@@ -85,8 +85,7 @@ namespace DorteDex.Converciones
         {
             if (!vValidar.EsNumero(pDecNumero)) pDecNumero = 0;
             if (pDecNumero == null) pDecNumero = 0;
-            double vDecval = Convert.ToDouble(pDecNumero);
-            return vDecval;
+            return Convert.ToDouble(pDecNumero);
         }
         //
         public bool aBoolean(Object pBolNumero)
@@ -451,8 +450,7 @@ namespace DorteDex.Converciones
             {
                 pObjCadena = vCadena.Right(pObjCadena.ToString(), 2) + "/" + vCadena.Mid(pObjCadena.ToString(), 4, 2) + "/" + vCadena.Left(pObjCadena.ToString(), 4);
             }
-            DateTime vDatRetorno = Convert.ToDateTime(pObjCadena);
-            return vDatRetorno;
+            return Convert.ToDateTime(pObjCadena);
         }
         /// <summary>
         /// convierte de valor numerico a letra

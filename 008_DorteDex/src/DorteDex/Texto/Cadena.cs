@@ -15,8 +15,7 @@ namespace DorteDex.Texto
             }
             else
             {
-                string str = param.ToString().Trim();
-                return str;
+                return param.ToString().Trim();
             }
         }
 
@@ -27,8 +26,7 @@ namespace DorteDex.Texto
         {
             // Throws ArgumentOutOfRangeException when length exceeds the string length; no
             // clamping is done.
-            string result = param.Substring(0, length);
-            return result;
+            return param.Substring(0, length);
         }
 
 
@@ -40,8 +38,7 @@ namespace DorteDex.Texto
         {
             // Takes the last length characters, e.g. Right("abcdef", 2) gives "ef". Length greater
             // than the string throws.
-            string result = param.Substring(param.Length - length, length);
-            return result;
+            return param.Substring(param.Length - length, length);
         }
 
 
@@ -55,8 +52,7 @@ namespace DorteDex.Texto
                 return "";
             else
             {
-                string result = param.Substring(startIndex, length);
-                return result;
+                return param.Substring(startIndex, length);
             }
         }
 
@@ -67,8 +63,7 @@ namespace DorteDex.Texto
         //--------------------------------------------------
         public string Mid(string param, int startIndex)
         {
-            string result = param.Substring(startIndex);
-            return result;
+            return param.Substring(startIndex);
         }
 
 

@@ -129,8 +129,7 @@ namespace DorteDex.Validaciones
             // en-GB culture is used, so the patterns are read as day-month-year and MMM expects
             // English month abbreviations, e.g. "5-Mar-24".
             DateTimeFormatInfo usDtfi = new CultureInfo("en-GB").DateTimeFormat;
-            bool dtresultBool = IsDate(pObjValue, usDtfi);
-            return dtresultBool;
+            return IsDate(pObjValue, usDtfi);
 
         }
 

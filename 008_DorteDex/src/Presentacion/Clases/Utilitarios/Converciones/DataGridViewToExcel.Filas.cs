@@ -188,8 +188,7 @@ namespace Presentacion.Clases.Utilitarios.Converciones
         {
             //start at the index based on the lenght of the sting minus
             //the specified lenght, and it will return the rest of the string.
-            string result = param.Substring(param.Length - length, length);
-            return result;
+            return param.Substring(param.Length - length, length);
         }
     }
 }
