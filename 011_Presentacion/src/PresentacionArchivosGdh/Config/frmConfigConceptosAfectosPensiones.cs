@@ -473,7 +473,7 @@ namespace PresentacionArchivosGdh.Config
                 dtoParametros2.LP_PERIODO = "-9999";
 
             // The target month is the one currently typed or picked.
-            dtoParametros2.LP_MES = Convert.ToString(txtCodMes.Text);
+            dtoParametros2.LP_MES = txtCodMes.Text;
             if (dtoParametros2.LP_MES.Trim().Length == 0)
                 dtoParametros2.LP_MES = "-9";
 

@@ -318,7 +318,7 @@ namespace PresentacionArchivosGdh.Config
                     dtoParametrosDestino.LP_PERIODO = "-9999";
                 // The target uses the month now shown in the text box. With source month 03 in Tag
                 // and 04 in Text, rows are read from 03 and written to 04 in the same year.
-                dtoParametrosDestino.LP_MES = Convert.ToString(txtCodMes.Text);
+                dtoParametrosDestino.LP_MES = txtCodMes.Text;
                 if (dtoParametrosDestino.LP_MES.Trim().Length == 0)
                     dtoParametrosDestino.LP_MES = "-9";
 

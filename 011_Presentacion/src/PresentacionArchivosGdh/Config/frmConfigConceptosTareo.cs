@@ -361,7 +361,7 @@ namespace PresentacionArchivosGdh.Config
                 dtoParametros1.LP_PERIODO = "-9999";
 
             // The target month is read from the text box, which the month lookup changed.
-            dtoParametros1.LP_MES = Convert.ToString(txtCodMes.Text);
+            dtoParametros1.LP_MES = txtCodMes.Text;
             if (dtoParametros1.LP_MES.Trim().Length == 0)
                 dtoParametros1.LP_MES = "-9";
                         

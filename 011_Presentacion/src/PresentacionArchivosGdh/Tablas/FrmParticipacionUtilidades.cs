@@ -995,7 +995,7 @@ namespace PresentacionArchivosGdh.Tablas
                     lEntENT_tutilidadparticipacion_det.utd_periodo = System.Convert.ToString(Txtutc_periodo.EditValue);
                     // Uses Text rather than EditValue, unlike the header key; both must produce
                     // the same string or details will not match their header.
-                    lEntENT_tutilidadparticipacion_det.utd_registro = System.Convert.ToString(Txtutc_mes.Value.ToString("0#")) + System.Convert.ToString(Txtutc_registro.Text);
+                    lEntENT_tutilidadparticipacion_det.utd_registro = Txtutc_mes.Value.ToString("0#") + Txtutc_registro.Text;
                     // Item numbers are renumbered from 1 in grid order on every save, so deleted
                     // rows leave no gaps.
                     lEntENT_tutilidadparticipacion_det.utd_item = i + 1;

@@ -11,7 +11,7 @@ namespace PresentacionArchivosGdh.Tablas
             System.ComponentModel.BindingList<Entidades.BE_TTRABAJADORES> LE;
             Entidades.BE_PARAMETROS parametro = new Entidades.BE_PARAMETROS();
             parametro.LP_EMPRESA = Clases.GlobalesVariables.company;
-            parametro.LP_C_CODIGO = Convert.ToString(Txtrrs_idtrabajador.Text);
+            parametro.LP_C_CODIGO = Txtrrs_idtrabajador.Text;
             LE = vGdh.USP_TTRABAJADOR_CONSULTA(parametro);
             if (vGdh.SqlError.Length > 0)
             {
@@ -38,7 +38,7 @@ namespace PresentacionArchivosGdh.Tablas
             System.ComponentModel.BindingList<Entidades.BE_TTRABAJADORES_CONTRATOS> LE;
             Entidades.BE_PARAMETROS parametro = new Entidades.BE_PARAMETROS();
             parametro.LP_EMPRESA = Clases.GlobalesVariables.company;
-            parametro.LP_C_TRABAJADOR = Convert.ToString(Txtrrs_idtrabajador.Text);
+            parametro.LP_C_TRABAJADOR = Txtrrs_idtrabajador.Text;
             LE = vGdh.USP_TTRABAJADORES_CONTRATOS_CONSULTA(parametro);
             if (vGdh.SqlError.Length > 0)
             {
@@ -70,7 +70,7 @@ namespace PresentacionArchivosGdh.Tablas
             System.ComponentModel.BindingList<Entidades.BE_TTRABAJADORES> LE;
             Entidades.BE_PARAMETROS parametro = new Entidades.BE_PARAMETROS();
             parametro.LP_EMPRESA = Clases.GlobalesVariables.company;
-            parametro.LP_C_CODIGO = Convert.ToString(Txtrrs_idtrabajador_Filtro.Text);
+            parametro.LP_C_CODIGO = Txtrrs_idtrabajador_Filtro.Text;
             LE = vGdh.USP_TTRABAJADOR_CONSULTA(parametro);
             if (LE.ToList().Count() > 0)
             {
@@ -92,7 +92,7 @@ namespace PresentacionArchivosGdh.Tablas
             System.ComponentModel.BindingList<Entidades.BE_TTRABAJADORES_CONTRATOS> LE;
             Entidades.BE_PARAMETROS parametro = new Entidades.BE_PARAMETROS();
             parametro.LP_EMPRESA = Clases.GlobalesVariables.company;
-            parametro.LP_C_TRABAJADOR = Convert.ToString(Txtrrs_idtrabajador_Filtro.Text);
+            parametro.LP_C_TRABAJADOR = Txtrrs_idtrabajador_Filtro.Text;
             LE = vGdh.USP_TTRABAJADORES_CONTRATOS_CONSULTA(parametro);
             if (vGdh.SqlError.Length > 0)
             {

@@ -799,7 +799,7 @@ namespace PresentacionArchivosGdh.Tareos
                 return;
             }
 
-            if (System.Convert.ToString(Txtc_planilla.Text).Length == 0 )
+            if (Txtc_planilla.Text.Length == 0 )
             {
                 TalriMex.UT_Alertas.Show(GlobalesVariables._mensajenohayregistroseliminar, this.Text,
                                               System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);

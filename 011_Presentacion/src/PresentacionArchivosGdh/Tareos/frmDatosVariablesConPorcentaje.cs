@@ -583,7 +583,7 @@ namespace PresentacionArchivosGdh.Tareos
                 iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
                 return;
             }
-            if (Convert.ToString(Txtc_planilla.Text).Length == 0)
+            if (Txtc_planilla.Text.Length == 0)
             {
                 TalriMex.UT_Alertas.Show(GlobalesVariables._mensajenohayregistroseliminar, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

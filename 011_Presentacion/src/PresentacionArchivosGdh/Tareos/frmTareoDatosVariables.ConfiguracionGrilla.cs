@@ -29,7 +29,7 @@ namespace PresentacionArchivosGdh.Tareos
             {
                 // With no payroll code in the header there is nothing to delete, so the method
                 // stops here.
-                if (Convert.ToString(Txtc_planilla.Text).Length == 0)
+                if (Txtc_planilla.Text.Length == 0)
                 {
                     UT_Alertas.Show(GlobalesVariables._mensajenohayregistroseliminar, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
