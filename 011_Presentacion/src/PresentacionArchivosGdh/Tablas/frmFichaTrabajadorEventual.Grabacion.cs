@@ -50,131 +50,131 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		{
 			// The update procedure takes a table, so the single record is wrapped in a one-item
 			// list and converted below.
-			BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL> val = new BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL>();
-			val.Add(new BE_GRABAR_TTRABAJADORES_EVENTUAL());
-			val[val.Count - 1].id_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdTrabajador.Text));
-			val[val.Count - 1].c_empresa = GlobalesVariables.company;
-			val[val.Count - 1].c_trabajador = txtCodigo.Text;
-			val[val.Count - 1].t_trabajador = txtDescripcion.Text;
-			val[val.Count - 1].t_apepat = txtApePat.Text;
-			val[val.Count - 1].t_apemat = txtApeMat.Text;
-			val[val.Count - 1].t_nombres = txtNombres.Text;
-			val[val.Count - 1].id_ctacte_tipo_documento = Convert.ToInt32(Rutinas.ValorComboBoxX(cbTipDocuIdentidad));
-			val[val.Count - 1].c_documento = txtNumDocuIdentidad.Text;
-			val[val.Count - 1].t_direccion = txtDireccion.Text;
-			val[val.Count - 1].t_foto = txtFoto.Text;
-			val[val.Count - 1].c_ubideo_dep = txtUbigeoCodDpto.Text;
-			val[val.Count - 1].c_ubideo_prov = txtUbigeoCodProv.Text;
-			val[val.Count - 1].c_ubideo_dist = txtUbigeoCodDist.Text;
-			val[val.Count - 1].t_ubideo_dep = txtUbigeoNomDpto.Text;
-			val[val.Count - 1].t_ubideo_prov = txtUbigeoNomProv.Text;
-			val[val.Count - 1].t_ubideo_dist = txtUbigeoNomDist.Text;
-			val[val.Count - 1].id_estado_civil = Convert.ToInt32(Rutinas.ValorComboBoxX(cbEstadoCivil));
-			val[val.Count - 1].id_sexo = Convert.ToInt32(Rutinas.ValorComboBoxX(cbSexo));
-			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
-			val[val.Count - 1].id_nacionalidad = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNacionalidad.Text));
-			val[val.Count - 1].id_titulo_persona = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTitulo)));
+			BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL> lstGrabar = new BindingList<BE_GRABAR_TTRABAJADORES_EVENTUAL>();
+			lstGrabar.Add(new BE_GRABAR_TTRABAJADORES_EVENTUAL());
+			lstGrabar[lstGrabar.Count - 1].id_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdTrabajador.Text));
+			lstGrabar[lstGrabar.Count - 1].c_empresa = GlobalesVariables.company;
+			lstGrabar[lstGrabar.Count - 1].c_trabajador = txtCodigo.Text;
+			lstGrabar[lstGrabar.Count - 1].t_trabajador = txtDescripcion.Text;
+			lstGrabar[lstGrabar.Count - 1].t_apepat = txtApePat.Text;
+			lstGrabar[lstGrabar.Count - 1].t_apemat = txtApeMat.Text;
+			lstGrabar[lstGrabar.Count - 1].t_nombres = txtNombres.Text;
+			lstGrabar[lstGrabar.Count - 1].id_ctacte_tipo_documento = Convert.ToInt32(Rutinas.ValorComboBoxX(cbTipDocuIdentidad));
+			lstGrabar[lstGrabar.Count - 1].c_documento = txtNumDocuIdentidad.Text;
+			lstGrabar[lstGrabar.Count - 1].t_direccion = txtDireccion.Text;
+			lstGrabar[lstGrabar.Count - 1].t_foto = txtFoto.Text;
+			lstGrabar[lstGrabar.Count - 1].c_ubideo_dep = txtUbigeoCodDpto.Text;
+			lstGrabar[lstGrabar.Count - 1].c_ubideo_prov = txtUbigeoCodProv.Text;
+			lstGrabar[lstGrabar.Count - 1].c_ubideo_dist = txtUbigeoCodDist.Text;
+			lstGrabar[lstGrabar.Count - 1].t_ubideo_dep = txtUbigeoNomDpto.Text;
+			lstGrabar[lstGrabar.Count - 1].t_ubideo_prov = txtUbigeoNomProv.Text;
+			lstGrabar[lstGrabar.Count - 1].t_ubideo_dist = txtUbigeoNomDist.Text;
+			lstGrabar[lstGrabar.Count - 1].id_estado_civil = Convert.ToInt32(Rutinas.ValorComboBoxX(cbEstadoCivil));
+			lstGrabar[lstGrabar.Count - 1].id_sexo = Convert.ToInt32(Rutinas.ValorComboBoxX(cbSexo));
+			lstGrabar[lstGrabar.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
+			lstGrabar[lstGrabar.Count - 1].id_nacionalidad = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNacionalidad.Text));
+			lstGrabar[lstGrabar.Count - 1].id_titulo_persona = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTitulo)));
 			if (dtpFnacimiento.EditValue != null)
 			{
-				val[val.Count - 1].f_nacimiento = Convert.ToDateTime(dtpFnacimiento.EditValue);
+				lstGrabar[lstGrabar.Count - 1].f_nacimiento = Convert.ToDateTime(dtpFnacimiento.EditValue);
 			}
-			val[val.Count - 1].f_ingreso = Convert.ToDateTime(dtpFingreso.EditValue);
-			val[val.Count - 1].id_estado_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbEstadoTrabajador)));
-			val[val.Count - 1].id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCcosto.Text));
-			val[val.Count - 1].id_cargo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCargo.Text));
+			lstGrabar[lstGrabar.Count - 1].f_ingreso = Convert.ToDateTime(dtpFingreso.EditValue);
+			lstGrabar[lstGrabar.Count - 1].id_estado_trabajador = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbEstadoTrabajador)));
+			lstGrabar[lstGrabar.Count - 1].id_ccosto = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCcosto.Text));
+			lstGrabar[lstGrabar.Count - 1].id_cargo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCargo.Text));
 			// Pension type, paying bank and CTS bank are only set while their combo is enabled; a
 			// disabled combo leaves the field at whatever the new record object holds by default.
 			if (cbPension.Enabled)
 			{
-				val[val.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
+				lstGrabar[lstGrabar.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
 			}
 			if (dtpFechaAfiliacion.EditValue != null)
 			{
-				val[val.Count - 1].f_afiliacion = Convert.ToDateTime(dtpFechaAfiliacion.EditValue);
+				lstGrabar[lstGrabar.Count - 1].f_afiliacion = Convert.ToDateTime(dtpFechaAfiliacion.EditValue);
 			}
-			val[val.Count - 1].c_ctacte_afiliacion = txtCuentaAfiliacion.Text;
-			val[val.Count - 1].c_salud = txtCarnetAsegurado.Text;
+			lstGrabar[lstGrabar.Count - 1].c_ctacte_afiliacion = txtCuentaAfiliacion.Text;
+			lstGrabar[lstGrabar.Count - 1].c_salud = txtCarnetAsegurado.Text;
 			if (dtpFAfiliacionSalud.EditValue != null)
 			{
-				val[val.Count - 1].f_afiliacion_salud = Convert.ToDateTime(dtpFAfiliacionSalud.EditValue);
+				lstGrabar[lstGrabar.Count - 1].f_afiliacion_salud = Convert.ToDateTime(dtpFAfiliacionSalud.EditValue);
 			}
-			val[val.Count - 1].id_nivel_educacion = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
-			val[val.Count - 1].flag_discapacidad = rbDiscapacitadoSi.Checked;
-			val[val.Count - 1].id_establecimiento = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdEstablecimiento.Text));
-			val[val.Count - 1].t_observaciones = txtObservaciones.Text;
+			lstGrabar[lstGrabar.Count - 1].id_nivel_educacion = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
+			lstGrabar[lstGrabar.Count - 1].flag_discapacidad = rbDiscapacitadoSi.Checked;
+			lstGrabar[lstGrabar.Count - 1].id_establecimiento = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdEstablecimiento.Text));
+			lstGrabar[lstGrabar.Count - 1].t_observaciones = txtObservaciones.Text;
 			if (cbPension.Enabled)
 			{
-				val[val.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
+				lstGrabar[lstGrabar.Count - 1].id_tipo_afp = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbPension)));
 			}
-			val[val.Count - 1].t_email = txtEmail.Text;
-			val[val.Count - 1].t_telefonos = txtTelefonos.Text;
+			lstGrabar[lstGrabar.Count - 1].t_email = txtEmail.Text;
+			lstGrabar[lstGrabar.Count - 1].t_telefonos = txtTelefonos.Text;
 			if (cbBancoHaberes.Enabled)
 			{
-				val[val.Count - 1].id_sunat_banco_pago = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoHaberes)));
+				lstGrabar[lstGrabar.Count - 1].id_sunat_banco_pago = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoHaberes)));
 			}
 			if (cbBancoCts.Enabled)
 			{
-				val[val.Count - 1].id_sunat_banco_cts = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoCts)));
+				lstGrabar[lstGrabar.Count - 1].id_sunat_banco_cts = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbBancoCts)));
 			}
-			val[val.Count - 1].c_cta_banco_pago = txtCtaHaberes.Text;
-			val[val.Count - 1].c_cta_banco_cts = txtCtaCts.Text;
-			val[val.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
-			val[val.Count - 1].id_grupo_sanguineo = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbGrupoSanguineo)));
-			val[val.Count - 1].id_tipo_deposito_planilla = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTipoDeposito)));
-			val[val.Count - 1].id_unidad_operativa = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbUnidadOperativa)));
-			val[val.Count - 1].id_regimen_salud = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbRegimenSalud)));
-			val[val.Count - 1].t_foto_original = txtFoto.Text;
-			val[val.Count - 1].id_banco_cta_propia = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdBancoCtaPropia.Text));
-			val[val.Count - 1].t_cuenta_propia = txtNroCuentaBancoPropia.Text.Trim();
-			val[val.Count - 1].dni_banco_tercero = Txtdni_banco_tercero.Text.Trim();
-			val[val.Count - 1].nombre_banco_tercero = Txtnombre_banco_tercero.Text.Trim();
-			val[val.Count - 1].t_cuenta_propia_cci = txtNroCuentaCciBancoPropia.Text.Trim();
+			lstGrabar[lstGrabar.Count - 1].c_cta_banco_pago = txtCtaHaberes.Text;
+			lstGrabar[lstGrabar.Count - 1].c_cta_banco_cts = txtCtaCts.Text;
+			lstGrabar[lstGrabar.Count - 1].id_nivel_educativo = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdNivelEducativo.Text));
+			lstGrabar[lstGrabar.Count - 1].id_grupo_sanguineo = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbGrupoSanguineo)));
+			lstGrabar[lstGrabar.Count - 1].id_tipo_deposito_planilla = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbTipoDeposito)));
+			lstGrabar[lstGrabar.Count - 1].id_unidad_operativa = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbUnidadOperativa)));
+			lstGrabar[lstGrabar.Count - 1].id_regimen_salud = Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBoxX(cbRegimenSalud)));
+			lstGrabar[lstGrabar.Count - 1].t_foto_original = txtFoto.Text;
+			lstGrabar[lstGrabar.Count - 1].id_banco_cta_propia = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdBancoCtaPropia.Text));
+			lstGrabar[lstGrabar.Count - 1].t_cuenta_propia = txtNroCuentaBancoPropia.Text.Trim();
+			lstGrabar[lstGrabar.Count - 1].dni_banco_tercero = Txtdni_banco_tercero.Text.Trim();
+			lstGrabar[lstGrabar.Count - 1].nombre_banco_tercero = Txtnombre_banco_tercero.Text.Trim();
+			lstGrabar[lstGrabar.Count - 1].t_cuenta_propia_cci = txtNroCuentaCciBancoPropia.Text.Trim();
 			// The payroll type is taken from the last contract in the list; with no contracts it
 			// is not set.
 			if (lstContratos.Count > 0)
 			{
-				val[val.Count - 1].id_tipo_planilla = lstContratos[lstContratos.Count - 1].id_tipo_planilla;
+				lstGrabar[lstGrabar.Count - 1].id_tipo_planilla = lstContratos[lstContratos.Count - 1].id_tipo_planilla;
 			}
 			// A disabled commission group always stores 0, whatever radio button is still checked
 			// inside it.
 			if (!GrpComisionAfp.Enabled)
 			{
-				val[val.Count - 1].tipo_comision_afp = 0;
+				lstGrabar[lstGrabar.Count - 1].tipo_comision_afp = 0;
 			}
 			else if (RbtComisionAfpNinguno.Checked)
 			{
-				val[val.Count - 1].tipo_comision_afp = 0;
+				lstGrabar[lstGrabar.Count - 1].tipo_comision_afp = 0;
 			}
 			else if (RbtComisionAfpSaldo.Checked)
 			{
-				val[val.Count - 1].tipo_comision_afp = 1;
+				lstGrabar[lstGrabar.Count - 1].tipo_comision_afp = 1;
 			}
 			else
 			{
-				val[val.Count - 1].tipo_comision_afp = 2;
+				lstGrabar[lstGrabar.Count - 1].tipo_comision_afp = 2;
 			}
 			if (RbtCTS1.Checked)
 			{
-				val[val.Count - 1].calculo_cts = 0;
+				lstGrabar[lstGrabar.Count - 1].calculo_cts = 0;
 			}
 			else
 			{
-				val[val.Count - 1].calculo_cts = 1;
+				lstGrabar[lstGrabar.Count - 1].calculo_cts = 1;
 			}
-			val[val.Count - 1].segurovida = Convert.ToInt32(Nudsegurovida.Value);
+			lstGrabar[lstGrabar.Count - 1].segurovida = Convert.ToInt32(Nudsegurovida.Value);
 			if (dtpFechaCese.EditValue != null)
 			{
-				val[val.Count - 1].f_cese = Convert.ToDateTime(dtpFechaCese.EditValue);
+				lstGrabar[lstGrabar.Count - 1].f_cese = Convert.ToDateTime(dtpFechaCese.EditValue);
 			}
 			// An empty location leaves the id unset instead of letting Convert.ToInt32 fail on an
 			// empty string.
 			if (Convert.ToString(cbUbicacion.EditValue).Length > 0)
 			{
-				val[val.Count - 1].id_ubicacion = Convert.ToInt32(cbUbicacion.EditValue);
+				lstGrabar[lstGrabar.Count - 1].id_ubicacion = Convert.ToInt32(cbUbicacion.EditValue);
 			}
 			// On a failed update the method returns before attachments, the log and ending the
 			// edit, so the form stays in edit mode with the user's input intact.
-			if (!oCapaGdh.USP_TTRABAJADORES_EVENTUAL_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(val)))
+			if (!oCapaGdh.USP_TTRABAJADORES_EVENTUAL_UPDATE_BLOQUE(Rutinas.BindingListToDataTable(lstGrabar)))
 			{
 				Presentacion.Clases.VerError.MostrarError("Error al grabar " + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, Text);
 				return;
