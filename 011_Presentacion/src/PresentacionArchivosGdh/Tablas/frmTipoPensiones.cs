@@ -903,20 +903,20 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		// unchanged text.
 		if (u_n_opsel == GlobalesVariables._mantenimientoadicion || vmDescripcion.Trim() != txtDescripcion.Text.Trim())
 		{
-			BindingList<Entidades.BE_TTIPO_AFP> bindingList = new BindingList<Entidades.BE_TTIPO_AFP>();
-			Entidades.BE_PARAMETROS bE_PARAMETROS = new Entidades.BE_PARAMETROS();
-			bE_PARAMETROS.Limpiar();
-			bE_PARAMETROS.LP_EMPRESA = GlobalesVariables.company;
-			bE_PARAMETROS.LP_DESCRIPCION = txtDescripcion.Text;
-			bindingList = oCapaRebate.USP_TTIPO_AFP_CONSULTA(bE_PARAMETROS);
+			BindingList<Entidades.BE_TTIPO_AFP> lstPorDescripcion = new BindingList<Entidades.BE_TTIPO_AFP>();
+			Entidades.BE_PARAMETROS dtoPorDescripcion = new Entidades.BE_PARAMETROS();
+			dtoPorDescripcion.Limpiar();
+			dtoPorDescripcion.LP_EMPRESA = GlobalesVariables.company;
+			dtoPorDescripcion.LP_DESCRIPCION = txtDescripcion.Text;
+			lstPorDescripcion = oCapaRebate.USP_TTIPO_AFP_CONSULTA(dtoPorDescripcion);
 			if (oCapaRebate.SqlError.Length > 0)
 			{
 				VerError.MostrarError("Error al Validar Duplicidad de Registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
 				return false;
 			}
-			if (bindingList.Count > 0)
+			if (lstPorDescripcion.Count > 0)
 			{
-				TalriMex.UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + bindingList[0].c_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+				TalriMex.UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstPorDescripcion[0].c_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				return false;
 			}
 		}
@@ -926,20 +926,20 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		{
 			if (txtAbreviatura.Text.Trim().Length > 0)
 			{
-				BindingList<Entidades.BE_TTIPO_AFP> bindingList2 = new BindingList<Entidades.BE_TTIPO_AFP>();
-				Entidades.BE_PARAMETROS bE_PARAMETROS2 = new Entidades.BE_PARAMETROS();
-				bE_PARAMETROS2.Limpiar();
-				bE_PARAMETROS2.LP_EMPRESA = GlobalesVariables.company;
-				bE_PARAMETROS2.LP_ABREVIATURA = txtAbreviatura.Text;
-				bindingList2 = oCapaRebate.USP_TTIPO_AFP_CONSULTA(bE_PARAMETROS2);
+				BindingList<Entidades.BE_TTIPO_AFP> lstPorAbreviatura = new BindingList<Entidades.BE_TTIPO_AFP>();
+				Entidades.BE_PARAMETROS dtoPorAbreviatura = new Entidades.BE_PARAMETROS();
+				dtoPorAbreviatura.Limpiar();
+				dtoPorAbreviatura.LP_EMPRESA = GlobalesVariables.company;
+				dtoPorAbreviatura.LP_ABREVIATURA = txtAbreviatura.Text;
+				lstPorAbreviatura = oCapaRebate.USP_TTIPO_AFP_CONSULTA(dtoPorAbreviatura);
 				if (oCapaRebate.SqlError.Length > 0)
 				{
 					VerError.MostrarError("Error al Validar Duplicidad de Registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
 					return false;
 				}
-				if (bindingList2.Count > 0)
+				if (lstPorAbreviatura.Count > 0)
 				{
-					TalriMex.UT_Alertas.Show("Abreviatura Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + bindingList2[0].c_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+					TalriMex.UT_Alertas.Show("Abreviatura Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstPorAbreviatura[0].c_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 					return false;
 				}
 			}
@@ -948,20 +948,20 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		// u_Grabar then takes the code from the grid.
 		if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
 		{
-			Entidades.BE_PARAMETROS bE_PARAMETROS3 = new Entidades.BE_PARAMETROS();
-			bE_PARAMETROS3.Limpiar();
-			bE_PARAMETROS3.LP_EMPRESA = GlobalesVariables.company;
-			bE_PARAMETROS3.LP_C_CODIGO = txtCodigo.Text;
-			BindingList<Entidades.BE_TTIPO_AFP> bindingList3 = new BindingList<Entidades.BE_TTIPO_AFP>();
-			bindingList3 = oCapaRebate.USP_TTIPO_AFP_CONSULTA(bE_PARAMETROS3);
+			Entidades.BE_PARAMETROS dtoPorCodigo = new Entidades.BE_PARAMETROS();
+			dtoPorCodigo.Limpiar();
+			dtoPorCodigo.LP_EMPRESA = GlobalesVariables.company;
+			dtoPorCodigo.LP_C_CODIGO = txtCodigo.Text;
+			BindingList<Entidades.BE_TTIPO_AFP> lstPorCodigo = new BindingList<Entidades.BE_TTIPO_AFP>();
+			lstPorCodigo = oCapaRebate.USP_TTIPO_AFP_CONSULTA(dtoPorCodigo);
 			if (oCapaRebate.SqlError.Length > 0)
 			{
 				VerError.MostrarError("Error al Validar Existencia de Duplicidad Registros" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
 				return false;
 			}
-			if (bindingList3.Count > 0)
+			if (lstPorCodigo.Count > 0)
 			{
-				TalriMex.UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + bindingList3[0].c_tipo_afp + " - " + bindingList3[0].t_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+				TalriMex.UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstPorCodigo[0].c_tipo_afp + " - " + lstPorCodigo[0].t_tipo_afp, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				return false;
 			}
 		}

@@ -833,20 +833,20 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		// not match itself.
 		if (u_n_opsel == GlobalesVariables._mantenimientoadicion || vmDescripcion.Trim() != txtDescripcion.Text.Trim())
 		{
-			System.ComponentModel.BindingList<BE_TTIPO_PLANILLA> bindingList = new System.ComponentModel.BindingList<BE_TTIPO_PLANILLA>();
-			BE_PARAMETROS bE_PARAMETROS = new BE_PARAMETROS();
-			bE_PARAMETROS.Limpiar();
-			bE_PARAMETROS.LP_EMPRESA = GlobalesVariables.company;
-			bE_PARAMETROS.LP_DESCRIPCION = txtDescripcion.Text;
-			bindingList = oCapaRebate.USP_TTIPO_PLANILLA_CONSULTA(bE_PARAMETROS);
+			System.ComponentModel.BindingList<BE_TTIPO_PLANILLA> lstPorDescripcion = new System.ComponentModel.BindingList<BE_TTIPO_PLANILLA>();
+			BE_PARAMETROS dtoPorDescripcion = new BE_PARAMETROS();
+			dtoPorDescripcion.Limpiar();
+			dtoPorDescripcion.LP_EMPRESA = GlobalesVariables.company;
+			dtoPorDescripcion.LP_DESCRIPCION = txtDescripcion.Text;
+			lstPorDescripcion = oCapaRebate.USP_TTIPO_PLANILLA_CONSULTA(dtoPorDescripcion);
 			if (oCapaRebate.SqlError.Length > 0)
 			{
 				VerError.MostrarError("Error al Validar Duplicidad de Registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
 				return false;
 			}
-			if (bindingList.Count > 0)
+			if (lstPorDescripcion.Count > 0)
 			{
-				UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + bindingList[0].c_tipo_planilla, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+				UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstPorDescripcion[0].c_tipo_planilla, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 				return false;
 			}
 		}
@@ -854,20 +854,20 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		// mode.
 		if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
 		{
-			BE_PARAMETROS bE_PARAMETROS2 = new BE_PARAMETROS();
-			bE_PARAMETROS2.Limpiar();
-			bE_PARAMETROS2.LP_EMPRESA = GlobalesVariables.company;
-			bE_PARAMETROS2.LP_C_CODIGO = txtCodigo.Text;
-			System.ComponentModel.BindingList<BE_TTIPO_PLANILLA> bindingList2 = new System.ComponentModel.BindingList<BE_TTIPO_PLANILLA>();
-			bindingList2 = oCapaRebate.USP_TTIPO_PLANILLA_CONSULTA(bE_PARAMETROS2);
+			BE_PARAMETROS dtoPorCodigo = new BE_PARAMETROS();
+			dtoPorCodigo.Limpiar();
+			dtoPorCodigo.LP_EMPRESA = GlobalesVariables.company;
+			dtoPorCodigo.LP_C_CODIGO = txtCodigo.Text;
+			System.ComponentModel.BindingList<BE_TTIPO_PLANILLA> lstPorCodigo = new System.ComponentModel.BindingList<BE_TTIPO_PLANILLA>();
+			lstPorCodigo = oCapaRebate.USP_TTIPO_PLANILLA_CONSULTA(dtoPorCodigo);
 			if (oCapaRebate.SqlError.Length > 0)
 			{
 				VerError.MostrarError("Error al Validar Existencia de Duplicidad Registros" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
 				return false;
 			}
-			if (bindingList2.Count > 0)
+			if (lstPorCodigo.Count > 0)
 			{
-				UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + bindingList2[0].c_tipo_planilla + " - " + bindingList2[0].t_tipo_planilla, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+				UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstPorCodigo[0].c_tipo_planilla + " - " + lstPorCodigo[0].t_tipo_planilla, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 				return false;
 			}
 		}
