@@ -332,11 +332,11 @@ namespace PresentacionArchivosGdh.Tablas
 					
 					if (IsProceso) {
 						if (TalriMex.UT_Alertas.Show(GlobalesVariables._preguntaeliminaregistro, "OK", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) {
-                            List<BE_TEVENTO_PERMISO> lsta = lstTabla.ToList();
+                            List<BE_TEVENTO_PERMISO> lstCopia = lstTabla.ToList();
                             // The record to delete is looked up by id in the loaded list, not
                             // built from the grid cells, so the delete and the log use the full
                             // stored entity.
-                            Tregistro = lsta.Find(buscarcoleccion => buscarcoleccion.id_evento_permiso.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_evento_permiso"].Value.ToString().Trim()));
+                            Tregistro = lstCopia.Find(buscarcoleccion => buscarcoleccion.id_evento_permiso.ToString().Trim().Equals(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_id_evento_permiso"].Value.ToString().Trim()));
 							if (Tregistro != null) {
 								lstTempTabla = new BindingList<BE_TEVENTO_PERMISO>();
                                 lstTempTabla.Add(Tregistro);
@@ -373,8 +373,8 @@ namespace PresentacionArchivosGdh.Tablas
 			// filled from a blank entity.
 			if (parametroCodigo.Trim().Length > 0) {
 				try {                    
-                    List<BE_TEVENTO_PERMISO> xlistr = lstTabla.ToList();
-                    var indice = xlistr.FindIndex(x => (x.id_evento_permiso.ToString().Trim()) == (parametroCodigo.Trim()));
+                    List<BE_TEVENTO_PERMISO> lstCopia = lstTabla.ToList();
+                    var indice = lstCopia.FindIndex(x => (x.id_evento_permiso.ToString().Trim()) == (parametroCodigo.Trim()));
                     
                     // When no id matches, Tregistro keeps its previous value, and the fields show
                     // that earlier record.
@@ -642,17 +642,17 @@ namespace PresentacionArchivosGdh.Tablas
 
             //Valida Duplicidad Descripcion
             if (u_n_opsel == GlobalesVariables._mantenimientoadicion || vmDescripcion.Trim() != txtDescripcion.Text.Trim()) {
-                BindingList<BE_TEVENTO_PERMISO> lstaux = new BindingList<BE_TEVENTO_PERMISO>();
+                BindingList<BE_TEVENTO_PERMISO> lstPorDescripcion = new BindingList<BE_TEVENTO_PERMISO>();
 	            BE_PARAMETROS dtoParams = new BE_PARAMETROS();
 	            dtoParams.Limpiar();
 	            dtoParams.LP_EMPRESA = GlobalesVariables.company;
 	            dtoParams.LP_DESCRIPCION = txtDescripcion.Text;
-	            lstaux = oCapaRebate.USP_TEVENTO_PERMISO_CONSULTA(dtoParams);
+	            lstPorDescripcion = oCapaRebate.USP_TEVENTO_PERMISO_CONSULTA(dtoParams);
 	            if (oCapaRebate.SqlError.Length > 0) {
 	                Presentacion.Clases.VerError.MostrarError("Error al Validar Duplicidad de Registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
 		            return false;
-	            } else if (lstaux.Count > 0) {
-		            TalriMex.UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstaux[0].c_evento_permiso, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+	            } else if (lstPorDescripcion.Count > 0) {
+		            TalriMex.UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstPorDescripcion[0].c_evento_permiso, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 		            txtDescripcion.Focus();
 		            return false;
 	            }
@@ -663,13 +663,13 @@ namespace PresentacionArchivosGdh.Tablas
                 dtoParams.Limpiar();
                 dtoParams.LP_EMPRESA = GlobalesVariables.company;
                 dtoParams.LP_C_CODIGO = txtCodigo.Text;
-                BindingList<BE_TEVENTO_PERMISO> lstaux = new BindingList<BE_TEVENTO_PERMISO>();
-                lstaux = oCapaRebate.USP_TEVENTO_PERMISO_CONSULTA(dtoParams);
+                BindingList<BE_TEVENTO_PERMISO> lstPorCodigo = new BindingList<BE_TEVENTO_PERMISO>();
+                lstPorCodigo = oCapaRebate.USP_TEVENTO_PERMISO_CONSULTA(dtoParams);
                 if (oCapaRebate.SqlError.Length > 0) {
                     Presentacion.Clases.VerError.MostrarError("Error al Validar Existencia de Duplicidad Registros" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
 			        return false;
-		        } else if (lstaux.Count > 0) {
-			        TalriMex.UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstaux[0].c_evento_permiso + " - " + lstaux[0].t_evento_permiso, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+		        } else if (lstPorCodigo.Count > 0) {
+			        TalriMex.UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstPorCodigo[0].c_evento_permiso + " - " + lstPorCodigo[0].t_evento_permiso, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 			        txtCodigo.Focus();
 					return false;
 		        }
