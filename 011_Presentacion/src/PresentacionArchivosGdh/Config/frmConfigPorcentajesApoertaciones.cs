@@ -608,11 +608,11 @@ namespace PresentacionArchivosGdh.Config
                 // that slot, which gives 1, new 2, 3, 4 in the example above.
                 TregistroDetalle.posicion = nSelPosicion;
                 lstTabla.Add(TregistroDetalle);
-                var lstTabla1 = lstTabla.ToList();
-                var ordenarLstTabla1 = lstTabla1.OrderBy(emp => emp.posicion);
+                var lstTablaCopia = lstTabla.ToList();
+                var lstOrdenada = lstTablaCopia.OrderBy(emp => emp.posicion);
                 // A new BindingList is built from the sorted copy, so the grid must be rebound to
                 // it. Any earlier reference to lstTabla now points at the unsorted list.
-                lstTabla = new BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES>(ordenarLstTabla1.ToList());
+                lstTabla = new BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES>(lstOrdenada.ToList());
 
                 u_EnlazaGridItems();
                 for (int i = 0; i < dgvRegistros.Rows.Count; i++)

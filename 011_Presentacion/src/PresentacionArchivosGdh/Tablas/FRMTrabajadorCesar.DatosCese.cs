@@ -439,7 +439,7 @@ namespace PresentacionArchivosGdh.Tablas
             decimal mBonificacionAfamiliar = Txtingreso_asignafamiliar.Value;
             decimal mMontoOtrosIngresos = Txtingreso_otros.Value;
             decimal mIngresoGratificacion = Txtingreso_ultimogratificacion.Value;
-            decimal mIngreso15 = Txtingreso_horasextras.Value;
+            decimal mIngresoHorasExtras = Txtingreso_horasextras.Value;
             lBolProcesando = true;
             // The bonus is recomputed only when the percentage is positive. At zero, both bonus
             // boxes keep whatever value they already hold. Example: day total 1000.00 at 9 % gives
@@ -465,7 +465,7 @@ namespace PresentacionArchivosGdh.Tablas
             // Net pay is the total minus AFP, court-ordered deduction and loan. Example: 5000.00 -
             // (260.00 + 300.00 + 100.00) = 4340.00.
             Txttotal_netopago.Value = Math.Round(Txttotal_liquidacion.Value - (Txttotal_afp.Value + Txttotal_descuentojudicial.Value + Txttotal_prestamo.Value), 2);
-            TxtTotalRemuneracion.Value = Math.Round(mSueldoBasicoCer + mBonificacionAfamiliar + mMontoOtrosIngresos + mIngresoGratificacion + mIngreso15, 2);
+            TxtTotalRemuneracion.Value = Math.Round(mSueldoBasicoCer + mBonificacionAfamiliar + mMontoOtrosIngresos + mIngresoGratificacion + mIngresoHorasExtras, 2);
 
             lBolProcesando = false;
 
@@ -502,8 +502,8 @@ namespace PresentacionArchivosGdh.Tablas
             decimal mBonificacionAfamiliar = Txtingreso_asignafamiliar.Value;
             decimal mMontoOtrosIngresos = Txtingreso_otros.Value;
             decimal mIngresoGratificacion = Txtingreso_ultimogratificacion.Value;
-            decimal mIngreso15 = Txtingreso_horasextras.Value;
-            mSueldoBasico = mSueldoBasicoCer + mBonificacionAfamiliar + mMontoOtrosIngresos + mIngresoGratificacion + mIngreso15;
+            decimal mIngresoHorasExtras = Txtingreso_horasextras.Value;
+            mSueldoBasico = mSueldoBasicoCer + mBonificacionAfamiliar + mMontoOtrosIngresos + mIngresoGratificacion + mIngresoHorasExtras;
             // As in u_CalcularCTS, a zero AFP percentage keeps the previous deduction.
             if (Txtpercent_afp.Value > 0)
             {

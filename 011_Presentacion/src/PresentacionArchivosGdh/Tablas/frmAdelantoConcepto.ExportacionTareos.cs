@@ -83,7 +83,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 string M = txtMesPlanilla.Text;
                 string Y = txtPeriodoPlanilla.Text;
-                string type1 = "M";
+                string tiponomina = "M";
                 if (loteClientes == null || loteClientes.ToList().Count() <= 0)
                 {
                     UT_Alertas.Show("No hay informacion para generar el tareo", "Error al generar tareo"); this.Cursor = Cursors.Default;
@@ -91,16 +91,16 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 foreach (var list in loteClientes)
                 {
-                    var lstRetorno2 = lstRetorno.Where(L => L.id_unidad_negocio == list.id_unidad_negocio).ToList();
-                    if (lstRetorno2 == null || lstRetorno2.ToList().Count() <= 0)
+                    var lstRetornoUnidad = lstRetorno.Where(L => L.id_unidad_negocio == list.id_unidad_negocio).ToList();
+                    if (lstRetornoUnidad == null || lstRetornoUnidad.ToList().Count() <= 0)
                     {
                         UT_Alertas.Show("No hay informacion para generar el tareo", "Error al generar tareo"); this.Cursor = Cursors.Default;
                         return;
                     }
-                    string contrato = lstRetorno2.ToList()[0].c_unidad_negocio;
+                    string contrato = lstRetornoUnidad.ToList()[0].c_unidad_negocio;
                     // An empty unit name becomes "SN". The fallback to "Contrato{n}" below is used
                     // only when the name is null.
-                    string texto = lstRetorno2.ToList()[0].t_unidad_negocio == "" ? "SN" : lstRetorno2.ToList()[0].t_unidad_negocio;
+                    string texto = lstRetornoUnidad.ToList()[0].t_unidad_negocio == "" ? "SN" : lstRetornoUnidad.ToList()[0].t_unidad_negocio;
                     //Creamos un libro nuevo
                     Excel.Workbook workbook = application.Workbooks.Add(Type.Missing);
                     Excel.Worksheet worksheet = null;
@@ -108,7 +108,7 @@ namespace PresentacionArchivosGdh.Tablas
                     worksheet = (Excel.Worksheet)workbook.ActiveSheet;
                     #region "Primera linea excel"
                     worksheet.Cells[1, 1] = GlobalesVariables.empresarazonsocial;
-                    worksheet.Cells[2, 1] = type1;
+                    worksheet.Cells[2, 1] = tiponomina;
                     // The text format is set before the value so the leading zero stays. For
                     // example, month "3" is stored as "03" rather than as the number 3.
                     worksheet.Cells[2, 2].NumberFormat = "@";
@@ -122,7 +122,7 @@ namespace PresentacionArchivosGdh.Tablas
                     worksheet.Cells[4, 3] = "'" + list.c_unidad_negocio;
                     worksheet.Cells[4, 4] = list.t_unidad_negocio;
                     worksheet.Cells[5, 1] = "Periodo: ";
-                    worksheet.Cells[5, 3] = type1 + fechainicio.ToString("MM-yyyy");
+                    worksheet.Cells[5, 3] = tiponomina + fechainicio.ToString("MM-yyyy");
                     worksheet.Cells[6, 1] = $"Marcas: ({GlobalesVariables._tareoplanillala_flagasistido}) Asistencia, ({GlobalesVariables._tareoplanillala_flagdescansomedico}) Descanso médico, ({GlobalesVariables._tareoplanilla_flagvacacion}) Vacaciones, ({GlobalesVariables._tareoplanilla_flagfalta}) No laboradas, ({GlobalesVariables._tareoplanilla_flagferiado}) Laboradas en feriado ";
                     worksheet.Cells[7, 1] = "Nº";
                     worksheet.Cells[7, 2] = "CODIGO";
@@ -152,9 +152,9 @@ namespace PresentacionArchivosGdh.Tablas
                     worksheet.Range[$"A1", $"{getColumnaExcel(imax + valor1 - 1).ToString()}{7}"].Font.Color = Color.FromArgb(47, 59, 87);
                     #endregion
                     #region "informacion Reporte de excel"
-                    var lstRetorno3 = lstRetorno2.ToList();
+                    var lstFilasUnidad = lstRetornoUnidad.ToList();
                     int data = 0;
-                    foreach (var row in lstRetorno3)
+                    foreach (var row in lstFilasUnidad)
                     {
                         // Data rows start at row 8, directly under the header row. Column A holds
                         // a 1-based running number.

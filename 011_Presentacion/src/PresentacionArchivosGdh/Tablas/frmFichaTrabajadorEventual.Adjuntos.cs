@@ -48,13 +48,13 @@ namespace PresentacionArchivosGdh.Tablas
                         // Each concept id is checked against the database, one query per entry. A
                         // query error aborts with false, just as a missing concept does.
                         dtoParametros = new BE_PARAMETROS(); dtoParametros.LP_ID_REGISTRO = lstRemuneraciones[r].id_tipo_concepto_planilla.ToString();
-                        var LF_LstTabla1 = oCapaGdh.USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+                        var LF_LstConceptos = oCapaGdh.USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
                         if (oCapaGdh.SqlError.Length > 0)
                         {
                             Presentacion.Clases.VerError.MostrarError("Error al validar concepto de planilla" + GlobalesVariables._saltolinea + oCapaGdh.SqlError, this, this.Text);
                             return false;
                         }
-                        if (LF_LstTabla1.Count == 0)
+                        if (LF_LstConceptos.Count == 0)
                         {
                             TalriMex.UT_Alertas.Show(this, "Concepto no existe " + lstRemuneraciones[r].c_tipo_concepto_planilla + "-" + lstRemuneraciones[r].t_tipo_concepto_planilla); this.tbctabcontrol.SelectedTab = this.tbpDatosContrato;
                             for (int a = 0; a < dgvRemuneracion.Rows.Count; a++) // Primer aRow, recorre Todas las filas del remaunerativo 
@@ -479,13 +479,13 @@ namespace PresentacionArchivosGdh.Tablas
                         lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].nombre = LF_LISTA.Rows[0]["t_foto"].ToString();
                         lstSubirBajarArchivos[lstSubirBajarArchivos.Count - 1].campo_almacena_nuevo_nombre = "ruta_foto";
                         oFormDownLoad = new PresentacionArchivosComunes.Generales.frmStatusLoadDownLoad();
-                        DataTable LF_LISTA1 = Clases.Rutinas.BindingListToDataTable(lstSubirBajarArchivos);
+                        DataTable LF_LISTA_ARCHIVOS = Clases.Rutinas.BindingListToDataTable(lstSubirBajarArchivos);
                         Clases.claseFtp oFtp = new Clases.claseFtp(GlobalesVariables._ftpHost, GlobalesVariables._ftpUser, GlobalesVariables._ftpPassword, GlobalesVariables._ftpCarpetaImagenes);
                         oFtp._lpPasaDelegado += new Clases.claseFtp.pasaDelegado(u_RecibeStatusDescarga);
                         oFormDownLoad.Owner = this;
                         oFormDownLoad.Show();
                         Application.DoEvents();
-                        oFtp.u_DescargarFile(LF_LISTA1, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
+                        oFtp.u_DescargarFile(LF_LISTA_ARCHIVOS, GlobalesVariables._ftpCarpetaImagenes, GlobalesVariables._CarpetaTemporalEquipoUsuario);
                         if (oFormDownLoad != null) { oFormDownLoad.Close(); oFormDownLoad = null; }
                         // The report reads the photo from ruta_foto and objeto_imagen. If the
                         // image cannot be loaded, the sheet still prints without it.

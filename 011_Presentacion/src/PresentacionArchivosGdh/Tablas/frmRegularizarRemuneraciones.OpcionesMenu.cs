@@ -489,10 +489,10 @@ namespace PresentacionArchivosGdh.Tablas
             item.Caption = "Codigo";            
             item.Width = 5;
 
-            GridColumn item1 = iddatoadicional.PopupView.Columns.AddField("t_tipo_concepto_planilla");
-            item1.VisibleIndex = 1;
-            item1.Caption = "Descripción";
-            item1.Width = 150;
+            GridColumn itemDescripcion = iddatoadicional.PopupView.Columns.AddField("t_tipo_concepto_planilla");
+            itemDescripcion.VisibleIndex = 1;
+            itemDescripcion.Caption = "Descripción";
+            itemDescripcion.Width = 150;
 
             GridColumn itemx = new GridColumn();
             itemx.ColumnEdit = iddatoadicional;
