@@ -123,18 +123,18 @@ namespace TalriMex
             // Two decimals is the fallback: any NumerodeDecimales of 0, a negative number or more
             // than 10 keeps this pattern. For example, 3 gives "{0:#,#,#.000}", so 1234.5 shows as
             // 1,234.500.
-            string fmt2 = "{0:#,#,#.00}";
+            string formato = "{0:#,#,#.00}";
             
-            if (NumerodeDecimales == 1) fmt2 = "{0:#,#,#.0}";
-            if (NumerodeDecimales == 2) fmt2 = "{0:#,#,#.00}";
-            if (NumerodeDecimales == 3) fmt2 = "{0:#,#,#.000}";
-            if (NumerodeDecimales == 4) fmt2 = "{0:#,#,#.0000}";
-            if (NumerodeDecimales == 5) fmt2 = "{0:#,#,#.00000}";
-            if (NumerodeDecimales == 6) fmt2 = "{0:#,#,#.000000}";
-            if (NumerodeDecimales == 7) fmt2 = "{0:#,#,#.0000000}";
-            if (NumerodeDecimales == 8) fmt2 = "{0:#,#,#.00000000}";
-            if (NumerodeDecimales == 9) fmt2 = "{0:#,#,#.000000000}";
-            if (NumerodeDecimales == 10) fmt2 = "{0:#,#,#.0000000000}";
+            if (NumerodeDecimales == 1) formato = "{0:#,#,#.0}";
+            if (NumerodeDecimales == 2) formato = "{0:#,#,#.00}";
+            if (NumerodeDecimales == 3) formato = "{0:#,#,#.000}";
+            if (NumerodeDecimales == 4) formato = "{0:#,#,#.0000}";
+            if (NumerodeDecimales == 5) formato = "{0:#,#,#.00000}";
+            if (NumerodeDecimales == 6) formato = "{0:#,#,#.000000}";
+            if (NumerodeDecimales == 7) formato = "{0:#,#,#.0000000}";
+            if (NumerodeDecimales == 8) formato = "{0:#,#,#.00000000}";
+            if (NumerodeDecimales == 9) formato = "{0:#,#,#.000000000}";
+            if (NumerodeDecimales == 10) formato = "{0:#,#,#.0000000000}";
 
             RepositoryItemTextEdit txt;
             RepositoryItemButtonEdit btn;
@@ -221,14 +221,14 @@ namespace TalriMex
                     // decimals allows 10 characters.
                     spn.MaxLength = TamañodeCampo + NumerodeDecimales;
                     if (TamañodeCampo == 0) spn.ReadOnly = true;
-                    if (NumerodeDecimales > 0) spn.DisplayFormat.FormatString = fmt2;
+                    if (NumerodeDecimales > 0) spn.DisplayFormat.FormatString = formato;
                     if (SoloMayusculas) spn.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 
                     // A column with size zero and no decimals still shows two decimals; every
                     // other combination uses the format chosen above, so the value set by the
                     // previous line is always replaced.
                     if (TamañodeCampo == 0 && NumerodeDecimales == 0) spn.DisplayFormat.FormatString = "{0:#,#,#.00}";
-                    else spn.DisplayFormat.FormatString = fmt2;
+                    else spn.DisplayFormat.FormatString = formato;
 
                     Bc = new BandedGridColumn();
                     Bc.ColumnEdit = spn;
@@ -283,7 +283,7 @@ namespace TalriMex
                     // Precision follows the decimal count; with 0 decimals the fallback display
                     // pattern still shows two places.
                     txC.Precision = NumerodeDecimales;
-                    txC.DisplayFormat.FormatString = fmt2;
+                    txC.DisplayFormat.FormatString = formato;
                     if (SoloMayusculas) txC.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 
                     Bc = new BandedGridColumn();

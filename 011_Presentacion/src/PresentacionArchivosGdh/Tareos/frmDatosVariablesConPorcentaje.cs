@@ -368,10 +368,10 @@ namespace PresentacionArchivosGdh.Tareos
 
                             for (int lIntRow = 0; lIntRow < iDatConcetos.Rows.Count; lIntRow++)
                             {
-                                var vDatosDetDatosVariables2 = (from LE in vDatosBindingListDetDatosVariables where LE.id_trabajador == Lista.id_trabajador && LE.id_concepto == Convert.ToInt32(iDatConcetos.Rows[lIntRow]["id_concepto"]) select LE).ToList();
-                                if (vDatosDetDatosVariables2.ToList().Count() > 0)
+                                var vDatosConceptoTrabajador = (from LE in vDatosBindingListDetDatosVariables where LE.id_trabajador == Lista.id_trabajador && LE.id_concepto == Convert.ToInt32(iDatConcetos.Rows[lIntRow]["id_concepto"]) select LE).ToList();
+                                if (vDatosConceptoTrabajador.ToList().Count() > 0)
                                 {
-                                    foreach (var Lista2 in vDatosDetDatosVariables2)
+                                    foreach (var Lista2 in vDatosConceptoTrabajador)
                                     {
                                         iDatConcetos.Rows[lIntRow]["id_concepto_relacion"] = Lista2.id_concepto;
                                         AcxDetalles_.SetRowCellValue(lIntRowHandle, AcxDetalles_.Columns[Convert.ToInt32(iDatConcetos.Rows[lIntRow]["columna"])], Lista2.monto_calculado_concepto_planilla);
