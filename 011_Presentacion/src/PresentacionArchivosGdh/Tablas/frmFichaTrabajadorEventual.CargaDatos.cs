@@ -313,13 +313,13 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // For the AFP commission, 0 means none and 1 means the balance-based option. Every
                 // other value, including negatives, selects the mixed option.
-                if ((int)lstTabla[0].tipo_comision_afp == 0) RbtComisionAfpNinguno.Checked = true;
-                else if ((int)lstTabla[0].tipo_comision_afp == 1) RbtComisionAfpSaldo.Checked = true;
+                if (lstTabla[0].tipo_comision_afp == 0) RbtComisionAfpNinguno.Checked = true;
+                else if (lstTabla[0].tipo_comision_afp == 1) RbtComisionAfpSaldo.Checked = true;
                 else RbtComisionAfpMixta.Checked = true;
 
 
                 // For CTS, 0 selects the first option. Any other value selects the second.
-                if ((int)lstTabla[0].calculo_cts == 0) RbtCTS1.Checked= true;
+                if (lstTabla[0].calculo_cts == 0) RbtCTS1.Checked= true;
                 else RbtCTS2.Checked = true;
             }
             else

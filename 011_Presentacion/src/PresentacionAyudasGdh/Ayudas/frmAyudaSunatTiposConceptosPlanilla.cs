@@ -302,9 +302,9 @@ namespace PresentacionAyudasGdh.Ayudas
         private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // KeyPreview is on, so the form sees Escape and F5 before the focused control does.
-            if ((int)e.KeyCode == (int)Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
-            if ((int)e.KeyCode == (int)Keys.F5)
+            if (e.KeyCode == Keys.F5)
                 U_CargaDatos();
         }
 
@@ -346,20 +346,20 @@ namespace PresentacionAyudasGdh.Ayudas
 
         private void dgvRegistros_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if ((int)e.KeyCode == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
                 u_SeleccionaRegistro();
         }
 
         private void txtFiltroNombre_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Enter acts as Tab, so leaving the field fires its Leave handler and runs the filter.
-            if ((int)e.KeyCode == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
                 SendKeys.Send("{tab}");
         }
 
         private void txtFiltroCodigo_KeyDown(object sender, KeyEventArgs e)
         {
-            if ((int)e.KeyCode == (int)Keys.Enter)
+            if (e.KeyCode == Keys.Enter)
                 SendKeys.Send("{tab}");
         }
 
