@@ -35,7 +35,7 @@ namespace PresentacionArchivosGdh.Tablas
             // company and period from lstCabecera[0] rather than rereading the text boxes.
             BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB> lstCabecera = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_CAB>();
             BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_DET> lstDetalle = new BindingList<BE_GRABAR_TPLANILLAS_ADELANTOS_DET>();
-            BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS> lstDeTareo1 = new BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS>();
+            BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS> lstDiasHoras = new BindingList<BE_TPLANILLAS_TAREO_DIAS_HORAS>();
 
             lstCabecera.Add(new BE_GRABAR_TPLANILLAS_ADELANTOS_CAB());
             // StringtoDecimal then Convert.ToInt32 lets an id typed with decimals still convert;
@@ -63,59 +63,59 @@ namespace PresentacionArchivosGdh.Tablas
                 if (lstDeTareo[n].ndias_labor > 0)
                 {
 
-                    lstDeTareo1.Add(new BE_TPLANILLAS_TAREO_DIAS_HORAS());
-                    lstDeTareo1[lstDeTareo1.Count - 1].id_planilla = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdPlanilla.Text));
-                    lstDeTareo1[lstDeTareo1.Count - 1].c_empresa = GlobalesVariables.company;
-                    lstDeTareo1[lstDeTareo1.Count - 1].cperiodo = txtPeriodoPlanilla.Text;
-                    lstDeTareo1[lstDeTareo1.Count - 1].c_planilla = txtCodPlanilla.Text;
-                    lstDeTareo1[lstDeTareo1.Count - 1].id_trabajador = lstDeTareo[n].id_trabajador;
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_labor = lstDeTareo[n].ndias_labor;
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_dm = lstDeTareo[n].ndias_dm;
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_feriado = lstDeTareo[n].ndias_feriado;
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_vacac = lstDeTareo[n].ndias_vacaciones;
+                    lstDiasHoras.Add(new BE_TPLANILLAS_TAREO_DIAS_HORAS());
+                    lstDiasHoras[lstDiasHoras.Count - 1].id_planilla = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdPlanilla.Text));
+                    lstDiasHoras[lstDiasHoras.Count - 1].c_empresa = GlobalesVariables.company;
+                    lstDiasHoras[lstDiasHoras.Count - 1].cperiodo = txtPeriodoPlanilla.Text;
+                    lstDiasHoras[lstDiasHoras.Count - 1].c_planilla = txtCodPlanilla.Text;
+                    lstDiasHoras[lstDiasHoras.Count - 1].id_trabajador = lstDeTareo[n].id_trabajador;
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_labor = lstDeTareo[n].ndias_labor;
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_dm = lstDeTareo[n].ndias_dm;
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_feriado = lstDeTareo[n].ndias_feriado;
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_vacac = lstDeTareo[n].ndias_vacaciones;
                     // ndias_total is cast explicitly, unlike the other day fields assigned as they
                     // stand.
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_total = (decimal)lstDeTareo[n].ndias_total;
-                    lstDeTareo1[lstDeTareo1.Count - 1].he_25 = lstDeTareo[n].nhoras_extras_25;
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_total = (decimal)lstDeTareo[n].ndias_total;
+                    lstDiasHoras[lstDiasHoras.Count - 1].he_25 = lstDeTareo[n].nhoras_extras_25;
                     // Hourly rate with a 25% surcharge: the affected amount is spread over 30 days
                     // of 8 hours. Example: valor_afecto_he 2400 gives 2400 / 30 = 80, 80 / 8 = 10,
                     // 10 * 1.25 = 12.5.
-                    lstDeTareo1[lstDeTareo1.Count - 1].valor_hora_25 = (((lstDeTareo[n].valor_afecto_he / 30) / 8) * Convert.ToDecimal(1.25));
-                    lstDeTareo1[lstDeTareo1.Count - 1].dias_descanso = lstDeTareo[n].dias_descanso;
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_01 = Convert.ToDecimal((lstDeTareo[n].hora_01));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_02 = Convert.ToDecimal((lstDeTareo[n].hora_02));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_03 = Convert.ToDecimal((lstDeTareo[n].hora_03));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_04 = Convert.ToDecimal((lstDeTareo[n].hora_04));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_05 = Convert.ToDecimal((lstDeTareo[n].hora_05));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_06 = Convert.ToDecimal((lstDeTareo[n].hora_06));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_07 = Convert.ToDecimal((lstDeTareo[n].hora_07));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_08 = Convert.ToDecimal((lstDeTareo[n].hora_08));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_09 = Convert.ToDecimal((lstDeTareo[n].hora_09));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_10 = Convert.ToDecimal((lstDeTareo[n].hora_10));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_11 = Convert.ToDecimal((lstDeTareo[n].hora_11));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_12 = Convert.ToDecimal((lstDeTareo[n].hora_12));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_13 = Convert.ToDecimal((lstDeTareo[n].hora_13));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_14 = Convert.ToDecimal((lstDeTareo[n].hora_14));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_15 = Convert.ToDecimal((lstDeTareo[n].hora_15));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_16 = Convert.ToDecimal((lstDeTareo[n].hora_16));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_17 = Convert.ToDecimal((lstDeTareo[n].hora_17));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_18 = Convert.ToDecimal((lstDeTareo[n].hora_18));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_19 = Convert.ToDecimal((lstDeTareo[n].hora_19));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_20 = Convert.ToDecimal((lstDeTareo[n].hora_20));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_21 = Convert.ToDecimal((lstDeTareo[n].hora_21));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_22 = Convert.ToDecimal((lstDeTareo[n].hora_22));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_23 = Convert.ToDecimal((lstDeTareo[n].hora_23));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_24 = Convert.ToDecimal((lstDeTareo[n].hora_24));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_25 = Convert.ToDecimal((lstDeTareo[n].hora_25));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_26 = Convert.ToDecimal((lstDeTareo[n].hora_26));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_27 = Convert.ToDecimal((lstDeTareo[n].hora_27));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_28 = Convert.ToDecimal((lstDeTareo[n].hora_28));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_29 = Convert.ToDecimal((lstDeTareo[n].hora_29));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_30 = Convert.ToDecimal((lstDeTareo[n].hora_30));
-                    lstDeTareo1[lstDeTareo1.Count - 1].hora_31 = Convert.ToDecimal((lstDeTareo[n].hora_31));
-                    // lstDeTareo1 is filled here but is not passed to the batch save below; only
+                    lstDiasHoras[lstDiasHoras.Count - 1].valor_hora_25 = (((lstDeTareo[n].valor_afecto_he / 30) / 8) * Convert.ToDecimal(1.25));
+                    lstDiasHoras[lstDiasHoras.Count - 1].dias_descanso = lstDeTareo[n].dias_descanso;
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_01 = Convert.ToDecimal((lstDeTareo[n].hora_01));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_02 = Convert.ToDecimal((lstDeTareo[n].hora_02));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_03 = Convert.ToDecimal((lstDeTareo[n].hora_03));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_04 = Convert.ToDecimal((lstDeTareo[n].hora_04));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_05 = Convert.ToDecimal((lstDeTareo[n].hora_05));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_06 = Convert.ToDecimal((lstDeTareo[n].hora_06));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_07 = Convert.ToDecimal((lstDeTareo[n].hora_07));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_08 = Convert.ToDecimal((lstDeTareo[n].hora_08));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_09 = Convert.ToDecimal((lstDeTareo[n].hora_09));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_10 = Convert.ToDecimal((lstDeTareo[n].hora_10));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_11 = Convert.ToDecimal((lstDeTareo[n].hora_11));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_12 = Convert.ToDecimal((lstDeTareo[n].hora_12));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_13 = Convert.ToDecimal((lstDeTareo[n].hora_13));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_14 = Convert.ToDecimal((lstDeTareo[n].hora_14));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_15 = Convert.ToDecimal((lstDeTareo[n].hora_15));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_16 = Convert.ToDecimal((lstDeTareo[n].hora_16));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_17 = Convert.ToDecimal((lstDeTareo[n].hora_17));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_18 = Convert.ToDecimal((lstDeTareo[n].hora_18));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_19 = Convert.ToDecimal((lstDeTareo[n].hora_19));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_20 = Convert.ToDecimal((lstDeTareo[n].hora_20));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_21 = Convert.ToDecimal((lstDeTareo[n].hora_21));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_22 = Convert.ToDecimal((lstDeTareo[n].hora_22));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_23 = Convert.ToDecimal((lstDeTareo[n].hora_23));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_24 = Convert.ToDecimal((lstDeTareo[n].hora_24));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_25 = Convert.ToDecimal((lstDeTareo[n].hora_25));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_26 = Convert.ToDecimal((lstDeTareo[n].hora_26));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_27 = Convert.ToDecimal((lstDeTareo[n].hora_27));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_28 = Convert.ToDecimal((lstDeTareo[n].hora_28));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_29 = Convert.ToDecimal((lstDeTareo[n].hora_29));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_30 = Convert.ToDecimal((lstDeTareo[n].hora_30));
+                    lstDiasHoras[lstDiasHoras.Count - 1].hora_31 = Convert.ToDecimal((lstDeTareo[n].hora_31));
+                    // lstDiasHoras is filled here but is not passed to the batch save below; only
                     // lstCabecera and lstDetalle are sent.
-                    lstDeTareo1[lstDeTareo1.Count - 1].total_horas = Convert.ToDecimal((lstDeTareo[n].total_horas));
+                    lstDiasHoras[lstDiasHoras.Count - 1].total_horas = Convert.ToDecimal((lstDeTareo[n].total_horas));
 
                     #region "Adelantos"
                     // Each worker row carries ten income slots, suffixed _01 to _10; iteration i
