@@ -903,15 +903,15 @@ namespace AppFTP
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 var sr = new StreamReader(request.GetResponse().GetResponseStream());
-                string input2 = sr.ReadToEnd().Replace("\r", "|");
+                string listado = sr.ReadToEnd().Replace("\r", "|");
 
-                string[] row2 = input2.Split('|');
+                string[] lineas = listado.Split('|');
                 string[] item;
                 string strFecha = "";
                 string strHora = "";
-                for (i = 0; i < row2.Length; i = i + 1)
+                for (i = 0; i < lineas.Length; i = i + 1)
                 {
-                    item = row2[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    item = lineas[i].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (Information.UBound(item, 1) > 1)
                     {
                         strFecha = Strings.Mid(item[0].Trim(), 4, 2) + "/" + Strings.Left(item[0].Trim(), 2) + "/" + Strings.Right(item[0].Trim(), 2);
