@@ -278,7 +278,7 @@ namespace PresentacionArchivosGdh.Config
             if (!u_Validar()) return;
             
             BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabar = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
-            BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabar1 = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
+            BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabarCabecera = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
 
             //// CUERPO DEL DOCUMENTO
             for (int i = 0; i < lstTabla.Count; i++)
@@ -302,14 +302,14 @@ namespace PresentacionArchivosGdh.Config
             }
             // This single header row tells the block update which period, month, payroll type and
             // class it replaces; the detail rows are sent alongside it.
-            lstGrabar1 = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
-            lstGrabar1.Add(new Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO());
-            lstGrabar1[lstGrabar1.Count - 1].c_empresa                 = GlobalesVariables.company;
-            lstGrabar1[lstGrabar1.Count - 1].periodo                    = Clases.Rutinas.ValorComboBox(cbPeriodo);
-            lstGrabar1[lstGrabar1.Count - 1].mes                        = txtCodMes.Text;
-            lstGrabar1[lstGrabar1.Count - 1].id_tipo_planilla                   = Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoPlanilla.Text));
-            lstGrabar1[lstGrabar1.Count - 1].id_clase_concepto_planilla     = Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoConcepto.Text));
-            if (!oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(Clases.Rutinas.BindingListToDataTable(lstGrabar1), 
+            lstGrabarCabecera = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
+            lstGrabarCabecera.Add(new Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO());
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].c_empresa                 = GlobalesVariables.company;
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].periodo                    = Clases.Rutinas.ValorComboBox(cbPeriodo);
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].mes                        = txtCodMes.Text;
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].id_tipo_planilla                   = Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoPlanilla.Text));
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].id_clase_concepto_planilla     = Convert.ToInt32(Clases.Rutinas.StringtoDecimal(txtIdTipoConcepto.Text));
+            if (!oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(Clases.Rutinas.BindingListToDataTable(lstGrabarCabecera), 
                                                                         Clases.Rutinas.BindingListToDataTable(lstGrabar)))
             {
                 Presentacion.Clases.VerError.MostrarError("Error al grabar " + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
@@ -331,7 +331,7 @@ namespace PresentacionArchivosGdh.Config
         private void u_Duplicar()
         {
             BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabar = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
-            BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabar1 = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
+            BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO> lstGrabarCabecera = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
 
             tsMenu.Focus();
             if (!u_Validar()) return;
@@ -401,16 +401,16 @@ namespace PresentacionArchivosGdh.Config
                 lstGrabar[lstGrabar.Count - 1].fila_correlativo = i + 1;
                 lstGrabar[lstGrabar.Count - 1].flag_afecto_he = lstBD[i].flag_afecto_he;
             }
-            lstGrabar1 = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
-            lstGrabar1.Add(new Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO());
-            lstGrabar1[lstGrabar1.Count - 1].c_empresa = GlobalesVariables.company;
-            lstGrabar1[lstGrabar1.Count - 1].periodo = Clases.Rutinas.ValorComboBox(cbPeriodo);
-            lstGrabar1[lstGrabar1.Count - 1].mes = txtCodMes.Text;
+            lstGrabarCabecera = new BindingList<Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO>();
+            lstGrabarCabecera.Add(new Entidades.GRABAR.BE_GRABAR_TCONFIG_CONCEPTOS_TAREO());
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].c_empresa = GlobalesVariables.company;
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].periodo = Clases.Rutinas.ValorComboBox(cbPeriodo);
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].mes = txtCodMes.Text;
             // The header ids come from the first source row, so the copy goes under the same
             // payroll type and class it was read from.
-            lstGrabar1[lstGrabar1.Count - 1].id_tipo_planilla = lstBD.ToList()[0].id_tipo_planilla;
-            lstGrabar1[lstGrabar1.Count - 1].id_clase_concepto_planilla = lstBD.ToList()[0].id_clase_concepto_planilla;
-            if (!oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(Clases.Rutinas.BindingListToDataTable(lstGrabar1),
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].id_tipo_planilla = lstBD.ToList()[0].id_tipo_planilla;
+            lstGrabarCabecera[lstGrabarCabecera.Count - 1].id_clase_concepto_planilla = lstBD.ToList()[0].id_clase_concepto_planilla;
+            if (!oCapaRebate.USP_TCONFIG_CONCEPTOS_TAREO_UPDATE_BLOQUE(Clases.Rutinas.BindingListToDataTable(lstGrabarCabecera),
                                                                         Clases.Rutinas.BindingListToDataTable(lstGrabar)))
             {
                 Presentacion.Clases.VerError.MostrarError("Error al duplicar " + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);

@@ -719,12 +719,12 @@ namespace PresentacionArchivosGdh.Tablas
 
                         // Only the worker and termination ids are filled; the block delete
                         // receives a one-row table.
-                        BindingList<BE_GRABAR_TCESADOS> lstTabla2 = new BindingList<BE_GRABAR_TCESADOS>();
-                        lstTabla2.Add(new BE_GRABAR_TCESADOS());
-                        lstTabla2[lstTabla2.Count - 1].id_trabajador = lstTempTabla[0].id_trabajador;
-                        lstTabla2[lstTabla2.Count - 1].id_mov_cesado = lstTempTabla[0].id_mov_cesado;
+                        BindingList<BE_GRABAR_TCESADOS> lstEliminar = new BindingList<BE_GRABAR_TCESADOS>();
+                        lstEliminar.Add(new BE_GRABAR_TCESADOS());
+                        lstEliminar[lstEliminar.Count - 1].id_trabajador = lstTempTabla[0].id_trabajador;
+                        lstEliminar[lstEliminar.Count - 1].id_mov_cesado = lstTempTabla[0].id_mov_cesado;
                         
-                        if (oCapaGdh.USP_TCESADOS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(lstTabla2)))
+                        if (oCapaGdh.USP_TCESADOS_DELETE_BLOQUE(Rutinas.BindingListToDataTable(lstEliminar)))
                         {
                             // The log key is the worker code, not the termination number.
                             u_ActualizaLog(lstTempTabla[0].c_trabajador, lstTempTabla[0].t_trabajador, GlobalesVariables._LogAccionBorrado);

@@ -760,11 +760,11 @@ namespace PresentacionArchivosRennevex.Tablas
 			//Verificar que no exista código -Descripcion
 			if (u_n_opsel == GlobalesVariables._mantenimientoadicion || vmDescripcion.ToUpper().Trim() != txtDescripcion.Text.ToUpper().Trim())
 			{
-				BindingList<Tctacte_Tipo_Documento> lstTabla1 = new BindingList<Tctacte_Tipo_Documento>();
+				BindingList<Tctacte_Tipo_Documento> lstPorDescripcion = new BindingList<Tctacte_Tipo_Documento>();
 				BE_PARAMETROS dtoParametros = new BE_PARAMETROS();
 				dtoParametros.Limpiar();
 				dtoParametros.LP_DESCRIPCION = txtDescripcion.Text;
-				lstTabla1 = new BindingList<Tctacte_Tipo_Documento>(vLogi.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA("", "", dtoParametros.LP_DESCRIPCION, 0, 0));
+				lstPorDescripcion = new BindingList<Tctacte_Tipo_Documento>(vLogi.USP_TCTACTE_TIPO_DOCUMENTO_CONSULTA("", "", dtoParametros.LP_DESCRIPCION, 0, 0));
 
 
 				// A failed lookup blocks the save, so a database error never lets a duplicate
@@ -775,9 +775,9 @@ namespace PresentacionArchivosRennevex.Tablas
 					return false;
 				}
 
-				if (lstTabla1.Count > 0)
+				if (lstPorDescripcion.Count > 0)
 				{
-					UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstTabla1[0].c_ctacte_tipo_documento, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+					UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstPorDescripcion[0].c_ctacte_tipo_documento, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 					return false;
 				}
 
