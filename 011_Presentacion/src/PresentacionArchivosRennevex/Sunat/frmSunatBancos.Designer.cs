@@ -201,12 +201,12 @@ namespace PresentacionArchivosRennevex.Sunat
 
         void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            bool Ok;
+            bool IsCancela;
             if (IsNoPideConfirmacion == true)
-                Ok = true;
+                IsCancela = true;
             else
-                Ok = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-            if (Ok == true)
+                IsCancela = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+            if (IsCancela == true)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
@@ -266,7 +266,7 @@ namespace PresentacionArchivosRennevex.Sunat
                     jID_REGISTRO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_sunat_banco"].Value.ToString();
                 }
 
-                bool sw = false;
+                bool IsProsigue = false;
                 dtoParametros.LP_ID_REGISTRO = jID_REGISTRO;
                 dt = ocapa.USP_IR_TSUNAT_BANCOS(dtoParametros);
                 if (ocapa.SqlError.Length > 0)
@@ -286,11 +286,11 @@ namespace PresentacionArchivosRennevex.Sunat
                             break;
                         }
                     }
-                    sw = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + smensaje + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                    IsProsigue = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + smensaje + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
                 }
                 else
-                    sw = true;
-                if (sw)
+                    IsProsigue = true;
+                if (IsProsigue)
                 {
                     if (dgvRegistros.CurrentRow != null)
                     {
@@ -314,7 +314,7 @@ namespace PresentacionArchivosRennevex.Sunat
                     jID_REGISTRO = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_sunat_banco"].Value.ToString();
                 }
 
-                bool sw = false;
+                bool IsProsigue = false;
                 dtoParametros.LP_ID_REGISTRO = jID_REGISTRO;
                 dt = ocapa.USP_IR_TSUNAT_BANCOS(dtoParametros);
                 if (ocapa.SqlError.Length > 0)
@@ -337,8 +337,8 @@ namespace PresentacionArchivosRennevex.Sunat
                     UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + smensaje + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                 }
                 else
-                    sw = true;
-                if (sw)
+                    IsProsigue = true;
+                if (IsProsigue)
                 {
                     if (dgvRegistros.CurrentRow != null)
                     {
