@@ -63,7 +63,7 @@ namespace TelriRel.ArchivosWindows
                             break;
                         }
 
-                    } while (vStrBuferRead.ToString() != "");
+                    } while (vStrBuferRead != "");
                 }
 
 

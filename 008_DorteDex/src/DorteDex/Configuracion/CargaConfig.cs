@@ -94,7 +94,7 @@ namespace DorteDex.Configuracion
                             // cannot begin or end with a space.
                             CargaConfig.gStrNumerosEnteros = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
@@ -140,7 +140,7 @@ namespace DorteDex.Configuracion
                         {
                             CargaConfig.gStrNumerosDecimales = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
@@ -184,7 +184,7 @@ namespace DorteDex.Configuracion
                         {
                             CargaConfig.gStrLetrasMayuscula = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
@@ -228,7 +228,7 @@ namespace DorteDex.Configuracion
                         {
                             CargaConfig.gStrLetrasMinuscula = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
@@ -272,7 +272,7 @@ namespace DorteDex.Configuracion
                         {
                             CargaConfig.gStrTodoLetras = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
@@ -317,7 +317,7 @@ namespace DorteDex.Configuracion
                         {
                             CargaConfig.gStrLetrasPermitidasAlEsribir = line.Trim();
                         }
-                    } while (line.ToString() != "");
+                    } while (line != "");
                 }
             }
             else
