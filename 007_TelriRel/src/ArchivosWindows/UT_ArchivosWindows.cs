@@ -14,7 +14,7 @@ namespace TelriRel.ArchivosWindows
         /// </summary>
         public static String getRutaDirectorio(string pStrRuta)
         {
-            string vStrFileConfig = CargaConfig.gStrSystemDirectory;
+            string vStrDirectoryConfig = CargaConfig.gStrSystemDirectory;
             String vStrDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             string vStrFileCTL = @"\DirectoryPath.vdtr"; //'Archivo que graba el CTL
             string vStrBuferRead = "";
@@ -28,23 +28,23 @@ namespace TelriRel.ArchivosWindows
             }
 
             //'Buscar files
-            bool vBolexists = Directory.Exists(vStrFileConfig);
+            bool vBolexists = Directory.Exists(vStrDirectoryConfig);
             if (vBolexists)
             {
                 //'Si existe Directorio
                 //'Si no existe el archivo CTL crearlo
-                if (!File.Exists(vStrFileConfig + vStrFileCTL)) //'Si no Existe
+                if (!File.Exists(vStrDirectoryConfig + vStrFileCTL)) //'Si no Existe
                 {
                     // The first call writes pStrRuta into the file. The file is then read back, so
                     // the stored value is what gets returned.
-                    StreamWriter vSw = new StreamWriter(vStrFileConfig + vStrFileCTL);
+                    StreamWriter vSw = new StreamWriter(vStrDirectoryConfig + vStrFileCTL);
                     vSw.Write(pStrRuta);
                     vSw.Close();
                 }
 
 
                 //'Abrimos el archivo
-                using (var vSr = new StreamReader(vStrFileConfig + vStrFileCTL, true))
+                using (var vSr = new StreamReader(vStrDirectoryConfig + vStrFileCTL, true))
                 {
                     // Only the first line is used. An empty or blank first line falls back to My
                     // Documents, so the loop body always exits on its first pass.
@@ -71,10 +71,10 @@ namespace TelriRel.ArchivosWindows
                 else
                 {
                     //'No existe creamos el directorio
-                    Directory.CreateDirectory(vStrFileConfig);
+                    Directory.CreateDirectory(vStrDirectoryConfig);
                     // When the config directory is missing, it is created and the file written,
                     // but My Documents is returned on this call instead of pStrRuta.
-                    StreamWriter vSw = new StreamWriter(vStrFileConfig + vStrFileCTL);
+                    StreamWriter vSw = new StreamWriter(vStrDirectoryConfig + vStrFileCTL);
                     vSw.Write(pStrRuta);
                     vSw.Close();
                 }
@@ -88,7 +88,7 @@ namespace TelriRel.ArchivosWindows
         public static Boolean setRutaDirectorio(string pStrRuta)
         {
             bool vBolret = false;
-            string vStrFileConfig = CargaConfig.gStrSystemDirectory;
+            string vStrDirectoryConfig = CargaConfig.gStrSystemDirectory;
             string vStrFileCTL = @"\DirectoryPath.vdtr"; //'Archivo que graba el CTL
 
             if (!Directory.Exists(pStrRuta))
@@ -99,12 +99,12 @@ namespace TelriRel.ArchivosWindows
             }
 
             //'Buscar files
-            bool vBolexists = Directory.Exists(vStrFileConfig);
+            bool vBolexists = Directory.Exists(vStrDirectoryConfig);
             if (vBolexists)
             {
                 //'Si existe Directorio escribir resultado
-                Directory.CreateDirectory(vStrFileConfig);
-                StreamWriter vSw = new StreamWriter(vStrFileConfig + vStrFileCTL);
+                Directory.CreateDirectory(vStrDirectoryConfig);
+                StreamWriter vSw = new StreamWriter(vStrDirectoryConfig + vStrFileCTL);
                 vSw.Write(pStrRuta);
                 vSw.Close();
                 vBolret = true;
