@@ -46,7 +46,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
             string xFiltroNombre = string.Empty;
             string xFiltroAbreviado = string.Empty;
-            string xCuenta = string.Empty;
+            string xCodigoFila = string.Empty;
 
             // CurrentRow is null when the grid has no rows, so reading Index throws. -1 marks "no
             // saved row", and the restore step then falls back to the first row.
@@ -60,7 +60,7 @@ namespace PresentacionAyudasGdh.Ayudas
             }
 
             if (dgvRegistros.CurrentRow != null)
-                xCuenta = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_planilla"].Value);
+                xCodigoFila = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_planilla"].Value);
 
             if (!string.IsNullOrEmpty(txtFiltroNombre.Text))
             {

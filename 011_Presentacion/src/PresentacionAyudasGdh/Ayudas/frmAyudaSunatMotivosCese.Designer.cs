@@ -60,7 +60,7 @@ namespace PresentacionAyudasGdh.Ayudas
 		{
 
 			string lcnombre = string.Empty;
-			string lccoa = string.Empty;
+			string lcCodigoFila = string.Empty;
 
 			try
 			{
@@ -73,7 +73,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
 			if ((dgvRegistros.CurrentRow is not null))
 			{
-				lccoa = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_sunat_motivo_cese"].Value);
+				lcCodigoFila = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_sunat_motivo_cese"].Value);
 			}
 
 			if (!string.IsNullOrEmpty(txtFiltroNombre.Text) & txtFiltroNombre.Enabled)

@@ -50,7 +50,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         public void U_CargaDatos()
         {
-            string xPlanGeneral = string.Empty;
+            string xFiltraNombre = string.Empty;
             string xcodigo = string.Empty;
 
 
@@ -71,11 +71,11 @@ namespace PresentacionAyudasGdh.Ayudas
             // The name filter applies only while its box is enabled; a disabled box sends an empty
             // description, which is passed as is to the query.
             if (!string.IsNullOrEmpty(txtFiltroNombre.Text) & txtFiltroNombre.Enabled)
-                xPlanGeneral = txtFiltroNombre.Text;
+                xFiltraNombre = txtFiltroNombre.Text;
 
             IsHayError = false;
             dtoParametros = new BE_PARAMETROS();
-            dtoParametros.LP_DESCRIPCION_LIKE = xPlanGeneral;
+            dtoParametros.LP_DESCRIPCION_LIKE = xFiltraNombre;
 
             // A code filter made only of spaces is ignored; otherwise the untrimmed text is sent.
             if (txtFiltroCodigo.Enabled && txtFiltroCodigo.Text.Trim().Length > 0)

@@ -70,7 +70,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
             string lp_t_planilla = String.Empty;
             string lp_t_descripcion = String.Empty;
-            String xCuenta = String.Empty;
+            String xCodigoFila = String.Empty;
 
             try
             {
@@ -85,7 +85,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
             // The selected code is kept only as a local here. Repositioning after the reload goes
             // by row index, not by this code.
-            if (dgvRegistros.CurrentRow != null) xCuenta = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_tipo_planilla"].Value);
+            if (dgvRegistros.CurrentRow != null) xCodigoFila = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_tipo_planilla"].Value);
 
             if (!String.IsNullOrEmpty(txtFiltroNombre.Text) & txtFiltroNombre.Enabled) lp_t_planilla = txtFiltroNombre.Text;
 
