@@ -303,12 +303,12 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void getDatosDetalles()
         {
-            List<CapaEntidades.ENT_tregularizacion_remunercion> lstAsiento = null;
+            List<CapaEntidades.ENT_tregularizacion_remunercion> lstRegularizaciones = null;
 
-            lstAsiento = CapaLogicaNegocio.LN_tregularizacion_remunercion.getListartregularizacion_remunercion(
+            lstRegularizaciones = CapaLogicaNegocio.LN_tregularizacion_remunercion.getListartregularizacion_remunercion(
                GlobalesVariables.company, null, null, iConvertir.aEntero(Txtid_trabajador.Text), iConvertir.aEntero(txtIdNroContrato.Text));
 
-            iBsctregularizacion_remunercion_det_Det.DataSource = lstAsiento;
+            iBsctregularizacion_remunercion_det_Det.DataSource = lstRegularizaciones;
             AcxDetalles.DataSource = iBsctregularizacion_remunercion_det_Det;
 
             iBolEjecutandoAyuda = true;

@@ -65,7 +65,7 @@ namespace PresentacionArchivosGdh.Tablas
                 var lstRetorno = oCapaRebate.USP_RELACION_TRABAJADORES_ADELANTOS(dtoParametros);
                 // Workers are grouped by unit id, code and name. Each group produces one workbook,
                 // and Cant is that unit's worker count.
-                var loteClientes = lstRetorno.GroupBy(LE => new { LE.id_unidad_negocio, LE.c_unidad_negocio, LE.t_unidad_negocio },
+                var loteUnidades = lstRetorno.GroupBy(LE => new { LE.id_unidad_negocio, LE.c_unidad_negocio, LE.t_unidad_negocio },
                 (key, newGroup) => new
                 {
                     key.id_unidad_negocio,
@@ -84,12 +84,12 @@ namespace PresentacionArchivosGdh.Tablas
                 string M = txtMesPlanilla.Text;
                 string Y = txtPeriodoPlanilla.Text;
                 string tiponomina = "M";
-                if (loteClientes == null || loteClientes.ToList().Count() <= 0)
+                if (loteUnidades == null || loteUnidades.ToList().Count() <= 0)
                 {
                     UT_Alertas.Show("No hay informacion para generar el tareo", "Error al generar tareo"); this.Cursor = Cursors.Default;
                     return;
                 }
-                foreach (var list in loteClientes)
+                foreach (var list in loteUnidades)
                 {
                     var lstRetornoUnidad = lstRetorno.Where(L => L.id_unidad_negocio == list.id_unidad_negocio).ToList();
                     if (lstRetornoUnidad == null || lstRetornoUnidad.ToList().Count() <= 0)

@@ -652,12 +652,12 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void u_BuscarTrabajadorCodigoDirecto(string lpCodigoDirecto)
         {
-            BindingList<BE_TTRABAJADORES> lstArticuloDirecto = new BindingList<BE_TTRABAJADORES>();
+            BindingList<BE_TTRABAJADORES> lstTrabajadores = new BindingList<BE_TTRABAJADORES>();
 
             dtoParametros = new BE_PARAMETROS();
             dtoParametros.LP_EMPRESA = GlobalesVariables.company;
             dtoParametros.LP_C_CODIGO = lpCodigoDirecto;
-            lstArticuloDirecto = oCapaRebate.USP_TTRABAJADOR_CONSULTA(dtoParametros);
+            lstTrabajadores = oCapaRebate.USP_TTRABAJADOR_CONSULTA(dtoParametros);
 
             // The error text is checked before the result count, so a failed query shows the error
             // instead of being treated as "not found".
@@ -665,30 +665,30 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 UT_Alertas.Show(this, "Error al Validar Código  " + GlobalesVariables._saltolinea + oCapaRebate.SqlError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
-            else if (lstArticuloDirecto.Count > 0)
+            else if (lstTrabajadores.Count > 0)
             {
 
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_trabajador"].Value = lstArticuloDirecto[0].id_trabajador;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_trabajador"].Value = lstArticuloDirecto[0].c_trabajador;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_trabajador"].Value = lstArticuloDirecto[0].t_trabajador;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_nro_documento_identidad"].Value = lstArticuloDirecto[0].c_documento;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_trabajador"].Value = lstTrabajadores[0].id_trabajador;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_trabajador"].Value = lstTrabajadores[0].c_trabajador;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_trabajador"].Value = lstTrabajadores[0].t_trabajador;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_nro_documento_identidad"].Value = lstTrabajadores[0].c_documento;
 
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_f_ingreso"].Value = lstArticuloDirecto[0].f_ingreso;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_centro_costo"].Value = lstArticuloDirecto[0].t_centro_costo;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_cargo"].Value = lstArticuloDirecto[0].t_cargo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_f_ingreso"].Value = lstTrabajadores[0].f_ingreso;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_centro_costo"].Value = lstTrabajadores[0].t_centro_costo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_cargo"].Value = lstTrabajadores[0].t_cargo;
                 // The bank, its name and the account come from the worker's CTS-specific bank
                 // fields, so these are what the row will save.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = lstArticuloDirecto[0].id_sunat_banco_cts;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = lstArticuloDirecto[0].t_banco_cts;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cuenta_banco"].Value = lstArticuloDirecto[0].c_cta_banco_cts;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = lstTrabajadores[0].id_sunat_banco_cts;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = lstTrabajadores[0].t_banco_cts;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cuenta_banco"].Value = lstTrabajadores[0].c_cta_banco_cts;
 
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = lstArticuloDirecto[0].id_tipo_planilla;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = lstArticuloDirecto[0].id_cargo;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = lstArticuloDirecto[0].id_ccosto;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = lstTrabajadores[0].id_tipo_planilla;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = lstTrabajadores[0].id_cargo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = lstTrabajadores[0].id_ccosto;
                 // The business-unit cells are filled from the worker's operating-unit fields.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = lstArticuloDirecto[0].id_unidad_operativa;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_negocio"].Value = lstArticuloDirecto[0].c_unidad_operativa;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_unidad_negocio"].Value = lstArticuloDirecto[0].t_unidad_operativa;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = lstTrabajadores[0].id_unidad_operativa;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_negocio"].Value = lstTrabajadores[0].c_unidad_operativa;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_unidad_negocio"].Value = lstTrabajadores[0].t_unidad_operativa;
             }
         }
     }

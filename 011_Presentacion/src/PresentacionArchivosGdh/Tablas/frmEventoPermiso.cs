@@ -785,19 +785,19 @@ namespace PresentacionArchivosGdh.Tablas
             }
             else {
                 txtCodSunatConcepto.Text = txtCodSunatConcepto.Text.Trim();
-                BindingList<BE_TSUNAT_TIPO_SUSPENSION> lstCuentaAux = new BindingList<BE_TSUNAT_TIPO_SUSPENSION>();
+                BindingList<BE_TSUNAT_TIPO_SUSPENSION> lstTiposSuspension = new BindingList<BE_TSUNAT_TIPO_SUSPENSION>();
                 dtoParametros = new BE_PARAMETROS();
                 BL_SUNAT oCapaSunat = new BL_SUNAT();
                 dtoParametros.LP_C_CODIGO =  txtCodSunatConcepto.Text;
-                lstCuentaAux = oCapaSunat.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
+                lstTiposSuspension = oCapaSunat.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
 
                 if (oCapaRebate.SqlError.Length == 0) { 
-                    if (lstCuentaAux.Count > 0) {
+                    if (lstTiposSuspension.Count > 0) {
                         // The server's code, name and id replace what was typed, so the hidden id
                         // always matches the code that is shown.
-                        txtCodSunatConcepto.Text = lstCuentaAux[0].c_sunat_tipo_suspension;
-                        txtNomSunatConcepto.Text = lstCuentaAux[0].t_sunat_tipo_suspension;
-                        txtIdSunatConcepto.Text = lstCuentaAux[0].id_sunat_tipo_suspension.ToString();
+                        txtCodSunatConcepto.Text = lstTiposSuspension[0].c_sunat_tipo_suspension;
+                        txtNomSunatConcepto.Text = lstTiposSuspension[0].t_sunat_tipo_suspension;
+                        txtIdSunatConcepto.Text = lstTiposSuspension[0].id_sunat_tipo_suspension.ToString();
                     } else {
                         TalriMex.UT_Alertas.Show("Código no existe " + txtCodSunatConcepto.Text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                         // An unknown code brings back the value the box had when it got focus.

@@ -763,7 +763,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
         private void u_ValidaAlumno()
         {
-            BindingList<Entidades.BE_TTRABAJADORES> lstdtocuenta = new BindingList<Entidades.BE_TTRABAJADORES>();
+            BindingList<Entidades.BE_TTRABAJADORES> lstTrabajadores = new BindingList<Entidades.BE_TTRABAJADORES>();
             dtoParametros.Limpiar();
             // A numeric entry is taken as a worker code padded to 5 digits, so "12" looks up
             // "00012"; any other text is a name search. One match fills all three worker boxes,
@@ -772,22 +772,22 @@ namespace PresentacionArchivosGdh.Tablas
             dtoParametros.LP_EMPRESA = GlobalesVariables.company;
             if (Clases.Rutinas.IsNumeric(txtNomTrabajador.Text)) dtoParametros.LP_C_CODIGO = Clases.Rutinas.Padl(txtNomTrabajador.Text.Trim(), 5, "0");
             else dtoParametros.LP_DESCRIPCION_LIKE = txtNomTrabajador.Text;
-            lstdtocuenta = oCapaRebate.USP_TTRABAJADOR_CONSULTA(dtoParametros);
+            lstTrabajadores = oCapaRebate.USP_TTRABAJADOR_CONSULTA(dtoParametros);
             if (oCapaRebate.SqlError.Length > 0)
             {
                 txtNomTrabajador.Text = j_txtDalumno;
                 Presentacion.Clases.VerError.MostrarError("Error al validar Trabajador" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
             }
-            else if (lstdtocuenta.Count == 0)
+            else if (lstTrabajadores.Count == 0)
             {
                 txtNomTrabajador.Text = j_txtDalumno;
                 UT_Alertas.Show(this, "No Existe Trabajador Código.. Verifique", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            else if (lstdtocuenta.Count == 1)
+            else if (lstTrabajadores.Count == 1)
             {
-                txtNomTrabajador.Text = lstdtocuenta[0].t_trabajador;
-                txtCodTrabajador.Text = lstdtocuenta[0].c_trabajador;
-                txtIdTrabajador.Text = lstdtocuenta[0].id_trabajador.ToString();
+                txtNomTrabajador.Text = lstTrabajadores[0].t_trabajador;
+                txtCodTrabajador.Text = lstTrabajadores[0].c_trabajador;
+                txtIdTrabajador.Text = lstTrabajadores[0].id_trabajador.ToString();
             }
             else
             {

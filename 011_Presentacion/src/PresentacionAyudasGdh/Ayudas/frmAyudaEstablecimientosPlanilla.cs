@@ -241,7 +241,7 @@ namespace PresentacionAyudasGdh.Ayudas
             if (IsRegistroPasado)
                 return;
             bool isEstado = false;
-            BindingList<BE_TTIPO_ESTABLECIMIENTO> oLstcuentas = new BindingList<BE_TTIPO_ESTABLECIMIENTO>();
+            BindingList<BE_TTIPO_ESTABLECIMIENTO> oLstEstablecimientos = new BindingList<BE_TTIPO_ESTABLECIMIENTO>();
 
 
             // Without a callback the form stays open and only shows a warning, because there is
@@ -258,7 +258,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 {
                     if (LstTabla[I].id_tipo_establecimiento == Convert.ToInt32(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["id_tipo_establecimiento"].Value))
                     {
-                        oLstcuentas.Add(LstTabla[I]);
+                        oLstEstablecimientos.Add(LstTabla[I]);
                         isEstado = true;
                         break;
                     }
@@ -269,7 +269,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 {
                     IsRegistroPasado = true;
                     // The callback always gets a list with exactly one record.
-                    this.ParametroDelegado.Invoke(oLstcuentas, true);
+                    this.ParametroDelegado.Invoke(oLstEstablecimientos, true);
                     u_CerrarFormulario();
                 }
 

@@ -67,7 +67,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 			string lc_filtronombre = string.Empty;
 			string lc_c_catalogo_adm = string.Empty;
 
-			string lc_filtrocuentas = string.Empty;
+			string lcCodigoFila = string.Empty;
 			try {
 				// CurrentRow is null when the grid is empty or unbound, so the catch records -1
 				// and the reselect below falls back to the first row.
@@ -77,7 +77,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 			}
 
 			if (dgvRegistros.CurrentRow != null)
-				lc_filtrocuentas = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_motivo_cese"].Value);
+				lcCodigoFila = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_motivo_cese"].Value);
 
 			if (string.IsNullOrEmpty(txtFiltroNombre.Text) == false && txtFiltroNombre.Enabled == true)
 				lc_filtronombre = txtFiltroNombre.Text;
