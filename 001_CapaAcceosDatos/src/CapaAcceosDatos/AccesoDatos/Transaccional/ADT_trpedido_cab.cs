@@ -128,10 +128,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Order matters: the delete of the old header must run before the insert, or
                     // the insert meets the existing key.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
                     // The row count from the delete is overwritten here. A missing previous header
                     // (0 rows deleted) has no effect on the outcome.
-                    fieCommit = (int)objDetalleCommand.ExecuteNonQuery();
+                    fieCommit = objDetalleCommand.ExecuteNonQuery();
                     
                     
                     // Each line's key fields come from the line itself, not from the header. The
@@ -174,7 +174,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // fieCommit keeps only the count of the last statement run, so the commit
                         // below depends on the last line inserted. With no lines, it depends on
                         // the header insert.
-                        fieCommit = (int)objDetalleCommand.ExecuteNonQuery();
+                        fieCommit = objDetalleCommand.ExecuteNonQuery();
                     }
                     
                     
@@ -301,8 +301,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Delete lines, update header, then insert lines. Reinserting before the
                     // delete would collide with, or be removed by, the old lines of the same key.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
-                    fieCommit = (int)objDetalleCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objDetalleCommand.ExecuteNonQuery();
 
 
                     // An empty line list leaves the order with no lines after commit, since the
@@ -337,7 +337,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_glosa", SqlDbType.VarChar)).Value = (item.ind_glosa != null && item.ind_glosa != "" ? item.ind_glosa : (object)DBNull.Value);
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_serie", SqlDbType.VarChar)).Value = (item.ind_serie != null && item.ind_serie != "" ? item.ind_serie : (object)DBNull.Value);
 
-                        fieCommit = (int)objDetalleCommand.ExecuteNonQuery();
+                        fieCommit = objDetalleCommand.ExecuteNonQuery();
                     }
 
 
@@ -404,7 +404,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                         // The command is executed once per header, and the work commits only when
                         // the last one reports affected rows.
-                        fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                        fieCommit = objMaestroCommand.ExecuteNonQuery();
                     }
                     if (fieCommit > 0)
                     {
@@ -464,7 +464,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // A single statement, so the commit happens only if the procedure reports at
                     // least one row. A key that matches nothing rolls back and returns false.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
                         fieCount++;
@@ -521,7 +521,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Commits only on a positive row count. With NOCOUNT on, or when no row
                     // matches, the work is rolled back and false is returned.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
                         fieCount++;
@@ -588,7 +588,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // All sale rows the procedure writes are kept or discarded together. The
                     // commit depends on the procedure's final reported row count being positive.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
                         fieCount++;
@@ -645,7 +645,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // If the procedure reports no affected rows, for example when there is no kit
                     // to load, everything it did is rolled back and the method returns false.
-                    fieCommit = (int)objMaestroCommand.ExecuteNonQuery();
+                    fieCommit = objMaestroCommand.ExecuteNonQuery();
                     if (fieCommit > 0)
                     {
                         fieCount++;
