@@ -97,42 +97,42 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         {
                             ENT_trtbancos_cab ecg = new ENT_trtbancos_cab();
                             sqlDR.GetValues(lo);
-                                        ecg.tbc_empresa = (string)(Convert.IsDBNull(lo[ordtbc_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_empresa]));
-										ecg.tbc_periodo = (string)(Convert.IsDBNull(lo[ordtbc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_periodo]));
-										ecg.tbc_tipo = (string)(Convert.IsDBNull(lo[ordtbc_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_tipo]));
-										ecg.tbc_registro = (string)(Convert.IsDBNull(lo[ordtbc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_registro]));
+                                        ecg.tbc_empresa = Convert.IsDBNull(lo[ordtbc_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_empresa]);
+										ecg.tbc_periodo = Convert.IsDBNull(lo[ordtbc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_periodo]);
+										ecg.tbc_tipo = Convert.IsDBNull(lo[ordtbc_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_tipo]);
+										ecg.tbc_registro = Convert.IsDBNull(lo[ordtbc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_registro]);
 										// Convert.ToInt32(null) yields 0, so a NULL id from the
 										// database arrives as 0, not as a null Int32?.
 										ecg.tbc_idasiento = (Int32?)(Convert.IsDBNull(lo[ordtbc_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbc_idasiento]));
-										ecg.tbc_cheque = (string)(Convert.IsDBNull(lo[ordtbc_cheque]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_cheque]));
+										ecg.tbc_cheque = Convert.IsDBNull(lo[ordtbc_cheque]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_cheque]);
 										// A NULL date becomes DateTime.MinValue rather than null.
 										ecg.tbc_fecha = (DateTime?)(Convert.IsDBNull(lo[ordtbc_fecha]) ? Convert.ToDateTime(null) : Convert.ToDateTime(lo[ordtbc_fecha]));
-										ecg.tbc_moneda = (string)(Convert.IsDBNull(lo[ordtbc_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_moneda]));
-										ecg.tbc_clasec = (string)(Convert.IsDBNull(lo[ordtbc_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_clasec]));
+										ecg.tbc_moneda = Convert.IsDBNull(lo[ordtbc_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_moneda]);
+										ecg.tbc_clasec = Convert.IsDBNull(lo[ordtbc_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_clasec]);
 										// A NULL exchange rate or total becomes 0 rather than
 										// null. For example, a NULL tbc_totme reads back as 0.
 										ecg.tbc_tcambio = (Decimal?)(Convert.IsDBNull(lo[ordtbc_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_tcambio]));
 										ecg.tbc_totmn = (Decimal?)(Convert.IsDBNull(lo[ordtbc_totmn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_totmn]));
 										ecg.tbc_totme = (Decimal?)(Convert.IsDBNull(lo[ordtbc_totme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_totme]));
-										ecg.tbc_glosa = (string)(Convert.IsDBNull(lo[ordtbc_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_glosa]));
-										ecg.mnd_des = (string)(Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]));
-										ecg.mnd_sigla = (string)(Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]));
-										ecg.mnd_abrev = (string)(Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]));
-										ecg.emp_razonsocial = (string)(Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]));
-										ecg.emp_ruc = (string)(Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]));
-										ecg.ttrb_descripcion = (string)(Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]));
-										ecg.cc_descripcion = (string)(Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]));
-										ecg.trrv_cuenta = (string)(Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]));
+										ecg.tbc_glosa = Convert.IsDBNull(lo[ordtbc_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_glosa]);
+										ecg.mnd_des = Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]);
+										ecg.mnd_sigla = Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]);
+										ecg.mnd_abrev = Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]);
+										ecg.emp_razonsocial = Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]);
+										ecg.emp_ruc = Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]);
+										ecg.ttrb_descripcion = Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]);
+										ecg.cc_descripcion = Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]);
+										ecg.trrv_cuenta = Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]);
 										ecg.trrv_id_banco = (Int32?)(Convert.IsDBNull(lo[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtrrv_id_banco]));
-										ecg.trrv_moneda = (string)(Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]));
+										ecg.trrv_moneda = Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]);
 										ecg.id_cta_banco = (Int32?)(Convert.IsDBNull(lo[ordid_cta_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordid_cta_banco]));
-										ecg.tas_codigo = (string)(Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]));
-										ecg.tas_descripcion = (string)(Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]));
-										ecg.bcc_periodo = (string)(Convert.IsDBNull(lo[ordbcc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_periodo]));
-										// bcc_idsubdiario is cast to a non-nullable int, so NULL
+										ecg.tas_codigo = Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]);
+										ecg.tas_descripcion = Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]);
+										ecg.bcc_periodo = Convert.IsDBNull(lo[ordbcc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_periodo]);
+										// bcc_idsubdiario is a non-nullable int, so NULL
 										// maps to 0.
-										ecg.bcc_idsubdiario = (int)(Convert.IsDBNull(lo[ordbcc_idsubdiario]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordbcc_idsubdiario]));
-										ecg.bcc_registro = (string)(Convert.IsDBNull(lo[ordbcc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_registro]));
+										ecg.bcc_idsubdiario = Convert.IsDBNull(lo[ordbcc_idsubdiario]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordbcc_idsubdiario]);
+										ecg.bcc_registro = Convert.IsDBNull(lo[ordbcc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_registro]);
                             lt.Add(ecg);
                         }
                         // The list is returned while the reader is still open. The using blocks

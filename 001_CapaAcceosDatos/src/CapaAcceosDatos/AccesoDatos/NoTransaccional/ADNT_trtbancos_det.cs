@@ -90,38 +90,38 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         {
                             ENT_trtbancos_det ecg = new ENT_trtbancos_det();
                             sqlDR.GetValues(lo);
-                                        ecg.tbd_empresa = (string)(Convert.IsDBNull(lo[ordtbd_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_empresa]));
-										ecg.tbd_periodo = (string)(Convert.IsDBNull(lo[ordtbd_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_periodo]));
-										ecg.tbd_tipo = (string)(Convert.IsDBNull(lo[ordtbd_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tipo]));
-										ecg.tbd_registro = (string)(Convert.IsDBNull(lo[ordtbd_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_registro]));
+                                        ecg.tbd_empresa = Convert.IsDBNull(lo[ordtbd_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_empresa]);
+										ecg.tbd_periodo = Convert.IsDBNull(lo[ordtbd_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_periodo]);
+										ecg.tbd_tipo = Convert.IsDBNull(lo[ordtbd_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tipo]);
+										ecg.tbd_registro = Convert.IsDBNull(lo[ordtbd_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_registro]);
 										// A NULL item or id is mapped to 0 by Convert.ToInt32, not
 										// to null.
 										ecg.tbd_item = (Int32?)(Convert.IsDBNull(lo[ordtbd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbd_item]));
 										ecg.tbd_idasiento = (Int32?)(Convert.IsDBNull(lo[ordtbd_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbd_idasiento]));
-										ecg.tbd_tdoc = (string)(Convert.IsDBNull(lo[ordtbd_tdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tdoc]));
-										ecg.tbd_sdoc = (string)(Convert.IsDBNull(lo[ordtbd_sdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_sdoc]));
-										ecg.tbd_ndoc = (string)(Convert.IsDBNull(lo[ordtbd_ndoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_ndoc]));
-										ecg.tbd_moneda = (string)(Convert.IsDBNull(lo[ordtbd_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_moneda]));
-										ecg.tbd_clasec = (string)(Convert.IsDBNull(lo[ordtbd_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_clasec]));
+										ecg.tbd_tdoc = Convert.IsDBNull(lo[ordtbd_tdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tdoc]);
+										ecg.tbd_sdoc = Convert.IsDBNull(lo[ordtbd_sdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_sdoc]);
+										ecg.tbd_ndoc = Convert.IsDBNull(lo[ordtbd_ndoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_ndoc]);
+										ecg.tbd_moneda = Convert.IsDBNull(lo[ordtbd_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_moneda]);
+										ecg.tbd_clasec = Convert.IsDBNull(lo[ordtbd_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_clasec]);
 										// A NULL exchange rate or amount becomes 0. For example, a
 										// NULL tbd_valormn is read back as 0.
 										ecg.tbd_tcambio = (Decimal?)(Convert.IsDBNull(lo[ordtbd_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_tcambio]));
 										ecg.tbd_valormn = (Decimal?)(Convert.IsDBNull(lo[ordtbd_valormn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_valormn]));
 										ecg.tbd_valorme = (Decimal?)(Convert.IsDBNull(lo[ordtbd_valorme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_valorme]));
-										ecg.tbd_glosa = (string)(Convert.IsDBNull(lo[ordtbd_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_glosa]));
-										ecg.emp_razonsocial = (string)(Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]));
-										ecg.emp_ruc = (string)(Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]));
-										ecg.mnd_des = (string)(Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]));
-										ecg.mnd_sigla = (string)(Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]));
-										ecg.mnd_abrev = (string)(Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]));
-										ecg.tdoc_descripcion = (string)(Convert.IsDBNull(lo[ordtdoc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtdoc_descripcion]));
-										ecg.ttrb_descripcion = (string)(Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]));
-										ecg.cc_descripcion = (string)(Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]));
-										ecg.tas_codigo = (string)(Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]));
-										ecg.tas_descripcion = (string)(Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]));
-										ecg.trrv_cuenta = (string)(Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]));
+										ecg.tbd_glosa = Convert.IsDBNull(lo[ordtbd_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_glosa]);
+										ecg.emp_razonsocial = Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]);
+										ecg.emp_ruc = Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]);
+										ecg.mnd_des = Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]);
+										ecg.mnd_sigla = Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]);
+										ecg.mnd_abrev = Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]);
+										ecg.tdoc_descripcion = Convert.IsDBNull(lo[ordtdoc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtdoc_descripcion]);
+										ecg.ttrb_descripcion = Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]);
+										ecg.cc_descripcion = Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]);
+										ecg.tas_codigo = Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]);
+										ecg.tas_descripcion = Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]);
+										ecg.trrv_cuenta = Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]);
 										ecg.trrv_id_banco = (Int32?)(Convert.IsDBNull(lo[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtrrv_id_banco]));
-										ecg.trrv_moneda = (string)(Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]));
+										ecg.trrv_moneda = Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]);
                             lt.Add(ecg);
                         }
                         // Disposing the reader and connection happens after the return, through
