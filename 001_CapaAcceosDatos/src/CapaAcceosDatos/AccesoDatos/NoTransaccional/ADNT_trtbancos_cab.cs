@@ -30,7 +30,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             {
                 sqlCn.Open();
                 SqlCommand cmd = new SqlCommand();
-                List<ENT_trtbancos_cab> lt = null;
+                List<ENT_trtbancos_cab> lista = null;
                 cmd.Connection = sqlCn;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_LISTAR_trtbancos_cab";
@@ -85,59 +85,59 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 ;
                     // One buffer is reused for every row. Each GetValues call overwrites it, and
                     // values are copied into the entity before the next read.
-                    object[] lo = new object[sqlDR.FieldCount];
+                    object[] valores = new object[sqlDR.FieldCount];
 
                     // For a result set from a SELECT, RecordsAffected is -1, so this branch runs
                     // and returns a list, which may be empty. The method returns null only when
                     // the count is exactly 0.
                     if(sqlDR.RecordsAffected != 0)
                     {
-                        lt = new List<ENT_trtbancos_cab>();
+                        lista = new List<ENT_trtbancos_cab>();
                         while (sqlDR.Read())
                         {
-                            ENT_trtbancos_cab ecg = new ENT_trtbancos_cab();
-                            sqlDR.GetValues(lo);
-                                        ecg.tbc_empresa = Convert.IsDBNull(lo[ordtbc_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_empresa]);
-										ecg.tbc_periodo = Convert.IsDBNull(lo[ordtbc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_periodo]);
-										ecg.tbc_tipo = Convert.IsDBNull(lo[ordtbc_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_tipo]);
-										ecg.tbc_registro = Convert.IsDBNull(lo[ordtbc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_registro]);
+                            ENT_trtbancos_cab oEntidad = new ENT_trtbancos_cab();
+                            sqlDR.GetValues(valores);
+                                        oEntidad.tbc_empresa = Convert.IsDBNull(valores[ordtbc_empresa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_empresa]);
+										oEntidad.tbc_periodo = Convert.IsDBNull(valores[ordtbc_periodo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_periodo]);
+										oEntidad.tbc_tipo = Convert.IsDBNull(valores[ordtbc_tipo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_tipo]);
+										oEntidad.tbc_registro = Convert.IsDBNull(valores[ordtbc_registro]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_registro]);
 										// Convert.ToInt32(null) yields 0, so a NULL id from the
 										// database arrives as 0, not as a null Int32?.
-										ecg.tbc_idasiento = (Int32?)(Convert.IsDBNull(lo[ordtbc_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbc_idasiento]));
-										ecg.tbc_cheque = Convert.IsDBNull(lo[ordtbc_cheque]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_cheque]);
+										oEntidad.tbc_idasiento = (Int32?)(Convert.IsDBNull(valores[ordtbc_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbc_idasiento]));
+										oEntidad.tbc_cheque = Convert.IsDBNull(valores[ordtbc_cheque]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_cheque]);
 										// A NULL date becomes DateTime.MinValue rather than null.
-										ecg.tbc_fecha = (DateTime?)(Convert.IsDBNull(lo[ordtbc_fecha]) ? Convert.ToDateTime(null) : Convert.ToDateTime(lo[ordtbc_fecha]));
-										ecg.tbc_moneda = Convert.IsDBNull(lo[ordtbc_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_moneda]);
-										ecg.tbc_clasec = Convert.IsDBNull(lo[ordtbc_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_clasec]);
+										oEntidad.tbc_fecha = (DateTime?)(Convert.IsDBNull(valores[ordtbc_fecha]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordtbc_fecha]));
+										oEntidad.tbc_moneda = Convert.IsDBNull(valores[ordtbc_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_moneda]);
+										oEntidad.tbc_clasec = Convert.IsDBNull(valores[ordtbc_clasec]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_clasec]);
 										// A NULL exchange rate or total becomes 0 rather than
 										// null. For example, a NULL tbc_totme reads back as 0.
-										ecg.tbc_tcambio = (Decimal?)(Convert.IsDBNull(lo[ordtbc_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_tcambio]));
-										ecg.tbc_totmn = (Decimal?)(Convert.IsDBNull(lo[ordtbc_totmn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_totmn]));
-										ecg.tbc_totme = (Decimal?)(Convert.IsDBNull(lo[ordtbc_totme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbc_totme]));
-										ecg.tbc_glosa = Convert.IsDBNull(lo[ordtbc_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbc_glosa]);
-										ecg.mnd_des = Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]);
-										ecg.mnd_sigla = Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]);
-										ecg.mnd_abrev = Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]);
-										ecg.emp_razonsocial = Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]);
-										ecg.emp_ruc = Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]);
-										ecg.ttrb_descripcion = Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]);
-										ecg.cc_descripcion = Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]);
-										ecg.trrv_cuenta = Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]);
-										ecg.trrv_id_banco = (Int32?)(Convert.IsDBNull(lo[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtrrv_id_banco]));
-										ecg.trrv_moneda = Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]);
-										ecg.id_cta_banco = (Int32?)(Convert.IsDBNull(lo[ordid_cta_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordid_cta_banco]));
-										ecg.tas_codigo = Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]);
-										ecg.tas_descripcion = Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]);
-										ecg.bcc_periodo = Convert.IsDBNull(lo[ordbcc_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_periodo]);
+										oEntidad.tbc_tcambio = (Decimal?)(Convert.IsDBNull(valores[ordtbc_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_tcambio]));
+										oEntidad.tbc_totmn = (Decimal?)(Convert.IsDBNull(valores[ordtbc_totmn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totmn]));
+										oEntidad.tbc_totme = (Decimal?)(Convert.IsDBNull(valores[ordtbc_totme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totme]));
+										oEntidad.tbc_glosa = Convert.IsDBNull(valores[ordtbc_glosa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_glosa]);
+										oEntidad.mnd_des = Convert.IsDBNull(valores[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_des]);
+										oEntidad.mnd_sigla = Convert.IsDBNull(valores[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_sigla]);
+										oEntidad.mnd_abrev = Convert.IsDBNull(valores[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_abrev]);
+										oEntidad.emp_razonsocial = Convert.IsDBNull(valores[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_razonsocial]);
+										oEntidad.emp_ruc = Convert.IsDBNull(valores[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_ruc]);
+										oEntidad.ttrb_descripcion = Convert.IsDBNull(valores[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordttrb_descripcion]);
+										oEntidad.cc_descripcion = Convert.IsDBNull(valores[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordcc_descripcion]);
+										oEntidad.trrv_cuenta = Convert.IsDBNull(valores[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_cuenta]);
+										oEntidad.trrv_id_banco = (Int32?)(Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]));
+										oEntidad.trrv_moneda = Convert.IsDBNull(valores[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_moneda]);
+										oEntidad.id_cta_banco = (Int32?)(Convert.IsDBNull(valores[ordid_cta_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordid_cta_banco]));
+										oEntidad.tas_codigo = Convert.IsDBNull(valores[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_codigo]);
+										oEntidad.tas_descripcion = Convert.IsDBNull(valores[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_descripcion]);
+										oEntidad.bcc_periodo = Convert.IsDBNull(valores[ordbcc_periodo]) ? Convert.ToString(null) : Convert.ToString(valores[ordbcc_periodo]);
 										// bcc_idsubdiario is a non-nullable int, so NULL
 										// maps to 0.
-										ecg.bcc_idsubdiario = Convert.IsDBNull(lo[ordbcc_idsubdiario]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordbcc_idsubdiario]);
-										ecg.bcc_registro = Convert.IsDBNull(lo[ordbcc_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordbcc_registro]);
-                            lt.Add(ecg);
+										oEntidad.bcc_idsubdiario = Convert.IsDBNull(valores[ordbcc_idsubdiario]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordbcc_idsubdiario]);
+										oEntidad.bcc_registro = Convert.IsDBNull(valores[ordbcc_registro]) ? Convert.ToString(null) : Convert.ToString(valores[ordbcc_registro]);
+                            lista.Add(oEntidad);
                         }
                         // The list is returned while the reader is still open. The using blocks
                         // then dispose the reader and the connection.
-                        return lt;
+                        return lista;
                     }
                 }
             }

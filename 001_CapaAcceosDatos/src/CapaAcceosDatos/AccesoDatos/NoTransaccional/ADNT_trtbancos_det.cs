@@ -30,7 +30,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             {
                 sqlCn.Open();
                 SqlCommand cmd = new SqlCommand();
-                List<ENT_trtbancos_det> lt = null;
+                List<ENT_trtbancos_det> lista = null;
                 cmd.Connection = sqlCn;
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandText = "SPU_LISTAR_trtbancos_det";
@@ -79,54 +79,54 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 ;
                     // The row buffer is sized to the full field count, so the procedure may return
                     // extra columns without breaking the mapping.
-                    object[] lo = new object[sqlDR.FieldCount];
+                    object[] valores = new object[sqlDR.FieldCount];
 
                     // A SELECT reports RecordsAffected as -1, so a list, possibly empty, is
                     // returned. The result is null only when the count is exactly 0.
                     if(sqlDR.RecordsAffected != 0)
                     {
-                        lt = new List<ENT_trtbancos_det>();
+                        lista = new List<ENT_trtbancos_det>();
                         while (sqlDR.Read())
                         {
-                            ENT_trtbancos_det ecg = new ENT_trtbancos_det();
-                            sqlDR.GetValues(lo);
-                                        ecg.tbd_empresa = Convert.IsDBNull(lo[ordtbd_empresa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_empresa]);
-										ecg.tbd_periodo = Convert.IsDBNull(lo[ordtbd_periodo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_periodo]);
-										ecg.tbd_tipo = Convert.IsDBNull(lo[ordtbd_tipo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tipo]);
-										ecg.tbd_registro = Convert.IsDBNull(lo[ordtbd_registro]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_registro]);
+                            ENT_trtbancos_det oEntidad = new ENT_trtbancos_det();
+                            sqlDR.GetValues(valores);
+                                        oEntidad.tbd_empresa = Convert.IsDBNull(valores[ordtbd_empresa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_empresa]);
+										oEntidad.tbd_periodo = Convert.IsDBNull(valores[ordtbd_periodo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_periodo]);
+										oEntidad.tbd_tipo = Convert.IsDBNull(valores[ordtbd_tipo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_tipo]);
+										oEntidad.tbd_registro = Convert.IsDBNull(valores[ordtbd_registro]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_registro]);
 										// A NULL item or id is mapped to 0 by Convert.ToInt32, not
 										// to null.
-										ecg.tbd_item = (Int32?)(Convert.IsDBNull(lo[ordtbd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbd_item]));
-										ecg.tbd_idasiento = (Int32?)(Convert.IsDBNull(lo[ordtbd_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtbd_idasiento]));
-										ecg.tbd_tdoc = Convert.IsDBNull(lo[ordtbd_tdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_tdoc]);
-										ecg.tbd_sdoc = Convert.IsDBNull(lo[ordtbd_sdoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_sdoc]);
-										ecg.tbd_ndoc = Convert.IsDBNull(lo[ordtbd_ndoc]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_ndoc]);
-										ecg.tbd_moneda = Convert.IsDBNull(lo[ordtbd_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_moneda]);
-										ecg.tbd_clasec = Convert.IsDBNull(lo[ordtbd_clasec]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_clasec]);
+										oEntidad.tbd_item = (Int32?)(Convert.IsDBNull(valores[ordtbd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_item]));
+										oEntidad.tbd_idasiento = (Int32?)(Convert.IsDBNull(valores[ordtbd_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_idasiento]));
+										oEntidad.tbd_tdoc = Convert.IsDBNull(valores[ordtbd_tdoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_tdoc]);
+										oEntidad.tbd_sdoc = Convert.IsDBNull(valores[ordtbd_sdoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_sdoc]);
+										oEntidad.tbd_ndoc = Convert.IsDBNull(valores[ordtbd_ndoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_ndoc]);
+										oEntidad.tbd_moneda = Convert.IsDBNull(valores[ordtbd_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_moneda]);
+										oEntidad.tbd_clasec = Convert.IsDBNull(valores[ordtbd_clasec]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_clasec]);
 										// A NULL exchange rate or amount becomes 0. For example, a
 										// NULL tbd_valormn is read back as 0.
-										ecg.tbd_tcambio = (Decimal?)(Convert.IsDBNull(lo[ordtbd_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_tcambio]));
-										ecg.tbd_valormn = (Decimal?)(Convert.IsDBNull(lo[ordtbd_valormn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_valormn]));
-										ecg.tbd_valorme = (Decimal?)(Convert.IsDBNull(lo[ordtbd_valorme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lo[ordtbd_valorme]));
-										ecg.tbd_glosa = Convert.IsDBNull(lo[ordtbd_glosa]) ? Convert.ToString(null) : Convert.ToString(lo[ordtbd_glosa]);
-										ecg.emp_razonsocial = Convert.IsDBNull(lo[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_razonsocial]);
-										ecg.emp_ruc = Convert.IsDBNull(lo[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(lo[ordemp_ruc]);
-										ecg.mnd_des = Convert.IsDBNull(lo[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_des]);
-										ecg.mnd_sigla = Convert.IsDBNull(lo[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_sigla]);
-										ecg.mnd_abrev = Convert.IsDBNull(lo[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(lo[ordmnd_abrev]);
-										ecg.tdoc_descripcion = Convert.IsDBNull(lo[ordtdoc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtdoc_descripcion]);
-										ecg.ttrb_descripcion = Convert.IsDBNull(lo[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordttrb_descripcion]);
-										ecg.cc_descripcion = Convert.IsDBNull(lo[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordcc_descripcion]);
-										ecg.tas_codigo = Convert.IsDBNull(lo[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_codigo]);
-										ecg.tas_descripcion = Convert.IsDBNull(lo[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(lo[ordtas_descripcion]);
-										ecg.trrv_cuenta = Convert.IsDBNull(lo[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_cuenta]);
-										ecg.trrv_id_banco = (Int32?)(Convert.IsDBNull(lo[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(lo[ordtrrv_id_banco]));
-										ecg.trrv_moneda = Convert.IsDBNull(lo[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(lo[ordtrrv_moneda]);
-                            lt.Add(ecg);
+										oEntidad.tbd_tcambio = (Decimal?)(Convert.IsDBNull(valores[ordtbd_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_tcambio]));
+										oEntidad.tbd_valormn = (Decimal?)(Convert.IsDBNull(valores[ordtbd_valormn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valormn]));
+										oEntidad.tbd_valorme = (Decimal?)(Convert.IsDBNull(valores[ordtbd_valorme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valorme]));
+										oEntidad.tbd_glosa = Convert.IsDBNull(valores[ordtbd_glosa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_glosa]);
+										oEntidad.emp_razonsocial = Convert.IsDBNull(valores[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_razonsocial]);
+										oEntidad.emp_ruc = Convert.IsDBNull(valores[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_ruc]);
+										oEntidad.mnd_des = Convert.IsDBNull(valores[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_des]);
+										oEntidad.mnd_sigla = Convert.IsDBNull(valores[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_sigla]);
+										oEntidad.mnd_abrev = Convert.IsDBNull(valores[ordmnd_abrev]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_abrev]);
+										oEntidad.tdoc_descripcion = Convert.IsDBNull(valores[ordtdoc_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordtdoc_descripcion]);
+										oEntidad.ttrb_descripcion = Convert.IsDBNull(valores[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordttrb_descripcion]);
+										oEntidad.cc_descripcion = Convert.IsDBNull(valores[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordcc_descripcion]);
+										oEntidad.tas_codigo = Convert.IsDBNull(valores[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_codigo]);
+										oEntidad.tas_descripcion = Convert.IsDBNull(valores[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_descripcion]);
+										oEntidad.trrv_cuenta = Convert.IsDBNull(valores[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_cuenta]);
+										oEntidad.trrv_id_banco = (Int32?)(Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]));
+										oEntidad.trrv_moneda = Convert.IsDBNull(valores[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_moneda]);
+                            lista.Add(oEntidad);
                         }
                         // Disposing the reader and connection happens after the return, through
                         // the enclosing using blocks.
-                        return lt;
+                        return lista;
                     }
                 }
             }
