@@ -82,18 +82,18 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         // A new entity is made per row, so each list item is independent.
                         // Properties not read by this method keep their defaults.
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
                         // Convert.ToString on a numeric column uses the current thread culture.
                         // For example, a decimal 7.5 becomes "7.5" under an invariant culture and
                         // "7,5" under a culture that uses a comma decimal mark.
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        campania.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
-                        campania.NRO_HORAS_ORDINARIAS_TRA = Convert.IsDBNull(values[_HORAS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_HORAS_TRAB]);
-                        campania.NRO_MINUTOS_ORDINARIAS_TRA = Convert.IsDBNull(values[_MINUTOS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_MINUTOS_TRAB]);
-                        campania.NRO_HORAS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_HRS_EXT]) ? Convert.ToString("") : Convert.ToString(values[_HRS_EXT]);
-                        campania.NRO_MINUTOS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_MNT_EXT]) ? Convert.ToString("") : Convert.ToString(values[_MNT_EXT]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
+                        oEntidad.NRO_HORAS_ORDINARIAS_TRA = Convert.IsDBNull(values[_HORAS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_HORAS_TRAB]);
+                        oEntidad.NRO_MINUTOS_ORDINARIAS_TRA = Convert.IsDBNull(values[_MINUTOS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_MINUTOS_TRAB]);
+                        oEntidad.NRO_HORAS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_HRS_EXT]) ? Convert.ToString("") : Convert.ToString(values[_HRS_EXT]);
+                        oEntidad.NRO_MINUTOS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_MNT_EXT]) ? Convert.ToString("") : Convert.ToString(values[_MNT_EXT]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -149,13 +149,13 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        campania.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
-                        campania.RUC_EMPRESA = Convert.IsDBNull(values[_RUC_EMPRESA]) ? Convert.ToString("") : Convert.ToString(values[_RUC_EMPRESA]);
-                        campania.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_TOTAL]) ? Convert.ToString("") : Convert.ToString(values[_TOTAL]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
+                        oEntidad.RUC_EMPRESA = Convert.IsDBNull(values[_RUC_EMPRESA]) ? Convert.ToString("") : Convert.ToString(values[_RUC_EMPRESA]);
+                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_TOTAL]) ? Convert.ToString("") : Convert.ToString(values[_TOTAL]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -209,17 +209,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
                         // This result names the document number NRO_DOC, unlike DOCIDPER in the
                         // JOR and OR5 results. Both are stored in DocIdPer.
-                        campania.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
                         // COD_SUNAT is stored in ID_SUNAT. The GALMEZO method fills the same property
                         // from its own COD_SUNAT column.
-                        campania.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
-                        campania.NRO_DIAS_SUBSIDIO = Convert.IsDBNull(values[_DIAS_SUBSIDIO]) ? Convert.ToString("") : Convert.ToString(values[_DIAS_SUBSIDIO]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
+                        oEntidad.NRO_DIAS_SUBSIDIO = Convert.IsDBNull(values[_DIAS_SUBSIDIO]) ? Convert.ToString("") : Convert.ToString(values[_DIAS_SUBSIDIO]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -272,16 +272,16 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        campania.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
-                        campania.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
                         // MDV is stored in MONTO_DEVENGADO and MDP in MONTO_PAGADO. Both are kept
                         // as text in the current culture's number format.
-                        campania.MONTO_DEVENGADO = Convert.IsDBNull(values[_MDV]) ? Convert.ToString("") : Convert.ToString(values[_MDV]);
-                        campania.MONTO_PAGADO = Convert.IsDBNull(values[_MDP]) ? Convert.ToString("") : Convert.ToString(values[_MDP]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.MONTO_DEVENGADO = Convert.IsDBNull(values[_MDV]) ? Convert.ToString("") : Convert.ToString(values[_MDV]);
+                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MDP]) ? Convert.ToString("") : Convert.ToString(values[_MDP]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -335,15 +335,15 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        campania.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
-                        campania.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
-                        campania.ESSALUD_VIDA = Convert.IsDBNull(values[_ESSALUDVIDA]) ? Convert.ToString("") : Convert.ToString(values[_ESSALUDVIDA]);
-                        campania.DERECHO_ARTISTA = Convert.IsDBNull(values[_DERECHO_ARTISTA]) ? Convert.ToString("") : Convert.ToString(values[_DERECHO_ARTISTA]);
-                        campania.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
+                        oEntidad.ESSALUD_VIDA = Convert.IsDBNull(values[_ESSALUDVIDA]) ? Convert.ToString("") : Convert.ToString(values[_ESSALUDVIDA]);
+                        oEntidad.DERECHO_ARTISTA = Convert.IsDBNull(values[_DERECHO_ARTISTA]) ? Convert.ToString("") : Convert.ToString(values[_DERECHO_ARTISTA]);
+                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -399,15 +399,15 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        campania.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
                         // ASEGURA_PENSION here carries the SCTR_ESSALUD value, not the column of
                         // the same name read in the TOC method.
-                        campania.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
-                        campania.MONTO_PAGADO = Convert.IsDBNull(values[_MONTO_PAGADO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_PAGADO]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
+                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MONTO_PAGADO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_PAGADO]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -465,16 +465,16 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
-                        campania.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
-                        campania.APELLIDO_PATERNO = Convert.IsDBNull(values[_APELLIDO_PATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_PATERNO]);
-                        campania.APELLIDO_MATERNO = Convert.IsDBNull(values[_APELLIDO_MATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_MATERNO]);
-                        campania.NOMBRES = Convert.IsDBNull(values[_NOMBRES]) ? Convert.ToString("") : Convert.ToString(values[_NOMBRES]);
-                        campania.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
-                        campania.CONVENIO = Convert.IsDBNull(values[_CONVENIO]) ? Convert.ToString("") : Convert.ToString(values[_CONVENIO]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
+                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
+                        oEntidad.APELLIDO_PATERNO = Convert.IsDBNull(values[_APELLIDO_PATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_PATERNO]);
+                        oEntidad.APELLIDO_MATERNO = Convert.IsDBNull(values[_APELLIDO_MATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_MATERNO]);
+                        oEntidad.NOMBRES = Convert.IsDBNull(values[_NOMBRES]) ? Convert.ToString("") : Convert.ToString(values[_NOMBRES]);
+                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
+                        oEntidad.CONVENIO = Convert.IsDBNull(values[_CONVENIO]) ? Convert.ToString("") : Convert.ToString(values[_CONVENIO]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
@@ -533,20 +533,20 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     _listSUNATPLAME = new List<ENT_SUNAT_PLAME>();
                     while (dr.Read())
                     {
-                        ENT_SUNAT_PLAME campania = new ENT_SUNAT_PLAME();
+                        ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        campania.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
-                        campania.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
-                        campania.PK_TIPO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]);
-                        campania.SERIE_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_SERIE_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_SERIE_DOCUMENTO_COMPROBANTE]);
-                        campania.NUMERO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_NUMERO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO_COMPROBANTE]);
-                        campania.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_MONTO_TOTAL_SERVICIO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_TOTAL_SERVICIO]);
+                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
+                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
+                        oEntidad.PK_TIPO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.SERIE_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_SERIE_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_SERIE_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.NUMERO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_NUMERO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_MONTO_TOTAL_SERVICIO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_TOTAL_SERVICIO]);
                         // Dates are turned into text with Convert.ToString, so their format
                         // follows the current thread culture, and a NULL date becomes "".
-                        campania.FECHA_EMISION = Convert.IsDBNull(values[_FECHA_EMISION]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_EMISION]);
-                        campania.FECHA_PAGO = Convert.IsDBNull(values[_FECHA_PAGO]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_PAGO]);
-                        campania.RETENCION_4TA_CATEGORIA = Convert.IsDBNull(values[_RETENCION_4TA_CATEGORIA]) ? Convert.ToString("") : Convert.ToString(values[_RETENCION_4TA_CATEGORIA]);
-                        _listSUNATPLAME.Add(campania);
+                        oEntidad.FECHA_EMISION = Convert.IsDBNull(values[_FECHA_EMISION]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_EMISION]);
+                        oEntidad.FECHA_PAGO = Convert.IsDBNull(values[_FECHA_PAGO]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_PAGO]);
+                        oEntidad.RETENCION_4TA_CATEGORIA = Convert.IsDBNull(values[_RETENCION_4TA_CATEGORIA]) ? Convert.ToString("") : Convert.ToString(values[_RETENCION_4TA_CATEGORIA]);
+                        _listSUNATPLAME.Add(oEntidad);
                     }
                 }
             }
