@@ -87,12 +87,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // Convert.ToString on a numeric column uses the current thread culture.
                         // For example, a decimal 7.5 becomes "7.5" under an invariant culture and
                         // "7,5" under a culture that uses a comma decimal mark.
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
-                        oEntidad.NRO_HORAS_ORDINARIAS_TRA = Convert.IsDBNull(values[_HORAS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_HORAS_TRAB]);
-                        oEntidad.NRO_MINUTOS_ORDINARIAS_TRA = Convert.IsDBNull(values[_MINUTOS_TRAB]) ? Convert.ToString("") : Convert.ToString(values[_MINUTOS_TRAB]);
-                        oEntidad.NRO_HORAS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_HRS_EXT]) ? Convert.ToString("") : Convert.ToString(values[_HRS_EXT]);
-                        oEntidad.NRO_MINUTOS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_MNT_EXT]) ? Convert.ToString("") : Convert.ToString(values[_MNT_EXT]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? "" : Convert.ToString(values[_DOCIDPER]);
+                        oEntidad.NRO_HORAS_ORDINARIAS_TRA = Convert.IsDBNull(values[_HORAS_TRAB]) ? "" : Convert.ToString(values[_HORAS_TRAB]);
+                        oEntidad.NRO_MINUTOS_ORDINARIAS_TRA = Convert.IsDBNull(values[_MINUTOS_TRAB]) ? "" : Convert.ToString(values[_MINUTOS_TRAB]);
+                        oEntidad.NRO_HORAS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_HRS_EXT]) ? "" : Convert.ToString(values[_HRS_EXT]);
+                        oEntidad.NRO_MINUTOS_SOBRETIEMPO_TRA = Convert.IsDBNull(values[_MNT_EXT]) ? "" : Convert.ToString(values[_MNT_EXT]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -151,10 +151,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? Convert.ToString("") : Convert.ToString(values[_DOCIDPER]);
-                        oEntidad.RUC_EMPRESA = Convert.IsDBNull(values[_RUC_EMPRESA]) ? Convert.ToString("") : Convert.ToString(values[_RUC_EMPRESA]);
-                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_TOTAL]) ? Convert.ToString("") : Convert.ToString(values[_TOTAL]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_DOCIDPER]) ? "" : Convert.ToString(values[_DOCIDPER]);
+                        oEntidad.RUC_EMPRESA = Convert.IsDBNull(values[_RUC_EMPRESA]) ? "" : Convert.ToString(values[_RUC_EMPRESA]);
+                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_TOTAL]) ? "" : Convert.ToString(values[_TOTAL]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -211,14 +211,14 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
                         // This result names the document number NRO_DOC, unlike DOCIDPER in the
                         // JOR and OR5 results. Both are stored in DocIdPer.
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? "" : Convert.ToString(values[_NRO_DOC]);
                         // COD_SUNAT is stored in ID_SUNAT. The GALMEZO method fills the same property
                         // from its own COD_SUNAT column.
-                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
-                        oEntidad.NRO_DIAS_SUBSIDIO = Convert.IsDBNull(values[_DIAS_SUBSIDIO]) ? Convert.ToString("") : Convert.ToString(values[_DIAS_SUBSIDIO]);
+                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? "" : Convert.ToString(values[_COD_SUNAT]);
+                        oEntidad.NRO_DIAS_SUBSIDIO = Convert.IsDBNull(values[_DIAS_SUBSIDIO]) ? "" : Convert.ToString(values[_DIAS_SUBSIDIO]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -274,13 +274,13 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
-                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? Convert.ToString("") : Convert.ToString(values[_COD_SUNAT]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? "" : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.ID_SUNAT = Convert.IsDBNull(values[_COD_SUNAT]) ? "" : Convert.ToString(values[_COD_SUNAT]);
                         // MDV is stored in MONTO_DEVENGADO and MDP in MONTO_PAGADO. Both are kept
                         // as text in the current culture's number format.
-                        oEntidad.MONTO_DEVENGADO = Convert.IsDBNull(values[_MDV]) ? Convert.ToString("") : Convert.ToString(values[_MDV]);
-                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MDP]) ? Convert.ToString("") : Convert.ToString(values[_MDP]);
+                        oEntidad.MONTO_DEVENGADO = Convert.IsDBNull(values[_MDV]) ? "" : Convert.ToString(values[_MDV]);
+                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MDP]) ? "" : Convert.ToString(values[_MDP]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -337,12 +337,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
-                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
-                        oEntidad.ESSALUD_VIDA = Convert.IsDBNull(values[_ESSALUDVIDA]) ? Convert.ToString("") : Convert.ToString(values[_ESSALUDVIDA]);
-                        oEntidad.DERECHO_ARTISTA = Convert.IsDBNull(values[_DERECHO_ARTISTA]) ? Convert.ToString("") : Convert.ToString(values[_DERECHO_ARTISTA]);
-                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? "" : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? "" : Convert.ToString(values[_ASEGURA_PENSION]);
+                        oEntidad.ESSALUD_VIDA = Convert.IsDBNull(values[_ESSALUDVIDA]) ? "" : Convert.ToString(values[_ESSALUDVIDA]);
+                        oEntidad.DERECHO_ARTISTA = Convert.IsDBNull(values[_DERECHO_ARTISTA]) ? "" : Convert.ToString(values[_DERECHO_ARTISTA]);
+                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? "" : Convert.ToString(values[_DOMICILIADO]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -401,12 +401,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? Convert.ToString("") : Convert.ToString(values[_TIP_DOC]);
-                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? Convert.ToString("") : Convert.ToString(values[_NRO_DOC]);
+                        oEntidad.TipDocPer = Convert.IsDBNull(values[_TIP_DOC]) ? "" : Convert.ToString(values[_TIP_DOC]);
+                        oEntidad.DocIdPer = Convert.IsDBNull(values[_NRO_DOC]) ? "" : Convert.ToString(values[_NRO_DOC]);
                         // ASEGURA_PENSION here carries the SCTR_ESSALUD value, not the column of
                         // the same name read in the TOC method.
-                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? Convert.ToString("") : Convert.ToString(values[_ASEGURA_PENSION]);
-                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MONTO_PAGADO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_PAGADO]);
+                        oEntidad.ASEGURA_PENSION = Convert.IsDBNull(values[_ASEGURA_PENSION]) ? "" : Convert.ToString(values[_ASEGURA_PENSION]);
+                        oEntidad.MONTO_PAGADO = Convert.IsDBNull(values[_MONTO_PAGADO]) ? "" : Convert.ToString(values[_MONTO_PAGADO]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -467,13 +467,13 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
-                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
-                        oEntidad.APELLIDO_PATERNO = Convert.IsDBNull(values[_APELLIDO_PATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_PATERNO]);
-                        oEntidad.APELLIDO_MATERNO = Convert.IsDBNull(values[_APELLIDO_MATERNO]) ? Convert.ToString("") : Convert.ToString(values[_APELLIDO_MATERNO]);
-                        oEntidad.NOMBRES = Convert.IsDBNull(values[_NOMBRES]) ? Convert.ToString("") : Convert.ToString(values[_NOMBRES]);
-                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? Convert.ToString("") : Convert.ToString(values[_DOMICILIADO]);
-                        oEntidad.CONVENIO = Convert.IsDBNull(values[_CONVENIO]) ? Convert.ToString("") : Convert.ToString(values[_CONVENIO]);
+                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? "" : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
+                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? "" : Convert.ToString(values[_NUMERO_DOCUMENTO]);
+                        oEntidad.APELLIDO_PATERNO = Convert.IsDBNull(values[_APELLIDO_PATERNO]) ? "" : Convert.ToString(values[_APELLIDO_PATERNO]);
+                        oEntidad.APELLIDO_MATERNO = Convert.IsDBNull(values[_APELLIDO_MATERNO]) ? "" : Convert.ToString(values[_APELLIDO_MATERNO]);
+                        oEntidad.NOMBRES = Convert.IsDBNull(values[_NOMBRES]) ? "" : Convert.ToString(values[_NOMBRES]);
+                        oEntidad.DOMICILIADO = Convert.IsDBNull(values[_DOMICILIADO]) ? "" : Convert.ToString(values[_DOMICILIADO]);
+                        oEntidad.CONVENIO = Convert.IsDBNull(values[_CONVENIO]) ? "" : Convert.ToString(values[_CONVENIO]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }
@@ -535,17 +535,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_SUNAT_PLAME oEntidad = new ENT_SUNAT_PLAME();
                         dr.GetValues(values);
-                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
-                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO]);
-                        oEntidad.PK_TIPO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]);
-                        oEntidad.SERIE_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_SERIE_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_SERIE_DOCUMENTO_COMPROBANTE]);
-                        oEntidad.NUMERO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_NUMERO_DOCUMENTO_COMPROBANTE]) ? Convert.ToString("") : Convert.ToString(values[_NUMERO_DOCUMENTO_COMPROBANTE]);
-                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_MONTO_TOTAL_SERVICIO]) ? Convert.ToString("") : Convert.ToString(values[_MONTO_TOTAL_SERVICIO]);
+                        oEntidad.PK_TIPO_DOCUMENTO = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO]) ? "" : Convert.ToString(values[_PK_TIPO_DOCUMENTO]);
+                        oEntidad.NUMERO_DOCUMENTO = Convert.IsDBNull(values[_NUMERO_DOCUMENTO]) ? "" : Convert.ToString(values[_NUMERO_DOCUMENTO]);
+                        oEntidad.PK_TIPO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]) ? "" : Convert.ToString(values[_PK_TIPO_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.SERIE_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_SERIE_DOCUMENTO_COMPROBANTE]) ? "" : Convert.ToString(values[_SERIE_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.NUMERO_DOCUMENTO_COMPROBANTE = Convert.IsDBNull(values[_NUMERO_DOCUMENTO_COMPROBANTE]) ? "" : Convert.ToString(values[_NUMERO_DOCUMENTO_COMPROBANTE]);
+                        oEntidad.MONTO_TOTAL_SERVICIO = Convert.IsDBNull(values[_MONTO_TOTAL_SERVICIO]) ? "" : Convert.ToString(values[_MONTO_TOTAL_SERVICIO]);
                         // Dates are turned into text with Convert.ToString, so their format
                         // follows the current thread culture, and a NULL date becomes "".
-                        oEntidad.FECHA_EMISION = Convert.IsDBNull(values[_FECHA_EMISION]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_EMISION]);
-                        oEntidad.FECHA_PAGO = Convert.IsDBNull(values[_FECHA_PAGO]) ? Convert.ToString("") : Convert.ToString(values[_FECHA_PAGO]);
-                        oEntidad.RETENCION_4TA_CATEGORIA = Convert.IsDBNull(values[_RETENCION_4TA_CATEGORIA]) ? Convert.ToString("") : Convert.ToString(values[_RETENCION_4TA_CATEGORIA]);
+                        oEntidad.FECHA_EMISION = Convert.IsDBNull(values[_FECHA_EMISION]) ? "" : Convert.ToString(values[_FECHA_EMISION]);
+                        oEntidad.FECHA_PAGO = Convert.IsDBNull(values[_FECHA_PAGO]) ? "" : Convert.ToString(values[_FECHA_PAGO]);
+                        oEntidad.RETENCION_4TA_CATEGORIA = Convert.IsDBNull(values[_RETENCION_4TA_CATEGORIA]) ? "" : Convert.ToString(values[_RETENCION_4TA_CATEGORIA]);
                         _listSUNATPLAME.Add(oEntidad);
                     }
                 }

@@ -115,13 +115,13 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         getTLINEA.CCIA = Convert.IsDBNull(xdatos[xCCIA]) ? Convert.ToString(null) : Convert.ToString(xdatos[xCCIA]);
                         // Description columns from joined accounts, categories and stock type fall
                         // back to "" when NULL, unlike the code columns above.
-                        getTLINEA.t_cuenta_ventas = Convert.IsDBNull(xdatos[t_cuenta_ventas]) ? Convert.ToString("") : Convert.ToString(xdatos[t_cuenta_ventas]);
-                        getTLINEA.t_cuenta_compras = Convert.IsDBNull(xdatos[t_cuenta_compras]) ? Convert.ToString("") : Convert.ToString(xdatos[t_cuenta_compras]);
-                        getTLINEA.t_cuenta_inventario = Convert.IsDBNull(xdatos[t_cuenta_inventario]) ? Convert.ToString("") : Convert.ToString(xdatos[t_cuenta_inventario]);
-                        getTLINEA.t_rubro_gasto = Convert.IsDBNull(xdatos[t_rubro_gasto]) ? Convert.ToString("") : Convert.ToString(xdatos[t_rubro_gasto]);
-                        getTLINEA.t_rubro_ingreso = Convert.IsDBNull(xdatos[t_rubro_ingreso]) ? Convert.ToString("") : Convert.ToString(xdatos[t_rubro_ingreso]);
-                        getTLINEA.c_existencia = Convert.IsDBNull(xdatos[c_existencia]) ? Convert.ToString("") : Convert.ToString(xdatos[c_existencia]);
-                        getTLINEA.t_existencia = Convert.IsDBNull(xdatos[t_existencia]) ? Convert.ToString("") : Convert.ToString(xdatos[t_existencia]);
+                        getTLINEA.t_cuenta_ventas = Convert.IsDBNull(xdatos[t_cuenta_ventas]) ? "" : Convert.ToString(xdatos[t_cuenta_ventas]);
+                        getTLINEA.t_cuenta_compras = Convert.IsDBNull(xdatos[t_cuenta_compras]) ? "" : Convert.ToString(xdatos[t_cuenta_compras]);
+                        getTLINEA.t_cuenta_inventario = Convert.IsDBNull(xdatos[t_cuenta_inventario]) ? "" : Convert.ToString(xdatos[t_cuenta_inventario]);
+                        getTLINEA.t_rubro_gasto = Convert.IsDBNull(xdatos[t_rubro_gasto]) ? "" : Convert.ToString(xdatos[t_rubro_gasto]);
+                        getTLINEA.t_rubro_ingreso = Convert.IsDBNull(xdatos[t_rubro_ingreso]) ? "" : Convert.ToString(xdatos[t_rubro_ingreso]);
+                        getTLINEA.c_existencia = Convert.IsDBNull(xdatos[c_existencia]) ? "" : Convert.ToString(xdatos[c_existencia]);
+                        getTLINEA.t_existencia = Convert.IsDBNull(xdatos[t_existencia]) ? "" : Convert.ToString(xdatos[t_existencia]);
 
                         getListarTLINEA.Add(getTLINEA);
 

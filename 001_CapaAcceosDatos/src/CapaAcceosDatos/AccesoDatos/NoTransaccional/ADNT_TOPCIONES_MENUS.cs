@@ -92,14 +92,14 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // In this class NULL text columns become "", never null. The command class
                         // below keeps null instead, so the two entity lists handle missing text
                         // differently.
-                        oENT_TOPCIONES_MENUS.c_opcion = Convert.IsDBNull(array[c_opcion]) ? Convert.ToString("") : Convert.ToString(array[c_opcion]);
-                        oENT_TOPCIONES_MENUS.t_opcion = Convert.IsDBNull(array[t_opcion]) ? Convert.ToString("") : Convert.ToString(array[t_opcion]);
-                        oENT_TOPCIONES_MENUS.t_observaciones = Convert.IsDBNull(array[t_observaciones]) ? Convert.ToString("") : Convert.ToString(array[t_observaciones]);
+                        oENT_TOPCIONES_MENUS.c_opcion = Convert.IsDBNull(array[c_opcion]) ? "" : Convert.ToString(array[c_opcion]);
+                        oENT_TOPCIONES_MENUS.t_opcion = Convert.IsDBNull(array[t_opcion]) ? "" : Convert.ToString(array[t_opcion]);
+                        oENT_TOPCIONES_MENUS.t_observaciones = Convert.IsDBNull(array[t_observaciones]) ? "" : Convert.ToString(array[t_observaciones]);
                         // The procedure's c_opcion_parent column is stored in c_parent, the same
                         // property the main menu method fills from its c_parent column.
-                        oENT_TOPCIONES_MENUS.c_parent = Convert.IsDBNull(array[c_opcion_parent]) ? Convert.ToString("") : Convert.ToString(array[c_opcion_parent]);
-                        oENT_TOPCIONES_MENUS.t_formulario = Convert.IsDBNull(array[t_formulario]) ? Convert.ToString("") : Convert.ToString(array[t_formulario]);
-                        oENT_TOPCIONES_MENUS.t_clase = Convert.IsDBNull(array[t_clase]) ? Convert.ToString("") : Convert.ToString(array[t_clase]);
+                        oENT_TOPCIONES_MENUS.c_parent = Convert.IsDBNull(array[c_opcion_parent]) ? "" : Convert.ToString(array[c_opcion_parent]);
+                        oENT_TOPCIONES_MENUS.t_formulario = Convert.IsDBNull(array[t_formulario]) ? "" : Convert.ToString(array[t_formulario]);
+                        oENT_TOPCIONES_MENUS.t_clase = Convert.IsDBNull(array[t_clase]) ? "" : Convert.ToString(array[t_clase]);
                         // A NULL flag reads as false, so a missing value hides the option in the
                         // same way an explicit false does.
                         oENT_TOPCIONES_MENUS.siempre_vibile = Convert.IsDBNull(array[siempre_vibile]) ? false : Convert.ToBoolean(array[siempre_vibile]) ;
@@ -107,27 +107,27 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // A NULL order becomes 0, so options with no order sort together with any
                         // explicit 0.
                         oENT_TOPCIONES_MENUS.orden =(int?)(Convert.IsDBNull(array[orden]) ? 0 : Convert.ToInt32(array[orden]));
-                        oENT_TOPCIONES_MENUS.t_imagen = Convert.IsDBNull(array[t_imagen]) ? Convert.ToString("") : Convert.ToString(array[t_imagen]);
-                        oENT_TOPCIONES_MENUS.t_comando = Convert.IsDBNull(array[t_comando]) ? Convert.ToString("") : Convert.ToString(array[t_comando]);
+                        oENT_TOPCIONES_MENUS.t_imagen = Convert.IsDBNull(array[t_imagen]) ? "" : Convert.ToString(array[t_imagen]);
+                        oENT_TOPCIONES_MENUS.t_comando = Convert.IsDBNull(array[t_comando]) ? "" : Convert.ToString(array[t_comando]);
                         oENT_TOPCIONES_MENUS.flag_parametro = Convert.IsDBNull(array[flag_parametro]) ? false : Convert.ToBoolean(array[flag_parametro]);
-                        oENT_TOPCIONES_MENUS.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_01]);
-                        oENT_TOPCIONES_MENUS.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_02]);
-                        oENT_TOPCIONES_MENUS.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_03]);
-                        oENT_TOPCIONES_MENUS.tecla_1 = Convert.IsDBNull(array[tecla_1]) ? Convert.ToString("") : Convert.ToString(array[tecla_1]);
-                        oENT_TOPCIONES_MENUS.tecla_2 = Convert.IsDBNull(array[tecla_2]) ? Convert.ToString("") : Convert.ToString(array[tecla_2]);
+                        oENT_TOPCIONES_MENUS.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? "" : Convert.ToString(array[t_parametro_01]);
+                        oENT_TOPCIONES_MENUS.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? "" : Convert.ToString(array[t_parametro_02]);
+                        oENT_TOPCIONES_MENUS.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? "" : Convert.ToString(array[t_parametro_03]);
+                        oENT_TOPCIONES_MENUS.tecla_1 = Convert.IsDBNull(array[tecla_1]) ? "" : Convert.ToString(array[tecla_1]);
+                        oENT_TOPCIONES_MENUS.tecla_2 = Convert.IsDBNull(array[tecla_2]) ? "" : Convert.ToString(array[tecla_2]);
                         // The res_* permission columns are copied as text, not as booleans. Any
                         // interpretation of their values is left to the caller.
-                        oENT_TOPCIONES_MENUS.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? Convert.ToString("") : Convert.ToString(array[res_nuevo]);
-                        oENT_TOPCIONES_MENUS.res_editar = Convert.IsDBNull(array[res_editar]) ? Convert.ToString("") : Convert.ToString(array[res_editar]);
-                        oENT_TOPCIONES_MENUS.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? Convert.ToString("") : Convert.ToString(array[res_eliminar]);
-                        oENT_TOPCIONES_MENUS.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? Convert.ToString("") : Convert.ToString(array[res_solo_vista]);
-                        oENT_TOPCIONES_MENUS.res_restringido = Convert.IsDBNull(array[res_restringido]) ? Convert.ToString("") : Convert.ToString(array[res_restringido]);
-                        oENT_TOPCIONES_MENUS.res_oculto = Convert.IsDBNull(array[res_oculto]) ? Convert.ToString("") : Convert.ToString(array[res_oculto]);
+                        oENT_TOPCIONES_MENUS.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? "" : Convert.ToString(array[res_nuevo]);
+                        oENT_TOPCIONES_MENUS.res_editar = Convert.IsDBNull(array[res_editar]) ? "" : Convert.ToString(array[res_editar]);
+                        oENT_TOPCIONES_MENUS.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? "" : Convert.ToString(array[res_eliminar]);
+                        oENT_TOPCIONES_MENUS.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? "" : Convert.ToString(array[res_solo_vista]);
+                        oENT_TOPCIONES_MENUS.res_restringido = Convert.IsDBNull(array[res_restringido]) ? "" : Convert.ToString(array[res_restringido]);
+                        oENT_TOPCIONES_MENUS.res_oculto = Convert.IsDBNull(array[res_oculto]) ? "" : Convert.ToString(array[res_oculto]);
                         // Convert.ToInt32(null) returns 0, so a NULL image number arrives as 0,
                         // not as a null int?.
                         oENT_TOPCIONES_MENUS.t_imagen_numero = (int?)(Convert.IsDBNull(array[t_imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(array[t_imagen_numero]));
-                        oENT_TOPCIONES_MENUS.c_colorfondo = Convert.IsDBNull(array[c_colorfondo]) ? Convert.ToString("") : Convert.ToString(array[c_colorfondo]);
-                        oENT_TOPCIONES_MENUS.c_colorletra = Convert.IsDBNull(array[c_colorletra]) ? Convert.ToString("") : Convert.ToString(array[c_colorletra]);
+                        oENT_TOPCIONES_MENUS.c_colorfondo = Convert.IsDBNull(array[c_colorfondo]) ? "" : Convert.ToString(array[c_colorfondo]);
+                        oENT_TOPCIONES_MENUS.c_colorletra = Convert.IsDBNull(array[c_colorletra]) ? "" : Convert.ToString(array[c_colorletra]);
                         oLstENT_TOPCIONES_MENUS.Add(oENT_TOPCIONES_MENUS);
                     }
                 }
@@ -218,51 +218,51 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         ENT_TOPCIONES_MENUS oTABLA = new ENT_TOPCIONES_MENUS();
                         oSqlDtr.GetValues(array);
-                        oTABLA.c_empresa = Convert.IsDBNull(array[c_empresa]) ? Convert.ToString("") : Convert.ToString(array[c_empresa]);
-                        oTABLA.c_dominio = Convert.IsDBNull(array[c_dominio]) ? Convert.ToString("") : Convert.ToString(array[c_dominio]);
-                        oTABLA.c_modulo = Convert.IsDBNull(array[c_modulo]) ? Convert.ToString("") : Convert.ToString(array[c_modulo]);
-                        oTABLA.c_opcion = Convert.IsDBNull(array[c_opcion]) ? Convert.ToString("") : Convert.ToString(array[c_opcion]);
+                        oTABLA.c_empresa = Convert.IsDBNull(array[c_empresa]) ? "" : Convert.ToString(array[c_empresa]);
+                        oTABLA.c_dominio = Convert.IsDBNull(array[c_dominio]) ? "" : Convert.ToString(array[c_dominio]);
+                        oTABLA.c_modulo = Convert.IsDBNull(array[c_modulo]) ? "" : Convert.ToString(array[c_modulo]);
+                        oTABLA.c_opcion = Convert.IsDBNull(array[c_opcion]) ? "" : Convert.ToString(array[c_opcion]);
                         // Convert.ToBoolean(null) returns false, so a NULL access flag denies
                         // access in the same way an explicit false does.
                         oTABLA.flag_acceso = Convert.IsDBNull(array[flag_acceso]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_acceso]);
-                        oTABLA.t_dominio = Convert.IsDBNull(array[t_dominio]) ? Convert.ToString("") : Convert.ToString(array[t_dominio]);
-                        oTABLA.t_modulo = Convert.IsDBNull(array[t_modulo]) ? Convert.ToString("") : Convert.ToString(array[t_modulo]);
-                        oTABLA.t_opcion = Convert.IsDBNull(array[t_opcion]) ? Convert.ToString("") : Convert.ToString(array[t_opcion]);
+                        oTABLA.t_dominio = Convert.IsDBNull(array[t_dominio]) ? "" : Convert.ToString(array[t_dominio]);
+                        oTABLA.t_modulo = Convert.IsDBNull(array[t_modulo]) ? "" : Convert.ToString(array[t_modulo]);
+                        oTABLA.t_opcion = Convert.IsDBNull(array[t_opcion]) ? "" : Convert.ToString(array[t_opcion]);
                         // The order is kept as text, so ordering by this value is string ordering.
                         // "10" sorts before "9".
-                        oTABLA.t_orden = Convert.IsDBNull(array[t_orden]) ? Convert.ToString("") : Convert.ToString(array[t_orden]);
-                        oTABLA.c_parent = Convert.IsDBNull(array[c_parent]) ? Convert.ToString("") : Convert.ToString(array[c_parent]);
-                        oTABLA.t_parent = Convert.IsDBNull(array[t_parent]) ? Convert.ToString("") : Convert.ToString(array[t_parent]);
+                        oTABLA.t_orden = Convert.IsDBNull(array[t_orden]) ? "" : Convert.ToString(array[t_orden]);
+                        oTABLA.c_parent = Convert.IsDBNull(array[c_parent]) ? "" : Convert.ToString(array[c_parent]);
+                        oTABLA.t_parent = Convert.IsDBNull(array[t_parent]) ? "" : Convert.ToString(array[t_parent]);
                         oTABLA.flag_existe = Convert.IsDBNull(array[flag_existe]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_existe]);
-                        oTABLA.t_formulario = Convert.IsDBNull(array[t_formulario]) ? Convert.ToString("") : Convert.ToString(array[t_formulario]);
+                        oTABLA.t_formulario = Convert.IsDBNull(array[t_formulario]) ? "" : Convert.ToString(array[t_formulario]);
                         // Convert.ToInt32(null) is 0, so a NULL system-menu flag cannot be told
                         // apart from 0.
                         oTABLA.flag_menu_sistema = Convert.IsDBNull(array[flag_menu_sistema]) ? Convert.ToInt32(null) : Convert.ToInt32(array[flag_menu_sistema]);
-                        oTABLA.gusr_empresa = Convert.IsDBNull(array[gusr_empresa]) ? Convert.ToString("") : Convert.ToString(array[gusr_empresa]);
-                        oTABLA.gusr_dominio = Convert.IsDBNull(array[gusr_dominio]) ? Convert.ToString("") : Convert.ToString(array[gusr_dominio]);
+                        oTABLA.gusr_empresa = Convert.IsDBNull(array[gusr_empresa]) ? "" : Convert.ToString(array[gusr_empresa]);
+                        oTABLA.gusr_dominio = Convert.IsDBNull(array[gusr_dominio]) ? "" : Convert.ToString(array[gusr_dominio]);
 
                         // A NULL menu id becomes 0, unlike the text columns, which become "".
                         oTABLA.id_tabla_menu = Convert.IsDBNull(array[id_tabla_menu]) ? Convert.ToInt32(null) : Convert.ToInt32(array[id_tabla_menu]);
-                        oTABLA.t_clase = Convert.IsDBNull(array[t_clase]) ? Convert.ToString("") : Convert.ToString(array[t_clase]);
+                        oTABLA.t_clase = Convert.IsDBNull(array[t_clase]) ? "" : Convert.ToString(array[t_clase]);
                         oTABLA.flag_parametro = Convert.IsDBNull(array[flag_parametro]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_parametro]);
-                        oTABLA.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_01]);
-                        oTABLA.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_02]);
-                        oTABLA.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? Convert.ToString("") : Convert.ToString(array[t_parametro_03]);
+                        oTABLA.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? "" : Convert.ToString(array[t_parametro_01]);
+                        oTABLA.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? "" : Convert.ToString(array[t_parametro_02]);
+                        oTABLA.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? "" : Convert.ToString(array[t_parametro_03]);
 
 
-                        oTABLA.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? Convert.ToString("") : Convert.ToString(array[res_nuevo]);
-                        oTABLA.res_editar = Convert.IsDBNull(array[res_editar]) ? Convert.ToString("") : Convert.ToString(array[res_editar]);
-                        oTABLA.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? Convert.ToString("") : Convert.ToString(array[res_eliminar]);
-                        oTABLA.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? Convert.ToString("") : Convert.ToString(array[res_solo_vista]);
-                        oTABLA.res_restringido = Convert.IsDBNull(array[res_restringido]) ? Convert.ToString("") : Convert.ToString(array[res_restringido]);
-                        oTABLA.res_oculto = Convert.IsDBNull(array[res_oculto]) ? Convert.ToString("") : Convert.ToString(array[res_oculto]);
+                        oTABLA.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? "" : Convert.ToString(array[res_nuevo]);
+                        oTABLA.res_editar = Convert.IsDBNull(array[res_editar]) ? "" : Convert.ToString(array[res_editar]);
+                        oTABLA.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? "" : Convert.ToString(array[res_eliminar]);
+                        oTABLA.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? "" : Convert.ToString(array[res_solo_vista]);
+                        oTABLA.res_restringido = Convert.IsDBNull(array[res_restringido]) ? "" : Convert.ToString(array[res_restringido]);
+                        oTABLA.res_oculto = Convert.IsDBNull(array[res_oculto]) ? "" : Convert.ToString(array[res_oculto]);
 
-                        oTABLA.t_comando = Convert.IsDBNull(array[t_comando]) ? Convert.ToString("") : Convert.ToString(array[t_comando]);
+                        oTABLA.t_comando = Convert.IsDBNull(array[t_comando]) ? "" : Convert.ToString(array[t_comando]);
                         // A NULL image number becomes 0, matching the listing method above.
                         oTABLA.t_imagen_numero = Convert.IsDBNull(array[imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(array[imagen_numero]);
 
-                        oTABLA.c_colorfondo = Convert.IsDBNull(array[color_fondo]) ? Convert.ToString("") : Convert.ToString(array[color_fondo]);
-                        oTABLA.c_colorletra = Convert.IsDBNull(array[color_letra]) ? Convert.ToString("") : Convert.ToString(array[color_letra]);
+                        oTABLA.c_colorfondo = Convert.IsDBNull(array[color_fondo]) ? "" : Convert.ToString(array[color_fondo]);
+                        oTABLA.c_colorletra = Convert.IsDBNull(array[color_letra]) ? "" : Convert.ToString(array[color_letra]);
 
 
 

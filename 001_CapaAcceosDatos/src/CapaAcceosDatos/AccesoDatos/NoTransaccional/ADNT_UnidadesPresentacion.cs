@@ -65,8 +65,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                 classENT_UnidadesPresentacion.ump_cod = Convert.IsDBNull(values[ordinal2]) ? Convert.ToString(null) : Convert.ToString(values[ordinal2]);
                                 // Unlike the code, NULL description and abbreviation become ""
                                 // rather than null.
-                                classENT_UnidadesPresentacion.ump_des = Convert.IsDBNull(values[ordinal3]) ? Convert.ToString("") : Convert.ToString(values[ordinal3]);
-                                classENT_UnidadesPresentacion.ump_abre = Convert.IsDBNull(values[ordinal4]) ? Convert.ToString("") : Convert.ToString(values[ordinal4]);
+                                classENT_UnidadesPresentacion.ump_des = Convert.IsDBNull(values[ordinal3]) ? "" : Convert.ToString(values[ordinal3]);
+                                classENT_UnidadesPresentacion.ump_abre = Convert.IsDBNull(values[ordinal4]) ? "" : Convert.ToString(values[ordinal4]);
 
 
                                 olsEnt.Add(classENT_UnidadesPresentacion);

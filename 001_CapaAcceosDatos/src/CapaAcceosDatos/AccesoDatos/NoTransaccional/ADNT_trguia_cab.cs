@@ -222,9 +222,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         Entidad.inc_estado = Convert.IsDBNull(valoresLector[campoinc_estado]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(valoresLector[campoinc_estado]);
                         // The partner code, document number and name fall back to "" rather than
                         // null, so callers can bind them without null checks.
-                        Entidad.c_ctacte = Convert.IsDBNull(valoresLector[campoc_ctacte]) ? Convert.ToString("") : Convert.ToString(valoresLector[campoc_ctacte]);
-                        Entidad.c_numero_documento = Convert.IsDBNull(valoresLector[campoc_numero_documento]) ? Convert.ToString("") : Convert.ToString(valoresLector[campoc_numero_documento]);
-                        Entidad.t_razon_social = Convert.IsDBNull(valoresLector[campot_razon_social]) ? Convert.ToString("") : Convert.ToString(valoresLector[campot_razon_social]);
+                        Entidad.c_ctacte = Convert.IsDBNull(valoresLector[campoc_ctacte]) ? "" : Convert.ToString(valoresLector[campoc_ctacte]);
+                        Entidad.c_numero_documento = Convert.IsDBNull(valoresLector[campoc_numero_documento]) ? "" : Convert.ToString(valoresLector[campoc_numero_documento]);
+                        Entidad.t_razon_social = Convert.IsDBNull(valoresLector[campot_razon_social]) ? "" : Convert.ToString(valoresLector[campot_razon_social]);
                         Entidad.t_direccion_ctacte = Convert.IsDBNull(valoresLector[campot_direccion_ctacte]) ? Convert.ToString((String)null) : Convert.ToString(valoresLector[campot_direccion_ctacte]);
                         Entidad.t_direccion_entrega = Convert.IsDBNull(valoresLector[campot_direccion_entrega]) ? Convert.ToString((String)null) : Convert.ToString(valoresLector[campot_direccion_entrega]);
                         Entidad.mal_codigo = Convert.IsDBNull(valoresLector[campomal_codigo]) ? Convert.ToString((String)null) : Convert.ToString(valoresLector[campomal_codigo]);
