@@ -64,8 +64,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                         // A NULL id becomes 0 and a NULL price becomes 0. A missing price
                         // therefore reads as a price of 0.
-                        objENT.id_lista_precio = Convert.IsDBNull(values[_id_lista_precio_Orden]) ? Convert.ToInt32(0) : Convert.ToInt32(values[_id_lista_precio_Orden]);
-                        objENT.id_articulo = Convert.IsDBNull(values[_id_articulo_Orden]) ? Convert.ToInt32(0) : Convert.ToInt32(values[_id_articulo_Orden]);
+                        objENT.id_lista_precio = Convert.IsDBNull(values[_id_lista_precio_Orden]) ? 0 : Convert.ToInt32(values[_id_lista_precio_Orden]);
+                        objENT.id_articulo = Convert.IsDBNull(values[_id_articulo_Orden]) ? 0 : Convert.ToInt32(values[_id_articulo_Orden]);
                         objENT.c_periodo = Convert.IsDBNull(values[_c_periodo_Orden]) ? Convert.ToString(null) : Convert.ToString(values[_c_periodo_Orden]);
                         // The n_precio column is stored in precio_mn.
                         objENT.precio_mn = Convert.IsDBNull(values[_n_precio_Orden]) ? Convert.ToDecimal(0) : Convert.ToDecimal(values[_n_precio_Orden]);
