@@ -25,7 +25,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
-            List<ENT_trtaller_det_notas> aFlds = null;
+            List<ENT_trtaller_det_notas> lista = null;
             SqlCommand xComando = new SqlCommand();
             xComando.Connection = conn;
             xComando.CommandType = CommandType.StoredProcedure;
@@ -57,29 +57,29 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // when no rows match. The result is null only when the reader reports 0.
                 if (dtrIListado.RecordsAffected != 0)
                 {
-                    aFlds = new List<ENT_trtaller_det_notas>();
+                    lista = new List<ENT_trtaller_det_notas>();
                     while (dtrIListado.Read())
                     {
-                        ENT_trtaller_det_notas aFld = new ENT_trtaller_det_notas();
+                        ENT_trtaller_det_notas oEntidad = new ENT_trtaller_det_notas();
                         dtrIListado.GetValues(_xli);
-                        aFld.rtn_empresa = Convert.IsDBNull(_xli[indrtn_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_empresa]);
-                        aFld.rtn_periodo = Convert.IsDBNull(_xli[indrtn_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_periodo]);
-                        aFld.rtn_tipo = Convert.IsDBNull(_xli[indrtn_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_tipo]);
-                        aFld.rtn_registro = Convert.IsDBNull(_xli[indrtn_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_registro]);
+                        oEntidad.rtn_empresa = Convert.IsDBNull(_xli[indrtn_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_empresa]);
+                        oEntidad.rtn_periodo = Convert.IsDBNull(_xli[indrtn_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_periodo]);
+                        oEntidad.rtn_tipo = Convert.IsDBNull(_xli[indrtn_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_tipo]);
+                        oEntidad.rtn_registro = Convert.IsDBNull(_xli[indrtn_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_registro]);
                         // Convert.ToInt32 of a null string gives 0, so a NULL item reads as 0.
-                        aFld.rtn_item = Convert.IsDBNull(_xli[indrtn_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indrtn_item]);
-                        aFld.rtn_glosa = Convert.IsDBNull(_xli[indrtn_glosa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_glosa]);
+                        oEntidad.rtn_item = Convert.IsDBNull(_xli[indrtn_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indrtn_item]);
+                        oEntidad.rtn_glosa = Convert.IsDBNull(_xli[indrtn_glosa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_glosa]);
                         // Convert.ToDateTime of a null string gives DateTime.MinValue, the value a
                         // NULL timestamp turns into.
-                        aFld.rtn_fechahora = Convert.IsDBNull(_xli[indrtn_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indrtn_fechahora]);
-                        aFld.rtn_usuario = Convert.IsDBNull(_xli[indrtn_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_usuario]);
+                        oEntidad.rtn_fechahora = Convert.IsDBNull(_xli[indrtn_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indrtn_fechahora]);
+                        oEntidad.rtn_usuario = Convert.IsDBNull(_xli[indrtn_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indrtn_usuario]);
 
-                        aFlds.Add(aFld);
+                        lista.Add(oEntidad);
                     }
                 }
             }
 
-            return aFlds;
+            return lista;
         }
 
     }

@@ -26,7 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
-            List<ENT_trtaller_det_tareas> aFlds = null;
+            List<ENT_trtaller_det_tareas> lista = null;
             SqlCommand xComando = new SqlCommand();
             xComando.Connection = conn;
             xComando.CommandType = CommandType.StoredProcedure;
@@ -61,35 +61,35 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // returns an empty list here.
                 if (dtrIListado.RecordsAffected != 0)
                 {
-                    aFlds = new List<ENT_trtaller_det_tareas>();
+                    lista = new List<ENT_trtaller_det_tareas>();
                     while (dtrIListado.Read())
                     {
-                        ENT_trtaller_det_tareas aFld = new ENT_trtaller_det_tareas();
+                        ENT_trtaller_det_tareas oEntidad = new ENT_trtaller_det_tareas();
                         // The buffer is reused for each row, so values must be read out before the
                         // next call refills it.
                         dtrIListado.GetValues(_xli);
-                        aFld.trt_empresa = Convert.IsDBNull(_xli[indtrt_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_empresa]);
-                        aFld.trt_periodo = Convert.IsDBNull(_xli[indtrt_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_periodo]);
-                        aFld.trt_tipo = Convert.IsDBNull(_xli[indtrt_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_tipo]);
-                        aFld.trt_registro = Convert.IsDBNull(_xli[indtrt_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_registro]);
+                        oEntidad.trt_empresa = Convert.IsDBNull(_xli[indtrt_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_empresa]);
+                        oEntidad.trt_periodo = Convert.IsDBNull(_xli[indtrt_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_periodo]);
+                        oEntidad.trt_tipo = Convert.IsDBNull(_xli[indtrt_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_tipo]);
+                        oEntidad.trt_registro = Convert.IsDBNull(_xli[indtrt_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_registro]);
                         // A NULL item becomes 0 through Convert.ToInt32((string)null).
-                        aFld.trt_item = Convert.IsDBNull(_xli[indtrt_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtrt_item]);
-                        aFld.trt_descripcion = Convert.IsDBNull(_xli[indtrt_descripcion]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_descripcion]);
-                        aFld.trt_usuario = Convert.IsDBNull(_xli[indtrt_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_usuario]);
+                        oEntidad.trt_item = Convert.IsDBNull(_xli[indtrt_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtrt_item]);
+                        oEntidad.trt_descripcion = Convert.IsDBNull(_xli[indtrt_descripcion]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_descripcion]);
+                        oEntidad.trt_usuario = Convert.IsDBNull(_xli[indtrt_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_usuario]);
                         // A NULL timestamp becomes DateTime.MinValue.
-                        aFld.trt_fechahora = Convert.IsDBNull(_xli[indtrt_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtrt_fechahora]);
-                        aFld.trt_comentario = Convert.IsDBNull(_xli[indtrt_comentario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_comentario]);
-                        aFld.trt_codigodiagnostico = Convert.IsDBNull(_xli[indtrt_codigodiagnostico]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_codigodiagnostico]);
+                        oEntidad.trt_fechahora = Convert.IsDBNull(_xli[indtrt_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtrt_fechahora]);
+                        oEntidad.trt_comentario = Convert.IsDBNull(_xli[indtrt_comentario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_comentario]);
+                        oEntidad.trt_codigodiagnostico = Convert.IsDBNull(_xli[indtrt_codigodiagnostico]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtrt_codigodiagnostico]);
                         // A NULL price becomes 0m, so it cannot be told apart from a stored price
                         // of zero.
-                        aFld.trt_precio = Convert.IsDBNull(_xli[indtrt_precio]) ? Convert.ToDecimal((string)null) : Convert.ToDecimal(_xli[indtrt_precio]);
+                        oEntidad.trt_precio = Convert.IsDBNull(_xli[indtrt_precio]) ? Convert.ToDecimal((string)null) : Convert.ToDecimal(_xli[indtrt_precio]);
 
-                        aFlds.Add(aFld);
+                        lista.Add(oEntidad);
                     }
                 }
             }
 
-            return aFlds;
+            return lista;
         }
 
     }

@@ -26,7 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
-            List<ENT_trtaller_det_tecnicoot> aFlds = null;
+            List<ENT_trtaller_det_tecnicoot> lista = null;
             SqlCommand xComando = new SqlCommand();
             xComando.Connection = conn;
             xComando.CommandType = CommandType.StoredProcedure;
@@ -62,34 +62,34 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // SELECT results report -1, so in that case the list is always created.
                 if (dtrIListado.RecordsAffected != 0)
                 {
-                    aFlds = new List<ENT_trtaller_det_tecnicoot>();
+                    lista = new List<ENT_trtaller_det_tecnicoot>();
                     while (dtrIListado.Read())
                     {
-                        ENT_trtaller_det_tecnicoot aFld = new ENT_trtaller_det_tecnicoot();
+                        ENT_trtaller_det_tecnicoot oEntidad = new ENT_trtaller_det_tecnicoot();
                         dtrIListado.GetValues(_xli);
-                        aFld.tao_empresa = Convert.IsDBNull(_xli[indtao_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_empresa]);
-                        aFld.tao_periodo = Convert.IsDBNull(_xli[indtao_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_periodo]);
-                        aFld.tao_tipo = Convert.IsDBNull(_xli[indtao_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_tipo]);
-                        aFld.tao_registro = Convert.IsDBNull(_xli[indtao_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_registro]);
-                        aFld.tao_item = Convert.IsDBNull(_xli[indtao_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtao_item]);
+                        oEntidad.tao_empresa = Convert.IsDBNull(_xli[indtao_empresa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_empresa]);
+                        oEntidad.tao_periodo = Convert.IsDBNull(_xli[indtao_periodo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_periodo]);
+                        oEntidad.tao_tipo = Convert.IsDBNull(_xli[indtao_tipo]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_tipo]);
+                        oEntidad.tao_registro = Convert.IsDBNull(_xli[indtao_registro]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_registro]);
+                        oEntidad.tao_item = Convert.IsDBNull(_xli[indtao_item]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtao_item]);
                         // The date and both times are read as DateTime. Each NULL becomes
                         // DateTime.MinValue, so a missing start or end time reads as year 1,
                         // midnight.
-                        aFld.tao_fechaasignada = Convert.IsDBNull(_xli[indtao_fechaasignada]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_fechaasignada]);
-                        aFld.tao_hinicio = Convert.IsDBNull(_xli[indtao_hinicio]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_hinicio]);
-                        aFld.tao_hfinal = Convert.IsDBNull(_xli[indtao_hfinal]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_hfinal]);
-                        aFld.tao_fechahora = Convert.IsDBNull(_xli[indtao_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_fechahora]);
-                        aFld.tao_usuario = Convert.IsDBNull(_xli[indtao_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_usuario]);
-                        aFld.tao_glosa = Convert.IsDBNull(_xli[indtao_glosa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_glosa]);
+                        oEntidad.tao_fechaasignada = Convert.IsDBNull(_xli[indtao_fechaasignada]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_fechaasignada]);
+                        oEntidad.tao_hinicio = Convert.IsDBNull(_xli[indtao_hinicio]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_hinicio]);
+                        oEntidad.tao_hfinal = Convert.IsDBNull(_xli[indtao_hfinal]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_hfinal]);
+                        oEntidad.tao_fechahora = Convert.IsDBNull(_xli[indtao_fechahora]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(_xli[indtao_fechahora]);
+                        oEntidad.tao_usuario = Convert.IsDBNull(_xli[indtao_usuario]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_usuario]);
+                        oEntidad.tao_glosa = Convert.IsDBNull(_xli[indtao_glosa]) ? Convert.ToString((string)null) : Convert.ToString(_xli[indtao_glosa]);
                         // A NULL remuneration id becomes 0, the same value as a stored id of 0.
-                        aFld.tao_idremuneracion = Convert.IsDBNull(_xli[indtao_idremuneracion]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtao_idremuneracion]);
+                        oEntidad.tao_idremuneracion = Convert.IsDBNull(_xli[indtao_idremuneracion]) ? Convert.ToInt32((string)null) : Convert.ToInt32(_xli[indtao_idremuneracion]);
 
-                        aFlds.Add(aFld);
+                        lista.Add(oEntidad);
                     }
                 }
             }
 
-            return aFlds;
+            return lista;
         }
 
     }
