@@ -15,7 +15,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<TRELACIONES_RVENTAS_ARTICULO> USP_TRELACIONES_RVENTAS_ARTICULO_CONSULTA(string empresa, string codigo, string articulo, string articulolike, string nombrerubro)
         {
-            List<TRELACIONES_RVENTAS_ARTICULO> LegeneregnsCon = new List<TRELACIONES_RVENTAS_ARTICULO>();
+            List<TRELACIONES_RVENTAS_ARTICULO> lista = new List<TRELACIONES_RVENTAS_ARTICULO>();
             TRELACIONES_RVENTAS_ARTICULO oCapa = new TRELACIONES_RVENTAS_ARTICULO();
 
             // When the connection cannot be opened, no procedure runs and the empty list is
@@ -47,7 +47,7 @@ namespace CapaAccesoDatos.Contabilidad
                             oCapa.dtrrv_rubro = Convert.ToString(reader["dtrrv_rubro"]);
                             oCapa.dtrrv_articulo = Convert.ToString(reader["dtrrv_articulo"]);
 
-                            LegeneregnsCon.Add(oCapa);
+                            lista.Add(oCapa);
                         }
                     }
 
@@ -66,7 +66,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
             }
 
-            return LegeneregnsCon;
+            return lista;
         }
 
         /// <summary>
