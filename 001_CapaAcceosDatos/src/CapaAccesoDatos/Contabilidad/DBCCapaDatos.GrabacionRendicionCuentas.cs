@@ -15,7 +15,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRENDCTAS_CAB_UPDATE(List<TRENDCTAS_CAB> LstCabecera, List<TRENDCTAS_DET> LstDetalle)
         {
-            int isop = 0;
+            int nError = 0;
             if (this.SqlConexion(true))
             {
                 try
@@ -167,12 +167,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    isop = 1;
+                    nError = 1;
                 }
                 this.SqlDesconexion();
             }
-            else isop = 1;
-            return isop == 0;
+            else nError = 1;
+            return nError == 0;
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TASIENTOS_UPDATE_SOLO_CODIGO(List<Tasientos> tabla)
         {
-            int isop = 0;
+            int nError = 0;
             if (this.SqlConexion(true))
             {
                 try
@@ -241,12 +241,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    isop = 1;
+                    nError = 1;
                 }
                 this.SqlDesconexion();
             }
-            else isop = 1;
-            return isop == 0;
+            else nError = 1;
+            return nError == 0;
         }
 
         public DataTable USP_IR_TFONDOS_A_RENDIR(string fr_id_registro)
@@ -277,7 +277,7 @@ namespace CapaAccesoDatos.Contabilidad
         //Liquidación -> Cancelación
         public bool USP_GENERA_ASIENTO_CANCELACION_FONDOS_A_RENDIR(List<TRENDCTAS_CAB> LstCabecera, string LP_EMPRESA, DateTime LP_FECHA_LIQ, string LP_TIPO_CAMBIO, decimal LP_CAMBIO, string LP_USUARIO)
         {
-            int isop = 0;
+            int nError = 0;
             if (this.SqlConexion(true))
             {
                 try
@@ -327,12 +327,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    isop = 1;
+                    nError = 1;
                 }
                 this.SqlDesconexion();
             }
-            else isop = 1;
-            return isop == 0;
+            else nError = 1;
+            return nError == 0;
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_TRENDCTAS_CAB_DELETE(List<TRENDCTAS_CAB> LstCabecera)
         {
            
-            int isop = 0;
+            int nError = 0;
             if (this.SqlConexion(true))
             {
                 try
@@ -475,12 +475,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    isop = 1;
+                    nError = 1;
                 }
                 this.SqlDesconexion();
             }
-            else isop = 1;
-            return isop == 0;
+            else nError = 1;
+            return nError == 0;
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace CapaAccesoDatos.Contabilidad
         public bool USP_TFONDOS_A_RENDIR_LIQ_DELETE(List<TFONDOS_A_RENDIR_LIQ> LstCabecera)
         {
 
-            int isop = 0;
+            int nError = 0;
             if (this.SqlConexion(true))
             {
                 try
@@ -506,12 +506,12 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     this.SqlError = ex.Message;
-                    isop = 1;
+                    nError = 1;
                 }
                 this.SqlDesconexion();
             }
-            else isop = 1;
-            return isop == 0;
+            else nError = 1;
+            return nError == 0;
         }
     }
 }
