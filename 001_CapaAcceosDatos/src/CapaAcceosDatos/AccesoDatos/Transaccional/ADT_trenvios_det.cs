@@ -26,42 +26,42 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conEstado = new SqlConnection(DBCCapaDatos.pStrConString);
             conEstado.Open();
             int rows;
-            int swith = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
-            SqlCommand sqlComate = new SqlCommand();
+            SqlCommand sqlComando = new SqlCommand();
             try
             {
-                sqlComate.Connection = conEstado;
-                sqlComate.CommandType = CommandType.StoredProcedure;
-                sqlComate.CommandText = "SPU_INSERTAR_trenvios_det";
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_nroitem", SqlDbType.Int)).Value = pEntidad.tced_nroitem;
+                sqlComando.Connection = conEstado;
+                sqlComando.CommandType = CommandType.StoredProcedure;
+                sqlComando.CommandText = "SPU_INSERTAR_trenvios_det";
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_nroitem", SqlDbType.Int)).Value = pEntidad.tced_nroitem;
                 // The article id is sent as Decimal, not Int like the other ids, so the entity
                 // value must convert to decimal.
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_idarticulo", SqlDbType.Decimal)).Value = pEntidad.tced_idarticulo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_cantidad", SqlDbType.Decimal)).Value = pEntidad.tced_cantidad;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_precio", SqlDbType.Decimal)).Value = pEntidad.tced_precio;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_idarticulo", SqlDbType.Decimal)).Value = pEntidad.tced_idarticulo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_cantidad", SqlDbType.Decimal)).Value = pEntidad.tced_cantidad;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_precio", SqlDbType.Decimal)).Value = pEntidad.tced_precio;
                 // A second connection is opened here, the transaction is started on it and the
                 // command runs on it.
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
-                    sqlComate.Connection = conn;
-                    sqlComate.Transaction = tran;
+                    sqlComando.Connection = conn;
+                    sqlComando.Transaction = tran;
                     try
                     {
-                        rows = sqlComate.ExecuteNonQuery();
-                        // swith reaches 1 only when at least one row is reported as affected. With
+                        rows = sqlComando.ExecuteNonQuery();
+                        // intExito reaches 1 only when at least one row is reported as affected. With
                         // zero rows the transaction is rolled back and the method returns false.
                         if (rows > 0)
                         {
-                            swith = swith + 1;
+                            intExito = intExito + 1;
                         }
-                        if (swith == 1)
+                        if (intExito == 1)
                         { tran.Commit(); }
                         else
                         { tran.Rollback(); return false; }
@@ -103,38 +103,38 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conEstado = new SqlConnection(DBCCapaDatos.pStrConString);
             conEstado.Open();
             int rows;
-            int swith = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
-            SqlCommand sqlComate = new SqlCommand();
+            SqlCommand sqlComando = new SqlCommand();
             try
             {
-                sqlComate.Connection = conEstado;
-                sqlComate.CommandType = CommandType.StoredProcedure;
-                sqlComate.CommandText = "SPU_ACTUALIZAR_trenvios_det";
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_nroitem", SqlDbType.Int)).Value = pEntidad.tced_nroitem;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_idarticulo", SqlDbType.Decimal)).Value = pEntidad.tced_idarticulo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_cantidad", SqlDbType.Decimal)).Value = pEntidad.tced_cantidad;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_precio", SqlDbType.Decimal)).Value = pEntidad.tced_precio;
+                sqlComando.Connection = conEstado;
+                sqlComando.CommandType = CommandType.StoredProcedure;
+                sqlComando.CommandText = "SPU_ACTUALIZAR_trenvios_det";
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_nroitem", SqlDbType.Int)).Value = pEntidad.tced_nroitem;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_idarticulo", SqlDbType.Decimal)).Value = pEntidad.tced_idarticulo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_cantidad", SqlDbType.Decimal)).Value = pEntidad.tced_cantidad;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_precio", SqlDbType.Decimal)).Value = pEntidad.tced_precio;
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
-                    sqlComate.Connection = conn;
-                    sqlComate.Transaction = tran;
+                    sqlComando.Connection = conn;
+                    sqlComando.Transaction = tran;
                     try
                     {
                         // The error title below says ACTUALIZAR so the user can tell which
                         // operation failed.
-                        rows = sqlComate.ExecuteNonQuery();
+                        rows = sqlComando.ExecuteNonQuery();
                         if (rows > 0)
                         {
-                            swith = swith + 1;
+                            intExito = intExito + 1;
                         }
-                        if (swith == 1)
+                        if (intExito == 1)
                         { tran.Commit(); }
                         else
                         { tran.Rollback(); return false; }
@@ -171,33 +171,33 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // This Open runs outside the try, so a failure here escapes without an alert.
             conEstado.Open();
             int rows;
-            int swith = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
-            SqlCommand sqlComate = new SqlCommand();
+            SqlCommand sqlComando = new SqlCommand();
             try
             {
-                sqlComate.Connection = conEstado;
-                sqlComate.CommandType = CommandType.StoredProcedure;
-                sqlComate.CommandText = "SPU_ELIMINAR_trenvios_det";
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
-                sqlComate.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
+                sqlComando.Connection = conEstado;
+                sqlComando.CommandType = CommandType.StoredProcedure;
+                sqlComando.CommandText = "SPU_ELIMINAR_trenvios_det";
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pEntidad.tced_empresa;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pEntidad.tced_periodo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = pEntidad.tced_idtipo;
+                sqlComando.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pEntidad.tced_registro;
                 using (SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString))
                 {
                     conn.Open();
                     SqlTransaction tran = conn.BeginTransaction();
-                    sqlComate.Connection = conn;
-                    sqlComate.Transaction = tran;
+                    sqlComando.Connection = conn;
+                    sqlComando.Transaction = tran;
                     try
                     {
                         // Zero affected rows returns false after a rollback.
-                        rows = sqlComate.ExecuteNonQuery();
+                        rows = sqlComando.ExecuteNonQuery();
                         if (rows > 0)
                         {
-                            swith = swith + 1;
+                            intExito = intExito + 1;
                         }
-                        if (swith == 1)
+                        if (intExito == 1)
                         { tran.Commit(); }
                         else
                         { tran.Rollback(); return false; }
