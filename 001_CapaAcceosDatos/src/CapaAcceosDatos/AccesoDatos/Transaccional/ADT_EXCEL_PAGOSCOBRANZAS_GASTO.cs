@@ -28,7 +28,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 sqlCon.Open();
                 int Contar;
-                int COuntado = 0;
+                int intExito = 0;
                 // The out parameter has to be assigned on every path out of the method, so it is
                 // set before any work that could fail.
                 pIntRowsAfect = 0;
@@ -87,12 +87,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         Contar = sqlCom.ExecuteNonQuery();
                         if (Contar > 0)
                         {
-                            COuntado++;
+                            intExito++;
                         }
                         // The transaction commits only when the procedure reports at least one
                         // affected row. Zero rows, or -1 when the procedure turns off row counts,
                         // rolls the transaction back.
-                        if (COuntado == 1)
+                        if (intExito == 1)
                         {
                             sqlTran.Commit();
                         }
@@ -100,7 +100,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return COuntado == 1;
+                        return intExito == 1;
                     }
                     catch (Exception ex)
                     {
@@ -136,7 +136,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 sqlCon.Open();
                 int Contar;
-                int COuntado = 0;
+                int intExito = 0;
                 pIntRowsAfect = 0;
 
                 SqlCommand sqlCom = new SqlCommand();
@@ -175,9 +175,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         Contar = sqlCom.ExecuteNonQuery();
                         if (Contar > 0)
                         {
-                            COuntado++;
+                            intExito++;
                         }
-                        if (COuntado == 1)
+                        if (intExito == 1)
                         {
                             sqlTran.Commit();
                         }
@@ -185,7 +185,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return COuntado == 1;
+                        return intExito == 1;
                     }
                     catch (Exception ex)
                     {
@@ -216,7 +216,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 sqlCon.Open();
                 int Contar;
-                int COuntado = 0;
+                int intExito = 0;
                 pIntRowsAfect = 0;
 
                 SqlCommand sqlCom = new SqlCommand();
@@ -241,11 +241,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         Contar = sqlCom.ExecuteNonQuery();
                         if (Contar > 0)
                         {
-                            COuntado++;
+                            intExito++;
                         }
-                        // A delete that matches several rows still commits, because COuntado
+                        // A delete that matches several rows still commits, because intExito
                         // counts executions that changed rows, not the number of rows changed.
-                        if (COuntado == 1)
+                        if (intExito == 1)
                         {
                             sqlTran.Commit();
                         }
@@ -253,7 +253,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             sqlTran.Rollback();
                         }
-                        return COuntado == 1;
+                        return intExito == 1;
                     }
                     catch (Exception ex)
                     {
