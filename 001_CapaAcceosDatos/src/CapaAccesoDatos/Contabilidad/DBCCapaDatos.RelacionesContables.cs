@@ -270,7 +270,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RCOMPRAS_DELETE(List<Trelaciones_Rcompras> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             // The write methods open the connection with SqlConexion(true), while the reads call
             // it with no argument.
@@ -302,14 +302,14 @@ namespace CapaAccesoDatos.Contabilidad
                     // The first failure leaves the loop. Entries before it have already been sent,
                     // and the entries after it are never sent.
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -320,7 +320,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RCOMPRAS_UPDATE(List<Trelaciones_Rcompras> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -345,14 +345,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -420,7 +420,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RVENTAS_UPDATE(List<Trelaciones_Rventas> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -444,14 +444,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -462,7 +462,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RVENTAS_ARTICULO_UPDATE(List<TRELACIONES_RVENTAS_ARTICULO> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -486,14 +486,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -503,7 +503,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RVENTAS_DELETE(List<Trelaciones_Rventas> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -526,14 +526,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -543,7 +543,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_RVENTAS_ARTICULO_DELETE(List<TRELACIONES_RVENTAS_ARTICULO> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -566,14 +566,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -663,7 +663,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_TCONCEPTOS_UPDATE(List<Trelaciones_Tconceptos> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -700,14 +700,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
@@ -717,7 +717,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TRELACIONES_TCONCEPTOS_DELETE(List<Trelaciones_Tconceptos> tabla)
         {
-            int suceso = 0;
+            int nError = 0;
 
             if (SqlConexion(true))
             {
@@ -740,14 +740,14 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (Exception ex)
                 {
                     SqlError = ex.Message;
-                    suceso = 1;
+                    nError = 1;
                 }
 
                 SqlDesconexion();
             }
-            else suceso = 1;
+            else nError = 1;
 
-            if (suceso == 0) return true;
+            if (nError == 0) return true;
             else return false;
         }
 
