@@ -252,7 +252,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // Plain text command with parameters. The four arguments map by name to the function's
             // positional arguments in this order.
             oCmd.CommandText = "SELECT dbo.FNC_TARTICULO_CONFIG_CODIGONUEVO(@pempresa, @pid_tipo_articulo, @pid_familia, @pid_subfamilia)";
-            oCmd.Parameters.Add(new SqlParameter("@pempresa", SqlDbType.VarChar)).Value = (pStrEmpresa == null ? DBNull.Value : pStrEmpresa.ToString());
+            oCmd.Parameters.Add(new SqlParameter("@pempresa", SqlDbType.VarChar)).Value = (pStrEmpresa == null ? DBNull.Value : pStrEmpresa);
             oCmd.Parameters.Add(new SqlParameter("@pid_tipo_articulo", SqlDbType.Int)).Value = (pIntid_tipo_articulo != null ? pIntid_tipo_articulo : DBNull.Value);
             oCmd.Parameters.Add(new SqlParameter("@pid_familia", SqlDbType.Int)).Value = (pIntid_familia != null ? pIntid_familia : DBNull.Value);
             oCmd.Parameters.Add(new SqlParameter("@pid_subfamilia", SqlDbType.Int)).Value = (pIntid_subfamilia != null ? pIntid_subfamilia : DBNull.Value);

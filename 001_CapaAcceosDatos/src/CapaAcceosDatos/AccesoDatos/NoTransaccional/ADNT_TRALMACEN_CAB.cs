@@ -366,12 +366,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmt.CommandType = System.Data.CommandType.Text;
             cmt.CommandText = "SELECT dbo.UFC_TRALMACEN_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
             // A null argument is sent as DBNull.Value, so the function receives SQL NULL.
-            cmt.Parameters.Add(new SqlParameter("@empresa", System.Data.SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            cmt.Parameters.Add(new SqlParameter("@periodo", System.Data.SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
+            cmt.Parameters.Add(new SqlParameter("@empresa", System.Data.SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            cmt.Parameters.Add(new SqlParameter("@periodo", System.Data.SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
             // @tipo is sent as Char, unlike the others, so the type code is fixed-length on the
             // SQL side.
-            cmt.Parameters.Add(new SqlParameter("@tipo", System.Data.SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString();
-            cmt.Parameters.Add(new SqlParameter("@mes", System.Data.SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            cmt.Parameters.Add(new SqlParameter("@tipo", System.Data.SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo;
+            cmt.Parameters.Add(new SqlParameter("@mes", System.Data.SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // The cast requires the function to return a character type; a SQL NULL comes back as
             // DBNull and would make this cast throw, and an empty result would give null.
             strMaxRegistro = (string)cmt.ExecuteScalar();

@@ -146,9 +146,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             pCommand.CommandType = CommandType.Text;
             pCommand.CommandText = @"SELECT dbo.UFC_TPROGRAMACIOSERV_MAXIMO_REGISTRO(@empresa, @periodo, @mes)";
             // A null argument is sent as DBNull.Value, as the listing methods send missing values.
-            pCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            pCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
-            pCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            pCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            pCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
+            pCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // The direct cast only succeeds when the function returns a string. A SQL NULL comes
             // back as DBNull and makes this cast throw InvalidCastException.

@@ -145,12 +145,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // must match the function's signature: empresa, periodo, tipo, mes.
             sqlCommand.CommandText = "SELECT dbo.UFC_RASISTENCIA_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
             // A null argument is passed as DBNull.
-            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa?.ToString() ?? DBNull.Value;
-            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo?.ToString() ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo ?? DBNull.Value;
             // This is declared as Char rather than VarChar, so the server pads the value to the
             // parameter's fixed length.
-            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo?.ToString() ?? DBNull.Value;
-            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes?.ToString() ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo ?? DBNull.Value;
+            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes ?? DBNull.Value;
             // The scalar is cast straight to string, so the function must return a character type.
             // If no value comes back, the caller gets null instead of the empty string set above.
             object value = sqlCommand.ExecuteScalar();

@@ -28,8 +28,8 @@ public class ADNT_tmotivos_almacen : IADNT_tmotivos_almacen<ENT_tmotivos_almacen
         // text form under an Int type.
         cmd.Parameters.Add(new SqlParameter("@pmal_id", SqlDbType.Int)).Value = pIntmal_id == null ? null : pIntmal_id.ToString();
         // Empty strings are passed through as they are; only null is treated differently here.
-        cmd.Parameters.Add(new SqlParameter("@pmal_codigo", SqlDbType.Char)).Value = pStrmal_codigo == null ? null : pStrmal_codigo.ToString();
-        cmd.Parameters.Add(new SqlParameter("@pmal_nombre", SqlDbType.Char)).Value = pStrmal_nombre == null ? null : pStrmal_nombre.ToString();
+        cmd.Parameters.Add(new SqlParameter("@pmal_codigo", SqlDbType.Char)).Value = pStrmal_codigo;
+        cmd.Parameters.Add(new SqlParameter("@pmal_nombre", SqlDbType.Char)).Value = pStrmal_nombre;
         using var dr = cmd.ExecuteReader();
         int c_mal_id = dr.GetOrdinal("mal_id");
         int c_mal_codigo = dr.GetOrdinal("mal_codigo");

@@ -33,12 +33,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // A null string leaves Value as null, so SqlClient does not send the parameter and the
             // procedure's default applies. This differs from DBNull.Value, which sends an explicit
             // SQL NULL.
-            cmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = (pStrind_empresa == null ? null : pStrind_empresa.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (pStrind_periodo == null ? null : pStrind_periodo.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (pStrind_tipo == null ? null : pStrind_tipo.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (pStrind_registro == null ? null : pStrind_registro.ToString());
+            cmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = pStrind_empresa;
+            cmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = pStrind_periodo;
+            cmd.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = pStrind_tipo;
+            cmd.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = pStrind_registro;
             cmd.Parameters.Add(new SqlParameter("@pind_item", SqlDbType.Decimal)).Value = (!pDecind_item.HasValue ? null : pDecind_item.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pc_articulo", SqlDbType.VarChar)).Value = (pStrc_articulo == null ? null : pStrc_articulo.ToString());
+            cmd.Parameters.Add(new SqlParameter("@pc_articulo", SqlDbType.VarChar)).Value = pStrc_articulo;
 
             // Execute the command and obtain an associated SqlDataReader object.  
             using (SqlDataReader dr = cmd.ExecuteReader())
@@ -150,9 +150,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Connection = sqlConnection1;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "SPU_LISTAR_STOCK";
-            cmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = (pStrind_empresa == null ? null : pStrind_empresa.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (pStrind_periodo == null ? null : pStrind_periodo.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_mes", SqlDbType.VarChar)).Value = (pStrind_mes == null ? null : pStrind_mes.ToString());
+            cmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = pStrind_empresa;
+            cmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = pStrind_periodo;
+            cmd.Parameters.Add(new SqlParameter("@pind_mes", SqlDbType.VarChar)).Value = pStrind_mes;
             // A decimal? is boxed as-is, so an empty value ends up as a null Value and the
             // parameter is not sent.
             cmd.Parameters.Add(new SqlParameter("@pind_idarticulo", SqlDbType.Decimal)).Value = (pDecind_idarticulo.HasValue ? pDecind_idarticulo : (decimal?)null);
@@ -166,8 +166,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
  
             cmd.Parameters.Add(new SqlParameter("@pinc_idalmacen", SqlDbType.Int)).Value = (!pIntinc_idalmacen.HasValue ? null : pIntinc_idalmacen.ToString());
             cmd.Parameters.Add(new SqlParameter("@pinc_idconcepto", SqlDbType.Int)).Value = (!pIntinc_idconcepto.HasValue ? null : pIntinc_idconcepto.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_hasta_periodo", SqlDbType.VarChar)).Value = (pStrind_hasta_periodo == null ? null : pStrind_hasta_periodo.ToString());
-            cmd.Parameters.Add(new SqlParameter("@pind_hasta_mes", SqlDbType.VarChar)).Value = (pStrind_hasta_mes == null ? null : pStrind_hasta_mes.ToString());
+            cmd.Parameters.Add(new SqlParameter("@pind_hasta_periodo", SqlDbType.VarChar)).Value = pStrind_hasta_periodo;
+            cmd.Parameters.Add(new SqlParameter("@pind_hasta_mes", SqlDbType.VarChar)).Value = pStrind_hasta_mes;
             // The date is sent as SqlDbType.Date, so any time-of-day part of the DateTime is not
             // part of the cutoff.
             cmd.Parameters.Add(new SqlParameter("@pinc_hasta_fecha", SqlDbType.Date)).Value = (pStrinc_hasta_fecha.HasValue ? (object)pStrinc_hasta_fecha : DBNull.Value);

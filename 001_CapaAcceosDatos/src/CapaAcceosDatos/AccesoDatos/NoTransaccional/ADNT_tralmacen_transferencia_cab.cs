@@ -193,12 +193,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // A text command is used because the function is scalar and is called inside a SELECT,
             // not as a stored procedure.
             objCommand.CommandText = "SELECT dbo.UFC_TRALMACEN_TRANSFE_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            objCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            objCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            objCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            objCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
             // The type is sent as Char, so SQL Server treats it as a fixed-length value, unlike
             // the VarChar parameters around it.
-            objCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString());
-            objCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            objCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+            objCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
             // ExecuteScalar returns the first column of the first row. If the function yields SQL
             // NULL, ExecuteScalar gives DBNull.Value, and the string cast then throws
             // InvalidCastException.

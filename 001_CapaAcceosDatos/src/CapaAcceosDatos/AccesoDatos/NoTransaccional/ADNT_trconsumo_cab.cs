@@ -250,12 +250,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // function declares them.
             command.CommandText = $"SELECT dbo.UFC_TRCONSUMO_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
 
-            command.Parameters.Add("@empresa", SqlDbType.VarChar).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            command.Parameters.Add("@periodo", SqlDbType.VarChar).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            command.Parameters.Add("@empresa", SqlDbType.VarChar).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            command.Parameters.Add("@periodo", SqlDbType.VarChar).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
             // The type is sent as Char rather than VarChar, to match how the function receives
             // that argument.
-            command.Parameters.Add("@tipo", SqlDbType.Char).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString());
-            command.Parameters.Add("@mes", SqlDbType.VarChar).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            command.Parameters.Add("@tipo", SqlDbType.Char).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+            command.Parameters.Add("@mes", SqlDbType.VarChar).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // The scalar is cast straight to string, so the function must return a character type.
             valor = (string)command.ExecuteScalar();
@@ -278,7 +278,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             command.CommandType = CommandType.Text;
             command.CommandText = "SELECT dbo.UFC_TRCONSUMO_MAXIMO_DOCUMENTO(@empresa)";
 
-            command.Parameters.Add("@empresa", SqlDbType.VarChar).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
+            command.Parameters.Add("@empresa", SqlDbType.VarChar).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
             // As above, the single value is cast directly to string, so the function's return type
             // must be a character type.
             valor = (string)command.ExecuteScalar();

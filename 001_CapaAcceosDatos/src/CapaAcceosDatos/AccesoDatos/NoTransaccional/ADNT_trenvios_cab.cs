@@ -29,22 +29,22 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             command.CommandText = "SPU_LISTAR_trenvios_cab";
             // The ToString call on a string returns the same text. The parameter is typed VarChar
             // with no explicit size.
-            command.Parameters.Add(new SqlParameter("@ptce_empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? null : pStrtce_empresa.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? null : pStrtce_periodo.ToString());
+            command.Parameters.Add(new SqlParameter("@ptce_empresa", SqlDbType.VarChar)).Value = pStrtce_empresa;
+            command.Parameters.Add(new SqlParameter("@ptce_periodo", SqlDbType.VarChar)).Value = pStrtce_periodo;
             // The nullable int is passed as its text form, for example 5 becomes "5". With
             // SqlDbType.Int set, SqlClient converts that text back to an integer when the command
             // runs.
             command.Parameters.Add(new SqlParameter("@ptce_idtipo", SqlDbType.Int)).Value = (pInttce_idtipo == null ? null : pInttce_idtipo.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? null : pStrtce_mes.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_correlativo", SqlDbType.VarChar)).Value = (pStrtce_correlativo == null ? null : pStrtce_correlativo.ToString());
+            command.Parameters.Add(new SqlParameter("@ptce_mes", SqlDbType.VarChar)).Value = pStrtce_mes;
+            command.Parameters.Add(new SqlParameter("@ptce_correlativo", SqlDbType.VarChar)).Value = pStrtce_correlativo;
             // Same text-for-int handling as @ptce_idtipo.
             command.Parameters.Add(new SqlParameter("@ptce_entidad", SqlDbType.Int)).Value = (pInttce_entidad == null ? null : pInttce_entidad.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_tdoc", SqlDbType.VarChar)).Value = (pStrtce_tdoc == null ? null : pStrtce_tdoc.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_sdoc", SqlDbType.VarChar)).Value = (pStrtce_sdoc == null ? null : pStrtce_sdoc.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_ndoc", SqlDbType.VarChar)).Value = (pStrtce_ndoc == null ? null : pStrtce_ndoc.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_tdoc_referencia", SqlDbType.VarChar)).Value = (pStrtce_tdoc_referencia == null ? null : pStrtce_tdoc_referencia.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_sdoc_referencia", SqlDbType.VarChar)).Value = (pStrtce_sdoc_referencia == null ? null : pStrtce_sdoc_referencia.ToString());
-            command.Parameters.Add(new SqlParameter("@ptce_ndoc_referencia", SqlDbType.VarChar)).Value = (pStrtce_ndoc_referencia == null ? null : pStrtce_ndoc_referencia.ToString());
+            command.Parameters.Add(new SqlParameter("@ptce_tdoc", SqlDbType.VarChar)).Value = pStrtce_tdoc;
+            command.Parameters.Add(new SqlParameter("@ptce_sdoc", SqlDbType.VarChar)).Value = pStrtce_sdoc;
+            command.Parameters.Add(new SqlParameter("@ptce_ndoc", SqlDbType.VarChar)).Value = pStrtce_ndoc;
+            command.Parameters.Add(new SqlParameter("@ptce_tdoc_referencia", SqlDbType.VarChar)).Value = pStrtce_tdoc_referencia;
+            command.Parameters.Add(new SqlParameter("@ptce_sdoc_referencia", SqlDbType.VarChar)).Value = pStrtce_sdoc_referencia;
+            command.Parameters.Add(new SqlParameter("@ptce_ndoc_referencia", SqlDbType.VarChar)).Value = pStrtce_ndoc_referencia;
 
             using (SqlDataReader reader = command.ExecuteReader())
             {
@@ -185,12 +185,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // concatenation.
             command.CommandType = System.Data.CommandType.Text;
             command.CommandText = "SELECT dbo.UFC_RENVIO_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            command.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            command.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            command.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            command.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
             // The type id is sent as text and converted to int by SqlClient, as in the listing
             // method.
             command.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Int)).Value = (pInttce_idtipo == null ? (object)DBNull.Value : pInttce_idtipo.ToString());
-            command.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            command.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // The direct cast requires the function to return a character type. A numeric return
             // type would make this cast throw InvalidCastException.

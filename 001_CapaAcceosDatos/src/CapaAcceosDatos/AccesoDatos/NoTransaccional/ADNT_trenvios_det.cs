@@ -26,12 +26,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             command.Connection = connection;
             command.CommandType = System.Data.CommandType.StoredProcedure;
             command.CommandText = "SPU_LISTAR_trenvios_det";
-            command.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = (pStrtced_empresa == null ? null : pStrtced_empresa.ToString());
-            command.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = (pStrtced_periodo == null ? null : pStrtced_periodo.ToString());
+            command.Parameters.Add(new SqlParameter("@ptced_empresa", SqlDbType.VarChar)).Value = pStrtced_empresa;
+            command.Parameters.Add(new SqlParameter("@ptced_periodo", SqlDbType.VarChar)).Value = pStrtced_periodo;
             // The int is passed as text and converted back by SqlClient because the parameter is
             // typed Int.
             command.Parameters.Add(new SqlParameter("@ptced_idtipo", SqlDbType.Int)).Value = (pInttced_idtipo == null ? null : pInttced_idtipo.ToString());
-            command.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = (pStrtced_registro == null ? null : pStrtced_registro.ToString());
+            command.Parameters.Add(new SqlParameter("@ptced_registro", SqlDbType.VarChar)).Value = pStrtced_registro;
 
             using (SqlDataReader reader = command.ExecuteReader())
             {

@@ -174,12 +174,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // parameter names must match the placeholders in the SQL text.
             sCmd.CommandType = System.Data.CommandType.Text;
             sCmd.CommandText = "SELECT dbo.UFC_trgastosimportacion_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            sCmd.Parameters.Add(new SqlParameter("@empresa", System.Data.SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            sCmd.Parameters.Add(new SqlParameter("@periodo", System.Data.SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            sCmd.Parameters.Add(new SqlParameter("@empresa", System.Data.SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            sCmd.Parameters.Add(new SqlParameter("@periodo", System.Data.SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
             // The type is sent as fixed-length Char while the other three are VarChar, so
             // trailing-space padding applies only to @tipo.
-            sCmd.Parameters.Add(new SqlParameter("@tipo", System.Data.SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString());
-            sCmd.Parameters.Add(new SqlParameter("@mes", System.Data.SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            sCmd.Parameters.Add(new SqlParameter("@tipo", System.Data.SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+            sCmd.Parameters.Add(new SqlParameter("@mes", System.Data.SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
             // ExecuteScalar reads the first column of the first row. The cast requires the
             // function to return a character type.
             sResult = (string)sCmd.ExecuteScalar();

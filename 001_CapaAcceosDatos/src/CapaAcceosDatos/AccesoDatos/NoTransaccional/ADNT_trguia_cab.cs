@@ -337,12 +337,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             Comando.CommandType = CommandType.Text;
             Comando.CommandText = "SELECT dbo.UFC_TRGUIA_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
             // A null argument is sent as DBNull.Value, so the function receives SQL NULL.
-            Comando.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            Comando.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
+            Comando.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            Comando.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
             // The type parameter is sent as fixed-length Char, unlike the other three, which are
             // VarChar.
-            Comando.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString();
-            Comando.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            Comando.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo;
+            Comando.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // A NULL result comes back from ExecuteScalar as DBNull, and the cast to String would
             // then throw. When no row is returned, the result is null and the cast gives null.
             registro = (String)Comando.ExecuteScalar();

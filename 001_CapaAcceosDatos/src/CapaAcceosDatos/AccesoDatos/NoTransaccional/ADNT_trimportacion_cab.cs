@@ -210,12 +210,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // The scalar function is called through a text command, so the parameter names in this
             // text must match the parameters added below.
             com.CommandText = "SELECT dbo.UFC_TRIMPORTACION_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            com.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            com.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
+            com.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            com.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
             // The type code is sent as a fixed-length Char, unlike the other arguments, which go
             // as VarChar.
-            com.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString();
-            com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            com.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo;
+            com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // The direct cast to string means the function's result must be a character type. A
             // numeric return type would throw an InvalidCastException here.
             id = (string)com.ExecuteScalar();
@@ -236,9 +236,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // As in the record lookup, the parameter names in this text must match the ones added
             // below.
             com.CommandText = "SELECT dbo.UFC_TRIMPORTACION_MAXIMO_PLANILLA(@empresa, @periodo, @mes)";
-            com.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            com.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
-            com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            com.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            com.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
+            com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // As above, the function must return a character type for this cast to succeed.
             id = (string)com.ExecuteScalar();
             return id;

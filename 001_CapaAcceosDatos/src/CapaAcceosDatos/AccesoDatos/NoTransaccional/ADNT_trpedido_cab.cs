@@ -331,11 +331,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             _Comando.CommandType = CommandType.Text;
             _Comando.CommandText = "SELECT dbo.UFC_TRPEDIDO_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
 
-            _Comando.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-            _Comando.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            _Comando.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+            _Comando.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
             // The type is sent as fixed-length Char, unlike the other keys, which go as VarChar.
-            _Comando.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString());
-            _Comando.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            _Comando.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+            _Comando.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // The direct cast requires the function to return a character value. ExecuteScalar
             // yields the first column of the first row.

@@ -41,10 +41,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // A parameter whose Value is null, not DBNull.Value, is treated by SqlClient as
                 // not supplied. A null filter therefore falls back to the procedure's declared
                 // default; without such a default the call fails.
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa == null ? null : pStrind_empresa.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo == null ? null : pStrind_periodo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo == null ? null : pStrind_tipo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro == null ? null : pStrind_registro.ToString() ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro ); 
                 // The item is sent as its string form into a Decimal-typed parameter, and
                 // SqlClient converts it back before sending. For example, 3 goes out as "3" and
                 // arrives as 3.
@@ -295,10 +295,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 lSqlCmd.CommandType   = CommandType.StoredProcedure;
                 lSqlCmd.CommandText   = "SPU_LISTAR_COTIZACION";
                 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa == null ? null : pStrind_empresa.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo == null ? null : pStrind_periodo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo == null ? null : pStrind_tipo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro == null ? null : pStrind_registro.ToString() ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro ); 
                 // The same string-into-Decimal conversion applies as in the first method; a null
                 // item is left to the procedure's default.
                 lSqlCmd.Parameters.Add(new SqlParameter("@pind_item",SqlDbType.Decimal)).Value = (pDecind_item == null ? null : pDecind_item.ToString() ); 
@@ -539,10 +539,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 lSqlCmd.CommandType   = CommandType.StoredProcedure;
                 lSqlCmd.CommandText   = "SPU_LISTAR_PEDIDO_DETALLADO";
                 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa == null ? null : pStrind_empresa.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo == null ? null : pStrind_periodo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo == null ? null : pStrind_tipo.ToString() ); 
-                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro == null ? null : pStrind_registro.ToString() ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_empresa",SqlDbType.VarChar)).Value = (pStrind_empresa ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_periodo",SqlDbType.VarChar)).Value = (pStrind_periodo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_tipo",SqlDbType.VarChar)).Value = (pStrind_tipo ); 
+                lSqlCmd.Parameters.Add(new SqlParameter("@pind_registro",SqlDbType.VarChar)).Value = (pStrind_registro ); 
                 // The same parameter handling applies as in the other two methods.
                 lSqlCmd.Parameters.Add(new SqlParameter("@pind_item",SqlDbType.Decimal)).Value = (pDecind_item == null ? null : pDecind_item.ToString() ); 
                 

@@ -191,11 +191,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // function name must keep its dbo schema prefix.
             cmd.CommandText = "SELECT dbo.UFC_TRPICKING_MAXIMO_REGISTRO(@empresa, @periodo, @mes)";
 
-            cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
+            cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
 
-            cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
 
-            cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+            cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // If the function returns SQL NULL, ExecuteScalar gives DBNull and the cast to string
             // throws InvalidCastException. A non-string result type would throw the same way.

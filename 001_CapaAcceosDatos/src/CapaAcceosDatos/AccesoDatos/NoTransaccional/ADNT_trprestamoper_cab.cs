@@ -143,12 +143,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.CommandText = "SELECT dbo.UFC_TRPRESTAMOPER_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
             // Here null is sent as DBNull, so the function receives NULL, and empty strings are
             // sent as they are.
-            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : (object)pStrtce_empresa.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : (object)pStrtce_periodo.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : (object)pStrtce_empresa;
+            sqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : (object)pStrtce_periodo;
             // @tipo is typed Char, not VarChar like the other three parameters. The tipo value is
             // therefore sent as fixed-length text.
-            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : (object)pStrtce_idtipo.ToString();
-            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : (object)pStrtce_mes.ToString();
+            sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : (object)pStrtce_idtipo;
+            sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : (object)pStrtce_mes;
             string stnumerador = "";
             // The direct cast assumes the function returns a character type. A numeric return type
             // would make the cast throw InvalidCastException. A SQL NULL comes back as

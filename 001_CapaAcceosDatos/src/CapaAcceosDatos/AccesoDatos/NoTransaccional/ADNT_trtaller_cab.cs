@@ -296,12 +296,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             _oSqlCommand.CommandType = CommandType.Text;
             _oSqlCommand.CommandText = "SELECT dbo.UFC_TRREPARACION_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
 
-            _oSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            _oSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
+            _oSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            _oSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
             // The type is declared as Char, not VarChar like the other parameters here. SQL Server
             // pads a Char value to the declared width.
-            _oSqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString();
-            _oSqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            _oSqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo;
+            _oSqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
 
             // The scalar result is cast straight to string. Whatever the function returns must be
             // a string for this cast to succeed.

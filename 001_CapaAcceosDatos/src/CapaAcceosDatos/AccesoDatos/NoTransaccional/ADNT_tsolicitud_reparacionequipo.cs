@@ -168,12 +168,12 @@ entRecord.sre_tipotraslado = (int?)(Convert.IsDBNull(values[sre_tipotrasladoInde
             // The values go in as parameters, not by building text, so the inputs are never parsed
             // as SQL.
             cmd.CommandText = @"SELECT dbo.UFC_TRSOLICITUD_REPARACIO_MAXIMO_REGISTRO(@empresa, @periodo, @tipo, @mes)";
-            cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString());
-cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString());
+            cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
 // The type is sent as a fixed-length Char, unlike the other three VarChar parameters, to match the
 // function's declared type.
-cmd.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo.ToString());
-cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString());
+cmd.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
             // ExecuteScalar reads only the first column of the first row. The cast expects the
             // function to return a character type.
             entRegistro = (string)cmd.ExecuteScalar();

@@ -29,7 +29,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // A null value is sent as a parameter with no value, so the procedure's default for
             // the parameter is used. An empty string is sent as an empty string and is not treated
             // as "no filter".
-            cmd.Parameters.Add(new SqlParameter("@pc_tipo_movimiento", SqlDbType.VarChar)).Value = pStrc_tipo_movimiento == null ? null : pStrc_tipo_movimiento.ToString();
+            cmd.Parameters.Add(new SqlParameter("@pc_tipo_movimiento", SqlDbType.VarChar)).Value = pStrc_tipo_movimiento;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 // GetOrdinal throws if the procedure stops returning either column, even when no

@@ -27,7 +27,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A null filter becomes a parameter with no value, so the procedure default applies.
             // An empty string is passed through unchanged.
-            cmd.Parameters.Add(new SqlParameter("@pc_tipo_movimiento", SqlDbType.VarChar)).Value = pStrc_tipo_movimiento == null ? null : pStrc_tipo_movimiento.ToString();
+            cmd.Parameters.Add(new SqlParameter("@pc_tipo_movimiento", SqlDbType.VarChar)).Value = pStrc_tipo_movimiento;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 int c_tipo_movimiento = rd.GetOrdinal("c_tipo_movimiento");

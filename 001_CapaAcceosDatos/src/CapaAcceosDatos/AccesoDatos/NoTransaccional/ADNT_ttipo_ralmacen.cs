@@ -27,8 +27,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A null filter sends the parameter with no value, so the procedure default applies.
             // An empty string is sent as-is and may filter on "" instead of acting as "any".
-            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa == null ? null : pStrtven_empresa.ToString();
-            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo == null ? null : pStrtven_codigo.ToString();
+            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa;
+            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 // Every column fetched here must exist in the result set, otherwise GetOrdinal

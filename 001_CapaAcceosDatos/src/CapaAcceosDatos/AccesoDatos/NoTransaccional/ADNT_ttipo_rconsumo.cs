@@ -27,8 +27,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A null filter sends the parameter with no value, so the procedure default is used.
             // An empty string is passed through as an empty string.
-            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa == null ? null : pStrtven_empresa.ToString();
-            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo == null ? null : pStrtven_codigo.ToString();
+            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa;
+            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 // GetOrdinal throws if any of these five columns is renamed or dropped by the

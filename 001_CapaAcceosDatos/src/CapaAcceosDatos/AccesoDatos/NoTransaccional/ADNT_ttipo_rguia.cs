@@ -27,8 +27,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A null filter becomes a parameter with no value, so the procedure default applies.
             // An empty string is sent unchanged rather than meaning "no filter".
-            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa == null ? null : pStrtven_empresa.ToString();
-            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo == null ? null : pStrtven_codigo.ToString();
+            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa;
+            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 // All five columns must exist in the result set, otherwise GetOrdinal throws

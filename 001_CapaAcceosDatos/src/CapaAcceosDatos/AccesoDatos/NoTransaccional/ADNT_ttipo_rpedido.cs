@@ -27,8 +27,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A null filter is sent with no value, so the procedure default applies. An empty
             // string is passed as an empty string.
-            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa == null ? null : pStrtven_empresa.ToString();
-            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo == null ? null : pStrtven_codigo.ToString();
+            cmd.Parameters.Add(new SqlParameter("@ptven_empresa", SqlDbType.VarChar)).Value = pStrtven_empresa;
+            cmd.Parameters.Add(new SqlParameter("@ptven_codigo", SqlDbType.VarChar)).Value = pStrtven_codigo;
             using (SqlDataReader rd = cmd.ExecuteReader())
             {
                 // GetOrdinal throws if the procedure no longer returns any of these columns, even

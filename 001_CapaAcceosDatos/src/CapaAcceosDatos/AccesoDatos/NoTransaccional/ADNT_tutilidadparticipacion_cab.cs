@@ -118,9 +118,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // Unlike the list methods, an empty string is passed through unchanged here and is not
             // turned into NULL.
-            Cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa.ToString();
-            Cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo.ToString();
-            Cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes.ToString();
+            Cmd.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa;
+            Cmd.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
+            Cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
 
             // The cast requires the function to return a character value. A SQL NULL arrives as
             // DBNull, and a numeric result would also fail the cast; both throw
