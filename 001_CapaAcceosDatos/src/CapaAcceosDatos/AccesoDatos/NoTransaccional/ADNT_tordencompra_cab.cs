@@ -159,11 +159,11 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 
 			// Unlike the listing, empty strings are passed as they are. A null argument is sent as
 			// DBNull.Value.
-			loSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)(pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
-			loSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)(pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
+			loSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+			loSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
 			// tipo is typed Char, so SQL Server pads the value to the parameter's fixed length.
-			loSqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)(pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
-			loSqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)(pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
+			loSqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (pStrtce_idtipo == null ? (object)DBNull.Value : pStrtce_idtipo);
+			loSqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
 			// The result is cast directly to string, so the function must return a character type.
 			ret = (string)loSqlCommand.ExecuteScalar();
@@ -183,8 +183,8 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 			loSqlCommand.CommandType = CommandType.Text;
 			loSqlCommand.CommandText = "SELECT dbo.UFC_TORDENCOMPRA_MAXIMO_REGISTRO_SERIENUMERO(@empresa, @periodo)";
 
-			loSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (object)(pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
-			loSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)(pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
+			loSqlCommand.Parameters.Add(new SqlParameter("@empresa", SqlDbType.VarChar)).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
+			loSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
 
 			// The direct string cast requires the function to return a character type.
 			ret = (string)loSqlCommand.ExecuteScalar();
