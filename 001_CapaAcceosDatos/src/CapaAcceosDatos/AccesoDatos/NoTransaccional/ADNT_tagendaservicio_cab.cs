@@ -138,7 +138,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection pConnection = new SqlConnection(CapaAccesoDatos.Contabilidad.DBCCapaDatos.pStrConString);
             pConnection.Open();
             using SqlCommand pCommand = new SqlCommand();
-            string pListado = "";
 
             pCommand.Connection = pConnection;
             // This is a text command rather than a procedure, because the value comes from a
@@ -152,8 +151,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // The direct cast only succeeds when the function returns a string. A SQL NULL comes
             // back as DBNull and makes this cast throw InvalidCastException.
-            pListado = (string)pCommand.ExecuteScalar();
-            return pListado;
+            return (string)pCommand.ExecuteScalar();
         }
     }
 }

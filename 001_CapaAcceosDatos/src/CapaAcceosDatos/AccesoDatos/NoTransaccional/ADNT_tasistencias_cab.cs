@@ -138,7 +138,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             using SqlCommand sqlCommand = new SqlCommand();
-            string result = "";
             sqlCommand.Connection = sqlConnection;
             sqlCommand.CommandType = CommandType.Text;
             // Text command calling a scalar function with four positional arguments. Their order
@@ -152,10 +151,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = (object)pStrtce_idtipo ?? DBNull.Value;
             sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes ?? DBNull.Value;
             // The scalar is cast straight to string, so the function must return a character type.
-            // If no value comes back, the caller gets null instead of the empty string set above.
+            // If no value comes back, the caller gets null.
             object value = sqlCommand.ExecuteScalar();
-            result = Convert.IsDBNull(value) ? null : (string)value;
-            return result;
+            return Convert.IsDBNull(value) ? null : (string)value;
         }
 
         /// <summary>

@@ -150,7 +150,6 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
-			string ret = "";
 			loSqlCommand.Connection = loSqlConnection;
 			// A text command is used because scalar functions are called with SELECT and cannot be
 			// executed with CommandType.StoredProcedure.
@@ -166,8 +165,7 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 			loSqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
 			// The result is cast directly to string, so the function must return a character type.
-			ret = (string)loSqlCommand.ExecuteScalar();
-			return ret;
+			return (string)loSqlCommand.ExecuteScalar();
 		}
 		/// <summary>
 		/// Returns the scalar from UFC_TORDENCOMPRA_MAXIMO_REGISTRO_SERIENUMERO for one company and
@@ -178,7 +176,6 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 			using SqlConnection loSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
 			loSqlConnection.Open();
 			SqlCommand loSqlCommand = new SqlCommand();
-			string ret = "";
 			loSqlCommand.Connection = loSqlConnection;
 			loSqlCommand.CommandType = CommandType.Text;
 			loSqlCommand.CommandText = "SELECT dbo.UFC_TORDENCOMPRA_MAXIMO_REGISTRO_SERIENUMERO(@empresa, @periodo)";
@@ -187,8 +184,7 @@ public class ADNT_tordencompra_cab : IADNT_tordencompra_cab <ENT_tordencompra_ca
 			loSqlCommand.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo);
 
 			// The direct string cast requires the function to return a character type.
-			ret = (string)loSqlCommand.ExecuteScalar();
-			return ret;
+			return (string)loSqlCommand.ExecuteScalar();
 		}
 #endregion
 }

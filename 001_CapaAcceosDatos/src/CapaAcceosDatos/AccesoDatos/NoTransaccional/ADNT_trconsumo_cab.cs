@@ -241,7 +241,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             using SqlCommand command = new SqlCommand();
-            string valor = "";
 
             command.Connection = connection;
             command.CommandType = CommandType.Text;
@@ -258,8 +257,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             command.Parameters.Add("@mes", SqlDbType.VarChar).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
 
             // The scalar is cast straight to string, so the function must return a character type.
-            valor = (string)command.ExecuteScalar();
-            return valor;
+            return (string)command.ExecuteScalar();
         }
 
         /// <summary>
@@ -272,7 +270,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection connection = new SqlConnection(DBCCapaDatos.pStrConString);
             connection.Open();
             using SqlCommand command = new SqlCommand();
-            string valor = "";
 
             command.Connection = connection;
             command.CommandType = CommandType.Text;
@@ -281,8 +278,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             command.Parameters.Add("@empresa", SqlDbType.VarChar).Value = (pStrtce_empresa == null ? (object)DBNull.Value : pStrtce_empresa);
             // As above, the single value is cast directly to string, so the function's return type
             // must be a character type.
-            valor = (string)command.ExecuteScalar();
-            return valor;
+            return (string)command.ExecuteScalar();
         }
     }
 }

@@ -168,7 +168,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection sCon = new SqlConnection(DBCCapaDatos.pStrConString);
             sCon.Open();
             using SqlCommand sCmd = new SqlCommand();
-            string sResult = "";
             sCmd.Connection = sCon;
             // This is plain text calling a scalar function, not a stored procedure, so the
             // parameter names must match the placeholders in the SQL text.
@@ -182,8 +181,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             sCmd.Parameters.Add(new SqlParameter("@mes", System.Data.SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
             // ExecuteScalar reads the first column of the first row. The cast requires the
             // function to return a character type.
-            sResult = (string)sCmd.ExecuteScalar();
-            return sResult;
+            return (string)sCmd.ExecuteScalar();
         }
 
 

@@ -329,7 +329,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using var Conexion = new SqlConnection(DBCCapaDatos.pStrConString);
             Conexion.Open();
             var Comando = new SqlCommand();
-            var registro = "";
 
             Comando.Connection = Conexion;
             // A SELECT over a scalar function is run as plain text, so the four parameter names
@@ -345,8 +344,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             Comando.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // A NULL result comes back from ExecuteScalar as DBNull, and the cast to String would
             // then throw. When no row is returned, the result is null and the cast gives null.
-            registro = (String)Comando.ExecuteScalar();
-            return registro;
+            return (String)Comando.ExecuteScalar();
         }
     }
 }

@@ -204,7 +204,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand com = new SqlCommand();
-            string id = "";
             com.Connection = con;
             com.CommandType = CommandType.Text;
             // The scalar function is called through a text command, so the parameter names in this
@@ -218,8 +217,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // The direct cast to string means the function's result must be a character type. A
             // numeric return type would throw an InvalidCastException here.
-            id = (string)com.ExecuteScalar();
-            return id;
+            return (string)com.ExecuteScalar();
         }
         /// <summary>
         /// Returns the string produced by dbo.UFC_TRIMPORTACION_MAXIMO_PLANILLA for a company,
@@ -230,7 +228,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection con = new SqlConnection(DBCCapaDatos.pStrConString);
             con.Open();
             SqlCommand com = new SqlCommand();
-            string id = "";
             com.Connection = con;
             com.CommandType = CommandType.Text;
             // As in the record lookup, the parameter names in this text must match the ones added
@@ -240,8 +237,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             com.Parameters.Add(new SqlParameter("@periodo", SqlDbType.VarChar)).Value = (object)pStrtce_periodo == null ? (object)DBNull.Value : pStrtce_periodo;
             com.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (object)pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes;
             // As above, the function must return a character type for this cast to succeed.
-            id = (string)com.ExecuteScalar();
-            return id;
+            return (string)com.ExecuteScalar();
         }
     }
 }

@@ -183,7 +183,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection pCnx = new SqlConnection(DBCCapaDatos.pStrConString);
             pCnx.Open();
             SqlCommand cmd = new SqlCommand();
-            string maximoRegistro = "";
 
             cmd.Connection = pCnx;
             cmd.CommandType = CommandType.Text;
@@ -199,8 +198,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // If the function returns SQL NULL, ExecuteScalar gives DBNull and the cast to string
             // throws InvalidCastException. A non-string result type would throw the same way.
-            maximoRegistro = (string)cmd.ExecuteScalar();
-            return maximoRegistro;
+            return (string)cmd.ExecuteScalar();
         }
     }
 }

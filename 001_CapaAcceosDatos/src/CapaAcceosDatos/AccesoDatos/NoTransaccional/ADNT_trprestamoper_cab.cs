@@ -149,12 +149,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             // therefore sent as fixed-length text.
             sqlCommand.Parameters.Add(new SqlParameter("@tipo", SqlDbType.Char)).Value = pStrtce_idtipo == null ? (object)DBNull.Value : (object)pStrtce_idtipo;
             sqlCommand.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = pStrtce_mes == null ? (object)DBNull.Value : (object)pStrtce_mes;
-            string stnumerador = "";
             // The direct cast assumes the function returns a character type. A numeric return type
             // would make the cast throw InvalidCastException. A SQL NULL comes back as
             // DBNull.Value and the cast also throws on it.
-            stnumerador = (string)sqlCommand.ExecuteScalar();
-            return stnumerador;
+            return (string)sqlCommand.ExecuteScalar();
         }
     }
 }

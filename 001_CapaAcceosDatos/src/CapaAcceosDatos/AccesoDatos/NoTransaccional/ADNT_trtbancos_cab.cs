@@ -156,7 +156,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             {
                 sqlCn.Open();
                 SqlCommand cmd = new SqlCommand();                
-                string strRegistroMaximo = "";
                 cmd.Connection = sqlCn;
                 cmd.CommandType = CommandType.Text;
                 // The function is called with a text SELECT, since a scalar function cannot be
@@ -171,8 +170,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 cmd.Parameters.Add(new SqlParameter("@mes", SqlDbType.VarChar)).Value = (pStrtce_mes == null ? (object)DBNull.Value : pStrtce_mes);
                 // ExecuteScalar reads the first column of the first row, which is the single value
                 // the SELECT produces.
-                strRegistroMaximo = (string)cmd.ExecuteScalar();
-                return strRegistroMaximo;
+                return (string)cmd.ExecuteScalar();
 
             }
         }
