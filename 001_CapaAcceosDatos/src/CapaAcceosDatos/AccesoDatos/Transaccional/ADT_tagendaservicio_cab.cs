@@ -23,10 +23,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         public bool setInsertartagendaservicio_cab(ENT_tagendaservicio_cab pEntCab, out int pIntRowsAfect)
         {
             // Receives the row count of each statement in turn. Only the last one is used.
-            int e;
+            int intRows;
 
             // Becomes 1 only when the last statement affected rows. It decides commit or rollback.
-            int a = 0;
+            int intExito = 0;
 
 
             // Always left at 0. Callers cannot get a row count from this out parameter.
@@ -115,12 +115,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // Runs the subject detail delete before the service detail delete and the
                     // header delete, so child rows are removed before their header. All four
                     // statements share one transaction, so a later failure undoes the deletes too.
-                    e = cmdEliminarCabe.ExecuteNonQuery();
-                    e = cmdEliminarDetaArticulo.ExecuteNonQuery();
-                    e = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
+                    intRows = cmdEliminarCabe.ExecuteNonQuery();
+                    intRows = cmdEliminarDetaArticulo.ExecuteNonQuery();
+                    intRows = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
                     // The header insert comes after the header delete, so an existing header with
                     // this key is replaced, not duplicated.
-                    e = cmdInsCab.ExecuteNonQuery();
+                    intRows = cmdInsCab.ExecuteNonQuery();
 
                     // INSERTAR DETALLE ASUNTO
                     foreach (ENT_tagendaservicioasunto_det item in pEntCab.DetalleAsunto)
@@ -142,7 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         cmdInserttagendaservicioAsunto_det.Parameters.Add(new SqlParameter("@pasd_cantidad", SqlDbType.Decimal)).Value = ((item.asd_cantidad != null && item.asd_cantidad != 0) ? item.asd_cantidad : DBNull.Value);
                         cmdInserttagendaservicioAsunto_det.Parameters.Add(new SqlParameter("@pasd_t_articulo", SqlDbType.VarChar)).Value = ((item.asd_t_articulo != null && item.asd_t_articulo != "") ? item.asd_t_articulo : DBNull.Value);
 
-                        e = cmdInserttagendaservicioAsunto_det.ExecuteNonQuery();
+                        intRows = cmdInserttagendaservicioAsunto_det.ExecuteNonQuery();
                     }
 
                     // INSERTAR DETALLE SERVICIO
@@ -161,20 +161,20 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // unchanged, unlike the header dates.
                         cmdInserttagendaservicio_det.Parameters.Add(new SqlParameter("@pasd_fecha", SqlDbType.Date)).Value = ((item.asd_fecha != null) ? item.asd_fecha : DBNull.Value);
 
-                        e = cmdInserttagendaservicio_det.ExecuteNonQuery();
+                        intRows = cmdInserttagendaservicio_det.ExecuteNonQuery();
                     }
 
                     // Only the row count of the last statement reaches this check. That is the
                     // last service detail insert, or the header insert when both detail lists are
                     // empty and the header delete is not the last step. The earlier counts are
                     // overwritten.
-                    if (e > 0)
+                    if (intRows > 0)
                     {
-                        a = a + 1;
+                        intExito = intExito + 1;
                     }
                     // The transaction commits only when that last count is positive. Otherwise
                     // every delete and insert above is rolled back.
-                    if (a == 1)
+                    if (intExito == 1)
                     {
 
                         objTrans.Commit();
@@ -221,8 +221,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizartagendaservicio_cab(ENT_tagendaservicio_cab pEntCab, out int pIntRowsAfect)
         {
-            int e;
-            int a = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmdEliminarCabe = new SqlCommand();
@@ -290,11 +290,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     
                     // The child rows are deleted before they are reinserted. If the entity lists
                     // are empty, the record ends up with no detail rows.
-                    e = cmdEliminarCabe.ExecuteNonQuery();
-                    e = cmdEliminarDetaArticulo.ExecuteNonQuery();
+                    intRows = cmdEliminarCabe.ExecuteNonQuery();
+                    intRows = cmdEliminarDetaArticulo.ExecuteNonQuery();
                     // If both lists are empty, this update's count alone decides whether to
                     // commit.
-                    e = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
+                    intRows = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
 
                     // INSERTAR DETALLE ASUNTO
                     foreach (ENT_tagendaservicioasunto_det item in pEntCab.DetalleAsunto)
@@ -312,7 +312,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         cmdInserttagendaservicioAsunto_det.Parameters.Add(new SqlParameter("@pasd_cantidad", SqlDbType.Decimal)).Value = ((item.asd_cantidad != null && item.asd_cantidad != 0) ? item.asd_cantidad : DBNull.Value);
                         cmdInserttagendaservicioAsunto_det.Parameters.Add(new SqlParameter("@pasd_t_articulo", SqlDbType.VarChar)).Value = ((item.asd_t_articulo != null && item.asd_t_articulo != "") ? item.asd_t_articulo : DBNull.Value);
 
-                        e = cmdInserttagendaservicioAsunto_det.ExecuteNonQuery();
+                        intRows = cmdInserttagendaservicioAsunto_det.ExecuteNonQuery();
                     }
 
                     // INSERTAR DETALLE SERVICIO
@@ -329,16 +329,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         cmdInserttagendaservicio_det.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = ((item.asd_item != null && item.asd_item != 0) ? item.asd_item : DBNull.Value);
                         cmdInserttagendaservicio_det.Parameters.Add(new SqlParameter("@pasd_fecha", SqlDbType.Date)).Value = ((item.asd_fecha != null) ? item.asd_fecha : DBNull.Value);
 
-                        e = cmdInserttagendaservicio_det.ExecuteNonQuery();
+                        intRows = cmdInserttagendaservicio_det.ExecuteNonQuery();
                     }
 
                     // Only the last executed statement's count is checked, as in the insert
                     // method.
-                    if (e > 0)
+                    if (intRows > 0)
                     {
-                        a = a + 1;
+                        intExito = intExito + 1;
                     }
-                    if (a == 1)
+                    if (intExito == 1)
                     {
 
                         objTrans.Commit();
@@ -376,9 +376,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setEliminartagendaservicio_cab(ENT_tagendaservicio_cab pEntCab, out int pIntRowsAfect)
         {
-            int e;
+            int intRows;
 
-            int a = 0;
+            int intExito = 0;
 
 
             pIntRowsAfect = 0;
@@ -430,17 +430,17 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     
-                    e = cmdEliminarCabe.ExecuteNonQuery();
-                    e = cmdEliminarDetaArticulo.ExecuteNonQuery();
+                    intRows = cmdEliminarCabe.ExecuteNonQuery();
+                    intRows = cmdEliminarDetaArticulo.ExecuteNonQuery();
                     // The commit depends only on the header delete. When no header matched, the
                     // detail deletes are rolled back as well.
-                    e = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
+                    intRows = cmdInsertartagendaservicio_cab.ExecuteNonQuery();
 
-                    if (e > 0)
+                    if (intRows > 0)
                     {
-                        a = a + 1;
+                        intExito = intExito + 1;
                     }
-                    if (a == 1)
+                    if (intExito == 1)
                     {
 
                         objTrans.Commit();
