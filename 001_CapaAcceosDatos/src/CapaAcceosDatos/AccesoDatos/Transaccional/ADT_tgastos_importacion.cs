@@ -30,7 +30,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int vSCon;
             // Set to 1 when the procedure reports any affected rows. The commit decision is based
             // on this flag.
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -62,16 +62,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     vSCon = vSCmd.ExecuteNonQuery();
-                    // Any positive count sets the flag. For example, 3 rows gives p = 1 and a
-                    // commit, and 0 rows gives p = 0 and a rollback. A count of -1, which
+                    // Any positive count sets the flag. For example, 3 rows gives intExito = 1 and a
+                    // commit, and 0 rows gives intExito = 0 and a rollback. A count of -1, which
                     // SqlClient returns when the procedure uses SET NOCOUNT ON, also leads to a
                     // rollback.
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }
@@ -114,7 +114,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             vSConn.Open();
 
             int vSCon;
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -147,10 +147,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // -1 rolls back.
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }
@@ -192,7 +192,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             vSConn.Open();
 
             int vSCon;
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -219,10 +219,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vSCon = vSCmd.ExecuteNonQuery();
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }

@@ -27,7 +27,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             vSConn.Open();
 
             int vSCon;
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -60,10 +60,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vSCon = vSCmd.ExecuteNonQuery();
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }
@@ -106,7 +106,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             vSConn.Open();
 
             int vSCon;
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -136,10 +136,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vSCon = vSCmd.ExecuteNonQuery();
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }
@@ -180,7 +180,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             vSConn.Open();
 
             int vSCon;
-            int p = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vSCmd = new SqlCommand();
@@ -206,10 +206,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vSCon = vSCmd.ExecuteNonQuery();
                     if (vSCon > 0)
                     {
-                        p = p + 1;
+                        intExito = intExito + 1;
                     }
 
-                    if (p == 1)
+                    if (intExito == 1)
                     {
                         pGuardar.Commit();
                     }
