@@ -27,7 +27,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             // Set to 1 when the procedure reports any affected rows. The commit decision is based
             // on this flag.
             int intExito = 0;
@@ -61,12 +61,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    vSCon = vSCmd.ExecuteNonQuery();
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
                     // Any positive count sets the flag. For example, 3 rows gives intExito = 1 and a
                     // commit, and 0 rows gives intExito = 0 and a rollback. A count of -1, which
                     // SqlClient returns when the procedure uses SET NOCOUNT ON, also leads to a
                     // rollback.
-                    if (vSCon > 0)
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }
@@ -113,7 +113,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             int intExito = 0;
             pIntRowsAfect = 0;
 
@@ -142,10 +142,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    vSCon = vSCmd.ExecuteNonQuery();
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
                     // The same rule as the insert applies: a positive row count commits, and 0 or
                     // -1 rolls back.
-                    if (vSCon > 0)
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }
@@ -191,7 +191,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             int intExito = 0;
             pIntRowsAfect = 0;
 
@@ -216,8 +216,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // A delete that matches no rows leads to a rollback, with no alert.
-                    vSCon = vSCmd.ExecuteNonQuery();
-                    if (vSCon > 0)
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }

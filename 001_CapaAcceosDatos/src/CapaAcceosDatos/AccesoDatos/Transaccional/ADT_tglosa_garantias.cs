@@ -26,7 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             int intExito = 0;
             pIntRowsAfect = 0;
 
@@ -57,8 +57,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // A positive row count commits. A count of 0, or -1 when the procedure uses
                     // NOCOUNT, rolls back.
-                    vSCon = vSCmd.ExecuteNonQuery();
-                    if (vSCon > 0)
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }
@@ -105,7 +105,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             int intExito = 0;
             pIntRowsAfect = 0;
 
@@ -133,8 +133,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     // Commits only if at least one row was reported as affected.
-                    vSCon = vSCmd.ExecuteNonQuery();
-                    if (vSCon > 0)
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }
@@ -179,7 +179,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vSConn = new SqlConnection(DBCCapaDatos.pStrConString);
             vSConn.Open();
 
-            int vSCon;
+            int vIntRowsAfect;
             int intExito = 0;
             pIntRowsAfect = 0;
 
@@ -203,8 +203,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // If nothing is deleted, the transaction is rolled back and false is returned,
                     // with no alert.
-                    vSCon = vSCmd.ExecuteNonQuery();
-                    if (vSCon > 0)
+                    vIntRowsAfect = vSCmd.ExecuteNonQuery();
+                    if (vIntRowsAfect > 0)
                     {
                         intExito = intExito + 1;
                     }
