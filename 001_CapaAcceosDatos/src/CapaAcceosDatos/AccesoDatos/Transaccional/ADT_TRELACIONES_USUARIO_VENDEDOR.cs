@@ -128,7 +128,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // to the caller instead of showing a message box.
             sqlConnection.Open();
             int count;
-            int num = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
@@ -150,11 +150,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     count = sqlCommand.ExecuteNonQuery();
                     if (count > 0)
                     {
-                        num++;
+                        intExito++;
                     }
                     // The change is committed only when the procedure reports at least one
                     // affected row. With 0 rows it rolls back and returns false.
-                    if (num == 1)
+                    if (intExito == 1)
                     {
                         sqlTransaction.Commit();
                     }
@@ -198,7 +198,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             int count;
-            int num = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
@@ -219,11 +219,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     count = sqlCommand.ExecuteNonQuery();
                     if (count > 0)
                     {
-                        num++;
+                        intExito++;
                     }
                     // If no row matches the key, the transaction is rolled back and false is
                     // returned.
-                    if (num == 1)
+                    if (intExito == 1)
                     {
                         sqlTransaction.Commit();
                     }

@@ -25,7 +25,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // and are not shown as alerts.
             sqlConnection.Open();
             int count;
-            int num = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
@@ -46,12 +46,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     count = sqlCommand.ExecuteNonQuery();
                     if (count > 0)
                     {
-                        num++;
+                        intExito++;
                     }
                     // Commits when the procedure reports at least one row. If it reports 0, which
                     // can also happen when the procedure suppresses row counts, the insert is
                     // rolled back and false is returned.
-                    if (num == 1)
+                    if (intExito == 1)
                     {
                         sqlTransaction.Commit();
                     }
@@ -94,7 +94,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             int count;
-            int num = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
@@ -116,11 +116,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     count = sqlCommand.ExecuteNonQuery();
                     if (count > 0)
                     {
-                        num++;
+                        intExito++;
                     }
                     // Zero affected rows lead to a rollback with a return value of false, so a
                     // missing account shows as a failure.
-                    if (num == 1)
+                    if (intExito == 1)
                     {
                         sqlTransaction.Commit();
                     }
@@ -160,7 +160,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection sqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             sqlConnection.Open();
             int count;
-            int num = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand sqlCommand = new SqlCommand();
             SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
@@ -179,11 +179,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     count = sqlCommand.ExecuteNonQuery();
                     if (count > 0)
                     {
-                        num++;
+                        intExito++;
                     }
-                    // num is only ever 0 or 1 here, so any positive row count commits, including
+                    // intExito is only ever 0 or 1 here, so any positive row count commits, including
                     // the deletion of several rows.
-                    if (num == 1)
+                    if (intExito == 1)
                     {
                         sqlTransaction.Commit();
                     }

@@ -26,7 +26,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // The connection must be open before BeginTransaction; opening failures land in
                 // the outer catch, which shows the message but has no transaction to roll back.
                 connection.Open(); int rowAffec;
-                int n = 0;
+                int intExito = 0;
                 // Assigned before anything can throw so the out parameter is always set on every
                 // return path.
                 pIntRowsAfect = 0;
@@ -71,14 +71,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             // pIntRowsAfect carries the returned id, not a row count; a NULL
                             // output gives 0.
-                            n += 1; pIntRowsAfect = Convert.IsDBNull((object)(command.Parameters["@pidreturn"].Value)) ? 0 : Convert.ToInt32((object)(command.Parameters["@pidreturn"].Value));
+                            intExito += 1; pIntRowsAfect = Convert.IsDBNull((object)(command.Parameters["@pidreturn"].Value)) ? 0 : Convert.ToInt32((object)(command.Parameters["@pidreturn"].Value));
                         }
                         // Commits only when at least one row was reported; otherwise the work is
                         // undone.
-                        if (n == 1)
+                        if (intExito == 1)
                             transaction.Commit();
                         else transaction.Rollback();
-                        return n == 1;
+                        return intExito == 1;
                     }
                     catch (Exception ex1)
                     {
@@ -109,7 +109,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 connection.Open();
 
                 int rowAffec;
-                int n = 0;
+                int intExito = 0;
                 pIntRowsAfect = 0;
                 var command = new SqlCommand();
                 var transaction = connection.BeginTransaction();
@@ -127,11 +127,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         rowAffec = command.ExecuteNonQuery();
                         if (rowAffec > 0)
-                        { n += 1; }
-                        if (n == 1)
+                        { intExito += 1; }
+                        if (intExito == 1)
                             transaction.Commit();
                         else transaction.Rollback();
-                        return n == 1;
+                        return intExito == 1;
                     }
                     catch (Exception ex1)
                     {

@@ -29,7 +29,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 				connection.Open();
 
 				int rowAffec;
-				int n = 0;
+				int intExito = 0;
 				pIntRowsAfect = 0;
 				var command = new SqlCommand();
 				var transaction = connection.BeginTransaction();
@@ -54,11 +54,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 						// A count of -1 or 0 from the procedure leads to a rollback and a false
 						// result.
 						if (rowAffec > 0)
-						{ n += 1; } 
-						if (n == 1)
+						{ intExito += 1; } 
+						if (intExito == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return n == 1;
+						return intExito == 1;
 					}
 					catch (Exception ex1)
 					{
@@ -90,7 +90,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 				connection.Open();
 
 				int rowAffec;
-				int n = 0;
+				int intExito = 0;
 				pIntRowsAfect = 0;
 				var command = new SqlCommand();
 				var transaction = connection.BeginTransaction();
@@ -110,11 +110,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						rowAffec = command.ExecuteNonQuery();
 						if (rowAffec > 0)
-						{ n += 1; } 
-						if (n == 1)
+						{ intExito += 1; } 
+						if (intExito == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return n == 1;
+						return intExito == 1;
 					}
 					catch (Exception ex1)
 					{
@@ -146,7 +146,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 				connection.Open();
 
 				int rowAffec;
-				int n = 0;
+				int intExito = 0;
 				pIntRowsAfect = 0;
 				var command = new SqlCommand();
 				var transaction = connection.BeginTransaction();
@@ -162,11 +162,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 					{
 						rowAffec = command.ExecuteNonQuery();
 						if (rowAffec > 0)
-						{ n += 1; } 
-						if (n == 1)
+						{ intExito += 1; } 
+						if (intExito == 1)
 							transaction.Commit();
 						else transaction.Rollback();
-						return n == 1;
+						return intExito == 1;
 					}
 					catch (Exception ex1)
 					{

@@ -27,7 +27,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 // The transaction is begun before the command is built, so every failure path
@@ -50,10 +50,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     {
                         // With SET NOCOUNT ON inside the procedure this returns -1, which fails
                         // the check below, rolls back every call and returns false.
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
-                        // flag can only be 0 or 1 here, so this is the same test as num > 0.
+                        // flag can only be 0 or 1 here, so this is the same test as intRows > 0.
                         if (flag == 1)
                             transaction.Commit();
                         else
@@ -95,7 +95,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 SqlTransaction transaction = cnn.BeginTransaction();
@@ -112,8 +112,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pt_existencia", SqlDbType.VarChar)).Value = (pEntidad.t_existencia is null ? System.DBNull.Value : ((pEntidad.t_existencia == "" ? System.DBNull.Value : (object)pEntidad.t_existencia) as object));
                     try
                     {
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
                         if (flag == 1)
                             transaction.Commit();
@@ -151,7 +151,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 SqlTransaction transaction = cnn.BeginTransaction();
@@ -164,8 +164,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pid_existencia", SqlDbType.Int)).Value = pEntidad.id_existencia is null || pEntidad.id_existencia == 0 ? System.DBNull.Value : pEntidad.id_existencia;
                     try
                     {
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
                         if (flag == 1)
                             transaction.Commit();

@@ -25,7 +25,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 // The transaction is opened before any parameter is read, so a null pEntidad
@@ -50,8 +50,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // Commit depends on the count reported by the procedure. If its own
                         // statements are not counted, the insert is undone even though no error is
                         // shown.
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
                         if (flag == 1)
                             transaction.Commit();
@@ -89,7 +89,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 SqlTransaction transaction = cnn.BeginTransaction();
@@ -104,9 +104,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pt_umd_sunat", SqlDbType.VarChar)).Value = (pEntidad.t_umd_sunat is null ? System.DBNull.Value : ((pEntidad.t_umd_sunat == "" ? System.DBNull.Value : (object)pEntidad.t_umd_sunat) as object));
                     try
                     {
-                        // More than one affected row still commits, since only num > 0 is checked.
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        // More than one affected row still commits, since only intRows > 0 is checked.
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
                         if (flag == 1)
                             transaction.Commit();
@@ -146,7 +146,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             {
                 cnn.Open();
                 int flag = 0;
-                int num = 0;
+                int intRows = 0;
                 pIntRowsAfect = 0;
                 SqlCommand cmd = new SqlCommand();
                 SqlTransaction transaction = cnn.BeginTransaction();
@@ -159,8 +159,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     cmd.Parameters.Add(new SqlParameter("@pid_umd_sunat", SqlDbType.Int)).Value = pEntidad.id_umd_sunat is null || pEntidad.id_umd_sunat == 0 ? System.DBNull.Value : pEntidad.id_umd_sunat;
                     try
                     {
-                        num = cmd.ExecuteNonQuery();
-                        if (num > 0)
+                        intRows = cmd.ExecuteNonQuery();
+                        if (intRows > 0)
                             flag++;
                         if (flag == 1)
                             transaction.Commit();
