@@ -71,7 +71,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         {
                             // pIntRowsAfect carries the returned id, not a row count; a NULL
                             // output gives 0.
-                            intExito += 1; pIntRowsAfect = Convert.IsDBNull((object)(command.Parameters["@pidreturn"].Value)) ? 0 : Convert.ToInt32((object)(command.Parameters["@pidreturn"].Value));
+                            intExito += 1; pIntRowsAfect = Convert.IsDBNull(command.Parameters["@pidreturn"].Value) ? 0 : Convert.ToInt32(command.Parameters["@pidreturn"].Value);
                         }
                         // Commits only when at least one row was reported; otherwise the work is
                         // undone.
