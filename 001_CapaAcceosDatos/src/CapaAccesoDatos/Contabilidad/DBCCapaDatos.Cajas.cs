@@ -190,7 +190,7 @@ namespace CapaAccesoDatos.Contabilidad
             List<Tdistribuidor> ObjLista = new List<Tdistribuidor>();
             // This instance is replaced on every row, so each list entry is a separate object.
             Tdistribuidor FilaLista = new Tdistribuidor();
-            SqlDataReader DbAmbos;
+            SqlDataReader reader;
 
             if (SqlConexion(false) == true)
             {
@@ -203,28 +203,28 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    DbAmbos = ComandoSql.ExecuteReader();
-                    if (DbAmbos.HasRows == true)
+                    reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows == true)
                     {
-                        while (DbAmbos.Read() == true)
+                        while (reader.Read() == true)
                         {
                             FilaLista = new Tdistribuidor();
                             // Convert.ToInt32 throws on a DBNull id. That exception is caught
                             // below, which ends the list at the previous row.
-                            FilaLista.id_distribuidor = Convert.ToInt32(DbAmbos["id_distribuidor"]);
+                            FilaLista.id_distribuidor = Convert.ToInt32(reader["id_distribuidor"]);
                             // Convert.ToString turns a DBNull column into an empty string, so text
                             // fields are never null.
-                            FilaLista.c_distribuidor = Convert.ToString(DbAmbos["c_distribuidor"]);
-                            FilaLista.t_distribuidor = Convert.ToString(DbAmbos["t_distribuidor"]);
-                            FilaLista.cod_des_distribuidor = Convert.ToString(DbAmbos["cod_des_distribuidor"]);
-                            FilaLista.c_id_distribuidor = Convert.ToString(DbAmbos["c_id_distribuidor"]);
+                            FilaLista.c_distribuidor = Convert.ToString(reader["c_distribuidor"]);
+                            FilaLista.t_distribuidor = Convert.ToString(reader["t_distribuidor"]);
+                            FilaLista.cod_des_distribuidor = Convert.ToString(reader["cod_des_distribuidor"]);
+                            FilaLista.c_id_distribuidor = Convert.ToString(reader["c_id_distribuidor"]);
 
                             ObjLista.Add(FilaLista);
                         }
                     }
                     // The reader is closed before disconnecting so the connection has no open
                     // reader when it is released.
-                    DbAmbos.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -278,7 +278,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<TCLASE_CAMBIO> ObjLista = new List<TCLASE_CAMBIO>();
             TCLASE_CAMBIO FilaLista = new TCLASE_CAMBIO();
-            SqlDataReader DbAmbos;
+            SqlDataReader reader;
 
             if (SqlConexion(false) == true)
             {
@@ -287,19 +287,19 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_ORDEN", SqlDbType.Int, LP_ORDEN);
                 try
                 {
-                    DbAmbos = ComandoSql.ExecuteReader();
-                    if (DbAmbos.HasRows == true)
+                    reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows == true)
                     {
-                        while (DbAmbos.Read() == true)
+                        while (reader.Read() == true)
                         {
                             FilaLista = new TCLASE_CAMBIO();
-                            FilaLista.cc_codigo = Convert.ToString(DbAmbos["cc_codigo"]);
-                            FilaLista.cc_descripcion = Convert.ToString(DbAmbos["cc_descripcion"]);
+                            FilaLista.cc_codigo = Convert.ToString(reader["cc_codigo"]);
+                            FilaLista.cc_descripcion = Convert.ToString(reader["cc_descripcion"]);
 
                             ObjLista.Add(FilaLista);
                         }
                     }
-                    DbAmbos.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -319,7 +319,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<Tcajas> ObjLista = new List<Tcajas>();
             Tcajas FilaLista = new Tcajas();
-            SqlDataReader DbAmbos;
+            SqlDataReader reader;
 
             if (SqlConexion(false) == true)
             {
@@ -333,39 +333,39 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    DbAmbos = ComandoSql.ExecuteReader();
-                    if (DbAmbos.HasRows == true)
+                    reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows == true)
                     {
-                        while (DbAmbos.Read() == true)
+                        while (reader.Read() == true)
                         {
                             FilaLista = new Tcajas();
-                            FilaLista.tcj_id_caja = Convert.ToInt32(DbAmbos["tcj_id_caja"]);
-                            FilaLista.tcj_empresa = Convert.ToString(DbAmbos["tcj_empresa"]);
-                            FilaLista.tcj_codigo_caja = Convert.ToString(DbAmbos["tcj_codigo_caja"]);
-                            FilaLista.tcj_descripcion = Convert.ToString(DbAmbos["tcj_descripcion"]);
-                            FilaLista.tcj_numero_caja = Convert.ToInt32(DbAmbos["tcj_numero_caja"]);
-                            FilaLista.tcj_moneda = Convert.ToString(DbAmbos["tcj_moneda"]);
+                            FilaLista.tcj_id_caja = Convert.ToInt32(reader["tcj_id_caja"]);
+                            FilaLista.tcj_empresa = Convert.ToString(reader["tcj_empresa"]);
+                            FilaLista.tcj_codigo_caja = Convert.ToString(reader["tcj_codigo_caja"]);
+                            FilaLista.tcj_descripcion = Convert.ToString(reader["tcj_descripcion"]);
+                            FilaLista.tcj_numero_caja = Convert.ToInt32(reader["tcj_numero_caja"]);
+                            FilaLista.tcj_moneda = Convert.ToString(reader["tcj_moneda"]);
                             // Convert.ToBoolean accepts a SQL bit, which arrives as bool. A DBNull
                             // here throws like the int columns do.
-                            FilaLista.tcj_activo = Convert.ToBoolean(DbAmbos["tcj_activo"]);
-                            FilaLista.tcj_dmoneda = Convert.ToString(DbAmbos["tcj_dmoneda"]);
-                            FilaLista.tcj_dnumero_caja = Convert.ToString(DbAmbos["tcj_dnumero_caja"]);
-                            FilaLista.tcj_id_asiento = Convert.ToInt32(DbAmbos["tcj_id_asiento"]);
-                            FilaLista.tcj_cuenta = Convert.ToString(DbAmbos["tcj_cuenta"]);
-                            FilaLista.tcj_c_asiento = Convert.ToString(DbAmbos["tcj_c_asiento"]);
-                            FilaLista.tcj_t_asiento = Convert.ToString(DbAmbos["tcj_t_asiento"]);
-                            FilaLista.tcj_t_cuenta = Convert.ToString(DbAmbos["tcj_t_cuenta"]);
-                            FilaLista.tcj_id_asiento_compra = Convert.ToInt32(DbAmbos["tcj_id_asiento_compra"]);
-                            FilaLista.tcj_c_asiento_compra = Convert.ToString(DbAmbos["tcj_c_asiento_compra"]);
-                            FilaLista.tcj_t_asiento_compra = Convert.ToString(DbAmbos["tcj_t_asiento_compra"]);
-                            FilaLista.tcj_did_caja = Convert.ToString(DbAmbos["tcj_did_caja"]);
-                            FilaLista.tcj_id_ctacte = Convert.ToInt32(DbAmbos["tcj_id_ctacte"]);
-                            FilaLista.tcj_cod_ctacte = Convert.ToString(DbAmbos["tcj_cod_ctacte"]);
-                            FilaLista.tcj_nom_ctacte = Convert.ToString(DbAmbos["tcj_nom_ctacte"]);
+                            FilaLista.tcj_activo = Convert.ToBoolean(reader["tcj_activo"]);
+                            FilaLista.tcj_dmoneda = Convert.ToString(reader["tcj_dmoneda"]);
+                            FilaLista.tcj_dnumero_caja = Convert.ToString(reader["tcj_dnumero_caja"]);
+                            FilaLista.tcj_id_asiento = Convert.ToInt32(reader["tcj_id_asiento"]);
+                            FilaLista.tcj_cuenta = Convert.ToString(reader["tcj_cuenta"]);
+                            FilaLista.tcj_c_asiento = Convert.ToString(reader["tcj_c_asiento"]);
+                            FilaLista.tcj_t_asiento = Convert.ToString(reader["tcj_t_asiento"]);
+                            FilaLista.tcj_t_cuenta = Convert.ToString(reader["tcj_t_cuenta"]);
+                            FilaLista.tcj_id_asiento_compra = Convert.ToInt32(reader["tcj_id_asiento_compra"]);
+                            FilaLista.tcj_c_asiento_compra = Convert.ToString(reader["tcj_c_asiento_compra"]);
+                            FilaLista.tcj_t_asiento_compra = Convert.ToString(reader["tcj_t_asiento_compra"]);
+                            FilaLista.tcj_did_caja = Convert.ToString(reader["tcj_did_caja"]);
+                            FilaLista.tcj_id_ctacte = Convert.ToInt32(reader["tcj_id_ctacte"]);
+                            FilaLista.tcj_cod_ctacte = Convert.ToString(reader["tcj_cod_ctacte"]);
+                            FilaLista.tcj_nom_ctacte = Convert.ToString(reader["tcj_nom_ctacte"]);
                             ObjLista.Add(FilaLista);
                         }
                     }
-                    DbAmbos.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -549,18 +549,18 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_IS_GRABA", SqlDbType.Int, LP_IS_GRABA);
                 try
                 {
-                    SqlDataReader DbAmbos = ComandoSql.ExecuteReader();
-                    if (DbAmbos.HasRows == true)
+                    SqlDataReader reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows == true)
                     {
-                        while (DbAmbos.Read() == true)
+                        while (reader.Read() == true)
                         {
                             // Only the first row's value is taken. The break ends the loop after
                             // one read, and an empty result leaves an empty string.
-                            Devuelve = Convert.ToString(DbAmbos["MAXIMO_NUMERO"]);
+                            Devuelve = Convert.ToString(reader["MAXIMO_NUMERO"]);
                             break;
                         }
                     }
-                    DbAmbos.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
