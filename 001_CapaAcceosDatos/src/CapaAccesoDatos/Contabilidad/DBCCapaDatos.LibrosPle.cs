@@ -19,7 +19,7 @@ namespace CapaAccesoDatos.Contabilidad
             List<TFONDOS_A_RENDIR_LIQ> ListaRegistros = new List<TFONDOS_A_RENDIR_LIQ>();
             // This first instance is only a placeholder. Each row gets a fresh object in the loop,
             // so list items never share one instance.
-            TFONDOS_A_RENDIR_LIQ TMporte = new TFONDOS_A_RENDIR_LIQ();
+            TFONDOS_A_RENDIR_LIQ registro = new TFONDOS_A_RENDIR_LIQ();
 
             // The store name and parameters are only set up after a connection opens. When
             // SqlConexion fails, no procedure runs and the empty list is returned.
@@ -40,68 +40,68 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_NUMDOCU_LIKE", SqlDbType.VarChar, string.IsNullOrEmpty(LP_NUMDOCU_LIKE) ? ToDBNull(null) : LP_NUMDOCU_LIKE);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
+                    var reader = ComandoSql.ExecuteReader();
                     // HasRows only skips the loop when the result is empty. Read() would return
                     // false at once anyway, so the result is the same without it.
-                    if (identityReturn.HasRows)
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
                             // A new object per row is needed because the list keeps references.
                             // Reusing one instance would leave every entry holding the last row's
                             // values.
-                            TMporte = new TFONDOS_A_RENDIR_LIQ();
+                            registro = new TFONDOS_A_RENDIR_LIQ();
                             // Convert.ToInt32, ToDecimal, ToDateTime and ToBoolean throw on
                             // DBNull, so these columns must never come back null from the
                             // procedure. Only the two dates tested above are read as nullable.
                             // Convert.ToString turns DBNull into an empty string, so text columns
                             // may be null.
-                            TMporte.fr_id_registro = Convert.ToInt32(identityReturn["fr_id_registro"]);
-                            TMporte.fr_empresa = Convert.ToString(identityReturn["fr_empresa"]);
-                            TMporte.fr_registro = Convert.ToString(identityReturn["fr_registro"]);
-                            TMporte.fr_fecha = Convert.ToDateTime(identityReturn["fr_fecha"]);
-                            TMporte.fr_glosa = Convert.ToString(identityReturn["fr_glosa"]);
-                            TMporte.fr_importe = Convert.ToDecimal(identityReturn["fr_importe"]);
-                            TMporte.fr_moneda = Convert.ToString(identityReturn["fr_moneda"]);
-                            TMporte.fr_tcambio = Convert.ToDecimal(identityReturn["fr_tcambio"]);
-                            TMporte.fr_importe1 = Convert.ToDecimal(identityReturn["fr_importe1"]);
-                            TMporte.fr_importe2 = Convert.ToDecimal(identityReturn["fr_importe2"]);
-                            TMporte.fr_tipdoc = Convert.ToString(identityReturn["fr_tipdoc"]);
-                            TMporte.fr_nrodoc = Convert.ToString(identityReturn["fr_nrodoc"]);
-                            TMporte.fr_activo = Convert.ToBoolean(identityReturn["fr_activo"]);
-                            TMporte.dfr_tipdoc = Convert.ToString(identityReturn["dfr_tipdoc"]);
-                            TMporte.dfr_moneda = Convert.ToString(identityReturn["dfr_moneda"]);
-                            TMporte.siglafr_moneda = Convert.ToString(identityReturn["siglafr_moneda"]);
-                            TMporte.fr_id_glosa = Convert.ToInt32(identityReturn["fr_id_glosa"]);
-                            TMporte.fr_dactivo = Convert.ToString(identityReturn["fr_dactivo"]);
-                            TMporte.fr_digitar_glosa = Convert.ToInt32(identityReturn["fr_digitar_glosa"]);
-                            TMporte.fr_id_caja = Convert.ToInt32(identityReturn["fr_id_caja"]);
-                            TMporte.fr_clase_cambio = Convert.ToString(identityReturn["fr_clase_cambio"]);
-                            TMporte.fr_id_cuenta_banco = Convert.ToInt32(identityReturn["fr_id_cuenta_banco"]);
-                            TMporte.tcj_descripcion = Convert.ToString(identityReturn["tcj_descripcion"]);
-                            TMporte.tcj_codigo_caja = Convert.ToString(identityReturn["tcj_codigo_caja"]);
-                            TMporte.fr_id_registro_liq = Convert.ToInt32(identityReturn["fr_id_registro_liq"]);
+                            registro.fr_id_registro = Convert.ToInt32(reader["fr_id_registro"]);
+                            registro.fr_empresa = Convert.ToString(reader["fr_empresa"]);
+                            registro.fr_registro = Convert.ToString(reader["fr_registro"]);
+                            registro.fr_fecha = Convert.ToDateTime(reader["fr_fecha"]);
+                            registro.fr_glosa = Convert.ToString(reader["fr_glosa"]);
+                            registro.fr_importe = Convert.ToDecimal(reader["fr_importe"]);
+                            registro.fr_moneda = Convert.ToString(reader["fr_moneda"]);
+                            registro.fr_tcambio = Convert.ToDecimal(reader["fr_tcambio"]);
+                            registro.fr_importe1 = Convert.ToDecimal(reader["fr_importe1"]);
+                            registro.fr_importe2 = Convert.ToDecimal(reader["fr_importe2"]);
+                            registro.fr_tipdoc = Convert.ToString(reader["fr_tipdoc"]);
+                            registro.fr_nrodoc = Convert.ToString(reader["fr_nrodoc"]);
+                            registro.fr_activo = Convert.ToBoolean(reader["fr_activo"]);
+                            registro.dfr_tipdoc = Convert.ToString(reader["dfr_tipdoc"]);
+                            registro.dfr_moneda = Convert.ToString(reader["dfr_moneda"]);
+                            registro.siglafr_moneda = Convert.ToString(reader["siglafr_moneda"]);
+                            registro.fr_id_glosa = Convert.ToInt32(reader["fr_id_glosa"]);
+                            registro.fr_dactivo = Convert.ToString(reader["fr_dactivo"]);
+                            registro.fr_digitar_glosa = Convert.ToInt32(reader["fr_digitar_glosa"]);
+                            registro.fr_id_caja = Convert.ToInt32(reader["fr_id_caja"]);
+                            registro.fr_clase_cambio = Convert.ToString(reader["fr_clase_cambio"]);
+                            registro.fr_id_cuenta_banco = Convert.ToInt32(reader["fr_id_cuenta_banco"]);
+                            registro.tcj_descripcion = Convert.ToString(reader["tcj_descripcion"]);
+                            registro.tcj_codigo_caja = Convert.ToString(reader["tcj_codigo_caja"]);
+                            registro.fr_id_registro_liq = Convert.ToInt32(reader["fr_id_registro_liq"]);
                             // A null fr_fecha_liq reads as DBNull, whose ToString() is empty, so
                             // it becomes a null date instead of reaching Convert.ToDateTime, which
                             // would throw on DBNull. A text value of only blanks is also taken as
                             // no date.
-                            if (identityReturn["fr_fecha_liq"].ToString().Trim().Length == 0) TMporte.fr_fecha_liq = null; else TMporte.fr_fecha_liq = Convert.ToDateTime(identityReturn["fr_fecha_liq"]);
-                            TMporte.fr_usuario = Convert.ToString(identityReturn["fr_usuario"]);
+                            if (reader["fr_fecha_liq"].ToString().Trim().Length == 0) registro.fr_fecha_liq = null; else registro.fr_fecha_liq = Convert.ToDateTime(reader["fr_fecha_liq"]);
+                            registro.fr_usuario = Convert.ToString(reader["fr_usuario"]);
                             // fr_update gets the same empty-or-blank-means-null rule as
                             // fr_fecha_liq, so a row that was never updated still loads.
-                            if (identityReturn["fr_update"].ToString().Trim().Length == 0) TMporte.fr_update = null; else TMporte.fr_update = Convert.ToDateTime(identityReturn["fr_update"]);
-                            TMporte.fr_tasiento_liq = Convert.ToString(identityReturn["fr_tasiento_liq"]);
-                            TMporte.mcc_periodo = Convert.ToString(identityReturn["mcc_periodo"]);
-                            TMporte.mcc_idsubdiario = Convert.ToInt32(identityReturn["mcc_idsubdiario"]);
-                            TMporte.mcc_registro = Convert.ToString(identityReturn["mcc_registro"]);
-                            TMporte.tas_codigo = Convert.ToString(identityReturn["tas_codigo"]);
-                            ListaRegistros.Add(TMporte);
+                            if (reader["fr_update"].ToString().Trim().Length == 0) registro.fr_update = null; else registro.fr_update = Convert.ToDateTime(reader["fr_update"]);
+                            registro.fr_tasiento_liq = Convert.ToString(reader["fr_tasiento_liq"]);
+                            registro.mcc_periodo = Convert.ToString(reader["mcc_periodo"]);
+                            registro.mcc_idsubdiario = Convert.ToInt32(reader["mcc_idsubdiario"]);
+                            registro.mcc_registro = Convert.ToString(reader["mcc_registro"]);
+                            registro.tas_codigo = Convert.ToString(reader["tas_codigo"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
                     // The reader has to be closed before the connection is dropped below. If it is
                     // not, the connection cannot be reused for another command while the reader is
                     // open.
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -131,7 +131,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_registrocompras> USP_PLE_REGISTROCOMPRAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_registrocompras> ListaRegistros = new List<DTOPle_registrocompras>();
-            DTOPle_registrocompras TMporte = new DTOPle_registrocompras();
+            DTOPle_registrocompras registro = new DTOPle_registrocompras();
 
             if (SqlConexion(false))
             {
@@ -141,60 +141,60 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_registrocompras();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuo = Convert.ToString(identityReturn["cuo"]);
-                            TMporte.correlativo_cuo = Convert.ToString(identityReturn["correlativo_cuo"]);
+                            registro = new DTOPle_registrocompras();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
                             // Dates are kept as the procedure's text so the book layout is not
                             // changed by local date formatting. An empty string stands for a
                             // missing date.
-                            TMporte.f_emision = Convert.ToString(identityReturn["f_emision"]);
-                            TMporte.f_vencimiento = Convert.ToString(identityReturn["f_vencimiento"]);
-                            TMporte.tipo_documento = Convert.ToString(identityReturn["tipo_documento"]);
-                            TMporte.serie_documento = Convert.ToString(identityReturn["serie_documento"]);
-                            TMporte.periodo_dua = Convert.ToString(identityReturn["periodo_dua"]);
-                            TMporte.numero_documento_inicial = Convert.ToString(identityReturn["numero_documento_inicial"]);
-                            TMporte.numero_documento_final = Convert.ToString(identityReturn["numero_documento_final"]);
-                            TMporte.tipo_docu_identidad_proveedor = Convert.ToString(identityReturn["tipo_docu_identidad_proveedor"]);
-                            TMporte.numero_docu_identidad_proveedor = Convert.ToString(identityReturn["numero_docu_identidad_proveedor"]);
-                            TMporte.nombre_proveedor = Convert.ToString(identityReturn["nombre_proveedor"]);
+                            registro.f_emision = Convert.ToString(reader["f_emision"]);
+                            registro.f_vencimiento = Convert.ToString(reader["f_vencimiento"]);
+                            registro.tipo_documento = Convert.ToString(reader["tipo_documento"]);
+                            registro.serie_documento = Convert.ToString(reader["serie_documento"]);
+                            registro.periodo_dua = Convert.ToString(reader["periodo_dua"]);
+                            registro.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
+                            registro.numero_documento_final = Convert.ToString(reader["numero_documento_final"]);
+                            registro.tipo_docu_identidad_proveedor = Convert.ToString(reader["tipo_docu_identidad_proveedor"]);
+                            registro.numero_docu_identidad_proveedor = Convert.ToString(reader["numero_docu_identidad_proveedor"]);
+                            registro.nombre_proveedor = Convert.ToString(reader["nombre_proveedor"]);
                             // Each amount column must be non-null, or the conversion fails and the
                             // rest of the register is lost. A zero amount has to be sent as 0, not
                             // null.
-                            TMporte.base_imponible_gravadas_credito = Convert.ToDecimal(identityReturn["base_imponible_gravadas_credito"]);
-                            TMporte.igv_gravadas_credito = Convert.ToDecimal(identityReturn["igv_gravadas_credito"]);
-                            TMporte.base_imponible_no_gravadas = Convert.ToDecimal(identityReturn["base_imponible_no_gravadas"]);
-                            TMporte.igv_nogravadas = Convert.ToDecimal(identityReturn["igv_nogravadas"]);
-                            TMporte.base_imponible_sin_creditofiscal = Convert.ToDecimal(identityReturn["base_imponible_sin_creditofiscal"]);
-                            TMporte.igv_sin_creditofiscal = Convert.ToDecimal(identityReturn["igv_sin_creditofiscal"]);
-                            TMporte.valor_adquisiciones_no_gravadas = Convert.ToDecimal(identityReturn["valor_adquisiciones_no_gravadas"]);
-                            TMporte.isc = Convert.ToDecimal(identityReturn["isc"]);
-                            TMporte.otros_importes = Convert.ToDecimal(identityReturn["otros_importes"]);
-                            TMporte.importe_total = Convert.ToDecimal(identityReturn["importe_total"]);
+                            registro.base_imponible_gravadas_credito = Convert.ToDecimal(reader["base_imponible_gravadas_credito"]);
+                            registro.igv_gravadas_credito = Convert.ToDecimal(reader["igv_gravadas_credito"]);
+                            registro.base_imponible_no_gravadas = Convert.ToDecimal(reader["base_imponible_no_gravadas"]);
+                            registro.igv_nogravadas = Convert.ToDecimal(reader["igv_nogravadas"]);
+                            registro.base_imponible_sin_creditofiscal = Convert.ToDecimal(reader["base_imponible_sin_creditofiscal"]);
+                            registro.igv_sin_creditofiscal = Convert.ToDecimal(reader["igv_sin_creditofiscal"]);
+                            registro.valor_adquisiciones_no_gravadas = Convert.ToDecimal(reader["valor_adquisiciones_no_gravadas"]);
+                            registro.isc = Convert.ToDecimal(reader["isc"]);
+                            registro.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
+                            registro.importe_total = Convert.ToDecimal(reader["importe_total"]);
                             // The exchange rate is read as text, not decimal. A null rate becomes
                             // an empty field instead of failing the row.
-                            TMporte.tipo_cambio = Convert.ToString(identityReturn["tipo_cambio"]);
-                            TMporte.fecha_emision_comprobante_modificado = Convert.ToString(identityReturn["fecha_emision_comprobante_modificado"]);
-                            TMporte.tipo_comprobante_modificado = Convert.ToString(identityReturn["tipo_comprobante_modificado"]);
-                            TMporte.serie_comprobante_modificado = Convert.ToString(identityReturn["serie_comprobante_modificado"]);
-                            TMporte.codigo_aduana = Convert.ToString(identityReturn["codigo_aduana"]);
-                            TMporte.numero_comprobante_modificado = Convert.ToString(identityReturn["numero_comprobante_modificado"]);
-                            TMporte.numero_comprobante_no_domiciliado = Convert.ToString(identityReturn["numero_comprobante_no_domiciliado"]);
-                            TMporte.fecha_emision_constancia_detraccion = Convert.ToString(identityReturn["fecha_emision_constancia_detraccion"]);
-                            TMporte.numero_constancia_detraccion = Convert.ToString(identityReturn["numero_constancia_detraccion"]);
-                            TMporte.marca_retencion = Convert.ToString(identityReturn["marca_retencion"]);
-                            TMporte.estado_registro = Convert.ToString(identityReturn["estado_registro"]);
-                            TMporte.fill_campo = Convert.ToString(identityReturn["fill_campo"]);
+                            registro.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
+                            registro.fecha_emision_comprobante_modificado = Convert.ToString(reader["fecha_emision_comprobante_modificado"]);
+                            registro.tipo_comprobante_modificado = Convert.ToString(reader["tipo_comprobante_modificado"]);
+                            registro.serie_comprobante_modificado = Convert.ToString(reader["serie_comprobante_modificado"]);
+                            registro.codigo_aduana = Convert.ToString(reader["codigo_aduana"]);
+                            registro.numero_comprobante_modificado = Convert.ToString(reader["numero_comprobante_modificado"]);
+                            registro.numero_comprobante_no_domiciliado = Convert.ToString(reader["numero_comprobante_no_domiciliado"]);
+                            registro.fecha_emision_constancia_detraccion = Convert.ToString(reader["fecha_emision_constancia_detraccion"]);
+                            registro.numero_constancia_detraccion = Convert.ToString(reader["numero_constancia_detraccion"]);
+                            registro.marca_retencion = Convert.ToString(reader["marca_retencion"]);
+                            registro.estado_registro = Convert.ToString(reader["estado_registro"]);
+                            registro.fill_campo = Convert.ToString(reader["fill_campo"]);
 
-                            ListaRegistros.Add(TMporte);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -213,7 +213,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_registroventas> USP_PLE_REGISTROVENTAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_registroventas> ListaRegistros = new List<DTOPle_registroventas>();
-            DTOPle_registroventas TMporte = new DTOPle_registroventas();
+            DTOPle_registroventas registro = new DTOPle_registroventas();
 
             if (SqlConexion(false))
             {
@@ -223,47 +223,47 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_registroventas();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuo = Convert.ToString(identityReturn["cuo"]);
-                            TMporte.correlativo_cuo = Convert.ToString(identityReturn["correlativo_cuo"]);
-                            TMporte.f_emision = Convert.ToString(identityReturn["f_emision"]);
-                            TMporte.f_vencimiento = Convert.ToString(identityReturn["f_vencimiento"]);
-                            TMporte.tipo_documento = Convert.ToString(identityReturn["tipo_documento"]);
-                            TMporte.serie_documento = Convert.ToString(identityReturn["serie_documento"]);
-                            TMporte.numero_documento_inicial = Convert.ToString(identityReturn["numero_documento_inicial"]);
-                            TMporte.numero_documento_final = Convert.ToString(identityReturn["numero_documento_final"]);
-                            TMporte.tipo_docu_identidad_cliente = Convert.ToString(identityReturn["tipo_docu_identidad_cliente"]);
-                            TMporte.numero_docu_identidad_cliente = Convert.ToString(identityReturn["numero_docu_identidad_cliente"]);
-                            TMporte.nombre_cliente = Convert.ToString(identityReturn["nombre_cliente"]);
-                            TMporte.valor_facturado_exportacion = Convert.ToDecimal(identityReturn["valor_facturado_exportacion"]);
-                            TMporte.base_imponible_operacion_gravada = Convert.ToDecimal(identityReturn["base_imponible_operacion_gravada"]);
-                            TMporte.importe_total_operacion_exonerada = Convert.ToDecimal(identityReturn["importe_total_operacion_exonerada"]);
-                            TMporte.importe_total_operacion_inafecta = Convert.ToDecimal(identityReturn["importe_total_operacion_inafecta"]);
-                            TMporte.isc = Convert.ToDecimal(identityReturn["isc"]);
-                            TMporte.igv = Convert.ToDecimal(identityReturn["igv"]);
-                            TMporte.base_imponible_arroz_pilado = Convert.ToDecimal(identityReturn["base_imponible_arroz_pilado"]);
-                            TMporte.igv_arroz_pilado = Convert.ToDecimal(identityReturn["igv_arroz_pilado"]);
-                            TMporte.otros_importes = Convert.ToDecimal(identityReturn["otros_importes"]);
-                            TMporte.importe_total = Convert.ToDecimal(identityReturn["importe_total"]);
-                            TMporte.tipo_cambio = Convert.ToString(identityReturn["tipo_cambio"]);
-                            TMporte.fecha_emision_comprobante_modificado = Convert.ToString(identityReturn["fecha_emision_comprobante_modificado"]);
-                            TMporte.tipo_comprobante_modificado = Convert.ToString(identityReturn["tipo_comprobante_modificado"]);
-                            TMporte.serie_comprobante_modificado = Convert.ToString(identityReturn["serie_comprobante_modificado"]);
-                            TMporte.numero_comprobante_modificado = Convert.ToString(identityReturn["numero_comprobante_modificado"]);
+                            registro = new DTOPle_registroventas();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.f_emision = Convert.ToString(reader["f_emision"]);
+                            registro.f_vencimiento = Convert.ToString(reader["f_vencimiento"]);
+                            registro.tipo_documento = Convert.ToString(reader["tipo_documento"]);
+                            registro.serie_documento = Convert.ToString(reader["serie_documento"]);
+                            registro.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
+                            registro.numero_documento_final = Convert.ToString(reader["numero_documento_final"]);
+                            registro.tipo_docu_identidad_cliente = Convert.ToString(reader["tipo_docu_identidad_cliente"]);
+                            registro.numero_docu_identidad_cliente = Convert.ToString(reader["numero_docu_identidad_cliente"]);
+                            registro.nombre_cliente = Convert.ToString(reader["nombre_cliente"]);
+                            registro.valor_facturado_exportacion = Convert.ToDecimal(reader["valor_facturado_exportacion"]);
+                            registro.base_imponible_operacion_gravada = Convert.ToDecimal(reader["base_imponible_operacion_gravada"]);
+                            registro.importe_total_operacion_exonerada = Convert.ToDecimal(reader["importe_total_operacion_exonerada"]);
+                            registro.importe_total_operacion_inafecta = Convert.ToDecimal(reader["importe_total_operacion_inafecta"]);
+                            registro.isc = Convert.ToDecimal(reader["isc"]);
+                            registro.igv = Convert.ToDecimal(reader["igv"]);
+                            registro.base_imponible_arroz_pilado = Convert.ToDecimal(reader["base_imponible_arroz_pilado"]);
+                            registro.igv_arroz_pilado = Convert.ToDecimal(reader["igv_arroz_pilado"]);
+                            registro.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
+                            registro.importe_total = Convert.ToDecimal(reader["importe_total"]);
+                            registro.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
+                            registro.fecha_emision_comprobante_modificado = Convert.ToString(reader["fecha_emision_comprobante_modificado"]);
+                            registro.tipo_comprobante_modificado = Convert.ToString(reader["tipo_comprobante_modificado"]);
+                            registro.serie_comprobante_modificado = Convert.ToString(reader["serie_comprobante_modificado"]);
+                            registro.numero_comprobante_modificado = Convert.ToString(reader["numero_comprobante_modificado"]);
                             // valor_fob is converted to decimal like the other amounts, so it must
                             // not be null either.
-                            TMporte.valor_fob = Convert.ToDecimal(identityReturn["valor_fob"]);
-                            TMporte.estado_registro = Convert.ToString(identityReturn["estado_registro"]);
-                            ListaRegistros.Add(TMporte);
+                            registro.valor_fob = Convert.ToDecimal(reader["valor_fob"]);
+                            registro.estado_registro = Convert.ToString(reader["estado_registro"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -282,7 +282,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_LibroDiario> USP_PLE_LIBRODIARIO(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_LibroDiario> ListaRegistros = new List<DTOPle_LibroDiario>();
-            DTOPle_LibroDiario TMporte = new DTOPle_LibroDiario();
+            DTOPle_LibroDiario registro = new DTOPle_LibroDiario();
 
             if (SqlConexion(false))
             {
@@ -292,31 +292,31 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_LibroDiario();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuo = Convert.ToString(identityReturn["cuo"]);
-                            TMporte.correlativo_cuo = Convert.ToString(identityReturn["correlativo_cuo"]);
-                            TMporte.plan_cuentas = Convert.ToString(identityReturn["plan_cuentas"]);
-                            TMporte.cuenta = Convert.ToString(identityReturn["cuenta"]);
-                            TMporte.fecha_operacion = Convert.ToString(identityReturn["fecha_operacion"]);
-                            TMporte.glosa = Convert.ToString(identityReturn["glosa"]);
+                            registro = new DTOPle_LibroDiario();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.fecha_operacion = Convert.ToString(reader["fecha_operacion"]);
+                            registro.glosa = Convert.ToString(reader["glosa"]);
                             // Debit and credit must both be non-null; a side with no movement
                             // comes back as 0.
-                            TMporte.movimiento_debe = Convert.ToDecimal(identityReturn["movimiento_debe"]);
-                            TMporte.movimiento_haber = Convert.ToDecimal(identityReturn["movimiento_haber"]);
-                            TMporte.registro_ventas = Convert.ToString(identityReturn["registro_ventas"]);
-                            TMporte.registro_compras = Convert.ToString(identityReturn["registro_compras"]);
-                            TMporte.registro_consignaciones = Convert.ToString(identityReturn["registro_consignaciones"]);
-                            TMporte.estado_operacion = Convert.ToString(identityReturn["estado_operacion"]);
-                            ListaRegistros.Add(TMporte);
+                            registro.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
+                            registro.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
+                            registro.registro_ventas = Convert.ToString(reader["registro_ventas"]);
+                            registro.registro_compras = Convert.ToString(reader["registro_compras"]);
+                            registro.registro_consignaciones = Convert.ToString(reader["registro_consignaciones"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -335,7 +335,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_LibroMayor> USP_PLE_LIBRO_MAYOR(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_LibroMayor> ListaRegistros = new List<DTOPle_LibroMayor>();
-            DTOPle_LibroMayor TMporte = new DTOPle_LibroMayor();
+            DTOPle_LibroMayor registro = new DTOPle_LibroMayor();
 
             if (SqlConexion(false))
             {
@@ -345,29 +345,29 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_LibroMayor();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuo = Convert.ToString(identityReturn["cuo"]);
-                            TMporte.correlativo_cuo = Convert.ToString(identityReturn["correlativo_cuo"]);
-                            TMporte.plan_cuentas = Convert.ToString(identityReturn["plan_cuentas"]);
-                            TMporte.cuenta = Convert.ToString(identityReturn["cuenta"]);
-                            TMporte.fecha_operacion = Convert.ToString(identityReturn["fecha_operacion"]);
-                            TMporte.glosa = Convert.ToString(identityReturn["glosa"]);
-                            TMporte.movimiento_debe = Convert.ToDecimal(identityReturn["movimiento_debe"]);
-                            TMporte.movimiento_haber = Convert.ToDecimal(identityReturn["movimiento_haber"]);
-                            TMporte.registro_ventas = Convert.ToString(identityReturn["registro_ventas"]);
-                            TMporte.registro_compras = Convert.ToString(identityReturn["registro_compras"]);
-                            TMporte.registro_consignaciones = Convert.ToString(identityReturn["registro_consignaciones"]);
-                            TMporte.estado_operacion = Convert.ToString(identityReturn["estado_operacion"]);
-                            ListaRegistros.Add(TMporte);
+                            registro = new DTOPle_LibroMayor();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.fecha_operacion = Convert.ToString(reader["fecha_operacion"]);
+                            registro.glosa = Convert.ToString(reader["glosa"]);
+                            registro.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
+                            registro.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
+                            registro.registro_ventas = Convert.ToString(reader["registro_ventas"]);
+                            registro.registro_compras = Convert.ToString(reader["registro_compras"]);
+                            registro.registro_consignaciones = Convert.ToString(reader["registro_consignaciones"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -386,7 +386,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_LibroDiarioDetalles> USP_PLE_LIBRO_DIARIO_DETALLEPLANCONTABLE(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_LibroDiarioDetalles> ListaRegistros = new List<DTOPle_LibroDiarioDetalles>();
-            DTOPle_LibroDiarioDetalles TMporte = new DTOPle_LibroDiarioDetalles();
+            DTOPle_LibroDiarioDetalles registro = new DTOPle_LibroDiarioDetalles();
 
             if (SqlConexion(false))
             {
@@ -396,22 +396,22 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_LibroDiarioDetalles();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuenta = Convert.ToString(identityReturn["cuenta"]);
-                            TMporte.descripcion_cuenta = Convert.ToString(identityReturn["descripcion_cuenta"]);
-                            TMporte.plan_cuentas = Convert.ToString(identityReturn["plan_cuentas"]);
-                            TMporte.descripcion_plan_cuentas = Convert.ToString(identityReturn["descripcion_plan_cuentas"]);
-                            TMporte.estado_operacion = Convert.ToString(identityReturn["estado_operacion"]);
-                            ListaRegistros.Add(TMporte);
+                            registro = new DTOPle_LibroDiarioDetalles();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.descripcion_cuenta = Convert.ToString(reader["descripcion_cuenta"]);
+                            registro.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
+                            registro.descripcion_plan_cuentas = Convert.ToString(reader["descripcion_plan_cuentas"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -430,7 +430,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<DTOPle_LibroRetenciones> USP_PLE_LIBRO_RETENCIONES(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
         {
             List<DTOPle_LibroRetenciones> ListaRegistros = new List<DTOPle_LibroRetenciones>();
-            DTOPle_LibroRetenciones TMporte = new DTOPle_LibroRetenciones();
+            DTOPle_LibroRetenciones registro = new DTOPle_LibroRetenciones();
 
             if (SqlConexion(false))
             {
@@ -440,26 +440,26 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_MES", SqlDbType.Char, LP_MES);
                 try
                 {
-                    var identityReturn = ComandoSql.ExecuteReader();
-                    if (identityReturn.HasRows)
+                    var reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (identityReturn.Read())
+                        while (reader.Read())
                         {
-                            TMporte = new DTOPle_LibroRetenciones();
-                            TMporte.periodo = Convert.ToString(identityReturn["periodo"]);
-                            TMporte.cuo = Convert.ToString(identityReturn["cuo"]);
-                            TMporte.correlativo_cuo = Convert.ToString(identityReturn["correlativo_cuo"]);
-                            TMporte.fecha_retencion = Convert.ToString(identityReturn["fecha_retencion"]);
-                            TMporte.tipo_docu_identidad_proveedor = Convert.ToString(identityReturn["tipo_docu_identidad_proveedor"]);
-                            TMporte.numero_docu_identidad_proveedor = Convert.ToString(identityReturn["numero_docu_identidad_proveedor"]);
-                            TMporte.nombre_proveedor = Convert.ToString(identityReturn["nombre_proveedor"]);
-                            TMporte.importe_bruto = Convert.ToDecimal(identityReturn["importe_bruto"]);
-                            TMporte.retencion = Convert.ToDecimal(identityReturn["retencion"]);
-                            TMporte.estado_operacion = Convert.ToString(identityReturn["estado_operacion"]);
-                            ListaRegistros.Add(TMporte);
+                            registro = new DTOPle_LibroRetenciones();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.fecha_retencion = Convert.ToString(reader["fecha_retencion"]);
+                            registro.tipo_docu_identidad_proveedor = Convert.ToString(reader["tipo_docu_identidad_proveedor"]);
+                            registro.numero_docu_identidad_proveedor = Convert.ToString(reader["numero_docu_identidad_proveedor"]);
+                            registro.nombre_proveedor = Convert.ToString(reader["nombre_proveedor"]);
+                            registro.importe_bruto = Convert.ToDecimal(reader["importe_bruto"]);
+                            registro.retencion = Convert.ToDecimal(reader["retencion"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            ListaRegistros.Add(registro);
                         }
                     }
-                    identityReturn.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
