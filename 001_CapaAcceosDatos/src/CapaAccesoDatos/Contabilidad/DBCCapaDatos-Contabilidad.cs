@@ -134,7 +134,7 @@ namespace CapaAccesoDatos.Contabilidad
             List<Trelaciones_Subdiario_Detraccion> Tabla = new List<Trelaciones_Subdiario_Detraccion>();
             // This first instance is only a placeholder. The loop replaces it before each Add, so
             // every list entry is a separate object.
-            Trelaciones_Subdiario_Detraccion obg = new Trelaciones_Subdiario_Detraccion();
+            Trelaciones_Subdiario_Detraccion registro = new Trelaciones_Subdiario_Detraccion();
 
             if (SqlConexion(false))
             {
@@ -151,19 +151,19 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (reader.Read())
                         {
-                            obg = new Trelaciones_Subdiario_Detraccion();
+                            registro = new Trelaciones_Subdiario_Detraccion();
                             // Convert.ToString turns a database null into an empty string, so the
                             // text fields are never null.
-                            obg.trcc_empresa = Convert.ToString(reader["trcc_empresa"]);
+                            registro.trcc_empresa = Convert.ToString(reader["trcc_empresa"]);
                             // Convert.ToInt32 throws on a database null in trcc_idsubdiario. That
                             // exception lands in the catch, and the list keeps only the rows read
                             // before it.
-                            obg.trcc_idsubdiario = Convert.ToInt32(reader["trcc_idsubdiario"]);
-                            obg.trcc_ctadet = Convert.ToString(reader["trcc_ctadet"]);
-                            obg.trcc_subdiario = Convert.ToString(reader["trcc_subdiario"]);
-                            obg.trcc_dsubdiario = Convert.ToString(reader["trcc_dsubdiario"]);
-                            obg.trcc_dctadet = Convert.ToString(reader["trcc_dctadet"]);
-                            Tabla.Add(obg);
+                            registro.trcc_idsubdiario = Convert.ToInt32(reader["trcc_idsubdiario"]);
+                            registro.trcc_ctadet = Convert.ToString(reader["trcc_ctadet"]);
+                            registro.trcc_subdiario = Convert.ToString(reader["trcc_subdiario"]);
+                            registro.trcc_dsubdiario = Convert.ToString(reader["trcc_dsubdiario"]);
+                            registro.trcc_dctadet = Convert.ToString(reader["trcc_dctadet"]);
+                            Tabla.Add(registro);
                         }
                     }
                     reader.Close();

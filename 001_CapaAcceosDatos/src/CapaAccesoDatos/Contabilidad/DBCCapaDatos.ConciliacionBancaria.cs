@@ -15,8 +15,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TsaldosConciliacion> USP_TSALDOS_CONCILIACION_CONSULTA(string LP_EMPRESA, string LP_CUENTA, string LP_PERIODO, string LP_MES)
         {
-            BindingList<TsaldosConciliacion> DLSignacion = new BindingList<TsaldosConciliacion>();
-            TsaldosConciliacion DESignacion = new TsaldosConciliacion();
+            BindingList<TsaldosConciliacion> lista = new BindingList<TsaldosConciliacion>();
+            TsaldosConciliacion registro = new TsaldosConciliacion();
 
             if (SqlConexion(false))
             {
@@ -41,24 +41,24 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (IData.Read() == true)
                         {
-                            DESignacion = new TsaldosConciliacion();
+                            registro = new TsaldosConciliacion();
                             // Convert.ToString turns DBNull into an empty string, so the text
                             // fields never hold null.
-                            DESignacion.c_empresa = Convert.ToString(IData["c_empresa"]);
-                            DESignacion.c_cuenta = Convert.ToString(IData["c_cuenta"]);
-                            DESignacion.periodo = Convert.ToString(IData["periodo"]);
-                            DESignacion.mes = Convert.ToString(IData["mes"]);
+                            registro.c_empresa = Convert.ToString(IData["c_empresa"]);
+                            registro.c_cuenta = Convert.ToString(IData["c_cuenta"]);
+                            registro.periodo = Convert.ToString(IData["periodo"]);
+                            registro.mes = Convert.ToString(IData["mes"]);
                             // Convert.ToDecimal throws on DBNull, so one null balance column in
                             // any row aborts the loop; rows added before it stay in the list and
                             // the message goes to SqlError.
-                            DESignacion.saldo_inicial_mn = Convert.ToDecimal(IData["saldo_inicial_mn"]);
-                            DESignacion.saldo_inicial_me = Convert.ToDecimal(IData["saldo_inicial_me"]);
-                            DESignacion.saldo_final_mn = Convert.ToDecimal(IData["saldo_final_mn"]);
-                            DESignacion.saldo_final_me = Convert.ToDecimal(IData["saldo_final_me"]);
-                            DESignacion.t_cuenta = Convert.ToString(IData["t_cuenta"]);
-                            DESignacion.saldo_final = Convert.ToDecimal(IData["saldo_final"]);
-                            DESignacion.t_usuario = Convert.ToString(IData["t_usuario"]);
-                            DLSignacion.Add(DESignacion);
+                            registro.saldo_inicial_mn = Convert.ToDecimal(IData["saldo_inicial_mn"]);
+                            registro.saldo_inicial_me = Convert.ToDecimal(IData["saldo_inicial_me"]);
+                            registro.saldo_final_mn = Convert.ToDecimal(IData["saldo_final_mn"]);
+                            registro.saldo_final_me = Convert.ToDecimal(IData["saldo_final_me"]);
+                            registro.t_cuenta = Convert.ToString(IData["t_cuenta"]);
+                            registro.saldo_final = Convert.ToDecimal(IData["saldo_final"]);
+                            registro.t_usuario = Convert.ToString(IData["t_usuario"]);
+                            lista.Add(registro);
                         }
                     }
                     IData.Close();
@@ -71,7 +71,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
             }
 
-            return DLSignacion;
+            return lista;
         }
 
         /// <summary>
