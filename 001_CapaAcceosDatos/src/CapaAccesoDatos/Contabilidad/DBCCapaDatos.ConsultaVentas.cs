@@ -137,7 +137,6 @@ namespace CapaAccesoDatos.Contabilidad
                             mytrans.trv_destino = Convert.ToString(reader["trv_destino"]);
                             mytrans.trv_glosa = Convert.ToString(reader["trv_glosa"]);
                             mytrans.trv_glosb = Convert.ToString(reader["trv_glosb"]);
-                            String asasas = reader["trv_tdocr_sunat"].ToString();
                             mytrans.trv_tdocr_sunat = Convert.ToString(reader["trv_tdocr_sunat"]);
                             mytrans.trv_tdocr = Convert.ToString(reader["trv_tdocr"]);
                             mytrans.trv_sdocr = Convert.ToString(reader["trv_sdocr"]);
