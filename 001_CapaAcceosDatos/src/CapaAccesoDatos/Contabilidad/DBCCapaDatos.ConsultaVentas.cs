@@ -27,7 +27,7 @@ namespace CapaAccesoDatos.Contabilidad
             // Always returned, never null, so callers can iterate without a null check even after
             // a failure.
             List<Trventas_cab> myLista = new List<Trventas_cab>();
-            Trventas_cab mytrans = new Trventas_cab();
+            Trventas_cab registro = new Trventas_cab();
 
             DataTable myRow = new DataTable();
 
@@ -96,95 +96,95 @@ namespace CapaAccesoDatos.Contabilidad
                             // A fresh object is created for each row. Reusing the one allocated
                             // before the loop would make every list entry point at the same
                             // instance holding the last row's data.
-                            mytrans = new Trventas_cab();
-                            mytrans.trv_empresa = Convert.ToString(reader["trv_empresa"]);
-                            mytrans.trv_periodo = Convert.ToString(reader["trv_periodo"]);
-                            mytrans.trv_tipo = Convert.ToString(reader["trv_tipo"]);
-                            mytrans.trv_registro = Convert.ToString(reader["trv_registro"]);
+                            registro = new Trventas_cab();
+                            registro.trv_empresa = Convert.ToString(reader["trv_empresa"]);
+                            registro.trv_periodo = Convert.ToString(reader["trv_periodo"]);
+                            registro.trv_tipo = Convert.ToString(reader["trv_tipo"]);
+                            registro.trv_registro = Convert.ToString(reader["trv_registro"]);
                             // Numeric and date columns are converted without a DBNull check. A
                             // NULL in any of them makes Convert throw, which aborts the whole
                             // read. The rows mapped so far are kept and the error text goes to
                             // SqlError.
-                            mytrans.trv_entidad = Convert.ToInt32(reader["trv_entidad"]);
-                            mytrans.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
-                            mytrans.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
-                            mytrans.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
-                            mytrans.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
-                            mytrans.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
-                            mytrans.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
-                            mytrans.trv_fecha = Convert.ToDateTime(reader["trv_fecha"]);
-                            mytrans.trv_femision = Convert.ToDateTime(reader["trv_femision"]);
+                            registro.trv_entidad = Convert.ToInt32(reader["trv_entidad"]);
+                            registro.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
+                            registro.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
+                            registro.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
+                            registro.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
+                            registro.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
+                            registro.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
+                            registro.trv_fecha = Convert.ToDateTime(reader["trv_fecha"]);
+                            registro.trv_femision = Convert.ToDateTime(reader["trv_femision"]);
                             // A NULL value becomes an empty string through ToString, so an empty
                             // or blank value is stored as a null date instead of failing the
                             // conversion. Any other text must parse as a date.
                             if (reader["trv_fvencimiento"].ToString().Trim().Length == 0)
-                                mytrans.trv_fvencimiento = null;
+                                registro.trv_fvencimiento = null;
                             else
-                                mytrans.trv_fvencimiento = Convert.ToDateTime(reader["trv_fvencimiento"]);
-                            mytrans.trv_moneda = Convert.ToString(reader["trv_moneda"]);
+                                registro.trv_fvencimiento = Convert.ToDateTime(reader["trv_fvencimiento"]);
+                            registro.trv_moneda = Convert.ToString(reader["trv_moneda"]);
                             // The amounts come in groups: a "1" column, a "2" column and an
                             // unsuffixed column for each concept (sale value, tax, total,
                             // discounts, perception, amount due). All three are copied exactly as
                             // the procedure computes them, and nothing here checks that they
                             // agree.
-                            mytrans.trv_tcambio = Convert.ToDecimal(reader["trv_tcambio"]);
-                            mytrans.trv_vventa1 = Convert.ToDecimal(reader["trv_vventa1"]);
-                            mytrans.trv_igv1 = Convert.ToDecimal(reader["trv_igv1"]);
-                            mytrans.trv_total1 = Convert.ToDecimal(reader["trv_total1"]);
-                            mytrans.trv_vventa2 = Convert.ToDecimal(reader["trv_vventa2"]);
-                            mytrans.trv_igv2 = Convert.ToDecimal(reader["trv_igv2"]);
-                            mytrans.trv_total2 = Convert.ToDecimal(reader["trv_total2"]);
-                            mytrans.trv_destino = Convert.ToString(reader["trv_destino"]);
-                            mytrans.trv_glosa = Convert.ToString(reader["trv_glosa"]);
-                            mytrans.trv_glosb = Convert.ToString(reader["trv_glosb"]);
-                            mytrans.trv_tdocr_sunat = Convert.ToString(reader["trv_tdocr_sunat"]);
-                            mytrans.trv_tdocr = Convert.ToString(reader["trv_tdocr"]);
-                            mytrans.trv_sdocr = Convert.ToString(reader["trv_sdocr"]);
-                            mytrans.trv_ndocr = Convert.ToString(reader["trv_ndocr"]);
-                            mytrans.trv_aigv = Convert.ToInt32(reader["trv_aigv"]);
-                            mytrans.trv_iigv = Convert.ToInt32(reader["trv_iigv"]);
-                            mytrans.trv_tipoconcepto = Convert.ToString(reader["trv_tipoconcepto"]);
-                            mytrans.trv_flag = Convert.ToInt32(reader["trv_flag"]);
+                            registro.trv_tcambio = Convert.ToDecimal(reader["trv_tcambio"]);
+                            registro.trv_vventa1 = Convert.ToDecimal(reader["trv_vventa1"]);
+                            registro.trv_igv1 = Convert.ToDecimal(reader["trv_igv1"]);
+                            registro.trv_total1 = Convert.ToDecimal(reader["trv_total1"]);
+                            registro.trv_vventa2 = Convert.ToDecimal(reader["trv_vventa2"]);
+                            registro.trv_igv2 = Convert.ToDecimal(reader["trv_igv2"]);
+                            registro.trv_total2 = Convert.ToDecimal(reader["trv_total2"]);
+                            registro.trv_destino = Convert.ToString(reader["trv_destino"]);
+                            registro.trv_glosa = Convert.ToString(reader["trv_glosa"]);
+                            registro.trv_glosb = Convert.ToString(reader["trv_glosb"]);
+                            registro.trv_tdocr_sunat = Convert.ToString(reader["trv_tdocr_sunat"]);
+                            registro.trv_tdocr = Convert.ToString(reader["trv_tdocr"]);
+                            registro.trv_sdocr = Convert.ToString(reader["trv_sdocr"]);
+                            registro.trv_ndocr = Convert.ToString(reader["trv_ndocr"]);
+                            registro.trv_aigv = Convert.ToInt32(reader["trv_aigv"]);
+                            registro.trv_iigv = Convert.ToInt32(reader["trv_iigv"]);
+                            registro.trv_tipoconcepto = Convert.ToString(reader["trv_tipoconcepto"]);
+                            registro.trv_flag = Convert.ToInt32(reader["trv_flag"]);
                             // Convert.ToBoolean accepts a SQL bit, or an integer where any
                             // non-zero value is true. A text column such as "S" or "N" would throw
                             // here.
-                            mytrans.trv_detraccion = Convert.ToBoolean(reader["trv_detraccion"]);
-                            mytrans.trv_numdet = Convert.ToString(reader["trv_numdet"]);
+                            registro.trv_detraccion = Convert.ToBoolean(reader["trv_detraccion"]);
+                            registro.trv_numdet = Convert.ToString(reader["trv_numdet"]);
                             if (reader["trv_fechdet"].ToString().Trim().Length == 0)
-                                mytrans.trv_fechdet = null;
+                                registro.trv_fechdet = null;
                             else
-                                mytrans.trv_fechdet = Convert.ToDateTime(reader["trv_fechdet"]);
-                            mytrans.trv_coddet = Convert.ToString(reader["trv_coddet"]);
-                            mytrans.trv_pigv = Convert.ToDecimal(reader["trv_pigv"]);
-                            mytrans.trv_usercrea = Convert.ToString(reader["trv_usercrea"]);
-                            mytrans.trv_fechacrea = Convert.ToDateTime(reader["trv_fechacrea"]);
-                            mytrans.trv_userupdate = Convert.ToString(reader["trv_userupdate"]);
+                                registro.trv_fechdet = Convert.ToDateTime(reader["trv_fechdet"]);
+                            registro.trv_coddet = Convert.ToString(reader["trv_coddet"]);
+                            registro.trv_pigv = Convert.ToDecimal(reader["trv_pigv"]);
+                            registro.trv_usercrea = Convert.ToString(reader["trv_usercrea"]);
+                            registro.trv_fechacrea = Convert.ToDateTime(reader["trv_fechacrea"]);
+                            registro.trv_userupdate = Convert.ToString(reader["trv_userupdate"]);
                             if (reader["trv_fechaupdate"].ToString().Trim().Length == 0)
-                                mytrans.trv_fechaupdate = null;
+                                registro.trv_fechaupdate = null;
                             else
-                                mytrans.trv_fechaupdate = Convert.ToDateTime(reader["trv_fechaupdate"]);
-                            mytrans.detctacta_codigo = Convert.ToString(reader["detctacta_codigo"]);
-                            mytrans.detctacta_nombre = Convert.ToString(reader["detctacta_nombre"]);
-                            mytrans.destino_nombre = Convert.ToString(reader["destino_nombre"]);
-                            mytrans.trv_vventa = Convert.ToDecimal(reader["trv_vventa"]);
-                            mytrans.trv_igv = Convert.ToDecimal(reader["trv_igv"]);
-                            mytrans.trv_total = Convert.ToDecimal(reader["trv_total"]);
-                            mytrans.trv_dtipoconcepto = Convert.ToString(reader["trv_dtipoconcepto"]);
-                            mytrans.trv_ddestino = Convert.ToString(reader["trv_ddestino"]);
+                                registro.trv_fechaupdate = Convert.ToDateTime(reader["trv_fechaupdate"]);
+                            registro.detctacta_codigo = Convert.ToString(reader["detctacta_codigo"]);
+                            registro.detctacta_nombre = Convert.ToString(reader["detctacta_nombre"]);
+                            registro.destino_nombre = Convert.ToString(reader["destino_nombre"]);
+                            registro.trv_vventa = Convert.ToDecimal(reader["trv_vventa"]);
+                            registro.trv_igv = Convert.ToDecimal(reader["trv_igv"]);
+                            registro.trv_total = Convert.ToDecimal(reader["trv_total"]);
+                            registro.trv_dtipoconcepto = Convert.ToString(reader["trv_dtipoconcepto"]);
+                            registro.trv_ddestino = Convert.ToString(reader["trv_ddestino"]);
 
                             if (reader["trv_fechar"].ToString().Trim().Length == 0)
-                                mytrans.trv_fechar = null;
+                                registro.trv_fechar = null;
                             else
-                                mytrans.trv_fechar = Convert.ToDateTime(reader["trv_fechar"]);
+                                registro.trv_fechar = Convert.ToDateTime(reader["trv_fechar"]);
 
-                            mytrans.trv_idglosa = Convert.ToInt32(reader["trv_idglosa"]);
-                            mytrans.trv_didglosa = Convert.ToString(reader["trv_didglosa"]);
-                            mytrans.trv_dtipocompra = Convert.ToString(reader["trv_dtipocompra"]);
-                            mytrans.trv_dnumerodocumento = Convert.ToString(reader["trv_dnumerodocumento"]);
-                            mytrans.trv_siglamoneda = Convert.ToString(reader["trv_siglamoneda"]);
-                            mytrans.trv_dglosa = Convert.ToString(reader["trv_dglosa"]);
-                            mytrans.trv_digitarglosa = Convert.ToInt32(reader["trv_digitarglosa"]);
-                            mytrans.tctacte_afectorus = Convert.ToInt32(reader["tctacte_afectorus"]);
+                            registro.trv_idglosa = Convert.ToInt32(reader["trv_idglosa"]);
+                            registro.trv_didglosa = Convert.ToString(reader["trv_didglosa"]);
+                            registro.trv_dtipocompra = Convert.ToString(reader["trv_dtipocompra"]);
+                            registro.trv_dnumerodocumento = Convert.ToString(reader["trv_dnumerodocumento"]);
+                            registro.trv_siglamoneda = Convert.ToString(reader["trv_siglamoneda"]);
+                            registro.trv_dglosa = Convert.ToString(reader["trv_dglosa"]);
+                            registro.trv_digitarglosa = Convert.ToInt32(reader["trv_digitarglosa"]);
+                            registro.tctacte_afectorus = Convert.ToInt32(reader["tctacte_afectorus"]);
 
                             // The gross value, the item discounts and the subtotal are read in
                             // that order. The procedure supplies both the percentages (trv_pdctoa,
@@ -192,167 +192,167 @@ namespace CapaAccesoDatos.Contabilidad
                             // a 5 percent global discount on a subtotal of 200.00 arrives as
                             // trv_pdctoa = 5 together with an amount of 10.00; nothing is
                             // recomputed here.
-                            mytrans.trv_vbruto1 = Convert.ToDecimal(reader["trv_vbruto1"]);
-                            mytrans.trv_vbruto2 = Convert.ToDecimal(reader["trv_vbruto2"]);
-                            mytrans.trv_vbruto = Convert.ToDecimal(reader["trv_vbruto"]);
-                            mytrans.trv_dctositem1 = Convert.ToDecimal(reader["trv_dctositem1"]);
-                            mytrans.trv_dctositem2 = Convert.ToDecimal(reader["trv_dctositem2"]);
-                            mytrans.trv_dctositem = Convert.ToDecimal(reader["trv_dctositem"]);
-                            mytrans.trv_vsubtotal1 = Convert.ToDecimal(reader["trv_vsubtotal1"]);
-                            mytrans.trv_vsubtotal2 = Convert.ToDecimal(reader["trv_vsubtotal2"]);
-                            mytrans.trv_vsubtotal = Convert.ToDecimal(reader["trv_vsubtotal"]);
+                            registro.trv_vbruto1 = Convert.ToDecimal(reader["trv_vbruto1"]);
+                            registro.trv_vbruto2 = Convert.ToDecimal(reader["trv_vbruto2"]);
+                            registro.trv_vbruto = Convert.ToDecimal(reader["trv_vbruto"]);
+                            registro.trv_dctositem1 = Convert.ToDecimal(reader["trv_dctositem1"]);
+                            registro.trv_dctositem2 = Convert.ToDecimal(reader["trv_dctositem2"]);
+                            registro.trv_dctositem = Convert.ToDecimal(reader["trv_dctositem"]);
+                            registro.trv_vsubtotal1 = Convert.ToDecimal(reader["trv_vsubtotal1"]);
+                            registro.trv_vsubtotal2 = Convert.ToDecimal(reader["trv_vsubtotal2"]);
+                            registro.trv_vsubtotal = Convert.ToDecimal(reader["trv_vsubtotal"]);
 
-                            mytrans.trv_pdctoa = Convert.ToDecimal(reader["trv_pdctoa"]);
-                            mytrans.trv_dctoa1 = Convert.ToDecimal(reader["trv_dctoa1"]);
-                            mytrans.trv_dctoa2 = Convert.ToDecimal(reader["trv_dctoa2"]);
-                            mytrans.trv_dctoa = Convert.ToDecimal(reader["trv_dctoa"]);
-                            mytrans.trv_pdctob = Convert.ToDecimal(reader["trv_pdctob"]);
-                            mytrans.trv_dctob1 = Convert.ToDecimal(reader["trv_dctob1"]);
-                            mytrans.trv_dctob2 = Convert.ToDecimal(reader["trv_dctob2"]);
-                            mytrans.trv_dctob = Convert.ToDecimal(reader["trv_dctob"]);
-                            mytrans.trv_dctototal1 = Convert.ToDecimal(reader["trv_dctototal1"]);
-                            mytrans.trv_dctototal2 = Convert.ToDecimal(reader["trv_dctototal2"]);
-                            mytrans.trv_dctototal = Convert.ToDecimal(reader["trv_dctototal"]);
-                            mytrans.trv_ppercepcion = Convert.ToDecimal(reader["trv_ppercepcion"]);
-                            mytrans.trv_percepcion1 = Convert.ToDecimal(reader["trv_percepcion1"]);
-                            mytrans.trv_percepcion2 = Convert.ToDecimal(reader["trv_percepcion2"]);
-                            mytrans.trv_percepcion = Convert.ToDecimal(reader["trv_percepcion"]);
-                            mytrans.trv_totalcobro1 = Convert.ToDecimal(reader["trv_totalcobro1"]);
-                            mytrans.trv_totalcobro2 = Convert.ToDecimal(reader["trv_totalcobro2"]);
-                            mytrans.trv_totalcobro = Convert.ToDecimal(reader["trv_totalcobro"]);
-                            mytrans.trv_idvendedor = Convert.ToInt32(reader["trv_idvendedor"]);
-                            mytrans.trv_idforpag = Convert.ToInt32(reader["trv_idforpag"]);
+                            registro.trv_pdctoa = Convert.ToDecimal(reader["trv_pdctoa"]);
+                            registro.trv_dctoa1 = Convert.ToDecimal(reader["trv_dctoa1"]);
+                            registro.trv_dctoa2 = Convert.ToDecimal(reader["trv_dctoa2"]);
+                            registro.trv_dctoa = Convert.ToDecimal(reader["trv_dctoa"]);
+                            registro.trv_pdctob = Convert.ToDecimal(reader["trv_pdctob"]);
+                            registro.trv_dctob1 = Convert.ToDecimal(reader["trv_dctob1"]);
+                            registro.trv_dctob2 = Convert.ToDecimal(reader["trv_dctob2"]);
+                            registro.trv_dctob = Convert.ToDecimal(reader["trv_dctob"]);
+                            registro.trv_dctototal1 = Convert.ToDecimal(reader["trv_dctototal1"]);
+                            registro.trv_dctototal2 = Convert.ToDecimal(reader["trv_dctototal2"]);
+                            registro.trv_dctototal = Convert.ToDecimal(reader["trv_dctototal"]);
+                            registro.trv_ppercepcion = Convert.ToDecimal(reader["trv_ppercepcion"]);
+                            registro.trv_percepcion1 = Convert.ToDecimal(reader["trv_percepcion1"]);
+                            registro.trv_percepcion2 = Convert.ToDecimal(reader["trv_percepcion2"]);
+                            registro.trv_percepcion = Convert.ToDecimal(reader["trv_percepcion"]);
+                            registro.trv_totalcobro1 = Convert.ToDecimal(reader["trv_totalcobro1"]);
+                            registro.trv_totalcobro2 = Convert.ToDecimal(reader["trv_totalcobro2"]);
+                            registro.trv_totalcobro = Convert.ToDecimal(reader["trv_totalcobro"]);
+                            registro.trv_idvendedor = Convert.ToInt32(reader["trv_idvendedor"]);
+                            registro.trv_idforpag = Convert.ToInt32(reader["trv_idforpag"]);
 
-                            mytrans.trv_dircliente = Convert.ToString(reader["trv_dircliente"]);
-                            mytrans.trv_lugentrega = Convert.ToString(reader["trv_lugentrega"]);
-                            mytrans.trv_telefonos = Convert.ToString(reader["trv_telefonos"]);
-                            mytrans.trv_fax = Convert.ToString(reader["trv_fax"]);
-                            mytrans.trv_idtransac = Convert.ToInt32(reader["trv_idtransac"]);
-                            mytrans.trv_cod_idtransac = Convert.ToString(reader["trv_cod_idtransac"]);
-                            mytrans.trv_id_liqcab = Convert.ToInt32(reader["trv_id_liqcab"]);
-                            mytrans.trv_c_liqcab = Convert.ToString(reader["trv_c_liqcab"]);
-                            mytrans.trv_clase_cambio = Convert.ToString(reader["trv_clase_cambio"]);
-                            mytrans.trv_ctacte_numero_documento = Convert.ToString(reader["trv_ctacte_numero_documento"]);
-                            mytrans.registro_asiento = Convert.ToString(reader["registro_asiento"]);
-                            mytrans.trv_serie_pedido = Convert.ToString(reader["trv_serie_pedido"]);
-                            mytrans.trv_numero_pedido = Convert.ToString(reader["trv_numero_pedido"]);
+                            registro.trv_dircliente = Convert.ToString(reader["trv_dircliente"]);
+                            registro.trv_lugentrega = Convert.ToString(reader["trv_lugentrega"]);
+                            registro.trv_telefonos = Convert.ToString(reader["trv_telefonos"]);
+                            registro.trv_fax = Convert.ToString(reader["trv_fax"]);
+                            registro.trv_idtransac = Convert.ToInt32(reader["trv_idtransac"]);
+                            registro.trv_cod_idtransac = Convert.ToString(reader["trv_cod_idtransac"]);
+                            registro.trv_id_liqcab = Convert.ToInt32(reader["trv_id_liqcab"]);
+                            registro.trv_c_liqcab = Convert.ToString(reader["trv_c_liqcab"]);
+                            registro.trv_clase_cambio = Convert.ToString(reader["trv_clase_cambio"]);
+                            registro.trv_ctacte_numero_documento = Convert.ToString(reader["trv_ctacte_numero_documento"]);
+                            registro.registro_asiento = Convert.ToString(reader["registro_asiento"]);
+                            registro.trv_serie_pedido = Convert.ToString(reader["trv_serie_pedido"]);
+                            registro.trv_numero_pedido = Convert.ToString(reader["trv_numero_pedido"]);
                             // The _mn and _me suffixes give the same value in two currencies, and
                             // the plain column is the one chosen for the document. Exonerated and
                             // unaffected values follow the same pattern as the totals.
-                            mytrans.trv_valor_exonerado_mn = Convert.ToDecimal(reader["trv_valor_exonerado_mn"]);
-                            mytrans.trv_valor_exonerado_me = Convert.ToDecimal(reader["trv_valor_exonerado_me"]);
-                            mytrans.trv_valor_exonerado = Convert.ToDecimal(reader["trv_valor_exonerado"]);
-                            mytrans.mcc_cod_subdiario = Convert.ToString(reader["mcc_cod_subdiario"]);
-                            mytrans.mcc_registro = Convert.ToString(reader["mcc_registro"]);
-                            mytrans.mcc_idsubdiario = Convert.ToInt32(reader["mcc_idsubdiario"]);
+                            registro.trv_valor_exonerado_mn = Convert.ToDecimal(reader["trv_valor_exonerado_mn"]);
+                            registro.trv_valor_exonerado_me = Convert.ToDecimal(reader["trv_valor_exonerado_me"]);
+                            registro.trv_valor_exonerado = Convert.ToDecimal(reader["trv_valor_exonerado"]);
+                            registro.mcc_cod_subdiario = Convert.ToString(reader["mcc_cod_subdiario"]);
+                            registro.mcc_registro = Convert.ToString(reader["mcc_registro"]);
+                            registro.mcc_idsubdiario = Convert.ToInt32(reader["mcc_idsubdiario"]);
 
-                            mytrans.trv_c_forma_pago = Convert.ToString(reader["trv_c_forma_pago"]);
-                            mytrans.trv_t_forma_pago = Convert.ToString(reader["trv_t_forma_pago"]);
-                            mytrans.trv_c_vendedor = Convert.ToString(reader["trv_c_vendedor"]);
-                            mytrans.trv_t_vendedor = Convert.ToString(reader["trv_t_vendedor"]);
-                            mytrans.id_obs_glosa = Convert.ToInt32(reader["id_obs_glosa"]);
-                            mytrans.t_obs_glosa = Convert.ToString(reader["t_obs_glosa"]);
-                            mytrans.t_id_obs_glosa = Convert.ToString(reader["t_id_obs_glosa"]);
-                            mytrans.trv_c_transaccion = Convert.ToString(reader["trv_c_transaccion"]);
-                            mytrans.trv_t_transaccion = Convert.ToString(reader["trv_t_transaccion"]);
-                            mytrans.trv_valor_inafecto_mn = Convert.ToDecimal(reader["trv_valor_inafecto_mn"]);
-                            mytrans.trv_valor_inafecto_me = Convert.ToDecimal(reader["trv_valor_inafecto_me"]);
-                            mytrans.trv_valor_inafecto = Convert.ToDecimal(reader["trv_valor_inafecto"]);
-                            mytrans.trv_nro_asiento = Convert.ToString(reader["trv_nro_asiento"]);
-                            mytrans.trv_rel_lanvinex = Convert.ToString(reader["trv_rel_lanvinex"]);
-                            mytrans.trv_sub_total_con_dctos_1 = Convert.ToDecimal(reader["trv_sub_total_con_dctos_1"]);
-                            mytrans.trv_sub_total_con_dctos_2 = Convert.ToDecimal(reader["trv_sub_total_con_dctos_2"]);
-                            mytrans.trv_sub_total_con_dctos = Convert.ToDecimal(reader["trv_sub_total_con_dctos"]);
-                            mytrans.trv_o_compra_cliente = Convert.ToString(reader["trv_o_compra_cliente"]);
-                            mytrans.trv_c_tipo_not_cre = Convert.ToString(reader["trv_c_tipo_not_cre"]);
-                            mytrans.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
-                            mytrans.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
-                            mytrans.c_tipo_nota = Convert.ToString(reader["c_tipo_nota"]);
-                            mytrans.t_tipo_nota = Convert.ToString(reader["t_tipo_nota"]);
-                            mytrans.RVENTA_NSCIA = Convert.ToString(reader["RVENTA_NSCIA"]);
-                            mytrans.RVENTA_NSER = Convert.ToString(reader["RVENTA_NSER"]);
-                            mytrans.RVENTA_NDOCU = Convert.ToString(reader["RVENTA_NDOCU"]);
-                            mytrans.RVENTA_STPDC = Convert.ToString(reader["RVENTA_STPDC"]);
-                            mytrans.RVENTA_SVTCC = Convert.ToString(reader["RVENTA_SVTCC"]);
-                            mytrans.RVENTA_ANCIA = Convert.ToString(reader["RVENTA_ANCIA"]);
-                            mytrans.RVENTA_ANSER = Convert.ToString(reader["RVENTA_ANSER"]);
-                            mytrans.RVENTA_ANDOC = Convert.ToString(reader["RVENTA_ANDOC"]);
-                            mytrans.RVENTA_DNCIA = Convert.ToString(reader["RVENTA_DNCIA"]);
-                            mytrans.RVENTA_DNSER = Convert.ToString(reader["RVENTA_DNSER"]);
-                            mytrans.RVENTA_DNDOC = Convert.ToString(reader["RVENTA_DNDOC"]);
-                            mytrans.LOCALIDAD = Convert.ToString(reader["LOCALIDAD"]);
-                            mytrans.CORRELATIVO = Convert.ToString(reader["CORRELATIVO"]);
-                            mytrans.GuiaRemision = Convert.ToString(reader["GuiaRemision"]);
+                            registro.trv_c_forma_pago = Convert.ToString(reader["trv_c_forma_pago"]);
+                            registro.trv_t_forma_pago = Convert.ToString(reader["trv_t_forma_pago"]);
+                            registro.trv_c_vendedor = Convert.ToString(reader["trv_c_vendedor"]);
+                            registro.trv_t_vendedor = Convert.ToString(reader["trv_t_vendedor"]);
+                            registro.id_obs_glosa = Convert.ToInt32(reader["id_obs_glosa"]);
+                            registro.t_obs_glosa = Convert.ToString(reader["t_obs_glosa"]);
+                            registro.t_id_obs_glosa = Convert.ToString(reader["t_id_obs_glosa"]);
+                            registro.trv_c_transaccion = Convert.ToString(reader["trv_c_transaccion"]);
+                            registro.trv_t_transaccion = Convert.ToString(reader["trv_t_transaccion"]);
+                            registro.trv_valor_inafecto_mn = Convert.ToDecimal(reader["trv_valor_inafecto_mn"]);
+                            registro.trv_valor_inafecto_me = Convert.ToDecimal(reader["trv_valor_inafecto_me"]);
+                            registro.trv_valor_inafecto = Convert.ToDecimal(reader["trv_valor_inafecto"]);
+                            registro.trv_nro_asiento = Convert.ToString(reader["trv_nro_asiento"]);
+                            registro.trv_rel_lanvinex = Convert.ToString(reader["trv_rel_lanvinex"]);
+                            registro.trv_sub_total_con_dctos_1 = Convert.ToDecimal(reader["trv_sub_total_con_dctos_1"]);
+                            registro.trv_sub_total_con_dctos_2 = Convert.ToDecimal(reader["trv_sub_total_con_dctos_2"]);
+                            registro.trv_sub_total_con_dctos = Convert.ToDecimal(reader["trv_sub_total_con_dctos"]);
+                            registro.trv_o_compra_cliente = Convert.ToString(reader["trv_o_compra_cliente"]);
+                            registro.trv_c_tipo_not_cre = Convert.ToString(reader["trv_c_tipo_not_cre"]);
+                            registro.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
+                            registro.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
+                            registro.c_tipo_nota = Convert.ToString(reader["c_tipo_nota"]);
+                            registro.t_tipo_nota = Convert.ToString(reader["t_tipo_nota"]);
+                            registro.RVENTA_NSCIA = Convert.ToString(reader["RVENTA_NSCIA"]);
+                            registro.RVENTA_NSER = Convert.ToString(reader["RVENTA_NSER"]);
+                            registro.RVENTA_NDOCU = Convert.ToString(reader["RVENTA_NDOCU"]);
+                            registro.RVENTA_STPDC = Convert.ToString(reader["RVENTA_STPDC"]);
+                            registro.RVENTA_SVTCC = Convert.ToString(reader["RVENTA_SVTCC"]);
+                            registro.RVENTA_ANCIA = Convert.ToString(reader["RVENTA_ANCIA"]);
+                            registro.RVENTA_ANSER = Convert.ToString(reader["RVENTA_ANSER"]);
+                            registro.RVENTA_ANDOC = Convert.ToString(reader["RVENTA_ANDOC"]);
+                            registro.RVENTA_DNCIA = Convert.ToString(reader["RVENTA_DNCIA"]);
+                            registro.RVENTA_DNSER = Convert.ToString(reader["RVENTA_DNSER"]);
+                            registro.RVENTA_DNDOC = Convert.ToString(reader["RVENTA_DNDOC"]);
+                            registro.LOCALIDAD = Convert.ToString(reader["LOCALIDAD"]);
+                            registro.CORRELATIVO = Convert.ToString(reader["CORRELATIVO"]);
+                            registro.GuiaRemision = Convert.ToString(reader["GuiaRemision"]);
 
-                            mytrans.trv_icbper_mn = Convert.ToDecimal(reader["trv_icbper_mn"]);
-                            mytrans.trv_icbper_me = Convert.ToDecimal(reader["trv_icbper_me"]);
-                            mytrans.trv_icbper = Convert.ToDecimal(reader["trv_icbper"]);
-                            mytrans.trv_icbper_valor = Convert.ToDecimal(reader["trv_icbper_valor"]);
+                            registro.trv_icbper_mn = Convert.ToDecimal(reader["trv_icbper_mn"]);
+                            registro.trv_icbper_me = Convert.ToDecimal(reader["trv_icbper_me"]);
+                            registro.trv_icbper = Convert.ToDecimal(reader["trv_icbper"]);
+                            registro.trv_icbper_valor = Convert.ToDecimal(reader["trv_icbper_valor"]);
 
                             // The column name differs from the property name, ContarProductos
                             // versus contadorProductos. Renaming either side silently breaks this
                             // mapping.
-                            mytrans.contadorProductos = Convert.ToInt32(reader["ContarProductos"]);
+                            registro.contadorProductos = Convert.ToInt32(reader["ContarProductos"]);
 
-                            mytrans.c_moneda_sunat = Convert.ToString(reader["c_moneda_sunat"]);
-                            mytrans.tipo_documento_sunat = Convert.ToString(reader["tipo_documento_sunat"]);
-                            mytrans.ndoc_formato_sunat = Convert.ToString(reader["ndoc_formato_sunat"]);
+                            registro.c_moneda_sunat = Convert.ToString(reader["c_moneda_sunat"]);
+                            registro.tipo_documento_sunat = Convert.ToString(reader["tipo_documento_sunat"]);
+                            registro.ndoc_formato_sunat = Convert.ToString(reader["ndoc_formato_sunat"]);
                             // trv_fecha_envio_sunat
                             if (reader["trv_fecha_envio_sunat"] is DBNull)
                             {
-                                mytrans.trv_fecha_envio_sunat = null;
+                                registro.trv_fecha_envio_sunat = null;
                             }
                             else
                             {
-                                mytrans.trv_fecha_envio_sunat = Convert.ToDateTime(reader["trv_fecha_envio_sunat"]);
+                                registro.trv_fecha_envio_sunat = Convert.ToDateTime(reader["trv_fecha_envio_sunat"]);
                             }
                             // trv_fecha_aprobacion_sunat
                             if (reader["trv_fecha_aprobacion_sunat"] is DBNull)
                             {
-                                mytrans.trv_fecha_aprobacion_sunat = null;
+                                registro.trv_fecha_aprobacion_sunat = null;
                             }
                             else
                             {
-                                mytrans.trv_fecha_aprobacion_sunat = Convert.ToDateTime(reader["trv_fecha_aprobacion_sunat"]);
+                                registro.trv_fecha_aprobacion_sunat = Convert.ToDateTime(reader["trv_fecha_aprobacion_sunat"]);
                             }
                             // trv_fecha_envio_baja_sunat
                             if (reader["trv_fecha_envio_baja_sunat"] is DBNull)
                             {
-                                mytrans.trv_fecha_envio_baja_sunat = null;
+                                registro.trv_fecha_envio_baja_sunat = null;
                             }
                             else
                             {
-                                mytrans.trv_fecha_envio_baja_sunat = Convert.ToDateTime(reader["trv_fecha_envio_baja_sunat"]);
+                                registro.trv_fecha_envio_baja_sunat = Convert.ToDateTime(reader["trv_fecha_envio_baja_sunat"]);
                             }
                             // trv_fecha_aprobacion_baja_sunat
                             if (reader["trv_fecha_aprobacion_baja_sunat"] is DBNull)
                             {
-                                mytrans.trv_fecha_aprobacion_baja_sunat = null;
+                                registro.trv_fecha_aprobacion_baja_sunat = null;
                             }
                             else
                             {
-                                mytrans.trv_fecha_aprobacion_baja_sunat = Convert.ToDateTime(reader["trv_fecha_aprobacion_baja_sunat"]);
+                                registro.trv_fecha_aprobacion_baja_sunat = Convert.ToDateTime(reader["trv_fecha_aprobacion_baja_sunat"]);
                             }
                             // From here on, columns that may be NULL get defaults before
                             // conversion: an empty string for text and 0 for percentages. A
                             // missing detraction or retention rate therefore reads as 0 percent,
                             // not as unknown.
-                            mytrans.trv_codigo_error_sunat = Convert.ToString(reader["trv_codigo_error_sunat"] is DBNull ? "" : reader["trv_codigo_error_sunat"]);
-                            mytrans.trv_descripcion_error_sunat = Convert.ToString(reader["trv_descripcion_error_sunat"] is DBNull ? "" : reader["trv_descripcion_error_sunat"]);
-                            mytrans.trv_estado_baja_sunat = Convert.ToString(reader["trv_estado_baja_sunat"] is DBNull ? "" : reader["trv_estado_baja_sunat"]);
-                            mytrans.trv_ticket_sunat = Convert.ToString(reader["trv_ticket_sunat"] is DBNull ? "" : reader["trv_ticket_sunat"]);
-                            mytrans.t_detraccion = Convert.ToString(reader["t_detraccion"] is DBNull ? "" : reader["t_detraccion"]);
-                            mytrans.porcentaje_detraccion = Convert.ToDecimal(reader["porcentaje_detraccion"] is DBNull ? 0 : reader["porcentaje_detraccion"]);
+                            registro.trv_codigo_error_sunat = Convert.ToString(reader["trv_codigo_error_sunat"] is DBNull ? "" : reader["trv_codigo_error_sunat"]);
+                            registro.trv_descripcion_error_sunat = Convert.ToString(reader["trv_descripcion_error_sunat"] is DBNull ? "" : reader["trv_descripcion_error_sunat"]);
+                            registro.trv_estado_baja_sunat = Convert.ToString(reader["trv_estado_baja_sunat"] is DBNull ? "" : reader["trv_estado_baja_sunat"]);
+                            registro.trv_ticket_sunat = Convert.ToString(reader["trv_ticket_sunat"] is DBNull ? "" : reader["trv_ticket_sunat"]);
+                            registro.t_detraccion = Convert.ToString(reader["t_detraccion"] is DBNull ? "" : reader["t_detraccion"]);
+                            registro.porcentaje_detraccion = Convert.ToDecimal(reader["porcentaje_detraccion"] is DBNull ? 0 : reader["porcentaje_detraccion"]);
                             // The property name differs from the column read, c_sunat_detraccion,
                             // so a search for the column name will not find this property.
-                            mytrans.c_detraccion_sunat = Convert.ToString(reader["c_sunat_detraccion"] is DBNull ? "" : reader["c_sunat_detraccion"]);
+                            registro.c_detraccion_sunat = Convert.ToString(reader["c_sunat_detraccion"] is DBNull ? "" : reader["c_sunat_detraccion"]);
 
                             // The retention percentage falls back to 0 in the same way, so a
                             // document without retention and one with an explicit 0 percent rate
                             // look the same to callers.
-                            mytrans.inc_retencionporcentaje = Convert.ToDecimal(reader["inc_retencionporcentaje"] is DBNull ? 0 : reader["inc_retencionporcentaje"]);
-                            mytrans.c_ctacte_tipo_documento = Convert.ToString(reader["c_ctacte_tipo_documento"] is DBNull ? "" : reader["c_ctacte_tipo_documento"]);
-                            myLista.Add(mytrans);
+                            registro.inc_retencionporcentaje = Convert.ToDecimal(reader["inc_retencionporcentaje"] is DBNull ? 0 : reader["inc_retencionporcentaje"]);
+                            registro.c_ctacte_tipo_documento = Convert.ToString(reader["c_ctacte_tipo_documento"] is DBNull ? "" : reader["c_ctacte_tipo_documento"]);
+                            myLista.Add(registro);
                         }
                     }
                     // Close runs only when reading finishes without an exception. On the error
