@@ -50,38 +50,38 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     // All ordinals are looked up once, before any row is read. If the procedure
                     // stops returning one of these column names, GetOrdinal throws even when the
                     // result has no rows.
-                    int ienar_Id = sqlDataReader.GetOrdinal("secuencia");
+                    int ienar_secuencia = sqlDataReader.GetOrdinal("secuencia");
                     int ienar_cups = sqlDataReader.GetOrdinal("cups");
                     // Several local names below do not describe the column they hold. The string
                     // passed to GetOrdinal is what decides the mapping, so follow the string when
                     // you edit a line.
-                    int ienar_ientidad_patronal = sqlDataReader.GetOrdinal("tipo_documento");
-                    int ienar_remuneracion_conceptos_aportados_mes = sqlDataReader.GetOrdinal("trabajador_numerodoc");
-                    int ienar_remuneracion_comisiones_mes = sqlDataReader.GetOrdinal("trabajador_paterno");
-                    int ienar_ultima_fecha_cierre_planilla_previsional = sqlDataReader.GetOrdinal("trabajador_materno");
-                    int ienar_fecha_detraccion = sqlDataReader.GetOrdinal("trabajador_nombres");
-                    int ienar_total_aporte_mes_anterior = sqlDataReader.GetOrdinal("relacion_laboral");
-                    int ienar_total_aporte_mes_vigente = sqlDataReader.GetOrdinal("relacion_laboral_inicio");
-                    int ienar_total_aporte_mes_siguiente = sqlDataReader.GetOrdinal("relacion_laboral_cese");
-                    int ienar_dias_laborados_mes_anterior = sqlDataReader.GetOrdinal("excepcion_aportar");
-                    int ienar_dias_laborados = sqlDataReader.GetOrdinal("remuneracion_asegurable");
-                    int ienar_dias_laborados_siguiente_mes = sqlDataReader.GetOrdinal("aporte_con_previsional");
-                    int ienar_conceptos_devengados = sqlDataReader.GetOrdinal("aporte_sin_previsional");
-                    int ienar_conceptos_devengados_grati = sqlDataReader.GetOrdinal("aporte_voluntario");
-                    int ienar_conceptos_devengados_mes_anterior = sqlDataReader.GetOrdinal("tipo_trabajo");
-                    int ienar_conceptos_devengados_mes_siguiente = sqlDataReader.GetOrdinal("afp");
-                    int ienar_conceptos_devengados_gratificacion_mes_anterior = sqlDataReader.GetOrdinal("intereses_moratorias");
-                    int ienar_conceptos_devengados_gratificacion_mes_siguiente = sqlDataReader.GetOrdinal("intereses_moratoriasretenciones");
-                    int ienar_adicional1 = sqlDataReader.GetOrdinal("aporte_obligtorio");
-                    int ienar_adicional2 = sqlDataReader.GetOrdinal("aporte_complementariotrabajador");
-                    int ienar_adicional3 = sqlDataReader.GetOrdinal("aporte_complementarioempleador");
-                    int ienar_adicional4 = sqlDataReader.GetOrdinal("prima_seguro");
-                    int ienar_adicional5 = sqlDataReader.GetOrdinal("comision_afp");
-                    int ienar_adicional6 = sqlDataReader.GetOrdinal("razon_empresa");
-                    int ienar_adicional7 = sqlDataReader.GetOrdinal("ruc_empresa");
-                    int ienar_adicional8 = sqlDataReader.GetOrdinal("titulo_01");
-                    int ienar_adicional9 = sqlDataReader.GetOrdinal("titulo_02");
-                    int ienar_adicional10 = sqlDataReader.GetOrdinal("quiebre01");
+                    int ienar_tipo_documento = sqlDataReader.GetOrdinal("tipo_documento");
+                    int ienar_trabajador_numerodoc = sqlDataReader.GetOrdinal("trabajador_numerodoc");
+                    int ienar_trabajador_paterno = sqlDataReader.GetOrdinal("trabajador_paterno");
+                    int ienar_trabajador_materno = sqlDataReader.GetOrdinal("trabajador_materno");
+                    int ienar_trabajador_nombres = sqlDataReader.GetOrdinal("trabajador_nombres");
+                    int ienar_relacion_laboral = sqlDataReader.GetOrdinal("relacion_laboral");
+                    int ienar_relacion_laboral_inicio = sqlDataReader.GetOrdinal("relacion_laboral_inicio");
+                    int ienar_relacion_laboral_cese = sqlDataReader.GetOrdinal("relacion_laboral_cese");
+                    int ienar_excepcion_aportar = sqlDataReader.GetOrdinal("excepcion_aportar");
+                    int ienar_remuneracion_asegurable = sqlDataReader.GetOrdinal("remuneracion_asegurable");
+                    int ienar_aporte_con_previsional = sqlDataReader.GetOrdinal("aporte_con_previsional");
+                    int ienar_aporte_sin_previsional = sqlDataReader.GetOrdinal("aporte_sin_previsional");
+                    int ienar_aporte_voluntario = sqlDataReader.GetOrdinal("aporte_voluntario");
+                    int ienar_tipo_trabajo = sqlDataReader.GetOrdinal("tipo_trabajo");
+                    int ienar_afp = sqlDataReader.GetOrdinal("afp");
+                    int ienar_intereses_moratorias = sqlDataReader.GetOrdinal("intereses_moratorias");
+                    int ienar_intereses_moratoriasretenciones = sqlDataReader.GetOrdinal("intereses_moratoriasretenciones");
+                    int ienar_aporte_obligtorio = sqlDataReader.GetOrdinal("aporte_obligtorio");
+                    int ienar_aporte_complementariotrabajador = sqlDataReader.GetOrdinal("aporte_complementariotrabajador");
+                    int ienar_aporte_complementarioempleador = sqlDataReader.GetOrdinal("aporte_complementarioempleador");
+                    int ienar_prima_seguro = sqlDataReader.GetOrdinal("prima_seguro");
+                    int ienar_comision_afp = sqlDataReader.GetOrdinal("comision_afp");
+                    int ienar_razon_empresa = sqlDataReader.GetOrdinal("razon_empresa");
+                    int ienar_ruc_empresa = sqlDataReader.GetOrdinal("ruc_empresa");
+                    int ienar_titulo_01 = sqlDataReader.GetOrdinal("titulo_01");
+                    int ienar_titulo_02 = sqlDataReader.GetOrdinal("titulo_02");
+                    int ienar_quiebre01 = sqlDataReader.GetOrdinal("quiebre01");
                     // One buffer is reused for every row. Each value is copied into the entity
                     // before the next GetValues call overwrites it.
                     object[] regsqlDataReader = new object[sqlDataReader.FieldCount];
@@ -99,42 +99,42 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                             sqlDataReader.GetValues(regsqlDataReader);
                             // A database null becomes 0 here, not null, so callers cannot tell a
                             // missing sequence number from a real 0.
-                            reg.secuencia = Convert.IsDBNull(regsqlDataReader[ienar_Id]) ? (int?)0 : Convert.ToInt32(regsqlDataReader[ienar_Id]);
+                            reg.secuencia = Convert.IsDBNull(regsqlDataReader[ienar_secuencia]) ? (int?)0 : Convert.ToInt32(regsqlDataReader[ienar_secuencia]);
                             // Text columns keep null for database null. Other values are converted
                             // with Convert.ToString, whatever their SQL type.
                             reg.cups = Convert.IsDBNull(regsqlDataReader[ienar_cups]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_cups]);
-                            reg.tipo_documento = Convert.IsDBNull(regsqlDataReader[ienar_ientidad_patronal]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_ientidad_patronal]);
-                            reg.trabajador_numerodoc = Convert.IsDBNull(regsqlDataReader[ienar_remuneracion_conceptos_aportados_mes]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_remuneracion_conceptos_aportados_mes]);
-                            reg.trabajador_paterno = Convert.IsDBNull(regsqlDataReader[ienar_remuneracion_comisiones_mes]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_remuneracion_comisiones_mes]);
-                            reg.trabajador_materno = Convert.IsDBNull(regsqlDataReader[ienar_ultima_fecha_cierre_planilla_previsional]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_ultima_fecha_cierre_planilla_previsional]);
-                            reg.trabajador_nombres = Convert.IsDBNull(regsqlDataReader[ienar_fecha_detraccion]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_fecha_detraccion]);
-                            reg.relacion_laboral = Convert.IsDBNull(regsqlDataReader[ienar_total_aporte_mes_anterior]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_total_aporte_mes_anterior]);
-                            reg.relacion_laboral_inicio = Convert.IsDBNull(regsqlDataReader[ienar_total_aporte_mes_vigente]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_total_aporte_mes_vigente]);
-                            reg.relacion_laboral_cese = Convert.IsDBNull(regsqlDataReader[ienar_total_aporte_mes_siguiente]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_total_aporte_mes_siguiente]);
-                            reg.excepcion_aportar = Convert.IsDBNull(regsqlDataReader[ienar_dias_laborados_mes_anterior]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_dias_laborados_mes_anterior]);
+                            reg.tipo_documento = Convert.IsDBNull(regsqlDataReader[ienar_tipo_documento]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_tipo_documento]);
+                            reg.trabajador_numerodoc = Convert.IsDBNull(regsqlDataReader[ienar_trabajador_numerodoc]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_trabajador_numerodoc]);
+                            reg.trabajador_paterno = Convert.IsDBNull(regsqlDataReader[ienar_trabajador_paterno]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_trabajador_paterno]);
+                            reg.trabajador_materno = Convert.IsDBNull(regsqlDataReader[ienar_trabajador_materno]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_trabajador_materno]);
+                            reg.trabajador_nombres = Convert.IsDBNull(regsqlDataReader[ienar_trabajador_nombres]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_trabajador_nombres]);
+                            reg.relacion_laboral = Convert.IsDBNull(regsqlDataReader[ienar_relacion_laboral]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_relacion_laboral]);
+                            reg.relacion_laboral_inicio = Convert.IsDBNull(regsqlDataReader[ienar_relacion_laboral_inicio]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_relacion_laboral_inicio]);
+                            reg.relacion_laboral_cese = Convert.IsDBNull(regsqlDataReader[ienar_relacion_laboral_cese]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_relacion_laboral_cese]);
+                            reg.excepcion_aportar = Convert.IsDBNull(regsqlDataReader[ienar_excepcion_aportar]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_excepcion_aportar]);
                             // All money and amount columns map database null to 0, so a sum over
                             // the list treats missing amounts as zero. Convert.ToDecimal throws if
                             // the procedure returns a value that is not numeric.
-                            reg.remuneracion_asegurable = Convert.IsDBNull(regsqlDataReader[ienar_dias_laborados]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_dias_laborados]);
-                            reg.aporte_con_previsional = Convert.IsDBNull(regsqlDataReader[ienar_dias_laborados_siguiente_mes]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_dias_laborados_siguiente_mes]);
-                            reg.aporte_sin_previsional = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_conceptos_devengados]);
-                            reg.aporte_voluntario = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados_grati]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_conceptos_devengados_grati]);
-                            reg.tipo_trabajo = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados_mes_anterior]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_conceptos_devengados_mes_anterior]);
-                            reg.afp = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados_mes_siguiente]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_conceptos_devengados_mes_siguiente]);
-                            reg.intereses_moratorias = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados_gratificacion_mes_anterior]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_conceptos_devengados_gratificacion_mes_anterior]);
-                            reg.intereses_moratoriasretenciones = Convert.IsDBNull(regsqlDataReader[ienar_conceptos_devengados_gratificacion_mes_siguiente]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_conceptos_devengados_gratificacion_mes_siguiente]);
-                            reg.aporte_obligtorio = Convert.IsDBNull(regsqlDataReader[ienar_adicional1]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_adicional1]);
-                            reg.aporte_complementariotrabajador = Convert.IsDBNull(regsqlDataReader[ienar_adicional2]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_adicional2]);
-                            reg.aporte_complementarioempleador = Convert.IsDBNull(regsqlDataReader[ienar_adicional3]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_adicional3]);
-                            reg.prima_seguro = Convert.IsDBNull(regsqlDataReader[ienar_adicional4]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_adicional4]);
-                            reg.comision_afp = Convert.IsDBNull(regsqlDataReader[ienar_adicional5]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_adicional5]);
-                            reg.razon_empresa = Convert.IsDBNull(regsqlDataReader[ienar_adicional6]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_adicional6]);
-                            reg.ruc_empresa = Convert.IsDBNull(regsqlDataReader[ienar_adicional7]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_adicional7]);
-                            reg.titulo_01 = Convert.IsDBNull(regsqlDataReader[ienar_adicional8]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_adicional8]);
-                            reg.titulo_02 = Convert.IsDBNull(regsqlDataReader[ienar_adicional9]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_adicional9]);
+                            reg.remuneracion_asegurable = Convert.IsDBNull(regsqlDataReader[ienar_remuneracion_asegurable]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_remuneracion_asegurable]);
+                            reg.aporte_con_previsional = Convert.IsDBNull(regsqlDataReader[ienar_aporte_con_previsional]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_con_previsional]);
+                            reg.aporte_sin_previsional = Convert.IsDBNull(regsqlDataReader[ienar_aporte_sin_previsional]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_sin_previsional]);
+                            reg.aporte_voluntario = Convert.IsDBNull(regsqlDataReader[ienar_aporte_voluntario]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_voluntario]);
+                            reg.tipo_trabajo = Convert.IsDBNull(regsqlDataReader[ienar_tipo_trabajo]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_tipo_trabajo]);
+                            reg.afp = Convert.IsDBNull(regsqlDataReader[ienar_afp]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_afp]);
+                            reg.intereses_moratorias = Convert.IsDBNull(regsqlDataReader[ienar_intereses_moratorias]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_intereses_moratorias]);
+                            reg.intereses_moratoriasretenciones = Convert.IsDBNull(regsqlDataReader[ienar_intereses_moratoriasretenciones]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_intereses_moratoriasretenciones]);
+                            reg.aporte_obligtorio = Convert.IsDBNull(regsqlDataReader[ienar_aporte_obligtorio]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_obligtorio]);
+                            reg.aporte_complementariotrabajador = Convert.IsDBNull(regsqlDataReader[ienar_aporte_complementariotrabajador]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_complementariotrabajador]);
+                            reg.aporte_complementarioempleador = Convert.IsDBNull(regsqlDataReader[ienar_aporte_complementarioempleador]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_aporte_complementarioempleador]);
+                            reg.prima_seguro = Convert.IsDBNull(regsqlDataReader[ienar_prima_seguro]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_prima_seguro]);
+                            reg.comision_afp = Convert.IsDBNull(regsqlDataReader[ienar_comision_afp]) ? (decimal?)0 : Convert.ToDecimal(regsqlDataReader[ienar_comision_afp]);
+                            reg.razon_empresa = Convert.IsDBNull(regsqlDataReader[ienar_razon_empresa]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_razon_empresa]);
+                            reg.ruc_empresa = Convert.IsDBNull(regsqlDataReader[ienar_ruc_empresa]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_ruc_empresa]);
+                            reg.titulo_01 = Convert.IsDBNull(regsqlDataReader[ienar_titulo_01]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_titulo_01]);
+                            reg.titulo_02 = Convert.IsDBNull(regsqlDataReader[ienar_titulo_02]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_titulo_02]);
                             // The break column is read as text here, although the filter for it
                             // above is sent as TinyInt.
-                            reg.quiebre01 = Convert.IsDBNull(regsqlDataReader[ienar_adicional10]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_adicional10]);
+                            reg.quiebre01 = Convert.IsDBNull(regsqlDataReader[ienar_quiebre01]) ? (string)null : Convert.ToString(regsqlDataReader[ienar_quiebre01]);
                             lista.Add(reg);
                         }
                     }
