@@ -32,7 +32,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             {
                 // GetOrdinal throws IndexOutOfRangeException if the procedure stops returning this
                 // column, so renaming a column breaks this method.
-                var ienc_fiscal = sqlDataReader.GetOrdinal("id_tipo_traslado");
+                var iid_tipo_traslado = sqlDataReader.GetOrdinal("id_tipo_traslado");
                 var icodigo = sqlDataReader.GetOrdinal("codigo");
                 var inombre = sqlDataReader.GetOrdinal("nombre");
                 var values = new object[sqlDataReader.FieldCount];
@@ -46,7 +46,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         var objENT_modalidad_traslado_sunat = new ENT_modalidad_traslado_sunat();
                         sqlDataReader.GetValues(values);
                         // Convert.ToInt32(null) is 0, so a NULL id looks the same as id 0.
-                        objENT_modalidad_traslado_sunat.id_tipo_traslado = Convert.IsDBNull(values[ienc_fiscal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ienc_fiscal]);
+                        objENT_modalidad_traslado_sunat.id_tipo_traslado = Convert.IsDBNull(values[iid_tipo_traslado]) ? Convert.ToInt32(null) : Convert.ToInt32(values[iid_tipo_traslado]);
                         objENT_modalidad_traslado_sunat.codigo = Convert.IsDBNull(values[icodigo]) ? Convert.ToString(null) : Convert.ToString(values[icodigo]);
                         objENT_modalidad_traslado_sunat.nombre = Convert.IsDBNull(values[inombre]) ? Convert.ToString(null) : Convert.ToString(values[inombre]);
                         lista.Add(objENT_modalidad_traslado_sunat);

@@ -28,9 +28,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
             {
-                // Here the column is id_motivo_traslado, unlike the transfer-mode query, even
-                // though the variable names match.
-                var ienc_fiscal = sqlDataReader.GetOrdinal("id_motivo_traslado");
+                // Here the column is id_motivo_traslado, unlike the transfer-mode query.
+                var iid_motivo_traslado = sqlDataReader.GetOrdinal("id_motivo_traslado");
                 var icodigo = sqlDataReader.GetOrdinal("codigo");
                 var inombre = sqlDataReader.GetOrdinal("nombre");
                 var values = new Object[sqlDataReader.FieldCount];
@@ -39,14 +38,14 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     lista = new List<CapaEntidades.ENT_motivo_traslado_sunat>();
                     while (sqlDataReader.Read())
                     {
-                        var objENT_modalidad_traslado_sunat = new CapaEntidades.ENT_motivo_traslado_sunat();
+                        var objENT_motivo_traslado_sunat = new CapaEntidades.ENT_motivo_traslado_sunat();
                         sqlDataReader.GetValues(values);
 
                         // A NULL id becomes 0 and a NULL code or name becomes null.
-                        objENT_modalidad_traslado_sunat.id_motivo_traslado = Convert.IsDBNull(values[ienc_fiscal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ienc_fiscal]);
-                        objENT_modalidad_traslado_sunat.codigo = Convert.IsDBNull(values[icodigo]) ? Convert.ToString(null) : Convert.ToString(values[icodigo]);
-                        objENT_modalidad_traslado_sunat.nombre = Convert.IsDBNull(values[inombre]) ? Convert.ToString(null) : Convert.ToString(values[inombre]);
-                        lista.Add(objENT_modalidad_traslado_sunat);
+                        objENT_motivo_traslado_sunat.id_motivo_traslado = Convert.IsDBNull(values[iid_motivo_traslado]) ? Convert.ToInt32(null) : Convert.ToInt32(values[iid_motivo_traslado]);
+                        objENT_motivo_traslado_sunat.codigo = Convert.IsDBNull(values[icodigo]) ? Convert.ToString(null) : Convert.ToString(values[icodigo]);
+                        objENT_motivo_traslado_sunat.nombre = Convert.IsDBNull(values[inombre]) ? Convert.ToString(null) : Convert.ToString(values[inombre]);
+                        lista.Add(objENT_motivo_traslado_sunat);
                     }
                 }
             }
