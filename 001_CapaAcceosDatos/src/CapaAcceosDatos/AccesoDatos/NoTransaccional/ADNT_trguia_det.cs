@@ -320,11 +320,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int orddfecha_llegada = oRead.GetOrdinal("fecha_llegada");
 
                 int orddorigen_direccion = oRead.GetOrdinal("origen_direccion");
-                // These locals are named after ubigeo, but they read the destino_nombre and
-                // destino_direcion columns. They fill the destination properties of the same
-                // names.
-                int orddorigen_nombre_ubigeo = oRead.GetOrdinal("destino_nombre");
-                int orddsalida_nombre_ubigeo = oRead.GetOrdinal("destino_direcion");
+                int orddestino_nombre = oRead.GetOrdinal("destino_nombre");
+                int orddestino_direcion = oRead.GetOrdinal("destino_direcion");
 
                 int orddinc_brevetetransportista = oRead.GetOrdinal("inc_brevetetransportista");
                 int orddinc_placatransportista = oRead.GetOrdinal("inc_placatransportista");
@@ -371,8 +368,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         ent_trguia_det.origen_direccion = (Convert.IsDBNull(orddReader[orddorigen_direccion]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddorigen_direccion]));
                         // The destination name and address come from the ordinals resolved for
                         // destino_nombre and destino_direcion.
-                        ent_trguia_det.destino_nombre = (Convert.IsDBNull(orddReader[orddorigen_nombre_ubigeo]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddorigen_nombre_ubigeo]));
-                        ent_trguia_det.destino_direcion = (Convert.IsDBNull(orddReader[orddsalida_nombre_ubigeo]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddsalida_nombre_ubigeo]));
+                        ent_trguia_det.destino_nombre = (Convert.IsDBNull(orddReader[orddestino_nombre]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddestino_nombre]));
+                        ent_trguia_det.destino_direcion = (Convert.IsDBNull(orddReader[orddestino_direcion]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddestino_direcion]));
 
                         ent_trguia_det.inc_brevetetransportista = (Convert.IsDBNull(orddReader[orddinc_brevetetransportista]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddinc_brevetetransportista]));
                         ent_trguia_det.inc_placatransportista = (Convert.IsDBNull(orddReader[orddinc_placatransportista]) ? Convert.ToString((string)null) : Convert.ToString(orddReader[orddinc_placatransportista]));
