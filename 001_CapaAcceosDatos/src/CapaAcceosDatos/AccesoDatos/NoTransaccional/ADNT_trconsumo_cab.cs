@@ -97,7 +97,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int prOrdinalt_razon_social_referencia = reader.GetOrdinal("t_razon_social_referencia");
                 // The name says "ics" but the column read is inc_fecha_ref. The variable is used
                 // only on the inc_fecha_ref line below.
-                int prOrdinalics_fecha_ref = reader.GetOrdinal("inc_fecha_ref");
+                int prOrdinalinc_fecha_ref = reader.GetOrdinal("inc_fecha_ref");
                 int prOrdinalinc_referencia01 = reader.GetOrdinal("inc_referencia01");
                 int prOrdinalinc_referencia02 = reader.GetOrdinal("inc_referencia02");
                 int prOrdinalinc_referencia03 = reader.GetOrdinal("inc_referencia03");
@@ -179,7 +179,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // The reference date and the edit date stay nullable, so a missing date
                         // remains null here instead of becoming DateTime.MinValue. The direct cast
                         // expects the column to hold a datetime value.
-                        if (Convert.IsDBNull(values[prOrdinalics_fecha_ref])) InstanciaConsulta.inc_fecha_ref = null; else InstanciaConsulta.inc_fecha_ref = (DateTime)values[prOrdinalics_fecha_ref];
+                        if (Convert.IsDBNull(values[prOrdinalinc_fecha_ref])) InstanciaConsulta.inc_fecha_ref = null; else InstanciaConsulta.inc_fecha_ref = (DateTime)values[prOrdinalinc_fecha_ref];
                         if (Convert.IsDBNull(values[prOrdinalinc_fecha_edita])) InstanciaConsulta.inc_fecha_edita = null; else InstanciaConsulta.inc_fecha_edita = (DateTime)values[prOrdinalinc_fecha_edita];
                         // inc_estado follows the same rule: a NULL state reads as false.
                         InstanciaConsulta.inc_estado = Convert.IsDBNull(values[prOrdinalinc_estado]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[prOrdinalinc_estado]);
