@@ -55,46 +55,46 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // Ordinals are looked up once, before any row is read. If a column with one of
                 // these names is missing from the result, GetOrdinal throws
                 // IndexOutOfRangeException, even when the result has no rows.
-                int campo0 = objReader.GetOrdinal("trc_empresa");
-                int campo1 = objReader.GetOrdinal("trc_periodo");
-                int campo2 = objReader.GetOrdinal("trc_tipo");
-                int campo3 = objReader.GetOrdinal("trc_registro");
-                int campo4 = objReader.GetOrdinal("trc_idconcepto");
-                int campo5 = objReader.GetOrdinal("trc_tdoc");
-                int campo6 = objReader.GetOrdinal("trc_sdoc");
-                int campo7 = objReader.GetOrdinal("trc_fecha");
-                int campo8 = objReader.GetOrdinal("trc_identidad");
-                int campo9 = objReader.GetOrdinal("trc_idalmacen_origen");
-                int campo10 = objReader.GetOrdinal("trc_idalmacen_destino");
-                int campo11 = objReader.GetOrdinal("trc_idccosto");
-                int campo12 = objReader.GetOrdinal("trc_glosa");
-                int campo13 = objReader.GetOrdinal("trc_usuario_edita");
-                int campo14 = objReader.GetOrdinal("trc_fecha_edita");
-                int campo15 = objReader.GetOrdinal("trc_estado");
-                int campo16 = objReader.GetOrdinal("c_ctacte");
-                int campo17 = objReader.GetOrdinal("c_numero_documento");
-                int campo18 = objReader.GetOrdinal("t_razon_social");
-                int campo19 = objReader.GetOrdinal("t_direccion_ctacte");
-                int campo20 = objReader.GetOrdinal("mal_codigo");
-                int campo21 = objReader.GetOrdinal("mal_nombre");
-                int campo22 = objReader.GetOrdinal("tven_descripcion");
-                int campo23 = objReader.GetOrdinal("tdoc_descripcion");
-                int campo24 = objReader.GetOrdinal("c_almacen_origen");
-                int campo25 = objReader.GetOrdinal("t_almacen_origen");
-                int campo26 = objReader.GetOrdinal("c_almacen_destino");
-                int campo27 = objReader.GetOrdinal("t_almacen_destino");
-                int campo28 = objReader.GetOrdinal("c_centro_costo");
-                int campo29 = objReader.GetOrdinal("t_centro_costo");
-                int campo30 = objReader.GetOrdinal("trc_registroguia");
-                int campo31 = objReader.GetOrdinal("trc_fecha_traslado");
-                int campo32 = objReader.GetOrdinal("trc_identidad_referencia");
-                int campo33 = objReader.GetOrdinal("trc_referencia01");
-                int campo34 = objReader.GetOrdinal("trc_referencia02");
-                int campo35 = objReader.GetOrdinal("trc_referencia03");
-                int campo36 = objReader.GetOrdinal("trc_referencia04");
-                int campo37 = objReader.GetOrdinal("c_ctacte_ref");
-                int campo38 = objReader.GetOrdinal("c_numero_documento_ref");
-                int campo39 = objReader.GetOrdinal("t_razon_social_ref");
+                int campotrc_empresa = objReader.GetOrdinal("trc_empresa");
+                int campotrc_periodo = objReader.GetOrdinal("trc_periodo");
+                int campotrc_tipo = objReader.GetOrdinal("trc_tipo");
+                int campotrc_registro = objReader.GetOrdinal("trc_registro");
+                int campotrc_idconcepto = objReader.GetOrdinal("trc_idconcepto");
+                int campotrc_tdoc = objReader.GetOrdinal("trc_tdoc");
+                int campotrc_sdoc = objReader.GetOrdinal("trc_sdoc");
+                int campotrc_fecha = objReader.GetOrdinal("trc_fecha");
+                int campotrc_identidad = objReader.GetOrdinal("trc_identidad");
+                int campotrc_idalmacen_origen = objReader.GetOrdinal("trc_idalmacen_origen");
+                int campotrc_idalmacen_destino = objReader.GetOrdinal("trc_idalmacen_destino");
+                int campotrc_idccosto = objReader.GetOrdinal("trc_idccosto");
+                int campotrc_glosa = objReader.GetOrdinal("trc_glosa");
+                int campotrc_usuario_edita = objReader.GetOrdinal("trc_usuario_edita");
+                int campotrc_fecha_edita = objReader.GetOrdinal("trc_fecha_edita");
+                int campotrc_estado = objReader.GetOrdinal("trc_estado");
+                int campoc_ctacte = objReader.GetOrdinal("c_ctacte");
+                int campoc_numero_documento = objReader.GetOrdinal("c_numero_documento");
+                int campot_razon_social = objReader.GetOrdinal("t_razon_social");
+                int campot_direccion_ctacte = objReader.GetOrdinal("t_direccion_ctacte");
+                int campomal_codigo = objReader.GetOrdinal("mal_codigo");
+                int campomal_nombre = objReader.GetOrdinal("mal_nombre");
+                int campotven_descripcion = objReader.GetOrdinal("tven_descripcion");
+                int campotdoc_descripcion = objReader.GetOrdinal("tdoc_descripcion");
+                int campoc_almacen_origen = objReader.GetOrdinal("c_almacen_origen");
+                int campot_almacen_origen = objReader.GetOrdinal("t_almacen_origen");
+                int campoc_almacen_destino = objReader.GetOrdinal("c_almacen_destino");
+                int campot_almacen_destino = objReader.GetOrdinal("t_almacen_destino");
+                int campoc_centro_costo = objReader.GetOrdinal("c_centro_costo");
+                int campot_centro_costo = objReader.GetOrdinal("t_centro_costo");
+                int campotrc_registroguia = objReader.GetOrdinal("trc_registroguia");
+                int campotrc_fecha_traslado = objReader.GetOrdinal("trc_fecha_traslado");
+                int campotrc_identidad_referencia = objReader.GetOrdinal("trc_identidad_referencia");
+                int campotrc_referencia01 = objReader.GetOrdinal("trc_referencia01");
+                int campotrc_referencia02 = objReader.GetOrdinal("trc_referencia02");
+                int campotrc_referencia03 = objReader.GetOrdinal("trc_referencia03");
+                int campotrc_referencia04 = objReader.GetOrdinal("trc_referencia04");
+                int campoc_ctacte_ref = objReader.GetOrdinal("c_ctacte_ref");
+                int campoc_numero_documento_ref = objReader.GetOrdinal("c_numero_documento_ref");
+                int campot_razon_social_ref = objReader.GetOrdinal("t_razon_social_ref");
                 // One buffer is sized to the result's column count and refilled by GetValues for
                 // each row. Every field is copied into a new entity before the next Read
                 // overwrites the buffer.
@@ -115,56 +115,56 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                         // Convert.ToString of a null string returns null, so NULL text columns
                         // stay null on the entity.
-                        objENTtralmacen_transferencia_cab.trc_empresa = Convert.IsDBNull(objValues[campo0]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo0]);
-                        objENTtralmacen_transferencia_cab.trc_periodo = Convert.IsDBNull(objValues[campo1]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo1]);
-                        objENTtralmacen_transferencia_cab.trc_tipo = Convert.IsDBNull(objValues[campo2]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo2]);
-                        objENTtralmacen_transferencia_cab.trc_registro = Convert.IsDBNull(objValues[campo3]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo3]);
+                        objENTtralmacen_transferencia_cab.trc_empresa = Convert.IsDBNull(objValues[campotrc_empresa]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_empresa]);
+                        objENTtralmacen_transferencia_cab.trc_periodo = Convert.IsDBNull(objValues[campotrc_periodo]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_periodo]);
+                        objENTtralmacen_transferencia_cab.trc_tipo = Convert.IsDBNull(objValues[campotrc_tipo]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_tipo]);
+                        objENTtralmacen_transferencia_cab.trc_registro = Convert.IsDBNull(objValues[campotrc_registro]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_registro]);
                         // Convert.ToInt32 of a null Int32? returns 0, so a database NULL in any
                         // integer column reaches the entity as 0 and cannot be told apart from a
                         // stored zero.
-                        objENTtralmacen_transferencia_cab.trc_idconcepto = Convert.IsDBNull(objValues[campo4]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo4]);
-                        objENTtralmacen_transferencia_cab.trc_tdoc = Convert.IsDBNull(objValues[campo5]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo5]);
-                        objENTtralmacen_transferencia_cab.trc_sdoc = Convert.IsDBNull(objValues[campo6]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo6]);
+                        objENTtralmacen_transferencia_cab.trc_idconcepto = Convert.IsDBNull(objValues[campotrc_idconcepto]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_idconcepto]);
+                        objENTtralmacen_transferencia_cab.trc_tdoc = Convert.IsDBNull(objValues[campotrc_tdoc]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_tdoc]);
+                        objENTtralmacen_transferencia_cab.trc_sdoc = Convert.IsDBNull(objValues[campotrc_sdoc]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_sdoc]);
                         // Convert.ToDateTime of a null DateTime? returns DateTime.MinValue, so a
                         // NULL transfer date becomes 0001-01-01 rather than null.
-                        objENTtralmacen_transferencia_cab.trc_fecha = Convert.IsDBNull(objValues[campo7]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(objValues[campo7]);
-                        objENTtralmacen_transferencia_cab.trc_identidad = Convert.IsDBNull(objValues[campo8]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo8]);
-                        objENTtralmacen_transferencia_cab.trc_idalmacen_origen = Convert.IsDBNull(objValues[campo9]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo9]);
-                        objENTtralmacen_transferencia_cab.trc_idalmacen_destino = Convert.IsDBNull(objValues[campo10]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo10]);
-                        objENTtralmacen_transferencia_cab.trc_idccosto = Convert.IsDBNull(objValues[campo11]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo11]);
-                        objENTtralmacen_transferencia_cab.trc_glosa = Convert.IsDBNull(objValues[campo12]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo12]);
-                        objENTtralmacen_transferencia_cab.trc_usuario_edita = Convert.IsDBNull(objValues[campo13]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo13]);
+                        objENTtralmacen_transferencia_cab.trc_fecha = Convert.IsDBNull(objValues[campotrc_fecha]) ? Convert.ToDateTime((DateTime?)null) : Convert.ToDateTime(objValues[campotrc_fecha]);
+                        objENTtralmacen_transferencia_cab.trc_identidad = Convert.IsDBNull(objValues[campotrc_identidad]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_identidad]);
+                        objENTtralmacen_transferencia_cab.trc_idalmacen_origen = Convert.IsDBNull(objValues[campotrc_idalmacen_origen]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_idalmacen_origen]);
+                        objENTtralmacen_transferencia_cab.trc_idalmacen_destino = Convert.IsDBNull(objValues[campotrc_idalmacen_destino]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_idalmacen_destino]);
+                        objENTtralmacen_transferencia_cab.trc_idccosto = Convert.IsDBNull(objValues[campotrc_idccosto]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_idccosto]);
+                        objENTtralmacen_transferencia_cab.trc_glosa = Convert.IsDBNull(objValues[campotrc_glosa]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_glosa]);
+                        objENTtralmacen_transferencia_cab.trc_usuario_edita = Convert.IsDBNull(objValues[campotrc_usuario_edita]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_usuario_edita]);
                         // This column keeps NULL as a null DateTime?, unlike trc_fecha. The direct
                         // cast needs the column to come back as a DateTime value. A date held as
                         // text would throw InvalidCastException here.
-                        objENTtralmacen_transferencia_cab.trc_fecha_edita = Convert.IsDBNull(objValues[campo14]) ? (DateTime?)null : (DateTime)objValues[campo14];
-                        objENTtralmacen_transferencia_cab.trc_estado = Convert.IsDBNull(objValues[campo15]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo15]);
-                        objENTtralmacen_transferencia_cab.c_ctacte = Convert.IsDBNull(objValues[campo16]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo16]);
-                        objENTtralmacen_transferencia_cab.c_numero_documento = Convert.IsDBNull(objValues[campo17]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo17]);
-                        objENTtralmacen_transferencia_cab.t_razon_social = Convert.IsDBNull(objValues[campo18]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo18]);
-                        objENTtralmacen_transferencia_cab.t_direccion_ctacte = Convert.IsDBNull(objValues[campo19]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo19]);
-                        objENTtralmacen_transferencia_cab.mal_codigo = Convert.IsDBNull(objValues[campo20]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo20]);
-                        objENTtralmacen_transferencia_cab.mal_nombre = Convert.IsDBNull(objValues[campo21]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo21]);
-                        objENTtralmacen_transferencia_cab.tven_descripcion = Convert.IsDBNull(objValues[campo22]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo22]);
-                        objENTtralmacen_transferencia_cab.tdoc_descripcion = Convert.IsDBNull(objValues[campo23]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo23]);
-                        objENTtralmacen_transferencia_cab.c_almacen_origen = Convert.IsDBNull(objValues[campo24]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo24]);
-                        objENTtralmacen_transferencia_cab.t_almacen_origen = Convert.IsDBNull(objValues[campo25]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo25]);
-                        objENTtralmacen_transferencia_cab.c_almacen_destino = Convert.IsDBNull(objValues[campo26]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo26]);
-                        objENTtralmacen_transferencia_cab.t_almacen_destino = Convert.IsDBNull(objValues[campo27]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo27]);
-                        objENTtralmacen_transferencia_cab.c_centro_costo = Convert.IsDBNull(objValues[campo28]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo28]);
-                        objENTtralmacen_transferencia_cab.t_centro_costo = Convert.IsDBNull(objValues[campo29]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo29]);
-                        objENTtralmacen_transferencia_cab.trc_registroguia = Convert.IsDBNull(objValues[campo30]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo30]);
+                        objENTtralmacen_transferencia_cab.trc_fecha_edita = Convert.IsDBNull(objValues[campotrc_fecha_edita]) ? (DateTime?)null : (DateTime)objValues[campotrc_fecha_edita];
+                        objENTtralmacen_transferencia_cab.trc_estado = Convert.IsDBNull(objValues[campotrc_estado]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_estado]);
+                        objENTtralmacen_transferencia_cab.c_ctacte = Convert.IsDBNull(objValues[campoc_ctacte]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_ctacte]);
+                        objENTtralmacen_transferencia_cab.c_numero_documento = Convert.IsDBNull(objValues[campoc_numero_documento]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_numero_documento]);
+                        objENTtralmacen_transferencia_cab.t_razon_social = Convert.IsDBNull(objValues[campot_razon_social]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_razon_social]);
+                        objENTtralmacen_transferencia_cab.t_direccion_ctacte = Convert.IsDBNull(objValues[campot_direccion_ctacte]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_direccion_ctacte]);
+                        objENTtralmacen_transferencia_cab.mal_codigo = Convert.IsDBNull(objValues[campomal_codigo]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campomal_codigo]);
+                        objENTtralmacen_transferencia_cab.mal_nombre = Convert.IsDBNull(objValues[campomal_nombre]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campomal_nombre]);
+                        objENTtralmacen_transferencia_cab.tven_descripcion = Convert.IsDBNull(objValues[campotven_descripcion]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotven_descripcion]);
+                        objENTtralmacen_transferencia_cab.tdoc_descripcion = Convert.IsDBNull(objValues[campotdoc_descripcion]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotdoc_descripcion]);
+                        objENTtralmacen_transferencia_cab.c_almacen_origen = Convert.IsDBNull(objValues[campoc_almacen_origen]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_almacen_origen]);
+                        objENTtralmacen_transferencia_cab.t_almacen_origen = Convert.IsDBNull(objValues[campot_almacen_origen]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_almacen_origen]);
+                        objENTtralmacen_transferencia_cab.c_almacen_destino = Convert.IsDBNull(objValues[campoc_almacen_destino]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_almacen_destino]);
+                        objENTtralmacen_transferencia_cab.t_almacen_destino = Convert.IsDBNull(objValues[campot_almacen_destino]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_almacen_destino]);
+                        objENTtralmacen_transferencia_cab.c_centro_costo = Convert.IsDBNull(objValues[campoc_centro_costo]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_centro_costo]);
+                        objENTtralmacen_transferencia_cab.t_centro_costo = Convert.IsDBNull(objValues[campot_centro_costo]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_centro_costo]);
+                        objENTtralmacen_transferencia_cab.trc_registroguia = Convert.IsDBNull(objValues[campotrc_registroguia]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_registroguia]);
                         // Kept nullable, the same way as trc_fecha_edita, and with the same need
                         // for the column to come back as a DateTime.
-                        objENTtralmacen_transferencia_cab.trc_fecha_traslado = Convert.IsDBNull(objValues[campo31]) ? (DateTime?)null : (DateTime)objValues[campo31];
-                        objENTtralmacen_transferencia_cab.trc_identidad_referencia = Convert.IsDBNull(objValues[campo32]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campo32]);
-                        objENTtralmacen_transferencia_cab.trc_referencia01 = Convert.IsDBNull(objValues[campo33]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo33]);
-                        objENTtralmacen_transferencia_cab.trc_referencia02 = Convert.IsDBNull(objValues[campo34]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo34]);
-                        objENTtralmacen_transferencia_cab.trc_referencia03 = Convert.IsDBNull(objValues[campo35]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo35]);
-                        objENTtralmacen_transferencia_cab.trc_referencia04 = Convert.IsDBNull(objValues[campo36]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo36]);
-                        objENTtralmacen_transferencia_cab.c_ctacte_ref = Convert.IsDBNull(objValues[campo37]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo37]);
-                        objENTtralmacen_transferencia_cab.c_numero_documento_ref = Convert.IsDBNull(objValues[campo38]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo38]);
-                        objENTtralmacen_transferencia_cab.t_razon_social_ref = Convert.IsDBNull(objValues[campo39]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campo39]);
+                        objENTtralmacen_transferencia_cab.trc_fecha_traslado = Convert.IsDBNull(objValues[campotrc_fecha_traslado]) ? (DateTime?)null : (DateTime)objValues[campotrc_fecha_traslado];
+                        objENTtralmacen_transferencia_cab.trc_identidad_referencia = Convert.IsDBNull(objValues[campotrc_identidad_referencia]) ? Convert.ToInt32((Int32?)null) : Convert.ToInt32(objValues[campotrc_identidad_referencia]);
+                        objENTtralmacen_transferencia_cab.trc_referencia01 = Convert.IsDBNull(objValues[campotrc_referencia01]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_referencia01]);
+                        objENTtralmacen_transferencia_cab.trc_referencia02 = Convert.IsDBNull(objValues[campotrc_referencia02]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_referencia02]);
+                        objENTtralmacen_transferencia_cab.trc_referencia03 = Convert.IsDBNull(objValues[campotrc_referencia03]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_referencia03]);
+                        objENTtralmacen_transferencia_cab.trc_referencia04 = Convert.IsDBNull(objValues[campotrc_referencia04]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campotrc_referencia04]);
+                        objENTtralmacen_transferencia_cab.c_ctacte_ref = Convert.IsDBNull(objValues[campoc_ctacte_ref]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_ctacte_ref]);
+                        objENTtralmacen_transferencia_cab.c_numero_documento_ref = Convert.IsDBNull(objValues[campoc_numero_documento_ref]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campoc_numero_documento_ref]);
+                        objENTtralmacen_transferencia_cab.t_razon_social_ref = Convert.IsDBNull(objValues[campot_razon_social_ref]) ? Convert.ToString((String)null) : Convert.ToString(objValues[campot_razon_social_ref]);
                         // Rows are added in the order the procedure returns them. No sorting or
                         // duplicate removal is done here.
                         objListartralmacen_transferencia_cab.Add(objENTtralmacen_transferencia_cab);
