@@ -42,10 +42,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         // Ordinals are looked up once per reader; GetOrdinal throws if the
                         // procedure stops returning a column with this name.
-                        int ordinal1 = odr.GetOrdinal("ump_id");
-                        int ordinal2 = odr.GetOrdinal("ump_cod");
-                        int ordinal3 = odr.GetOrdinal("ump_des");
-                        int ordinal4 = odr.GetOrdinal("ump_abre");
+                        int ordump_id = odr.GetOrdinal("ump_id");
+                        int ordump_cod = odr.GetOrdinal("ump_cod");
+                        int ordump_des = odr.GetOrdinal("ump_des");
+                        int ordump_abre = odr.GetOrdinal("ump_abre");
 
 
                         object[] values = new object[odr.FieldCount];
@@ -61,12 +61,12 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                 odr.GetValues(values);
                                 // Convert.ToInt32(null) is 0, so a NULL id comes back as 0, and a
                                 // NULL code comes back as null.
-                                classENT_UnidadesPresentacion.ump_id = Convert.IsDBNull(values[ordinal1]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordinal1]);
-                                classENT_UnidadesPresentacion.ump_cod = Convert.IsDBNull(values[ordinal2]) ? Convert.ToString(null) : Convert.ToString(values[ordinal2]);
+                                classENT_UnidadesPresentacion.ump_id = Convert.IsDBNull(values[ordump_id]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordump_id]);
+                                classENT_UnidadesPresentacion.ump_cod = Convert.IsDBNull(values[ordump_cod]) ? Convert.ToString(null) : Convert.ToString(values[ordump_cod]);
                                 // Unlike the code, NULL description and abbreviation become ""
                                 // rather than null.
-                                classENT_UnidadesPresentacion.ump_des = Convert.IsDBNull(values[ordinal3]) ? "" : Convert.ToString(values[ordinal3]);
-                                classENT_UnidadesPresentacion.ump_abre = Convert.IsDBNull(values[ordinal4]) ? "" : Convert.ToString(values[ordinal4]);
+                                classENT_UnidadesPresentacion.ump_des = Convert.IsDBNull(values[ordump_des]) ? "" : Convert.ToString(values[ordump_des]);
+                                classENT_UnidadesPresentacion.ump_abre = Convert.IsDBNull(values[ordump_abre]) ? "" : Convert.ToString(values[ordump_abre]);
 
 
                                 olsEnt.Add(classENT_UnidadesPresentacion);

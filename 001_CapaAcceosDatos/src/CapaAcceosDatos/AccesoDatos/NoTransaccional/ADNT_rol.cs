@@ -33,8 +33,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                     using (var odr = oCmd.ExecuteReader())
                     {
-                        int ordinal1 = odr.GetOrdinal("id_rol");
-                        int ordinal2 = odr.GetOrdinal("nombre_rol");
+                        int ordid_rol = odr.GetOrdinal("id_rol");
+                        int ordnombre_rol = odr.GetOrdinal("nombre_rol");
 
 
                         object[] values = new object[odr.FieldCount];
@@ -49,8 +49,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                                 odr.GetValues(values);
                                 // A NULL id_rol maps to 0 and a NULL nombre_rol to null.
-                                classENT_rol.id_rol = Convert.IsDBNull(values[ordinal1]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordinal1]);
-                                classENT_rol.nombre_rol = Convert.IsDBNull(values[ordinal2]) ? Convert.ToString(null) : Convert.ToString(values[ordinal2]);
+                                classENT_rol.id_rol = Convert.IsDBNull(values[ordid_rol]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordid_rol]);
+                                classENT_rol.nombre_rol = Convert.IsDBNull(values[ordnombre_rol]) ? Convert.ToString(null) : Convert.ToString(values[ordnombre_rol]);
 
 
                                 olsEnt.Add(classENT_rol);

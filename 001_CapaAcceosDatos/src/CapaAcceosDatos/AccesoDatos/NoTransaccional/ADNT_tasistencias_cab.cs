@@ -58,28 +58,28 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // Every column below must be present in the procedure's result set, or GetOrdinal
                 // throws before any row is read. Ordinals are looked up once so each row is read
                 // by position.
-                int ordinal = sqlDataReader.GetOrdinal("tac_id");
-                int ordinal2 = sqlDataReader.GetOrdinal("tac_empresa");
-                int ordinal3 = sqlDataReader.GetOrdinal("tac_tipo");
-                int ordinal4 = sqlDataReader.GetOrdinal("tav_codigo");
-                int ordinal5 = sqlDataReader.GetOrdinal("tav_nombre");
-                int ordinal6 = sqlDataReader.GetOrdinal("tac_periodo");
-                int ordinal7 = sqlDataReader.GetOrdinal("tac_mes");
-                int ordinal8 = sqlDataReader.GetOrdinal("tac_registro");
-                int ordinal9 = sqlDataReader.GetOrdinal("tac_fecha");
-                int ordinal10 = sqlDataReader.GetOrdinal("tac_glosa");
-                int ordinal11 = sqlDataReader.GetOrdinal("tac_identidad");
-                int ordinal12 = sqlDataReader.GetOrdinal("c_ctacte");
-                int ordinal13 = sqlDataReader.GetOrdinal("t_razon_social");
-                int ordinal14 = sqlDataReader.GetOrdinal("tac_idestablecimiento");
-                int ordinal15 = sqlDataReader.GetOrdinal("c_ctacte_establecimiento");
-                int ordinal16 = sqlDataReader.GetOrdinal("t_ctacte_establecimiento");
-                int ordinal17 = sqlDataReader.GetOrdinal("tac_idarea");
-                int ordinal18 = sqlDataReader.GetOrdinal("tar_codigo");
-                int ordinal19 = sqlDataReader.GetOrdinal("tar_nombre");
-                int ordinal20 = sqlDataReader.GetOrdinal("tac_idubicacion");
-                int ordinal21 = sqlDataReader.GetOrdinal("tac_codigo");
-                int ordinal22 = sqlDataReader.GetOrdinal("tac_nombre");
+                int ordtac_id = sqlDataReader.GetOrdinal("tac_id");
+                int ordtac_empresa = sqlDataReader.GetOrdinal("tac_empresa");
+                int ordtac_tipo = sqlDataReader.GetOrdinal("tac_tipo");
+                int ordtav_codigo = sqlDataReader.GetOrdinal("tav_codigo");
+                int ordtav_nombre = sqlDataReader.GetOrdinal("tav_nombre");
+                int ordtac_periodo = sqlDataReader.GetOrdinal("tac_periodo");
+                int ordtac_mes = sqlDataReader.GetOrdinal("tac_mes");
+                int ordtac_registro = sqlDataReader.GetOrdinal("tac_registro");
+                int ordtac_fecha = sqlDataReader.GetOrdinal("tac_fecha");
+                int ordtac_glosa = sqlDataReader.GetOrdinal("tac_glosa");
+                int ordtac_identidad = sqlDataReader.GetOrdinal("tac_identidad");
+                int ordc_ctacte = sqlDataReader.GetOrdinal("c_ctacte");
+                int ordt_razon_social = sqlDataReader.GetOrdinal("t_razon_social");
+                int ordtac_idestablecimiento = sqlDataReader.GetOrdinal("tac_idestablecimiento");
+                int ordc_ctacte_establecimiento = sqlDataReader.GetOrdinal("c_ctacte_establecimiento");
+                int ordt_ctacte_establecimiento = sqlDataReader.GetOrdinal("t_ctacte_establecimiento");
+                int ordtac_idarea = sqlDataReader.GetOrdinal("tac_idarea");
+                int ordtar_codigo = sqlDataReader.GetOrdinal("tar_codigo");
+                int ordtar_nombre = sqlDataReader.GetOrdinal("tar_nombre");
+                int ordtac_idubicacion = sqlDataReader.GetOrdinal("tac_idubicacion");
+                int ordtac_codigo = sqlDataReader.GetOrdinal("tac_codigo");
+                int ordtac_nombre = sqlDataReader.GetOrdinal("tac_nombre");
                 // The buffer is sized from FieldCount and reused for every row. GetValues
                 // overwrites it each time, so no values carry over between rows.
                 object[] array = new object[sqlDataReader.FieldCount];
@@ -97,31 +97,31 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // A NULL integer column maps to 0, because Convert.ToInt32 of a null
                         // string returns 0. That is the same value the filters treat as "no
                         // filter", so an id read here can be passed back unchanged.
-                        eNT_tasistencias_cab.tac_id = (Convert.IsDBNull(array[ordinal]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal]));
-                        eNT_tasistencias_cab.tac_empresa = (Convert.IsDBNull(array[ordinal2]) ? ((string)null) : Convert.ToString(array[ordinal2]));
-                        eNT_tasistencias_cab.tac_tipo = (Convert.IsDBNull(array[ordinal3]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal3]));
-                        eNT_tasistencias_cab.tav_codigo = (Convert.IsDBNull(array[ordinal4]) ? ((string)null) : Convert.ToString(array[ordinal4]));
-                        eNT_tasistencias_cab.tav_nombre = (Convert.IsDBNull(array[ordinal5]) ? ((string)null) : Convert.ToString(array[ordinal5]));
-                        eNT_tasistencias_cab.tac_periodo = (Convert.IsDBNull(array[ordinal6]) ? ((string)null) : Convert.ToString(array[ordinal6]));
-                        eNT_tasistencias_cab.tac_mes = (Convert.IsDBNull(array[ordinal7]) ? ((string)null) : Convert.ToString(array[ordinal7]));
-                        eNT_tasistencias_cab.tac_registro = (Convert.IsDBNull(array[ordinal8]) ? ((string)null) : Convert.ToString(array[ordinal8]));
+                        eNT_tasistencias_cab.tac_id = (Convert.IsDBNull(array[ordtac_id]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_id]));
+                        eNT_tasistencias_cab.tac_empresa = (Convert.IsDBNull(array[ordtac_empresa]) ? ((string)null) : Convert.ToString(array[ordtac_empresa]));
+                        eNT_tasistencias_cab.tac_tipo = (Convert.IsDBNull(array[ordtac_tipo]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_tipo]));
+                        eNT_tasistencias_cab.tav_codigo = (Convert.IsDBNull(array[ordtav_codigo]) ? ((string)null) : Convert.ToString(array[ordtav_codigo]));
+                        eNT_tasistencias_cab.tav_nombre = (Convert.IsDBNull(array[ordtav_nombre]) ? ((string)null) : Convert.ToString(array[ordtav_nombre]));
+                        eNT_tasistencias_cab.tac_periodo = (Convert.IsDBNull(array[ordtac_periodo]) ? ((string)null) : Convert.ToString(array[ordtac_periodo]));
+                        eNT_tasistencias_cab.tac_mes = (Convert.IsDBNull(array[ordtac_mes]) ? ((string)null) : Convert.ToString(array[ordtac_mes]));
+                        eNT_tasistencias_cab.tac_registro = (Convert.IsDBNull(array[ordtac_registro]) ? ((string)null) : Convert.ToString(array[ordtac_registro]));
                         // A NULL date maps to DateTime.MinValue, because Convert.ToDateTime of a
                         // null string returns it. The date filters above also treat MinValue as
                         // "no filter".
-                        eNT_tasistencias_cab.tac_fecha = (Convert.IsDBNull(array[ordinal9]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(array[ordinal9]));
-                        eNT_tasistencias_cab.tac_glosa = (Convert.IsDBNull(array[ordinal10]) ? ((string)null) : Convert.ToString(array[ordinal10]));
-                        eNT_tasistencias_cab.tac_identidad = (Convert.IsDBNull(array[ordinal11]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal11]));
-                        eNT_tasistencias_cab.c_ctacte = (Convert.IsDBNull(array[ordinal12]) ? ((string)null) : Convert.ToString(array[ordinal12]));
-                        eNT_tasistencias_cab.t_razon_social = (Convert.IsDBNull(array[ordinal13]) ? ((string)null) : Convert.ToString(array[ordinal13]));
-                        eNT_tasistencias_cab.tac_idestablecimiento = (Convert.IsDBNull(array[ordinal14]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal14]));
-                        eNT_tasistencias_cab.c_ctacte_establecimiento = (Convert.IsDBNull(array[ordinal15]) ? ((string)null) : Convert.ToString(array[ordinal15]));
-                        eNT_tasistencias_cab.t_ctacte_establecimiento = (Convert.IsDBNull(array[ordinal16]) ? ((string)null) : Convert.ToString(array[ordinal16]));
-                        eNT_tasistencias_cab.tac_idarea = (Convert.IsDBNull(array[ordinal17]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal17]));
-                        eNT_tasistencias_cab.tar_codigo = (Convert.IsDBNull(array[ordinal18]) ? ((string)null) : Convert.ToString(array[ordinal18]));
-                        eNT_tasistencias_cab.tar_nombre = (Convert.IsDBNull(array[ordinal19]) ? ((string)null) : Convert.ToString(array[ordinal19]));
-                        eNT_tasistencias_cab.tac_idubicacion = (Convert.IsDBNull(array[ordinal20]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordinal20]));
-                        eNT_tasistencias_cab.tac_codigo = (Convert.IsDBNull(array[ordinal21]) ? ((string)null) : Convert.ToString(array[ordinal21]));
-                        eNT_tasistencias_cab.tac_nombre = (Convert.IsDBNull(array[ordinal22]) ? ((string)null) : Convert.ToString(array[ordinal22]));
+                        eNT_tasistencias_cab.tac_fecha = (Convert.IsDBNull(array[ordtac_fecha]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(array[ordtac_fecha]));
+                        eNT_tasistencias_cab.tac_glosa = (Convert.IsDBNull(array[ordtac_glosa]) ? ((string)null) : Convert.ToString(array[ordtac_glosa]));
+                        eNT_tasistencias_cab.tac_identidad = (Convert.IsDBNull(array[ordtac_identidad]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_identidad]));
+                        eNT_tasistencias_cab.c_ctacte = (Convert.IsDBNull(array[ordc_ctacte]) ? ((string)null) : Convert.ToString(array[ordc_ctacte]));
+                        eNT_tasistencias_cab.t_razon_social = (Convert.IsDBNull(array[ordt_razon_social]) ? ((string)null) : Convert.ToString(array[ordt_razon_social]));
+                        eNT_tasistencias_cab.tac_idestablecimiento = (Convert.IsDBNull(array[ordtac_idestablecimiento]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idestablecimiento]));
+                        eNT_tasistencias_cab.c_ctacte_establecimiento = (Convert.IsDBNull(array[ordc_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(array[ordc_ctacte_establecimiento]));
+                        eNT_tasistencias_cab.t_ctacte_establecimiento = (Convert.IsDBNull(array[ordt_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(array[ordt_ctacte_establecimiento]));
+                        eNT_tasistencias_cab.tac_idarea = (Convert.IsDBNull(array[ordtac_idarea]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idarea]));
+                        eNT_tasistencias_cab.tar_codigo = (Convert.IsDBNull(array[ordtar_codigo]) ? ((string)null) : Convert.ToString(array[ordtar_codigo]));
+                        eNT_tasistencias_cab.tar_nombre = (Convert.IsDBNull(array[ordtar_nombre]) ? ((string)null) : Convert.ToString(array[ordtar_nombre]));
+                        eNT_tasistencias_cab.tac_idubicacion = (Convert.IsDBNull(array[ordtac_idubicacion]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idubicacion]));
+                        eNT_tasistencias_cab.tac_codigo = (Convert.IsDBNull(array[ordtac_codigo]) ? ((string)null) : Convert.ToString(array[ordtac_codigo]));
+                        eNT_tasistencias_cab.tac_nombre = (Convert.IsDBNull(array[ordtac_nombre]) ? ((string)null) : Convert.ToString(array[ordtac_nombre]));
                         list.Add(eNT_tasistencias_cab);
                     }
                 }

@@ -33,14 +33,14 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     {
                         // Every column named here must be in the result set, or GetOrdinal throws
                         // before any row is read.
-                        int ordinal1 = odr.GetOrdinal("c_empresas");
-                        int ordinal2 = odr.GetOrdinal("id_usuario");
-                        int ordinal3 = odr.GetOrdinal("user_id");
-                        int ordinal4 = odr.GetOrdinal("user_nom");
-                        int ordinal5 = odr.GetOrdinal("id_local");
-                        int ordinal6 = odr.GetOrdinal("LCodigo");
-                        int ordinal7 = odr.GetOrdinal("LDescri");
-                        int ordinal8 = odr.GetOrdinal("es_activo");
+                        int ordc_empresas = odr.GetOrdinal("c_empresas");
+                        int ordid_usuario = odr.GetOrdinal("id_usuario");
+                        int orduser_id = odr.GetOrdinal("user_id");
+                        int orduser_nom = odr.GetOrdinal("user_nom");
+                        int ordid_local = odr.GetOrdinal("id_local");
+                        int ordLCodigo = odr.GetOrdinal("LCodigo");
+                        int ordLDescri = odr.GetOrdinal("LDescri");
+                        int ordes_activo = odr.GetOrdinal("es_activo");
 
                         object[] values = new object[odr.FieldCount];
                         // When RecordsAffected is 0 the result is null; SELECT results report -1
@@ -53,18 +53,18 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                                 var classENT_usuario_local = new ENT_usuario_local();
 
                                 odr.GetValues(values);
-                                classENT_usuario_local.c_empresas = Convert.IsDBNull(values[ordinal1]) ? Convert.ToString(null) : Convert.ToString(values[ordinal1]);
+                                classENT_usuario_local.c_empresas = Convert.IsDBNull(values[ordc_empresas]) ? Convert.ToString(null) : Convert.ToString(values[ordc_empresas]);
                                 // NULL ids map to 0 and NULL strings to null.
-                                classENT_usuario_local.id_usuario = Convert.IsDBNull(values[ordinal2]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordinal2]);
-                                classENT_usuario_local.user_id = Convert.IsDBNull(values[ordinal3]) ? Convert.ToString(null) : Convert.ToString(values[ordinal3]);
-                                classENT_usuario_local.user_nom = Convert.IsDBNull(values[ordinal4]) ? Convert.ToString(null) : Convert.ToString(values[ordinal4]);
+                                classENT_usuario_local.id_usuario = Convert.IsDBNull(values[ordid_usuario]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordid_usuario]);
+                                classENT_usuario_local.user_id = Convert.IsDBNull(values[orduser_id]) ? Convert.ToString(null) : Convert.ToString(values[orduser_id]);
+                                classENT_usuario_local.user_nom = Convert.IsDBNull(values[orduser_nom]) ? Convert.ToString(null) : Convert.ToString(values[orduser_nom]);
                                 // The id_local column is stored in the local_id property.
-                                classENT_usuario_local.local_id = Convert.IsDBNull(values[ordinal5]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordinal5]);
-                                classENT_usuario_local.lcodigo = Convert.IsDBNull(values[ordinal6]) ? Convert.ToString(null) : Convert.ToString(values[ordinal6]);
-                                classENT_usuario_local.ldescri = Convert.IsDBNull(values[ordinal7]) ? Convert.ToString(null) : Convert.ToString(values[ordinal7]);
+                                classENT_usuario_local.local_id = Convert.IsDBNull(values[ordid_local]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ordid_local]);
+                                classENT_usuario_local.lcodigo = Convert.IsDBNull(values[ordLCodigo]) ? Convert.ToString(null) : Convert.ToString(values[ordLCodigo]);
+                                classENT_usuario_local.ldescri = Convert.IsDBNull(values[ordLDescri]) ? Convert.ToString(null) : Convert.ToString(values[ordLDescri]);
                                 // Convert.ToBoolean(null) is false, so a NULL es_activo reads as
                                 // inactive.
-                                classENT_usuario_local.es_activo = Convert.IsDBNull(values[ordinal8]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[ordinal8]);
+                                classENT_usuario_local.es_activo = Convert.IsDBNull(values[ordes_activo]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[ordes_activo]);
 
                                 olsEnt.Add(classENT_usuario_local);
                             }
