@@ -53,22 +53,22 @@ public class ADNT_ttecnicos_remuneracion : IADNT_ttecnicos_remuneracion<ENT_ttec
         using SqlDataReader dr = sqlCmd.ExecuteReader();
         // Ordinals are resolved once, before any rows are read. The ordL names map the technician
         // columns and the ordS names the pay columns, and each must match a result column.
-        int ordL1 = dr.GetOrdinal("trt_idtecnico");
-        int ordL2 = dr.GetOrdinal("ttc_codigo");
-        int ordL3 = dr.GetOrdinal("ttc_nombre");
+        int ordtrt_idtecnico = dr.GetOrdinal("trt_idtecnico");
+        int ordttc_codigo = dr.GetOrdinal("ttc_codigo");
+        int ordttc_nombre = dr.GetOrdinal("ttc_nombre");
 
-        int ordS1 = dr.GetOrdinal("trt_empresa");
-        int ordS2 = dr.GetOrdinal("trt_fvigenciaini");
-        int ordS3 = dr.GetOrdinal("trt_fvigenciafin");
-        int ordS4 = dr.GetOrdinal("trt_sueldomensual");
-        int ordS5 = dr.GetOrdinal("trt_diasxmes");
-        int ordS6 = dr.GetOrdinal("trt_sueldodiario");
-        int ordS7 = dr.GetOrdinal("trt_provision");
-        int ordS8 = dr.GetOrdinal("trt_costodiario");
-        int ordS9 = dr.GetOrdinal("trt_bonialimentos");
-        int ordS10 = dr.GetOrdinal("trt_bonimovilidad");
-        int ordS11 = dr.GetOrdinal("trt_bonihospedaje");
-        int ordS12 = dr.GetOrdinal("trt_boniotros");
+        int ordtrt_empresa = dr.GetOrdinal("trt_empresa");
+        int ordtrt_fvigenciaini = dr.GetOrdinal("trt_fvigenciaini");
+        int ordtrt_fvigenciafin = dr.GetOrdinal("trt_fvigenciafin");
+        int ordtrt_sueldomensual = dr.GetOrdinal("trt_sueldomensual");
+        int ordtrt_diasxmes = dr.GetOrdinal("trt_diasxmes");
+        int ordtrt_sueldodiario = dr.GetOrdinal("trt_sueldodiario");
+        int ordtrt_provision = dr.GetOrdinal("trt_provision");
+        int ordtrt_costodiario = dr.GetOrdinal("trt_costodiario");
+        int ordtrt_bonialimentos = dr.GetOrdinal("trt_bonialimentos");
+        int ordtrt_bonimovilidad = dr.GetOrdinal("trt_bonimovilidad");
+        int ordtrt_bonihospedaje = dr.GetOrdinal("trt_bonihospedaje");
+        int ordtrt_boniotros = dr.GetOrdinal("trt_boniotros");
 
         object[] valores = new object[dr.FieldCount];
 
@@ -84,22 +84,22 @@ public class ADNT_ttecnicos_remuneracion : IADNT_ttecnicos_remuneracion<ENT_ttec
             // and NULL text as null. A missing amount and a real zero therefore look the same.
             ENT_ttecnicos_remuneracion t = new()
             {
-                trt_idtecnico = Convert.IsDBNull(valores[ordL1]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordL1]),
-                ttc_codigo = Convert.IsDBNull(valores[ordL2]) ? null : Convert.ToString(valores[ordL2]),
-                ttc_nombre = Convert.IsDBNull(valores[ordL3]) ? null : Convert.ToString(valores[ordL3]),
+                trt_idtecnico = Convert.IsDBNull(valores[ordtrt_idtecnico]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrt_idtecnico]),
+                ttc_codigo = Convert.IsDBNull(valores[ordttc_codigo]) ? null : Convert.ToString(valores[ordttc_codigo]),
+                ttc_nombre = Convert.IsDBNull(valores[ordttc_nombre]) ? null : Convert.ToString(valores[ordttc_nombre]),
 
-                trt_empresa = Convert.IsDBNull(valores[ordS1]) ? null : Convert.ToString(valores[ordS1]),
-                trt_fvigenciaini = Convert.IsDBNull(valores[ordS2]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordS2]),
-                trt_fvigenciafin = Convert.IsDBNull(valores[ordS3]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordS3]),
-                trt_sueldomensual = Convert.IsDBNull(valores[ordS4]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS4]),
-                trt_diasxmes = Convert.IsDBNull(valores[ordS5]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordS5]),
-                trt_sueldodiario = Convert.IsDBNull(valores[ordS6]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS6]),
-                trt_provision = Convert.IsDBNull(valores[ordS7]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS7]),
-                trt_costodiario = Convert.IsDBNull(valores[ordS8]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS8]),
-                trt_bonialimentos = Convert.IsDBNull(valores[ordS9]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS9]),
-                trt_bonimovilidad = Convert.IsDBNull(valores[ordS10]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS10]),
-                trt_bonihospedaje = Convert.IsDBNull(valores[ordS11]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS11]),
-                trt_boniotros = Convert.IsDBNull(valores[ordS12]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordS12]),
+                trt_empresa = Convert.IsDBNull(valores[ordtrt_empresa]) ? null : Convert.ToString(valores[ordtrt_empresa]),
+                trt_fvigenciaini = Convert.IsDBNull(valores[ordtrt_fvigenciaini]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordtrt_fvigenciaini]),
+                trt_fvigenciafin = Convert.IsDBNull(valores[ordtrt_fvigenciafin]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordtrt_fvigenciafin]),
+                trt_sueldomensual = Convert.IsDBNull(valores[ordtrt_sueldomensual]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_sueldomensual]),
+                trt_diasxmes = Convert.IsDBNull(valores[ordtrt_diasxmes]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrt_diasxmes]),
+                trt_sueldodiario = Convert.IsDBNull(valores[ordtrt_sueldodiario]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_sueldodiario]),
+                trt_provision = Convert.IsDBNull(valores[ordtrt_provision]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_provision]),
+                trt_costodiario = Convert.IsDBNull(valores[ordtrt_costodiario]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_costodiario]),
+                trt_bonialimentos = Convert.IsDBNull(valores[ordtrt_bonialimentos]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_bonialimentos]),
+                trt_bonimovilidad = Convert.IsDBNull(valores[ordtrt_bonimovilidad]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_bonimovilidad]),
+                trt_bonihospedaje = Convert.IsDBNull(valores[ordtrt_bonihospedaje]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_bonihospedaje]),
+                trt_boniotros = Convert.IsDBNull(valores[ordtrt_boniotros]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_boniotros]),
             };
             // Rows are kept in the order the procedure returns them.
             ts.Add(t);
