@@ -239,16 +239,16 @@ namespace CapaAccesoDatos.Contabilidad
                 // GetOrdinal throws if the procedure stops returning any of these columns. It
                 // fails before any row is read, so renaming a column in the procedure breaks this
                 // method at once.
-                int indexField = objSqlReader.GetOrdinal("id_trabajador");
-                int indexField1 = objSqlReader.GetOrdinal("c_trabajador");
-                int indexField2 = objSqlReader.GetOrdinal("t_trabajador");
-                int indexField3 = objSqlReader.GetOrdinal("c_documento");
-                int indexField4 = objSqlReader.GetOrdinal("t_unidad_operativa");
-                int indexField5 = objSqlReader.GetOrdinal("t_cargo");
-                int indexField6 = objSqlReader.GetOrdinal("monto_calculado_concepto_planilla");
-                int indexField7 = objSqlReader.GetOrdinal("valor_porcentaje_concepto_planilla");
-                int indexField8 = objSqlReader.GetOrdinal("id_concepto");
-                int indexField9 = objSqlReader.GetOrdinal("id_contrato");
+                int ordid_trabajador = objSqlReader.GetOrdinal("id_trabajador");
+                int ordc_trabajador = objSqlReader.GetOrdinal("c_trabajador");
+                int ordt_trabajador = objSqlReader.GetOrdinal("t_trabajador");
+                int ordc_documento = objSqlReader.GetOrdinal("c_documento");
+                int ordt_unidad_operativa = objSqlReader.GetOrdinal("t_unidad_operativa");
+                int ordt_cargo = objSqlReader.GetOrdinal("t_cargo");
+                int ordmonto_calculado_concepto_planilla = objSqlReader.GetOrdinal("monto_calculado_concepto_planilla");
+                int ordvalor_porcentaje_concepto_planilla = objSqlReader.GetOrdinal("valor_porcentaje_concepto_planilla");
+                int ordid_concepto = objSqlReader.GetOrdinal("id_concepto");
+                int ordid_contrato = objSqlReader.GetOrdinal("id_contrato");
                 // One buffer sized to the reader's column count is reused for every row. Each
                 // GetValues call overwrites it, which is fine because values are copied into the
                 // entity before the next Read.
@@ -265,21 +265,21 @@ namespace CapaAccesoDatos.Contabilidad
                         objSqlReader.GetValues(lstValues);
                         // Convert.ToInt32(null) returns 0, so a NULL id from the database reaches
                         // the entity as 0 and can't be told apart from a real 0.
-                        be.id_trabajador = Convert.IsDBNull(lstValues[indexField]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[indexField]);
+                        be.id_trabajador = Convert.IsDBNull(lstValues[ordid_trabajador]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[ordid_trabajador]);
                         // Convert.ToString(null) returns null, so NULL text columns stay null on
                         // the entity instead of becoming empty strings.
-                        be.c_trabajador = Convert.IsDBNull(lstValues[indexField1]) ? Convert.ToString(null) : Convert.ToString(lstValues[indexField1]);
-                        be.t_trabajador = Convert.IsDBNull(lstValues[indexField2]) ? Convert.ToString(null) : Convert.ToString(lstValues[indexField2]);
-                        be.nro_documento = Convert.IsDBNull(lstValues[indexField3]) ? Convert.ToString(null) : Convert.ToString(lstValues[indexField3]);
-                        be.t_unidad_negocio = Convert.IsDBNull(lstValues[indexField4]) ? Convert.ToString(null) : Convert.ToString(lstValues[indexField4]);
-                        be.xt_cargo = Convert.IsDBNull(lstValues[indexField5]) ? Convert.ToString(null) : Convert.ToString(lstValues[indexField5]);
+                        be.c_trabajador = Convert.IsDBNull(lstValues[ordc_trabajador]) ? Convert.ToString(null) : Convert.ToString(lstValues[ordc_trabajador]);
+                        be.t_trabajador = Convert.IsDBNull(lstValues[ordt_trabajador]) ? Convert.ToString(null) : Convert.ToString(lstValues[ordt_trabajador]);
+                        be.nro_documento = Convert.IsDBNull(lstValues[ordc_documento]) ? Convert.ToString(null) : Convert.ToString(lstValues[ordc_documento]);
+                        be.t_unidad_negocio = Convert.IsDBNull(lstValues[ordt_unidad_operativa]) ? Convert.ToString(null) : Convert.ToString(lstValues[ordt_unidad_operativa]);
+                        be.xt_cargo = Convert.IsDBNull(lstValues[ordt_cargo]) ? Convert.ToString(null) : Convert.ToString(lstValues[ordt_cargo]);
                         // A NULL amount becomes 0m through Convert.ToDecimal(null), so NULL and
                         // zero look the same to the caller. The outer Convert.ToDecimal does not
                         // change the value.
-                        be.monto_calculado_concepto_planilla = Convert.ToDecimal(Convert.IsDBNull(lstValues[indexField6]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lstValues[indexField6]));
-                        be.valor_porcentaje_concepto_planilla = Convert.ToDecimal(Convert.IsDBNull(lstValues[indexField7]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lstValues[indexField7]));
-                        be.id_concepto = Convert.IsDBNull(lstValues[indexField8]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[indexField8]);
-                        be.id_contrato = Convert.IsDBNull(lstValues[indexField9]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[indexField9]);
+                        be.monto_calculado_concepto_planilla = Convert.ToDecimal(Convert.IsDBNull(lstValues[ordmonto_calculado_concepto_planilla]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lstValues[ordmonto_calculado_concepto_planilla]));
+                        be.valor_porcentaje_concepto_planilla = Convert.ToDecimal(Convert.IsDBNull(lstValues[ordvalor_porcentaje_concepto_planilla]) ? Convert.ToDecimal(null) : Convert.ToDecimal(lstValues[ordvalor_porcentaje_concepto_planilla]));
+                        be.id_concepto = Convert.IsDBNull(lstValues[ordid_concepto]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[ordid_concepto]);
+                        be.id_contrato = Convert.IsDBNull(lstValues[ordid_contrato]) ? Convert.ToInt32(null) : Convert.ToInt32(lstValues[ordid_contrato]);
                         listado.Add(be);
                     }
                 }
