@@ -55,10 +55,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             return lista;
         }
 
-        public string getDatosTipoCambio(string pStrDia, string pStrMes, string pStrAnio, bool pStranioMaximoEsActual = true)
+        public string getDatosTipoCambio(string pStrDia, string pStrMes, string pStrAnio, bool pBolAnioMaximoEsActual = true)
         {
             // A year after the current one has no rates yet; by default it is read as the current one.
-            if (pStranioMaximoEsActual && int.TryParse(pStrAnio, out int anio) && anio > DateTime.Today.Year) pStrAnio = DateTime.Today.Year.ToString();
+            if (pBolAnioMaximoEsActual && int.TryParse(pStrAnio, out int anio) && anio > DateTime.Today.Year) pStrAnio = DateTime.Today.Year.ToString();
             try
             {
                 return Cliente.GetStringAsync(CapaLicenciamiento.Core.LicenciaHttpClient.ObtenerParametroIni("URL_SUNAT_TIPO_CAMBIO", UrlTipoCambio)).Result;

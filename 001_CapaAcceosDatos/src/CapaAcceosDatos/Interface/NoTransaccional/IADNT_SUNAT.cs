@@ -18,7 +18,7 @@ namespace CapaAcceosDatos.Interface.NoTransaccional
         /// <summary>
         /// By default the maximum year is taken to be the current one.
         /// </summary>
-        string getDatosTipoCambio(string pStrDia, string pStrMes, string pStrAnio, bool pStranioMaximoEsActual = true);
+        string getDatosTipoCambio(string pStrDia, string pStrMes, string pStrAnio, bool pBolAnioMaximoEsActual = true);
 
         /// <summary>
         /// Asynchronous list of exchange rates for the given day, month and year.
