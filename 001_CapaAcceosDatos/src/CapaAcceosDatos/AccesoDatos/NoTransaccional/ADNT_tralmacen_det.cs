@@ -139,7 +139,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_tralmacen_det> SPU_LISTAR_STOCK(string pStrind_empresa, string pStrind_periodo,
         string pStrind_mes, decimal? pDecind_idarticulo, int? pIntind_idlote, int? pIntinc_idalmacen,
         int? pIntinc_idconcepto, string pStrind_hasta_periodo, string pStrind_hasta_mes,
-        DateTime? pStrinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo)
+        DateTime? pDatinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo)
         {
             // Declare the connection  
             using SqlConnection sqlConnection1 = new SqlConnection(DBCCapaDatos.pStrConString);
@@ -170,7 +170,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Parameters.Add(new SqlParameter("@pind_hasta_mes", SqlDbType.VarChar)).Value = pStrind_hasta_mes;
             // The date is sent as SqlDbType.Date, so any time-of-day part of the DateTime is not
             // part of the cutoff.
-            cmd.Parameters.Add(new SqlParameter("@pinc_hasta_fecha", SqlDbType.Date)).Value = (pStrinc_hasta_fecha.HasValue ? (object)pStrinc_hasta_fecha : DBNull.Value);
+            cmd.Parameters.Add(new SqlParameter("@pinc_hasta_fecha", SqlDbType.Date)).Value = (pDatinc_hasta_fecha.HasValue ? (object)pDatinc_hasta_fecha : DBNull.Value);
 
 
             // An empty string counts as no list, the same as null, so the procedure never receives

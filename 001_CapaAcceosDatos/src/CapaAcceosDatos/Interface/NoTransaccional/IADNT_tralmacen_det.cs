@@ -16,6 +16,6 @@ namespace CapaAcceosDatos.Interface.NoTransaccional
         /// Stock query; the periodo, mes and fecha "hasta" parameters bound the cut-off, and the
         /// "_in" strings carry lists of article and lot ids.
         /// </summary>
-        List<T> SPU_LISTAR_STOCK(string pStrind_empresa, string pStrind_periodo, string pStrind_mes, decimal? pDecind_idarticulo, int? pIntind_idlote, int? pIntinc_idalmacen, int? pIntinc_idconcepto, string pStrind_hasta_periodo, string pStrind_hasta_mes, DateTime? pStrinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo);
+        List<T> SPU_LISTAR_STOCK(string pStrind_empresa, string pStrind_periodo, string pStrind_mes, decimal? pDecind_idarticulo, int? pIntind_idlote, int? pIntinc_idalmacen, int? pIntinc_idconcepto, string pStrind_hasta_periodo, string pStrind_hasta_mes, DateTime? pDatinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo);
     }
 }
