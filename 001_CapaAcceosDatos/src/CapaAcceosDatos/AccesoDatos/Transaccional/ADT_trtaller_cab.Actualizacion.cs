@@ -29,20 +29,20 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
 
             SqlCommand cmd_eliminacc = new SqlCommand();
-            SqlCommand cmd_elimina1 = new SqlCommand();
-            SqlCommand cmd_elimina2 = new SqlCommand();
-            SqlCommand cmd_elimina3 = new SqlCommand();
-            SqlCommand cmd_elimina4 = new SqlCommand();
-            SqlCommand cmd_elimina5 = new SqlCommand();
+            SqlCommand cmd_eliminafotos = new SqlCommand();
+            SqlCommand cmd_eliminanotas = new SqlCommand();
+            SqlCommand cmd_eliminatareas = new SqlCommand();
+            SqlCommand cmd_eliminatecnicoot = new SqlCommand();
+            SqlCommand cmd_eliminacotizacion = new SqlCommand();
             SqlCommand cmd = new SqlCommand();
-            SqlCommand cmd_detalle1 = new SqlCommand();
-            SqlCommand cmd_detalle2 = new SqlCommand();
-            SqlCommand cmd_detalle3 = new SqlCommand();
-            SqlCommand cmd_detalle4 = new SqlCommand();
-            SqlCommand cmd_detalle5 = new SqlCommand();
-            SqlCommand cmd_detalle6 = new SqlCommand();
-            SqlCommand cmd_detalle7 = new SqlCommand();
-            SqlCommand cmd_detalle8 = new SqlCommand();
+            SqlCommand cmd_detallecotizacion = new SqlCommand();
+            SqlCommand cmd_detalletareas = new SqlCommand();
+            SqlCommand cmd_detalleaccesorios = new SqlCommand();
+            SqlCommand cmd_detallenotas = new SqlCommand();
+            SqlCommand cmd_detalletecnicoot = new SqlCommand();
+            SqlCommand cmd_detallefotos = new SqlCommand();
+            SqlCommand cmd_detalleagenda = new SqlCommand();
+            SqlCommand cmd_detallesolicitud = new SqlCommand();
             SqlCommand cmd_log = new SqlCommand();
 
             // Abrir y ejecutar la transacción en un bloque using
@@ -65,58 +65,58 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 cmd_eliminacc.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
-                cmd_elimina1.Connection = scnTransa;
-                cmd_elimina1.Transaction = transaccionsql;
-                cmd_elimina1.CommandType = CommandType.StoredProcedure;
-                cmd_elimina1.CommandText = "SPU_ELIMINAR_trtaller_det_fotos";
-                cmd_elimina1.Parameters.Add(new SqlParameter("@prtf_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
-                cmd_elimina1.Parameters.Add(new SqlParameter("@prtf_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                cmd_elimina1.Parameters.Add(new SqlParameter("@prtf_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                cmd_elimina1.Parameters.Add(new SqlParameter("@prtf_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                cmd_eliminafotos.Connection = scnTransa;
+                cmd_eliminafotos.Transaction = transaccionsql;
+                cmd_eliminafotos.CommandType = CommandType.StoredProcedure;
+                cmd_eliminafotos.CommandText = "SPU_ELIMINAR_trtaller_det_fotos";
+                cmd_eliminafotos.Parameters.Add(new SqlParameter("@prtf_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
+                cmd_eliminafotos.Parameters.Add(new SqlParameter("@prtf_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                cmd_eliminafotos.Parameters.Add(new SqlParameter("@prtf_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                cmd_eliminafotos.Parameters.Add(new SqlParameter("@prtf_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
 
-                cmd_elimina2.Connection = scnTransa;
-                cmd_elimina2.Transaction = transaccionsql;
-                cmd_elimina2.CommandType = CommandType.StoredProcedure;
-                cmd_elimina2.CommandText = "SPU_ELIMINAR_trtaller_det_notas";
-                cmd_elimina2.Parameters.Add(new SqlParameter("@prtn_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
-                cmd_elimina2.Parameters.Add(new SqlParameter("@prtn_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                cmd_elimina2.Parameters.Add(new SqlParameter("@prtn_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                cmd_elimina2.Parameters.Add(new SqlParameter("@prtn_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                cmd_eliminanotas.Connection = scnTransa;
+                cmd_eliminanotas.Transaction = transaccionsql;
+                cmd_eliminanotas.CommandType = CommandType.StoredProcedure;
+                cmd_eliminanotas.CommandText = "SPU_ELIMINAR_trtaller_det_notas";
+                cmd_eliminanotas.Parameters.Add(new SqlParameter("@prtn_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
+                cmd_eliminanotas.Parameters.Add(new SqlParameter("@prtn_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                cmd_eliminanotas.Parameters.Add(new SqlParameter("@prtn_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                cmd_eliminanotas.Parameters.Add(new SqlParameter("@prtn_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
 
-                cmd_elimina3.Connection = scnTransa;
-                cmd_elimina3.Transaction = transaccionsql;
-                cmd_elimina3.CommandType = CommandType.StoredProcedure;
-                cmd_elimina3.CommandText = "SPU_ELIMINAR_trtaller_det_tareas";
-                cmd_elimina3.Parameters.Add(new SqlParameter("@ptrt_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
-                cmd_elimina3.Parameters.Add(new SqlParameter("@ptrt_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                cmd_elimina3.Parameters.Add(new SqlParameter("@ptrt_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                cmd_elimina3.Parameters.Add(new SqlParameter("@ptrt_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                cmd_eliminatareas.Connection = scnTransa;
+                cmd_eliminatareas.Transaction = transaccionsql;
+                cmd_eliminatareas.CommandType = CommandType.StoredProcedure;
+                cmd_eliminatareas.CommandText = "SPU_ELIMINAR_trtaller_det_tareas";
+                cmd_eliminatareas.Parameters.Add(new SqlParameter("@ptrt_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
+                cmd_eliminatareas.Parameters.Add(new SqlParameter("@ptrt_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                cmd_eliminatareas.Parameters.Add(new SqlParameter("@ptrt_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                cmd_eliminatareas.Parameters.Add(new SqlParameter("@ptrt_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
 
-                cmd_elimina4.Connection = scnTransa;
-                cmd_elimina4.Transaction = transaccionsql;
-                cmd_elimina4.CommandType = CommandType.StoredProcedure;
-                cmd_elimina4.CommandText = "SPU_ELIMINAR_trtaller_det_tecnicoot";
-                cmd_elimina4.Parameters.Add(new SqlParameter("@ptao_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
-                cmd_elimina4.Parameters.Add(new SqlParameter("@ptao_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                cmd_elimina4.Parameters.Add(new SqlParameter("@ptao_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                cmd_elimina4.Parameters.Add(new SqlParameter("@ptao_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                cmd_eliminatecnicoot.Connection = scnTransa;
+                cmd_eliminatecnicoot.Transaction = transaccionsql;
+                cmd_eliminatecnicoot.CommandType = CommandType.StoredProcedure;
+                cmd_eliminatecnicoot.CommandText = "SPU_ELIMINAR_trtaller_det_tecnicoot";
+                cmd_eliminatecnicoot.Parameters.Add(new SqlParameter("@ptao_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
+                cmd_eliminatecnicoot.Parameters.Add(new SqlParameter("@ptao_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                cmd_eliminatecnicoot.Parameters.Add(new SqlParameter("@ptao_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                cmd_eliminatecnicoot.Parameters.Add(new SqlParameter("@ptao_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
 
-                cmd_elimina5.Connection = scnTransa;
-                cmd_elimina5.Transaction = transaccionsql;
-                cmd_elimina5.CommandType = CommandType.StoredProcedure;
-                cmd_elimina5.CommandText = "SPU_ELIMINAR_trtaller_det_cotizacion";
-                cmd_elimina5.Parameters.Add(new SqlParameter("@ptct_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
-                cmd_elimina5.Parameters.Add(new SqlParameter("@ptct_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                cmd_elimina5.Parameters.Add(new SqlParameter("@ptct_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                cmd_elimina5.Parameters.Add(new SqlParameter("@ptct_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                cmd_eliminacotizacion.Connection = scnTransa;
+                cmd_eliminacotizacion.Transaction = transaccionsql;
+                cmd_eliminacotizacion.CommandType = CommandType.StoredProcedure;
+                cmd_eliminacotizacion.CommandText = "SPU_ELIMINAR_trtaller_det_cotizacion";
+                cmd_eliminacotizacion.Parameters.Add(new SqlParameter("@ptct_empresa", SqlDbType.VarChar)).Value = pEntCab.rec_empresa != null && pEntCab.rec_empresa != "" ? pEntCab.rec_empresa : (object)DBNull.Value;
+                cmd_eliminacotizacion.Parameters.Add(new SqlParameter("@ptct_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                cmd_eliminacotizacion.Parameters.Add(new SqlParameter("@ptct_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                cmd_eliminacotizacion.Parameters.Add(new SqlParameter("@ptct_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
 
                 cmd.Connection = scnTransa;
@@ -220,15 +220,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // table's delete.
                     lIntRowsAfect = cmd_eliminacc.ExecuteNonQuery();
 
-                    lIntRowsAfect = cmd_elimina1.ExecuteNonQuery();
+                    lIntRowsAfect = cmd_eliminafotos.ExecuteNonQuery();
 
-                    lIntRowsAfect = cmd_elimina2.ExecuteNonQuery();
+                    lIntRowsAfect = cmd_eliminanotas.ExecuteNonQuery();
 
-                    lIntRowsAfect = cmd_elimina3.ExecuteNonQuery();
+                    lIntRowsAfect = cmd_eliminatareas.ExecuteNonQuery();
 
-                    lIntRowsAfect = cmd_elimina4.ExecuteNonQuery();
+                    lIntRowsAfect = cmd_eliminatecnicoot.ExecuteNonQuery();
 
-                    lIntRowsAfect = cmd_elimina5.ExecuteNonQuery();
+                    lIntRowsAfect = cmd_eliminacotizacion.ExecuteNonQuery();
 
                     // The header is updated after the detail tables are emptied but before they
                     // are refilled. All of this shares one transaction, so no other connection
@@ -248,43 +248,43 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // across items. Each command is enlisted in the same connection and
                         // transaction, which SqlClient requires for commands run while a
                         // transaction is open.
-                        cmd_detalle1 = new SqlCommand();
-                        cmd_detalle1.Connection = scnTransa;
-                        cmd_detalle1.Transaction = transaccionsql;
-                        cmd_detalle1.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle1.CommandText = "SPU_INSERTAR_trtaller_det_cotizacion";
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_empresa", SqlDbType.VarChar)).Value = oItem.tct_empresa != null && oItem.tct_empresa != "" ? oItem.tct_empresa : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_periodo", SqlDbType.VarChar)).Value = oItem.tct_periodo != null && oItem.tct_periodo != "" ? oItem.tct_periodo : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_tipo", SqlDbType.VarChar)).Value = oItem.tct_tipo != null && oItem.tct_tipo != "" ? oItem.tct_tipo : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_registro", SqlDbType.VarChar)).Value = oItem.tct_registro != null && oItem.tct_registro != "" ? oItem.tct_registro : (object)DBNull.Value;
+                        cmd_detallecotizacion = new SqlCommand();
+                        cmd_detallecotizacion.Connection = scnTransa;
+                        cmd_detallecotizacion.Transaction = transaccionsql;
+                        cmd_detallecotizacion.CommandType = CommandType.StoredProcedure;
+                        cmd_detallecotizacion.CommandText = "SPU_INSERTAR_trtaller_det_cotizacion";
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_empresa", SqlDbType.VarChar)).Value = oItem.tct_empresa != null && oItem.tct_empresa != "" ? oItem.tct_empresa : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_periodo", SqlDbType.VarChar)).Value = oItem.tct_periodo != null && oItem.tct_periodo != "" ? oItem.tct_periodo : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_tipo", SqlDbType.VarChar)).Value = oItem.tct_tipo != null && oItem.tct_tipo != "" ? oItem.tct_tipo : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_registro", SqlDbType.VarChar)).Value = oItem.tct_registro != null && oItem.tct_registro != "" ? oItem.tct_registro : (object)DBNull.Value;
                         // An item number of 0 is sent as NULL, like every other zero numeric value
                         // in this method. Items must be numbered from 1 if the column needs a
                         // value.
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_item", SqlDbType.Int)).Value = oItem.tct_item != null && oItem.tct_item != 0 ? oItem.tct_item : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_idarticulo", SqlDbType.Decimal)).Value = oItem.tct_idarticulo != null && oItem.tct_idarticulo != 0 ? oItem.tct_idarticulo : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_nomproducto", SqlDbType.VarChar)).Value = oItem.tct_nomproducto != null && oItem.tct_nomproducto != "" ? oItem.tct_nomproducto : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_cantidad", SqlDbType.Decimal)).Value = oItem.tct_cantidad != null && oItem.tct_cantidad != 0 ? oItem.tct_cantidad : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_precio", SqlDbType.Decimal)).Value = oItem.tct_precio != null && oItem.tct_precio != 0 ? oItem.tct_precio : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_igv", SqlDbType.Decimal)).Value = oItem.tct_igv != null && oItem.tct_igv != 0 ? oItem.tct_igv : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_observacion", SqlDbType.VarChar)).Value = oItem.tct_observacion != null && oItem.tct_observacion != "" ? oItem.tct_observacion : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_glosa_general", SqlDbType.VarChar)).Value = oItem.tct_glosa_general != null && oItem.tct_glosa_general != "" ? oItem.tct_glosa_general : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_preciounitario", SqlDbType.Decimal)).Value = oItem.tct_preciounitario != null && oItem.tct_preciounitario != 0 ? oItem.tct_preciounitario : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_descuento1", SqlDbType.Decimal)).Value = oItem.tct_descuento1 != null && oItem.tct_descuento1 != 0 ? oItem.tct_descuento1 : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_descuento2", SqlDbType.Decimal)).Value = oItem.tct_descuento2 != null && oItem.tct_descuento2 != 0 ? oItem.tct_descuento2 : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_descuento3", SqlDbType.Decimal)).Value = oItem.tct_descuento3 != null && oItem.tct_descuento3 != 0 ? oItem.tct_descuento3 : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_descuento4", SqlDbType.Decimal)).Value = oItem.tct_descuento4 != null && oItem.tct_descuento4 != 0 ? oItem.tct_descuento4 : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_descuento5", SqlDbType.Decimal)).Value = oItem.tct_descuento5 != null && oItem.tct_descuento5 != 0 ? oItem.tct_descuento5 : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_precioneto", SqlDbType.Decimal)).Value = oItem.tct_precioneto != null && oItem.tct_precioneto != 0 ? oItem.tct_precioneto : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_importedescuento", SqlDbType.Decimal)).Value = oItem.tct_importedescuento != null && oItem.tct_importedescuento != 0 ? oItem.tct_importedescuento : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_item", SqlDbType.Int)).Value = oItem.tct_item != null && oItem.tct_item != 0 ? oItem.tct_item : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_idarticulo", SqlDbType.Decimal)).Value = oItem.tct_idarticulo != null && oItem.tct_idarticulo != 0 ? oItem.tct_idarticulo : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_nomproducto", SqlDbType.VarChar)).Value = oItem.tct_nomproducto != null && oItem.tct_nomproducto != "" ? oItem.tct_nomproducto : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_cantidad", SqlDbType.Decimal)).Value = oItem.tct_cantidad != null && oItem.tct_cantidad != 0 ? oItem.tct_cantidad : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_precio", SqlDbType.Decimal)).Value = oItem.tct_precio != null && oItem.tct_precio != 0 ? oItem.tct_precio : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_igv", SqlDbType.Decimal)).Value = oItem.tct_igv != null && oItem.tct_igv != 0 ? oItem.tct_igv : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_observacion", SqlDbType.VarChar)).Value = oItem.tct_observacion != null && oItem.tct_observacion != "" ? oItem.tct_observacion : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_glosa_general", SqlDbType.VarChar)).Value = oItem.tct_glosa_general != null && oItem.tct_glosa_general != "" ? oItem.tct_glosa_general : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_preciounitario", SqlDbType.Decimal)).Value = oItem.tct_preciounitario != null && oItem.tct_preciounitario != 0 ? oItem.tct_preciounitario : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento1", SqlDbType.Decimal)).Value = oItem.tct_descuento1 != null && oItem.tct_descuento1 != 0 ? oItem.tct_descuento1 : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento2", SqlDbType.Decimal)).Value = oItem.tct_descuento2 != null && oItem.tct_descuento2 != 0 ? oItem.tct_descuento2 : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento3", SqlDbType.Decimal)).Value = oItem.tct_descuento3 != null && oItem.tct_descuento3 != 0 ? oItem.tct_descuento3 : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento4", SqlDbType.Decimal)).Value = oItem.tct_descuento4 != null && oItem.tct_descuento4 != 0 ? oItem.tct_descuento4 : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento5", SqlDbType.Decimal)).Value = oItem.tct_descuento5 != null && oItem.tct_descuento5 != 0 ? oItem.tct_descuento5 : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_precioneto", SqlDbType.Decimal)).Value = oItem.tct_precioneto != null && oItem.tct_precioneto != 0 ? oItem.tct_precioneto : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_importedescuento", SqlDbType.Decimal)).Value = oItem.tct_importedescuento != null && oItem.tct_importedescuento != 0 ? oItem.tct_importedescuento : (object)DBNull.Value;
                         // Bit parameters are sent as they are, so false is stored as 0 rather than
                         // turned into NULL the way empty strings and zeros are.
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_flagvercodigo", SqlDbType.Bit)).Value = oItem.tct_flagvercodigo;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_fechahora", SqlDbType.DateTime)).Value = oItem.tct_fechahora != null && oItem.tct_fechahora != new DateTime() ? oItem.tct_fechahora : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_usuario", SqlDbType.VarChar)).Value = oItem.tct_usuario != null && oItem.tct_usuario != "" ? oItem.tct_usuario : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_usuarioupdate", SqlDbType.VarChar)).Value = oItem.tct_usuarioupdate != null && oItem.tct_usuarioupdate != "" ? oItem.tct_usuarioupdate : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_usuariodelete", SqlDbType.VarChar)).Value = oItem.tct_usuariodelete != null && oItem.tct_usuariodelete != "" ? oItem.tct_usuariodelete : (object)DBNull.Value;
-                        cmd_detalle1.Parameters.Add(new SqlParameter("@ptct_estado", SqlDbType.Bit)).Value = oItem.tct_estado;
-                        lIntRowsAfect = cmd_detalle1.ExecuteNonQuery();
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_flagvercodigo", SqlDbType.Bit)).Value = oItem.tct_flagvercodigo;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_fechahora", SqlDbType.DateTime)).Value = oItem.tct_fechahora != null && oItem.tct_fechahora != new DateTime() ? oItem.tct_fechahora : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuario", SqlDbType.VarChar)).Value = oItem.tct_usuario != null && oItem.tct_usuario != "" ? oItem.tct_usuario : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuarioupdate", SqlDbType.VarChar)).Value = oItem.tct_usuarioupdate != null && oItem.tct_usuarioupdate != "" ? oItem.tct_usuarioupdate : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuariodelete", SqlDbType.VarChar)).Value = oItem.tct_usuariodelete != null && oItem.tct_usuariodelete != "" ? oItem.tct_usuariodelete : (object)DBNull.Value;
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_estado", SqlDbType.Bit)).Value = oItem.tct_estado;
+                        lIntRowsAfect = cmd_detallecotizacion.ExecuteNonQuery();
                     }
 
 
@@ -292,23 +292,23 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // given. Nothing here recalculates them.
                     foreach (ENT_trtaller_det_tareas oItem in pEntCab.DetalleTareas)
                     {
-                        cmd_detalle2 = new SqlCommand();
-                        cmd_detalle2.Connection = scnTransa;
-                        cmd_detalle2.Transaction = transaccionsql;
-                        cmd_detalle2.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle2.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_empresa", SqlDbType.VarChar)).Value = oItem.trt_empresa != null && oItem.trt_empresa != "" ? oItem.trt_empresa : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_periodo", SqlDbType.VarChar)).Value = oItem.trt_periodo != null && oItem.trt_periodo != "" ? oItem.trt_periodo : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_tipo", SqlDbType.VarChar)).Value = oItem.trt_tipo != null && oItem.trt_tipo != "" ? oItem.trt_tipo : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_registro", SqlDbType.VarChar)).Value = oItem.trt_registro != null && oItem.trt_registro != "" ? oItem.trt_registro : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_item", SqlDbType.Int)).Value = oItem.trt_item != null && oItem.trt_item != 0 ? oItem.trt_item : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_descripcion", SqlDbType.VarChar)).Value = oItem.trt_descripcion != null && oItem.trt_descripcion != "" ? oItem.trt_descripcion : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_usuario", SqlDbType.VarChar)).Value = oItem.trt_usuario != null && oItem.trt_usuario != "" ? oItem.trt_usuario : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_fechahora", SqlDbType.DateTime)).Value = oItem.trt_fechahora != null && oItem.trt_fechahora != new DateTime() ? oItem.trt_fechahora : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_comentario", SqlDbType.VarChar)).Value = oItem.trt_comentario != null && oItem.trt_comentario != "" ? oItem.trt_comentario : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_codigodiagnostico", SqlDbType.VarChar)).Value = oItem.trt_codigodiagnostico != null && oItem.trt_codigodiagnostico != "" ? oItem.trt_codigodiagnostico : (object)DBNull.Value;
-                        cmd_detalle2.Parameters.Add(new SqlParameter("@ptrt_precio", SqlDbType.Decimal)).Value = oItem.trt_precio != null && oItem.trt_precio != 0 ? oItem.trt_precio : (object)DBNull.Value;
-                        lIntRowsAfect = cmd_detalle2.ExecuteNonQuery();
+                        cmd_detalletareas = new SqlCommand();
+                        cmd_detalletareas.Connection = scnTransa;
+                        cmd_detalletareas.Transaction = transaccionsql;
+                        cmd_detalletareas.CommandType = CommandType.StoredProcedure;
+                        cmd_detalletareas.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_empresa", SqlDbType.VarChar)).Value = oItem.trt_empresa != null && oItem.trt_empresa != "" ? oItem.trt_empresa : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_periodo", SqlDbType.VarChar)).Value = oItem.trt_periodo != null && oItem.trt_periodo != "" ? oItem.trt_periodo : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_tipo", SqlDbType.VarChar)).Value = oItem.trt_tipo != null && oItem.trt_tipo != "" ? oItem.trt_tipo : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_registro", SqlDbType.VarChar)).Value = oItem.trt_registro != null && oItem.trt_registro != "" ? oItem.trt_registro : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_item", SqlDbType.Int)).Value = oItem.trt_item != null && oItem.trt_item != 0 ? oItem.trt_item : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_descripcion", SqlDbType.VarChar)).Value = oItem.trt_descripcion != null && oItem.trt_descripcion != "" ? oItem.trt_descripcion : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_usuario", SqlDbType.VarChar)).Value = oItem.trt_usuario != null && oItem.trt_usuario != "" ? oItem.trt_usuario : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_fechahora", SqlDbType.DateTime)).Value = oItem.trt_fechahora != null && oItem.trt_fechahora != new DateTime() ? oItem.trt_fechahora : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_comentario", SqlDbType.VarChar)).Value = oItem.trt_comentario != null && oItem.trt_comentario != "" ? oItem.trt_comentario : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_codigodiagnostico", SqlDbType.VarChar)).Value = oItem.trt_codigodiagnostico != null && oItem.trt_codigodiagnostico != "" ? oItem.trt_codigodiagnostico : (object)DBNull.Value;
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_precio", SqlDbType.Decimal)).Value = oItem.trt_precio != null && oItem.trt_precio != 0 ? oItem.trt_precio : (object)DBNull.Value;
+                        lIntRowsAfect = cmd_detalletareas.ExecuteNonQuery();
                     }
 
 
@@ -316,44 +316,44 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // re-inserted only after the header update.
                     foreach (ENT_trtaller_det_accesorios oItem in pEntCab.DetalleAccesorios)
                     {
-                        cmd_detalle3 = new SqlCommand();
-                        cmd_detalle3.Connection = scnTransa;
-                        cmd_detalle3.Transaction = transaccionsql;
-                        cmd_detalle3.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle3.CommandText = "SPU_INSERTAR_trtaller_det_accesorios";
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_empresa", SqlDbType.VarChar)).Value = oItem.tac_empresa != null && oItem.tac_empresa != "" ? oItem.tac_empresa : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_periodo", SqlDbType.VarChar)).Value = oItem.tac_periodo != null && oItem.tac_periodo != "" ? oItem.tac_periodo : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_tipo", SqlDbType.VarChar)).Value = oItem.tac_tipo != null && oItem.tac_tipo != "" ? oItem.tac_tipo : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = oItem.tac_registro != null && oItem.tac_registro != "" ? oItem.tac_registro : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = oItem.tac_item != null && oItem.tac_item != 0 ? oItem.tac_item : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_nombre", SqlDbType.VarChar)).Value = oItem.tac_nombre != null && oItem.tac_nombre != "" ? oItem.tac_nombre : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_cantidad", SqlDbType.Decimal)).Value = oItem.tac_cantidad != null && oItem.tac_cantidad != 0 ? oItem.tac_cantidad : (object)DBNull.Value;
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_obs", SqlDbType.VarChar)).Value = oItem.tac_obs != null && oItem.tac_obs != "" ? oItem.tac_obs : (object)DBNull.Value;
+                        cmd_detalleaccesorios = new SqlCommand();
+                        cmd_detalleaccesorios.Connection = scnTransa;
+                        cmd_detalleaccesorios.Transaction = transaccionsql;
+                        cmd_detalleaccesorios.CommandType = CommandType.StoredProcedure;
+                        cmd_detalleaccesorios.CommandText = "SPU_INSERTAR_trtaller_det_accesorios";
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_empresa", SqlDbType.VarChar)).Value = oItem.tac_empresa != null && oItem.tac_empresa != "" ? oItem.tac_empresa : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_periodo", SqlDbType.VarChar)).Value = oItem.tac_periodo != null && oItem.tac_periodo != "" ? oItem.tac_periodo : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_tipo", SqlDbType.VarChar)).Value = oItem.tac_tipo != null && oItem.tac_tipo != "" ? oItem.tac_tipo : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = oItem.tac_registro != null && oItem.tac_registro != "" ? oItem.tac_registro : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = oItem.tac_item != null && oItem.tac_item != 0 ? oItem.tac_item : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_nombre", SqlDbType.VarChar)).Value = oItem.tac_nombre != null && oItem.tac_nombre != "" ? oItem.tac_nombre : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_cantidad", SqlDbType.Decimal)).Value = oItem.tac_cantidad != null && oItem.tac_cantidad != 0 ? oItem.tac_cantidad : (object)DBNull.Value;
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_obs", SqlDbType.VarChar)).Value = oItem.tac_obs != null && oItem.tac_obs != "" ? oItem.tac_obs : (object)DBNull.Value;
                         // A missing accessory picture is stored as NULL. Only non-null pictures go
                         // through the byte conversion, which runs inside the transaction, so a
                         // conversion error rolls back the whole save.
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_foto", SqlDbType.Image)).Value = oItem.tac_foto == null ? (object)DBNull.Value : Clases.Rutinas.ConvirtePictureaByte(oItem.tac_foto);
-                        cmd_detalle3.Parameters.Add(new SqlParameter("@ptac_idarticulo", SqlDbType.Decimal)).Value = oItem.tac_idarticulo != null && oItem.tac_idarticulo != 0 ? oItem.tac_idarticulo : (object)DBNull.Value;
-                        lIntRowsAfect = cmd_detalle3.ExecuteNonQuery();
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_foto", SqlDbType.Image)).Value = oItem.tac_foto == null ? (object)DBNull.Value : Clases.Rutinas.ConvirtePictureaByte(oItem.tac_foto);
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_idarticulo", SqlDbType.Decimal)).Value = oItem.tac_idarticulo != null && oItem.tac_idarticulo != 0 ? oItem.tac_idarticulo : (object)DBNull.Value;
+                        lIntRowsAfect = cmd_detalleaccesorios.ExecuteNonQuery();
                     }
 
 
                     foreach (ENT_trtaller_det_notas oItem in pEntCab.DetalleNotas)
                     {
-                        cmd_detalle4 = new SqlCommand();
-                        cmd_detalle4.Connection = scnTransa;
-                        cmd_detalle4.Transaction = transaccionsql;
-                        cmd_detalle4.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle4.CommandText = "SPU_INSERTAR_trtaller_det_notas";
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_empresa", SqlDbType.VarChar)).Value = oItem.rtn_empresa != null && oItem.rtn_empresa != "" ? oItem.rtn_empresa : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_periodo", SqlDbType.VarChar)).Value = oItem.rtn_periodo != null && oItem.rtn_periodo != "" ? oItem.rtn_periodo : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_tipo", SqlDbType.VarChar)).Value = oItem.rtn_tipo != null && oItem.rtn_tipo != "" ? oItem.rtn_tipo : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_registro", SqlDbType.VarChar)).Value = oItem.rtn_registro != null && oItem.rtn_registro != "" ? oItem.rtn_registro : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_item", SqlDbType.Int)).Value = oItem.rtn_item != null && oItem.rtn_item != 0 ? oItem.rtn_item : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_glosa", SqlDbType.VarChar)).Value = oItem.rtn_glosa != null && oItem.rtn_glosa != "" ? oItem.rtn_glosa : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_fechahora", SqlDbType.DateTime)).Value = oItem.rtn_fechahora != null && oItem.rtn_fechahora != new DateTime() ? oItem.rtn_fechahora : (object)DBNull.Value;
-                        cmd_detalle4.Parameters.Add(new SqlParameter("@prtn_usuario", SqlDbType.VarChar)).Value = oItem.rtn_usuario != null && oItem.rtn_usuario != "" ? oItem.rtn_usuario : (object)DBNull.Value;
-                        lIntRowsAfect = cmd_detalle4.ExecuteNonQuery();
+                        cmd_detallenotas = new SqlCommand();
+                        cmd_detallenotas.Connection = scnTransa;
+                        cmd_detallenotas.Transaction = transaccionsql;
+                        cmd_detallenotas.CommandType = CommandType.StoredProcedure;
+                        cmd_detallenotas.CommandText = "SPU_INSERTAR_trtaller_det_notas";
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_empresa", SqlDbType.VarChar)).Value = oItem.rtn_empresa != null && oItem.rtn_empresa != "" ? oItem.rtn_empresa : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_periodo", SqlDbType.VarChar)).Value = oItem.rtn_periodo != null && oItem.rtn_periodo != "" ? oItem.rtn_periodo : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_tipo", SqlDbType.VarChar)).Value = oItem.rtn_tipo != null && oItem.rtn_tipo != "" ? oItem.rtn_tipo : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_registro", SqlDbType.VarChar)).Value = oItem.rtn_registro != null && oItem.rtn_registro != "" ? oItem.rtn_registro : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_item", SqlDbType.Int)).Value = oItem.rtn_item != null && oItem.rtn_item != 0 ? oItem.rtn_item : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_glosa", SqlDbType.VarChar)).Value = oItem.rtn_glosa != null && oItem.rtn_glosa != "" ? oItem.rtn_glosa : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_fechahora", SqlDbType.DateTime)).Value = oItem.rtn_fechahora != null && oItem.rtn_fechahora != new DateTime() ? oItem.rtn_fechahora : (object)DBNull.Value;
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_usuario", SqlDbType.VarChar)).Value = oItem.rtn_usuario != null && oItem.rtn_usuario != "" ? oItem.rtn_usuario : (object)DBNull.Value;
+                        lIntRowsAfect = cmd_detallenotas.ExecuteNonQuery();
                     }
 
 
@@ -361,24 +361,24 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // NULL, so an assignment can be saved with no times yet.
                     foreach (ENT_trtaller_det_tecnicoot oItem in pEntCab.DetalleTecnicos)
                     {
-                        cmd_detalle5 = new SqlCommand();
-                        cmd_detalle5.Connection = scnTransa;
-                        cmd_detalle5.Transaction = transaccionsql;
-                        cmd_detalle5.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle5.CommandText = "SPU_INSERTAR_trtaller_det_tecnicoot";
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_empresa", SqlDbType.VarChar)).Value = oItem.tao_empresa != null && oItem.tao_empresa != "" ? oItem.tao_empresa : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_periodo", SqlDbType.VarChar)).Value = oItem.tao_periodo != null && oItem.tao_periodo != "" ? oItem.tao_periodo : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_tipo", SqlDbType.VarChar)).Value = oItem.tao_tipo != null && oItem.tao_tipo != "" ? oItem.tao_tipo : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_registro", SqlDbType.VarChar)).Value = oItem.tao_registro != null && oItem.tao_registro != "" ? oItem.tao_registro : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_item", SqlDbType.Int)).Value = oItem.tao_item != null && oItem.tao_item != 0 ? oItem.tao_item : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_fechaasignada", SqlDbType.DateTime)).Value = oItem.tao_fechaasignada != null && oItem.tao_fechaasignada != new DateTime() ? oItem.tao_fechaasignada : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_hinicio", SqlDbType.DateTime)).Value = oItem.tao_hinicio != null && oItem.tao_hinicio != new DateTime() ? oItem.tao_hinicio : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_hfinal", SqlDbType.DateTime)).Value = oItem.tao_hfinal != null && oItem.tao_hfinal != new DateTime() ? oItem.tao_hfinal : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_fechahora", SqlDbType.DateTime)).Value = oItem.tao_fechahora != null && oItem.tao_fechahora != new DateTime() ? oItem.tao_fechahora : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_usuario", SqlDbType.VarChar)).Value = oItem.tao_usuario != null && oItem.tao_usuario != "" ? oItem.tao_usuario : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_glosa", SqlDbType.VarChar)).Value = oItem.tao_glosa != null && oItem.tao_glosa != "" ? oItem.tao_glosa : (object)DBNull.Value;
-                        cmd_detalle5.Parameters.Add(new SqlParameter("@ptao_idremuneracion", SqlDbType.Int)).Value = oItem.tao_idremuneracion != null && oItem.tao_idremuneracion != 0 ? oItem.tao_idremuneracion : (object)DBNull.Value;
-                        lIntRowsAfect = cmd_detalle5.ExecuteNonQuery();
+                        cmd_detalletecnicoot = new SqlCommand();
+                        cmd_detalletecnicoot.Connection = scnTransa;
+                        cmd_detalletecnicoot.Transaction = transaccionsql;
+                        cmd_detalletecnicoot.CommandType = CommandType.StoredProcedure;
+                        cmd_detalletecnicoot.CommandText = "SPU_INSERTAR_trtaller_det_tecnicoot";
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_empresa", SqlDbType.VarChar)).Value = oItem.tao_empresa != null && oItem.tao_empresa != "" ? oItem.tao_empresa : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_periodo", SqlDbType.VarChar)).Value = oItem.tao_periodo != null && oItem.tao_periodo != "" ? oItem.tao_periodo : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_tipo", SqlDbType.VarChar)).Value = oItem.tao_tipo != null && oItem.tao_tipo != "" ? oItem.tao_tipo : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_registro", SqlDbType.VarChar)).Value = oItem.tao_registro != null && oItem.tao_registro != "" ? oItem.tao_registro : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_item", SqlDbType.Int)).Value = oItem.tao_item != null && oItem.tao_item != 0 ? oItem.tao_item : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_fechaasignada", SqlDbType.DateTime)).Value = oItem.tao_fechaasignada != null && oItem.tao_fechaasignada != new DateTime() ? oItem.tao_fechaasignada : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_hinicio", SqlDbType.DateTime)).Value = oItem.tao_hinicio != null && oItem.tao_hinicio != new DateTime() ? oItem.tao_hinicio : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_hfinal", SqlDbType.DateTime)).Value = oItem.tao_hfinal != null && oItem.tao_hfinal != new DateTime() ? oItem.tao_hfinal : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_fechahora", SqlDbType.DateTime)).Value = oItem.tao_fechahora != null && oItem.tao_fechahora != new DateTime() ? oItem.tao_fechahora : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_usuario", SqlDbType.VarChar)).Value = oItem.tao_usuario != null && oItem.tao_usuario != "" ? oItem.tao_usuario : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_glosa", SqlDbType.VarChar)).Value = oItem.tao_glosa != null && oItem.tao_glosa != "" ? oItem.tao_glosa : (object)DBNull.Value;
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_idremuneracion", SqlDbType.Int)).Value = oItem.tao_idremuneracion != null && oItem.tao_idremuneracion != 0 ? oItem.tao_idremuneracion : (object)DBNull.Value;
+                        lIntRowsAfect = cmd_detalletecnicoot.ExecuteNonQuery();
                     }
 
 
@@ -386,24 +386,24 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // bytes again.
                     foreach (ENT_trtaller_det_fotos oItem in pEntCab.DetalleFotos)
                     {
-                        cmd_detalle6 = new SqlCommand();
-                        cmd_detalle6.Connection = scnTransa;
-                        cmd_detalle6.Transaction = transaccionsql;
-                        cmd_detalle6.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle6.CommandText = "SPU_INSERTAR_trtaller_det_fotos";
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_empresa", SqlDbType.VarChar)).Value = oItem.rtf_empresa != null && oItem.rtf_empresa != "" ? oItem.rtf_empresa : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_periodo", SqlDbType.VarChar)).Value = oItem.rtf_periodo != null && oItem.rtf_periodo != "" ? oItem.rtf_periodo : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_tipo", SqlDbType.VarChar)).Value = oItem.rtf_tipo != null && oItem.rtf_tipo != "" ? oItem.rtf_tipo : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_registro", SqlDbType.VarChar)).Value = oItem.rtf_registro != null && oItem.rtf_registro != "" ? oItem.rtf_registro : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_item", SqlDbType.Int)).Value = oItem.rtf_item != null && oItem.rtf_item != 0 ? oItem.rtf_item : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_descripcion", SqlDbType.VarChar)).Value = oItem.rtf_descripcion != null && oItem.rtf_descripcion != "" ? oItem.rtf_descripcion : (object)DBNull.Value;
+                        cmd_detallefotos = new SqlCommand();
+                        cmd_detallefotos.Connection = scnTransa;
+                        cmd_detallefotos.Transaction = transaccionsql;
+                        cmd_detallefotos.CommandType = CommandType.StoredProcedure;
+                        cmd_detallefotos.CommandText = "SPU_INSERTAR_trtaller_det_fotos";
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_empresa", SqlDbType.VarChar)).Value = oItem.rtf_empresa != null && oItem.rtf_empresa != "" ? oItem.rtf_empresa : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_periodo", SqlDbType.VarChar)).Value = oItem.rtf_periodo != null && oItem.rtf_periodo != "" ? oItem.rtf_periodo : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_tipo", SqlDbType.VarChar)).Value = oItem.rtf_tipo != null && oItem.rtf_tipo != "" ? oItem.rtf_tipo : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_registro", SqlDbType.VarChar)).Value = oItem.rtf_registro != null && oItem.rtf_registro != "" ? oItem.rtf_registro : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_item", SqlDbType.Int)).Value = oItem.rtf_item != null && oItem.rtf_item != 0 ? oItem.rtf_item : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_descripcion", SqlDbType.VarChar)).Value = oItem.rtf_descripcion != null && oItem.rtf_descripcion != "" ? oItem.rtf_descripcion : (object)DBNull.Value;
                         // Same rule as the accessory picture: a null file becomes NULL, and any
                         // conversion failure undoes every change made in this call.
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_archvio", SqlDbType.Image)).Value = oItem.rtf_archvio == null ? (object)DBNull.Value : Clases.Rutinas.ConvirtePictureaByte(oItem.rtf_archvio);
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_tipoarchivo", SqlDbType.VarChar)).Value = oItem.rtf_tipoarchivo != null && oItem.rtf_tipoarchivo != "" ? oItem.rtf_tipoarchivo : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_fechahora", SqlDbType.DateTime)).Value = oItem.rtf_fechahora != null && oItem.rtf_fechahora != new DateTime() ? oItem.rtf_fechahora : (object)DBNull.Value;
-                        cmd_detalle6.Parameters.Add(new SqlParameter("@prtf_usuario", SqlDbType.VarChar)).Value = oItem.rtf_usuario != null && oItem.rtf_usuario != "" ? oItem.rtf_usuario : (object)DBNull.Value;
-                        lIntRowsAfect = cmd_detalle6.ExecuteNonQuery();
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_archvio", SqlDbType.Image)).Value = oItem.rtf_archvio == null ? (object)DBNull.Value : Clases.Rutinas.ConvirtePictureaByte(oItem.rtf_archvio);
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_tipoarchivo", SqlDbType.VarChar)).Value = oItem.rtf_tipoarchivo != null && oItem.rtf_tipoarchivo != "" ? oItem.rtf_tipoarchivo : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_fechahora", SqlDbType.DateTime)).Value = oItem.rtf_fechahora != null && oItem.rtf_fechahora != new DateTime() ? oItem.rtf_fechahora : (object)DBNull.Value;
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_usuario", SqlDbType.VarChar)).Value = oItem.rtf_usuario != null && oItem.rtf_usuario != "" ? oItem.rtf_usuario : (object)DBNull.Value;
+                        lIntRowsAfect = cmd_detallefotos.ExecuteNonQuery();
                     }
 
 
@@ -420,23 +420,23 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // order's period, type and number into it. The appointment's company is
                         // taken from the line itself, while the order key parts are taken from the
                         // header.
-                        cmd_detalle7 = new SqlCommand();
-                        cmd_detalle7.Connection = scnTransa;
-                        cmd_detalle7.Transaction = transaccionsql;
-                        cmd_detalle7.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle7.CommandText = "SPU_ACTUALIZAR_tagendaservicio_det";
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = oItem.asd_empresa != null && oItem.asd_empresa != "" ? oItem.asd_empresa : (object)DBNull.Value;
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = oItem.asd_periodo != null && oItem.asd_periodo != "" ? oItem.asd_periodo : (object)DBNull.Value;
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = oItem.asd_registro != null && oItem.asd_registro != "" ? oItem.asd_registro : (object)DBNull.Value;
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = oItem.asd_item != null && oItem.asd_item != 0 ? oItem.asd_item : (object)DBNull.Value;
+                        cmd_detalleagenda = new SqlCommand();
+                        cmd_detalleagenda.Connection = scnTransa;
+                        cmd_detalleagenda.Transaction = transaccionsql;
+                        cmd_detalleagenda.CommandType = CommandType.StoredProcedure;
+                        cmd_detalleagenda.CommandText = "SPU_ACTUALIZAR_tagendaservicio_det";
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_empresa", SqlDbType.VarChar)).Value = oItem.asd_empresa != null && oItem.asd_empresa != "" ? oItem.asd_empresa : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_periodo", SqlDbType.VarChar)).Value = oItem.asd_periodo != null && oItem.asd_periodo != "" ? oItem.asd_periodo : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_registro", SqlDbType.VarChar)).Value = oItem.asd_registro != null && oItem.asd_registro != "" ? oItem.asd_registro : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_item", SqlDbType.Int)).Value = oItem.asd_item != null && oItem.asd_item != 0 ? oItem.asd_item : (object)DBNull.Value;
 
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                        cmd_detalle7.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_ordenservcio_periodo", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                        cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
                         // The row count is not assigned here, so this loop never decides whether
                         // the transaction commits.
-                        cmd_detalle7.ExecuteNonQuery();
+                        cmd_detalleagenda.ExecuteNonQuery();
                     }
 
                     //Actualiza estado Solicitud
@@ -448,23 +448,23 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                         // Records this order's key on the repair request so the request points to
                         // the order that handles it.
-                        cmd_detalle8 = new SqlCommand();
-                        cmd_detalle8.Connection = scnTransa;
-                        cmd_detalle8.Transaction = transaccionsql;
-                        cmd_detalle8.CommandType = CommandType.StoredProcedure;
-                        cmd_detalle8.CommandText = "SPU_ACTUALIZAR_tsolicitud_reparacionequipo_ordenservicio";
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_empresa", SqlDbType.VarChar)).Value = oItem.sre_empresa != null && oItem.sre_empresa != "" ? oItem.sre_empresa : (object)DBNull.Value;
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_periodo", SqlDbType.VarChar)).Value = oItem.sre_periodo != null && oItem.sre_periodo != "" ? oItem.sre_periodo : (object)DBNull.Value;
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_tipo", SqlDbType.VarChar)).Value = oItem.sre_tipo != null && oItem.sre_tipo != "" ? oItem.sre_tipo : (object)DBNull.Value;
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_registro", SqlDbType.VarChar)).Value = oItem.sre_registro != null && oItem.sre_registro != "" ? oItem.sre_registro : (object)DBNull.Value;
+                        cmd_detallesolicitud = new SqlCommand();
+                        cmd_detallesolicitud.Connection = scnTransa;
+                        cmd_detallesolicitud.Transaction = transaccionsql;
+                        cmd_detallesolicitud.CommandType = CommandType.StoredProcedure;
+                        cmd_detallesolicitud.CommandText = "SPU_ACTUALIZAR_tsolicitud_reparacionequipo_ordenservicio";
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_empresa", SqlDbType.VarChar)).Value = oItem.sre_empresa != null && oItem.sre_empresa != "" ? oItem.sre_empresa : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_periodo", SqlDbType.VarChar)).Value = oItem.sre_periodo != null && oItem.sre_periodo != "" ? oItem.sre_periodo : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_tipo", SqlDbType.VarChar)).Value = oItem.sre_tipo != null && oItem.sre_tipo != "" ? oItem.sre_tipo : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_registro", SqlDbType.VarChar)).Value = oItem.sre_registro != null && oItem.sre_registro != "" ? oItem.sre_registro : (object)DBNull.Value;
 
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_periodo_orden", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_tipo_orden", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
-                        cmd_detalle8.Parameters.Add(new SqlParameter("@psre_registro_orden", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_periodo_orden", SqlDbType.VarChar)).Value = pEntCab.rec_periodo != null && pEntCab.rec_periodo != "" ? pEntCab.rec_periodo : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_tipo_orden", SqlDbType.VarChar)).Value = pEntCab.rec_tipo != null && pEntCab.rec_tipo != "" ? pEntCab.rec_tipo : (object)DBNull.Value;
+                        cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_registro_orden", SqlDbType.VarChar)).Value = pEntCab.rec_registro != null && pEntCab.rec_registro != "" ? pEntCab.rec_registro : (object)DBNull.Value;
 
                         // As with the appointment loop, the result is not counted toward the
                         // commit check.
-                        cmd_detalle8.ExecuteNonQuery();
+                        cmd_detallesolicitud.ExecuteNonQuery();
                     }
 
 
@@ -509,19 +509,19 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // or throws. Leaving the using block then closes the connection, and any
                     // transaction that was not committed is rolled back with it.
                     cmd_eliminacc.Dispose();
-                    cmd_elimina1.Dispose();
-                    cmd_elimina2.Dispose();
-                    cmd_elimina3.Dispose();
-                    cmd_elimina4.Dispose();
-                    cmd_elimina5.Dispose();
-                    cmd_detalle1. Dispose();
-                    cmd_detalle2.Dispose();
-                    cmd_detalle3.Dispose();
-                    cmd_detalle4.Dispose();
-                    cmd_detalle5.Dispose();
-                    cmd_detalle6.Dispose();
-                    cmd_detalle7.Dispose();
-                    cmd_detalle8.Dispose();
+                    cmd_eliminafotos.Dispose();
+                    cmd_eliminanotas.Dispose();
+                    cmd_eliminatareas.Dispose();
+                    cmd_eliminatecnicoot.Dispose();
+                    cmd_eliminacotizacion.Dispose();
+                    cmd_detallecotizacion. Dispose();
+                    cmd_detalletareas.Dispose();
+                    cmd_detalleaccesorios.Dispose();
+                    cmd_detallenotas.Dispose();
+                    cmd_detalletecnicoot.Dispose();
+                    cmd_detallefotos.Dispose();
+                    cmd_detalleagenda.Dispose();
+                    cmd_detallesolicitud.Dispose();
                 }
             }
         }
