@@ -34,13 +34,13 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
             // never runs. Each loop replaces its variable with a new command, so only the last
             // instance from each loop is disposed here.
             var cmd = new SqlCommand();
-            var cmd2 = new SqlCommand();
-            var cmd3 = new SqlCommand();
-            var cmd4 = new SqlCommand();
-            var cmd5 = new SqlCommand();
-            var cmd6 = new SqlCommand();
-            var cmd7 = new SqlCommand();
-            var cmd8 = new SqlCommand();
+            var cmd_detallecotizacion = new SqlCommand();
+            var cmd_detalletareas = new SqlCommand();
+            var cmd_detalleaccesorios = new SqlCommand();
+            var cmd_detallenotas = new SqlCommand();
+            var cmd_detalletecnicoot = new SqlCommand();
+            var cmd_detallefotos = new SqlCommand();
+            var cmd_detalleagenda = new SqlCommand();
             var cmdSolVpta = new SqlCommand();
             var cmdUpdNum = new SqlCommand();
             var cmdLog = new SqlCommand();
@@ -373,220 +373,220 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                     // header's. The caller must make sure they match the header key.
                     foreach (var DetalleCotizacion in pEntCab.DetalleCotizaciones)
                     {
-                        cmd2 = new SqlCommand();
-                        cmd2.Connection = conn;
-                        cmd2.Transaction = tran;
-                        cmd2.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd2.CommandText = "SPU_INSERTAR_trtaller_det_cotizacion";
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallecotizacion = new SqlCommand();
+                        cmd_detallecotizacion.Connection = conn;
+                        cmd_detallecotizacion.Transaction = tran;
+                        cmd_detallecotizacion.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detallecotizacion.CommandText = "SPU_INSERTAR_trtaller_det_cotizacion";
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_empresa", System.Data.SqlDbType.VarChar)).Value =
                             DetalleCotizacion.tct_empresa == null || DetalleCotizacion.tct_empresa == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_empresa;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_periodo", System.Data.SqlDbType.VarChar)).Value =
                             DetalleCotizacion.tct_periodo == null || DetalleCotizacion.tct_periodo == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_periodo;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_tipo", System.Data.SqlDbType.VarChar)).Value =
                             DetalleCotizacion.tct_tipo == null || DetalleCotizacion.tct_tipo == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_tipo;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_registro", System.Data.SqlDbType.VarChar)).Value =
                             DetalleCotizacion.tct_registro == null || DetalleCotizacion.tct_registro == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_registro;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_item", System.Data.SqlDbType.Int)).Value =
                             DetalleCotizacion.tct_item == null || DetalleCotizacion.tct_item == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_item;
                         // The article id is sent as Decimal, not Int, both here and for
                         // accessories.
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_idarticulo", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_idarticulo", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_idarticulo == null || DetalleCotizacion.tct_idarticulo == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_idarticulo;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_nomproducto", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_nomproducto", System.Data.SqlDbType.VarChar)).Value
                             =
                             DetalleCotizacion.tct_nomproducto == null || DetalleCotizacion.tct_nomproducto == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_nomproducto;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_cantidad", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_cantidad", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_cantidad == null || DetalleCotizacion.tct_cantidad == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_cantidad;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_precio", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_precio", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_precio == null || DetalleCotizacion.tct_precio == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_precio;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_igv", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_igv", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_igv == null || DetalleCotizacion.tct_igv == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_igv;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_observacion", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_observacion", System.Data.SqlDbType.VarChar)).Value
                             =
                             DetalleCotizacion.tct_observacion == null || DetalleCotizacion.tct_observacion == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_observacion;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_glosa_general", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_glosa_general", System.Data.SqlDbType.VarChar)).Value
                             =
                             DetalleCotizacion.tct_glosa_general == null || DetalleCotizacion.tct_glosa_general == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_glosa_general;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_preciounitario", System.Data.SqlDbType.Decimal))
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_preciounitario", System.Data.SqlDbType.Decimal))
                                 .Value =
                             DetalleCotizacion.tct_preciounitario == null || DetalleCotizacion.tct_preciounitario == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_preciounitario;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_descuento1", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento1", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_descuento1 == null || DetalleCotizacion.tct_descuento1 == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_descuento1;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_descuento2", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento2", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_descuento2 == null || DetalleCotizacion.tct_descuento2 == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_descuento2;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_descuento3", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento3", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_descuento3 == null || DetalleCotizacion.tct_descuento3 == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_descuento3;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_descuento4", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento4", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_descuento4 == null || DetalleCotizacion.tct_descuento4 == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_descuento4;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_descuento5", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_descuento5", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_descuento5 == null || DetalleCotizacion.tct_descuento5 == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_descuento5;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_precioneto", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_precioneto", System.Data.SqlDbType.Decimal)).Value =
                             DetalleCotizacion.tct_precioneto == null || DetalleCotizacion.tct_precioneto == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_precioneto;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_importedescuento", System.Data.SqlDbType.Decimal))
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_importedescuento", System.Data.SqlDbType.Decimal))
                                 .Value =
                             DetalleCotizacion.tct_importedescuento == null || DetalleCotizacion.tct_importedescuento == 0
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_importedescuento;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_flagvercodigo", System.Data.SqlDbType.Bit)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_flagvercodigo", System.Data.SqlDbType.Bit)).Value =
                             (object)DetalleCotizacion.tct_flagvercodigo;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_fechahora", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_fechahora", System.Data.SqlDbType.DateTime)).Value =
                             DetalleCotizacion.tct_fechahora == null || DetalleCotizacion.tct_fechahora == default(DateTime)
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_fechahora;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_usuario", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuario", System.Data.SqlDbType.VarChar)).Value =
                             DetalleCotizacion.tct_usuario == null || DetalleCotizacion.tct_usuario == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_usuario;
 
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_usuarioupdate", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuarioupdate", System.Data.SqlDbType.VarChar)).Value
                             =
                             DetalleCotizacion.tct_usuarioupdate == null || DetalleCotizacion.tct_usuarioupdate == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_usuarioupdate;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_usuariodelete", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_usuariodelete", System.Data.SqlDbType.VarChar)).Value
                             =
                             DetalleCotizacion.tct_usuariodelete == null || DetalleCotizacion.tct_usuariodelete == ""
                                 ? (object)DBNull.Value
                                 : DetalleCotizacion.tct_usuariodelete;
-                        cmd2.Parameters.Add(new SqlParameter("@ptct_estado", System.Data.SqlDbType.Bit)).Value =
+                        cmd_detallecotizacion.Parameters.Add(new SqlParameter("@ptct_estado", System.Data.SqlDbType.Bit)).Value =
                             (object)DetalleCotizacion.tct_estado;
                         // Each execution overwrites rowAfect, so only the last line's count
                         // survives for the commit check.
-                        rowAfect = cmd2.ExecuteNonQuery();
+                        rowAfect = cmd_detallecotizacion.ExecuteNonQuery();
                     }
 
 
                     foreach (var detalle in pEntCab.DetalleTareas)
                     {
-                        cmd3 = new SqlCommand();
-                        cmd3.Connection = conn;
-                        cmd3.Transaction = tran;
-                        cmd3.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd3.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletareas = new SqlCommand();
+                        cmd_detalletareas.Connection = conn;
+                        cmd_detalletareas.Transaction = tran;
+                        cmd_detalletareas.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detalletareas.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.trt_empresa == null || detalle.trt_empresa == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_empresa;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_periodo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.trt_periodo == null || detalle.trt_periodo == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_periodo;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_tipo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.trt_tipo == null || detalle.trt_tipo == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_tipo;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_registro", System.Data.SqlDbType.VarChar)).Value =
                             detalle.trt_registro == null || detalle.trt_registro == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_registro;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_item", System.Data.SqlDbType.Int)).Value =
                             detalle.trt_item == null || detalle.trt_item == 0
                                 ? (object)DBNull.Value
                                 : detalle.trt_item;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_descripcion", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_descripcion", System.Data.SqlDbType.VarChar)).Value
                             =
                             detalle.trt_descripcion == null || detalle.trt_descripcion == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_descripcion;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_usuario", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_usuario", System.Data.SqlDbType.VarChar)).Value =
                             detalle.trt_usuario == null || detalle.trt_usuario == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_usuario;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_fechahora", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_fechahora", System.Data.SqlDbType.DateTime)).Value =
                             detalle.trt_fechahora == null || detalle.trt_fechahora == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.trt_fechahora;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_comentario", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_comentario", System.Data.SqlDbType.VarChar)).Value
                             =
                             detalle.trt_comentario == null || detalle.trt_comentario == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_comentario;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_codigodiagnostico", System.Data.SqlDbType.VarChar))
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_codigodiagnostico", System.Data.SqlDbType.VarChar))
                                 .Value =
                             detalle.trt_codigodiagnostico == null || detalle.trt_codigodiagnostico == ""
                                 ? (object)DBNull.Value
                                 : detalle.trt_codigodiagnostico;
-                        cmd3.Parameters.Add(new SqlParameter("@ptrt_precio", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detalletareas.Parameters.Add(new SqlParameter("@ptrt_precio", System.Data.SqlDbType.Decimal)).Value =
                             detalle.trt_precio == null || detalle.trt_precio == 0
                                 ? (object)DBNull.Value
                                 : detalle.trt_precio;
-                        rowAfect = cmd3.ExecuteNonQuery();
+                        rowAfect = cmd_detalletareas.ExecuteNonQuery();
                     }
 
                     foreach (var detalle in pEntCab.DetalleAccesorios)
                     {
-                        cmd4 = new SqlCommand();
-                        cmd4.Connection = conn;
-                        cmd4.Transaction = tran;
-                        cmd4.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd4.CommandText = "SPU_INSERTAR_trtaller_det_accesorios";
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios = new SqlCommand();
+                        cmd_detalleaccesorios.Connection = conn;
+                        cmd_detalleaccesorios.Transaction = tran;
+                        cmd_detalleaccesorios.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detalleaccesorios.CommandText = "SPU_INSERTAR_trtaller_det_accesorios";
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_empresa == null || detalle.tac_empresa == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_empresa;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_periodo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_periodo == null || detalle.tac_periodo == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_periodo;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_tipo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_tipo == null || detalle.tac_tipo == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_tipo;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_registro", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_registro == null || detalle.tac_registro == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_registro;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_item", System.Data.SqlDbType.Int)).Value =
                             detalle.tac_item == null || detalle.tac_item == 0
                                 ? (object)DBNull.Value
                                 : detalle.tac_item;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_nombre", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_nombre", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_nombre == null || detalle.tac_nombre == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_nombre;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_cantidad", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_cantidad", System.Data.SqlDbType.Decimal)).Value =
                             detalle.tac_cantidad == null || detalle.tac_cantidad == 0
                                 ? (object)DBNull.Value
                                 : detalle.tac_cantidad;
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_obs", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_obs", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tac_obs == null || detalle.tac_obs == ""
                                 ? (object)DBNull.Value
                                 : detalle.tac_obs;
@@ -594,20 +594,20 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                         // bytes for the image column.
                         if (detalle.tac_foto == null)
                         {
-                            cmd4.Parameters.Add(new SqlParameter("@ptac_foto", System.Data.SqlDbType.Image)).Value =
+                            cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_foto", System.Data.SqlDbType.Image)).Value =
                                 DBNull.Value;
                         }
                         else
                         {
-                            cmd4.Parameters.Add(new SqlParameter("@ptac_foto", System.Data.SqlDbType.Image)).Value =
+                            cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_foto", System.Data.SqlDbType.Image)).Value =
                                 Clases.Rutinas.ConvirtePictureaByte(detalle.tac_foto);
                         }
 
-                        cmd4.Parameters.Add(new SqlParameter("@ptac_idarticulo", System.Data.SqlDbType.Decimal)).Value =
+                        cmd_detalleaccesorios.Parameters.Add(new SqlParameter("@ptac_idarticulo", System.Data.SqlDbType.Decimal)).Value =
                             detalle.tac_idarticulo == null || detalle.tac_idarticulo == 0
                                 ? (object)DBNull.Value
                                 : detalle.tac_idarticulo;
-                        rowAfect = cmd4.ExecuteNonQuery();
+                        rowAfect = cmd_detalleaccesorios.ExecuteNonQuery();
                     }
 
                     // This loop calls the same procedure name as the task loop, but with rtn_
@@ -615,136 +615,136 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                     // the call throws and everything rolls back.
                     foreach (var detalle in pEntCab.DetalleNotas)
                     {
-                        cmd5 = new SqlCommand();
-                        cmd5.Connection = conn;
-                        cmd5.Transaction = tran;
-                        cmd5.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd5.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas = new SqlCommand();
+                        cmd_detallenotas.Connection = conn;
+                        cmd_detallenotas.Transaction = tran;
+                        cmd_detallenotas.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detallenotas.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_empresa == null || detalle.rtn_empresa == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_empresa;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_periodo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_periodo == null || detalle.rtn_periodo == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_periodo;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_tipo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_tipo == null || detalle.rtn_tipo == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_tipo;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_registro", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_registro == null || detalle.rtn_registro == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_registro;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_item", System.Data.SqlDbType.Int)).Value =
                             detalle.rtn_item == null || detalle.rtn_item == 0
                                 ? (object)DBNull.Value
                                 : detalle.rtn_item;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_glosa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_glosa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_glosa == null || detalle.rtn_glosa == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_glosa;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_fechahora", System.Data.SqlDbType.DateTime)).Value
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_fechahora", System.Data.SqlDbType.DateTime)).Value
                             =
                             detalle.rtn_fechahora == null || detalle.rtn_fechahora == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.rtn_fechahora;
-                        cmd5.Parameters.Add(new SqlParameter("@prtn_usuario", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_usuario", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_usuario == null || detalle.rtn_usuario == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtn_usuario;
-                        rowAfect = cmd5.ExecuteNonQuery();
+                        rowAfect = cmd_detallenotas.ExecuteNonQuery();
                     }
 
                     // One row is written per assigned technician. Times sent as default(DateTime)
                     // become NULL, the same as dates.
                     foreach (var detalle in pEntCab.DetalleTecnicos)
                     {
-                        cmd6 = new SqlCommand();
-                        cmd6.Connection = conn;
-                        cmd6.Transaction = tran;
-                        cmd6.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd6.CommandText = "SPU_INSERTAR_trtaller_det_tecnicoot";
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot = new SqlCommand();
+                        cmd_detalletecnicoot.Connection = conn;
+                        cmd_detalletecnicoot.Transaction = tran;
+                        cmd_detalletecnicoot.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detalletecnicoot.CommandText = "SPU_INSERTAR_trtaller_det_tecnicoot";
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_empresa == null || detalle.tao_empresa == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_empresa;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_periodo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_periodo == null || detalle.tao_periodo == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_periodo;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_tipo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_tipo == null || detalle.tao_tipo == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_tipo;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_registro", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_registro == null || detalle.tao_registro == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_registro;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_item", System.Data.SqlDbType.Int)).Value =
                             detalle.tao_item == null || detalle.tao_item == 0
                                 ? (object)DBNull.Value
                                 : detalle.tao_item;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_fechaasignada", System.Data.SqlDbType.DateTime))
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_fechaasignada", System.Data.SqlDbType.DateTime))
                                 .Value =
                             detalle.tao_fechaasignada == null || detalle.tao_fechaasignada == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.tao_fechaasignada;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_hinicio", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_hinicio", System.Data.SqlDbType.DateTime)).Value =
                             detalle.tao_hinicio == null || detalle.tao_hinicio == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.tao_hinicio;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_hfinal", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_hfinal", System.Data.SqlDbType.DateTime)).Value =
                             detalle.tao_hfinal == null || detalle.tao_hfinal == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.tao_hfinal;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_fechahora", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_fechahora", System.Data.SqlDbType.DateTime)).Value =
                             detalle.tao_fechahora == null || detalle.tao_fechahora == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.tao_fechahora;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_usuario", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_usuario", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_usuario == null || detalle.tao_usuario == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_usuario;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_glosa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_glosa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.tao_glosa == null || detalle.tao_glosa == ""
                                 ? (object)DBNull.Value
                                 : detalle.tao_glosa;
-                        cmd6.Parameters.Add(new SqlParameter("@ptao_idremuneracion", System.Data.SqlDbType.Int)).Value =
+                        cmd_detalletecnicoot.Parameters.Add(new SqlParameter("@ptao_idremuneracion", System.Data.SqlDbType.Int)).Value =
                             detalle.tao_idremuneracion == null || detalle.tao_idremuneracion == 0
                                 ? (object)DBNull.Value
                                 : detalle.tao_idremuneracion;
-                        rowAfect = cmd6.ExecuteNonQuery();
+                        rowAfect = cmd_detalletecnicoot.ExecuteNonQuery();
                     }
 
                     foreach (var detalle in pEntCab.DetalleFotos)
                     {
-                        cmd7 = new SqlCommand();
-                        cmd7.Connection = conn;
-                        cmd7.Transaction = tran;
-                        cmd7.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd7.CommandText = "SPU_INSERTAR_trtaller_det_fotos";
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_empresa", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallefotos = new SqlCommand();
+                        cmd_detallefotos.Connection = conn;
+                        cmd_detallefotos.Transaction = tran;
+                        cmd_detallefotos.CommandType = System.Data.CommandType.StoredProcedure;
+                        cmd_detallefotos.CommandText = "SPU_INSERTAR_trtaller_det_fotos";
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtf_empresa == null || detalle.rtf_empresa == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_empresa;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_periodo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_periodo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtf_periodo == null || detalle.rtf_periodo == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_periodo;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_tipo", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_tipo", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtf_tipo == null || detalle.rtf_tipo == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_tipo;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_registro", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_registro", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtf_registro == null || detalle.rtf_registro == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_registro;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_item", System.Data.SqlDbType.Int)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_item", System.Data.SqlDbType.Int)).Value =
                             detalle.rtf_item == null || detalle.rtf_item == 0
                                 ? (object)DBNull.Value
                                 : detalle.rtf_item;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_descripcion", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_descripcion", System.Data.SqlDbType.VarChar)).Value
                             =
                             detalle.rtf_descripcion == null || detalle.rtf_descripcion == ""
                                 ? (object)DBNull.Value
@@ -753,29 +753,29 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                         // photos.
                         if (detalle.rtf_archvio == null)
                         {
-                            cmd7.Parameters.Add(new SqlParameter("@prtf_archvio", System.Data.SqlDbType.Image)).Value =
+                            cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_archvio", System.Data.SqlDbType.Image)).Value =
                                 DBNull.Value;
                         }
                         else
                         {
-                            cmd7.Parameters.Add(new SqlParameter("@prtf_archvio", System.Data.SqlDbType.Image)).Value =
+                            cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_archvio", System.Data.SqlDbType.Image)).Value =
                                 Clases.Rutinas.ConvirtePictureaByte(detalle.rtf_archvio);
                         }
 
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_tipoarchivo", System.Data.SqlDbType.VarChar)).Value
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_tipoarchivo", System.Data.SqlDbType.VarChar)).Value
                             =
                             detalle.rtf_tipoarchivo == null || detalle.rtf_tipoarchivo == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_tipoarchivo;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_fechahora", System.Data.SqlDbType.DateTime)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_fechahora", System.Data.SqlDbType.DateTime)).Value =
                             detalle.rtf_fechahora == null || detalle.rtf_fechahora == default(DateTime)
                                 ? (object)DBNull.Value
                                 : detalle.rtf_fechahora;
-                        cmd7.Parameters.Add(new SqlParameter("@prtf_usuario", System.Data.SqlDbType.VarChar)).Value =
+                        cmd_detallefotos.Parameters.Add(new SqlParameter("@prtf_usuario", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtf_usuario == null || detalle.rtf_usuario == ""
                                 ? (object)DBNull.Value
                                 : detalle.rtf_usuario;
-                        rowAfect = cmd7.ExecuteNonQuery();
+                        rowAfect = cmd_detallefotos.ExecuteNonQuery();
                     }
 
 
@@ -786,47 +786,47 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                     {
                         if (DetalleAgendado != null)
                         {
-                            cmd8 = new SqlCommand();
-                            cmd8.Connection = conn;
-                            cmd8.Transaction = tran;
-                            cmd8.CommandType = System.Data.CommandType.StoredProcedure;
-                            cmd8.CommandText = "SPU_ACTUALIZAR_tagendaservicio_det";
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_empresa", System.Data.SqlDbType.VarChar)).Value =
+                            cmd_detalleagenda = new SqlCommand();
+                            cmd_detalleagenda.Connection = conn;
+                            cmd_detalleagenda.Transaction = tran;
+                            cmd_detalleagenda.CommandType = System.Data.CommandType.StoredProcedure;
+                            cmd_detalleagenda.CommandText = "SPU_ACTUALIZAR_tagendaservicio_det";
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_empresa", System.Data.SqlDbType.VarChar)).Value =
                                 DetalleAgendado.asd_empresa == null || DetalleAgendado.asd_empresa == ""
                                     ? (object)DBNull.Value
                                     : DetalleAgendado.asd_empresa;
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_periodo", System.Data.SqlDbType.VarChar)).Value =
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_periodo", System.Data.SqlDbType.VarChar)).Value =
                                 DetalleAgendado.asd_periodo == null || DetalleAgendado.asd_periodo == ""
                                     ? (object)DBNull.Value
                                     : DetalleAgendado.asd_periodo;
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_registro", System.Data.SqlDbType.VarChar)).Value
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_registro", System.Data.SqlDbType.VarChar)).Value
                                 =
                                 DetalleAgendado.asd_registro == null || DetalleAgendado.asd_registro == ""
                                     ? (object)DBNull.Value
                                     : DetalleAgendado.asd_registro;
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_item", System.Data.SqlDbType.Int)).Value =
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_item", System.Data.SqlDbType.Int)).Value =
                                 DetalleAgendado.asd_item == null || DetalleAgendado.asd_item == 0
                                     ? (object)DBNull.Value
                                     : DetalleAgendado.asd_item;
-                            cmd8.Parameters
+                            cmd_detalleagenda.Parameters
                                     .Add(new SqlParameter("@pasd_ordenservcio_periodo", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 pEntCab.rec_periodo == null || pEntCab.rec_periodo == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_periodo;
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", System.Data.SqlDbType.VarChar))
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_ordenservcio_tipo", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 pEntCab.rec_tipo == null || pEntCab.rec_tipo == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_tipo;
-                            cmd8.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro",
+                            cmd_detalleagenda.Parameters.Add(new SqlParameter("@pasd_ordenservcio_registro",
                                     System.Data.SqlDbType.VarChar)).Value =
                                 pEntCab.rec_registro == null || pEntCab.rec_registro == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_registro;
                             // The row count is not kept, so these updates never affect the commit
                             // decision.
-                            cmd8.ExecuteNonQuery();
+                            cmd_detalleagenda.ExecuteNonQuery();
                         }
                     }
 
@@ -926,13 +926,13 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                 finally
                 {
                     cmd.Dispose();
-                    cmd2.Dispose();
-                    cmd3.Dispose();
-                    cmd4.Dispose();
-                    cmd5.Dispose();
-                    cmd6.Dispose();
-                    cmd7.Dispose();
-                    cmd8.Dispose();
+                    cmd_detallecotizacion.Dispose();
+                    cmd_detalletareas.Dispose();
+                    cmd_detalleaccesorios.Dispose();
+                    cmd_detallenotas.Dispose();
+                    cmd_detalletecnicoot.Dispose();
+                    cmd_detallefotos.Dispose();
+                    cmd_detalleagenda.Dispose();
                     cmdSolVpta.Dispose();
                 }
             }
