@@ -29,7 +29,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             using SqlConnection xConectar = new SqlConnection(DBCCapaDatos.pStrConString);
             xConectar.Open();
             SqlCommand xComando = new SqlCommand();
-            List<Entidades.ENT_TLINEA> getListarTLINEA = null;
+            List<Entidades.ENT_TLINEA> lista = null;
             xComando.Connection = xConectar;
             xComando.CommandType = CommandType.StoredProcedure;
             //Nombre
@@ -85,52 +85,52 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // return happens only when the count is exactly 0.
                 if (reader.RecordsAffected != 0)
                 {
-                    getListarTLINEA = new List<Entidades.ENT_TLINEA>();
+                    lista = new List<Entidades.ENT_TLINEA>();
                     while (reader.Read())
                     {
-                        Entidades.ENT_TLINEA getTLINEA = new Entidades.ENT_TLINEA();
+                        Entidades.ENT_TLINEA oEntidad = new Entidades.ENT_TLINEA();
                         reader.GetValues(xdatos);
                         // NULL ids become 0, because Convert.ToInt32(null) yields 0.
-                        getTLINEA.id_linea = Convert.IsDBNull(xdatos[xid_linea]) ? Convert.ToInt32(null) : Convert.ToInt32(xdatos[xid_linea]);
-                        getTLINEA.c_linea = Convert.IsDBNull(xdatos[xc_linea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_linea]);
-                        getTLINEA.t_linea = Convert.IsDBNull(xdatos[xt_linea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xt_linea]);
-                        getTLINEA.c_cuenta_ventas = Convert.IsDBNull(xdatos[xc_cuenta_ventas]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_ventas]);
-                        getTLINEA.c_cuenta_compras = Convert.IsDBNull(xdatos[xc_cuenta_compras]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_compras]);
-                        getTLINEA.c_cuenta_inventario = Convert.IsDBNull(xdatos[xc_cuenta_inventario]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_inventario]);
-                        getTLINEA.u_crea = Convert.IsDBNull(xdatos[xu_crea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_crea]);
+                        oEntidad.id_linea = Convert.IsDBNull(xdatos[xid_linea]) ? Convert.ToInt32(null) : Convert.ToInt32(xdatos[xid_linea]);
+                        oEntidad.c_linea = Convert.IsDBNull(xdatos[xc_linea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_linea]);
+                        oEntidad.t_linea = Convert.IsDBNull(xdatos[xt_linea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xt_linea]);
+                        oEntidad.c_cuenta_ventas = Convert.IsDBNull(xdatos[xc_cuenta_ventas]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_ventas]);
+                        oEntidad.c_cuenta_compras = Convert.IsDBNull(xdatos[xc_cuenta_compras]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_compras]);
+                        oEntidad.c_cuenta_inventario = Convert.IsDBNull(xdatos[xc_cuenta_inventario]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_cuenta_inventario]);
+                        oEntidad.u_crea = Convert.IsDBNull(xdatos[xu_crea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_crea]);
                         // A NULL audit date becomes DateTime.MinValue, because
                         // Convert.ToDateTime(null) yields DateTime.MinValue. Callers cannot tell
                         // this apart from a real minimum date.
-                        getTLINEA.d_crea = Convert.IsDBNull(xdatos[xd_crea]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_crea]);
-                        getTLINEA.h_crea = Convert.IsDBNull(xdatos[xh_crea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_crea]);
-                        getTLINEA.u_edita = Convert.IsDBNull(xdatos[xu_edita]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_edita]);
-                        getTLINEA.d_edita = Convert.IsDBNull(xdatos[xd_edita]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_edita]);
-                        getTLINEA.h_edita = Convert.IsDBNull(xdatos[xh_edita]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_edita]);
-                        getTLINEA.u_anula = Convert.IsDBNull(xdatos[xu_anula]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_anula]);
-                        getTLINEA.d_anula = Convert.IsDBNull(xdatos[xd_anula]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_anula]);
-                        getTLINEA.h_anula = Convert.IsDBNull(xdatos[xh_anula]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_anula]);
-                        getTLINEA.c_rubro_gasto = Convert.IsDBNull(xdatos[xc_rubro_gasto]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_rubro_gasto]);
-                        getTLINEA.c_rubro_ingreso = Convert.IsDBNull(xdatos[xc_rubro_ingreso]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_rubro_ingreso]);
-                        getTLINEA.id_existencia = Convert.IsDBNull(xdatos[xid_existencia]) ? Convert.ToInt32(null) : Convert.ToInt32(xdatos[xid_existencia]);
-                        getTLINEA.CCIA = Convert.IsDBNull(xdatos[xCCIA]) ? Convert.ToString(null) : Convert.ToString(xdatos[xCCIA]);
+                        oEntidad.d_crea = Convert.IsDBNull(xdatos[xd_crea]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_crea]);
+                        oEntidad.h_crea = Convert.IsDBNull(xdatos[xh_crea]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_crea]);
+                        oEntidad.u_edita = Convert.IsDBNull(xdatos[xu_edita]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_edita]);
+                        oEntidad.d_edita = Convert.IsDBNull(xdatos[xd_edita]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_edita]);
+                        oEntidad.h_edita = Convert.IsDBNull(xdatos[xh_edita]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_edita]);
+                        oEntidad.u_anula = Convert.IsDBNull(xdatos[xu_anula]) ? Convert.ToString(null) : Convert.ToString(xdatos[xu_anula]);
+                        oEntidad.d_anula = Convert.IsDBNull(xdatos[xd_anula]) ? Convert.ToDateTime(null) : Convert.ToDateTime(xdatos[xd_anula]);
+                        oEntidad.h_anula = Convert.IsDBNull(xdatos[xh_anula]) ? Convert.ToString(null) : Convert.ToString(xdatos[xh_anula]);
+                        oEntidad.c_rubro_gasto = Convert.IsDBNull(xdatos[xc_rubro_gasto]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_rubro_gasto]);
+                        oEntidad.c_rubro_ingreso = Convert.IsDBNull(xdatos[xc_rubro_ingreso]) ? Convert.ToString(null) : Convert.ToString(xdatos[xc_rubro_ingreso]);
+                        oEntidad.id_existencia = Convert.IsDBNull(xdatos[xid_existencia]) ? Convert.ToInt32(null) : Convert.ToInt32(xdatos[xid_existencia]);
+                        oEntidad.CCIA = Convert.IsDBNull(xdatos[xCCIA]) ? Convert.ToString(null) : Convert.ToString(xdatos[xCCIA]);
                         // Description columns from joined accounts, categories and stock type fall
                         // back to "" when NULL, unlike the code columns above.
-                        getTLINEA.t_cuenta_ventas = Convert.IsDBNull(xdatos[t_cuenta_ventas]) ? "" : Convert.ToString(xdatos[t_cuenta_ventas]);
-                        getTLINEA.t_cuenta_compras = Convert.IsDBNull(xdatos[t_cuenta_compras]) ? "" : Convert.ToString(xdatos[t_cuenta_compras]);
-                        getTLINEA.t_cuenta_inventario = Convert.IsDBNull(xdatos[t_cuenta_inventario]) ? "" : Convert.ToString(xdatos[t_cuenta_inventario]);
-                        getTLINEA.t_rubro_gasto = Convert.IsDBNull(xdatos[t_rubro_gasto]) ? "" : Convert.ToString(xdatos[t_rubro_gasto]);
-                        getTLINEA.t_rubro_ingreso = Convert.IsDBNull(xdatos[t_rubro_ingreso]) ? "" : Convert.ToString(xdatos[t_rubro_ingreso]);
-                        getTLINEA.c_existencia = Convert.IsDBNull(xdatos[c_existencia]) ? "" : Convert.ToString(xdatos[c_existencia]);
-                        getTLINEA.t_existencia = Convert.IsDBNull(xdatos[t_existencia]) ? "" : Convert.ToString(xdatos[t_existencia]);
+                        oEntidad.t_cuenta_ventas = Convert.IsDBNull(xdatos[t_cuenta_ventas]) ? "" : Convert.ToString(xdatos[t_cuenta_ventas]);
+                        oEntidad.t_cuenta_compras = Convert.IsDBNull(xdatos[t_cuenta_compras]) ? "" : Convert.ToString(xdatos[t_cuenta_compras]);
+                        oEntidad.t_cuenta_inventario = Convert.IsDBNull(xdatos[t_cuenta_inventario]) ? "" : Convert.ToString(xdatos[t_cuenta_inventario]);
+                        oEntidad.t_rubro_gasto = Convert.IsDBNull(xdatos[t_rubro_gasto]) ? "" : Convert.ToString(xdatos[t_rubro_gasto]);
+                        oEntidad.t_rubro_ingreso = Convert.IsDBNull(xdatos[t_rubro_ingreso]) ? "" : Convert.ToString(xdatos[t_rubro_ingreso]);
+                        oEntidad.c_existencia = Convert.IsDBNull(xdatos[c_existencia]) ? "" : Convert.ToString(xdatos[c_existencia]);
+                        oEntidad.t_existencia = Convert.IsDBNull(xdatos[t_existencia]) ? "" : Convert.ToString(xdatos[t_existencia]);
 
-                        getListarTLINEA.Add(getTLINEA);
+                        lista.Add(oEntidad);
 
                     }
                 }
             }
 
 
-            return getListarTLINEA;
+            return lista;
         }
     }
 }
