@@ -19,7 +19,7 @@ namespace CapaAccesoDatos.RecursosHumanos
             cnn.Open();
 
             SqlCommand cmd = new SqlCommand();
-            List<ENT_tsunat_tipo_trabajador> getLista = null;
+            List<ENT_tsunat_tipo_trabajador> lista = null;
             cmd.Connection = cnn;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "SPU_LISTAR_tsunat_tipo_trabajador";
@@ -42,7 +42,7 @@ namespace CapaAccesoDatos.RecursosHumanos
                 // only when the value is exactly 0.
                 if (dr.RecordsAffected != 0)
                 {
-                    getLista = new List<ENT_tsunat_tipo_trabajador>();
+                    lista = new List<ENT_tsunat_tipo_trabajador>();
                     while (dr.Read())
                     {
                         ENT_tsunat_tipo_trabajador objeto = new ENT_tsunat_tipo_trabajador();
@@ -52,11 +52,11 @@ namespace CapaAccesoDatos.RecursosHumanos
                         objeto.id_tipo = Convert.IsDBNull(objetos[iid_tipo]) ? Convert.ToInt32(null) : Convert.ToInt32(objetos[iid_tipo]);
                         objeto.codigo = Convert.IsDBNull(objetos[iCodigo]) ? Convert.ToString(null) : Convert.ToString(objetos[iCodigo]);
                         objeto.nombre = Convert.IsDBNull(objetos[iNombre]) ? Convert.ToString(null) : Convert.ToString(objetos[iNombre]);
-                        getLista.Add(objeto);
+                        lista.Add(objeto);
                     }
                 }
             }
-            return getLista;
+            return lista;
         }
 
 
