@@ -19,7 +19,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             con.Open();
             using SqlCommand Cmd = new SqlCommand();
             //Operaciones
-            List<ENT_TADUANAS> returnRetrnList = null;
+            List<ENT_TADUANAS> lista = null;
 
             Cmd.Connection = con;
             Cmd.CommandType = CommandType.StoredProcedure;
@@ -39,7 +39,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // list, possibly empty.
                 if (reader.RecordsAffected != 0)
                 {
-                    returnRetrnList = new List<ENT_TADUANAS>();
+                    lista = new List<ENT_TADUANAS>();
                     while (reader.Read())
                     {
                         ENT_TADUANAS reg = new ENT_TADUANAS();
@@ -48,11 +48,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         reg.tadu_id_cod = Convert.IsDBNull(objetolectura[readertadu_id_cod]) ? Convert.ToInt32(null) : Convert.ToInt32(objetolectura[readertadu_id_cod]);
                         reg.tadu_cod = Convert.IsDBNull(objetolectura[readertadu_cod]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readertadu_cod]);
                         reg.tadu_nom = Convert.IsDBNull(objetolectura[readertadu_nom]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readertadu_nom]);
-                        returnRetrnList.Add(reg);
+                        lista.Add(reg);
                     }
                 }
             }
-            return returnRetrnList;
+            return lista;
         }
     }
 }

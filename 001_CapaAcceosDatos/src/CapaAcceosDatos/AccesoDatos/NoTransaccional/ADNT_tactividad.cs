@@ -24,7 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             con.Open();
             SqlCommand Cmd = new SqlCommand();
             //Operaciones
-            List<ENT_tactividad> returnRetrnList = null;
+            List<ENT_tactividad> lista = null;
 
             Cmd.Connection = con;
             Cmd.CommandType = CommandType.StoredProcedure;
@@ -77,7 +77,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // procedure that only reports 0 affected rows makes the method return null.
                 if (reader.RecordsAffected != 0)
                 {
-                    returnRetrnList = new List<ENT_tactividad>();
+                    lista = new List<ENT_tactividad>();
                     while (reader.Read())
                     {
                         ENT_tactividad reg = new ENT_tactividad();
@@ -106,11 +106,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         reg.tav_idubicación = Convert.IsDBNull(objetolectura[readertav_idubicación]) ? Convert.ToInt32(null) : Convert.ToInt32(objetolectura[readertav_idubicación]);
                         reg.tac_codigo = Convert.IsDBNull(objetolectura[readertac_codigo]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readertac_codigo]);
                         reg.tac_nombre = Convert.IsDBNull(objetolectura[readertac_nombre]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readertac_nombre]);
-                        returnRetrnList.Add(reg);
+                        lista.Add(reg);
                     }
                 }
             }
-            return returnRetrnList;
+            return lista;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             con.Open();
             SqlCommand Cmd = new SqlCommand();
             //Operaciones
-            List<ENT_tagendaservicioasunto_det> returnRetrnList = null;
+            List<ENT_tagendaservicioasunto_det> lista = null;
 
             Cmd.Connection = con;
             Cmd.CommandType = CommandType.StoredProcedure;
@@ -54,7 +54,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // no rows match.
                 if (reader.RecordsAffected != 0)
                 {
-                    returnRetrnList = new List<ENT_tagendaservicioasunto_det>();
+                    lista = new List<ENT_tagendaservicioasunto_det>();
                     while (reader.Read())
                     {
                         ENT_tagendaservicioasunto_det reg = new ENT_tagendaservicioasunto_det();
@@ -70,11 +70,11 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         reg.t_articulo = Convert.IsDBNull(objetolectura[readert_articulo]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readert_articulo]);
                         reg.asd_cantidad = Convert.IsDBNull(objetolectura[readerasd_cantidad]) ? Convert.ToDecimal(null) : Convert.ToDecimal(objetolectura[readerasd_cantidad]);
                         reg.asd_t_articulo = Convert.IsDBNull(objetolectura[readerasd_t_articulo]) ? Convert.ToString(null) : Convert.ToString(objetolectura[readerasd_t_articulo]);
-                        returnRetrnList.Add(reg);
+                        lista.Add(reg);
                     }
                 }
             }
-            return returnRetrnList;
+            return lista;
         }
     }
 }
