@@ -24,7 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             pIntRowsAfect = 0;
 
             SqlCommand objCmmDel = new SqlCommand();
-            SqlCommand objCmdTortazo = new SqlCommand();
+            SqlCommand objCmmelim = new SqlCommand();
             SqlCommand objCmmCab = new SqlCommand();
             SqlCommand objCmmDetalle = new SqlCommand();
 
@@ -44,15 +44,15 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 objCmmDel.Parameters.Add(new SqlParameter("@putd_registro", SqlDbType.VarChar)).Value = (pEntCab.utc_registro != null && pEntCab.utc_registro != "") ? pEntCab.utc_registro : (object)DBNull.Value;
 
 
-                objCmdTortazo.Connection = ObjConexion;
-                objCmdTortazo.Transaction = ObjTrans;
-                objCmdTortazo.CommandType = CommandType.StoredProcedure;
+                objCmmelim.Connection = ObjConexion;
+                objCmmelim.Transaction = ObjTrans;
+                objCmmelim.CommandType = CommandType.StoredProcedure;
                 // The header delete runs after the line delete, so the lines for the key are gone
                 // before their header row is removed.
-                objCmdTortazo.CommandText = "planillas.SPU_ELIMINAR_tutilidadparticipacion_cab";
-                objCmdTortazo.Parameters.Add(new SqlParameter("@putc_empresa", SqlDbType.VarChar)).Value = (pEntCab.utc_empresa != null && pEntCab.utc_empresa != "") ? pEntCab.utc_empresa : (object)DBNull.Value;
-                objCmdTortazo.Parameters.Add(new SqlParameter("@putc_periodo", SqlDbType.VarChar)).Value = (pEntCab.utc_periodo != null && pEntCab.utc_periodo != "") ? pEntCab.utc_periodo : (object)DBNull.Value;
-                objCmdTortazo.Parameters.Add(new SqlParameter("@putc_registro", SqlDbType.VarChar)).Value = (pEntCab.utc_registro != null && pEntCab.utc_registro != "") ? pEntCab.utc_registro : (object)DBNull.Value;
+                objCmmelim.CommandText = "planillas.SPU_ELIMINAR_tutilidadparticipacion_cab";
+                objCmmelim.Parameters.Add(new SqlParameter("@putc_empresa", SqlDbType.VarChar)).Value = (pEntCab.utc_empresa != null && pEntCab.utc_empresa != "") ? pEntCab.utc_empresa : (object)DBNull.Value;
+                objCmmelim.Parameters.Add(new SqlParameter("@putc_periodo", SqlDbType.VarChar)).Value = (pEntCab.utc_periodo != null && pEntCab.utc_periodo != "") ? pEntCab.utc_periodo : (object)DBNull.Value;
+                objCmmelim.Parameters.Add(new SqlParameter("@putc_registro", SqlDbType.VarChar)).Value = (pEntCab.utc_registro != null && pEntCab.utc_registro != "") ? pEntCab.utc_registro : (object)DBNull.Value;
 
                 objCmmCab.Connection = ObjConexion;
                 objCmmCab.Transaction = ObjTrans;
@@ -81,7 +81,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     intRowsAfect = objCmmDel.ExecuteNonQuery();
                     // Each call overwrites intRowsAfect, so only the count from the last command
                     // executed is kept.
-                    intRowsAfect = objCmdTortazo.ExecuteNonQuery();
+                    intRowsAfect = objCmmelim.ExecuteNonQuery();
                     intRowsAfect = objCmmCab.ExecuteNonQuery();
 
                     // With an empty list no line is inserted, and intRowsAfect keeps the header
@@ -145,7 +145,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // The connection and transaction end with the using block around this finally.
                     objCmmDel.Dispose();
-                    objCmdTortazo.Dispose();
+                    objCmmelim.Dispose();
 
                 }
             }
