@@ -24,7 +24,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // reaches the caller as an exception, not as an alert.
             conn.Open();
             int fil;
-            int pintResutl = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -66,14 +66,14 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // back below.
                     if (fil > 0)
                     {
-                        pintResutl++;
+                        intExito++;
                         // pIntRowsAfect carries the new Local_Id from the output parameter, not a
                         // row count. A NULL output gives 0.
                         pIntRowsAfect = Convert.IsDBNull(cmd.Parameters["@pLocal_Id"].Value) ? 0 : Convert.ToInt32(cmd.Parameters["@pLocal_Id"].Value);
                     }
-                    // pintResutl can only be 0 or 1 here, so the commit happens exactly when at
+                    // intExito can only be 0 or 1 here, so the commit happens exactly when at
                     // least one row was affected.
-                    if (pintResutl == 1)
+                    if (intExito == 1)
                     {
                         transaccion.Commit();
                     }
@@ -83,7 +83,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     // Returns false when no row was affected and the insert was rolled back; in
                     // that case pIntRowsAfect stays 0.
-                    return pintResutl == 1;
+                    return intExito == 1;
                 }
                 catch (Exception es)
                 {
@@ -120,7 +120,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int fil;
-            int pintResutl = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -154,9 +154,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     fil = cmd.ExecuteNonQuery();
                     if (fil > 0)
                     {
-                        pintResutl++;
+                        intExito++;
                     }
-                    if (pintResutl == 1)
+                    if (intExito == 1)
                     {
                         transaccion.Commit();
                     }
@@ -166,7 +166,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     // Returns false after a rollback. pIntRowsAfect is never set in this method and
                     // always stays 0.
-                    return pintResutl == 1;
+                    return intExito == 1;
                 }
                 catch (Exception es)
                 {
@@ -197,7 +197,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int fil;
-            int pintResutl = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -216,9 +216,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     fil = cmd.ExecuteNonQuery();
                     if (fil > 0)
                     {
-                        pintResutl++;
+                        intExito++;
                     }
-                    if (pintResutl == 1)
+                    if (intExito == 1)
                     {
                         transaccion.Commit();
                     }
@@ -227,7 +227,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         transaccion.Rollback();
                     }
                     // As in the update, true means the delete was committed.
-                    return pintResutl == 1;
+                    return intExito == 1;
                 }
                 catch (Exception es)
                 {
