@@ -41,7 +41,7 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
             var cmd_detalletecnicoot = new SqlCommand();
             var cmd_detallefotos = new SqlCommand();
             var cmd_detalleagenda = new SqlCommand();
-            var cmdSolVpta = new SqlCommand();
+            var cmd_detallesolicitud = new SqlCommand();
             var cmdUpdNum = new SqlCommand();
             var cmdLog = new SqlCommand();
 
@@ -838,47 +838,47 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                         // through the header key fields.
                         if (DetalleSolicitud != null)
                         {
-                            cmdSolVpta = new SqlCommand();
-                            cmdSolVpta.Connection = conn;
-                            cmdSolVpta.Transaction = tran;
-                            cmdSolVpta.CommandType = System.Data.CommandType.StoredProcedure;
-                            cmdSolVpta.CommandText = "SPU_ACTUALIZAR_tsolicitud_reparacionequipo_ordenservicio";
-                            cmdSolVpta.Parameters.Add(new SqlParameter("@psre_empresa", System.Data.SqlDbType.VarChar))
+                            cmd_detallesolicitud = new SqlCommand();
+                            cmd_detallesolicitud.Connection = conn;
+                            cmd_detallesolicitud.Transaction = tran;
+                            cmd_detallesolicitud.CommandType = System.Data.CommandType.StoredProcedure;
+                            cmd_detallesolicitud.CommandText = "SPU_ACTUALIZAR_tsolicitud_reparacionequipo_ordenservicio";
+                            cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_empresa", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 DetalleSolicitud.sre_empresa == null || DetalleSolicitud.sre_empresa == ""
                                     ? (object)DBNull.Value
                                     : DetalleSolicitud.sre_empresa;
-                            cmdSolVpta.Parameters.Add(new SqlParameter("@psre_periodo", System.Data.SqlDbType.VarChar))
+                            cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_periodo", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 DetalleSolicitud.sre_periodo == null || DetalleSolicitud.sre_periodo == ""
                                     ? (object)DBNull.Value
                                     : DetalleSolicitud.sre_periodo;
-                            cmdSolVpta.Parameters.Add(new SqlParameter("@psre_tipo", System.Data.SqlDbType.VarChar))
+                            cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_tipo", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 DetalleSolicitud.sre_tipo == null || DetalleSolicitud.sre_tipo == ""
                                     ? (object)DBNull.Value
                                     : DetalleSolicitud.sre_tipo;
-                            cmdSolVpta.Parameters.Add(new SqlParameter("@psre_registro", System.Data.SqlDbType.VarChar))
+                            cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_registro", System.Data.SqlDbType.VarChar))
                                     .Value =
                                 DetalleSolicitud.sre_registro == null || DetalleSolicitud.sre_registro == ""
                                     ? (object)DBNull.Value
                                     : DetalleSolicitud.sre_registro;
-                            cmdSolVpta.Parameters
+                            cmd_detallesolicitud.Parameters
                                     .Add(new SqlParameter("@psre_periodo_orden", System.Data.SqlDbType.VarChar)).Value =
                                 pEntCab.rec_periodo == null || pEntCab.rec_periodo == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_periodo;
-                            cmdSolVpta.Parameters
+                            cmd_detallesolicitud.Parameters
                                     .Add(new SqlParameter("@psre_tipo_orden", System.Data.SqlDbType.VarChar)).Value =
                                 pEntCab.rec_tipo == null || pEntCab.rec_tipo == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_tipo;
-                            cmdSolVpta.Parameters.Add(new SqlParameter("@psre_registro_orden",
+                            cmd_detallesolicitud.Parameters.Add(new SqlParameter("@psre_registro_orden",
                                     System.Data.SqlDbType.VarChar)).Value =
                                 pEntCab.rec_registro == null || pEntCab.rec_registro == ""
                                     ? (object)DBNull.Value
                                     : pEntCab.rec_registro;
-                            cmdSolVpta.ExecuteNonQuery();
+                            cmd_detallesolicitud.ExecuteNonQuery();
                         }
                     }
 
@@ -933,7 +933,7 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                     cmd_detalletecnicoot.Dispose();
                     cmd_detallefotos.Dispose();
                     cmd_detalleagenda.Dispose();
-                    cmdSolVpta.Dispose();
+                    cmd_detallesolicitud.Dispose();
                 }
             }
         }
