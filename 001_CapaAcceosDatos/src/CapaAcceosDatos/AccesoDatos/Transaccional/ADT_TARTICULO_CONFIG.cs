@@ -33,7 +33,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             // changed in this method.
             pIntRowsAfect = 0;
             SqlCommand cmd = new SqlCommand();
-            SqlTransaction TDA = vConn.BeginTransaction();
+            SqlTransaction tran = vConn.BeginTransaction();
 
 
             try
@@ -41,7 +41,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 //Vamos a hacer la insercion del los Articulo
 
                 cmd.Connection = vConn;
-                cmd.Transaction = TDA;
+                cmd.Transaction = tran;
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
                 // The parameter names and their types must match the signature of the stored
@@ -128,11 +128,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // affected row.
                     if (vIntComit == 1)
                     {
-                        TDA.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        TDA.Rollback();
+                        tran.Rollback();
                     }
 
                     // True is returned only when the transaction was committed, so a rollback
@@ -144,7 +144,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // The rollback comes before the alert so the transaction is undone before the
                     // modal message box blocks the thread.
-                    TDA.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN TARTICULO_CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -179,13 +179,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int vIntComit = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new SqlCommand();
-            SqlTransaction TDA = vConn.BeginTransaction();
+            SqlTransaction tran = vConn.BeginTransaction();
 
 
             try
             {
                 cmd.Connection = vConn;
-                cmd.Transaction = TDA;
+                cmd.Transaction = tran;
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ACTUALIZAR_TARTICULO_CONFIG";
@@ -250,11 +250,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     if (vIntComit == 1)
                     {
-                        TDA.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        TDA.Rollback();
+                        tran.Rollback();
                     }
 
                     // True is returned only after a commit, as in the insert.
@@ -263,7 +263,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    TDA.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN TARTICULO_CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -294,13 +294,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int vIntComit = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new SqlCommand();
-            SqlTransaction TDA = vConn.BeginTransaction();
+            SqlTransaction tran = vConn.BeginTransaction();
 
 
             try
             {
                 cmd.Connection = vConn;
-                cmd.Transaction = TDA;
+                cmd.Transaction = tran;
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ELIMINAR_TARTICULO_CONFIG";
@@ -322,11 +322,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     if (vIntComit == 1)
                     {
-                        TDA.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        TDA.Rollback();
+                        tran.Rollback();
                     }
 
                     return vIntComit == 1;
@@ -336,7 +336,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // The rollback runs before the alert so no locks are held while the message
                     // box is open.
-                    TDA.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN TARTICULO_CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
