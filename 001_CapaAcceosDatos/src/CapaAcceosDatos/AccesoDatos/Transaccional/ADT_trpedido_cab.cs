@@ -32,8 +32,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setInsertartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, List<ENT_trpedido_det> pListrpedido_det, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             SqlCommand objDetalleCommand;
@@ -128,10 +128,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Order matters: the delete of the old header must run before the insert, or
                     // the insert meets the existing key.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
+                    intRows = objMaestroCommand.ExecuteNonQuery();
                     // The row count from the delete is overwritten here. A missing previous header
                     // (0 rows deleted) has no effect on the outcome.
-                    fieCommit = objDetalleCommand.ExecuteNonQuery();
+                    intRows = objDetalleCommand.ExecuteNonQuery();
                     
                     
                     // Each line's key fields come from the line itself, not from the header. The
@@ -171,21 +171,21 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_glosa", SqlDbType.VarChar)).Value = (item.ind_glosa != null && item.ind_glosa != "" ? item.ind_glosa : (object)DBNull.Value);
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_serie", SqlDbType.VarChar)).Value = (item.ind_serie != null && item.ind_serie != "" ? item.ind_serie : (object)DBNull.Value);
 
-                        // fieCommit keeps only the count of the last statement run, so the commit
+                        // intRows keeps only the count of the last statement run, so the commit
                         // below depends on the last line inserted. With no lines, it depends on
                         // the header insert.
-                        fieCommit = objDetalleCommand.ExecuteNonQuery();
+                        intRows = objDetalleCommand.ExecuteNonQuery();
                     }
                     
                     
-                    // fieCount can only reach 1, so this pair means "commit when the last
+                    // intExito can only reach 1, so this pair means "commit when the last
                     // statement reported rows, otherwise roll back". If the procedure runs with
                     // SET NOCOUNT ON, ExecuteNonQuery returns -1 and the work is rolled back.
-                    if (fieCommit > 0)
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -219,8 +219,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, List<ENT_trpedido_det> pListrpedido_det, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             SqlCommand objDetalleCommand;
@@ -301,8 +301,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Delete lines, update header, then insert lines. Reinserting before the
                     // delete would collide with, or be removed by, the old lines of the same key.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
-                    fieCommit = objDetalleCommand.ExecuteNonQuery();
+                    intRows = objMaestroCommand.ExecuteNonQuery();
+                    intRows = objDetalleCommand.ExecuteNonQuery();
 
 
                     // An empty line list leaves the order with no lines after commit, since the
@@ -337,18 +337,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_glosa", SqlDbType.VarChar)).Value = (item.ind_glosa != null && item.ind_glosa != "" ? item.ind_glosa : (object)DBNull.Value);
                         objDetalleCommand.Parameters.Add(new SqlParameter("@pind_serie", SqlDbType.VarChar)).Value = (item.ind_serie != null && item.ind_serie != "" ? item.ind_serie : (object)DBNull.Value);
 
-                        fieCommit = objDetalleCommand.ExecuteNonQuery();
+                        intRows = objDetalleCommand.ExecuteNonQuery();
                     }
 
 
                     // As in insert, the commit depends only on the row count of the last
                     // statement. With no lines, that is the header update, so an update that
                     // matched no header rolls back the line delete too.
-                    if (fieCommit > 0)
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -378,8 +378,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setEliminartrpedido(List<ENT_trpedido_cab> pListrpedido_cab, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
@@ -389,7 +389,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    fieCommit = 0;
+                    intRows = 0;
                     foreach (ENT_trpedido_cab item in pListrpedido_cab)
                     {
                         objMaestroCommand.Parameters.Clear();
@@ -404,13 +404,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                         // The command is executed once per header, and the work commits only when
                         // the last one reports affected rows.
-                        fieCommit = objMaestroCommand.ExecuteNonQuery();
+                        intRows = objMaestroCommand.ExecuteNonQuery();
                     }
-                    if (fieCommit > 0)
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -442,8 +442,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizartrpedido_Referencia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
@@ -464,12 +464,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // A single statement, so the commit happens only if the procedure reports at
                     // least one row. A key that matches nothing rolls back and returns false.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
-                    if (fieCommit > 0)
+                    intRows = objMaestroCommand.ExecuteNonQuery();
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -499,8 +499,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setActualizartrpedido_Guia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
@@ -521,12 +521,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Commits only on a positive row count. With NOCOUNT on, or when no row
                     // matches, the work is rolled back and false is returned.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
-                    if (fieCommit > 0)
+                    intRows = objMaestroCommand.ExecuteNonQuery();
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -557,8 +557,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setGeneraVentas(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
@@ -588,12 +588,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // All sale rows the procedure writes are kept or discarded together. The
                     // commit depends on the procedure's final reported row count being positive.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
-                    if (fieCommit > 0)
+                    intRows = objMaestroCommand.ExecuteNonQuery();
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
@@ -623,8 +623,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
         /// </summary>
         public bool setGeneraPreGuia(ENT_trpedido_cab pListrpedido_cab, out int pIntRowsAfect)
         {
-            int fieCommit;
-            int fieCount = 0;
+            int intRows;
+            int intExito = 0;
             pIntRowsAfect = 0;
             SqlCommand objMaestroCommand = new SqlCommand();
             using (SqlConnection objConnection = new SqlConnection(DBCCapaDatos.pStrConString))
@@ -645,12 +645,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // If the procedure reports no affected rows, for example when there is no kit
                     // to load, everything it did is rolled back and the method returns false.
-                    fieCommit = objMaestroCommand.ExecuteNonQuery();
-                    if (fieCommit > 0)
+                    intRows = objMaestroCommand.ExecuteNonQuery();
+                    if (intRows > 0)
                     {
-                        fieCount++;
+                        intExito++;
                     }
-                    if (fieCount == 1)
+                    if (intExito == 1)
                     {
                         objTransaction.Commit();
                     }
