@@ -21,7 +21,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -57,7 +57,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     Resultado = cmd.ExecuteNonQuery();
                     if (Resultado > 0)
                     {
-                        CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1;
+                        intExito = intExito + 1;
                         // The output value is read only after ExecuteNonQuery completes.
                         // Convert.ToInt32 throws on DBNull, which leads to a rollback and a false
                         // return.
@@ -66,7 +66,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     // Commit happens only when the procedure reports at least one row. Otherwise
                     // the work is rolled back and the method returns false.
-                    if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                    if (intExito == 1) { tran.Commit(); }
                     else { tran.Rollback(); return false; }
                     return true;
                 }
@@ -91,7 +91,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -117,9 +117,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     Resultado = cmd.ExecuteNonQuery();
-                    if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
+                    if (Resultado > 0) { intExito = intExito + 1; }
 
-                    if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                    if (intExito == 1) { tran.Commit(); }
                     else { tran.Rollback(); return false; }
                     return true;
                 }
@@ -144,7 +144,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -163,9 +163,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                     Resultado = cmd.ExecuteNonQuery();
-                    if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
+                    if (Resultado > 0) { intExito = intExito + 1; }
 
-                    if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                    if (intExito == 1) { tran.Commit(); }
                     else { tran.Rollback(); return false; }
                     return true;
                 }

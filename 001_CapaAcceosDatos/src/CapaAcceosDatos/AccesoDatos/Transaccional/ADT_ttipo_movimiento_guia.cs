@@ -28,7 +28,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -58,12 +58,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
-                        // CoincidenciaQueryExecuted can only reach 1 if the procedure reports at
+                        // intExito can only reach 1 if the procedure reports at
                         // least one affected row. With SET NOCOUNT ON in the procedure,
                         // ExecuteNonQuery returns -1 and the branch below always rolls back.
-                        if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
+                        if (Resultado > 0) { intExito = intExito + 1; }
 
-                        if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                        if (intExito == 1) { tran.Commit(); }
                         else { tran.Rollback(); return false; }
                         return true;
                     }
@@ -94,7 +94,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -119,9 +119,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
-                        if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
+                        if (Resultado > 0) { intExito = intExito + 1; }
 
-                        if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                        if (intExito == 1) { tran.Commit(); }
                         else { tran.Rollback(); return false; }
                         return true;
                     }
@@ -147,7 +147,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection conn = new SqlConnection(DBCCapaDatos.pStrConString);
             conn.Open();
             int Resultado;
-            int CoincidenciaQueryExecuted = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand cmd = new SqlCommand();
@@ -171,9 +171,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     try
                     {
                         Resultado = cmd.ExecuteNonQuery();
-                        if (Resultado > 0) { CoincidenciaQueryExecuted = CoincidenciaQueryExecuted + 1; }
+                        if (Resultado > 0) { intExito = intExito + 1; }
 
-                        if (CoincidenciaQueryExecuted == 1) { tran.Commit(); }
+                        if (intExito == 1) { tran.Commit(); }
                         else { tran.Rollback(); return false; }
                         return true;
                     }
