@@ -23,7 +23,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vObjCon = new SqlConnection(DBCCapaDatos.pStrConString);
             vObjCon.Open();
             int vIntRowsAffect = 0;
-            int vInEmpresaCorrelative = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vObjCom = new SqlCommand();
@@ -72,7 +72,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // Reached only when ExecuteNonQuery reports at least one row, so the
                         // counter is 1 exactly when the procedure touched rows; a result of 0 or
                         // -1 (as with SET NOCOUNT ON) leaves it at 0 and rolls back.
-                        vInEmpresaCorrelative = vInEmpresaCorrelative + 1;
+                        intExito = intExito + 1;
                         // The generated number comes back through the output parameter; a NULL
                         // output is reported as 0, so callers cannot tell it apart from a failed
                         // insert by this value alone.
@@ -80,7 +80,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     }
                     // Commit only when rows were affected; otherwise the transaction is rolled
                     // back and false is returned.
-                    if (vInEmpresaCorrelative == 1)
+                    if (intExito == 1)
                     {
                         vObjTran.Commit();
                     }
@@ -122,7 +122,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vObjCon = new SqlConnection(DBCCapaDatos.pStrConString);
             vObjCon.Open();
             int vIntRowsAffect = 0;
-            int vInEmpresaCorrelative = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vObjCom = new SqlCommand();
@@ -162,9 +162,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // committed.
                     if (vIntRowsAffect > 0)
                     {
-                        vInEmpresaCorrelative = vInEmpresaCorrelative + 1;
+                        intExito = intExito + 1;
                     }
-                    if (vInEmpresaCorrelative == 1)
+                    if (intExito == 1)
                     {
                         vObjTran.Commit();
                     }
@@ -203,7 +203,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlConnection vObjCon = new SqlConnection(DBCCapaDatos.pStrConString);
             vObjCon.Open();
             int vIntRowsAffect = 0;
-            int vInEmpresaCorrelative = 0;
+            int intExito = 0;
             pIntRowsAfect = 0;
 
             SqlCommand vObjCom = new SqlCommand();
@@ -227,10 +227,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     vIntRowsAffect = vObjCom.ExecuteNonQuery();
                     if (vIntRowsAffect > 0)
                     {
-                        vInEmpresaCorrelative = vInEmpresaCorrelative + 1;
+                        intExito = intExito + 1;
                     }
                     // A delete that matched no row is rolled back and reported as false.
-                    if (vInEmpresaCorrelative == 1)
+                    if (intExito == 1)
                     {
                         vObjTran.Commit();
                     }
