@@ -26,13 +26,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             Int32 LintContRegAfect = 0;
 
             pIntRowsAfect = 0; SqlCommand Sqlcmd = new SqlCommand();
-            SqlTransaction CapturaConsulta = SqlCon.BeginTransaction();
+            SqlTransaction tran = SqlCon.BeginTransaction();
 
             try
             {
 
                 Sqlcmd.Connection = SqlCon;
-                Sqlcmd.Transaction = CapturaConsulta;
+                Sqlcmd.Transaction = tran;
                 Sqlcmd.CommandType = CommandType.StoredProcedure;
                 Sqlcmd.CommandText = "planillas.SPU_INSERTAR_tactividad";
                 
@@ -87,11 +87,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // rows rolls back and the method returns false.
                     if (LintContRegAfect == 1)
                     {
-                        CapturaConsulta.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        CapturaConsulta.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -99,7 +99,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    CapturaConsulta.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tactividad", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -132,12 +132,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             Int32 LintContRegAfect = 0;
 
             pIntRowsAfect = 0; SqlCommand Sqlcmd = new SqlCommand();
-            SqlTransaction CapturaConsulta = SqlCon.BeginTransaction();
+            SqlTransaction tran = SqlCon.BeginTransaction();
 
             try
             {
                 Sqlcmd.Connection = SqlCon;
-                Sqlcmd.Transaction = CapturaConsulta;
+                Sqlcmd.Transaction = tran;
                 Sqlcmd.CommandType = CommandType.StoredProcedure;
                 Sqlcmd.CommandText = "planillas.SPU_ACTUALIZAR_tactividad";
 
@@ -180,11 +180,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // returns false otherwise.
                     if (LintContRegAfect == 1)
                     {
-                        CapturaConsulta.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        CapturaConsulta.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -192,7 +192,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    CapturaConsulta.Rollback();
+                    tran.Rollback();
                     // The alert title is shared with the insert, so an update failure shows the
                     // insert caption.
                     TalriMex.UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tactividad", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -225,12 +225,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             Int32 LintContRegAfect = 0;
 
             pIntRowsAfect = 0; SqlCommand Sqlcmd = new SqlCommand();
-            SqlTransaction CapturaConsulta = SqlCon.BeginTransaction();
+            SqlTransaction tran = SqlCon.BeginTransaction();
 
             try
             {
                 Sqlcmd.Connection = SqlCon;
-                Sqlcmd.Transaction = CapturaConsulta;
+                Sqlcmd.Transaction = tran;
                 Sqlcmd.CommandType = CommandType.StoredProcedure;
                 Sqlcmd.CommandText = "planillas.SPU_ELIMINAR_tactividad";
 
@@ -249,11 +249,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // nothing rolls back and returns false.
                     if (LintContRegAfect == 1)
                     {
-                        CapturaConsulta.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        CapturaConsulta.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -261,7 +261,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    CapturaConsulta.Rollback();
+                    tran.Rollback();
                     // The alert title is shared with the insert, so a delete failure shows the
                     // insert caption.
                     TalriMex.UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tactividad", MessageBoxButtons.OK, MessageBoxIcon.Error);
