@@ -31,11 +31,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             SqlCommand cmd = new();
             // The command must carry this transaction; SqlClient rejects commands on a connection
             // with a pending transaction unless Transaction is set.
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_INSERTAR_TSUNAT_TUNIDADES_MEDIDA_KARDEX"; // Nombre del SP en SQL                    
@@ -60,11 +60,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // row was affected.
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
@@ -73,7 +73,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Rolls back work from a procedure that failed partway; the outer catch then
                     // only sees errors raised before execution or by this rollback.
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN TSUNAT_TUNIDADES_MEDIDA_KARDEX",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
@@ -109,11 +109,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intTransRecibos = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new();
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ACTUALIZAR_TSUNAT_TUNIDADES_MEDIDA_KARDEX"; // Nombre del SP en SQL                
@@ -133,18 +133,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
                 }
                 catch (Exception err)
                 {
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN TSUNAT_TUNIDADES_MEDIDA_KARDEX",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
@@ -177,11 +177,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intTransRecibos = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new();
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ELIMINAR_TSUNAT_TUNIDADES_MEDIDA_KARDEX"; // Nombre del SP en SQL                                    
@@ -198,18 +198,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
                 }
                 catch (Exception err)
                 {
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN TSUNAT_TUNIDADES_MEDIDA_KARDEX",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);

@@ -27,11 +27,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intTransRecibos = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new();
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_INSERTAR_ttarea_diagnostico"; // Nombre del SP en SQL                    
@@ -64,11 +64,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // is rolled back and the method returns false.
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
@@ -77,7 +77,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // Undoes anything the procedure wrote before failing, then shows the SQL error
                     // text to the user.
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN ttarea_diagnostico",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
@@ -113,11 +113,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intTransRecibos = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new();
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ACTUALIZAR_ttarea_diagnostico"; // Nombre del SP en SQL                
@@ -141,18 +141,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
                 }
                 catch (Exception err)
                 {
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN ttarea_diagnostico",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
@@ -186,11 +186,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             int intTransRecibos = 0;
             pIntRowsAfect = 0;
             SqlCommand cmd = new();
-            SqlTransaction myCMD = cn.BeginTransaction();
+            SqlTransaction tran = cn.BeginTransaction();
             try
             {
                 cmd.Connection = cn;
-                cmd.Transaction = myCMD;
+                cmd.Transaction = tran;
                 cmd.CommandType = CommandType.StoredProcedure;
 
                 cmd.CommandText = "SPU_ELIMINAR_ttarea_diagnostico"; // Nombre del SP en SQL                                    
@@ -211,18 +211,18 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // this still commits; 0 rows rolls back.
                     if (intTransRecibos == 1)
                     {
-                        myCMD.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        myCMD.Rollback();
+                        tran.Rollback();
                         return false;
                     }
                     return true;
                 }
                 catch (Exception err)
                 {
-                    myCMD.Rollback();
+                    tran.Rollback();
                     TalriMex.UT_Alertas.Show(err.Message, "ERROR AL INSERTAR EN ttarea_diagnostico",
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
