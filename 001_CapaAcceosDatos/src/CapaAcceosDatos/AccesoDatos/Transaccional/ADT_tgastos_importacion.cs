@@ -37,12 +37,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             // The command below is bound to this transaction. SqlClient rejects a command on a
             // connection with a pending transaction unless that transaction is assigned to it.
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_INSERTAR_tgastos_importacion";
 
@@ -73,11 +73,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -85,7 +85,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tgastos_importacion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -119,12 +119,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             SqlCommand vSCmd = new SqlCommand();
 
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_ACTUALIZAR_tgastos_importacion";
 
@@ -152,11 +152,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -164,7 +164,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tgastos_importacion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -197,13 +197,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             SqlCommand vSCmd = new SqlCommand();
 
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
 
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_ELIMINAR_tgastos_importacion";
 
@@ -224,11 +224,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -236,7 +236,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tgastos_importacion", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }

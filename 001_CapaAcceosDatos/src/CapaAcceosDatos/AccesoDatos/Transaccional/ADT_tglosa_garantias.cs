@@ -32,12 +32,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             SqlCommand vSCmd = new SqlCommand();
 
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_INSERTAR_tglosa_garantias";
 
@@ -65,11 +65,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -77,7 +77,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tglosa_garantias", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -111,12 +111,12 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             SqlCommand vSCmd = new SqlCommand();
 
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_ACTUALIZAR_tglosa_garantias";
 
@@ -141,11 +141,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -153,7 +153,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tglosa_garantias", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -185,13 +185,13 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
             SqlCommand vSCmd = new SqlCommand();
 
-            SqlTransaction pGuardar = vSConn.BeginTransaction();
+            SqlTransaction tran = vSConn.BeginTransaction();
 
             try
             {
 
                 vSCmd.Connection = vSConn;
-                vSCmd.Transaction = pGuardar;
+                vSCmd.Transaction = tran;
                 vSCmd.CommandType = CommandType.StoredProcedure;
                 vSCmd.CommandText = "SPU_ELIMINAR_tglosa_garantias";
 
@@ -211,11 +211,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                     if (intExito == 1)
                     {
-                        pGuardar.Commit();
+                        tran.Commit();
                     }
                     else
                     {
-                        pGuardar.Rollback();
+                        tran.Rollback();
                         return false;
                     }
 
@@ -223,7 +223,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 }
                 catch (Exception ex)
                 {
-                    pGuardar.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN tglosa_garantias", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
