@@ -20,20 +20,20 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         public List<ENT_TCARGA_COMPRAS_EXCEL> getListarTCARGA_COMPRAS_EXCEL(string pStrCia, int? pIntid)
         {
             using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
-            using SqlCommand objSqlLector = new SqlCommand();
+            using SqlCommand objSqlCommand = new SqlCommand();
             objSqlConnection.Open();
             List<ENT_TCARGA_COMPRAS_EXCEL> lista = null;
 
-            objSqlLector.Connection = objSqlConnection;
-            objSqlLector.CommandType = CommandType.StoredProcedure;
-            objSqlLector.CommandText = "SPU_LISTAR_TCARGA_COMPRAS_EXCEL";
+            objSqlCommand.Connection = objSqlConnection;
+            objSqlCommand.CommandType = CommandType.StoredProcedure;
+            objSqlCommand.CommandText = "SPU_LISTAR_TCARGA_COMPRAS_EXCEL";
 
-            objSqlLector.Parameters.Add(new SqlParameter("@pCia", SqlDbType.VarChar)).Value = pStrCia == null || pStrCia == "" ? DBNull.Value : (Object)pStrCia;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pCia", SqlDbType.VarChar)).Value = pStrCia == null || pStrCia == "" ? DBNull.Value : (Object)pStrCia;
             // The single | evaluates both operands; a null id makes the zero comparison false, so
             // the null test alone decides.
-            objSqlLector.Parameters.Add(new SqlParameter("@pid", SqlDbType.Int)).Value = pIntid == null | pIntid == 0 ? DBNull.Value : pIntid;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pid", SqlDbType.Int)).Value = pIntid == null | pIntid == 0 ? DBNull.Value : pIntid;
 
-            using (SqlDataReader objRegistro = objSqlLector.ExecuteReader())
+            using (SqlDataReader objRegistro = objSqlCommand.ExecuteReader())
             {
                 int pid = objRegistro.GetOrdinal("id");
                 int pempresa = objRegistro.GetOrdinal("empresa");

@@ -19,18 +19,18 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
-            SqlCommand objSqlLector = new SqlCommand();
+            SqlCommand objSqlCommand = new SqlCommand();
             List<ENT_TCARGA_EXCEL> lista = null;
 
-            objSqlLector.Connection = objSqlConnection;
-            objSqlLector.CommandType = CommandType.StoredProcedure;
-            objSqlLector.CommandText = "SPU_LISTAR_TCARGA_EXCEL";
+            objSqlCommand.Connection = objSqlConnection;
+            objSqlCommand.CommandType = CommandType.StoredProcedure;
+            objSqlCommand.CommandText = "SPU_LISTAR_TCARGA_EXCEL";
 
             // The single | evaluates both sides; a null id makes the zero test false, so only the
             // null check decides.
-            objSqlLector.Parameters.Add(new SqlParameter("@pid", SqlDbType.Int)).Value = pIntid == null | pIntid == 0 ? DBNull.Value : pIntid;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pid", SqlDbType.Int)).Value = pIntid == null | pIntid == 0 ? DBNull.Value : pIntid;
 
-            using (SqlDataReader objRegistro = objSqlLector.ExecuteReader())
+            using (SqlDataReader objRegistro = objSqlCommand.ExecuteReader())
             {
                 int pid = objRegistro.GetOrdinal("id");
                 int pempresa = objRegistro.GetOrdinal("empresa");

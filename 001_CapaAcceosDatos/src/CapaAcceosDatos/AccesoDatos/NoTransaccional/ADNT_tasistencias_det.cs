@@ -23,19 +23,19 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
-            SqlCommand objSqlLector = new SqlCommand();
+            SqlCommand objSqlCommand = new SqlCommand();
             List<ENT_tasistencias_det> lista = null;
 
-            objSqlLector.Connection = objSqlConnection;
-            objSqlLector.CommandType = CommandType.StoredProcedure;
-            objSqlLector.CommandText = "planillas.SPU_LISTAR_tasistencias_det";
+            objSqlCommand.Connection = objSqlConnection;
+            objSqlCommand.CommandType = CommandType.StoredProcedure;
+            objSqlCommand.CommandText = "planillas.SPU_LISTAR_tasistencias_det";
 
             // The single | evaluates both sides; with a null argument the comparison to zero is
             // false, so the result still depends only on the null test.
-            objSqlLector.Parameters.Add(new SqlParameter("@ptad_id", SqlDbType.Int)).Value = pInttad_id==null | pInttad_id == 0 ? DBNull.Value : pInttad_id;
-            objSqlLector.Parameters.Add(new SqlParameter("@ptad_item", SqlDbType.Int)).Value = pInttad_item == null | pInttad_item == 0 ? DBNull.Value : pInttad_item;
+            objSqlCommand.Parameters.Add(new SqlParameter("@ptad_id", SqlDbType.Int)).Value = pInttad_id==null | pInttad_id == 0 ? DBNull.Value : pInttad_id;
+            objSqlCommand.Parameters.Add(new SqlParameter("@ptad_item", SqlDbType.Int)).Value = pInttad_item == null | pInttad_item == 0 ? DBNull.Value : pInttad_item;
 
-            using (SqlDataReader objRegistro = objSqlLector.ExecuteReader())
+            using (SqlDataReader objRegistro = objSqlCommand.ExecuteReader())
             {
                 int ptad_id = objRegistro.GetOrdinal("tad_id");
                 int ptad_item = objRegistro.GetOrdinal("tad_item");

@@ -20,21 +20,21 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
-            SqlCommand objSqlLector = new SqlCommand();
+            SqlCommand objSqlCommand = new SqlCommand();
             List<ENT_tautorizacion_general> lista = null;
 
-            objSqlLector.Connection = objSqlConnection;
-            objSqlLector.CommandType = CommandType.StoredProcedure;
-            objSqlLector.CommandText = "SPU_LISTAR_tautorizacion_general";
+            objSqlCommand.Connection = objSqlConnection;
+            objSqlCommand.CommandType = CommandType.StoredProcedure;
+            objSqlCommand.CommandText = "SPU_LISTAR_tautorizacion_general";
 
             // The cast to Object lets both branches of the conditional share a type, because
             // DBNull and string have no common type otherwise.
-            objSqlLector.Parameters.Add(new SqlParameter("@pautorizacion_codigo", SqlDbType.VarChar)).Value = pStrautorizacion_codigo == null || pStrautorizacion_codigo == "" ? DBNull.Value : (Object)pStrautorizacion_codigo;
-            objSqlLector.Parameters.Add(new SqlParameter("@pautorizacion_origen", SqlDbType.VarChar)).Value = pStrautorizacion_origen == null || pStrautorizacion_origen == "" ? DBNull.Value : (Object)pStrautorizacion_origen;
-            objSqlLector.Parameters.Add(new SqlParameter("@pautorizacion_destino", SqlDbType.VarChar)).Value = pStrautorizacion_destino == null || pStrautorizacion_destino == "" ? DBNull.Value : (Object)pStrautorizacion_destino;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pautorizacion_codigo", SqlDbType.VarChar)).Value = pStrautorizacion_codigo == null || pStrautorizacion_codigo == "" ? DBNull.Value : (Object)pStrautorizacion_codigo;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pautorizacion_origen", SqlDbType.VarChar)).Value = pStrautorizacion_origen == null || pStrautorizacion_origen == "" ? DBNull.Value : (Object)pStrautorizacion_origen;
+            objSqlCommand.Parameters.Add(new SqlParameter("@pautorizacion_destino", SqlDbType.VarChar)).Value = pStrautorizacion_destino == null || pStrautorizacion_destino == "" ? DBNull.Value : (Object)pStrautorizacion_destino;
 
 
-            using (SqlDataReader objRegistro = objSqlLector.ExecuteReader())
+            using (SqlDataReader objRegistro = objSqlCommand.ExecuteReader())
             {
                 int pautorizacion_codigo = objRegistro.GetOrdinal("autorizacion_codigo");
                 int pautorizacion_origen = objRegistro.GetOrdinal("autorizacion_origen");

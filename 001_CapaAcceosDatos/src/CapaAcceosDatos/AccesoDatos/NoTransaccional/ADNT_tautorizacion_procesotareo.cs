@@ -21,20 +21,20 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
         {
             using SqlConnection objSqlConnection = new SqlConnection(DBCCapaDatos.pStrConString);
             objSqlConnection.Open();
-            SqlCommand objSqlLector = new SqlCommand();
+            SqlCommand objSqlCommand = new SqlCommand();
             List<ENT_tautorizacion_procesotareo> lista = null;
 
-            objSqlLector.Connection = objSqlConnection;
-            objSqlLector.CommandType = CommandType.StoredProcedure;
-            objSqlLector.CommandText = "SPU_LISTAR_tautorizacion_procesotareo";
+            objSqlCommand.Connection = objSqlConnection;
+            objSqlCommand.CommandType = CommandType.StoredProcedure;
+            objSqlCommand.CommandText = "SPU_LISTAR_tautorizacion_procesotareo";
 
             // A null or empty filter goes to the procedure as NULL.
-            objSqlLector.Parameters.Add(new SqlParameter("@ptsp_empresa", SqlDbType.VarChar)).Value = pStrtsp_empresa == null || pStrtsp_empresa == "" ? DBNull.Value : (Object)pStrtsp_empresa;
-            objSqlLector.Parameters.Add(new SqlParameter("@ptsp_idunidadoperativa", SqlDbType.VarChar)).Value = pStrtsp_idunidadoperativa == null || pStrtsp_idunidadoperativa == "" ? DBNull.Value : (Object)pStrtsp_idunidadoperativa;
-            objSqlLector.Parameters.Add(new SqlParameter("@ptsp_idusuario", SqlDbType.VarChar)).Value = pStrtsp_idusuario == null || pStrtsp_idusuario == "" ? DBNull.Value : (Object)pStrtsp_idusuario;
+            objSqlCommand.Parameters.Add(new SqlParameter("@ptsp_empresa", SqlDbType.VarChar)).Value = pStrtsp_empresa == null || pStrtsp_empresa == "" ? DBNull.Value : (Object)pStrtsp_empresa;
+            objSqlCommand.Parameters.Add(new SqlParameter("@ptsp_idunidadoperativa", SqlDbType.VarChar)).Value = pStrtsp_idunidadoperativa == null || pStrtsp_idunidadoperativa == "" ? DBNull.Value : (Object)pStrtsp_idunidadoperativa;
+            objSqlCommand.Parameters.Add(new SqlParameter("@ptsp_idusuario", SqlDbType.VarChar)).Value = pStrtsp_idusuario == null || pStrtsp_idusuario == "" ? DBNull.Value : (Object)pStrtsp_idusuario;
 
 
-            using (SqlDataReader objRegistro = objSqlLector.ExecuteReader())
+            using (SqlDataReader objRegistro = objSqlCommand.ExecuteReader())
             {
                 int ptsp_empresa = objRegistro.GetOrdinal("tsp_empresa");
                 int ptsp_idunidadoperativa = objRegistro.GetOrdinal("tsp_idunidadoperativa");
