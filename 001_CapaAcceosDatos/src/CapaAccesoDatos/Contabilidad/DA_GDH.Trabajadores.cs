@@ -28,20 +28,20 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
                     // If there are no rows, the loop is skipped and the empty list is returned.
                     // The reader is still closed below.
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_MAXIMO_CODIGO(LE_dr_Dependiente);
+                            LEN_Registro = new BE_MAXIMO_CODIGO(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -72,18 +72,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_IR_REGISTROS(LE_dr_Dependiente);
+                            LEN_Registro = new BE_IR_REGISTROS(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -130,18 +130,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_TTIPO_AFP(LE_dr_Dependiente);
+                            LEN_Registro = new BE_TTIPO_AFP(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -184,18 +184,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_TTRABAJADORES(LE_dr_Dependiente);
+                            LEN_Registro = new BE_TTRABAJADORES(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -253,18 +253,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_TTRABAJADORES_EVENTUAL(LE_dr_Dependiente);
+                            LEN_Registro = new BE_TTRABAJADORES_EVENTUAL(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -358,18 +358,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_IR_REGISTROS(LE_dr_Dependiente);
+                            LEN_Registro = new BE_IR_REGISTROS(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -396,18 +396,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_IR_REGISTROS(LE_dr_Dependiente);
+                            LEN_Registro = new BE_IR_REGISTROS(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -443,20 +443,20 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
                             // Only the first row's MAXIMO_NUMERO is read, and the loop stops
                             // there. Convert.ToString turns a database NULL into an empty string,
                             // so the caller sees "" for no rows, a NULL value or an error alike.
-                            LN_return = Convert.ToString(LE_dr_Dependiente["MAXIMO_NUMERO"]);
+                            LN_return = Convert.ToString(dr["MAXIMO_NUMERO"]);
                             break;
 
                         }
-                        LE_dr_Dependiente.Close();
+                        dr.Close();
                     }
                 }
                 catch (Exception LN_Error)
@@ -490,19 +490,19 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
                             // Only the first row counts. Any later rows the procedure returns are
                             // ignored.
-                            LN_return = Convert.ToString(LE_dr_Dependiente["MAXIMO_NUMERO"]);
+                            LN_return = Convert.ToString(dr["MAXIMO_NUMERO"]);
                             break;
 
                         }
-                        LE_dr_Dependiente.Close();
+                        dr.Close();
                     }
                 }
                 catch (Exception LN_Error)
@@ -602,18 +602,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_MAXIMO_CODIGO(LE_dr_Dependiente);
+                            LEN_Registro = new BE_MAXIMO_CODIGO(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -643,18 +643,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_MAXIMO_CODIGO(LE_dr_Dependiente);
+                            LEN_Registro = new BE_MAXIMO_CODIGO(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
@@ -693,18 +693,18 @@ namespace CapaAccesoDatos.Contabilidad
 
                 try
                 {
-                    SqlDataReader LE_dr_Dependiente = ComandoSql.ExecuteReader();
+                    SqlDataReader dr = ComandoSql.ExecuteReader();
 
-                    if (LE_dr_Dependiente.HasRows)
+                    if (dr.HasRows)
                     {
-                        while (LE_dr_Dependiente.Read())
+                        while (dr.Read())
                         {
-                            LEN_Registro = new BE_TCARGOS(LE_dr_Dependiente);
+                            LEN_Registro = new BE_TCARGOS(dr);
                             LB_Registros.Add(LEN_Registro);
 
                         }
                     }
-                    LE_dr_Dependiente.Close();
+                    dr.Close();
                 }
                 catch (Exception LN_Error)
                 {
