@@ -37,13 +37,13 @@ namespace Datos
                 // escape this method rather than land in SqlError.
                 try
                 {
-                    SqlDataReader Tabla = this.ComandoSql.ExecuteReader();
-                    if (Tabla.HasRows)
+                    SqlDataReader reader = this.ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (Tabla.Read())
-                            Consulta.Add(new BE_venta_resumen_sunat(Tabla));
+                        while (reader.Read())
+                            Consulta.Add(new BE_venta_resumen_sunat(reader));
                     }
-                    Tabla.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -76,10 +76,10 @@ namespace Datos
 
                 try
                 {
-                    SqlDataReader Tabla = this.ComandoSql.ExecuteReader();
-                    if (Tabla.HasRows && Tabla.Read())
-                        correlativo = Convert.ToString(Tabla["correlativo"]);
-                    Tabla.Close();
+                    SqlDataReader reader = this.ComandoSql.ExecuteReader();
+                    if (reader.HasRows && reader.Read())
+                        correlativo = Convert.ToString(reader["correlativo"]);
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {
@@ -264,10 +264,10 @@ namespace Datos
 
                 try
                 {
-                    SqlDataReader Tabla = this.ComandoSql.ExecuteReader();
-                    if (Tabla.HasRows)
+                    SqlDataReader reader = this.ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (Tabla.Read())
+                        while (reader.Read())
                         {
                             Entidades.Trventas_cab item = new Entidades.Trventas_cab();
                             // BlanquearCampo sets the starting values. Any column that fails to
@@ -277,34 +277,34 @@ namespace Datos
                             // Each field has its own try, so a missing column or a bad value skips
                             // only that field and the row is still added. Convert.ToString turns
                             // DB null into "", so text fields come back empty, not null.
-                            try { item.trv_empresa = Convert.ToString(Tabla["trv_empresa"]).Trim(); } catch { }
-                            try { item.trv_periodo = Convert.ToString(Tabla["trv_periodo"]).Trim(); } catch { }
-                            try { item.trv_tipo = Convert.ToString(Tabla["trv_tipo"]).Trim(); } catch { }
-                            try { item.trv_registro = Convert.ToString(Tabla["trv_registro"]).Trim(); } catch { }
-                            try { item.trv_sdoc = Convert.ToString(Tabla["trv_sdoc"]).Trim(); } catch { }
-                            try { item.trv_ndoc = Convert.ToString(Tabla["trv_ndoc"]).Trim(); } catch { }
-                            try { item.ndoc_formato_sunat = Convert.ToString(Tabla["ndoc_formato_sunat"]).Trim(); } catch { }
+                            try { item.trv_empresa = Convert.ToString(reader["trv_empresa"]).Trim(); } catch { }
+                            try { item.trv_periodo = Convert.ToString(reader["trv_periodo"]).Trim(); } catch { }
+                            try { item.trv_tipo = Convert.ToString(reader["trv_tipo"]).Trim(); } catch { }
+                            try { item.trv_registro = Convert.ToString(reader["trv_registro"]).Trim(); } catch { }
+                            try { item.trv_sdoc = Convert.ToString(reader["trv_sdoc"]).Trim(); } catch { }
+                            try { item.trv_ndoc = Convert.ToString(reader["trv_ndoc"]).Trim(); } catch { }
+                            try { item.ndoc_formato_sunat = Convert.ToString(reader["ndoc_formato_sunat"]).Trim(); } catch { }
                             // Convert.ToDateTime throws on DB null, so a null emission date keeps
                             // the BlanquearCampo value.
-                            try { item.trv_femision = Convert.ToDateTime(Tabla["trv_femision"]); } catch { }
-                            try { item.trv_moneda = Convert.ToString(Tabla["trv_moneda"]).Trim(); } catch { }
-                            try { item.c_moneda_sunat = Convert.ToString(Tabla["c_moneda_sunat"]).Trim(); } catch { }
+                            try { item.trv_femision = Convert.ToDateTime(reader["trv_femision"]); } catch { }
+                            try { item.trv_moneda = Convert.ToString(reader["trv_moneda"]).Trim(); } catch { }
+                            try { item.c_moneda_sunat = Convert.ToString(reader["c_moneda_sunat"]).Trim(); } catch { }
                             // Convert.ToDecimal also throws on DB null, so a null amount keeps the
                             // starting value set by BlanquearCampo.
-                            try { item.trv_vventa1 = Convert.ToDecimal(Tabla["trv_vventa1"]); } catch { }
-                            try { item.trv_igv1 = Convert.ToDecimal(Tabla["trv_igv1"]); } catch { }
-                            try { item.trv_total1 = Convert.ToDecimal(Tabla["trv_total1"]); } catch { }
-                            try { item.trv_vventa2 = Convert.ToDecimal(Tabla["trv_vventa2"]); } catch { }
-                            try { item.trv_igv2 = Convert.ToDecimal(Tabla["trv_igv2"]); } catch { }
-                            try { item.trv_total2 = Convert.ToDecimal(Tabla["trv_total2"]); } catch { }
-                            try { item.detctacta_codigo = Convert.ToString(Tabla["detctacta_codigo"]).Trim(); } catch { }
-                            try { item.detctacta_nombre = Convert.ToString(Tabla["detctacta_nombre"]).Trim(); } catch { }
-                            try { item.tipo_documento_sunat = Convert.ToString(Tabla["tipo_documento_sunat"]).Trim(); } catch { }
+                            try { item.trv_vventa1 = Convert.ToDecimal(reader["trv_vventa1"]); } catch { }
+                            try { item.trv_igv1 = Convert.ToDecimal(reader["trv_igv1"]); } catch { }
+                            try { item.trv_total1 = Convert.ToDecimal(reader["trv_total1"]); } catch { }
+                            try { item.trv_vventa2 = Convert.ToDecimal(reader["trv_vventa2"]); } catch { }
+                            try { item.trv_igv2 = Convert.ToDecimal(reader["trv_igv2"]); } catch { }
+                            try { item.trv_total2 = Convert.ToDecimal(reader["trv_total2"]); } catch { }
+                            try { item.detctacta_codigo = Convert.ToString(reader["detctacta_codigo"]).Trim(); } catch { }
+                            try { item.detctacta_nombre = Convert.ToString(reader["detctacta_nombre"]).Trim(); } catch { }
+                            try { item.tipo_documento_sunat = Convert.ToString(reader["tipo_documento_sunat"]).Trim(); } catch { }
 
                             Lista.Add(item);
                         }
                     }
-                    Tabla.Close();
+                    reader.Close();
                 }
                 catch (Exception ex)
                 {

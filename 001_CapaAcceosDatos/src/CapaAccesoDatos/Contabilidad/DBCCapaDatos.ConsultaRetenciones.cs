@@ -229,74 +229,74 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@numerodoclike", SqlDbType.VarChar, string.IsNullOrEmpty(numerodoclike) ? ToDBNull(null) : numerodoclike);
                 try
                 {
-                    SqlDataReader _item = ComandoSql.ExecuteReader();
+                    SqlDataReader reader = ComandoSql.ExecuteReader();
                     // The schema is read before any row so the recorded field lengths are set from
                     // the result's column metadata even when the query returns no rows. They go
                     // into shared GlobalesVariables fields, so each call overwrites the values
                     // left by the previous one.
-                    DataTable _tdata = _item.GetSchemaTable();
+                    DataTable _tdata = reader.GetSchemaTable();
                     //--Obtiene Longitud Campos--
                     GlobalesVariables.length_Tretenciones_Cab_trr_sfactu = RowFieldLength(_tdata, "trr_sfactu");
                     GlobalesVariables.length_Tretenciones_Cab_trr_nfactu = RowFieldLength(_tdata, "trr_nfactu");
                     GlobalesVariables.length_Tretenciones_Cab_detctacta_codigo = RowFieldLength(_tdata, "detctacta_codigo");
-                    if (_item.HasRows)
+                    if (reader.HasRows)
                     {
                         #region Datos
-                        while (_item.Read())
+                        while (reader.Read())
                         {
                             _temp = new Tretenciones_Cab();
-                            _temp.trr_ccia = Convert.ToString(_item["trr_ccia"]);
-                            _temp.trr_cperiodo = Convert.ToString(_item["trr_cperiodo"]);
-                            _temp.trr_ncom = Convert.ToString(_item["trr_ncom"]);
-                            _temp.trr_idcta = Convert.ToInt32(_item["trr_idcta"]);
-                            _temp.trr_tidoc = Convert.ToString(_item["trr_tidoc"]);
-                            _temp.trr_sfactu = Convert.ToString(_item["trr_sfactu"]);
-                            _temp.trr_nfactu = Convert.ToString(_item["trr_nfactu"]);
-                            _temp.trr_fcom = Convert.ToDateTime(_item["trr_fcom"]);
+                            _temp.trr_ccia = Convert.ToString(reader["trr_ccia"]);
+                            _temp.trr_cperiodo = Convert.ToString(reader["trr_cperiodo"]);
+                            _temp.trr_ncom = Convert.ToString(reader["trr_ncom"]);
+                            _temp.trr_idcta = Convert.ToInt32(reader["trr_idcta"]);
+                            _temp.trr_tidoc = Convert.ToString(reader["trr_tidoc"]);
+                            _temp.trr_sfactu = Convert.ToString(reader["trr_sfactu"]);
+                            _temp.trr_nfactu = Convert.ToString(reader["trr_nfactu"]);
+                            _temp.trr_fcom = Convert.ToDateTime(reader["trr_fcom"]);
                             // Both DBNull and an empty value turn into "" through ToString, so
                             // either one leaves the date null. Calling Convert.ToDateTime on
                             // DBNull would throw and end the whole read.
-                            if (_item["trr_fcome"].ToString().Trim().Length == 0)
+                            if (reader["trr_fcome"].ToString().Trim().Length == 0)
                             { _temp.trr_fcome = null; }
                             else
-                            { _temp.trr_fcome = Convert.ToDateTime(_item["trr_fcome"]); }
-                            _temp.trr_moneda = Convert.ToString(_item["trr_moneda"]);
-                            _temp.trr_tcam = Convert.ToDecimal(_item["trr_tcam"]);
-                            _temp.trr_mpago1 = Convert.ToDecimal(_item["trr_mpago1"]);
-                            _temp.trr_impret1 = Convert.ToDecimal(_item["trr_impret1"]);
-                            _temp.trr_mpago2 = Convert.ToDecimal(_item["trr_mpago2"]);
-                            _temp.trr_impret2 = Convert.ToDecimal(_item["trr_impret2"]);
-                            _temp.trr_idglosa = Convert.ToInt32(_item["trr_idglosa"]);
-                            _temp.trr_flag = Convert.ToInt32(_item["trr_flag"]);
-                            _temp.trr_porcretencion = Convert.ToDecimal(_item["trr_porcretencion"]);
-                            _temp.detctacta_codigo = Convert.ToString(_item["detctacta_codigo"]);
-                            _temp.nom_proveedor = Convert.ToString(_item["nom_proveedor"]);
-                            _temp.d_buencontribuyente = Convert.ToString(_item["d_buencontribuyente"]);
-                            _temp.d_agenteretencion = Convert.ToString(_item["d_agenteretencion"]);
-                            _temp.d_agentepercepcion = Convert.ToString(_item["d_agentepercepcion"]);
-                            _temp.destado_3 = Convert.ToString(_item["destado_3"]);
-                            _temp.trr_didglosa = Convert.ToString(_item["trr_didglosa"]);
-                            _temp.trr_dnumerodocumento = Convert.ToString(_item["trr_dnumerodocumento"]);
-                            _temp.trr_siglamoneda = Convert.ToString(_item["trr_siglamoneda"]);
-                            _temp.trr_dglosa = Convert.ToString(_item["trr_dglosa"]);
-                            _temp.trr_id_registro = Convert.ToInt32(_item["trr_id_registro"]);
-                            _temp.trr_registro_asiento = Convert.ToString(_item["trr_registro_asiento"]);
-                            _temp.trr_clase_cambio = Convert.ToString(_item["trr_clase_cambio"]);
+                            { _temp.trr_fcome = Convert.ToDateTime(reader["trr_fcome"]); }
+                            _temp.trr_moneda = Convert.ToString(reader["trr_moneda"]);
+                            _temp.trr_tcam = Convert.ToDecimal(reader["trr_tcam"]);
+                            _temp.trr_mpago1 = Convert.ToDecimal(reader["trr_mpago1"]);
+                            _temp.trr_impret1 = Convert.ToDecimal(reader["trr_impret1"]);
+                            _temp.trr_mpago2 = Convert.ToDecimal(reader["trr_mpago2"]);
+                            _temp.trr_impret2 = Convert.ToDecimal(reader["trr_impret2"]);
+                            _temp.trr_idglosa = Convert.ToInt32(reader["trr_idglosa"]);
+                            _temp.trr_flag = Convert.ToInt32(reader["trr_flag"]);
+                            _temp.trr_porcretencion = Convert.ToDecimal(reader["trr_porcretencion"]);
+                            _temp.detctacta_codigo = Convert.ToString(reader["detctacta_codigo"]);
+                            _temp.nom_proveedor = Convert.ToString(reader["nom_proveedor"]);
+                            _temp.d_buencontribuyente = Convert.ToString(reader["d_buencontribuyente"]);
+                            _temp.d_agenteretencion = Convert.ToString(reader["d_agenteretencion"]);
+                            _temp.d_agentepercepcion = Convert.ToString(reader["d_agentepercepcion"]);
+                            _temp.destado_3 = Convert.ToString(reader["destado_3"]);
+                            _temp.trr_didglosa = Convert.ToString(reader["trr_didglosa"]);
+                            _temp.trr_dnumerodocumento = Convert.ToString(reader["trr_dnumerodocumento"]);
+                            _temp.trr_siglamoneda = Convert.ToString(reader["trr_siglamoneda"]);
+                            _temp.trr_dglosa = Convert.ToString(reader["trr_dglosa"]);
+                            _temp.trr_id_registro = Convert.ToInt32(reader["trr_id_registro"]);
+                            _temp.trr_registro_asiento = Convert.ToString(reader["trr_registro_asiento"]);
+                            _temp.trr_clase_cambio = Convert.ToString(reader["trr_clase_cambio"]);
                             // The sent counter is converted with no null check, so a DBNull here
                             // throws and ends the read.
-                            _temp.trr_n_enviado = Convert.ToInt32(_item["trr_n_enviado"]); 
+                            _temp.trr_n_enviado = Convert.ToInt32(reader["trr_n_enviado"]); 
                             // This works like trr_fcome: a missing collection date stays null and
                             // does not become a default DateTime.
-                            if (_item["trr_fcob"].ToString().Trim().Length == 0)
+                            if (reader["trr_fcob"].ToString().Trim().Length == 0)
                             { _temp.trr_fcob = null; }
                             else
-                            { _temp.trr_fcob = Convert.ToDateTime(_item["trr_fcob"]); }
+                            { _temp.trr_fcob = Convert.ToDateTime(reader["trr_fcob"]); }
                             SqlList.Add(_temp);
                         }
                         #endregion
                     }
                     // The reader is closed only on the success path, as in the other queries.
-                    _item.Close();
+                    reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
@@ -328,63 +328,63 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@numerodoc", SqlDbType.Char, string.IsNullOrEmpty(numerodoc) ? ToDBNull(null) : numerodoc);
                 try
                 {
-                    SqlDataReader _item = ComandoSql.ExecuteReader();
-                    DataTable _tdata = _item.GetSchemaTable();
+                    SqlDataReader reader = ComandoSql.ExecuteReader();
+                    DataTable _tdata = reader.GetSchemaTable();
                     //--Obtiene Longitud Campos--
                     GlobalesVariables.length_Tretenciones_Det_trrd_nrodoc = RowFieldLength(_tdata, "trrd_nrodoc");
-                    if (_item.HasRows)
+                    if (reader.HasRows)
                     {
                         #region Datos
-                        while (_item.Read())
+                        while (reader.Read())
                         {
                             _temp = new Tretenciones_Det();
-                            _temp.trrd_ccia = Convert.ToString(_item["trrd_ccia"]);
-                            _temp.trrd_cperiodo = Convert.ToString(_item["trrd_cperiodo"]);
-                            _temp.trrd_ncom = Convert.ToString(_item["trrd_ncom"]);
-                            _temp.trrd_nroitm = Convert.ToString(_item["trrd_nroitm"]);
-                            _temp.trrd_nrodoc = Convert.ToString(_item["trrd_nrodoc"]);
-                            _temp.trrd_tipdoc = Convert.ToString(_item["trrd_tipdoc"]);
+                            _temp.trrd_ccia = Convert.ToString(reader["trrd_ccia"]);
+                            _temp.trrd_cperiodo = Convert.ToString(reader["trrd_cperiodo"]);
+                            _temp.trrd_ncom = Convert.ToString(reader["trrd_ncom"]);
+                            _temp.trrd_nroitm = Convert.ToString(reader["trrd_nroitm"]);
+                            _temp.trrd_nrodoc = Convert.ToString(reader["trrd_nrodoc"]);
+                            _temp.trrd_tipdoc = Convert.ToString(reader["trrd_tipdoc"]);
                             // A missing issue date becomes null and the line is kept. Columns read
                             // with Convert.ToDecimal or ToInt32 have no such guard and throw on
                             // DBNull.
-                            if (_item["trrd_fecemi"].ToString().Trim().Length == 0)
+                            if (reader["trrd_fecemi"].ToString().Trim().Length == 0)
                             { _temp.trrd_fecemi = null; }
                             else
-                            { _temp.trrd_fecemi = Convert.ToDateTime(_item["trrd_fecemi"]); }
-                            _temp.trrd_mpago1 = Convert.ToDecimal(_item["trrd_mpago1"]);
-                            _temp.trrd_mpago2 = Convert.ToDecimal(_item["trrd_mpago2"]);
-                            _temp.trrd_impret1 = Convert.ToDecimal(_item["trrd_impret1"]);
-                            _temp.trrd_impret2 = Convert.ToDecimal(_item["trrd_impret2"]);
-                            _temp.trrd_idccosto = Convert.ToInt32(_item["trrd_idccosto"]);
-                            _temp.trrd_mnddoc = Convert.ToString(_item["trrd_mnddoc"]);
-                            _temp.siglatipdoc_3a = Convert.ToString(_item["siglatipdoc_3a"]);
-                            _temp.dtipdoc_3a = Convert.ToString(_item["dtipdoc_3a"]);
-                            _temp.dtrrd_fecemi = Convert.ToString(_item["dtrrd_fecemi"]);
-                            _temp.dmnddoc_3a = Convert.ToString(_item["dmnddoc_3a"]);
-                            _temp.dccosto = Convert.ToString(_item["dccosto"]);
-                            _temp.trrd_concepto = Convert.ToString(_item["trrd_concepto"]);
-                            _temp.trrd_dconcepto = Convert.ToString(_item["trrd_dconcepto"]);
-                            _temp.trr_id_registro = Convert.ToInt32(_item["trr_id_registro"]);
+                            { _temp.trrd_fecemi = Convert.ToDateTime(reader["trrd_fecemi"]); }
+                            _temp.trrd_mpago1 = Convert.ToDecimal(reader["trrd_mpago1"]);
+                            _temp.trrd_mpago2 = Convert.ToDecimal(reader["trrd_mpago2"]);
+                            _temp.trrd_impret1 = Convert.ToDecimal(reader["trrd_impret1"]);
+                            _temp.trrd_impret2 = Convert.ToDecimal(reader["trrd_impret2"]);
+                            _temp.trrd_idccosto = Convert.ToInt32(reader["trrd_idccosto"]);
+                            _temp.trrd_mnddoc = Convert.ToString(reader["trrd_mnddoc"]);
+                            _temp.siglatipdoc_3a = Convert.ToString(reader["siglatipdoc_3a"]);
+                            _temp.dtipdoc_3a = Convert.ToString(reader["dtipdoc_3a"]);
+                            _temp.dtrrd_fecemi = Convert.ToString(reader["dtrrd_fecemi"]);
+                            _temp.dmnddoc_3a = Convert.ToString(reader["dmnddoc_3a"]);
+                            _temp.dccosto = Convert.ToString(reader["dccosto"]);
+                            _temp.trrd_concepto = Convert.ToString(reader["trrd_concepto"]);
+                            _temp.trrd_dconcepto = Convert.ToString(reader["trrd_dconcepto"]);
+                            _temp.trr_id_registro = Convert.ToInt32(reader["trr_id_registro"]);
                             // The display text follows the date. When there is no due date,
                             // trrd_dfvenc is set to an empty string and the procedure's text
                             // column is ignored, so the two fields always agree.
-                            if (_item["trrd_fvenc"].ToString().Trim().Length == 0)
+                            if (reader["trrd_fvenc"].ToString().Trim().Length == 0)
                             { _temp.trrd_fvenc = null; _temp.trrd_dfvenc = string.Empty; }
                             else
                             {
-                                _temp.trrd_fvenc = Convert.ToDateTime(_item["trrd_fvenc"]);
-                                _temp.trrd_dfvenc = Convert.ToString(_item["trrd_dfvenc"]);
+                                _temp.trrd_fvenc = Convert.ToDateTime(reader["trrd_fvenc"]);
+                                _temp.trrd_dfvenc = Convert.ToString(reader["trrd_dfvenc"]);
                             }
-                            _temp.trrd_codsunat = Convert.ToString(_item["trrd_codsunat"]);
-                            _temp.trrd_tcambio_prov = Convert.ToDecimal(_item["trrd_tcambio_prov"]);
-                            _temp.trrd_montotot_original_1 = Convert.ToDecimal(_item["trrd_montotot_original_1"]);
-                            _temp.trrd_montotot_original_2 = Convert.ToDecimal(_item["trrd_montotot_original_2"]);
-                            _temp.trrd_idcta = Convert.ToInt32(_item["trrd_idcta"]);
+                            _temp.trrd_codsunat = Convert.ToString(reader["trrd_codsunat"]);
+                            _temp.trrd_tcambio_prov = Convert.ToDecimal(reader["trrd_tcambio_prov"]);
+                            _temp.trrd_montotot_original_1 = Convert.ToDecimal(reader["trrd_montotot_original_1"]);
+                            _temp.trrd_montotot_original_2 = Convert.ToDecimal(reader["trrd_montotot_original_2"]);
+                            _temp.trrd_idcta = Convert.ToInt32(reader["trrd_idcta"]);
                             SqlList.Add(_temp);
                         }
                         #endregion
                     }
-                    _item.Close();
+                    reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();

@@ -419,21 +419,21 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_PERIODO", SqlDbType.Char, LP_PERIODO);
                 try
                 {
-                    SqlDataReader LP_Datos = ComandoSql.ExecuteReader();
-                    if (LP_Datos.HasRows)
+                    SqlDataReader reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
                         // Only the first row is read; the break makes this loop act like a single
                         // if.
-                        while (LP_Datos.Read())
+                        while (reader.Read())
                         {
-                            result = Convert.ToString(LP_Datos["MAXIMO_CODIGO"]);
+                            result = Convert.ToString(reader["MAXIMO_CODIGO"]);
                             break;
                         }
 
                     }
                     // The reader is closed before disconnecting. If ExecuteReader or Read throws,
                     // this line is skipped, and the disconnect below still runs.
-                    LP_Datos.Close();
+                    reader.Close();
                 }
                 catch (Exception Err) { this.SqlError = Err.Message; }
                 SqlDesconexion();
@@ -456,17 +456,17 @@ namespace CapaAccesoDatos.Contabilidad
                 AddParametro("@LP_TIPO", SqlDbType.VarChar, LP_TIPO);
                 try
                 {
-                    SqlDataReader LP_Datos = ComandoSql.ExecuteReader();
-                    if (LP_Datos.HasRows)
+                    SqlDataReader reader = ComandoSql.ExecuteReader();
+                    if (reader.HasRows)
                     {
-                        while (LP_Datos.Read())
+                        while (reader.Read())
                         {
-                            result = Convert.ToString(LP_Datos["NUMERO"]);
+                            result = Convert.ToString(reader["NUMERO"]);
                             break;
                         }
 
                     }
-                    LP_Datos.Close();
+                    reader.Close();
                 }
                 catch (Exception Err) { this.SqlError = Err.Message; }
                 SqlDesconexion();
