@@ -243,8 +243,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
     {
         string text = (this.Txtinc_tdoc.Text.Length > 0) ? this.Txtinc_tdoc.Text : "_/*-";
         List<Entidades.Tdocumentos> list = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
-        bool flag = list.ToList().Count<Entidades.Tdocumentos>() > 0;
-        if (flag)
+        if (list.ToList().Count<Entidades.Tdocumentos>() > 0)
         {
             this.Btninc_tdoc.Tag = list.ToList<Entidades.Tdocumentos>()[0].tdoc_codigo.ToString();
             this.Txtinc_tdoc.EditValue = list.ToList<Entidades.Tdocumentos>()[0].tdoc_codigo;
@@ -261,8 +260,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
     {
         string text = (this.Txtinc_identidad.Text.Length > 0) ? this.Txtinc_identidad.Text : "_/*-";
         List<Entidades.Tctacte> list = this.vLogi.USP_TCTACTE_CONSULTA(string.Empty, text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
-        bool flag = list.ToList().Count<Entidades.Tctacte>() > 0;
-        if (flag)
+        if (list.ToList().Count<Entidades.Tctacte>() > 0)
         {
             this.Btninc_identidad.Tag = list.ToList<Entidades.Tctacte>()[0].id_ctacte.ToString();
             this.Txtinc_identidad.EditValue = list.ToList<Entidades.Tctacte>()[0].c_ctacte;
@@ -279,8 +277,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
     {
         string text = (this.Txtinc_idalmacen.Text.Length > 0) ? this.Txtinc_idalmacen.Text : "_/*-";
         List<Entidades.Talmacen> list = this.vLogi.USP_TALMACEN_CONSULTA(string.Empty, text, string.Empty, 0, 0, GlobalesVariables.company);
-        bool flag = list.ToList().Count<Entidades.Talmacen>() > 0;
-        if (flag)
+        if (list.ToList().Count<Entidades.Talmacen>() > 0)
         {
             this.Btninc_idalmacen.Tag = list.ToList<Entidades.Talmacen>()[0].id_almacen.ToString();
             this.Txtinc_idalmacen.EditValue = list.ToList<Entidades.Talmacen>()[0].c_almacen;
@@ -298,8 +295,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
     {
         string text = (this.Txtinc_idccosto.Text.Length > 0) ? this.Txtinc_idccosto.Text : "_/*-";
         List<Entidades.TCENTRO_COSTO> list = this.vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, text, string.Empty, 0, string.Empty);
-        bool flag = list.ToList().Count<Entidades.TCENTRO_COSTO>() > 0;
-        if (flag)
+        if (list.ToList().Count<Entidades.TCENTRO_COSTO>() > 0)
         {
             this.Btninc_idccosto.Tag = list.ToList<Entidades.TCENTRO_COSTO>()[0].id_centro_costo.ToString();
             this.Txtinc_idccosto.EditValue = list.ToList<Entidades.TCENTRO_COSTO>()[0].c_centro_costo;

@@ -46,8 +46,7 @@ namespace Presentacion.Compras
             this.TablaCabecera[0].trc_tipo = this.cbTipoCompra.SelectedValue.ToString();
             // An empty gloss selection is stored as _numerocero instead of being passed to
             // Convert.ToInt32.
-            bool flag = Rutinas.ValorComboBox(this.cbGlosa).Trim().Length == 0;
-            if (flag)
+            if (Rutinas.ValorComboBox(this.cbGlosa).Trim().Length == 0)
             {
                 this.TablaCabecera[0].trc_idglosa = GlobalesVariables._numerocero;
             }
@@ -81,8 +80,7 @@ namespace Presentacion.Compras
             // they go into the "1" fields and the "2" fields are derived by dividing by the
             // exchange rate. Otherwise they go into the "2" fields and the "1" fields are derived
             // by multiplying. Example: total2 = 100 and rate 3.75 give total1 = 375.
-            bool flag2 = this.cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles;
-            if (flag2)
+            if (this.cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles)
             {
                 this.TablaCabecera[0].trc_vventa1 = Rutinas.StringtoDecimal(this.txtvalorventa.Text);
                 this.TablaCabecera[0].trc_igv1 = Rutinas.StringtoDecimal(this.txtIgv.Text);
@@ -91,8 +89,7 @@ namespace Presentacion.Compras
                 // With a rate of zero or less the other-currency fields are not recalculated. This
                 // avoids a division by zero, but it leaves whatever values those fields already
                 // held.
-                bool flag3 = this.TablaCabecera[0].trc_tcambio > 0m;
-                if (flag3)
+                if (this.TablaCabecera[0].trc_tcambio > 0m)
                 {
                     this.TablaCabecera[0].trc_vventa2 = this.TablaCabecera[0].trc_vventa1 / this.TablaCabecera[0].trc_tcambio;
                     this.TablaCabecera[0].trc_igv2 = this.TablaCabecera[0].trc_igv1 / this.TablaCabecera[0].trc_tcambio;
@@ -108,8 +105,7 @@ namespace Presentacion.Compras
                 this.TablaCabecera[0].trc_igv2 = Rutinas.StringtoDecimal(this.txtIgv.Text);
                 this.TablaCabecera[0].trc_total2 = Rutinas.StringtoDecimal(this.txtprecioventa.Text);
                 this.TablaCabecera[0].trc_ajuste_igv2 = Rutinas.StringtoDecimal(this.txtAjustesIgv.Text);
-                bool flag4 = this.TablaCabecera[0].trc_tcambio > 0m;
-                if (flag4)
+                if (this.TablaCabecera[0].trc_tcambio > 0m)
                 {
                     this.TablaCabecera[0].trc_vventa1 = this.TablaCabecera[0].trc_vventa2 * this.TablaCabecera[0].trc_tcambio;
                     this.TablaCabecera[0].trc_igv1 = this.TablaCabecera[0].trc_igv2 * this.TablaCabecera[0].trc_tcambio;
@@ -141,8 +137,7 @@ namespace Presentacion.Compras
             this.TablaCabecera[0].trc_pigv = Rutinas.StringtoDecimal(this.txtPorcentajeIgv.Text);
             // The creating user is stamped on an add and the updating user on an edit. The other
             // field is left as loaded.
-            bool flag5 = this.u_n_opsel == GlobalesVariables._mantenimientoadicion;
-            if (flag5)
+            if (this.u_n_opsel == GlobalesVariables._mantenimientoadicion)
             {
                 this.TablaCabecera[0].trc_usercrea = GlobalesVariables._LoginUsuario;
             }
@@ -161,30 +156,25 @@ namespace Presentacion.Compras
             string idasiento = string.Empty;
             // Validation and the duplicate check run only after the whole header has been filled
             // in. They see the record as it will be saved.
-            bool flag6 = !this.u_ValidarDatos();
-            if (!flag6)
+            if (this.u_ValidarDatos())
             {
-                bool flag7 = !this.u_ExisteDuplicados();
-                if (flag7)
+                if (!this.u_ExisteDuplicados())
                 {
                     // The header is written first. Posting below depends on the saved record, so
                     // nothing is posted if this write fails.
-                    bool flag8 = this.ocapa.USP_TRANTICIPOS_CAB_UPDATE(this.TablaCabecera);
-                    if (flag8)
+                    if (this.ocapa.USP_TRANTICIPOS_CAB_UPDATE(this.TablaCabecera))
                     {
                         // The sub-journal for the purchase type supplies the entry id used in the
                         // destination posting. With none defined, the user is only told, and the
                         // record stays saved but not posted.
                         List<Trelaciones_Subdiario_Rcompras> datos = this.ocapa.USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, this.TablaCabecera[0].trc_tipo, string.Empty);
-                        bool flag12 = this.ocapa.SqlError.Length > 0;
-                        if (flag12)
+                        if (this.ocapa.SqlError.Length > 0)
                         {
                             str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                         }
                         else
                         {
-                            bool flag13 = datos.Count == 0;
-                            if (flag13)
+                            if (datos.Count == 0)
                             {
                                 UT_Alertas.Show(this, "No ha definido Sub-Diario para Tipo " + this.cbTipoCompra.Text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                             }
@@ -195,13 +185,11 @@ namespace Presentacion.Compras
                                 // split back out of trc_registro. Failures of this call and the
                                 // next are gathered in str, so both steps still run and all errors
                                 // are shown together.
-                                bool flag14 = !this.ocapa.USP_PROVISIONA_RCOMPRAS(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, this.TablaCabecera[0].trc_tipo, this.TablaCabecera[0].trc_registro.Substring(0, 2), this.TablaCabecera[0].trc_registro.Substring(2, 6), GlobalesVariables._LoginUsuario, string.Empty, string.Empty, 0);
-                                if (flag14)
+                                if (!this.ocapa.USP_PROVISIONA_RCOMPRAS(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, this.TablaCabecera[0].trc_tipo, this.TablaCabecera[0].trc_registro.Substring(0, 2), this.TablaCabecera[0].trc_registro.Substring(2, 6), GlobalesVariables._LoginUsuario, string.Empty, string.Empty, 0))
                                 {
                                     str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                                 }
-                                bool flag15 = !this.ocapa.USP_GENERA_ASIENTO_DESTINO(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, string.Empty, idasiento, this.TablaCabecera[0].trc_registro, 0, string.Empty, string.Empty);
-                                if (flag15)
+                                if (!this.ocapa.USP_GENERA_ASIENTO_DESTINO(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, string.Empty, idasiento, this.TablaCabecera[0].trc_registro, 0, string.Empty, string.Empty))
                                 {
                                     str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                                 }
@@ -209,13 +197,11 @@ namespace Presentacion.Compras
                         }
                         // Posting errors are shown but do not undo the save. Printing, logging and
                         // reloading still follow.
-                        bool flag16 = str.Trim().Length > 0;
-                        if (flag16)
+                        if (str.Trim().Length > 0)
                         {
                             VerError.MostrarError(str, this, "Error Generar Asientos Provisión " + this.Text);
                         }
-                        bool flag17 = UT_Alertas.Show("¿ Desea Visualizar Voucher de Compras?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-                        if (flag17)
+                        if (UT_Alertas.Show("¿ Desea Visualizar Voucher de Compras?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
                             this.u_ImprimeVoucher(this.TablaCabecera[0].trc_registro.Substring(0, 2), this.TablaCabecera[0].trc_registro.Substring(2, 6));
                         }
@@ -278,12 +264,10 @@ namespace Presentacion.Compras
         
         private void txtConcepto_Leave(object sender, System.EventArgs e)
         {
-            bool flag = this.IsCargaFormulario;
-            if (!flag)
+            if (!this.IsCargaFormulario)
             {
                 // Validation runs only outside form loading and only when the text changed.
-                bool flag2 = this.IstxtConcepto || this.jTxtConcepto != this.txtConcepto.Text;
-                if (flag2)
+                if (this.IstxtConcepto || this.jTxtConcepto != this.txtConcepto.Text)
                 {
                     this.u_ValidaTipoConcepto();
                 }
@@ -293,8 +277,7 @@ namespace Presentacion.Compras
         private void u_ValidaTipoConcepto()
         {
             // An empty concept clears its description. Any other value is padded and looked up.
-            bool flag = this.txtConcepto.Text.Trim().Length == 0;
-            if (flag)
+            if (this.txtConcepto.Text.Trim().Length == 0)
             {
                 this.txtDconcepto.Text = string.Empty;
             }
@@ -302,8 +285,7 @@ namespace Presentacion.Compras
             {
                 this.txtConcepto.Text = Rutinas.Padl(this.txtConcepto.Text.Trim(), this.txtConcepto.MaxLength, "0");
                 List<Tconceptos_Contables> valores = this.ocapa.USP_TCONCEPTOS_CONTABLES_CONSULTA(GlobalesVariables.company, this.txtConcepto.Text, string.Empty, string.Empty, 0, 0);
-                bool flag2 = this.ocapa.SqlError.Length > 0;
-                if (flag2)
+                if (this.ocapa.SqlError.Length > 0)
                 {
                     // On a query error or an unknown code the text goes back to the value it had
                     // on entry, so a code that was not found is never kept.
@@ -311,8 +293,7 @@ namespace Presentacion.Compras
                 }
                 else
                 {
-                    bool flag3 = valores.Count > 0;
-                    if (flag3)
+                    if (valores.Count > 0)
                     {
                         this.txtConcepto.Text = valores[0].tcc_codigo;
                         this.txtDconcepto.Text = valores[0].tcc_descripcion;
@@ -346,16 +327,13 @@ namespace Presentacion.Compras
         
         private void txtPorcentajeIgv_Leave(object sender, System.EventArgs e)
         {
-            bool flag = this.IsCargaFormulario;
-            if (!flag)
+            if (!this.IsCargaFormulario)
             {
-                bool flag2 = this.IstxtPorcentajeIgv || this.jTxtPorcentajeIgv != this.txtPorcentajeIgv.Text;
-                if (flag2)
+                if (this.IstxtPorcentajeIgv || this.jTxtPorcentajeIgv != this.txtPorcentajeIgv.Text)
                 {
                     // Text that is not a number is put back to the value it had on entry. A valid
                     // value is reformatted and the adjusted tax is recalculated.
-                    bool flag3 = Rutinas.EsNumero(this.txtPorcentajeIgv.Text);
-                    if (flag3)
+                    if (Rutinas.EsNumero(this.txtPorcentajeIgv.Text))
                     {
                         this.txtPorcentajeIgv.Text = string.Format(GlobalesVariables._formatoporcentajeigv, Rutinas.StringtoDecimal(this.txtPorcentajeIgv.Text));
                         this.u_CalculaIgvCabeceraAjustado();
@@ -371,8 +349,7 @@ namespace Presentacion.Compras
         private void cmbtipdoc_Enter(object sender, System.EventArgs e)
         {
             // The combos are reloaded on entry only while an add or edit is in progress.
-            bool flag = this.u_n_opsel != GlobalesVariables._numerocero;
-            if (flag)
+            if (this.u_n_opsel != GlobalesVariables._numerocero)
             {
                 this.u_CargaCombos();
             }
@@ -381,8 +358,7 @@ namespace Presentacion.Compras
         private void u_CargaComboTipo()
         {
             string xvdefecto = string.Empty;
-            bool flag = Rutinas.ValueComboBoxEmpty(this.cbTipoCompra);
-            if (!flag)
+            if (!Rutinas.ValueComboBoxEmpty(this.cbTipoCompra))
             {
                 xvdefecto = this.cbTipoCompra.SelectedValue.ToString();
             }
@@ -411,11 +387,9 @@ namespace Presentacion.Compras
         
         private void u_BorrarMovimiento()
         {
-            bool flag = this.TablaCabecera == null;
-            if (!flag)
+            if (this.TablaCabecera != null)
             {
-                bool flag2 = this.TablaCabecera.Count > 0;
-                if (flag2)
+                if (this.TablaCabecera.Count > 0)
                 {
                     string xtcom = string.Empty;
                     try
@@ -423,8 +397,7 @@ namespace Presentacion.Compras
                         // An empty or missing type selection falls back to "..." on an exception
                         // and to empty otherwise. The lookup below then finds no record, which
                         // blocks the delete.
-                        bool flag3 = this.cbTipoCompra.SelectedValue.ToString().Trim().Length > 0;
-                        if (flag3)
+                        if (this.cbTipoCompra.SelectedValue.ToString().Trim().Length > 0)
                         {
                             xtcom = this.cbTipoCompra.SelectedValue.ToString();
                         }
@@ -436,20 +409,17 @@ namespace Presentacion.Compras
                     // The record is re-read from the database before deleting, so the checks use
                     // the stored date and key rather than what is on screen.
                     this.TablaCabecera = this.ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, xtcom, this.txtMes.Text, this.txtRegistro.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
-                    bool flag4 = this.ocapa.SqlError.Length > 0;
-                    if (flag4)
+                    if (this.ocapa.SqlError.Length > 0)
                     {
                         UT_Alertas.Show(this.ocapa.SqlError);
                     }
                     else
                     {
-                        bool flag6 = this.TablaCabecera.Count > 0;
-                        if (flag6)
+                        if (this.TablaCabecera.Count > 0)
                         {
                             // Records whose date is in a closed period cannot be deleted. The user
                             // is only shown the closing message.
-                            bool flag7 = ReglaNegocio.VerificaCierreInformacion.u_FechaRComprasCerrado(this.TablaCabecera[0].trc_fecha);
-                            if (flag7)
+                            if (ReglaNegocio.VerificaCierreInformacion.u_FechaRComprasCerrado(this.TablaCabecera[0].trc_fecha))
                             {
                                 ReglaNegocio.VerificaCierreInformacion.u_MensajeFechaCerra(this.TablaCabecera[0].trc_fecha);
                             }
@@ -458,16 +428,14 @@ namespace Presentacion.Compras
                                 // USP_IR_TRANTICIPOS_CAB lists dependent records. Any row blocks
                                 // the delete, and its "relacion" values are listed in the message.
                                 DataTable dtDatos = this.ocapa.USP_IR_TRANTICIPOS_CAB(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, this.TablaCabecera[0].trc_tipo, this.TablaCabecera[0].trc_registro);
-                                bool flag20 = this.ocapa.SqlError.Length > 0;
-                                if (flag20)
+                                if (this.ocapa.SqlError.Length > 0)
                                 {
                                     VerError.MostrarError(this.ocapa.SqlError, this, this.Text);
                                 }
                                 else
                                 {
                                     bool flag30;
-                                    bool flag21 = dtDatos.Rows.Count == 0;
-                                    if (flag21)
+                                    if (dtDatos.Rows.Count == 0)
                                     {
                                         flag30 = true;
                                     }
@@ -482,25 +450,21 @@ namespace Presentacion.Compras
                                             dts = dts + dtDatos.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                                             // The loop stops after the row at index 16, so at most
                                             // 17 relations are listed.
-                                            bool flag26 = i > 15;
-                                            if (flag26)
+                                            if (i > 15)
                                             {
                                                 break;
                                             }
                                         }
                                         UT_Alertas.Show(this, GlobalesVariables._saltolinea + dtDatos.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + dts, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
-                                    bool flag29 = flag30;
-                                    if (flag29)
+                                    if (flag30)
                                     {
-                                        bool flag33 = UT_Alertas.Show("¿ Desea Eliminar ?" + GlobalesVariables._saltolinea + "Registro = " + this.txtMes.Text + "-" + this.txtRegistro.Text, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-                                        if (flag33)
+                                        if (UT_Alertas.Show("¿ Desea Eliminar ?" + GlobalesVariables._saltolinea + "Registro = " + this.txtMes.Text + "-" + this.txtRegistro.Text, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                         {
                                             // The delete is logged only after it succeeds, and
                                             // then a new register is generated to clear the
                                             // screen.
-                                            bool flag34 = this.ocapa.USP_TRANTICIPOS_CAB_DELETE(this.TablaCabecera);
-                                            if (flag34)
+                                            if (this.ocapa.USP_TRANTICIPOS_CAB_DELETE(this.TablaCabecera))
                                             {
                                                 this.ocapa.USP_TLOG_UPDATE(this.Name.ToUpper(), this.TablaCabecera[0].trc_empresa + this.TablaCabecera[0].trc_periodo + this.TablaCabecera[0].trc_tipo + this.TablaCabecera[0].trc_registro, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionBorrado, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
                                                 this.u_GeneraRegistro();
@@ -530,8 +494,7 @@ namespace Presentacion.Compras
             string tipo = string.Empty;
             try
             {
-                bool flag = this.cbTipoCompra.SelectedValue.ToString().Trim().Length > 0;
-                if (flag)
+                if (this.cbTipoCompra.SelectedValue.ToString().Trim().Length > 0)
                 {
                     tipo = this.cbTipoCompra.SelectedValue.ToString();
                 }
@@ -544,8 +507,7 @@ namespace Presentacion.Compras
             // given direction. An empty result means nothing to move to, and the screen is left
             // unchanged.
             Registro = this.ocapa.USP_ROLEOREGANTICIPO(GlobalesVariables.company, GlobalesVariables.Periodo, tipo, this.txtMes.Text, this.txtRegistro.Text, xtipo);
-            bool flag2 = Registro.Trim().Length > 0;
-            if (flag2)
+            if (Registro.Trim().Length > 0)
             {
                 // Focus is moved to the month field before the register is filled in and loaded.
                 this.txtMes.Focus();
@@ -583,8 +545,7 @@ namespace Presentacion.Compras
         
         private void u_RecibeRegistro(string tipo, string registro)
         {
-            bool flag = tipo.Trim().Length > 0;
-            if (flag)
+            if (tipo.Trim().Length > 0)
             {
                 this.cbTipoCompra.SelectedValue = tipo;
                 // The record returned by the search is split as 2-character month plus 6-character
@@ -611,8 +572,7 @@ namespace Presentacion.Compras
         
         private void RecibeRegistro(string periodo, string tipo_compra, string mes_registro, string numero_registro, bool IsSelecciona, string tipo_asiento)
         {
-            bool flag = IsSelecciona;
-            if (flag)
+            if (IsSelecciona)
             {
                 // The help form sends back the entry type. It is validated as the purchase type
                 // before the month and number are set, so the load uses the right type.
@@ -635,14 +595,12 @@ namespace Presentacion.Compras
         
         private void u_RecibeRegistroCopiar(string periodo, string tipo, string registro)
         {
-            bool flag = registro.Trim().Length > 0;
-            if (flag)
+            if (registro.Trim().Length > 0)
             {
                 // This checks the SqlError left over from earlier calls, not the result of the
                 // copy lookup. The copied header goes to TmpTablaCabecera, which u_CargaDatos then
                 // reads.
-                bool flag2 = this.ocapa.SqlError.Length == 0;
-                if (flag2)
+                if (this.ocapa.SqlError.Length == 0)
                 {
                     this.TmpTablaCabecera = this.ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, periodo, tipo, registro.Substring(0, 2), registro.Substring(2, 6), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     this.u_CargaDatos();
@@ -658,12 +616,10 @@ namespace Presentacion.Compras
         {
             // This reacts only to user changes during an add or edit, not while loading or filling
             // fields. It writes to TablaCabecera[0], so a header row must exist here.
-            bool flag = !this.IsCargaFormulario && this.u_n_opsel > GlobalesVariables._numerocero && !this.IsCamposEditando;
-            if (flag)
+            if (!this.IsCargaFormulario && this.u_n_opsel > GlobalesVariables._numerocero && !this.IsCamposEditando)
             {
                 string xglosa = Rutinas.ValorComboBox(this.cbGlosa);
-                bool flag2 = xglosa.Trim().Length == 0;
-                if (flag2)
+                if (xglosa.Trim().Length == 0)
                 {
                     // An empty gloss code is replaced by "...", so the lookup returns nothing
                     // instead of being run with an empty key.
@@ -673,18 +629,15 @@ namespace Presentacion.Compras
                 // The "digitar" flag is reset first, so a failed or empty lookup leaves the gloss
                 // text box disabled after refresh.
                 this.TablaCabecera[0].trc_digitarglosa = GlobalesVariables._numerocero;
-                bool flag3 = this.ocapa.SqlError.Length == 0;
-                if (flag3)
+                if (this.ocapa.SqlError.Length == 0)
                 {
-                    bool flag4 = valores.Count > 0;
-                    if (flag4)
+                    if (valores.Count > 0)
                     {
                         this.TablaCabecera[0].trc_digitarglosa = valores[0].gls_digitar;
                     }
                 }
                 this.u_RefrescaCampos();
-                bool flag5 = !this.txtGlosa.Enabled;
-                if (flag5)
+                if (!this.txtGlosa.Enabled)
                 {
                     this.txtGlosa.Text = string.Empty;
                 }
@@ -693,8 +646,7 @@ namespace Presentacion.Compras
         
         private void toolStripButton1_Click(object sender, System.EventArgs e)
         {
-            bool flag = this.txtDeCtaCte.Text.Trim().Length > 0;
-            if (flag)
+            if (this.txtDeCtaCte.Text.Trim().Length > 0)
             {
                 Presentacion.Contabilidad.frmMostrarDatosCtaCte frm = new Presentacion.Contabilidad.frmMostrarDatosCtaCte(this.txtDeCtaCte.Text);
                 frm.Owner = this;
@@ -720,8 +672,7 @@ namespace Presentacion.Compras
             tsbgendeParte.Select();
             // Work can't go on without a concept, because the concept decides the currency. The
             // currency is cleared and focus goes back to the concept field.
-            bool flag = this.txtConcepto.Text.Trim().Length == 0;
-            if (flag)
+            if (this.txtConcepto.Text.Trim().Length == 0)
             {
                 UT_Alertas.Show("Ingrese Concepto para saber con que moneda trabajar", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.cbMoneda.SelectedValue = string.Empty;
@@ -741,14 +692,11 @@ namespace Presentacion.Compras
         private void u_ShowGets()
         {
             this.lblAnulado.Text = string.Empty;
-            bool flag = this.TablaCabecera != null;
-            if (flag)
+            if (this.TablaCabecera != null)
             {
-                bool flag2 = this.TablaCabecera.Count > 0;
-                if (flag2)
+                if (this.TablaCabecera.Count > 0)
                 {
-                    bool flag3 = this.TablaCabecera[0].trc_registro.Trim().Length > 0;
-                    if (flag3)
+                    if (this.TablaCabecera[0].trc_registro.Trim().Length > 0)
                     {
                         // "ANULADO" is shown only for a loaded record, one with a register, whose
                         // active box is unchecked.
@@ -763,8 +711,7 @@ namespace Presentacion.Compras
         {
             // On F1 a shared flag is set and Tab is sent, so the next cell's handler can tell that
             // the move came from F1. The flag stops this from repeating until it is cleared again.
-            bool flag = e.KeyCode == Keys.F1 && !GlobalesVariables._IsPulsaF1CeldaGrid;
-            if (flag)
+            if (e.KeyCode == Keys.F1 && !GlobalesVariables._IsPulsaF1CeldaGrid)
             {
                 GlobalesVariables._IsPulsaF1CeldaGrid = true;
                 SendKeys.Send("{tab}");
@@ -773,8 +720,7 @@ namespace Presentacion.Compras
         
         private void cbServicio_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            bool flag = !this.IsCargaFormulario;
-            if (flag)
+            if (!this.IsCargaFormulario)
             {
                 this.u_CargaPorcentajeDetraccion();
             }
@@ -803,11 +749,9 @@ namespace Presentacion.Compras
         {
             // Payment-form validation is skipped during form loading and while fields are being
             // filled in, in addition to the usual check that the text changed.
-            bool flag = !this.IsCargaFormulario && !this.IsCamposEditando;
-            if (flag)
+            if (!this.IsCargaFormulario && !this.IsCamposEditando)
             {
-                bool flag2 = this.IstxtCformaPago || this.j_txtCformaPago != this.txtCodFormaPago.Text;
-                if (flag2)
+                if (this.IstxtCformaPago || this.j_txtCformaPago != this.txtCodFormaPago.Text)
                 {
                     this.u_ValidaFormaPago();
                 }
