@@ -434,14 +434,14 @@ namespace Presentacion.Compras
                                 }
                                 else
                                 {
-                                    bool flag30;
+                                    bool jpuedeborrar;
                                     if (dtDatos.Rows.Count == 0)
                                     {
-                                        flag30 = true;
+                                        jpuedeborrar = true;
                                     }
                                     else
                                     {
-                                        flag30 = false;
+                                        jpuedeborrar = false;
                                         string dts = string.Empty;
                                         int j = 0;
                                         int num = dtDatos.Rows.Count - 1;
@@ -457,7 +457,7 @@ namespace Presentacion.Compras
                                         }
                                         UT_Alertas.Show(this, GlobalesVariables._saltolinea + dtDatos.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + dts, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
-                                    if (flag30)
+                                    if (jpuedeborrar)
                                     {
                                         if (UT_Alertas.Show("¿ Desea Eliminar ?" + GlobalesVariables._saltolinea + "Registro = " + this.txtMes.Text + "-" + this.txtRegistro.Text, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                         {
