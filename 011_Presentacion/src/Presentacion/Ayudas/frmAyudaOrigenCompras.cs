@@ -40,27 +40,26 @@ namespace Presentacion.Ayudas
 
 			string GuardaCodigo = string.Empty;
 
-			var _with1 = this;
 			// With no current row, CurrentRow is null and the property access throws. The -1 then
 			// makes the restore below fail on purpose, which falls back to the first row.
 			try
 			{
-				nGuardaFila = _with1.dgvRegistros.CurrentRow.Index;
+				nGuardaFila = this.dgvRegistros.CurrentRow.Index;
 			}
 			catch
 			{
 				nGuardaFila = -1;
 			}
-			if (_with1.dgvRegistros.CurrentRow != null)
-				GuardaCodigo = Convert.ToString(_with1.dgvRegistros.Rows[_with1.dgvRegistros.CurrentRow.Index].Cells["orig_rc_cod"].Value);
+			if (this.dgvRegistros.CurrentRow != null)
+				GuardaCodigo = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["orig_rc_cod"].Value);
 
-			_with1.LstTabla = ocapa.USP_TORIGEN_RCOMPRAS_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0);
+			this.LstTabla = ocapa.USP_TORIGEN_RCOMPRAS_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0);
 			if (ocapa.SqlError.Length > 0)
 			{
 				UT_Alertas.Show(ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 				IsCargaFormulario = false;
 			}
-			_with1.dgvRegistros.AutoGenerateColumns = false;
+			this.dgvRegistros.AutoGenerateColumns = false;
 			lblTotalRegistros.Text = "Sin Información";
 			if (ocapa.SqlError.Length == 0)
 			{
@@ -71,79 +70,76 @@ namespace Presentacion.Ayudas
 				{
 					// The cursor is put back by row index, not by code. After a reload with a
 					// changed list or order, it can land on a different record.
-					_with1.dgvRegistros.CurrentCell = _with1.dgvRegistros.Rows[nGuardaFila].Cells["orig_rc_cod"];
+					this.dgvRegistros.CurrentCell = this.dgvRegistros.Rows[nGuardaFila].Cells["orig_rc_cod"];
 				}
 				catch
 				{
 					// This also covers an empty list, where no cell can be current.
-					if (_with1.dgvRegistros.RowCount > 0)
-						_with1.dgvRegistros.CurrentCell = _with1.dgvRegistros.Rows[0].Cells["orig_rc_cod"];
+					if (this.dgvRegistros.RowCount > 0)
+						this.dgvRegistros.CurrentCell = this.dgvRegistros.Rows[0].Cells["orig_rc_cod"];
 					else
-						_with1.dgvRegistros.CurrentCell = null;
+						this.dgvRegistros.CurrentCell = null;
 				}
 			}
 			else
 			{
-				_with1.dgvRegistros.DataSource = null;
+				this.dgvRegistros.DataSource = null;
 			}
 		}
 		private void u_EnlazarGrid()
 		{
-			var _with2 = this;
-			_with2.dgvRegistros.DataSource = null;
-			_with2.dgvRegistros.DataSource = LstTabla;
+			this.dgvRegistros.DataSource = null;
+			this.dgvRegistros.DataSource = LstTabla;
 
 			// When a sort column is remembered, the fresh list is sorted again before display, so
 			// a reload (F5 or the first activation) keeps the order the user last chose. It passes
 			// true, so SeteaModoOrden is called again on the way.
-			if (_with2.ListaOrdenar.NameColumnSort.Trim().Length != 0)
+			if (this.ListaOrdenar.NameColumnSort.Trim().Length != 0)
 			{
-				u_OrdenarGrid(_with2.ListaOrdenar.NameColumnSort, true);
+				u_OrdenarGrid(this.ListaOrdenar.NameColumnSort, true);
 				// u_OrdenarGrid replaces LstTabla with the sorted list, while the grid is still
 				// bound to the old one. It has to be unbound and bound again to show the new
 				// order.
-				_with2.dgvRegistros.DataSource = null;
-				_with2.dgvRegistros.DataSource = LstTabla;
+				this.dgvRegistros.DataSource = null;
+				this.dgvRegistros.DataSource = LstTabla;
 			}
 		}
 
 		private void u_OrdenarGrid(string xNameColumna, bool IsInvierteSorteo)
 		{
-			var _with3 = this;
 			// The column name is cleared first and is set again only for orig_rc_nom or
 			// orig_rc_cod. A click on any other column leaves no sort column, so there is no
 			// rebind and the paint handler shows no sort icon.
-			_with3.ListaOrdenar.NameColumnSort = string.Empty;
+			this.ListaOrdenar.NameColumnSort = string.Empty;
 
 			if (IsInvierteSorteo)
-				_with3.ListaOrdenar.SeteaModoOrden();
+				this.ListaOrdenar.SeteaModoOrden();
 
-			if (_with3.dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "orig_rc_nom".ToUpper())
+			if (this.dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "orig_rc_nom".ToUpper())
 			{
-				_with3.ListaOrdenar.ListaTabla = LstTabla;
-				_with3.ListaOrdenar.OrdenarPorNombre();
-				_with3.LstTabla = _with3.ListaOrdenar.ListaTabla;
-				_with3.ListaOrdenar.NameColumnSort = xNameColumna;
+				this.ListaOrdenar.ListaTabla = LstTabla;
+				this.ListaOrdenar.OrdenarPorNombre();
+				this.LstTabla = this.ListaOrdenar.ListaTabla;
+				this.ListaOrdenar.NameColumnSort = xNameColumna;
 			}
-			if (_with3.dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "orig_rc_cod".ToUpper())
+			if (this.dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "orig_rc_cod".ToUpper())
 			{
-				_with3.ListaOrdenar.ListaTabla = LstTabla;
-				_with3.ListaOrdenar.OrdenarPorCodigo();
-				_with3.LstTabla = _with3.ListaOrdenar.ListaTabla;
-				_with3.ListaOrdenar.NameColumnSort = xNameColumna;
+				this.ListaOrdenar.ListaTabla = LstTabla;
+				this.ListaOrdenar.OrdenarPorCodigo();
+				this.LstTabla = this.ListaOrdenar.ListaTabla;
+				this.ListaOrdenar.NameColumnSort = xNameColumna;
 			}
 		}
 		private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
 		{
-			var _with4 = this;
-			_with4.ControlBox = true;
-			_with4.MaximizeBox = false;
-			_with4.MinimizeBox = false;
+			this.ControlBox = true;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
 
-			_with4.dgvRegistros.AllowUserToResizeRows = false;
+			this.dgvRegistros.AllowUserToResizeRows = false;
 			// The list starts sorted by code.
-			_with4.ListaOrdenar.NameColumnSort = "orig_rc_cod";
-			_with4.ListaOrdenar.SeteaModoOrden();
+			this.ListaOrdenar.NameColumnSort = "orig_rc_cod";
+			this.ListaOrdenar.SeteaModoOrden();
 		}
 
 		private void Button1_Click(System.Object sender, System.EventArgs e)
@@ -152,13 +148,12 @@ namespace Presentacion.Ayudas
 		}
 		private void u_Cancelar()
 		{
-			var _with5 = this;
 
-			if (!object.ReferenceEquals(_with5.ParametroDelegado, null))
+			if (!object.ReferenceEquals(this.ParametroDelegado, null))
 			{
 				// Cancel always reports id 0, empty strings and false, so the caller can tell that
 				// nothing was chosen.
-				_with5.ParametroDelegado(0, string.Empty, string.Empty, false);
+				this.ParametroDelegado(0, string.Empty, string.Empty, false);
 				u_CerrarFormulario();
 			}
 			else
@@ -180,17 +175,16 @@ namespace Presentacion.Ayudas
 			string nombre = string.Empty;
 
 			int xCodigo = 0;
-			var _with6 = this;
 
-			if (!object.ReferenceEquals(_with6.ParametroDelegado, null))
+			if (!object.ReferenceEquals(this.ParametroDelegado, null))
 			{
 
 				// With no current row nothing is sent and the dialog stays open.
-				if (_with6.dgvRegistros.CurrentRow != null)
+				if (this.dgvRegistros.CurrentRow != null)
 				{
-					xCodigo = Convert.ToInt32(_with6.dgvRegistros.Rows[_with6.dgvRegistros.CurrentRow.Index].Cells["orig_rc_id"].Value);
-					codigo = Convert.ToString(_with6.dgvRegistros.Rows[_with6.dgvRegistros.CurrentRow.Index].Cells["orig_rc_cod"].Value);
-					nombre = Convert.ToString(_with6.dgvRegistros.Rows[_with6.dgvRegistros.CurrentRow.Index].Cells["orig_rc_nom"].Value);
+					xCodigo = Convert.ToInt32(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["orig_rc_id"].Value);
+					codigo = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["orig_rc_cod"].Value);
+					nombre = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["orig_rc_nom"].Value);
 					ParametroDelegado(xCodigo, codigo, nombre, true);
 
 					u_CerrarFormulario();
@@ -239,9 +233,8 @@ namespace Presentacion.Ayudas
 
 		private void u_RefrescaControles()
 		{
-			var _with8 = this;
 
-			_with8.dgvRegistros.Enabled = true;
+			this.dgvRegistros.Enabled = true;
 
 			dgvRegistros.ReadOnly = true;
 		}
@@ -261,27 +254,25 @@ namespace Presentacion.Ayudas
 
 		private void dgvEmpresas_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			var _with16 = this;
 
 			// Header clicks pass false, so SeteaModoOrden is not called here.
-			_with16.u_OrdenarGrid(_with16.dgvRegistros.Columns[e.ColumnIndex].Name, false);
+			this.u_OrdenarGrid(this.dgvRegistros.Columns[e.ColumnIndex].Name, false);
 
-			if (_with16.ListaOrdenar.NameColumnSort.Trim().Length != 0)
+			if (this.ListaOrdenar.NameColumnSort.Trim().Length != 0)
 			{
-				_with16.dgvRegistros.DataSource = null;
-				_with16.dgvRegistros.DataSource = LstTabla;
+				this.dgvRegistros.DataSource = null;
+				this.dgvRegistros.DataSource = LstTabla;
 			}
 		}
 
 		private void frmempresas_KeyDown(object sender, KeyEventArgs e)
 		{
-			var _with17 = this;
 			// KeyPreview is on, so Esc and F5 reach the form even while the grid has focus. Esc
 			// closes without calling the delegate, unlike Cancel.
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();
 			if (e.KeyCode == Keys.F5)
-				_with17.U_CargaDatos();
+				this.U_CargaDatos();
 
 		}
 
