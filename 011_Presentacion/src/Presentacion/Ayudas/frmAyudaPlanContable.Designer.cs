@@ -91,40 +91,39 @@ namespace Presentacion.Ayudas
             //
             dgvRegistros.AllowUserToAddRows = false;
             dgvRegistros.AllowUserToDeleteRows = false;
-            var _with1 = dgvRegistros;
-            var _with2 = _with1.ColumnHeadersDefaultCellStyle;
-            _with2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            _with2.BackColor = System.Drawing.SystemColors.ActiveCaption;
-            _with2.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
-            _with2.ForeColor = System.Drawing.SystemColors.Window;
-            _with2.SelectionBackColor = Color.White;
-            _with2.SelectionForeColor = Color.White;
-            _with2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            _with1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            _with1.Columns.AddRange(new DataGridViewColumn[] {
+            var estiloEncabezadoColumnas = dgvRegistros.ColumnHeadersDefaultCellStyle;
+            estiloEncabezadoColumnas.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            estiloEncabezadoColumnas.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            estiloEncabezadoColumnas.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            estiloEncabezadoColumnas.ForeColor = System.Drawing.SystemColors.Window;
+            estiloEncabezadoColumnas.SelectionBackColor = Color.White;
+            estiloEncabezadoColumnas.SelectionForeColor = Color.White;
+            estiloEncabezadoColumnas.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dgvRegistros.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dgvRegistros.Columns.AddRange(new DataGridViewColumn[] {
                 this.plc_cuenta,
                 this.plc_descripcion,
                 this.plc_imputable,
                 this.plc_ctacte,
                 this.plc_analisis
             });
-            _with1.Location = new System.Drawing.Point(5, 64);
-            _with1.MultiSelect = false;
-            _with1.Name = "dgvRegistros";
-            _with1.ReadOnly = true;
-            var _with3 = _with1.RowHeadersDefaultCellStyle;
-            _with3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            _with3.BackColor = System.Drawing.SystemColors.Control;
-            _with3.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
-            _with3.ForeColor = System.Drawing.SystemColors.WindowText;
-            _with3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            _with3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            _with3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            _with1.RowHeadersVisible = false;
-            _with1.RowTemplate.Height = 20;
-            _with1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            _with1.Size = new System.Drawing.Size(973, 376);
-            _with1.TabIndex = 1;
+            dgvRegistros.Location = new System.Drawing.Point(5, 64);
+            dgvRegistros.MultiSelect = false;
+            dgvRegistros.Name = "dgvRegistros";
+            dgvRegistros.ReadOnly = true;
+            var estiloEncabezadoFilas = dgvRegistros.RowHeadersDefaultCellStyle;
+            estiloEncabezadoFilas.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            estiloEncabezadoFilas.BackColor = System.Drawing.SystemColors.Control;
+            estiloEncabezadoFilas.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            estiloEncabezadoFilas.ForeColor = System.Drawing.SystemColors.WindowText;
+            estiloEncabezadoFilas.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            estiloEncabezadoFilas.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            estiloEncabezadoFilas.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dgvRegistros.RowHeadersVisible = false;
+            dgvRegistros.RowTemplate.Height = 20;
+            dgvRegistros.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            dgvRegistros.Size = new System.Drawing.Size(973, 376);
+            dgvRegistros.TabIndex = 1;
             //
             //btnSeleccionar
             //
@@ -261,8 +260,7 @@ namespace Presentacion.Ayudas
             //plc_cuenta
             //
             this.plc_cuenta.DataPropertyName = "plc_cuenta";
-            var _with4 = this.plc_cuenta.DefaultCellStyle;
-            _with4.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
+            this.plc_cuenta.DefaultCellStyle.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));
             this.plc_cuenta.HeaderText = "Cuenta";
             this.plc_cuenta.Name = "plc_cuenta";
             this.plc_cuenta.ReadOnly = true;
@@ -271,8 +269,7 @@ namespace Presentacion.Ayudas
             //plc_descripcion
             //
             this.plc_descripcion.DataPropertyName = "plc_descripcion";
-            var _with5 = this.plc_descripcion.DefaultCellStyle;
-            _with5.Font = new System.Drawing.Font("Tahoma", 8.25f);
+            this.plc_descripcion.DefaultCellStyle.Font = new System.Drawing.Font("Tahoma", 8.25f);
             this.plc_descripcion.HeaderText = "Denominación";
             this.plc_descripcion.Name = "plc_descripcion";
             this.plc_descripcion.ReadOnly = true;

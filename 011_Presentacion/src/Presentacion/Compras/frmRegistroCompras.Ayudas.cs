@@ -185,8 +185,7 @@ namespace Presentacion.Compras
             if (IsSelecciona)
             {
                 {
-                    ref var withBlock = ref dgvRegistros;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trrc_cuenta"].Value = codigo;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_cuenta"].Value = codigo;
                     u_ValidaCuentaContable();
                 }
             }
@@ -460,10 +459,9 @@ namespace Presentacion.Compras
             if (zstrcodigo.Trim().Length == 0)
             {
                 {
-                    ref var withBlock = ref dgvRegistros;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = Convert.ToInt32(0);
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = string.Empty;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = string.Empty;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = Convert.ToInt32(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = string.Empty;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = string.Empty;
                 }
             }
             else
@@ -549,10 +547,9 @@ namespace Presentacion.Compras
             if (IsSelecciona)
             {
                 {
-                    ref var withBlock = ref dgvRegistros;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = codigo_identidad;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = codigo;
-                    withBlock.Rows[withBlock.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = nombre;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = codigo_identidad;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = codigo;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = nombre;
                 }
             }
         }

@@ -142,11 +142,10 @@ namespace Presentacion.Compras
 			if (u_ObTenDatos())
 			{
 				crd_comprasproveedorresumen oRpt = new crd_comprasproveedorresumen();
-				var _with1 = oRpt;
-				_with1.DisplayName = this.Text;
-				_with1.RequestParameters = false;
-				_with1.DataSource = dtreporteDatos;
-				_with1.DataMember = dtreporteDatos.TableName;
+				oRpt.DisplayName = this.Text;
+				oRpt.RequestParameters = false;
+				oRpt.DataSource = dtreporteDatos;
+				oRpt.DataMember = dtreporteDatos.TableName;
 
 				ReportPrintTool PrintTool = new ReportPrintTool(oRpt, false);
 				PrintTool.ShowRibbonPreview();

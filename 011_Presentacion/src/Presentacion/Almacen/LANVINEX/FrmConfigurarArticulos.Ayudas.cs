@@ -37,7 +37,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTARTICULO_id_articulo()
         {
             {
-                var _with23 = Txtid_articulo;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 List<Tarticulo> ListaArticulos;
@@ -73,21 +72,20 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_articulo", "Descripción", 350, true, true, "TEXT", 240, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
+                    Ayuda.pChTitulo = "Ayuda de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
                     // The dialog takes a list of object, so the anonymous rows are cast before
                     // being handed over.
-                    withBlock.vLisEntidades = articuloSinconfigurar.Cast<object>().ToList();
-                    withBlock.ShowDialog();
+                    Ayuda.vLisEntidades = articuloSinconfigurar.Cast<object>().ToList();
+                    Ayuda.ShowDialog();
                     // A blank or empty return means the dialog closed without a choice. The field
                     // keeps its previous text and no validation runs.
-                    if (withBlock.pChRetorno.Trim() != "")
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
                         // Element 1 is taken, matching the code column's second place in the list
                         // above. Element 0 would be the id.
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with23.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_articulo.Text = vret[1].Trim();
                         // Validation is called only after the field already holds the chosen code.
                         ValidaTARTICULO_id_articulo();
                     }
@@ -101,7 +99,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTTIPO_ARTICULO_id_tipo_articulo()
         {
             {
-                var _with24 = Txtid_tipo_articulo;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_tipo_articulo", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
@@ -109,15 +106,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_tipo_articulo", "Descripción", 250, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Tipo de Articulo";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TTIPO_ARTICULO.getListarTTIPO_ARTICULO(string.Empty, string.Empty, string.Empty, 0, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Tipo de Articulo";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TTIPO_ARTICULO.getListarTTIPO_ARTICULO(string.Empty, string.Empty, string.Empty, 0, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with24.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_tipo_articulo.Text = vret[1].Trim();
                         ValidaTTIPO_ARTICULO_id_tipo_articulo();
                     }
                 }
@@ -130,7 +126,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTFAMILIA_id_familia()
         {
             {
-                var _with25 = Txtid_familia;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_familia", "Id Familia", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -138,15 +133,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_familia", "Descripción", 600, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Familia de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TFAMILIA.getListarTFAMILIA(null, null, iConvertir.aEntero(Btnid_tipo_articulo.Tag), GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Familia de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TFAMILIA.getListarTFAMILIA(null, null, iConvertir.aEntero(Btnid_tipo_articulo.Tag), GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with25.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_familia.Text = vret[1].Trim();
                         ValidaTFAMILIA_id_familia();
                     }
                 }
@@ -160,7 +154,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTSUBFAMILIA_id_subfamilia()
         {
             {
-                var _with26 = Txtid_subfamilia;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_subfamilia", "Id Familia", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -168,15 +161,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_subfamilia", "Descripción", 600, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Sub Familia";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, null, null, iConvertir.aEntero(Btnid_tipo_articulo.Tag), iConvertir.aEntero(Btnid_familia.Tag), GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Sub Familia";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, null, null, iConvertir.aEntero(Btnid_tipo_articulo.Tag), iConvertir.aEntero(Btnid_familia.Tag), GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with26.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_subfamilia.Text = vret[1].Trim();
                         ValidaTSUBFAMILIA_id_subfamilia();
                     }
                 }
@@ -189,7 +181,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTLINEA_id_linea()
         {
             {
-                var _with27 = Txtid_linea;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_linea", "Id Registro único( Generado según campo C_LINEA )", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -197,15 +188,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_linea", "Descripción de Línea", 600, true, true, "TEXT", 30, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Linea de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TLINEA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Linea de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TLINEA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with27.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_linea.Text = vret[1].Trim();
                         ValidaTLINEA_id_linea();
                     }
                 }
@@ -218,7 +208,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTUNIDAD_MEDIDA_id_unidad_medida()
         {
             {
-                var _with28 = Txtid_unidad_medida;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_unidad_medida", "Id Unidad Medida", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -226,15 +215,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_unidad_medida", "Descripción", 600, true, true, "TEXT", 20, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Unidad de Medida";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Unidad de Medida";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with28.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_unidad_medida.Text = vret[1].Trim();
                         ValidaTUNIDAD_MEDIDA_id_unidad_medida();
                     }
                 }
@@ -246,7 +234,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaUnidadesPresentacion_id_unidadespresentacion()
         {
             {
-                var _with29 = Txtid_unidadespresentacion;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("ump_id", "Id", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -254,15 +241,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("ump_des", "Descripción", 450, true, true, "TEXT", 60, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Presentaciones de Articulo";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_UnidadesPresentacion.getListarUnidadesPresentacion(null, null, null).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Presentaciones de Articulo";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_UnidadesPresentacion.getListarUnidadesPresentacion(null, null, null).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with29.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_unidadespresentacion.Text = vret[1].Trim();
                         ValidaUnidadesPresentacion_id_unidadespresentacion();
                     }
                 }
@@ -275,23 +261,21 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTRUBRO_VENTAS_rubro_ventas()
         {
             {
-                var _with30 = Txtrubro_ventas;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("tvrb_codigo", "Código", 166, true, true, "TEXT", 4, 0, "CENTRO", "", "", false, true));
                 Columns.Add(new clsColumnsGrilla("tvrb_descripcion", "Descripción", 450, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Rubro Ventas";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TVENTASRUBROSINGRESO_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Rubro Ventas";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TVENTASRUBROSINGRESO_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
+                        vret = Ayuda.pChRetorno.Split('|');
                         // Element 0 is read here, not 1, because the code is the first column.
-                        _with30.Text = vret[0].Trim();
+                        Txtrubro_ventas.Text = vret[0].Trim();
                         ValidaTRUBRO_VENTAS_rubro_ventas();
                     }
                 }
@@ -304,22 +288,20 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTRUBRO_COMPRAS_rubro_compras()
         {
             {
-                var _with31 = Txtrubro_compras;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("trbc_rubro", "Código", 166, true, true, "TEXT", 4, 0, "CENTRO", "", "", false, true));
                 Columns.Add(new clsColumnsGrilla("trbc_descripcion", "Descripción", 450, true, true, "TEXT", 70, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Rubro de Compras";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TRUBRO_COMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Rubro de Compras";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TRUBRO_COMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with31.Text = vret[0].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtrubro_compras.Text = vret[0].Trim();
                         ValidaTRUBRO_COMPRAS_rubro_compras();
                     }
                 }
@@ -332,7 +314,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTARTICULO_id_articulo_Filtro()
         {
             {
-                var _with32 = Txtid_articulo_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 // The id column keeps a visible width here, yet element 1, the code, is still what
@@ -342,15 +323,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_articulo", "Descripción", 350, true, true, "TEXT", 240, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TARTICULO_CONSULTA("", "", "", "", "", 0, GlobalesVariables.company, null).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TARTICULO_CONSULTA("", "", "", "", "", 0, GlobalesVariables.company, null).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with32.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_articulo_Filtro.Text = vret[1].Trim();
                         ValidaTARTICULO_id_articulo_Filtro();
                     }
                 }
@@ -363,7 +343,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTTIPO_ARTICULO_id_tipo_articulo_Filtro()
         {
             {
-                var _with33 = Txtid_tipo_articulo_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_tipo_articulo", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false, true));
@@ -371,15 +350,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("dtipoarticulo", "Descripción", 250, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Tipo de Articulo";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TTIPO_ARTICULO.getListarTTIPO_ARTICULO(null, null, null, 0, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Tipo de Articulo";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TTIPO_ARTICULO.getListarTTIPO_ARTICULO(null, null, null, 0, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with33.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_tipo_articulo_Filtro.Text = vret[1].Trim();
                         ValidaTTIPO_ARTICULO_id_tipo_articulo_Filtro();
                     }
                 }
@@ -392,7 +370,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTFAMILIA_id_familia_Filtro()
         {
             {
-                var _with34 = Txtid_familia_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_familia", "Id Familia", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -400,15 +377,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_familia", "Descripción", 600, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Familia de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TFAMILIA.getListarTFAMILIA(null, null, iConvertir.aEntero(Txtid_tipo_articulo.Tag), GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Familia de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TFAMILIA.getListarTFAMILIA(null, null, iConvertir.aEntero(Txtid_tipo_articulo.Tag), GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with34.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_familia_Filtro.Text = vret[1].Trim();
                         ValidaTFAMILIA_id_familia_Filtro();
                     }
                 }
@@ -421,7 +397,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTSUBFAMILIA_id_subfamilia_Filtro()
         {
             {
-                var _with35 = Txtid_subfamilia_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_subfamilia", "Id Familia", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -429,15 +404,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_subfamilia", "Descripción", 600, true, true, "TEXT", 50, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Sub Familia";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, null, null, iConvertir.aEntero(Txtid_tipo_articulo.Tag), iConvertir.aEntero(Txtid_familia.Tag), GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Sub Familia";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, null, null, iConvertir.aEntero(Txtid_tipo_articulo.Tag), iConvertir.aEntero(Txtid_familia.Tag), GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with35.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_subfamilia_Filtro.Text = vret[1].Trim();
                         ValidaTSUBFAMILIA_id_subfamilia_Filtro();
                     }
                 }
@@ -450,7 +424,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTLINEA_id_linea_Filtro()
         {
             {
-                var _with36 = Txtid_linea_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_linea", "Id Registro único( Generado según campo C_LINEA )", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -458,15 +431,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("dlinea", "Descripción de Línea", 600, true, true, "TEXT", 30, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Linea de Articulos";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TLINEA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Linea de Articulos";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TLINEA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0, GlobalesVariables.company).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with36.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_linea_Filtro.Text = vret[1].Trim();
                         ValidaTLINEA_id_linea_Filtro();
                     }
                 }
@@ -479,7 +451,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaTUNIDAD_MEDIDA_id_unidad_medida_Filtro()
         {
             {
-                var _with37 = Txtid_unidad_medida_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("id_unidad_medida", "Id Unidad Medida", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -487,15 +458,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("t_unidad_medida", "Descripción", 600, true, true, "TEXT", 20, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Unidad de Medida";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = vLogi.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Unidad de Medida";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = vLogi.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, string.Empty, 0, 0).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with37.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_unidad_medida_Filtro.Text = vret[1].Trim();
                         ValidaTUNIDAD_MEDIDA_id_unidad_medida_Filtro();
                     }
                 }
@@ -508,7 +478,6 @@ namespace Presentacion.Almacen.LANVINEX
         private void AyudaUnidadesPresentacion_id_unidadespresentacion_Filtro()
         {
             {
-                var _with38 = Txtid_unidadespresentacion_Filtro;
                 string[] vret;
                 List<clsColumnsGrilla> Columns = new List<clsColumnsGrilla>();
                 Columns.Add(new clsColumnsGrilla("ump_id", "Id", 0, true, true, "TEXT", 10, 0, "TEXT", "", "", false, true));
@@ -516,15 +485,14 @@ namespace Presentacion.Almacen.LANVINEX
                 Columns.Add(new clsColumnsGrilla("ump_des", "Descripción", 166, true, true, "TEXT", 60, 0, "IZQUIERDA", "", "", false, true));
                 HLP_GENERALI Ayuda = new HLP_GENERALI();
                 {
-                    var withBlock = Ayuda;
-                    withBlock.pChTitulo = "Ayuda de Presentaciones de Articulo";
-                    withBlock.vClsColumnsGrilla = Columns;
-                    withBlock.vLisEntidades = CapaLogicaNegocio.LN_UnidadesPresentacion.getListarUnidadesPresentacion(null, null, null).Cast<object>().ToList();
-                    withBlock.ShowDialog();
-                    if (withBlock.pChRetorno.Trim() != "")
+                    Ayuda.pChTitulo = "Ayuda de Presentaciones de Articulo";
+                    Ayuda.vClsColumnsGrilla = Columns;
+                    Ayuda.vLisEntidades = CapaLogicaNegocio.LN_UnidadesPresentacion.getListarUnidadesPresentacion(null, null, null).Cast<object>().ToList();
+                    Ayuda.ShowDialog();
+                    if (Ayuda.pChRetorno.Trim() != "")
                     {
-                        vret = withBlock.pChRetorno.Split('|');
-                        _with38.Text = vret[1].Trim();
+                        vret = Ayuda.pChRetorno.Split('|');
+                        Txtid_unidadespresentacion_Filtro.Text = vret[1].Trim();
                         ValidaUnidadesPresentacion_id_unidadespresentacion_Filtro();
                     }
                 }
