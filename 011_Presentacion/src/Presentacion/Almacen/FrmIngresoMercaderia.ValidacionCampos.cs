@@ -252,10 +252,10 @@ namespace Presentacion.Almacen
             {
                 // The dialog is modal. Chosen articles come back through PasaDatos into
                 // Recibearticulo2.
-                var withBlock = new frmAyudaArticulos2();
-                withBlock.Owner = this;
-                withBlock.PasaDatos += Recibearticulo2;
-                withBlock.ShowDialog();
+                var frmAyuda = new frmAyudaArticulos2();
+                frmAyuda.Owner = this;
+                frmAyuda.PasaDatos += Recibearticulo2;
+                frmAyuda.ShowDialog();
             }
 
         }
