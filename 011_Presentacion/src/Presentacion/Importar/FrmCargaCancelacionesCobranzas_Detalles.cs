@@ -722,18 +722,18 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 	{
 		// Both loops look up the column by "OBS", while the column was added as "obs"; the lookup
 		// depends on how the grid matches column names.
-		for (int num = 0; num <= AcxControl_.RowCount - 1; num++)
+		for (int i = 0; i <= AcxControl_.RowCount - 1; i++)
 		{
 			// A row passes only when its note converts to the empty string.
-			if (iConvertir.aString(AcxControl_.GetRowCellValue(num, AcxControl_.Columns["OBS"]), false) != "")
+			if (iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["OBS"]), false) != "")
 			{
 				iUT_Telerik.setRadMensaje("Hay observaciones que debe de corregir, en la cabecera", "I");
 				return false;
 			}
 		}
-		for (int num2 = 0; num2 <= AcxDetalles_.RowCount - 1; num2++)
+		for (int i = 0; i <= AcxDetalles_.RowCount - 1; i++)
 		{
-			if (iConvertir.aString(AcxDetalles_.GetRowCellValue(num2, AcxDetalles_.Columns["OBS"]), false) != "")
+			if (iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["OBS"]), false) != "")
 			{
 				iUT_Telerik.setRadMensaje("Hay observaciones que debe de corregir, en detalles", "I");
 				return false;
@@ -758,7 +758,7 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 		vInTotOpciones = AcxControl_.RowCount + AcxDetalles_.RowCount;
 		 
 		insertados = 0;
-		for (int num6 = 0; num6 <= AcxControl_.RowCount - 1; num6++)
+		for (int i = 0; i <= AcxControl_.RowCount - 1; i++)
 		{
 			vInValor++;
 			ent_EXCEL_PAGOSCOMPRAS_CAB = new CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_CAB();
@@ -766,22 +766,22 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			// empresa read from the sheet is dropped and the session company is used.
 			ent_EXCEL_PAGOSCOMPRAS_CAB.id = vIntID;
 			ent_EXCEL_PAGOSCOMPRAS_CAB.empresa = GlobalesVariables.company;
-			ent_EXCEL_PAGOSCOMPRAS_CAB.Numero = iConvertir.aDecimal(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["Numero"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.ruc = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["ruc"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.anno = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["anno"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.numero_operacion = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["numero_operacion"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.moneda = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["moneda"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.tipo_cambio = iConvertir.aDecimal(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["tipo_cambio"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.fecha_emision = iConvertir.aFecha(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["fecha_emision"]));
-			ent_EXCEL_PAGOSCOMPRAS_CAB.banco = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["banco"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.forma_pago = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["forma_pago"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.mes = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["mes"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.monto_pago = iConvertir.aDecimal(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["monto_pago"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.tipo_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["tipo_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.glosa = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["glosa"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.serie_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["serie_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.numero_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["numero_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_CAB.ingreso_egreso = iConvertir.aString(AcxControl_.GetRowCellValue(num6, AcxControl_.Columns["ingreso_egreso"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.Numero = iConvertir.aDecimal(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["Numero"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.ruc = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["ruc"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.anno = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["anno"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.numero_operacion = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["numero_operacion"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.moneda = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["moneda"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.tipo_cambio = iConvertir.aDecimal(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["tipo_cambio"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.fecha_emision = iConvertir.aFecha(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["fecha_emision"]));
+			ent_EXCEL_PAGOSCOMPRAS_CAB.banco = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["banco"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.forma_pago = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["forma_pago"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.mes = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["mes"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.monto_pago = iConvertir.aDecimal(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["monto_pago"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.tipo_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["tipo_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.glosa = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["glosa"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.serie_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["serie_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.numero_comprobante = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["numero_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_CAB.ingreso_egreso = iConvertir.aString(AcxControl_.GetRowCellValue(i, AcxControl_.Columns["ingreso_egreso"]), false);
 
 			//Insertar
 			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_CAB.setInsertarEXCEL_PAGOSCOBRANZAS_CAB(ent_EXCEL_PAGOSCOMPRAS_CAB, out insertados);
@@ -793,24 +793,24 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			System.Windows.Forms.Application.DoEvents();
 		}
 		insertados = 0;
-		for (int num3 = 0; num3 <= AcxDetalles_.RowCount - 1; num3++)
+		for (int i = 0; i <= AcxDetalles_.RowCount - 1; i++)
 		{
 			vInValor++;
 			ent_EXCEL_PAGOSCOMPRAS_GASTO = new CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_GASTO();
 			ent_EXCEL_PAGOSCOMPRAS_GASTO.empresa = GlobalesVariables.company;
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.numero = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["numero"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.fecha_emision = iConvertir.aFecha(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["fecha_emision"]));
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.cuenta_contable = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["cuenta_contable"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.d_h = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["d_h"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo_cambio = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["tipo_cambio"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.ruc = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["ruc"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["tipo_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.serie_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["serie_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.numero_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["numero_comprobante"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.moneda = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["moneda"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.monto_pago = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["monto_pago"]), 0);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.centro_costo = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["centro_costo"]), false);
-			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo = iConvertir.aString(AcxDetalles_.GetRowCellValue(num3, AcxDetalles_.Columns["tipo"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.numero = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["numero"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.fecha_emision = iConvertir.aFecha(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["fecha_emision"]));
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.cuenta_contable = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["cuenta_contable"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.d_h = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["d_h"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo_cambio = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["tipo_cambio"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.ruc = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["ruc"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["tipo_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.serie_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["serie_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.numero_comprobante = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["numero_comprobante"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.moneda = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["moneda"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.monto_pago = iConvertir.aDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["monto_pago"]), 0);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.centro_costo = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["centro_costo"]), false);
+			ent_EXCEL_PAGOSCOMPRAS_GASTO.tipo = iConvertir.aString(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns["tipo"]), false);
 			ent_EXCEL_PAGOSCOMPRAS_GASTO.id = vIntID;
 			//insertar 
 			CapaLogicaNegocio.LN_EXCEL_PAGOSCOBRANZAS_GASTO.setInsertarEXCEL_PAGOSCOBRANZAS_GASTO(ent_EXCEL_PAGOSCOMPRAS_GASTO, out insertados);
