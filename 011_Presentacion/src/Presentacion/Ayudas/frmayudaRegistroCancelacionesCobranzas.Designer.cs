@@ -62,19 +62,16 @@ namespace Presentacion.Ayudas
 
 		public void U_CargaDatos()
 		{
-			string text = string.Empty;
-			string text2 = string.Empty;
-			string text3 = string.Empty;
-			string text4 = string.Empty;
-			string text5 = string.Empty;
-			string text6 = string.Empty;
-			string text7 = string.Empty;
-			string text8 = string.Empty;
-			string text9 = string.Empty;
-			string text11 = string.Empty;
-			string text12 = string.Empty;
-			string text13 = string.Empty;
-			string text14 = string.Empty;
+			string ls_entidad = string.Empty;
+			string ls_numerodoclike = string.Empty;
+			string ls_registro = string.Empty;
+			string ls_tipo = string.Empty;
+			string ls_fechaini = string.Empty;
+			string ls_fechafin = string.Empty;
+			string ls_tipodocu = string.Empty;
+			string ls_serdocu = string.Empty;
+			string ls_numdocu = string.Empty;
+			string ls_idglosa = string.Empty;
 			try
 			{
 				this.nGuardaFila = this.dgvRegistros.CurrentRow.Index;
@@ -85,19 +82,19 @@ namespace Presentacion.Ayudas
 			}
 			if (this.dgvRegistros.CurrentRow != null)
 			{
-				text4 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value);
+				ls_registro = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value);
 			}
 			if (this.dtpfregistroIni.Value.Year.ToString() != this._LpPeriodo || this.dtpfregistroFin.Value.Year.ToString() != this._LpPeriodo)
 			{
-				text7 = "xxxx";
+				ls_tipo = "xxxx";
 				this.Ismovimientosperiodo = false;
 			}
 			if (this.dtpfregistroIni.Enabled)
 			{
-				text8 = global::Clases.Rutinas.Dtos(this.dtpfregistroIni.Value);
-				text9 = global::Clases.Rutinas.Dtos(this.dtpfregistroFin.Value);
+				ls_fechaini = global::Clases.Rutinas.Dtos(this.dtpfregistroIni.Value);
+				ls_fechafin = global::Clases.Rutinas.Dtos(this.dtpfregistroFin.Value);
 			}
-			this.lstTablaAyuda = this.ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, string.Empty, text7, string.Empty, string.Empty, string.Empty, text8, text9, text2, text11, text12, text13, text14, text3);
+			this.lstTablaAyuda = this.ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, string.Empty, ls_tipo, string.Empty, string.Empty, string.Empty, ls_fechaini, ls_fechafin, ls_entidad, ls_tipodocu, ls_serdocu, ls_numdocu, ls_idglosa, ls_numerodoclike);
 			if (this.ocapa.SqlError.Length > 0)
 			{
 				this.IsCargaFormulario = false;
@@ -246,22 +243,22 @@ namespace Presentacion.Ayudas
 		{
 			if (IsRegistroPasado)
 				return;
-			string text = string.Empty;
-			string text2 = string.Empty;
-			string text3 = string.Empty;
-			string text4 = string.Empty;
-			string text5 = string.Empty;
+			string ls_tipo = string.Empty;
+			string ls_periodo = string.Empty;
+			string ls_mes = string.Empty;
+			string ls_numero = string.Empty;
+			string ls_chkcuenta = string.Empty;
 			if (this.ParametroDelegado != null)
 			{
 				if (this.dgvRegistros.CurrentRow != null)
 				{
-					text2 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_periodo"].Value);
-					text = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_tipo"].Value);
-					text3 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(0, 2);
-					text4 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(2, 6);
-					text5 = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["chkcuenta"].Value);
+					ls_periodo = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_periodo"].Value);
+					ls_tipo = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_tipo"].Value);
+					ls_mes = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(0, 2);
+					ls_numero = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value).Substring(2, 6);
+					ls_chkcuenta = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["chkcuenta"].Value);
 					IsRegistroPasado = true;
-					this.ParametroDelegado(text2, text, text3, text4, true, text5);
+					this.ParametroDelegado(ls_periodo, ls_tipo, ls_mes, ls_numero, true, ls_chkcuenta);
 					this.u_CerrarFormulario();
 					return;
 				}
