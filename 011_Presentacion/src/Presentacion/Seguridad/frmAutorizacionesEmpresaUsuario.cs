@@ -136,13 +136,13 @@ namespace Presentacion.Seguridad
 		{
 			if (getValidacionFicha())
 			{
-				int num = AcxDetalles.Rows.Add(0, "", "");
+				int iFila = AcxDetalles.Rows.Add(0, "", "");
 				for (int i = 0; i < AcxDetalles.Columns.Count; i++)
 				{
-					AcxDetalles.Rows[num].Cells[i].Value = "";
+					AcxDetalles.Rows[iFila].Cells[i].Value = "";
 				}
 				AcxDetalles.BeginEdit(selectAll: true);
-				AcxDetalles.CurrentCell = AcxDetalles.Rows[num].Cells[1];
+				AcxDetalles.CurrentCell = AcxDetalles.Rows[iFila].Cells[1];
 			}
 		}
 
@@ -156,15 +156,15 @@ namespace Presentacion.Seguridad
 			int index = (AcxDetalles.CurrentRow != null) ? AcxDetalles.CurrentRow.Index : -1;
 			if (index >= 0)
 			{
-				int num = AcxDetalles.Rows.Add(0, "", "");
+				int iFila = AcxDetalles.Rows.Add(0, "", "");
 				for (int i = 0; i < AcxDetalles.Columns.Count; i++)
 				{
 					// Both Value and Tag are copied because the user column keeps the saved
 					// destination in Tag.
-					AcxDetalles.Rows[num].Cells[i].Value = AcxDetalles.Rows[index].Cells[i].Value;
-					AcxDetalles.Rows[num].Cells[i].Tag = AcxDetalles.Rows[index].Cells[i].Tag;
+					AcxDetalles.Rows[iFila].Cells[i].Value = AcxDetalles.Rows[index].Cells[i].Value;
+					AcxDetalles.Rows[iFila].Cells[i].Tag = AcxDetalles.Rows[index].Cells[i].Tag;
 				}
-				AcxDetalles.CurrentCell = AcxDetalles.Rows[num].Cells[1];
+				AcxDetalles.CurrentCell = AcxDetalles.Rows[iFila].Cells[1];
 				AcxDetalles.BeginEdit(selectAll: true);
 			}
 			else
@@ -346,7 +346,7 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		private void getDatosDetalles()
 		{
-			int num = 0;
+			int iFila = 0;
 			base.Cursor = Cursors.WaitCursor;
 			iBolCambiaEstatus = false;
 			if (base.Visible)
@@ -359,35 +359,35 @@ namespace Presentacion.Seguridad
 			{
 				foreach (CapaEntidades.ENT_tautorizacion_general item in iLisENT_tautorizacion_general)
 				{
-					num = AcxDetalles.Rows.Add(0, "", "");
-					AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(item.autorizacion_codigo);
-					AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(item.autorizacion_origen);
+					iFila = AcxDetalles.Rows.Add(0, "", "");
+					AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(item.autorizacion_codigo);
+					AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(item.autorizacion_origen);
 					// The stored destination goes into Tag; Value is filled below from the user
 					// lookup and stays "" when no user matches, which getValidacionDetalle then
 					// reports as missing.
-					AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(item.autorizacion_destino);
-					AcxDetalles.Rows[num].Cells[Col_Det_estado].Value = Convert.ToString(item.estado);
+					AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(item.autorizacion_destino);
+					AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Convert.ToString(item.estado);
 					// One company query and one user query run per row, so load time grows with
 					// the number of grants.
 					List<Entidades.Tempresas> list = vLogi.USP_TEMPRESAS_CONSULTA(Convert.ToString(item.autorizacion_origen), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, GlobalesVariables._estadoempresaactivo).Select((Entidades.Tempresas LE) => LE).ToList();
 					if (list.ToList().Count() > 0)
 					{
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen + 1].Value = list.ToList()[0].Emp_razonsocial.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = list.ToList()[0].Emp_razonsocial.ToString();
 					}
 					else
 					{
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen + 1].Value = "";
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = "";
 					}
 					List<Entidades.Tseguridad_Usuarios> list2 = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(Convert.ToString(item.autorizacion_destino), string.Empty, string.Empty, string.Empty, 0).Select((Entidades.Tseguridad_Usuarios LE) => LE).ToList();
 					if (list2.ToList().Count() > 0)
 					{
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Value = list2.ToList()[0].user_id.ToString();
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino + 1].Value = list2.ToList()[0].user_nom.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = list2.ToList()[0].user_id.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = list2.ToList()[0].user_nom.ToString();
 					}
 					else
 					{
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Value = "";
-						AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino + 1].Value = "";
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = "";
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = "";
 					}
 					// Pumps messages between rows so the form stays responsive and iBolDetener can
 					// be set to stop the loop early.
@@ -400,10 +400,10 @@ namespace Presentacion.Seguridad
 			}
 			iBolCambiaEstatus = true;
 			base.Cursor = Cursors.Default;
-			num = 0;
+			iFila = 0;
 			if (AcxDetalles.Rows.Count > 0)
 			{
-				AcxDetalles.Rows[num].Selected = true;
+				AcxDetalles.Rows[iFila].Selected = true;
 			}
 			if (base.Visible)
 			{
@@ -441,7 +441,7 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		public bool getValidacion()
 		{
-			string text = "";
+			string MensajeObservacion = "";
 			AcxDetalles.EndEdit();
 			if (!getValidacionDetalle())
 			{
@@ -450,12 +450,12 @@ namespace Presentacion.Seguridad
 			try
 			{
 				base.Cursor = Cursors.WaitCursor;
-				// Nothing assigns text before this check, so this branch never runs as written.
-				if (iConvertir.aString(text).Trim() != "")
+				// Nothing assigns MensajeObservacion before this check, so this branch never runs as written.
+				if (iConvertir.aString(MensajeObservacion).Trim() != "")
 				{
 					base.Cursor = Cursors.Default;
 					TabControl1.SelectedIndex = 0;
-					iUT_Telerik.setRadMensaje(text, "I", "Mensaje de la Aplicación");
+					iUT_Telerik.setRadMensaje(MensajeObservacion, "I", "Mensaje de la Aplicación");
 					return false;
 				}
 				if (!setGrabarDatos())
@@ -483,26 +483,26 @@ namespace Presentacion.Seguridad
 		internal bool setGrabarDatos()
 		{
 			int num = 0;
-			int num2 = 0;
+			int iFilaAfectada = 0;
 			List<CapaEntidades.ENT_tautorizacion_general> list = new List<CapaEntidades.ENT_tautorizacion_general>();
 			CapaEntidades.ENT_tautorizacion_general item = default(CapaEntidades.ENT_tautorizacion_general);
-			int num3 = 0;
+			int iFila = 0;
 			try
 			{
 				for (int i = 0; i < AcxDetalles.Rows.Count; i++)
 				{
-					num3 = i;
+					iFila = i;
 					item = new CapaEntidades.ENT_tautorizacion_general();
 					item.autorizacion_codigo = Convert.ToString(Txtautorizacion_codigo.Text);
-					item.autorizacion_origen = Convert.ToString(AcxDetalles.Rows[num3].Cells[Col_Det_autorizacion_origen].Value);
-					item.autorizacion_destino = Convert.ToString(AcxDetalles.Rows[num3].Cells[Col_Det_autorizacion_destino].Tag);
+					item.autorizacion_origen = Convert.ToString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value);
+					item.autorizacion_destino = Convert.ToString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag);
 					// Convert.ToBoolean throws FormatException on a non-boolean string such as the
 					// "" set by Tlb_D_Nuevo_Click_1; the catch below turns it into a message and
 					// returns false.
-					item.estado = Convert.ToBoolean(AcxDetalles.Rows[num3].Cells[Col_Det_estado].Value);
+					item.estado = Convert.ToBoolean(AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value);
 					list.Add(item);
 				}
-				if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(list, out num2))
+				if (CapaLogicaNegocio.LN_tautorizacion_general.setInsertartautorizacion_general(list, out iFilaAfectada))
 				{
 					return true;
 				}
@@ -522,30 +522,30 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		public bool getValidacionFicha()
 		{
-			string text = "";
+			string MensajeObservacion = "";
 			try
 			{
 				base.Cursor = Cursors.WaitCursor;
-				if (text == "" && iValidar.EsVacio(Txtautorizacion_codigo.Text))
+				if (MensajeObservacion == "" && iValidar.EsVacio(Txtautorizacion_codigo.Text))
 				{
-					text = "Debe especificar [ " + Lblautorizacion_codigo.Text + " ]";
+					MensajeObservacion = "Debe especificar [ " + Lblautorizacion_codigo.Text + " ]";
 					Txtautorizacion_codigo.Focus();
 				}
-				if (text == "" && iValidar.EsVacio(Txtautorizacion_origen.Text))
+				if (MensajeObservacion == "" && iValidar.EsVacio(Txtautorizacion_origen.Text))
 				{
-					text = "Debe especificar [ " + Lblautorizacion_origen.Text + " ]";
+					MensajeObservacion = "Debe especificar [ " + Lblautorizacion_origen.Text + " ]";
 					Txtautorizacion_origen.Focus();
 				}
-				else if (text == "" && iValidar.EsVacio(Txtautorizacion_destino.Text))
+				else if (MensajeObservacion == "" && iValidar.EsVacio(Txtautorizacion_destino.Text))
 				{
-					text = "Debe especificar [ " + Lblautorizacion_destino.Text + " ]";
+					MensajeObservacion = "Debe especificar [ " + Lblautorizacion_destino.Text + " ]";
 					Txtautorizacion_destino.Focus();
 				}
-				if (iConvertir.aString(text).Trim() != "")
+				if (iConvertir.aString(MensajeObservacion).Trim() != "")
 				{
 					base.Cursor = Cursors.Default;
 					TabControl1.SelectedIndex = 0;
-					iUT_Telerik.setRadMensaje(text, "I", "Mensaje de la Aplicación");
+					iUT_Telerik.setRadMensaje(MensajeObservacion, "I", "Mensaje de la Aplicación");
 					return false;
 				}
 				iBolCambiaEstatus = false;
@@ -567,68 +567,68 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		public bool getValidacionDetalle()
 		{
-			int num = 0;
-			int num2 = 0;
-			string text = "";
+			int iFila = 0;
+			int iColumna = 0;
+			string MensajeObservacion = "";
 			try
 			{
-				if (text == "")
+				if (MensajeObservacion == "")
 				{
-					num2 = 1;
+					iColumna = 1;
 					if (AcxDetalles.Rows.Count <= 0)
 					{
-						text = iConvertir.aString("Debe especificar al menos un item en el detalle");
+						MensajeObservacion = iConvertir.aString("Debe especificar al menos un item en el detalle");
 					}
 				}
 				for (int i = 0; i < AcxDetalles.Rows.Count; i++)
 				{
-					num = i;
-					if (text == "")
+					iFila = i;
+					if (MensajeObservacion == "")
 					{
-						num2 = Col_Det_autorizacion_codigo;
-						if (iValidar.EsVacio(AcxDetalles.Rows[num].Cells[num2].Value))
+						iColumna = Col_Det_autorizacion_codigo;
+						if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
 						{
-							text = "Debe especificar: " + AcxDetalles.Columns[num2].HeaderText;
+							MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
 							break;
 						}
 					}
-					if (text == "")
+					if (MensajeObservacion == "")
 					{
-						num2 = Col_Det_autorizacion_origen;
-						if (iValidar.EsVacio(AcxDetalles.Rows[num].Cells[num2].Value))
+						iColumna = Col_Det_autorizacion_origen;
+						if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
 						{
-							text = "Debe especificar: " + AcxDetalles.Columns[num2].HeaderText;
+							MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
 							break;
 						}
 					}
-					if (text == "")
+					if (MensajeObservacion == "")
 					{
-						num2 = Col_Det_autorizacion_destino;
-						if (iValidar.EsVacio(AcxDetalles.Rows[num].Cells[num2].Value))
+						iColumna = Col_Det_autorizacion_destino;
+						if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
 						{
-							text = "Debe especificar: " + AcxDetalles.Columns[num2].HeaderText;
+							MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
 							break;
 						}
 					}
-					if (text == "")
+					if (MensajeObservacion == "")
 					{
-						num2 = Col_Det_estado;
-						if (iValidar.EsVacio(AcxDetalles.Rows[num].Cells[num2].Value))
+						iColumna = Col_Det_estado;
+						if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
 						{
-							text = "Debe especificar: " + AcxDetalles.Columns[num2].HeaderText;
+							MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
 							break;
 						}
 					}
 				}
-				if (text != "")
+				if (MensajeObservacion != "")
 				{
 					base.Cursor = Cursors.Default;
-					iUT_Telerik.setRadMensaje(text, "I", "");
+					iUT_Telerik.setRadMensaje(MensajeObservacion, "I", "");
 					// The offending cell is selected only when the failure is past row 0; a
 					// failure in the first row still shows the message.
-					if (num != 0)
+					if (iFila != 0)
 					{
-						AcxDetalles.Rows[num].Cells[num2].Selected = true;
+						AcxDetalles.Rows[iFila].Cells[iColumna].Selected = true;
 					}
 					AcxDetalles.Focus();
 					AcxDetalles.RefreshEdit();
@@ -737,27 +737,27 @@ namespace Presentacion.Seguridad
 			{
 				return;
 			}
-			int num = 0;
-			while (num <= AcxDetalles.Rows.Count - 1)
+			int iFila = 0;
+			while (iFila <= AcxDetalles.Rows.Count - 1)
 			{
-				if (iConvertir.aString(Txtautorizacion_origen.Text) != iConvertir.aString(AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen].Value) || iConvertir.aString(Txtautorizacion_destino.Text) != iConvertir.aString(AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Value))
+				if (iConvertir.aString(Txtautorizacion_origen.Text) != iConvertir.aString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value) || iConvertir.aString(Txtautorizacion_destino.Text) != iConvertir.aString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value))
 				{
-					num++;
+					iFila++;
 					continue;
 				}
-				AcxDetalles.Rows[num].Cells[Col_Det_estado].Value = Chkestado.Checked;
+				AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Chkestado.Checked;
 				return;
 			}
-			num = AcxDetalles.Rows.Add(0, "", "");
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
+			iFila = AcxDetalles.Rows.Add(0, "", "");
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
 			// The user Tag comes from the button Tag set by the lookup, so selecting the user
 			// through validation is what fills the value that gets saved.
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
-			AcxDetalles.Rows[num].Cells[Col_Det_autorizacion_destino + 1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
-			AcxDetalles.Rows[num].Cells[Col_Det_estado].Value = Chkestado.Checked;
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Chkestado.Checked;
 		}
 
 		private void BtnEliminar_Click(object sender, EventArgs e)
