@@ -482,7 +482,6 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		internal bool setGrabarDatos()
 		{
-			int num = 0;
 			int iFilaAfectada = 0;
 			List<CapaEntidades.ENT_tautorizacion_general> list = new List<CapaEntidades.ENT_tautorizacion_general>();
 			CapaEntidades.ENT_tautorizacion_general item = default(CapaEntidades.ENT_tautorizacion_general);
