@@ -38,8 +38,8 @@ public partial class frmRegistroCompras : frmPadreRadForm
 		}
 		// The flag becomes true on the first row whose id parses above zero. The index keeps the
 		// last non-null row seen before that, which is where the cursor goes if the user cancels.
-		bool flag = false;
-		int num = -1;
+		bool lBolContinuar = false;
+		int lIntUltimaFila = -1;
 		nContador = 0;
 		while (nContador < dgvRegistros.RowCount)
 		{
@@ -47,27 +47,27 @@ public partial class frmRegistroCompras : frmPadreRadForm
 			{
 				if (Rutinas.StringtoDecimal(dgvRegistros.Rows[nContador].Cells["trcd_id_ctacte"].Value.ToString()) > 0m)
 				{
-					flag = true;
+					lBolContinuar = true;
 					break;
 				}
-				num = nContador;
+				lIntUltimaFila = nContador;
 			}
 			nContador++;
 		}
-		if (!flag)
+		if (!lBolContinuar)
 		{
 			// Default button is No. Answering Yes lets the save continue without any account on
 			// the line items.
 			if (UT_Alertas.Show(this, "No Se Ha Ingresado Detalle de Cuenta Cte. en Detalles del Registro de Compras" + GlobalesVariables._saltolinea + "¿ Desea Continuar Grabación ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
-				flag = true;
+				lBolContinuar = true;
 			}
 			else
 			{
 				dgvRegistros.Focus();
-				if (num >= 0)
+				if (lIntUltimaFila >= 0)
 				{
-					dgvRegistros.CurrentCell = dgvRegistros.Rows[num].Cells["trcd_c_ctacte"];
+					dgvRegistros.CurrentCell = dgvRegistros.Rows[lIntUltimaFila].Cells["trcd_c_ctacte"];
 					dgvRegistros.BeginEdit(selectAll: true);
 				}
 			}
@@ -102,7 +102,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
 				}
 			}
 		}
-		return flag;
+		return lBolContinuar;
 	}
 
 	/// <summary>
@@ -342,13 +342,13 @@ public partial class frmRegistroCompras : frmPadreRadForm
 	{
 		// Placeholder account, replaced by the concept's price account before the report query
 		// runs.
-		string text = "999999";
+		string lStrCuenta = "999999";
 		if (TablaCabecera == null || TablaCabecera.Count == 0)
 		{
 			UT_Alertas.Show(GlobalesVariables._nohayregistros, tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 			return;
 		}
-		string text2 = TablaCabecera[0].trc_entidad.ToString();
+		string lStrEntidad = TablaCabecera[0].trc_entidad.ToString();
 		// The concept is left-padded with zeros to its maximum length so it matches stored codes.
 		txtConcepto.Text = Rutinas.Padl(txtConcepto.Text.Trim(), txtConcepto.MaxLength, "0");
 		List<Trelaciones_Tconceptos> list = ocapa.USP_TRELACIONES_TCONCEPTOS_CONSULTA(GlobalesVariables.company, txtConcepto.Text, string.Empty, string.Empty, string.Empty);
@@ -362,11 +362,11 @@ public partial class frmRegistroCompras : frmPadreRadForm
 		}
 		else
 		{
-			text = list[0].trcc_cuentaprecio;
+			lStrCuenta = list[0].trcc_cuentaprecio;
 			// The document is filtered as "series-number". The account is passed as both range
 			// bounds, so only that one account is reported.
-			string text3 = txtSerie.Text.Trim() + "-" + txtNumero.Text.Trim();
-			System.Data.DataTable dataTable = ocapa.USP_REPORTE_CTACTE_CONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, text, text, text2, string.Empty, string.Empty, 1, 1, text3, 1, 1, 1);
+			string lStrDocumento = txtSerie.Text.Trim() + "-" + txtNumero.Text.Trim();
+			System.Data.DataTable dataTable = ocapa.USP_REPORTE_CTACTE_CONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, lStrCuenta, lStrCuenta, lStrEntidad, string.Empty, string.Empty, 1, 1, lStrDocumento, 1, 1, 1);
 			if (ocapa.SqlError.Length > 0)
 			{
 				Clases.VerError.MostrarError(ocapa.SqlError, this, tsbCuentaCteDocu.ToolTipText);
@@ -391,22 +391,22 @@ public partial class frmRegistroCompras : frmPadreRadForm
 
 	private bool u_ExisteDuplicados()
 	{
-		int num = 0;
-		bool flag = false;
-		string text = "Documentos Duplicados";
+		int lFlagDocu = 0;
+		bool lFlagCambios = false;
+		string lStrMensajeTitulo = "Documentos Duplicados";
 		if (vmGuardaCtacte != txtDeCtaCte.Text || vmGuardaTdocu != Rutinas.ValorComboBox(cbTipDoc) || vmGuardaSdocu != txtSerie.Text || vmGuardaNdocu != txtNumero.Text)
 		{
-			flag = true;
+			lFlagCambios = true;
 		}
 		// A non-short-circuit OR: both sides are always evaluated. The stricter mode 1 and the
 		// "already registered" caption apply when adding, or when supplier, document type, series
 		// or number differ from the stored values.
-		if (u_n_opsel == GlobalesVariables._mantenimientoadicion | flag)
+		if (u_n_opsel == GlobalesVariables._mantenimientoadicion | lFlagCambios)
 		{
-			num = 1;
-			text = "Documento Ya Registrado";
+			lFlagDocu = 1;
+			lStrMensajeTitulo = "Documento Ya Registrado";
 		}
-		System.Data.DataTable dataTable = ocapa.USP_VER_MOV_RCOMPRAS_DUPLICADOS(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, txtDeCtaCte.Text, Rutinas.ValorComboBox(cbTipDoc), txtSerie.Text, txtNumero.Text, num);
+		System.Data.DataTable dataTable = ocapa.USP_VER_MOV_RCOMPRAS_DUPLICADOS(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, txtDeCtaCte.Text, Rutinas.ValorComboBox(cbTipDoc), txtSerie.Text, txtNumero.Text, lFlagDocu);
 		if (ocapa.SqlError.Length > 0)
 		{
 			Clases.VerError.MostrarError("Error al Validar Duplicidad de Documentos " + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
@@ -415,15 +415,15 @@ public partial class frmRegistroCompras : frmPadreRadForm
 		}
 		if (dataTable.Rows.Count > 0)
 		{
-			string text2 = string.Empty;
-			int num3 = 0;
-			for (num3 = 0; num3 < dataTable.Rows.Count; num3++)
+			string lStrmensaje = string.Empty;
+			int i = 0;
+			for (i = 0; i < dataTable.Rows.Count; i++)
 			{
-				text2 = text2 + "Documento " + dataTable.Rows[num3]["t_docu"].ToString() + " Serie " + dataTable.Rows[num3]["serie_docu"].ToString() + " Número " + dataTable.Rows[num3]["numero_docu"].ToString() + " Cta.Cte " + dataTable.Rows[num3]["c_ctacte"].ToString() + " " + dataTable.Rows[num3]["t_ctacte"].ToString() + " Registro Compras Tipo " + dataTable.Rows[num3]["c_asiento"].ToString() + " N° " + dataTable.Rows[num3]["nro_registro"].ToString();
-				UT_Alertas.Show(this, text2, text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+				lStrmensaje = lStrmensaje + "Documento " + dataTable.Rows[i]["t_docu"].ToString() + " Serie " + dataTable.Rows[i]["serie_docu"].ToString() + " Número " + dataTable.Rows[i]["numero_docu"].ToString() + " Cta.Cte " + dataTable.Rows[i]["c_ctacte"].ToString() + " " + dataTable.Rows[i]["t_ctacte"].ToString() + " Registro Compras Tipo " + dataTable.Rows[i]["c_asiento"].ToString() + " N° " + dataTable.Rows[i]["nro_registro"].ToString();
+				UT_Alertas.Show(this, lStrmensaje, lStrMensajeTitulo, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 				// The check runs after the alert, so at most seven alerts appear (rows 0 through
 				// 6). A true result is returned whatever the count.
-				if (num3 > 5)
+				if (i > 5)
 				{
 					break;
 				}
@@ -445,18 +445,18 @@ public partial class frmRegistroCompras : frmPadreRadForm
 			UT_Alertas.Show("Seleccione Registro de Compras a Visualizar Voucher Contable", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			return;
 		}
-		string text = string.Empty;
-		string text2 = string.Empty;
+		string lpregistro = string.Empty;
+		string lpsubdiario = string.Empty;
 		// An empty header list leaves both values empty, so the length test below falls through to
 		// the alert.
 		if (TablaCabecera.Count > 0)
 		{
-			text = TablaCabecera[0].trc_registro_contable;
-			text2 = TablaCabecera[0].tipo_asiento;
+			lpregistro = TablaCabecera[0].trc_registro_contable;
+			lpsubdiario = TablaCabecera[0].tipo_asiento;
 		}
 		// The voucher only opens when the accounting register has exactly 8 characters and the
 		// entry type has at least 2.
-		if (text.Trim().Length == 8 && text2.Trim().Length > 1)
+		if (lpregistro.Trim().Length == 8 && lpsubdiario.Trim().Length > 1)
 		{
 			Contabilidad.frmMovimientosContables frmMovimientosContables = new Contabilidad.frmMovimientosContables();
 			frmMovimientosContables.Owner = this;
