@@ -800,7 +800,7 @@ namespace Presentacion.Seguridad
 
         private void BtnConfirmar_Click(object sender, EventArgs e)
         {
-            var i4 = 0;
+            var iFilaNueva = 0;
             int iii = 0;
             if (getValidacionFicha())
             {
@@ -821,18 +821,18 @@ namespace Presentacion.Seguridad
 
                 // No row matched, so a new row is appended. Rows.Add fills the first three cells
                 // with 0, "" and "", and each column is then set by its stored index.
-                i4 = AcxDetalles.Rows.Add(0, "", "");
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
+                iFilaNueva = AcxDetalles.Rows.Add(0, "", "");
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
                 // Btnautorizacion_destino.Tag holds the menu id set by
                 // ValidaTMENUS_autorizacion_destino, while the textbox holds the module code. The
                 // id goes to the cell Tag for saving and the code goes to the cell Value for
                 // display and matching.
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
-                AcxDetalles.Rows[i4].Cells[Col_Det_autorizacion_destino +1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
-                AcxDetalles.Rows[i4].Cells[Col_Det_estado].Value = Chkestado.Checked;
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino +1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_estado].Value = Chkestado.Checked;
 
 
             }

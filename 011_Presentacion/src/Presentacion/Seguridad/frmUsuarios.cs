@@ -217,20 +217,20 @@ namespace Presentacion.Seguridad
                 }
             }
 
-            Entidades.Tseguridad_Usuarios temp = new Entidades.Tseguridad_Usuarios();
-            temp.BlanquearCampo();
-            temp.user_id = this.txtCodigo.Text;
-            temp.user_login = this.txtLogin.Text.Trim();
-            temp.user_nom = this.txtNombres.Text.Trim();
-            temp.user_sigla = this.txtSiglas.Text.Trim();
-            temp.user_clave = Rutinas.EncriptarServer(this.txtClave.Text, GlobalesVariables._encriptar);
-            temp.user_cargo = this.txtCargo.Text.Trim();
-            temp.user_activo = this.chkActivo.Checked ? true : false;
-            temp.user_security = this.chkAccesoSeguridad.Checked ? true : false;
-            temp.bttemp_user_firma = Rutinas.ConvirtePictureaByte(this.pbFirma.Image);
-            temp.id_roles_texto = DET_Roles;
+            Entidades.Tseguridad_Usuarios usuario = new Entidades.Tseguridad_Usuarios();
+            usuario.BlanquearCampo();
+            usuario.user_id = this.txtCodigo.Text;
+            usuario.user_login = this.txtLogin.Text.Trim();
+            usuario.user_nom = this.txtNombres.Text.Trim();
+            usuario.user_sigla = this.txtSiglas.Text.Trim();
+            usuario.user_clave = Rutinas.EncriptarServer(this.txtClave.Text, GlobalesVariables._encriptar);
+            usuario.user_cargo = this.txtCargo.Text.Trim();
+            usuario.user_activo = this.chkActivo.Checked ? true : false;
+            usuario.user_security = this.chkAccesoSeguridad.Checked ? true : false;
+            usuario.bttemp_user_firma = Rutinas.ConvirtePictureaByte(this.pbFirma.Image);
+            usuario.id_roles_texto = DET_Roles;
             lstTempregistros.Clear();
-            lstTempregistros.Add(temp);
+            lstTempregistros.Add(usuario);
             if (ReglaNegocio.ValidacionesDatos.IsValidaTseguridad_usuarios(lstTempregistros, lstRegistros, u_n_opsel))
                 if (ocapa.USP_TSEGURIDAD_USUARIOS_UPDATE(lstTempregistros)) u_CancelarEdicion(true);
                 else TalriMex.UT_Alertas.Show(ocapa.SqlError, "Error", MessageBoxButtons.OK);
