@@ -225,11 +225,11 @@ namespace Presentacion.Facturacion
 			string lpfecharegistrofin = string.Empty;
 			string lpnumdoculike = string.Empty;
 			string lpdetalle = string.Empty;
-			int num = 1;
-			int num2 = 1;
+			int lpnorden = 1;
+			int lpnquiebre = 1;
 			if (rbQuiebre2.Checked)
 			{
-				num2 = 2;
+				lpnquiebre = 2;
 			}
 			lpfechaemisionini = Rutinas.Dtos(dtpDesde.Value);
 			lpfechaemisionfin = Rutinas.Dtos(dtpHasta.Value);
@@ -246,22 +246,22 @@ namespace Presentacion.Facturacion
 				lpdetalle = txtidCtaCte.Text;
 			}
 			// Sort order codes go 1 to 5 in the order of rbordenado1..5, with 1 as the default.
-			num = 1;
+			lpnorden = 1;
 			if (rbordenado2.Checked)
 			{
-				num = 2;
+				lpnorden = 2;
 			}
 			if (rbordenado3.Checked)
 			{
-				num = 3;
+				lpnorden = 3;
 			}
 			if (rbordenado4.Checked)
 			{
-				num = 4;
+				lpnorden = 4;
 			}
 			if (rbordenado5.Checked)
 			{
-				num = 5;
+				lpnorden = 5;
 			}
 			int lpmodalidad = 1;
 			if (rbmodalidad2.Checked)
@@ -274,8 +274,8 @@ namespace Presentacion.Facturacion
 			dtoParametros.fechaemisionfin = lpfechaemisionfin;
 			dtoParametros.numdoculike = lpnumdoculike;
 			dtoParametros.modalidad = lpmodalidad;
-			dtoParametros.nquiebre = num2;
-			dtoParametros.norden = num;
+			dtoParametros.nquiebre = lpnquiebre;
+			dtoParametros.norden = lpnorden;
 			dtreporteDatos = oCapa.USP_LISTADO_RETENCIONES_VENTAS(dtoParametros);
 			if (oCapa.sqlError.Length > 0)
 			{
@@ -395,7 +395,7 @@ namespace Presentacion.Facturacion
 				txtNomCtaCte.Text = string.Empty;
 				return;
 			}
-			bool flag = false;
+			bool lBolEncontrado = false;
 			System.Collections.Generic.List<Tctacte> list;
 			if (Rutinas.IsNumeric(txtDeCtaCte.Text))
 			{
@@ -412,7 +412,7 @@ namespace Presentacion.Facturacion
 						u_AyudaEntidad(filtrocodigo, string.Empty);
 						return;
 					}
-					flag = list.Count == 1;
+					lBolEncontrado = list.Count == 1;
 				}
 			}
 			else
@@ -427,12 +427,12 @@ namespace Presentacion.Facturacion
 						u_AyudaEntidad(string.Empty, filtronombre);
 						return;
 					}
-					flag = list.Count == 1;
+					lBolEncontrado = list.Count == 1;
 				}
 			}
 			// If neither the numeric nor the name search found exactly one account, the text is
 			// queried once more through the second filter argument before giving up.
-			if (!flag)
+			if (!lBolEncontrado)
 			{
 				list = oCapaGeneral.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 			}
