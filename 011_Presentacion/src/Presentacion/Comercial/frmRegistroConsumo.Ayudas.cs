@@ -131,7 +131,7 @@ namespace Presentacion.Comercial
             if (pLisArti != null)
             {
                 AcxDetalles_.BeginUpdate();
-                foreach (Tarticulo item1 in pLisArti)
+                foreach (Tarticulo articulo in pLisArti)
                 {
                     int rowHandle = AcxDetalles_.FocusedRowHandle;
                     if (j > 0)
@@ -179,7 +179,7 @@ namespace Presentacion.Comercial
                     AcxDetalles_.FocusedRowHandle = rowHandle;
                     AcxDetalles_.Focus();
                     AcxDetalles_.FocusedRowHandle = rowHandle;
-                    AcxDetalles_.SetRowCellValue(rowHandle, AcxDetalles_.Columns[Col_Det_c_articulo], item1.c_articulo);
+                    AcxDetalles_.SetRowCellValue(rowHandle, AcxDetalles_.Columns[Col_Det_c_articulo], articulo.c_articulo);
                     ValidaTARTICULO_ind_idarticulo_Detalle();
                     j = j + 1;
                     // Lets pending window messages run between articles, so the grid repaints

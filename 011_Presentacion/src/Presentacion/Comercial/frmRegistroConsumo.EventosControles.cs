@@ -564,7 +564,7 @@ namespace Presentacion.Comercial
         {
             int vFila;
             string valerta = "";
-            System.Data.DataTable dt12 = new System.Data.DataTable();
+            System.Data.DataTable dtDetalle = new System.Data.DataTable();
             // A report can be previewed only for a selected row.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {  
@@ -593,13 +593,13 @@ namespace Presentacion.Comercial
 
             // The detail list is converted to a DataTable so the report can bind to it through
             // DataMember, using the table's own name.
-            dt12 = iConvertir.aDataTableDesdeLista<CapaEntidades.ENT_trconsumo_det>(listaDetalle.ToList());
+            dtDetalle = iConvertir.aDataTableDesdeLista<CapaEntidades.ENT_trconsumo_det>(listaDetalle.ToList());
 
-            if (dt12.Rows.Count > 0)
+            if (dtDetalle.Rows.Count > 0)
             {
                 DevExpress.XtraReports.UI.XtraReport report = new rptConsumo();
-                report.DataSource = dt12;
-                report.DataMember = dt12.TableName;
+                report.DataSource = dtDetalle;
+                report.DataMember = dtDetalle.TableName;
                 // RequestParameters is false, so the preview opens directly without prompting for
                 // report parameters. The form title is used as the report name in the preview.
                 report.RequestParameters = false;
