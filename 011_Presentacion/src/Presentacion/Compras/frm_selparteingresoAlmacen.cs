@@ -240,19 +240,19 @@ namespace Presentacion.Compras
             {
                 // Clone copies only the schema. ImportRow then copies each marked row, so the
                 // caller gets rows independent of this form's table.
-                DataTable temp = dtRegistros.Clone();
+                DataTable dtSeleccionados = dtRegistros.Clone();
 
                 for (nContador = 0; nContador <= dtRegistros.Rows.Count - 1; nContador++)
                 {
                     if (Convert.ToBoolean(dtRegistros.Rows[nContador]["selecciona"]))
-                        temp.ImportRow(dtRegistros.Rows[nContador]);
+                        dtSeleccionados.ImportRow(dtRegistros.Rows[nContador]);
                 }
 
                 // If nothing is marked, the form stays open with a message. If no delegate is set,
                 // the button does nothing.
-                if (temp.Rows.Count > 0)
+                if (dtSeleccionados.Rows.Count > 0)
                 {
-                    _ParametroDelegado(temp, true);
+                    _ParametroDelegado(dtSeleccionados, true);
                     this.Close();
                 }
                 else
