@@ -61,13 +61,13 @@ namespace Presentacion.Ayudas
             }
 
             string Col = "";
-            int i2 = 0;
+            int iColumnaOrden = 0;
             SortOrder som;
 
             if (Examinar.SortedColumn != null)
             {
                 Col = Examinar.Columns[Examinar.SortedColumn.Index].HeaderText;
-                i2 = Examinar.SortedColumn.Index;
+                iColumnaOrden = Examinar.SortedColumn.Index;
                 som = Examinar.SortOrder;
             }
 
@@ -75,7 +75,7 @@ namespace Presentacion.Ayudas
             {
                 Col = "social";
                 som = SortOrder.Ascending;
-                i2 = 0;
+                iColumnaOrden = 0;
             }
 
             Examinar.DataSource = null;
