@@ -303,7 +303,7 @@ namespace Presentacion.Almacen
                     iColumna = i;
                     var masterdetalle = new ENT_trpickinglist_det();
                     masterdetalle.tpd_empresa = GlobalesVariables.company;
-                    masterdetalle.tpd_periodo = Convert.ToString(Txttpc_periodo.Text);
+                    masterdetalle.tpd_periodo = Txttpc_periodo.Text;
                     masterdetalle.tpd_registro = string.Concat(Convert.ToString(TxtMes.Value.ToString("0#")), Convert.ToString(Txttpc_registro.EditValue));
                     masterdetalle.tpd_item = i + 1;
                     // An empty cell converts to 0 for ids and quantities, and to DateTime.MinValue

@@ -238,13 +238,13 @@ namespace Presentacion.Almacen.LANVINEX
 			if (Chkid_articulo_Filtro.Checked)
 				_id_articulo =  System.Convert.ToDecimal(Txtid_articulo_Filtro.Text);
 			if (Chkc_articulo_Filtro.Checked)
-				_c_articulo =  System.Convert.ToString(Txtc_articulo_Filtro.Text);
+				_c_articulo =  Txtc_articulo_Filtro.Text;
 			if (Chkt_articulo_Filtro.Checked)
-				_t_articulo =  System.Convert.ToString(Txtt_articulo_Filtro.Text);
+				_t_articulo =  Txtt_articulo_Filtro.Text;
 			if (Chkt_articulo_tecnico_Filtro.Checked)
-				_t_articulo_tecnico =  System.Convert.ToString(Txtt_articulo_tecnico_Filtro.Text);
+				_t_articulo_tecnico =  Txtt_articulo_tecnico_Filtro.Text;
 			if (Chkt_articulo_adicional_Filtro.Checked)
-				_t_articulo_adicional =  System.Convert.ToString(Txtt_articulo_adicional_Filtro.Text);
+				_t_articulo_adicional =  Txtt_articulo_adicional_Filtro.Text;
 			if (Chkid_articulo_sunat_Filtro.Checked)
 				_id_articulo_sunat =  System.Convert.ToInt32(Txtid_articulo_sunat_Filtro.Text);
 			// Unchecked filters pass null, which Convert.ToString turns into an empty string.
@@ -284,7 +284,7 @@ namespace Presentacion.Almacen.LANVINEX
 				// because the lookup finds the item itself.
 				if (iIntModo != 2) {
 					List<Entidades.Tarticulo> eTART = null;
-					eTART = LN_TARTICULO.getListarTARTICULO("", System.Convert.ToString(this.Txtc_articulo.Text), "", "", "", 0, GlobalesVariables.company,null);
+					eTART = LN_TARTICULO.getListarTARTICULO("", this.Txtc_articulo.Text, "", "", "", 0, GlobalesVariables.company,null);
 					// Any returned row, for the current company, refuses the save. Nothing is
 					// written and the first tab is shown.
 					if ((eTART.ToList().Count() > 0)) {
@@ -313,13 +313,13 @@ namespace Presentacion.Almacen.LANVINEX
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_tipo_articulo], System.Convert.ToInt32(Btnid_tipo_articulo.Tag));
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_familia], System.Convert.ToInt32(Btnid_familia.Tag));
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_linea], System.Convert.ToInt32(Btnid_linea.Tag));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_c_articulo], System.Convert.ToString(Txtc_articulo.Text));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo], System.Convert.ToString(Txtt_articulo.Text));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_tecnico], System.Convert.ToString(Txtt_articulo_tecnico.Text));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_adicional], System.Convert.ToString(Txtt_articulo_adicional.Text));
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_c_articulo], Txtc_articulo.Text);
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo], Txtt_articulo.Text);
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_tecnico], Txtt_articulo_tecnico.Text);
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_adicional], Txtt_articulo_adicional.Text);
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_articulo_sunat], System.Convert.ToInt32(Btnid_articulo_sunat.Tag));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_c_articulo_sunat], System.Convert.ToString(Txtid_articulo_sunat.Text));
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_sunat], System.Convert.ToString(Txtid_articulo_sunat_Des.Text));
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_c_articulo_sunat], Txtid_articulo_sunat.Text);
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_sunat], Txtid_articulo_sunat_Des.Text);
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_flag_activofijo], System.Convert.ToBoolean(Chkflag_activofijo.Checked));
 
                 // The grid is reloaded from the data source right after the cells are written, so
@@ -353,10 +353,10 @@ namespace Presentacion.Almacen.LANVINEX
 				eTARTICULO.id_tipo_articulo = System.Convert.ToString(Btnid_tipo_articulo.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_tipo_articulo.Tag) : (System.Nullable<int>)null;
 				eTARTICULO.id_familia = System.Convert.ToString(Btnid_familia.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_familia.Tag) : (System.Nullable<int>)null;
 				eTARTICULO.id_linea = System.Convert.ToString(Btnid_linea.Tag).Length > 0 ? System.Convert.ToInt32(Btnid_linea.Tag) : (System.Nullable<int>)null;
-                eTARTICULO.c_articulo = System.Convert.ToString(Txtc_articulo.Text);
-				eTARTICULO.t_articulo =  System.Convert.ToString(Txtt_articulo.Text);
-				eTARTICULO.t_articulo_tecnico =  System.Convert.ToString(Txtt_articulo_tecnico.Text);
-				eTARTICULO.t_articulo_adicional =  System.Convert.ToString(Txtt_articulo_adicional.Text);
+                eTARTICULO.c_articulo = Txtc_articulo.Text;
+				eTARTICULO.t_articulo =  Txtt_articulo.Text;
+				eTARTICULO.t_articulo_tecnico =  Txtt_articulo_tecnico.Text;
+				eTARTICULO.t_articulo_adicional =  Txtt_articulo_adicional.Text;
 				eTARTICULO.n_stock_minimo = (System.Nullable<decimal>)null;
 				eTARTICULO.n_stock_maximo = (System.Nullable<decimal>)null;
 				eTARTICULO.c_categoria = (string)null;

@@ -121,7 +121,7 @@ public void getDatosPrincipales()
 	if (Chkid_unidadespresentacion_Filtro.Checked)
 		Llx_Id_UnidadesPresentacion = iConvertir.aEntero(Btnid_unidadespresentacion_Filtro.Tag);
 	if (Chkc_articulo_generado_Filtro.Checked)
-		Llx_C_Articulo_Generado = Convert.ToString(Txtc_articulo_generado_Filtro.Text);
+		Llx_C_Articulo_Generado = Txtc_articulo_generado_Filtro.Text;
 	// Convert.ToDecimal and Convert.ToInt32 turn a null nullable into 0, so every filter whose box
 	// is unchecked reaches the query as 0. An unchecked generated-code filter goes as null.
 	List_TARTICULO_CONFIG = LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, Convert.ToDecimal(Llx_Id_Articulo), Llx_C_Articulo_Generado, Convert.ToInt32(Llx_Id_Tipo_Articulo), Convert.ToInt32(Llx_Id_Familia), Convert.ToInt32(Llx_Id_SubFamilia), Convert.ToInt32(Llx_Id_Linea), Convert.ToInt32(Llx_Id_Unidad_Medida), Convert.ToInt32(Llx_Id_UnidadesPresentacion));
@@ -245,7 +245,7 @@ internal bool setGrabarDatos()
 		// "", "0" or null all store 0, "15" stores 15, and a non-numeric Tag throws into the catch
 		// below.
 		ETARTICULO_CONFIG.id_articulo = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_articulo.Tag)) || iConvertir.aString(Btnid_articulo.Tag) == "0" ? null : Btnid_articulo.Tag);
-		ETARTICULO_CONFIG.c_articulo_generado = Convert.ToString(Txtc_articulo.Text);
+		ETARTICULO_CONFIG.c_articulo_generado = Txtc_articulo.Text;
 		ETARTICULO_CONFIG.flag_manejacodigo = Convert.ToBoolean(Chkflag_manejacodigo.Checked);
 		ETARTICULO_CONFIG.id_tipo_articulo = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_tipo_articulo.Tag)) || iConvertir.aString(Btnid_tipo_articulo.Tag) == "0" ? null : Btnid_tipo_articulo.Tag);
 		ETARTICULO_CONFIG.id_familia = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_familia.Tag)) || iConvertir.aString(Btnid_familia.Tag) == "0" ? null : Btnid_familia.Tag);
@@ -258,16 +258,16 @@ internal bool setGrabarDatos()
 		ETARTICULO_CONFIG.n_volumen_real = iConvertir.aDecimal(Txtn_volumen_real.Text, 0);
 		ETARTICULO_CONFIG.n_stock_minimo = iConvertir.aDecimal(Txtn_stock_minimo.Text, 0);
 		ETARTICULO_CONFIG.n_stock_maximo = iConvertir.aDecimal(Txtn_stock_maximo.Text, 0);
-		ETARTICULO_CONFIG.c_categoria = Convert.ToString(Txtc_categoria.Text);
+		ETARTICULO_CONFIG.c_categoria = Txtc_categoria.Text;
 		ETARTICULO_CONFIG.n_naturaleza = iConvertir.aEntero(Txtn_naturaleza.Text);
 		// Convert.ToInt32 of a bool stores 1 for checked and 0 for unchecked.
 		ETARTICULO_CONFIG.f_estado = Convert.ToInt32(Chkf_estado.Checked);
 		ETARTICULO_CONFIG.f_kardex = Convert.ToInt32(Chkf_kardex.Checked);
-		ETARTICULO_CONFIG.t_marca = Convert.ToString(Txtt_marca.Text);
-		ETARTICULO_CONFIG.t_modelo = Convert.ToString(Txtt_modelo.Text);
-		ETARTICULO_CONFIG.t_serie = Convert.ToString(Txtt_serie.Text);
-		ETARTICULO_CONFIG.t_procedencia = Convert.ToString(Txtt_procedencia.Text);
-		ETARTICULO_CONFIG.c_tarcodigo = Convert.ToString(Txtc_tarcodigo.Text);
+		ETARTICULO_CONFIG.t_marca = Txtt_marca.Text;
+		ETARTICULO_CONFIG.t_modelo = Txtt_modelo.Text;
+		ETARTICULO_CONFIG.t_serie = Txtt_serie.Text;
+		ETARTICULO_CONFIG.t_procedencia = Txtt_procedencia.Text;
+		ETARTICULO_CONFIG.c_tarcodigo = Txtc_tarcodigo.Text;
 		ETARTICULO_CONFIG.n_vigencia_anio = iConvertir.aEntero(Txtn_vigencia_anio.Text);
 		// Convert.ToString of a null string stays null, so a blank box stores null rather than an
 		// empty string.
@@ -282,14 +282,14 @@ internal bool setGrabarDatos()
 		ETARTICULO_CONFIG.u_anula = Convert.ToString(Txtu_anula.Text == "" ? null : Txtu_anula.Text);
 		ETARTICULO_CONFIG.d_anula = Convert.ToDateTime(Txtd_anula.Text == "" ? null : Txtd_anula.Text);
 		ETARTICULO_CONFIG.h_anula = Convert.ToString(Txth_anula.Text == "" ? null : Txth_anula.Text);
-		ETARTICULO_CONFIG.c_digemid = Convert.ToString(Txtc_digemid.Text);
+		ETARTICULO_CONFIG.c_digemid = Txtc_digemid.Text;
 		ETARTICULO_CONFIG.n_producto_propio = iConvertir.aDecimal(Txtn_producto_propio.Text, 0);
 		ETARTICULO_CONFIG.n_visible_web = iConvertir.aEntero(Txtn_visible_web.Text);
 		ETARTICULO_CONFIG.f_ingalmlog = iConvertir.aEntero(Txtf_ingalmlog.Text);
 		ETARTICULO_CONFIG.n_orden_pedidos = iConvertir.aEntero(Txtn_orden_pedidos.Text);
-		ETARTICULO_CONFIG.c_rubro_ingreso = Convert.ToString(Txtc_rubro_ingreso.Text);
-		ETARTICULO_CONFIG.rubro_ventas = Convert.ToString(Txtrubro_ventas.Text);
-		ETARTICULO_CONFIG.rubro_compras = Convert.ToString(Txtrubro_compras.Text);
+		ETARTICULO_CONFIG.c_rubro_ingreso = Txtc_rubro_ingreso.Text;
+		ETARTICULO_CONFIG.rubro_ventas = Txtrubro_ventas.Text;
+		ETARTICULO_CONFIG.rubro_compras = Txtrubro_compras.Text;
 		ETARTICULO_CONFIG.flag_kit = Convert.ToBoolean(Chkflag_kit.Checked);
 		ETARTICULO_CONFIG.flag_activofijo = Convert.ToBoolean(Chkflag_activofijo.Checked);
 		ETARTICULO_CONFIG.id_ctacte = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_ctacte.Tag)) || iConvertir.aString(Btnid_ctacte.Tag) == "0" ? null : Btnid_ctacte.Tag);

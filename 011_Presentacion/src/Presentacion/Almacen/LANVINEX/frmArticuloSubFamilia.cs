@@ -1069,9 +1069,9 @@ namespace Presentacion.Almacen.LANVINEX
             if (this.Visible) Cursor = Cursors.WaitCursor;
 
             if (Chkc_subfamilia_Filtro.Checked)
-                c_subfamilia = Convert.ToString(Txtc_subfamilia_Filtro.Text);
+                c_subfamilia = Txtc_subfamilia_Filtro.Text;
             if (Chkt_subfamilia_Filtro.Checked)
-                t_subfamilia = Convert.ToString(Txtt_subfamilia_Filtro.Text);
+                t_subfamilia = Txtt_subfamilia_Filtro.Text;
             // The type and family filters take the id kept in the filter button's Tag. An empty
             // Tag gives 0, which the lookup takes as no filter.
             if (Chkid_tipo_articulo_Filtro.Checked)
@@ -1137,7 +1137,7 @@ namespace Presentacion.Almacen.LANVINEX
                {
 
                    List<ENT_TSUBFAMILIA> iLisEnt = null;
-                     iLisEnt = LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, Convert.ToString(Txtc_subfamilia.Text), null, null, null, GlobalesVariables.company);
+                     iLisEnt = LN_TSUBFAMILIA.getListarTSUBFAMILIA(null, Txtc_subfamilia.Text, null, null, null, GlobalesVariables.company);
                      if (iLisEnt.ToList().Count() > 0)
                      {
                          xMensaje = iConvertir.aString("Clave de Registro especificada ya existe");
@@ -1172,14 +1172,14 @@ namespace Presentacion.Almacen.LANVINEX
                 // Txtid_subfamilia already holds the id returned by the insert at this point, so
                 // the new grid row gets the real id.
                 AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_id_subfamilia], Convert.ToInt32(Txtid_subfamilia.Text));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_subfamilia], Convert.ToString(Txtc_subfamilia.Text));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_subfamilia], Convert.ToString(Txtt_subfamilia.Text));
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_subfamilia], Txtc_subfamilia.Text);
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_subfamilia], Txtt_subfamilia.Text);
                 AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_id_tipo_articulo], Convert.ToInt32(Btnid_tipo_articulo.Tag));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_tipo_articulo], Convert.ToString(Txtid_tipo_articulo.Text));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_tipo_articulo], Convert.ToString(Txtid_tipo_articulo_Des.Text));
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_tipo_articulo], Txtid_tipo_articulo.Text);
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_tipo_articulo], Txtid_tipo_articulo_Des.Text);
                 AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_id_familia], Convert.ToInt32(Btnid_familia.Tag));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_familia], Convert.ToString(Txtid_familia.Text));
-                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_familia], Convert.ToString(Txtid_familia_Des.Text));
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_c_familia], Txtid_familia.Text);
+                AcxControl_.SetRowCellValue(xIntRow, AcxControl_.Columns[Col_t_familia], Txtid_familia_Des.Text);
                 
 
                 AcxControl_.FocusedRowHandle = xIntRow;
@@ -1216,8 +1216,8 @@ namespace Presentacion.Almacen.LANVINEX
 
                 ENT_TSUBFAMILIA iEnt = new ENT_TSUBFAMILIA();
                 iEnt.id_subfamilia = (Txtid_subfamilia.Text == null || Txtid_subfamilia.Text == "") ? 0 : Convert.ToInt32(Txtid_subfamilia.Text);
-                iEnt.c_subfamilia = Convert.ToString(Txtc_subfamilia.Text);
-                iEnt.t_subfamilia = Convert.ToString(Txtt_subfamilia.Text);
+                iEnt.c_subfamilia = Txtc_subfamilia.Text;
+                iEnt.t_subfamilia = Txtt_subfamilia.Text;
                 iEnt.u_crea = GlobalesVariables._LoginUsuario;
                 iEnt.d_crea = GlobalesVariables._FechaTrabajo;
                 // "hh" is the 12-hour clock without AM/PM, so 15:30:00 is stored as "03:30:00".
@@ -1577,7 +1577,7 @@ namespace Presentacion.Almacen.LANVINEX
             Int32? xIntRegistro = null;
             Int32? idTipoArticulo = null;
             Int32? idFamilia = null;
-            if (Convert.ToString(Txtid_subfamilia.Text).Length > 0)
+            if (Txtid_subfamilia.Text.Length > 0)
                 xIntRegistro = Convert.ToInt32(Txtid_subfamilia.Text);
             if (Convert.ToString(Btnid_tipo_articulo.Tag).Length > 0)
                 idTipoArticulo = Convert.ToInt32(Btnid_tipo_articulo.Tag);

@@ -281,7 +281,7 @@ namespace Presentacion.Almacen.LANVINEX
                 // of the period and type controls and the month-plus-registro key of the saved
                 // header.
                 if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", ""))
-                    getImprimir(1, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), ImpCab.inc_registro);
+                    getImprimir(1, Txtinc_periodo.Text, Txtinc_tipo.Text, ImpCab.inc_registro);
 
                 return true;
             }

@@ -47,8 +47,8 @@ namespace Presentacion.Almacen.LANVINEX
                     vcTipo = LTtipo.ToList()[0].tven_codigo;
                 else
                     return false;
-                vcPeriodo = Convert.ToString(Txtinc_periodo.Text);
-                vcMesID = Convert.ToString(Txtinc_mes.Text);
+                vcPeriodo = Txtinc_periodo.Text;
+                vcMesID = Txtinc_mes.Text;
                 // The new register is the month text with the next maximum appended. The maximum
                 // is fetched even in mode 2, where the voucher may replace it.
                 vcRegistro = vcMesID + this.getRetroAlmacenMaximo(vcTipo);
@@ -86,8 +86,8 @@ namespace Presentacion.Almacen.LANVINEX
                 Eenc.inc_tipo_movimiento = vcProceso;
                 Eenc.inc_idconcepto = Convert.ToInt32(Btninc_idconcepto.Tag);
                 Eenc.inc_tdoc = Convert.ToString(Btninc_tdoc.Tag);
-                Eenc.inc_sdoc = Convert.ToString(Txtinc_sdoc.Text);
-                Eenc.inc_ndoc = Convert.ToString(Txtinc_ndoc.Text);
+                Eenc.inc_sdoc = Txtinc_sdoc.Text;
+                Eenc.inc_ndoc = Txtinc_ndoc.Text;
                 Eenc.inc_fecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 Eenc.inc_identidad = Convert.ToInt32(Btninc_identidad.Tag);
                 Eenc.inc_idalmacen = Convert.ToInt32(Btninc_idalmacen.Tag);
@@ -99,10 +99,10 @@ namespace Presentacion.Almacen.LANVINEX
                 Eenc.inc_alclc = Convert.ToString(Btninc_alclc.Tag);
                 Eenc.inc_altc = iConvertir.aDecimal(Nudinc_altc.Value);
                 Eenc.inc_almon = Convert.ToString(Btninc_almon.Tag);
-                Eenc.inc_glosa = Convert.ToString(Txtinc_glosa.Text);
+                Eenc.inc_glosa = Txtinc_glosa.Text;
                 Eenc.inc_tdoc_ref = Convert.ToString(Btninc_tdoc_ref.Tag);
-                Eenc.inc_sdoc_ref = Convert.ToString(Txtinc_sdoc_ref.Text);
-                Eenc.inc_ndoc_ref = Convert.ToString(Txtinc_ndoc_ref.Text);
+                Eenc.inc_sdoc_ref = Txtinc_sdoc_ref.Text;
+                Eenc.inc_ndoc_ref = Txtinc_ndoc_ref.Text;
                 // A null reference date is kept as null rather than converted, so the reference
                 // date stays optional.
                 if (Dtpinc_fecha_ref.EditValue != null)

@@ -140,7 +140,7 @@ namespace Presentacion.Almacen.LANVINEX
                 // Printing is only offered after a successful save. The key passed to getImprimir
                 // is the saved header's inc_registro.
                 if (iUT_Telerik.setRadMensajePregunta("¿Desea imprimir reporte?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
-                    getImprimir(3, Convert.ToString(Txtinc_periodo.Text), Convert.ToString(Txtinc_tipo.Text), _EntityRef.inc_registro);
+                    getImprimir(3, Txtinc_periodo.Text, Txtinc_tipo.Text, _EntityRef.inc_registro);
 
                 return true;
             }

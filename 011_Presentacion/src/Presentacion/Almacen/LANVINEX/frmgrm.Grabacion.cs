@@ -494,8 +494,8 @@ namespace Presentacion.Almacen.LANVINEX
                             if (iConvertir.aString(myentidades.tce_ndoc_referencia,false).Trim() == "")
                             {
                                 myentidades.tce_tdoc_referencia = Convert.ToString(cbTipDocumento.SelectedValue);
-                                myentidades.tce_sdoc_referencia = Convert.ToString(txtserie.Text);
-                                myentidades.tce_ndoc_referencia = Convert.ToString(TXTNUMERO.Text);
+                                myentidades.tce_sdoc_referencia = txtserie.Text;
+                                myentidades.tce_ndoc_referencia = TXTNUMERO.Text;
 
                                 LN_trenvios_cab.setActualizartrenvios_cab(myentidades, out xInt);
                             }
