@@ -1012,11 +1012,11 @@ namespace Presentacion.Ayudas
             }
             if (this.Visible) this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-            if (Chkc_articulo_Filtro.Checked == true) lStrc_articulo = Convert.ToString(Txtc_articulo_Filtro.Text);
-            if (Chkt_articulo_Filtro.Checked == true) lStrt_articulo = Convert.ToString(Txtt_articulo_Filtro.Text);
-            if (Chkc_linea_Filtro.Checked == true) LstrC_Linea = Convert.ToString(Txtc_linea_Filtro.Text);
-            if (Chkdlinea_Filtro.Checked == true) lStrdlinea = Convert.ToString(Txtdlinea_Filtro.Text);
-            if (Chkdtipoarticulo_Filtro.Checked == true) lStrdtipoarticulo = Convert.ToString(Txtdtipoarticulo_Filtro.Text);
+            if (Chkc_articulo_Filtro.Checked == true) lStrc_articulo = Txtc_articulo_Filtro.Text;
+            if (Chkt_articulo_Filtro.Checked == true) lStrt_articulo = Txtt_articulo_Filtro.Text;
+            if (Chkc_linea_Filtro.Checked == true) LstrC_Linea = Txtc_linea_Filtro.Text;
+            if (Chkdlinea_Filtro.Checked == true) lStrdlinea = Txtdlinea_Filtro.Text;
+            if (Chkdtipoarticulo_Filtro.Checked == true) lStrdtipoarticulo = Txtdtipoarticulo_Filtro.Text;
 
             // Empty string and 0 are passed as fixed arguments. Line code text (LstrC_Linea) is
             // read from its box but is not among the arguments.
