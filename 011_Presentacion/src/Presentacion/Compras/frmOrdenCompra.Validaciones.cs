@@ -49,32 +49,32 @@ namespace Presentacion.Compras
 
             if (Chktoc_periodo_Filtro.Checked == true)
             {
-                chperiodo_filtro = Convert.ToString(Txttoc_periodo_Filtro.Text);
+                chperiodo_filtro = Txttoc_periodo_Filtro.Text;
 
             }
             if (Chktoc_tipo_Filtro.Checked == true)
             {
-                chtipo_filtro = Convert.ToString(Txttoc_tipo_Filtro.Text);
+                chtipo_filtro = Txttoc_tipo_Filtro.Text;
 
             }
             if (Chktoc_mes_Filtro.Checked == true)
             {
-                chmes_filtro = Convert.ToString(Txttoc_mes_Filtro.Text);
+                chmes_filtro = Txttoc_mes_Filtro.Text;
 
             }
             if (Chktoc_registro_Filtro.Checked == true)
             {
-                chregistro_filtro = Convert.ToString(Txttoc_registro_Filtro.Text);
+                chregistro_filtro = Txttoc_registro_Filtro.Text;
 
             }
             if (Chktoc_sdoc_Filtro.Checked == true)
             {
-                chsdoc_filtro = Convert.ToString(Txttoc_sdoc_Filtro.Text);
+                chsdoc_filtro = Txttoc_sdoc_Filtro.Text;
 
             }
             if (Chktoc_ndoc_Filtro.Checked == true)
             {
-                chndoc_filtro = Convert.ToString(Txttoc_ndoc_Filtro.Text);
+                chndoc_filtro = Txttoc_ndoc_Filtro.Text;
 
             }
             if (Chktoc_fecha_Filtro.Checked == true)
@@ -96,7 +96,7 @@ namespace Presentacion.Compras
             }
             if (Chktoc_moneda_Filtro.Checked == true)
             {
-                chmoneda_filtro = Convert.ToString(Txttoc_moneda_Filtro.Text);
+                chmoneda_filtro = Txttoc_moneda_Filtro.Text;
 
             }
             // Unchecked text filters are passed as null, an unchecked date as DateTime.MinValue
@@ -265,14 +265,14 @@ namespace Presentacion.Compras
             {
                 LeEntidad = new ENT_tordencompra_cab();
                 LeEntidad.toc_empresa = GlobalesVariables.company;
-                LeEntidad.toc_periodo = Convert.ToString(Txttoc_periodo.Text);
-                LeEntidad.toc_tipo = Convert.ToString(Txttoc_tipo.Text);
+                LeEntidad.toc_periodo = Txttoc_periodo.Text;
+                LeEntidad.toc_tipo = Txttoc_tipo.Text;
                 // The stored registro is the month text followed by the registro text, for example
                 // "03" and "0001" give "030001". Every line below is built with the same
                 // concatenation, so lines carry the header's key.
-                LeEntidad.toc_registro = Convert.ToString(Convert.ToString(Txttoc_mes.Text) + Convert.ToString(Txttoc_registro.Text));
-                LeEntidad.toc_sdoc = Convert.ToString(Txttoc_sdoc.Text);
-                LeEntidad.toc_ndoc = Convert.ToString(Txttoc_ndoc.Text);
+                LeEntidad.toc_registro = Convert.ToString(Txttoc_mes.Text + Txttoc_registro.Text);
+                LeEntidad.toc_sdoc = Txttoc_sdoc.Text;
+                LeEntidad.toc_ndoc = Txttoc_ndoc.Text;
                 LeEntidad.toc_fecha = Convert.ToDateTime(Txttoc_fecha.EditValue);
                 LeEntidad.toc_fecha_llegada = Convert.ToDateTime(Txttoc_fecha_llegada.EditValue);
                 // These ids come from the buttons' Tag, not from the text boxes checked in
@@ -280,8 +280,8 @@ namespace Presentacion.Compras
                 LeEntidad.toc_idctacte = Convert.ToInt32(Btntoc_idctacte.Tag);
                 LeEntidad.toc_idcentro_costo = Convert.ToInt32(Btntoc_idcentro_costo.Tag);
                 LeEntidad.toc_idforma_pago = Convert.ToInt32(Btntoc_idforma_pago.Tag);
-                LeEntidad.toc_moneda = Convert.ToString(Txttoc_moneda.Text);
-                LeEntidad.toc_clase_cambio = Convert.ToString(Txttoc_clase_cambio.Text);
+                LeEntidad.toc_moneda = Txttoc_moneda.Text;
+                LeEntidad.toc_clase_cambio = Txttoc_clase_cambio.Text;
 
                 LeEntidad.toc_tcambio = Convert.ToDecimal(Txttoc_tcambio.Value);
                 LeEntidad.toc_valormn = Convert.ToDecimal(Txttoc_valormn.Value);
@@ -301,9 +301,9 @@ namespace Presentacion.Compras
 
                     LeEntidadDet = new ENT_tordencompra_det();
                     LeEntidadDet.tod_empresa = GlobalesVariables.company;
-                    LeEntidadDet.tod_periodo = Convert.ToString(Txttoc_periodo.Text);
-                    LeEntidadDet.tod_tipo = Convert.ToString(Txttoc_tipo.Text);
-                    LeEntidadDet.tod_registro = Convert.ToString(Convert.ToString(Txttoc_mes.Text) + Convert.ToString(Txttoc_registro.Text));
+                    LeEntidadDet.tod_periodo = Txttoc_periodo.Text;
+                    LeEntidadDet.tod_tipo = Txttoc_tipo.Text;
+                    LeEntidadDet.tod_registro = Convert.ToString(Txttoc_mes.Text + Txttoc_registro.Text);
                     // Line sequences are rebuilt from grid order on every save, starting at 1.
                     // Three rows save 1, 2 and 3, whatever numbers they had before.
                     LeEntidadDet.tod_seuencia = r + 1;
