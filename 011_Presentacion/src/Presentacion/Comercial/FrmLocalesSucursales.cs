@@ -2608,8 +2608,8 @@ namespace Presentacion.Comercial
 
         private void AyudaTCTACTE_Lid_ctacte()
         {
-            string lStrCodigo = Convert.ToString(TxtLid_ctacte.Text);
-            string lStrNombre = Convert.ToString(TxtLid_ctacte_Des.Text);
+            string lStrCodigo = TxtLid_ctacte.Text;
+            string lStrNombre = TxtLid_ctacte_Des.Text;
 
             Ayudas.frmAyudaDetalleCtaCte frmT = new Ayudas.frmAyudaDetalleCtaCte();
             frmT.Owner = this;

@@ -562,7 +562,7 @@ namespace Presentacion.Comercial
                        GlobalesVariables.company,
                        Convert.ToString(Txttrc_periodo.Text.ToString().Trim()),
                        Convert.ToString(Txttrc_tipo.Text.ToString().Trim()),
-                       Convert.ToString(TxtMes.Text), Convert.ToString(Txttrc_registro.Text),
+                       TxtMes.Text, Txttrc_registro.Text,
                        null,
                        null,
                        null,
@@ -615,11 +615,11 @@ namespace Presentacion.Comercial
                 ENT_tralmacen_transferencia_cab ent_cabecera = new ENT_tralmacen_transferencia_cab();
 
                 ent_cabecera.trc_empresa = GlobalesVariables.company;
-                ent_cabecera.trc_periodo = Convert.ToString(Txttrc_periodo.Text);
+                ent_cabecera.trc_periodo = Txttrc_periodo.Text;
                 ent_cabecera.trc_tipo = Convert.ToString(Btntrc_tipo.Tag);                
                 // The register key is month + number. A month of "05" and a number of "000123"
                 // give "05000123", which setGrabarDatosGuias later splits back apart.
-                ent_cabecera.trc_registro = Convert.ToString(TxtMes.Text) + Convert.ToString(Txttrc_registro.Text);
+                ent_cabecera.trc_registro = TxtMes.Text + Txttrc_registro.Text;
                 // Convert.ToInt32 on a Tag that is "" throws a FormatException, which the catch
                 // below shows as a message. A Tag that is null becomes 0.
                 ent_cabecera.trc_idconcepto = Convert.ToInt32((Btntrc_idconcepto.Tag));
@@ -1842,7 +1842,7 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
 
                 ent_cabecera.inc_idalmacen = Convert.ToInt32(Btntrc_idalmacen_origen.Tag);
                 ent_cabecera.inc_idccosto = Convert.ToInt32(Btntrc_idccosto.Tag);
-                ent_cabecera.inc_glosa = Convert.ToString(Txttrc_glosa.Text);
+                ent_cabecera.inc_glosa = Txttrc_glosa.Text;
                 if (ParametroDelegado!=null)
                 {
                     if (ent_cabecera != null)

@@ -712,9 +712,9 @@ namespace Presentacion.Comercial
 
             if (Visible) this.Cursor = Cursors.WaitCursor;
 
-            if (Chktcb_codigo_Filtro.Checked) strtcb_codigo = Convert.ToString(Txttcb_codigo_Filtro.Text);
-            if (Chktcb_nombre_Filtro.Checked) strtcb_nombre = Convert.ToString(Txttcb_nombre_Filtro.Text);
-            if (Chktcb_descripcion_Filtro.Checked) strtcb_descripcion = Convert.ToString(Txttcb_descripcion_Filtro.Text);
+            if (Chktcb_codigo_Filtro.Checked) strtcb_codigo = Txttcb_codigo_Filtro.Text;
+            if (Chktcb_nombre_Filtro.Checked) strtcb_nombre = Txttcb_nombre_Filtro.Text;
+            if (Chktcb_descripcion_Filtro.Checked) strtcb_descripcion = Txttcb_descripcion_Filtro.Text;
 
             iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, Convert.ToString(strtcb_codigo), Convert.ToString(strtcb_nombre), Convert.ToString(strtcb_descripcion));
 
@@ -762,7 +762,7 @@ namespace Presentacion.Comercial
                 else
                 {
                     List<CapaEntidades.ENT_tgrupo_cuentabancaria> iLisENT_tgrupo_cuentabancaria = null;
-                    iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, Convert.ToString(Txttcb_codigo.Text), null, null);
+                    iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, Txttcb_codigo.Text, null, null);
                     if (iLisENT_tgrupo_cuentabancaria.ToList().Count() > 0)
                     {
                         xMsgVal = iConvertir.aString("Clave de Registro especificada ya existe");
@@ -799,9 +799,9 @@ namespace Presentacion.Comercial
                 }
                 
                 AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_id], Convert.ToInt32(Txttcb_id.Text));
-                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_codigo], Convert.ToString(Txttcb_codigo.Text));
-                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_nombre], Convert.ToString(Txttcb_nombre.Text));
-                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_descripcion], Convert.ToString(Txttcb_descripcion.Text));
+                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_codigo], Txttcb_codigo.Text);
+                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_nombre], Txttcb_nombre.Text);
+                AcxControl_.SetRowCellValue(xFilas, AcxControl_.Columns[Col_tcb_descripcion], Txttcb_descripcion.Text);
               
                 AcxControl_.FocusedRowHandle = xFilas;                
                 iBolCambiaEstatus = false;
@@ -839,9 +839,9 @@ namespace Presentacion.Comercial
                 // An empty id box, as on a new record, is sent as 0.
                 iEntENT_tgrupo_cuentabancaria.tcb_id = Convert.ToInt32(Txttcb_id.Text.Length > 0 ? Txttcb_id.Text : "0");
                 iEntENT_tgrupo_cuentabancaria.tcb_empresa = GlobalesVariables.company;
-                iEntENT_tgrupo_cuentabancaria.tcb_codigo = Convert.ToString(Txttcb_codigo.Text);
-                iEntENT_tgrupo_cuentabancaria.tcb_nombre = Convert.ToString(Txttcb_nombre.Text);
-                iEntENT_tgrupo_cuentabancaria.tcb_descripcion = Convert.ToString(Txttcb_descripcion.Text);
+                iEntENT_tgrupo_cuentabancaria.tcb_codigo = Txttcb_codigo.Text;
+                iEntENT_tgrupo_cuentabancaria.tcb_nombre = Txttcb_nombre.Text;
+                iEntENT_tgrupo_cuentabancaria.tcb_descripcion = Txttcb_descripcion.Text;
 
                 if (iIntModo == 2)
                 {

@@ -446,13 +446,13 @@ public partial class frmRegistroConsumo : frmPadreRadForm
 
         //Obtiene valores para comparar
         p_Periodo = System.Convert.ToString(Txtinc_periodo.Value);
-        p_Tipo = System.Convert.ToString(Txtinc_tipo.Text);
+        p_Tipo = Txtinc_tipo.Text;
         // The "0#" format pads the month to two digits, for example 3 becomes "03", to match the
         // stored month text.
         p_Mes = System.Convert.ToString(TxtMes.Value.ToString("0#"));
-        p_CodFuncion = System.Convert.ToString(Txtinc_registro.Text);
-        p_registro_ref = System.Convert.ToString(Txtinc_registro_ref.Text);
-        p_registro_guia = System.Convert.ToString(TxtNumeroGuia.Text);
+        p_CodFuncion = Txtinc_registro.Text;
+        p_registro_ref = Txtinc_registro_ref.Text;
+        p_registro_guia = TxtNumeroGuia.Text;
 
         List<ENT_trconsumo_cab> oGrupos;
 
@@ -476,7 +476,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                 //COMPARACIONES A REALIZAR EN NUEVO
 
                 oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, System.Convert.ToString(Txtinc_periodo.Value.ToString().Trim()),
-                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), System.Convert.ToString(Txtinc_registro.Text), null, null, null, null, null, null);
+                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null);
 
                 // Any matching row means the key is taken, whatever its status.
                 if ((oGrupos.ToList()).Count() > 0)

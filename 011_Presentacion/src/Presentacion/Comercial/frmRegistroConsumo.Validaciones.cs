@@ -44,7 +44,7 @@ namespace Presentacion.Comercial
                 // The stored record number is the month padded to two digits followed by the typed
                 // number. For example, month 3 and "000125" give "03000125". The detail lines
                 // build it the same way so they match the header.
-                _Ent.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text);
+                _Ent.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
                 _Ent.inc_fecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 // Convert.ToInt32 on a null Tag gives 0, but a Tag holding non-numeric text
                 // throws. The catch below then shows the message and returns false.
@@ -64,7 +64,7 @@ namespace Presentacion.Comercial
                 _Ent.inc_almon = Convert.ToString(Btninc_almon.Tag);
                 _Ent.inc_glosa = Convert.ToString("");
                 _Ent.inc_estado = Convert.ToBoolean(Chkinc_estado.Checked);
-                _Ent.inc_referencia01 = Convert.ToString(Txtinc_referencia01.Text);
+                _Ent.inc_referencia01 = Txtinc_referencia01.Text;
                 _Ent.inc_referencia02 = Convert.ToString(null);
                 _Ent.inc_referencia03 = Convert.ToString(null);
                 _Ent.inc_referencia04 = Convert.ToString(null);
@@ -79,15 +79,15 @@ namespace Presentacion.Comercial
                 if (Dtpinc_fecha_ref.EditValue != null) _Ent.inc_fecha_ref = Convert.ToDateTime(Dtpinc_fecha_ref.EditValue);
                 else _Ent.inc_fecha_ref = null;
 
-                _Ent.inc_referencia01 = Convert.ToString(Txtinc_referencia01.Text);
-                _Ent.inc_referencia02 = Convert.ToString(Txtinc_referencia02.Text);
-                _Ent.inc_referencia03 = Convert.ToString(Txtinc_referencia03.Text);
-                _Ent.inc_referencia04 = Convert.ToString(Txtinc_referencia04.Text);
+                _Ent.inc_referencia01 = Txtinc_referencia01.Text;
+                _Ent.inc_referencia02 = Txtinc_referencia02.Text;
+                _Ent.inc_referencia03 = Txtinc_referencia03.Text;
+                _Ent.inc_referencia04 = Txtinc_referencia04.Text;
                 _Ent.inc_idlocal = Convert.ToInt32(Cboinc_idlocal.EditValue);
-                _Ent.inc_numerooperacion = Convert.ToString(Txtinc_numerooperacion.Text);
+                _Ent.inc_numerooperacion = Txtinc_numerooperacion.Text;
 
-                _Ent.inc_ndoc = Convert.ToString(Txtinc_ndoc.Text);
-                _Ent.inc_registro_guia = Convert.ToString(Txtinc_registro_guia.Text);
+                _Ent.inc_ndoc = Txtinc_ndoc.Text;
+                _Ent.inc_registro_guia = Txtinc_registro_guia.Text;
 
                 lista.Add(_Ent);
 
@@ -99,8 +99,8 @@ namespace Presentacion.Comercial
                     _EntDetalle = new CapaEntidades.ENT_trconsumo_det();
                     _EntDetalle.ind_empresa = GlobalesVariables.company;
                     _EntDetalle.ind_periodo = Convert.ToString(Txtinc_periodo.Value);
-                    _EntDetalle.ind_tipo = Convert.ToString(Txtinc_tipo.Text);
-                    _EntDetalle.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text);
+                    _EntDetalle.ind_tipo = Txtinc_tipo.Text;
+                    _EntDetalle.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
                     _EntDetalle.ind_item = i + 1;
                     // Convert.ToDecimal on a null cell gives 0, so an empty discount or amount
                     // cell is saved as zero.

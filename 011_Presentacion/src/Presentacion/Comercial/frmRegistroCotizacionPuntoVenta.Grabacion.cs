@@ -33,15 +33,15 @@ namespace Presentacion.Comercial
             Int32 Item = 0;
 
             string vPeriodo = Convert.ToString(Txtinc_periodo.Value);
-            string vTipo = Convert.ToString(Txtinc_tipo.Text);
+            string vTipo = Txtinc_tipo.Text;
             string vMes = Convert.ToString(TxtMes.Value.ToString("0#"));
-            string vRegistro = Convert.ToString(Txtinc_registro.Text);
-            string vRegistroRef = Convert.ToString(Txtinc_registro_ref.Text);
-            string vRegistroReg = Convert.ToString(Txtcotizacion_rventareg.Text);
-            string vComSerie = Convert.ToString(Txtserie_comprobante.Text);
-            string vComNumero = Convert.ToString(Txtnumero_comprobante.Text);
+            string vRegistro = Txtinc_registro.Text;
+            string vRegistroRef = Txtinc_registro_ref.Text;
+            string vRegistroReg = Txtcotizacion_rventareg.Text;
+            string vComSerie = Txtserie_comprobante.Text;
+            string vComNumero = Txtnumero_comprobante.Text;
             string vTipDoc = "";
-            string vCodDetraccion = Convert.ToString(Txttrv_coddet.Text);
+            string vCodDetraccion = Txttrv_coddet.Text;
             // Quotes in the local currency get document type "36" and any other currency gets
             // "37". The value is only passed on to setGrabarVentas.
             if (Txtinc_almon.Text == GlobalesVariables._monedasoles) vTipDoc = "36"; else vTipDoc = "37";
@@ -59,7 +59,7 @@ namespace Presentacion.Comercial
                 //valido que la clave de registro no exista
                 if (iIntModo != 2)
                 {
-                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.Value.ToString().Trim()), Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), Convert.ToString(TxtMes.Value.ToString("0#")), Convert.ToString(Txtinc_registro.Text), null, null, null, null, null, null).ToList();
+                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.Value.ToString().Trim()), Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null).ToList();
                     // Any matching row, even one, means the key is taken.
                     if (res.ToList().Count() > 0)
                     {
@@ -165,7 +165,7 @@ namespace Presentacion.Comercial
                 // The stored key is the two-digit month followed by the register text. For month 3
                 // and register "000125", the key is "03000125". The line key on the detail rows
                 // must be built the same way.
-                cabecera_bd.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text);
+                cabecera_bd.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
                 cabecera_bd.inc_fecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 cabecera_bd.inc_identidad = Convert.ToInt32(Btninc_identidad.Tag);
                 cabecera_bd.inc_idformapago = Convert.ToInt32(Btninc_idformapago.Tag);
@@ -179,13 +179,13 @@ namespace Presentacion.Comercial
                 cabecera_bd.inc_alclc = Convert.ToString(Btninc_alclc.Tag);
                 cabecera_bd.inc_altc = Convert.ToDecimal(Txtinc_altc.Value);
                 cabecera_bd.inc_almon = Convert.ToString(Btninc_almon.Tag);
-                cabecera_bd.inc_glosa = Convert.ToString(Txtinc_glosa.Text);
+                cabecera_bd.inc_glosa = Txtinc_glosa.Text;
                 cabecera_bd.inc_estado = Convert.ToBoolean(Chkinc_estado.Checked);
-                cabecera_bd.inc_referencia01 = Convert.ToString(Txtinc_referencia01.Text);
+                cabecera_bd.inc_referencia01 = Txtinc_referencia01.Text;
                 cabecera_bd.inc_referencia02 = Convert.ToString(null);
                 cabecera_bd.inc_referencia03 = Convert.ToString(null);
                 cabecera_bd.inc_referencia04 = Convert.ToString(null);
-                cabecera_bd.inc_contactoclie = Convert.ToString(Txtinc_contactoclie.Text);
+                cabecera_bd.inc_contactoclie = Txtinc_contactoclie.Text;
                 cabecera_bd.inc_usuario_edita = GlobalesVariables._LoginUsuario;
                 cabecera_bd.inc_fecha_edita = DateTime.Now;
                 // Selecting the first option means true (or 0 for the delivery condition). Any
@@ -203,10 +203,10 @@ namespace Presentacion.Comercial
                 if (Dtpinc_fecha_ref.EditValue != null) cabecera_bd.inc_fecha_ref = Convert.ToDateTime(Dtpinc_fecha_ref.EditValue); else cabecera_bd.inc_fecha_ref = null;
                 // These assignments come after the earlier null and text assignments, so the saved
                 // references always come from the four text boxes.
-                cabecera_bd.inc_referencia01 = Convert.ToString(Txtinc_referencia01.Text);
-                cabecera_bd.inc_referencia02 = Convert.ToString(Txtinc_referencia02.Text);
-                cabecera_bd.inc_referencia03 = Convert.ToString(Txtinc_referencia03.Text);
-                cabecera_bd.inc_referencia04 = Convert.ToString(Txtinc_referencia04.Text);
+                cabecera_bd.inc_referencia01 = Txtinc_referencia01.Text;
+                cabecera_bd.inc_referencia02 = Txtinc_referencia02.Text;
+                cabecera_bd.inc_referencia03 = Txtinc_referencia03.Text;
+                cabecera_bd.inc_referencia04 = Txtinc_referencia04.Text;
                 cabecera_bd.inc_diasvalidez_oferta = Convert.ToInt32(Txtinc_diasvalidez_oferta.Value);
 
                 cabecera_bd.inc_idlocal = Convert.ToInt32(Cboinc_idlocal.EditValue);
@@ -219,8 +219,8 @@ namespace Presentacion.Comercial
                     detalle_bd = new ENT_trpedido_det();
                     detalle_bd.ind_empresa = GlobalesVariables.company;
                     detalle_bd.ind_periodo = Txtinc_periodo.Value.ToString();
-                    detalle_bd.ind_tipo = Convert.ToString(Txtinc_tipo.Text);
-                    detalle_bd.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Convert.ToString(Txtinc_registro.Text);
+                    detalle_bd.ind_tipo = Txtinc_tipo.Text;
+                    detalle_bd.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
                     // Items are numbered from 1 in grid order, so grid row 0 is saved as item 1.
                     detalle_bd.ind_item = Item + 1;
                     // Convert.To* turns an empty (null) cell into 0. A non-numeric value throws,

@@ -408,7 +408,7 @@ namespace Presentacion.Comercial
                 this.Cursor = Cursors.WaitCursor;
 
             if (Txtinc_periodo_Filtro.Text.ToString().Length > 0)
-                inc_periodo = System.Convert.ToString(Txtinc_periodo_Filtro.Text);
+                inc_periodo = Txtinc_periodo_Filtro.Text;
 
             // The type filter sends the id stored in the button's Tag, not the text shown in the
             // box. The box text only decides whether the filter applies.
