@@ -334,7 +334,7 @@ namespace Presentacion.Seguridad
 
             if (base.Visible) Cursor = Cursors.WaitCursor;
 
-            iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null,null);
+            iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Txtautorizacion_codigo.Text, null,null);
 
             // The grid is cleared before loading, so a reload with no stored rows leaves it empty.
             AcxDetalles.Rows.Clear();
@@ -506,7 +506,7 @@ namespace Presentacion.Seguridad
 
                     // Every row is saved with the single code shown in the read-only header box,
                     // not the code stored in the row.
-                    ENT_tautorizacion_general.autorizacion_codigo = Convert.ToString(Txtautorizacion_codigo.Text);
+                    ENT_tautorizacion_general.autorizacion_codigo = Txtautorizacion_codigo.Text;
                     ENT_tautorizacion_general.autorizacion_origen = Convert.ToString(AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen].Value);
                     // The menu is saved from the cell Tag, not its Value. Value holds the
                     // displayed menu code and Tag holds the menu id, so any path that adds a row
@@ -828,14 +828,14 @@ namespace Presentacion.Seguridad
                 }
                 li_NewRow = AcxDetalles.Rows.Add(0, "", "");
 
-                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
-                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
-                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
+                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_codigo].Value = Txtautorizacion_codigo.Text;
+                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen].Value = Txtautorizacion_origen.Text;
+                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen + 1].Value = Txtautorizacion_origen_Des.Text;
                 // The menu id comes from the button Tag that the lookup validation set. If this is
                 // empty, the row is saved with an empty menu.
                 AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
-                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
-                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino + 1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
+                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino].Value = Txtautorizacion_destino.Text;
+                AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino + 1].Value = Txtautorizacion_destino_Des.Text;
                 AcxDetalles.Rows[li_NewRow].Cells[Col_Det_estado].Value = Chkestado.Checked;
             }
         }

@@ -353,7 +353,7 @@ namespace Presentacion.Seguridad
 			{
 				base.Cursor = Cursors.WaitCursor;
 			}
-			iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null, null);
+			iLisENT_tautorizacion_general = CapaLogicaNegocio.LN_tautorizacion_general.getListartautorizacion_general(Txtautorizacion_codigo.Text, null, null);
 			AcxDetalles.Rows.Clear();
 			if (iLisENT_tautorizacion_general.ToList().Count() > 0)
 			{
@@ -492,7 +492,7 @@ namespace Presentacion.Seguridad
 				{
 					iFila = i;
 					item = new CapaEntidades.ENT_tautorizacion_general();
-					item.autorizacion_codigo = Convert.ToString(Txtautorizacion_codigo.Text);
+					item.autorizacion_codigo = Txtautorizacion_codigo.Text;
 					item.autorizacion_origen = Convert.ToString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value);
 					item.autorizacion_destino = Convert.ToString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag);
 					// Convert.ToBoolean throws FormatException on a non-boolean string such as the
@@ -748,14 +748,14 @@ namespace Presentacion.Seguridad
 				return;
 			}
 			iFila = AcxDetalles.Rows.Add(0, "", "");
-			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
-			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
-			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Txtautorizacion_codigo.Text;
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Txtautorizacion_origen.Text;
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = Txtautorizacion_origen_Des.Text;
 			// The user Tag comes from the button Tag set by the lookup, so selecting the user
 			// through validation is what fills the value that gets saved.
 			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
-			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
-			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = Txtautorizacion_destino.Text;
+			AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = Txtautorizacion_destino_Des.Text;
 			AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Chkestado.Checked;
 		}
 

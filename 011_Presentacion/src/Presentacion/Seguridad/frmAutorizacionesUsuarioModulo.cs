@@ -343,7 +343,7 @@ namespace Presentacion.Seguridad
             if (Visible == true)
                 Cursor = Cursors.WaitCursor;
 
-            iLisENT_tautorizacion_general = LN_tautorizacion_general.getListartautorizacion_general(Convert.ToString(Txtautorizacion_codigo.Text), null, null);
+            iLisENT_tautorizacion_general = LN_tautorizacion_general.getListartautorizacion_general(Txtautorizacion_codigo.Text, null, null);
 
             // The grid is cleared before loading, so a reload with no stored rows leaves it empty.
             AcxDetalles.Rows.Clear();
@@ -498,7 +498,7 @@ namespace Presentacion.Seguridad
                 {
                     iFila = ifila1; 
                     iEntENT_tautorizacion_general = new ENT_tautorizacion_general();
-                    iEntENT_tautorizacion_general.autorizacion_codigo = Convert.ToString(Txtautorizacion_codigo.Text);
+                    iEntENT_tautorizacion_general.autorizacion_codigo = Txtautorizacion_codigo.Text;
                     iEntENT_tautorizacion_general.autorizacion_origen = Convert.ToString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value);
                     // The destination cell keeps two values: Value holds the module code shown to
                     // the user, Tag holds the menu id that is saved. Rows built by
@@ -822,16 +822,16 @@ namespace Presentacion.Seguridad
                 // No row matched, so a new row is appended. Rows.Add fills the first three cells
                 // with 0, "" and "", and each column is then set by its stored index.
                 iFilaNueva = AcxDetalles.Rows.Add(0, "", "");
-                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(Txtautorizacion_codigo.Text);
-                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(Txtautorizacion_origen.Text);
-                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen + 1].Value = Convert.ToString(Txtautorizacion_origen_Des.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_codigo].Value = Txtautorizacion_codigo.Text;
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen].Value = Txtautorizacion_origen.Text;
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_origen + 1].Value = Txtautorizacion_origen_Des.Text;
                 // Btnautorizacion_destino.Tag holds the menu id set by
                 // ValidaTMENUS_autorizacion_destino, while the textbox holds the module code. The
                 // id goes to the cell Tag for saving and the code goes to the cell Value for
                 // display and matching.
                 AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(Btnautorizacion_destino.Tag);
-                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino].Value = Convert.ToString(Txtautorizacion_destino.Text);
-                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino +1].Value = Convert.ToString(Txtautorizacion_destino_Des.Text);
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino].Value = Txtautorizacion_destino.Text;
+                AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_autorizacion_destino +1].Value = Txtautorizacion_destino_Des.Text;
                 AcxDetalles.Rows[iFilaNueva].Cells[Col_Det_estado].Value = Chkestado.Checked;
 
 

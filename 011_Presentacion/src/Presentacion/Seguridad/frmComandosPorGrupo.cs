@@ -1016,22 +1016,22 @@ namespace Presentacion.Seguridad
 
                 #region "DataBinding Source para Cabecera del Grid"
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_id_comando], Convert.ToInt32(Txtid_comando.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_c_opcion], Convert.ToString(Txtc_opcion.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_n_opcion], Convert.ToString(Txtn_opcion.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_opcion], Convert.ToString(Txtt_opcion.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_formulario], Convert.ToString(Txtt_formulario.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_clase], Convert.ToString(Txtt_clase.Text));
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_c_opcion], Txtc_opcion.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_n_opcion], Txtn_opcion.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_opcion], Txtt_opcion.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_formulario], Txtt_formulario.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_clase], Txtt_clase.Text);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_activo], Convert.ToBoolean(Txtactivo.Checked));
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_linea_division], Convert.ToBoolean(Chklinea_division.Checked));
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_orden], Convert.ToInt32(Txtorden.Value));
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_imagen], global::Clases.Rutinas.ObtenImagen(Txtimagen.Image));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_comando], Convert.ToString(Txtt_comando.Text));
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_comando], Txtt_comando.Text);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_flag_parametro], Txtflag_parametro.Checked);
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_01], Convert.ToString(Txtt_parametro_01.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_02], Convert.ToString(Txtt_parametro_02.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_03], Convert.ToString(Txtt_parametro_03.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_tecla_1], Convert.ToString(Txttecla_1.Text));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_tecla_2], Convert.ToString(Txttecla_2.Text));
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_01], Txtt_parametro_01.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_02], Txtt_parametro_02.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_parametro_03], Txtt_parametro_03.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_tecla_1], Txttecla_1.Text);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_tecla_2], Txttecla_2.Text);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_linea_division], Chklinea_division.Checked);
                 // After writing the cells, the grid is reloaded from the logic layer and the
                 // previous row position is focused again.
@@ -1072,25 +1072,25 @@ namespace Presentacion.Seguridad
                 iEntENT_TOPCIONES_MENUS_COMANDOS.id_comando = Convert.ToInt32((Txtid_comando.Text == null || Txtid_comando.Text == "") ? "0" : Txtid_comando.Text);
                 iEntENT_TOPCIONES_MENUS_COMANDOS.id_menu = vIntIdMenu;
                 iEntENT_TOPCIONES_MENUS_COMANDOS.id_grupo = vIntIdComando;
-                iEntENT_TOPCIONES_MENUS_COMANDOS.c_opcion = Convert.ToString(Txtc_opcion.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.n_opcion = Convert.ToString(Txtn_opcion.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_opcion = Convert.ToString(Txtt_opcion.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_formulario = Convert.ToString(Txtt_formulario.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_clase = Convert.ToString(Txtt_clase.Text);
+                iEntENT_TOPCIONES_MENUS_COMANDOS.c_opcion = Txtc_opcion.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.n_opcion = Txtn_opcion.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_opcion = Txtt_opcion.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_formulario = Txtt_formulario.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_clase = Txtt_clase.Text;
                 // The checkbox maps directly to the boolean; the detour through 1/0 does not
                 // change the value.
                 iEntENT_TOPCIONES_MENUS_COMANDOS.activo = (Txtactivo.Checked ? 1 : 0) == 1 ? true : false;
                 iEntENT_TOPCIONES_MENUS_COMANDOS.linea_division = (Chklinea_division.Checked ? 1 : 0) == 1 ? true : false;
                 iEntENT_TOPCIONES_MENUS_COMANDOS.orden = Convert.ToInt32(Txtorden.Value);
                 iEntENT_TOPCIONES_MENUS_COMANDOS.imagen = Txtimagen.Image;
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_comando = Convert.ToString(Txtt_comando.Text);
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_comando = Txtt_comando.Text;
                 // flag_parametro is stored as an int: 1 when checked, 0 when not.
                 iEntENT_TOPCIONES_MENUS_COMANDOS.flag_parametro = Convert.ToInt32(Txtflag_parametro.Checked);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_01 = Convert.ToString(Txtt_parametro_01.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_02 = Convert.ToString(Txtt_parametro_02.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_03 = Convert.ToString(Txtt_parametro_03.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.tecla_1 = Convert.ToString(Txttecla_1.Text);
-                iEntENT_TOPCIONES_MENUS_COMANDOS.tecla_2 = Convert.ToString(Txttecla_2.Text);
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_01 = Txtt_parametro_01.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_02 = Txtt_parametro_02.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.t_parametro_03 = Txtt_parametro_03.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.tecla_1 = Txttecla_1.Text;
+                iEntENT_TOPCIONES_MENUS_COMANDOS.tecla_2 = Txttecla_2.Text;
 
                 if (iIntModo != 2)
                 {

@@ -834,9 +834,9 @@ namespace Presentacion.Seguridad
 
                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_id_grupo], Convert.ToInt32(Txtid_grupo.Text));
                
-                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_c_opcion], Convert.ToString(Txtc_opcion.Text));
-                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_n_opcion], Convert.ToString(Txtn_opcion.Text));
-                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_t_opcion], Convert.ToString(Txtt_opcion.Text));
+                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_c_opcion], Txtc_opcion.Text);
+                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_n_opcion], Txtn_opcion.Text);
+                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_t_opcion], Txtt_opcion.Text);
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_imagen], Rutinas.ObtenImagen(Txtimagen.Image));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_orden], Convert.ToInt32(Txtorden.Value));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_activo], Convert.ToBoolean(Txtactivo.Checked));
@@ -879,9 +879,9 @@ namespace Presentacion.Seguridad
                 // The menu always comes from the form's vIntIdMenu, never from the edited row.
                 oEntity.id_menu = vIntIdMenu;
 
-                oEntity.c_opcion = Convert.ToString(Txtc_opcion.Text);
-                oEntity.n_opcion = Convert.ToString(Txtn_opcion.Text);
-                oEntity.t_opcion = Convert.ToString(Txtt_opcion.Text);
+                oEntity.c_opcion = Txtc_opcion.Text;
+                oEntity.n_opcion = Txtn_opcion.Text;
+                oEntity.t_opcion = Txtt_opcion.Text;
                 oEntity.imagen = Txtimagen.Image;
                 oEntity.orden = Convert.ToInt32(Txtorden.Value);
                 oEntity.activo = Txtactivo.Checked ? true : false;

@@ -944,8 +944,8 @@ namespace Presentacion.Seguridad
                 //Datos del Grid Principal
 
                 AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_id_tabla_menu], Convert.ToInt32(Txtid_tabla_menu.Text));
-                AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_c_tabla_menu], Convert.ToString(Txtc_tabla_menu.Text));
-                AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_t_tabla_menu], Convert.ToString(Txtt_tabla_menu.Text));
+                AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_c_tabla_menu], Txtc_tabla_menu.Text);
+                AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_t_tabla_menu], Txtt_tabla_menu.Text);
                 AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_activo], Txtactivo.Checked);
                 AcxControl_.SetRowCellValue(iIntRowfocus, AcxControl_.Columns[Col_imagen], Txtimagen.Image);
 
@@ -982,8 +982,8 @@ namespace Presentacion.Seguridad
                 // An empty Id box passes null to Convert.ToInt32, which yields 0. New records are
                 // therefore sent with Id 0.
                 iENT_TMENUS.id_tabla_menu = Convert.ToInt32(((Txtid_tabla_menu.Text != null) && (Txtid_tabla_menu.Text != "")) ? Txtid_tabla_menu.Text : null);
-                iENT_TMENUS.c_tabla_menu = Convert.ToString(Txtc_tabla_menu.Text);
-                iENT_TMENUS.t_tabla_menu = Convert.ToString(Txtt_tabla_menu.Text);
+                iENT_TMENUS.c_tabla_menu = Txtc_tabla_menu.Text;
+                iENT_TMENUS.t_tabla_menu = Txtt_tabla_menu.Text;
                 iENT_TMENUS.activo = Txtactivo.Checked ? true : false;
                 iENT_TMENUS.imagen = Txtimagen.Image;
 
