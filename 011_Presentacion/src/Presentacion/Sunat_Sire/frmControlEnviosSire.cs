@@ -615,10 +615,10 @@ namespace Presentacion.Sunat_Sire
             // During Load the form is not yet visible, so the first fill always runs.
             if(this.Visible){ this.Cursor = Cursors.WaitCursor; if (!iBolCambiaEstatus) return; }
             if (this.Visible) this.Cursor = Cursors.WaitCursor;
-            if (Chksir_tocken_Filtro.Checked) pStrNombre = Convert.ToString(Txtsir_tocken_Filtro.Text);
-            if (Chksir_ticket_Filtro.Checked) pStrCodigo = Convert.ToString(Txtsir_ticket_Filtro.Text);
-            if (Chksir_archivo_Filtro.Checked) pStrQuery = Convert.ToString(Txtsir_archivo_Filtro.Text);
-            if (Chksir_estado_carga_Filtro.Checked) _vStrQueryIN = Convert.ToString(Txtsir_estado_carga_Filtro.Text);
+            if (Chksir_tocken_Filtro.Checked) pStrNombre = Txtsir_tocken_Filtro.Text;
+            if (Chksir_ticket_Filtro.Checked) pStrCodigo = Txtsir_ticket_Filtro.Text;
+            if (Chksir_archivo_Filtro.Checked) pStrQuery = Txtsir_archivo_Filtro.Text;
+            if (Chksir_estado_carga_Filtro.Checked) _vStrQueryIN = Txtsir_estado_carga_Filtro.Text;
             // Dates come from EditValue, not Text. The designer gives the editors a preset value,
             // so checking the box without picking a date filters on that preset.
             if (Chksir_fecha_solicitud_Filtro.Checked) pDatFechaIni = Convert.ToDateTime(Txtsir_fecha_solicitud_Filtro.EditValue);
@@ -675,10 +675,10 @@ namespace Presentacion.Sunat_Sire
                 else { pIntFilaGrid = AcxControl_.FocusedRowHandle; }
                 //       //*****SE CARGA DATOS EN LA GRILLA DEL COMPROBANTE ****///
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_id], Convert.ToInt32(Txtsir_id.Text));
-                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_tocken], Convert.ToString(Txtsir_tocken.Text));
-                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_ticket], Convert.ToString(Txtsir_ticket.Text));
-                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_archivo], Convert.ToString(Txtsir_archivo.Text));
-                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado_carga], Convert.ToString(Txtsir_estado_carga.Text));
+                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_tocken], Txtsir_tocken.Text);
+                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_ticket], Txtsir_ticket.Text);
+                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_archivo], Txtsir_archivo.Text);
+                AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado_carga], Txtsir_estado_carga.Text);
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_fecha_solicitud], Convert.ToDateTime(Txtsir_fecha_solicitud.Text));
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_fecha_descarga], Convert.ToDateTime(Txtsir_fecha_descarga.Text));
                 AcxControl_.SetRowCellValue(pIntFilaGrid, AcxControl_.Columns[Col_sir_estado], Txtsir_estado.Checked);
@@ -702,10 +702,10 @@ namespace Presentacion.Sunat_Sire
             ENT_TSUNAT_CONTROLENVIO_SIRE pEntidad = new ENT_TSUNAT_CONTROLENVIO_SIRE();
             pEntidad.sir_id = Convert.ToInt32(Txtsir_id.Text);
             pEntidad.sir_empresa = GlobalesVariables.company;
-            pEntidad.sir_tocken = Convert.ToString(Txtsir_tocken.Text);
-            pEntidad.sir_ticket = Convert.ToString(Txtsir_ticket.Text);
-            pEntidad.sir_archivo = Convert.ToString(Txtsir_archivo.Text);
-            pEntidad.sir_estado_carga = Convert.ToString(Txtsir_estado_carga.Text);
+            pEntidad.sir_tocken = Txtsir_tocken.Text;
+            pEntidad.sir_ticket = Txtsir_ticket.Text;
+            pEntidad.sir_archivo = Txtsir_archivo.Text;
+            pEntidad.sir_estado_carga = Txtsir_estado_carga.Text;
             // Text that cannot be parsed as a date throws here. The catch reports it and returns
             // false.
             pEntidad.sir_fecha_solicitud = Convert.ToDateTime(Txtsir_fecha_solicitud.Text);
