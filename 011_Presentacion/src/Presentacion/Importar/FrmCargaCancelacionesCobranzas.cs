@@ -799,7 +799,7 @@ namespace Presentacion.Importar
 
             DateTime iDatTmp;
             if (Chkfecha_Filtro.Checked == true && DateTime.TryParse(Txtfecha_Filtro.Text, out iDatTmp)) iDatDesde = iDatTmp;
-            if (Chkarchivo_Filtro.Checked == true) iStrRuc = Convert.ToString(Txtarchivo_Filtro.Text);
+            if (Chkarchivo_Filtro.Checked == true) iStrRuc = Txtarchivo_Filtro.Text;
             
             iLisENT_TCARGA_EXCEL_PAGOSCOBRANZAS = CapaLogicaNegocio.LN_TCARGA_EXCEL_PAGOSCOBRANZAS.getListarTCARGA_EXCEL_PAGOSCOBRANZAS(null);
             // The date and file filters built above are applied to the returned list.

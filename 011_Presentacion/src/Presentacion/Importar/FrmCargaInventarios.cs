@@ -841,7 +841,7 @@ namespace Presentacion.Importar
 			}
 			if(Chkarchivo_Filtro.Checked)
 			{
-			     archivo_Filtro  = Convert.ToString(Txtarchivo_Filtro.Text);
+			     archivo_Filtro  = Txtarchivo_Filtro.Text;
 			}
 
 			// The whole list is requested (null id); the date and file filters built above are

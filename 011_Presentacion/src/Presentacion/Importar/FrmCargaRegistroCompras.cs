@@ -716,7 +716,7 @@ namespace Presentacion.Importar
                 iDatFecha = iDatTmp;
  
             if (Chkarchivo_Filtro.Checked)
-                iStrArchivo = Convert.ToString(Txtarchivo_Filtro.Text);
+                iStrArchivo = Txtarchivo_Filtro.Text;
 
             // The list is always fetched for the company with no id; the date and file filters
             // built above are then applied to the returned list.

@@ -790,7 +790,7 @@ namespace Presentacion.Importar
             if (Chkfecha_Filtro.Checked == true && DateTime.TryParse(Txtfecha_Filtro.Text, out pFechaTmp))
                 pFecha_Filtro = pFechaTmp;
             if (Chkarchivo_Filtro.Checked == true)
-                pArchivo_Filtro = Convert.ToString(Txtarchivo_Filtro.Text);
+                pArchivo_Filtro = Txtarchivo_Filtro.Text;
 
             iListar = CapaLogicaNegocio.LN_TCARGA_EXCEL.getListarTCARGA_EXCEL(null);
             // The date and file filters built above are applied to the returned list.
