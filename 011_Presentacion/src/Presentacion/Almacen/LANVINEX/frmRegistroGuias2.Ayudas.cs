@@ -125,20 +125,20 @@ namespace Presentacion.Almacen.LANVINEX
         /// </summary>
         private void Ayudattipo_rguia_inc_tipo()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("tven_codigo", "Código", 166, true, true, "TEXT", 3, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("tven_descripcion", "Descripción", 500, true, true, "TEXT", 70, 0, "IZQUIERDA"));
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("tven_codigo", "Código", 166, true, true, "TEXT", 3, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("tven_descripcion", "Descripción", 500, true, true, "TEXT", 70, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Tipo de Registro de Almacén";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             // Passing null as the code lists every guide type for the company.
             frm.vLisEntidades = LN_ttipo_rguia.getListarttipo_rguia(GlobalesVariables.company, null).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
             {
                 // Returned fields come in column order, so the index used below must match the
-                // position of the code column in obj.
+                // position of the code column in Columns.
                 var LsRetorno = frm.pChRetorno.Split('|');
                 Txtinc_tipo.EditValue = Convert.ToString(LsRetorno[0]);
                 Validattipo_rguia_inc_tipo();
@@ -147,13 +147,13 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void AyudaTESTADO_CONTRATO_inc_tipo_movimiento()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("c_tipo_movimiento", "Tipo", 166, true, true, "TEXT", 1, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("t_tipo_movimiento", "Descripción", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("c_tipo_movimiento", "Tipo", 166, true, true, "TEXT", 1, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("t_tipo_movimiento", "Descripción", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Tipo de Movimiento de Almacén";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = LN_ttipo_movimiento_guia.getListarttipo_movimiento_guia(null).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -166,16 +166,16 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void Ayudatmotivos_almacen_inc_idconcepto()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
             // A width of 0 keeps mal_id hidden but still in the returned row. This puts mal_codigo
             // at index 1, which is why index 1 is read below.
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mal_id", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mal_codigo", "Código", 166, true, true, "TEXT", 3, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mal_nombre", "Descripción", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mal_id", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mal_codigo", "Código", 166, true, true, "TEXT", 3, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mal_nombre", "Descripción", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Conceptos de Almacen";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = LN_tmotivos_almacen.getListartmotivos_almacen(null, null, null).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -194,15 +194,15 @@ namespace Presentacion.Almacen.LANVINEX
         }
         private void AyudaTDOCUMENTOS_SERIES_inc_sdoc()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
             // tdocs_serie is the second column, so index 1 of the returned row is the series.
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_codigo", "Codigo", 120, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_serie", "Serie", 166, true, true, "TEXT", 3, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_codigo", "Codigo", 120, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_serie", "Serie", 166, true, true, "TEXT", 3, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50, 0, "CENTRO"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Serie de Documentos";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             // Series are filtered by the document type currently typed in Txtinc_tdoc. Choose the
             // document type first, or the list is not narrowed to that type.
             frm.vLisEntidades = vLogi.USP_TDOCUMENTOS_SERIES_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text, string.Empty, 0).Cast<object>().ToList();
@@ -231,12 +231,12 @@ namespace Presentacion.Almacen.LANVINEX
         }
         private void AyudaTCLASE_CAMBIO_inc_alclc()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("cc_codigo", "Código", 166, true, true, "TEXT", 1, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("cc_descripcion", "Descripción", 500, true, true, "TEXT", 20, 0, "IZQUIERDA"));
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("cc_codigo", "Código", 166, true, true, "TEXT", 1, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("cc_descripcion", "Descripción", 500, true, true, "TEXT", 20, 0, "IZQUIERDA"));
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Clase Cambio";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = vLogi.USP_TCLASE_CAMBIO_CONSULTA(string.Empty, 0).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -248,14 +248,14 @@ namespace Presentacion.Almacen.LANVINEX
         }
         private void AyudaMONEDAS_inc_almon()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_cod", "Código", 166, true, true, "TEXT", 2, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_des", "Descripción", 500, true, true, "TEXT", 60, 0, "IZQUIERDA"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_sigla", "Sigla", 166, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_abrev", "Abreviatura", 300, true, true, "TEXT", 50, 0, "IZQUIERDA"));
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_cod", "Código", 166, true, true, "TEXT", 2, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_des", "Descripción", 500, true, true, "TEXT", 60, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_sigla", "Sigla", 166, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("mnd_abrev", "Abreviatura", 300, true, true, "TEXT", 50, 0, "IZQUIERDA"));
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Ayuda de Monedas";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = vLogi.USP_TMONEDAS_CONSULTA(null, 0, 0, string.Empty).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -276,20 +276,20 @@ namespace Presentacion.Almacen.LANVINEX
         }
         private void AyudaTUBIGEO_inc_idubigeo()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
             // id_ubigeo is hidden with width 0. The visible cod_ubigeo code is therefore at index
             // 1 of the returned row.
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("id_ubigeo", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("cod_ubigeo", "Codigo", 100, true, true, "TEXT", 6, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("t_departamento", "Nombre Departamento", 300, true, true, "TEXT", 20, 0, "IZQUIERDA"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("t_provincia", "Nombre Provincia", 300, true, true, "TEXT", 30, 0, "IZQUIERDA"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("t_distrito", "Nombre Distrito", 300, true, true, "TEXT", 30, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("id_ubigeo", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("cod_ubigeo", "Codigo", 100, true, true, "TEXT", 6, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("t_departamento", "Nombre Departamento", 300, true, true, "TEXT", 20, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("t_provincia", "Nombre Provincia", 300, true, true, "TEXT", 30, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("t_distrito", "Nombre Distrito", 300, true, true, "TEXT", 30, 0, "IZQUIERDA"));
 
             // Ubigeo uses HLP_FILTRO and receives a DataTable built from the entity list, while
             // the other dialogs receive an object list.
             Presentacion.Ayudas.HLP_FILTRO frm = new Presentacion.Ayudas.HLP_FILTRO();
             frm.pChTitulo = "Ayuda de Ubigeo Sunat";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
 
             frm.vLisEntidades = iConvertir.aDataTableDesdeLista<CapaEntidades.ENT_TUBIGEO>(LN_TUBIGEO.getListarTUBIGEO());
             frm.ShowDialog();
@@ -303,15 +303,15 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void Ayudamodalidad_traslado_sunat_inc_id_modalidad_traslado()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
             // The hidden id column comes first, so index 1 below is the transfer-mode code.
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("id_tipo_traslado", "ID Traslado", 0, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Código", 100, true, true, "TEXT", 2, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("id_tipo_traslado", "ID Traslado", 0, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Código", 100, true, true, "TEXT", 2, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Modalidad Traslado";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = LN_modalidad_traslado_sunat.getListarmodalidad_traslado_sunat(null).Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -323,15 +323,15 @@ namespace Presentacion.Almacen.LANVINEX
         }
         private void Ayudamotivo_traslado_sunat_inc_id_motivo_traslado()
         {
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
             // The hidden id column comes first, so index 1 below is the transfer-reason code.
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("id_motivo_traslado", "ID Motivo Traslado", 0, true, true, "TEXT", 10, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Codigo", 100, true, true, "TEXT", 2, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("id_motivo_traslado", "ID Motivo Traslado", 0, true, true, "TEXT", 10, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Codigo", 100, true, true, "TEXT", 2, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 50, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Motivo de Traslado";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = LN_motivo_traslado_sunat.getListarmotivo_traslado_sunat().Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
@@ -350,13 +350,13 @@ namespace Presentacion.Almacen.LANVINEX
                 ,new { codigo = "TNE", nombre = "Toneladas" }
             };
 
-            List<Presentacion.Clases.clsColumnsGrilla> obj = new List<Presentacion.Clases.clsColumnsGrilla>();
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Codigo", 166, true, true, "TEXT", 4, 0, "CENTRO"));
-            obj.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 150, 0, "IZQUIERDA"));
+            List<Presentacion.Clases.clsColumnsGrilla> Columns = new List<Presentacion.Clases.clsColumnsGrilla>();
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("codigo", "Codigo", 166, true, true, "TEXT", 4, 0, "CENTRO"));
+            Columns.Add(new Presentacion.Clases.clsColumnsGrilla("nombre", "Nombre", 500, true, true, "TEXT", 150, 0, "IZQUIERDA"));
 
             Presentacion.Ayudas.HLP_GENERALI frm = new Presentacion.Ayudas.HLP_GENERALI();
             frm.pChTitulo = "Pais";
-            frm.vClsColumnsGrilla = obj;
+            frm.vClsColumnsGrilla = Columns;
             frm.vLisEntidades = aLista.Cast<object>().ToList();
             frm.ShowDialog();
             if (frm.pChRetorno.Trim() != "")
