@@ -467,81 +467,81 @@ namespace Presentacion.Almacen.LANVINEX
                 {
                     // If several rows come back, each one overwrites the fields, so the last row's
                     // values are the ones shown.
-                    foreach (Entidades.Tarticulo obj in iLisTarticulo)
+                    foreach (Entidades.Tarticulo articulo in iLisTarticulo)
                     {
-                        Txtid_articulo.Text = Convert.ToDecimal(obj.id_articulo).ToString();
-                        Txtid_tipo_articulo.Text = Convert.ToInt32(obj.id_tipo_articulo).ToString();
+                        Txtid_articulo.Text = Convert.ToDecimal(articulo.id_articulo).ToString();
+                        Txtid_tipo_articulo.Text = Convert.ToInt32(articulo.id_tipo_articulo).ToString();
                         // The button Tag receives the same loaded code as the text box.
-                        Btnid_tipo_articulo.Tag = Convert.ToInt32(obj.id_tipo_articulo).ToString();
+                        Btnid_tipo_articulo.Tag = Convert.ToInt32(articulo.id_tipo_articulo).ToString();
                         // Descriptions are blanked here rather than looked up, so they are empty
                         // until the field is validated again.
                         Txtid_tipo_articulo_Des.Text = "";
-                        Txtid_familia.Text = Convert.ToInt32(obj.id_familia).ToString();
-                        Btnid_familia.Tag = Convert.ToInt32(obj.id_familia).ToString();
+                        Txtid_familia.Text = Convert.ToInt32(articulo.id_familia).ToString();
+                        Btnid_familia.Tag = Convert.ToInt32(articulo.id_familia).ToString();
                         Txtid_familia_Des.Text = "";
-                        Txtid_linea.Text = Convert.ToInt32(obj.id_linea).ToString();
-                        Btnid_linea.Tag = Convert.ToInt32(obj.id_linea).ToString();
+                        Txtid_linea.Text = Convert.ToInt32(articulo.id_linea).ToString();
+                        Btnid_linea.Tag = Convert.ToInt32(articulo.id_linea).ToString();
                         Txtid_linea_Des.Text = "";
-                        Txtc_articulo.Text = Convert.ToString(obj.c_articulo).ToString();
-                        Txtt_articulo.Text = Convert.ToString(obj.t_articulo).ToString();
-                        Txtt_articulo_tecnico.Text = Convert.ToString(obj.t_articulo_tecnico).ToString();
-                        Txtt_articulo_adicional.Text = Convert.ToString(obj.t_articulo_adicional).ToString();
-                        Txtn_stock_minimo.Text = Convert.ToDecimal(obj.n_stock_minimo).ToString();
-                        Txtn_stock_maximo.Text = Convert.ToDecimal(obj.n_stock_maximo).ToString();
+                        Txtc_articulo.Text = Convert.ToString(articulo.c_articulo).ToString();
+                        Txtt_articulo.Text = Convert.ToString(articulo.t_articulo).ToString();
+                        Txtt_articulo_tecnico.Text = Convert.ToString(articulo.t_articulo_tecnico).ToString();
+                        Txtt_articulo_adicional.Text = Convert.ToString(articulo.t_articulo_adicional).ToString();
+                        Txtn_stock_minimo.Text = Convert.ToDecimal(articulo.n_stock_minimo).ToString();
+                        Txtn_stock_maximo.Text = Convert.ToDecimal(articulo.n_stock_maximo).ToString();
                         // A null category is shown as an empty string and a null unit of measure
                         // as 0.
-                        Txtc_categoria.Text = Convert.ToString(obj.c_categoria == null ? "" : obj.c_categoria).ToString();
-                        Txtid_unidad_medida.Text = Convert.ToInt32(obj.id_unidad_medida == null ? 0 : obj.id_unidad_medida).ToString();
-                        Btnid_unidad_medida.Tag = Convert.ToInt32(obj.id_unidad_medida == null ? 0 : obj.id_unidad_medida).ToString();
+                        Txtc_categoria.Text = Convert.ToString(articulo.c_categoria == null ? "" : articulo.c_categoria).ToString();
+                        Txtid_unidad_medida.Text = Convert.ToInt32(articulo.id_unidad_medida == null ? 0 : articulo.id_unidad_medida).ToString();
+                        Btnid_unidad_medida.Tag = Convert.ToInt32(articulo.id_unidad_medida == null ? 0 : articulo.id_unidad_medida).ToString();
                         Txtid_unidad_medida_Des.Text = "";
-                        Txtn_naturaleza.Text = Convert.ToInt32(obj.n_naturaleza).ToString();
-                        Txtf_estado.Checked = Convert.ToBoolean(obj.f_estado);
-                        Txtf_kardex.Checked = Convert.ToBoolean(obj.f_kardex);
-                        Txtt_marca.Text = Convert.ToString(obj.t_marca).ToString();
-                        Txtt_procedencia.Text = Convert.ToString(obj.t_procedencia).ToString();
-                        Txtc_tarcodigo.Text = Convert.ToString(obj.c_tarcodigo).ToString();
-                        Txtn_vigencia_anio.Text = Convert.ToInt32(obj.n_vigencia_anio).ToString();
-                        Txtu_crea.Text = Convert.ToString(obj.u_crea == null ? "" : obj.u_crea).ToString();
+                        Txtn_naturaleza.Text = Convert.ToInt32(articulo.n_naturaleza).ToString();
+                        Txtf_estado.Checked = Convert.ToBoolean(articulo.f_estado);
+                        Txtf_kardex.Checked = Convert.ToBoolean(articulo.f_kardex);
+                        Txtt_marca.Text = Convert.ToString(articulo.t_marca).ToString();
+                        Txtt_procedencia.Text = Convert.ToString(articulo.t_procedencia).ToString();
+                        Txtc_tarcodigo.Text = Convert.ToString(articulo.c_tarcodigo).ToString();
+                        Txtn_vigencia_anio.Text = Convert.ToInt32(articulo.n_vigencia_anio).ToString();
+                        Txtu_crea.Text = Convert.ToString(articulo.u_crea == null ? "" : articulo.u_crea).ToString();
                         // A null audit date is shown as the current date and time, so an article
                         // never edited or voided still displays a date. Dates use the current
                         // culture's format.
-                        Txtd_crea.Text = Convert.ToDateTime(obj.d_crea == null ? DateTime.Now : obj.d_crea).ToString();
-                        Txth_crea.Text = Convert.ToString(obj.h_crea == null ? "" : obj.h_crea).ToString();
-                        Txtu_edita.Text = Convert.ToString(obj.u_edita == null ? "" : obj.u_edita).ToString();
-                        Txtd_edita.Text = Convert.ToDateTime(obj.d_edita == null ? DateTime.Now : obj.d_edita).ToString();
-                        Txth_edita.Text = Convert.ToString(obj.h_edita == null ? "" : obj.h_edita).ToString();
-                        Txtu_anula.Text = Convert.ToString(obj.u_anula == null ? "" : obj.u_anula).ToString();
-                        Txtd_anula.Text = Convert.ToDateTime(obj.d_anula == null ? DateTime.Now : obj.d_anula).ToString();
-                        Txth_anula.Text = Convert.ToString(obj.h_anula == null ? "" : obj.h_anula).ToString();
-                        Txtc_digemid.Text = Convert.ToString(obj.c_digemid).ToString();
-                        Txtn_unidades_por_presentacion.Text = Convert.ToInt32(obj.n_unidades_por_presentacion).ToString();
-                        Txtn_volumen_presentacion.Text = Convert.ToDecimal(obj.n_volumen_presentacion).ToString();
-                        Txtn_volumen_real.Text = Convert.ToDecimal(obj.n_volumen_real).ToString();
-                        Txtn_producto_propio.Text = Convert.ToDecimal(obj.n_producto_propio).ToString();
-                        Txtn_visible_web.Text = Convert.ToInt32(obj.n_visible_web).ToString();
-                        Txtf_ingalmlog.Text = Convert.ToInt32(obj.f_ingalmlog).ToString();
-                        Txtn_orden_pedidos.Text = Convert.ToInt32(obj.n_orden_pedidos).ToString();
-                        Txtc_rubro_ingreso.Text = Convert.ToString(obj.c_rubro_ingreso).ToString();
-                        Txtrubro_ventas.Text = Convert.ToString(obj.rubro_ventas).ToString();
-                        Btnrubro_ventas.Tag = Convert.ToString(obj.rubro_ventas).ToString();
+                        Txtd_crea.Text = Convert.ToDateTime(articulo.d_crea == null ? DateTime.Now : articulo.d_crea).ToString();
+                        Txth_crea.Text = Convert.ToString(articulo.h_crea == null ? "" : articulo.h_crea).ToString();
+                        Txtu_edita.Text = Convert.ToString(articulo.u_edita == null ? "" : articulo.u_edita).ToString();
+                        Txtd_edita.Text = Convert.ToDateTime(articulo.d_edita == null ? DateTime.Now : articulo.d_edita).ToString();
+                        Txth_edita.Text = Convert.ToString(articulo.h_edita == null ? "" : articulo.h_edita).ToString();
+                        Txtu_anula.Text = Convert.ToString(articulo.u_anula == null ? "" : articulo.u_anula).ToString();
+                        Txtd_anula.Text = Convert.ToDateTime(articulo.d_anula == null ? DateTime.Now : articulo.d_anula).ToString();
+                        Txth_anula.Text = Convert.ToString(articulo.h_anula == null ? "" : articulo.h_anula).ToString();
+                        Txtc_digemid.Text = Convert.ToString(articulo.c_digemid).ToString();
+                        Txtn_unidades_por_presentacion.Text = Convert.ToInt32(articulo.n_unidades_por_presentacion).ToString();
+                        Txtn_volumen_presentacion.Text = Convert.ToDecimal(articulo.n_volumen_presentacion).ToString();
+                        Txtn_volumen_real.Text = Convert.ToDecimal(articulo.n_volumen_real).ToString();
+                        Txtn_producto_propio.Text = Convert.ToDecimal(articulo.n_producto_propio).ToString();
+                        Txtn_visible_web.Text = Convert.ToInt32(articulo.n_visible_web).ToString();
+                        Txtf_ingalmlog.Text = Convert.ToInt32(articulo.f_ingalmlog).ToString();
+                        Txtn_orden_pedidos.Text = Convert.ToInt32(articulo.n_orden_pedidos).ToString();
+                        Txtc_rubro_ingreso.Text = Convert.ToString(articulo.c_rubro_ingreso).ToString();
+                        Txtrubro_ventas.Text = Convert.ToString(articulo.rubro_ventas).ToString();
+                        Btnrubro_ventas.Tag = Convert.ToString(articulo.rubro_ventas).ToString();
                         Txtrubro_ventas_Des.Text = "";
-                        Txtrubro_compras.Text = Convert.ToString(obj.rubro_compras).ToString();
-                        Btnrubro_compras.Tag = Convert.ToString(obj.rubro_compras).ToString();
+                        Txtrubro_compras.Text = Convert.ToString(articulo.rubro_compras).ToString();
+                        Btnrubro_compras.Tag = Convert.ToString(articulo.rubro_compras).ToString();
                         Txtrubro_compras_Des.Text = "";
-                        Txtid_unidadespresentacion.Text = Convert.ToInt32(obj.id_unidadespresentacion).ToString();
-                        Btnid_unidadespresentacion.Tag = Convert.ToInt32(obj.id_unidadespresentacion).ToString();
+                        Txtid_unidadespresentacion.Text = Convert.ToInt32(articulo.id_unidadespresentacion).ToString();
+                        Btnid_unidadespresentacion.Tag = Convert.ToInt32(articulo.id_unidadespresentacion).ToString();
                         Txtid_unidadespresentacion_Des.Text = "";
                         // Unlike the other coded fields, the tax-authority product keeps its
                         // numeric id in the button Tag, shows its code in the text box, and takes
                         // its description from the entity instead of blanking it.
-                        Btnid_articulo_sunat.Tag = Convert.ToInt32(obj.id_articulo_sunat);
-                        Txtid_articulo_sunat.Text = Convert.ToString(obj.c_articulo_sunat).ToString();
-                        Txtid_articulo_sunat_Des.Text = Convert.ToString(obj.t_articulo_sunat);
-                        Txtid_subfamilia.Text = Convert.ToInt32(obj.id_subfamilia).ToString();
-                        Btnid_subfamilia.Tag = Convert.ToInt32(obj.id_subfamilia).ToString();
+                        Btnid_articulo_sunat.Tag = Convert.ToInt32(articulo.id_articulo_sunat);
+                        Txtid_articulo_sunat.Text = Convert.ToString(articulo.c_articulo_sunat).ToString();
+                        Txtid_articulo_sunat_Des.Text = Convert.ToString(articulo.t_articulo_sunat);
+                        Txtid_subfamilia.Text = Convert.ToInt32(articulo.id_subfamilia).ToString();
+                        Btnid_subfamilia.Tag = Convert.ToInt32(articulo.id_subfamilia).ToString();
                         Txtid_subfamilia_Des.Text = "";
-                        Txtflag_kit.Text = Convert.ToInt32(obj.flag_kit).ToString();
-                        Chkflag_activofijo.Checked = Convert.ToBoolean(obj.flag_activofijo);
+                        Txtflag_kit.Text = Convert.ToInt32(articulo.flag_kit).ToString();
+                        Chkflag_activofijo.Checked = Convert.ToBoolean(articulo.flag_activofijo);
                         // Lets the form repaint and handle pending messages while the fields are
                         // filled; other events can run at this point.
                         Application.DoEvents();
