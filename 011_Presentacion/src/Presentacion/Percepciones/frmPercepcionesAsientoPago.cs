@@ -360,10 +360,10 @@ namespace Presentacion.Percepciones
         }
         void u_AyudaSubDiarios()
         {
-            frmAyudaTipoSubdiario obj = new frmAyudaTipoSubdiario();
-            obj.Owner = this;
-            obj.ParametroDelegado += new frmAyudaTipoSubdiario._PasaCuentaDelegado(RecibeSubDiario);
-            obj.ShowDialog();
+            frmAyudaTipoSubdiario frm = new frmAyudaTipoSubdiario();
+            frm.Owner = this;
+            frm.ParametroDelegado += new frmAyudaTipoSubdiario._PasaCuentaDelegado(RecibeSubDiario);
+            frm.ShowDialog();
         }
         void RecibeSubDiario(string idcodigo, string codigo, string nombre, bool IsSelecciona)
         {
@@ -418,13 +418,13 @@ namespace Presentacion.Percepciones
         }
         void u_AyudaCuentaAnalitica42(string lpCuenta)
         {
-            frmAyudaPlanContable obj = new frmAyudaPlanContable();
-            obj.Owner = this;
+            frmAyudaPlanContable frm = new frmAyudaPlanContable();
+            frm.Owner = this;
             // With nothing typed, the help starts at accounts beginning with "42".
             if (lpCuenta.Trim().Length == 0) lpCuenta = "42";
-            obj._FiltroCuentaMayor = lpCuenta;
-            obj.ParametroDelegado += new frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuentaAnalitica10);
-            obj.ShowDialog();
+            frm._FiltroCuentaMayor = lpCuenta;
+            frm.ParametroDelegado += new frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuentaAnalitica10);
+            frm.ShowDialog();
         }
         void u_RecibeCuentaAnalitica10(string codigo, string nombre, bool IsSelecciona)
         {
@@ -629,12 +629,12 @@ namespace Presentacion.Percepciones
         {
             if (dgvRegistros.CurrentRow != null)
             {
-                frmMovimientosContables obj = new frmMovimientosContables();
-                obj.Owner = this;
-                obj._lpCodSubDiario =Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_asiento"].Value);
-                obj._lpIdSubDiario  =Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcc_idsubdiario"].Value);
-                obj._lpRegistro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcc_registro"].Value);
-                obj.ShowDialog();
+                frmMovimientosContables frm = new frmMovimientosContables();
+                frm.Owner = this;
+                frm._lpCodSubDiario =Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_asiento"].Value);
+                frm._lpIdSubDiario  =Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcc_idsubdiario"].Value);
+                frm._lpRegistro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcc_registro"].Value);
+                frm.ShowDialog();
             }
             else
                 UT_Alertas.Show(this, "No hay Asiento Generado....", Text);
@@ -714,13 +714,13 @@ namespace Presentacion.Percepciones
         }
         void u_AyudaCuentaAnaliticaPercepcion(string lpCuenta)
         {
-            frmAyudaPlanContable obj = new frmAyudaPlanContable();
-            obj.Owner = this;
+            frmAyudaPlanContable frm = new frmAyudaPlanContable();
+            frm.Owner = this;
             // With nothing typed, the help starts at accounts beginning with "40".
             if (lpCuenta.Trim().Length == 0) lpCuenta = "40";
-            obj._FiltroCuentaMayor = lpCuenta;
-            obj.ParametroDelegado += new frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuentaAnaliticaPercepcion);
-            obj.ShowDialog();
+            frm._FiltroCuentaMayor = lpCuenta;
+            frm.ParametroDelegado += new frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuentaAnaliticaPercepcion);
+            frm.ShowDialog();
         }
         void u_RecibeCuentaAnaliticaPercepcion(string codigo, string nombre, bool IsSelecciona)
         {
