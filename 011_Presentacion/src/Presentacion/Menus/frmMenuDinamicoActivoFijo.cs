@@ -293,7 +293,7 @@ namespace Presentacion.Menus
 		{
 			int num = 0;
 			Form[] mdiChildren = base.MdiChildren;
-			foreach (Form obj in mdiChildren)
+			foreach (Form childForm in mdiChildren)
 			{
 				num++;
 			}
