@@ -174,7 +174,7 @@ namespace Presentacion.Almacen
 				string[] piListaRetorno = iFormularioAyuda.pChRetorno.Split('|');
 			    // Only the first '|' field is used, which lines up with tven_codigo as the first
 			    // column.
-			    this.Txtinc_tipo.EditValue = System.Convert.ToString(piListaRetorno[0]);
+			    this.Txtinc_tipo.EditValue = piListaRetorno[0];
 			    Validattipo_ralmacen_inc_tipo();
 			}
 		}
@@ -199,7 +199,7 @@ namespace Presentacion.Almacen
 			if (iFormularioAyuda.pChRetorno.Trim() != "")
 			{
 				string[] piListaRetorno = iFormularioAyuda.pChRetorno.Split('|');
-			    this.Txtinc_tipo_movimiento.EditValue = System.Convert.ToString(piListaRetorno[0]);
+			    this.Txtinc_tipo_movimiento.EditValue = piListaRetorno[0];
 			    Validattipo_movimiento_almacen_inc_tipo_movimiento();
 			}
 		}
@@ -226,7 +226,7 @@ namespace Presentacion.Almacen
 				string[] piListaRetorno = iFormularioAyuda.pChRetorno.Split('|');
 				// Field 1 is taken because field 0 is mal_id. If the column order changes, this
 				// index must follow it.
-				Txtinc_idconcepto.EditValue = System.Convert.ToString(piListaRetorno[1]);
+				Txtinc_idconcepto.EditValue = piListaRetorno[1];
 			    // This re-runs validation so the Tag and description match the chosen code.
 			    Validatmotivos_almacen_inc_idconcepto();
 			}
@@ -337,7 +337,7 @@ namespace Presentacion.Almacen
 
 			if (iFormularioAyuda.pChRetorno.Trim() != "") {
 				string[] piListaRetorno = iFormularioAyuda.pChRetorno.Split('|');
-				Txtinc_alclc.EditValue = System.Convert.ToString(piListaRetorno[0]);
+				Txtinc_alclc.EditValue = piListaRetorno[0];
 				ValidaTCLASE_CAMBIO_inc_alclc();
 			}
 
@@ -362,7 +362,7 @@ namespace Presentacion.Almacen
 
 			if (iFormularioAyuda.pChRetorno.Trim() != "") {
 				string[] piListaRetorno = iFormularioAyuda.pChRetorno.Split('|');
-				Txtinc_almon.EditValue = System.Convert.ToString(piListaRetorno[0]);
+				Txtinc_almon.EditValue = piListaRetorno[0];
 				ValidaTMONEDAS_inc_almon();
 			}
 		}

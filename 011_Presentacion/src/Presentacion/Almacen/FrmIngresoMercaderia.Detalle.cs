@@ -200,7 +200,7 @@ namespace Presentacion.Almacen
             if (LL_Ayuda.pChRetorno.Trim() != "")
             {
                 Puntemp = LL_Ayuda.pChRetorno.Split('|');
-                this.AcxDetalles_.SetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn, Convert.ToString(Puntemp[1]));
+                this.AcxDetalles_.SetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn, Puntemp[1]);
                 ValidaTARTICULO_LOTES_ind_idlote_Detalle();
             }
         }
@@ -271,7 +271,7 @@ namespace Presentacion.Almacen
             if (LL_Ayuda.pChRetorno.Trim() != "")
             {
                 Puntemp = LL_Ayuda.pChRetorno.Split('|');
-                this.AcxDetalles_.SetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn, Convert.ToString(Puntemp[0]));
+                this.AcxDetalles_.SetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn, Puntemp[0]);
                 ValidaUbicaciones();
             }
         }

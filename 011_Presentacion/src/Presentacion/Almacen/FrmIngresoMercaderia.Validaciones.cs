@@ -435,7 +435,7 @@ namespace Presentacion.Almacen
                 // The dialog returns its fields joined by '|'. Index 0 is taken as the type code
                 // and then checked against the table.
                 ChRetorno = frmHLP.pChRetorno.Split('|');
-                Txtinc_tipo_Filtro.EditValue = Convert.ToString(ChRetorno[0]);
+                Txtinc_tipo_Filtro.EditValue = ChRetorno[0];
 
                 Validattipo_ralmacen_inc_tipo_Filtro();
             }
@@ -456,7 +456,7 @@ namespace Presentacion.Almacen
             if (frmHLP.pChRetorno.Trim() != "")
             {
                 ChRetorno = frmHLP.pChRetorno.Split('|');
-                Txtinc_tipo_movimiento_Filtro.EditValue = Convert.ToString(ChRetorno[0]);
+                Txtinc_tipo_movimiento_Filtro.EditValue = ChRetorno[0];
 
                 Validattipo_movimiento_almacen_inc_tipo_movimiento_Filtro();
             }

@@ -35,7 +35,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
             array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
-            Txtinc_idconcepto.EditValue = Convert.ToString(array[1]);
+            Txtinc_idconcepto.EditValue = array[1];
             this.Validatmotivos_almacen_inc_idconcepto();
             return;
         }
@@ -132,7 +132,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
             array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
-            this.Txtinc_alclc.EditValue = Convert.ToString(array[0]);
+            this.Txtinc_alclc.EditValue = array[0];
             this.ValidaTCLASE_CAMBIO_inc_alclc();
             return;
         }
@@ -154,7 +154,7 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         if (hlp_GENERALI.pChRetorno.Trim() != "")
         {
             array = hlp_GENERALI.pChRetorno.Split(new[] { '|' }, StringSplitOptions.None);
-            this.Txtinc_almon.EditValue = Convert.ToString(array[0]);
+            this.Txtinc_almon.EditValue = array[0];
             this.ValidaTMONEDAS_inc_almon();
             return;
         }

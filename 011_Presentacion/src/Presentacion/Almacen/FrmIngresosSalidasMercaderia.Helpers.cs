@@ -123,7 +123,7 @@ namespace Presentacion.Almacen
             {
                 string[] SpliString;
                 SpliString = xx.pChRetorno.Split('|');
-                Txtinc_tipo_Filtro.EditValue = Convert.ToString(SpliString[0]);
+                Txtinc_tipo_Filtro.EditValue = SpliString[0];
                 Validattipo_ralmacen_inc_tipo_Filtro();
             }
         }
@@ -144,7 +144,7 @@ namespace Presentacion.Almacen
             {
                 string[] SpliString;
                 SpliString = xx.pChRetorno.Split('|');
-                Txtinc_tipo_movimiento_Filtro.EditValue = Convert.ToString(SpliString[0]);
+                Txtinc_tipo_movimiento_Filtro.EditValue = SpliString[0];
                 Validattipo_movimiento_almacen_inc_tipo_movimiento_Filtro();
             }
         }
@@ -412,7 +412,7 @@ namespace Presentacion.Almacen
             {
                 string[] SpliString;
                 SpliString = xx.pChRetorno.Split('|');
-                Txtinc_tipo.EditValue = Convert.ToString(SpliString[0]);
+                Txtinc_tipo.EditValue = SpliString[0];
                 Validattipo_ralmacen_inc_tipo();
             }
         }
@@ -437,7 +437,7 @@ namespace Presentacion.Almacen
             {
                 string[] SpliString;
                 SpliString = xx.pChRetorno.Split('|');
-                Txtinc_tipo_movimiento.EditValue = Convert.ToString(SpliString[0]);
+                Txtinc_tipo_movimiento.EditValue = SpliString[0];
                 Validattipo_movimiento_almacen_inc_tipo_movimiento();
             }
         }

@@ -58,7 +58,7 @@ namespace Presentacion.Almacen
                 arrResultado = ayuda.pChRetorno.Split('|');
                 // Writes field 1 of the pipe-separated pick, then re-validates it so that the id
                 // and code both come from master data.
-                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, Convert.ToString(arrResultado[1]));
+                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, arrResultado[1]);
                 ValidaTARTICULO_LOTES_ind_idlote_Detalle();
             }
         }
@@ -135,7 +135,7 @@ namespace Presentacion.Almacen
             {
                 arrResultado = ayuda.pChRetorno.Split('|');
                 // Location picks use field 0 of the pipe-separated result.
-                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, Convert.ToString(arrResultado[0]));
+                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, arrResultado[0]);
                 ValidaUbicaciones();
             }
         }

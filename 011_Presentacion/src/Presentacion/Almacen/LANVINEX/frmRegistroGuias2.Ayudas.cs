@@ -140,7 +140,7 @@ namespace Presentacion.Almacen.LANVINEX
                 // Returned fields come in column order, so the index used below must match the
                 // position of the code column in Columns.
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_tipo.EditValue = Convert.ToString(LsRetorno[0]);
+                Txtinc_tipo.EditValue = LsRetorno[0];
                 Validattipo_rguia_inc_tipo();
             }
         }
@@ -159,7 +159,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_tipo_movimiento.EditValue = Convert.ToString(LsRetorno[0]);
+                Txtinc_tipo_movimiento.EditValue = LsRetorno[0];
                 ValidaTESTADO_CONTRATO_inc_tipo_movimiento();
             }
         }
@@ -183,7 +183,7 @@ namespace Presentacion.Almacen.LANVINEX
                 var LsRetorno = frm.pChRetorno.Split('|');
                 // Index 1 is mal_codigo. Index 0 would be the hidden id, and the Valida method
                 // searches by code.
-                Txtinc_idconcepto.EditValue = Convert.ToString(LsRetorno[1]);
+                Txtinc_idconcepto.EditValue = LsRetorno[1];
                 Validatmotivos_almacen_inc_idconcepto();
             }
         }
@@ -210,7 +210,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_sdoc.EditValue = Convert.ToString(LsRetorno[1]);
+                Txtinc_sdoc.EditValue = LsRetorno[1];
                 ValidaTDOCUMENTOS_SERIES_inc_sdoc();
             }
         }
@@ -242,7 +242,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_alclc.EditValue = Convert.ToString(LsRetorno[0]);
+                Txtinc_alclc.EditValue = LsRetorno[0];
                 ValidaTCLASE_CAMBIO_inc_alclc();
             }
         }
@@ -261,7 +261,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_almon.EditValue = Convert.ToString(LsRetorno[0]);
+                Txtinc_almon.EditValue = LsRetorno[0];
                 ValidaMONEDAS_inc_almon();
             }
         }
@@ -296,7 +296,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_idubigeo.EditValue = Convert.ToString(LsRetorno[1]);
+                Txtinc_idubigeo.EditValue = LsRetorno[1];
                 ValidaTUBIGEO_inc_idubigeo();
             }
         }
@@ -317,7 +317,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_id_modalidad_traslado.EditValue = Convert.ToString(LsRetorno[1]);
+                Txtinc_id_modalidad_traslado.EditValue = LsRetorno[1];
                 Validamodalidad_traslado_sunat_inc_id_modalidad_traslado();
             }
         }
@@ -337,7 +337,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (frm.pChRetorno.Trim() != "")
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
-                Txtinc_id_motivo_traslado.EditValue = Convert.ToString(LsRetorno[1]);
+                Txtinc_id_motivo_traslado.EditValue = LsRetorno[1];
                 Validamotivo_traslado_sunat_inc_id_motivo_traslado();
             }
         }
@@ -363,7 +363,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 var LsRetorno = frm.pChRetorno.Split('|');
                 // Index 0 is the unit code, such as KGM.
-                Txtinc_unidad_medida_peso.EditValue = Convert.ToString(LsRetorno[0]);
+                Txtinc_unidad_medida_peso.EditValue = LsRetorno[0];
                 ValidaTPAIS_inc_unidad_medida_peso();
             }
         }

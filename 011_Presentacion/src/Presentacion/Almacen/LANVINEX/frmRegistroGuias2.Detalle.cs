@@ -171,7 +171,7 @@ namespace Presentacion.Almacen.LANVINEX
                 Resul = frmayuda.pChRetorno.Split('|');
                 // The picked lot code, the second field of the "|" separated return, is written
                 // into the focused cell and then validated as if it had been typed.
-                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, Convert.ToString(Resul[1]));
+                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, Resul[1]);
                 ValidaTARTICULO_LOTES_ind_idlote_Detalle();
             }
         }

@@ -444,7 +444,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 arrSeleccion = ofrmAyuda.pChRetorno.Split('|');
                 // Index 0 is tven_codigo, the first column defined above.
-                Txtinc_tipo_Filtro.EditValue = Convert.ToString(arrSeleccion[0]);
+                Txtinc_tipo_Filtro.EditValue = arrSeleccion[0];
                 Validattipo_rguia_inc_tipo_Filtro();
             }
         }
@@ -471,7 +471,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 arrSeleccion = ofrmAyuda.pChRetorno.Split('|');
                 // Index 0 is c_tipo_movimiento, the first column defined above.
-                Txtinc_tipo_movimiento_Filtro.EditValue = Convert.ToString(arrSeleccion[0]);
+                Txtinc_tipo_movimiento_Filtro.EditValue = arrSeleccion[0];
                 ValidaTESTADO_CONTRATO_inc_tipo_movimiento_Filtro();
             }
         }
