@@ -2551,7 +2551,7 @@ namespace Presentacion.Comercial
                 paso = frm.pChRetorno.Split('|');
                 // The supervisor code is kept as text here, unlike the country lookups, which
                 // convert to an int.
-                TxtIdSupervisor.EditValue = Convert.ToString(paso[1]);
+                TxtIdSupervisor.EditValue = paso[1];
                 ValidaTSUPERVISOR_IdSupervisor();
             }
         }
@@ -2601,7 +2601,7 @@ namespace Presentacion.Comercial
             if (frm.pChRetorno.Trim() != "")
             {
                 paso = frm.pChRetorno.Split('|');
-                TxtLId_Ubigeo.EditValue = Convert.ToString(paso[1]);
+                TxtLId_Ubigeo.EditValue = paso[1];
                 ValidaTUBIGEO_LId_Ubigeo();
             }
         }

@@ -218,7 +218,7 @@ namespace Presentacion.Comercial
                 words = fHLP_GENERALI.pChRetorno.Split('|');
                 GridColumn colList_ind_idlote = AcxDetalles_.Columns[Col_Det_ind_idlote];
                 GridColumn colAcx_ind_c_lote = AcxDetalles_.Columns[Col_Det_c_lote];
-                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, colAcx_ind_c_lote, Convert.ToString(words[1]));
+                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, colAcx_ind_c_lote, words[1]);
                 // Only the lot code is written here. The lot id column is left to the validation
                 // to fill.
                 ValidaTARTICULO_LOTES_ind_idlote_Detalle();

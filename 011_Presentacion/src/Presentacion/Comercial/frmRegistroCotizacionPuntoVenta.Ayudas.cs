@@ -517,7 +517,7 @@ namespace Presentacion.Comercial
                 arrRetorno = f.pChRetorno.Split('|');
                 // The field at index 1 of the pipe-separated return is written into the focused
                 // cell, and then the batch is validated as if it had been typed.
-                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, Convert.ToString(arrRetorno[1]));
+                AcxDetalles_.SetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn, arrRetorno[1]);
                 ValidaTARTICULO_LOTES_ind_idlote_Detalle();
             }
         }
