@@ -90,31 +90,31 @@ namespace Presentacion.Clases
                     {
                         // Index 0 of this list is read without a check, so a RUC with no matching
                         // active company throws here and nothing is saved.
-                        var lLisTempresasSunat = lLisEmpresas.Where(LE => LE.Emp_ruc == Convert.ToString(fila[0])).ToList();
+                        var lLisTempresasSunat = lLisEmpresas.Where(LE => LE.Emp_ruc == fila[0]).ToList();
                         ENT_Sunat_LibroElectronicoSire lEntSiresC = new ENT_Sunat_LibroElectronicoSire();
                         lEntSiresC.emp_codigo = lLisTempresasSunat[0].Emp_codigo;
                         // The record number is the index of the file inside the zip, not the line
                         // number, so all lines from one file share it.
                         lEntSiresC.registro = i.ToString();
-                        lEntSiresC.emp_ruc = Convert.ToString(fila[0]);
-                        lEntSiresC.emp_razonsocial = Convert.ToString(fila[1]);
-                        lEntSiresC.periodo = Convert.ToString(fila[2]);
-                        lEntSiresC.car_sunat = Convert.ToString(fila[3]);
+                        lEntSiresC.emp_ruc = fila[0];
+                        lEntSiresC.emp_razonsocial = fila[1];
+                        lEntSiresC.periodo = fila[2];
+                        lEntSiresC.car_sunat = fila[3];
                         // Empty columns become null. Convert.ToDateTime(null) gives
                         // DateTime.MinValue and Convert.ToDecimal(null) gives 0, so blank dates
                         // and amounts are stored as those values, not as nulls. Non-empty text is
                         // parsed with the current culture.
                         lEntSiresC.doc_fecha_emision = Convert.ToDateTime((fila[4] == "") ? null : fila[4]);
                         lEntSiresC.doc_fecha_vencimiento = Convert.ToDateTime((fila[5] == "") ? null : fila[5]);
-                        lEntSiresC.doc_tipo = Convert.ToString(fila[6]);
-                        lEntSiresC.doc_serie = Convert.ToString(fila[7]);
+                        lEntSiresC.doc_tipo = fila[6];
+                        lEntSiresC.doc_serie = fila[7];
                         // Columns 8, 30 and 33 to 39 are not read. The indexes here follow the
                         // positions in the downloaded file, not the order of the fields.
-                        lEntSiresC.doc_numero = Convert.ToString(fila[9]);
-                        lEntSiresC.doc_numero_final = Convert.ToString(fila[10]);
-                        lEntSiresC.cli_tipo_documento_identidad = Convert.ToString(fila[11]);
-                        lEntSiresC.cli_numero_documento_indentidad = Convert.ToString(fila[12]);
-                        lEntSiresC.cli_razon_social = Convert.ToString(fila[13]);
+                        lEntSiresC.doc_numero = fila[9];
+                        lEntSiresC.doc_numero_final = fila[10];
+                        lEntSiresC.cli_tipo_documento_identidad = fila[11];
+                        lEntSiresC.cli_numero_documento_indentidad = fila[12];
+                        lEntSiresC.cli_razon_social = fila[13];
                         lEntSiresC.base_imponible_destino_ventas_gravado = Convert.ToDecimal((fila[14] == "") ? null : fila[14]);
                         lEntSiresC.igv_destino_ventas_gravado = Convert.ToDecimal((fila[15] == "") ? null : fila[15]);
                         // Fields with no column in this file are set to 0 explicitly.

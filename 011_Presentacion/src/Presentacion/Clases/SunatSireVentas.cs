@@ -380,7 +380,7 @@ namespace Presentacion.Clases
                         oLibroSire.periodo = vStrPeriodo;
                         // Field positions are fixed by the file layout. Positions 0 to 2 are not
                         // read.
-                        oLibroSire.car_sunat = Convert.ToString(Listacampos[3]);
+                        oLibroSire.car_sunat = Listacampos[3];
                         #endregion
                         // Empty text becomes null. Convert.ToDateTime(null) gives
                         // DateTime.MinValue, Convert.ToDecimal(null) gives 0 and
@@ -388,14 +388,14 @@ namespace Presentacion.Clases
                         // current culture.
                         oLibroSire.doc_fecha_emision = Convert.ToDateTime(Listacampos[4] == "" ? (string)null : Listacampos[4]);
                         oLibroSire.doc_fecha_vencimiento = Convert.ToDateTime(Listacampos[5] == "" ? (string)null : Listacampos[5]);
-                        oLibroSire.doc_tipo = Convert.ToString(Listacampos[6]);
-                        oLibroSire.doc_serie = Convert.ToString(Listacampos[7]);
+                        oLibroSire.doc_tipo = Listacampos[6];
+                        oLibroSire.doc_serie = Listacampos[7];
                         oLibroSire.doc_anno = "";
-                        oLibroSire.doc_numero = Convert.ToString(Listacampos[8]);
-                        oLibroSire.doc_numero_final = Convert.ToString(Listacampos[9]);
-                        oLibroSire.cli_tipo_documento_identidad = Convert.ToString(Listacampos[10]);
-                        oLibroSire.cli_numero_documento_indentidad = Convert.ToString(Listacampos[11]);
-                        oLibroSire.cli_razon_social = Convert.ToString(Listacampos[12]);
+                        oLibroSire.doc_numero = Listacampos[8];
+                        oLibroSire.doc_numero_final = Listacampos[9];
+                        oLibroSire.cli_tipo_documento_identidad = Listacampos[10];
+                        oLibroSire.cli_numero_documento_indentidad = Listacampos[11];
+                        oLibroSire.cli_razon_social = Listacampos[12];
                         oLibroSire.valor_facturado_exportacion = Convert.ToDecimal(Listacampos[13] == "" ? (string)null : Listacampos[13]);
                         oLibroSire.base_imponible_destino_ventas_gravadas_y_nogravadas = Convert.ToDecimal(Listacampos[14] == "" ? (string)null : Listacampos[14]);
                         oLibroSire.descuento_base_imponible = Convert.ToDecimal(Listacampos[15] == "" ? (string)null : Listacampos[15]);
@@ -409,20 +409,20 @@ namespace Presentacion.Clases
                         oLibroSire.icbper = Convert.ToDecimal(Listacampos[23] == "" ? (string)null : Listacampos[23]);
                         oLibroSire.otros_conceptos_tributos = Convert.ToDecimal(Listacampos[24] == "" ? (string)null : Listacampos[24]);
                         oLibroSire.importe_total = Convert.ToDecimal(Listacampos[25] == "" ? (string)null : Listacampos[25]);
-                        oLibroSire.moneda = Convert.ToString(Listacampos[26]);
+                        oLibroSire.moneda = Listacampos[26];
                         oLibroSire.tipo_cambio = Convert.ToDecimal(Listacampos[27] == "" ? (string)null : Listacampos[27]);
                         oLibroSire.doc_modificado_fecha = Convert.ToDateTime(Listacampos[28] == "" ? (string)null : Listacampos[28]);
-                        oLibroSire.doc_modificado_tipo = Convert.ToString(Listacampos[29]);
-                        oLibroSire.doc_modificado_serie = Convert.ToString(Listacampos[30]);
+                        oLibroSire.doc_modificado_tipo = Listacampos[29];
+                        oLibroSire.doc_modificado_serie = Listacampos[30];
                         oLibroSire.doc_modificado_dua = "";
-                        oLibroSire.doc_modificado_numero = Convert.ToString(Listacampos[31]);
-                        oLibroSire.clasificacion_bienes_servicios = Convert.ToString(Listacampos[32]);
+                        oLibroSire.doc_modificado_numero = Listacampos[31];
+                        oLibroSire.clasificacion_bienes_servicios = Listacampos[32];
                         oLibroSire.id_contrato_sociedades = "";
                         oLibroSire.porcentaje_participacion_contrato_sociedades = null;
                         oLibroSire.impuesto_materia_beneficio = null;
                         oLibroSire.car_cp_modificado = null;
                         oLibroSire.detraccion = null;
-                        oLibroSire.tipo_nota = Convert.ToString(Listacampos[33]);
+                        oLibroSire.tipo_nota = Listacampos[33];
                         oLibroSire.estado = Convert.ToInt32(Listacampos[34] == "" ? (string)null : Listacampos[34]);
                         oLibroSire.incal = null;
                         lLisLibroSire.Add(oLibroSire);

@@ -115,27 +115,27 @@ namespace Presentacion.Sunat_Sire
                         // Field 0 is the company RUC. It must match an active company from the
                         // list above, otherwise indexing the empty match list throws. When several
                         // companies share the RUC, the first one is used.
-                        List<Tempresas> lEmpresa = lLisEmpresas.Where(LE => LE.Emp_ruc == Convert.ToString(fila[0])).ToList();
+                        List<Tempresas> lEmpresa = lLisEmpresas.Where(LE => LE.Emp_ruc == fila[0]).ToList();
                         ENT_Sunat_LibroElectronicoSire lEntSire = new ENT_Sunat_LibroElectronicoSire();
                         lEntSire.emp_codigo = lEmpresa.ToList()[0].Emp_codigo;
-                        lEntSire.emp_ruc = Convert.ToString(fila[0]);
-                        lEntSire.emp_razonsocial = Convert.ToString(fila[1]);
-                        lEntSire.periodo = Convert.ToString(fila[2]);
-                        lEntSire.car_sunat = Convert.ToString(fila[3]);
+                        lEntSire.emp_ruc = fila[0];
+                        lEntSire.emp_razonsocial = fila[1];
+                        lEntSire.periodo = fila[2];
+                        lEntSire.car_sunat = fila[3];
                         // An empty field becomes null, and Convert turns a null string into the
                         // type's default: DateTime.MinValue for dates, 0 for decimals and ints.
                         // For example, "" in field 14 gives 0m, while "abc" throws
                         // FormatException. Non-empty values are parsed with the current culture.
                         lEntSire.doc_fecha_emision = Convert.ToDateTime(fila[4] == "" ? null : fila[4]);
                         lEntSire.doc_fecha_vencimiento = Convert.ToDateTime(fila[5] == "" ? null : fila[5]);
-                        lEntSire.doc_tipo = Convert.ToString(fila[6]);
-                        lEntSire.doc_serie = Convert.ToString(fila[7]);
-                        lEntSire.doc_anno = Convert.ToString(fila[8]);
-                        lEntSire.doc_numero = Convert.ToString(fila[9]);
-                        lEntSire.doc_numero_final = Convert.ToString(fila[10]);                        
-                        lEntSire.cli_tipo_documento_identidad = Convert.ToString(fila[11]);
-                        lEntSire.cli_numero_documento_indentidad = Convert.ToString(fila[12]);                       
-                        lEntSire.cli_razon_social = Convert.ToString(fila[13]);
+                        lEntSire.doc_tipo = fila[6];
+                        lEntSire.doc_serie = fila[7];
+                        lEntSire.doc_anno = fila[8];
+                        lEntSire.doc_numero = fila[9];
+                        lEntSire.doc_numero_final = fila[10];                        
+                        lEntSire.cli_tipo_documento_identidad = fila[11];
+                        lEntSire.cli_numero_documento_indentidad = fila[12];                       
+                        lEntSire.cli_razon_social = fila[13];
                         lEntSire.base_imponible_destino_ventas_gravado = Convert.ToDecimal(fila[14] == "" ? null : fila[14]);
                         lEntSire.igv_destino_ventas_gravado = Convert.ToDecimal(fila[15] == "" ? null : fila[15]);
                         lEntSire.base_imponible_destino_ventas_gravadas_y_nogravadas = Convert.ToDecimal(fila[16] == "" ? null : fila[16]);
@@ -147,24 +147,24 @@ namespace Presentacion.Sunat_Sire
                         lEntSire.icbper = Convert.ToDecimal(fila[22] == "" ? null : fila[22]);
                         lEntSire.otros_conceptos_tributos = Convert.ToDecimal(fila[23] == "" ? null : fila[23]);
                         lEntSire.importe_total = Convert.ToDecimal(fila[24] == "" ? null : fila[24]);
-                        lEntSire.moneda = Convert.ToString(fila[25]);
+                        lEntSire.moneda = fila[25];
                         lEntSire.tipo_cambio = Convert.ToDecimal(fila[26] == "" ? null : fila[26]);
                         lEntSire.doc_modificado_fecha = Convert.ToDateTime(fila[27] == "" ? null : fila[27]);
-                        lEntSire.doc_modificado_tipo = Convert.ToString(fila[28]);
-                        lEntSire.doc_modificado_serie = Convert.ToString(fila[29]);
-                        lEntSire.doc_modificado_dua = Convert.ToString(fila[30]);
-                        lEntSire.doc_modificado_numero = Convert.ToString(fila[31]);
-                        lEntSire.clasificacion_bienes_servicios = Convert.ToString(fila[32]);
-                        lEntSire.id_contrato_sociedades = Convert.ToString(fila[33]);
+                        lEntSire.doc_modificado_tipo = fila[28];
+                        lEntSire.doc_modificado_serie = fila[29];
+                        lEntSire.doc_modificado_dua = fila[30];
+                        lEntSire.doc_modificado_numero = fila[31];
+                        lEntSire.clasificacion_bienes_servicios = fila[32];
+                        lEntSire.id_contrato_sociedades = fila[33];
                         lEntSire.porcentaje_participacion_contrato_sociedades = Convert.ToDecimal(fila[34] == "" ? null : fila[34]);
                         lEntSire.impuesto_materia_beneficio = Convert.ToDecimal(fila[35] == "" ? null : fila[35]);
-                        lEntSire.car_cp_modificado = Convert.ToString(fila[36]);
-                        lEntSire.detraccion =Convert.ToString(fila[37]);
-                        lEntSire.tipo_nota = Convert.ToString(fila[38]);
+                        lEntSire.car_cp_modificado = fila[36];
+                        lEntSire.detraccion =fila[37];
+                        lEntSire.tipo_nota = fila[38];
                         // Field 39 must be empty or an integer. For example, "1" gives 1 and ""
                         // gives 0.
                         lEntSire.estado = Convert.ToInt32(fila[39] == "" ? null : fila[39]);
-                        lEntSire.incal = Convert.ToString(fila[40]);      
+                        lEntSire.incal = fila[40];      
 
                         lLisSire.Add(lEntSire);
 					}
@@ -223,23 +223,23 @@ namespace Presentacion.Sunat_Sire
                     string[] fila = linea.Split(separador);
                     if (fila.Count() > 0)
                     {
-                        List<Tempresas> lEmpresa = lLisEmpresas.Where(LE => LE.Emp_ruc == Convert.ToString(fila[0])).ToList();
+                        List<Tempresas> lEmpresa = lLisEmpresas.Where(LE => LE.Emp_ruc == fila[0]).ToList();
                         lEntSire = new ENT_Sunat_LibroElectronicoSire();
                         lEntSire.emp_codigo = lEmpresa.ToList()[0].Emp_codigo;
-                        lEntSire.emp_ruc = Convert.ToString(fila[0]);
-                        lEntSire.emp_razonsocial = Convert.ToString(fila[1]);
-                        lEntSire.periodo = Convert.ToString(fila[2]);
-                        lEntSire.car_sunat = Convert.ToString(fila[3]);
+                        lEntSire.emp_ruc = fila[0];
+                        lEntSire.emp_razonsocial = fila[1];
+                        lEntSire.periodo = fila[2];
+                        lEntSire.car_sunat = fila[3];
                         lEntSire.doc_fecha_emision = Convert.ToDateTime(fila[4] == "" ? null : fila[4]);
                         lEntSire.doc_fecha_vencimiento = Convert.ToDateTime(fila[5] == "" ? null : fila[5]);
-                        lEntSire.doc_tipo = Convert.ToString(fila[6]);
-                        lEntSire.doc_serie = Convert.ToString(fila[7]);
-                        lEntSire.doc_anno = Convert.ToString(fila[8]);
-                        lEntSire.doc_numero = Convert.ToString(fila[9]);
-                        lEntSire.doc_numero_final = Convert.ToString(fila[10]);
-                        lEntSire.cli_tipo_documento_identidad = Convert.ToString(fila[11]);
-                        lEntSire.cli_numero_documento_indentidad = Convert.ToString(fila[12]);
-                        lEntSire.cli_razon_social = Convert.ToString(fila[13]);
+                        lEntSire.doc_tipo = fila[6];
+                        lEntSire.doc_serie = fila[7];
+                        lEntSire.doc_anno = fila[8];
+                        lEntSire.doc_numero = fila[9];
+                        lEntSire.doc_numero_final = fila[10];
+                        lEntSire.cli_tipo_documento_identidad = fila[11];
+                        lEntSire.cli_numero_documento_indentidad = fila[12];
+                        lEntSire.cli_razon_social = fila[13];
                         lEntSire.base_imponible_destino_ventas_gravado = Convert.ToDecimal(fila[14] == "" ? null : fila[14]);
                         lEntSire.igv_destino_ventas_gravado = Convert.ToDecimal(fila[15] == "" ? null : fila[15]);
                         lEntSire.base_imponible_destino_ventas_gravadas_y_nogravadas = Convert.ToDecimal(fila[16] == "" ? null : fila[16]);
@@ -251,22 +251,22 @@ namespace Presentacion.Sunat_Sire
                         lEntSire.icbper = Convert.ToDecimal(fila[22] == "" ? null : fila[22]);
                         lEntSire.otros_conceptos_tributos = Convert.ToDecimal(fila[23] == "" ? null : fila[23]);
                         lEntSire.importe_total = Convert.ToDecimal(fila[24] == "" ? null : fila[24]);
-                        lEntSire.moneda = Convert.ToString(fila[25]);
+                        lEntSire.moneda = fila[25];
                         lEntSire.tipo_cambio = Convert.ToDecimal(fila[26] == "" ? null : fila[26]);
                         lEntSire.doc_modificado_fecha = Convert.ToDateTime(fila[27] == "" ? null : fila[27]);
-                        lEntSire.doc_modificado_tipo = Convert.ToString(fila[28]);
-                        lEntSire.doc_modificado_serie = Convert.ToString(fila[29]);
-                        lEntSire.doc_modificado_dua = Convert.ToString(fila[30]);
-                        lEntSire.doc_modificado_numero = Convert.ToString(fila[31]);
-                        lEntSire.clasificacion_bienes_servicios = Convert.ToString(fila[32]);
-                        lEntSire.id_contrato_sociedades = Convert.ToString(fila[33]);
+                        lEntSire.doc_modificado_tipo = fila[28];
+                        lEntSire.doc_modificado_serie = fila[29];
+                        lEntSire.doc_modificado_dua = fila[30];
+                        lEntSire.doc_modificado_numero = fila[31];
+                        lEntSire.clasificacion_bienes_servicios = fila[32];
+                        lEntSire.id_contrato_sociedades = fila[33];
                         lEntSire.porcentaje_participacion_contrato_sociedades = Convert.ToDecimal(fila[34] == "" ? null : fila[34]);
                         lEntSire.impuesto_materia_beneficio = Convert.ToDecimal(fila[35] == "" ? null : fila[35]);
-                        lEntSire.car_cp_modificado = Convert.ToString(fila[36]);
-                        lEntSire.detraccion = Convert.ToString(fila[37]);
-                        lEntSire.tipo_nota = Convert.ToString(fila[38]);
+                        lEntSire.car_cp_modificado = fila[36];
+                        lEntSire.detraccion = fila[37];
+                        lEntSire.tipo_nota = fila[38];
                         lEntSire.estado = Convert.ToInt32(fila[39] == "" ? null : fila[39]);
-                        lEntSire.incal = Convert.ToString(fila[40]);
+                        lEntSire.incal = fila[40];
 
                         lLisSire.Add(lEntSire);
                     }
