@@ -157,7 +157,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // The non-short-circuit & means both conditions are always evaluated; with plain bools
             // the result is the same as with &&.
-            if (!sw_load & u_n_opsel > 0)
+            if (!sw_load & u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (j_String != txtcodalmacen.Text)
                     ValidaAlmacen();
@@ -167,7 +167,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void txtcodprov_LostFocus1(object sender, EventArgs e)
         {
-            if (!sw_load & u_n_opsel > 0)
+            if (!sw_load & u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (j_String != txtcodprov.Text)
                     u_ValidaProveedor();
@@ -178,7 +178,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             if (!sw_load)
             {
-                if (u_n_opsel > 0)
+                if (u_n_opsel > GlobalesVariables._numerocero)
                 {
                     if (j_String != txtcodcliente.Text)
                         u_ValidaCliente();
@@ -200,7 +200,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void txtmotivotraslado_LostFocus(object sender, EventArgs e)
         {
-            if (!sw_load & u_n_opsel > 0)
+            if (!sw_load & u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (j_String != txtmotivotraslado.Text)
                     ValidaMotivoTraslado();
@@ -221,7 +221,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void txtcodtransportista_LostFocus(object sender, EventArgs e)
         {
-            if (!sw_load & u_n_opsel > 0)
+            if (!sw_load & u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (j_String != txtcodtransportista.Text)
                     ValidaTransportista();
@@ -271,7 +271,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             // The free-text "other reason" is wiped only in edit modes, when the user changes the
             // reason.
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 refrescacontroles();
                 txt_otro.Text = "";

@@ -27,7 +27,7 @@ namespace Presentacion.Almacen.LANVINEX
         private void refrescacontroles()
         {
 
-            Examinar.ReadOnly = u_n_opsel == 0;
+            Examinar.ReadOnly = u_n_opsel == GlobalesVariables._numerocero;
 
             string xtraslado = "...";
 
@@ -40,44 +40,44 @@ namespace Presentacion.Almacen.LANVINEX
 
             Examinar.Columns["darticulo"].ReadOnly = true;
 
-            btncopiar.Enabled = u_n_opsel == 1;
+            btncopiar.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
 
             txtcodprov.Enabled = btngrabar.Enabled;
 
             txtcodcliente.Enabled = btngrabar.Enabled;
 
-            txtpuntopartida.Enabled = u_n_opsel > 0;
+            txtpuntopartida.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            txtpuntollegada.Enabled = u_n_opsel > 0;
+            txtpuntollegada.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            txtidcotizacion.Enabled = u_n_opsel > 0;
+            txtidcotizacion.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            txtocompracliente.Enabled = u_n_opsel > 0;
+            txtocompracliente.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            txtcodtransportista.Enabled = u_n_opsel > 0;
+            txtcodtransportista.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
             foreach (Control contrl in grbtransportista.Controls)
-                contrl.Enabled = u_n_opsel > 0;
+                contrl.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
             foreach (Control ctl in GroupBox2.Controls)
-                ctl.Enabled = u_n_opsel == 0;
+                ctl.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
             foreach (Control ctl in GroupBox3.Controls)
-                ctl.Enabled = u_n_opsel > 0;
+                ctl.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
             txt_otro.Enabled = false;
 
-            Tlb_D_Nuevo.Enabled = u_n_opsel > 0;
+            Tlb_D_Nuevo.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            btncerrar.Enabled = u_n_opsel == 0;
+            btncerrar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
-            btnbusqueda.Enabled = u_n_opsel == 0;
+            btnbusqueda.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
-            btnload.Enabled = u_n_opsel == 0;
+            btnload.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
-            btngrabar.Enabled = u_n_opsel > 0;
+            btngrabar.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
-            btncancelar.Enabled = u_n_opsel > 0;
+            btncancelar.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
             // The exchange rate can only be typed while editing with the special exchange class;
             // other classes use a rate that is not entered here.
@@ -86,7 +86,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (this.Detgrm != null)
             {
                 if (Detgrm.Rows.Count > 0)
-                    Tlb_D_Elimina.Enabled = (Detgrm.Rows.Count > 0 & (u_n_opsel > 0));
+                    Tlb_D_Elimina.Enabled = (Detgrm.Rows.Count > 0 & (u_n_opsel > GlobalesVariables._numerocero));
                 else
                     Tlb_D_Elimina.Enabled = false;
             }
@@ -96,7 +96,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (this.Detgrm != null)
             {
                 if (Detgrm.Rows.Count > 0)
-                    Tlb_D_Comprobante.Enabled = (Detgrm.Rows.Count > 0 & (u_n_opsel > 0));
+                    Tlb_D_Comprobante.Enabled = (Detgrm.Rows.Count > 0 & (u_n_opsel > GlobalesVariables._numerocero));
                 else
                     Tlb_D_Comprobante.Enabled = false;
             }
@@ -104,37 +104,37 @@ namespace Presentacion.Almacen.LANVINEX
                 Tlb_D_Comprobante.Enabled = false;
 
 
-            this.btnnuevo.Enabled = u_n_opsel == 0;
+            this.btnnuevo.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
             if (this.Cabgrm == null)
                 btnmod.Enabled = false;
             else
-                btnmod.Enabled = (u_n_opsel == 0 & Cabgrm.Rows.Count > 0);
+                btnmod.Enabled = (u_n_opsel == GlobalesVariables._numerocero & Cabgrm.Rows.Count > 0);
 
             if (this.Cabgrm == null)
                 btneliminar.Enabled = false;
             else
-                btneliminar.Enabled = (u_n_opsel == 0 & Cabgrm.Rows.Count > 0);
+                btneliminar.Enabled = (u_n_opsel == GlobalesVariables._numerocero & Cabgrm.Rows.Count > 0);
 
-            txtcliruc.Enabled = u_n_opsel > 0 & cliente_Varios == 1;
+            txtcliruc.Enabled = u_n_opsel > GlobalesVariables._numerocero & cliente_Varios == 1;
 
             TextBox1.Enabled = txtcliruc.Enabled;
 
-            txtencabezado.Enabled = u_n_opsel > 0 & chkencabezado.Checked;
+            txtencabezado.Enabled = u_n_opsel > GlobalesVariables._numerocero & chkencabezado.Checked;
 
             // The free text reason is editable only for transfer reason code "13". "..." is the
             // placeholder when no reason is selected, so the field stays locked.
-            txt_otro.Enabled = u_n_opsel > 0 & xtraslado == "13";
+            txt_otro.Enabled = u_n_opsel > GlobalesVariables._numerocero & xtraslado == "13";
 
             txtdvoucher.Enabled = false;
 
             // Warehouse and reason can only be set while adding (1); in edit mode (2) they stay as
             // saved, since the linked stock exit is looked up by warehouse.
-            txtcodalmacen.Enabled = u_n_opsel == 1;
+            txtcodalmacen.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
 
-            cmbalmacen.Enabled = u_n_opsel == 1;
+            cmbalmacen.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
 
-            TXTCODMOTIVO.Enabled = u_n_opsel == 1;
+            TXTCODMOTIVO.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
 
             this.CalculaTotales();
         }//#fin
@@ -152,7 +152,7 @@ namespace Presentacion.Almacen.LANVINEX
                 xconfirma = true;
             if (xconfirma)
             {
-                u_n_opsel = 0;
+                u_n_opsel = GlobalesVariables._numerocero;
                 blanquear(false);
                 refrescacontroles();
                 u_GeneraUltimoNumeroGuia();
@@ -176,7 +176,7 @@ namespace Presentacion.Almacen.LANVINEX
                 // until no header exists for this series and number, so two users saving at once
                 // do not store the same guide number; in edit mode (u_n_opsel 2) the loop never
                 // runs and the loaded number is kept.
-                while (u_n_opsel == 1)
+                while (u_n_opsel == GlobalesVariables._mantenimientoadicion)
                 {
                     Cabgrm = ocapa.cabgrm_consulta(GlobalesVariables.company, txtserie.Text, TXTNUMERO.Text, "", "");
 
@@ -373,7 +373,7 @@ namespace Presentacion.Almacen.LANVINEX
 
                     // The linked sales voucher is offered only when adding, not after editing an
                     // existing guide.
-                    if (u_n_opsel != 2)
+                    if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                         CrearComprobantePago();
 
                     string doc = txtserie.Text + TXTNUMERO.Text;
@@ -521,7 +521,7 @@ namespace Presentacion.Almacen.LANVINEX
                     break;
 
                 case 2:// modificar
-                    u_n_opsel = 2;
+                    u_n_opsel = GlobalesVariables._mantenimientoedicion;
                     CargaDatos(false);
                     refrescacontroles();
                     break;
@@ -669,7 +669,7 @@ namespace Presentacion.Almacen.LANVINEX
             // fields and moves focus to the issue date.
             if (Cabgrm.Rows.Count == 0)
             {
-                u_n_opsel = 1;
+                u_n_opsel = GlobalesVariables._mantenimientoadicion;
                 refrescacontroles();
                 this.blanquear(true);
                 Fecha1.Focus();

@@ -15,7 +15,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // Refilling is skipped while sw_load is set and unless u_n_opsel is positive, so the
             // lists are not rebuilt during form load.
-            if (!sw_load && u_n_opsel > 0)
+            if (!sw_load && u_n_opsel > GlobalesVariables._numerocero)
             {
                 int iCodigo = iConvertir.aEntero(cbPaises.SelectedValue);
                 string u_local_id_destino = string.Empty;
@@ -46,7 +46,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void txtPuntoEntregaUbicacion_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!sw_load && u_n_opsel > 0)
+            if (!sw_load && u_n_opsel > GlobalesVariables._numerocero)
             {
                 int iCodigo = iConvertir.aEntero(cbPaises.SelectedValue);
                 string u_local_id_destino = string.Empty;

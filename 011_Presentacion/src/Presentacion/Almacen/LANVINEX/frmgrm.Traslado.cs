@@ -454,7 +454,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // The capital list is reloaded only after loading and with an option selected. A null
             // country is passed on as 0.
-            if (!sw_load && u_n_opsel > 0)
+            if (!sw_load && u_n_opsel > GlobalesVariables._numerocero)
             {
                 int? lIntId_Pais = 0;
                 if (cbPaises.SelectedValue != null)
@@ -547,7 +547,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // Validation runs only outside loading, with an option selected, and only when the
             // text differs from the value saved on focus.
-            if (!sw_load && u_n_opsel > 0)
+            if (!sw_load && u_n_opsel > GlobalesVariables._numerocero)
                 if (j_String != txtPuntoEntrega.Text)
                     ValidaPuntoEntrega(iConvertir.aEntero(cbPaises.SelectedValue));
         }

@@ -297,7 +297,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // Mode 2 marks editing of an existing guide. Any mode above zero enables the edit-only
             // handlers and blocks closing the form.
-            u_n_opsel = 2;
+            u_n_opsel = GlobalesVariables._mantenimientoedicion;
             refrescacontroles();
             Fecha1.Focus();
         }
@@ -345,7 +345,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 // The provider is checked on leaving the field only during new or edit mode and
                 // outside a load.
-                if (u_n_opsel > 0) u_ValidaProveedor();
+                if (u_n_opsel > GlobalesVariables._numerocero) u_ValidaProveedor();
             }
         }
 
@@ -356,7 +356,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 // The provider code on entry is kept so that validation can compare it with the
                 // value on exit.
-                if (u_n_opsel > 0) j_String = txtcodprov.Text;
+                if (u_n_opsel > GlobalesVariables._numerocero) j_String = txtcodprov.Text;
 
             }
         }
@@ -587,7 +587,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void cmbtransportista_GotFocus(object sender, EventArgs e)
         {
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 // Reloading the carrier list would fire SelectedIndexChanged. sw_load is set
                 // around the reload so that the carrier fields are not refilled from a temporary
@@ -602,7 +602,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // The single & evaluates both sides. The fields are filled only by a user selection
             // during editing.
-            if (!sw_load & u_n_opsel > 0)
+            if (!sw_load & u_n_opsel > GlobalesVariables._numerocero)
             {
                 DataTable dtb;
                 // This local variable hides the field of the same name. "..." is the query key
@@ -647,7 +647,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // The form cannot close while a new guide or an edit is open, that is, while u_n_opsel
             // is above zero. The user must save or cancel first.
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 TalriMex.UT_Alertas.Show("Finalice edición para cerrar formulario");
                 e.Cancel = true;
