@@ -203,7 +203,7 @@ namespace Presentacion.Compras
         }
         private void cbTipDoc_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
-            if (u_n_opsel > 0 && !IsCamposEditando)
+            if (u_n_opsel > GlobalesVariables._numerocero && !IsCamposEditando)
             {
                 List<Entidades.Tdocumentos> lLista = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Rutinas.ValorComboBox(cbTipDoc), string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)

@@ -2034,7 +2034,7 @@ namespace Presentacion.Compras
         {
             // This reacts only in add or edit mode, so loading a record with these buttons does
             // not overwrite its stored percentage.
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (!IsCargaFormulario && !IsCamposEditando)
                 {
@@ -2057,7 +2057,7 @@ namespace Presentacion.Compras
 
         private void rbAfectoNo_CheckedChanged(object sender, EventArgs e)
         {
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (!IsCargaFormulario && !IsCamposEditando)
                 {

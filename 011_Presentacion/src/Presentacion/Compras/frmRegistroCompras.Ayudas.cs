@@ -634,7 +634,7 @@ namespace Presentacion.Compras
         {
             // The document use is refreshed only when an option is selected and the fields are not
             // being filled by code.
-            if (u_n_opsel > 0)
+            if (u_n_opsel > GlobalesVariables._numerocero)
             {
                 if (!IsCamposEditando)
                 {

@@ -502,7 +502,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
 	{
 		// Locality changes regenerate the register only while an operation is active and fields
 		// are not being edited.
-		if (u_n_opsel > 0 && !this.IsCamposEditando)
+		if (u_n_opsel > GlobalesVariables._numerocero && !this.IsCamposEditando)
 		{
 			u_GeneraRegistroLocalidad();
 		}

@@ -446,7 +446,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
         if (dgvRegistros.CurrentRow != null) dgvRegistros.Columns["cod_articulo"].ReadOnly = (u_n_opsel > GlobalesVariables._numerocero) && Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["lee_item"].Value) == 1 ? false : true;
         // The "includes IGV" option applies only when the document is marked as taxed and the form
         // is editing.
-        chkIncluyeIgv.Enabled = u_n_opsel > 0 && this.chkAfecto.Checked;
+        chkIncluyeIgv.Enabled = u_n_opsel > GlobalesVariables._numerocero && this.chkAfecto.Checked;
     }
 
 

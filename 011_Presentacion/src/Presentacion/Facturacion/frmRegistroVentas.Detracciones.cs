@@ -411,7 +411,7 @@ namespace Presentacion.Facturacion
         {
             // The numerator is generated only while a maintenance mode is active and not during
             // field edits, so a programmatic rebind cannot use up a number.
-            if (u_n_opsel > 0 && !IsCamposEditando)
+            if (u_n_opsel > GlobalesVariables._numerocero && !IsCamposEditando)
             {
                 u_GeneraRegistroLocalidad();
             }

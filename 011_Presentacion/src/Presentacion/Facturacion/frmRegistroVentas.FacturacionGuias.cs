@@ -230,7 +230,7 @@ namespace Presentacion.Facturacion
             // Number and series are regenerated only in an active add or edit operation, not while
             // loading or while fields are being filled programmatically.
             if (!IsCargaFormulario && !IsCamposEditando)
-                if (u_n_opsel > 0)
+                if (u_n_opsel > GlobalesVariables._numerocero)
                 {
                     u_GeneraNumeroDocumento();
                     u_GeneraSerieDocumento();
