@@ -102,7 +102,7 @@ namespace Presentacion.Ayudas
 				xxNombrecontiene = txtFiltroNombre.Text;
 			}
 			IsHayError = false;
-			int estado= Convert.ToInt32(0);
+			int estado= 0;
 
 			LstTabla = ocapa.USP_TALMACEN_CONSULTA(string.Empty, string.Empty, xxNombrecontiene, 0, estado, GlobalesVariables.company);
 

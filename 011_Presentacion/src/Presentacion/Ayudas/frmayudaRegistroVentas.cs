@@ -243,11 +243,11 @@ namespace Presentacion.Ayudas
             // These lookups run in Load, before Activated sets up the controls and loads the first
             // data set. While IsCargaFormulario is still true, the SelectedIndexChanged handler
             // does nothing.
-            cbTipoDocumento.DataSource = ocapa.USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 2, Convert.ToInt32(0), string.Empty);
+            cbTipoDocumento.DataSource = ocapa.USP_TDOCUMENTOS_VENTAS_SUNAT_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, string.Empty, 2, 0, string.Empty);
             cbTipoDocumento.ValueMember = "tdoc_codigo";
             cbTipoDocumento.DisplayMember = "tdoc_descripcion";
 
-            cbGlosa.DataSource = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 2, Convert.ToInt32(0), GlobalesVariables._TipoGlosaFacturacion, Convert.ToInt32(0));
+            cbGlosa.DataSource = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 2, 0, GlobalesVariables._TipoGlosaFacturacion, 0);
             cbGlosa.ValueMember = "gls_id_cadena";
             cbGlosa.DisplayMember = "gls_glosa";
 
@@ -530,7 +530,7 @@ namespace Presentacion.Ayudas
             {
                 // Only the first match is used. When there is no match or the query fails, the
                 // previous text is put back, and txtidCtaCte keeps its old id.
-                var lstTablaAyuda = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, Convert.ToInt32(0), string.Empty, string.Empty, string.Empty);
+                var lstTablaAyuda = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                     txtDeCtaCte.Text = jtxtDeCtaCte;
                 else

@@ -62,7 +62,7 @@ namespace Presentacion.Comercial
                 _Ent.inc_alclc = Convert.ToString(Btninc_alclc.Tag);
                 _Ent.inc_altc = Convert.ToDecimal(Txtinc_altc.Value);
                 _Ent.inc_almon = Convert.ToString(Btninc_almon.Tag);
-                _Ent.inc_glosa = Convert.ToString("");
+                _Ent.inc_glosa = "";
                 _Ent.inc_estado = Convert.ToBoolean(Chkinc_estado.Checked);
                 _Ent.inc_referencia01 = Txtinc_referencia01.Text;
                 _Ent.inc_referencia02 = Convert.ToString(null);

@@ -459,7 +459,7 @@ namespace Presentacion.Compras
             if (zstrcodigo.Trim().Length == 0)
             {
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = Convert.ToInt32(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = 0;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = string.Empty;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = string.Empty;
                 }

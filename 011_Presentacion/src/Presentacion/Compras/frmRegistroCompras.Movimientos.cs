@@ -525,7 +525,7 @@ namespace Presentacion.Compras
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value.ToString().Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value =
-    Convert.ToString(string.Empty);
+    string.Empty;
 
 
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value =

@@ -356,7 +356,7 @@ namespace Presentacion.Compras
 
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
             }
             else
@@ -614,7 +614,7 @@ namespace Presentacion.Compras
 
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value.ToString().Trim().Length == 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = Convert.ToString(string.Empty);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = string.Empty;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida_equivalencia"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
             }
             else

@@ -364,7 +364,7 @@ public class frmCrearMenu : Form
                 tOpciones_Menus.t_formulario = Convert.ToString(currentRow.GetDisplayText(t_formulario));
                 tOpciones_Menus.t_clase = Convert.ToString(currentRow.GetDisplayText(t_clase));
                 // siempre_vibile is always stored as false regardless of the grid column.
-                tOpciones_Menus.siempre_vibile = Convert.ToBoolean(false);
+                tOpciones_Menus.siempre_vibile = false;
                 tOpciones_Menus.activo = Convert.ToBoolean(currentRow.GetValue(activo));
                 tOpciones_Menus.t_imagen = Convert.ToString(currentRow.GetDisplayText(t_imagen));
                 tOpciones_Menus.t_comando = Convert.ToString(currentRow.GetDisplayText(t_comando));

@@ -298,7 +298,7 @@ namespace Presentacion.Seguridad
                 // Root rows hold the salesperson id and 0 as the user id; saving relies on that 0
                 // to tell groups from users.
                 var nodeVend = LisEmpresaUsuario.Nodes.Add(new object[] { t_vendedor, grp.Key, 0, true });
-                nodeVend.SelectImageIndex = nodeVend.StateImageIndex = nodeVend.ImageIndex = Convert.ToInt32(0);
+                nodeVend.SelectImageIndex = nodeVend.StateImageIndex = nodeVend.ImageIndex = 0;
 
                 // Rows with no user come from salespeople without links; they still get a group
                 // node but no children.
@@ -306,7 +306,7 @@ namespace Presentacion.Seguridad
                 {
                     // A missing state defaults to false.
                     var n = LisEmpresaUsuario.AppendNode(new object[] { row.user_nom, grp.Key, row.user_id, row.ruv_estado.GetValueOrDefault() }, nodeVend);
-                    n.SelectImageIndex = n.StateImageIndex = n.ImageIndex = Convert.ToInt32(1);
+                    n.SelectImageIndex = n.StateImageIndex = n.ImageIndex = 1;
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Presentacion.Seguridad
             // New links start active (true), and the salesperson column holds the root's id so
             // saving and the duplicate check match on it.
             var node = LisEmpresaUsuario.AppendNode(new object[] { nom, vendedor, id, true }, parent);
-            node.StateImageIndex = node.SelectImageIndex = node.ImageIndex = Convert.ToInt32(1);
+            node.StateImageIndex = node.SelectImageIndex = node.ImageIndex = 1;
             return true;
         }
          internal bool setGrabarDatos()
