@@ -60,12 +60,12 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void AyudaTCTACTE_inc_identidad()
     {
-        string text = this.Txtinc_identidad.Text;
-        string text2 = this.Txtinc_identidad_Des.Text;
+        string lStrCodigo = this.Txtinc_identidad.Text;
+        string lStrNombre = this.Txtinc_identidad_Des.Text;
         Presentacion.Ayudas.frmAyudaDetalleCtaCte frmAyudaDetalleCtaCte = new Presentacion.Ayudas.frmAyudaDetalleCtaCte();
         frmAyudaDetalleCtaCte.Owner = this;
-        frmAyudaDetalleCtaCte._lpCodigo = text;
-        frmAyudaDetalleCtaCte._lpNombre = text2;
+        frmAyudaDetalleCtaCte._lpCodigo = lStrCodigo;
+        frmAyudaDetalleCtaCte._lpNombre = lStrNombre;
         frmAyudaDetalleCtaCte.ParametroDelegado += new Presentacion.Ayudas.frmAyudaDetalleCtaCte._PasaCuentaDelegado(this.getRecibeTctacte);
         frmAyudaDetalleCtaCte.ShowDialog();
     }
@@ -179,8 +179,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void Validattipo_ralmacen_inc_tipo()
     {
-        string text = (this.Txtinc_tipo.Text.Length > 0) ? this.Txtinc_tipo.Text : "_/*-";
-        List<CapaEntidades.ENT_ttipo_ralmacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, text)
+        string lStrCodigo = (this.Txtinc_tipo.Text.Length > 0) ? this.Txtinc_tipo.Text : "_/*-";
+        List<CapaEntidades.ENT_ttipo_ralmacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, lStrCodigo)
         select LE).ToList<CapaEntidades.ENT_ttipo_ralmacen>();
         bool flag = (from LE in list.ToList()
         select LE).Count<CapaEntidades.ENT_ttipo_ralmacen>() > 0;
@@ -200,8 +200,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void Validattipo_movimiento_almacen_inc_tipo_movimiento()
     {
-        string text = (this.Txtinc_tipo_movimiento.Text.Length > 0) ? this.Txtinc_tipo_movimiento.Text : "_/*-";
-        List<CapaEntidades.ENT_ttipo_movimiento_almacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(text)
+        string lStrCodigo = (this.Txtinc_tipo_movimiento.Text.Length > 0) ? this.Txtinc_tipo_movimiento.Text : "_/*-";
+        List<CapaEntidades.ENT_ttipo_movimiento_almacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(lStrCodigo)
         select LE).ToList<CapaEntidades.ENT_ttipo_movimiento_almacen>();
         bool flag = (from LE in list.ToList()
         select LE).Count<CapaEntidades.ENT_ttipo_movimiento_almacen>() > 0;
@@ -221,8 +221,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void Validatmotivos_almacen_inc_idconcepto()
     {
-        string text = (this.Txtinc_idconcepto.Text.Length > 0) ? this.Txtinc_idconcepto.Text : "_/*-";
-        List<CapaEntidades.ENT_tmotivos_almacen> list = (from LE in CapaLogicaNegocio.LN_tmotivos_almacen.getListartmotivos_almacen(null, text, null)
+        string lStrCodigo = (this.Txtinc_idconcepto.Text.Length > 0) ? this.Txtinc_idconcepto.Text : "_/*-";
+        List<CapaEntidades.ENT_tmotivos_almacen> list = (from LE in CapaLogicaNegocio.LN_tmotivos_almacen.getListartmotivos_almacen(null, lStrCodigo, null)
         select LE).ToList<CapaEntidades.ENT_tmotivos_almacen>();
         bool flag = (from LE in list.ToList()
         select LE).Count<CapaEntidades.ENT_tmotivos_almacen>() > 0;
@@ -241,8 +241,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void ValidaTDOCUMENTOS_inc_tdoc()
     {
-        string text = (this.Txtinc_tdoc.Text.Length > 0) ? this.Txtinc_tdoc.Text : "_/*-";
-        List<Entidades.Tdocumentos> list = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+        string lStrCodigo = (this.Txtinc_tdoc.Text.Length > 0) ? this.Txtinc_tdoc.Text : "_/*-";
+        List<Entidades.Tdocumentos> list = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, lStrCodigo, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
         if (list.ToList().Count<Entidades.Tdocumentos>() > 0)
         {
             this.Btninc_tdoc.Tag = list.ToList<Entidades.Tdocumentos>()[0].tdoc_codigo.ToString();
@@ -258,8 +258,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void ValidaTCTACTE_inc_identidad()
     {
-        string text = (this.Txtinc_identidad.Text.Length > 0) ? this.Txtinc_identidad.Text : "_/*-";
-        List<Entidades.Tctacte> list = this.vLogi.USP_TCTACTE_CONSULTA(string.Empty, text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+        string lStrCodigo = (this.Txtinc_identidad.Text.Length > 0) ? this.Txtinc_identidad.Text : "_/*-";
+        List<Entidades.Tctacte> list = this.vLogi.USP_TCTACTE_CONSULTA(string.Empty, lStrCodigo, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
         if (list.ToList().Count<Entidades.Tctacte>() > 0)
         {
             this.Btninc_identidad.Tag = list.ToList<Entidades.Tctacte>()[0].id_ctacte.ToString();
@@ -275,8 +275,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void ValidaTALMACEN_inc_idalmacen()
     {
-        string text = (this.Txtinc_idalmacen.Text.Length > 0) ? this.Txtinc_idalmacen.Text : "_/*-";
-        List<Entidades.Talmacen> list = this.vLogi.USP_TALMACEN_CONSULTA(string.Empty, text, string.Empty, 0, 0, GlobalesVariables.company);
+        string lStrCodigo = (this.Txtinc_idalmacen.Text.Length > 0) ? this.Txtinc_idalmacen.Text : "_/*-";
+        List<Entidades.Talmacen> list = this.vLogi.USP_TALMACEN_CONSULTA(string.Empty, lStrCodigo, string.Empty, 0, 0, GlobalesVariables.company);
         if (list.ToList().Count<Entidades.Talmacen>() > 0)
         {
             this.Btninc_idalmacen.Tag = list.ToList<Entidades.Talmacen>()[0].id_almacen.ToString();
@@ -293,8 +293,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
 
     private void ValidaTCENTRO_COSTO_inc_idccosto()
     {
-        string text = (this.Txtinc_idccosto.Text.Length > 0) ? this.Txtinc_idccosto.Text : "_/*-";
-        List<Entidades.TCENTRO_COSTO> list = this.vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, text, string.Empty, 0, string.Empty);
+        string lStrCodigo = (this.Txtinc_idccosto.Text.Length > 0) ? this.Txtinc_idccosto.Text : "_/*-";
+        List<Entidades.TCENTRO_COSTO> list = this.vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, lStrCodigo, string.Empty, 0, string.Empty);
         if (list.ToList().Count<Entidades.TCENTRO_COSTO>() > 0)
         {
             this.Btninc_idccosto.Tag = list.ToList<Entidades.TCENTRO_COSTO>()[0].id_centro_costo.ToString();
