@@ -182,9 +182,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         string lStrCodigo = (this.Txtinc_tipo.Text.Length > 0) ? this.Txtinc_tipo.Text : "_/*-";
         List<CapaEntidades.ENT_ttipo_ralmacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, lStrCodigo)
         select LE).ToList<CapaEntidades.ENT_ttipo_ralmacen>();
-        bool flag = (from LE in list.ToList()
-        select LE).Count<CapaEntidades.ENT_ttipo_ralmacen>() > 0;
-        if (flag)
+        if ((from LE in list.ToList()
+        select LE).Count<CapaEntidades.ENT_ttipo_ralmacen>() > 0)
         {
             this.Btninc_tipo.Tag = list.ToList<CapaEntidades.ENT_ttipo_ralmacen>()[0].tven_codigo.ToString();
             this.Txtinc_tipo.EditValue = list.ToList<CapaEntidades.ENT_ttipo_ralmacen>()[0].tven_codigo;
@@ -203,9 +202,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         string lStrCodigo = (this.Txtinc_tipo_movimiento.Text.Length > 0) ? this.Txtinc_tipo_movimiento.Text : "_/*-";
         List<CapaEntidades.ENT_ttipo_movimiento_almacen> list = (from LE in CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(lStrCodigo)
         select LE).ToList<CapaEntidades.ENT_ttipo_movimiento_almacen>();
-        bool flag = (from LE in list.ToList()
-        select LE).Count<CapaEntidades.ENT_ttipo_movimiento_almacen>() > 0;
-        if (flag)
+        if ((from LE in list.ToList()
+        select LE).Count<CapaEntidades.ENT_ttipo_movimiento_almacen>() > 0)
         {
             this.Btninc_tipo_movimiento.Tag = list.ToList<CapaEntidades.ENT_ttipo_movimiento_almacen>()[0].c_tipo_movimiento.ToString();
             this.Txtinc_tipo_movimiento.EditValue = list.ToList<CapaEntidades.ENT_ttipo_movimiento_almacen>()[0].c_tipo_movimiento;
@@ -224,9 +222,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
         string lStrCodigo = (this.Txtinc_idconcepto.Text.Length > 0) ? this.Txtinc_idconcepto.Text : "_/*-";
         List<CapaEntidades.ENT_tmotivos_almacen> list = (from LE in CapaLogicaNegocio.LN_tmotivos_almacen.getListartmotivos_almacen(null, lStrCodigo, null)
         select LE).ToList<CapaEntidades.ENT_tmotivos_almacen>();
-        bool flag = (from LE in list.ToList()
-        select LE).Count<CapaEntidades.ENT_tmotivos_almacen>() > 0;
-        if (flag)
+        if ((from LE in list.ToList()
+        select LE).Count<CapaEntidades.ENT_tmotivos_almacen>() > 0)
         {
             this.Btninc_idconcepto.Tag = list.ToList<CapaEntidades.ENT_tmotivos_almacen>()[0].mal_id.ToString();
             this.Txtinc_idconcepto.EditValue = list.ToList<CapaEntidades.ENT_tmotivos_almacen>()[0].mal_codigo;
