@@ -81,24 +81,24 @@ namespace Presentacion.Menus
 				{
 					try
 					{
-						string text = toolStripMenuItem.Tag.ToString();
-						string[] array = text.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
+						string cFormularioOpciones = toolStripMenuItem.Tag.ToString();
+						string[] lpValores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
 						// A Tag with no separator is a bare type name, built with its
 						// parameterless constructor; otherwise the first part is the type and the
 						// rest are constructor arguments.
-						if (array.Length - 1 == 0)
+						if (lpValores.Length - 1 == 0)
 						{
 							Assembly executingAssembly = Assembly.GetExecutingAssembly();
-							Form f = (Form)executingAssembly.CreateInstance(text);
+							Form f = (Form)executingAssembly.CreateInstance(cFormularioOpciones);
 							Rutinas.ExisteForm(this, f, true);
 						}
 						else
 						{
 							List<object> list = new List<object>();
-							array = text.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
-							for (int i = 1; i < array.Length; i++)
+							lpValores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
+							for (int i = 1; i < lpValores.Length; i++)
 							{
-								list.Add(array[i]);
+								list.Add(lpValores[i]);
 							}
 							object[] array2 = list.ToArray();
 							for (int j = 0; j < array2.Length; j++)
@@ -121,7 +121,7 @@ namespace Presentacion.Menus
 							// and types, so the markers decide which overload is used. An unknown
 							// type name returns null, and the cast passes that null on to
 							// ExisteForm.
-							Form f2 = (Form)executingAssembly2.CreateInstance(array[0], ignoreCase: false, BindingFlags.CreateInstance, null, array2, null, null);
+							Form f2 = (Form)executingAssembly2.CreateInstance(lpValores[0], ignoreCase: false, BindingFlags.CreateInstance, null, array2, null, null);
 							Rutinas.ExisteForm(this, f2, true);
 						}
 					}
@@ -132,16 +132,16 @@ namespace Presentacion.Menus
 				}
 				else
 				{
-					string value = toolStripMenuItem.Tag.ToString();
-					if (value.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)
+					string cComando = toolStripMenuItem.Tag.ToString();
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)
 					{
 						Presentacion.Clases.SeleccionaPeriodoEmpresa.u_SeleccionaEmpresa(this);
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
 					{
 						LayoutMdi(MdiLayout.Cascade);
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
 					{
 						// Children are closed from the end of a list taken before the loop. A child
 						// that cancels its own close stays open, and it is asked only once.
@@ -151,26 +151,26 @@ namespace Presentacion.Menus
 							hijosAbiertos[k].Close();
 						}
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
 					{
 						LayoutMdi(MdiLayout.TileHorizontal);
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)
 					{
 						LayoutMdi(MdiLayout.ArrangeIcons);
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)
 					{
 						LayoutMdi(MdiLayout.TileVertical);
 					}
 					// Both commands close the menu and differ only in this flag, which decides
 					// whether the whole application exits or returns to login.
-					if (value.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
 					{
 						GlobalesVariables._saliraplicacionseguridad = true;
 						u_CerrarFormulario();
 					}
-					if (value.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
+					if (cComando.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
 					{
 						GlobalesVariables._saliraplicacionseguridad = false;
 						u_CerrarFormulario();
@@ -291,13 +291,13 @@ namespace Presentacion.Menus
 
 		private bool u_FormulariosActivos()
 		{
-			int num = 0;
+			int nFormularios = 0;
 			Form[] mdiChildren = base.MdiChildren;
 			foreach (Form childForm in mdiChildren)
 			{
-				num++;
+				nFormularios++;
 			}
-			return num > 0;
+			return nFormularios > 0;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -95,27 +95,27 @@ namespace Presentacion.Menus
                     {
                         // The tag comes from the menu rows loaded from the database. It has the
                         // form "TypeName" or "TypeName<sep>value<marker><sep>value<marker>...".
-                        var pTexto = item.Tag.ToString();
+                        var cFormularioOpciones = item.Tag.ToString();
                         // Valida que existan parámetros
-                        if (pTexto.Split(GlobalesVariables._CaracterSeparadorParametrosMenus).Length - 1 == 0)
+                        if (cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus).Length - 1 == 0)
                         {
                             var ensamblado = Assembly.GetExecutingAssembly();
                             // The type name is resolved only in the executing assembly. An unknown
                             // name makes CreateInstance return null, and a type that is not a Form
                             // makes the cast throw, which the catch below reports.
-                            var formTmp = (Form)ensamblado.CreateInstance(pTexto);
+                            var formTmp = (Form)ensamblado.CreateInstance(cFormularioOpciones);
                             Rutinas.ExisteForm(this, formTmp, true);
                         }
                         else // Si cuenta con parámetros los remplaza según corresponda
                         {
                             var l = new List<object>();
-                            var s = pTexto.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
+                            var lpValores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
 
                             // Start at 1 because element 0 is the form's type name. Only the
                             // following elements are constructor arguments.
-                            for (var i = 1; i < s.Length; i++)
+                            for (var i = 1; i < lpValores.Length; i++)
                             {
-                                l.Add(s[i]);
+                                l.Add(lpValores[i]);
                             }
 
                             var arr = l.ToArray();
@@ -144,7 +144,7 @@ namespace Presentacion.Menus
                             // so the target form needs a public constructor whose parameter count
                             // and types match: text for character-typed values, int for numeric
                             // ones.
-                            var formTmp = (Form)ensamblado.CreateInstance(s[0], false, BindingFlags.CreateInstance, null, arr, null, null);
+                            var formTmp = (Form)ensamblado.CreateInstance(lpValores[0], false, BindingFlags.CreateInstance, null, arr, null, null);
                             Rutinas.ExisteForm(this, formTmp, true);
                         }
                     }
@@ -155,22 +155,22 @@ namespace Presentacion.Menus
                 }
                 else // *** Si es un comando *** 
                 {
-                    var pTmp = item.Tag.ToString();
+                    var cComando = item.Tag.ToString();
 
                     // Each tag is compared in upper case, so the command constants must be in
                     // upper case to match. The checks are independent ifs, so a tag that matches
                     // none of them does nothing.
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuSelectEmpresa)
                     {
                         SeleccionaPeriodoEmpresa.u_SeleccionaEmpresa(this);
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)
                     {
                         LayoutMdi(MdiLayout.Cascade);
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
                         // Closes each child once, from last to first, using a copy of MdiChildren
                         // taken before the loop. A child that cancels its own close stays open.
@@ -181,30 +181,30 @@ namespace Presentacion.Menus
                         }
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
                     {
                         LayoutMdi(MdiLayout.TileHorizontal);
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)
                     {
                         LayoutMdi(MdiLayout.ArrangeIcons);
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaVertical)
                     {
                         LayoutMdi(MdiLayout.TileVertical);
                     }
 
                     // Both exit commands close this form. The flag tells code elsewhere whether to
                     // leave the application (true) or go back to sign in as another user (false).
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuCerrarMenu)
                     {
                         GlobalesVariables._saliraplicacionseguridad = true;
                         u_CerrarFormulario();
                     }
 
-                    if (pTmp.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
+                    if (cComando.ToUpper() == GlobalesVariables._comandoMenuCambiarUsuario)
                     {
                         GlobalesVariables._saliraplicacionseguridad = false;
                         u_CerrarFormulario();
