@@ -35,10 +35,8 @@ namespace Presentacion.Clases
         public string Left(string param, int length)
         {
             //we start at 0 since we want to get the characters starting from the
-            //left and with the specified lenght and assign it to a variable
-            string result = param.Substring(0, length);
-            //return the result of the operation
-            return result;
+            //left and with the specified lenght
+            return param.Substring(0, length);
         }
 
 
@@ -49,10 +47,8 @@ namespace Presentacion.Clases
         public string Right(string param, int length)
         {
             //start at the index based on the lenght of the sting minus
-            //the specified lenght and assign it a variable
-            string result = param.Substring(param.Length - length, length);
-            //return the result of the operation
-            return result;
+            //the specified lenght
+            return param.Substring(param.Length - length, length);
         }
 
 
@@ -62,20 +58,16 @@ namespace Presentacion.Clases
         public string Mid(string param, int startIndex, int length)
         {
             //start at the specified index in the string ang get N number of
-            //character depending on the lenght and assign it to a variable
-            string result = param.Substring(startIndex, length);
-            //return the result of the operation
-            return result;
+            //character depending on the lenght
+            return param.Substring(startIndex, length);
         }
 
         public string Mid(string param, int startIndex)
         {
 
             //start at the specified index in the string ang get N number of
-            //character depending on the lenght and assign it to a variable
-            string result = param.Substring(startIndex);
-            //return the result of the operation
-            return result;
+            //character depending on the lenght
+            return param.Substring(startIndex);
         }
 
         public string Spaces(int pIntNumero)
