@@ -102,7 +102,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void ValidaTSUNAT_TARTICULO_id_articulo_sunat()
         {
-            var lista = LN_TSUNAT_TARTICULO.getListarTSUNAT_TARTICULO(null, null, null, null, null, null, null, Txtid_articulo_sunat.Text.ToString(), null).
+            var lista = LN_TSUNAT_TARTICULO.getListarTSUNAT_TARTICULO(null, null, null, null, null, null, null, Txtid_articulo_sunat.Text, null).
                         Select(LE => LE).ToList();
             if (lista.Count() > 0)
             {

@@ -60,7 +60,7 @@ namespace Presentacion.Almacen.LANVINEX
                 {
                     if (Txtvoucher_ingreso.Text.Length > 0)
                     {
-                        var vlVoucher = Txtvoucher_ingreso.Text.ToString().Split('/');
+                        var vlVoucher = Txtvoucher_ingreso.Text.Split('/');
                         if (vlVoucher.Count() > 1) { vcTipo = vlVoucher[0]; } else { return false; }
                         var vlPeriRegi = vlVoucher[1].ToString().Split('-');
                         if (vlPeriRegi.Count() > 1) { vcPeriodo = vlPeriRegi[0]; vcRegistro = vlPeriRegi[1]; } else { return false; }

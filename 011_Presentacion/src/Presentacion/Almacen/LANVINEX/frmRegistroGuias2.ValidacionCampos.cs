@@ -135,7 +135,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             if (Txtinc_tdoc_Filtro.Text == null)
                 Txtinc_tdoc_Filtro_Des.Text = string.Empty;
-            if (Txtinc_tdoc_Filtro.Text.ToString().Trim().Length == 0)
+            if (Txtinc_tdoc_Filtro.Text.Trim().Length == 0)
             {
                 Btninc_tdoc_Filtro.Tag = string.Empty;
                 Txtinc_tdoc_Filtro.Text = string.Empty;
@@ -145,7 +145,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 // The query is scoped to the current company, with zero numeric arguments and the
                 // all-classes document class, so any document class matches.
-                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc_Filtro.Text.ToString(), string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc_Filtro.Text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
                 if (vLogi.SqlError.Length > 0)
                     Txtinc_tdoc_Filtro.Text = Txtinc_tdoc_Filtro.Tag.ToString();
                 else
@@ -186,14 +186,14 @@ namespace Presentacion.Almacen.LANVINEX
         {
             if (Txtinc_tdoc.Text == null)
                 Txtinc_tdoc_Des.Text = string.Empty;
-            if (Txtinc_tdoc.Text.ToString().Trim().Length == 0)
+            if (Txtinc_tdoc.Text.Trim().Length == 0)
             {
                 Txtinc_tdoc.Text = string.Empty;
                 Txtinc_tdoc_Des.Text = string.Empty;
             }
             else
             {
-                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text.ToString(), string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
                 if (vLogi.SqlError.Length > 0)
                     Txtinc_tdoc.Text = Txtinc_tdoc.Tag.ToString();
                 else
@@ -516,7 +516,7 @@ namespace Presentacion.Almacen.LANVINEX
                 Txtinc_tdoc_ref.Text = string.Empty;
                 Txtinc_tdoc_ref_Des.Text = string.Empty;
             }
-            if (Txtinc_tdoc_ref.Text.ToString().Trim().Length == 0)
+            if (Txtinc_tdoc_ref.Text.Trim().Length == 0)
             {
                 Btninc_tdoc_ref.Tag = null;
                 Txtinc_tdoc_ref.Text = string.Empty;
@@ -524,7 +524,7 @@ namespace Presentacion.Almacen.LANVINEX
             }
             else
             {
-                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc_ref.Text.ToString(), string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+                List<Tdocumentos> t = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc_ref.Text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
                 if (vLogi.SqlError.Length > 0)
                 {
                     Txtinc_tdoc_ref.Text = Txtinc_tdoc_ref.Tag.ToString();

@@ -165,7 +165,7 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void ValidaMONEDAS_inc_almon()
         {
-            var ListaName = vLogi.USP_TMONEDAS_CONSULTA(this.Txtinc_almon.Text.ToString(), 0, 0, string.Empty)
+            var ListaName = vLogi.USP_TMONEDAS_CONSULTA(this.Txtinc_almon.Text, 0, 0, string.Empty)
                     .Select(LE => LE);
 
             if (ListaName.ToList().Select(LE => LE).Count() > 0)

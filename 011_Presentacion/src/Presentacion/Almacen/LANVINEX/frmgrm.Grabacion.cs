@@ -463,9 +463,9 @@ namespace Presentacion.Almacen.LANVINEX
             // These lines need currency and exchange class selected and txtTipoCambio to hold a
             // number; Convert.ToDecimal throws on an empty or non-numeric rate.
             objConsulta.vStrtce_moneda = cbMoneda.SelectedValue.ToString();
-            objConsulta.vStrtce_moneda_Des = cbMoneda.Text.ToString();
+            objConsulta.vStrtce_moneda_Des = cbMoneda.Text;
             objConsulta.vStrtce_clase_cambio = cbClaseCambio.SelectedValue.ToString();
-            objConsulta.vStrtce_clase_cambio_Des = cbClaseCambio.Text.ToString();
+            objConsulta.vStrtce_clase_cambio_Des = cbClaseCambio.Text;
             objConsulta.vDectce_tcambio = Convert.ToDecimal(txtTipoCambio.Text);
 
             #endregion

@@ -667,8 +667,8 @@ namespace Presentacion.Almacen.LANVINEX
             string Serie = string.Empty;
             try
             {
-                if (txtserie.Text.ToString().Trim().Length > 0)
-                    Serie = txtserie.Text.ToString();
+                if (txtserie.Text.Trim().Length > 0)
+                    Serie = txtserie.Text;
             }
             catch { Serie = string.Empty; }
 
