@@ -71,7 +71,7 @@ namespace Presentacion.Ayudas
 
 
             if (!string.IsNullOrEmpty(txtFiltroOrden.Text) & txtFiltroOrden.Enabled == true)
-                _strOrden = txtFiltroOrden.Text.ToString();
+                _strOrden = txtFiltroOrden.Text;
 
 
             string _xFechaini = string.Empty;
