@@ -99,7 +99,7 @@ namespace Presentacion.Compras
 
         private void ValidaTMONEDAS_toc_moneda()
         {
-            var lbDatos = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda.Text.ToString(), 0, 0, string.Empty).Select(LE => LE);
+            var lbDatos = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda.Text, 0, 0, string.Empty).Select(LE => LE);
 
             // Only the first matching currency is used. The code is rewritten from the row, and
             // the button Tag mirrors it.

@@ -30,7 +30,7 @@ namespace Presentacion.Compras
                 Txttoc_idforma_pago_Des.Text = string.Empty;
                 return;
             }
-            List<Tforma_Pago> lLista = vLogi.USP_TFORMA_PAGO_CONSULTA(string.Empty, Txttoc_idforma_pago.Text.ToString(), string.Empty, 0, 0, string.Empty);
+            List<Tforma_Pago> lLista = vLogi.USP_TFORMA_PAGO_CONSULTA(string.Empty, Txttoc_idforma_pago.Text, string.Empty, 0, 0, string.Empty);
             if (vLogi.SqlError.Length > 0)
             {
                 // On a query error, or when nothing matches, the text reverts to the value kept in
@@ -357,7 +357,7 @@ namespace Presentacion.Compras
                 Btntoc_idcentro_costo_Filtro.Tag = string.Empty;
                 return;
             }
-            Lista = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, Txttoc_idcentro_costo_Filtro.Text.ToString(), string.Empty, 0, string.Empty);
+            Lista = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, Txttoc_idcentro_costo_Filtro.Text, string.Empty, 0, string.Empty);
 
             if (vLogi.SqlError.Length == 0)
                 if (Lista.Count > 1)
