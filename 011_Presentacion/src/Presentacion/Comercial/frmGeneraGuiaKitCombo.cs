@@ -560,8 +560,8 @@ namespace Presentacion.Comercial
                     // setGrabarDatos joins them into a single key.
                     var vLisCodigo = LN_tralmacen_transferencia_cab.getListartralmacen_transferencia_cab(
                        GlobalesVariables.company,
-                       Convert.ToString(Txttrc_periodo.Text.ToString().Trim()),
-                       Convert.ToString(Txttrc_tipo.Text.ToString().Trim()),
+                       Convert.ToString(Txttrc_periodo.Text.Trim()),
+                       Convert.ToString(Txttrc_tipo.Text.Trim()),
                        TxtMes.Text, Txttrc_registro.Text,
                        null,
                        null,
@@ -850,7 +850,7 @@ namespace Presentacion.Comercial
         private void u_ValidaTipoDocumento()
         {
             if (Txttrc_tdoc.Text == null) Txttrc_tdoc_Des.Text = string.Empty;
-            if (Txttrc_tdoc.Text.ToString().Trim().Length == 0)
+            if (Txttrc_tdoc.Text.Trim().Length == 0)
             {
 
                 Txttrc_tdoc.Text = string.Empty;
@@ -859,7 +859,7 @@ namespace Presentacion.Comercial
             }
             else
             {
-                List<Tdocumentos> vLisDocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttrc_tdoc.Text.ToString(), string.Empty,
+                List<Tdocumentos> vLisDocumento = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txttrc_tdoc.Text, string.Empty,
                     string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
                 if (vLogi.SqlError.Length > 0)
                     Txttrc_tdoc.Text = Txttrc_tdoc.Tag.ToString();
@@ -1119,7 +1119,7 @@ new clsColumnsGrilla("mal_nombre", "Descripción", 500, true, true, "TEXT", 50, 
 
         private void Validattipo_ralmacen_trc_tipo()
         {
-            var vLisConcepto = LN_ttipo_transferencia_almacen.getListarttipo_transferencia_almacen(GlobalesVariables.company, Txttrc_tipo.Text.ToString()).Select(LE => LE).ToList();
+            var vLisConcepto = LN_ttipo_transferencia_almacen.getListarttipo_transferencia_almacen(GlobalesVariables.company, Txttrc_tipo.Text).Select(LE => LE).ToList();
             if (vLisConcepto.ToList().Count() > 0)
             {
                 Btntrc_tipo.Tag = vLisConcepto.ToList()[0].tven_codigo;

@@ -532,10 +532,10 @@ namespace Presentacion.Comercial
         /// </summary>
         internal void setConfirmar()
         {
-            string vStrIdTipDocumento = Txtinc_tdoc.Text.ToString();
-            string vStrSerieDocumento = Txtinc_sdoc.Text.ToString();
-            string vStrConceptoContable = txtConcepto.Text.ToString();
-            string vStrC_Detraccion = Txttrv_coddet.Text.ToString();
+            string vStrIdTipDocumento = Txtinc_tdoc.Text;
+            string vStrSerieDocumento = Txtinc_sdoc.Text;
+            string vStrConceptoContable = txtConcepto.Text;
+            string vStrC_Detraccion = Txttrv_coddet.Text;
 
             // A DateTimePicker always holds a value, so the date sent back is never null when
             // confirming.
@@ -726,14 +726,14 @@ namespace Presentacion.Comercial
         {
             if (Txtinc_tdoc.Text == null) Txtinc_tdoc_Des.Text = string.Empty;
 
-            if (Txtinc_tdoc.Text.ToString().Trim().Length == 0)
+            if (Txtinc_tdoc.Text.Trim().Length == 0)
             {
                 Txtinc_tdoc.Text = string.Empty;
                 Txtinc_tdoc_Des.Text = string.Empty;
             }
             else
             {
-                List<Entidades.Tdocumentos> vRetorno = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text.ToString(), string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+                List<Entidades.Tdocumentos> vRetorno = vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
 
 
                 if (vLogi.SqlError.Length > 0)

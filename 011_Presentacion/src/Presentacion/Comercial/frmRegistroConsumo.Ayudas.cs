@@ -231,7 +231,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rconsumo_inc_tipo()
         {
-            List<ENT_ttipo_rconsumo> validaex = LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo.Text.ToString()).Select(LE => LE).ToList();
+            List<ENT_ttipo_rconsumo> validaex = LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
             if (validaex.ToList().Count() > 0)
             {
                 // For the type, the Tag holds the code itself, not a numeric id as in the other

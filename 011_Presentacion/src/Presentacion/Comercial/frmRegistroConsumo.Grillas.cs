@@ -365,11 +365,11 @@ public partial class frmRegistroConsumo : frmPadreRadForm
         if (this.Visible == true) { this.Cursor = Cursors.WaitCursor; }
 
         //Toma de valores desde formulario
-        if (Txtinc_periodo_Filtro.Text.ToString().Length > 0) inc_periodo = Txtinc_periodo_Filtro.Text;
+        if (Txtinc_periodo_Filtro.Text.Length > 0) inc_periodo = Txtinc_periodo_Filtro.Text;
         // The type filter sends the id held in the button's Tag, not the text shown in the box.
-        if (Txtinc_tipo_Filtro.Text.ToString().Length > 0) inc_tipo = iConvertir.aString(Btninc_tipo_Filtro.Tag);
-        if (TxtMes_Filtro.Text.ToString().Length > 0) inc_mes = iConvertir.aString(TxtMes_Filtro.Text);
-        if (Txtinc_registro_Filtro.Text.ToString().Length > 0) gCorrelativo = iConvertir.aString(Txtinc_registro_Filtro.Text);
+        if (Txtinc_tipo_Filtro.Text.Length > 0) inc_tipo = iConvertir.aString(Btninc_tipo_Filtro.Tag);
+        if (TxtMes_Filtro.Text.Length > 0) inc_mes = iConvertir.aString(TxtMes_Filtro.Text);
+        if (Txtinc_registro_Filtro.Text.Length > 0) gCorrelativo = iConvertir.aString(Txtinc_registro_Filtro.Text);
 
         // The date range is applied only while its checkbox is ticked. Either end can still be
         // null if its box is empty.
@@ -476,7 +476,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
                 //COMPARACIONES A REALIZAR EN NUEVO
 
                 oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, System.Convert.ToString(Txtinc_periodo.Value.ToString().Trim()),
-                            System.Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null);
+                            System.Convert.ToString(Txtinc_tipo.Text.Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null);
 
                 // Any matching row means the key is taken, whatever its status.
                 if ((oGrupos.ToList()).Count() > 0)

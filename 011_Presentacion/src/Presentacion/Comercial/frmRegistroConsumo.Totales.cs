@@ -59,7 +59,7 @@ namespace Presentacion.Comercial
 
 		private void ValidaTMONEDAS_inc_almon()
 		{
-			var xced = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text.ToString(), 0, 0, string.Empty).Select(LE => LE);
+			var xced = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text, 0, 0, string.Empty).Select(LE => LE);
 			if (xced.ToList().Count() > 0)
 			{
 				Txtinc_almon.Text = xced.ToList()[0].mnd_cod;
@@ -106,7 +106,7 @@ namespace Presentacion.Comercial
 
 		private void Validattipo_rconsumo_inc_tipo_Filtro()
 		{
-			var iData = (from LE in CapaLogicaNegocio.LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo_Filtro.Text.ToString()) select LE).ToList();
+			var iData = (from LE in CapaLogicaNegocio.LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo_Filtro.Text) select LE).ToList();
 
 			if (iData.ToList().Count() > 0)
 			{

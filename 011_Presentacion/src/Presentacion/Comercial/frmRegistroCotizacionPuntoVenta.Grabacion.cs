@@ -59,7 +59,7 @@ namespace Presentacion.Comercial
                 //valido que la clave de registro no exista
                 if (iIntModo != 2)
                 {
-                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.Value.ToString().Trim()), Convert.ToString(Txtinc_tipo.Text.ToString().Trim()), Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null).ToList();
+                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.Value.ToString().Trim()), Convert.ToString(Txtinc_tipo.Text.Trim()), Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null).ToList();
                     // Any matching row, even one, means the key is taken.
                     if (res.ToList().Count() > 0)
                     {

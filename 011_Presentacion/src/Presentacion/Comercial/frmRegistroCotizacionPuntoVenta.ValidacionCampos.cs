@@ -35,7 +35,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rpedido_inc_tipo()
         {
-            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo.Text.ToString()).Select(LE => LE).ToList();
+            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
 
             if (LEichequedevolucion.ToList().Count() > 0)
             {
@@ -196,7 +196,7 @@ namespace Presentacion.Comercial
 
             // Exactly one of these three class checks can match. If none does, including when the
             // code was just cleared, the rate box keeps its current value and read-only state.
-            if (Txtinc_alclc.Text.ToString() == GlobalesVariables._claseCambioCompra)
+            if (Txtinc_alclc.Text == GlobalesVariables._claseCambioCompra)
             {
                 // Purchase and sale rates are taken for the quotation date and locked against
                 // editing. A null date converts to DateTime.MinValue before lookup.
@@ -205,14 +205,14 @@ namespace Presentacion.Comercial
                 Txtinc_altc.ReadOnly = true;
             }
 
-            if (Txtinc_alclc.Text.ToString() == GlobalesVariables._claseCambioVenta)
+            if (Txtinc_alclc.Text == GlobalesVariables._claseCambioVenta)
             {
                 Txtinc_altc.Text = string.Format(GlobalesVariables._formatotipocambio,
                                                  ReglaNegocio.ManejoTipoCambio.ExtraerCambioVenta(global::Clases.Rutinas.Dtos(Convert.ToDateTime(Dtpinc_fecha.EditValue))));
                 Txtinc_altc.ReadOnly = true;
             }
 
-            if (Txtinc_alclc.Text.ToString() == GlobalesVariables._claseCambioEspecial)
+            if (Txtinc_alclc.Text == GlobalesVariables._claseCambioEspecial)
             {
                 // The special class leaves the rate box editable and keeps whatever rate is
                 // already typed.
@@ -225,7 +225,7 @@ namespace Presentacion.Comercial
         }
         private void ValidaTMONEDAS_inc_almon()
         {
-            var LEichequedevolucion = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text.ToString(),
+            var LEichequedevolucion = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text,
                                                                  0,
                                                                  0,
                                                                  string.Empty).Select(LE => LE);
@@ -286,7 +286,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rpedido_inc_tipo_Filtro()
         {
-            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo_Filtro.Text.ToString()).Select(LE => LE).ToList();
+            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo_Filtro.Text).Select(LE => LE).ToList();
 
             if (LEichequedevolucion.ToList().Count() > 0)
             {

@@ -282,13 +282,13 @@ namespace Presentacion.Comercial
             {
                 // A blank filter falls back to the working period and month, and a blank type
                 // falls back to "001". A non-blank value is kept trimmed.
-                Txtinc_periodo_Filtro.Text = Txtinc_periodo_Filtro.Text.ToString().Trim().Length > 0 ? Txtinc_periodo_Filtro.Text.ToString().Trim() : GlobalesVariables.Periodo;
-                Txtinc_tipo_Filtro.Text = Txtinc_tipo_Filtro.Text.ToString().Trim().Length > 0 ? Txtinc_tipo_Filtro.Text.ToString().Trim() : "001";
-                TxtMes_Filtro.Text = TxtMes_Filtro.Text.ToString().Trim().Length > 0 ? TxtMes_Filtro.Text.ToString().Trim() : GlobalesVariables._MesTrabajo;
+                Txtinc_periodo_Filtro.Text = Txtinc_periodo_Filtro.Text.Trim().Length > 0 ? Txtinc_periodo_Filtro.Text.Trim() : GlobalesVariables.Periodo;
+                Txtinc_tipo_Filtro.Text = Txtinc_tipo_Filtro.Text.Trim().Length > 0 ? Txtinc_tipo_Filtro.Text.Trim() : "001";
+                TxtMes_Filtro.Text = TxtMes_Filtro.Text.Trim().Length > 0 ? TxtMes_Filtro.Text.Trim() : GlobalesVariables._MesTrabajo;
                 Txtinc_tipo_Filtro.Text = iStrTipo;
 
                 // The type lookup runs only when a type is present.
-                if (Txtinc_tipo_Filtro.Text.ToString().Trim().Length > 0) Validattipo_rpedido_inc_tipo_Filtro();
+                if (Txtinc_tipo_Filtro.Text.Trim().Length > 0) Validattipo_rpedido_inc_tipo_Filtro();
 
                 // The date range is editable only while its checkbox is checked.
                 Dtpinc_fecha_Filtro1.Enabled = this.Chkinc_fecha_Filtro.Checked;

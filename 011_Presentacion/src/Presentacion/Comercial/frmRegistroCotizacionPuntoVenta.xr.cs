@@ -407,21 +407,21 @@ namespace Presentacion.Comercial
             if (this.Visible)
                 this.Cursor = Cursors.WaitCursor;
 
-            if (Txtinc_periodo_Filtro.Text.ToString().Length > 0)
+            if (Txtinc_periodo_Filtro.Text.Length > 0)
                 inc_periodo = Txtinc_periodo_Filtro.Text;
 
             // The type filter sends the id stored in the button's Tag, not the text shown in the
             // box. The box text only decides whether the filter applies.
-            if (Txtinc_tipo_Filtro.Text.ToString().Length > 0)
+            if (Txtinc_tipo_Filtro.Text.Length > 0)
                 inc_tipo = iConvertir.aString(Btninc_tipo_Filtro.Tag, false);
 
 
-            if (TxtMes_Filtro.Text.ToString().Length > 0)
+            if (TxtMes_Filtro.Text.Length > 0)
                 inc_mes = iConvertir.aString(TxtMes_Filtro.Text, false);
 
 
 
-            if (Txtinc_registro_Filtro.Text.ToString().Length > 0)
+            if (Txtinc_registro_Filtro.Text.Length > 0)
                 inc_registro = iConvertir.aString(Txtinc_registro_Filtro.Text, false);
 
             // Dates are used only when the checkbox is ticked. Each bound is optional, so one date
