@@ -31,7 +31,7 @@ namespace Presentacion.Seguridad
         /// Zero means browse mode. U_RefrescaControles must run after every change so the toolbar
         /// and text boxes match the mode.
         /// </summary>
-        int u_n_opsel = (int)GlobalesVariables._numerocero;
+        int u_n_opsel = GlobalesVariables._numerocero;
         int nGuardaFila = 0;
         string j_txtCodigo = string.Empty;
         bool IsModificable = false;
@@ -83,36 +83,36 @@ namespace Presentacion.Seguridad
         {
             //Procesos de Botonera
 
-            btnGrabar.Enabled = (u_n_opsel != (int)GlobalesVariables._numerocero);
+            btnGrabar.Enabled = (u_n_opsel != GlobalesVariables._numerocero);
             btnCancelar.Enabled =
-                (u_n_opsel != (int)GlobalesVariables._numerocero);
+                (u_n_opsel != GlobalesVariables._numerocero);
 
 
             //Otros Componentes qr0
-            txtCodigo.Enabled = u_n_opsel == (int)GlobalesVariables._mantenimientoadicion;
+            txtCodigo.Enabled = u_n_opsel == GlobalesVariables._mantenimientoadicion;
 
             // The code can only be typed during an add, so editing cannot change an existing key.
-            txtNombres.Enabled = u_n_opsel > (int)GlobalesVariables._numerocero;
-            txtSiglas.Enabled = u_n_opsel > (int)GlobalesVariables._numerocero;
+            txtNombres.Enabled = u_n_opsel > GlobalesVariables._numerocero;
+            txtSiglas.Enabled = u_n_opsel > GlobalesVariables._numerocero;
 
 
 
             //Determinando accion de la botonera
-            btnNuevo.Enabled = u_n_opsel == (int)GlobalesVariables._numerocero;
-            btnEliminar.Enabled = u_n_opsel == (int)GlobalesVariables._numerocero;
-            btnRefrescar.Enabled = u_n_opsel == (int)GlobalesVariables._numerocero;
-            btnSalir.Enabled = u_n_opsel == (int)GlobalesVariables._numerocero;
+            btnNuevo.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnEliminar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnRefrescar.Enabled = u_n_opsel == GlobalesVariables._numerocero;
+            btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero;
 
-            btnPrimerRegistro.Enabled = (u_n_opsel == (int)GlobalesVariables._numerocero);
-            btnSiguienteRegistro.Enabled = (u_n_opsel == (int)GlobalesVariables._numerocero);
-            btnAnteriorRegistro.Enabled = (u_n_opsel == (int)GlobalesVariables._numerocero);
-            btnUltimoRegistro.Enabled = (u_n_opsel == (int)GlobalesVariables._numerocero);
+            btnPrimerRegistro.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
+            btnSiguienteRegistro.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
+            btnAnteriorRegistro.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
+            btnUltimoRegistro.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
 
             btnModificar.Enabled =
-               (u_n_opsel == (int)GlobalesVariables._numerocero);
+               (u_n_opsel == GlobalesVariables._numerocero);
 
             btnGrabar.Enabled =
-               (u_n_opsel != (int)GlobalesVariables._numerocero);
+               (u_n_opsel != GlobalesVariables._numerocero);
 
         }
 
@@ -235,7 +235,7 @@ namespace Presentacion.Seguridad
 
         private void btnnuevo_Click(object sender, EventArgs e)
         {
-            u_accion((int)GlobalesVariables._mantenimientoadicion);
+            u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
         private void btncancelar_Click(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace Presentacion.Seguridad
             {
                 // The mode must be back to zero before the tab switch. While an edit is open,
                 // TabControl1_SelectedIndexChanged forces the data page back.
-                u_n_opsel = (int)GlobalesVariables._numerocero;
+                u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcgrid;
                 U_CargaDatos();
@@ -307,7 +307,7 @@ namespace Presentacion.Seguridad
 
             DataTable dtblregistro;
 
-            if (nproceso == (int)GlobalesVariables._mantenimientoadicion)
+            if (nproceso == GlobalesVariables._mantenimientoadicion)
             {
                 // The next code is fetched first but written to txtCodigo only after
                 // u_PintaRegistros, because painting fills txtCodigo from whatever record it
@@ -317,7 +317,7 @@ namespace Presentacion.Seguridad
                 chkActivo.Checked = true;
                 // The mode is set before painting so u_PintaRegistros uses the given code instead
                 // of the grid row. If no loaded record has that code, a blank record is shown.
-                u_n_opsel = (int)GlobalesVariables._mantenimientoadicion;
+                u_n_opsel = GlobalesVariables._mantenimientoadicion;
                 u_PintaRegistros(x);
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcpaginadatos;
@@ -325,7 +325,7 @@ namespace Presentacion.Seguridad
                 txtNombres.Focus();
             }
 
-            if (nproceso == (int)GlobalesVariables._mantenimientoedicion)
+            if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
                 if (dgvRegistros.CurrentRow != null)
                 {   // Valida las dependencias de registros relaciones autocontrname
@@ -405,7 +405,7 @@ namespace Presentacion.Seguridad
             {
                 // ReSharper disable once PossibleNullReferenceException
                 // ReSharper disable once PossibleNullReferenceException
-                if (u_n_opsel == (int)GlobalesVariables._numerocero) parametroCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dom_id"].Value);
+                if (u_n_opsel == GlobalesVariables._numerocero) parametroCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dom_id"].Value);
             }
             catch
             {
@@ -435,7 +435,7 @@ namespace Presentacion.Seguridad
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Control del TabControl
-            if (u_n_opsel == (int)GlobalesVariables._numerocero)
+            if (u_n_opsel == GlobalesVariables._numerocero)
             {
                 // In browse mode, switching tabs repaints the selected row, or a blank record when
                 // the grid is empty.
@@ -466,15 +466,15 @@ namespace Presentacion.Seguridad
 
             // KeyPreview is on, so the form sees these keys before the focused control. Each
             // shortcut checks the mode just like its toolbar button.
-            if (e.KeyCode == GlobalesVariables._teclaNuevo && u_n_opsel == (int)GlobalesVariables._numerocero) u_accion((int)GlobalesVariables._mantenimientoadicion);
-            if (e.KeyCode == GlobalesVariables._teclaEditar && u_n_opsel == (int)GlobalesVariables._numerocero) u_accion((int)GlobalesVariables._mantenimientoedicion);
-            if (e.KeyCode == GlobalesVariables._teclaRefrescar && u_n_opsel == (int)GlobalesVariables._numerocero) U_CargaDatos();
+            if (e.KeyCode == GlobalesVariables._teclaNuevo && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoadicion);
+            if (e.KeyCode == GlobalesVariables._teclaEditar && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoedicion);
+            if (e.KeyCode == GlobalesVariables._teclaRefrescar && u_n_opsel == GlobalesVariables._numerocero) U_CargaDatos();
             // Save and Anular compare the whole KeyData as a number, so the modifier keys must
             // match. The other shortcuts look only at KeyCode.
-            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaGrabar && u_n_opsel != (int)GlobalesVariables._numerocero) u_Grabar();
-            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaAnular && u_n_opsel == (int)GlobalesVariables._numerocero) u_accion((int)GlobalesVariables._mantenimientoAnular);
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaGrabar && u_n_opsel != GlobalesVariables._numerocero) u_Grabar();
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaAnular && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoAnular);
             // Delete is ignored while Ctrl is held.
-            if (e.Control == false && e.KeyCode == GlobalesVariables._teclaEliminar && u_n_opsel == (int)GlobalesVariables._numerocero) u_accion((int)GlobalesVariables._mantenimientoEliminar);
+            if (e.Control == false && e.KeyCode == GlobalesVariables._teclaEliminar && u_n_opsel == GlobalesVariables._numerocero) u_accion(GlobalesVariables._mantenimientoEliminar);
         }
 
         private void btnPrimerRegistro_Click(object sender, EventArgs e)
@@ -508,7 +508,7 @@ namespace Presentacion.Seguridad
 
         private void btnEliminar_Click(object sender, EventArgs e)
         {
-            u_accion((int)GlobalesVariables._mantenimientoEliminar);
+            u_accion(GlobalesVariables._mantenimientoEliminar);
         }
 
         private void btnSalir_Click(object sender, EventArgs e)
@@ -654,7 +654,7 @@ namespace Presentacion.Seguridad
         {
             // The form cannot close while an add or edit is open. The user has to save or cancel
             // first.
-            if (u_n_opsel != (int)GlobalesVariables._numerocero)
+            if (u_n_opsel != GlobalesVariables._numerocero)
             {
                 UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 e.Cancel = true;
