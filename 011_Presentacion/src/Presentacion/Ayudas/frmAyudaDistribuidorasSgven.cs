@@ -223,7 +223,7 @@ namespace Presentacion.Ayudas
 
 
                     // true marks a real selection, as opposed to the -1/false cancel result.
-                    ParametroDelegado((int)intfila, (string)strTexto, true);//---captura datos enviados
+                    ParametroDelegado(intfila, strTexto, true);//---captura datos enviados
                     u_CerrarFormulario();
                 }
 
@@ -317,7 +317,7 @@ namespace Presentacion.Ayudas
             }
 
 
-            if ((int)e.KeyData == (int)Keys.F5)
+            if (e.KeyData == Keys.F5)
             {
                 U_CargaDatos();
             }

@@ -113,7 +113,7 @@ namespace Presentacion.Ayudas
 			{
 				// Remember the selected row index so it can be restored after the reload. -1 means
 				// no row was selected.
-				this.nGuardaFila = ((DataGridViewBand)this.dgvRegistros.CurrentRow).Index;
+				this.nGuardaFila = this.dgvRegistros.CurrentRow.Index;
 			}
 			catch
 			{
@@ -122,7 +122,7 @@ namespace Presentacion.Ayudas
 
 			if (this.dgvRegistros.CurrentRow != null)
 			{
-				lp_registro = Convert.ToString(this.dgvRegistros.Rows[((DataGridViewBand)this.dgvRegistros.CurrentRow).Index].Cells["trc_registro"].Value);
+				lp_registro = Convert.ToString(this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value);
 			}
 
 			if (cbTipoDocumento.Enabled)
@@ -374,7 +374,7 @@ namespace Presentacion.Ayudas
 				// Nothing happens when no row is current, and the window stays open.
 				if (this.dgvRegistros.CurrentRow != null)
 				{
-					int nFila = ((DataGridViewBand)this.dgvRegistros.CurrentRow).Index;
+					int nFila = this.dgvRegistros.CurrentRow.Index;
 					lp_periodo = Convert.ToString(this.dgvRegistros.Rows[nFila].Cells["trc_periodo"].Value);
 					lp_origen = Convert.ToString(this.dgvRegistros.Rows[nFila].Cells["trc_tipo"].Value);
 					// trc_registro packs the month and number: the first 2 characters are the
