@@ -15,7 +15,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
 		bool result = false;
 		// When the account column is hidden, the line-item account check is skipped and saving may
 		// go ahead.
-		if (!((DataGridViewBand)dgvRegistros.Columns["trcd_c_ctacte"]).Visible)
+		if (!dgvRegistros.Columns["trcd_c_ctacte"].Visible)
 		{
 			return true;
 		}

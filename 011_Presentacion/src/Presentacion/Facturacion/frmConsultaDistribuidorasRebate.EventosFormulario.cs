@@ -359,7 +359,7 @@ namespace Presentacion.Facturacion
                 txtResumenRucTmes.Text = string.Empty;
                 txtResumenRucTdistribuidora.Text = string.Empty;
                
-                if ((object)this.dgvResumenDistribuidorMes.CurrentRow != null)
+                if (this.dgvResumenDistribuidorMes.CurrentRow != null)
                 {
                     // These header boxes describe the month-summary row the detail was loaded
                     // from. They are cleared first so a stale header never appears when there is

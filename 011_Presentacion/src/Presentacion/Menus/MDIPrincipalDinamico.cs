@@ -957,7 +957,7 @@ namespace Presentacion.Menus
 
                                     // linea_division is cast straight to bool. When it is true, a
                                     // separator is drawn before the button.
-                                    if ((bool)bb.linea_division)
+                                    if (bb.linea_division)
                                         grupo.ItemLinks.Add(iButtonItem, true);
                                     else
                                         grupo.ItemLinks.Add(iButtonItem);

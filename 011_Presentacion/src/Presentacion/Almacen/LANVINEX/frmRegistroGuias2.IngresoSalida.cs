@@ -345,11 +345,11 @@ namespace Presentacion.Almacen.LANVINEX
                 vStrtinc_tipo = "";
             }
            
-            if (((object)Txtinc_mes.EditValue).ToString().Trim().Length == 0)
+            if (Txtinc_mes.EditValue.ToString().Trim().Length == 0)
                 vStrMes = "...";
             else
                 vStrMes = Txtinc_mes.Value.ToString("0#");
-            Txtinc_registro.Text = LN_trguia_cab.getListarRegistroMaximo(GlobalesVariables.company, ((object)Txtinc_periodo.EditValue).ToString(), vStrtinc_tipo, vStrMes);
+            Txtinc_registro.Text = LN_trguia_cab.getListarRegistroMaximo(GlobalesVariables.company, Txtinc_periodo.EditValue.ToString(), vStrtinc_tipo, vStrMes);
         }
     }
 }
