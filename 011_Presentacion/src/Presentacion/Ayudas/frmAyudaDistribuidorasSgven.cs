@@ -311,7 +311,7 @@ namespace Presentacion.Ayudas
         private void frmempresas_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if ((int)e.KeyData == 27) // Escape
+            if (e.KeyData == Keys.Escape) // Escape
             {
                 u_CerrarFormulario();
             }

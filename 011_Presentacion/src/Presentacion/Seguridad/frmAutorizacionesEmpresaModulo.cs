@@ -147,7 +147,7 @@ namespace Presentacion.Seguridad
         }
         private void AcxDetalles_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && (int)e.KeyCode == 65536)
+            if (e.KeyCode == Keys.Enter && e.KeyCode == Keys.Shift)
             {
                 SendKeys.Send("{ TAB}");
             }

@@ -299,7 +299,7 @@ namespace Presentacion.Seguridad
         }
         private void AcxControl_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && e.KeyValue == 65536)
+            if (e.KeyCode == Keys.Enter && e.KeyValue == (int)Keys.Shift)
             {
                 SendKeys.Send("{ TAB}");
             }

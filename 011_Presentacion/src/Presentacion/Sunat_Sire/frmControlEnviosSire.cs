@@ -222,7 +222,7 @@ namespace Presentacion.Sunat_Sire
 
         private void AcxControl_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && (int)e.KeyCode == 65536)
+            if (e.KeyCode == Keys.Enter && e.KeyCode == Keys.Shift)
             {
                 SendKeys.Send("{ TAB}");
             }
