@@ -136,7 +136,7 @@ namespace Presentacion.Seguridad
 
         private void Tlb_D_Duplica_Click_1(System.Object sender, System.EventArgs e)
         {
-            int ii = 0;
+            int iFilaNueva = 0;
             int iiFila = 0;
 
             if (!getValidacionFicha())
@@ -145,14 +145,14 @@ namespace Presentacion.Seguridad
             iiFila = AcxDetalles.CurrentRow != null ? AcxDetalles.CurrentRow.Index : -1;
             if (iiFila >= 0)
             {
-                ii = AcxDetalles.Rows.Add(0, "", "");
+                iFilaNueva = AcxDetalles.Rows.Add(0, "", "");
                 for (int i = 0; i < AcxDetalles.Columns.Count; i++)
                 {
-                    AcxDetalles.Rows[ii].Cells[i].Value = AcxDetalles.Rows[iiFila].Cells[i].Value;
-                    AcxDetalles.Rows[ii].Cells[i].Tag = AcxDetalles.Rows[iiFila].Cells[i].Tag;
+                    AcxDetalles.Rows[iFilaNueva].Cells[i].Value = AcxDetalles.Rows[iiFila].Cells[i].Value;
+                    AcxDetalles.Rows[iFilaNueva].Cells[i].Tag = AcxDetalles.Rows[iiFila].Cells[i].Tag;
                 }
 
-                this.AcxDetalles.CurrentCell = this.AcxDetalles.Rows[ii].Cells[1];
+                this.AcxDetalles.CurrentCell = this.AcxDetalles.Rows[iFilaNueva].Cells[1];
                 this.AcxDetalles.BeginEdit(true);
 
             }
@@ -216,14 +216,14 @@ namespace Presentacion.Seguridad
 
         private void Tlb_D_Elimina_Click(System.Object sender, System.EventArgs e)
         {
-            int ii = 0;
+            int iFila = 0;
             if (AcxDetalles.CurrentRow != null)
             {
                 int iiFila = AcxDetalles.CurrentRow.Index;
-                ii = AcxDetalles.CurrentRow.Index;
+                iFila = AcxDetalles.CurrentRow.Index;
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false)))
                 {
-                    AcxDetalles.Rows.RemoveAt(ii);
+                    AcxDetalles.Rows.RemoveAt(iFila);
                     if (iiFila > 0)
                     {
                         AcxDetalles.Rows[iiFila - 1].Selected = true;
@@ -337,7 +337,7 @@ namespace Presentacion.Seguridad
 
         private void getDatosDetalles()
         {
-            int ii = 0;
+            int iFila = 0;
             Cursor = Cursors.WaitCursor;
             iBolCambiaEstatus = false;
             if (Visible == true)
@@ -351,14 +351,14 @@ namespace Presentacion.Seguridad
             {
                 foreach (ENT_tautorizacion_general LE in iLisENT_tautorizacion_general)
                 {
-                    ii = AcxDetalles.Rows.Add(0, "", "");
-                    AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(LE.autorizacion_codigo);
-                    AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(LE.autorizacion_origen);
+                    iFila = AcxDetalles.Rows.Add(0, "", "");
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(LE.autorizacion_codigo);
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(LE.autorizacion_origen);
                     // The stored destination is a menu id. It goes into the Tag first, and the
                     // visible code is filled in below from the TMENUS lookup. For example, a
                     // stored id of 12 keeps Tag "12" while Value shows that menu's c_tabla_menu.
-                    AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(LE.autorizacion_destino);
-                    AcxDetalles.Rows[ii].Cells[Col_Det_estado].Value = Convert.ToString(LE.estado);
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(LE.autorizacion_destino);
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Convert.ToString(LE.estado);
 
                     // Each row makes one user query and one menu query, so load time grows with
                     // the number of authorizations.
@@ -366,20 +366,20 @@ namespace Presentacion.Seguridad
                     // When the user no longer exists the name cell is left empty rather than
                     // failing, and the row is still kept.
                     if (iLisTseguridad_Usuarios.ToList().Count() > 0)
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_origen + 1].Value = iLisTseguridad_Usuarios.ToList()[0].user_nom.ToString();
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = iLisTseguridad_Usuarios.ToList()[0].user_nom.ToString();
                     else
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_origen + 1].Value = "";
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = "";
 
                     List<ENT_TMENUS> iLisTMENUS = LN_TMENUS.getListarTMENUS(iConvertir.aEntero(LE.autorizacion_destino), null, null).Select(c => c).ToList();
                     if (iLisTMENUS.ToList().Count() > 0)
                     {
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_destino].Value = iLisTMENUS.ToList()[0].c_tabla_menu.ToString();
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_destino + 1].Value = iLisTMENUS.ToList()[0].t_tabla_menu.ToString();
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = iLisTMENUS.ToList()[0].c_tabla_menu.ToString();
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = iLisTMENUS.ToList()[0].t_tabla_menu.ToString();
                     }
                     else
                     {
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_destino].Value = "";
-                        AcxDetalles.Rows[ii].Cells[Col_Det_autorizacion_destino + 1].Value = "";
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = "";
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = "";
                     }
 
                     // DoEvents pumps messages between rows so the form stays responsive during the
@@ -396,12 +396,12 @@ namespace Presentacion.Seguridad
             iBolCambiaEstatus = true;
             Cursor = Cursors.Default;
 
-            ii = 0;
+            iFila = 0;
        
             if (AcxDetalles.Rows.Count > 0)
             {
 
-                AcxDetalles.Rows[ii].Selected = true;
+                AcxDetalles.Rows[iFila].Selected = true;
             }
 
             if (Visible == true)
@@ -485,7 +485,7 @@ namespace Presentacion.Seguridad
         internal bool setGrabarDatos()
         {
             int i = 0;
-            int ii = 0;
+            int iFilaAfectada = 0;
             List<ENT_tautorizacion_general> LisTautorizacion_general = new List<ENT_tautorizacion_general>();
             ENT_tautorizacion_general iEntENT_tautorizacion_general;
             
@@ -519,7 +519,7 @@ namespace Presentacion.Seguridad
                     // The whole grid is sent in one call as the full authorization list. Every row
                     // is included, whatever its estado, and each row takes the code from the
                     // header textbox rather than from its own cell.
-                    if (LN_tautorizacion_general.setInsertartautorizacion_general(LisTautorizacion_general, out ii))
+                    if (LN_tautorizacion_general.setInsertartautorizacion_general(LisTautorizacion_general, out iFilaAfectada))
                         return true;
 
                     return false;
@@ -596,14 +596,14 @@ namespace Presentacion.Seguridad
 
         public bool getValidacionDetalle()
         {
-            int i = 0;
-            int ii = 0;
+            int iFila = 0;
+            int iColumna = 0;
             string MensajeObservacion = "";
             try
             {
                 if (MensajeObservacion == "")
                 {
-                    ii = 1;
+                    iColumna = 1;
                     // At least one row is required, so saving an empty grid is rejected before
                     // anything is sent.
                     if (AcxDetalles.Rows.Count <= 0)
@@ -616,44 +616,44 @@ namespace Presentacion.Seguridad
                 for (int i1 = 0; i1 < AcxDetalles.Rows.Count; i1++)
                 {
 
-                    i = i1;
+                    iFila = i1;
                     
                     if (MensajeObservacion == "")
                     {         
-                        ii = Col_Det_autorizacion_codigo;
-                        if (iValidar.EsVacio(AcxDetalles.Rows[i].Cells[ii].Value))
+                        iColumna = Col_Det_autorizacion_codigo;
+                        if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
                         {
-                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[ii].HeaderText;
+                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
                             break;
                         }
                     }
 
                     if (MensajeObservacion == "")
                     {
-                        ii = Col_Det_autorizacion_origen;
-                        if (iValidar.EsVacio(AcxDetalles.Rows[i].Cells[ii].Value))
+                        iColumna = Col_Det_autorizacion_origen;
+                        if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
                         {
-                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[ii].HeaderText;
+                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
                             break;
                         }
                     }
 
                     if (MensajeObservacion == "")
                     {
-                        ii = Col_Det_autorizacion_destino;
-                        if (iValidar.EsVacio(AcxDetalles.Rows[i].Cells[ii].Value))
+                        iColumna = Col_Det_autorizacion_destino;
+                        if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
                         {
-                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[ii].HeaderText;
+                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
                             break;
                         }
                     }
 
                     if (MensajeObservacion == "")
                     {
-                        ii = Col_Det_estado;
-                        if (iValidar.EsVacio(AcxDetalles.Rows[i].Cells[ii].Value))
+                        iColumna = Col_Det_estado;
+                        if (iValidar.EsVacio(AcxDetalles.Rows[iFila].Cells[iColumna].Value))
                         {
-                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[ii].HeaderText;
+                            MensajeObservacion = "Debe especificar: " + AcxDetalles.Columns[iColumna].HeaderText;
                             break;
                         }
                     }
@@ -663,12 +663,12 @@ namespace Presentacion.Seguridad
                 {
                     Cursor = Cursors.Default;
                     iUT_Telerik.setRadMensaje(MensajeObservacion, "I");
-                    // Row 0 is never highlighted here, because i starts at 0 and also marks the
-                    // first row. An empty grid also leaves i at 0, which avoids indexing a row
+                    // Row 0 is never highlighted here, because iFila starts at 0 and also marks the
+                    // first row. An empty grid also leaves iFila at 0, which avoids indexing a row
                     // that does not exist.
-                    if (i != 0)
+                    if (iFila != 0)
                     {
-                        AcxDetalles.Rows[i].Cells[ii].Selected = true;
+                        AcxDetalles.Rows[iFila].Cells[iColumna].Selected = true;
                     }
 
                     AcxDetalles.Focus();
@@ -801,20 +801,20 @@ namespace Presentacion.Seguridad
         private void BtnConfirmar_Click(object sender, EventArgs e)
         {
             var iFilaNueva = 0;
-            int iii = 0;
+            int iFila = 0;
             if (getValidacionFicha())
             {
                 for (int i = 0; i <= AcxDetalles.Rows.Count - 1; i++)
                 {
-                    iii = i;
+                    iFila = i;
                     // An existing row counts as a match only when both the user and the module
                     // code are equal. The comparison is done as strings, so an exact text match is
                     // needed. On a match only the estado flag is updated, which keeps the pair
                     // from being added twice.
-                    if (iConvertir.aString(Txtautorizacion_origen.Text, false) == iConvertir.aString(AcxDetalles.Rows[iii].Cells[Col_Det_autorizacion_origen].Value, false) && iConvertir.aString(Txtautorizacion_destino.Text, false) == iConvertir.aString(AcxDetalles.Rows[iii].Cells[Col_Det_autorizacion_destino].Value, false))
+                    if (iConvertir.aString(Txtautorizacion_origen.Text, false) == iConvertir.aString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value, false) && iConvertir.aString(Txtautorizacion_destino.Text, false) == iConvertir.aString(AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value, false))
                     {
                      
-                        AcxDetalles.Rows[iii].Cells[Col_Det_estado].Value = Chkestado.Checked;
+                        AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Chkestado.Checked;
                         return;
                     }
                 }
@@ -840,16 +840,16 @@ namespace Presentacion.Seguridad
 
         private void BtnEliminar_Click(object sender, EventArgs e)
         {
-            int ii = 0;
+            int iFila = 0;
             if (AcxDetalles.CurrentRow != null)
             {
                 int iiFila = AcxDetalles.CurrentRow.Index;
-                ii = AcxDetalles.CurrentRow.Index;
+                iFila = AcxDetalles.CurrentRow.Index;
                 if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false)))
                 {
                     // The removal affects only the grid. The database changes only when the whole
                     // list is saved through Confirmar.
-                    AcxDetalles.Rows.RemoveAt(ii);
+                    AcxDetalles.Rows.RemoveAt(iFila);
                     // Focus moves to the row above the one removed. Removing the first row leaves
                     // the selection to the grid's own default.
                     if (iiFila > 0)
