@@ -438,8 +438,6 @@ namespace Presentacion.Seguridad
 
         public bool getValidacion()
         {
-            int i = 0;
-            int ii = 0;
             string MensajeObservacion = "";
             // EndEdit commits any cell still being edited, so the detail checks and the save read
             // the value shown on screen.
@@ -484,7 +482,6 @@ namespace Presentacion.Seguridad
 
         internal bool setGrabarDatos()
         {
-            int i = 0;
             int iFilaAfectada = 0;
             List<ENT_tautorizacion_general> LisTautorizacion_general = new List<ENT_tautorizacion_general>();
             ENT_tautorizacion_general iEntENT_tautorizacion_general;
@@ -538,8 +535,6 @@ namespace Presentacion.Seguridad
         public bool getValidacionFicha()
         {
 
-            int i = 0;
-            int ii = 0;
             string MensajeObservacion = "";
             try
             {
