@@ -80,15 +80,15 @@ namespace Presentacion.Sunat2.Reportes
         private static float BuildHeader(XtraReports.UI.Band band, Tempresas emp, Trventas_cab cab, string numDoc, float y)
         {
             // A null company name prints as an empty centered line, which still uses up a row.
-            y = T(band, emp.Emp_razonsocial ?? "",  y, true,  8f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, emp.Emp_razonsocial ?? "",  y, true,  8f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
             y += 1;
-            y = T(band, "RUC: " + emp.Emp_ruc,     y, true,  7.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            y = T(band, emp.Emp_direccion ?? "",    y, false, 7f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            y = T(band, "Tel.: " + emp.Emp_telefonos,y, false, 7f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, "RUC: " + emp.Emp_ruc,     y, true,  7.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, emp.Emp_direccion ?? "",    y, false, 7f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, "Tel.: " + emp.Emp_telefonos,y, false, 7f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
 
             y += 3;
-            y = T(band, TipoDocDesc(cab.tipo_documento_sunat),  y, true,  8f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            y = T(band, numDoc,                                  y, true,  9f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, TipoDocDesc(cab.tipo_documento_sunat),  y, true,  8f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, numDoc,                                  y, true,  9f,  DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
             y += 3;
 
             y = TwoCol(band, "Fecha:",   cab.trv_femision.ToString("dd/MM/yyyy"), y);
@@ -148,16 +148,16 @@ namespace Presentacion.Sunat2.Reportes
         private static float BuildLegal(XtraReports.UI.Band band, string numDoc, float y)
         {
             y += 3f;
-            y = T(band, "Comprobante de Pago Electronico",      y, false, 6.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            y = T(band, "Valide en portal.sunat.gob.pe",         y, false, 6.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
-            y = T(band, "Res. Sunat N 097-2012/SUNAT",           y, false, 6f,   DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, "Comprobante de Pago Electronico",      y, false, 6.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, "Valide en portal.sunat.gob.pe",         y, false, 6.5f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            y = LineaTexto(band, "Res. Sunat N 097-2012/SUNAT",           y, false, 6f,   DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
             y += 5f;
             return y;
         }
 
         private static float BuildSeparador(XtraReports.UI.Band band, float y) => Sep(band, y, '-');
 
-        private static float T(XtraReports.UI.Band band, string text, float y, bool bold, float size,
+        private static float LineaTexto(XtraReports.UI.Band band, string text, float y, bool bold, float size,
                                DevExpress.XtraPrinting.TextAlignment align)
         {
             // Normalizes a null text to an empty label.
@@ -297,7 +297,7 @@ namespace Presentacion.Sunat2.Reportes
             // 42 characters of a 7-pt monospaced font are meant to span the printable width. If PW
             // or the font size changes, this count has to be changed with it.
             var linea = new string(caracter, 42);
-            return T(band, linea, y, false, 7f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
+            return LineaTexto(band, linea, y, false, 7f, DevExpress.XtraPrinting.TextAlignment.MiddleCenter);
         }
 
         private static string TipoDocDesc(string tipo)
