@@ -94,26 +94,26 @@ namespace Presentacion.Menus
 						}
 						else
 						{
-							List<object> list = new List<object>();
+							List<object> paramList = new List<object>();
 							lpValores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
 							for (int i = 1; i < lpValores.Length; i++)
 							{
-								list.Add(lpValores[i]);
+								paramList.Add(lpValores[i]);
 							}
-							object[] array2 = list.ToArray();
-							for (int j = 0; j < array2.Length; j++)
+							object[] objParametros = paramList.ToArray();
+							for (int j = 0; j < objParametros.Length; j++)
 							{
 								// Each argument carries a type marker: text before the character
 								// marker stays a string, and text before the numeric marker
 								// becomes an Int32. A numeric argument that does not parse throws,
 								// and the catch reports it.
-								if (array2[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoCaracter) > -1)
+								if (objParametros[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoCaracter) > -1)
 								{
-									array2[j] = array2[j].ToString().Substring(0, array2[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoCaracter));
+									objParametros[j] = objParametros[j].ToString().Substring(0, objParametros[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoCaracter));
 								}
-								if (array2[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoNumerico) > -1)
+								if (objParametros[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoNumerico) > -1)
 								{
-									array2[j] = Convert.ToInt32(array2[j].ToString().Substring(0, array2[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoNumerico)));
+									objParametros[j] = Convert.ToInt32(objParametros[j].ToString().Substring(0, objParametros[j].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoNumerico)));
 								}
 							}
 							Assembly executingAssembly2 = Assembly.GetExecutingAssembly();
@@ -121,7 +121,7 @@ namespace Presentacion.Menus
 							// and types, so the markers decide which overload is used. An unknown
 							// type name returns null, and the cast passes that null on to
 							// ExisteForm.
-							Form f2 = (Form)executingAssembly2.CreateInstance(lpValores[0], ignoreCase: false, BindingFlags.CreateInstance, null, array2, null, null);
+							Form f2 = (Form)executingAssembly2.CreateInstance(lpValores[0], ignoreCase: false, BindingFlags.CreateInstance, null, objParametros, null, null);
 							Rutinas.ExisteForm(this, f2, true);
 						}
 					}
