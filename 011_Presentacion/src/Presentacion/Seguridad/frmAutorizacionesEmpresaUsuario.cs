@@ -369,20 +369,20 @@ namespace Presentacion.Seguridad
 					AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Convert.ToString(item.estado);
 					// One company query and one user query run per row, so load time grows with
 					// the number of grants.
-					List<Entidades.Tempresas> list = vLogi.USP_TEMPRESAS_CONSULTA(Convert.ToString(item.autorizacion_origen), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, GlobalesVariables._estadoempresaactivo).Select((Entidades.Tempresas LE) => LE).ToList();
-					if (list.ToList().Count() > 0)
+					List<Entidades.Tempresas> iLisTempresas = vLogi.USP_TEMPRESAS_CONSULTA(Convert.ToString(item.autorizacion_origen), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, GlobalesVariables._estadoempresaactivo).Select((Entidades.Tempresas LE) => LE).ToList();
+					if (iLisTempresas.ToList().Count() > 0)
 					{
-						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = list.ToList()[0].Emp_razonsocial.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = iLisTempresas.ToList()[0].Emp_razonsocial.ToString();
 					}
 					else
 					{
 						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen + 1].Value = "";
 					}
-					List<Entidades.Tseguridad_Usuarios> list2 = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(Convert.ToString(item.autorizacion_destino), string.Empty, string.Empty, string.Empty, 0).Select((Entidades.Tseguridad_Usuarios LE) => LE).ToList();
-					if (list2.ToList().Count() > 0)
+					List<Entidades.Tseguridad_Usuarios> iLisTseguridad_Usuarios = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(Convert.ToString(item.autorizacion_destino), string.Empty, string.Empty, string.Empty, 0).Select((Entidades.Tseguridad_Usuarios LE) => LE).ToList();
+					if (iLisTseguridad_Usuarios.ToList().Count() > 0)
 					{
-						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = list2.ToList()[0].user_id.ToString();
-						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = list2.ToList()[0].user_nom.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Value = iLisTseguridad_Usuarios.ToList()[0].user_id.ToString();
+						AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino + 1].Value = iLisTseguridad_Usuarios.ToList()[0].user_nom.ToString();
 					}
 					else
 					{
