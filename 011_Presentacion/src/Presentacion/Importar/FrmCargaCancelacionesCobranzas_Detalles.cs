@@ -229,7 +229,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			return;
 		}
 
-		long num = 0L;
 		Cursor = Cursors.WaitCursor;
 
 		// Confirmación del usuario
@@ -337,7 +336,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 	/// </summary>
 	public void RecuperaDatos(string pStrRutaArchivo)
 	{
-		long num = 0L;
 		System.Data.DataTable dataTable = new System.Data.DataTable("MiDato");
 		List<CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_CAB> list = null;
 		Cursor = Cursors.WaitCursor;
@@ -348,7 +346,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			AcxControl.DataSource = list;
 		}
 
-		num = 0L;
 		dataTable.Dispose();
 		// While the form is hidden the wait cursor is left as it is.
 		if (Visible)
@@ -457,7 +454,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 
 	public void RecuperaDatosGastos(string pStrRutaArchivo)
 	{
-		long num = 0L;
 		System.Data.DataTable dataTable = new System.Data.DataTable("MiDato");
 		List<CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_GASTO> list = null;
 		Cursor = Cursors.WaitCursor;
@@ -468,7 +464,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 			AcxDetalles.DataSource = list;
 		}
 
-		num = 0L;
 		dataTable.Dispose();
 		if (Visible)
 		{
@@ -751,7 +746,6 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 		CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_CAB ent_EXCEL_PAGOSCOMPRAS_CAB;
 		CapaEntidades.ENT_EXCEL_PAGOSCOBRANZAS_GASTO ent_EXCEL_PAGOSCOMPRAS_GASTO;
 		CapaEntidades.ENT_TCARGA_EXCEL_PAGOSCOBRANZAS ent_TCARGA_EXCEL_PAGOSCOMPRAS;
-		int num = 0;
 		string pStrMensaje = "";
 		// The total counts both grids so the percentage is spread over the whole load; it
 		// overwrites the header-only count set a few lines above.
