@@ -152,7 +152,7 @@ namespace Presentacion.Compras
             this.TablaCabecera[0].orig_rc_id = Conversions.ToInteger(Rutinas.StringtoDecimal(this.txtIdOrigen.Text));
             
             List<Trubro_Compras> rubros = this.ocapa.USP_TRUBRO_COMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0);
-            string str = string.Empty;
+            string lStrErrores = string.Empty;
             string idasiento = string.Empty;
             // Validation and the duplicate check run only after the whole header has been filled
             // in. They see the record as it will be saved.
@@ -170,7 +170,7 @@ namespace Presentacion.Compras
                         List<Trelaciones_Subdiario_Rcompras> datos = this.ocapa.USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, this.TablaCabecera[0].trc_tipo, string.Empty);
                         if (this.ocapa.SqlError.Length > 0)
                         {
-                            str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
+                            lStrErrores = lStrErrores + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                         }
                         else
                         {
@@ -183,23 +183,23 @@ namespace Presentacion.Compras
                                 idasiento = Conversions.ToString(datos[0].trrc_idasiento);
                                 // The provisional posting is called with the month and number
                                 // split back out of trc_registro. Failures of this call and the
-                                // next are gathered in str, so both steps still run and all errors
+                                // next are gathered in lStrErrores, so both steps still run and all errors
                                 // are shown together.
                                 if (!this.ocapa.USP_PROVISIONA_RCOMPRAS(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, this.TablaCabecera[0].trc_tipo, this.TablaCabecera[0].trc_registro.Substring(0, 2), this.TablaCabecera[0].trc_registro.Substring(2, 6), GlobalesVariables._LoginUsuario, string.Empty, string.Empty, 0))
                                 {
-                                    str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
+                                    lStrErrores = lStrErrores + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                                 }
                                 if (!this.ocapa.USP_GENERA_ASIENTO_DESTINO(this.TablaCabecera[0].trc_empresa, this.TablaCabecera[0].trc_periodo, string.Empty, idasiento, this.TablaCabecera[0].trc_registro, 0, string.Empty, string.Empty))
                                 {
-                                    str = str + GlobalesVariables._saltolinea + this.ocapa.SqlError;
+                                    lStrErrores = lStrErrores + GlobalesVariables._saltolinea + this.ocapa.SqlError;
                                 }
                             }
                         }
                         // Posting errors are shown but do not undo the save. Printing, logging and
                         // reloading still follow.
-                        if (str.Trim().Length > 0)
+                        if (lStrErrores.Trim().Length > 0)
                         {
-                            VerError.MostrarError(str, this, "Error Generar Asientos Provisión " + this.Text);
+                            VerError.MostrarError(lStrErrores, this, "Error Generar Asientos Provisión " + this.Text);
                         }
                         if (UT_Alertas.Show("¿ Desea Visualizar Voucher de Compras?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
