@@ -76,8 +76,8 @@ namespace Presentacion.Facturacion
         }
         private void u_CalculoTotalesDetalle(bool procesaTodos)
         {
-            string str;
-            if (procesaTodos) str = string.Empty; else str = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
+            string lStrNroItem;
+            if (procesaTodos) lStrNroItem = string.Empty; else lStrNroItem = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
             decimal valorinafecto;
             valorinafecto = 0;
             decimal valoralinafecto;
@@ -87,9 +87,9 @@ namespace Presentacion.Facturacion
             // rows and LstDetalle must stay aligned one to one.
             for (nContador =0; nContador <dgvRegistros.Rows.Count; nContador++)
             {
-                // When procesaTodos is true, str is empty and every line matches. The
+                // When procesaTodos is true, lStrNroItem is empty and every line matches. The
                 // non-short-circuit | evaluates both operands.
-                if (LstDetalle[nContador].trvd_nroitm == str | procesaTodos)
+                if (LstDetalle[nContador].trvd_nroitm == lStrNroItem | procesaTodos)
                 {
                     if (LstDetalle[nContador].trvd_flag_inafecto == 1) valoralinafecto += LstDetalle[nContador].trvd_valor; else valorinafecto += LstDetalle[nContador].trvd_valor;
                 }
@@ -115,12 +115,12 @@ namespace Presentacion.Facturacion
         }
         private void u_CalculaTotalesDetalleAjustado()
         {
-            string str = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
+            string lStrNroItem = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
             decimal igv;
             decimal porcentajeigv = Rutinas.StringtoDecimal(txtPorcentajeIgv.Text);
             for (nContador =0; nContador <dgvRegistros.Rows.Count; nContador++)
             {
-                if (LstDetalle[nContador].trvd_nroitm == str)
+                if (LstDetalle[nContador].trvd_nroitm == lStrNroItem)
                 {
                     igv = LstDetalle[nContador].trvd_vvta;
                     // Tax is worked out from the line's sale value at the header percentage. For
@@ -201,11 +201,11 @@ namespace Presentacion.Facturacion
 
         private void u_CalculaTotalesIgvDetalleAjustado()
         {
-            string str = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
+            string lStrNroItem = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString();
             decimal porcentajeigv = Rutinas.StringtoDecimal(txtPorcentajeIgv.Text);
             for (nContador = 0; nContador < dgvRegistros.Rows.Count; nContador++)
             {
-                if (LstDetalle[nContador].trvd_nroitm == str)
+                if (LstDetalle[nContador].trvd_nroitm == lStrNroItem)
                 {
                     // Here trvd_igv is kept as it stands, so an IGV that was typed in is not
                     // recalculated. Only the line total is rebuilt from it.
