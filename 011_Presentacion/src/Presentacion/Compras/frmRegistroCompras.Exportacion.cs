@@ -12,7 +12,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
 {
 	private bool u_ValidaDetalleCuentaCteenGrid()
 	{
-		bool result = false;
+		bool lBolHayCtaCte = false;
 		// When the account column is hidden, the line-item account check is skipped and saving may
 		// go ahead.
 		if (!dgvRegistros.Columns["trcd_c_ctacte"].Visible)
@@ -28,11 +28,11 @@ public partial class frmRegistroCompras : frmPadreRadForm
 				.Trim()
 				.Length > 0)
 			{
-				result = true;
+				lBolHayCtaCte = true;
 			}
 			nContador++;
 		}
-		if (!result)
+		if (!lBolHayCtaCte)
 		{
 			return true;
 		}
