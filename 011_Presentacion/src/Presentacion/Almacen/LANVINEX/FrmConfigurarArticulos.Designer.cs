@@ -125,81 +125,81 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 foreach (var o in iLisTarticulo)
                 {
-                    Txtid_articulo.Text = Conversions.ToString(o.c_articulo);
+                    Txtid_articulo.Text = o.c_articulo;
                     Btnid_articulo.Tag = Conversions.ToDecimal(o.id_articulo).ToString();
-                    Txtid_articulo_Des.Text = Conversions.ToString(o.t_articulo);
+                    Txtid_articulo_Des.Text = o.t_articulo;
 
-                    Txtid_tipo_articulo.Text = Conversions.ToString(o.c_tipo_articulo);
+                    Txtid_tipo_articulo.Text = o.c_tipo_articulo;
                     Btnid_tipo_articulo.Tag = Conversions.ToInteger(o.id_tipo_articulo).ToString();
-                    Txtid_tipo_articulo_Des.Text = Conversions.ToString(o.dtipoarticulo);
+                    Txtid_tipo_articulo_Des.Text = o.dtipoarticulo;
 
-                    Txtid_familia.Text = Conversions.ToString(o.c_familia);
+                    Txtid_familia.Text = o.c_familia;
                     Btnid_familia.Tag = Conversions.ToInteger(o.id_familia).ToString();
-                    Txtid_familia_Des.Text = Conversions.ToString(o.t_familia);
+                    Txtid_familia_Des.Text = o.t_familia;
 
-                    Txtid_subfamilia.Text = Conversions.ToString(o.c_subfamilia);
+                    Txtid_subfamilia.Text = o.c_subfamilia;
                     Btnid_subfamilia.Tag = Conversions.ToInteger(o.id_subfamilia).ToString();
-                    Txtid_subfamilia_Des.Text = Conversions.ToString(o.t_subfamilia);
+                    Txtid_subfamilia_Des.Text = o.t_subfamilia;
 
-                    Txtc_articulo.Text = Conversions.ToString(o.c_articulo_generado);
+                    Txtc_articulo.Text = o.c_articulo_generado;
                     Chkflag_manejacodigo.Checked = Convert.ToBoolean(o.flag_manejacodigo);
 
-                    Txtid_linea.Text = Conversions.ToString(o.c_linea);
+                    Txtid_linea.Text = o.c_linea;
                     Btnid_linea.Tag = Conversions.ToInteger(o.id_linea).ToString();
-                    Txtid_linea_Des.Text = Conversions.ToString(o.dlinea);
+                    Txtid_linea_Des.Text = o.dlinea;
 
-                    Txtid_unidad_medida.Text = Conversions.ToString(o.dunimed);
+                    Txtid_unidad_medida.Text = o.dunimed;
                     Btnid_unidad_medida.Tag = Conversions.ToInteger(o.id_unidad_medida).ToString();
-                    Txtid_unidad_medida_Des.Text = Conversions.ToString(o.t_unidad_medida);
+                    Txtid_unidad_medida_Des.Text = o.t_unidad_medida;
 
-                    Txtid_unidadespresentacion.Text = Conversions.ToString(o.ump_cod);
+                    Txtid_unidadespresentacion.Text = o.ump_cod;
                     Btnid_unidadespresentacion.Tag = Conversions.ToInteger(o.id_unidadespresentacion).ToString();
-                    Txtid_unidadespresentacion_Des.Text = Conversions.ToString(o.ump_des);
+                    Txtid_unidadespresentacion_Des.Text = o.ump_des;
 
                     Txtn_unidades_por_presentacion.Text = Conversions.ToInteger(o.n_unidades_por_presentacion).ToString();
                     Txtn_volumen_presentacion.Text = Conversions.ToDecimal(o.n_volumen_presentacion).ToString();
                     Txtn_volumen_real.Text = Conversions.ToDecimal(o.n_volumen_real).ToString();
                     Txtn_stock_minimo.Text = Conversions.ToDecimal(o.n_stock_minimo).ToString();
                     Txtn_stock_maximo.Text = Conversions.ToDecimal(o.n_stock_maximo).ToString();
-                    Txtc_categoria.Text = Conversions.ToString(o.c_categoria);
+                    Txtc_categoria.Text = o.c_categoria;
                     Txtn_naturaleza.Text = Conversions.ToInteger(o.n_naturaleza).ToString();
                     Chkf_estado.Checked = Conversions.ToBoolean(o.f_estado);
                     Chkf_kardex.Checked = Conversions.ToBoolean(o.f_kardex);
 
-                    Txtt_marca.Text = Conversions.ToString(o.t_marca);
-                    Txtt_modelo.Text = Conversions.ToString(o.t_modelo);
-                    Txtt_serie.Text = Conversions.ToString(o.t_serie);
-                    Txtt_procedencia.Text = Conversions.ToString(o.t_procedencia);
-                    Txtc_tarcodigo.Text = Conversions.ToString(o.c_tarcodigo);
+                    Txtt_marca.Text = o.t_marca;
+                    Txtt_modelo.Text = o.t_modelo;
+                    Txtt_serie.Text = o.t_serie;
+                    Txtt_procedencia.Text = o.t_procedencia;
+                    Txtc_tarcodigo.Text = o.c_tarcodigo;
                     Txtn_vigencia_anio.Text = Conversions.ToInteger(o.n_vigencia_anio).ToString();
-                    Txtu_crea.Text = Conversions.ToString(o.u_crea);
-                    Txtd_crea.Text = Conversions.ToString(!o.d_crea.HasValue ? "" : o.d_crea.ToString());
-                    Txth_crea.Text = Conversions.ToString(o.h_crea);
-                    Txtu_edita.Text = Conversions.ToString(o.u_edita);
-                    Txtd_edita.Text = Conversions.ToString(!o.d_edita.HasValue ? "" : o.d_edita.ToString());
-                    Txth_edita.Text = Conversions.ToString(o.h_edita);
-                    Txtu_anula.Text = Conversions.ToString(o.u_anula);
-                    Txtd_anula.Text = Conversions.ToString(!o.d_anula.HasValue ? "" : o.d_anula.ToString());
-                    Txth_anula.Text = Conversions.ToString(o.h_anula);
-                    Txtc_digemid.Text = Conversions.ToString(o.c_digemid);
+                    Txtu_crea.Text = o.u_crea;
+                    Txtd_crea.Text = !o.d_crea.HasValue ? "" : o.d_crea.ToString();
+                    Txth_crea.Text = o.h_crea;
+                    Txtu_edita.Text = o.u_edita;
+                    Txtd_edita.Text = !o.d_edita.HasValue ? "" : o.d_edita.ToString();
+                    Txth_edita.Text = o.h_edita;
+                    Txtu_anula.Text = o.u_anula;
+                    Txtd_anula.Text = !o.d_anula.HasValue ? "" : o.d_anula.ToString();
+                    Txth_anula.Text = o.h_anula;
+                    Txtc_digemid.Text = o.c_digemid;
                     Txtn_producto_propio.Text = Conversions.ToDecimal(o.n_producto_propio).ToString();
                     Txtn_visible_web.Text = Conversions.ToInteger(o.n_visible_web).ToString();
                     Txtf_ingalmlog.Text = Conversions.ToInteger(o.f_ingalmlog).ToString();
                     Txtn_orden_pedidos.Text = Conversions.ToInteger(o.n_orden_pedidos).ToString();
-                    Txtc_rubro_ingreso.Text = Conversions.ToString(o.c_rubro_ingreso);
+                    Txtc_rubro_ingreso.Text = o.c_rubro_ingreso;
 
-                    Txtrubro_ventas.Text = Conversions.ToString(o.rubro_ventas);
-                    Btnrubro_ventas.Tag = Conversions.ToString(o.rubro_ventas);
-                    Txtrubro_ventas_Des.Text = Conversions.ToString(o.rubro_ventas_descripcion);
-                    Txtrubro_compras.Text = Conversions.ToString(o.rubro_compras);
-                    Btnrubro_compras.Tag = Conversions.ToString(o.rubro_compras);
-                    Txtrubro_compras_Des.Text = Conversions.ToString(o.rubro_compras_descripcion);
+                    Txtrubro_ventas.Text = o.rubro_ventas;
+                    Btnrubro_ventas.Tag = o.rubro_ventas;
+                    Txtrubro_ventas_Des.Text = o.rubro_ventas_descripcion;
+                    Txtrubro_compras.Text = o.rubro_compras;
+                    Btnrubro_compras.Tag = o.rubro_compras;
+                    Txtrubro_compras_Des.Text = o.rubro_compras_descripcion;
 
                     Chkflag_kit.Checked = Convert.ToBoolean(o.flag_kit);
                     Chkflag_activofijo.Checked = Convert.ToBoolean(o.flag_activofijo);
-                    Txtid_ctacte.Text = Conversions.ToString(o.c_ctacte);
+                    Txtid_ctacte.Text = o.c_ctacte;
                     Btnid_ctacte.Tag = Conversions.ToInteger(o.id_ctacte);
-                    Txtid_ctacte_Des.Text = Conversions.ToString(o.t_razon_social);
+                    Txtid_ctacte_Des.Text = o.t_razon_social;
 
 
                     System.Windows.Forms.Application.DoEvents();
