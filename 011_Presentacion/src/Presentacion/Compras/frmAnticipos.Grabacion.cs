@@ -21,8 +21,7 @@ namespace Presentacion.Compras
         // edited loses focus and its Leave handler runs, committing its text before the values are
         // read below.
         this.tsBarra.Focus();
-        ToolStripItem tsbGrabar = this.tsbGrabar;
-        tsbGrabar.Select();
+        this.tsbGrabar.Select();
         // Looks up this exact period, purchase type, month and register number, so an add can tell
         // whether the number shown was already taken before it is saved.
         List<TRANTICIPOS_CAB> anticipos = this.ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, this.cbTipoCompra.SelectedValue.ToString(), this.txtMes.Text, this.txtRegistro.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
@@ -668,8 +667,7 @@ namespace Presentacion.Compras
         private void u_CargaParteAlmacen()
         {
             this.tsBarra.Focus();
-            ToolStripItem tsbgendeParte = this.tsbgendeParte;
-            tsbgendeParte.Select();
+            this.tsbgendeParte.Select();
             // Work can't go on without a concept, because the concept decides the currency. The
             // currency is cleared and focus goes back to the concept field.
             if (this.txtConcepto.Text.Trim().Length == 0)
