@@ -64,8 +64,7 @@ namespace Presentacion.Compras
             this.TablaCabecera[0].trc_fecha = this.dtpFregistro.Value;
             this.TablaCabecera[0].trc_femision = this.dtpFemision.Value;
             // An unchecked due-date picker stores null rather than the picker's current value.
-            bool bChecked = this.dtpFvencimiento.Checked;
-            if (bChecked)
+            if (this.dtpFvencimiento.Checked)
             {
                 this.TablaCabecera[0].trc_fvencimiento = new DateTime?(this.dtpFvencimiento.Value);
             }
@@ -116,8 +115,7 @@ namespace Presentacion.Compras
             this.TablaCabecera[0].trc_nombre_concepto = this.txtNombreConcepto.Text;
             // The gloss text is saved only while its box is enabled. That state follows the
             // selected gloss's "digitar" setting, applied in cbGlosa_SelectedIndexChanged.
-            bool enabled = this.txtGlosa.Enabled;
-            if (enabled)
+            if (this.txtGlosa.Enabled)
             {
                 this.TablaCabecera[0].trc_glosa = this.txtGlosa.Text;
             }
