@@ -110,19 +110,19 @@ namespace Presentacion.Almacen
             List<Clases.clsColumnsGrilla> clsColumnsGrilla = new List<Clases.clsColumnsGrilla>();
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("tven_codigo", "Codigo", 166, true, true, "TEXT", 3, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("tven_descripcion", "Descripción", 500, true, true, "TEXT", 70));
-            HLP_GENERALI xx = new HLP_GENERALI
+            HLP_GENERALI Ayuda = new HLP_GENERALI
             {
                 pChTitulo = "Tipo de Registro de Movimiento Almacen",
                 vClsColumnsGrilla = clsColumnsGrilla,
                 vLisEntidades = CapaLogicaNegocio.LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, null).Cast<object>().ToList()
             };
-            xx.ShowDialog();
+            Ayuda.ShowDialog();
             // A blank return means no row was chosen, and the box is left unchanged. Otherwise the
             // row comes back pipe-separated, and field 0 is the code column.
-            if (xx.pChRetorno.Trim() != "")
+            if (Ayuda.pChRetorno.Trim() != "")
             {
                 string[] SpliString;
-                SpliString = xx.pChRetorno.Split('|');
+                SpliString = Ayuda.pChRetorno.Split('|');
                 Txtinc_tipo_Filtro.EditValue = SpliString[0];
                 Validattipo_ralmacen_inc_tipo_Filtro();
             }
@@ -133,17 +133,17 @@ namespace Presentacion.Almacen
             List<Clases.clsColumnsGrilla> clsColumnsGrilla = new List<Clases.clsColumnsGrilla>();
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("c_tipo_movimiento", "Codigo", 166, true, true, "TEXT", 1, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("t_tipo_movimiento", "Nombre", 500, true, true, "TEXT", 50));
-            HLP_GENERALI xx = new HLP_GENERALI
+            HLP_GENERALI Ayuda = new HLP_GENERALI
             {
                 pChTitulo = "Tipo de Movimiento de Almacén",
                 vClsColumnsGrilla = clsColumnsGrilla,
                 vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(null).Cast<object>().ToList()
             };
-            xx.ShowDialog();
-            if (xx.pChRetorno.Trim() != "")
+            Ayuda.ShowDialog();
+            if (Ayuda.pChRetorno.Trim() != "")
             {
                 string[] SpliString;
-                SpliString = xx.pChRetorno.Split('|');
+                SpliString = Ayuda.pChRetorno.Split('|');
                 Txtinc_tipo_movimiento_Filtro.EditValue = SpliString[0];
                 Validattipo_movimiento_almacen_inc_tipo_movimiento_Filtro();
             }
@@ -157,17 +157,17 @@ namespace Presentacion.Almacen
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("mal_id", "Id", 0, true, true, "TEXT", 10, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("mal_codigo", "Código", 166, true, true, "TEXT", 3, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("mal_nombre", "Descripción", 500, true, true, "TEXT", 50));
-            HLP_GENERALI xx = new HLP_GENERALI
+            HLP_GENERALI Ayuda = new HLP_GENERALI
             {
                 pChTitulo = "Ayuda de Conceptos de Almacen",
                 vClsColumnsGrilla = clsColumnsGrilla,
                 vLisEntidades = CapaLogicaNegocio.LN_tmotivos_almacen.getListartmotivos_almacen().Cast<object>().ToList()
             };
-            xx.ShowDialog();
-            if (xx.pChRetorno.Trim() != "")
+            Ayuda.ShowDialog();
+            if (Ayuda.pChRetorno.Trim() != "")
             {
                 string[] SpliString;
-                SpliString = xx.pChRetorno.Split('|');
+                SpliString = Ayuda.pChRetorno.Split('|');
                 // Field 0 of the returned row is the hidden mal_id column. The concept code shown
                 // to the user is field 1, which is stored as an integer.
                 Txtinc_idconcepto_Filtro.EditValue = Convert.ToInt32(SpliString[1]);
@@ -401,17 +401,17 @@ namespace Presentacion.Almacen
             List<Clases.clsColumnsGrilla> clsColumnsGrilla = new List<Clases.clsColumnsGrilla>();
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("tven_codigo", "Codigo", 166, true, true, "TEXT", 3, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("tven_descripcion", "Descripción", 500, true, true, "TEXT", 70));
-            HLP_GENERALI xx = new HLP_GENERALI
+            HLP_GENERALI Ayuda = new HLP_GENERALI
             {
                 pChTitulo = "Tipo de Registro de Movimiento Almacen",
                 vClsColumnsGrilla = clsColumnsGrilla,
                 vLisEntidades = CapaLogicaNegocio.LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, null).Cast<object>().ToList()
             };
-            xx.ShowDialog();
-            if (xx.pChRetorno.Trim() != "")
+            Ayuda.ShowDialog();
+            if (Ayuda.pChRetorno.Trim() != "")
             {
                 string[] SpliString;
-                SpliString = xx.pChRetorno.Split('|');
+                SpliString = Ayuda.pChRetorno.Split('|');
                 Txtinc_tipo.EditValue = SpliString[0];
                 Validattipo_ralmacen_inc_tipo();
             }
@@ -426,17 +426,17 @@ namespace Presentacion.Almacen
             List<Clases.clsColumnsGrilla> clsColumnsGrilla = new List<Clases.clsColumnsGrilla>();
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("c_tipo_movimiento", "Codigo", 166, true, true, "TEXT", 1, 0, "CENTRO", "", "", false));
             clsColumnsGrilla.Add(new Clases.clsColumnsGrilla("t_tipo_movimiento", "Nombre", 500, true, true, "TEXT", 50));
-            HLP_GENERALI xx = new HLP_GENERALI
+            HLP_GENERALI Ayuda = new HLP_GENERALI
             {
                 pChTitulo = "Tipo de Movimiento de Almacén",
                 vClsColumnsGrilla = clsColumnsGrilla,
                 vLisEntidades = CapaLogicaNegocio.LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(null).Cast<object>().ToList()
             };
-            xx.ShowDialog();
-            if (xx.pChRetorno.Trim() != "")
+            Ayuda.ShowDialog();
+            if (Ayuda.pChRetorno.Trim() != "")
             {
                 string[] SpliString;
-                SpliString = xx.pChRetorno.Split('|');
+                SpliString = Ayuda.pChRetorno.Split('|');
                 Txtinc_tipo_movimiento.EditValue = SpliString[0];
                 Validattipo_movimiento_almacen_inc_tipo_movimiento();
             }
