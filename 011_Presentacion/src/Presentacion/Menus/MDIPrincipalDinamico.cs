@@ -942,14 +942,14 @@ namespace Presentacion.Menus
                             if (lCOMAND != null) {
                                 DevExpress.XtraBars.BarButtonItem[] arrButton = new DevExpress.XtraBars.BarButtonItem[lCOMAND.ToList().Count()];
 
-                                foreach (var bb in lCOMAND)
+                                foreach (var comando in lCOMAND)
                                 {
                                     iButtonItem = new DevExpress.XtraBars.BarButtonItem();
 
-                                    iButtonItem.Caption = bb.t_opcion;
-                                    iButtonItem.Name = bb.n_opcion;
-                                    iButtonItem.Tag = (bb.t_clase ?? "") + "." + (bb.t_formulario ?? "");
-                                    iButtonItem.ImageOptions.Image = bb.imagen;
+                                    iButtonItem.Caption = comando.t_opcion;
+                                    iButtonItem.Name = comando.n_opcion;
+                                    iButtonItem.Tag = (comando.t_clase ?? "") + "." + (comando.t_formulario ?? "");
+                                    iButtonItem.ImageOptions.Image = comando.imagen;
 
                                     iButtonItem.LargeWidth = 90;
                                     iButtonItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
@@ -957,7 +957,7 @@ namespace Presentacion.Menus
 
                                     // linea_division is cast straight to bool. When it is true, a
                                     // separator is drawn before the button.
-                                    if (bb.linea_division)
+                                    if (comando.linea_division)
                                         grupo.ItemLinks.Add(iButtonItem, true);
                                     else
                                         grupo.ItemLinks.Add(iButtonItem);
