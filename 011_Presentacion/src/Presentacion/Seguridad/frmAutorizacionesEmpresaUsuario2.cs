@@ -330,12 +330,12 @@ namespace Presentacion.Seguridad
 
             // Null grant or company fields are mapped to empty strings or false, so the grouping
             // and the empty checks below never see null.
-            var ee = vLisItemSelect.Select(View => new { id_user = View.COS.user_id, t_user = View.COS.user_nom, id_empresa = View.PLF == null ? "" : View.PLF.autorizacion_origen == null ? "" : View.PLF.autorizacion_origen, estado = View.PLF == null ? false : Convert.ToBoolean(View.PLF.estado), t_empresa = View.CLF == null ? "" : View.CLF.Emp_razonsocial == null ? "" : View.CLF.Emp_razonsocial }).ToList() ;
-            if (ee != null)
+            var lLisUsuariosEmpresas = vLisItemSelect.Select(View => new { id_user = View.COS.user_id, t_user = View.COS.user_nom, id_empresa = View.PLF == null ? "" : View.PLF.autorizacion_origen == null ? "" : View.PLF.autorizacion_origen, estado = View.PLF == null ? false : Convert.ToBoolean(View.PLF.estado), t_empresa = View.CLF == null ? "" : View.CLF.Emp_razonsocial == null ? "" : View.CLF.Emp_razonsocial }).ToList() ;
+            if (lLisUsuariosEmpresas != null)
             {
-                if (ee.ToList().Count > 0)
+                if (lLisUsuariosEmpresas.ToList().Count > 0)
                 {
-                    var lLisMenu00 = ee.Select(View => new { View.id_user, View.t_user }).GroupBy(MyGroup => new { MyGroup.id_user, MyGroup.t_user }).Select(MyGroup => new { MyGroup.Key.id_user, MyGroup.Key.t_user }).ToList();
+                    var lLisMenu00 = lLisUsuariosEmpresas.Select(View => new { View.id_user, View.t_user }).GroupBy(MyGroup => new { MyGroup.id_user, MyGroup.t_user }).Select(MyGroup => new { MyGroup.Key.id_user, MyGroup.Key.t_user }).ToList();
 
 
                     foreach (var varloop00 in lLisMenu00)
@@ -349,7 +349,7 @@ namespace Presentacion.Seguridad
                             pTlnNode = LisEmpresaUsuario.Nodes.Add(new Object[] { varloop00.t_user.ToString(), varloop00.id_user, 0,true });
                         // Grouping on every field removes exact duplicate rows produced by the
                         // joins, so each company shows once per user.
-                        var lLisMenu01 = ee.Where(LE => LE.id_user.ToString().Trim() == varloop00.id_user.ToString().Trim()).Select(View => new { View.id_empresa, View.id_user, View.t_empresa, View.t_user, View.estado }).GroupBy(MyGroup => new { MyGroup.id_empresa, MyGroup.id_user, MyGroup.t_empresa, MyGroup.t_user, MyGroup.estado }).Select(MyGroup => new { MyGroup.Key.id_empresa, MyGroup.Key.id_user, MyGroup.Key.estado, MyGroup.Key.t_empresa, MyGroup.Key.t_user }).ToList();
+                        var lLisMenu01 = lLisUsuariosEmpresas.Where(LE => LE.id_user.ToString().Trim() == varloop00.id_user.ToString().Trim()).Select(View => new { View.id_empresa, View.id_user, View.t_empresa, View.t_user, View.estado }).GroupBy(MyGroup => new { MyGroup.id_empresa, MyGroup.id_user, MyGroup.t_empresa, MyGroup.t_user, MyGroup.estado }).Select(MyGroup => new { MyGroup.Key.id_empresa, MyGroup.Key.id_user, MyGroup.Key.estado, MyGroup.Key.t_empresa, MyGroup.Key.t_user }).ToList();
                         
                         pTlnNode.ImageIndex = 0;
                         pTlnNode.StateImageIndex = 0;
@@ -382,9 +382,9 @@ namespace Presentacion.Seguridad
             LisEmpresa.OptionsFind.ShowCloseButton = false;
             vLis3 = vLogi.USP_TEMPRESAS_CONSULTA("", "", "", "", 0, 0, "", GlobalesVariables._estadoempresaactivo);
 
-            var ee = vLis3.Select(View => new { id_empresa = View.Emp_codigo, View.Emp_codigo, View.Emp_razonsocial }).GroupBy(MyGroup => new { MyGroup.id_empresa, MyGroup.Emp_codigo, MyGroup.Emp_razonsocial }).Select(MyGroup => new { MyGroup.Key.id_empresa, MyGroup.Key.Emp_codigo, MyGroup.Key.Emp_razonsocial }).ToList();
+            var lLisEmpresas = vLis3.Select(View => new { id_empresa = View.Emp_codigo, View.Emp_codigo, View.Emp_razonsocial }).GroupBy(MyGroup => new { MyGroup.id_empresa, MyGroup.Emp_codigo, MyGroup.Emp_razonsocial }).Select(MyGroup => new { MyGroup.Key.id_empresa, MyGroup.Key.Emp_codigo, MyGroup.Key.Emp_razonsocial }).ToList();
 
-            foreach (var varloop01 in ee)
+            foreach (var varloop01 in lLisEmpresas)
             {
                 DevExpress.XtraTreeList.Nodes.TreeListNode pTlnNode = new DevExpress.XtraTreeList.Nodes.TreeListNode();
                 pTlnNode = LisEmpresa.Nodes.Add(new Object[] { varloop01.Emp_razonsocial, varloop01.Emp_codigo,varloop01.id_empresa });
