@@ -440,9 +440,7 @@ namespace Presentacion.Compras
                                     {
                                         jpuedeborrar = false;
                                         string dts = string.Empty;
-                                        int j = 0;
-                                        int num = dtDatos.Rows.Count - 1;
-                                        for (int i = j; i <= num; i++)
+                                        for (int i = 0; i <= dtDatos.Rows.Count - 1; i++)
                                         {
                                             dts = dts + dtDatos.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                                             // The loop stops after the row at index 16, so at most
