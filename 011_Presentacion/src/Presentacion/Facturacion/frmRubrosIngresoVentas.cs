@@ -68,10 +68,10 @@ namespace Presentacion.Facturacion
         }
         public void U_CargaDatos()
         {
-            string a = string.Empty;
+            string lpnomlike = string.Empty;
             string b = string.Empty;
-            string c = string.Empty;
-            string d = string.Empty;
+            string lpcodigo = string.Empty;
+            string lpcodigoactual = string.Empty;
             try
             {
                 // With no current row this throws and nGuardaFila becomes -1. The Rows[-1] lookup
@@ -83,11 +83,11 @@ namespace Presentacion.Facturacion
                 nGuardaFila = -1;
             }
             if (dgvRegistros.CurrentRow != null)
-                d = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tvrb_codigo"].Value);
+                lpcodigoactual = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tvrb_codigo"].Value);
             if (!string.IsNullOrEmpty(txtfiltronombre.Text) && txtfiltronombre.Enabled)
-                a = txtfiltronombre.Text;
+                lpnomlike = txtfiltronombre.Text;
             IsHayError = false;
-            lstTventasrubrosingreso = ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(GlobalesVariables.company, c, a, 1);
+            lstTventasrubrosingreso = ocapa.USP_TVENTASRUBROSINGRESO_CONSULTA(GlobalesVariables.company, lpcodigo, lpnomlike, 1);
             dgvRegistros.AutoGenerateColumns = false;
             lbltotalregistros.Text = GlobalesVariables._mensajessinregistros;
             if (ocapa.SqlError.Length == 0)
@@ -178,14 +178,14 @@ namespace Presentacion.Facturacion
         }
         private void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            var a = false;
+            var IsCancelaEdicion = false;
             // True skips the prompt; u_Grabar passes true after a successful save. The prompt
             // defaults to No.
             if (IsNoPideConfirmacion)
-                a = true;
+                IsCancelaEdicion = true;
             else
-                a = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-            if (a)
+                IsCancelaEdicion = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+            if (IsCancelaEdicion)
             {
                 // u_n_opsel must be back to zero before the tab switch below, otherwise
                 // TabControl1_SelectedIndexChanged treats the form as still editing and forces the
