@@ -69,7 +69,6 @@ namespace Presentacion.Facturacion
         public void U_CargaDatos()
         {
             string lpnomlike = string.Empty;
-            string b = string.Empty;
             string lpcodigo = string.Empty;
             string lpcodigoactual = string.Empty;
             try
