@@ -1352,13 +1352,13 @@ namespace Presentacion.Percepciones
         /// </summary>
         private void u_ValidaTipoDocumento(string lpCodigoDirecto)
         {
-            string c =string.Empty ;
+            string lStrCodigo =string.Empty ;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value != DBNull.Value)
-              c = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value.ToString();
+              lStrCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value.ToString();
             string codItm = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_nro_itm"].Value.ToString();
             // When both the cell and the direct code are empty, the line's code and description
             // are cleared instead of searched.
-            if (c.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
+            if (lStrCodigo.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
             {
                 for (int i = 0; i < TablaDetalle.Count; i++)
                 {
@@ -1392,7 +1392,7 @@ namespace Presentacion.Percepciones
                     }
                 }
 
-                result = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, c, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos,GlobalesVariables._numerocero, string.Empty);
+                result = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, lStrCodigo, string.Empty, string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos,GlobalesVariables._numerocero, string.Empty);
                 if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero)
                 {
                      // On a query error the previous value is put back so the line keeps a
@@ -1418,13 +1418,13 @@ namespace Presentacion.Percepciones
                 {
                     if (result.Count > GlobalesVariables._numerouno)
                     {
-                        string xCodSubArt = c;
+                        string xCodSubArt = lStrCodigo;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value = j_dgvRegistros_tdoc;
                         u_AyudaTipoDocumento(xCodSubArt, string.Empty);
                         return;
                     }
 
-                    result = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty,c, GlobalesVariables._numerocero,GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero,string.Empty);
+                    result = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty,lStrCodigo, GlobalesVariables._numerocero,GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero,string.Empty);
                     if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero)
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value = j_dgvRegistros_tdoc;
                     else
@@ -1443,8 +1443,8 @@ namespace Presentacion.Percepciones
                         }
                         else
                         {
-                            if (result.Count == GlobalesVariables._numerocero) c = string.Empty;
-                            string xCodSubArt = c;
+                            if (result.Count == GlobalesVariables._numerocero) lStrCodigo = string.Empty;
+                            string xCodSubArt = lStrCodigo;
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_tdoc"].Value = j_dgvRegistros_tdoc;
                             u_AyudaTipoDocumento(string.Empty, xCodSubArt);
                         }
@@ -1490,12 +1490,12 @@ namespace Presentacion.Percepciones
         /// </summary>
         private void u_ValidaDetCtaCte(string lpCodigoDirecto)
         {
-            string c = string.Empty;
+            string lStrCodigo = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value != DBNull.Value)
-                c = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value.ToString();
+                lStrCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value.ToString();
 
             string codItm = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_nro_itm"].Value.ToString();
-            if (c.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
+            if (lStrCodigo.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
             {
                 for (int i = 0; i < TablaDetalle.Count; i++)
                 {
@@ -1532,7 +1532,7 @@ namespace Presentacion.Percepciones
                         return;
                     }
                 }
-                result = oCapaGeneral.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, GlobalesVariables._numerocero, string.Empty, c, string.Empty);
+                result = oCapaGeneral.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, GlobalesVariables._numerocero, string.Empty, lStrCodigo, string.Empty);
                 if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value = j_dgvRegistros_c_ctacte;
@@ -1557,13 +1557,13 @@ namespace Presentacion.Percepciones
                 {
                     if (result.Count > GlobalesVariables._numerouno)
                     {
-                        string xCodSubArt = c;
+                        string xCodSubArt = lStrCodigo;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value = j_dgvRegistros_c_ctacte;
                         u_AyudaEntidad(xCodSubArt, string.Empty);
                         return;
                     }
 
-                    result = oCapaGeneral.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, c, string.Empty, string.Empty, GlobalesVariables._numerocero,
+                    result = oCapaGeneral.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, lStrCodigo, string.Empty, string.Empty, GlobalesVariables._numerocero,
                         string.Empty, string.Empty, string.Empty);
                     if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value = j_dgvRegistros_c_ctacte;
                     else
@@ -1583,8 +1583,8 @@ namespace Presentacion.Percepciones
                         }
                         else
                         {
-                            if (result.Count == GlobalesVariables._numerocero) c = string.Empty;
-                            string xCodSubArt = c;
+                            if (result.Count == GlobalesVariables._numerocero) lStrCodigo = string.Empty;
+                            string xCodSubArt = lStrCodigo;
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_ctacte"].Value = j_dgvRegistros_c_ctacte;
                             u_AyudaEntidad(string.Empty, xCodSubArt);
                         }
@@ -1623,13 +1623,13 @@ namespace Presentacion.Percepciones
         /// </summary>
         private void u_ValidaMoneda(string lpCodigoDirecto)
         {
-            string c = string.Empty;
+            string lStrCodigo = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value != DBNull.Value)
-                c = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value.ToString();
+                lStrCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value.ToString();
 
 
             string codItm = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_nro_itm"].Value.ToString();
-            if (c.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
+            if (lStrCodigo.Trim().Length == GlobalesVariables._numerocero && lpCodigoDirecto.Trim().Length == GlobalesVariables._numerocero)
             {
                 for (int i = GlobalesVariables._numerocero; i < TablaDetalle.Count; i++)
                 {
@@ -1663,7 +1663,7 @@ namespace Presentacion.Percepciones
                         return;
                     }
                 }
-                result = oCapaGeneral.USP_TMONEDAS_CONSULTA(c, GlobalesVariables._numerocero, GlobalesVariables._numerocero, string.Empty);
+                result = oCapaGeneral.USP_TMONEDAS_CONSULTA(lStrCodigo, GlobalesVariables._numerocero, GlobalesVariables._numerocero, string.Empty);
                 if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value = j_dgvRegistros_t_moneda_sigla;
@@ -1687,13 +1687,13 @@ namespace Presentacion.Percepciones
                 {
                     if (result.Count > GlobalesVariables._numerouno)
                     {
-						string xCodSubArt = c;
+						string xCodSubArt = lStrCodigo;
 						dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value = j_dgvRegistros_t_moneda_sigla;
 						u_AyudaMonedas(xCodSubArt, string.Empty);
 						return;
                     }
 
-                    result = oCapaGeneral.USP_TMONEDAS_CONSULTA(string.Empty, GlobalesVariables._numerocero, GlobalesVariables._numerocero, c);
+                    result = oCapaGeneral.USP_TMONEDAS_CONSULTA(string.Empty, GlobalesVariables._numerocero, GlobalesVariables._numerocero, lStrCodigo);
                     if (oCapaGeneral.SqlError.Length > GlobalesVariables._numerocero)
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value = j_dgvRegistros_t_moneda_sigla;
                     else
@@ -1712,8 +1712,8 @@ namespace Presentacion.Percepciones
                         }
                         else
                         {
-                            if (result.Count == GlobalesVariables._numerocero) c = string.Empty;
-                            string xCodSubArt = c;
+                            if (result.Count == GlobalesVariables._numerocero) lStrCodigo = string.Empty;
+                            string xCodSubArt = lStrCodigo;
                             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_moneda_sigla"].Value = j_dgvRegistros_t_moneda_sigla;
                             u_AyudaMonedas(string.Empty, xCodSubArt);
                         }
