@@ -163,8 +163,8 @@ namespace Presentacion.Compras
 		{
 			bool _lpRetorno = false;
 
-			string y1 = string.Empty;
-			string y2 = string.Empty;
+			string fechaini = string.Empty;
+			string fechafin = string.Empty;
 
 			string i_def1 = string.Empty;
 			string i_def2 = string.Empty;
@@ -189,8 +189,8 @@ namespace Presentacion.Compras
 
 
 
-			y1 = global::Clases.Rutinas.Dtos(dtpDesde.Value);
-			y2 = global::Clases.Rutinas.Dtos(dtpHasta.Value);
+			fechaini = global::Clases.Rutinas.Dtos(dtpDesde.Value);
+			fechafin = global::Clases.Rutinas.Dtos(dtpHasta.Value);
 
 			// The document type and supplier filters count only while their box is enabled (check
 			// box ticked) and holds non-blank text. Otherwise an empty string is passed.
@@ -221,7 +221,7 @@ namespace Presentacion.Compras
 
 
 
-			dtreporteDatos = ocapa.USP_REPORTE_COMPRAS_PROVEEDOR_RESUMEN(GlobalesVariables.company, y1, y2,idctacte,tipodoc, moneda,
+			dtreporteDatos = ocapa.USP_REPORTE_COMPRAS_PROVEEDOR_RESUMEN(GlobalesVariables.company, fechaini, fechafin,idctacte,tipodoc, moneda,
 			cbRangos.SelectedIndex, _ri, _rf,_pos1);
 
 
