@@ -118,7 +118,7 @@ namespace Presentacion.Seguridad
 
         public void U_CargaDatos()
         {
-            string x = string.Empty;
+            string codigoActual = string.Empty;
 
 
             try
@@ -139,7 +139,7 @@ namespace Presentacion.Seguridad
             {
                 // ReSharper disable once PossibleNullReferenceException
                 // ReSharper disable once PossibleNullReferenceException
-                x = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dom_id"].Value);
+                codigoActual = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dom_id"].Value);
             }
 
             if (!string.IsNullOrEmpty(txtfiltronombre.Text)) pInformacion = txtfiltronombre.Text;
@@ -312,16 +312,16 @@ namespace Presentacion.Seguridad
                 // The next code is fetched first but written to txtCodigo only after
                 // u_PintaRegistros, because painting fills txtCodigo from whatever record it
                 // finds.
-                string x = ocapa.USP_MAXIMO_CODIGO_TSEGURIDAD_DOMINIOS();
+                string codigoNuevo = ocapa.USP_MAXIMO_CODIGO_TSEGURIDAD_DOMINIOS();
                 tRegistros.BlanquearCampo();
                 chkActivo.Checked = true;
                 // The mode is set before painting so u_PintaRegistros uses the given code instead
                 // of the grid row. If no loaded record has that code, a blank record is shown.
                 u_n_opsel = GlobalesVariables._mantenimientoadicion;
-                u_PintaRegistros(x);
+                u_PintaRegistros(codigoNuevo);
                 U_RefrescaControles();
                 tbctabcontrol.SelectedTab = tabcpaginadatos;
-                this.txtCodigo.Text = x;
+                this.txtCodigo.Text = codigoNuevo;
                 txtNombres.Focus();
             }
 

@@ -840,7 +840,7 @@ namespace Presentacion.Seguridad
         public void getDatosPrincipales()
         {
             int iIntRowfocus = 0;
-            List<ENT_TMENUS> x = null;
+            List<ENT_TMENUS> lLisMenus = null;
             if (this.Visible)
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -851,7 +851,7 @@ namespace Presentacion.Seguridad
             }
             if (this.Visible) this.Cursor = Cursors.WaitCursor;
 
-            x = LN_TMENUS.getListarTMENUS(null, null, null);
+            lLisMenus = LN_TMENUS.getListarTMENUS(null, null, null);
 
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding. If the list comes back null, the grid is left
@@ -861,9 +861,9 @@ namespace Presentacion.Seguridad
             // is set back to true at the end.
             iBolCambiaEstatus = false;
 
-            if (x != null)
+            if (lLisMenus != null)
             {
-                iBscTMENUS_Cab.DataSource = x;
+                iBscTMENUS_Cab.DataSource = lLisMenus;
                 AcxControl.DataSource = iBscTMENUS_Cab;
             }
 
@@ -899,10 +899,10 @@ namespace Presentacion.Seguridad
                     // empty box gives 0, which becomes -99. Only a typed, non-zero Id is looked up
                     // as it stands.
                     iIntIdMenu = (iIntIdMenu == 0 || !iIntIdMenu.HasValue) ? -99 : iIntIdMenu;
-                    List<ENT_TMENUS> x = LN_TMENUS.getListarTMENUS(iIntIdMenu, null, null);
+                    List<ENT_TMENUS> lLisMenus = LN_TMENUS.getListarTMENUS(iIntIdMenu, null, null);
                     // If the lookup returns any rows, saving stops with the duplicate-key message.
                     // In that case setGrabarDatos is never reached.
-                    if (x.ToList().Count() > 0)
+                    if (lLisMenus.ToList().Count() > 0)
                     {
                         iStrError = iConvertir.aString("Clave de Registro especificada ya existe", false);
                     }
