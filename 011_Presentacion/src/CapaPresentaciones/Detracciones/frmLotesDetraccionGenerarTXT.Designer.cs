@@ -7,8 +7,7 @@ namespace CapaPresentaciones.Detracciones
         {
             try
             {
-                bool flag = disposing && this.components != null;
-                if (flag)
+                if (disposing && this.components != null)
                 {
                     this.components.Dispose();
                 }

@@ -30,18 +30,15 @@ namespace CapaPresentaciones.Detracciones
             // Enter in the batch-number box loads that batch instead of moving focus. Elsewhere
             // Enter is turned into a Tab so the form can be filled from the keyboard, except when
             // Generar or Salir has focus, where Enter still reaches the button.
-            bool flag = keyData == Keys.Return;
-            if (flag)
+            if (keyData == Keys.Return)
             {
-                bool flag2 = this.txtNumero.Focused;
-                if (flag2)
+                if (this.txtNumero.Focused)
                 {
                     this.procesanumero();
                 }
                 else
                 {
-                    bool flag3 = !this.btnImprimir.Focused & !this.btnSalir.Focused & !this.btnSalir.Focused;
-                    if (flag3)
+                    if (!this.btnImprimir.Focused & !this.btnSalir.Focused & !this.btnSalir.Focused)
                     {
                         SendKeys.Send("\t");
                         return true;
@@ -56,8 +53,7 @@ namespace CapaPresentaciones.Detracciones
             // Activated fires every time the form regains focus, so the setup below runs only on
             // the first activation and sw_load is cleared at the end to keep later activations
             // from resetting what the user has loaded.
-            bool flag = this.sw_load;
-            if (flag)
+            if (this.sw_load)
             {
                 this.txtcarpeta.Text = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 this.txtPeriodo.Text = GlobalesVariables.Periodo;
@@ -90,8 +86,7 @@ namespace CapaPresentaciones.Detracciones
         private void CargaDatos()
         {
             string str = "..";
-            bool flag = this.txtNumero.Text.Trim().Length > 0;
-            if (flag)
+            if (this.txtNumero.Text.Trim().Length > 0)
             {
                 str = this.txtNumero.Text;
             }
@@ -101,8 +96,7 @@ namespace CapaPresentaciones.Detracciones
             this.DetFacturacion = this.ocapa.USP_TDETRACCIONES_DET_CONSULTA(string.Empty, GlobalesVariables.company, this.txtPeriodo.Text + str);
             // Only the first header row is read. With no rows, the screen is cleared instead of
             // keeping the previous batch's values.
-            bool flag2 = this.CabFacturacion.Rows.Count > 0;
-            if (flag2)
+            if (this.CabFacturacion.Rows.Count > 0)
             {
                 this.txtTotal.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, this.CabFacturacion.Rows[0]["importe_mn"]);
                 this.dtpFecha.Value = this.iConvertir.aFecha(this.CabFacturacion.Rows[0]["fecha_det"]);
@@ -128,15 +122,13 @@ namespace CapaPresentaciones.Detracciones
             // today.
             this.dtpFecha.Value = Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Rutinas.u_DevuelveMesCalendario(GlobalesVariables._MesTrabajo)), 1);
             this.txtTotal.Text = string.Empty;
-            bool flag = Inicializar;
-            if (flag)
+            if (Inicializar)
             {
                 this.cbClaseCambio.SelectedValue = "C";
             }
             // Detail rows are removed and AcceptChanges is called so the emptied table carries no
             // pending deleted rows into a later load.
-            bool flag2 = !Rutinas.EofTable(this.DetFacturacion);
-            if (flag2)
+            if (!Rutinas.EofTable(this.DetFacturacion))
             {
                 this.DetFacturacion.Clear();
                 this.DetFacturacion.AcceptChanges();
@@ -147,11 +139,9 @@ namespace CapaPresentaciones.Detracciones
         {
             string str = "";
             string str2 = "";
-            bool flag = this.CabFacturacion != null;
-            if (flag)
+            if (this.CabFacturacion != null)
             {
-                bool flag2 = this.CabFacturacion.Rows.Count > 0;
-                if (flag2)
+                if (this.CabFacturacion.Rows.Count > 0)
                 {
                     str = this.iConvertir.aString(this.CabFacturacion.Rows[0]["lote_det"], false);
                 }
@@ -174,8 +164,7 @@ namespace CapaPresentaciones.Detracciones
             this.CargaDatos();
             this.refrescacontroles();
             // When no batch matches, the fields are reset with the default class "C".
-            bool flag = this.CabFacturacion.Rows.Count == 0;
-            if (flag)
+            if (this.CabFacturacion.Rows.Count == 0)
             {
                 this.refrescacontroles();
                 this.blanquear(true);
@@ -203,8 +192,7 @@ namespace CapaPresentaciones.Detracciones
             folderBrowserDialog.Description = "Seleccionar Carpeta";
             folderBrowserDialog.ShowNewFolderButton = false;
             DialogResult dialogResult = folderBrowserDialog.ShowDialog();
-            bool flag = dialogResult == DialogResult.OK;
-            if (flag)
+            if (dialogResult == DialogResult.OK)
             {
                 this.txtcarpeta.Text = folderBrowserDialog.SelectedPath;
             }
@@ -231,8 +219,7 @@ namespace CapaPresentaciones.Detracciones
         {
             // u_Validar also rebuilds tmptabla from the database, so the file is always written
             // from fresh data and never from an earlier query.
-            bool flag = this.u_Validar();
-            if (flag)
+            if (this.u_Validar())
             {
                 string nombrearchivo = Rutinas.Addbs(this.txtcarpeta.Text) + this.txtnomfile.Text;
                 Rutinas.u_GeneraTxtDetraccionesAdquirenteInternet(nombrearchivo, this.tmptabla);
@@ -246,9 +233,8 @@ namespace CapaPresentaciones.Detracciones
         /// </summary>
         public bool u_Validar()
         {
-            bool flag = this.txtNumero.Text.Trim().Length == 0;
             bool result;
-            if (flag)
+            if (this.txtNumero.Text.Trim().Length == 0)
             {
                 this.iUT_Telerik.setRadMensaje("Ingrese N° Lote", "A", this.Text, this);
                 this.txtNumero.Focus();
@@ -257,8 +243,7 @@ namespace CapaPresentaciones.Detracciones
             else
             {
                 this.procesanumero();
-                bool flag2 = Rutinas.EofTable(this.CabFacturacion);
-                if (flag2)
+                if (Rutinas.EofTable(this.CabFacturacion))
                 {
                     this.iUT_Telerik.setRadMensaje("No hay información de lote ingresa " + this.txtPeriodo.Text + "-" + this.txtNumero.Text, "A", this.Text, this);
                     this.txtNumero.Focus();
@@ -266,8 +251,7 @@ namespace CapaPresentaciones.Detracciones
                 }
                 else
                 {
-                    bool flag3 = this.txtcarpeta.Text.Trim().Length == 0;
-                    if (flag3)
+                    if (this.txtcarpeta.Text.Trim().Length == 0)
                     {
                         this.iUT_Telerik.setRadMensaje("Seleccione Carpeta", "A", this.Text, this);
                         this.btnseldir.Focus();
@@ -281,16 +265,14 @@ namespace CapaPresentaciones.Detracciones
                         this.tmptabla = this.ocapa.USP_GENERA_TXT_MASIVO_DETRACCIONES(GlobalesVariables.company, this.txtPeriodo.Text + this.txtNumero.Text);
                         // The error is read from the SqlError text of the business object rather
                         // than from an exception, so it is checked before the row count is used.
-                        bool flag4 = this.ocapa.SqlError.Length > 0;
-                        if (flag4)
+                        if (this.ocapa.SqlError.Length > 0)
                         {
                             UT_Alertas.Show("Error al Generar Datos Para Archivo TXT " + this.ocapa.SqlError, this.Text);
                             result = false;
                         }
                         else
                         {
-                            bool flag5 = this.tmptabla.Rows.Count == 0;
-                            if (flag5)
+                            if (this.tmptabla.Rows.Count == 0)
                             {
                                 this.iUT_Telerik.setRadMensaje("No Hay Información.. Verifique Datos", "A", this.Text, this);
                                 result = false;
@@ -308,8 +290,7 @@ namespace CapaPresentaciones.Detracciones
 
         private void btnExcel_Click(object sender, EventArgs e)
         {
-            bool flag = this.u_Validar();
-            if (flag)
+            if (this.u_Validar())
             {
                 Rutinas.CopyToExcel(this.tmptabla, this.Text, string.Empty, null, string.Empty);
             }
@@ -332,8 +313,7 @@ namespace CapaPresentaciones.Detracciones
         {
             // A blank number from the lookup dialog is ignored, and the current period and batch
             // stay as they were.
-            bool flag = correlativo_lote.Trim().Length > 0;
-            if (flag)
+            if (correlativo_lote.Trim().Length > 0)
             {
                 this.txtPeriodo.Text = periodo_lote;
                 this.txtNumero.Text = correlativo_lote;
@@ -350,8 +330,7 @@ namespace CapaPresentaciones.Detracciones
 
         private void Mnu_Confirmar_Click(object sender, EventArgs e)
         {
-            bool flag = this.u_Validar();
-            if (flag)
+            if (this.u_Validar())
             {
                 Rutinas.CopyToExcel(this.tmptabla, this.Text, string.Empty, null, string.Empty);
             }
@@ -359,8 +338,7 @@ namespace CapaPresentaciones.Detracciones
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            bool flag = this.u_Validar();
-            if (flag)
+            if (this.u_Validar())
             {
                 string nombrearchivo = Rutinas.Addbs(this.txtcarpeta.Text) + this.txtnomfile.Text;
                 Rutinas.u_GeneraTxtDetraccionesAdquirenteInternet(nombrearchivo, this.tmptabla);
