@@ -743,14 +743,14 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private void getDatosDetalles()
     {
-        int num = 0;
+        int Fila = 0;
         // With no row focused the form is cleared instead of loaded.
         if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
         {
             setDatosInicializa();
             return;
         }
-        num = AcxControl_.FocusedRowHandle;
+        Fila = AcxControl_.FocusedRowHandle;
         Cursor = Cursors.WaitCursor;
         iBolCambiaEstatus = false;
         if (base.Visible)
@@ -782,7 +782,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         iBolCambiaEstatus = true;
         Cursor = Cursors.Default;
-        num = 0;
+        Fila = 0;
         if (base.Visible)
         {
             Cursor = Cursors.Default;
@@ -838,7 +838,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void OpcionModificar()
     {
-        int num = 0;
+        int Fila = 0;
         if (vBolRestriccionEditar || vBolRestriccionSoloVista)
         {
             iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E");
@@ -849,7 +849,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         else
         {
-            num = AcxControl_.FocusedRowHandle;
+            Fila = AcxControl_.FocusedRowHandle;
             iIntFlgOcultar = 0m;
             GuardarAncho();
             // Modo 2 means update: the key group is locked and the duplicate-key check is skipped
@@ -882,8 +882,8 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void OpcionEliminar()
     {
-        int num = 0;
-        int num2 = 0;
+        int filasAfectadas = 0;
+        int Fila = 0;
         if (vBolRestriccionEliminar || vBolRestriccionSoloVista)
         {
             iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E");
@@ -896,8 +896,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
                 iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Anular"));
                 return;
             }
-            num2 = AcxControl_.FocusedRowHandle;
-            bool flag = false;
+            Fila = AcxControl_.FocusedRowHandle;
             if (!iUT_Telerik.setRadMensajePregunta(iConvertir.aString((object)"¿Seguro que desea anular el registro actual ? "), iConvertir.aString((object)"Anular")))
             {
                 return;
@@ -910,7 +909,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             eNT_trelaciones_cuentacorriente_almacen.rca_idctacte = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idctacte]));
             eNT_trelaciones_cuentacorriente_almacen.rca_idalmacen = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idalmacen]));
             eNT_trelaciones_cuentacorriente_almacen.rca_idlocal = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rca_idlocal]));
-            if (LN_trelaciones_cuentacorriente_almacen.setEliminartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num))
+            if (LN_trelaciones_cuentacorriente_almacen.setEliminartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out filasAfectadas))
             {
                 AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
             }
@@ -923,7 +922,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void OpcionDuplicar()
     {
-        int num = 0;
+        int Fila = 0;
         // Duplicate counts as creating a record, so it is blocked by the same restrictions as New.
         if (vBolRestriccionNuevo || vBolRestriccionSoloVista)
         {
@@ -935,7 +934,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         else
         {
-            num = AcxControl_.FocusedRowHandle;
+            Fila = AcxControl_.FocusedRowHandle;
             // Modo 3 loads the focused record into the form but saves it through the insert path,
             // after the duplicate-key check.
             iIntFlgOcultar = 1m;
@@ -972,7 +971,6 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void getDatosPrincipales()
     {
-        int num = 0;
         string sNombre = null;
         int? iIntIdClacte = null;
         int? iIntIdAlmacen = null;
@@ -1020,7 +1018,6 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         AcxControl.Visible = true;
         iBolCambiaEstatus = true;
-        num = 0;
         Mnu_Detener.Visible = false;
         if (base.Visible)
         {
@@ -1030,8 +1027,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public bool getValidacion()
     {
-        int num = 0;
-        int num2 = 0;
+        int Fila = 0;
         string pStrMensaje = "";
         if (!getValidacionFicha())
         {
@@ -1069,16 +1065,16 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             if (iIntModo != 2)
             {
                 iBsctrelaciones_cuentacorriente_almacen_Cab.Add(null);
-                num = AcxControl_.RowCount - 1;
+                Fila = AcxControl_.RowCount - 1;
             }
             else
             {
-                num = AcxControl_.FocusedRowHandle;
+                Fila = AcxControl_.FocusedRowHandle;
             }
             getDatosPrincipales();
             // For an edit the old focused handle is set again after the reload. If the reloaded
             // list comes back in a different order, the focus lands on a different record.
-            AcxControl_.FocusedRowHandle = num;
+            AcxControl_.FocusedRowHandle = Fila;
             iBolCambiaEstatus = false;
             Cursor = Cursors.Default;
             iBolCambiaEstatus = true;
@@ -1094,10 +1090,8 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     internal bool setGrabarDatos()
     {
-        int num = 0;
-        int num2 = 0;
+        int filasAfectadas = 0;
         ENT_trelaciones_cuentacorriente_almacen eNT_trelaciones_cuentacorriente_almacen = null;
-        int num3 = 0;
         try
         {
             eNT_trelaciones_cuentacorriente_almacen = new ENT_trelaciones_cuentacorriente_almacen();
@@ -1113,12 +1107,12 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             // new key built from whatever the user changed on the copied values.
             if (iIntModo != 2)
             {
-                if (LN_trelaciones_cuentacorriente_almacen.setInsertartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num2))
+                if (LN_trelaciones_cuentacorriente_almacen.setInsertartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out filasAfectadas))
                 {
                     return true;
                 }
             }
-            else if (LN_trelaciones_cuentacorriente_almacen.setActualizartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out num2))
+            else if (LN_trelaciones_cuentacorriente_almacen.setActualizartrelaciones_cuentacorriente_almacen(eNT_trelaciones_cuentacorriente_almacen, out filasAfectadas))
             {
                 return true;
             }
@@ -1134,8 +1128,6 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public bool getValidacionFicha()
     {
-        int num = 0;
-        int num2 = 0;
         string text = "";
         try
         {
@@ -1235,8 +1227,8 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         {
             // The help form returns its selection as a '|'-separated string; field 1 is taken as
             // the code. This matches the second column, c_almacen, set up above.
-            string[] array = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idalmacen_Filtro.EditValue = Convert.ToString(array[1]);
+            string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+            Txtrca_idalmacen_Filtro.EditValue = Convert.ToString(aRetorno[1]);
             ValidaTALMACEN_rca_idalmacen_Filtro();
         }
     }
@@ -1322,8 +1314,8 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         if (hLP_GENERALI.pChRetorno.Trim() != "")
         {
             // Field 1 of the returned string lines up with the "lcodigo" column set up above.
-            string[] array = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idlocal.EditValue = Convert.ToString(array[1]);
+            string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+            Txtrca_idlocal.EditValue = Convert.ToString(aRetorno[1]);
             ValidaTLOCAL_rca_idlocal();
         }
     }
@@ -1365,8 +1357,8 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         hLP_GENERALI.ShowDialog();
         if (hLP_GENERALI.pChRetorno.Trim() != "")
         {
-            string[] array = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idalmacen.EditValue = Convert.ToString(array[1]);
+            string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+            Txtrca_idalmacen.EditValue = Convert.ToString(aRetorno[1]);
             ValidaTALMACEN_rca_idalmacen();
         }
     }
