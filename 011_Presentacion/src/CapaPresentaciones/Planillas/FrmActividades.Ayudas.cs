@@ -157,7 +157,7 @@ namespace CapaPresentaciones.Planillas
                 arrParametros = vFrmHLP_GENERALI.pChRetorno.Split('|');
                 // Index 0 here because the activity type's first column is its code. The other
                 // help lists take index 1, after their hidden id column.
-                Txttav_tipoactividad.EditValue = Convert.ToString(arrParametros[0]);
+                Txttav_tipoactividad.EditValue = arrParametros[0];
                 Validattipo_actividad_tav_tipoactividad();
             }
         }
@@ -182,7 +182,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrmHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 arrParametros = vFrmHLP_GENERALI.pChRetorno.Split('|');
-                Txttav_identidad.EditValue = Convert.ToString(arrParametros[1]);
+                Txttav_identidad.EditValue = arrParametros[1];
                 ValidaTCTACTE_tav_identidad();
             }
         }
@@ -205,7 +205,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrmHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 arrParametros = vFrmHLP_GENERALI.pChRetorno.Split('|');
-                Txttav_idestablecimiento.EditValue = Convert.ToString(arrParametros[1]);
+                Txttav_idestablecimiento.EditValue = arrParametros[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tav_idestablecimiento();
             }
         }
@@ -227,7 +227,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrmHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 arrParametros = vFrmHLP_GENERALI.pChRetorno.Split('|');
-                Txttav_idarea.EditValue = Convert.ToString(arrParametros[1]);
+                Txttav_idarea.EditValue = arrParametros[1];
                 ValidaTCTACTE_AREAS_tav_idarea();
             }
         }
@@ -250,7 +250,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrmHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 arrParametros = vFrmHLP_GENERALI.pChRetorno.Split('|');
-                Txttav_idubicación.EditValue = Convert.ToString(arrParametros[1]);
+                Txttav_idubicación.EditValue = arrParametros[1];
                 ValidaTCTACTE_UBICACIONES_tav_idubicación();
             }
         }

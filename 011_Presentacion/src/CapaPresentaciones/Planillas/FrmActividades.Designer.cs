@@ -346,7 +346,7 @@ namespace CapaPresentaciones.Planillas
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
             {
                 iStrRetorno = iFrmHlpGenerali.pChRetorno.Split('|');
-                Txttav_tipoactividad_Filtro.EditValue = Convert.ToString(iStrRetorno[0]);
+                Txttav_tipoactividad_Filtro.EditValue = iStrRetorno[0];
                 Validattipo_actividad_tav_tipoactividad_Filtro();
             }
         }
@@ -365,7 +365,7 @@ namespace CapaPresentaciones.Planillas
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
             {
                 iStrRetorno = iFrmHlpGenerali.pChRetorno.Split('|');
-                Txttav_identidad_Filtro.EditValue = Convert.ToString(iStrRetorno[1]);
+                Txttav_identidad_Filtro.EditValue = iStrRetorno[1];
                 ValidaTCTACTE_tav_identidad_Filtro();
             }
         }
@@ -388,7 +388,7 @@ namespace CapaPresentaciones.Planillas
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
             {
                 iStrRetorno = iFrmHlpGenerali.pChRetorno.Split('|');
-                Txttav_idestablecimiento_Filtro.EditValue = Convert.ToString(iStrRetorno[1]);
+                Txttav_idestablecimiento_Filtro.EditValue = iStrRetorno[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tav_idestablecimiento_Filtro();
             }
         }
@@ -412,7 +412,7 @@ namespace CapaPresentaciones.Planillas
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
             {
                 iStrRetorno = iFrmHlpGenerali.pChRetorno.Split('|');
-                Txttav_idarea_Filtro.EditValue = Convert.ToString(iStrRetorno[0]);
+                Txttav_idarea_Filtro.EditValue = iStrRetorno[0];
                 ValidaTCTACTE_AREAS_tav_idarea_Filtro();
             }
         }
@@ -437,7 +437,7 @@ namespace CapaPresentaciones.Planillas
             if (iFrmHlpGenerali.pChRetorno.Trim() != "")
             {
                 iStrRetorno = iFrmHlpGenerali.pChRetorno.Split('|');
-                Txttav_idubicación_Filtro.EditValue = Convert.ToString(iStrRetorno[1]);
+                Txttav_idubicación_Filtro.EditValue = iStrRetorno[1];
                 ValidaTCTACTE_UBICACIONES_tav_idubicación_Filtro();
             }
         }

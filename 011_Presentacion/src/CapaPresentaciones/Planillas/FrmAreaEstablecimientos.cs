@@ -1286,7 +1286,7 @@ namespace CapaPresentaciones.Planillas
             if (xFrm.pChRetorno.Trim() != "")
             {
                 xSeleccion = xFrm.pChRetorno.Split('|');
-                Txttar_idctacte_Filtro.EditValue = Convert.ToString(xSeleccion[1]);
+                Txttar_idctacte_Filtro.EditValue = xSeleccion[1];
                 ValidaTCTACTE_tar_idctacte_Filtro();
             }
 
@@ -1316,7 +1316,7 @@ namespace CapaPresentaciones.Planillas
             if (xFrm.pChRetorno.Trim() != "")
             {
                 xSeleccion = xFrm.pChRetorno.Split('|');
-                Txttar_idestablecimiento_Filtro.EditValue = Convert.ToString(xSeleccion[1]);
+                Txttar_idestablecimiento_Filtro.EditValue = xSeleccion[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tar_idestablecimiento_Filtro();
             }
 
@@ -1379,7 +1379,7 @@ namespace CapaPresentaciones.Planillas
                 // The dialog returns the fields separated by '|'. Index 1 is taken as the code
                 // column, the second in xCls, and is then validated.
                 xSeleccion = xFrm.pChRetorno.Split('|');
-                Txttar_idctacte.EditValue = Convert.ToString(xSeleccion[1]);
+                Txttar_idctacte.EditValue = xSeleccion[1];
                 ValidaTCTACTE_tar_idctacte();
             }
 
@@ -1409,7 +1409,7 @@ namespace CapaPresentaciones.Planillas
             if (xFrm.pChRetorno.Trim() != "")
             {
                 xSeleccion = xFrm.pChRetorno.Split('|');
-                Txttar_idestablecimiento.EditValue = Convert.ToString(xSeleccion[1]);
+                Txttar_idestablecimiento.EditValue = xSeleccion[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tar_idestablecimiento();
             }
 

@@ -995,7 +995,7 @@ namespace CapaPresentaciones.Planillas
             {
                 lsRetorno = lEntidad.pChRetorno.Split('|');
 
-                Txtid_ctacte_Filtro.EditValue = Convert.ToString(lsRetorno[1]);
+                Txtid_ctacte_Filtro.EditValue = lsRetorno[1];
 
                 ValidaTCTACTE_id_ctacte_Filtro();
             }
@@ -1049,7 +1049,7 @@ namespace CapaPresentaciones.Planillas
                 {
                     lsRetorno = lEntidad.pChRetorno.Split('|');
 
-                    Txtid_ctacte.EditValue = Convert.ToString(lsRetorno[1]);
+                    Txtid_ctacte.EditValue = lsRetorno[1];
 
                     ValidaTCTACTE_id_ctacte();
                 }

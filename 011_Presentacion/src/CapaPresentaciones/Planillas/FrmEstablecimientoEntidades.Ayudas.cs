@@ -204,7 +204,7 @@ namespace CapaPresentaciones.Planillas
                 // The value returned by the dialog is split on '|' and its second field is used.
                 // The dialog must return at least two fields, or ArrDatos[1] throws.
                 ArrDatos = oFrmGenAyuda.pChRetorno.Split('|');
-                Txtid_ctacte_Filtro.EditValue = Convert.ToString(ArrDatos[1]);
+                Txtid_ctacte_Filtro.EditValue = ArrDatos[1];
                 // Validating right after the pick puts the code back in the box and stores the id
                 // in the Tag.
                 ValidaTCTACTE_id_ctacte_Filtro();
@@ -229,7 +229,7 @@ namespace CapaPresentaciones.Planillas
             {
                 string[] ArrDatos;
                 ArrDatos = oFrmGenAyuda.pChRetorno.Split('|');
-                Txtid_tipo_establecimiento_Filtro.EditValue = Convert.ToString(ArrDatos[1]);
+                Txtid_tipo_establecimiento_Filtro.EditValue = ArrDatos[1];
                 ValidaTCTACTE_TIPO_ESTABLECIMIENTO_id_tipo_establecimiento_Filtro();
                 //-------------------------------
             }
@@ -301,7 +301,7 @@ namespace CapaPresentaciones.Planillas
             {
                 string[] ArrDatos;
                 ArrDatos = oFrmGenAyuda.pChRetorno.Split('|');
-                Txtid_ctacte.EditValue = Convert.ToString(ArrDatos[1]);
+                Txtid_ctacte.EditValue = ArrDatos[1];
                 // A pick goes through the same validation as typed input, so the branch number is
                 // regenerated here too.
                 ValidaTCTACTE_id_ctacte();
@@ -326,7 +326,7 @@ namespace CapaPresentaciones.Planillas
             {
                 string[] ArrDatos;
                 ArrDatos = oFrmGenAyuda.pChRetorno.Split('|');
-                Txtid_tipo_establecimiento.EditValue = Convert.ToString(ArrDatos[1]);
+                Txtid_tipo_establecimiento.EditValue = ArrDatos[1];
                 ValidaTCTACTE_TIPO_ESTABLECIMIENTO_id_tipo_establecimiento();
                 //-------------------------------
             }
@@ -363,7 +363,7 @@ namespace CapaPresentaciones.Planillas
             {
                 string[] ArrDatos;
                 ArrDatos = oFrmGenAyuda.pChRetorno.Split('|');
-                Txtid_unidad_operativa.EditValue = Convert.ToString(ArrDatos[1]);
+                Txtid_unidad_operativa.EditValue = ArrDatos[1];
                 ValidaUnidadOperativa();
                 //-------------------------------
             }

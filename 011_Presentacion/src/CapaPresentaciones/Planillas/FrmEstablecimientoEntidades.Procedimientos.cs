@@ -127,11 +127,11 @@ namespace CapaPresentaciones.Planillas
             // Both must be cleared or set together, because validation reads the id from Tag
             // whenever the text is non-empty.
             Txtid_ctacte.EditValue = "";
-            ((Control)Btnid_ctacte).Tag = null;
+            Btnid_ctacte.Tag = null;
             Txtid_ctacte_Des.Text = "";
 
             Txtid_tipo_establecimiento.EditValue = "";
-            ((Control)Btnid_tipo_establecimiento).Tag = null;
+            Btnid_tipo_establecimiento.Tag = null;
             Txtid_tipo_establecimiento_Des.Text = "";
 
             Txtc_ctacte_establecimiento.EditValue = ".";
@@ -143,7 +143,7 @@ namespace CapaPresentaciones.Planillas
 
 
             Txtid_unidad_operativa.EditValue = "";
-            ((Control)Btnid_unidad_operativa).Tag = null;
+            Btnid_unidad_operativa.Tag = null;
             Txtid_unidad_operativa_Des.Text = "";
 
 
@@ -183,12 +183,12 @@ namespace CapaPresentaciones.Planillas
 
                         Nudid_ctacte_establecimiento.EditValue = Convert.ToInt32(obe.id_ctacte_establecimiento);
 
-                        ((Control)Btnid_ctacte).Tag = Convert.ToInt32(obe.id_ctacte);
+                        Btnid_ctacte.Tag = Convert.ToInt32(obe.id_ctacte);
                         Txtid_ctacte.EditValue = Convert.ToString(obe.c_ctacte);
                         Txtid_ctacte_Des.Text = Convert.ToString(obe.t_razon_social);
 
 
-                        ((Control)Btnid_tipo_establecimiento).Tag = Convert.ToInt32(obe.id_tipo_establecimiento);
+                        Btnid_tipo_establecimiento.Tag = Convert.ToInt32(obe.id_tipo_establecimiento);
                         Txtid_tipo_establecimiento.EditValue = Convert.ToString(obe.c_tipo_establecimiento);
                         Txtid_tipo_establecimiento_Des.Text = Convert.ToString(obe.t_tipo_establecimiento);
 
@@ -202,7 +202,7 @@ namespace CapaPresentaciones.Planillas
 
 
                         Txtid_unidad_operativa.EditValue = Convert.ToString(obe.c_unidad_operativa);
-                        ((Control)Btnid_unidad_operativa).Tag = Convert.ToInt32(obe.id_unidad_operativa);
+                        Btnid_unidad_operativa.Tag = Convert.ToInt32(obe.id_unidad_operativa);
                         Txtid_unidad_operativa_Des.Text = Convert.ToString(obe.t_unidad_operativa);
 
 

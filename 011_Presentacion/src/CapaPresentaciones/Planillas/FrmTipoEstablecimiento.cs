@@ -814,7 +814,7 @@ namespace CapaPresentaciones.Planillas
 				getDatosPrincipales();
 				// The focus must be set after the reload, because the reload replaces the data
 				// source and resets the focus.
-				AcxControl_.FocusedRowHandle = (int)Fila;
+				AcxControl_.FocusedRowHandle = Fila;
 				iBolCambiaEstatus = false;
 				this.Cursor = Cursors.Default;
 				iBolCambiaEstatus = true;

@@ -158,7 +158,7 @@ namespace CapaPresentaciones.Planillas
                 // The second field goes into the code box, and the check that follows turns it
                 // into the id, the stored code and the description.
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
-                Txttac_idctacte_Filtro.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Txttac_idctacte_Filtro.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_tac_idctacte_Filtro();
             }
         }
@@ -187,7 +187,7 @@ namespace CapaPresentaciones.Planillas
             if (iHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
-                Txttac_idestablecimiento_Filtro.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Txttac_idestablecimiento_Filtro.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento_Filtro();
             }
         }
@@ -216,7 +216,7 @@ namespace CapaPresentaciones.Planillas
             if (iHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
-                Nudtac_idarea_Filtro.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Nudtac_idarea_Filtro.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_AREAS_tac_idarea_Filtro();
             }
         }
@@ -317,7 +317,7 @@ namespace CapaPresentaciones.Planillas
             if (iHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
-                Txttac_idctacte.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Txttac_idctacte.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_tac_idctacte();
             }
         }
@@ -344,7 +344,7 @@ namespace CapaPresentaciones.Planillas
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
                 // Writes the selected branch code and resolves it at once, so the Tag the area
                 // lookup reads stays in step.
-                Txttac_idestablecimiento.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Txttac_idestablecimiento.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento();
             }
         }
@@ -371,7 +371,7 @@ namespace CapaPresentaciones.Planillas
             if (iHLP_GENERALI.pChRetorno.Trim() != "")
             {
                 vPrmRetorno = iHLP_GENERALI.pChRetorno.Split('|');
-                Nudtac_idarea.EditValue = Convert.ToString(vPrmRetorno[1]);
+                Nudtac_idarea.EditValue = vPrmRetorno[1];
                 ValidaTCTACTE_AREAS_tac_idarea();
             }
         }

@@ -30,25 +30,25 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	{
 		// An empty box sends "_/_" as the code filter instead of an empty string. The lookup then
 		// always receives a code to match against.
-		string c_razon = ((Control)Txttac_identidad_Filtro).Text.Length != 0 ? Convert.ToString((object)((BaseEdit)Txttac_identidad_Filtro).EditValue) : "_/_";
+		string c_razon = Txttac_identidad_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_identidad_Filtro.EditValue) : "_/_";
 		string company = GlobalesVariables.company;
 		int? ln_tipo_busqueda_cliente = null;
 		List<ENT_cliente_asistencia> source = ((IEnumerable<ENT_cliente_asistencia>)LN_cliente_asistencia.getListarcliente_asistencia(company, ln_tipo_busqueda_cliente, c_razon).Select((ENT_cliente_asistencia LE) => LE)).ToList();
 		// Only the first match is used when several records share the code.
 		if (source.ToList().Count() > 0)
 		{
-			((Control)Btntac_identidad_Filtro).Tag = source.ToList()[0].id_ctacte.ToString();
-			((BaseEdit)Txttac_identidad_Filtro).EditValue = source.ToList()[0].c_ctacte.ToString();
-			((Control)Txttac_identidad_Filtro_Des).Text = source.ToList()[0].t_razon_social.ToString();
+			Btntac_identidad_Filtro.Tag = source.ToList()[0].id_ctacte.ToString();
+			Txttac_identidad_Filtro.EditValue = source.ToList()[0].c_ctacte.ToString();
+			Txttac_identidad_Filtro_Des.Text = source.ToList()[0].t_razon_social.ToString();
 		}
 		else
 		{
 			// On a miss, the Tag is cleared and the box is set to 0 rather than emptied. Dependent
 			// filters then send 0 as this id.
-			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_identidad_Filtro).Text, "I", "");
-			((Control)Btntac_identidad_Filtro).Tag = null;
-			((BaseEdit)Txttac_identidad_Filtro).EditValue = (object)0;
-			((Control)Txttac_identidad_Filtro_Des).Text = string.Empty;
+			iUT_Telerik.setRadMensaje("No existe: " + Chktac_identidad_Filtro.Text, "I", "");
+			Btntac_identidad_Filtro.Tag = null;
+			Txttac_identidad_Filtro.EditValue = 0;
+			Txttac_identidad_Filtro_Des.Text = string.Empty;
 		}
 	}
 
@@ -62,8 +62,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		// the button Tag, which the client validation sets. If the Tag is null, Convert.ToInt32
 		// yields 0. A failed client lookup nulls the Tag and writes 0 into the box, so the box is
 		// no longer empty and 0 is sent, not -1.
-		int? tac_identidad = ((Control)Txttac_identidad_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad_Filtro).Tag)) : (-1);
-		string c_ctacte_establecimiento = ((Control)Txttac_idestablecimiento_Filtro).Text.Length != 0 ? Convert.ToString((object)((BaseEdit)Txttac_idestablecimiento_Filtro).EditValue) : "_/_";
+		int? tac_identidad = Txttac_identidad_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad_Filtro.Tag)) : (-1);
+		string c_ctacte_establecimiento = Txttac_idestablecimiento_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_idestablecimiento_Filtro.EditValue) : "_/_";
 		int? id_ctacte_establecimiento = null;
 		int? id_ctacte = tac_identidad;
 		// Arguments in order: branch id (not used as a filter), client id, the code, and two
@@ -71,16 +71,16 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		List<ENT_TCTACTE_ESTABLECIMIENTO> source = ((IEnumerable<ENT_TCTACTE_ESTABLECIMIENTO>)LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(id_ctacte_establecimiento, id_ctacte, null, c_ctacte_establecimiento, null).Select((ENT_TCTACTE_ESTABLECIMIENTO LE) => LE)).ToList();
 		if (source.ToList().Count() > 0)
 		{
-			((Control)Btntac_idestablecimiento_Filtro).Tag = source.ToList()[0].id_ctacte_establecimiento.ToString();
-			((BaseEdit)Txttac_idestablecimiento_Filtro).EditValue = source.ToList()[0].c_ctacte_establecimiento;
-			((Control)Txttac_idestablecimiento_Filtro_Des).Text = source.ToList()[0].t_ctacte_establecimiento.ToString();
+			Btntac_idestablecimiento_Filtro.Tag = source.ToList()[0].id_ctacte_establecimiento.ToString();
+			Txttac_idestablecimiento_Filtro.EditValue = source.ToList()[0].c_ctacte_establecimiento;
+			Txttac_idestablecimiento_Filtro_Des.Text = source.ToList()[0].t_ctacte_establecimiento.ToString();
 		}
 		else
 		{
-			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idestablecimiento_Filtro).Text, "I", "");
-			((Control)Btntac_idestablecimiento_Filtro).Tag = null;
-			((BaseEdit)Txttac_idestablecimiento_Filtro).EditValue = (object)0;
-			((Control)Txttac_idestablecimiento_Filtro_Des).Text = string.Empty;
+			iUT_Telerik.setRadMensaje("No existe: " + Chktac_idestablecimiento_Filtro.Text, "I", "");
+			Btntac_idestablecimiento_Filtro.Tag = null;
+			Txttac_idestablecimiento_Filtro.EditValue = 0;
+			Txttac_idestablecimiento_Filtro_Des.Text = string.Empty;
 		}
 	}
 
@@ -90,31 +90,31 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void ValidaTCTACTE_AREAS_tac_idarea_Filtro()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad_Filtro).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento_Filtro).Tag)) : (-1);
-		string tar_codigo = ((Control)Txttac_idarea_Filtro).Text.Length != 0 ? Convert.ToString((object)((BaseEdit)Txttac_idarea_Filtro).EditValue) : "_/_";
+		int? tac_identidad = Txttac_identidad_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad_Filtro.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento_Filtro.Tag)) : (-1);
+		string tar_codigo = Txttac_idarea_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_idarea_Filtro.EditValue) : "_/_";
 		int? tar_idarea = null;
 		List<ENT_TCTACTE_AREAS> source = ((IEnumerable<ENT_TCTACTE_AREAS>)LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(tar_idarea, tar_codigo, null, tac_identidad, tac_idestablecimiento).Select((ENT_TCTACTE_AREAS LE) => LE)).ToList();
 		if (source.ToList().Count() > 0)
 		{
-			((Control)Btntac_idarea_Filtro).Tag = source.ToList()[0].tar_idarea.ToString();
-			((BaseEdit)Txttac_idarea_Filtro).EditValue = source.ToList()[0].tar_codigo;
-			((Control)Txttac_idarea_Filtro_Des).Text = source.ToList()[0].tar_nombre.ToString();
+			Btntac_idarea_Filtro.Tag = source.ToList()[0].tar_idarea.ToString();
+			Txttac_idarea_Filtro.EditValue = source.ToList()[0].tar_codigo;
+			Txttac_idarea_Filtro_Des.Text = source.ToList()[0].tar_nombre.ToString();
 			// The area Tag must be set before this point. The location lookup below reads it as
 			// its area filter. When locations are not managed, the default location code is
 			// validated straight away, so the operator never types one.
 			if (!GlobalesVariables.gBolAsistenciaManejaUbicacion)
 			{
-				((BaseEdit)Txttac_idubicacion_Filtro).EditValue = GlobalesVariables.gStrAsistenciaCodigoUbicacionDefault;
+				Txttac_idubicacion_Filtro.EditValue = GlobalesVariables.gStrAsistenciaCodigoUbicacionDefault;
 				ValidaTCTACTE_UBICACIONES_tac_idubicacion_Filtro();
 			}
 		}
 		else
 		{
-			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idarea_Filtro).Text, "I", "");
-			((Control)Btntac_idarea_Filtro).Tag = null;
-			((BaseEdit)Txttac_idarea_Filtro).EditValue = (object)0;
-			((Control)Txttac_idarea_Filtro_Des).Text = string.Empty;
+			iUT_Telerik.setRadMensaje("No existe: " + Chktac_idarea_Filtro.Text, "I", "");
+			Btntac_idarea_Filtro.Tag = null;
+			Txttac_idarea_Filtro.EditValue = 0;
+			Txttac_idarea_Filtro_Des.Text = string.Empty;
 		}
 	}
 
@@ -123,27 +123,27 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void ValidaTCTACTE_UBICACIONES_tac_idubicacion_Filtro()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad_Filtro).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento_Filtro).Tag)) : (-1);
+		int? tac_identidad = Txttac_identidad_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad_Filtro.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento_Filtro.Tag)) : (-1);
 		// The same empty/-1 and null-Tag/0 rule as for the parent fields applies to the area id.
 		// Filling a location therefore depends on the client, branch and area having been
 		// validated first.
-		int? tar_idarea = ((Control)Txttac_idarea_Filtro).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idarea_Filtro).Tag)) : (-1);
-		string tac_codigo = ((Control)Txttac_idubicacion_Filtro).Text.Length != 0 ? Convert.ToString((object)((BaseEdit)Txttac_idubicacion_Filtro).EditValue) : "_/_";
+		int? tar_idarea = Txttac_idarea_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idarea_Filtro.Tag)) : (-1);
+		string tac_codigo = Txttac_idubicacion_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_idubicacion_Filtro.EditValue) : "_/_";
 		int? tac_idubicacion = null;
 		List<ENT_TCTACTE_UBICACIONES> source = ((IEnumerable<ENT_TCTACTE_UBICACIONES>)LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(tac_idubicacion, tac_codigo, null, null, tac_identidad, tac_idestablecimiento, tar_idarea).Select((ENT_TCTACTE_UBICACIONES LE) => LE)).ToList();
 		if (source.ToList().Count() > 0)
 		{
-			((Control)Btntac_idubicacion_Filtro).Tag = source.ToList()[0].tac_idubicacion.ToString();
-			((BaseEdit)Txttac_idubicacion_Filtro).EditValue = source.ToList()[0].tac_codigo;
-			((Control)Txttac_idubicacion_Filtro_Des).Text = source.ToList()[0].tac_nombre.ToString();
+			Btntac_idubicacion_Filtro.Tag = source.ToList()[0].tac_idubicacion.ToString();
+			Txttac_idubicacion_Filtro.EditValue = source.ToList()[0].tac_codigo;
+			Txttac_idubicacion_Filtro_Des.Text = source.ToList()[0].tac_nombre.ToString();
 		}
 		else
 		{
-			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Chktac_idubicacion_Filtro).Text, "I", "");
-			((Control)Btntac_idubicacion_Filtro).Tag = null;
-			((BaseEdit)Txttac_idubicacion_Filtro).EditValue = (object)0;
-			((Control)Txttac_idubicacion_Filtro_Des).Text = string.Empty;
+			iUT_Telerik.setRadMensaje("No existe: " + Chktac_idubicacion_Filtro.Text, "I", "");
+			Btntac_idubicacion_Filtro.Tag = null;
+			Txttac_idubicacion_Filtro.EditValue = 0;
+			Txttac_idubicacion_Filtro_Des.Text = string.Empty;
 		}
 	}
 
@@ -152,10 +152,10 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void Ayudatactividad_tac_tipo()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento).Tag)) : (-1);
-		int? tac_idarea = ((Control)Txttac_idarea).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idarea).Tag)) : (-1);
-		int? tac_idubicacion = ((Control)Txttac_idubicacion).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idubicacion).Tag)) : (-1);
+		int? tac_identidad = Txttac_identidad.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento.Tag)) : (-1);
+		int? tac_idarea = Txttac_idarea.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idarea.Tag)) : (-1);
+		int? tac_idubicacion = Txttac_idubicacion.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idubicacion.Tag)) : (-1);
 		List<clsColumnsGrilla> list = new List<clsColumnsGrilla>
 		{
 			new clsColumnsGrilla("tav_id", "ID", 0, pBolVisible: true, pBolReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", pBolSumarCampo: false, pBolIgnore: true),
@@ -176,7 +176,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 			// put in the box. Validation then re-reads the record from the database rather than
 			// trusting the dialog row.
 			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			((BaseEdit)Txttac_tipo).EditValue = Convert.ToString(array[1]);
+			Txttac_tipo.EditValue = array[1];
 			Validatactividad_tac_tipo();
 		}
 	}
@@ -201,7 +201,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
 			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			((BaseEdit)Txttac_identidad).EditValue = Convert.ToString(array[1]);
+			Txttac_identidad.EditValue = array[1];
 			// Validation runs again on the code taken from the chosen row.
 			ValidaTCTACTE_tac_identidad();
 		}
@@ -212,7 +212,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void AyudaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad).Tag)) : (-1);
+		int? tac_identidad = Txttac_identidad.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad.Tag)) : (-1);
 		List<clsColumnsGrilla> list = new List<clsColumnsGrilla>
 		{
 			new clsColumnsGrilla("id_ctacte_establecimiento", "ID", 0, pBolVisible: true, pBolReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", pBolSumarCampo: false, pBolIgnore: true),
@@ -228,7 +228,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
 			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			((BaseEdit)Txttac_idestablecimiento).EditValue = Convert.ToString(array[1]);
+			Txttac_idestablecimiento.EditValue = array[1];
 			ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento();
 		}
 	}
@@ -238,8 +238,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void AyudaTCTACTE_AREAS_tac_idarea()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento).Tag)) : (-1);
+		int? tac_identidad = Txttac_identidad.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento.Tag)) : (-1);
 		List<clsColumnsGrilla> list = new List<clsColumnsGrilla>
 		{
 			new clsColumnsGrilla("tar_idarea", "ID", 0, pBolVisible: true, pBolReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", pBolSumarCampo: false, pBolIgnore: true),
@@ -255,7 +255,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
 			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			((BaseEdit)Txttac_idarea).EditValue = Convert.ToString(array[1]);
+			Txttac_idarea.EditValue = array[1];
 			ValidaTCTACTE_AREAS_tac_idarea();
 		}
 	}
@@ -265,10 +265,10 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void AyudaTCTACTE_UBICACIONES_tac_idubicacion()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento).Tag)) : (-1);
-		int? tar_idarea = ((Control)Txttac_idarea).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idarea).Tag)) : (-1);
-		int? tac_idubicacion = ((Control)Txttac_idubicacion).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idubicacion).Tag)) : (-1);
+		int? tac_identidad = Txttac_identidad.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento.Tag)) : (-1);
+		int? tar_idarea = Txttac_idarea.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idarea.Tag)) : (-1);
+		int? tac_idubicacion = Txttac_idubicacion.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idubicacion.Tag)) : (-1);
 		List<clsColumnsGrilla> list = new List<clsColumnsGrilla>
 		{
 			new clsColumnsGrilla("tac_idubicacion", "ID", 0, pBolVisible: true, pBolReadOnly: true, "TEXT", 10, 0, "CENTRO", "", "", pBolSumarCampo: false, pBolIgnore: true),
@@ -284,7 +284,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
 			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			((BaseEdit)Txttac_idubicacion).EditValue = Convert.ToString(array[1]);
+			Txttac_idubicacion.EditValue = array[1];
 			ValidaTCTACTE_UBICACIONES_tac_idubicacion();
 		}
 	}
@@ -295,18 +295,18 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 	/// </summary>
 	private void Validatactividad_tac_tipo()
 	{
-		int? tac_identidad = ((Control)Txttac_identidad).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_identidad).Tag)) : (-1);
-		int? tac_idestablecimiento = ((Control)Txttac_idestablecimiento).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idestablecimiento).Tag)) : (-1);
-		int? tac_idarea = ((Control)Txttac_idarea).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idarea).Tag)) : (-1);
-		int? tac_idubicacion = ((Control)Txttac_idubicacion).Text.Length != 0 ? new int?(Convert.ToInt32(((Control)Btntac_idubicacion).Tag)) : (-1);
-		string tav_codigo = ((Control)Txttac_tipo).Text.Length != 0 ? Convert.ToString((object)((BaseEdit)Txttac_tipo).EditValue) : "_/_";
+		int? tac_identidad = Txttac_identidad.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_identidad.Tag)) : (-1);
+		int? tac_idestablecimiento = Txttac_idestablecimiento.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento.Tag)) : (-1);
+		int? tac_idarea = Txttac_idarea.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idarea.Tag)) : (-1);
+		int? tac_idubicacion = Txttac_idubicacion.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idubicacion.Tag)) : (-1);
+		string tav_codigo = Txttac_tipo.Text.Length != 0 ? Convert.ToString(Txttac_tipo.EditValue) : "_/_";
 		int? tav_id = null;
 		List<ENT_tactividad> source = ((IEnumerable<ENT_tactividad>)LN_tactividad.getListartactividad(tav_id, GlobalesVariables.company, tav_codigo, null, null, tac_identidad, tac_idestablecimiento, tac_idarea, tac_idubicacion).Select((ENT_tactividad LE) => LE)).ToList();
 		if (source.ToList().Count() > 0)
 		{
-			((Control)Btntac_tipo).Tag = source.ToList()[0].tav_id.ToString();
-			((BaseEdit)Txttac_tipo).EditValue = source.ToList()[0].tav_codigo;
-			((Control)Txttac_tipo_Des).Text = source.ToList()[0].tav_nombre.ToString();
+			Btntac_tipo.Tag = source.ToList()[0].tav_id.ToString();
+			Txttac_tipo.EditValue = source.ToList()[0].tav_codigo;
+			Txttac_tipo_Des.Text = source.ToList()[0].tav_nombre.ToString();
 			// getRegistroMaximo runs only after an activity code resolves, never after a miss.
 			getRegistroMaximo();
 		}
@@ -314,10 +314,10 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		{
 			// The not-found notice takes its field name from the label caption. The filter methods
 			// use the checkbox captions instead.
-			iUT_Telerik.setRadMensaje("No existe: " + ((Control)Lbltac_tipo).Text, "I", "");
-			((Control)Btntac_tipo).Tag = null;
-			((BaseEdit)Txttac_tipo).EditValue = (object)0;
-			((Control)Txttac_tipo_Des).Text = string.Empty;
+			iUT_Telerik.setRadMensaje("No existe: " + Lbltac_tipo.Text, "I", "");
+			Btntac_tipo.Tag = null;
+			Txttac_tipo.EditValue = 0;
+			Txttac_tipo_Des.Text = string.Empty;
 		}
 	}
 }

@@ -411,7 +411,7 @@ namespace CapaPresentaciones.Planillas
             if (frmAyuda.pChRetorno.Trim() != "")
             {
                 aTexto = frmAyuda.pChRetorno.Split('|');
-                Txttac_tipo_Filtro.EditValue = Convert.ToString(aTexto[1]);
+                Txttac_tipo_Filtro.EditValue = aTexto[1];
                 // Looks the code up again with the same filters, which sets the Tag id and the
                 // description from the match.
                 Validatactividad_tac_tipo_Filtro();
@@ -433,7 +433,7 @@ namespace CapaPresentaciones.Planillas
             if (frmAyuda.pChRetorno.Trim() != "")
             {
                 aTexto = frmAyuda.pChRetorno.Split('|');
-                Txttac_identidad_Filtro.EditValue = Convert.ToString(aTexto[1]);
+                Txttac_identidad_Filtro.EditValue = aTexto[1];
                 ValidaTCTACTE_tac_identidad_Filtro();
             }
         }
@@ -461,7 +461,7 @@ namespace CapaPresentaciones.Planillas
             if (frmAyuda.pChRetorno.Trim() != "")
             {
                 aTexto = frmAyuda.pChRetorno.Split('|');
-                Txttac_idestablecimiento_Filtro.EditValue = Convert.ToString(aTexto[1]);
+                Txttac_idestablecimiento_Filtro.EditValue = aTexto[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento_Filtro();
             }
         }
@@ -489,7 +489,7 @@ namespace CapaPresentaciones.Planillas
             if (frmAyuda.pChRetorno.Trim() != "")
             {
                 aTexto = frmAyuda.pChRetorno.Split('|');
-                Txttac_idarea_Filtro.EditValue = Convert.ToString(aTexto[1]);
+                Txttac_idarea_Filtro.EditValue = aTexto[1];
                 ValidaTCTACTE_AREAS_tac_idarea_Filtro();
             }
         }
@@ -517,7 +517,7 @@ namespace CapaPresentaciones.Planillas
             if (frmAyuda.pChRetorno.Trim() != "")
             {
                 aTexto = frmAyuda.pChRetorno.Split('|');
-                Txttac_idubicacion_Filtro.EditValue = Convert.ToString(aTexto[1]);
+                Txttac_idubicacion_Filtro.EditValue = aTexto[1];
                 ValidaTCTACTE_UBICACIONES_tac_idubicacion_Filtro();
             }
         }

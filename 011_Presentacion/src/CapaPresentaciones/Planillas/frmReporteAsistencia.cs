@@ -615,7 +615,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrm_Ayudas.pChRetorno.Trim() != "")
             {
                 vstrRetorno = vFrm_Ayudas.pChRetorno.Split(Convert.ToChar("|"));
-                Txttac_identidad_Filtro.EditValue = Convert.ToString(vstrRetorno[1]);
+                Txttac_identidad_Filtro.EditValue = vstrRetorno[1];
                 ValidaTCTACTE_tac_identidad_Filtro();
             }
            }
@@ -640,7 +640,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrm_Ayudas.pChRetorno.Trim() != "")
             {
                 vstrRetorno = vFrm_Ayudas.pChRetorno.Split(Convert.ToChar("|"));
-                Txttac_idestablecimiento_Filtro.EditValue = Convert.ToString(vstrRetorno[1]);
+                Txttac_idestablecimiento_Filtro.EditValue = vstrRetorno[1];
                 ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento_Filtro();
             }
            }
@@ -665,7 +665,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrm_Ayudas.pChRetorno.Trim() != "")
             {
                 vstrRetorno = vFrm_Ayudas.pChRetorno.Split(Convert.ToChar("|"));
-                Txttac_idarea_Filtro.EditValue = Convert.ToString(vstrRetorno[1]);
+                Txttac_idarea_Filtro.EditValue = vstrRetorno[1];
                 ValidaTCTACTE_AREAS_tac_idarea_Filtro();
             }
            }
@@ -692,7 +692,7 @@ namespace CapaPresentaciones.Planillas
             if (vFrm_Ayudas.pChRetorno.Trim() != "")
             {
                 vstrRetorno = vFrm_Ayudas.pChRetorno.Split(Convert.ToChar("|"));
-                Txttac_idubicacion_Filtro.EditValue = Convert.ToString(vstrRetorno[1]);
+                Txttac_idubicacion_Filtro.EditValue = vstrRetorno[1];
                 ValidaTCTACTE_UBICACIONES_tac_idubicacion_Filtro();
             }
            }   

@@ -267,7 +267,7 @@ namespace CapaPresentaciones.Taller
 			if (!string.IsNullOrWhiteSpace(frm.pChRetorno))
 			{ 
 				vComilla = frm.pChRetorno.Split("|"[0]);
-				getRecibeTctacteFiltro(0, Convert.ToString(vComilla[0]), "", true);
+				getRecibeTctacteFiltro(0, vComilla[0], "", true);
 			}
 		}
 
@@ -355,7 +355,7 @@ namespace CapaPresentaciones.Taller
 			if (!string.IsNullOrWhiteSpace(frm.pChRetorno))
 			{
 				vComilla = frm.pChRetorno.Split("|"[0]);
-				this.Txtasc_equipomodelo_Filtro.EditValue = Convert.ToString(vComilla[1]);
+				this.Txtasc_equipomodelo_Filtro.EditValue = vComilla[1];
 				ValidaTARTICULO_asc_equipomodelo_Filtro();
 			}
 		}
@@ -486,7 +486,7 @@ namespace CapaPresentaciones.Taller
 			if (!string.IsNullOrWhiteSpace(frm.pChRetorno))
 			{
 				vComilla = frm.pChRetorno.Split("|"[0]);
-				getRecibeTctacte(0, Convert.ToString(vComilla[0]), "", true);
+				getRecibeTctacte(0, vComilla[0], "", true);
 			}
 		}
 

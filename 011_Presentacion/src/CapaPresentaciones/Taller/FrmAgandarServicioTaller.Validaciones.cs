@@ -47,7 +47,7 @@ namespace CapaPresentaciones.Taller {
             // copied into the equipment box, then validated exactly as if it had been typed.
             if (xHLP_GENERALI.pChRetorno.Trim() != "") {
                 r = xHLP_GENERALI.pChRetorno.Split('|');
-                this.Txtasc_idequipo.EditValue = Convert.ToString(r[2]);
+                this.Txtasc_idequipo.EditValue = r[2];
                 this.ValidaTARTICULO_asc_idequipo();
             }
         }

@@ -1157,7 +1157,7 @@ namespace CapaPresentaciones.Taller
             if (vfrm.pChRetorno.Trim() != "")
             {
                 sDatos = vfrm.pChRetorno.Split('|');
-                Txtrca_idctacte_Filtro.EditValue = Convert.ToString(sDatos[0]);
+                Txtrca_idctacte_Filtro.EditValue = sDatos[0];
                 ValidaTCTACTE_rca_idctacte_Filtro();
             }
         }
@@ -1177,7 +1177,7 @@ namespace CapaPresentaciones.Taller
         {
             if (IsSelecciona)
             {
-                Txtrca_tdoc_Filtro.EditValue = (string)codigo;
+                Txtrca_tdoc_Filtro.EditValue = codigo;
                 ValidaTDOCUMENTOS_rca_tdoc_Filtro();
             }
 
@@ -1205,7 +1205,7 @@ namespace CapaPresentaciones.Taller
             if (vfrm.pChRetorno.Trim() != "")
             {
                 sDatos = vfrm.pChRetorno.Split('|');
-                Txtrca_sdoc_Filtro.EditValue = Convert.ToString(sDatos[1]);
+                Txtrca_sdoc_Filtro.EditValue = sDatos[1];
                 ValidaTDOCUMENTOS_SERIES_rca_sdoc_Filtro();
             }
         }
@@ -1303,7 +1303,7 @@ namespace CapaPresentaciones.Taller
             if (vfrm.pChRetorno.Trim() != "")
             {
                 sDatos = vfrm.pChRetorno.Split('|');
-                Txtrca_idctacte.EditValue = Convert.ToString(sDatos[0]);
+                Txtrca_idctacte.EditValue = sDatos[0];
                 ValidaTCTACTE_rca_idctacte();
             }
         }
@@ -1323,7 +1323,7 @@ namespace CapaPresentaciones.Taller
         {
             if (IsSelecciona)
             {
-                Txtrca_tdoc.EditValue = (string)codigo;
+                Txtrca_tdoc.EditValue = codigo;
                 ValidaTDOCUMENTOS_rca_tdoc();
             }
 
@@ -1349,7 +1349,7 @@ namespace CapaPresentaciones.Taller
             if (vfrm.pChRetorno.Trim() != "")
             {
                 sDatos = vfrm.pChRetorno.Split('|');
-                Txtrca_sdoc.EditValue = Convert.ToString(sDatos[1]);
+                Txtrca_sdoc.EditValue = sDatos[1];
                 ValidaTDOCUMENTOS_SERIES_rca_sdoc();
             }
         }

@@ -785,7 +785,7 @@ namespace CapaPresentaciones.Taller
             {
                 lStrDatos = lFork.pChRetorno.Split('|');
                 // The return is pipe-separated, and the code is taken from the second field here.
-                Txtc_activo_Filtro.EditValue = Convert.ToString(lStrDatos[1]);
+                Txtc_activo_Filtro.EditValue = lStrDatos[1];
                 ValidaTARTICULO_c_activo_Filtro();
             }
         }
@@ -834,7 +834,7 @@ namespace CapaPresentaciones.Taller
                 lStrDatos = lFork.pChRetorno.Split('|');
                 // For documents, the code is taken from the first field of the pipe-separated
                 // return, unlike the article help.
-                Txttdocu_compra_Filtro.EditValue = Convert.ToString(lStrDatos[0]);
+                Txttdocu_compra_Filtro.EditValue = lStrDatos[0];
                 ValidaTDOCUMENTOS_tdocu_compra_Filtro();
             }
         }

@@ -876,7 +876,7 @@ namespace CapaPresentaciones.Taller
             {
                 String[] iStrAyuRetorno = iFrmAyuda.pChRetorno.Split('|');
 
-                Txtc_activo_Filtro.EditValue = Convert.ToString(iStrAyuRetorno[1]);
+                Txtc_activo_Filtro.EditValue = iStrAyuRetorno[1];
 
                 ValidaTARTICULO_c_activo_Filtro();
             }
@@ -965,7 +965,7 @@ namespace CapaPresentaciones.Taller
                 String[] iStrAyuRetorno = iFrmAyuda.pChRetorno.Split('|');
 
                 // For document types, index 0 is tdoc_codigo, the first grid column.
-                Txttdocu_compra_Filtro.EditValue = Convert.ToString(iStrAyuRetorno[0]);
+                Txttdocu_compra_Filtro.EditValue = iStrAyuRetorno[0];
 
                 ValidaTDOCUMENTOS_tdocu_compra_Filtro();
             }

@@ -104,7 +104,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idtipotrabajador_Filtro.EditValue = Convert.ToString(aRetorno[1]);
+                Txtttc_idtipotrabajador_Filtro.EditValue = aRetorno[1];
                 ValidaTCARGOS_ttc_idtipotrabajador_Filtro();
             }
         }
@@ -126,7 +126,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idocupacion_Filtro.EditValue = Convert.ToString(aRetorno[1]);
+                Txtttc_idocupacion_Filtro.EditValue = aRetorno[1];
                 Validatocupacion_ttc_idocupacion_Filtro();
             }
         }
@@ -267,7 +267,7 @@ namespace CapaPresentaciones.Taller
                 string[] aRetorno = frm.pChRetorno.Split('|');
                 // Unlike the filter fields, the edit field keeps the returned field as a string,
                 // so a non-numeric code is accepted here.
-                Txtttc_sexo.EditValue = Convert.ToString(aRetorno[1]);
+                Txtttc_sexo.EditValue = aRetorno[1];
                 ValidaTTIPO_SEXO_ttc_sexo();
             }
         }
@@ -289,7 +289,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idtipotrabajador.EditValue = Convert.ToString(aRetorno[1]);
+                Txtttc_idtipotrabajador.EditValue = aRetorno[1];
                 ValidaTCARGOS_ttc_idtipotrabajador();
             }
         }
@@ -309,7 +309,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 string[] aRetorno = frm.pChRetorno.Split('|');
-                Txtttc_idocupacion.EditValue = Convert.ToString(aRetorno[1]);
+                Txtttc_idocupacion.EditValue = aRetorno[1];
                 Validatocupacion_ttc_idocupacion();
             }
         }

@@ -366,7 +366,7 @@ namespace CapaPresentaciones.Taller
             // a default: the ids become 0 and the birth date becomes DateTime.MinValue. The string
             // filters are typed string, so Convert.ToString passes them on unchanged and an
             // unchecked one stays null.
-            vListarttecnicos = LN_ttecnicos.getListarttecnicos(new int? (Convert.ToInt32(vIntttc_id)), GlobalesVariables.company, Convert.ToString(vStrttc_codigo), Convert.ToString(vStrttc_paterno), Convert.ToString(vStrttc_materno), Convert.ToString(vStrttc_nombres), new DateTime? ((DateTime)(Convert.ToDateTime(vDatttc_fnacimiento))), new int? (Convert.ToInt32(vInttc_tipo_sexo)), new int? (Convert.ToInt32(vInttc_cargo)), new int? (Convert.ToInt32(vInttoc_id)), new int? (Convert.ToInt32(vInttn_id)));
+            vListarttecnicos = LN_ttecnicos.getListarttecnicos(new int? (Convert.ToInt32(vIntttc_id)), GlobalesVariables.company, Convert.ToString(vStrttc_codigo), Convert.ToString(vStrttc_paterno), Convert.ToString(vStrttc_materno), Convert.ToString(vStrttc_nombres), new DateTime? (Convert.ToDateTime(vDatttc_fnacimiento)), new int? (Convert.ToInt32(vInttc_tipo_sexo)), new int? (Convert.ToInt32(vInttc_cargo)), new int? (Convert.ToInt32(vInttoc_id)), new int? (Convert.ToInt32(vInttn_id)));
 
             // Mnu_Detener is shown only while the list is being loaded and bound.
             Mnu_Detener.Visible = true;
@@ -489,7 +489,7 @@ namespace CapaPresentaciones.Taller
                 // Convert.ToDateTime turns a null EditValue into DateTime.MinValue, and
                 // Convert.ToDecimal turns it into 0, so these nullable fields are never sent as
                 // null.
-                vEntttecnicos.ttc_fnacimiento = new DateTime?((DateTime)(Convert.ToDateTime((Dtpttc_fnacimiento.EditValue))));
+                vEntttecnicos.ttc_fnacimiento = new DateTime?(Convert.ToDateTime((Dtpttc_fnacimiento.EditValue)));
                 vEntttecnicos.ttc_direccion = Convert.ToString((Txtttc_direccion.EditValue));
                 vEntttecnicos.ttc_fono1 = Convert.ToString((Txtttc_fono1.EditValue));
                 vEntttecnicos.ttc_fono2 = Convert.ToString((Txtttc_fono2.EditValue));
@@ -510,7 +510,7 @@ namespace CapaPresentaciones.Taller
                 vEntttecnicos.ttc_idocupacion = new int?((iConvertir.aEntero((Btnttc_idocupacion.Tag)) == 0 ? 0 : Convert.ToInt32((Btnttc_idocupacion.Tag))));
                 vEntttecnicos.ttc_idnacionalidad = new int?((iConvertir.aEntero((Btnttc_idnacionalidad.Tag)) == 0 ? 0 : Convert.ToInt32((Btnttc_idnacionalidad.Tag))));
                 vEntttecnicos.ttc_estado = Convert.ToBoolean((Chkttc_estado.Checked));
-                vEntttecnicos.ttc_fechahora = new DateTime?((DateTime)(Convert.ToDateTime((Dtpttc_fechahora.EditValue))));
+                vEntttecnicos.ttc_fechahora = new DateTime?(Convert.ToDateTime((Dtpttc_fechahora.EditValue)));
                 // Creator and updater are both set to the logged-in user, on insert and on update
                 // alike.
                 vEntttecnicos.ttc_usercrea = GlobalesVariables._LoginUsuario;

@@ -499,7 +499,7 @@ namespace CapaPresentaciones.Taller
             }
             else
             {
-                iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro",false), "I", iConvertir.aString((object)"Duplicar", false), null);
+                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro",false), "I", iConvertir.aString("Duplicar", false), null);
             }
         }
         private void mnuOcultar_Click(object sender, EventArgs e)

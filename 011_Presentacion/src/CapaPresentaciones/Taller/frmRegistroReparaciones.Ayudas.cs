@@ -134,7 +134,7 @@ namespace CapaPresentaciones.Taller
                 // pChRetorno carries the chosen row's fields separated by '|'. The index taken
                 // must follow the column order set up above.
                 String[] strRetorno = frm.pChRetorno.Split('|');
-                Txtrec_tipo.EditValue = Convert.ToString(strRetorno[0]);
+                Txtrec_tipo.EditValue = strRetorno[0];
                 Validattipo_rtaller_rec_tipo();
             }
         }
@@ -163,7 +163,7 @@ namespace CapaPresentaciones.Taller
                 String[] strRetorno = frm.pChRetorno.Split('|');
                 // The technician grid puts the id first, so the code is read from the second
                 // field, index 1. Validation then looks it up by that code.
-                Txtrec_idtecnico.EditValue = Convert.ToString(strRetorno[1]);
+                Txtrec_idtecnico.EditValue = strRetorno[1];
                 Validattecnicos_rec_idtecnico();
             }
         }
@@ -211,7 +211,7 @@ namespace CapaPresentaciones.Taller
             if (frm.pChRetorno.Trim() != "")
             {
                 String[] strRetorno = frm.pChRetorno.Split('|');
-                Txttct_idtipocotizacion.EditValue = Convert.ToString(strRetorno[1]);
+                Txttct_idtipocotizacion.EditValue = strRetorno[1];
                 Validattipo_cotizacion_tct_idtipocotizacion();
             }
         }
@@ -235,7 +235,7 @@ namespace CapaPresentaciones.Taller
             {
                 String[] strRetorno = frm.pChRetorno.Split('|');
                 // Index 0 is mnd_cod, the first column of the currency grid.
-                Txttct_moneda.EditValue = Convert.ToString(strRetorno[0]);
+                Txttct_moneda.EditValue = strRetorno[0];
                 ValidaTMONEDAS_tct_moneda();
             }
         }
@@ -257,7 +257,7 @@ namespace CapaPresentaciones.Taller
             {
                 String[] strRetorno = frm.pChRetorno.Split('|');
                 // Index 0 is cc_codigo, the exchange-class code.
-                Txttct_clasecambio.EditValue = Convert.ToString(strRetorno[0]);
+                Txttct_clasecambio.EditValue = strRetorno[0];
                 ValidaTCLASE_CAMBIO_tct_clasecambio();
             }
         }
@@ -337,7 +337,7 @@ namespace CapaPresentaciones.Taller
                 String[] strRetorno = frm.pChRetorno.Split('|');
                 // The first field of the pipe-separated return, which is the article code, is put
                 // back into the box and validated.
-                Txtrec_tipoequipo.EditValue = Convert.ToString(strRetorno[0]);
+                Txtrec_tipoequipo.EditValue = strRetorno[0];
                 Validattipo_equipos_rec_tipoequipo();
             }
             #endregion
@@ -406,7 +406,7 @@ namespace CapaPresentaciones.Taller
             // The period, movement type and month together select the sequence. Changing any of
             // them without calling this again leaves a stale number on screen.
             Txtrec_registro.Text = CapaLogicaNegocio.LN_trtaller_cab.getListarRegistroMaximo(
-                    (string)GlobalesVariables.company, Nudrec_periodo.Value.ToString(), strTipoMovimiento, mes);
+                    GlobalesVariables.company, Nudrec_periodo.Value.ToString(), strTipoMovimiento, mes);
         }
         void Validattecnicos_rec_idtecnico()
         {

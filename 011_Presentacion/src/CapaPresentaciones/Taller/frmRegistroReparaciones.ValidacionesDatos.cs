@@ -470,7 +470,7 @@ namespace CapaPresentaciones.Taller
 
                 aRetorno = fAyuda.pChRetorno.Split('|');
 
-                Txtrec_tipo_Filtro.EditValue = Convert.ToString(aRetorno[0]);
+                Txtrec_tipo_Filtro.EditValue = aRetorno[0];
                 Validattipo_rtaller_rec_tipo_Filtro();
             }
 
@@ -504,7 +504,7 @@ namespace CapaPresentaciones.Taller
 
                 aRetorno = fAyuda.pChRetorno.Split('|');
 
-                Txtrec_idtecnico_Filtro.EditValue = Convert.ToString(aRetorno[1]);
+                Txtrec_idtecnico_Filtro.EditValue = aRetorno[1];
                 Validattecnicos_rec_idtecnico_Filtro();
             }
 
@@ -563,7 +563,7 @@ namespace CapaPresentaciones.Taller
 
                 // Validattipo_cotizacion_tct_idtipocotizacion_Filtro is called next and is
                 // expected to confirm the code and fill in its description.
-                Txttct_idtipocotizacion_Filtro.EditValue = Convert.ToString(aRetorno[1]);
+                Txttct_idtipocotizacion_Filtro.EditValue = aRetorno[1];
                 Validattipo_cotizacion_tct_idtipocotizacion_Filtro();
             }
 
@@ -596,7 +596,7 @@ namespace CapaPresentaciones.Taller
 
                 aRetorno = fAyuda.pChRetorno.Split('|');
 
-                Txttct_moneda_Filtro.EditValue = Convert.ToString(aRetorno[0]);
+                Txttct_moneda_Filtro.EditValue = aRetorno[0];
                 ValidaTMONEDAS_tct_moneda_Filtro();
 
             }
@@ -664,7 +664,7 @@ namespace CapaPresentaciones.Taller
         {
             // EditValue is cast to object and then ToString is called on it, so a null EditValue
             // throws here. The box is expected to hold at least an empty value.
-            var LisEnti = LN_ttipo_rtaller.getListarttipo_rtaller(GlobalesVariables.company, ((object)Txtrec_tipo_Filtro.EditValue).ToString(), iStrTipoMovimiento).Select(LE => LE).ToList();
+            var LisEnti = LN_ttipo_rtaller.getListarttipo_rtaller(GlobalesVariables.company, Txtrec_tipo_Filtro.EditValue.ToString(), iStrTipoMovimiento).Select(LE => LE).ToList();
 
             if (LisEnti.ToList().Count() > 0)
             {
@@ -691,7 +691,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Validattecnicos_rec_idtecnico_Filtro()
         {
-            var LisEnti = LN_ttecnicos.getListarttecnicos(null, GlobalesVariables.company, ((object)Txtrec_idtecnico_Filtro.EditValue).ToString(), null, null, null, null, null, null, null, null).Select(LE => LE).ToList();
+            var LisEnti = LN_ttecnicos.getListarttecnicos(null, GlobalesVariables.company, Txtrec_idtecnico_Filtro.EditValue.ToString(), null, null, null, null, null, null, null, null).Select(LE => LE).ToList();
 
             if (LisEnti.ToList().Count() > 0)
             {

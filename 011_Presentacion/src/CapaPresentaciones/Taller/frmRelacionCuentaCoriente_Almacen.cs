@@ -406,7 +406,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             OpcionModificar();
             return;
         }
-        iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Duplicar"));
+        iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Duplicar"));
     }
 
     private void mnuOcultar_Click(object sender, EventArgs e)
@@ -696,7 +696,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         // Close (Cerrar) shows the message and leaves the tabs as they are.
         if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
         {
-            iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Modificar"));
+            iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
             return;
         }
         if (!pBolHabilitar)
@@ -845,7 +845,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         else if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
         {
-            iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Modificar"));
+            iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
         }
         else
         {
@@ -893,11 +893,11 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         {
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
-                iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Anular"));
+                iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Anular"));
                 return;
             }
             Fila = AcxControl_.FocusedRowHandle;
-            if (!iUT_Telerik.setRadMensajePregunta(iConvertir.aString((object)"¿Seguro que desea anular el registro actual ? "), iConvertir.aString((object)"Anular")))
+            if (!iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular")))
             {
                 return;
             }
@@ -916,7 +916,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         catch (Exception ex)
         {
-            iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Errores encontrados") + ":  " + Convert.ToString((char)13) + Convert.ToString((char)13) + ex.Message + Convert.ToString((char)13) + Convert.ToString((char)13) + iConvertir.aString((object)"Nota: Si el problema persiste, por favor contacte con su Cliente.") + "", "E");
+            iUT_Telerik.setRadMensaje(iConvertir.aString("Errores encontrados") + ":  " + Convert.ToString((char)13) + Convert.ToString((char)13) + ex.Message + Convert.ToString((char)13) + Convert.ToString((char)13) + iConvertir.aString("Nota: Si el problema persiste, por favor contacte con su Cliente.") + "", "E");
         }
     }
 
@@ -930,7 +930,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         }
         else if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
         {
-            iUT_Telerik.setRadMensaje(iConvertir.aString((object)"Debe seleccionar un registro"), "I", iConvertir.aString((object)"Duplicar"));
+            iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Duplicar"));
         }
         else
         {
@@ -1044,10 +1044,10 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
                 List<ENT_trelaciones_cuentacorriente_almacen> list = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(Btnrca_idctacte.Tag), Convert.ToInt32(Btnrca_idalmacen.Tag), null, null);
                 if (list.ToList().Count() > 0)
                 {
-                    pStrMensaje = iConvertir.aString((object)"Clave de Registro especificada ya existe");
+                    pStrMensaje = iConvertir.aString("Clave de Registro especificada ya existe");
                 }
             }
-            if (iConvertir.aString((object)pStrMensaje).Trim() != "")
+            if (iConvertir.aString(pStrMensaje).Trim() != "")
             {
                 Cursor = Cursors.Default;
                 TabControl1.SelectedTabPage = TabPage1;
@@ -1149,7 +1149,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
                 text = "Debe especificar [ " + Lblrca_idalmacen.Text + " ]";
                 Txtrca_idalmacen.Focus();
             }
-            if (iConvertir.aString((object)text).Trim() != "")
+            if (iConvertir.aString(text).Trim() != "")
             {
                 Cursor = Cursors.Default;
                 TabControl1.SelectedTabPage = TabPage1;
@@ -1228,7 +1228,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             // The help form returns its selection as a '|'-separated string; field 1 is taken as
             // the code. This matches the second column, c_almacen, set up above.
             string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idalmacen_Filtro.EditValue = Convert.ToString(aRetorno[1]);
+            Txtrca_idalmacen_Filtro.EditValue = aRetorno[1];
             ValidaTALMACEN_rca_idalmacen_Filtro();
         }
     }
@@ -1315,7 +1315,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         {
             // Field 1 of the returned string lines up with the "lcodigo" column set up above.
             string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idlocal.EditValue = Convert.ToString(aRetorno[1]);
+            Txtrca_idlocal.EditValue = aRetorno[1];
             ValidaTLOCAL_rca_idlocal();
         }
     }
@@ -1358,7 +1358,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         if (hLP_GENERALI.pChRetorno.Trim() != "")
         {
             string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
-            Txtrca_idalmacen.EditValue = Convert.ToString(aRetorno[1]);
+            Txtrca_idalmacen.EditValue = aRetorno[1];
             ValidaTALMACEN_rca_idalmacen();
         }
     }

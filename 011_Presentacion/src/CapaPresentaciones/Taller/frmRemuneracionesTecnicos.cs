@@ -1217,7 +1217,7 @@ namespace CapaPresentaciones.Taller
             if (LP_Busqueda.pChRetorno.Trim() != "")
             {
                 string[] strRetorno = LP_Busqueda.pChRetorno.Split('|');
-                Txttrt_idtecnico_Filtro.EditValue = Convert.ToString(strRetorno[1]);
+                Txttrt_idtecnico_Filtro.EditValue = strRetorno[1];
                 Validattecnicos_trt_idtecnico_Filtro();
             }
         }
@@ -1258,7 +1258,7 @@ namespace CapaPresentaciones.Taller
             if (LP_Busqueda.pChRetorno.Trim() != "")
             {
                 string[] strRetorno = LP_Busqueda.pChRetorno.Split('|');
-                Txttrt_idtecnico.EditValue = Convert.ToString(strRetorno[1]);
+                Txttrt_idtecnico.EditValue = strRetorno[1];
                 Validattecnicos_trt_idtecnico();
             }
         }

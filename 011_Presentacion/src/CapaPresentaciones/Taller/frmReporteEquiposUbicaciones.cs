@@ -303,7 +303,7 @@ namespace CapaPresentaciones.Taller
             {
                 string[] vllave;
                 vllave = iHLP_GENERALI.pChRetorno.Split('|');
-                this.Txtid_ubicacion_Filtro.EditValue = Convert.ToString(vllave[1]);
+                this.Txtid_ubicacion_Filtro.EditValue = vllave[1];
                 ValidaTALMACEN_id_ubicacion_Filtro();
             }
         }

@@ -350,7 +350,7 @@ namespace CapaPresentaciones.Taller
             if (iForm.pChRetorno.Trim() != "")
             {
                 String[] items = iForm.pChRetorno.Split('|');
-                Txtid_ubicacion_Filtro.EditValue = Convert.ToString(items[1]);
+                Txtid_ubicacion_Filtro.EditValue = items[1];
                 ValidaTALMACEN_id_ubicacion_Filtro();
             }
 

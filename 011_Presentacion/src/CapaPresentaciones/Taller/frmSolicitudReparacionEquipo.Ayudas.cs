@@ -58,7 +58,7 @@ namespace CapaPresentaciones.Taller
 			if (ayuda.pChRetorno.Trim() != "")
 			{
 				var preSeleccion = ayuda.pChRetorno.Split('|');
-				Txtsre_tipo.EditValue = Convert.ToString(preSeleccion[0]);
+				Txtsre_tipo.EditValue = preSeleccion[0];
 				Validattipo_rtaller_sre_tipo();
 			}
 		}
@@ -81,7 +81,7 @@ namespace CapaPresentaciones.Taller
 			if (ayuda.pChRetorno.Trim() != "")
 			{
 				var preSeleccion = ayuda.pChRetorno.Split('|');
-				Txtsre_idusuario.EditValue = Convert.ToString(preSeleccion[0]);
+				Txtsre_idusuario.EditValue = preSeleccion[0];
 				ValidaTSEGURIDAD_USUARIOS_sre_idusuario();
 			}
 		}
@@ -172,7 +172,7 @@ namespace CapaPresentaciones.Taller
 			if (ayuda.pChRetorno.Trim() != "")
 			{
 				var preSeleccion = ayuda.pChRetorno.Split('|');
-				Nudsre_idubicacion.EditValue = Convert.ToString(preSeleccion[0]);
+				Nudsre_idubicacion.EditValue = preSeleccion[0];
 				ValidaTUBICACIONES_ACTIVO_FIJO_sre_idubicacion();
 			}
 		}
@@ -387,7 +387,7 @@ namespace CapaPresentaciones.Taller
 
                 // Only the code is used when IsSelecciona is true; the identity 0 and the empty
                 // name are ignored.
-                getRecibeTctacte(0, Convert.ToString(preSeleccion[0]), "", true);
+                getRecibeTctacte(0, preSeleccion[0], "", true);
 
             }
             #endregion

@@ -620,7 +620,7 @@ namespace CapaPresentaciones.Taller
             {
                 arrRetorno = HLP_GENERALI.pChRetorno.Split('|');
 
-                Txtsre_tipo_Filtro.EditValue = Convert.ToString(arrRetorno[0]);
+                Txtsre_tipo_Filtro.EditValue = arrRetorno[0];
                 Validattipo_rtaller_sre_tipo_Filtro();
             }
         }

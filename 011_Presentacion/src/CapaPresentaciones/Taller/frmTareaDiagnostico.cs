@@ -1068,7 +1068,7 @@ namespace CapaPresentaciones.Taller
                 // The dialog returns its selection as fields separated by '|'. Element 1 is taken
                 // as the code, and the lookup below then fills in the id and description.
                 sArray = iFormulario.pChRetorno.Split('|');
-                Txtttd_idtipotarea_Filtro.EditValue = Convert.ToString(sArray[1]);
+                Txtttd_idtipotarea_Filtro.EditValue = sArray[1];
                 Validattipo_tarea_ttd_idtipotarea_Filtro();
             }
         }
@@ -1114,7 +1114,7 @@ namespace CapaPresentaciones.Taller
                 sArray = iFormulario.pChRetorno.Split('|');
                 // Only the code is taken from the dialog. The validation then fetches the id for
                 // the Tag, so typed and picked values follow the same path.
-                Txtttd_idtipotarea.EditValue = Convert.ToString(sArray[1]);
+                Txtttd_idtipotarea.EditValue = sArray[1];
                 Validattipo_tarea_ttd_idtipotarea();
             }
         }

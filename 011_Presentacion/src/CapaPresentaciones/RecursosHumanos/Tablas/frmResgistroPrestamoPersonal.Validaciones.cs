@@ -42,10 +42,10 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                     var g = LN_trprestamoper_cab.getListartrprestamoper_cab(
                                        GlobalesVariables.company,
                                        Convert.ToString(Txtppc_periodo.Value.ToString().Trim()),
-                                       Convert.ToString(((Control)Txtppc_tipo).Text.ToString().Trim()),
+                                       Convert.ToString(Txtppc_tipo.Text.ToString().Trim()),
                                        TxtMes.Value.ToString("0#"),
-                                       Convert.ToString(((Control)Txtppc_numerador).Text.ToString().Trim()),
-                                       Convert.ToString(((Control)Txtppc_numerador).Text.ToString().Trim()), null, null, null, null, null, null
+                                       Convert.ToString(Txtppc_numerador.Text.ToString().Trim()),
+                                       Convert.ToString(Txtppc_numerador.Text.ToString().Trim()), null, null, null, null, null, null
                                        
                                        );
                     // Any row returned means the key is already taken, and the save is refused.
@@ -264,9 +264,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 #region CAMPO: CAMPO: ppc_periodo
                 if (iChrMensaje == "")
                 {
-                if (iValidar.EsVacio(((Control)Txtppc_periodo).Text))
+                if (iValidar.EsVacio(Txtppc_periodo.Text))
                 {
-                iChrMensaje = "Debe especificar [ " + ((Control)Lblppc_periodo).Text + " ]";
+                iChrMensaje = "Debe especificar [ " + Lblppc_periodo.Text + " ]";
                         ((Control)Txtppc_periodo).Focus();
                     }
                 }
@@ -277,7 +277,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                     // The month is checked as a value, not as text.
                     if (iValidar.EsVacio(TxtMes.Value))
                     {
-                        iChrMensaje = "Debe especificar [ " + ((Control)lblMes).Text + " ]";
+                        iChrMensaje = "Debe especificar [ " + lblMes.Text + " ]";
                         ((Control)TxtMes).Focus();
                     }
                 }
@@ -297,9 +297,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 #region CAMPO: ppc_numerador
                 if (iChrMensaje == "")
                 {
-                    if (iValidar.EsVacio(((Control)Txtppc_numerador).Text))
+                    if (iValidar.EsVacio(Txtppc_numerador.Text))
                     {
-                        iChrMensaje = "Debe especificar [ " + ((Control)Lblppc_registro).Text + " ]";
+                        iChrMensaje = "Debe especificar [ " + Lblppc_registro.Text + " ]";
                         ((Control)Txtppc_numerador).Focus();
                     }
                 }
