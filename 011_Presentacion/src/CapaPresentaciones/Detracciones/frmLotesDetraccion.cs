@@ -1186,18 +1186,18 @@ namespace CapaPresentaciones.Detracciones
         private void u_actualizatipocambio()
         {
             string fecha = Rutinas.Dtos(dtpFecha.Value);
-            DataTable xxx = new DataTable();
-            xxx = Rutinas.ListToDataTable<Entidades.Ttipocambio>(ocapa.USP_TTIPOCAMBIO_CONSULTA(string.Empty, string.Empty, fecha));
+            DataTable dtTipoCambio = new DataTable();
+            dtTipoCambio = Rutinas.ListToDataTable<Entidades.Ttipocambio>(ocapa.USP_TTIPOCAMBIO_CONSULTA(string.Empty, string.Empty, fecha));
             if (ocapa.SqlError.Length > 0) { UT_Alertas.Show("Error al Extraer Tipo de Cambio " + ocapa.SqlError, this.Text); return; }
-            if (xxx.Rows.Count > 0)
+            if (dtTipoCambio.Rows.Count > 0)
             {
                 if ((Rutinas.ValorComboBox(cbClaseCambio) ?? "") == (GlobalesVariables._claseCambioCompra ?? ""))
                 {
-                    txtTipoCambio.Text = iConvertir.aString(xxx.Rows[0]["tcam_compra"]);
+                    txtTipoCambio.Text = iConvertir.aString(dtTipoCambio.Rows[0]["tcam_compra"]);
                 }
                 else if ((Rutinas.ValorComboBox(cbClaseCambio) ?? "") == (GlobalesVariables._claseCambioVenta ?? ""))
                 {
-                    txtTipoCambio.Text = iConvertir.aString(xxx.Rows[0]["tcam_venta"]);
+                    txtTipoCambio.Text = iConvertir.aString(dtTipoCambio.Rows[0]["tcam_venta"]);
                 }
             }
             else txtTipoCambio.Text = string.Empty;

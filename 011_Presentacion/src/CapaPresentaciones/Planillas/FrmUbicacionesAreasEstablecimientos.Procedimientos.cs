@@ -136,25 +136,25 @@ namespace CapaPresentaciones.Planillas
             {
                 // Fields are overwritten once per returned row, so the last row wins. On a null
                 // list the fields keep their previous values.
-                foreach (ENT_TCTACTE_UBICACIONES obj in iLisENT_TCTACTE_UBICACIONES)
+                foreach (ENT_TCTACTE_UBICACIONES Fila_Cab in iLisENT_TCTACTE_UBICACIONES)
                 {
-                    Nudtac_idubicacion.EditValue = Convert.ToInt32(obj.tac_idubicacion);
-                    Txttac_codigo.EditValue = Convert.ToString(obj.tac_codigo);
-                    Txttac_nombre.EditValue = Convert.ToString(obj.tac_nombre);
-                    Txttac_dirección.EditValue = Convert.ToString(obj.tac_dirección);
+                    Nudtac_idubicacion.EditValue = Convert.ToInt32(Fila_Cab.tac_idubicacion);
+                    Txttac_codigo.EditValue = Convert.ToString(Fila_Cab.tac_codigo);
+                    Txttac_nombre.EditValue = Convert.ToString(Fila_Cab.tac_nombre);
+                    Txttac_dirección.EditValue = Convert.ToString(Fila_Cab.tac_dirección);
                     // Tag holds the id used when saving, while the text box shows the code and the
                     // label shows the name. The same applies to branch and area.
-                    Btntac_idctacte.Tag = Convert.ToInt32(obj.tac_idctacte);
-                    Txttac_idctacte.EditValue = Convert.ToString(obj.c_ctacte);
-                    Txttac_idctacte_Des.Text = Convert.ToString(obj.t_razon_social);
-                    Btntac_idestablecimiento.Tag = Convert.ToInt32(obj.tac_idestablecimiento);
-                    Txttac_idestablecimiento.EditValue = Convert.ToString(obj.c_ctacte_establecimiento);
-                    Txttac_idestablecimiento_Des.Text = Convert.ToString(obj.t_ctacte_establecimiento);
-                    Btntac_idarea.Tag = Convert.ToInt32(obj.tac_idarea);
+                    Btntac_idctacte.Tag = Convert.ToInt32(Fila_Cab.tac_idctacte);
+                    Txttac_idctacte.EditValue = Convert.ToString(Fila_Cab.c_ctacte);
+                    Txttac_idctacte_Des.Text = Convert.ToString(Fila_Cab.t_razon_social);
+                    Btntac_idestablecimiento.Tag = Convert.ToInt32(Fila_Cab.tac_idestablecimiento);
+                    Txttac_idestablecimiento.EditValue = Convert.ToString(Fila_Cab.c_ctacte_establecimiento);
+                    Txttac_idestablecimiento_Des.Text = Convert.ToString(Fila_Cab.t_ctacte_establecimiento);
+                    Btntac_idarea.Tag = Convert.ToInt32(Fila_Cab.tac_idarea);
                     // The area box holds the area code as text. The area id lives in the button's
                     // Tag.
-                    Nudtac_idarea.EditValue = Convert.ToString(obj.tar_codigo);
-                    Txttac_idarea_Des.Text = Convert.ToString(obj.tar_nombre);
+                    Nudtac_idarea.EditValue = Convert.ToString(Fila_Cab.tar_codigo);
+                    Txttac_idarea_Des.Text = Convert.ToString(Fila_Cab.tar_nombre);
                     Application.DoEvents();
                 }
             }

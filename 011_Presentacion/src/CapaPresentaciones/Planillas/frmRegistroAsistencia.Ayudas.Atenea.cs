@@ -175,8 +175,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 			// The dialog returns one '|'-separated row. The second field is taken as the code and
 			// put in the box. Validation then re-reads the record from the database rather than
 			// trusting the dialog row.
-			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			Txttac_tipo.EditValue = array[1];
+			string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+			Txttac_tipo.EditValue = aRetorno[1];
 			Validatactividad_tac_tipo();
 		}
 	}
@@ -200,8 +200,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		((Form)hLP_GENERALI).ShowDialog();
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
-			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			Txttac_identidad.EditValue = array[1];
+			string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+			Txttac_identidad.EditValue = aRetorno[1];
 			// Validation runs again on the code taken from the chosen row.
 			ValidaTCTACTE_tac_identidad();
 		}
@@ -227,8 +227,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		((Form)hLP_GENERALI).ShowDialog();
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
-			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			Txttac_idestablecimiento.EditValue = array[1];
+			string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+			Txttac_idestablecimiento.EditValue = aRetorno[1];
 			ValidaTCTACTE_ESTABLECIMIENTO_tac_idestablecimiento();
 		}
 	}
@@ -254,8 +254,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		((Form)hLP_GENERALI).ShowDialog();
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
-			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			Txttac_idarea.EditValue = array[1];
+			string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+			Txttac_idarea.EditValue = aRetorno[1];
 			ValidaTCTACTE_AREAS_tac_idarea();
 		}
 	}
@@ -283,8 +283,8 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		((Form)hLP_GENERALI).ShowDialog();
 		if (hLP_GENERALI.pChRetorno.Trim() != "")
 		{
-			string[] array = hLP_GENERALI.pChRetorno.Split('|');
-			Txttac_idubicacion.EditValue = array[1];
+			string[] aRetorno = hLP_GENERALI.pChRetorno.Split('|');
+			Txttac_idubicacion.EditValue = aRetorno[1];
 			ValidaTCTACTE_UBICACIONES_tac_idubicacion();
 		}
 	}

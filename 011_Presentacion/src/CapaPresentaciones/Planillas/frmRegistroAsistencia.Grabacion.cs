@@ -109,13 +109,11 @@ namespace CapaPresentaciones.Planillas
         /// </summary>
         internal int DetalleNuevoItem()
         {
-            int i1 = 0;
             List<int> lisArr = new List<int>();
             if (AcxDetalles_.RowCount > 0)
             {
                 for (int xRow = 0; xRow < AcxDetalles_.RowCount; xRow++)
                 {
-                    i1 = xRow;
                     lisArr.Add(xRow);
                 }
             }

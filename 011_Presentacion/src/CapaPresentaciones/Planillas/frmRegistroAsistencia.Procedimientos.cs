@@ -343,9 +343,9 @@ namespace CapaPresentaciones.Planillas
 
             // Added separately so that this tad_idtrabajador column uses the lookup editor and
             // shows the worker's name instead of the raw id.
-            DevExpress.XtraGrid.Columns.GridColumn xxx = new DevExpress.XtraGrid.Columns.GridColumn();
-            xxx.ColumnEdit = ItemGridLookUpEdit; xxx.Name = "tad_idtrabajador"; xxx.FieldName = "tad_idtrabajador"; xxx.Caption = "Trabajador"; xxx.Visible = true; xxx.Width = 400;
-            AcxDetalles_.Columns.Add(xxx);
+            DevExpress.XtraGrid.Columns.GridColumn colTrabajador = new DevExpress.XtraGrid.Columns.GridColumn();
+            colTrabajador.ColumnEdit = ItemGridLookUpEdit; colTrabajador.Name = "tad_idtrabajador"; colTrabajador.FieldName = "tad_idtrabajador"; colTrabajador.Caption = "Trabajador"; colTrabajador.Visible = true; colTrabajador.Width = 400;
+            AcxDetalles_.Columns.Add(colTrabajador);
 
             Col_Det_tad_horaentrada = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horaentrada", "Hora Entrada", 100, true, true, "RELOJ", TamañodeCampo: 5, AlineaciondelCampo: "CENTRO");
             Col_Det_tad_horasalida = iUT_ExGrid.getAñadeColumna(AcxDetalles_, "tad_horasalida", "Hora Salida", 100, true, true, "RELOJ", TamañodeCampo: 5, AlineaciondelCampo: "CENTRO");
@@ -500,7 +500,6 @@ namespace CapaPresentaciones.Planillas
         public bool getValidacion()
         {
             Int32 iIntFilaId2 = default;
-            Int32 i1 = default;
             string msgNoAutorizado = "";
             // Commits any cell still being edited into the bound row, so the validations below see
             // what the user just typed.

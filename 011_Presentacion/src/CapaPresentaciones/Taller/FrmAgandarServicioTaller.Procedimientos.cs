@@ -342,9 +342,9 @@ namespace CapaPresentaciones.Taller
             if (view.FocusedColumn.FieldName != "asd_idarticulo") return;
             DevExpress.XtraEditors.GridLookUpEdit edit = view.ActiveEditor as DevExpress.XtraEditors.GridLookUpEdit;
             if (edit == null) return;
-            object value2 = view.GetRowCellValue(view.FocusedRowHandle, view.FocusedColumn);
-            if (value2 == null) return;
-            edit.EditValue = value2;
+            object valor = view.GetRowCellValue(view.FocusedRowHandle, view.FocusedColumn);
+            if (valor == null) return;
+            edit.EditValue = valor;
             edit.Properties.AppearanceReadOnly.Assign(edit.Properties.Appearance);
         }
 

@@ -483,8 +483,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             if (objHLPAyuda.pChRetorno.Trim() != "")
             {
                 // The return is split on '|'. The first field is taken as the type code.
-                var obj = objHLPAyuda.pChRetorno.Split("|".ToCharArray()[0]);
-                Txtppc_tipo.EditValue = obj[0].Trim();
+                var aRetorno = objHLPAyuda.pChRetorno.Split("|".ToCharArray()[0]);
+                Txtppc_tipo.EditValue = aRetorno[0].Trim();
                 Validattipo_rprestamoper_ppc_tipo();
 
             }
@@ -512,10 +512,10 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             objHLPAyuda.ShowDialog();
             if (objHLPAyuda.pChRetorno.Trim() != "")
             {
-                var obj = objHLPAyuda.pChRetorno.Split("|".ToCharArray()[0]);
+                var aRetorno = objHLPAyuda.pChRetorno.Split("|".ToCharArray()[0]);
                 // Index 1 is taken here, while the loan-type help takes index 0. This list starts
                 // with the id_ctacte column.
-                Txtppc_identidad.EditValue = obj[1].Trim();
+                Txtppc_identidad.EditValue = aRetorno[1].Trim();
                 ValidaTCTACTE_ppc_identidad();
             }
         }
