@@ -25,7 +25,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iIntFilaId = AcxControl_.FocusedRowHandle;
                 Cursor = Cursors.WaitCursor;
-                // Cleared while the editor is being filled and restored at line 79.
+                // Cleared while the editor is being filled and restored once the details are loaded.
                 // getDatosPrincipales ignores calls made in between.
                 iBolCambiaEstatus = false;
                 if (Visible) Cursor = Cursors.WaitCursor;
@@ -567,7 +567,7 @@ namespace CapaPresentaciones.Planillas
                 if (iIntModo != 2)
                 {
                     // Appends a placeholder so that RowCount - 1 points one past the old last row.
-                    // Line 505 applies that handle to the reloaded grid.
+                    // The focus set after getDatosPrincipales applies that handle to the reloaded grid.
                     iBsctasistencias_cab_Cab.Add(null);
                     iIntFilaId2 = AcxControl_.RowCount - 1;
                 }

@@ -452,7 +452,7 @@ namespace CapaPresentaciones.Taller
 
             AcxControl.Visible = true;
             // The guard is set back to true only after the grid is rebound. If an exception occurs
-            // between here and line 391, the flag stays false and every later visible reload
+            // between clearing and setting it, the flag stays false and every later visible reload
             // returns at once.
             iBolCambiaEstatus = true;
             Mnu_Detener.Visible = false;
