@@ -403,7 +403,7 @@ namespace CapaPresentaciones.Planillas
 
 		private void getDatosDetalles()
 		{
-			int a = 0;
+			int Fila = 0;
 			if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
 			{
 				this.setDatosInicializa();
@@ -411,7 +411,7 @@ namespace CapaPresentaciones.Planillas
 
 			else
 			{
-				a = AcxControl_.FocusedRowHandle;
+				Fila = AcxControl_.FocusedRowHandle;
 				Cursor = Cursors.WaitCursor;
 				iBolCambiaEstatus = false;
 				if (Visible)
@@ -460,7 +460,7 @@ namespace CapaPresentaciones.Planillas
 				}
 				iBolCambiaEstatus = true;
 				Cursor = Cursors.Default;
-				a = 0;
+				Fila = 0;
 				if (Visible)
 					Cursor = Cursors.Default;
 
@@ -531,7 +531,7 @@ namespace CapaPresentaciones.Planillas
 
         public void OpcionModificar()
         {
-	        int a = 0;
+	        int Fila = 0;
 	        if (vBolRestriccionEditar || vBolRestriccionSoloVista)
 	        {
 		        iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
@@ -545,7 +545,7 @@ namespace CapaPresentaciones.Planillas
 			        return;
 		        }
 
-		        a = AcxControl_.FocusedRowHandle;
+		        Fila = AcxControl_.FocusedRowHandle;
 		        iIntFlgOcultar = 0;
 		        GuardarAncho();
 		        iIntModo = 2;
@@ -584,8 +584,8 @@ namespace CapaPresentaciones.Planillas
 
         public void OpcionEliminar()
         {
-	        int a = 0;
-	        int b = 0;
+	        int filasAfectadas = 0;
+	        int Fila = 0;
 	        if (vBolRestriccionEliminar || vBolRestriccionSoloVista)
 	        {
 		        iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
@@ -600,8 +600,7 @@ namespace CapaPresentaciones.Planillas
 				        iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro",false), "I", iConvertir.aString("Anular",false), null);
 				        return;
 			        }
-			        a = AcxControl_.FocusedRowHandle;
-			        b = AcxControl_.FocusedRowHandle;
+			        Fila = AcxControl_.FocusedRowHandle;
 			        bool bntPregunta = false;
 			        bntPregunta = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ",false), iConvertir.aString("Anular",false), 6, 4);
 
@@ -616,7 +615,7 @@ namespace CapaPresentaciones.Planillas
 			        iENT_tactividad.tav_id = Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_tav_id]));
 			        // The grid row is removed only when the business layer reports success, so a
 			        // failed cancel leaves the row visible.
-			        if (CapaLogicaNegocio.LN_tactividad.setEliminartactividad(iENT_tactividad, out @a))
+			        if (CapaLogicaNegocio.LN_tactividad.setEliminartactividad(iENT_tactividad, out filasAfectadas))
 			        {
 				        AcxControl_.DeleteRow(AcxControl_.FocusedRowHandle);
 			        }
@@ -636,7 +635,7 @@ namespace CapaPresentaciones.Planillas
 
         public void OpcionDuplicar()
         {
-	        int a = 0;
+	        int Fila = 0;
 	        if (vBolRestriccionNuevo || vBolRestriccionSoloVista)
 	        {
 		        iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
@@ -650,7 +649,7 @@ namespace CapaPresentaciones.Planillas
 			        return;
 		        }
 
-		        a = AcxControl_.FocusedRowHandle;
+		        Fila = AcxControl_.FocusedRowHandle;
 		        // Duplicate sets iIntFlgOcultar to 1, while new, modify and consult set it to 0.
 		        iIntFlgOcultar = 1;
 		        GuardarAncho();

@@ -19,7 +19,6 @@ namespace CapaPresentaciones.Planillas
     {
         internal bool setGrabarDatos()
         {
-            int n = 0;
             int intRetorno = 0;
 
             List<ENT_tasistencias_det> lisENT_tasistencias_det = new List<ENT_tasistencias_det>();
