@@ -602,7 +602,7 @@ namespace CapaPresentaciones.Planillas
 			        }
 			        Fila = AcxControl_.FocusedRowHandle;
 			        bool bntPregunta = false;
-			        bntPregunta = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ",false), iConvertir.aString("Anular",false), 6, 4);
+			        bntPregunta = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ",false), iConvertir.aString("Anular",false), 6, (int)MessageBoxButtons.YesNo);
 
 			        // Declining the confirmation leaves both the record and the grid untouched.
 			        if ((!bntPregunta))

@@ -329,7 +329,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null) == true){
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null) == true){
                 iBolDetener = true;
             }
         }
@@ -874,7 +874,7 @@ namespace CapaPresentaciones.Planillas
                 xIntindex = AcxControl_.FocusedRowHandle;
                 xIntFocusedRowHandle = AcxControl_.FocusedRowHandle;
                 xBolExiste = false;
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null) == true)
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, (int)MessageBoxButtons.YesNo, null) == true)
                 {
                     if (!GlobalesVariables.gBolAsistenciaManejaUbicacion)
                     {

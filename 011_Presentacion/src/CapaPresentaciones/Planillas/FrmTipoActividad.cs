@@ -230,7 +230,7 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
             // A Yes answer only sets iBolDetener.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo) == true)
             {
                 iBolDetener = true;
             }
@@ -620,7 +620,7 @@ namespace CapaPresentaciones.Planillas
                     iIntCursor = AcxControl_.FocusedRowHandle;
                     bool iBolAnulación = false;
 
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4) == true)
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, (int)MessageBoxButtons.YesNo) == true)
                     {
                         CapaEntidades.ENT_ttipo_actividad iEntENT_ttipo_actividad = new CapaEntidades.ENT_ttipo_actividad();
                         // Only the code is filled in, because it is the key that the delete uses.

@@ -417,7 +417,7 @@ namespace CapaPresentaciones.Planillas
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
             // Confirming only sets iBolDetener. Nothing is interrupted here.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }
@@ -547,7 +547,7 @@ namespace CapaPresentaciones.Planillas
             else
             {
                 // The row is removed only if the user confirms.
-                if (this.iUT_Telerik.setRadMensajePregunta("¿Seguro que desea eliminar el registro actual ? ", "Eliminar", 6, 4, null))
+                if (this.iUT_Telerik.setRadMensajePregunta("¿Seguro que desea eliminar el registro actual ? ", "Eliminar", 6, (int)MessageBoxButtons.YesNo, null))
                 {
                     intFocusedRowHandle_Sel = this.AcxDetalles_.FocusedRowHandle;
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);

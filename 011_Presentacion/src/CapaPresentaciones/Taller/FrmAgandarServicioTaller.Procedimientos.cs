@@ -234,7 +234,7 @@ namespace CapaPresentaciones.Taller
                     rowIndex = this.AcxControl_.GetFocusedDataSourceRowIndex();
                     bool successful = false;
 
-                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null))
+                    if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, (int)MessageBoxButtons.YesNo, null))
                     {
                         ENT_tagendaservicio_cab iParametros = new ENT_tagendaservicio_cab();
                         iParametros.asc_empresa = GlobalesVariables.company;

@@ -486,7 +486,7 @@ namespace CapaPresentaciones.Taller
         {
             // This only raises iBolDetener after confirmation; nothing is interrupted here, so the
             // running search must read the flag to stop.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }
@@ -625,7 +625,7 @@ namespace CapaPresentaciones.Taller
             // here.
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), 6, 4, null))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), 6, (int)MessageBoxButtons.YesNo, null))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }

@@ -231,7 +231,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Mnu_Detener_Click(object sender, System.EventArgs e)
         {
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo) == true)
             {
                 iBolDetener = true;
             }
@@ -848,7 +848,7 @@ namespace CapaPresentaciones.Taller
                 ordenGrilla = AcxControl_.FocusedRowHandle;
                 iIntRegistros = AcxControl_.FocusedRowHandle;
 
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4) == true)
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, (int)MessageBoxButtons.YesNo) == true)
                 {
                     ENT_trelaciones_cuentacorriente_tdocumentos iENT_trelaciones_cuentacorriente_tdocumentos = new ENT_trelaciones_cuentacorriente_tdocumentos();
                     iENT_trelaciones_cuentacorriente_tdocumentos.rca_empresa = GlobalesVariables.company;

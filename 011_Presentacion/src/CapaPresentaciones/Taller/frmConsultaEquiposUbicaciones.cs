@@ -145,7 +145,7 @@ namespace CapaPresentaciones.Taller
         {
             // Only the flag is set. A load that is already running is not interrupted by this
             // code.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }

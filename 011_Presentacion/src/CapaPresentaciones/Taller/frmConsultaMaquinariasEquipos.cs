@@ -258,7 +258,7 @@ namespace CapaPresentaciones.Taller
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
             // Detener is only marked after the user confirms in the question dialog.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }

@@ -357,7 +357,7 @@ namespace CapaPresentaciones.Taller
 
         private void Mnu_Detener_Click(object sender, System.EventArgs e)
         {
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo))
             {
                 iBolDetener = true;
             }
@@ -485,7 +485,7 @@ namespace CapaPresentaciones.Taller
             int i = 0;
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false), 6, 4))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false), 6, (int)MessageBoxButtons.YesNo))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }
@@ -830,7 +830,7 @@ namespace CapaPresentaciones.Taller
 
                         // The user must confirm first. Declining leaves both the store and the
                         // grid untouched.
-                        if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, 4))
+                        if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, (int)MessageBoxButtons.YesNo))
                         {
                             ENT_tcorreos_alerta iENT_correo_tcorreo_registro = new ENT_tcorreos_alerta();
 

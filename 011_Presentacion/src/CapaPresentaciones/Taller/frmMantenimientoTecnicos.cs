@@ -440,7 +440,7 @@ namespace CapaPresentaciones.Taller
         {
             // Stopping is cooperative. Only a confirmed answer raises iBolDetener, and this
             // handler interrupts nothing by itself.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null) == true)
             {
                 iBolDetener = true;
             }

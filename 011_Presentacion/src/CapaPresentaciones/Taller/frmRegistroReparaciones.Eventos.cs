@@ -308,7 +308,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo))
             {
                 iBolDetener = true;
             }
@@ -468,7 +468,7 @@ namespace CapaPresentaciones.Taller
         {
             if (!(AcxDetalles_.GetFocusedDataSourceRowIndex() < 0))
             {
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), 6, 4))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"), 6, (int)MessageBoxButtons.YesNo))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }

@@ -167,7 +167,7 @@ namespace CapaPresentaciones.Taller
                 bool resultado = false;
                 // The record is voided only if the user confirms; declining leaves the grid
                 // unchanged.
-                resultado = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, 4, null);
+                resultado = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, (int)MessageBoxButtons.YesNo, null);
                 if (resultado)
                 {
                     // The key sent to the business layer combines the current company with the

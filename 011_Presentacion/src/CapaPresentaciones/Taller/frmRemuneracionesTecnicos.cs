@@ -377,7 +377,7 @@ namespace CapaPresentaciones.Taller
 		private void Mnu_Detener_Click(object sender, EventArgs e)
 		{
             // This only raises iBolDetener after the user confirms.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }
@@ -860,7 +860,7 @@ namespace CapaPresentaciones.Taller
 				i = AcxControl_.GetFocusedDataSourceRowIndex();
 				j = AcxControl_.GetFocusedDataSourceRowIndex();
 				iBolElimino = false;
-				if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null))
+				if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, (int)MessageBoxButtons.YesNo, null))
 				{
 					CapaEntidades.ENT_ttecnicos_remuneracion pEntENT_ttecnicos_remuneracion = new CapaEntidades.ENT_ttecnicos_remuneracion();
 					// Only the technician id is sent for deletion. A null cell becomes a null id

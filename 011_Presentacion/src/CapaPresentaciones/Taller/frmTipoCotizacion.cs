@@ -442,7 +442,7 @@ namespace CapaPresentaciones.Taller
                 filaRecargar = this.AcxControl_.GetFocusedDataSourceRowIndex();
                 bExiste = false;
                 // Nothing is deleted unless the user confirms.
-                if (iUT_Telerik.setRadMensajePregunta(this.iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), this.iConvertir.aString("Anular", false), 6, 4))
+                if (iUT_Telerik.setRadMensajePregunta(this.iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), this.iConvertir.aString("Anular", false), 6, (int)MessageBoxButtons.YesNo))
                 {
                     CapaEntidades.ENT_ttipo_cotizacion oEnt = new CapaEntidades.ENT_ttipo_cotizacion();
                     oEnt.ttc_id = Convert.ToInt32(this.AcxControl_.GetRowCellValue(this.AcxControl_.FocusedRowHandle, this.AcxControl_.Columns[Col_ttc_id]));
@@ -830,7 +830,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Mnu_Detener_Click(object sender, EventArgs e)
         {
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo) == true)
             {
                 // This only sets iBolDetener. Anything that stops the search has to read that
                 // flag.

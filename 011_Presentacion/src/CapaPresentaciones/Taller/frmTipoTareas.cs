@@ -328,7 +328,7 @@ namespace CapaPresentaciones.Taller
         {
             // This only raises the stop flag after the user confirms. The search loop is not
             // interrupted here.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }
@@ -693,7 +693,7 @@ namespace CapaPresentaciones.Taller
                 iIntIdx = this.AcxControl_.GetFocusedDataSourceRowIndex();
                 iIntIdx = this.AcxControl_.GetFocusedDataSourceRowIndex();
                 iBolResult = false;
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, 4, null))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? ", false), iConvertir.aString("Anular", false), 6, (int)MessageBoxButtons.YesNo, null))
                 {
                     ENT_ttipotarea iENT_ttipotarea = new ENT_ttipotarea();
                     // Only the id is sent; the other fields of the entity stay at their defaults.

@@ -275,7 +275,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private void Mnu_Detener_Click(object sender, System.EventArgs e)
         {
     
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null) == true)
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)System.Windows.Forms.MessageBoxButtons.YesNo, null) == true)
             {
                 iBolDetener = true;
             }

@@ -411,7 +411,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         {
             // This only raises iBolDetener after the user confirms. Nothing here stops the running
             // work directly.
-            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, 4, null))
+            if (iUT_Telerik.setRadMensajePregunta("¿Seguro que desea Detener el Proceso en Curso ? ", "Buscar...", 6, (int)MessageBoxButtons.YesNo, null))
             {
                 iBolDetener = true;
             }
@@ -540,7 +540,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             else
             {
                 // The row is removed only after the user confirms.
-                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false), 6, 4, null))
+                if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Eliminar", false), 6, (int)MessageBoxButtons.YesNo, null))
                 {
                     AcxDetalles_.DeleteRow(AcxDetalles_.FocusedRowHandle);
                 }
