@@ -501,7 +501,7 @@ namespace CapaPresentaciones.Planillas
         private void AcxControl_KeyDown(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode == Keys.Enter && e.KeyValue == 65536)
+            if (e.KeyCode == Keys.Enter && e.KeyValue == (int)Keys.Shift)
             {
                 SendKeys.Send("{ TAB}");
             }

@@ -347,7 +347,7 @@ namespace CapaPresentaciones.Planillas
 		}
 		private void AcxControl_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Enter && (int)e.KeyCode == 0x10000)
+			if (e.KeyCode == Keys.Enter && (int)e.KeyCode == (int)Keys.Shift)
 			{
 				SendKeys.Send("{ TAB}");
 			}

@@ -388,7 +388,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
     {
         // The key check needs KeyValue 65536 together with Return. For a plain Enter press this
         // never happens.
-        if (e.KeyCode == Keys.Return && e.KeyValue == 65536)
+        if (e.KeyCode == Keys.Return && e.KeyValue == (int)Keys.Shift)
         {
             SendKeys.Send("{ TAB}");
         }

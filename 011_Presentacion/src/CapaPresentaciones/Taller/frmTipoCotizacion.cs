@@ -867,7 +867,7 @@ namespace CapaPresentaciones.Taller
 
             if (e.KeyCode == Keys.Enter)
             {
-                if (e.KeyCode == Keys.Enter && (int)e.KeyCode == 0x00010000)
+                if (e.KeyCode == Keys.Enter && (int)e.KeyCode == (int)Keys.Shift)
                 {
                     SendKeys.Send("{ TAB}");
                 }
