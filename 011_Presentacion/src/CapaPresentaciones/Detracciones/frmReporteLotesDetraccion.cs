@@ -419,7 +419,7 @@ namespace CapaPresentaciones.Detracciones
 		private void txtDocumento_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Detectar tecla F1 para ver si existe ayudas
-			if ((int)(e.KeyCode) == (int)Keys.F1)
+			if (e.KeyCode == Keys.F1)
 			{
 				u_AyudaDocumentos();
 			}
@@ -428,7 +428,7 @@ namespace CapaPresentaciones.Detracciones
 		private void txtProveedor_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Detectar tecla F1 para ver si existe ayudas
-			if ((int)(e.KeyCode) == (int)Keys.F1)
+			if (e.KeyCode == Keys.F1)
 			{
 				u_AyudaProveedor(string.Empty, string.Empty);
 			}
