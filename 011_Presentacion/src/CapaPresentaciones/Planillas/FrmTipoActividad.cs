@@ -760,10 +760,10 @@ namespace CapaPresentaciones.Planillas
 
         public bool getValidacion()
         {
-            int iInt;
+            int iIntFila;
             int iIntCampo;
             string iStrMensaje;
-            iInt = 0;
+            iIntFila = 0;
             iIntCampo = 0;
             iStrMensaje = "";
 
@@ -816,16 +816,16 @@ namespace CapaPresentaciones.Planillas
                 if (iIntModo != 2)
                 {
                     // Adding an entry to the binding source grows the row count before the index
-                    // is taken. With 10 rows, the count becomes 11 and iInt becomes 10, the index
+                    // is taken. With 10 rows, the count becomes 11 and iIntFila becomes 10, the index
                     // of the last row. That index is then refocused after the reload below.
                     iBscttipo_actividad_Cab.Add(null);
-                    iInt = AcxControl_.RowCount - 1;
+                    iIntFila = AcxControl_.RowCount - 1;
                 }
                 else
                 {
                     // In edit mode the record keeps its place, so the current focused handle is
                     // refocused after the reload.
-                    iInt = AcxControl_.FocusedRowHandle;
+                    iIntFila = AcxControl_.FocusedRowHandle;
                 }
 
                 // The grid is reloaded from the data layer so it shows what was actually saved,
@@ -833,7 +833,7 @@ namespace CapaPresentaciones.Planillas
                 getDatosPrincipales();
                 // FocusedRowHandle is set after the reload, because rebinding the data source
                 // resets the focus.
-                AcxControl_.FocusedRowHandle = iInt;
+                AcxControl_.FocusedRowHandle = iIntFila;
                 iBolCambiaEstatus = false;
                 Cursor = Cursors.Default;
                 iBolCambiaEstatus = true;
@@ -888,10 +888,8 @@ namespace CapaPresentaciones.Planillas
 
         public bool getValidacionFicha()
         {
-            int iInt;
             int iIntCampo;
             string iStrMensaje;
-            iInt = 0;
             iIntCampo = 0;
             iStrMensaje = "";
             try

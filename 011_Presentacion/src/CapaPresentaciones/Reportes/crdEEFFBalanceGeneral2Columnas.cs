@@ -21,11 +21,11 @@ namespace CapaPresentaciones.Reportes
 
                 // A null column is turned into an empty string and trimmed, so a missing title or
                 // type falls through to the regular 8pt style.
-                string tt = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_01") ?? "").Trim();
+                string tcuenta = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_01") ?? "").Trim();
                 string tipo = System.Convert.ToString(GetCurrentColumnValue("tipo_registro_01") ?? "").Trim();
 
                 // TOTAL ACTIVO → negrita y borde completo
-                if (tt.Equals("TOTAL ACTIVO", System.StringComparison.OrdinalIgnoreCase) || tipo == "T")
+                if (tcuenta.Equals("TOTAL ACTIVO", System.StringComparison.OrdinalIgnoreCase) || tipo == "T")
                 {
                     // A grand total of the left column ('TOTAL ACTIVO' or type 'T') is bold 8.5pt
                     // and boxed on all four sides.
@@ -33,7 +33,7 @@ namespace CapaPresentaciones.Reportes
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
                 }
                 // Totales / sub → negrita sin borde
-                else if (tt.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S" || tipo == "E")
+                else if (tcuenta.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S" || tipo == "E")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.None;
@@ -53,17 +53,17 @@ namespace CapaPresentaciones.Reportes
                 var lbl = s as DevExpress.XtraReports.UI.XRLabel;
                 if (lbl == null) return;
 
-                string tt = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_01") ?? "").Trim();
+                string tcuenta = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_01") ?? "").Trim();
                 string tipo = System.Convert.ToString(GetCurrentColumnValue("tipo_registro_01") ?? "").Trim();
 
                 // Type 'E' is not tested here, so an 'E' row whose title does not start with
                 // 'TOTAL' prints its amount in the regular style.
-                if (tt.Equals("TOTAL ACTIVO", System.StringComparison.OrdinalIgnoreCase) || tipo == "T")
+                if (tcuenta.Equals("TOTAL ACTIVO", System.StringComparison.OrdinalIgnoreCase) || tipo == "T")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.None;
                 }
-                else if (tt.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S")
+                else if (tcuenta.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.Top;
@@ -82,22 +82,22 @@ namespace CapaPresentaciones.Reportes
                 var lbl = s as DevExpress.XtraReports.UI.XRLabel;
                 if (lbl == null) return;
 
-                string tt = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_02") ?? "").Trim();
+                string tcuenta = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_02") ?? "").Trim();
                 string tipo = System.Convert.ToString(GetCurrentColumnValue("tipo_registro_02") ?? "").Trim();
 
                 // Any title starting with 'TOTAL PASIVO' is also treated as a grand total, except
                 // 'TOTAL PASIVO CORRIENTE'. For example, 'TOTAL PASIVO NO CORRIENTE' gets the full
                 // box, while 'TOTAL PASIVO CORRIENTE' falls to the subtotal style. The match is on
                 // the whole trimmed title, ignoring case.
-                if (tt.Equals("TOTAL PASIVO Y PATRIMONIO", System.StringComparison.OrdinalIgnoreCase) ||
-                    (tt.StartsWith("TOTAL PASIVO", System.StringComparison.OrdinalIgnoreCase) &&
-                     !tt.Equals("TOTAL PASIVO CORRIENTE", System.StringComparison.OrdinalIgnoreCase)) ||
+                if (tcuenta.Equals("TOTAL PASIVO Y PATRIMONIO", System.StringComparison.OrdinalIgnoreCase) ||
+                    (tcuenta.StartsWith("TOTAL PASIVO", System.StringComparison.OrdinalIgnoreCase) &&
+                     !tcuenta.Equals("TOTAL PASIVO CORRIENTE", System.StringComparison.OrdinalIgnoreCase)) ||
                     tipo == "T")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
                 }
-                else if (tt.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S" || tipo == "E")
+                else if (tcuenta.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S" || tipo == "E")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.None;
@@ -115,18 +115,18 @@ namespace CapaPresentaciones.Reportes
                 var lbl = s as DevExpress.XtraReports.UI.XRLabel;
                 if (lbl == null) return;
 
-                string tt = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_02") ?? "").Trim();
+                string tcuenta = System.Convert.ToString(GetCurrentColumnValue("t_cuenta_02") ?? "").Trim();
                 string tipo = System.Convert.ToString(GetCurrentColumnValue("tipo_registro_02") ?? "").Trim();
 
-                if (tt.Equals("TOTAL PASIVO Y PATRIMONIO", System.StringComparison.OrdinalIgnoreCase) ||
-                    (tt.StartsWith("TOTAL PASIVO", System.StringComparison.OrdinalIgnoreCase) &&
-                     !tt.Equals("TOTAL PASIVO CORRIENTE", System.StringComparison.OrdinalIgnoreCase)) ||
+                if (tcuenta.Equals("TOTAL PASIVO Y PATRIMONIO", System.StringComparison.OrdinalIgnoreCase) ||
+                    (tcuenta.StartsWith("TOTAL PASIVO", System.StringComparison.OrdinalIgnoreCase) &&
+                     !tcuenta.Equals("TOTAL PASIVO CORRIENTE", System.StringComparison.OrdinalIgnoreCase)) ||
                     tipo == "T")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.None;
                 }
-                else if (tt.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S")
+                else if (tcuenta.StartsWith("TOTAL", System.StringComparison.OrdinalIgnoreCase) || tipo == "S")
                 {
                     lbl.Font = new DevExpress.Drawing.DXFont("Abadi MT Condensed Light", 8.5F, DevExpress.Drawing.DXFontStyle.Bold);
                     lbl.Borders = DevExpress.XtraPrinting.BorderSide.Top;

@@ -192,11 +192,11 @@ namespace CapaPresentaciones.Reportes
         {
             // Read again here rather than shared, because each handler runs on its own for the
             // current row and no state passes between them.
-            string texton = Convert.ToString(GetCurrentColumnValue("tipreg")); // forma correcta
+            string texto = Convert.ToString(GetCurrentColumnValue("tipreg")); // forma correcta
             // Must stay the exact negation of the test in Section3_BeforePrint, so each row prints
             // in one sub-band only. If the two tests drift apart, a row prints twice or not at
             // all.
-            if (texton == "1")
+            if (texto == "1")
             {
                 e.Cancel = true; // oculta el Detail
             }

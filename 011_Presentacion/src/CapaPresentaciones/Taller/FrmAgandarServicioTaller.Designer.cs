@@ -23,8 +23,6 @@ namespace CapaPresentaciones.Taller
 
 		public bool getValidacionFicha()
 		{
-			int ai;
-			int bi; 
 			string msg;
 
 			try
@@ -101,8 +99,8 @@ namespace CapaPresentaciones.Taller
 		}
 		public bool getValidacionDetalle()
 		{
-			int ai = 0;
-			int bi;
+			int xRow = 0;
+			int xCol;
 			string msg;
 
 			try
@@ -111,23 +109,23 @@ namespace CapaPresentaciones.Taller
 
 				if (string.IsNullOrEmpty(msg))
 				{
-					bi = 1;
+					xCol = 1;
 					if (!(this.AcxDetalles_.RowCount > 0))
 					{
 						msg = this.iConvertir.aString("Debe especificar al menos un item en el detalle");
 					}
 				}
 
-				for (ai = 0; ai < this.AcxDetalles_.RowCount; ai++)
+				for (xRow = 0; xRow < this.AcxDetalles_.RowCount; xRow++)
 				{
-					this.AcxDetalles_.FocusedRowHandle = ai;
+					this.AcxDetalles_.FocusedRowHandle = xRow;
 
 					if (string.IsNullOrEmpty(msg))
 					{ 
-						bi = Col_Det_asd_idarticulo;
-						if (this.iValidar.EsVacio(this.AcxDetalles_.GetRowCellValue(ai, this.AcxDetalles_.Columns[bi])))
+						xCol = Col_Det_asd_idarticulo;
+						if (this.iValidar.EsVacio(this.AcxDetalles_.GetRowCellValue(xRow, this.AcxDetalles_.Columns[xCol])))
 						{
-							msg = ("Debe especificar: " + (this.AcxDetalles_.Columns[bi].Caption));
+							msg = ("Debe especificar: " + (this.AcxDetalles_.Columns[xCol].Caption));
 							break;
 						}
 					}
@@ -135,10 +133,10 @@ namespace CapaPresentaciones.Taller
 
 					if (string.IsNullOrEmpty(msg))
 					{
-						bi = Col_Det_asd_cantidad;
-						if (this.iValidar.EsVacio(this.AcxDetalles_.GetRowCellValue(ai, this.AcxDetalles_.Columns[bi])))
+						xCol = Col_Det_asd_cantidad;
+						if (this.iValidar.EsVacio(this.AcxDetalles_.GetRowCellValue(xRow, this.AcxDetalles_.Columns[xCol])))
 						{
-							msg = ("Debe especificar: " + (this.AcxDetalles_.Columns[bi].Caption));
+							msg = ("Debe especificar: " + (this.AcxDetalles_.Columns[xCol].Caption));
 							break;
 						}
 					} 
@@ -149,9 +147,9 @@ namespace CapaPresentaciones.Taller
 					this.Cursor = Cursors.Default;
 					iUT_Telerik.setRadMensaje(msg, "I");
 
-					if (ai != 0)
+					if (xRow != 0)
 					{
-						this.AcxControl_.FocusedRowHandle = ai;
+						this.AcxControl_.FocusedRowHandle = xRow;
 					}
 
 					AcxDetalles.Focus();
@@ -172,8 +170,8 @@ namespace CapaPresentaciones.Taller
 
 		public bool getValidacionDetalleAgenda()
 		{
-			int ai = 0;
-			int bi;
+			int xRow = 0;
+			int xCol;
 			string msg;
 
 			try
@@ -182,23 +180,23 @@ namespace CapaPresentaciones.Taller
 
 				if (string.IsNullOrEmpty(msg))
 				{
-					bi = 1;
+					xCol = 1;
 					if (!(this.AcxAgenda_.RowCount > 0))
 					{
 						msg = this.iConvertir.aString("Debe especificar al menos un item en el detalle");
 					}
 				}
 
-				for (ai = 0; ai < this.AcxAgenda_.RowCount; ai++)
+				for (xRow = 0; xRow < this.AcxAgenda_.RowCount; xRow++)
 				{
-					this.AcxAgenda_.FocusedRowHandle = ai;
+					this.AcxAgenda_.FocusedRowHandle = xRow;
 
 					if (string.IsNullOrEmpty(msg))
 					{
-						bi = Col_Det_asd_fecha;
-						if (this.iValidar.EsVacio(this.AcxAgenda_.GetRowCellValue(ai, this.AcxAgenda_.Columns[bi])))
+						xCol = Col_Det_asd_fecha;
+						if (this.iValidar.EsVacio(this.AcxAgenda_.GetRowCellValue(xRow, this.AcxAgenda_.Columns[xCol])))
 						{
-							msg = ("Debe especificar: " + (this.AcxAgenda_.Columns[bi].Caption));
+							msg = ("Debe especificar: " + (this.AcxAgenda_.Columns[xCol].Caption));
 							break;
 						}
 					} 
@@ -209,9 +207,9 @@ namespace CapaPresentaciones.Taller
 					this.Cursor = Cursors.Default;
 					iUT_Telerik.setRadMensaje(msg, "I");
 
-					if (ai != 0)
+					if (xRow != 0)
 					{
-						this.AcxControl_.FocusedRowHandle = ai;
+						this.AcxControl_.FocusedRowHandle = xRow;
 					}
 
 					AcxAgenda.Focus();

@@ -217,11 +217,11 @@ namespace CapaPresentaciones.Taller
             // printed format.
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                int iInt = AcxControl_.FocusedRowHandle;
+                int iIntFila = AcxControl_.FocusedRowHandle;
                 String sPeriodo = Convert.ToString(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_rec_periodo]));
-                String sTipo = Convert.ToString(AcxControl_.GetRowCellValue(iInt, AcxControl_.Columns[Col_rec_tipo]));
-                String sMes = Convert.ToString(AcxControl_.GetRowCellValue(iInt, AcxControl_.Columns[Col_rec_mes]));
-                String sRegistro = Convert.ToString(AcxControl_.GetRowCellValue(iInt, AcxControl_.Columns[Col_rec_registro]));
+                String sTipo = Convert.ToString(AcxControl_.GetRowCellValue(iIntFila, AcxControl_.Columns[Col_rec_tipo]));
+                String sMes = Convert.ToString(AcxControl_.GetRowCellValue(iIntFila, AcxControl_.Columns[Col_rec_mes]));
+                String sRegistro = Convert.ToString(AcxControl_.GetRowCellValue(iIntFila, AcxControl_.Columns[Col_rec_registro]));
 
                 getImprimirFormato(sPeriodo, sTipo, sMes, sRegistro);
             }
@@ -234,11 +234,11 @@ namespace CapaPresentaciones.Taller
         private void mnuPiking_ItemClick(object sender, ItemClickEventArgs e)
         {
             string sTipo = "1";
-            int iInt = 0;
+            int iIntFila = 0;
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                iInt = AcxControl_.GetFocusedDataSourceRowIndex();
+                iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
                 // Type "1" is the only picking type sent from this menu.
                 if (!setGeneraPiking(sTipo))
                 {
@@ -249,11 +249,11 @@ namespace CapaPresentaciones.Taller
                 }
                 // The focused handle is saved after generation so focus can be restored once
                 // getDatosPrincipales reloads the grid.
-                iInt = AcxControl_.FocusedRowHandle;
+                iIntFila = AcxControl_.FocusedRowHandle;
 
                 getDatosPrincipales();
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Piking generado satisfactoriamente"), "I", iConvertir.aString("Generar Piking"));
-                AcxControl_.FocusedRowHandle = iInt;
+                AcxControl_.FocusedRowHandle = iIntFila;
             }
             else
             {
