@@ -85,15 +85,15 @@ namespace CapaPresentaciones.Detracciones
 
         private void CargaDatos()
         {
-            string str = "..";
+            string numero = "..";
             if (this.txtNumero.Text.Trim().Length > 0)
             {
-                str = this.txtNumero.Text;
+                numero = this.txtNumero.Text;
             }
             // The batch key is the period text followed by the number. When the number box is
             // blank, ".." takes the number's place, so the lookup never runs on the bare period.
-            this.CabFacturacion = this.ocapa.USP_TDETRACCIONES_CAB_CONSULTA(string.Empty, GlobalesVariables.company, this.txtPeriodo.Text + str);
-            this.DetFacturacion = this.ocapa.USP_TDETRACCIONES_DET_CONSULTA(string.Empty, GlobalesVariables.company, this.txtPeriodo.Text + str);
+            this.CabFacturacion = this.ocapa.USP_TDETRACCIONES_CAB_CONSULTA(string.Empty, GlobalesVariables.company, this.txtPeriodo.Text + numero);
+            this.DetFacturacion = this.ocapa.USP_TDETRACCIONES_DET_CONSULTA(string.Empty, GlobalesVariables.company, this.txtPeriodo.Text + numero);
             // Only the first header row is read. With no rows, the screen is cleared instead of
             // keeping the previous batch's values.
             if (this.CabFacturacion.Rows.Count > 0)
@@ -137,13 +137,12 @@ namespace CapaPresentaciones.Detracciones
 
         private void refrescacontroles()
         {
-            string str = "";
-            string str2 = "";
+            string loteDet = "";
             if (this.CabFacturacion != null)
             {
                 if (this.CabFacturacion.Rows.Count > 0)
                 {
-                    str = this.iConvertir.aString(this.CabFacturacion.Rows[0]["lote_det"], false);
+                    loteDet = this.iConvertir.aString(this.CabFacturacion.Rows[0]["lote_det"], false);
                 }
             }
             // Only the batch number stays editable. Date, class, rate and file fields are
