@@ -580,10 +580,10 @@ namespace CapaPresentaciones.Detracciones
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();
-            Activated += new EventHandler(frm_Facturacion_Activated);
-            KeyDown += new KeyEventHandler(frmordencompra_KeyDown);
+            Activated += new EventHandler(frmLotesDetraccion_Activated);
+            KeyDown += new KeyEventHandler(frmLotesDetraccion_KeyDown);
             Layout += new LayoutEventHandler(frm_Facturacion_Layout);
-            Load += new EventHandler(frmordencompra_Load);
+            Load += new EventHandler(frmLotesDetraccion_Load);
             FormClosing += new FormClosingEventHandler(FORM_FormClosing);
             base.ResumeLayout(false);
             base.PerformLayout();

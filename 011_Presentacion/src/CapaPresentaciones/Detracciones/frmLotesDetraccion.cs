@@ -70,7 +70,7 @@ namespace CapaPresentaciones.Detracciones
         /// Runs its setup only on the first activation. sw_load also suppresses the date,
         /// rate-class and period handlers until setup finishes.
         /// </summary>
-        private void frm_Facturacion_Activated(object sender, EventArgs e)
+        private void frmLotesDetraccion_Activated(object sender, EventArgs e)
         {
             if (sw_load)
             {
@@ -95,7 +95,7 @@ namespace CapaPresentaciones.Detracciones
         /// KeyPreview is on, so these shortcuts fire before the focused control sees the key. Each
         /// one checks the matching button's Enabled state, so the keys follow the current mode.
         /// </summary>
-        private void frmordencompra_KeyDown(object sender, KeyEventArgs e)
+        private void frmLotesDetraccion_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F3)
             {
@@ -130,7 +130,7 @@ namespace CapaPresentaciones.Detracciones
                 if (tsbBusqueda.Enabled == true) { u_AyudaLotes(); }
             }
         }
-        private void frmordencompra_Load(object sender, EventArgs e)
+        private void frmLotesDetraccion_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             FormBorderStyle = FormBorderStyle.Sizable;

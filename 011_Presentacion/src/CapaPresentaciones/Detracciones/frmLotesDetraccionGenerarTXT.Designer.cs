@@ -293,9 +293,9 @@ namespace CapaPresentaciones.Detracciones
             this.GroupBox3.PerformLayout();
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
-            base.Activated += new System.EventHandler(this.frm_Facturacion_Activated);
-            base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmordencompra_KeyDown);
-            base.Load += new System.EventHandler(this.frmordencompra_Load);
+            base.Activated += new System.EventHandler(this.frmLotesDetraccionGenerarTXT_Activated);
+            base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmLotesDetraccionGenerarTXT_KeyDown);
+            base.Load += new System.EventHandler(this.frmLotesDetraccionGenerarTXT_Load);
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -48,7 +48,7 @@ namespace CapaPresentaciones.Detracciones
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frm_Facturacion_Activated(object sender, EventArgs e)
+        private void frmLotesDetraccionGenerarTXT_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the setup below runs only on
             // the first activation and sw_load is cleared at the end to keep later activations
@@ -72,11 +72,11 @@ namespace CapaPresentaciones.Detracciones
             }
         }
 
-        private void frmordencompra_KeyDown(object sender, KeyEventArgs e)
+        private void frmLotesDetraccionGenerarTXT_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
-        private void frmordencompra_Load(object sender, EventArgs e)
+        private void frmLotesDetraccionGenerarTXT_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             this.FormBorderStyle = FormBorderStyle.Sizable;
