@@ -31,7 +31,7 @@ namespace CapaPresentaciones.Detracciones
 		/// The default range for both date pairs is the last three months up to today, for example
 		/// from the 15th of January to the 15th of April.
 		/// </summary>
-		private void frmReporteDAOT_Load(object sender, EventArgs e)
+		private void frmReporteLotesDetraccion_Load(object sender, EventArgs e)
 		{
 			this.FormBorderStyle = FormBorderStyle.Fixed3D;
 
@@ -959,7 +959,7 @@ namespace CapaPresentaciones.Detracciones
 			this.Name = "frmReporteLotesDetraccion";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Reporte Detracciones";
-			this.Load += new System.EventHandler(this.frmReporteDAOT_Load);
+			this.Load += new System.EventHandler(this.frmReporteLotesDetraccion_Load);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();
 			this.gbOrden.ResumeLayout(false);

@@ -206,7 +206,7 @@ namespace CapaPresentaciones.Detracciones
         /// Activated fires every time the form regains focus. sw_load limits the default filters
         /// and the first query to the first activation, which comes after Load.
         /// </summary>
-        private void frmAyudaMovimientoAlmacen_Activated(object sender, EventArgs e)
+        private void frmSeleccionarRegistroComprasLotesDet_Activated(object sender, EventArgs e)
         {
             if (sw_load)
             {
@@ -237,7 +237,7 @@ namespace CapaPresentaciones.Detracciones
         /// <summary>
         /// KeyPreview is true, so the form sees Escape and F5 before the focused control.
         /// </summary>
-        private void frmAyudaMovimientoAlmacen_KeyDown(object sender, KeyEventArgs e)
+        private void frmSeleccionarRegistroComprasLotesDet_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -251,7 +251,7 @@ namespace CapaPresentaciones.Detracciones
             }
         }
 
-        private void frmAyudaMovimientoAlmacen_Load(object sender, EventArgs e)
+        private void frmSeleccionarRegistroComprasLotesDet_Load(object sender, EventArgs e)
         {
             vmTitulo = this.Text;
             FormBorderStyle = FormBorderStyle.Fixed3D;
@@ -1297,9 +1297,9 @@ namespace CapaPresentaciones.Detracciones
             GroupBox4.PerformLayout();
             MenuStrip1.ResumeLayout(false);
             MenuStrip1.PerformLayout();
-            Activated += new System.EventHandler(frmAyudaMovimientoAlmacen_Activated);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(frmAyudaMovimientoAlmacen_KeyDown);
-            Load += new System.EventHandler(frmAyudaMovimientoAlmacen_Load);
+            Activated += new System.EventHandler(frmSeleccionarRegistroComprasLotesDet_Activated);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmSeleccionarRegistroComprasLotesDet_KeyDown);
+            Load += new System.EventHandler(frmSeleccionarRegistroComprasLotesDet_Load);
             ResumeLayout(false);
             PerformLayout();
         }
