@@ -272,8 +272,8 @@ namespace CapaPresentaciones.Taller
         {
             if (!getValidacionFicha())
                 return;
-            int vcont = 0;
-            int xcont = 0;
+            int vIntFechas = 0;
+            int vIntPaso = 0;
             DateTime vfecha = Convert.ToDateTime(Dtpasc_fechacomienza.EditValue);
             DateTime vfecha2 = Convert.ToDateTime(Dtpasc_fechafinalizacion.EditValue);
             int vval = Convert.ToInt32(Nudasc_cantidad.Value);
@@ -291,19 +291,19 @@ namespace CapaPresentaciones.Taller
                 return;
             }
 
-            xcont = 0;
+            vIntPaso = 0;
             // The end date is inclusive.
             while (vfecha <= vfecha2)
             {
                 // A count of zero means no limit. Otherwise generation stops once that many dates
                 // exist, even before the end date.
-                if (Convert.ToInt32(Nudasc_vecesfinalizacion.Value) > 0 && vcont >= Convert.ToInt32(Nudasc_vecesfinalizacion.Value))
+                if (Convert.ToInt32(Nudasc_vecesfinalizacion.Value) > 0 && vIntFechas >= Convert.ToInt32(Nudasc_vecesfinalizacion.Value))
                     break;
                 // Index 0 is hours, 1 days, 2 weeks, 3 months and 4 years. Any other index falls
                 // back to days.
                 if (Nudasc_tipoagenda.SelectedIndex == 0)
                 {
-                    vfecha = calendarioVal.AddHours(vfecha, xcont);
+                    vfecha = calendarioVal.AddHours(vfecha, vIntPaso);
                     // The range is checked after stepping, so a date past the end date is never
                     // added.
                     if (vfecha > vfecha2)
@@ -311,31 +311,31 @@ namespace CapaPresentaciones.Taller
                 }
                 else if (Nudasc_tipoagenda.SelectedIndex == 1)
                 {
-                    vfecha = calendarioVal.AddDays(vfecha, xcont);
+                    vfecha = calendarioVal.AddDays(vfecha, vIntPaso);
                     if (vfecha > vfecha2)
                         break;
                 }
                 else if (Nudasc_tipoagenda.SelectedIndex == 2)
                 {
-                    vfecha = calendarioVal.AddWeeks(vfecha, xcont);
+                    vfecha = calendarioVal.AddWeeks(vfecha, vIntPaso);
                     if (vfecha > vfecha2)
                         break;
                 }
                 else if (Nudasc_tipoagenda.SelectedIndex == 3)
                 {
-                    vfecha = calendarioVal.AddMonths(vfecha, xcont);
+                    vfecha = calendarioVal.AddMonths(vfecha, vIntPaso);
                     if (vfecha > vfecha2)
                         break;
                 }
                 else if (Nudasc_tipoagenda.SelectedIndex == 4)
                 {
-                    vfecha = calendarioVal.AddYears(vfecha, xcont);
+                    vfecha = calendarioVal.AddYears(vfecha, vIntPaso);
                     if (vfecha > vfecha2)
                         break;
                 }
                 else
                 {
-                    vfecha = calendarioVal.AddDays(vfecha, xcont);
+                    vfecha = calendarioVal.AddDays(vfecha, vIntPaso);
                     if (vfecha > vfecha2)
                         break;
                 }
@@ -344,8 +344,8 @@ namespace CapaPresentaciones.Taller
                 ultimo.Add(vAgen);
 
                 // From the second pass on, the step is the value of Nudasc_cantidad.
-                xcont = Convert.ToInt32(Nudasc_cantidad.Value);
-                vcont = vcont + 1;
+                vIntPaso = Convert.ToInt32(Nudasc_cantidad.Value);
+                vIntFechas = vIntFechas + 1;
             }
             // If no date fits the range, the grid keeps its current rows. Otherwise the generated
             // list replaces them, including any rows changed or removed by hand.
@@ -362,8 +362,8 @@ namespace CapaPresentaciones.Taller
             // A negative index means no row is focused, for example when the grid is empty.
             if (AcxAgenda_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                var time = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"));
-                if (time == true)
+                var vBolConfirma = iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? "), iConvertir.aString("Eliminar"));
+                if (vBolConfirma == true)
                 {
                     // The row is removed only after the user confirms.
                     AcxAgenda_.DeleteRow(AcxAgenda_.FocusedRowHandle);
