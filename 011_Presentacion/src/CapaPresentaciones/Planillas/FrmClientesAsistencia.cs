@@ -636,7 +636,7 @@ namespace CapaPresentaciones.Planillas
         {
             //'OPCIÓN ELIMINAR REGISTRO - MENU Y BARRA DE HERRAMIENTAS
             int IndexSelect =0;
-            int I;
+            int Fila;
             bool bResult;
             string xMsg;
             if (vBolRestriccionEliminar || vBolRestriccionSoloVista)
@@ -646,13 +646,13 @@ namespace CapaPresentaciones.Planillas
             }
             else
             {
-                I = 0;
+                Fila = 0;
                 IndexSelect = 0;
                 try
                 {
                     if (!(AcxControl_.GetFocusedDataSourceRowIndex() < 0))
                     {
-                        I = AcxControl_.FocusedRowHandle;
+                        Fila = AcxControl_.FocusedRowHandle;
                         IndexSelect = AcxControl_.FocusedRowHandle;
                         bResult = false;
                         if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
@@ -792,7 +792,6 @@ namespace CapaPresentaciones.Planillas
         public bool getValidacion()
         {
             int IndexSelect = 0;
-            int I = 0;
             string iMsg = "";
            
             if (!getValidacionFicha()) return false;
@@ -861,7 +860,6 @@ namespace CapaPresentaciones.Planillas
         }
         internal bool setGrabarDatos()
         {
-            int I = 0;
             int IndexSelect = 0;
             CapaEntidades.ENT_cliente_asistencia xEnt;
             int iCodenta = 0;
@@ -907,7 +905,6 @@ namespace CapaPresentaciones.Planillas
         public bool getValidacionFicha()
         {
             int IndexSelect = 0;
-            int I = 0;
             string iMsg = "";
             
             try

@@ -271,7 +271,7 @@ namespace CapaPresentaciones.Taller
 
             // One counter is passed by ref through every update call, so a value set for one
             // record carries into the next within the same approval.
-            int corre_B = 0;
+            int filasAfectadas = 0;
             foreach (var item in _tsolicitud_reparacionequipos)
             {
                 item.sre_registro = _sre_mes + _sre_registro;
@@ -279,7 +279,7 @@ namespace CapaPresentaciones.Taller
                 // accepts.
                 item.sre_estado = 2;
 
-                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out corre_B);
+                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out filasAfectadas);
             }
 
             // The mail goes out once, after every header record has been updated. It uses the same
@@ -327,14 +327,14 @@ namespace CapaPresentaciones.Taller
                 return;
             }
 
-            int corre_B = 0;
+            int filasAfectadas = 0;
             foreach (var item in _tsolicitud_reparacionequipos)
             {
                 item.sre_registro = _sre_mes + _sre_registro;
                 // State 4 marks the request rejected. mnuPiking refuses this state.
                 item.sre_estado = 4;
 
-                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out corre_B);
+                LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(item, _tsolicitud_reparacionequipo_dets, out filasAfectadas);
             }
 
             LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, _sre_periodo, _sre_tipo, _sre_mes + _sre_registro);

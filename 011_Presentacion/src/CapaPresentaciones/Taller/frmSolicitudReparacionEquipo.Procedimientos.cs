@@ -90,12 +90,12 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void getDatosDetalles()
         {
-            Int32 I = 0;
+            Int32 Fila = 0;
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
                 setDatosInicializa();
             else
             {
-                I = AcxControl_.GetFocusedDataSourceRowIndex();
+                Fila = AcxControl_.GetFocusedDataSourceRowIndex();
                 this.Cursor = Cursors.WaitCursor;
                 iBolCambiaEstatus = false;
                 // Admins pass null and other users pass their own outlet, so a non-admin only gets
@@ -173,7 +173,7 @@ namespace CapaPresentaciones.Taller
 
                 iBolCambiaEstatus = true;
                 this.Cursor = Cursors.Default;
-                I = 0;
+                Fila = 0;
             }
         }
 
@@ -232,7 +232,7 @@ namespace CapaPresentaciones.Taller
 
         public void OpcionModificar()
         {
-            Int32 I = 0;
+            Int32 Fila = 0;
 
             if (vBolRestriccionEditar || vBolRestriccionSoloVista)
             {
@@ -244,7 +244,7 @@ namespace CapaPresentaciones.Taller
             // state check uses the stored state.
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                I = AcxControl_.GetFocusedDataSourceRowIndex();
+                Fila = AcxControl_.GetFocusedDataSourceRowIndex();
 
                 // Obtener los valores del registro seleccionado
                 var focusedRow = AcxControl_.FocusedRowHandle;
@@ -312,7 +312,7 @@ namespace CapaPresentaciones.Taller
 
         public void OpcionEliminar()
         {
-            Int32 I = 0;
+            Int32 Fila = 0;
             Int32 outRegistroAfectado = 0;
             Int32 vIndRow = 0;
             Boolean vBolRespuesta = false;
@@ -326,7 +326,7 @@ namespace CapaPresentaciones.Taller
             {
                 if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
                 {
-                    I = AcxControl_.GetFocusedDataSourceRowIndex();
+                    Fila = AcxControl_.GetFocusedDataSourceRowIndex();
                     vIndRow = AcxControl_.GetFocusedDataSourceRowIndex();
                     vBolRespuesta = false;
 
@@ -368,7 +368,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void OpcionDuplicar()
         {
-            Int32 I = 0;
+            Int32 Fila = 0;
 
             if (vBolRestriccionNuevo || vBolRestriccionSoloVista)
             {
@@ -377,7 +377,7 @@ namespace CapaPresentaciones.Taller
             }
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                I = AcxControl_.GetFocusedDataSourceRowIndex();
+                Fila = AcxControl_.GetFocusedDataSourceRowIndex();
 
                 iIntFlgOcultar = 1;
                 GuardarAncho();
