@@ -297,8 +297,8 @@ namespace CapaPresentaciones.Taller
                     iDetalle = new ENT_tagendaservicioasunto_det();
 
                     iDetalle.asd_empresa = GlobalesVariables.company;
-                    iDetalle.asd_periodo = Convert.ToString(this.Txtasc_periodo.Text);
-                    iDetalle.asd_registro = this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.Text);
+                    iDetalle.asd_periodo = this.Txtasc_periodo.Text;
+                    iDetalle.asd_registro = this.Txtasc_mes.Value.ToString("0#") + this.Txtasc_registro.Text;
                     // Items are renumbered 1..n in grid order on every save, so the row order
                     // decides the stored item number.
                     iDetalle.asd_item = i1 + 1;
@@ -315,8 +315,8 @@ namespace CapaPresentaciones.Taller
                     iServicio = new ENT_tagendaservicio_det();
 
                     iServicio.asd_empresa = GlobalesVariables.company;
-                    iServicio.asd_periodo = Convert.ToString(this.Txtasc_periodo.Text);
-                    iServicio.asd_registro = this.Txtasc_mes.Value.ToString("0#") + Convert.ToString(this.Txtasc_registro.Text);
+                    iServicio.asd_periodo = this.Txtasc_periodo.Text;
+                    iServicio.asd_registro = this.Txtasc_mes.Value.ToString("0#") + this.Txtasc_registro.Text;
                     iServicio.asd_item = i1 + 1;
                     // An empty date cell converts to DateTime.MinValue rather than failing.
                     iServicio.asd_fecha = Convert.ToDateTime(AcxAgenda_.GetRowCellValue(i1, AcxAgenda_.Columns[Col_Det_asd_fecha]));

@@ -1060,7 +1060,7 @@ namespace CapaPresentaciones.Taller
 				}
 				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_trt_idtecnico], Convert.ToInt32(Btntrt_idtecnico.Tag));
 				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_ttc_codigo], Convert.ToString(Txttrt_idtecnico.EditValue));
-				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_ttc_nombre], Convert.ToString(Txttrt_idtecnico_Des.Text));
+				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_ttc_nombre], Txttrt_idtecnico_Des.Text);
 				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_trt_fvigenciaini], Convert.ToDateTime(Dtptrt_fvigenciaini.EditValue));
 				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_trt_fvigenciafin], Convert.ToDateTime(Dtptrt_fvigenciafin.EditValue));
 				AcxControl_.SetRowCellValue(iFila, AcxControl_.Columns[Col_trt_sueldomensual], Convert.ToDecimal(Nudtrt_sueldomensual.EditValue));

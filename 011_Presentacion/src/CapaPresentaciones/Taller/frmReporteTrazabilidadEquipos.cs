@@ -292,7 +292,7 @@ namespace CapaPresentaciones.Taller
             if (Chkid_equipo_Filtro.Checked) vInt_Equipo = iConvertir.aEntero(Btnid_equipo_Filtro.Tag);
             // The request filter uses the textbox text directly, not the Tag that ValidaSolicitud
             // fills.
-            if (Chknum_solicitud_Filtro.Checked) vStrSolicitud = Convert.ToString(Txtnum_solicitud_Filtro.Text);
+            if (Chknum_solicitud_Filtro.Checked) vStrSolicitud = Txtnum_solicitud_Filtro.Text;
             // The dates are sent only when the date checkbox is ticked. Otherwise both bounds stay
             // null.
             if (Chkrec_fregistro_Filtro.Checked)

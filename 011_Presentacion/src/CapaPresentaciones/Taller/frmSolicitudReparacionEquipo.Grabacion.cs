@@ -452,8 +452,8 @@ namespace CapaPresentaciones.Taller
                     iEntDet = new ENT_tsolicitud_reparacionequipo_det();
 
                     iEntDet.srd_empresa = GlobalesVariables.company;
-                    iEntDet.srd_periodo = Convert.ToString(Txtsre_periodo.Text);
-                    iEntDet.srd_tipo = Convert.ToString(Txtsre_tipo.Text);
+                    iEntDet.srd_periodo = Txtsre_periodo.Text;
+                    iEntDet.srd_tipo = Txtsre_tipo.Text;
                     // Detail rows carry the same month-prefixed key as the header so they belong
                     // to it.
                     iEntDet.srd_registro = Convert.ToString(Txtsre_mes.Value.ToString("0#")) + Convert.ToString(Txtsre_registro.EditValue);
@@ -473,7 +473,7 @@ namespace CapaPresentaciones.Taller
                 // reports it and this method returns false after the data was saved.
                 if (LN_tsolicitud_reparacionequipo.setActualizartsolicitud_reparacionequipo(iEntCab, iLisEntDet, out iEncontrado))
                 {
-                    LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, Convert.ToString(Txtsre_periodo.Text), Convert.ToString(Txtsre_tipo.Text), Convert.ToString(Txtsre_mes.Value.ToString("0#")) + Convert.ToString(Txtsre_registro.EditValue));
+                    LN_tsolicitud_reparacionequipo.setEnviarCorreo(GlobalesVariables.company, Txtsre_periodo.Text, Txtsre_tipo.Text, Convert.ToString(Txtsre_mes.Value.ToString("0#")) + Convert.ToString(Txtsre_registro.EditValue));
                     return true;
                 }
                 else

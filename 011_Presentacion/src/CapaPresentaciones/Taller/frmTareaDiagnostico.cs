@@ -926,7 +926,7 @@ namespace CapaPresentaciones.Taller
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttd_preciogeneral], Convert.ToDecimal(Nudttd_preciogeneral.EditValue));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttd_idtipotarea], Convert.ToInt32(Btnttd_idtipotarea.Tag));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttt_codigo], Convert.ToString(Txtttd_idtipotarea.EditValue));
-                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttt_descripcion], Convert.ToString(Txtttd_idtipotarea_Des.Text));
+                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_ttt_descripcion], Txtttd_idtipotarea_Des.Text);
 
                 // Focus stays on the saved row, so it stays selected when the list is shown again.
                 AcxControl_.FocusedRowHandle = iIntFila;

@@ -549,8 +549,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             // TxtC_DOCUMENTO_Filtro box, not the worker code the user typed. That box is filled
             // only by ValidaTTRABAJADORES_LP_DOCUMENTO_Filtro, so the worker must be validated
             // before searching.
-            if (ChkLP_DOCUMENTO_Filtro.Checked == true) LP_C_DOCUMENTO = Convert.ToString(TxtC_DOCUMENTO_Filtro.Text);
-            if (ChkLP_ESTADO_Filtro.Checked == true) LP_ESTADO = Convert.ToString(TxtLP_ESTADO_Filtro.Text);
+            if (ChkLP_DOCUMENTO_Filtro.Checked == true) LP_C_DOCUMENTO = TxtC_DOCUMENTO_Filtro.Text;
+            if (ChkLP_ESTADO_Filtro.Checked == true) LP_ESTADO = TxtLP_ESTADO_Filtro.Text;
             // Unticked filters keep null. For the date, Convert.ToDateTime of a null value yields
             // DateTime.MinValue, and that is what the query receives when no cut-off is chosen.
             if (ChkLP_FECHAHASTA_Filtro.Checked == true) LP_FECHAHASTA = Convert.ToDateTime(TxtLP_FECHAHASTA_Filtro.Text);

@@ -509,8 +509,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
             // An unchecked filter leaves its value null. Convert.ToString on a null string stays
             // null, so the worker and status filters reach the query as null.
-            if (ChkLP_C_TRABAJADOR_Filtro.Checked) _cTrabajador = System.Convert.ToString(TxtLP_C_TRABAJADOR_Filtro.Text);
-            if (ChkLP_ESTADO_Filtro.Checked) _cEstado = System.Convert.ToString(TxtLP_ESTADO_Filtro.Text);
+            if (ChkLP_C_TRABAJADOR_Filtro.Checked) _cTrabajador = TxtLP_C_TRABAJADOR_Filtro.Text;
+            if (ChkLP_ESTADO_Filtro.Checked) _cEstado = TxtLP_ESTADO_Filtro.Text;
             // The date filter is checked by default in the designer, so a first load sends the
             // working date set in Load.
             if (ChkLP_FECHAHASTA_Filtro.Checked) _dFechaHasta = System.Convert.ToDateTime(TxtLP_FECHAHASTA_Filtro.EditValue);

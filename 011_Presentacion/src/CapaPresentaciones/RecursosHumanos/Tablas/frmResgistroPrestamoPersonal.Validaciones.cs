@@ -78,7 +78,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 iEntCampo = Col_ppc_tipo;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Btnppc_tipo.Tag));
                 iEntCampo = Col_trpe_descripcion;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_tipo_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_tipo_Des.Text);
                 iEntCampo = Col_ppc_mes;
                 // The month is padded to two digits, so 3 becomes "03" and 11 stays "11".
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], TxtMes.Value.ToString("0#"));
@@ -97,19 +97,19 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 iEntCampo = Col_c_ctacte;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_identidad.EditValue));
                 iEntCampo = Col_t_razon_social;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_identidad_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_identidad_Des.Text);
                 iEntCampo = Col_ppc_idformapago;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToInt32((Btnppc_idformapago.Tag == null || Btnppc_idformapago.Tag == "") ? 0 : Btnppc_idformapago.Tag));
                 iEntCampo = Col_c_forma_pago;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_idformapago.EditValue));
                 iEntCampo = Col_t_forma_pago;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_idformapago_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_idformapago_Des.Text);
                 iEntCampo = Col_ppc_idccosto;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToInt32((Btnppc_idccosto.Tag == null || Btnppc_idccosto.Tag == "") ? 0 : Btnppc_idccosto.Tag));
                 iEntCampo = Col_c_centro_costo;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_idccosto.EditValue));
                 iEntCampo = Col_t_centro_costo;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_idccosto_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_idccosto_Des.Text);
                 iEntCampo = Col_ppc_monto;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToDecimal(Nudppc_monto.EditValue));
                 iEntCampo = Col_ppc_interes;
@@ -121,13 +121,13 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 iEntCampo = Col_ppc_alclc;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Btnppc_alclc.Tag));
                 iEntCampo = Col_cc_descripcion;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_alclc_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_alclc_Des.Text);
                 iEntCampo = Col_ppc_altc;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToDecimal(Nudppc_altc.EditValue));
                 iEntCampo = Col_ppc_almon;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Btnppc_almon.Tag));
                 iEntCampo = Col_mnd_des;
-                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_almon_Des.Text));
+                AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Txtppc_almon_Des.Text);
                 iEntCampo = Col_ppc_glosa;
                 AcxControl_.SetRowCellValue(iDouFilaGrilla, AcxControl_.Columns[iEntCampo], Convert.ToString(Txtppc_glosa.EditValue));
                 iEntCampo = Col_ppc_estado;
