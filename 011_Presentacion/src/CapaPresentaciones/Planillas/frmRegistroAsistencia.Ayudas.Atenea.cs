@@ -33,7 +33,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		string c_razon = Txttac_identidad_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_identidad_Filtro.EditValue) : "_/_";
 		string company = GlobalesVariables.company;
 		int? ln_tipo_busqueda_cliente = null;
-		List<ENT_cliente_asistencia> source = ((IEnumerable<ENT_cliente_asistencia>)LN_cliente_asistencia.getListarcliente_asistencia(company, ln_tipo_busqueda_cliente, c_razon).Select((ENT_cliente_asistencia LE) => LE)).ToList();
+		List<ENT_cliente_asistencia> source = LN_cliente_asistencia.getListarcliente_asistencia(company, ln_tipo_busqueda_cliente, c_razon).Select((ENT_cliente_asistencia LE) => LE).ToList();
 		// Only the first match is used when several records share the code.
 		if (source.ToList().Count() > 0)
 		{
@@ -68,7 +68,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		int? id_ctacte = tac_identidad;
 		// Arguments in order: branch id (not used as a filter), client id, the code, and two
 		// unused slots.
-		List<ENT_TCTACTE_ESTABLECIMIENTO> source = ((IEnumerable<ENT_TCTACTE_ESTABLECIMIENTO>)LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(id_ctacte_establecimiento, id_ctacte, null, c_ctacte_establecimiento, null).Select((ENT_TCTACTE_ESTABLECIMIENTO LE) => LE)).ToList();
+		List<ENT_TCTACTE_ESTABLECIMIENTO> source = LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(id_ctacte_establecimiento, id_ctacte, null, c_ctacte_establecimiento, null).Select((ENT_TCTACTE_ESTABLECIMIENTO LE) => LE).ToList();
 		if (source.ToList().Count() > 0)
 		{
 			Btntac_idestablecimiento_Filtro.Tag = source.ToList()[0].id_ctacte_establecimiento.ToString();
@@ -94,7 +94,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		int? tac_idestablecimiento = Txttac_idestablecimiento_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idestablecimiento_Filtro.Tag)) : (-1);
 		string tar_codigo = Txttac_idarea_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_idarea_Filtro.EditValue) : "_/_";
 		int? tar_idarea = null;
-		List<ENT_TCTACTE_AREAS> source = ((IEnumerable<ENT_TCTACTE_AREAS>)LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(tar_idarea, tar_codigo, null, tac_identidad, tac_idestablecimiento).Select((ENT_TCTACTE_AREAS LE) => LE)).ToList();
+		List<ENT_TCTACTE_AREAS> source = LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(tar_idarea, tar_codigo, null, tac_identidad, tac_idestablecimiento).Select((ENT_TCTACTE_AREAS LE) => LE).ToList();
 		if (source.ToList().Count() > 0)
 		{
 			Btntac_idarea_Filtro.Tag = source.ToList()[0].tar_idarea.ToString();
@@ -131,7 +131,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		int? tar_idarea = Txttac_idarea_Filtro.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idarea_Filtro.Tag)) : (-1);
 		string tac_codigo = Txttac_idubicacion_Filtro.Text.Length != 0 ? Convert.ToString(Txttac_idubicacion_Filtro.EditValue) : "_/_";
 		int? tac_idubicacion = null;
-		List<ENT_TCTACTE_UBICACIONES> source = ((IEnumerable<ENT_TCTACTE_UBICACIONES>)LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(tac_idubicacion, tac_codigo, null, null, tac_identidad, tac_idestablecimiento, tar_idarea).Select((ENT_TCTACTE_UBICACIONES LE) => LE)).ToList();
+		List<ENT_TCTACTE_UBICACIONES> source = LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(tac_idubicacion, tac_codigo, null, null, tac_identidad, tac_idestablecimiento, tar_idarea).Select((ENT_TCTACTE_UBICACIONES LE) => LE).ToList();
 		if (source.ToList().Count() > 0)
 		{
 			Btntac_idubicacion_Filtro.Tag = source.ToList()[0].tac_idubicacion.ToString();
@@ -301,7 +301,7 @@ public partial class frmRegistroAsistencia : frmPadreRadForm
 		int? tac_idubicacion = Txttac_idubicacion.Text.Length != 0 ? new int?(Convert.ToInt32(Btntac_idubicacion.Tag)) : (-1);
 		string tav_codigo = Txttac_tipo.Text.Length != 0 ? Convert.ToString(Txttac_tipo.EditValue) : "_/_";
 		int? tav_id = null;
-		List<ENT_tactividad> source = ((IEnumerable<ENT_tactividad>)LN_tactividad.getListartactividad(tav_id, GlobalesVariables.company, tav_codigo, null, null, tac_identidad, tac_idestablecimiento, tac_idarea, tac_idubicacion).Select((ENT_tactividad LE) => LE)).ToList();
+		List<ENT_tactividad> source = LN_tactividad.getListartactividad(tav_id, GlobalesVariables.company, tav_codigo, null, null, tac_identidad, tac_idestablecimiento, tac_idarea, tac_idubicacion).Select((ENT_tactividad LE) => LE).ToList();
 		if (source.ToList().Count() > 0)
 		{
 			Btntac_tipo.Tag = source.ToList()[0].tav_id.ToString();
