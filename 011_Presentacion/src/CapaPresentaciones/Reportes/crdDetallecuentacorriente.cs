@@ -808,7 +808,7 @@ namespace CapaPresentaciones.Reportes
         this.Box1
       });
       this.DataMember = "sqlresult";
-      this.DataSource = (object) this.sqlDataSource1;
+      this.DataSource = this.sqlDataSource1;
       this.Landscape = true;
       this.Margins = new DXMargins(0f, 24f, 24f, 24f);
       this.PageHeight = 827;

@@ -618,7 +618,7 @@ namespace CapaPresentaciones.Reportes
         (System.ComponentModel.IComponent) this.sqlDataSource1
       });
       this.DataMember = "";
-      this.DataSource = (object) this.sqlDataSource1;
+      this.DataSource = this.sqlDataSource1;
       this.Margins = new DevExpress.Drawing.DXMargins(11f, 11f, 11f, 11f);
       this.PageHeight = 1169;
       this.PageWidth = 827;
