@@ -508,13 +508,13 @@ namespace CapaPresentaciones.Taller
         public void getDatosPrincipales()
         {
             int fila = 0;
-            System.Nullable<int> l0;
-            l0 = null;
-            System.Nullable<int> l1;
-            l1 = null;
-            string l2 = null;
-            string l3 = null;
-            List<CapaEntidades.ENT_ttipo_cotizacion> k4 = null;
+            System.Nullable<int> vIntIdDesde;
+            vIntIdDesde = null;
+            System.Nullable<int> vIntIdHasta;
+            vIntIdHasta = null;
+            string vStrCodigo = null;
+            string vStrNombre = null;
+            List<CapaEntidades.ENT_ttipo_cotizacion> vLisTipoCotizacion = null;
 
             if (this.Visible)
             {
@@ -526,30 +526,30 @@ namespace CapaPresentaciones.Taller
             if (this.Visible) this.Cursor = Cursors.WaitCursor;
             if (Chkttc_id_Filtro.Checked)
             {
-                l0 = Convert.ToInt32(Nudttc_id_Filtro.EditValue);
-                l1 = Convert.ToInt32(Nudttc_id2_Filtro.EditValue);
+                vIntIdDesde = Convert.ToInt32(Nudttc_id_Filtro.EditValue);
+                vIntIdHasta = Convert.ToInt32(Nudttc_id2_Filtro.EditValue);
             }
             if (Chkttc_codigo_Filtro.Checked)
             {
-                l2 = Convert.ToString(Txtttc_codigo_Filtro.EditValue);
+                vStrCodigo = Convert.ToString(Txtttc_codigo_Filtro.EditValue);
             }
             if (Chkttc_nombre_Filtro.Checked)
             {
-                l3 = Convert.ToString(Txtttc_nombre_Filtro.EditValue);
+                vStrNombre = Convert.ToString(Txtttc_nombre_Filtro.EditValue);
             }
             // Unchecked filters still reach the call. A null id becomes 0 through Convert.ToInt32,
             // so an unchecked id filter sends the range 0 to 0. Unchecked code and name filters
             // are sent as null.
-            k4 = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(Convert.ToInt32(l0), Convert.ToInt32(l1), Convert.ToString(l2), Convert.ToString(l3));
+            vLisTipoCotizacion = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(Convert.ToInt32(vIntIdDesde), Convert.ToInt32(vIntIdHasta), Convert.ToString(vStrCodigo), Convert.ToString(vStrNombre));
 
             Mnu_Detener.Visible = true;
-            // The grid is detached before it is rebound. If k4 is null, the grid stays empty
+            // The grid is detached before it is rebound. If vLisTipoCotizacion is null, the grid stays empty
             // rather than showing the previous list.
             this.AcxControl.DataSource = null;
             this.iBolCambiaEstatus = false;
-            if (k4 != null)
+            if (vLisTipoCotizacion != null)
             {
-                iBscttipo_cotizacion_Cab.DataSource = k4;
+                iBscttipo_cotizacion_Cab.DataSource = vLisTipoCotizacion;
                 AcxControl.DataSource = iBscttipo_cotizacion_Cab;
             }
             AcxControl.Visible = true;
@@ -577,11 +577,11 @@ namespace CapaPresentaciones.Taller
                 // up first. A match on the code alone blocks the save.
                 if (this.iIntModo != 2)
                 {
-                    List<CapaEntidades.ENT_ttipo_cotizacion> l0 = null;
-                    l0 = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(null, null, Convert.ToString(this.Txtttc_codigo.EditValue), null);
+                    List<CapaEntidades.ENT_ttipo_cotizacion> vLisMismoCodigo = null;
+                    vLisMismoCodigo = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(null, null, Convert.ToString(this.Txtttc_codigo.EditValue), null);
                     // If the business layer returns null here, the exception goes to the catch
                     // below and is shown as a message.
-                    if (l0.ToList().Count() > 0)
+                    if (vLisMismoCodigo.ToList().Count() > 0)
                     {
                         strmensaje = this.iConvertir.aString("Clave de Registro especificada ya existe", false);
                     }
