@@ -9,7 +9,7 @@ With --all it only prints every error of the whole program (every file but the k
 import json, os, subprocess, sys, tempfile
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
-PROJECT = os.path.join(ROOT, "003_Telvolor", "Telvolor.csproj")
+PROJECT = os.path.join(ROOT, "src", "Telvolor", "Telvolor.csproj")
 LIST = os.path.join(ROOT, "build", "excluded.txt")
 MARKER = "# Not compiling yet (recomputed by build/prune.py)"
 DIAG = os.path.join(ROOT, "build", "diag")
@@ -57,7 +57,7 @@ while True:
     out = run("dotnet", os.path.join(DIAG, "bin", "Release", "net10.0", "diag.dll"), srcs, refs,
               props["DefineConstants"], "Telvolor.Program")
     bad = {l.split("(")[0] for l in out.splitlines() if ": error " in l} - {""}
-    bad = {b for b in bad if b.startswith(ROOT + "/0")}
+    bad = {b for b in bad if b.startswith(ROOT + "/src/")}
     print(f"{len(sources) - len(dropped)} files, {len(bad)} with errors", file=sys.stderr)
     if not bad:
         break

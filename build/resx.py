@@ -1,14 +1,14 @@
 #!/usr/bin/env python3
 """Writes the .resx of every screen that reads its resources (ComponentResourceManager), so that the
 screen opens: the art is missing, so image keys point at one blank PNG and icon keys at one blank
-icon (003_Telvolor/art). Keys with no file form (ImageStream, SvgImage) and strings stay out:
+icon (src/Telvolor/art). Keys with no file form (ImageStream, SvgImage) and strings stay out:
 GetObject/GetString then answer null. A .resx that exists already is left as it is.
 Run from anywhere: python3 build/resx.py
 """
 import glob, os, re
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
-ART = os.path.join(ROOT, "003_Telvolor", "art")
+ART = os.path.join(ROOT, "src", "Telvolor", "art")
 KINDS = {"Image": ("blank.png", "System.Drawing.Bitmap, System.Drawing"),
          "Bitmap": ("blank.png", "System.Drawing.Bitmap, System.Drawing"),
          "Icon": ("blank.ico", "System.Drawing.Icon, System.Drawing")}
@@ -27,7 +27,7 @@ def first_class(path):
     return m.group(1) if m else None
 
 keys = {}
-for path in glob.glob(os.path.join(ROOT, "0*", "**", "*.cs"), recursive=True):
+for path in glob.glob(os.path.join(ROOT, "src", "**", "*.cs"), recursive=True):
     text = open(path, encoding="utf-8", errors="replace").read()
     for m in re.finditer(r"ComponentResourceManager\s*(?:\w+\s*=\s*new\s*(?:System\.ComponentModel\.ComponentResourceManager)?)?\s*\(\s*typeof\s*\(\s*(?:global::)?([A-Za-z_][A-Za-z0-9_.]*)\s*\)\s*\)", text):
         cls = m.group(1).split(".")[-1]

@@ -10,7 +10,7 @@ var trees = sources.AsParallel().AsOrdered()
     .Select(p => CSharpSyntaxTree.ParseText(File.ReadAllText(p), parseOptions, p)).ToList();
 var compilation = CSharpCompilation.Create("Telvolor", trees,
     references.Select(r => MetadataReference.CreateFromFile(r)),
-    new CSharpCompilationOptions(trees.Any(t => t.FilePath.EndsWith("003_Telvolor/src/Program.cs")) ? OutputKind.WindowsApplication : OutputKind.DynamicallyLinkedLibrary, mainTypeName: trees.Any(t => t.FilePath.EndsWith("003_Telvolor/src/Program.cs")) ? args[3] : null, concurrentBuild: true));
+    new CSharpCompilationOptions(trees.Any(t => t.FilePath.EndsWith("src/Telvolor/Program.cs")) ? OutputKind.WindowsApplication : OutputKind.DynamicallyLinkedLibrary, mainTypeName: trees.Any(t => t.FilePath.EndsWith("src/Telvolor/Program.cs")) ? args[3] : null, concurrentBuild: true));
 foreach (var d in compilation.GetDiagnostics().Where(d => d.Severity == DiagnosticSeverity.Error))
 {
     var span = d.Location.GetLineSpan();
