@@ -156,7 +156,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // One buffer sized to the result's column count is reused for every row. GetValues
                 // overwrites it on each Read, so values must be copied into the entity before the
                 // next iteration.
-                object[] obj = new object[rd.FieldCount];
+                object[] values = new object[rd.FieldCount];
 
                 // RecordsAffected is -1 for a plain SELECT, so this branch normally runs. If the
                 // procedure reports exactly zero affected rows, the list is never created and the
@@ -167,135 +167,135 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (rd.Read())
                     {
                         ENT_trpedido_cab objEntidad = new ENT_trpedido_cab();
-                        rd.GetValues(obj);
+                        rd.GetValues(values);
 
                         // A database NULL maps to a null string, because Convert.ToString on a
                         // null string returns null rather than an empty string.
-                        objEntidad.inc_empresa = Convert.IsDBNull(obj[onc_empresa]) ? Convert.ToString(default(string)) : Convert.ToString(obj[onc_empresa]);
-                        objEntidad.inc_periodo = Convert.IsDBNull(obj[onc_periodo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[onc_periodo]);
-                        objEntidad.inc_tipo = Convert.IsDBNull(obj[onc_tipo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[onc_tipo]);
-                        objEntidad.inc_registro = Convert.IsDBNull(obj[onc_registro]) ? Convert.ToString(default(string)) : Convert.ToString(obj[onc_registro]);
+                        objEntidad.inc_empresa = Convert.IsDBNull(values[onc_empresa]) ? Convert.ToString(default(string)) : Convert.ToString(values[onc_empresa]);
+                        objEntidad.inc_periodo = Convert.IsDBNull(values[onc_periodo]) ? Convert.ToString(default(string)) : Convert.ToString(values[onc_periodo]);
+                        objEntidad.inc_tipo = Convert.IsDBNull(values[onc_tipo]) ? Convert.ToString(default(string)) : Convert.ToString(values[onc_tipo]);
+                        objEntidad.inc_registro = Convert.IsDBNull(values[onc_registro]) ? Convert.ToString(default(string)) : Convert.ToString(values[onc_registro]);
                         // default(decimal?) is null, and Convert.ToDecimal(object) turns null into
                         // 0. A NULL amount therefore reads as 0m and cannot be told apart from a
                         // stored zero.
-                        objEntidad.inc_vvalor = Convert.IsDBNull(obj[onc_vvalor]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[onc_vvalor]);
-                        objEntidad.inc_vigv = Convert.IsDBNull(obj[onc_vigv]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[onc_vigv]);
-                        objEntidad.inc_vtotal = Convert.IsDBNull(obj[onc_vtotal]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[onc_vtotal]);
+                        objEntidad.inc_vvalor = Convert.IsDBNull(values[onc_vvalor]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[onc_vvalor]);
+                        objEntidad.inc_vigv = Convert.IsDBNull(values[onc_vigv]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[onc_vigv]);
+                        objEntidad.inc_vtotal = Convert.IsDBNull(values[onc_vtotal]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[onc_vtotal]);
                         // Convert.ToDateTime(object) turns null into DateTime.MinValue, so a NULL
                         // order date comes back as 0001-01-01 rather than null.
-                        objEntidad.inc_fecha = Convert.IsDBNull(obj[odatc_fecha]) ? Convert.ToDateTime(default(DateTime?)) : Convert.ToDateTime(obj[odatc_fecha]);
+                        objEntidad.inc_fecha = Convert.IsDBNull(values[odatc_fecha]) ? Convert.ToDateTime(default(DateTime?)) : Convert.ToDateTime(values[odatc_fecha]);
                         // A NULL id becomes 0 through Convert.ToInt32(null). This matches the
                         // filter convention, where 0 is sent as DBNull.
-                        objEntidad.inc_identidad = Convert.IsDBNull(obj[oIntc_identidad]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[oIntc_identidad]);
-                        objEntidad.inc_idformapago = Convert.IsDBNull(obj[oIntc_idformapago]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[oIntc_idformapago]);
-                        objEntidad.inc_idccosto = Convert.IsDBNull(obj[oIntc_idccosto]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[oIntc_idccosto]);
-                        objEntidad.inc_alclc = Convert.IsDBNull(obj[oc_alclc]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_alclc]);
-                        objEntidad.inc_altc = Convert.IsDBNull(obj[oc_altc]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[oc_altc]);
-                        objEntidad.inc_almon = Convert.IsDBNull(obj[oc_almon]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_almon]);
-                        objEntidad.inc_glosa = Convert.IsDBNull(obj[oc_glosa]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_glosa]);
-                        objEntidad.inc_igv = Convert.IsDBNull(obj[oc_igv]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[oc_igv]);
+                        objEntidad.inc_identidad = Convert.IsDBNull(values[oIntc_identidad]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[oIntc_identidad]);
+                        objEntidad.inc_idformapago = Convert.IsDBNull(values[oIntc_idformapago]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[oIntc_idformapago]);
+                        objEntidad.inc_idccosto = Convert.IsDBNull(values[oIntc_idccosto]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[oIntc_idccosto]);
+                        objEntidad.inc_alclc = Convert.IsDBNull(values[oc_alclc]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_alclc]);
+                        objEntidad.inc_altc = Convert.IsDBNull(values[oc_altc]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[oc_altc]);
+                        objEntidad.inc_almon = Convert.IsDBNull(values[oc_almon]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_almon]);
+                        objEntidad.inc_glosa = Convert.IsDBNull(values[oc_glosa]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_glosa]);
+                        objEntidad.inc_igv = Convert.IsDBNull(values[oc_igv]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[oc_igv]);
                         // Convert.ToBoolean accepts a bit column, a numeric value or the strings
                         // "True"/"False". NULL becomes false.
-                        objEntidad.inc_afecto = Convert.IsDBNull(obj[oIntc_afecto]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(obj[oIntc_afecto]);
-                        objEntidad.inc_usuario_edita = Convert.IsDBNull(obj[oc_usuario_edita]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_usuario_edita]);
-                        objEntidad.inc_identidad_referencia = Convert.IsDBNull(obj[oIntc_identidad_referencia]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[oIntc_identidad_referencia]);
-                        objEntidad.c_ctacte_referencia = Convert.IsDBNull(obj[oc_ctacte_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_ctacte_referencia]);
-                        objEntidad.c_numero_documento_referencia = Convert.IsDBNull(obj[oc_numero_documento_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_numero_documento_referencia]);
-                        objEntidad.t_razon_social_referencia = Convert.IsDBNull(obj[ot_razon_social_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_razon_social_referencia]);
+                        objEntidad.inc_afecto = Convert.IsDBNull(values[oIntc_afecto]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(values[oIntc_afecto]);
+                        objEntidad.inc_usuario_edita = Convert.IsDBNull(values[oc_usuario_edita]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_usuario_edita]);
+                        objEntidad.inc_identidad_referencia = Convert.IsDBNull(values[oIntc_identidad_referencia]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[oIntc_identidad_referencia]);
+                        objEntidad.c_ctacte_referencia = Convert.IsDBNull(values[oc_ctacte_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_ctacte_referencia]);
+                        objEntidad.c_numero_documento_referencia = Convert.IsDBNull(values[oc_numero_documento_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_numero_documento_referencia]);
+                        objEntidad.t_razon_social_referencia = Convert.IsDBNull(values[ot_razon_social_referencia]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_razon_social_referencia]);
                         // This is a direct unboxing cast, not a conversion, so the column must
                         // arrive as a SQL datetime type. Unlike inc_fecha, NULL is kept as null
                         // here.
-                        objEntidad.inc_fecha_ref = Convert.IsDBNull(obj[odatc_fecha_ref]) ? (DateTime?)null : (DateTime)obj[odatc_fecha_ref];
+                        objEntidad.inc_fecha_ref = Convert.IsDBNull(values[odatc_fecha_ref]) ? (DateTime?)null : (DateTime)values[odatc_fecha_ref];
 
                         // Same pattern as inc_fecha_ref: the edit date keeps NULL as null instead
                         // of falling back to DateTime.MinValue.
-                        objEntidad.inc_fecha_edita = Convert.IsDBNull(obj[oc_fecha_edita]) ? (DateTime?)null : (DateTime)obj[oc_fecha_edita];
+                        objEntidad.inc_fecha_edita = Convert.IsDBNull(values[oc_fecha_edita]) ? (DateTime?)null : (DateTime)values[oc_fecha_edita];
 
-                        objEntidad.inc_estado = Convert.IsDBNull(obj[oIntc_estado]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(obj[oIntc_estado]);
-                        objEntidad.inc_idvendedor = Convert.IsDBNull(obj[oIntc_idvendedor]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[oIntc_idvendedor]);
-                        objEntidad.inc_referencia01 = Convert.IsDBNull(obj[oc_referencia01]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_referencia01]);
-                        objEntidad.inc_referencia02 = Convert.IsDBNull(obj[oc_referencia02]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_referencia02]);
-                        objEntidad.inc_referencia03 = Convert.IsDBNull(obj[oc_referencia03]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_referencia03]);
-                        objEntidad.inc_referencia04 = Convert.IsDBNull(obj[oc_referencia04]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_referencia04]);
-                        objEntidad.inc_contactoclie = Convert.IsDBNull(obj[oc_contactoclie]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_contactoclie]);
+                        objEntidad.inc_estado = Convert.IsDBNull(values[oIntc_estado]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(values[oIntc_estado]);
+                        objEntidad.inc_idvendedor = Convert.IsDBNull(values[oIntc_idvendedor]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[oIntc_idvendedor]);
+                        objEntidad.inc_referencia01 = Convert.IsDBNull(values[oc_referencia01]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_referencia01]);
+                        objEntidad.inc_referencia02 = Convert.IsDBNull(values[oc_referencia02]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_referencia02]);
+                        objEntidad.inc_referencia03 = Convert.IsDBNull(values[oc_referencia03]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_referencia03]);
+                        objEntidad.inc_referencia04 = Convert.IsDBNull(values[oc_referencia04]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_referencia04]);
+                        objEntidad.inc_contactoclie = Convert.IsDBNull(values[oc_contactoclie]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_contactoclie]);
                         // The column tven_descripcion and the column t_vendedor (line 200) both
                         // carry salesperson text and fill separate properties. Keep both names in
                         // sync with the procedure.
-                        objEntidad.tven_descripcion = Convert.IsDBNull(obj[ot_vendedor]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_vendedor]);
+                        objEntidad.tven_descripcion = Convert.IsDBNull(values[ot_vendedor]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_vendedor]);
 
-                        objEntidad.c_ctacte = Convert.IsDBNull(obj[oc_ctacte]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_ctacte]);
-                        objEntidad.c_numero_documento = Convert.IsDBNull(obj[oc_numero_documento]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_numero_documento]);
-                        objEntidad.t_razon_social = Convert.IsDBNull(obj[ot_razon_social]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_razon_social]);
-                        objEntidad.c_forma_pago = Convert.IsDBNull(obj[oc_forma_pago]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_forma_pago]);
-                        objEntidad.t_forma_pago = Convert.IsDBNull(obj[ot_forma_pago]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_forma_pago]);
-                        objEntidad.c_centro_costo = Convert.IsDBNull(obj[oc_centro_costo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_centro_costo]);
-                        objEntidad.t_centro_costo = Convert.IsDBNull(obj[ot_centro_costo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_centro_costo]);
-                        objEntidad.cc_descripcion = Convert.IsDBNull(obj[oc_cc_descripcion]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_cc_descripcion]);
-
-
-                        objEntidad.mnd_des = Convert.IsDBNull(obj[oc_cMND_des]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_cMND_des]);
-                        objEntidad.mnd_sigla = Convert.IsDBNull(obj[oc_cMND_sigla]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_cMND_sigla]);
+                        objEntidad.c_ctacte = Convert.IsDBNull(values[oc_ctacte]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_ctacte]);
+                        objEntidad.c_numero_documento = Convert.IsDBNull(values[oc_numero_documento]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_numero_documento]);
+                        objEntidad.t_razon_social = Convert.IsDBNull(values[ot_razon_social]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_razon_social]);
+                        objEntidad.c_forma_pago = Convert.IsDBNull(values[oc_forma_pago]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_forma_pago]);
+                        objEntidad.t_forma_pago = Convert.IsDBNull(values[ot_forma_pago]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_forma_pago]);
+                        objEntidad.c_centro_costo = Convert.IsDBNull(values[oc_centro_costo]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_centro_costo]);
+                        objEntidad.t_centro_costo = Convert.IsDBNull(values[ot_centro_costo]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_centro_costo]);
+                        objEntidad.cc_descripcion = Convert.IsDBNull(values[oc_cc_descripcion]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_cc_descripcion]);
 
 
-                        objEntidad.c_vendedor = Convert.IsDBNull(obj[oc_vendedor]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_vendedor]);
-                        objEntidad.t_vendedor = Convert.IsDBNull(obj[ot_nombrevendedor]) ? Convert.ToString(default(string)) : Convert.ToString(obj[ot_nombrevendedor]);
+                        objEntidad.mnd_des = Convert.IsDBNull(values[oc_cMND_des]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_cMND_des]);
+                        objEntidad.mnd_sigla = Convert.IsDBNull(values[oc_cMND_sigla]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_cMND_sigla]);
 
 
-                        objEntidad.inc_registro_ref = Convert.IsDBNull(obj[oc_registro_ref]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_registro_ref]);
-                        objEntidad.inc_registro_guia = Convert.IsDBNull(obj[oc_registro_guia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_registro_guia]);
+                        objEntidad.c_vendedor = Convert.IsDBNull(values[oc_vendedor]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_vendedor]);
+                        objEntidad.t_vendedor = Convert.IsDBNull(values[ot_nombrevendedor]) ? Convert.ToString(default(string)) : Convert.ToString(values[ot_nombrevendedor]);
+
+
+                        objEntidad.inc_registro_ref = Convert.IsDBNull(values[oc_registro_ref]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_registro_ref]);
+                        objEntidad.inc_registro_guia = Convert.IsDBNull(values[oc_registro_guia]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_registro_guia]);
                         // default(bool) is false, so a NULL flag reads the same as an explicit
                         // false.
-                        objEntidad.inc_asigna_instrumentista = Convert.IsDBNull(obj[oc_asigna_instrumentista]) ? Convert.ToBoolean(default(bool)) : Convert.ToBoolean(obj[oc_asigna_instrumentista]);
-                        objEntidad.inc_detalle_cotizacion01 = Convert.IsDBNull(obj[oc_detalle_cotizacion01]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_detalle_cotizacion01]);
-                        objEntidad.inc_detalle_cotizacion02 = Convert.IsDBNull(obj[oc_detalle_cotizacion02]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_detalle_cotizacion02]);
+                        objEntidad.inc_asigna_instrumentista = Convert.IsDBNull(values[oc_asigna_instrumentista]) ? Convert.ToBoolean(default(bool)) : Convert.ToBoolean(values[oc_asigna_instrumentista]);
+                        objEntidad.inc_detalle_cotizacion01 = Convert.IsDBNull(values[oc_detalle_cotizacion01]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_detalle_cotizacion01]);
+                        objEntidad.inc_detalle_cotizacion02 = Convert.IsDBNull(values[oc_detalle_cotizacion02]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_detalle_cotizacion02]);
 
-                        objEntidad.rventa_periodo = Convert.IsDBNull(obj[oc_rventa_per]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_rventa_per]);
-                        objEntidad.rventa_tipo = Convert.IsDBNull(obj[oc_rventa_tipo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_rventa_tipo]);
-                        objEntidad.rventa_registro = Convert.IsDBNull(obj[oc_rventa_reg]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_rventa_reg]);
+                        objEntidad.rventa_periodo = Convert.IsDBNull(values[oc_rventa_per]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_rventa_per]);
+                        objEntidad.rventa_tipo = Convert.IsDBNull(values[oc_rventa_tipo]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_rventa_tipo]);
+                        objEntidad.rventa_registro = Convert.IsDBNull(values[oc_rventa_reg]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_rventa_reg]);
 
                         // Day counts and condition codes collapse NULL to 0, so 0 days and "not
                         // set" are indistinguishable.
-                        objEntidad.inc_dias_entrega = Convert.IsDBNull(obj[inc_dias_entrega]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_dias_entrega]);
-                        objEntidad.inc_condicion_entrega = Convert.IsDBNull(obj[inc_condicion_entrega]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_condicion_entrega]);
+                        objEntidad.inc_dias_entrega = Convert.IsDBNull(values[inc_dias_entrega]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_dias_entrega]);
+                        objEntidad.inc_condicion_entrega = Convert.IsDBNull(values[inc_condicion_entrega]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_condicion_entrega]);
 
 
 
-                        objEntidad.inc_idglosa_garantia = Convert.IsDBNull(obj[inc_idglosa_garantia]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_idglosa_garantia]);
-                        objEntidad.inc_glosa_garantia = Convert.IsDBNull(obj[inc_glosa_garantia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[inc_glosa_garantia]);
-                        objEntidad.inc_esteril = Convert.IsDBNull(obj[inc_esteril]) ? Convert.ToBoolean(default(bool)) : Convert.ToBoolean(obj[inc_esteril]);
-                        objEntidad.inc_diasvalidez_oferta = Convert.IsDBNull(obj[inc_diasvalidez_oferta]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_diasvalidez_oferta]);
+                        objEntidad.inc_idglosa_garantia = Convert.IsDBNull(values[inc_idglosa_garantia]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_idglosa_garantia]);
+                        objEntidad.inc_glosa_garantia = Convert.IsDBNull(values[inc_glosa_garantia]) ? Convert.ToString(default(string)) : Convert.ToString(values[inc_glosa_garantia]);
+                        objEntidad.inc_esteril = Convert.IsDBNull(values[inc_esteril]) ? Convert.ToBoolean(default(bool)) : Convert.ToBoolean(values[inc_esteril]);
+                        objEntidad.inc_diasvalidez_oferta = Convert.IsDBNull(values[inc_diasvalidez_oferta]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_diasvalidez_oferta]);
 
-                        objEntidad.inc_mes = Convert.IsDBNull(obj[oc_inc_mes]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_inc_mes]);
-                        objEntidad.inc_correlativo = Convert.IsDBNull(obj[oc_inc_correlativo]) ? Convert.ToString(default(string)) : Convert.ToString(obj[oc_inc_correlativo]);
+                        objEntidad.inc_mes = Convert.IsDBNull(values[oc_inc_mes]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_inc_mes]);
+                        objEntidad.inc_correlativo = Convert.IsDBNull(values[oc_inc_correlativo]) ? Convert.ToString(default(string)) : Convert.ToString(values[oc_inc_correlativo]);
 
-                        objEntidad.inc_idlocal = Convert.IsDBNull(obj[inc_idlocal]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_idlocal]);
-                        objEntidad.c_local = Convert.IsDBNull(obj[c_local]) ? Convert.ToString(default(string)) : Convert.ToString(obj[c_local]);
-                        objEntidad.t_local = Convert.IsDBNull(obj[t_local]) ? Convert.ToString(default(string)) : Convert.ToString(obj[t_local]);
+                        objEntidad.inc_idlocal = Convert.IsDBNull(values[inc_idlocal]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_idlocal]);
+                        objEntidad.c_local = Convert.IsDBNull(values[c_local]) ? Convert.ToString(default(string)) : Convert.ToString(values[c_local]);
+                        objEntidad.t_local = Convert.IsDBNull(values[t_local]) ? Convert.ToString(default(string)) : Convert.ToString(values[t_local]);
 
-                        objEntidad.cotizacion_rventareg = Convert.IsDBNull(obj[rventareg]) ? Convert.ToString(default(string)) : Convert.ToString(obj[rventareg]);
-                        objEntidad.cotizacion_rventatdoc = Convert.IsDBNull(obj[rventatdoc]) ? Convert.ToString(default(string)) : Convert.ToString(obj[rventatdoc]);
-                        objEntidad.cotizacion_rventasdoc = Convert.IsDBNull(obj[rventasdoc]) ? Convert.ToString(default(string)) : Convert.ToString(obj[rventasdoc]);
-                        objEntidad.cotizacion_rventandoc = Convert.IsDBNull(obj[rventandoc]) ? Convert.ToString(default(string)) : Convert.ToString(obj[rventandoc]);
-                        objEntidad.c_detraccion = Convert.IsDBNull(obj[c_detraccion]) ? Convert.ToString(default(string)) : Convert.ToString(obj[c_detraccion]);
-                        objEntidad.t_detraccion = Convert.IsDBNull(obj[t_detraccion]) ? Convert.ToString(default(string)) : Convert.ToString(obj[t_detraccion]);
+                        objEntidad.cotizacion_rventareg = Convert.IsDBNull(values[rventareg]) ? Convert.ToString(default(string)) : Convert.ToString(values[rventareg]);
+                        objEntidad.cotizacion_rventatdoc = Convert.IsDBNull(values[rventatdoc]) ? Convert.ToString(default(string)) : Convert.ToString(values[rventatdoc]);
+                        objEntidad.cotizacion_rventasdoc = Convert.IsDBNull(values[rventasdoc]) ? Convert.ToString(default(string)) : Convert.ToString(values[rventasdoc]);
+                        objEntidad.cotizacion_rventandoc = Convert.IsDBNull(values[rventandoc]) ? Convert.ToString(default(string)) : Convert.ToString(values[rventandoc]);
+                        objEntidad.c_detraccion = Convert.IsDBNull(values[c_detraccion]) ? Convert.ToString(default(string)) : Convert.ToString(values[c_detraccion]);
+                        objEntidad.t_detraccion = Convert.IsDBNull(values[t_detraccion]) ? Convert.ToString(default(string)) : Convert.ToString(values[t_detraccion]);
                         // A NULL percentage becomes 0m, which would look like a zero-rate
                         // deduction to any calculation using it.
-                        objEntidad.percent_detraccion = Convert.IsDBNull(obj[percent_detraccion]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(obj[percent_detraccion]);
-                        objEntidad.pre_guia = Convert.IsDBNull(obj[pre_guia]) ? Convert.ToString(default(string)) : Convert.ToString(obj[pre_guia]);
+                        objEntidad.percent_detraccion = Convert.IsDBNull(values[percent_detraccion]) ? Convert.ToDecimal(default(decimal?)) : Convert.ToDecimal(values[percent_detraccion]);
+                        objEntidad.pre_guia = Convert.IsDBNull(values[pre_guia]) ? Convert.ToString(default(string)) : Convert.ToString(values[pre_guia]);
 
 
-                        objEntidad.t_email = Convert.IsDBNull(obj[t_email]) ? Convert.ToString(default(string)) : Convert.ToString(obj[t_email]);
-                        objEntidad.t_telefono1 = Convert.IsDBNull(obj[t_telefono1]) ? Convert.ToString(default(string)) : Convert.ToString(obj[t_telefono1]);
-                        objEntidad.registro_cotizacion = Convert.IsDBNull(obj[registro_cotizacion]) ? Convert.ToString(default(string)) : Convert.ToString(obj[registro_cotizacion]);
+                        objEntidad.t_email = Convert.IsDBNull(values[t_email]) ? Convert.ToString(default(string)) : Convert.ToString(values[t_email]);
+                        objEntidad.t_telefono1 = Convert.IsDBNull(values[t_telefono1]) ? Convert.ToString(default(string)) : Convert.ToString(values[t_telefono1]);
+                        objEntidad.registro_cotizacion = Convert.IsDBNull(values[registro_cotizacion]) ? Convert.ToString(default(string)) : Convert.ToString(values[registro_cotizacion]);
                         // Read as a boolean. NULL becomes false, the same as an explicit false.
-                        objEntidad.estapreguia = Convert.IsDBNull(obj[estapreguia]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(obj[estapreguia]);
+                        objEntidad.estapreguia = Convert.IsDBNull(values[estapreguia]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(values[estapreguia]);
 
-                        objEntidad.inc_idgrupocuentabanco = Convert.IsDBNull(obj[inc_idgrupocuentabanco]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(obj[inc_idgrupocuentabanco]);
-                        objEntidad.c_grupocuentabanco = Convert.IsDBNull(obj[c_grupocuentabanco]) ? Convert.ToString(default(string)) : Convert.ToString(obj[c_grupocuentabanco]);
-                        objEntidad.t_grupocuentabanco = Convert.IsDBNull(obj[t_grupocuentabanco]) ? Convert.ToString(default(string)) : Convert.ToString(obj[t_grupocuentabanco]);
+                        objEntidad.inc_idgrupocuentabanco = Convert.IsDBNull(values[inc_idgrupocuentabanco]) ? Convert.ToInt32(default(int?)) : Convert.ToInt32(values[inc_idgrupocuentabanco]);
+                        objEntidad.c_grupocuentabanco = Convert.IsDBNull(values[c_grupocuentabanco]) ? Convert.ToString(default(string)) : Convert.ToString(values[c_grupocuentabanco]);
+                        objEntidad.t_grupocuentabanco = Convert.IsDBNull(values[t_grupocuentabanco]) ? Convert.ToString(default(string)) : Convert.ToString(values[t_grupocuentabanco]);
 
                         // NULL is read as false, i.e. the same as prices not including IGV.
-                        objEntidad.inc_precioincluyeigv = Convert.IsDBNull(obj[inc_precioincluyeigv]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(obj[inc_precioincluyeigv]);
+                        objEntidad.inc_precioincluyeigv = Convert.IsDBNull(values[inc_precioincluyeigv]) ? Convert.ToBoolean(default(bool?)) : Convert.ToBoolean(values[inc_precioincluyeigv]);
 
                         objListEntidad.Add(objEntidad);
                     }
