@@ -55,21 +55,21 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     objList = new List<ENT_TREL_CTACTE_TP_LISTA_PRECIO>();
                     while (reader.Read())
                     {
-                        ENT_TREL_CTACTE_TP_LISTA_PRECIO obj = new ENT_TREL_CTACTE_TP_LISTA_PRECIO();
+                        ENT_TREL_CTACTE_TP_LISTA_PRECIO objEntidad = new ENT_TREL_CTACTE_TP_LISTA_PRECIO();
 
                         reader.GetValues(values);
                         // Convert.ToString(null) is null, so a database NULL stays null in the
                         // entity.
-                        obj.trl_empresa = Convert.IsDBNull(values[trl_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[trl_empresaOrdinal]);
+                        objEntidad.trl_empresa = Convert.IsDBNull(values[trl_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[trl_empresaOrdinal]);
                         // Convert.ToInt32(null) is 0, so a NULL id and a stored 0 both arrive as
                         // 0.
-                        obj.trl_idctacte = Convert.IsDBNull(values[trl_idctacteOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[trl_idctacteOrdinal]);
-                        obj.trl_id_listaprecio = Convert.IsDBNull(values[trl_id_listaprecioOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[trl_id_listaprecioOrdinal]);
-                        obj.c_numero_documento = Convert.IsDBNull(values[c_numero_documentoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_numero_documentoOrdinal]);
-                        obj.t_razon_social = Convert.IsDBNull(values[t_razon_socialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_razon_socialOrdinal]);
-                        obj.c_ctacte = Convert.IsDBNull(values[c_ctacteOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_ctacteOrdinal]);
+                        objEntidad.trl_idctacte = Convert.IsDBNull(values[trl_idctacteOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[trl_idctacteOrdinal]);
+                        objEntidad.trl_id_listaprecio = Convert.IsDBNull(values[trl_id_listaprecioOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[trl_id_listaprecioOrdinal]);
+                        objEntidad.c_numero_documento = Convert.IsDBNull(values[c_numero_documentoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_numero_documentoOrdinal]);
+                        objEntidad.t_razon_social = Convert.IsDBNull(values[t_razon_socialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_razon_socialOrdinal]);
+                        objEntidad.c_ctacte = Convert.IsDBNull(values[c_ctacteOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_ctacteOrdinal]);
 
-                        objList.Add(obj);
+                        objList.Add(objEntidad);
                     }
                 }
             }

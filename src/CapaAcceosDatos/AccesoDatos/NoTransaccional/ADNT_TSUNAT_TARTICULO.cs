@@ -71,24 +71,24 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_TSUNAT_TARTICULO>();
                     while (dr.Read())
                     {
-                        ENT_TSUNAT_TARTICULO obj = new ENT_TSUNAT_TARTICULO();
+                        ENT_TSUNAT_TARTICULO entidad = new ENT_TSUNAT_TARTICULO();
                         dr.GetValues(values);
 
                         // A NULL id becomes 0, because Convert.ToInt32(null) returns 0, so a NULL
                         // and a real zero cannot be told apart.
-                        obj.id_articulo = Convert.IsDBNull(values[id_articulo]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_articulo]);
+                        entidad.id_articulo = Convert.IsDBNull(values[id_articulo]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_articulo]);
                         // A NULL string column becomes null, because
                         // Convert.ToString((object)null) returns null.
-                        obj.codigo_segmento = Convert.IsDBNull(values[codigo_segmento]) ? Convert.ToString(null) : Convert.ToString(values[codigo_segmento]);
-                        obj.nombre_segmento = Convert.IsDBNull(values[nombre_segmento]) ? Convert.ToString(null) : Convert.ToString(values[nombre_segmento]);
-                        obj.codigo_familia = Convert.IsDBNull(values[codigo_familia]) ? Convert.ToString(null) : Convert.ToString(values[codigo_familia]);
-                        obj.nombre_familia = Convert.IsDBNull(values[nombre_familia]) ? Convert.ToString(null) : Convert.ToString(values[nombre_familia]);
-                        obj.codigo_nombre = Convert.IsDBNull(values[codigo_nombre]) ? Convert.ToString(null) : Convert.ToString(values[codigo_nombre]);
-                        obj.clases_nombre = Convert.IsDBNull(values[clases_nombre]) ? Convert.ToString(null) : Convert.ToString(values[clases_nombre]);
-                        obj.codigo_producto = Convert.IsDBNull(values[codigo_producto]) ? Convert.ToString(null) : Convert.ToString(values[codigo_producto]);
-                        obj.nombre_producto = Convert.IsDBNull(values[nombre_producto]) ? Convert.ToString(null) : Convert.ToString(values[nombre_producto]);
+                        entidad.codigo_segmento = Convert.IsDBNull(values[codigo_segmento]) ? Convert.ToString(null) : Convert.ToString(values[codigo_segmento]);
+                        entidad.nombre_segmento = Convert.IsDBNull(values[nombre_segmento]) ? Convert.ToString(null) : Convert.ToString(values[nombre_segmento]);
+                        entidad.codigo_familia = Convert.IsDBNull(values[codigo_familia]) ? Convert.ToString(null) : Convert.ToString(values[codigo_familia]);
+                        entidad.nombre_familia = Convert.IsDBNull(values[nombre_familia]) ? Convert.ToString(null) : Convert.ToString(values[nombre_familia]);
+                        entidad.codigo_nombre = Convert.IsDBNull(values[codigo_nombre]) ? Convert.ToString(null) : Convert.ToString(values[codigo_nombre]);
+                        entidad.clases_nombre = Convert.IsDBNull(values[clases_nombre]) ? Convert.ToString(null) : Convert.ToString(values[clases_nombre]);
+                        entidad.codigo_producto = Convert.IsDBNull(values[codigo_producto]) ? Convert.ToString(null) : Convert.ToString(values[codigo_producto]);
+                        entidad.nombre_producto = Convert.IsDBNull(values[nombre_producto]) ? Convert.ToString(null) : Convert.ToString(values[nombre_producto]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }

@@ -50,20 +50,20 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_TSUNAT_TFACTOR_COMB>();
                     while (dr.Read())
                     {
-                        ENT_TSUNAT_TFACTOR_COMB obj = new ENT_TSUNAT_TFACTOR_COMB();
+                        ENT_TSUNAT_TFACTOR_COMB entidad = new ENT_TSUNAT_TFACTOR_COMB();
                         dr.GetValues(values);
 
                         // A NULL date becomes DateTime.MinValue, since Convert.ToDateTime(null)
                         // returns it.
-                        obj.DMONE = Convert.IsDBNull(values[DMONE]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[DMONE]);
-                        obj.CMONE = Convert.IsDBNull(values[CMONE]) ? Convert.ToString(null) : Convert.ToString(values[CMONE]);
-                        obj.TSIMB = Convert.IsDBNull(values[TSIMB]) ? Convert.ToString(null) : Convert.ToString(values[TSIMB]);
-                        obj.TMONL = Convert.IsDBNull(values[TMONL]) ? Convert.ToString(null) : Convert.ToString(values[TMONL]);
+                        entidad.DMONE = Convert.IsDBNull(values[DMONE]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[DMONE]);
+                        entidad.CMONE = Convert.IsDBNull(values[CMONE]) ? Convert.ToString(null) : Convert.ToString(values[CMONE]);
+                        entidad.TSIMB = Convert.IsDBNull(values[TSIMB]) ? Convert.ToString(null) : Convert.ToString(values[TSIMB]);
+                        entidad.TMONL = Convert.IsDBNull(values[TMONL]) ? Convert.ToString(null) : Convert.ToString(values[TMONL]);
                         // A NULL factor becomes 0m, so a missing rate looks the same as a zero
                         // rate.
-                        obj.ITCCP = Convert.IsDBNull(values[ITCCP]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ITCCP]);
+                        entidad.ITCCP = Convert.IsDBNull(values[ITCCP]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ITCCP]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }

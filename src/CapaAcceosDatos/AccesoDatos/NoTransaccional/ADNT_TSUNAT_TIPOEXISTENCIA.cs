@@ -47,15 +47,15 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_TSUNAT_TIPOEXISTENCIA>();
                     while (dr.Read())
                     {
-                        ENT_TSUNAT_TIPOEXISTENCIA obj = new ENT_TSUNAT_TIPOEXISTENCIA();
+                        ENT_TSUNAT_TIPOEXISTENCIA entidad = new ENT_TSUNAT_TIPOEXISTENCIA();
                         dr.GetValues(values);
 
                         // A NULL id becomes 0.
-                        obj.id_existencia = Convert.IsDBNull(values[id_existencia]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_existencia]);
-                        obj.c_existencia = Convert.IsDBNull(values[c_existencia]) ? Convert.ToString(null) : Convert.ToString(values[c_existencia]);
-                        obj.t_existencia = Convert.IsDBNull(values[t_existencia]) ? Convert.ToString(null) : Convert.ToString(values[t_existencia]);
+                        entidad.id_existencia = Convert.IsDBNull(values[id_existencia]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_existencia]);
+                        entidad.c_existencia = Convert.IsDBNull(values[c_existencia]) ? Convert.ToString(null) : Convert.ToString(values[c_existencia]);
+                        entidad.t_existencia = Convert.IsDBNull(values[t_existencia]) ? Convert.ToString(null) : Convert.ToString(values[t_existencia]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }

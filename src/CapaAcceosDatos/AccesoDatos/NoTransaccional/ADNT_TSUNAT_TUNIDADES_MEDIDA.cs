@@ -48,15 +48,15 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_TSUNAT_TUNIDADES_MEDIDA>();
                     while (dr.Read())
                     {
-                        ENT_TSUNAT_TUNIDADES_MEDIDA obj = new ENT_TSUNAT_TUNIDADES_MEDIDA();
+                        ENT_TSUNAT_TUNIDADES_MEDIDA entidad = new ENT_TSUNAT_TUNIDADES_MEDIDA();
                         dr.GetValues(values);
 
                         // A NULL id maps to 0.
-                        obj.id_umd_sunat = Convert.IsDBNull(values[id_umd_sunat]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_umd_sunat]);
-                        obj.c_umd_sunat = Convert.IsDBNull(values[c_umd_sunat]) ? Convert.ToString(null) : Convert.ToString(values[c_umd_sunat]);
-                        obj.t_umd_sunat = Convert.IsDBNull(values[t_umd_sunat]) ? Convert.ToString(null) : Convert.ToString(values[t_umd_sunat]);
+                        entidad.id_umd_sunat = Convert.IsDBNull(values[id_umd_sunat]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_umd_sunat]);
+                        entidad.c_umd_sunat = Convert.IsDBNull(values[c_umd_sunat]) ? Convert.ToString(null) : Convert.ToString(values[c_umd_sunat]);
+                        entidad.t_umd_sunat = Convert.IsDBNull(values[t_umd_sunat]) ? Convert.ToString(null) : Convert.ToString(values[t_umd_sunat]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }

@@ -49,15 +49,15 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX>();
                     while (dr.Read())
                     {
-                        ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX obj = new ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX();
+                        ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX entidad = new ENT_TSUNAT_TUNIDADES_MEDIDA_KARDEX();
                         dr.GetValues(values);
 
                         // A NULL id maps to 0.
-                        obj.id_umd_sunat_kardex = Convert.IsDBNull(values[id_umd_sunat_kardex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_umd_sunat_kardex]);
-                        obj.c_umd_sunat_kardex = Convert.IsDBNull(values[c_umd_sunat_kardex]) ? Convert.ToString(null) : Convert.ToString(values[c_umd_sunat_kardex]);
-                        obj.t_umd_sunat_kardex = Convert.IsDBNull(values[t_umd_sunat_kardex]) ? Convert.ToString(null) : Convert.ToString(values[t_umd_sunat_kardex]);
+                        entidad.id_umd_sunat_kardex = Convert.IsDBNull(values[id_umd_sunat_kardex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_umd_sunat_kardex]);
+                        entidad.c_umd_sunat_kardex = Convert.IsDBNull(values[c_umd_sunat_kardex]) ? Convert.ToString(null) : Convert.ToString(values[c_umd_sunat_kardex]);
+                        entidad.t_umd_sunat_kardex = Convert.IsDBNull(values[t_umd_sunat_kardex]) ? Convert.ToString(null) : Convert.ToString(values[t_umd_sunat_kardex]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }

@@ -55,27 +55,27 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     oLista = new List<ENT_rpt_deudas_pendientes>();
                     while (dr.Read())
                     {
-                        ENT_rpt_deudas_pendientes obj = new ENT_rpt_deudas_pendientes();
+                        ENT_rpt_deudas_pendientes oEntidad = new ENT_rpt_deudas_pendientes();
                         dr.GetValues(valoresFila);
 
                         // NULL text becomes an empty string and NULL numbers become 0. For
                         // example, a loan with no payments yet shows total_pagado 0.
-                        obj.codigo_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_codigo_trabajador]) ? string.Empty : valoresFila[i_codigo_trabajador]);
-                        obj.nombre_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_nombre_trabajador]) ? string.Empty : valoresFila[i_nombre_trabajador]);
-                        obj.nro_prestamo = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_nro_prestamo]) ? 0 : valoresFila[i_nro_prestamo]);
+                        oEntidad.codigo_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_codigo_trabajador]) ? string.Empty : valoresFila[i_codigo_trabajador]);
+                        oEntidad.nombre_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_nombre_trabajador]) ? string.Empty : valoresFila[i_nombre_trabajador]);
+                        oEntidad.nro_prestamo = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_nro_prestamo]) ? 0 : valoresFila[i_nro_prestamo]);
                         // The loan date stays null when the column is NULL instead of defaulting
                         // to a date, so the property must be nullable.
-                        obj.fecha_prestamo = Convert.IsDBNull(valoresFila[i_fecha_prestamo]) ? null : Convert.ToDateTime(valoresFila[i_fecha_prestamo]);
-                        obj.motivo = Convert.ToString(Convert.IsDBNull(valoresFila[i_motivo]) ? string.Empty : valoresFila[i_motivo]);
-                        obj.capital_prestado = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_capital_prestado]) ? decimal.Zero : valoresFila[i_capital_prestado]);
-                        obj.total_pagado = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_total_pagado]) ? decimal.Zero : valoresFila[i_total_pagado]);
+                        oEntidad.fecha_prestamo = Convert.IsDBNull(valoresFila[i_fecha_prestamo]) ? null : Convert.ToDateTime(valoresFila[i_fecha_prestamo]);
+                        oEntidad.motivo = Convert.ToString(Convert.IsDBNull(valoresFila[i_motivo]) ? string.Empty : valoresFila[i_motivo]);
+                        oEntidad.capital_prestado = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_capital_prestado]) ? decimal.Zero : valoresFila[i_capital_prestado]);
+                        oEntidad.total_pagado = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_total_pagado]) ? decimal.Zero : valoresFila[i_total_pagado]);
                         // The pending balance is taken from the procedure as returned. It is not
                         // recomputed here from capital_prestado minus total_pagado, so the three
                         // values may disagree if the procedure's data does.
-                        obj.saldo_pendiente = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_saldo_pendiente]) ? decimal.Zero : valoresFila[i_saldo_pendiente]);
-                        obj.retencion_judicial_fija = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_retencion_judicial_fija]) ? decimal.Zero : valoresFila[i_retencion_judicial_fija]);
+                        oEntidad.saldo_pendiente = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_saldo_pendiente]) ? decimal.Zero : valoresFila[i_saldo_pendiente]);
+                        oEntidad.retencion_judicial_fija = Convert.ToDecimal(Convert.IsDBNull(valoresFila[i_retencion_judicial_fija]) ? decimal.Zero : valoresFila[i_retencion_judicial_fija]);
 
-                        oLista.Add(obj);
+                        oLista.Add(oEntidad);
                     }
                 }
             }

@@ -59,31 +59,31 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     oLista = new List<ENT_rpt_fechas_corte_truncas>();
                     while (dr.Read())
                     {
-                        ENT_rpt_fechas_corte_truncas obj = new ENT_rpt_fechas_corte_truncas();
+                        ENT_rpt_fechas_corte_truncas oEntidad = new ENT_rpt_fechas_corte_truncas();
                         dr.GetValues(valoresFila);
 
-                        obj.codigo = Convert.ToString(Convert.IsDBNull(valoresFila[i_codigo]) ? string.Empty : valoresFila[i_codigo]);
-                        obj.nombre_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_nombre_trabajador]) ? string.Empty : valoresFila[i_nombre_trabajador]);
+                        oEntidad.codigo = Convert.ToString(Convert.IsDBNull(valoresFila[i_codigo]) ? string.Empty : valoresFila[i_codigo]);
+                        oEntidad.nombre_trabajador = Convert.ToString(Convert.IsDBNull(valoresFila[i_nombre_trabajador]) ? string.Empty : valoresFila[i_nombre_trabajador]);
                         // Each date column keeps NULL as a null DateTime, so a worker still
                         // employed can come back with fecha_cese null.
-                        obj.fecha_ingreso = Convert.IsDBNull(valoresFila[i_fecha_ingreso]) ? null : Convert.ToDateTime(valoresFila[i_fecha_ingreso]);
-                        obj.fecha_cese = Convert.IsDBNull(valoresFila[i_fecha_cese]) ? null : Convert.ToDateTime(valoresFila[i_fecha_cese]);
-                        obj.vac_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_vac_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_vac_fecha_inicio_computable]);
+                        oEntidad.fecha_ingreso = Convert.IsDBNull(valoresFila[i_fecha_ingreso]) ? null : Convert.ToDateTime(valoresFila[i_fecha_ingreso]);
+                        oEntidad.fecha_cese = Convert.IsDBNull(valoresFila[i_fecha_cese]) ? null : Convert.ToDateTime(valoresFila[i_fecha_cese]);
+                        oEntidad.vac_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_vac_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_vac_fecha_inicio_computable]);
                         // Each month and day count defaults to 0 on NULL. A NULL therefore reads
                         // the same as a period with nothing unpaid. For example, NULL months and
                         // 12 days gives 0 months and 12 days.
-                        obj.vac_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_vac_meses_truncos]) ? 0 : valoresFila[i_vac_meses_truncos]);
-                        obj.vac_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_vac_dias_truncos]) ? 0 : valoresFila[i_vac_dias_truncos]);
+                        oEntidad.vac_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_vac_meses_truncos]) ? 0 : valoresFila[i_vac_meses_truncos]);
+                        oEntidad.vac_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_vac_dias_truncos]) ? 0 : valoresFila[i_vac_dias_truncos]);
                         // The severance start date is read independently of the vacation and bonus
                         // start dates; no order between the three is checked here.
-                        obj.cts_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_cts_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_cts_fecha_inicio_computable]);
-                        obj.cts_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_cts_meses_truncos]) ? 0 : valoresFila[i_cts_meses_truncos]);
-                        obj.cts_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_cts_dias_truncos]) ? 0 : valoresFila[i_cts_dias_truncos]);
-                        obj.grati_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_grati_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_grati_fecha_inicio_computable]);
-                        obj.grati_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_grati_meses_truncos]) ? 0 : valoresFila[i_grati_meses_truncos]);
-                        obj.grati_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_grati_dias_truncos]) ? 0 : valoresFila[i_grati_dias_truncos]);
+                        oEntidad.cts_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_cts_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_cts_fecha_inicio_computable]);
+                        oEntidad.cts_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_cts_meses_truncos]) ? 0 : valoresFila[i_cts_meses_truncos]);
+                        oEntidad.cts_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_cts_dias_truncos]) ? 0 : valoresFila[i_cts_dias_truncos]);
+                        oEntidad.grati_fecha_inicio_computable = Convert.IsDBNull(valoresFila[i_grati_fecha_inicio_computable]) ? null : Convert.ToDateTime(valoresFila[i_grati_fecha_inicio_computable]);
+                        oEntidad.grati_meses_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_grati_meses_truncos]) ? 0 : valoresFila[i_grati_meses_truncos]);
+                        oEntidad.grati_dias_truncos = Convert.ToInt32(Convert.IsDBNull(valoresFila[i_grati_dias_truncos]) ? 0 : valoresFila[i_grati_dias_truncos]);
 
-                        oLista.Add(obj);
+                        oLista.Add(oEntidad);
                     }
                 }
             }

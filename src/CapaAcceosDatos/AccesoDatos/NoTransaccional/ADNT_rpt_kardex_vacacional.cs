@@ -57,23 +57,23 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                     while (objSqlDataReader.Read())
                     {
-                        ENT_rpt_kardex_vacacional obj = new ENT_rpt_kardex_vacacional();
+                        ENT_rpt_kardex_vacacional objEntidad = new ENT_rpt_kardex_vacacional();
 
                         objSqlDataReader.GetValues(values);
 
-                        obj.Codigo_Trabajador = Convert.IsDBNull(values[i_Codigo_Trabajador]) ? string.Empty : Convert.ToString(values[i_Codigo_Trabajador]);
-                        obj.Nombre_Trabajador = Convert.IsDBNull(values[i_Nombre_Trabajador]) ? string.Empty : Convert.ToString(values[i_Nombre_Trabajador]);
-                        obj.Fecha_Ingreso_Contrato = Convert.IsDBNull(values[i_Fecha_Ingreso_Contrato]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Ingreso_Contrato]);
+                        objEntidad.Codigo_Trabajador = Convert.IsDBNull(values[i_Codigo_Trabajador]) ? string.Empty : Convert.ToString(values[i_Codigo_Trabajador]);
+                        objEntidad.Nombre_Trabajador = Convert.IsDBNull(values[i_Nombre_Trabajador]) ? string.Empty : Convert.ToString(values[i_Nombre_Trabajador]);
+                        objEntidad.Fecha_Ingreso_Contrato = Convert.IsDBNull(values[i_Fecha_Ingreso_Contrato]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Ingreso_Contrato]);
                         // Anio is read as text whatever its SQL type, so a year 2023 becomes the
                         // string "2023".
-                        obj.Anio = Convert.IsDBNull(values[i_Anio]) ? string.Empty : Convert.ToString(values[i_Anio]);
-                        obj.Fecha_Inicio_Considerada = Convert.IsDBNull(values[i_Fecha_Inicio_Considerada]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Inicio_Considerada]);
-                        obj.Fecha_Fin_Considerada = Convert.IsDBNull(values[i_Fecha_Fin_Considerada]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Fin_Considerada]);
+                        objEntidad.Anio = Convert.IsDBNull(values[i_Anio]) ? string.Empty : Convert.ToString(values[i_Anio]);
+                        objEntidad.Fecha_Inicio_Considerada = Convert.IsDBNull(values[i_Fecha_Inicio_Considerada]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Inicio_Considerada]);
+                        objEntidad.Fecha_Fin_Considerada = Convert.IsDBNull(values[i_Fecha_Fin_Considerada]) ? (DateTime?)null : Convert.ToDateTime(values[i_Fecha_Fin_Considerada]);
                         // Day counts are decimal, so fractional days such as 12.5 survive; DBNull
                         // becomes 0, which is indistinguishable from a real zero.
-                        obj.Total_Dias_Laborados = Convert.IsDBNull(values[i_Total_Dias_Laborados]) ? 0m : Convert.ToDecimal(values[i_Total_Dias_Laborados]);
-                        obj.Total_Dias_Vacaciones = Convert.IsDBNull(values[i_Total_Dias_Vacaciones]) ? 0m : Convert.ToDecimal(values[i_Total_Dias_Vacaciones]);
-                        lista.Add(obj);
+                        objEntidad.Total_Dias_Laborados = Convert.IsDBNull(values[i_Total_Dias_Laborados]) ? 0m : Convert.ToDecimal(values[i_Total_Dias_Laborados]);
+                        objEntidad.Total_Dias_Vacaciones = Convert.IsDBNull(values[i_Total_Dias_Vacaciones]) ? 0m : Convert.ToDecimal(values[i_Total_Dias_Vacaciones]);
+                        lista.Add(objEntidad);
                     }
                 }
             }

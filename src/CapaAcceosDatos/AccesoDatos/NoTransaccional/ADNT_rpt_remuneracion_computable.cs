@@ -77,25 +77,25 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                     while (objSqlDataReader.Read())
                     {
-                        ENT_rpt_remuneracion_computable obj = new ENT_rpt_remuneracion_computable();
+                        ENT_rpt_remuneracion_computable objEntidad = new ENT_rpt_remuneracion_computable();
 
                         objSqlDataReader.GetValues(values);
 
-                        obj.codigo = Convert.IsDBNull(values[i_codigo]) ? string.Empty : Convert.ToString(values[i_codigo]);
-                        obj.nombre = Convert.IsDBNull(values[i_nombre]) ? string.Empty : Convert.ToString(values[i_nombre]);
-                        obj.periodo = Convert.IsDBNull(values[i_periodo]) ? string.Empty : Convert.ToString(values[i_periodo]);
+                        objEntidad.codigo = Convert.IsDBNull(values[i_codigo]) ? string.Empty : Convert.ToString(values[i_codigo]);
+                        objEntidad.nombre = Convert.IsDBNull(values[i_nombre]) ? string.Empty : Convert.ToString(values[i_nombre]);
+                        objEntidad.periodo = Convert.IsDBNull(values[i_periodo]) ? string.Empty : Convert.ToString(values[i_periodo]);
 
                         // fijo_* and pago_* come in matching groups of three, basic, family
                         // allowance and other; a DBNull in any of them becomes 0.
-                        obj.fijo_basico = Convert.IsDBNull(values[i_fijo_basico]) ? 0m : Convert.ToDecimal(values[i_fijo_basico]);
-                        obj.fijo_asig_fam = Convert.IsDBNull(values[i_fijo_asig_fam]) ? 0m : Convert.ToDecimal(values[i_fijo_asig_fam]);
-                        obj.fijo_otros = Convert.IsDBNull(values[i_fijo_otros]) ? 0m : Convert.ToDecimal(values[i_fijo_otros]);
+                        objEntidad.fijo_basico = Convert.IsDBNull(values[i_fijo_basico]) ? 0m : Convert.ToDecimal(values[i_fijo_basico]);
+                        objEntidad.fijo_asig_fam = Convert.IsDBNull(values[i_fijo_asig_fam]) ? 0m : Convert.ToDecimal(values[i_fijo_asig_fam]);
+                        objEntidad.fijo_otros = Convert.IsDBNull(values[i_fijo_otros]) ? 0m : Convert.ToDecimal(values[i_fijo_otros]);
 
-                        obj.pago_basico = Convert.IsDBNull(values[i_pago_basico]) ? 0m : Convert.ToDecimal(values[i_pago_basico]);
-                        obj.pago_asig_fam = Convert.IsDBNull(values[i_pago_asig_fam]) ? 0m : Convert.ToDecimal(values[i_pago_asig_fam]);
-                        obj.pago_otros = Convert.IsDBNull(values[i_pago_otros]) ? 0m : Convert.ToDecimal(values[i_pago_otros]);
+                        objEntidad.pago_basico = Convert.IsDBNull(values[i_pago_basico]) ? 0m : Convert.ToDecimal(values[i_pago_basico]);
+                        objEntidad.pago_asig_fam = Convert.IsDBNull(values[i_pago_asig_fam]) ? 0m : Convert.ToDecimal(values[i_pago_asig_fam]);
+                        objEntidad.pago_otros = Convert.IsDBNull(values[i_pago_otros]) ? 0m : Convert.ToDecimal(values[i_pago_otros]);
 
-                        lista.Add(obj);
+                        lista.Add(objEntidad);
                     }
                 }
             }

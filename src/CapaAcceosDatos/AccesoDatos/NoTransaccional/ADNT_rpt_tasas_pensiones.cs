@@ -51,23 +51,23 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                     while (objSqlDataReader.Read())
                     {
-                        ENT_rpt_tasas_pensiones obj = new ENT_rpt_tasas_pensiones();
+                        ENT_rpt_tasas_pensiones objEntidad = new ENT_rpt_tasas_pensiones();
 
                         objSqlDataReader.GetValues(values);
 
-                        obj.c_empresa = Convert.IsDBNull(values[i_empresa]) ? string.Empty : Convert.ToString(values[i_empresa]);
-                        obj.periodo_afectacion = Convert.IsDBNull(values[i_periodo]) ? string.Empty : Convert.ToString(values[i_periodo]);
-                        obj.administradora_pensiones = Convert.IsDBNull(values[i_administradora]) ? string.Empty : Convert.ToString(values[i_administradora]);
+                        objEntidad.c_empresa = Convert.IsDBNull(values[i_empresa]) ? string.Empty : Convert.ToString(values[i_empresa]);
+                        objEntidad.periodo_afectacion = Convert.IsDBNull(values[i_periodo]) ? string.Empty : Convert.ToString(values[i_periodo]);
+                        objEntidad.administradora_pensiones = Convert.IsDBNull(values[i_administradora]) ? string.Empty : Convert.ToString(values[i_administradora]);
                         // Rates are decimal so small percentages keep their precision; DBNull
                         // yields 0, so an absent rate reads as a zero rate.
-                        obj.aporte_fondo = Convert.IsDBNull(values[i_aporte_fondo]) ? 0m : Convert.ToDecimal(values[i_aporte_fondo]);
-                        obj.prima_seguro = Convert.IsDBNull(values[i_prima_seguro]) ? 0m : Convert.ToDecimal(values[i_prima_seguro]);
-                        obj.comision_flujo = Convert.IsDBNull(values[i_comision_flujo]) ? 0m : Convert.ToDecimal(values[i_comision_flujo]);
-                        obj.comision_mixta_saldo = Convert.IsDBNull(values[i_comision_mixta_saldo]) ? 0m : Convert.ToDecimal(values[i_comision_mixta_saldo]);
+                        objEntidad.aporte_fondo = Convert.IsDBNull(values[i_aporte_fondo]) ? 0m : Convert.ToDecimal(values[i_aporte_fondo]);
+                        objEntidad.prima_seguro = Convert.IsDBNull(values[i_prima_seguro]) ? 0m : Convert.ToDecimal(values[i_prima_seguro]);
+                        objEntidad.comision_flujo = Convert.IsDBNull(values[i_comision_flujo]) ? 0m : Convert.ToDecimal(values[i_comision_flujo]);
+                        objEntidad.comision_mixta_saldo = Convert.IsDBNull(values[i_comision_mixta_saldo]) ? 0m : Convert.ToDecimal(values[i_comision_mixta_saldo]);
                         // The estimated total is taken as returned by the procedure, not
                         // recomputed from the component rates above.
-                        obj.total_retencion_estimada = Convert.IsDBNull(values[i_total_retencion_estimada]) ? 0m : Convert.ToDecimal(values[i_total_retencion_estimada]);
-                        lista.Add(obj);
+                        objEntidad.total_retencion_estimada = Convert.IsDBNull(values[i_total_retencion_estimada]) ? 0m : Convert.ToDecimal(values[i_total_retencion_estimada]);
+                        lista.Add(objEntidad);
                     }
                 }
             }

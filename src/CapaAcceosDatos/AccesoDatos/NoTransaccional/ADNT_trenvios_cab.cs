@@ -105,64 +105,64 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     objList = new List<ENT_trenvios_cab>();
                     while (reader.Read())
                     {
-                        ENT_trenvios_cab obj = new ENT_trenvios_cab();
+                        ENT_trenvios_cab objEntidad = new ENT_trenvios_cab();
 
                         reader.GetValues(values);
-                        obj.tce_empresa = Convert.IsDBNull(values[tce_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_empresaOrdinal]);
-                        obj.emp_razonsocial = Convert.IsDBNull(values[emp_razonsocialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[emp_razonsocialOrdinal]);
-                        obj.tce_periodo = Convert.IsDBNull(values[tce_periodoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_periodoOrdinal]);
+                        objEntidad.tce_empresa = Convert.IsDBNull(values[tce_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_empresaOrdinal]);
+                        objEntidad.emp_razonsocial = Convert.IsDBNull(values[emp_razonsocialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[emp_razonsocialOrdinal]);
+                        objEntidad.tce_periodo = Convert.IsDBNull(values[tce_periodoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_periodoOrdinal]);
                         // A NULL tce_idtipo becomes 0, the same as for the other int columns
                         // below.
-                        obj.tce_idtipo = Convert.IsDBNull(values[tce_idtipoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idtipoOrdinal]);
-                        obj.ten_codigo = Convert.IsDBNull(values[ten_codigoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[ten_codigoOrdinal]);
-                        obj.ten_descripcion = Convert.IsDBNull(values[ten_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[ten_descripcionOrdinal]);
-                        obj.tce_registro = Convert.IsDBNull(values[tce_registroOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_registroOrdinal]);
-                        obj.tce_tdoc = Convert.IsDBNull(values[tce_tdocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_tdocOrdinal]);
-                        obj.tdoc_descripcion = Convert.IsDBNull(values[tdoc_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tdoc_descripcionOrdinal]);
-                        obj.tce_sdoc = Convert.IsDBNull(values[tce_sdocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_sdocOrdinal]);
-                        obj.tce_ndoc = Convert.IsDBNull(values[tce_ndocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_ndocOrdinal]);
+                        objEntidad.tce_idtipo = Convert.IsDBNull(values[tce_idtipoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idtipoOrdinal]);
+                        objEntidad.ten_codigo = Convert.IsDBNull(values[ten_codigoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[ten_codigoOrdinal]);
+                        objEntidad.ten_descripcion = Convert.IsDBNull(values[ten_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[ten_descripcionOrdinal]);
+                        objEntidad.tce_registro = Convert.IsDBNull(values[tce_registroOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_registroOrdinal]);
+                        objEntidad.tce_tdoc = Convert.IsDBNull(values[tce_tdocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_tdocOrdinal]);
+                        objEntidad.tdoc_descripcion = Convert.IsDBNull(values[tdoc_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tdoc_descripcionOrdinal]);
+                        objEntidad.tce_sdoc = Convert.IsDBNull(values[tce_sdocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_sdocOrdinal]);
+                        objEntidad.tce_ndoc = Convert.IsDBNull(values[tce_ndocOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_ndocOrdinal]);
                         // Convert.ToDateTime(null) returns DateTime.MinValue, so a NULL date
                         // arrives as 0001-01-01 rather than as a missing value. The same applies
                         // to tce_femision and tce_fvencimiento.
-                        obj.tce_fecha = Convert.IsDBNull(values[tce_fechaOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_fechaOrdinal]);
-                        obj.tce_femision = Convert.IsDBNull(values[tce_femisionOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_femisionOrdinal]);
-                        obj.tce_fvencimiento = Convert.IsDBNull(values[tce_fvencimientoOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_fvencimientoOrdinal]);
-                        obj.tce_idformapago = Convert.IsDBNull(values[tce_idformapagoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idformapagoOrdinal]);
-                        obj.c_forma_pago = Convert.IsDBNull(values[c_forma_pagoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_forma_pagoOrdinal]);
-                        obj.t_forma_pago = Convert.IsDBNull(values[t_forma_pagoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_forma_pagoOrdinal]);
-                        obj.tce_moneda = Convert.IsDBNull(values[tce_monedaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_monedaOrdinal]);
-                        obj.mnd_des = Convert.IsDBNull(values[mnd_desOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[mnd_desOrdinal]);
-                        obj.mnd_sigla = Convert.IsDBNull(values[mnd_siglaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[mnd_siglaOrdinal]);
-                        obj.tce_clase_cambio = Convert.IsDBNull(values[tce_clase_cambioOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_clase_cambioOrdinal]);
-                        obj.cc_descripcion = Convert.IsDBNull(values[cc_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[cc_descripcionOrdinal]);
+                        objEntidad.tce_fecha = Convert.IsDBNull(values[tce_fechaOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_fechaOrdinal]);
+                        objEntidad.tce_femision = Convert.IsDBNull(values[tce_femisionOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_femisionOrdinal]);
+                        objEntidad.tce_fvencimiento = Convert.IsDBNull(values[tce_fvencimientoOrdinal]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[tce_fvencimientoOrdinal]);
+                        objEntidad.tce_idformapago = Convert.IsDBNull(values[tce_idformapagoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idformapagoOrdinal]);
+                        objEntidad.c_forma_pago = Convert.IsDBNull(values[c_forma_pagoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_forma_pagoOrdinal]);
+                        objEntidad.t_forma_pago = Convert.IsDBNull(values[t_forma_pagoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_forma_pagoOrdinal]);
+                        objEntidad.tce_moneda = Convert.IsDBNull(values[tce_monedaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_monedaOrdinal]);
+                        objEntidad.mnd_des = Convert.IsDBNull(values[mnd_desOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[mnd_desOrdinal]);
+                        objEntidad.mnd_sigla = Convert.IsDBNull(values[mnd_siglaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[mnd_siglaOrdinal]);
+                        objEntidad.tce_clase_cambio = Convert.IsDBNull(values[tce_clase_cambioOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_clase_cambioOrdinal]);
+                        objEntidad.cc_descripcion = Convert.IsDBNull(values[cc_descripcionOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[cc_descripcionOrdinal]);
                         // Convert.ToDecimal(null) is 0. A NULL exchange rate, size, IGV percentage
                         // or amount therefore cannot be told apart from a stored zero.
-                        obj.tce_tcambio = Convert.IsDBNull(values[tce_tcambioOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_tcambioOrdinal]);
-                        obj.tce_entidad = Convert.IsDBNull(values[tce_entidadOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_entidadOrdinal]);
-                        obj.c_ctacte = Convert.IsDBNull(values[c_ctacteOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_ctacteOrdinal]);
-                        obj.t_razon_social = Convert.IsDBNull(values[t_razon_socialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_razon_socialOrdinal]);
-                        obj.tce_alto = Convert.IsDBNull(values[tce_altoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_altoOrdinal]);
-                        obj.tce_ancho = Convert.IsDBNull(values[tce_anchoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_anchoOrdinal]);
-                        obj.tce_fondo = Convert.IsDBNull(values[tce_fondoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_fondoOrdinal]);
+                        objEntidad.tce_tcambio = Convert.IsDBNull(values[tce_tcambioOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_tcambioOrdinal]);
+                        objEntidad.tce_entidad = Convert.IsDBNull(values[tce_entidadOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_entidadOrdinal]);
+                        objEntidad.c_ctacte = Convert.IsDBNull(values[c_ctacteOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_ctacteOrdinal]);
+                        objEntidad.t_razon_social = Convert.IsDBNull(values[t_razon_socialOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_razon_socialOrdinal]);
+                        objEntidad.tce_alto = Convert.IsDBNull(values[tce_altoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_altoOrdinal]);
+                        objEntidad.tce_ancho = Convert.IsDBNull(values[tce_anchoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_anchoOrdinal]);
+                        objEntidad.tce_fondo = Convert.IsDBNull(values[tce_fondoOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_fondoOrdinal]);
                         // tce_metro3 is read as stored and is not recomputed from alto, ancho and
                         // fondo here.
-                        obj.tce_metro3 = Convert.IsDBNull(values[tce_metro3Ordinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_metro3Ordinal]);
-                        obj.tce_idvendedor = Convert.IsDBNull(values[tce_idvendedorOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idvendedorOrdinal]);
-                        obj.c_vendedor = Convert.IsDBNull(values[c_vendedorOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_vendedorOrdinal]);
-                        obj.t_vendedor = Convert.IsDBNull(values[t_vendedorOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_vendedorOrdinal]);
-                        obj.tce_tdoc_referencia = Convert.IsDBNull(values[tce_tdoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_tdoc_referenciaOrdinal]);
-                        obj.tdoc_descripcion_referencia = Convert.IsDBNull(values[tdoc_descripcion_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tdoc_descripcion_referenciaOrdinal]);
-                        obj.tce_sdoc_referencia = Convert.IsDBNull(values[tce_sdoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_sdoc_referenciaOrdinal]);
-                        obj.tce_ndoc_referencia = Convert.IsDBNull(values[tce_ndoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_ndoc_referenciaOrdinal]);
-                        obj.tce_afecto_inafecto = Convert.IsDBNull(values[tce_afecto_inafectoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_afecto_inafectoOrdinal]);
-                        obj.tce_porcentajeigv = Convert.IsDBNull(values[tce_porcentajeigvOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_porcentajeigvOrdinal]);
-                        obj.tce_valorventa = Convert.IsDBNull(values[tce_valorventaOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valorventaOrdinal]);
-                        obj.tce_valorigv = Convert.IsDBNull(values[tce_valorigvOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valorigvOrdinal]);
-                        obj.tce_valortotal = Convert.IsDBNull(values[tce_valortotalOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valortotalOrdinal]);
-                        obj.tce_mes = Convert.IsDBNull(values[tce_mesOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_mesOrdinal]);
-                        obj.tce_correlativo = Convert.IsDBNull(values[tce_correlativoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_correlativoOrdinal]);
+                        objEntidad.tce_metro3 = Convert.IsDBNull(values[tce_metro3Ordinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_metro3Ordinal]);
+                        objEntidad.tce_idvendedor = Convert.IsDBNull(values[tce_idvendedorOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_idvendedorOrdinal]);
+                        objEntidad.c_vendedor = Convert.IsDBNull(values[c_vendedorOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_vendedorOrdinal]);
+                        objEntidad.t_vendedor = Convert.IsDBNull(values[t_vendedorOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_vendedorOrdinal]);
+                        objEntidad.tce_tdoc_referencia = Convert.IsDBNull(values[tce_tdoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_tdoc_referenciaOrdinal]);
+                        objEntidad.tdoc_descripcion_referencia = Convert.IsDBNull(values[tdoc_descripcion_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tdoc_descripcion_referenciaOrdinal]);
+                        objEntidad.tce_sdoc_referencia = Convert.IsDBNull(values[tce_sdoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_sdoc_referenciaOrdinal]);
+                        objEntidad.tce_ndoc_referencia = Convert.IsDBNull(values[tce_ndoc_referenciaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_ndoc_referenciaOrdinal]);
+                        objEntidad.tce_afecto_inafecto = Convert.IsDBNull(values[tce_afecto_inafectoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tce_afecto_inafectoOrdinal]);
+                        objEntidad.tce_porcentajeigv = Convert.IsDBNull(values[tce_porcentajeigvOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_porcentajeigvOrdinal]);
+                        objEntidad.tce_valorventa = Convert.IsDBNull(values[tce_valorventaOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valorventaOrdinal]);
+                        objEntidad.tce_valorigv = Convert.IsDBNull(values[tce_valorigvOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valorigvOrdinal]);
+                        objEntidad.tce_valortotal = Convert.IsDBNull(values[tce_valortotalOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tce_valortotalOrdinal]);
+                        objEntidad.tce_mes = Convert.IsDBNull(values[tce_mesOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_mesOrdinal]);
+                        objEntidad.tce_correlativo = Convert.IsDBNull(values[tce_correlativoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tce_correlativoOrdinal]);
 
-                        objList.Add(obj);
+                        objList.Add(objEntidad);
                     }
                 }
             }

@@ -56,24 +56,24 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     objList = new List<ENT_trenvios_det>();
                     while (reader.Read())
                     {
-                        ENT_trenvios_det obj = new ENT_trenvios_det();
+                        ENT_trenvios_det objEntidad = new ENT_trenvios_det();
 
                         reader.GetValues(values);
-                        obj.tced_empresa = Convert.IsDBNull(values[tced_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_empresaOrdinal]);
-                        obj.tced_periodo = Convert.IsDBNull(values[tced_periodoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_periodoOrdinal]);
-                        obj.tced_idtipo = Convert.IsDBNull(values[tced_idtipoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_idtipoOrdinal]);
-                        obj.tced_registro = Convert.IsDBNull(values[tced_registroOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_registroOrdinal]);
+                        objEntidad.tced_empresa = Convert.IsDBNull(values[tced_empresaOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_empresaOrdinal]);
+                        objEntidad.tced_periodo = Convert.IsDBNull(values[tced_periodoOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_periodoOrdinal]);
+                        objEntidad.tced_idtipo = Convert.IsDBNull(values[tced_idtipoOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_idtipoOrdinal]);
+                        objEntidad.tced_registro = Convert.IsDBNull(values[tced_registroOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[tced_registroOrdinal]);
                         // A NULL item number or article id becomes 0.
-                        obj.tced_nroitem = Convert.IsDBNull(values[tced_nroitemOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_nroitemOrdinal]);
-                        obj.tced_idarticulo = Convert.IsDBNull(values[tced_idarticuloOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_idarticuloOrdinal]);
-                        obj.c_articulo = Convert.IsDBNull(values[c_articuloOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_articuloOrdinal]);
-                        obj.t_articulo = Convert.IsDBNull(values[t_articuloOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_articuloOrdinal]);
+                        objEntidad.tced_nroitem = Convert.IsDBNull(values[tced_nroitemOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_nroitemOrdinal]);
+                        objEntidad.tced_idarticulo = Convert.IsDBNull(values[tced_idarticuloOrdinal]) ? Convert.ToInt32(null) : Convert.ToInt32(values[tced_idarticuloOrdinal]);
+                        objEntidad.c_articulo = Convert.IsDBNull(values[c_articuloOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[c_articuloOrdinal]);
+                        objEntidad.t_articulo = Convert.IsDBNull(values[t_articuloOrdinal]) ? Convert.ToString(null) : Convert.ToString(values[t_articuloOrdinal]);
                         // A NULL quantity or price becomes 0m, so a line with a missing price
                         // reads as free.
-                        obj.tced_cantidad = Convert.IsDBNull(values[tced_cantidadOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tced_cantidadOrdinal]);
-                        obj.tced_precio = Convert.IsDBNull(values[tced_precioOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tced_precioOrdinal]);
+                        objEntidad.tced_cantidad = Convert.IsDBNull(values[tced_cantidadOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tced_cantidadOrdinal]);
+                        objEntidad.tced_precio = Convert.IsDBNull(values[tced_precioOrdinal]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[tced_precioOrdinal]);
 
-                        objList.Add(obj);
+                        objList.Add(objEntidad);
                     }
                 }
             }

@@ -89,38 +89,38 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     // null.
                     while (sqlReader.Read())
                     {
-                        ENT_trimportacion_det obj = new ENT_trimportacion_det();
+                        ENT_trimportacion_det objEntidad = new ENT_trimportacion_det();
                         sqlReader.GetValues(values);
 
                         // A NULL text column becomes a null string, because Convert.ToString(null)
                         // returns null.
-                        obj.icd_empresa = Convert.IsDBNull(values[icd_empresa]) ? Convert.ToString(null) : Convert.ToString(values[icd_empresa]);
-                        obj.icd_periodo = Convert.IsDBNull(values[icd_periodo]) ? Convert.ToString(null) : Convert.ToString(values[icd_periodo]);
-                        obj.icd_tipo = Convert.IsDBNull(values[icd_tipo]) ? Convert.ToString(null) : Convert.ToString(values[icd_tipo]);
-                        obj.icd_registro = Convert.IsDBNull(values[icd_registro]) ? Convert.ToString(null) : Convert.ToString(values[icd_registro]);
+                        objEntidad.icd_empresa = Convert.IsDBNull(values[icd_empresa]) ? Convert.ToString(null) : Convert.ToString(values[icd_empresa]);
+                        objEntidad.icd_periodo = Convert.IsDBNull(values[icd_periodo]) ? Convert.ToString(null) : Convert.ToString(values[icd_periodo]);
+                        objEntidad.icd_tipo = Convert.IsDBNull(values[icd_tipo]) ? Convert.ToString(null) : Convert.ToString(values[icd_tipo]);
+                        objEntidad.icd_registro = Convert.IsDBNull(values[icd_registro]) ? Convert.ToString(null) : Convert.ToString(values[icd_registro]);
                         // A NULL integer column becomes 0, because Convert.ToInt32(null) returns
                         // 0. A stored 0 and a NULL cannot be told apart afterwards.
-                        obj.icd_item = Convert.IsDBNull(values[icd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_item]);
-                        obj.icd_idarticulo = Convert.IsDBNull(values[icd_idarticulo]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_idarticulo]);
-                        obj.icd_marca = Convert.IsDBNull(values[icd_marca]) ? Convert.ToString(null) : Convert.ToString(values[icd_marca]);
-                        obj.icd_idunidadpresentacion = Convert.IsDBNull(values[icd_idunidadpresentacion]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_idunidadpresentacion]);
-                        obj.icd_codigoarticulo_proveedor = Convert.IsDBNull(values[icd_codigoarticulo_proveedor]) ? Convert.ToString(null) : Convert.ToString(values[icd_codigoarticulo_proveedor]);
-                        obj.icd_nombrearticulo_proveedor = Convert.IsDBNull(values[icd_nombrearticulo_proveedor]) ? Convert.ToString(null) : Convert.ToString(values[icd_nombrearticulo_proveedor]);
+                        objEntidad.icd_item = Convert.IsDBNull(values[icd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_item]);
+                        objEntidad.icd_idarticulo = Convert.IsDBNull(values[icd_idarticulo]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_idarticulo]);
+                        objEntidad.icd_marca = Convert.IsDBNull(values[icd_marca]) ? Convert.ToString(null) : Convert.ToString(values[icd_marca]);
+                        objEntidad.icd_idunidadpresentacion = Convert.IsDBNull(values[icd_idunidadpresentacion]) ? Convert.ToInt32(null) : Convert.ToInt32(values[icd_idunidadpresentacion]);
+                        objEntidad.icd_codigoarticulo_proveedor = Convert.IsDBNull(values[icd_codigoarticulo_proveedor]) ? Convert.ToString(null) : Convert.ToString(values[icd_codigoarticulo_proveedor]);
+                        objEntidad.icd_nombrearticulo_proveedor = Convert.IsDBNull(values[icd_nombrearticulo_proveedor]) ? Convert.ToString(null) : Convert.ToString(values[icd_nombrearticulo_proveedor]);
                         // A NULL decimal column becomes 0m, so a missing weight, size, quantity or
                         // price reads as zero.
-                        obj.icd_pesoneto = Convert.IsDBNull(values[icd_pesoneto]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_pesoneto]);
-                        obj.icd_altura = Convert.IsDBNull(values[icd_altura]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_altura]);
-                        obj.icd_fondo = Convert.IsDBNull(values[icd_fondo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_fondo]);
-                        obj.icd_ancho = Convert.IsDBNull(values[icd_ancho]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_ancho]);
-                        obj.icd_cantidad = Convert.IsDBNull(values[icd_cantidad]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_cantidad]);
-                        obj.icd_preciomo = Convert.IsDBNull(values[icd_preciomo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_preciomo]);
-                        obj.icd_ordencompra = Convert.IsDBNull(values[icd_ordencompra]) ? Convert.ToString(null) : Convert.ToString(values[icd_ordencompra]);
-                        obj.c_articulo = Convert.IsDBNull(values[c_articulo]) ? Convert.ToString(null) : Convert.ToString(values[c_articulo]);
-                        obj.t_articulo = Convert.IsDBNull(values[t_articulo]) ? Convert.ToString(null) : Convert.ToString(values[t_articulo]);
-                        obj.c_presentacion = Convert.IsDBNull(values[c_presentacion]) ? Convert.ToString(null) : Convert.ToString(values[c_presentacion]);
-                        obj.t_presentacion = Convert.IsDBNull(values[t_presentacion]) ? Convert.ToString(null) : Convert.ToString(values[t_presentacion]);
+                        objEntidad.icd_pesoneto = Convert.IsDBNull(values[icd_pesoneto]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_pesoneto]);
+                        objEntidad.icd_altura = Convert.IsDBNull(values[icd_altura]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_altura]);
+                        objEntidad.icd_fondo = Convert.IsDBNull(values[icd_fondo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_fondo]);
+                        objEntidad.icd_ancho = Convert.IsDBNull(values[icd_ancho]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_ancho]);
+                        objEntidad.icd_cantidad = Convert.IsDBNull(values[icd_cantidad]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_cantidad]);
+                        objEntidad.icd_preciomo = Convert.IsDBNull(values[icd_preciomo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[icd_preciomo]);
+                        objEntidad.icd_ordencompra = Convert.IsDBNull(values[icd_ordencompra]) ? Convert.ToString(null) : Convert.ToString(values[icd_ordencompra]);
+                        objEntidad.c_articulo = Convert.IsDBNull(values[c_articulo]) ? Convert.ToString(null) : Convert.ToString(values[c_articulo]);
+                        objEntidad.t_articulo = Convert.IsDBNull(values[t_articulo]) ? Convert.ToString(null) : Convert.ToString(values[t_articulo]);
+                        objEntidad.c_presentacion = Convert.IsDBNull(values[c_presentacion]) ? Convert.ToString(null) : Convert.ToString(values[c_presentacion]);
+                        objEntidad.t_presentacion = Convert.IsDBNull(values[t_presentacion]) ? Convert.ToString(null) : Convert.ToString(values[t_presentacion]);
 
-                        objLista.Add(obj);
+                        objLista.Add(objEntidad);
                     }
                 }
             }

@@ -52,17 +52,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                     while (sqlReader.Read())
                     {
-                        ENT_trimportacion_tipo obj = new ENT_trimportacion_tipo();
+                        ENT_trimportacion_tipo objEntidad = new ENT_trimportacion_tipo();
                         sqlReader.GetValues(values);
 
-                        obj.tti_empresa = System.Convert.IsDBNull(values[tti_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_empresa]);
-                        obj.tti_codigo = System.Convert.IsDBNull(values[tti_codigo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_codigo]);
-                        obj.tti_sigla = System.Convert.IsDBNull(values[tti_sigla]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_sigla]);
-                        obj.tti_descripcion = System.Convert.IsDBNull(values[tti_descripcion]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_descripcion]);
+                        objEntidad.tti_empresa = System.Convert.IsDBNull(values[tti_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_empresa]);
+                        objEntidad.tti_codigo = System.Convert.IsDBNull(values[tti_codigo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_codigo]);
+                        objEntidad.tti_sigla = System.Convert.IsDBNull(values[tti_sigla]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_sigla]);
+                        objEntidad.tti_descripcion = System.Convert.IsDBNull(values[tti_descripcion]) ? System.Convert.ToString(null) : System.Convert.ToString(values[tti_descripcion]);
                         // A NULL tti_activo becomes 0, the same value as a stored 0.
-                        obj.tti_activo = System.Convert.IsDBNull(values[tti_activo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[tti_activo]);
+                        objEntidad.tti_activo = System.Convert.IsDBNull(values[tti_activo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[tti_activo]);
 
-                        objLista.Add(obj);
+                        objLista.Add(objEntidad);
                     }
                 }
             }

@@ -75,34 +75,34 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     objLista = new List<ENT_trpedidokit_det>();
                     while (sqlReader.Read())
                     {
-                        ENT_trpedidokit_det obj = new ENT_trpedidokit_det();
+                        ENT_trpedidokit_det objEntidad = new ENT_trpedidokit_det();
 
                         sqlReader.GetValues(values);
 
-                        obj.kig_empresa = System.Convert.IsDBNull(values[kig_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_empresa]);
-                        obj.kig_periodo = System.Convert.IsDBNull(values[kig_periodo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_periodo]);
-                        obj.kig_tipo = System.Convert.IsDBNull(values[kig_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_tipo]);
-                        obj.kig_registro = System.Convert.IsDBNull(values[kig_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_registro]);
+                        objEntidad.kig_empresa = System.Convert.IsDBNull(values[kig_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_empresa]);
+                        objEntidad.kig_periodo = System.Convert.IsDBNull(values[kig_periodo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_periodo]);
+                        objEntidad.kig_tipo = System.Convert.IsDBNull(values[kig_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_tipo]);
+                        objEntidad.kig_registro = System.Convert.IsDBNull(values[kig_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_registro]);
                         // NULL integer columns, such as the kit record, article and lot, become 0
                         // through Convert.ToInt32(null).
-                        obj.kig_kit_registro = System.Convert.IsDBNull(values[kig_kit_registro]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_kit_registro]);
+                        objEntidad.kig_kit_registro = System.Convert.IsDBNull(values[kig_kit_registro]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_kit_registro]);
                         // A NULL item becomes 0m. That matches the value that is sent as "no
                         // filter" on the way in.
-                        obj.kig_item = System.Convert.IsDBNull(values[kig_item]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(values[kig_item]);
-                        obj.kig_opcion = System.Convert.IsDBNull(values[kig_opcion]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_opcion]);
-                        obj.kig_opcion_parent = System.Convert.IsDBNull(values[kig_opcion_parent]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_opcion_parent]);
-                        obj.kig_idarticulo = System.Convert.IsDBNull(values[kig_idarticulo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_idarticulo]);
-                        obj.kig_idlote = System.Convert.IsDBNull(values[kig_idlote]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_idlote]);
-                        obj.kig_cantidad = System.Convert.IsDBNull(values[kig_cantidad]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(values[kig_cantidad]);
+                        objEntidad.kig_item = System.Convert.IsDBNull(values[kig_item]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(values[kig_item]);
+                        objEntidad.kig_opcion = System.Convert.IsDBNull(values[kig_opcion]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_opcion]);
+                        objEntidad.kig_opcion_parent = System.Convert.IsDBNull(values[kig_opcion_parent]) ? System.Convert.ToString(null) : System.Convert.ToString(values[kig_opcion_parent]);
+                        objEntidad.kig_idarticulo = System.Convert.IsDBNull(values[kig_idarticulo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_idarticulo]);
+                        objEntidad.kig_idlote = System.Convert.IsDBNull(values[kig_idlote]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(values[kig_idlote]);
+                        objEntidad.kig_cantidad = System.Convert.IsDBNull(values[kig_cantidad]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(values[kig_cantidad]);
                         // A NULL bit column becomes false, because Convert.ToBoolean(null) returns
                         // false. NULL and false cannot be told apart afterwards.
-                        obj.kig_imprimir_horizontal = System.Convert.IsDBNull(values[kig_imprimir_horizontal]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_imprimir_horizontal]);
-                        obj.kig_flg_kit = System.Convert.IsDBNull(values[kig_flg_kit]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_flg_kit]);
-                        obj.c_tarticulo = System.Convert.IsDBNull(values[c_articulo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[c_articulo]);
-                        obj.t_tarticulo = System.Convert.IsDBNull(values[t_articulo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[t_articulo]);
-                        obj.c_lote = System.Convert.IsDBNull(values[c_lote]) ? System.Convert.ToString(null) : System.Convert.ToString(values[c_lote]);
-                        obj.kig_estaenkit = System.Convert.IsDBNull(values[kig_estaenkit]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_estaenkit]);
-                        objLista.Add(obj);
+                        objEntidad.kig_imprimir_horizontal = System.Convert.IsDBNull(values[kig_imprimir_horizontal]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_imprimir_horizontal]);
+                        objEntidad.kig_flg_kit = System.Convert.IsDBNull(values[kig_flg_kit]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_flg_kit]);
+                        objEntidad.c_tarticulo = System.Convert.IsDBNull(values[c_articulo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[c_articulo]);
+                        objEntidad.t_tarticulo = System.Convert.IsDBNull(values[t_articulo]) ? System.Convert.ToString(null) : System.Convert.ToString(values[t_articulo]);
+                        objEntidad.c_lote = System.Convert.IsDBNull(values[c_lote]) ? System.Convert.ToString(null) : System.Convert.ToString(values[c_lote]);
+                        objEntidad.kig_estaenkit = System.Convert.IsDBNull(values[kig_estaenkit]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(values[kig_estaenkit]);
+                        objLista.Add(objEntidad);
                     }
                 }
             }

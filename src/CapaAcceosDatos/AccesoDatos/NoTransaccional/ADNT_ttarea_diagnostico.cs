@@ -56,25 +56,25 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     list = new List<ENT_ttarea_diagnostico>();
                     while (dr.Read())
                     {
-                        ENT_ttarea_diagnostico obj = new ENT_ttarea_diagnostico();
+                        ENT_ttarea_diagnostico entidad = new ENT_ttarea_diagnostico();
                         dr.GetValues(values);
 
-                        obj.ttd_empresa = Convert.IsDBNull(values[ttd_empresa]) ? Convert.ToString(null) : Convert.ToString(values[ttd_empresa]);
-                        obj.ttd_codigo = Convert.IsDBNull(values[ttd_codigo]) ? Convert.ToString(null) : Convert.ToString(values[ttd_codigo]);
-                        obj.ttd_descripcion = Convert.IsDBNull(values[ttd_descripcion]) ? Convert.ToString(null) : Convert.ToString(values[ttd_descripcion]);
+                        entidad.ttd_empresa = Convert.IsDBNull(values[ttd_empresa]) ? Convert.ToString(null) : Convert.ToString(values[ttd_empresa]);
+                        entidad.ttd_codigo = Convert.IsDBNull(values[ttd_codigo]) ? Convert.ToString(null) : Convert.ToString(values[ttd_codigo]);
+                        entidad.ttd_descripcion = Convert.IsDBNull(values[ttd_descripcion]) ? Convert.ToString(null) : Convert.ToString(values[ttd_descripcion]);
                         // A NULL estado becomes false, since Convert.ToBoolean(null) returns
                         // false.
-                        obj.ttd_estado = Convert.IsDBNull(values[ttd_estado]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[ttd_estado]);
+                        entidad.ttd_estado = Convert.IsDBNull(values[ttd_estado]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[ttd_estado]);
                         // A NULL price becomes 0m, which cannot be told apart from a real zero
                         // price.
-                        obj.ttd_preciogeneral = Convert.IsDBNull(values[ttd_preciogeneral]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ttd_preciogeneral]);
+                        entidad.ttd_preciogeneral = Convert.IsDBNull(values[ttd_preciogeneral]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ttd_preciogeneral]);
                         // A NULL type id becomes 0, which is the same value the filter treats as
                         // "none".
-                        obj.ttd_idtipotarea = Convert.IsDBNull(values[ttd_idtipotarea]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ttd_idtipotarea]);
-                        obj.ttt_codigo = Convert.IsDBNull(values[ttt_codigo]) ? Convert.ToString(null) : Convert.ToString(values[ttt_codigo]);
-                        obj.ttt_descripcion = Convert.IsDBNull(values[ttt_descripcion]) ? Convert.ToString(null) : Convert.ToString(values[ttt_descripcion]);
+                        entidad.ttd_idtipotarea = Convert.IsDBNull(values[ttd_idtipotarea]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ttd_idtipotarea]);
+                        entidad.ttt_codigo = Convert.IsDBNull(values[ttt_codigo]) ? Convert.ToString(null) : Convert.ToString(values[ttt_codigo]);
+                        entidad.ttt_descripcion = Convert.IsDBNull(values[ttt_descripcion]) ? Convert.ToString(null) : Convert.ToString(values[ttt_descripcion]);
 
-                        list.Add(obj);
+                        list.Add(entidad);
                     }
                 }
             }
