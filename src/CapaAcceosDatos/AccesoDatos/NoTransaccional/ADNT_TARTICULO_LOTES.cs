@@ -82,7 +82,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // A single buffer sized to the result's column count is reused for every row.
                 // GetValues overwrites it on each row, so no value carries over from the previous
                 // row.
-                object[] array = new object[reader.FieldCount];
+                object[] values = new object[reader.FieldCount];
                 // For a reader over a SELECT, RecordsAffected is -1, so the list gets created. If
                 // the value is 0, the method returns null instead of an empty list, and callers
                 // must handle both.
@@ -92,44 +92,44 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (reader.Read())
                     {
                         var oENT_TARTICULO_LOTES = new ENT_TARTICULO_LOTES();
-                        reader.GetValues(array);
+                        reader.GetValues(values);
                         // For NULL columns, Convert.ToInt32(null), ToDecimal(null) and
                         // ToBoolean(null) give 0, 0 and false. Convert.ToString(null) gives null.
                         // A NULL status or sterility flag therefore reads as false, and a NULL id
                         // reads as 0.
-                        oENT_TARTICULO_LOTES.lot_id = Convert.IsDBNull(array[IIntlot_id]) ? Convert.ToInt32(null) : Convert.ToInt32(array[IIntlot_id]);
-                        oENT_TARTICULO_LOTES.lot_empresa = Convert.IsDBNull(array[IStrlot_empresa]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_empresa]);
-                        oENT_TARTICULO_LOTES.lot_idarticulo = Convert.IsDBNull(array[IDeclot_idarticulo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(array[IDeclot_idarticulo]);
-                        oENT_TARTICULO_LOTES.lot_c_lote = Convert.IsDBNull(array[IStrlot_c_lote]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_c_lote]);
-                        oENT_TARTICULO_LOTES.lot_secuencia = Convert.IsDBNull(array[IIntlot_secuencia]) ? Convert.ToInt32(null) : Convert.ToInt32(array[IIntlot_secuencia]);
-                        oENT_TARTICULO_LOTES.lot_descripcion = Convert.IsDBNull(array[IStrlot_descripcion]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_descripcion]);
-                        oENT_TARTICULO_LOTES.lot_estado = Convert.IsDBNull(array[IBollot_estado]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[IBollot_estado]);
+                        oENT_TARTICULO_LOTES.lot_id = Convert.IsDBNull(values[IIntlot_id]) ? Convert.ToInt32(null) : Convert.ToInt32(values[IIntlot_id]);
+                        oENT_TARTICULO_LOTES.lot_empresa = Convert.IsDBNull(values[IStrlot_empresa]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_empresa]);
+                        oENT_TARTICULO_LOTES.lot_idarticulo = Convert.IsDBNull(values[IDeclot_idarticulo]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[IDeclot_idarticulo]);
+                        oENT_TARTICULO_LOTES.lot_c_lote = Convert.IsDBNull(values[IStrlot_c_lote]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_c_lote]);
+                        oENT_TARTICULO_LOTES.lot_secuencia = Convert.IsDBNull(values[IIntlot_secuencia]) ? Convert.ToInt32(null) : Convert.ToInt32(values[IIntlot_secuencia]);
+                        oENT_TARTICULO_LOTES.lot_descripcion = Convert.IsDBNull(values[IStrlot_descripcion]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_descripcion]);
+                        oENT_TARTICULO_LOTES.lot_estado = Convert.IsDBNull(values[IBollot_estado]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[IBollot_estado]);
                         // The validity, sanitary, manufacture and expiry dates are kept as
                         // nullable. A NULL in the database stays null here instead of becoming a
                         // sentinel date.
-                        if (Convert.IsDBNull(array[IDatlot_fecha_vig_inicial])) oENT_TARTICULO_LOTES.lot_fecha_vig_inicial = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_vig_inicial = Convert.ToDateTime(array[IDatlot_fecha_vig_inicial]);
-                        if (Convert.IsDBNull(array[IDatlot_fecha_vig_final])) oENT_TARTICULO_LOTES.lot_fecha_vig_final = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_vig_final = Convert.ToDateTime(array[IDatlot_fecha_vig_final]);
-                        oENT_TARTICULO_LOTES.lot_identidad = Convert.IsDBNull(array[IIntlot_identidad]) ? Convert.ToInt32(null) : Convert.ToInt32(array[IIntlot_identidad]);
-                        oENT_TARTICULO_LOTES.lot_c_sanitario = Convert.IsDBNull(array[IStrlot_c_sanitario]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_c_sanitario]);
-                        if (Convert.IsDBNull(array[IDatlot_fecha_sanitario])) oENT_TARTICULO_LOTES.lot_fecha_sanitario = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_sanitario = Convert.ToDateTime(array[IDatlot_fecha_sanitario]);
-                        oENT_TARTICULO_LOTES.lot_usuario_modif = Convert.IsDBNull(array[IStrlot_usuario_modif]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_usuario_modif]);
-                        oENT_TARTICULO_LOTES.lot_terminal_modif = Convert.IsDBNull(array[IStrlot_terminal_modif]) ? Convert.ToString(null) : Convert.ToString(array[IStrlot_terminal_modif]);
+                        if (Convert.IsDBNull(values[IDatlot_fecha_vig_inicial])) oENT_TARTICULO_LOTES.lot_fecha_vig_inicial = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_vig_inicial = Convert.ToDateTime(values[IDatlot_fecha_vig_inicial]);
+                        if (Convert.IsDBNull(values[IDatlot_fecha_vig_final])) oENT_TARTICULO_LOTES.lot_fecha_vig_final = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_vig_final = Convert.ToDateTime(values[IDatlot_fecha_vig_final]);
+                        oENT_TARTICULO_LOTES.lot_identidad = Convert.IsDBNull(values[IIntlot_identidad]) ? Convert.ToInt32(null) : Convert.ToInt32(values[IIntlot_identidad]);
+                        oENT_TARTICULO_LOTES.lot_c_sanitario = Convert.IsDBNull(values[IStrlot_c_sanitario]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_c_sanitario]);
+                        if (Convert.IsDBNull(values[IDatlot_fecha_sanitario])) oENT_TARTICULO_LOTES.lot_fecha_sanitario = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_sanitario = Convert.ToDateTime(values[IDatlot_fecha_sanitario]);
+                        oENT_TARTICULO_LOTES.lot_usuario_modif = Convert.IsDBNull(values[IStrlot_usuario_modif]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_usuario_modif]);
+                        oENT_TARTICULO_LOTES.lot_terminal_modif = Convert.IsDBNull(values[IStrlot_terminal_modif]) ? Convert.ToString(null) : Convert.ToString(values[IStrlot_terminal_modif]);
                         // Unlike the other dates, a NULL modification date becomes
                         // DateTime.MinValue, because Convert.ToDateTime(null) returns it. This
                         // makes it indistinguishable from a stored minimum date.
-                        oENT_TARTICULO_LOTES.lot_fecha_modif = Convert.IsDBNull(array[IDatlot_fecha_modif]) ? Convert.ToDateTime(null) : Convert.ToDateTime(array[IDatlot_fecha_modif]);
+                        oENT_TARTICULO_LOTES.lot_fecha_modif = Convert.IsDBNull(values[IDatlot_fecha_modif]) ? Convert.ToDateTime(null) : Convert.ToDateTime(values[IDatlot_fecha_modif]);
                         // The article code, article name, account, document number, business name
                         // and sequence code come from columns the procedure joins in. Renaming
                         // them in the procedure breaks the GetOrdinal calls above.
-                        oENT_TARTICULO_LOTES.c_articulo = Convert.IsDBNull(array[IStrc_articulo]) ? Convert.ToString(null) : Convert.ToString(array[IStrc_articulo]);
-                        oENT_TARTICULO_LOTES.t_articulo = Convert.IsDBNull(array[IStrt_articulo]) ? Convert.ToString(null) : Convert.ToString(array[IStrt_articulo]);
-                        oENT_TARTICULO_LOTES.c_ctacte = Convert.IsDBNull(array[IStrc_ctacte]) ? Convert.ToString(null) : Convert.ToString(array[IStrc_ctacte]);
-                        oENT_TARTICULO_LOTES.c_numero_documento = Convert.IsDBNull(array[IStrc_numero_documento]) ? Convert.ToString(null) : Convert.ToString(array[IStrc_numero_documento]);
-                        oENT_TARTICULO_LOTES.t_razon_social = Convert.IsDBNull(array[IStrt_razon_social]) ? Convert.ToString(null) : Convert.ToString(array[IStrt_razon_social]);
-                        oENT_TARTICULO_LOTES.codigo_secu = Convert.IsDBNull(array[IStrcodigo_secu]) ? Convert.ToString(null) : Convert.ToString(array[IStrcodigo_secu]);
-                        oENT_TARTICULO_LOTES.lot_esteril = Convert.IsDBNull(array[IBollot_esteril]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[IBollot_esteril]);
-                        if (Convert.IsDBNull(array[IDatlot_fecha_fabricacion])) oENT_TARTICULO_LOTES.lot_fecha_fabricacion = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_fabricacion = Convert.ToDateTime(array[IDatlot_fecha_fabricacion]);
-                        if (Convert.IsDBNull(array[IDatlot_fecha_caducidad])) oENT_TARTICULO_LOTES.lot_fecha_caducidad = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_caducidad = Convert.ToDateTime(array[IDatlot_fecha_caducidad]);
+                        oENT_TARTICULO_LOTES.c_articulo = Convert.IsDBNull(values[IStrc_articulo]) ? Convert.ToString(null) : Convert.ToString(values[IStrc_articulo]);
+                        oENT_TARTICULO_LOTES.t_articulo = Convert.IsDBNull(values[IStrt_articulo]) ? Convert.ToString(null) : Convert.ToString(values[IStrt_articulo]);
+                        oENT_TARTICULO_LOTES.c_ctacte = Convert.IsDBNull(values[IStrc_ctacte]) ? Convert.ToString(null) : Convert.ToString(values[IStrc_ctacte]);
+                        oENT_TARTICULO_LOTES.c_numero_documento = Convert.IsDBNull(values[IStrc_numero_documento]) ? Convert.ToString(null) : Convert.ToString(values[IStrc_numero_documento]);
+                        oENT_TARTICULO_LOTES.t_razon_social = Convert.IsDBNull(values[IStrt_razon_social]) ? Convert.ToString(null) : Convert.ToString(values[IStrt_razon_social]);
+                        oENT_TARTICULO_LOTES.codigo_secu = Convert.IsDBNull(values[IStrcodigo_secu]) ? Convert.ToString(null) : Convert.ToString(values[IStrcodigo_secu]);
+                        oENT_TARTICULO_LOTES.lot_esteril = Convert.IsDBNull(values[IBollot_esteril]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[IBollot_esteril]);
+                        if (Convert.IsDBNull(values[IDatlot_fecha_fabricacion])) oENT_TARTICULO_LOTES.lot_fecha_fabricacion = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_fabricacion = Convert.ToDateTime(values[IDatlot_fecha_fabricacion]);
+                        if (Convert.IsDBNull(values[IDatlot_fecha_caducidad])) oENT_TARTICULO_LOTES.lot_fecha_caducidad = default(DateTime?); else oENT_TARTICULO_LOTES.lot_fecha_caducidad = Convert.ToDateTime(values[IDatlot_fecha_caducidad]);
 
                         // Rows are added in the order the stored procedure returns them. No
                         // sorting or de-duplication happens here.

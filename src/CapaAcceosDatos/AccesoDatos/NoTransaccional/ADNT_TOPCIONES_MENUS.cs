@@ -75,7 +75,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // One buffer sized to the full column count is reused for every row. GetValues
                 // overwrites it on each Read, so each field has to be copied out before the next
                 // row.
-                Object[] array = new object[oSqlDtr.FieldCount];
+                Object[] values = new object[oSqlDtr.FieldCount];
                 // RecordsAffected is -1 for a pure SELECT, so this is true for an ordinary query.
                 // The method returns null only when the procedure's statements changed exactly
                 // zero rows. Callers must handle both null and an empty list.
@@ -85,49 +85,49 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (oSqlDtr.Read())
                     {
                         ENT_TOPCIONES_MENUS oENT_TOPCIONES_MENUS = new ENT_TOPCIONES_MENUS();
-                        oSqlDtr.GetValues(array);
+                        oSqlDtr.GetValues(values);
                         // A NULL id becomes 0, not null, even though the property is nullable. A
                         // menu id of 0 therefore also means the id was missing.
-                        oENT_TOPCIONES_MENUS.id_tabla_menu = (int?)(Convert.IsDBNull(array[id_tabla_menu]) ? 0 : Convert.ToInt32(array[id_tabla_menu]));
+                        oENT_TOPCIONES_MENUS.id_tabla_menu = (int?)(Convert.IsDBNull(values[id_tabla_menu]) ? 0 : Convert.ToInt32(values[id_tabla_menu]));
                         // In this class NULL text columns become "", never null. The command class
                         // below keeps null instead, so the two entity lists handle missing text
                         // differently.
-                        oENT_TOPCIONES_MENUS.c_opcion = Convert.IsDBNull(array[c_opcion]) ? "" : Convert.ToString(array[c_opcion]);
-                        oENT_TOPCIONES_MENUS.t_opcion = Convert.IsDBNull(array[t_opcion]) ? "" : Convert.ToString(array[t_opcion]);
-                        oENT_TOPCIONES_MENUS.t_observaciones = Convert.IsDBNull(array[t_observaciones]) ? "" : Convert.ToString(array[t_observaciones]);
+                        oENT_TOPCIONES_MENUS.c_opcion = Convert.IsDBNull(values[c_opcion]) ? "" : Convert.ToString(values[c_opcion]);
+                        oENT_TOPCIONES_MENUS.t_opcion = Convert.IsDBNull(values[t_opcion]) ? "" : Convert.ToString(values[t_opcion]);
+                        oENT_TOPCIONES_MENUS.t_observaciones = Convert.IsDBNull(values[t_observaciones]) ? "" : Convert.ToString(values[t_observaciones]);
                         // The procedure's c_opcion_parent column is stored in c_parent, the same
                         // property the main menu method fills from its c_parent column.
-                        oENT_TOPCIONES_MENUS.c_parent = Convert.IsDBNull(array[c_opcion_parent]) ? "" : Convert.ToString(array[c_opcion_parent]);
-                        oENT_TOPCIONES_MENUS.t_formulario = Convert.IsDBNull(array[t_formulario]) ? "" : Convert.ToString(array[t_formulario]);
-                        oENT_TOPCIONES_MENUS.t_clase = Convert.IsDBNull(array[t_clase]) ? "" : Convert.ToString(array[t_clase]);
+                        oENT_TOPCIONES_MENUS.c_parent = Convert.IsDBNull(values[c_opcion_parent]) ? "" : Convert.ToString(values[c_opcion_parent]);
+                        oENT_TOPCIONES_MENUS.t_formulario = Convert.IsDBNull(values[t_formulario]) ? "" : Convert.ToString(values[t_formulario]);
+                        oENT_TOPCIONES_MENUS.t_clase = Convert.IsDBNull(values[t_clase]) ? "" : Convert.ToString(values[t_clase]);
                         // A NULL flag reads as false, so a missing value hides the option in the
                         // same way an explicit false does.
-                        oENT_TOPCIONES_MENUS.siempre_vibile = Convert.IsDBNull(array[siempre_vibile]) ? false : Convert.ToBoolean(array[siempre_vibile]) ;
-                        oENT_TOPCIONES_MENUS.activo = Convert.IsDBNull(array[activo]) ? false : Convert.ToBoolean(array[activo]);
+                        oENT_TOPCIONES_MENUS.siempre_vibile = Convert.IsDBNull(values[siempre_vibile]) ? false : Convert.ToBoolean(values[siempre_vibile]) ;
+                        oENT_TOPCIONES_MENUS.activo = Convert.IsDBNull(values[activo]) ? false : Convert.ToBoolean(values[activo]);
                         // A NULL order becomes 0, so options with no order sort together with any
                         // explicit 0.
-                        oENT_TOPCIONES_MENUS.orden =(int?)(Convert.IsDBNull(array[orden]) ? 0 : Convert.ToInt32(array[orden]));
-                        oENT_TOPCIONES_MENUS.t_imagen = Convert.IsDBNull(array[t_imagen]) ? "" : Convert.ToString(array[t_imagen]);
-                        oENT_TOPCIONES_MENUS.t_comando = Convert.IsDBNull(array[t_comando]) ? "" : Convert.ToString(array[t_comando]);
-                        oENT_TOPCIONES_MENUS.flag_parametro = Convert.IsDBNull(array[flag_parametro]) ? false : Convert.ToBoolean(array[flag_parametro]);
-                        oENT_TOPCIONES_MENUS.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? "" : Convert.ToString(array[t_parametro_01]);
-                        oENT_TOPCIONES_MENUS.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? "" : Convert.ToString(array[t_parametro_02]);
-                        oENT_TOPCIONES_MENUS.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? "" : Convert.ToString(array[t_parametro_03]);
-                        oENT_TOPCIONES_MENUS.tecla_1 = Convert.IsDBNull(array[tecla_1]) ? "" : Convert.ToString(array[tecla_1]);
-                        oENT_TOPCIONES_MENUS.tecla_2 = Convert.IsDBNull(array[tecla_2]) ? "" : Convert.ToString(array[tecla_2]);
+                        oENT_TOPCIONES_MENUS.orden =(int?)(Convert.IsDBNull(values[orden]) ? 0 : Convert.ToInt32(values[orden]));
+                        oENT_TOPCIONES_MENUS.t_imagen = Convert.IsDBNull(values[t_imagen]) ? "" : Convert.ToString(values[t_imagen]);
+                        oENT_TOPCIONES_MENUS.t_comando = Convert.IsDBNull(values[t_comando]) ? "" : Convert.ToString(values[t_comando]);
+                        oENT_TOPCIONES_MENUS.flag_parametro = Convert.IsDBNull(values[flag_parametro]) ? false : Convert.ToBoolean(values[flag_parametro]);
+                        oENT_TOPCIONES_MENUS.t_parametro_01 = Convert.IsDBNull(values[t_parametro_01]) ? "" : Convert.ToString(values[t_parametro_01]);
+                        oENT_TOPCIONES_MENUS.t_parametro_02 = Convert.IsDBNull(values[t_parametro_02]) ? "" : Convert.ToString(values[t_parametro_02]);
+                        oENT_TOPCIONES_MENUS.t_parametro_03 = Convert.IsDBNull(values[t_parametro_03]) ? "" : Convert.ToString(values[t_parametro_03]);
+                        oENT_TOPCIONES_MENUS.tecla_1 = Convert.IsDBNull(values[tecla_1]) ? "" : Convert.ToString(values[tecla_1]);
+                        oENT_TOPCIONES_MENUS.tecla_2 = Convert.IsDBNull(values[tecla_2]) ? "" : Convert.ToString(values[tecla_2]);
                         // The res_* permission columns are copied as text, not as booleans. Any
                         // interpretation of their values is left to the caller.
-                        oENT_TOPCIONES_MENUS.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? "" : Convert.ToString(array[res_nuevo]);
-                        oENT_TOPCIONES_MENUS.res_editar = Convert.IsDBNull(array[res_editar]) ? "" : Convert.ToString(array[res_editar]);
-                        oENT_TOPCIONES_MENUS.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? "" : Convert.ToString(array[res_eliminar]);
-                        oENT_TOPCIONES_MENUS.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? "" : Convert.ToString(array[res_solo_vista]);
-                        oENT_TOPCIONES_MENUS.res_restringido = Convert.IsDBNull(array[res_restringido]) ? "" : Convert.ToString(array[res_restringido]);
-                        oENT_TOPCIONES_MENUS.res_oculto = Convert.IsDBNull(array[res_oculto]) ? "" : Convert.ToString(array[res_oculto]);
+                        oENT_TOPCIONES_MENUS.res_nuevo = Convert.IsDBNull(values[res_nuevo]) ? "" : Convert.ToString(values[res_nuevo]);
+                        oENT_TOPCIONES_MENUS.res_editar = Convert.IsDBNull(values[res_editar]) ? "" : Convert.ToString(values[res_editar]);
+                        oENT_TOPCIONES_MENUS.res_eliminar = Convert.IsDBNull(values[res_eliminar]) ? "" : Convert.ToString(values[res_eliminar]);
+                        oENT_TOPCIONES_MENUS.res_solo_vista = Convert.IsDBNull(values[res_solo_vista]) ? "" : Convert.ToString(values[res_solo_vista]);
+                        oENT_TOPCIONES_MENUS.res_restringido = Convert.IsDBNull(values[res_restringido]) ? "" : Convert.ToString(values[res_restringido]);
+                        oENT_TOPCIONES_MENUS.res_oculto = Convert.IsDBNull(values[res_oculto]) ? "" : Convert.ToString(values[res_oculto]);
                         // Convert.ToInt32(null) returns 0, so a NULL image number arrives as 0,
                         // not as a null int?.
-                        oENT_TOPCIONES_MENUS.t_imagen_numero = (int?)(Convert.IsDBNull(array[t_imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(array[t_imagen_numero]));
-                        oENT_TOPCIONES_MENUS.c_colorfondo = Convert.IsDBNull(array[c_colorfondo]) ? "" : Convert.ToString(array[c_colorfondo]);
-                        oENT_TOPCIONES_MENUS.c_colorletra = Convert.IsDBNull(array[c_colorletra]) ? "" : Convert.ToString(array[c_colorletra]);
+                        oENT_TOPCIONES_MENUS.t_imagen_numero = (int?)(Convert.IsDBNull(values[t_imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(values[t_imagen_numero]));
+                        oENT_TOPCIONES_MENUS.c_colorfondo = Convert.IsDBNull(values[c_colorfondo]) ? "" : Convert.ToString(values[c_colorfondo]);
+                        oENT_TOPCIONES_MENUS.c_colorletra = Convert.IsDBNull(values[c_colorletra]) ? "" : Convert.ToString(values[c_colorletra]);
                         oLstENT_TOPCIONES_MENUS.Add(oENT_TOPCIONES_MENUS);
                     }
                 }
@@ -208,7 +208,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int color_fondo = oSqlDtr.GetOrdinal("c_colorfondo");
                 int color_letra = oSqlDtr.GetOrdinal("c_colorletra");
 
-                Object[] array = new object[oSqlDtr.FieldCount];
+                Object[] values = new object[oSqlDtr.FieldCount];
                 // This is true for a SELECT-only procedure, because RecordsAffected is -1 there. A
                 // null result appears only when the procedure reports zero changed rows.
                 if (oSqlDtr.RecordsAffected != 0)
@@ -217,52 +217,52 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (oSqlDtr.Read())
                     {
                         ENT_TOPCIONES_MENUS oTABLA = new ENT_TOPCIONES_MENUS();
-                        oSqlDtr.GetValues(array);
-                        oTABLA.c_empresa = Convert.IsDBNull(array[c_empresa]) ? "" : Convert.ToString(array[c_empresa]);
-                        oTABLA.c_dominio = Convert.IsDBNull(array[c_dominio]) ? "" : Convert.ToString(array[c_dominio]);
-                        oTABLA.c_modulo = Convert.IsDBNull(array[c_modulo]) ? "" : Convert.ToString(array[c_modulo]);
-                        oTABLA.c_opcion = Convert.IsDBNull(array[c_opcion]) ? "" : Convert.ToString(array[c_opcion]);
+                        oSqlDtr.GetValues(values);
+                        oTABLA.c_empresa = Convert.IsDBNull(values[c_empresa]) ? "" : Convert.ToString(values[c_empresa]);
+                        oTABLA.c_dominio = Convert.IsDBNull(values[c_dominio]) ? "" : Convert.ToString(values[c_dominio]);
+                        oTABLA.c_modulo = Convert.IsDBNull(values[c_modulo]) ? "" : Convert.ToString(values[c_modulo]);
+                        oTABLA.c_opcion = Convert.IsDBNull(values[c_opcion]) ? "" : Convert.ToString(values[c_opcion]);
                         // Convert.ToBoolean(null) returns false, so a NULL access flag denies
                         // access in the same way an explicit false does.
-                        oTABLA.flag_acceso = Convert.IsDBNull(array[flag_acceso]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_acceso]);
-                        oTABLA.t_dominio = Convert.IsDBNull(array[t_dominio]) ? "" : Convert.ToString(array[t_dominio]);
-                        oTABLA.t_modulo = Convert.IsDBNull(array[t_modulo]) ? "" : Convert.ToString(array[t_modulo]);
-                        oTABLA.t_opcion = Convert.IsDBNull(array[t_opcion]) ? "" : Convert.ToString(array[t_opcion]);
+                        oTABLA.flag_acceso = Convert.IsDBNull(values[flag_acceso]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[flag_acceso]);
+                        oTABLA.t_dominio = Convert.IsDBNull(values[t_dominio]) ? "" : Convert.ToString(values[t_dominio]);
+                        oTABLA.t_modulo = Convert.IsDBNull(values[t_modulo]) ? "" : Convert.ToString(values[t_modulo]);
+                        oTABLA.t_opcion = Convert.IsDBNull(values[t_opcion]) ? "" : Convert.ToString(values[t_opcion]);
                         // The order is kept as text, so ordering by this value is string ordering.
                         // "10" sorts before "9".
-                        oTABLA.t_orden = Convert.IsDBNull(array[t_orden]) ? "" : Convert.ToString(array[t_orden]);
-                        oTABLA.c_parent = Convert.IsDBNull(array[c_parent]) ? "" : Convert.ToString(array[c_parent]);
-                        oTABLA.t_parent = Convert.IsDBNull(array[t_parent]) ? "" : Convert.ToString(array[t_parent]);
-                        oTABLA.flag_existe = Convert.IsDBNull(array[flag_existe]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_existe]);
-                        oTABLA.t_formulario = Convert.IsDBNull(array[t_formulario]) ? "" : Convert.ToString(array[t_formulario]);
+                        oTABLA.t_orden = Convert.IsDBNull(values[t_orden]) ? "" : Convert.ToString(values[t_orden]);
+                        oTABLA.c_parent = Convert.IsDBNull(values[c_parent]) ? "" : Convert.ToString(values[c_parent]);
+                        oTABLA.t_parent = Convert.IsDBNull(values[t_parent]) ? "" : Convert.ToString(values[t_parent]);
+                        oTABLA.flag_existe = Convert.IsDBNull(values[flag_existe]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[flag_existe]);
+                        oTABLA.t_formulario = Convert.IsDBNull(values[t_formulario]) ? "" : Convert.ToString(values[t_formulario]);
                         // Convert.ToInt32(null) is 0, so a NULL system-menu flag cannot be told
                         // apart from 0.
-                        oTABLA.flag_menu_sistema = Convert.IsDBNull(array[flag_menu_sistema]) ? Convert.ToInt32(null) : Convert.ToInt32(array[flag_menu_sistema]);
-                        oTABLA.gusr_empresa = Convert.IsDBNull(array[gusr_empresa]) ? "" : Convert.ToString(array[gusr_empresa]);
-                        oTABLA.gusr_dominio = Convert.IsDBNull(array[gusr_dominio]) ? "" : Convert.ToString(array[gusr_dominio]);
+                        oTABLA.flag_menu_sistema = Convert.IsDBNull(values[flag_menu_sistema]) ? Convert.ToInt32(null) : Convert.ToInt32(values[flag_menu_sistema]);
+                        oTABLA.gusr_empresa = Convert.IsDBNull(values[gusr_empresa]) ? "" : Convert.ToString(values[gusr_empresa]);
+                        oTABLA.gusr_dominio = Convert.IsDBNull(values[gusr_dominio]) ? "" : Convert.ToString(values[gusr_dominio]);
 
                         // A NULL menu id becomes 0, unlike the text columns, which become "".
-                        oTABLA.id_tabla_menu = Convert.IsDBNull(array[id_tabla_menu]) ? Convert.ToInt32(null) : Convert.ToInt32(array[id_tabla_menu]);
-                        oTABLA.t_clase = Convert.IsDBNull(array[t_clase]) ? "" : Convert.ToString(array[t_clase]);
-                        oTABLA.flag_parametro = Convert.IsDBNull(array[flag_parametro]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[flag_parametro]);
-                        oTABLA.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? "" : Convert.ToString(array[t_parametro_01]);
-                        oTABLA.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? "" : Convert.ToString(array[t_parametro_02]);
-                        oTABLA.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? "" : Convert.ToString(array[t_parametro_03]);
+                        oTABLA.id_tabla_menu = Convert.IsDBNull(values[id_tabla_menu]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_tabla_menu]);
+                        oTABLA.t_clase = Convert.IsDBNull(values[t_clase]) ? "" : Convert.ToString(values[t_clase]);
+                        oTABLA.flag_parametro = Convert.IsDBNull(values[flag_parametro]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[flag_parametro]);
+                        oTABLA.t_parametro_01 = Convert.IsDBNull(values[t_parametro_01]) ? "" : Convert.ToString(values[t_parametro_01]);
+                        oTABLA.t_parametro_02 = Convert.IsDBNull(values[t_parametro_02]) ? "" : Convert.ToString(values[t_parametro_02]);
+                        oTABLA.t_parametro_03 = Convert.IsDBNull(values[t_parametro_03]) ? "" : Convert.ToString(values[t_parametro_03]);
 
 
-                        oTABLA.res_nuevo = Convert.IsDBNull(array[res_nuevo]) ? "" : Convert.ToString(array[res_nuevo]);
-                        oTABLA.res_editar = Convert.IsDBNull(array[res_editar]) ? "" : Convert.ToString(array[res_editar]);
-                        oTABLA.res_eliminar = Convert.IsDBNull(array[res_eliminar]) ? "" : Convert.ToString(array[res_eliminar]);
-                        oTABLA.res_solo_vista = Convert.IsDBNull(array[res_solo_vista]) ? "" : Convert.ToString(array[res_solo_vista]);
-                        oTABLA.res_restringido = Convert.IsDBNull(array[res_restringido]) ? "" : Convert.ToString(array[res_restringido]);
-                        oTABLA.res_oculto = Convert.IsDBNull(array[res_oculto]) ? "" : Convert.ToString(array[res_oculto]);
+                        oTABLA.res_nuevo = Convert.IsDBNull(values[res_nuevo]) ? "" : Convert.ToString(values[res_nuevo]);
+                        oTABLA.res_editar = Convert.IsDBNull(values[res_editar]) ? "" : Convert.ToString(values[res_editar]);
+                        oTABLA.res_eliminar = Convert.IsDBNull(values[res_eliminar]) ? "" : Convert.ToString(values[res_eliminar]);
+                        oTABLA.res_solo_vista = Convert.IsDBNull(values[res_solo_vista]) ? "" : Convert.ToString(values[res_solo_vista]);
+                        oTABLA.res_restringido = Convert.IsDBNull(values[res_restringido]) ? "" : Convert.ToString(values[res_restringido]);
+                        oTABLA.res_oculto = Convert.IsDBNull(values[res_oculto]) ? "" : Convert.ToString(values[res_oculto]);
 
-                        oTABLA.t_comando = Convert.IsDBNull(array[t_comando]) ? "" : Convert.ToString(array[t_comando]);
+                        oTABLA.t_comando = Convert.IsDBNull(values[t_comando]) ? "" : Convert.ToString(values[t_comando]);
                         // A NULL image number becomes 0, matching the listing method above.
-                        oTABLA.t_imagen_numero = Convert.IsDBNull(array[imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(array[imagen_numero]);
+                        oTABLA.t_imagen_numero = Convert.IsDBNull(values[imagen_numero]) ? Convert.ToInt32(null) : Convert.ToInt32(values[imagen_numero]);
 
-                        oTABLA.c_colorfondo = Convert.IsDBNull(array[color_fondo]) ? "" : Convert.ToString(array[color_fondo]);
-                        oTABLA.c_colorletra = Convert.IsDBNull(array[color_letra]) ? "" : Convert.ToString(array[color_letra]);
+                        oTABLA.c_colorfondo = Convert.IsDBNull(values[color_fondo]) ? "" : Convert.ToString(values[color_fondo]);
+                        oTABLA.c_colorletra = Convert.IsDBNull(values[color_letra]) ? "" : Convert.ToString(values[color_letra]);
 
 
 

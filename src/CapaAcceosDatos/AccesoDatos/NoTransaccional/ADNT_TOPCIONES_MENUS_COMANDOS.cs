@@ -63,43 +63,43 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int linea_division = oSqlDtr.GetOrdinal("linea_division");
                 // This buffer is refilled by GetValues on every row, so each value is copied into
                 // the entity before the next Read.
-                Object[] array = new object[oSqlDtr.FieldCount];
+                Object[] values = new object[oSqlDtr.FieldCount];
                 if (oSqlDtr.RecordsAffected != 0)
                 {
                     oLstENT_TOPCIONES_MENUS_COMANDOS = new List<ENT_TOPCIONES_MENUS_COMANDOS>();
                     while (oSqlDtr.Read())
                     {
                         ENT_TOPCIONES_MENUS_COMANDOS oENT_TOPCIONES_MENUS_COMANDOS = new ENT_TOPCIONES_MENUS_COMANDOS();
-                        oSqlDtr.GetValues(array);
+                        oSqlDtr.GetValues(values);
                         // Convert.ToInt32(null) gives 0, so a NULL id, menu or group reads as 0.
-                        oENT_TOPCIONES_MENUS_COMANDOS.id_comando = Convert.IsDBNull(array[id_comando]) ? Convert.ToInt32(null) : Convert.ToInt32(array[id_comando]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.id_menu = Convert.IsDBNull(array[id_menu]) ? Convert.ToInt32(null) : Convert.ToInt32(array[id_menu]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.id_grupo = Convert.IsDBNull(array[id_grupo]) ? Convert.ToInt32(null) : Convert.ToInt32(array[id_grupo]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.id_comando = Convert.IsDBNull(values[id_comando]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_comando]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.id_menu = Convert.IsDBNull(values[id_menu]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_menu]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.id_grupo = Convert.IsDBNull(values[id_grupo]) ? Convert.ToInt32(null) : Convert.ToInt32(values[id_grupo]);
                         // Convert.ToString(null) on a null string returns null. Unlike the menu
                         // class, NULL text columns stay null here, and callers must check for null
                         // rather than "".
-                        oENT_TOPCIONES_MENUS_COMANDOS.c_opcion = Convert.IsDBNull(array[c_opcion]) ? Convert.ToString(null) : Convert.ToString(array[c_opcion]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.n_opcion = Convert.IsDBNull(array[n_opcion]) ? Convert.ToString(null) : Convert.ToString(array[n_opcion]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_opcion = Convert.IsDBNull(array[t_opcion]) ? Convert.ToString(null) : Convert.ToString(array[t_opcion]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_formulario = Convert.IsDBNull(array[t_formulario]) ? Convert.ToString(null) : Convert.ToString(array[t_formulario]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_clase = Convert.IsDBNull(array[t_clase]) ? Convert.ToString(null) : Convert.ToString(array[t_clase]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.c_opcion = Convert.IsDBNull(values[c_opcion]) ? Convert.ToString(null) : Convert.ToString(values[c_opcion]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.n_opcion = Convert.IsDBNull(values[n_opcion]) ? Convert.ToString(null) : Convert.ToString(values[n_opcion]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_opcion = Convert.IsDBNull(values[t_opcion]) ? Convert.ToString(null) : Convert.ToString(values[t_opcion]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_formulario = Convert.IsDBNull(values[t_formulario]) ? Convert.ToString(null) : Convert.ToString(values[t_formulario]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_clase = Convert.IsDBNull(values[t_clase]) ? Convert.ToString(null) : Convert.ToString(values[t_clase]);
                         // A NULL active flag becomes false.
-                        oENT_TOPCIONES_MENUS_COMANDOS.activo = Convert.IsDBNull(array[activo]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[activo]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.orden = Convert.IsDBNull(array[orden]) ? Convert.ToInt32(null) : Convert.ToInt32(array[orden]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.activo = Convert.IsDBNull(values[activo]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[activo]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.orden = Convert.IsDBNull(values[orden]) ? Convert.ToInt32(null) : Convert.ToInt32(values[orden]);
                         // Both branches go through Rutinas.ObtenImagen. A NULL column is passed as
                         // a plain null object instead of DBNull.
-                        oENT_TOPCIONES_MENUS_COMANDOS.imagen = Convert.IsDBNull(array[imagen]) ? Rutinas.ObtenImagen((object)null) : Rutinas.ObtenImagen(array[imagen]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_comando = Convert.IsDBNull(array[t_comando]) ? Convert.ToString(null) : Convert.ToString(array[t_comando]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.imagen = Convert.IsDBNull(values[imagen]) ? Rutinas.ObtenImagen((object)null) : Rutinas.ObtenImagen(values[imagen]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_comando = Convert.IsDBNull(values[t_comando]) ? Convert.ToString(null) : Convert.ToString(values[t_comando]);
                         // Here flag_parametro is read as an int, with NULL becoming 0. The menu
                         // classes read the same column as a boolean.
-                        oENT_TOPCIONES_MENUS_COMANDOS.flag_parametro = Convert.IsDBNull(array[flag_parametro]) ? Convert.ToInt32(null) : Convert.ToInt32(array[flag_parametro]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_01 = Convert.IsDBNull(array[t_parametro_01]) ? Convert.ToString(null) : Convert.ToString(array[t_parametro_01]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_02 = Convert.IsDBNull(array[t_parametro_02]) ? Convert.ToString(null) : Convert.ToString(array[t_parametro_02]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_03 = Convert.IsDBNull(array[t_parametro_03]) ? Convert.ToString(null) : Convert.ToString(array[t_parametro_03]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.tecla_1 = Convert.IsDBNull(array[tecla_1]) ? Convert.ToString(null) : Convert.ToString(array[tecla_1]);
-                        oENT_TOPCIONES_MENUS_COMANDOS.tecla_2 = Convert.IsDBNull(array[tecla_2]) ? Convert.ToString(null) : Convert.ToString(array[tecla_2]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.flag_parametro = Convert.IsDBNull(values[flag_parametro]) ? Convert.ToInt32(null) : Convert.ToInt32(values[flag_parametro]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_01 = Convert.IsDBNull(values[t_parametro_01]) ? Convert.ToString(null) : Convert.ToString(values[t_parametro_01]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_02 = Convert.IsDBNull(values[t_parametro_02]) ? Convert.ToString(null) : Convert.ToString(values[t_parametro_02]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.t_parametro_03 = Convert.IsDBNull(values[t_parametro_03]) ? Convert.ToString(null) : Convert.ToString(values[t_parametro_03]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.tecla_1 = Convert.IsDBNull(values[tecla_1]) ? Convert.ToString(null) : Convert.ToString(values[tecla_1]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.tecla_2 = Convert.IsDBNull(values[tecla_2]) ? Convert.ToString(null) : Convert.ToString(values[tecla_2]);
                         // A NULL division flag becomes false.
-                        oENT_TOPCIONES_MENUS_COMANDOS.linea_division = Convert.IsDBNull(array[linea_division]) ? Convert.ToBoolean(null) : Convert.ToBoolean(array[linea_division]);
+                        oENT_TOPCIONES_MENUS_COMANDOS.linea_division = Convert.IsDBNull(values[linea_division]) ? Convert.ToBoolean(null) : Convert.ToBoolean(values[linea_division]);
                         oLstENT_TOPCIONES_MENUS_COMANDOS.Add(oENT_TOPCIONES_MENUS_COMANDOS);
                     }
                 }

@@ -82,7 +82,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int ordtac_nombre = sqlDataReader.GetOrdinal("tac_nombre");
                 // The buffer is sized from FieldCount and reused for every row. GetValues
                 // overwrites it each time, so no values carry over between rows.
-                object[] array = new object[sqlDataReader.FieldCount];
+                object[] values = new object[sqlDataReader.FieldCount];
                 // The list is created only when RecordsAffected is nonzero, so a zero count makes
                 // the method return null rather than an empty list. For a plain SELECT, ADO.NET
                 // reports -1 here, which passes the check, so an empty result set then yields an
@@ -93,35 +93,35 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (sqlDataReader.Read())
                     {
                         ENT_tasistencias_cab eNT_tasistencias_cab = new ENT_tasistencias_cab();
-                        sqlDataReader.GetValues(array);
+                        sqlDataReader.GetValues(values);
                         // A NULL integer column maps to 0, because Convert.ToInt32 of a null
                         // string returns 0. That is the same value the filters treat as "no
                         // filter", so an id read here can be passed back unchanged.
-                        eNT_tasistencias_cab.tac_id = (Convert.IsDBNull(array[ordtac_id]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_id]));
-                        eNT_tasistencias_cab.tac_empresa = (Convert.IsDBNull(array[ordtac_empresa]) ? ((string)null) : Convert.ToString(array[ordtac_empresa]));
-                        eNT_tasistencias_cab.tac_tipo = (Convert.IsDBNull(array[ordtac_tipo]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_tipo]));
-                        eNT_tasistencias_cab.tav_codigo = (Convert.IsDBNull(array[ordtav_codigo]) ? ((string)null) : Convert.ToString(array[ordtav_codigo]));
-                        eNT_tasistencias_cab.tav_nombre = (Convert.IsDBNull(array[ordtav_nombre]) ? ((string)null) : Convert.ToString(array[ordtav_nombre]));
-                        eNT_tasistencias_cab.tac_periodo = (Convert.IsDBNull(array[ordtac_periodo]) ? ((string)null) : Convert.ToString(array[ordtac_periodo]));
-                        eNT_tasistencias_cab.tac_mes = (Convert.IsDBNull(array[ordtac_mes]) ? ((string)null) : Convert.ToString(array[ordtac_mes]));
-                        eNT_tasistencias_cab.tac_registro = (Convert.IsDBNull(array[ordtac_registro]) ? ((string)null) : Convert.ToString(array[ordtac_registro]));
+                        eNT_tasistencias_cab.tac_id = (Convert.IsDBNull(values[ordtac_id]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_id]));
+                        eNT_tasistencias_cab.tac_empresa = (Convert.IsDBNull(values[ordtac_empresa]) ? ((string)null) : Convert.ToString(values[ordtac_empresa]));
+                        eNT_tasistencias_cab.tac_tipo = (Convert.IsDBNull(values[ordtac_tipo]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_tipo]));
+                        eNT_tasistencias_cab.tav_codigo = (Convert.IsDBNull(values[ordtav_codigo]) ? ((string)null) : Convert.ToString(values[ordtav_codigo]));
+                        eNT_tasistencias_cab.tav_nombre = (Convert.IsDBNull(values[ordtav_nombre]) ? ((string)null) : Convert.ToString(values[ordtav_nombre]));
+                        eNT_tasistencias_cab.tac_periodo = (Convert.IsDBNull(values[ordtac_periodo]) ? ((string)null) : Convert.ToString(values[ordtac_periodo]));
+                        eNT_tasistencias_cab.tac_mes = (Convert.IsDBNull(values[ordtac_mes]) ? ((string)null) : Convert.ToString(values[ordtac_mes]));
+                        eNT_tasistencias_cab.tac_registro = (Convert.IsDBNull(values[ordtac_registro]) ? ((string)null) : Convert.ToString(values[ordtac_registro]));
                         // A NULL date maps to DateTime.MinValue, because Convert.ToDateTime of a
                         // null string returns it. The date filters above also treat MinValue as
                         // "no filter".
-                        eNT_tasistencias_cab.tac_fecha = (Convert.IsDBNull(array[ordtac_fecha]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(array[ordtac_fecha]));
-                        eNT_tasistencias_cab.tac_glosa = (Convert.IsDBNull(array[ordtac_glosa]) ? ((string)null) : Convert.ToString(array[ordtac_glosa]));
-                        eNT_tasistencias_cab.tac_identidad = (Convert.IsDBNull(array[ordtac_identidad]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_identidad]));
-                        eNT_tasistencias_cab.c_ctacte = (Convert.IsDBNull(array[ordc_ctacte]) ? ((string)null) : Convert.ToString(array[ordc_ctacte]));
-                        eNT_tasistencias_cab.t_razon_social = (Convert.IsDBNull(array[ordt_razon_social]) ? ((string)null) : Convert.ToString(array[ordt_razon_social]));
-                        eNT_tasistencias_cab.tac_idestablecimiento = (Convert.IsDBNull(array[ordtac_idestablecimiento]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idestablecimiento]));
-                        eNT_tasistencias_cab.c_ctacte_establecimiento = (Convert.IsDBNull(array[ordc_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(array[ordc_ctacte_establecimiento]));
-                        eNT_tasistencias_cab.t_ctacte_establecimiento = (Convert.IsDBNull(array[ordt_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(array[ordt_ctacte_establecimiento]));
-                        eNT_tasistencias_cab.tac_idarea = (Convert.IsDBNull(array[ordtac_idarea]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idarea]));
-                        eNT_tasistencias_cab.tar_codigo = (Convert.IsDBNull(array[ordtar_codigo]) ? ((string)null) : Convert.ToString(array[ordtar_codigo]));
-                        eNT_tasistencias_cab.tar_nombre = (Convert.IsDBNull(array[ordtar_nombre]) ? ((string)null) : Convert.ToString(array[ordtar_nombre]));
-                        eNT_tasistencias_cab.tac_idubicacion = (Convert.IsDBNull(array[ordtac_idubicacion]) ? Convert.ToInt32((string)null) : Convert.ToInt32(array[ordtac_idubicacion]));
-                        eNT_tasistencias_cab.tac_codigo = (Convert.IsDBNull(array[ordtac_codigo]) ? ((string)null) : Convert.ToString(array[ordtac_codigo]));
-                        eNT_tasistencias_cab.tac_nombre = (Convert.IsDBNull(array[ordtac_nombre]) ? ((string)null) : Convert.ToString(array[ordtac_nombre]));
+                        eNT_tasistencias_cab.tac_fecha = (Convert.IsDBNull(values[ordtac_fecha]) ? Convert.ToDateTime((string)null) : Convert.ToDateTime(values[ordtac_fecha]));
+                        eNT_tasistencias_cab.tac_glosa = (Convert.IsDBNull(values[ordtac_glosa]) ? ((string)null) : Convert.ToString(values[ordtac_glosa]));
+                        eNT_tasistencias_cab.tac_identidad = (Convert.IsDBNull(values[ordtac_identidad]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_identidad]));
+                        eNT_tasistencias_cab.c_ctacte = (Convert.IsDBNull(values[ordc_ctacte]) ? ((string)null) : Convert.ToString(values[ordc_ctacte]));
+                        eNT_tasistencias_cab.t_razon_social = (Convert.IsDBNull(values[ordt_razon_social]) ? ((string)null) : Convert.ToString(values[ordt_razon_social]));
+                        eNT_tasistencias_cab.tac_idestablecimiento = (Convert.IsDBNull(values[ordtac_idestablecimiento]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_idestablecimiento]));
+                        eNT_tasistencias_cab.c_ctacte_establecimiento = (Convert.IsDBNull(values[ordc_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(values[ordc_ctacte_establecimiento]));
+                        eNT_tasistencias_cab.t_ctacte_establecimiento = (Convert.IsDBNull(values[ordt_ctacte_establecimiento]) ? ((string)null) : Convert.ToString(values[ordt_ctacte_establecimiento]));
+                        eNT_tasistencias_cab.tac_idarea = (Convert.IsDBNull(values[ordtac_idarea]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_idarea]));
+                        eNT_tasistencias_cab.tar_codigo = (Convert.IsDBNull(values[ordtar_codigo]) ? ((string)null) : Convert.ToString(values[ordtar_codigo]));
+                        eNT_tasistencias_cab.tar_nombre = (Convert.IsDBNull(values[ordtar_nombre]) ? ((string)null) : Convert.ToString(values[ordtar_nombre]));
+                        eNT_tasistencias_cab.tac_idubicacion = (Convert.IsDBNull(values[ordtac_idubicacion]) ? Convert.ToInt32((string)null) : Convert.ToInt32(values[ordtac_idubicacion]));
+                        eNT_tasistencias_cab.tac_codigo = (Convert.IsDBNull(values[ordtac_codigo]) ? ((string)null) : Convert.ToString(values[ordtac_codigo]));
+                        eNT_tasistencias_cab.tac_nombre = (Convert.IsDBNull(values[ordtac_nombre]) ? ((string)null) : Convert.ToString(values[ordtac_nombre]));
                         list.Add(eNT_tasistencias_cab);
                     }
                 }
