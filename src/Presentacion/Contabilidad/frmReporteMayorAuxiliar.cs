@@ -392,12 +392,12 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaEntidad(string lpFiltroCodigo, string lpFiltroNombre)
         {
-            Presentacion.Ayudas.frmAyudaDetalleCtaCte obj = new Presentacion.Ayudas.frmAyudaDetalleCtaCte();
-            obj._lpCodigo = lpFiltroCodigo;
-            obj._lpNombre = lpFiltroNombre;
-            obj.Owner = this;
-            obj.ParametroDelegado += u_RecibeDetCtacte;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaDetalleCtaCte frmAyuda = new Presentacion.Ayudas.frmAyudaDetalleCtaCte();
+            frmAyuda._lpCodigo = lpFiltroCodigo;
+            frmAyuda._lpNombre = lpFiltroNombre;
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += u_RecibeDetCtacte;
+            frmAyuda.ShowDialog();
         }
 
         /// <summary>
@@ -514,11 +514,11 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaPlanContableIni(string lpFiltroCuenta)
         {
-            Presentacion.Ayudas.frmAyudaPlanContable obj = new Presentacion.Ayudas.frmAyudaPlanContable();
-            obj.Owner = this;
-            obj._FiltroCuentaMayor = lpFiltroCuenta;
-            obj.ParametroDelegado += RecibeCuentaContableIni;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaPlanContable frmAyuda = new Presentacion.Ayudas.frmAyudaPlanContable();
+            frmAyuda.Owner = this;
+            frmAyuda._FiltroCuentaMayor = lpFiltroCuenta;
+            frmAyuda.ParametroDelegado += RecibeCuentaContableIni;
+            frmAyuda.ShowDialog();
         }
 
         private void RecibeCuentaContableIni(string codigo, string nombre, bool IsSelecciona)
@@ -591,12 +591,12 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaPlanContableFin(string lpFiltroCuenta)
         {
-            Presentacion.Ayudas.frmAyudaPlanContable obj = new Presentacion.Ayudas.frmAyudaPlanContable();
-            obj.Owner = this;
-            obj._FiltroCuentaMayor = lpFiltroCuenta;
-            obj.ParametroDelegado += RecibeCuentaContableFin;
+            Presentacion.Ayudas.frmAyudaPlanContable frmAyuda = new Presentacion.Ayudas.frmAyudaPlanContable();
+            frmAyuda.Owner = this;
+            frmAyuda._FiltroCuentaMayor = lpFiltroCuenta;
+            frmAyuda.ParametroDelegado += RecibeCuentaContableFin;
 
-            obj.ShowDialog();
+            frmAyuda.ShowDialog();
         }
 
         private void RecibeCuentaContableFin(string codigo, string nombre, bool IsSelecciona)
@@ -674,10 +674,10 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaPlanContableMayor()
         {
-            Presentacion.Ayudas.frmAyudaPlanContableMayor obj = new Presentacion.Ayudas.frmAyudaPlanContableMayor();
-            obj.Owner = this;
-            obj.ParametroDelegado += RecibeCuentaContableMayor;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaPlanContableMayor frmAyuda = new Presentacion.Ayudas.frmAyudaPlanContableMayor();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += RecibeCuentaContableMayor;
+            frmAyuda.ShowDialog();
         }
 
         private void RecibeCuentaContableMayor(string codigo, string nombre, bool IsSelecciona)
@@ -767,10 +767,10 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaCcostoIni()
         {
-            Presentacion.Ayudas.frmAyudaCentroCosto obj = new Presentacion.Ayudas.frmAyudaCentroCosto();
-            obj.Owner = this;
-            obj.ParametroDelegado += RecibeCcostoIni;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaCentroCosto frmAyuda = new Presentacion.Ayudas.frmAyudaCentroCosto();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += RecibeCcostoIni;
+            frmAyuda.ShowDialog();
         }
 
         private void RecibeCcostoIni(int id, string codigo, string nombre, bool IsSelecciona)
@@ -832,10 +832,10 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaCcostoFin()
         {
-            Presentacion.Ayudas.frmAyudaCentroCosto obj = new Presentacion.Ayudas.frmAyudaCentroCosto();
-            obj.Owner = this;
-            obj.ParametroDelegado += RecibeCcostoFin;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaCentroCosto frmAyuda = new Presentacion.Ayudas.frmAyudaCentroCosto();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += RecibeCcostoFin;
+            frmAyuda.ShowDialog();
         }
 
         private void RecibeCcostoFin(int id, string codigo, string nombre, bool IsSelecciona)

@@ -273,10 +273,10 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaPlanContableMayor(Presentacion.Ayudas.frmAyudaPlanContableMayor._PasaCuentaDelegado recibe)
         {
-            Presentacion.Ayudas.frmAyudaPlanContableMayor obj = new Presentacion.Ayudas.frmAyudaPlanContableMayor();
-            obj.Owner = this;
-            obj.ParametroDelegado += recibe;
-            obj.ShowDialog();
+            Presentacion.Ayudas.frmAyudaPlanContableMayor frmAyuda = new Presentacion.Ayudas.frmAyudaPlanContableMayor();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += recibe;
+            frmAyuda.ShowDialog();
         }
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)

@@ -675,11 +675,11 @@ namespace Presentacion.EEFF
             // data tab nor a grid row supplies one.
             if (xClaveOrdenar.Trim().Length > 0)
             {
-                Presentacion.Seguridad.frmLogSeguridad obj = new Presentacion.Seguridad.frmLogSeguridad();
-                obj.lpClave = xClaveOrdenar;
-                obj.lpModulo = this.Name.ToUpper();
-                obj.Owner = this;
-                obj.Show();
+                Presentacion.Seguridad.frmLogSeguridad frm = new Presentacion.Seguridad.frmLogSeguridad();
+                frm.lpClave = xClaveOrdenar;
+                frm.lpModulo = this.Name.ToUpper();
+                frm.Owner = this;
+                frm.Show();
             }
             else
                 UT_Alertas.Show("No hay Registro Clave para hallar Log-Seguridad", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
