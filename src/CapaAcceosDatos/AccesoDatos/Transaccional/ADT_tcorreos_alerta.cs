@@ -52,23 +52,23 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // insert decides the commit.
                     pIntResul = cmdDel.ExecuteNonQuery();
 
-                    foreach (ENT_tcorreos_alerta obj in pListEntidad)
+                    foreach (ENT_tcorreos_alerta oEntidad in pListEntidad)
                     {
                         cmdInser = new SqlCommand();
                         cmdInser.Connection = Conn;
                         cmdInser.Transaction = Trans;
                         cmdInser.CommandType = CommandType.StoredProcedure;
                         cmdInser.CommandText = "taller.SPU_INSERTAR_tcorreos_alerta";
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_empresa", SqlDbType.VarChar)).Value = (obj.tac_empresa != null && !(obj.tac_empresa == "")) ? (object)obj.tac_empresa : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = (obj.tac_registro != null && !(obj.tac_registro == "")) ? (object)obj.tac_registro : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = (obj.tac_item != null && !(obj.tac_item == 0)) ? (object)obj.tac_item : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_motivo", SqlDbType.VarChar)).Value = (obj.tac_motivo != null && !(obj.tac_motivo == "")) ? (object)obj.tac_motivo : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_empresa", SqlDbType.VarChar)).Value = (oEntidad.tac_empresa != null && !(oEntidad.tac_empresa == "")) ? (object)oEntidad.tac_empresa : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_registro", SqlDbType.VarChar)).Value = (oEntidad.tac_registro != null && !(oEntidad.tac_registro == "")) ? (object)oEntidad.tac_registro : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_item", SqlDbType.Int)).Value = (oEntidad.tac_item != null && !(oEntidad.tac_item == 0)) ? (object)oEntidad.tac_item : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_motivo", SqlDbType.VarChar)).Value = (oEntidad.tac_motivo != null && !(oEntidad.tac_motivo == "")) ? (object)oEntidad.tac_motivo : DBNull.Value;
                         // DateTime.MinValue (the default) is sent as NULL, since it falls outside
                         // the SQL datetime range and would make the call fail.
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_fecha", SqlDbType.DateTime)).Value = (obj.tac_fecha != null && !(obj.tac_fecha == default(DateTime))) ? (object)obj.tac_fecha : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_finicio", SqlDbType.DateTime)).Value = (obj.tac_finicio != null && !(obj.tac_finicio == default(DateTime))) ? (object)obj.tac_finicio : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_ffinal", SqlDbType.DateTime)).Value = (obj.tac_ffinal != null && !(obj.tac_ffinal == default(DateTime))) ? (object)obj.tac_ffinal : DBNull.Value;
-                        cmdInser.Parameters.Add(new SqlParameter("@ptac_correo", SqlDbType.VarChar)).Value = (obj.tac_correo != null && !(obj.tac_correo == "")) ? (object)obj.tac_correo : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_fecha", SqlDbType.DateTime)).Value = (oEntidad.tac_fecha != null && !(oEntidad.tac_fecha == default(DateTime))) ? (object)oEntidad.tac_fecha : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_finicio", SqlDbType.DateTime)).Value = (oEntidad.tac_finicio != null && !(oEntidad.tac_finicio == default(DateTime))) ? (object)oEntidad.tac_finicio : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_ffinal", SqlDbType.DateTime)).Value = (oEntidad.tac_ffinal != null && !(oEntidad.tac_ffinal == default(DateTime))) ? (object)oEntidad.tac_ffinal : DBNull.Value;
+                        cmdInser.Parameters.Add(new SqlParameter("@ptac_correo", SqlDbType.VarChar)).Value = (oEntidad.tac_correo != null && !(oEntidad.tac_correo == "")) ? (object)oEntidad.tac_correo : DBNull.Value;
 
                         pIntResul = cmdInser.ExecuteNonQuery();
                     }

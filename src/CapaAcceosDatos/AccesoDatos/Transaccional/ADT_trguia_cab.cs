@@ -422,30 +422,30 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 try
                 {
                 // Each loop resets the parameters of one command and executes it once per guide.
-                foreach (var item1 in pListrguia_cab)
+                foreach (var guia in pListrguia_cab)
                 {
                     comando_Eliminar_Det.Parameters.Clear();
                     comando_Eliminar_Det.Connection = connection;
                     comando_Eliminar_Det.Transaction = transaction;
                     comando_Eliminar_Det.CommandType = CommandType.StoredProcedure;
                     comando_Eliminar_Det.CommandText = "SPU_ELIMINAR_trguia_det";
-                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = (item1.inc_empresa == null || item1.inc_empresa == "") ? DBNull.Value : (object)item1.inc_empresa;
-                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (item1.inc_periodo == null || item1.inc_periodo == "") ? DBNull.Value : (object)item1.inc_periodo;
-                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (item1.inc_tipo == null || item1.inc_tipo == "") ? DBNull.Value : (object)item1.inc_tipo;
-                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (item1.inc_registro == null || item1.inc_registro == "") ? DBNull.Value : (object)item1.inc_registro;
+                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = (guia.inc_empresa == null || guia.inc_empresa == "") ? DBNull.Value : (object)guia.inc_empresa;
+                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (guia.inc_periodo == null || guia.inc_periodo == "") ? DBNull.Value : (object)guia.inc_periodo;
+                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (guia.inc_tipo == null || guia.inc_tipo == "") ? DBNull.Value : (object)guia.inc_tipo;
+                    comando_Eliminar_Det.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (guia.inc_registro == null || guia.inc_registro == "") ? DBNull.Value : (object)guia.inc_registro;
                     comando_Eliminar_Det.ExecuteNonQuery();
                 }
-                foreach (var item2 in pListrguia_cab)
+                foreach (var guia in pListrguia_cab)
                 {
                     comando_Eliminar_Cab.Parameters.Clear();
                     comando_Eliminar_Cab.Connection = connection;
                     comando_Eliminar_Cab.Transaction = transaction;
                     comando_Eliminar_Cab.CommandType = CommandType.StoredProcedure;
                     comando_Eliminar_Cab.CommandText = "SPU_ELIMINAR_trguia_cab";
-                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = (item2.inc_empresa == null || item2.inc_empresa == "") ? DBNull.Value : (object)item2.inc_empresa;
-                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = (item2.inc_periodo == null || item2.inc_periodo == "") ? DBNull.Value : (object)item2.inc_periodo;
-                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (item2.inc_tipo == null || item2.inc_tipo == "") ? DBNull.Value : (object)item2.inc_tipo;
-                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (item2.inc_registro == null || item2.inc_registro == "") ? DBNull.Value : (object)item2.inc_registro;
+                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_empresa", SqlDbType.VarChar)).Value = (guia.inc_empresa == null || guia.inc_empresa == "") ? DBNull.Value : (object)guia.inc_empresa;
+                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_periodo", SqlDbType.VarChar)).Value = (guia.inc_periodo == null || guia.inc_periodo == "") ? DBNull.Value : (object)guia.inc_periodo;
+                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_tipo", SqlDbType.VarChar)).Value = (guia.inc_tipo == null || guia.inc_tipo == "") ? DBNull.Value : (object)guia.inc_tipo;
+                    comando_Eliminar_Cab.Parameters.Add(new SqlParameter("@pinc_registro", SqlDbType.VarChar)).Value = (guia.inc_registro == null || guia.inc_registro == "") ? DBNull.Value : (object)guia.inc_registro;
                     intfilasafectadas = comando_Eliminar_Cab.ExecuteNonQuery();
                 }
 
