@@ -1054,12 +1054,12 @@ namespace CapaPresentaciones.Planillas
                     // Empty inputs are replaced with values that match nothing: "_/_" for the code
                     // and -1 for the ids. The lookup then finds no clash instead of treating an
                     // empty input as "any".
-                    string val1 = ((Txttar_codigo.Text.Length > 0) ? Convert.ToString(Txttar_codigo.EditValue) : "_/_");
-                    int? val2 = ((Txttar_idestablecimiento.Text.Length > 0) ? Convert.ToInt32(Btntar_idestablecimiento.Tag) : -1);
-                    int? val3 = ((Txttar_idctacte.Text.Length > 0) ? Convert.ToInt32(Btntar_idctacte.Tag) : -1);
+                    string xStrCodigo = ((Txttar_codigo.Text.Length > 0) ? Convert.ToString(Txttar_codigo.EditValue) : "_/_");
+                    int? xIntIdEstablecimiento = ((Txttar_idestablecimiento.Text.Length > 0) ? Convert.ToInt32(Btntar_idestablecimiento.Tag) : -1);
+                    int? xIntIdCtacte = ((Txttar_idctacte.Text.Length > 0) ? Convert.ToInt32(Btntar_idctacte.Tag) : -1);
                     
                     List<ENT_TCTACTE_AREAS> LisName = null;
-                    LisName = LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(null, val1, null, val3, val2); //Get
+                    LisName = LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(null, xStrCodigo, null, xIntIdCtacte, xIntIdEstablecimiento); //Get
                     if (LisName.ToList().Count() > 0)
                     {
                         xStrMensaje = iConvertir.aString("Clave de Registro especificada ya existe");

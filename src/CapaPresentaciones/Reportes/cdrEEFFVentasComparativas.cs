@@ -187,23 +187,23 @@ namespace CapaPresentaciones.Reportes
                 // DBNull becomes 0. A value that cannot be converted throws here, and the
                 // BeforePrint handler catches it, so the report still prints with whatever cells
                 // were already filled.
-                decimal val1 = row1 != null && row1[colName] != DBNull.Value ? Convert.ToDecimal(row1[colName]) : 0;
-                decimal val2 = row2 != null && row2[colName] != DBNull.Value ? Convert.ToDecimal(row2[colName]) : 0;
+                decimal importeP1 = row1 != null && row1[colName] != DBNull.Value ? Convert.ToDecimal(row1[colName]) : 0;
+                decimal importeP2 = row2 != null && row2[colName] != DBNull.Value ? Convert.ToDecimal(row2[colName]) : 0;
 
                 // The cell arrays are built from fields, so a cell removed from the layout leaves
                 // a null entry. The null checks skip it instead of throwing.
-                if (cellsP1[i] != null) cellsP1[i].Text = val1.ToString("N2");
-                if (cellsP2[i] != null) cellsP2[i].Text = val2.ToString("N2");
+                if (cellsP1[i] != null) cellsP1[i].Text = importeP1.ToString("N2");
+                if (cellsP2[i] != null) cellsP2[i].Text = importeP2.ToString("N2");
 
                 // Meses reales (no el TOTAL) para el gráfico
                 if (i < 12)
                 {
                     // The chart takes double, so decimals with more than about 15 significant
                     // digits are rounded in the bars but not in the table.
-                    serie1.Points.Add(new DevExpress.XtraCharts.SeriesPoint(colName, (double)val1));
+                    serie1.Points.Add(new DevExpress.XtraCharts.SeriesPoint(colName, (double)importeP1));
                     if (serie2 != null)
                     {
-                        serie2.Points.Add(new DevExpress.XtraCharts.SeriesPoint(colName, (double)val2));
+                        serie2.Points.Add(new DevExpress.XtraCharts.SeriesPoint(colName, (double)importeP2));
                     }
                 }
             }
