@@ -657,8 +657,8 @@ namespace Presentacion.Seguridad
 			hLP_GENERALI.ShowDialog();
 			if (hLP_GENERALI.pChRetorno.Trim() != "")
 			{
-				string[] array = hLP_GENERALI.pChRetorno.Split('|');
-				Txtautorizacion_origen.Text = array[0].Trim();
+				string[] vStrRetorno = hLP_GENERALI.pChRetorno.Split('|');
+				Txtautorizacion_origen.Text = vStrRetorno[0].Trim();
 				ValidaTEMPRESAS_autorizacion_origen();
 			}
 		}
@@ -676,10 +676,10 @@ namespace Presentacion.Seguridad
 			hLP_GENERALI.ShowDialog();
 			if (hLP_GENERALI.pChRetorno.Trim() != "")
 			{
-				string[] array = hLP_GENERALI.pChRetorno.Split('|');
+				string[] vStrRetorno = hLP_GENERALI.pChRetorno.Split('|');
 				// The second pipe-separated field is used because the first two columns both show
 				// user_id.
-				Txtautorizacion_destino.Text = array[1].Trim();
+				Txtautorizacion_destino.Text = vStrRetorno[1].Trim();
 				ValidaTMENUS_autorizacion_destino();
 			}
 		}
