@@ -225,8 +225,8 @@ namespace Presentacion.ActivoFijo
 				objreporte.DataMember = dtReporte.TableName;
 				objreporte.RequestParameters = false;
 				objreporte.DisplayName = Text;
-				ReportPrintTool _with1 = new ReportPrintTool(objreporte, false);
-				_with1.ShowRibbonPreview();
+				ReportPrintTool printTool = new ReportPrintTool(objreporte, false);
+				printTool.ShowRibbonPreview();
 			}
 		}
 

@@ -648,10 +648,10 @@ namespace Presentacion.Contabilidad
             if (pDecNumero == null) pDecNumero = 0;
             decimal aDecimalX;
             {
-                decimal withBlock = Convert.ToDecimal(pDecNumero);
+                decimal decValor = Convert.ToDecimal(pDecNumero);
                 if (pIntPrecision >= 1)
-                    withBlock = Math.Round(withBlock, pIntPrecision);
-                aDecimalX = withBlock;
+                    decValor = Math.Round(decValor, pIntPrecision);
+                aDecimalX = decValor;
             }
             return aDecimalX;
         }
